@@ -1,0 +1,98 @@
+namespace EMat.Konwersja_kont_na_NTPK_U
+{
+  using System;
+  using System.ComponentModel;
+  using System.Drawing;
+  using KMPRuntime.UI;
+  using System.Windows.Forms;
+
+	public partial class _4_ZlecMPK_1 : System.Windows.Forms.Form
+	{
+    private System.ComponentModel.IContainer components;
+    public KMPRuntime.UI.NumberEditor EditEmpty_Name;
+    public KMPRuntime.UI.CursorParkControl recordInitControl;
+    public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
+
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing && (components != null))
+      {
+        components.Dispose();
+      }
+      base.Dispose(disposing);
+    }
+    
+    private void InitializeComponent()
+    {
+      this.EditEmpty_Name = new KMPRuntime.UI.NumberEditor();
+      this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+      this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
+      this.SuspendLayout();
+      // 
+      // EditEmpty_Name
+      // 
+      this.EditEmpty_Name.BackColor = System.Drawing.SystemColors.ButtonFace;
+      this.EditEmpty_Name.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+      this.EditEmpty_Name.Enabled = false;
+      this.EditEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+      this.EditEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
+      this.EditEmpty_Name.Location = new System.Drawing.Point(22, 16);
+      this.EditEmpty_Name.Maximum = new decimal(new int[] {
+            1410065407,
+            2,
+            0,
+            0});
+      this.EditEmpty_Name.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+      this.EditEmpty_Name.Name = "EditEmpty_Name";
+      this.EditEmpty_Name.ReadOnly = true;
+      this.EditEmpty_Name.Size = new System.Drawing.Size(96, 16);
+      this.EditEmpty_Name.TabStop = false;
+      this.EditEmpty_Name.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      this.EditEmpty_Name.Enter += new System.EventHandler(this.EditEmpty_Name_Enter);
+      this.EditEmpty_Name.Validated += new System.EventHandler(this.EditEmpty_Name_Validated);
+      // 
+      // recordFinalizeControl
+      // 
+      this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+      this.recordFinalizeControl.Name = "recordFinalizeControl";
+      this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+      this.recordFinalizeControl.TabIndex = 19;
+      this.recordFinalizeControl.Enter += new System.EventHandler(this.recordFinalizeControl_Enter);
+      // 
+      // recordInitControl
+      // 
+      this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+      this.recordInitControl.Name = "recordInitControl";
+      this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+      this.recordInitControl.TabIndex = 0;
+      // 
+      // _4_ZlecMPK_1
+      // 
+      this.AutoScroll = true;
+      this.BackColor = System.Drawing.SystemColors.ButtonFace;
+      this.ClientSize = new System.Drawing.Size(148, 52);
+      this.Controls.Add(this.EditEmpty_Name);
+      this.Controls.Add(this.recordFinalizeControl);
+      this.Controls.Add(this.recordInitControl);
+      this.ForeColor = System.Drawing.SystemColors.WindowText;
+      this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+      this.KeyPreview = true;
+      this.Location = new System.Drawing.Point(0, 258);
+      this.MaximizeBox = false;
+      this.MinimizeBox = false;
+      this.MinimumSize = new System.Drawing.Size(1, 1);
+      this.Name = "_4_ZlecMPK_1";
+      this.ShowInTaskbar = false;
+      this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+      this.Text = "4 ZlecMPK";
+      this.Click += new System.EventHandler(this._4_ZlecMPK_1_Click);
+      this.Shown += new System.EventHandler(this._4_ZlecMPK_1_Shown);
+      this.ResumeLayout(false);
+      this.PerformLayout();
+    }
+	}
+}

@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+
+using KMPRuntime;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.DataAccess;
+
+
+namespace EMat.Slownik_ZlecMPK_SL
+{
+} // EMat.Slownik_ZlecMPK_SL
+
+namespace KMPRuntime.Flow
+{
+
+} // KMPRuntime.Flow

@@ -1,0 +1,39 @@
+using System.Windows.Forms;
+using EMat;
+using KMPRuntime.KLanguage;
+using KMPRuntime.Lang;
+using KMPRuntime.LogicApp;
+
+namespace EMat.Zest_Obr_Asort_z_DostOdb_W
+{
+	/// <summary>
+	/// Subtotal separator: one line spanning the whole 272-column width, filled from Data[0].
+	/// </summary>
+	public class Report_Wydruk_Podkreslenie_Razem : KMPRuntime.Report.TextOutputForm
+	{
+		private Wydruk parent;
+		
+		public Report_Wydruk_Podkreslenie_Razem() : base()
+		{
+		}
+		
+		public Report_Wydruk_Podkreslenie_Razem(Wydruk parent) : base()
+		{
+			this.parent = parent;
+		}
+		
+		protected override int[] GetSize()
+		{
+			return new int[]{272, 1};
+		}
+		
+		protected override void Generate(KMPRuntime.Report.OutputRecord record)
+		{
+			TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+		}
+		
+		public override void Read()
+		{
+		}
+	}
+}

@@ -1,0 +1,163 @@
+using System.Windows.Forms;
+using KMPRuntime.Flow;
+using KMPRuntime.Database;
+using KMPRuntime.UI;
+using KMPRuntime.Report;
+using KMPRuntime.Lang;
+using KMPRuntime.Application;
+using KMPRuntime.Service;
+using KMPRuntime.Attribute;
+using LannoDex;
+namespace EMat.iBrows_251_294
+{
+    /// <summary>
+    /// Background task that opens the suggestions table, walks rows until RowLoadData returns
+    /// false, then queues a view refresh for the browse screen.
+    /// </summary>
+    public class LC_32
+    {
+        public ExecutionControl executionControl;
+        public FieldStack reflect;
+        [ParentProgram(false, true)]
+        public Browse_Podpowiedzi parent;
+        DataEngine DataSource0tablePodpowiedzi;
+        public TablePodpowiedzi tablePodpowiedziLink0 = new TablePodpowiedzi();
+        public LC_32()
+        {
+            RegisterFields();
+        }
+        public LC_32(Browse_Podpowiedzi parentControl)
+        {
+            parent = parentControl;
+            RegisterFields();
+        }
+        private void RegisterFields()
+        {
+            reflect = new FieldStack(this, false);
+            tablePodpowiedziLink0.RegisterCOS(reflect);
+        }
+        private void ResetDirty()
+        {
+            tablePodpowiedziLink0.ResetDirty();
+        }
+        public static LC_32 Provide(Browse_Podpowiedzi parentControl)
+        {
+            return new LC_32(parentControl);
+        }
+        /// <summary>
+        /// Queues refresh and begin-table keys so the browse screen reloads its view after this
+        /// task has walked the table.
+        /// </summary>
+        private void TaskFinalize()
+        {
+            Keyboard.KeyPut(EventDefs.EventViewRefresh + EventDefs.EventBeginTable);
+        }
+        private void InitDatabase()
+        {
+            // The field list, table, empty filter and key-1 order must all be set before
+            // GetSource, which captures them.
+            tablePodpowiedziLink0.SetFields("COS");
+            tablePodpowiedziLink0.CreateTable();
+            tablePodpowiedziLink0.SetWhereFilter("");
+            tablePodpowiedziLink0.SetOrder(tablePodpowiedziLink0.GetKey(1, true));
+            DataSource0tablePodpowiedzi = tablePodpowiedziLink0.GetSource();
+        }
+        public virtual void Run()
+        {
+            // The control is pushed on FormStack for the whole run and removed only after
+            // Terminate, so keys and refresh go through it while the loop runs.
+            executionControl = new ExecutionControl('M', true, true, true, true);
+            FormStack.Stack.Add(executionControl);
+            InitDatabase();
+            // Ends as soon as RowLoadData returns false; as written that happens on the second
+            // pass, once CurrentDataRow is no longer -1.
+            for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
+            {
+                // All four modes end in the same Write, so a row is written in whichever mode is
+                // active.
+                if (executionControl.IsCreateMode)
+                {
+                    tablePodpowiedziLink0.Write();
+                }
+                if (executionControl.IsUpdateMode)
+                {
+                    tablePodpowiedziLink0.Write();
+                }
+                if (executionControl.IsSelectMode)
+                {
+                    tablePodpowiedziLink0.Write();
+                }
+                if (executionControl.IsDeleteMode)
+                {
+                    tablePodpowiedziLink0.Write();
+                }
+                // Lets pending UI events run between rows so the screen stays responsive during
+                // the loop.
+                executionControl.ApplicationEvents();
+            }
+            // The refresh keys are queued before Terminate clears the source and identity.
+            TaskFinalize();
+            Terminate();
+            FormStack.Stack.Remove(executionControl);
+        }
+        public virtual void Terminate()
+        {
+            CloseForm();
+            DataSource0tablePodpowiedzi = null;
+            tablePodpowiedziLink0.ResetIdentity();
+        }
+        public virtual void CloseForm()
+        {
+        }
+        public virtual bool RowLoadData(int RowNumber)
+        {
+            // Keys stay disabled while a row loads; every return path below turns them back on.
+            executionControl.DisableKeys = true;
+            bool RetVal;
+            // Because break_ starts true, the Esc poll result cannot change it; the loop stops on
+            // any row after the first.
+            bool break_ = true;
+            break_ = break_ || Keyboard.PoolEscKey();
+            // CurrentDataRow is -1 only before the first row loads, so the first row always runs.
+            if (executionControl.CurrentDataRow != -1)
+            {
+                if (break_)
+                {
+                    executionControl.DisableKeys = false;
+                    return false;
+                }
+            }
+            RetVal = DataInitialize(RowNumber);
+            // Recorded even when DataInitialize fails, so the next call takes the break path.
+            executionControl.CurrentDataRow = RowNumber;
+            if (RetVal)
+            {
+                ResetDirty();
+                executionControl.DisableKeys = false;
+                return true;
+            }
+            else
+            {
+                ResetDirty();
+                executionControl.DisableKeys = false;
+                return false;
+            }
+        }
+        private bool DataInitialize(int RowNumber)
+        {
+            // Clears the record identity and rereads the source so each row starts from a fresh
+            // record with an empty COS.
+            tablePodpowiedziLink0.ResetIdentity();
+            if (DataSource0tablePodpowiedzi != null)
+            {
+                DataSource0tablePodpowiedzi.ReinitSource();
+            }
+            tablePodpowiedziLink0.COS = "";
+            return true;
+        }
+        public virtual bool ProcessKeys(bool sendKeyBack)
+        {
+            return false;
+        }
+    }
+}

@@ -1,0 +1,5 @@
+using KMPRuntime;
+using KMPRuntime.Lang;
+
+namespace EMat.iExport_90_174 {
+}

@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+using KMPRuntime;
+using KMPRuntime.Lang;
+using KMPRuntime.Flow;
+using KMPRuntime.UI;
+using KMPRuntime.Arrays;
+
+namespace EMat.iExport_90_174 {
+}

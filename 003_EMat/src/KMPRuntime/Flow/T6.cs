@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+using KMPRuntime;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.DataAccess;
+
+
+namespace KMPRuntime.Flow
+{
+} // KMPRuntime.Flow

@@ -1,0 +1,268 @@
+#region Using Directives
+
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Flow;
+using KMPRuntime.Form;
+using KMPRuntime.Graphic;
+using KMPRuntime.Lang;
+using KMPRuntime.Database;
+using KMPRuntime.Link;
+using MelvoNia.Model;
+
+#endregion
+
+namespace MelvoNia.Czy_jest_konto_w_TPK_
+{
+  public class SubSyntetyka
+  {
+
+    public SubSyntetyka()
+    {
+      RegisterFields();
+    }
+
+    public SubSyntetyka(Syntetyka_SOFTTrue parentControl)
+    {
+      parent = parentControl;
+      RegisterFields();
+    }
+
+    // --- Field-Column Definitions ------------------------:Begin-- NEVER REMOVE THIS CODE --
+
+    private const string format_v_Czy_subs = "X";
+
+    public virtual string Formatv_Czy_subs
+    {
+      get { return format_v_Czy_subs; }
+    }
+
+    public bool field_v_Czy_subs; // Field memory storage made public for access in nested task invocations.
+    public bool isDirty_v_Czy_subs;
+
+    /// <summary>
+    /// :Definicja pola bool-Czy jest konto
+    /// </summary>
+
+    public virtual bool v_Czy_subs
+    {
+      get { return field_v_Czy_subs; }
+
+      set
+      {
+        if (field_v_Czy_subs != value)
+        {
+          field_v_Czy_subs = value;
+          isDirty_v_Czy_subs = true; // Detect changes
+          if (eventUpdate_v_Czy_subs != null) eventUpdate_v_Czy_subs(this, null);
+        }
+      }
+    }
+    
+    public virtual string v_Czy_subs_String
+    {
+      get { return Language.Str(v_Czy_subs, format_v_Czy_subs); }
+      set { v_Czy_subs = Language.ValBool(value, format_v_Czy_subs); }
+    }
+    
+    // --- Field-Column Definitions --------------------------------------------:End-- NEVER REMOVE THIS CODE --
+
+    public ExecutionControl executionControl;
+    public FieldStack reflect;
+
+    [ParentProgram(false, true)]
+    public Syntetyka_SOFTTrue parent; // Parent Task
+
+    public DataEngine DataSourceviewMagicTPK;
+    public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
+
+    public Syntetyka TaskSyntetyka;
+
+    public Analityka TaskAnalityka;
+
+    public event EventHandler eventUpdate_v_Czy_subs;
+
+    #region Implementation of Methods
+
+    private void RegisterFields()
+    {
+      reflect = new FieldStack(this, false);
+
+      viewMagicTPK.RegisterSlSynt(reflect);
+      viewMagicTPK.RegisterSlSubs(reflect);
+      viewMagicTPK.RegisterSlAnal(reflect);
+
+      reflect.Register("v-Czy subs", null, typeof(bool), 
+        delegate
+        {
+          return this.v_Czy_subs;
+        }, 
+        delegate(object val) 
+        {
+          this.v_Czy_subs = (bool) val;
+        }, 
+        delegate(object val) 
+        {
+          this.field_v_Czy_subs = (bool) val;
+        }, 
+         delegate 
+         {
+           return this.isDirty_v_Czy_subs; 
+         }
+      );
+    }
+
+    private void ResetDirty()
+    {
+      isDirty_v_Czy_subs = false;
+      viewMagicTPK.ResetDirty();
+    }
+
+    public static SubSyntetyka Provide(Syntetyka_SOFTTrue parentControl)
+    {
+      SubSyntetyka newControl = new SubSyntetyka(parentControl);
+      return newControl;
+    }
+
+    private void TaskFinalize()
+    {
+      if (!(v_Czy_subs))
+      {
+        parent.parent.P_synt.Konto_synt_ = parent.parent.P_synt.Konto_synt_ + 1;
+        TaskSyntetyka = Syntetyka.Provide(this);
+        TaskSyntetyka.Run();
+        
+      }
+      if (v_Czy_subs)
+      {
+        TaskAnalityka = Analityka.Provide(this);
+        TaskAnalityka.Run();
+        
+      }
+    }
+
+    private void RowInitialize()
+    {
+      v_Czy_subs = true;
+    }
+
+    private void InitDatabase()
+    {
+      executionControl.RestoreCurrentMode();
+      viewMagicTPK.SetFields("SlSynt,SlSubs,SlAnal,TypKontaTPK,Waluta");
+      viewMagicTPK.CreateTable();
+      viewMagicTPK.SetWhereFilter("(SlSynt = @SlSyntMin) AND (SlSubs >= @SlSubsMin)");
+      viewMagicTPK.SetOrder((executionControl.IsCustomSort) ? executionControl.CustomSort : viewMagicTPK.GetKey(1, true));
+      DataSourceviewMagicTPK = viewMagicTPK.GetSource();
+      if (DataSourceviewMagicTPK != null) 
+      {
+        DataSourceviewMagicTPK.AddQuery("SlSyntMin", viewMagicTPK.PrepareSlSynt(parent.parent.P_synt.Konto_synt_));
+        DataSourceviewMagicTPK.AddQuery("SlSyntMax", viewMagicTPK.PrepareSlSynt(parent.parent.P_synt.Konto_synt_));
+        DataSourceviewMagicTPK.AddQuery("SlSubsMin", viewMagicTPK.PrepareSlSubs(parent.parent.P_subs.Konto_subs_));
+        DataSourceviewMagicTPK.InitSource();
+      }
+    }
+
+    /// <summary>
+    /// This method will execute all task logic specified for the main window.
+    /// </summary>
+    public virtual void Run()
+    {
+      executionControl = new ExecutionControl('Q'); // 'X'=Exit,'D'=Delete,'B'=Browse,'A'=Add(Create),'C'=Change(Update)
+      FormStack.Stack.Add(executionControl);
+      InitDatabase();
+      for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
+      {
+        RowInitialize();
+        if (executionControl.IsCreateMode) viewMagicTPK.Insert();
+        if (executionControl.IsUpdateMode) viewMagicTPK.Update();
+        if (executionControl.IsDeleteMode) viewMagicTPK.Delete();
+        executionControl.ApplicationEvents();
+      }
+      TaskFinalize();
+      Terminate();
+      FormStack.Stack.Remove(executionControl);
+    }
+
+    public virtual void Terminate()
+    {
+      if (TaskSyntetyka != null) TaskSyntetyka.Terminate();
+      if (TaskAnalityka != null) TaskAnalityka.Terminate();
+      CloseForm();
+      DataSourceviewMagicTPK = null;
+      viewMagicTPK.ResetIdentity();
+    }
+
+    public virtual void CloseForm()
+    {
+      if (TaskSyntetyka != null) TaskSyntetyka.CloseForm();
+      if (TaskAnalityka != null) TaskAnalityka.CloseForm();
+    }
+
+    public virtual bool RowLoadData(int RowNumber)
+    {
+      executionControl.DisableKeys = true;
+      bool returnVal;
+      bool safetyCheckPassed = true;
+      safetyCheckPassed = safetyCheckPassed || Keyboard.PoolEscKey();
+      if (executionControl.CurrentDataRow != -1)
+      {
+        if (safetyCheckPassed)
+        {
+          executionControl.DisableKeys = false;
+          return false;
+        }
+      }
+      returnVal = DataInitialize(RowNumber);
+      executionControl.CurrentDataRow = RowNumber;
+      if (returnVal)
+      {
+        ResetDirty();
+        executionControl.DisableKeys = false;
+        return true;
+      }
+      ResetDirty();
+      executionControl.DisableKeys = false;
+      return false;
+    }
+
+    private bool DataInitialize(int RowNumber)
+    {
+      if (!executionControl.IsCreateMode)
+      {
+        viewMagicTPK.ResetIdentity();
+
+        if (DataSourceviewMagicTPK == null) return false;
+        if (!DataSourceviewMagicTPK.HasRow(RowNumber)) return false;
+        DataRowView DRVviewMagicTPK = DataSourceviewMagicTPK.ReadRow(RowNumber);
+        viewMagicTPK.ReadIdentity(DRVviewMagicTPK);
+        viewMagicTPK.ReadSlSynt(DRVviewMagicTPK);
+        viewMagicTPK.ReadSlSubs(DRVviewMagicTPK);
+        viewMagicTPK.ReadSlAnal(DRVviewMagicTPK);
+
+      }
+      else
+      {
+        viewMagicTPK.ResetIdentity();
+        viewMagicTPK.SlSynt = 0;
+        viewMagicTPK.SlSubs = 0;
+        viewMagicTPK.SlAnal = 0;
+      }
+      return true;
+    }
+
+    public virtual bool ProcessKeys(bool sendKeyBack)
+    {
+      if (TaskSyntetyka != null) TaskSyntetyka.ProcessKeys(sendKeyBack);
+      if (TaskAnalityka != null) TaskAnalityka.ProcessKeys(sendKeyBack);
+      return false;
+    }
+    #endregion
+
+  }
+}

@@ -1,0 +1,30 @@
+using Master;
+using KMPRuntime.Report;
+using KMPRuntime.Lang;using MT = Master.Variables;using IT = Master.Internal;using LF = Master.Functions;using RF = Master.GenerationFunctions;using GO = Master.GlobalOperations;using SK = Master.SharedKernel;using F = Master.Field;using R = Master.Record;using DB = Master.DataBlock;namespace EMat.Dok_zrodlowe_w_magazynach_SL{    public class Report_Wydruk_Przerawanie_wydruku_7 : TextOutputForm
+    {
+        private Wydruk parent;
+
+        public Report_Wydruk_Przerawanie_wydruku_7()
+        {
+        }
+
+        public Report_Wydruk_Przerawanie_wydruku_7(Wydruk parent)
+        {
+            this.parent = parent;
+        }
+
+        /// <summary>
+        /// Three free text rows. Read is empty, so nothing from this block returns to the parent.
+        /// </summary>
+        protected override int[] GetSize()
+        {
+            return new int[] { 272, 3 };
+        }
+
+        protected override void Generate(OutputRecord record)
+        {            TextField(0, 0, 272, 1, (string)(record.Data[0]));
+            TextField(0, 1, 272, 1, (string)(record.Data[1]));
+            TextField(0, 2, 272, 1, (string)(record.Data[2]));
+        }
+        public override void Read()
+        {        }    }}

@@ -1,0 +1,36 @@
+namespace EMat.AllPrograms
+{
+    using LannoDex;
+
+    /// <summary>
+    /// Edit contract over a month range, with month names for display and a record count.
+    /// </summary>
+    public interface IX_Edycji_PROG
+    {
+        LannoDex.DataMiesiac ve_miesiac_od { get; }
+
+        LannoDex.DataMiesiac ve_miesiac_do { get; }
+
+        LannoDex.DataNazwa_miesiaca v_Nazwa_mies_biez_ { get; }
+
+        LannoDex.DataNazwa_miesiaca v_Nazwa_miesiaca_od { get; }
+
+        LannoDex.DataNazwa_miesiaca v_Nazwa_miesiaca_do { get; }
+
+        /// <summary>
+        /// ESC here is a bool, unlike the yes/no model value in the report contracts.
+        /// </summary>
+        bool vs_Esc { get; set; }
+
+        string vs_Esc_String { get; set; }
+
+        int v_Il_rec { get; set; }
+
+        string v_Il_rec_String { get; set; }
+
+        void Run();
+        void Terminate();
+        void CloseForm();
+        bool ProcessKeys(bool sendKeyBack);
+    }
+}

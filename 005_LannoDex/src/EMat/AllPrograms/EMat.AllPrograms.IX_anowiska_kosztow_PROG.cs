@@ -1,0 +1,33 @@
+namespace EMat.AllPrograms
+{
+    using LannoDex;
+
+    /// <summary>
+    /// Month-range contract with month names and record count, laid out like the edit contracts.
+    /// </summary>
+    public interface IX_anowiska_kosztow_PROG
+    {
+        LannoDex.DataMiesiac ve_miesiac_od { get; }
+
+        LannoDex.DataMiesiac ve_miesiac_do { get; }
+
+        LannoDex.DataNazwa_miesiaca v_Nazwa_mies_bierz_ { get; }
+
+        LannoDex.DataNazwa_miesiaca v_Nazwa_miesiaca_od { get; }
+
+        LannoDex.DataNazwa_miesiaca v_Nazwa_miesiaca_do { get; }
+
+        bool vs_Esc { get; set; }
+
+        string vs_Esc_String { get; set; }
+
+        int v_Il_rec { get; set; }
+
+        string v_Il_rec_String { get; set; }
+
+        void Run();
+        void Terminate();
+        void CloseForm();
+        bool ProcessKeys(bool sendKeyBack);
+    }
+}

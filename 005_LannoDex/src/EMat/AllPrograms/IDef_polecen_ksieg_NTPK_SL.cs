@@ -1,0 +1,53 @@
+using EMat.KPR;
+using EMat.KPR.Definition;
+using EMat.KPR.Definition.Attributes;
+using LannoDex;
+using KPR_Analizator = global::EMat.KPR.Global.Runtime.KPR_Analizator;
+
+namespace EMat.AllPrograms
+{
+    /// <summary>
+    /// Booking-rule dictionary that also carries an NTPK account and description. Callers get RET_
+    /// values and V_Modyfikacja; the vp_ and vs_ members are exposed as well.
+    /// </summary>
+    public interface IDef_polecen_ksieg_NTPK_SL
+    {
+        LannoDex.DataSY_zakladu_Z RET_Zak {get; }
+        LannoDex.DataSY_magazynu_Z RET_Mag {get; }
+        LannoDex.DataSY_dokumentu_Z RET_SyDok {get; }
+        LannoDex.DataSY_RD_asortymentu_Z RET_RoAs {get; }
+        LannoDex.DataKonto_synt_ RET_Konto1 {get; }
+        LannoDex.DataKonto_subs_ RET_Konto2 {get; }
+        LannoDex.DataKonto_anal_ RET_Konto3 {get; }
+        bool PAR_Czy_slownik {get; set;}
+        string PAR_Czy_slownik_String {get; set;}
+        LannoDex.DataNTPK_Konto RET_Konto_NTPK {get; }
+        string RET_Opis_NTPK {get; set;}
+        bool V_Modyfikacja {get; set;}
+        string V_Modyfikacja_String {get; set;}
+        LannoDex.DataSY_zakladu_Z vp_Zak {get; }
+        LannoDex.DataSY_magazynu_Z vp_Mag {get; }
+        LannoDex.DataSY_dokumentu_Z vp_SyDok {get; }
+        LannoDex.DataSY_RD_asortymentu_Z vp_RoAs {get; }
+        LannoDex.DataKonto_synt_ vp_Konto1 {get; }
+        LannoDex.DataKonto_subs_ vp_Konto2 {get; }
+        LannoDex.DataKonto_anal_ vp_Konto3 {get; }
+        LannoDex.DataTak_Nie_P vs_Czy_monitor {get; }
+        bool v_Nowa_NTPK {get; set;}
+        string v_Nowa_NTPK_String {get; set;}
+        int v_Okres {get; set;}
+        string v_Okres_String {get; set;}
+
+        void Run();
+        /// <summary>
+        /// The ids arrive as int? and the symbols as string, not as model types. An omitted id
+        /// arrives as null, not zero, and an omitted symbol as an empty string. The boolean
+        /// defaults to false.
+        /// </summary>
+        void Run(int? ParamRET_Zak = null, int? ParamRET_Mag = null, string ParamRET_SyDok = "", string ParamRET_RoAs = "", int? ParamRET_Konto1 = null, int? ParamRET_Konto2 = null, int? ParamRET_Konto3 = null, bool? ParamPAR_Czy_slownik = false, string ParamRET_Konto_NTPK = "", string ParamRET_Opis_NTPK = "");
+        void Terminate();
+        void CloseForm();
+
+        bool ProcessKeys(bool sendKeyBack = false);
+    }
+}

@@ -1,0 +1,23 @@
+using EMat.KPR;
+using EMat.KPR.Definition;
+using EMat.KPR.Definition.Attributes;
+using LannoDex;
+using KPR_Analizator = global::EMat.KPR.Global.Runtime.KPR_Analizator;
+
+namespace EMat.AllPrograms
+{
+    /// <summary>
+    /// Contract for adding a printer. Its one input is get-only and can be seeded only through Run.
+    /// </summary>
+    public interface IDopisz_DRUKARKE_PROC
+    {
+        LannoDex.DataOperator P_Drukarka {get; }
+
+        void Run();
+        void Run(string ParamP_Drukarka = "");
+        void Terminate();
+        void CloseForm();
+
+        bool ProcessKeys(bool sendKeyBack = false);
+    }
+}

@@ -1,0 +1,205 @@
+using KmpRuntime;
+
+using KmpRuntime.BothClient;
+
+using System.Media;
+using System.Windows.Forms;
+
+using LannoDex;
+using EMat.BSource;
+
+namespace EMat.AllPrograms
+    {
+/// <summary>
+/// Older main journal query. Account bounds come only as three-part fields, with no NTPK form and
+/// no v_Nowa_NTPK.
+/// </summary>
+public interface IDziennik_glowny_PROG
+{
+    LannoDex.DataMiesiac VE_Miesiac { get; }
+
+    LannoDex.DataNazwa_miesiaca V_nazwa_mies { get; }
+
+    LannoDex.DataRok VE_Rok { get; }
+
+    LannoDex.DataSY_zakladu_Z VE_SyZak { get; }
+
+    LannoDex.DataSY_magazynu_Z VE_SyMag { get; }
+
+    LannoDex.DataData VE_data_od { get; }
+
+    LannoDex.DataData VE_data_do { get; }
+
+    LannoDex.DataTak_Nie_P ve_Druk_NaMat { get; }
+
+    LannoDex.DataTak_Nie_P v_naglstr { get; }
+
+    string VE_Opcja
+    {
+        get;
+        set;
+    }
+
+    LannoDex.DataTak_Nie_P ve_Drukowac_pozycje { get; }
+
+    string VE_Klucz
+    {
+        get;
+        set;
+    }
+
+    LannoDex.DataLp_dziennika VE_lp_od { get; }
+
+    LannoDex.DataLp_dziennika VE_lp_do { get; }
+
+    LannoDex.DataSY_dokumentu_Z VE_sydok_od { get; }
+
+    LannoDex.DataNR_dokumentu VE_nrdok_od { get; }
+
+    LannoDex.DataSY_dokumentu_Z VE_sydok_do { get; }
+
+    LannoDex.DataNR_dokumentu VE_nrdok_do { get; }
+
+    LannoDex.DataSY_asortymentu_Z VE_fenvivo_od { get; }
+
+    LannoDex.DataSY_asortymentu_Z VE_fenvivo_do { get; }
+
+    /// <summary>
+    /// The from and to bounds each have synthetic, sub and analytic parts for URK and for MPK.
+    /// </summary>
+    LannoDex.DataKonto_synt_ VE_URK1_od { get; }
+
+    LannoDex.DataKonto_subs_ VE_URK2_od { get; }
+
+    LannoDex.DataKonto_anal_ VE_URK3_od { get; }
+
+    LannoDex.DataKonto_synt_ VE_URK1_do { get; }
+
+    LannoDex.DataKonto_subs_ VE_URK2_do { get; }
+
+    LannoDex.DataKonto_anal_ VE_URK3_do { get; }
+
+    LannoDex.DataKonto_synt_ VE_MPK1_od { get; }
+
+    LannoDex.DataKonto_subs_ VE_MPK2_od { get; }
+
+    LannoDex.DataKonto_anal_ VE_MPK3_od { get; }
+
+    LannoDex.DataKonto_synt_ VE_MPK1_do { get; }
+
+    LannoDex.DataKonto_subs_ VE_MPK2_do { get; }
+
+    LannoDex.DataKonto_anal_ VE_MPK3_do { get; }
+
+    LannoDex.DataZlecenie_Z VE_Syzlec_od { get; }
+
+    LannoDex.DataZlecenie_Z VE_SyZlec_do { get; }
+
+    string v_operator
+    {
+        get;
+        set;
+    }
+
+    bool V_jest_zak
+    {
+        get;
+        set;
+    }
+
+    string V_jest_zak_String
+    {
+        get;
+        set;
+    }
+
+    bool V_jest_mag
+    {
+        get;
+        set;
+    }
+
+    string V_jest_mag_String
+    {
+        get;
+        set;
+    }
+
+    bool V_jest_sydok_od
+    {
+        get;
+        set;
+    }
+
+    string V_jest_sydok_od_String
+    {
+        get;
+        set;
+    }
+
+    bool V_jest_sydok_do
+    {
+        get;
+        set;
+    }
+
+    string V_jest_sydok_do_String
+    {
+        get;
+        set;
+    }
+
+    bool v_1_zak
+    {
+        get;
+        set;
+    }
+
+    string v_1_zak_String
+    {
+        get;
+        set;
+    }
+
+    bool v_1_mag
+    {
+        get;
+        set;
+    }
+
+    string v_1_mag_String
+    {
+        get;
+        set;
+    }
+
+    /// <summary>
+    /// Plain string with no boolean twin, next to the v_bylo_ok flag pair.
+    /// </summary>
+    string v_kl_ok
+    {
+        get;
+        set;
+    }
+
+    bool v_bylo_ok
+    {
+        get;
+        set;
+    }
+
+    string v_bylo_ok_String
+    {
+        get;
+        set;
+    }
+
+    void Run();
+
+    void Terminate();
+    void CloseForm();
+    bool ProcessKeys(bool sendKeyBack);
+
+}
+
+}

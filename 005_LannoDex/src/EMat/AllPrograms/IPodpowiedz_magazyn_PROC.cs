@@ -1,0 +1,67 @@
+using LannoDex;
+
+namespace EMat.AllPrograms
+{
+    /// <summary>
+    /// Contract that suggests a default plant and warehouse for the given operator. RET_OK reports
+    /// the outcome, and RET_Czytaj_magaz_ is a yes/no output from the routine.
+    /// </summary>
+    public interface IPodpowiedz_magazyn_PROC
+    {
+        /// <summary>
+        ///Parametr wejściowy : PAR_Operator
+        ///Typ : Operator
+        ///Opis: 
+        ///</summary>
+        DataOperator PAR_Operator {get;}
+		/// <summary>
+        ///Parametr wyjściowy : RET_Zaklad
+        ///Typ : SY_zakladu_Z
+        ///Opis: 
+        ///</summary>
+        DataSY_zakladu_Z RET_Zaklad {get;}
+		/// <summary>
+        ///Parametr wyjściowy : RET_Magazyn
+        ///Typ : SY_magazynu_Z
+        ///Opis: 
+        ///</summary>
+        DataSY_magazynu_Z RET_Magazyn {get;}
+		/// <summary>
+        ///Parametr wyjściowy : RET_Czytaj_magaz_
+        ///Typ : Tak_Nie_P
+        ///Opis: 
+        ///</summary>
+        DataTak_Nie_P RET_Czytaj_magaz_ {get;}
+		/// <summary>
+        ///Parametr wyjściowy : RET_OK
+        ///Typ : Tak_Nie_P
+        ///Opis: 
+        ///</summary>
+        DataTak_Nie_P RET_OK {get;}
+		/// <summary>
+        ///Parametr : v_jeden_magaz_
+        ///Typ : Tak_Nie_P
+        ///Opis: 
+        ///</summary>
+        DataTak_Nie_P v_jeden_magaz_ {get;}
+		/// <summary>
+        ///Parametr : v_jeden_zakl_oper
+        ///Typ : Tak_Nie_P
+        ///Opis: 
+        ///</summary>
+        DataTak_Nie_P v_jeden_zakl_oper {get;}
+        /// <summary>
+        /// Runs with the current property values.
+        /// </summary>
+        void Run();
+        /// <summary>Uruchamia procedurę PROC_Podpowiedz_magazyn i przekazuje parametry:
+		///PAR_Operator, RET_Zaklad, RET_Magazyn, RET_Czytaj_magaz_</summary>
+        void Run(string ParamPAR_Operator,int? ParamRET_Zaklad,int? ParamRET_Magazyn,bool? ParamRET_Czytaj_magaz_);
+        /// <summary>
+        /// Terminate stops the routine, while CloseForm closes its form.
+        /// </summary>
+        void Terminate();
+        void CloseForm();
+        bool ProcessKeys(bool sendKeyBack);
+	}
+}

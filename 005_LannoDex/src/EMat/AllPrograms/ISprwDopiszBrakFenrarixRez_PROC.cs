@@ -1,0 +1,36 @@
+using AllMyLibs;
+using KMPAssemblyInfo;
+using CSharpKMPDesktop;
+using System.Windows.Forms;
+using CSharpKMPDesktopSupport;
+using CSharpKMPTextReport;
+using CSharpKMPTextReportSupport;
+using CSharpKMPTextReportInterface;
+using EMat.Interface;
+using LannoDex;
+
+ namespace EMat.AllPrograms
+{
+
+    public partial interface ISprwDopiszBrakFenrarixRez_PROC
+    {
+        void Run();
+        void Terminate();
+        void CloseForm();
+        bool ProcessKeys(bool sendKeyBack);
+
+        /// <summary>
+        /// Melmero_Jest_w_KaMie
+        /// </summary>
+        bool v_Jest
+        {
+          get;
+          set;
+        }
+        string v_Jest_String
+        {
+          get;
+          set;
+        }
+    }
+}

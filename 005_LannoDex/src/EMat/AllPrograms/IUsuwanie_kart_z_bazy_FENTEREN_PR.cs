@@ -1,0 +1,58 @@
+using EMat;
+using LannoDex;
+using KPX.FS.API;
+using KPX.FS.DataTypes;
+
+namespace EMat.AllPrograms
+{
+    /// <summary>
+    /// 2023.03.09
+    /// Program do usuwania kartotek Zleceń.
+    /// </summary>
+    public interface IUsuwanie_kart_z_bazy_FENTEREN_PR
+    {
+        /// <summary>
+        /// Each range end pairs a price-mark value with an assortment code.
+        /// </summary>
+        Datawyroznik_ceny_Z v_WyrCen_OD_POM { get; }
+        DataSY_asortymentu_Z v_Asortym_OD { get; }
+        Datawyroznik_ceny_Z v_WyrCen_DO_POM { get; }
+        DataSY_asortymentu_Z v_Asortym_DO { get; }
+
+        /// <summary>
+        /// Usuwać Kartoteki o stanie ZERO?
+        /// </summary>
+        bool v_Usuwac_zerowe_ { get; set; }
+        /// <summary>
+        /// v_POM_Log is a working flag, with its text form in the next property.
+        /// </summary>
+        string v_Usuwac_zerowe__String { get; set; }
+        bool v_POM_Log { get; set; }
+        string v_POM_Log_String { get; set; }
+        /// <summary>
+        /// Global variable
+        /// </summary>
+        DataRok v_ROK_EMAT { get; }
+
+        bool v_ESC { get; set; }
+        string v_ESC_String { get; set; }
+
+        /// <summary>
+        /// v_NR_KOL is a running number kept while cards are processed.
+        /// </summary>
+        long v_NR_KOL { get; set; }
+        string v_NR_KOL_String { get; set; }
+
+        /// <summary>
+        /// v_kl_ok holds the confirming key, and v_bylo_ok records whether it was pressed.
+        /// </summary>
+        string v_kl_ok { get; set; }
+        bool v_bylo_ok { get; set; }
+        string v_bylo_ok_String { get; set; }
+        void Run();
+        void Terminate();
+        void CloseForm();
+
+        bool ProcessKeys(bool sendKeyBack);
+    }
+}

@@ -1,0 +1,87 @@
+using EMat;
+using LannoDex;
+using KPX.FS.API;
+using KPX.FS.DataTypes;
+
+namespace EMat.AllPrograms
+{
+    /// <summary>
+    /// 2022.11.28
+    /// Program służący do usunięcia tych kartotek wypos, które mają wszystkie wartości zero (ewentualnie wyróżnik cen, kurs).
+    /// Na wszelki wypadek jest jeszcze sprawdzone, czy nie istnieją transakcje dla tej kartoteki.
+    /// Z tych dwóch powodów program może działać wolno.
+    /// 
+    /// 2023.01.16
+    /// </summary>
+    public interface IUsuwanie_kartotek_wypos_PROG
+    {
+        /// <summary>
+        /// Equipment cards are chosen by plant, stock account, second account and assortment ranges
+        /// instead of by warehouse.
+        /// </summary>
+        DataSY_zakladu_Z ve_SyZak_od { get; }
+        DataSY_zakladu_Z ve_SyZak_do { get; }
+        DataKonto_anal_ ve_SyStan_od { get; }
+        DataKonto_anal_ ve_SyStan_do { get; }
+        DataKonto_anal_ ve_SyMOd_od { get; }
+        DataKonto_anal_ ve_SyMOd_do { get; }
+        DataSY_asortymentu_Z ve_FenviVo_od { get; }
+        DataSY_asortymentu_Z ve_FenviVo_do { get; }
+        /// <summary>
+        /// Holds the picture string used for the assortment code range.
+        /// </summary>
+        string v_Pic { get; set; }
+        /// <summary>
+        /// Czy istnieje SY_zakladu_Z
+        /// </summary>
+        bool v_1_zak { get; set; }
+        /// <summary>
+        /// The flag's text form is held in the _String twin.
+        /// </summary>
+        string v_1_zak_String { get; set; }
+        /// <summary>
+        /// Plik z komputera użytkowanika
+        /// </summary>
+        DataPelny_plik vs_Plik_ROB_wydruku { get; }
+        /// <summary>
+        /// The vs_ members hold the report output settings: print density, page length, output view
+        /// and printer control codes.
+        /// </summary>
+        DataGestosc_wydruku vs_Gestosc_wydruku { get; }
+        DataDL_strony_wydruku vs_DL_strony_wydruku { get; }
+        DataEkrPrnPlikView vs_EkrPrnPlikView { get; }
+        DataKody_ster_drukarki vs_Kody_ster_druk { get; }
+        int vs_Szer_Wydr { get; set; }
+        string vs_Szer_Wydr_String { get; set; }
+        DataTak_Nie_P vs_Esc { get; }
+        /// <summary>
+        /// The six print-line fields make up the report header, whose length is held in
+        /// vs_DL_Nagl_wydr.
+        /// </summary>
+        DataLinia_wydruku v_Linia_wydruku_1 { get; }
+        DataLinia_wydruku v_Linia_wydruku_2 { get; }
+        DataLinia_wydruku v_Linia_wydruku_3 { get; }
+        DataLinia_wydruku v_Linia_wydruku_4 { get; }
+        DataLinia_wydruku v_Linia_wydruku_5 { get; }
+        DataLinia_wydruku v_Linia_wydruku_6 { get; }
+        int vs_DL_Nagl_wydr { get; set; }
+        string vs_DL_Nagl_wydr_String { get; set; }
+        DataCzasData_wydruk vs_CzasDatawydruk { get; }
+        /// <summary>
+        /// vs_Nr_linii and vs_Nr_strony count lines and pages while the report is written.
+        /// </summary>
+        int vs_Nr_linii { get; set; }
+        string vs_Nr_linii_String { get; set; }
+        int vs_Nr_strony { get; set; }
+        string vs_Nr_strony_String { get; set; }
+
+        /// <summary>
+        /// Run starts the program, and ProcessKeys handles the user's keys.
+        /// </summary>
+        void Run();
+        void Terminate();
+        void CloseForm();
+
+        bool ProcessKeys(bool sendKeyBack);
+    }
+}

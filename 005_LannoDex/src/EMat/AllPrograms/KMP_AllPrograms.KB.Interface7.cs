@@ -1,0 +1,21 @@
+namespace EMat.AllPrograms {
+	public partial interface IKartoteka_zlecen_DalnoZo_PROG 
+	{
+		/// <summary>
+		/// No argument overload exists for this screen.
+		/// </summary>
+		void Run();            
+
+		/// <summary>
+		/// Ends the program, separate from closing its form.
+		/// </summary>
+		void Terminate();
+
+		void CloseForm();
+
+		/// <summary>
+		/// Key-handling contract shared by all screens here.
+		/// </summary>
+		bool ProcessKeys(bool sendKeyBack);
+	}
+}

@@ -1,0 +1,439 @@
+using System;
+using KMPRuntime.Lang;
+using KMPRuntime.Database;
+
+namespace LannoDex {
+    public partial class TableK_O_P_ : ISqlTable {
+        /// <summary>
+        /// The Format property returns the same mask literal the setter passes to ZeroStr; if one
+        /// is changed without the other, the advertised format and the stored format drift apart.
+        /// </summary>
+        public virtual String FormatKod_zawieszenia { get { return "UUUUUUU"; } }
+        public virtual String Kod_zawieszenia {
+            get { return field_Kod_zawieszenia; }
+            // The new value is normalised through ZeroStr with the field's mask before the
+            // comparison, so a value that differs only in what ZeroStr changes counts as unchanged
+            // and neither marks the field dirty nor notifies listeners.
+            set { if (field_Kod_zawieszenia != Language.ZeroStr(value, "UUUUUUU")) {
+                    // ZeroStr is called a second time with the same arguments instead of reusing
+                    // the compared result, so both calls must keep the same mask or the stored
+                    // text could differ from the text that was compared.
+                    field_Kod_zawieszenia = Language.ZeroStr(value, "UUUUUUU"); isDirty_Kod_zawieszenia = true;
+                    // Listeners run only after the field and its dirty flag are updated, so a
+                    // handler that reads the property sees the new value, and the sender is passed
+                    // with null event arguments.
+                    if (onUpdate_Kod_zawieszenia != null) { onUpdate_Kod_zawieszenia(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name { get { return "UUUUUUU"; } }
+        public virtual String Empty_Name {
+            get { return field_Empty_Name; }
+            set { if (field_Empty_Name != Language.ZeroStr(value, "UUUUUUU")) {
+                    field_Empty_Name = Language.ZeroStr(value, "UUUUUUU"); isDirty_Empty_Name = true;
+                    if (onUpdate_Empty_Name != null) { onUpdate_Empty_Name(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_1 { get { return "UUUUUUU"; } }
+        public virtual String Empty_Name_1 {
+            get { return field_Empty_Name_1; }
+            set { if (field_Empty_Name_1 != Language.ZeroStr(value, "UUUUUUU")) {
+                    field_Empty_Name_1 = Language.ZeroStr(value, "UUUUUUU"); isDirty_Empty_Name_1 = true;
+                    if (onUpdate_Empty_Name_1 != null) { onUpdate_Empty_Name_1(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_2 { get { return "UUUUUUU"; } }
+        public virtual String Empty_Name_2 {
+            get { return field_Empty_Name_2; }
+            set { if (field_Empty_Name_2 != Language.ZeroStr(value, "UUUUUUU")) {
+                    field_Empty_Name_2 = Language.ZeroStr(value, "UUUUUUU"); isDirty_Empty_Name_2 = true;
+                    if (onUpdate_Empty_Name_2 != null) { onUpdate_Empty_Name_2(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_3 { get { return "X"; } }
+        public virtual Boolean Empty_Name_3 {
+            get { return field_Empty_Name_3; }
+            // Boolean flags compare the raw value with no mask, so setting the current value again
+            // leaves the dirty flag and listeners untouched.
+            set { if (field_Empty_Name_3 != value) {
+                    // The dirty flag is only ever set here, never cleared, so once a change is
+                    // made the field stays dirty until code outside this setter resets it.
+                    field_Empty_Name_3 = value; isDirty_Empty_Name_3 = true;
+                    if (onUpdate_Empty_Name_3 != null) { onUpdate_Empty_Name_3(this, null); }
+            } }
+        }
+        /// <summary>
+        /// This text view of the flag goes through the boolean setter, so writing the text still
+        /// runs the change check, marks the field dirty and fires the update event.
+        /// </summary>
+        public virtual String Empty_Name_3_String {
+            get { return Language.Str(Empty_Name_3, "X"); }
+            // Text that ValBool cannot read with the "X" mask falls back to the false default
+            // passed here, so a bad or empty string sets the flag to false rather than failing.
+            set { Empty_Name_3 = Language.ValBool(value, "X", null, false);
+            }
+        }
+        public virtual String FormatEmpty_Name_4 { get { return "X"; } }
+        public virtual Boolean Empty_Name_4 {
+            get { return field_Empty_Name_4; }
+            set { if (field_Empty_Name_4 != value) {
+                    field_Empty_Name_4 = value; isDirty_Empty_Name_4 = true;
+                    if (onUpdate_Empty_Name_4 != null) { onUpdate_Empty_Name_4(this, null); }
+            } }
+        }
+        public virtual String Empty_Name_4_String {
+            get { return Language.Str(Empty_Name_4, "X"); }
+            set { Empty_Name_4 = Language.ValBool(value, "X", null, false);
+            }
+        }
+        public virtual String FormatEmpty_Name_5 { get { return "X"; } }
+        public virtual Boolean Empty_Name_5 {
+            get { return field_Empty_Name_5; }
+            set { if (field_Empty_Name_5 != value) {
+                    field_Empty_Name_5 = value; isDirty_Empty_Name_5 = true;
+                    if (onUpdate_Empty_Name_5 != null) { onUpdate_Empty_Name_5(this, null); }
+            } }
+        }
+        public virtual String Empty_Name_5_String {
+            get { return Language.Str(Empty_Name_5, "X"); }
+            set { Empty_Name_5 = Language.ValBool(value, "X", null, false);
+            }
+        }
+        public virtual String FormatEmpty_Name_6 { get { return "X"; } }
+        public virtual Boolean Empty_Name_6 {
+            get { return field_Empty_Name_6; }
+            set { if (field_Empty_Name_6 != value) {
+                    field_Empty_Name_6 = value; isDirty_Empty_Name_6 = true;
+                    if (onUpdate_Empty_Name_6 != null) { onUpdate_Empty_Name_6(this, null); }
+            } }
+        }
+        public virtual String Empty_Name_6_String {
+            get { return Language.Str(Empty_Name_6, "X"); }
+            set { Empty_Name_6 = Language.ValBool(value, "X", null, false);
+            }
+        }
+        public virtual String FormatEmpty_Name_7 { get { return "X"; } }
+        public virtual Boolean Empty_Name_7 {
+            get { return field_Empty_Name_7; }
+            set { if (field_Empty_Name_7 != value) {
+                    field_Empty_Name_7 = value; isDirty_Empty_Name_7 = true;
+                    if (onUpdate_Empty_Name_7 != null) { onUpdate_Empty_Name_7(this, null); }
+            } }
+        }
+        public virtual String Empty_Name_7_String {
+            get { return Language.Str(Empty_Name_7, "X"); }
+            set { Empty_Name_7 = Language.ValBool(value, "X", null, false);
+            }
+        }
+        /// <summary>
+        /// The date and turnover groups are exposed read-only; callers change them through the
+        /// returned objects, so these getters hand back the held instance and never replace it.
+        /// </summary>
+        public virtual DataData Data_um_z_kasa_chor { get { return data_Data_um_z_kasa_chor; } }
+        public virtual DataData Data_wydania_PASZP { get { return data_Data_wydania_PASZP; } }
+        public virtual DataData Data_waznosci_PASZP { get { return data_Data_waznosci_PASZP; } }
+        public virtual DataData Data_uprawn_emerre { get { return data_Data_uprawn_emerre; } }
+        public virtual DataData Data_zaloz_KOP { get { return data_Data_zaloz_KOP; } }
+        /// <summary>
+        /// The Obroty getters follow the same pattern: there is no setter, so the DataObroty
+        /// instance itself cannot be swapped through this class.
+        /// </summary>
+        public virtual DataObroty Obroty { get { return data_Obroty; } }
+        public virtual DataObroty Obroty_1 { get { return data_Obroty_1; } }
+        public virtual DataObroty Obroty_2 { get { return data_Obroty_2; } }
+        public virtual DataObroty Obroty_3 { get { return data_Obroty_3; } }
+        public virtual DataObroty Obroty_4 { get { return data_Obroty_4; } }
+        public virtual String FormatStan_ostatniej_umowy { get { return "X"; } }
+        /// <summary>
+        /// This is a one-character field; its value is normalised with the "X" mask in the same way
+        /// as the longer text fields.
+        /// </summary>
+        public virtual String Stan_ostatniej_umowy {
+            get { return field_Stan_ostatniej_umowy; }
+            set { if (field_Stan_ostatniej_umowy != Language.ZeroStr(value, "X")) {
+                    field_Stan_ostatniej_umowy = Language.ZeroStr(value, "X"); isDirty_Stan_ostatniej_umowy = true;
+                    if (onUpdate_Stan_ostatniej_umowy != null) { onUpdate_Stan_ostatniej_umowy(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_8 { get { return "X"; } }
+        public virtual String Empty_Name_8 {
+            get { return field_Empty_Name_8; }
+            set { if (field_Empty_Name_8 != Language.ZeroStr(value, "X")) {
+                    field_Empty_Name_8 = Language.ZeroStr(value, "X"); isDirty_Empty_Name_8 = true;
+                    if (onUpdate_Empty_Name_8 != null) { onUpdate_Empty_Name_8(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_9 { get { return "X"; } }
+        public virtual String Empty_Name_9 {
+            get { return field_Empty_Name_9; }
+            set { if (field_Empty_Name_9 != Language.ZeroStr(value, "X")) {
+                    field_Empty_Name_9 = Language.ZeroStr(value, "X"); isDirty_Empty_Name_9 = true;
+                    if (onUpdate_Empty_Name_9 != null) { onUpdate_Empty_Name_9(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_10 { get { return "X"; } }
+        public virtual String Empty_Name_10 {
+            get { return field_Empty_Name_10; }
+            set { if (field_Empty_Name_10 != Language.ZeroStr(value, "X")) {
+                    field_Empty_Name_10 = Language.ZeroStr(value, "X"); isDirty_Empty_Name_10 = true;
+                    if (onUpdate_Empty_Name_10 != null) { onUpdate_Empty_Name_10(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_11 { get { return "X"; } }
+        public virtual String Empty_Name_11 {
+            get { return field_Empty_Name_11; }
+            set { if (field_Empty_Name_11 != Language.ZeroStr(value, "X")) {
+                    field_Empty_Name_11 = Language.ZeroStr(value, "X"); isDirty_Empty_Name_11 = true;
+                    if (onUpdate_Empty_Name_11 != null) { onUpdate_Empty_Name_11(this, null); }
+            } }
+        }
+        /// <summary>
+        /// These codes use a five-character "XXXXX" mask, so values are shaped to that width by
+        /// ZeroStr before they are stored or compared.
+        /// </summary>
+        public virtual String FormatEmpty_Name_12 { get { return "XXXXX"; } }
+        public virtual String Empty_Name_12 {
+            get { return field_Empty_Name_12; }
+            set { if (field_Empty_Name_12 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_12 = Language.ZeroStr(value, "XXXXX"); isDirty_Empty_Name_12 = true;
+                    if (onUpdate_Empty_Name_12 != null) { onUpdate_Empty_Name_12(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_13 { get { return "XXXXX"; } }
+        public virtual String Empty_Name_13 {
+            get { return field_Empty_Name_13; }
+            set { if (field_Empty_Name_13 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_13 = Language.ZeroStr(value, "XXXXX"); isDirty_Empty_Name_13 = true;
+                    if (onUpdate_Empty_Name_13 != null) { onUpdate_Empty_Name_13(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_14 { get { return "XXXXX"; } }
+        public virtual String Empty_Name_14 {
+            get { return field_Empty_Name_14; }
+            set { if (field_Empty_Name_14 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_14 = Language.ZeroStr(value, "XXXXX"); isDirty_Empty_Name_14 = true;
+                    if (onUpdate_Empty_Name_14 != null) { onUpdate_Empty_Name_14(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_15 { get { return "XXXXX"; } }
+        public virtual String Empty_Name_15 {
+            get { return field_Empty_Name_15; }
+            set { if (field_Empty_Name_15 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_15 = Language.ZeroStr(value, "XXXXX"); isDirty_Empty_Name_15 = true;
+                    if (onUpdate_Empty_Name_15 != null) { onUpdate_Empty_Name_15(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_16 { get { return "XXXXX"; } }
+        public virtual String Empty_Name_16 {
+            get { return field_Empty_Name_16; }
+            set { if (field_Empty_Name_16 != Language.ZeroStr(value, "XXXXX")) {
+                    field_Empty_Name_16 = Language.ZeroStr(value, "XXXXX"); isDirty_Empty_Name_16 = true;
+                    if (onUpdate_Empty_Name_16 != null) { onUpdate_Empty_Name_16(this, null); }
+            } }
+        }
+        /// <summary>
+        /// The operator identifier is kept to the twenty-character mask; the operator name further
+        /// down uses a fifty-character mask, and the two widths are kept apart on purpose by their
+        /// separate literals.
+        /// </summary>
+        public virtual String FormatOperator_zaloz_KOP { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
+        public virtual String Operator_zaloz_KOP {
+            get { return field_Operator_zaloz_KOP; }
+            set { if (field_Operator_zaloz_KOP != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Operator_zaloz_KOP = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); isDirty_Operator_zaloz_KOP = true;
+                    if (onUpdate_Operator_zaloz_KOP != null) { onUpdate_Operator_zaloz_KOP(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_17 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
+        public virtual String Empty_Name_17 {
+            get { return field_Empty_Name_17; }
+            set { if (field_Empty_Name_17 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_17 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_17 = true;
+                    if (onUpdate_Empty_Name_17 != null) { onUpdate_Empty_Name_17(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_18 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
+        public virtual String Empty_Name_18 {
+            get { return field_Empty_Name_18; }
+            set { if (field_Empty_Name_18 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_18 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_18 = true;
+                    if (onUpdate_Empty_Name_18 != null) { onUpdate_Empty_Name_18(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_19 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
+        public virtual String Empty_Name_19 {
+            get { return field_Empty_Name_19; }
+            set { if (field_Empty_Name_19 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_19 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_19 = true;
+                    if (onUpdate_Empty_Name_19 != null) { onUpdate_Empty_Name_19(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_20 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
+        public virtual String Empty_Name_20 {
+            get { return field_Empty_Name_20; }
+            set { if (field_Empty_Name_20 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_20 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_20 = true;
+                    if (onUpdate_Empty_Name_20 != null) { onUpdate_Empty_Name_20(this, null); }
+            } }
+        }
+        /// <summary>
+        /// The e-mail text is held in a fifty-character mask, so ZeroStr shapes longer or shorter
+        /// input to that format before it is stored, and the stored text is what gets compared on
+        /// the next set.
+        /// </summary>
+        public virtual String FormatE_mail { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
+        public virtual String E_mail {
+            get { return field_E_mail; }
+            // A null or empty assignment still goes through ZeroStr, so whether clearing the
+            // address counts as a change depends on what ZeroStr returns for it compared with the
+            // held value.
+            set { if (field_E_mail != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
+                    field_E_mail = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_E_mail = true;
+                    if (onUpdate_E_mail != null) { onUpdate_E_mail(this, null); }
+            } }
+        }
+        public virtual String FormatNazwa_oper_zaloz_KOP { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
+        public virtual String Nazwa_oper_zaloz_KOP {
+            get { return field_Nazwa_oper_zaloz_KOP; }
+            set { if (field_Nazwa_oper_zaloz_KOP != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
+                    field_Nazwa_oper_zaloz_KOP = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_Nazwa_oper_zaloz_KOP = true;
+                    if (onUpdate_Nazwa_oper_zaloz_KOP != null) { onUpdate_Nazwa_oper_zaloz_KOP(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_21 { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
+        public virtual String Empty_Name_21 {
+            get { return field_Empty_Name_21; }
+            set { if (field_Empty_Name_21 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_21 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_21 = true;
+                    if (onUpdate_Empty_Name_21 != null) { onUpdate_Empty_Name_21(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_22 { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
+        public virtual String Empty_Name_22 {
+            get { return field_Empty_Name_22; }
+            set { if (field_Empty_Name_22 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_22 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_22 = true;
+                    if (onUpdate_Empty_Name_22 != null) { onUpdate_Empty_Name_22(this, null); }
+            } }
+        }
+        public virtual String FormatEmpty_Name_23 { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
+        public virtual String Empty_Name_23 {
+            get { return field_Empty_Name_23; }
+            set { if (field_Empty_Name_23 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
+                    field_Empty_Name_23 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_23 = true;
+                    if (onUpdate_Empty_Name_23 != null) { onUpdate_Empty_Name_23(this, null); }
+            } }
+        }
+        /// <summary>
+        /// Each event only wraps its private delegate field, so subscribing adds to that delegate
+        /// and unsubscribing removes one matching handler; removing a handler that was never added
+        /// leaves the delegate as it was.
+        /// </summary>
+        public event EventHandler eventUpdate_Nr_ewidencyjny_prac_ {
+            // These add and remove accessors use plain delegate combination with no locking, so
+            // subscribing and unsubscribing from several threads at once is not coordinated here.
+            add { onUpdate_Nr_ewidencyjny_prac_ += value; }
+            remove { onUpdate_Nr_ewidencyjny_prac_ -= value; }
+        }
+        public event EventHandler eventUpdate_Imie_pierwsze {
+            add { onUpdate_Imie_pierwsze += value; }
+            remove { onUpdate_Imie_pierwsze -= value; }
+        }
+        public event EventHandler eventUpdate_Imie_drugie {
+            add { onUpdate_Imie_drugie += value; }
+            remove { onUpdate_Imie_drugie -= value; }
+        }
+        public event EventHandler eventUpdate_Imie_ojca {
+            add { onUpdate_Imie_ojca += value; }
+            remove { onUpdate_Imie_ojca -= value; }
+        }
+        public event EventHandler eventUpdate_Imie_matki {
+            add { onUpdate_Imie_matki += value; }
+            remove { onUpdate_Imie_matki -= value; }
+        }
+        public event EventHandler eventUpdate_Plec {
+            add { onUpdate_Plec += value; }
+            remove { onUpdate_Plec -= value; }
+        }
+        public event EventHandler eventUpdate_Adres_staly_nr_domu {
+            add { onUpdate_Adres_staly_nr_domu += value; }
+            remove { onUpdate_Adres_staly_nr_domu -= value; }
+        }
+        public event EventHandler eventUpdate_Adres_staly_nr_miesz {
+            add { onUpdate_Adres_staly_nr_miesz += value; }
+            remove { onUpdate_Adres_staly_nr_miesz -= value; }
+        }
+        public event EventHandler eventUpdate_Adres_tymcz_nr_domu {
+            add { onUpdate_Adres_tymcz_nr_domu += value; }
+            remove { onUpdate_Adres_tymcz_nr_domu -= value; }
+        }
+        public event EventHandler eventUpdate_Adres_tymcz_nr_miesz {
+            add { onUpdate_Adres_tymcz_nr_miesz += value; }
+            remove { onUpdate_Adres_tymcz_nr_miesz -= value; }
+        }
+        public event EventHandler eventUpdate_Telefon {
+            add { onUpdate_Telefon += value; }
+            remove { onUpdate_Telefon -= value; }
+        }
+        /// <summary>
+        /// Handlers on these events run inside the property setter that changed the value, so an
+        /// exception thrown by a handler propagates out of that assignment after the new value and
+        /// dirty flag are already stored.
+        /// </summary>
+        public event EventHandler eventUpdate_PESEL {
+            add { onUpdate_PESEL += value; }
+            remove { onUpdate_PESEL -= value; }
+        }
+        public event EventHandler eventUpdate_Urzad_Skarbowy {
+            add { onUpdate_Urzad_Skarbowy += value; }
+            remove { onUpdate_Urzad_Skarbowy -= value; }
+        }
+        public event EventHandler eventUpdate_Nr_dowodu_osobistego {
+            add { onUpdate_Nr_dowodu_osobistego += value; }
+            remove { onUpdate_Nr_dowodu_osobistego -= value; }
+        }
+        public event EventHandler eventUpdate_Poziom_wyksztalcenia {
+            add { onUpdate_Poziom_wyksztalcenia += value; }
+            remove { onUpdate_Poziom_wyksztalcenia -= value; }
+        }
+        public event EventHandler eventUpdate_Tytul_naukowy {
+            add { onUpdate_Tytul_naukowy += value; }
+            remove { onUpdate_Tytul_naukowy -= value; }
+        }
+        public event EventHandler eventUpdate_Zawod_wyuczony {
+            add { onUpdate_Zawod_wyuczony += value; }
+            remove { onUpdate_Zawod_wyuczony -= value; }
+        }
+        public event EventHandler eventUpdate_Zawod_wykonywany {
+            add { onUpdate_Zawod_wykonywany += value; }
+            remove { onUpdate_Zawod_wykonywany -= value; }
+        }
+        public event EventHandler eventUpdate_Nr_swiadectwa {
+            add { onUpdate_Nr_swiadectwa += value; }
+            remove { onUpdate_Nr_swiadectwa -= value; }
+        }
+        public event EventHandler eventUpdate_EmerytRencista {
+            add { onUpdate_EmerytRencista += value; }
+            remove { onUpdate_EmerytRencista -= value; }
+        }
+        public event EventHandler eventUpdate_Konto_osob_RACH {
+            add { onUpdate_Konto_osob_RACH += value; }
+            remove { onUpdate_Konto_osob_RACH -= value; }
+        }
+        public event EventHandler eventUpdate_Grupa_inwalidzka {
+            add { onUpdate_Grupa_inwalidzka += value; }
+            remove { onUpdate_Grupa_inwalidzka -= value; }
+        }
+        public event EventHandler eventUpdate_Grupa_ubezp_w_ZUS {
+            add { onUpdate_Grupa_ubezp_w_ZUS += value; }
+            remove { onUpdate_Grupa_ubezp_w_ZUS -= value; }
+        }
+        public event EventHandler eventUpdate_Numer_akt {
+            add { onUpdate_Numer_akt += value; }
+            remove { onUpdate_Numer_akt -= value; }
+        }
+        public event EventHandler eventUpdate_Numer_archiwalny {
+            add { onUpdate_Numer_archiwalny += value; }
+            remove { onUpdate_Numer_archiwalny -= value; }
+        }
+    }
+}

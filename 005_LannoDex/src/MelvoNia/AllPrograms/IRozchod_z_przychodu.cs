@@ -1,0 +1,16 @@
+using LannoDex;
+
+namespace MelvoNia.AllPrograms
+{
+    /// <summary>
+    /// Contract with no properties. Run takes no arguments.
+    /// </summary>
+    public interface IRozchod_z_przychodu
+    {
+
+        void Run();
+        void Terminate();
+        void CloseForm();
+        bool ProcessKeys(bool sendKeyBack);
+    }
+}

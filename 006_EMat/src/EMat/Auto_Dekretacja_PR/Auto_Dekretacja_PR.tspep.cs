@@ -1,0 +1,477 @@
+using System;
+using System.Collections.Generic;
+using KMPRuntime.Attribute;
+using KMPRuntime.Auth;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using EMat.AllPrograms;
+using EMat.Const;
+
+namespace EMat.Auto_Dekretacja_PR
+{
+	/// <summary>Start/stop auto dekretacji</summary>
+	public class Auto_Dekretacja_PR : IAuto_Dekretacja_PR
+	{
+		// Context Program Stack
+		public ExecutionControl executionControl;
+		public FieldStack reflect;
+
+		// P Symbol pocz / Symbol poczatkowy
+		public string field_P_Symbol_pocz = Language.ZeroStr("", format_P_Symbol_pocz);
+		private const string format_P_Symbol_pocz = "UUUU";
+		public bool isDirty_P_Symbol_pocz = false;
+
+		// v-Modyfikacja
+		public bool field_v_Modyfikacja = false;
+		private const string format_v_Modyfikacja = "X";
+		public bool isDirty_v_Modyfikacja = false;
+
+		// POCZ Symbol / Symbol poczatkowy
+		public string field_POCZ_Symbol = Language.ZeroStr("", format_POCZ_Symbol);
+		private const string format_POCZ_Symbol = "XXXX";
+		public bool isDirty_POCZ_Symbol = false;
+
+		// v-Czy MONITOR
+		public bool field_v_Czy_MONITOR = false;
+		private const string format_v_Czy_MONITOR = "X";
+		public bool isDirty_v_Czy_MONITOR = false;
+
+		// Menu Position Start
+		[ParentProgram(true, true)]
+		public object parent;
+
+		// Menu programu
+		public Auto_Dekretacja TaskAuto_Dekretacja;
+
+		// Zapisz START pozycja menu / Normal
+		public IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
+		// Czy MONITOR FKB / <FKB>
+		public ICzy_MONITOR_FKB_PROC ProgCzy_MONITOR_FKB_PROC;
+		// Zapisz STOP pozycja menu / Normal
+		public IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
+		// Auto dekrety F5/<F5>
+		public IAuto_dekrety_F5 ProgAuto_dekrety_F5;
+
+		// events
+
+		// Private EMat Code ....................
+		// Public Auto_Dekretacja_PR Controls
+
+		// Public Methods.......................................
+		public Auto_Dekretacja_PR()
+		{
+			RegisterFields();
+		}
+
+		public Auto_Dekretacja_PR(Object parentControl)
+		{
+			// Add context controls
+			parent = parentControl;
+			RegisterFields();
+		}
+
+		public virtual string FormatP_Symbol_pocz
+		{
+			get
+			{
+				return format_P_Symbol_pocz;
+			}
+		}
+
+		public virtual string P_Symbol_pocz
+		{
+			get
+			{
+				return field_P_Symbol_pocz;
+			}
+			set
+			{
+				if (field_P_Symbol_pocz != Language.ZeroStr(value, format_P_Symbol_pocz))
+				{
+					field_P_Symbol_pocz = Language.ZeroStr(value, format_P_Symbol_pocz);
+					isDirty_P_Symbol_pocz = true;
+					if (eventUpdate_P_Symbol_pocz != null)
+						eventUpdate_P_Symbol_pocz(this,null);
+				}
+			}
+		}
+
+		public virtual string Formatv_Modyfikacja
+		{
+			get
+			{
+				return format_v_Modyfikacja;
+			}
+		}
+
+		public virtual bool v_Modyfikacja
+		{
+			get
+			{
+				return field_v_Modyfikacja;
+			}
+			set
+			{
+				if (field_v_Modyfikacja != value)
+				{
+					field_v_Modyfikacja = value;
+					isDirty_v_Modyfikacja = true;
+					if (eventUpdate_v_Modyfikacja != null)
+						eventUpdate_v_Modyfikacja(this,null);
+				}
+			}
+		}
+
+		public virtual string v_Modyfikacja_String
+		{
+			get
+			{
+				return Language.Str(v_Modyfikacja, format_v_Modyfikacja);
+			}
+			set
+			{
+				v_Modyfikacja = Language.ValBool(value, format_v_Modyfikacja);
+			}
+		}
+
+		public virtual string FormatPOCZ_Symbol
+		{
+			get
+			{
+				return format_POCZ_Symbol;
+			}
+		}
+
+		public virtual string POCZ_Symbol
+		{
+			get
+			{
+				return field_POCZ_Symbol;
+			}
+			set
+			{
+				if (field_POCZ_Symbol != Language.ZeroStr(value, format_POCZ_Symbol))
+				{
+					field_POCZ_Symbol = Language.ZeroStr(value, format_POCZ_Symbol);
+					isDirty_POCZ_Symbol = true;
+					if (eventUpdate_POCZ_Symbol != null)
+						eventUpdate_POCZ_Symbol(this,null);
+				}
+			}
+		}
+
+		public virtual string Formatv_Czy_MONITOR
+		{
+			get
+			{
+				return format_v_Czy_MONITOR;
+			}
+		}
+
+		public virtual bool v_Czy_MONITOR
+		{
+			get
+			{
+				return field_v_Czy_MONITOR;
+			}
+			set
+			{
+				if (field_v_Czy_MONITOR != value)
+				{
+					field_v_Czy_MONITOR = value;
+					isDirty_v_Czy_MONITOR = true;
+					if (eventUpdate_v_Czy_MONITOR != null)
+						eventUpdate_v_Czy_MONITOR(this,null);
+				}
+			}
+		}
+
+		public virtual string v_Czy_MONITOR_String
+		{
+			get
+			{
+				return Language.Str(v_Czy_MONITOR, format_v_Czy_MONITOR);
+			}
+			set
+			{
+				v_Czy_MONITOR = Language.ValBool(value, format_v_Czy_MONITOR);
+			}
+		}
+
+		// Public Methods........................
+
+		public event System.EventHandler eventUpdate_P_Symbol_pocz;
+		public event System.EventHandler eventUpdate_v_Modyfikacja;
+		public event System.EventHandler eventUpdate_POCZ_Symbol;
+		public event System.EventHandler eventUpdate_v_Czy_MONITOR;
+
+		// Reflection Surrogate
+		// ===========================================
+		// WARNING:
+		// DO NOT EDIT THE CODE OF THIS REGION!!! THIS
+		// CODE HAS BEEN GENERATED BY THE TOOL! ALL CHANGES
+		// WOULD BE LOST IF THE TOOL IS RUN AGAIN!!!
+		// ===========================================
+		private void RegisterFields()
+		{
+			reflect = new FieldStack(this, true);
+
+			// Register setters, getters
+			reflect.Register("P Symbol pocz", null,typeof(string),
+				delegate () {return P_Symbol_pocz;},
+				delegate (object val) {P_Symbol_pocz = (string) val;},
+				delegate (object val) {field_P_Symbol_pocz = (string) val;},
+				delegate () {return isDirty_P_Symbol_pocz;});
+
+			reflect.Register("v-Modyfikacja", null,typeof(bool),
+				delegate () {return v_Modyfikacja;},
+				delegate (object val) {v_Modyfikacja = (bool) val;},
+				delegate (object val) {field_v_Modyfikacja = (bool) val;},
+				delegate () {return isDirty_v_Modyfikacja;});
+
+			reflect.Register("POCZ Symbol", null,typeof(string),
+				delegate () {return POCZ_Symbol;},
+				delegate (object val) {POCZ_Symbol = (string) val;},
+				delegate (object val) {field_POCZ_Symbol = (string) val;},
+				delegate () {return isDirty_POCZ_Symbol;});
+
+			reflect.Register("v-Czy MONITOR", null,typeof(bool),
+				delegate () {return v_Czy_MONITOR;},
+				delegate (object val) {v_Czy_MONITOR = (bool) val;},
+				delegate (object val) {field_v_Czy_MONITOR = (bool) val;},
+				delegate () {return isDirty_v_Czy_MONITOR;});
+		}
+
+		/// <summary>Reset the isDirty flags</summary>
+		// ----------------------------------------------------
+		private void ResetDirty()
+		{
+			isDirty_P_Symbol_pocz = false;
+			isDirty_v_Modyfikacja = false;
+			isDirty_POCZ_Symbol = false;
+			isDirty_v_Czy_MONITOR = false;
+		}
+
+		// Program Task Methods---------------------------------
+		// TASK PROVIDER  = Auto_Dekretacja_PR.Provide
+		public static Auto_Dekretacja_PR Provide(Object parentControl)
+		{
+			Auto_Dekretacja_PR program = new Auto_Dekretacja_PR(parentControl);
+			return program;
+		}
+
+		/// <summary>Auto dekretacja
+		/// _______________________________________________</summary>
+		// =========================================
+		//  Task Initialize :: Auto dekretacja
+		// =========================================
+		private void TaskInitialize()
+		{
+			// Zapisz START pozycja menu / Normal
+			ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<IiZapisz_START_pozycja_menu_PR>(this);
+			ProgiZapisz_START_pozycja_menu_PR.Run();
+
+			// Czy MONITOR FKB / <FKB>
+			ProgCzy_MONITOR_FKB_PROC = ClassRepository.Repository.Provide<ICzy_MONITOR_FKB_PROC>(this);
+			ProgCzy_MONITOR_FKB_PROC.Run(v_Czy_MONITOR);
+			v_Czy_MONITOR = ProgCzy_MONITOR_FKB_PROC.RET_Czy_monitor_;
+			if ( !(v_Czy_MONITOR))
+			{
+				v_Czy_MONITOR = Users.HasRight(AccessRights.FKM_AUTDEK);
+			}
+
+			POCZ_Symbol = P_Symbol_pocz;
+		}
+
+		/// <summary>Auto dekretacja
+		/// _______________________________________________</summary>
+		// =========================================
+		//  Task Finalize :: Auto dekretacja
+		// =========================================
+		private void TaskFinalize()
+		{
+			// Zapisz STOP pozycja menu / Normal
+			ProgiZapisz_STOP_pozycja_menu_PR = ClassRepository.Repository.Provide<IiZapisz_STOP_pozycja_menu_PR>(this);
+			ProgiZapisz_STOP_pozycja_menu_PR.Run();
+
+			if (!(Strings.StrEquals(Strings.STrim(P_Symbol_pocz), "")))
+			{
+				Keyboard.KeyPut(EventDefs.EventQueryRecords);
+			}
+		}
+
+		private void RowInitialize()
+		{
+			v_Modyfikacja = false;
+			if ( !(v_Czy_MONITOR))
+			{
+				if (TaskAuto_Dekretacja != null)
+				{
+					TaskAuto_Dekretacja.Terminate();
+				}
+				TaskAuto_Dekretacja = Auto_Dekretacja.Provide(this);
+				TaskAuto_Dekretacja.Run();
+			}
+		}
+
+		// Execution logic for this form
+		public virtual void Run()
+		{
+			// Begin Main Program block
+			executionControl = new ExecutionControl('Q', true, true, true, true);
+			FormStack.Stack.Add(executionControl);
+			TaskInitialize();
+			int RowNumber;
+			RowNumber = 0;
+			while (RowLoadData(RowNumber))
+			{
+				RowNumber = RowNumber + 1;
+
+				// Run child contexts
+
+				RowInitialize();
+				// Context Child Initialize
+				executionControl.ApplicationEvents();
+			}
+			TaskFinalize();
+			Terminate();
+			FormStack.Stack.Remove(executionControl);
+		}
+
+		// Execution logic for this program w/Params
+		public virtual void Run(string ParamP_Symbol_pocz)
+		{
+			field_P_Symbol_pocz = Language.ZeroStr(ParamP_Symbol_pocz, FormatP_Symbol_pocz);
+			Run();
+		}
+
+		// Terminate this program
+		public virtual void Terminate()
+		{
+			// Cleanup task
+
+
+			// Terminate called Context
+
+			// Task Providers
+			if (TaskAuto_Dekretacja != null)
+			{
+				TaskAuto_Dekretacja.Terminate();
+			}
+
+			// Zapisz START pozycja menu / Normal
+			if (ProgiZapisz_START_pozycja_menu_PR != null)
+			{
+				ProgiZapisz_START_pozycja_menu_PR.Terminate();
+			}
+
+			// Czy MONITOR FKB / <FKB>
+			if (ProgCzy_MONITOR_FKB_PROC != null)
+			{
+				ProgCzy_MONITOR_FKB_PROC.Terminate();
+			}
+
+			// Zapisz STOP pozycja menu / Normal
+			if (ProgiZapisz_STOP_pozycja_menu_PR != null)
+			{
+				ProgiZapisz_STOP_pozycja_menu_PR.Terminate();
+			}
+
+			// Auto dekrety F5/<F5>
+			if (ProgAuto_dekrety_F5 != null)
+			{
+				ProgAuto_dekrety_F5.Terminate();
+			}
+
+			CloseForm();
+		}
+
+		public virtual void CloseForm()
+		{
+			// Auto dekretacja / end
+			if (TaskAuto_Dekretacja != null)
+			{
+				TaskAuto_Dekretacja.CloseForm();
+			}
+
+			// Zapisz START pozycja menu / end
+			if (ProgiZapisz_START_pozycja_menu_PR != null)
+			{
+				ProgiZapisz_START_pozycja_menu_PR.CloseForm();
+			}
+
+			// Czy MONITOR FKB / ending sub prog
+			if (ProgCzy_MONITOR_FKB_PROC != null)
+			{
+				ProgCzy_MONITOR_FKB_PROC.CloseForm();
+			}
+
+			// Zapisz STOP pozycja menu / end
+			if (ProgiZapisz_STOP_pozycja_menu_PR != null)
+			{
+				ProgiZapisz_STOP_pozycja_menu_PR.CloseForm();
+			}
+
+			// Auto dekrety F5/ending sub prog
+			if (ProgAuto_dekrety_F5 != null)
+			{
+				ProgAuto_dekrety_F5.CloseForm();
+			}
+		}
+
+		// Set Current Data position
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys = true;
+			bool retry;
+			bool ABORT = !v_Modyfikacja;
+			ABORT = ABORT || Keyboard.PoolEscKey();
+			if (executionControl.CurrentDataRow != -1)
+			{
+				if (ABORT)
+				{
+					executionControl.DisableKeys = false;
+					return false;
+				}
+			}
+			retry = DataInitialize(RowNumber);
+			executionControl.CurrentDataRow = RowNumber;
+			if (retry)
+			{
+				ResetDirty();
+				executionControl.DisableKeys = false;
+				return true;
+			}
+			ResetDirty();
+			executionControl.DisableKeys = false;
+			return false;
+		}
+
+
+		public virtual bool DataInitialize(int RowNumber)
+		{
+			return true;
+		}
+
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			// Zapisz START pozycja menu
+			if (ProgiZapisz_START_pozycja_menu_PR != null)
+			{
+				ProgiZapisz_START_pozycja_menu_PR.ProcessKeys(sendKeyBack);
+			}
+			// Czy MONITOR FKB / <FKB>
+			if (ProgCzy_MONITOR_FKB_PROC != null)
+			{
+				ProgCzy_MONITOR_FKB_PROC.ProcessKeys(sendKeyBack);
+			}
+			// Zapisz STOP pozycja menu
+			if (ProgiZapisz_STOP_pozycja_menu_PR != null)
+			{
+				ProgiZapisz_STOP_pozycja_menu_PR.ProcessKeys(sendKeyBack);
+			}
+			return false;
+		}
+	}
+}

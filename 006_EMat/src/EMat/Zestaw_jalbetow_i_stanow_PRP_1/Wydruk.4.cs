@@ -1,0 +1,371 @@
+#pragma warning disable 0219, 0168, 1591
+
+namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1 {
+    using System;
+    using System.Windows.Forms;
+    using KMPRuntime.Lang;
+
+    public partial class Wydruk : Form {
+
+        /// <summary>
+        /// Builds a fresh FieldStack on every call and replaces any earlier one, so fields
+        /// registered before a second call are no longer reachable through reflect. Each name
+        /// string is the key the field is found by, and it differs from the member name (spaces, a
+        /// hyphen, "." kept). Renaming a member does not change its key, and changing a string
+        /// breaks every lookup that uses the old one.
+        /// </summary>
+        private void RegisterFields() {
+            // The table columns go first, tableFenrarix and then the linked tables, and the report
+            // variables follow. Keep any new field in the group it belongs to so the order stays
+            // easy to match against ResetDirty.
+            reflect = new FieldStack(this, false);
+            tableFenrarix.RegisterSyZak(reflect);
+            tableFenrarix.RegisterSyMag(reflect);
+            tableFenrarix.RegisterFenviVo(reflect);
+            tableFenrarix.RegisterWyrCen(reflect);
+            tableFenrarix.RegisterSyGrup(reflect);
+            tableFenrarix.RegisterNaMat(reflect);
+            tableFenrarix.RegisterCenaEw(reflect);
+            tableFenrarix.RegisterCenaMx(reflect);
+            // The key is "v-Cena na wydruk", with a hyphen, while most other keys use spaces. Copy
+            // it exactly when looking it up.
+            data_v_Cena_na_wydruk.Register(reflect, "v-Cena na wydruk");
+            tableFenrarix.RegisterCenaUm_Fabr(reflect);
+            data_v_cena_2_na_wydruk.Register(reflect, "v-cena 2 na wydruk");
+            tableFenrarix.RegisterIBORRUB(reflect);
+            tableFenrarix.RegisterWBORRUB(reflect);
+            tableFenrarix.RegisterIBORR(reflect);
+            tableFenrarix.RegisterWBORR(reflect);
+            tableFenrarix.RegisterIPrz01(reflect);
+            tableFenrarix.RegisterIPrz02(reflect);
+            tableFenrarix.RegisterIPrz03(reflect);
+            tableFenrarix.RegisterIPrz04(reflect);
+            tableFenrarix.RegisterIPrz05(reflect);
+            tableFenrarix.RegisterIPrz06(reflect);
+            tableFenrarix.RegisterIPrz07(reflect);
+            tableFenrarix.RegisterIPrz08(reflect);
+            tableFenrarix.RegisterIPrz09(reflect);
+            tableFenrarix.RegisterIPrz10(reflect);
+            tableFenrarix.RegisterIPrz11(reflect);
+            tableFenrarix.RegisterIPrz12(reflect);
+            tableFenrarix.RegisterIRoz01(reflect);
+            tableFenrarix.RegisterIRoz02(reflect);
+            tableFenrarix.RegisterIRoz03(reflect);
+            tableFenrarix.RegisterIRoz04(reflect);
+            tableFenrarix.RegisterIRoz05(reflect);
+            tableFenrarix.RegisterIRoz06(reflect);
+            tableFenrarix.RegisterIRoz07(reflect);
+            tableFenrarix.RegisterIRoz08(reflect);
+            tableFenrarix.RegisterIRoz09(reflect);
+            tableFenrarix.RegisterIRoz10(reflect);
+            tableFenrarix.RegisterIRoz11(reflect);
+            tableFenrarix.RegisterIRoz12(reflect);
+            tableFenrarix.RegisterWPrz01(reflect);
+            tableFenrarix.RegisterWPrz02(reflect);
+            tableFenrarix.RegisterWPrz03(reflect);
+            tableFenrarix.RegisterWPrz04(reflect);
+            tableFenrarix.RegisterWPrz05(reflect);
+            tableFenrarix.RegisterWPrz06(reflect);
+            tableFenrarix.RegisterWPrz07(reflect);
+            tableFenrarix.RegisterWPrz08(reflect);
+            tableFenrarix.RegisterWPrz09(reflect);
+            tableFenrarix.RegisterWPrz10(reflect);
+            tableFenrarix.RegisterWPrz11(reflect);
+            tableFenrarix.RegisterWPrz12(reflect);
+            tableFenrarix.RegisterWRoz01(reflect);
+            tableFenrarix.RegisterWRoz02(reflect);
+            tableFenrarix.RegisterWRoz03(reflect);
+            tableFenrarix.RegisterWRoz04(reflect);
+            tableFenrarix.RegisterWRoz05(reflect);
+            tableFenrarix.RegisterWRoz06(reflect);
+            tableFenrarix.RegisterWRoz07(reflect);
+            tableFenrarix.RegisterWRoz08(reflect);
+            tableFenrarix.RegisterWRoz09(reflect);
+            tableFenrarix.RegisterWRoz10(reflect);
+            tableFenrarix.RegisterWRoz11(reflect);
+            tableFenrarix.RegisterWRoz12(reflect);
+            // FenviVo and WyrCen are registered on both tableFenrarix and tableFenterenLink64. SyZak and
+            // SyMag likewise appear on tableFenrarix and tableSMagLink79, and SyZak again on
+            // tableSZaklLink85. SyGrup appears on tableFenrarix and tableSGrupLink74. Each of these
+            // registrations is a separate call on a different table object.
+            tableFenterenLink64.RegisterFenviVo(reflect);
+            tableFenterenLink64.RegisterWyrCen(reflect);
+            tableFenterenLink64.RegisterRoAs(reflect);
+            tableFenterenLink64.RegisterJemi1(reflect);
+            tableFenterenLink64.RegisterJemi2(reflect);
+            tableFenterenLink64.RegisterJeMiW(reflect);
+            tableFenterenLink64.RegisterPrzel2(reflect);
+            tableSGrupLink74.RegisterSyGrup(reflect);
+            tableSGrupLink74.RegisterNaGrup(reflect);
+            tableSMagLink79.RegisterSyZak(reflect);
+            tableSMagLink79.RegisterSyMag(reflect);
+            tableSMagLink79.RegisterNaMag(reflect);
+            tableSZaklLink85.RegisterSyZak(reflect);
+            tableSZaklLink85.RegisterNaZak(reflect);
+            // Each value is registered as a set of three: the BO, Pr and Ro variants for one
+            // level. The WA sets come first for Aso, Cz3, Cz2, Cz1, Grp, Mag, Zak, Str and Wyd,
+            // and the IL sets follow in the same order. ResetDirty clears the same names, the WA
+            // ones through isDirty_wartosc and the IL ones through isDirty_ilosc.
+            data_v_BOAsoWA.Register(reflect, "v BOAsoWA");
+            data_v_PrAsoWA.Register(reflect, "v PrAsoWA");
+            data_v_RoAsoWA.Register(reflect, "v RoAsoWA");
+            data_v_BOCz3WA.Register(reflect, "v BOCz3WA");
+            data_v_PrCz3WA.Register(reflect, "v PrCz3WA");
+            data_v_RoCz3WA.Register(reflect, "v RoCz3WA");
+            data_v_BOCz2WA.Register(reflect, "v BOCz2WA");
+            data_v_PrCz2WA.Register(reflect, "v PrCz2WA");
+            data_v_RoCz2WA.Register(reflect, "v RoCz2WA");
+            data_v_BOCz1WA.Register(reflect, "v BOCz1WA");
+            data_v_PrCz1WA.Register(reflect, "v PrCz1WA");
+            data_v_RoCz1WA.Register(reflect, "v RoCz1WA");
+            data_v_BOGrpWA.Register(reflect, "v BOGrpWA");
+            data_v_PrGrpWA.Register(reflect, "v PrGrpWA");
+            data_v_RoGrpWA.Register(reflect, "v RoGrpWA");
+            data_v_BOMagWA.Register(reflect, "v BOMagWA");
+            data_v_PrMagWA.Register(reflect, "v PrMagWA");
+            data_v_RoMagWA.Register(reflect, "v RoMagWA");
+            data_v_BOZakWA.Register(reflect, "v BOZakWA");
+            data_v_PrZakWA.Register(reflect, "v PrZakWA");
+            data_v_RoZakWA.Register(reflect, "v RoZakWA");
+            data_v_BOStrWA.Register(reflect, "v BOStrWA");
+            data_v_PrStrWA.Register(reflect, "v PrStrWA");
+            data_v_RoStrWA.Register(reflect, "v RoStrWA");
+            data_v_BOWydWA.Register(reflect, "v BOWydWA");
+            data_v_PrWydWA.Register(reflect, "v PrWydWA");
+            data_v_RoWydWA.Register(reflect, "v RoWydWA");
+            data_v_BOAsoIL.Register(reflect, "v BOAsoIL");
+            data_v_PrAsoIL.Register(reflect, "v PrAsoIL");
+            data_v_RoAsoIL.Register(reflect, "v RoAsoIL");
+            data_v_BOCz3IL.Register(reflect, "v BOCz3IL");
+            data_v_PrCz3IL.Register(reflect, "v PrCz3IL");
+            data_v_RoCz3IL.Register(reflect, "v RoCz3IL");
+            data_v_BOCz2IL.Register(reflect, "v BOCz2IL");
+            data_v_PrCz2IL.Register(reflect, "v PrCz2IL");
+            data_v_RoCz2IL.Register(reflect, "v RoCz2IL");
+            data_v_BOCz1IL.Register(reflect, "v BOCz1IL");
+            data_v_PrCz1IL.Register(reflect, "v PrCz1IL");
+            data_v_RoCz1IL.Register(reflect, "v RoCz1IL");
+            data_v_BOGrpIL.Register(reflect, "v BOGrpIL");
+            data_v_PrGrpIL.Register(reflect, "v PrGrpIL");
+            data_v_RoGrpIL.Register(reflect, "v RoGrpIL");
+            data_v_BOMagIL.Register(reflect, "v BOMagIL");
+            data_v_PrMagIL.Register(reflect, "v PrMagIL");
+            data_v_RoMagIL.Register(reflect, "v RoMagIL");
+            data_v_BOZakIL.Register(reflect, "v BOZakIL");
+            data_v_PrZakIL.Register(reflect, "v PrZakIL");
+            data_v_RoZakIL.Register(reflect, "v RoZakIL");
+            data_v_BOStrIL.Register(reflect, "v BOStrIL");
+            data_v_PrStrIL.Register(reflect, "v PrStrIL");
+            data_v_RoStrIL.Register(reflect, "v RoStrIL");
+            data_v_BOWydIL.Register(reflect, "v BOWydIL");
+            data_v_PrWydIL.Register(reflect, "v PrWydIL");
+            data_v_RoWydIL.Register(reflect, "v RoWydIL");
+            // Each inline registration passes four delegates: a getter, a setter through the
+            // member, a setter that writes the field_ backing variable directly without going
+            // through the member, and a check of the isDirty_ flag. The unboxing cast (Int32)val
+            // throws if the boxed value is not exactly an Int32, for example a long or null.
+            // Callers must pass that exact type.
+            reflect.Register("v il poz", null, typeof(Int32), delegate() { return v_il_poz; }, delegate(object val) { v_il_poz = (Int32)val; }, delegate(object val) { field_v_il_poz = (Int32)val; }, () => isDirty_v_il_poz);
+            reflect.Register("v L.p.", null, typeof(Int32), delegate() { return v_L_p_; }, delegate(object val) { v_L_p_ = (Int32)val; }, delegate(object val) { field_v_L_p_ = (Int32)val; }, () => isDirty_v_L_p_);
+            data_v_BOPomWA.Register(reflect, "v BOPomWA");
+            data_v_PrPomWA.Register(reflect, "v PrPomWA");
+            data_v_RoPomWA.Register(reflect, "v RoPomWA");
+            data_v_BOPomIL.Register(reflect, "v BOPomIL");
+            data_v_PrPomIL.Register(reflect, "v PrPomIL");
+            data_v_RoPomIL.Register(reflect, "v RoPomIL");
+            // The Boolean casts below need an exact boxed bool, and null throws. The String casts
+            // accept null.
+            reflect.Register("vs ILO", null, typeof(Boolean), delegate() { return vs_ILO; }, delegate(object val) { vs_ILO = (Boolean)val; }, delegate(object val) { field_vs_ILO = (Boolean)val; }, () => isDirty_vs_ILO);
+            reflect.Register("v Dl", null, typeof(Int32), delegate() { return v_Dl; }, delegate(object val) { v_Dl = (Int32)val; }, delegate(object val) { field_v_Dl = (Int32)val; }, () => isDirty_v_Dl);
+            // Because String is a reference type, the (String) casts in these three registrations
+            // let a null value through to the member and to the field_ variable.
+            reflect.Register("vs Asort", null, typeof(String), delegate() { return vs_Asort; }, delegate(object val) { vs_Asort = (String)val; }, delegate(object val) { field_vs_Asort = (String)val; }, () => isDirty_vs_Asort);
+            reflect.Register("vs Czl2", null, typeof(String), delegate() { return vs_Czl2; }, delegate(object val) { vs_Czl2 = (String)val; }, delegate(object val) { field_vs_Czl2 = (String)val; }, () => isDirty_vs_Czl2);
+            reflect.Register("vs Czl1", null, typeof(String), delegate() { return vs_Czl1; }, delegate(object val) { vs_Czl1 = (String)val; }, delegate(object val) { field_vs_Czl1 = (String)val; }, () => isDirty_vs_Czl1);
+            // The vs_Grupa, vs_Mag and vs_Zak values register through their own Register methods.
+            // ResetDirty clears them through isDirty_SY_GR_asortymentu_Z, isDirty_SY_magazynu_Z
+            // and isDirty_SY_zakladu_Z rather than through a single isDirty_ flag on the form.
+            data_vs_Grupa.Register(reflect, "vs Grupa");
+            data_vs_Mag.Register(reflect, "vs Mag");
+            data_vs_Zak.Register(reflect, "vs Zak");
+            reflect.Register("vs pocz str", null, typeof(Boolean), delegate() { return vs_pocz_str; }, delegate(object val) { vs_pocz_str = (Boolean)val; }, delegate(object val) { field_vs_pocz_str = (Boolean)val; }, () => isDirty_vs_pocz_str);
+            reflect.Register("vs Poziom", null, typeof(Int32), delegate() { return vs_Poziom; }, delegate(object val) { vs_Poziom = (Int32)val; }, delegate(object val) { field_vs_Poziom = (Int32)val; }, () => isDirty_vs_Poziom);
+            reflect.Register("vs Maska Ok", null, typeof(Boolean), delegate() { return vs_Maska_Ok; }, delegate(object val) { vs_Maska_Ok = (Boolean)val; }, delegate(object val) { field_vs_Maska_Ok = (Boolean)val; }, () => isDirty_vs_Maska_Ok);
+            reflect.Register("vs Obr OK", null, typeof(Boolean), delegate() { return vs_Obr_OK; }, delegate(object val) { vs_Obr_OK = (Boolean)val; }, delegate(object val) { field_vs_Obr_OK = (Boolean)val; }, () => isDirty_vs_Obr_OK);
+            reflect.Register("vs Sta OK", null, typeof(Boolean), delegate() { return vs_Sta_OK; }, delegate(object val) { vs_Sta_OK = (Boolean)val; }, delegate(object val) { field_vs_Sta_OK = (Boolean)val; }, () => isDirty_vs_Sta_OK);
+            reflect.Register("vs jest Tran", null, typeof(Boolean), delegate() { return vs_jest_Tran; }, delegate(object val) { vs_jest_Tran = (Boolean)val; }, delegate(object val) { field_vs_jest_Tran = (Boolean)val; }, () => isDirty_vs_jest_Tran);
+            // The "… 2" set covers only Aso, Cz3, Cz2, Cz1 and Wyd. It has no Grp, Mag, Zak or
+            // Str. ResetDirty lists the same five levels for the "_2" set, so a level added here
+            // must also be added there.
+            data_v_BOAsoWA_2.Register(reflect, "v BOAsoWA 2");
+            data_v_PrAsoWA_2.Register(reflect, "v PrAsoWA 2");
+            data_v_RoAsoWA_2.Register(reflect, "v RoAsoWA 2");
+            data_v_BOCz3WA_2.Register(reflect, "v BOCz3WA 2");
+            data_v_PrCz3WA_2.Register(reflect, "v PrCz3WA 2");
+            data_v_RoCz3WA_2.Register(reflect, "v RoCz3WA 2");
+            data_v_BOCz2WA_2.Register(reflect, "v BOCz2WA 2");
+            data_v_PrCz2WA_2.Register(reflect, "v PrCz2WA 2");
+            data_v_RoCz2WA_2.Register(reflect, "v RoCz2WA 2");
+            data_v_BOCz1WA_2.Register(reflect, "v BOCz1WA 2");
+            data_v_PrCz1WA_2.Register(reflect, "v PrCz1WA 2");
+            data_v_RoCz1WA_2.Register(reflect, "v RoCz1WA 2");
+            data_v_BOWydWA_2.Register(reflect, "v BOWydWA 2");
+            data_v_PrWydWA_2.Register(reflect, "v PrWydWA 2");
+            data_v_RoWydWA_2.Register(reflect, "v RoWydWA 2");
+            data_v_BOAsoIL_2.Register(reflect, "v BOAsoIL 2");
+            data_v_PrAsoIL_2.Register(reflect, "v PrAsoIL 2");
+            data_v_RoAsoIL_2.Register(reflect, "v RoAsoIL 2");
+            data_v_BOCz3IL_2.Register(reflect, "v BOCz3IL 2");
+            data_v_PrCz3IL_2.Register(reflect, "v PrCz3IL 2");
+            data_v_RoCz3IL_2.Register(reflect, "v RoCz3IL 2");
+            data_v_BOCz2IL_2.Register(reflect, "v BOCz2IL 2");
+            data_v_PrCz2IL_2.Register(reflect, "v PrCz2IL 2");
+            data_v_RoCz2IL_2.Register(reflect, "v RoCz2IL 2");
+            data_v_BOCz1IL_2.Register(reflect, "v BOCz1IL 2");
+            data_v_PrCz1IL_2.Register(reflect, "v PrCz1IL 2");
+            data_v_RoCz1IL_2.Register(reflect, "v RoCz1IL 2");
+            data_v_BOWydIL_2.Register(reflect, "v BOWydIL 2");
+            data_v_PrWydIL_2.Register(reflect, "v PrWydIL 2");
+            data_v_RoWydIL_2.Register(reflect, "v RoWydIL 2");
+        }
+
+        /// <summary>
+        /// Marks every registered value as unchanged. Each flag set here corresponds to a field
+        /// registered in RegisterFields, so adding a field in one method without adding it in the
+        /// other leaves that field with a stale changed flag.
+        /// </summary>
+        private void ResetDirty() {
+            // The two price values clear isDirty_Cena, not isDirty_wartosc.
+            v_Cena_na_wydruk.isDirty_Cena = false;
+            v_cena_2_na_wydruk.isDirty_Cena = false;
+            // The WA entries clear isDirty_wartosc, and the matching IL entries below clear
+            // isDirty_ilosc.
+            v_BOAsoWA.isDirty_wartosc = false;
+            v_PrAsoWA.isDirty_wartosc = false;
+            v_RoAsoWA.isDirty_wartosc = false;
+            v_BOCz3WA.isDirty_wartosc = false;
+            v_PrCz3WA.isDirty_wartosc = false;
+            v_RoCz3WA.isDirty_wartosc = false;
+            v_BOCz2WA.isDirty_wartosc = false;
+            v_PrCz2WA.isDirty_wartosc = false;
+            v_RoCz2WA.isDirty_wartosc = false;
+            v_BOCz1WA.isDirty_wartosc = false;
+            v_PrCz1WA.isDirty_wartosc = false;
+            v_RoCz1WA.isDirty_wartosc = false;
+            v_BOGrpWA.isDirty_wartosc = false;
+            v_PrGrpWA.isDirty_wartosc = false;
+            v_RoGrpWA.isDirty_wartosc = false;
+            v_BOMagWA.isDirty_wartosc = false;
+            v_PrMagWA.isDirty_wartosc = false;
+            v_RoMagWA.isDirty_wartosc = false;
+            v_BOZakWA.isDirty_wartosc = false;
+            v_PrZakWA.isDirty_wartosc = false;
+            v_RoZakWA.isDirty_wartosc = false;
+            v_BOStrWA.isDirty_wartosc = false;
+            v_PrStrWA.isDirty_wartosc = false;
+            v_RoStrWA.isDirty_wartosc = false;
+            v_BOWydWA.isDirty_wartosc = false;
+            v_PrWydWA.isDirty_wartosc = false;
+            v_RoWydWA.isDirty_wartosc = false;
+            v_BOAsoIL.isDirty_ilosc = false;
+            v_PrAsoIL.isDirty_ilosc = false;
+            v_RoAsoIL.isDirty_ilosc = false;
+            v_BOCz3IL.isDirty_ilosc = false;
+            v_PrCz3IL.isDirty_ilosc = false;
+            v_RoCz3IL.isDirty_ilosc = false;
+            v_BOCz2IL.isDirty_ilosc = false;
+            v_PrCz2IL.isDirty_ilosc = false;
+            v_RoCz2IL.isDirty_ilosc = false;
+            v_BOCz1IL.isDirty_ilosc = false;
+            v_PrCz1IL.isDirty_ilosc = false;
+            v_RoCz1IL.isDirty_ilosc = false;
+            v_BOGrpIL.isDirty_ilosc = false;
+            v_PrGrpIL.isDirty_ilosc = false;
+            v_RoGrpIL.isDirty_ilosc = false;
+            v_BOMagIL.isDirty_ilosc = false;
+            v_PrMagIL.isDirty_ilosc = false;
+            v_RoMagIL.isDirty_ilosc = false;
+            v_BOZakIL.isDirty_ilosc = false;
+            v_PrZakIL.isDirty_ilosc = false;
+            v_RoZakIL.isDirty_ilosc = false;
+            v_BOStrIL.isDirty_ilosc = false;
+            v_PrStrIL.isDirty_ilosc = false;
+            v_RoStrIL.isDirty_ilosc = false;
+            v_BOWydIL.isDirty_ilosc = false;
+            v_PrWydIL.isDirty_ilosc = false;
+            v_RoWydIL.isDirty_ilosc = false;
+            // These flags live on the form itself because the values were registered inline with
+            // reflect.Register rather than through a data_ object.
+            isDirty_v_il_poz = false;
+            isDirty_v_L_p_ = false;
+            v_BOPomWA.isDirty_wartosc = false;
+            v_PrPomWA.isDirty_wartosc = false;
+            v_RoPomWA.isDirty_wartosc = false;
+            v_BOPomIL.isDirty_ilosc = false;
+            v_PrPomIL.isDirty_ilosc = false;
+            v_RoPomIL.isDirty_ilosc = false;
+            isDirty_vs_ILO = false;
+            isDirty_v_Dl = false;
+            isDirty_vs_Asort = false;
+            isDirty_vs_Czl2 = false;
+            isDirty_vs_Czl1 = false;
+            // These three use the flag names of their own types, which matches how they were
+            // registered through data_vs_Grupa, data_vs_Mag and data_vs_Zak.
+            vs_Grupa.isDirty_SY_GR_asortymentu_Z = false;
+            vs_Mag.isDirty_SY_magazynu_Z = false;
+            vs_Zak.isDirty_SY_zakladu_Z = false;
+            isDirty_vs_pocz_str = false;
+            isDirty_vs_Poziom = false;
+            isDirty_vs_Maska_Ok = false;
+            isDirty_vs_Obr_OK = false;
+            isDirty_vs_Sta_OK = false;
+            isDirty_vs_jest_Tran = false;
+            v_BOAsoWA_2.isDirty_wartosc = false;
+            v_PrAsoWA_2.isDirty_wartosc = false;
+            v_RoAsoWA_2.isDirty_wartosc = false;
+            v_BOCz3WA_2.isDirty_wartosc = false;
+            v_PrCz3WA_2.isDirty_wartosc = false;
+            v_RoCz3WA_2.isDirty_wartosc = false;
+            v_BOCz2WA_2.isDirty_wartosc = false;
+            v_PrCz2WA_2.isDirty_wartosc = false;
+            v_RoCz2WA_2.isDirty_wartosc = false;
+            v_BOCz1WA_2.isDirty_wartosc = false;
+            v_PrCz1WA_2.isDirty_wartosc = false;
+            v_RoCz1WA_2.isDirty_wartosc = false;
+            v_BOWydWA_2.isDirty_wartosc = false;
+            v_PrWydWA_2.isDirty_wartosc = false;
+            v_RoWydWA_2.isDirty_wartosc = false;
+            v_BOAsoIL_2.isDirty_ilosc = false;
+            v_PrAsoIL_2.isDirty_ilosc = false;
+            v_RoAsoIL_2.isDirty_ilosc = false;
+            v_BOCz3IL_2.isDirty_ilosc = false;
+            v_PrCz3IL_2.isDirty_ilosc = false;
+            v_RoCz3IL_2.isDirty_ilosc = false;
+            v_BOCz2IL_2.isDirty_ilosc = false;
+            v_PrCz2IL_2.isDirty_ilosc = false;
+            v_RoCz2IL_2.isDirty_ilosc = false;
+            v_BOCz1IL_2.isDirty_ilosc = false;
+            v_PrCz1IL_2.isDirty_ilosc = false;
+            v_RoCz1IL_2.isDirty_ilosc = false;
+            v_BOWydIL_2.isDirty_ilosc = false;
+            v_PrWydIL_2.isDirty_ilosc = false;
+            v_RoWydIL_2.isDirty_ilosc = false;
+            // The tables are reset last and in the same order they were registered. Each table
+            // clears the flags of the columns it registered itself.
+            tableFenrarix.ResetDirty();
+            tableFenterenLink64.ResetDirty();
+            tableSGrupLink74.ResetDirty();
+            tableSMagLink79.ResetDirty();
+            tableSZaklLink85.ResetDirty();
+        }
+
+        /// <summary>
+        /// Factory used in place of the constructor. It returns a new form on every call and never
+        /// reuses an instance. parentControl is passed on to the constructor unchanged.
+        /// </summary>
+        public static Wydruk Provide(EMat.Drukuj parentControl) {
+            return new Wydruk(parentControl);
+        }
+
+    }
+}

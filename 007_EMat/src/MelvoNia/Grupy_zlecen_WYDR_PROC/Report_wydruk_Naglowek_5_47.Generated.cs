@@ -1,0 +1,53 @@
+namespace MelvoNia.Grupy_zlecen_WYDR_PROC
+{
+    using System.Windows.Forms;
+    using KMPRuntime.Flow;
+    using KMPRuntime.Lang;
+    using MelvoNia.AllPrograms;
+    using MelvoNia.Attr;
+    using KMPRuntime.Auth;
+    using MelvoNia.Const;
+    using MelvoNia.PreDef;
+    using KMPRuntime.Business;
+    using MelvoNia.Model;
+    using KMPRuntime.Table;
+    using MelvoNia.Grupy_zlecen_WYDR_PROC;
+    using Val = Const.Val;
+    
+    
+    public class Report_wydruk_Naglowek_5_47 : KMPRuntime.Report.TextOutputForm
+    {
+        
+        private wydruk parent;
+        
+        public Report_wydruk_Naglowek_5_47()
+        {
+        }
+        
+        public Report_wydruk_Naglowek_5_47(wydruk parent)
+        {
+            this.parent = parent;
+        }
+        
+        protected override int[] GetSize()
+        {
+            return new int[] {
+                    272,
+                    1};
+        }
+        
+        protected override void Generate(KMPRuntime.Report.OutputRecord record)
+        {
+            // record.Data must be an object array whose slot 0 holds the line; the field spans the
+            // whole 272-column width.
+            this.TextField(0, 0, 272, 1, ((string)(((object[])(record.Data))[0])));
+        }
+        
+        public override void Read()
+        {
+            // The read rectangle matches the one written in Generate, so the line round-trips into
+            // V_naglowek_5 using its own format.
+            parent.V_naglowek_5.Linia_wydruku = KMPRuntime.Lang.Language.ValStr(this.TextRead(0, 0, 272, 1), parent.V_naglowek_5.FormatLinia_wydruku);
+        }
+    }
+}

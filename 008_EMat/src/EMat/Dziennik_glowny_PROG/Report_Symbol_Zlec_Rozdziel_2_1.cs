@@ -1,0 +1,36 @@
+using KMPRuntime.Database;
+using KMPRuntime.Input;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using KMPRuntime.Util;
+using System.Windows.Forms;
+using LannoDex;
+namespace EMat.Dziennik_glowny_PROG
+{
+	/// <summary>
+	/// Second separator line, laid out the same way as Rozdziel_1. Read is empty.
+	/// </summary>
+	public class Report_Symbol_Zlec_Rozdziel_2_1 : TextOutputForm
+	{
+		private Symbol_Zlec parent;
+		public Report_Symbol_Zlec_Rozdziel_2_1() : base()
+		{}
+		public Report_Symbol_Zlec_Rozdziel_2_1(Symbol_Zlec parent)
+		: base()
+		{
+			this.parent = parent;
+		}
+		protected override int[] GetSize()
+		{
+			return new int[]{ 272,1 };
+		}
+		protected override void Generate(OutputRecord record)
+		{
+			TextField(0,0,272,1,(string)((object[])record.Data)[0]);
+		}
+		public override void Read()
+		{
+		}
+		
+	}
+}

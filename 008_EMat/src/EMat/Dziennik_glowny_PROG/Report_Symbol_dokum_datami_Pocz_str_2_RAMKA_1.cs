@@ -1,0 +1,173 @@
+using EMat.Tabele_wersja_PROG;
+using EMat.Dziennik_glowny;
+using KMPRuntime;
+using KMPRuntime.Db;
+using KMPRuntime.Std;
+using KMPRuntime.Reporting;
+using KMPRuntime.Runtime;
+using KMPRuntime.Report;
+using KMPRuntime.Std.FileAccess;
+using KMPRuntime.Io;
+using KMPRuntime.Lang;
+using KMPRuntime.Dialogs;
+using PROG = KMPRuntime.Runtime.PROG;
+using VIEW = KMPRuntime.Runtime.VIEW;
+using MENU = KMPRuntime.Runtime.MENU;
+using MenuMode = KMPRuntime.Runtime.MenuMode;
+using Language = KMPRuntime.Lang.Language;
+using System.Windows.Forms;
+using System.Data.Common;
+
+namespace EMat.Dziennik_glowny_PROG {
+	/// <summary>
+	/// Text page template, 272 by 15. It holds the same carry-over block as the plain page-2
+	/// template, plus a full framed column heading above the numbered captions.
+	/// </summary>
+	public class Report_Symbol_dokum_datami_Pocz_str_2_RAMKA_1 : TextOutputForm {
+		private Symbol_dokum_datami parent;
+		public Report_Symbol_dokum_datami_Pocz_str_2_RAMKA_1() { }
+		public Report_Symbol_dokum_datami_Pocz_str_2_RAMKA_1( Symbol_dokum_datami parent ) {
+			this.parent = parent;
+		}
+		/// <summary>
+		/// Fifteen rows: rows 0 to 6 are the carry-over block, 7 to 14 the framed heading.
+		/// </summary>
+		protected override int[] GetSize() {
+			int[] size = new int[ 2 ];
+			size[0] = 272; size[1] = 15;
+			return size;
+		}
+		/// <summary>
+		/// The record layout is the same 12-string array as the plain page-2 template, and rows 0
+		/// to 6 are identical to it. Change both together so page transitions stay consistent.
+		/// </summary>
+		protected override void Generate( OutputRecord record ) {
+			TextField( 109, 0, 34, 1, "Do przeniesienia strona przychody:" );
+			TextField( 144, 0, 19, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right );
+			TextField( 169, 0, 9, 1, "rozchody:" );
+			TextField( 179, 0, 19, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right );
+			TextField( 126, 1, 17, 1, "wydruk przychody:" );
+			TextField( 144, 1, 19, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right );
+			TextField( 169, 1, 9, 1, "rozchody:" );
+			TextField( 179, 1, 19, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right );
+			TextField( 0, 2, 13, 1, "... c.d. str." );
+			TextField( 14, 2, 4, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right );
+			TextField( 18, 2, 1, 1, (string)((object[])record.Data)[5] );
+			TextField( 0, 3, 272, 1, (string)((object[])record.Data)[6] );
+			TextField( 0, 4, 272, 1, (string)((object[])record.Data)[7] );
+			TextField( 110, 5, 33, 1, "Z przeniesienia strona przychody:" );
+			TextField( 144, 5, 19, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right );
+			TextField( 169, 5, 9, 1, "rozchody:" );
+			TextField( 179, 5, 19, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right );
+			TextField( 0, 6, 8, 1, "EMWU-023" );
+			TextField( 126, 6, 17, 1, "wydruk przychody:" );
+			TextField( 144, 6, 19, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right );
+			TextField( 169, 6, 9, 1, "rozchody:" );
+			TextField( 179, 6, 19, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right );
+			TextField( 0, 7, 205, 1, "ăťťťťťťčťťťťťťťťťťťťťťťťťťťťťčťťčťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťčťčťčť\u0088" );
+			// Header rows 8 to 11 are split into many narrow fields. Each separator character must
+			// land on the same column as the junctions in the frame strings on rows 7, 12 and 14,
+			// or the vertical rules break.
+			TextField( 0, 8, 8, 1, "‡ L.p. €" );
+			TextField( 10, 8, 17, 1, "Dokument operacji" );
+			TextField( 29, 8, 4, 1, "€Mi€" );
+			TextField( 41, 8, 5, 1, "Treść" );
+			TextField( 54, 8, 12, 1, "€Stanowisko€" );
+			TextField( 69, 8, 9, 1, "K o n t o" );
+			TextField( 81, 8, 15, 1, "k s i ę g o w e" );
+			TextField( 99, 8, 1, 1, "€" );
+			TextField( 109, 8, 8, 1, "Operator" );
+			TextField( 125, 8, 5, 1, "€Rod€" );
+			TextField( 135, 8, 1, 1, "€" );
+			TextField( 144, 8, 1, 1, "€" );
+			TextField( 163, 8, 1, 1, "€" );
+			TextField( 178, 8, 1, 1, "€" );
+			TextField( 198, 8, 7, 1, "€P€A€Z‡" );
+			// Some captions continue across rows, and their text is split into pieces. Keep the
+			// split when rewording.
+			TextField( 0, 9, 33, 1, "‡dzien-á“““ŕ““““““ŕ““““““““““\u0081es€" );
+			TextField( 39, 9, 8, 1, "operacji" );
+			TextField( 54, 9, 9, 1, "€ kosztów" );
+			TextField( 65, 9, 71, 1, "á““““““““““““““““ŕ““““““““““““““““”“““““““““““““““““““““““““\u0081zaj€Miara€" );
+			TextField( 138, 9, 4, 1, "Jed-" );
+			TextField( 144, 9, 1, 1, "€" );
+			TextField( 151, 9, 5, 1, "Ilość" );
+			TextField( 163, 9, 1, 1, "€" );
+			TextField( 169, 9, 4, 1, "Cena" );
+			TextField( 178, 9, 1, 1, "€" );
+			TextField( 184, 9, 7, 1, "Wartość" );
+			TextField( 198, 9, 7, 1, "€o€k€a‡" );
+			TextField( 0, 10, 66, 1, "‡-nika €Sym€ Numer€Data wyst.€iąá“““““““““““““““““““““”““““““““““\u0081" );
+			TextField( 72, 10, 3, 1, "MPK" );
+			TextField( 82, 10, 18, 1, "€Symbol zlecenia €" );
+			TextField( 110, 10, 6, 1, "Symbol" );
+			TextField( 125, 10, 5, 1, "€Aso€" );
+			TextField( 135, 10, 10, 1, "€ nostka €" );
+			TextField( 163, 10, 1, 1, "€" );
+			TextField( 178, 10, 1, 1, "€" );
+			TextField( 198, 10, 7, 1, "€t€c€k‡" );
+			TextField( 0, 11, 1, 1, "‡" );
+			TextField( 7, 11, 5, 1, "€bol€" );
+			TextField( 18, 11, 15, 1, "€Data real.€c €" );
+			TextField( 35, 11, 17, 1, "Nr dokum.partnera" );
+			TextField( 54, 11, 1, 1, "€" );
+			TextField( 57, 11, 9, 1, "Partner €" );
+			TextField( 72, 11, 2, 1, "WN" );
+			TextField( 82, 11, 1, 1, "€" );
+			TextField( 90, 11, 2, 1, "MA" );
+			TextField( 99, 11, 1, 1, "€" );
+			TextField( 108, 11, 11, 1, "asortymentu" );
+			TextField( 125, 11, 5, 1, "€rt.€" );
+			TextField( 135, 11, 10, 1, "€ wyceny €" );
+			TextField( 163, 11, 1, 1, "€" );
+			TextField( 178, 11, 1, 1, "€" );
+			TextField( 198, 11, 7, 1, "€w€ €s‡" );
+			// Row 12 separates the caption text from the numbered row. Its junctions must match
+			// rows 7 and 14.
+			TextField( 0, 12, 205, 1, "–““““““”“““”““““““”““““““““““”““”“““““““““““““““““““““”““““““““““”““““““““““““““““”““““““““““““““““”“““““““““““““““““““““““““”“““”“““““”““““““““”““““““““““““““““““”““““““““““““““”“““““““““““““““““““”“”“”“\u0083" );
+			TextField( 0, 13, 1, 1, "‡" );
+			TextField( 4, 13, 1, 1, "1" );
+			TextField( 7, 13, 5, 1, "€ 2 €" );
+			TextField( 15, 13, 1, 1, "3" );
+			TextField( 18, 13, 1, 1, "€" );
+			TextField( 23, 13, 1, 1, "4" );
+			TextField( 29, 13, 4, 1, "€ 5€" );
+			TextField( 43, 13, 1, 1, "6" );
+			TextField( 54, 13, 1, 1, "€" );
+			TextField( 60, 13, 1, 1, "7" );
+			TextField( 65, 13, 1, 1, "€" );
+			TextField( 73, 13, 1, 1, "8" );
+			TextField( 82, 13, 1, 1, "€" );
+			TextField( 91, 13, 1, 1, "9" );
+			TextField( 99, 13, 1, 1, "€" );
+			TextField( 111, 13, 2, 1, "10" );
+			TextField( 125, 13, 5, 1, "€ 11€" );
+			TextField( 132, 13, 4, 1, "12 €" );
+			TextField( 139, 13, 2, 1, "13" );
+			TextField( 144, 13, 1, 1, "€" );
+			TextField( 153, 13, 2, 1, "14" );
+			TextField( 163, 13, 1, 1, "€" );
+			TextField( 170, 13, 2, 1, "15" );
+			TextField( 178, 13, 1, 1, "€" );
+			TextField( 187, 13, 2, 1, "16" );
+			TextField( 198, 13, 7, 1, "€7€8€9‡" );
+			TextField( 0, 14, 205, 1, "—ťťťťťťĺťťťĺťťťťťťĺťťťťťťťťťťĺťťĺťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťĺťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťĺťťťťťĺťťťťťťťťĺťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťĺťĺťĺť‰" );
+		}
+		/// <summary>
+		/// Reads only the data fields. The frame and caption text is constant and not read back. As
+		/// in the plain template, rows 5 and 6 overwrite the values read from rows 0 and 1.
+		/// </summary>
+		public override void Read() {
+			parent.V_przych_STR.wartosc_String = TextRead( 144, 0, 19, 1 );
+			parent.V_rozch_STR.wartosc_String = TextRead( 179, 0, 19, 1 );
+			parent.V_przych_WYDR.wartosc_String = TextRead( 144, 1, 19, 1 );
+			parent.V_rozch_WYDR.wartosc_String = TextRead( 179, 1, 19, 1 );
+			parent.V_Nr_strony_String = TextRead( 14, 2, 4, 1 );
+			parent.parent.v_Nagl_6.Linia_wydruku = Language.ValStr( TextRead( 0, 4, 272, 1 ), parent.parent.v_Nagl_6.FormatLinia_wydruku );
+			parent.V_przych_STR.wartosc_String = TextRead( 144, 5, 19, 1 );
+			parent.V_rozch_STR.wartosc_String = TextRead( 179, 5, 19, 1 );
+			parent.V_przych_WYDR.wartosc_String = TextRead( 144, 6, 19, 1 );
+			parent.V_rozch_WYDR.wartosc_String = TextRead( 179, 6, 19, 1 );
+		}
+	}
+}

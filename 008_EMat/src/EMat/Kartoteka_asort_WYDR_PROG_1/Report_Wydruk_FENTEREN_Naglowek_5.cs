@@ -1,0 +1,51 @@
+using System.Drawing.Printing;
+using KMPRuntime.Metin;
+using KMPRuntime.Search;
+using KMPRuntime.Report;
+using KMPRuntime.Sys.FileAccess;
+using KMPRuntime.Lang;
+using KMPRuntime.Jednostka;
+using EMat.Kartoteka_asort_WYDR_PROG_1;
+
+
+namespace EMat.Kartoteka_asort_WYDR_PROG_1
+{	
+	/// <summary>
+	/// One-line header band holding the text of V_Nagl_5 across the full 272 columns.
+	/// </summary>
+	public class Report_Wydruk_FENTEREN_Naglowek_5 : TextOutputForm
+	{
+		private Wydruk_FENTEREN			parent;
+			
+		public Report_Wydruk_FENTEREN_Naglowek_5()
+		{
+		}
+		
+		public Report_Wydruk_FENTEREN_Naglowek_5(Wydruk_FENTEREN parent)
+		{
+			this.parent		= parent;
+		}		
+		
+		
+		protected override int[] GetSize() 
+		{  
+       	    return new int[] { 272, 1 };
+		}
+		
+		
+		protected override void Generate(OutputRecord record) 
+		{  
+		       TextField(0, 0,  272, 1,  (string)  record.Data[0]);
+		}
+		
+		
+		/// <summary>
+		/// Reads the single row back into V_Nagl_5 at the same position Generate uses.
+		/// </summary>
+		public override void Read()
+		{
+		    parent.V_Nagl_5.Linia_wydruku = Language.ValStr(TextRead(0, 0,  272, 1),  parent.V_Nagl_5.FormatLinia_wydruku); 
+		}
+	
+	}
+}

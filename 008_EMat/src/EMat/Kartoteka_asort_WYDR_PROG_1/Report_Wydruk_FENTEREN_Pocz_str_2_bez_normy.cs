@@ -1,0 +1,89 @@
+using System.Drawing.Printing;
+using KMPRuntime.Metin;
+using KMPRuntime.Search;
+using KMPRuntime.Report;
+using KMPRuntime.Sys.FileAccess;
+using KMPRuntime.Lang;
+using KMPRuntime.Jednostka;
+using EMat.Kartoteka_asort_WYDR_PROG_1;
+
+
+namespace EMat.Kartoteka_asort_WYDR_PROG_1
+{	
+	/// <summary>
+	/// Continuation header without column 16. The frame is 209 wide and the row of column numbers
+	/// stops at 15.
+	/// </summary>
+	public class Report_Wydruk_FENTEREN_Pocz_str_2_bez_normy : TextOutputForm
+	{
+		private Wydruk_FENTEREN			parent;
+			
+		public Report_Wydruk_FENTEREN_Pocz_str_2_bez_normy()
+		{
+		}
+		
+		public Report_Wydruk_FENTEREN_Pocz_str_2_bez_normy(Wydruk_FENTEREN parent)
+		{
+			this.parent		= parent;
+		}
+		
+		protected override int[] GetSize() 
+		{  
+       	    return new int[] { 272, 6 };
+		}
+		
+		
+		/// <summary>
+		/// Same page-number layout as the full continuation header: the number is right-aligned in
+		/// 4 columns starting at 14.
+		/// </summary>
+		protected override void Generate(OutputRecord record) 
+		{  
+		       TextField(0,  0,  13, 1, "... c.d. str.");
+		       TextField(14,  0,  4, 1, (string) record.Data[0], HorizontalAlign.Right);    
+		       TextField(18,  0,  1, 1, (string) record.Data[1]);
+		       TextField(0, 1,  272, 1, (string) record.Data[2]);
+		       TextField(0, 2,  272, 1, (string) record.Data[3]);  
+		       TextField(0, 3,  209, 1, "ăťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťčťťťťťčťťťťťčťťťťťťťťčťťťťťťťťčťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťčťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťčťťťťťťťťťťť\u0088");  
+		       TextField(0, 4,  3, 1, "‡ 1");  
+		       TextField(5, 4,  1, 1, "€");
+		       TextField(17, 4,  1, 1, "2");
+		       TextField(31, 4,  1, 1, "€");
+		       TextField(52, 4,  1, 1, "3");
+		       TextField(72, 4,  1, 1, "€");
+		       TextField(75, 4,  1, 1, "4");
+		       TextField(78, 4,  1, 1, "€");
+		       TextField(81, 4,  1, 1, "5");
+		       TextField(84, 4,  1, 1, "€");
+		       TextField(87, 4,  1, 1, "6");
+		       TextField(90, 4,  1, 1, "€");
+		       TextField(95, 4,  1, 1, "7");
+		       TextField(99, 4,  1, 1, "€");
+		       TextField(103, 4,  1, 1, "8");
+		       TextField(108, 4,  1, 1, "€");
+		       TextField(112, 4,  1, 1, "9");
+		       TextField(117, 4,  1, 1, "€");
+		       TextField(124, 4,  2, 1, "10");
+		       TextField(132, 4,  1, 1, "€");
+		       TextField(137, 4,  2, 1, "11");
+		       TextField(143, 4,  1, 1, "€");
+		       TextField(146, 4,  4, 1, "12 €");
+		       TextField(163, 4,  2, 1, "13");
+		       TextField(180, 4,  1, 1, "€");
+		       TextField(187, 4,  2, 1, "14");
+		       TextField(196, 4,  1, 1, "€");
+		       TextField(201, 4,  2, 1, "15");
+		       TextField(208, 4,  1, 1, "‡");
+		       TextField(0, 5,  209, 1, "—ťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťťĺťťťťťĺťťťťťĺťťťťťťťťĺťťťťťťťťĺťťťťťťťťĺťťťťťťťťťťťťťťĺťťťťťťťťťťĺťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťĺťťťťťťťťťťť‰");	    
+		}
+		
+		/// <summary>
+		/// Reads back the page number and the row-2 text, as in the full version.
+		/// </summary>
+		public override void Read()
+		{
+		    parent.V_Nr_strony_String = TextRead(14, 0,  4, 1); 
+		    parent.V_Nagl_6.Linia_wydruku = Language.ValStr(TextRead(0, 2,  272, 1),  parent.V_Nagl_6.FormatLinia_wydruku); 
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using KMPRuntime.Attribute;
+using KMPRuntime.Enums;
+using KMPRuntime.Report;
+using KMPRuntime.Lang;
+
+namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
+{
+    /// <summary>
+    /// Three full-width rows printed from data; Read restores nothing.
+    /// </summary>
+    public class Report_Wydr_WAR_Zaklad_1 : TextOutputForm
+    {
+        private Wydr_WAR parent;
+        public Report_Wydr_WAR_Zaklad_1() : base()
+        {
+        }
+
+        public Report_Wydr_WAR_Zaklad_1(Wydr_WAR parent) : base()
+        {
+            this.parent = parent;
+        }
+     protected override int[] GetSize() 
+     {
+         int[] GetSize = new int[]
+         {
+             272,
+             3
+         };
+         return GetSize;
+     }
+     protected override void Generate(KMPRuntime.Report.OutputRecord record)
+     {
+        // Needs at least three strings in record.Data; a shorter array throws on the index.
+        TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+        TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+        TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+     }
+     public override void Read()
+     {
+     }
+    }
+}

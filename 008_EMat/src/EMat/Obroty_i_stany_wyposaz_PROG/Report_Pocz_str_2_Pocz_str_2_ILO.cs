@@ -1,0 +1,91 @@
+using KMPRuntime;
+using KMPRuntime.Attribute;
+using KMPRuntime.Constructor;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using System.Runtime.CompilerServices;
+
+namespace EMat.Obroty_i_stany_wyposaz_PROG {
+  /// <summary>
+  /// Textual report form for program <c>Pocz_str_2</c>
+  /// </summary>
+  public class Report_Pocz_str_2_Pocz_str_2_ILO : TextOutputForm {
+    private Pocz_str_2 parent;
+
+    public Report_Pocz_str_2_Pocz_str_2_ILO() {
+    }
+
+    public Report_Pocz_str_2_Pocz_str_2_ILO(Pocz_str_2 parent) {
+      this.parent = parent;
+    }
+
+    /// <summary>
+    /// Kept at 272 wide, like the combined form, although the frame here ends at column 195.
+    /// </summary>
+    protected override int[] GetSize() {
+      return new int[]{272, 8};
+    }
+
+    protected override void Generate(OutputRecord record) {
+      {
+        // Four 18-wide quantity cells sit side by side from column 122 to 193; the index order
+        // must match the ILO branch in Pocz_str_2.
+        TextField(86, 0, 35, 1, "DO PRZENIESIENIA na następną stronę");
+        TextField(122, 0, 18, 1, (string) ((object[]) record.Data)[0]);
+        TextField(140, 0, 18, 1, (string) ((object[]) record.Data)[1]);
+        TextField(158, 0, 18, 1, (string) ((object[]) record.Data)[2]);
+        TextField(176, 0, 18, 1, (string) ((object[]) record.Data)[3]);
+        TextField(0, 1, 13, 1, "... c.d. str.");
+        TextField(13, 1, 5, 1, (string) ((object[]) record.Data)[4], HorizontalAlign.Right);
+        // Data[5] is the form feed that ejects the page after the continuation line.
+        TextField(19, 1, 1, 1, (string) ((object[]) record.Data)[5]);
+        TextField(0, 2, 272, 1, (string) ((object[]) record.Data)[6]);
+        TextField(0, 3, 272, 1, (string) ((object[]) record.Data)[7]);
+        TextField(0, 4, 8, 1, "EMWU-001");
+        TextField(85, 4, 36, 1, "Z PRZENIESIENIA z poprzedniej strony");
+        TextField(122, 4, 18, 1, (string) ((object[]) record.Data)[8]);
+        TextField(140, 4, 18, 1, (string) ((object[]) record.Data)[9]);
+        TextField(158, 4, 18, 1, (string) ((object[]) record.Data)[10]);
+        TextField(176, 4, 18, 1, (string) ((object[]) record.Data)[11]);
+        // The frame is 195 wide and closes with ‡ at column 194, after column 13.
+        TextField(0, 5, 195, 1, "ăťťťťťťčťťťčťťťťťťťčťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťť\u0088");
+        TextField(0, 6, 1, 1, "‡");
+        TextField(3, 6, 1, 1, "1");
+        TextField(7, 6, 5, 1, "€ 2 €");
+        TextField(15, 6, 1, 1, "3");
+        TextField(19, 6, 1, 1, "€");
+        TextField(23, 6, 1, 1, "4");
+        TextField(27, 6, 1, 1, "€");
+        TextField(39, 6, 1, 1, "5");
+        TextField(53, 6, 1, 1, "€");
+        TextField(73, 6, 1, 1, "6");
+        TextField(92, 6, 1, 1, "€");
+        TextField(95, 6, 1, 1, "7");
+        TextField(98, 6, 1, 1, "€");
+        TextField(102, 6, 1, 1, "8");
+        TextField(107, 6, 1, 1, "€");
+        TextField(114, 6, 1, 1, "9");
+        TextField(122, 6, 1, 1, "€");
+        TextField(130, 6, 2, 1, "10");
+        TextField(140, 6, 1, 1, "€");
+        TextField(148, 6, 2, 1, "11");
+        TextField(158, 6, 1, 1, "€");
+        TextField(167, 6, 2, 1, "12");
+        TextField(176, 6, 1, 1, "€");
+        TextField(184, 6, 2, 1, "13");
+        TextField(194, 6, 1, 1, "‡");
+        TextField(0, 7, 195, 1, "—ťťťťťťĺťťťĺťťťťťťťĺťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťťĺťťťťťťťťĺťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťť‰");
+      }
+    }
+
+    /// <summary>
+    /// Only the page number and header line are parsed back; the quantity cells are not.
+    /// </summary>
+    public override void Read() {
+      parent.parent.parent.vs_Nr_strony_String = TextRead(13, 1, 5, 1);
+      parent.parent.parent.v_Nagl6.Linia_wydruku = Language.ValStr(TextRead(0, 3, 272, 1), parent.parent.parent.v_Nagl6.FormatLinia_wydruku);
+    }
+
+  }
+}

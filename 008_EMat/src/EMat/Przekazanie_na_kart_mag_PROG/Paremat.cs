@@ -1,0 +1,279 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using CALSALORRuntime.Flow;
+using CALSALORRuntime.Database;
+using CALSALORRuntime.Lang;
+using EMat.AllPrograms;
+using LannoDex;
+
+namespace EMat.Przekazanie_na_kart_mag_PROG
+{
+  /// <summary>
+  /// Reads the single materials-accounting parameter record into the parent program's fields.
+  /// </summary>
+  public class Paremat
+  {
+    public ExecutionControl executionControl;
+    public FieldStack reflect;
+    DataEngine DataSource0tableParEmat;
+    public TableParEmat tableParEmatLink0 = new TableParEmat();
+    [CALSALORRuntime.Attribute.ParentProgram(false, true)]
+    public Przekazanie_na_kart_mag_PROG parent;
+    public IWpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC;
+    public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+    public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+
+    public Paremat()
+    {
+      RegisterFields();
+    }
+
+    public Paremat(Przekazanie_na_kart_mag_PROG parentControl)
+    {
+      parent = parentControl;
+      RegisterFields();
+    }
+
+    /// <summary>
+    /// Each field must be registered on reflect before it is read or reset.
+    /// </summary>
+    private void RegisterFields()
+    {
+      reflect = new FieldStack(this, false);
+      tableParEmatLink0.RegisterRok(reflect);
+      tableParEmatLink0.RegisterMiesiac(reflect);
+      tableParEmatLink0.RegisterWFenviVo(reflect);
+      tableParEmatLink0.RegisterDl1Czl(reflect);
+      tableParEmatLink0.RegisterDl2Czl(reflect);
+      tableParEmatLink0.RegisterDl3Czl(reflect);
+      tableParEmatLink0.RegisterMetodyWyc(reflect);
+      tableParEmatLink0.RegisterWyrCenFenteren(reflect);
+      tableParEmatLink0.RegisterWyrCenKaZlec(reflect);
+      tableParEmatLink0.RegisterTranURK(reflect);
+      tableParEmatLink0.RegisterStanKosz(reflect);
+      tableParEmatLink0.RegisterRDAKth(reflect);
+      tableParEmatLink0.RegisterZD_Puste(reflect);
+      tableParEmatLink0.RegisterWieleZdarzen(reflect);
+    }
+
+    private void ResetDirty()
+    {
+      tableParEmatLink0.ResetDirty();
+    }
+    public static Paremat Provide(Przekazanie_na_kart_mag_PROG
+      parentControl)
+    {
+      return new Paremat(parentControl);
+    }
+
+    // 1 RowInitialize
+    private void RowInitialize()
+    {
+      parent.v_Rok.Rok = tableParEmatLink0.Rok.Rok;
+      parent.v_Miesiac.Miesiac = tableParEmatLink0.Miesiac;
+      parent.v_WFenviVo = tableParEmatLink0.WFenviVo;
+      parent.v_Dl1Czl = tableParEmatLink0.Dl1Czl;
+      parent.v_Dl2Czl = tableParEmatLink0.Dl2Czl;
+      parent.v_Dl3Czl = tableParEmatLink0.Dl3Czl;
+      parent.v_MetodyWyc = tableParEmatLink0.MetodyWyc;
+      parent.v_WyrCenFenteren.Tak_Nie_P = tableParEmatLink0.WyrCenFenteren.Tak_Nie_P;
+      parent.v_WyrCenKaZlec.Tak_Nie_P = tableParEmatLink0.WyrCenKaZlec.Tak_Nie_P;
+      parent.v_Tran_URK.Tak_Nie_P = tableParEmatLink0.TranURK.Tak_Nie_P;
+      parent.v_StanKosz.Tak_Nie_P = tableParEmatLink0.StanKosz.Tak_Nie_P;
+      parent.v_RDAKth.RD_analityk_P = tableParEmatLink0.RDAKth;
+      parent.v_ZDPusteMPK = tableParEmatLink0.ZD_Puste.Tak_Nie_P;
+      parent.v_WieleZdarzen = tableParEmatLink0.WieleZdarzen.Tak_Nie_P;
+
+      //PROC WpiszDaj domyslne
+      ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<IWpiszDaj_domyslne_PROC>(this);
+      // Passes the current parent value of v_ProdBezMPK and then replaces it with RET_LOG. The
+      // year is also replaced by whatever PAR_Rok comes back with.
+      ProgWpiszDaj_domyslne_PROC.Run("EMAT", parent.v_Rok.Rok, "PRODBEZMPK", parent.v_ProdBezMPK);
+      parent.v_Rok.Rok = ProgWpiszDaj_domyslne_PROC.PAR_Rok.Rok;
+      parent.v_ProdBezMPK = ProgWpiszDaj_domyslne_PROC.RET_LOG.Tak_Nie_P;
+    }
+  
+
+    /// <summary>
+    /// The empty filter selects every row. The order by the first key decides which row counts as
+    /// row 0.
+    /// </summary>
+    private void InitDatabase()
+    {
+      tableParEmatLink0.SetFields("Rok,Miesiac,WFenviVo,Dl1Czl,Dl2Czl,Dl3Czl,MetodyWyc,WyrCenFenteren,WyrCenKaZlec,TranURK,StanKosz,RDAKth,ZD_Puste,WieleZdarzen");
+      tableParEmatLink0.CreateTable();
+      tableParEmatLink0.SetWhereFilter("");
+      tableParEmatLink0.SetOrder(tableParEmatLink0.GetKey(1, true));
+      DataSource0tableParEmat = tableParEmatLink0.GetSource();
+    }
+
+    /// <summary>
+    /// executionControl is pushed onto FormStack for the whole run and removed only after
+    /// Terminate. Callers must let Run finish so the stack stays balanced.
+    /// </summary>
+    public virtual void Run()
+    {
+      executionControl = new ExecutionControl('M', true, true, true, true);
+      FormStack.Stack.Add(executionControl);
+      InitDatabase();
+      for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
+      {
+        RowInitialize();
+          // These checks are separate ifs, not else-ifs. If more than one mode is on, Update runs
+          // once for each mode that is on.
+          if (executionControl.IsCreateMode)
+          {
+              tableParEmatLink0.Update();
+          }
+          if (executionControl.IsUpdateMode)
+          {
+              tableParEmatLink0.Update();
+          }
+          if (executionControl.IsDeleteMode)
+          {
+              tableParEmatLink0.Update();
+          }
+
+        // Lets pending UI events be handled between rows.
+        executionControl.ApplicationEvents();
+      }      
+      Terminate();
+      FormStack.Stack.Remove(executionControl);
+    }
+
+    /// <summary>
+    /// Only ProgWpiszDaj_domyslne_PROC is assigned in this class, in RowInitialize. The null checks
+    /// let Terminate run even if no row was processed or the other two were never set.
+    /// </summary>
+    public virtual void Terminate()
+    {
+      if (ProgWpiszDaj_domyslne_PROC != null)
+        ProgWpiszDaj_domyslne_PROC.Terminate();
+      if (ProgDOBRY_WYDRUK_WZORCOWY_Slownika != null)
+        ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Terminate();
+      if (ProgGrupy_analityk_WYDRUK != null)
+        ProgGrupy_analityk_WYDRUK.Terminate();
+    }
+
+    /// <summary>
+    /// Same null guards as Terminate, for the same reason.
+    /// </summary>
+    public virtual void CloseForm()
+    {
+      if (ProgWpiszDaj_domyslne_PROC != null)
+        ProgWpiszDaj_domyslne_PROC.CloseForm();
+      if (ProgDOBRY_WYDRUK_WZORCOWY_Slownika != null)
+        ProgDOBRY_WYDRUK_WZORCOWY_Slownika.CloseForm();
+      if (ProgGrupy_analityk_WYDRUK != null)
+        ProgGrupy_analityk_WYDRUK.CloseForm();
+    }
+
+    /// <summary>
+    /// With doExit always true, this returns false as soon as CurrentDataRow is anything but -1.
+    /// After one load sets it to 0, the next call ends the loop in Run, so the loop body runs once
+    /// per Run.
+    /// </summary>
+    public virtual bool RowLoadData(int RowNumber)
+    {
+      executionControl.DisableKeys = true;
+      bool LoadResult;
+      bool doExit = true;
+      doExit = doExit || Keyboard.PoolEscKey();
+      if (executionControl.CurrentDataRow != -1)
+      {
+          if (doExit == true)
+          {
+              executionControl.DisableKeys = false;
+              return false;
+          }
+      }
+      // CurrentDataRow is set whether or not the load succeeds, so the next call sees a row as
+      // already loaded.
+      LoadResult = DataInitialize(RowNumber);
+      executionControl.CurrentDataRow = RowNumber;
+      if (LoadResult)
+      {
+        ResetDirty();
+        executionControl.DisableKeys = false;
+        return true;
+      }
+      else
+      {
+        ResetDirty();
+        executionControl.DisableKeys = false;
+        return false;
+      }      
+    }
+
+    /// <summary>
+    /// Always reads row 0, whatever RowNumber is, because the table holds one parameter record.
+    /// Always returns true, even when the table is empty or has no source.
+    /// </summary>
+    private bool DataInitialize(int RowNumber)
+    {
+      tableParEmatLink0.ResetIdentity();
+      if (DataSource0tableParEmat != null) DataSource0tableParEmat.ReinitSource();
+      if (DataSource0tableParEmat != null)
+      {
+        // When the table is empty, the fields get neutral values (0, "" or false), so the parent
+        // receives defaults rather than stale values.
+        if (DataSource0tableParEmat.HasRow(0))
+        {
+          System.Data.DataRowView provider = (System.Data.DataRowView)DataSource0tableParEmat.ReadRow(0);
+          tableParEmatLink0.ReadIdentity(provider);
+          tableParEmatLink0.ReadRok(provider);
+          tableParEmatLink0.ReadMiesiac(provider);
+          tableParEmatLink0.ReadWFenviVo(provider);
+          tableParEmatLink0.ReadDl1Czl(provider);
+          tableParEmatLink0.ReadDl2Czl(provider);
+          tableParEmatLink0.ReadDl3Czl(provider);
+          tableParEmatLink0.ReadMetodyWyc(provider);
+          tableParEmatLink0.ReadWyrCenFenteren(provider);
+          tableParEmatLink0.ReadWyrCenKaZlec(provider);
+          tableParEmatLink0.ReadTranURK(provider);
+          tableParEmatLink0.ReadStanKosz(provider);
+          tableParEmatLink0.ReadRDAKth(provider);
+          tableParEmatLink0.ReadZD_Puste(provider);
+          tableParEmatLink0.ReadWieleZdarzen(provider);
+        }
+        else
+        {
+          tableParEmatLink0.ResetIdentity();
+          tableParEmatLink0.Rok.Rok = 0;
+          tableParEmatLink0.Miesiac = 0;
+          tableParEmatLink0.WFenviVo = "";
+          tableParEmatLink0.Dl1Czl = 0;
+          tableParEmatLink0.Dl2Czl = 0;
+          tableParEmatLink0.Dl3Czl = 0;
+          tableParEmatLink0.MetodyWyc = 0;
+          tableParEmatLink0.WyrCenFenteren.Tak_Nie_P = false;
+          tableParEmatLink0.WyrCenKaZlec.Tak_Nie_P = false;
+          tableParEmatLink0.TranURK.Tak_Nie_P = false;
+          tableParEmatLink0.StanKosz.Tak_Nie_P = false;
+          tableParEmatLink0.RDAKth = "";
+          tableParEmatLink0.ZD_Puste.Tak_Nie_P = false;
+          tableParEmatLink0.WieleZdarzen.Tak_Nie_P = false;
+        }
+      }
+      return true;
+    }
+
+    /// <summary>
+    /// Passes keys to any child programs that exist. Always returns false, whatever the children do
+    /// with the key.
+    /// </summary>
+    public virtual bool ProcessKeys(bool sendKeyBack)
+    {
+        if (ProgWpiszDaj_domyslne_PROC != null)
+            ProgWpiszDaj_domyslne_PROC.ProcessKeys(sendKeyBack);
+        if (ProgDOBRY_WYDRUK_WZORCOWY_Slownika != null)
+            ProgDOBRY_WYDRUK_WZORCOWY_Slownika.ProcessKeys(sendKeyBack);
+        if (ProgGrupy_analityk_WYDRUK != null)
+            ProgGrupy_analityk_WYDRUK.ProcessKeys(sendKeyBack);
+        return false;
+    }
+
+
+  }
+}

@@ -1,0 +1,71 @@
+using System;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+
+namespace EMat
+{
+	namespace Zestaw_spisu_z_natury_PROG
+	{
+		/// <summary>
+		/// Subtotal row at the PO2 level. It uses the same column positions as the item row from
+		/// column 94 on.
+		/// </summary>
+		public class Report_Wydruk_Razem_PO2 : TextOutputForm{
+
+			private Wydruk parent;
+
+			public Report_Wydruk_Razem_PO2()
+			{
+			}
+
+			public
+			Report_Wydruk_Razem_PO2( Wydruk parent )
+			{
+				this.parent = parent;
+			}
+		
+
+			protected override int[] GetSize()
+			{
+				return new int[] { 272 , 1};
+			}
+
+			/// <summary>
+			/// Data index 0 is the label in the price-basis column. Indexes 1 to 8 are the quantity
+			/// and value pairs for book, counted, shortage and surplus.
+			/// </summary>
+			protected override void Generate(OutputRecord record)
+			{
+				TextField(94,0,14,1,(String)((object[])record.Data)[0]);
+				TextField(108,0,18,1,(String)((object[])record.Data)[1],TextOutputForm.HorizontalAlign.Right);
+				TextField(126,0,19,1,(String)((object[])record.Data)[2],TextOutputForm.HorizontalAlign.Right);
+				TextField(145,0,18,1,(String)((object[])record.Data)[3],TextOutputForm.HorizontalAlign.Right);
+				TextField(163,0,19,1,(String)((object[])record.Data)[4],TextOutputForm.HorizontalAlign.Right);
+				TextField(182,0,18,1,(String)((object[])record.Data)[5],TextOutputForm.HorizontalAlign.Right);
+				TextField(200,0,19,1,(String)((object[])record.Data)[6],TextOutputForm.HorizontalAlign.Right);
+				TextField(219,0,18,1,(String)((object[])record.Data)[7],TextOutputForm.HorizontalAlign.Right);
+				TextField(237,0,19,1,(String)((object[])record.Data)[8],TextOutputForm.HorizontalAlign.Right);
+			}
+
+
+			/// <summary>
+			/// Fills the P2 accumulators from the printed text, in the order book, counted,
+			/// shortage, surplus, quantity before value.
+			/// </summary>
+			public override void Read()
+			{
+				// Values are stored as raw strings, so any thousands separators or padding in the
+				// printed text are kept.
+				parent.v_IloKs_P2.ilosc_String =  TextRead(108,0,18,1);
+				parent.v_WarKs_P2.wartosc_String =  TextRead(126,0,19,1);
+				parent.v_IloIn_P2.ilosc_String =  TextRead(145,0,18,1);
+				parent.v_WarIn_P2.wartosc_String =  TextRead(163,0,19,1);
+				parent.v_IloND_P2.ilosc_String =  TextRead(182,0,18,1);
+				parent.v_WarND_P2.wartosc_String =  TextRead(200,0,19,1);
+				parent.v_IloNW_P2.ilosc_String =  TextRead(219,0,18,1);
+				parent.v_WarNW_P2.wartosc_String =  TextRead(237,0,19,1);
+			}
+		}
+
+	}
+}

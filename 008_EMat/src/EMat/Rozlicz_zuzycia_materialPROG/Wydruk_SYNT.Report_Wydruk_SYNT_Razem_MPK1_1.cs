@@ -1,0 +1,51 @@
+/*KMP-ignore-lines-->
+#ifndef NO_EXTERN_REPORT
+--+-----------------------------<KMPComment>*/
+using System.Data.Odbc;
+using KMPRuntime.Data;
+using KMPRuntime.Report;
+using KMPRuntime.Lang;
+
+namespace EMat.Rozlicz_zuzycia_materialPROG {
+/// <summary>
+/// Subtotal line for the first cost-centre level: a three-column code at 17, then its value.
+/// </summary>
+public class Report_Wydruk_SYNT_Razem_MPK1_1 : TextOutputForm
+{
+    private Wydruk_SYNT parent;
+
+    public Report_Wydruk_SYNT_Razem_MPK1_1() : base() {}
+    public Report_Wydruk_SYNT_Razem_MPK1_1(Wydruk_SYNT parent) : base()
+    {
+        this.parent = parent;
+    }
+#region Items size
+    protected override int[] GetSize()
+    {
+        return new int[] { 272, 1 };
+    } //GetSize
+#endregion //Items size
+#region Generate
+    protected override void Generate(OutputRecord record)
+    {
+        //KMP-PATTERN---------------------------------------------: 20 03 Right         Px byte  [ 0]
+        //KMP-PATTERN---------------------------------------------: 20 19 Right         Px byte  [ 1]
+        //Line                                                    :             x-length
+        TextField                   (17,  0,   3,  1, (string)record.Data[ 0],outright);
+        // The value uses the shared total column, so the figures line up with the detail lines.
+        TextField                   (93,  0,  19,  1, (string)record.Data[ 1],outright);
+    } //Generate
+#endregion //Generate
+#region Read
+    public override void Read()
+    {
+        // Code and total are read back as raw strings from their printed positions.
+        parent.tableROB_Rozl_zuzyc_mat_.MPK1.Konto_synt__String = TextRead                    (17,  0,   3,  1);
+        parent.v_war_SYNT_MPK.wartosc_String = TextRead                    (93,  0,  19,  1);
+    } //Read
+#endregion //Read
+} //Report_Wydruk_SYNT_Razem_MPK1_1
+}
+/*KMP-ignore-lines--<
+#endif //NO_EXTERN_REPORT
+--+-------------------------------<KMPComment>*/

@@ -1,0 +1,65 @@
+/*KMP-ignore-lines-->
+#ifndef NO_EXTERN_REPORT
+--+-----------------------------<KMPComment>*/
+using System.Data.Odbc;
+using KMPRuntime.Data;
+using KMPRuntime.Report;
+using KMPRuntime.Lang;
+
+namespace EMat.Rozlicz_zuzycia_materialPROG {
+/// <summary>
+/// Subtotal line for the third cost-centre level, printed as a three-part code in the form a/b/c,
+/// then its value.
+/// </summary>
+public class Report_Wydruk_SYNT_Razem_MPK3_1 : TextOutputForm
+{
+    private Wydruk_SYNT parent;
+
+    public Report_Wydruk_SYNT_Razem_MPK3_1() : base() {}
+    public Report_Wydruk_SYNT_Razem_MPK3_1(Wydruk_SYNT parent) : base()
+    {
+        this.parent = parent;
+    }
+#region Items size
+    protected override int[] GetSize()
+    {
+        return new int[] { 272, 1 };
+    } //GetSize
+#endregion //Items size
+#region Generate
+    protected override void Generate(OutputRecord record)
+    {
+        //KMP-PATTERN---------------------------------------------: 20 03 Right         Px byte  [ 0]
+        //KMP-PATTERN---------------------------------------------: 30 01 Literal       Px chars [ 1]
+        //KMP-PATTERN---------------------------------------------: 20 04 Right         Px byte  [ 2]
+        //KMP-PATTERN---------------------------------------------: 30 01 Literal       Px chars [ 3]
+        //KMP-PATTERN---------------------------------------------: 20 07 Right         Px byte  [ 4]
+        //KMP-PATTERN---------------------------------------------: 20 19 Right         Px byte  [ 5]
+        //Line                                                    :             x-length
+        TextField                   (17,  0,   3,  1, (string)record.Data[ 0],outright);
+        // The slashes sit at columns 20 and 25, so the parts take 3, 4 and 7 columns: 17 to 19, 21
+        // to 24 and 26 to 32.
+        TextField                   (20,  0,   1,  1, "/");
+        TextField                   (21,  0,   4,  1, (string)record.Data[ 1],outright);
+        TextField                   (25,  0,   1,  1, "/");
+        TextField                   (26,  0,   7,  1, (string)record.Data[ 2],outright);
+        // The value goes right-aligned in the shared total column.
+        TextField                   (93,  0,  19,  1, (string)record.Data[ 3],outright);
+    } //Generate
+#endregion //Generate
+#region Read
+    public override void Read()
+    {
+        // Each code part is read back into its own MPK level object, from the same columns it is
+        // printed in.
+        parent.tableROB_Rozl_zuzyc_mat_.MPK1.Konto_synt__String = TextRead                    (17,  0,   3,  1);
+        parent.tableROB_Rozl_zuzyc_mat_.MPK2.Konto_subs__String = TextRead                    (21,  0,   4,  1);
+        parent.tableROB_Rozl_zuzyc_mat_.MPK3.Konto_anal__String = TextRead                    (26,  0,   7,  1);
+        parent.v_war_ANAL_MPK.wartosc_String = TextRead                    (93,  0,  19,  1);
+    } //Read
+#endregion //Read
+} //Report_Wydruk_SYNT_Razem_MPK3_1
+}
+/*KMP-ignore-lines--<
+#endif //NO_EXTERN_REPORT
+--+-------------------------------<KMPComment>*/

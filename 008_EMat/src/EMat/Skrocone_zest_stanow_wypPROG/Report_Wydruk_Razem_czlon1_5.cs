@@ -1,0 +1,47 @@
+using KMPRuntime.Report;
+using KMPRuntime.Lang;
+using System.Data.Common;
+using KMPRuntime.Text;
+
+namespace EMat.Skrocone_zest_stanow_wypPROG
+{
+	/// <summary>
+	/// Subtotal for the first symbol part; the label slot at 54 is 11 characters wide.
+	/// </summary>
+	public class Report_Wydruk_Razem_czlon1_5 : KMPRuntime.Report.TextOutputForm
+	{
+		private Wydruk_1 parent;
+
+		public Report_Wydruk_Razem_czlon1_5() { }
+
+		public Report_Wydruk_Razem_czlon1_5(Wydruk_1 parent) {
+			this.parent = parent;
+		}
+
+		protected override int[] GetSize() {
+			int[] result = new int[2];
+			result[0] = 272;
+			result[1] = 1;
+
+			return result;
+		}
+
+		protected override void Generate(KMPRuntime.Report.OutputRecord record) {
+			TextField(15, 0, 22, 1, (string)((object[])record.Data)[0]);
+			TextField(42, 0, 9, 1, "R a z e m");
+			TextField(54, 0, 11, 1, (string)((object[])record.Data)[1]);
+			// Quantity is left as printed, while the value at 151 is right-aligned to end at
+			// column 169.
+			TextField(132, 0, 18, 1, (string)((object[])record.Data)[2]);
+			TextField(151, 0, 19, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
+		}
+
+		/// <summary>
+		/// Only the first part value is restored, through its format.
+		/// </summary>
+		public override void Read() {
+			this.parent.v_czlon_1 = Language.ValStr(this.TextRead(15, 0, 22, 1), this.parent.Formatv_czlon_1);
+		}
+	}
+
+}

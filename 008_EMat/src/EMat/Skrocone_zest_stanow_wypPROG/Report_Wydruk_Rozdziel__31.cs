@@ -1,0 +1,37 @@
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Database;
+using KMPRuntime.Figures;
+using KMPRuntime.Report;
+using KMPRuntime.Attribute;
+using sx=KMPRuntime.Lang.Strings;
+using KMPRuntime.Lang;
+using time=KMPRuntime.Lang.Time;
+using KMPRuntime.Enum;
+
+namespace EMat.Skrocone_zest_stanow_wypPROG
+{
+	/// <summary>
+	/// Prints one full-width line of 272 columns, taken from the first element of the record data.
+	/// </summary>
+	public class Report_Wydruk_Rozdziel__31: TextOutputForm
+	{
+		private Wydruk parent;
+		public Report_Wydruk_Rozdziel__31() {}
+		public Report_Wydruk_Rozdziel__31(Wydruk parent)
+		{
+			this.parent = parent;
+		}
+		protected override int[] GetSize()
+		{
+			return new int[] {272, 1};
+		}
+		protected override void Generate(OutputRecord record)
+		{
+			TextField(0, 0, 272, 1, (string) ((object[]) record.Data)[0]);
+		}
+		public override void Read()
+		{
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using System;
+using KMPRuntime.Report;
+using KMPRuntime.Lang;
+
+namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
+{
+    /// <summary>
+    /// Separator line across the whole 272 columns, built from Data[0].
+    /// </summary>
+    public class Report_Wydruk_z_ROBO_Rozdziel__12 : KMPRuntime.Report.TextOutputForm
+    {
+        private new Wydruk_z_ROBO parent = null;
+
+        public Report_Wydruk_z_ROBO_Rozdziel__12()
+        {
+        }
+
+        public Report_Wydruk_z_ROBO_Rozdziel__12(Wydruk_z_ROBO parent)
+        {
+            this.parent = parent;
+        }
+
+        protected override Int32[] GetSize()
+        {
+            return (new Int32[] {
+                272,
+                1});
+        }
+
+        /// <summary>
+        /// No Read logic follows; the line is output only.
+        /// </summary>
+        protected override void Generate(OutputRecord @record)
+        {
+            TextField(0, 0, 272, 1, (String)(((Object[])@record.Data)[0]));
+        }
+
+        public override void Read()
+        {
+        }
+    }
+
+}

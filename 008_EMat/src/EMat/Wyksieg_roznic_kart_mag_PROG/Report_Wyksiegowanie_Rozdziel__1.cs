@@ -1,0 +1,38 @@
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using KMPRuntime.Table;
+namespace EMat.Wyksieg_roznic_kart_mag_PROG
+{
+	/// <summary>
+	/// One-line separator taken whole from the caller; output only.
+	/// </summary>
+	public class Report_Wyksiegowanie_Rozdziel__1 : TextOutputForm
+	{
+		public Report_Wyksiegowanie_Rozdziel__1()
+		{
+		}
+		public Report_Wyksiegowanie_Rozdziel__1(Wyksiegowanie parent)
+		{
+			this.parent = parent;
+		}
+		protected override int[] GetSize()
+		{
+			return new int[]
+			{
+				272,
+				1
+			};
+		}
+		protected override void Generate(OutputRecord record)
+		{
+			// Data[0] must exist; its width past 272 is cut by the field.
+			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+		}
+		public override void Read()
+		{
+		}
+		private Wyksiegowanie parent;
+	}
+}

@@ -1,0 +1,253 @@
+using ArrayList = System.Collections.ArrayList;
+using Label = System.Windows.Forms.Label;
+using System;
+using KMPRuntime.UI;
+using Control = System.Windows.Forms.Control;
+using FormBorderStyle = System.Windows.Forms.FormBorderStyle;
+using FormStartPosition = System.Windows.Forms.FormStartPosition;
+using Border3DStyle = System.Windows.Forms.Border3DStyle;
+
+namespace MelvoNia.Dziennik_glowny_PROG
+{
+	public partial class Lp_Dzienn_ : System.Windows.Forms.Form
+	{
+		/// <summary>
+		/// Read-only fields whose Maximum caps the digits: plant 0-999, warehouse 0-99, number
+		/// 0-999999, journal line 0-9999999. Both park controls sit off-screen at -500,-500.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.LabelDokument = new WideLabel();
+			this.Edittabletran_SyDok_SY_dokumentu_Z = new TextEditor();
+			this.Edittabletran_SyZak_SY_zakladu_Z = new KMPRuntime.UI.NumberEditor();
+			this.LabelEmpty_Name = new WideLabel();
+			this.Edittabletran_SyMag_SY_magazynu_Z = new KMPRuntime.UI.NumberEditor();
+			this.LabelEmpty_Name_1 = new WideLabel();
+			this.Edittabletran_NrDok_NR_dokumentu = new KMPRuntime.UI.NumberEditor();
+			this.LabelL_p_dz_ = new WideLabel();
+			this.Edittabletran_LpDz_Lp_dziennika = new KMPRuntime.UI.NumberEditor();
+			this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+			this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
+			this.SuspendLayout();
+			// 
+			// LabelDokument
+			// 
+			this.LabelDokument.AllowBreak = true;
+			this.LabelDokument.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelDokument.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.LabelDokument.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelDokument.Location = new System.Drawing.Point(19, 13);
+			this.LabelDokument.Name = "LabelDokument";
+			this.LabelDokument.Size = new System.Drawing.Size(65, 21);
+			this.LabelDokument.TabIndex = 0;
+			this.LabelDokument.TabStop = false;
+			this.LabelDokument.Text = "Dokument";
+			// 
+			// Edittabletran_SyDok_SY_dokumentu_Z
+			// 
+			this.Edittabletran_SyDok_SY_dokumentu_Z.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.Edittabletran_SyDok_SY_dokumentu_Z.Border3DStyle = Border3DStyle.Sunken;
+			this.Edittabletran_SyDok_SY_dokumentu_Z.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.Edittabletran_SyDok_SY_dokumentu_Z.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.Edittabletran_SyDok_SY_dokumentu_Z.Location = new System.Drawing.Point(92, 13);
+			this.Edittabletran_SyDok_SY_dokumentu_Z.Mask = "UUU";
+			this.Edittabletran_SyDok_SY_dokumentu_Z.Name = "Edittabletran_SyDok_SY_dokumentu_Z";
+			this.Edittabletran_SyDok_SY_dokumentu_Z.ReadOnly = true;
+			this.Edittabletran_SyDok_SY_dokumentu_Z.Size = new System.Drawing.Size(32, 21);
+			this.Edittabletran_SyDok_SY_dokumentu_Z.TabIndex = 5;
+			this.Edittabletran_SyDok_SY_dokumentu_Z.TabStop = true;
+			this.Edittabletran_SyDok_SY_dokumentu_Z.Enter += new System.EventHandler(this.Edittabletran_SyDok_SY_dokumentu_Z_Enter);
+			this.Edittabletran_SyDok_SY_dokumentu_Z.Validated += new System.EventHandler(this.Edittabletran_SyDok_SY_dokumentu_Z_Validated);
+			// 
+			// Edittabletran_SyZak_SY_zakladu_Z
+			// 
+			this.Edittabletran_SyZak_SY_zakladu_Z.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.Edittabletran_SyZak_SY_zakladu_Z.Border3DStyle = Border3DStyle.Sunken;
+			this.Edittabletran_SyZak_SY_zakladu_Z.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.Edittabletran_SyZak_SY_zakladu_Z.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.Edittabletran_SyZak_SY_zakladu_Z.HasPadding = true;
+			this.Edittabletran_SyZak_SY_zakladu_Z.Location = new System.Drawing.Point(132, 13);
+			this.Edittabletran_SyZak_SY_zakladu_Z.Maximum = new System.Decimal(new int[] {
+																							   999,
+																							   0,
+																							   0,
+																							   0});
+			this.Edittabletran_SyZak_SY_zakladu_Z.Minimum = new System.Decimal(new int[] {
+																							 0,
+																							 0,
+																							 0,
+																							 0});
+			this.Edittabletran_SyZak_SY_zakladu_Z.Name = "Edittabletran_SyZak_SY_zakladu_Z";
+			this.Edittabletran_SyZak_SY_zakladu_Z.ReadOnly = true;
+			this.Edittabletran_SyZak_SY_zakladu_Z.Size = new System.Drawing.Size(26, 21);
+			this.Edittabletran_SyZak_SY_zakladu_Z.TabIndex = 3;
+			this.Edittabletran_SyZak_SY_zakladu_Z.TabStop = true;
+			this.Edittabletran_SyZak_SY_zakladu_Z.Enter += new System.EventHandler(this.Edittabletran_SyZak_SY_zakladu_Z_Enter);
+			this.Edittabletran_SyZak_SY_zakladu_Z.Validated += new System.EventHandler(this.Edittabletran_SyZak_SY_zakladu_Z_Validated);
+			// 
+			// LabelEmpty_Name
+			// 
+			this.LabelEmpty_Name.AllowBreak = true;
+			this.LabelEmpty_Name.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.LabelEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelEmpty_Name.Location = new System.Drawing.Point(159, 13);
+			this.LabelEmpty_Name.Name = "LabelEmpty_Name";
+			this.LabelEmpty_Name.Size = new System.Drawing.Size(10, 21);
+			this.LabelEmpty_Name.TabIndex = 0;
+			this.LabelEmpty_Name.TabStop = false;
+			this.LabelEmpty_Name.Text = "/";
+			// 
+			// Edittabletran_SyMag_SY_magazynu_Z
+			// 
+			this.Edittabletran_SyMag_SY_magazynu_Z.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.Edittabletran_SyMag_SY_magazynu_Z.Border3DStyle = Border3DStyle.Sunken;
+			this.Edittabletran_SyMag_SY_magazynu_Z.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.Edittabletran_SyMag_SY_magazynu_Z.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.Edittabletran_SyMag_SY_magazynu_Z.HasPadding = true;
+			this.Edittabletran_SyMag_SY_magazynu_Z.Location = new System.Drawing.Point(168, 13);
+			this.Edittabletran_SyMag_SY_magazynu_Z.Maximum = new System.Decimal(new int[] {
+																							  99,
+																							  0,
+																							  0,
+																							  0});
+			this.Edittabletran_SyMag_SY_magazynu_Z.Minimum = new System.Decimal(new int[] {
+																							  0,
+																							  0,
+																							  0,
+																							  0});
+			this.Edittabletran_SyMag_SY_magazynu_Z.Name = "Edittabletran_SyMag_SY_magazynu_Z";
+			this.Edittabletran_SyMag_SY_magazynu_Z.ReadOnly = true;
+			this.Edittabletran_SyMag_SY_magazynu_Z.Size = new System.Drawing.Size(18, 21);
+			this.Edittabletran_SyMag_SY_magazynu_Z.TabIndex = 4;
+			this.Edittabletran_SyMag_SY_magazynu_Z.TabStop = true;
+			this.Edittabletran_SyMag_SY_magazynu_Z.Enter += new System.EventHandler(this.Edittabletran_SyMag_SY_magazynu_Z_Enter);
+			this.Edittabletran_SyMag_SY_magazynu_Z.Validated += new System.EventHandler(this.Edittabletran_SyMag_SY_magazynu_Z_Validated);
+			// 
+			// LabelEmpty_Name_1
+			// 
+			this.LabelEmpty_Name_1.AllowBreak = true;
+			this.LabelEmpty_Name_1.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelEmpty_Name_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.LabelEmpty_Name_1.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelEmpty_Name_1.Location = new System.Drawing.Point(185, 13);
+			this.LabelEmpty_Name_1.Name = "LabelEmpty_Name_1";
+			this.LabelEmpty_Name_1.Size = new System.Drawing.Size(10, 21);
+			this.LabelEmpty_Name_1.TabIndex = 0;
+			this.LabelEmpty_Name_1.TabStop = false;
+			this.LabelEmpty_Name_1.Text = "/";
+			// 
+			// Edittabletran_NrDok_NR_dokumentu
+			// 
+			this.Edittabletran_NrDok_NR_dokumentu.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.Edittabletran_NrDok_NR_dokumentu.Border3DStyle = Border3DStyle.Sunken;
+			this.Edittabletran_NrDok_NR_dokumentu.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.Edittabletran_NrDok_NR_dokumentu.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.Edittabletran_NrDok_NR_dokumentu.HasPadding = true;
+			this.Edittabletran_NrDok_NR_dokumentu.Location = new System.Drawing.Point(194, 13);
+			this.Edittabletran_NrDok_NR_dokumentu.Maximum = new System.Decimal(new int[] {
+																							 999999,
+																							 0,
+																							 0,
+																							 0});
+			this.Edittabletran_NrDok_NR_dokumentu.Minimum = new System.Decimal(new int[] {
+																							 0,
+																							 0,
+																							 0,
+																							 0});
+			this.Edittabletran_NrDok_NR_dokumentu.Name = "Edittabletran_NrDok_NR_dokumentu";
+			this.Edittabletran_NrDok_NR_dokumentu.ReadOnly = true;
+			this.Edittabletran_NrDok_NR_dokumentu.Size = new System.Drawing.Size(59, 21);
+			this.Edittabletran_NrDok_NR_dokumentu.TabIndex = 6;
+			this.Edittabletran_NrDok_NR_dokumentu.TabStop = true;
+			this.Edittabletran_NrDok_NR_dokumentu.Enter += new System.EventHandler(this.Edittabletran_NrDok_NR_dokumentu_Enter);
+			this.Edittabletran_NrDok_NR_dokumentu.Validated += new System.EventHandler(this.Edittabletran_NrDok_NR_dokumentu_Validated);
+			// 
+			// LabelL_p_dz_
+			// 
+			this.LabelL_p_dz_.AllowBreak = true;
+			this.LabelL_p_dz_.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelL_p_dz_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.LabelL_p_dz_.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelL_p_dz_.Location = new System.Drawing.Point(256, 13);
+			this.LabelL_p_dz_.Name = "LabelL_p_dz_";
+			this.LabelL_p_dz_.Size = new System.Drawing.Size(50, 21);
+			this.LabelL_p_dz_.TabIndex = 0;
+			this.LabelL_p_dz_.TabStop = false;
+			this.LabelL_p_dz_.Text = "L.p. dz.";
+			// 
+			// Edittabletran_LpDz_Lp_dziennika
+			// 
+			this.Edittabletran_LpDz_Lp_dziennika.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.Edittabletran_LpDz_Lp_dziennika.Border3DStyle = Border3DStyle.Sunken;
+			this.Edittabletran_LpDz_Lp_dziennika.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.Edittabletran_LpDz_Lp_dziennika.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.Edittabletran_LpDz_Lp_dziennika.HasPadding = true;
+			this.Edittabletran_LpDz_Lp_dziennika.Location = new System.Drawing.Point(314, 13);
+			this.Edittabletran_LpDz_Lp_dziennika.Maximum = new System.Decimal(new int[] {
+																							 9999999,
+																							 0,
+																							 0,
+																							 0});
+			this.Edittabletran_LpDz_Lp_dziennika.Minimum = new System.Decimal(new int[] {
+																							 0,
+																							 0,
+																							 0,
+																							 0});
+			this.Edittabletran_LpDz_Lp_dziennika.Name = "Edittabletran_LpDz_Lp_dziennika";
+			this.Edittabletran_LpDz_Lp_dziennika.ReadOnly = true;
+			this.Edittabletran_LpDz_Lp_dziennika.Size = new System.Drawing.Size(68, 21);
+			this.Edittabletran_LpDz_Lp_dziennika.TabIndex = 13;
+			this.Edittabletran_LpDz_Lp_dziennika.TabStop = true;
+			this.Edittabletran_LpDz_Lp_dziennika.Enter += new System.EventHandler(this.Edittabletran_LpDz_Lp_dziennika_Enter);
+			this.Edittabletran_LpDz_Lp_dziennika.Validated += new System.EventHandler(this.Edittabletran_LpDz_Lp_dziennika_Validated);
+			// 
+			// recordFinalizeControl
+			// 
+			this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordFinalizeControl.Name = "recordFinalizeControl";
+			this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+			this.recordFinalizeControl.TabIndex = 97;
+			this.recordFinalizeControl.Enter += new System.EventHandler(this.recordFinalizeControl_Enter);			
+			// 
+			// recordInitControl
+			// 
+			this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordInitControl.Name = "recordInitControl";
+			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+			this.recordInitControl.TabIndex = 0;
+			// 
+			// Lp_Dzienn_
+			// 
+			this.AutoScroll = true;
+			this.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.ClientSize = new System.Drawing.Size(399, 54);
+			this.Controls.Add(this.Edittabletran_LpDz_Lp_dziennika);
+			this.Controls.Add(this.LabelL_p_dz_);
+			this.Controls.Add(this.Edittabletran_NrDok_NR_dokumentu);
+			this.Controls.Add(this.LabelEmpty_Name_1);
+			this.Controls.Add(this.Edittabletran_SyMag_SY_magazynu_Z);
+			this.Controls.Add(this.LabelEmpty_Name);
+			this.Controls.Add(this.Edittabletran_SyZak_SY_zakladu_Z);
+			this.Controls.Add(this.Edittabletran_SyDok_SY_dokumentu_Z);
+			this.Controls.Add(this.LabelDokument);
+			this.Controls.Add(this.recordFinalizeControl);
+			this.Controls.Add(this.recordInitControl);
+			this.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.FormBorderStyle = FormBorderStyle.Sizable;
+			this.KeyPreview = true;
+			this.Location = new System.Drawing.Point(239, 551);
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.MinimumSize = new System.Drawing.Size(1, 1);
+			this.Name = "Lp_Dzienn_";
+			this.ShowInTaskbar = false;
+			this.StartPosition = FormStartPosition.Manual;
+			this.Text = "Lp Dzienn.";
+			this.Click += new System.EventHandler(this.Lp_Dzienn__Click);
+			this.Shown += new System.EventHandler(this.Lp_Dzienn__Shown);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+	}
+}

@@ -1,0 +1,63 @@
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Data;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Param;
+
+namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
+{
+    /// <summary>
+    /// Subtotal row. Data[0] is a 14-wide label under column 7. Data[1] to Data[8] fill the same
+    /// eight amount columns as the item row.
+    /// </summary>
+    public class Report_Wydruk_Razem_PO2_1 : KMPRuntime.Report.TextOutputForm 
+    {
+        Wydruk parent;
+
+        public Report_Wydruk_Razem_PO2_1()
+        {
+        }
+
+        public Report_Wydruk_Razem_PO2_1(Wydruk parent)
+        {
+            this.parent = parent;
+        }
+
+        protected override int[] GetSize()
+        {
+            return new int[] {
+                272,
+                1};
+        }
+
+        protected override void Generate(KMPRuntime.Report.OutputRecord record)
+        {
+            TextField(94, 0, 14, 1, (string)record.Data[0]);
+            TextField(108, 0, 18, 1, (string)record.Data[1], HorizontalAlign.Right);
+            TextField(126, 0, 19, 1, (string)record.Data[2], HorizontalAlign.Right);
+            TextField(145, 0, 18, 1, (string)record.Data[3], HorizontalAlign.Right);
+            TextField(163, 0, 19, 1, (string)record.Data[4], HorizontalAlign.Right);
+            TextField(182, 0, 18, 1, (string)record.Data[5], HorizontalAlign.Right);
+            TextField(200, 0, 19, 1, (string)record.Data[6], HorizontalAlign.Right);
+            TextField(219, 0, 18, 1, (string)record.Data[7], HorizontalAlign.Right);
+            TextField(237, 0, 19, 1, (string)record.Data[8], HorizontalAlign.Right);
+        }
+    
+        /// <summary>
+        /// Each amount is read back as text into the P2 subtotal variables, in the pairs Ks, In,
+        /// ND, NW, each as quantity then value.
+        /// </summary>
+        public override void Read()
+        {
+            parent.v_IloKs_P2.ilosc_String = TextRead(108, 0, 18, 1);
+            parent.v_WarKs_P2.wartosc_String = TextRead(126, 0, 19, 1);
+            parent.v_IloIn_P2.ilosc_String = TextRead(145, 0, 18, 1);
+            parent.v_WarIn_P2.wartosc_String = TextRead(163, 0, 19, 1);
+            parent.v_IloND_P2.ilosc_String = TextRead(182, 0, 18, 1);
+            parent.v_WarND_P2.wartosc_String = TextRead(200, 0, 19, 1);
+            parent.v_IloNW_P2.ilosc_String = TextRead(219, 0, 18, 1);
+            parent.v_WarNW_P2.wartosc_String = TextRead(237, 0, 19, 1);
+        }
+    }
+}
