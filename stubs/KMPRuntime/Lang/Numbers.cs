@@ -1,0 +1,66 @@
+// Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
+using System;
+
+namespace KMPRuntime.Lang
+{
+    /// <summary>The 4GL's number functions.</summary>
+    public static class Numbers
+    {
+        /// <summary>True where from &lt;= value &lt;= to.</summary>
+        public static bool IsInRange<T>(T value, T from, T to) where T : IComparable
+        {
+            return value.CompareTo(from) >= 0 && value.CompareTo(to) <= 0;
+        }
+
+        /// <summary>Division; dividing by zero gives 0, as in the 4GL.</summary>
+        public static decimal div(decimal a, decimal b)
+        {
+            return b == 0 ? 0 : a / b;
+        }
+
+        /// <summary>Rounded to so many decimals (halves away from zero).</summary>
+        public static decimal Round(decimal value, int decimals)
+        {
+            if (decimals < 0)
+            {
+                decimal f = (decimal)Math.Pow(10, -decimals);
+                return Math.Round(value / f, 0, MidpointRounding.AwayFromZero) * f;
+            }
+            return Math.Round(value, Math.Min(decimals, 28), MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>Rounded to so many decimals, the whole part kept to so many digits.</summary>
+        public static decimal Round(decimal value, int whole, int decimals)
+        {
+            decimal r = Round(value, decimals);
+            if (whole > 0 && whole < 28)
+            {
+                decimal limit = (decimal)Math.Pow(10, whole);
+                decimal w = decimal.Truncate(r);
+                r = (w % limit) + (r - w);
+            }
+            return r;
+        }
+
+        public static T Max<T>(T a, T b) where T : IComparable
+        {
+            return a.CompareTo(b) >= 0 ? a : b;
+        }
+
+        public static T Min<T>(T a, T b) where T : IComparable
+        {
+            return a.CompareTo(b) <= 0 ? a : b;
+        }
+
+        public static decimal Add(decimal a, decimal b) { return a + b; }
+
+        public static decimal Sub(decimal a, decimal b) { return a - b; }
+
+        /// <summary>The remainder; modulo zero gives 0.</summary>
+        public static decimal Mod(decimal a, decimal b) { return b == 0 ? 0 : a % b; }
+
+        public static bool Le(decimal a, decimal b) { return a <= b; }
+
+        public static bool Gt(decimal a, decimal b) { return a > b; }
+    }
+}
