@@ -1,12 +1,15 @@
 // Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace KMPRuntime.Lang
 {
     /// <summary>
     /// The fields of a task or record, registered in order with their accessors, so that the
-    /// runtime (editors, tables, reports) reads and writes them by name or number.
+    /// runtime (editors, tables, reports) and the programs read and write them by name or by
+    /// number (1-based, in the order of registration: FieldNum(n) + i - 1 walks an array of
+    /// fields registered one after another).
     /// </summary>
     public class FieldStack
     {
@@ -27,8 +30,15 @@ namespace KMPRuntime.Lang
         }
 
         private readonly List<Field> fields = new List<Field>();
+        private object[] memorized, current;
 
         public object Owner { get; private set; }
+
+        /// <summary>True for the fields of a task (as opposed to those of a report or record).</summary>
+        public bool IsTask { get; private set; }
+
+        /// <summary>The number of the field the user is in (set by the forms' flow; 0 for none).</summary>
+        public int InputField { get; set; }
 
         public FieldStack(object owner) : this(owner, false)
         {
@@ -37,13 +47,20 @@ namespace KMPRuntime.Lang
         public FieldStack(object owner, bool task)
         {
             Owner = owner;
+            IsTask = task;
         }
 
         public int Count { get { return fields.Count; } }
 
         public void Register(string name, string format, Type type, GetValue get, SetValue set, SetValue setRaw, IsDirty dirty)
         {
-            fields.Add(new Field { Name = name, Format = format, Type = type, Get = get, Set = set, SetRaw = setRaw, Dirty = dirty });
+            fields.Add(new Field { Name = name, Format = format, Type = type, Get = get, Set = set, SetRaw = setRaw ?? set, Dirty = dirty });
+        }
+
+        /// <summary>A field without a separate raw store: loading goes through its setter.</summary>
+        public void Register(string name, string format, Type type, GetValue get, SetValue set, IsDirty dirty)
+        {
+            Register(name, format, type, get, set, set, dirty);
         }
 
         /// <summary>The field registered under this name, or null.</summary>
@@ -53,5 +70,112 @@ namespace KMPRuntime.Lang
         }
 
         public Field this[int index] { get { return fields[index]; } }
+
+        private Field At(int number)
+        {
+            if (number < 1 || number > fields.Count)
+                throw new ArgumentOutOfRangeException("number", number, "No field of this number (1.." + fields.Count + ").");
+            return fields[number - 1];
+        }
+
+        /// <summary>The number of the n-th registered field (numbers count from 1).</summary>
+        public int FieldNum(int n)
+        {
+            return n;
+        }
+
+        /// <summary>The number of the field registered under this name; 0 where there is none.</summary>
+        public int FieldNum(string name)
+        {
+            return fields.FindIndex(f => string.Equals(f.Name, name, StringComparison.OrdinalIgnoreCase)) + 1;
+        }
+
+        public string FieldName(int number)
+        {
+            return number >= 1 && number <= fields.Count ? fields[number - 1].Name : "";
+        }
+
+        /// <summary>The field's 4GL type: N number, D date, T time, L logical, A alpha.</summary>
+        public string FieldType(int number)
+        {
+            Type t = At(number).Type;
+            if (t == typeof(DateTime)) return "D";
+            if (t == typeof(TimeSpan)) return "T";
+            if (t == typeof(bool)) return "L";
+            if (t == typeof(string)) return "A";
+            return "N";
+        }
+
+        /// <summary>True where the field was changed (its dirty flag).</summary>
+        public bool FieldMod(int number)
+        {
+            IsDirty dirty = At(number).Dirty;
+            return dirty != null && dirty();
+        }
+
+        /// <summary>The number of the field the user is in (the generation argument is this task's: 1).</summary>
+        public int FieldInp(int generation)
+        {
+            return InputField;
+        }
+
+        /// <summary>The field's value, converted to T (numbers between their types).</summary>
+        public T FieldGetCurr<T>(int number)
+        {
+            object value = At(number).Get();
+            if (value == null || value is T || typeof(T) == typeof(object)) return (T)value;
+            return (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>Sets the field through its setter, the value converted to the field's type.</summary>
+        public void FieldSetCurr(int number, object value)
+        {
+            Field field = At(number);
+            field.Set(ToType(value, field.Type));
+        }
+
+        private static object ToType(object value, Type type)
+        {
+            if (type == null || value == null || type.IsInstanceOfType(value)) return value;
+            if (type == typeof(string)) return Convert.ToString(value, CultureInfo.InvariantCulture);
+            if (type == typeof(bool)) return Language.ToBool(value);
+            if (type == typeof(DateTime) || type == typeof(TimeSpan)) return value;
+            return Convert.ChangeType(Language.ToDecimal(value), type, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>Keeps the values of all fields (the record just handled).</summary>
+        public void MemorizeRecordData()
+        {
+            memorized = Values();
+        }
+
+        /// <summary>
+        /// Sets the record just loaded aside and brings back the memorized one, through the raw
+        /// stores (no dirty flags, no events), so that group breaks see the previous record.
+        /// </summary>
+        public void UndoRecordData()
+        {
+            current = Values();
+            if (memorized == null) return;
+            for (int i = 0; i < fields.Count && i < memorized.Length; i++) fields[i].SetRaw(memorized[i]);
+        }
+
+        /// <summary>
+        /// Brings back the record that UndoRecordData set aside, through the setters: a field whose
+        /// value differs from the previous record's is marked dirty.
+        /// </summary>
+        public void RedoRecordData()
+        {
+            if (current == null) return;
+            for (int i = 0; i < fields.Count && i < current.Length; i++) fields[i].Set(current[i]);
+            current = null;
+        }
+
+        private object[] Values()
+        {
+            var values = new object[fields.Count];
+            for (int i = 0; i < fields.Count; i++) values[i] = fields[i].Get();
+            return values;
+        }
     }
 }

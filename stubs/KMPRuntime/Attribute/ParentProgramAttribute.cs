@@ -1,0 +1,29 @@
+// Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
+using System;
+
+namespace KMPRuntime.Attribute
+{
+    /// <summary>
+    /// Marks the field (or property) of a program that holds the program or control that called
+    /// it ("parent", "parentTask"); the program's Provide puts the caller there. The first flag
+    /// says whether the holder is a task (its fields are registered with FieldStack(this, true)),
+    /// the second whether the caller must be given.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.Class, AllowMultiple = false)]
+    public class ParentProgramAttribute : System.Attribute
+    {
+        public bool Task { get; private set; }
+
+        public bool Required { get; private set; }
+
+        public ParentProgramAttribute() : this(false, true)
+        {
+        }
+
+        public ParentProgramAttribute(bool task, bool required)
+        {
+            Task = task;
+            Required = required;
+        }
+    }
+}

@@ -1,0 +1,64 @@
+// Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data.Odbc;
+
+namespace KMPRuntime.Lang
+{
+    /// <summary>
+    /// The 4GL's functions on tables named by their number in the data repository. A number is
+    /// known once Define has named its logical database (App.config connection) and table.
+    /// </summary>
+    public static class Databases
+    {
+        /// <summary>How a task opens its tables.</summary>
+        public enum OpenMode { Reading, Changing }
+
+        private static readonly Dictionary<int, Tuple<string, string>> tables = new Dictionary<int, Tuple<string, string>>();
+
+        public static void Define(int number, string database, string table)
+        {
+            tables[number] = Tuple.Create(database, table);
+        }
+
+        private static Tuple<string, string> Table(int number)
+        {
+            Tuple<string, string> t;
+            if (!tables.TryGetValue(number, out t)) throw new InvalidOperationException("Table number " + number + " is not defined.");
+            return t;
+        }
+
+        /// <summary>The table's name.</summary>
+        public static string TableName(int number)
+        {
+            return Table(number).Item2;
+        }
+
+        private static object Execute(int number, string sqlFormat, bool scalar)
+        {
+            Tuple<string, string> t = Table(number);
+            using (var connection = new OdbcConnection(ConfigurationManager.ConnectionStrings[t.Item1].ConnectionString))
+            using (var command = connection.CreateCommand())
+            {
+                connection.Open();
+                command.CommandText = string.Format(sqlFormat, t.Item2);
+                if (scalar) return command.ExecuteScalar();
+                return command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The number of rows in the table (the index argument does not change the count).</summary>
+        public static int TableRows(int number, string index)
+        {
+            return Convert.ToInt32(Execute(number, "SELECT COUNT(*) FROM {0}", true));
+        }
+
+        /// <summary>Empties the table (the 4GL drops its file; the table is opened empty again).</summary>
+        public static bool TableDrop(int number, string index)
+        {
+            Execute(number, "DELETE FROM {0}", false);
+            return true;
+        }
+    }
+}

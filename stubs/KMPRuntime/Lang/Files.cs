@@ -1,0 +1,71 @@
+// Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
+using System;
+using System.IO;
+using System.Reflection;
+
+namespace KMPRuntime.Lang
+{
+    /// <summary>The 4GL's file functions.</summary>
+    public static class Files
+    {
+        public static bool Exists(string path)
+        {
+            return !string.IsNullOrEmpty(path) && File.Exists(path);
+        }
+
+        public static bool Delete(string path)
+        {
+            if (!Exists(path)) return false;
+            File.Delete(path);
+            return true;
+        }
+
+        public static bool Copy(string from, string to)
+        {
+            if (!Exists(from)) return false;
+            File.Copy(from, to, true);
+            return true;
+        }
+
+        /// <summary>Moves (renames) a file, replacing a file of the new name.</summary>
+        public static bool Move(string from, string to)
+        {
+            if (!Exists(from)) return false;
+            if (File.Exists(to)) File.Delete(to);
+            File.Move(from, to);
+            return true;
+        }
+
+        /// <summary>The file's size in bytes, 0 where there is no such file.</summary>
+        public static long Size(string path)
+        {
+            return Exists(path) ? new FileInfo(path).Length : 0;
+        }
+
+        /// <summary>
+        /// True where the program's (or its n-th caller's) text input number ioNumber (1-based, in
+        /// the order of its input engine fields) has read past its end; false where it has none.
+        /// </summary>
+        public static bool EOF(object program, int generation, int ioNumber)
+        {
+            object task = program;
+            for (int i = 0; i < generation && task != null; i++)
+            {
+                FieldInfo parent = task.GetType().GetField("parent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                task = parent == null ? null : parent.GetValue(task);
+            }
+            if (task == null) return false;
+            int n = 0;
+            foreach (FieldInfo field in task.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                if (field.FieldType.Name != "TextInputEngine") continue;
+                if (++n != ioNumber) continue;
+                object engine = field.GetValue(task);
+                if (engine == null) return true;
+                PropertyInfo eof = engine.GetType().GetProperty("EOF");
+                return eof != null && (bool)eof.GetValue(engine, null);
+            }
+            return false;
+        }
+    }
+}
