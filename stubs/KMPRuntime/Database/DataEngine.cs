@@ -1,0 +1,448 @@
+// Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Data.Odbc;
+using System.Globalization;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace KMPRuntime.Database
+{
+    /// <summary>
+    /// Runs the tables' SQL against one logical database (EMATSQL, INFRA, ...), whose ODBC
+    /// connection string the program's settings file holds under that name.
+    /// Two uses, as the tables and programs make them:
+    /// - a statement: new DataEngine(db, sql) or SetSQL, the @name values given with Add,
+    ///   AddKnown, AddQuery or AddOption, then Execute or InitSource; an INSERT that ends with
+    ///   SELECT SCOPE_IDENTITY() hands the new id to ReadIdentity;
+    /// - a source: new DataEngine(db, fields, source, whereFilter, order) (a table's GetSource);
+    ///   the program binds the filter's @name values, InitSource or ReinitSource reads the rows,
+    ///   HasRow, ReadRow and RowCount give them to the table's Read* methods.
+    /// The SQL is SQL Server's; Adapt turns it into MariaDB's at run time.
+    /// </summary>
+    public class DataEngine
+    {
+        /// <summary>Key numbers for a table's GetKey; KeyValue is the table's first (main) key.</summary>
+        public enum KeyIndexType
+        {
+            KeyValue = 1
+        }
+
+        private readonly string database;
+        private string sql;
+        private readonly string fields;
+        private readonly string source;
+        private readonly string whereFilter;
+        private readonly string order;
+        private readonly Dictionary<string, object> parameters = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private DataTable table;
+        private DataView view;
+
+        private static readonly Dictionary<string, string> connectionStrings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, bool> hasIdColumn = new Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
+
+        public DataEngine(string database)
+        {
+            this.database = database;
+        }
+
+        public DataEngine(string database, string sql) : this(database)
+        {
+            this.sql = sql;
+        }
+
+        /// <summary>A source: SELECT fields FROM source WHERE whereFilter ORDER BY order.</summary>
+        public DataEngine(string database, string fields, string source, string whereFilter, string order) : this(database)
+        {
+            this.fields = fields;
+            this.source = source;
+            this.whereFilter = whereFilter;
+            this.order = order;
+        }
+
+        public void SetSQL(string sql)
+        {
+            this.sql = sql;
+        }
+
+        /// <summary>The value of @name in the statement or filter (null gives SQL NULL).</summary>
+        public void Add(string name, object value)
+        {
+            parameters[name] = value ?? DBNull.Value;
+        }
+
+        /// <summary>A column value of an INSERT or UPDATE.</summary>
+        public void AddKnown(string name, object value)
+        {
+            Add(name, value);
+        }
+
+        /// <summary>A range value of a source's filter.</summary>
+        public void AddQuery(string name, object value)
+        {
+            Add(name, value);
+        }
+
+        /// <summary>
+        /// A range value that may be absent: @name gets the value and @nameOption is 1 when the value
+        /// is null (the filter's "(@nameOption = 1) OR (...)" then lets every row pass), else 0.
+        /// </summary>
+        public void AddOption(string name, object value)
+        {
+            Add(name, value);
+            parameters[name + "Option"] = value == null ? 1 : 0;
+        }
+
+        /// <summary>Runs the statement (or the source's query).</summary>
+        public void Execute()
+        {
+            Run();
+        }
+
+        /// <summary>Runs the statement or reads the source's rows with the values bound so far.</summary>
+        public void InitSource()
+        {
+            Run();
+        }
+
+        /// <summary>Reads the source's rows again, with the values bound now.</summary>
+        public void ReinitSource()
+        {
+            Run();
+        }
+
+        /// <summary>The id that the last statement's SELECT SCOPE_IDENTITY() gave back (0 for none).</summary>
+        public int ReadIdentity()
+        {
+            if (table == null || table.Rows.Count == 0 || table.Columns.Count == 0) { return 0; }
+            object value = table.Rows[0][0];
+            if (value == null || value is DBNull) { return 0; }
+            return Convert.ToInt32(value, CultureInfo.InvariantCulture);
+        }
+
+        public int RowCount()
+        {
+            if (view == null) { Run(); }
+            return view == null ? 0 : view.Count;
+        }
+
+        public bool HasRow(int row)
+        {
+            return row >= 0 && row < RowCount();
+        }
+
+        public DataRowView ReadRow(int row)
+        {
+            return HasRow(row) ? view[row] : null;
+        }
+
+        /// <summary>
+        /// Puts an empty row (columns at their zero values) in front of the rows read, as row 0, for
+        /// a program that enters a new record; the row is stored by the table's Insert.
+        /// </summary>
+        public void CreateNewRow()
+        {
+            if (view == null) { Run(); }
+            if (table == null) { return; }
+            DataRow row = table.NewRow();
+            foreach (DataColumn column in table.Columns)
+            {
+                row[column] = ZeroValue(column.DataType);
+            }
+            table.Rows.InsertAt(row, 0);
+        }
+
+        /// <summary>The name quoted as a SQL Server name ([name]); Adapt turns it into MariaDB's `name`.</summary>
+        public static string MakeSafeName(string name)
+        {
+            return "[" + (name ?? "").Replace("]", "]]") + "]";
+        }
+
+        private static object ZeroValue(Type type)
+        {
+            if (type == typeof(string)) { return ""; }
+            if (type == typeof(DateTime)) { return DateTime.MinValue; }
+            if (type == typeof(bool)) { return false; }
+            if (type == typeof(byte[])) { return new byte[0]; }
+            if (type.IsValueType) { return Convert.ChangeType(0, type, CultureInfo.InvariantCulture); }
+            return DBNull.Value;
+        }
+
+        private void Run()
+        {
+            string text = source != null ? SelectText() : sql;
+            if (string.IsNullOrEmpty(text)) { return; }
+            DataTable result = null;
+            using (OdbcConnection connection = Connect(database))
+            {
+                foreach (string statement in SplitStatements(text))
+                {
+                    DataTable rows = RunStatement(connection, statement);
+                    if (rows != null) { result = rows; }
+                }
+            }
+            table = result;
+            view = result == null ? null : new DataView(result);
+        }
+
+        private string SelectText()
+        {
+            string columns = string.IsNullOrWhiteSpace(fields) ? "*" : fields;
+            // The tables read their id_num row key from column 0 (ReadIdentity), whatever fields
+            // the program asked for.
+            if (columns != "*" && !Regex.IsMatch(columns, @"(^|[\s,\[`])id_num([\s,\]`]|$)", RegexOptions.IgnoreCase) && HasIdColumn())
+            {
+                columns = "id_num, " + columns;
+            }
+            StringBuilder text = new StringBuilder("SELECT " + columns + " FROM " + source);
+            if (!string.IsNullOrWhiteSpace(whereFilter)) { text.Append(" WHERE " + whereFilter); }
+            if (!string.IsNullOrWhiteSpace(order)) { text.Append(" ORDER BY " + order); }
+            return text.ToString();
+        }
+
+        private bool HasIdColumn()
+        {
+            string name = source.Trim().Trim('[', ']', '`');
+            string key = database + "." + name;
+            lock (hasIdColumn)
+            {
+                bool known;
+                if (hasIdColumn.TryGetValue(key, out known)) { return known; }
+            }
+            bool exists;
+            using (OdbcConnection connection = Connect(database))
+            using (OdbcCommand command = new OdbcCommand("SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = ? AND COLUMN_NAME = 'id_num'", connection))
+            {
+                command.Parameters.Add(new OdbcParameter("p0", OdbcType.NVarChar) { Value = name });
+                exists = Convert.ToInt32(command.ExecuteScalar(), CultureInfo.InvariantCulture) > 0;
+            }
+            lock (hasIdColumn) { hasIdColumn[key] = exists; }
+            return exists;
+        }
+
+        private static OdbcConnection Connect(string database)
+        {
+            OdbcConnection connection = new OdbcConnection(ConnectionString(database));
+            connection.Open();
+            return connection;
+        }
+
+        /// <summary>The ODBC connection string of a logical database, from the program's settings file.</summary>
+        private static string ConnectionString(string database)
+        {
+            lock (connectionStrings)
+            {
+                string text;
+                if (connectionStrings.TryGetValue(database ?? "", out text)) { return text; }
+                Configuration config = ConfigurationManager.OpenExeConfiguration(typeof(DataEngine).Assembly.Location);
+                ConnectionStringSettings settings = config.ConnectionStrings.ConnectionStrings[database ?? ""];
+                if (settings == null)
+                {
+                    throw new InvalidOperationException("The settings file " + config.FilePath + " names no connection for the database " + database + ".");
+                }
+                connectionStrings[database] = settings.ConnectionString;
+                return settings.ConnectionString;
+            }
+        }
+
+        /// <summary>Runs one statement; returns its rows when it gives any, else null.</summary>
+        private DataTable RunStatement(OdbcConnection connection, string statement)
+        {
+            // IF [NOT] EXISTS (query) statement: MariaDB has no IF outside stored code, so the
+            // query is asked first and the statement runs only when the answer fits.
+            Match condition = Regex.Match(statement, @"^\s*IF\s+(NOT\s+)?EXISTS\s*\(", RegexOptions.IgnoreCase);
+            if (condition.Success)
+            {
+                int close = ClosingParen(statement, condition.Length - 1);
+                string query = statement.Substring(condition.Length, close - condition.Length);
+                bool exists;
+                using (OdbcCommand command = Command(connection, "SELECT EXISTS(" + query + ")"))
+                {
+                    exists = Convert.ToInt32(command.ExecuteScalar(), CultureInfo.InvariantCulture) != 0;
+                }
+                if (exists == condition.Groups[1].Success) { return null; }
+                statement = statement.Substring(close + 1);
+            }
+            using (OdbcCommand command = Command(connection, statement))
+            using (OdbcDataReader reader = command.ExecuteReader())
+            {
+                if (reader.FieldCount == 0) { return null; }
+                DataTable rows = new DataTable();
+                for (int i = 0; i < reader.FieldCount; i++)
+                {
+                    string name = reader.GetName(i);
+                    while (rows.Columns.Contains(name)) { name += "1"; }
+                    rows.Columns.Add(name, reader.GetFieldType(i));
+                }
+                object[] values = new object[reader.FieldCount];
+                while (reader.Read())
+                {
+                    reader.GetValues(values);
+                    rows.Rows.Add(values);
+                }
+                rows.AcceptChanges();
+                return rows;
+            }
+        }
+
+        private OdbcCommand Command(OdbcConnection connection, string statement)
+        {
+            List<string> names = new List<string>();
+            OdbcCommand command = new OdbcCommand(Adapt(statement, names), connection);
+            foreach (string name in names)
+            {
+                object value;
+                if (!parameters.TryGetValue(name, out value)) { value = DBNull.Value; }
+                command.Parameters.Add(Parameter(command.Parameters.Count, value));
+            }
+            return command;
+        }
+
+        private static OdbcParameter Parameter(int index, object value)
+        {
+            OdbcParameter parameter = new OdbcParameter("p" + index, OdbcType.NVarChar);
+            if (value == null || value is DBNull) { parameter.Value = DBNull.Value; }
+            else if (value is bool) { parameter.OdbcType = OdbcType.Int; parameter.Value = (bool)value ? 1 : 0; }
+            else if (value is int || value is short || value is byte) { parameter.OdbcType = OdbcType.Int; parameter.Value = Convert.ToInt32(value); }
+            else if (value is long) { parameter.OdbcType = OdbcType.BigInt; parameter.Value = value; }
+            else if (value is decimal || value is double || value is float)
+            {
+                // Sent as text: MariaDB reads it back exactly into the decimal column.
+                parameter.OdbcType = OdbcType.VarChar;
+                parameter.Value = Convert.ToDecimal(value, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
+            }
+            else if (value is DateTime) { parameter.OdbcType = OdbcType.DateTime; parameter.Value = value; }
+            else if (value is byte[]) { parameter.OdbcType = OdbcType.VarBinary; parameter.Value = value; parameter.Size = Math.Max(1, ((byte[])value).Length); }
+            else { parameter.Value = Convert.ToString(value, CultureInfo.InvariantCulture); }
+            if (parameter.Value is string) { parameter.Size = Math.Max(1, ((string)parameter.Value).Length); }
+            return parameter;
+        }
+
+        /// <summary>Splits a batch at the semicolons that stand outside quotes and names.</summary>
+        private static List<string> SplitStatements(string text)
+        {
+            List<string> statements = new List<string>();
+            int start = 0;
+            for (int i = 0; i < text.Length; i++)
+            {
+                char c = text[i];
+                if (c == '\'' || c == '[' || c == '`' || c == '"') { i = SkipQuoted(text, i); }
+                else if (c == ';')
+                {
+                    statements.Add(text.Substring(start, i - start));
+                    start = i + 1;
+                }
+            }
+            statements.Add(text.Substring(start));
+            return statements.FindAll(s => s.Trim().Length > 0);
+        }
+
+        /// <summary>The index of the last character of the quoted text or name that starts at i.</summary>
+        private static int SkipQuoted(string text, int i)
+        {
+            char close = text[i] == '[' ? ']' : text[i];
+            for (int j = i + 1; j < text.Length; j++)
+            {
+                if (text[j] == close)
+                {
+                    if (j + 1 < text.Length && text[j + 1] == close) { j++; continue; }
+                    return j;
+                }
+            }
+            return text.Length - 1;
+        }
+
+        private static int ClosingParen(string text, int open)
+        {
+            int depth = 0;
+            for (int i = open; i < text.Length; i++)
+            {
+                char c = text[i];
+                if (c == '\'' || c == '[' || c == '`' || c == '"') { i = SkipQuoted(text, i); }
+                else if (c == '(') { depth++; }
+                else if (c == ')' && --depth == 0) { return i; }
+            }
+            throw new InvalidOperationException("Unbalanced parentheses in: " + text);
+        }
+
+        /// <summary>
+        /// SQL Server's statement as MariaDB's: [name] to `name`, @name to ? (its name added to
+        /// names, in order), @@IDENTITY and SCOPE_IDENTITY() to LAST_INSERT_ID(), IDENTITY(1,1) to
+        /// AUTO_INCREMENT, backslashes in quoted text kept as text, INFORMATION_SCHEMA lookups
+        /// limited to the current database, and in CREATE/ALTER TABLE SQL Server's types as MariaDB's
+        /// (bit stays: MariaDB's BIT(1) reads back through ODBC as a Boolean, as SQL Server's does).
+        /// </summary>
+        private static string Adapt(string statement, List<string> names)
+        {
+            bool definition = Regex.IsMatch(statement, @"^\s*(CREATE|ALTER)\s+TABLE\b", RegexOptions.IgnoreCase);
+            StringBuilder result = new StringBuilder();
+            StringBuilder code = new StringBuilder();
+            for (int i = 0; i < statement.Length; i++)
+            {
+                char c = statement[i];
+                if (c == '\'')
+                {
+                    int end = SkipQuoted(statement, i);
+                    result.Append(AdaptCode(code.ToString(), definition));
+                    code.Clear();
+                    result.Append(statement.Substring(i, end - i + 1).Replace("\\", "\\\\"));
+                    i = end;
+                }
+                else if (c == '[' || c == '`')
+                {
+                    int end = SkipQuoted(statement, i);
+                    string name = statement.Substring(i + 1, Math.Max(0, end - i - 1));
+                    name = c == '[' ? name.Replace("]]", "]") : name.Replace("``", "`");
+                    code.Append('`').Append(name.Replace("`", "``")).Append('`');
+                    i = end;
+                }
+                else if (c == '@' && i + 1 < statement.Length && statement[i + 1] == '@')
+                {
+                    Match word = Regex.Match(statement.Substring(i + 2), @"^\w+");
+                    code.Append(word.Value.Equals("IDENTITY", StringComparison.OrdinalIgnoreCase) ? "LAST_INSERT_ID()" : "@@" + word.Value);
+                    i += 1 + word.Length;
+                }
+                else if (c == '@' && i + 1 < statement.Length && (char.IsLetter(statement[i + 1]) || statement[i + 1] == '_'))
+                {
+                    Match word = Regex.Match(statement.Substring(i + 1), @"^\w+");
+                    names.Add(word.Value);
+                    code.Append('?');
+                    i += word.Length;
+                }
+                else
+                {
+                    code.Append(c);
+                }
+            }
+            result.Append(AdaptCode(code.ToString(), definition));
+            return result.ToString();
+        }
+
+        private static readonly RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;
+
+        private static string AdaptCode(string code, bool definition)
+        {
+            code = Regex.Replace(code, @"\bIDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)", "AUTO_INCREMENT UNIQUE", Options);
+            code = Regex.Replace(code, @"\bSCOPE_IDENTITY\s*\(\s*\)", "LAST_INSERT_ID()", Options);
+            code = Regex.Replace(code, @"\b(INFORMATION_SCHEMA\.\w+)\s+WHERE\b", "$1 WHERE TABLE_SCHEMA = DATABASE() AND", Options);
+            if (definition)
+            {
+                // A type follows a column name; a column that is named like a type does not.
+                const string afterName = @"(?<=[\w`]\s+)";
+                code = Regex.Replace(code, @"\b(NON)?CLUSTERED\b", "", Options);
+                code = Regex.Replace(code, afterName + @"n?varchar\s*\(\s*max\s*\)", "longtext", Options);
+                code = Regex.Replace(code, afterName + @"varbinary\s*\(\s*max\s*\)", "longblob", Options);
+                code = Regex.Replace(code, afterName + @"n?text\b", "longtext", Options);
+                code = Regex.Replace(code, afterName + @"image\b", "longblob", Options);
+                code = Regex.Replace(code, afterName + @"smallmoney\b", "decimal(10,4)", Options);
+                code = Regex.Replace(code, afterName + @"money\b", "decimal(19,4)", Options);
+                code = Regex.Replace(code, afterName + @"smalldatetime\b", "datetime", Options);
+                code = Regex.Replace(code, afterName + @"datetime2\b", "datetime(6)", Options);
+                code = Regex.Replace(code, afterName + @"uniqueidentifier\b", "char(36)", Options);
+            }
+            return code;
+        }
+    }
+}
