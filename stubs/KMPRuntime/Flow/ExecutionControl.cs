@@ -1,0 +1,437 @@
+// Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+
+namespace KMPRuntime.Flow
+{
+    /// <summary>Called by ExecuteFlow for each tab stop the cursor passes (tab index, forward, by keyboard).</summary>
+    public delegate bool GUIFlowControl(int tabIndex, bool direction, bool keyboard);
+
+    /// <summary>
+    /// The run state of one task: its mode (Q select, M update, C create, D delete) and which modes
+    /// it may switch to, the current row, the cursor's flow through the form's fields, the form it
+    /// shows, and the values a Locate searches. A task creates it first in Run and keeps it on
+    /// FormStack while it runs.
+    /// </summary>
+    public class ExecutionControl
+    {
+        public delegate void NonparametricMethod();
+        public delegate bool PerformGUI(int tabIndex, bool direction, bool keyboard);
+        public delegate string SearchValueDelegate();
+        public delegate string SearchValue();
+
+        /// <summary>The task modes by name.</summary>
+        public enum Mode { Select = 'Q', Update = 'M', Create = 'C', Delete = 'D' }
+
+        /// <summary>The modes a task may be in, its own and the temporary insert.</summary>
+        public enum FullMode { Select, Update, Create, Delete, TemporaryInsert }
+
+        private char mode;
+        private char savedMode;
+        private bool temporaryInsert;
+        private readonly bool allowSelect, allowCreate, allowUpdate, allowDelete;
+        private Control currentControl;
+        private Control reportedControl;
+        private readonly List<SearchValue> searchValues = new List<SearchValue>();
+        private readonly List<string> sortColumns = new List<string>();
+        private string searchText;
+
+        public ExecutionControl(char mode) : this(mode, true, true, true, true)
+        {
+        }
+
+        public ExecutionControl(char mode, bool allowSelect, bool allowCreate, bool allowUpdate, bool allowDelete)
+        {
+            this.mode = char.ToUpperInvariant(mode);
+            this.allowSelect = allowSelect;
+            this.allowCreate = allowCreate;
+            this.allowUpdate = allowUpdate;
+            this.allowDelete = allowDelete;
+            CurrentDataRow = -1;
+            BindControls = true;
+            IsActive = true;
+        }
+
+        /// <summary>The form or control the task shows (ShowDialog, ShowControl), null for a batch task.</summary>
+        public Control Owner { get; private set; }
+
+        /// <summary>The row loaded last, -1 before the first.</summary>
+        public int CurrentDataRow { get; set; }
+        public bool DisableKeys { get; set; }
+        public bool BindControls { get; set; }
+        public bool FinalizeRecord { get; set; }
+        public bool IsActive { get; set; }
+        public bool IsTerminating { get; set; }
+        public bool IsOnClosed { get; set; }
+        public bool TableWheelLock { get; set; }
+        public bool FieldUpdateEvents { get; set; }
+        public GUIFlowControl Flow { get; set; }
+        public NonparametricMethod FormInitMethod { get; set; }
+        public NonparametricMethod TerminateMethod { get; set; }
+        /// <summary>
+        /// Set by the task's grid (TableHandler): moves the grid to the next row for which the test,
+        /// run on that row loaded, is true; false when no row is found.
+        /// </summary>
+        public Func<Func<bool>, bool> FindRow { get; set; }
+
+        public bool IsSelectMode { get { return mode == 'Q'; } }
+        public bool IsQueryMode { get { return mode == 'Q'; } }
+        public bool IsUpdateMode { get { return mode == 'M'; } }
+        public bool IsCreateMode { get { return mode == 'C'; } }
+        public bool IsDeleteMode { get { return mode == 'D'; } }
+        /// <summary>A mode in which the row's changes are written (update, create, delete).</summary>
+        public bool IsEditing { get { return mode == 'M' || mode == 'C' || mode == 'D'; } }
+
+        /// <summary>Whether the current mode is one of the letters given, e.g. "CM".</summary>
+        public bool CheckCurrentMode(string modes)
+        {
+            return modes != null && modes.ToUpperInvariant().IndexOf(mode) >= 0;
+        }
+
+        public void SwitchToUpdate()
+        {
+            if (allowUpdate) { mode = 'M'; temporaryInsert = false; }
+        }
+
+        public void SwitchToSelect()
+        {
+            if (allowSelect) { mode = 'Q'; temporaryInsert = false; }
+        }
+
+        /// <summary>Create mode for one new row; RestoreCurrentMode goes back to the mode before.</summary>
+        public void SwitchToTemporaryInsert()
+        {
+            if (!allowCreate || temporaryInsert)
+                return;
+            savedMode = mode;
+            mode = 'C';
+            temporaryInsert = true;
+        }
+
+        /// <summary>Ends a temporary insert; true when one was ended.</summary>
+        public bool RestoreCurrentMode()
+        {
+            if (!temporaryInsert)
+                return false;
+            mode = savedMode;
+            temporaryInsert = false;
+            return true;
+        }
+
+        public Control CurrentControl
+        {
+            get { return currentControl; }
+            set { currentControl = value; }
+        }
+
+        public Control PreviousControl { get; set; }
+
+        /// <summary>True once each time the cursor has come to another control.</summary>
+        public bool HasControlChanged()
+        {
+            if (ReferenceEquals(currentControl, reportedControl))
+                return false;
+            reportedControl = currentControl;
+            return true;
+        }
+
+        public void FocusCurrent()
+        {
+            if (currentControl != null)
+                Runtime.Focus(currentControl);
+        }
+
+        /// <summary>After a click: the cursor counts as back on the control it came from.</summary>
+        public void SetReentryToPreviousControl()
+        {
+            if (PreviousControl != null)
+            {
+                currentControl = PreviousControl;
+                reportedControl = PreviousControl;
+            }
+        }
+
+        /// <summary>
+        /// Runs the task's flow for the tab stops between the control left and the one entered: each
+        /// index passed is handed to Flow in the direction moved, until Flow says stop. With no
+        /// control left the flow starts before the first stop.
+        /// </summary>
+        public void ExecuteFlow(Control form, Control from, Control to)
+        {
+            if (Flow == null || IsTerminating)
+                return;
+            int start = from == null ? -1 : from.TabIndex;
+            int end = to == null ? start : to.TabIndex;
+            bool keyboard = Control.MouseButtons == MouseButtons.None;
+            if (end >= start)
+            {
+                for (int i = start + 1; i <= end; i++)
+                    if (!Flow(i, true, keyboard))
+                        return;
+            }
+            else
+            {
+                for (int i = start - 1; i >= end; i--)
+                    if (!Flow(i, false, keyboard))
+                        return;
+            }
+        }
+
+        /// <summary>
+        /// Whether the task's form takes keys now: it is active, not closing, keys are not disabled
+        /// and the cursor is not parked before a row that is still being set up.
+        /// </summary>
+        public bool CanAcceptKeys(Control form, Control recordInitControl)
+        {
+            if (!IsActive || IsTerminating || DisableKeys)
+                return false;
+            if (recordInitControl != null && recordInitControl.Visible && ReferenceEquals(currentControl, recordInitControl))
+                return false;
+            return true;
+        }
+
+        /// <summary>Lets the windows handle their messages between the rows of a batch loop.</summary>
+        public void ApplicationEvents()
+        {
+            if (Application.OpenForms.Count > 0)
+                Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Shows the task's form modally over the main window; FormInitMethod loads it when it opens.
+        /// The task stays on FormStack until the form closes.
+        /// </summary>
+        public void ShowDialog(Form form)
+        {
+            Owner = form;
+            IsActive = true;
+            FormStack.Stack.Add(this);
+            EventHandler load = null;
+            load = delegate
+            {
+                form.Load -= load;
+                if (FormInitMethod != null)
+                    FormInitMethod();
+            };
+            form.Load += load;
+            try
+            {
+                Form main = FormStack.Stack.MainForm;
+                if (main != null && main.Visible && !ReferenceEquals(main, form))
+                    form.ShowDialog(main);
+                else
+                    form.ShowDialog();
+            }
+            finally
+            {
+                IsActive = false;
+                FormStack.Stack.Remove(this);
+            }
+        }
+
+        /// <summary>
+        /// Shows a task that is a control inside its parent's window (or the main window) and runs it
+        /// until it leaves its parent or ends.
+        /// </summary>
+        public void ShowControl(Control task, object parent)
+        {
+            Owner = task;
+            IsActive = true;
+            FormStack.Stack.Add(this);
+            try
+            {
+                Control host = HostOf(parent);
+                if (host != null && task.Parent == null)
+                {
+                    host.Controls.Add(task);
+                    task.BringToFront();
+                }
+                task.Visible = true;
+                if (FormInitMethod != null)
+                    FormInitMethod();
+                while (IsActive && !IsTerminating && task.Parent != null && !task.IsDisposed && Application.OpenForms.Count > 0)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+            }
+            finally
+            {
+                IsActive = false;
+                FormStack.Stack.Remove(this);
+            }
+        }
+
+        private static Control HostOf(object parent)
+        {
+            Control control = parent as Control;
+            while (control != null && !(control is Form) && control.Parent == null)
+            {
+                ExecutionControl ec = ParentControlOf(control);
+                control = ec == null ? null : ec.Owner == control ? null : ec.Owner;
+            }
+            if (control != null)
+                return control is Form ? control : control.FindForm() ?? control;
+            return FormStack.Stack.MainForm;
+        }
+
+        private static ExecutionControl ParentControlOf(object task)
+        {
+            System.Reflection.FieldInfo field = task.GetType().GetField("executionControl");
+            return field == null ? null : field.GetValue(task) as ExecutionControl;
+        }
+
+        /// <summary>Opens the task's form again after it ended, reloading it through FormInitMethod.</summary>
+        public void ReinitDialog(Control form)
+        {
+            IsTerminating = false;
+            IsOnClosed = false;
+            IsActive = true;
+            Owner = form;
+            if (!FormStack.Stack.Contains(this))
+                FormStack.Stack.Add(this);
+            form.Visible = true;
+            if (FormInitMethod != null)
+                FormInitMethod();
+        }
+
+        // Locate (Ctrl+F) and locate next over the values a grid registers for its current row.
+
+        public void ClearSearchableValues()
+        {
+            searchValues.Clear();
+        }
+
+        public void AddSearchableValue(SearchValue value)
+        {
+            if (value != null)
+                searchValues.Add(value);
+        }
+
+        /// <summary>Asks for the text to find and moves the grid to the first row after the current one that shows it.</summary>
+        public bool SearchRecord()
+        {
+            string text = Dialogs.AskText("Szukaj", "Szukany tekst:", searchText ?? "");
+            if (text == null || text.Trim().Length == 0)
+                return false;
+            searchText = text.Trim();
+            return SearchNextRecord();
+        }
+
+        /// <summary>Moves the grid to the next row that shows the text last searched for.</summary>
+        public bool SearchNextRecord()
+        {
+            if (string.IsNullOrEmpty(searchText) || FindRow == null)
+                return false;
+            return FindRow(delegate
+            {
+                foreach (SearchValue value in searchValues)
+                {
+                    string shown = value();
+                    if (shown != null && shown.IndexOf(searchText, StringComparison.CurrentCultureIgnoreCase) >= 0)
+                        return true;
+                }
+                return false;
+            });
+        }
+
+        // Sort (Ctrl+S): columns chosen by the user give the order the task's InitDatabase uses.
+
+        public bool IsCustomSort { get { return sortColumns.Count > 0; } }
+
+        /// <summary>The chosen columns as an ORDER BY list.</summary>
+        public string CustomSort { get { return string.Join(",", sortColumns.ToArray()); } }
+
+        public void ResetSortColumns()
+        {
+            sortColumns.Clear();
+        }
+
+        public void AddSortColumn(object column)
+        {
+            string name = column == null ? null : column.ToString();
+            if (!string.IsNullOrEmpty(name) && !sortColumns.Contains(name))
+                sortColumns.Add(name);
+        }
+
+        /// <summary>Sort by one of the table's keys: the user picks it by number.</summary>
+        public bool SortByIndex(object table)
+        {
+            string answer = Dialogs.AskText("Sortowanie", "Numer klucza:", "1");
+            int number;
+            if (answer == null || !int.TryParse(answer.Trim(), out number) || number < 1)
+                return false;
+            System.Reflection.MethodInfo getKey = table.GetType().GetMethod("GetKey", new[] { typeof(int), typeof(bool) });
+            object key = getKey == null ? null : getKey.Invoke(table, new object[] { number, true });
+            if (key == null)
+                return false;
+            ResetSortColumns();
+            AddSortColumn(key);
+            return true;
+        }
+
+        /// <summary>Sort by columns the user names, separated by commas.</summary>
+        public bool SortByCols(object table)
+        {
+            string answer = Dialogs.AskText("Sortowanie", "Kolumny (oddzielone przecinkami):", CustomSort);
+            if (answer == null)
+                return false;
+            ResetSortColumns();
+            foreach (string column in answer.Split(','))
+                AddSortColumn(column.Trim());
+            return true;
+        }
+
+        /// <summary>Values that the task keeps for its fields by position (GetDataItem/SetDataItem).</summary>
+        private readonly Dictionary<int, object> dataItems = new Dictionary<int, object>();
+
+        public T GetDataItem<T>(int index)
+        {
+            object item;
+            if (!dataItems.TryGetValue(index, out item) || !(item is T))
+                dataItems[index] = item = Activator.CreateInstance(typeof(T));
+            return (T)item;
+        }
+
+        /// <summary>The field the task read last and wrote last (for the debugger's trace).</summary>
+        public string LastFieldGet { get; private set; }
+        public string LastFieldSet { get; private set; }
+
+        public void BeforeFieldGet(string name)
+        {
+            LastFieldGet = name;
+        }
+
+        public void BeforeFieldSet(string name)
+        {
+            LastFieldSet = name;
+        }
+    }
+
+    /// <summary>Small dialogs the runtime asks with.</summary>
+    internal static class Dialogs
+    {
+        /// <summary>Asks for a line of text; null when cancelled.</summary>
+        public static string AskText(string title, string prompt, string value)
+        {
+            using (Form form = new Form())
+            {
+                Label label = new Label { Text = prompt, Left = 8, Top = 8, AutoSize = true };
+                TextBox box = new TextBox { Text = value, Left = 8, Top = 30, Width = 260 };
+                Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Left = 112, Top = 60 };
+                Button cancel = new Button { Text = "Anuluj", DialogResult = DialogResult.Cancel, Left = 193, Top = 60 };
+                form.Text = title;
+                form.FormBorderStyle = FormBorderStyle.FixedDialog;
+                form.StartPosition = FormStartPosition.CenterParent;
+                form.ClientSize = new System.Drawing.Size(280, 94);
+                form.Controls.AddRange(new Control[] { label, box, ok, cancel });
+                form.AcceptButton = ok;
+                form.CancelButton = cancel;
+                form.MinimizeBox = form.MaximizeBox = false;
+                return form.ShowDialog() == DialogResult.OK ? box.Text : null;
+            }
+        }
+    }
+}

@@ -1,0 +1,259 @@
+// Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace KMPRuntime.Lang
+{
+    /// <summary>
+    /// The runtime's key buffer. Forms put the keys they receive (KeyPress, KeyPut) and the programs
+    /// put events (KeyPut(EventDefs.EventClose)); a task's ProcessKeys peeks and takes them in order
+    /// and asks IsEventKey which event a key stands for, as bound by AddEventKey.
+    /// </summary>
+    public static class Keyboard
+    {
+        private static readonly LinkedList<string> buffer = new LinkedList<string>();
+        private static readonly Dictionary<string, List<string>> eventKeys = new Dictionary<string, List<string>>();
+        private static readonly List<Keys> ignored = new List<Keys>();
+        private static string lastKey = "";
+
+        /// <summary>Binds a key to an event; a key may stand for several events.</summary>
+        public static void AddEventKey(string eventName, string key)
+        {
+            List<string> keys;
+            if (!eventKeys.TryGetValue(eventName, out keys))
+                eventKeys[eventName] = keys = new List<string>();
+            if (!keys.Contains(key))
+                keys.Add(key);
+        }
+
+        /// <summary>True when the key is the event itself or a key bound to it.</summary>
+        public static bool IsEventKey(string key, string eventName)
+        {
+            if (string.IsNullOrEmpty(key) || eventName == null)
+                return false;
+            if (key == eventName)
+                return true;
+            List<string> keys;
+            return eventKeys.TryGetValue(eventName, out keys) && keys.Contains(key);
+        }
+
+        /// <summary>Queues a key or an event.</summary>
+        public static void KeyPut(string key)
+        {
+            if (!string.IsNullOrEmpty(key))
+                buffer.AddLast(key);
+        }
+
+        public static void KeyPut(Keys keyData)
+        {
+            KeyPut(KeyName(keyData));
+        }
+
+        /// <summary>A key the user pressed: queued for the task's ProcessKeys.</summary>
+        public static void KeyPress(Keys keyData)
+        {
+            KeyPut(KeyName(keyData));
+        }
+
+        public static void KeyPress(string key)
+        {
+            KeyPut(key);
+        }
+
+        /// <summary>The next key or event without taking it; null when the buffer is empty.</summary>
+        public static string PeekKeyBuffer()
+        {
+            return buffer.Count == 0 ? null : buffer.First.Value;
+        }
+
+        /// <summary>Takes the next key or event; it becomes the last key.</summary>
+        public static string PoolKeyBuffer()
+        {
+            if (buffer.Count == 0)
+                return null;
+            string key = buffer.First.Value;
+            buffer.RemoveFirst();
+            lastKey = key;
+            return key;
+        }
+
+        /// <summary>
+        /// Whether Esc (or an event bound to Exit) waits in the buffer: a batch loop asks this to let
+        /// the user stop it. Window messages are handled first so that a pressed key arrives.
+        /// </summary>
+        public static bool PoolEscKey()
+        {
+            if (Application.OpenForms.Count > 0)
+                Application.DoEvents();
+            for (LinkedListNode<string> node = buffer.First; node != null; node = node.Next)
+            {
+                if (node.Value == EventDefs.KeyEsc || IsEventKey(node.Value, EventDefs.EventExit))
+                {
+                    buffer.Remove(node);
+                    lastKey = EventDefs.KeyEsc;
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>The key or event last taken from the buffer.</summary>
+        public static string GetLastKey()
+        {
+            return lastKey;
+        }
+
+        public static string LastKeyPressed
+        {
+            get { return lastKey; }
+        }
+
+        public static void KeyClear()
+        {
+            buffer.Clear();
+        }
+
+        /// <summary>
+        /// Whether the control handles this key itself (a multi-line text moves its caret with
+        /// Enter/Up/Down, an open list chooses with them), so the task must not treat it as an event.
+        /// </summary>
+        public static bool AcceptsKey(string key, Control control)
+        {
+            if (control == null || key == null)
+                return false;
+            TextBoxBase text = control as TextBoxBase;
+            if (text != null && text.Multiline)
+                return key == EventDefs.KeyEnter || key == EventDefs.KeyUp || key == EventDefs.KeyDown;
+            ComboBox combo = control as ComboBox;
+            if (combo != null && combo.DroppedDown)
+                return key == EventDefs.KeyEnter || key == EventDefs.KeyUp || key == EventDefs.KeyDown;
+            if (control is ListBox)
+                return key == EventDefs.KeyUp || key == EventDefs.KeyDown;
+            return false;
+        }
+
+        /// <summary>
+        /// Sends a key that no task handled back to the focused control as a keystroke; the form lets
+        /// it through once (IgnoreNextKey). Events are not keystrokes and end here.
+        /// </summary>
+        public static void SendKeys(string key)
+        {
+            Keys keys = KeyCode(key);
+            if (keys == Keys.None)
+                return;
+            ignored.Add(keys);
+            try
+            {
+                System.Windows.Forms.SendKeys.Send(SendKeysText(keys));
+            }
+            catch (Exception)
+            {
+                ignored.Remove(keys);
+            }
+        }
+
+        public static void SendKeys(Keys keyData)
+        {
+            SendKeys(KeyName(keyData));
+        }
+
+        /// <summary>Moves the focus one field back, as Shift+Tab.</summary>
+        public static void SendShiftTabKey()
+        {
+            SendKeys(KeyName(Keys.Tab | Keys.Shift));
+        }
+
+        /// <summary>True (once) for a key that SendKeys sent back, so the form passes it on.</summary>
+        public static bool IgnoreNextKey(Keys keyData)
+        {
+            return ignored.Remove(keyData);
+        }
+
+        private static readonly Dictionary<Keys, string> names = new Dictionary<Keys, string>
+        {
+            { Keys.Escape, "Esc" }, { Keys.Enter, "Enter" }, { Keys.Tab, "Tab" }, { Keys.Back, "Back" },
+            { Keys.Delete, "Del" }, { Keys.Up, "Up" }, { Keys.Down, "Down" }, { Keys.Left, "Left" },
+            { Keys.Right, "Rght" }, { Keys.Home, "Home" }, { Keys.End, "End" }, { Keys.PageUp, "PgUp" },
+            { Keys.PageDown, "PgDn" }, { Keys.Insert, "Ins" }, { Keys.Space, "Space" },
+        };
+
+        /// <summary>The 4GL name of a key: "&lt;Esc&gt;", "&lt;Ctrl+F4&gt;", "&lt;Shift+Tab&gt;".</summary>
+        public static string KeyName(Keys keyData)
+        {
+            Keys code = keyData & Keys.KeyCode;
+            string name;
+            if (!names.TryGetValue(code, out name))
+            {
+                if (code >= Keys.D0 && code <= Keys.D9)
+                    name = ((char)('0' + (code - Keys.D0))).ToString();
+                else
+                    name = code.ToString();
+            }
+            string mods = "";
+            if ((keyData & Keys.Control) != 0) mods += "Ctrl+";
+            if ((keyData & Keys.Alt) != 0) mods += "Alt+";
+            if ((keyData & Keys.Shift) != 0) mods += "Shift+";
+            return "<" + mods + name + ">";
+        }
+
+        /// <summary>The key of a 4GL key name, Keys.None for an event or an unknown name.</summary>
+        public static Keys KeyCode(string key)
+        {
+            if (key == null || key.Length < 3 || key[0] != '<' || key[key.Length - 1] != '>')
+                return Keys.None;
+            string[] parts = key.Substring(1, key.Length - 2).Split('+');
+            Keys result = Keys.None;
+            for (int i = 0; i < parts.Length - 1; i++)
+            {
+                if (parts[i] == "Ctrl") result |= Keys.Control;
+                else if (parts[i] == "Alt") result |= Keys.Alt;
+                else if (parts[i] == "Shift") result |= Keys.Shift;
+            }
+            string last = parts[parts.Length - 1];
+            foreach (KeyValuePair<Keys, string> pair in names)
+                if (string.Equals(pair.Value, last, StringComparison.OrdinalIgnoreCase))
+                    return result | pair.Key;
+            if (last.Length == 1 && char.IsDigit(last[0]))
+                return result | (Keys.D0 + (last[0] - '0'));
+            Keys code;
+            if (Enum.TryParse(last, true, out code))
+                return result | code;
+            return Keys.None;
+        }
+
+        private static string SendKeysText(Keys keyData)
+        {
+            Keys code = keyData & Keys.KeyCode;
+            string text;
+            switch (code)
+            {
+                case Keys.Escape: text = "{ESC}"; break;
+                case Keys.Enter: text = "{ENTER}"; break;
+                case Keys.Tab: text = "{TAB}"; break;
+                case Keys.Back: text = "{BACKSPACE}"; break;
+                case Keys.Delete: text = "{DEL}"; break;
+                case Keys.Up: text = "{UP}"; break;
+                case Keys.Down: text = "{DOWN}"; break;
+                case Keys.Left: text = "{LEFT}"; break;
+                case Keys.Right: text = "{RIGHT}"; break;
+                case Keys.Home: text = "{HOME}"; break;
+                case Keys.End: text = "{END}"; break;
+                case Keys.PageUp: text = "{PGUP}"; break;
+                case Keys.PageDown: text = "{PGDN}"; break;
+                case Keys.Insert: text = "{INS}"; break;
+                case Keys.Space: text = " "; break;
+                default:
+                    if (code >= Keys.F1 && code <= Keys.F16) text = "{F" + (code - Keys.F1 + 1) + "}";
+                    else if (code >= Keys.D0 && code <= Keys.D9) text = ((char)('0' + (code - Keys.D0))).ToString();
+                    else if (code >= Keys.A && code <= Keys.Z) text = ((char)('a' + (code - Keys.A))).ToString();
+                    else text = "";
+                    break;
+            }
+            if ((keyData & Keys.Shift) != 0) text = "+" + text;
+            if ((keyData & Keys.Control) != 0) text = "^" + text;
+            if ((keyData & Keys.Alt) != 0) text = "%" + text;
+            return text;
+        }
+    }
+}
