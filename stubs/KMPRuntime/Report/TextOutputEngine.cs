@@ -19,6 +19,7 @@ namespace KMPRuntime.Report
         private readonly object owner;
         private readonly string path;
         private readonly Dictionary<Type, TextOutputForm> forms = new Dictionary<Type, TextOutputForm>();
+        private int page = 1;
 
         /// <summary>
         /// Output of the task <paramref name="owner"/> to the file <paramref name="path"/>;
@@ -36,10 +37,18 @@ namespace KMPRuntime.Report
             TaskFiles.Open(owner, this);
         }
 
-        /// <summary>Lays the values out by the layout class <paramref name="form"/> and adds its lines.</summary>
-        public void Append(Type form, object[] data, object[] values = null, object[] more = null)
+        /// <summary>
+        /// Lays the values <paramref name="data"/> out by the layout class <paramref name="form"/>
+        /// and adds its lines. The page header and footer values are for paged (GUI) output; a
+        /// text output has no page layouts (its programs print their own headings).
+        /// </summary>
+        public void Append(Type form, object[] data, object[] pageHeader = null, object[] pageFooter = null)
         {
             List<string> lines = Form(form).Layout(new OutputRecord(data));
+            foreach (string line in lines)
+            {
+                page += line.Split('\f').Length - 1;
+            }
             if (path == null)
             {
                 return;
@@ -50,6 +59,20 @@ namespace KMPRuntime.Report
                 text.Append(line).Append(Environment.NewLine);
             }
             File.AppendAllText(path, text.ToString());
+        }
+
+        /// <summary>
+        /// The 4GL's page of a report: the page that the <paramref name="number"/>-th open output
+        /// (1-based) of a task is on; generation 0 is the task that opened a file last, 1 the
+        /// one before it. A text output starts a page at each form feed it writes.
+        /// </summary>
+        public static int ReportPage(int generation, int number)
+        {
+            object output = TaskFiles.Find(TaskFiles.Task(generation), number);
+            var gui = output as GUIOutputEngine;
+            if (gui != null) return gui.Page;
+            var text = output as TextOutputEngine;
+            return text != null ? text.page : 0;
         }
 
         /// <summary>Ends this output: the file holds every line appended.</summary>
@@ -102,6 +125,20 @@ namespace KMPRuntime.Report
         internal static void Close(object engine)
         {
             lock (open) open.RemoveAll(e => ReferenceEquals(e.Value, engine));
+        }
+
+        /// <summary>The task with open files, <paramref name="generation"/> back from the last one that opened one.</summary>
+        internal static object Task(int generation)
+        {
+            lock (open)
+            {
+                var tasks = new List<object>();
+                for (int i = open.Count - 1; i >= 0; i--)
+                {
+                    if (!tasks.Exists(t => ReferenceEquals(t, open[i].Key))) tasks.Add(open[i].Key);
+                }
+                return generation >= 0 && generation < tasks.Count ? tasks[generation] : null;
+            }
         }
 
         /// <summary>The task's number-th open file (1-based), or null.</summary>
