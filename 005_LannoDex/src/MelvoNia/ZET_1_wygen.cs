@@ -1,12 +1,10 @@
 using System;
-using KMP;
-using MelvoNia.AllPrograms;
 
-namespace MelvoNia
+namespace EMat
 {
     namespace AllPrograms
     {
-        
+        using Model = LannoDex;
 
         /// <summary>
         /// Contract for the yearly change-log routine. The typed Run overloads fill the P_ members

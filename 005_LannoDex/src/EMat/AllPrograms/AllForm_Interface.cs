@@ -1,5 +1,4 @@
 using LannoDex;
-using LannoDex.Base;
 using System;
 using EMat.AllPrograms;
 

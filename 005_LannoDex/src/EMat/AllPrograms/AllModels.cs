@@ -1,6 +1,4 @@
 using System;
-using KMP.Modules.Server.Data;
-using KMP.Modules.Server.Data.FieldDefinition;
 using LannoDex;
 
 namespace EMat.AllPrograms

@@ -1,8 +1,5 @@
 using System.Runtime.CompilerServices;
-using Kalendarz;
 using LannoDex;
-using kmp_c_lib;
-using BG = kmp_c_lib.Borland_Graph;
 
 namespace EMat.AllPrograms {
 	/// <summary>

@@ -1,12 +1,8 @@
 using System;
 
-using KPR_PODST_Processes;
 
 using LannoDex;
 using System.Data.SqlTypes;
-using AllInterfaces;
-using Infra;
-using KDPodstawowe;
 
 
     namespace EMat.AllPrograms

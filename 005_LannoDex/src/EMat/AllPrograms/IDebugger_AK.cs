@@ -1,9 +1,5 @@
 using System;
-using EMat.KPR;
-using EMat.KPR.Definition;
-using EMat.KPR.Definition.Attributes;
 using LannoDex;
-using KPR_Analizator = global::EMat.KPR.Global.Runtime.KPR_Analizator;
 
 namespace EMat.AllPrograms
 {

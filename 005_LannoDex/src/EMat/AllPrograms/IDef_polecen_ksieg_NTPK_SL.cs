@@ -1,8 +1,4 @@
-using EMat.KPR;
-using EMat.KPR.Definition;
-using EMat.KPR.Definition.Attributes;
 using LannoDex;
-using KPR_Analizator = global::EMat.KPR.Global.Runtime.KPR_Analizator;
 
 namespace EMat.AllPrograms
 {

@@ -1,4 +1,3 @@
-using RalveroDalbevel.VmlPorting;
 
 namespace EMat.AllPrograms {
 	#region Interface

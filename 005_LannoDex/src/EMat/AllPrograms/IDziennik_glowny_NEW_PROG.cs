@@ -1,12 +1,9 @@
-using KmpRuntime;
 
-using KmpRuntime.BothClient;
 
 using System.Media;
 using System.Windows.Forms;
 
 using LannoDex;
-using EMat.BSource;
 
 namespace EMat.AllPrograms
     {

@@ -3,13 +3,9 @@ namespace EMat.AllPrograms
     using System;
     using System.Windows.Forms;
 
-    using KPCWin2005;
 
-    using KpcCtrl;
 
-    using NKELIB45;
 
-    using KMPRuntime;
 
     using LannoDex;
 

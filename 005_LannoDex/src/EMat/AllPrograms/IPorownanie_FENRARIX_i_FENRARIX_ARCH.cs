@@ -1,5 +1,3 @@
-using KmpKernel;
-using KmpWindows;
 
 using LannoDex;
 

@@ -1,12 +1,4 @@
-using AllMyLibs;
-using KMPAssemblyInfo;
-using CSharpKMPDesktop;
 using System.Windows.Forms;
-using CSharpKMPDesktopSupport;
-using CSharpKMPTextReport;
-using CSharpKMPTextReportSupport;
-using CSharpKMPTextReportInterface;
-using EMat.Interface;
 using LannoDex;
 
  namespace EMat.AllPrograms

@@ -1,7 +1,5 @@
 using System;
-using EMat.Runtime;
 using LannoDex;
-using Model;
 
 namespace EMat.AllPrograms
 {

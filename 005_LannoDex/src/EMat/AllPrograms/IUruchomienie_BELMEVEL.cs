@@ -1,8 +1,5 @@
 using System;
-using KmpCommon;
-using static KmpCommon.KmpGlobal;
 using LannoDex;
-using static LannoDex.Programy;
 
 
 namespace EMat.AllPrograms

@@ -1,7 +1,4 @@
-using KmpCommon;
-using static KmpCommon.KmpGlobal;
 using LannoDex;
-using static LannoDex.Programy;
 
 
 namespace EMat.AllPrograms

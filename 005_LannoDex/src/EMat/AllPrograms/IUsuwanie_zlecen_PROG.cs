@@ -1,7 +1,5 @@
 using EMat;
 using LannoDex;
-using KPX.FS.API;
-using KPX.FS.DataTypes;
 
 namespace EMat.AllPrograms
 {

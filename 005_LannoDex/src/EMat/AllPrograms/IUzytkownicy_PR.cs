@@ -1,6 +1,4 @@
 using LannoDex;
-using KPX.FS.API;
-using KPX.FS.DataTypes;
 
 namespace EMat.AllPrograms
 {

@@ -1,4 +1,3 @@
-using Model;
 
 namespace EMat.AllPrograms
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KplusPR;
-using busilibMat;
 
 namespace EMat.AllPrograms
 {

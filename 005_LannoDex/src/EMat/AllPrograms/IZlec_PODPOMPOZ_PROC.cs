@@ -1,12 +1,6 @@
 namespace EMat.AllPrograms
 {
-  using EMat.JB;
   using LannoDex;
-  using EMat.Array;
-  using EMat.FileCache;
-  using EMat.Prog;
-  using EMat.SQL;
-  using EMat.Mat;
 
   /// <summary>
   /// Contract that checks whether an order matches the basic, auxiliary and other activity flags.

@@ -1,12 +1,6 @@
 namespace EMat.AllPrograms
 {
-  using EMat.JB;
   using LannoDex;
-  using EMat.Array;
-  using EMat.FileCache;
-  using EMat.Prog;
-  using EMat.SQL;
-  using EMat.Mat;
 
   /// <summary>
   /// Contract for a transfer over a file, with PAR_WszPrz selecting the scope.

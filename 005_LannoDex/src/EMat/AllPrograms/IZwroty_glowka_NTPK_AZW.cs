@@ -1,7 +1,4 @@
-using KmEngine2.Runtime;
 using System.Linq;  //  Na LINQ-y GO
-using KmEngine2.Translations;  //  Np. ToCz(...), ToCz_zn(...) 
-using KmEngine2.Model;  //  Dane w KM-Engine
 using LannoDex;  
 
 namespace EMat.AllPrograms

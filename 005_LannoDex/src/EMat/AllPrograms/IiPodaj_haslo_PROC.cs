@@ -4,9 +4,7 @@ namespace EMat.AllPrograms
 
     using LannoDex;
 
-    using KmpRuntime;
 
-    using MakeMenus;
 
 
     /// <summary>

@@ -1,6 +1,5 @@
 namespace EMat.AllPrograms
 {
-    using KmpRuntime;
 
 
     /// <summary> User F5 pozwala na wybor operatora z listy programu. </summary>

@@ -2,9 +2,7 @@ namespace EMat.AllPrograms
 {
     using LannoDex;
 
-    using KmpRuntime;
 
-    using MakeMenus;
 
 
     /// <summary>

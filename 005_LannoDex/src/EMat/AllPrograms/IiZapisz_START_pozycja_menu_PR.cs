@@ -2,7 +2,6 @@ namespace EMat.AllPrograms
 {
     using System;
 
-    using KmpRuntime;
 
 
     /// <summary>

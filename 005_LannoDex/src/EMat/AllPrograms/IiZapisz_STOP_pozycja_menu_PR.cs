@@ -1,6 +1,5 @@
 namespace EMat.AllPrograms
 {
-    using KmpRuntime;
 
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace EMat.AllPrograms
 {
     using LannoDex;
 
-    using KmpRuntime;
 
 
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using KMP;
 using LannoDex;
 
 namespace EMat.AllPrograms

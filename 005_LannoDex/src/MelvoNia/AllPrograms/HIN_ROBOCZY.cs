@@ -1,14 +1,11 @@
 using System;
 using System.Data.OleDb;
-using Excel = Microsoft.Office.Interop.Excel;
 
-using System.Management;  
 using System.Data.Odbc;
-using System.Data.OracleClient;
 using System.Data.SqlClient;
 
 
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     /// <summary>
     /// Contract for the procedure that browses and repairs the numbered databases. Each typed

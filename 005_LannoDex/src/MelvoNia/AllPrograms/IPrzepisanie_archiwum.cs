@@ -1,6 +1,6 @@
 using LannoDex;
 
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     /// <summary>
     /// Contract for the archive copy screen. Every bool here is paired with a string twin, so both

@@ -1,6 +1,6 @@
 using LannoDex;
 
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     /// <summary>
     /// Contract for copying everything to a new ledger. It takes no Run arguments.

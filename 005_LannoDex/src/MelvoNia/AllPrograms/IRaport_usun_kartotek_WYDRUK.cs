@@ -1,7 +1,7 @@
 using System;
 using LannoDex;
 
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     /// <summary>
     /// Contract for the card-removal printed report. Its page and line members mirror the FENTEREN

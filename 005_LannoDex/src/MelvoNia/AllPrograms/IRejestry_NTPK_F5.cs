@@ -1,6 +1,6 @@
 using LannoDex;
 
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     /// <summary>
     /// Contract for a register picker that takes a period.

@@ -1,7 +1,7 @@
 using System;
 using LannoDex;
 
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     /// <summary>
     /// Contract for generating an issue document from a receipt.

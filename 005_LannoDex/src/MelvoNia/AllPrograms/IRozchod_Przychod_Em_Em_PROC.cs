@@ -1,7 +1,7 @@
 using System;
 using LannoDex;
 
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     /// <summary>
     /// Contract for issue and receipt generation. W fields are the issue side and P fields the

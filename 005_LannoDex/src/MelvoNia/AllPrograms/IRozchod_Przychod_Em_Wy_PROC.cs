@@ -1,7 +1,7 @@
 using System;
 using LannoDex;
 
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     /// <summary>
     /// Variant where the P side names cost and material analytics instead of a warehouse.

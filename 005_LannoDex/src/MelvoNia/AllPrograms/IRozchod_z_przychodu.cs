@@ -1,6 +1,6 @@
 using LannoDex;
 
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     /// <summary>
     /// Contract with no properties. Run takes no arguments.

@@ -1,6 +1,6 @@
 using LannoDex;
 
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     /// <summary>
     /// Contract for cost distribution. It has a single flag with a string twin.
