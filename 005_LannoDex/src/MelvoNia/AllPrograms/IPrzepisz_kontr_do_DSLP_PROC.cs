@@ -17,7 +17,7 @@ namespace EMat.AllPrograms
         string                     P_Dod_Kontrola_na_NR_FK_String { get; set; }
         bool                       P_Bez_kontroli_NIP_u { get; set; }
         string                     P_Bez_kontroli_NIP_u_String { get; set; }
-        DataRD_analityk_P          v_RD_Melvonia     {  get;   }
+        DataRD_analityk_P          v_RD_Emat         {  get;   }
         DataRD_analityk_P          v_RD_SLPolaczonego {  get;   }
         DataKonto_anal_            v_OD_Numeru_SLP {  get;   }
         bool                       v_Czy_KL_Glowny_ { get; set; }

@@ -18,7 +18,7 @@ namespace EMat.AllPrograms
         /// <summary>
         /// P_Rok_MELVONIA is get-only here but is passed as int? to Run.
         /// </summary>
-        DataRok                      P_Rok_MELVONIA    {  get;   }
+        DataRok                      P_Rok_EMAT        {  get;   }
         /// <summary>
         /// The asortment range is given as two bounds, OD and DO, both passed as strings to Run.
         /// </summary>

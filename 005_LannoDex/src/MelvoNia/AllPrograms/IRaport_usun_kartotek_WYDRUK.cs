@@ -14,7 +14,7 @@ namespace EMat.AllPrograms
         /// </summary>
         Int64                        P_Nr_parti { get; set; }
         string                       P_Nr_parti_String { get; set; }
-        DataRok                      P_Rok_MELVONIA    {  get;   }
+        DataRok                      P_Rok_EMAT        {  get;   }
         /// <summary>
         /// Plant, warehouse and asortment each take an OD and a DO bound. Plants and warehouses are
         /// passed as int?, asortment as string.
