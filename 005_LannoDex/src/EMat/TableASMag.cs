@@ -5,10 +5,8 @@ using System.Text;
 using System.Reflection;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-namespace EMat
+namespace LannoDex
 {
-	namespace Model
-	{
 		/// <summary>
 		/// One row per SyZak, SyMag and Rok, holding twelve monthly values in each of the WPrz,
 		/// WRoz, WZak, WSprz, WZuz and WSprS groups plus the WBORR and WBZOO totals. The three key
@@ -1987,4 +1985,3 @@ private Datawartosc data_WSprS12 = new Datawartosc();
 			}
 		}
 	}
-}

@@ -5,10 +5,8 @@ using System.Text;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 
-namespace EMat
+namespace LannoDex
 {
-  namespace Model
-  {
     public class TableINFO_roczne : KMPRuntime.Database.ISqlTable
     {
       private const string format_Typ_operacji = "UUUUUUUUUU";
@@ -540,4 +538,3 @@ namespace EMat
       }
     }
   }
-}

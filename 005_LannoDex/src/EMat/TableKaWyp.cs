@@ -3,10 +3,8 @@ using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 
-namespace EMat
+namespace LannoDex
 {
-    namespace Model
-    {
         public partial class TableKaWyp : ISqlTable
         {
             /// <summary>
@@ -356,4 +354,3 @@ namespace EMat
             }
         }
     }
-}

@@ -14,8 +14,7 @@ using OP=KMPRuntime.Cursor.Prompt;
 using SP=System.Drawing;
 using Common=KMPRuntime.Common;
 
-namespace EMat {
-  namespace Model {
+namespace LannoDex {
     /// <summary>
     /// Row mapper for one warehouse stock transaction table. Each column is held as a plain field,
     /// or as a nested Data* object with its own value and dirty flag. Reads fill it from a
@@ -3333,4 +3332,3 @@ namespace EMat {
       }
     }
   }
-}

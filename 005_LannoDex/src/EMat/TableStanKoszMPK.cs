@@ -10,8 +10,7 @@ using System.Reflection;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 
-namespace EMat {
-    namespace Model {
+namespace LannoDex {
         public class TableStanKoszMPK : KMPRuntime.Database.ISqlTable {
 
             /// <summary>
@@ -2386,4 +2385,3 @@ namespace EMat {
             }
         }
     }
-}

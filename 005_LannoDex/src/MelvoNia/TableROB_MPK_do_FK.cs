@@ -1,4 +1,4 @@
-namespace MelvoNia
+namespace LannoDex
 {
 	using System;
 	using System.Data;
@@ -8,8 +8,6 @@ namespace MelvoNia
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
 
-	namespace Model
-	{
 		public class TableROB_MPK_do_FK : ISqlTable
 		{
 			public TableROB_MPK_do_FK()
@@ -589,4 +587,3 @@ namespace MelvoNia
 			}
 		}
 	}
-}
