@@ -80,6 +80,11 @@ namespace KMPRuntime.Lang
             return date.AddYears(years).AddMonths(months).AddDays(days);
         }
 
+        public static DateTime Add(DateTime date, int days)
+        {
+            return Add(date, 0, 0, days);
+        }
+
         public static DateTime Sub(DateTime date, int days)
         {
             return IsZero(date) ? date : date.AddDays(-days);

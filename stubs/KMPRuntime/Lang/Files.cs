@@ -43,10 +43,10 @@ namespace KMPRuntime.Lang
         }
 
         /// <summary>
-        /// True where the program's (or its n-th caller's) text input number ioNumber (1-based, in
-        /// the order of its input engine fields) has read past its end; false where it has none.
+        /// True where the program's (or its n-th caller's) number-th text file is an input at its
+        /// end (see KMPRuntime.Report.TextInputEngine.EOF).
         /// </summary>
-        public static bool EOF(object program, int generation, int ioNumber)
+        public static bool EOF(object program, int generation, int number)
         {
             object task = program;
             for (int i = 0; i < generation && task != null; i++)
@@ -54,18 +54,12 @@ namespace KMPRuntime.Lang
                 FieldInfo parent = task.GetType().GetField("parent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 task = parent == null ? null : parent.GetValue(task);
             }
-            if (task == null) return false;
-            int n = 0;
-            foreach (FieldInfo field in task.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
-            {
-                if (field.FieldType.Name != "TextInputEngine") continue;
-                if (++n != ioNumber) continue;
-                object engine = field.GetValue(task);
-                if (engine == null) return true;
-                PropertyInfo eof = engine.GetType().GetProperty("EOF");
-                return eof != null && (bool)eof.GetValue(engine, null);
-            }
-            return false;
+            return KMPRuntime.Report.TextInputEngine.EOF(task, number);
+        }
+
+        public static bool EOF(object program)
+        {
+            return EOF(program, 0, 1);
         }
     }
 }

@@ -26,6 +26,12 @@ namespace KMPRuntime.Lang
             return Str(value, format, null);
         }
 
+        /// <summary>As Str, the picture given as an object (a text).</summary>
+        public static string Str(object value, object format)
+        {
+            return Str(value, format as string, null);
+        }
+
         public static string Str(object value)
         {
             return Str(value, null, null);
@@ -71,6 +77,12 @@ namespace KMPRuntime.Lang
             return num.FormatNumber(n);
         }
 
+        /// <summary>As Str with a range; the last argument (a second range text) is not used.</summary>
+        public static string Str(object value, string format, string[] range, string unused)
+        {
+            return Str(value, format, range);
+        }
+
         /// <summary>Logical value as the 4GL shows it without a picture.</summary>
         public static string BoolStr(bool value)
         {
@@ -86,10 +98,22 @@ namespace KMPRuntime.Lang
             return Picture.Parse(format, false).FormatAlpha(value ?? "");
         }
 
-        /// <summary>The empty value of an alpha field of this picture (all blanks).</summary>
-        public static string ZeroStr(string format)
+        public static string ZeroStr(object value, string format)
         {
-            return ZeroStr("", format);
+            return ZeroStr(value == null ? "" : Convert.ToString(value, CultureInfo.InvariantCulture), format);
+        }
+
+        /// <summary>An alpha value of so many characters (cut or padded with blanks).</summary>
+        public static string ZeroStr(object value, int length)
+        {
+            string text = value == null ? "" : Convert.ToString(value, CultureInfo.InvariantCulture);
+            return text.Length >= length ? text.Substring(0, Math.Max(0, length)) : text.PadRight(length);
+        }
+
+        /// <summary>The empty alpha value (no picture): "".</summary>
+        public static string ZeroStr()
+        {
+            return "";
         }
 
         /// <summary>The zero value of a numeric field of so many digits.</summary>
@@ -110,6 +134,11 @@ namespace KMPRuntime.Lang
         public static string ValStr(string value, string format)
         {
             return ZeroStr(value, format);
+        }
+
+        public static string ValStr(string value, object format)
+        {
+            return ValStr(value, format as string);
         }
 
         public static string ValStr(string value)
@@ -315,6 +344,11 @@ namespace KMPRuntime.Lang
             return (code < 128 ? (char)code : oldHigh[code - 128]).ToString();
         }
 
+        public static string ToOldChar(object code)
+        {
+            return ToOldChar(ToInt(code));
+        }
+
         /// <summary>The old code page's code of a character (the inverse of ToOldChar).</summary>
         internal static int OldCode(char c)
         {
@@ -429,26 +463,13 @@ namespace KMPRuntime.Lang
             return true;
         }
 
-        private static readonly System.Collections.Generic.Dictionary<string, int> reportPages =
-            new System.Collections.Generic.Dictionary<string, int>();
-
-        /// <summary>The page number a text report of this generation is on (1 until a report counts pages).</summary>
-        public static int ReportPage(int generation, int output)
+        /// <summary>The page that the task's number-th report is on (see KMPRuntime.Report.TextOutputEngine.ReportPage).</summary>
+        public static int ReportPage(int generation, int number)
         {
-            int page;
-            lock (reportPages) return reportPages.TryGetValue(generation + ":" + output, out page) ? page : 1;
+            return KMPRuntime.Report.TextOutputEngine.ReportPage(generation, number);
         }
 
-        /// <summary>Sets the page number that ReportPage answers (called by the report output).</summary>
-        public static void SetReportPage(int generation, int output, int page)
-        {
-            lock (reportPages) reportPages[generation + ":" + output] = page;
-        }
-
-        /// <summary>
-        /// A text of the program's resources by key ("Program.Control.hint"); the key's last part
-        /// where no text is kept.
-        /// </summary>
+        /// <summary>A text of the program's resources by key ("Program.Control.hint"); empty where none is kept.</summary>
         public static string GetText(string key)
         {
             string text;
@@ -460,14 +481,17 @@ namespace KMPRuntime.Lang
         public static readonly System.Collections.Generic.Dictionary<string, string> Texts =
             new System.Collections.Generic.Dictionary<string, string>();
 
-        public static System.Windows.Forms.DialogResult MessageBox(string text, string caption)
+        /// <summary>
+        /// Asks the user: kind 'Q' a yes/no question, other kinds a message with OK. Answers 'T'
+        /// (tak, yes) or 'N' (no); a message answers 'T'.
+        /// </summary>
+        public static char MessageBox(string text, string caption, char kind, char defaultButton, char icon)
         {
-            return System.Windows.Forms.MessageBox.Show(text, caption, System.Windows.Forms.MessageBoxButtons.YesNo);
-        }
-
-        public static System.Windows.Forms.DialogResult MessageBox(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons)
-        {
-            return System.Windows.Forms.MessageBox.Show(text, caption, buttons);
+            var forms = System.Windows.Forms.MessageBoxButtons.OK;
+            if (kind == 'Q') forms = System.Windows.Forms.MessageBoxButtons.YesNo;
+            var answer = System.Windows.Forms.MessageBox.Show(text, caption, forms,
+                kind == 'Q' ? System.Windows.Forms.MessageBoxIcon.Question : System.Windows.Forms.MessageBoxIcon.Information);
+            return answer == System.Windows.Forms.DialogResult.No ? 'N' : 'T';
         }
     }
 }

@@ -18,6 +18,12 @@ namespace KMPRuntime.Lang
             return b == 0 ? 0 : a / b;
         }
 
+        /// <summary>Division of values of other number types (double); dividing by zero gives 0.</summary>
+        public static decimal div(object a, object b)
+        {
+            return div(Language.ToDecimal(a), Language.ToDecimal(b));
+        }
+
         /// <summary>Rounded to so many decimals (halves away from zero).</summary>
         public static decimal Round(decimal value, int decimals)
         {
@@ -47,14 +53,29 @@ namespace KMPRuntime.Lang
             return a.CompareTo(b) >= 0 ? a : b;
         }
 
+        public static T Max<T>(T a, T b, T c) where T : IComparable
+        {
+            return Max(Max(a, b), c);
+        }
+
         public static T Min<T>(T a, T b) where T : IComparable
         {
             return a.CompareTo(b) <= 0 ? a : b;
         }
 
+        public static int Add(int a, int b) { return a + b; }
+
+        public static long Add(long a, long b) { return a + b; }
+
         public static decimal Add(decimal a, decimal b) { return a + b; }
 
+        public static int Sub(int a, int b) { return a - b; }
+
         public static decimal Sub(decimal a, decimal b) { return a - b; }
+
+        public static decimal add(decimal a, decimal b) { return a + b; }
+
+        public static decimal sub(decimal a, decimal b) { return a - b; }
 
         /// <summary>The remainder; modulo zero gives 0.</summary>
         public static decimal Mod(decimal a, decimal b) { return b == 0 ? 0 : a % b; }

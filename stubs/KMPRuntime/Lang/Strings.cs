@@ -135,15 +135,5 @@ namespace KMPRuntime.Lang
         {
             return (s ?? "").Trim().Length == 0 || StrEquals(s, other);
         }
-
-        public static string Str(object value, string format)
-        {
-            return Language.Str(value, format);
-        }
-
-        public static long ValLong(string value, string format, string[] range, long defaultValue)
-        {
-            return Language.ValLong(value, format, range, defaultValue);
-        }
     }
 }
