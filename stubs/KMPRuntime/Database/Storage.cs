@@ -17,9 +17,10 @@ namespace KMPRuntime.Database
         // Day number of 0001/01/01: the count starts at year 0, whose 366 days come first.
         private const int DayOfFirstDate = 366;
 
+        /// <summary>The text without the blanks that pad it to its picture's length (reads pad it again).</summary>
         public static string StringToDbString(string value)
         {
-            return value ?? "";
+            return (value ?? "").TrimEnd(' ');
         }
 
         public static string DbStringToString(object value)
