@@ -376,6 +376,7 @@ namespace KMPRuntime.Database
         /// </summary>
         private static string Adapt(string statement, List<string> names)
         {
+            statement = AdaptDateAdd(statement);
             bool definition = Regex.IsMatch(statement, @"^\s*(CREATE|ALTER)\s+TABLE\b", RegexOptions.IgnoreCase);
             StringBuilder result = new StringBuilder();
             StringBuilder code = new StringBuilder();
@@ -418,6 +419,31 @@ namespace KMPRuntime.Database
             }
             result.Append(AdaptCode(code.ToString(), definition));
             return result.ToString();
+        }
+
+        /// <summary>DateAdd(unit, n, date) as MariaDB's DATE_ADD(date, INTERVAL (n) unit); a 'mm/dd/yyyy' date as a date.</summary>
+        private static string AdaptDateAdd(string statement)
+        {
+            Match call;
+            while ((call = Regex.Match(statement, @"\bDateAdd\s*\(", RegexOptions.IgnoreCase)).Success)
+            {
+                int close = ClosingParen(statement, call.Index + call.Length - 1);
+                List<string> args = new List<string>();
+                int start = call.Index + call.Length, depth = 0;
+                for (int i = start; i < close; i++)
+                {
+                    char c = statement[i];
+                    if (c == '\'' || c == '[') { i = SkipQuoted(statement, i); }
+                    else if (c == '(') { depth++; }
+                    else if (c == ')') { depth--; }
+                    else if (c == ',' && depth == 0) { args.Add(statement.Substring(start, i - start).Trim()); start = i + 1; }
+                }
+                args.Add(statement.Substring(start, close - start).Trim());
+                if (args.Count != 3) { break; }
+                string date = Regex.IsMatch(args[2], @"^'\d{1,2}/\d{1,2}/\d{4}'$") ? "STR_TO_DATE(" + args[2] + ", '%m/%d/%Y')" : args[2];
+                statement = statement.Substring(0, call.Index) + "DATE_ADD(" + date + ", INTERVAL (" + args[1] + ") " + args[0].ToUpperInvariant() + ")" + statement.Substring(close + 1);
+            }
+            return statement;
         }
 
         private static readonly RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;

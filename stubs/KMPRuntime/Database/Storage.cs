@@ -14,8 +14,8 @@ namespace KMPRuntime.Database
     /// </summary>
     public static class Storage
     {
-        // Day number of 0001/01/01: the count starts at year 0, whose 366 days come first.
-        private const int DayOfFirstDate = 366;
+        // Day number of 0001/01/01 (so that 1901/01/01 is day 693961).
+        private const int DayOfFirstDate = 1;
 
         /// <summary>The text without the blanks that pad it to its picture's length (reads pad it again).</summary>
         public static string StringToDbString(string value)
@@ -105,7 +105,7 @@ namespace KMPRuntime.Database
 
         public static DateTime DbIntToDate(int value)
         {
-            if (value < DayOfFirstDate) { return DateTime.MinValue; }
+            if (value <= DayOfFirstDate) { return DateTime.MinValue; }
             return DateTime.MinValue.AddDays(value - DayOfFirstDate);
         }
 
