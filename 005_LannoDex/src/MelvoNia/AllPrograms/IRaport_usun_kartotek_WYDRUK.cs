@@ -1,7 +1,7 @@
 using System;
 using LannoDex;
 
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     /// <summary>
     /// Contract for the card-removal printed report. Its page and line members mirror the FENTEREN
@@ -14,7 +14,7 @@ namespace MelvoNia.AllPrograms
         /// </summary>
         Int64                        P_Nr_parti { get; set; }
         string                       P_Nr_parti_String { get; set; }
-        DataRok                      P_Rok_MELVONIA    {  get;   }
+        DataRok                      P_Rok_EMAT        {  get;   }
         /// <summary>
         /// Plant, warehouse and asortment each take an OD and a DO bound. Plants and warehouses are
         /// passed as int?, asortment as string.
