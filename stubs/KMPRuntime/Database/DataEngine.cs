@@ -368,7 +368,7 @@ namespace KMPRuntime.Database
         }
 
         /// <summary>
-        /// SQL Server's statement as MariaDB's: [name] to `name`, @name to ? (its name added to
+        /// SQL Server's statement as MariaDB's: DateAdd, [name] to `name`, @name to ? (its name added to
         /// names, in order), @@IDENTITY and SCOPE_IDENTITY() to LAST_INSERT_ID(), IDENTITY(1,1) to
         /// AUTO_INCREMENT, backslashes in quoted text kept as text, INFORMATION_SCHEMA lookups
         /// limited to the current database, and in CREATE/ALTER TABLE SQL Server's types as MariaDB's
@@ -467,6 +467,8 @@ namespace KMPRuntime.Database
                 code = Regex.Replace(code, afterName + @"smalldatetime\b", "datetime", Options);
                 code = Regex.Replace(code, afterName + @"datetime2\b", "datetime(6)", Options);
                 code = Regex.Replace(code, afterName + @"uniqueidentifier\b", "char(36)", Options);
+                // SQL Server's float is double precision; MariaDB's is single.
+                code = Regex.Replace(code, afterName + @"float\b(?!\s*\()", "double", Options);
             }
             return code;
         }
