@@ -368,7 +368,7 @@ namespace KMPRuntime.Database
         }
 
         /// <summary>
-        /// SQL Server's statement as MariaDB's: DateAdd, [name] to `name`, @name to ? (its name added to
+        /// SQL Server's statement as MariaDB's: DateAdd and PatIndex, [name] to `name`, @name to ? (its name added to
         /// names, in order), @@IDENTITY and SCOPE_IDENTITY() to LAST_INSERT_ID(), IDENTITY(1,1) to
         /// AUTO_INCREMENT, backslashes in quoted text kept as text, INFORMATION_SCHEMA lookups
         /// limited to the current database, and in CREATE/ALTER TABLE SQL Server's types as MariaDB's
@@ -376,7 +376,7 @@ namespace KMPRuntime.Database
         /// </summary>
         private static string Adapt(string statement, List<string> names)
         {
-            statement = AdaptDateAdd(statement);
+            statement = AdaptFunctions(statement);
             bool definition = Regex.IsMatch(statement, @"^\s*(CREATE|ALTER)\s+TABLE\b", RegexOptions.IgnoreCase);
             StringBuilder result = new StringBuilder();
             StringBuilder code = new StringBuilder();
@@ -421,29 +421,75 @@ namespace KMPRuntime.Database
             return result.ToString();
         }
 
-        /// <summary>DateAdd(unit, n, date) as MariaDB's DATE_ADD(date, INTERVAL (n) unit); a 'mm/dd/yyyy' date as a date.</summary>
-        private static string AdaptDateAdd(string statement)
+        /// <summary>
+        /// SQL Server's functions that MariaDB lacks: DateAdd(unit, n, date) as DATE_ADD(date,
+        /// INTERVAL (n) unit), a 'mm/dd/yyyy' date as a date; PatIndex(pattern, text) as 1 when the
+        /// text is like the pattern, else 0 (the filters only ask whether it is above 0), with the
+        /// pattern's + joins as CONCAT.
+        /// </summary>
+        private static string AdaptFunctions(string statement)
         {
-            Match call;
-            while ((call = Regex.Match(statement, @"\bDateAdd\s*\(", RegexOptions.IgnoreCase)).Success)
+            statement = RewriteCalls(statement, "DateAdd", args =>
             {
-                int close = ClosingParen(statement, call.Index + call.Length - 1);
-                List<string> args = new List<string>();
-                int start = call.Index + call.Length, depth = 0;
-                for (int i = start; i < close; i++)
-                {
-                    char c = statement[i];
-                    if (c == '\'' || c == '[') { i = SkipQuoted(statement, i); }
-                    else if (c == '(') { depth++; }
-                    else if (c == ')') { depth--; }
-                    else if (c == ',' && depth == 0) { args.Add(statement.Substring(start, i - start).Trim()); start = i + 1; }
-                }
-                args.Add(statement.Substring(start, close - start).Trim());
-                if (args.Count != 3) { break; }
                 string date = Regex.IsMatch(args[2], @"^'\d{1,2}/\d{1,2}/\d{4}'$") ? "STR_TO_DATE(" + args[2] + ", '%m/%d/%Y')" : args[2];
-                statement = statement.Substring(0, call.Index) + "DATE_ADD(" + date + ", INTERVAL (" + args[1] + ") " + args[0].ToUpperInvariant() + ")" + statement.Substring(close + 1);
+                return "DATE_ADD(" + date + ", INTERVAL (" + args[1] + ") " + args[0].ToUpperInvariant() + ")";
+            }, 3);
+            statement = RewriteCalls(statement, "PatIndex", args =>
+            {
+                List<string> parts = TopLevelSplit(args[0], 0, args[0].Length, '+');
+                string pattern = parts.Count > 1 ? "CONCAT(" + string.Join(", ", parts.ToArray()) + ")" : args[0];
+                return "(CASE WHEN (" + args[1] + ") LIKE " + pattern + " THEN 1 ELSE 0 END)";
+            }, 2);
+            return statement;
+        }
+
+        private static string RewriteCalls(string statement, string function, Func<List<string>, string> rewrite, int argumentCount)
+        {
+            Regex call = new Regex(@"\b" + function + @"\s*\(", RegexOptions.IgnoreCase);
+            int from = 0;
+            Match match;
+            while ((match = call.Match(statement, from)).Success)
+            {
+                if (InsideQuotes(statement, match.Index)) { from = match.Index + match.Length; continue; }
+                int close = ClosingParen(statement, match.Index + match.Length - 1);
+                List<string> args = TopLevelSplit(statement, match.Index + match.Length, close, ',');
+                if (args.Count != argumentCount) { from = match.Index + match.Length; continue; }
+                string replacement = rewrite(args);
+                statement = statement.Substring(0, match.Index) + replacement + statement.Substring(close + 1);
+                from = match.Index + replacement.Length;
             }
             return statement;
+        }
+
+        /// <summary>The parts of text[start..end) between the separators that stand outside quotes and parentheses.</summary>
+        private static List<string> TopLevelSplit(string text, int start, int end, char separator)
+        {
+            List<string> parts = new List<string>();
+            int depth = 0, from = start;
+            for (int i = start; i < end; i++)
+            {
+                char c = text[i];
+                if (c == '\'' || c == '[' || c == '`' || c == '"') { i = SkipQuoted(text, i); }
+                else if (c == '(') { depth++; }
+                else if (c == ')') { depth--; }
+                else if (c == separator && depth == 0) { parts.Add(text.Substring(from, i - from).Trim()); from = i + 1; }
+            }
+            parts.Add(text.Substring(from, end - from).Trim());
+            return parts;
+        }
+
+        private static bool InsideQuotes(string text, int position)
+        {
+            for (int i = 0; i < position; i++)
+            {
+                char c = text[i];
+                if (c == '\'' || c == '[' || c == '`' || c == '"')
+                {
+                    i = SkipQuoted(text, i);
+                    if (i >= position) { return true; }
+                }
+            }
+            return false;
         }
 
         private static readonly RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;
