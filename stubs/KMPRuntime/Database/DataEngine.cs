@@ -206,20 +206,21 @@ namespace KMPRuntime.Database
         {
             string name = source.Trim().Trim('[', ']', '`');
             string key = database + "." + name;
-            lock (hasIdColumn)
-            {
-                bool known;
-                if (hasIdColumn.TryGetValue(key, out known)) { return known; }
-            }
-            bool exists;
+            bool known;
+            if (hasIdColumn.TryGetValue(key, out known)) { return known; }
             using (OdbcConnection connection = Connect(database))
-            using (OdbcCommand command = new OdbcCommand("SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = ? AND COLUMN_NAME = 'id_num'", connection))
+            using (OdbcCommand command = new OdbcCommand("SELECT COUNT(*), SUM(COLUMN_NAME = 'id_num') FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = ?", connection))
             {
-                command.Parameters.Add(new OdbcParameter("p0", OdbcType.NVarChar) { Value = name });
-                exists = Convert.ToInt32(command.ExecuteScalar(), CultureInfo.InvariantCulture) > 0;
+                command.Parameters.Add(new OdbcParameter("p0", OdbcType.NVarChar) { Value = name, Size = Math.Max(1, name.Length) });
+                using (OdbcDataReader reader = command.ExecuteReader())
+                {
+                    reader.Read();
+                    known = Convert.ToInt32(reader.GetValue(0), CultureInfo.InvariantCulture) > 0 && Convert.ToInt32(reader.GetValue(1), CultureInfo.InvariantCulture) > 0;
+                    // A table that is not there yet is asked again next time.
+                    if (Convert.ToInt32(reader.GetValue(0), CultureInfo.InvariantCulture) > 0) { hasIdColumn[key] = known; }
+                }
             }
-            lock (hasIdColumn) { hasIdColumn[key] = exists; }
-            return exists;
+            return known;
         }
 
         private static OdbcConnection Connect(string database)
@@ -232,19 +233,16 @@ namespace KMPRuntime.Database
         /// <summary>The ODBC connection string of a logical database, from the program's settings file.</summary>
         private static string ConnectionString(string database)
         {
-            lock (connectionStrings)
+            string text;
+            if (connectionStrings.TryGetValue(database ?? "", out text)) { return text; }
+            Configuration config = ConfigurationManager.OpenExeConfiguration(typeof(DataEngine).Assembly.Location);
+            ConnectionStringSettings settings = config.ConnectionStrings.ConnectionStrings[database ?? ""];
+            if (settings == null)
             {
-                string text;
-                if (connectionStrings.TryGetValue(database ?? "", out text)) { return text; }
-                Configuration config = ConfigurationManager.OpenExeConfiguration(typeof(DataEngine).Assembly.Location);
-                ConnectionStringSettings settings = config.ConnectionStrings.ConnectionStrings[database ?? ""];
-                if (settings == null)
-                {
-                    throw new InvalidOperationException("The settings file " + config.FilePath + " names no connection for the database " + database + ".");
-                }
-                connectionStrings[database] = settings.ConnectionString;
-                return settings.ConnectionString;
+                throw new InvalidOperationException("The settings file " + config.FilePath + " names no connection for the database " + database + ".");
             }
+            connectionStrings[database] = settings.ConnectionString;
+            return settings.ConnectionString;
         }
 
         /// <summary>Runs one statement; returns its rows when it gives any, else null.</summary>
