@@ -201,11 +201,18 @@ namespace KMPRuntime.Flow
 
         /// <summary>
         /// Shows the task's form modally over the main window; FormInitMethod loads it when it opens.
-        /// The task stays on FormStack until the form closes.
+        /// A task that is a control gets a window of its own. The task stays on FormStack until the
+        /// window closes.
         /// </summary>
-        public void ShowDialog(Form form)
+        public void ShowDialog(Control task)
         {
-            Owner = form;
+            Form form = task as Form;
+            if (form == null)
+            {
+                form = new Form { Text = task.Text, ClientSize = task.Size, StartPosition = FormStartPosition.CenterParent };
+                form.Controls.Add(task);
+            }
+            Owner = task;
             IsActive = true;
             FormStack.Stack.Add(this);
             EventHandler load = null;
@@ -393,6 +400,23 @@ namespace KMPRuntime.Flow
             if (!dataItems.TryGetValue(index, out item) || !(item is T))
                 dataItems[index] = item = Activator.CreateInstance(typeof(T));
             return (T)item;
+        }
+
+        /// <summary>The value of a task's field by its name (as the task registered it in its FieldStack 'reflect').</summary>
+        public object ApplicationDataGet(object task, string name)
+        {
+            if (task == null || name == null)
+                return null;
+            System.Reflection.FieldInfo reflect = task.GetType().GetField("reflect");
+            FieldStack fields = reflect == null ? null : reflect.GetValue(task) as FieldStack;
+            FieldStack.Field field = fields == null ? null : fields.Find(name);
+            if (field != null && field.Get != null)
+                return field.Get();
+            System.Reflection.FieldInfo member = task.GetType().GetField(name);
+            if (member != null)
+                return member.GetValue(task);
+            System.Reflection.PropertyInfo property = task.GetType().GetProperty(name);
+            return property == null ? null : property.GetValue(task, null);
         }
 
         /// <summary>The field the task read last and wrote last (for the debugger's trace).</summary>
