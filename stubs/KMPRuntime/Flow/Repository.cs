@@ -1,4 +1,8 @@
 // Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
+// The programs write ClassRepository.Repository.Provide under only `using KMPRuntime.Flow;`, which does not
+// bring a nested namespace in: the alias below reaches them all (a file's own top-level alias of the same
+// name is then dropped).
+global using ClassRepository = KMPRuntime.Flow.ClassRepository;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
