@@ -1,0 +1,130 @@
+// Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
+using System;
+using System.Data;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+
+namespace KMPRuntime.Flow
+{
+    /// <summary>
+    /// Sets up a browse table's view of its source through the program's own callbacks: the data
+    /// callback loads a source row into the table's buffers, Range keeps or drops it, Locate tells
+    /// whether it is the row to stand on, SetupRowsPosition positions and draws the visible rows. The
+    /// rows kept go into the DataFilter; the scroll bar runs over them. It also lets the task's Locate
+    /// (ExecutionControl.SearchRecord) move through the rows.
+    /// </summary>
+    public class TableHandler
+    {
+        /// <summary>The marker of a browse table whose buffers hold no source row yet.</summary>
+        public const int TABLE_ROW_NOT_LOADED = -2;
+
+        public delegate bool BoolDelegate();
+        public delegate bool BoolDelegateInt(int row);
+        public delegate void DelegateIntInt(int row, int data);
+
+        private readonly VScrollBar scroll;
+        private readonly DataFilter filter;
+        private readonly DataEngine source;
+        private readonly BoolDelegate range;
+        private readonly BoolDelegate locate;
+        private readonly BoolDelegate setupRows;
+        private readonly BoolDelegateInt loadRow;
+        private readonly int rowsCount;
+        private bool findPending;
+
+        /// <summary>The shown position of the first visible row; the program copies it back after InitializeView.</summary>
+        public int dataScrollPosition;
+
+        public TableHandler(ExecutionControl executionControl, VScrollBar scroll, DataFilter filter, DataEngine source,
+            BoolDelegate range, BoolDelegate locate, BoolDelegate setupRows, BoolDelegateInt loadRow,
+            DelegateIntInt initializeRow, int rowsCount, int dataScrollPosition)
+        {
+            this.scroll = scroll;
+            this.filter = filter;
+            this.source = source;
+            this.range = range;
+            this.locate = locate;
+            this.setupRows = setupRows;
+            this.loadRow = loadRow;
+            this.rowsCount = Math.Max(1, rowsCount);
+            this.dataScrollPosition = Math.Max(0, dataScrollPosition);
+            if (executionControl != null)
+                executionControl.FindRow = FindRow;
+        }
+
+        /// <summary>
+        /// Fills the filter with the source rows that pass Range (a row entered as new is always
+        /// kept), sets the scroll bar over them, stands on the first row that passes Locate when
+        /// findRow is set (else keeps the current position), moves the window so that row is visible
+        /// and lets the program draw the rows. Returns the program's SetupRowsPosition result.
+        /// </summary>
+        public bool InitializeView(bool findRow)
+        {
+            filter.Clear();
+            int count = source == null ? 0 : source.RowCount();
+            for (int row = 0; row < count; row++)
+            {
+                if (!loadRow(row))
+                    continue;
+                DataRowView view = source.ReadRow(row);
+                if ((view != null && view.Row.RowState == DataRowState.Added) || range())
+                    filter.Add(row);
+            }
+            int size = filter.IndexSize();
+            int position = Math.Min(scroll.Value, Math.Max(0, size - 1));
+            findPending = findRow;
+            for (int p = 0; findPending && p < size; p++)
+            {
+                if (loadRow(filter.Index(p)) && locate())
+                {
+                    position = p;
+                    findPending = false;
+                }
+            }
+            findPending = false;
+            scroll.Minimum = 0;
+            scroll.LargeChange = 1;
+            scroll.Maximum = Math.Max(0, size - 1);
+            scroll.Value = Math.Max(0, position);
+            Show(position);
+            return setupRows();
+        }
+
+        /// <summary>Stops a search for the Locate row that is still under way (the user moved first).</summary>
+        public void CancelRowFind()
+        {
+            findPending = false;
+        }
+
+        /// <summary>
+        /// Moves to the next shown row after the current one (wrapping round) for which the test, run
+        /// with that row loaded, is true; false when none is.
+        /// </summary>
+        public bool FindRow(Func<bool> test)
+        {
+            int size = filter.IndexSize();
+            for (int step = 1; step <= size; step++)
+            {
+                int position = (scroll.Value + step) % size;
+                if (loadRow(filter.Index(position)) && test())
+                {
+                    scroll.Value = position;
+                    Show(position);
+                    setupRows();
+                    return true;
+                }
+            }
+            if (size > 0)
+                loadRow(filter.Index(scroll.Value));
+            return false;
+        }
+
+        private void Show(int position)
+        {
+            if (position < dataScrollPosition)
+                dataScrollPosition = position;
+            if (position >= dataScrollPosition + rowsCount)
+                dataScrollPosition = position - rowsCount + 1;
+        }
+    }
+}
