@@ -140,7 +140,7 @@ namespace KMPRuntime.Lang
         public static void SendKeys(string key)
         {
             Keys keys = KeyCode(key);
-            if (keys == Keys.None)
+            if (keys == Keys.None || SendKeysText(keys).Length == 0)
                 return;
             ignored.Add(keys);
             try
@@ -178,10 +178,27 @@ namespace KMPRuntime.Lang
             { Keys.PageDown, "PgDn" }, { Keys.Insert, "Ins" }, { Keys.Space, "Space" },
         };
 
-        /// <summary>The 4GL name of a key: "&lt;Esc&gt;", "&lt;Ctrl+F4&gt;", "&lt;Shift+Tab&gt;".</summary>
+        /// <summary>
+        /// The 4GL name of a key: a printable key without Ctrl or Alt is its character ("a", "A",
+        /// "7", "+", "-"), any other key is bracketed: "&lt;Esc&gt;", "&lt;Ctrl+F4&gt;", "&lt;Shift+Tab&gt;".
+        /// </summary>
         public static string KeyName(Keys keyData)
         {
             Keys code = keyData & Keys.KeyCode;
+            bool shift = (keyData & Keys.Shift) != 0;
+            if ((keyData & (Keys.Control | Keys.Alt)) == 0)
+            {
+                if (code >= Keys.A && code <= Keys.Z)
+                    return ((char)((shift ? 'A' : 'a') + (code - Keys.A))).ToString();
+                if (!shift && code >= Keys.D0 && code <= Keys.D9)
+                    return ((char)('0' + (code - Keys.D0))).ToString();
+                if (code >= Keys.NumPad0 && code <= Keys.NumPad9)
+                    return ((char)('0' + (code - Keys.NumPad0))).ToString();
+                if (code == Keys.Add || (code == Keys.Oemplus && shift))
+                    return "+";
+                if (code == Keys.Subtract || (code == Keys.OemMinus && !shift))
+                    return "-";
+            }
             string name;
             if (!names.TryGetValue(code, out name))
             {
@@ -193,13 +210,23 @@ namespace KMPRuntime.Lang
             string mods = "";
             if ((keyData & Keys.Control) != 0) mods += "Ctrl+";
             if ((keyData & Keys.Alt) != 0) mods += "Alt+";
-            if ((keyData & Keys.Shift) != 0) mods += "Shift+";
+            if (shift) mods += "Shift+";
             return "<" + mods + name + ">";
         }
 
         /// <summary>The key of a 4GL key name, Keys.None for an event or an unknown name.</summary>
         public static Keys KeyCode(string key)
         {
+            if (key != null && key.Length == 1)
+            {
+                char c = key[0];
+                if (c >= 'a' && c <= 'z') return Keys.A + (c - 'a');
+                if (c >= 'A' && c <= 'Z') return (Keys.A + (c - 'A')) | Keys.Shift;
+                if (c >= '0' && c <= '9') return Keys.D0 + (c - '0');
+                if (c == '+') return Keys.Add;
+                if (c == '-') return Keys.Subtract;
+                return Keys.None;
+            }
             if (key == null || key.Length < 3 || key[0] != '<' || key[key.Length - 1] != '>')
                 return Keys.None;
             string[] parts = key.Substring(1, key.Length - 2).Split('+');
@@ -243,6 +270,8 @@ namespace KMPRuntime.Lang
                 case Keys.PageDown: text = "{PGDN}"; break;
                 case Keys.Insert: text = "{INS}"; break;
                 case Keys.Space: text = " "; break;
+                case Keys.Add: text = "{ADD}"; break;
+                case Keys.Subtract: text = "{SUBTRACT}"; break;
                 default:
                     if (code >= Keys.F1 && code <= Keys.F16) text = "{F" + (code - Keys.F1 + 1) + "}";
                     else if (code >= Keys.D0 && code <= Keys.D9) text = ((char)('0' + (code - Keys.D0))).ToString();
