@@ -271,23 +271,13 @@ namespace KMPRuntime.Flow
             }
         }
 
+        /// <summary>The window a control task is shown in: its parent task's window, else the main window.</summary>
         private static Control HostOf(object parent)
         {
             Control control = parent as Control;
-            while (control != null && !(control is Form) && control.Parent == null)
-            {
-                ExecutionControl ec = ParentControlOf(control);
-                control = ec == null ? null : ec.Owner == control ? null : ec.Owner;
-            }
             if (control != null)
-                return control is Form ? control : control.FindForm() ?? control;
+                return control.FindForm() ?? control;
             return FormStack.Stack.MainForm;
-        }
-
-        private static ExecutionControl ParentControlOf(object task)
-        {
-            System.Reflection.FieldInfo field = task.GetType().GetField("executionControl");
-            return field == null ? null : field.GetValue(task) as ExecutionControl;
         }
 
         /// <summary>Opens the task's form again after it ended, reloading it through FormInitMethod.</summary>
