@@ -18,11 +18,14 @@ namespace KMPRuntime.Report
             {
                 reader = new StreamReader(path.Trim());
             }
-            TaskFiles.Open(owner, this);
         }
 
-        /// <summary>True when the file has no more lines (or is missing or closed).</summary>
-        public bool EndOfFile
+        /// <summary>
+        /// The 4GL's EOF of this input (Files.EOF answers it): true when the file has no more
+        /// lines to read (or is missing or closed), so a row loop that tests it before reading
+        /// the row's record stops after the last record.
+        /// </summary>
+        public bool EOF
         {
             get { return reader == null || reader.Peek() < 0; }
         }
@@ -33,7 +36,7 @@ namespace KMPRuntime.Report
         /// </summary>
         public void Read(TextOutputForm form)
         {
-            if (EndOfFile)
+            if (EOF)
             {
                 return;
             }
@@ -45,19 +48,8 @@ namespace KMPRuntime.Report
             form.Take(rows);
         }
 
-        /// <summary>
-        /// The 4GL's EOF for a task: true when the task's <paramref name="number"/>-th open text
-        /// file (1-based, inputs and outputs in the order opened) is an input with nothing more
-        /// to read, or when there is no such input.
-        /// </summary>
-        public static bool EOF(object task, int number)
-        {
-            return TaskFiles.Find(task, number) is TextInputEngine input ? input.EndOfFile : true;
-        }
-
         public void Close()
         {
-            TaskFiles.Close(this);
             if (reader != null)
             {
                 reader.Dispose();

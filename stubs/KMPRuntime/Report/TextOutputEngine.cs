@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using KMPRuntime.Lang;
 
 namespace KMPRuntime.Report
 {
@@ -12,13 +13,15 @@ namespace KMPRuntime.Report
     /// The file is started anew when the output opens, or kept and written after when it is
     /// opened to append; each Append lays a record out by its layout class and adds its lines at
     /// the file's end (so a task called in between, such as the print-interrupted banner, lands
-    /// between the lines); Generate ends the output.
+    /// between the lines); Generate ends the output. A form feed in the lines starts a new page
+    /// (the 4GL's page function, Language.ReportPage, answers it).
     /// </summary>
     public class TextOutputEngine
     {
         private readonly object owner;
         private readonly string path;
         private readonly Dictionary<Type, TextOutputForm> forms = new Dictionary<Type, TextOutputForm>();
+        private readonly int number;
         private int page = 1;
 
         /// <summary>
@@ -34,7 +37,8 @@ namespace KMPRuntime.Report
             {
                 File.WriteAllText(this.path, "");
             }
-            TaskFiles.Open(owner, this);
+            number = TaskFiles.Open(owner, this);
+            Language.SetReportPage(0, number, page);
         }
 
         /// <summary>
@@ -49,6 +53,7 @@ namespace KMPRuntime.Report
             {
                 page += line.Split('\f').Length - 1;
             }
+            Language.SetReportPage(0, number, page);
             if (path == null)
             {
                 return;
@@ -59,20 +64,6 @@ namespace KMPRuntime.Report
                 text.Append(line).Append(Environment.NewLine);
             }
             File.AppendAllText(path, text.ToString());
-        }
-
-        /// <summary>
-        /// The 4GL's page of a report: the page that the <paramref name="number"/>-th open output
-        /// (1-based) of a task is on; generation 0 is the task that opened a file last, 1 the
-        /// one before it. A text output starts a page at each form feed it writes.
-        /// </summary>
-        public static int ReportPage(int generation, int number)
-        {
-            object output = TaskFiles.Find(TaskFiles.Task(generation), number);
-            var gui = output as GUIOutputEngine;
-            if (gui != null) return gui.Page;
-            var text = output as TextOutputEngine;
-            return text != null ? text.page : 0;
         }
 
         /// <summary>Ends this output: the file holds every line appended.</summary>
@@ -110,49 +101,26 @@ namespace KMPRuntime.Report
     }
 
     /// <summary>
-    /// The text inputs and outputs that each task has open, in the order it opened them, so
-    /// that the 4GL's EOF(generation, number) finds a task's number-th file.
+    /// The report outputs that each task has open, in the order it opened them, so that each
+    /// output knows its number (1-based) for the 4GL's page function.
     /// </summary>
     internal static class TaskFiles
     {
         private static readonly List<KeyValuePair<object, object>> open = new List<KeyValuePair<object, object>>();
 
-        internal static void Open(object owner, object engine)
-        {
-            lock (open) open.Add(new KeyValuePair<object, object>(owner, engine));
-        }
-
-        internal static void Close(object engine)
-        {
-            lock (open) open.RemoveAll(e => ReferenceEquals(e.Value, engine));
-        }
-
-        /// <summary>The task with open files, <paramref name="generation"/> back from the last one that opened one.</summary>
-        internal static object Task(int generation)
+        /// <summary>Registers the output and answers its number among the task's open outputs.</summary>
+        internal static int Open(object owner, object output)
         {
             lock (open)
             {
-                var tasks = new List<object>();
-                for (int i = open.Count - 1; i >= 0; i--)
-                {
-                    if (!tasks.Exists(t => ReferenceEquals(t, open[i].Key))) tasks.Add(open[i].Key);
-                }
-                return generation >= 0 && generation < tasks.Count ? tasks[generation] : null;
+                open.Add(new KeyValuePair<object, object>(owner, output));
+                return open.FindAll(e => ReferenceEquals(e.Key, owner)).Count;
             }
         }
 
-        /// <summary>The task's number-th open file (1-based), or null.</summary>
-        internal static object Find(object owner, int number)
+        internal static void Close(object output)
         {
-            lock (open)
-            {
-                int n = 0;
-                foreach (var e in open)
-                {
-                    if (ReferenceEquals(e.Key, owner) && ++n == number) return e.Value;
-                }
-            }
-            return null;
+            lock (open) open.RemoveAll(e => ReferenceEquals(e.Value, output));
         }
     }
 }
