@@ -5,14 +5,9 @@ using System.Text;
 using Database=KMPRuntime.Database;
 using KMPRuntime.Database;
 using Lang=KMPRuntime.Lang;
-using DyskCache=KMPRuntime.Cache.Disk;
-using ClrPlatform=KMPRuntime.Platform;
 using S=System;
 using Report=KMPRuntime.Report;
-using Input=KMPRuntime.Cursor.Input;
-using OP=KMPRuntime.Cursor.Prompt;
 using SP=System.Drawing;
-using Common=KMPRuntime.Common;
 
 namespace LannoDex {
     /// <summary>
