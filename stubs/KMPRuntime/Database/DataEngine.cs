@@ -62,9 +62,11 @@ namespace KMPRuntime.Database
             this.order = order;
         }
 
-        public void SetSQL(string sql)
+        /// <summary>Sets the statement; returns this engine, so that Execute can follow on the same line.</summary>
+        public DataEngine SetSQL(string sql)
         {
             this.sql = sql;
+            return this;
         }
 
         /// <summary>The value of @name in the statement or filter (null gives SQL NULL).</summary>
@@ -95,10 +97,10 @@ namespace KMPRuntime.Database
             parameters[name + "Option"] = value == null ? 1 : 0;
         }
 
-        /// <summary>Runs the statement (or the source's query).</summary>
-        public void Execute()
+        /// <summary>Runs the statement (or the source's query); returns the number of rows it changed.</summary>
+        public int Execute()
         {
-            Run();
+            return Run();
         }
 
         /// <summary>Runs the statement or reads the source's rows with the values bound so far.</summary>
@@ -170,21 +172,24 @@ namespace KMPRuntime.Database
             return DBNull.Value;
         }
 
-        private void Run()
+        /// <summary>Runs the batch; keeps the rows of its last statement that gives rows and returns the rows changed.</summary>
+        private int Run()
         {
             string text = source != null ? SelectText() : sql;
-            if (string.IsNullOrEmpty(text)) { return; }
+            if (string.IsNullOrEmpty(text)) { return 0; }
             DataTable result = null;
+            int changed = 0;
             using (OdbcConnection connection = Connect(database))
             {
                 foreach (string statement in SplitStatements(text))
                 {
-                    DataTable rows = RunStatement(connection, statement);
+                    DataTable rows = RunStatement(connection, statement, ref changed);
                     if (rows != null) { result = rows; }
                 }
             }
             table = result;
             view = result == null ? null : new DataView(result);
+            return changed;
         }
 
         private string SelectText()
@@ -246,7 +251,7 @@ namespace KMPRuntime.Database
         }
 
         /// <summary>Runs one statement; returns its rows when it gives any, else null.</summary>
-        private DataTable RunStatement(OdbcConnection connection, string statement)
+        private DataTable RunStatement(OdbcConnection connection, string statement, ref int changed)
         {
             // IF [NOT] EXISTS (query) statement: MariaDB has no IF outside stored code, so the
             // query is asked first and the statement runs only when the answer fits.
@@ -266,7 +271,11 @@ namespace KMPRuntime.Database
             using (OdbcCommand command = Command(connection, statement))
             using (OdbcDataReader reader = command.ExecuteReader())
             {
-                if (reader.FieldCount == 0) { return null; }
+                if (reader.FieldCount == 0)
+                {
+                    changed += Math.Max(0, reader.RecordsAffected);
+                    return null;
+                }
                 DataTable rows = new DataTable();
                 for (int i = 0; i < reader.FieldCount; i++)
                 {

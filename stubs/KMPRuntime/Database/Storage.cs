@@ -134,9 +134,10 @@ namespace KMPRuntime.Database
             return new TimeSpan(n / 10000, n / 100 % 100, n % 100);
         }
 
-        /// <summary>The int as 4 bytes, most significant first, for a binary(4) column.</summary>
-        public static byte[] IntToDbBinary(int value)
+        /// <summary>The whole number as 4 bytes, most significant first, for a binary(4) column.</summary>
+        public static byte[] IntToDbBinary(decimal number)
         {
+            int value = (int)number;
             return new byte[] { (byte)(value >> 24), (byte)(value >> 16), (byte)(value >> 8), (byte)value };
         }
 
