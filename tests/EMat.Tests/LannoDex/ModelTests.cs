@@ -68,5 +68,40 @@ namespace EMat.Tests.LannoDex
             Assert.Equal(0, model.PK2_Relacja);
             Assert.Equal("", model.PK2_Relacja_String);
         }
+
+        [Fact]
+        public void DecimalModelKeepsThePicturesDecimalPlaces()
+        {
+            var model = new Datawartosc();
+            int updates = 0;
+            model.eventUpdate_wartosc += (s, e) => updates++;
+            model.wartosc = 12.345m;
+            Assert.Equal(12.35m, model.wartosc);
+            model.wartosc = 12.3461m;
+            Assert.Equal(1, updates);
+            model.wartosc_String = "1,234.50";
+            Assert.Equal(1234.50m, model.wartosc);
+            Assert.Equal(2, updates);
+        }
+
+        [Fact]
+        public void FlagModelReadsAndWritesItsRangeText()
+        {
+            var model = new DataTak_Nie_P();
+            model.Tak_Nie_P_String = "Tak";
+            Assert.True(model.Tak_Nie_P);
+            Assert.Equal("T", model.Tak_Nie_P_String);
+            model.Tak_Nie_P_String = "N";
+            Assert.False(model.Tak_Nie_P);
+        }
+
+        [Fact]
+        public void NumberModelShowsItsPicture()
+        {
+            var model = new DataKonto_anal_();
+            model.Konto_anal__String = "123";
+            Assert.Equal(123, model.Konto_anal_);
+            Assert.Equal("0000123", model.Konto_anal__String);
+        }
     }
 }
