@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data.Odbc;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using KMPRuntime.Lang;
+
+namespace EMat.Const
+{
+	/// <summary>
+	/// The program's preparation before any window opens (Program.Main): the culture of its
+	/// threads, the 4GL's parameters and the check of the databases that the settings name.
+	/// </summary>
+	public class GlobalInit
+	{
+		/// <summary>The program is Polish: texts, sorting and letter case of every thread follow pl-PL.</summary>
+		public static void ConfigureCulture()
+		{
+			CultureInfo culture = CultureInfo.GetCultureInfo("pl-PL");
+			Thread.CurrentThread.CurrentCulture = culture;
+			Thread.CurrentThread.CurrentUICulture = culture;
+			CultureInfo.DefaultThreadCurrentCulture = culture;
+			CultureInfo.DefaultThreadCurrentUICulture = culture;
+		}
+
+		/// <summary>
+		/// The 4GL's parameters (MAGIC.INI, read by InitData.ConfigGet) are the ones beside the
+		/// program, whatever folder it was started from.
+		/// </summary>
+		public static void ConfigureParameters()
+		{
+			InitData.FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MAGIC.INI");
+		}
+
+		/// <summary>
+		/// Every logical database of the settings file (its ODBC connections) must answer a query;
+		/// else the program stops before the sign-in with an exception that names those that do not.
+		/// </summary>
+		public static void ValidateDatabases()
+		{
+			List<string> failed = new List<string>();
+			Configuration config = ConfigurationManager.OpenExeConfiguration(typeof(GlobalInit).Assembly.Location);
+			foreach (ConnectionStringSettings settings in config.ConnectionStrings.ConnectionStrings)
+			{
+				if (settings.ProviderName != "System.Data.Odbc") continue;
+				try
+				{
+					using (OdbcConnection connection = new OdbcConnection(settings.ConnectionString))
+					using (OdbcCommand command = connection.CreateCommand())
+					{
+						connection.Open();
+						command.CommandText = "SELECT 1";
+						command.ExecuteScalar();
+					}
+				}
+				catch (Exception e)
+				{
+					failed.Add(settings.Name + " (" + e.Message + ")");
+				}
+			}
+			if (failed.Count > 0)
+			{
+				throw new InvalidOperationException("These databases do not answer: " + string.Join(", ", failed.ToArray()));
+			}
+		}
+	}
+}
