@@ -5,13 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
 
-using KMP;
-using KMP.Log;
-using KMP.MasterPage.LogicalLayer;
-using KMP.UI;
-using KMP_Tables;
 using KMPRuntime.UI;
-using Table_2006;
 
 namespace EMat.App
 {

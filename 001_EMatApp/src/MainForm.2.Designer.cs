@@ -10,7 +10,6 @@ namespace EMat.App {
     /// Main program window
     /// </summary>
     public partial class MainForm : Form, KMPRuntime.UI.IMainForm {
-        private KMPRuntime.Flow.MainFormHandlers handlers;
         /// <summary>
         /// Przydział sprzętu i boApPP - Wydruki księgowe - Syntetyczne zestawienie obrotów i &amp;stanów
         /// </summary>

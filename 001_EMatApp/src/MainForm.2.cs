@@ -3,7 +3,6 @@ namespace EMat.App
     using System;
     using System.Windows.Forms;
     using KMPRuntime.UI;
-    using KMPRuntime.Databases;
     using KMPRuntime.Flow;
 
     public partial class MainForm : Form, IMainForm
@@ -13,7 +12,6 @@ namespace EMat.App
         /// to record which menu entry was chosen. Every handler dereferences it, so it must be set
         /// before any menu click can arrive.
         /// </summary>
-        MainFormHandlers handlers;
 
         /// <summary>
         /// Pattern used by every handler below: close all windows, record the sender, run one

@@ -4,17 +4,8 @@ namespace EMat.App
     using System.Drawing;
     using System.Windows.Forms;
     using EMat;
-    using EMat.Logic;
-    using EMat.Logic.Influx;
-    using EMat.Logic.Pr;
-    using EMat.Logic.Prog;
-    using EMat.Menu;
-    using EMat.Menu.F5;
-    using EMat.Menu.Menager;
     using LannoDex;
     using KMPRuntime;
-    using KMPRuntime.Arch;
-    using KMPRuntime.Serialization;
     using KMPRuntime.UI;
 
     /// <summary>

@@ -1,19 +1,9 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using KMPLogic;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KmpControls.General;
-using EMatLogic;
-using EMatProg;
-using EMatMenu;
-using EMatF5;
-using EMatMagazyny;
 using LannoDex;
-using EMatProcesy;
-using CalneLor;
-using EMatPrzeceny;
 
 namespace EMat.App
 {

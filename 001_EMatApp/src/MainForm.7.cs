@@ -9,19 +9,8 @@ using System.Windows.Forms;
 
 using Microsoft.Win32;
 
-using Emat.PoleWpisu;
-using Emat.PoleWpisu.Static;
 using KMPRuntime;
-using KMPRuntime.BaseDataExchange;
-using KMPRuntime.ControlButton;
-using KMPRuntime.Dialogs;
-using KMPRuntime.ErrorReporting;
-using KMPRuntime.FileHelpers;
-using KMPRuntime.HelperClasses;
-using KMPRuntime.Product;
-using KMPRuntime.Product.ProductDetails;
 using KMPRuntime.UI;
-using KMPRuntime.View.ViewProxy;
 
 #endregion Using directives
 

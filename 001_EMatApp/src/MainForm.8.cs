@@ -1,21 +1,9 @@
 namespace EMat.App
 {
     using LannoDex;
-    using EMat.Proc;
-    using EMat.Prog;
-    using EMat.Test;
-    using EMat.TRAN;
-    using CALSALORRuntime.Collections;
-    using EMat.F5;
-    using EMat.Logic;
-    using CALSALORRuntime.Config;
-    using CALSALORRuntime.Graphics;
-    using CALSALORRuntime.UI;
+    using KMPRuntime.UI;
     using System;
     using System.Windows.Forms;
-    using CALSALORRuntime;
-    using CALSALORRuntime.Controls;
-    using CALSALORRuntime.Button;
 
     public partial class MainForm : Form, IMainForm
     {

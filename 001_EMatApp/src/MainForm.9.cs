@@ -2,16 +2,14 @@
 
 namespace EMat.App
 {
-    public partial class MainForm : System.Windows.Forms.Form, CALSALORRuntime.UI.IMainForm
+    public partial class MainForm : System.Windows.Forms.Form, KMPRuntime.UI.IMainForm
     {
         /// <summary>
         /// Designer variable used to keep track of non-visual components.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
         
         #region Windows Form Designer generated fields
         
-        private System.Windows.Forms.MenuStrip mainMenu;
         private System.Windows.Forms.ImageList mainToolBarImageList;
         /// <summary>
         /// Each item's Name string repeats its field name. Lookups such as
@@ -20,126 +18,37 @@ namespace EMat.App
         /// </summary>
         private System.Windows.Forms.ToolStripMenuItem mainMenuEntryMaintenance;
         private System.Windows.Forms.ToolStripMenuItem mainMenuEntryEMAT_administrator;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryEMAT_Administrator_INFRA;
         /// <summary>
         /// Several captions under this entry have runs of spaces before a trailing marker. Those
         /// spaces are part of Text and are drawn as they are, so trimming them changes how the
         /// entries line up in the dropdown.
         /// </summary>
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Startowy_dla_SMPK2_PROCPR;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_NFK_NKonto_NEW_F5;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konta_MPK2_TPKNTPK_SL;
-        private System.Windows.Forms.ToolStripSeparator mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Separator3;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konwersja_kont_na_NTPK_U;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Konwersja_BROWS_Uzup_NTPK_U;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_Naprawa_ROZKOSZ_NTPK_U;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryEMAT_Administrator_INFRA_Nowa_NTPK_dla_AK_TW_wstepnie_NTPK_uproszczony_U;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie;
         /// <summary>
         /// Parent entries like this one only open their submenu, so they get no Click handler. The
         /// order of the array passed to AddRange is the order in which the children appear on
         /// screen.
         /// </summary>
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Dysponowanie;
         /// <summary>
         /// In the Text of each item, '&amp;' marks the next letter as its keyboard mnemonic and is
         /// not drawn. A literal ampersand has to be written as '&amp;&amp;'. Keep each mnemonic
         /// letter unique within one dropdown. When two items share a letter, the key moves the
         /// selection between them instead of clicking one.
         /// </summary>
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Dysponowanie_Dysponowanie_dokumentow;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Dysponowanie_Dyspon_przesuniec_min_mat_odp;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Dysponowanie_Dyspon_zwrotow_do_magazynu;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Dysponowanie_Dokumenty_z_Comfort;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Dysponowanie_Dokumenty_z_Comfort_LT_Ilosciowe;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Dysponowanie_Dokumenty_z_Comfort_MT_Ilosciowe;
-        private System.Windows.Forms.ToolStripSeparator mainMenuEntryWyposazenie_Separator1;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Ksiegowanie;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Ksiegowanie_Potwierdzanie_dokumentow;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Ksiegowanie_Odwolywanie_dokumentow;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Ksiegowanie_Przekazanie_na_kart_wyposaz_;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Ksiegowanie_Wyksiegowanie_stan_wyposaz_;
-        private System.Windows.Forms.ToolStripSeparator mainMenuEntryWyposazenie_Separator3;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Wydruk_dokumentow_zrodlowych;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Wydruki_ksiegowe;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Wydruki_ksiegowe_Dziennik_glowny_wyposazenia;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Wydruki_ksiegowe_Obroty_i_stany_wyposazenia;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Wydruki_ksiegowe_Kartoteka_wyposazenia;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Wydruki_ksiegowe_Syntet_zest_jalbetow_i_stanow;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Wydruki_ksiegowe_Skrocone_zest_stanow_wyposaz;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Wydruki_ksiegowe_Polecenia_ksiegowania_wyposaz;
-        private System.Windows.Forms.ToolStripSeparator mainMenuEntryWyposazenie_Separator6;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Zaklady;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Kartoteka_asortymentowa;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Dokumenty_zrodlowe_wyposaz_;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Dokum_zrodlowe_na_stan_koszt_;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Dostawcy;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Odbiorcy;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Slownik_analityk_PR;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Stanowiska_kosztow;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Konta_do_stanowisk_kosztow;
         /// <summary>
         /// This item has the same caption as the one directly under Obsluga_zbiorow, but it is a
         /// separate object with its own Click handler. A ToolStripItem can belong to only one
         /// DropDownItems collection. Adding it to a second collection removes it from the first, so
         /// the same entry cannot be shown in two submenus.
         /// </summary>
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Partnerzy_Materialnie_odpowiedzialni;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Rodzaje_asortymentow;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Grupy_asortymentow;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Jednostki_miary;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Konta_MPK;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Przegl_kartoteki_wyposazenia;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Kartoteka_wyposazenia;
         /// <summary>
         /// This is the twin of the Partnerzy item of the same caption and is kept as a separate
         /// object for the same reason.
         /// </summary>
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_zbiorow_Materialnie_odpowiedzialni;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Obsluga_wydrukow;
-        private System.Windows.Forms.ToolStripSeparator mainMenuEntryWyposazenie_Separator9;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Inwentaryzacja;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Inwentaryzacja_Tworzenie_arkuszy_spisowych;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Inwentaryzacja_Pobranie_stanu_ksiegowego;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Inwentaryzacja_Aktualizacja_ark_spisowych;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Inwentaryzacja_Wydruk_arkuszy_spisowych;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Inwentaryzacja_Zestawienie_spisu_z_natury;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Inwentaryzacja_Ksiegowanie_roznic_inwent_;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Inwentaryzacja_Usuwanie_arkuszy_spisowych;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Zamkniecie_okresow;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Zamkniecie_okresow_Zamkniecie_miesiaca;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Zamkniecie_okresow_Zamkniecie_roku;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Analizy;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Analizy_Syntet_specyf_obrot_dokum_wyp;
-        private System.Windows.Forms.ToolStripSeparator mainMenuEntryWyposazenie_Separator13;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Przegladarki;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Przegladarki_Stany_wg_zaksiegowanych_dokumentow;
-        private System.Windows.Forms.ToolStripSeparator mainMenuEntryWyposazenie_Separator15;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_inFra;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_inFra_Naprawcze;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_inFra_Naprawcze_Dokum_bez_naglowka_wyposaz_;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_inFra_Programy_narzedziowe;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_inFra_Programy_narzedziowe_Aktualizacja_SMOD;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_inFra_iBrows_STER_SQL;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_systemu;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_systemu_Obsluga_drukarek;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_systemu_Obsluga_drukarek_Definicja_drukarek;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_systemu_Obsluga_drukarek_Polaczenia_operator_drukarka;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_systemu_Parametry_systemowe;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_systemu_Obsluga_operatorow;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_systemu_Naprawcze;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_systemu_Naprawcze_Zadysponowane_ilosci;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_systemu_Uprawnienia;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryWyposazenie_Administrator_systemu_Licencja;
         private System.Windows.Forms.ToolStripMenuItem mainMenuEntryProcent_wykorzystania;
         private System.Windows.Forms.ToolStripMenuItem mainMenuEntryPozycje_bez_realizacji;
         private System.Windows.Forms.ToolStripMenuItem mainMenuEntryPobranie;
         private System.Windows.Forms.ToolStripMenuItem mainMenuEntryAutor;
         private System.Windows.Forms.ToolStripMenuItem mainMenuEntryPorady;
-        private System.Windows.Forms.ToolStripMenuItem mainMenuEntryZapotrzebowanie_Wniosek_o_dopisanie_indeksu;
         
         #endregion
         

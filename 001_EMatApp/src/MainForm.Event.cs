@@ -2,18 +2,8 @@ using System;
 
 namespace EMat.App
 {
-    using KMPRuntime.AspectsInfos;
     using KMPRuntime.Auth;
-    using KMPRuntime.DaneSys;
-    using KMPRuntime.Db;
-    using KMPRuntime.Dostepy;
     using KMPRuntime.Flow;
-    using KMPRuntime.ObslugaBledow;
-    using KMPRuntime.ObslugaUI;
-    using KMPRuntime.ObslugaDanych;
-    using KMPRuntime.Slowniki;
-    using KMPRuntime.Sys;
-    using KMPRuntime.Tools;
     using KMPRuntime.UI;
 
     partial class MainForm

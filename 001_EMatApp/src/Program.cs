@@ -1,10 +1,6 @@
 using System;
 using KMPRuntime.Flow.ClassRepository;
-using KMPRuntime.Window;
-using KMPRuntime.Validation;
-using KMPRuntime.Runtime;
 using KMPRuntime.Auth;
-using EMatLib.MAGIC.Database.Wsteczna;
 using KMPRuntime.Lang;
 using EMat.Const;
 
