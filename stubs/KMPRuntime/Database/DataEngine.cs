@@ -62,9 +62,11 @@ namespace KMPRuntime.Database
             this.order = order;
         }
 
-        public void SetSQL(string sql)
+        /// <summary>Sets the statement; returns this engine, so that Execute can follow on the same line.</summary>
+        public DataEngine SetSQL(string sql)
         {
             this.sql = sql;
+            return this;
         }
 
         /// <summary>The value of @name in the statement or filter (null gives SQL NULL).</summary>
@@ -95,10 +97,10 @@ namespace KMPRuntime.Database
             parameters[name + "Option"] = value == null ? 1 : 0;
         }
 
-        /// <summary>Runs the statement (or the source's query).</summary>
-        public void Execute()
+        /// <summary>Runs the statement (or the source's query); returns the number of rows it changed.</summary>
+        public int Execute()
         {
-            Run();
+            return Run();
         }
 
         /// <summary>Runs the statement or reads the source's rows with the values bound so far.</summary>
@@ -170,21 +172,24 @@ namespace KMPRuntime.Database
             return DBNull.Value;
         }
 
-        private void Run()
+        /// <summary>Runs the batch; keeps the rows of its last statement that gives rows and returns the rows changed.</summary>
+        private int Run()
         {
             string text = source != null ? SelectText() : sql;
-            if (string.IsNullOrEmpty(text)) { return; }
+            if (string.IsNullOrEmpty(text)) { return 0; }
             DataTable result = null;
+            int changed = 0;
             using (OdbcConnection connection = Connect(database))
             {
                 foreach (string statement in SplitStatements(text))
                 {
-                    DataTable rows = RunStatement(connection, statement);
+                    DataTable rows = RunStatement(connection, statement, ref changed);
                     if (rows != null) { result = rows; }
                 }
             }
             table = result;
             view = result == null ? null : new DataView(result);
+            return changed;
         }
 
         private string SelectText()
@@ -206,20 +211,21 @@ namespace KMPRuntime.Database
         {
             string name = source.Trim().Trim('[', ']', '`');
             string key = database + "." + name;
-            lock (hasIdColumn)
-            {
-                bool known;
-                if (hasIdColumn.TryGetValue(key, out known)) { return known; }
-            }
-            bool exists;
+            bool known;
+            if (hasIdColumn.TryGetValue(key, out known)) { return known; }
             using (OdbcConnection connection = Connect(database))
-            using (OdbcCommand command = new OdbcCommand("SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = ? AND COLUMN_NAME = 'id_num'", connection))
+            using (OdbcCommand command = new OdbcCommand("SELECT COUNT(*), SUM(COLUMN_NAME = 'id_num') FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = ?", connection))
             {
-                command.Parameters.Add(new OdbcParameter("p0", OdbcType.NVarChar) { Value = name });
-                exists = Convert.ToInt32(command.ExecuteScalar(), CultureInfo.InvariantCulture) > 0;
+                command.Parameters.Add(new OdbcParameter("p0", OdbcType.NVarChar) { Value = name, Size = Math.Max(1, name.Length) });
+                using (OdbcDataReader reader = command.ExecuteReader())
+                {
+                    reader.Read();
+                    known = Convert.ToInt32(reader.GetValue(0), CultureInfo.InvariantCulture) > 0 && Convert.ToInt32(reader.GetValue(1), CultureInfo.InvariantCulture) > 0;
+                    // A table that is not there yet is asked again next time.
+                    if (Convert.ToInt32(reader.GetValue(0), CultureInfo.InvariantCulture) > 0) { hasIdColumn[key] = known; }
+                }
             }
-            lock (hasIdColumn) { hasIdColumn[key] = exists; }
-            return exists;
+            return known;
         }
 
         private static OdbcConnection Connect(string database)
@@ -232,23 +238,20 @@ namespace KMPRuntime.Database
         /// <summary>The ODBC connection string of a logical database, from the program's settings file.</summary>
         private static string ConnectionString(string database)
         {
-            lock (connectionStrings)
+            string text;
+            if (connectionStrings.TryGetValue(database ?? "", out text)) { return text; }
+            Configuration config = ConfigurationManager.OpenExeConfiguration(typeof(DataEngine).Assembly.Location);
+            ConnectionStringSettings settings = config.ConnectionStrings.ConnectionStrings[database ?? ""];
+            if (settings == null)
             {
-                string text;
-                if (connectionStrings.TryGetValue(database ?? "", out text)) { return text; }
-                Configuration config = ConfigurationManager.OpenExeConfiguration(typeof(DataEngine).Assembly.Location);
-                ConnectionStringSettings settings = config.ConnectionStrings.ConnectionStrings[database ?? ""];
-                if (settings == null)
-                {
-                    throw new InvalidOperationException("The settings file " + config.FilePath + " names no connection for the database " + database + ".");
-                }
-                connectionStrings[database] = settings.ConnectionString;
-                return settings.ConnectionString;
+                throw new InvalidOperationException("The settings file " + config.FilePath + " names no connection for the database " + database + ".");
             }
+            connectionStrings[database] = settings.ConnectionString;
+            return settings.ConnectionString;
         }
 
         /// <summary>Runs one statement; returns its rows when it gives any, else null.</summary>
-        private DataTable RunStatement(OdbcConnection connection, string statement)
+        private DataTable RunStatement(OdbcConnection connection, string statement, ref int changed)
         {
             // IF [NOT] EXISTS (query) statement: MariaDB has no IF outside stored code, so the
             // query is asked first and the statement runs only when the answer fits.
@@ -268,7 +271,11 @@ namespace KMPRuntime.Database
             using (OdbcCommand command = Command(connection, statement))
             using (OdbcDataReader reader = command.ExecuteReader())
             {
-                if (reader.FieldCount == 0) { return null; }
+                if (reader.FieldCount == 0)
+                {
+                    changed += Math.Max(0, reader.RecordsAffected);
+                    return null;
+                }
                 DataTable rows = new DataTable();
                 for (int i = 0; i < reader.FieldCount; i++)
                 {
@@ -368,7 +375,7 @@ namespace KMPRuntime.Database
         }
 
         /// <summary>
-        /// SQL Server's statement as MariaDB's: [name] to `name`, @name to ? (its name added to
+        /// SQL Server's statement as MariaDB's: DateAdd and PatIndex, [name] to `name`, @name to ? (its name added to
         /// names, in order), @@IDENTITY and SCOPE_IDENTITY() to LAST_INSERT_ID(), IDENTITY(1,1) to
         /// AUTO_INCREMENT, backslashes in quoted text kept as text, INFORMATION_SCHEMA lookups
         /// limited to the current database, and in CREATE/ALTER TABLE SQL Server's types as MariaDB's
@@ -376,6 +383,7 @@ namespace KMPRuntime.Database
         /// </summary>
         private static string Adapt(string statement, List<string> names)
         {
+            statement = AdaptFunctions(statement);
             bool definition = Regex.IsMatch(statement, @"^\s*(CREATE|ALTER)\s+TABLE\b", RegexOptions.IgnoreCase);
             StringBuilder result = new StringBuilder();
             StringBuilder code = new StringBuilder();
@@ -420,6 +428,77 @@ namespace KMPRuntime.Database
             return result.ToString();
         }
 
+        /// <summary>
+        /// SQL Server's functions that MariaDB lacks: DateAdd(unit, n, date) as DATE_ADD(date,
+        /// INTERVAL (n) unit), a 'mm/dd/yyyy' date as a date; PatIndex(pattern, text) as 1 when the
+        /// text is like the pattern, else 0 (the filters only ask whether it is above 0), with the
+        /// pattern's + joins as CONCAT.
+        /// </summary>
+        private static string AdaptFunctions(string statement)
+        {
+            statement = RewriteCalls(statement, "DateAdd", args =>
+            {
+                string date = Regex.IsMatch(args[2], @"^'\d{1,2}/\d{1,2}/\d{4}'$") ? "STR_TO_DATE(" + args[2] + ", '%m/%d/%Y')" : args[2];
+                return "DATE_ADD(" + date + ", INTERVAL (" + args[1] + ") " + args[0].ToUpperInvariant() + ")";
+            }, 3);
+            statement = RewriteCalls(statement, "PatIndex", args =>
+            {
+                List<string> parts = TopLevelSplit(args[0], 0, args[0].Length, '+');
+                string pattern = parts.Count > 1 ? "CONCAT(" + string.Join(", ", parts.ToArray()) + ")" : args[0];
+                return "(CASE WHEN (" + args[1] + ") LIKE " + pattern + " THEN 1 ELSE 0 END)";
+            }, 2);
+            return statement;
+        }
+
+        private static string RewriteCalls(string statement, string function, Func<List<string>, string> rewrite, int argumentCount)
+        {
+            Regex call = new Regex(@"\b" + function + @"\s*\(", RegexOptions.IgnoreCase);
+            int from = 0;
+            Match match;
+            while ((match = call.Match(statement, from)).Success)
+            {
+                if (InsideQuotes(statement, match.Index)) { from = match.Index + match.Length; continue; }
+                int close = ClosingParen(statement, match.Index + match.Length - 1);
+                List<string> args = TopLevelSplit(statement, match.Index + match.Length, close, ',');
+                if (args.Count != argumentCount) { from = match.Index + match.Length; continue; }
+                string replacement = rewrite(args);
+                statement = statement.Substring(0, match.Index) + replacement + statement.Substring(close + 1);
+                from = match.Index + replacement.Length;
+            }
+            return statement;
+        }
+
+        /// <summary>The parts of text[start..end) between the separators that stand outside quotes and parentheses.</summary>
+        private static List<string> TopLevelSplit(string text, int start, int end, char separator)
+        {
+            List<string> parts = new List<string>();
+            int depth = 0, from = start;
+            for (int i = start; i < end; i++)
+            {
+                char c = text[i];
+                if (c == '\'' || c == '[' || c == '`' || c == '"') { i = SkipQuoted(text, i); }
+                else if (c == '(') { depth++; }
+                else if (c == ')') { depth--; }
+                else if (c == separator && depth == 0) { parts.Add(text.Substring(from, i - from).Trim()); from = i + 1; }
+            }
+            parts.Add(text.Substring(from, end - from).Trim());
+            return parts;
+        }
+
+        private static bool InsideQuotes(string text, int position)
+        {
+            for (int i = 0; i < position; i++)
+            {
+                char c = text[i];
+                if (c == '\'' || c == '[' || c == '`' || c == '"')
+                {
+                    i = SkipQuoted(text, i);
+                    if (i >= position) { return true; }
+                }
+            }
+            return false;
+        }
+
         private static readonly RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;
 
         private static string AdaptCode(string code, bool definition)
@@ -441,6 +520,8 @@ namespace KMPRuntime.Database
                 code = Regex.Replace(code, afterName + @"smalldatetime\b", "datetime", Options);
                 code = Regex.Replace(code, afterName + @"datetime2\b", "datetime(6)", Options);
                 code = Regex.Replace(code, afterName + @"uniqueidentifier\b", "char(36)", Options);
+                // SQL Server's float is double precision; MariaDB's is single.
+                code = Regex.Replace(code, afterName + @"float\b(?!\s*\()", "double", Options);
             }
             return code;
         }
