@@ -43,10 +43,11 @@ namespace KMPRuntime.Lang
         }
 
         /// <summary>
-        /// True where the program's (or its n-th caller's) number-th text file is an input at its
-        /// end (see KMPRuntime.Report.TextInputEngine.EOF).
+        /// True where the program's (or its n-th caller's) text input number ioNumber (1-based, in
+        /// the order of its input engine fields) has nothing more to read (TextInputEngine.EOF);
+        /// false where it has no such input.
         /// </summary>
-        public static bool EOF(object program, int generation, int number)
+        public static bool EOF(object program, int generation, int ioNumber)
         {
             object task = program;
             for (int i = 0; i < generation && task != null; i++)
@@ -54,7 +55,15 @@ namespace KMPRuntime.Lang
                 FieldInfo parent = task.GetType().GetField("parent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 task = parent == null ? null : parent.GetValue(task);
             }
-            return KMPRuntime.Report.TextInputEngine.EOF(task, number);
+            if (task == null) return false;
+            int n = 0;
+            foreach (FieldInfo field in task.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                if (field.FieldType != typeof(KMPRuntime.Report.TextInputEngine) || ++n != ioNumber) continue;
+                var engine = (KMPRuntime.Report.TextInputEngine)field.GetValue(task);
+                return engine == null || engine.EOF;
+            }
+            return false;
         }
 
         public static bool EOF(object program)

@@ -463,10 +463,20 @@ namespace KMPRuntime.Lang
             return true;
         }
 
-        /// <summary>The page that the task's number-th report is on (see KMPRuntime.Report.TextOutputEngine.ReportPage).</summary>
-        public static int ReportPage(int generation, int number)
+        private static readonly System.Collections.Generic.Dictionary<string, int> reportPages =
+            new System.Collections.Generic.Dictionary<string, int>();
+
+        /// <summary>The page that report output number (of this generation) is on, as the output last set it; 0 for none.</summary>
+        public static int ReportPage(int generation, int output)
         {
-            return KMPRuntime.Report.TextOutputEngine.ReportPage(generation, number);
+            int page;
+            lock (reportPages) return reportPages.TryGetValue(generation + ":" + output, out page) ? page : 0;
+        }
+
+        /// <summary>Sets the page number that ReportPage answers (called by the report outputs).</summary>
+        public static void SetReportPage(int generation, int output, int page)
+        {
+            lock (reportPages) reportPages[generation + ":" + output] = page;
         }
 
         /// <summary>A text of the program's resources by key ("Program.Control.hint"); empty where none is kept.</summary>
