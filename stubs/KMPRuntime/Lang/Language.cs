@@ -7,7 +7,8 @@ using System.Text.RegularExpressions;
 namespace KMPRuntime.Lang
 {
     /// <summary>
-    /// The 4GL's functions on values and their picture formats (see Picture for the picture rules).
+    /// The 4GL's functions on values and their picture formats (see Picture for the picture rules);
+    /// the value functions also in extension form through LanguageExtensions.
     /// </summary>
     public static partial class Language
     {

@@ -13,23 +13,23 @@ namespace KMPRuntime.Lang
         public const string empty_ = " ";
 
         /// <summary>Texts equal when they differ only in trailing blanks (null is empty).</summary>
-        public static bool StrEquals(this string a, string b)
+        public static bool StrEquals(string a, string b)
         {
             return string.Equals((a ?? "").TrimEnd(' '), (b ?? "").TrimEnd(' '), StringComparison.Ordinal);
         }
 
         /// <summary>Text without leading and trailing blanks.</summary>
-        public static string STrim(this string s)
+        public static string STrim(string s)
         {
             return (s ?? "").Trim(' ');
         }
 
-        public static string RightTrim(this string s)
+        public static string RightTrim(string s)
         {
             return (s ?? "").TrimEnd(' ');
         }
 
-        public static string LeftTrim(this string s)
+        public static string LeftTrim(string s)
         {
             return (s ?? "").TrimStart(' ');
         }
@@ -49,7 +49,7 @@ namespace KMPRuntime.Lang
         }
 
         /// <summary>length characters from the 1-based position start.</summary>
-        public static string SSubstring(this string s, int start, int length)
+        public static string SSubstring(string s, int start, int length)
         {
             s = s ?? "";
             if (start < 1) { length += start - 1; start = 1; }
@@ -57,35 +57,35 @@ namespace KMPRuntime.Lang
             return s.Substring(start - 1, Math.Min(length, s.Length - start + 1));
         }
 
-        public static string SSubstring(this string s, decimal start, decimal length)
+        public static string SSubstring(string s, decimal start, decimal length)
         {
             return SSubstring(s, (int)start, (int)length);
         }
 
-        public static string LeftSubstring(this string s, int length)
+        public static string LeftSubstring(string s, int length)
         {
             return SSubstring(s, 1, length);
         }
 
-        public static string LeftSubstring(this string s, decimal length)
+        public static string LeftSubstring(string s, decimal length)
         {
             return SSubstring(s, 1, (int)length);
         }
 
-        public static string RightSubstring(this string s, int length)
+        public static string RightSubstring(string s, int length)
         {
             s = s ?? "";
             if (length <= 0) return "";
             return length >= s.Length ? s : s.Substring(s.Length - length);
         }
 
-        public static int SLength(this string s)
+        public static int SLength(string s)
         {
             return (s ?? "").Length;
         }
 
         /// <summary>The 1-based position of what in s, 0 where s does not hold it.</summary>
-        public static int SIndexOf(this string s, string what)
+        public static int SIndexOf(string s, string what)
         {
             if (string.IsNullOrEmpty(what)) return 0;
             return (s ?? "").IndexOf(what, StringComparison.Ordinal) + 1;
