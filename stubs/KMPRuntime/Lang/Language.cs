@@ -361,20 +361,34 @@ namespace KMPRuntime.Lang
         // ---- comparisons and arithmetic on values of any type ----
 
         /// <summary>
-        /// Compares two values the 4GL way: texts without regard to trailing blanks (ordinal),
-        /// numbers by value whatever their types, dates and logical values in order. Null is
-        /// less than any value.
+        /// Compares two values the 4GL way: texts without regard to trailing blanks, character by
+        /// character in the old code page's order; a number and a text by value where the text is
+        /// a number; numbers by value whatever their types; dates, times and logical values in
+        /// order. Null is less than any value.
         /// </summary>
         public static int ObjCompare(object a, object b)
         {
             if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
-            if (a is string || b is string || a is char || b is char)
-                return string.CompareOrdinal(Convert.ToString(a, CultureInfo.InvariantCulture).TrimEnd(),
-                    Convert.ToString(b, CultureInfo.InvariantCulture).TrimEnd());
+            bool textA = a is string || a is char, textB = b is string || b is char;
+            if (textA != textB && IsNumber(textA ? b : a) && Regex.IsMatch(Convert.ToString(textA ? a : b), @"^\s*-?\d+([.,]\d+)?\s*$"))
+                return ToDecimal(a).CompareTo(ToDecimal(b));
+            if (textA || textB)
+            {
+                string x = Convert.ToString(a, CultureInfo.InvariantCulture).TrimEnd(' ');
+                string y = Convert.ToString(b, CultureInfo.InvariantCulture).TrimEnd(' ');
+                for (int i = 0; i < x.Length && i < y.Length; i++)
+                    if (x[i] != y[i]) return OldCode(x[i]).CompareTo(OldCode(y[i]));
+                return x.Length.CompareTo(y.Length);
+            }
             if (a is DateTime && b is DateTime) return ((DateTime)a).CompareTo((DateTime)b);
             if (a is TimeSpan && b is TimeSpan) return ((TimeSpan)a).CompareTo((TimeSpan)b);
             if (a is bool && b is bool) return ((bool)a).CompareTo((bool)b);
             return ToDecimal(a).CompareTo(ToDecimal(b));
+        }
+
+        private static bool IsNumber(object v)
+        {
+            return v is int || v is long || v is decimal || v is double || v is short || v is byte || v is float;
         }
 
         public static bool ObjEquals(object a, object b) { return ObjCompare(a, b) == 0; }
