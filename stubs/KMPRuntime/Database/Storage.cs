@@ -10,7 +10,8 @@ namespace KMPRuntime.Database
     /// tables' Prepare*, Insert, Update and Read* methods call it. Dates are kept in three forms:
     /// char(8) text "YYYYMMDD", an int day number (day 693961 is 1901/01/01, as the project's
     /// DateAdd filters use it; 0 is the empty date) and a datetime column. Times are seconds since
-    /// midnight (bigint) or "HHMMSS" text.
+    /// midnight (bigint) or "HHMMSS" text. Some tables call StringToDbString, DateToDbString and
+    /// BooleanToDbBit on the value itself (x.StringToDbString()), so those three are extensions.
     /// </summary>
     public static class Storage
     {
@@ -18,7 +19,7 @@ namespace KMPRuntime.Database
         private const int DayOfFirstDate = 1;
 
         /// <summary>The text without the blanks that pad it to its picture's length (reads pad it again).</summary>
-        public static string StringToDbString(string value)
+        public static string StringToDbString(this string value)
         {
             return (value ?? "").TrimEnd(' ');
         }
@@ -53,7 +54,7 @@ namespace KMPRuntime.Database
             return Convert.ToInt64(value, CultureInfo.InvariantCulture);
         }
 
-        public static bool BooleanToDbBit(bool value)
+        public static bool BooleanToDbBit(this bool value)
         {
             return value;
         }
@@ -68,7 +69,7 @@ namespace KMPRuntime.Database
         }
 
         /// <summary>The date as "YYYYMMDD" for a char(8) column; the empty date gives "00000000".</summary>
-        public static string DateToDbString(DateTime value, string format)
+        public static string DateToDbString(this DateTime value, string format)
         {
             if (value == DateTime.MinValue) { return "00000000"; }
             return value.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
