@@ -10,8 +10,8 @@ namespace KMPRuntime.Database
     /// tables' Prepare*, Insert, Update and Read* methods call it. Dates are kept in three forms:
     /// char(8) text "YYYYMMDD", an int day number (day 693961 is 1901/01/01, as the project's
     /// DateAdd filters use it; 0 is the empty date) and a datetime column. Times are seconds since
-    /// midnight (bigint) or "HHMMSS" text. Some tables call StringToDbString, DateToDbString and
-    /// BooleanToDbBit on the value itself (x.StringToDbString()), so those three are extensions.
+    /// midnight (bigint) or "HHMMSS" text. Some tables call the converters on the value itself
+    /// (Alpha.StringToDbString(), dataRowView["X"].DbNumberToDecimal()), so those are extensions.
     /// </summary>
     public static class Storage
     {
@@ -24,25 +24,25 @@ namespace KMPRuntime.Database
             return (value ?? "").TrimEnd(' ');
         }
 
-        public static string DbStringToString(object value)
+        public static string DbStringToString(this object value)
         {
             if (value == null || value is DBNull) { return ""; }
             if (value is byte[]) { return Encoding.UTF8.GetString((byte[])value); }
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
-        public static decimal NumberToDecimal(object value)
+        public static decimal NumberToDecimal(this object value)
         {
             if (value == null || value is DBNull) { return 0m; }
             return Convert.ToDecimal(value, CultureInfo.InvariantCulture);
         }
 
-        public static decimal DbNumberToDecimal(object value)
+        public static decimal DbNumberToDecimal(this object value)
         {
             return NumberToDecimal(value);
         }
 
-        public static int DbIntegerToInt(object value)
+        public static int DbIntegerToInt(this object value)
         {
             if (value == null || value is DBNull) { return 0; }
             return Convert.ToInt32(value, CultureInfo.InvariantCulture);
@@ -59,7 +59,7 @@ namespace KMPRuntime.Database
             return value;
         }
 
-        public static bool DbBoolToBoolean(object value)
+        public static bool DbBoolToBoolean(this object value)
         {
             if (value == null || value is DBNull) { return false; }
             if (value is bool) { return (bool)value; }
@@ -75,7 +75,7 @@ namespace KMPRuntime.Database
             return value.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
         }
 
-        public static DateTime DbStringToDate(string value, string format)
+        public static DateTime DbStringToDate(this string value, string format)
         {
             DateTime date;
             if (value != null && DateTime.TryParseExact(value.Trim(), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
