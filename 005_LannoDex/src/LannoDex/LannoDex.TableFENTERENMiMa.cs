@@ -5,11 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Collections.Generic;
 using KMPRuntime.Database;
-using KMPRuntime.Classes.General;
-using KMPRuntime.Classes.Numeric;
-using KMPRuntime.Diagnostics;
-using KMPRuntime.EventingClasses;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
 
 namespace LannoDex

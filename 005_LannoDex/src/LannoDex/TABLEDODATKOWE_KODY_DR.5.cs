@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Environment ;
 
 namespace LannoDex {
    public partial class TableDodatkowe_kody_DR : ISqlTable{

@@ -6,7 +6,6 @@ using System.Text;
 using System.Reflection;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.UI.DescriptiveControl;
 
 namespace LannoDex
 {

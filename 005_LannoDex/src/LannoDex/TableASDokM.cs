@@ -2,15 +2,10 @@ using System;
 using System.Data;
 using System.Text;
 using KMPRuntime.Database;
-using KMPRuntime.Cloud;
-using KMPRuntime.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Drawing;
 using System.Collections.Generic;
-using KMPRuntime.Testing;
 
 
-using KMPRuntime.Windows.Forms.FormAssist;
 
 using LannoDex;
 

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Text;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
 namespace LannoDex
 {
     /// <summary>

@@ -7,16 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Financial;
-using KMPRuntime.Globals;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Menus;
-using KMPRuntime.Speed;
-using KMPRuntime.Stream;
-using KMPRuntime.Text;
-using KMPRuntime.Threads;
-using KMPRuntime.Time;
 using KMPRuntime.UI;
 
 namespace LannoDex {

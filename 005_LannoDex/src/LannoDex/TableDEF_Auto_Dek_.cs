@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Tools;
 using KMPRuntime.UI;
 namespace LannoDex
 {

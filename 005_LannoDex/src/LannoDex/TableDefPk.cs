@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Mech;
-using KMPRuntime.Draw;
-using KMPRuntime.Animate;
-using KMPRuntime.Sound;
-using KMPRuntime.Shapes;
 
 namespace LannoDex
 {

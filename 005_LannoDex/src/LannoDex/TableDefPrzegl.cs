@@ -6,7 +6,6 @@ namespace LannoDex {
     using KMPRuntime.Database;
     using System.Data;
     using KMPRuntime.Lang;
-    using KMPRuntime.Presentation.WindowsForms;
     using System.Reflection;
 
     /// <summary>

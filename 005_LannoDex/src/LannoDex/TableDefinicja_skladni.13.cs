@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.File;
 
 namespace LannoDex
 {

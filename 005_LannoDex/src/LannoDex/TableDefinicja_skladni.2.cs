@@ -1,12 +1,8 @@
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Format;
 using System.Drawing.Imaging;
 using System.Data.Common;
-using KMPRuntime.Entity;
-using KMPRuntime.CallOut;
-using KMPRuntime.Database.Impl;
 namespace LannoDex
 {
 public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
@@ -32,24 +28,24 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_2_Znak_rozdzielajacy { get { return "X"; } }
 	public virtual string _2_Znak_rozdzielajacy
 	{
-		get { return _Descri__2_Znak_rozdzielajacy; }
+		get { return field__2_Znak_rozdzielajacy; }
 		set
 		{
 			// The incoming value is normalized with the same "X" picture before comparing, so an
 			// assignment that normalizes to the stored text changes nothing: no dirty flag and no
 			// notification. Compare and store must use the same picture, or equal values would be
 			// treated as changes.
-			if (_Descri__2_Znak_rozdzielajacy != KMPRuntime.Lang.Language.ZeroStr(value, "X"))
+			if (field__2_Znak_rozdzielajacy != KMPRuntime.Lang.Language.ZeroStr(value, "X"))
 			{
 				// Normalization runs a second time here, so the stored value is exactly what the
 				// comparison above was checked against.
-				_Descri__2_Znak_rozdzielajacy = KMPRuntime.Lang.Language.ZeroStr(value, "X");
+				field__2_Znak_rozdzielajacy = KMPRuntime.Lang.Language.ZeroStr(value, "X");
 				// The dirty flag is set before the notification, so a handler that reads it
 				// already sees the field as changed.
-				_2_Znak_rozdzielajacy_IsDirty = true;
+				isDirty__2_Znak_rozdzielajacy = true;
 				// The handler gets null instead of event arguments, so subscribers must not read
 				// anything from the second parameter. With no subscribers this step is skipped.
-				if (_Descri__2_Znak_rozdzielajacy_PropertyChanged != null) { _Descri__2_Znak_rozdzielajacy_PropertyChanged(this, null); }
+				if (eventUpdate__2_Znak_rozdzielajacy != null) { eventUpdate__2_Znak_rozdzielajacy(this, null); }
 			}
 		}
 	}
@@ -60,14 +56,14 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_2_Nazwa_czlonu { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string _2_Nazwa_czlonu
 	{
-		get { return _Descri__2_Nazwa_czlonu; }
+		get { return field__2_Nazwa_czlonu; }
 		set
 		{
-			if (_Descri__2_Nazwa_czlonu != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
+			if (field__2_Nazwa_czlonu != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri__2_Nazwa_czlonu = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-				_2_Nazwa_czlonu_IsDirty = true;
-				if (_Descri__2_Nazwa_czlonu_PropertyChanged != null) { _Descri__2_Nazwa_czlonu_PropertyChanged(this, null); }
+				field__2_Nazwa_czlonu = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+				isDirty__2_Nazwa_czlonu = true;
+				if (eventUpdate__2_Nazwa_czlonu != null) { eventUpdate__2_Nazwa_czlonu(this, null); }
 			}
 		}
 	}
@@ -78,14 +74,14 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_2_Picture { get { return "U"; } }
 	public virtual string _2_Picture
 	{
-		get { return _Descri__2_Picture; }
+		get { return field__2_Picture; }
 		set
 		{
-			if (_Descri__2_Picture != KMPRuntime.Lang.Language.ZeroStr(value, "U"))
+			if (field__2_Picture != KMPRuntime.Lang.Language.ZeroStr(value, "U"))
 			{
-				_Descri__2_Picture = KMPRuntime.Lang.Language.ZeroStr(value, "U");
-				_2_Picture_IsDirty = true;
-				if (_Descri__2_Picture_PropertyChanged != null) { _Descri__2_Picture_PropertyChanged(this, null); }
+				field__2_Picture = KMPRuntime.Lang.Language.ZeroStr(value, "U");
+				isDirty__2_Picture = true;
+				if (eventUpdate__2_Picture != null) { eventUpdate__2_Picture(this, null); }
 			}
 		}
 	}
@@ -93,7 +89,7 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	/// Read-only; there is no setter, so this property never sets a dirty flag or raises a
 	/// notification. Any change goes through the returned object.
 	/// </summary>
-	public virtual DataTak_Nie_P Empty_Name_5 { get { return _data_Empty_Name_5; } }
+	public virtual DataTak_Nie_P Empty_Name_5 { get { return data_Empty_Name_5; } }
 	/// <summary>
 	/// Used literally again in the setter; the short pictures for Empty_Name_6 and Empty_Name_7
 	/// differ from the twenty-character ones for Empty_Name_8 to Empty_Name_10.
@@ -101,30 +97,30 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string FormatEmpty_Name_6 { get { return "XXXXX"; } }
 	public virtual string Empty_Name_6
 	{
-		get { return _Descri_Empty_Name_6; }
+		get { return field_Empty_Name_6; }
 		set
 		{
 			// Same normalize-then-compare rule as the other text fields: repeating the current
 			// value, after normalization, leaves the dirty flag alone.
-			if (_Descri_Empty_Name_6 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
+			if (field_Empty_Name_6 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
 			{
-				_Descri_Empty_Name_6 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
-				_Empty_Name_6_IsDirty = true;
-				if (_Descri_Empty_Name_6_PropertyChanged != null) { _Descri_Empty_Name_6_PropertyChanged(this, null); }
+				field_Empty_Name_6 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
+				isDirty_Empty_Name_6 = true;
+				if (eventUpdate_Empty_Name_6 != null) { eventUpdate_Empty_Name_6(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_7 { get { return "XXXXX"; } }
 	public virtual string Empty_Name_7
 	{
-		get { return _Descri_Empty_Name_7; }
+		get { return field_Empty_Name_7; }
 		set
 		{
-			if (_Descri_Empty_Name_7 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
+			if (field_Empty_Name_7 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
 			{
-				_Descri_Empty_Name_7 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
-				_Empty_Name_7_IsDirty = true;
-				if (_Descri_Empty_Name_7_PropertyChanged != null) { _Descri_Empty_Name_7_PropertyChanged(this, null); }
+				field_Empty_Name_7 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
+				isDirty_Empty_Name_7 = true;
+				if (eventUpdate_Empty_Name_7 != null) { eventUpdate_Empty_Name_7(this, null); }
 			}
 		}
 	}
@@ -135,42 +131,42 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string FormatEmpty_Name_8 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string Empty_Name_8
 	{
-		get { return _Descri_Empty_Name_8; }
+		get { return field_Empty_Name_8; }
 		set
 		{
-			if (_Descri_Empty_Name_8 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
+			if (field_Empty_Name_8 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri_Empty_Name_8 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
-				_Empty_Name_8_IsDirty = true;
-				if (_Descri_Empty_Name_8_PropertyChanged != null) { _Descri_Empty_Name_8_PropertyChanged(this, null); }
+				field_Empty_Name_8 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+				isDirty_Empty_Name_8 = true;
+				if (eventUpdate_Empty_Name_8 != null) { eventUpdate_Empty_Name_8(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_9 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string Empty_Name_9
 	{
-		get { return _Descri_Empty_Name_9; }
+		get { return field_Empty_Name_9; }
 		set
 		{
-			if (_Descri_Empty_Name_9 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
+			if (field_Empty_Name_9 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri_Empty_Name_9 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
-				_Empty_Name_9_IsDirty = true;
-				if (_Descri_Empty_Name_9_PropertyChanged != null) { _Descri_Empty_Name_9_PropertyChanged(this, null); }
+				field_Empty_Name_9 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+				isDirty_Empty_Name_9 = true;
+				if (eventUpdate_Empty_Name_9 != null) { eventUpdate_Empty_Name_9(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_10 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string Empty_Name_10
 	{
-		get { return _Descri_Empty_Name_10; }
+		get { return field_Empty_Name_10; }
 		set
 		{
-			if (_Descri_Empty_Name_10 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
+			if (field_Empty_Name_10 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri_Empty_Name_10 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
-				_Empty_Name_10_IsDirty = true;
-				if (_Descri_Empty_Name_10_PropertyChanged != null) { _Descri_Empty_Name_10_PropertyChanged(this, null); }
+				field_Empty_Name_10 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+				isDirty_Empty_Name_10 = true;
+				if (eventUpdate_Empty_Name_10 != null) { eventUpdate_Empty_Name_10(this, null); }
 			}
 		}
 	}
@@ -181,20 +177,20 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_3_Dlugosc { get { return "##"; } }
 	public virtual int _3_Dlugosc
 	{
-		get { return _Descri__3_Dlugosc; }
+		get { return field__3_Dlugosc; }
 		set
 		{
 			// Integers are compared as they are, with no normalization, so any different value
 			// marks the field dirty and notifies, including zero and negative numbers.
-			if (_Descri__3_Dlugosc != value)
+			if (field__3_Dlugosc != value)
 			{
-				_Descri__3_Dlugosc = value;
+				field__3_Dlugosc = value;
 				// Only this flag is set; other fields' flags are untouched, so each column is
 				// tracked on its own.
-				_3_Dlugosc_IsDirty = true;
+				isDirty__3_Dlugosc = true;
 				// Raised only on a real change, so code that assigns the same length repeatedly
 				// causes no extra notifications.
-				if (_Descri__3_Dlugosc_PropertyChanged != null) { _Descri__3_Dlugosc_PropertyChanged(this, null); }
+				if (eventUpdate__3_Dlugosc != null) { eventUpdate__3_Dlugosc(this, null); }
 			}
 		}
 	}
@@ -217,16 +213,16 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_3_Funkcja_wypelniaj_ { get { return "XXX"; } }
 	public virtual string _3_Funkcja_wypelniaj_
 	{
-		get { return _Descri__3_Funkcja_wypelniaj_; }
+		get { return field__3_Funkcja_wypelniaj_; }
 		set
 		{
 			// Compared after "XXX" normalization, so two inputs that normalize to the same text
 			// count as one value.
-			if (_Descri__3_Funkcja_wypelniaj_ != KMPRuntime.Lang.Language.ZeroStr(value, "XXX"))
+			if (field__3_Funkcja_wypelniaj_ != KMPRuntime.Lang.Language.ZeroStr(value, "XXX"))
 			{
-				_Descri__3_Funkcja_wypelniaj_ = KMPRuntime.Lang.Language.ZeroStr(value, "XXX");
-				_3_Funkcja_wypelniaj__IsDirty = true;
-				if (_Descri__3_Funkcja_wypelniaj__PropertyChanged != null) { _Descri__3_Funkcja_wypelniaj__PropertyChanged(this, null); }
+				field__3_Funkcja_wypelniaj_ = KMPRuntime.Lang.Language.ZeroStr(value, "XXX");
+				isDirty__3_Funkcja_wypelniaj_ = true;
+				if (eventUpdate__3_Funkcja_wypelniaj_ != null) { eventUpdate__3_Funkcja_wypelniaj_(this, null); }
 			}
 		}
 	}
@@ -237,14 +233,14 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_3_Klucz_funkcji { get { return "XXXXXXXXXXXXXXX"; } }
 	public virtual string _3_Klucz_funkcji
 	{
-		get { return _Descri__3_Klucz_funkcji; }
+		get { return field__3_Klucz_funkcji; }
 		set
 		{
-			if (_Descri__3_Klucz_funkcji != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXX"))
+			if (field__3_Klucz_funkcji != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXX"))
 			{
-				_Descri__3_Klucz_funkcji = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
-				_3_Klucz_funkcji_IsDirty = true;
-				if (_Descri__3_Klucz_funkcji_PropertyChanged != null) { _Descri__3_Klucz_funkcji_PropertyChanged(this, null); }
+				field__3_Klucz_funkcji = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
+				isDirty__3_Klucz_funkcji = true;
+				if (eventUpdate__3_Klucz_funkcji != null) { eventUpdate__3_Klucz_funkcji(this, null); }
 			}
 		}
 	}
@@ -254,16 +250,16 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_3_Od_znaku { get { return "##"; } }
 	public virtual int _3_Od_znaku
 	{
-		get { return _Descri__3_Od_znaku; }
+		get { return field__3_Od_znaku; }
 		set
 		{
 			// Plain integer comparison; the start position is stored without any range check
 			// against the length or the field width.
-			if (_Descri__3_Od_znaku != value)
+			if (field__3_Od_znaku != value)
 			{
-				_Descri__3_Od_znaku = value;
-				_3_Od_znaku_IsDirty = true;
-				if (_Descri__3_Od_znaku_PropertyChanged != null) { _Descri__3_Od_znaku_PropertyChanged(this, null); }
+				field__3_Od_znaku = value;
+				isDirty__3_Od_znaku = true;
+				if (eventUpdate__3_Od_znaku != null) { eventUpdate__3_Od_znaku(this, null); }
 			}
 		}
 	}
@@ -285,15 +281,15 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_3_Znak_rozdzielajacy { get { return "X"; } }
 	public virtual string _3_Znak_rozdzielajacy
 	{
-		get { return _Descri__3_Znak_rozdzielajacy; }
+		get { return field__3_Znak_rozdzielajacy; }
 		set
 		{
 			// Compared after normalization with "X", the same picture used when storing.
-			if (_Descri__3_Znak_rozdzielajacy != KMPRuntime.Lang.Language.ZeroStr(value, "X"))
+			if (field__3_Znak_rozdzielajacy != KMPRuntime.Lang.Language.ZeroStr(value, "X"))
 			{
-				_Descri__3_Znak_rozdzielajacy = KMPRuntime.Lang.Language.ZeroStr(value, "X");
-				_3_Znak_rozdzielajacy_IsDirty = true;
-				if (_Descri__3_Znak_rozdzielajacy_PropertyChanged != null) { _Descri__3_Znak_rozdzielajacy_PropertyChanged(this, null); }
+				field__3_Znak_rozdzielajacy = KMPRuntime.Lang.Language.ZeroStr(value, "X");
+				isDirty__3_Znak_rozdzielajacy = true;
+				if (eventUpdate__3_Znak_rozdzielajacy != null) { eventUpdate__3_Znak_rozdzielajacy(this, null); }
 			}
 		}
 	}
@@ -304,14 +300,14 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_3_Nazwa_czlonu { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string _3_Nazwa_czlonu
 	{
-		get { return _Descri__3_Nazwa_czlonu; }
+		get { return field__3_Nazwa_czlonu; }
 		set
 		{
-			if (_Descri__3_Nazwa_czlonu != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
+			if (field__3_Nazwa_czlonu != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri__3_Nazwa_czlonu = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-				_3_Nazwa_czlonu_IsDirty = true;
-				if (_Descri__3_Nazwa_czlonu_PropertyChanged != null) { _Descri__3_Nazwa_czlonu_PropertyChanged(this, null); }
+				field__3_Nazwa_czlonu = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+				isDirty__3_Nazwa_czlonu = true;
+				if (eventUpdate__3_Nazwa_czlonu != null) { eventUpdate__3_Nazwa_czlonu(this, null); }
 			}
 		}
 	}
@@ -321,47 +317,47 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_3_Picture { get { return "U"; } }
 	public virtual string _3_Picture
 	{
-		get { return _Descri__3_Picture; }
+		get { return field__3_Picture; }
 		set
 		{
-			if (_Descri__3_Picture != KMPRuntime.Lang.Language.ZeroStr(value, "U"))
+			if (field__3_Picture != KMPRuntime.Lang.Language.ZeroStr(value, "U"))
 			{
-				_Descri__3_Picture = KMPRuntime.Lang.Language.ZeroStr(value, "U");
-				_3_Picture_IsDirty = true;
-				if (_Descri__3_Picture_PropertyChanged != null) { _Descri__3_Picture_PropertyChanged(this, null); }
+				field__3_Picture = KMPRuntime.Lang.Language.ZeroStr(value, "U");
+				isDirty__3_Picture = true;
+				if (eventUpdate__3_Picture != null) { eventUpdate__3_Picture(this, null); }
 			}
 		}
 	}
 	/// <summary>
 	/// No setter; this field never marks itself dirty from here.
 	/// </summary>
-	public virtual DataTak_Nie_P Empty_Name_11 { get { return _data_Empty_Name_11; } }
+	public virtual DataTak_Nie_P Empty_Name_11 { get { return data_Empty_Name_11; } }
 	public virtual string FormatEmpty_Name_12 { get { return "XXXXX"; } }
 	public virtual string Empty_Name_12
 	{
-		get { return _Descri_Empty_Name_12; }
+		get { return field_Empty_Name_12; }
 		set
 		{
 			// Normalized with the five-character picture before comparing, as with Empty_Name_6.
-			if (_Descri_Empty_Name_12 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
+			if (field_Empty_Name_12 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
 			{
-				_Descri_Empty_Name_12 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
-				_Empty_Name_12_IsDirty = true;
-				if (_Descri_Empty_Name_12_PropertyChanged != null) { _Descri_Empty_Name_12_PropertyChanged(this, null); }
+				field_Empty_Name_12 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
+				isDirty_Empty_Name_12 = true;
+				if (eventUpdate_Empty_Name_12 != null) { eventUpdate_Empty_Name_12(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_13 { get { return "XXXXX"; } }
 	public virtual string Empty_Name_13
 	{
-		get { return _Descri_Empty_Name_13; }
+		get { return field_Empty_Name_13; }
 		set
 		{
-			if (_Descri_Empty_Name_13 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
+			if (field_Empty_Name_13 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
 			{
-				_Descri_Empty_Name_13 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
-				_Empty_Name_13_IsDirty = true;
-				if (_Descri_Empty_Name_13_PropertyChanged != null) { _Descri_Empty_Name_13_PropertyChanged(this, null); }
+				field_Empty_Name_13 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
+				isDirty_Empty_Name_13 = true;
+				if (eventUpdate_Empty_Name_13 != null) { eventUpdate_Empty_Name_13(this, null); }
 			}
 		}
 	}
@@ -371,42 +367,42 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string FormatEmpty_Name_14 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string Empty_Name_14
 	{
-		get { return _Descri_Empty_Name_14; }
+		get { return field_Empty_Name_14; }
 		set
 		{
-			if (_Descri_Empty_Name_14 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
+			if (field_Empty_Name_14 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri_Empty_Name_14 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
-				_Empty_Name_14_IsDirty = true;
-				if (_Descri_Empty_Name_14_PropertyChanged != null) { _Descri_Empty_Name_14_PropertyChanged(this, null); }
+				field_Empty_Name_14 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+				isDirty_Empty_Name_14 = true;
+				if (eventUpdate_Empty_Name_14 != null) { eventUpdate_Empty_Name_14(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_15 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string Empty_Name_15
 	{
-		get { return _Descri_Empty_Name_15; }
+		get { return field_Empty_Name_15; }
 		set
 		{
-			if (_Descri_Empty_Name_15 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
+			if (field_Empty_Name_15 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri_Empty_Name_15 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
-				_Empty_Name_15_IsDirty = true;
-				if (_Descri_Empty_Name_15_PropertyChanged != null) { _Descri_Empty_Name_15_PropertyChanged(this, null); }
+				field_Empty_Name_15 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+				isDirty_Empty_Name_15 = true;
+				if (eventUpdate_Empty_Name_15 != null) { eventUpdate_Empty_Name_15(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_16 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string Empty_Name_16
 	{
-		get { return _Descri_Empty_Name_16; }
+		get { return field_Empty_Name_16; }
 		set
 		{
-			if (_Descri_Empty_Name_16 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
+			if (field_Empty_Name_16 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri_Empty_Name_16 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
-				_Empty_Name_16_IsDirty = true;
-				if (_Descri_Empty_Name_16_PropertyChanged != null) { _Descri_Empty_Name_16_PropertyChanged(this, null); }
+				field_Empty_Name_16 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+				isDirty_Empty_Name_16 = true;
+				if (eventUpdate_Empty_Name_16 != null) { eventUpdate_Empty_Name_16(this, null); }
 			}
 		}
 	}
@@ -416,15 +412,15 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_4_Dlugosc { get { return "##"; } }
 	public virtual int _4_Dlugosc
 	{
-		get { return _Descri__4_Dlugosc; }
+		get { return field__4_Dlugosc; }
 		set
 		{
 			// Any different integer, zero included, marks the field dirty and notifies.
-			if (_Descri__4_Dlugosc != value)
+			if (field__4_Dlugosc != value)
 			{
-				_Descri__4_Dlugosc = value;
-				_4_Dlugosc_IsDirty = true;
-				if (_Descri__4_Dlugosc_PropertyChanged != null) { _Descri__4_Dlugosc_PropertyChanged(this, null); }
+				field__4_Dlugosc = value;
+				isDirty__4_Dlugosc = true;
+				if (eventUpdate__4_Dlugosc != null) { eventUpdate__4_Dlugosc(this, null); }
 			}
 		}
 	}
@@ -447,14 +443,14 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_4_Funkcja_wypelniaj_ { get { return "XXX"; } }
 	public virtual string _4_Funkcja_wypelniaj_
 	{
-		get { return _Descri__4_Funkcja_wypelniaj_; }
+		get { return field__4_Funkcja_wypelniaj_; }
 		set
 		{
-			if (_Descri__4_Funkcja_wypelniaj_ != KMPRuntime.Lang.Language.ZeroStr(value, "XXX"))
+			if (field__4_Funkcja_wypelniaj_ != KMPRuntime.Lang.Language.ZeroStr(value, "XXX"))
 			{
-				_Descri__4_Funkcja_wypelniaj_ = KMPRuntime.Lang.Language.ZeroStr(value, "XXX");
-				_4_Funkcja_wypelniaj__IsDirty = true;
-				if (_Descri__4_Funkcja_wypelniaj__PropertyChanged != null) { _Descri__4_Funkcja_wypelniaj__PropertyChanged(this, null); }
+				field__4_Funkcja_wypelniaj_ = KMPRuntime.Lang.Language.ZeroStr(value, "XXX");
+				isDirty__4_Funkcja_wypelniaj_ = true;
+				if (eventUpdate__4_Funkcja_wypelniaj_ != null) { eventUpdate__4_Funkcja_wypelniaj_(this, null); }
 			}
 		}
 	}
@@ -464,29 +460,29 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_4_Klucz_funkcji { get { return "XXXXXXXXXXXXXXX"; } }
 	public virtual string _4_Klucz_funkcji
 	{
-		get { return _Descri__4_Klucz_funkcji; }
+		get { return field__4_Klucz_funkcji; }
 		set
 		{
-			if (_Descri__4_Klucz_funkcji != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXX"))
+			if (field__4_Klucz_funkcji != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXX"))
 			{
-				_Descri__4_Klucz_funkcji = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
-				_4_Klucz_funkcji_IsDirty = true;
-				if (_Descri__4_Klucz_funkcji_PropertyChanged != null) { _Descri__4_Klucz_funkcji_PropertyChanged(this, null); }
+				field__4_Klucz_funkcji = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
+				isDirty__4_Klucz_funkcji = true;
+				if (eventUpdate__4_Klucz_funkcji != null) { eventUpdate__4_Klucz_funkcji(this, null); }
 			}
 		}
 	}
 	public virtual string Format_4_Od_znaku { get { return "##"; } }
 	public virtual int _4_Od_znaku
 	{
-		get { return _Descri__4_Od_znaku; }
+		get { return field__4_Od_znaku; }
 		set
 		{
 			// No range check: the start position is stored as given.
-			if (_Descri__4_Od_znaku != value)
+			if (field__4_Od_znaku != value)
 			{
-				_Descri__4_Od_znaku = value;
-				_4_Od_znaku_IsDirty = true;
-				if (_Descri__4_Od_znaku_PropertyChanged != null) { _Descri__4_Od_znaku_PropertyChanged(this, null); }
+				field__4_Od_znaku = value;
+				isDirty__4_Od_znaku = true;
+				if (eventUpdate__4_Od_znaku != null) { eventUpdate__4_Od_znaku(this, null); }
 			}
 		}
 	}
@@ -505,121 +501,121 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_4_Znak_rozdzielajacy { get { return "X"; } }
 	public virtual string _4_Znak_rozdzielajacy
 	{
-		get { return _Descri__4_Znak_rozdzielajacy; }
+		get { return field__4_Znak_rozdzielajacy; }
 		set
 		{
 			// Normalized with "X" before comparing, so only real changes set the flag.
-			if (_Descri__4_Znak_rozdzielajacy != KMPRuntime.Lang.Language.ZeroStr(value, "X"))
+			if (field__4_Znak_rozdzielajacy != KMPRuntime.Lang.Language.ZeroStr(value, "X"))
 			{
-				_Descri__4_Znak_rozdzielajacy = KMPRuntime.Lang.Language.ZeroStr(value, "X");
-				_4_Znak_rozdzielajacy_IsDirty = true;
-				if (_Descri__4_Znak_rozdzielajacy_PropertyChanged != null) { _Descri__4_Znak_rozdzielajacy_PropertyChanged(this, null); }
+				field__4_Znak_rozdzielajacy = KMPRuntime.Lang.Language.ZeroStr(value, "X");
+				isDirty__4_Znak_rozdzielajacy = true;
+				if (eventUpdate__4_Znak_rozdzielajacy != null) { eventUpdate__4_Znak_rozdzielajacy(this, null); }
 			}
 		}
 	}
 	public virtual string Format_4_Nazwa_czlonu { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string _4_Nazwa_czlonu
 	{
-		get { return _Descri__4_Nazwa_czlonu; }
+		get { return field__4_Nazwa_czlonu; }
 		set
 		{
 			// Thirty-character normalization as in the other segments.
-			if (_Descri__4_Nazwa_czlonu != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
+			if (field__4_Nazwa_czlonu != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri__4_Nazwa_czlonu = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-				_4_Nazwa_czlonu_IsDirty = true;
-				if (_Descri__4_Nazwa_czlonu_PropertyChanged != null) { _Descri__4_Nazwa_czlonu_PropertyChanged(this, null); }
+				field__4_Nazwa_czlonu = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+				isDirty__4_Nazwa_czlonu = true;
+				if (eventUpdate__4_Nazwa_czlonu != null) { eventUpdate__4_Nazwa_czlonu(this, null); }
 			}
 		}
 	}
 	public virtual string Format_4_Picture { get { return "U"; } }
 	public virtual string _4_Picture
 	{
-		get { return _Descri__4_Picture; }
+		get { return field__4_Picture; }
 		set
 		{
 			// Normalized with "U" before comparing and storing.
-			if (_Descri__4_Picture != KMPRuntime.Lang.Language.ZeroStr(value, "U"))
+			if (field__4_Picture != KMPRuntime.Lang.Language.ZeroStr(value, "U"))
 			{
-				_Descri__4_Picture = KMPRuntime.Lang.Language.ZeroStr(value, "U");
-				_4_Picture_IsDirty = true;
-				if (_Descri__4_Picture_PropertyChanged != null) { _Descri__4_Picture_PropertyChanged(this, null); }
+				field__4_Picture = KMPRuntime.Lang.Language.ZeroStr(value, "U");
+				isDirty__4_Picture = true;
+				if (eventUpdate__4_Picture != null) { eventUpdate__4_Picture(this, null); }
 			}
 		}
 	}
 	/// <summary>
 	/// Read-only; changes go through the returned object and are not tracked here.
 	/// </summary>
-	public virtual DataTak_Nie_P Empty_Name_17 { get { return _data_Empty_Name_17; } }
+	public virtual DataTak_Nie_P Empty_Name_17 { get { return data_Empty_Name_17; } }
 	public virtual string FormatEmpty_Name_18 { get { return "XXXXX"; } }
 	public virtual string Empty_Name_18
 	{
-		get { return _Descri_Empty_Name_18; }
+		get { return field_Empty_Name_18; }
 		set
 		{
 			// The five-character picture normalizes the value before comparing.
-			if (_Descri_Empty_Name_18 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
+			if (field_Empty_Name_18 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
 			{
-				_Descri_Empty_Name_18 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
-				_Empty_Name_18_IsDirty = true;
-				if (_Descri_Empty_Name_18_PropertyChanged != null) { _Descri_Empty_Name_18_PropertyChanged(this, null); }
+				field_Empty_Name_18 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
+				isDirty_Empty_Name_18 = true;
+				if (eventUpdate_Empty_Name_18 != null) { eventUpdate_Empty_Name_18(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_19 { get { return "XXXXX"; } }
 	public virtual string Empty_Name_19
 	{
-		get { return _Descri_Empty_Name_19; }
+		get { return field_Empty_Name_19; }
 		set
 		{
-			if (_Descri_Empty_Name_19 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
+			if (field_Empty_Name_19 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
 			{
-				_Descri_Empty_Name_19 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
-				_Empty_Name_19_IsDirty = true;
-				if (_Descri_Empty_Name_19_PropertyChanged != null) { _Descri_Empty_Name_19_PropertyChanged(this, null); }
+				field_Empty_Name_19 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
+				isDirty_Empty_Name_19 = true;
+				if (eventUpdate_Empty_Name_19 != null) { eventUpdate_Empty_Name_19(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_20 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string Empty_Name_20
 	{
-		get { return _Descri_Empty_Name_20; }
+		get { return field_Empty_Name_20; }
 		set
 		{
 			// The twenty-character picture normalizes the value before comparing.
-			if (_Descri_Empty_Name_20 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
+			if (field_Empty_Name_20 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri_Empty_Name_20 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
-				_Empty_Name_20_IsDirty = true;
-				if (_Descri_Empty_Name_20_PropertyChanged != null) { _Descri_Empty_Name_20_PropertyChanged(this, null); }
+				field_Empty_Name_20 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+				isDirty_Empty_Name_20 = true;
+				if (eventUpdate_Empty_Name_20 != null) { eventUpdate_Empty_Name_20(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_21 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string Empty_Name_21
 	{
-		get { return _Descri_Empty_Name_21; }
+		get { return field_Empty_Name_21; }
 		set
 		{
-			if (_Descri_Empty_Name_21 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
+			if (field_Empty_Name_21 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri_Empty_Name_21 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
-				_Empty_Name_21_IsDirty = true;
-				if (_Descri_Empty_Name_21_PropertyChanged != null) { _Descri_Empty_Name_21_PropertyChanged(this, null); }
+				field_Empty_Name_21 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+				isDirty_Empty_Name_21 = true;
+				if (eventUpdate_Empty_Name_21 != null) { eventUpdate_Empty_Name_21(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_22 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string Empty_Name_22
 	{
-		get { return _Descri_Empty_Name_22; }
+		get { return field_Empty_Name_22; }
 		set
 		{
-			if (_Descri_Empty_Name_22 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
+			if (field_Empty_Name_22 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri_Empty_Name_22 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
-				_Empty_Name_22_IsDirty = true;
-				if (_Descri_Empty_Name_22_PropertyChanged != null) { _Descri_Empty_Name_22_PropertyChanged(this, null); }
+				field_Empty_Name_22 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+				isDirty_Empty_Name_22 = true;
+				if (eventUpdate_Empty_Name_22 != null) { eventUpdate_Empty_Name_22(this, null); }
 			}
 		}
 	}
@@ -629,15 +625,15 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_5_Dlugosc { get { return "##"; } }
 	public virtual int _5_Dlugosc
 	{
-		get { return _Descri__5_Dlugosc; }
+		get { return field__5_Dlugosc; }
 		set
 		{
 			// Any different integer marks the field dirty and notifies.
-			if (_Descri__5_Dlugosc != value)
+			if (field__5_Dlugosc != value)
 			{
-				_Descri__5_Dlugosc = value;
-				_5_Dlugosc_IsDirty = true;
-				if (_Descri__5_Dlugosc_PropertyChanged != null) { _Descri__5_Dlugosc_PropertyChanged(this, null); }
+				field__5_Dlugosc = value;
+				isDirty__5_Dlugosc = true;
+				if (eventUpdate__5_Dlugosc != null) { eventUpdate__5_Dlugosc(this, null); }
 			}
 		}
 	}
@@ -656,45 +652,45 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_5_Funkcja_wypelniaj_ { get { return "XXX"; } }
 	public virtual string _5_Funkcja_wypelniaj_
 	{
-		get { return _Descri__5_Funkcja_wypelniaj_; }
+		get { return field__5_Funkcja_wypelniaj_; }
 		set
 		{
 			// Compared after normalization with "XXX".
-			if (_Descri__5_Funkcja_wypelniaj_ != KMPRuntime.Lang.Language.ZeroStr(value, "XXX"))
+			if (field__5_Funkcja_wypelniaj_ != KMPRuntime.Lang.Language.ZeroStr(value, "XXX"))
 			{
-				_Descri__5_Funkcja_wypelniaj_ = KMPRuntime.Lang.Language.ZeroStr(value, "XXX");
-				_5_Funkcja_wypelniaj__IsDirty = true;
-				if (_Descri__5_Funkcja_wypelniaj__PropertyChanged != null) { _Descri__5_Funkcja_wypelniaj__PropertyChanged(this, null); }
+				field__5_Funkcja_wypelniaj_ = KMPRuntime.Lang.Language.ZeroStr(value, "XXX");
+				isDirty__5_Funkcja_wypelniaj_ = true;
+				if (eventUpdate__5_Funkcja_wypelniaj_ != null) { eventUpdate__5_Funkcja_wypelniaj_(this, null); }
 			}
 		}
 	}
 	public virtual string Format_5_Klucz_funkcji { get { return "XXXXXXXXXXXXXXX"; } }
 	public virtual string _5_Klucz_funkcji
 	{
-		get { return _Descri__5_Klucz_funkcji; }
+		get { return field__5_Klucz_funkcji; }
 		set
 		{
 			// Compared after normalization with fifteen characters.
-			if (_Descri__5_Klucz_funkcji != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXX"))
+			if (field__5_Klucz_funkcji != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXX"))
 			{
-				_Descri__5_Klucz_funkcji = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
-				_5_Klucz_funkcji_IsDirty = true;
-				if (_Descri__5_Klucz_funkcji_PropertyChanged != null) { _Descri__5_Klucz_funkcji_PropertyChanged(this, null); }
+				field__5_Klucz_funkcji = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
+				isDirty__5_Klucz_funkcji = true;
+				if (eventUpdate__5_Klucz_funkcji != null) { eventUpdate__5_Klucz_funkcji(this, null); }
 			}
 		}
 	}
 	public virtual string Format_5_Od_znaku { get { return "##"; } }
 	public virtual int _5_Od_znaku
 	{
-		get { return _Descri__5_Od_znaku; }
+		get { return field__5_Od_znaku; }
 		set
 		{
 			// Stored without a range check.
-			if (_Descri__5_Od_znaku != value)
+			if (field__5_Od_znaku != value)
 			{
-				_Descri__5_Od_znaku = value;
-				_5_Od_znaku_IsDirty = true;
-				if (_Descri__5_Od_znaku_PropertyChanged != null) { _Descri__5_Od_znaku_PropertyChanged(this, null); }
+				field__5_Od_znaku = value;
+				isDirty__5_Od_znaku = true;
+				if (eventUpdate__5_Od_znaku != null) { eventUpdate__5_Od_znaku(this, null); }
 			}
 		}
 	}
@@ -712,121 +708,121 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_5_Znak_rozdzielajacy { get { return "X"; } }
 	public virtual string _5_Znak_rozdzielajacy
 	{
-		get { return _Descri__5_Znak_rozdzielajacy; }
+		get { return field__5_Znak_rozdzielajacy; }
 		set
 		{
 			// Compared after normalization with "X".
-			if (_Descri__5_Znak_rozdzielajacy != KMPRuntime.Lang.Language.ZeroStr(value, "X"))
+			if (field__5_Znak_rozdzielajacy != KMPRuntime.Lang.Language.ZeroStr(value, "X"))
 			{
-				_Descri__5_Znak_rozdzielajacy = KMPRuntime.Lang.Language.ZeroStr(value, "X");
-				_5_Znak_rozdzielajacy_IsDirty = true;
-				if (_Descri__5_Znak_rozdzielajacy_PropertyChanged != null) { _Descri__5_Znak_rozdzielajacy_PropertyChanged(this, null); }
+				field__5_Znak_rozdzielajacy = KMPRuntime.Lang.Language.ZeroStr(value, "X");
+				isDirty__5_Znak_rozdzielajacy = true;
+				if (eventUpdate__5_Znak_rozdzielajacy != null) { eventUpdate__5_Znak_rozdzielajacy(this, null); }
 			}
 		}
 	}
 	public virtual string Format_5_Nazwa_czlonu { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string _5_Nazwa_czlonu
 	{
-		get { return _Descri__5_Nazwa_czlonu; }
+		get { return field__5_Nazwa_czlonu; }
 		set
 		{
 			// Compared after thirty-character normalization.
-			if (_Descri__5_Nazwa_czlonu != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
+			if (field__5_Nazwa_czlonu != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri__5_Nazwa_czlonu = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-				_5_Nazwa_czlonu_IsDirty = true;
-				if (_Descri__5_Nazwa_czlonu_PropertyChanged != null) { _Descri__5_Nazwa_czlonu_PropertyChanged(this, null); }
+				field__5_Nazwa_czlonu = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+				isDirty__5_Nazwa_czlonu = true;
+				if (eventUpdate__5_Nazwa_czlonu != null) { eventUpdate__5_Nazwa_czlonu(this, null); }
 			}
 		}
 	}
 	public virtual string Format_5_Picture { get { return "U"; } }
 	public virtual string _5_Picture
 	{
-		get { return _Descri__5_Picture; }
+		get { return field__5_Picture; }
 		set
 		{
 			// Compared after normalization with "U".
-			if (_Descri__5_Picture != KMPRuntime.Lang.Language.ZeroStr(value, "U"))
+			if (field__5_Picture != KMPRuntime.Lang.Language.ZeroStr(value, "U"))
 			{
-				_Descri__5_Picture = KMPRuntime.Lang.Language.ZeroStr(value, "U");
-				_5_Picture_IsDirty = true;
-				if (_Descri__5_Picture_PropertyChanged != null) { _Descri__5_Picture_PropertyChanged(this, null); }
+				field__5_Picture = KMPRuntime.Lang.Language.ZeroStr(value, "U");
+				isDirty__5_Picture = true;
+				if (eventUpdate__5_Picture != null) { eventUpdate__5_Picture(this, null); }
 			}
 		}
 	}
 	/// <summary>
 	/// No setter, so nothing is tracked here.
 	/// </summary>
-	public virtual DataTak_Nie_P Empty_Name_23 { get { return _data_Empty_Name_23; } }
+	public virtual DataTak_Nie_P Empty_Name_23 { get { return data_Empty_Name_23; } }
 	public virtual string FormatEmpty_Name_24 { get { return "XXXXX"; } }
 	public virtual string Empty_Name_24
 	{
-		get { return _Descri_Empty_Name_24; }
+		get { return field_Empty_Name_24; }
 		set
 		{
 			// Five-character normalization before comparing.
-			if (_Descri_Empty_Name_24 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
+			if (field_Empty_Name_24 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
 			{
-				_Descri_Empty_Name_24 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
-				_Empty_Name_24_IsDirty = true;
-				if (_Descri_Empty_Name_24_PropertyChanged != null) { _Descri_Empty_Name_24_PropertyChanged(this, null); }
+				field_Empty_Name_24 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
+				isDirty_Empty_Name_24 = true;
+				if (eventUpdate_Empty_Name_24 != null) { eventUpdate_Empty_Name_24(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_25 { get { return "XXXXX"; } }
 	public virtual string Empty_Name_25
 	{
-		get { return _Descri_Empty_Name_25; }
+		get { return field_Empty_Name_25; }
 		set
 		{
-			if (_Descri_Empty_Name_25 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
+			if (field_Empty_Name_25 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX"))
 			{
-				_Descri_Empty_Name_25 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
-				_Empty_Name_25_IsDirty = true;
-				if (_Descri_Empty_Name_25_PropertyChanged != null) { _Descri_Empty_Name_25_PropertyChanged(this, null); }
+				field_Empty_Name_25 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXX");
+				isDirty_Empty_Name_25 = true;
+				if (eventUpdate_Empty_Name_25 != null) { eventUpdate_Empty_Name_25(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_26 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string Empty_Name_26
 	{
-		get { return _Descri_Empty_Name_26; }
+		get { return field_Empty_Name_26; }
 		set
 		{
 			// Twenty-character normalization before comparing.
-			if (_Descri_Empty_Name_26 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
+			if (field_Empty_Name_26 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri_Empty_Name_26 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
-				_Empty_Name_26_IsDirty = true;
-				if (_Descri_Empty_Name_26_PropertyChanged != null) { _Descri_Empty_Name_26_PropertyChanged(this, null); }
+				field_Empty_Name_26 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+				isDirty_Empty_Name_26 = true;
+				if (eventUpdate_Empty_Name_26 != null) { eventUpdate_Empty_Name_26(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_27 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string Empty_Name_27
 	{
-		get { return _Descri_Empty_Name_27; }
+		get { return field_Empty_Name_27; }
 		set
 		{
-			if (_Descri_Empty_Name_27 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
+			if (field_Empty_Name_27 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri_Empty_Name_27 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
-				_Empty_Name_27_IsDirty = true;
-				if (_Descri_Empty_Name_27_PropertyChanged != null) { _Descri_Empty_Name_27_PropertyChanged(this, null); }
+				field_Empty_Name_27 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+				isDirty_Empty_Name_27 = true;
+				if (eventUpdate_Empty_Name_27 != null) { eventUpdate_Empty_Name_27(this, null); }
 			}
 		}
 	}
 	public virtual string FormatEmpty_Name_28 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
 	public virtual string Empty_Name_28
 	{
-		get { return _Descri_Empty_Name_28; }
+		get { return field_Empty_Name_28; }
 		set
 		{
-			if (_Descri_Empty_Name_28 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
+			if (field_Empty_Name_28 != KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))
 			{
-				_Descri_Empty_Name_28 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
-				_Empty_Name_28_IsDirty = true;
-				if (_Descri_Empty_Name_28_PropertyChanged != null) { _Descri_Empty_Name_28_PropertyChanged(this, null); }
+				field_Empty_Name_28 = KMPRuntime.Lang.Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
+				isDirty_Empty_Name_28 = true;
+				if (eventUpdate_Empty_Name_28 != null) { eventUpdate_Empty_Name_28(this, null); }
 			}
 		}
 	}
@@ -836,15 +832,15 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_6_Dlugosc { get { return "##"; } }
 	public virtual int _6_Dlugosc
 	{
-		get { return _Descri__6_Dlugosc; }
+		get { return field__6_Dlugosc; }
 		set
 		{
 			// Any different integer marks the field dirty and notifies.
-			if (_Descri__6_Dlugosc != value)
+			if (field__6_Dlugosc != value)
 			{
-				_Descri__6_Dlugosc = value;
-				_6_Dlugosc_IsDirty = true;
-				if (_Descri__6_Dlugosc_PropertyChanged != null) { _Descri__6_Dlugosc_PropertyChanged(this, null); }
+				field__6_Dlugosc = value;
+				isDirty__6_Dlugosc = true;
+				if (eventUpdate__6_Dlugosc != null) { eventUpdate__6_Dlugosc(this, null); }
 			}
 		}
 	}
@@ -863,16 +859,16 @@ public partial class TableDefinicja_skladni : KMPRuntime.Database.ISqlTable
 	public virtual string Format_6_Funkcja_wypelniaj_ { get { return "XXX"; } }
 	public virtual string _6_Funkcja_wypelniaj_
 	{
-		get { return _Descri__6_Funkcja_wypelniaj_; }
+		get { return field__6_Funkcja_wypelniaj_; }
 		set
 		{
 			// Compared after normalization with "XXX", the picture Format_6_Funkcja_wypelniaj_
 			// returns.
-			if (_Descri__6_Funkcja_wypelniaj_ != KMPRuntime.Lang.Language.ZeroStr(value, "XXX"))
+			if (field__6_Funkcja_wypelniaj_ != KMPRuntime.Lang.Language.ZeroStr(value, "XXX"))
 			{
-				_Descri__6_Funkcja_wypelniaj_ = KMPRuntime.Lang.Language.ZeroStr(value, "XXX");
-				_6_Funkcja_wypelniaj__IsDirty = true;
-				if (_Descri__6_Funkcja_wypelniaj__PropertyChanged != null) { _Descri__6_Funkcja_wypelniaj__PropertyChanged(this, null); }
+				field__6_Funkcja_wypelniaj_ = KMPRuntime.Lang.Language.ZeroStr(value, "XXX");
+				isDirty__6_Funkcja_wypelniaj_ = true;
+				if (eventUpdate__6_Funkcja_wypelniaj_ != null) { eventUpdate__6_Funkcja_wypelniaj_(this, null); }
 			}
 		}
 	}

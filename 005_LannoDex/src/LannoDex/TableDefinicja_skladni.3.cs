@@ -35,10 +35,10 @@ namespace LannoDex {
                     // normalised value really differs, so writing back the same value leaves the
                     // field clean.
                     isDirty__6_Klucz_funkcji = true;
-                    if ((_6_Klucz_funkcjiChanged != null)) {
+                    if ((eventUpdate__6_Klucz_funkcji != null)) {
                         // Handlers receive null as the event arguments. They must read the new
                         // value from the sender rather than from the arguments.
-                        _6_Klucz_funkcjiChanged(this, null);
+                        eventUpdate__6_Klucz_funkcji(this, null);
                     }
                 }
             }
@@ -62,8 +62,8 @@ namespace LannoDex {
                 if ((field__6_Od_znaku != value)) {
                     field__6_Od_znaku = value;
                     isDirty__6_Od_znaku = true;
-                    if ((_6_Od_znakuChanged != null)) {
-                        _6_Od_znakuChanged(this, null);
+                    if ((eventUpdate__6_Od_znaku != null)) {
+                        eventUpdate__6_Od_znaku(this, null);
                     }
                 }
             }
@@ -103,8 +103,8 @@ namespace LannoDex {
                 if ((field__6_Znak_rozdzielajacy != Language.ZeroStr(value, "X"))) {
                     field__6_Znak_rozdzielajacy = Language.ZeroStr(value, "X");
                     isDirty__6_Znak_rozdzielajacy = true;
-                    if ((_6_Znak_rozdzielajacyChanged != null)) {
-                        _6_Znak_rozdzielajacyChanged(this, null);
+                    if ((eventUpdate__6_Znak_rozdzielajacy != null)) {
+                        eventUpdate__6_Znak_rozdzielajacy(this, null);
                     }
                 }
             }
@@ -126,8 +126,8 @@ namespace LannoDex {
                 if ((field__6_Nazwa_czlonu != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     field__6_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty__6_Nazwa_czlonu = true;
-                    if ((_6_Nazwa_czlonuChanged != null)) {
-                        _6_Nazwa_czlonuChanged(this, null);
+                    if ((eventUpdate__6_Nazwa_czlonu != null)) {
+                        eventUpdate__6_Nazwa_czlonu(this, null);
                     }
                 }
             }
@@ -149,8 +149,8 @@ namespace LannoDex {
                 if ((field__6_Picture != Language.ZeroStr(value, "U"))) {
                     field__6_Picture = Language.ZeroStr(value, "U");
                     isDirty__6_Picture = true;
-                    if ((_6_PictureChanged != null)) {
-                        _6_PictureChanged(this, null);
+                    if ((eventUpdate__6_Picture != null)) {
+                        eventUpdate__6_Picture(this, null);
                     }
                 }
             }
@@ -184,8 +184,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_30 != Language.ZeroStr(value, "XXXXX"))) {
                     field_Empty_Name_30 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_30 = true;
-                    if ((Empty_Name_30Changed != null)) {
-                        Empty_Name_30Changed(this, null);
+                    if ((eventUpdate_Empty_Name_30 != null)) {
+                        eventUpdate_Empty_Name_30(this, null);
                     }
                 }
             }
@@ -206,8 +206,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_31 != Language.ZeroStr(value, "XXXXX"))) {
                     field_Empty_Name_31 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_31 = true;
-                    if ((Empty_Name_31Changed != null)) {
-                        Empty_Name_31Changed(this, null);
+                    if ((eventUpdate_Empty_Name_31 != null)) {
+                        eventUpdate_Empty_Name_31(this, null);
                     }
                 }
             }
@@ -229,8 +229,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_32 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_Empty_Name_32 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_32 = true;
-                    if ((Empty_Name_32Changed != null)) {
-                        Empty_Name_32Changed(this, null);
+                    if ((eventUpdate_Empty_Name_32 != null)) {
+                        eventUpdate_Empty_Name_32(this, null);
                     }
                 }
             }
@@ -250,8 +250,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_33 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_Empty_Name_33 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_33 = true;
-                    if ((Empty_Name_33Changed != null)) {
-                        Empty_Name_33Changed(this, null);
+                    if ((eventUpdate_Empty_Name_33 != null)) {
+                        eventUpdate_Empty_Name_33(this, null);
                     }
                 }
             }
@@ -271,8 +271,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_34 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_Empty_Name_34 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_34 = true;
-                    if ((Empty_Name_34Changed != null)) {
-                        Empty_Name_34Changed(this, null);
+                    if ((eventUpdate_Empty_Name_34 != null)) {
+                        eventUpdate_Empty_Name_34(this, null);
                     }
                 }
             }
@@ -296,8 +296,8 @@ namespace LannoDex {
                 if ((field__7_Dlugosc != value)) {
                     field__7_Dlugosc = value;
                     isDirty__7_Dlugosc = true;
-                    if ((_7_DlugoscChanged != null)) {
-                        _7_DlugoscChanged(this, null);
+                    if ((eventUpdate__7_Dlugosc != null)) {
+                        eventUpdate__7_Dlugosc(this, null);
                     }
                 }
             }
@@ -330,8 +330,8 @@ namespace LannoDex {
                 if ((field__7_Funkcja_wypelniaj_ != Language.ZeroStr(value, "XXX"))) {
                     field__7_Funkcja_wypelniaj_ = Language.ZeroStr(value, "XXX");
                     isDirty__7_Funkcja_wypelniaj_ = true;
-                    if ((_7_Funkcja_wypelniaj_Changed != null)) {
-                        _7_Funkcja_wypelniaj_Changed(this, null);
+                    if ((eventUpdate__7_Funkcja_wypelniaj_ != null)) {
+                        eventUpdate__7_Funkcja_wypelniaj_(this, null);
                     }
                 }
             }
@@ -353,8 +353,8 @@ namespace LannoDex {
                 if ((field__7_Klucz_funkcji != Language.ZeroStr(value, "XXXXXXXXXXXXXXX"))) {
                     field__7_Klucz_funkcji = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
                     isDirty__7_Klucz_funkcji = true;
-                    if ((_7_Klucz_funkcjiChanged != null)) {
-                        _7_Klucz_funkcjiChanged(this, null);
+                    if ((eventUpdate__7_Klucz_funkcji != null)) {
+                        eventUpdate__7_Klucz_funkcji(this, null);
                     }
                 }
             }
@@ -378,8 +378,8 @@ namespace LannoDex {
                 if ((field__7_Od_znaku != value)) {
                     field__7_Od_znaku = value;
                     isDirty__7_Od_znaku = true;
-                    if ((_7_Od_znakuChanged != null)) {
-                        _7_Od_znakuChanged(this, null);
+                    if ((eventUpdate__7_Od_znaku != null)) {
+                        eventUpdate__7_Od_znaku(this, null);
                     }
                 }
             }
@@ -411,8 +411,8 @@ namespace LannoDex {
                 if ((field__7_Znak_rozdzielajacy != Language.ZeroStr(value, "X"))) {
                     field__7_Znak_rozdzielajacy = Language.ZeroStr(value, "X");
                     isDirty__7_Znak_rozdzielajacy = true;
-                    if ((_7_Znak_rozdzielajacyChanged != null)) {
-                        _7_Znak_rozdzielajacyChanged(this, null);
+                    if ((eventUpdate__7_Znak_rozdzielajacy != null)) {
+                        eventUpdate__7_Znak_rozdzielajacy(this, null);
                     }
                 }
             }
@@ -434,8 +434,8 @@ namespace LannoDex {
                 if ((field__7_Nazwa_czlonu != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     field__7_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty__7_Nazwa_czlonu = true;
-                    if ((_7_Nazwa_czlonuChanged != null)) {
-                        _7_Nazwa_czlonuChanged(this, null);
+                    if ((eventUpdate__7_Nazwa_czlonu != null)) {
+                        eventUpdate__7_Nazwa_czlonu(this, null);
                     }
                 }
             }
@@ -456,8 +456,8 @@ namespace LannoDex {
                 if ((field__7_Picture != Language.ZeroStr(value, "U"))) {
                     field__7_Picture = Language.ZeroStr(value, "U");
                     isDirty__7_Picture = true;
-                    if ((_7_PictureChanged != null)) {
-                        _7_PictureChanged(this, null);
+                    if ((eventUpdate__7_Picture != null)) {
+                        eventUpdate__7_Picture(this, null);
                     }
                 }
             }
@@ -489,8 +489,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_36 != Language.ZeroStr(value, "XXXXX"))) {
                     field_Empty_Name_36 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_36 = true;
-                    if ((Empty_Name_36Changed != null)) {
-                        Empty_Name_36Changed(this, null);
+                    if ((eventUpdate_Empty_Name_36 != null)) {
+                        eventUpdate_Empty_Name_36(this, null);
                     }
                 }
             }
@@ -510,8 +510,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_37 != Language.ZeroStr(value, "XXXXX"))) {
                     field_Empty_Name_37 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_37 = true;
-                    if ((Empty_Name_37Changed != null)) {
-                        Empty_Name_37Changed(this, null);
+                    if ((eventUpdate_Empty_Name_37 != null)) {
+                        eventUpdate_Empty_Name_37(this, null);
                     }
                 }
             }
@@ -533,8 +533,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_38 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_Empty_Name_38 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_38 = true;
-                    if ((Empty_Name_38Changed != null)) {
-                        Empty_Name_38Changed(this, null);
+                    if ((eventUpdate_Empty_Name_38 != null)) {
+                        eventUpdate_Empty_Name_38(this, null);
                     }
                 }
             }
@@ -554,8 +554,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_39 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_Empty_Name_39 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_39 = true;
-                    if ((Empty_Name_39Changed != null)) {
-                        Empty_Name_39Changed(this, null);
+                    if ((eventUpdate_Empty_Name_39 != null)) {
+                        eventUpdate_Empty_Name_39(this, null);
                     }
                 }
             }
@@ -575,8 +575,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_40 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_Empty_Name_40 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_40 = true;
-                    if ((Empty_Name_40Changed != null)) {
-                        Empty_Name_40Changed(this, null);
+                    if ((eventUpdate_Empty_Name_40 != null)) {
+                        eventUpdate_Empty_Name_40(this, null);
                     }
                 }
             }
@@ -599,8 +599,8 @@ namespace LannoDex {
                 if ((field__8_Dlugosc != value)) {
                     field__8_Dlugosc = value;
                     isDirty__8_Dlugosc = true;
-                    if ((_8_DlugoscChanged != null)) {
-                        _8_DlugoscChanged(this, null);
+                    if ((eventUpdate__8_Dlugosc != null)) {
+                        eventUpdate__8_Dlugosc(this, null);
                     }
                 }
             }
@@ -633,8 +633,8 @@ namespace LannoDex {
                 if ((field__8_Funkcja_wypelniaj_ != Language.ZeroStr(value, "XXX"))) {
                     field__8_Funkcja_wypelniaj_ = Language.ZeroStr(value, "XXX");
                     isDirty__8_Funkcja_wypelniaj_ = true;
-                    if ((_8_Funkcja_wypelniaj_Changed != null)) {
-                        _8_Funkcja_wypelniaj_Changed(this, null);
+                    if ((eventUpdate__8_Funkcja_wypelniaj_ != null)) {
+                        eventUpdate__8_Funkcja_wypelniaj_(this, null);
                     }
                 }
             }
@@ -655,8 +655,8 @@ namespace LannoDex {
                 if ((field__8_Klucz_funkcji != Language.ZeroStr(value, "XXXXXXXXXXXXXXX"))) {
                     field__8_Klucz_funkcji = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
                     isDirty__8_Klucz_funkcji = true;
-                    if ((_8_Klucz_funkcjiChanged != null)) {
-                        _8_Klucz_funkcjiChanged(this, null);
+                    if ((eventUpdate__8_Klucz_funkcji != null)) {
+                        eventUpdate__8_Klucz_funkcji(this, null);
                     }
                 }
             }
@@ -680,8 +680,8 @@ namespace LannoDex {
                 if ((field__8_Od_znaku != value)) {
                     field__8_Od_znaku = value;
                     isDirty__8_Od_znaku = true;
-                    if ((_8_Od_znakuChanged != null)) {
-                        _8_Od_znakuChanged(this, null);
+                    if ((eventUpdate__8_Od_znaku != null)) {
+                        eventUpdate__8_Od_znaku(this, null);
                     }
                 }
             }
@@ -713,8 +713,8 @@ namespace LannoDex {
                 if ((field__8_Znak_rozdzielajacy != Language.ZeroStr(value, "X"))) {
                     field__8_Znak_rozdzielajacy = Language.ZeroStr(value, "X");
                     isDirty__8_Znak_rozdzielajacy = true;
-                    if ((_8_Znak_rozdzielajacyChanged != null)) {
-                        _8_Znak_rozdzielajacyChanged(this, null);
+                    if ((eventUpdate__8_Znak_rozdzielajacy != null)) {
+                        eventUpdate__8_Znak_rozdzielajacy(this, null);
                     }
                 }
             }
@@ -735,8 +735,8 @@ namespace LannoDex {
                 if ((field__8_Nazwa_czlonu != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     field__8_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty__8_Nazwa_czlonu = true;
-                    if ((_8_Nazwa_czlonuChanged != null)) {
-                        _8_Nazwa_czlonuChanged(this, null);
+                    if ((eventUpdate__8_Nazwa_czlonu != null)) {
+                        eventUpdate__8_Nazwa_czlonu(this, null);
                     }
                 }
             }
@@ -757,8 +757,8 @@ namespace LannoDex {
                 if ((field__8_Picture != Language.ZeroStr(value, "U"))) {
                     field__8_Picture = Language.ZeroStr(value, "U");
                     isDirty__8_Picture = true;
-                    if ((_8_PictureChanged != null)) {
-                        _8_PictureChanged(this, null);
+                    if ((eventUpdate__8_Picture != null)) {
+                        eventUpdate__8_Picture(this, null);
                     }
                 }
             }
@@ -789,8 +789,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_42 != Language.ZeroStr(value, "XXXXX"))) {
                     field_Empty_Name_42 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_42 = true;
-                    if ((Empty_Name_42Changed != null)) {
-                        Empty_Name_42Changed(this, null);
+                    if ((eventUpdate_Empty_Name_42 != null)) {
+                        eventUpdate_Empty_Name_42(this, null);
                     }
                 }
             }
@@ -810,8 +810,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_43 != Language.ZeroStr(value, "XXXXX"))) {
                     field_Empty_Name_43 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_43 = true;
-                    if ((Empty_Name_43Changed != null)) {
-                        Empty_Name_43Changed(this, null);
+                    if ((eventUpdate_Empty_Name_43 != null)) {
+                        eventUpdate_Empty_Name_43(this, null);
                     }
                 }
             }
@@ -833,8 +833,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_44 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_Empty_Name_44 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_44 = true;
-                    if ((Empty_Name_44Changed != null)) {
-                        Empty_Name_44Changed(this, null);
+                    if ((eventUpdate_Empty_Name_44 != null)) {
+                        eventUpdate_Empty_Name_44(this, null);
                     }
                 }
             }
@@ -854,8 +854,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_45 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_Empty_Name_45 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_45 = true;
-                    if ((Empty_Name_45Changed != null)) {
-                        Empty_Name_45Changed(this, null);
+                    if ((eventUpdate_Empty_Name_45 != null)) {
+                        eventUpdate_Empty_Name_45(this, null);
                     }
                 }
             }
@@ -875,8 +875,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_46 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_Empty_Name_46 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_46 = true;
-                    if ((Empty_Name_46Changed != null)) {
-                        Empty_Name_46Changed(this, null);
+                    if ((eventUpdate_Empty_Name_46 != null)) {
+                        eventUpdate_Empty_Name_46(this, null);
                     }
                 }
             }
@@ -899,8 +899,8 @@ namespace LannoDex {
                 if ((field__9_Dlugosc != value)) {
                     field__9_Dlugosc = value;
                     isDirty__9_Dlugosc = true;
-                    if ((_9_DlugoscChanged != null)) {
-                        _9_DlugoscChanged(this, null);
+                    if ((eventUpdate__9_Dlugosc != null)) {
+                        eventUpdate__9_Dlugosc(this, null);
                     }
                 }
             }
@@ -933,8 +933,8 @@ namespace LannoDex {
                 if ((field__9_Funkcja_wypelniaj_ != Language.ZeroStr(value, "XXX"))) {
                     field__9_Funkcja_wypelniaj_ = Language.ZeroStr(value, "XXX");
                     isDirty__9_Funkcja_wypelniaj_ = true;
-                    if ((_9_Funkcja_wypelniaj_Changed != null)) {
-                        _9_Funkcja_wypelniaj_Changed(this, null);
+                    if ((eventUpdate__9_Funkcja_wypelniaj_ != null)) {
+                        eventUpdate__9_Funkcja_wypelniaj_(this, null);
                     }
                 }
             }
@@ -955,8 +955,8 @@ namespace LannoDex {
                 if ((field__9_Klucz_funkcji != Language.ZeroStr(value, "XXXXXXXXXXXXXXX"))) {
                     field__9_Klucz_funkcji = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
                     isDirty__9_Klucz_funkcji = true;
-                    if ((_9_Klucz_funkcjiChanged != null)) {
-                        _9_Klucz_funkcjiChanged(this, null);
+                    if ((eventUpdate__9_Klucz_funkcji != null)) {
+                        eventUpdate__9_Klucz_funkcji(this, null);
                     }
                 }
             }
@@ -979,8 +979,8 @@ namespace LannoDex {
                 if ((field__9_Od_znaku != value)) {
                     field__9_Od_znaku = value;
                     isDirty__9_Od_znaku = true;
-                    if ((_9_Od_znakuChanged != null)) {
-                        _9_Od_znakuChanged(this, null);
+                    if ((eventUpdate__9_Od_znaku != null)) {
+                        eventUpdate__9_Od_znaku(this, null);
                     }
                 }
             }
@@ -1012,8 +1012,8 @@ namespace LannoDex {
                 if ((field__9_Znak_rozdzielajacy != Language.ZeroStr(value, "X"))) {
                     field__9_Znak_rozdzielajacy = Language.ZeroStr(value, "X");
                     isDirty__9_Znak_rozdzielajacy = true;
-                    if ((_9_Znak_rozdzielajacyChanged != null)) {
-                        _9_Znak_rozdzielajacyChanged(this, null);
+                    if ((eventUpdate__9_Znak_rozdzielajacy != null)) {
+                        eventUpdate__9_Znak_rozdzielajacy(this, null);
                     }
                 }
             }
@@ -1034,8 +1034,8 @@ namespace LannoDex {
                 if ((field__9_Nazwa_czlonu != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     field__9_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty__9_Nazwa_czlonu = true;
-                    if ((_9_Nazwa_czlonuChanged != null)) {
-                        _9_Nazwa_czlonuChanged(this, null);
+                    if ((eventUpdate__9_Nazwa_czlonu != null)) {
+                        eventUpdate__9_Nazwa_czlonu(this, null);
                     }
                 }
             }
@@ -1056,8 +1056,8 @@ namespace LannoDex {
                 if ((field__9_Picture != Language.ZeroStr(value, "U"))) {
                     field__9_Picture = Language.ZeroStr(value, "U");
                     isDirty__9_Picture = true;
-                    if ((_9_PictureChanged != null)) {
-                        _9_PictureChanged(this, null);
+                    if ((eventUpdate__9_Picture != null)) {
+                        eventUpdate__9_Picture(this, null);
                     }
                 }
             }
@@ -1088,8 +1088,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_48 != Language.ZeroStr(value, "XXXXX"))) {
                     field_Empty_Name_48 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_48 = true;
-                    if ((Empty_Name_48Changed != null)) {
-                        Empty_Name_48Changed(this, null);
+                    if ((eventUpdate_Empty_Name_48 != null)) {
+                        eventUpdate_Empty_Name_48(this, null);
                     }
                 }
             }
@@ -1109,8 +1109,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_49 != Language.ZeroStr(value, "XXXXX"))) {
                     field_Empty_Name_49 = Language.ZeroStr(value, "XXXXX");
                     isDirty_Empty_Name_49 = true;
-                    if ((Empty_Name_49Changed != null)) {
-                        Empty_Name_49Changed(this, null);
+                    if ((eventUpdate_Empty_Name_49 != null)) {
+                        eventUpdate_Empty_Name_49(this, null);
                     }
                 }
             }
@@ -1132,8 +1132,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_50 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_Empty_Name_50 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_50 = true;
-                    if ((Empty_Name_50Changed != null)) {
-                        Empty_Name_50Changed(this, null);
+                    if ((eventUpdate_Empty_Name_50 != null)) {
+                        eventUpdate_Empty_Name_50(this, null);
                     }
                 }
             }
@@ -1153,8 +1153,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_51 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_Empty_Name_51 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_51 = true;
-                    if ((Empty_Name_51Changed != null)) {
-                        Empty_Name_51Changed(this, null);
+                    if ((eventUpdate_Empty_Name_51 != null)) {
+                        eventUpdate_Empty_Name_51(this, null);
                     }
                 }
             }
@@ -1174,8 +1174,8 @@ namespace LannoDex {
                 if ((field_Empty_Name_52 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"))) {
                     field_Empty_Name_52 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_52 = true;
-                    if ((Empty_Name_52Changed != null)) {
-                        Empty_Name_52Changed(this, null);
+                    if ((eventUpdate_Empty_Name_52 != null)) {
+                        eventUpdate_Empty_Name_52(this, null);
                     }
                 }
             }

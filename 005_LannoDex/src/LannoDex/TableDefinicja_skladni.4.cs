@@ -1,11 +1,4 @@
-using Com = KMPRuntime.Communication;
-using Con = KMPRuntime.Connections;
 using Database = KMPRuntime.Database;
-using Env = KMPRuntime.Environment;
-using Log = KMPRuntime.Logging;
-using Proc = KMPRuntime.Process;
-using Rel = KMPRuntime.Release;
-using KMPRuntime.Types;
 using System;
 namespace LannoDex
 {

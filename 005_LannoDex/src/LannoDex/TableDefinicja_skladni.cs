@@ -3,7 +3,6 @@ namespace LannoDex {
     using System;
     using System.Data;
     using KMPRuntime.Database;
-    using KMPRuntime.EventData;
     using KMPRuntime.Lang;
     
     

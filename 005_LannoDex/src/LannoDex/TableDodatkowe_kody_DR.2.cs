@@ -36,12 +36,12 @@ namespace LannoDex {
                     this.isDirty_ON_Dod_3 = true;
 					// The null check is needed because raising an event with no subscribers throws
 					// NullReferenceException.
-					if (ON_Dod_3Changed != null) {
+					if (eventUpdate_ON_Dod_3 != null) {
 						// The sender is this row and the event args are always null, so handlers
 						// must not dereference e. Listeners run only after both the field and the
 						// dirty flag are updated, so reading the property inside a handler gives
 						// the new value.
-						ON_Dod_3Changed(this, null);
+						eventUpdate_ON_Dod_3(this, null);
 					}
                 }
             }
@@ -73,9 +73,9 @@ namespace LannoDex {
                     this.field_OFF_Dod_3 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     // The flag is set before OFF_Dod_3Changed fires and is never reset here.
                     this.isDirty_OFF_Dod_3 = true;
-					if (OFF_Dod_3Changed != null) {
+					if (eventUpdate_OFF_Dod_3 != null) {
 						// Handlers receive null event args.
-						OFF_Dod_3Changed(this, null);
+						eventUpdate_OFF_Dod_3(this, null);
 					}
                 }
             }
@@ -105,8 +105,8 @@ namespace LannoDex {
                     this.field_Carriage_Return = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     // The flag is set ahead of the event, so listeners see the row as unsaved.
                     this.isDirty_Carriage_Return = true;
-					if (Carriage_ReturnChanged != null) {
-						Carriage_ReturnChanged(this, null);
+					if (eventUpdate_Carriage_Return != null) {
+						eventUpdate_Carriage_Return(this, null);
 					}
                 }
             }
@@ -135,8 +135,8 @@ namespace LannoDex {
                 if ((this.field_Line_spacing_16 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Line_spacing_16 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Line_spacing_16 = true;
-					if (Line_spacing_16Changed != null) {
-						Line_spacing_16Changed(this, null);
+					if (eventUpdate_Line_spacing_16 != null) {
+						eventUpdate_Line_spacing_16(this, null);
 					}
                 }
             }
@@ -165,8 +165,8 @@ namespace LannoDex {
                 if ((this.field_Line_spacing_18 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Line_spacing_18 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Line_spacing_18 = true;
-					if (Line_spacing_18Changed != null) {
-						Line_spacing_18Changed(this, null);
+					if (eventUpdate_Line_spacing_18 != null) {
+						eventUpdate_Line_spacing_18(this, null);
 					}
                 }
             }
@@ -195,8 +195,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name = true;
-					if (Empty_NameChanged != null) {
-						Empty_NameChanged(this, null);
+					if (eventUpdate_Empty_Name != null) {
+						eventUpdate_Empty_Name(this, null);
 					}
                 }
             }
@@ -222,8 +222,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_1 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_1 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_1 = true;
-					if (Empty_Name_1Changed != null) {
-						Empty_Name_1Changed(this, null);
+					if (eventUpdate_Empty_Name_1 != null) {
+						eventUpdate_Empty_Name_1(this, null);
 					}
                 }
             }
@@ -249,8 +249,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_2 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_2 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_2 = true;
-					if (Empty_Name_2Changed != null) {
-						Empty_Name_2Changed(this, null);
+					if (eventUpdate_Empty_Name_2 != null) {
+						eventUpdate_Empty_Name_2(this, null);
 					}
                 }
             }
@@ -276,8 +276,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_3 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_3 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_3 = true;
-					if (Empty_Name_3Changed != null) {
-						Empty_Name_3Changed(this, null);
+					if (eventUpdate_Empty_Name_3 != null) {
+						eventUpdate_Empty_Name_3(this, null);
 					}
                 }
             }
@@ -303,8 +303,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_4 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_4 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_4 = true;
-					if (Empty_Name_4Changed != null) {
-						Empty_Name_4Changed(this, null);
+					if (eventUpdate_Empty_Name_4 != null) {
+						eventUpdate_Empty_Name_4(this, null);
 					}
                 }
             }
@@ -329,8 +329,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_5 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_5 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_5 = true;
-					if (Empty_Name_5Changed != null) {
-						Empty_Name_5Changed(this, null);
+					if (eventUpdate_Empty_Name_5 != null) {
+						eventUpdate_Empty_Name_5(this, null);
 					}
                 }
             }
@@ -356,8 +356,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_6 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_6 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_6 = true;
-					if (Empty_Name_6Changed != null) {
-						Empty_Name_6Changed(this, null);
+					if (eventUpdate_Empty_Name_6 != null) {
+						eventUpdate_Empty_Name_6(this, null);
 					}
                 }
             }
@@ -383,8 +383,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_7 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_7 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_7 = true;
-					if (Empty_Name_7Changed != null) {
-						Empty_Name_7Changed(this, null);
+					if (eventUpdate_Empty_Name_7 != null) {
+						eventUpdate_Empty_Name_7(this, null);
 					}
                 }
             }
@@ -409,8 +409,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_8 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_8 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_8 = true;
-					if (Empty_Name_8Changed != null) {
-						Empty_Name_8Changed(this, null);
+					if (eventUpdate_Empty_Name_8 != null) {
+						eventUpdate_Empty_Name_8(this, null);
 					}
                 }
             }
@@ -436,8 +436,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_9 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_9 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_9 = true;
-					if (Empty_Name_9Changed != null) {
-						Empty_Name_9Changed(this, null);
+					if (eventUpdate_Empty_Name_9 != null) {
+						eventUpdate_Empty_Name_9(this, null);
 					}
                 }
             }
@@ -463,8 +463,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_10 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_10 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_10 = true;
-					if (Empty_Name_10Changed != null) {
-						Empty_Name_10Changed(this, null);
+					if (eventUpdate_Empty_Name_10 != null) {
+						eventUpdate_Empty_Name_10(this, null);
 					}
                 }
             }
@@ -489,8 +489,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_11 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_11 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_11 = true;
-					if (Empty_Name_11Changed != null) {
-						Empty_Name_11Changed(this, null);
+					if (eventUpdate_Empty_Name_11 != null) {
+						eventUpdate_Empty_Name_11(this, null);
 					}
                 }
             }
@@ -516,8 +516,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_12 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_12 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_12 = true;
-					if (Empty_Name_12Changed != null) {
-						Empty_Name_12Changed(this, null);
+					if (eventUpdate_Empty_Name_12 != null) {
+						eventUpdate_Empty_Name_12(this, null);
 					}
                 }
             }
@@ -543,8 +543,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_13 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_13 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_13 = true;
-					if (Empty_Name_13Changed != null) {
-						Empty_Name_13Changed(this, null);
+					if (eventUpdate_Empty_Name_13 != null) {
+						eventUpdate_Empty_Name_13(this, null);
 					}
                 }
             }
@@ -569,8 +569,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_14 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_14 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_14 = true;
-					if (Empty_Name_14Changed != null) {
-						Empty_Name_14Changed(this, null);
+					if (eventUpdate_Empty_Name_14 != null) {
+						eventUpdate_Empty_Name_14(this, null);
 					}
                 }
             }
@@ -596,8 +596,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_15 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_15 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_15 = true;
-					if (Empty_Name_15Changed != null) {
-						Empty_Name_15Changed(this, null);
+					if (eventUpdate_Empty_Name_15 != null) {
+						eventUpdate_Empty_Name_15(this, null);
 					}
                 }
             }
@@ -623,8 +623,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_16 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_16 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_16 = true;
-					if (Empty_Name_16Changed != null) {
-						Empty_Name_16Changed(this, null);
+					if (eventUpdate_Empty_Name_16 != null) {
+						eventUpdate_Empty_Name_16(this, null);
 					}
                 }
             }
@@ -649,8 +649,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_17 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_17 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_17 = true;
-					if (Empty_Name_17Changed != null) {
-						Empty_Name_17Changed(this, null);
+					if (eventUpdate_Empty_Name_17 != null) {
+						eventUpdate_Empty_Name_17(this, null);
 					}
                 }
             }
@@ -676,8 +676,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_18 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_18 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_18 = true;
-					if (Empty_Name_18Changed != null) {
-						Empty_Name_18Changed(this, null);
+					if (eventUpdate_Empty_Name_18 != null) {
+						eventUpdate_Empty_Name_18(this, null);
 					}
                 }
             }
@@ -703,8 +703,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_19 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_19 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_19 = true;
-					if (Empty_Name_19Changed != null) {
-						Empty_Name_19Changed(this, null);
+					if (eventUpdate_Empty_Name_19 != null) {
+						eventUpdate_Empty_Name_19(this, null);
 					}
                 }
             }
@@ -729,8 +729,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_20 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_20 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_20 = true;
-					if (Empty_Name_20Changed != null) {
-						Empty_Name_20Changed(this, null);
+					if (eventUpdate_Empty_Name_20 != null) {
+						eventUpdate_Empty_Name_20(this, null);
 					}
                 }
             }
@@ -756,8 +756,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_21 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_21 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_21 = true;
-					if (Empty_Name_21Changed != null) {
-						Empty_Name_21Changed(this, null);
+					if (eventUpdate_Empty_Name_21 != null) {
+						eventUpdate_Empty_Name_21(this, null);
 					}
                 }
             }
@@ -783,8 +783,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_22 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_22 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_22 = true;
-					if (Empty_Name_22Changed != null) {
-						Empty_Name_22Changed(this, null);
+					if (eventUpdate_Empty_Name_22 != null) {
+						eventUpdate_Empty_Name_22(this, null);
 					}
                 }
             }
@@ -809,8 +809,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_23 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_23 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_23 = true;
-					if (Empty_Name_23Changed != null) {
-						Empty_Name_23Changed(this, null);
+					if (eventUpdate_Empty_Name_23 != null) {
+						eventUpdate_Empty_Name_23(this, null);
 					}
                 }
             }
@@ -836,8 +836,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_24 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_24 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_24 = true;
-					if (Empty_Name_24Changed != null) {
-						Empty_Name_24Changed(this, null);
+					if (eventUpdate_Empty_Name_24 != null) {
+						eventUpdate_Empty_Name_24(this, null);
 					}
                 }
             }
@@ -863,8 +863,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_25 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_25 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_25 = true;
-					if (Empty_Name_25Changed != null) {
-						Empty_Name_25Changed(this, null);
+					if (eventUpdate_Empty_Name_25 != null) {
+						eventUpdate_Empty_Name_25(this, null);
 					}
                 }
             }
@@ -889,8 +889,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_26 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_26 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_26 = true;
-					if (Empty_Name_26Changed != null) {
-						Empty_Name_26Changed(this, null);
+					if (eventUpdate_Empty_Name_26 != null) {
+						eventUpdate_Empty_Name_26(this, null);
 					}
                 }
             }
@@ -916,8 +916,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_27 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_27 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_27 = true;
-					if (Empty_Name_27Changed != null) {
-						Empty_Name_27Changed(this, null);
+					if (eventUpdate_Empty_Name_27 != null) {
+						eventUpdate_Empty_Name_27(this, null);
 					}
                 }
             }
@@ -943,8 +943,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_28 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_28 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_28 = true;
-					if (Empty_Name_28Changed != null) {
-						Empty_Name_28Changed(this, null);
+					if (eventUpdate_Empty_Name_28 != null) {
+						eventUpdate_Empty_Name_28(this, null);
 					}
                 }
             }
@@ -969,8 +969,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_29 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_29 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_29 = true;
-					if (Empty_Name_29Changed != null) {
-						Empty_Name_29Changed(this, null);
+					if (eventUpdate_Empty_Name_29 != null) {
+						eventUpdate_Empty_Name_29(this, null);
 					}
                 }
             }
@@ -996,8 +996,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_30 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_30 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_30 = true;
-					if (Empty_Name_30Changed != null) {
-						Empty_Name_30Changed(this, null);
+					if (eventUpdate_Empty_Name_30 != null) {
+						eventUpdate_Empty_Name_30(this, null);
 					}
                 }
             }
@@ -1023,8 +1023,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_31 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_31 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_31 = true;
-					if (Empty_Name_31Changed != null) {
-						Empty_Name_31Changed(this, null);
+					if (eventUpdate_Empty_Name_31 != null) {
+						eventUpdate_Empty_Name_31(this, null);
 					}
                 }
             }
@@ -1049,8 +1049,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_32 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_32 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_32 = true;
-					if (Empty_Name_32Changed != null) {
-						Empty_Name_32Changed(this, null);
+					if (eventUpdate_Empty_Name_32 != null) {
+						eventUpdate_Empty_Name_32(this, null);
 					}
                 }
             }
@@ -1076,8 +1076,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_33 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_33 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_33 = true;
-					if (Empty_Name_33Changed != null) {
-						Empty_Name_33Changed(this, null);
+					if (eventUpdate_Empty_Name_33 != null) {
+						eventUpdate_Empty_Name_33(this, null);
 					}
                 }
             }
@@ -1103,8 +1103,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_34 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_34 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_34 = true;
-					if (Empty_Name_34Changed != null) {
-						Empty_Name_34Changed(this, null);
+					if (eventUpdate_Empty_Name_34 != null) {
+						eventUpdate_Empty_Name_34(this, null);
 					}
                 }
             }
@@ -1131,9 +1131,9 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_35 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))) {
                     this.field_Empty_Name_35 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Empty_Name_35 = true;
-					if (Empty_Name_35Changed != null) {
+					if (eventUpdate_Empty_Name_35 != null) {
 						// Handlers receive this row as sender and null event args.
-						Empty_Name_35Changed(this, null);
+						eventUpdate_Empty_Name_35(this, null);
 					}
                 }
             }

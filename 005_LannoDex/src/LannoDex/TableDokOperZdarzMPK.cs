@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Reflection;
-using KMPRuntime.Application;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 

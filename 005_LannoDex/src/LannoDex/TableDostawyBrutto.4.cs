@@ -116,10 +116,10 @@ namespace LannoDex {
 			"GrKthMelvonia",
 			"DostawyBrutto",
 			typeof(string),
-			new KMPRuntime.Lang.FieldStack.GetValue( () => { return this.GrKthMelvonia; } ),
-			new KMPRuntime.Lang.FieldStack.SetValue( (object val) => { this.GrKthMelvonia = (string)val; } ),
-			new KMPRuntime.Lang.FieldStack.SetValue( (object val) => { this.field_GrKthMelvonia = (string)val; } ),
-			new KMPRuntime.Lang.FieldStack.IsDirty( () => { return this.isDirty_GrKthMelvonia; } )
+			new KMPRuntime.Lang.FieldStack.GetValue( () => { return this.GrKthEmat; } ),
+			new KMPRuntime.Lang.FieldStack.SetValue( (object val) => { this.GrKthEmat = (string)val; } ),
+			new KMPRuntime.Lang.FieldStack.SetValue( (object val) => { this.field_GrKthEmat = (string)val; } ),
+			new KMPRuntime.Lang.FieldStack.IsDirty( () => { return this.isDirty_GrKthEmat; } )
 		); }
 		/// <summary>
 		/// Registered as int under the label DostawcaMelvonia but bound to the nested Konto_anal_
@@ -130,10 +130,10 @@ namespace LannoDex {
 			"DostawcaMelvonia",
 			"DostawyBrutto",
 			typeof(int),
-			new KMPRuntime.Lang.FieldStack.GetValue( () => { return this.DostawcaMelvonia.Konto_anal_; } ),
-			new KMPRuntime.Lang.FieldStack.SetValue( (object val) => { this.DostawcaMelvonia.Konto_anal_ = (int)val; } ),
-			new KMPRuntime.Lang.FieldStack.SetValue( (object val) => { this.DostawcaMelvonia.field_Konto_anal_ = (int)val; } ),
-			new KMPRuntime.Lang.FieldStack.IsDirty( () => { return this.DostawcaMelvonia.isDirty_Konto_anal_; } )
+			new KMPRuntime.Lang.FieldStack.GetValue( () => { return this.DostawcaEmat.Konto_anal_; } ),
+			new KMPRuntime.Lang.FieldStack.SetValue( (object val) => { this.DostawcaEmat.Konto_anal_ = (int)val; } ),
+			new KMPRuntime.Lang.FieldStack.SetValue( (object val) => { this.DostawcaEmat.field_Konto_anal_ = (int)val; } ),
+			new KMPRuntime.Lang.FieldStack.IsDirty( () => { return this.DostawcaEmat.isDirty_Konto_anal_; } )
 		); }
 		/// <summary>
 		/// The decimal setters unbox, so val must be a boxed decimal exactly. A boxed double 12.5

@@ -174,8 +174,8 @@ namespace LannoDex
 			ret = ret || Nr_dokumentu.isDirty_Nr_dokumentu_1;
 			ret = ret || Nr_dokumentu_1.isDirty_Nr_dokumentu_1;
 			ret = ret || isDirty_GrKth;
-			ret = ret || isDirty_GrKthMelvonia;
-			ret = ret || DostawcaMelvonia.isDirty_Konto_anal_;
+			ret = ret || isDirty_GrKthEmat;
+			ret = ret || DostawcaEmat.isDirty_Konto_anal_;
 			ret = ret || WartoscBruttoPLN.isDirty_wartosc;
 			ret = ret || CenaBruttoPLN.isDirty_wartosc;
 			ret = ret || SumaVatPLN.isDirty_wartosc;
@@ -254,8 +254,8 @@ namespace LannoDex
 			Nr_dokumentu.isDirty_Nr_dokumentu_1 = false;
 			Nr_dokumentu_1.isDirty_Nr_dokumentu_1 = false;
 			isDirty_GrKth = false;
-			isDirty_GrKthMelvonia = false;
-			DostawcaMelvonia.isDirty_Konto_anal_ = false;
+			isDirty_GrKthEmat = false;
+			DostawcaEmat.isDirty_Konto_anal_ = false;
 			WartoscBruttoPLN.isDirty_wartosc = false;
 			CenaBruttoPLN.isDirty_wartosc = false;
 			SumaVatPLN.isDirty_wartosc = false;

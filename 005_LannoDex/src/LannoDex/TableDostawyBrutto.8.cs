@@ -1,6 +1,4 @@
-using MelvoNia.Enums;
 using KMPRuntime.Database;
-using KMPRuntime.Database.ShowDialog;
 using KMPRuntime.Lang;
 
 namespace LannoDex
@@ -47,8 +45,8 @@ namespace LannoDex
         DataNr_dokumentu_1 data_Nr_dokumentu = new DataNr_dokumentu_1();
         DataNr_dokumentu_1 data_Nr_dokumentu_1 = new DataNr_dokumentu_1();
         public string field_GrKth=Language.ZeroStr("", "XX");
-        public string field_GrKthMelvonia=Language.ZeroStr("", "X");
-        DataKonto_anal_ data_DostawcaMelvonia = new DataKonto_anal_();
+        public string field_GrKthEmat=Language.ZeroStr("", "X");
+        DataKonto_anal_ data_DostawcaEmat = new DataKonto_anal_();
         Datawartosc data_WartoscBruttoPLN = new Datawartosc();
         Datawartosc data_CenaBruttoPLN = new Datawartosc();
         Datawartosc data_SumaVatPLN = new Datawartosc();

@@ -4,7 +4,6 @@ using System.Data.Odbc;
 
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Gui;
 using KMPRuntime.Lang;
 
 using LannoDex;
@@ -204,9 +203,9 @@ namespace LannoDex
 				// A pushed temporary source name wins over origSourceName. Only the first entry of
 				// tempSourceName counts, so any further entries are ignored until they reach index
 				// 0.
-				if (this.tempSourceName.Count > 0)
+				if (tempSourceName.Count > 0)
 				{
-					return this.tempSourceName[0];
+					return tempSourceName[0];
 				}
 				else
 				{

@@ -2,16 +2,8 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.GUI;
 
 using KMPRuntime.Database;
-using KMPRuntime.GUI.Dialog;
-using KMPRuntime.Storage.Config;
-using KMPRuntime.MVP;
-using KMPRuntime.Mvpc;
-using KMPRuntime.IO.DataStream;
-using KMPRuntime.Storage.BusinessRules;
-using KMPRuntime.Math;
 
 namespace LannoDex
 {

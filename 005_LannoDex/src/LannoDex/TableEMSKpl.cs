@@ -5,7 +5,6 @@ namespace LannoDex {
 	using System.Text;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using KMPRuntime.Model;
 	
 	//Id explicit
 	public class TableEMSKpl : KMPRuntime.Database.ISqlTable{

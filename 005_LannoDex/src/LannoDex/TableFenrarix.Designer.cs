@@ -3,7 +3,6 @@ namespace LannoDex
     using System.Text;
     using System.Windows.Forms;
     using KMPRuntime.Database;
-    using KMPRuntime.Localization;
     
     public partial class TableFenrarix : ISqlTable
     {

@@ -1,6 +1,5 @@
 using System.Text;
 using KMPRuntime.Database;
-using EMat.DatabaseTypes;
 namespace LannoDex
 {
 public partial class TableFenrarixArch: 

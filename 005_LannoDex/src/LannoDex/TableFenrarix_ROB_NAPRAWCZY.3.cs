@@ -1,13 +1,6 @@
 using System;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Statements;
-using KMPRuntime.Search;
-using KMPRuntime.Memory;
-using KMPRuntime.Tree;
 using KMPRuntime.Lang;
-using KMPRuntime.Mapping;
-using KMPRuntime.Util;
-using KMPRuntime.Fiscal;
 using LannoDex;
 
 

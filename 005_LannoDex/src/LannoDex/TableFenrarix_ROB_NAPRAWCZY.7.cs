@@ -9,7 +9,7 @@ namespace LannoDex {
 		/// no flag is set, neither the database nor the grid row is touched.
 		/// </summary>
 		public virtual void Update() {
-			DataEngine dataEngine = new DataEngine(this.databaseName);
+			DataEngine dataEngine = new DataEngine(databaseName);
 
 			// The four identity values are the key the row was loaded under, kept apart from the
 			// editable key fields. If any of them is null the row has no known stored key, so the

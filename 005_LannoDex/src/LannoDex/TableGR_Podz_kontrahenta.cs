@@ -4,8 +4,6 @@ using System.Text;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
-using EMat;
 using LannoDex;
 
 namespace LannoDex {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data;
-using KMPRuntime.Runtime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 namespace LannoDex

@@ -7,13 +7,8 @@ using System.Resources;
 using System.Runtime.CompilerServices;
 
 using KMPRuntime;
-using KMPRuntime.Resource;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Windows;
-using KMPRuntime.Windows.Controls;
-using KMPRuntime.Localization;
-using KMPRuntime.Print;
 
 namespace LannoDex
 {

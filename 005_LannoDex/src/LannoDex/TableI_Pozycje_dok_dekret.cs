@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using System.Runtime.Remoting.Contexts;
-using EMat;
 
 /*AUTO_START_IMPORTS*/
 using System.Text;

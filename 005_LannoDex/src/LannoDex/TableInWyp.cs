@@ -2,8 +2,6 @@ using System.Data;
 
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Xml;
-using KMPRuntime.Visual;
 
 namespace LannoDex
 {

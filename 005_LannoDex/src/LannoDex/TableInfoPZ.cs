@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Grid;
 using KMPRuntime.Lang;
 
 

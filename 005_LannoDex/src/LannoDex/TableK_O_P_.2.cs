@@ -22,7 +22,7 @@ namespace LannoDex {
                     // Listeners run only after the field and its dirty flag are updated, so a
                     // handler that reads the property sees the new value, and the sender is passed
                     // with null event arguments.
-                    if (onUpdate_Kod_zawieszenia != null) { onUpdate_Kod_zawieszenia(this, null); }
+                    if (eventUpdate_Kod_zawieszenia != null) { eventUpdate_Kod_zawieszenia(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name { get { return "UUUUUUU"; } }
@@ -30,7 +30,7 @@ namespace LannoDex {
             get { return field_Empty_Name; }
             set { if (field_Empty_Name != Language.ZeroStr(value, "UUUUUUU")) {
                     field_Empty_Name = Language.ZeroStr(value, "UUUUUUU"); isDirty_Empty_Name = true;
-                    if (onUpdate_Empty_Name != null) { onUpdate_Empty_Name(this, null); }
+                    if (eventUpdate_Empty_Name != null) { eventUpdate_Empty_Name(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_1 { get { return "UUUUUUU"; } }
@@ -38,7 +38,7 @@ namespace LannoDex {
             get { return field_Empty_Name_1; }
             set { if (field_Empty_Name_1 != Language.ZeroStr(value, "UUUUUUU")) {
                     field_Empty_Name_1 = Language.ZeroStr(value, "UUUUUUU"); isDirty_Empty_Name_1 = true;
-                    if (onUpdate_Empty_Name_1 != null) { onUpdate_Empty_Name_1(this, null); }
+                    if (eventUpdate_Empty_Name_1 != null) { eventUpdate_Empty_Name_1(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_2 { get { return "UUUUUUU"; } }
@@ -46,7 +46,7 @@ namespace LannoDex {
             get { return field_Empty_Name_2; }
             set { if (field_Empty_Name_2 != Language.ZeroStr(value, "UUUUUUU")) {
                     field_Empty_Name_2 = Language.ZeroStr(value, "UUUUUUU"); isDirty_Empty_Name_2 = true;
-                    if (onUpdate_Empty_Name_2 != null) { onUpdate_Empty_Name_2(this, null); }
+                    if (eventUpdate_Empty_Name_2 != null) { eventUpdate_Empty_Name_2(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_3 { get { return "X"; } }
@@ -58,7 +58,7 @@ namespace LannoDex {
                     // The dirty flag is only ever set here, never cleared, so once a change is
                     // made the field stays dirty until code outside this setter resets it.
                     field_Empty_Name_3 = value; isDirty_Empty_Name_3 = true;
-                    if (onUpdate_Empty_Name_3 != null) { onUpdate_Empty_Name_3(this, null); }
+                    if (eventUpdate_Empty_Name_3 != null) { eventUpdate_Empty_Name_3(this, null); }
             } }
         }
         /// <summary>
@@ -77,7 +77,7 @@ namespace LannoDex {
             get { return field_Empty_Name_4; }
             set { if (field_Empty_Name_4 != value) {
                     field_Empty_Name_4 = value; isDirty_Empty_Name_4 = true;
-                    if (onUpdate_Empty_Name_4 != null) { onUpdate_Empty_Name_4(this, null); }
+                    if (eventUpdate_Empty_Name_4 != null) { eventUpdate_Empty_Name_4(this, null); }
             } }
         }
         public virtual String Empty_Name_4_String {
@@ -90,7 +90,7 @@ namespace LannoDex {
             get { return field_Empty_Name_5; }
             set { if (field_Empty_Name_5 != value) {
                     field_Empty_Name_5 = value; isDirty_Empty_Name_5 = true;
-                    if (onUpdate_Empty_Name_5 != null) { onUpdate_Empty_Name_5(this, null); }
+                    if (eventUpdate_Empty_Name_5 != null) { eventUpdate_Empty_Name_5(this, null); }
             } }
         }
         public virtual String Empty_Name_5_String {
@@ -103,7 +103,7 @@ namespace LannoDex {
             get { return field_Empty_Name_6; }
             set { if (field_Empty_Name_6 != value) {
                     field_Empty_Name_6 = value; isDirty_Empty_Name_6 = true;
-                    if (onUpdate_Empty_Name_6 != null) { onUpdate_Empty_Name_6(this, null); }
+                    if (eventUpdate_Empty_Name_6 != null) { eventUpdate_Empty_Name_6(this, null); }
             } }
         }
         public virtual String Empty_Name_6_String {
@@ -116,7 +116,7 @@ namespace LannoDex {
             get { return field_Empty_Name_7; }
             set { if (field_Empty_Name_7 != value) {
                     field_Empty_Name_7 = value; isDirty_Empty_Name_7 = true;
-                    if (onUpdate_Empty_Name_7 != null) { onUpdate_Empty_Name_7(this, null); }
+                    if (eventUpdate_Empty_Name_7 != null) { eventUpdate_Empty_Name_7(this, null); }
             } }
         }
         public virtual String Empty_Name_7_String {
@@ -151,7 +151,7 @@ namespace LannoDex {
             get { return field_Stan_ostatniej_umowy; }
             set { if (field_Stan_ostatniej_umowy != Language.ZeroStr(value, "X")) {
                     field_Stan_ostatniej_umowy = Language.ZeroStr(value, "X"); isDirty_Stan_ostatniej_umowy = true;
-                    if (onUpdate_Stan_ostatniej_umowy != null) { onUpdate_Stan_ostatniej_umowy(this, null); }
+                    if (eventUpdate_Stan_ostatniej_umowy != null) { eventUpdate_Stan_ostatniej_umowy(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_8 { get { return "X"; } }
@@ -159,7 +159,7 @@ namespace LannoDex {
             get { return field_Empty_Name_8; }
             set { if (field_Empty_Name_8 != Language.ZeroStr(value, "X")) {
                     field_Empty_Name_8 = Language.ZeroStr(value, "X"); isDirty_Empty_Name_8 = true;
-                    if (onUpdate_Empty_Name_8 != null) { onUpdate_Empty_Name_8(this, null); }
+                    if (eventUpdate_Empty_Name_8 != null) { eventUpdate_Empty_Name_8(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_9 { get { return "X"; } }
@@ -167,7 +167,7 @@ namespace LannoDex {
             get { return field_Empty_Name_9; }
             set { if (field_Empty_Name_9 != Language.ZeroStr(value, "X")) {
                     field_Empty_Name_9 = Language.ZeroStr(value, "X"); isDirty_Empty_Name_9 = true;
-                    if (onUpdate_Empty_Name_9 != null) { onUpdate_Empty_Name_9(this, null); }
+                    if (eventUpdate_Empty_Name_9 != null) { eventUpdate_Empty_Name_9(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_10 { get { return "X"; } }
@@ -175,7 +175,7 @@ namespace LannoDex {
             get { return field_Empty_Name_10; }
             set { if (field_Empty_Name_10 != Language.ZeroStr(value, "X")) {
                     field_Empty_Name_10 = Language.ZeroStr(value, "X"); isDirty_Empty_Name_10 = true;
-                    if (onUpdate_Empty_Name_10 != null) { onUpdate_Empty_Name_10(this, null); }
+                    if (eventUpdate_Empty_Name_10 != null) { eventUpdate_Empty_Name_10(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_11 { get { return "X"; } }
@@ -183,7 +183,7 @@ namespace LannoDex {
             get { return field_Empty_Name_11; }
             set { if (field_Empty_Name_11 != Language.ZeroStr(value, "X")) {
                     field_Empty_Name_11 = Language.ZeroStr(value, "X"); isDirty_Empty_Name_11 = true;
-                    if (onUpdate_Empty_Name_11 != null) { onUpdate_Empty_Name_11(this, null); }
+                    if (eventUpdate_Empty_Name_11 != null) { eventUpdate_Empty_Name_11(this, null); }
             } }
         }
         /// <summary>
@@ -195,7 +195,7 @@ namespace LannoDex {
             get { return field_Empty_Name_12; }
             set { if (field_Empty_Name_12 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_12 = Language.ZeroStr(value, "XXXXX"); isDirty_Empty_Name_12 = true;
-                    if (onUpdate_Empty_Name_12 != null) { onUpdate_Empty_Name_12(this, null); }
+                    if (eventUpdate_Empty_Name_12 != null) { eventUpdate_Empty_Name_12(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_13 { get { return "XXXXX"; } }
@@ -203,7 +203,7 @@ namespace LannoDex {
             get { return field_Empty_Name_13; }
             set { if (field_Empty_Name_13 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_13 = Language.ZeroStr(value, "XXXXX"); isDirty_Empty_Name_13 = true;
-                    if (onUpdate_Empty_Name_13 != null) { onUpdate_Empty_Name_13(this, null); }
+                    if (eventUpdate_Empty_Name_13 != null) { eventUpdate_Empty_Name_13(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_14 { get { return "XXXXX"; } }
@@ -211,7 +211,7 @@ namespace LannoDex {
             get { return field_Empty_Name_14; }
             set { if (field_Empty_Name_14 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_14 = Language.ZeroStr(value, "XXXXX"); isDirty_Empty_Name_14 = true;
-                    if (onUpdate_Empty_Name_14 != null) { onUpdate_Empty_Name_14(this, null); }
+                    if (eventUpdate_Empty_Name_14 != null) { eventUpdate_Empty_Name_14(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_15 { get { return "XXXXX"; } }
@@ -219,7 +219,7 @@ namespace LannoDex {
             get { return field_Empty_Name_15; }
             set { if (field_Empty_Name_15 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_15 = Language.ZeroStr(value, "XXXXX"); isDirty_Empty_Name_15 = true;
-                    if (onUpdate_Empty_Name_15 != null) { onUpdate_Empty_Name_15(this, null); }
+                    if (eventUpdate_Empty_Name_15 != null) { eventUpdate_Empty_Name_15(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_16 { get { return "XXXXX"; } }
@@ -227,7 +227,7 @@ namespace LannoDex {
             get { return field_Empty_Name_16; }
             set { if (field_Empty_Name_16 != Language.ZeroStr(value, "XXXXX")) {
                     field_Empty_Name_16 = Language.ZeroStr(value, "XXXXX"); isDirty_Empty_Name_16 = true;
-                    if (onUpdate_Empty_Name_16 != null) { onUpdate_Empty_Name_16(this, null); }
+                    if (eventUpdate_Empty_Name_16 != null) { eventUpdate_Empty_Name_16(this, null); }
             } }
         }
         /// <summary>
@@ -240,7 +240,7 @@ namespace LannoDex {
             get { return field_Operator_zaloz_KOP; }
             set { if (field_Operator_zaloz_KOP != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Operator_zaloz_KOP = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); isDirty_Operator_zaloz_KOP = true;
-                    if (onUpdate_Operator_zaloz_KOP != null) { onUpdate_Operator_zaloz_KOP(this, null); }
+                    if (eventUpdate_Operator_zaloz_KOP != null) { eventUpdate_Operator_zaloz_KOP(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_17 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
@@ -248,7 +248,7 @@ namespace LannoDex {
             get { return field_Empty_Name_17; }
             set { if (field_Empty_Name_17 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_17 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_17 = true;
-                    if (onUpdate_Empty_Name_17 != null) { onUpdate_Empty_Name_17(this, null); }
+                    if (eventUpdate_Empty_Name_17 != null) { eventUpdate_Empty_Name_17(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_18 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
@@ -256,7 +256,7 @@ namespace LannoDex {
             get { return field_Empty_Name_18; }
             set { if (field_Empty_Name_18 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_18 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_18 = true;
-                    if (onUpdate_Empty_Name_18 != null) { onUpdate_Empty_Name_18(this, null); }
+                    if (eventUpdate_Empty_Name_18 != null) { eventUpdate_Empty_Name_18(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_19 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
@@ -264,7 +264,7 @@ namespace LannoDex {
             get { return field_Empty_Name_19; }
             set { if (field_Empty_Name_19 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_19 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_19 = true;
-                    if (onUpdate_Empty_Name_19 != null) { onUpdate_Empty_Name_19(this, null); }
+                    if (eventUpdate_Empty_Name_19 != null) { eventUpdate_Empty_Name_19(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_20 { get { return "XXXXXXXXXXXXXXXXXXXX"; } }
@@ -272,7 +272,7 @@ namespace LannoDex {
             get { return field_Empty_Name_20; }
             set { if (field_Empty_Name_20 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_20 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_20 = true;
-                    if (onUpdate_Empty_Name_20 != null) { onUpdate_Empty_Name_20(this, null); }
+                    if (eventUpdate_Empty_Name_20 != null) { eventUpdate_Empty_Name_20(this, null); }
             } }
         }
         /// <summary>
@@ -288,7 +288,7 @@ namespace LannoDex {
             // held value.
             set { if (field_E_mail != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
                     field_E_mail = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_E_mail = true;
-                    if (onUpdate_E_mail != null) { onUpdate_E_mail(this, null); }
+                    if (eventUpdate_E_mail != null) { eventUpdate_E_mail(this, null); }
             } }
         }
         public virtual String FormatNazwa_oper_zaloz_KOP { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
@@ -296,7 +296,7 @@ namespace LannoDex {
             get { return field_Nazwa_oper_zaloz_KOP; }
             set { if (field_Nazwa_oper_zaloz_KOP != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
                     field_Nazwa_oper_zaloz_KOP = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_Nazwa_oper_zaloz_KOP = true;
-                    if (onUpdate_Nazwa_oper_zaloz_KOP != null) { onUpdate_Nazwa_oper_zaloz_KOP(this, null); }
+                    if (eventUpdate_Nazwa_oper_zaloz_KOP != null) { eventUpdate_Nazwa_oper_zaloz_KOP(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_21 { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
@@ -304,7 +304,7 @@ namespace LannoDex {
             get { return field_Empty_Name_21; }
             set { if (field_Empty_Name_21 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_21 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_21 = true;
-                    if (onUpdate_Empty_Name_21 != null) { onUpdate_Empty_Name_21(this, null); }
+                    if (eventUpdate_Empty_Name_21 != null) { eventUpdate_Empty_Name_21(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_22 { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
@@ -312,7 +312,7 @@ namespace LannoDex {
             get { return field_Empty_Name_22; }
             set { if (field_Empty_Name_22 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_22 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_22 = true;
-                    if (onUpdate_Empty_Name_22 != null) { onUpdate_Empty_Name_22(this, null); }
+                    if (eventUpdate_Empty_Name_22 != null) { eventUpdate_Empty_Name_22(this, null); }
             } }
         }
         public virtual String FormatEmpty_Name_23 { get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; } }
@@ -320,7 +320,7 @@ namespace LannoDex {
             get { return field_Empty_Name_23; }
             set { if (field_Empty_Name_23 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
                     field_Empty_Name_23 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_Empty_Name_23 = true;
-                    if (onUpdate_Empty_Name_23 != null) { onUpdate_Empty_Name_23(this, null); }
+                    if (eventUpdate_Empty_Name_23 != null) { eventUpdate_Empty_Name_23(this, null); }
             } }
         }
         /// <summary>
@@ -331,48 +331,48 @@ namespace LannoDex {
         public event EventHandler eventUpdate_Nr_ewidencyjny_prac_ {
             // These add and remove accessors use plain delegate combination with no locking, so
             // subscribing and unsubscribing from several threads at once is not coordinated here.
-            add { onUpdate_Nr_ewidencyjny_prac_ += value; }
-            remove { onUpdate_Nr_ewidencyjny_prac_ -= value; }
+            add { eventUpdate_Nr_ewidencyjny_prac_ += value; }
+            remove { eventUpdate_Nr_ewidencyjny_prac_ -= value; }
         }
         public event EventHandler eventUpdate_Imie_pierwsze {
-            add { onUpdate_Imie_pierwsze += value; }
-            remove { onUpdate_Imie_pierwsze -= value; }
+            add { eventUpdate_Imie_pierwsze += value; }
+            remove { eventUpdate_Imie_pierwsze -= value; }
         }
         public event EventHandler eventUpdate_Imie_drugie {
-            add { onUpdate_Imie_drugie += value; }
-            remove { onUpdate_Imie_drugie -= value; }
+            add { eventUpdate_Imie_drugie += value; }
+            remove { eventUpdate_Imie_drugie -= value; }
         }
         public event EventHandler eventUpdate_Imie_ojca {
-            add { onUpdate_Imie_ojca += value; }
-            remove { onUpdate_Imie_ojca -= value; }
+            add { eventUpdate_Imie_ojca += value; }
+            remove { eventUpdate_Imie_ojca -= value; }
         }
         public event EventHandler eventUpdate_Imie_matki {
-            add { onUpdate_Imie_matki += value; }
-            remove { onUpdate_Imie_matki -= value; }
+            add { eventUpdate_Imie_matki += value; }
+            remove { eventUpdate_Imie_matki -= value; }
         }
         public event EventHandler eventUpdate_Plec {
-            add { onUpdate_Plec += value; }
-            remove { onUpdate_Plec -= value; }
+            add { eventUpdate_Plec += value; }
+            remove { eventUpdate_Plec -= value; }
         }
         public event EventHandler eventUpdate_Adres_staly_nr_domu {
-            add { onUpdate_Adres_staly_nr_domu += value; }
-            remove { onUpdate_Adres_staly_nr_domu -= value; }
+            add { eventUpdate_Adres_staly_nr_domu += value; }
+            remove { eventUpdate_Adres_staly_nr_domu -= value; }
         }
         public event EventHandler eventUpdate_Adres_staly_nr_miesz {
-            add { onUpdate_Adres_staly_nr_miesz += value; }
-            remove { onUpdate_Adres_staly_nr_miesz -= value; }
+            add { eventUpdate_Adres_staly_nr_miesz += value; }
+            remove { eventUpdate_Adres_staly_nr_miesz -= value; }
         }
         public event EventHandler eventUpdate_Adres_tymcz_nr_domu {
-            add { onUpdate_Adres_tymcz_nr_domu += value; }
-            remove { onUpdate_Adres_tymcz_nr_domu -= value; }
+            add { eventUpdate_Adres_tymcz_nr_domu += value; }
+            remove { eventUpdate_Adres_tymcz_nr_domu -= value; }
         }
         public event EventHandler eventUpdate_Adres_tymcz_nr_miesz {
-            add { onUpdate_Adres_tymcz_nr_miesz += value; }
-            remove { onUpdate_Adres_tymcz_nr_miesz -= value; }
+            add { eventUpdate_Adres_tymcz_nr_miesz += value; }
+            remove { eventUpdate_Adres_tymcz_nr_miesz -= value; }
         }
         public event EventHandler eventUpdate_Telefon {
-            add { onUpdate_Telefon += value; }
-            remove { onUpdate_Telefon -= value; }
+            add { eventUpdate_Telefon += value; }
+            remove { eventUpdate_Telefon -= value; }
         }
         /// <summary>
         /// Handlers on these events run inside the property setter that changed the value, so an
@@ -380,60 +380,60 @@ namespace LannoDex {
         /// dirty flag are already stored.
         /// </summary>
         public event EventHandler eventUpdate_PESEL {
-            add { onUpdate_PESEL += value; }
-            remove { onUpdate_PESEL -= value; }
+            add { eventUpdate_PESEL += value; }
+            remove { eventUpdate_PESEL -= value; }
         }
         public event EventHandler eventUpdate_Urzad_Skarbowy {
-            add { onUpdate_Urzad_Skarbowy += value; }
-            remove { onUpdate_Urzad_Skarbowy -= value; }
+            add { eventUpdate_Urzad_Skarbowy += value; }
+            remove { eventUpdate_Urzad_Skarbowy -= value; }
         }
         public event EventHandler eventUpdate_Nr_dowodu_osobistego {
-            add { onUpdate_Nr_dowodu_osobistego += value; }
-            remove { onUpdate_Nr_dowodu_osobistego -= value; }
+            add { eventUpdate_Nr_dowodu_osobistego += value; }
+            remove { eventUpdate_Nr_dowodu_osobistego -= value; }
         }
         public event EventHandler eventUpdate_Poziom_wyksztalcenia {
-            add { onUpdate_Poziom_wyksztalcenia += value; }
-            remove { onUpdate_Poziom_wyksztalcenia -= value; }
+            add { eventUpdate_Poziom_wyksztalcenia += value; }
+            remove { eventUpdate_Poziom_wyksztalcenia -= value; }
         }
         public event EventHandler eventUpdate_Tytul_naukowy {
-            add { onUpdate_Tytul_naukowy += value; }
-            remove { onUpdate_Tytul_naukowy -= value; }
+            add { eventUpdate_Tytul_naukowy += value; }
+            remove { eventUpdate_Tytul_naukowy -= value; }
         }
         public event EventHandler eventUpdate_Zawod_wyuczony {
-            add { onUpdate_Zawod_wyuczony += value; }
-            remove { onUpdate_Zawod_wyuczony -= value; }
+            add { eventUpdate_Zawod_wyuczony += value; }
+            remove { eventUpdate_Zawod_wyuczony -= value; }
         }
         public event EventHandler eventUpdate_Zawod_wykonywany {
-            add { onUpdate_Zawod_wykonywany += value; }
-            remove { onUpdate_Zawod_wykonywany -= value; }
+            add { eventUpdate_Zawod_wykonywany += value; }
+            remove { eventUpdate_Zawod_wykonywany -= value; }
         }
         public event EventHandler eventUpdate_Nr_swiadectwa {
-            add { onUpdate_Nr_swiadectwa += value; }
-            remove { onUpdate_Nr_swiadectwa -= value; }
+            add { eventUpdate_Nr_swiadectwa += value; }
+            remove { eventUpdate_Nr_swiadectwa -= value; }
         }
         public event EventHandler eventUpdate_EmerytRencista {
-            add { onUpdate_EmerytRencista += value; }
-            remove { onUpdate_EmerytRencista -= value; }
+            add { eventUpdate_EmerytRencista += value; }
+            remove { eventUpdate_EmerytRencista -= value; }
         }
         public event EventHandler eventUpdate_Konto_osob_RACH {
-            add { onUpdate_Konto_osob_RACH += value; }
-            remove { onUpdate_Konto_osob_RACH -= value; }
+            add { eventUpdate_Konto_osob_RACH += value; }
+            remove { eventUpdate_Konto_osob_RACH -= value; }
         }
         public event EventHandler eventUpdate_Grupa_inwalidzka {
-            add { onUpdate_Grupa_inwalidzka += value; }
-            remove { onUpdate_Grupa_inwalidzka -= value; }
+            add { eventUpdate_Grupa_inwalidzka += value; }
+            remove { eventUpdate_Grupa_inwalidzka -= value; }
         }
         public event EventHandler eventUpdate_Grupa_ubezp_w_ZUS {
-            add { onUpdate_Grupa_ubezp_w_ZUS += value; }
-            remove { onUpdate_Grupa_ubezp_w_ZUS -= value; }
+            add { eventUpdate_Grupa_ubezp_w_ZUS += value; }
+            remove { eventUpdate_Grupa_ubezp_w_ZUS -= value; }
         }
         public event EventHandler eventUpdate_Numer_akt {
-            add { onUpdate_Numer_akt += value; }
-            remove { onUpdate_Numer_akt -= value; }
+            add { eventUpdate_Numer_akt += value; }
+            remove { eventUpdate_Numer_akt -= value; }
         }
         public event EventHandler eventUpdate_Numer_archiwalny {
-            add { onUpdate_Numer_archiwalny += value; }
-            remove { onUpdate_Numer_archiwalny -= value; }
+            add { eventUpdate_Numer_archiwalny += value; }
+            remove { eventUpdate_Numer_archiwalny -= value; }
         }
     }
 }

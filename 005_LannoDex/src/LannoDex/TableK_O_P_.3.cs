@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 
-using KMPRuntime.Cache;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.DataTypes;
 
 namespace LannoDex
 {

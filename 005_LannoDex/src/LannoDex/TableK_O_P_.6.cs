@@ -1,8 +1,6 @@
-using Singleton = KMPRuntime.Singleton;
 using Reflect = KMPRuntime.Lang.FieldStack;
 using KMPRuntime.Database;
 using ISqlTable = KMPRuntime.Database.ISqlTable;
-using ISqlJoin = KMPRuntime.Database.ISqlJoin;
 using KMPRuntime.Lang;
 using System;
 namespace LannoDex

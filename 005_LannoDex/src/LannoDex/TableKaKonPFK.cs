@@ -5,7 +5,6 @@ namespace LannoDex
     using System.Data;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
-    using KMPRuntime.Runtime;
 
     /// <summary>
     /// Table KaKonPFK data access

@@ -6,10 +6,6 @@ namespace LannoDex
 	using System.Windows.Forms;
 	using KMPRuntime;
 	using KMPRuntime.Database;
-	using KMPRuntime.Database.DatabaseStorage;
-	using KMPRuntime.Database.DebugTools;
-	using KMPRuntime.XmlInterface;
-	using LannoDex.Types;
 
 
 	public partial class TableKaWyp : ISqlTable

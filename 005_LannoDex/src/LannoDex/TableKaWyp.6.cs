@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using KMPRuntime.Database;
-using KMPRuntime.ExceptionManager;
-using KMPRuntime.ForDevelopers.Database;
 using Lang = KMPRuntime.Lang;
 
 namespace LannoDex

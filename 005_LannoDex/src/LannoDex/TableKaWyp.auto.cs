@@ -3,7 +3,6 @@ namespace LannoDex {
 	using System.Data;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using FormatFunction=KMPRuntime.Lang.Language.FormatFunction;
 	
 	public partial class TableKaWyp: ISqlTable {
 		

@@ -1,6 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics;
 using KMPRuntime.Report;
 using System;
 

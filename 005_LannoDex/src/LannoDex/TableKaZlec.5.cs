@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
 
 namespace LannoDex

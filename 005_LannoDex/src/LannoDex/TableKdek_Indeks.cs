@@ -5,10 +5,7 @@ namespace LannoDex
 	using System.Text;
 
 	using KMPRuntime.Database;
-	using KMPRuntime.IO;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Loader;
-	using KMPRuntime.Utilities;
 
 	/// <summary>
 	/// Data-access record for one row of the kdekin table in the INFRA database. A row is

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
-using KMPRuntime.Reflection;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using System.Runtime.CompilerServices;

@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Database;
+using Lang = KMPRuntime.Lang;
 
 namespace LannoDex {
 	public class TableKonta_MPK_Filtr : ISqlTable {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Text;
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 

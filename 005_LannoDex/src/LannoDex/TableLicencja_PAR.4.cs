@@ -1,4 +1,3 @@
-using KMPRuntime.Database.Exceptions;
 using KMPRuntime.Database;
 using System.Data;
 namespace LannoDex

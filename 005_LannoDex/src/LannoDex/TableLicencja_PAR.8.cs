@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
 using d7is = KMPRuntime.Database.Storage;
 using KMPRuntime.Database;
-using KMPRuntime.IO.Serialize;
-using KMPRuntime.Utility;
 using System.Resources;
 
 namespace LannoDex

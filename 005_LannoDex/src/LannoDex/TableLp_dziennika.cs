@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
 
 namespace LannoDex
 {

@@ -7,10 +7,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using KMPRuntime.Database;
-using KMPRuntime.Runtime;
-using KMPRuntime.Interop;
 using KMPRuntime.Lang;
-using KMPRuntime.ArrayString;
 
 using LannoDex;
 

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 using KMPRuntime.Database;
 using System.Data;
-using KMPRuntime.Reporting;
 using KMPRuntime.Lang;
 
 namespace LannoDex {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Text;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
+using Model = LannoDex;
 
 namespace LannoDex
 {

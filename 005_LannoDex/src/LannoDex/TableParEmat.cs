@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Gui;
 
 namespace LannoDex
 {

@@ -7,6 +7,8 @@ namespace LannoDex
 
     public partial class TableParFormularze : ISqlTable
     {
+        // Backing delegates of the eventUpdate_ events; the setters raise them.
+        private EventHandler handler_A1, handler_A100, handler_A2, handler_A20_1, handler_A20_2, handler_A3, handler_A30_1, handler_A30_2, handler_A30_3, handler_A30_4, handler_A30_5, handler_A30_6, handler_A30_7, handler_A30_8, handler_A4, handler_A5, handler_A50, handler_A5_1, handler_A5_2, handler_A5_3, handler_A5_4, handler_A5_5, handler_A6, handler_A7, handler_Deklaracja_MK, handler_Gmina, handler_Kod_pocztowy, handler_Kraj, handler_L1, handler_L2, handler_L3, handler_L4, handler_L5, handler_L6, handler_Miejscowosc, handler_N1, handler_N2, handler_N3, handler_N4, handler_Nazwa_1, handler_Nazwa_2, handler_Nazwa_3, handler_Nip_podatnika, handler_NrLokalu, handler_Nr_domu, handler_Poczta, handler_Powiat, handler_Regon, handler_Rodzaj_podatnika, handler_Sekcja_C, handler_Sekcja_D, handler_Sekcja_E, handler_Standard_PL_w_bazach, handler_Symbol, handler_Ulica, handler_UrzadSkarbowy, handler_Vat7ZopiN100, handler_Wojewodztwo, handler_Zaokraglenie;
         /// <summary>
         /// A4 is normalized with the same mask as A5, A6 and A7, but it has no FormatA4 property of
         /// its own.
@@ -446,7 +448,7 @@ namespace LannoDex
         /// consistent with what is stored.
         /// </summary>
         public virtual string FormatA50 =>
-            this.format_A50;
+            format_A50;
 
         public virtual string A50
         {
@@ -457,9 +459,9 @@ namespace LannoDex
                 // The mask is read on every write. If format_A50 changes after a value has been
                 // stored, the old value stays as it was until the next assignment, and that
                 // assignment may register as a change even when the caller passes the same text.
-                if (this.field_A50 != Language.ZeroStr(value, this.format_A50))
+                if (this.field_A50 != Language.ZeroStr(value, format_A50))
                 {
-                    this.field_A50 = Language.ZeroStr(value, this.format_A50);
+                    this.field_A50 = Language.ZeroStr(value, format_A50);
                     this.isDirty_A50 = true;
                     if (this.handler_A50 != null)
                     {
@@ -474,7 +476,7 @@ namespace LannoDex
         /// property and the setter.
         /// </summary>
         public virtual string FormatA100 =>
-            this.format_A100;
+            format_A100;
 
         public virtual string A100
         {
@@ -484,9 +486,9 @@ namespace LannoDex
             {
                 // Writes to A100 are compared against the mask held in format_A100 at the moment
                 // of the write.
-                if (this.field_A100 != Language.ZeroStr(value, this.format_A100))
+                if (this.field_A100 != Language.ZeroStr(value, format_A100))
                 {
-                    this.field_A100 = Language.ZeroStr(value, this.format_A100);
+                    this.field_A100 = Language.ZeroStr(value, format_A100);
                     this.isDirty_A100 = true;
                     if (this.handler_A100 != null)
                     {

@@ -245,12 +245,12 @@ namespace LannoDex {
 				// Locking on this means outside code that also locks this record waits on the same
 				// monitor as these subscriptions.
 				lock(this) {
-					mrr =(System.EventHandler)System.Delegate.Combine(mrr, value);
+					handler_A5_2 =(System.EventHandler)System.Delegate.Combine(handler_A5_2, value);
 				}
 			}
 			remove {
 				lock(this) {
-					mrr =(System.EventHandler)System.Delegate.Remove(mrr, value);
+					handler_A5_2 =(System.EventHandler)System.Delegate.Remove(handler_A5_2, value);
 				}
 			}
 		}
@@ -258,12 +258,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A5_3 {
 			add {
 				lock(this) {
-					mrs =(System.EventHandler)System.Delegate.Combine(mrs, value);
+					handler_A5_3 =(System.EventHandler)System.Delegate.Combine(handler_A5_3, value);
 				}
 			}
 			remove {
 				lock(this) {
-					mrs =(System.EventHandler)System.Delegate.Remove(mrs, value);
+					handler_A5_3 =(System.EventHandler)System.Delegate.Remove(handler_A5_3, value);
 				}
 			}
 		}
@@ -271,12 +271,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A5_4 {
 			add {
 				lock(this) {
-					mrt =(System.EventHandler)System.Delegate.Combine(mrt, value);
+					handler_A5_4 =(System.EventHandler)System.Delegate.Combine(handler_A5_4, value);
 				}
 			}
 			remove {
 				lock(this) {
-					mrt =(System.EventHandler)System.Delegate.Remove(mrt, value);
+					handler_A5_4 =(System.EventHandler)System.Delegate.Remove(handler_A5_4, value);
 				}
 			}
 		}
@@ -284,12 +284,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A5_5 {
 			add {
 				lock(this) {
-					mru =(System.EventHandler)System.Delegate.Combine(mru, value);
+					handler_A5_5 =(System.EventHandler)System.Delegate.Combine(handler_A5_5, value);
 				}
 			}
 			remove {
 				lock(this) {
-					mru =(System.EventHandler)System.Delegate.Remove(mru, value);
+					handler_A5_5 =(System.EventHandler)System.Delegate.Remove(handler_A5_5, value);
 				}
 			}
 		}
@@ -297,12 +297,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A20_1 {
 			add {
 				lock(this) {
-					mrv =(System.EventHandler)System.Delegate.Combine(mrv, value);
+					handler_A20_1 =(System.EventHandler)System.Delegate.Combine(handler_A20_1, value);
 				}
 			}
 			remove {
 				lock(this) {
-					mrv =(System.EventHandler)System.Delegate.Remove(mrv, value);
+					handler_A20_1 =(System.EventHandler)System.Delegate.Remove(handler_A20_1, value);
 				}
 			}
 		}
@@ -310,12 +310,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A20_2 {
 			add {
 				lock(this) {
-					mrw =(System.EventHandler)System.Delegate.Combine(mrw, value);
+					handler_A20_2 =(System.EventHandler)System.Delegate.Combine(handler_A20_2, value);
 				}
 			}
 			remove {
 				lock(this) {
-					mrw =(System.EventHandler)System.Delegate.Remove(mrw, value);
+					handler_A20_2 =(System.EventHandler)System.Delegate.Remove(handler_A20_2, value);
 				}
 			}
 		}
@@ -323,12 +323,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A30_1 {
 			add {
 				lock(this) {
-					mrx =(System.EventHandler)System.Delegate.Combine(mrx, value);
+					handler_A30_1 =(System.EventHandler)System.Delegate.Combine(handler_A30_1, value);
 				}
 			}
 			remove {
 				lock(this) {
-					mrx =(System.EventHandler)System.Delegate.Remove(mrx, value);
+					handler_A30_1 =(System.EventHandler)System.Delegate.Remove(handler_A30_1, value);
 				}
 			}
 		}
@@ -336,12 +336,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A30_2 {
 			add {
 				lock(this) {
-					mry =(System.EventHandler)System.Delegate.Combine(mry, value);
+					handler_A30_2 =(System.EventHandler)System.Delegate.Combine(handler_A30_2, value);
 				}
 			}
 			remove {
 				lock(this) {
-					mry =(System.EventHandler)System.Delegate.Remove(mry, value);
+					handler_A30_2 =(System.EventHandler)System.Delegate.Remove(handler_A30_2, value);
 				}
 			}
 		}
@@ -349,12 +349,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A30_3 {
 			add {
 				lock(this) {
-					mrz =(System.EventHandler)System.Delegate.Combine(mrz, value);
+					handler_A30_3 =(System.EventHandler)System.Delegate.Combine(handler_A30_3, value);
 				}
 			}
 			remove {
 				lock(this) {
-					mrz =(System.EventHandler)System.Delegate.Remove(mrz, value);
+					handler_A30_3 =(System.EventHandler)System.Delegate.Remove(handler_A30_3, value);
 				}
 			}
 		}
@@ -362,12 +362,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A30_4 {
 			add {
 				lock(this) {
-					msa =(System.EventHandler)System.Delegate.Combine(msa, value);
+					handler_A30_4 =(System.EventHandler)System.Delegate.Combine(handler_A30_4, value);
 				}
 			}
 			remove {
 				lock(this) {
-					msa =(System.EventHandler)System.Delegate.Remove(msa, value);
+					handler_A30_4 =(System.EventHandler)System.Delegate.Remove(handler_A30_4, value);
 				}
 			}
 		}
@@ -375,12 +375,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A30_5 {
 			add {
 				lock(this) {
-					msb =(System.EventHandler)System.Delegate.Combine(msb, value);
+					handler_A30_5 =(System.EventHandler)System.Delegate.Combine(handler_A30_5, value);
 				}
 			}
 			remove {
 				lock(this) {
-					msb =(System.EventHandler)System.Delegate.Remove(msb, value);
+					handler_A30_5 =(System.EventHandler)System.Delegate.Remove(handler_A30_5, value);
 				}
 			}
 		}
@@ -388,12 +388,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A30_6 {
 			add {
 				lock(this) {
-					msc =(System.EventHandler)System.Delegate.Combine(msc, value);
+					handler_A30_6 =(System.EventHandler)System.Delegate.Combine(handler_A30_6, value);
 				}
 			}
 			remove {
 				lock(this) {
-					msc =(System.EventHandler)System.Delegate.Remove(msc, value);
+					handler_A30_6 =(System.EventHandler)System.Delegate.Remove(handler_A30_6, value);
 				}
 			}
 		}
@@ -401,12 +401,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A30_7 {
 			add {
 				lock(this) {
-					msd =(System.EventHandler)System.Delegate.Combine(msd, value);
+					handler_A30_7 =(System.EventHandler)System.Delegate.Combine(handler_A30_7, value);
 				}
 			}
 			remove {
 				lock(this) {
-					msd =(System.EventHandler)System.Delegate.Remove(msd, value);
+					handler_A30_7 =(System.EventHandler)System.Delegate.Remove(handler_A30_7, value);
 				}
 			}
 		}
@@ -414,12 +414,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A30_8 {
 			add {
 				lock(this) {
-					mse =(System.EventHandler)System.Delegate.Combine(mse, value);
+					handler_A30_8 =(System.EventHandler)System.Delegate.Combine(handler_A30_8, value);
 				}
 			}
 			remove {
 				lock(this) {
-					mse =(System.EventHandler)System.Delegate.Remove(mse, value);
+					handler_A30_8 =(System.EventHandler)System.Delegate.Remove(handler_A30_8, value);
 				}
 			}
 		}
@@ -427,12 +427,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A50 {
 			add {
 				lock(this) {
-					msf =(System.EventHandler)System.Delegate.Combine(msf, value);
+					handler_A50 =(System.EventHandler)System.Delegate.Combine(handler_A50, value);
 				}
 			}
 			remove {
 				lock(this) {
-					msf =(System.EventHandler)System.Delegate.Remove(msf, value);
+					handler_A50 =(System.EventHandler)System.Delegate.Remove(handler_A50, value);
 				}
 			}
 		}
@@ -440,12 +440,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_A100 {
 			add {
 				lock(this) {
-					msg =(System.EventHandler)System.Delegate.Combine(msg, value);
+					handler_A100 =(System.EventHandler)System.Delegate.Combine(handler_A100, value);
 				}
 			}
 			remove {
 				lock(this) {
-					msg =(System.EventHandler)System.Delegate.Remove(msg, value);
+					handler_A100 =(System.EventHandler)System.Delegate.Remove(handler_A100, value);
 				}
 			}
 		}
@@ -453,12 +453,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_N1 {
 			add {
 				lock(this) {
-					msh =(System.EventHandler)System.Delegate.Combine(msh, value);
+					handler_N1 =(System.EventHandler)System.Delegate.Combine(handler_N1, value);
 				}
 			}
 			remove {
 				lock(this) {
-					msh =(System.EventHandler)System.Delegate.Remove(msh, value);
+					handler_N1 =(System.EventHandler)System.Delegate.Remove(handler_N1, value);
 				}
 			}
 		}
@@ -466,12 +466,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_N2 {
 			add {
 				lock(this) {
-					msi =(System.EventHandler)System.Delegate.Combine(msi, value);
+					handler_N2 =(System.EventHandler)System.Delegate.Combine(handler_N2, value);
 				}
 			}
 			remove {
 				lock(this) {
-					msi =(System.EventHandler)System.Delegate.Remove(msi, value);
+					handler_N2 =(System.EventHandler)System.Delegate.Remove(handler_N2, value);
 				}
 			}
 		}
@@ -479,12 +479,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_N3 {
 			add {
 				lock(this) {
-					msj =(System.EventHandler)System.Delegate.Combine(msj, value);
+					handler_N3 =(System.EventHandler)System.Delegate.Combine(handler_N3, value);
 				}
 			}
 			remove {
 				lock(this) {
-					msj =(System.EventHandler)System.Delegate.Remove(msj, value);
+					handler_N3 =(System.EventHandler)System.Delegate.Remove(handler_N3, value);
 				}
 			}
 		}
@@ -492,12 +492,12 @@ namespace LannoDex {
 		public event System.EventHandler eventUpdate_N4 {
 			add {
 				lock(this) {
-					msk =(System.EventHandler)System.Delegate.Combine(msk, value);
+					handler_N4 =(System.EventHandler)System.Delegate.Combine(handler_N4, value);
 				}
 			}
 			remove {
 				lock(this) {
-					msk =(System.EventHandler)System.Delegate.Remove(msk, value);
+					handler_N4 =(System.EventHandler)System.Delegate.Remove(handler_N4, value);
 				}
 			}
 		}

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Assembler;
-using KMPRuntime.Components;
 using KMPRuntime.Database;
 namespace LannoDex
 {

@@ -3,12 +3,6 @@ using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using static KMPRuntime.Lang.Language;
-using static LannoDex.TableRowFilter;
-using static LannoDex.TableRowOrder;
-using SC = KMPRuntime.Lang.Symbols;
-using MO = KMPRuntime.Lang.MathOpp;
-using ST = KMPRuntime.Lang.Style;
-using KMDateTime = KMPRuntime.Lang.DateTime;
 namespace LannoDex
 {
     public partial class TableParFormularze : ISqlTable

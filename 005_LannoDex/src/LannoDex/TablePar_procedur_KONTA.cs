@@ -3,10 +3,6 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
-using KMPRuntime.Text;
-using KMPRuntime.Xml;
-using KMPRuntime.Printing;
 using System.Collections.Generic;
 using System.Text;
 

@@ -4,8 +4,6 @@ using System.Data;
 using System.Text;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.MVVM;
-using KMPRuntime.MVVM.Controls;
 
 namespace LannoDex
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using System.Data;
-using KMPRuntime.Output;
 using KMPRuntime;
 using System.Text;
 using System;

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
-using CALSALORRuntime.Lang;
-using CALSALORRuntime.Database;
+using KMPRuntime.Lang;
+using KMPRuntime.Database;
 
 namespace LannoDex
 {

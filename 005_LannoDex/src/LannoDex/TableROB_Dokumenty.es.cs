@@ -1,5 +1,4 @@
 using KMPRuntime.Database;
-using KMPRuntime.Framework;
 using KMPRuntime.Lang;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ namespace LannoDex {
 	using System.Collections.Generic;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using KMPRuntime.Model;
 	
 	public partial class TableROB_OZT_NowyOgolnyZTypem : KMPRuntime.Database.ISqlTable{
 

@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using KMPRuntime.Rpc;
-using KMPRuntime.Rpc.Serialize;
-using KMPRuntime.Rpc.Exceptions;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

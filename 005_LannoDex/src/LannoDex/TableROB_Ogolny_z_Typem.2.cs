@@ -8,6 +8,8 @@ namespace LannoDex
 {
 	public partial class TableROB_Ogolny_z_Typem : ISqlTable
 	{
+		// Backing delegates of the eventUpdate_ events; the setters raise them.
+		private EventHandler A1Event, A2Event, A3Event, A4Event, A5Event, GRZEvent, Kl_1_1Event, Kl_1_2Event, Kl_1_3Event, Kl_1_4Event, Kl_1_5Event, Kl_1_6Event, Kl_1_7Event, Kl_2_1Event, Kl_2_2Event, Kl_2_3Event, Kl_2_4Event, Kl_2_5Event, Kl_2_6Event, Kl_2_7Event, Kl_3_1Event, Kl_3_2Event, Kl_3_3Event, Kl_3_4Event, Kl_3_5Event, Kl_3_6Event, Kl_3_7Event, L1Event, L2Event, L3Event, L4Event, L5Event, Log_1Event, Log_2Event, Log_3Event, Log_4Event, Log_5Event, String_1Event, String_2Event, String_3Event, String_4Event, String_5Event, TimeEvent, TpPolaEvent, Typdla_wielu_ROBEvent;
 		#region Declare Public Fields
 		/// <summary>
 		/// The setter compares the stored value with the ZeroStr-normalized input, not the raw one.

@@ -3,15 +3,9 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Base;
-using KMPRuntime.UI.Windows;
-using KMPRuntime.Events;
 using KMPRuntime.Lang;
-using SingleEvent = KMPRuntime.Event.SingleEvent;
 using MouseButtons = System.Windows.Forms.MouseButtons;
 using KMPRuntime.Database;
-using KMPRuntime.IO;
-using ROB_Ogolny;
 
 namespace LannoDex
  {

@@ -4,10 +4,8 @@ using System.Linq;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Assignment;
 using System.Text;
 using System.Windows.Forms;
-using KMPRuntime.Forms;
 using KMPRuntime.Database;
 
 

@@ -5,12 +5,6 @@ using KMPRuntime.Database;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime;
-using KMPRuntime.CORBA;
-using KMPRuntime.AdaLib;
-using KMPRuntime.MdiLib;
-using KMPRuntime.VideoLib;
-using KMPRuntime.Windows.Forms;
-using EMat.Views;
 namespace LannoDex
 {
 	public class TableROB_PotwierdzWyp : ISqlTable

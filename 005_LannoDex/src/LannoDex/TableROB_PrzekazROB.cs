@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime;
-using KMPRuntime.Args;
 
 namespace LannoDex
 {

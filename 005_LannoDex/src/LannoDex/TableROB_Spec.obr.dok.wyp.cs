@@ -6,8 +6,6 @@ using System.Text;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Library;
-using KMPRuntime.GUI;
 
 namespace LannoDex
 {

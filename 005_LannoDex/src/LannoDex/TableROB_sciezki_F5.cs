@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using System.Text;
-using KMPRuntime.VB.Wrapper;
 using KMPRuntime;
 
 namespace LannoDex

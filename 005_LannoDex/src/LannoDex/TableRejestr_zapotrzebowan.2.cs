@@ -1,12 +1,8 @@
 using System;
 
 using KMPRuntime;
-using KMPRuntime.Entities;
-using KMPRuntime.Communication.Xml;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Util;
 using KMPRuntime.Lang;
-using KMPRuntime.Mobile.Core;
 
 namespace LannoDex
 {
@@ -206,7 +202,7 @@ namespace LannoDex
 					field_CzyDostawcaSugerowany = value;
 					isDirty_CzyDostawcaSugerowany = true;
 
-					if (eventUpdate_CzyDostawcaSugerowany != null) eventUpdate_CzyDostawcaSugerowany(this, null);
+					if (upl != null) upl(this, null);
 				}
 			}
 
@@ -309,7 +305,7 @@ namespace LannoDex
 					field_Osoba_Sporzadza = Language.ZeroStr(value, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Osoba_Sporzadza = true;
 
-					if (eventUpdate_Osoba_Sporzadza != null) eventUpdate_Osoba_Sporzadza(this, null);
+					if (upm != null) upm(this, null);
 				}
 			}
 
@@ -341,7 +337,7 @@ namespace LannoDex
 					field_Osoba_Akceptuje = Language.ZeroStr(value, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Osoba_Akceptuje = true;
 
-					if (eventUpdate_Osoba_Akceptuje != null) eventUpdate_Osoba_Akceptuje(this, null);
+					if (upn != null) upn(this, null);
 				}
 			}
 
@@ -370,7 +366,7 @@ namespace LannoDex
 					field_Osoba_Decydent = Language.ZeroStr(value, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Osoba_Decydent = true;
 
-					if (eventUpdate_Osoba_Decydent != null) eventUpdate_Osoba_Decydent(this, null);
+					if (upo != null) upo(this, null);
 				}
 			}
 
@@ -399,7 +395,7 @@ namespace LannoDex
 					field_Osoba_Kontroler = Language.ZeroStr(value, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Osoba_Kontroler = true;
 
-					if (eventUpdate_Osoba_Kontroler != null) eventUpdate_Osoba_Kontroler(this, null);
+					if (upp != null) upp(this, null);
 				}
 			}
 
@@ -440,7 +436,7 @@ namespace LannoDex
 					field_Wniosek_Osoba1 = Language.ZeroStr(value, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Wniosek_Osoba1 = true;
 
-					if (eventUpdate_Wniosek_Osoba1 != null) eventUpdate_Wniosek_Osoba1(this, null);
+					if (upq != null) upq(this, null);
 				}
 			}
 
@@ -469,7 +465,7 @@ namespace LannoDex
 					field_Wniosek_Osoba2 = Language.ZeroStr(value, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Wniosek_Osoba2 = true;
 
-					if (eventUpdate_Wniosek_Osoba2 != null) eventUpdate_Wniosek_Osoba2(this, null);
+					if (upr != null) upr(this, null);
 				}
 			}
 
@@ -504,7 +500,7 @@ namespace LannoDex
 					field_Osoba_Organizator = Language.ZeroStr(value, @"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Osoba_Organizator = true;
 
-					if (eventUpdate_Osoba_Organizator != null) eventUpdate_Osoba_Organizator(this, null);
+					if (ups != null) ups(this, null);
 				}
 			}
 
@@ -541,7 +537,7 @@ namespace LannoDex
 					field_NrWniosku = value;
 					isDirty_NrWniosku = true;
 
-					if (eventUpdate_NrWniosku != null) eventUpdate_NrWniosku(this, null);
+					if (upt != null) upt(this, null);
 				}
 			}
 
@@ -589,7 +585,7 @@ namespace LannoDex
 					field_LpPozGlPlan = value;
 					isDirty_LpPozGlPlan = true;
 
-					if (eventUpdate_LpPozGlPlan != null) eventUpdate_LpPozGlPlan(this, null);
+					if (upu != null) upu(this, null);
 				}
 			}
 
@@ -632,7 +628,7 @@ namespace LannoDex
 					field_SyGrAsort = Language.ZeroStr(value, format_SyGrAsort);
 					isDirty_SyGrAsort = true;
 
-					if (eventUpdate_SyGrAsort != null) eventUpdate_SyGrAsort(this, null);
+					if (upv != null) upv(this, null);
 				}
 			}
 
@@ -673,7 +669,7 @@ namespace LannoDex
 					field_DataCeny = value;
 					isDirty_DataCeny = true;
 
-					if (eventUpdate_DataCeny != null) eventUpdate_DataCeny(this, null);
+					if (upw != null) upw(this, null);
 				}
 			}
 
@@ -718,7 +714,7 @@ namespace LannoDex
 					field_PlanFinansowy = Language.ZeroStr(value, @"UUUUUUU");
 					isDirty_PlanFinansowy = true;
 
-					if (eventUpdate_PlanFinansowy != null) eventUpdate_PlanFinansowy(this, null);
+					if (upx != null) upx(this, null);
 				}
 			}
 
@@ -755,7 +751,7 @@ namespace LannoDex
 					field_WydzialInicjator = Language.ZeroStr(value, @"UUUUUUU");
 					isDirty_WydzialInicjator = true;
 
-					if (eventUpdate_WydzialInicjator != null) eventUpdate_WydzialInicjator(this, null);
+					if (upy != null) upy(this, null);
 				}
 			}
 

@@ -10,6 +10,8 @@ namespace LannoDex
 /// __Table__ Rejestr zapotrzebowań Rejestr_zapotrzebowan
 /// </summary>
 public partial class TableRejestr_zapotrzebowan : ISqlTable {
+    // Backing delegates of the eventUpdate_ events below; the setters raise them.
+    private EventHandler upl, upm, upn, upo, upp, upq, upr, ups, upt, upu, upv, upw, upx, upy;
 
     /// <summary> Alert Update calculator for CzyDostawcaSugerowany of Form_Dystrybucja.Rejestr_zapotrzebowan_dostawcy.Uzupelnij_CzyDostawcaSugerowany </summary>
     public event EventHandler eventUpdate_CzyDostawcaSugerowany {

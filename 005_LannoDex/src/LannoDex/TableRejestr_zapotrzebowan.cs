@@ -257,55 +257,6 @@ namespace LannoDex
         public event EventHandler WydzialInicjator_Changed;
 
         /// <summary>
-        /// String fields start as null until assigned. The first assignment of any value that
-        /// differs from null after normalisation therefore marks the column dirty.
-        /// </summary>
-        public string field_SymbRej;
-        public string field_OperRej;
-        /// <summary>
-        /// Data_ members are exposed through read-only properties. They have no dirty flag or
-        /// change event in this part.
-        /// </summary>
-        private DataSY_zakladu_Z data_Zaklad;
-        private DataKonto_anal_ data_StanKoszt;
-        private DataSY_dokumentu_Z data_SyDokZap;
-        public string field_DatWysZap;
-        public string field_FenviVo;
-        public string field_PlanInwest;
-        public string field_Status;
-        private DataRok data_RokAnalizy;
-        private DataSY_dokumentu_Z data_SyDokAnal;
-        public string field_DzWystAnal;
-        public string field_Jm;
-        public string field_KodCertyfikatu;
-        public string field_WYDZIAL;
-        public string field_TermReal;
-        private Datawartosc data_Cena;
-        public string field_TrybObslu;
-        public string field_DataWydr;
-        public string field_DataAkcept;
-        private DataOperator data_OperAkcept;
-        public string field_DataBranz;
-        private DataRok data_RokZamow;
-        private DataSY_dokumentu_Z data_SyDokZam;
-        public string field_DzWystZam;
-        public string field_DataBlok;
-        public string field_DataRapOdbioru;
-        public string field_DataDecydent;
-        public string field_DataKontroler;
-        public string field_DataOrganizator;
-
-
-        /// <summary>
-        /// Static, so the table name is shared by every instance of the class, not held per record.
-        /// </summary>
-        private static string origSourceName;
-        /// <summary>
-        /// Static override list, shared across all instances. Only its first entry is used.
-        /// </summary>
-        private static List<string> tempSourceName;
-
-        /// <summary>
         /// The first entry of tempSourceName wins whenever the list is non-empty. With an empty
         /// list the original name is used. The list is dereferenced without a null check, so it
         /// must be created before this is read.

@@ -5,10 +5,6 @@ using System.Text;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
-using KMPRuntime.Graphic;
-using EMat;
-using EMat.Forms;
 using LannoDex;
 
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Text;
 using System.Reflection;
 using KMPRuntime.Lang;
-using KMPRuntime.CatxAd;
 using KMPRuntime.Database;
 namespace LannoDex
 {

@@ -4,8 +4,6 @@ using System.Text;
 using System.Collections.Generic;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Assembler;
-using KMPRuntime.Components;
 using KMPRuntime.Database;
 namespace LannoDex
 {

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 
 using System.Data;
 

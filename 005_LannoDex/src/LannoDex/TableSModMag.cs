@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using System.Collections.Generic;
-using KMPRuntime.ExceptionEx;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 

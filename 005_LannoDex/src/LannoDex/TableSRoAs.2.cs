@@ -2,11 +2,7 @@ namespace LannoDex
 {
   using System.Data;
   using KMPRuntime;
-  using KMPRuntime.Utils;
-  using KMPRuntime.GUI;
   using KMPRuntime.Database;
-  using KMPRuntime.Database.DbCounters;
-  using EMat;
   using LannoDex;
   
   #pragma warning disable 0219, 1591

@@ -1,9 +1,5 @@
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.GUI;
-using KMPRuntime.Converter;
-using KMPRuntime.Serialize;
-using KMPRuntime.TypeExtension;
 
 namespace LannoDex
 {

@@ -3,7 +3,6 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Plugin;
 
 namespace LannoDex
 {

@@ -2,10 +2,8 @@
 
 namespace LannoDex
 {
-	using KMPRuntime.Base;
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Resources;
 	using System.Collections.Generic;
 	using System.Data;
 

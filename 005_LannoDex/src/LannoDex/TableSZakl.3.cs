@@ -3,9 +3,6 @@
 	
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Topolo;
-	using KMPRuntime.Widget;
-	using KMPRuntime.Config;
 	
 	namespace LannoDex {
 	

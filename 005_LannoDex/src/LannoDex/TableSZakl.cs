@@ -2,9 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using System.Data;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Lang;
-using KMPRuntime.Wizards;
 using KMPRuntime.Database;
 
 namespace LannoDex {

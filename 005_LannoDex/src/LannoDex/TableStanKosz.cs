@@ -6,8 +6,6 @@ using System.Text;
 
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Variables;
-using KMPRuntime.Lang.Domains;
 
 namespace LannoDex
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Workspace;
 using Lang = KMPRuntime.Lang;
 
 namespace LannoDex

@@ -7,9 +7,7 @@ namespace LannoDex
     using System.Reflection;
     using System.Text;
     using KMPRuntime;
-    using KMPRuntime.Collections;
     using KMPRuntime.Database;
-    using KMPRuntime.Interface;
     using KMPRuntime.Lang;
 
     #pragma warning disable 219

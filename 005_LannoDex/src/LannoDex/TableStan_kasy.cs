@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Gui;
 using System.Data;
 
 namespace LannoDex

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using KMPRuntime.App;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Visual;
-using KMPRuntime.Visual.NumericUpDowns;
 
 namespace LannoDex
 {

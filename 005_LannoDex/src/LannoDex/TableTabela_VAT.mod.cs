@@ -4,13 +4,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using System.Text;
-using KMPRuntime.Config;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.UserControlTree;
-using KMPRuntime.UserInterface;
-using KMPRuntime.Utilities;
-using KMPRuntime.Windowing;
 
 namespace LannoDex {
   /// <summary>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
 
 namespace LannoDex

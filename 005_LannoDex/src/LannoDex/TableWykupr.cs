@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Formats;
 using KMPRuntime.Database;
 
 namespace LannoDex {

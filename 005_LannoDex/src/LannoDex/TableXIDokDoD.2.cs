@@ -216,9 +216,9 @@ namespace LannoDex
 				// Unlike the other string fields, the format comes from the instance field
 				// format_TrescDod rather than a fixed literal, so normalization follows whatever
 				// that field holds when the setter runs.
-				if (this.field_TrescDod != Language.ZeroStr(value, this.format_TrescDod))
+				if (this.field_TrescDod != Language.ZeroStr(value, format_TrescDod))
 				{
-					this.field_TrescDod = Language.ZeroStr(value, this.format_TrescDod);
+					this.field_TrescDod = Language.ZeroStr(value, format_TrescDod);
 					this.isDirty_TrescDod = true;
 					if(eventUpdate_TrescDod != null) 
 						eventUpdate_TrescDod(this, null);

@@ -4,7 +4,6 @@ using System.Data.SqlTypes;
 
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Text;
 
 namespace LannoDex
 {

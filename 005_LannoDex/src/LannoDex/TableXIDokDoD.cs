@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using KMPRuntime.Text;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.IO;
 using KMPRuntime;
 using LannoDex;
 

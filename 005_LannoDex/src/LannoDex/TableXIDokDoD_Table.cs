@@ -1,11 +1,7 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Console;
 using KMPRuntime.Database;
-using KMPRuntime.Modules;
-using KMPRuntime.Controls;
-using KMPRuntime.ClassUtils;
 namespace LannoDex
 {
      public partial class TableXIDokDoD:KMPRuntime.Database.ISqlTable
@@ -26,9 +22,9 @@ namespace LannoDex
                     // listeners can still be updated. The event arguments are always passed as
                     // null, so handlers must read the new value from the sender rather than from
                     // the arguments.
-                    if(ProcVAT3Changed!=null)
+                    if(eventUpdate_ProcVAT3!=null)
                     {
-                        ProcVAT3Changed(this,null);
+                        eventUpdate_ProcVAT3(this,null);
                     }
                 }
             }
@@ -73,9 +69,9 @@ namespace LannoDex
                 {
                     field_Vat3=Numbers.Round(value,2);
                     isDirty_Vat3=true;
-                    if(Vat3Changed!=null)
+                    if(eventUpdate_Vat3!=null)
                     {
-                        Vat3Changed(this,null);
+                        eventUpdate_Vat3(this,null);
                     }
                 }
             }
@@ -112,9 +108,9 @@ namespace LannoDex
                 {
                     field_Netto4=Numbers.Round(value,2);
                     isDirty_Netto4=true;
-                    if(Netto4Changed!=null)
+                    if(eventUpdate_Netto4!=null)
                     {
-                        Netto4Changed(this,null);
+                        eventUpdate_Netto4(this,null);
                     }
                 }
             }
@@ -141,9 +137,9 @@ namespace LannoDex
                 {
                     field_ProcVAT4=value;
                     isDirty_ProcVAT4=true;
-                    if(ProcVAT4Changed!=null)
+                    if(eventUpdate_ProcVAT4!=null)
                     {
-                        ProcVAT4Changed(this,null);
+                        eventUpdate_ProcVAT4(this,null);
                     }
                 }
             }
@@ -170,9 +166,9 @@ namespace LannoDex
                 {
                     field_Vat4=Numbers.Round(value,2);
                     isDirty_Vat4=true;
-                    if(Vat4Changed!=null)
+                    if(eventUpdate_Vat4!=null)
                     {
-                        Vat4Changed(this,null);
+                        eventUpdate_Vat4(this,null);
                     }
                 }
             }
@@ -199,9 +195,9 @@ namespace LannoDex
                 {
                     field_Netto5=Numbers.Round(value,2);
                     isDirty_Netto5=true;
-                    if(Netto5Changed!=null)
+                    if(eventUpdate_Netto5!=null)
                     {
-                        Netto5Changed(this,null);
+                        eventUpdate_Netto5(this,null);
                     }
                 }
             }
@@ -228,9 +224,9 @@ namespace LannoDex
                 {
                     field_ProcVAT5=value;
                     isDirty_ProcVAT5=true;
-                    if(ProcVAT5Changed!=null)
+                    if(eventUpdate_ProcVAT5!=null)
                     {
-                        ProcVAT5Changed(this,null);
+                        eventUpdate_ProcVAT5(this,null);
                     }
                 }
             }
@@ -257,9 +253,9 @@ namespace LannoDex
                 {
                     field_Vat5=Numbers.Round(value,2);
                     isDirty_Vat5=true;
-                    if(Vat5Changed!=null)
+                    if(eventUpdate_Vat5!=null)
                     {
-                        Vat5Changed(this,null);
+                        eventUpdate_Vat5(this,null);
                     }
                 }
             }
@@ -286,9 +282,9 @@ namespace LannoDex
                 {
                     field_Netto6=Numbers.Round(value,2);
                     isDirty_Netto6=true;
-                    if(Netto6Changed!=null)
+                    if(eventUpdate_Netto6!=null)
                     {
-                        Netto6Changed(this,null);
+                        eventUpdate_Netto6(this,null);
                     }
                 }
             }
@@ -315,9 +311,9 @@ namespace LannoDex
                 {
                     field_ProcVAT6=value;
                     isDirty_ProcVAT6=true;
-                    if(ProcVAT6Changed!=null)
+                    if(eventUpdate_ProcVAT6!=null)
                     {
-                        ProcVAT6Changed(this,null);
+                        eventUpdate_ProcVAT6(this,null);
                     }
                 }
             }
@@ -344,9 +340,9 @@ namespace LannoDex
                 {
                     field_Vat6=Numbers.Round(value,2);
                     isDirty_Vat6=true;
-                    if(Vat6Changed!=null)
+                    if(eventUpdate_Vat6!=null)
                     {
-                        Vat6Changed(this,null);
+                        eventUpdate_Vat6(this,null);
                     }
                 }
             }
@@ -373,9 +369,9 @@ namespace LannoDex
                 {
                     field_Netto7=Numbers.Round(value,2);
                     isDirty_Netto7=true;
-                    if(Netto7Changed!=null)
+                    if(eventUpdate_Netto7!=null)
                     {
-                        Netto7Changed(this,null);
+                        eventUpdate_Netto7(this,null);
                     }
                 }
             }
@@ -402,9 +398,9 @@ namespace LannoDex
                 {
                     field_ProcVAT7=value;
                     isDirty_ProcVAT7=true;
-                    if(ProcVAT7Changed!=null)
+                    if(eventUpdate_ProcVAT7!=null)
                     {
-                        ProcVAT7Changed(this,null);
+                        eventUpdate_ProcVAT7(this,null);
                     }
                 }
             }
@@ -431,9 +427,9 @@ namespace LannoDex
                 {
                     field_Vat7=Numbers.Round(value,2);
                     isDirty_Vat7=true;
-                    if(Vat7Changed!=null)
+                    if(eventUpdate_Vat7!=null)
                     {
-                        Vat7Changed(this,null);
+                        eventUpdate_Vat7(this,null);
                     }
                 }
             }
@@ -460,9 +456,9 @@ namespace LannoDex
                 {
                     field_Netto8=Numbers.Round(value,2);
                     isDirty_Netto8=true;
-                    if(Netto8Changed!=null)
+                    if(eventUpdate_Netto8!=null)
                     {
-                        Netto8Changed(this,null);
+                        eventUpdate_Netto8(this,null);
                     }
                 }
             }
@@ -489,9 +485,9 @@ namespace LannoDex
                 {
                     field_ProcVAT8=value;
                     isDirty_ProcVAT8=true;
-                    if(ProcVAT8Changed!=null)
+                    if(eventUpdate_ProcVAT8!=null)
                     {
-                        ProcVAT8Changed(this,null);
+                        eventUpdate_ProcVAT8(this,null);
                     }
                 }
             }
@@ -518,9 +514,9 @@ namespace LannoDex
                 {
                     field_Vat8=Numbers.Round(value,2);
                     isDirty_Vat8=true;
-                    if(Vat8Changed!=null)
+                    if(eventUpdate_Vat8!=null)
                     {
-                        Vat8Changed(this,null);
+                        eventUpdate_Vat8(this,null);
                     }
                 }
             }
@@ -547,9 +543,9 @@ namespace LannoDex
                 {
                     field_Netto9=Numbers.Round(value,2);
                     isDirty_Netto9=true;
-                    if(Netto9Changed!=null)
+                    if(eventUpdate_Netto9!=null)
                     {
-                        Netto9Changed(this,null);
+                        eventUpdate_Netto9(this,null);
                     }
                 }
             }
@@ -576,9 +572,9 @@ namespace LannoDex
                 {
                     field_ProcVAT9=value;
                     isDirty_ProcVAT9=true;
-                    if(ProcVAT9Changed!=null)
+                    if(eventUpdate_ProcVAT9!=null)
                     {
-                        ProcVAT9Changed(this,null);
+                        eventUpdate_ProcVAT9(this,null);
                     }
                 }
             }
@@ -605,9 +601,9 @@ namespace LannoDex
                 {
                     field_Vat9=Numbers.Round(value,2);
                     isDirty_Vat9=true;
-                    if(Vat9Changed!=null)
+                    if(eventUpdate_Vat9!=null)
                     {
-                        Vat9Changed(this,null);
+                        eventUpdate_Vat9(this,null);
                     }
                 }
             }
@@ -638,9 +634,9 @@ namespace LannoDex
                 {
                     field_Kwota1=Numbers.Round(value,2);
                     isDirty_Kwota1=true;
-                    if(Kwota1Changed!=null)
+                    if(eventUpdate_Kwota1!=null)
                     {
-                        Kwota1Changed(this,null);
+                        eventUpdate_Kwota1(this,null);
                     }
                 }
             }
@@ -667,9 +663,9 @@ namespace LannoDex
                 {
                     field_Kwota2=Numbers.Round(value,2);
                     isDirty_Kwota2=true;
-                    if(Kwota2Changed!=null)
+                    if(eventUpdate_Kwota2!=null)
                     {
-                        Kwota2Changed(this,null);
+                        eventUpdate_Kwota2(this,null);
                     }
                 }
             }
@@ -696,9 +692,9 @@ namespace LannoDex
                 {
                     field_Kwota3=Numbers.Round(value,2);
                     isDirty_Kwota3=true;
-                    if(Kwota3Changed!=null)
+                    if(eventUpdate_Kwota3!=null)
                     {
-                        Kwota3Changed(this,null);
+                        eventUpdate_Kwota3(this,null);
                     }
                 }
             }
@@ -725,9 +721,9 @@ namespace LannoDex
                 {
                     field_Kwota4=Numbers.Round(value,2);
                     isDirty_Kwota4=true;
-                    if(Kwota4Changed!=null)
+                    if(eventUpdate_Kwota4!=null)
                     {
-                        Kwota4Changed(this,null);
+                        eventUpdate_Kwota4(this,null);
                     }
                 }
             }
@@ -754,9 +750,9 @@ namespace LannoDex
                 {
                     field_Kwota5=Numbers.Round(value,2);
                     isDirty_Kwota5=true;
-                    if(Kwota5Changed!=null)
+                    if(eventUpdate_Kwota5!=null)
                     {
-                        Kwota5Changed(this,null);
+                        eventUpdate_Kwota5(this,null);
                     }
                 }
             }
@@ -783,9 +779,9 @@ namespace LannoDex
                 {
                     field_Kwota6=Numbers.Round(value,2);
                     isDirty_Kwota6=true;
-                    if(Kwota6Changed!=null)
+                    if(eventUpdate_Kwota6!=null)
                     {
-                        Kwota6Changed(this,null);
+                        eventUpdate_Kwota6(this,null);
                     }
                 }
             }
@@ -812,9 +808,9 @@ namespace LannoDex
                 {
                     field_Kwota7=Numbers.Round(value,2);
                     isDirty_Kwota7=true;
-                    if(Kwota7Changed!=null)
+                    if(eventUpdate_Kwota7!=null)
                     {
-                        Kwota7Changed(this,null);
+                        eventUpdate_Kwota7(this,null);
                     }
                 }
             }
@@ -841,9 +837,9 @@ namespace LannoDex
                 {
                     field_Kwota8=Numbers.Round(value,2);
                     isDirty_Kwota8=true;
-                    if(Kwota8Changed!=null)
+                    if(eventUpdate_Kwota8!=null)
                     {
-                        Kwota8Changed(this,null);
+                        eventUpdate_Kwota8(this,null);
                     }
                 }
             }
@@ -870,9 +866,9 @@ namespace LannoDex
                 {
                     field_Kwota9=Numbers.Round(value,2);
                     isDirty_Kwota9=true;
-                    if(Kwota9Changed!=null)
+                    if(eventUpdate_Kwota9!=null)
                     {
-                        Kwota9Changed(this,null);
+                        eventUpdate_Kwota9(this,null);
                     }
                 }
             }
@@ -905,9 +901,9 @@ namespace LannoDex
                     // from the text that was compared.
                     field_NrDowodu=KMPRuntime.Lang.Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_NrDowodu=true;
-                    if(NrDowoduChanged!=null)
+                    if(eventUpdate_NrDowodu!=null)
                     {
-                        NrDowoduChanged(this,null);
+                        eventUpdate_NrDowodu(this,null);
                     }
                 }
             }
@@ -931,9 +927,9 @@ namespace LannoDex
                 {
                     field_NrPartiiFK=value;
                     isDirty_NrPartiiFK=true;
-                    if(NrPartiiFKChanged!=null)
+                    if(eventUpdate_NrPartiiFK!=null)
                     {
-                        NrPartiiFKChanged(this,null);
+                        eventUpdate_NrPartiiFK(this,null);
                     }
                 }
             }
@@ -966,9 +962,9 @@ namespace LannoDex
                 {
                     field_SyRejestru=KMPRuntime.Lang.Language.ZeroStr(value,format_SyRejestru);
                     isDirty_SyRejestru=true;
-                    if(SyRejestruChanged!=null)
+                    if(eventUpdate_SyRejestru!=null)
                     {
-                        SyRejestruChanged(this,null);
+                        eventUpdate_SyRejestru(this,null);
                     }
                 }
             }
@@ -991,9 +987,9 @@ namespace LannoDex
                 {
                     field_KontoWN=KMPRuntime.Lang.Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_KontoWN=true;
-                    if(KontoWNChanged!=null)
+                    if(eventUpdate_KontoWN!=null)
                     {
-                        KontoWNChanged(this,null);
+                        eventUpdate_KontoWN(this,null);
                     }
                 }
             }
@@ -1012,9 +1008,9 @@ namespace LannoDex
                 {
                     field_KontoMA=KMPRuntime.Lang.Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_KontoMA=true;
-                    if(KontoMAChanged!=null)
+                    if(eventUpdate_KontoMA!=null)
                     {
-                        KontoMAChanged(this,null);
+                        eventUpdate_KontoMA(this,null);
                     }
                 }
             }
@@ -1037,9 +1033,9 @@ namespace LannoDex
                 {
                     field_SyWal=KMPRuntime.Lang.Language.ZeroStr(value,format_SyWal);
                     isDirty_SyWal=true;
-                    if(SyWalChanged!=null)
+                    if(eventUpdate_SyWal!=null)
                     {
-                        SyWalChanged(this,null);
+                        eventUpdate_SyWal(this,null);
                     }
                 }
             }
@@ -1063,9 +1059,9 @@ namespace LannoDex
                 {
                     field_Kurs=Numbers.Round(value,4);
                     isDirty_Kurs=true;
-                    if(KursChanged!=null)
+                    if(eventUpdate_Kurs!=null)
                     {
-                        KursChanged(this,null);
+                        eventUpdate_Kurs(this,null);
                     }
                 }
             }
@@ -1096,9 +1092,9 @@ namespace LannoDex
                 {
                     field_DataKursu=value;
                     isDirty_DataKursu=true;
-                    if(DataKursuChanged!=null)
+                    if(eventUpdate_DataKursu!=null)
                     {
-                        DataKursuChanged(this,null);
+                        eventUpdate_DataKursu(this,null);
                     }
                 }
             }
@@ -1126,9 +1122,9 @@ namespace LannoDex
                 {
                     field_BankKursu=KMPRuntime.Lang.Language.ZeroStr(value,format_BankKursu);
                     isDirty_BankKursu=true;
-                    if(BankKursuChanged!=null)
+                    if(eventUpdate_BankKursu!=null)
                     {
-                        BankKursuChanged(this,null);
+                        eventUpdate_BankKursu(this,null);
                     }
                 }
             }
@@ -1151,9 +1147,9 @@ namespace LannoDex
                 {
                     field_PrzelicznikKursu=value;
                     isDirty_PrzelicznikKursu=true;
-                    if(PrzelicznikKursuChanged!=null)
+                    if(eventUpdate_PrzelicznikKursu!=null)
                     {
-                        PrzelicznikKursuChanged(this,null);
+                        eventUpdate_PrzelicznikKursu(this,null);
                     }
                 }
             }
@@ -1186,9 +1182,9 @@ namespace LannoDex
                 {
                     field_KwotaBruttoWal=Numbers.Round(value,1);
                     isDirty_KwotaBruttoWal=true;
-                    if(KwotaBruttoWalChanged!=null)
+                    if(eventUpdate_KwotaBruttoWal!=null)
                     {
-                        KwotaBruttoWalChanged(this,null);
+                        eventUpdate_KwotaBruttoWal(this,null);
                     }
                 }
             }
@@ -1223,9 +1219,9 @@ namespace LannoDex
                 {
                     field_DataPrzekroczGranicy=value;
                     isDirty_DataPrzekroczGranicy=true;
-                    if(DataPrzekroczGranicyChanged!=null)
+                    if(eventUpdate_DataPrzekroczGranicy!=null)
                     {
-                        DataPrzekroczGranicyChanged(this,null);
+                        eventUpdate_DataPrzekroczGranicy(this,null);
                     }
                 }
             }
@@ -1250,9 +1246,9 @@ namespace LannoDex
                 {
                     field_DataWplywu=value;
                     isDirty_DataWplywu=true;
-                    if(DataWplywuChanged!=null)
+                    if(eventUpdate_DataWplywu!=null)
                     {
-                        DataWplywuChanged(this,null);
+                        eventUpdate_DataWplywu(this,null);
                     }
                 }
             }

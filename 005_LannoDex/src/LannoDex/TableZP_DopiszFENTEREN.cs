@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.IO;
 using KMPRuntime.Lang;
-using File = KMPRuntime.Lang.File;
 using KMPRuntime.Database;
 
 namespace LannoDex {

@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Kernel;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
-using KMPRuntime.XPO;
-using KMPRuntime.Utils;
 using KMPRuntime.Database;
 
 namespace LannoDex

@@ -4,7 +4,6 @@ using System.Text;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
 
 namespace LannoDex

@@ -264,8 +264,8 @@ namespace LannoDex
 				"strasznabaza",
 				typeof(Int32),
 				() => systan.Konto_anal_,
-				val => (systan.Konto_anal_ = (Int32)val),
-				val => (systan.field_Konto_anal_ = (Int32)val),
+				val => systan.Konto_anal_ = (Int32)val,
+				val => systan.field_Konto_anal_ = (Int32)val,
 				() => systan.isDirty_Konto_anal_);
 		}
 
@@ -287,8 +287,8 @@ namespace LannoDex
 				"strasznabaza",
 				typeof(Int32),
 				() => symod.Konto_anal_,
-				val => (symod.Konto_anal_ = (Int32)val),
-				val => (symod.field_Konto_anal_ = (Int32)val),
+				val => symod.Konto_anal_ = (Int32)val,
+				val => symod.field_Konto_anal_ = (Int32)val,
 				() => symod.isDirty_Konto_anal_);
 		}
 

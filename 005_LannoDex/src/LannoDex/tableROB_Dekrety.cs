@@ -4,8 +4,6 @@ using System.Text;
 using System.Linq;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
-using KMPRuntime.Driver;
 using KMPRuntime.Database;
 using Lang = KMPRuntime.Lang;
 
