@@ -14,12 +14,13 @@ namespace KMPRuntime.Database
     /// </summary>
     public static class Storage
     {
-        // Day number of 0001/01/01: the count starts at year 0, whose 366 days come first.
-        private const int DayOfFirstDate = 366;
+        // Day number of 0001/01/01 (so that 1901/01/01 is day 693961).
+        private const int DayOfFirstDate = 1;
 
+        /// <summary>The text without the blanks that pad it to its picture's length (reads pad it again).</summary>
         public static string StringToDbString(string value)
         {
-            return value ?? "";
+            return (value ?? "").TrimEnd(' ');
         }
 
         public static string DbStringToString(object value)
@@ -104,7 +105,7 @@ namespace KMPRuntime.Database
 
         public static DateTime DbIntToDate(int value)
         {
-            if (value < DayOfFirstDate) { return DateTime.MinValue; }
+            if (value <= DayOfFirstDate) { return DateTime.MinValue; }
             return DateTime.MinValue.AddDays(value - DayOfFirstDate);
         }
 
@@ -133,9 +134,10 @@ namespace KMPRuntime.Database
             return new TimeSpan(n / 10000, n / 100 % 100, n % 100);
         }
 
-        /// <summary>The int as 4 bytes, most significant first, for a binary(4) column.</summary>
-        public static byte[] IntToDbBinary(int value)
+        /// <summary>The whole number as 4 bytes, most significant first, for a binary(4) column.</summary>
+        public static byte[] IntToDbBinary(decimal number)
         {
+            int value = (int)number;
             return new byte[] { (byte)(value >> 24), (byte)(value >> 16), (byte)(value >> 8), (byte)value };
         }
 
