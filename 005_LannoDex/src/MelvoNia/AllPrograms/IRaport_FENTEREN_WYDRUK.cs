@@ -16,7 +16,7 @@ namespace EMat.AllPrograms
         Int64                        P_Nr_parti { get; set; }
         string                       P_Nr_parti_String { get; set; }
         /// <summary>
-        /// P_Rok_MELVONIA is get-only here but is passed as int? to Run.
+        /// P_Rok_EMAT is get-only here but is passed as int? to Run.
         /// </summary>
         DataRok                      P_Rok_EMAT        {  get;   }
         /// <summary>
