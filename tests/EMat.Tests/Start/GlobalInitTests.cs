@@ -1,0 +1,14 @@
+using EMat.Const;
+using Xunit;
+
+namespace EMat.Tests.Start
+{
+    public class GlobalInitTests
+    {
+        [Fact]
+        public void EveryDatabaseOfTheSettingsAnswers()
+        {
+            GlobalInit.ValidateDatabases();
+        }
+    }
+}
