@@ -10,8 +10,7 @@ namespace KMPRuntime.Database
     /// tables' Prepare*, Insert, Update and Read* methods call it. Dates are kept in three forms:
     /// char(8) text "YYYYMMDD", an int day number (day 693961 is 1901/01/01, as the project's
     /// DateAdd filters use it; 0 is the empty date) and a datetime column. Times are seconds since
-    /// midnight (bigint) or "HHMMSS" text. Some tables call the converters on the value itself
-    /// (Alpha.StringToDbString(), dataRowView["X"].DbNumberToDecimal()), so those are extensions.
+    /// midnight (bigint) or "HHMMSS" text.
     /// </summary>
     public static class Storage
     {
@@ -19,30 +18,30 @@ namespace KMPRuntime.Database
         private const int DayOfFirstDate = 1;
 
         /// <summary>The text without the blanks that pad it to its picture's length (reads pad it again).</summary>
-        public static string StringToDbString(this string value)
+        public static string StringToDbString(string value)
         {
             return (value ?? "").TrimEnd(' ');
         }
 
-        public static string DbStringToString(this object value)
+        public static string DbStringToString(object value)
         {
             if (value == null || value is DBNull) { return ""; }
             if (value is byte[]) { return Encoding.UTF8.GetString((byte[])value); }
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
-        public static decimal NumberToDecimal(this object value)
+        public static decimal NumberToDecimal(object value)
         {
             if (value == null || value is DBNull) { return 0m; }
             return Convert.ToDecimal(value, CultureInfo.InvariantCulture);
         }
 
-        public static decimal DbNumberToDecimal(this object value)
+        public static decimal DbNumberToDecimal(object value)
         {
             return NumberToDecimal(value);
         }
 
-        public static int DbIntegerToInt(this object value)
+        public static int DbIntegerToInt(object value)
         {
             if (value == null || value is DBNull) { return 0; }
             return Convert.ToInt32(value, CultureInfo.InvariantCulture);
@@ -54,12 +53,12 @@ namespace KMPRuntime.Database
             return Convert.ToInt64(value, CultureInfo.InvariantCulture);
         }
 
-        public static bool BooleanToDbBit(this bool value)
+        public static bool BooleanToDbBit(bool value)
         {
             return value;
         }
 
-        public static bool DbBoolToBoolean(this object value)
+        public static bool DbBoolToBoolean(object value)
         {
             if (value == null || value is DBNull) { return false; }
             if (value is bool) { return (bool)value; }
@@ -69,13 +68,13 @@ namespace KMPRuntime.Database
         }
 
         /// <summary>The date as "YYYYMMDD" for a char(8) column; the empty date gives "00000000".</summary>
-        public static string DateToDbString(this DateTime value, string format)
+        public static string DateToDbString(DateTime value, string format)
         {
             if (value == DateTime.MinValue) { return "00000000"; }
             return value.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
         }
 
-        public static DateTime DbStringToDate(this string value, string format)
+        public static DateTime DbStringToDate(string value, string format)
         {
             DateTime date;
             if (value != null && DateTime.TryParseExact(value.Trim(), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
@@ -154,5 +153,24 @@ namespace KMPRuntime.Database
         {
             return DbStringToString(value);
         }
+    }
+
+    /// <summary>
+    /// The converters that some tables call on the value itself (Alpha.StringToDbString(),
+    /// dataRowView["X"].DbNumberToDecimal()). They stay apart from Storage, because other tables
+    /// import Storage with "using static" and call DbStringToString(x) by its simple name, which
+    /// an extension method does not allow.
+    /// </summary>
+    public static class StorageExtensions
+    {
+        public static string StringToDbString(this string value) { return Storage.StringToDbString(value); }
+        public static string DbStringToString(this object value) { return Storage.DbStringToString(value); }
+        public static decimal NumberToDecimal(this object value) { return Storage.NumberToDecimal(value); }
+        public static decimal DbNumberToDecimal(this object value) { return Storage.DbNumberToDecimal(value); }
+        public static int DbIntegerToInt(this object value) { return Storage.DbIntegerToInt(value); }
+        public static bool BooleanToDbBit(this bool value) { return Storage.BooleanToDbBit(value); }
+        public static bool DbBoolToBoolean(this object value) { return Storage.DbBoolToBoolean(value); }
+        public static string DateToDbString(this DateTime value, string format) { return Storage.DateToDbString(value, format); }
+        public static DateTime DbStringToDate(this string value, string format) { return Storage.DbStringToDate(value, format); }
     }
 }
