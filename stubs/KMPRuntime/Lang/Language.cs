@@ -13,6 +13,12 @@ namespace KMPRuntime.Lang
     public static partial class Language
     {
         public const string EMPTY_STRING = "";
+
+        /// <summary>The decimal separator numbers show (the program's setting DecimalSeparator: ",").</summary>
+        public static char DecimalSeparator = ',';
+
+        /// <summary>The thousands separator of C pictures (the program's setting ThousandSeparator: ".").</summary>
+        public static char ThousandSeparator = '.';
         public const bool True = true;
 
         // ---- text from values ----

@@ -10,6 +10,8 @@ namespace KMPRuntime.Lang
     /// Mask: # digit, X any character, U upper case, L lower case, . decimal point, \c the literal c,
     /// other characters literal; a number after a mask character repeats it that many times in all
     /// ("#7", "X60", "U3"), a number with no mask character before it counts digits ("N10.3C").
+    /// Numbers show Language.DecimalSeparator for the point and Language.ThousandSeparator
+    /// between groups (the program sets them to "," and "." in its settings).
     /// Directives: N sign allowed, C thousands separators, L left aligned (numbers), A auto skip,
     /// Pc pad with c, Zc show c in every place when zero (Z alone: blank).
     /// Dates: YYYY YY MM DD (and # groups), times: HH MM SS; Z blank when zero.
@@ -150,7 +152,7 @@ namespace KMPRuntime.Lang
             if (intDigits == 0) digits = "";
             if (Pad != '\0' && Pad != ' ') digits = digits.PadLeft(intDigits, Pad);
             if (Commas) digits = Group(digits);
-            string text = (minus ? "-" : "") + digits + (decDigits > 0 ? "." + fraction : "");
+            string text = (minus ? "-" : "") + digits + (decDigits > 0 ? Language.DecimalSeparator + fraction : "");
             int width = NumberWidth(intDigits, decDigits);
             if (text.Length >= width) return text;
             return Left ? text.PadRight(width) : text.PadLeft(width);
@@ -169,7 +171,7 @@ namespace KMPRuntime.Lang
             int n = 0;
             for (int i = digits.Length - 1; i >= 0; i--)
             {
-                if (n > 0 && n % 3 == 0) sb.Insert(0, ',');
+                if (n > 0 && n % 3 == 0) sb.Insert(0, Language.ThousandSeparator);
                 sb.Insert(0, digits[i]);
                 n++;
             }
@@ -193,20 +195,27 @@ namespace KMPRuntime.Lang
             return minus ? "-" + s.TrimStart() : s;
         }
 
+        /// <summary>
+        /// A number read from text: digits and sign. Where the text holds both ',' and '.', the
+        /// last of them is the point and the other groups digits; a lone decimal separator (',')
+        /// is the point; a lone '.' is the point too, unless the picture has thousands
+        /// separators (C), where it only groups digits. Blank text is 0.
+        /// </summary>
         public decimal ParseNumber(string text)
         {
             if (string.IsNullOrWhiteSpace(text)) return 0;
             bool literals = HasLiterals && DecDigits == 0;
-            var sb = new StringBuilder();
-            bool minus = false, point = false;
             string t = text.Trim();
-            int lastSep = Math.Max(t.LastIndexOf('.'), Commas ? -1 : t.LastIndexOf(','));
+            int dec = t.LastIndexOf(Language.DecimalSeparator), thousand = t.LastIndexOf(Language.ThousandSeparator);
+            int point = dec >= 0 && thousand >= 0 ? Math.Max(dec, thousand) : dec >= 0 ? dec : Commas ? -1 : thousand;
+            var sb = new StringBuilder();
+            bool minus = false;
             for (int i = 0; i < t.Length; i++)
             {
                 char c = t[i];
                 if (char.IsDigit(c)) sb.Append(c);
                 else if (c == '-') minus = true;
-                else if (!literals && i == lastSep && !point) { sb.Append('.'); point = true; }
+                else if (!literals && i == point) sb.Append('.');
             }
             decimal v;
             if (!decimal.TryParse(sb.ToString(), NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out v)) return 0;

@@ -12,8 +12,9 @@ namespace EMat.Tests.Lang
         {
             var shown = new Datawartosc();
             shown.wartosc = -1234567.891m;
-            // "N############.##C": sign, 12 digits with thousands separators, 2 decimals, right-aligned.
-            Assert.Equal("      -1,234,567.89", shown.wartosc_String);
+            // "N############.##C": sign, 12 digits in groups, 2 decimals, right-aligned; the
+            // separators are the program's (thousands ".", decimal ",").
+            Assert.Equal("      -1.234.567,89", shown.wartosc_String);
 
             var read = new Datawartosc();
             read.wartosc_String = shown.wartosc_String;
