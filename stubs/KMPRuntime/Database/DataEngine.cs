@@ -387,13 +387,14 @@ namespace KMPRuntime.Database
             bool definition = Regex.IsMatch(statement, @"^\s*(CREATE|ALTER)\s+TABLE\b", RegexOptions.IgnoreCase);
             StringBuilder result = new StringBuilder();
             StringBuilder code = new StringBuilder();
+            List<string> quoted = new List<string>();
             for (int i = 0; i < statement.Length; i++)
             {
                 char c = statement[i];
                 if (c == '\'')
                 {
                     int end = SkipQuoted(statement, i);
-                    result.Append(AdaptCode(code.ToString(), definition));
+                    result.Append(AdaptCode(code.ToString(), definition, quoted));
                     code.Clear();
                     result.Append(statement.Substring(i, end - i + 1).Replace("\\", "\\\\"));
                     i = end;
@@ -403,7 +404,9 @@ namespace KMPRuntime.Database
                     int end = SkipQuoted(statement, i);
                     string name = statement.Substring(i + 1, Math.Max(0, end - i - 1));
                     name = c == '[' ? name.Replace("]]", "]") : name.Replace("``", "`");
-                    code.Append('`').Append(name.Replace("`", "``")).Append('`');
+                    // Kept aside while the code around it is adapted, so that no rule rewrites a name.
+                    code.Append('\u0001').Append(quoted.Count).Append('\u0002');
+                    quoted.Add("`" + name.Replace("`", "``") + "`");
                     i = end;
                 }
                 else if (c == '@' && i + 1 < statement.Length && statement[i + 1] == '@')
@@ -424,7 +427,7 @@ namespace KMPRuntime.Database
                     code.Append(c);
                 }
             }
-            result.Append(AdaptCode(code.ToString(), definition));
+            result.Append(AdaptCode(code.ToString(), definition, quoted));
             return result.ToString();
         }
 
@@ -501,15 +504,19 @@ namespace KMPRuntime.Database
 
         private static readonly RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;
 
-        private static string AdaptCode(string code, bool definition)
+        // Names that MariaDB reserves and SQL Server does not, which the tables use unquoted as columns.
+        private static readonly Regex reservedNames = new Regex(@"\b(Mod|Char|Index)\b(?!\s*\()", Options);
+
+        private static string AdaptCode(string code, bool definition, List<string> quoted)
         {
+            code = reservedNames.Replace(code, "`$1`");
             code = Regex.Replace(code, @"\bIDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)", "AUTO_INCREMENT UNIQUE", Options);
             code = Regex.Replace(code, @"\bSCOPE_IDENTITY\s*\(\s*\)", "LAST_INSERT_ID()", Options);
             code = Regex.Replace(code, @"\b(INFORMATION_SCHEMA\.\w+)\s+WHERE\b", "$1 WHERE TABLE_SCHEMA = DATABASE() AND", Options);
             if (definition)
             {
                 // A type follows a column name; a column that is named like a type does not.
-                const string afterName = @"(?<=[\w`]\s+)";
+                const string afterName = @"(?<=[\w`\u0002]\s+)";
                 code = Regex.Replace(code, @"\b(NON)?CLUSTERED\b", "", Options);
                 code = Regex.Replace(code, afterName + @"n?varchar\s*\(\s*max\s*\)", "longtext", Options);
                 code = Regex.Replace(code, afterName + @"varbinary\s*\(\s*max\s*\)", "longblob", Options);
@@ -523,7 +530,7 @@ namespace KMPRuntime.Database
                 // SQL Server's float is double precision; MariaDB's is single.
                 code = Regex.Replace(code, afterName + @"float\b(?!\s*\()", "double", Options);
             }
-            return code;
+            return Regex.Replace(code, "\u0001(\\d+)\u0002", m => quoted[int.Parse(m.Groups[1].Value)]);
         }
     }
 }
