@@ -124,9 +124,10 @@ namespace KMPRuntime.Database
             return Convert.ToInt32(value, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>The rows read (a source not read yet reads them now).</summary>
         public int RowCount()
         {
-            if (view == null) { Run(); }
+            if (view == null && source != null) { Run(); }
             return view == null ? 0 : view.Count;
         }
 
@@ -146,7 +147,7 @@ namespace KMPRuntime.Database
         /// </summary>
         public void CreateNewRow()
         {
-            if (view == null) { Run(); }
+            if (view == null && source != null) { Run(); }
             if (table == null) { return; }
             DataRow row = table.NewRow();
             foreach (DataColumn column in table.Columns)
