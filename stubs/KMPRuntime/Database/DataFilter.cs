@@ -5,7 +5,7 @@ namespace KMPRuntime.Database
 {
     /// <summary>
     /// The rows of a source that a browse table shows: position n of the view is source row
-    /// Index(n). TableHandler fills it with the rows that pass the program's Range.
+    /// Index(n). KMPRuntime.Flow.TableHandler fills it (Clear, Add) with the rows that pass the program's Range.
     /// </summary>
     public class DataFilter
     {
@@ -26,12 +26,6 @@ namespace KMPRuntime.Database
         public int Index(int position)
         {
             return position >= 0 && position < rows.Count ? rows[position] : -1;
-        }
-
-        /// <summary>The shown position of a source row, or -1.</summary>
-        public int Position(int row)
-        {
-            return rows.IndexOf(row);
         }
 
         public void Clear()
