@@ -44,7 +44,8 @@ namespace KMPRuntime.Lang
 
         /// <summary>
         /// True where the program's (or its n-th caller's) text input number ioNumber (1-based, in
-        /// the order of its input engine fields) has read past its end; false where it has none.
+        /// the order of its input engine fields) has nothing more to read (TextInputEngine.EOF);
+        /// false where it has no such input.
         /// </summary>
         public static bool EOF(object program, int generation, int ioNumber)
         {
@@ -58,14 +59,16 @@ namespace KMPRuntime.Lang
             int n = 0;
             foreach (FieldInfo field in task.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
             {
-                if (field.FieldType.Name != "TextInputEngine") continue;
-                if (++n != ioNumber) continue;
-                object engine = field.GetValue(task);
-                if (engine == null) return true;
-                PropertyInfo eof = engine.GetType().GetProperty("EOF");
-                return eof != null && (bool)eof.GetValue(engine, null);
+                if (field.FieldType != typeof(KMPRuntime.Report.TextInputEngine) || ++n != ioNumber) continue;
+                var engine = (KMPRuntime.Report.TextInputEngine)field.GetValue(task);
+                return engine == null || engine.EOF;
             }
             return false;
+        }
+
+        public static bool EOF(object program)
+        {
+            return EOF(program, 0, 1);
         }
     }
 }
