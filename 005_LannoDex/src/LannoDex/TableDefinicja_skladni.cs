@@ -600,8 +600,8 @@ namespace LannoDex {
                     this.isDirty_BazaPole = true;
                     // The null check matters because the handler is invoked directly. Without a
                     // subscriber, the call would throw.
-                    if ((this.changed_BazaPole != null)) {
-                        this.changed_BazaPole(this, null);
+                    if ((this.eventUpdate_BazaPole != null)) {
+                        this.eventUpdate_BazaPole(this, null);
                     }
                 }
             }
@@ -626,8 +626,8 @@ namespace LannoDex {
                 if ((this.field_Klucz_obszaru != Language.ZeroStr(value, TableDefinicja_skladni.format_Klucz_obszaru))) {
                     this.field_Klucz_obszaru = Language.ZeroStr(value, TableDefinicja_skladni.format_Klucz_obszaru);
                     this.isDirty_Klucz_obszaru = true;
-                    if ((this.changed_Klucz_obszaru != null)) {
-                        this.changed_Klucz_obszaru(this, null);
+                    if ((this.eventUpdate_Klucz_obszaru != null)) {
+                        this.eventUpdate_Klucz_obszaru(this, null);
                     }
                 }
             }
@@ -654,8 +654,8 @@ namespace LannoDex {
                     // stored, and only the _String form applies the mask.
                     this.field_Max_dl_pola = value;
                     this.isDirty_Max_dl_pola = true;
-                    if ((this.changed_Max_dl_pola != null)) {
-                        this.changed_Max_dl_pola(this, null);
+                    if ((this.eventUpdate_Max_dl_pola != null)) {
+                        this.eventUpdate_Max_dl_pola(this, null);
                     }
                 }
             }
@@ -692,8 +692,8 @@ namespace LannoDex {
                 if ((this.field_Ilosc_czlonow != value)) {
                     this.field_Ilosc_czlonow = value;
                     this.isDirty_Ilosc_czlonow = true;
-                    if ((this.changed_Ilosc_czlonow != null)) {
-                        this.changed_Ilosc_czlonow(this, null);
+                    if ((this.eventUpdate_Ilosc_czlonow != null)) {
+                        this.eventUpdate_Ilosc_czlonow(this, null);
                     }
                 }
             }
@@ -736,8 +736,8 @@ namespace LannoDex {
                 if ((this.field__1_Dlugosc != value)) {
                     this.field__1_Dlugosc = value;
                     this.isDirty__1_Dlugosc = true;
-                    if ((this.changed__1_Dlugosc != null)) {
-                        this.changed__1_Dlugosc(this, null);
+                    if ((this.eventUpdate__1_Dlugosc != null)) {
+                        this.eventUpdate__1_Dlugosc(this, null);
                     }
                 }
             }
@@ -776,8 +776,8 @@ namespace LannoDex {
                 if ((this.field__1_Funkcja_wypelniaj_ != Language.ZeroStr(value, TableDefinicja_skladni.format__1_Funkcja_wypelniaj_))) {
                     this.field__1_Funkcja_wypelniaj_ = Language.ZeroStr(value, TableDefinicja_skladni.format__1_Funkcja_wypelniaj_);
                     this.isDirty__1_Funkcja_wypelniaj_ = true;
-                    if ((this.changed__1_Funkcja_wypelniaj_ != null)) {
-                        this.changed__1_Funkcja_wypelniaj_(this, null);
+                    if ((this.eventUpdate__1_Funkcja_wypelniaj_ != null)) {
+                        this.eventUpdate__1_Funkcja_wypelniaj_(this, null);
                     }
                 }
             }
@@ -802,8 +802,8 @@ namespace LannoDex {
                 if ((this.field__1_Klucz_funkcji != Language.ZeroStr(value, TableDefinicja_skladni.format__1_Klucz_funkcji))) {
                     this.field__1_Klucz_funkcji = Language.ZeroStr(value, TableDefinicja_skladni.format__1_Klucz_funkcji);
                     this.isDirty__1_Klucz_funkcji = true;
-                    if ((this.changed__1_Klucz_funkcji != null)) {
-                        this.changed__1_Klucz_funkcji(this, null);
+                    if ((this.eventUpdate__1_Klucz_funkcji != null)) {
+                        this.eventUpdate__1_Klucz_funkcji(this, null);
                     }
                 }
             }
@@ -828,8 +828,8 @@ namespace LannoDex {
                 if ((this.field__1_Od_znaku != value)) {
                     this.field__1_Od_znaku = value;
                     this.isDirty__1_Od_znaku = true;
-                    if ((this.changed__1_Od_znaku != null)) {
-                        this.changed__1_Od_znaku(this, null);
+                    if ((this.eventUpdate__1_Od_znaku != null)) {
+                        this.eventUpdate__1_Od_znaku(this, null);
                     }
                 }
             }
@@ -868,8 +868,8 @@ namespace LannoDex {
                 if ((this.field__1_Znak_rozdzielajacy != Language.ZeroStr(value, TableDefinicja_skladni.format__1_Znak_rozdzielajacy))) {
                     this.field__1_Znak_rozdzielajacy = Language.ZeroStr(value, TableDefinicja_skladni.format__1_Znak_rozdzielajacy);
                     this.isDirty__1_Znak_rozdzielajacy = true;
-                    if ((this.changed__1_Znak_rozdzielajacy != null)) {
-                        this.changed__1_Znak_rozdzielajacy(this, null);
+                    if ((this.eventUpdate__1_Znak_rozdzielajacy != null)) {
+                        this.eventUpdate__1_Znak_rozdzielajacy(this, null);
                     }
                 }
             }
@@ -893,8 +893,8 @@ namespace LannoDex {
                 if ((this.field__1_Nazwa_czlonu != Language.ZeroStr(value, TableDefinicja_skladni.format__1_Nazwa_czlonu))) {
                     this.field__1_Nazwa_czlonu = Language.ZeroStr(value, TableDefinicja_skladni.format__1_Nazwa_czlonu);
                     this.isDirty__1_Nazwa_czlonu = true;
-                    if ((this.changed__1_Nazwa_czlonu != null)) {
-                        this.changed__1_Nazwa_czlonu(this, null);
+                    if ((this.eventUpdate__1_Nazwa_czlonu != null)) {
+                        this.eventUpdate__1_Nazwa_czlonu(this, null);
                     }
                 }
             }
@@ -918,8 +918,8 @@ namespace LannoDex {
                 if ((this.field__1_Picture != Language.ZeroStr(value, TableDefinicja_skladni.format__1_Picture))) {
                     this.field__1_Picture = Language.ZeroStr(value, TableDefinicja_skladni.format__1_Picture);
                     this.isDirty__1_Picture = true;
-                    if ((this.changed__1_Picture != null)) {
-                        this.changed__1_Picture(this, null);
+                    if ((this.eventUpdate__1_Picture != null)) {
+                        this.eventUpdate__1_Picture(this, null);
                     }
                 }
             }
@@ -953,8 +953,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name != Language.ZeroStr(value, TableDefinicja_skladni.format_Empty_Name))) {
                     this.field_Empty_Name = Language.ZeroStr(value, TableDefinicja_skladni.format_Empty_Name);
                     this.isDirty_Empty_Name = true;
-                    if ((this.changed_Empty_Name != null)) {
-                        this.changed_Empty_Name(this, null);
+                    if ((this.eventUpdate_Empty_Name != null)) {
+                        this.eventUpdate_Empty_Name(this, null);
                     }
                 }
             }
@@ -978,8 +978,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_1 != Language.ZeroStr(value, TableDefinicja_skladni.format_Empty_Name_1))) {
                     this.field_Empty_Name_1 = Language.ZeroStr(value, TableDefinicja_skladni.format_Empty_Name_1);
                     this.isDirty_Empty_Name_1 = true;
-                    if ((this.changed_Empty_Name_1 != null)) {
-                        this.changed_Empty_Name_1(this, null);
+                    if ((this.eventUpdate_Empty_Name_1 != null)) {
+                        this.eventUpdate_Empty_Name_1(this, null);
                     }
                 }
             }
@@ -1003,8 +1003,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_2 != Language.ZeroStr(value, TableDefinicja_skladni.format_Empty_Name_2))) {
                     this.field_Empty_Name_2 = Language.ZeroStr(value, TableDefinicja_skladni.format_Empty_Name_2);
                     this.isDirty_Empty_Name_2 = true;
-                    if ((this.changed_Empty_Name_2 != null)) {
-                        this.changed_Empty_Name_2(this, null);
+                    if ((this.eventUpdate_Empty_Name_2 != null)) {
+                        this.eventUpdate_Empty_Name_2(this, null);
                     }
                 }
             }
@@ -1027,8 +1027,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_3 != Language.ZeroStr(value, TableDefinicja_skladni.format_Empty_Name_3))) {
                     this.field_Empty_Name_3 = Language.ZeroStr(value, TableDefinicja_skladni.format_Empty_Name_3);
                     this.isDirty_Empty_Name_3 = true;
-                    if ((this.changed_Empty_Name_3 != null)) {
-                        this.changed_Empty_Name_3(this, null);
+                    if ((this.eventUpdate_Empty_Name_3 != null)) {
+                        this.eventUpdate_Empty_Name_3(this, null);
                     }
                 }
             }
@@ -1051,8 +1051,8 @@ namespace LannoDex {
                 if ((this.field_Empty_Name_4 != Language.ZeroStr(value, TableDefinicja_skladni.format_Empty_Name_4))) {
                     this.field_Empty_Name_4 = Language.ZeroStr(value, TableDefinicja_skladni.format_Empty_Name_4);
                     this.isDirty_Empty_Name_4 = true;
-                    if ((this.changed_Empty_Name_4 != null)) {
-                        this.changed_Empty_Name_4(this, null);
+                    if ((this.eventUpdate_Empty_Name_4 != null)) {
+                        this.eventUpdate_Empty_Name_4(this, null);
                     }
                 }
             }
@@ -1081,8 +1081,8 @@ namespace LannoDex {
                 if ((this.field__2_Dlugosc != value)) {
                     this.field__2_Dlugosc = value;
                     this.isDirty__2_Dlugosc = true;
-                    if ((this.changed__2_Dlugosc != null)) {
-                        this.changed__2_Dlugosc(this, null);
+                    if ((this.eventUpdate__2_Dlugosc != null)) {
+                        this.eventUpdate__2_Dlugosc(this, null);
                     }
                 }
             }
@@ -1120,8 +1120,8 @@ namespace LannoDex {
                 if ((this.field__2_Funkcja_wypelniaj_ != Language.ZeroStr(value, TableDefinicja_skladni.format__2_Funkcja_wypelniaj_))) {
                     this.field__2_Funkcja_wypelniaj_ = Language.ZeroStr(value, TableDefinicja_skladni.format__2_Funkcja_wypelniaj_);
                     this.isDirty__2_Funkcja_wypelniaj_ = true;
-                    if ((this.changed__2_Funkcja_wypelniaj_ != null)) {
-                        this.changed__2_Funkcja_wypelniaj_(this, null);
+                    if ((this.eventUpdate__2_Funkcja_wypelniaj_ != null)) {
+                        this.eventUpdate__2_Funkcja_wypelniaj_(this, null);
                     }
                 }
             }
@@ -1145,8 +1145,8 @@ namespace LannoDex {
                 if ((this.field__2_Klucz_funkcji != Language.ZeroStr(value, TableDefinicja_skladni.format__2_Klucz_funkcji))) {
                     this.field__2_Klucz_funkcji = Language.ZeroStr(value, TableDefinicja_skladni.format__2_Klucz_funkcji);
                     this.isDirty__2_Klucz_funkcji = true;
-                    if ((this.changed__2_Klucz_funkcji != null)) {
-                        this.changed__2_Klucz_funkcji(this, null);
+                    if ((this.eventUpdate__2_Klucz_funkcji != null)) {
+                        this.eventUpdate__2_Klucz_funkcji(this, null);
                     }
                 }
             }
@@ -1171,8 +1171,8 @@ namespace LannoDex {
                 if ((this.field__2_Od_znaku != value)) {
                     this.field__2_Od_znaku = value;
                     this.isDirty__2_Od_znaku = true;
-                    if ((this.changed__2_Od_znaku != null)) {
-                        this.changed__2_Od_znaku(this, null);
+                    if ((this.eventUpdate__2_Od_znaku != null)) {
+                        this.eventUpdate__2_Od_znaku(this, null);
                     }
                 }
             }

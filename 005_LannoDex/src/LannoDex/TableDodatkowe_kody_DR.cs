@@ -401,12 +401,12 @@ namespace LannoDex
                     isDirty_ON_Bold = true;
                     // With no subscriber the delegate field is null, and invoking it would throw
                     // NullReferenceException.
-                    if (changed_ON_Bold != null)
+                    if (eventUpdate_ON_Bold != null)
                     {
                         // Handlers run synchronously and get null as EventArgs, so they must not
                         // read members of e. An exception thrown by a handler reaches the setter's
                         // caller after the new value and the dirty flag are already in place.
-                        changed_ON_Bold(this, null);
+                        eventUpdate_ON_Bold(this, null);
                     }
                 }
             }
@@ -433,9 +433,9 @@ namespace LannoDex
                 {
                     field_OFF_Bold = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_OFF_Bold = true;
-                    if (changed_OFF_Bold != null)
+                    if (eventUpdate_OFF_Bold != null)
                     {
-                        changed_OFF_Bold(this, null);
+                        eventUpdate_OFF_Bold(this, null);
                     }
                 }
             }
@@ -462,9 +462,9 @@ namespace LannoDex
                 {
                     field_ON_Italic = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_ON_Italic = true;
-                    if (changed_ON_Italic != null)
+                    if (eventUpdate_ON_Italic != null)
                     {
-                        changed_ON_Italic(this, null);
+                        eventUpdate_ON_Italic(this, null);
                     }
                 }
             }
@@ -490,9 +490,9 @@ namespace LannoDex
                 {
                     field_OFF_Italic = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_OFF_Italic = true;
-                    if (changed_OFF_Italic != null)
+                    if (eventUpdate_OFF_Italic != null)
                     {
-                        changed_OFF_Italic(this, null);
+                        eventUpdate_OFF_Italic(this, null);
                     }
                 }
             }
@@ -519,9 +519,9 @@ namespace LannoDex
                 {
                     field_ON_SubScript = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_ON_SubScript = true;
-                    if (changed_ON_SubScript != null)
+                    if (eventUpdate_ON_SubScript != null)
                     {
-                        changed_ON_SubScript(this, null);
+                        eventUpdate_ON_SubScript(this, null);
                     }
                 }
             }
@@ -547,9 +547,9 @@ namespace LannoDex
                 {
                     field_OFF_SubScript = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_OFF_SubScript = true;
-                    if (changed_OFF_SubScript != null)
+                    if (eventUpdate_OFF_SubScript != null)
                     {
-                        changed_OFF_SubScript(this, null);
+                        eventUpdate_OFF_SubScript(this, null);
                     }
                 }
             }
@@ -576,9 +576,9 @@ namespace LannoDex
                 {
                     field_ON_SuperScript = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_ON_SuperScript = true;
-                    if (changed_ON_SuperScript != null)
+                    if (eventUpdate_ON_SuperScript != null)
                     {
-                        changed_ON_SuperScript(this, null);
+                        eventUpdate_ON_SuperScript(this, null);
                     }
                 }
             }
@@ -605,9 +605,9 @@ namespace LannoDex
                 {
                     field_OFF_SuperScript = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_OFF_SuperScript = true;
-                    if (changed_OFF_SuperScript != null)
+                    if (eventUpdate_OFF_SuperScript != null)
                     {
-                        changed_OFF_SuperScript(this, null);
+                        eventUpdate_OFF_SuperScript(this, null);
                     }
                 }
             }
@@ -634,9 +634,9 @@ namespace LannoDex
                 {
                     field_ON_Double_Width = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_ON_Double_Width = true;
-                    if (changed_ON_Double_Width != null)
+                    if (eventUpdate_ON_Double_Width != null)
                     {
-                        changed_ON_Double_Width(this, null);
+                        eventUpdate_ON_Double_Width(this, null);
                     }
                 }
             }
@@ -662,9 +662,9 @@ namespace LannoDex
                 {
                     field_OFF_Double_Width = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_OFF_Double_Width = true;
-                    if (changed_OFF_Double_Width != null)
+                    if (eventUpdate_OFF_Double_Width != null)
                     {
-                        changed_OFF_Double_Width(this, null);
+                        eventUpdate_OFF_Double_Width(this, null);
                     }
                 }
             }
@@ -690,9 +690,9 @@ namespace LannoDex
                 {
                     field_ON_Double_Height = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_ON_Double_Height = true;
-                    if (changed_ON_Double_Height != null)
+                    if (eventUpdate_ON_Double_Height != null)
                     {
-                        changed_ON_Double_Height(this, null);
+                        eventUpdate_ON_Double_Height(this, null);
                     }
                 }
             }
@@ -723,9 +723,9 @@ namespace LannoDex
                 {
                     field_Off_Double_Height = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Off_Double_Height = true;
-                    if (changed_Off_Double_Height != null)
+                    if (eventUpdate_Off_Double_Height != null)
                     {
-                        changed_Off_Double_Height(this, null);
+                        eventUpdate_Off_Double_Height(this, null);
                     }
                 }
             }
@@ -751,9 +751,9 @@ namespace LannoDex
                 {
                     field_ON_Double_WH = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_ON_Double_WH = true;
-                    if (changed_ON_Double_WH != null)
+                    if (eventUpdate_ON_Double_WH != null)
                     {
-                        changed_ON_Double_WH(this, null);
+                        eventUpdate_ON_Double_WH(this, null);
                     }
                 }
             }
@@ -780,9 +780,9 @@ namespace LannoDex
                 {
                     field_OFF_Double_WH = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_OFF_Double_WH = true;
-                    if (changed_OFF_Double_WH != null)
+                    if (eventUpdate_OFF_Double_WH != null)
                     {
-                        changed_OFF_Double_WH(this, null);
+                        eventUpdate_OFF_Double_WH(this, null);
                     }
                 }
             }
@@ -808,9 +808,9 @@ namespace LannoDex
                 {
                     field_ON_Underline = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_ON_Underline = true;
-                    if (changed_ON_Underline != null)
+                    if (eventUpdate_ON_Underline != null)
                     {
-                        changed_ON_Underline(this, null);
+                        eventUpdate_ON_Underline(this, null);
                     }
                 }
             }
@@ -837,9 +837,9 @@ namespace LannoDex
                 {
                     field_OFF_Underline = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_OFF_Underline = true;
-                    if (changed_OFF_Underline != null)
+                    if (eventUpdate_OFF_Underline != null)
                     {
-                        changed_OFF_Underline(this, null);
+                        eventUpdate_OFF_Underline(this, null);
                     }
                 }
             }
@@ -866,9 +866,9 @@ namespace LannoDex
                 {
                     field_RESET = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_RESET = true;
-                    if (changed_RESET != null)
+                    if (eventUpdate_RESET != null)
                     {
-                        changed_RESET(this, null);
+                        eventUpdate_RESET(this, null);
                     }
                 }
             }
@@ -894,9 +894,9 @@ namespace LannoDex
                 {
                     field_FF_wysow_papieru = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_FF_wysow_papieru = true;
-                    if (changed_FF_wysow_papieru != null)
+                    if (eventUpdate_FF_wysow_papieru != null)
                     {
-                        changed_FF_wysow_papieru(this, null);
+                        eventUpdate_FF_wysow_papieru(this, null);
                     }
                 }
             }
@@ -922,9 +922,9 @@ namespace LannoDex
                 {
                     field_Unidirectional = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Unidirectional = true;
-                    if (changed_Unidirectional != null)
+                    if (eventUpdate_Unidirectional != null)
                     {
-                        changed_Unidirectional(this, null);
+                        eventUpdate_Unidirectional(this, null);
                     }
                 }
             }
@@ -951,9 +951,9 @@ namespace LannoDex
                 {
                     field_Bidirectional = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Bidirectional = true;
-                    if (changed_Bidirectional != null)
+                    if (eventUpdate_Bidirectional != null)
                     {
-                        changed_Bidirectional(this, null);
+                        eventUpdate_Bidirectional(this, null);
                     }
                 }
             }
@@ -980,9 +980,9 @@ namespace LannoDex
                 {
                     field_ON_Dod_1 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_ON_Dod_1 = true;
-                    if (changed_ON_Dod_1 != null)
+                    if (eventUpdate_ON_Dod_1 != null)
                     {
-                        changed_ON_Dod_1(this, null);
+                        eventUpdate_ON_Dod_1(this, null);
                     }
                 }
             }
@@ -1008,9 +1008,9 @@ namespace LannoDex
                 {
                     field_OFF_Dod_1 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_OFF_Dod_1 = true;
-                    if (changed_OFF_Dod_1 != null)
+                    if (eventUpdate_OFF_Dod_1 != null)
                     {
-                        changed_OFF_Dod_1(this, null);
+                        eventUpdate_OFF_Dod_1(this, null);
                     }
                 }
             }
@@ -1037,9 +1037,9 @@ namespace LannoDex
                 {
                     field_ON_Dod_2 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_ON_Dod_2 = true;
-                    if (changed_ON_Dod_2 != null)
+                    if (eventUpdate_ON_Dod_2 != null)
                     {
-                        changed_ON_Dod_2(this, null);
+                        eventUpdate_ON_Dod_2(this, null);
                     }
                 }
             }
@@ -1066,9 +1066,9 @@ namespace LannoDex
                 {
                     field_OFF_Dod_2 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_OFF_Dod_2 = true;
-                    if (changed_OFF_Dod_2 != null)
+                    if (eventUpdate_OFF_Dod_2 != null)
                     {
-                        changed_OFF_Dod_2(this, null);
+                        eventUpdate_OFF_Dod_2(this, null);
                     }
                 }
             }

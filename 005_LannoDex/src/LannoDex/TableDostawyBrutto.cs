@@ -648,9 +648,9 @@ namespace LannoDex
 				{
 					field_NrProtBHP = value;
 					isDirty_NrProtBHP = true;
-					if (null != handlerUpdate_NrProtBHP)
+					if (null != eventUpdate_NrProtBHP)
 					{
-						handlerUpdate_NrProtBHP(this, null);
+						eventUpdate_NrProtBHP(this, null);
 					}
 				}
 			}
@@ -694,9 +694,9 @@ namespace LannoDex
 				{
 					field_DataProtBHP = Language.ZeroStr( value, format_DataProtBHP );
 					isDirty_DataProtBHP = true;
-					if (null != handlerUpdate_DataProtBHP)
+					if (null != eventUpdate_DataProtBHP)
 					{
-						handlerUpdate_DataProtBHP(this, null);
+						eventUpdate_DataProtBHP(this, null);
 					}
 				}
 			}
@@ -723,9 +723,9 @@ namespace LannoDex
 				{
 					field_DataZaplaty = Language.ZeroStr( value, format_DataZaplaty );
 					isDirty_DataZaplaty = true;
-					if (null != handlerUpdate_DataZaplaty)
+					if (null != eventUpdate_DataZaplaty)
 					{
-						handlerUpdate_DataZaplaty(this, null);
+						eventUpdate_DataZaplaty(this, null);
 					}
 				}
 			}
@@ -752,9 +752,9 @@ namespace LannoDex
 				{
 					field_DataZapisu = Language.ZeroStr( value, format_DataZapisu );
 					isDirty_DataZapisu = true;
-					if (null != handlerUpdate_DataZapisu)
+					if (null != eventUpdate_DataZapisu)
 					{
-						handlerUpdate_DataZapisu(this, null);
+						eventUpdate_DataZapisu(this, null);
 					}
 				}
 			}
@@ -781,9 +781,9 @@ namespace LannoDex
 				{
 					field_Data_string = Language.ZeroStr( value, format_Data_string );
 					isDirty_Data_string = true;
-					if (null != handlerUpdate_Data_string)
+					if (null != eventUpdate_Data_string)
 					{
-						handlerUpdate_Data_string(this, null);
+						eventUpdate_Data_string(this, null);
 					}
 				}
 			}
@@ -810,9 +810,9 @@ namespace LannoDex
 				{
 					field_log = value;
 					isDirty_log = true;
-					if (null != handlerUpdate_log)
+					if (null != eventUpdate_log)
 					{
-						handlerUpdate_log(this, null);
+						eventUpdate_log(this, null);
 					}
 				}
 			}
@@ -852,9 +852,9 @@ namespace LannoDex
 				{
 					field_log_1 = value;
 					isDirty_log_1 = true;
-					if (null != handlerUpdate_log_1)
+					if (null != eventUpdate_log_1)
 					{
-						handlerUpdate_log_1(this, null);
+						eventUpdate_log_1(this, null);
 					}
 				}
 			}
@@ -894,9 +894,9 @@ namespace LannoDex
 				{
 					field_Blokada = value;
 					isDirty_Blokada = true;
-					if (null != handlerUpdate_Blokada)
+					if (null != eventUpdate_Blokada)
 					{
-						handlerUpdate_Blokada(this, null);
+						eventUpdate_Blokada(this, null);
 					}
 				}
 			}
@@ -938,9 +938,9 @@ namespace LannoDex
 				{
 					field_OperBlok = Language.ZeroStr( value, format_OperBlok );
 					isDirty_OperBlok = true;
-					if (null != handlerUpdate_OperBlok)
+					if (null != eventUpdate_OperBlok)
 					{
-						handlerUpdate_OperBlok(this, null);
+						eventUpdate_OperBlok(this, null);
 					}
 				}
 			}
@@ -989,9 +989,9 @@ namespace LannoDex
 				{
 					field_GrKth = Language.ZeroStr( value, format_GrKth );
 					isDirty_GrKth = true;
-					if (null != handlerUpdate_GrKth)
+					if (null != eventUpdate_GrKth)
 					{
-						handlerUpdate_GrKth(this, null);
+						eventUpdate_GrKth(this, null);
 					}
 				}
 			}
@@ -1018,9 +1018,9 @@ namespace LannoDex
 				{
 					field_GrKthEmat = Language.ZeroStr( value, format_GrKthEmat );
 					isDirty_GrKthEmat = true;
-					if (null != handlerUpdate_GrKthEmat)
+					if (null != eventUpdate_GrKthEmat)
 					{
-						handlerUpdate_GrKthEmat(this, null);
+						eventUpdate_GrKthEmat(this, null);
 					}
 				}
 			}
@@ -1104,9 +1104,9 @@ namespace LannoDex
 				{
 					field_SyWaluty = Language.ZeroStr( value, format_SyWaluty );
 					isDirty_SyWaluty = true;
-					if (null != handlerUpdate_SyWaluty)
+					if (null != eventUpdate_SyWaluty)
 					{
-						handlerUpdate_SyWaluty(this, null);
+						eventUpdate_SyWaluty(this, null);
 					}
 				}
 			}
@@ -1182,9 +1182,9 @@ namespace LannoDex
 				{
 					field_KursWaluty = Numbers.Round( value, 4 );
 					isDirty_KursWaluty = true;
-					if (null != handlerUpdate_KursWaluty)
+					if (null != eventUpdate_KursWaluty)
 					{
-						handlerUpdate_KursWaluty(this, null);
+						eventUpdate_KursWaluty(this, null);
 					}
 				}
 			}
@@ -1229,9 +1229,9 @@ namespace LannoDex
 				{
 					field_A1 = Language.ZeroStr( value, format_A1 );
 					isDirty_A1 = true;
-					if (null != handlerUpdate_A1)
+					if (null != eventUpdate_A1)
 					{
-						handlerUpdate_A1(this, null);
+						eventUpdate_A1(this, null);
 					}
 				}
 			}
@@ -1258,9 +1258,9 @@ namespace LannoDex
 				{
 					field_A2 = Language.ZeroStr( value, format_A2 );
 					isDirty_A2 = true;
-					if (null != handlerUpdate_A2)
+					if (null != eventUpdate_A2)
 					{
-						handlerUpdate_A2(this, null);
+						eventUpdate_A2(this, null);
 					}
 				}
 			}
@@ -1287,9 +1287,9 @@ namespace LannoDex
 				{
 					field_A3 = Language.ZeroStr( value, format_A3 );
 					isDirty_A3 = true;
-					if (null != handlerUpdate_A3)
+					if (null != eventUpdate_A3)
 					{
-						handlerUpdate_A3(this, null);
+						eventUpdate_A3(this, null);
 					}
 				}
 			}
@@ -1316,9 +1316,9 @@ namespace LannoDex
 				{
 					field_A4 = Language.ZeroStr( value, format_A4 );
 					isDirty_A4 = true;
-					if (null != handlerUpdate_A4)
+					if (null != eventUpdate_A4)
 					{
-						handlerUpdate_A4(this, null);
+						eventUpdate_A4(this, null);
 					}
 				}
 			}
@@ -1345,9 +1345,9 @@ namespace LannoDex
 				{
 					field_A5 = Language.ZeroStr( value, format_A5 );
 					isDirty_A5 = true;
-					if (null != handlerUpdate_A5)
+					if (null != eventUpdate_A5)
 					{
-						handlerUpdate_A5(this, null);
+						eventUpdate_A5(this, null);
 					}
 				}
 			}
@@ -1374,9 +1374,9 @@ namespace LannoDex
 				{
 					field_A5_1 = Language.ZeroStr( value, format_A5_1 );
 					isDirty_A5_1 = true;
-					if (null != handlerUpdate_A5_1)
+					if (null != eventUpdate_A5_1)
 					{
-						handlerUpdate_A5_1(this, null);
+						eventUpdate_A5_1(this, null);
 					}
 				}
 			}
@@ -1403,9 +1403,9 @@ namespace LannoDex
 				{
 					field_A5_2 = Language.ZeroStr( value, format_A5_2 );
 					isDirty_A5_2 = true;
-					if (null != handlerUpdate_A5_2)
+					if (null != eventUpdate_A5_2)
 					{
-						handlerUpdate_A5_2(this, null);
+						eventUpdate_A5_2(this, null);
 					}
 				}
 			}
@@ -1432,9 +1432,9 @@ namespace LannoDex
 				{
 					field_A5_3 = Language.ZeroStr( value, format_A5_3 );
 					isDirty_A5_3 = true;
-					if (null != handlerUpdate_A5_3)
+					if (null != eventUpdate_A5_3)
 					{
-						handlerUpdate_A5_3(this, null);
+						eventUpdate_A5_3(this, null);
 					}
 				}
 			}
@@ -1461,9 +1461,9 @@ namespace LannoDex
 				{
 					field_A5_4 = Language.ZeroStr( value, format_A5_4 );
 					isDirty_A5_4 = true;
-					if (null != handlerUpdate_A5_4)
+					if (null != eventUpdate_A5_4)
 					{
-						handlerUpdate_A5_4(this, null);
+						eventUpdate_A5_4(this, null);
 					}
 				}
 			}
@@ -1490,9 +1490,9 @@ namespace LannoDex
 				{
 					field_A5_5 = Language.ZeroStr( value, format_A5_5 );
 					isDirty_A5_5 = true;
-					if (null != handlerUpdate_A5_5)
+					if (null != eventUpdate_A5_5)
 					{
-						handlerUpdate_A5_5(this, null);
+						eventUpdate_A5_5(this, null);
 					}
 				}
 			}
@@ -1519,9 +1519,9 @@ namespace LannoDex
 				{
 					field_K1 = Language.ZeroStr( value, format_K1 );
 					isDirty_K1 = true;
-					if (null != handlerUpdate_K1)
+					if (null != eventUpdate_K1)
 					{
-						handlerUpdate_K1(this, null);
+						eventUpdate_K1(this, null);
 					}
 				}
 			}
@@ -1548,9 +1548,9 @@ namespace LannoDex
 				{
 					field_K2 = Language.ZeroStr( value, format_K2 );
 					isDirty_K2 = true;
-					if (null != handlerUpdate_K2)
+					if (null != eventUpdate_K2)
 					{
-						handlerUpdate_K2(this, null);
+						eventUpdate_K2(this, null);
 					}
 				}
 			}
@@ -1632,9 +1632,9 @@ namespace LannoDex
 				{
 					field_D1 = Language.ZeroStr( value, format_D1 );
 					isDirty_D1 = true;
-					if (null != handlerUpdate_D1)
+					if (null != eventUpdate_D1)
 					{
-						handlerUpdate_D1(this, null);
+						eventUpdate_D1(this, null);
 					}
 				}
 			}
@@ -1661,9 +1661,9 @@ namespace LannoDex
 				{
 					field_D2 = Language.ZeroStr( value, format_D2 );
 					isDirty_D2 = true;
-					if (null != handlerUpdate_D2)
+					if (null != eventUpdate_D2)
 					{
-						handlerUpdate_D2(this, null);
+						eventUpdate_D2(this, null);
 					}
 				}
 			}
@@ -1690,9 +1690,9 @@ namespace LannoDex
 				{
 					field_D3 = Language.ZeroStr( value, format_D3 );
 					isDirty_D3 = true;
-					if (null != handlerUpdate_D3)
+					if (null != eventUpdate_D3)
 					{
-						handlerUpdate_D3(this, null);
+						eventUpdate_D3(this, null);
 					}
 				}
 			}
@@ -1719,9 +1719,9 @@ namespace LannoDex
 				{
 					field_D4 = Language.ZeroStr( value, format_D4 );
 					isDirty_D4 = true;
-					if (null != handlerUpdate_D4)
+					if (null != eventUpdate_D4)
 					{
-						handlerUpdate_D4(this, null);
+						eventUpdate_D4(this, null);
 					}
 				}
 			}
@@ -1748,9 +1748,9 @@ namespace LannoDex
 				{
 					field_D5 = Language.ZeroStr( value, format_D5 );
 					isDirty_D5 = true;
-					if (null != handlerUpdate_D5)
+					if (null != eventUpdate_D5)
 					{
-						handlerUpdate_D5(this, null);
+						eventUpdate_D5(this, null);
 					}
 				}
 			}

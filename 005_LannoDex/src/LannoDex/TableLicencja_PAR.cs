@@ -326,7 +326,7 @@ namespace LannoDex
 				// reads PROGRAM_IniGet or isDirty_PROGRAM_IniGet sees the new state. The EventArgs
 				// argument is always null, so handlers must not dereference it. Nothing is invoked
 				// while no handler is attached.
-				if(changed_PROGRAM_IniGet != null) changed_PROGRAM_IniGet(this, null);
+				if(eventUpdate_PROGRAM_IniGet != null) eventUpdate_PROGRAM_IniGet(this, null);
 			}
 		}
 		///<summary>
@@ -361,7 +361,7 @@ namespace LannoDex
 				// throws still leaves the new value stored and the flag set.
 				this.field_Ilosc_uzytkownikow = Language.ZeroStr(value, format_Ilosc_uzytkownikow);
 				this.isDirty_Ilosc_uzytkownikow = true;
-				if(changed_Ilosc_uzytkownikow != null) changed_Ilosc_uzytkownikow(this, null);
+				if(eventUpdate_Ilosc_uzytkownikow != null) eventUpdate_Ilosc_uzytkownikow(this, null);
 			}
 		}
 		///<summary>
@@ -387,7 +387,7 @@ namespace LannoDex
 				}
 				this.field_Nr_licencji = Language.ZeroStr(value, format_Nr_licencji);
 				this.isDirty_Nr_licencji = true;
-				if(changed_Nr_licencji != null) changed_Nr_licencji(this, null);
+				if(eventUpdate_Nr_licencji != null) eventUpdate_Nr_licencji(this, null);
 			}
 		}
 		///<summary>
@@ -413,7 +413,7 @@ namespace LannoDex
 				}
 				this.field_Klucz_Licencji = Language.ZeroStr(value, format_Klucz_Licencji);
 				this.isDirty_Klucz_Licencji = true;
-				if(changed_Klucz_Licencji != null) changed_Klucz_Licencji(this, null);
+				if(eventUpdate_Klucz_Licencji != null) eventUpdate_Klucz_Licencji(this, null);
 			}
 		}
 		///<summary>
@@ -443,7 +443,7 @@ namespace LannoDex
 				// that formatted form rather than the raw assigned string.
 				this.field_Empty_Name = Language.ZeroStr(value, format_Empty_Name);
 				this.isDirty_Empty_Name = true;
-				if(changed_Empty_Name != null) changed_Empty_Name(this, null);
+				if(eventUpdate_Empty_Name != null) eventUpdate_Empty_Name(this, null);
 			}
 		}
 		///<summary>
@@ -469,7 +469,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_1 = Language.ZeroStr(value, format_Empty_Name_1);
 				this.isDirty_Empty_Name_1 = true;
-				if(changed_Empty_Name_1 != null) changed_Empty_Name_1(this, null);
+				if(eventUpdate_Empty_Name_1 != null) eventUpdate_Empty_Name_1(this, null);
 			}
 		}
 		///<summary>
@@ -495,7 +495,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_2 = Language.ZeroStr(value, format_Empty_Name_2);
 				this.isDirty_Empty_Name_2 = true;
-				if(changed_Empty_Name_2 != null) changed_Empty_Name_2(this, null);
+				if(eventUpdate_Empty_Name_2 != null) eventUpdate_Empty_Name_2(this, null);
 			}
 		}
 		///<summary>
@@ -521,7 +521,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_3 = Language.ZeroStr(value, format_Empty_Name_3);
 				this.isDirty_Empty_Name_3 = true;
-				if(changed_Empty_Name_3 != null) changed_Empty_Name_3(this, null);
+				if(eventUpdate_Empty_Name_3 != null) eventUpdate_Empty_Name_3(this, null);
 			}
 		}
 		///<summary>
@@ -547,7 +547,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_4 = Language.ZeroStr(value, format_Empty_Name_4);
 				this.isDirty_Empty_Name_4 = true;
-				if(changed_Empty_Name_4 != null) changed_Empty_Name_4(this, null);
+				if(eventUpdate_Empty_Name_4 != null) eventUpdate_Empty_Name_4(this, null);
 			}
 		}
 		///<summary>
@@ -573,7 +573,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_5 = Language.ZeroStr(value, format_Empty_Name_5);
 				this.isDirty_Empty_Name_5 = true;
-				if(changed_Empty_Name_5 != null) changed_Empty_Name_5(this, null);
+				if(eventUpdate_Empty_Name_5 != null) eventUpdate_Empty_Name_5(this, null);
 			}
 		}
 		///<summary>
@@ -599,7 +599,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_6 = Language.ZeroStr(value, format_Empty_Name_6);
 				this.isDirty_Empty_Name_6 = true;
-				if(changed_Empty_Name_6 != null) changed_Empty_Name_6(this, null);
+				if(eventUpdate_Empty_Name_6 != null) eventUpdate_Empty_Name_6(this, null);
 			}
 		}
 		///<summary>
@@ -625,7 +625,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_7 = Language.ZeroStr(value, format_Empty_Name_7);
 				this.isDirty_Empty_Name_7 = true;
-				if(changed_Empty_Name_7 != null) changed_Empty_Name_7(this, null);
+				if(eventUpdate_Empty_Name_7 != null) eventUpdate_Empty_Name_7(this, null);
 			}
 		}
 		///<summary>
@@ -651,7 +651,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_8 = Language.ZeroStr(value, format_Empty_Name_8);
 				this.isDirty_Empty_Name_8 = true;
-				if(changed_Empty_Name_8 != null) changed_Empty_Name_8(this, null);
+				if(eventUpdate_Empty_Name_8 != null) eventUpdate_Empty_Name_8(this, null);
 			}
 		}
 		///<summary>
@@ -677,7 +677,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_9 = Language.ZeroStr(value, format_Empty_Name_9);
 				this.isDirty_Empty_Name_9 = true;
-				if(changed_Empty_Name_9 != null) changed_Empty_Name_9(this, null);
+				if(eventUpdate_Empty_Name_9 != null) eventUpdate_Empty_Name_9(this, null);
 			}
 		}
 		///<summary>
@@ -708,7 +708,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_10 = Language.ZeroStr(value, format_Empty_Name_10);
 				this.isDirty_Empty_Name_10 = true;
-				if(changed_Empty_Name_10 != null) changed_Empty_Name_10(this, null);
+				if(eventUpdate_Empty_Name_10 != null) eventUpdate_Empty_Name_10(this, null);
 			}
 		}
 		///<summary>
@@ -734,7 +734,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_11 = Language.ZeroStr(value, format_Empty_Name_11);
 				this.isDirty_Empty_Name_11 = true;
-				if(changed_Empty_Name_11 != null) changed_Empty_Name_11(this, null);
+				if(eventUpdate_Empty_Name_11 != null) eventUpdate_Empty_Name_11(this, null);
 			}
 		}
 		///<summary>
@@ -760,7 +760,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_12 = Language.ZeroStr(value, format_Empty_Name_12);
 				this.isDirty_Empty_Name_12 = true;
-				if(changed_Empty_Name_12 != null) changed_Empty_Name_12(this, null);
+				if(eventUpdate_Empty_Name_12 != null) eventUpdate_Empty_Name_12(this, null);
 			}
 		}
 		///<summary>
@@ -786,7 +786,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_13 = Language.ZeroStr(value, format_Empty_Name_13);
 				this.isDirty_Empty_Name_13 = true;
-				if(changed_Empty_Name_13 != null) changed_Empty_Name_13(this, null);
+				if(eventUpdate_Empty_Name_13 != null) eventUpdate_Empty_Name_13(this, null);
 			}
 		}
 		///<summary>
@@ -812,7 +812,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_14 = Language.ZeroStr(value, format_Empty_Name_14);
 				this.isDirty_Empty_Name_14 = true;
-				if(changed_Empty_Name_14 != null) changed_Empty_Name_14(this, null);
+				if(eventUpdate_Empty_Name_14 != null) eventUpdate_Empty_Name_14(this, null);
 			}
 		}
 		///<summary>
@@ -838,7 +838,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_15 = Language.ZeroStr(value, format_Empty_Name_15);
 				this.isDirty_Empty_Name_15 = true;
-				if(changed_Empty_Name_15 != null) changed_Empty_Name_15(this, null);
+				if(eventUpdate_Empty_Name_15 != null) eventUpdate_Empty_Name_15(this, null);
 			}
 		}
 		///<summary>
@@ -864,7 +864,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_16 = Language.ZeroStr(value, format_Empty_Name_16);
 				this.isDirty_Empty_Name_16 = true;
-				if(changed_Empty_Name_16 != null) changed_Empty_Name_16(this, null);
+				if(eventUpdate_Empty_Name_16 != null) eventUpdate_Empty_Name_16(this, null);
 			}
 		}
 		///<summary>
@@ -890,7 +890,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_17 = Language.ZeroStr(value, format_Empty_Name_17);
 				this.isDirty_Empty_Name_17 = true;
-				if(changed_Empty_Name_17 != null) changed_Empty_Name_17(this, null);
+				if(eventUpdate_Empty_Name_17 != null) eventUpdate_Empty_Name_17(this, null);
 			}
 		}
 		///<summary>
@@ -916,7 +916,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_18 = Language.ZeroStr(value, format_Empty_Name_18);
 				this.isDirty_Empty_Name_18 = true;
-				if(changed_Empty_Name_18 != null) changed_Empty_Name_18(this, null);
+				if(eventUpdate_Empty_Name_18 != null) eventUpdate_Empty_Name_18(this, null);
 			}
 		}
 		///<summary>
@@ -942,7 +942,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_19 = Language.ZeroStr(value, format_Empty_Name_19);
 				this.isDirty_Empty_Name_19 = true;
-				if(changed_Empty_Name_19 != null) changed_Empty_Name_19(this, null);
+				if(eventUpdate_Empty_Name_19 != null) eventUpdate_Empty_Name_19(this, null);
 			}
 		}
 		///<summary>
@@ -970,7 +970,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_20 = Language.ZeroStr(value, format_Empty_Name_20);
 				this.isDirty_Empty_Name_20 = true;
-				if(changed_Empty_Name_20 != null) changed_Empty_Name_20(this, null);
+				if(eventUpdate_Empty_Name_20 != null) eventUpdate_Empty_Name_20(this, null);
 			}
 		}
 		///<summary>
@@ -996,7 +996,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_21 = Language.ZeroStr(value, format_Empty_Name_21);
 				this.isDirty_Empty_Name_21 = true;
-				if(changed_Empty_Name_21 != null) changed_Empty_Name_21(this, null);
+				if(eventUpdate_Empty_Name_21 != null) eventUpdate_Empty_Name_21(this, null);
 			}
 		}
 		///<summary>
@@ -1022,7 +1022,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_22 = Language.ZeroStr(value, format_Empty_Name_22);
 				this.isDirty_Empty_Name_22 = true;
-				if(changed_Empty_Name_22 != null) changed_Empty_Name_22(this, null);
+				if(eventUpdate_Empty_Name_22 != null) eventUpdate_Empty_Name_22(this, null);
 			}
 		}
 		///<summary>
@@ -1048,7 +1048,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_23 = Language.ZeroStr(value, format_Empty_Name_23);
 				this.isDirty_Empty_Name_23 = true;
-				if(changed_Empty_Name_23 != null) changed_Empty_Name_23(this, null);
+				if(eventUpdate_Empty_Name_23 != null) eventUpdate_Empty_Name_23(this, null);
 			}
 		}
 		///<summary>
@@ -1074,7 +1074,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_24 = Language.ZeroStr(value, format_Empty_Name_24);
 				this.isDirty_Empty_Name_24 = true;
-				if(changed_Empty_Name_24 != null) changed_Empty_Name_24(this, null);
+				if(eventUpdate_Empty_Name_24 != null) eventUpdate_Empty_Name_24(this, null);
 			}
 		}
 		///<summary>
@@ -1100,7 +1100,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_25 = Language.ZeroStr(value, format_Empty_Name_25);
 				this.isDirty_Empty_Name_25 = true;
-				if(changed_Empty_Name_25 != null) changed_Empty_Name_25(this, null);
+				if(eventUpdate_Empty_Name_25 != null) eventUpdate_Empty_Name_25(this, null);
 			}
 		}
 		///<summary>
@@ -1126,7 +1126,7 @@ namespace LannoDex
 				}
 				this.field_Empty_Name_26 = Language.ZeroStr(value, format_Empty_Name_26);
 				this.isDirty_Empty_Name_26 = true;
-				if(changed_Empty_Name_26 != null) changed_Empty_Name_26(this, null);
+				if(eventUpdate_Empty_Name_26 != null) eventUpdate_Empty_Name_26(this, null);
 			}
 		}
 		///<summary>

@@ -8,8 +8,6 @@ namespace LannoDex
 {
 	public partial class TableROB_Ogolny_z_Typem : ISqlTable
 	{
-		// Backing delegates of the eventUpdate_ events; the setters raise them.
-		private EventHandler A1Event, A2Event, A3Event, A4Event, A5Event, GRZEvent, Kl_1_1Event, Kl_1_2Event, Kl_1_3Event, Kl_1_4Event, Kl_1_5Event, Kl_1_6Event, Kl_1_7Event, Kl_2_1Event, Kl_2_2Event, Kl_2_3Event, Kl_2_4Event, Kl_2_5Event, Kl_2_6Event, Kl_2_7Event, Kl_3_1Event, Kl_3_2Event, Kl_3_3Event, Kl_3_4Event, Kl_3_5Event, Kl_3_6Event, Kl_3_7Event, L1Event, L2Event, L3Event, L4Event, L5Event, Log_1Event, Log_2Event, Log_3Event, Log_4Event, Log_5Event, String_1Event, String_2Event, String_3Event, String_4Event, String_5Event, TimeEvent, TpPolaEvent, Typdla_wielu_ROBEvent;
 		#region Declare Public Fields
 		/// <summary>
 		/// The setter compares the stored value with the ZeroStr-normalized input, not the raw one.
@@ -27,7 +25,7 @@ namespace LannoDex
 				{
 					field_A3 = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
 					isDirty_A3 = true;
-					if (A3Event != null) A3Event(this, null);
+					if (changed_A3 != null) changed_A3(this, null);
 				}
 			}
 		}
@@ -53,7 +51,7 @@ namespace LannoDex
 				{
 					field_A4 = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
 					isDirty_A4 = true;
-					if (A4Event != null) A4Event(this, null);
+					if (changed_A4 != null) changed_A4(this, null);
 				}
 			}
 		}
@@ -74,7 +72,7 @@ namespace LannoDex
 				{
 					field_A5 = Language.ZeroStr(value, "XXXXXXXXXXXXXXX");
 					isDirty_A5 = true;
-					if (A5Event != null) A5Event(this, null);
+					if (changed_A5 != null) changed_A5(this, null);
 				}
 			}
 		}
@@ -119,7 +117,7 @@ namespace LannoDex
 				{
 					field_L1 = value;
 					isDirty_L1 = true;
-					if (L1Event != null) L1Event(this, null);
+					if (changed_L1 != null) changed_L1(this, null);
 				}
 			}
 		}
@@ -147,7 +145,7 @@ namespace LannoDex
 				{
 					field_L2 = value;
 					isDirty_L2 = true;
-					if (L2Event != null) L2Event(this, null);
+					if (changed_L2 != null) changed_L2(this, null);
 				}
 			}
 		}
@@ -170,7 +168,7 @@ namespace LannoDex
 				{
 					field_L3 = value;
 					isDirty_L3 = true;
-					if (L3Event != null) L3Event(this, null);
+					if (changed_L3 != null) changed_L3(this, null);
 				}
 			}
 		}
@@ -193,7 +191,7 @@ namespace LannoDex
 				{
 					field_L4 = value;
 					isDirty_L4 = true;
-					if (L4Event != null) L4Event(this, null);
+					if (changed_L4 != null) changed_L4(this, null);
 				}
 			}
 		}
@@ -216,7 +214,7 @@ namespace LannoDex
 				{
 					field_L5 = value;
 					isDirty_L5 = true;
-					if (L5Event != null) L5Event(this, null);
+					if (changed_L5 != null) changed_L5(this, null);
 				}
 			}
 		}
@@ -247,7 +245,7 @@ namespace LannoDex
 				{
 					field_Time = value;
 					isDirty_Time = true;
-					if (TimeEvent != null) TimeEvent(this, null);
+					if (changed_Time != null) changed_Time(this, null);
 				}
 			}
 		}
@@ -281,7 +279,7 @@ namespace LannoDex
 				{
 					field_TpPola = Language.ZeroStr(value, "U");
 					isDirty_TpPola = true;
-					if (TpPolaEvent != null) TpPolaEvent(this, null);
+					if (changed_TpPola != null) changed_TpPola(this, null);
 				}
 			}
 		}
@@ -303,7 +301,7 @@ namespace LannoDex
 				{
 					field_GRZ = Language.ZeroStr(value, format_GRZ);
 					isDirty_GRZ = true;
-					if (GRZEvent != null) GRZEvent(this, null);
+					if (changed_GRZ != null) changed_GRZ(this, null);
 				}
 			}
 		}
@@ -320,90 +318,90 @@ namespace LannoDex
 		public event EventHandler eventUpdate_Typdla_wielu_ROB
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Typdla_wielu_ROBEvent += value; }
+			add { changed_Typdla_wielu_ROB += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Typdla_wielu_ROBEvent -= value; }
+			remove { changed_Typdla_wielu_ROB -= value; }
 		}
 		
 		public event EventHandler eventUpdate_String_1
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { String_1Event += value; }
+			add { changed_String_1 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { String_1Event -= value; }
+			remove { changed_String_1 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_String_2
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { String_2Event += value; }
+			add { changed_String_2 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { String_2Event -= value; }
+			remove { changed_String_2 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_String_3
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { String_3Event += value; }
+			add { changed_String_3 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { String_3Event -= value; }
+			remove { changed_String_3 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_String_4
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { String_4Event += value; }
+			add { changed_String_4 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { String_4Event -= value; }
+			remove { changed_String_4 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_String_5
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { String_5Event += value; }
+			add { changed_String_5 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { String_5Event -= value; }
+			remove { changed_String_5 -= value; }
 		}
 		
 		
 		public event EventHandler eventUpdate_Log_1
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Log_1Event += value; }
+			add { changed_Log_1 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Log_1Event -= value; }
+			remove { changed_Log_1 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Log_2
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Log_2Event += value; }
+			add { changed_Log_2 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Log_2Event -= value; }
+			remove { changed_Log_2 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Log_3
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Log_3Event += value; }
+			add { changed_Log_3 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Log_3Event -= value; }
+			remove { changed_Log_3 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Log_4
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Log_4Event += value; }
+			add { changed_Log_4 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Log_4Event -= value; }
+			remove { changed_Log_4 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Log_5
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Log_5Event += value; }
+			add { changed_Log_5 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Log_5Event -= value; }
+			remove { changed_Log_5 -= value; }
 		}
 		
 		#region Track Kl_1
@@ -414,57 +412,57 @@ namespace LannoDex
 		public event EventHandler eventUpdate_Kl_1_1
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_1_1Event += value; }
+			add { changed_Kl_1_1 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_1_1Event -= value; }
+			remove { changed_Kl_1_1 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_1_2
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_1_2Event += value; }
+			add { changed_Kl_1_2 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_1_2Event -= value; }
+			remove { changed_Kl_1_2 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_1_3
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_1_3Event += value; }
+			add { changed_Kl_1_3 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_1_3Event -= value; }
+			remove { changed_Kl_1_3 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_1_4
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_1_4Event += value; }
+			add { changed_Kl_1_4 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_1_4Event -= value; }
+			remove { changed_Kl_1_4 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_1_5
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_1_5Event += value; }
+			add { changed_Kl_1_5 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_1_5Event -= value; }
+			remove { changed_Kl_1_5 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_1_6
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_1_6Event += value; }
+			add { changed_Kl_1_6 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_1_6Event -= value; }
+			remove { changed_Kl_1_6 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_1_7
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_1_7Event += value; }
+			add { changed_Kl_1_7 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_1_7Event -= value; }
+			remove { changed_Kl_1_7 -= value; }
 		}
 		
 		#endregion
@@ -473,57 +471,57 @@ namespace LannoDex
 		public event EventHandler eventUpdate_Kl_2_1
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_2_1Event += value; }
+			add { changed_Kl_2_1 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_2_1Event -= value; }
+			remove { changed_Kl_2_1 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_2_2
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_2_2Event += value; }
+			add { changed_Kl_2_2 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_2_2Event -= value; }
+			remove { changed_Kl_2_2 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_2_3
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_2_3Event += value; }
+			add { changed_Kl_2_3 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_2_3Event -= value; }
+			remove { changed_Kl_2_3 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_2_4
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_2_4Event += value; }
+			add { changed_Kl_2_4 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_2_4Event -= value; }
+			remove { changed_Kl_2_4 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_2_5
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_2_5Event += value; }
+			add { changed_Kl_2_5 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_2_5Event -= value; }
+			remove { changed_Kl_2_5 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_2_6
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_2_6Event += value; }
+			add { changed_Kl_2_6 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_2_6Event -= value; }
+			remove { changed_Kl_2_6 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_2_7
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_2_7Event += value; }
+			add { changed_Kl_2_7 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_2_7Event -= value; }
+			remove { changed_Kl_2_7 -= value; }
 		}
 		
 		#endregion
@@ -532,57 +530,57 @@ namespace LannoDex
 		public event EventHandler eventUpdate_Kl_3_1
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_3_1Event += value; }
+			add { changed_Kl_3_1 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_3_1Event -= value; }
+			remove { changed_Kl_3_1 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_3_2
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_3_2Event += value; }
+			add { changed_Kl_3_2 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_3_2Event -= value; }
+			remove { changed_Kl_3_2 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_3_3
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_3_3Event += value; }
+			add { changed_Kl_3_3 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_3_3Event -= value; }
+			remove { changed_Kl_3_3 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_3_4
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_3_4Event += value; }
+			add { changed_Kl_3_4 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_3_4Event -= value; }
+			remove { changed_Kl_3_4 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_3_5
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_3_5Event += value; }
+			add { changed_Kl_3_5 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_3_5Event -= value; }
+			remove { changed_Kl_3_5 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_3_6
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_3_6Event += value; }
+			add { changed_Kl_3_6 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_3_6Event -= value; }
+			remove { changed_Kl_3_6 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_Kl_3_7
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { Kl_3_7Event += value; }
+			add { changed_Kl_3_7 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { Kl_3_7Event -= value; }
+			remove { changed_Kl_3_7 -= value; }
 		}
 		
 		#endregion
@@ -591,41 +589,41 @@ namespace LannoDex
 		public event EventHandler eventUpdate_A1
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { A1Event += value; }
+			add { changed_A1 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { A1Event -= value; }
+			remove { changed_A1 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_A2
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { A2Event += value; }
+			add { changed_A2 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { A2Event -= value; }
+			remove { changed_A2 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_A3
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { A3Event += value; }
+			add { changed_A3 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { A3Event -= value; }
+			remove { changed_A3 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_A4
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { A4Event += value; }
+			add { changed_A4 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { A4Event -= value; }
+			remove { changed_A4 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_A5
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { A5Event += value; }
+			add { changed_A5 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { A5Event -= value; }
+			remove { changed_A5 -= value; }
 		}
 		
 		
@@ -633,50 +631,50 @@ namespace LannoDex
 		public event EventHandler eventUpdate_L1
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { L1Event += value; }
+			add { changed_L1 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { L1Event -= value; }
+			remove { changed_L1 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_L2
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { L2Event += value; }
+			add { changed_L2 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { L2Event -= value; }
+			remove { changed_L2 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_L3
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { L3Event += value; }
+			add { changed_L3 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { L3Event -= value; }
+			remove { changed_L3 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_L4
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { L4Event += value; }
+			add { changed_L4 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { L4Event -= value; }
+			remove { changed_L4 -= value; }
 		}
 		
 		public event EventHandler eventUpdate_L5
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { L5Event += value; }
+			add { changed_L5 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { L5Event -= value; }
+			remove { changed_L5 -= value; }
 		}
 		
 		
 		public event EventHandler eventUpdate_Time
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { TimeEvent += value; }
+			add { changed_Time += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { TimeEvent -= value; }
+			remove { changed_Time -= value; }
 		}
 		
 		
@@ -685,17 +683,17 @@ namespace LannoDex
 		public event EventHandler eventUpdate_TpPola
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { TpPolaEvent += value; }
+			add { changed_TpPola += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { TpPolaEvent -= value; }
+			remove { changed_TpPola -= value; }
 		}
 		
 		public event EventHandler eventUpdate_GRZ
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { GRZEvent += value; }
+			add { changed_GRZ += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { GRZEvent -= value; }
+			remove { changed_GRZ -= value; }
 		}
 		#endregion
 		
