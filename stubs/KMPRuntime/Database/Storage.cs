@@ -154,4 +154,23 @@ namespace KMPRuntime.Database
             return DbStringToString(value);
         }
     }
+
+    /// <summary>
+    /// The converters that some tables call on the value itself (Alpha.StringToDbString(),
+    /// dataRowView["X"].DbNumberToDecimal()). They stay apart from Storage, because other tables
+    /// import Storage with "using static" and call DbStringToString(x) by its simple name, which
+    /// an extension method does not allow.
+    /// </summary>
+    public static class StorageExtensions
+    {
+        public static string StringToDbString(this string value) { return Storage.StringToDbString(value); }
+        public static string DbStringToString(this object value) { return Storage.DbStringToString(value); }
+        public static decimal NumberToDecimal(this object value) { return Storage.NumberToDecimal(value); }
+        public static decimal DbNumberToDecimal(this object value) { return Storage.DbNumberToDecimal(value); }
+        public static int DbIntegerToInt(this object value) { return Storage.DbIntegerToInt(value); }
+        public static bool BooleanToDbBit(this bool value) { return Storage.BooleanToDbBit(value); }
+        public static bool DbBoolToBoolean(this object value) { return Storage.DbBoolToBoolean(value); }
+        public static string DateToDbString(this DateTime value, string format) { return Storage.DateToDbString(value, format); }
+        public static DateTime DbStringToDate(this string value, string format) { return Storage.DbStringToDate(value, format); }
+    }
 }
