@@ -27,10 +27,10 @@ namespace KMPRuntime.UI
         }
 
         /// <summary>Shows the field's date unless the editor already shows it.</summary>
-        public void SetValueIfDifferent(DateTime date)
+        public bool SetValueIfDifferent(DateTime date)
         {
             value = date;
-            ShowField(Shown(date));
+            return ShowField(Shown(date));
         }
 
         private string Shown(DateTime v)

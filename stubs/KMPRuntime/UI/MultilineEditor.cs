@@ -19,9 +19,9 @@ namespace KMPRuntime.UI
         }
 
         /// <summary>Shows the field's text unless the editor already shows it.</summary>
-        public void SetValueIfDifferent(string text)
+        public bool SetValueIfDifferent(string text)
         {
-            SetTextIfDifferent(text);
+            return SetTextIfDifferent(text);
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
 using System;
 using System.Globalization;
+using KMPRuntime.Lang;
 
 namespace KMPRuntime.UI
 {
@@ -12,7 +13,7 @@ namespace KMPRuntime.UI
     public class NumberEditor : TextEditor
     {
         private decimal value;
-        private int decimalPlaces;
+        private uint decimalPlaces;
         private bool thousandsSeparator;
         private string mask = "";
 
@@ -26,7 +27,7 @@ namespace KMPRuntime.UI
 
         public decimal Maximum { get; set; }
 
-        public int DecimalPlaces
+        public uint DecimalPlaces
         {
             get { return decimalPlaces; }
             set { decimalPlaces = value; ShowText(Format(this.value)); }
@@ -38,18 +39,11 @@ namespace KMPRuntime.UI
             set { thousandsSeparator = value; ShowText(Format(this.value)); }
         }
 
-        /// <summary>A number picture ("###,###.##"): its places after the point and its separators.</summary>
+        /// <summary>A number picture ("N###,###.##"): when given, the number shows as Language puts it in the picture.</summary>
         public override string Mask
         {
             get { return mask; }
-            set
-            {
-                mask = value ?? "";
-                int point = mask.IndexOf('.');
-                decimalPlaces = point < 0 ? 0 : mask.Length - point - 1;
-                thousandsSeparator = mask.IndexOf(',') >= 0;
-                ShowText(Format(this.value));
-            }
+            set { mask = value ?? ""; ShowText(Format(this.value)); }
         }
 
         /// <summary>The number shown, or typed since.</summary>
@@ -60,10 +54,10 @@ namespace KMPRuntime.UI
         }
 
         /// <summary>Shows the field's number unless the editor already shows it.</summary>
-        public void SetValueIfDifferent(decimal number)
+        public bool SetValueIfDifferent(decimal number)
         {
             value = number;
-            ShowField(Format(number));
+            return ShowField(Format(number));
         }
 
         protected override string DisplayText(string text)
@@ -88,20 +82,33 @@ namespace KMPRuntime.UI
 
         private string Format(decimal number)
         {
+            if (mask.Length > 0) return Language.Str(number, mask).Trim();
             return number.ToString((thousandsSeparator ? "N" : "F") + decimalPlaces, CultureInfo.CurrentCulture);
         }
 
-        /// <summary>Reads a typed number: blanks and thousands separators dropped, '.' or ',' as the point.</summary>
-        private static bool TryParse(string text, out decimal number)
+        /// <summary>
+        /// Reads a typed number: blanks dropped; of '.' and ',' the last one standing once is the
+        /// point and the other the thousands separator. With a Mask, Language reads it in the picture.
+        /// </summary>
+        private bool TryParse(string text, out decimal number)
         {
-            NumberFormatInfo nf = CultureInfo.CurrentCulture.NumberFormat;
-            var digits = new System.Text.StringBuilder();
-            foreach (char c in text ?? "")
+            text = (text ?? "").Trim();
+            if (mask.Length > 0 && text.Length > 0)
             {
-                if (char.IsWhiteSpace(c) || c == '\u00a0' || nf.NumberGroupSeparator == c.ToString() && nf.NumberDecimalSeparator != c.ToString()) continue;
-                digits.Append(c == '.' || c == ',' ? nf.NumberDecimalSeparator : c.ToString());
+                number = Language.ValDec(text, mask);
+                return true;
             }
-            return decimal.TryParse(digits.ToString(), NumberStyles.Number, nf, out number);
+            int point = Math.Max(text.LastIndexOf('.'), text.LastIndexOf(','));
+            if (point >= 0 && text.IndexOf(text[point]) != point) point = -1;
+            var digits = new System.Text.StringBuilder();
+            for (int i = 0; i < text.Length; i++)
+            {
+                char c = text[i];
+                if (i == point) digits.Append('.');
+                else if (char.IsDigit(c) || c == '-') digits.Append(c);
+                else if (!(char.IsWhiteSpace(c) || c == '.' || c == ',')) { number = 0; return false; }
+            }
+            return decimal.TryParse(digits.ToString(), NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out number);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace KMPRuntime.UI
     /// (SetTextIfDifferent / SetValueIfDifferent in BindControls) and reads back in its Validated
     /// handler while IsUserModified says the operator has typed into it since.
     /// </summary>
-    public abstract class TextBoxAbstract : TextBox
+    public abstract class TextBoxAbstract : TextBox, IBaseEditInterface
     {
         private bool binding;
         private Border3DStyle border3DStyle = Border3DStyle.Sunken;
@@ -79,17 +79,19 @@ namespace KMPRuntime.UI
             set { foreColor = value; base.ForeColor = enabledLook ? value : SystemColors.GrayText; }
         }
 
-        /// <summary>Shows the field's text unless the editor already shows it.</summary>
-        public void SetTextIfDifferent(string text)
+        /// <summary>Shows the field's text unless the editor already shows it; true when it changed.</summary>
+        public bool SetTextIfDifferent(string text)
         {
-            ShowField(DisplayText(text));
+            return ShowField(DisplayText(text));
         }
 
         /// <summary>Shows a field's value already in the editor's form, unless shown already.</summary>
-        protected void ShowField(string shown)
+        protected bool ShowField(string shown)
         {
-            if (Text != shown) ShowText(shown);
+            bool changed = Text != shown;
+            if (changed) ShowText(shown);
             IsUserModified = false;
+            return changed;
         }
 
         /// <summary>How a field's text shows in the box: without the blanks that pad it to its picture.</summary>
@@ -128,5 +130,13 @@ namespace KMPRuntime.UI
             base.OnValidated(e);
             IsUserModified = false;
         }
+    }
+}
+
+namespace KMPRuntime.UI
+{
+    /// <summary>What the programs see of an editor when they take it as the sender of an event.</summary>
+    public interface IBaseEditInterface
+    {
     }
 }

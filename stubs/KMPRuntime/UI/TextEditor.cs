@@ -35,9 +35,9 @@ namespace KMPRuntime.UI
         }
 
         /// <summary>Shows the field's text.</summary>
-        public void SetValueIfDifferent(string text)
+        public bool SetValueIfDifferent(string text)
         {
-            SetTextIfDifferent(text);
+            return SetTextIfDifferent(text);
         }
     }
 }

@@ -27,10 +27,10 @@ namespace KMPRuntime.UI
         }
 
         /// <summary>Shows the field's time unless the editor already shows it.</summary>
-        public void SetValueIfDifferent(TimeSpan time)
+        public bool SetValueIfDifferent(TimeSpan time)
         {
             value = time;
-            ShowField(Shown(time));
+            return ShowField(Shown(time));
         }
 
         private string Shown(TimeSpan v)
