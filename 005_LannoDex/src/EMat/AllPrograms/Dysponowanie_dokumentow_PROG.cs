@@ -116,7 +116,7 @@ public interface IDysponowanie_dokumentow_PROG
 
     LannoDex.DataTak_Nie_P jest_parsyzak { get; }
 
-    LannoDex.DataTresc V0_tresc { get; }
+    string V0_tresc { get; set; }
 
     LannoDex.DataNr_dokumentu_1 V0_nrzam { get; }
 

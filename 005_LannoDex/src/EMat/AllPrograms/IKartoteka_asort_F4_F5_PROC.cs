@@ -181,11 +181,9 @@ namespace EMat.AllPrograms
         /// <summary>String representation of System.Nullable&lt;bool&gt; V_1_Zak</summary>
         string V_1_Zak_String { get; set; }
         /// <summary>
-        /// Declared as int, while its text twin is described as a nullable long.
+        /// The plant as the program holds it, a model like the other Data-typed members (which have no text twin).
         /// </summary>
-        int V_SyZak { get; set; }
-        /// <summary>String representation of System.Nullable&lt;long&gt; V_SyZak</summary>
-        string V_SyZak_String { get; set; }
+        LannoDex.DataSY_zakladu_Z V_SyZak { get; }
         bool V_1_Mag { get; set; }
         /// <summary>String representation of System.Nullable&lt;bool&gt; V_1_Mag</summary>
         string V_1_Mag_String { get; set; }
