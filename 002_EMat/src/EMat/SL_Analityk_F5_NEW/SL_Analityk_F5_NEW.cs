@@ -33,16 +33,16 @@ namespace EMat.SL_Analityk_F5_NEW
 
 		public KMPRuntime.Lang.FieldStack reflect;
 
-		private Model.DataKonto_anal_ data_RET_Anal=new Model.DataKonto_anal_();
-		public virtual Model.DataKonto_anal_ RET_Anal
+		private LannoDex.DataKonto_anal_ data_RET_Anal=new LannoDex.DataKonto_anal_();
+		public virtual LannoDex.DataKonto_anal_ RET_Anal
 		{
 			get
 			{
 				return data_RET_Anal;
 			}
 		}
-		private Model.DataRD_analityk_P data_P_Grupa_analityk=new Model.DataRD_analityk_P();
-		public virtual Model.DataRD_analityk_P P_Grupa_analityk
+		private LannoDex.DataRD_analityk_P data_P_Grupa_analityk=new LannoDex.DataRD_analityk_P();
+		public virtual LannoDex.DataRD_analityk_P P_Grupa_analityk
 		{
 			get
 			{
@@ -178,8 +178,8 @@ namespace EMat.SL_Analityk_F5_NEW
 				eventUpdate_v_Infra_EXE(this, null); } }
 		}
 		public bool isDirty_v_Infra_EXE = false;
-		private Model.DataNazwaTresc_operacji data_v_Firma=new Model.DataNazwaTresc_operacji();
-		public virtual Model.DataNazwaTresc_operacji v_Firma
+		private LannoDex.DataNazwaTresc_operacji data_v_Firma=new LannoDex.DataNazwaTresc_operacji();
+		public virtual LannoDex.DataNazwaTresc_operacji v_Firma
 		{
 			get
 			{

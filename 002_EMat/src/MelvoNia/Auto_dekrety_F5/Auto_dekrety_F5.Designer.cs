@@ -1,7 +1,7 @@
-using MelvoNia.AllPrograms;
-using MelvoNia.Const;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using EMat.Const;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -18,7 +18,7 @@ using Message = System.Windows.Forms.Message;
 
 namespace MelvoNia.Auto_dekrety_F5
 {
-    public class Auto_dekrety_F5 : Form, MelvoNia.AllPrograms.IAuto_dekrety_F5
+    public class Auto_dekrety_F5 : Form, EMat.AllPrograms.IAuto_dekrety_F5
     {
         private EventHandler eventUpdate_RET_Symbol_AutoDek_;
 

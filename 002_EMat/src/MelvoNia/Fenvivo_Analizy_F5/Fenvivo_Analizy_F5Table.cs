@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Fenvivo_Analizy_F5
 {

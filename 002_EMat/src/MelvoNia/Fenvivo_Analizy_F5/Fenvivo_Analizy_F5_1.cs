@@ -1,5 +1,5 @@
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Database.VFP;
@@ -21,7 +21,7 @@ namespace MelvoNia.Fenvivo_Analizy_F5
     [KMPRuntime.Attribute.ParentProgram(fake:false, inChildren:true)] public Fenvivo_Analizy_F5 parent;
     public DataEngine DataSourcetableROB_Ogolny_z_Typem;
     public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_Typem = new TableROB_Ogolny_z_Typem();
-    public MelvoNia.AllPrograms.IGR_Podzialu_kontrahentow_F5 ProgGR_Podzialu_kontrahentow_F5;
+    public EMat.AllPrograms.IGR_Podzialu_kontrahentow_F5 ProgGR_Podzialu_kontrahentow_F5;
     private System.ComponentModel.IContainer components;
     public ExtendedPanel PanelEmpty_Name;
     private Fenvivo_Analizy_F5Table TableFenvivo_Analizy_F5;

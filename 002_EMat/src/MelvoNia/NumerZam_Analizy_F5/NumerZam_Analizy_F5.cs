@@ -6,14 +6,14 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using Model = MelvoNia.Model;
+using Model = LannoDex;
 using KMPRuntime.Global;
-using AllPrograms = MelvoNia.AllPrograms;
+using AllPrograms = EMat.AllPrograms;
 
 
 namespace MelvoNia.NumerZam_Analizy_F5
 {
-    public class NumerZam_Analizy_F5 : AllPrograms.INumerZam_Analizy_F5
+    public class NumerZam_Analizy_F5 : EMat.AllPrograms.INumerZam_Analizy_F5
     {
         public ExecutionControl executionControl;
         public FieldStack reflect;
@@ -57,18 +57,18 @@ namespace MelvoNia.NumerZam_Analizy_F5
                 PRET_Typ_OZT = Language.ValLong(value, format_PRET_Typ_OZT, null, 0L);
             }
         }
-        private Model.DataSY_zakladu_Z data_P_Zaklad = new Model.DataSY_zakladu_Z();
-        public virtual Model.DataSY_zakladu_Z P_Zaklad => data_P_Zaklad;
-        private Model.DataSY_magazynu_Z data_P_Magazyn = new Model.DataSY_magazynu_Z();
-        public virtual Model.DataSY_magazynu_Z P_Magazyn => data_P_Magazyn;
-        private Model.DataRok data_P_Rok = new Model.DataRok();
-        public virtual Model.DataRok P_Rok => data_P_Rok;
-        private Model.DataKonto_anal_ data_P_DostawcaZapotrz = new Model.DataKonto_anal_();
-        public virtual Model.DataKonto_anal_ P_DostawcaZapotrz => data_P_DostawcaZapotrz;
-        private Model.DataNr_dokumentu_1 data_RET_NrZamowienia = new Model.DataNr_dokumentu_1();
-        public virtual Model.DataNr_dokumentu_1 RET_NrZamowienia => data_RET_NrZamowienia;
-        private Model.DataPelny_plik data_PRET_Rob_OZT = new Model.DataPelny_plik();
-        public virtual Model.DataPelny_plik PRET_Rob_OZT => data_PRET_Rob_OZT;
+        private LannoDex.DataSY_zakladu_Z data_P_Zaklad = new LannoDex.DataSY_zakladu_Z();
+        public virtual LannoDex.DataSY_zakladu_Z P_Zaklad => data_P_Zaklad;
+        private LannoDex.DataSY_magazynu_Z data_P_Magazyn = new LannoDex.DataSY_magazynu_Z();
+        public virtual LannoDex.DataSY_magazynu_Z P_Magazyn => data_P_Magazyn;
+        private LannoDex.DataRok data_P_Rok = new LannoDex.DataRok();
+        public virtual LannoDex.DataRok P_Rok => data_P_Rok;
+        private LannoDex.DataKonto_anal_ data_P_DostawcaZapotrz = new LannoDex.DataKonto_anal_();
+        public virtual LannoDex.DataKonto_anal_ P_DostawcaZapotrz => data_P_DostawcaZapotrz;
+        private LannoDex.DataNr_dokumentu_1 data_RET_NrZamowienia = new LannoDex.DataNr_dokumentu_1();
+        public virtual LannoDex.DataNr_dokumentu_1 RET_NrZamowienia => data_RET_NrZamowienia;
+        private LannoDex.DataPelny_plik data_PRET_Rob_OZT = new LannoDex.DataPelny_plik();
+        public virtual LannoDex.DataPelny_plik PRET_Rob_OZT => data_PRET_Rob_OZT;
         private const string format_RET_Wybor = "U";
         public virtual string FormatRET_Wybor => format_RET_Wybor;
         public string field_RET_Wybor = Language.ZeroStr("", format_RET_Wybor);
@@ -99,8 +99,8 @@ namespace MelvoNia.NumerZam_Analizy_F5
             }
         }
         public event EventHandler eventUpdate_RET_Wybor;
-        private Model.DataPelny_plik data_v_ROB_Plik = new Model.DataPelny_plik();
-        public virtual Model.DataPelny_plik v_ROB_Plik => data_v_ROB_Plik;
+        private LannoDex.DataPelny_plik data_v_ROB_Plik = new LannoDex.DataPelny_plik();
+        public virtual LannoDex.DataPelny_plik v_ROB_Plik => data_v_ROB_Plik;
         private const string format_v_Sa_rekordy = "X";
         public virtual string Formatv_Sa_rekordy => format_v_Sa_rekordy;
         public bool field_v_Sa_rekordy;
@@ -138,9 +138,9 @@ namespace MelvoNia.NumerZam_Analizy_F5
         }
         public NumerZam_Dostawca_Analizy_F5 TaskNumerZam_Dostawca_Analizy_F5;
         public TwRob TaskTwRob;
-        public AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-        public AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
-        public AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+        public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+        public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 
         public NumerZam_Analizy_F5()
         {
@@ -233,7 +233,7 @@ namespace MelvoNia.NumerZam_Analizy_F5
         /// </summary>
         private void TaskInitialize()
         {
-            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<AllPrograms.IiNazwa_ROB_losowy>(this);
+            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
             ProgiNazwa_ROB_losowy.Run(v_ROB_Plik.Pelny_plik);
             v_ROB_Plik.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
             return;
@@ -244,7 +244,7 @@ namespace MelvoNia.NumerZam_Analizy_F5
         /// </summary>
         private void TaskFinalize()
         {
-            ProgiKasuj_ROB = ClassRepository.Repository.Provide<AllPrograms.IiKasuj_ROB>(this);
+            ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
             ProgiKasuj_ROB.Run(v_ROB_Plik.Pelny_plik);
             v_ROB_Plik.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
             // RET_Wybor becomes "Z" only when PRET_Rob_OZT is non-blank after trimming. Otherwise
@@ -282,7 +282,7 @@ namespace MelvoNia.NumerZam_Analizy_F5
             // analysis list has run. If it is false by then, the message is shown as well.
             if (!v_Sa_rekordy)
             {
-                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                 ProgiKomunikat_Plus_zabezp_.Run("Brak danych w bazie analiz dla dostawcy \"" + Language.Str(P_DostawcaZapotrz.Konto_anal_, "#######P0Z0") + "\"");
             }
             return;

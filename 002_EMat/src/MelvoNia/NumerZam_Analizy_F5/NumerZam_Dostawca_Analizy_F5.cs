@@ -10,7 +10,7 @@ namespace MelvoNia.NumerZam_Analizy_F5 {
 	using KMPRuntime.UI;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
-	using MelvoNia.Const;
+	using EMat.Const;
 	using AttrType      = KMPRuntime.Lang.KMPAttribute.Type;
 	using AttrPrecision = KMPRuntime.Lang.KMPAttribute.Precision;
 	using AttrAlignment = KMPRuntime.Lang.Align.HorizontalAlignment;
@@ -29,10 +29,10 @@ namespace MelvoNia.NumerZam_Analizy_F5 {
 		public NumerZam_Analizy_F5  parent;
 
 		public DataEngine                       DataSourcetableROB_Ogolny_z_Typem;
-		public MelvoNia.Model.TableROB_Ogolny_z_Typem  tableROB_Ogolny_z_Typem = new MelvoNia.Model.TableROB_Ogolny_z_Typem();
+		public LannoDex.TableROB_Ogolny_z_Typem  tableROB_Ogolny_z_Typem = new LannoDex.TableROB_Ogolny_z_Typem();
 		public Wybor_i_zaznacz                  TaskWybor_i_zaznacz;
-		public MelvoNia.AllPrograms.IiNacisnij_klawisz              ProgiNacisnij_klawisz;
-		public MelvoNia.AllPrograms.IGR_Podzialu_kontrahentow_F5    ProgGR_Podzialu_kontrahentow_F5;
+		public EMat.AllPrograms.IiNacisnij_klawisz              ProgiNacisnij_klawisz;
+		public EMat.AllPrograms.IGR_Podzialu_kontrahentow_F5    ProgGR_Podzialu_kontrahentow_F5;
 
 		public ExtendedPanel    		PanelEmpty_Name;
 		private NumerZam_Dostawca_Analizy_F5Table TableNumerZam_Dostawca_Analizy_F5;
@@ -147,7 +147,7 @@ namespace MelvoNia.NumerZam_Analizy_F5 {
 		}
 
 		public virtual void EventCustomActivationUser_Action_10() {
-			ProgiNacisnij_klawisz = (MelvoNia.AllPrograms.IiNacisnij_klawisz)ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNacisnij_klawisz>(this);
+			ProgiNacisnij_klawisz = (EMat.AllPrograms.IiNacisnij_klawisz)ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
 			ProgiNacisnij_klawisz.Run(EventDefs.KeyEnter);
 			ProcessKeys(true);
 			ProcessKeys(true);
@@ -156,7 +156,7 @@ namespace MelvoNia.NumerZam_Analizy_F5 {
 		private void InitDatabaseNames() {
 			// The source is set on the static model type, so it is shared by every instance. Run
 			// clears it with ResetSource after ShowDialog returns.
-			MelvoNia.Model.TableROB_Ogolny_z_Typem.SetSource(Strings.STrim(parent.v_ROB_Plik.Pelny_plik));
+			LannoDex.TableROB_Ogolny_z_Typem.SetSource(Strings.STrim(parent.v_ROB_Plik.Pelny_plik));
 		}
 
 		private void InitDatabase() {
@@ -182,7 +182,7 @@ namespace MelvoNia.NumerZam_Analizy_F5 {
 			// ShowDialog blocks until the window closes. Only then does the static source get
 			// reset.
 			executionControl.ShowDialog(this);
-			MelvoNia.Model.TableROB_Ogolny_z_Typem.ResetSource();
+			LannoDex.TableROB_Ogolny_z_Typem.ResetSource();
 		}
 
 		public virtual void Terminate() {
@@ -349,7 +349,7 @@ namespace MelvoNia.NumerZam_Analizy_F5 {
 					EventCustomActivationUser_Action_10();
 					key = null;
 				}
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
 					key = null;
 				}
 				if (Keyboard.IsEventKey(key, EventDefs.EventClose)) {

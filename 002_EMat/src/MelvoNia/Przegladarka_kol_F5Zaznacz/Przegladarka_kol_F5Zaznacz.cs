@@ -9,8 +9,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.Przegladarka_kol_F5Zaznacz
 {
@@ -18,7 +18,7 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
     /// Top-level step that makes sure a working table name and type exist, runs the STER browse
     /// once, and drops that working table again if nothing ended up marked.
     /// </summary>
-    public class Przegladarka_kol_F5Zaznacz : MelvoNia.AllPrograms.IPrzegladarka_kol_F5Zaznacz {
+    public class Przegladarka_kol_F5Zaznacz : EMat.AllPrograms.IPrzegladarka_kol_F5Zaznacz {
         /// <summary>
         /// Ten-position numeric mask used both to display the type and to parse it back in
         /// PRET_Typ_OZT_String.
@@ -46,10 +46,10 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
         public IOZT_NazwaROBDajTyp_Og_PROC ProgOZT_NazwaROBDajTyp_Og_PROC;
         public IOZT_Kasuj_TypROB_Og_PROC ProgOZT_Kasuj_TypROB_Og_PROC;
 
-        private Model.DataSY_zakladu_Z data_P_Zaklad = new Model.DataSY_zakladu_Z();
-        private Model.DataKonto_anal_ data_P_Systan = new Model.DataKonto_anal_();
-        private Model.DataOperator data_P_Operator = new Model.DataOperator();
-        private Model.DataPelny_plik data_PRET_Rob_OZT = new Model.DataPelny_plik();
+        private LannoDex.DataSY_zakladu_Z data_P_Zaklad = new LannoDex.DataSY_zakladu_Z();
+        private LannoDex.DataKonto_anal_ data_P_Systan = new LannoDex.DataKonto_anal_();
+        private LannoDex.DataOperator data_P_Operator = new LannoDex.DataOperator();
+        private LannoDex.DataPelny_plik data_PRET_Rob_OZT = new LannoDex.DataPelny_plik();
 
         // Constructor
         public Przegladarka_kol_F5Zaznacz() {
@@ -63,25 +63,25 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
         }
 
         // Set up P_Zaklad
-        public virtual Model.DataSY_zakladu_Z P_Zaklad {
+        public virtual LannoDex.DataSY_zakladu_Z P_Zaklad {
             get {
                 return data_P_Zaklad;
             }
         }
         // Set up P_Systan
-        public virtual Model.DataKonto_anal_ P_Systan {
+        public virtual LannoDex.DataKonto_anal_ P_Systan {
             get {
                 return data_P_Systan;
             }
         }
         // Set up P_Operator
-        public virtual Model.DataOperator P_Operator {
+        public virtual LannoDex.DataOperator P_Operator {
             get {
                 return data_P_Operator;
             }
         }
         // Set up PRET_Rob_OZT
-        public virtual Model.DataPelny_plik PRET_Rob_OZT {
+        public virtual LannoDex.DataPelny_plik PRET_Rob_OZT {
             get {
                 return data_PRET_Rob_OZT;
             }

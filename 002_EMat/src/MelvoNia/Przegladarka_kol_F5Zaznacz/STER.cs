@@ -9,8 +9,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Przegladarka_kol_F5Zaznacz
 {
@@ -39,9 +39,9 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
         public Brows TaskBrows;
         public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
-        private Model.DataKonto_anal_ data_v_POCZ_SyStan = new Model.DataKonto_anal_();
-        private Model.DataOperator data_v_POCZ_IdUzytKolejki = new Model.DataOperator();
-        private Model.DataSY_asortymentu_Z data_v_POCZ_Fenvivo = new Model.DataSY_asortymentu_Z();
+        private LannoDex.DataKonto_anal_ data_v_POCZ_SyStan = new LannoDex.DataKonto_anal_();
+        private LannoDex.DataOperator data_v_POCZ_IdUzytKolejki = new LannoDex.DataOperator();
+        private LannoDex.DataSY_asortymentu_Z data_v_POCZ_Fenvivo = new LannoDex.DataSY_asortymentu_Z();
 
         // Constructor
         public STER() {
@@ -84,19 +84,19 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
         }
 
         // Dataset - 1
-        public virtual Model.DataKonto_anal_ v_POCZ_SyStan {
+        public virtual LannoDex.DataKonto_anal_ v_POCZ_SyStan {
             get {
                 return data_v_POCZ_SyStan;
             }
         }
         // Dataset - 2
-        public virtual Model.DataOperator v_POCZ_IdUzytKolejki {
+        public virtual LannoDex.DataOperator v_POCZ_IdUzytKolejki {
             get {
                 return data_v_POCZ_IdUzytKolejki;
             }
         }
         // Dataset - 3
-        public virtual Model.DataSY_asortymentu_Z v_POCZ_Fenvivo {
+        public virtual LannoDex.DataSY_asortymentu_Z v_POCZ_Fenvivo {
             get {
                 return data_v_POCZ_Fenvivo;
             }
@@ -180,7 +180,7 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
             // The shared table definition is pointed at the parent's working table, trimmed, for
             // the duration of this run. This has to happen before TaskInitialize and the first
             // browse.
-            Model.TableROB_OZT_NowyOgolnyZTypem.SetSource(Strings.STrim(parent.PRET_Rob_OZT.Pelny_plik));
+            LannoDex.TableROB_OZT_NowyOgolnyZTypem.SetSource(Strings.STrim(parent.PRET_Rob_OZT.Pelny_plik));
         }
 
         // Main entry point - full list
@@ -213,7 +213,7 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
             FormStack.Stack.Remove(executionControl);
             // The source is reset only after the control leaves FormStack. An exception in the
             // loop would skip this reset and leave the table pointing at the working table.
-            Model.TableROB_OZT_NowyOgolnyZTypem.ResetSource();
+            LannoDex.TableROB_OZT_NowyOgolnyZTypem.ResetSource();
         }
 
         public virtual void Terminate() {

@@ -6,8 +6,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Runtime.CompilerServices;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using KMPRuntime.Auth;
 
 namespace MelvoNia.Przegladarka_kol_F5Zaznacz

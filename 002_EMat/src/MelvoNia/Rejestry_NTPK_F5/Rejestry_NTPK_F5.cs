@@ -4,8 +4,8 @@ using KMPRuntime.Lang;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 

@@ -13,7 +13,7 @@ namespace MelvoNia.iWybor_operatora_F5
     /// <summary>
     /// WYBÓR OPERATORA : Panel[F5] (w edycji)
     /// </summary>
-    public partial class iWybor_operatora_F5 : Form, MelvoNia.AllPrograms.IiWybor_operatora_F5
+    public partial class iWybor_operatora_F5 : Form, EMat.AllPrograms.IiWybor_operatora_F5
     {
         /// <summary>
         /// Also used as the Mask of the Program edit control, so a change here affects that control
@@ -21,7 +21,7 @@ namespace MelvoNia.iWybor_operatora_F5
         /// </summary>
         private const string format_RET_Operator = "UUUUUUUUUU";
 
-        public MelvoNia.Model.TableADM_Operator_WYKAZ tableADM_Operator_WYKAZ = new MelvoNia.Model.TableADM_Operator_WYKAZ();
+        public LannoDex.TableADM_Operator_WYKAZ tableADM_Operator_WYKAZ = new LannoDex.TableADM_Operator_WYKAZ();
 
         public ExecutionControl executionControl;
 

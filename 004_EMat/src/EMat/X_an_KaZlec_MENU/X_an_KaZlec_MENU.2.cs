@@ -1,6 +1,6 @@
 namespace EMat.X_an_KaZlec_MENU {
 using AllPrograms;
-using Model;
+using LannoDex;
 using KMPRuntime.UI;
 using System.ComponentModel;
 using System.Drawing;

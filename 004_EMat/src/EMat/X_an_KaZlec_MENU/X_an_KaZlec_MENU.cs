@@ -2,7 +2,7 @@
 
 namespace EMat.X_an_KaZlec_MENU {
 using AllPrograms;
-using Model;
+using LannoDex;
 using Main_Program;
 using Start;
 using System;

@@ -1,4 +1,4 @@
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
@@ -30,7 +30,7 @@ namespace MelvoNia.Przegladarki_MENU
 
 		public bool isDirty_v_Baza;
 
-		private MelvoNia.Model.DataOperator data_v_Ident = new MelvoNia.Model.DataOperator();
+		private LannoDex.DataOperator data_v_Ident = new LannoDex.DataOperator();
 
 		public string field_v_Opis = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 
@@ -38,7 +38,7 @@ namespace MelvoNia.Przegladarki_MENU
 
 		public bool isDirty_v_Opis;
 
-		private MelvoNia.Model.DataTak_Nie_P data_v_prywatna = new MelvoNia.Model.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_v_prywatna = new LannoDex.DataTak_Nie_P();
 
 		public bool field_v_juz_jest;
 
@@ -46,7 +46,7 @@ namespace MelvoNia.Przegladarki_MENU
 
 		public bool isDirty_v_juz_jest;
 
-		public MelvoNia.Model.TablePrzegladarki tablePrzegladarkiLink19 = new MelvoNia.Model.TablePrzegladarki();
+		public LannoDex.TablePrzegladarki tablePrzegladarkiLink19 = new LannoDex.TablePrzegladarki();
 
 		public string field_v_kl_ok = Language.ZeroStr("", "XXXXXXXXXX");
 
@@ -303,7 +303,7 @@ namespace MelvoNia.Przegladarki_MENU
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataOperator v_Ident
+		public virtual LannoDex.DataOperator v_Ident
 		{
 			get
 			{
@@ -341,7 +341,7 @@ namespace MelvoNia.Przegladarki_MENU
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataTak_Nie_P v_prywatna
+		public virtual LannoDex.DataTak_Nie_P v_prywatna
 		{
 			get
 			{
@@ -656,7 +656,7 @@ namespace MelvoNia.Przegladarki_MENU
 			}
 			// Without the dictionary-edit right, a message is shown and a queued Esc closes the
 			// dialog before any editing.
-			if (!Users.HasRight(MelvoNia.Const.AccessRights.EM_SLOWNIK))
+			if (!Users.HasRight(EMat.Const.AccessRights.EM_SLOWNIK))
 			{
 				ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
 				ProgiKomunikat_Plus_zabezp_.Run("Brak uprawnień do modyfikacji słownika");

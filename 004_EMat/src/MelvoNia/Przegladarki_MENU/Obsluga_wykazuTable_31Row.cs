@@ -7,7 +7,7 @@ using KMPRuntime;
 using MelvoNia.Przegladarki_MENU;
 using MelvoNia;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Flow;
 using MelvoNia.Przegladarki_MENU.Model;
 using KMPRuntime.DataObjects;

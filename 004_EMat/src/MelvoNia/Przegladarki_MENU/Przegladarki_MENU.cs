@@ -6,8 +6,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Math;
 using KMPRuntime.Attribute;
 using KMPRuntime.Setup;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 namespace MelvoNia.Przegladarki_MENU {
 	public class Przegladarki_MENU : IPrzegladarki_MENU {
 		public ExecutionControl executionControl;

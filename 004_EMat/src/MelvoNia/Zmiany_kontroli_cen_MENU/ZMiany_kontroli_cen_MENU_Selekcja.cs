@@ -11,7 +11,7 @@ using KMPRuntime.Collection;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 
 public class Selekcja
@@ -48,41 +48,41 @@ public class Selekcja
 
 	// Tasks and dialogs
 
-	public MelvoNia.AllPrograms.IiCentr ProgiCentr;
-	public MelvoNia.AllPrograms.IStopka_wydruku_MELVONIA_PROC ProgStopka_wydruku_MELVONIA_PROC;
+	public EMat.AllPrograms.IiCentr ProgiCentr;
+	public EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC ProgStopka_wydruku_MELVONIA_PROC;
 
 	// data packages
 
-	private MelvoNia.Model.DataOperator data_v_Op_1 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_2 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_3 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_4 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_5 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_6 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_7 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_8 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_9 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_10 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_11 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_12 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_13 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_14 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_15 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_16 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_17 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_18 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_19 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_20 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_21 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_22 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_23 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_24 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_25 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_26 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_27 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_28 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_29 = new MelvoNia.Model.DataOperator();
-	private MelvoNia.Model.DataOperator data_v_Op_30 = new MelvoNia.Model.DataOperator();
+	private LannoDex.DataOperator data_v_Op_1 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_2 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_3 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_4 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_5 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_6 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_7 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_8 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_9 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_10 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_11 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_12 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_13 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_14 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_15 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_16 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_17 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_18 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_19 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_20 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_21 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_22 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_23 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_24 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_25 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_26 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_27 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_28 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_29 = new LannoDex.DataOperator();
+	private LannoDex.DataOperator data_v_Op_30 = new LannoDex.DataOperator();
 
 	// default constructor
 
@@ -98,7 +98,7 @@ public class Selekcja
     RegisterFields();
 	}
 
-  public virtual MelvoNia.Model.DataOperator v_Op_1
+  public virtual LannoDex.DataOperator v_Op_1
   {
     get
     {
@@ -106,7 +106,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_2
+  public virtual LannoDex.DataOperator v_Op_2
   {
     get
     {
@@ -114,7 +114,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_3
+  public virtual LannoDex.DataOperator v_Op_3
   {
     get
     {
@@ -122,7 +122,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_4
+  public virtual LannoDex.DataOperator v_Op_4
   {
     get
     {
@@ -130,7 +130,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_5
+  public virtual LannoDex.DataOperator v_Op_5
   {
     get
     {
@@ -138,7 +138,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_6
+  public virtual LannoDex.DataOperator v_Op_6
   {
     get
     {
@@ -146,7 +146,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_7
+  public virtual LannoDex.DataOperator v_Op_7
   {
     get
     {
@@ -154,7 +154,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_8
+  public virtual LannoDex.DataOperator v_Op_8
   {
     get
     {
@@ -162,7 +162,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_9
+  public virtual LannoDex.DataOperator v_Op_9
   {
     get
     {
@@ -170,7 +170,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_10
+  public virtual LannoDex.DataOperator v_Op_10
   {
     get
     {
@@ -178,7 +178,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_11
+  public virtual LannoDex.DataOperator v_Op_11
   {
     get
     {
@@ -186,7 +186,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_12
+  public virtual LannoDex.DataOperator v_Op_12
   {
     get
     {
@@ -194,7 +194,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_13
+  public virtual LannoDex.DataOperator v_Op_13
   {
     get
     {
@@ -202,7 +202,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_14
+  public virtual LannoDex.DataOperator v_Op_14
   {
     get
     {
@@ -210,7 +210,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_15
+  public virtual LannoDex.DataOperator v_Op_15
   {
     get
     {
@@ -218,7 +218,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_16
+  public virtual LannoDex.DataOperator v_Op_16
   {
     get
     {
@@ -226,7 +226,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_17
+  public virtual LannoDex.DataOperator v_Op_17
   {
     get
     {
@@ -234,7 +234,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_18
+  public virtual LannoDex.DataOperator v_Op_18
   {
     get
     {
@@ -242,7 +242,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_19
+  public virtual LannoDex.DataOperator v_Op_19
   {
     get
     {
@@ -250,7 +250,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_20
+  public virtual LannoDex.DataOperator v_Op_20
   {
     get
     {
@@ -258,7 +258,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_21
+  public virtual LannoDex.DataOperator v_Op_21
   {
     get
     {
@@ -266,7 +266,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_22
+  public virtual LannoDex.DataOperator v_Op_22
   {
     get
     {
@@ -274,7 +274,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_23
+  public virtual LannoDex.DataOperator v_Op_23
   {
     get
     {
@@ -282,7 +282,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_24
+  public virtual LannoDex.DataOperator v_Op_24
   {
     get
     {
@@ -290,7 +290,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_25
+  public virtual LannoDex.DataOperator v_Op_25
   {
     get
     {
@@ -298,7 +298,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_26
+  public virtual LannoDex.DataOperator v_Op_26
   {
     get
     {
@@ -306,7 +306,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_27
+  public virtual LannoDex.DataOperator v_Op_27
   {
     get
     {
@@ -314,7 +314,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_28
+  public virtual LannoDex.DataOperator v_Op_28
   {
     get
     {
@@ -322,7 +322,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_29
+  public virtual LannoDex.DataOperator v_Op_29
   {
     get
     {
@@ -330,7 +330,7 @@ public class Selekcja
     }
   }
 
-  public virtual MelvoNia.Model.DataOperator v_Op_30
+  public virtual LannoDex.DataOperator v_Op_30
   {
     get
     {
@@ -482,7 +482,7 @@ private void TaskInitialize()
     if(ProgiCentr != null)
       ProgiCentr.Terminate();
 
-    ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+    ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
 
     // This waiting message stays up until Terminate closes ProgiCentr.
     ProgiCentr.Run("Proszę czekać DRUKUJĘ !!!");
@@ -515,7 +515,7 @@ private void TaskFinalize()
       {
         // The footer program is created fresh here. Terminate and CloseForm reach it only through
         // this field, so it stays null on the Escape path.
-        ProgStopka_wydruku_MELVONIA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
+        ProgStopka_wydruku_MELVONIA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
         ProgStopka_wydruku_MELVONIA_PROC.Run(parent.v_szerokosc_wydruku, parent.v_Linia_nagl_strony.Linia_wydruku);
 
         // The footer program may change the width and the header line, so both are copied back to

@@ -29,8 +29,8 @@ namespace EMat.Auto_Dekretacja_WYDRUK
         public AllPrograms.IiPrzerwanie_wydruku_WYDRUK ProgiPrzerwanie_wydruku_WYDRUK;
         public AllPrograms.IAuto_dekrety_F5 ProgAuto_dekrety_F5;
 
-        public Model.TableDEF_Auto_Dek_ tableDEF_Auto_Dek_ = new Model.TableDEF_Auto_Dek_();
-        public Model.ViewMagicAdmParam viewMagicAdmParamLink0 = new Model.ViewMagicAdmParam();
+        public LannoDex.TableDEF_Auto_Dek_ tableDEF_Auto_Dek_ = new LannoDex.TableDEF_Auto_Dek_();
+        public LannoDex.ViewMagicAdmParam viewMagicAdmParamLink0 = new LannoDex.ViewMagicAdmParam();
                                     
         public string field_POM_konto_WN = Language.ZeroStr("", "XXXXXXXXXXXXXXXX");
         public event System.EventHandler eventUpdate_POM_konto_WN;      

@@ -2,7 +2,7 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
 {
   using System;
   using System.Data;
-  using MelvoNia.Model;
+  using LannoDex;
 
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
@@ -10,9 +10,9 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
 
-  using ProgiTN_decyzja = MelvoNia.AllPrograms.IiTN_decyzja;
-  using ProgGrupy_analityk_F5 = MelvoNia.AllPrograms.IGrupy_analityk_F5;
-  using ProgiNagl_strony_linia_2_PROC = MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC;
+  using ProgiTN_decyzja = EMat.AllPrograms.IiTN_decyzja;
+  using ProgGrupy_analityk_F5 = EMat.AllPrograms.IGrupy_analityk_F5;
+  using ProgiNagl_strony_linia_2_PROC = EMat.AllPrograms.IiNagl_strony_linia_2_PROC;
 
   /// <summary>
   /// Print loop for one listing: walks the group-assignment rows, looks up the analytic account's
@@ -32,12 +32,12 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
 
     // Tables & Views
 
-    public MelvoNia.Model.TableSL_Podz_kontrahenta tableSL_Podz_kontrahenta = new MelvoNia.Model.TableSL_Podz_kontrahenta();
+    public LannoDex.TableSL_Podz_kontrahenta tableSL_Podz_kontrahenta = new LannoDex.TableSL_Podz_kontrahenta();
     /// <summary>
     /// Lookup view keyed by the current row's analytic type and account number; it is re-queried
     /// for every row, so its fields always describe the row last loaded.
     /// </summary>
-    public MelvoNia.Model.ViewMagicSlowKth viewMagicSlowKthLink4 = new MelvoNia.Model.ViewMagicSlowKth();
+    public LannoDex.ViewMagicSlowKth viewMagicSlowKthLink4 = new LannoDex.ViewMagicSlowKth();
 
     /// <summary>
     /// Null when the table yields no source; DataInitialize then returns false and the loop prints
@@ -208,7 +208,7 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
       // checks before the next row and stops the loop when it is true.
       if (Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
       {
-        ProgiTN_decyzja = ClassRepository.Repository.Provide<ProgiTN_decyzja>(this);
+        ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
         // The current flag value is passed in as the default answer.
         ProgiTN_decyzja.Run("Czy chcesz przerwać drukowanie ?", parent.parent.S_Czy_nacisnieto_ESC, false, true);
         parent.parent.S_Czy_nacisnieto_ESC = ProgiTN_decyzja.Odpowiedz;

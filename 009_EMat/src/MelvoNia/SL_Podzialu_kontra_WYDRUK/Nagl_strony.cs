@@ -1,6 +1,6 @@
 namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
 {
-  using MelvoNia.Model;
+  using LannoDex;
 
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
@@ -8,7 +8,7 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
 
-  using ProgiNagl_strony_linia_2_PROC = MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC;
+  using ProgiNagl_strony_linia_2_PROC = EMat.AllPrograms.IiNagl_strony_linia_2_PROC;
 
   /// <summary>
   /// Page-header task run by Wydruk when a page fills; it has no data rows of its own and does its

@@ -9,13 +9,13 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
         private const string format_v_nazwa_sort = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
-        public MelvoNia.Model.ViewMagicMelletecAnal viewMagicMelletecAnalLink5 = new MelvoNia.Model.ViewMagicMelletecAnal();
+        public LannoDex.ViewMagicMelletecAnal viewMagicMelletecAnalLink5 = new LannoDex.ViewMagicMelletecAnal();
         // START data members
         public bool isDirty_v_nazwa_przedzialu;
         public string field_v_nazwa_przedzialu = KMPRuntime.Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
         public bool isDirty_v_nazwa_sort;
         public string field_v_nazwa_sort = KMPRuntime.Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-        private MelvoNia.Model.DataLinia_wydruku data_v_Linia_OPER = new MelvoNia.Model.DataLinia_wydruku();
+        private LannoDex.DataLinia_wydruku data_v_Linia_OPER = new LannoDex.DataLinia_wydruku();
         // END data members
 
         [KMPRuntime.Attribute.ParentProgram(false,true)]
@@ -34,7 +34,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
 
 
         // START progi links
-        public MelvoNia.AllPrograms.IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC;
+        public EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC;
         // END progi links
 
         public event System.EventHandler eventUpdate_v_nazwa_przedzialu;
@@ -83,7 +83,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
               set { if (field_v_nazwa_sort != KMPRuntime.Lang.Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) { field_v_nazwa_sort = KMPRuntime.Lang.Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"); isDirty_v_nazwa_sort = true; if(eventUpdate_v_nazwa_sort!=null) eventUpdate_v_nazwa_sort(this, null); }}
         }
 
-        public virtual MelvoNia.Model.DataLinia_wydruku v_Linia_OPER
+        public virtual LannoDex.DataLinia_wydruku v_Linia_OPER
         {
             get
             {
@@ -137,7 +137,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
              if(KMPRuntime.Lang.Strings.StrEquals(parent.v_nr_indeks,"2")) v_nazwa_sort = "posortowane wg nazwy analityki";
              if(KMPRuntime.Lang.Strings.StrEquals(parent.v_nr_indeks,"3")) v_nazwa_sort = "posortowane wg miejscowości i ulicy";
              if(KMPRuntime.Lang.Strings.StrEquals(parent.v_nr_indeks,"4")) v_nazwa_sort = "posortowane wg identyfikatora NIP";
-             ProgiNazwa_operatora_w_nagl_PROC=KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_operatora_w_nagl_PROC>(this);
+             ProgiNazwa_operatora_w_nagl_PROC=KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC>(this);
              // The header line is passed in and the result is copied back from RET_Linia, so
              // v_Linia_OPER holds the procedure's output rather than its input.
              ProgiNazwa_operatora_w_nagl_PROC.Run(v_Linia_OPER.Linia_wydruku);v_Linia_OPER.Linia_wydruku = ProgiNazwa_operatora_w_nagl_PROC.RET_Linia.Linia_wydruku;
@@ -169,7 +169,7 @@ TaskUpr_INNY.Run();
 
         private void InitDatabaseNames()
         {
-            MelvoNia.Model.TableROB_Wyb_konta_WR.SetSource(KMPRuntime.Lang.Strings.STrim(parent.v_Plik_KONT.Pelny_plik));
+            LannoDex.TableROB_Wyb_konta_WR.SetSource(KMPRuntime.Lang.Strings.STrim(parent.v_Plik_KONT.Pelny_plik));
         }
 
         private void InitDatabase()
@@ -210,7 +210,7 @@ TaskUpr_INNY.Run();
             TaskFinalize();
             Terminate();
             KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
-            MelvoNia.Model.TableROB_Wyb_konta_WR.ResetSource();
+            LannoDex.TableROB_Wyb_konta_WR.ResetSource();
             // END task STROWY
         }
 

@@ -16,8 +16,8 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
     public KMPRuntime.Database.DataEngine DataSourceviewMagicSlowKth;
     private KMPRuntime.Database.DataEngine DataSource0viewMagicAdmParam;
     public KMPRuntime.Report.TextOutputEngine IOPlik_losowy;
-    public Model.ViewMagicSlowKth viewMagicSlowKth = new Model.ViewMagicSlowKth();
-    public Model.ViewMagicAdmParam viewMagicAdmParamLink0 = new Model.ViewMagicAdmParam();
+    public LannoDex.ViewMagicSlowKth viewMagicSlowKth = new LannoDex.ViewMagicSlowKth();
+    public LannoDex.ViewMagicAdmParam viewMagicAdmParamLink0 = new LannoDex.ViewMagicAdmParam();
     public int field_v_Nr_strony;
     public bool isDirty_v_Nr_strony;
     public int field_v_Nr_lini;
@@ -34,13 +34,13 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
     public bool isDirty_v_byl_nag_wydruku;
     public bool field_v_Przerwanie_wydruku;
     public bool isDirty_v_Przerwanie_wydruku;
-    private Model.DataCzasData_wydruk data_v_CzasData = new Model.DataCzasData_wydruk();
-    private Model.DataLinia_wydruku data_v_L1 = new Model.DataLinia_wydruku();
-    private Model.DataLinia_wydruku data_v_L2 = new Model.DataLinia_wydruku();
-    private Model.DataLinia_wydruku data_v_L3 = new Model.DataLinia_wydruku();
-    private Model.DataLinia_wydruku data_v_L4 = new Model.DataLinia_wydruku();
-    private Model.DataLinia_wydruku data_v_L5 = new Model.DataLinia_wydruku();
-    private Model.DataLinia_wydruku data_v_L6 = new Model.DataLinia_wydruku();
+    private LannoDex.DataCzasData_wydruk data_v_CzasData = new LannoDex.DataCzasData_wydruk();
+    private LannoDex.DataLinia_wydruku data_v_L1 = new LannoDex.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L2 = new LannoDex.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L3 = new LannoDex.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L4 = new LannoDex.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L5 = new LannoDex.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L6 = new LannoDex.DataLinia_wydruku();
     public bool field_v_Czy_konto_OK_;
     public bool isDirty_v_Czy_konto_OK_;
     [KMPRuntime.Attribute.ParentProgram(false, true)]
@@ -56,10 +56,10 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
     private Report_Upr_INNY_Rekordy textDataUpr_INNY_Rekordy;
     private Report_Upr_INNY_Koniec_wydruku textDataUpr_INNY_Koniec_wydruku;
     public SPRW_KONTA_2 TaskSPRW_KONTA_2;
-    public AllPrograms.IiCentr ProgiCentr;
-    public AllPrograms.IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
-    public AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-    public AllPrograms.IiPrzerwanie_wydruku_WYDRUK ProgiPrzerwanie_wydruku_WYDRUK;
+    public EMat.AllPrograms.IiCentr ProgiCentr;
+    public EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
+    public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+    public EMat.AllPrograms.IiPrzerwanie_wydruku_WYDRUK ProgiPrzerwanie_wydruku_WYDRUK;
 
     public Upr_INNY()
     {
@@ -410,7 +410,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
       }
     }
 
-    virtual public Model.DataCzasData_wydruk v_CzasData
+    virtual public LannoDex.DataCzasData_wydruk v_CzasData
     {
       get
       {
@@ -418,7 +418,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
       }
     }
 
-    virtual public Model.DataLinia_wydruku v_L1
+    virtual public LannoDex.DataLinia_wydruku v_L1
     {
       get
       {
@@ -426,7 +426,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
       }
     }
 
-    virtual public Model.DataLinia_wydruku v_L2
+    virtual public LannoDex.DataLinia_wydruku v_L2
     {
       get
       {
@@ -434,7 +434,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
       }
     }
 
-    virtual public Model.DataLinia_wydruku v_L3
+    virtual public LannoDex.DataLinia_wydruku v_L3
     {
       get
       {
@@ -442,7 +442,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
       }
     }
 
-    virtual public Model.DataLinia_wydruku v_L4
+    virtual public LannoDex.DataLinia_wydruku v_L4
     {
       get
       {
@@ -450,7 +450,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
       }
     }
 
-    virtual public Model.DataLinia_wydruku v_L5
+    virtual public LannoDex.DataLinia_wydruku v_L5
     {
       get
       {
@@ -458,7 +458,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
       }
     }
 
-    virtual public Model.DataLinia_wydruku v_L6
+    virtual public LannoDex.DataLinia_wydruku v_L6
     {
       get
       {
@@ -801,7 +801,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
       }
 
       // Any earlier instance is terminated first so only one "please wait" window stays open.
-      ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IiCentr>(this);
+      ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
       ProgiCentr.Run("Proszę czekać DRUKUJĘ !!!");
     }
 
@@ -821,7 +821,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
       // after a record is actually printed, so skipped accounts do not stop a later header.
       if (!v_byl_nag_wydruku)
       {
-        ProgiNaglowek_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
+        ProgiNaglowek_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
         ProgiNaglowek_wydruku_WYDRUK.Run(parent.parent.v_szerokosc_wydruku, parent.parent.v_kody_dla_drukarki.Kody_ster_drukarki, v_Nr_lini, v_CzasData.CzasData_wydruk, v_L1.Linia_wydruku, v_L2.Linia_wydruku, v_L3.Linia_wydruku, v_L4.Linia_wydruku, v_L5.Linia_wydruku, v_L6.Linia_wydruku);
         // The header program may change the print width and printer control codes, so its results
         // are copied back to the grandparent before anything else uses them.
@@ -905,7 +905,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
       // reply replaces the interrupt flag.
       if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>"))
       {
-        ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IiTN_decyzja>(this);
+        ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
         ProgiTN_decyzja.Run("Czy chcesz przerwać wydruk ?", v_Przerwanie_wydruku, false, true);
         v_Przerwanie_wydruku = ProgiTN_decyzja.Odpowiedz;
       }
@@ -914,7 +914,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
       // may replace both; RowLoadData then sees the flag and ends the loop.
       if (v_Przerwanie_wydruku)
       {
-        ProgiPrzerwanie_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IiPrzerwanie_wydruku_WYDRUK>(this);
+        ProgiPrzerwanie_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiPrzerwanie_wydruku_WYDRUK>(this);
         ProgiPrzerwanie_wydruku_WYDRUK.Run(parent.parent.v_plik_LOS.Pelny_plik, parent.parent.v_szerokosc_wydruku);
         parent.parent.v_plik_LOS.Pelny_plik = ProgiPrzerwanie_wydruku_WYDRUK.P_plik_LOS.Pelny_plik;
         parent.parent.v_szerokosc_wydruku = ProgiPrzerwanie_wydruku_WYDRUK.P_szer_druku;

@@ -9,8 +9,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Web;
 using KMPRuntime.XMLData;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 using MelvoNia.Interface;
 
 namespace MelvoNia.Slownik_analityk_WYDRUK

@@ -6,7 +6,7 @@ using KMPRuntime.Logic;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.iGR_Slownik_wlasny_WYDRUK
 {

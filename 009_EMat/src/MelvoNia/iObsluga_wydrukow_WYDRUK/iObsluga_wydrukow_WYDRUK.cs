@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 
 namespace MelvoNia.iObsluga_wydrukow_WYDRUK
 {
-   public class iObsluga_wydrukow_WYDRUK : AllPrograms.IiObsluga_wydrukow_WYDRUK
+   public class iObsluga_wydrukow_WYDRUK : EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK
    {
       public ExecutionControl executionControl;
 
@@ -31,40 +31,40 @@ namespace MelvoNia.iObsluga_wydrukow_WYDRUK
       public Object parent;
 
       public KMPRuntime.Database.DataEngine DataSourceviewMagicAdmParam;
-      public Model.ViewMagicAdmParam viewMagicAdmParam = new Model.ViewMagicAdmParam();
+      public LannoDex.ViewMagicAdmParam viewMagicAdmParam = new LannoDex.ViewMagicAdmParam();
 
       private KMPRuntime.Database.DataEngine DataSource15tableDrukarki;
-      public Model.TableDrukarki tableDrukarkiLink15 = new Model.TableDrukarki();
+      public LannoDex.TableDrukarki tableDrukarkiLink15 = new LannoDex.TableDrukarki();
 
       private KMPRuntime.Database.DataEngine DataSource20tableDrukarki;
-      public Model.TableDrukarki tableDrukarkiLink20 = new Model.TableDrukarki();
+      public LannoDex.TableDrukarki tableDrukarkiLink20 = new LannoDex.TableDrukarki();
 
-      public MelvoNia.AllPrograms.IDaj_sciezke_TEMP_System_PROC ProgDaj_sciezke_TEMP_System_PROC;
-      public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-      public MelvoNia.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-      public MelvoNia.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
-      public MelvoNia.AllPrograms.IiED_AK_PROC ProgiED_AK_PROC;
+      public EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC ProgDaj_sciezke_TEMP_System_PROC;
+      public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+      public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+      public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+      public EMat.AllPrograms.IiED_AK_PROC ProgiED_AK_PROC;
 
-      private Model.DataPelny_plik data_P_plik_los = new Model.DataPelny_plik();
-      public virtual Model.DataPelny_plik P_plik_los { get { return data_P_plik_los; } }
+      private LannoDex.DataPelny_plik data_P_plik_los = new LannoDex.DataPelny_plik();
+      public virtual LannoDex.DataPelny_plik P_plik_los { get { return data_P_plik_los; } }
 
-      private Model.DataEkrPrnPlikView data_P_gdzie_wydruk = new Model.DataEkrPrnPlikView();
-      public virtual Model.DataEkrPrnPlikView P_gdzie_wydruk { get { return data_P_gdzie_wydruk; } }
+      private LannoDex.DataEkrPrnPlikView data_P_gdzie_wydruk = new LannoDex.DataEkrPrnPlikView();
+      public virtual LannoDex.DataEkrPrnPlikView P_gdzie_wydruk { get { return data_P_gdzie_wydruk; } }
 
-      private Model.DataGestosc_wydruku data_P_gestosc_wydruku = new Model.DataGestosc_wydruku();
-      public virtual Model.DataGestosc_wydruku P_gestosc_wydruku { get { return data_P_gestosc_wydruku; } }
+      private LannoDex.DataGestosc_wydruku data_P_gestosc_wydruku = new LannoDex.DataGestosc_wydruku();
+      public virtual LannoDex.DataGestosc_wydruku P_gestosc_wydruku { get { return data_P_gestosc_wydruku; } }
 
-      private Model.DataPelny_plik data_v_komenda_drukujaca = new Model.DataPelny_plik();
-      public virtual Model.DataPelny_plik v_komenda_drukujaca { get { return data_v_komenda_drukujaca; } }
+      private LannoDex.DataPelny_plik data_v_komenda_drukujaca = new LannoDex.DataPelny_plik();
+      public virtual LannoDex.DataPelny_plik v_komenda_drukujaca { get { return data_v_komenda_drukujaca; } }
 
-      private Model.DataPelny_plik data_v_K_Wydruki = new Model.DataPelny_plik();
-      public virtual Model.DataPelny_plik v_K_Wydruki { get { return data_v_K_Wydruki; } }
+      private LannoDex.DataPelny_plik data_v_K_Wydruki = new LannoDex.DataPelny_plik();
+      public virtual LannoDex.DataPelny_plik v_K_Wydruki { get { return data_v_K_Wydruki; } }
 
-      private Model.DataPelny_plik data_v_K_Temp = new Model.DataPelny_plik();
-      public virtual Model.DataPelny_plik v_K_Temp { get { return data_v_K_Temp; } }
+      private LannoDex.DataPelny_plik data_v_K_Temp = new LannoDex.DataPelny_plik();
+      public virtual LannoDex.DataPelny_plik v_K_Temp { get { return data_v_K_Temp; } }
 
-      private Model.DataPelny_plik data_v_K_View = new Model.DataPelny_plik();
-      public virtual Model.DataPelny_plik v_K_View { get { return data_v_K_View; } }
+      private LannoDex.DataPelny_plik data_v_K_View = new LannoDex.DataPelny_plik();
+      public virtual LannoDex.DataPelny_plik v_K_View { get { return data_v_K_View; } }
 
       private event System.EventHandler updateHandler_v_POM_Pol;
       public event System.EventHandler eventUpdate_v_POM_Pol
@@ -198,8 +198,8 @@ namespace MelvoNia.iObsluga_wydrukow_WYDRUK
          }
       }
 
-      private Model.DataPelny_plik data_v_plik_po_transl_ = new Model.DataPelny_plik();
-      public virtual Model.DataPelny_plik v_plik_po_transl_ { get { return data_v_plik_po_transl_; } }
+      private LannoDex.DataPelny_plik data_v_plik_po_transl_ = new LannoDex.DataPelny_plik();
+      public virtual LannoDex.DataPelny_plik v_plik_po_transl_ { get { return data_v_plik_po_transl_; } }
 
       /// <summary> 
       /// Constructor
@@ -418,7 +418,7 @@ namespace MelvoNia.iObsluga_wydrukow_WYDRUK
             {
                 v_K_Wydruki.Pelny_plik = tableDrukarkiLink20.Sciezka_do_wydruku;
             }
-            ProgDaj_sciezke_TEMP_System_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDaj_sciezke_TEMP_System_PROC>(this);
+            ProgDaj_sciezke_TEMP_System_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC>(this);
             // The current v_K_Temp value is passed in, and the temp path the callee returns then
             // replaces it.
             ProgDaj_sciezke_TEMP_System_PROC.Run(v_K_Temp.Pelny_plik);
@@ -444,7 +444,7 @@ namespace MelvoNia.iObsluga_wydrukow_WYDRUK
                 }
                 if (v_komenda_drukujaca.Pelny_plik.STrim().StrEquals(""))
                 {
-                    ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                    ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                     ProgiKomunikat_Plus_zabezp_.Run("Brak komendy drukującej na drukarce !!!");
                 }
             }
@@ -478,7 +478,7 @@ namespace MelvoNia.iObsluga_wydrukow_WYDRUK
                 // empty field makes every test here false.
                 if ((tableDrukarkiLink20._1Typ_2_Czy_komenda).SSubstring(1, 1).StrEquals("Z"))
                 {
-                    ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+                    ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
                     ProgiNazwa_ROB_losowy.Run(v_plik_po_transl_.Pelny_plik);
                     v_plik_po_transl_.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
                     // Writes the translated copy to a fresh work file, then deletes the original
@@ -515,7 +515,7 @@ namespace MelvoNia.iObsluga_wydrukow_WYDRUK
                         // In "Z" copy mode the work-file name from the translation step is handed
                         // back for deletion. In practice the move has already consumed that file.
                         Files.Copy((P_plik_los.Pelny_plik).STrim(), (tableDrukarkiLink20.Komenda_drukujaca).STrim());
-                        ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+                        ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
                         ProgiKasuj_ROB.Run(v_plik_po_transl_.Pelny_plik);
                         v_plik_po_transl_.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
                     }
@@ -546,7 +546,7 @@ namespace MelvoNia.iObsluga_wydrukow_WYDRUK
             // that name replaces P_plik_los before the cleanup below.
             if (P_gdzie_wydruk.EkrPrnPlikView.StrEquals("O"))
             {
-                ProgiED_AK_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiED_AK_PROC>(this);
+                ProgiED_AK_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiED_AK_PROC>(this);
                 ProgiED_AK_PROC.Run(P_plik_los.Pelny_plik);
                 P_plik_los.Pelny_plik = ProgiED_AK_PROC.P_Nazwa_pliku.Pelny_plik;
             }
@@ -555,7 +555,7 @@ namespace MelvoNia.iObsluga_wydrukow_WYDRUK
             // one IiED_AK_PROC returned, which may differ from the input.
             if (!P_gdzie_wydruk.EkrPrnPlikView.StrEquals("P"))
             {
-                ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+                ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
                 ProgiKasuj_ROB.Run(P_plik_los.Pelny_plik);
                 P_plik_los.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
             }

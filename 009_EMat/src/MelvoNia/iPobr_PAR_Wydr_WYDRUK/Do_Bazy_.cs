@@ -5,7 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK {
     
     /// <summary>

@@ -1,5 +1,5 @@
 namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK {
-    public partial class iPobr_PAR_Wydr_WYDRUK : System.Windows.Forms.Form, MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK {
+    public partial class iPobr_PAR_Wydr_WYDRUK : System.Windows.Forms.Form, EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK {
         /// <summary>
         /// Loads the dialog's working fields for one row. Update handlers stay unregistered while
         /// fields are filled, so assignments here do not fire change logic. Every return path,
@@ -263,7 +263,7 @@ namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK {
 
                 // The main program gets the key before the close, cancel and field-navigation
                 // handling below.
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
                     key = null;
                 }
 
@@ -371,7 +371,7 @@ namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK {
                 if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>") && !v_Jest_symbol_druk_ && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(v_Symb_drukarki), (""))) {
                     if (direction) {
                         if (direction) {
-                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("Brak symbolu drukarki !!!");
                             ProcessKeys(true);
                             KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Brak symbolu drukarki !!!");
@@ -384,7 +384,7 @@ namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK {
                     if (!v_Jest_symbol_druk_ || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(v_Symb_drukarki), (""))) {
                         if (direction) {
                             if (direction) {
-                                ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+                                ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                                 ProgiKomunikatVerify_PROC.Run("Musisz wypełnić symbol drukarki !!! (klawisz F5)");
                                 ProcessKeys(true);
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Musisz wypełnić symbol drukarki !!! (klawisz F5)");
@@ -404,7 +404,7 @@ namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK {
                         if (KMPRuntime.Lang.Strings.SIndexOf(KMPRuntime.Lang.Strings.STrim(Krotki_plik_wydruku.Krotki_plik), " ") > 0 || KMPRuntime.Lang.Strings.SIndexOf(Krotki_plik_wydruku.Krotki_plik, "*") > 0 || KMPRuntime.Lang.Strings.SIndexOf(Krotki_plik_wydruku.Krotki_plik, "\\") > 0 || KMPRuntime.Lang.Strings.SIndexOf(Krotki_plik_wydruku.Krotki_plik, "/") > 0) {
                             if (direction) {
                                 if (direction) {
-                                    ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+                                    ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                                     ProgiKomunikatVerify_PROC.Run("Nazwa pliku zawiera niedozwolone znaki !!!");
                                     ProcessKeys(true);
                                     KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Nazwa pliku zawiera niedozwolone znaki !!!");
@@ -418,7 +418,7 @@ namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK {
                     if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(Krotki_plik_wydruku.Krotki_plik), ("")) && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>")) {
                         if (direction) {
                             if (direction) {
-                                ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+                                ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                                 ProgiKomunikatVerify_PROC.Run("Błędna nazwa pliku !!!");
                                 ProcessKeys(true);
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Błędna nazwa pliku !!!");
@@ -433,7 +433,7 @@ namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK {
                     if (KMPRuntime.Lang.Strings.StrEquals(v_PrnPlikView, "P") && KMPRuntime.Lang.Files.Exists(KMPRuntime.Lang.Strings.STrim(v_Kart_wydrukow.Pelny_plik) + KMPRuntime.Lang.Strings.STrim(Krotki_plik_wydruku.Krotki_plik))) {
                         if (direction) {
                             if (keyboard) {
-                                ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+                                ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                                 ProgiKomunikatVerify_PROC.Run("PLIK: " + KMPRuntime.Lang.Strings.STrim(viewMagicAdmParam.KWydruki) + KMPRuntime.Lang.Strings.STrim(Krotki_plik_wydruku.Krotki_plik) + "&już istnieje !!!&Jeśli nie zmienisz nazwy to stary plik zostanie skasowany.", true);
                                 ProcessKeys(true);
                             }
@@ -447,7 +447,7 @@ namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK {
                 if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>") && KMPRuntime.Lang.Strings.StrEquals(v_PrnPlikView, "O") && P_Czy_bez_OKNO) {
                     if (direction) {
                         if (direction) {
-                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("Niedozwolone urządzenie wyjściowe !!!");
                             ProcessKeys(true);
                             KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Niedozwolone urządzenie wyjściowe !!!");

@@ -8,7 +8,7 @@ using KMPRuntime.UI;
 
 namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK
 {
-	public partial class iPobr_PAR_Wydr_WYDRUK : Form, AllPrograms.IiPobr_PAR_Wydr_WYDRUK
+	public partial class iPobr_PAR_Wydr_WYDRUK : Form, EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK
 	{
 		#region Методы 1:1 формы
 

@@ -33,8 +33,8 @@ namespace MelvoNia.iPobranie_PLIKU_DO_WYDRUKU
         public iPobranie_PLIKU_DO_WYDRUKU parent;
         KMPRuntime.Database.DataEngine DataSource2tableSter_DRUK;
         KMPRuntime.Database.DataEngine DataSource12tableDef_gl_DRUK;
-        public MelvoNia.Model.TableSter_DRUK tableSter_DRUKLink2 = new MelvoNia.Model.TableSter_DRUK();
-        public MelvoNia.Model.TableDef_gl_DRUK tableDef_gl_DRUKLink12 = new MelvoNia.Model.TableDef_gl_DRUK();
+        public LannoDex.TableSter_DRUK tableSter_DRUKLink2 = new LannoDex.TableSter_DRUK();
+        public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUKLink12 = new LannoDex.TableDef_gl_DRUK();
         Report_GET_TXT_Linia textDataGET_TXT_Linia;
         public System.String field_v_LINIA_WYDRUKU = Language.ZeroStr("", format_v_LINIA_WYDRUKU);
         public System.String field_v_Linia_POM = Language.ZeroStr("", format_v_Linia_POM);
@@ -327,8 +327,8 @@ namespace MelvoNia.iPobranie_PLIKU_DO_WYDRUKU
         {
             this.recordInitControl.Visible = true;
             this.UnregisterUpdateHandlers();
-            this.tableSter_DRUKLink2 = new MelvoNia.Model.TableSter_DRUK();
-            this.tableDef_gl_DRUKLink12 = new MelvoNia.Model.TableDef_gl_DRUK();
+            this.tableSter_DRUKLink2 = new LannoDex.TableSter_DRUK();
+            this.tableDef_gl_DRUKLink12 = new LannoDex.TableDef_gl_DRUK();
             this.field_v_LICZNIK = 0L;
             this.field_v_LINIA_WYDRUKU = Language.ZeroStr("", format_v_LINIA_WYDRUKU);
             this.field_v_Linia_POM = Language.ZeroStr("", format_v_Linia_POM);
@@ -575,7 +575,7 @@ namespace MelvoNia.iPobranie_PLIKU_DO_WYDRUKU
                     return false;
                 }
                 key = Keyboard.PoolKeyBuffer();
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
                         key = null;
                     }
                 if (Keyboard.IsEventKey(key, KMPRuntime.Lang.EventDefs.EventClose)) {

@@ -8,8 +8,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UserInterface;
 using KMPRuntime.ReferencedAssemblies;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.iSL_Wlasny_WYDRUK
 {
