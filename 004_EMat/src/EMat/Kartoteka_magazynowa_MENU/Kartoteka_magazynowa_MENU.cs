@@ -2,12 +2,9 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Editor;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.MsSql;
 using KMPRuntime.Report;
-using KMPRuntime.Temp;
 using EMat.AllPrograms;
 
 namespace EMat.Kartoteka_magazynowa_MENU
