@@ -532,6 +532,12 @@ public class Kartoteka_asortymentowa_F5_NEW : EMat.AllPrograms.IKartoteka_asorty
       }
       Run();
     }
+    public virtual void Run (string ParamRET_SyGrup, string ParamRET_FenviVo, int? ParamRET_WyrCen_, bool? ParamP_Czy_slownik, string ParamRET_NaMat, int? ParamP_Klucz, int? ParamP_Dostawca, bool? ParamP_Bez_edycji_) {
+      if (ParamP_Bez_edycji_.HasValue) {
+        field_P_Bez_edycji_ = ParamP_Bez_edycji_.Value;
+      }
+      Run(ParamRET_SyGrup, ParamRET_FenviVo, ParamRET_WyrCen_, ParamP_Czy_slownik, ParamRET_NaMat, ParamP_Klucz, ParamP_Dostawca);
+    }
     public virtual void Run (string ParamRET_SyGrup, string ParamRET_FenviVo, int? ParamRET_WyrCen_, bool? ParamP_Czy_slownik) {
       RET_SyGrup.field_SY_GR_asortymentu_Z = KMPRuntime.Lang.Language.ZeroStr(ParamRET_SyGrup, RET_SyGrup.FormatSY_GR_asortymentu_Z);
       RET_FenviVo.field_SY_asortymentu_Z = KMPRuntime.Lang.Language.ZeroStr(ParamRET_FenviVo, RET_FenviVo.FormatSY_asortymentu_Z);
