@@ -9,8 +9,8 @@ namespace KMPRuntime.Lang
     /// </summary>
     public static class Strings
     {
-        /// <summary>One blank (the 4GL's empty alpha character).</summary>
-        public const string empty_ = " ";
+        /// <summary>The empty text (no status message, no filter).</summary>
+        public const string empty_ = "";
 
         /// <summary>Texts equal when they differ only in trailing blanks (null is empty).</summary>
         public static bool StrEquals(string a, string b)
