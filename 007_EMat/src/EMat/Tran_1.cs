@@ -40,18 +40,18 @@ public class Tran_1 {
     /// Holds the document's existing lines. Only the key fields and LpDow are loaded; LpDow gives
     /// the number of the last line.
     /// </summary>
-    public Model.TableTranWyp tableTranWypLink0 = new Model.TableTranWyp();
+    public LannoDex.TableTranWyp tableTranWypLink0 = new LannoDex.TableTranWyp();
 
     /// <summary>
     /// The line being created. Its LpDow is always one more than the LpDow in tableTranWypLink0.
     /// </summary>
-    public Model.TableTranWyp tableTranWypLink11 = new Model.TableTranWyp();
+    public LannoDex.TableTranWyp tableTranWypLink11 = new LannoDex.TableTranWyp();
 
     /// <summary>
     /// The store's counter record. LpDzWyp holds the last journal number issued for this plant and
     /// store.
     /// </summary>
-    public Model.TableStanKosz tableStanKoszLink56 = new Model.TableStanKosz();
+    public LannoDex.TableStanKosz tableStanKoszLink56 = new LannoDex.TableStanKosz();
 
 
     public Tran_1() {

@@ -3,8 +3,8 @@ namespace MelvoNia
    namespace iDir_PROC
    {
       using System;
-      using MelvoNia.Model;
-      using MelvoNia.AllPrograms;
+      using LannoDex;
+      using EMat.AllPrograms;
       using KMPRuntime.Lang;
       using KMPRuntime.Flow;
       using KMPRuntime.Attribute;
@@ -57,9 +57,9 @@ namespace MelvoNia
          
          private EventHandler handlerUpdate_v_ZNAK_KART_;
          
-         private DataPelny_plik data_RET_Sciezka_pocz = new MelvoNia.Model.DataPelny_plik();
+         private DataPelny_plik data_RET_Sciezka_pocz = new LannoDex.DataPelny_plik();
          
-         private DataKrotki_plik data_Pmaska_DEFAULT_ = new MelvoNia.Model.DataKrotki_plik();
+         private DataKrotki_plik data_Pmaska_DEFAULT_ = new LannoDex.DataKrotki_plik();
          
          /// <summary>
          /// Initialised to the normalised empty value for format "U" rather than null, so
@@ -69,7 +69,7 @@ namespace MelvoNia
          
          public string field_v_ZNAK_KART_ = Language.ZeroStr("", format_v_ZNAK_KART_);
          
-         private DataPelny_plik data_v_Rob_NC = new MelvoNia.Model.DataPelny_plik();
+         private DataPelny_plik data_v_Rob_NC = new LannoDex.DataPelny_plik();
 
          public iDir_PROC()
          {

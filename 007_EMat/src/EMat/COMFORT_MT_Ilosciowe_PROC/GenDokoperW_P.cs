@@ -14,7 +14,7 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC {
         public AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
         public AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
         public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-        public Model.TableDokOperWyp tableDokOperWypLink0=new Model.TableDokOperWyp();
+        public LannoDex.TableDokOperWyp tableDokOperWypLink0=new LannoDex.TableDokOperWyp();
         public GenDokoperW_P() {
             RegisterFields();
         }

@@ -19,10 +19,10 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC
   {
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    public Model.TableComfort_MT_IloPoz tableComfort_MT_IloPoz = new Model.TableComfort_MT_IloPoz();
-    public Model.TableKaWyp tableKaWypLink7 = new Model.TableKaWyp();
-    public Model.TableSMod tableSModLink19 = new Model.TableSMod();
-    public Model.TableSMod tableSModLink26 = new Model.TableSMod();
+    public LannoDex.TableComfort_MT_IloPoz tableComfort_MT_IloPoz = new LannoDex.TableComfort_MT_IloPoz();
+    public LannoDex.TableKaWyp tableKaWypLink7 = new LannoDex.TableKaWyp();
+    public LannoDex.TableSMod tableSModLink19 = new LannoDex.TableSMod();
+    public LannoDex.TableSMod tableSModLink26 = new LannoDex.TableSMod();
 
     public bool field_v_jest_KaWyp;
     public bool isDirty_v_jest_KaWyp;

@@ -27,13 +27,13 @@ namespace EMat.Dostawca_Emat_Zapotrz_N_PROC {
 		public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika; 
 		public AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK; 
 		public AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5; 
-		public Model.TableParEmat tableParEmatLink8 = new Model.TableParEmat(); // PARAM FILE:ParEmat KEYS:RDAKth DESCRIPTION:Parametry_EMAT 
-		private Model.DataRD_analityk_P data_PRET_Grupa_EMAT = new Model.DataRD_analityk_P();
-		private Model.DataKonto_anal_ data_P_Dostawca_EMAT = new Model.DataKonto_anal_();
-		private Model.DataRD_analityk_P data_RET_Grupa_ZAPOTRZ = new Model.DataRD_analityk_P();
-		private Model.DataKonto_anal_ data_RET_Dostawca_ZAPOTRZ = new Model.DataKonto_anal_();
-		private Model.DataRD_analityk_P data_v_SLP_GrEmat = new Model.DataRD_analityk_P();
-		private Model.DataRD_analityk_P data_v_SLP_GrZapotrz = new Model.DataRD_analityk_P();
+		public LannoDex.TableParEmat tableParEmatLink8 = new LannoDex.TableParEmat(); // PARAM FILE:ParEmat KEYS:RDAKth DESCRIPTION:Parametry_EMAT 
+		private LannoDex.DataRD_analityk_P data_PRET_Grupa_EMAT = new LannoDex.DataRD_analityk_P();
+		private LannoDex.DataKonto_anal_ data_P_Dostawca_EMAT = new LannoDex.DataKonto_anal_();
+		private LannoDex.DataRD_analityk_P data_RET_Grupa_ZAPOTRZ = new LannoDex.DataRD_analityk_P();
+		private LannoDex.DataKonto_anal_ data_RET_Dostawca_ZAPOTRZ = new LannoDex.DataKonto_anal_();
+		private LannoDex.DataRD_analityk_P data_v_SLP_GrEmat = new LannoDex.DataRD_analityk_P();
+		private LannoDex.DataRD_analityk_P data_v_SLP_GrZapotrz = new LannoDex.DataRD_analityk_P();
 		public Dostawca_Emat_Zapotrz_N_PROC() {
 			RegisterFields();
 		}
@@ -42,32 +42,32 @@ namespace EMat.Dostawca_Emat_Zapotrz_N_PROC {
 			parent = parentControl;
 			RegisterFields();
 		}
-		public virtual Model.DataRD_analityk_P PRET_Grupa_EMAT {
+		public virtual LannoDex.DataRD_analityk_P PRET_Grupa_EMAT {
 			get {
 				return data_PRET_Grupa_EMAT;
 			}
 		}
-		public virtual Model.DataKonto_anal_ P_Dostawca_EMAT {
+		public virtual LannoDex.DataKonto_anal_ P_Dostawca_EMAT {
 			get {
 				return data_P_Dostawca_EMAT;
 			}
 		}
-		public virtual Model.DataRD_analityk_P RET_Grupa_ZAPOTRZ {
+		public virtual LannoDex.DataRD_analityk_P RET_Grupa_ZAPOTRZ {
 			get {
 				return data_RET_Grupa_ZAPOTRZ;
 			}
 		}
-		public virtual Model.DataKonto_anal_ RET_Dostawca_ZAPOTRZ {
+		public virtual LannoDex.DataKonto_anal_ RET_Dostawca_ZAPOTRZ {
 			get {
 				return data_RET_Dostawca_ZAPOTRZ;
 			}
 		}
-		public virtual Model.DataRD_analityk_P v_SLP_GrEmat {
+		public virtual LannoDex.DataRD_analityk_P v_SLP_GrEmat {
 			get {
 				return data_v_SLP_GrEmat;
 			}
 		}
-		public virtual Model.DataRD_analityk_P v_SLP_GrZapotrz {
+		public virtual LannoDex.DataRD_analityk_P v_SLP_GrZapotrz {
 			get {
 				return data_v_SLP_GrZapotrz;
 			}

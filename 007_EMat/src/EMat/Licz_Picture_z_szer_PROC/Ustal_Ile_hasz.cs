@@ -17,8 +17,8 @@ namespace EMat.Licz_Picture_z_szer_PROC
   {
     public ExecutionControl executionControl;
     #region Data Declaration
-    private Model.DataTresc data_v_pom_pic = new Model.DataTresc();
-    public virtual Model.DataTresc v_pom_pic { get { return data_v_pom_pic; } }
+    private LannoDex.DataTresc data_v_pom_pic = new LannoDex.DataTresc();
+    public virtual LannoDex.DataTresc v_pom_pic { get { return data_v_pom_pic; } }
     public bool field_v_bylo_zwieksz;
     public bool isDirty_v_bylo_zwieksz;
     private const string format_v_bylo_zwieksz = "X";
@@ -43,8 +43,8 @@ namespace EMat.Licz_Picture_z_szer_PROC
 
 
     #region Child Program
-    private Model.DataNr_kolejny data_v_pom_szer = new Model.DataNr_kolejny();
-    public virtual Model.DataNr_kolejny v_pom_szer { get { return data_v_pom_szer; } }
+    private LannoDex.DataNr_kolejny data_v_pom_szer = new LannoDex.DataNr_kolejny();
+    public virtual LannoDex.DataNr_kolejny v_pom_szer { get { return data_v_pom_szer; } }
 
     public EMat.AllPrograms.ILicz_szer_z_Picture_PROC ProgLicz_szer_z_Picture_PROC;
     #endregion

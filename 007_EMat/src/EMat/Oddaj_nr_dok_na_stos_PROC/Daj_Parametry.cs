@@ -20,7 +20,7 @@ namespace EMat.Oddaj_nr_dok_na_stos_PROC {
 		public AllPrograms.IWpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC; 
 		public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika; 
 		public AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK; 
-		public Model.TableParEmat tableParEmatLink0 = new Model.TableParEmat(); // PARAM FILE:ParEmat KEYS:Rok DESCRIPTION:Parametry_EMAT 
+		public LannoDex.TableParEmat tableParEmatLink0 = new LannoDex.TableParEmat(); // PARAM FILE:ParEmat KEYS:Rok DESCRIPTION:Parametry_EMAT 
 		public Daj_Parametry() {
 			RegisterFields();
 		}

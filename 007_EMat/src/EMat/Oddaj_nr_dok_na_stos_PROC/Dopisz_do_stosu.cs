@@ -16,7 +16,7 @@ namespace EMat.Oddaj_nr_dok_na_stos_PROC {
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Oddaj_nr_dok_na_stos_PROC parent; 
 		private DataEngine DataSource0tableStosy;
-		public Model.TableStosy tableStosyLink0 = new Model.TableStosy(); // DESCRIPTION:Stosy,Miejsce zlozenia kwity na polke 
+		public LannoDex.TableStosy tableStosyLink0 = new LannoDex.TableStosy(); // DESCRIPTION:Stosy,Miejsce zlozenia kwity na polke 
 		public Dopisz_do_stosu() {
 			RegisterFields();
 		}

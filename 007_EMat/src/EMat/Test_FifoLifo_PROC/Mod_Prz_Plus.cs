@@ -23,7 +23,7 @@ namespace EMat.Test_FifoLifo_PROC {
 		private DataEngine DataSource0tableFIFOLIFO;
 		public AllPrograms.IZapisz_INFO ProgZapisz_INFO;
 		public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-		public Model.TableFIFOLIFO tableFIFOLIFOLink0 = new Model.TableFIFOLIFO();
+		public LannoDex.TableFIFOLIFO tableFIFOLIFOLink0 = new LannoDex.TableFIFOLIFO();
 	
 		public Mod_Prz_Plus() {
 			RegisterFields();

@@ -43,9 +43,9 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC
 	      public P_ parent;
 		public TableFIFOLIFOWyp tableFIFOLIFOWypLink0 = new TableFIFOLIFOWyp();
 		DataEngine DataSource0tableFIFOLIFOWyp;
-		Model.Datailosc data_v_ilo = new Model.Datailosc();
-		Model.Datawartosc data_v_wart = new Model.Datawartosc();
-		Model.Datailosc data_v_min_wystarczy = new Model.Datailosc();
+		LannoDex.Datailosc data_v_ilo = new LannoDex.Datailosc();
+		LannoDex.Datawartosc data_v_wart = new LannoDex.Datawartosc();
+		LannoDex.Datailosc data_v_min_wystarczy = new LannoDex.Datailosc();
 		public Akt_FiLi_P_podst_ TaskAkt_FiLi_P_podst_;
 		public EMat.AllPrograms.IZapisz_INFO ProgZapisz_INFO;
 		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
@@ -174,7 +174,7 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC
 			}
 		}
 
-		public virtual Model.Datailosc v_ilo
+		public virtual LannoDex.Datailosc v_ilo
 		{
 			get
 			{
@@ -182,7 +182,7 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC
 			}
 		}
 
-		public virtual Model.Datawartosc v_wart
+		public virtual LannoDex.Datawartosc v_wart
 		{
 			get
 			{
@@ -190,7 +190,7 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC
 			}
 		}
 
-		public virtual Model.Datailosc v_min_wystarczy
+		public virtual LannoDex.Datailosc v_min_wystarczy
 		{
 			get
 			{

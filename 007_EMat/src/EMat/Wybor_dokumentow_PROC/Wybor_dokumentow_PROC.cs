@@ -124,7 +124,7 @@ namespace EMat.Wybor_dokumentow_PROC
 		{
 			// The table source must be set before TaskInitialize and the row loop read from it; it
 			// is reset only after the control leaves FormStack.
-			Model.TableROB_Wyb_konta_WR.SetSource(Strings.STrim(P_Plik_wyboru_POM.Pelny_plik));
+			LannoDex.TableROB_Wyb_konta_WR.SetSource(Strings.STrim(P_Plik_wyboru_POM.Pelny_plik));
 		}
 
 
@@ -145,7 +145,7 @@ namespace EMat.Wybor_dokumentow_PROC
 			TaskFinalize();
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
-			Model.TableROB_Wyb_konta_WR.ResetSource();
+			LannoDex.TableROB_Wyb_konta_WR.ResetSource();
 		}
 
 

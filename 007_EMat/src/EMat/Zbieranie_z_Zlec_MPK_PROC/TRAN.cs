@@ -18,7 +18,7 @@ namespace EMat.Zbieranie_z_Zlec_MPK_PROC {
 		public DataEngine DataSourcetabletran;
 		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-		public Tabletran tabletran = new Model.Tabletran();
+		public Tabletran tabletran = new LannoDex.Tabletran();
 		public TRAN() {
 			RegisterFields();
 		}

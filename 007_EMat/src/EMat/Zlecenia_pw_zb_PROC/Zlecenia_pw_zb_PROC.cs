@@ -17,8 +17,8 @@ namespace EMat.Zlecenia_pw_zb_PROC
   {
     public ExecutionControl executionControl;
     #region Data Declaration
-    private Model.DataPelny_plik data_PAR_Plik = new Model.DataPelny_plik();
-    public virtual Model.DataPelny_plik PAR_Plik { get { return data_PAR_Plik; } }
+    private LannoDex.DataPelny_plik data_PAR_Plik = new LannoDex.DataPelny_plik();
+    public virtual LannoDex.DataPelny_plik PAR_Plik { get { return data_PAR_Plik; } }
     /// <summary>
     /// ZeroStr is applied here and in the setters, so the field always holds the "X"-formatted
     /// form. It starts from an empty value.

@@ -18,7 +18,7 @@ namespace EMat.Znajdz_zestaw_PROC
 
 		public FieldStack reflect;
 
-		public Model.TableZestawy_zdarzen tableZestawy_zdarzen = new Model.TableZestawy_zdarzen();
+		public LannoDex.TableZestawy_zdarzen tableZestawy_zdarzen = new LannoDex.TableZestawy_zdarzen();
 
 		public bool field_v_zestaw_zgodny;
 

@@ -174,9 +174,9 @@ namespace EMat.iView_dr_DR_PROC {
 		
 		public FieldStack reflect;
 		
-		private Model.DataLinia_wydruku data_P_Slowo = new Model.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_P_Slowo = new LannoDex.DataLinia_wydruku();
 		
-		public virtual Model.DataLinia_wydruku P_Slowo {
+		public virtual LannoDex.DataLinia_wydruku P_Slowo {
 		    get {
 		        return data_P_Slowo;
 		    }
@@ -184,10 +184,10 @@ namespace EMat.iView_dr_DR_PROC {
 		
 		private KMPRuntime.Database.DataEngine DataSource2tableDef_pol_DRUK;
 		
-		public Model.TableDef_pol_DRUK tableDef_pol_DRUKLink2 = new Model.TableDef_pol_DRUK();
+		public LannoDex.TableDef_pol_DRUK tableDef_pol_DRUKLink2 = new LannoDex.TableDef_pol_DRUK();
 		private KMPRuntime.Database.DataEngine DataSource12tableDef_pol_DRUK;
 		
-		public Model.TableDef_pol_DRUK tableDef_pol_DRUKLink12 = new Model.TableDef_pol_DRUK();
+		public LannoDex.TableDef_pol_DRUK tableDef_pol_DRUKLink12 = new LannoDex.TableDef_pol_DRUK();
 		public event EventHandler eventUpdate_v_Jest_Ogolny;
 		public event EventHandler eventUpdate_v_Jest_2;
 		public event EventHandler eventUpdate_POM_KOLOR;

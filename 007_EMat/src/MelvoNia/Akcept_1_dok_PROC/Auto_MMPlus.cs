@@ -9,8 +9,8 @@ namespace MelvoNia.Akcept_1_dok_PROC
 	using KMPRuntime.Table;
 	using KMPRuntime.Database;
 
-	using MelvoNia.AllPrograms;
-	using MelvoNia.Model;
+	using EMat.AllPrograms;
+	using LannoDex;
 
 	/// <summary>
 	/// Acceptance step for an inter-warehouse transfer. It finds the incoming receipt in dokoper
@@ -32,20 +32,20 @@ namespace MelvoNia.Akcept_1_dok_PROC
 		#endregion
 		#region Tables
 
-		public MelvoNia.Model.TableDokoper tableDokoper = new MelvoNia.Model.TableDokoper();
+		public LannoDex.TableDokoper tableDokoper = new LannoDex.TableDokoper();
 		#endregion
 		#region Database - Data Source
 		public KMPRuntime.Database.DataEngine DataSourcetableDokoper;
 		#endregion
 		#region Variables
-		private MelvoNia.Model.DataTak_Nie_P data_PAR_dokument_o_k_ = new MelvoNia.Model.DataTak_Nie_P();
-		private MelvoNia.Model.DataTak_Nie_P data_Jest_w_dokoper_MMPlus = new MelvoNia.Model.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_PAR_dokument_o_k_ = new LannoDex.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_Jest_w_dokoper_MMPlus = new LannoDex.DataTak_Nie_P();
 		#endregion
 		#region Programs
-		public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-		public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-		public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+		public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 		#endregion
 		#region Signatures
 		#endregion
@@ -105,7 +105,7 @@ namespace MelvoNia.Akcept_1_dok_PROC
 			// it through their null checks if it was never created.
 			if (!(this.Jest_w_dokoper_MMPlus.Tak_Nie_P))
 			{
-				this.ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+				this.ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 				this.ProgiKomunikat_Plus_zabezp_.Run("Brak dokumentu przychodowego", true);
 			}
 		}
@@ -320,8 +320,8 @@ namespace MelvoNia.Akcept_1_dok_PROC
         }
         #endregion
 		#region SpecialRegion
-        public virtual MelvoNia.Model.DataTak_Nie_P PAR_dokument_o_k_ { get { return this.data_PAR_dokument_o_k_; } }
-        public virtual MelvoNia.Model.DataTak_Nie_P Jest_w_dokoper_MMPlus { get { return this.data_Jest_w_dokoper_MMPlus; } }
+        public virtual LannoDex.DataTak_Nie_P PAR_dokument_o_k_ { get { return this.data_PAR_dokument_o_k_; } }
+        public virtual LannoDex.DataTak_Nie_P Jest_w_dokoper_MMPlus { get { return this.data_Jest_w_dokoper_MMPlus; } }
 		#endregion
 	}
 

@@ -9,8 +9,8 @@ namespace MelvoNia.Akcept_1_dok_PROC
 	using KMPRuntime.Table;
 	using KMPRuntime.Database;
 
-	using MelvoNia.AllPrograms;
-	using MelvoNia.Model;
+	using EMat.AllPrograms;
+	using LannoDex;
 
 	/// <summary>
 	/// Writes the transfer's account codes onto the transaction lines of one document.
@@ -32,17 +32,17 @@ namespace MelvoNia.Akcept_1_dok_PROC
 		#endregion
 		#region Tables
 
-		public MelvoNia.Model.Tabletran tabletran = new MelvoNia.Model.Tabletran();
+		public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
 		#endregion
 		#region Database - Data Source
 		public KMPRuntime.Database.DataEngine DataSourcetabletran;
 		#endregion
 		#region Variables
-		private MelvoNia.Model.DataTak_Nie_P data_PAR_wpisz_do_partner = new MelvoNia.Model.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_PAR_wpisz_do_partner = new LannoDex.DataTak_Nie_P();
 		#endregion
 		#region Programs
-		public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 		#endregion
 		#region Signatures
 		#endregion
@@ -248,7 +248,7 @@ namespace MelvoNia.Akcept_1_dok_PROC
         }
         #endregion
 		#region SpecialRegion
-        public virtual MelvoNia.Model.DataTak_Nie_P PAR_wpisz_do_partner { get { return this.data_PAR_wpisz_do_partner; } }
+        public virtual LannoDex.DataTak_Nie_P PAR_wpisz_do_partner { get { return this.data_PAR_wpisz_do_partner; } }
 		#endregion
 	}
 

@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using MelvoNia.Model;
+using LannoDex;
 
 
 namespace MelvoNia.Blokada_stosu_PROC
@@ -14,7 +14,7 @@ namespace MelvoNia.Blokada_stosu_PROC
 	/// Acquires the "STOS" lock row for the current operator. Run repeats a row pass until
 	/// v_stos_wolny is true, so the caller is held here until the lock is taken.
 	/// </summary>
-	public class Blokada_stosu_PROC : MelvoNia.AllPrograms.IBlokada_stosu_PROC
+	public class Blokada_stosu_PROC : EMat.AllPrograms.IBlokada_stosu_PROC
 	{
 		private const string format_v_stos_wolny = "X";
 		private const string format_v_CzasStart = "HH:MM:SS";

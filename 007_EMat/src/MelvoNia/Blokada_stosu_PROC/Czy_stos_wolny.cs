@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using MelvoNia.Model;
+using LannoDex;
 
 
 namespace MelvoNia.Blokada_stosu_PROC

@@ -5,8 +5,8 @@ using KMPRuntime.Attribute;
 using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Database;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.COMFORT_LT_Ilosciowe_PROC
 {

@@ -12,38 +12,38 @@ namespace MelvoNia.COMFORT_MT_Ilosciowe_PROC
 {
     public class BrowseTable_5 : UserControl
     {
-        public MelvoNia.Model.TableComfort_MT_Ilosciowe tableComfort_MT_Ilosciowe = new MelvoNia.Model.TableComfort_MT_Ilosciowe();
-        public MelvoNia.Model.TableCOMFORT_RET_MT_ILO tableCOMFORT_RET_MT_ILOLink16 = new MelvoNia.Model.TableCOMFORT_RET_MT_ILO();
-        public MelvoNia.Model.TableComfort_MT_IloPoz tableComfort_MT_IloPozLink35 = new MelvoNia.Model.TableComfort_MT_IloPoz();
-        public MelvoNia.Model.TableDokOperWyp tableDokOperWypLink45 = new MelvoNia.Model.TableDokOperWyp();
-        private MelvoNia.Model.DataSY_zakladu_Z data_v_SyZak = new MelvoNia.Model.DataSY_zakladu_Z();
+        public LannoDex.TableComfort_MT_Ilosciowe tableComfort_MT_Ilosciowe = new LannoDex.TableComfort_MT_Ilosciowe();
+        public LannoDex.TableCOMFORT_RET_MT_ILO tableCOMFORT_RET_MT_ILOLink16 = new LannoDex.TableCOMFORT_RET_MT_ILO();
+        public LannoDex.TableComfort_MT_IloPoz tableComfort_MT_IloPozLink35 = new LannoDex.TableComfort_MT_IloPoz();
+        public LannoDex.TableDokOperWyp tableDokOperWypLink45 = new LannoDex.TableDokOperWyp();
+        private LannoDex.DataSY_zakladu_Z data_v_SyZak = new LannoDex.DataSY_zakladu_Z();
         /// <summary>
         /// "v-SyZak":
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataSY_zakladu_Z v_SyZak
+        public virtual LannoDex.DataSY_zakladu_Z v_SyZak
         {
             get {
                 return this.data_v_SyZak;
             }
         }
-        private MelvoNia.Model.DataRok data_v_rok = new MelvoNia.Model.DataRok();
+        private LannoDex.DataRok data_v_rok = new LannoDex.DataRok();
         /// <summary>
         /// "v-rok":
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataRok v_rok
+        public virtual LannoDex.DataRok v_rok
         {
             get {
                 return this.data_v_rok;
             }
         }
-        private MelvoNia.Model.DataMiesiac data_v_mc = new MelvoNia.Model.DataMiesiac();
+        private LannoDex.DataMiesiac data_v_mc = new LannoDex.DataMiesiac();
         /// <summary>
         /// "v-mc":
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataMiesiac v_mc
+        public virtual LannoDex.DataMiesiac v_mc
         {
             get {
                 return this.data_v_mc;
@@ -84,23 +84,23 @@ namespace MelvoNia.COMFORT_MT_Ilosciowe_PROC
                 this.v_jest_wystawiony = Language.ValBool(value, format_v_jest_wystawiony);
             }
         }
-        private MelvoNia.Model.DataKonto_anal_ data_v_SyMod_Nowy = new MelvoNia.Model.DataKonto_anal_();
+        private LannoDex.DataKonto_anal_ data_v_SyMod_Nowy = new LannoDex.DataKonto_anal_();
         /// <summary>
         /// "v-SyMod Nowy":
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataKonto_anal_ v_SyMod_Nowy
+        public virtual LannoDex.DataKonto_anal_ v_SyMod_Nowy
         {
             get {
                 return this.data_v_SyMod_Nowy;
             }
         }
-        private MelvoNia.Model.DataKonto_anal_ data_v_SyMod_OLD = new MelvoNia.Model.DataKonto_anal_();
+        private LannoDex.DataKonto_anal_ data_v_SyMod_OLD = new LannoDex.DataKonto_anal_();
         /// <summary>
         /// "v-SyMod OLD":
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataKonto_anal_ v_SyMod_OLD
+        public virtual LannoDex.DataKonto_anal_ v_SyMod_OLD
         {
             get {
                 return this.data_v_SyMod_OLD;
@@ -815,10 +815,10 @@ namespace MelvoNia.COMFORT_MT_Ilosciowe_PROC
             if (this.dbInit)
             {
                 TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-                tableComfort_MT_Ilosciowe = new MelvoNia.Model.TableComfort_MT_Ilosciowe();
-                tableCOMFORT_RET_MT_ILOLink16 = new MelvoNia.Model.TableCOMFORT_RET_MT_ILO();
-                tableComfort_MT_IloPozLink35 = new MelvoNia.Model.TableComfort_MT_IloPoz();
-                tableDokOperWypLink45 = new MelvoNia.Model.TableDokOperWyp();
+                tableComfort_MT_Ilosciowe = new LannoDex.TableComfort_MT_Ilosciowe();
+                tableCOMFORT_RET_MT_ILOLink16 = new LannoDex.TableCOMFORT_RET_MT_ILO();
+                tableComfort_MT_IloPozLink35 = new LannoDex.TableComfort_MT_IloPoz();
+                tableDokOperWypLink45 = new LannoDex.TableDokOperWyp();
                 // The lookup sources are cleared before being rebuilt. A handler that fires during
                 // setup then finds null and does nothing.
                 this.DataSourcetableComfort_MT_Ilosciowe = null;

@@ -9,7 +9,7 @@ namespace MelvoNia.Centruj_tekst_PROC {
   /// Centres RET_Tekst within PAR_Szer places using the PAR_Znak fill character. The result is
   /// returned in RET_Tekst, which is both input and output.
   /// </summary>
-  public class Centruj_tekst_PROC : AllPrograms.ICentruj_tekst_PROC {
+  public class Centruj_tekst_PROC : EMat.AllPrograms.ICentruj_tekst_PROC {
     public ExecutionControl executionControl;
     public FieldStack reflect;
     public bool isDirty_RET_Tekst;

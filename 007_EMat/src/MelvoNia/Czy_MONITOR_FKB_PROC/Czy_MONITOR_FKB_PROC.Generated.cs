@@ -4,13 +4,13 @@ namespace MelvoNia.Czy_MONITOR_FKB_PROC
     using System.Collections.Generic;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using MelvoNia.AllPrograms;
+    using EMat.AllPrograms;
     using MelvoNia.Attr;
     using KMPRuntime.Auth;
-    using MelvoNia.Const;
+    using EMat.Const;
     using MelvoNia.PreDef;
     using KMPRuntime.Business;
-    using MelvoNia.Model;
+    using LannoDex;
     using KMPRuntime.Table;
     using MelvoNia.Czy_MONITOR_FKB_PROC;
     using Val = Const.Val;
@@ -21,7 +21,7 @@ namespace MelvoNia.Czy_MONITOR_FKB_PROC
     /// P_Czy_brak_komunika_ is false, shows a no-permission message; the results are left in
     /// RET_Czy_monitor_ and RET_Czy_monitor_1_.
     /// </summary>
-    public class Czy_MONITOR_FKB_PROC : MelvoNia.AllPrograms.ICzy_MONITOR_FKB_PROC
+    public class Czy_MONITOR_FKB_PROC : EMat.AllPrograms.ICzy_MONITOR_FKB_PROC
     {
         
         private const string format_RET_Czy_monitor_ = "X";
@@ -49,7 +49,7 @@ namespace MelvoNia.Czy_MONITOR_FKB_PROC
         [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         
-        public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
         
         private System.EventHandler dic;
         
@@ -296,7 +296,7 @@ namespace MelvoNia.Czy_MONITOR_FKB_PROC
             {
                 // The message program is kept in a field so that Terminate, CloseForm and
                 // ProcessKeys can reach it later; it stays null when no message was shown.
-                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                 ProgiKomunikat_Plus_zabezp_.Run("Nie masz uprawnień do uruchomienia tej funkcji !!!", true);
             }
         }

@@ -34,13 +34,13 @@ namespace MelvoNia.Czy_konto_ma_urzadz_PROC {
     using KMPRuntime.Communication;
     using KMPRuntime.Network;
     using KMPRuntime.Market.Coinbase;
-    using MelvoNia.Model;
+    using LannoDex;
     using f = KMPRuntime.Lang.Formatter;
     using AllProgramsBase;
     using AllPrograms;
     using ProgramBase;
     
-    public class Czy_konto_ma_urzadz_PROC : MelvoNia.AllPrograms.ICzy_konto_ma_urzadz_PROC
+    public class Czy_konto_ma_urzadz_PROC : EMat.AllPrograms.ICzy_konto_ma_urzadz_PROC
     {
         
         public ExecutionControl executionControl;

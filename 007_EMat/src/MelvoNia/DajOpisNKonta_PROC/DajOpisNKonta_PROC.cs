@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
@@ -13,8 +13,8 @@ namespace MelvoNia.DajOpisNKonta_PROC
   {
     #region links
 
-    private MelvoNia.Model.DataNTPK_Konto data_P_Konto = new MelvoNia.Model.DataNTPK_Konto();
-    public virtual MelvoNia.Model.DataNTPK_Konto P_Konto { get { return data_P_Konto; } }
+    private LannoDex.DataNTPK_Konto data_P_Konto = new LannoDex.DataNTPK_Konto();
+    public virtual LannoDex.DataNTPK_Konto P_Konto { get { return data_P_Konto; } }
 
     #endregion
 
@@ -98,7 +98,7 @@ namespace MelvoNia.DajOpisNKonta_PROC
 
     DataEngine DataSource3tableNTpkKonwersja;
 
-    public MelvoNia.Model.TableNTpkKonwersja tableNTpkKonwersjaLink3 = new MelvoNia.Model.TableNTpkKonwersja();
+    public LannoDex.TableNTpkKonwersja tableNTpkKonwersjaLink3 = new LannoDex.TableNTpkKonwersja();
 
     void InitDatabase()
     {

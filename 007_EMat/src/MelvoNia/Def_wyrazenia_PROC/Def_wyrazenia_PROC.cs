@@ -10,8 +10,8 @@ namespace MelvoNia.Def_wyrazenia_PROC {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using MelvoNia.AllPrograms;
-	using MelvoNia.Model;
+	using EMat.AllPrograms;
+	using LannoDex;
 
 	public class Def_wyrazenia_PROC : Form, IDef_wyrazenia_PROC {
 

@@ -7,8 +7,8 @@ namespace MelvoNia.Def_wyrazenia_PROC
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	
-	using MelvoNia.Model;
-	using MelvoNia.AllPrograms;
+	using LannoDex;
+	using EMat.AllPrograms;
 	
 	/// <summary>
 	/// A task with one row that sets a flag on its parent and queues an Esc key. It then runs a

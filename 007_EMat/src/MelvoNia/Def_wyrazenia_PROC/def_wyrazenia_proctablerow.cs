@@ -8,8 +8,8 @@ namespace MelvoNia.Def_wyrazenia_PROC
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	
-	using MelvoNia.Model;
-	using MelvoNia.AllPrograms;
+	using LannoDex;
+	using EMat.AllPrograms;
 	
 	/// <summary>
 	/// A single row of the definition table. It shows the sequence number and the column or

@@ -10,7 +10,7 @@ namespace MelvoNia.Definicja_przegladarki_PROC
     using KMPRuntime.Database;
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
-    using MelvoNia.Model;
+    using LannoDex;
     
     /// <summary>
     /// Writes one column definition for the current base and symbol, keyed by the field chosen in

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Runtime.CompilerServices;
 
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
@@ -19,12 +19,12 @@ public class BrowseTable_9 : UserControl
     private const string format_KL_NazwaTematycznie = "XXXXXXXXXXXXXXXXX";
     private const string format_KL_Warunek = "XXXXXXXXXX";
 
-    public MelvoNia.Model.TableROB_Definicja tableROB_Definicja = new MelvoNia.Model.TableROB_Definicja();
-    public MelvoNia.Model.TableDefPrzegl tableDefPrzeglLink10 = new MelvoNia.Model.TableDefPrzegl();
-    public MelvoNia.Model.TableROB_Definicja tableROB_DefinicjaLink27 = new MelvoNia.Model.TableROB_Definicja();
-    public MelvoNia.Model.TableDefPrzegl tableDefPrzeglLink32 = new MelvoNia.Model.TableDefPrzegl();
-    public MelvoNia.Model.TableROB_Definicja tableROB_DefinicjaLink39 = new MelvoNia.Model.TableROB_Definicja();
-    public MelvoNia.Model.TableDefPrzegl tableDefPrzeglLink44 = new MelvoNia.Model.TableDefPrzegl();
+    public LannoDex.TableROB_Definicja tableROB_Definicja = new LannoDex.TableROB_Definicja();
+    public LannoDex.TableDefPrzegl tableDefPrzeglLink10 = new LannoDex.TableDefPrzegl();
+    public LannoDex.TableROB_Definicja tableROB_DefinicjaLink27 = new LannoDex.TableROB_Definicja();
+    public LannoDex.TableDefPrzegl tableDefPrzeglLink32 = new LannoDex.TableDefPrzegl();
+    public LannoDex.TableROB_Definicja tableROB_DefinicjaLink39 = new LannoDex.TableROB_Definicja();
+    public LannoDex.TableDefPrzegl tableDefPrzeglLink44 = new LannoDex.TableDefPrzegl();
     public string field_KL_Enter = Language.ZeroStr(@"", format_KL_Enter);
     public string field_KL_NazwaTematycznie = Language.ZeroStr(@"", format_KL_NazwaTematycznie);
     public string field_KL_Warunek = Language.ZeroStr(@"", format_KL_Warunek);
@@ -907,12 +907,12 @@ public class BrowseTable_9 : UserControl
         if ( dbInit )
         {
             TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-            tableROB_Definicja = new MelvoNia.Model.TableROB_Definicja();
-            tableDefPrzeglLink10 = new MelvoNia.Model.TableDefPrzegl();
-            tableROB_DefinicjaLink27 = new MelvoNia.Model.TableROB_Definicja();
-            tableDefPrzeglLink32 = new MelvoNia.Model.TableDefPrzegl();
-            tableROB_DefinicjaLink39 = new MelvoNia.Model.TableROB_Definicja();
-            tableDefPrzeglLink44 = new MelvoNia.Model.TableDefPrzegl();
+            tableROB_Definicja = new LannoDex.TableROB_Definicja();
+            tableDefPrzeglLink10 = new LannoDex.TableDefPrzegl();
+            tableROB_DefinicjaLink27 = new LannoDex.TableROB_Definicja();
+            tableDefPrzeglLink32 = new LannoDex.TableDefPrzegl();
+            tableROB_DefinicjaLink39 = new LannoDex.TableROB_Definicja();
+            tableDefPrzeglLink44 = new LannoDex.TableDefPrzegl();
             DataSourcetableROB_Definicja = null;
             DataSource10tableDefPrzegl = null;
             DataSource27tableROB_Definicja = null;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 #pragma warning disable CS0219 // local variable assigned but not used
 #pragma warning disable CS0162 // unreachable code detected
 

@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using MelvoNia.Project;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.Definicja_przegladarki_PROC;
 
 namespace MelvoNia.Definicja_przegladarki_PROC

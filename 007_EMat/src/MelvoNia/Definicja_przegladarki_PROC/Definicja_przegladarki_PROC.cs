@@ -3,8 +3,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using MelvoNia.Project;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Definicja_przegladarki_PROC
 {
@@ -13,7 +13,7 @@ namespace MelvoNia.Definicja_przegladarki_PROC
 	/// file, reads fields, then repeats the browse screen until the user stops changing it, and
 	/// deletes the work file at the end.
 	/// </summary>
-	public class Definicja_przegladarki_PROC: MelvoNia.AllPrograms.IDefinicja_przegladarki_PROC
+	public class Definicja_przegladarki_PROC: EMat.AllPrograms.IDefinicja_przegladarki_PROC
 	{
 		private const string format_P_BAZA = "UUUUUU";
 		private const string format_RET_Byly_zmiany_wyr_ = "X";

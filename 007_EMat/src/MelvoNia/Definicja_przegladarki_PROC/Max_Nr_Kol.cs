@@ -9,7 +9,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using System.Collections;
 using System.Data.OleDb;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Definicja_przegladarki_PROC
 {

@@ -9,7 +9,7 @@ namespace MelvoNia.Definicja_przegladarki_PROC
     using KMPRuntime.Database;
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
-    using MelvoNia.Model;
+    using LannoDex;
     
     /// <summary>
     /// Renumbers the remaining numbered columns 1, 2, 3... in key order, closing gaps left by

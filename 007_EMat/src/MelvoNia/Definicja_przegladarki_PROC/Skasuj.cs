@@ -9,7 +9,7 @@ namespace MelvoNia.Definicja_przegladarki_PROC
     using KMPRuntime.Database;
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
-    using MelvoNia.Model;
+    using LannoDex;
     
     /// <summary>
     /// Walks every column of the current base and symbol and, in update mode, deletes plain entries

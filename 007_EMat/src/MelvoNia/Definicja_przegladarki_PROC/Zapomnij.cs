@@ -8,7 +8,7 @@ using KMPRuntime.Color;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
-using MelvoNia.Model;
+using LannoDex;
 using IxreRen;
 
 namespace MelvoNia.Definicja_przegladarki_PROC

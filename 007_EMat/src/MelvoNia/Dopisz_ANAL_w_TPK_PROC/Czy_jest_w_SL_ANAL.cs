@@ -3,7 +3,7 @@ using Drawing = System.Drawing;
 using Threading = System.Threading;
 using VisualComponents = KMPRuntime.VisualComponents;
 using Attribute = KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.Dopisz_ANAL_w_TPK_PROC
 {
   /// <summary>

@@ -5,14 +5,14 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 /// <summary>
 /// Checks whether an analytic account exists in the chart of accounts for the given synthetic,
 /// subsidiary and analytic numbers. If it is missing but found in the analytic dictionary, it
 /// appends it, asking the user first when P_Czy_pytac_ is set. RET_Wynik_operacji is true only when
 /// the append ran.
 /// </summary>
-public class Dopisz_ANAL_w_TPK_PROC : MelvoNia.AllPrograms.IDopisz_ANAL_w_TPK_PROC
+public class Dopisz_ANAL_w_TPK_PROC : EMat.AllPrograms.IDopisz_ANAL_w_TPK_PROC
 {
 	private const string format_RET_Wynik_operacji = "X";
 	private const string format_P_Czy_pytac_ = "X";
@@ -39,11 +39,11 @@ public class Dopisz_ANAL_w_TPK_PROC : MelvoNia.AllPrograms.IDopisz_ANAL_w_TPK_PR
 	public ViewMagicTPK viewMagicTPKLink20 = new ViewMagicTPK();
 	public Append TaskAppend;
 	public Czy_jest_w_SL_ANAL TaskCzy_jest_w_SL_ANAL;
-	public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-	private Model.DataKonto_synt_ data_P_Synt = new Model.DataKonto_synt_();
-	private Model.DataKonto_subs_ data_P_Subs = new Model.DataKonto_subs_();
-	private Model.DataKonto_anal_ data_P_Anal = new Model.DataKonto_anal_();
-	private Model.DataNZ_konta data_v_Nazwa_kontrahenta = new Model.DataNZ_konta();
+	public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+	private LannoDex.DataKonto_synt_ data_P_Synt = new LannoDex.DataKonto_synt_();
+	private LannoDex.DataKonto_subs_ data_P_Subs = new LannoDex.DataKonto_subs_();
+	private LannoDex.DataKonto_anal_ data_P_Anal = new LannoDex.DataKonto_anal_();
+	private LannoDex.DataNZ_konta data_v_Nazwa_kontrahenta = new LannoDex.DataNZ_konta();
 	
 	public Dopisz_ANAL_w_TPK_PROC()
 	{
@@ -56,7 +56,7 @@ public class Dopisz_ANAL_w_TPK_PROC : MelvoNia.AllPrograms.IDopisz_ANAL_w_TPK_PR
 		RegisterFields();
 	}
 	
-	public virtual Model.DataKonto_synt_ P_Synt
+	public virtual LannoDex.DataKonto_synt_ P_Synt
 	{
 		get
 		{
@@ -64,7 +64,7 @@ public class Dopisz_ANAL_w_TPK_PROC : MelvoNia.AllPrograms.IDopisz_ANAL_w_TPK_PR
 		}
 	}
 	
-	public virtual Model.DataKonto_subs_ P_Subs
+	public virtual LannoDex.DataKonto_subs_ P_Subs
 	{
 		get
 		{
@@ -72,7 +72,7 @@ public class Dopisz_ANAL_w_TPK_PROC : MelvoNia.AllPrograms.IDopisz_ANAL_w_TPK_PR
 		}
 	}
 	
-	public virtual Model.DataKonto_anal_ P_Anal
+	public virtual LannoDex.DataKonto_anal_ P_Anal
 	{
 		get
 		{
@@ -280,7 +280,7 @@ public class Dopisz_ANAL_w_TPK_PROC : MelvoNia.AllPrograms.IDopisz_ANAL_w_TPK_PR
 	
 	public event EventHandler eventUpdate_v_POM_Log;
 	
-	public virtual Model.DataNZ_konta v_Nazwa_kontrahenta
+	public virtual LannoDex.DataNZ_konta v_Nazwa_kontrahenta
 	{
 		get
 		{
@@ -500,7 +500,7 @@ public class Dopisz_ANAL_w_TPK_PROC : MelvoNia.AllPrograms.IDopisz_ANAL_w_TPK_PR
 				// P_Czy_pytac_ is set, the user's answer replaces it.
 				v_POM_Log = true;
 				if(P_Czy_pytac_) {
-					ProgiTN_decyzja = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+					ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 					// The current v_POM_Log (true here) is passed as the initial answer, so the
 					// dialog starts on "yes".
 					ProgiTN_decyzja.Run("Brak kontrahenta !!!&Czy dopisać ?", new bool?(v_POM_Log), new bool?(true), new bool?(true));

@@ -4,14 +4,14 @@ using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Dopisz_DRUKARKE_PROC
 {
 	/// <summary>
 	/// Makes sure a printer name is set, defaulting to "KOPIA", then runs the printer entry step.
 	/// </summary>
-	public class Dopisz_DRUKARKE_PROC: MelvoNia.AllPrograms.IDopisz_DRUKARKE_PROC
+	public class Dopisz_DRUKARKE_PROC: EMat.AllPrograms.IDopisz_DRUKARKE_PROC
 	{
 		public ExecutionControl executionControl;
 

@@ -4,8 +4,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 
 
@@ -25,7 +25,7 @@ namespace MelvoNia.Edycja_Konta_123_PROC {
 		public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
 		// Declared database fields
-		public MelvoNia.Model.TableKonto_zdarzenie tableKonto_zdarzenieLink0 = new MelvoNia.Model.TableKonto_zdarzenie();
+		public LannoDex.TableKonto_zdarzenie tableKonto_zdarzenieLink0 = new LannoDex.TableKonto_zdarzenie();
 
 		// ========================================================================
 		// Constructor/Destructor

@@ -10,7 +10,7 @@ using KMPRuntime.BO;
 using KMPRuntime.Collections;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Etykieta_zlecenia_A_PROC
 {

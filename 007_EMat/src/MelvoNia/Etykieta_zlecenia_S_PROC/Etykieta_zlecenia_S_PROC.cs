@@ -12,7 +12,7 @@ namespace MelvoNia.Etykieta_zlecenia_S_PROC {
 /// <summary>
 /// A deklarować klasę Etykieta_zlecenia_S_PROC.
 /// </summary>
-public partial class Etykieta_zlecenia_S_PROC : Form, AllPrograms.IEtykieta_zlecenia_S_PROC {
+public partial class Etykieta_zlecenia_S_PROC : Form, EMat.AllPrograms.IEtykieta_zlecenia_S_PROC {
 
 	#region Event handlers
 

@@ -89,7 +89,7 @@ namespace MelvoNia.Generacja_PROC {
 
     public KMPRuntime.Flow.ExecutionControl executionControl;
 
-    public MelvoNia.Model.TableROB_OpisWyborUstaw tableROB_OpisWyborUstawLink3 = new MelvoNia.Model.TableROB_OpisWyborUstaw();
+    public LannoDex.TableROB_OpisWyborUstaw tableROB_OpisWyborUstawLink3 = new LannoDex.TableROB_OpisWyborUstaw();
 
     public FieldStack reflect;
 
@@ -617,7 +617,7 @@ namespace MelvoNia.Generacja_PROC {
     [ParentProgram(false, true)]
     public Drukarka parent;
 
-    private MelvoNia.Model.DataLinia_wydruku data_v_Linia = new MelvoNia.Model.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_Linia = new LannoDex.DataLinia_wydruku();
 
     public Pisz_LINIE_MAGIC_INI_1()
     {
@@ -630,7 +630,7 @@ namespace MelvoNia.Generacja_PROC {
       RegisterFields();
     }
 
-    public virtual MelvoNia.Model.DataLinia_wydruku v_Linia {
+    public virtual LannoDex.DataLinia_wydruku v_Linia {
       get { return data_v_Linia; }
     }
 
@@ -747,7 +747,7 @@ namespace MelvoNia.Generacja_PROC {
     [ParentProgram(false, true)]
     public TW_INI parent;
 
-    private MelvoNia.Model.DataLinia_wydruku data_v_Linia = new MelvoNia.Model.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_Linia = new LannoDex.DataLinia_wydruku();
 
     public Pisz_LINIE_MAGIC_INI()
     {
@@ -760,7 +760,7 @@ namespace MelvoNia.Generacja_PROC {
       RegisterFields();
     }
 
-    public virtual MelvoNia.Model.DataLinia_wydruku v_Linia {
+    public virtual LannoDex.DataLinia_wydruku v_Linia {
       get { return data_v_Linia; }
     }
 

@@ -8,7 +8,7 @@ namespace MelvoNia.Generacja_PROC
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using MelvoNia.Model;
+    using LannoDex;
 
     public class TW_INI
     {

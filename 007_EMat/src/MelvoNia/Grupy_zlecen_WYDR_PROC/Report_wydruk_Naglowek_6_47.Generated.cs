@@ -3,13 +3,13 @@ namespace MelvoNia.Grupy_zlecen_WYDR_PROC
     using System.Windows.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using MelvoNia.AllPrograms;
+    using EMat.AllPrograms;
     using MelvoNia.Attr;
     using KMPRuntime.Auth;
-    using MelvoNia.Const;
+    using EMat.Const;
     using MelvoNia.PreDef;
     using KMPRuntime.Business;
-    using MelvoNia.Model;
+    using LannoDex;
     using KMPRuntime.Table;
     using MelvoNia.Grupy_zlecen_WYDR_PROC;
     using Val = Const.Val;

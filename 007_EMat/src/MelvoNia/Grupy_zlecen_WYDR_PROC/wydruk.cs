@@ -12,8 +12,8 @@ using KMPRuntime.Grid;
 using KMPRuntime.Menu;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 using ReportValue = System.String;
 
 namespace MelvoNia.Grupy_zlecen_WYDR_PROC
@@ -147,7 +147,7 @@ namespace MelvoNia.Grupy_zlecen_WYDR_PROC
     /// <summary>
     /// Running program object RUNStopka_wydruku_IXREREN calling program Stopka_wydruku_IXREREN
     /// </summary>
-    public IStopka_wydruku_IXREREN ProgStopka_wydruku_IXREREN;
+    public IStopka_wydruku_EMAT_PROC ProgStopka_wydruku_IXREREN;
 
     /// <summary>
     /// Running program object RunNagl_strony_linia_2_PROC calling program Nagl_strony_linia_2_PROC
@@ -714,7 +714,7 @@ namespace MelvoNia.Grupy_zlecen_WYDR_PROC
     /// </summary>
     private void TaskFinalize()
     {
-      ProgStopka_wydruku_IXREREN = ClassRepository.Repository.Provide<IStopka_wydruku_IXREREN>(this);
+      ProgStopka_wydruku_IXREREN = ClassRepository.Repository.Provide<IStopka_wydruku_EMAT_PROC>(this);
       ProgStopka_wydruku_IXREREN.Run(
         parent.VS_Szer_wydr_,
         V_naglowek_6.Linia_wydruku

@@ -2,7 +2,7 @@ namespace MelvoNia.Kartoteka_wypos_F4_F5_PROC
 {
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using MelvoNia.AllPrograms;
+    using EMat.AllPrograms;
 
     public partial class Kartoteka_wypos_F4_F5_PROC : System.Windows.Forms.Form, IKartoteka_wypos_F4_F5_PROC
     {

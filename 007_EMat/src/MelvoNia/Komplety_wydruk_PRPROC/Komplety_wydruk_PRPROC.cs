@@ -5,7 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using MelvoNia.System;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.Procedury;
 
 namespace MelvoNia.Komplety_wydruk_PRPROC

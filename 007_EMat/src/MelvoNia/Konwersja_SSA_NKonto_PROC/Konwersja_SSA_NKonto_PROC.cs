@@ -5,7 +5,7 @@ namespace MelvoNia.Konwersja_SSA_NKonto_PROC {
     /// Maps an old main/sub/detail account to a new chart entry. It returns the account, name,
     /// period and postable flag, or a "missing" marker built from the old number.
     /// </summary>
-    public class Konwersja_SSA_NKonto_PROC : MelvoNia.AllPrograms.IKonwersja_SSA_NKonto_PROC {
+    public class Konwersja_SSA_NKonto_PROC : EMat.AllPrograms.IKonwersja_SSA_NKonto_PROC {
         
         private const string format_RET_Nazwa = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         
@@ -67,24 +67,24 @@ namespace MelvoNia.Konwersja_SSA_NKonto_PROC {
         
         /// <summary>Database table link declaration.
         /// Instance has to be initiated with new() before use.</summary>
-        public MelvoNia.Model.TableNTpkKonwersja tableNTpkKonwersjaLink8 = new MelvoNia.Model.TableNTpkKonwersja();
+        public LannoDex.TableNTpkKonwersja tableNTpkKonwersjaLink8 = new LannoDex.TableNTpkKonwersja();
         
         /// <summary>Database table link declaration.
         /// Instance has to be initiated with new() before use.</summary>
-        public MelvoNia.Model.TableXTPKOpis tableXTPKOpisLink15 = new MelvoNia.Model.TableXTPKOpis();
+        public LannoDex.TableXTPKOpis tableXTPKOpisLink15 = new LannoDex.TableXTPKOpis();
         
         /// <summary>Action object.</summary>
-        public MelvoNia.AllPrograms.ICzy_nowa_NTPK_PROC ProgCzy_nowa_NTPK_PROC;
+        public EMat.AllPrograms.ICzy_nowa_NTPK_PROC ProgCzy_nowa_NTPK_PROC;
         
         public string field_RET_Nazwa = KMPRuntime.Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
         
-        private MelvoNia.Model.DataKonto_synt_ data_P_Synt = new MelvoNia.Model.DataKonto_synt_();
+        private LannoDex.DataKonto_synt_ data_P_Synt = new LannoDex.DataKonto_synt_();
         
-        private MelvoNia.Model.DataKonto_subs_ data_P_Subs = new MelvoNia.Model.DataKonto_subs_();
+        private LannoDex.DataKonto_subs_ data_P_Subs = new LannoDex.DataKonto_subs_();
         
-        private MelvoNia.Model.DataKonto_anal_ data_P_Anal = new MelvoNia.Model.DataKonto_anal_();
+        private LannoDex.DataKonto_anal_ data_P_Anal = new LannoDex.DataKonto_anal_();
         
-        private MelvoNia.Model.DataNTPK_Konto data_RET_Konto = new MelvoNia.Model.DataNTPK_Konto();
+        private LannoDex.DataNTPK_Konto data_RET_Konto = new LannoDex.DataNTPK_Konto();
         
         private System.EventHandler handlerUpdate_RET_Nazwa;
         
@@ -108,28 +108,28 @@ namespace MelvoNia.Konwersja_SSA_NKonto_PROC {
         }
         
         /// <summary>Data object registered in program stack.</summary>
-        public virtual MelvoNia.Model.DataKonto_synt_ P_Synt {
+        public virtual LannoDex.DataKonto_synt_ P_Synt {
             get {
                 return data_P_Synt;
             }
         }
         
         /// <summary>Data object registered in program stack.</summary>
-        public virtual MelvoNia.Model.DataKonto_subs_ P_Subs {
+        public virtual LannoDex.DataKonto_subs_ P_Subs {
             get {
                 return data_P_Subs;
             }
         }
         
         /// <summary>Data object registered in program stack.</summary>
-        public virtual MelvoNia.Model.DataKonto_anal_ P_Anal {
+        public virtual LannoDex.DataKonto_anal_ P_Anal {
             get {
                 return data_P_Anal;
             }
         }
         
         /// <summary>Data object registered in program stack.</summary>
-        public virtual MelvoNia.Model.DataNTPK_Konto RET_Konto {
+        public virtual LannoDex.DataNTPK_Konto RET_Konto {
             get {
                 return data_RET_Konto;
             }
@@ -635,7 +635,7 @@ namespace MelvoNia.Konwersja_SSA_NKonto_PROC {
         /// that finds nothing does not return stale caller values.
         /// </summary>
         private void TaskInitialize() {
-            ProgCzy_nowa_NTPK_PROC = ((MelvoNia.AllPrograms.ICzy_nowa_NTPK_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ICzy_nowa_NTPK_PROC>(this)));
+            ProgCzy_nowa_NTPK_PROC = ((EMat.AllPrograms.ICzy_nowa_NTPK_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ICzy_nowa_NTPK_PROC>(this)));
             ProgCzy_nowa_NTPK_PROC.Run(v_Nowa_NTPK);
             v_Nowa_NTPK = ProgCzy_nowa_NTPK_PROC.RET_Czy_nowe_TPK_;
             if (v_Nowa_NTPK) {

@@ -4,7 +4,7 @@ namespace MelvoNia.Kopia_definicji_PROC {
     /// and hands its identifier back through PARRET_Definicja. One instance drives one pass; the
     /// nested tasks it creates are kept in fields so Terminate and CloseForm can reach them.
     /// </summary>
-    public class Kopia_definicji_PROC : MelvoNia.AllPrograms.IKopia_definicji_PROC {
+    public class Kopia_definicji_PROC : EMat.AllPrograms.IKopia_definicji_PROC {
         private const string format_PARRET_BAZA = "UUUUUU";
         private const string format_PAR_nie_pytaj = "X";
         private const string format_v_nowa_Nazwa = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
@@ -22,14 +22,14 @@ namespace MelvoNia.Kopia_definicji_PROC {
         public MelvoNia.Kopia_definicji_PROC.Kopia_online TaskKopia_online;
         public MelvoNia.Kopia_definicji_PROC.Definicja TaskDefinicja;
         public MelvoNia.Kopia_definicji_PROC.Przepisz TaskPrzepisz;
-        public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+        public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
         private System.EventHandler handler_PARRET_BAZA;
         private System.EventHandler handler_PAR_nie_pytaj;
         private System.EventHandler handler_v_nowa_Nazwa;
         private System.EventHandler handler_v_odp;
         public string field_PARRET_BAZA = KMPRuntime.Lang.Language.ZeroStr("", "UUUUUU");
-        private MelvoNia.Model.DataOperator data_PARRET_Definicja = new MelvoNia.Model.DataOperator();
-        private MelvoNia.Model.DataOperator data_v_nowa_Defnicja = new MelvoNia.Model.DataOperator();
+        private LannoDex.DataOperator data_PARRET_Definicja = new LannoDex.DataOperator();
+        private LannoDex.DataOperator data_v_nowa_Defnicja = new LannoDex.DataOperator();
         public string field_v_nowa_Nazwa = KMPRuntime.Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
         public Kopia_definicji_PROC() {
             RegisterFields();
@@ -60,7 +60,7 @@ namespace MelvoNia.Kopia_definicji_PROC {
                 }
             }
         }
-        public virtual MelvoNia.Model.DataOperator PARRET_Definicja {
+        public virtual LannoDex.DataOperator PARRET_Definicja {
             get {
                 return data_PARRET_Definicja;
             }
@@ -92,7 +92,7 @@ namespace MelvoNia.Kopia_definicji_PROC {
                 PAR_nie_pytaj = KMPRuntime.Lang.Language.ValBool(value, format_PAR_nie_pytaj, null, false);
             }
         }
-        public virtual MelvoNia.Model.DataOperator v_nowa_Defnicja {
+        public virtual LannoDex.DataOperator v_nowa_Defnicja {
             get {
                 return data_v_nowa_Defnicja;
             }
@@ -250,7 +250,7 @@ namespace MelvoNia.Kopia_definicji_PROC {
             if (!PAR_nie_pytaj) {
                 // The decision program is fetched from the repository only when it is needed, so
                 // it stays null when PAR_nie_pytaj is set.
-                ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+                ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
                 // The current v_odp is passed as the dialog's starting answer, and its result then
                 // overwrites v_odp.
                 ProgiTN_decyzja.Run("Definicja, którą modyfikujesz nie należy do Ciebie.&Czy chcesz utworzyć własną kopię?", v_odp);

@@ -11,9 +11,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Util;
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using EMat.Main_Program;
+using LannoDex;
 using System.Runtime.CompilerServices;
 
 #pragma warning disable 1591

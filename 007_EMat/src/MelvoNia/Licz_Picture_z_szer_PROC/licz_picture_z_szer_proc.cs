@@ -10,8 +10,8 @@ namespace MelvoNia.Licz_Picture_z_szer_PROC
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	
-	using MelvoNia.Model;
-	using MelvoNia.AllPrograms;
+	using LannoDex;
+	using EMat.AllPrograms;
 	
 	/// <summary>
 	/// Works out a new numeric display pattern from an old one when a column width changes. The

@@ -11,8 +11,8 @@ using KMPRuntime.Form;
 using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Lib;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Licz_szer_z_Picture_PROC {
     public class Licz_szer_z_Picture_PROC : ILicz_szer_z_Picture_PROC {

@@ -13,17 +13,17 @@ namespace MelvoNia.Linia_slowa_PROC
 /// Builds RET_Linia by walking one operator's W_Slowa entries upward from PAR_Nr, appending each
 /// word followed by a comma; the walk itself runs in Petla.
 /// </summary>
-public class Linia_slowa_PROC : MelvoNia.AllPrograms.ILinia_slowa_PROC
+public class Linia_slowa_PROC : EMat.AllPrograms.ILinia_slowa_PROC
 {
     public ExecutionControl executionControl;
     public FieldStack reflect;
     [KMPRuntime.Attribute.ParentProgram(true, true)]
     public System.Object parent;
     public MelvoNia.Linia_slowa_PROC.Petla TaskPetla;
-    private MelvoNia.Model.DataKonto_anal_ data_PAR_Nr = new MelvoNia.Model.DataKonto_anal_();
-    private MelvoNia.Model.DataLinia_wydruku data_RET_Linia = new MelvoNia.Model.DataLinia_wydruku();
-    private MelvoNia.Model.DataOperator data_PAR_Operator = new MelvoNia.Model.DataOperator();
-    private MelvoNia.Model.DataKonto_anal_ data_v_akt_nr = new MelvoNia.Model.DataKonto_anal_();
+    private LannoDex.DataKonto_anal_ data_PAR_Nr = new LannoDex.DataKonto_anal_();
+    private LannoDex.DataLinia_wydruku data_RET_Linia = new LannoDex.DataLinia_wydruku();
+    private LannoDex.DataOperator data_PAR_Operator = new LannoDex.DataOperator();
+    private LannoDex.DataKonto_anal_ data_v_akt_nr = new LannoDex.DataKonto_anal_();
     public Linia_slowa_PROC()
     {
         RegisterFields();
@@ -35,7 +35,7 @@ public class Linia_slowa_PROC : MelvoNia.AllPrograms.ILinia_slowa_PROC
         RegisterFields();
     }
 
-    public virtual MelvoNia.Model.DataKonto_anal_ PAR_Nr
+    public virtual LannoDex.DataKonto_anal_ PAR_Nr
     {
         get
         {
@@ -44,7 +44,7 @@ public class Linia_slowa_PROC : MelvoNia.AllPrograms.ILinia_slowa_PROC
 
     }
 
-    public virtual MelvoNia.Model.DataLinia_wydruku RET_Linia
+    public virtual LannoDex.DataLinia_wydruku RET_Linia
     {
         get
         {
@@ -53,7 +53,7 @@ public class Linia_slowa_PROC : MelvoNia.AllPrograms.ILinia_slowa_PROC
 
     }
 
-    public virtual MelvoNia.Model.DataOperator PAR_Operator
+    public virtual LannoDex.DataOperator PAR_Operator
     {
         get
         {
@@ -62,7 +62,7 @@ public class Linia_slowa_PROC : MelvoNia.AllPrograms.ILinia_slowa_PROC
 
     }
 
-    public virtual MelvoNia.Model.DataKonto_anal_ v_akt_nr
+    public virtual LannoDex.DataKonto_anal_ v_akt_nr
     {
         get
         {

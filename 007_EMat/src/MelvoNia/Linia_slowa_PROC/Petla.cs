@@ -19,7 +19,7 @@ public class Petla
     [KMPRuntime.Attribute.ParentProgram(false, true)]
     public MelvoNia.Linia_slowa_PROC.Linia_slowa_PROC parent = null;
     private DataEngine DataSource0tableW_Slowa = null;
-    public MelvoNia.Model.TableW_Slowa tableW_SlowaLink0 = new MelvoNia.Model.TableW_Slowa();
+    public LannoDex.TableW_Slowa tableW_SlowaLink0 = new LannoDex.TableW_Slowa();
     public Petla()
     {
         RegisterFields();

@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 using System.Collections;
 using System.Data;
 

@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 using System.Collections;
 
 namespace MelvoNia.Link_SMPK2_PROC
@@ -13,7 +13,7 @@ namespace MelvoNia.Link_SMPK2_PROC
     /// runs only while no match has been found, so the account is retried in shortened form until
     /// Link sets v_KONIEC_.
     /// </summary>
-    public class Link_SMPK2_PROC : MelvoNia.AllPrograms.ILink_SMPK2_PROC
+    public class Link_SMPK2_PROC : EMat.AllPrograms.ILink_SMPK2_PROC
     {
         public ExecutionControl executionControl;
         public FieldStack reflect;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Database.Constraints;

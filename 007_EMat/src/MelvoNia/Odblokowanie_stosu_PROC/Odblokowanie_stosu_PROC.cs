@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using MelvoNia.Model;
+using LannoDex;
 
 
 namespace MelvoNia.Odblokowanie_stosu_PROC
@@ -15,7 +15,7 @@ namespace MelvoNia.Odblokowanie_stosu_PROC
 	/// Releases the "STOS" lock. In update mode it deletes the row only when Oper matches the
 	/// current operator, so another operator's lock is kept.
 	/// </summary>
-	public class Odblokowanie_stosu_PROC : MelvoNia.AllPrograms.IOdblokowanie_stosu_PROC
+	public class Odblokowanie_stosu_PROC : EMat.AllPrograms.IOdblokowanie_stosu_PROC
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;

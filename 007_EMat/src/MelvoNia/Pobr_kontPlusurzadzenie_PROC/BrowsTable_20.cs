@@ -10,7 +10,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using MelvoNia;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Pobr_kontPlusurzadzenie_PROC
 {
@@ -41,10 +41,10 @@ namespace MelvoNia.Pobr_kontPlusurzadzenie_PROC
         private BrowsTable_20Row[] Rows;
         public BrowsTable_20Row SelectedRow;
 
-        public MelvoNia.Model.TableKonto_zdarzenie tableKonto_zdarzenie = new MelvoNia.Model.TableKonto_zdarzenie();
-        public MelvoNia.Model.TableGR_zdarzen tableGR_zdarzenLink4 = new MelvoNia.Model.TableGR_zdarzen();
-        public MelvoNia.Model.TableSL_zdarzen tableSL_zdarzenLink14 = new MelvoNia.Model.TableSL_zdarzen();
-        public MelvoNia.Model.TableKonto_zdarzenie tableKonto_zdarzenieLink23 = new MelvoNia.Model.TableKonto_zdarzenie();
+        public LannoDex.TableKonto_zdarzenie tableKonto_zdarzenie = new LannoDex.TableKonto_zdarzenie();
+        public LannoDex.TableGR_zdarzen tableGR_zdarzenLink4 = new LannoDex.TableGR_zdarzen();
+        public LannoDex.TableSL_zdarzen tableSL_zdarzenLink14 = new LannoDex.TableSL_zdarzen();
+        public LannoDex.TableKonto_zdarzenie tableKonto_zdarzenieLink23 = new LannoDex.TableKonto_zdarzenie();
 
         public bool dbInit = true;
 
@@ -521,10 +521,10 @@ namespace MelvoNia.Pobr_kontPlusurzadzenie_PROC
             if (this.dbInit == true)
             {
                 TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-                tableKonto_zdarzenie = new MelvoNia.Model.TableKonto_zdarzenie();
-                tableGR_zdarzenLink4 = new MelvoNia.Model.TableGR_zdarzen();
-                tableSL_zdarzenLink14 = new MelvoNia.Model.TableSL_zdarzen();
-                tableKonto_zdarzenieLink23 = new MelvoNia.Model.TableKonto_zdarzenie();
+                tableKonto_zdarzenie = new LannoDex.TableKonto_zdarzenie();
+                tableGR_zdarzenLink4 = new LannoDex.TableGR_zdarzen();
+                tableSL_zdarzenLink14 = new LannoDex.TableSL_zdarzen();
+                tableKonto_zdarzenieLink23 = new LannoDex.TableKonto_zdarzenie();
                 DataSourcetableKonto_zdarzenie = null;
                 DataSource4tableGR_zdarzen = null;
                 DataSource14tableSL_zdarzen = null;

@@ -12,9 +12,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
-using MelvoNia.Main_Program;
+using EMat.Main_Program;
 
 namespace MelvoNia.Pobr_kontPlusurzadzenie_PROC
 {
@@ -53,9 +53,9 @@ namespace MelvoNia.Pobr_kontPlusurzadzenie_PROC
         public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
         public IGR_Zdarzen_WYDRUK ProgGR_Zdarzen_WYDRUK;
 
-        public MelvoNia.Model.TableGR_zdarzen tableGR_zdarzenLink1 = new MelvoNia.Model.TableGR_zdarzen();
-        public MelvoNia.Model.TableSL_zdarzen tableSL_zdarzenLink8 = new MelvoNia.Model.TableSL_zdarzen();
-        public MelvoNia.Model.TableKonto_zdarzenie tableKonto_zdarzenieLink14 = new MelvoNia.Model.TableKonto_zdarzenie();
+        public LannoDex.TableGR_zdarzen tableGR_zdarzenLink1 = new LannoDex.TableGR_zdarzen();
+        public LannoDex.TableSL_zdarzen tableSL_zdarzenLink8 = new LannoDex.TableSL_zdarzen();
+        public LannoDex.TableKonto_zdarzenie tableKonto_zdarzenieLink14 = new LannoDex.TableKonto_zdarzenie();
 
         private System.EventHandler updatePOM_Grz, updatev_Jest_Zdarzenie, updatev_kl_ok, updatev_bylo_ok;
         /// <summary>
@@ -67,7 +67,7 @@ namespace MelvoNia.Pobr_kontPlusurzadzenie_PROC
         /// This instance is never replaced. RegisterUpdateHandlers and RegisterFields attach to it,
         /// so swapping it would leave them on the old object.
         /// </summary>
-        private MelvoNia.Model.DataSYMB_Zdarzenia data_POM_Zdarzenie = new MelvoNia.Model.DataSYMB_Zdarzenia();
+        private LannoDex.DataSYMB_Zdarzenia data_POM_Zdarzenie = new LannoDex.DataSYMB_Zdarzenia();
         public string field_v_kl_ok = Language.ZeroStr("", format_v_kl_ok);
 
         private System.ComponentModel.IContainer components;
@@ -130,7 +130,7 @@ namespace MelvoNia.Pobr_kontPlusurzadzenie_PROC
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataSYMB_Zdarzenia POM_Zdarzenie
+        public virtual LannoDex.DataSYMB_Zdarzenia POM_Zdarzenie
         {
             get
             {

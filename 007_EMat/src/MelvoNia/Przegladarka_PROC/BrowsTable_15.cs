@@ -1,5 +1,5 @@
 namespace MelvoNia.Przegladarka_PROC {
-    using MelvoNia.Model;
+    using LannoDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.UI;
     using System.ComponentModel;
@@ -81,15 +81,15 @@ namespace MelvoNia.Przegladarka_PROC {
         /// </summary>
         private KMPRuntime.Database.DataEngine DataSource25tableZmiana_StKosztowWydz;
         
-        public MelvoNia.Model.TableDzienna_KP_korekty tableDzienna_KP_korekty = new MelvoNia.Model.TableDzienna_KP_korekty();
+        public LannoDex.TableDzienna_KP_korekty tableDzienna_KP_korekty = new LannoDex.TableDzienna_KP_korekty();
         
-        public MelvoNia.Model.TableK_O_P_ tableK_O_P_Link17 = new MelvoNia.Model.TableK_O_P_();
+        public LannoDex.TableK_O_P_ tableK_O_P_Link17 = new LannoDex.TableK_O_P_();
         
-        public MelvoNia.Model.TableZmiana_StKosztowWydz tableZmiana_StKosztowWydzLink25 = new MelvoNia.Model.TableZmiana_StKosztowWydz();
+        public LannoDex.TableZmiana_StKosztowWydz tableZmiana_StKosztowWydzLink25 = new LannoDex.TableZmiana_StKosztowWydz();
         
         public string field_v_Sporzadzil = KMPRuntime.Lang.Language.ZeroStr("", format_v_Sporzadzil);
         
-        private MelvoNia.Model.DataData data_v_Data_ost_korekty = new MelvoNia.Model.DataData();
+        private LannoDex.DataData data_v_Data_ost_korekty = new LannoDex.DataData();
         
         public bool dbInit = true;
         
@@ -188,7 +188,7 @@ namespace MelvoNia.Przegladarka_PROC {
         /// generowana "na sztywno"
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataData v_Data_ost_korekty {
+        public virtual LannoDex.DataData v_Data_ost_korekty {
             get {
                 return this.data_v_Data_ost_korekty;
             }
@@ -642,9 +642,9 @@ namespace MelvoNia.Przegladarka_PROC {
             // Does nothing without a parent task, and then dataFilter stays null.
             if (this.dbInit) {
                 this.TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-                this.tableDzienna_KP_korekty = new MelvoNia.Model.TableDzienna_KP_korekty();
-                this.tableK_O_P_Link17 = new MelvoNia.Model.TableK_O_P_();
-                this.tableZmiana_StKosztowWydzLink25 = new MelvoNia.Model.TableZmiana_StKosztowWydz();
+                this.tableDzienna_KP_korekty = new LannoDex.TableDzienna_KP_korekty();
+                this.tableK_O_P_Link17 = new LannoDex.TableK_O_P_();
+                this.tableZmiana_StKosztowWydzLink25 = new LannoDex.TableZmiana_StKosztowWydz();
                 this.DataSourcetableDzienna_KP_korekty = null;
                 this.DataSource17tableK_O_P_ = null;
                 this.DataSource25tableZmiana_StKosztowWydz = null;

@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 using static KMPRuntime.Flow.FormStack;
 
 namespace MelvoNia.Przegladarka_PROC {

@@ -1,5 +1,5 @@
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
@@ -110,7 +110,7 @@ namespace MelvoNia.Przegladarka_PROC
 		[ParentProgram()]
 		public Podaj_MC parent;
 		public MC TaskMC;
-		public MelvoNia.AllPrograms.IGR_Podzialu_kontrahentow_F5
+		public EMat.AllPrograms.IGR_Podzialu_kontrahentow_F5
  ProgGR_Podzialu_kontrahentow_F5;
 		public TW_Rob()
 		{
@@ -167,7 +167,7 @@ namespace MelvoNia.Przegladarka_PROC
 			// Binds the shared working table to the trimmed file name held by the parent. Link
 			// reads and writes through this binding, so it must be set before the months run and
 			// is undone by ResetSource after the loop.
-			MelvoNia.Model.TableROB_Ogolny_z_Typem.SetSource(Strings.STrim(parent.v_ROB_Ogolny.Pelny_plik));
+			LannoDex.TableROB_Ogolny_z_Typem.SetSource(Strings.STrim(parent.v_ROB_Ogolny.Pelny_plik));
 		}
 		public virtual void Run()
 		{
@@ -180,7 +180,7 @@ namespace MelvoNia.Przegladarka_PROC
 			}
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
-			MelvoNia.Model.TableROB_Ogolny_z_Typem.ResetSource();
+			LannoDex.TableROB_Ogolny_z_Typem.ResetSource();
 		}
 		public virtual void Terminate()
 		{
@@ -248,8 +248,8 @@ namespace MelvoNia.Przegladarka_PROC
 	    private const string format_v_Jest = "X";
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		private MelvoNia.Model.DataMiesiac data_P_Miesiac= new MelvoNia.Model.DataMiesiac();
-		public virtual MelvoNia.Model.DataMiesiac P_Miesiac {
+		private LannoDex.DataMiesiac data_P_Miesiac= new LannoDex.DataMiesiac();
+		public virtual LannoDex.DataMiesiac P_Miesiac {
 			get {
 				return data_P_Miesiac;
 			}		}
@@ -291,11 +291,11 @@ namespace MelvoNia.Przegladarka_PROC
 		[ParentProgram()]
 		public TW_Rob parent;
 		private DataEngine DataSource2tableDzienna_KP_korekty;
-		public MelvoNia.Model.TableDzienna_KP_korekty
- tableDzienna_KP_korektyLink2= new MelvoNia.Model.TableDzienna_KP_korekty
+		public LannoDex.TableDzienna_KP_korekty
+ tableDzienna_KP_korektyLink2= new LannoDex.TableDzienna_KP_korekty
 ();
 		public Link TaskLink;
-		public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5
+		public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5
  ProgSL_Miesiac_do_typu_MC_F5;
 		public MC()
 		{
@@ -543,12 +543,12 @@ val => field_v_Jest= (bool)val,
 		[ParentProgram()]
 		public MC parent;
 		private DataEngine DataSource0tableROB_Ogolny_z_Typem;
-		public MelvoNia.Model.TableROB_Ogolny_z_Typem
- tableROB_Ogolny_z_TypemLink0= new MelvoNia.Model.TableROB_Ogolny_z_Typem
+		public LannoDex.TableROB_Ogolny_z_Typem
+ tableROB_Ogolny_z_TypemLink0= new LannoDex.TableROB_Ogolny_z_Typem
 ();
-		public MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr
+		public EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr
  ProgiDaj_nazwe_miesiaca_nr;
-		public MelvoNia.AllPrograms.IGR_Podzialu_kontrahentow_F5
+		public EMat.AllPrograms.IGR_Podzialu_kontrahentow_F5
  ProgGR_Podzialu_kontrahentow_F5;
 		public Link()
 		{
@@ -577,7 +577,7 @@ val => field_v_Jest= (bool)val,
 		}
 		private void RowFinalize()
 		{
-			this.ProgiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+			this.ProgiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
 			// The procedure gets the month and the current name. Its results replace both the
 			// month and Kl_1_2.
 			this.ProgiDaj_nazwe_miesiaca_nr.Run(this.parent.P_Miesiac.Miesiac, tableROB_Ogolny_z_TypemLink0.Kl_1_2);

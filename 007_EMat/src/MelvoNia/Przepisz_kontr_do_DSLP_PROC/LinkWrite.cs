@@ -28,8 +28,8 @@ namespace MelvoNia.Przepisz_kontr_do_DSLP_PROC
         /// </summary>
         private KMPRuntime.Database.DataEngine DataSource0viewMagicSlowKth;
         private KMPRuntime.Database.DataEngine DataSource55viewMagicSlowKth;
-        public MelvoNia.Model.ViewMagicSlowKth viewMagicSlowKthLink0 = new MelvoNia.Model.ViewMagicSlowKth();
-        public MelvoNia.Model.ViewMagicSlowKth viewMagicSlowKthLink55 = new MelvoNia.Model.ViewMagicSlowKth();
+        public LannoDex.ViewMagicSlowKth viewMagicSlowKthLink0 = new LannoDex.ViewMagicSlowKth();
+        public LannoDex.ViewMagicSlowKth viewMagicSlowKthLink55 = new LannoDex.ViewMagicSlowKth();
 
         /// <summary>
         /// The parameterless constructor leaves parent null. Run would then fail at the first
@@ -57,7 +57,7 @@ namespace MelvoNia.Przepisz_kontr_do_DSLP_PROC
         /// Both views are registered on the same FieldStack in the same order. Adding a column
         /// means adding it here, in LinkFieldList and in both Read blocks.
         /// </summary>
-        private static void RegisterLinkFields(MelvoNia.Model.ViewMagicSlowKth link, KMPRuntime.Lang.FieldStack fields)
+        private static void RegisterLinkFields(LannoDex.ViewMagicSlowKth link, KMPRuntime.Lang.FieldStack fields)
         {
           link.RegisterRdAnalityk(fields);
           link.RegisterAnal(fields);
@@ -134,7 +134,7 @@ namespace MelvoNia.Przepisz_kontr_do_DSLP_PROC
         /// SetFields must come before CreateTable, and the filter and order must be set before
         /// GetSource returns the engine that will run them.
         /// </summary>
-        private static KMPRuntime.Database.DataEngine InitLinkSource(MelvoNia.Model.ViewMagicSlowKth link)
+        private static KMPRuntime.Database.DataEngine InitLinkSource(LannoDex.ViewMagicSlowKth link)
         {
           link.SetFields(LinkFieldList);
           link.CreateTable();

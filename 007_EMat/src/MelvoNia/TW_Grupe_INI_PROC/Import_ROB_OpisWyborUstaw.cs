@@ -6,8 +6,8 @@ namespace MelvoNia.TW_Grupe_INI_PROC
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Model;
+    using EMat.AllPrograms;
+    using LannoDex;
     
     public class Import_ROB_OpisWyborUstaw
     {

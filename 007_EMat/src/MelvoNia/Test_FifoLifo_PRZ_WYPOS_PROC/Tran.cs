@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Test_FifoLifo_PRZ_WYPOS_PROC
 {
@@ -33,9 +33,9 @@ namespace MelvoNia.Test_FifoLifo_PRZ_WYPOS_PROC
        public TableTranWyp tableTranWypLink11 = new TableTranWyp();
        public TableStanKosz tableStanKoszLink56 = new TableStanKosz();
 
-       public MelvoNia.AllPrograms.IZapisz_INFO ProgZapisz_INFO;
-       public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-       public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+       public EMat.AllPrograms.IZapisz_INFO ProgZapisz_INFO;
+       public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+       public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 
        /// <summary>
        /// With this constructor the parent stays null. Run cannot complete without it being set.
@@ -258,7 +258,7 @@ tableTranWypLink11.DzPartii = parent.tableFIFOLIFOWyp.DzPartii;
 tableTranWypLink11.NrPartii.Nr_kolejny = parent.tableFIFOLIFOWyp.NrKol.Nr_kolejny;
 // The logger is obtained for each row. It is terminated in Terminate and CloseForm only if it was
 // created.
-ProgZapisz_INFO = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZapisz_INFO>(this);
+ProgZapisz_INFO = ClassRepository.Repository.Provide<EMat.AllPrograms.IZapisz_INFO>(this);
 ProgZapisz_INFO.Run("  Generowanie TRAN");
 // This advances the parent's running line counter once per issued batch, separately from the LpDow
 // stored on this line.

@@ -4,8 +4,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 using KMPRuntime;
 using KMPRuntime.Mathlp;
@@ -27,7 +27,7 @@ namespace MelvoNia.Tran_wywolanie_PROC
 	/// set, then deletes that file. PAR_Baza and PAR_Symbol are in-out: ROB writes back what the
 	/// review returned.
 	/// </summary>
-	public class Tran_wywolanie_PROC : MelvoNia.AllPrograms.ITran_wywolanie_PROC
+	public class Tran_wywolanie_PROC : EMat.AllPrograms.ITran_wywolanie_PROC
 	{
 		public string field_PAR_Baza = Language.ZeroStr("", format_PAR_Baza);
 		public virtual string PAR_Baza
@@ -128,8 +128,8 @@ namespace MelvoNia.Tran_wywolanie_PROC
 		}
 		public bool isDirty_v_esc;
 		public ROB TaskROB;
-		public MelvoNia.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-		public MelvoNia.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+		public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+		public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
 
 
 		/// <summary>
@@ -215,7 +215,7 @@ namespace MelvoNia.Tran_wywolanie_PROC
 		/// </summary>
 		private void RowInitialize()
 		{
-			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
 			ProgiNazwa_ROB_losowy.Run(v_plik_stalewyraz.Pelny_plik);
 			v_plik_stalewyraz.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
 			// v_esc is never set in this class, so ROB is skipped only if a caller or a bound
@@ -226,7 +226,7 @@ namespace MelvoNia.Tran_wywolanie_PROC
 			}
 			// Deletion runs even when ROB was skipped, so the generated name never outlives this
 			// step.
-			ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+			ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
 			ProgiKasuj_ROB.Run(v_plik_stalewyraz.Pelny_plik);
 			v_plik_stalewyraz.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 		}
@@ -340,7 +340,7 @@ namespace MelvoNia.Tran_wywolanie_PROC
 
 		[ParentProgram(false, true)]
 		public Tran_wywolanie_PROC parent;
-		public MelvoNia.AllPrograms.ITran_PRZEG ProgTran_PRZEG;
+		public EMat.AllPrograms.ITran_PRZEG ProgTran_PRZEG;
 
 		public ROB()
 		{
@@ -365,7 +365,7 @@ namespace MelvoNia.Tran_wywolanie_PROC
 
 		private void RowInitialize()
 		{
-			ProgTran_PRZEG = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ITran_PRZEG>(this);
+			ProgTran_PRZEG = ClassRepository.Repository.Provide<EMat.AllPrograms.ITran_PRZEG>(this);
 			// The review gets the parent's current values and its results replace them, so the
 			// caller of Tran_wywolanie_PROC sees any change.
 			ProgTran_PRZEG.Run(parent.PAR_Baza, parent.PAR_Symbol.Operator);

@@ -2,8 +2,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using System.Data;
 using System.Windows.Forms;
 namespace MelvoNia.Usuwanie_Konta_PROC

@@ -7,8 +7,8 @@ using KMPRuntime.Auth;
 using KMPRuntime.Base;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Veryfikacja_NTPK_PROC
 {

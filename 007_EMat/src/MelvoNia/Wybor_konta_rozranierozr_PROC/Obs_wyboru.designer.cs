@@ -40,8 +40,8 @@ namespace MelvoNia.Wybor_konta_rozranierozr_PROC {
         
         #region Record
         
-        public Model.TableROB_2_Wyb_konta_WR tableROB_2_Wyb_konta_WR = new Model.TableROB_2_Wyb_konta_WR();
-        public Model.TableROB_Wyb_konta_WR tableROB_Wyb_konta_WRLink5 = new Model.TableROB_Wyb_konta_WR();
+        public LannoDex.TableROB_2_Wyb_konta_WR tableROB_2_Wyb_konta_WR = new LannoDex.TableROB_2_Wyb_konta_WR();
+        public LannoDex.TableROB_Wyb_konta_WR tableROB_Wyb_konta_WRLink5 = new LannoDex.TableROB_Wyb_konta_WR();
         #endregion
         
         #region Tables
@@ -76,7 +76,7 @@ namespace MelvoNia.Wybor_konta_rozranierozr_PROC {
         
         public Maska TaskMaska;
         
-        public AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
+        public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
         
         #endregion
 
@@ -344,8 +344,8 @@ namespace MelvoNia.Wybor_konta_rozranierozr_PROC {
         private void ResetData() {
             recordInitControl.Visible = true;
             UnregisterUpdateHandlers();
-            tableROB_2_Wyb_konta_WR = new Model.TableROB_2_Wyb_konta_WR();
-            tableROB_Wyb_konta_WRLink5 = new Model.TableROB_Wyb_konta_WR();
+            tableROB_2_Wyb_konta_WR = new LannoDex.TableROB_2_Wyb_konta_WR();
+            tableROB_Wyb_konta_WRLink5 = new LannoDex.TableROB_Wyb_konta_WR();
             field_v_Czy_jest_w_ROB_ = false;
             field_v_Czy_sa_rekordy_ = false;
             field_v_Kolor = 0;
@@ -470,7 +470,7 @@ namespace MelvoNia.Wybor_konta_rozranierozr_PROC {
         
         public virtual void EventCustomActivationUser_Action_10() {
             
-            ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<AllPrograms.IiNacisnij_klawisz>(this);
+            ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
             ProgiNacisnij_klawisz.Run(EventDefs.KeyEnter);
             ProcessKeys(true);
             
@@ -480,8 +480,8 @@ namespace MelvoNia.Wybor_konta_rozranierozr_PROC {
         // Main routines --------------------------------------------------
         
         private void InitDatabaseNames() {
-            Model.TableROB_Wyb_konta_WR.SetSource(Strings.STrim(parent.P_Plik_wyboru_POM.Pelny_plik));
-            Model.TableROB_2_Wyb_konta_WR.SetSource(Strings.STrim(parent.v_PLIK_ROB_TPK.Pelny_plik));
+            LannoDex.TableROB_Wyb_konta_WR.SetSource(Strings.STrim(parent.P_Plik_wyboru_POM.Pelny_plik));
+            LannoDex.TableROB_2_Wyb_konta_WR.SetSource(Strings.STrim(parent.v_PLIK_ROB_TPK.Pelny_plik));
         }
 
         private void InitDatabase() {
@@ -507,8 +507,8 @@ namespace MelvoNia.Wybor_konta_rozranierozr_PROC {
             executionControl.TerminateMethod = Terminate;
             RegisterUpdateHandlers();
             executionControl.ShowDialog(this);
-            Model.TableROB_Wyb_konta_WR.ResetSource();
-            Model.TableROB_2_Wyb_konta_WR.ResetSource();
+            LannoDex.TableROB_Wyb_konta_WR.ResetSource();
+            LannoDex.TableROB_2_Wyb_konta_WR.ResetSource();
         }
 
         public virtual void Terminate() {

@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Sys;
 using KMPRuntime.Task;
-using MelvoNia.Model;
+using LannoDex;
 using KL = global::KMPRuntime.Lang;
 
 namespace MelvoNia.Wybor_konta_rozranierozr_PROC

@@ -4,11 +4,11 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.WymianaKontWydruk_SELBEVEX_PROC
 {
 	/// Wymiana Kont
-	public class WymianaKontWydruk_SELBEVEX_PROC : MelvoNia.AllPrograms.IWymianaKontWydruk_SELBEVEX_PROC
+	public class WymianaKontWydruk_SELBEVEX_PROC : EMat.AllPrograms.IWymianaKontWydruk_SELBEVEX_PROC
 	{
 		private const string format_P_Konto1 = "###";
 		private const string format_P_Konto2 = "###";
@@ -177,8 +177,8 @@ namespace MelvoNia.WymianaKontWydruk_SELBEVEX_PROC
 		#region Child Program handling
 		public Analiza TaskAnaliza;
 		public SetLewyMargines TaskSetLewyMargines;
-		public MelvoNia.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-		public MelvoNia.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+		public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+		public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
 		#endregion
 		#region eventsMemberMethods
 		#endregion
@@ -266,7 +266,7 @@ namespace MelvoNia.WymianaKontWydruk_SELBEVEX_PROC
 		{
 			if (!v_DEBUG_)
 			{
-				ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+				ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
 				ProgiNazwa_ROB_losowy.Run(v_Plik_ROB.Pelny_plik);
 				v_Plik_ROB.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
 			}
@@ -286,7 +286,7 @@ namespace MelvoNia.WymianaKontWydruk_SELBEVEX_PROC
 			{
 				Files.Delete(P_Plik_wydruku.Pelny_plik);
 				Files.Move(v_Plik_ROB.Pelny_plik, P_Plik_wydruku.Pelny_plik);
-				ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+				ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
 				ProgiKasuj_ROB.Run(v_Plik_ROB.Pelny_plik);
 				v_Plik_ROB.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 			}

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 using System.Windows.Forms;
 

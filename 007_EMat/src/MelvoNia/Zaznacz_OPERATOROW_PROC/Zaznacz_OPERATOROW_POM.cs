@@ -11,7 +11,7 @@ using KMPRuntime.Messaging;
 using KMPRuntime.Lang;
 using KMPRuntime.Utility;
 
-using MelvoNia.Model;
+using LannoDex;
 
 /// <summary>
 /// Selection screen: reopens Obsluga in a loop for as long as the previous pass set v_Modyfikacja

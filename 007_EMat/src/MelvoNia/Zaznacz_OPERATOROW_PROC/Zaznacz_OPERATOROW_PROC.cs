@@ -11,8 +11,8 @@ using KMPRuntime.Messaging;
 using KMPRuntime.Lang;
 using KMPRuntime.Utility;
 
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 /// <summary>
 /// Runs one pass of operator selection: points the operator table at the working file, fills it

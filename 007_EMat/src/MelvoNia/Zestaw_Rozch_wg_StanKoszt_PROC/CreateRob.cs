@@ -2,7 +2,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.Zestaw_Rozch_wg_StanKoszt_PROC
 {
 	/// Query rob

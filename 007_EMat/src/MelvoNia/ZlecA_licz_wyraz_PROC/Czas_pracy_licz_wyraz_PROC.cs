@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using KMPRuntime.Property;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

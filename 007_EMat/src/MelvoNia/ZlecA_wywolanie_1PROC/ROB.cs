@@ -36,9 +36,9 @@ namespace MelvoNia.ZlecA_wywolanie_1PROC
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public MelvoNia.ZlecA_wywolanie_1PROC.ZlecA_wywolanie_1PROC parent;
         
-        public MelvoNia.AllPrograms.IZlecA_licz_wyraz_PROC ProgZlecA_licz_wyraz_PROC;
+        public EMat.AllPrograms.IZlecA_licz_wyraz_PROC ProgZlecA_licz_wyraz_PROC;
         
-        public MelvoNia.AllPrograms.IZlecA_PRZEG ProgZlecA_PRZEG;
+        public EMat.AllPrograms.IZlecA_PRZEG ProgZlecA_PRZEG;
         
         void RowInitialize()
         {
@@ -46,7 +46,7 @@ namespace MelvoNia.ZlecA_wywolanie_1PROC
             // in case the calculation changed it.
             if (!parent.v_esc)
             {
-                ProgZlecA_licz_wyraz_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZlecA_licz_wyraz_PROC>(this);
+                ProgZlecA_licz_wyraz_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IZlecA_licz_wyraz_PROC>(this);
                 // Base, symbol operator and the without-marker flag pass by value, so the values
                 // the call produced are copied back into the parent below.
                 ProgZlecA_licz_wyraz_PROC.Run(parent.PAR_Baza, parent.PAR_Symbol.Operator, parent.v_z_wyrbez_wyr);
@@ -58,7 +58,7 @@ namespace MelvoNia.ZlecA_wywolanie_1PROC
             // changed.
             if (!parent.v_esc)
             {
-                ProgZlecA_PRZEG = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZlecA_PRZEG>(this);
+                ProgZlecA_PRZEG = ClassRepository.Repository.Provide<EMat.AllPrograms.IZlecA_PRZEG>(this);
                 // The browser gets the all/transferred choice from the parent and may hand back a
                 // changed choice.
                 ProgZlecA_PRZEG.Run(parent.PAR_Baza, parent.PAR_Symbol.Operator, parent.v_wszprzek, parent.v_z_wyrbez_wyr);
@@ -74,8 +74,8 @@ namespace MelvoNia.ZlecA_wywolanie_1PROC
         {
             // Both tables must point at the parent's work-file names before the row loop opens
             // them; the names are trimmed first.
-            MelvoNia.Model.TableROB_KaZlec.SetSource(Strings.STrim(parent.v_plik_ster.Pelny_plik));
-            MelvoNia.Model.TableROB_Stale_Wyraz.SetSource(Strings.STrim(parent.v_plik_stalewyraz.Pelny_plik));
+            LannoDex.TableROB_KaZlec.SetSource(Strings.STrim(parent.v_plik_ster.Pelny_plik));
+            LannoDex.TableROB_Stale_Wyraz.SetSource(Strings.STrim(parent.v_plik_stalewyraz.Pelny_plik));
         }
         
         // C#
@@ -94,8 +94,8 @@ namespace MelvoNia.ZlecA_wywolanie_1PROC
             // sources are reset.
             Terminate();
             FormStack.Stack.Remove(executionControl);
-            MelvoNia.Model.TableROB_KaZlec.ResetSource();
-            MelvoNia.Model.TableROB_Stale_Wyraz.ResetSource();
+            LannoDex.TableROB_KaZlec.ResetSource();
+            LannoDex.TableROB_Stale_Wyraz.ResetSource();
         }
         
         // C#

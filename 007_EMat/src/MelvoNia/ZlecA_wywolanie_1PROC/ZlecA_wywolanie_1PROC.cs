@@ -4,8 +4,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 using KMPRuntime;
 using KMPRuntime.Mathlp;
@@ -25,7 +25,7 @@ namespace MelvoNia.ZlecA_wywolanie_1PROC
 	/// <summary>
 	/// Zlecenia
 	/// </summary>
-	public class ZlecA_wywolanie_1PROC : MelvoNia.AllPrograms.IZlecA_wywolanie_1PROC
+	public class ZlecA_wywolanie_1PROC : EMat.AllPrograms.IZlecA_wywolanie_1PROC
 	{
 		public string field_PAR_Baza = Language.ZeroStr("", format_PAR_Baza);
 		public virtual string PAR_Baza
@@ -186,9 +186,9 @@ namespace MelvoNia.ZlecA_wywolanie_1PROC
 		public bool isDirty_v_z_wyrbez_wyr;
 		public bool isDirty_v_esc;
 		public ROB TaskROB;
-		public MelvoNia.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-		public MelvoNia.AllPrograms.IZlecenia_pw_zb_PROC ProgZlecenia_pw_zb_PROC;
-		public MelvoNia.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+		public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+		public EMat.AllPrograms.IZlecenia_pw_zb_PROC ProgZlecenia_pw_zb_PROC;
+		public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
 		private DataPelny_plik data_v_plik_stalewyraz = new DataPelny_plik();
 		public virtual DataPelny_plik v_plik_stalewyraz
 		{
@@ -332,16 +332,16 @@ namespace MelvoNia.ZlecA_wywolanie_1PROC
 		{
 			// Default choice before the selection dialog, which may replace it.
 			v_wszprzek = "P";
-			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
 			ProgiNazwa_ROB_losowy.Run(v_plik_ster.Pelny_plik);
 			v_plik_ster.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
 			v_pom_plik_ster_kont.Pelny_plik = v_plik_ster.Pelny_plik;
 			// A fresh provider instance is taken for the second name rather than re-running the
 			// first one.
-			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
 			ProgiNazwa_ROB_losowy.Run(v_plik_stalewyraz.Pelny_plik);
 			v_plik_stalewyraz.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
-			ProgZlecenia_pw_zb_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZlecenia_pw_zb_PROC>(this);
+			ProgZlecenia_pw_zb_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IZlecenia_pw_zb_PROC>(this);
 			// The selection gets the current choices and an escape flag, and each returned value
 			// overwrites the local one, including v_esc, which alone decides whether ROB runs.
 			ProgZlecenia_pw_zb_PROC.Run(v_plik_ster.Pelny_plik, v_wszprzek, v_z_wyrbez_wyr, new bool?(v_esc));
@@ -354,14 +354,14 @@ namespace MelvoNia.ZlecA_wywolanie_1PROC
 				TaskROB.Run();
 			}
 			// The constants file is deleted whether or not the user escaped.
-			ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+			ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
 			ProgiKasuj_ROB.Run(v_plik_stalewyraz.Pelny_plik);
 			v_plik_stalewyraz.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 			// The control file is deleted only if the selection left its name unchanged. If the
 			// selection returned a different name, this step did not generate that file and leaves
 			// it in place.
 			if (Strings.StrEquals(v_plik_ster.Pelny_plik, v_pom_plik_ster_kont.Pelny_plik)) {
-				ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+				ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
 				ProgiKasuj_ROB.Run(v_plik_ster.Pelny_plik);
 				v_plik_ster.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 			}

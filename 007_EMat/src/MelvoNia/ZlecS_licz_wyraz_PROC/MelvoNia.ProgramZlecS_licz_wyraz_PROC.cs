@@ -6,14 +6,14 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.ZlecS_licz_wyraz_PROC {
 		/// <summary>
 		/// Checks whether expressions are defined and recalculates them only if they are, showing a
 		/// progress window meanwhile.
 		/// </summary>
-		public class ZlecS_licz_wyraz_PROC : AllPrograms.IZlecS_licz_wyraz_PROC {
+		public class ZlecS_licz_wyraz_PROC : EMat.AllPrograms.IZlecS_licz_wyraz_PROC {
 			private const string format_PAR_Baza = "UUUUUU";
 			private const string format_v_sa_wyrazenia = "X";
 			public ExecutionControl executionControl;
@@ -21,7 +21,7 @@ namespace MelvoNia.ZlecS_licz_wyraz_PROC {
 			public Czas_pracy_licz_wyraz_PROC TaskCzas_pracy_licz_wyraz_PROC;
 			public Czy_sa_wyrazenia TaskCzy_sa_wyrazenia;
 			[ParentProgram(true, true)] public object parent;
-			public AllPrograms.IiCentr ProgiCentr;
+			public EMat.AllPrograms.IiCentr ProgiCentr;
 			/// <summary>
 			/// Starts at the ZeroStr form of an empty value, so comparisons in the setter match
 			/// values normalised the same way.
@@ -157,7 +157,7 @@ namespace MelvoNia.ZlecS_licz_wyraz_PROC {
 					if (ProgiCentr != null) ProgiCentr.Terminate();
 					// The progress window is opened before the recalculation task so that it is
 					// visible while the recalculation runs.
-					ProgiCentr = ClassRepository.Repository.Provide<AllPrograms.IiCentr>(this);
+					ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
 					ProgiCentr.Run(
 						"Przeliczanie wyrażeń"
 					);

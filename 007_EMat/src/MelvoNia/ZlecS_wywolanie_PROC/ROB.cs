@@ -36,21 +36,21 @@ namespace MelvoNia.ZlecS_wywolanie_PROC
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public MelvoNia.ZlecS_wywolanie_PROC.ZlecS_wywolanie_PROC parent;
         
-        public MelvoNia.AllPrograms.IZlecS_licz_wyraz_PROC ProgZlecS_licz_wyraz_PROC;
+        public EMat.AllPrograms.IZlecS_licz_wyraz_PROC ProgZlecS_licz_wyraz_PROC;
         
-        public MelvoNia.AllPrograms.IZlecS_PRZEG ProgZlecS_PRZEG;
+        public EMat.AllPrograms.IZlecS_PRZEG ProgZlecS_PRZEG;
         
-        public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+        public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
         
         void RowInitialize()
         {
             // Runs with no escape check, because the parent creates this step only when the user
             // did not cancel.
-            ProgZlecS_licz_wyraz_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZlecS_licz_wyraz_PROC>(this);
+            ProgZlecS_licz_wyraz_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IZlecS_licz_wyraz_PROC>(this);
             ProgZlecS_licz_wyraz_PROC.Run(parent.PAR_Baza, parent.PAR_Symbol.Operator);
             parent.PAR_Baza = ProgZlecS_licz_wyraz_PROC.PAR_Baza;
             parent.PAR_Symbol.Operator = ProgZlecS_licz_wyraz_PROC.PAR_Definicja.Operator;
-            ProgZlecS_PRZEG = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZlecS_PRZEG>(this);
+            ProgZlecS_PRZEG = ClassRepository.Repository.Provide<EMat.AllPrograms.IZlecS_PRZEG>(this);
             // The browser may change the all/transferred choice, and the changed value goes back
             // into the parent.
             ProgZlecS_PRZEG.Run(parent.PAR_Baza, parent.PAR_Symbol.Operator, parent.v_wszprzek);
@@ -64,8 +64,8 @@ namespace MelvoNia.ZlecS_wywolanie_PROC
         {
             // The tables are tied to the parent's temporary files and are reset after Run, so the
             // file names must be set before Run.
-            MelvoNia.Model.TableROB_ZlecMPK_1.SetSource(Strings.STrim(parent.v_plik_ster.Pelny_plik));
-            MelvoNia.Model.TableROB_Stale_Wyraz.SetSource(Strings.STrim(parent.v_plik_stalewyraz.Pelny_plik));
+            LannoDex.TableROB_ZlecMPK_1.SetSource(Strings.STrim(parent.v_plik_ster.Pelny_plik));
+            LannoDex.TableROB_Stale_Wyraz.SetSource(Strings.STrim(parent.v_plik_stalewyraz.Pelny_plik));
         }
         
         // C#
@@ -82,8 +82,8 @@ namespace MelvoNia.ZlecS_wywolanie_PROC
             }
             Terminate();
             FormStack.Stack.Remove(executionControl);
-            MelvoNia.Model.TableROB_ZlecMPK_1.ResetSource();
-            MelvoNia.Model.TableROB_Stale_Wyraz.ResetSource();
+            LannoDex.TableROB_ZlecMPK_1.ResetSource();
+            LannoDex.TableROB_Stale_Wyraz.ResetSource();
         }
         
         // C#

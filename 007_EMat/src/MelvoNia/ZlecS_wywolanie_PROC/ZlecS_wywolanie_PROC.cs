@@ -2,9 +2,9 @@ namespace MelvoNia.ZlecS_wywolanie_PROC
 {
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using MelvoNia.Model;
+    using LannoDex;
     
-    public class ZlecS_wywolanie_PROC : MelvoNia.AllPrograms.IZlecS_wywolanie_PROC
+    public class ZlecS_wywolanie_PROC : EMat.AllPrograms.IZlecS_wywolanie_PROC
     {
         // Constructor
         public ZlecS_wywolanie_PROC()
@@ -197,11 +197,11 @@ namespace MelvoNia.ZlecS_wywolanie_PROC
         
         public MelvoNia.ZlecS_wywolanie_PROC.ROB TaskROB;
         
-        public MelvoNia.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+        public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
         
-        public MelvoNia.AllPrograms.IZlecenia_przekwszstk_PROC ProgZlecenia_przekwszstk_PROC;
+        public EMat.AllPrograms.IZlecenia_przekwszstk_PROC ProgZlecenia_przekwszstk_PROC;
         
-        public MelvoNia.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+        public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
         
         void RowInitialize()
         {
@@ -209,13 +209,13 @@ namespace MelvoNia.ZlecS_wywolanie_PROC
             v_wszprzek = "W";
             // A separate generator instance supplies each temporary file name; the returned name
             // replaces the current one.
-            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
             ProgiNazwa_ROB_losowy.Run(v_plik_ster.Pelny_plik);
             v_plik_ster.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
-            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
             ProgiNazwa_ROB_losowy.Run(v_plik_stalewyraz.Pelny_plik);
             v_plik_stalewyraz.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
-            ProgZlecenia_przekwszstk_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZlecenia_przekwszstk_PROC>(this);
+            ProgZlecenia_przekwszstk_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IZlecenia_przekwszstk_PROC>(this);
             // The dialog returns the file, the user's choice and whether the user pressed escape.
             ProgZlecenia_przekwszstk_PROC.Run(v_plik_ster.Pelny_plik, v_wszprzek, v_esc);
             v_plik_ster.Pelny_plik = ProgZlecenia_przekwszstk_PROC.PAR_Plik.Pelny_plik;
@@ -229,11 +229,11 @@ namespace MelvoNia.ZlecS_wywolanie_PROC
             }
             // Deletion runs whether or not the user cancelled, so both temporary files are always
             // removed; the constants file is deleted first, then the control file.
-            ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+            ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
             ProgiKasuj_ROB.Run(v_plik_stalewyraz.Pelny_plik);
             // The name handed back replaces the stored name after deletion.
             v_plik_stalewyraz.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
-            ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+            ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
             ProgiKasuj_ROB.Run(v_plik_ster.Pelny_plik);
             v_plik_ster.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
         }

@@ -4,7 +4,7 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Zlecenia_przekwszstk_PROC {
 		/// <summary>
@@ -15,7 +15,7 @@ namespace MelvoNia.Zlecenia_przekwszstk_PROC {
 			public ExecutionControl executionControl;
 			public FieldStack reflect;
 			[ParentProgram(false, true)] public Zlecenia_przekwszstk_PROC parent;
-			public AllPrograms.IZbieranie_z_Zlec_MPK_PROC ProgZbieranie_z_Zlec_MPK_PROC;
+			public EMat.AllPrograms.IZbieranie_z_Zlec_MPK_PROC ProgZbieranie_z_Zlec_MPK_PROC;
 			public Wybor() {
 				RegisterFields();
 			}
@@ -35,7 +35,7 @@ namespace MelvoNia.Zlecenia_przekwszstk_PROC {
 			/// </summary>
 			private void RowInitialize() {
 				if (ProgZbieranie_z_Zlec_MPK_PROC != null) ProgZbieranie_z_Zlec_MPK_PROC.Terminate();
-				ProgZbieranie_z_Zlec_MPK_PROC = ClassRepository.Repository.Provide<AllPrograms.IZbieranie_z_Zlec_MPK_PROC>(this);
+				ProgZbieranie_z_Zlec_MPK_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IZbieranie_z_Zlec_MPK_PROC>(this);
 				ProgZbieranie_z_Zlec_MPK_PROC.Run(
 					parent.PAR_WszPrz,
 					parent.PAR_Plik.Pelny_plik

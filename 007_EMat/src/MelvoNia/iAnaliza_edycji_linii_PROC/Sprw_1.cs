@@ -5,7 +5,7 @@ using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iAnaliza_edycji_linii_PROC
 {

@@ -3,16 +3,16 @@ namespace MelvoNia.iCzy_kartoteka_istnieje_PROC {
 	/// Takes a path in P Kartoteka, copies it to the working field, drops one trailing backslash
 	/// and reports in RET Czy istnieje whether the trimmed path exists.
 	/// </summary>
-	public class iCzy_kartoteka_istnieje_PROC : MelvoNia.AllPrograms.IiCzy_kartoteka_istnieje_PROC {
+	public class iCzy_kartoteka_istnieje_PROC : EMat.AllPrograms.IiCzy_kartoteka_istnieje_PROC {
 		private const string format_RET_Czy_istnieje = "X";
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
 		//VO Ekran ([FORM /pusty]:Ekran)(, GROUPLINE, CENTER+CENTER,,)
 		//VO [BOX+SCROLL] P Kartoteka (, GROUPLINE, CENTER+CENTER, (76|PIXEL),MelvoNia.Model.DataPelny_plik|.MelvoNia.Model.DataPelny_plik)
-		private MelvoNia.Model.DataPelny_plik data_P_Kartoteka = (MelvoNia.Model.DataPelny_plik)new MelvoNia.Model.DataPelny_plik();
-		public virtual MelvoNia.Model.DataPelny_plik P_Kartoteka {
+		private LannoDex.DataPelny_plik data_P_Kartoteka = (LannoDex.DataPelny_plik)new LannoDex.DataPelny_plik();
+		public virtual LannoDex.DataPelny_plik P_Kartoteka {
 			get {
-				return (MelvoNia.Model.DataPelny_plik)data_P_Kartoteka;
+				return (LannoDex.DataPelny_plik)data_P_Kartoteka;
 			}
 		}
 		//VO [CHECKBOX] RET Czy istnieje (, GROUPLINE, CENTER+CENTER, 'X,'X','X)
@@ -49,10 +49,10 @@ namespace MelvoNia.iCzy_kartoteka_istnieje_PROC {
 			}
 		}
 		//VO [BOX] v-SC Bez kreski (, GROUPLINE, CENTER+CENTER, (76|PIXEL),MelvoNia.Model.DataPelny_plik|.MelvoNia.Model.DataPelny_plik)
-		private MelvoNia.Model.DataPelny_plik data_v_SC_Bez_kreski = (MelvoNia.Model.DataPelny_plik)new MelvoNia.Model.DataPelny_plik();
-		public virtual MelvoNia.Model.DataPelny_plik v_SC_Bez_kreski {
+		private LannoDex.DataPelny_plik data_v_SC_Bez_kreski = (LannoDex.DataPelny_plik)new LannoDex.DataPelny_plik();
+		public virtual LannoDex.DataPelny_plik v_SC_Bez_kreski {
 			get {
-				return (MelvoNia.Model.DataPelny_plik)data_v_SC_Bez_kreski;
+				return (LannoDex.DataPelny_plik)data_v_SC_Bez_kreski;
 			}
 		}
 		//---

@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iDBCopyco_gdzie_PROC
 {
     public class _System
@@ -17,7 +17,7 @@ namespace MelvoNia.iDBCopyco_gdzie_PROC
         public iDBCopyco_gdzie_PROC parent;
         // --------------------------------------------------
         public DataEngine DataSourceviewMagicAdmParam;
-        public ViewMagicAdmParam viewMagicAdmParam = new MelvoNia.Model.ViewMagicAdmParam();
+        public ViewMagicAdmParam viewMagicAdmParam = new LannoDex.ViewMagicAdmParam();
         // --------------------------------------------------
         public _System()
         {

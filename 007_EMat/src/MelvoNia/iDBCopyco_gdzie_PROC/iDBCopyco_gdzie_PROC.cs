@@ -4,8 +4,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 namespace MelvoNia.iDBCopyco_gdzie_PROC
 {
     public class iDBCopyco_gdzie_PROC : IiDBCopyco_gdzie_PROC
@@ -136,8 +136,8 @@ namespace MelvoNia.iDBCopyco_gdzie_PROC
         // --------------------------------------------------
         public _System Task_System;
         public IiCentr ProgiCentr;
-        private DataPelny_plik data_P_Plik_gdzie_LOS = new MelvoNia.Model.DataPelny_plik();
-        private DataPelny_plik data_P_Nazwa_BAZY = new MelvoNia.Model.DataPelny_plik();
+        private DataPelny_plik data_P_Plik_gdzie_LOS = new LannoDex.DataPelny_plik();
+        private DataPelny_plik data_P_Nazwa_BAZY = new LannoDex.DataPelny_plik();
         // --------------------------------------------------
         private void RegisterFields()
         {

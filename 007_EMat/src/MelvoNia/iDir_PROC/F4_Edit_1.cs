@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Resources;
 using System.Collections;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;

@@ -11,7 +11,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.MetaData;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 
 namespace MelvoNia.iDir_PROC

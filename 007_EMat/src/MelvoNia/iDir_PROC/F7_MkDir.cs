@@ -40,9 +40,9 @@ namespace MelvoNia.iDir_PROC {
         public bool isDirty_v_Bylo_UTW;
         [ParentProgram(false, true)] public UNIX_1 parent;
         private DataEngine DataSource1tableROB_iDir;
-        public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-        public MelvoNia.Model.TableROB_iDir tableROB_iDirLink1 = new MelvoNia.Model.TableROB_iDir();
-        private MelvoNia.Model.DataPelny_plik data_v_Sciezka = new MelvoNia.Model.DataPelny_plik();
+        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+        public LannoDex.TableROB_iDir tableROB_iDirLink1 = new LannoDex.TableROB_iDir();
+        private LannoDex.DataPelny_plik data_v_Sciezka = new LannoDex.DataPelny_plik();
 
         public F7_MkDir() {
             InitializeComponent();
@@ -54,7 +54,7 @@ namespace MelvoNia.iDir_PROC {
             RegisterFields();
         }
 
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual MelvoNia.Model.DataPelny_plik v_Sciezka { get { return data_v_Sciezka; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual LannoDex.DataPelny_plik v_Sciezka { get { return data_v_Sciezka; } }
         public virtual String Formatv_Jest { get { return format_v_Jest; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual bool v_Jest {
             get { return field_v_Jest; }
@@ -235,7 +235,7 @@ namespace MelvoNia.iDir_PROC {
                 if (v_Wynik != 0) {
                     // A rejected name and a non-zero exit code both end here with the same
                     // message.
-                    ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>((MelvoNia.iDir_PROC.F7_MkDir) this);
+                    ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>((MelvoNia.iDir_PROC.F7_MkDir) this);
                     ProgiKomunikat_Plus_zabezp_.Run((String) "Nie mogę założyć kartoteki !!!", (bool) true);
                     ProcessKeys(true);
                 }
@@ -353,7 +353,7 @@ namespace MelvoNia.iDir_PROC {
 
                 // A key the main program handled is dropped. Every check below then sees null and
                 // does nothing with it.
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(fldKey, this)) fldKey = null;
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(fldKey, this)) fldKey = null;
                 if (Keyboard.IsEventKey((String) fldKey, (EventDefs) EventDefs.EventClose)) {
                     Terminate(); fldKey = null;
                 }

@@ -14,9 +14,9 @@ namespace MelvoNia.iDir_PROC
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
 	
-	using MelvoNia.AllPrograms;
-	using MelvoNia.Main_Program;
-	using MelvoNia.Model;
+	using EMat.AllPrograms;
+	using EMat.Main_Program;
+	using LannoDex;
 	public class F7_MkDir_1 : Form
 	{
 
@@ -72,7 +72,7 @@ namespace MelvoNia.iDir_PROC
 		//public class data
 		///no class data
 		[DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
-        public virtual MelvoNia.Model.DataPelny_plik v_Sciezka
+        public virtual LannoDex.DataPelny_plik v_Sciezka
         {
             get { return data_v_Sciezka; }
         }

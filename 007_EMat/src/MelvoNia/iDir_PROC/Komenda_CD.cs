@@ -2,8 +2,8 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 namespace MelvoNia.iDir_PROC
 {
     public class Komenda_CD

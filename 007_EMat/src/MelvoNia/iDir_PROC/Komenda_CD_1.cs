@@ -18,8 +18,8 @@ namespace MelvoNia.iDir_PROC {
         public bool isDirty_v_Dwie_KROPKI_;
         [ParentProgram(false, true)]
         public UNIX_2 parent;
-        public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-        private MelvoNia.Model.DataPelny_plik data_v_Pom_SC = new MelvoNia.Model.DataPelny_plik();
+        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+        private LannoDex.DataPelny_plik data_v_Pom_SC = new LannoDex.DataPelny_plik();
         private const string format_v_WAR_BEZWGLEDNY = "X";
         private System.EventHandler klf;
         private const string format_v_WAR_ISTNIEJE = "X";
@@ -36,7 +36,7 @@ namespace MelvoNia.iDir_PROC {
             RegisterFields();
         }
 
-        public virtual MelvoNia.Model.DataPelny_plik v_Pom_SC {
+        public virtual LannoDex.DataPelny_plik v_Pom_SC {
             get {
                 return data_v_Pom_SC;
             }
@@ -238,7 +238,7 @@ namespace MelvoNia.iDir_PROC {
                     if (!v_WAR_ISTNIEJE) {
                         // The message program is obtained only on failure, so Terminate, CloseForm
                         // and ProcessKeys check it for null before using it.
-                        ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                        ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                         ProgiKomunikat_Plus_zabezp_.Run("Brak takiej kartoteki !!!", true);
                     }
                 }

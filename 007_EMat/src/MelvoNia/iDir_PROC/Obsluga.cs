@@ -6,9 +6,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
-using TableROB_iDir = MelvoNia.Model.TableROB_iDir;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using TableROB_iDir = LannoDex.TableROB_iDir;
+using EMat.AllPrograms;
 
 namespace MelvoNia.iDir_PROC
 {
@@ -1012,7 +1012,7 @@ namespace MelvoNia.iDir_PROC
 				/* Retrieve the key to work with and remove it from the main buffer */
 				key = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
 				/* Attempt to process global key codes */
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
 					key = null;
 				/* RECORD/CLOSE procedures */
 				if (Keyboard.IsEventKey(key, EventDefs.EventClose))

@@ -10,7 +10,7 @@ using KMPRuntime.Form;
 using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Lib;
-using MelvoNia.Model;
+using LannoDex;
 using System.Windows.Forms;
 
 namespace MelvoNia.iDir_PROC {

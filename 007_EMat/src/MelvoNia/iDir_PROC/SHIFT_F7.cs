@@ -7,7 +7,7 @@ using KMPRuntime.MetaData;
 using KMPRuntime.DB.Description;
 using KMPRuntime.DB.Results;
 using KMPRuntime.DB.Cursors;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iDir_PROC
 {

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Windows.Forms;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;

@@ -10,7 +10,7 @@ namespace MelvoNia.iDir_PROC {
 	using KMPRuntime.UI;
 	using KMPRuntime.Attribute;
 
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 
 	public class SHIFT_Plus_F4 : Form {
 		private const string format_v_POM_Log = "X";
@@ -46,7 +46,7 @@ namespace MelvoNia.iDir_PROC {
 		public CursorParkControl recordInitControl;
 		public CursorParkControl recordFinalizeControl;
 
-		private MelvoNia.Model.DataPelny_plik data_v_Nazwa_PLIKU = new MelvoNia.Model.DataPelny_plik();
+		private LannoDex.DataPelny_plik data_v_Nazwa_PLIKU = new LannoDex.DataPelny_plik();
 
 		public SHIFT_Plus_F4() {
 			InitializeComponent();
@@ -60,7 +60,7 @@ namespace MelvoNia.iDir_PROC {
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataPelny_plik v_Nazwa_PLIKU {
+		public virtual LannoDex.DataPelny_plik v_Nazwa_PLIKU {
 			get {
 				return data_v_Nazwa_PLIKU;
 			}
@@ -192,7 +192,7 @@ namespace MelvoNia.iDir_PROC {
 			}
 			if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
 				if (ProgiEdycja_dokumentu_AK_POM != null) ProgiEdycja_dokumentu_AK_POM.Terminate();
-				ProgiEdycja_dokumentu_AK_POM = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiEdycja_dokumentu_AK_POM>(this);
+				ProgiEdycja_dokumentu_AK_POM = ClassRepository.Repository.Provide<EMat.AllPrograms.IiEdycja_dokumentu_AK_POM>(this);
 				ProgiEdycja_dokumentu_AK_POM.Run(this.v_Nazwa_PLIKU.Pelny_plik, this.v_Czy_zapisal_);
 				this.v_Nazwa_PLIKU.Pelny_plik = ProgiEdycja_dokumentu_AK_POM.P_Nazwa_pliku.Pelny_plik;
 				this.v_Czy_zapisal_ = ProgiEdycja_dokumentu_AK_POM.RET_Czy_nadpisal_;
@@ -423,7 +423,7 @@ namespace MelvoNia.iDir_PROC {
 						// backward past an existing file asks nothing.
 						if (direction) {
 							if (direction) {
-								ProgiTN_decyzja = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+								ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 								ProgiTN_decyzja.Run("Taki plik istnieje !!!&Czy mamgo poddać edycji ?", v_POM_Log, false, true);
 								v_POM_Log = ProgiTN_decyzja.Odpowiedz;
 								ProcessKeys(true);

@@ -6,7 +6,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
@@ -21,7 +21,7 @@ namespace MelvoNia.iDir_PROC
 		private const string format_v_Czy_EXE = "X";
 		private const string format_v_KOLOR = "###";
 		private const string format_v_POM_Czy_komenda_CD = "X";
-		public MelvoNia.Model.TableROB_iDir tableROB_iDir = new MelvoNia.Model.TableROB_iDir();
+		public LannoDex.TableROB_iDir tableROB_iDir = new LannoDex.TableROB_iDir();
 		public string field_v_Komenda = KMPRuntime.Lang.Language.ZeroStr("", format_v_Komenda);
 		public bool isDirty_v_Komenda = false;
 		public bool field_v_Czy_EXE;

@@ -77,8 +77,8 @@ namespace MelvoNia.iDir_PROC
             {
                 // Every field takes its foreground and background from the same v_KOLOR value, so
                 // the whole row is coloured as a unit.
-                EditEmpty_Name_4.ForeColor = MelvoNia.Const.AppConstants.ForeColor(Table.v_KOLOR);
-                EditEmpty_Name_4.BackColor = MelvoNia.Const.AppConstants.BackColor(Table.v_KOLOR);
+                EditEmpty_Name_4.ForeColor = EMat.Const.AppConstants.ForeColor(Table.v_KOLOR);
+                EditEmpty_Name_4.BackColor = EMat.Const.AppConstants.BackColor(Table.v_KOLOR);
                 // The marker column is one character wide, set by the mask "X". A folder gets "/",
                 // an executable gets "*", and any other entry gets a blank. The folder test comes
                 // first, so a folder is never marked "*".
@@ -89,14 +89,14 @@ namespace MelvoNia.iDir_PROC
                 // is also read-only, and the Validated handler then skips writing it back.
                 EdittableROB_iDir_ScPlik.Enabled = parentTask.parent.v_TRYB_SZUKAJ;
                 EdittableROB_iDir_ScPlik.TabStop = parentTask.parent.v_TRYB_SZUKAJ;
-                EdittableROB_iDir_ScPlik.ForeColor = MelvoNia.Const.AppConstants.ForeColor(Table.v_KOLOR);
-                EdittableROB_iDir_ScPlik.BackColor = MelvoNia.Const.AppConstants.BackColor(Table.v_KOLOR);
+                EdittableROB_iDir_ScPlik.ForeColor = EMat.Const.AppConstants.ForeColor(Table.v_KOLOR);
+                EdittableROB_iDir_ScPlik.BackColor = EMat.Const.AppConstants.BackColor(Table.v_KOLOR);
                 EdittableROB_iDir_ScPlik.ReadOnly = parentTask.executionControl.IsSelectMode;
                 string value_1 = Table.tableROB_iDir.ScPlik;
                 EdittableROB_iDir_ScPlik.SetTextIfDifferent(value_1);
 
-                EditEmpty_Name_5.ForeColor = MelvoNia.Const.AppConstants.ForeColor(Table.v_KOLOR);
-                EditEmpty_Name_5.BackColor = MelvoNia.Const.AppConstants.BackColor(Table.v_KOLOR);
+                EditEmpty_Name_5.ForeColor = EMat.Const.AppConstants.ForeColor(Table.v_KOLOR);
+                EditEmpty_Name_5.BackColor = EMat.Const.AppConstants.BackColor(Table.v_KOLOR);
                 // Folders show the label "KATALOG" in place of a size. Sizes below 9,999,999 bytes
                 // are shown as whole bytes to fit the seven-character mask; 9,999,999 and above
                 // are divided by 1,048,576 and shown with an "MB" suffix, with the number trimmed
@@ -105,14 +105,14 @@ namespace MelvoNia.iDir_PROC
                 string _wyswWielkoscMB = Table.tableROB_iDir.Czy_sciezka_ ? "KATALOG" : Table.tableROB_iDir.Wielkosc_B < (long)9999999 ? Language.Str(Table.tableROB_iDir.Wielkosc_B, "#######") : " " + Strings.STrim(Language.Str(Numbers.div(Table.tableROB_iDir.Wielkosc_B, 1048576L), "######")) + "MB";
                 EditEmpty_Name_5.SetTextIfDifferent(_wyswWielkoscMB);
 
-                EdittableROB_iDir_Data.ForeColor = MelvoNia.Const.AppConstants.ForeColor(Table.v_KOLOR);
-                EdittableROB_iDir_Data.BackColor = MelvoNia.Const.AppConstants.BackColor(Table.v_KOLOR);
+                EdittableROB_iDir_Data.ForeColor = EMat.Const.AppConstants.ForeColor(Table.v_KOLOR);
+                EdittableROB_iDir_Data.BackColor = EMat.Const.AppConstants.BackColor(Table.v_KOLOR);
                 EdittableROB_iDir_Data.ReadOnly = parentTask.executionControl.IsSelectMode;
                 string value_3 = Table.tableROB_iDir.Data;
                 EdittableROB_iDir_Data.SetTextIfDifferent(value_3);
 
-                EdittableROB_iDir_Czas.ForeColor = MelvoNia.Const.AppConstants.ForeColor(Table.v_KOLOR);
-                EdittableROB_iDir_Czas.BackColor = MelvoNia.Const.AppConstants.BackColor(Table.v_KOLOR);
+                EdittableROB_iDir_Czas.ForeColor = EMat.Const.AppConstants.ForeColor(Table.v_KOLOR);
+                EdittableROB_iDir_Czas.BackColor = EMat.Const.AppConstants.BackColor(Table.v_KOLOR);
                 EdittableROB_iDir_Czas.ReadOnly = parentTask.executionControl.IsSelectMode;
                 string _co = Table.tableROB_iDir.Czas;
                 EdittableROB_iDir_Czas.SetTextIfDifferent(_co);

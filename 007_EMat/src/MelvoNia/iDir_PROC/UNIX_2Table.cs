@@ -38,7 +38,7 @@ namespace MelvoNia.iDir_PROC
 		[ParentProgram(false, false)]
 		public UNIX_2 parentTask = null;
 
-		public MelvoNia.Model.TableROB_iDir tableROB_iDir = new MelvoNia.Model.TableROB_iDir();
+		public LannoDex.TableROB_iDir tableROB_iDir = new LannoDex.TableROB_iDir();
 		
 		Panel DataPanel;
 		VScrollBar DataScroll;
@@ -485,7 +485,7 @@ namespace MelvoNia.iDir_PROC
 			if(dbInit)
 			{
 				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-				tableROB_iDir = new MelvoNia.Model.TableROB_iDir();
+				tableROB_iDir = new LannoDex.TableROB_iDir();
 				DataSourcetableROB_iDir = null;
 				DataSourcetableROB_iDir = parentTask.DataSourcetableROB_iDir;
 				dbInit = false;

@@ -1,5 +1,5 @@
 using System;
-using MelvoNia.Const;
+using EMat.Const;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -90,7 +90,7 @@ namespace MelvoNia.iED_AK_PROC {
     private int dataScrollPosition;
     private KMPRuntime.Database.DataFilter dataFilter;
 
-    public MelvoNia.Model.TableROB_Ed_AK tableROB_Ed_AK = new MelvoNia.Model.TableROB_Ed_AK();
+    public LannoDex.TableROB_Ed_AK tableROB_Ed_AK = new LannoDex.TableROB_Ed_AK();
 
     public bool dbInit = true;
     public KMPRuntime.Database.DataEngine DataSourcetableROB_Ed_AK;
@@ -181,7 +181,7 @@ namespace MelvoNia.iED_AK_PROC {
       // that source's row count only when it is null.
       if (dbInit) {
         TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-        tableROB_Ed_AK = new MelvoNia.Model.TableROB_Ed_AK();
+        tableROB_Ed_AK = new LannoDex.TableROB_Ed_AK();
         DataSourcetableROB_Ed_AK = null;
         DataSourcetableROB_Ed_AK = parentTask.DataSourcetableROB_Ed_AK;
         dbInit = false;

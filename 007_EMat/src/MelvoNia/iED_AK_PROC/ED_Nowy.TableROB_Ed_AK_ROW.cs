@@ -1,5 +1,5 @@
 using System;
-using MelvoNia.Const;
+using EMat.Const;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -6,9 +6,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Tools;
-using MelvoNia.Model;
+using LannoDex;
 using System.Collections;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.iED_AK_PROC
 {

@@ -10,7 +10,7 @@ namespace MelvoNia.iED_AK_PROC
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
-	using MelvoNia.Main_Program;
+	using EMat.Main_Program;
 
 	public class Szukaj : System.Windows.Forms.Form
 	{

@@ -7,8 +7,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Drawing;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 using MelvoNia.iED_AK_PROC;
 
 namespace MelvoNia.iED_AK_PROC {

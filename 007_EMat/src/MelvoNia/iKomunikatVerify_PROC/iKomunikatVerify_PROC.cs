@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 namespace MelvoNia.iKomunikatVerify_PROC
 {
 
-    public class iKomunikatVerify_PROC : MelvoNia.AllPrograms.IiKomunikatVerify_PROC
+    public class iKomunikatVerify_PROC : EMat.AllPrograms.IiKomunikatVerify_PROC
     {
         public ExecutionControl executionControl;
 

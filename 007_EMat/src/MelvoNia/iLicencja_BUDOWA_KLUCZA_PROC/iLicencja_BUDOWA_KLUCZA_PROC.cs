@@ -8,9 +8,9 @@ namespace MelvoNia.iLicencja_BUDOWA_KLUCZA_PROC
   using KMPRuntime.Lang;
   using KMPRuntime;
   using MelvoNia;
-  using MelvoNia.Model;
+  using LannoDex;
 
-  public class iLicencja_BUDOWA_KLUCZA_PROC : MelvoNia.AllPrograms.IiLicencja_BUDOWA_KLUCZA_PROC
+  public class iLicencja_BUDOWA_KLUCZA_PROC : EMat.AllPrograms.IiLicencja_BUDOWA_KLUCZA_PROC
   {
     private const string format_P_Nr_KLUCZA = "######";
     private const string format_RET_Klucz = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
@@ -25,7 +25,7 @@ namespace MelvoNia.iLicencja_BUDOWA_KLUCZA_PROC
     /// This holds the licence row for the current program. Its Nr_licencji feeds the key when no
     /// licence number is passed in.
     /// </summary>
-    public MelvoNia.Model.TableLicencja_PAR tableLicencja_PARLink8 = new MelvoNia.Model.TableLicencja_PAR();
+    public LannoDex.TableLicencja_PAR tableLicencja_PARLink8 = new LannoDex.TableLicencja_PAR();
     public KMPRuntime.Lang.FieldStack reflect;
 
     public int field_P_Nr_KLUCZA;

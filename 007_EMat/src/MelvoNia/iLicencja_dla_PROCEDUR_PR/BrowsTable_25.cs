@@ -1,6 +1,6 @@
 using System;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -19,8 +19,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 		private System.Windows.Forms.VScrollBar DataScroll;
 		private BrowsTable_25Row[] Rows;
 		public BrowsTable_25Row SelectedRow;
-		public MelvoNia.Model.TableLicen_na_PROCEDURY tableLicen_na_PROCEDURY = new MelvoNia.Model.TableLicen_na_PROCEDURY();
-		public MelvoNia.Model.TableROB_Auto_Dek tableROB_Auto_DekLink12 = new MelvoNia.Model.TableROB_Auto_Dek();
+		public LannoDex.TableLicen_na_PROCEDURY tableLicen_na_PROCEDURY = new LannoDex.TableLicen_na_PROCEDURY();
+		public LannoDex.TableROB_Auto_Dek tableROB_Auto_DekLink12 = new LannoDex.TableROB_Auto_Dek();
 		public KMPRuntime.Flow.TableHandler tableHandler;
 		public bool dbInit;
 		private int TableDataRow;
@@ -246,8 +246,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 				// Sources and table objects are rebuilt only after ResetData sets dbInit. Later
 				// calls reuse them.
 				TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-				tableLicen_na_PROCEDURY = new MelvoNia.Model.TableLicen_na_PROCEDURY();
-				tableROB_Auto_DekLink12 = new MelvoNia.Model.TableROB_Auto_Dek();
+				tableLicen_na_PROCEDURY = new LannoDex.TableLicen_na_PROCEDURY();
+				tableROB_Auto_DekLink12 = new LannoDex.TableROB_Auto_Dek();
 				DataSourcetableLicen_na_PROCEDURY = null;
 				DataSource12tableROB_Auto_Dek = null;
 				DataSourcetableLicen_na_PROCEDURY = parentTask.DataSourcetableLicen_na_PROCEDURY;

@@ -257,7 +257,7 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 				// Once any handler consumes a key, it is set to null. Every later IsEventKey test
 				// then fails, so each key triggers at most one action.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keyValue, this))
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyValue, this))
 				{
 					keyValue = null;
 				}
@@ -397,7 +397,7 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 					// v_Deszyfr already held.
 					if (keyboard)
 					{
-						ProgiSzyfr_stringu_NR_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiSzyfr_stringu_NR_PROC>(this);
+						ProgiSzyfr_stringu_NR_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiSzyfr_stringu_NR_PROC>(this);
 						// The helper receives the joined codes, the previous decoded value and the
 						// current Dl_kl. Its outputs replace all three values below, so the order
 						// of these assignments must not change.
@@ -560,8 +560,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 			// so disabled fields are also skipped by Tab.
 			EditK17.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 16;
 			EditK17.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 16;
-			EditK17.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 16 ? 5 : 95);
-			EditK17.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 16 ? 5 : 95);
+			EditK17.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 16 ? 5 : 95);
+			EditK17.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 16 ? 5 : 95);
 
 			EditK17.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK17_value = K17;
@@ -569,8 +569,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK18.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 17;
 			EditK18.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 17;
-			EditK18.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 17 ? 5 : 95);
-			EditK18.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 17 ? 5 : 95);
+			EditK18.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 17 ? 5 : 95);
+			EditK18.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 17 ? 5 : 95);
 
 			EditK18.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK18_value = K18;
@@ -578,8 +578,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK19.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 18;
 			EditK19.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 18;
-			EditK19.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 18 ? 5 : 95);
-			EditK19.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 18 ? 5 : 95);
+			EditK19.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 18 ? 5 : 95);
+			EditK19.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 18 ? 5 : 95);
 
 			EditK19.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK19_value = K19;
@@ -587,8 +587,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK20.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 19;
 			EditK20.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 19;
-			EditK20.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 19 ? 5 : 95);
-			EditK20.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 19 ? 5 : 95);
+			EditK20.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 19 ? 5 : 95);
+			EditK20.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 19 ? 5 : 95);
 
 			EditK20.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK20_value = K20;
@@ -600,8 +600,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK21.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 20;
 			EditK21.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 20;
-			EditK21.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 20 ? 5 : 95);
-			EditK21.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 20 ? 5 : 95);
+			EditK21.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 20 ? 5 : 95);
+			EditK21.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 20 ? 5 : 95);
 
 			EditK21.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK21_value = K21;
@@ -609,8 +609,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK22.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 21;
 			EditK22.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 21;
-			EditK22.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 21 ? 5 : 95);
-			EditK22.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 21 ? 5 : 95);
+			EditK22.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 21 ? 5 : 95);
+			EditK22.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 21 ? 5 : 95);
 
 			EditK22.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK22_value = K22;
@@ -618,8 +618,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK23.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 22;
 			EditK23.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 22;
-			EditK23.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 22 ? 5 : 95);
-			EditK23.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 22 ? 5 : 95);
+			EditK23.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 22 ? 5 : 95);
+			EditK23.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 22 ? 5 : 95);
 
 			EditK23.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK23_value = K23;
@@ -627,8 +627,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK24.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 23;
 			EditK24.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 23;
-			EditK24.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 23 ? 5 : 95);
-			EditK24.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 23 ? 5 : 95);
+			EditK24.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 23 ? 5 : 95);
+			EditK24.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 23 ? 5 : 95);
 
 			EditK24.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK24_value = K24;
@@ -636,8 +636,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK25.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 24;
 			EditK25.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 24;
-			EditK25.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 24 ? 5 : 95);
-			EditK25.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 24 ? 5 : 95);
+			EditK25.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 24 ? 5 : 95);
+			EditK25.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 24 ? 5 : 95);
 
 			EditK25.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK25_value = K25;
@@ -645,8 +645,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK26.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 25;
 			EditK26.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 25;
-			EditK26.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 25 ? 5 : 95);
-			EditK26.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 25 ? 5 : 95);
+			EditK26.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 25 ? 5 : 95);
+			EditK26.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 25 ? 5 : 95);
 
 			EditK26.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK26_value = K26;
@@ -654,8 +654,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK27.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 26;
 			EditK27.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 26;
-			EditK27.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 26 ? 5 : 95);
-			EditK27.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 26 ? 5 : 95);
+			EditK27.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 26 ? 5 : 95);
+			EditK27.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 26 ? 5 : 95);
 
 			EditK27.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK27_value = K27;
@@ -663,8 +663,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK28.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 27;
 			EditK28.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 27;
-			EditK28.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 27 ? 5 : 95);
-			EditK28.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 27 ? 5 : 95);
+			EditK28.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 27 ? 5 : 95);
+			EditK28.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 27 ? 5 : 95);
 
 			EditK28.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK28_value = K28;
@@ -672,8 +672,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK29.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 28;
 			EditK29.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 28;
-			EditK29.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 28 ? 5 : 95);
-			EditK29.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 28 ? 5 : 95);
+			EditK29.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 28 ? 5 : 95);
+			EditK29.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 28 ? 5 : 95);
 
 			EditK29.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK29_value = K29;
@@ -681,8 +681,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 
 			EditK30.Enabled = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 29;
 			EditK30.TabStop = (parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 29;
-			EditK30.ForeColor = MelvoNia.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 29 ? 5 : 95);
-			EditK30.BackColor = MelvoNia.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 29 ? 5 : 95);
+			EditK30.ForeColor = EMat.Const.AppConstants.ForeColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 29 ? 5 : 95);
+			EditK30.BackColor = EMat.Const.AppConstants.BackColor((parent.tableLicen_na_PROCEDURY.Dl_kl + 5) > 29 ? 5 : 95);
 
 			EditK30.ReadOnly = executionControl.IsSelectMode;
 			decimal ViewK30_value = K30;

@@ -3,7 +3,7 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 	using System;
 	using KMPRuntime.Attribute;
 	using System.Windows.Forms;
@@ -150,9 +150,9 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 		[ParentProgram(false, true)]
 		public Brows parent;
 		public Link_1 TaskLink_1;
-		public MelvoNia.AllPrograms.IiLicencja_BUDOWA_KLUCZA_PROC ProgiLicencja_BUDOWA_KLUCZA_PROC;
-		public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-		public MelvoNia.AllPrograms.IiSzyfr_stringu_NR_PROC ProgiSzyfr_stringu_NR_PROC;
+		public EMat.AllPrograms.IiLicencja_BUDOWA_KLUCZA_PROC ProgiLicencja_BUDOWA_KLUCZA_PROC;
+		public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+		public EMat.AllPrograms.IiSzyfr_stringu_NR_PROC ProgiSzyfr_stringu_NR_PROC;
 		/// <summary>
 		/// There is one private change delegate per value. Each setter raises it only after storing
 		/// the new value and marking the field dirty, so a listener reading the property sees the

@@ -6,8 +6,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using MelvoNia.Views;
 namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 {
@@ -24,7 +24,7 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 		public bool isDirty_v_Czy_OK;
 		[ParentProgram(false, true)]
 		public iLicencja_dla_PROCEDUR_PR parent;
-		public MelvoNia.Model.TableLicen_na_PROCEDURY tableLicen_na_PROCEDURY = new MelvoNia.Model.TableLicen_na_PROCEDURY();
+		public LannoDex.TableLicen_na_PROCEDURY tableLicen_na_PROCEDURY = new LannoDex.TableLicen_na_PROCEDURY();
 		public DataEngine DataSourcetableLicen_na_PROCEDURY;
 		public IiLicencja_SPRW_PROC ProgiLicencja_SPRW_PROC;
 		public SET_AKTYW()

@@ -5,8 +5,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using MelvoNia.Views;
 namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 {
@@ -20,7 +20,7 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 		public FieldStack reflect;
 		[ParentProgram(false, true)]
 		public iLicencja_dla_PROCEDUR_PR parent;
-		public MelvoNia.Model.TableLicencja_PAR tableLicencja_PARLink0 = new MelvoNia.Model.TableLicencja_PAR();
+		public LannoDex.TableLicencja_PAR tableLicencja_PARLink0 = new LannoDex.TableLicencja_PAR();
 		DataEngine DataSource0tableLicencja_PAR;
 		public Set()
 		{

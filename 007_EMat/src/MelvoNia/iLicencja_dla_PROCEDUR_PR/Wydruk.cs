@@ -12,9 +12,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 
-using MelvoNia.Const;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using EMat.Const;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 {
@@ -1823,7 +1823,7 @@ public class Wydruk: Form
       // main program's handler.
       if (key == EventDefs.KeyF9 && EventCustomKeyF9_5())
         key = null;
-      if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+      if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
         key = null;
       if (Keyboard.IsEventKey(key, EventDefs.EventClose))
       {

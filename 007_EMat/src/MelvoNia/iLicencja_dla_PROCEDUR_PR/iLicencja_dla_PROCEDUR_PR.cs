@@ -2,7 +2,7 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR {
   using System;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  public class iLicencja_dla_PROCEDUR_PR : MelvoNia.AllPrograms.IiLicencja_dla_PROCEDUR_PR {
+  public class iLicencja_dla_PROCEDUR_PR : EMat.AllPrograms.IiLicencja_dla_PROCEDUR_PR {
 
     private const string format_P_Czy_gener_lic_ = "X";
     private const string format_P_Program_ = "UUUUUUUUUU";
@@ -28,8 +28,8 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR {
     public bool isDirty_v_POCZ_Klucz;
     public bool field_v_haslo;
     public bool isDirty_v_haslo;
-    private MelvoNia.Model.DataPelny_plik data_v_POM_Rob
-                         = new MelvoNia.Model.DataPelny_plik();
+    private LannoDex.DataPelny_plik data_v_POM_Rob
+                         = new LannoDex.DataPelny_plik();
 
     public int field_v_DL_KL_CZAS;
     public bool isDirty_v_DL_KL_CZAS;
@@ -39,11 +39,11 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR {
     public Set TaskSet;
     public SET_AKTYW TaskSET_AKTYW;
     public Set_WERSJA TaskSet_WERSJA;
-    public MelvoNia.AllPrograms.IiPodaj_haslo_PROC ProgiPodaj_haslo_PROC;
-    public MelvoNia.AllPrograms.IInfo_ekran_oper_Licencja_START
+    public EMat.AllPrograms.IiPodaj_haslo_PROC ProgiPodaj_haslo_PROC;
+    public EMat.AllPrograms.IInfo_ekran_oper_Licencja_START
                                   ProgInfo_ekran_oper_Licencja_START;
-    public MelvoNia.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-    public MelvoNia.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+    public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+    public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
 
     public iLicencja_dla_PROCEDUR_PR() {
       RegisterFields();
@@ -184,7 +184,7 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR {
         v_haslo = Language.ValBool(value, format_v_haslo, null, false);
     } }
 
-    public virtual MelvoNia.Model.DataPelny_plik v_POM_Rob { get {
+    public virtual LannoDex.DataPelny_plik v_POM_Rob { get {
         return data_v_POM_Rob;
     } }
 
@@ -349,7 +349,7 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR {
         }
         ProgiPodaj_haslo_PROC =
         ClassRepository.Repository
-                   .Provide<MelvoNia.AllPrograms.IiPodaj_haslo_PROC>(this);
+                   .Provide<EMat.AllPrograms.IiPodaj_haslo_PROC>(this);
         // The "F" and true arguments are passed through as they stand. Only RET_Czy_OK is read
         // back as the result.
         ProgiPodaj_haslo_PROC.Run(v_haslo, "F", true);
@@ -368,7 +368,7 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR {
       }
       ProgInfo_ekran_oper_Licencja_START =
       ClassRepository.Repository
-                 .Provide<MelvoNia.AllPrograms.IInfo_ekran_oper_Licencja_START>(
+                 .Provide<EMat.AllPrograms.IInfo_ekran_oper_Licencja_START>(
                 this);
       ProgInfo_ekran_oper_Licencja_START.Run();
     }
@@ -379,7 +379,7 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR {
       v_Modyfikacja = false;
       ProgiNazwa_ROB_losowy =
       ClassRepository.Repository
-                 .Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+                 .Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
       // A fresh random working-file name is obtained before the browse. It is stored back into
       // v_POM_Rob so that Set_WERSJA and Brows, which receive this instance as parent, can see it.
       ProgiNazwa_ROB_losowy.Run(v_POM_Rob.Pelny_plik);
@@ -394,7 +394,7 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR {
       TaskBrows = Brows.Provide(this);
       TaskBrows.Run();
       ProgiKasuj_ROB = ClassRepository.Repository
-                                 .Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(
+                                 .Provide<EMat.AllPrograms.IiKasuj_ROB>(
                                                       this);
       // The working file is deleted after the browse returns. v_POM_Rob.Pelny_plik is then
       // replaced with the value IiKasuj_ROB hands back, so the next row starts from that value

@@ -6,7 +6,7 @@ namespace MelvoNia.iLicencja_dodaj_w_START_PROC {
     /// Entry task: it takes the key number, description, flags and program name, then runs
     /// Link_WRITE to insert or update the matching licence row.
     /// </summary>
-    public class iLicencja_dodaj_w_START_PROC: MelvoNia.AllPrograms.IiLicencja_dodaj_w_START_PROC {
+    public class iLicencja_dodaj_w_START_PROC: EMat.AllPrograms.IiLicencja_dodaj_w_START_PROC {
         #region Fields
         private const string format_P_Klucz_LIC_UNIKAL_ = "######";
         private const string format_P_Opis_KLUCZA = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
@@ -371,7 +371,7 @@ namespace MelvoNia.iLicencja_dodaj_w_START_PROC {
         private const string format_v_Aktywacja = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
-        public MelvoNia.Model.TableLicen_na_PROCEDURY tableLicen_na_PROCEDURYLink0 = new MelvoNia.Model.TableLicen_na_PROCEDURY();
+        public LannoDex.TableLicen_na_PROCEDURY tableLicen_na_PROCEDURYLink0 = new LannoDex.TableLicen_na_PROCEDURY();
         private KMPRuntime.Database.DataEngine DataSource0tableLicen_na_PROCEDURY;
         public string field_v_KLUCZ = Language.ZeroStr( "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" );
         public bool isDirty_v_KLUCZ;
@@ -379,8 +379,8 @@ namespace MelvoNia.iLicencja_dodaj_w_START_PROC {
         public bool isDirty_v_Aktywacja;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
 		public iLicencja_dodaj_w_START_PROC parent;
-        public MelvoNia.AllPrograms.IiLicencja_BUDOWA_KLUCZA_PROC ProgiLicencja_BUDOWA_KLUCZA_PROC;
-        public MelvoNia.AllPrograms.IiSzyfr_stringu_NR_PROC ProgiSzyfr_stringu_NR_PROC;
+        public EMat.AllPrograms.IiLicencja_BUDOWA_KLUCZA_PROC ProgiLicencja_BUDOWA_KLUCZA_PROC;
+        public EMat.AllPrograms.IiSzyfr_stringu_NR_PROC ProgiSzyfr_stringu_NR_PROC;
         private EventHandler handlerUpdate_v_KLUCZ;
         private EventHandler handlerUpdate_v_Aktywacja;
         #endregion
@@ -504,7 +504,7 @@ namespace MelvoNia.iLicencja_dodaj_w_START_PROC {
             if( parent.P_Czy_auto_aktyw_ && !parent.P_Czy_DOD_INF_ ) {
                 // Order matters: the key must be built before it is encrypted, because the cipher
                 // call consumes v_KLUCZ as built here.
-                ProgiLicencja_BUDOWA_KLUCZA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiLicencja_BUDOWA_KLUCZA_PROC>( this );
+                ProgiLicencja_BUDOWA_KLUCZA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiLicencja_BUDOWA_KLUCZA_PROC>( this );
                 ProgiLicencja_BUDOWA_KLUCZA_PROC.Run( parent.P_Klucz_LIC_UNIKAL_, v_KLUCZ, parent.P_Program_ );
                 // The key builder may change the key number and the program name; both are copied
                 // back into the parent, so later reads of the parent see the builder's values
@@ -512,7 +512,7 @@ namespace MelvoNia.iLicencja_dodaj_w_START_PROC {
                 parent.P_Klucz_LIC_UNIKAL_ = ProgiLicencja_BUDOWA_KLUCZA_PROC.P_Nr_KLUCZA;
                 v_KLUCZ = ProgiLicencja_BUDOWA_KLUCZA_PROC.RET_Klucz;
                 parent.P_Program_ = ProgiLicencja_BUDOWA_KLUCZA_PROC.P_PROGRAM;
-                ProgiSzyfr_stringu_NR_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiSzyfr_stringu_NR_PROC>( this );
+                ProgiSzyfr_stringu_NR_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiSzyfr_stringu_NR_PROC>( this );
                 // Dl_kl is passed in as the key length and replaced by the value the cipher hands
                 // back, so a stored length can change on every auto activation.
                 ProgiSzyfr_stringu_NR_PROC.Run( v_KLUCZ, v_Aktywacja, false, tableLicen_na_PROCEDURYLink0.Dl_kl );

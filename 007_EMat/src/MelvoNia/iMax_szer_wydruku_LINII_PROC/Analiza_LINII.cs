@@ -1,7 +1,7 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.iMax_szer_wydruku_LINII_PROC
 {
@@ -31,13 +31,13 @@ public class Analiza_LINII
     public bool isDirty_v_Max_dl_symbolu = false;
     [KMPRuntime.Attribute.ParentProgram(false, true)]
     public iMax_szerokosc_wydruku_PROC parent;
-    private MelvoNia.Model.DataLinia_wydruku data_P_Linia = new MelvoNia.Model.DataLinia_wydruku();
-    private MelvoNia.Model.DataLinia_wydruku data_v_Symbol = new MelvoNia.Model.DataLinia_wydruku();
-    private MelvoNia.Model.DataLinia_wydruku data_v_Symbol_1 = new MelvoNia.Model.DataLinia_wydruku();
-    private MelvoNia.Model.DataLinia_wydruku data_v_Symbol_2 = new MelvoNia.Model.DataLinia_wydruku();
-    private MelvoNia.Model.DataLinia_wydruku data_v_Symbol_3 = new MelvoNia.Model.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_P_Linia = new LannoDex.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_Symbol = new LannoDex.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_Symbol_1 = new LannoDex.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_Symbol_2 = new LannoDex.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_Symbol_3 = new LannoDex.DataLinia_wydruku();
     public SPR TaskSPR;
-    public MelvoNia.AllPrograms.IiAnaliza_symbolu_PROC ProgiAnaliza_symbolu_PROC;
+    public EMat.AllPrograms.IiAnaliza_symbolu_PROC ProgiAnaliza_symbolu_PROC;
     public event EventHandler eventUpdate_v_NR_Pom;
     public event EventHandler eventUpdate_v_Czy_IF;
     public event EventHandler eventUpdate_v_Jest_SYMBOL;
@@ -56,14 +56,14 @@ public class Analiza_LINII
     }
     #endregion
     #region Pola widoczne
-    public virtual MelvoNia.Model.DataLinia_wydruku P_Linia
+    public virtual LannoDex.DataLinia_wydruku P_Linia
     {
         get
         {
             return data_P_Linia;
         }
     }
-    public virtual MelvoNia.Model.DataLinia_wydruku v_Symbol
+    public virtual LannoDex.DataLinia_wydruku v_Symbol
     {
         get
         {
@@ -109,21 +109,21 @@ public class Analiza_LINII
             v_NR_Pom = Language.ValInt(value, format_v_NR_Pom);
         }
     }
-    public virtual MelvoNia.Model.DataLinia_wydruku v_Symbol_1
+    public virtual LannoDex.DataLinia_wydruku v_Symbol_1
     {
         get
         {
             return data_v_Symbol_1;
         }
     }
-    public virtual MelvoNia.Model.DataLinia_wydruku v_Symbol_2
+    public virtual LannoDex.DataLinia_wydruku v_Symbol_2
     {
         get
         {
             return data_v_Symbol_2;
         }
     }
-    public virtual MelvoNia.Model.DataLinia_wydruku v_Symbol_3
+    public virtual LannoDex.DataLinia_wydruku v_Symbol_3
     {
         get
         {
@@ -345,7 +345,7 @@ public class Analiza_LINII
             v_NR_Pom = Strings.SIndexOf(P_Linia.Linia_wydruku, Language.ToOldChar('@'));
             v_Symbol.Linia_wydruku = Strings.SSubstring(P_Linia.Linia_wydruku,1,v_NR_Pom-1);
             P_Linia.Linia_wydruku = Strings.SSubstring(P_Linia.Linia_wydruku,v_NR_Pom+1,500);
-            ProgiAnaliza_symbolu_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiAnaliza_symbolu_PROC>(this);
+            ProgiAnaliza_symbolu_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiAnaliza_symbolu_PROC>(this);
             // The analyser is given the current contents of v_Symbol_1..3 and v_Czy_IF and reports
             // its results through its own fields. They are copied back below, so its outputs must
             // be read before a later row calls it again.

@@ -12,13 +12,13 @@ using KMPRuntime.Lang;
 using KMPRuntime.Resource;
 using KMPRuntime.RTTI;
 using KMPRuntime.UI;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 /// <summary>iMAX_SZER_WYDRUKU_LINII_PROC</summary>
 //-----------------------------------------------------------------------------
 namespace MelvoNia.iMax_szer_wydruku_LINII_PROC
 {
-	public class iMax_szer_wydruku_LINII_PROC : MelvoNia.AllPrograms.IiMax_szer_wydruku_LINII_PROC
+	public class iMax_szer_wydruku_LINII_PROC : EMat.AllPrograms.IiMax_szer_wydruku_LINII_PROC
 	{
 		/// <summary>
 		/// Format strings are passed to Language.ZeroStr, Str and ValInt/ValLong whenever the

@@ -13,7 +13,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Resource;
 using KMPRuntime.RTTI;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 /// <summary>iMAX_szerokosc_wydruku_PROC</summary>
 //-----------------------------------------------------------------------------
 namespace MelvoNia.iMax_szer_wydruku_LINII_PROC

@@ -1,8 +1,8 @@
 namespace MelvoNia.iMax_szerokosc_wydruku_PROC
 {
     using System;
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Model;
+    using EMat.AllPrograms;
+    using LannoDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
@@ -54,12 +54,12 @@ namespace MelvoNia.iMax_szerokosc_wydruku_PROC
 
         // db data controls
         private DataEngine DataSource5tableSter_DRUK;
-        public MelvoNia.Model.TableSter_DRUK tableSter_DRUKLink5 = new MelvoNia.Model.TableSter_DRUK();
+        public LannoDex.TableSter_DRUK tableSter_DRUKLink5 = new LannoDex.TableSter_DRUK();
 
         // input fields and event triggers
-        private MelvoNia.Model.DataWZD_Symbol_wzoru data_P_Symbol = new MelvoNia.Model.DataWZD_Symbol_wzoru();
+        private LannoDex.DataWZD_Symbol_wzoru data_P_Symbol = new LannoDex.DataWZD_Symbol_wzoru();
 
-        public virtual MelvoNia.Model.DataWZD_Symbol_wzoru P_Symbol
+        public virtual LannoDex.DataWZD_Symbol_wzoru P_Symbol
         {
             get { return data_P_Symbol; }
         }

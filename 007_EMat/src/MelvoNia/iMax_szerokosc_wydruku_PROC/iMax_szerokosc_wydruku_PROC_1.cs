@@ -1,8 +1,8 @@
 namespace MelvoNia.iMax_szerokosc_wydruku_PROC
 {
     using System;
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Model;
+    using EMat.AllPrograms;
+    using LannoDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
@@ -81,7 +81,7 @@ namespace MelvoNia.iMax_szerokosc_wydruku_PROC
 
         // db data controls
         public DataEngine DataSourcetableDef_gl_DRUK;
-        public MelvoNia.Model.TableDef_gl_DRUK tableDef_gl_DRUK = new MelvoNia.Model.TableDef_gl_DRUK();
+        public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUK = new LannoDex.TableDef_gl_DRUK();
 
         // linked tasks
         public Analiza_LINII TaskAnaliza_LINII;

@@ -3,15 +3,15 @@ namespace MelvoNia.iNazwa_operatora_w_nagl_PROC {
   using System.Collections;
   using System.Windows.Forms;
   using KMPRuntime.Attribute;
-  using MelvoNia.Model;
-  using MelvoNia.AllPrograms;
+  using LannoDex;
+  using EMat.AllPrograms;
   using K = KMPRuntime.Lang.Keyboard;
   using T = KMPRuntime.Lang.Language;
   using U = KMPRuntime.Lang.Numbers;
   using Z = KMPRuntime.Lang.Strings;
 
   public class iNazwa_operatora_w_nagl_PROC : 
-  		MelvoNia.AllPrograms.IiNazwa_operatora_w_nagl_PROC {
+  		EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC {
 
   	private const string format_P_Dlugosc_55 = "###";
 

@@ -12,9 +12,9 @@ using KMPRuntime.Report;
 using KMPRuntime.System;
 using KMPRuntime.UserInterface;
 using KMPRuntime.Windows;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.Globals;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.RecordRoles;
 using MelvoNia.UserInterface;
 

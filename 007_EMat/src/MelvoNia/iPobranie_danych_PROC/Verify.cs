@@ -5,8 +5,8 @@ namespace MelvoNia.iPobranie_danych_PROC
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using global::MelvoNia;
-    using global::MelvoNia.AllPrograms;
-    using global::MelvoNia.Model;
+    using global::EMat.AllPrograms;
+    using LannoDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Builtin.Queue;
     using KMPRuntime.Constant;

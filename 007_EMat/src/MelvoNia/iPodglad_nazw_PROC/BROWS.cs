@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iPodglad_nazw_PROC
 {

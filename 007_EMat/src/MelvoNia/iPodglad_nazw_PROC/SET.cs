@@ -166,13 +166,13 @@ namespace MelvoNia.iPodglad_nazw_PROC
 
     // Database Connections :
 
-    public MelvoNia.Model.ViewMagicSlowKth viewMagicSlowKthLink2 = new MelvoNia.Model.ViewMagicSlowKth();
+    public LannoDex.ViewMagicSlowKth viewMagicSlowKthLink2 = new LannoDex.ViewMagicSlowKth();
     private KMPRuntime.Database.DataEngine DataSource2viewMagicSlowKth;
 
-    public MelvoNia.Model.TableSL_wlasny tableSL_wlasnyLink8 = new MelvoNia.Model.TableSL_wlasny();
+    public LannoDex.TableSL_wlasny tableSL_wlasnyLink8 = new LannoDex.TableSL_wlasny();
     private KMPRuntime.Database.DataEngine DataSource8tableSL_wlasny;
 
-    public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+    public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
     public SET() {
       RegisterFields();

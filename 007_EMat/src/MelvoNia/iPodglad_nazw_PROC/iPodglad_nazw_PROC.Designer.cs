@@ -9,7 +9,7 @@ using KMPRuntime.Data.Dbms;
 
 namespace MelvoNia.iPodglad_nazw_PROC
 {
-	public class iPodglad_nazw_PROC:MelvoNia.AllPrograms.IiPodglad_nazw_PROC
+	public class iPodglad_nazw_PROC:EMat.AllPrograms.IiPodglad_nazw_PROC
 	{
 		// syntax: declaration area
 

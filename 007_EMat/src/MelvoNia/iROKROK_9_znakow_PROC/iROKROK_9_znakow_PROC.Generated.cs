@@ -4,13 +4,13 @@ namespace MelvoNia.iROKROK_9_znakow_PROC
     using System.Collections.Generic;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using MelvoNia.AllPrograms;
+    using EMat.AllPrograms;
     using MelvoNia.Attr;
     using KMPRuntime.Auth;
-    using MelvoNia.Const;
+    using EMat.Const;
     using MelvoNia.PreDef;
     using KMPRuntime.Business;
-    using MelvoNia.Model;
+    using LannoDex;
     using KMPRuntime.Table;
     using MelvoNia.iROKROK_9_znakow_PROC;
     using Val = Const.Val;
@@ -20,7 +20,7 @@ namespace MelvoNia.iROKROK_9_znakow_PROC
     /// Builds RET_Rok_9_znakow as the base year alone, or as "base/base+1" when the month shift is
     /// positive; nine characters fit a four-digit year, a slash and a second four-digit year.
     /// </summary>
-    public class iROKROK_9_znakow_PROC : MelvoNia.AllPrograms.IiROKROK_9_znakow_PROC
+    public class iROKROK_9_znakow_PROC : EMat.AllPrograms.IiROKROK_9_znakow_PROC
     {
         
         private const string format_RET_Rok_9_znakow = "XXXXXXXXX";
@@ -39,7 +39,7 @@ namespace MelvoNia.iROKROK_9_znakow_PROC
         
         public System.Boolean isDirty_RET_Rok_9_znakow;
         
-        private MelvoNia.Model.DataRok data_v_BAZOWY = new MelvoNia.Model.DataRok();
+        private LannoDex.DataRok data_v_BAZOWY = new LannoDex.DataRok();
         
         public System.Int32 field_v_PRZESUN;
         
@@ -48,13 +48,13 @@ namespace MelvoNia.iROKROK_9_znakow_PROC
         [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         
-        public MelvoNia.AllPrograms.IiDaj_PRZESUNIECIE_MC_PROC ProgiDaj_PRZESUNIECIE_MC_PROC;
+        public EMat.AllPrograms.IiDaj_PRZESUNIECIE_MC_PROC ProgiDaj_PRZESUNIECIE_MC_PROC;
         
-        public MelvoNia.AllPrograms.IiDaj_ROK_BAZOWY_NORM_PROC ProgiDaj_ROK_BAZOWY_NORM_PROC;
+        public EMat.AllPrograms.IiDaj_ROK_BAZOWY_NORM_PROC ProgiDaj_ROK_BAZOWY_NORM_PROC;
         
-        public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+        public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
         
-        public MelvoNia.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
+        public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
         
         private System.EventHandler dir;
         
@@ -143,7 +143,7 @@ namespace MelvoNia.iROKROK_9_znakow_PROC
             }
         }
         
-        public virtual MelvoNia.Model.DataRok v_BAZOWY
+        public virtual LannoDex.DataRok v_BAZOWY
         {
             get
             {
@@ -219,12 +219,12 @@ namespace MelvoNia.iROKROK_9_znakow_PROC
         private void RowInitialize()
         {
             // ROW PATTERN SECTION (3) **************
-            ProgiDaj_PRZESUNIECIE_MC_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_PRZESUNIECIE_MC_PROC>(this);
+            ProgiDaj_PRZESUNIECIE_MC_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_PRZESUNIECIE_MC_PROC>(this);
             // The current shift is passed in and then replaced by the child's result; the call
             // must finish before the comparison below reads v_PRZESUN.
             ProgiDaj_PRZESUNIECIE_MC_PROC.Run(v_PRZESUN);
             v_PRZESUN = ProgiDaj_PRZESUNIECIE_MC_PROC.RET_Wart_PRZESUN_MC;
-            ProgiDaj_ROK_BAZOWY_NORM_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_ROK_BAZOWY_NORM_PROC>(this);
+            ProgiDaj_ROK_BAZOWY_NORM_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_ROK_BAZOWY_NORM_PROC>(this);
             // The base year is refreshed the same way, so both inputs come from the child programs
             // and not from any earlier value.
             ProgiDaj_ROK_BAZOWY_NORM_PROC.Run(v_BAZOWY.Rok);

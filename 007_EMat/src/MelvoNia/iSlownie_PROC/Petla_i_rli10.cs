@@ -2,8 +2,8 @@ namespace MelvoNia.iSlownie_PROC {
   using System;
   using System.Collections;
   using System.Windows.Forms;
-  using MelvoNia.Model;
-  using MelvoNia.AllPrograms;
+  using LannoDex;
+  using EMat.AllPrograms;
   using K = KMPRuntime.Lang.Keyboard;
   using N = KMPRuntime.Lang.Notepad;
   using T = KMPRuntime.Lang.Language;
@@ -28,7 +28,7 @@ namespace MelvoNia.iSlownie_PROC {
   	[KMPRuntime.Attribute.ParentProgram(false, true)]
   	public MelvoNia.iSlownie_PROC.Petla_i_li0 parent;
 
-  	public MelvoNia.AllPrograms.IiINT_PROC ProgiINT_PROC;
+  	public EMat.AllPrograms.IiINT_PROC ProgiINT_PROC;
 
   	public event EventHandler eventUpdate_POM_War_1;
   	public event EventHandler eventUpdate_POM_War_2;
@@ -172,7 +172,7 @@ namespace MelvoNia.iSlownie_PROC {
   		if (POM_War_1) {
   			// Start 1
   			POM.Obroty = U.div(parent.i_rli1.Obroty, 100);
-  			ProgiINT_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiINT_PROC>(this);
+  			ProgiINT_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiINT_PROC>(this);
   			ProgiINT_PROC.Run(POM.Obroty);
   			POM.Obroty = ProgiINT_PROC.P_Kwota.Obroty;
   			parent.i_rli2.Obroty = POM.Obroty;
@@ -186,7 +186,7 @@ namespace MelvoNia.iSlownie_PROC {
   		if (POM_War_2 && !(POM_War_1)) {
   			// Start 3
   			POM.Obroty = U.div(parent.i_rli1.Obroty, 10);
-  			ProgiINT_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiINT_PROC>(this);
+  			ProgiINT_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiINT_PROC>(this);
   			ProgiINT_PROC.Run(POM.Obroty);
   			POM.Obroty = ProgiINT_PROC.P_Kwota.Obroty;
   			parent.i_rli2.Obroty = POM.Obroty;

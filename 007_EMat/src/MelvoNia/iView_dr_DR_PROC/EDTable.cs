@@ -9,7 +9,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iView_dr_DR_PROC
 {
 	public class EDTable : UserControl
@@ -21,7 +21,7 @@ namespace MelvoNia.iView_dr_DR_PROC
 		private const string format_v_LINIA_EKR = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		private const string format_v_LINIA_KOLOR = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		private const string format_v_Pom = "U";
-		public Model.TableROB_Podglad_wydruku tableROB_Podglad_wydruku = new Model.TableROB_Podglad_wydruku();
+		public LannoDex.TableROB_Podglad_wydruku tableROB_Podglad_wydruku = new LannoDex.TableROB_Podglad_wydruku();
 		public string field_v_LINIA_EKR = Language.ZeroStr("", format_v_LINIA_EKR);
 		public string field_v_LINIA_KOLOR = Language.ZeroStr("", format_v_LINIA_KOLOR);
 		public string field_v_Pom = Language.ZeroStr("", format_v_Pom);
@@ -419,7 +419,7 @@ namespace MelvoNia.iView_dr_DR_PROC
 			}
 			if (this.dbInit) {
 				this.TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-				this.tableROB_Podglad_wydruku = new Model.TableROB_Podglad_wydruku();
+				this.tableROB_Podglad_wydruku = new LannoDex.TableROB_Podglad_wydruku();
 				this.DataSourcetableROB_Podglad_wydruku = null;
 				this.DataSourcetableROB_Podglad_wydruku = parentTask.DataSourcetableROB_Podglad_wydruku;
 				this.dbInit = false;

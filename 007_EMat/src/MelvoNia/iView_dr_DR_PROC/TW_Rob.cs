@@ -13,7 +13,7 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using WindowsApplication1;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iView_dr_DR_PROC
 {
@@ -45,7 +45,7 @@ namespace MelvoNia.iView_dr_DR_PROC
 
 		public DataEngine DataSourcetableDef_gl_DRUK;
 		public Analiza TaskAnaliza;
-		public MelvoNia.AllPrograms.IiCentr ProgiCentr;
+		public EMat.AllPrograms.IiCentr ProgiCentr;
 		/// <summary>Event called whenever the data in the program changes </summary>
 		public event EventHandler eventUpdate_V_STANDARDOWY_KOLOR;
 		/// <summary>Event called whenever the data in the program changes </summary>
@@ -259,7 +259,7 @@ namespace MelvoNia.iView_dr_DR_PROC
 			// repeated run never holds two.
 			if (ProgiCentr != null)
 				ProgiCentr.Terminate();
-			this.ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+			this.ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
 			ProgiCentr.Run();
 			// The default colour is set first and then copied, so the current colour always starts
 			// equal to the default.
