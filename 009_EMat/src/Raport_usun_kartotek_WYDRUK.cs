@@ -2,10 +2,8 @@ using System.Collections;
 using System.Data.Common;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.SData;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.ExtMethods;
 using System.Windows.Forms;
 
 namespace EMat . Raport_usun_kartotek_WYDRUK

@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using EMat; 
 using LannoDex;
 using KMPRuntime.Lang;
-using KMPRuntime.TaskControl;
-using KMPRuntime.Syntax;
 using KMPRuntime.Flow;
-using KMPRuntime.Dat367;
 using KMPRuntime.Attribute;
 using DBModel = LannoDex.EMat;
 namespace EMat

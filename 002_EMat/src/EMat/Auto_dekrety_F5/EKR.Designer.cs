@@ -4,7 +4,6 @@ namespace EMat.Auto_dekrety_F5 {
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Sql;
 
     public partial class EKR
 	{

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Forms;
 using System.Data.Common;
 using KMPRuntime.Attribute;
-using KMPRuntime.Sql;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;

@@ -5,13 +5,8 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
-using KMPRuntime.UserClass;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Math;
-using KMPRuntime.IO;
-using KMPRuntime.Printer;
 
 namespace EMat.FenrarixRezerwacja_F5Zaznacz
 {

@@ -4,12 +4,8 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Database.Source;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Constraint;
-using KMPRuntime.Database.Exception;
 using KMPRuntime.Report;
-using KMPRuntime.Connection;
 using LannoDex;
 
 namespace EMat.FenrarixRezerwacja_F5Zaznacz

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Events;
 using KMPRuntime.Lang;
 using System.Data;
 /** Baza danych i zwi¹zane z ni¹ klasy */

@@ -9,7 +9,6 @@ namespace EMat.Przegladarka_kol_F5Zaznacz
     using KMPRuntime.Flow;
     using KMPRuntime.Data;
     using KMPRuntime.UI;
-    using KMPRuntime.fDVCOM;
 
     using TMDataAccess;
     using dHVCOM;

@@ -6,13 +6,9 @@ using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 using KMPRuntime.Data;
-using KMPRuntime.DB;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.UI.Chart;
-using KMPRuntime.SQL;
 
 namespace EMat.Rodzaje_dokumentow_F5 {
   /// <summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using KMPRuntime.Flow;
-using KMPRuntime.Display;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using Model = LannoDex;
-using KMPRuntime.Global;
 using AllPrograms = EMat.AllPrograms;
 
 

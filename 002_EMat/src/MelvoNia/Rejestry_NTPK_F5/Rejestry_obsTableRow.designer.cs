@@ -3,12 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Data;
 
 namespace MelvoNia.Rejestry_NTPK_F5 {
 	public class Rejestry_obsTableRow : UserControl {

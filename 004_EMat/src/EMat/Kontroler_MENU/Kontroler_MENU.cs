@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.SQLMapping;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using LannoDex;

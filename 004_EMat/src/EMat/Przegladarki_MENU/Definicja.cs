@@ -9,15 +9,9 @@ namespace EMat.Przegladarki_MENU
     using KMPRuntime;
     using KMPRuntime.Auth;
     using KMPRuntime.Database;
-    using KMPRuntime.Drawing;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Print;
-    using KMPRuntime.Task;
-    using KMPRuntime.Toolbox;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Databinding;
-    using KMPRuntime.UI.Remoting;
 
     #endregion
 

@@ -4,7 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.UserInterface.View;
 using System.Data;
 using System.Runtime.CompilerServices;
 namespace EMat.Przegladarki_MENU

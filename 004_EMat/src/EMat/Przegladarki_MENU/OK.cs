@@ -4,7 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.UserInterface.View;
 namespace EMat.Przegladarki_MENU
 {
 	/// <summary>

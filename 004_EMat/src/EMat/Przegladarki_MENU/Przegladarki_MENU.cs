@@ -2,14 +2,10 @@ namespace EMat.Przegladarki_MENU {
     using System.Collections.Generic;
     using System.Data;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Binding;
     using KMPRuntime.Database;
-    using KMPRuntime.Events;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.SysUtils;
-    using KMPRuntime.UIControls;
     
     /// <summary>
     /// Menu step for list type "B". It looks up the record whose Baza equals the parent's selected
@@ -177,14 +173,10 @@ namespace EMat.Przegladarki_MENU {
     using System.Collections.Generic;
     using System.Data;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Binding;
     using KMPRuntime.Database;
-    using KMPRuntime.Events;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.SysUtils;
-    using KMPRuntime.UIControls;
     
     /// <summary>
     /// Menu step for list type "P". It matches B line for line except for the letter written into

@@ -10,15 +10,9 @@ namespace EMat.Przegladarki_MENU
     using KMPRuntime;
     using KMPRuntime.Auth;
     using KMPRuntime.Database;
-    using KMPRuntime.Drawing;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Print;
-    using KMPRuntime.Task;
-    using KMPRuntime.Toolbox;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Databinding;
-    using KMPRuntime.UI.Remoting;
 
     #endregion
     using Keyboard = KMPRuntime.Lang.Keyboard;

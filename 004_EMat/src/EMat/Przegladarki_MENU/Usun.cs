@@ -7,7 +7,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.UserInterface.View;
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;

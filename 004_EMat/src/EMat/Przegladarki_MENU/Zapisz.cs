@@ -5,7 +5,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.UserInterface.View;
 using System;
 namespace EMat.Przegladarki_MENU
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Component;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Collections;

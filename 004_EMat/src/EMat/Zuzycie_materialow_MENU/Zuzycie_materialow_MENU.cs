@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Editor;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.MsSql;
 using KMPRuntime.Report;
-using KMPRuntime.Temp;
 using EMat.AllPrograms;
 
 namespace EMat.Zuzycie_materialow_MENU

@@ -10,8 +10,6 @@ using KMPRuntime.UI;
 using LannoDex;
 using KMPRuntime.Flow;
 using MelvoNia.Przegladarki_MENU.Model;
-using KMPRuntime.DataObjects;
-using KMPRuntime.SqlInterface;
 
 namespace MelvoNia.Przegladarki_MENU
 {

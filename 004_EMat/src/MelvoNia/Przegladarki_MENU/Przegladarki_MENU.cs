@@ -3,9 +3,7 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Attribute;
-using KMPRuntime.Setup;
 using LannoDex;
 using EMat.AllPrograms;
 namespace MelvoNia.Przegladarki_MENU {

@@ -2,9 +2,7 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Attribute;
-using KMPRuntime.Setup;
 namespace MelvoNia.X_an_KaZlec_MENU {
 	/// <summary>
 	/// Fills one field per row, counting rows until 48 consecutive fields have been cleared to

@@ -7,7 +7,6 @@ using KMPRuntime.Data;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Collection;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;

@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Kmp;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
@@ -400,7 +399,7 @@ namespace EMat.Raport_FENTEREN_WYDRUK
         /// those used by report sections and callers.
         /// </summary>
         private void RegisterFields() {
-            reflect=new KMPRuntime.Lang.FieldStack(this, isTop: true);
+            reflect=new KMPRuntime.Lang.FieldStack(this, true);
             reflect.Register(
                 "P Nr parti",
                 null,

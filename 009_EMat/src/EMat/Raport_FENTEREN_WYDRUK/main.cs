@@ -4,16 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Flow.Commands;
-using KMPRuntime.Flow.Commands.SQL;
-using KMPRuntime.Resource;
-using KMPRuntime.Resource.Strings;
-using KMPRuntime.Resource.Images;
-using KMPRuntime.Resource.SQL;
-using KMPRuntime.Widget;
-using KMPRuntime.Widget.StandardForms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Integrate.Schemas.Raporty;
 
 namespace EMat.Raport_FENTEREN_WYDRUK
 {

@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Controls;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using System.Collections;

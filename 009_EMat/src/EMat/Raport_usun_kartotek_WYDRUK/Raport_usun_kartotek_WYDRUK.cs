@@ -4,12 +4,7 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Generic;
-using KMPRuntime.Xml;
-using KMPRuntime.Website;
 using KMPRuntime.Lang;
-using KMPRuntime.Controls;
-using KMPRuntime.Aspects;
 using LannoDex;
 using EMat.AllPrograms;
 

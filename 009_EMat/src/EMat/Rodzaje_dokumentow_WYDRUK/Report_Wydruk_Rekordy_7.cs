@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Math;
 
 namespace EMat.Rodzaje_dokumentow_WYDRUK
 {

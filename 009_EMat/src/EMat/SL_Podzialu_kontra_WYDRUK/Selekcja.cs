@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Types;
-using KMPRuntime.Util;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;

@@ -4,7 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using LannoDex;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
 using KMPRuntime.Attribute;
 
 namespace EMat.Slownik_analityk_WYDRUK

@@ -11,7 +11,6 @@ using Atomatic.Base.Forms;
 using Atomatic.Base.Resources;
 
 using KMPRuntime.UI;
-using KMPRuntime.SqlClient;
 
 using EMat.AllForms;
 using EMat.AllPrograms;

@@ -1,7 +1,6 @@
 using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Message;
 using KMPRuntime.Attribute;
 
 namespace EMat.iPobranie_PLIKU_DO_WYDRUKU {

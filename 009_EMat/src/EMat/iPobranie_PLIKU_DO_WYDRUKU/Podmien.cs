@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Message;
 using KMPRuntime.Attribute;
 
 namespace EMat.iPobranie_PLIKU_DO_WYDRUKU {

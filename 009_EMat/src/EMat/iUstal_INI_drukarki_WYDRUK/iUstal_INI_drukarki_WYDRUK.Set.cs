@@ -2,7 +2,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Standard;
 using System.Data;
 
 namespace EMat.iUstal_INI_drukarki_WYDRUK

@@ -8,7 +8,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Misc;
 using LannoDex;
 using EMat.AllPrograms;
 using Flow = KMPRuntime.Flow;

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;

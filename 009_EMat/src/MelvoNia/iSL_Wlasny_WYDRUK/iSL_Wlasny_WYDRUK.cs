@@ -6,8 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.UserInterface;
-using KMPRuntime.ReferencedAssemblies;
 using EMat.AllPrograms;
 using LannoDex;
 
