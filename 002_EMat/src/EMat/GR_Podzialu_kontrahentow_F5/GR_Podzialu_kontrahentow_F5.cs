@@ -16,7 +16,7 @@ namespace EMat.GR_Podzialu_kontrahentow_F5
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		[ParentProgram(isStatic: true)]
+		[ParentProgram(true, true)]
 		public object parent;
 		public IGR_Podzialu_kontrahentow_PR ProgGR_Podzialu_kontrahentow_PR;
 
