@@ -54,6 +54,11 @@ namespace KMPRuntime.Lang
             return Convert.ToInt32(Execute(number, "SELECT COUNT(*) FROM {0}", true));
         }
 
+        public static int TableRows(int number)
+        {
+            return TableRows(number, "");
+        }
+
         /// <summary>Empties the table (the 4GL drops its file; the table is opened empty again).</summary>
         public static bool TableDrop(int number, string index)
         {
