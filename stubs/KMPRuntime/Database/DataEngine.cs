@@ -166,7 +166,7 @@ namespace KMPRuntime.Database
         private static object ZeroValue(Type type)
         {
             if (type == typeof(string)) { return ""; }
-            if (type == typeof(DateTime)) { return DateTime.MinValue; }
+            if (type == typeof(DateTime)) { return KMPRuntime.Lang.Dates.InitialDate; }
             if (type == typeof(bool)) { return false; }
             if (type == typeof(byte[])) { return new byte[0]; }
             if (type.IsValueType) { return Convert.ChangeType(0, type, CultureInfo.InvariantCulture); }

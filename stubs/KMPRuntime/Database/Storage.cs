@@ -2,6 +2,7 @@
 using System;
 using System.Globalization;
 using System.Text;
+using KMPRuntime.Lang;
 
 namespace KMPRuntime.Database
 {
@@ -9,7 +10,9 @@ namespace KMPRuntime.Database
     /// Converts the 4GL's field values to the values stored in the tables' columns and back, as the
     /// tables' Prepare*, Insert, Update and Read* methods call it. Dates are kept in three forms:
     /// char(8) text "YYYYMMDD", an int day number (day 693961 is 1901/01/01, as the project's
-    /// DateAdd filters use it; 0 is the empty date) and a datetime column. Times are seconds since
+    /// DateAdd filters use it; 0 is the empty date) and a datetime column. The empty date is
+    /// Dates.InitialDate (1753/01/01, day 639906, the floor those filters clamp 0 to); an unset
+    /// DateTime is written as empty too (Dates.IsZero). Times are seconds since
     /// midnight (bigint) or "HHMMSS" text.
     /// </summary>
     public static class Storage
@@ -70,7 +73,7 @@ namespace KMPRuntime.Database
         /// <summary>The date as "YYYYMMDD" for a char(8) column; the empty date gives "00000000".</summary>
         public static string DateToDbString(DateTime value, string format)
         {
-            if (value == DateTime.MinValue) { return "00000000"; }
+            if (Dates.IsZero(value)) { return "00000000"; }
             return value.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
         }
 
@@ -81,31 +84,31 @@ namespace KMPRuntime.Database
             {
                 return date;
             }
-            return DateTime.MinValue;
+            return Dates.InitialDate;
         }
 
         public static DateTime DateToDbDate(DateTime value)
         {
-            return value;
+            return Dates.IsZero(value) ? Dates.InitialDate : value;
         }
 
         public static DateTime DbDateToDate(object value)
         {
-            if (value == null || value is DBNull) { return DateTime.MinValue; }
-            if (value is DateTime) { return (DateTime)value; }
+            if (value == null || value is DBNull) { return Dates.InitialDate; }
+            if (value is DateTime) { return Dates.IsZero((DateTime)value) ? Dates.InitialDate : (DateTime)value; }
             return Convert.ToDateTime(value, CultureInfo.InvariantCulture);
         }
 
         /// <summary>The date as a day number (1901/01/01 is 693961); the empty date gives 0.</summary>
         public static int DateToDbInt(DateTime value)
         {
-            if (value == DateTime.MinValue) { return 0; }
+            if (Dates.IsZero(value)) { return 0; }
             return (int)(value.Date - DateTime.MinValue).TotalDays + DayOfFirstDate;
         }
 
         public static DateTime DbIntToDate(int value)
         {
-            if (value <= DayOfFirstDate) { return DateTime.MinValue; }
+            if (value <= DayOfFirstDate) { return Dates.InitialDate; }
             return DateTime.MinValue.AddDays(value - DayOfFirstDate);
         }
 
