@@ -90,8 +90,8 @@ namespace LannoDex
 			ret.Add(new SqlColumn("Nrdokumentu","varchar(15) not null","Nr dokumentu"));
 			ret.Add(new SqlColumn("Nrdokumentu_1","varchar(15) not null","Nr dokumentu"));
 			ret.Add(new SqlColumn("GrKth","varchar(2) not null","GrKth"));
-			ret.Add(new SqlColumn("GrKthMelvonia","varchar(1) not null","GrKthMelvonia"));
-			ret.Add(new SqlColumn("DostawcaMelvonia","int not null","DostawcaMelvonia"));
+			ret.Add(new SqlColumn("GrKthEmat","varchar(1) not null","GrKthEmat"));
+			ret.Add(new SqlColumn("DostawcaEmat","int not null","DostawcaEmat"));
 			ret.Add(new SqlColumn("WartoscBruttoPLN","decimal(14,2) not null","WartoscBruttoPLN"));
 			ret.Add(new SqlColumn("CenaBruttoPLN","decimal(14,2) not null","CenaBruttoPLN"));
 			ret.Add(new SqlColumn("SumaVatPLN","decimal(14,2) not null","SumaVatPLN"));
@@ -385,9 +385,9 @@ namespace LannoDex
 			}
 			if(keyNumber==7){
 				if(normalOrder){
-					return "GrKthMelvonia, DostawcaMelvonia, NrFakturyDost, Fenvivo";
+					return "GrKthEmat, DostawcaEmat, NrFakturyDost, Fenvivo";
 				} else {
-					return "GrKthMelvonia DESC, DostawcaMelvonia DESC, NrFakturyDost DESC, Fenvivo DESC";
+					return "GrKthEmat DESC, DostawcaEmat DESC, NrFakturyDost DESC, Fenvivo DESC";
 				}
 			}
 			if(normalOrder){
@@ -437,8 +437,8 @@ namespace LannoDex
 				", Nrdokumentu varchar(15) not null"+
 				", Nrdokumentu_1 varchar(15) not null"+
 				", GrKth varchar(2) not null"+
-				", GrKthMelvonia varchar(1) not null"+
-				", DostawcaMelvonia int not null"+
+				", GrKthEmat varchar(1) not null"+
+				", DostawcaEmat int not null"+
 				", WartoscBruttoPLN decimal(14,2) not null"+
 				", CenaBruttoPLN decimal(14,2) not null"+
 				", SumaVatPLN decimal(14,2) not null"+
