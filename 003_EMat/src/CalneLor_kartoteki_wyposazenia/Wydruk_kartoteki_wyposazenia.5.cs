@@ -54,14 +54,14 @@ namespace CalneLor_kartoteki_wyposazenia
       /// The check-box handlers write into the object this getter returns, so it must yield a
       /// non-null instance before the first CheckedChanged fires, or the handler throws.
       /// </summary>
-      public virtual Model.DataTak_Nie_P v_drukowac_BO { get; }
-      public virtual Model.DataTak_Nie_P v_druk_z_przeniesien { get; }
-      public virtual Model.DataTak_Nie_P v_druk_bez_jalbetow { get; }
-      public virtual Model.DataTak_Nie_P v_druk_bez_stanow { get; }
-      public virtual Model.DataTak_Nie_P v_druk_bez_stanobr_ { get; }
-      public virtual Model.DataTak_Nie_P v_druk_naglowkow { get; }
-      public virtual Model.DataTak_Nie_P v_Sumuj_ilosc { get; }
-      public virtual Model.DataTak_Nie_P v_druk_nieprzekazan_ { get; }
+      public virtual LannoDex.DataTak_Nie_P v_drukowac_BO { get; }
+      public virtual LannoDex.DataTak_Nie_P v_druk_z_przeniesien { get; }
+      public virtual LannoDex.DataTak_Nie_P v_druk_bez_jalbetow { get; }
+      public virtual LannoDex.DataTak_Nie_P v_druk_bez_stanow { get; }
+      public virtual LannoDex.DataTak_Nie_P v_druk_bez_stanobr_ { get; }
+      public virtual LannoDex.DataTak_Nie_P v_druk_naglowkow { get; }
+      public virtual LannoDex.DataTak_Nie_P v_Sumuj_ilosc { get; }
+      public virtual LannoDex.DataTak_Nie_P v_druk_nieprzekazan_ { get; }
 
       /// <summary>
       /// Copies the text only when binding is on and the user edited an enabled, writable box.

@@ -10,8 +10,8 @@ using KMPRuntime.Custom.Events;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using S_T_A_R_T_O_W_Y = MelvoNia._S_T_A_R_T_O_W_Y._S_T_A_R_T_O_W_Y;
 
 //VPC:EE*
@@ -56,9 +56,9 @@ public S_T_A_R_T_O_W_Y parent;
 //VPC:SIBlokInicjalizacjiZmiennychGlobalnych(START)
 
   public KMPRuntime.Database.DataEngine DataSourcetableOperator;
-  private MelvoNia.Model.DataSystem_operacyjny data_v_SYSTEM = new MelvoNia.Model.DataSystem_operacyjny();
-  private MelvoNia.Model.DataPelny_plik data_v_TEMP = new MelvoNia.Model.DataPelny_plik();
-  private MelvoNia.Model.DataPelny_plik data_v_Plik_ROB = new MelvoNia.Model.DataPelny_plik();
+  private LannoDex.DataSystem_operacyjny data_v_SYSTEM = new LannoDex.DataSystem_operacyjny();
+  private LannoDex.DataPelny_plik data_v_TEMP = new LannoDex.DataPelny_plik();
+  private LannoDex.DataPelny_plik data_v_Plik_ROB = new LannoDex.DataPelny_plik();
   public Dopisz_ADM_OPERATORA TaskDopisz_ADM_OPERATORA;
   public PlusPlus_Licznik TaskPlusPlus_Licznik;
   public Sprw_LPDZ TaskSprw_LPDZ;
@@ -66,17 +66,17 @@ public S_T_A_R_T_O_W_Y parent;
   public TW_TTY TaskTW_TTY;
   public MAX_Ilosc_uz_ TaskMAX_Ilosc_uz_;
   public Spr_licencji TaskSpr_licencji;
-  private MelvoNia.Model.DataTak_Nie_P data_v_Licencja_OK = new MelvoNia.Model.DataTak_Nie_P();
+  private LannoDex.DataTak_Nie_P data_v_Licencja_OK = new LannoDex.DataTak_Nie_P();
   public UZUPEL_ZBIOROW TaskUZUPEL_ZBIOROW;
   public Czyszczenie_ZBIOROW TaskCzyszczenie_ZBIOROW;
-  public MelvoNia.AllPrograms.IDaj_sciezke_TEMP_System_PROC ProgDaj_sciezke_TEMP_System_PROC;
-  public MelvoNia.AllPrograms.IZmiana_WERSJI_BAZ_MELVONIA ProgZmiana_WERSJI_BAZ_MELVONIA;
-  public MelvoNia.AllPrograms.IiImport_pliku_STARTOWY_PR ProgiImport_pliku_STARTOWY_PR;
-  public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-  public MelvoNia.AllPrograms.IStart_ParB_FK ProgStart_ParB_FK;
-  public MelvoNia.AllPrograms.IiLicencja_PR ProgiLicencja_PR;
-  public MelvoNia.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-  public MelvoNia.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+  public EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC ProgDaj_sciezke_TEMP_System_PROC;
+  public EMat.AllPrograms.IZmiana_WERSJI_BAZ_MELVONIA ProgZmiana_WERSJI_BAZ_MELVONIA;
+  public EMat.AllPrograms.IiImport_pliku_STARTOWY_PR ProgiImport_pliku_STARTOWY_PR;
+  public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+  public EMat.AllPrograms.IStart_ParB_FK ProgStart_ParB_FK;
+  public EMat.AllPrograms.IiLicencja_PR ProgiLicencja_PR;
+  public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+  public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
 
 //VPC:SIBlokInicjalizacjiZmiennychGlobalnych(STOP)
 
@@ -84,7 +84,7 @@ public S_T_A_R_T_O_W_Y parent;
 
 //VPC:SIBlokDeklaracjiUzytkownika(START)
 
-  public MelvoNia.Model.TableOperator tableOperator = new MelvoNia.Model.TableOperator();
+  public LannoDex.TableOperator tableOperator = new LannoDex.TableOperator();
 
 //VPC:SIBlokDeklaracjiUzytkownika(STOP)
 
@@ -227,17 +227,17 @@ public S_T_A_R_T_O_W_Y parent;
        v_EXIT_SYSTEM = Language.ValBool(value, format_v_EXIT_SYSTEM);
     }
   }
-  public virtual MelvoNia.Model.DataSystem_operacyjny v_SYSTEM { 
+  public virtual LannoDex.DataSystem_operacyjny v_SYSTEM { 
     get {
        return data_v_SYSTEM;
     }
   }
-  public virtual MelvoNia.Model.DataPelny_plik v_TEMP { 
+  public virtual LannoDex.DataPelny_plik v_TEMP { 
     get {
        return data_v_TEMP;
     }
   }
-  public virtual MelvoNia.Model.DataPelny_plik v_Plik_ROB { 
+  public virtual LannoDex.DataPelny_plik v_Plik_ROB { 
     get {
        return data_v_Plik_ROB;
     }
@@ -300,7 +300,7 @@ public S_T_A_R_T_O_W_Y parent;
        v_MAX_Ilosc_uzytkow_ = Language.ValLong(value, format_v_MAX_Ilosc_uzytkow_);
     }
   }
-  public virtual MelvoNia.Model.DataTak_Nie_P v_Licencja_OK { 
+  public virtual LannoDex.DataTak_Nie_P v_Licencja_OK { 
     get {
        return data_v_Licencja_OK;
     }
@@ -440,21 +440,21 @@ public S_T_A_R_T_O_W_Y parent;
 
       //   REFERENCES
 
-      this.ProgDaj_sciezke_TEMP_System_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDaj_sciezke_TEMP_System_PROC>(this);
+      this.ProgDaj_sciezke_TEMP_System_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC>(this);
       // The TEMP path and system code are passed in and then replaced with the values the program
       // returns.
       this.ProgDaj_sciezke_TEMP_System_PROC.Run(this.v_TEMP.Pelny_plik, this.v_SYSTEM.System_operacyjny);
       this.v_TEMP.Pelny_plik = this.ProgDaj_sciezke_TEMP_System_PROC.RET_Sciezka_do_temp_a.Pelny_plik;
 
       this.v_SYSTEM.System_operacyjny = this.ProgDaj_sciezke_TEMP_System_PROC.RET_System;
-      this.ProgZmiana_WERSJI_BAZ_MELVONIA = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZmiana_WERSJI_BAZ_MELVONIA>(this);
+      this.ProgZmiana_WERSJI_BAZ_MELVONIA = ClassRepository.Repository.Provide<EMat.AllPrograms.IZmiana_WERSJI_BAZ_MELVONIA>(this);
       // P_PROGRAM is passed in and read back below, because the version change step may return a
       // changed program code.
       this.ProgZmiana_WERSJI_BAZ_MELVONIA.Run(this.v_Czy_OK_WERSJA, this.parent.P_PROGRAM);
       this.v_Czy_OK_WERSJA = this.ProgZmiana_WERSJI_BAZ_MELVONIA.RET_Czy_wszystko_OK;
 
       this.parent.P_PROGRAM= this.ProgZmiana_WERSJI_BAZ_MELVONIA.P_PROGRAM_;
-      this.ProgiImport_pliku_STARTOWY_PR = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiImport_pliku_STARTOWY_PR>(this);
+      this.ProgiImport_pliku_STARTOWY_PR = ClassRepository.Repository.Provide<EMat.AllPrograms.IiImport_pliku_STARTOWY_PR>(this);
       this.ProgiImport_pliku_STARTOWY_PR.Run();
 
       // An exit is requested right after a failed database version change. The start file is still
@@ -485,7 +485,7 @@ public S_T_A_R_T_O_W_Y parent;
           if (!v_Czy_OK_WERSJA) 
           {
             v_EXIT_SYSTEM = true;
-            ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+            ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
             ProgiKomunikat_Plus_zabezp_.Run("Niezgodny numer wersji !!!",true);
             Keyboard.KeyPut(EventDefs.EventExitSystem);
           }
@@ -507,7 +507,7 @@ public S_T_A_R_T_O_W_Y parent;
               }
           }
 
-          ProgStart_ParB_FK = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IStart_ParB_FK>(this);
+          ProgStart_ParB_FK = ClassRepository.Repository.Provide<EMat.AllPrograms.IStart_ParB_FK>(this);
           ProgStart_ParB_FK.Run();
 
 
@@ -527,7 +527,7 @@ public S_T_A_R_T_O_W_Y parent;
             {
               ProgiLicencja_PR.Terminate();
             }
-            ProgiLicencja_PR = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiLicencja_PR>(this);
+            ProgiLicencja_PR = ClassRepository.Repository.Provide<EMat.AllPrograms.IiLicencja_PR>(this);
             ProgiLicencja_PR.Run();
             // After the license is entered it is checked again. Only a second failure ends the
             // start.
@@ -536,7 +536,7 @@ public S_T_A_R_T_O_W_Y parent;
             if (!v_Licencja_OK.Tak_Nie_P) 
             {
               v_EXIT_SYSTEM = true;
-              ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+              ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
               ProgiKomunikat_Plus_zabezp_.Run("Błędny nr Licencji",true);
               Keyboard.KeyPut(EventDefs.EventExitSystem);
             }
@@ -561,12 +561,12 @@ public S_T_A_R_T_O_W_Y parent;
             // it.
             if ((v_Ilosc_uzytkownikow+1)>v_MAX_Ilosc_uzytkow_ && v_MAX_Ilosc_uzytkow_!=0) 
             {
-              ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+              ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
               ProgiKomunikat_Plus_zabezp_.Run("Przekroczony limit użytkowników !!!" + "&" + "Może pracować jednocześnie "+Strings.STrim(Language.Str(v_MAX_Ilosc_uzytkow_, "#####"))+" użytkowników.",true);
             }
             if (v_MAX_Ilosc_uzytkow_==0) 
             {
-              ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+              ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
               ProgiKomunikat_Plus_zabezp_.Run("Uszkodzona baza parametrów systemu !!!",true);
             }
             Keyboard.KeyPut(EventDefs.EventExitSystem);
@@ -586,13 +586,13 @@ public S_T_A_R_T_O_W_Y parent;
       {
         if ((Strings.StrEquals(v_SYSTEM.System_operacyjny, "U"))) 
         {
-          ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+          ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
           ProgiNazwa_ROB_losowy.Run(v_Plik_ROB.Pelny_plik);
           // The generated name is kept here because the deletion step reads it from this field.
           v_Plik_ROB.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
           TaskTW_TTY = TW_TTY.Provide(this);
           TaskTW_TTY.Run();
-          ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+          ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
           ProgiKasuj_ROB.Run(v_Plik_ROB.Pelny_plik);
           // The field takes back the name returned by the deletion step.
           v_Plik_ROB.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
@@ -629,7 +629,7 @@ public S_T_A_R_T_O_W_Y parent;
           // v_Byl is set before the counter runs so TaskFinalize skips every check for this
           // operator.
           v_Byl = true;
-          ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+          ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
           ProgiKomunikat_Plus_zabezp_.Run("Taki OPERATOR już pracuje !!!",true);
           TaskPlusPlus_Licznik = PlusPlus_Licznik.Provide(this);
           TaskPlusPlus_Licznik.Run();

@@ -1,4 +1,4 @@
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.Rodz_asort_w_mag_NEW_SL;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;

@@ -10,7 +10,7 @@ using Keyboard=KMPRuntime.Lang.Keyboard;
 using Runtime=KMPRuntime.Lang.Runtime;
 using Table=KMPRuntime.Database.Table;
 using Number=KMPRuntime.UI.Number;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia
 {
@@ -31,7 +31,7 @@ public class LC_83
 	[KMPRuntime.Attribute.ParentProgram(false, true)]
 	public Browse_ROB_Scheduler_BROWS parent;
 	private DataEngine DataSource0tableROB_Scheduler_BROWS;
-	public MelvoNia.Model.TableROB_Scheduler_BROWS tableROB_Scheduler_BROWSLink0 = new MelvoNia.Model.TableROB_Scheduler_BROWS();
+	public LannoDex.TableROB_Scheduler_BROWS tableROB_Scheduler_BROWSLink0 = new LannoDex.TableROB_Scheduler_BROWS();
 	
 	public LC_83()
 	{

@@ -11,7 +11,7 @@ using KMPRuntime.Threading;
 namespace EMat.Asortymenty_wg_rodz_obr_1_6
 {
 	using EMat.AllPrograms;
-	using EMat.AllPrograms.Model;
+	using LannoDex;
 	using EMat.AllPrograms.Controller;
 
 	/// <summary>

@@ -232,7 +232,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
 
         public IDokumenty_zrodlowe_wypos_SL ProgDokumenty_zrodlowe_wypos_SL;
 
-        public INothing ProgiNic;
+        public IiNic ProgiNic;
 
         public IKeyPressProgram ProgiNacisnij_klawisz;
 

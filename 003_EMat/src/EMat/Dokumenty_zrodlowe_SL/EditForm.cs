@@ -92,7 +92,7 @@ public ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
 
 public IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
 
-public INothing ProgiNic;
+public IiNic ProgiNic;
 
 public IKeyPressProgram ProgiNacisnij_klawisz;
 

@@ -49,23 +49,23 @@ public bool isDirty_V_I = false;
 private const string format_V_I = "######";
 
 // table declaration
-public Model.TableROB_DokOper tableROB_DokOper = new Model.TableROB_DokOper();
+public LannoDex.TableROB_DokOper tableROB_DokOper = new LannoDex.TableROB_DokOper();
 public DataEngine DataSourcetableROB_DokOper = null;
 
-public Model.TableSDok tableSDokLink21 = new Model.TableSDok(); 
+public LannoDex.TableSDok tableSDokLink21 = new LannoDex.TableSDok(); 
 DataEngine DataSource21tableSDok = null;
-public Model.TableSZlec tableSZlecLink29 = new Model.TableSZlec(); 
+public LannoDex.TableSZlec tableSZlecLink29 = new LannoDex.TableSZlec(); 
 DataEngine DataSource29tableSZlec = null;
 
 // alias declaration
-private Model.Datawartosc data_v_Rozchod_zlecenie = new Model.Datawartosc();
-private Model.Datawartosc data_v_Przych_zlecenie = new Model.Datawartosc();
-private Model.Datawartosc data_v_rozch_strona = new Model.Datawartosc();
-private Model.Datawartosc data_v_przych_strona = new Model.Datawartosc();
-private Model.Datawartosc data_v_rozch_wydr = new Model.Datawartosc();
-private Model.Datawartosc data_v_przych_wydr = new Model.Datawartosc();
-private Model.DataData data_v_pom_data = new Model.DataData();
-private Model.DataSY_zakladu_Z data_v_poz_SyZak = new Model.DataSY_zakladu_Z();
+private LannoDex.Datawartosc data_v_Rozchod_zlecenie = new LannoDex.Datawartosc();
+private LannoDex.Datawartosc data_v_Przych_zlecenie = new LannoDex.Datawartosc();
+private LannoDex.Datawartosc data_v_rozch_strona = new LannoDex.Datawartosc();
+private LannoDex.Datawartosc data_v_przych_strona = new LannoDex.Datawartosc();
+private LannoDex.Datawartosc data_v_rozch_wydr = new LannoDex.Datawartosc();
+private LannoDex.Datawartosc data_v_przych_wydr = new LannoDex.Datawartosc();
+private LannoDex.DataData data_v_pom_data = new LannoDex.DataData();
+private LannoDex.DataSY_zakladu_Z data_v_poz_SyZak = new LannoDex.DataSY_zakladu_Z();
 
 // report texts declaration
 private EMat.Dziennik_dotyczacy_zuz_SQL.Report_Symbol_Zlec_Naglowek_2 textDataSymbol_Zlec_Naglowek_2 = null;
@@ -178,37 +178,37 @@ public virtual string V_Nr_strony_String {
        }
     }
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.Datawartosc v_Rozchod_zlecenie {
+public virtual LannoDex.Datawartosc v_Rozchod_zlecenie {
     get {
        return(data_v_Rozchod_zlecenie);
        }
     }
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.Datawartosc v_Przych_zlecenie {
+public virtual LannoDex.Datawartosc v_Przych_zlecenie {
     get {
        return(data_v_Przych_zlecenie);
        }
     }
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.Datawartosc v_rozch_strona {
+public virtual LannoDex.Datawartosc v_rozch_strona {
     get {
        return(data_v_rozch_strona);
        }
     }
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.Datawartosc v_przych_strona {
+public virtual LannoDex.Datawartosc v_przych_strona {
     get {
        return(data_v_przych_strona);
        }
     }
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.Datawartosc v_rozch_wydr {
+public virtual LannoDex.Datawartosc v_rozch_wydr {
     get {
        return(data_v_rozch_wydr);
        }
     }
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.Datawartosc v_przych_wydr {
+public virtual LannoDex.Datawartosc v_przych_wydr {
     get {
        return(data_v_przych_wydr);
        }
@@ -243,13 +243,13 @@ public virtual string v_il_poz_String {
        }
     }
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataData v_pom_data {
+public virtual LannoDex.DataData v_pom_data {
     get {
        return(data_v_pom_data);
        }
     }
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual Model.DataSY_zakladu_Z v_poz_SyZak {
+public virtual LannoDex.DataSY_zakladu_Z v_poz_SyZak {
     get {
        return(data_v_poz_SyZak);
        }
@@ -812,7 +812,7 @@ ProcessKeys(true);
 /// The source file name must be set before InitDatabase creates the table.
 /// </summary>
 private void InitDatabaseNames() {
-    Model.TableROB_DokOper.SetSource(this.parent.v_ROB_DokOper.Pelny_plik);
+    LannoDex.TableROB_DokOper.SetSource(this.parent.v_ROB_DokOper.Pelny_plik);
     }
 
 private void InitDatabase() {
@@ -874,7 +874,7 @@ public virtual void Run() {
 
     executionControl.ShowDialog(this);
     // Undoes the source file set in InitDatabaseNames once the dialog has closed.
-    Model.TableROB_DokOper.ResetSource();
+    LannoDex.TableROB_DokOper.ResetSource();
     }
 
 /// <summary>

@@ -12,12 +12,12 @@ namespace EMat.Dziennik_glowny_SELBEVEX_SQL
 		public ExecutionControl executionControl;
 		[ParentProgram(false, true)]
 		public JournalPrintForm parent;
-		public Model.Tabletran tabletran;
-		public Model.TableDokoper tableDokoperLink17;
-		public Model.TableFenteren tableFenterenLink44;
-		public Model.TableSRoAsM ResourceAssortmentLink;
-		public Model.TableSDok tableSDokLink61;
-		public Model.TableSMod tableSModLink69;
+		public LannoDex.Tabletran tabletran;
+		public LannoDex.TableDokoper tableDokoperLink17;
+		public LannoDex.TableFenteren tableFenterenLink44;
+		public LannoDex.TableSRoAsM ResourceAssortmentLink;
+		public LannoDex.TableSDok tableSDokLink61;
+		public LannoDex.TableSMod tableSModLink69;
 		public DataEngine DataSourcetabletran;
 		private DataEngine DataSource17tableDokoper;
 		private DataEngine DataSource44tableFenteren;

@@ -29,19 +29,19 @@ namespace EMat.Eksport_danych_do_tekstuSELBEVEX_2
 
 		public FieldStack reflect;
 
-		public Model.TableParEmat tableParEmatLink25 = new Model.TableParEmat();
+		public LannoDex.TableParEmat tableParEmatLink25 = new LannoDex.TableParEmat();
 
 		public bool isDirty_vk_Wybor_MPK;
 
-		private Model.DataMiesiac data_ve_Miesiac = new Model.DataMiesiac();
+		private LannoDex.DataMiesiac data_ve_Miesiac = new LannoDex.DataMiesiac();
 
-		private Model.DataSY_zakladu_Z data_ve_SyZak_od = new Model.DataSY_zakladu_Z();
+		private LannoDex.DataSY_zakladu_Z data_ve_SyZak_od = new LannoDex.DataSY_zakladu_Z();
 
-		private Model.DataSY_zakladu_Z data_ve_SyZak_do = new Model.DataSY_zakladu_Z();
+		private LannoDex.DataSY_zakladu_Z data_ve_SyZak_do = new LannoDex.DataSY_zakladu_Z();
 
-		private Model.DataPelny_plik data_ve_Sciezka_tekstu = new Model.DataPelny_plik();
+		private LannoDex.DataPelny_plik data_ve_Sciezka_tekstu = new LannoDex.DataPelny_plik();
 
-		private Model.DataPelny_plik data_v_MPK_ROB = new Model.DataPelny_plik();
+		private LannoDex.DataPelny_plik data_v_MPK_ROB = new LannoDex.DataPelny_plik();
 
 		public string field_vk_Wybor_MPK = ZeroStr("", "XXXXXXXXXXXX");
 
@@ -59,11 +59,11 @@ namespace EMat.Eksport_danych_do_tekstuSELBEVEX_2
 
 		public bool isDirty_v_Esc;
 
-		private Model.DataNazwa_miesiaca data_v_Nazwa_wyb_mies = new Model.DataNazwa_miesiaca();
+		private LannoDex.DataNazwa_miesiaca data_v_Nazwa_wyb_mies = new LannoDex.DataNazwa_miesiaca();
 
-		private Model.DataNazwa_miesiaca data_v_Nazwa_akt_mies = new Model.DataNazwa_miesiaca();
+		private LannoDex.DataNazwa_miesiaca data_v_Nazwa_akt_mies = new LannoDex.DataNazwa_miesiaca();
 
-		private Model.DataPelny_plik data_v_plik_ROB = new Model.DataPelny_plik();
+		private LannoDex.DataPelny_plik data_v_plik_ROB = new LannoDex.DataPelny_plik();
 
 		public bool field_v_jest_sc;
 
@@ -98,7 +98,7 @@ namespace EMat.Eksport_danych_do_tekstuSELBEVEX_2
 
 		public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 
-		public IDeleteRowRunner ProgiKasuj_ROB;
+		public IiKasuj_ROB ProgiKasuj_ROB;
 
 		public IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
 
@@ -220,19 +220,19 @@ namespace EMat.Eksport_danych_do_tekstuSELBEVEX_2
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataMiesiac ve_Miesiac => this.data_ve_Miesiac;
+		public virtual LannoDex.DataMiesiac ve_Miesiac => this.data_ve_Miesiac;
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataSY_zakladu_Z ve_SyZak_od => this.data_ve_SyZak_od;
+		public virtual LannoDex.DataSY_zakladu_Z ve_SyZak_od => this.data_ve_SyZak_od;
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataSY_zakladu_Z ve_SyZak_do => this.data_ve_SyZak_do;
+		public virtual LannoDex.DataSY_zakladu_Z ve_SyZak_do => this.data_ve_SyZak_do;
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataPelny_plik ve_Sciezka_tekstu => this.data_ve_Sciezka_tekstu;
+		public virtual LannoDex.DataPelny_plik ve_Sciezka_tekstu => this.data_ve_Sciezka_tekstu;
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataPelny_plik v_MPK_ROB => this.data_v_MPK_ROB;
+		public virtual LannoDex.DataPelny_plik v_MPK_ROB => this.data_v_MPK_ROB;
 
 		public virtual string Formatvk_Wybor_MPK => "XXXXXXXXXXXX";
 
@@ -366,13 +366,13 @@ namespace EMat.Eksport_danych_do_tekstuSELBEVEX_2
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataNazwa_miesiaca v_Nazwa_wyb_mies => this.data_v_Nazwa_wyb_mies;
+		public virtual LannoDex.DataNazwa_miesiaca v_Nazwa_wyb_mies => this.data_v_Nazwa_wyb_mies;
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataNazwa_miesiaca v_Nazwa_akt_mies => this.data_v_Nazwa_akt_mies;
+		public virtual LannoDex.DataNazwa_miesiaca v_Nazwa_akt_mies => this.data_v_Nazwa_akt_mies;
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataPelny_plik v_plik_ROB => this.data_v_plik_ROB;
+		public virtual LannoDex.DataPelny_plik v_plik_ROB => this.data_v_plik_ROB;
 
 		public virtual string Formatv_jest_sc => "X";
 
@@ -764,7 +764,7 @@ namespace EMat.Eksport_danych_do_tekstuSELBEVEX_2
 					}
 				}
 			}
-			this.ProgiKasuj_ROB = ClassRepository.Repository.Provide<IDeleteRowRunner>((object)this);
+			this.ProgiKasuj_ROB = ClassRepository.Repository.Provide<IiKasuj_ROB>((object)this);
 			this.ProgiKasuj_ROB.Run(this.v_plik_ROB.Pelny_plik);
 			this.v_plik_ROB.Pelny_plik = this.ProgiKasuj_ROB.P_Plik_roboczy;
 			this.ProcessKeys(true);

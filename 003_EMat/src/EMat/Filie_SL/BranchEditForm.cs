@@ -53,19 +53,19 @@ public class BranchEditForm : Form
    public ListManagementForm parent;
    
    private DataEngine DataSource3tableSFil;
-   public Model.TableSFil tableSFilLink3 = new Model.TableSFil();
+   public LannoDex.TableSFil tableSFilLink3 = new LannoDex.TableSFil();
    
-   private Model.DataSY_magazynu_Z data_VE_SyFi = new Model.DataSY_magazynu_Z();
+   private LannoDex.DataSY_magazynu_Z data_VE_SyFi = new LannoDex.DataSY_magazynu_Z();
    
-   private Model.Datanazwa data_VE_NaFi = new Model.Datanazwa();
+   private LannoDex.Datanazwa data_VE_NaFi = new LannoDex.Datanazwa();
    
-   private Model.Datanazwa data_VE_AdFi = new Model.Datanazwa();
+   private LannoDex.Datanazwa data_VE_AdFi = new LannoDex.Datanazwa();
    
    /// <summary>
    /// True means the dialog may not continue, either because the user lacks the right or because
    /// the single row has already been shown.
    /// </summary>
-   private Model.DataTak_Nie_P data_V_Koniec = new Model.DataTak_Nie_P();
+   private LannoDex.DataTak_Nie_P data_V_Koniec = new LannoDex.DataTak_Nie_P();
    
    public OkTask TaskOK;
    
@@ -144,22 +144,22 @@ public class BranchEditForm : Form
    }
 
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-   public virtual Model.DataSY_magazynu_Z VE_SyFi {
+   public virtual LannoDex.DataSY_magazynu_Z VE_SyFi {
       get { return data_VE_SyFi; }
    }
    
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-   public virtual Model.Datanazwa VE_NaFi {
+   public virtual LannoDex.Datanazwa VE_NaFi {
       get { return data_VE_NaFi; }
    }
    
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-   public virtual Model.Datanazwa VE_AdFi {
+   public virtual LannoDex.Datanazwa VE_AdFi {
       get { return data_VE_AdFi; }
    }
    
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-   public virtual Model.DataTak_Nie_P V_Koniec {
+   public virtual LannoDex.DataTak_Nie_P V_Koniec {
       get { return data_V_Koniec; }
    }
    

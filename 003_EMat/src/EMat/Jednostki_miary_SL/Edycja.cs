@@ -418,7 +418,7 @@ public virtual void RowFinalize()
 public virtual void EventCustomKeyNext()
 {
     // PgDn runs the no-op program, so it is consumed without changing rows.
-    ProgiNic = ClassRepository.Repository.Provide<INothing>(this);
+    ProgiNic = ClassRepository.Repository.Provide<IiNic>(this);
     ProgiNic.Run();
     ProcessKeys(true);
     ProcessKeys(true);
@@ -446,7 +446,7 @@ public virtual void EventCustomActivationUser_Action_2()
 public virtual void EventCustomKeyPageUp()
 {
     // PgUp is consumed the same way as PgDn.
-    ProgiNic = ClassRepository.Repository.Provide<INothing>(this);
+    ProgiNic = ClassRepository.Repository.Provide<IiNic>(this);
     ProgiNic.Run();
     ProcessKeys(true);
     ProcessKeys(true);

@@ -107,7 +107,7 @@ namespace EMat.Konta_MPK2_TPKNTPK
             ProgNFK_NKonto_NEW_F5;
         public IVeryfikacja_NTPK_PROC 
             ProgVeryfikacja_NTPK_PROC;
-        public INothing ProgiNic;
+        public IiNic ProgiNic;
         public IKeyPressProgram 
             ProgiNacisnij_klawisz;
         public IGrupy_Zdarzen_F5 
@@ -1251,7 +1251,7 @@ namespace EMat.Konta_MPK2_TPKNTPK
                 // PgDn and PgUp are swallowed by running the empty program, so they do not page
                 // the parent list while this dialog is open.
                 this.ProgiNic = ClassRepository.Repository.
-                    Provide<INothing>(this);
+                    Provide<IiNic>(this);
                 this.ProgiNic.Run();
                 this.ProcessKeys(true);
                 this.ProcessKeys(true);
@@ -1282,7 +1282,7 @@ namespace EMat.Konta_MPK2_TPKNTPK
             public virtual void EventCustomKeyPageUp() 
             {
                 this.ProgiNic = ClassRepository.Repository.
-                    Provide<INothing>(this);
+                    Provide<IiNic>(this);
                 this.ProgiNic.Run();
                 this.ProcessKeys(true);
                 this.ProcessKeys(true);

@@ -40,17 +40,17 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 		public Konwersja_tylko_UZUP parent = null;
 
 		// table database program variables
-		public Model.TableATran tableATran = new Model.TableATran();
+		public LannoDex.TableATran tableATran = new LannoDex.TableATran();
 
 		public DataEngine DataSourcetableATran = null;
 
 		// table database program variables
-		public Model.TablePOM_tpk_ntpk tablePOM_tpk_ntpkLink5 = new Model.TablePOM_tpk_ntpk();
+		public LannoDex.TablePOM_tpk_ntpk tablePOM_tpk_ntpkLink5 = new LannoDex.TablePOM_tpk_ntpk();
 
 		private DataEngine DataSource5tablePOM_tpk_ntpk = null;
 
 		// table database program variables
-		public Model.TablePOM_tpk_ntpk tablePOM_tpk_ntpkLink18 = new Model.TablePOM_tpk_ntpk();
+		public LannoDex.TablePOM_tpk_ntpk tablePOM_tpk_ntpkLink18 = new LannoDex.TablePOM_tpk_ntpk();
 
 		private DataEngine DataSource18tablePOM_tpk_ntpk = null;
 

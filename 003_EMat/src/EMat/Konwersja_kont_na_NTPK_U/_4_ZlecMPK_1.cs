@@ -19,13 +19,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U
     public ExecutionControl executionControl;
     public FieldStack reflect;
 
-    public Model.TableZlecMPK tableZlecMPK = new Model.TableZlecMPK();
+    public LannoDex.TableZlecMPK tableZlecMPK = new LannoDex.TableZlecMPK();
     public bool field_v_Jest_KONTO;
     public bool isDirty_v_Jest_KONTO;
     [ParentProgram(false, true)]
     public Konwersja_BAZ parent;
     public DataEngine DataSourcetableZlecMPK;
-    public Model.TablePOM_tpk_ntpk tablePOM_tpk_ntpkLink6 = new Model.TablePOM_tpk_ntpk();
+    public LannoDex.TablePOM_tpk_ntpk tablePOM_tpk_ntpkLink6 = new LannoDex.TablePOM_tpk_ntpk();
 
     private DataEngine DataSource6tablePOM_tpk_ntpk;
 

@@ -58,7 +58,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL
     /// </summary>
     public virtual void EventCustomKeyNext()
     {
-      this.ProgiNic = ClassRepository.Repository.Provide<INothing>((object) this);
+      this.ProgiNic = ClassRepository.Repository.Provide<IiNic>((object) this);
       this.ProgiNic.Run();
       this.ProcessKeys(true);
       this.ProcessKeys(true);
@@ -83,7 +83,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL
 
     public virtual void EventCustomKeyPageUp()
     {
-      this.ProgiNic = ClassRepository.Repository.Provide<INothing>((object) this);
+      this.ProgiNic = ClassRepository.Repository.Provide<IiNic>((object) this);
       this.ProgiNic.Run();
       this.ProcessKeys(true);
       this.ProcessKeys(true);

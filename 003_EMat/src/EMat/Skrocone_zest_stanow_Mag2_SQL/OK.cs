@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using LannoDex.Model;
+using LannoDex;
 using LannoDex.ThreadCommunication.DAL;
 using KMPRuntime.Attribute;
 using EMat.Skrocone_zest_stanow_Mag2_SQL;

@@ -139,7 +139,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 		public IKonta_MPK2_TPKNTPK ProgKonta_MPK2_TPKNTPK;
 		public IVeryfikacja_NTPK_PROC ProgVeryfikacja_NTPK_PROC;
 		public ILink_SMPK2_PROC ProgLink_SMPK2_PROC;
-		public INothing ProgiNic;
+		public IiNic ProgiNic;
 		public IKeyPressProgram ProgiNacisnij_klawisz;
 		public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 		public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;

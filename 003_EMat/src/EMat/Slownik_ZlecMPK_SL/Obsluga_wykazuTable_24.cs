@@ -229,23 +229,23 @@ namespace EMat.Slownik_ZlecMPK_SL
         /// lookup row matched to it; each number ties a model to the DataSource field with the same
         /// number.
         /// </summary>
-        public Model.TableZlecMPK tableZlecMPK = new Model.TableZlecMPK();
-        public Model.TableSMPK2 tableSMPK2Link15 = new Model.TableSMPK2();
-        public Model.TableSZakl tableSZaklLink22 = new Model.TableSZakl();
-        public Model.TableSZlec tableSZlecLink27 = new Model.TableSZlec();
-        public Model.ViewMagicSlowKth viewMagicSlowKthLink37 = new Model.ViewMagicSlowKth();
+        public LannoDex.TableZlecMPK tableZlecMPK = new LannoDex.TableZlecMPK();
+        public LannoDex.TableSMPK2 tableSMPK2Link15 = new LannoDex.TableSMPK2();
+        public LannoDex.TableSZakl tableSZaklLink22 = new LannoDex.TableSZakl();
+        public LannoDex.TableSZlec tableSZlecLink27 = new LannoDex.TableSZlec();
+        public LannoDex.ViewMagicSlowKth viewMagicSlowKthLink37 = new LannoDex.ViewMagicSlowKth();
         /// <summary>
         /// Two separate StanKosz models are needed because they are keyed differently. Link 43 is
         /// keyed from the plant and order lookups, while link 49 is keyed directly from the main
         /// record.
         /// </summary>
-        public Model.TableStanKosz tableStanKoszLink43 = new Model.TableStanKosz();
-        public Model.TableStanKosz tableStanKoszLink49 = new Model.TableStanKosz();
-        public Model.ViewMagicTPK viewMagicTPKLink55 = new Model.ViewMagicTPK();
-        public Model.ViewMagicTPK viewMagicTPKLink60 = new Model.ViewMagicTPK();
-        public Model.ViewMagicTPK viewMagicTPKLink66 = new Model.ViewMagicTPK();
-        public Model.TableSL_zdarzen tableSL_zdarzenLink73 = new Model.TableSL_zdarzen();
-        public Model.TableParEmat tableParEmatLink79 = new Model.TableParEmat();
+        public LannoDex.TableStanKosz tableStanKoszLink43 = new LannoDex.TableStanKosz();
+        public LannoDex.TableStanKosz tableStanKoszLink49 = new LannoDex.TableStanKosz();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink55 = new LannoDex.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink60 = new LannoDex.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink66 = new LannoDex.ViewMagicTPK();
+        public LannoDex.TableSL_zdarzen tableSL_zdarzenLink73 = new LannoDex.TableSL_zdarzen();
+        public LannoDex.TableParEmat tableParEmatLink79 = new LannoDex.TableParEmat();
 
         /// <summary>
         /// These initial values go through ZeroStr with the same formats as the setters, so a
@@ -260,11 +260,11 @@ namespace EMat.Slownik_ZlecMPK_SL
         public string field_vk_Szukaj = KMPRuntime.Lang.Language.ZeroStr("","XXXXXXXXX");
         public string field_V_Wybor = KMPRuntime.Lang.Language.ZeroStr("","XXXXXXXXX");
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataTak_Nie_P V_Sa_rekordy { get { return data_V_Sa_rekordy; } }
-        private Model.DataTak_Nie_P data_V_Sa_rekordy = new Model.DataTak_Nie_P();
+        public virtual LannoDex.DataTak_Nie_P V_Sa_rekordy { get { return data_V_Sa_rekordy; } }
+        private LannoDex.DataTak_Nie_P data_V_Sa_rekordy = new LannoDex.DataTak_Nie_P();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataTak_Nie_P V_Pierw_ { get { return data_V_Pierw_; } }
-        private Model.DataTak_Nie_P data_V_Pierw_ = new Model.DataTak_Nie_P();
+        public virtual LannoDex.DataTak_Nie_P V_Pierw_ { get { return data_V_Pierw_; } }
+        private LannoDex.DataTak_Nie_P data_V_Pierw_ = new LannoDex.DataTak_Nie_P();
 
         public KMPRuntime.Database.DataEngine DataSourcetableZlecMPK;
         /// <summary>
@@ -1328,18 +1328,18 @@ namespace EMat.Slownik_ZlecMPK_SL
             // re-registers after this call.
             if (dbInit) {
                 TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-                tableZlecMPK = new Model.TableZlecMPK();
-                tableSMPK2Link15 = new Model.TableSMPK2();
-                tableSZaklLink22 = new Model.TableSZakl();
-                tableSZlecLink27 = new Model.TableSZlec();
-                viewMagicSlowKthLink37 = new Model.ViewMagicSlowKth();
-                tableStanKoszLink43 = new Model.TableStanKosz();
-                tableStanKoszLink49 = new Model.TableStanKosz();
-                viewMagicTPKLink55 = new Model.ViewMagicTPK();
-                viewMagicTPKLink60 = new Model.ViewMagicTPK();
-                viewMagicTPKLink66 = new Model.ViewMagicTPK();
-                tableSL_zdarzenLink73 = new Model.TableSL_zdarzen();
-                tableParEmatLink79 = new Model.TableParEmat();
+                tableZlecMPK = new LannoDex.TableZlecMPK();
+                tableSMPK2Link15 = new LannoDex.TableSMPK2();
+                tableSZaklLink22 = new LannoDex.TableSZakl();
+                tableSZlecLink27 = new LannoDex.TableSZlec();
+                viewMagicSlowKthLink37 = new LannoDex.ViewMagicSlowKth();
+                tableStanKoszLink43 = new LannoDex.TableStanKosz();
+                tableStanKoszLink49 = new LannoDex.TableStanKosz();
+                viewMagicTPKLink55 = new LannoDex.ViewMagicTPK();
+                viewMagicTPKLink60 = new LannoDex.ViewMagicTPK();
+                viewMagicTPKLink66 = new LannoDex.ViewMagicTPK();
+                tableSL_zdarzenLink73 = new LannoDex.TableSL_zdarzen();
+                tableParEmatLink79 = new LannoDex.TableParEmat();
                 DataSource15tableSMPK2 = null;
                 DataSource22tableSZakl = null;
                 DataSource27tableSZlec = null;

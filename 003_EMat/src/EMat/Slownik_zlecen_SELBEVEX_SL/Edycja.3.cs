@@ -30,7 +30,7 @@ namespace EMat.Slownik_zlecen_SELBEVEX_SL
     public IGrupy_analityk_F5 ProgGrupy_analityk_F5;
     public IiTN_decyzja ProgiTN_decyzja;
     public ISlownik_ZlecMPK_NEW_SL ProgSlownik_ZlecMPK_NEW_SL;
-    public INothing ProgiNic;
+    public IiNic ProgiNic;
     public IKeyPressProgram ProgiNacisnij_klawisz;
     public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
     public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;

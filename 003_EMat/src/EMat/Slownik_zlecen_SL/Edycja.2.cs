@@ -10,7 +10,7 @@ namespace EMat.Slownik_zlecen_SL {
 	using KMPRuntime.Attribute;
 	using EMat.Const;
 	using DataSources;
-	using Model;
+	using LannoDex;
 	using AllPrograms;
 	using BaseTasks;
 	using KMPRuntime.Access;

@@ -67,19 +67,19 @@ namespace EMat.Slownik_zlecen_SL {
 		// *** EMat.Slownik_zlecen_SL.Kasuj.Connect_Parent.Start.2Cjxg1NOBU2biQQC3ANCnQ
 		[ParentProgram(false, true)] // (disableParamReset, enableAutoNew)
 		public Obsluga_wykazu parent;
-		public Model.TableSZlec tableSZlec = new Model.TableSZlec(); 
+		public LannoDex.TableSZlec tableSZlec = new LannoDex.TableSZlec(); 
 		public DataEngine DataSourcetableSZlec;
 		// *** EMat.Slownik_zlecen_SL.Kasuj.Connect_Parent.End.2Cjxg1NOBU2biQQC3ANCnQ
 
 		// *** EMat.Slownik_zlecen_SL.Kasuj.Connect_Dokoper_Link3.Start.h5SRHAekzk+KFKcjDK0dgw
-		public Model.TableDokoper tableDokoperLink3 = new Model.TableDokoper(); 
+		public LannoDex.TableDokoper tableDokoperLink3 = new LannoDex.TableDokoper(); 
 		private DataEngine DataSource3tableDokoper;
 		// *** EMat.Slownik_zlecen_SL.Kasuj.Connect_Dokoper_Link3.End.h5SRHAekzk+KFKcjDK0dgw
 
 		
 
 		// *** EMat.Slownik_zlecen_SL.Kasuj.Connect_cechy_Link11.Start.q.0EAAwKrk6MXqQ83SsC8Q
-		public Model.Tablecechy tablecechyLink11 = new Model.Tablecechy(); 
+		public LannoDex.Tablecechy tablecechyLink11 = new LannoDex.Tablecechy(); 
 		private DataEngine DataSource11tablecechy;
 		// *** EMat.Slownik_zlecen_SL.Kasuj.Connect_cechy_Link11.End.q.0EAAwKrk6MXqQ83SsC8Q
 
@@ -97,7 +97,7 @@ namespace EMat.Slownik_zlecen_SL {
 
 		
 		// *** EMat.Slownik_zlecen_SL.Kasuj.Connect_SL_zdarzen_Link17.Start.izR2LSof0kmRG0B9rMnSjg
-		public Model.TableSL_zdarzen tableSL_zdarzenLink17 = new Model.TableSL_zdarzen(); 
+		public LannoDex.TableSL_zdarzen tableSL_zdarzenLink17 = new LannoDex.TableSL_zdarzen(); 
 		private DataEngine DataSource17tableSL_zdarzen;
 		// *** EMat.Slownik_zlecen_SL.Kasuj.Connect_SL_zdarzen_Link17.End.izR2LSof0kmRG0B9rMnSjg
 

@@ -128,7 +128,7 @@ namespace EMat.Stanowiska_k_konta_NTPK_SL
 	public IKonta_MPK2_TPKNTPK ProgKonta_MPK2_TPKNTPK;
 	public IVeryfikacja_NTPK_PROC ProgVeryfikacja_NTPK_PROC;
 	public ILink_SMPK2_PROC ProgLink_SMPK2_PROC;
-	public INothing ProgiNic;
+	public IiNic ProgiNic;
 	public IKeyPressProgram ProgiNacisnij_klawisz;
 	public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
@@ -1437,7 +1437,7 @@ namespace EMat.Stanowiska_k_konta_NTPK_SL
 	public virtual void EventCustomKeyNext() 
 	{
 		// PgDn is consumed here by running the INothing program instead of being passed on.
-		ProgiNic=ClassRepository.Repository.Provide<INothing>(this);
+		ProgiNic=ClassRepository.Repository.Provide<IiNic>(this);
 		ProgiNic.Run();
 		ProcessKeys(true);
 		ProcessKeys(true);
@@ -1465,7 +1465,7 @@ namespace EMat.Stanowiska_k_konta_NTPK_SL
 	/// <summary>key "Page up"</summary>
 	public virtual void EventCustomKeyPageUp() 
 	{
-		ProgiNic=ClassRepository.Repository.Provide<INothing>(this);
+		ProgiNic=ClassRepository.Repository.Provide<IiNic>(this);
 		ProgiNic.Run();
 		ProcessKeys(true);
 		ProcessKeys(true);

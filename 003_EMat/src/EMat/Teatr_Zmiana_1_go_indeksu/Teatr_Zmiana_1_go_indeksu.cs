@@ -22,15 +22,15 @@ namespace EMat.Teatr_Zmiana_1_go_indeksu
 		private const string format_vKoniec = "X";
 		public bool field_vKoniec = false;
 		public bool isDirty_vKoniec = false;
-		private Model.DataSY_asortymentu_Z data_vFenviVoOld = new Model.DataSY_asortymentu_Z();
-		private Model.Datawyroznik_ceny_Z data_vWyrCenOld = new Model.Datawyroznik_ceny_Z();
-		private Model.DataSY_asortymentu_Z data_vFenviVoNew = new Model.DataSY_asortymentu_Z();
-		private Model.Datawyroznik_ceny_Z data_vWyrCenNew = new Model.Datawyroznik_ceny_Z();
+		private LannoDex.DataSY_asortymentu_Z data_vFenviVoOld = new LannoDex.DataSY_asortymentu_Z();
+		private LannoDex.Datawyroznik_ceny_Z data_vWyrCenOld = new LannoDex.Datawyroznik_ceny_Z();
+		private LannoDex.DataSY_asortymentu_Z data_vFenviVoNew = new LannoDex.DataSY_asortymentu_Z();
+		private LannoDex.Datawyroznik_ceny_Z data_vWyrCenNew = new LannoDex.Datawyroznik_ceny_Z();
 		private const string format_btnOK = "XXXXXXXXXXXXXXXXXXXX";
 		public string field_btnOK = Str.ZeroStr("", format_btnOK);
 		public bool isDirty_btnOK = false;
-		private Model.DataTak_Nie_P data_vJestOld = new Model.DataTak_Nie_P();
-		private Model.DataTak_Nie_P data_vJestNew = new Model.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_vJestOld = new LannoDex.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_vJestNew = new LannoDex.DataTak_Nie_P();
 
 		// link parent
 		[ParentProgram(true, true)]
@@ -41,9 +41,9 @@ namespace EMat.Teatr_Zmiana_1_go_indeksu
 		/// <summary>
 		/// Link 14 looks up the old pair and link 20 the new pair.
 		/// </summary>
-		public Model.TableFenteren tableFenterenLink14 = new Model.TableFenteren();
+		public LannoDex.TableFenteren tableFenterenLink14 = new LannoDex.TableFenteren();
 		private DataEngine DataSource20tableFenteren = null;
-		public Model.TableFenteren tableFenterenLink20 = new Model.TableFenteren();
+		public LannoDex.TableFenteren tableFenterenLink20 = new LannoDex.TableFenteren();
 
 		// link programs
 		public Wykonaj TaskWykonaj;
@@ -79,13 +79,13 @@ namespace EMat.Teatr_Zmiana_1_go_indeksu
 				return "";} set {
 			// Text is parsed against range_vKoniec, "Tak" or "Nie".
 			this.vKoniec = Str.ValBool(value, format_vKoniec, range_vKoniec, false);} }
-		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)] public virtual Model.DataSY_asortymentu_Z vFenviVoOld { get {
+		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)] public virtual LannoDex.DataSY_asortymentu_Z vFenviVoOld { get {
 			return data_vFenviVoOld;} }
-		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)] public virtual Model.Datawyroznik_ceny_Z vWyrCenOld { get {
+		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)] public virtual LannoDex.Datawyroznik_ceny_Z vWyrCenOld { get {
 			return data_vWyrCenOld;} }
-		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)] public virtual Model.DataSY_asortymentu_Z vFenviVoNew { get {
+		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)] public virtual LannoDex.DataSY_asortymentu_Z vFenviVoNew { get {
 			return data_vFenviVoNew;} }
-		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)] public virtual Model.Datawyroznik_ceny_Z vWyrCenNew { get {
+		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)] public virtual LannoDex.Datawyroznik_ceny_Z vWyrCenNew { get {
 			return data_vWyrCenNew;} }
 		public virtual string FormatbtnOK { get {
 			return format_btnOK;} }
@@ -106,9 +106,9 @@ namespace EMat.Teatr_Zmiana_1_go_indeksu
 					eventUpdate_btnOK(this, null);
 			}} }
 		
-		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)] public virtual Model.DataTak_Nie_P vJestOld { get {
+		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)] public virtual LannoDex.DataTak_Nie_P vJestOld { get {
 			return data_vJestOld;} }
-		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)] public virtual Model.DataTak_Nie_P vJestNew { get {
+		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden)] public virtual LannoDex.DataTak_Nie_P vJestNew { get {
 			return data_vJestNew;} }
 		public event EventHandler eventUpdate_btnOK;
 

@@ -28,7 +28,7 @@ namespace EMat.Tran_WYDR
 		[ParentProgram(false, true)]
 		public Tran_WYDR parent;
 		
-		public Model.TableDefPrzegl tableDefPrzegl = new Model.TableDefPrzegl();
+		public LannoDex.TableDefPrzegl tableDefPrzegl = new LannoDex.TableDefPrzegl();
 		public DataEngine DataSourcetableDefPrzegl;
 		public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 		

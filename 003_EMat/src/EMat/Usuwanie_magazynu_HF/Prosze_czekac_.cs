@@ -72,7 +72,7 @@ namespace EMat.Usuwanie_magazynu_HF
 		/// <summary>
 		/// Holds the label in Miasto that the editor shows.
 		/// </summary>
-		private Model.DataMiasto data_vPlik = new Model.DataMiasto();
+		private LannoDex.DataMiasto data_vPlik = new LannoDex.DataMiasto();
 	
 	// CONTROLS
 		private System.ComponentModel.IContainer components;
@@ -102,7 +102,7 @@ namespace EMat.Usuwanie_magazynu_HF
 	// DATA MODULES
 
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataMiasto vPlik
+		public virtual LannoDex.DataMiasto vPlik
 		{
 			get { return data_vPlik; }
 		}

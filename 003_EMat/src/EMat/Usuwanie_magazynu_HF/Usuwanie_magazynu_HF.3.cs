@@ -30,7 +30,7 @@ namespace EMat.Usuwanie_magazynu_HF
         #endregion
 
         #region Source tables
-        public Model.TableFenrarix tableFenrarix = new Model.TableFenrarix();
+        public LannoDex.TableFenrarix tableFenrarix = new LannoDex.TableFenrarix();
         #endregion
 
         public FENRARIX()
@@ -247,7 +247,7 @@ namespace EMat.Usuwanie_magazynu_HF
         #endregion
 
         #region Source tables
-        public Model.TableFenrarixArch tableFenrarixArch = new Model.TableFenrarixArch();
+        public LannoDex.TableFenrarixArch tableFenrarixArch = new LannoDex.TableFenrarixArch();
         #endregion
 
         public KAMAARCH()
@@ -430,7 +430,7 @@ namespace EMat.Usuwanie_magazynu_HF
         #endregion
 
         #region Source tables
-        public Model.TableFenrarixDEL tableFenrarixDEL = new Model.TableFenrarixDEL();
+        public LannoDex.TableFenrarixDEL tableFenrarixDEL = new LannoDex.TableFenrarixDEL();
         #endregion
 
         public KAMADEL()
@@ -617,7 +617,7 @@ namespace EMat.Usuwanie_magazynu_HF
         #endregion
 
         #region Source tables
-        public Model.TableFENRARIXMiMa tableFENRARIXMiMa = new Model.TableFENRARIXMiMa();
+        public LannoDex.TableFENRARIXMiMa tableFENRARIXMiMa = new LannoDex.TableFENRARIXMiMa();
         #endregion
 
         public KAMAMIMA()
@@ -788,7 +788,7 @@ namespace EMat.Usuwanie_magazynu_HF
         #endregion
 
         #region Source tables
-        public Model.TablePrzecena tablePrzecena = new Model.TablePrzecena();
+        public LannoDex.TablePrzecena tablePrzecena = new LannoDex.TablePrzecena();
         #endregion
 
         public PRZECENA()
@@ -973,7 +973,7 @@ namespace EMat.Usuwanie_magazynu_HF
         #endregion
 
         #region Source tables
-        public Model.TableSugeracja tableSugeracja = new Model.TableSugeracja();
+        public LannoDex.TableSugeracja tableSugeracja = new LannoDex.TableSugeracja();
         #endregion
 
         public SUG()

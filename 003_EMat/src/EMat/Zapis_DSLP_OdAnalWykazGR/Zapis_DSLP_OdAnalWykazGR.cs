@@ -32,8 +32,8 @@ namespace EMat.Zapis_DSLP_OdAnalWykazGR
 		[ParentProgram(true, true)]
 		public object parent;
 		private DataEngine DataSource3tableParametry = null;
-		public Model.TableParametry tableParametryLink3 = new Model.TableParametry();
-		Model.DataKonto_anal_ data_P_OdAnalityki = new Model.DataKonto_anal_();
+		public LannoDex.TableParametry tableParametryLink3 = new LannoDex.TableParametry();
+		LannoDex.DataKonto_anal_ data_P_OdAnalityki = new LannoDex.DataKonto_anal_();
 		
 		public event EventHandler eventUpdate_P_WykazGrup;
 		

@@ -25,8 +25,8 @@ namespace EMat.Zapis_RD_DSLPolaczony
 		public object parent;
 		private DataEngine DataSource2tableParametry = null;
 		public IGrupy_analityk_F5 ProgGrupy_analityk_F5;
-		public Model.TableParametry tableParametryLink2 = new Model.TableParametry();
-		Model.DataRD_analityk_P data_P_RdAnalityk = new Model.DataRD_analityk_P();
+		public LannoDex.TableParametry tableParametryLink2 = new LannoDex.TableParametry();
+		LannoDex.DataRD_analityk_P data_P_RdAnalityk = new LannoDex.DataRD_analityk_P();
 		
 		public Zapis_RD_DSLPolaczony() { RegisterFields(); }
 		

@@ -42,7 +42,7 @@ public class Down_1
 	public TRAN_ZW_Kto_1 parent ;
 	//read
 	private DataEngine DataSource0tabletran;
-	public Model.Tabletran tabletranLink0 = new Model.Tabletran();
+	public LannoDex.Tabletran tabletranLink0 = new LannoDex.Tabletran();
 	public AllPrograms.IJest_konto_PROC ProgJest_konto_PROC;
 	public AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 	public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;

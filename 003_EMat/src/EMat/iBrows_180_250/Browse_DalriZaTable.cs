@@ -24,7 +24,7 @@ namespace EMat.iBrows_180_250
         private Browse_DalriZaTableRow[] Rows;
         public Browse_DalriZaTableRow SelectedRow;
 
-        public Model.TableDalriZa tableDalriZa = new Model.TableDalriZa();
+        public LannoDex.TableDalriZa tableDalriZa = new LannoDex.TableDalriZa();
         public bool dbInit = true;
         private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
         public TableHandler tableHandler;
@@ -299,7 +299,7 @@ namespace EMat.iBrows_180_250
                 // A fresh model replaces the old one, so no values carry over from the previous
                 // source. The search delegates read tableDalriZa through this instance, so they
                 // follow the new model.
-                this.tableDalriZa = new Model.TableDalriZa();
+                this.tableDalriZa = new LannoDex.TableDalriZa();
 
                 DataSourcetableDalriZa = null;
                 DataSourcetableDalriZa = parentTask.DataSourcetableDalriZa;

@@ -5,7 +5,7 @@ using KMPRuntime.UI;
 using KMPRuntime.UI.Grid;
 using KMPRuntime.UI.Report;
 using LannoDex.Domain;
-using LannoDex.Model;
+using LannoDex;
 using LannoDex.DAL;
 using LannoDex.Service.Common;
 using EMat_Logic.Local_Properties;

@@ -24,7 +24,7 @@ namespace EMat.iBrows_180_250 {
 		public TableHandler tableHandler;
 		private int dataScrollPosition;
 		
-		public Model.TableZwroty tableZwroty = new Model.TableZwroty();
+		public LannoDex.TableZwroty tableZwroty = new LannoDex.TableZwroty();
 		
 		public DataEngine DataSourcetableZwroty;
 		
@@ -178,7 +178,7 @@ namespace EMat.iBrows_180_250 {
 			if(dbInit)
 			{
 				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-				tableZwroty = new Model.TableZwroty();
+				tableZwroty = new LannoDex.TableZwroty();
 				DataSourcetableZwroty = null;
 				DataSourcetableZwroty = parentTask.DataSourcetableZwroty;
 				dbInit = false;

@@ -232,7 +232,7 @@ namespace EMat.iEdycja_dokumentu_AK_POM
             // The input engine and the line reader are created before the dialog is shown, since
             // RowInitialize reads through both. ResetSource runs only after ShowDialog returns.
             this.executionControl.ShowDialog(this);
-            Model.TableROB_Wydruk.ResetSource();
+            LannoDex.TableROB_Wydruk.ResetSource();
         } // Run
 
         public virtual void Terminate()

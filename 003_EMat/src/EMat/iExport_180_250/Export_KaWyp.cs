@@ -6,7 +6,7 @@ namespace EMat.iExport_180_250
 	using System.Collections;
 	using System.ComponentModel;	
 	using System.Windows.Forms;
-	using Model;
+	using LannoDex;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
 

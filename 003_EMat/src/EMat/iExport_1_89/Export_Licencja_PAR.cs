@@ -283,7 +283,7 @@ namespace EMat.iExport_1_89
         [ParentProgram(false,true)]
         public iExport_1_89 parent;
 
-        public Model.TableLicencja_PAR tableLicencja_PAR = new Model.TableLicencja_PAR();
+        public LannoDex.TableLicencja_PAR tableLicencja_PAR = new LannoDex.TableLicencja_PAR();
 
         public DataEngine DataSourcetableLicencja_PAR;
 

@@ -33,7 +33,7 @@ namespace EMat.iExport_1_89
 		[ParentProgram(false, true)] public iExport_1_89 parent;
 		public DataEngine DataSourcetableSciezki;
 		private Report_Export_Sciezki_Export_Sciezki textDataExport_Sciezki_Export_Sciezki;
-		public Model.TableSciezki tableSciezki = new Model.TableSciezki();
+		public LannoDex.TableSciezki tableSciezki = new LannoDex.TableSciezki();
 		private IContainer components;
 
 		public NumberEditor EditEmpty_Name;

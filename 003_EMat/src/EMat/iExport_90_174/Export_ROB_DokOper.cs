@@ -39,7 +39,7 @@ namespace EMat.iExport_90_174 {
 		/// Created at field initialization so RegisterFields, called from both constructors,
 		/// already has a table to register against.
 		/// </summary>
-		public Model.TableROB_DokOper tableROB_DokOper = new Model.TableROB_DokOper();
+		public LannoDex.TableROB_DokOper tableROB_DokOper = new LannoDex.TableROB_DokOper();
 
 		[ParentProgram(false, true)]
 		public iExport_90_174 parent;

@@ -1,5 +1,5 @@
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB
 {
     public partial class Auto_Dekretacji_SELEKCJA_ROBTable

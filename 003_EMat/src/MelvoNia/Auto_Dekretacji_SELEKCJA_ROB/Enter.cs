@@ -1,7 +1,7 @@
 using KMPRuntime.Lang;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Screen;
@@ -15,7 +15,7 @@ namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
 		public KMPRuntime.Lang.FieldStack reflect;
 		[ParentProgram(false, true)] public MelvoNia.Auto_Dekretacji_SELEKCJA_ROB.Auto_Dekretacji_SELEKCJA_ROB parent;
 		public KMPRuntime.Database.DataEngine DataSourcetableROB_Auto_Dek;
-		public MelvoNia.Model.TableROB_Auto_Dek tableROB_Auto_Dek = new MelvoNia.Model.TableROB_Auto_Dek();
+		public LannoDex.TableROB_Auto_Dek tableROB_Auto_Dek = new LannoDex.TableROB_Auto_Dek();
 		
 		public Enter() {
 			

@@ -1,7 +1,7 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 using MelvoNia.AutomatDopisz_SMPK2;
 namespace MelvoNia.AutomatDopisz_SMPK2
 {

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Windows.Forms;
 using System.Data;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Forms;
 using KMPRuntime.Control;
@@ -27,7 +27,7 @@ namespace MelvoNia.BELMEVEL
 		///<summary>
 		///<p>Tabela: dokum_iso</p>
 		///</summary>
-		public MelvoNia.Model.TableDokumISO tableDokumISO = new MelvoNia.Model.TableDokumISO();
+		public LannoDex.TableDokumISO tableDokumISO = new LannoDex.TableDokumISO();
 		public DataEngine DataSourcetableDokumISO;
 		// Zadania
 		///<summary>

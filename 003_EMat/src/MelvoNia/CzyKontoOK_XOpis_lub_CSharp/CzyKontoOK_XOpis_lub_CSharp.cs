@@ -5,8 +5,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.CzyKontoOK_XOpis_lub_CSharp
 {
@@ -58,9 +58,9 @@ namespace MelvoNia.CzyKontoOK_XOpis_lub_CSharp
       [ParentProgram(true, true)]
       public Object parent;
       public Link_XTPKOpis TaskLink_XTPKOpis;
-      public MelvoNia.AllPrograms.IWidoki_FKKP_PROC ProgWidoki_FKKP_PROC;
-      public MelvoNia.AllPrograms.ICzy_NTPK_uproszczony_PROC ProgCzy_NTPK_uproszczony_PROC;
-      public MelvoNia.AllPrograms.IDajUzytkown_NTPK_PROC ProgDajUzytkown_NTPK_PROC;
+      public EMat.AllPrograms.IWidoki_FKKP_PROC ProgWidoki_FKKP_PROC;
+      public EMat.AllPrograms.ICzy_NTPK_uproszczony_PROC ProgCzy_NTPK_uproszczony_PROC;
+      public EMat.AllPrograms.IDajUzytkown_NTPK_PROC ProgDajUzytkown_NTPK_PROC;
       
       public CzyKontoOK_XOpis_lub_CSharp()
       {
@@ -544,21 +544,21 @@ namespace MelvoNia.CzyKontoOK_XOpis_lub_CSharp
          // locally never reaches the external system or the stored credentials.
          if (RET_CzyOK == false)
          {
-            ProgWidoki_FKKP_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IWidoki_FKKP_PROC>(this);
+            ProgWidoki_FKKP_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IWidoki_FKKP_PROC>(this);
             // The current flag is passed in and then replaced by the returned value. The same
             // pattern applies to the simplified-chart flag and the credentials below, so their
             // earlier values only serve as input to the called programs.
             ProgWidoki_FKKP_PROC.Run(v_Widok_FK_);
             v_Widok_FK_ = ProgWidoki_FKKP_PROC.RET_Czy_widok_FK_;
-            ProgCzy_NTPK_uproszczony_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ICzy_NTPK_uproszczony_PROC>(this);
+            ProgCzy_NTPK_uproszczony_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ICzy_NTPK_uproszczony_PROC>(this);
             ProgCzy_NTPK_uproszczony_PROC.Run(v_Czy_TPK_uproszczone_);
-            v_Czy_TPK_uproszczone_ = ProgCzy_NTPK_uproszczony_PROC.RET_TpkMELVONIA;
+            v_Czy_TPK_uproszczone_ = ProgCzy_NTPK_uproszczony_PROC.RET_TpkEMAT;
             // The external check needs both conditions: the accounting view must be on and the
             // simplified chart must be off. In every other case the result stays as the local
             // lookup left it.
             if ((v_Widok_FK_ == true) && (v_Czy_TPK_uproszczone_ == false))
             {
-               ProgDajUzytkown_NTPK_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDajUzytkown_NTPK_PROC>(this);
+               ProgDajUzytkown_NTPK_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IDajUzytkown_NTPK_PROC>(this);
                // The user, password and executable path are fetched on every pass that reaches
                // this branch. They are not cached between calls.
                ProgDajUzytkown_NTPK_PROC.Run(v_Uzytkownik, v_Haslo, v_Infra_EXE);

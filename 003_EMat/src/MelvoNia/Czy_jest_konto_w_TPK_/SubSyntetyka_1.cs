@@ -13,7 +13,7 @@ using KMPRuntime.Graphic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Link;
-using MelvoNia.Model;
+using LannoDex;
 
 #endregion
 
@@ -79,7 +79,7 @@ namespace MelvoNia.Czy_jest_konto_w_TPK_
     public Analityka parent; // Parent Task
 
     public DataEngine DataSourceviewMagicTPK;
-    public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
+    public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
 
     public Syntetyka_1 TaskSyntetyka_1;
 

@@ -4,8 +4,8 @@ using System.Data;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
@@ -31,7 +31,7 @@ namespace MelvoNia.Debugger_AK
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
 		public TextOutputEngine IOReport_Output;
-		public MelvoNia.Model.TableVariables tableVariables = new MelvoNia.Model.TableVariables();
+		public LannoDex.TableVariables tableVariables = new LannoDex.TableVariables();
 		public int field_PRange;
 		/// <summary>
 		/// String fields start as ZeroStr of an empty string, the same normalized form the setters

@@ -7,7 +7,7 @@ namespace MelvoNia.Def_polecen_ksieg_SL
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
   using KMPRuntime.Flow;
-  using  MelvoNia.Model;
+  using  LannoDex;
 
   public partial class EditForm : Form
   {

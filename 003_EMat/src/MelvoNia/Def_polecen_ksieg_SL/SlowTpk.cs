@@ -2,7 +2,7 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System.Collections;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Def_polecen_ksieg_SL
 {

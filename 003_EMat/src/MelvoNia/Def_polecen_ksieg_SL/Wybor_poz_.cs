@@ -2,7 +2,7 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System.Collections;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Def_polecen_ksieg_SL
 {
@@ -14,15 +14,15 @@ public class Wybor_poz_
 {
 public ExecutionControl executionControl;
 public FieldStack reflect;
-private Model.DataNr_kolejny data_v_licz = new Model.DataNr_kolejny();
+private LannoDex.DataNr_kolejny data_v_licz = new LannoDex.DataNr_kolejny();
 [KMPRuntime.Attribute.ParentProgram(false,true)]
 public Edycja parent;
 public KMPRuntime.Database.DataEngine DataSourcetableSRoAsM;
-public Model.TableSRoAsM tableSRoAsM = new Model.TableSRoAsM();
+public LannoDex.TableSRoAsM tableSRoAsM = new LannoDex.TableSRoAsM();
 public Zapisz_poz_ TaskZapisz_poz_;
 public IiCentr ProgiCentr;
 public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-public virtual Model.DataNr_kolejny v_licz
+public virtual LannoDex.DataNr_kolejny v_licz
 {
 get
 {

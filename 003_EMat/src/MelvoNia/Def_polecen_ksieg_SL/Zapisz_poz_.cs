@@ -2,7 +2,7 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System.Collections;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Def_polecen_ksieg_SL
 {
@@ -17,7 +17,7 @@ public FieldStack reflect;
 [KMPRuntime.Attribute.ParentProgram(false,true)]
 public Wybor_poz_ parent;
 private KMPRuntime.Database.DataEngine DataSource0tableDefPk;
-public Model.TableDefPk tableDefPkLink0 = new Model.TableDefPk();
+public LannoDex.TableDefPk tableDefPkLink0 = new LannoDex.TableDefPk();
 public IRejestry_F5 ProgRejestry_F5;
 public Zapisz_poz_()
 {

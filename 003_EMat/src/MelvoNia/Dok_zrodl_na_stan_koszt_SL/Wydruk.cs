@@ -22,21 +22,21 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
     [KMPRuntime.Attribute.ParentProgram(false, true)]
     public  Drukuj  parent;
     public  KMPRuntime.Database.DataEngine  DataSourcetableSDokWyp;
-    public  MelvoNia.Model.TableSDokWyp  tableSDokWyp = new  MelvoNia.Model.TableSDokWyp();
+    public  LannoDex.TableSDokWyp  tableSDokWyp = new  LannoDex.TableSDokWyp();
     private  KMPRuntime.Database.DataEngine  DataSource7tableSZakl;
-    public  MelvoNia.Model.TableSZakl  tableSZaklLink7 = new  MelvoNia.Model.TableSZakl();
+    public  LannoDex.TableSZakl  tableSZaklLink7 = new  LannoDex.TableSZakl();
     private  KMPRuntime.Database.DataEngine  DataSource13tableStanKosz;
-    public  MelvoNia.Model.TableStanKosz  tableStanKoszLink13 = new  MelvoNia.Model.TableStanKosz();
+    public  LannoDex.TableStanKosz  tableStanKoszLink13 = new  LannoDex.TableStanKosz();
     private  KMPRuntime.Database.DataEngine  DataSource20tableSDokW;
-    public  MelvoNia.Model.TableSDokW  tableSDokWLink20 = new  MelvoNia.Model.TableSDokW();
-    private  MelvoNia.Model.DataLinia_wydruku  data_V_Nagl_1 = new  MelvoNia.Model.DataLinia_wydruku();
-    private  MelvoNia.Model.DataLinia_wydruku  data_V_Nagl_2 = new  MelvoNia.Model.DataLinia_wydruku();
-    private  MelvoNia.Model.DataLinia_wydruku  data_V_Nagl_3 = new  MelvoNia.Model.DataLinia_wydruku();
-    private  MelvoNia.Model.DataLinia_wydruku  data_V_Nagl_4 = new  MelvoNia.Model.DataLinia_wydruku();
-    private  MelvoNia.Model.DataLinia_wydruku  data_V_Nagl_5 = new  MelvoNia.Model.DataLinia_wydruku();
-    private  MelvoNia.Model.DataLinia_wydruku  data_V_Nagl_6 = new  MelvoNia.Model.DataLinia_wydruku();
-    private  MelvoNia.Model.DataLinia_wydruku  data_V_Rodz_dok = new  MelvoNia.Model.DataLinia_wydruku();
-    private  MelvoNia.Model.DataCzasData_wydruk  data_V_Czasdata = new  MelvoNia.Model.DataCzasData_wydruk();
+    public  LannoDex.TableSDokW  tableSDokWLink20 = new  LannoDex.TableSDokW();
+    private  LannoDex.DataLinia_wydruku  data_V_Nagl_1 = new  LannoDex.DataLinia_wydruku();
+    private  LannoDex.DataLinia_wydruku  data_V_Nagl_2 = new  LannoDex.DataLinia_wydruku();
+    private  LannoDex.DataLinia_wydruku  data_V_Nagl_3 = new  LannoDex.DataLinia_wydruku();
+    private  LannoDex.DataLinia_wydruku  data_V_Nagl_4 = new  LannoDex.DataLinia_wydruku();
+    private  LannoDex.DataLinia_wydruku  data_V_Nagl_5 = new  LannoDex.DataLinia_wydruku();
+    private  LannoDex.DataLinia_wydruku  data_V_Nagl_6 = new  LannoDex.DataLinia_wydruku();
+    private  LannoDex.DataLinia_wydruku  data_V_Rodz_dok = new  LannoDex.DataLinia_wydruku();
+    private  LannoDex.DataCzasData_wydruk  data_V_Czasdata = new  LannoDex.DataCzasData_wydruk();
     private  Report_Wydruk_Naglowek_33  textDataWydruk_Naglowek_33;
     private  Report_Wydruk_Naglowek_5_35  textDataWydruk_Naglowek_5_35;
     private  Report_Wydruk_Naglowek_6_35  textDataWydruk_Naglowek_6_35;
@@ -47,7 +47,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
     private  Report_Wydruk_Przerawanie_wydruku_32  textDataWydruk_Przerawanie_wydruku_32;
     private  Report_Wydruk_Zaklad_13  textDataWydruk_Zaklad_13;
     private  Report_Wydruk_Magazyn_10  textDataWydruk_Magazyn_10;
-    public  virtual  MelvoNia.Model.DataLinia_wydruku  V_Nagl_1
+    public  virtual  LannoDex.DataLinia_wydruku  V_Nagl_1
     {
       get
       {
@@ -55,7 +55,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
       }
     }
 
-    public  virtual  MelvoNia.Model.DataLinia_wydruku  V_Nagl_2
+    public  virtual  LannoDex.DataLinia_wydruku  V_Nagl_2
     {
       get
       {
@@ -63,7 +63,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
       }
     }
 
-    public  virtual  MelvoNia.Model.DataLinia_wydruku  V_Nagl_3
+    public  virtual  LannoDex.DataLinia_wydruku  V_Nagl_3
     {
       get
       {
@@ -71,7 +71,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
       }
     }
 
-    public  virtual  MelvoNia.Model.DataLinia_wydruku  V_Nagl_4
+    public  virtual  LannoDex.DataLinia_wydruku  V_Nagl_4
     {
       get
       {
@@ -79,7 +79,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
       }
     }
 
-    public  virtual  MelvoNia.Model.DataLinia_wydruku  V_Nagl_5
+    public  virtual  LannoDex.DataLinia_wydruku  V_Nagl_5
     {
       get
       {
@@ -87,7 +87,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
       }
     }
 
-    public  virtual  MelvoNia.Model.DataLinia_wydruku  V_Nagl_6
+    public  virtual  LannoDex.DataLinia_wydruku  V_Nagl_6
     {
       get
       {
@@ -95,7 +95,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
       }
     }
 
-    public  virtual  MelvoNia.Model.DataLinia_wydruku  V_Rodz_dok
+    public  virtual  LannoDex.DataLinia_wydruku  V_Rodz_dok
     {
       get
       {
@@ -136,7 +136,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
       }
     }
 
-    public  virtual  MelvoNia.Model.DataCzasData_wydruk  V_Czasdata
+    public  virtual  LannoDex.DataCzasData_wydruk  V_Czasdata
     {
       get
       {
@@ -210,11 +210,11 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
     }
 
     public  Poczatek_str_  TaskPoczatek_str_;
-    public  MelvoNia.AllPrograms.IiCentr  ProgiCentr;
-    public  MelvoNia.AllPrograms.IiNaglowek_wydruku_WYDRUK  ProgiNaglowek_wydruku_WYDRUK;
-    public  MelvoNia.AllPrograms.IStopka_wydruku_MELVONIA_PROC  ProgStopka_wydruku_MELVONIA_PROC;
-    public  MelvoNia.AllPrograms.IiTN_decyzja  ProgiTN_decyzja;
-    public  MelvoNia.AllPrograms.IGrupy_Zdarzen_F5  ProgGrupy_Zdarzen_F5;
+    public  EMat.AllPrograms.IiCentr  ProgiCentr;
+    public  EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK  ProgiNaglowek_wydruku_WYDRUK;
+    public  EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC  ProgStopka_wydruku_MELVONIA_PROC;
+    public  EMat.AllPrograms.IiTN_decyzja  ProgiTN_decyzja;
+    public  EMat.AllPrograms.IGrupy_Zdarzen_F5  ProgGrupy_Zdarzen_F5;
 
     private  System.EventHandler  updateHandler_V_Dl_ngl_wydr;
     public  event  System.EventHandler  eventUpdate_V_Dl_ngl_wydr
@@ -634,9 +634,9 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
         {
           ProgiCentr.Terminate();
         }
-        ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+        ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
         ProgiCentr.Run();
-        ProgiNaglowek_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
+        ProgiNaglowek_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
         // The header program receives the print width, printer codes, header length, time stamp
         // and six header lines, and returns them. All of them are copied back below, because later
         // code reads the returned values, not the ones passed in.
@@ -718,7 +718,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
       // (285) line: /[$NEW(V_Nagl_6/Linia_wydruku)
       // (286) line: >Call Stopka_wydruku_MELVONIA_PROC USING P_szer_wydruku,P_V_Nagl_6
       {
-        ProgStopka_wydruku_MELVONIA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
+        ProgStopka_wydruku_MELVONIA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
         // The footer program may change the print width and replaces header line 6 with the footer
         // text. That is why line 6 is reused below as the closing line.
         ProgStopka_wydruku_MELVONIA_PROC.Run(parent.VS_Szer_wydr, V_Nagl_6.Linia_wydruku);
@@ -987,7 +987,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
         {
           // (386) line: >Call TN_decyzja USING V_Ciag_znakow,V_Nacisnieto_ESC,P_NIE_checked,EscON
           {
-            ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+            ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
             // The current Esc flag is passed in as the default answer, and the result always
             // replaces it. Answering no clears a flag set earlier.
             ProgiTN_decyzja.Run("Czy przerwać drukowanie ?",parent.VS_Nacisnieto_ESC.Tak_Nie_P,false,true);

@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using MelvoNia;
 using MelvoNia.CommonDefinitions;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using KMPRuntime.Flow;
-using MelvoNia.Model;
+using LannoDex;
  
 namespace MelvoNia.Dysponowanie_dokumentow_FREE
 {

@@ -4,8 +4,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Dziennik_dotyczacy_zuz_SQL
 {

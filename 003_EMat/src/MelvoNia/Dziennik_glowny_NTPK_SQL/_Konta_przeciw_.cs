@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using KMPRuntime.Database;
 using System.Runtime.CompilerServices;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.Dziennik_glowny_NTPK_SQL
 {
 	public partial class _Konta_przeciw_ : Form

@@ -8,7 +8,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Model;
 using KMPRuntime.Math;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Dziennik_glowny_wypos_NTPK
 {
@@ -71,7 +71,7 @@ namespace MelvoNia.Dziennik_glowny_wypos_NTPK
 			// This is only an initial width: 265 when matrix printing is selected, 225 otherwise.
 			// The header routine may replace it.
 			this.parent.VS_Szer_wydr = this.parent.parent.ve_Druk_NaMat.Tak_Nie_P ? 265 : 225;
-			this.ProgiNaglowek_wydruku_WYDRUK = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
+			this.ProgiNaglowek_wydruku_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
 			// The header routine takes the current width, printer codes, header length, timestamp
 			// and six header lines by value.
 			this.ProgiNaglowek_wydruku_WYDRUK.Run(this.parent.VS_Szer_wydr, this.parent.VS_Kody_drukarki.Kody_ster_drukarki, this.parent.vs_Dl_nagl_wydr, this.parent.vs_Czasdata.CzasData_wydruk, this.parent.v_Nagl_1.Linia_wydruku, this.parent.v_Nagl_2.Linia_wydruku, this.parent.v_Nagl_3.Linia_wydruku, this.parent.v_Nagl_4.Linia_wydruku, this.parent.v_Nagl_5.Linia_wydruku, this.parent.v_Nagl_6.Linia_wydruku);

@@ -1,8 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using MelvoNia.Const;
-using MelvoNia.Model;
+using EMat.Const;
+using LannoDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
@@ -27,10 +27,10 @@ namespace MelvoNia.Grupy_zlecen_SL
  public Obsluga parent;
  public DataEngine DataSourcetableSGrupZlec;
  private DataEngine DataSource2tableSZlec;
- public AllPrograms.ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
- public AllPrograms.IiTN_decyzja ProgiTN_decyzja;
- public AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
- public AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+ public EMat.AllPrograms.ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
+ public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+ public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+ public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
  public TableSGrupZlec tableSGrupZlec=new TableSGrupZlec();
  public TableSZlec tableSZlecLink2=new TableSZlec();
  public Usun() {RegisterFields();}
@@ -182,7 +182,7 @@ namespace MelvoNia.Grupy_zlecen_SL
  }
 
  private void TaskInitialize() {
-	ProgCzy_moze_modyfikowac=ClassRepository.Repository.Provide<AllPrograms.ICzy_moze_modyfikowac>(this);
+	ProgCzy_moze_modyfikowac=ClassRepository.Repository.Provide<EMat.AllPrograms.ICzy_moze_modyfikowac>(this);
 	ProgCzy_moze_modyfikowac.Run(
 		Users.HasRight(AccessRights.EM_SLGRPZL),
 		V_Koniec);
@@ -192,7 +192,7 @@ namespace MelvoNia.Grupy_zlecen_SL
 	// V_Odpowiedz stays false when modification is refused, so no later step can delete or send
 	// F2.
 	if (!V_Koniec) {
-		ProgiTN_decyzja=ClassRepository.Repository.Provide<AllPrograms.IiTN_decyzja>(this);
+		ProgiTN_decyzja=ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 		ProgiTN_decyzja.Run(
 			"Czy skasować wybraną grupę zleceń?",
 			V_Odpowiedz);
@@ -212,7 +212,7 @@ namespace MelvoNia.Grupy_zlecen_SL
 	// The warning appears only after the user agreed to delete and orders still reference the
 	// group; the delete itself is blocked in Run.
 	if (V_jest_w_szlec  &&  V_Odpowiedz  &&  !V_Koniec) {
-		ProgiKomunikat_Plus_zabezp_=ClassRepository.Repository.Provide<AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+		ProgiKomunikat_Plus_zabezp_=ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 		ProgiKomunikat_Plus_zabezp_.Run(
 			"Do grupy tej przypisane są zlecenia.& Usuwanie niemożliwe.",
 			true);

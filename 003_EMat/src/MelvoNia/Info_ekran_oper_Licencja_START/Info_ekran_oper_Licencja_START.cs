@@ -9,8 +9,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Info_ekran_oper_Licencja_START
 {
@@ -587,7 +587,7 @@ namespace MelvoNia.Info_ekran_oper_Licencja_START
 				return false;
 				keys = Keyboard.PoolKeyBuffer();
 
-				if(MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keys, this))
+				if(EMat.Main_Program.Main_Program.This.ProcessKeys(keys, this))
 				keys = null;
 				if(Keyboard.IsEventKey(keys, EventDefs.EventClose))
 				{

@@ -5,9 +5,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Menu;
 using KMPRuntime.Repository;
-using MelvoNia.Model;
+using LannoDex;
 using System.Collections.Generic;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using KMPRuntime.HelpData;
 
 

@@ -5,9 +5,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Repository;
 using KMPRuntime.Auth;
-using MelvoNia.Model;
+using LannoDex;
 using System.Collections.Generic;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using System.Data;
 
 

@@ -2,7 +2,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 using System.Data;
 using System.Collections.Generic;
 

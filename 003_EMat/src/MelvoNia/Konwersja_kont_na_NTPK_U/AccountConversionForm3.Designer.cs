@@ -10,10 +10,10 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Devices;
 
-using MelvoNia.Model;
+using LannoDex;
 using QuasaBex;
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
+using EMat.AllPrograms;
+using EMat.Main_Program;
 
 namespace MelvoNia.Konwersja_kont_na_NTPK_U
 {
@@ -522,7 +522,7 @@ namespace MelvoNia.Konwersja_kont_na_NTPK_U
 				if (String.IsNullOrEmpty(keyInBuffer)) return false;
 				keyInBuffer = Keyboard.PoolKeyBuffer();
 
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keyInBuffer, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyInBuffer, this))
                 {
                     keyInBuffer = null;
                 }

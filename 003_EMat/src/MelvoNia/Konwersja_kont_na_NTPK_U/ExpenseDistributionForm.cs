@@ -13,8 +13,8 @@ namespace MelvoNia.Konwersja_kont_na_NTPK_U
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
   using KMPRuntime.Attribute;
-  using MelvoNia.Model;
-  using MelvoNia.AllPrograms;
+  using LannoDex;
+  using EMat.AllPrograms;
   #endregion
 
   #region ExpenseDistributionForm
@@ -761,7 +761,7 @@ namespace MelvoNia.Konwersja_kont_na_NTPK_U
         }
         key = Keyboard.PoolKeyBuffer();
         // Adding options
-        if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+        if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
         {
           // A null key counts as consumed. Later checks use it as it stands, and the final
           // SendKeys is skipped for it.

@@ -11,8 +11,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Export;
 using KMPRuntime.Report;
 using KMPRuntime.Toolbox;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 #endregion
 
 

@@ -1,8 +1,8 @@
 namespace MelvoNia.Konwersja_kont_na_NTPK_U
 {
-	using MelvoNia.AllPrograms;
-	using MelvoNia.Model;
-	using MelvoNia.Main_Program;
+	using EMat.AllPrograms;
+	using LannoDex;
+	using EMat.Main_Program;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
@@ -590,7 +590,7 @@ namespace MelvoNia.Konwersja_kont_na_NTPK_U
 				v1Link3 = PoolKeyBuffer();
 				// A key handled by the main program is set to null, so none of the checks below
 				// act on it and it is not sent back.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(v1Link3, this))
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(v1Link3, this))
 				{
 					v1Link3 = null;
 				}

@@ -10,8 +10,8 @@ using KMPRuntime.Lang;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 namespace MelvoNia.Konwersja_kont_na_NTPK_U
 {
 	public class _21_ZestZdarzRoAs_1 : Form

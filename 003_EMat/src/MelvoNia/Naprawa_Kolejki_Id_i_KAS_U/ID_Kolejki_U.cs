@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

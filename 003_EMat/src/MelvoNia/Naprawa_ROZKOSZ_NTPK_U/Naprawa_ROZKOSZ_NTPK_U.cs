@@ -9,7 +9,7 @@ using KMPRuntime.Sys;
 using KMPRuntime.Form;
 using KMPRuntime.Db;
 using KMPRuntime.Auth;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia;
 namespace MelvoNia.Naprawa_ROZKOSZ_NTPK_U {
   public class Naprawa_ROZKOSZ_NTPK_U : INaprawa_ROZKOSZ_NTPK_U {
@@ -26,9 +26,9 @@ namespace MelvoNia.Naprawa_ROZKOSZ_NTPK_U {
     [ParentProgram(true, true)]
     public object parent;
     public DokOper TaskDokOper;
-    public MelvoNia.AllPrograms.ICzy_nowa_NTPK_PROC ProgCzy_nowa_NTPK_PROC;
-    public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-    public MelvoNia.AllPrograms.IiCentr ProgiCentr;
+    public EMat.AllPrograms.ICzy_nowa_NTPK_PROC ProgCzy_nowa_NTPK_PROC;
+    public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+    public EMat.AllPrograms.IiCentr ProgiCentr;
 
     public Naprawa_ROZKOSZ_NTPK_U() {
       RegisterFields();

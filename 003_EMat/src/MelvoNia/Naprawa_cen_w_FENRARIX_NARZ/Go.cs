@@ -16,9 +16,9 @@ namespace MelvoNia.Naprawa_cen_w_FENRARIX_NARZ
 		public Fenrarix TaskFenrarix;
 		public Dokumenty TaskDokumenty;
 		public KasSug TaskKasSug;
-		public MelvoNia.AllPrograms.IiCentr ProgiCentr;
-		public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public EMat.AllPrograms.IiCentr ProgiCentr;
+		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
 		
 			
@@ -56,7 +56,7 @@ namespace MelvoNia.Naprawa_cen_w_FENRARIX_NARZ
 			{
 				ProgiCentr.Terminate();
 			}
-			ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>( this );
+			ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>( this );
 			ProgiCentr.Run( @"Kasowanie starych cen" ); 
 			
 			// KasSug is created without terminating an earlier instance, unlike the other two
@@ -68,7 +68,7 @@ namespace MelvoNia.Naprawa_cen_w_FENRARIX_NARZ
 			{
 				ProgiCentr.Terminate();
 			}
-			ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>( this );
+			ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>( this );
 			ProgiCentr.Run( @"Przeglądanie stosowanych cen" ); 
 			
 			if (TaskDokumenty != null) 
@@ -82,7 +82,7 @@ namespace MelvoNia.Naprawa_cen_w_FENRARIX_NARZ
 			{
 				ProgiCentr.Terminate();
 			}
-			ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>( this );
+			ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>( this );
 			ProgiCentr.Run( @"Zapis cen sugerowanych" ); 
 			
 			if (TaskFenrarix != null) 

@@ -12,7 +12,7 @@ namespace MelvoNia.Naprawa_sciezek {
 	/// Summary description for Naprawa_sciezek.
 	/// </summary>
 
-	public class Naprawa_sciezek : Form, MelvoNia.AllPrograms.INaprawa_sciezek {
+	public class Naprawa_sciezek : Form, EMat.AllPrograms.INaprawa_sciezek {
 
 
 
@@ -46,13 +46,13 @@ namespace MelvoNia.Naprawa_sciezek {
 		public KMPRuntime.Lang.FieldStack reflect;
 		public bool field_v_odp;
 		public bool isDirty_v_odp;
-		private MelvoNia.Model.DataPelny_plik data_v_plik = new MelvoNia.Model.DataPelny_plik();
+		private LannoDex.DataPelny_plik data_v_plik = new LannoDex.DataPelny_plik();
 		[KMPRuntime.Attribute.ParentProgram(true, true)]
 		public object parent;
 		public PathTasks PathTask;
-		public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-		public MelvoNia.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-		public MelvoNia.AllPrograms.IDeleteRowRunner ProgiKasuj_ROB;
+		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+		public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+		public EMat.AllPrograms.IDeleteRowRunner ProgiKasuj_ROB;
 		private EventHandler updateHandler_v_odp;
 		
 		public virtual String Formatv_odp {
@@ -83,7 +83,7 @@ namespace MelvoNia.Naprawa_sciezek {
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataPelny_plik v_plik {
+		public virtual LannoDex.DataPelny_plik v_plik {
 			get { return data_v_plik; }
 		}
 
@@ -163,19 +163,19 @@ v_plik.eventUpdate_Pelny_plik -= new System.EventHandler(this.BindControls);
 		public virtual void RowFinalize() {
 			if (executionControl.FinalizeRecord) return;
 			executionControl.FinalizeRecord = true;
-			ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+			ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 			ProgiTN_decyzja.Run("Wykonać?", Confirmed);
 			Confirmed = ProgiTN_decyzja.Odpowiedz;
 			ProcessKeys(true);
 			if (Confirmed) {
-				ProgiNazwa_ROB_losowy = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+				ProgiNazwa_ROB_losowy = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
 				ProgiNazwa_ROB_losowy.Run(v_plik.Pelny_plik);
 				v_plik.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
 				ProcessKeys(true);
 				PathTask = PathTasks.Provide(this);
 				PathTask.Run();
 				ProcessKeys(true);
-				ProgiKasuj_ROB = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDeleteRowRunner>(this);
+				ProgiKasuj_ROB = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IDeleteRowRunner>(this);
 				ProgiKasuj_ROB.Run(v_plik.Pelny_plik);
 				v_plik.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 				ProcessKeys(true);
@@ -300,7 +300,7 @@ v_plik.eventUpdate_Pelny_plik -= new System.EventHandler(this.BindControls);
 				if (String.IsNullOrEmpty(key)) return false;
 				key = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
 				// A key handled by the main program is dropped here.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;
 				if (KMPRuntime.Lang.Keyboard.IsEventKey(key, KMPRuntime.Lang.EventDefs.EventClose)){
 					Terminate();
 					key = null;

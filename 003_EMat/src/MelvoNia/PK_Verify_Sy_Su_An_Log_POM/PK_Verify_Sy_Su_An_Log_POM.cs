@@ -2,12 +2,12 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.PK_Verify_Sy_Su_An_Log_POM
 {
-    public class PK_Verify_Sy_Su_An_Log_POM : MelvoNia.AllPrograms.IPK_Verify_Sy_Su_An_Log_POM
+    public class PK_Verify_Sy_Su_An_Log_POM : EMat.AllPrograms.IPK_Verify_Sy_Su_An_Log_POM
     {
         private const string format_RET_Czy_ok = "X";
         private const string format_v_Jest_konto = "X";

@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Roboczy_KDEK_do_XFK_NFK
 {
@@ -16,7 +16,7 @@ namespace MelvoNia.Roboczy_KDEK_do_XFK_NFK
         [ParentProgram(false, true)]
         public Roboczy_KDEK_do_XFK_NFK parent;
         public DataEngine DataSourcetableFKDowNagPom;
-        public AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 
         public Sprawdz_DokNag()
         {
@@ -56,7 +56,7 @@ namespace MelvoNia.Roboczy_KDEK_do_XFK_NFK
             {
                 // The message program is obtained anew for each failing row, so the field keeps
                 // only the last instance and Terminate or CloseForm reach only that one.
-                ProgiKomunikat_Plus_zabezp_ = (AllPrograms.IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                ProgiKomunikat_Plus_zabezp_ = (EMat.AllPrograms.IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                 // Every part is trimmed, so a row with register "AB" and number "12" shows "AB/12"
                 // regardless of padding in the columns.
                 ProgiKomunikat_Plus_zabezp_.Run("Błąd podczas ksiegowania: " + Strings.STrim(tableFKDowNagPom.ErrorInfo) + "    dowód: " + Strings.STrim(tableFKDowNagPom.SyRejestru) + "/" + Strings.STrim(tableFKDowNagPom.DowodNr));

@@ -17,7 +17,7 @@ using KMPRuntime.UI;
 
 namespace MelvoNia.Rozdzielnik_kosztow_zuz_NTPK 
 {
-  public partial class Rozdzielnik_kosztow_zuz_NTPK : Form, AllPrograms.IRozdzielnik_kosztow_zuz_NTPK
+  public partial class Rozdzielnik_kosztow_zuz_NTPK : Form, EMat.AllPrograms.IRozdzielnik_kosztow_zuz_NTPK
   {
     private void CheckBoxve_Synt_Enter(object sender, EventArgs e)
     {

@@ -7,9 +7,9 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-using MelvoNia.AllPrograms;
-using MelvoNia.Const;
-using MelvoNia.Main_Program;
+using EMat.AllPrograms;
+using EMat.Const;
+using EMat.Main_Program;
 
 namespace MelvoNia.Slownik_ZlecMPK_NTPK_SL 
 {

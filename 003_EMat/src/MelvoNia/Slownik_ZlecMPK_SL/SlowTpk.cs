@@ -5,8 +5,8 @@ namespace MelvoNia.Slownik_ZlecMPK_SL {
 		
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Edycja parent;
-		public MelvoNia.AllPrograms.ITpk_WYBOR_UNIVERS_F5 ProgTpk_WYBOR_UNIVERS_F5;
-		public MelvoNia.AllPrograms.ISL_Analityk_F5_NEW ProgSL_Analityk_F5_NEW;
+		public EMat.AllPrograms.ITpk_WYBOR_UNIVERS_F5 ProgTpk_WYBOR_UNIVERS_F5;
+		public EMat.AllPrograms.ISL_Analityk_F5_NEW ProgSL_Analityk_F5_NEW;
 		
 		public SlowTpk() {
 			RegisterFields();
@@ -29,7 +29,7 @@ namespace MelvoNia.Slownik_ZlecMPK_SL {
 			// The two conditions are exact opposites, so exactly one picker opens. The universal
 			// account picker is used unless either view has SlowAnal set.
 			if (! (parent.viewMagicTPKLink97.SlowAnal || parent.viewMagicTPKLink109.SlowAnal)) {
-				ProgTpk_WYBOR_UNIVERS_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
+				ProgTpk_WYBOR_UNIVERS_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
 				// The current three account levels go in as the starting point. Whatever the
 				// picker returns is written back to all three, even if the user changes nothing.
 				ProgTpk_WYBOR_UNIVERS_F5.Run(parent.VE_MPK1.Konto_synt_, parent.VE_MPK2.Konto_subs_, parent.VE_MPK3.Konto_anal_, "A");
@@ -40,7 +40,7 @@ namespace MelvoNia.Slownik_ZlecMPK_SL {
 			// The analytic picker is run without arguments, and nothing from it is copied back
 			// here.
 			if (parent.viewMagicTPKLink97.SlowAnal || parent.viewMagicTPKLink109.SlowAnal) {
-				ProgSL_Analityk_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ISL_Analityk_F5_NEW>(this);
+				ProgSL_Analityk_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISL_Analityk_F5_NEW>(this);
 				ProgSL_Analityk_F5_NEW.Run();
 			}
 		}

@@ -6,8 +6,8 @@ namespace MelvoNia.Slownik_ZlecMPK_SL {
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Edycja parent;
 		private KMPRuntime.Database.DataEngine DataSource0tableZlecMPK;
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-		public MelvoNia.Model.TableZlecMPK tableZlecMPKLink0 = new MelvoNia.Model.TableZlecMPK();
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public LannoDex.TableZlecMPK tableZlecMPKLink0 = new LannoDex.TableZlecMPK();
 		
 		public Zapisz() {
 			RegisterFields();

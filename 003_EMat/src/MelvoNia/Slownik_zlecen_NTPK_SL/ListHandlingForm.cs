@@ -146,7 +146,7 @@ using KMPRuntime.Flow;
 										tableSZlec.RdDawca = ((Control)EdittableSZlec_RdDawca).Text;
 
 							// Wykaz grup
-							ProgGrupy_analityk_WYDRUK = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK>(this);
+							ProgGrupy_analityk_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IGrupy_analityk_WYDRUK>(this);
 							// The picker gets the current RdDawca, and its chosen value then
 							// replaces it on the record.
 							ProgGrupy_analityk_WYDRUK.Run(tableSZlec.RdDawca);

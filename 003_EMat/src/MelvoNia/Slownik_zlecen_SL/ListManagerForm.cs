@@ -19,17 +19,17 @@ namespace MelvoNia.Slownik_zlecen_SL
 		public Slownik_zlecen_SL parent;
 		public ExecutionControl executionControl = null;
 		public FieldStack reflect = null;
-		public MelvoNia.Model.TableSZlec tableSZlec = new MelvoNia.Model.TableSZlec();
-		public MelvoNia.Model.TableSZakl tableSZaklLink10 = new MelvoNia.Model.TableSZakl();
-		public MelvoNia.Model.ViewMagicSlowKth viewMagicSlowKthLink15 = new MelvoNia.Model.ViewMagicSlowKth();
-		public MelvoNia.Model.TableZlecMPK tableZlecMPKLink21 = new MelvoNia.Model.TableZlecMPK();
-		public MelvoNia.Model.TableStanKosz tableStanKoszLink33 = new MelvoNia.Model.TableStanKosz();
-		public MelvoNia.Model.TableStanKosz tableStanKoszLink39 = new MelvoNia.Model.TableStanKosz();
-		public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink45 = new MelvoNia.Model.ViewMagicTPK();
-		public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink50 = new MelvoNia.Model.ViewMagicTPK();
-		public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink56 = new MelvoNia.Model.ViewMagicTPK();
-		public MelvoNia.Model.TableSGrupZlec tableSGrupZlecLink63 = new MelvoNia.Model.TableSGrupZlec();
-		public MelvoNia.Model.TableZlecMPK tableZlecMPKLink68 = new MelvoNia.Model.TableZlecMPK();
+		public LannoDex.TableSZlec tableSZlec = new LannoDex.TableSZlec();
+		public LannoDex.TableSZakl tableSZaklLink10 = new LannoDex.TableSZakl();
+		public LannoDex.ViewMagicSlowKth viewMagicSlowKthLink15 = new LannoDex.ViewMagicSlowKth();
+		public LannoDex.TableZlecMPK tableZlecMPKLink21 = new LannoDex.TableZlecMPK();
+		public LannoDex.TableStanKosz tableStanKoszLink33 = new LannoDex.TableStanKosz();
+		public LannoDex.TableStanKosz tableStanKoszLink39 = new LannoDex.TableStanKosz();
+		public LannoDex.ViewMagicTPK viewMagicTPKLink45 = new LannoDex.ViewMagicTPK();
+		public LannoDex.ViewMagicTPK viewMagicTPKLink50 = new LannoDex.ViewMagicTPK();
+		public LannoDex.ViewMagicTPK viewMagicTPKLink56 = new LannoDex.ViewMagicTPK();
+		public LannoDex.TableSGrupZlec tableSGrupZlecLink63 = new LannoDex.TableSGrupZlec();
+		public LannoDex.TableZlecMPK tableZlecMPKLink68 = new LannoDex.TableZlecMPK();
 		private const string format_V_Usun = "XXXXXXX";
 		public string field_V_Usun = Language.ZeroStr(@"", format_V_Usun);
 		public bool isDirty_V_Usun = false;
@@ -66,10 +66,10 @@ namespace MelvoNia.Slownik_zlecen_SL
 		public Kasuj TaskKasuj = null;
 		public Szukaj TaskSzukaj = null;
 		public Klucz TaskKlucz = null;
-		public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-		public MelvoNia.AllPrograms.ISlownik_zlecen_WYDR_PROG ProgSlownik_zlecen_WYDR_PROG;
-		public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+		public EMat.AllPrograms.ISlownik_zlecen_WYDR_PROG ProgSlownik_zlecen_WYDR_PROG;
+		public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 		private System.ComponentModel.IContainer components;
 		private Obsluga_wykazuTable_22 TableObsluga_wykazu;
 		public ExtendedPanel PanelEmpty_Name;
@@ -126,17 +126,17 @@ namespace MelvoNia.Slownik_zlecen_SL
 		public WideButton ButtonOK_Wybor;
 		public CursorParkControl recordInitControl;
 		public CursorParkControl recordFinalizeControl;
-		private MelvoNia.Model.DataTak_Nie_P data_V_Sa_rekordy = new MelvoNia.Model.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_V_Sa_rekordy = new LannoDex.DataTak_Nie_P();
 		/// <summary>
 		/// Hidden from designer serialization because this holds runtime state, not layout.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataTak_Nie_P V_Sa_rekordy  {
+		public virtual LannoDex.DataTak_Nie_P V_Sa_rekordy  {
 			get { return data_V_Sa_rekordy; }
 		}
-		private MelvoNia.Model.DataTak_Nie_P data_V_Pierw_ = new MelvoNia.Model.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_V_Pierw_ = new LannoDex.DataTak_Nie_P();
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataTak_Nie_P V_Pierw_  {
+		public virtual LannoDex.DataTak_Nie_P V_Pierw_  {
 			get { return data_V_Pierw_; }
 		}
 		private System.EventHandler usunChanged;

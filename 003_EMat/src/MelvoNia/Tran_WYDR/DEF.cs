@@ -13,7 +13,7 @@ namespace MelvoNia.Tran_WYDR
         public ExecutionControl executionControl = null;
         public FieldStack reflect = null;
 
-        public MelvoNia.Model.TableDefPrzegl tableDefPrzegl = new MelvoNia.Model.TableDefPrzegl();
+        public LannoDex.TableDefPrzegl tableDefPrzegl = new LannoDex.TableDefPrzegl();
 
         [ParentProgram(false, true)]
         public MelvoNia.Tran_WYDR.Tran_WYDR parent;

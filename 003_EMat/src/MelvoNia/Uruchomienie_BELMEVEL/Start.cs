@@ -1,4 +1,4 @@
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Dispatch;
 using KMPRuntime.Attribute;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Usuwanie_KarOdDo_i_Hiob_NARZ
 {

@@ -8,7 +8,7 @@ namespace MelvoNia.WYPOSStanyMagazNaKoniecMiesiac
 	using System.Data.Odbc;
 	using System.Drawing.Printing;
 
-	using Model;
+	using LannoDex;
 
 	using KMPRuntime;
 	using KMPRuntime.Attribute;

@@ -1,5 +1,5 @@
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
@@ -11,9 +11,9 @@ using System.Data.SqlTypes;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using KMPRuntime.UI;
-using MelvoNia.Main_Program;
+using EMat.Main_Program;
 
 namespace MelvoNia.Wyliczenie_cen_sredniowaz_U
 {
@@ -50,7 +50,7 @@ namespace MelvoNia.Wyliczenie_cen_sredniowaz_U
 		[ParentProgram(true, true)]
 		public object parent;
 		
-		public MelvoNia.Model.TableParMelvonia tableParMelvoniaLink9 = new MelvoNia.Model.TableParMelvonia();
+		public LannoDex.TableParMelvonia tableParMelvoniaLink9 = new LannoDex.TableParMelvonia();
 		private KMPRuntime.Database.DataEngine DataSource9tableParMelvonia;
 		public OkTask TaskOK;
 		public Petla_Dni TaskPetla_Dni;
@@ -58,7 +58,7 @@ namespace MelvoNia.Wyliczenie_cen_sredniowaz_U
 		
 		public IiTN_decyzja ProgiTN_decyzja;
 		public IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-		public IDeleteRowRunner ProgiKasuj_ROB;
+		public IiKasuj_ROB ProgiKasuj_ROB;
 		public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 		public IKeyPressProgram ProgiNacisnij_klawisz;
 		public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
@@ -87,9 +87,9 @@ namespace MelvoNia.Wyliczenie_cen_sredniowaz_U
 		public CursorParkControl recordInitControl;
 		public CursorParkControl recordFinalizeControl;
 		
-		private MelvoNia.Model.DataMiesiac data_v_MC = new MelvoNia.Model.DataMiesiac();
-		private MelvoNia.Model.DataRok data_v_ROK = new MelvoNia.Model.DataRok();
-		private MelvoNia.Model.DataSY_asortymentu_Z data_v_FenviVo = new MelvoNia.Model.DataSY_asortymentu_Z();
+		private LannoDex.DataMiesiac data_v_MC = new LannoDex.DataMiesiac();
+		private LannoDex.DataRok data_v_ROK = new LannoDex.DataRok();
+		private LannoDex.DataSY_asortymentu_Z data_v_FenviVo = new LannoDex.DataSY_asortymentu_Z();
 		/// <summary>
 		/// Starts in ZeroStr form, so the first comparison in the setter sees the same
 		/// normalization.
@@ -97,7 +97,7 @@ namespace MelvoNia.Wyliczenie_cen_sredniowaz_U
 		public string field_v_kl_ok = Language.ZeroStr("", format_v_kl_ok);
 		public string field_v_TRAN = Language.ZeroStr("", format_v_TRAN);
 		public string field_v_FENRARIX = Language.ZeroStr("", format_v_FENRARIX);
-		private MelvoNia.Model.DataPelny_plik data_v_Rob_FENRARIX = new MelvoNia.Model.DataPelny_plik();
+		private LannoDex.DataPelny_plik data_v_Rob_FENRARIX = new LannoDex.DataPelny_plik();
 		
 	public Wyliczenie_cen_sredniowaz_U()
 	{
@@ -121,7 +121,7 @@ namespace MelvoNia.Wyliczenie_cen_sredniowaz_U
 		/// setter.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataMiesiac v_MC
+		public virtual LannoDex.DataMiesiac v_MC
 		{
 			get
 			{
@@ -130,7 +130,7 @@ namespace MelvoNia.Wyliczenie_cen_sredniowaz_U
 		}
 		
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataRok v_ROK
+		public virtual LannoDex.DataRok v_ROK
 		{
 			get
 			{
@@ -139,7 +139,7 @@ namespace MelvoNia.Wyliczenie_cen_sredniowaz_U
 		}
 		
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataSY_asortymentu_Z v_FenviVo
+		public virtual LannoDex.DataSY_asortymentu_Z v_FenviVo
 		{
 			get
 			{
@@ -390,7 +390,7 @@ namespace MelvoNia.Wyliczenie_cen_sredniowaz_U
 		}
 		
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataPelny_plik v_Rob_FENRARIX
+		public virtual LannoDex.DataPelny_plik v_Rob_FENRARIX
 		{
 			get
 			{
@@ -715,7 +715,7 @@ namespace MelvoNia.Wyliczenie_cen_sredniowaz_U
 					TaskPetla_Dni = Petla_Dni.Provide(this);
 				TaskPetla_Dni.Run();
 				ProcessKeys(true);
-				ProgiKasuj_ROB = KMPRuntime.Flow.ClassRepository.Repository.Provide<IDeleteRowRunner>(this);
+				ProgiKasuj_ROB = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKasuj_ROB>(this);
 				ProgiKasuj_ROB.Run(this.v_Rob_FENRARIX.Pelny_plik);
 				this.v_Rob_FENRARIX.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 				ProcessKeys(true);
@@ -945,7 +945,7 @@ namespace MelvoNia.Wyliczenie_cen_sredniowaz_U
 			if (Keyboard.IsEventKey(s, KMPRuntime.Lang.EventDefs.EventUserAction2)) { EventCustomActivationUser_Action_2(); s = null; }
 			if (Keyboard.IsEventKey(s, KMPRuntime.Lang.EventDefs.EventUserAction1)) { EventCustomActivationUser_Action_1(); s = null; }
 			// The main program sees the key before the global close, cancel and exit events do.
-			if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(s, this)) { s = null; }
+			if (EMat.Main_Program.Main_Program.This.ProcessKeys(s, this)) { s = null; }
 			// handle and pass on global events
 			if (Keyboard.IsEventKey(s, KMPRuntime.Lang.EventDefs.EventClose)) { Terminate(); s = null; }
 			// Cancel reloads the settings row; if nothing can be loaded, the dialog closes.

@@ -5,9 +5,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using MelvoNia;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.Zest_Obr_Asort_z_DostOdb_W;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Zest_Obr_Asort_z_DostOdb_W
 {
@@ -87,9 +87,9 @@ namespace MelvoNia.Zest_Obr_Asort_z_DostOdb_W
         public IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
         public IiKasuj_ROB ProgiKasuj_ROB;
         public IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC;
-        public MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
-        public MelvoNia.AllPrograms.IiCentr ProgiCentr;
-        public MelvoNia.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
+        public EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
+        public EMat.AllPrograms.IiCentr ProgiCentr;
+        public EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
 
         // fields
         public virtual String Formatv_esc {
@@ -447,11 +447,11 @@ void TaskInitialize() {
             // Each work file gets its own Nazwa_ROB_losowy run, and the returned name overwrites
             // the field. ZRD must be named before ZRK only in the sense that both are set here;
             // WYDR is not named in this method but by Pobr_PAR_Wydr_WYDRUK later.
-            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
             ProgiNazwa_ROB_losowy.Run(v_plik_ZRD.Pelny_plik);
             v_plik_ZRD.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
 
-            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
             ProgiNazwa_ROB_losowy.Run(v_plik_ZRK.Pelny_plik);
             v_plik_ZRK.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
 
@@ -464,15 +464,15 @@ void TaskFinalize() {
             // All three work files are deleted here, including WYDR, which is named in
             // RowInitialize. Each field is replaced by the P_Plik_roboczy value returned by
             // Kasuj_ROB.
-            ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+            ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
             ProgiKasuj_ROB.Run(v_plik_ZRD.Pelny_plik);
             v_plik_ZRD.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 
-            ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+            ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
             ProgiKasuj_ROB.Run(v_plik_ZRK.Pelny_plik);
             v_plik_ZRK.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 
-            ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+            ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
             ProgiKasuj_ROB.Run(v_plik_WYDR.Pelny_plik);
             v_plik_WYDR.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 
@@ -482,7 +482,7 @@ void TaskFinalize() {
 private
 void RowInitialize() {
 
-            ProgiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_operatora_w_nagl_PROC>(this);
+            ProgiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC>(this);
             // The operator field is passed through Nazwa_operatora_w_nagl_PROC, and its returned
             // header line replaces it. The setter pads the result to the 60-character operator
             // format.
@@ -496,7 +496,7 @@ void RowInitialize() {
             // Any earlier Pobr_PAR_Wydr_WYDRUK instance is terminated before a new one is
             // provided, so at most one stays live in the field.
             if (ProgiPobr_PAR_Wydr_WYDRUK != null) ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
-            ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
+            ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
             // The width, density, page length, target, codes and esc flag passed in here are
             // replaced by the returned R_/RET_ values on the following lines. Later steps
             // therefore see the printer settings, not the defaults set above.
@@ -513,7 +513,7 @@ void RowInitialize() {
             // TaskFinalize still run, so the work files are still routed and deleted.
             if (!v_esc) {
                 if (ProgiCentr != null) ProgiCentr.Terminate();
-                ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+                ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
                 ProgiCentr.Run("Proszę czekać przygotowanie wydruku");
             }
             // SDOK must finish before the "drukuję" message and before Wydruk, because Wydruk runs
@@ -527,7 +527,7 @@ void RowInitialize() {
             // message is open at a time.
             if (!v_esc) {
                 if (ProgiCentr != null) ProgiCentr.Terminate();
-                ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+                ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
                 ProgiCentr.Run("Proszę czekać drukuję.");
             }
             if (!v_esc) {
@@ -537,7 +537,7 @@ void RowInitialize() {
             }
             // This call runs whether or not v_esc is set. It receives the WYDR file name, the
             // E/D/P target and the density, and its results overwrite all three.
-            ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
+            ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
             ProgiObsluga_wydrukow_WYDRUK.Run(v_plik_WYDR.Pelny_plik, v_EDP.EkrPrnPlikView, v_gestosc.Gestosc_wydruku);
             v_plik_WYDR.Pelny_plik = ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
             v_EDP.EkrPrnPlikView = ProgiObsluga_wydrukow_WYDRUK.P_gdzie_wydruk.EkrPrnPlikView;

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Zest_Obr_Asort_z_DostOdb_W
 {
@@ -32,7 +32,7 @@ namespace MelvoNia.Zest_Obr_Asort_z_DostOdb_W
     /// <summary>
     /// Database programRecord SDOK.
     /// </summary>
-    public MelvoNia.Model.TableSDok tableSDok=new MelvoNia.Model.TableSDok();
+    public LannoDex.TableSDok tableSDok=new LannoDex.TableSDok();
 
     /// <summary>
     /// DataSource for programRecord SDOK
@@ -48,7 +48,7 @@ namespace MelvoNia.Zest_Obr_Asort_z_DostOdb_W
     /// <summary>
     /// Reference to called program instance.
     /// </summary>
-    public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+    public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 
 
 
@@ -135,7 +135,7 @@ namespace MelvoNia.Zest_Obr_Asort_z_DostOdb_W
       if(Strings.StrEquals(Keyboard.GetLastKey(),EventDefs.KeyEsc))
       {
 
-        ProgiTN_decyzja=ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+        ProgiTN_decyzja=ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
         // The current v_esc is passed as the starting answer.
         ProgiTN_decyzja.Run("Naci\u015bni\u0119to ESC.&Przerwa\u0107 wydruk?",parent.v_esc);
         parent.v_esc=ProgiTN_decyzja.Odpowiedz;
@@ -150,7 +150,7 @@ namespace MelvoNia.Zest_Obr_Asort_z_DostOdb_W
     {
 
       // Points TableROB_ZRK at the trimmed file name; Run resets it when it ends.
-      MelvoNia.Model.TableROB_ZRK.SetSource(Strings.STrim(parent.v_plik_ZRK.Pelny_plik));
+      LannoDex.TableROB_ZRK.SetSource(Strings.STrim(parent.v_plik_ZRK.Pelny_plik));
     }
 
     /// <summary>
@@ -209,7 +209,7 @@ namespace MelvoNia.Zest_Obr_Asort_z_DostOdb_W
       // Child programs are stopped before the control leaves the stack and the source is reset.
       Terminate();
       FormStack.Stack.Remove(executionControl);
-      MelvoNia.Model.TableROB_ZRK.ResetSource();
+      LannoDex.TableROB_ZRK.ResetSource();
     }
 
     /// <summary>

@@ -6,21 +6,21 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Zest_Obr_Syntet_z_DostOdb_W {
 public class LW_zrk {
    private const String format_v_jest = "X";
    public KMPRuntime.Flow.ExecutionControl executionControl;
    public KMPRuntime.Lang.FieldStack reflect;
-   public MelvoNia.Model.TableROB_ZRK tableROB_ZRKLink1 = new MelvoNia.Model.TableROB_ZRK();
+   public LannoDex.TableROB_ZRK tableROB_ZRKLink1 = new LannoDex.TableROB_ZRK();
    public System.Boolean field_v_jest;
    public System.Boolean isDirty_v_jest;
    [ParentProgram(false, true)]
    public MelvoNia.Zest_Obr_Syntet_z_DostOdb_W.TRAN parent;
    private KMPRuntime.Database.DataEngine DataSource1tableROB_ZRK;
-   public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+   public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
    private EventHandler eventUpdateHandler_v_jest;
    public LW_zrk() {
       RegisterFields();
@@ -142,7 +142,7 @@ public class LW_zrk {
       if (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)){
          // The dialog object is created only on Escape. Until then ProgiTN_decyzja stays null,
          // which is why Terminate, CloseForm and ProcessKeys check it for null first.
-         ProgiTN_decyzja = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+         ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
          // The current v_esc is passed along with the question, and Odpowiedz is read back right
          // after Run returns.
          ProgiTN_decyzja.Run("Naciśnięto ESC. Przerwać wydruk?", parent.parent.parent.parent.v_esc);

@@ -7,7 +7,7 @@ namespace MelvoNia.Zest_Obr_Syntet_z_DostOdb_W
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using MelvoNia.Model;
+	using LannoDex;
 
 	public class SDOK
 	{
@@ -24,11 +24,11 @@ namespace MelvoNia.Zest_Obr_Syntet_z_DostOdb_W
 		public Dobierz_RokUb TaskDobierz_RokUb;
 		[KMPRuntime.Attribute.ParentProgram(false,true)]
 		public Okienko parent;
-		public MelvoNia.AllPrograms.IiCentr ProgiCentr;
-		public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+		public EMat.AllPrograms.IiCentr ProgiCentr;
+		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 
 		// Database table definition
-		public MelvoNia.Model.TableSDok tableSDok = new MelvoNia.Model.TableSDok();
+		public LannoDex.TableSDok tableSDok = new LannoDex.TableSDok();
 
 		// Constructors
 		public SDOK()
@@ -65,7 +65,7 @@ namespace MelvoNia.Zest_Obr_Syntet_z_DostOdb_W
 			{
 				this.ProgiCentr.Terminate();
 			}
-			this.ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+			this.ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
 			this.ProgiCentr.Run("Proszę czekać sortuję");
 			if (this.TaskDobierz_RokUb != null)
 			{
@@ -103,7 +103,7 @@ namespace MelvoNia.Zest_Obr_Syntet_z_DostOdb_W
 			// which RowLoadData checks before loading the next row.
 			if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), KMPRuntime.Lang.EventDefs.KeyEsc))
 			{
-				this.ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+				this.ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 				this.ProgiTN_decyzja.Run("Naciśnięto ESC.&Przerwać wydruk?", this.parent.v_esc);
 				this.parent.v_esc = this.ProgiTN_decyzja.Odpowiedz;
 			}
@@ -113,7 +113,7 @@ namespace MelvoNia.Zest_Obr_Syntet_z_DostOdb_W
 		{
 			// The ROB_ZRK source is pointed at the trimmed file name here and reset at the end of
 			// Run.
-			MelvoNia.Model.TableROB_ZRK.SetSource(KMPRuntime.Lang.Strings.STrim(this.parent.v_plik_ZRK.Pelny_plik));			
+			LannoDex.TableROB_ZRK.SetSource(KMPRuntime.Lang.Strings.STrim(this.parent.v_plik_ZRK.Pelny_plik));			
 		}
 	
 		private void InitDatabase()
@@ -168,7 +168,7 @@ namespace MelvoNia.Zest_Obr_Syntet_z_DostOdb_W
 			// Removal from the form stack happens only after Terminate so child tasks close while
 			// this control is still registered.
 			KMPRuntime.Flow.FormStack.Stack.Remove(this.executionControl);
-			MelvoNia.Model.TableROB_ZRK.ResetSource();
+			LannoDex.TableROB_ZRK.ResetSource();
 		}
 	
 		public virtual void Terminate()

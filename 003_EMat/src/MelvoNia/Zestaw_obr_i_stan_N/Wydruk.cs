@@ -4,7 +4,7 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;    // TextOutputEngine
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Zestaw_obr_i_stan_N
 {
@@ -86,7 +86,7 @@ namespace MelvoNia.Zestaw_obr_i_stan_N
 
 					if (Strings.StrEquals(Strings.STrim(this.tableFenrarix.FenviVo.SY_asortymentu_Z), "0654000053301"))
 					{
-						this.ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+						this.ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 						this.ProgiKomunikat_Plus_zabezp_.Run();
 						this.ProcessKeys(true);
 					}

@@ -6,7 +6,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Access;
 using KMPRuntime.Flow;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 
 
 namespace MelvoNia.ZlecA_WYDR

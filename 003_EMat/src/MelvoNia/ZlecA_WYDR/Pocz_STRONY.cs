@@ -7,10 +7,10 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.Utilities;
 using System.Windows.Forms;
-using MelvoNia.AllPrograms.AllControls;
+using EMat.AllPrograms.AllControls;
 using System.Runtime.CompilerServices;
 
 namespace MelvoNia.ZlecA_WYDR

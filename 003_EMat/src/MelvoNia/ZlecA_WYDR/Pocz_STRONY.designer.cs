@@ -7,9 +7,9 @@ namespace MelvoNia.ZlecA_WYDR
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
-  using MelvoNia.AllPrograms;
+  using EMat.AllPrograms;
   using MelvoNia.Utilities;
-  using MelvoNia.AllPrograms.AllControls;
+  using EMat.AllPrograms.AllControls;
   using System.Runtime.CompilerServices;
   
   public partial class Pocz_STRONY

@@ -11,7 +11,7 @@ using KMPRuntime.Logic;
 using KMPRuntime.Presentation;
 using KMPRuntime.Program;
 using KMPRuntime.Reports;
-using MelvoNia.Model;       
+using LannoDex;       
 using MelvoNia;
 
 namespace MelvoNia.ZlecA_WYDR

@@ -7,9 +7,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -10,7 +10,7 @@ namespace MelvoNia.ZlecS_WYDR {
   using KMPRuntime.Picture;
   using KMPRuntime.PortableLayer;
   using KMPRuntime.Print;
-  using MelvoNia.Model;
+  using LannoDex;
   public class DEF  {
     public ExecutionControl executionControl;
     public FieldStack reflect;

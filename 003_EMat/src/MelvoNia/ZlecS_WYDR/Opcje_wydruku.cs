@@ -40,15 +40,15 @@ public class Opcje_wydruku
 
     public Linia_na_wydruk TaskLinia_na_wydruk;
 
-    public MelvoNia.Model.TablePrzegladarki tablePrzegladarkiLink4 = new MelvoNia.Model.TablePrzegladarki();
+    public LannoDex.TablePrzegladarki tablePrzegladarkiLink4 = new LannoDex.TablePrzegladarki();
 
-    public MelvoNia.Model.TableWarPrzegl tableWarPrzeglLink12 = new MelvoNia.Model.TableWarPrzegl();
+    public LannoDex.TableWarPrzegl tableWarPrzeglLink12 = new LannoDex.TableWarPrzegl();
 
-    public MelvoNia.Model.TableDefPrzegl tableDefPrzeglLink24 = new MelvoNia.Model.TableDefPrzegl();
+    public LannoDex.TableDefPrzegl tableDefPrzeglLink24 = new LannoDex.TableDefPrzegl();
 
-    public MelvoNia.Model.TableDefPrzegl tableDefPrzeglLink31 = new MelvoNia.Model.TableDefPrzegl();
+    public LannoDex.TableDefPrzegl tableDefPrzeglLink31 = new LannoDex.TableDefPrzegl();
 
-    private MelvoNia.Model.DataNazwa_miesiaca data_v_nazwa_miesiaca = new MelvoNia.Model.DataNazwa_miesiaca();
+    private LannoDex.DataNazwa_miesiaca data_v_nazwa_miesiaca = new LannoDex.DataNazwa_miesiaca();
 
     public String field_v_index_pic_1 = KMPRuntime.Lang.Language.ZeroStr("", format_v_index_pic_1);
 
@@ -60,7 +60,7 @@ public class Opcje_wydruku
 
     private System.EventHandler updated_v_jest_warunek;
 
-    public virtual MelvoNia.Model.DataNazwa_miesiaca v_nazwa_miesiaca
+    public virtual LannoDex.DataNazwa_miesiaca v_nazwa_miesiaca
     {
         get {
             return data_v_nazwa_miesiaca;

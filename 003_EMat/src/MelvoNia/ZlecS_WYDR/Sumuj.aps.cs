@@ -8,7 +8,7 @@ using KMPRuntime.FileSys;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Windows;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.ZlecS_WYDR
 {
@@ -36,12 +36,12 @@ namespace MelvoNia.ZlecS_WYDR
 		private KMPRuntime.Database.DataEngine DataSource24tableROB_Sumy_wydruku;
 		private KMPRuntime.Database.DataEngine DataSource30tableROB_Sumy_wydruku;
 
-		public MelvoNia.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink0 = new MelvoNia.Model.TableROB_Sumy_wydruku();
-		public MelvoNia.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink6 = new MelvoNia.Model.TableROB_Sumy_wydruku();
-		public MelvoNia.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink12 = new MelvoNia.Model.TableROB_Sumy_wydruku();
-		public MelvoNia.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink18 = new MelvoNia.Model.TableROB_Sumy_wydruku();
-		public MelvoNia.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink24 = new MelvoNia.Model.TableROB_Sumy_wydruku();
-		public MelvoNia.Model.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink30 = new MelvoNia.Model.TableROB_Sumy_wydruku();
+		public LannoDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink0 = new LannoDex.TableROB_Sumy_wydruku();
+		public LannoDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink6 = new LannoDex.TableROB_Sumy_wydruku();
+		public LannoDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink12 = new LannoDex.TableROB_Sumy_wydruku();
+		public LannoDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink18 = new LannoDex.TableROB_Sumy_wydruku();
+		public LannoDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink24 = new LannoDex.TableROB_Sumy_wydruku();
+		public LannoDex.TableROB_Sumy_wydruku tableROB_Sumy_wydrukuLink30 = new LannoDex.TableROB_Sumy_wydruku();
 
 		/// <summary>
 		/// Leaves parent null. RowInitialize and DataInitialize both read parent, so Run on an

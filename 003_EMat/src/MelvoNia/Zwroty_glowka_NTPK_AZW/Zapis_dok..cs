@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Data;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using KMPRuntime.Comparison;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
@@ -23,13 +23,13 @@ public class Zapis_dok_ {
     
     [ParentProgram(false, true)]
     public MelvoNia.Zwroty_glowka_NTPK_AZW.Zwroty_glowka_NTPK_AZW_1 parent;
-    public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5     ProgGrupy_Zdarzen_F5 = null;
-    public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK     ProgGrupy_analityk_WYDRUK = null;
-    public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika     ProgDOBRY_WYDRUK_WZORCOWY_Slownika = null;
+    public EMat.AllPrograms.IGrupy_Zdarzen_F5     ProgGrupy_Zdarzen_F5 = null;
+    public EMat.AllPrograms.IGrupy_analityk_WYDRUK     ProgGrupy_analityk_WYDRUK = null;
+    public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika     ProgDOBRY_WYDRUK_WZORCOWY_Slownika = null;
     private DataEngine DataSource0tableDokoper;
-    public MelvoNia.Model.TableDokoper tableDokoperLink0 = new MelvoNia.Model.TableDokoper();
+    public LannoDex.TableDokoper tableDokoperLink0 = new LannoDex.TableDokoper();
     private DataEngine DataSource47tableZwroty;
-    public MelvoNia.Model.TableZwroty tableZwrotyLink47 = new MelvoNia.Model.TableZwroty();
+    public LannoDex.TableZwroty tableZwrotyLink47 = new LannoDex.TableZwroty();
     public Zapis_dok_(MelvoNia.Zwroty_glowka_NTPK_AZW.Zwroty_glowka_NTPK_AZW_1 parentControl) {
         parent = parentControl;
         RegisterFields();

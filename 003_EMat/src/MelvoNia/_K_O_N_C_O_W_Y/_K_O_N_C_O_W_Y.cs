@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia._K_O_N_C_O_W_Y
 {
@@ -15,7 +15,7 @@ namespace MelvoNia._K_O_N_C_O_W_Y
 	/// usage record and sets the two flags below. TaskFinalize then turns those flags into queued
 	/// keyboard events.
 	/// </summary>
-	public class _K_O_N_C_O_W_Y : global::MelvoNia.AllPrograms.I_K_O_N_C_O_W_Y
+	public class _K_O_N_C_O_W_Y : global::EMat.AllPrograms.I_K_O_N_C_O_W_Y
 	{
 		const string format_v_PROGRAM = "XXXXXXXXXX";
 		const string format_v_Czy_wyw_LOGON = "X";
@@ -317,8 +317,8 @@ return false;
 		public DataEngine DataSourcetableOperator;
 		private DataPelny_plik data_v_TEMP = new DataPelny_plik();
 		private DataSystem_operacyjny data_v_SYSTEM = new DataSystem_operacyjny();
-		public global::MelvoNia.AllPrograms.IDaj_sciezke_TEMP_System_PROC ProgDaj_sciezke_TEMP_System_PROC;
-		public global::MelvoNia.AllPrograms.IiWpisz_caly_INI_PR ProgiWpisz_caly_INI_PR;
+		public global::EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC ProgDaj_sciezke_TEMP_System_PROC;
+		public global::EMat.AllPrograms.IiWpisz_caly_INI_PR ProgiWpisz_caly_INI_PR;
 
 		public _K_O_N_C_O_W_Y_1()
 		{
@@ -411,7 +411,7 @@ return false;
 		{ 
 	// Must run before InitDatabase and before TaskFinalize, which both rely on the temp path and
 	// system code filled in here.
-	ProgDaj_sciezke_TEMP_System_PROC = ClassRepository.Repository.Provide<global::MelvoNia.AllPrograms.IDaj_sciezke_TEMP_System_PROC>(this);
+	ProgDaj_sciezke_TEMP_System_PROC = ClassRepository.Repository.Provide<global::EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC>(this);
 			ProgDaj_sciezke_TEMP_System_PROC.Run(v_TEMP.Pelny_plik, v_SYSTEM.System_operacyjny);
 			v_TEMP.Pelny_plik = ProgDaj_sciezke_TEMP_System_PROC.RET_Sciezka_do_temp_a.Pelny_plik;
 			v_SYSTEM.System_operacyjny = ProgDaj_sciezke_TEMP_System_PROC.RET_System;
@@ -428,7 +428,7 @@ return false;
 			}
 			// (!v_Czy_wyw._ARCHIWUM)
 			if (!parent.v_Czy_wyw_ARCHIWUM) {
-			ProgiWpisz_caly_INI_PR = ClassRepository.Repository.Provide<global::MelvoNia.AllPrograms.IiWpisz_caly_INI_PR>(this);
+			ProgiWpisz_caly_INI_PR = ClassRepository.Repository.Provide<global::EMat.AllPrograms.IiWpisz_caly_INI_PR>(this);
 				ProgiWpisz_caly_INI_PR.Run();
 			}
 			// parent.v_Czy_wyw_LOGON

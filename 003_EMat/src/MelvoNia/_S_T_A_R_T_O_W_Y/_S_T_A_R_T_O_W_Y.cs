@@ -6,9 +6,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia._S_T_A_R_T_O_W_Y {
 	/// <summary>
@@ -384,7 +384,7 @@ namespace MelvoNia._S_T_A_R_T_O_W_Y {
 		public IiUstaw_sciezki_NAZWA_LOGPROC ProgiUstaw_sciezki_NAZWA_LOGPROC = null;
 		public ICzy_PROG_Archiwalny_PROC ProgCzy_PROG_Archiwalny_PROC = null;
 		public IiUstaw_sciezki_PROG_PROC ProgiUstaw_sciezki_PROG_PROC = null;
-		public IKorekta_sciezek_dla_MELVONIA ProgKorekta_sciezek_dla_MELVONIA = null;
+		public IKorekta_sciezek_dla_EMAT ProgKorekta_sciezek_dla_MELVONIA = null;
 		public IiWyswietl_Rok_PROC ProgiWyswietl_Rok_PROC = null;
 
 		//--------------------------------
@@ -561,7 +561,7 @@ namespace MelvoNia._S_T_A_R_T_O_W_Y {
 				// <<If v-Czy aplikacja ARCH
 
 				// KorektaŚcieżek dla MELVONIA 
-				ProgKorekta_sciezek_dla_MELVONIA = ClassRepository.Repository.Provide<IKorekta_sciezek_dla_MELVONIA>(this);
+				ProgKorekta_sciezek_dla_MELVONIA = ClassRepository.Repository.Provide<IKorekta_sciezek_dla_EMAT>(this);
 				ProgKorekta_sciezek_dla_MELVONIA.Run();
 
 				// START 

@@ -5,8 +5,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.iBrows_180_250
 {

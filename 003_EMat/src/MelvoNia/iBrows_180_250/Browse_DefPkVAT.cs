@@ -16,7 +16,7 @@ namespace MelvoNia.iBrows_180_250
 
     [KMPRuntime.Attribute.ParentProgram(false, true)]
     public iBrows_180_250 parent;
-    public MelvoNia.Model.TableDefPkVAT tableDefPkVAT = new MelvoNia.Model.TableDefPkVAT();
+    public LannoDex.TableDefPkVAT tableDefPkVAT = new LannoDex.TableDefPkVAT();
     public DataEngine DataSourcetableDefPkVAT;
 
     /////FORM_FIELDS

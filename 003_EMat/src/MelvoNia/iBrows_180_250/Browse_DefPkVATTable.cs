@@ -37,7 +37,7 @@ namespace MelvoNia.iBrows_180_250
 
 		// data source and data
 		public DataEngine DataSourcetableDefPkVAT;
-		public MelvoNia.Model.TableDefPkVAT tableDefPkVAT = new MelvoNia.Model.TableDefPkVAT();
+		public LannoDex.TableDefPkVAT tableDefPkVAT = new LannoDex.TableDefPkVAT();
 		public bool dbInit = true;
 
 		/// <summary>
@@ -221,7 +221,7 @@ namespace MelvoNia.iBrows_180_250
 			if (dbInit)
 			{
 				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-				tableDefPkVAT = new MelvoNia.Model.TableDefPkVAT();
+				tableDefPkVAT = new LannoDex.TableDefPkVAT();
 				DataSourcetableDefPkVAT = null;
 				DataSourcetableDefPkVAT = parentTask.DataSourcetableDefPkVAT;
 				dbInit = false;

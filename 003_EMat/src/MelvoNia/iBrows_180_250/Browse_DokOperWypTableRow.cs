@@ -2,10 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using MelvoNia.Model.DezerModel;
+using LannoDex.DezerModel;
 using KMPRuntime.UI;
-using MelvoNia.Model.DL;
-using MelvoNia.Model.BasicType;
+using LannoDex.DL;
+using LannoDex.BasicType;
 using KMPRuntime.Lang;
 using System.Security;
 

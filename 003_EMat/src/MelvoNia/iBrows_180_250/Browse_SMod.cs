@@ -3,7 +3,7 @@ using System.Data;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;

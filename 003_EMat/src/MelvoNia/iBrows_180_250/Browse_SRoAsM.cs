@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iBrows_180_250
 {
@@ -972,7 +972,7 @@ namespace MelvoNia.iBrows_180_250
         }
 
         // ADI
-        if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+        if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
         {
           // The main program sees the key after the F4 lookup but before any of this form's event
           // branches.

@@ -11,7 +11,7 @@ using  KMPRuntime.UI.Actions;
 using  KMPRuntime.Exceptions;
 using  KMPRuntime.Data;
 using  KMPRuntime;
-using MelvoNia.Model;
+using LannoDex;
 
 
 

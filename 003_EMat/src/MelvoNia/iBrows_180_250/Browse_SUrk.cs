@@ -8,7 +8,7 @@ namespace MelvoNia.iBrows_180_250
         public iBrows_180_250 parent;
         public KMPRuntime.Database.DataEngine DataSourcetableSUrk;
         public LookupForm ScriptTask;
-        public MelvoNia.Model.TableSUrk tableSUrk = new MelvoNia.Model.TableSUrk();
+        public LannoDex.TableSUrk tableSUrk = new LannoDex.TableSUrk();
 
         /// <summary>
         /// This constructor leaves parent null. EventCustomKeyF4_1 reads parent.v_CSharp, so F4
@@ -499,7 +499,7 @@ namespace MelvoNia.iBrows_180_250
                 {
                     eventKey = null;
                 }
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys( eventKey, this ))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys( eventKey, this ))
                 {
                     eventKey = null;
                 }

@@ -10,9 +10,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 
 using MelvoNia.iBrows_180_250;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
-using MelvoNia.Main_Program;
+using EMat.AllPrograms;
+using LannoDex;
+using EMat.Main_Program;
 
 namespace MelvoNia.iBrows_180_250
 {

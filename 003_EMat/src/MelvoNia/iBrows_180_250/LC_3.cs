@@ -7,7 +7,7 @@ using System.Collections;
 using KMPRuntime.Table;
 using KMPRuntime.Database;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iBrows_180_250
 {

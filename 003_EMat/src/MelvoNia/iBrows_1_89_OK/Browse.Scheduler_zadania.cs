@@ -4,7 +4,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 

@@ -11,8 +11,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Debug;
 using KMPRuntime.Util;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.iBrows_1_89_OK
 {

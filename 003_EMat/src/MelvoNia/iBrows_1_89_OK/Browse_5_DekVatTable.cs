@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iBrows_1_89_OK
 {
@@ -190,7 +190,7 @@ namespace MelvoNia.iBrows_1_89_OK
 		public WideLabel LabelKw_kor;
 	
 		// data source
-		public MelvoNia.Model.Table_5_DekVat table_5_DekVat = new MelvoNia.Model.Table_5_DekVat();
+		public LannoDex.Table_5_DekVat table_5_DekVat = new LannoDex.Table_5_DekVat();
 		/// <summary>
 		/// When true, the next InitializeData call discards the model and takes the data source
 		/// from the parent task again. ResetData sets it back to true.
@@ -512,7 +512,7 @@ namespace MelvoNia.iBrows_1_89_OK
 				// Drops the cached row and creates a fresh model, so that no values from the
 				// previous fetch remain visible.
 				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-				table_5_DekVat = new MelvoNia.Model.Table_5_DekVat(); 
+				table_5_DekVat = new LannoDex.Table_5_DekVat(); 
 				DataSourcetable_5_DekVat = null;
 				DataSourcetable_5_DekVat = parentTask.DataSourcetable_5_DekVat;
 				dbInit = false;

@@ -7,7 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iBrows_1_89_OK
 {

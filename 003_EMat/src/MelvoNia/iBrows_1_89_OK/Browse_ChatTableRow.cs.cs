@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Internet;
-using MelvoNia.Model;
+using LannoDex;
 using System.Collections;
 using System.Windows.Forms;
 using System.Drawing;

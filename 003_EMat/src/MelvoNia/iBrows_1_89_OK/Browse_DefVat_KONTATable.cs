@@ -33,7 +33,7 @@ namespace MelvoNia.iBrows_1_89_OK {
     public WideLabel LabelStrona;
     public WideLabel LabelWartosc;
     public WideLabel LabelWartosc_NARASTAJACA;
-    public MelvoNia.Model.TableDefVat_KONTA tableDefVat_KONTA = new MelvoNia.Model.TableDefVat_KONTA();
+    public LannoDex.TableDefVat_KONTA tableDefVat_KONTA = new LannoDex.TableDefVat_KONTA();
     private DataFilter dataFilter;
     public bool dbInit = true;
     private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
@@ -143,7 +143,7 @@ namespace MelvoNia.iBrows_1_89_OK {
       // true); later calls keep the ones already loaded.
       if (dbInit) {
         TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-        tableDefVat_KONTA = new MelvoNia.Model.TableDefVat_KONTA();
+        tableDefVat_KONTA = new LannoDex.TableDefVat_KONTA();
         DataSourcetableDefVat_KONTA = null;
         DataSourcetableDefVat_KONTA = parentTask.DataSourcetableDefVat_KONTA;
         dbInit = false;

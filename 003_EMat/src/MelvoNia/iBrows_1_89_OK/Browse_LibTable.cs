@@ -23,7 +23,7 @@ namespace MelvoNia.iBrows_1_89_OK {
 		// track selectedRow for refresh functions
 		public Browse_LibTableRow SelectedRow = null;
 
-		public MelvoNia.Model.TableLib tableLib = new MelvoNia.Model.TableLib();
+		public LannoDex.TableLib tableLib = new LannoDex.TableLib();
 
 		public TableHandler tableHandler = null;
 
@@ -349,7 +349,7 @@ namespace MelvoNia.iBrows_1_89_OK {
 			if( parentTask == null ) return;
 			if( dbInit ) {
 				TableDataRow   = TableHandler.TABLE_ROW_NOT_LOADED;
-				tableLib       = new MelvoNia.Model.TableLib();
+				tableLib       = new LannoDex.TableLib();
 				DataSourcetableLib = null;
 				DataSourcetableLib = parentTask.DataSourcetableLib;
 				dbInit         = false;

@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.iBrows_1_89_OK;
 
 namespace MelvoNia.iBrows_1_89_OK

@@ -5,7 +5,7 @@ namespace MelvoNia.iBrows_1_89_OK
     using System.Drawing;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using MelvoNia.Model;
+    using LannoDex;
     using KMPRuntime.UI;
     
     	/// <summary>

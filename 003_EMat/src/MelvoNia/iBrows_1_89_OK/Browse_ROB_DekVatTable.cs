@@ -9,7 +9,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iBrows_1_89_OK
 {
   public class Browse_ROB_DekVatTable : UserControl

@@ -1,6 +1,6 @@
 namespace MelvoNia.iBrows_1_89_OK
 {
-	using MelvoNia.Model;
+	using LannoDex;
 
 	using System;
 	using System.ComponentModel;
@@ -25,8 +25,8 @@ namespace MelvoNia.iBrows_1_89_OK
 		public FieldStack reflect;
 
 		/// The structured objects of the Browse_ROB_iDir
-		public MelvoNia.Model.TableROB_iDir
-			tableROB_iDir = new MelvoNia.Model.TableROB_iDir();
+		public LannoDex.TableROB_iDir
+			tableROB_iDir = new LannoDex.TableROB_iDir();
 
 		/// Simple field variable controls
 		/// <summary>
@@ -215,7 +215,7 @@ namespace MelvoNia.iBrows_1_89_OK
 			if (dbInit)
 			{
 				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-				tableROB_iDir = new MelvoNia.Model.TableROB_iDir();
+				tableROB_iDir = new LannoDex.TableROB_iDir();
 				DataSourcetableROB_iDir = null;
 				DataSourcetableROB_iDir = parentTask.DataSourcetableROB_iDir;
 

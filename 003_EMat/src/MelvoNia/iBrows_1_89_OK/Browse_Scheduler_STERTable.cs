@@ -8,7 +8,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Errors;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iBrows_1_89_OK
 {

@@ -5,7 +5,7 @@ namespace MelvoNia.iBrows_1_89_OK {
   using System.ComponentModel;
   using System.Windows.Forms;
   using KMPRuntime.Flow;
-  using MelvoNia.Model;
+  using LannoDex;
   using KMPRuntime.Data;
   using KMPRuntime.Functions;
   using KMPRuntime.UI;

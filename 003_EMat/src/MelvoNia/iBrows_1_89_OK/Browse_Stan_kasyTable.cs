@@ -24,7 +24,7 @@ public class Browse_Stan_kasyTable : System.Windows.Forms.UserControl {
     private int dataScrollPosition;
     public KMPRuntime.Database.DataEngine DataSourcetableStan_kasy = null;
 
-    public MelvoNia.Model.TableStan_kasy tableStan_kasy = new MelvoNia.Model.TableStan_kasy();
+    public LannoDex.TableStan_kasy tableStan_kasy = new LannoDex.TableStan_kasy();
 
     public WideLabel LabelKasa;
     public WideLabel LabelNumer_KP;
@@ -173,7 +173,7 @@ public class Browse_Stan_kasyTable : System.Windows.Forms.UserControl {
       // to true.
       if (dbInit == true) {
         TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-        tableStan_kasy = new MelvoNia.Model.TableStan_kasy();
+        tableStan_kasy = new LannoDex.TableStan_kasy();
         DataSourcetableStan_kasy = null;
         DataSourcetableStan_kasy = parentTask.DataSourcetableStan_kasy;
         dbInit = false;

@@ -5,7 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Internet;
-using MelvoNia.Model;
+using LannoDex;
 using System.Windows.Forms;
 
 namespace MelvoNia.iBrows_1_89_OK {

@@ -6,7 +6,7 @@ namespace MelvoNia.iBrows_1_89_OK
   using KMPRuntime.Lang;
   using KMPRuntime.ObjectBroker;
   using KMPRuntime.ReportBroker;
-  using MelvoNia.Model;
+  using LannoDex;
   using System.Collections.Generic;
   using KMPRuntime.Attribute;
   using KMPRuntime.Flow;
@@ -24,7 +24,7 @@ namespace MelvoNia.iBrows_1_89_OK
     
     DataEngine DataSource0tableROB_Auto_Dek;
     
-    public MelvoNia.Model.TableROB_Auto_Dek tableROB_Auto_DekLink0 = new MelvoNia.Model.TableROB_Auto_Dek();
+    public LannoDex.TableROB_Auto_Dek tableROB_Auto_DekLink0 = new LannoDex.TableROB_Auto_Dek();
     
     public LC_45()
     {

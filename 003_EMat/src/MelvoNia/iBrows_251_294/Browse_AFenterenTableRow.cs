@@ -6,7 +6,7 @@ using KMPRuntime.Global;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 
-using Tellatro.SymfoniaExcellence.XL.MelvoNia.Model;
+using Tellatro.SymfoniaExcellence.XL.LannoDex;
 
 namespace MelvoNia.iBrows_251_294
 {

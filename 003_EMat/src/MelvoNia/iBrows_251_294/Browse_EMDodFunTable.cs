@@ -7,7 +7,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iBrows_251_294
 {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-using MelvoNia.Model;
+using LannoDex;
 using QuasaBex;
 #endregion
 

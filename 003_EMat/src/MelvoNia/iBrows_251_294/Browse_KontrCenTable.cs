@@ -4,7 +4,7 @@ namespace MelvoNia.iBrows_251_294 {
     using System.ComponentModel;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using MelvoNia.Model;
+    using LannoDex;
     using System;
     using System.Data;
     
@@ -38,7 +38,7 @@ namespace MelvoNia.iBrows_251_294 {
         /// </summary>
         public KMPRuntime.Database.DataEngine DataSourcetableKontrCen;
         
-        public  MelvoNia.Model.TableKontrCen tableKontrCen = new MelvoNia.Model.TableKontrCen();
+        public  LannoDex.TableKontrCen tableKontrCen = new LannoDex.TableKontrCen();
 
         public bool dbInit = true;
         
@@ -247,7 +247,7 @@ namespace MelvoNia.iBrows_251_294 {
             if ((dbInit == true)) {
                 TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
                 // Initialize current record
-                tableKontrCen = new MelvoNia.Model.TableKontrCen();
+                tableKontrCen = new LannoDex.TableKontrCen();
                 // Set data sources
                 DataSourcetableKontrCen = null;
                 DataSourcetableKontrCen = parentTask.DataSourcetableKontrCen;

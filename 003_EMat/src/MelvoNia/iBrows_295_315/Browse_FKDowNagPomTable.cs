@@ -99,7 +99,7 @@ namespace MelvoNia.iBrows_295_315
 		public KMPRuntime.UI.WideLabel LabelOper;
 		public KMPRuntime.UI.WideLabel LabelDataCzas;
 		public KMPRuntime.UI.WideLabel LabelErrorInfo;
-		public MelvoNia.Model.TableFKDowNagPom tableFKDowNagPom = new MelvoNia.Model.TableFKDowNagPom();
+		public LannoDex.TableFKDowNagPom tableFKDowNagPom = new LannoDex.TableFKDowNagPom();
 		public bool dbInit = true;
 
 		private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
@@ -316,7 +316,7 @@ namespace MelvoNia.iBrows_295_315
 			{
 				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
 
-				tableFKDowNagPom = new MelvoNia.Model.TableFKDowNagPom();
+				tableFKDowNagPom = new LannoDex.TableFKDowNagPom();
 				DataSourcetableFKDowNagPom = null;
 
 				DataSourcetableFKDowNagPom = parentTask.DataSourcetableFKDowNagPom;

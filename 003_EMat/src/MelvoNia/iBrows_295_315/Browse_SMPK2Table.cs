@@ -15,7 +15,7 @@ namespace MelvoNia.iBrows_295_315
     using KMPRuntime.UI;
     using KMPRuntime.System.Windows.Forms;
 
-    using MelvoNia.Model;
+    using LannoDex;
 
 	public class Browse_SMPK2Table : System.Windows.Forms.UserControl
 	{

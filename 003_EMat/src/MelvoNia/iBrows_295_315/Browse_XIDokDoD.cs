@@ -9,7 +9,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iBrows_295_315 {
 
 /// <summary>

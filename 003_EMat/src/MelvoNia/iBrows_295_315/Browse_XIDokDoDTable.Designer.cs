@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iBrows_295_315 {
   public partial class Browse_XIDokDoDTable : UserControl {

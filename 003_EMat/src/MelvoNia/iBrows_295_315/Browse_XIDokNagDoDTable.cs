@@ -23,7 +23,7 @@ namespace MelvoNia.iBrows_295_315 {
         public Browse_XIDokNagDoDTableRow SelectedRow;
         public TableHandler tableHandler;
         private int dataScrollPosition;
-        public Model.TableXIDokNagDoD tableXIDokNagDoD = new Model.TableXIDokNagDoD();
+        public LannoDex.TableXIDokNagDoD tableXIDokNagDoD = new LannoDex.TableXIDokNagDoD();
         public DataEngine DataSourcetableXIDokNagDoD;
         // Generated attributes - End
 
@@ -186,7 +186,7 @@ namespace MelvoNia.iBrows_295_315 {
 
             if (dbInit) {
                 TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-                tableXIDokNagDoD = new Model.TableXIDokNagDoD();
+                tableXIDokNagDoD = new LannoDex.TableXIDokNagDoD();
                 DataSourcetableXIDokNagDoD = null;
                 DataSourcetableXIDokNagDoD = parentTask.DataSourcetableXIDokNagDoD;
                 dbInit = false;

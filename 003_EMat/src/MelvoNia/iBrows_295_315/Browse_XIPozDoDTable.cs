@@ -11,7 +11,7 @@ namespace MelvoNia.iBrows_295_315
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 
-	using MelvoNia.Model;
+	using LannoDex;
 
 	public class Browse_XIPozDoDTable : UserControl
 	{

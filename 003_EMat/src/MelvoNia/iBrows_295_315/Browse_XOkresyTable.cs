@@ -14,7 +14,7 @@ using KMPRuntime.Table;
 using KMPRuntime.Task;
 using KMPRuntime.UI;
 using System.Drawing.Printing;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iBrows_295_315 {
 	public class Browse_XOkresyTable: UserControl {
 		public FieldStack reflect;
@@ -48,7 +48,7 @@ namespace MelvoNia.iBrows_295_315 {
 		// ==========================================
 		// logic program code - common part
 		// ==========================================
-		public MelvoNia.Model.TableXOkresy tableXOkresy = new MelvoNia.Model.TableXOkresy();
+		public LannoDex.TableXOkresy tableXOkresy = new LannoDex.TableXOkresy();
 		public DataEngine DataSourcetableXOkresy;
 		public bool dbInit = true;
 		int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
@@ -142,7 +142,7 @@ return true;
 			if (parentTask == null) { return; }
 			if (dbInit) {
 				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-				tableXOkresy = new MelvoNia.Model.TableXOkresy();
+				tableXOkresy = new LannoDex.TableXOkresy();
 				DataSourcetableXOkresy = null;
 				DataSourcetableXOkresy = parentTask.DataSourcetableXOkresy;
 				dbInit = false;

@@ -87,7 +87,7 @@ public class Browse_XTPKOpisTable : System.Windows.Forms.UserControl
     public KMPRuntime.UI.WideLabel LabelOper;
     public KMPRuntime.UI.WideLabel LabelDataCzas;
 
-    public MelvoNia.Model.TableXTPKOpis tableXTPKOpis = new MelvoNia.Model.TableXTPKOpis();
+    public LannoDex.TableXTPKOpis tableXTPKOpis = new LannoDex.TableXTPKOpis();
 
     // data validity flag
     public bool dbInit = true;
@@ -262,7 +262,7 @@ public class Browse_XTPKOpisTable : System.Windows.Forms.UserControl
         if (dbInit)
         {
             TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-            tableXTPKOpis = new MelvoNia.Model.TableXTPKOpis();
+            tableXTPKOpis = new LannoDex.TableXTPKOpis();
             DataSourcetableXTPKOpis = null;
             DataSourcetableXTPKOpis = parentTask.DataSourcetableXTPKOpis;
             dbInit = false;

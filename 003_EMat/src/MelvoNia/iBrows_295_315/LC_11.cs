@@ -6,7 +6,7 @@ using KMPRuntime.Drawing;
 using KMPRuntime.Json;
 using KMPRuntime.Attribute;
 using KMPRuntime.Communication;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iBrows_295_315
 {
     public class LC_11

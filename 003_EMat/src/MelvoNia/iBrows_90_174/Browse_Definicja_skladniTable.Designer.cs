@@ -30,7 +30,7 @@ namespace MelvoNia.iBrows_90_174
         #endregion
         #region database constants
 
-        public MelvoNia.Model.TableDefinicja_skladni tableDefinicja_skladni = new MelvoNia.Model.TableDefinicja_skladni();
+        public LannoDex.TableDefinicja_skladni tableDefinicja_skladni = new LannoDex.TableDefinicja_skladni();
 
         private DataFilter dataFilter;
 

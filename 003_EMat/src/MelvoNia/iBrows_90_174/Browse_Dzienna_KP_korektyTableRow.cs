@@ -6,7 +6,7 @@ namespace MelvoNia.iBrows_90_174 {
     using KMPRuntime;
     using KMPRuntime.Flow;
     using KMPRuntime.Resources;
-    using MelvoNia.Model;
+    using LannoDex;
     using QuasaBex;
     public partial class Browse_Dzienna_KP_korektyTableRow : UserControl {
         /// <summary>

@@ -299,7 +299,7 @@ namespace MelvoNia.iBrows_90_174 {
             // clears itself, so later calls keep the same model.
             if (dbInit) {
                 TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-                tableI_Dok_do_dekretacji = new MelvoNia.Model.TableI_Dok_do_dekretacji();
+                tableI_Dok_do_dekretacji = new LannoDex.TableI_Dok_do_dekretacji();
                 DataSourcetableI_Dok_do_dekretacji = null;
                 DataSourcetableI_Dok_do_dekretacji = parentTask.DataSourcetableI_Dok_do_dekretacji;
                 dbInit = false;

@@ -1751,7 +1751,7 @@ namespace MelvoNia.iBrows_90_174 {
         public KMPRuntime.UI.WideLabel LabelRok;
         public KMPRuntime.UI.WideLabel LabelNr_Partii_FK;
         public KMPRuntime.UI.WideLabel LabelCzy_zaks_w_FK;
-        public MelvoNia.Model.TableI_Dok_do_dekretacji tableI_Dok_do_dekretacji = new MelvoNia.Model.TableI_Dok_do_dekretacji();
+        public LannoDex.TableI_Dok_do_dekretacji tableI_Dok_do_dekretacji = new LannoDex.TableI_Dok_do_dekretacji();
         public bool dbInit = true;
         private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
     }

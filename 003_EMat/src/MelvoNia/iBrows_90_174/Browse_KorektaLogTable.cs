@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iBrows_90_174
 {

@@ -9,12 +9,12 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iBrows_90_174
 {
     public partial class Browse_Nazwy_plikow_roboczTable : System.Windows.Forms.UserControl
     {
-        public MelvoNia.Model.TableNazwy_plikow_robocz tableNazwy_plikow_robocz = new MelvoNia.Model.TableNazwy_plikow_robocz();
+        public LannoDex.TableNazwy_plikow_robocz tableNazwy_plikow_robocz = new LannoDex.TableNazwy_plikow_robocz();
         public KMPRuntime.Lang.FieldStack reflect;
         public bool dbInit = true;
         private int dataScrollPosition;
@@ -86,7 +86,7 @@ namespace MelvoNia.iBrows_90_174
             if (dbInit)
             {
                 TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-                tableNazwy_plikow_robocz = new MelvoNia.Model.TableNazwy_plikow_robocz();
+                tableNazwy_plikow_robocz = new LannoDex.TableNazwy_plikow_robocz();
                 DataSourcetableNazwy_plikow_robocz = null;
                 DataSourcetableNazwy_plikow_robocz = parentTask.DataSourcetableNazwy_plikow_robocz;
                 dbInit = false;

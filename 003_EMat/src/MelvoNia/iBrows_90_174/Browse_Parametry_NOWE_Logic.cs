@@ -9,8 +9,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 
 namespace MelvoNia.iBrows_90_174
 {

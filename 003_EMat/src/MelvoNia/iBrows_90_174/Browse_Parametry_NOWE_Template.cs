@@ -7,8 +7,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 namespace MelvoNia.iBrows_90_174
 {
 	partial class Browse_Parametry_NOWE

@@ -47,7 +47,7 @@ namespace MelvoNia.iBrows_90_174
         public KMPRuntime.UI.WideLabel Labelcp_Korzen;
         public KMPRuntime.UI.WideLabel Labelcp_lp;
         // -------------------------------------------------------- Variables 
-        public MelvoNia.Model.TablePodpunkty_cp tablePodpunkty_cp = new MelvoNia.Model.TablePodpunkty_cp();
+        public LannoDex.TablePodpunkty_cp tablePodpunkty_cp = new LannoDex.TablePodpunkty_cp();
         public bool dbInit = true;
         // ------------------------------------------------------------- Flags 
         private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
@@ -167,7 +167,7 @@ namespace MelvoNia.iBrows_90_174
           // sets dbInit. Later calls keep the current model and source.
           if (dbInit) {
             TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-            tablePodpunkty_cp = new  MelvoNia.Model.TablePodpunkty_cp();
+            tablePodpunkty_cp = new  LannoDex.TablePodpunkty_cp();
             DataSourcetablePodpunkty_cp = null;
             DataSourcetablePodpunkty_cp = this.parentTask.DataSourcetablePodpunkty_cp;
               

@@ -80,7 +80,7 @@ public class Browse_ROB_CzasTable : UserControl {
 
 
 
-public MelvoNia.Model.TableROB_Czas tableROB_Czas=new MelvoNia.Model.TableROB_Czas();
+public LannoDex.TableROB_Czas tableROB_Czas=new LannoDex.TableROB_Czas();
 
 public bool dbInit=true;
 
@@ -248,7 +248,7 @@ private void InitializeData() {
 
 	if(dbInit) {
 		TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-		tableROB_Czas=new MelvoNia.Model.TableROB_Czas();
+		tableROB_Czas=new LannoDex.TableROB_Czas();
 		DataSourcetableROB_Czas=null;
 		DataSourcetableROB_Czas=parentTask.DataSourcetableROB_Czas; 
 		dbInit=false;

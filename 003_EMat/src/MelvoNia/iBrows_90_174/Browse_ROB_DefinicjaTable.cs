@@ -15,7 +15,7 @@ public partial class Browse_ROB_DefinicjaTable: UserControl
 	private DataFilter dataFilter = null;
 	[ParentProgram(false, false)]
 	public Browse_ROB_Definicja parentTask;
-	public MelvoNia.Model.TableROB_Definicja tableROB_Definicja = new MelvoNia.Model.TableROB_Definicja();
+	public LannoDex.TableROB_Definicja tableROB_Definicja = new LannoDex.TableROB_Definicja();
 	public bool dbInit = true;
 	private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
 	public Browse_ROB_DefinicjaTable()
@@ -127,7 +127,7 @@ public partial class Browse_ROB_DefinicjaTable: UserControl
 		if (dbInit == true)
 		{
 			TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-			tableROB_Definicja = new MelvoNia.Model.TableROB_Definicja();
+			tableROB_Definicja = new LannoDex.TableROB_Definicja();
 			DataSourcetableROB_Definicja = null;
 			DataSourcetableROB_Definicja = parentTask.DataSourcetableROB_Definicja;
 			dbInit = false;

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using MelvoNia.Model;
+using LannoDex;
 using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime.Lang;

@@ -51,7 +51,7 @@ namespace MelvoNia.iBrows_90_174 {
 
 
 
-		public MelvoNia.Model.TableROB_PotwierdzWyp tableROB_PotwierdzWyp = new MelvoNia.Model.TableROB_PotwierdzWyp();
+		public LannoDex.TableROB_PotwierdzWyp tableROB_PotwierdzWyp = new LannoDex.TableROB_PotwierdzWyp();
 	
 	
 	int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
@@ -201,7 +201,7 @@ namespace MelvoNia.iBrows_90_174 {
 		if (dbInit)
 		{
 			TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-			tableROB_PotwierdzWyp = new MelvoNia.Model.TableROB_PotwierdzWyp();
+			tableROB_PotwierdzWyp = new LannoDex.TableROB_PotwierdzWyp();
 			DataSourcetableROB_PotwierdzWyp = null;
 				DataSourcetableROB_PotwierdzWyp = parentTask.DataSourcetableROB_PotwierdzWyp;
 			dbInit = false; 

@@ -31,7 +31,7 @@ namespace MelvoNia.iBrows_90_174
 		private int dataScrollPosition = 0;
 
 		public KMPRuntime.Database.DataEngine DataSourcetableZmiana_StKosztow = null;
-		public MelvoNia.Model.TableZmiana_StKosztow tableZmiana_StKosztow = new MelvoNia.Model.TableZmiana_StKosztow();
+		public LannoDex.TableZmiana_StKosztow tableZmiana_StKosztow = new LannoDex.TableZmiana_StKosztow();
 
 		private Label borderLabel93;
 		private Label borderLabel94;
@@ -430,7 +430,7 @@ namespace MelvoNia.iBrows_90_174
 				TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
 				// A fresh record object drops field values left over from the previous data
 				// source.
-				tableZmiana_StKosztow = new MelvoNia.Model.TableZmiana_StKosztow();
+				tableZmiana_StKosztow = new LannoDex.TableZmiana_StKosztow();
 				DataSourcetableZmiana_StKosztow = null;
 				DataSourcetableZmiana_StKosztow = parentTask.DataSourcetableZmiana_StKosztow;
 				dbInit = false;

@@ -7,7 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 
-using Model = MelvoNia.Model;
+using Model = LannoDex;
 
 namespace MelvoNia.iBrows_90_174
 {
@@ -31,7 +31,7 @@ namespace MelvoNia.iBrows_90_174
 		///'General Logic' generated class TableROB_Bazy from table 'ROB_Bazy'.<br />
 		///Table comment row 1: None
 		///</summary>
-		public Model.TableROB_Bazy tableROB_BazyLink0 = new Model.TableROB_Bazy();
+		public LannoDex.TableROB_Bazy tableROB_BazyLink0 = new LannoDex.TableROB_Bazy();
 
 		///<summary>Local pointer to displaying object - .</summary>
 		[ParentProgram (false, true)]

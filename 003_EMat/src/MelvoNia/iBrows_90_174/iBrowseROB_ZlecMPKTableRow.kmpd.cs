@@ -7,7 +7,7 @@ using KMPRuntime;
 using KMPRuntime.Lib;
 using KMPRuntime.Flow;
 using KMPRuntime.Lib.Fields;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iBrows_90_174
 {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using AllTypes = MelvoNia.AllPrograms;
+using AllTypes = EMat.AllPrograms;
 
 namespace MelvoNia.iDaj_wersje_programu_proc
 {

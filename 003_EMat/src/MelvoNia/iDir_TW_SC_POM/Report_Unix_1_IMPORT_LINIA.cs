@@ -9,7 +9,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Socket;
 using KMPRuntime.Http;
-using MelvoNia.Model;
+using LannoDex;
 /// <summary>
 /// Text line layout read by Unix_1_IMPORT.
 /// </summary>

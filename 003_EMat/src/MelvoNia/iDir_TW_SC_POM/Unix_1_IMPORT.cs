@@ -11,7 +11,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Socket;
 using KMPRuntime.Http;
-using MelvoNia.Model;
+using LannoDex;
 /// <summary>
 /// Unix 1 IMPORT
 /// </summary>

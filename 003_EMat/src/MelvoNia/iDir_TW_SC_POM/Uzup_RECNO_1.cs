@@ -24,7 +24,7 @@ namespace MelvoNia.iDir_TW_SC_POM
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public Uzup_RECNO parent;
 
-        public MelvoNia.Model.TableROB_iDir tableROB_iDir = new MelvoNia.Model.TableROB_iDir();
+        public LannoDex.TableROB_iDir tableROB_iDir = new LannoDex.TableROB_iDir();
         public KMPRuntime.Database.DataEngine DataSourcetableROB_iDir;
 
         public long        field_v_RECNO;

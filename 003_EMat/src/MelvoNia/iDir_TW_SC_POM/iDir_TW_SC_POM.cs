@@ -13,11 +13,11 @@ using KMPRuntime.Report;
 using KMPRuntime.Socket;
 using KMPRuntime.Http;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 /// <summary>
 /// iDir_TW_SC_POM
 /// </summary>
-public class iDir_TW_SC_POM : AllPrograms.IiDir_TW_SC_POM
+public class iDir_TW_SC_POM : EMat.AllPrograms.IiDir_TW_SC_POM
 {
     private const String format_P_Maska = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
     private DataPelny_plik data_P_1_Sciezka = new DataPelny_plik();
@@ -89,8 +89,8 @@ public class iDir_TW_SC_POM : AllPrograms.IiDir_TW_SC_POM
     public Jesli_JEST_KAS TaskJesli_JEST_KAS;
     public Link_ TaskLink_;
     public Uzup_RECNO TaskUzup_RECNO;
-    public AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-    public AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+    public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+    public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
     public event EventHandler eventUpdate_P_Maska { add { updateP_Maska += value; } remove { updateP_Maska -= value; } }
     private EventHandler updateP_Maska;
     public event EventHandler eventUpdate_P_Typ { add { updateP_Typ += value; } remove { updateP_Typ -= value; } }
@@ -159,7 +159,7 @@ public class iDir_TW_SC_POM : AllPrograms.IiDir_TW_SC_POM
         }
         // Gets a generated work file name. It must be obtained before the listing command, because
         // that command writes to this file.
-        ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<AllPrograms.IiNazwa_ROB_losowy>(this);
+        ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
         ProgiNazwa_ROB_losowy.Run(v_Rob_TXT_ls_dir.Pelny_plik);
         // From here on the work file path is the generated one. Unix_1_IMPORT later reads this
         // same path through its parent.
@@ -176,7 +176,7 @@ public class iDir_TW_SC_POM : AllPrograms.IiDir_TW_SC_POM
         TaskUzup_RECNO = Uzup_RECNO.Provide(this);
         TaskUzup_RECNO.Run();
         // The work file is deleted last, after both the import and the numbering have used it.
-        ProgiKasuj_ROB = ClassRepository.Repository.Provide<AllPrograms.IiKasuj_ROB>(this);
+        ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
         ProgiKasuj_ROB.Run(v_Rob_TXT_ls_dir.Pelny_plik);
         // The path field takes whatever the delete program returns.
         v_Rob_TXT_ls_dir.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;

@@ -15,7 +15,7 @@ public class Link_Create
        [ParentProgram(false, true)]
         public Dopisywanie parent;
         DataEngine DataSource0tableROB_Wydruk;
-        public MelvoNia.Model.TableROB_Wydruk tableROB_WydrukLink0= new MelvoNia.Model.TableROB_Wydruk();
+        public LannoDex.TableROB_Wydruk tableROB_WydrukLink0= new LannoDex.TableROB_Wydruk();
        
         
         //constructors
@@ -51,7 +51,7 @@ public class Link_Create
 		private void InitDatabaseNames(){
             // The file path comes from the grandparent program and must be set before
             // InitDatabase, which creates the table against this source.
-            MelvoNia.Model.TableROB_Wydruk.SetSource(parent.parent.parent.v_Indeks_ROB.Pelny_plik.STrim());
+            LannoDex.TableROB_Wydruk.SetSource(parent.parent.parent.v_Indeks_ROB.Pelny_plik.STrim());
         }
 
 		/// This method initializes Database Instance for data layer
@@ -105,7 +105,7 @@ public class Link_Create
 			//Closing form clean the database, so the form can be run for the next time
 			FormStack.Stack.Remove(executionControl);
             // Clearing the source lets the form run again later against a freshly chosen file.
-            MelvoNia.Model.TableROB_Wydruk.ResetSource();
+            LannoDex.TableROB_Wydruk.ResetSource();
 		}
 
 		/// Cleaning dataset reference so it is clear that this is the end of Form life.

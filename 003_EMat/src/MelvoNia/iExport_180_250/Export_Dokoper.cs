@@ -1,6 +1,6 @@
 using System;
-using MelvoNia.Model;
-using MelvoNia.Main_Program;
+using LannoDex;
+using EMat.Main_Program;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
@@ -8,7 +8,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.iExport_180_250
 {

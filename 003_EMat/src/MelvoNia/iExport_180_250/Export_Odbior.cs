@@ -8,7 +8,7 @@ namespace MelvoNia.iExport_180_250
     using System.Drawing;
     using System.Data;
     using System.Windows.Forms;
-    using MelvoNia.Model;
+    using LannoDex;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Database;
@@ -37,7 +37,7 @@ namespace MelvoNia.iExport_180_250
         public iExport_180_250 parent;
         public DataEngine DataSourcetableOdbior;
         private Report_Export_Odbior_Export_Odbior textDataExport_Odbior_Export_Odbior;
-        public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+        public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
         private System.ComponentModel.IContainer components;
         public NumberEditor EditEmpty_Name;
         public WideLabel LabelMelmero;
@@ -501,7 +501,7 @@ namespace MelvoNia.iExport_180_250
                 ControlKeyStr = Keyboard.PoolKeyBuffer();
                 // The main program sees each key first. A null key string means the key was
                 // handled, so the checks below and the send-back skip it.
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(ControlKeyStr, this)) ControlKeyStr = null;
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(ControlKeyStr, this)) ControlKeyStr = null;
                 if (Keyboard.IsEventKey(ControlKeyStr, EventDefs.EventClose)) { Terminate(); ControlKeyStr = null; }
                 // Cancel and refresh both reopen the table and reload from row 0. If the table is
                 // empty, the window terminates.

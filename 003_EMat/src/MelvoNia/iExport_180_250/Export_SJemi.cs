@@ -8,8 +8,8 @@ namespace MelvoNia.iExport_180_250 {
     using KMPRuntime.Report;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using MelvoNia.Main_Program;
-    using MelvoNia.Model;
+    using EMat.Main_Program;
+    using LannoDex;
 
     /// <summary>
     /// Dialog that writes every row of tableSJemi to a text file through IOExport_SJemi. The rows

@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 using KMPRuntime.Report;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iExport_180_250
 {

@@ -1,9 +1,9 @@
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using System.Windows.Forms;
 using System.Drawing;
 using System;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -10,8 +10,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.iExport_180_250
 {

@@ -8,8 +8,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.iExport_1_89
 {
@@ -50,7 +50,7 @@ namespace MelvoNia.iExport_1_89
         /// <summary>
         /// Holds the current record. The fields are overwritten for each row read.
         /// </summary>
-        public MelvoNia.Model.Table_5_DekVat table_5_DekVat = new MelvoNia.Model.Table_5_DekVat();
+        public LannoDex.Table_5_DekVat table_5_DekVat = new LannoDex.Table_5_DekVat();
 
         /// <summary>
         /// Required designer variable.

@@ -10,8 +10,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 
 namespace MelvoNia.iExport_1_89
 {
@@ -24,13 +24,13 @@ public class Export_5_Dekrety: System.Windows.Forms.Form
             [ParentProgram(false, true)]
                    public iExport_1_89 parent;
                    public DataEngine DataSourcetable_5_Dekrety;
-                   public MelvoNia.Model.Table_5_Dekrety table_5_Dekrety = new MelvoNia.Model.Table_5_Dekrety();
+                   public LannoDex.Table_5_Dekrety table_5_Dekrety = new LannoDex.Table_5_Dekrety();
             private Report_Export_5_Dekrety_Export_5_Dekrety  textDataExport_5_Dekrety_Export_5_Dekrety;
-                   public MelvoNia.AllPrograms.IRejestry_F5 ProgRejestry_F5;
-                   public MelvoNia.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
-                   public MelvoNia.AllPrograms.IRodzaje_dokumentow_F5 ProgRodzaje_dokumentow_F5;
-                   public MelvoNia.AllPrograms.IiROKROK_9_znakow_PROC ProgiROKROK_9_znakow_PROC;
-                   public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+                   public EMat.AllPrograms.IRejestry_F5 ProgRejestry_F5;
+                   public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
+                   public EMat.AllPrograms.IRodzaje_dokumentow_F5 ProgRodzaje_dokumentow_F5;
+                   public EMat.AllPrograms.IiROKROK_9_znakow_PROC ProgiROKROK_9_znakow_PROC;
+                   public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
                    private System.ComponentModel.IContainer components;
                    public NumberEditor EditEmpty_Name;
                    public WideLabel LabelMelmero;

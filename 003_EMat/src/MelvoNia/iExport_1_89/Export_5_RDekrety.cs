@@ -17,9 +17,9 @@ namespace MelvoNia.iExport_1_89 {
 	using KMPRuntime.UI;
 	using KMPRuntime.Database;
 	//
-	using MelvoNia.Model;
-	using MelvoNia.Main_Program;
-	using MelvoNia.AllPrograms;
+	using LannoDex;
+	using EMat.Main_Program;
+	using EMat.AllPrograms;
 	using Attr = KMPRuntime.Attribute;
 /// <summary>
 /// Batch export form. Once shown, it reads every row of table 5_RDekrety in key order (or in the
@@ -42,11 +42,11 @@ public class Export_5_RDekrety : System.Windows.Forms.Form {
 	/// <summary>
 	/// One table instance per form. Its field values always hold the row currently loaded.
 	/// </summary>
-	public MelvoNia.Model.Table_5_RDekrety table_5_RDekrety = new MelvoNia.Model.Table_5_RDekrety();
+	public LannoDex.Table_5_RDekrety table_5_RDekrety = new LannoDex.Table_5_RDekrety();
 	/// <summary>
 	/// When set, it receives ProcessKeys, Terminate and CloseForm forwarded from this form.
 	/// </summary>
-	public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+	public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
 	//
 	private System.ComponentModel.IContainer components;
 	/// <summary>
@@ -820,7 +820,7 @@ public class Export_5_RDekrety : System.Windows.Forms.Form {
 				return false;
 			keyString = Keyboard.PoolKeyBuffer();
 			//
-			if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keyString, this))
+			if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyString, this))
 				keyString = null;
 			//
 			// File => Save Alt+S - write record and exit panel.

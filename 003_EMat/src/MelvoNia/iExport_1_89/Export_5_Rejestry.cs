@@ -1,7 +1,7 @@
 namespace MelvoNia.iExport_1_89
 {
-    using MelvoNia.Main_Program;
-    using MelvoNia.Model;
+    using EMat.Main_Program;
+    using LannoDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
@@ -30,7 +30,7 @@ namespace MelvoNia.iExport_1_89
         /// The table is created at field initialization so that RegisterFields, called from the
         /// constructors, can register its fields.
         /// </summary>
-        public Model.Table_5_Rejestry table_5_Rejestry = new Model.Table_5_Rejestry();
+        public LannoDex.Table_5_Rejestry table_5_Rejestry = new LannoDex.Table_5_Rejestry();
         private Report_Export_5_Rejestry_Export_5_Rejestry textDataExport_5_Rejestry_Export_5_Rejestry;
         private IContainer components;
         public NumberEditor EditEmpty_Name;
@@ -601,7 +601,7 @@ namespace MelvoNia.iExport_1_89
                 str = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
                 // The main program gets the first chance at the key. Setting str to null marks the
                 // key as consumed, so it is not resent at the end.
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(str, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(str, this))
                 {
                     str = null;
                 }

@@ -25,7 +25,7 @@ namespace MelvoNia.iExport_1_89
         public TextOutputEngine IOExport_5_TPK;
         [ParentProgram( false, true)]
         public iExport_1_89 parent;
-        public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
         public KMPRuntime.Database.DataEngine DataSourceviewMagicTPK;
         private Report_Export_5_TPK_Export_5_TPK textDataExport_5_TPK_Export_5_TPK;
         private IContainer components;
@@ -661,7 +661,7 @@ namespace MelvoNia.iExport_1_89
                 str = Keyboard.PoolKeyBuffer();
                 // The main program gets the key first. Setting str to null marks a key as
                 // consumed, so the checks below and the send-back skip it.
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(str, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(str, this))
                 {
                     str = null;
                 }

@@ -13,7 +13,7 @@ namespace MelvoNia.iExport_1_89
 	using KMPRuntime.Report;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using MelvoNia.Model;
+	using LannoDex;
 	using Control = System.Windows.Forms.Control;
 	
 	/// <summary>

@@ -14,8 +14,8 @@ using KMPRuntime.Process;
 using KMPRuntime.UI;
 
 using MelvoNia.iExport_1_89;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 
 namespace MelvoNia.iExport_1_89
 {
@@ -451,7 +451,7 @@ namespace MelvoNia.iExport_1_89
                 keyCode = Keyboard.PoolKeyBuffer();
                 // The main program sees the key first. Each branch that handles a key sets keyCode
                 // to null, so later branches and the re-send below skip it.
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keyCode, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyCode, this))
                     keyCode = null;
                 if (Keyboard.IsEventKey(keyCode, EventDefs.EventClose)) {
                     Terminate();

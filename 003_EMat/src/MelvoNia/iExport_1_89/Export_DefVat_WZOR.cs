@@ -6,7 +6,7 @@ namespace MelvoNia.iExport_1_89
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
-	using MelvoNia.Model;
+	using LannoDex;
 	using System;
 	using System.ComponentModel;
 	using System.Data;

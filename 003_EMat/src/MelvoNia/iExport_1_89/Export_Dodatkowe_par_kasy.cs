@@ -32,13 +32,13 @@ public partial class Export_Dodatkowe_par_kasy: Form
 	public iExport_1_89 parent;
 	public DataEngine DataSourcetableDodatkowe_par_kasy;
 	Report_Export_Dodatkowe_par_kasy_Export_Dodatkowe_par_kasy textDataExport_Dodatkowe_par_kasy_Export_Dodatkowe_par_kasy;
-	public AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+	public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 	private System.ComponentModel.IContainer components;
 	public NumberEditor EditEmpty_Name;
 	public WideLabel LabelMelmero;
 	public CursorParkControl recordInitControl;
 	public CursorParkControl recordFinalizeControl;
-	public MelvoNia.Model.TableDodatkowe_par_kasy tableDodatkowe_par_kasy = new MelvoNia.Model.TableDodatkowe_par_kasy();
+	public LannoDex.TableDodatkowe_par_kasy tableDodatkowe_par_kasy = new LannoDex.TableDodatkowe_par_kasy();
 	public Export_Dodatkowe_par_kasy()
 	{
 		InitializeComponent();
@@ -608,7 +608,7 @@ public partial class Export_Dodatkowe_par_kasy: Form
 		currentKey = Keyboard.PoolKeyBuffer();
 		// The main program sees each key first. If it handles the key, every check below is
 		// skipped.
-		if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(currentKey, this))
+		if (EMat.Main_Program.Main_Program.This.ProcessKeys(currentKey, this))
 		{
 			currentKey = null;
 		}

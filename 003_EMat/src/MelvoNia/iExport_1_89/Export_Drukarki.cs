@@ -17,7 +17,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iExport_1_89
 {
@@ -42,7 +42,7 @@ namespace MelvoNia.iExport_1_89
 	    public KMPRuntime.UI.CursorParkControl recordInitControl;
 	    public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 
-	    public MelvoNia.Model.TableDrukarki tableDrukarki = new MelvoNia.Model.TableDrukarki();
+	    public LannoDex.TableDrukarki tableDrukarki = new LannoDex.TableDrukarki();
 
 	    #endregion
 
@@ -499,7 +499,7 @@ namespace MelvoNia.iExport_1_89
 
 				// The main program sees every key first. Setting cmdKey to null stops every later
 				// check in this method from acting on it.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(cmdKey, this))
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(cmdKey, this))
 					cmdKey = null;
 
 				if (Keyboard.IsEventKey(cmdKey, EventDefs.EventClose)) {

@@ -1,5 +1,5 @@
 using System;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
@@ -602,7 +602,7 @@ public virtual bool ProcessKeys( bool sendKeyBack )
 		if( string.IsNullOrEmpty( key ) ) return false;
 		key = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
 		
-		if( MelvoNia.Main_Program.Main_Program.This.ProcessKeys( key, this ) )
+		if( EMat.Main_Program.Main_Program.This.ProcessKeys( key, this ) )
 			key = null;
 
 		if( KMPRuntime.Lang.Keyboard.IsEventKey( key, KMPRuntime.Lang.EventDefs.EventClose ) )
@@ -811,7 +811,7 @@ protected override void Dispose( bool disposing )
 	base.Dispose( disposing );
 	}
 
-public MelvoNia.Model.TableLib tableLib = new MelvoNia.Model.TableLib();
+public LannoDex.TableLib tableLib = new LannoDex.TableLib();
 private MelvoNia.iExport_1_89.Report_Export_Lib_Export_Lib textDataExport_Lib_Export_Lib;
 public KMPRuntime.Flow.ExecutionControl executionControl;
 public KMPRuntime.Lang.FieldStack reflect;

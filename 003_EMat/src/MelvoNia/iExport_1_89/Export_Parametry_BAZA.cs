@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iExport_1_89
 {
@@ -35,7 +35,7 @@ namespace MelvoNia.iExport_1_89
 		/// <summary>
 		/// Klasa rozszerzająca obsługę klawiszy
 		/// </summary>
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 		/// <summary>
 		/// Formatka programu nadrzędnego
 		/// </summary>
@@ -453,7 +453,7 @@ namespace MelvoNia.iExport_1_89
 				k = Keyboard.PoolKeyBuffer();
 				// The main program sees each key first. Setting k to null makes the checks below
 				// skip it and keeps it from being sent back.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(k,this)) k = null;
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(k,this)) k = null;
 				if (Keyboard.IsEventKey(k, EventDefs.EventClose))
 				{
 					Terminate();

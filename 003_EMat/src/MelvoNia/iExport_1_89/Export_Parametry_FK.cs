@@ -8,7 +8,7 @@ namespace MelvoNia.iExport_1_89
     using System.Data;
     using MelvoNia.Related;
     using MelvoNia.E;
-    using MelvoNia.Model;
+    using LannoDex;
     using System.ComponentModel;
     using System.Xml.Serialization;
     using KMPRuntime.Attribute;
@@ -30,13 +30,13 @@ namespace MelvoNia.iExport_1_89
             true)]
         public iExport_1_89 parent;
         public DataEngine DataSourcetableParametry_FK;
-        public MelvoNia.Model.TableParametry_FK tableParametry_FK = new MelvoNia.
-         Model.TableParametry_FK();
+        public LannoDex.TableParametry_FK tableParametry_FK = new MelvoNia.
+         LannoDex.TableParametry_FK();
         private Report_Export_Parametry_FK_Export_Parametry_FK
          textDataExport_Parametry_FK_Export_Parametry_FK;
-        public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5
+        public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5
          ProgSL_Miesiac_do_typu_MC_F5;
-        public MelvoNia.AllPrograms.IGrupy_analityk_F5
+        public EMat.AllPrograms.IGrupy_analityk_F5
          ProgGrupy_analityk_F5;
 
         #pragma warning restore 169

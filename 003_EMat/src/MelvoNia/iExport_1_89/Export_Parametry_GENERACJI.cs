@@ -12,8 +12,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 
 namespace MelvoNia.iExport_1_89
 {
@@ -29,7 +29,7 @@ public class Export_Parametry_GENERACJI : System.Windows.Forms.Form
 	public KMPRuntime.Database.DataEngine DataSourcetableParametry_GENERACJI;
 	private Report_Export_Parametry_GENERACJI_Export_Parametry_GENERACJI textDataExport_Parametry_GENERACJI_Export_Parametry_GENERACJI;
 	private System.ComponentModel.IContainer components;
-	public MelvoNia.Model.TableParametry_GENERACJI tableParametry_GENERACJI = new MelvoNia.Model.TableParametry_GENERACJI();
+	public LannoDex.TableParametry_GENERACJI tableParametry_GENERACJI = new LannoDex.TableParametry_GENERACJI();
 	public KMPRuntime.UI.NumberEditor EditEmpty_Name;
 	public KMPRuntime.UI.WideLabel LabelMelmero;
 	public KMPRuntime.UI.CursorParkControl recordInitControl;

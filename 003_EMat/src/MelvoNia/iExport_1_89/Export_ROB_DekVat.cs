@@ -6,14 +6,14 @@ namespace MelvoNia.iExport_1_89
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using MelvoNia.Model;
+    using LannoDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.Database;
     using KMPRuntime.UI;
-    using MelvoNia.AllPrograms;
+    using EMat.AllPrograms;
 
     /// <summary>
     /// Batch export form. It reads every row of the working VAT register table in key order,
@@ -427,7 +427,7 @@ namespace MelvoNia.iExport_1_89
                 key = Keyboard.PoolKeyBuffer();
                 // The main program sees each key first. A key it consumes is nulled so none of the
                 // branches below act on it.
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, (object)this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, (object)this))
                     key = null;
                 if (Keyboard.IsEventKey(key, EventDefs.EventClose))
                 {

@@ -19,7 +19,7 @@ namespace MelvoNia.iExport_1_89
 	/// </summary>
 	public class Export_ROB_Dekrety : Form
 	{
-		public MelvoNia.Model.TableROB_Dekrety tableROB_Dekrety = new MelvoNia.Model.TableROB_Dekrety();
+		public LannoDex.TableROB_Dekrety tableROB_Dekrety = new LannoDex.TableROB_Dekrety();
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		public TextOutputEngine IOExport_ROB_Dekrety;
@@ -27,12 +27,12 @@ namespace MelvoNia.iExport_1_89
 		public iExport_1_89 parent;
 		public DataEngine DataSourcetableROB_Dekrety;
 		private Report_Export_ROB_Dekrety_Export_ROB_Dekrety textDataExport_ROB_Dekrety_Export_ROB_Dekrety;
-		public MelvoNia.AllPrograms.IRejestry_F5 ProgRejestry_F5;
-		public MelvoNia.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
-		public MelvoNia.AllPrograms.IRodzaje_dokumentow_F5 ProgRodzaje_dokumentow_F5;
-		public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
-		public MelvoNia.AllPrograms.IAuto_dekrety_F5 ProgAuto_dekrety_F5;
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public EMat.AllPrograms.IRejestry_F5 ProgRejestry_F5;
+		public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
+		public EMat.AllPrograms.IRodzaje_dokumentow_F5 ProgRodzaje_dokumentow_F5;
+		public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+		public EMat.AllPrograms.IAuto_dekrety_F5 ProgAuto_dekrety_F5;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 		private System.ComponentModel.IContainer components;
 		public NumberEditor EditEmpty_Name;
 		public WideLabel LabelMelmero;
@@ -575,7 +575,7 @@ namespace MelvoNia.iExport_1_89
 				string key = Keyboard.PoolKeyBuffer();
 				// Each handler below sets key to null once it has consumed the key, so the later
 				// checks skip it.
-				if(MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+				if(EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
 				{
 					key = null;
 				}

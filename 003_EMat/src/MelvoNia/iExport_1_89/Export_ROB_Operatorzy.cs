@@ -3,7 +3,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Report;
 using KMPRuntime.Database;

@@ -23,7 +23,7 @@ namespace MelvoNia.iExport_1_89
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		public MelvoNia.Model.TableSL_masek tableSL_masek = new MelvoNia.Model.TableSL_masek();
+		public LannoDex.TableSL_masek tableSL_masek = new LannoDex.TableSL_masek();
 
 		public TextOutputEngine IOExport_SL_masek;
 		[ParentProgram(false, true)]
@@ -370,7 +370,7 @@ namespace MelvoNia.iExport_1_89
 
 				// Setting keyData to null after a handled key makes every later IsEventKey check
 				// and the final SendKeys skip it.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keyData, this))
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyData, this))
 					keyData = null;
 
 				if (Keyboard.IsEventKey(keyData, EventDefs.EventClose))

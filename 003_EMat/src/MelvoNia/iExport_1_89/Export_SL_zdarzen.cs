@@ -15,11 +15,11 @@ namespace MelvoNia.iExport_1_89
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
 
-	using MelvoNia.Model;
+	using LannoDex;
 
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 
-        using MelvoNia.Main_Program;
+        using EMat.Main_Program;
 	/// <summary>
 	/// Batch export form. It walks the event dictionary from row 0 up to the first missing row,
 	/// appends one fixed-width line per record to the text output, writes the file when it
@@ -46,7 +46,7 @@ namespace MelvoNia.iExport_1_89
 		/// The form owns this table instance. Every field it exposes is registered, read, bound and
 		/// exported through the lists below, so those lists must stay in step.
 		/// </summary>
-		public MelvoNia.Model.TableSL_zdarzen tableSL_zdarzen = new MelvoNia.Model.TableSL_zdarzen();
+		public LannoDex.TableSL_zdarzen tableSL_zdarzen = new LannoDex.TableSL_zdarzen();
 
 		public NumberEditor EditEmpty_Name;
 

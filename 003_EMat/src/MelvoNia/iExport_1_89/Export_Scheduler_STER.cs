@@ -1,7 +1,7 @@
 namespace MelvoNia.iExport_1_89
 {
-    using MelvoNia.Model;
-    using MelvoNia.Main_Program;
+    using LannoDex;
+    using EMat.Main_Program;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

@@ -15,9 +15,9 @@ using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Field;
 using KMPRuntime.Object;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using EMat.Main_Program;
+using LannoDex;
+using EMat.AllPrograms;
 namespace MelvoNia.iExport_1_89
 {
 	public class Export_Stan_kasy : System.Windows.Forms.Form
@@ -28,10 +28,10 @@ namespace MelvoNia.iExport_1_89
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public iExport_1_89 parent;
 		public KMPRuntime.Database.DataEngine DataSourcetableStan_kasy;
-		public MelvoNia.Model.TableStan_kasy tableStan_kasy = new MelvoNia.Model.TableStan_kasy();
+		public LannoDex.TableStan_kasy tableStan_kasy = new LannoDex.TableStan_kasy();
 		private Report_Export_Stan_kasy_Export_Stan_kasy textDataExport_Stan_kasy_Export_Stan_kasy;
-		public MelvoNia.AllPrograms.IRejestry_F5 ProgRejestry_F5;
-		public MelvoNia.AllPrograms.IRodzaje_dokumentow_F5 ProgRodzaje_dokumentow_F5;
+		public EMat.AllPrograms.IRejestry_F5 ProgRejestry_F5;
+		public EMat.AllPrograms.IRodzaje_dokumentow_F5 ProgRodzaje_dokumentow_F5;
 		private System.ComponentModel.IContainer components;
 		public KMPRuntime.UI.NumberEditor EditEmpty_Name;
 		public KMPRuntime.UI.WideLabel LabelMelmero;
@@ -343,7 +343,7 @@ namespace MelvoNia.iExport_1_89
 				key = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
 				// A key consumed by the main program, or by any handler below, is set to null so
 				// that none of the later checks match it.
-				if(MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+				if(EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
 				{
 					key = null;
 				}

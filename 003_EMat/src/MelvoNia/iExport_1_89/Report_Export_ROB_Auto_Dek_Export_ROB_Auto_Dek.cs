@@ -2,7 +2,7 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iExport_1_89
 {

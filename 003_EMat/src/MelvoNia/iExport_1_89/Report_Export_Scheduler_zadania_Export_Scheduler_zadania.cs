@@ -2,7 +2,7 @@ using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Tables;
-using MelvoNia.Model.Data;
+using LannoDex.Data;
 
 
 ////////////////////////////////////////////////////////////////////////////////

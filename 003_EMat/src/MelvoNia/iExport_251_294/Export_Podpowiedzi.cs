@@ -27,7 +27,7 @@ namespace MelvoNia.iExport_251_294 {
         public CursorParkControl recordInitControl;
         public CursorParkControl recordFinalizeControl;
 
-        public MelvoNia.Model.TablePodpowiedzi tablePodpowiedzi = new MelvoNia.Model.TablePodpowiedzi();
+        public LannoDex.TablePodpowiedzi tablePodpowiedzi = new LannoDex.TablePodpowiedzi();
 		public Export_Podpowiedzi() {
 			InitializeComponent();
 			RegisterFields();
@@ -201,7 +201,7 @@ namespace MelvoNia.iExport_251_294 {
 				if (string.IsNullOrEmpty(Key)) return false;
 				Key = Keyboard.PoolKeyBuffer();
 
-		if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(Key, this))
+		if (EMat.Main_Program.Main_Program.This.ProcessKeys(Key, this))
 				Key = null;
 				if (Keyboard.IsEventKey(Key, KMPRuntime.Lang.EventDefs.EventClose)) { // Close/Quit menu
 				Terminate();

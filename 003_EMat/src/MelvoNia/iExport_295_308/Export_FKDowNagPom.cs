@@ -8,8 +8,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 
 /// <summary>
 /// Export form that walks every stored header row, writes one fixed-width text record per row,
@@ -612,7 +612,7 @@ Language.Str(tableFKDowNagPom.ErrorInfo, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX
 
             // Each branch that handles the key sets it to null, so later checks and the global
             // handler skip it.
-            if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+            if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
             {
                 key = null;
             }

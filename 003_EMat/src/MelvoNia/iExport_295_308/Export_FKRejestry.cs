@@ -1,7 +1,7 @@
 #pragma warning disable 109
 namespace MelvoNia.iExport_295_308 {
-  using MelvoNia.Main_Program;
-  using MelvoNia.Model;
+  using EMat.Main_Program;
+  using LannoDex;
   using KMPRuntime.Database;
   using KMPRuntime.Attribute;
   using KMPRuntime.Flow;
@@ -398,7 +398,7 @@ namespace MelvoNia.iExport_295_308 {
         ks = Keyboard.PoolKeyBuffer();
        // ****** Zdarzenia programu - KeyEvents
        // ProcessKeys
-        if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(ks, this))
+        if (EMat.Main_Program.Main_Program.This.ProcessKeys(ks, this))
           ks = null;
         if (Keyboard.IsEventKey(ks, EventDefs.EventClose)) {
           Terminate();

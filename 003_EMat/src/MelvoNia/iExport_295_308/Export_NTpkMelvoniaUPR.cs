@@ -34,7 +34,7 @@ namespace MelvoNia.iExport_295_308
         public KMPRuntime.UI.WideLabel LabelMelmero;
         public KMPRuntime.UI.CursorParkControl recordInitControl;
         public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
-        public MelvoNia.Model.TableNTpkMelvoniaUPR tableNTpkMelvoniaUPR = new MelvoNia.Model.TableNTpkMelvoniaUPR();
+        public LannoDex.TableNTpkMelvoniaUPR tableNTpkMelvoniaUPR = new LannoDex.TableNTpkMelvoniaUPR();
         public Export_NTpkMelvoniaUPR()
         {
             InitializeComponent();
@@ -460,7 +460,7 @@ namespace MelvoNia.iExport_295_308
                     again = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
                 }
                 // The main program sees the key first. A key it handles is not looked at here.
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(again, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(again, this))
                 {
                     again = null;
                 }

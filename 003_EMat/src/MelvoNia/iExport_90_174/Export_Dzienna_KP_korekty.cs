@@ -16,7 +16,7 @@ namespace MelvoNia.iExport_90_174
 		[KMPRuntime.Attribute.ParentProgram(false,true)]
 		public iExport_90_174 parent;
 
-		public Model.TableDzienna_KP_korekty tableDzienna_KP_korekty = new Model.TableDzienna_KP_korekty();
+		public LannoDex.TableDzienna_KP_korekty tableDzienna_KP_korekty = new LannoDex.TableDzienna_KP_korekty();
 		public KMPRuntime.Database.DataEngine DataSourcetableDzienna_KP_korekty;
 		private Report_Export_Dzienna_KP_korekty_Export_Dzienna_KP_korekty textDataExport_Dzienna_KP_korekty_Export_Dzienna_KP_korekty;
 		private System.ComponentModel.IContainer components;

@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Attribute;
 using Language = KMPRuntime.Lang.Language;
 using Keyboard = KMPRuntime.Lang.Keyboard;

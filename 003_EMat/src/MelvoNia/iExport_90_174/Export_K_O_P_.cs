@@ -1,5 +1,5 @@
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -1,8 +1,8 @@
 namespace MelvoNia.iExport_90_174 {
-    using MelvoNia.AllPrograms;
+    using EMat.AllPrograms;
     using MelvoNia.FunctionODBC;
-    using MelvoNia.Main_Program;
-    using MelvoNia.Model;
+    using EMat.Main_Program;
+    using LannoDex;
     using System;
     using System.Collections;
     using System.ComponentModel;

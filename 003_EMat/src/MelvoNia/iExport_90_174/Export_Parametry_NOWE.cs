@@ -10,8 +10,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 
 namespace MelvoNia.iExport_90_174
 {
@@ -22,7 +22,7 @@ namespace MelvoNia.iExport_90_174
         public TextOutputEngine IOExport_Parametry_N;
         [ParentProgram(false, true)]
         public iExport_90_174 parent;
-        public MelvoNia.Model.TableParametry_NOWE tableParametry_NOWE = new MelvoNia.Model.TableParametry_NOWE();
+        public LannoDex.TableParametry_NOWE tableParametry_NOWE = new LannoDex.TableParametry_NOWE();
         public DataEngine DataSourcetableParametry_NOWE;
         private Report_Export_Parametry_NOWE_Export_Parametry_NOWE textDataExport_Parametry_NOWE_Export_Parametry_NOWE;
         private System.ComponentModel.IContainer components;

@@ -7,7 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
@@ -30,7 +30,7 @@ public class Export_ROB_Czas : System.Windows.Forms.Form
     public FieldStack reflect;
         
     public TextOutputEngine IOExport_ROB_Czas;
-    public MelvoNia.Model.TableROB_Czas tableROB_Czas = new MelvoNia.Model.TableROB_Czas();
+    public LannoDex.TableROB_Czas tableROB_Czas = new LannoDex.TableROB_Czas();
 
     [ParentProgram(false,true)]
     public MelvoNia.iExport_90_174.iExport_90_174 parent;
@@ -481,7 +481,7 @@ public class Export_ROB_Czas : System.Windows.Forms.Form
 
 			// The main program sees each key first. A key it consumes is set to null, so none of
 			// the event checks below match it.
-			if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys( key, this)) key = null;
+			if (EMat.Main_Program.Main_Program.This.ProcessKeys( key, this)) key = null;
 
             if (Keyboard.IsEventKey(key, EventDefs.EventClose)) { Terminate(); key = null; }
             // Cancel and refresh both rebuild the source and reload from row 0. If even row 0 is

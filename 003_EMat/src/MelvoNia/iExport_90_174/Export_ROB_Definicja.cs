@@ -33,7 +33,7 @@ namespace MelvoNia.iExport_90_174
   public WideLabel LabelMelmero;
   public CursorParkControl recordInitControl;
   public CursorParkControl recordFinalizeControl;
-  public MelvoNia.Model.TableROB_Definicja tableROB_Definicja = new MelvoNia.Model.TableROB_Definicja();
+  public LannoDex.TableROB_Definicja tableROB_Definicja = new LannoDex.TableROB_Definicja();
   /// <summary>Constructor</summary>
   public Export_ROB_Definicja()
   {

@@ -9,8 +9,8 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
@@ -668,7 +668,7 @@ namespace MelvoNia.iExport_90_174
 				keyData = Keyboard.PoolKeyBuffer();
 				// A key handled by the main program is dropped here. Every handled branch below
 				// sets keyData to null, so later checks and SendKeys skip it.
-				if ( MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keyData, this) )
+				if ( EMat.Main_Program.Main_Program.This.ProcessKeys(keyData, this) )
 					keyData = null;
 				if (Keyboard.IsEventKey(keyData, EventDefs.EventClose))
 				{

@@ -7,9 +7,9 @@ namespace MelvoNia.iExport_90_174 {
     using KMPRuntime.Report;
     using KMPRuntime.UI;
     using KMPRuntime.Attribute;
-    using Doc = MelvoNia.Main_Program.Main_Program;
-    using Model = MelvoNia.Model;
-    using MelvoNia.AllPrograms;
+    using Doc = EMat.Main_Program.Main_Program;
+    using Model = LannoDex;
+    using EMat.AllPrograms;
     using KMPRuntime;
     
     public class Export_SL_wlasny : System.Windows.Forms.Form {
@@ -47,7 +47,7 @@ namespace MelvoNia.iExport_90_174 {
         /// Created with the form so that RegisterFields can register its fields in both
         /// constructors.
         /// </summary>
-        public Model.TableSL_wlasny tableSL_wlasny = new Model.TableSL_wlasny();
+        public LannoDex.TableSL_wlasny tableSL_wlasny = new LannoDex.TableSL_wlasny();
         
         private System.ComponentModel.IContainer components;
         

@@ -10,7 +10,7 @@ using KMPRuntime.UI ;
 using KMPRuntime.Report ;
 using KMPRuntime.Database ;
 using KMPRuntime.Attribute ;
-using MelvoNia.Model ;
+using LannoDex ;
 
 namespace MelvoNia.iExport_90_174
 {
@@ -23,7 +23,7 @@ namespace MelvoNia.iExport_90_174
       [ParentProgram( false, true )]
       public iExport_90_174 parent ;
       public KMPRuntime.Database.DataEngine DataSourcetableZmiana_StKosztowWydz ;
-      public MelvoNia.Model.TableZmiana_StKosztowWydz tableZmiana_StKosztowWydz = new MelvoNia.Model.TableZmiana_StKosztowWydz() ;
+      public LannoDex.TableZmiana_StKosztowWydz tableZmiana_StKosztowWydz = new LannoDex.TableZmiana_StKosztowWydz() ;
 
       private Report_Export_Zmiana_StKosztowWydz_Export_Zmiana_StKosztowWydz textDataExport_Zmiana_StKosztowWydz_Export_Zmiana_StKosztowWydz ;
       private System.ComponentModel.IContainer components ;
@@ -420,7 +420,7 @@ namespace MelvoNia.iExport_90_174
             key = Keyboard.PoolKeyBuffer();
             // A key handled by the main program is cleared, so none of the checks below fire for
             // it.
-            if ( MelvoNia.Main_Program.Main_Program.This.ProcessKeys( key,  this ) )
+            if ( EMat.Main_Program.Main_Program.This.ProcessKeys( key,  this ) )
                key = null;
 
             if( Keyboard.IsEventKey( key, EventDefs.EventClose ) )

@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iExport_90_174
 {
@@ -28,7 +28,7 @@ namespace MelvoNia.iExport_90_174
 		
 		public DataEngine DataSourcetableROB_ZlecMPK;
 		private Report_Export_ROB_ZlecMPK_Export_ROB_ZlecMPK textDataExport_ROB_ZlecMPK_Export_ROB_ZlecMPK;
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 		private System.ComponentModel.IContainer components;
 		public NumberEditor EditEmpty_Name;
 		public WideLabel LabelMelmero;

@@ -12,7 +12,7 @@ namespace MelvoNia.iImport_180_250
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
   using KMPRuntime.UI;
-  using Model;
+  using LannoDex;
   
   public class Import_DefPkVAT : Form
   {
@@ -20,7 +20,7 @@ namespace MelvoNia.iImport_180_250
   	// Table instances
   	public KMPRuntime.Flow.ExecutionControl executionControl;
   	public FieldStack reflect;
-  	public MelvoNia.Model.TableDefPkVAT tableDefPkVAT = new MelvoNia.Model.TableDefPkVAT();
+  	public LannoDex.TableDefPkVAT tableDefPkVAT = new LannoDex.TableDefPkVAT();
   	public KMPRuntime.Report.TextInputEngine IOImport_DefPkVAT;
   
 

@@ -5,8 +5,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Presentation;
 using KMPRuntime.Process;
 using KMPRuntime.Report;
-using MelvoNia.Model.Controls.Repozytoria;
-using MelvoNia.Model.Db.Repozytoria;
+using LannoDex.Controls.Repozytoria;
+using LannoDex.Db.Repozytoria;
 namespace MelvoNia.iImport_180_250 {
 /// <summary>
 /// Procedura podłączona do raportu Import Odbiorców.

@@ -1,7 +1,7 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Model;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Report;
 using KMPRuntime.DataSource;
 

@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
-using MelvoNia.Model;
+using LannoDex;
 using System.Threading;
 
 namespace MelvoNia.iImport_1_89
@@ -676,7 +676,7 @@ namespace MelvoNia.iImport_1_89
                return false;
             keyData=Keyboard.PoolKeyBuffer();
             // Ignore the Accel" key
-            if(MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keyData, this))
+            if(EMat.Main_Program.Main_Program.This.ProcessKeys(keyData, this))
                      {
                // A key the main program handles is set to null. Nulling keyData marks it as
                // consumed for the checks that follow.

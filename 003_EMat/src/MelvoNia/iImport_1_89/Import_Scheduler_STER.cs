@@ -53,7 +53,7 @@ namespace MelvoNia.iImport_1_89
 		public CursorParkControl recordFinalizeControl;
 
 		// Table variables
-		public MelvoNia.Model.TableScheduler_STER tableScheduler_STER = new MelvoNia.Model.TableScheduler_STER();
+		public LannoDex.TableScheduler_STER tableScheduler_STER = new LannoDex.TableScheduler_STER();
 
 		public Import_Scheduler_STER()
 		{

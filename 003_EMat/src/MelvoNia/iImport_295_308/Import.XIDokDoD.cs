@@ -1,5 +1,5 @@
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

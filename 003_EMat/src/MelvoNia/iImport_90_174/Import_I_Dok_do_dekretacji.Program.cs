@@ -4,7 +4,7 @@ using KMPRuntime.Sql;
 using KMPRuntime;
 using KMPRuntime.Transmit;
 using KMPRuntime.Lang;
-using MelvoNia.Model.NetTable;
+using LannoDex.NetTable;
 
  
 namespace MelvoNia.iImport_90_174

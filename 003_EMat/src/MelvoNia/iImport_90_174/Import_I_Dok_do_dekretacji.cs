@@ -8,10 +8,10 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using System.ComponentModel;
-using MelvoNia.Model;
+using LannoDex;
 using System.Data;
 using System.Windows.Forms;
-using MelvoNia.Main_Program;
+using EMat.Main_Program;
 
 namespace MelvoNia.iImport_90_174
 {

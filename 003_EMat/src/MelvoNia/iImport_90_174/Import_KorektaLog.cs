@@ -9,8 +9,8 @@ using KMPRuntime.Report;
 using KMPRuntime.Settings;
 using KMPRuntime.UI;
 using MelvoNia.iImport_90_174;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 
 namespace MelvoNia.iImport_90_174
 {

@@ -2,7 +2,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Collections;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iKody_translacjidrukarek_U
 {
 	/// <summary>

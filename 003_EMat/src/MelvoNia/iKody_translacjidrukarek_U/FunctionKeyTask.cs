@@ -36,7 +36,7 @@ public class FunctionKeyTask: System.Windows.Forms.Form {
   [global::KMPRuntime.Attribute.ParentProgram(false, true)]
   public PrinterTranslationForm2 parent;
   private KMPRuntime.Database.DataEngine DataSource9tableDef_druktransl_AK;
-  public MelvoNia.Model.TableDef_druktransl_AK tableDef_druktransl_AKLink9 = new MelvoNia.Model.TableDef_druktransl_AK();
+  public LannoDex.TableDef_druktransl_AK tableDef_druktransl_AKLink9 = new LannoDex.TableDef_druktransl_AK();
   public Uzup_POZOSTALE TaskUzup_POZOSTALE;
   public Link_CREATE TaskLink_CREATE;
   private System.ComponentModel.IContainer components;
@@ -768,7 +768,7 @@ public class FunctionKeyTask: System.Windows.Forms.Form {
         return false;
       }
       key = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
-      if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
+      if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
         key = null;
       }
       if (KMPRuntime.Lang.Keyboard.IsEventKey(key, KMPRuntime.Lang.EventDefs.EventClose)) {

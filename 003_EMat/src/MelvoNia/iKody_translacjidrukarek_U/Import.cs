@@ -11,7 +11,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Lang.Reflection;
 using KMPRuntime.UI;
 
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iKody_translacjidrukarek_U
 {

@@ -32,8 +32,8 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 		public bool isDirty_Jest_NA;
 		[ParentProgram(false, true)]
 		public Obsluga_glowna parent;
-		public MelvoNia.Model.TableKody_dtran_STER_AK tableKody_dtran_STER_AKLink1 = new MelvoNia.Model.TableKody_dtran_STER_AK();
-		public MelvoNia.Model.TableKody_dtran_STER_AK tableKody_dtran_STER_AKLink7 = new MelvoNia.Model.TableKody_dtran_STER_AK();
+		public LannoDex.TableKody_dtran_STER_AK tableKody_dtran_STER_AKLink1 = new LannoDex.TableKody_dtran_STER_AK();
+		public LannoDex.TableKody_dtran_STER_AK tableKody_dtran_STER_AKLink7 = new LannoDex.TableKody_dtran_STER_AK();
 		/// <summary>
 		/// Both symbols start as an empty string passed through Language.ZeroStr with the same
 		/// 20-character format their setters use. Comparisons in the setters therefore see like
@@ -45,7 +45,7 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 		private DataEngine DataSource7tableKody_dtran_STER_AK;
 		public LINK_Kody TaskLINK_Kody;
 		public Link_DEF TaskLink_DEF;
-		public MelvoNia.AllPrograms.IiCentr ProgiCentr;
+		public EMat.AllPrograms.IiCentr ProgiCentr;
 		private System.EventHandler eventUpdate_v_CoEvent;
 		private System.EventHandler eventUpdate_v_NaEvent;
 		private System.EventHandler eventUpdate_Jest_COEvent;
@@ -461,7 +461,7 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 				{
 					this.ProgiCentr.Terminate();
 				}
-				this.ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+				this.ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
 				this.ProgiCentr.Run();
 				this.ProcessKeys(true);
 				this.TaskLINK_Kody = LINK_Kody.Provide(this);
@@ -721,7 +721,7 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 				key = Keyboard.PoolKeyBuffer();
 				// Each branch that handles the key sets it to null, so later checks and SendKeys
 				// skip it.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
 				{
 					key = null;
 				}

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iKody_translacjidrukarek_U
 {

@@ -6,7 +6,7 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 	using System.Data;
 	using System.Runtime;
 	using System.Windows.Forms;
-	using MelvoNia.Model;
+	using LannoDex;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;

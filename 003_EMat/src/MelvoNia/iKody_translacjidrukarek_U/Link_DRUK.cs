@@ -3,7 +3,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Collections;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iKody_translacjidrukarek_U
 {
 	public class Link_DRUK

@@ -1,6 +1,6 @@
 namespace MelvoNia.iKody_translacjidrukarek_U
 {
-  using MelvoNia.Model;
+  using LannoDex;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;

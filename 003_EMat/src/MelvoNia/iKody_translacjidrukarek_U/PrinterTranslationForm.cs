@@ -12,7 +12,7 @@ public partial class PrinterTranslationForm : Form
     public ExecutionControl executionControl;
     public FieldStack reflect;
 
-    public MelvoNia.Model.TableDef_druktransl_AK tableDef_druktransl_AK = new MelvoNia.Model.TableDef_druktransl_AK();
+    public LannoDex.TableDef_druktransl_AK tableDef_druktransl_AK = new LannoDex.TableDef_druktransl_AK();
 
     /// <summary>
     /// The mode is always kept normalised through ZeroStr with the one-character format "U", in the
@@ -20,8 +20,8 @@ public partial class PrinterTranslationForm : Form
     /// </summary>
     public string field_P_Tryb_Przegladu = Language.ZeroStr("", format_P_Tryb_Przegladu);
 
-    private MelvoNia.Model.DataLinia_wydruku data_v_L_KODOW_START = new MelvoNia.Model.DataLinia_wydruku();
-    private MelvoNia.Model.DataLinia_wydruku data_v_L_KODOW_KONIEC = new MelvoNia.Model.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L_KODOW_START = new LannoDex.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L_KODOW_KONIEC = new LannoDex.DataLinia_wydruku();
 
     private const string format_P_Tryb_Przegladu = "U";
 
@@ -44,7 +44,7 @@ public partial class PrinterTranslationForm : Form
 
     public  PrinterCodeForm TaskPrinterCodeForm;
 
-    public  MelvoNia.AllPrograms.IKeyPressProgram ProgKeyPressProgram;
+    public  EMat.AllPrograms.IKeyPressProgram ProgKeyPressProgram;
 
     // Constructors and singleton implementation
 
@@ -86,13 +86,13 @@ public partial class PrinterTranslationForm : Form
     }}
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual MelvoNia.Model.DataLinia_wydruku v_L_KODOW_START {
+    public virtual LannoDex.DataLinia_wydruku v_L_KODOW_START {
     get {
         return data_v_L_KODOW_START;
     }}
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual MelvoNia.Model.DataLinia_wydruku v_L_KODOW_KONIEC {
+    public virtual LannoDex.DataLinia_wydruku v_L_KODOW_KONIEC {
     get {
         return data_v_L_KODOW_KONIEC;
     }}
@@ -270,7 +270,7 @@ public partial class PrinterTranslationForm : Form
     {
 		recordInitControl.Visible = true;
         UnregisterUpdateHandlers();
-        tableDef_druktransl_AK = new MelvoNia.Model.TableDef_druktransl_AK();
+        tableDef_druktransl_AK = new LannoDex.TableDef_druktransl_AK();
         field_P_Tryb_Przegladu = Language.ZeroStr("", format_P_Tryb_Przegladu);
         v_L_KODOW_START.Reset();
         v_L_KODOW_KONIEC.Reset();
@@ -378,7 +378,7 @@ public partial class PrinterTranslationForm : Form
 
     public virtual void EventCustomKeyTab()
     {
-        ProgKeyPressProgram = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IKeyPressProgram>(this);
+        ProgKeyPressProgram = ClassRepository.Repository.Provide<EMat.AllPrograms.IKeyPressProgram>(this);
         ProgKeyPressProgram.Run(KMPRuntime.Lang.EventDefs.KeyEsc);
         ProcessKeys(true);
         ProcessKeys(true);
@@ -620,7 +620,7 @@ public partial class PrinterTranslationForm : Form
                 EventCustomKeyTab();
                 key = null;
             }
-            if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+            if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
             {
                 key = null;
             }

@@ -18,10 +18,10 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 	
 	using KMPRuntime.Flow;
 
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 	
 	using QuasaBex;
-	using MelvoNia.Model;
+	using LannoDex;
 
 	public class PrinterTranslationForm2: Form
 	{

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iKody_translacjidrukarek_U
 {
@@ -38,7 +38,7 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 		public Link_DRUK TaskLink_DRUK;
 		
 		// Task;
-		public MelvoNia.AllPrograms.IiCentr ProgiCentr;
+		public EMat.AllPrograms.IiCentr ProgiCentr;
 		
 		// Data structures;
 		private DataLinia_wydruku data_v_LINIA = new DataLinia_wydruku();
@@ -168,7 +168,7 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 			}
 			
 			// Program initialization;
-			ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+			ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
 			
 			// Regular program actions;
 			ProgiCentr.Run();
