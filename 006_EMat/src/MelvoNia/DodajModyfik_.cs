@@ -10,10 +10,10 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.AllPrograms;
-using MelvoNia.Const;
-using MelvoNia.Model;
-using MelvoNia.Main_Program;
+using EMat.AllPrograms;
+using EMat.Const;
+using LannoDex;
+using EMat.Main_Program;
 
 namespace MelvoNia
 {

@@ -235,7 +235,7 @@ public class RYS_SL_F_ : System.Windows.Forms.UserControl
 			englishKey = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
 			// A key the main program handles is nulled, so none of the local event checks or the
 			// send-back below act on it.
-			if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(englishKey, this))
+			if (EMat.Main_Program.Main_Program.This.ProcessKeys(englishKey, this))
 			{
 				englishKey = null;
 			}

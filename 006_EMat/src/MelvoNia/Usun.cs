@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
@@ -31,14 +31,14 @@ public class Usun
 	public Obsl_Grupy parent;
 	
 	// Definitions of the Tables.
-	public MelvoNia.Model.TableGrupy_sald tableGrupy_sald = new MelvoNia.Model.TableGrupy_sald();
+	public LannoDex.TableGrupy_sald tableGrupy_sald = new LannoDex.TableGrupy_sald();
 	
 	// Data Source.
 	public KMPRuntime.Database.DataEngine DataSourcetableGrupy_sald;
 	
 	// Library programs
-	public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-	public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+	public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+	public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 	
 	// Constructor
 	public Usun()

@@ -58,7 +58,7 @@ namespace iDefinicja_DR_PR
 		[ParentProgram(false,true)] 
 		public Definicja parent;
 		private DataEngine DataSource0tableDef_gl_DRUK;
-		public Model.TableDef_gl_DRUK tableDef_gl_DRUKLink0 = new Model.TableDef_gl_DRUK();
+		public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUKLink0 = new LannoDex.TableDef_gl_DRUK();
 		public Link_Create_1 TaskLink_Create_1;
 		public Linia_0()
 		{
@@ -245,7 +245,7 @@ namespace iDefinicja_DR_PR
 		[ParentProgram(false,true)] 
 		public Linia_0 parent;
 		private DataEngine DataSource0tableDef_gl_DRUK;
-		public Model.TableDef_gl_DRUK tableDef_gl_DRUKLink0 = new Model.TableDef_gl_DRUK();
+		public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUKLink0 = new LannoDex.TableDef_gl_DRUK();
 		public Link_Create_1()
 		{
 			RegisterFields();
@@ -412,13 +412,13 @@ namespace iDefinicja_DR_PR
 		[ParentProgram(false,true)] 
 		public Definicja parent;
 		private DataEngine DataSource0tableDef_gl_DRUK;
-		public Model.TableDef_gl_DRUK tableDef_gl_DRUKLink0 = new Model.TableDef_gl_DRUK();
+		public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUKLink0 = new LannoDex.TableDef_gl_DRUK();
 		/// <summary>
 		/// Link0 only checks for further lines. Link8 reads the first line itself, including its
 		/// text.
 		/// </summary>
 		private DataEngine DataSource8tableDef_gl_DRUK;
-		public Model.TableDef_gl_DRUK tableDef_gl_DRUKLink8 = new Model.TableDef_gl_DRUK();
+		public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUKLink8 = new LannoDex.TableDef_gl_DRUK();
 		public Delete TaskDelete;
 		public Kas_0()
 		{
@@ -655,7 +655,7 @@ namespace iDefinicja_DR_PR
 		[ParentProgram(false,true)] 
 		public Kas_0 parent;
 		public DataEngine DataSourcetableDef_gl_DRUK;
-		public Model.TableDef_gl_DRUK tableDef_gl_DRUK = new Model.TableDef_gl_DRUK();
+		public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUK = new LannoDex.TableDef_gl_DRUK();
 		public Delete()
 		{
 			RegisterFields();

@@ -67,9 +67,9 @@ namespace EMat.FENTEREN_ROB_PRZEG
     public bool isDirty_v__2;
     public bool field_vs_sa_rekordy;
     public bool isDirty_vs_sa_rekordy;
-    public Model.TableW_Asortymenty tableW_Asortymenty = new Model.TableW_Asortymenty();
-    public Model.TableFenteren tableFenterenLink10 = new Model.TableFenteren();
-    public Model.TableWarPrzegl tableWarPrzeglLink54 = new Model.TableWarPrzegl();
+    public LannoDex.TableW_Asortymenty tableW_Asortymenty = new LannoDex.TableW_Asortymenty();
+    public LannoDex.TableFenteren tableFenterenLink10 = new LannoDex.TableFenteren();
+    public LannoDex.TableWarPrzegl tableWarPrzeglLink54 = new LannoDex.TableWarPrzegl();
     public FieldStack reflect;
     private DataFilter dataFilter;
     [ParentProgram(false,false)]
@@ -1364,9 +1364,9 @@ namespace EMat.FENTEREN_ROB_PRZEG
       if ( dbInit )
       {
       TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-      tableW_Asortymenty = new Model.TableW_Asortymenty();
-      tableFenterenLink10 = new Model.TableFenteren();
-      tableWarPrzeglLink54 = new Model.TableWarPrzegl();
+      tableW_Asortymenty = new LannoDex.TableW_Asortymenty();
+      tableFenterenLink10 = new LannoDex.TableFenteren();
+      tableWarPrzeglLink54 = new LannoDex.TableWarPrzegl();
       DataSourcetableW_Asortymenty = null;
       DataSource10tableFenteren = null;
       DataSource54tableWarPrzegl = null;

@@ -20,7 +20,7 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 		public FieldStack reflect;
 		[ParentProgram(false, true)]
 		public Dokoper parent;
-		public Model.TableROB_PK tableROB_PKLink0 = new Model.TableROB_PK();
+		public LannoDex.TableROB_PK tableROB_PKLink0 = new LannoDex.TableROB_PK();
 		private DataEngine DataSource0tableROB_PK;
 		public AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 		public AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;

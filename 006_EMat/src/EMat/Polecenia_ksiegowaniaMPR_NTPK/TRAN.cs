@@ -19,7 +19,7 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 		public FieldStack reflect;
 		[ParentProgram(false, true)]
 		public Dokoper parent;
-		public Model.Tabletran tabletran = new Model.Tabletran();
+		public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
 		public DataEngine DataSourcetabletran;
 		public AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 		public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;

@@ -45,15 +45,15 @@ public partial class BowseTable_2 : UserControl
 	/// The table models are created empty with the control and are public. Other code fills or
 	/// replaces them, so this class must not assume they hold rows.
 	/// </summary>
-	public Model.TableROB_KaZlec tableROB_KaZlec = new Model.TableROB_KaZlec();
-	public Model.TableSZlec tableSZlecLink65 = new Model.TableSZlec();
-	public Model.TableFenteren tableFenterenLink77 = new Model.TableFenteren();
-	public Model.TableParEmat tableParEmatLink110 = new Model.TableParEmat();
-	public Model.TableWarPrzegl tableWarPrzeglLink120 = new Model.TableWarPrzegl();
-	private Model.Datailosc data_v_pom_SUMA_Koszt_I = new Model.Datailosc();
-	private Model.Datawartosc data_v_pom_SUMA_Koszt_W = new Model.Datawartosc();
-	private Model.Datailosc data_v_pom_SUMA_Przyc_I = new Model.Datailosc();
-	private Model.Datawartosc data_v_pom_SUMA_Przyc_W = new Model.Datawartosc();
+	public LannoDex.TableROB_KaZlec tableROB_KaZlec = new LannoDex.TableROB_KaZlec();
+	public LannoDex.TableSZlec tableSZlecLink65 = new LannoDex.TableSZlec();
+	public LannoDex.TableFenteren tableFenterenLink77 = new LannoDex.TableFenteren();
+	public LannoDex.TableParEmat tableParEmatLink110 = new LannoDex.TableParEmat();
+	public LannoDex.TableWarPrzegl tableWarPrzeglLink120 = new LannoDex.TableWarPrzegl();
+	private LannoDex.Datailosc data_v_pom_SUMA_Koszt_I = new LannoDex.Datailosc();
+	private LannoDex.Datawartosc data_v_pom_SUMA_Koszt_W = new LannoDex.Datawartosc();
+	private LannoDex.Datailosc data_v_pom_SUMA_Przyc_I = new LannoDex.Datailosc();
+	private LannoDex.Datawartosc data_v_pom_SUMA_Przyc_W = new LannoDex.Datawartosc();
 	public bool isDirty_v_ZMIENNE_START;
 	/// <summary>
 	/// Initialised through ZeroStr with the same format the setter uses. Because of this, the first
@@ -64,10 +64,10 @@ public partial class BowseTable_2 : UserControl
 	public string field_v_Asortyment = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXX");
 	public bool isDirty_v_zleceniodawca;
 	public string field_v_zleceniodawca = Language.ZeroStr("", "XXXXXXXXXXXXX");
-	private Model.Datailosc data_v_Suma_Kosztow_I = new Model.Datailosc();
-	private Model.Datawartosc data_v_Suma_Kosztow_W = new Model.Datawartosc();
-	private Model.Datailosc data_v_Suma_Przych_I = new Model.Datailosc();
-	private Model.Datawartosc data_v_Suam_Przych_W = new Model.Datawartosc();
+	private LannoDex.Datailosc data_v_Suma_Kosztow_I = new LannoDex.Datailosc();
+	private LannoDex.Datawartosc data_v_Suma_Kosztow_W = new LannoDex.Datawartosc();
+	private LannoDex.Datailosc data_v_Suma_Przych_I = new LannoDex.Datailosc();
+	private LannoDex.Datawartosc data_v_Suam_Przych_W = new LannoDex.Datawartosc();
 	/// <summary>
 	/// Defaults to 0 without going through the setter. The dirty flag therefore stays false until a
 	/// different value is assigned.
@@ -228,7 +228,7 @@ public partial class BowseTable_2 : UserControl
 	/// generated code. That matters here because the values are runtime state, not design settings.
 	/// </summary>
 	[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-	public virtual Model.Datailosc v_pom_SUMA_Koszt_I
+	public virtual LannoDex.Datailosc v_pom_SUMA_Koszt_I
 	{
 		get
 		{
@@ -237,7 +237,7 @@ public partial class BowseTable_2 : UserControl
 	}
 	
 	[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-	public virtual Model.Datawartosc v_pom_SUMA_Koszt_W
+	public virtual LannoDex.Datawartosc v_pom_SUMA_Koszt_W
 	{
 		get
 		{
@@ -246,7 +246,7 @@ public partial class BowseTable_2 : UserControl
 	}
 	
 	[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-	public virtual Model.Datailosc v_pom_SUMA_Przyc_I
+	public virtual LannoDex.Datailosc v_pom_SUMA_Przyc_I
 	{
 		get
 		{
@@ -255,7 +255,7 @@ public partial class BowseTable_2 : UserControl
 	}
 	
 	[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-	public virtual Model.Datawartosc v_pom_SUMA_Przyc_W
+	public virtual LannoDex.Datawartosc v_pom_SUMA_Przyc_W
 	{
 		get
 		{
@@ -366,7 +366,7 @@ public partial class BowseTable_2 : UserControl
 	}
 	
 	[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-	public virtual Model.Datailosc v_Suma_Kosztow_I
+	public virtual LannoDex.Datailosc v_Suma_Kosztow_I
 	{
 		get
 		{
@@ -375,7 +375,7 @@ public partial class BowseTable_2 : UserControl
 	}
 	
 	[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-	public virtual Model.Datawartosc v_Suma_Kosztow_W
+	public virtual LannoDex.Datawartosc v_Suma_Kosztow_W
 	{
 		get
 		{
@@ -384,7 +384,7 @@ public partial class BowseTable_2 : UserControl
 	}
 	
 	[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-	public virtual Model.Datailosc v_Suma_Przych_I
+	public virtual LannoDex.Datailosc v_Suma_Przych_I
 	{
 		get
 		{
@@ -393,7 +393,7 @@ public partial class BowseTable_2 : UserControl
 	}
 	
 	[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-	public virtual Model.Datawartosc v_Suam_Przych_W
+	public virtual LannoDex.Datawartosc v_Suam_Przych_W
 	{
 		get
 		{

@@ -17,33 +17,33 @@ public partial class Bowse : Form
     /// This is the current order row whose per-period fields and assortment symbol every handler
     /// reads.
     /// </summary>
-    public Model.TableROB_KaZlec tableROB_KaZlec;
+    public LannoDex.TableROB_KaZlec tableROB_KaZlec;
 
     /// <summary>
     /// These parameters hold the segment lengths and flags that shape the assortment code.
     /// </summary>
-    public Model.TableParEmat tableParEmatLink110;
+    public LannoDex.TableParEmat tableParEmatLink110;
 
     /// <summary>
     /// The getter-only sum holders are never replaced here. The handlers write into their ilosc or
     /// wartosc members.
     /// </summary>
-    public virtual Model.Datailosc v_pom_SUMA_Koszt_I
+    public virtual LannoDex.Datailosc v_pom_SUMA_Koszt_I
     {
         get;
     }
 
-    public virtual Model.Datawartosc v_pom_SUMA_Koszt_W
+    public virtual LannoDex.Datawartosc v_pom_SUMA_Koszt_W
     {
         get;
     }
 
-    public virtual Model.Datailosc v_pom_SUMA_Przyc_I
+    public virtual LannoDex.Datailosc v_pom_SUMA_Przyc_I
     {
         get;
     }
 
-    public virtual Model.Datawartosc v_pom_SUMA_Przyc_W
+    public virtual LannoDex.Datawartosc v_pom_SUMA_Przyc_W
     {
         get;
     }
@@ -54,22 +54,22 @@ public partial class Bowse : Form
         set;
     }
 
-    public virtual Model.Datailosc v_Suma_Kosztow_I
+    public virtual LannoDex.Datailosc v_Suma_Kosztow_I
     {
         get;
     }
 
-    public virtual Model.Datawartosc v_Suma_Kosztow_W
+    public virtual LannoDex.Datawartosc v_Suma_Kosztow_W
     {
         get;
     }
 
-    public virtual Model.Datailosc v_Suma_Przych_I
+    public virtual LannoDex.Datailosc v_Suma_Przych_I
     {
         get;
     }
 
-    public virtual Model.Datawartosc v_Suam_Przych_W
+    public virtual LannoDex.Datawartosc v_Suam_Przych_W
     {
         get;
     }

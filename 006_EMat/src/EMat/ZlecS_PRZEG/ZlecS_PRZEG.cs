@@ -43,14 +43,14 @@ namespace EMat.ZlecS_PRZEG {
         /// Each table definition instance is created with the object, so these fields are never
         /// null at construction.
         /// </summary>
-        public Model.TableDefPrzegl tableDefPrzeglLink29 = new Model.TableDefPrzegl();
-        public Model.TableDefPrzegl tableDefPrzeglLink40 = new Model.TableDefPrzegl();
-        public Model.TableDefPrzegl tableDefPrzeglLink51 = new Model.TableDefPrzegl();
-        public Model.TableDefPrzegl tableDefPrzeglLink62 = new Model.TableDefPrzegl();
-        public Model.TableDefPrzegl tableDefPrzeglLink73 = new Model.TableDefPrzegl();
-        public Model.TableDefPrzegl tableDefPrzeglLink84 = new Model.TableDefPrzegl();
-        public Model.TablePrzegladarki tablePrzegladarkiLink94 = new Model.TablePrzegladarki();
-        public Model.TableDefPrzegl tableDefPrzeglLink102 = new Model.TableDefPrzegl();
+        public LannoDex.TableDefPrzegl tableDefPrzeglLink29 = new LannoDex.TableDefPrzegl();
+        public LannoDex.TableDefPrzegl tableDefPrzeglLink40 = new LannoDex.TableDefPrzegl();
+        public LannoDex.TableDefPrzegl tableDefPrzeglLink51 = new LannoDex.TableDefPrzegl();
+        public LannoDex.TableDefPrzegl tableDefPrzeglLink62 = new LannoDex.TableDefPrzegl();
+        public LannoDex.TableDefPrzegl tableDefPrzeglLink73 = new LannoDex.TableDefPrzegl();
+        public LannoDex.TableDefPrzegl tableDefPrzeglLink84 = new LannoDex.TableDefPrzegl();
+        public LannoDex.TablePrzegladarki tablePrzegladarkiLink94 = new LannoDex.TablePrzegladarki();
+        public LannoDex.TableDefPrzegl tableDefPrzeglLink102 = new LannoDex.TableDefPrzegl();
         /// <summary>
         /// The data engines start null and have no initializer here. They must be assigned before
         /// any use against their matching table.
@@ -83,18 +83,18 @@ namespace EMat.ZlecS_PRZEG {
         /// This field is read-only through P_Ident. Callers change the object's contents in place,
         /// and no dirty flag or event on this class follows such changes.
         /// </summary>
-        private Model.DataOperator data_P_Ident = new Model.DataOperator();
+        private LannoDex.DataOperator data_P_Ident = new LannoDex.DataOperator();
         public string field_P_Wszystkie = KMPRuntime.Lang.Language.ZeroStr("", format_P_Wszystkie);
         public bool isDirty_P_Wszystkie;
         /// <summary>
         /// Plant, order and cost-account records are exposed by reference through getter-only
         /// properties. Edits to their members bypass this class's change tracking.
         /// </summary>
-        private Model.DataSY_zakladu_Z data_P_Zak = new Model.DataSY_zakladu_Z();
-        private Model.DataZlecenie_Z data_P_Zlec = new Model.DataZlecenie_Z();
-        private Model.DataKonto_synt_ data_RET_MPK1 = new Model.DataKonto_synt_();
-        private Model.DataKonto_subs_ data_RET_MPK2 = new Model.DataKonto_subs_();
-        private Model.DataKonto_anal_ data_RET_MPK3 = new Model.DataKonto_anal_();
+        private LannoDex.DataSY_zakladu_Z data_P_Zak = new LannoDex.DataSY_zakladu_Z();
+        private LannoDex.DataZlecenie_Z data_P_Zlec = new LannoDex.DataZlecenie_Z();
+        private LannoDex.DataKonto_synt_ data_RET_MPK1 = new LannoDex.DataKonto_synt_();
+        private LannoDex.DataKonto_subs_ data_RET_MPK2 = new LannoDex.DataKonto_subs_();
+        private LannoDex.DataKonto_anal_ data_RET_MPK3 = new LannoDex.DataKonto_anal_();
         public bool field_P_Czy_slownik;
         public bool isDirty_P_Czy_slownik;
         public bool field_P_DEFINICJA;
@@ -103,19 +103,19 @@ namespace EMat.ZlecS_PRZEG {
         /// The year record is created once and never replaced, so every holder of the reference
         /// sees the same instance for the lifetime of this object.
         /// </summary>
-        private Model.DataRok data_v0_Rok = new Model.DataRok();
+        private LannoDex.DataRok data_v0_Rok = new LannoDex.DataRok();
         public string field_v_naglowek = KMPRuntime.Lang.Language.ZeroStr("", format_v_naglowek);
         public bool isDirty_v_naglowek;
-        private Model.DataNr_kolejny data_v_kol_od = new Model.DataNr_kolejny();
+        private LannoDex.DataNr_kolejny data_v_kol_od = new LannoDex.DataNr_kolejny();
         public int field_v_klucz;
         public bool isDirty_v_klucz;
         public bool field_v_modyfikacja;
         public bool isDirty_v_modyfikacja;
-        private Model.DataSY_zakladu_Z data_v_zakl = new Model.DataSY_zakladu_Z();
-        private Model.DataZlecenie_Z data_v_zlec = new Model.DataZlecenie_Z();
-        private Model.DataKonto_synt_ data_v_MPK1 = new Model.DataKonto_synt_();
-        private Model.DataKonto_subs_ data_v_MPK2 = new Model.DataKonto_subs_();
-        private Model.DataKonto_anal_ data_v_MPK3 = new Model.DataKonto_anal_();
+        private LannoDex.DataSY_zakladu_Z data_v_zakl = new LannoDex.DataSY_zakladu_Z();
+        private LannoDex.DataZlecenie_Z data_v_zlec = new LannoDex.DataZlecenie_Z();
+        private LannoDex.DataKonto_synt_ data_v_MPK1 = new LannoDex.DataKonto_synt_();
+        private LannoDex.DataKonto_subs_ data_v_MPK2 = new LannoDex.DataKonto_subs_();
+        private LannoDex.DataKonto_anal_ data_v_MPK3 = new LannoDex.DataKonto_anal_();
         public bool field_v_1_;
         public bool isDirty_v_1_;
         public bool field_v_2_;
@@ -214,7 +214,7 @@ namespace EMat.ZlecS_PRZEG {
         /// This property is getter-only. The operator record cannot be swapped, only modified in
         /// place.
         /// </summary>
-        public virtual Model.DataOperator P_Ident {
+        public virtual LannoDex.DataOperator P_Ident {
             get {
                 return data_P_Ident;
                }
@@ -243,12 +243,12 @@ namespace EMat.ZlecS_PRZEG {
                }
         }
  
-        public virtual Model.DataSY_zakladu_Z P_Zak {
+        public virtual LannoDex.DataSY_zakladu_Z P_Zak {
             get {
                 return data_P_Zak;
                }
         }
-        public virtual Model.DataZlecenie_Z P_Zlec {
+        public virtual LannoDex.DataZlecenie_Z P_Zlec {
             get {
                 return data_P_Zlec;
                }
@@ -257,17 +257,17 @@ namespace EMat.ZlecS_PRZEG {
         /// The three account levels are separate record types with separate instances. Filling one
         /// level does not clear or change the others.
         /// </summary>
-        public virtual Model.DataKonto_synt_ RET_MPK1 {
+        public virtual LannoDex.DataKonto_synt_ RET_MPK1 {
             get {
                 return data_RET_MPK1;
                }
         }
-        public virtual Model.DataKonto_subs_ RET_MPK2 {
+        public virtual LannoDex.DataKonto_subs_ RET_MPK2 {
             get {
                 return data_RET_MPK2;
                }
         }
-        public virtual Model.DataKonto_anal_ RET_MPK3 {
+        public virtual LannoDex.DataKonto_anal_ RET_MPK3 {
             get {
                 return data_RET_MPK3;
                }
@@ -342,7 +342,7 @@ namespace EMat.ZlecS_PRZEG {
  	            P_DEFINICJA = KMPRuntime.Lang.Language.ValBool(value,format_P_DEFINICJA);
             }
         }
-        public virtual Model.DataRok v0_Rok {
+        public virtual LannoDex.DataRok v0_Rok {
             get {
                 return data_v0_Rok;
                }
@@ -373,7 +373,7 @@ namespace EMat.ZlecS_PRZEG {
                }
         }
  
-        public virtual Model.DataNr_kolejny v_kol_od {
+        public virtual LannoDex.DataNr_kolejny v_kol_od {
             get {
                 return data_v_kol_od;
                }
@@ -450,27 +450,27 @@ namespace EMat.ZlecS_PRZEG {
         /// The v_ records are instances distinct from the P_ and RET_ records of the same types, so
         /// changes to one set are not seen in the other.
         /// </summary>
-        public virtual Model.DataSY_zakladu_Z v_zakl {
+        public virtual LannoDex.DataSY_zakladu_Z v_zakl {
             get {
                 return data_v_zakl;
                }
         }
-        public virtual Model.DataZlecenie_Z v_zlec {
+        public virtual LannoDex.DataZlecenie_Z v_zlec {
             get {
                 return data_v_zlec;
                }
         }
-        public virtual Model.DataKonto_synt_ v_MPK1 {
+        public virtual LannoDex.DataKonto_synt_ v_MPK1 {
             get {
                 return data_v_MPK1;
                }
         }
-        public virtual Model.DataKonto_subs_ v_MPK2 {
+        public virtual LannoDex.DataKonto_subs_ v_MPK2 {
             get {
                 return data_v_MPK2;
                }
         }
-        public virtual Model.DataKonto_anal_ v_MPK3 {
+        public virtual LannoDex.DataKonto_anal_ v_MPK3 {
             get {
                 return data_v_MPK3;
                }

@@ -26,9 +26,9 @@ namespace EMat.iDefinicja_DR_PR
 		public bool isDirty_v_Jest_SYMBOL;
 		[ParentProgram(false, true)]
 		public BROWS_1 parent;
-		public Model.TableDef_pol_DRUK tableDef_pol_DRUKLink2;
+		public LannoDex.TableDef_pol_DRUK tableDef_pol_DRUKLink2;
 		private DataEngine DataSource2tableDef_pol_DRUK;
-		public Model.TableDef_gl_DRUK tableDef_gl_DRUKLink8;
+		public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUKLink8;
 		private DataEngine DataSource8tableDef_gl_DRUK;
 		public IiDefinicja_ATRYBOTOW_PR ProgiDefinicja_ATRYBOTOW_PR;
 		
@@ -42,16 +42,16 @@ namespace EMat.iDefinicja_DR_PR
 		public string field_v_Warunek = Language.ZeroStr("", format_v_Warunek);
 		public Warunek()
 		{
-			tableDef_pol_DRUKLink2 = new Model.TableDef_pol_DRUK();
-			tableDef_gl_DRUKLink8 = new Model.TableDef_gl_DRUK();
+			tableDef_pol_DRUKLink2 = new LannoDex.TableDef_pol_DRUK();
+			tableDef_gl_DRUKLink8 = new LannoDex.TableDef_gl_DRUK();
 			this.InitializeComponent();
 			this.RegisterFields();
 		}
 		
 		public Warunek(BROWS_1 parentControl)
 		{
-			tableDef_pol_DRUKLink2 = new Model.TableDef_pol_DRUK();
-			tableDef_gl_DRUKLink8 = new Model.TableDef_gl_DRUK();
+			tableDef_pol_DRUKLink2 = new LannoDex.TableDef_pol_DRUK();
+			tableDef_gl_DRUKLink8 = new LannoDex.TableDef_gl_DRUK();
 			this.InitializeComponent();
 			this.parent = parentControl;
 			this.RegisterFields();

@@ -7,7 +7,7 @@ namespace EMat.iDefinicja_struktury_PR {
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using EMat.Main_Program;
-    using Model;
+    using LannoDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

@@ -898,7 +898,7 @@ namespace EMat.iLicencja_PR {
         
         private KMPRuntime.Database.DataEngine DataSource25tableLicencja_PAR;
         
-        public Model.TableLicencja_PAR tableLicencja_PARLink25 = new Model.TableLicencja_PAR();
+        public LannoDex.TableLicencja_PAR tableLicencja_PARLink25 = new LannoDex.TableLicencja_PAR();
         
         public AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
         

@@ -17,8 +17,8 @@ public string field_P_Operator = Language.ZeroStr("", format_P_Operator);
 public bool isDirty_P_Operator;
 public bool field_v_Modyfikacja;
 public bool isDirty_v_Modyfikacja;
-		private Model.DataKrotki_plik data_POCZ_Nazwa = new Model.DataKrotki_plik();
-		private Model.DataData data_POCZ_Data = new Model.DataData();
+		private LannoDex.DataKrotki_plik data_POCZ_Nazwa = new LannoDex.DataKrotki_plik();
+		private LannoDex.DataData data_POCZ_Data = new LannoDex.DataData();
 public int field_POCZ_Indeks;
 public bool isDirty_POCZ_Indeks;
 		public Przegladanie()
@@ -110,11 +110,11 @@ public bool isDirty_POCZ_Indeks;
 			get { return Language.Str(POCZ_Indeks, format_POCZ_Indeks); }
 			set { POCZ_Indeks = Language.ValInt(value, format_POCZ_Indeks); }
 		}
-		public virtual Model.DataKrotki_plik POCZ_Nazwa
+		public virtual LannoDex.DataKrotki_plik POCZ_Nazwa
 		{
 			get { return data_POCZ_Nazwa; }
 		}
-		public virtual Model.DataData POCZ_Data
+		public virtual LannoDex.DataData POCZ_Data
 		{
 			get { return data_POCZ_Data; }
 		}

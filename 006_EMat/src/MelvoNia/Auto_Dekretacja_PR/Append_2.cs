@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using MelvoNia;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.Auto_Dekretacja_PR;
 
 namespace MelvoNia.Auto_Dekretacja_PR

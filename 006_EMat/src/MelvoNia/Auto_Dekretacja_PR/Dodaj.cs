@@ -6,12 +6,12 @@ namespace MelvoNia.Auto_Dekretacja_PR
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using KMPRuntime.UI;
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 	using KMPRuntime.Attribute;
-	using MelvoNia.Model;
+	using LannoDex;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using MelvoNia.Main_Program;
+	using EMat.Main_Program;
 	
 	public class Dodaj : System.Windows.Forms.UserControl
 	{
@@ -90,9 +90,9 @@ namespace MelvoNia.Auto_Dekretacja_PR
 			}
 		}
 		
-		private MelvoNia.Model.DataRD_Dokumentu_P data_v_RD_Dok = new MelvoNia.Model.DataRD_Dokumentu_P();
+		private LannoDex.DataRD_Dokumentu_P data_v_RD_Dok = new LannoDex.DataRD_Dokumentu_P();
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataRD_Dokumentu_P v_RD_Dok {
+		public virtual LannoDex.DataRD_Dokumentu_P v_RD_Dok {
 			get { return data_v_RD_Dok; }
 		}
 		
@@ -446,7 +446,7 @@ namespace MelvoNia.Auto_Dekretacja_PR
 							}
 							if(ProgAuto_dekrety_F5 != null)
 								ProgAuto_dekrety_F5.Terminate();
-							ProgAuto_dekrety_F5 = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IAuto_dekrety_F5>(this);
+							ProgAuto_dekrety_F5 = ClassRepository.Repository.Provide<EMat.AllPrograms.IAuto_dekrety_F5>(this);
 							ProgAuto_dekrety_F5.Run(v_Symbol);
 							v_Symbol = ProgAuto_dekrety_F5.RET_Symbol_AutoDek;
 							ProcessKeys(true);
@@ -811,7 +811,7 @@ namespace MelvoNia.Auto_Dekretacja_PR
 		[ParentProgram(false,true)] public Auto_Dekretacja parent;
 		public Append_2 TaskAppend_2;
 		public Czy_jest_ TaskCzy_jest_;
-		public MelvoNia.AllPrograms.IAuto_dekrety_F5 ProgAuto_dekrety_F5;
+		public EMat.AllPrograms.IAuto_dekrety_F5 ProgAuto_dekrety_F5;
 		private IContainer components;
 		public KMPRuntime.UI.TextEditor Editv_Symbol;
 		public KMPRuntime.UI.TextEditor Editv_Nazwa;

@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Auto_Dekretacja_PR
 {

@@ -7,8 +7,8 @@ using KMPRuntime.Files;
 using KMPRuntime.Lang;
 using KMPRuntime.Menu;
 using KMPRuntime.Report;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using View = KMPRuntime.Flow.View;
 
 

@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Task;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.Auto_Dekretacja_PR {
 public class Rodzaj_ITable : System.Windows.Forms.UserControl {
 
@@ -17,7 +17,7 @@ public class Rodzaj_ITable : System.Windows.Forms.UserControl {
   public bool field_v_Czy_sa_rek_I = false;
   public bool isDirty_v_Czy_sa_rek_I = false;
 
-  public MelvoNia.Model.TableDEF_Auto_Dek_ tableDEF_Auto_Dek_ = new MelvoNia.Model.TableDEF_Auto_Dek_();
+  public LannoDex.TableDEF_Auto_Dek_ tableDEF_Auto_Dek_ = new LannoDex.TableDEF_Auto_Dek_();
 
   public bool dbInit = true;
 
@@ -177,7 +177,7 @@ public class Rodzaj_ITable : System.Windows.Forms.UserControl {
     // re-bound only then.
     if (this.dbInit) {
       TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
-      tableDEF_Auto_Dek_ = new MelvoNia.Model.TableDEF_Auto_Dek_();
+      tableDEF_Auto_Dek_ = new LannoDex.TableDEF_Auto_Dek_();
       this.DataSourcetableDEF_Auto_Dek_ = null;
       this.DataSourcetableDEF_Auto_Dek_ = parentTask.DataSourcetableDEF_Auto_Dek_;
       this.dbInit = false;

@@ -7,8 +7,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Grid;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.Auto_Dekretacja_PR
 {

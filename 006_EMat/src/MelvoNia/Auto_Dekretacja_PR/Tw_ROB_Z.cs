@@ -7,7 +7,7 @@ namespace MelvoNia.Auto_Dekretacja_PR
 	using System.Drawing;
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
-	using MelvoNia.Model;
+	using LannoDex;
 	public class Tw_ROB_Z
 	{
 		#region Variables Region
@@ -78,7 +78,7 @@ namespace MelvoNia.Auto_Dekretacja_PR
 		/// <summary>
 		/// Database table handle for 'Tabela_VAT'
 		/// </summary>
-		public MelvoNia.Model.TableTabela_VAT tableTabela_VAT = new MelvoNia.Model.TableTabela_VAT();
+		public LannoDex.TableTabela_VAT tableTabela_VAT = new LannoDex.TableTabela_VAT();
 
 		/// <summary>
 		/// Field 'v-Gorna'

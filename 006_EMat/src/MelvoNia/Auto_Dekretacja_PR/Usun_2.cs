@@ -7,8 +7,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Grid;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Auto_Dekretacja_PR
 {

@@ -9,9 +9,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using MelvoNia.Main_Program;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.Def_kompletow_SL_PRF5
 {

@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Def_kompletow_SL_PRF5
 {

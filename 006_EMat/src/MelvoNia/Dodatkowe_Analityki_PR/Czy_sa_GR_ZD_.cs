@@ -5,10 +5,10 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.All_Classes;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 
 namespace MelvoNia.Dodatkowe_Analityki_PR
 {

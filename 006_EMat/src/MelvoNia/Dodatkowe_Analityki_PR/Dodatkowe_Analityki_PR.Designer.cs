@@ -10,7 +10,7 @@ using KMPRuntime.UI;
 
 namespace MelvoNia.Dodatkowe_Analityki_PR
 {
-    public partial class Dodatkowe_Analityki_PR : System.Windows.Forms.Form, MelvoNia.AllPrograms.IDodatkowe_Analityki_PR
+    public partial class Dodatkowe_Analityki_PR : System.Windows.Forms.Form, EMat.AllPrograms.IDodatkowe_Analityki_PR
     {
 		protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
 		{

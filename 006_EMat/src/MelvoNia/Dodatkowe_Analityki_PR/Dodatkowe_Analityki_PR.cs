@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Auth;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.CommonFunctions;
 using MelvoNia.Dodatkowe_Sprawdzenie_PR;
 using MelvoNia.Dodatkowe_Sprw_PR;
@@ -21,11 +21,11 @@ using MelvoNia.TPK_PR;
 using MelvoNia.Zapisz_START_pozycja_menu_PR;
 using MelvoNia.Zapisz_STOP_pozycja_menu_PR;
 using MelvoNia;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Dodatkowe_Analityki_PR
 {
-	public partial class Dodatkowe_Analityki_PR : System.Windows.Forms.Form, MelvoNia.AllPrograms.IDodatkowe_Analityki_PR
+	public partial class Dodatkowe_Analityki_PR : System.Windows.Forms.Form, EMat.AllPrograms.IDodatkowe_Analityki_PR
 	{
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
@@ -34,10 +34,10 @@ namespace MelvoNia.Dodatkowe_Analityki_PR
 		private const string format_P_Czy_z_TPK_ = "X";
 		public bool isDirty_P_TP_Pola;
 		private const string format_P_TP_Pola = "#";
-		public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink22 = new MelvoNia.Model.ViewMagicTPK();
-		public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink27 = new MelvoNia.Model.ViewMagicTPK();
-		public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink33 = new MelvoNia.Model.ViewMagicTPK();
-		public MelvoNia.Model.TableParametry_FK tableParametry_FKLink48 = new MelvoNia.Model.TableParametry_FK();
+		public LannoDex.ViewMagicTPK viewMagicTPKLink22 = new LannoDex.ViewMagicTPK();
+		public LannoDex.ViewMagicTPK viewMagicTPKLink27 = new LannoDex.ViewMagicTPK();
+		public LannoDex.ViewMagicTPK viewMagicTPKLink33 = new LannoDex.ViewMagicTPK();
+		public LannoDex.TableParametry_FK tableParametry_FKLink48 = new LannoDex.TableParametry_FK();
 		public bool isDirty_v_POM_pole;
 		private const string format_v_POM_pole = "X";
 		public bool field_v_MAM_synt;
@@ -63,16 +63,16 @@ namespace MelvoNia.Dodatkowe_Analityki_PR
 		private DataEngine DataSource48tableParametry_FK;
 		public Sprawdzenie TaskSprawdzenie;
 		public Sprw TaskSprw;
-		public MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
-		public MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
-		public MelvoNia.AllPrograms.ITpk_WYBOR_UNIVERS_F5 ProgTpk_WYBOR_UNIVERS_F5;
-		public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
-		public MelvoNia.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
+		public EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
+		public EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
+		public EMat.AllPrograms.ITpk_WYBOR_UNIVERS_F5 ProgTpk_WYBOR_UNIVERS_F5;
+		public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+		public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
 		public string field_P_TP_Pola = Language.ZeroStr("", format_P_TP_Pola);
 		public string[] range_P_TP_Pola = new string[] { "1 Syntetyka", "2 SubSyntetyka", "3 Analityka" };
-		private MelvoNia.Model.DataKonto_synt_ data_P_synt = new MelvoNia.Model.DataKonto_synt_();
-		private MelvoNia.Model.DataKonto_subs_ data_P_subs = new MelvoNia.Model.DataKonto_subs_();
-		private MelvoNia.Model.DataKonto_anal_ data_P_anal = new MelvoNia.Model.DataKonto_anal_();
+		private LannoDex.DataKonto_synt_ data_P_synt = new LannoDex.DataKonto_synt_();
+		private LannoDex.DataKonto_subs_ data_P_subs = new LannoDex.DataKonto_subs_();
+		private LannoDex.DataKonto_anal_ data_P_anal = new LannoDex.DataKonto_anal_();
 		public string field_v_POM_pole = Language.ZeroStr("", format_v_POM_pole);
 		private System.EventHandler handlerUpdate_P_Czy_z_TPK_;
 		private System.EventHandler handlerUpdate_P_TP_Pola;
@@ -182,7 +182,7 @@ namespace MelvoNia.Dodatkowe_Analityki_PR
 		/// Field P-synt (flow structure - subflow) accessor.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataKonto_synt_ P_synt
+		public virtual LannoDex.DataKonto_synt_ P_synt
 		{
 			get
 			{
@@ -193,7 +193,7 @@ namespace MelvoNia.Dodatkowe_Analityki_PR
 		/// Field P-subs (flow structure - subflow) accessor.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataKonto_subs_ P_subs
+		public virtual LannoDex.DataKonto_subs_ P_subs
 		{
 			get
 			{
@@ -204,7 +204,7 @@ namespace MelvoNia.Dodatkowe_Analityki_PR
 		/// Field P-anal (flow structure - subflow) accessor.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataKonto_anal_ P_anal
+		public virtual LannoDex.DataKonto_anal_ P_anal
 		{
 			get
 			{
@@ -803,11 +803,11 @@ namespace MelvoNia.Dodatkowe_Analityki_PR
 			executionControl.BindControls = false;
 			// Program start is recorded before anything else. TaskFinalize records the stop with
 			// the matching program.
-			ProgiZapisz_START_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
+			ProgiZapisz_START_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
 			ProgiZapisz_START_pozycja_menu_PR.Run();
 			ProcessKeys(true);
 			// The monitor flag comes from the FKM_KODODU access right of the logged user.
-			v_Czy_MONITOR = Users.HasRight(MelvoNia.Const.AccessRights.FKM_KODODU);
+			v_Czy_MONITOR = Users.HasRight(EMat.Const.AccessRights.FKM_KODODU);
 			// A level that is a single space defaults to "1". The radio panel, the enabled boxes
 			// and the picker letter then all start at the synthetic level.
 			if (Strings.StrEquals(P_TP_Pola, " "))
@@ -822,7 +822,7 @@ namespace MelvoNia.Dodatkowe_Analityki_PR
 			// The active flag makes the stop record run only once, whether Terminate or another
 			// caller gets here first.
 			if (!executionControl.IsActive) return;
-			ProgiZapisz_STOP_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
+			ProgiZapisz_STOP_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
 			ProgiZapisz_STOP_pozycja_menu_PR.Run();
 			ProcessKeys(true);
 			executionControl.IsActive = false;
@@ -1282,7 +1282,7 @@ namespace MelvoNia.Dodatkowe_Analityki_PR
 									if (!(EditP_synt_Konto_synt_.ReadOnly))
 										if (EditP_synt_Konto_synt_.IsUserModified)
 											P_synt.Konto_synt_ = (int)(EditP_synt_Konto_synt_.Value);
-							ProgTpk_WYBOR_UNIVERS_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
+							ProgTpk_WYBOR_UNIVERS_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
 							// The picker gets the current three account numbers and a level
 							// letter. P_TP_Pola "1" sends "C", "2" sends "B", and any other value,
 							// "3" included, sends "A".
@@ -1307,7 +1307,7 @@ namespace MelvoNia.Dodatkowe_Analityki_PR
 									if (!(EditP_subs_Konto_subs_.ReadOnly))
 										if (EditP_subs_Konto_subs_.IsUserModified)
 											P_subs.Konto_subs_ = (int)(EditP_subs_Konto_subs_.Value);
-							ProgTpk_WYBOR_UNIVERS_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
+							ProgTpk_WYBOR_UNIVERS_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
 							ProgTpk_WYBOR_UNIVERS_F5.Run(P_synt.Konto_synt_, P_subs.Konto_subs_, P_anal.Konto_anal_, Strings.StrEquals(P_TP_Pola, "1") ? "C" : Strings.StrEquals(P_TP_Pola, "2") ? "B" : "A");
 							P_synt.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
 							P_subs.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
@@ -1326,7 +1326,7 @@ namespace MelvoNia.Dodatkowe_Analityki_PR
 									if (!(EditP_anal_Konto_anal_.ReadOnly))
 										if (EditP_anal_Konto_anal_.IsUserModified)
 											P_anal.Konto_anal_ = (int)(EditP_anal_Konto_anal_.Value);
-							ProgTpk_WYBOR_UNIVERS_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
+							ProgTpk_WYBOR_UNIVERS_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
 							ProgTpk_WYBOR_UNIVERS_F5.Run(P_synt.Konto_synt_, P_subs.Konto_subs_, P_anal.Konto_anal_, Strings.StrEquals(P_TP_Pola, "1") ? "C" : Strings.StrEquals(P_TP_Pola, "2") ? "B" : "A");
 							P_synt.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
 							P_subs.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;

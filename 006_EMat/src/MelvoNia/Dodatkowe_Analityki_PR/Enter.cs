@@ -4,8 +4,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.Dodatkowe_Analityki_PR
 {

@@ -12,7 +12,7 @@ using KMPRuntime.Lang.Math;
 using KMPRuntime.Report;
 using KMPRuntime.Server;
 using KMPRuntime.Users;
-using MelvoNia.Model;
+using LannoDex;
 
 
 

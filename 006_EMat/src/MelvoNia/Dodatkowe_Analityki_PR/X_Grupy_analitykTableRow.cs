@@ -12,8 +12,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using KMPRuntime;
 
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.Dodatkowe_Analityki_PR
 {

@@ -29,7 +29,7 @@ namespace MelvoNia.Dysp_kompletacji_wersja_PR {
         [ParentProgram(false, true)]
         public Chemia parent = null;
 
-        public MelvoNia.Model.TableROB_OZT_NowyOgolnyZTypem tableROB_OZT_NowyOgolnyZTypem = new MelvoNia.Model.TableROB_OZT_NowyOgolnyZTypem();
+        public LannoDex.TableROB_OZT_NowyOgolnyZTypem tableROB_OZT_NowyOgolnyZTypem = new LannoDex.TableROB_OZT_NowyOgolnyZTypem();
 
         public DataEngine DataSourcetableROB_OZT_NowyOgolnyZTypem = null;
 
@@ -151,7 +151,7 @@ namespace MelvoNia.Dysp_kompletacji_wersja_PR {
             // Handlers must be detached before the table object is replaced. Detaching later would
             // target the new instance and leave BindControls attached to the old one.
             UnregisterUpdateHandlers();
-            tableROB_OZT_NowyOgolnyZTypem = new MelvoNia.Model.TableROB_OZT_NowyOgolnyZTypem();
+            tableROB_OZT_NowyOgolnyZTypem = new LannoDex.TableROB_OZT_NowyOgolnyZTypem();
             field_v_Koniec = Language.ZeroStr("", format_v_Koniec);
             DataSourcetableROB_OZT_NowyOgolnyZTypem = null;
             ResetDirty();

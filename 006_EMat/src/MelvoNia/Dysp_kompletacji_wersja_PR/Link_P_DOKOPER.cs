@@ -8,8 +8,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.Dysp_kompletacji_wersja_PR
 {

@@ -6,10 +6,10 @@ public class Link_R_DOKOPER
     [KMPRuntime.Attribute.ParentProgram(false, true)]
     public MelvoNia.Dysp_kompletacji_wersja_PR.Dysp_kompletacji_wersja_PR parent;
     private KMPRuntime.Database.DataEngine DataSource0tableDokoper = null;
-    public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5 = null;
-    public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK = null;
-    public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika = null;
-    public MelvoNia.Model.TableDokoper tableDokoperLink0 = new MelvoNia.Model.TableDokoper();
+    public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5 = null;
+    public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK = null;
+    public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika = null;
+    public LannoDex.TableDokoper tableDokoperLink0 = new LannoDex.TableDokoper();
     /// <summary>
     /// Without a parent, DataInitialize and RowFinalize would fail on their first parent field
     /// access; use Provide or the parent constructor.

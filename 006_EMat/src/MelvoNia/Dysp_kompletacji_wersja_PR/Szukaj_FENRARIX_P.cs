@@ -8,8 +8,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Reports;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using MelvoNia.Dysp_kompletacji_wersja_PR;
 
 namespace MelvoNia.Dysp_kompletacji_wersja_PR
@@ -38,7 +38,7 @@ namespace MelvoNia.Dysp_kompletacji_wersja_PR
 
         private EventHandler handler_v_jest;
 
-        public MelvoNia.Model.TableFenrarix tableFenrarix = new Model.TableFenrarix();
+        public LannoDex.TableFenrarix tableFenrarix = new LannoDex.TableFenrarix();
         
         public Szukaj_FENRARIX_P()
         {

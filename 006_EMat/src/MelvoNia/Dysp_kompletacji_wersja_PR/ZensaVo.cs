@@ -14,7 +14,7 @@ using KMPRuntime.Sql;
 using KMPRuntime.Type;
 using KMPRuntime.View;
 
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.Dysp_kompletacji_wersja_PR
 {
 	///<summary> Wymagaj eliminacji wszystkich dotychczasowych rezerwacji</summary>

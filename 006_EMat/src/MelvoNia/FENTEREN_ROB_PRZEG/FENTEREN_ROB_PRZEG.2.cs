@@ -1,6 +1,6 @@
 using System;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.FENTEREN_ROB_PRZEG
 {

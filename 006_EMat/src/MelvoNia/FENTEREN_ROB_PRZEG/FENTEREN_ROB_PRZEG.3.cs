@@ -3,8 +3,8 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.FENTEREN_ROB_PRZEG
 {

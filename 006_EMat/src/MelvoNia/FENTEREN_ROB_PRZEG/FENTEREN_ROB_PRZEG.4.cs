@@ -3,11 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.FENTEREN_ROB_PRZEG
 {
-	public partial class FENTEREN_ROB_PRZEG : MelvoNia.AllPrograms.IKAIM_ROB_PRZEG
+	public partial class FENTEREN_ROB_PRZEG : EMat.AllPrograms.IKAIM_ROB_PRZEG
 	{
 		private void Update_v_zamr_(object sender, EventArgs e)
 		{

@@ -1,7 +1,7 @@
 using System;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 
 namespace MelvoNia.FENTEREN_ROB_PRZEG

@@ -23,7 +23,7 @@ namespace MelvoNia.GR_Podzialu_kontrahentow_PR
     [KMPRuntime.Attribute.ParentProgram(false, true)]
     public MelvoNia.GR_Podzialu_kontrahentow_PR.Dod_Mod parent;
     private DataEngine DataSource0tableGR_Podz_kontrahenta;
-    public MelvoNia.Model.TableGR_Podz_kontrahenta tableGR_Podz_kontrahentaLink0 = new MelvoNia.Model.TableGR_Podz_kontrahenta();
+    public LannoDex.TableGR_Podz_kontrahenta tableGR_Podz_kontrahentaLink0 = new LannoDex.TableGR_Podz_kontrahenta();
     public Link_MOD_()
     {
       RegisterFields();

@@ -8,8 +8,8 @@ namespace MelvoNia.Grupowanie_indeksow_PR {
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Model;
+    using EMat.AllPrograms;
+    using LannoDex;
 
     public partial class Grupowanie_indeksow_PR : Form {
 

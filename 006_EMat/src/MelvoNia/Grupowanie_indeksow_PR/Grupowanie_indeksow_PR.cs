@@ -15,9 +15,9 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
-using MelvoNia.Main_Program;
+using EMat.AllPrograms;
+using LannoDex;
+using EMat.Main_Program;
 
 namespace MelvoNia.Grupowanie_indeksow_PR
 {
@@ -456,7 +456,7 @@ public partial class Grupowanie_indeksow_PR : Form, IGrupowanie_indeksow_PR
         // Nothing is written unless v_bylo_ok is true. That flag is exposed to the field stack as
         // "v-bylo ok".
         if (v_bylo_ok) {
-        ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+        ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
         ProgiTN_decyzja.Run("Program wymieni grupę w Fenteren,Fenrarix i Kawyp&Czy mam wykonać ?", v_POM_Log, false);
 
         // The dialog's answer replaces v_POM_Log, which also served as the default answer passed
@@ -485,7 +485,7 @@ public partial class Grupowanie_indeksow_PR : Form, IGrupowanie_indeksow_PR
         ProcessKeys (true);;
         };
         if (!v_ESC){
-        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
         ProgiKomunikat_Plus_zabezp_.Run("Procedura wykonana poprawnie !!!");
 
         ProcessKeys(true);;
@@ -493,7 +493,7 @@ public partial class Grupowanie_indeksow_PR : Form, IGrupowanie_indeksow_PR
         // An interrupted run leaves some files updated and others not. The message asks the user
         // to repeat the run with the same range and group, or to restore the three files.
         if (v_ESC){
-        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
         ProgiKomunikat_Plus_zabezp_.Run("Zatrzymano klawiszem ESC !!! Zbiory mogą być niespójne&proszę wykonać procedurę jeszcze raz z takimi samymi&parametrami lub odtworzyć bazy fenteren,fenrarix,kawyp z kopii");
 
         ProcessKeys(true);;
@@ -539,7 +539,7 @@ public partial class Grupowanie_indeksow_PR : Form, IGrupowanie_indeksow_PR
         {
         // Anuluj acts as if Esc were pressed, so the Esc checks in PerformGUI let the user leave
         // blank fields.
-        ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNacisnij_klawisz>(this);
+        ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
         ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
         ProcessKeys(true);;
         ProcessKeys (true);;
@@ -776,7 +776,7 @@ public partial class Grupowanie_indeksow_PR : Form, IGrupowanie_indeksow_PR
         		{ EventCustomActivationUser_Action_1();		eventKey = null; }
 		// Each handler sets eventKey to null after use, so later checks and the send-back at the
 		// end skip a key that was already handled.
-		if(MelvoNia.Main_Program.Main_Program.This.ProcessKeys(eventKey, this)) eventKey = null;
+		if(EMat.Main_Program.Main_Program.This.ProcessKeys(eventKey, this)) eventKey = null;
 	    	if (Keyboard.IsEventKey(eventKey, EventDefs.EventClose))	{ Terminate();	eventKey = null; }
 	    	if (Keyboard.IsEventKey(eventKey, EventDefs.EventCancel))
 		{
@@ -796,7 +796,7 @@ public partial class Grupowanie_indeksow_PR : Form, IGrupowanie_indeksow_PR
 				// the user typed. Writing the returned code raises Update_v_OD_Fenvivo, which
 				// reloads the item name.
 				if(executionControl.BindControls) if(Editv_OD_Fenvivo_SY_asortymentu_Z.Enabled) if(!Editv_OD_Fenvivo_SY_asortymentu_Z.ReadOnly) if(Editv_OD_Fenvivo_SY_asortymentu_Z.IsUserModified) v_OD_Fenvivo.SY_asortymentu_Z = Editv_OD_Fenvivo_SY_asortymentu_Z.Text;
-	            		ProgKartoteka_asortymentowa_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IKartoteka_asortymentowa_F5_NEW>(this);
+	            		ProgKartoteka_asortymentowa_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_asortymentowa_F5_NEW>(this);
 	            		ProgKartoteka_asortymentowa_F5_NEW.Run("", v_OD_Fenvivo.SY_asortymentu_Z, 0, true);
 	            		// The lookup's return value replaces the code even if the user picked
 	            		// nothing there.
@@ -809,7 +809,7 @@ public partial class Grupowanie_indeksow_PR : Form, IGrupowanie_indeksow_PR
         		if(eventKey != null)
             		{
 				if(executionControl.BindControls) if(Editv_DO_Fenvivo_SY_asortymentu_Z.Enabled) if(!Editv_DO_Fenvivo_SY_asortymentu_Z.ReadOnly) if(Editv_DO_Fenvivo_SY_asortymentu_Z.IsUserModified) v_DO_Fenvivo.SY_asortymentu_Z = Editv_DO_Fenvivo_SY_asortymentu_Z.Text;
-	            		ProgKartoteka_asortymentowa_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IKartoteka_asortymentowa_F5_NEW>(this);
+	            		ProgKartoteka_asortymentowa_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_asortymentowa_F5_NEW>(this);
 	            		ProgKartoteka_asortymentowa_F5_NEW.Run("", v_DO_Fenvivo.SY_asortymentu_Z, 0, true);
 	            		v_DO_Fenvivo.SY_asortymentu_Z = ProgKartoteka_asortymentowa_F5_NEW.RET_FenviVo.SY_asortymentu_Z;
 				ProcessKeys (true);
@@ -820,7 +820,7 @@ public partial class Grupowanie_indeksow_PR : Form, IGrupowanie_indeksow_PR
         		if(eventKey != null)
             		{
 				if(executionControl.BindControls) if(Editv_Grupa_SY_GR_asortymentu_Z.Enabled) if(!Editv_Grupa_SY_GR_asortymentu_Z.ReadOnly) if(Editv_Grupa_SY_GR_asortymentu_Z.IsUserModified) v_Grupa.SY_GR_asortymentu_Z = Editv_Grupa_SY_GR_asortymentu_Z.Text;
-	            		ProgGrupy_asortymentow_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IGrupy_asortymentow_SL>(this);
+	            		ProgGrupy_asortymentow_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IGrupy_asortymentow_SL>(this);
 	            		ProgGrupy_asortymentow_SL.Run(v_Grupa.SY_GR_asortymentu_Z, true);
 	            		// The returned symbol raises Update_v_Grupa, which re-runs the dictionary
 	            		// check and updates v_Jest_grupa.

@@ -11,10 +11,10 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
-using MelvoNia.Const;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
+using EMat.Const;
+using LannoDex;
+using EMat.AllPrograms;
+using EMat.Main_Program;
 namespace MelvoNia.Grupy_analityk_PR
 {
 	/// <summary>

@@ -1,8 +1,8 @@
-using MelvoNia.AllPrograms;
-using MelvoNia.Const;
+using EMat.AllPrograms;
+using EMat.Const;
 using MelvoNia.Grupy_sald_PRF5;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

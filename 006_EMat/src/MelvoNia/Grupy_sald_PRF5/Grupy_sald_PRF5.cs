@@ -10,8 +10,8 @@ namespace MelvoNia.Grupy_sald_PRF5 {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Input;
 	using KMPRuntime.Output;
-	using Const = MelvoNia.Const;
-	using MelvoNia.AllPrograms;
+	using Const = EMat.Const;
+	using EMat.AllPrograms;
 	///<summary>
 	///Model name Grupy_sald_PRF5
     ///Class Grupy_sald_PRF5

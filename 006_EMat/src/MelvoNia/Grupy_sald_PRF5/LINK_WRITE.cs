@@ -9,8 +9,8 @@ public class LINK_WRITE
   public KMPRuntime.Lang.FieldStack reflect;
   [KMPRuntime.Attribute.ParentProgram(false, true)] public DodajModyfik_ parent;
   private KMPRuntime.Database.DataEngine DataSource0tableGrupy_sald;
-  public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-  public MelvoNia.Model.TableGrupy_sald tableGrupy_saldLink0 = new MelvoNia.Model.TableGrupy_sald ();
+  public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+  public LannoDex.TableGrupy_sald tableGrupy_saldLink0 = new LannoDex.TableGrupy_sald ();
 
   public LINK_WRITE ()
   {

@@ -85,7 +85,7 @@ public partial class BrowsTable_1 : UserControl {
     public DataEngine DataSourcetableZmiana_StKosztow;
     
     // This variable allows initialization of table in constructors of child programs.
-    public MelvoNia.Model.TableZmiana_StKosztow tableZmiana_StKosztow = new MelvoNia.Model.TableZmiana_StKosztow();
+    public LannoDex.TableZmiana_StKosztow tableZmiana_StKosztow = new LannoDex.TableZmiana_StKosztow();
     public bool dbInit = true;
     private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
     
@@ -885,7 +885,7 @@ public partial class BrowsTable_1 : UserControl {
         // MelvoNia.Brows.$
         if (dbInit) {
             TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-            tableZmiana_StKosztow = new MelvoNia.Model.TableZmiana_StKosztow();
+            tableZmiana_StKosztow = new LannoDex.TableZmiana_StKosztow();
             DataSourcetableZmiana_StKosztow = null;
             DataSourcetableZmiana_StKosztow = parentTask.DataSourcetableZmiana_StKosztow;
             dbInit = false;

@@ -7,12 +7,12 @@ namespace MelvoNia.Monitor_anulowanych_zlecen_PR
     using System.Drawing;
     using System.Windows.Forms;
     using KMPRuntime.Database;
-    using MelvoNia.Main_Program;
+    using EMat.Main_Program;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using MelvoNia.Model;
-    using MelvoNia.AllPrograms;
+    using LannoDex;
+    using EMat.AllPrograms;
     using KMPRuntime.Attribute;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
@@ -27,7 +27,7 @@ namespace MelvoNia.Monitor_anulowanych_zlecen_PR
         public FieldStack reflect;
         public bool field_P_Czy_wracac_ ;
         public bool isDirty_P_Czy_wracac_;
-        public MelvoNia.Model.TableZmiana_StKosztowWydz tableZmiana_StKosztowWydz = new MelvoNia.Model.TableZmiana_StKosztowWydz();
+        public LannoDex.TableZmiana_StKosztowWydz tableZmiana_StKosztowWydz = new LannoDex.TableZmiana_StKosztowWydz();
         public bool field_v_Enable_Wydzial ;
         public bool isDirty_v_Enable_Wydzial;
         private const string format_P_Czy_wracac_ = "X";
@@ -284,7 +284,7 @@ namespace MelvoNia.Monitor_anulowanych_zlecen_PR
             // form init variables begin
 			UnregisterUpdateHandlers();
         	
-            tableZmiana_StKosztowWydz = new MelvoNia.Model.TableZmiana_StKosztowWydz();
+            tableZmiana_StKosztowWydz = new LannoDex.TableZmiana_StKosztowWydz();
 			// The backing fields are written directly, so no update events fire and no dirty flags
 			// are set during the reset.
 			field_P_Czy_wracac_ = false;
@@ -699,7 +699,7 @@ namespace MelvoNia.Monitor_anulowanych_zlecen_PR
 	        }
 			// The main program sees the key before this screen's own close, cancel, navigation and
 			// edit events, and it can take the key away from them.
-			if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this) )
+			if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this) )
 			{
 				key = null;
 			}

@@ -185,7 +185,7 @@ namespace MelvoNia.Monitor_anulowanych_zlecen_PR
     public TableHandler tableHandler;
     private int dataScrollPosition;
     private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-    public MelvoNia.Model.TableZmiana_StKosztowWydz tableZmiana_StKosztowWydz = new MelvoNia.Model.TableZmiana_StKosztowWydz();
+    public LannoDex.TableZmiana_StKosztowWydz tableZmiana_StKosztowWydz = new LannoDex.TableZmiana_StKosztowWydz();
     private DataFilter dataFilter;
     public bool dbInit = true;
     #endregion
@@ -252,7 +252,7 @@ namespace MelvoNia.Monitor_anulowanych_zlecen_PR
       if (dbInit)
       {
         this.TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-        tableZmiana_StKosztowWydz = new MelvoNia.Model.TableZmiana_StKosztowWydz();
+        tableZmiana_StKosztowWydz = new LannoDex.TableZmiana_StKosztowWydz();
         DataSourcetableZmiana_StKosztowWydz = null;
         DataSourcetableZmiana_StKosztowWydz = parentTask.DataSourcetableZmiana_StKosztowWydz;
         dbInit = false;

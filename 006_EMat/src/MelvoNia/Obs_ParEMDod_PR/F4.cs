@@ -13,9 +13,9 @@ namespace MelvoNia.Obs_ParEMDod_PR {
   using KMPRuntime.Calendar ;
   using KMPRuntime.Database.Columns ;
 
-  using MelvoNia.Model ;
-  using MelvoNia.AllPrograms ;
-  using MelvoNia.Main_Program ;
+  using LannoDex ;
+  using EMat.AllPrograms ;
+  using EMat.Main_Program ;
 
   using KMPBControlType = KMPRuntime.UI.WideButton ;
 
@@ -525,7 +525,7 @@ namespace MelvoNia.Obs_ParEMDod_PR {
           EventCustomActivationUser_Action_1();
           inputKey = null ;
         }
-        if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(inputKey,this) ) {
+        if (EMat.Main_Program.Main_Program.This.ProcessKeys(inputKey,this) ) {
           inputKey = null ;
         }
         if (Keyboard.IsEventKey(inputKey,EventDefs.EventClose)) {

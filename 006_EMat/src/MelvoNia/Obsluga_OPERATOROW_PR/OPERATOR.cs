@@ -1,4 +1,4 @@
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
@@ -6,9 +6,9 @@ using KMPRuntime.UI;
 using System;
 using System.Windows.Forms;
 using MelvoNia;
-using MelvoNia.Main_Program;
+using EMat.Main_Program;
 using MelvoNia.Obsluga_OPERATOROW_PR;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
@@ -28,7 +28,7 @@ namespace MelvoNia.Obsluga_OPERATOROW_PR
         /// ResetData replaces this instance. Update handlers and FieldStack registrations have to
         /// be redone for each new instance.
         /// </summary>
-        public MelvoNia.Model.TableOperator tableOperator = new MelvoNia.Model.TableOperator();
+        public LannoDex.TableOperator tableOperator = new LannoDex.TableOperator();
         public KMPRuntime.Database.DataEngine DataSourcetableOperator;
         public MelvoNia.Obsluga_OPERATOROW_PR.Usun TaskUsun;
 
@@ -115,7 +115,7 @@ namespace MelvoNia.Obsluga_OPERATOROW_PR
             // Handlers are detached before tableOperator is replaced, so the discarded record
             // stops calling BindControls. They are attached again to the new record below.
             UnregisterUpdateHandlers();
-            tableOperator = new MelvoNia.Model.TableOperator();
+            tableOperator = new LannoDex.TableOperator();
             DataSourcetableOperator = null;
             ResetDirty();
             this.TableOPERATOR.parentTask = this;			
@@ -367,7 +367,7 @@ namespace MelvoNia.Obsluga_OPERATOROW_PR
                     EventCustomKeyF3();
                     key = null;
                 }
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
                 {
                     key = null;
                 }

@@ -4,10 +4,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using MelvoNia;
-using MelvoNia.AllPrograms;
-using MelvoNia.Const;
+using EMat.AllPrograms;
+using EMat.Const;
 using MelvoNia.Controller;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.Properties;
 namespace MelvoNia.OsobyUpowaznione_PR
 {

@@ -3,8 +3,8 @@
 /// </summary>
 namespace MelvoNia.Parametry_GR_DSLP_PR
 {
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Model;
+    using EMat.AllPrograms;
+    using LannoDex;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
@@ -18,7 +18,7 @@ namespace MelvoNia.Parametry_GR_DSLP_PR
     /// <summary>
     /// Program class.
     /// </summary>
-    public class Parametry_GR_DSLP_PR : MelvoNia.AllPrograms.IParametry_GR_DSLP_PR
+    public class Parametry_GR_DSLP_PR : EMat.AllPrograms.IParametry_GR_DSLP_PR
     {
         public ExecutionControl executionControl;
 
@@ -41,9 +41,9 @@ namespace MelvoNia.Parametry_GR_DSLP_PR
             RegisterFields();
         }
 
-        private MelvoNia.Model.DataRD_analityk_P data_v_GR_ANALITYK =  new MelvoNia.Model.DataRD_analityk_P(); 
+        private LannoDex.DataRD_analityk_P data_v_GR_ANALITYK =  new LannoDex.DataRD_analityk_P(); 
 
-        public virtual MelvoNia.Model.DataRD_analityk_P v_GR_ANALITYK
+        public virtual LannoDex.DataRD_analityk_P v_GR_ANALITYK
         {
             get
             {
@@ -51,9 +51,9 @@ namespace MelvoNia.Parametry_GR_DSLP_PR
             }
         }
 
-        private MelvoNia.Model.DataKonto_anal_ data_v_OD_NUMERU =  new MelvoNia.Model.DataKonto_anal_(); 
+        private LannoDex.DataKonto_anal_ data_v_OD_NUMERU =  new LannoDex.DataKonto_anal_(); 
 
-        public virtual MelvoNia.Model.DataKonto_anal_ v_OD_NUMERU
+        public virtual LannoDex.DataKonto_anal_ v_OD_NUMERU
         {
             get
             {
@@ -100,9 +100,9 @@ namespace MelvoNia.Parametry_GR_DSLP_PR
 
         public event EventHandler eventUpdate_v_WYKAZ_GRUP;
 
-        private MelvoNia.Model.DataRD_analityk_P data_v_GR_Zapotrz =  new MelvoNia.Model.DataRD_analityk_P(); 
+        private LannoDex.DataRD_analityk_P data_v_GR_Zapotrz =  new LannoDex.DataRD_analityk_P(); 
 
-        public virtual MelvoNia.Model.DataRD_analityk_P v_GR_Zapotrz
+        public virtual LannoDex.DataRD_analityk_P v_GR_Zapotrz
         {
             get
             {
@@ -114,9 +114,9 @@ namespace MelvoNia.Parametry_GR_DSLP_PR
         /// Copy of the analyst group as it was loaded, taken before the form can change
         /// v_GR_ANALITYK.
         /// </summary>
-        private MelvoNia.Model.DataRD_analityk_P data_v_PAM_GR =  new MelvoNia.Model.DataRD_analityk_P(); 
+        private LannoDex.DataRD_analityk_P data_v_PAM_GR =  new LannoDex.DataRD_analityk_P(); 
 
-        public virtual MelvoNia.Model.DataRD_analityk_P v_PAM_GR
+        public virtual LannoDex.DataRD_analityk_P v_PAM_GR
         {
             get
             {
@@ -179,20 +179,20 @@ namespace MelvoNia.Parametry_GR_DSLP_PR
 
         public Paremat TaskParemat;
 
-        public MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR
+        public EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR
             ProgiZapisz_START_pozycja_menu_PR;
 
-        public MelvoNia.AllPrograms.IOdczyt_RD_DSLPolaczony ProgOdczyt_RD_DSLPolaczony;
+        public EMat.AllPrograms.IOdczyt_RD_DSLPolaczony ProgOdczyt_RD_DSLPolaczony;
 
-        public MelvoNia.AllPrograms.IOdczyt_DSLP_OdAnalWykazGR ProgOdczyt_DSLP_OdAnalWykazGR;
+        public EMat.AllPrograms.IOdczyt_DSLP_OdAnalWykazGR ProgOdczyt_DSLP_OdAnalWykazGR;
 
-        public MelvoNia.AllPrograms.IZapis_RD_DSLPolaczony ProgZapis_RD_DSLPolaczony;
+        public EMat.AllPrograms.IZapis_RD_DSLPolaczony ProgZapis_RD_DSLPolaczony;
 
-        public MelvoNia.AllPrograms.IZapis_DSLP_OdAnalWykazGR ProgZapis_DSLP_OdAnalWykazGR;
+        public EMat.AllPrograms.IZapis_DSLP_OdAnalWykazGR ProgZapis_DSLP_OdAnalWykazGR;
 
-        public MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
+        public EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
 
-        public MelvoNia.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
+        public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
 
         /// <summary>
         /// The names registered here, such as "v-GR ANALITYK" and "v-Bylo OK", are the keys the
@@ -247,10 +247,10 @@ namespace MelvoNia.Parametry_GR_DSLP_PR
         {
             ProgiZapisz_START_pozycja_menu_PR =
                 KMPRuntime.Flow.ClassRepository.Repository.Provide
-                    <MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR>( this );
+                    <EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR>( this );
             ProgiZapisz_START_pozycja_menu_PR.Run(  );
             ProgOdczyt_RD_DSLPolaczony =
-                KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IOdczyt_RD_DSLPolaczony>( this );
+                KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IOdczyt_RD_DSLPolaczony>( this );
             ProgOdczyt_RD_DSLPolaczony.Run( v_GR_ANALITYK.RD_analityk_P,
                 v_GR_Zapotrz.RD_analityk_P );
             v_GR_ANALITYK.RD_analityk_P = ProgOdczyt_RD_DSLPolaczony.RET_RdAnalityk.RD_analityk_P;
@@ -259,7 +259,7 @@ namespace MelvoNia.Parametry_GR_DSLP_PR
             // initial value.
             v_PAM_GR.RD_analityk_P = v_GR_ANALITYK.RD_analityk_P;
             ProgOdczyt_DSLP_OdAnalWykazGR =
-                KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IOdczyt_DSLP_OdAnalWykazGR>( this );
+                KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IOdczyt_DSLP_OdAnalWykazGR>( this );
             // Loads the starting account number and the group list together.
             ProgOdczyt_DSLP_OdAnalWykazGR.Run( v_OD_NUMERU.Konto_anal_, v_WYKAZ_GRUP );
             v_OD_NUMERU.Konto_anal_ = ProgOdczyt_DSLP_OdAnalWykazGR.R_OdNumeruAnalityk.Konto_anal_;
@@ -276,7 +276,7 @@ namespace MelvoNia.Parametry_GR_DSLP_PR
             {
                 ProgZapis_RD_DSLPolaczony =
                     KMPRuntime.Flow.ClassRepository.Repository.Provide
-                        <MelvoNia.AllPrograms.IZapis_RD_DSLPolaczony>( this );
+                        <EMat.AllPrograms.IZapis_RD_DSLPolaczony>( this );
                 // The saved values are read back from the save programs, so the fields hold what
                 // was stored.
                 ProgZapis_RD_DSLPolaczony.Run( v_GR_ANALITYK.RD_analityk_P );
@@ -284,7 +284,7 @@ namespace MelvoNia.Parametry_GR_DSLP_PR
                     ProgZapis_RD_DSLPolaczony.P_RdAnalityk.RD_analityk_P;
                 ProgZapis_DSLP_OdAnalWykazGR =
                     KMPRuntime.Flow.ClassRepository.Repository.Provide
-                        <MelvoNia.AllPrograms.IZapis_DSLP_OdAnalWykazGR>( this );
+                        <EMat.AllPrograms.IZapis_DSLP_OdAnalWykazGR>( this );
                 ProgZapis_DSLP_OdAnalWykazGR.Run( v_OD_NUMERU.Konto_anal_, v_WYKAZ_GRUP );
                 v_OD_NUMERU.Konto_anal_ =
                     ProgZapis_DSLP_OdAnalWykazGR.P_OdAnalityki.Konto_anal_;
@@ -301,7 +301,7 @@ namespace MelvoNia.Parametry_GR_DSLP_PR
             }
             ProgiZapisz_STOP_pozycja_menu_PR =
                 KMPRuntime.Flow.ClassRepository.Repository.Provide
-                    <MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>( this );
+                    <EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>( this );
             ProgiZapisz_STOP_pozycja_menu_PR.Run(  );
         }
 

@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.DataAccess;
 using KMPRuntime.DataAccess.Query;
 using KMPRuntime.Attribute;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Plan_kont_PR
 {

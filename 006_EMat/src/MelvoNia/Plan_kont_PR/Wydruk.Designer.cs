@@ -7,8 +7,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using Common = KMPRuntime.Lang.Common;
 using TextEditor = KMPRuntime.UI.TextEditor;
 

@@ -15,7 +15,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Library;
 using KMPRuntime.Bindings.Args;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.Api;
 using KMPRuntime.Configuration;
 
@@ -50,8 +50,8 @@ namespace MelvoNia.Plik_JPK_na_podstawie_PR
         public  Plik_JPK_na_podstawie_PR parent;
         public Naglowek TaskNaglowek;
         public Dane TaskDane;
-        public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-        public MelvoNia.AllPrograms.IiCentr ProgiCentr;
+        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+        public EMat.AllPrograms.IiCentr ProgiCentr;
         /// <summary>
         /// Fields start as ZeroStr of an empty string under their masks, so an untouched field
         /// already matches the setter's normalized form.
@@ -59,8 +59,8 @@ namespace MelvoNia.Plik_JPK_na_podstawie_PR
         public  string field_v_Linia = Language.ZeroStr("", format_v_Linia);
         public  string field_v_Kom_Dowody = Language.ZeroStr("", format_v_Kom_Dowody);
         public  string field_v_Kom_SlAnal = Language.ZeroStr("", format_v_Kom_SlAnal);
-        private  MelvoNia.Model.DataObroty data_v_SWartosc = new MelvoNia.Model.DataObroty();
-        private  MelvoNia.Model.DataObroty data_v_SWartoscWyliczona = new MelvoNia.Model.DataObroty();
+        private  LannoDex.DataObroty data_v_SWartosc = new LannoDex.DataObroty();
+        private  LannoDex.DataObroty data_v_SWartoscWyliczona = new LannoDex.DataObroty();
         #region Konstruktor i Destruktor - Constructor and Destructor
 
         /// <summary>
@@ -241,7 +241,7 @@ namespace MelvoNia.Plik_JPK_na_podstawie_PR
         /// <summary>
         /// Get    v-SWartosc
         /// </summary>
-        public virtual MelvoNia.Model.DataObroty v_SWartosc
+        public virtual LannoDex.DataObroty v_SWartosc
         {
             get { return data_v_SWartosc; }
         }
@@ -251,7 +251,7 @@ namespace MelvoNia.Plik_JPK_na_podstawie_PR
         /// <summary>
         /// Get    v-SWartoscWyliczona
         /// </summary>
-        public virtual MelvoNia.Model.DataObroty v_SWartoscWyliczona
+        public virtual LannoDex.DataObroty v_SWartoscWyliczona
         {
             get { return data_v_SWartoscWyliczona; }
         }
@@ -395,7 +395,7 @@ namespace MelvoNia.Plik_JPK_na_podstawie_PR
                 // not the file was written.
                 if(KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(KMPRuntime.Auth.Users.User(0).ToUpper()), "INFRA"))
                 {
-                    ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                    ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                     // The totals message shows two values: the summed value, and the value
                     // computed from quantity times price. The & joins the parts the same way the
                     // validation messages join their heading and list.
@@ -415,7 +415,7 @@ namespace MelvoNia.Plik_JPK_na_podstawie_PR
                     ProgiCentr.Terminate();
                 }
     
-                ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+                ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
     
                 ProgiCentr.Run();
     
@@ -450,12 +450,12 @@ namespace MelvoNia.Plik_JPK_na_podstawie_PR
                     // messages in turn.
                     if(KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(v_Kom_Dowody), "") == false)
                     {
-                        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                         ProgiKomunikat_Plus_zabezp_.Run("Brak danych adresowych lub Nip w następujących fakturach:&" + KMPRuntime.Lang.Strings.STrim(v_Kom_Dowody));
                     }
                     if(KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(v_Kom_SlAnal), "") == false)
                     {
-                        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                         ProgiKomunikat_Plus_zabezp_.Run("Brak danych adresowych lub Nip dla kontrahentów:&" + KMPRuntime.Lang.Strings.STrim(v_Kom_SlAnal));
                     }
                 }

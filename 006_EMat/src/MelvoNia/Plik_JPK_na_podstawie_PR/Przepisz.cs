@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Graph;
 using KMPRuntime.Flow;
 using KmpArray = KMPRuntime.Lang.KmpArray;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Plik_JPK_na_podstawie_PR
 {
@@ -38,8 +38,8 @@ namespace MelvoNia.Plik_JPK_na_podstawie_PR
  private KMPRuntime.Database.DataEngine DataSource22tableParFormularze;
 
 
- public MelvoNia.Model.TableParFormularze tableParFormularzeLink0 = new  MelvoNia.Model.TableParFormularze();
- public MelvoNia.Model.TableParFormularze tableParFormularzeLink22 = new  MelvoNia.Model.TableParFormularze();
+ public LannoDex.TableParFormularze tableParFormularzeLink0 = new  LannoDex.TableParFormularze();
+ public LannoDex.TableParFormularze tableParFormularzeLink22 = new  LannoDex.TableParFormularze();
 
 
 

@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.Plik_JPK_na_podstawie_PR
 {
 public class Set

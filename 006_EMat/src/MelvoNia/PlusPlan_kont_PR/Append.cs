@@ -21,9 +21,9 @@ namespace MelvoNia.PlusPlan_kont_PR
 
         public DataEngine DataSourcetableROB_Tpk_do_wydruku = null;
 
-        public MelvoNia.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5 = null;
+        public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5 = null;
 
-        public MelvoNia.Model.TableROB_Tpk_do_wydruku tableROB_Tpk_do_wydruku = new MelvoNia.Model.TableROB_Tpk_do_wydruku();
+        public LannoDex.TableROB_Tpk_do_wydruku tableROB_Tpk_do_wydruku = new LannoDex.TableROB_Tpk_do_wydruku();
 
         public Append()
         {
@@ -136,7 +136,7 @@ namespace MelvoNia.PlusPlan_kont_PR
             // The source path comes from the grandparent's v_plik_ROB and is trimmed. It is a
             // static setting on the model type, so it affects every user of
             // TableROB_Tpk_do_wydruku until ResetSource in Run clears it.
-            MelvoNia.Model.TableROB_Tpk_do_wydruku.SetSource(Strings.STrim(this.parent.parent.v_plik_ROB.Pelny_plik));
+            LannoDex.TableROB_Tpk_do_wydruku.SetSource(Strings.STrim(this.parent.parent.v_plik_ROB.Pelny_plik));
         }
 
         private void InitDatabase()
@@ -196,7 +196,7 @@ namespace MelvoNia.PlusPlan_kont_PR
             // last, after the table is no longer used.
             Terminate();
             FormStack.Stack.Remove(executionControl);
-            MelvoNia.Model.TableROB_Tpk_do_wydruku.ResetSource();
+            LannoDex.TableROB_Tpk_do_wydruku.ResetSource();
         }
 
         public virtual void Terminate()

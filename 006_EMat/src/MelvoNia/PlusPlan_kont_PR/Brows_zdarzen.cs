@@ -12,7 +12,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Image;
 
-using MelvoNia.Model;
+using LannoDex;
 using DataRowView = System.Data.DataRowView;
 using Float = System.Decimal;
 
@@ -72,9 +72,9 @@ namespace MelvoNia.PlusPlan_kont_PR
         public TableGR_zdarzen tableGR_zdarzenLink29 = new TableGR_zdarzen();
         private KMPRuntime.Database.DataEngine DataSource29tableGR_zdarzen;
 
-        public MelvoNia.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
+        public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
 
-        public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+        public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
         /// <summary>
         /// Held by Provide and cleared in OnClosed.
@@ -703,7 +703,7 @@ namespace MelvoNia.PlusPlan_kont_PR
         /// </summary>
         public virtual void EventCustomKeyTab()
         {
-            ProgiNacisnij_klawisz = (KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNacisnij_klawisz>(this));
+            ProgiNacisnij_klawisz = (KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this));
             ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
             ProcessKeys(true);
             ProcessKeys(true);
@@ -1290,7 +1290,7 @@ namespace MelvoNia.PlusPlan_kont_PR
                 }
                 // The main program gets the key before this window's own event checks. If it
                 // reports the key as handled, none of the checks below fire.
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(nextKey, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(nextKey, this))
                 {
                     nextKey = null;
                 }

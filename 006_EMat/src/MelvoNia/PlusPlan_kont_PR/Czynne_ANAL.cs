@@ -1,7 +1,7 @@
 namespace MelvoNia.PlusPlan_kont_PR
 {
 	using MelvoNia.Service.Kmp;
-	using MelvoNia.Model;
+	using LannoDex;
 	using MelvoNia.Controller;
 
 	using System;

@@ -18,12 +18,12 @@ namespace MelvoNia.PlusPlan_kont_PR
 		public PlusDopisanie parent;
 		public FieldStack reflect;
 
-		public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
+		public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
 		/// <summary>
 		/// Linked view holding the single type-3 record for the current account. It is filled in
 		/// DataInitialize and written on every pass whatever the mode.
 		/// </summary>
-		public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink0 = new MelvoNia.Model.ViewMagicTPK();
+		public LannoDex.ViewMagicTPK viewMagicTPKLink0 = new LannoDex.ViewMagicTPK();
 
 		public KMPRuntime.Database.DataEngine
 			DataSourceviewMagicTPK;

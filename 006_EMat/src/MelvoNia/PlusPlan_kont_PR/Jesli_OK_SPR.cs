@@ -6,8 +6,8 @@ using KMPRuntime.Lang;
 using System.Data;
 using FormStack = KMPRuntime.Flow.FormStack;
 using ClassRepository = KMPRuntime.Flow.ClassRepository;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.PlusPlan_kont_PR
 {
@@ -24,10 +24,10 @@ namespace MelvoNia.PlusPlan_kont_PR
 		public System.Boolean isDirty_v_Urza_SUBS;
 		public System.Boolean field_v_Urza_SYNT;
 		public System.Boolean isDirty_v_Urza_SYNT;
-		public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
-		public MelvoNia.Model.TableKT_zdarzen tableKT_zdarzenLink5 = new MelvoNia.Model.TableKT_zdarzen();
-		public MelvoNia.Model.TableKT_zdarzen tableKT_zdarzenLink10 = new MelvoNia.Model.TableKT_zdarzen();
-		public MelvoNia.Model.TableKT_zdarzen tableKT_zdarzenLink16 = new MelvoNia.Model.TableKT_zdarzen();
+		public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
+		public LannoDex.TableKT_zdarzen tableKT_zdarzenLink5 = new LannoDex.TableKT_zdarzen();
+		public LannoDex.TableKT_zdarzen tableKT_zdarzenLink10 = new LannoDex.TableKT_zdarzen();
+		public LannoDex.TableKT_zdarzen tableKT_zdarzenLink16 = new LannoDex.TableKT_zdarzen();
 		/// <summary>
 		/// RowLoadData and RowInitialize read and write v_Warunek on the parent. InitDatabase reads
 		/// the edited account through parent.parent.
@@ -442,7 +442,7 @@ namespace MelvoNia.PlusPlan_kont_PR
 				this.parent.v_Warunek = false;
 				// The message program is resolved only when a violation is found, so it stays null
 				// in a clean scan and Terminate skips it.
-				this.ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+				this.ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 				this.ProgiKomunikat_Plus_zabezp_.Run("Na kontach niższego poziomu są zdefiniowane urządzenia!", true);
 			}
 		}

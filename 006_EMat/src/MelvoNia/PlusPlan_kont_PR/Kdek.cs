@@ -18,14 +18,14 @@ public class Kdek
 		parent;
 	public KMPRuntime.Database.DataEngine
 		DataSourcetable_5_Kdek;
-	public MelvoNia.AllPrograms.IRejestry_F5 ProgRejestry_F5;
-	public MelvoNia.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
-	public MelvoNia.AllPrograms.IRodzaje_dokumentow_F5 ProgRodzaje_dokumentow_F5;
-	public MelvoNia.AllPrograms.IiROKROK_9_znakow_PROC ProgiROKROK_9_znakow_PROC;
-	public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5
+	public EMat.AllPrograms.IRejestry_F5 ProgRejestry_F5;
+	public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
+	public EMat.AllPrograms.IRodzaje_dokumentow_F5 ProgRodzaje_dokumentow_F5;
+	public EMat.AllPrograms.IiROKROK_9_znakow_PROC ProgiROKROK_9_znakow_PROC;
+	public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5
 		ProgSL_Miesiac_do_typu_MC_F5;
-	public MelvoNia.Model.Table_5_Kdek table_5_Kdek =
-		new MelvoNia.Model.Table_5_Kdek();
+	public LannoDex.Table_5_Kdek table_5_Kdek =
+		new LannoDex.Table_5_Kdek();
 	public event System.EventHandler eventUpdate_p_Czy_moge_usuwac_;
 	public event System.EventHandler eventUpdate_v_Czy_koniec_;
 	public Kdek()

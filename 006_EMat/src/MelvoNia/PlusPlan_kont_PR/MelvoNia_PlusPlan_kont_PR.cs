@@ -13,11 +13,11 @@ namespace MelvoNia.PlusPlan_kont_PR {
 		public MOD_ALL TaskMOD_ALL;
 		public Grupa_sald_1 TaskGrupa_sald_1;
 		public Grupa_KAS TaskGrupa_KAS;
-		public MelvoNia.AllPrograms.IiCentr ProgiCentr;
-		public MelvoNia.AllPrograms.IiInfo_roczne_PROC ProgiInfo_roczne_PROC;
-		public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
-		private MelvoNia.Model.DataLinia_wydruku data_WAR_Info_S = new MelvoNia.Model.DataLinia_wydruku();
-		private MelvoNia.Model.DataLinia_wydruku data_WAR_Info_N = new MelvoNia.Model.DataLinia_wydruku();
+		public EMat.AllPrograms.IiCentr ProgiCentr;
+		public EMat.AllPrograms.IiInfo_roczne_PROC ProgiInfo_roczne_PROC;
+		public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
+		private LannoDex.DataLinia_wydruku data_WAR_Info_S = new LannoDex.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_WAR_Info_N = new LannoDex.DataLinia_wydruku();
 		/// <summary>
 		/// The parameterless constructor leaves parent null. TaskFinalize and RowInitialize both go
 		/// through parent, so Run needs the parent to be set first.
@@ -29,12 +29,12 @@ namespace MelvoNia.PlusPlan_kont_PR {
 			parent = parentControl;
 			RegisterFields();
 		}
-		public virtual MelvoNia.Model.DataLinia_wydruku WAR_Info_S {
+		public virtual LannoDex.DataLinia_wydruku WAR_Info_S {
 			get {
 				return(data_WAR_Info_S);
 			}
 		}
-		public virtual MelvoNia.Model.DataLinia_wydruku WAR_Info_N {
+		public virtual LannoDex.DataLinia_wydruku WAR_Info_N {
 			get {
 				return(data_WAR_Info_N);
 			}
@@ -57,7 +57,7 @@ namespace MelvoNia.PlusPlan_kont_PR {
 				ProgiCentr.Terminate();
 			}
 			// Any earlier IiCentr instance is terminated first, so only one is held at a time.
-			ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+			ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
 			ProgiCentr.Run();
 		}
 		private void TaskFinalize() {
@@ -80,8 +80,8 @@ namespace MelvoNia.PlusPlan_kont_PR {
 			// this comparison, so a change in that flag alone writes no log entry, even though
 			// oldValues and newValues below carry it.
 			if(!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(WAR_Info_S.Linia_wydruku).ToUpper(), KMPRuntime.Lang.Strings.STrim(WAR_Info_N.Linia_wydruku).ToUpper())) {
-				ProgiInfo_roczne_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiInfo_roczne_PROC>(this);
-				MelvoNia.AllPrograms.IiInfo_roczne_PROC infoProgram = ProgiInfo_roczne_PROC;
+				ProgiInfo_roczne_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiInfo_roczne_PROC>(this);
+				EMat.AllPrograms.IiInfo_roczne_PROC infoProgram = ProgiInfo_roczne_PROC;
 				string tableCode = "TPK";
 				// Untrimmed values go into the log, unlike the compared lines, and here the
 				// settlement flag is appended as a sixth part.
@@ -291,7 +291,7 @@ namespace MelvoNia.PlusPlan_kont_PR {
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public OK parent;
 		public KMPRuntime.Database.DataEngine DataSourceviewMagicTPK;
-		public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
+		public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
 		public NAZWA() {
 			RegisterFields();
 		}
@@ -432,7 +432,7 @@ namespace MelvoNia.PlusPlan_kont_PR {
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public OK parent;
 		public KMPRuntime.Database.DataEngine DataSourceviewMagicTPK;
-		public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
+		public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
 		public Rozw_saldo() {
 			RegisterFields();
 		}

@@ -5,7 +5,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.PlusPlan_kont_PR {
 	/// <summary>
@@ -27,23 +27,23 @@ namespace MelvoNia.PlusPlan_kont_PR {
    public KMPRuntime.Flow.ExecutionControl executionControl;
    public KMPRuntime.Lang.FieldStack reflect;
 
-	private MelvoNia.Model.DataKonto_synt_ data_v_synt = new MelvoNia.Model.DataKonto_synt_();
+	private LannoDex.DataKonto_synt_ data_v_synt = new LannoDex.DataKonto_synt_();
 
-	private MelvoNia.Model.DataKonto_subs_ data_v_subs = new MelvoNia.Model.DataKonto_subs_();
+	private LannoDex.DataKonto_subs_ data_v_subs = new LannoDex.DataKonto_subs_();
 
-	private MelvoNia.Model.DataKonto_anal_ data_v_anal = new MelvoNia.Model.DataKonto_anal_();
+	private LannoDex.DataKonto_anal_ data_v_anal = new LannoDex.DataKonto_anal_();
 
-	private MelvoNia.Model.DataTP_Pola_TPK data_v_TP_pola = new MelvoNia.Model.DataTP_Pola_TPK();
+	private LannoDex.DataTP_Pola_TPK data_v_TP_pola = new LannoDex.DataTP_Pola_TPK();
 
-	private MelvoNia.Model.DataNZ_konta data_v_NZ_konta = new MelvoNia.Model.DataNZ_konta();
+	private LannoDex.DataNZ_konta data_v_NZ_konta = new LannoDex.DataNZ_konta();
 
-	private MelvoNia.Model.DataRD_konta_P data_v_RD_konta = new MelvoNia.Model.DataRD_konta_P();
+	private LannoDex.DataRD_konta_P data_v_RD_konta = new LannoDex.DataRD_konta_P();
 
-	private MelvoNia.Model.DataTP_konta_P data_v_TP_konta = new MelvoNia.Model.DataTP_konta_P();
+	private LannoDex.DataTP_konta_P data_v_TP_konta = new LannoDex.DataTP_konta_P();
 
-	private MelvoNia.Model.DataTak_Nie_P data_v_RS = new MelvoNia.Model.DataTak_Nie_P();
+	private LannoDex.DataTak_Nie_P data_v_RS = new LannoDex.DataTak_Nie_P();
 
-	private MelvoNia.Model.DataTak_Nie_P data_v_Czy_wyl_saldo_ = new MelvoNia.Model.DataTak_Nie_P();
+	private LannoDex.DataTak_Nie_P data_v_Czy_wyl_saldo_ = new LannoDex.DataTak_Nie_P();
 
 	/// <summary>
 	/// Three characters wide, the same as the "UUU" mask of Editv_Grupa_sald.
@@ -52,7 +52,7 @@ namespace MelvoNia.PlusPlan_kont_PR {
 	public string field_v_Grupa_sald = KMPRuntime.Lang.Language.ZeroStr( "", format_v_Grupa_sald );
 	public bool isDirty_v_Grupa_sald;
 
-	public MelvoNia.Model.TableGrupy_sald tableGrupy_saldLink18 = new MelvoNia.Model.TableGrupy_sald();
+	public LannoDex.TableGrupy_sald tableGrupy_saldLink18 = new LannoDex.TableGrupy_sald();
 	/// <summary>
 	/// Holds the result of the last balance-group lookup.
 	/// </summary>
@@ -61,15 +61,15 @@ namespace MelvoNia.PlusPlan_kont_PR {
 	public bool isDirty_v_Jest_GR_SALD;
 	private KMPRuntime.Database.DataEngine DataSource18tableGrupy_sald;
 
-	private MelvoNia.Model.DataTak_Nie_P data_v_rozrach = new MelvoNia.Model.DataTak_Nie_P();
+	private LannoDex.DataTak_Nie_P data_v_rozrach = new LannoDex.DataTak_Nie_P();
 
-	private MelvoNia.Model.DataTak_Nie_P data_v_SL_anal = new MelvoNia.Model.DataTak_Nie_P();
+	private LannoDex.DataTak_Nie_P data_v_SL_anal = new LannoDex.DataTak_Nie_P();
 
-	private MelvoNia.Model.DataRD_analityk_P data_v_RD_anal = new MelvoNia.Model.DataRD_analityk_P();
+	private LannoDex.DataRD_analityk_P data_v_RD_anal = new LannoDex.DataRD_analityk_P();
 
-	public MelvoNia.Model.ViewMagicMelletecAnal viewMagicMelletecAnalLink35 = new MelvoNia.Model.ViewMagicMelletecAnal();
+	public LannoDex.ViewMagicMelletecAnal viewMagicMelletecAnalLink35 = new LannoDex.ViewMagicMelletecAnal();
 	private KMPRuntime.Database.DataEngine DataSource35viewMagicMelletecAnal;
-	private MelvoNia.Model.DataTak_Nie_P data_v_czynne = new MelvoNia.Model.DataTak_Nie_P();
+	private LannoDex.DataTak_Nie_P data_v_czynne = new LannoDex.DataTak_Nie_P();
 
 	/// <summary>
 	/// Set in RowInitialize from the level and the child task results; BindControls uses them to
@@ -111,10 +111,10 @@ namespace MelvoNia.PlusPlan_kont_PR {
 
 	public Set_SYNT TaskSet_SYNT;
 
-	public MelvoNia.AllPrograms.IiKas_linie_od_dolu_MAX_5 ProgiKas_linie_od_dolu_MAX_5;
-	public MelvoNia.AllPrograms.IGrupy_sald_PRF5 ProgGrupy_sald_PRF5;
-	public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-	public MelvoNia.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
+	public EMat.AllPrograms.IiKas_linie_od_dolu_MAX_5 ProgiKas_linie_od_dolu_MAX_5;
+	public EMat.AllPrograms.IGrupy_sald_PRF5 ProgGrupy_sald_PRF5;
+	public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+	public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
 	private const string format_K_OK = "XXXX";
 	public string field_K_OK = KMPRuntime.Lang.Language.ZeroStr( "", format_K_OK );
 	public bool isDirty_K_OK;
@@ -124,21 +124,21 @@ namespace MelvoNia.PlusPlan_kont_PR {
 	private const string format_K_Dod_urzadzenia = "XXXXXXXXXXXXXXXXXXXXXXXXX";
 	public string field_K_Dod_urzadzenia = KMPRuntime.Lang.Language.ZeroStr( "", format_K_Dod_urzadzenia );
 	public bool isDirty_K_Dod_urzadzenia;
-	private MelvoNia.Model.DataNZ_konta data_Z_Nazwa_konta = new MelvoNia.Model.DataNZ_konta();
+	private LannoDex.DataNZ_konta data_Z_Nazwa_konta = new LannoDex.DataNZ_konta();
 
-	private MelvoNia.Model.DataRD_konta_P data_Z_RD_konta = new MelvoNia.Model.DataRD_konta_P();
+	private LannoDex.DataRD_konta_P data_Z_RD_konta = new LannoDex.DataRD_konta_P();
 
-	private MelvoNia.Model.DataTP_konta_P data_Z_TP_konta = new MelvoNia.Model.DataTP_konta_P();
+	private LannoDex.DataTP_konta_P data_Z_TP_konta = new LannoDex.DataTP_konta_P();
 
-	private MelvoNia.Model.DataTak_Nie_P data_Z_RS = new MelvoNia.Model.DataTak_Nie_P();
+	private LannoDex.DataTak_Nie_P data_Z_RS = new LannoDex.DataTak_Nie_P();
 
-	private MelvoNia.Model.DataTak_Nie_P data_Z_rozrach = new MelvoNia.Model.DataTak_Nie_P();
+	private LannoDex.DataTak_Nie_P data_Z_rozrach = new LannoDex.DataTak_Nie_P();
 
-	private MelvoNia.Model.DataTak_Nie_P data_Z_SL_anal = new MelvoNia.Model.DataTak_Nie_P();
+	private LannoDex.DataTak_Nie_P data_Z_SL_anal = new LannoDex.DataTak_Nie_P();
 
-	private MelvoNia.Model.DataRD_analityk_P data_Z_RD_anal = new MelvoNia.Model.DataRD_analityk_P();
+	private LannoDex.DataRD_analityk_P data_Z_RD_anal = new LannoDex.DataRD_analityk_P();
 
-	private MelvoNia.Model.DataTak_Nie_P data_Z_czynne = new MelvoNia.Model.DataTak_Nie_P();
+	private LannoDex.DataTak_Nie_P data_Z_czynne = new LannoDex.DataTak_Nie_P();
 
 	/// <summary>
 	/// Holds the result of the last dictionary lookup.
@@ -179,55 +179,55 @@ namespace MelvoNia.PlusPlan_kont_PR {
 	}
 
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataKonto_synt_ v_synt {
+   public virtual LannoDex.DataKonto_synt_ v_synt {
       get {
          return data_v_synt;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataKonto_subs_ v_subs {
+   public virtual LannoDex.DataKonto_subs_ v_subs {
       get {
          return data_v_subs;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataKonto_anal_ v_anal {
+   public virtual LannoDex.DataKonto_anal_ v_anal {
       get {
          return data_v_anal;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataTP_Pola_TPK v_TP_pola {
+   public virtual LannoDex.DataTP_Pola_TPK v_TP_pola {
       get {
          return data_v_TP_pola;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataNZ_konta v_NZ_konta {
+   public virtual LannoDex.DataNZ_konta v_NZ_konta {
       get {
          return data_v_NZ_konta;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataRD_konta_P v_RD_konta {
+   public virtual LannoDex.DataRD_konta_P v_RD_konta {
       get {
          return data_v_RD_konta;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataTP_konta_P v_TP_konta {
+   public virtual LannoDex.DataTP_konta_P v_TP_konta {
       get {
          return data_v_TP_konta;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataTak_Nie_P v_RS {
+   public virtual LannoDex.DataTak_Nie_P v_RS {
       get {
          return data_v_RS;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataTak_Nie_P v_Czy_wyl_saldo_ {
+   public virtual LannoDex.DataTak_Nie_P v_Czy_wyl_saldo_ {
       get {
          return data_v_Czy_wyl_saldo_;
       }
@@ -290,25 +290,25 @@ namespace MelvoNia.PlusPlan_kont_PR {
 		}
 	}
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataTak_Nie_P v_rozrach {
+   public virtual LannoDex.DataTak_Nie_P v_rozrach {
       get {
          return data_v_rozrach;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataTak_Nie_P v_SL_anal {
+   public virtual LannoDex.DataTak_Nie_P v_SL_anal {
       get {
          return data_v_SL_anal;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataRD_analityk_P v_RD_anal {
+   public virtual LannoDex.DataRD_analityk_P v_RD_anal {
       get {
          return data_v_RD_anal;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataTak_Nie_P v_czynne {
+   public virtual LannoDex.DataTak_Nie_P v_czynne {
       get {
          return data_v_czynne;
       }
@@ -594,49 +594,49 @@ namespace MelvoNia.PlusPlan_kont_PR {
 		}
 	}
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataNZ_konta Z_Nazwa_konta {
+   public virtual LannoDex.DataNZ_konta Z_Nazwa_konta {
       get {
          return data_Z_Nazwa_konta;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataRD_konta_P Z_RD_konta {
+   public virtual LannoDex.DataRD_konta_P Z_RD_konta {
       get {
          return data_Z_RD_konta;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataTP_konta_P Z_TP_konta {
+   public virtual LannoDex.DataTP_konta_P Z_TP_konta {
       get {
          return data_Z_TP_konta;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataTak_Nie_P Z_RS {
+   public virtual LannoDex.DataTak_Nie_P Z_RS {
       get {
          return data_Z_RS;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataTak_Nie_P Z_rozrach {
+   public virtual LannoDex.DataTak_Nie_P Z_rozrach {
       get {
          return data_Z_rozrach;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataTak_Nie_P Z_SL_anal {
+   public virtual LannoDex.DataTak_Nie_P Z_SL_anal {
       get {
          return data_Z_SL_anal;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataRD_analityk_P Z_RD_anal {
+   public virtual LannoDex.DataRD_analityk_P Z_RD_anal {
       get {
          return data_Z_RD_anal;
       }
    }
 	[System.ComponentModel.DesignerSerializationVisibilityAttribute( System.ComponentModel.DesignerSerializationVisibility.Hidden )]
-   public virtual MelvoNia.Model.DataTak_Nie_P Z_czynne {
+   public virtual LannoDex.DataTak_Nie_P Z_czynne {
       get {
          return data_Z_czynne;
       }
@@ -1245,7 +1245,7 @@ namespace MelvoNia.PlusPlan_kont_PR {
       if (ProgiKas_linie_od_dolu_MAX_5 != null) {
          ProgiKas_linie_od_dolu_MAX_5.Terminate();
       }
-      ProgiKas_linie_od_dolu_MAX_5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKas_linie_od_dolu_MAX_5>( this);
+      ProgiKas_linie_od_dolu_MAX_5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKas_linie_od_dolu_MAX_5>( this);
       ProgiKas_linie_od_dolu_MAX_5.Run( 1);
       ProcessKeys( true );
       // Each caption matches the width of its format. " OK " is 4 characters for "XXXX". " Powrót
@@ -1749,7 +1749,7 @@ namespace MelvoNia.PlusPlan_kont_PR {
             EventCustomActivationUser_Action_1();
             keyCode = null;
          }
-         if ( MelvoNia.Main_Program.Main_Program.This.ProcessKeys( keyCode, this)) {
+         if ( EMat.Main_Program.Main_Program.This.ProcessKeys( keyCode, this)) {
             keyCode = null;
          }
          if ( KMPRuntime.Lang.Keyboard.IsEventKey( keyCode, KMPRuntime.Lang.EventDefs.EventClose)) {
@@ -1785,7 +1785,7 @@ namespace MelvoNia.PlusPlan_kont_PR {
 						// RET_Grupa is assigned through the property, so it triggers the group
 						// lookup and a redraw.
 						if ( v_POM_War_saldo_SUBS ) {
-							ProgGrupy_sald_PRF5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IGrupy_sald_PRF5>( this );
+							ProgGrupy_sald_PRF5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IGrupy_sald_PRF5>( this );
 							ProgGrupy_sald_PRF5.Run( v_Grupa_sald, true );
 							v_Grupa_sald = ProgGrupy_sald_PRF5.RET_Grupa;
 							ProcessKeys( true );
@@ -1799,7 +1799,7 @@ namespace MelvoNia.PlusPlan_kont_PR {
 						if ( executionControl.BindControls && Editv_RD_anal_RD_analityk_P.Enabled && !Editv_RD_anal_RD_analityk_P.ReadOnly && Editv_RD_anal_RD_analityk_P.IsUserModified ) {
 							v_RD_anal.RD_analityk_P = Editv_RD_anal_RD_analityk_P.Text;
 						}
-						ProgGrupy_analityk_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IGrupy_analityk_F5>( this );
+						ProgGrupy_analityk_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IGrupy_analityk_F5>( this );
 						ProgGrupy_analityk_F5.Run( v_RD_anal.RD_analityk_P );
 						// Assigning the result fires Update_v_RD_anal, which checks the dictionary
 						// again and sets v_Czy_RD_Anal.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using System.Data;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.PlusPlan_kont_PR
 {
@@ -43,8 +43,8 @@ public class PlusCzy_moge_
 	private KMPRuntime.Database.DataEngine DataSource2viewMagicTPK;
 	private KMPRuntime.Database.DataEngine DataSource8viewMagicTPK;
 
-	public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink2 = new MelvoNia.Model.ViewMagicTPK();
-	public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink8 = new MelvoNia.Model.ViewMagicTPK();
+	public LannoDex.ViewMagicTPK viewMagicTPKLink2 = new LannoDex.ViewMagicTPK();
+	public LannoDex.ViewMagicTPK viewMagicTPKLink8 = new LannoDex.ViewMagicTPK();
 
 	public Modyfikacja TaskModyfikacja;
 

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 using System.Windows.Forms;
 namespace MelvoNia.PlusPlan_kont_PR
 	{

@@ -11,7 +11,7 @@ using KMPRuntime.Graphics;
 using KMPRuntime.Widgets;
 using KMPRuntime.Brokers;
 using MelvoNia;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 
 	// Program _ PlusDopisanie

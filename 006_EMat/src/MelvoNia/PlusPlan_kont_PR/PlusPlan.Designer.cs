@@ -4,8 +4,8 @@ namespace MelvoNia.PlusPlan_kont_PR
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using MelvoNia.Model;
-    using MelvoNia.Main_Program;
+    using LannoDex;
+    using EMat.Main_Program;
     using System;
     using System.Collections;
     using System.Data;
@@ -16,7 +16,7 @@ namespace MelvoNia.PlusPlan_kont_PR
     using KMPRuntime.Attribute;
     using System.ComponentModel;
     using KMPRuntime.Adapters;
-    using MelvoNia.AllPrograms;
+    using EMat.AllPrograms;
 
     /// <summary>
     /// PlusPlan - Plan kont

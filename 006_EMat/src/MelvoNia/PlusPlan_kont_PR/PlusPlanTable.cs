@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
@@ -551,9 +551,9 @@ namespace MelvoNia.PlusPlan_kont_PR
             // and ANAL true, the result is true, and ANAL is ignored.
             v_Czy_sa_urzadzenia = (Strings.StrEquals(viewMagicTPK.TypKontaTPK, "1")) ? (v_Urza_SYNT) : ((Strings.StrEquals(viewMagicTPK.TypKontaTPK, "2")) ? (v_Urza_SYNT || v_Urza_SUBS) : (v_Urza_SYNT || v_Urza_SUBS || v_Urza_ANAL));
         }
-        public MelvoNia.Model.TableKT_zdarzen tableKT_zdarzenLink16 = new MelvoNia.Model.TableKT_zdarzen();
-        public MelvoNia.Model.TableKT_zdarzen tableKT_zdarzenLink20 = new MelvoNia.Model.TableKT_zdarzen();
-        public MelvoNia.Model.TableKT_zdarzen tableKT_zdarzenLink25 = new MelvoNia.Model.TableKT_zdarzen();
+        public LannoDex.TableKT_zdarzen tableKT_zdarzenLink16 = new LannoDex.TableKT_zdarzen();
+        public LannoDex.TableKT_zdarzen tableKT_zdarzenLink20 = new LannoDex.TableKT_zdarzen();
+        public LannoDex.TableKT_zdarzen tableKT_zdarzenLink25 = new LannoDex.TableKT_zdarzen();
         void Update_v_Urza_ANAL(object sender, EventArgs e)
         {
             // The same formula as the type-change handler, so the flag stays consistent no matter
@@ -1634,9 +1634,9 @@ namespace MelvoNia.PlusPlan_kont_PR
                 // Fresh instances are created here, which drops any handlers attached to the old
                 // ones. InitializeTable registers handlers again afterwards.
                 this.viewMagicTPK = new ViewMagicTPK();
-                this.tableKT_zdarzenLink16 = new MelvoNia.Model.TableKT_zdarzen();
-                this.tableKT_zdarzenLink20 = new MelvoNia.Model.TableKT_zdarzen();
-                this.tableKT_zdarzenLink25 = new MelvoNia.Model.TableKT_zdarzen();
+                this.tableKT_zdarzenLink16 = new LannoDex.TableKT_zdarzen();
+                this.tableKT_zdarzenLink20 = new LannoDex.TableKT_zdarzen();
+                this.tableKT_zdarzenLink25 = new LannoDex.TableKT_zdarzen();
                 this.DataSourceviewMagicTPK = null;
                 this.DataSource16tableKT_zdarzen = null;
                 this.DataSource20tableKT_zdarzen = null;

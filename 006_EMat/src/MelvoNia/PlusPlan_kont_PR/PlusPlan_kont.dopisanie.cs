@@ -12,8 +12,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Lib;
 using DB = KMPRuntime.Database.Jet;
 
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.PlusPlan_kont_PR
 {
@@ -121,28 +121,28 @@ namespace MelvoNia.PlusPlan_kont_PR
         /// View records are created eagerly, one per data source number, so they are never null
         /// even before any data is read.
         /// </summary>
-        public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink15 = new MelvoNia.Model.ViewMagicTPK();
-        public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink62 = new MelvoNia.Model.ViewMagicTPK();
-        public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink105 = new MelvoNia.Model.ViewMagicTPK();
-        public MelvoNia.Model.ViewMagicMelletecAnal viewMagicMelletecAnalLink141 = new MelvoNia.Model.ViewMagicMelletecAnal();
-        public MelvoNia.Model.ViewMagicMelletecAnal viewMagicMelletecAnalLink147 = new MelvoNia.Model.ViewMagicMelletecAnal();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink15 = new LannoDex.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink62 = new LannoDex.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink105 = new LannoDex.ViewMagicTPK();
+        public LannoDex.ViewMagicMelletecAnal viewMagicMelletecAnalLink141 = new LannoDex.ViewMagicMelletecAnal();
+        public LannoDex.ViewMagicMelletecAnal viewMagicMelletecAnalLink147 = new LannoDex.ViewMagicMelletecAnal();
 
         /// <summary>
         /// Backing records are created once and exposed through get-only properties; callers change
         /// their contents but cannot replace the instances.
         /// </summary>
-        private MelvoNia.Model.DataTP_Pola_TPK data_v_TP_pola = new MelvoNia.Model.DataTP_Pola_TPK();
+        private LannoDex.DataTP_Pola_TPK data_v_TP_pola = new LannoDex.DataTP_Pola_TPK();
         /// <summary>
         ///  Wirtualne pole v_TP_pola, dostep do danych TP_Pola_TPK
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTP_Pola_TPK v_TP_pola { get { return data_v_TP_pola; } }
-        private MelvoNia.Model.DataKonto_synt_ data_v_synt = new MelvoNia.Model.DataKonto_synt_();
+        public virtual LannoDex.DataTP_Pola_TPK v_TP_pola { get { return data_v_TP_pola; } }
+        private LannoDex.DataKonto_synt_ data_v_synt = new LannoDex.DataKonto_synt_();
         /// <summary>
         ///  Wirtualne pole v_synt, dostep do danych v_Konto_synt
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataKonto_synt_ v_synt { get { return data_v_synt; } }
+        public virtual LannoDex.DataKonto_synt_ v_synt { get { return data_v_synt; } }
         public virtual string Formatv_jest_syntetyka { get { return format_v_jest_syntetyka; } }
         public event System.EventHandler eventUpdate_v_jest_syntetyka;
         /// <summary>
@@ -180,18 +180,18 @@ namespace MelvoNia.PlusPlan_kont_PR
             // the current value raises no event.
             set { v_jest_syntetyka = KMPRuntime.Lang.Language.ValBool(value, Formatv_jest_syntetyka); }
         }
-        private MelvoNia.Model.DataNZ_konta data_v_NZ_synt = new MelvoNia.Model.DataNZ_konta();
+        private LannoDex.DataNZ_konta data_v_NZ_synt = new LannoDex.DataNZ_konta();
         /// <summary>
         ///  Wirtualne pole v_NZ_synt, dostep do danych NZ_konta
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataNZ_konta v_NZ_synt { get { return data_v_NZ_synt; } }
-        private MelvoNia.Model.DataKonto_subs_ data_v_subs = new MelvoNia.Model.DataKonto_subs_();
+        public virtual LannoDex.DataNZ_konta v_NZ_synt { get { return data_v_NZ_synt; } }
+        private LannoDex.DataKonto_subs_ data_v_subs = new LannoDex.DataKonto_subs_();
         /// <summary>
         ///  Wirtualne pole v_subs, dostep do danych v_Konto_subs
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataKonto_subs_ v_subs { get { return data_v_subs; } }
+        public virtual LannoDex.DataKonto_subs_ v_subs { get { return data_v_subs; } }
         public virtual string Formatv_jest_subsyntetyka { get { return format_v_jest_subsyntetyka; } }
         public event System.EventHandler eventUpdate_v_jest_subsyntetyka;
         /// <summary>
@@ -216,18 +216,18 @@ namespace MelvoNia.PlusPlan_kont_PR
             get { return KMPRuntime.Lang.Language.Str(v_jest_subsyntetyka, Formatv_jest_subsyntetyka); }
             set { v_jest_subsyntetyka = KMPRuntime.Lang.Language.ValBool(value, Formatv_jest_subsyntetyka); }
         }
-        private MelvoNia.Model.DataNZ_konta data_v_NZ_subs = new MelvoNia.Model.DataNZ_konta();
+        private LannoDex.DataNZ_konta data_v_NZ_subs = new LannoDex.DataNZ_konta();
         /// <summary>
         ///  Wirtualne pole v_NZ_subs, dostep do danych NZ_konta
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataNZ_konta v_NZ_subs { get { return data_v_NZ_subs; } }
-        private MelvoNia.Model.DataKonto_anal_ data_v_anal = new MelvoNia.Model.DataKonto_anal_();
+        public virtual LannoDex.DataNZ_konta v_NZ_subs { get { return data_v_NZ_subs; } }
+        private LannoDex.DataKonto_anal_ data_v_anal = new LannoDex.DataKonto_anal_();
         /// <summary>
         ///  Wirtualne pole v_anal, dostep do danych v_Konto_anal
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataKonto_anal_ v_anal { get { return data_v_anal; } }
+        public virtual LannoDex.DataKonto_anal_ v_anal { get { return data_v_anal; } }
         public virtual string Formatv_jest_analityka { get { return format_v_jest_analityka; } }
         public event System.EventHandler eventUpdate_v_jest_analityka;
         /// <summary>
@@ -252,145 +252,145 @@ namespace MelvoNia.PlusPlan_kont_PR
             get { return KMPRuntime.Lang.Language.Str(v_jest_analityka, Formatv_jest_analityka); }
             set { v_jest_analityka = KMPRuntime.Lang.Language.ValBool(value, Formatv_jest_analityka); }
         }
-        private MelvoNia.Model.DataNZ_konta data_v_NZ_anal = new MelvoNia.Model.DataNZ_konta();
+        private LannoDex.DataNZ_konta data_v_NZ_anal = new LannoDex.DataNZ_konta();
         /// <summary>
         ///  Wirtualne pole v_NZ_anal, dostep do danych NZ_konta
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataNZ_konta v_NZ_anal { get { return data_v_NZ_anal; } }
+        public virtual LannoDex.DataNZ_konta v_NZ_anal { get { return data_v_NZ_anal; } }
         /// <summary>
         /// Numbered fields 1, 2 and 3 hold the same attribute for the synthetic, sub-synthetic and
         /// analytic levels of the new account, in that order.
         /// </summary>
-        private MelvoNia.Model.DataRD_konta_P data_v_1_RD_konta = new MelvoNia.Model.DataRD_konta_P();
+        private LannoDex.DataRD_konta_P data_v_1_RD_konta = new LannoDex.DataRD_konta_P();
         /// <summary>
         ///  Wirtualne pole v_1_RD_konta, dostep do danych RD_konta_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataRD_konta_P v_1_RD_konta { get { return data_v_1_RD_konta; } }
-        private MelvoNia.Model.DataRD_konta_P data_v_2_RD_konta = new MelvoNia.Model.DataRD_konta_P();
+        public virtual LannoDex.DataRD_konta_P v_1_RD_konta { get { return data_v_1_RD_konta; } }
+        private LannoDex.DataRD_konta_P data_v_2_RD_konta = new LannoDex.DataRD_konta_P();
         /// <summary>
         ///  Wirtualne pole v_2_RD_konta, dostep do danych RD_konta_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataRD_konta_P v_2_RD_konta { get { return data_v_2_RD_konta; } }
-        private MelvoNia.Model.DataRD_konta_P data_v_3_RD_konta = new MelvoNia.Model.DataRD_konta_P();
+        public virtual LannoDex.DataRD_konta_P v_2_RD_konta { get { return data_v_2_RD_konta; } }
+        private LannoDex.DataRD_konta_P data_v_3_RD_konta = new LannoDex.DataRD_konta_P();
         /// <summary>
         ///  Wirtualne pole v_3_RD_konta, dostep do danych RD_konta_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataRD_konta_P v_3_RD_konta { get { return data_v_3_RD_konta; } }
-        private MelvoNia.Model.DataTP_konta_P data_v_1_TP_konta = new MelvoNia.Model.DataTP_konta_P();
+        public virtual LannoDex.DataRD_konta_P v_3_RD_konta { get { return data_v_3_RD_konta; } }
+        private LannoDex.DataTP_konta_P data_v_1_TP_konta = new LannoDex.DataTP_konta_P();
         /// <summary>
         ///  Wirtualne pole v_1_TP_konta, dostep do danych TP_konta_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTP_konta_P v_1_TP_konta { get { return data_v_1_TP_konta; } }
-        private MelvoNia.Model.DataTP_konta_P data_v_2_TP_konta = new MelvoNia.Model.DataTP_konta_P();
+        public virtual LannoDex.DataTP_konta_P v_1_TP_konta { get { return data_v_1_TP_konta; } }
+        private LannoDex.DataTP_konta_P data_v_2_TP_konta = new LannoDex.DataTP_konta_P();
         /// <summary>
         ///  Wirtualne pole v_2_TP_konta, dostep do danych TP_konta_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTP_konta_P v_2_TP_konta { get { return data_v_2_TP_konta; } }
-        private MelvoNia.Model.DataTP_konta_P data_v_3_TP_konta = new MelvoNia.Model.DataTP_konta_P();
+        public virtual LannoDex.DataTP_konta_P v_2_TP_konta { get { return data_v_2_TP_konta; } }
+        private LannoDex.DataTP_konta_P data_v_3_TP_konta = new LannoDex.DataTP_konta_P();
         /// <summary>
         ///  Wirtualne pole v_3_TP_konta, dostep do danych TP_konta_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTP_konta_P v_3_TP_konta { get { return data_v_3_TP_konta; } }
+        public virtual LannoDex.DataTP_konta_P v_3_TP_konta { get { return data_v_3_TP_konta; } }
         /// <summary>
         /// Flags of this group share the Tak_Nie_P record type, one instance per level.
         /// </summary>
-        private MelvoNia.Model.DataTak_Nie_P data_v_1_RS = new MelvoNia.Model.DataTak_Nie_P();
+        private LannoDex.DataTak_Nie_P data_v_1_RS = new LannoDex.DataTak_Nie_P();
         /// <summary>
         ///  Wirtualne pole v_1_RS, dostep do danych Tak_Nie_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P v_1_RS { get { return data_v_1_RS; } }
-        private MelvoNia.Model.DataTak_Nie_P data_v_2_RS = new MelvoNia.Model.DataTak_Nie_P();
+        public virtual LannoDex.DataTak_Nie_P v_1_RS { get { return data_v_1_RS; } }
+        private LannoDex.DataTak_Nie_P data_v_2_RS = new LannoDex.DataTak_Nie_P();
         /// <summary>
         ///  Wirtualne pole v_2_RS, dostep do danych Tak_Nie_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P v_2_RS { get { return data_v_2_RS; } }
-        private MelvoNia.Model.DataTak_Nie_P data_v_3_RS = new MelvoNia.Model.DataTak_Nie_P();
+        public virtual LannoDex.DataTak_Nie_P v_2_RS { get { return data_v_2_RS; } }
+        private LannoDex.DataTak_Nie_P data_v_3_RS = new LannoDex.DataTak_Nie_P();
         /// <summary>
         ///  Wirtualne pole v_3_RS, dostep do danych Tak_Nie_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P v_3_RS { get { return data_v_3_RS; } }
-        private MelvoNia.Model.DataTak_Nie_P data_v_1_rozrach = new MelvoNia.Model.DataTak_Nie_P();
+        public virtual LannoDex.DataTak_Nie_P v_3_RS { get { return data_v_3_RS; } }
+        private LannoDex.DataTak_Nie_P data_v_1_rozrach = new LannoDex.DataTak_Nie_P();
         /// <summary>
         ///  Wirtualne pole v_1_rozrach, dostep do danych Tak_Nie_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P v_1_rozrach { get { return data_v_1_rozrach; } }
-        private MelvoNia.Model.DataTak_Nie_P data_v_2_rozrach = new MelvoNia.Model.DataTak_Nie_P();
+        public virtual LannoDex.DataTak_Nie_P v_1_rozrach { get { return data_v_1_rozrach; } }
+        private LannoDex.DataTak_Nie_P data_v_2_rozrach = new LannoDex.DataTak_Nie_P();
         /// <summary>
         ///  Wirtualne pole v_2_rozrach, dostep do danych Tak_Nie_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P v_2_rozrach { get { return data_v_2_rozrach; } }
-        private MelvoNia.Model.DataTak_Nie_P data_v_3_rozrach = new MelvoNia.Model.DataTak_Nie_P();
+        public virtual LannoDex.DataTak_Nie_P v_2_rozrach { get { return data_v_2_rozrach; } }
+        private LannoDex.DataTak_Nie_P data_v_3_rozrach = new LannoDex.DataTak_Nie_P();
         /// <summary>
         ///  Wirtualne pole v_3_rozrach, dostep do danych Tak_Nie_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P v_3_rozrach { get { return data_v_3_rozrach; } }
-        private MelvoNia.Model.DataTak_Nie_P data_v_1_SL_anal = new MelvoNia.Model.DataTak_Nie_P();
+        public virtual LannoDex.DataTak_Nie_P v_3_rozrach { get { return data_v_3_rozrach; } }
+        private LannoDex.DataTak_Nie_P data_v_1_SL_anal = new LannoDex.DataTak_Nie_P();
         /// <summary>
         ///  Wirtualne pole v_1_SL_anal, dostep do danych Tak_Nie_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P v_1_SL_anal { get { return data_v_1_SL_anal; } }
-        private MelvoNia.Model.DataTak_Nie_P data_v_2_SL_anal = new MelvoNia.Model.DataTak_Nie_P();
+        public virtual LannoDex.DataTak_Nie_P v_1_SL_anal { get { return data_v_1_SL_anal; } }
+        private LannoDex.DataTak_Nie_P data_v_2_SL_anal = new LannoDex.DataTak_Nie_P();
         /// <summary>
         ///  Wirtualne pole v_2_SL_anal, dostep do danych Tak_Nie_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P v_2_SL_anal { get { return data_v_2_SL_anal; } }
-        private MelvoNia.Model.DataTak_Nie_P data_v_3_SL_anal = new MelvoNia.Model.DataTak_Nie_P();
+        public virtual LannoDex.DataTak_Nie_P v_2_SL_anal { get { return data_v_2_SL_anal; } }
+        private LannoDex.DataTak_Nie_P data_v_3_SL_anal = new LannoDex.DataTak_Nie_P();
         /// <summary>
         ///  Wirtualne pole v_3_SL_anal, dostep do danych Tak_Nie_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P v_3_SL_anal { get { return data_v_3_SL_anal; } }
-        private MelvoNia.Model.DataRD_analityk_P data_v_1_RD_anal = new MelvoNia.Model.DataRD_analityk_P();
+        public virtual LannoDex.DataTak_Nie_P v_3_SL_anal { get { return data_v_3_SL_anal; } }
+        private LannoDex.DataRD_analityk_P data_v_1_RD_anal = new LannoDex.DataRD_analityk_P();
         /// <summary>
         ///  Wirtualne pole v_1_RD_anal, dostep do danych RD_analityk_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataRD_analityk_P v_1_RD_anal { get { return data_v_1_RD_anal; } }
-        private MelvoNia.Model.DataRD_analityk_P data_v_2_RD_anal = new MelvoNia.Model.DataRD_analityk_P();
+        public virtual LannoDex.DataRD_analityk_P v_1_RD_anal { get { return data_v_1_RD_anal; } }
+        private LannoDex.DataRD_analityk_P data_v_2_RD_anal = new LannoDex.DataRD_analityk_P();
         /// <summary>
         ///  Wirtualne pole v_2_RD_anal, dostep do danych RD_analityk_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataRD_analityk_P v_2_RD_anal { get { return data_v_2_RD_anal; } }
-        private MelvoNia.Model.DataRD_analityk_P data_v_3_RD_anal = new MelvoNia.Model.DataRD_analityk_P();
+        public virtual LannoDex.DataRD_analityk_P v_2_RD_anal { get { return data_v_2_RD_anal; } }
+        private LannoDex.DataRD_analityk_P data_v_3_RD_anal = new LannoDex.DataRD_analityk_P();
         /// <summary>
         ///  Wirtualne pole v_3_RD_anal, dostep do danych RD_analityk_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataRD_analityk_P v_3_RD_anal { get { return data_v_3_RD_anal; } }
-        private MelvoNia.Model.DataTak_Nie_P data_v_1_czynne = new MelvoNia.Model.DataTak_Nie_P();
+        public virtual LannoDex.DataRD_analityk_P v_3_RD_anal { get { return data_v_3_RD_anal; } }
+        private LannoDex.DataTak_Nie_P data_v_1_czynne = new LannoDex.DataTak_Nie_P();
         /// <summary>
         ///  Wirtualne pole v_1_czynne, dostep do danych Tak_Nie_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P v_1_czynne { get { return data_v_1_czynne; } }
-        private MelvoNia.Model.DataTak_Nie_P data_v_2_czynne = new MelvoNia.Model.DataTak_Nie_P();
+        public virtual LannoDex.DataTak_Nie_P v_1_czynne { get { return data_v_1_czynne; } }
+        private LannoDex.DataTak_Nie_P data_v_2_czynne = new LannoDex.DataTak_Nie_P();
         /// <summary>
         ///  Wirtualne pole v_2_czynne, dostep do danych Tak_Nie_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P v_2_czynne { get { return data_v_2_czynne; } }
-        private MelvoNia.Model.DataTak_Nie_P data_v_3_czynne = new MelvoNia.Model.DataTak_Nie_P();
+        public virtual LannoDex.DataTak_Nie_P v_2_czynne { get { return data_v_2_czynne; } }
+        private LannoDex.DataTak_Nie_P data_v_3_czynne = new LannoDex.DataTak_Nie_P();
         /// <summary>
         ///  Wirtualne pole v_3_czynne, dostep do danych Tak_Nie_P
         /// </summary>
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P v_3_czynne { get { return data_v_3_czynne; } }
+        public virtual LannoDex.DataTak_Nie_P v_3_czynne { get { return data_v_3_czynne; } }
         public virtual string FormatK_ok { get { return format_K_ok; } }
         public event System.EventHandler eventUpdate_K_ok;
         /// <summary>

@@ -6,10 +6,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using MelvoNia;
-using MelvoNia.AllPrograms;
-using MelvoNia.Const;
+using EMat.AllPrograms;
+using EMat.Const;
 using MelvoNia.Controller;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.Properties;
 namespace MelvoNia.PlusPlan_kont_PR
 {
@@ -18,7 +18,7 @@ namespace MelvoNia.PlusPlan_kont_PR
     /// Chart-of-accounts step that logs menu entry and exit, keeps the starting synthetic, sub and
     /// analytic accounts, and reopens the plan screen while changes are reported.
     /// </summary>
-    public class PlusPlan_kont_PR :  AllPrograms.IPlusPlan_kont_PR
+    public class PlusPlan_kont_PR :  EMat.AllPrograms.IPlusPlan_kont_PR
     {
         /**
           * <summary>Main ExecutionControl</summary>
@@ -58,15 +58,15 @@ namespace MelvoNia.PlusPlan_kont_PR
         private const string format_v_Czy_wywolac_dopisz = "X";
         private const string format_v_Czy_MONITOR = "X";
         private const string format_v_CZY_ZDARZENIA = "X";
-        private Model.DataKonto_synt_ data_RET_Synt = new Model.DataKonto_synt_();
-        private Model.DataKonto_subs_ data_RET_Subs = new Model.DataKonto_subs_();
-        private Model.DataKonto_anal_ data_RET_Anal = new Model.DataKonto_anal_();
-        private Model.DataKonto_synt_ data_POCZ_synt = new Model.DataKonto_synt_();
-        private Model.DataKonto_subs_ data_POCZ_subs = new Model.DataKonto_subs_();
-        private Model.DataKonto_anal_ data_POCZ_anal = new Model.DataKonto_anal_();
-        private Model.DataTP_Pola_TPK data_v_poziom_dopisania = new Model.DataTP_Pola_TPK();
-        private Model.DataKonto_synt_ data_v_SYNT_w_dopisz_POM = new Model.DataKonto_synt_();
-        private Model.DataKonto_subs_ data_v_SUBS_w_Dopisz_POM = new Model.DataKonto_subs_();
+        private LannoDex.DataKonto_synt_ data_RET_Synt = new LannoDex.DataKonto_synt_();
+        private LannoDex.DataKonto_subs_ data_RET_Subs = new LannoDex.DataKonto_subs_();
+        private LannoDex.DataKonto_anal_ data_RET_Anal = new LannoDex.DataKonto_anal_();
+        private LannoDex.DataKonto_synt_ data_POCZ_synt = new LannoDex.DataKonto_synt_();
+        private LannoDex.DataKonto_subs_ data_POCZ_subs = new LannoDex.DataKonto_subs_();
+        private LannoDex.DataKonto_anal_ data_POCZ_anal = new LannoDex.DataKonto_anal_();
+        private LannoDex.DataTP_Pola_TPK data_v_poziom_dopisania = new LannoDex.DataTP_Pola_TPK();
+        private LannoDex.DataKonto_synt_ data_v_SYNT_w_dopisz_POM = new LannoDex.DataKonto_synt_();
+        private LannoDex.DataKonto_subs_ data_v_SUBS_w_Dopisz_POM = new LannoDex.DataKonto_subs_();
         public event System.EventHandler eventUpdate_P_F5
         {
             add
@@ -220,21 +220,21 @@ namespace MelvoNia.PlusPlan_kont_PR
             }
         }
         
-        public virtual Model.DataKonto_synt_ RET_Synt
+        public virtual LannoDex.DataKonto_synt_ RET_Synt
         {
             get {
                 return data_RET_Synt;
             }
         }
         
-        public virtual Model.DataKonto_subs_ RET_Subs
+        public virtual LannoDex.DataKonto_subs_ RET_Subs
         {
             get {
                 return data_RET_Subs;
             }
         }
         
-        public virtual Model.DataKonto_anal_ RET_Anal
+        public virtual LannoDex.DataKonto_anal_ RET_Anal
         {
             get {
                 return data_RET_Anal;
@@ -325,21 +325,21 @@ namespace MelvoNia.PlusPlan_kont_PR
             }
         }
         
-        public virtual Model.DataKonto_synt_ POCZ_synt
+        public virtual LannoDex.DataKonto_synt_ POCZ_synt
         {
             get {
                 return data_POCZ_synt;
             }
         }
         
-        public virtual Model.DataKonto_subs_ POCZ_subs
+        public virtual LannoDex.DataKonto_subs_ POCZ_subs
         {
             get {
                 return data_POCZ_subs;
             }
         }
         
-        public virtual Model.DataKonto_anal_ POCZ_anal
+        public virtual LannoDex.DataKonto_anal_ POCZ_anal
         {
             get {
                 return data_POCZ_anal;
@@ -388,21 +388,21 @@ namespace MelvoNia.PlusPlan_kont_PR
             }
         }
         
-        public virtual Model.DataTP_Pola_TPK v_poziom_dopisania
+        public virtual LannoDex.DataTP_Pola_TPK v_poziom_dopisania
         {
             get {
                 return data_v_poziom_dopisania;
             }
         }
         
-        public virtual Model.DataKonto_synt_ v_SYNT_w_dopisz_POM
+        public virtual LannoDex.DataKonto_synt_ v_SYNT_w_dopisz_POM
         {
             get {
                 return data_v_SYNT_w_dopisz_POM;
             }
         }
         
-        public virtual Model.DataKonto_subs_ v_SUBS_w_Dopisz_POM
+        public virtual LannoDex.DataKonto_subs_ v_SUBS_w_Dopisz_POM
         {
             get {
                 return data_v_SUBS_w_Dopisz_POM;
@@ -614,7 +614,7 @@ namespace MelvoNia.PlusPlan_kont_PR
             // Falls back to the user's access right only when the monitoring check says no, so
             // either source is enough to turn monitoring on.
             if (! v_Czy_MONITOR) {
-                v_Czy_MONITOR = Users.HasRight(MelvoNia.Const.AccessRights.FKM_TPK);
+                v_Czy_MONITOR = Users.HasRight(EMat.Const.AccessRights.FKM_TPK);
             }
         }
         

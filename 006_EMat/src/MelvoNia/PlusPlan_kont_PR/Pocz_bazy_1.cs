@@ -5,8 +5,8 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using KMPRuntime.DB;
 namespace MelvoNia.PlusPlan_kont_PR
 {

@@ -14,7 +14,7 @@ public class Pocz_bazy_2
 	[KMPRuntime.Attribute.ParentProgram(false, true)]
 	public Usun
 		parent;
-	public MelvoNia.AllPrograms.ICzy_jest_konto_w_TPK_
+	public EMat.AllPrograms.ICzy_jest_konto_w_TPK_
 		ProgCzy_jest_konto_w_TPK_;
 	public event System.EventHandler eventUpdate_v_Czy_jest_PAM_konto;
 	public Pocz_bazy_2()
@@ -111,7 +111,7 @@ public class Pocz_bazy_2
 	{
 		ProgCzy_jest_konto_w_TPK_ =
 		KMPRuntime.Flow.ClassRepository.Repository.
-		Provide<MelvoNia.AllPrograms.ICzy_jest_konto_w_TPK_>(this);
+		Provide<EMat.AllPrograms.ICzy_jest_konto_w_TPK_>(this);
 		
 		// The last argument is always true.
 		ProgCzy_jest_konto_w_TPK_.Run(

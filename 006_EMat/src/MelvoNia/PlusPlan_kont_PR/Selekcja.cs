@@ -40,13 +40,13 @@ namespace MelvoNia.PlusPlan_kont_PR
       public Wydruk              parent;            // Reference to Parent Frame or Activity
       public Waski              TaskWaski;
       public Tw_ROB              TaskTw_ROB;
-      public MelvoNia.AllPrograms.IiNazwa_ROB_losowy                     ProgiNazwa_ROB_losowy;
-      public MelvoNia.AllPrograms.IiKasuj_ROB                     ProgiKasuj_ROB;
+      public EMat.AllPrograms.IiNazwa_ROB_losowy                     ProgiNazwa_ROB_losowy;
+      public EMat.AllPrograms.IiKasuj_ROB                     ProgiKasuj_ROB;
       //
    //------------------------------------------------------------
    // Data Class Data holders
    //------------------------------------------------------------
-      private MelvoNia.Model.DataPelny_plik data_v_plik_ROB = new  MelvoNia.Model.DataPelny_plik();
+      private LannoDex.DataPelny_plik data_v_plik_ROB = new  LannoDex.DataPelny_plik();
       /// <summary>
       /// The field starts at the zero value for the 14-character format, not as null.
       /// </summary>
@@ -72,7 +72,7 @@ namespace MelvoNia.PlusPlan_kont_PR
       //------------------------------------------------------------
       // Data Class Wrappers
       //------------------------------------------------------------
-      public virtual MelvoNia.Model.DataPelny_plik v_plik_ROB { get {  return data_v_plik_ROB; }
+      public virtual LannoDex.DataPelny_plik v_plik_ROB { get {  return data_v_plik_ROB; }
       }
       public virtual String FormatCzy_jest_konto_ {
          get {  return format_Czy_jest_konto_;
@@ -165,7 +165,7 @@ namespace MelvoNia.PlusPlan_kont_PR
          // is replaced with the name that the helper returns.
          if (Strings.StrEquals(parent.v_wersja_druku, "S"))
          {
-            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+            ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
             ProgiNazwa_ROB_losowy.Run(v_plik_ROB.Pelny_plik);
             v_plik_ROB.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
          }
@@ -188,7 +188,7 @@ namespace MelvoNia.PlusPlan_kont_PR
             TaskTw_ROB.Run();
             // The work file is deleted only after Tw_ROB has finished with it. Pelny_plik then
             // takes the value that the delete helper hands back.
-            ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+            ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
             ProgiKasuj_ROB.Run(v_plik_ROB.Pelny_plik);
             v_plik_ROB.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
          }

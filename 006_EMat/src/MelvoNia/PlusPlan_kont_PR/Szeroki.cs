@@ -61,25 +61,25 @@ public class Szeroki
 
     public KMPRuntime.Database.DataEngine DataSourcetableROB_Tpk_do_wydruku;
 
-    public MelvoNia.Model.TableROB_Tpk_do_wydruku tableROB_Tpk_do_wydruku = new MelvoNia.Model.TableROB_Tpk_do_wydruku();
+    public LannoDex.TableROB_Tpk_do_wydruku tableROB_Tpk_do_wydruku = new LannoDex.TableROB_Tpk_do_wydruku();
 
-    public MelvoNia.Model.ViewMagicAdmParam viewMagicAdmParamLink0 = new MelvoNia.Model.ViewMagicAdmParam();
+    public LannoDex.ViewMagicAdmParam viewMagicAdmParamLink0 = new LannoDex.ViewMagicAdmParam();
 
     private KMPRuntime.Database.DataEngine DataSource0viewMagicAdmParam;
 
-    private MelvoNia.Model.DataCzasData_wydruk data_v_Czas_data = new MelvoNia.Model.DataCzasData_wydruk();
+    private LannoDex.DataCzasData_wydruk data_v_Czas_data = new LannoDex.DataCzasData_wydruk();
 
-    private MelvoNia.Model.DataLinia_wydruku data_v_L1 = new MelvoNia.Model.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L1 = new LannoDex.DataLinia_wydruku();
 
-    private MelvoNia.Model.DataLinia_wydruku data_v_L2 = new MelvoNia.Model.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L2 = new LannoDex.DataLinia_wydruku();
 
-    private MelvoNia.Model.DataLinia_wydruku data_v_L3 = new MelvoNia.Model.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L3 = new LannoDex.DataLinia_wydruku();
 
-    private MelvoNia.Model.DataLinia_wydruku data_v_L4 = new MelvoNia.Model.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L4 = new LannoDex.DataLinia_wydruku();
 
-    private MelvoNia.Model.DataLinia_wydruku data_v_L5 = new MelvoNia.Model.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L5 = new LannoDex.DataLinia_wydruku();
 
-    private MelvoNia.Model.DataLinia_wydruku data_v_L6 = new MelvoNia.Model.DataLinia_wydruku();
+    private LannoDex.DataLinia_wydruku data_v_L6 = new LannoDex.DataLinia_wydruku();
 
     private Report_Szeroki_Nagl_1 textDataSzeroki_Nagl_1;
 
@@ -107,13 +107,13 @@ public class Szeroki
 
     private Report_Szeroki_Koniec_strony textDataSzeroki_Koniec_strony;
 
-    public MelvoNia.AllPrograms.IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
+    public EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
 
-    public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+    public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 
-    public MelvoNia.AllPrograms.IiPrzerwanie_wydruku_WYDRUK ProgiPrzerwanie_wydruku_WYDRUK;
+    public EMat.AllPrograms.IiPrzerwanie_wydruku_WYDRUK ProgiPrzerwanie_wydruku_WYDRUK;
 
-    public MelvoNia.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
+    public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
 
     public Szeroki()
     {
@@ -318,19 +318,19 @@ public class Szeroki
 
     public virtual string v_przerwanie_wydruku_String { get { return KMPRuntime.Lang.Language.Str(v_przerwanie_wydruku, format_v_przerwanie_wydruku); } set { v_przerwanie_wydruku = KMPRuntime.Lang.Language.ValBool(value, format_v_przerwanie_wydruku, null, false); } }
 
-    public virtual MelvoNia.Model.DataCzasData_wydruk v_Czas_data { get { return data_v_Czas_data; } }
+    public virtual LannoDex.DataCzasData_wydruk v_Czas_data { get { return data_v_Czas_data; } }
 
-    public virtual MelvoNia.Model.DataLinia_wydruku v_L1 { get { return data_v_L1; } }
+    public virtual LannoDex.DataLinia_wydruku v_L1 { get { return data_v_L1; } }
 
-    public virtual MelvoNia.Model.DataLinia_wydruku v_L2 { get { return data_v_L2; } }
+    public virtual LannoDex.DataLinia_wydruku v_L2 { get { return data_v_L2; } }
 
-    public virtual MelvoNia.Model.DataLinia_wydruku v_L3 { get { return data_v_L3; } }
+    public virtual LannoDex.DataLinia_wydruku v_L3 { get { return data_v_L3; } }
 
-    public virtual MelvoNia.Model.DataLinia_wydruku v_L4 { get { return data_v_L4; } }
+    public virtual LannoDex.DataLinia_wydruku v_L4 { get { return data_v_L4; } }
 
-    public virtual MelvoNia.Model.DataLinia_wydruku v_L5 { get { return data_v_L5; } }
+    public virtual LannoDex.DataLinia_wydruku v_L5 { get { return data_v_L5; } }
 
-    public virtual MelvoNia.Model.DataLinia_wydruku v_L6 { get { return data_v_L6; } }
+    public virtual LannoDex.DataLinia_wydruku v_L6 { get { return data_v_L6; } }
 
     public event System.EventHandler eventUpdate_v_Nr_strony;
 
@@ -468,7 +468,7 @@ new object[]
         // therefore gives no header, and TaskFinalize then skips the closing page block.
         if (!v_byl_nag_wydruku)
         {
-            ProgiNaglowek_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
+            ProgiNaglowek_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
             // The print width and printer control codes are passed in and read back, so the header
             // subprogram may change them for the rest of the run, including the later interruption
             // handling.
@@ -662,7 +662,7 @@ KMPRuntime.Lang.Language.Str(tableROB_Tpk_do_wydruku._3_SL_Dod_.Tak_Nie_P ? "Tak
         // printing stops only when v_przerwanie_wydruku comes back true.
         if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>"))
         {
-            ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+            ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
             ProgiTN_decyzja.Run("Czy chcesz przerwac wydruk ?", v_przerwanie_wydruku, false, true);
             v_przerwanie_wydruku = ProgiTN_decyzja.Odpowiedz;
         }
@@ -671,7 +671,7 @@ KMPRuntime.Lang.Language.Str(tableROB_Tpk_do_wydruku._3_SL_Dod_.Tak_Nie_P ? "Tak
         // next call because it checks v_przerwanie_wydruku.
         if (v_przerwanie_wydruku)
         {
-            ProgiPrzerwanie_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiPrzerwanie_wydruku_WYDRUK>(this);
+            ProgiPrzerwanie_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiPrzerwanie_wydruku_WYDRUK>(this);
             ProgiPrzerwanie_wydruku_WYDRUK.Run(parent.parent.parent.v_plik_LOS.Pelny_plik, parent.parent.parent.v_szerokosc_wydruku);
             parent.parent.parent.v_plik_LOS.Pelny_plik = ProgiPrzerwanie_wydruku_WYDRUK.P_plik_LOS.Pelny_plik;
             parent.parent.parent.v_szerokosc_wydruku = ProgiPrzerwanie_wydruku_WYDRUK.P_szer_druku;
@@ -682,7 +682,7 @@ KMPRuntime.Lang.Language.Str(tableROB_Tpk_do_wydruku._3_SL_Dod_.Tak_Nie_P ? "Tak
     {
         // The print table name comes from the file path held two levels up. The path is trimmed
         // because stored names may carry padding.
-        MelvoNia.Model.TableROB_Tpk_do_wydruku.SetSource(KMPRuntime.Lang.Strings.STrim(parent.parent.v_plik_ROB.Pelny_plik));
+        LannoDex.TableROB_Tpk_do_wydruku.SetSource(KMPRuntime.Lang.Strings.STrim(parent.parent.v_plik_ROB.Pelny_plik));
     }
 
     /// <summary>
@@ -785,7 +785,7 @@ KMPRuntime.Lang.Language.Str(tableROB_Tpk_do_wydruku._3_SL_Dod_.Tak_Nie_P ? "Tak
         textDataSzeroki_Linia_pusta = null;
         textDataSzeroki_Koniec_wydruku = null;
         textDataSzeroki_Koniec_strony = null;
-        MelvoNia.Model.TableROB_Tpk_do_wydruku.ResetSource();
+        LannoDex.TableROB_Tpk_do_wydruku.ResetSource();
     }
 
     /// <summary>

@@ -1,6 +1,6 @@
 namespace MelvoNia.PlusPlan_kont_PR
 {
-  using MelvoNia.Model;
+  using LannoDex;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;

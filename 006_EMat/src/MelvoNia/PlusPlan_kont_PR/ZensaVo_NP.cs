@@ -9,7 +9,7 @@ using System;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.PlusPlan_kont_PR
 {
@@ -27,7 +27,7 @@ namespace MelvoNia.PlusPlan_kont_PR
         /// <summary>
         /// Definition of the masterfile
         /// </summary>
-        public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
 
         /// <summary>
         /// field
@@ -302,7 +302,7 @@ namespace MelvoNia.PlusPlan_kont_PR
 
         private DataEngine DataSource0viewMagicTPK;
 
-        public MelvoNia.Model.ViewMagicTPK viewMagicTPKLink0 = new MelvoNia.Model.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink0 = new LannoDex.ViewMagicTPK();
 
         /// <summary>
         /// Constructor
@@ -553,7 +553,7 @@ namespace MelvoNia.PlusPlan_kont_PR
         /// <summary>
         /// The instance of the masterfile
         /// </summary>
-        public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
 
         /// <summary>
         /// The instance of the datasource
@@ -865,7 +865,7 @@ namespace MelvoNia.PlusPlan_kont_PR
         /// <summary>
         /// The instance of the masterfile
         /// </summary>
-        public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
 
         /// <summary>
         /// Constructor

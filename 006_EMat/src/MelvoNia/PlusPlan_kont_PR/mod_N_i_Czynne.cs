@@ -1,7 +1,7 @@
 using MelvoNia;
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using EMat.Main_Program;
+using LannoDex;
 using MelvoNia.PlusPlan_kont_PR;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

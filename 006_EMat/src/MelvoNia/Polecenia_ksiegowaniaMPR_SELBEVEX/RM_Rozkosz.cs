@@ -1,10 +1,10 @@
 using System;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.Polecenia_ksiegowaniaMPR_SELBEVEX;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Polecenia_ksiegowaniaMPR_SELBEVEX
 {
@@ -34,14 +34,14 @@ namespace MelvoNia.Polecenia_ksiegowaniaMPR_SELBEVEX
 		/// <summary>
 		///  Called functions
 		/// </summary>
-		public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 
 		/// <summary>
 		///  Data values
 		/// </summary>
-		private MelvoNia.Model.DataData data_v_data = new MelvoNia.Model.DataData();
-		private MelvoNia.Model.DataData data_v_data_start = new MelvoNia.Model.DataData();
-		private MelvoNia.Model.DataData data_v_datat_stop = new MelvoNia.Model.DataData();
+		private LannoDex.DataData data_v_data = new LannoDex.DataData();
+		private LannoDex.DataData data_v_data_start = new LannoDex.DataData();
+		private LannoDex.DataData data_v_datat_stop = new LannoDex.DataData();
 
 		public RM_Rozkosz()
 		{
@@ -54,7 +54,7 @@ namespace MelvoNia.Polecenia_ksiegowaniaMPR_SELBEVEX
 			RegisterFields();
 		}
 
-		public virtual MelvoNia.Model.DataData v_data
+		public virtual LannoDex.DataData v_data
 		{
 			get
 			{
@@ -62,7 +62,7 @@ namespace MelvoNia.Polecenia_ksiegowaniaMPR_SELBEVEX
 			}
 		}
 
-		public virtual MelvoNia.Model.DataData v_data_start
+		public virtual LannoDex.DataData v_data_start
 		{
 			get
 			{
@@ -70,7 +70,7 @@ namespace MelvoNia.Polecenia_ksiegowaniaMPR_SELBEVEX
 			}
 		}
 
-		public virtual MelvoNia.Model.DataData v_datat_stop
+		public virtual LannoDex.DataData v_datat_stop
 		{
 			get
 			{

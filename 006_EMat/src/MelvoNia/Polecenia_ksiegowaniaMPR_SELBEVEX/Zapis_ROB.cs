@@ -27,12 +27,12 @@ namespace MelvoNia.Polecenia_ksiegowaniaMPR_SELBEVEX
 		/// <summary>
 		///  Called functions
 		/// </summary>
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
 		/// <summary>
 		///  Fields for Links
 		/// </summary>
-		public MelvoNia.Model.TableROB_PK tableROB_PKLink0 = new MelvoNia.Model.TableROB_PK();
+		public LannoDex.TableROB_PK tableROB_PKLink0 = new LannoDex.TableROB_PK();
 
 		/// <summary>
 		///  Main program for process Zapis_ROB

@@ -508,18 +508,18 @@ namespace MelvoNia.Przegladarka_dok_dot_zuz_PRG
 			}
 			// Color scheme 32 is used only for current stock. Archive data and the placeholder
 			// both get 47.
-			EditEmpty_Name.ForeColor = MelvoNia.Const.AppConstants.ForeColor (parent.v_jest_FENTEREN_BIEZ == false ? 47 : 32);
-			EditEmpty_Name.BackColor = MelvoNia.Const.AppConstants.BackColor (parent.v_jest_FENTEREN_BIEZ == false ? 47 : 32);
+			EditEmpty_Name.ForeColor = EMat.Const.AppConstants.ForeColor (parent.v_jest_FENTEREN_BIEZ == false ? 47 : 32);
+			EditEmpty_Name.BackColor = EMat.Const.AppConstants.BackColor (parent.v_jest_FENTEREN_BIEZ == false ? 47 : 32);
 			var tempSY_GR_asortymentu_Z = parent.v_jest_FENTEREN_BIEZ ? parent.tableFenterenLink10.SyGrup.SY_GR_asortymentu_Z : parent.v_jest_FENTEREN_ARCH ? parent.tableAFenterenLink20.SyGrup.SY_GR_asortymentu_Z : "!!!";
 			EditEmpty_Name.SetTextIfDifferent (tempSY_GR_asortymentu_Z);
-			EditEmpty_Name_1.ForeColor = MelvoNia.Const.AppConstants.ForeColor (parent.v_jest_FENTEREN_BIEZ == false ? 47 : 32);
-			EditEmpty_Name_1.BackColor = MelvoNia.Const.AppConstants.BackColor (parent.v_jest_FENTEREN_BIEZ == false ? 47 : 32);
+			EditEmpty_Name_1.ForeColor = EMat.Const.AppConstants.ForeColor (parent.v_jest_FENTEREN_BIEZ == false ? 47 : 32);
+			EditEmpty_Name_1.BackColor = EMat.Const.AppConstants.BackColor (parent.v_jest_FENTEREN_BIEZ == false ? 47 : 32);
 			// The 31-character placeholder fits the 40-character mask of this field. The "!!!"
 			// placeholders fit the 6- and 3-character masks of the other two fields.
 			var tempNZ_asortymentu = parent.v_jest_FENTEREN_BIEZ ? parent.tableFenterenLink10.NaMat.NZ_asortymentu : parent.v_jest_FENTEREN_ARCH ? parent.tableAFenterenLink20.NaMat.NZ_asortymentu : "!!! BRAK INF.O ASORTYMENCIE !!!";
 			EditEmpty_Name_1.SetTextIfDifferent (tempNZ_asortymentu);
-			EditEmpty_Name_2.ForeColor = MelvoNia.Const.AppConstants.ForeColor (parent.v_jest_FENTEREN_BIEZ == false ? 47 : 32);
-			EditEmpty_Name_2.BackColor = MelvoNia.Const.AppConstants.BackColor (parent.v_jest_FENTEREN_BIEZ == false ? 47 : 32);
+			EditEmpty_Name_2.ForeColor = EMat.Const.AppConstants.ForeColor (parent.v_jest_FENTEREN_BIEZ == false ? 47 : 32);
+			EditEmpty_Name_2.BackColor = EMat.Const.AppConstants.BackColor (parent.v_jest_FENTEREN_BIEZ == false ? 47 : 32);
 			var tempSY_RD_asortymentu_Z = parent.v_jest_FENTEREN_BIEZ ? parent.tableFenterenLink10.RoAs.SY_RD_asortymentu_Z : parent.v_jest_FENTEREN_ARCH ? parent.tableAFenterenLink20.RoAs.SY_RD_asortymentu_Z : "!!!";
 			EditEmpty_Name_2.SetTextIfDifferent (tempSY_RD_asortymentu_Z);
 			Runtime.UpdateActiveControl (this);

@@ -43,13 +43,13 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
 
         public KMPRuntime.Lang.FieldStack reflect;
 
-        public MelvoNia.Model.TableSL_Podz_kontrahenta tableSL_Podz_kontrahenta = new MelvoNia.Model.TableSL_Podz_kontrahenta();
+        public LannoDex.TableSL_Podz_kontrahenta tableSL_Podz_kontrahenta = new LannoDex.TableSL_Podz_kontrahenta();
 
-        public MelvoNia.Model.ViewMagicMelletecAnal viewMagicMelletecAnalLink2 = new MelvoNia.Model.ViewMagicMelletecAnal();
+        public LannoDex.ViewMagicMelletecAnal viewMagicMelletecAnalLink2 = new LannoDex.ViewMagicMelletecAnal();
 
-        public MelvoNia.Model.ViewMagicSlowKth viewMagicSlowKthLink8 = new MelvoNia.Model.ViewMagicSlowKth();
+        public LannoDex.ViewMagicSlowKth viewMagicSlowKthLink8 = new LannoDex.ViewMagicSlowKth();
 
-        private MelvoNia.Model.DataSymb_GR_podz_kontrah data_POM_Symbol = new MelvoNia.Model.DataSymb_GR_podz_kontrah();
+        private LannoDex.DataSymb_GR_podz_kontrah data_POM_Symbol = new LannoDex.DataSymb_GR_podz_kontrah();
 
         public bool field_v_Czy_jest_RD_Anal;
 
@@ -80,17 +80,17 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
         // TASK VARIABLES
         // ---------------------------------------------------------------------------
 
-        public MelvoNia.AllPrograms.Ogolne.RYS_SL_F_ TaskRYS_SL_F_;
+        public EMat.AllPrograms.Ogolne.RYS_SL_F_ TaskRYS_SL_F_;
 
-        public MelvoNia.AllPrograms.Jednostki.Usun TaskUsun;
+        public EMat.AllPrograms.Jednostki.Usun TaskUsun;
 
-        public MelvoNia.AllPrograms.ISL_Analityk_F5_NEW ProgSL_Analityk_F5_NEW;
+        public EMat.AllPrograms.ISL_Analityk_F5_NEW ProgSL_Analityk_F5_NEW;
 
-        public MelvoNia.AllPrograms.ISL_Podzialu_kontra_WYDRUK ProgSL_Podzialu_kontra_WYDRUK;
+        public EMat.AllPrograms.ISL_Podzialu_kontra_WYDRUK ProgSL_Podzialu_kontra_WYDRUK;
 
-        public MelvoNia.AllPrograms.IGR_Podzialu_kontrahentow_PR ProgGR_Podzialu_kontrahentow_PR;
+        public EMat.AllPrograms.IGR_Podzialu_kontrahentow_PR ProgGR_Podzialu_kontrahentow_PR;
 
-        public MelvoNia.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
+        public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
 
         // ---------------------------------------------------------------------------
         // VIEW FIELDS
@@ -250,7 +250,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataSymb_GR_podz_kontrah POM_Symbol
+        public virtual LannoDex.DataSymb_GR_podz_kontrah POM_Symbol
         {
             get
             {
@@ -487,9 +487,9 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
             // Delete update handlers
             this.UnregisterUpdateHandlers();
             // Reset declared and dependent data fields
-            this.tableSL_Podz_kontrahenta = new MelvoNia.Model.TableSL_Podz_kontrahenta();
-            this.viewMagicMelletecAnalLink2 = new MelvoNia.Model.ViewMagicMelletecAnal();
-            this.viewMagicSlowKthLink8 = new MelvoNia.Model.ViewMagicSlowKth();
+            this.tableSL_Podz_kontrahenta = new LannoDex.TableSL_Podz_kontrahenta();
+            this.viewMagicMelletecAnalLink2 = new LannoDex.ViewMagicMelletecAnal();
+            this.viewMagicSlowKthLink8 = new LannoDex.ViewMagicSlowKth();
             // Reset POM data fields
             this.POM_Symbol.Reset();
             // Reset data fields
@@ -522,7 +522,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
                 {
                     this.TaskRYS_SL_F_.Terminate();
                 }
-                this.TaskRYS_SL_F_ = MelvoNia.AllPrograms.Ogolne.RYS_SL_F_.Provide(this);
+                this.TaskRYS_SL_F_ = EMat.AllPrograms.Ogolne.RYS_SL_F_.Provide(this);
                 this.TaskRYS_SL_F_.Run();
                 ProcessKeys(true);
             }
@@ -611,7 +611,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
             // F6=DrukPD
             if (!(this.parent.P_Czy_obs_slownika))
             {
-                this.ProgSL_Podzialu_kontra_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ISL_Podzialu_kontra_WYDRUK>(this);
+                this.ProgSL_Podzialu_kontra_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISL_Podzialu_kontra_WYDRUK>(this);
                 this.ProgSL_Podzialu_kontra_WYDRUK.Run(this.tableSL_Podz_kontrahenta.Symbol_GR.Symb_GR_podz_kontrah);
                 this.tableSL_Podz_kontrahenta.Symbol_GR.Symb_GR_podz_kontrah = this.ProgSL_Podzialu_kontra_WYDRUK.P_Symbol_Grupy.Symb_GR_podz_kontrah;
                 ProcessKeys(true);
@@ -627,7 +627,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
             // F3=USUŃ
             if (!(this.parent.P_Czy_obs_slownika))
             {
-                this.TaskUsun = MelvoNia.AllPrograms.Jednostki.Usun.Provide(this);
+                this.TaskUsun = EMat.AllPrograms.Jednostki.Usun.Provide(this);
                 this.TaskUsun.Run();
                 ProcessKeys(true);
                 ProcessKeys(true);
@@ -642,7 +642,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
             // F5=ZMIEŃ
             if (this.parent.P_Czy_obs_slownika)
             {
-                this.ProgGR_Podzialu_kontrahentow_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IGR_Podzialu_kontrahentow_PR>(this);
+                this.ProgGR_Podzialu_kontrahentow_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IGR_Podzialu_kontrahentow_PR>(this);
                 this.ProgGR_Podzialu_kontrahentow_PR.Run(this.parent.P_Symbol_GR.Symb_GR_podz_kontrah, false);
                 this.parent.P_Symbol_GR.Symb_GR_podz_kontrah = this.ProgGR_Podzialu_kontrahentow_PR.RET_Symbol_GR.Symb_GR_podz_kontrah;
                 ProcessKeys(true);
@@ -1119,7 +1119,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
                 #region " events that don't need the screen to be initialized "
 
 
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
                 {
                     key = null;
                 }
@@ -1388,13 +1388,13 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
             // colour set 5. Values are written only when they differ, so unchanged text is not
             // rewritten.
             if (this.TableObsl_Slownika.SelectedRow != null)
-            { this.TableObsl_Slownika.SelectedRow.EdittableSL_Podz_kontrahenta_RD_Analityk_RD_analityk_P.ForeColor = MelvoNia.Const.AppConstants.ForeColor(this.executionControl.IsSelectMode ? 2 : 5);
-                this.TableObsl_Slownika.SelectedRow.EdittableSL_Podz_kontrahenta_RD_Analityk_RD_analityk_P.BackColor = MelvoNia.Const.AppConstants.BackColor(this.executionControl.IsSelectMode ? 2 : 5);
+            { this.TableObsl_Slownika.SelectedRow.EdittableSL_Podz_kontrahenta_RD_Analityk_RD_analityk_P.ForeColor = EMat.Const.AppConstants.ForeColor(this.executionControl.IsSelectMode ? 2 : 5);
+                this.TableObsl_Slownika.SelectedRow.EdittableSL_Podz_kontrahenta_RD_Analityk_RD_analityk_P.BackColor = EMat.Const.AppConstants.BackColor(this.executionControl.IsSelectMode ? 2 : 5);
                 this.TableObsl_Slownika.SelectedRow.EdittableSL_Podz_kontrahenta_RD_Analityk_RD_analityk_P.ReadOnly = this.executionControl.IsSelectMode;
                 string value1 = this.tableSL_Podz_kontrahenta.RD_Analityk.RD_analityk_P;
                 TableObsl_Slownika.SelectedRow.EdittableSL_Podz_kontrahenta_RD_Analityk_RD_analityk_P.SetTextIfDifferent(value1);
-                TableObsl_Slownika.SelectedRow.EdittableSL_Podz_kontrahenta_Analityka_Konto_anal_.ForeColor = MelvoNia.Const.AppConstants.ForeColor(this.executionControl.IsSelectMode ? 2 : 5);
-                TableObsl_Slownika.SelectedRow.EdittableSL_Podz_kontrahenta_Analityka_Konto_anal_.BackColor = MelvoNia.Const.AppConstants.BackColor(this.executionControl.IsSelectMode ? 2 : 5);
+                TableObsl_Slownika.SelectedRow.EdittableSL_Podz_kontrahenta_Analityka_Konto_anal_.ForeColor = EMat.Const.AppConstants.ForeColor(this.executionControl.IsSelectMode ? 2 : 5);
+                TableObsl_Slownika.SelectedRow.EdittableSL_Podz_kontrahenta_Analityka_Konto_anal_.BackColor = EMat.Const.AppConstants.BackColor(this.executionControl.IsSelectMode ? 2 : 5);
                 TableObsl_Slownika.SelectedRow.EdittableSL_Podz_kontrahenta_Analityka_Konto_anal_.ReadOnly = this.executionControl.IsSelectMode;
                 decimal value2 = this.tableSL_Podz_kontrahenta.Analityka.Konto_anal_;
                 TableObsl_Slownika.SelectedRow.EdittableSL_Podz_kontrahenta_Analityka_Konto_anal_.SetValueIfDifferent(value2);

@@ -1,4 +1,4 @@
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Bridge;
 using KMPRuntime.Bridge.Icons;
@@ -14,7 +14,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
 {
 #pragma warning disable CS0168
 
-    public class SL_Podzialu_kontrahentow_PR : MelvoNia.AllPrograms.ISL_Podzialu_kontrahentow_PR
+    public class SL_Podzialu_kontrahentow_PR : EMat.AllPrograms.ISL_Podzialu_kontrahentow_PR
     {
         public       Obsl_Slownika   TaskObsl_Slownika;
 

@@ -9,17 +9,17 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 using static KMPRuntime.Lang.Strings;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Lang.Binary;
 using static KMPRuntime.Lang.BcdAccess;
 using static KMPRuntime.Lang.Variables;
 using static KMPRuntime.Lang.EventDefs;
-using static MelvoNia.AllPrograms.Globals;
-using static MelvoNia.AllPrograms.GlobalSettings;
-using static MelvoNia.Main_Program.Main_Program;
+using static EMat.AllPrograms.Globals;
+using static EMat.AllPrograms.GlobalSettings;
+using static EMat.Main_Program.Main_Program;
 
 namespace MelvoNia.SL_Zdarzen_PR
 {

@@ -10,20 +10,20 @@ namespace MelvoNia.Slownik_analityk_PR {
         
         public KMPRuntime.Lang.FieldStack reflect;
         
-        private MelvoNia.Model.DataData data_POM_Data = new MelvoNia.Model.DataData();
+        private LannoDex.DataData data_POM_Data = new LannoDex.DataData();
         
         public bool isDirty_POM_Czas;
         
         public System.TimeSpan field_POM_Czas = new System.TimeSpan(((long)(0)));
         
-        private MelvoNia.Model.DataLinia_wydruku data_WAR_Infor_S = new MelvoNia.Model.DataLinia_wydruku();
+        private LannoDex.DataLinia_wydruku data_WAR_Infor_S = new LannoDex.DataLinia_wydruku();
         
-        private MelvoNia.Model.DataLinia_wydruku data_WAR_Infor_N = new MelvoNia.Model.DataLinia_wydruku();
+        private LannoDex.DataLinia_wydruku data_WAR_Infor_N = new LannoDex.DataLinia_wydruku();
         
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public DODMOD parent;
         
-        public MelvoNia.AllPrograms.IiInfo_roczne_PROC ProgiInfo_roczne_PROC;
+        public EMat.AllPrograms.IiInfo_roczne_PROC ProgiInfo_roczne_PROC;
         
         private System.EventHandler updatePOM_CzasHandler;
         
@@ -36,7 +36,7 @@ namespace MelvoNia.Slownik_analityk_PR {
             this.RegisterFields();
         }
         
-        public virtual MelvoNia.Model.DataData POM_Data {
+        public virtual LannoDex.DataData POM_Data {
             get {
                 return this.data_POM_Data;
             }
@@ -72,13 +72,13 @@ namespace MelvoNia.Slownik_analityk_PR {
             }
         }
         
-        public virtual MelvoNia.Model.DataLinia_wydruku WAR_Infor_S {
+        public virtual LannoDex.DataLinia_wydruku WAR_Infor_S {
             get {
                 return this.data_WAR_Infor_S;
             }
         }
         
-        public virtual MelvoNia.Model.DataLinia_wydruku WAR_Infor_N {
+        public virtual LannoDex.DataLinia_wydruku WAR_Infor_N {
             get {
                 return this.data_WAR_Infor_N;
             }
@@ -141,11 +141,11 @@ namespace MelvoNia.Slownik_analityk_PR {
                         + KMPRuntime.Lang.Strings.STrim(this.parent.parent.v_Konto))
                         + KMPRuntime.Lang.Strings.STrim(this.parent.parent.v_Nip.Nip));
             if ((!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(this.WAR_Infor_S.Linia_wydruku.ToUpper()), KMPRuntime.Lang.Strings.STrim(this.WAR_Infor_N.Linia_wydruku.ToUpper())))) {
-                this.ProgiInfo_roczne_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiInfo_roczne_PROC>(this);
+                this.ProgiInfo_roczne_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiInfo_roczne_PROC>(this);
                 this.ProgiInfo_roczne_PROC.Run("KTH", (this.parent.viewMagicSlowKthLink0.NzSkr + (this.parent.viewMagicSlowKthLink0.Nz1 + (this.parent.viewMagicSlowKthLink0.Nz2 + this.parent.viewMagicSlowKthLink0.Nz3))), (this.parent.parent.v_NZ_Skr.Nazwa_1 + (this.parent.parent.v_NZ_1.Nazwa_1 + (this.parent.parent.v_NZ_2.Nazwa_1 + this.parent.parent.v_NZ_3.Nazwa_1))), (this.parent.parent.parent.parent.POCZ_RD_anal.RD_analityk_P + (KMPRuntime.Lang.Language.Str(this.parent.parent.v_Anal.Konto_anal_, "#######P0Z0") + "1")), "", this.parent.parent.v_TRYB, new System.Nullable<System.DateTime>(this.POM_Data.Data), new System.Nullable<System.TimeSpan>(this.POM_Czas));
                 this.POM_Data.Data = this.ProgiInfo_roczne_PROC.P_Data.Data;
                 this.POM_Czas = this.ProgiInfo_roczne_PROC.P_Czas;
-                this.ProgiInfo_roczne_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiInfo_roczne_PROC>(this);
+                this.ProgiInfo_roczne_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiInfo_roczne_PROC>(this);
                 this.ProgiInfo_roczne_PROC.Run("KTH", (this.parent.viewMagicSlowKthLink0.Miasto + (this.parent.viewMagicSlowKthLink0.Bank1 + (this.parent.viewMagicSlowKthLink0.Bank2 + (this.parent.viewMagicSlowKthLink0.Konto + this.parent.viewMagicSlowKthLink0.NIP)))), (this.parent.parent.v_Miasto.Miasto + (this.parent.parent.v_Bank_1.Bank + (this.parent.parent.v_Bank_2.Bank + (this.parent.parent.v_Konto + this.parent.parent.v_Nip.Nip)))), (this.parent.parent.parent.parent.POCZ_RD_anal.RD_analityk_P + (KMPRuntime.Lang.Language.Str(this.parent.parent.v_Anal.Konto_anal_, "#######P0Z0") + "2")), "", this.parent.parent.v_TRYB, new System.Nullable<System.DateTime>(this.POM_Data.Data), new System.Nullable<System.TimeSpan>(this.POM_Czas));
                 this.POM_Data.Data = this.ProgiInfo_roczne_PROC.P_Data.Data;
                 this.POM_Czas = this.ProgiInfo_roczne_PROC.P_Czas;
@@ -218,7 +218,7 @@ namespace MelvoNia.Slownik_analityk_PR {
         
         public KMPRuntime.Lang.FieldStack reflect;
         
-        public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
         
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public DODMOD parent;

@@ -5,10 +5,10 @@ namespace MelvoNia.Slownik_analityk_PR {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Service;
 	using KMPRuntime.Database;
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 	using MelvoNia.DataTypes;
 	using System.Data;
-	using MelvoNia.Model;
+	using LannoDex;
 	
 	/// <summary>
 	/// Writes the short and long names for the current analytic account. Before that, INFO_2

@@ -4,7 +4,7 @@ namespace MelvoNia.Slownik_analityk_PR {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 	
 	/// <summary>
 	/// Reports a name change for the account to the yearly-info routine, and only when the text
@@ -41,7 +41,7 @@ namespace MelvoNia.Slownik_analityk_PR {
 			// Each part is trimmed and the whole string is upper-cased before the comparison. A
 			// change only in spacing or letter case is therefore not reported.
 			if (!Strings.StrEquals (Strings.STrim (Strings.STrim (parent.parent.v_NZ_SKR.Nazwa_1) + Strings.STrim (parent.parent.v_NZ_1.Nazwa_1) + Strings.STrim (parent.parent.v_NZ_2.Nazwa_1) + Strings.STrim (parent.parent.v_NZ_3.Nazwa_1)).ToUpper (), Strings.STrim (Strings.STrim (parent.viewMagicSlowKthLink0.NzSkr) + Strings.STrim (parent.viewMagicSlowKthLink0.Nz1) + Strings.STrim (parent.viewMagicSlowKthLink0.Nz2) + Strings.STrim (parent.viewMagicSlowKthLink0.Nz3)).ToUpper ())) {
-				ProgiInfo_roczne_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiInfo_roczne_PROC>( this );
+				ProgiInfo_roczne_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiInfo_roczne_PROC>( this );
 				// The report gets the old names as stored and the new names from the parent,
 				// without trimming. The identifier is the kind, then the account number formatted
 				// by the "#######P0Z0" mask, then "1".

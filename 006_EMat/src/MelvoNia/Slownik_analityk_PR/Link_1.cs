@@ -4,7 +4,7 @@ namespace MelvoNia.Slownik_analityk_PR
 using KMPRuntime;
 using System;
 using System.Data;
-using MelvoNia.Model;
+using LannoDex;
 
 /// <summary>
 /// Copies one analytic account, together with its short name and city, into the working table. Each
@@ -16,9 +16,9 @@ public class Link_1
   public    Lang.FieldStack reflect;
   [Attribute.ParentProgram(false, true)]
   public    SZUKAJ parent;
-  public  MelvoNia.Model.ViewMagicSlowKth viewMagicSlowKthLink0 = new MelvoNia.Model.ViewMagicSlowKth();
+  public  LannoDex.ViewMagicSlowKth viewMagicSlowKthLink0 = new LannoDex.ViewMagicSlowKth();
   private    Database.DataEngine DataSource0viewMagicSlowKth;
-  public  MelvoNia.Model.TableROB_Szukaj_ANAL_8 tableROB_Szukaj_ANAL_8Link6 = new MelvoNia.Model.TableROB_Szukaj_ANAL_8();
+  public  LannoDex.TableROB_Szukaj_ANAL_8 tableROB_Szukaj_ANAL_8Link6 = new LannoDex.TableROB_Szukaj_ANAL_8();
   private    Database.DataEngine DataSource6tableROB_Szukaj_ANAL_8;
   public Link_1()
   {

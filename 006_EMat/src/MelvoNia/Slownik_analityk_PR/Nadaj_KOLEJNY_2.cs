@@ -7,7 +7,7 @@ namespace MelvoNia.Slownik_analityk_PR {
 	using KMPRuntime.Database;
 	using MelvoNia.DataTypes;
 	using System.Data;
-	using MelvoNia.Model;
+	using LannoDex;
 	
 	/// <summary>
 	/// Finds the highest analytic number for the current kind and puts the next number into v_ANAL.

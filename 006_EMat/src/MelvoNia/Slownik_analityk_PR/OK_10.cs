@@ -2,7 +2,7 @@ namespace MelvoNia.Slownik_analityk_PR
 {
 
 using KMPRuntime;
-using MelvoNia.Model;
+using LannoDex;
 
 /// <summary>
 /// Confirmation step for the pair lookup. It loads no data; its only effect is to set the success

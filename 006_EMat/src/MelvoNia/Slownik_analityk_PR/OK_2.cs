@@ -6,8 +6,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Reports;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 namespace MelvoNia.Slownik_analityk_PR
 {
 /// <summary>

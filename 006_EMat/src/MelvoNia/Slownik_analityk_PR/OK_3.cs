@@ -3,8 +3,8 @@ namespace MelvoNia.Slownik_analityk_PR {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
-	using MelvoNia.AllPrograms;
-	using MelvoNia.Model;
+	using EMat.AllPrograms;
+	using LannoDex;
 	
 	/// <summary>
 	/// Subtask that runs one pass and then sets the parent's confirmation flag and closes the

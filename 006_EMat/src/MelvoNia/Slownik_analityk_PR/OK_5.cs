@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Xml;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Slownik_analityk_PR
 {

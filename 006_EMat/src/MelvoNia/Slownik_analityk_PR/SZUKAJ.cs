@@ -4,8 +4,8 @@ namespace MelvoNia.Slownik_analityk_PR
 using KMPRuntime;
 using System;
 using System.Data;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 /// <summary>
 /// Scans the entry table for rows that match the parent's pair symbol and pair number. It counts
@@ -17,10 +17,10 @@ public class SZUKAJ
   public    Lang.FieldStack reflect;
   [Attribute.ParentProgram(false, true)]
   public    Nr_Pary parent;
-  public  MelvoNia.Model.Table_5_RDekrety table_5_RDekrety = new MelvoNia.Model.Table_5_RDekrety();
+  public  LannoDex.Table_5_RDekrety table_5_RDekrety = new LannoDex.Table_5_RDekrety();
   public    Database.DataEngine DataSourcetable_5_RDekrety;
-  public    MelvoNia.AllPrograms.IiCentr ProgiCentr;
-  public    MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+  public    EMat.AllPrograms.IiCentr ProgiCentr;
+  public    EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
   public    Link_1 TaskLink_1;
   public SZUKAJ()
   {

@@ -5,9 +5,9 @@ namespace MelvoNia.Slownik_analityk_PR {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Service;
 	using KMPRuntime.Database;
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 	using System.Data;
-	using MelvoNia.Model;
+	using LannoDex;
 	
 	/// <summary>
 	/// Copies the account's short name into every record of type "3" linked to the current analytic

@@ -8,10 +8,10 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Reports;
 using KMPRuntime.Attribute;
-using MelvoNia.Main_Program;
-using MelvoNia.AllPrograms;
+using EMat.Main_Program;
+using EMat.AllPrograms;
 using MelvoNia.Empty_Programs;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Printing;
 
 

@@ -7,7 +7,7 @@ using KMPRuntime.OS;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Slownik_analityk_PR
 {

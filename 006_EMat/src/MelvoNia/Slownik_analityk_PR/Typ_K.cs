@@ -218,8 +218,8 @@ namespace MelvoNia.Slownik_analityk_PR
 		{
 			recordInitControl.Visible = true;
 			UnregisterUpdateHandlers();
-			viewMagicSlowKthLink7 = new MelvoNia.Model.ViewMagicSlowKth();
-			viewMagicMelletecAnalLink54 = new MelvoNia.Model.ViewMagicMelletecAnal();
+			viewMagicSlowKthLink7 = new LannoDex.ViewMagicSlowKth();
+			viewMagicMelletecAnalLink54 = new LannoDex.ViewMagicMelletecAnal();
 			// Fields are set through their field_ members here; ResetDirty below then clears every
 			// flag so reset values never count as user edits.
 			field_v_TRYB = Language.ZeroStr("", "U");
@@ -275,7 +275,7 @@ namespace MelvoNia.Slownik_analityk_PR
 			// Outside Q the previous lock is released first, and the symbol it returns replaces
 			// parent.BLOKADA_Symbolu.
 			if (! (KMPRuntime.Lang.Strings.StrEquals(v_TRYB, "Q")) ) {
-				ProgBlokada_KASOWANIE_S_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IBlokada_KASOWANIE_S_PROC>( this);
+				ProgBlokada_KASOWANIE_S_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IBlokada_KASOWANIE_S_PROC>( this);
 				ProgBlokada_KASOWANIE_S_PROC.Run(parent.BLOKADA_Symbolu);
 				parent.BLOKADA_Symbolu = ProgBlokada_KASOWANIE_S_PROC.P_Symbol_co_kas;
 				ProcessKeys(true);
@@ -285,7 +285,7 @@ namespace MelvoNia.Slownik_analityk_PR
 			// plus the formatted account number. The result lands in v_Blokada and must be read
 			// before the Q test below.
 			if (KMPRuntime.Lang.Strings.StrEquals(v_TRYB, "M") ) {
-				ProgCzy_jest_blokada_SPlusDPlusRPROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ICzy_jest_blokada_SPlusDPlusRPROC>( this);
+				ProgCzy_jest_blokada_SPlusDPlusRPROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ICzy_jest_blokada_SPlusDPlusRPROC>( this);
 				ProgCzy_jest_blokada_SPlusDPlusRPROC.Run(parent.BLOKADA_Symbolu, parent.parent.POCZ_RD_anal.RD_analityk_P+KMPRuntime.Lang.Language.Str(parent.viewMagicSlowKth.Anal,"#######P0Z0"), v_Blokada);
 				parent.BLOKADA_Symbolu = ProgCzy_jest_blokada_SPlusDPlusRPROC.P_Symbolco_blokuje;
 				v_Blokada = ProgCzy_jest_blokada_SPlusDPlusRPROC.RET_Czy_jest_blokada;
@@ -353,7 +353,7 @@ namespace MelvoNia.Slownik_analityk_PR
 			v_Enable = false;
 			// Outside Q the lock is released on exit as well as on entry.
 			if (! (KMPRuntime.Lang.Strings.StrEquals(v_TRYB, "Q")) ) {
-				ProgBlokada_KASOWANIE_S_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IBlokada_KASOWANIE_S_PROC>( this);
+				ProgBlokada_KASOWANIE_S_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IBlokada_KASOWANIE_S_PROC>( this);
 				ProgBlokada_KASOWANIE_S_PROC.Run(parent.BLOKADA_Symbolu);
 				parent.BLOKADA_Symbolu = ProgBlokada_KASOWANIE_S_PROC.P_Symbol_co_kas;
 				ProcessKeys(true);
@@ -445,7 +445,7 @@ namespace MelvoNia.Slownik_analityk_PR
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_2()
 		{
-			ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNacisnij_klawisz>( this);
+			ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>( this);
 			ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
 			ProcessKeys(true);
 			ProcessKeys(true);

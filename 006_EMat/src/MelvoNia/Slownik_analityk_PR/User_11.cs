@@ -29,14 +29,14 @@ namespace MelvoNia.Slownik_analityk_PR
     [ParentProgram(false, true)]
     public Ob_alityk parent;
 
-    public MelvoNia.Model.ViewMagicMelletecAnal viewMagicMelletecAnalLink2 = new MelvoNia.Model.ViewMagicMelletecAnal();
+    public LannoDex.ViewMagicMelletecAnal viewMagicMelletecAnalLink2 = new LannoDex.ViewMagicMelletecAnal();
     public bool isDirty_v_Rd_Analityk;
     /// <summary>
     /// The field starts in masked form, so the setter's comparison matches from the first
     /// assignment.
     /// </summary>
     public string field_v_Rd_Analityk = Language.ZeroStr("", format_v_Rd_Analityk);
-    private MelvoNia.Model.DataKonto_anal_ data_v_Analityka = new MelvoNia.Model.DataKonto_anal_();
+    private LannoDex.DataKonto_anal_ data_v_Analityka = new LannoDex.DataKonto_anal_();
 
     public bool field_v_Jest_RD_Analityk;
     public bool isDirty_v_Jest_RD_Analityk;
@@ -50,13 +50,13 @@ namespace MelvoNia.Slownik_analityk_PR
     private DataEngine DataSource2viewMagicMelletecAnal;
 
     public OK_19 TaskOK_19;
-    public MelvoNia.AllPrograms.ISL_Analityk_F5_NEW ProgSL_Analityk_F5_NEW;
-    public MelvoNia.AllPrograms.ISlownikAnalitykBrowsCSharp_F5 ProgSlownikAnalitykBrowsCSharp_F5;
-    public MelvoNia.AllPrograms.IPrzepisz_kontr_do_DSLP_PROC ProgPrzepisz_kontr_do_DSLP_PROC;
-    public MelvoNia.AllPrograms.IGrupy_analityk_PR ProgGrupy_analityk_PR;
-    public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-    public MelvoNia.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
-    public MelvoNia.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
+    public EMat.AllPrograms.ISL_Analityk_F5_NEW ProgSL_Analityk_F5_NEW;
+    public EMat.AllPrograms.ISlownikAnalitykBrowsCSharp_F5 ProgSlownikAnalitykBrowsCSharp_F5;
+    public EMat.AllPrograms.IPrzepisz_kontr_do_DSLP_PROC ProgPrzepisz_kontr_do_DSLP_PROC;
+    public EMat.AllPrograms.IGrupy_analityk_PR ProgGrupy_analityk_PR;
+    public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+    public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
+    public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
     private EventHandler hkk;
     private EventHandler hkl;
     private EventHandler hkm;
@@ -114,7 +114,7 @@ namespace MelvoNia.Slownik_analityk_PR
     }
 
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual MelvoNia.Model.DataKonto_anal_ v_Analityka
+    public virtual LannoDex.DataKonto_anal_ v_Analityka
     {
       get
       {
@@ -379,7 +379,7 @@ namespace MelvoNia.Slownik_analityk_PR
         // methods take the group and the account in opposite order.
         if (!parent.parent.v_Czy_CSharp_)
         {
-          ProgSL_Analityk_F5_NEW = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ISL_Analityk_F5_NEW>(this);
+          ProgSL_Analityk_F5_NEW = ClassRepository.Repository.Provide<EMat.AllPrograms.ISL_Analityk_F5_NEW>(this);
           ProgSL_Analityk_F5_NEW.Run(
             this.v_Analityka.Konto_anal_,
             this.v_Rd_Analityk,
@@ -391,7 +391,7 @@ namespace MelvoNia.Slownik_analityk_PR
         }
         if (parent.parent.v_Czy_CSharp_)
         {
-          ProgSlownikAnalitykBrowsCSharp_F5 = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ISlownikAnalitykBrowsCSharp_F5>(this);
+          ProgSlownikAnalitykBrowsCSharp_F5 = ClassRepository.Repository.Provide<EMat.AllPrograms.ISlownikAnalitykBrowsCSharp_F5>(this);
           ProgSlownikAnalitykBrowsCSharp_F5.Run(
             this.v_Rd_Analityk,
             this.v_Analityka.Konto_anal_,
@@ -404,7 +404,7 @@ namespace MelvoNia.Slownik_analityk_PR
         // refresh are skipped.
         if (this.v_Analityka.Konto_anal_ != 0)
         {
-          ProgPrzepisz_kontr_do_DSLP_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IPrzepisz_kontr_do_DSLP_PROC>(this);
+          ProgPrzepisz_kontr_do_DSLP_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IPrzepisz_kontr_do_DSLP_PROC>(this);
           ProgPrzepisz_kontr_do_DSLP_PROC.Run(
             this.v_Rd_Analityk,
             this.v_Analityka.Konto_anal_,
@@ -459,7 +459,7 @@ namespace MelvoNia.Slownik_analityk_PR
 
     public virtual void EventCustomActivationUser_Action_2()
     {
-      ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNacisnij_klawisz>(this);
+      ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
       ProgiNacisnij_klawisz.Run(
         EventDefs.KeyEsc);
       ProcessKeys(true);
@@ -762,7 +762,7 @@ namespace MelvoNia.Slownik_analityk_PR
               // on the group the user typed.
               if (executionControl.BindControls && Editv_Rd_Analityk.Enabled && !Editv_Rd_Analityk.ReadOnly && Editv_Rd_Analityk.IsUserModified)
                  v_Rd_Analityk = Editv_Rd_Analityk.Text;
-              ProgGrupy_analityk_PR = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IGrupy_analityk_PR>(this);
+              ProgGrupy_analityk_PR = ClassRepository.Repository.Provide<EMat.AllPrograms.IGrupy_analityk_PR>(this);
               ProgGrupy_analityk_PR.Run(
                 this.v_Rd_Analityk,
                 true,
@@ -854,7 +854,7 @@ namespace MelvoNia.Slownik_analityk_PR
             {
               if (direction)
               {
-                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                 ProgiKomunikat_Plus_zabezp_.Run(
                   "Możesz wpisać tylko \"" + Strings.STrim(parent.parent.v_Wykaz_Grup_SLP) + "\" !!!");
                 ProcessKeys(true);

@@ -14,7 +14,7 @@ public ExecutionControl executionControl;
 [ParentProgram(false, true)]
 public Ob_alityk parent;
 
-public MelvoNia.AllPrograms.ISynchronizacja_DSLP_PRPROC ProgSynchronizacja_DSLP_PRPROC;
+public EMat.AllPrograms.ISynchronizacja_DSLP_PRPROC ProgSynchronizacja_DSLP_PRPROC;
 
 
 }//<<<<<partial class User_12
@@ -64,7 +64,7 @@ public partial class User_12
 	/// </summary>
 	void TaskFinalize()
 	{
-		ProgSynchronizacja_DSLP_PRPROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ISynchronizacja_DSLP_PRPROC>(this);
+		ProgSynchronizacja_DSLP_PRPROC = ClassRepository.Repository.Provide<EMat.AllPrograms.ISynchronizacja_DSLP_PRPROC>(this);
 		ProgSynchronizacja_DSLP_PRPROC.Run();
         Keyboard.KeyPut(EventDefs.EventViewRefresh);
 	}

@@ -5,9 +5,9 @@ namespace MelvoNia.Slownik_analityk_PR {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Service;
 	using KMPRuntime.Database;
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 	using System.Data;
-	using MelvoNia.Model;
+	using LannoDex;
 	
 	/// <summary>
 	/// Keeps the account-type records of type "3" for the current analytic account in step with the

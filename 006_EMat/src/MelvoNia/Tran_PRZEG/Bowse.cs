@@ -124,13 +124,13 @@ namespace MelvoNia.Tran_PRZEG
 		/// Each form instance gets its own record buffers for the main table and the three linked
 		/// tables. They are not shared between open windows.
 		/// </summary>
-		public MelvoNia.Model.Tabletran tabletran = new global::MelvoNia.Model.Tabletran();
+		public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
 
-		public MelvoNia.Model.TableFenteren tableFenterenLink28 = new global::MelvoNia.Model.TableFenteren();
+		public LannoDex.TableFenteren tableFenterenLink28 = new LannoDex.TableFenteren();
 
-		public MelvoNia.Model.TableDokoper tableDokoperLink35 = new global::MelvoNia.Model.TableDokoper();
+		public LannoDex.TableDokoper tableDokoperLink35 = new LannoDex.TableDokoper();
 
-		public MelvoNia.Model.TableWarPrzegl tableWarPrzeglLink67 = new global::MelvoNia.Model.TableWarPrzegl();
+		public LannoDex.TableWarPrzegl tableWarPrzeglLink67 = new LannoDex.TableWarPrzegl();
 
 		/// <summary>
 		/// Only the data engine for the main table is public. The engines for the linked tables are
@@ -234,17 +234,17 @@ namespace MelvoNia.Tran_PRZEG
 
 		public global::MelvoNia.Tran_PRZEG.Filtr TaskFiltr;
 
-		public MelvoNia.AllPrograms.IUstaw_stale_PROC ProgUstaw_stale_PROC;
+		public EMat.AllPrograms.IUstaw_stale_PROC ProgUstaw_stale_PROC;
 
-		public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+		public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 
-		public MelvoNia.AllPrograms.ITran_WYDR ProgTran_WYDR;
+		public EMat.AllPrograms.ITran_WYDR ProgTran_WYDR;
 
-		public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
-		public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+		public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 
 		/// <summary>
 		/// Each handler field is invoked by its property's setter only when the normalised value

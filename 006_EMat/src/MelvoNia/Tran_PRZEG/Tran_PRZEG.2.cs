@@ -2,10 +2,10 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Tran_PRZEG {
-	public partial class Tran_PRZEG : MelvoNia.AllPrograms.ITran_PRZEG {
+	public partial class Tran_PRZEG : EMat.AllPrograms.ITran_PRZEG {
 		/// <summary>
 		/// Fires when a column width changes. It rebuilds the header and all four ruling lines,
 		/// because a width change moves every boundary after that column.

@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 //==========================
 //==========================

@@ -1,10 +1,10 @@
 using System;
 using System.Data.OleDb;
 using MelvoNia;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using System.Windows.Forms;
 namespace MelvoNia.Tran_PRZEG
 {

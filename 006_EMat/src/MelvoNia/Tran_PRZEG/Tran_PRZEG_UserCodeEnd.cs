@@ -1,7 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 namespace MelvoNia.Tran_PRZEG
 {
 public partial class Tran_PRZEG : ITran_PRZEG

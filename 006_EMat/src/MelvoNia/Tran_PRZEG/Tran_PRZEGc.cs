@@ -1,14 +1,14 @@
 namespace MelvoNia.Tran_PRZEG
 {
     using System;
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Model;
+    using EMat.AllPrograms;
+    using LannoDex;
     using KMPRuntime.CodeTranslation;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     
     
-    public partial class Tran_PRZEG : MelvoNia.AllPrograms.ITran_PRZEG
+    public partial class Tran_PRZEG : EMat.AllPrograms.ITran_PRZEG
     {
         private void Update_SzerKolumnyTableDefPrzeglLink101(object sender, System.EventArgs e)
         {

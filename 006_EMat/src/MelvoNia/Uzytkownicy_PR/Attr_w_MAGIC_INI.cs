@@ -13,8 +13,8 @@ namespace MelvoNia.Uzytkownicy_PR
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
-    using MelvoNia.Model;
-    using MelvoNia.Main_Program;
+    using LannoDex;
+    using EMat.Main_Program;
 
     public class Attr_w_MAGIC_INI : Form
     {

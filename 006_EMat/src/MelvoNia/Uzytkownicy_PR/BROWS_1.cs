@@ -10,11 +10,11 @@ using KMPRuntime.UI ;
 
 using KMPRuntime.Database ;
 
-using MelvoNia.Model;
+using LannoDex;
 
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
-using MelvoNia.Main_Program;
+using EMat.Main_Program;
 
 namespace MelvoNia.Uzytkownicy_PR
 {

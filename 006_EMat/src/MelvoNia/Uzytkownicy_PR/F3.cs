@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using MelvoNia.Widok;
-using MelvoNia.Model;
+using LannoDex;
 using Label = KMPRuntime.GUI.Label;
 using Button = KMPRuntime.GUI.Button;
 using Strings = System.String;
@@ -105,9 +105,9 @@ namespace MelvoNia.Uzytkownicy_PR
 		[ParentProgram(false, true)]
 		public MelvoNia.Uzytkownicy_PR.Brows parent;
 		
-		public MelvoNia.Model.TableUzytkownicy tableUzytkownicy = new MelvoNia.Model.TableUzytkownicy();
+		public LannoDex.TableUzytkownicy tableUzytkownicy = new LannoDex.TableUzytkownicy();
 		public KMPRuntime.Database.DataEngine DataSourcetableUzytkownicy;
-		public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 		
 		public F3()
 		{
@@ -190,7 +190,7 @@ namespace MelvoNia.Uzytkownicy_PR
 		/// </summary>
 		private void TaskInitialize()
 		{
-			ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+			ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 			// The current v_Usunac, false on a fresh instance, is passed as the starting answer.
 			ProgiTN_decyzja.Run("Czy usunąć uzytkownika \"" + KMPRuntime.Lang.Strings.STrim(parent.tableUzytkownicy.Nazwa) + "\" ?", v_Usunac, false, true);
 			v_Usunac = ProgiTN_decyzja.Odpowiedz;

@@ -7,8 +7,8 @@ using KMPRuntime.UI;              // user controls
 using KMPRuntime.Flow;            // execution control
 using KMPRuntime.Util;            // utilities
 using KMPRuntime.Util.Excel;      // excel based report system
-using MelvoNia.Model;                 // database tables
-using MelvoNia.Main_Program;           // forms and reports
+using LannoDex;                 // database tables
+using EMat.Main_Program;           // forms and reports
 using KMPRuntime.Attribute;       // attributes
 #endregion
 
@@ -350,7 +350,7 @@ namespace MelvoNia.Uzytkownicy_PR
 					Key = null;
 				}
 
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(Key, this))
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(Key, this))
 				{
 					Key = null;
 				}

@@ -12,10 +12,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using Dictionaries = KMPRuntime.Lang.Dictionaries;
 using ApplicationException = KMPRuntime.Lang.ApplicationException;
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
+using EMat.AllPrograms;
+using EMat.Main_Program;
 using MelvoNia;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Uzytkownicy_PR
 {
@@ -39,7 +39,7 @@ public class F9 : Form
     public TextEditor Editv_Czy_wszystkie_Tak_Nie_P;
     public CursorParkControl recordInitControl;
     public CursorParkControl recordFinalizeControl;
-    private MelvoNia.Model.DataTak_Nie_P data_v_Czy_wszystkie = new MelvoNia.Model.DataTak_Nie_P();
+    private LannoDex.DataTak_Nie_P data_v_Czy_wszystkie = new LannoDex.DataTak_Nie_P();
     public F9()
     {
         InitializeComponent();

@@ -10,7 +10,7 @@ namespace MelvoNia.Uzytkownicy_PR
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 
 	/// <summary>
 	/// Runs the generation procedure once, unless the last key pressed was Escape. It then stores
@@ -24,7 +24,7 @@ namespace MelvoNia.Uzytkownicy_PR
 		public DOS TaskDOS;
 		public UNIX TaskUNIX;
 		public IGeneracja_PROC ProgGeneracja_PROC;
-		public MelvoNia.Model.ViewMagicAdmParam viewMagicAdmParamLink0 = new MelvoNia.Model.ViewMagicAdmParam();
+		public LannoDex.ViewMagicAdmParam viewMagicAdmParamLink0 = new LannoDex.ViewMagicAdmParam();
 		[ParentProgram(false, true)]
 		public Brows parent;
 		public Gener_F6()

@@ -16,7 +16,7 @@ public class Link_CREATEWrite
     public F4F5 parent;
 	public KMPRuntime.Lang.FieldStack reflect;
 	private KMPRuntime.Database.DataEngine DataSource0tableUzytkownicy;
-	public MelvoNia.Model.TableUzytkownicy tableUzytkownicyLink0 = new MelvoNia.Model.TableUzytkownicy();
+	public LannoDex.TableUzytkownicy tableUzytkownicyLink0 = new LannoDex.TableUzytkownicy();
 	
 	public Link_CREATEWrite()
 	{

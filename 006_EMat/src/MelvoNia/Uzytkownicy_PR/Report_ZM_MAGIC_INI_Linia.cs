@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using MelvoNia.Widok;
-using MelvoNia.Model;
+using LannoDex;
 using Console = KMPRuntime.Report.Console;
 namespace MelvoNia.Uzytkownicy_PR
 {

@@ -24,7 +24,7 @@ namespace MelvoNia.Uzytkownicy_PR
 
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 
-		public MelvoNia.Model.TableROB_OpisWyborUstaw tableROB_OpisWyborUstaw = new MelvoNia.Model.TableROB_OpisWyborUstaw();
+		public LannoDex.TableROB_OpisWyborUstaw tableROB_OpisWyborUstaw = new LannoDex.TableROB_OpisWyborUstaw();
 
 		public KMPRuntime.UI.WideLabel LabelNazwa_terminala;
 
@@ -395,7 +395,7 @@ namespace MelvoNia.Uzytkownicy_PR
 				text = Keyboard.PoolKeyBuffer();
 				// The main program sees each key first. If it consumes the key, no local event
 				// fires.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(text, this))
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(text, this))
 				{
 					text = null;
 				}

@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Model = MelvoNia.Model;
+using Model = LannoDex;
  
 namespace MelvoNia.Uzytkownicy_PR
 {
@@ -24,7 +24,7 @@ namespace MelvoNia.Uzytkownicy_PR
         private DataFilter dataFilter;
 
         //datasources
-        public Model.TableROB_OpisWyborUstaw tableROB_OpisWyborUstaw = new MelvoNia.Model.TableROB_OpisWyborUstaw();
+        public LannoDex.TableROB_OpisWyborUstaw tableROB_OpisWyborUstaw = new LannoDex.TableROB_OpisWyborUstaw();
 
         [ParentProgram(false, false)]
         public Terminal parentTask;
@@ -216,7 +216,7 @@ namespace MelvoNia.Uzytkownicy_PR
                 TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
                 //datasources
 
-                tableROB_OpisWyborUstaw = new Model.TableROB_OpisWyborUstaw();
+                tableROB_OpisWyborUstaw = new LannoDex.TableROB_OpisWyborUstaw();
                 DataSourcetableROB_OpisWyborUstaw = null;
 
                 //new datasources

@@ -10,10 +10,10 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using Dictionaries = KMPRuntime.Lang.Dictionaries;
 using ApplicationException = KMPRuntime.Lang.ApplicationException;
-using MelvoNia.Main_Program;
-using MelvoNia.AllPrograms;
+using EMat.Main_Program;
+using EMat.AllPrograms;
 using MelvoNia;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Uzytkownicy_PR
 {
@@ -31,7 +31,7 @@ public class USTAW_Waznosc
     public F9 parent;
     
     public DataEngine DataSourcetableROB_OpisWyborUstaw;
-    public MelvoNia.Model.TableROB_OpisWyborUstaw tableROB_OpisWyborUstaw = new MelvoNia.Model.TableROB_OpisWyborUstaw();
+    public LannoDex.TableROB_OpisWyborUstaw tableROB_OpisWyborUstaw = new LannoDex.TableROB_OpisWyborUstaw();
     public IiCentr ProgiCentr;
     
     public USTAW_Waznosc()

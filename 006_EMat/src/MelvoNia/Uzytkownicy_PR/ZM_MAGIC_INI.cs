@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using MelvoNia.Widok;
-using MelvoNia.Model;
+using LannoDex;
 using Label = KMPRuntime.GUI.Label;
 using Button = KMPRuntime.GUI.Button;
 using Strings = System.String;
@@ -109,12 +109,12 @@ namespace MelvoNia.Uzytkownicy_PR
 		[ParentProgram(false, true)]
 		public MAGIC_INI parent;
 		
-		public MelvoNia.Model.TableROB_OpisWyborUstaw tableROB_OpisWyborUstawLink3 = new MelvoNia.Model.TableROB_OpisWyborUstaw();
+		public LannoDex.TableROB_OpisWyborUstaw tableROB_OpisWyborUstawLink3 = new LannoDex.TableROB_OpisWyborUstaw();
 		private KMPRuntime.Database.DataEngine DataSource3tableROB_OpisWyborUstaw;
-		public virtual MelvoNia.Model.DataLinia_wydruku v_LINIA { get {
+		public virtual LannoDex.DataLinia_wydruku v_LINIA { get {
 			return data_v_LINIA;
 		                                              } }
-		private MelvoNia.Model.DataLinia_wydruku data_v_LINIA = new MelvoNia.Model.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_v_LINIA = new LannoDex.DataLinia_wydruku();
 		private Report_ZM_MAGIC_INI_Linia textDataZM_MAGIC_INI_Linia = null;
 		
 		public ZM_MAGIC_INI()

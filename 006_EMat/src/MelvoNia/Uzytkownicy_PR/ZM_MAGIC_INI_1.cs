@@ -12,7 +12,7 @@ namespace MelvoNia.Uzytkownicy_PR
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 
 	/// <summary>
 	/// Copies each line of the settings file into the output file. A line whose key matches a
@@ -31,14 +31,14 @@ namespace MelvoNia.Uzytkownicy_PR
 		private EventHandler handlerUpdate_v_Jest_opis;
 		public TextInputEngine IOImport_ROB_OpisWy;
 		public TextOutputEngine IODo_pliku;
-		public MelvoNia.Model.TableROB_OpisWyborUstaw tableROB_OpisWyborUstawLink3 = new MelvoNia.Model.TableROB_OpisWyborUstaw();
-		private MelvoNia.Model.DataLinia_wydruku data_v_LINIA = new MelvoNia.Model.DataLinia_wydruku();
+		public LannoDex.TableROB_OpisWyborUstaw tableROB_OpisWyborUstawLink3 = new LannoDex.TableROB_OpisWyborUstaw();
+		private LannoDex.DataLinia_wydruku data_v_LINIA = new LannoDex.DataLinia_wydruku();
 		public string field_v_Linia_do_linka = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 		public bool isDirty_v_Linia_do_linka;
 		public bool field_v_Jest_opis;
 		public bool isDirty_v_Jest_opis;
 
-		public virtual MelvoNia.Model.DataLinia_wydruku v_LINIA
+		public virtual LannoDex.DataLinia_wydruku v_LINIA
 		{
 			get
 			{

@@ -2,7 +2,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Ver;
 using KMPRuntime.Flow;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Zakladanie_BAZ_173_Infra_PR
 {

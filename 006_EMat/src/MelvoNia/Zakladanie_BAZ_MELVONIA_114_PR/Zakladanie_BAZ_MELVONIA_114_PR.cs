@@ -4,7 +4,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Ver;
 using KMPRuntime.Flow;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Zakladanie_BAZ_MELVONIA_114_PR
 {

@@ -11,7 +11,7 @@ using KMPRuntime.Device.Printer;
 using KMPRuntime.Device.Printer.Prompting; 
 using KMPRuntime.Device.Scanner; 
 using KMPRuntime.Flow; 
-using MelvoNia.AllPrograms; 
+using EMat.AllPrograms; 
 using MelvoNia.PagesWebControls; 
 using MelvoNia.Response;
 // pragma section UsingEnd 

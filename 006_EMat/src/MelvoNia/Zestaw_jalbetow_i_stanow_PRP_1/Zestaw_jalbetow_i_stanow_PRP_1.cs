@@ -1,12 +1,12 @@
 namespace MelvoNia.Zestaw_jalbetow_i_stanow_PRP_1 {
-  public partial class Zestaw_jalbetow_i_stanow_PRP_1: System.Windows.Forms.Form, MelvoNia.AllPrograms.IZestaw_jalbetow_i_stanow_PRP_1 {
+  public partial class Zestaw_jalbetow_i_stanow_PRP_1: System.Windows.Forms.Form, EMat.AllPrograms.IZestaw_jalbetow_i_stanow_PRP_1 {
     /// <summary>
     /// The four vs_Mas properties are read-only views of the data_vs_Mas1 to data_vs_Mas4 fields.
     /// They are hidden from designer serialization, so the Windows Forms designer never writes them
     /// into generated code.
     /// </summary>
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual MelvoNia.Model.DataNZ_asortymentu vs_Mas1 {
+    public virtual LannoDex.DataNZ_asortymentu vs_Mas1 {
       // There is no setter, so callers cannot swap the object. Whether they can change the object
       // returned depends on DataNZ_asortymentu itself.
       get {
@@ -14,19 +14,19 @@ namespace MelvoNia.Zestaw_jalbetow_i_stanow_PRP_1 {
       }
     } // vs_Mas1(...)
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual MelvoNia.Model.DataNZ_asortymentu vs_Mas2 {
+    public virtual LannoDex.DataNZ_asortymentu vs_Mas2 {
       get {
         return data_vs_Mas2;
       }
     } // vs_Mas2(...)
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual MelvoNia.Model.DataNZ_asortymentu vs_Mas3 {
+    public virtual LannoDex.DataNZ_asortymentu vs_Mas3 {
       get {
         return data_vs_Mas3;
       }
     } // vs_Mas3(...)
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual MelvoNia.Model.DataNZ_asortymentu vs_Mas4 {
+    public virtual LannoDex.DataNZ_asortymentu vs_Mas4 {
       get {
         return data_vs_Mas4;
       }

@@ -6,7 +6,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Log;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Zestaw_obr_i_stan_SQL_PR
 {	

@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Drawing;
 using KMPRuntime.WinForms;
 using MelvoNia;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.Business;
 
 namespace MelvoNia.ZlecA_PRZEG

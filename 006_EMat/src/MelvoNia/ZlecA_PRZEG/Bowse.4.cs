@@ -1,7 +1,7 @@
 #pragma warning disable 108, 1591
 namespace MelvoNia.ZlecA_PRZEG
 {
-  using MelvoNia.AllPrograms;
+  using EMat.AllPrograms;
   using KMPRuntime.Attribute;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
@@ -58,7 +58,7 @@ namespace MelvoNia.ZlecA_PRZEG
 
     public CursorParkControl recordFinalizeControl;
 
-    public MelvoNia.Model.TableROB_KaZlec tableROB_KaZlec;
+    public LannoDex.TableROB_KaZlec tableROB_KaZlec;
     
     public virtual string v_linia { get; set; }
     
@@ -179,7 +179,7 @@ namespace MelvoNia.ZlecA_PRZEG
         }
         // Called after the form's own F-key and user-action handlers, so those take precedence
         // over the main program for the same key.
-        if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(e, this))
+        if (EMat.Main_Program.Main_Program.This.ProcessKeys(e, this))
         {
           e = null;
         }

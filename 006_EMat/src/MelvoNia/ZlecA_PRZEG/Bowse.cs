@@ -32,12 +32,12 @@ namespace MelvoNia.ZlecA_PRZEG
     public MelvoNia.ZlecA_PRZEG.Klucz TaskKlucz;
     public MelvoNia.ZlecA_PRZEG.Szukaj TaskSzukaj;
     public MelvoNia.ZlecA_PRZEG.X_Ekran_ik TaskX_Ekran_ik;
-    public MelvoNia.AllPrograms.IUstaw_stale_PROC ProgUstaw_stale_PROC;
-    public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-    public MelvoNia.AllPrograms.IEtykieta_zlecenia_A_PROC ProgEtykieta_zlecenia_A_PROC;
-    public MelvoNia.AllPrograms.IZlecA_WYDR ProgZlecA_WYDR;
-    public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-    public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+    public EMat.AllPrograms.IUstaw_stale_PROC ProgUstaw_stale_PROC;
+    public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+    public EMat.AllPrograms.IEtykieta_zlecenia_A_PROC ProgEtykieta_zlecenia_A_PROC;
+    public EMat.AllPrograms.IZlecA_WYDR ProgZlecA_WYDR;
+    public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+    public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
     private System.EventHandler changed_v_ZMIENNE_START;
     private System.EventHandler changed_v_Asortyment;
     private System.EventHandler changed_v_zleceniodawca;
@@ -79,19 +79,19 @@ namespace MelvoNia.ZlecA_PRZEG
     public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 
     // table tableROB_KaZlec
-    public MelvoNia.Model.TableROB_KaZlec tableROB_KaZlec = new MelvoNia.Model.TableROB_KaZlec();
+    public LannoDex.TableROB_KaZlec tableROB_KaZlec = new LannoDex.TableROB_KaZlec();
 
     // table tableSZlec
-    public MelvoNia.Model.TableSZlec tableSZlecLink65 = new MelvoNia.Model.TableSZlec();
+    public LannoDex.TableSZlec tableSZlecLink65 = new LannoDex.TableSZlec();
 
     // table tableFenteren
-    public MelvoNia.Model.TableFenteren tableFenterenLink77 = new MelvoNia.Model.TableFenteren();
+    public LannoDex.TableFenteren tableFenterenLink77 = new LannoDex.TableFenteren();
 
     // table tableParMelvonia
-    public MelvoNia.Model.TableParMelvonia tableParMelvoniaLink110 = new MelvoNia.Model.TableParMelvonia();
+    public LannoDex.TableParMelvonia tableParMelvoniaLink110 = new LannoDex.TableParMelvonia();
 
     // table tableWarPrzegl
-    public MelvoNia.Model.TableWarPrzegl tableWarPrzeglLink120 = new MelvoNia.Model.TableWarPrzegl();
+    public LannoDex.TableWarPrzegl tableWarPrzeglLink120 = new LannoDex.TableWarPrzegl();
 
     /// <summary>
     /// Parameterless constructor for the designer. parent stays null, so code that reaches parent
@@ -126,7 +126,7 @@ namespace MelvoNia.ZlecA_PRZEG
     /// contents rather than replace the instance, and every holder of the reference sees the same
     /// object.
     /// </summary>
-    private MelvoNia.Model.Datailosc data_v_pom_SUMA_Koszt_I = new MelvoNia.Model.Datailosc();
+    private LannoDex.Datailosc data_v_pom_SUMA_Koszt_I = new LannoDex.Datailosc();
 
 
       /// <summary>
@@ -134,7 +134,7 @@ namespace MelvoNia.ZlecA_PRZEG
       /// into InitializeComponent.
       /// </summary>
       [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-      public virtual MelvoNia.Model.Datailosc v_pom_SUMA_Koszt_I
+      public virtual LannoDex.Datailosc v_pom_SUMA_Koszt_I
       {
         get { return data_v_pom_SUMA_Koszt_I; }
       
@@ -148,11 +148,11 @@ namespace MelvoNia.ZlecA_PRZEG
     /// Value counterpart of the cost quantity sum. Same ownership rule: one instance for the form's
     /// lifetime.
     /// </summary>
-    private MelvoNia.Model.Datawartosc data_v_pom_SUMA_Koszt_W = new MelvoNia.Model.Datawartosc();
+    private LannoDex.Datawartosc data_v_pom_SUMA_Koszt_W = new LannoDex.Datawartosc();
 
 
       [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-      public virtual MelvoNia.Model.Datawartosc v_pom_SUMA_Koszt_W
+      public virtual LannoDex.Datawartosc v_pom_SUMA_Koszt_W
       {
         get { return data_v_pom_SUMA_Koszt_W; }
       
@@ -166,11 +166,11 @@ namespace MelvoNia.ZlecA_PRZEG
     /// Quantity accumulator for the second sum pair. Held for the form's lifetime like the cost
     /// pair.
     /// </summary>
-    private MelvoNia.Model.Datailosc data_v_pom_SUMA_Przyc_I = new MelvoNia.Model.Datailosc();
+    private LannoDex.Datailosc data_v_pom_SUMA_Przyc_I = new LannoDex.Datailosc();
 
 
       [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-      public virtual MelvoNia.Model.Datailosc v_pom_SUMA_Przyc_I
+      public virtual LannoDex.Datailosc v_pom_SUMA_Przyc_I
       {
         get { return data_v_pom_SUMA_Przyc_I; }
       
@@ -183,11 +183,11 @@ namespace MelvoNia.ZlecA_PRZEG
     /// <summary>
     /// Value accumulator paired with v_pom_SUMA_Przyc_I.
     /// </summary>
-    private MelvoNia.Model.Datawartosc data_v_pom_SUMA_Przyc_W = new MelvoNia.Model.Datawartosc();
+    private LannoDex.Datawartosc data_v_pom_SUMA_Przyc_W = new LannoDex.Datawartosc();
 
 
       [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-      public virtual MelvoNia.Model.Datawartosc v_pom_SUMA_Przyc_W
+      public virtual LannoDex.Datawartosc v_pom_SUMA_Przyc_W
       {
         get { return data_v_pom_SUMA_Przyc_W; }
       
@@ -323,11 +323,11 @@ namespace MelvoNia.ZlecA_PRZEG
     /// <summary>
     /// Totals for costs, quantity and value, held as single instances for the form's lifetime.
     /// </summary>
-    private MelvoNia.Model.Datailosc data_v_Suma_Kosztow_I = new MelvoNia.Model.Datailosc();
+    private LannoDex.Datailosc data_v_Suma_Kosztow_I = new LannoDex.Datailosc();
 
 
       [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-      public virtual MelvoNia.Model.Datailosc v_Suma_Kosztow_I
+      public virtual LannoDex.Datailosc v_Suma_Kosztow_I
       {
         get { return data_v_Suma_Kosztow_I; }
       
@@ -337,11 +337,11 @@ namespace MelvoNia.ZlecA_PRZEG
       }
 
     
-    private MelvoNia.Model.Datawartosc data_v_Suma_Kosztow_W = new MelvoNia.Model.Datawartosc();
+    private LannoDex.Datawartosc data_v_Suma_Kosztow_W = new LannoDex.Datawartosc();
 
 
       [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-      public virtual MelvoNia.Model.Datawartosc v_Suma_Kosztow_W
+      public virtual LannoDex.Datawartosc v_Suma_Kosztow_W
       {
         get { return data_v_Suma_Kosztow_W; }
       
@@ -351,11 +351,11 @@ namespace MelvoNia.ZlecA_PRZEG
       }
 
     
-    private MelvoNia.Model.Datailosc data_v_Suma_Przych_I = new MelvoNia.Model.Datailosc();
+    private LannoDex.Datailosc data_v_Suma_Przych_I = new LannoDex.Datailosc();
 
 
       [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-      public virtual MelvoNia.Model.Datailosc v_Suma_Przych_I
+      public virtual LannoDex.Datailosc v_Suma_Przych_I
       {
         get { return data_v_Suma_Przych_I; }
       
@@ -368,11 +368,11 @@ namespace MelvoNia.ZlecA_PRZEG
     /// <summary>
     /// The member name is used as spelled. Bindings and callers refer to it by this exact name.
     /// </summary>
-    private MelvoNia.Model.Datawartosc data_v_Suam_Przych_W = new MelvoNia.Model.Datawartosc();
+    private LannoDex.Datawartosc data_v_Suam_Przych_W = new LannoDex.Datawartosc();
 
 
       [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-      public virtual MelvoNia.Model.Datawartosc v_Suam_Przych_W
+      public virtual LannoDex.Datawartosc v_Suam_Przych_W
       {
         get { return data_v_Suam_Przych_W; }
       

@@ -1,7 +1,7 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.ZlecA_PRZEG {
 public partial class BowseTable_2 {

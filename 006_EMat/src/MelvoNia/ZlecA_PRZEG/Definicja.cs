@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using System;
 using System.Collections;
 using System.Data;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.ZlecA_PRZEG
 {

@@ -3,12 +3,12 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using MelvoNia.View;
 using MelvoNia.Controller;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.DBase;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 namespace MelvoNia.ZlecA_PRZEG
 {
-public partial class ZlecA_PRZEG : MelvoNia.AllPrograms.IZlecA_PRZEG
+public partial class ZlecA_PRZEG : EMat.AllPrograms.IZlecA_PRZEG
 {
 /// <summary>
 /// Rebuilds the header text and all four border lines in one pass, so toggling any column flag

@@ -3,10 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.ZlecA_PRZEG
 {
-	public partial class ZlecA_PRZEG: MelvoNia.AllPrograms.IZlecA_PRZEG
+	public partial class ZlecA_PRZEG: EMat.AllPrograms.IZlecA_PRZEG
 	{
 		
 		/// <summary>

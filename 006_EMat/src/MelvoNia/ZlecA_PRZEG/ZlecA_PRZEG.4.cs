@@ -3,7 +3,7 @@ using KMPRuntime.Expressions;
 using KMPRuntime.Lang;
 using KMPRuntime.Types;
 using MelvoNia.Types;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using ComponentManager.Interfaces;
 using System.Windows.Forms;
 using ComponentManager;
@@ -15,7 +15,7 @@ using System.Data;
 
 namespace MelvoNia.ZlecA_PRZEG
 {
-	public partial class ZlecA_PRZEG:MelvoNia.AllPrograms.IZlecA_PRZEG
+	public partial class ZlecA_PRZEG:EMat.AllPrograms.IZlecA_PRZEG
 	{
 		/// <summary>
 		/// Closes whichever subtasks exist. Null subtasks are skipped, so this can be called before

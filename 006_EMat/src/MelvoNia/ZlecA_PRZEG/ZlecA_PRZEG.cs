@@ -5,7 +5,7 @@ using KMPRuntime.Color;
 
 namespace MelvoNia.ZlecA_PRZEG
 {
-	public partial class ZlecA_PRZEG : MelvoNia.AllPrograms.IZlecA_PRZEG
+	public partial class ZlecA_PRZEG : EMat.AllPrograms.IZlecA_PRZEG
 	{
 		/// <summary>
 		/// Runs when the v_3_ flag changes. Turning a column on or off changes both the header and

@@ -8,8 +8,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Tcp;
 using KMPRuntime.Preview;
 using KMPRuntime.Database;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.ZlecS_PRZEG
 {

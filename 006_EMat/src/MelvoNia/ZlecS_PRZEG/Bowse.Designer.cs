@@ -111,7 +111,7 @@ namespace  MelvoNia.ZlecS_PRZEG
                     EventCustomActivationUser_Action_9();
                     tempKey = null;
                 }
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(tempKey, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(tempKey, this))
                 {
                     tempKey = null;
                 }

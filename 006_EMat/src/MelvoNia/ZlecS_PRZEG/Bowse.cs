@@ -13,8 +13,8 @@ using KMPRuntime.UI;
 using KMPRuntime.Util;
 using KMPRuntime.Attribute;
 
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 public partial class Bowse : System.Windows.Forms.Form
 {

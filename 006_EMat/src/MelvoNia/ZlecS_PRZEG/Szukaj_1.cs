@@ -8,8 +8,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.ZlecS_PRZEG
 {

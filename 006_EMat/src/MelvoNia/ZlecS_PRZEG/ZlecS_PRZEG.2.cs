@@ -8,8 +8,8 @@ using KMPRuntime.Data.Xml;
 using KMPRuntime.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Reflection;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.ZlecS_PRZEG
 {

@@ -1,5 +1,5 @@
 namespace MelvoNia.ZlecS_PRZEG {
-	public partial class ZlecS_PRZEG : MelvoNia.AllPrograms.IZlecS_PRZEG {
+	public partial class ZlecS_PRZEG : EMat.AllPrograms.IZlecS_PRZEG {
 		
 		/// <summary>
 		/// Rebuilds the header and all frame lines when the v_5_ flag changes. Showing or hiding a

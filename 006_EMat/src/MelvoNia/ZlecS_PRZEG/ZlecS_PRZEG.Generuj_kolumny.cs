@@ -14,7 +14,7 @@ namespace MelvoNia.ZlecS_PRZEG {
 		private KMPRuntime.Database.DataEngine DataSource1tableDefPrzegl;
 		public Definicja TaskDefinicja;
 		private System.EventHandler updateHandler_v_jest_definicja;
-		public MelvoNia.Model.TableDefPrzegl tableDefPrzeglLink1 = new MelvoNia.Model.TableDefPrzegl();
+		public LannoDex.TableDefPrzegl tableDefPrzeglLink1 = new LannoDex.TableDefPrzegl();
 		public Generuj_kolumny() {
 			RegisterFields();
 		}

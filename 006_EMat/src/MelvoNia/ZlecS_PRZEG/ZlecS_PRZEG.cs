@@ -1,11 +1,11 @@
 using System;
-using MelvoNia.Model;
+using LannoDex;
 using static KMPRuntime.Lang.Strings;
 using static KMPRuntime.Lang.Language;
 
 namespace MelvoNia.ZlecS_PRZEG
 {
-  public partial class ZlecS_PRZEG : AllPrograms.IZlecS_PRZEG
+  public partial class ZlecS_PRZEG : EMat.AllPrograms.IZlecS_PRZEG
   {
     /// <summary>
     /// Runs when the v_2_ switch changes. Switching a column on or off changes both its caption and

@@ -9,7 +9,7 @@ using KMPRuntime.Forms;
 using KMPRuntime.Messaging;
 using KMPRuntime.Reporting;
 using KMPRuntime.Interaction;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.ZlecS_PRZEG
 {

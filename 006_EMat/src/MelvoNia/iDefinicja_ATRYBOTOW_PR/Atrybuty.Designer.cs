@@ -13,8 +13,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 using MelvoNia;
-using MelvoNia.Const;
-using MelvoNia.Model;
+using EMat.Const;
+using LannoDex;
 #endregion
 
 namespace MelvoNia.iDefinicja_ATRYBOTOW_PR

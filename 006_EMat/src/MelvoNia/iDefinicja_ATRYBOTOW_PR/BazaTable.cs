@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 {

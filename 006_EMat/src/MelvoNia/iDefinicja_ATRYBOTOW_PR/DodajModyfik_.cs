@@ -7,7 +7,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.iDefinicja_ATRYBOTOW_PR;
 using MelvoNia.iEdycja_PR;
 

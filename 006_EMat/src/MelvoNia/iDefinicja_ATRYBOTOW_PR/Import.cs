@@ -1,7 +1,7 @@
 #pragma warning disable 109
 namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 {
-	using MelvoNia.Model;
+	using LannoDex;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;

@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Flow;
 
 namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
@@ -46,8 +46,8 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
         public F9_Kopia TaskF9_Kopia;
         public Export TaskExport;
         public Zm_NR_KLOLEJNEGO TaskZm_NR_KLOLEJNEGO;
-        public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-        public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+        public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
         public virtual string Formatv_SA_REKORDY
         {
@@ -545,7 +545,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
             // record.
             if (!this.v_SA_REKORDY && parent.P_Czy_obs_slownika)
             {
-                this.ProgiKomunikat_Plus_zabezp_ = (MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                this.ProgiKomunikat_Plus_zabezp_ = (EMat.AllPrograms.IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                 this.ProgiKomunikat_Plus_zabezp_.Run("Brak definicji !!!", true);
                 ProcessKeys(true);
             }
@@ -1135,7 +1135,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
                     key = null;
                 }
 
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
                 {
                     key = null;
                 }
@@ -1371,18 +1371,18 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
             // symbol colour, and the description uses the browse colour.
             if (TableObsl_Grupy.SelectedRow != null)
             {
-                TableObsl_Grupy.SelectedRow.Editv_ZNAK_PUSTY.ForeColor = MelvoNia.Const.AppConstants.ForeColor(v_Kolor_SYMBOLU);
-                TableObsl_Grupy.SelectedRow.Editv_ZNAK_PUSTY.BackColor = MelvoNia.Const.AppConstants.BackColor(v_Kolor_SYMBOLU);
+                TableObsl_Grupy.SelectedRow.Editv_ZNAK_PUSTY.ForeColor = EMat.Const.AppConstants.ForeColor(v_Kolor_SYMBOLU);
+                TableObsl_Grupy.SelectedRow.Editv_ZNAK_PUSTY.BackColor = EMat.Const.AppConstants.BackColor(v_Kolor_SYMBOLU);
                 TableObsl_Grupy.SelectedRow.Editv_ZNAK_PUSTY.ReadOnly = executionControl.IsSelectMode;
                 String value_v_ZNAK_PUSTY = ((v_ZNAK_PUSTY));
                 TableObsl_Grupy.SelectedRow.Editv_ZNAK_PUSTY.SetTextIfDifferent(value_v_ZNAK_PUSTY);
-                TableObsl_Grupy.SelectedRow.EdittableDef_pol_DRUK_Symb_FUNKCJI.ForeColor = MelvoNia.Const.AppConstants.ForeColor(v_Kolor_SYMBOLU);
-                TableObsl_Grupy.SelectedRow.EdittableDef_pol_DRUK_Symb_FUNKCJI.BackColor = MelvoNia.Const.AppConstants.BackColor(v_Kolor_SYMBOLU);
+                TableObsl_Grupy.SelectedRow.EdittableDef_pol_DRUK_Symb_FUNKCJI.ForeColor = EMat.Const.AppConstants.ForeColor(v_Kolor_SYMBOLU);
+                TableObsl_Grupy.SelectedRow.EdittableDef_pol_DRUK_Symb_FUNKCJI.BackColor = EMat.Const.AppConstants.BackColor(v_Kolor_SYMBOLU);
                 TableObsl_Grupy.SelectedRow.EdittableDef_pol_DRUK_Symb_FUNKCJI.ReadOnly = executionControl.IsSelectMode;
                 String value_tableDef_pol_DRUK_Symb_FUNKCJI = ((tableDef_pol_DRUK.Symb_FUNKCJI));
                 TableObsl_Grupy.SelectedRow.EdittableDef_pol_DRUK_Symb_FUNKCJI.SetTextIfDifferent(value_tableDef_pol_DRUK_Symb_FUNKCJI);
-                TableObsl_Grupy.SelectedRow.EditEmpty_Name_2.ForeColor = MelvoNia.Const.AppConstants.ForeColor(v_Kolor_BROWSA);
-                TableObsl_Grupy.SelectedRow.EditEmpty_Name_2.BackColor = MelvoNia.Const.AppConstants.BackColor(v_Kolor_BROWSA);
+                TableObsl_Grupy.SelectedRow.EditEmpty_Name_2.ForeColor = EMat.Const.AppConstants.ForeColor(v_Kolor_BROWSA);
+                TableObsl_Grupy.SelectedRow.EditEmpty_Name_2.BackColor = EMat.Const.AppConstants.BackColor(v_Kolor_BROWSA);
                 // Outside dictionary mode the description is prefixed by Nr_kolejny_POM formatted
                 // "##". In dictionary mode it is prefixed by a single space.
                 String value_f = ((!parent.P_Czy_obs_slownika ? (Language.Str(tableDef_pol_DRUK.Nr_kolejny_POM, "##") + " " + tableDef_pol_DRUK.Opis) : (" " + tableDef_pol_DRUK.Opis)));

@@ -38,14 +38,14 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
 
 		public KMPRuntime.Flow.TableHandler tableHandler;			// KMP generated table handler
 		private int dataScrollPosition;
-		public MelvoNia.Model.TableDef_pol_DRUK tableDef_pol_DRUK = new MelvoNia.Model.TableDef_pol_DRUK();
+		public LannoDex.TableDef_pol_DRUK tableDef_pol_DRUK = new LannoDex.TableDef_pol_DRUK();
 
 		public KMPRuntime.Database.DataEngine DataSourcetableDef_pol_DRUK;
 		public string field_v_ZNAK_PUSTY = KMPRuntime.Lang.Language.ZeroStr("", "U");
 		public bool dbInit = true;
 		private    int  TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
 
-		private MelvoNia.Model.DataSymb_GRZ data_POM_Symbol = new MelvoNia.Model.DataSymb_GRZ();
+		private LannoDex.DataSymb_GRZ data_POM_Symbol = new LannoDex.DataSymb_GRZ();
 
 		private System.Windows.Forms.Label borderLabel11;
 		private System.Windows.Forms.Label borderLabel12;
@@ -78,7 +78,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
 		}
 
 		[System.ComponentModel.DesignerSerializationVisibility( System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataSymb_GRZ POM_Symbol { 
+		public virtual LannoDex.DataSymb_GRZ POM_Symbol { 
 			get {
 				return data_POM_Symbol;
 			}
@@ -415,7 +415,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
 
 				// A fresh record object is created, so the handlers attach to a new instance.
 				// Callers must re-register after this, which InitializeTable does.
-				tableDef_pol_DRUK = new MelvoNia.Model.TableDef_pol_DRUK();
+				tableDef_pol_DRUK = new LannoDex.TableDef_pol_DRUK();
 				this.DataSourcetableDef_pol_DRUK = null;
 				this.DataSourcetableDef_pol_DRUK = parentTask.DataSourcetableDef_pol_DRUK;
 

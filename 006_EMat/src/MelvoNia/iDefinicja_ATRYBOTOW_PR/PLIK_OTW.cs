@@ -12,7 +12,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang.Instruction;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iDefinicja_ATRYBOTOW_PR 
 { 

@@ -30,10 +30,10 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 		public KMPRuntime.UI.CursorParkControl recordInitControl;
 
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
-		public MelvoNia.Model.TableROB_Wybor_bazypola tableROB_Wybor_bazypola = new MelvoNia.Model.TableROB_Wybor_bazypola();
+		public LannoDex.TableROB_Wybor_bazypola tableROB_Wybor_bazypola = new LannoDex.TableROB_Wybor_bazypola();
 		
 		// Model for Linia_wydruku
-		private MelvoNia.Model.DataLinia_wydruku data_POM_Symbol = new MelvoNia.Model.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_POM_Symbol = new LannoDex.DataLinia_wydruku();
 
 		public POLE()
 		{
@@ -64,7 +64,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 
 		// Model for Linia_wydruku
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataLinia_wydruku POM_Symbol
+		public virtual LannoDex.DataLinia_wydruku POM_Symbol
 		{
 			get {
 				return (data_POM_Symbol);
@@ -202,7 +202,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 		{
 			// Sets the catalogue file for the static table. It must run before InitDatabase builds
 			// the query.
-			MelvoNia.Model.TableROB_Wybor_bazypola.SetSource(Strings.STrim(parent.parent.parent.parent.v_ROB_WYB_BAZY.Pelny_plik));
+			LannoDex.TableROB_Wybor_bazypola.SetSource(Strings.STrim(parent.parent.parent.parent.v_ROB_WYB_BAZY.Pelny_plik));
 		}
 
 		private void InitDatabase()
@@ -244,7 +244,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 			executionControl.ShowDialog(this);
 			
 			// Release Table Browse resources
-			MelvoNia.Model.TableROB_Wybor_bazypola.ResetSource();
+			LannoDex.TableROB_Wybor_bazypola.ResetSource();
 		}
 
 		public virtual void Terminate()

@@ -193,7 +193,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
                 key_ = Keyboard.PoolKeyBuffer();
 
                 // A key the main program handles is consumed here and skips every check below.
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key_, self_)) key_ = null;
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(key_, self_)) key_ = null;
 
                 // Each handled event sets key_ to null. That marks it consumed, so it is not sent
                 // back at the end.

@@ -6,7 +6,7 @@ using KMPRuntime.Graphics;
 using KMPRuntime.IO;
 using KMPRuntime.Ring;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
     /// <summary>

@@ -17,7 +17,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 		[ParentProgram(false, true)]
 		public iDefinicja_ATRYBOTOW_PR parent;
 		public Warunek_Uzytkownika TaskWarunek_Uzytkownika;
-		public MelvoNia.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
+		public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
 		private System.EventHandler updateHandler_v_Kategoria;
 		private System.ComponentModel.IContainer components;
 		public string field_v_Kategoria = Language.ZeroStr("", format_v_Kategoria);
@@ -181,7 +181,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 		
 		public virtual void EventCustomKeyF5()
 		{
-			ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNacisnij_klawisz>(this);
+			ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
 			ProgiNacisnij_klawisz.Run(EventDefs.KeyEnter);
 			ProcessKeys(true);
 			ProcessKeys(true);
@@ -311,7 +311,7 @@ return false;
     EventCustomKeyF5();
     AktywnosKlw = null;
   }
-	if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(AktywnosKlw, this))
+	if (EMat.Main_Program.Main_Program.This.ProcessKeys(AktywnosKlw, this))
 		AktywnosKlw = null;
 	if (Keyboard.IsEventKey(AktywnosKlw, EventDefs.EventClose))
 	{

@@ -11,7 +11,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Library;
 using KMPRuntime.Types;
 
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 {

@@ -1,7 +1,7 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 {
     /// <summary>
@@ -14,7 +14,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
         public FieldStack reflect;
         [ParentProgram(false, true)]
         public DodajModyfik_ parent;
-        public MelvoNia.Model.TableDef_pol_DRUK tableDef_pol_DRUKLink0 = new MelvoNia.Model.TableDef_pol_DRUK();
+        public LannoDex.TableDef_pol_DRUK tableDef_pol_DRUKLink0 = new LannoDex.TableDef_pol_DRUK();
         
         public Ustal_NR()
         {

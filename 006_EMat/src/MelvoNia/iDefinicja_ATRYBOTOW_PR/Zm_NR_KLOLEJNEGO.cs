@@ -34,7 +34,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 		private System.ComponentModel.IContainer components = null;
 
 		public FieldStack reflect;
-		public MelvoNia.Model.TableDef_pol_DRUK tableDef_pol_DRUKLink1 = new MelvoNia.Model.TableDef_pol_DRUK ();
+		public LannoDex.TableDef_pol_DRUK tableDef_pol_DRUKLink1 = new LannoDex.TableDef_pol_DRUK ();
 
 		public Zm_NR_KLOLEJNEGO ()
 		{
@@ -489,7 +489,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 					return false;
 				}
 				processKey = Keyboard.PoolKeyBuffer();
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(processKey, this)) { //Handled by Main Scope
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(processKey, this)) { //Handled by Main Scope
 					processKey = null;
 				} //Global
 				if(Keyboard.IsEventKey(processKey, EventDefs.EventClose)) { //Close Event

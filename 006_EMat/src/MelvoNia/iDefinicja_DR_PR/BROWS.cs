@@ -40,8 +40,8 @@ public class BROWS : System.Windows.Forms.Form
     parent;
 
   public
-    MelvoNia.Model.TableSter_DRUK
-    tableSter_DRUK = new MelvoNia.Model.TableSter_DRUK();
+    LannoDex.TableSter_DRUK
+    tableSter_DRUK = new LannoDex.TableSter_DRUK();
 
   public KMPRuntime.Database.DataEngine
     DataSourcetableSter_DRUK;
@@ -55,10 +55,10 @@ public class BROWS : System.Windows.Forms.Form
   public F9_Kopia
     TaskF9_Kopia;
 
-  public MelvoNia.AllPrograms.IiPobranie_PLIKU_DO_WYDRUKU
+  public EMat.AllPrograms.IiPobranie_PLIKU_DO_WYDRUKU
     ProgiPobranie_PLIKU_DO_WYDRUKU;
 
-  public MelvoNia.AllPrograms.IiNacisnij_klawisz
+  public EMat.AllPrograms.IiNacisnij_klawisz
     ProgiNacisnij_klawisz;
 
   public event EventHandler eventUpdate_v_Sa_rekordy;
@@ -205,7 +205,7 @@ public class BROWS : System.Windows.Forms.Form
     v_Czy_moge_modyfikow =
       (!((Boolean)(tableSter_DRUK.Czy_blok_modyfikacji))) ||
 (KMPRuntime.Auth.Users.HasRight(
-MelvoNia.Const.AccessRights.FK_MONITP));
+EMat.Const.AccessRights.FK_MONITP));
     BindControls();
   }
 
@@ -429,7 +429,7 @@ MelvoNia.Const.AccessRights.FK_MONITP));
 
     /* table */
     tableSter_DRUK =
-      new MelvoNia.Model.TableSter_DRUK();
+      new LannoDex.TableSter_DRUK();
 
     /* fields */
     field_v_Sa_rekordy = false;
@@ -514,11 +514,11 @@ true;
   /// </summary>
   public virtual Boolean EventCustomKeyF8_1() {
     if ((Boolean)(KMPRuntime.Auth.Users.HasRight(
-          MelvoNia.Const.AccessRights.FK_MONITP)))
+          EMat.Const.AccessRights.FK_MONITP)))
     {
       ProgiPobranie_PLIKU_DO_WYDRUKU?.Terminate();
       ProgiPobranie_PLIKU_DO_WYDRUKU =
-        KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiPobranie_PLIKU_DO_WYDRUKU>(this);
+        KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiPobranie_PLIKU_DO_WYDRUKU>(this);
       ProgiPobranie_PLIKU_DO_WYDRUKU.Run(
         parent.P_Typ);
       parent.P_Typ =
@@ -547,7 +547,7 @@ true;
     if (!((Boolean)(parent.P_Czy_obs_slownik)))
     {
       ProgiNacisnij_klawisz =
-        KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNacisnij_klawisz>(this);
+        KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
       ProgiNacisnij_klawisz.Run(KMPRuntime.Lang.EventDefs.EventUserAction20);
       ProcessKeys(true);
       ProcessKeys(true);
@@ -847,7 +847,7 @@ true;
       v_Czy_moge_modyfikow =
 (!((bool)(tableSter_DRUK.Czy_blok_modyfikacji))) ||
 (KMPRuntime.Auth.Users.HasRight(
-MelvoNia.Const.AccessRights.FK_MONITP));
+EMat.Const.AccessRights.FK_MONITP));
     }
     else {
       tableSter_DRUK.ResetIdentity();
@@ -872,7 +872,7 @@ false;
       v_Czy_moge_modyfikow =
 (!((bool)(tableSter_DRUK.Czy_blok_modyfikacji))) ||
 (KMPRuntime.Auth.Users.HasRight(
-MelvoNia.Const.AccessRights.FK_MONITP));
+EMat.Const.AccessRights.FK_MONITP));
     }
     RegisterUpdateHandlers();
     return true;;
@@ -934,7 +934,7 @@ MelvoNia.Const.AccessRights.FK_MONITP));
       }
 
       /* global event handler */
-      if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
+      if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
         key = null;
       }
 
@@ -1147,11 +1147,11 @@ MelvoNia.Const.AccessRights.FK_MONITP));
       return;
     }
 
-    EditEmpty_Name.ForeColor = MelvoNia.Const.AppConstants.ForeColor(
-      (KMPRuntime.Auth.Users.HasRight(MelvoNia.Const.AccessRights.FK_MONITP))? 31: 95);
+    EditEmpty_Name.ForeColor = EMat.Const.AppConstants.ForeColor(
+      (KMPRuntime.Auth.Users.HasRight(EMat.Const.AccessRights.FK_MONITP))? 31: 95);
 
-    EditEmpty_Name.BackColor = MelvoNia.Const.AppConstants.BackColor(
-      (KMPRuntime.Auth.Users.HasRight(MelvoNia.Const.AccessRights.FK_MONITP))? 31: 95);
+    EditEmpty_Name.BackColor = EMat.Const.AppConstants.BackColor(
+      (KMPRuntime.Auth.Users.HasRight(EMat.Const.AccessRights.FK_MONITP))? 31: 95);
 
     String
     valEditEmpty_Name =
@@ -1163,7 +1163,7 @@ MelvoNia.Const.AccessRights.FK_MONITP));
     String
     valEditEmpty_Name_1 =
       (((Boolean)(KMPRuntime.Auth.Users.HasRight(
-      MelvoNia.Const.AccessRights.FK_MONITP)) &&
+      EMat.Const.AccessRights.FK_MONITP)) &&
       (bool)(tableSter_DRUK.Czy_blok_modyfikacji)))?
       "BLOKADA":
       "";

@@ -6,14 +6,14 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iDefinicja_DR_PR
 {
 	public class BROWSTable_23 : UserControl
 	{
 		private const string format_v_Sa_rekordy = "X";
 		private const string format_v_Czy_moge_modyfikow = "X";
-		public TableSter_DRUK tableSter_DRUK=new MelvoNia.Model.TableSter_DRUK();
+		public TableSter_DRUK tableSter_DRUK=new LannoDex.TableSter_DRUK();
 		public bool field_v_Sa_rekordy;
 		public bool isDirty_v_Sa_rekordy;
 		public bool field_v_Czy_moge_modyfikow;
@@ -163,7 +163,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		/// <summary>
 		/// Keeps the modify flag in step when the lock field changes after the row is loaded.
 		/// </summary>
-		private void Update_Czy_blok_modyfikacjiTableSter_DRUK(object sender, EventArgs e) { v_Czy_moge_modyfikow=( !tableSter_DRUK.Czy_blok_modyfikacji || (KMPRuntime.Auth.Users.HasRight(MelvoNia.Const.AccessRights.FK_MONITP)) ); }
+		private void Update_Czy_blok_modyfikacjiTableSter_DRUK(object sender, EventArgs e) { v_Czy_moge_modyfikow=( !tableSter_DRUK.Czy_blok_modyfikacji || (KMPRuntime.Auth.Users.HasRight(EMat.Const.AccessRights.FK_MONITP)) ); }
 		private void RegisterUpdateHandlers()
 		{
 			tableSter_DRUK.eventUpdate_Czy_blok_modyfikacji+=new EventHandler(Update_Czy_blok_modyfikacjiTableSter_DRUK);
@@ -218,7 +218,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 				// An entry may be changed when it is not locked, or when the user holds the
 				// FK_MONITP right. This is recomputed after each read because the event handler is
 				// detached during the load.
-				v_Czy_moge_modyfikow=( !tableSter_DRUK.Czy_blok_modyfikacji || (KMPRuntime.Auth.Users.HasRight(MelvoNia.Const.AccessRights.FK_MONITP)) );
+				v_Czy_moge_modyfikow=( !tableSter_DRUK.Czy_blok_modyfikacji || (KMPRuntime.Auth.Users.HasRight(EMat.Const.AccessRights.FK_MONITP)) );
 			}
 			else
 			{
@@ -235,7 +235,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 				tableSter_DRUK.Ilosc_spacji=0;
 				tableSter_DRUK.Znak_rozdzielajacy="";
 				tableSter_DRUK.Empty_Name_5="";
-				v_Czy_moge_modyfikow=( !tableSter_DRUK.Czy_blok_modyfikacji || (KMPRuntime.Auth.Users.HasRight(MelvoNia.Const.AccessRights.FK_MONITP)) );
+				v_Czy_moge_modyfikow=( !tableSter_DRUK.Czy_blok_modyfikacji || (KMPRuntime.Auth.Users.HasRight(EMat.Const.AccessRights.FK_MONITP)) );
 			}
 			TableDataRow=RowNumber;
 			RegisterUpdateHandlers();
@@ -248,7 +248,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 			// the parent's data source.
 			if (dbInit){
 				TableDataRow=TableHandler.TABLE_ROW_NOT_LOADED;
-				tableSter_DRUK=new MelvoNia.Model.TableSter_DRUK();
+				tableSter_DRUK=new LannoDex.TableSter_DRUK();
 				DataSourcetableSter_DRUK=null;
 				DataSourcetableSter_DRUK=parentTask.DataSourcetableSter_DRUK;
 				dbInit=false;

@@ -2,8 +2,8 @@ namespace MelvoNia.iDefinicja_DR_PR
 {
 	using global::System;
 	using global::KMPRuntime.Lang;
-	using Main_Global = MelvoNia.Main_Program.Main_Program;
-	using global::MelvoNia.Const;
+	using Main_Global = EMat.Main_Program.Main_Program;
+	using global::EMat.Const;
 	using global::KMPRuntime.Flow;
 	using global::System.Windows.Forms;
 	using global::KMPRuntime.UI;
@@ -11,7 +11,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 	using global::System.Drawing;
 	using global::KMPRuntime.Attribute;
 	using global::KMPRuntime.Database;
-	using global::MelvoNia.Model;
+	using LannoDex;
 	using global::KMPRuntime.Flow.ClassRepository;
 
 	public class BROWS_1 : Form
@@ -33,11 +33,11 @@ namespace MelvoNia.iDefinicja_DR_PR
 		/// <summary>
 		/// Holds the browsed row.
 		/// </summary>
-		public MelvoNia.Model.TableDef_gl_DRUK tableDef_gl_DRUK = new MelvoNia.Model.TableDef_gl_DRUK();
+		public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUK = new LannoDex.TableDef_gl_DRUK();
 		/// <summary>
 		/// Same table, used only for the first row matching the current program, type and symbol.
 		/// </summary>
-		public MelvoNia.Model.TableDef_gl_DRUK tableDef_gl_DRUKLink10 = new MelvoNia.Model.TableDef_gl_DRUK();
+		public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUKLink10 = new LannoDex.TableDef_gl_DRUK();
 		public string field_POM_Linia = Language.ZeroStr("", format_POM_Linia);
 		public bool isDirty_POM_Linia;
 		public string field_v_NAGLOWEK = Language.ZeroStr("", format_v_NAGLOWEK);
@@ -64,7 +64,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		public Ramka_naglowka TaskRamka_naglowka;
 		public Copy TaskCopy;
 		public Paste TaskPaste;
-		public global::MelvoNia.AllPrograms.IiView_dr_DR_PROC ProgiView_dr_DR_PROC;
+		public global::EMat.AllPrograms.IiView_dr_DR_PROC ProgiView_dr_DR_PROC;
 
 		public event EventHandler eventUpdate_POM_Linia;
 		public event EventHandler eventUpdate_v_NAGLOWEK;
@@ -443,8 +443,8 @@ namespace MelvoNia.iDefinicja_DR_PR
 			// are dropped, their subscriptions can no longer be removed.
 			UnregisterUpdateHandlers();
 
-			this.tableDef_gl_DRUK = new MelvoNia.Model.TableDef_gl_DRUK();
-			this.tableDef_gl_DRUKLink10 = new MelvoNia.Model.TableDef_gl_DRUK();
+			this.tableDef_gl_DRUK = new LannoDex.TableDef_gl_DRUK();
+			this.tableDef_gl_DRUKLink10 = new LannoDex.TableDef_gl_DRUK();
 			field_POM_Linia = Language.ZeroStr("", format_POM_Linia);
 			field_v_NAGLOWEK = Language.ZeroStr("", format_v_NAGLOWEK);
 			this.field_v_Sa_rekordy = false;
@@ -633,7 +633,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		public virtual void EventCustomKeyF6()
 		{
 			// The selection is written back to the grandparent but the list is not reloaded here.
-			ProgiView_dr_DR_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiView_dr_DR_PROC>(this);
+			ProgiView_dr_DR_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiView_dr_DR_PROC>(this);
 			ProgiView_dr_DR_PROC.Run(parent.parent.P_Typ, parent.parent.RET_Symbol, parent.parent.P_PROGRAM);
 			parent.parent.P_Typ = ProgiView_dr_DR_PROC.P_Typ;
 			parent.parent.RET_Symbol = ProgiView_dr_DR_PROC.P_Symbol;

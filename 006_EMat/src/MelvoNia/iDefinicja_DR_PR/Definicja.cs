@@ -6,8 +6,8 @@ using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 
-using MelvoNia.Const;
-using MelvoNia.Model;
+using EMat.Const;
+using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Graphic;
 using KMPRuntime.Flow;
@@ -67,7 +67,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		[ParentProgram(false, true)]
 		public iDefinicja_DR_PR parent;
 		public TableSter_DRUK tableSter_DRUKLink5 = new TableSter_DRUK();
-		private MelvoNia.Model.DataWZD_Symbol_wzoru data_PAM_Symbol_wydruku = new MelvoNia.Model.DataWZD_Symbol_wzoru();
+		private LannoDex.DataWZD_Symbol_wzoru data_PAM_Symbol_wydruku = new LannoDex.DataWZD_Symbol_wzoru();
 		private DataEngine DataSource5tableSter_DRUK;
 		private const string format_v_TYP_RAPORTU = "U";
 		public string field_v_TYP_RAPORTU = Language.ZeroStr("", format_v_TYP_RAPORTU);
@@ -93,7 +93,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 
 		public Kas_0 TaskKas_0;
 
-		public MelvoNia.AllPrograms.IiMax_szerokosc_wydruku_PROC ProgiMax_szerokosc_wydruku_PROC;
+		public EMat.AllPrograms.IiMax_szerokosc_wydruku_PROC ProgiMax_szerokosc_wydruku_PROC;
 
 		private event EventHandler onUpdate_v_Modyfikacja;
 		private event EventHandler onUpdate_v_POCZ_Lp;
@@ -292,7 +292,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 			}
 		}
 
-		public virtual MelvoNia.Model.DataWZD_Symbol_wzoru PAM_Symbol_wydruku
+		public virtual LannoDex.DataWZD_Symbol_wzoru PAM_Symbol_wydruku
 		{ get { return data_PAM_Symbol_wydruku; } }
 
 		public virtual string Formatv_TYP_RAPORTU
@@ -522,7 +522,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 			{
 				// The procedure may return changed type, symbol and program. All three are copied
 				// back into the row buffer, not only the width.
-				ProgiMax_szerokosc_wydruku_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiMax_szerokosc_wydruku_PROC>(this);
+				ProgiMax_szerokosc_wydruku_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiMax_szerokosc_wydruku_PROC>(this);
 				ProgiMax_szerokosc_wydruku_PROC.Run(tableSter_DRUKLink5.Typ, tableSter_DRUKLink5.Symbol.WZD_Symbol_wzoru, v_MAX_Szerokosc_DR, tableSter_DRUKLink5.Program);
 				tableSter_DRUKLink5.Typ = ProgiMax_szerokosc_wydruku_PROC.P_Typ;
 				tableSter_DRUKLink5.Symbol.WZD_Symbol_wzoru = ProgiMax_szerokosc_wydruku_PROC.P_Symbol.WZD_Symbol_wzoru;
@@ -542,7 +542,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 			// gives exactly one recalculation.
 			if (v_Modyfikacja == false || v_POM_PRZELICZ_MAX == true)
 			{
-				ProgiMax_szerokosc_wydruku_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiMax_szerokosc_wydruku_PROC>(this);
+				ProgiMax_szerokosc_wydruku_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiMax_szerokosc_wydruku_PROC>(this);
 				ProgiMax_szerokosc_wydruku_PROC.Run(tableSter_DRUKLink5.Typ, tableSter_DRUKLink5.Symbol.WZD_Symbol_wzoru, v_MAX_Szerokosc_DR, tableSter_DRUKLink5.Program);
 				tableSter_DRUKLink5.Typ = ProgiMax_szerokosc_wydruku_PROC.P_Typ;
 				tableSter_DRUKLink5.Symbol.WZD_Symbol_wzoru = ProgiMax_szerokosc_wydruku_PROC.P_Symbol.WZD_Symbol_wzoru;

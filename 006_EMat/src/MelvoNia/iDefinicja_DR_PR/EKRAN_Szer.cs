@@ -9,10 +9,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using MelvoNia;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.Invoke;
-using MelvoNia.Model;
-using MelvoNia.Main_Program;
+using LannoDex;
+using EMat.Main_Program;
 
 namespace MelvoNia.iDefinicja_DR_PR
 {

@@ -420,11 +420,11 @@ namespace MelvoNia.iDefinicja_DR_PR
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Ramka_naglowka parent;
 		
-		public MelvoNia.Model.TableDef_gl_DRUK tableDef_gl_DRUKLink0 = new MelvoNia.Model.TableDef_gl_DRUK();
+		public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUKLink0 = new LannoDex.TableDef_gl_DRUK();
 		private KMPRuntime.Database.DataEngine DataSource0tableDef_gl_DRUK;
-		public MelvoNia.Model.TableDef_gl_DRUK tableDef_gl_DRUKLink9 = new MelvoNia.Model.TableDef_gl_DRUK();
+		public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUKLink9 = new LannoDex.TableDef_gl_DRUK();
 		private KMPRuntime.Database.DataEngine DataSource9tableDef_gl_DRUK;
-		public MelvoNia.Model.TableDef_gl_DRUK tableDef_gl_DRUKLink17 = new MelvoNia.Model.TableDef_gl_DRUK();
+		public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUKLink17 = new LannoDex.TableDef_gl_DRUK();
 		private KMPRuntime.Database.DataEngine DataSource17tableDef_gl_DRUK;
 		
 		public Link_write_3()
@@ -495,7 +495,7 @@ namespace MelvoNia.iDefinicja_DR_PR
         {
             tableDef_gl_DRUKLink0.SetFields("id_num,Program,Typ,Symbol,Lp,LiniaDEFINICJA,Warunek");
             tableDef_gl_DRUKLink0.CreateTable();
-            tableDef_gl_DRUKLink0.SetWhereFilter("(Program = @ProgramMin) AND (Typ = @TypMin) AND (Symbol = @SymbolMin) AND (Lp = @LpMin)");// set filter for: MelvoNia.Model.TableDef_gl_DRUK as tableDef_gl_DRUKLink0
+            tableDef_gl_DRUKLink0.SetWhereFilter("(Program = @ProgramMin) AND (Typ = @TypMin) AND (Symbol = @SymbolMin) AND (Lp = @LpMin)");// set filter for: LannoDex.TableDef_gl_DRUK as tableDef_gl_DRUKLink0
 
             tableDef_gl_DRUKLink0.SetOrder(tableDef_gl_DRUKLink0.GetKey(1, true));
             DataSource0tableDef_gl_DRUK = tableDef_gl_DRUKLink0.GetSource();
@@ -503,13 +503,13 @@ namespace MelvoNia.iDefinicja_DR_PR
             // changed.
             tableDef_gl_DRUKLink9.SetFields("id_num,Program,Typ,Symbol,Lp,LiniaDEFINICJA");
             tableDef_gl_DRUKLink9.CreateTable();
-            tableDef_gl_DRUKLink9.SetWhereFilter("(Program = @ProgramMin) AND (Typ = @TypMin) AND (Symbol = @SymbolMin) AND (Lp = @LpMin)");// set filter for: MelvoNia.Model.TableDef_gl_DRUK as tableDef_gl_DRUKLink9
+            tableDef_gl_DRUKLink9.SetWhereFilter("(Program = @ProgramMin) AND (Typ = @TypMin) AND (Symbol = @SymbolMin) AND (Lp = @LpMin)");// set filter for: LannoDex.TableDef_gl_DRUK as tableDef_gl_DRUKLink9
 
             tableDef_gl_DRUKLink9.SetOrder(tableDef_gl_DRUKLink9.GetKey(1, true));
             DataSource9tableDef_gl_DRUK = tableDef_gl_DRUKLink9.GetSource();
             tableDef_gl_DRUKLink17.SetFields("id_num,Program,Typ,Symbol,Lp,LiniaDEFINICJA,Warunek");
             tableDef_gl_DRUKLink17.CreateTable();
-            tableDef_gl_DRUKLink17.SetWhereFilter("(Program = @ProgramMin) AND (Typ = @TypMin) AND (Symbol = @SymbolMin) AND (Lp = @LpMin)");// set filter for: MelvoNia.Model.TableDef_gl_DRUK as tableDef_gl_DRUKLink17
+            tableDef_gl_DRUKLink17.SetWhereFilter("(Program = @ProgramMin) AND (Typ = @TypMin) AND (Symbol = @SymbolMin) AND (Lp = @LpMin)");// set filter for: LannoDex.TableDef_gl_DRUK as tableDef_gl_DRUKLink17
 
             tableDef_gl_DRUKLink17.SetOrder(tableDef_gl_DRUKLink17.GetKey(1, true));
             DataSource17tableDef_gl_DRUK = tableDef_gl_DRUKLink17.GetSource();
@@ -588,7 +588,7 @@ namespace MelvoNia.iDefinicja_DR_PR
         }
 
         /// <summary>Pass the record key to a data source and reload it</summary>
-        private void QueryKey(KMPRuntime.Database.DataEngine source, MelvoNia.Model.TableDef_gl_DRUK table, long lp)
+        private void QueryKey(KMPRuntime.Database.DataEngine source, LannoDex.TableDef_gl_DRUK table, long lp)
         {
             // Program, Typ and Symbol come from the program four parent levels up, so every record
             // written here shares that owner's key.

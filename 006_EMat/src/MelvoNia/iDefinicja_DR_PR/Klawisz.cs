@@ -210,7 +210,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 			keyToProcess = Keyboard.PoolKeyBuffer();
 			// The main program gets the first chance at every key. A handled key is set to null so
 			// it is not sent back at the end.
-			if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keyToProcess, this))
+			if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyToProcess, this))
 				keyToProcess = null;
 			if (Keyboard.IsEventKey(keyToProcess, EventDefs.EventClose))
 			{

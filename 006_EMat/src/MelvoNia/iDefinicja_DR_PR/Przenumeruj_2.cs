@@ -42,7 +42,7 @@ namespace MelvoNia.iDefinicja_DR_PR
         
         public DataEngine DataSourcetableDef_gl_DRUK;
         
-        public MelvoNia.Model.TableDef_gl_DRUK tableDef_gl_DRUK = new MelvoNia.Model.TableDef_gl_DRUK();
+        public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUK = new LannoDex.TableDef_gl_DRUK();
         private System.EventHandler updateHandler_P_Nr_lini_dodanej;
         
         public Przenumeruj_2()

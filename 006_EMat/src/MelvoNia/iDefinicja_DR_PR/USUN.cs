@@ -1,4 +1,4 @@
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
@@ -29,7 +29,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		public KMPRuntime.Lang.FieldStack reflect = null;
 
 		// Program fields ---------------------------------------------------------------------
-		public MelvoNia.Model.TableSter_DRUK tableSter_DRUK = new MelvoNia.Model.TableSter_DRUK();
+		public LannoDex.TableSter_DRUK tableSter_DRUK = new LannoDex.TableSter_DRUK();
 		public bool field_v_USUN = false;
 		public bool isDirty_v_USUN = false;
 
@@ -45,7 +45,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		/// <summary>
 		/// Yes/no prompt; its answer becomes v_USUN and gates every deletion in this task.
 		/// </summary>
-		public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 
 		// Events -----------------------------------------------------------------------------
 		private EventHandler mtz;
@@ -142,7 +142,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		// Task initialization and finalization ------------------------------------------
 		private void TaskInitialize()
 		{
-			ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+			ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 			// The prompt shows the trimmed symbol of the parent's current row, and the current
 			// v_USUN is passed as the default answer.
 			ProgiTN_decyzja.Run("Czy mam usunąć definicję \"" + Strings.STrim(this.parent.tableSter_DRUK.Symbol.WZD_Symbol_wzoru) + "\" ?", this.v_USUN, false, true);

@@ -1,4 +1,4 @@
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
@@ -28,7 +28,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		public KMPRuntime.Lang.FieldStack reflect = null;
 
 		// Program fields ---------------------------------------------------------------------
-		public MelvoNia.Model.TableDef_gl_DRUK tableDef_gl_DRUK = new MelvoNia.Model.TableDef_gl_DRUK();
+		public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUK = new LannoDex.TableDef_gl_DRUK();
 		/// <summary>
 		/// Starts as the "U"-formatted empty value, which yields the unsuffixed base symbol.
 		/// </summary>

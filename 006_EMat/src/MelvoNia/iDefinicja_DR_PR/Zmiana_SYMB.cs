@@ -11,8 +11,8 @@ using Sys = KMPRuntime.System.Libraries;
 using cAuth = KMPRuntime.Auth.Users;
 using SDatabase = KMPRuntime.Database.Library;
 using Attributes = KMPRuntime.Attribute;
-using EMConst = MelvoNia.Const;
-using MelvoNia.Model;
+using EMConst = EMat.Const;
+using LannoDex;
 using System.Runtime.CompilerServices;
 
 namespace MelvoNia.iDefinicja_DR_PR

@@ -6,10 +6,10 @@ namespace MelvoNia.iDefinicja_DR_PR
     using System;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Model;
+    using EMat.AllPrograms;
+    using LannoDex;
     
-    public class iDefinicja_DR_PR : MelvoNia.AllPrograms.IiDefinicja_DR_PR
+    public class iDefinicja_DR_PR : EMat.AllPrograms.IiDefinicja_DR_PR
     {
         private const string format_P_Czy_obs_slownik = "X";
         

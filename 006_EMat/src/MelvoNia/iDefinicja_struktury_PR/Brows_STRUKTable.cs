@@ -8,13 +8,13 @@ using System.Data;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iDefinicja_struktury_PR
 {
     public class Brows_STRUKTable : System.Windows.Forms.UserControl
     {
-        public MelvoNia.Model.TableDefinicja_skladni tableDefinicja_skladni = new MelvoNia.Model.TableDefinicja_skladni();
+        public LannoDex.TableDefinicja_skladni tableDefinicja_skladni = new LannoDex.TableDefinicja_skladni();
         public bool dbInit = true;
 
         public FieldStack reflect;
@@ -414,7 +414,7 @@ namespace MelvoNia.iDefinicja_struktury_PR
             {
                 TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
 
-                tableDefinicja_skladni = new MelvoNia.Model.TableDefinicja_skladni();
+                tableDefinicja_skladni = new LannoDex.TableDefinicja_skladni();
                 DataSourcetableDefinicja_skladni = null;
                 DataSourcetableDefinicja_skladni = parentTask.DataSourcetableDefinicja_skladni;
 

@@ -1,6 +1,6 @@
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -914,7 +914,7 @@ namespace MelvoNia.iGR_Slownik_wlasny_PR
       }
 
       // this handles function keys in the transaction tools and reports cans
-      if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+      if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
       {
           key = null;
       }

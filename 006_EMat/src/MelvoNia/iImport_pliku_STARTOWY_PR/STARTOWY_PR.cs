@@ -8,14 +8,14 @@ using KMPRuntime.Graphics;
 using KMPRuntime.IO;
 using KMPRuntime.Ring;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iImport_pliku_STARTOWY_PR {
     /// <summary>
     /// Automatically generated class for type "iImport" in /proj/iImport/pliku/STARTOWY_PR
     /// Do not edit.
     /// </summary>
-    public class iImport_pliku_STARTOWY_PR : AllPrograms.IiImport_pliku_STARTOWY_PR {
+    public class iImport_pliku_STARTOWY_PR : EMat.AllPrograms.IiImport_pliku_STARTOWY_PR {
         private const string format_v_Czy_OK_ = "X";
         public ExecutionControl executionControl;
         public FieldStack reflect;
@@ -193,7 +193,7 @@ namespace MelvoNia.iImport_pliku_STARTOWY_PR {
         public Def_gl_DRUK TaskDef_gl_DRUK;
         public Def_pol_DRUK TaskDef_pol_DRUK;
         public Kasuj TaskKasuj;
-        public AllPrograms.IiCentr ProgiCentr;
+        public EMat.AllPrograms.IiCentr ProgiCentr;
 
         public string field_v_Linia = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
         public string field_v_NAZWA_BAZA = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXX");
@@ -308,7 +308,7 @@ namespace MelvoNia.iImport_pliku_STARTOWY_PR {
             if (ProgiCentr != null) {
                 ProgiCentr.Terminate();
             }
-            ProgiCentr = (AllPrograms.IiCentr) ClassRepository.Repository.Provide<AllPrograms.IiCentr>(this);
+            ProgiCentr = (EMat.AllPrograms.IiCentr) ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
             ProgiCentr.Run();
         }
 

@@ -14,9 +14,9 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
     using KMPRuntime.Lang;
     using KMPRuntime;
 
-    using MelvoNia.Model;
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Main_Program;
+    using LannoDex;
+    using EMat.AllPrograms;
+    using EMat.Main_Program;
 
     /// <summary>
     /// Fills the stored file size of printout records: for each record of the current user, or with
@@ -69,7 +69,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             }
             // Any earlier IiCentr program is terminated and a fresh one run before the table is
             // opened.
-            this.ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+            this.ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
             this.ProgiCentr.Run();
         }
 

@@ -11,9 +11,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
-using MelvoNia.Const;
-using MelvoNia.Main_Program;
+using LannoDex;
+using EMat.Const;
+using EMat.Main_Program;
 
 namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 {
@@ -42,10 +42,10 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 		public F9 TaskF9 = null;
 		public SHIFTPlusF4 TaskSHIFTPlusF4 = null;
 		public ShiftPlusF6 TaskShiftPlusF6 = null;
-		public MelvoNia.AllPrograms.IRedir7_przeslanie_pliku_PROC ProgRedir7_przeslanie_pliku_PROC = null;
-		public MelvoNia.AllPrograms.IiED_AK_PROC ProgiED_AK_PROC = null;
+		public EMat.AllPrograms.IRedir7_przeslanie_pliku_PROC ProgRedir7_przeslanie_pliku_PROC = null;
+		public EMat.AllPrograms.IiED_AK_PROC ProgiED_AK_PROC = null;
 		private System.ComponentModel.IContainer components;
-		public MelvoNia.Model.TableBaza_wydrukow tableBaza_wydrukow = new MelvoNia.Model.TableBaza_wydrukow();
+		public LannoDex.TableBaza_wydrukow tableBaza_wydrukow = new LannoDex.TableBaza_wydrukow();
 		public KMPRuntime.UI.WideLabel LabelOBSLUGA_ZBIOROW;
 		public KMPRuntime.UI.TextEditor EditEmpty_Name;
 		public KMPRuntime.UI.WideLabel LabelPorzadek;
@@ -202,7 +202,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 			// old table's events, so removing them afterwards from the new table would leave the
 			// old ones attached.
 			UnregisterUpdateHandlers();
-			tableBaza_wydrukow = new MelvoNia.Model.TableBaza_wydrukow();
+			tableBaza_wydrukow = new LannoDex.TableBaza_wydrukow();
 			DataSourcetableBaza_wydrukow = null;
 			ResetDirty();
 			this.TableBrows.parentTask = this;
@@ -310,7 +310,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 		// Process custom event F6_Shift
 		public virtual void EventCustomKeyF6Shift()
 		{
-			ProgRedir7_przeslanie_pliku_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IRedir7_przeslanie_pliku_PROC>(this);
+			ProgRedir7_przeslanie_pliku_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IRedir7_przeslanie_pliku_PROC>(this);
 			ProgRedir7_przeslanie_pliku_PROC.Run(tableBaza_wydrukow.Pelna_sciezka_pliku, tableBaza_wydrukow.Nazwa_pliku.Krotki_plik);
 			// The record's path and short name are replaced with the values the transfer program
 			// returns.
@@ -363,7 +363,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 		// Process custom event F4
 		public virtual void EventCustomKeyF4()
 		{
-			ProgiED_AK_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiED_AK_PROC>(this);
+			ProgiED_AK_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiED_AK_PROC>(this);
 			// The path is trimmed of padding before it goes to the external program.
 			ProgiED_AK_PROC.Run(Strings.STrim(tableBaza_wydrukow.Pelna_sciezka_pliku), tableBaza_wydrukow.Tryb);
 			ProcessKeys(true);

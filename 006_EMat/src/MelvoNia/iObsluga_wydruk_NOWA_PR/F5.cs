@@ -1,7 +1,7 @@
 namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 {
-    using MelvoNia.Main_Program;
-    using MelvoNia.Model;
+    using EMat.Main_Program;
+    using LannoDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
@@ -24,7 +24,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
         public Link TaskLink;
 
         // Forms
-        public AllPrograms.IiWybor_operatora_F5 ProgiWybor_operatora_F5;
+        public EMat.AllPrograms.IiWybor_operatora_F5 ProgiWybor_operatora_F5;
 
         // Field v_Operator
         private DataOperator data_v_Operator = new DataOperator();
@@ -375,7 +375,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
                             {
                                 ProgiWybor_operatora_F5.Terminate();
                             }
-                            ProgiWybor_operatora_F5 = ClassRepository.Repository.Provide<AllPrograms.IiWybor_operatora_F5>( this );
+                            ProgiWybor_operatora_F5 = ClassRepository.Repository.Provide<EMat.AllPrograms.IiWybor_operatora_F5>( this );
                             ProgiWybor_operatora_F5.Run(v_Operator.Operator);
                             // The picker's result always replaces the operator, including when the
                             // picker returns nothing.
@@ -492,7 +492,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
                 // trimmed, upper-cased login name must match the trimmed entry. On a mismatch the
                 // status line names the permitted operator, focus goes back to the field, and
                 // returning false stops the flow from moving on.
-                if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && Strings.StrEquals(Strings.STrim(parent.tableBaza_wydrukow.Operator), "") && !Strings.StrEquals(Strings.STrim(KMPRuntime.Auth.Users.User(0).ToUpper()), Strings.STrim(v_Operator.Operator)) && !KMPRuntime.Auth.Users.HasRight(MelvoNia.Const.AccessRights.FK_ADMWYDR))
+                if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) && Strings.StrEquals(Strings.STrim(parent.tableBaza_wydrukow.Operator), "") && !Strings.StrEquals(Strings.STrim(KMPRuntime.Auth.Users.User(0).ToUpper()), Strings.STrim(v_Operator.Operator)) && !KMPRuntime.Auth.Users.HasRight(EMat.Const.AccessRights.FK_ADMWYDR))
                 {
                     FormStack.Stack.MainHandlers.SetStatusMessage("Dozwolony operator to \"" + Strings.STrim(KMPRuntime.Auth.Users.User(0).ToUpper()) + "\" !!!");
                     Runtime.Focus(Editv_Operator_Operator);

@@ -12,7 +12,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR {
 	using KMPRuntime.Keyboard;
 	using KMPRuntime.External;
 
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 	using MelvoNia.iCommon;
 
 	using System.Windows.Forms;

@@ -12,9 +12,9 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
     using KMPRuntime.Lang;
     using KMPRuntime;
 
-    using MelvoNia.Model;
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Main_Program;
+    using LannoDex;
+    using EMat.AllPrograms;
+    using EMat.Main_Program;
 
     /// <summary>
     /// Copies the printout record open in parent.parent into a new record of the same table for the

@@ -10,7 +10,7 @@ using KMPRuntime.Process;
 using KMPRuntime.Report;
 using E = KMPRuntime.Error;
 using DB = KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia;
 
 namespace MelvoNia.iObsluga_wydruk_NOWA_PR
@@ -21,7 +21,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
     /// </summary>
     public class Link_CREATE_1
     {
-        public MelvoNia.Model.TableBaza_wydrukow tableBaza_wydrukowLink0 = new MelvoNia.Model.TableBaza_wydrukow();
+        public LannoDex.TableBaza_wydrukow tableBaza_wydrukowLink0 = new LannoDex.TableBaza_wydrukow();
         DataEngine DataSource0tableBaza_wydrukow;
         private void RegisterFields()
         {

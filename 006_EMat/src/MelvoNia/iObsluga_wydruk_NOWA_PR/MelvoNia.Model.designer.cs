@@ -15,7 +15,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 	public class Zapisz_dane_plikow_DOS_1
 	{
 		private const string format_v_Rozmiar = @"##########";
-		private MelvoNia.Model.DataKrotki_plik data_v_Plik = new MelvoNia.Model.DataKrotki_plik();
+		private LannoDex.DataKrotki_plik data_v_Plik = new LannoDex.DataKrotki_plik();
 
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
@@ -24,7 +24,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 		public bool isDirty_v_Rozmiar;
 		private EventHandler updateHandler_v_Rozmiar;
 
-		public virtual MelvoNia.Model.DataKrotki_plik v_Plik
+		public virtual LannoDex.DataKrotki_plik v_Plik
 		{
 			get
 			{
@@ -86,13 +86,13 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 		}
 
 		private const string format_v_Godzina = @"XXXXXX";
-		private MelvoNia.Model.DataData data_v_Data = new MelvoNia.Model.DataData();
+		private LannoDex.DataData data_v_Data = new LannoDex.DataData();
 
 		public string field_v_Godzina = Language.ZeroStr("", Zapisz_dane_plikow_DOS_1.format_v_Godzina);
 		public bool isDirty_v_Godzina;
 		private EventHandler updateHandler_v_Godzina;
 
-		public virtual MelvoNia.Model.DataData v_Data
+		public virtual LannoDex.DataData v_Data
 		{
 			get
 			{
@@ -140,9 +140,9 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 			}
 		}
 
-		private MelvoNia.Model.DataPelny_plik data_v_Pelny_plik = new MelvoNia.Model.DataPelny_plik();
+		private LannoDex.DataPelny_plik data_v_Pelny_plik = new LannoDex.DataPelny_plik();
 
-		public virtual MelvoNia.Model.DataPelny_plik v_Pelny_plik
+		public virtual LannoDex.DataPelny_plik v_Pelny_plik
 		{
 			get
 			{

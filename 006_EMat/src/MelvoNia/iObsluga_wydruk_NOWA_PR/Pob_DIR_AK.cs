@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 {

@@ -53,7 +53,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public MelvoNia.iObsluga_wydruk_NOWA_PR.Pobranie_plikow parent;
 
-		public MelvoNia.AllPrograms.IiCentr ProgiCentr;
+		public EMat.AllPrograms.IiCentr ProgiCentr;
 
 		private Report_Pob_DOS_AK_Odczyt_danych_o_pliku_DOS textDataPob_DOS_AK_Odczyt_danych_o_pliku_DOS;
 		private Report_Pob_DOS_AK_Linia textDataPob_DOS_AK_Linia;
@@ -515,7 +515,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 				ProgiCentr.Terminate();
 			}
 				
-			ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+			ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
 			ProgiCentr.Run();
 		}
 

@@ -1,11 +1,11 @@
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.iObsluga_wydruk_NOWA_PR;
 
 namespace MelvoNia.iObsluga_wydruk_NOWA_PR

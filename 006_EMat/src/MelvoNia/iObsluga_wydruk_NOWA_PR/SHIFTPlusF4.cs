@@ -12,9 +12,9 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
     using KMPRuntime.Lang;
     using KMPRuntime;
 
-    using MelvoNia.Model;
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Main_Program;
+    using LannoDex;
+    using EMat.AllPrograms;
+    using EMat.Main_Program;
 
     /// <summary>
     /// Opens the selected printout for editing when its Czy_do_edycji flag is set; otherwise shows
@@ -64,7 +64,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
                 {
                     ProgiEdycja_dokumentu_PROC.Terminate();
                 }
-                this.ProgiEdycja_dokumentu_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiEdycja_dokumentu_PROC>(this);
+                this.ProgiEdycja_dokumentu_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiEdycja_dokumentu_PROC>(this);
                 this.ProgiEdycja_dokumentu_PROC.Run(parent.tableBaza_wydrukow.Pelna_sciezka_pliku);
                 // The path returned by the edit program replaces the path in the parent's record;
                 // the record is not written here.
@@ -72,7 +72,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             }
             if (!parent.tableBaza_wydrukow.Czy_do_edycji.Tak_Nie_P)
             {
-                this.ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                this.ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                 this.ProgiKomunikat_Plus_zabezp_.Run("Ten wydruk nie został udostępniony do edycji !!!", true);
             }
         }

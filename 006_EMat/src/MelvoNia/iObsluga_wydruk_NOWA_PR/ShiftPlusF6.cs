@@ -16,9 +16,9 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
     using KMPRuntime.UI;
     using KMPRuntime;
 
-    using MelvoNia.Model;
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Main_Program;
+    using LannoDex;
+    using EMat.AllPrograms;
+    using EMat.Main_Program;
 
     /// <summary>
     /// Panel holding the copy-to-disk button. One instance is kept in singleton and reused by
@@ -239,7 +239,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
                 keyStr = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
                 // The main program gets each key first. Setting keyStr to null marks a key as
                 // handled, so the send-back below skips it.
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keyStr, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyStr, this))
                 {
                     keyStr = null;
                 }

@@ -1,7 +1,7 @@
 using System;
 using MelvoNia.AllSource;
 using MelvoNia.AllSource.Globals;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.DataRepository;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -11,7 +11,7 @@ using KMPRuntime.Report;
 using Certificate = KMPRuntime.Flow.Certificate;
 using Attribute = KMPRuntime.Attribute;
 using KMPRuntime;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 {

@@ -12,7 +12,7 @@ using KMPRuntime.Process;
 using KMPRuntime.Report;
 using E = KMPRuntime.Error;
 using DB = KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia;
 
 namespace MelvoNia.iObsluga_wydruk_NOWA_PR
@@ -48,8 +48,8 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             this.v_Pelny_plik.isDirty_Pelny_plik = false;
         }
 
-        private MelvoNia.Model.DataKrotki_plik data_v_Plik = new MelvoNia.Model.DataKrotki_plik();
-        public virtual MelvoNia.Model.DataKrotki_plik v_Plik
+        private LannoDex.DataKrotki_plik data_v_Plik = new LannoDex.DataKrotki_plik();
+        public virtual LannoDex.DataKrotki_plik v_Plik
         {
             get
             {
@@ -106,8 +106,8 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             }
         }
         public bool isDirty_v_Rozmiar;
-        private MelvoNia.Model.DataData data_v_Data = new MelvoNia.Model.DataData();
-        public virtual MelvoNia.Model.DataData v_Data
+        private LannoDex.DataData data_v_Data = new LannoDex.DataData();
+        public virtual LannoDex.DataData v_Data
         {
             get
             {
@@ -152,8 +152,8 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
         public event EventHandler eventUpdate_v_Godzina;
         
         public bool isDirty_v_Godzina;
-        private MelvoNia.Model.DataPelny_plik data_v_Pelny_plik = new MelvoNia.Model.DataPelny_plik();
-        public virtual MelvoNia.Model.DataPelny_plik v_Pelny_plik
+        private LannoDex.DataPelny_plik data_v_Pelny_plik = new LannoDex.DataPelny_plik();
+        public virtual LannoDex.DataPelny_plik v_Pelny_plik
         {
             get
             {

@@ -82,7 +82,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 		}
 
 		private KMPRuntime.Database.DataEngine DataSource0tableBaza_wydrukow;
-		public MelvoNia.Model.TableBaza_wydrukow tableBaza_wydrukowLink0 = new MelvoNia.Model.TableBaza_wydrukow();
+		public LannoDex.TableBaza_wydrukow tableBaza_wydrukowLink0 = new LannoDex.TableBaza_wydrukow();
 
 		/// <summary>
 		/// Parent chain used in RowInitialize; the fourth ancestor must expose V_Pusty, or the flag

@@ -1,6 +1,6 @@
 namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 {
-    public class iObsluga_wydruk_NOWA_PR : MelvoNia.AllPrograms.IiObsluga_wydruk_NOWA_PR
+    public class iObsluga_wydruk_NOWA_PR : EMat.AllPrograms.IiObsluga_wydruk_NOWA_PR
     {
         private const string format_P_Czy_aktual_z_KATAL="X";
         private const string format_P_OPERATOR_="UUUUUUUUUU";
@@ -24,21 +24,21 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
         public Pobranie_plikow TaskPobranie_plikow;
         public Kas_pliki TaskKas_pliki;
         public SET TaskSET;
-        public MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
-        public MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
-        public MelvoNia.AllPrograms.IDaj_sciezke_TEMP_System_PROC ProgDaj_sciezke_TEMP_System_PROC;
-        public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-        public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+        public EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
+        public EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
+        public EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC ProgDaj_sciezke_TEMP_System_PROC;
+        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+        public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 
-        public MelvoNia.Model.ViewMagicAdmParam viewMagicAdmParamLink3=new MelvoNia.Model.ViewMagicAdmParam();
+        public LannoDex.ViewMagicAdmParam viewMagicAdmParamLink3=new LannoDex.ViewMagicAdmParam();
 
         public string field_P_OPERATOR_=KMPRuntime.Lang.Language.ZeroStr("", format_P_OPERATOR_);
-        private MelvoNia.Model.DataPelny_plik data_V_SD_wydruki=new MelvoNia.Model.DataPelny_plik();
-        private MelvoNia.Model.DataPelny_plik data_V_KOM_drukuj=new MelvoNia.Model.DataPelny_plik();
-        private MelvoNia.Model.DataPelny_plik data_V_KOM_przeglad=new MelvoNia.Model.DataPelny_plik();
-        private MelvoNia.Model.DataSystem_operacyjny data_V_System=new MelvoNia.Model.DataSystem_operacyjny();
-        private MelvoNia.Model.DataPelny_plik data_V_SD_Temp=new MelvoNia.Model.DataPelny_plik();
-        private MelvoNia.Model.DataTak_Nie_P data_V_Pusty=new MelvoNia.Model.DataTak_Nie_P();
+        private LannoDex.DataPelny_plik data_V_SD_wydruki=new LannoDex.DataPelny_plik();
+        private LannoDex.DataPelny_plik data_V_KOM_drukuj=new LannoDex.DataPelny_plik();
+        private LannoDex.DataPelny_plik data_V_KOM_przeglad=new LannoDex.DataPelny_plik();
+        private LannoDex.DataSystem_operacyjny data_V_System=new LannoDex.DataSystem_operacyjny();
+        private LannoDex.DataPelny_plik data_V_SD_Temp=new LannoDex.DataPelny_plik();
+        private LannoDex.DataTak_Nie_P data_V_Pusty=new LannoDex.DataTak_Nie_P();
         public iObsluga_wydruk_NOWA_PR()
         {
             RegisterFields();
@@ -119,42 +119,42 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             }
         }
 
-        public virtual MelvoNia.Model.DataPelny_plik V_SD_wydruki
+        public virtual LannoDex.DataPelny_plik V_SD_wydruki
         {
             get
             {
                 return data_V_SD_wydruki;
             }
         }
-        public virtual MelvoNia.Model.DataPelny_plik V_KOM_drukuj
+        public virtual LannoDex.DataPelny_plik V_KOM_drukuj
         {
             get
             {
                 return data_V_KOM_drukuj;
             }
         }
-        public virtual MelvoNia.Model.DataPelny_plik V_KOM_przeglad
+        public virtual LannoDex.DataPelny_plik V_KOM_przeglad
         {
             get
             {
                 return data_V_KOM_przeglad;
             }
         }
-        public virtual MelvoNia.Model.DataSystem_operacyjny V_System
+        public virtual LannoDex.DataSystem_operacyjny V_System
         {
             get
             {
                 return data_V_System;
             }
         }
-        public virtual MelvoNia.Model.DataPelny_plik V_SD_Temp
+        public virtual LannoDex.DataPelny_plik V_SD_Temp
         {
             get
             {
                 return data_V_SD_Temp;
             }
         }
-        public virtual MelvoNia.Model.DataTak_Nie_P V_Pusty
+        public virtual LannoDex.DataTak_Nie_P V_Pusty
         {
             get
             {
@@ -314,7 +314,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
         {
             // The start marker is written before anything else so the menu entry is recorded even
             // if later setup fails.
-            ProgiZapisz_START_pozycja_menu_PR=KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
+            ProgiZapisz_START_pozycja_menu_PR=KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
             ProgiZapisz_START_pozycja_menu_PR.Run();
             // SET runs before the settings are read.
             TaskSET=SET.Provide(this);
@@ -337,7 +337,7 @@ V_Pusty.Tak_Nie_P = true;
 
         private void TaskFinalize()
         {
-            ProgiZapisz_STOP_pozycja_menu_PR=KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
+            ProgiZapisz_STOP_pozycja_menu_PR=KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
             ProgiZapisz_STOP_pozycja_menu_PR.Run();
         }
         /// <summary>
@@ -366,7 +366,7 @@ V_Pusty.Tak_Nie_P = true;
             // the table holds no temp column.
             if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(V_SD_Temp.Pelny_plik), ""))
             {
-                ProgDaj_sciezke_TEMP_System_PROC=KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDaj_sciezke_TEMP_System_PROC>(this);
+                ProgDaj_sciezke_TEMP_System_PROC=KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC>(this);
                 ProgDaj_sciezke_TEMP_System_PROC.Run(V_SD_Temp.Pelny_plik);
                 V_SD_Temp.Pelny_plik=ProgDaj_sciezke_TEMP_System_PROC.RET_Sciezka_do_temp_a.Pelny_plik;
             }
@@ -393,16 +393,16 @@ V_Pusty.Tak_Nie_P = true;
                 P_OPERATOR_=TaskPrzegladanie.P_Operator;
                 // Without the FK_OBSWADM right the user is only told the folder is empty and
                 // cannot widen the view.
-                if (V_Pusty.Tak_Nie_P && !KMPRuntime.Auth.Users.HasRight(MelvoNia.Const.AccessRights.FK_OBSWADM))
+                if (V_Pusty.Tak_Nie_P && !KMPRuntime.Auth.Users.HasRight(EMat.Const.AccessRights.FK_OBSWADM))
                 {
-                    ProgiKomunikat_Plus_zabezp_=KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                    ProgiKomunikat_Plus_zabezp_=KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                     ProgiKomunikat_Plus_zabezp_.Run("Katalog wydruków dla operatora jest pusty !!!", true);
                 }
                 // A privileged user is asked whether to show all files; v_POM_Log passes in the
                 // default answer and receives the reply.
-                if (V_Pusty.Tak_Nie_P && KMPRuntime.Auth.Users.HasRight(MelvoNia.Const.AccessRights.FK_OBSWADM))
+                if (V_Pusty.Tak_Nie_P && KMPRuntime.Auth.Users.HasRight(EMat.Const.AccessRights.FK_OBSWADM))
                 {
-                    ProgiTN_decyzja=KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+                    ProgiTN_decyzja=KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
                     ProgiTN_decyzja.Run("Brak plików operatora \"" + KMPRuntime.Lang.Strings.STrim(P_OPERATOR_) + "\" !!!&Czy pokazać wszystkie pliki ?", v_POM_Log, false, true);
                     v_POM_Log=ProgiTN_decyzja.Odpowiedz;
                     if (v_POM_Log)
@@ -415,7 +415,7 @@ V_Pusty.Tak_Nie_P = true;
                         // printouts, hence the hint to run the update.
                         if (V_Pusty.Tak_Nie_P)
                         {
-                            ProgiKomunikat_Plus_zabezp_=KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                            ProgiKomunikat_Plus_zabezp_=KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                             ProgiKomunikat_Plus_zabezp_.Run("Katalog wydruków jest pusty !!!&Jeśli powinny tam być pliki&uruchom aktualizację wydruków !!!", true);
                         }
                     }

@@ -10,8 +10,8 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 
 public class Pob_DIR_AK

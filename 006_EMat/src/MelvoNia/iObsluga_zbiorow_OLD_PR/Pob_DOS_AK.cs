@@ -4,8 +4,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 {

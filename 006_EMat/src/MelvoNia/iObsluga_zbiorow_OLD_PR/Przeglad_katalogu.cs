@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
+using LannoDex;
+using EMat.AllPrograms;
+using EMat.Main_Program;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
@@ -46,7 +46,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 		public Kasuj_plik TaskKasuj_plik;
 		public Przegladaj_plik TaskPrzegladaj_plik;
 		public Drukuj_plik TaskDrukuj_plik;
-		public MelvoNia.AllPrograms.IiED_AK_PROC ProgiED_AK_PROC;
+		public EMat.AllPrograms.IiED_AK_PROC ProgiED_AK_PROC;
 
 		// user form designer interface
 		private System.ComponentModel.IContainer components;

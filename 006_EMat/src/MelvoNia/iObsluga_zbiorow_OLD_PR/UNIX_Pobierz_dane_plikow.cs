@@ -30,13 +30,13 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 		
 		public TextInputEngine IOZawartosc_katalogu;
 		
-		private MelvoNia.Model.DataKrotki_plik data_V_Nazwa_pliku = new MelvoNia.Model.DataKrotki_plik();
+		private LannoDex.DataKrotki_plik data_V_Nazwa_pliku = new LannoDex.DataKrotki_plik();
 		
 		public long field_V_Rozmiar_pliku;
 		
 		public bool isDirty_V_Rozmiar_pliku;
 		
-		private MelvoNia.Model.DataData data_V_Data = new MelvoNia.Model.DataData();
+		private LannoDex.DataData data_V_Data = new LannoDex.DataData();
 		
 		/// <summary>
 		/// Field values are kept padded to their format width through Language.ZeroStr, so the
@@ -65,7 +65,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 		
 		public Zapisz_dane_plikow_UNIX TaskZapisz_dane_plikow_UNIX;
 		
-		public MelvoNia.AllPrograms.IiCentr ProgiCentr;
+		public EMat.AllPrograms.IiCentr ProgiCentr;
 		
 		public Pobierz_dane_plikow_UNIX()
 			: base()
@@ -80,7 +80,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 			RegisterFields();
 		}
 		
-		public virtual MelvoNia.Model.DataKrotki_plik V_Nazwa_pliku
+		public virtual LannoDex.DataKrotki_plik V_Nazwa_pliku
 		{
 			get
 			{
@@ -128,7 +128,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 			}
 		}
 
-		public virtual MelvoNia.Model.DataData V_Data
+		public virtual LannoDex.DataData V_Data
 		{
 			get
 			{
@@ -357,7 +357,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 			{
 				ProgiCentr.Terminate();
 			}
-			ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>( this );
+			ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>( this );
 			ProgiCentr.Run();
 
 		}

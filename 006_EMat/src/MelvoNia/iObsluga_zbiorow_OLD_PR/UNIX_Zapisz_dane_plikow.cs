@@ -20,7 +20,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public MelvoNia.iObsluga_zbiorow_OLD_PR.Pobierz_dane_plikow_UNIX parent;
 		
-		public MelvoNia.Model.TableROB_PlikRozmData tableROB_PlikRozmData = new MelvoNia.Model.TableROB_PlikRozmData();
+		public LannoDex.TableROB_PlikRozmData tableROB_PlikRozmData = new LannoDex.TableROB_PlikRozmData();
 		
 		public DataEngine DataSourcetableROB_PlikRozmData;
 		
@@ -127,7 +127,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 		{
 			// The target table name is the grandparent's V_Plik_losowy_2 path, trimmed, set as a
 			// static source.
-			MelvoNia.Model.TableROB_PlikRozmData.SetSource( parent.parent.V_Plik_losowy_2.Pelny_plik.STrim() );
+			LannoDex.TableROB_PlikRozmData.SetSource( parent.parent.V_Plik_losowy_2.Pelny_plik.STrim() );
 		}
 		
 		private void InitDatabase()
@@ -191,7 +191,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 			// Handlers (Post Task)
 			textDataZapisz_dane_plikow_UNIX_Odczyt_danych_o_pliku_UNIX_1 = null;
 			// Reset static references
-			MelvoNia.Model.TableROB_PlikRozmData.ResetSource();
+			LannoDex.TableROB_PlikRozmData.ResetSource();
 		}
 
 		public virtual void Terminate()

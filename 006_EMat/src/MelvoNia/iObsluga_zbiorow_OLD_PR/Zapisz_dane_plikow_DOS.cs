@@ -20,7 +20,7 @@ public class Zapisz_dane_plikow_DOS
   public Pob_DOS_AK parent;
   public KMPRuntime.Database.DataEngine DataSourcetableROB_PlikRozmData;
   Report_Zapisz_dane_plikow_DOS_Odczyt_danych_o_pliku_UNIX_2 textDataZapisz_dane_plikow_DOS_Odczyt_danych_o_pliku_UNIX_2;
-  public MelvoNia.Model.TableROB_PlikRozmData tableROB_PlikRozmData = new MelvoNia.Model.TableROB_PlikRozmData();
+  public LannoDex.TableROB_PlikRozmData tableROB_PlikRozmData = new LannoDex.TableROB_PlikRozmData();
   public System.DateTime field_V_Dat1 = KMPRuntime.Lang.Dates.InitialDate;
   public System.DateTime field_V_Dat2 = KMPRuntime.Lang.Dates.InitialDate;
   public System.DateTime field_V_Dat3 = KMPRuntime.Lang.Dates.InitialDate;
@@ -339,7 +339,7 @@ public class Zapisz_dane_plikow_DOS
   private void InitDatabaseNames () {
     // The table source is taken from the grandparent's V_Plik_losowy_2 path and must be set before
     // InitDatabase builds the table. Run clears it again with ResetSource.
-    MelvoNia.Model.TableROB_PlikRozmData.SetSource (KMPRuntime.Lang.Strings.STrim (parent.parent.V_Plik_losowy_2.Pelny_plik));
+    LannoDex.TableROB_PlikRozmData.SetSource (KMPRuntime.Lang.Strings.STrim (parent.parent.V_Plik_losowy_2.Pelny_plik));
   }
   private void InitDatabase () {
     executionControl.RestoreCurrentMode ();
@@ -388,7 +388,7 @@ public class Zapisz_dane_plikow_DOS
     Terminate ();
     KMPRuntime.Flow.FormStack.Stack.Remove (executionControl);
     textDataZapisz_dane_plikow_DOS_Odczyt_danych_o_pliku_UNIX_2 = null;
-    MelvoNia.Model.TableROB_PlikRozmData.ResetSource ();
+    LannoDex.TableROB_PlikRozmData.ResetSource ();
   }
   public virtual void Terminate () {
     CloseForm ();

@@ -7,14 +7,14 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 
 /// <summary>
 /// Lists the printouts directory into a random work file, runs the loader that matches the
 /// operating system, opens the directory browser, then deletes the work files. The menu item's
 /// start and stop are recorded around all of this.
 /// </summary>
-public class iObsluga_zbiorow_OLD_PR : MelvoNia.AllPrograms.IiObsluga_zbiorow_OLD_PR
+public class iObsluga_zbiorow_OLD_PR : EMat.AllPrograms.IiObsluga_zbiorow_OLD_PR
 {
     public ExecutionControl executionControl;
     public FieldStack reflect;
@@ -32,17 +32,17 @@ public class iObsluga_zbiorow_OLD_PR : MelvoNia.AllPrograms.IiObsluga_zbiorow_OL
 
     public Pob_DIR_AK TaskPob_DIR_AK = null;
 
-    public MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
+    public EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
 
-    public MelvoNia.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+    public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
 
-    public MelvoNia.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+    public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
 
-    public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+    public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 
-    public MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
+    public EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
 
-    public MelvoNia.AllPrograms.IDaj_sciezke_TEMP_System_PROC ProgDaj_sciezke_TEMP_System_PROC;
+    public EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC ProgDaj_sciezke_TEMP_System_PROC;
     public ViewMagicAdmParam viewMagicAdmParamLink0 = new ViewMagicAdmParam();
     DataPelny_plik data_V_Plik_losowy = new DataPelny_plik();
     DataPelny_plik data_V_Plik_losowy_2 = new DataPelny_plik();
@@ -224,14 +224,14 @@ public class iObsluga_zbiorow_OLD_PR : MelvoNia.AllPrograms.IiObsluga_zbiorow_OL
     /// </summary>
     private void TaskInitialize()
     {
-        ProgiZapisz_START_pozycja_menu_PR = ((MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR) ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this));
+        ProgiZapisz_START_pozycja_menu_PR = ((EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR) ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this));
         ProgiZapisz_START_pozycja_menu_PR.Run();
         // Each work file gets its own freshly provided generator. The current path is passed in,
         // and the returned name replaces it.
-        ProgiNazwa_ROB_losowy = ((MelvoNia.AllPrograms.IiNazwa_ROB_losowy) ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this));
+        ProgiNazwa_ROB_losowy = ((EMat.AllPrograms.IiNazwa_ROB_losowy) ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this));
         ProgiNazwa_ROB_losowy.Run(V_Plik_losowy.Pelny_plik);
         V_Plik_losowy.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
-        ProgiNazwa_ROB_losowy = ((MelvoNia.AllPrograms.IiNazwa_ROB_losowy) ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this));
+        ProgiNazwa_ROB_losowy = ((EMat.AllPrograms.IiNazwa_ROB_losowy) ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this));
         ProgiNazwa_ROB_losowy.Run(V_Plik_losowy_2.Pelny_plik);
         V_Plik_losowy_2.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
         V_SD_wydruki.Pelny_plik = Strings.STrim(InitData.ConfigGet("[DRUKARKA]wydruk"));
@@ -284,20 +284,20 @@ public class iObsluga_zbiorow_OLD_PR : MelvoNia.AllPrograms.IiObsluga_zbiorow_OL
             TaskPrzeglad_katalogu.Terminate();
         TaskPrzeglad_katalogu = Przeglad_katalogu.Provide(this);
         TaskPrzeglad_katalogu.Run();
-        ProgiKasuj_ROB = ((MelvoNia.AllPrograms.IiKasuj_ROB) ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this));
+        ProgiKasuj_ROB = ((EMat.AllPrograms.IiKasuj_ROB) ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this));
         // Each work file is cleared with its own deleter, and the path it returns is written back.
         ProgiKasuj_ROB.Run(V_Plik_losowy.Pelny_plik);
         V_Plik_losowy.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
-        ProgiKasuj_ROB = ((MelvoNia.AllPrograms.IiKasuj_ROB) ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this));
+        ProgiKasuj_ROB = ((EMat.AllPrograms.IiKasuj_ROB) ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this));
         ProgiKasuj_ROB.Run(V_Plik_losowy_2.Pelny_plik);
         V_Plik_losowy_2.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
         if (V_Pusty.Tak_Nie_P == true)
         {
-            ProgiKomunikat_Plus_zabezp_ = ((MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_) ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this));
+            ProgiKomunikat_Plus_zabezp_ = ((EMat.AllPrograms.IiKomunikat_Plus_zabezp_) ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this));
             ProgiKomunikat_Plus_zabezp_.Run("Katalog wydruków jest pusty ...", true);
         }
 
-        ProgiZapisz_STOP_pozycja_menu_PR = ((MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR) ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this));
+        ProgiZapisz_STOP_pozycja_menu_PR = ((EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR) ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this));
         ProgiZapisz_STOP_pozycja_menu_PR.Run();
     }
 
@@ -350,7 +350,7 @@ public class iObsluga_zbiorow_OLD_PR : MelvoNia.AllPrograms.IiObsluga_zbiorow_OL
         // current blank value is passed in.
         if (Strings .SLength (Strings .STrim (V_SD_Temp.Pelny_plik)) == 0)
         {
-            ProgDaj_sciezke_TEMP_System_PROC = ((MelvoNia.AllPrograms.IDaj_sciezke_TEMP_System_PROC) ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDaj_sciezke_TEMP_System_PROC>(this));
+            ProgDaj_sciezke_TEMP_System_PROC = ((EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC) ClassRepository.Repository.Provide<EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC>(this));
             ProgDaj_sciezke_TEMP_System_PROC.Run(V_SD_Temp.Pelny_plik);
             V_SD_Temp.Pelny_plik = ProgDaj_sciezke_TEMP_System_PROC.RET_Sciezka_do_temp_a.Pelny_plik;
         }

@@ -3,7 +3,7 @@
 /// </summary>
 namespace MelvoNia.iPolaczenia_DRUKARKA_OPER_PR
 {
-    using MelvoNia.Model;
+    using LannoDex;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

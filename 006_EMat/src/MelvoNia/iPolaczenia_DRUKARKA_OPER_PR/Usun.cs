@@ -3,7 +3,7 @@
 /// </summary>
 namespace MelvoNia.iPolaczenia_DRUKARKA_OPER_PR
 {
-    using MelvoNia.Model;
+    using LannoDex;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
@@ -100,7 +100,7 @@ namespace MelvoNia.iPolaczenia_DRUKARKA_OPER_PR
 
         public event EventHandler eventUpdate_v_Usun;
 
-        public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+        public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 
         private void RegisterFields()
         {
@@ -140,7 +140,7 @@ namespace MelvoNia.iPolaczenia_DRUKARKA_OPER_PR
         private void TaskInitialize(  )
         {
             ProgiTN_decyzja =
-                KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>( this );
+                KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>( this );
             ProgiTN_decyzja.Run( "Czy usunąć \"" +
                 Strings.STrim( parent.tableDrukarki.OperatorSymbol_dr_.Operator ) + " - " +
                 Strings.STrim( parent.tableDrukarki.Symbol.Operator ) + "\" ?", v_Usun, false, true );

@@ -2,8 +2,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.GUI;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 namespace MelvoNia.iSL_Wlasny_PR

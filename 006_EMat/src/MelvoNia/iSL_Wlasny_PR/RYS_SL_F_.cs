@@ -7,9 +7,9 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using EMat.Main_Program;
+using LannoDex;
+using EMat.AllPrograms;
 
 
 namespace MelvoNia.iSL_Wlasny_PR

@@ -3,9 +3,9 @@ using KMPRuntime.Lang;
 using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using EMat.Main_Program;
+using LannoDex;
+using EMat.AllPrograms;
 using KMPRuntime.Attribute;
 
 namespace MelvoNia.iSL_Wlasny_PR

@@ -1,4 +1,4 @@
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Bridge;
 using KMPRuntime.Bridge.Icons;
