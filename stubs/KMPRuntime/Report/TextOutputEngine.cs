@@ -66,6 +66,12 @@ namespace KMPRuntime.Report
             File.AppendAllText(path, text.ToString());
         }
 
+        /// <summary>Lays the values, given one by one, out by the layout class <paramref name="form"/>.</summary>
+        public void Append(Type form, params object[] data)
+        {
+            Append(form, data, null, null);
+        }
+
         /// <summary>Ends this output: the file holds every line appended.</summary>
         public void Generate()
         {
