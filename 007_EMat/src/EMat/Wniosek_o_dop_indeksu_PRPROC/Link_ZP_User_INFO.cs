@@ -10,13 +10,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Types;
-using KMPRuntime.Mail;
 
 using EMat;
 using LannoDex;
-using EMat.AllForms;
-using EMat.AllPanels;
 using EMat.AllPrograms;
 
     /// <summary>
