@@ -8,7 +8,7 @@ using KMPRuntime.Auth;
 using LannoDex;
 
 
-namespace MelvoNia.Blokada_stosu_PROC
+namespace EMat.Blokada_stosu_PROC
 {
 	/// <summary>
 	/// Acquires the "STOS" lock row for the current operator. Run repeats a row pass until

@@ -9,7 +9,7 @@ using KMPRuntime.Auth;
 using LannoDex;
 
 
-namespace MelvoNia.Blokada_stosu_PROC
+namespace EMat.Blokada_stosu_PROC
 {
 	/// <summary>
 	/// Reads the "STOS" lock row and marks the lock as free for the parent when the row is missing

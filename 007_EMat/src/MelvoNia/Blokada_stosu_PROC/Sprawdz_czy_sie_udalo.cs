@@ -9,7 +9,7 @@ using KMPRuntime.Auth;
 using LannoDex;
 
 
-namespace MelvoNia.Blokada_stosu_PROC
+namespace EMat.Blokada_stosu_PROC
 {
 	/// <summary>
 	/// Reads the lock row back after a forced takeover and tells the parent whether the current

@@ -9,7 +9,7 @@ using KMPRuntime.Auth;
 using LannoDex;
 
 
-namespace MelvoNia.Blokada_stosu_PROC
+namespace EMat.Blokada_stosu_PROC
 {
 	/// <summary>
 	/// Overwrites the "STOS" lock row's Oper with the current operator, whoever holds it at the

@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-namespace MelvoNia.Centruj_tekst_PROC {
+namespace EMat.Centruj_tekst_PROC {
   /// <summary>
   /// Centres RET_Tekst within PAR_Szer places using the PAR_Znak fill character. The result is
   /// returned in RET_Tekst, which is both input and output.

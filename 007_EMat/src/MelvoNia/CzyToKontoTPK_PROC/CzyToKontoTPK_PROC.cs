@@ -6,7 +6,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.CzyToKontoTPK_PROC
+namespace EMat.CzyToKontoTPK_PROC
 {
 
   public class CzyToKontoTPK_PROC: ICzyToKontoTPK_PROC

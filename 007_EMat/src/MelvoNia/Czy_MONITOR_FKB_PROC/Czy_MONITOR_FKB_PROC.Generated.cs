@@ -1,4 +1,4 @@
-namespace MelvoNia.Czy_MONITOR_FKB_PROC
+namespace EMat.Czy_MONITOR_FKB_PROC
 {
     using System;
     using System.Collections.Generic;

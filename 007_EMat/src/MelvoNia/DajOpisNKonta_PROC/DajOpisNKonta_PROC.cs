@@ -6,7 +6,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.DajOpisNKonta_PROC
+namespace EMat.DajOpisNKonta_PROC
 {
 
   public class DajOpisNKonta_PROC: IDajOpisNKonta_PROC

@@ -1,4 +1,4 @@
-namespace MelvoNia.Def_wyrazenia_PROC
+namespace EMat.Def_wyrazenia_PROC
 {
 	using System.Collections;
 	

@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Default_Fenvivo_OD_DOPic_PROC
+namespace EMat.Default_Fenvivo_OD_DOPic_PROC
 {
     public class Default_Fenvivo_OD_DOPic_PROC : IDefault_Fenvivo_OD_DOPic_PROC
     {

@@ -4,7 +4,7 @@ using Threading = System.Threading;
 using VisualComponents = KMPRuntime.VisualComponents;
 using Attribute = KMPRuntime.Attribute;
 using LannoDex;
-namespace MelvoNia.Dopisz_ANAL_w_TPK_PROC
+namespace EMat.Dopisz_ANAL_w_TPK_PROC
 {
   /// <summary>
   /// ViewMagicSlowKth - 

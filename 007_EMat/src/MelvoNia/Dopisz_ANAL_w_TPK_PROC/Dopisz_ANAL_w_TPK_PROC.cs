@@ -1,4 +1,4 @@
-namespace MelvoNia.Dopisz_ANAL_w_TPK_PROC
+namespace EMat.Dopisz_ANAL_w_TPK_PROC
 {
 using System;
 using KMPRuntime.Attribute;

@@ -1,4 +1,4 @@
-namespace MelvoNia.Kontrole_KontaPlusZdarzen_PROC {
+namespace EMat.Kontrole_KontaPlusZdarzen_PROC {
 using System;
 using System.Data;
 using System.Collections;

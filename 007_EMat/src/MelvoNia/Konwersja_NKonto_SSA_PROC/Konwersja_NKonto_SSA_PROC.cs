@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Konwersja_NKonto_SSA_PROC
+namespace EMat.Konwersja_NKonto_SSA_PROC
 {
     /// <summary>
     /// Resolves a new-chart account number into its legacy synthetic, sub-account and analytic

@@ -1,4 +1,4 @@
-namespace MelvoNia.Konwersja_SSA_NKonto_PROC {
+namespace EMat.Konwersja_SSA_NKonto_PROC {
     
     
     /// <summary>

@@ -14,7 +14,7 @@ using KMPRuntime.Lib;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Licz_szer_z_Picture_PROC {
+namespace EMat.Licz_szer_z_Picture_PROC {
     public class Licz_szer_z_Picture_PROC : ILicz_szer_z_Picture_PROC {
 
         private const string format_PAR_Atrybut = "X";

@@ -18,7 +18,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Licz_wyrazenie_PROC
+namespace EMat.Licz_wyrazenie_PROC
 {
 	public class Licz_wyrazenie_PROC : ILicz_wyrazenie_PROC
 	{

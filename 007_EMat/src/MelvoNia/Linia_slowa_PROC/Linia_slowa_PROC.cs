@@ -7,7 +7,7 @@ using KMPRuntime.Windows;
 using System.Data.Sql;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-namespace MelvoNia.Linia_slowa_PROC
+namespace EMat.Linia_slowa_PROC
 {
 /// <summary>
 /// Builds RET_Linia by walking one operator's W_Slowa entries upward from PAR_Nr, appending each

@@ -7,7 +7,7 @@ using KMPRuntime.Windows;
 using System.Data.Sql;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-namespace MelvoNia.Linia_slowa_PROC
+namespace EMat.Linia_slowa_PROC
 {
 /// <summary>
 /// Follows NumerRodzic links through W_Slowa for one operator, reading one entry per pass.

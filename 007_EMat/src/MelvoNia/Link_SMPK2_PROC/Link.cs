@@ -7,7 +7,7 @@ using LannoDex;
 using System.Collections;
 using System.Data;
 
-namespace MelvoNia.Link_SMPK2_PROC
+namespace EMat.Link_SMPK2_PROC
 {
     /// <summary>
     /// Runs one lookup of the parent's v_KontoS in the SMPK2 table. On a match it copies the

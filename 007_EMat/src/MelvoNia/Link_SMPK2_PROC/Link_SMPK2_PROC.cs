@@ -6,7 +6,7 @@ using KMPRuntime.Database;
 using LannoDex;
 using System.Collections;
 
-namespace MelvoNia.Link_SMPK2_PROC
+namespace EMat.Link_SMPK2_PROC
 {
     /// <summary>
     /// Looks up the cost-centre account held in P_MPK. Each pass runs Link once, and Tnij_Konto

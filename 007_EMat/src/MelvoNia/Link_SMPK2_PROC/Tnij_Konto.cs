@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Link_SMPK2_PROC
+namespace EMat.Link_SMPK2_PROC
 {
 	/// <summary>
 	/// Cuts the last dash-separated segment off the parent's account number and raises the parent's

@@ -9,7 +9,7 @@ using KMPRuntime.Auth;
 using LannoDex;
 
 
-namespace MelvoNia.Odblokowanie_stosu_PROC
+namespace EMat.Odblokowanie_stosu_PROC
 {
 	/// <summary>
 	/// Releases the "STOS" lock. In update mode it deletes the row only when Oper matches the

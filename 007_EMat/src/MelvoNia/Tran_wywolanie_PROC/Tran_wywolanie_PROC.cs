@@ -20,7 +20,7 @@ using KMPRuntime.Graph;
 using KMPRuntime.Expression;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.Tran_wywolanie_PROC
+namespace EMat.Tran_wywolanie_PROC
 {
 	/// <summary>
 	/// Batch step that asks for a temporary working file name, runs ROB over it unless v_esc is

@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Veryfikacja_NTPK_PROC
+namespace EMat.Veryfikacja_NTPK_PROC
 {
 	/// <summary>
 	/// Checks a typed account number. It finds the book period for P_Date, asks whether the account

@@ -1,4 +1,4 @@
-namespace MelvoNia.ZlecA_wywolanie_1PROC
+namespace EMat.ZlecA_wywolanie_1PROC
 {
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;

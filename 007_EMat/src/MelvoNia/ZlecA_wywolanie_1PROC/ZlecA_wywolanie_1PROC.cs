@@ -20,7 +20,7 @@ using KMPRuntime.Graph;
 using KMPRuntime.Expression;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.ZlecA_wywolanie_1PROC
+namespace EMat.ZlecA_wywolanie_1PROC
 {
 	/// <summary>
 	/// Zlecenia

@@ -1,4 +1,4 @@
-namespace MelvoNia.ZlecS_wywolanie_PROC
+namespace EMat.ZlecS_wywolanie_PROC
 {
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;

@@ -1,4 +1,4 @@
-namespace MelvoNia.iCzy_kartoteka_istnieje_PROC {
+namespace EMat.iCzy_kartoteka_istnieje_PROC {
 	/// <summary>
 	/// Takes a path in P Kartoteka, copies it to the working field, drops one trailing backslash
 	/// and reports in RET Czy istnieje whether the trimmed path exists.

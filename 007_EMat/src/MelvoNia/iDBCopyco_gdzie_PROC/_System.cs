@@ -4,7 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
-namespace MelvoNia.iDBCopyco_gdzie_PROC
+namespace EMat.iDBCopyco_gdzie_PROC
 {
     public class _System
     {

@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.iDBCopyco_gdzie_PROC
+namespace EMat.iDBCopyco_gdzie_PROC
 {
     public class iDBCopyco_gdzie_PROC : IiDBCopyco_gdzie_PROC
     {

@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 
-namespace MelvoNia.iED_AK_PROC {
+namespace EMat.iED_AK_PROC {
 
   /// <summary>
   /// Table control that shows data rows through a fixed pool of row controls, each bound to one

@@ -4,7 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iED_AK_PROC {
+namespace EMat.iED_AK_PROC {
 
   public class ED_Nowy_CSharpTableRow : System.Windows.Forms.UserControl {
 

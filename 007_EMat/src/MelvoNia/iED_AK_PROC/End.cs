@@ -1,6 +1,6 @@
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.iED_AK_PROC
+namespace EMat.iED_AK_PROC
 {
     /// <summary>
     /// Handler for the end key: jumps so that the last screen of the file is shown and puts the

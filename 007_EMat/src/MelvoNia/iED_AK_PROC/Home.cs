@@ -1,6 +1,6 @@
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.iED_AK_PROC
+namespace EMat.iED_AK_PROC
 {
     /// <summary>
     /// Handler for the home key: jumps to the first allowed line and puts the vertical slider at 0.

@@ -1,6 +1,6 @@
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.iED_AK_PROC
+namespace EMat.iED_AK_PROC
 {
     /// <summary>
     /// Handler for the left key: scrolls sideways back by v_SKOK_DX_DY and moves the slider back by

@@ -1,6 +1,6 @@
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.iED_AK_PROC
+namespace EMat.iED_AK_PROC
 {
     /// <summary>
     /// Handler for the page up key: moves the first shown line up by one screen, never before

@@ -10,7 +10,7 @@ using LannoDex;
 using System.Collections;
 using EMat.AllPrograms;
 
-namespace MelvoNia.iED_AK_PROC
+namespace EMat.iED_AK_PROC
 {
 /// <summary>
 /// Child step of WYSWIETL that clears the parent's window width value.

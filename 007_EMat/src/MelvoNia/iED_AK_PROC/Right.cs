@@ -1,6 +1,6 @@
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.iED_AK_PROC
+namespace EMat.iED_AK_PROC
 {
     /// <summary>
     /// Handler for the right key: scrolls sideways by v_SKOK_DX_DY and moves the horizontal slider

@@ -10,7 +10,7 @@ using LannoDex;
 using System.Collections;
 using EMat.AllPrograms;
 
-namespace MelvoNia.iED_AK_PROC
+namespace EMat.iED_AK_PROC
 {
 /// <summary>
 /// Step of iED_AK_PROC that fills v_Sciezka_TEMP with the temporary folder path from

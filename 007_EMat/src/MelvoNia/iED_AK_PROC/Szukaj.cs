@@ -1,4 +1,4 @@
-namespace MelvoNia.iED_AK_PROC
+namespace EMat.iED_AK_PROC
 {
 	using System;
 	using System.Collections;

@@ -11,7 +11,7 @@ using LannoDex;
 using EMat.AllPrograms;
 using MelvoNia.iED_AK_PROC;
 
-namespace MelvoNia.iED_AK_PROC {
+namespace EMat.iED_AK_PROC {
 	/// <summary>
 	/// Opens a printout file: it sets the window scaling and screen size, creates temporary text
 	/// and block files, shows the editor or an empty-file message, and finally deletes the

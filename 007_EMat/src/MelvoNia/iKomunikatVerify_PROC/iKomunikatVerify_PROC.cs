@@ -8,7 +8,7 @@ using KMPRuntime.Context;
 using KMPRuntime.Envir;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iKomunikatVerify_PROC
+namespace EMat.iKomunikatVerify_PROC
 {
 
     public class iKomunikatVerify_PROC : EMat.AllPrograms.IiKomunikatVerify_PROC

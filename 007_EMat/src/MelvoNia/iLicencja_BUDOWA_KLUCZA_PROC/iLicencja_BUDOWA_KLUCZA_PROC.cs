@@ -1,4 +1,4 @@
-namespace MelvoNia.iLicencja_BUDOWA_KLUCZA_PROC
+namespace EMat.iLicencja_BUDOWA_KLUCZA_PROC
 {
   using System;
   using System.Data;

@@ -1,4 +1,4 @@
-namespace MelvoNia.iNazwa_operatora_w_nagl_PROC {
+namespace EMat.iNazwa_operatora_w_nagl_PROC {
   using System;
   using System.Collections;
   using System.Windows.Forms;

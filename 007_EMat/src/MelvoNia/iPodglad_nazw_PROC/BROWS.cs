@@ -10,7 +10,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime;
 using LannoDex;
 
-namespace MelvoNia.iPodglad_nazw_PROC
+namespace EMat.iPodglad_nazw_PROC
 {
 	public class BROWS : Form
 	{

@@ -17,7 +17,7 @@ using KMPRuntime.Timer;
 using KMPRuntime.PerRunRoot.Model;
 using KMPRuntime.Static.Options;
 
-namespace MelvoNia.iPodglad_nazw_PROC
+namespace EMat.iPodglad_nazw_PROC
 {
   /// <summary>
   /// Fills one segment's display name. The segment is picked by P_Nr, and its entry is read from

@@ -17,7 +17,7 @@ using KMPRuntime.Timer;
 using KMPRuntime.PerRunRoot.Model;
 using KMPRuntime.Static.Options;
 
-namespace MelvoNia.iPodglad_nazw_PROC
+namespace EMat.iPodglad_nazw_PROC
 {
   /// <summary>
   /// Sets one segment's start position from a running counter kept on the grandparent. Segments

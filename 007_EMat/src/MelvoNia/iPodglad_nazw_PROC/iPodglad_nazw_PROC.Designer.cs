@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Data.Dbms;
 
-namespace MelvoNia.iPodglad_nazw_PROC
+namespace EMat.iPodglad_nazw_PROC
 {
 	public class iPodglad_nazw_PROC:EMat.AllPrograms.IiPodglad_nazw_PROC
 	{

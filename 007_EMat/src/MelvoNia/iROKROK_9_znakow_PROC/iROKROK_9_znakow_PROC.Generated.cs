@@ -1,4 +1,4 @@
-namespace MelvoNia.iROKROK_9_znakow_PROC
+namespace EMat.iROKROK_9_znakow_PROC
 {
     using System;
     using System.Collections.Generic;
