@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.LogicalDB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
-using EMat.AllDatabases;
 
 namespace EMat
 { 

@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Meta;
 using KMPRuntime.Database;
 using System;
 using System.Windows.Forms;

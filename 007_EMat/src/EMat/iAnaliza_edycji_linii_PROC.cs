@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Files;
 using KMPRuntime.Lang;
 using LannoDex;
 

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Logging;
-using KMPRuntime.Modules;
-using KMPRuntime.Reporting;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;

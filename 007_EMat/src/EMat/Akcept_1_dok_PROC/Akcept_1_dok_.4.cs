@@ -1,10 +1,5 @@
-using KMPRuntime.DataTypes;
 using KMPRuntime.Lang;
-using KMPRuntime.Tables;
 using KMPRuntime.Flow;
-using EMat.Models;
-using EMat.Procs;
-using EMat.Tables;
 using EMat.Akcept_1_dok_PROC;
 using EMat.Akcept_1_dok_PROC.MOD;
 using EMat.AllPrograms;

@@ -2,11 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Table;
-using KMPRuntime.DataBase;
-using KMPRuntime.Menu;
-using KMPRuntime.Edit;
-using KMPRuntime.QueryBrowsers;
 
 namespace EMat.Akcept_1_dok_PROC
 {

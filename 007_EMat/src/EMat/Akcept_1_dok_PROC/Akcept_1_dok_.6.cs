@@ -5,9 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using LannoDex;
-using LannoDex.KMPData;
-using EMat.Const.Parameter;
-using EMat.Const.VarPrivate;
 using EMat.Main_Program;
 
 namespace EMat.Akcept_1_dok_PROC

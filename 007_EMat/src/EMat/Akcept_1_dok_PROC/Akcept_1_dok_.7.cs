@@ -1,10 +1,8 @@
 namespace EMat.Akcept_1_dok_PROC {
   using System;
   using System.Windows.Forms;
-  using LannoDex.Data;
   using KMPRuntime;
   using KMPRuntime.Flow;
-  using KMPRuntime.Universal;
 
   public partial class Akcept_1_dok_:Form {
 

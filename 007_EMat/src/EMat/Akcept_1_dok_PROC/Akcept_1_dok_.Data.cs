@@ -5,9 +5,6 @@ namespace EMat.Akcept_1_dok_PROC
 	using System.Data;
 	
 	using KMPRuntime.Lang;
-	using KMPRuntime.DB;
-	using KMPRuntime.GUI.Forms;
-	using KMPRuntime.GUI.Controls;
     
 	using EMat.Akcept_1_dok_PROC.Model;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.System.ComponentModel;
 using LannoDex;
 
 namespace EMat.Akcept_1_dok_PROC

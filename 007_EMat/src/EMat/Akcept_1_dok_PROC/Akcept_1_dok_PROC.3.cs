@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Canvas;
-using KMPRuntime.Configure;
 using KMPRuntime.Data;
-using KMPRuntime.Procedures;
-using KMPRuntime.Translation;
 using KMPRuntime.UI;
 using LannoDex;
 using EMat;
-using EMat.Procedure_Library;
 
 namespace EMat.Akcept_1_dok_PROC
 {

@@ -2,14 +2,9 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Letter;
-using KMPRuntime.Steps;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.TYPE;
 using KMPRuntime.Database;
-using KMPRuntime.FormHandling;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 

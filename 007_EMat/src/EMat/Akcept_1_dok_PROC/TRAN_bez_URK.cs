@@ -7,18 +7,13 @@ using System.Collections;
 using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Geometry;
-using KMPRuntime.History;
 using KMPRuntime.Lang;
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using System.Drawing;
 using EMat;
 using LannoDex;
 using EMat.Main_Program;
-using EMat.VisualPrograms;
-using EMat.Internals;
 using EMat.AllPrograms;
 
 namespace EMat.Akcept_1_dok_PROC 

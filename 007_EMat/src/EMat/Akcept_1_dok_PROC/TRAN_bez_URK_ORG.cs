@@ -14,10 +14,8 @@ namespace EMat.Akcept_1_dok_PROC
     using System.Runtime.CompilerServices;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.DialogRuntime;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Printing;
     using KMPRuntime.UI;
     using LannoDex;
     using EMat.AllPrograms;

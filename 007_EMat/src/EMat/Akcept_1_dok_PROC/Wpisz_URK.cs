@@ -9,7 +9,6 @@ namespace EMat.Akcept_1_dok_PROC
     using KMPRuntime;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.Export;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using EMat.AllPrograms;

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.View;
 
 namespace EMat.AllPrograms
 {

@@ -5,10 +5,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Format;
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.Utils;
 namespace EMat.Analiza_Czy_wystepuje_PROC
 {
     /// <summary>

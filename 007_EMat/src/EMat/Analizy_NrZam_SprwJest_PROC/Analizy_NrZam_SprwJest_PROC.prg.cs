@@ -5,10 +5,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Format;
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.Utils;
 namespace EMat.Analizy_NrZam_SprwJest_PROC
 {
     /// <summary>

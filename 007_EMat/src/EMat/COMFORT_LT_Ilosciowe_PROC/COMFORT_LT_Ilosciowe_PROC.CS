@@ -2,7 +2,6 @@
 
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.FileBase;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;

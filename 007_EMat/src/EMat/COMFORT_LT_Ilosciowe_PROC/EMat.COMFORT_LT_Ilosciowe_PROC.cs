@@ -7,11 +7,8 @@ namespace EMat.COMFORT_LT_Ilosciowe_PROC {
     using KMPRuntime.Database;
     using System.Data.OleDb;
     using KMPRuntime.Lang;
-    using KMPRuntime.Math;
-    using KMPRuntime.Configuration;
     using KMPRuntime.Flow;
     using System.Data;
-    using KMPRuntime.Messages;
     using System.Collections.Generic;
 
     /// <summary>

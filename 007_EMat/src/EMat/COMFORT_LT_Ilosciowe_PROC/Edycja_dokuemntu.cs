@@ -1,6 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Device.Hardware;
 using EMat.Const;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;

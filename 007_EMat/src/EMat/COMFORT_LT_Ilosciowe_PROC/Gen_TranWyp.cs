@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
 using KMPRuntime.Lang;
-using KMPRuntime.Action.UI;
-using KMPRuntime.Action.Common;
-using KMPRuntime.Xml;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Auth;

@@ -5,7 +5,6 @@ namespace EMat.COMFORT_LT_Ilosciowe_PROC
 	using System.Collections;
 	using System.Data;
 	using System.Data.Odbc;
-	using KMPRuntime.Drawing;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;

@@ -1,11 +1,8 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lib;
 using KMPRuntime.Report;
-using KMPRuntime.Resource;
 using System;
 using System.Data;
 using System.Windows.Forms;

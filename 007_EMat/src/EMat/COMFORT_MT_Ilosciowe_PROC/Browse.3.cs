@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPLogic;
-using KMPRuntime.Environment;
-using KMPRuntime.Context;
 using KMPRuntime.UI;
 using KMPRuntime;
 

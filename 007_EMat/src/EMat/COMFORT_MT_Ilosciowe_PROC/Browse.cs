@@ -3,22 +3,10 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.Basic;
-using KMPRuntime.Basic.GUI;
-using KMPRuntime.DropDown;
-using KMPRuntime.DropDownGrid;
-using KMPRuntime.PopupCalculatorBasic;
-using KMPRuntime.Grid;
-using KMPRuntime.CommandsHandler;
 using KMPRuntime.Flow;
-using KMPRuntime.Formatters;
 using KMPRuntime.Lang;
-using KMPRuntime.Server;
-using KMPRuntime.Classic;
-using KMPRuntime.Web;
 using KMPRuntime.Gdi2D;
 using KMPRuntime.Gdi2D.Charts;
-using KMPRuntime.Interfaces;
 using LannoDex;
 
 namespace EMat.COMFORT_MT_Ilosciowe_PROC

@@ -3,7 +3,6 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC {
 	using System.Windows.Forms;
 	using System.Data.OleDb;
 	using KMPRuntime.Database;
-	using KMPRuntime.Datatype;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Common;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 namespace EMat.COMFORT_MT_Ilosciowe_PROC

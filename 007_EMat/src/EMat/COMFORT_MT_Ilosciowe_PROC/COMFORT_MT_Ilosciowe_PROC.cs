@@ -2,14 +2,12 @@ using System;
 using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Device.Hardware;
 using EMat.Const;
 using EMat.AllPrograms;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using System.Runtime.CompilerServices;
-using LannoDex.Keys;
 
 namespace EMat.COMFORT_MT_Ilosciowe_PROC {
 

@@ -10,9 +10,7 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC
 	using Microsoft.VisualBasic;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Forms;
 	using KMPRuntime.Database;
-	using KMPRuntime.Button;
 	using KMPRuntime.Attribute;
 
 	/// <summary>

@@ -4,13 +4,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.GUI;
 using LannoDex;
-using EMat.Exceptions;
 using System.Windows.Forms;
 using EMat.AllPrograms;
-using EMat.GUI;
-using KMPRuntime.Logging;
 
 namespace EMat.Czy_koniec_EmulatorEmat_PROC {
     //Czy_koniec_EmulatorEmat

@@ -9,7 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using EMat.AllPrograms;
 using LannoDex;
 namespace EMat.DajFirma_PROC

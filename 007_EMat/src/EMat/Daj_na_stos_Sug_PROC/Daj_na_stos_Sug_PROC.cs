@@ -10,8 +10,6 @@ namespace EMat.Daj_na_stos_Sug_PROC
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime;
-    using KMPRuntime.Pervasive;
-    using KMPRuntime.MSAccess;
     using LannoDex;
     using EMat;
     using EMat.AllPrograms;

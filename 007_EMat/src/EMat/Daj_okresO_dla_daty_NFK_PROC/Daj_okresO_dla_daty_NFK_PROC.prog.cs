@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;

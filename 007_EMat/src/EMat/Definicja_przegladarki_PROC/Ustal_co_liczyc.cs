@@ -5,8 +5,6 @@ namespace EMat.Definicja_przegladarki_PROC
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Converter;
-    using KMPRuntime.Externals;
     using System;
     using System.Data;
     using Math = System.Math;

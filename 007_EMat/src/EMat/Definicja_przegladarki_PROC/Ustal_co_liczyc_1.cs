@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Expr;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

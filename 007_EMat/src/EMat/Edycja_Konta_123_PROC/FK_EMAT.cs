@@ -3,13 +3,11 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using EMat.AllTables;
 using EMat.AllPrograms;
 using KMPRuntime.Database;
 using KMPRuntime.Data;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Form;
 using System.Collections;
 
 namespace EMat.Edycja_Konta_123_PROC

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Fields;
 
 //EMat.Edycja_Konta_PROC
 namespace EMat.Edycja_Konta_PROC

@@ -1,7 +1,6 @@
 namespace EMat.Etykieta_zlecenia_A_PROC
 {
 	using EMat.AllPrograms;
-	using KMPRuntime.IO;
 	using KMPRuntime.UI;
 	using System;
 	using System.Data.SqlClient;

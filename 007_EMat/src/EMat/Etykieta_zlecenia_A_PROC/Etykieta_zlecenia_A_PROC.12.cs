@@ -3,7 +3,6 @@ namespace EMat.Etykieta_zlecenia_A_PROC
   using System;
   using System.Windows.Forms;
   using KMPRuntime.UI;
-  using EMat.MainModule;
   using EMat.AllPrograms;
   
   public partial class Etykieta_zlecenia_A_PROC: Form, IEtykieta_zlecenia_A_PROC

@@ -10,16 +10,11 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.GUI;
 using EMat.AllPrograms;
-using EMat.DataModel;
 using LannoDex;
-using EMat.Standard;
 using KMPRuntime.Attribute;
 using Key = KMPRuntime.GUI.Key;
 using KMPRuntime.Database;
-using KMPRuntime.Report.XML;
-using KMPRuntime.CommonSwitches;
 namespace EMat.Etykieta_zlecenia_A_PROC
 {
 	public class Suma

@@ -3,7 +3,6 @@ using EMat;
 using EMat.AllPrograms;
 using LannoDex;
 using KmpRuntime.Validation;
-using EMat.Utils;
 using KmpRuntime;
 using System.Runtime.Remoting.Lifetime;
 using KmpRuntime.Modeling;

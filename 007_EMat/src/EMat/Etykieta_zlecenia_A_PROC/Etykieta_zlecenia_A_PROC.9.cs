@@ -5,13 +5,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using QDBDataModel;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Charts;
-using KMPRuntime.Tasks;
-using KMPRuntime.Print;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Preview;
 using EMat.AllPrograms;
 using LannoDex;
 

@@ -4,14 +4,9 @@ using System.Data;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
-using KMPRuntime.Etc;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Invoke;
-using KMPRuntime.OkreslonePrzypadki;
-using KMPRuntime.CommonOptionPages;
 
 using EMat.AllPrograms;
 using LannoDex;

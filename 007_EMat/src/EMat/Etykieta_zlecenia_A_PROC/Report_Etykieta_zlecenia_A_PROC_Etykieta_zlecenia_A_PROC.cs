@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Data.Odbc;
 
 using System.Windows.Forms;
-using KMPRuntime.GUI;
-using KMPRuntime.GUI.ExtColumns;
 using KMPRuntime.Lang;
 using EMat;
 using System.Security.Cryptography.X509Certificates;

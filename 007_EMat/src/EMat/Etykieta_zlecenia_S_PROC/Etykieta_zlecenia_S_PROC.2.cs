@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 using AllPrograms = EMat.AllPrograms;
 namespace EMat.Etykieta_zlecenia_S_PROC {

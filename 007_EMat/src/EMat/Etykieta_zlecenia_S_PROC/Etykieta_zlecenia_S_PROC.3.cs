@@ -3,14 +3,7 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Forms;
 using KMPRuntime.Flow;
-using EMat.AllTables;
-using EMat.AllViews;
-using EMat.ModelStruct;
-using EMat.ProgramTypes;
-using EMat.FunctionsHeader;
-using EMat.ProceduresHeader;
 using EMat.AllPrograms;
 
 namespace EMat.Etykieta_zlecenia_S_PROC

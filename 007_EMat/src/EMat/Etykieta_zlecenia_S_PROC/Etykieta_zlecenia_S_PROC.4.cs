@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Components;
 using KMPRuntime.Flow;
 using UI = KMPRuntime.UI;
 using EMat.AllPrograms;
-using EMat.AllHandlers;
-using KMPRuntime.KmpTypes;
 using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 
 

@@ -2,13 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using EMat.KMPRuntime.ErrorReporting;
 using KMPRuntime.Data;
-using KMPRuntime.Xml;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
-using KMPRuntime.Log;
 using EMat.Main_Program;
 
 namespace EMat.Etykieta_zlecenia_S_PROC

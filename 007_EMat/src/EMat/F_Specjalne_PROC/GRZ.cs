@@ -3,11 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Controls;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using LannoDex;
-using EMat.AllEnums;
 using EMat.AllPrograms;
 
 namespace EMat.F_Specjalne_PROC

@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Debug;
 using System.Windows.Forms;
 
 namespace EMat.F_Specjalne_PROC

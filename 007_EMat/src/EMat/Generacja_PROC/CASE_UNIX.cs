@@ -6,9 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Application;
-using KMPRuntime.Variant;
-using KMPRuntime.DataObject;
 using API;
 using LannoDex;
 

@@ -8,7 +8,6 @@ namespace EMat.Generacja_PROC
   using CALSALORRuntime.Form.TextForm;
   using CALSALORRuntime.Form.EE;
   using CALSALORRuntime.Testing;
-  using EMat.DataModel;
 
   using System.Windows.Forms;
 

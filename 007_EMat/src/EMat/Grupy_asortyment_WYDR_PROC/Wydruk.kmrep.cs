@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Util;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using LannoDex;

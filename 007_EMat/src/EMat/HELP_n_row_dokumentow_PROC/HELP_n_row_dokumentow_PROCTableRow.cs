@@ -3,8 +3,6 @@ namespace EMat.HELP_n_row_dokumentow_PROC {
   using System.Drawing;
   using System.Windows.Forms;
   using EMat;
-  using KMPRuntime.DataLink;
-  using KMPRuntime.DataLink.SQL;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.UI;

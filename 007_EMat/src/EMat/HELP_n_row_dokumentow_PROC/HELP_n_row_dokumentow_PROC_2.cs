@@ -9,8 +9,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Misc;
-using KMPRuntime.Thread;
 using EMat.AllPrograms;
 using LannoDex;
 

@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Oracle;
 
 using LannoDex;
 using EMat;

@@ -5,8 +5,6 @@ using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 using LannoDex;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
-using KMPRuntime.IOProxy;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 namespace EMat.Kartoteka_asort_F4_F5_PROC

@@ -3,7 +3,6 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Common;
 using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;

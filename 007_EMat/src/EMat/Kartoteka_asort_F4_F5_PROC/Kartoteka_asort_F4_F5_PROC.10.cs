@@ -6,9 +6,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.StdFunctions;
 using KMPRuntime.UI;
-using KMPRuntime.Interfaces;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;

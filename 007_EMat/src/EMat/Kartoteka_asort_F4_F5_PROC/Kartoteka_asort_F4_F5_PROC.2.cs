@@ -1,12 +1,8 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using KMPRuntime.Types;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using LannoDex;
-using EMat.FormContracts;
-using EMat.FormContracts.Data;
 
 namespace EMat.Kartoteka_asort_F4_F5_PROC
 {

@@ -5,11 +5,7 @@ using LannoDex;
 using EMat.AllPrograms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Services;
 using KMPRuntime.Database;
-using KMPRuntime.Control;
-using KMPRuntime.Export;
-using KMPRuntime.Aggregates;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 

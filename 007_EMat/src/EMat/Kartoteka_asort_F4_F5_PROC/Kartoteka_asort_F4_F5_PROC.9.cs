@@ -8,7 +8,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
-using EMat.Procedures;
 using EMat.AllPrograms;
 					
 namespace EMat.Kartoteka_asort_F4_F5_PROC {

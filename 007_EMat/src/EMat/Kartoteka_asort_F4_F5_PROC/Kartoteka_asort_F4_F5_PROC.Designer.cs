@@ -7,7 +7,6 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC {
   using LannoDex;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Lang.Execute;
   using Button = KMPRuntime.UI.ImageButton;
   using CheckBox = KMPRuntime.UI.ImageCheckBox;
   public partial class Kartoteka_asort_F4_F5_PROC : System.Windows.Forms.Form, AllPrograms.IKartoteka_asort_F4_F5_PROC {

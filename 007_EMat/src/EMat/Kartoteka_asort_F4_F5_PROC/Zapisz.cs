@@ -7,7 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Oracle;
 
 using LannoDex;
 using EMat;

@@ -5,17 +5,13 @@ namespace EMat.Kartoteka_mag_F4_F5_PROC
   using System.Data;
   using KMPRuntime;
   using KMPRuntime.Database;
-  using KMPRuntime.Collection;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Math;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Builtin;
   using KMPRuntime.Report;
 
   using EMat.AllPrograms;
   using LannoDex;
-  using KMPRuntime.Database.Table;
 
   /// <summary>
   /// Sets v_Ilosc_0 to true only when every opening, receipt and issue quantity and value on the

@@ -5,17 +5,13 @@ namespace EMat.Kartoteka_mag_F4_F5_PROC
   using System.Data;
   using KMPRuntime;
   using KMPRuntime.Database;
-  using KMPRuntime.Collection;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Math;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Builtin;
   using KMPRuntime.Report;
 
   using EMat.AllPrograms;
   using LannoDex;
-  using KMPRuntime.Database.Table;
 
   /// <summary>
   /// Looks up the stored record for the plant and warehouse from the parent and checks whether its

@@ -1,15 +1,12 @@
 namespace EMat.Kartoteka_mag_F4_F5_PROC {
-    using System;
     using System.Data;
     using System.Windows.Forms;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using LannoDex;
-    using KMPRuntime.Application;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.Database;
-    using KMPRuntime.Controls;
 
     public partial class Kartoteka_mag_F4_F5_PROC: System.Windows.Forms.Form, EMat.AllPrograms.IKartoteka_mag_F4_F5_PROC {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

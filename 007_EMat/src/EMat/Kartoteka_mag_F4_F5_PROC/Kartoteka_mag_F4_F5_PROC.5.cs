@@ -1,8 +1,6 @@
 using EMat.AllPrograms;
 using EMat.Kartoteka_mag_F4_F5_SHARE;
 using KMPRuntime.Flow;
-using KMPRuntime.KTM.Common;
-using KMPRuntime.UI.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

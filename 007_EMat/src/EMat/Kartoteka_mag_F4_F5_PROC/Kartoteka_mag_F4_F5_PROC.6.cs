@@ -1,11 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
-using KMPRuntime.Reflect;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
-using KMPRuntime.DB;
 using LannoDex;
 using EMat.AllPrograms;
 using System;

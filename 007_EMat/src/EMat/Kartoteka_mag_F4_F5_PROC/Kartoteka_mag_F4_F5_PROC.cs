@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.View;
 using EMat.Const;
 
 namespace EMat.Kartoteka_mag_F4_F5_PROC

@@ -15,11 +15,8 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Lang.Util;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Print;
 using KMPRuntime.Attribute;
-using KMPRuntime.Properties;
 using LannoDex;
 using EMat.Main_Program;
 

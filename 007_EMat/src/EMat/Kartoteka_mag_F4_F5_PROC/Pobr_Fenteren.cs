@@ -4,17 +4,13 @@ namespace EMat.Kartoteka_mag_F4_F5_PROC
   using System.Windows.Forms;
   using KMPRuntime;
   using KMPRuntime.Database;
-  using KMPRuntime.Collection;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Math;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Builtin;
   using KMPRuntime.Report;
 
   using EMat.AllPrograms;
   using LannoDex;
-  using KMPRuntime.Database.Table;
 
   /// <summary>
   /// Opens the assortment card so the user can pick a material. The chosen group, material, price

@@ -4,7 +4,6 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC
 	using System.Data;
 	using System.Windows.Forms;
 	using KMPRuntime.Database;
-	using KMPRuntime.Native;
 	using KMPRuntime.Lang;using KMPRuntime.Flow;using KMPRuntime.Compat;
 	using EMat.AllPrograms;
 	using LannoDex;

@@ -4,8 +4,6 @@ using System.Drawing;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.Data.QueryBuilders;
-using KMPRuntime.Data.Utils;
 
 namespace EMat.Kartoteka_wypos_F4_F5_PROC
 {	

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using drawing = System.Drawing;
 using KMPRuntime.Attribute;
-using KMPRuntime.Event;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;

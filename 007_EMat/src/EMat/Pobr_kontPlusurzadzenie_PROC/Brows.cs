@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Gui;
 using KMPRuntime.Attribute;
 
 namespace EMat.Pobr_kontPlusurzadzenie_PROC

@@ -6,9 +6,7 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC {
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Attribute.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.DatabaseConnector;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using LannoDex;

@@ -1,7 +1,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Gui;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 using LannoDex;

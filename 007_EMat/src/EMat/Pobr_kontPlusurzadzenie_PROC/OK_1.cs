@@ -9,7 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Variables;
 using System.Runtime.CompilerServices;
 namespace EMat.Pobr_kontPlusurzadzenie_PROC
 {

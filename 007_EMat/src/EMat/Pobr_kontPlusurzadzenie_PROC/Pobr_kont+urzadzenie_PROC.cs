@@ -7,7 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
 
 namespace EMat.Pobr_kontPlusurzadzenie_PROC {
 	/// <summary>

@@ -1,17 +1,13 @@
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.Procedure_Common_Declarations;
 using LannoDex_Comon_Declarations;
 using System.Collections;
 using System.Data;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Engines;
-using KMPRuntime.File;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printer;
 
 namespace EMat.Pobr_kontPlusurzadzenie_PROC
 {

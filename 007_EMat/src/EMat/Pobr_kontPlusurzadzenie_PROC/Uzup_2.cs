@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using LannoDex;
 using EMat.AllPrograms;
-using KMPRuntime.Plugins;
 
 namespace EMat.Pobr_kontPlusurzadzenie_PROC
 {

@@ -5,11 +5,8 @@ using System.Windows.Forms;
 using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Function;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Functional;
 using KMPRuntime.Flow;
-using KMPRuntime.Reflection;
 
 
 namespace EMat.Pobr_kontPlusurzadzenie_PROC

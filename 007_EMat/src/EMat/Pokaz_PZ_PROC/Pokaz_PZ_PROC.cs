@@ -6,8 +6,6 @@ using Diag = System.Diagnostics;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Data.SqlClient;
-using KMPRuntime.EditingComponents;
-using KMPRuntime.StatisticComponents;
 using MyGridUtil = System.Windows.Forms.DataGridView;
 using MyGridCol  = System.Windows.Forms.DataGridViewComboBoxColumn;
 using MyColTxt   = System.Windows.Forms.DataGridViewTextBoxColumn;

@@ -1,15 +1,9 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Ascii;
-using KMPRuntime.Config;
 using KMPRuntime.Database;
-using KMPRuntime.ExceptionI;
 using KMPRuntime.Flow;
-using KMPRuntime.KMPGlobal;
 using KMPRuntime.Lang;
-using KMPRuntime.LanguageExtension;
-using KMPRuntime.Math;
 using System.Windows.Forms;
 using System.Data;
 using LannoDex;

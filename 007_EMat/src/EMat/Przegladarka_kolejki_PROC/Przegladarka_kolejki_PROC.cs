@@ -3,12 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using LannoDex;
-using EMat.Module_Table;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
 
 namespace EMat.Przegladarka_kolejki_PROC
 {

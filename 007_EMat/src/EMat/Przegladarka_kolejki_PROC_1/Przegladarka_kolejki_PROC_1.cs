@@ -6,9 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Component;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 
 using LannoDex;
 

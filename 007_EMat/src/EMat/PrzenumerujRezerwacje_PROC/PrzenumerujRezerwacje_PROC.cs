@@ -6,11 +6,8 @@ using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Graph;
-using KMPRuntime.Graph.Ext;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -5,8 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Visual;
-using KMPRuntime.Visual.Extensions;
 using LannoDex;
 using EMat.AllPrograms;
 using static KMPRuntime.Database.SkipDataRows;

@@ -7,7 +7,6 @@ namespace EMat.Rozchod_Przychod_Wy_Wy_PROC {
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.Widget;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
 

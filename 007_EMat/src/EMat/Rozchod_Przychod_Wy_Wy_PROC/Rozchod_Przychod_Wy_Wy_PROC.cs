@@ -6,15 +6,9 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Format;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Logic;
-using KMPRuntime.Visual;
-using KMPRuntime.PrtXls;
-using EMat.Lang;
-using EMat.Visual;
 using LannoDex;
 
 namespace EMat.Rozchod_Przychod_Wy_Wy_PROC{ 

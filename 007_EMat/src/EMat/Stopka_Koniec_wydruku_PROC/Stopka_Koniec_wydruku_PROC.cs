@@ -3,15 +3,10 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Funct;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.SSIS;
-using KMPRuntime.Values;
 using LannoDex;
-using EMat.Consts;
-using EMat.Enums;
 
 namespace EMat.Stopka_Koniec_wydruku_PROC
 {

@@ -4,7 +4,6 @@ using System.Collections;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Print;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;

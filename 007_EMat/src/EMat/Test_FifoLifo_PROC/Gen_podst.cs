@@ -5,7 +5,6 @@ using KMPRuntime.Auth;
 using EMat.AllPrograms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Gui;
 using KMPRuntime.Flow;
 
 namespace EMat.Test_FifoLifo_PROC

@@ -3,10 +3,8 @@ namespace EMat.Test_FifoLifo_PROC
 	using System;
 	using System.Data;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Account;
 	using KMPRuntime.Auth;
 	using KMPRuntime.Database;
-	using KMPRuntime.Info;
 	using KMPRuntime.Flow;
 	using global::LannoDex;
 	using global::EMat.AllPrograms;

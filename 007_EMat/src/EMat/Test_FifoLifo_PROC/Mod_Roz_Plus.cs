@@ -8,7 +8,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Operators;
 
 using EMat.AllPrograms;
 using LannoDex;

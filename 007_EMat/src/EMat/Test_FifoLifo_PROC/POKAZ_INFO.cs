@@ -8,9 +8,7 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 
 namespace EMat.Test_FifoLifo_PROC {
 	public class POKAZ_INFO : Form {

@@ -4,10 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Sql;
-using KMPRuntime.Field;
-using KMPRuntime.Accessor;
-using KMPRuntime.Spread;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Sql;
-using KMPRuntime.Field;
-using KMPRuntime.Accessor;
-using KMPRuntime.Spread;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
 using EMat.AllPrograms;
 using LannoDex;
 

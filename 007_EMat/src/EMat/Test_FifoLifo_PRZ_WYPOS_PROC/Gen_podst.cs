@@ -9,7 +9,6 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC
     using KMPRuntime.Auth;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Global;
     using KMPRuntime.Report;
     using KMPRuntime.Attribute;
 

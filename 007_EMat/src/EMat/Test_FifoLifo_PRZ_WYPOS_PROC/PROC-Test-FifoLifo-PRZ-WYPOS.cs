@@ -5,16 +5,11 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Graphics;
 using KMPRuntime.Database;
-using KMPRuntime.Requests;
-using KMPRuntime.Reports;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
-using KMPRuntime.Graphics.Report;
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.AllTasks;
 
 
 namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC{

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Constant;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
-using EMat.Includes;
 using LannoDex;
 namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC
 {

@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using Model = LannoDex;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
 using System.Windows.Forms;
 namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC
 {

@@ -1,4 +1,3 @@
-using EMat.Transl;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using EMat.AllPrograms;
 using LannoDex;
 using EMat.Wpisz_parametr_PROC;

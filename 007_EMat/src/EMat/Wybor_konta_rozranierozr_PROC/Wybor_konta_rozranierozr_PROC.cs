@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Databases;
 using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;

@@ -3,16 +3,9 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.SqlClient;
-using EMat.ZestawyObiektow;
-using EMat.ZestawyFunkcji;
 using EMat.AllPrograms;
-using EMat.Drivers;
 using EMat.Main_Program;
-using EMat.Workplace;
 using LannoDex;
-using EMat.Tools;
-using EMat.ModelTables;
 
 namespace EMat.Zakres_PROC
 {

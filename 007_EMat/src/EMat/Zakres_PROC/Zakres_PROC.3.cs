@@ -4,14 +4,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using EMat.AllPrograms;
 using KMPRuntime;
-using KMPRuntime.Db;
 using KMPRuntime.Data;
-using KMPRuntime.Dll;
 using KMPRuntime.Flow;
 using KMPRuntime.Flow.ClassRepository;
-using KMPRuntime.HtmlGenerator;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
 using KMPRuntime.UI;
 namespace EMat.Zakres_PROC {
 public partial class Zakres_PROC : UserControl, IZakres_PROC {

@@ -8,9 +8,7 @@ namespace EMat.Zakres_PROC
     using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.EMath;
     using KMPRuntime.UI;
-    using LannoDex.DataModels;
     using System.Windows.Forms;
 
     

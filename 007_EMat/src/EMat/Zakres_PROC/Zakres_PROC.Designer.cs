@@ -7,10 +7,8 @@ namespace EMat.Zakres_PROC
     using System.Security.Cryptography;
 
     using KMPRuntime;
-    using KMPRuntime.Model;
     using KMPRuntime.UI;
     using Compatibility.VB6;
-    using LannoDex.Exceptions;
 
     public partial class Zakres_PROC : System.Windows.Forms.UserControl, EMat.AllPrograms.IZakres_PROC
     {

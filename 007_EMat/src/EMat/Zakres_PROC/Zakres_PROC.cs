@@ -4,8 +4,6 @@
 using System;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics;
-using KMPRuntime.Input;
 using EMat.AllPrograms;
 using LannoDex;
 using KMPRuntime.Lang;

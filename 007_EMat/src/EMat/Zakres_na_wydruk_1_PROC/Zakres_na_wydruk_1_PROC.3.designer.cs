@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Lang.Data;
 using KMPRuntime.Flow;
 using Lang = KMPRuntime.Lang;
 

@@ -4,7 +4,6 @@ namespace EMat.Zakres_na_wydruk_1_PROC {
 
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
-  using KMPRuntime.Lang.Data;
   using KMPRuntime.Flow;
 
   public partial class Zakres_na_wydruk_1_PROC : System.Windows.Forms.UserControl, EMat.AllPrograms.IZakres_na_wydruk_1_PROC {

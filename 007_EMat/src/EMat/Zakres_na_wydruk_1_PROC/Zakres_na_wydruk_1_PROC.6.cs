@@ -3,18 +3,8 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
 using EMat;
-using KMPRuntime.Logging;
-using KMPRuntime.PL;
-using KMPRuntime.Fields;
-using KMPRuntime.DB;
-using KMPRuntime.FormPL;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Reports;
-using KMPRuntime.Invocation;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Design;
-using KMPRuntime.Controls;
 using Microsoft.Win32;
 using EMat.AllPrograms;
 

@@ -9,7 +9,6 @@ namespace EMat.Zakres_na_wydruk_1_PROC
     using System.ComponentModel;
     using System.Windows.Forms;
     using EMat.AllPrograms;
-    using KMPRuntime.Generic;
     using LannoDex;
     
     public partial class Zakres_na_wydruk_1_PROC : UserControl, AllPrograms.IZakres_na_wydruk_1_PROC

@@ -1,13 +1,7 @@
 #pragma warning disable 109
 namespace EMat.Zakres_na_wydruk_1_PROC {
     using KMPRuntime.Flow;
-    using KMPRuntime.GUIComponents.DataControls;
-    using KMPRuntime.GUIComponents.DateTimeControls;
-    using KMPRuntime.GUIComponents.SelectionControls;
-    using KMPRuntime.GUIComponents.Task;
-    using KMPRuntime.GUIComponents.TextControls;
     using KMPRuntime.Lang;
-    using KMPRuntime.Model;
     using System;
     using System.Windows.Forms;
     using EMat;

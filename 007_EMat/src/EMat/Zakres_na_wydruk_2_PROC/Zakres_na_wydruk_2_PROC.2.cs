@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Collections;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -15,12 +15,6 @@ namespace EMat.Zakres_na_wydruk_2_PROC
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;
    using KMPRuntime.UI;
-   using KMPRuntime.Utility;
-   using KMPRuntime.Interface;
-   using KMPRuntime.Rights;
-   using KMPRuntime.Exception;
-   using KMPRuntime.Bound;
-   using KMPRuntime.PhysicalAttribute;
    
    using AllPrograms = global::EMat.AllPrograms;
    using Main_Program = global::EMat.Main_Program;

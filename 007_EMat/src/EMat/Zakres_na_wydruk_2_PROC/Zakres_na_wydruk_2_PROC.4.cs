@@ -7,7 +7,6 @@ using LannoDex;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Text;
 using KMPRuntime.UI;
 
 namespace EMat.Zakres_na_wydruk_2_PROC

@@ -10,10 +10,7 @@ using EMat.AllPrograms;
 using EMat;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
-using KMPRuntime.Text;
 using KMPRuntime.Flow;
-using KMPRuntime.Util;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 

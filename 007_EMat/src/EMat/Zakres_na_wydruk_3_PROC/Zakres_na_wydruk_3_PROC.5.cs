@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using CommonUtils;
 using DB;
 using KMPRuntime;
-using KMPRuntime.Expressions;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 using EMat.AllPrograms;
 
 namespace EMat.Zakres_na_wydruk_3_PROC

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using System.Resources;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Drawing;
-using KMPRuntime.Commands;
-using KMPRuntime.FileHelpers;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -1,13 +1,9 @@
 // LC PROCEDURE
-using EMat.Attribute;
 using EMat.AllPrograms;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using KMPRuntime.DataForms.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 

@@ -1,12 +1,8 @@
 // Przepis_plus PROCEDURE
-using EMat.Attribute;
 using EMat.AllPrograms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using KMPRuntime.DataForms.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.UI.Control;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Util.Format;
-using KMPRuntime.Util.Print;
 using LannoDex;
 
 namespace EMat.Zbieranie_z_Zlec_MPK_PROC {

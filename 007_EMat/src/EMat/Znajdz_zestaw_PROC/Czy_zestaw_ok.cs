@@ -5,7 +5,6 @@ namespace EMat.Znajdz_zestaw_PROC {
   using KMPRuntime;
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
-  using KMPRuntime.Graphics;
   using KMPRuntime.Database;
   using KMPRuntime.Attribute;
   using EMat;

@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.FormConst;
 
 namespace EMat.Znajdz_zestaw_PROC {
   /// <summary>

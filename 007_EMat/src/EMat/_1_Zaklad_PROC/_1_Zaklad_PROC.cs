@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using LannoDex;
 using KMPRuntime.Attribute;
-using KMPRuntime.Dialog;
 using KMPRuntime.Flow;
 namespace EMat._1_Zaklad_PROC {
 	/// <summary>

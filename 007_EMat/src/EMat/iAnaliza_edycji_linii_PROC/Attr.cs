@@ -2,15 +2,10 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Funct;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.SSIS;
-using KMPRuntime.Values;
 using LannoDex;
-using EMat.Consts;
-using EMat.Enums;
 
 namespace EMat.iAnaliza_edycji_linii_PROC
 {

@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.UIElements;
 
 namespace EMat.iDir_PROC {
 public class Insert {

@@ -4,9 +4,7 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lib;
 using System.Data;
-using KMPRuntime.Lib.Interface;
 using KMPRuntime.Attribute;
 namespace EMat.iDir_PROC
 {

@@ -4,14 +4,10 @@ namespace EMat.iDir_PROC {
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using KMPRuntime.DB;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.WinAPI;
 	using EMat.Const;
-	using EMat.DB;
-	using EMat.GLOBALS;
 	
 	public class UNIX_2TableRow : System.Windows.Forms.UserControl {
 		public int RowNumber;

@@ -1,11 +1,7 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Reports;
-using KMPRuntime.Exceptions;
-using EMat.Global;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -1,18 +1,8 @@
 using System;
 using EMat.AllPrograms;
-using EMat.iUnzaleznienie_od_programow;
-using EMat.iLicencja_dla_PROCEDUR;
-using EMat.DynBrowse;
 using System.Windows.Forms;
-using EMat.DynBrowse.Helpers;
-using EMat.ProgramTask.Support;
-using EMat.Tables;
-using EMat.AppHelp;
-using EMat.HCPTypes;
 using KMPRuntime.Lang;
-using KMPRuntime.VPU;
 using KMPRuntime.Flow;
-using KMPRuntime.Db;
 
 namespace EMat.iLicencja_dla_PROCEDUR_PR
 {

@@ -3,7 +3,6 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR
     using System.Windows.Forms;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.GUI;
     using EMat.AllPrograms;
 
     

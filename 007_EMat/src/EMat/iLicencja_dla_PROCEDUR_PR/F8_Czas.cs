@@ -1,7 +1,5 @@
-using KMPRuntime.DB;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Windows_Forms;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;

@@ -6,8 +6,6 @@ using LannoDex;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Report.Printer;
-using KMPRuntime.Report.Viewer;
 
 namespace EMat.iLicencja_dla_PROCEDUR_PR
 {

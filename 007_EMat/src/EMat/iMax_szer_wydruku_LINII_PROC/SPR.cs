@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Windows;
 using LannoDex;
 namespace EMat.iMax_szer_wydruku_LINII_PROC {
 	/// <summary>

@@ -9,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using KMPRuntime.Screen;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -2,10 +2,6 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Reporting;
-using KMPRuntime.Config;
-using KMPRuntime.Communication;
-using KMPRuntime.IO;
 using LannoDex;
 
 namespace EMat.iMax_szerokosc_wydruku_PROC {

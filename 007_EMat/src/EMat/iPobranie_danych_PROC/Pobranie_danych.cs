@@ -5,11 +5,9 @@ namespace EMat.iPobranie_danych_PROC
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using KMPRuntime.Attribute;
-    using KMPRuntime.IO;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.UserInterface;
     using Strings = KMPRuntime.Lang.Strings;
     using Language = KMPRuntime.Lang.Language;
     using FormStack = KMPRuntime.Flow.FormStack;
@@ -20,9 +18,7 @@ namespace EMat.iPobranie_danych_PROC
     using binaryFileSave=EMat.iOpen_File_path_w_206016.iOpen_File_path_w_206016;
     using File_pathLink=LannoDex.Fields_PATH;
     using DataOpen_plik=LannoDex.DataOpen_plik;
-    using KMPRuntime.Util;
     using System.Windows.Forms;
-    using KMPRuntime.MVC;
     using LannoDex;
 
     #region Type declaration

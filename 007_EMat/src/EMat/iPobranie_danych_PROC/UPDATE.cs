@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data.Db;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMatADO;
 using EMatADO.Tables;
-using EMat.iPobranie_danych;
 
 namespace EMat.iPobranie_danych_PROC
 {

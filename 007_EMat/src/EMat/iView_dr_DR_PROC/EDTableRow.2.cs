@@ -1,9 +1,7 @@
 using System.Text;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using EMat.Tables;
 using LannoDex;
-using EMat.Controls;
 using EMat.Const;
 
 namespace EMat.iView_dr_DR_PROC

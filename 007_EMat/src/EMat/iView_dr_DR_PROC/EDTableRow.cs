@@ -3,8 +3,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.FormControl;
-using KMPRuntime.Kernel;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using LannoDex;

@@ -9,9 +9,7 @@ namespace EMat.Czy_MONITOR_FKB_PROC
     using KMPRuntime.Auth;
     using EMat.Const;
     using MelvoNia.PreDef;
-    using KMPRuntime.Business;
     using LannoDex;
-    using KMPRuntime.Table;
     using MelvoNia.Czy_MONITOR_FKB_PROC;
     using Val = Const.Val;
     

@@ -3,7 +3,6 @@ namespace EMat.Def_wyrazenia_PROC
 	using System.Collections;
 	
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Details.Task;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	

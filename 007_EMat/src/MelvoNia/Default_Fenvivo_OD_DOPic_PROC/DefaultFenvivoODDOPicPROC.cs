@@ -6,7 +6,6 @@ using EMat.AllPrograms;
 using MelvoNia.AllStructures;
 using LannoDex;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataBaseAccess;
 using KMPRuntime.Flow;
 using KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Lang;

@@ -2,8 +2,6 @@ using System;
 using KMPRuntime.Lang;
 using System.Collections.Generic;
 using KMPRuntime.Flow;
-using KMPRuntime.Manufacture;
-using KMPRuntime.Windows;
 using System.Data.Sql;
 using System.Windows.Forms;
 using KMPRuntime.Database;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Auth;
-using KMPRuntime.Base;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using LannoDex;

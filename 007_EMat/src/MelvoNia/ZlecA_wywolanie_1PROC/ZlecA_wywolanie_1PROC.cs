@@ -8,16 +8,9 @@ using LannoDex;
 using EMat.AllPrograms;
 
 using KMPRuntime;
-using KMPRuntime.Mathlp;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Forms;
-using KMPRuntime.Validation;
-using KMPRuntime.Tools;
-using KMPRuntime.Fonts;
-using KMPRuntime.Graph;
-using KMPRuntime.Expression;
 using KMPRuntime.Attribute;
 
 namespace EMat.ZlecA_wywolanie_1PROC

@@ -5,7 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Tools;
 using LannoDex;
 using System.Collections;
 using EMat.AllPrograms;

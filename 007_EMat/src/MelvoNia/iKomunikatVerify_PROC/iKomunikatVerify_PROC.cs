@@ -4,8 +4,6 @@
 using System.Windows.Forms;
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Context;
-using KMPRuntime.Envir;
 using KMPRuntime.Flow;
 
 namespace EMat.iKomunikatVerify_PROC

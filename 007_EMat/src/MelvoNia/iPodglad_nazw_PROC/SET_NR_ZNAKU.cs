@@ -1,21 +1,9 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Communication;
 using KMPRuntime.Database;
-using KMPRuntime.Devices;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
-using KMPRuntime.Input;
-using KMPRuntime.Options;
 using KMPRuntime.Lang;
-using KMPRuntime.Output;
-using KMPRuntime.Printer;
-using KMPRuntime.Shell;
-using KMPRuntime.Sound;
-using KMPRuntime.Timer;
 
-using KMPRuntime.PerRunRoot.Model;
-using KMPRuntime.Static.Options;
 
 namespace EMat.iPodglad_nazw_PROC
 {

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
-using KMPRuntime.Visual;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data.Dbms;
 
 namespace EMat.iPodglad_nazw_PROC
 {

@@ -9,9 +9,7 @@ namespace EMat.iROKROK_9_znakow_PROC
     using KMPRuntime.Auth;
     using EMat.Const;
     using MelvoNia.PreDef;
-    using KMPRuntime.Business;
     using LannoDex;
-    using KMPRuntime.Table;
     using MelvoNia.iROKROK_9_znakow_PROC;
     using Val = Const.Val;
     
