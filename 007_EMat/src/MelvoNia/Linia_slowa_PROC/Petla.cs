@@ -2,12 +2,10 @@ using System;
 using KMPRuntime.Lang;
 using System.Collections.Generic;
 using KMPRuntime.Flow;
-using KMPRuntime.Manufacture;
-using KMPRuntime.Windows;
 using System.Data.Sql;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-namespace MelvoNia.Linia_slowa_PROC
+namespace EMat.Linia_slowa_PROC
 {
 /// <summary>
 /// Follows NumerRodzic links through W_Slowa for one operator, reading one entry per pass.

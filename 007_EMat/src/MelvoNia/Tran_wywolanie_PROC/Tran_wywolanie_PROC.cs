@@ -8,19 +8,12 @@ using LannoDex;
 using EMat.AllPrograms;
 
 using KMPRuntime;
-using KMPRuntime.Mathlp;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Forms;
-using KMPRuntime.Validation;
-using KMPRuntime.Tools;
-using KMPRuntime.Fonts;
-using KMPRuntime.Graph;
-using KMPRuntime.Expression;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.Tran_wywolanie_PROC
+namespace EMat.Tran_wywolanie_PROC
 {
 	/// <summary>
 	/// Batch step that asks for a temporary working file name, runs ROB over it unless v_esc is

@@ -4,13 +4,12 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Auth;
-using KMPRuntime.Base;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Veryfikacja_NTPK_PROC
+namespace EMat.Veryfikacja_NTPK_PROC
 {
 	/// <summary>
 	/// Checks a typed account number. It finds the book period for P_Date, asks whether the account

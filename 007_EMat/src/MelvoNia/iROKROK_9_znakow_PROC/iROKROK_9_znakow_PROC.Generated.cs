@@ -1,4 +1,4 @@
-namespace MelvoNia.iROKROK_9_znakow_PROC
+namespace EMat.iROKROK_9_znakow_PROC
 {
     using System;
     using System.Collections.Generic;
@@ -9,9 +9,7 @@ namespace MelvoNia.iROKROK_9_znakow_PROC
     using KMPRuntime.Auth;
     using EMat.Const;
     using MelvoNia.PreDef;
-    using KMPRuntime.Business;
     using LannoDex;
-    using KMPRuntime.Table;
     using MelvoNia.iROKROK_9_znakow_PROC;
     using Val = Const.Val;
     
