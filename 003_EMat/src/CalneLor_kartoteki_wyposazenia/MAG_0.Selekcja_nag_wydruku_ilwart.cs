@@ -1,7 +1,5 @@
-using Rt = KMPRuntime.Runtime;
 using Rp = KMPRuntime.Report;
 using Lng = KMPRuntime.Lang;
-using MM5 = LannoDex.Stuctures;
 using S = System.Data;
 
 namespace CalneLor_kartoteki_wyposazenia

@@ -1,9 +1,7 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collection;
 using KMPRuntime.Report;
-using KMPRuntime.Storage;
 
 namespace CalneLor_kartoteki_wyposazenia
 {

@@ -4,15 +4,9 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Menu;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using CalneLor_kartoteki_wyposazenia;
-using EMat.Z1S_RODZAJ_PELMEVEL_ANAL;
-using EMat.Z1S_GRUPY_ANALIT;
-using EMat.Z1K_PELMEVEL2;
-using EMat.T_Z1_s_KATAL;
-using EMat.Z1S_PARAM_EMAT;
 
 namespace CalneLor_kartoteki_wyposazenia
 {

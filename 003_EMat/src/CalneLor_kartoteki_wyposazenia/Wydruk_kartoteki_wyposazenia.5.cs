@@ -7,10 +7,8 @@ namespace CalneLor_kartoteki_wyposazenia
    using System.Windows.Forms;
    using System.ComponentModel;
    using KMPRuntime.Lang;
-   using KMPRuntime.Lang.Grid;
    using KMPRuntime.Data;
    using Dec = System.Decimal;
-   using Event = KMPRuntime.Lang.Event;
    using AllPrograms = EMat.AllPrograms;
    using Model = LannoDex;
 

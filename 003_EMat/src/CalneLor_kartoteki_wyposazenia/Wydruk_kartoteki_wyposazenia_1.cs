@@ -4,12 +4,8 @@ using System.Drawing;
 using KMPRuntime;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
-using EMat.AllModules;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Converters;
 
-using KMPRuntime.Security;
-using PackageEMatEMat_Keys_key_bases;
 
 namespace CalneLor_kartoteki_wyposazenia
 {

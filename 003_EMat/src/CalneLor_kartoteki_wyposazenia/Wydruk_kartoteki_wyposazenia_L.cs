@@ -3,14 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using KMPRuntime.Uni;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
-using KMPRuntime.Graph;
-using KMPRuntime.Printing;
-using KMPRuntime.RecordReport;
-using KMPRuntime.Printing.HtmlRenderer;
-using RecordStructures;
+using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
 

@@ -9,13 +9,6 @@ iBrows_90_174
 using System;
 using System.Windows.Forms;
 
-using EMat.Browse;
-using EMat.iBrows_90_174.TableStructure;
-using EMat.Controls;
-using EMat.ToolsForm;
-using EMat.Menus;
-using EMat.Base.Splash;
-using EMat.Process;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 

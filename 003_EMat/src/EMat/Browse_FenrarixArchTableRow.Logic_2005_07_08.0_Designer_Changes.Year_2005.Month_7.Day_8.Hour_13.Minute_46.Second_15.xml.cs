@@ -1,8 +1,4 @@
 using KMPRuntime;
-using EMat.Base;
-using EMat.Properties;
-using EMat.iBrows_27_28;
-using EMat.iListsMeta_27_28;
 using System;
 using System.Drawing;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 namespace EMat{

@@ -3,7 +3,6 @@ namespace EMat
 	using System;
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
-	using KMPRuntime.DB;
 	using KMPRuntime.UI;
 	using LannoDex;
  

@@ -1,11 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMPConsts;
-using KMPPlusJoinsBmp;
-using RTTIDefinitions;
-using KMPInterfaces;
-using KMPGlobals;
-using KMPUtils;
 using EMat.iBrows_180_250;
 
 namespace EMat

@@ -1,17 +1,9 @@
 using System.Windows.Forms;
 
-using Compatibility;
 
 using KMPRuntime;
-using KMPRuntime.Core;
-using KMPRuntime.Devices;
-using KMPRuntime.Forms;
-using KMPRuntime.Forms.Designer;
 using KMPRuntime.Lang;
-using KMPRuntime.Media;
-using KMPRuntime.Print;
 using KMPRuntime.Report;
-using KMPRuntime.Io;
 
 namespace EMat
 {

@@ -1,14 +1,10 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.AppRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Misc;
-using KMPUtils;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Logic;
 using EMat;
 namespace EMat {
 	namespace Slownik_zlecen_SL {

@@ -1,16 +1,11 @@
 using KMPRuntime;
 using KMPLogic;
-using DBTable_E;
-using DBTable;
-using KMPRuntime.Run;
-using KMPLogic.Report;
 using KMPRuntime.Lang;
 namespace KMPLogic
 {
 }
 namespace EMat.iImport_180_250
 {
-	using KMPRuntime.Table;
 	
 	/// <summary>
 	/// Text form for one fixed-width line: Generate writes the fields of a record into it, and Read

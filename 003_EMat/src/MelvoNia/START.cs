@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Controls;
-using KMPRuntime.Custom.Events;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
@@ -70,7 +68,7 @@ public S_T_A_R_T_O_W_Y parent;
   public UZUPEL_ZBIOROW TaskUZUPEL_ZBIOROW;
   public Czyszczenie_ZBIOROW TaskCzyszczenie_ZBIOROW;
   public EMat.AllPrograms.IDaj_sciezke_TEMP_System_PROC ProgDaj_sciezke_TEMP_System_PROC;
-  public EMat.AllPrograms.IZmiana_WERSJI_BAZ_MELVONIA ProgZmiana_WERSJI_BAZ_MELVONIA;
+  public EMat.AllPrograms.IZmiana_WERSJI_BAZ_EMAT ProgZmiana_WERSJI_BAZ_MELVONIA;
   public EMat.AllPrograms.IiImport_pliku_STARTOWY_PR ProgiImport_pliku_STARTOWY_PR;
   public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
   public EMat.AllPrograms.IStart_ParB_FK ProgStart_ParB_FK;
@@ -447,7 +445,7 @@ public S_T_A_R_T_O_W_Y parent;
       this.v_TEMP.Pelny_plik = this.ProgDaj_sciezke_TEMP_System_PROC.RET_Sciezka_do_temp_a.Pelny_plik;
 
       this.v_SYSTEM.System_operacyjny = this.ProgDaj_sciezke_TEMP_System_PROC.RET_System;
-      this.ProgZmiana_WERSJI_BAZ_MELVONIA = ClassRepository.Repository.Provide<EMat.AllPrograms.IZmiana_WERSJI_BAZ_MELVONIA>(this);
+      this.ProgZmiana_WERSJI_BAZ_MELVONIA = ClassRepository.Repository.Provide<EMat.AllPrograms.IZmiana_WERSJI_BAZ_EMAT>(this);
       // P_PROGRAM is passed in and read back below, because the version change step may return a
       // changed program code.
       this.ProgZmiana_WERSJI_BAZ_MELVONIA.Run(this.v_Czy_OK_WERSJA, this.parent.P_PROGRAM);

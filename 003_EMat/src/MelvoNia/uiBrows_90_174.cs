@@ -9,7 +9,6 @@ using KMPRuntime.Lang;
 using Keyboard=KMPRuntime.Lang.Keyboard;
 using Runtime=KMPRuntime.Lang.Runtime;
 using Table=KMPRuntime.Database.Table;
-using Number=KMPRuntime.UI.Number;
 using LannoDex;
 
 namespace MelvoNia

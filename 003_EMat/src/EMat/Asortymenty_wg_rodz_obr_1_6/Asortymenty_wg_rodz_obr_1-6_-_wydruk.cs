@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Res;
-using KMPRuntime.Default;
-using KMPRuntime.DBOperation;
 using LannoDex;
 
 namespace EMat.Asortymenty_wg_rodz_obr_1_6

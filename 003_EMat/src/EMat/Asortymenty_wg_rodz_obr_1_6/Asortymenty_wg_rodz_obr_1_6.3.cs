@@ -2,7 +2,6 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 {
     using System;
     using System.Windows.Forms;
-    using KMPRuntime.Config;
     using KMPRuntime.Flow;
     using KMPRuntime.Data;
     using KMPRuntime.UI;

@@ -2,17 +2,12 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Collections;
-using KMPRuntime.Visualization;
-using KMPRuntime.Serialization;
 using KMPRuntime;
-using KMPRuntime.Threading;
 
 namespace EMat.Asortymenty_wg_rodz_obr_1_6
 {
 	using EMat.AllPrograms;
 	using LannoDex;
-	using EMat.AllPrograms.Controller;
 
 	/// <summary>
 	/// Summary description for Asortymenty_wg_rodz_obr_1_6.

@@ -243,7 +243,7 @@ public partial class Asortymenty_wg_rodz_obr_1_6 : System.Windows.Forms.Form, In
 			this.ProcessKeys(true);
 
 			// The work file is deleted only after printing, because the print may still read it.
-			ProgiKasuj_ROB = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IDeleteRowRunner>(this);
+			ProgiKasuj_ROB = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IiKasuj_ROB>(this);
 			this.ProgiKasuj_ROB.Run(this.vPlikWybranychDokum.Pelny_plik);
             this.vPlikWybranychDokum.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 			this.ProcessKeys(true);

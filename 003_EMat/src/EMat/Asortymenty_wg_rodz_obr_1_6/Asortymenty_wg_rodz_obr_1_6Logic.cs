@@ -2,7 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using KMPRuntime.Database;
-using KMPRuntime.Format;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -1,10 +1,8 @@
 using System;
-using KMPRuntime.Base;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.System;
 using KMPRuntime.Database;
 using System.Data;
 using LannoDex;

@@ -2,19 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Sql;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
-using KMPRuntime.Tools;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using LannoDex.Tables;
-using LannoDex.Models;
-using LannoDex.Views;
-using EMat.Main;
 using EMat.AllPrograms;
 using ViewTypes = System.Int32;
-using KMPRuntime.Exceptions;
 
 namespace EMat.Asortymenty_wg_rodz_obr_1_6
 {

@@ -1,7 +1,3 @@
-using CALSALORRuntime.Flow;
-using CALSALORRuntime.Lang;
-using CALSALORRuntime.Runtime;
-using CALSALORRuntime.Attribute;
 using EMat;
 using EMat.AllPrograms;
 

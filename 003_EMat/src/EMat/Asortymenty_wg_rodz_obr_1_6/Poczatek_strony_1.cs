@@ -1,4 +1,3 @@
-using KMPRuntime.Base;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;

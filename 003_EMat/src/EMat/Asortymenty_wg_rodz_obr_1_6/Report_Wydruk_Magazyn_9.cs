@@ -4,7 +4,6 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.Widget;
 
 	/// <summary>
 	/// Prints three full-width lines, each exactly as prepared in its record slot. Read restores

@@ -4,7 +4,6 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.Widget;
 
 	public class Report_Wydruk_Pozycja_15 : TextOutputForm
 	{

@@ -4,8 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Vars;
-using VarType = KMPRuntime.Vars.VarType;
 using EMat.AllPrograms;
 using LannoDex;
 

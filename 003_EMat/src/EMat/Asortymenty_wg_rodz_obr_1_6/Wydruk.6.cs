@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using LannoDex;
-using TableAttribute = KMPRuntime.Attribute.TableAttribute;
 
 namespace EMat.Asortymenty_wg_rodz_obr_1_6
 {

@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Collections;
-using KMPRuntime.SqlClient;
 using KMPRuntime.Flow;
-using KMPRuntime.Windows;
-using KMPRuntime.IO;
 using KMPRuntime.UI;
-using KMPRuntime.DatabaseAccess;
-using KMPRuntime.Reporting;
+using KMPRuntime.Report;
 using LannoDex;
 
 namespace EMat.Asortymenty_wg_rodz_obr_do_1_5

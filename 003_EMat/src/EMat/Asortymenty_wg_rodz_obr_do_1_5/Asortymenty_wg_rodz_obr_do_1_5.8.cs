@@ -1,9 +1,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Drivers.Extended;
-using KMPRuntime.Drivers.RFID;
-using KMPRuntime.Drivers.Signature;
 using KMPRuntime.UI;
 using System;
 using System.Collections;

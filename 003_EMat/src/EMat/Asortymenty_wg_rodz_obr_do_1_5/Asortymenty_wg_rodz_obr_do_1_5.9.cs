@@ -3,9 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 
-using KMPRuntime.Core;
 using KMPRuntime.Database;
-using KMPRuntime.File;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

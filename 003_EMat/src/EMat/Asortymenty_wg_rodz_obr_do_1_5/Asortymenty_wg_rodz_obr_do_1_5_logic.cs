@@ -4,11 +4,8 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 
 	using System.Windows.Forms;
 	using KMPRuntime.Data;
-	using KMPRuntime.GuiControls;
-	using KMPRuntime.IO;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using SetValues = KMPRuntime.Data.SetValues;
 	using EMat.AllPrograms;
 	using KMPRuntime.Flow;
 	using static KMPRuntime.Lang.EventDefs;

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
-using KMPRuntime.Control;
 using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;

@@ -2,7 +2,6 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 {
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
-    using KMPRuntime.IO;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.UI;

@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
-using KMPRuntime.CFG;
-using BDR_ED;
 
 namespace EMat.Asortymenty_wg_rodz_obr_do_1_5 {
 	public partial class Wydruk : Form {

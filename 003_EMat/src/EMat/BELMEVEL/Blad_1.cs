@@ -2,8 +2,6 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Windows;
-using KMPRuntime.Math;
 using KMPRuntime.Attribute;
 
 namespace EMat.BELMEVEL

@@ -2,7 +2,6 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Windows;
 using KMPRuntime.Attribute;
 using LannoDex;
 

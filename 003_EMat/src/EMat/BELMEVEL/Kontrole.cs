@@ -7,14 +7,7 @@ namespace EMat.BELMEVEL {
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.MenuAndKey;
-    using KMPRuntime.Media;
-    using KMPRuntime.Util;
-    using KMPRuntime.Navigation;
-    using KMPRuntime.GlobalData;
-    using KMPRuntime.Documents;
     using LannoDex;
     using EMat.AllPrograms;
     public class Kontrole

@@ -4,7 +4,6 @@ using LannoDex;
 using EMat.AllPrograms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Util;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 

@@ -1,15 +1,12 @@
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Main;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.Printing;
+using KMPRuntime.Report;
 using KMPRuntime.Database;
 using LannoDex;
-using EMat.Session;
 using EMat;
 using EMat.AllPrograms;
 

@@ -1,22 +1,13 @@
 using System;
 using EMat;
 using LannoDex;
-using Handles = KMPRuntime.Lang.Handles;
-using KMPRuntime.Pattern;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Lang = KMPRuntime.Lang.Language;
 using Language = KMPRuntime.Lang.Language;
-using KMPRuntime.Logic;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
-using KMPRuntime.Media;
-using Sound = KMPRuntime.Media.Sound;
-using Video = KMPRuntime.Media.Video;
 using System.Collections.Generic;
-using WindowsForms = KMPRuntime.Display.WindowsForms;
-using SymbolWindow = EMat.AllPrograms.SymbolWindow;
 using System.Data;
 using EMat.AllPrograms;
 

@@ -9,18 +9,14 @@ using System.Linq;
 using System.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Object;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
-using KMPRuntime.Art;
 using EMat.Main_Program;
 using EMat.AllPrograms;
 using EMat.Const;
 using LannoDex;
-using KMPRuntime.Error;
 using KMPRuntime.Report;
-using KMPRuntime.Meta;
 
 namespace EMat.Def_polecen_ksieg_NTPK_SL
 {
@@ -142,7 +138,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL
 		public EMat.AllPrograms.IVeryfikacja_NTPK_PROC ProgVeryfikacja_NTPK_PROC;
 		public EMat.AllPrograms.IRejestry_NTPK_F5 ProgRejestry_NTPK_F5;
 		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-		public EMat.AllPrograms.INothing ProgiNic;
+		public EMat.AllPrograms.IiNic ProgiNic;
 		public EMat.AllPrograms.IKeyPressProgram ProgiNacisnij_klawisz;
 		public EMat.AllPrograms.IRejestry_F5 ProgRejestry_F5;
 
@@ -1182,7 +1178,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL
 	/// </summary>
 	public virtual void EventCustomKeyNext()
 	{
-		ProgiNic=KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.INothing>(this);
+		ProgiNic=KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNic>(this);
 		ProgiNic.Run();
 		this.ProcessKeys(true);
 		this.ProcessKeys(true);
@@ -1206,7 +1202,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL
 
 	public virtual void EventCustomKeyPageUp()
 	{
-		ProgiNic=KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.INothing>(this);
+		ProgiNic=KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNic>(this);
 		ProgiNic.Run();
 		this.ProcessKeys(true);
 		this.ProcessKeys(true);

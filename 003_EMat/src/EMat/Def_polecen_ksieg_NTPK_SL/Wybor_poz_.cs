@@ -3,13 +3,9 @@ using System.Data;
 using System.Data.SqlClient;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
 using KMPRuntime.Flow;
-using KMPRuntime.Resources;
 using KMPRuntime.Database;
-using KMPRuntime.Message;
 using EMat.AllPrograms;
-using EMat.WindowsControls;
 using LannoDex;
 
 namespace EMat.Def_polecen_ksieg_NTPK_SL

@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

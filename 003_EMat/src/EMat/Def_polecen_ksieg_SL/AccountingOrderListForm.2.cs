@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.NonVisual;
 using LannoDex;
 using EMat.Def_polecen_ksieg_SL;
 namespace EMat.Def_polecen_ksieg_SL {

@@ -6,9 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 
-using KMPB = KMPRuntime.Lang.Builtin;
 using KRT = KMPRuntime.Lang.Runtime;
-using KC = KMPRuntime.Lang.Convert;
 using LannoDex;
 
 namespace EMat.Def_polecen_ksieg_SL

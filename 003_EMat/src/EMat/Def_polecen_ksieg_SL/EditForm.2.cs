@@ -5,8 +5,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.CommonTypes;
-using KMPRuntime.UI.Report;
 
 namespace EMat.Def_polecen_ksieg_SL
 {

@@ -2,11 +2,8 @@ using System;
 using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using KMPRuntime.DataType;
 using KMPRuntime.Database;
 using KMPRuntime.Data;
-using KMPRuntime.UIBinding;
-using KMPRuntime.Page;
 using LannoDex;
 
 namespace EMat.Def_polecen_ksieg_SL {

@@ -8,16 +8,12 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Collections;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
-using KMPRuntime.Reports;
-using KMPRuntime.Test;
-using KMPRuntime.Learn;
+using KMPRuntime.Database;
+using KMPRuntime.Report;
 using EMat;
 using EMat.AllPrograms;
-using EMat.AllClasses;
 
 
 namespace EMat.Def_polecen_ksieg_SL

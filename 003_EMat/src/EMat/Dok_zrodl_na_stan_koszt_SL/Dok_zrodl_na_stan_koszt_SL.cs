@@ -2,13 +2,7 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Menu;
-using EMat.Bibl.Error;
-using EMat.Menu;
-using EMat.Bibl.FieldFormat;
 using LannoDex;
-using EMat.Interfaces;
-using EMat.Bibl.MenuOptions;
 
 namespace EMat.Dok_zrodl_na_stan_koszt_SL
 {

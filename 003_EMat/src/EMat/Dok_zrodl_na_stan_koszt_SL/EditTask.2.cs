@@ -4,11 +4,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
   using System;
   using System.Windows.Forms;
   using KMPRuntime.Data;
-  using KMPRuntime.DataFilter;
-  using KMPRuntime.DataObjects;
-  using KMPRuntime.DataSource;
   using KMPRuntime.Flow;
-  using KMPRuntime.Kernel;
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
 

@@ -1,14 +1,4 @@
-using EMat.AllPrograms.Pds;
-using EMat.Customize;
-using EMat.Customize.Progi;
-using EMat.Function;
-using EMat.Function.DateTime;
-using EMat.Function.Text;
-using EMat.LookupFK;
-using EMat.LookupMM;
-using EMat.LookupTbl;
 using LannoDex;
-using LannoDex.Anything;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;

@@ -8,13 +8,8 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL {
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Data;
-    using KMPRuntime.DataObjectSupport;
-    using KMPRuntime.Calc;
     using KMPRuntime.Flow;
-    using KMPRuntime.Printing;
-    using KMPRuntime.Messages;
-    using KMPRuntime.Security;
-    using KMPRuntime.Localization;
+    using KMPRuntime.Report;
     using KML = EMat.Dok_zrodl_na_stan_koszt_SL;
     using EMat;
     

@@ -1,15 +1,11 @@
 namespace EMat.Dok_zrodlowe_w_magazynach_SL {
 	using System;
 	using System.Collections;
-	using KMPRuntime.Doc;
 	using LannoDex;
-	using KMPRuntime.Menu;
 	using KMPRuntime.Flow;
-	using KMPRuntime.InsertControl;
 	using System.Runtime.CompilerServices;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.Draw;
 	using EMat.AllPrograms;
 	using KMPRuntime.Attribute;
 	

@@ -266,7 +266,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL {
         /// <summary>
         /// An instance of the child program.
         /// </summary>
-        public EMat.AllPrograms.INothing ProgiNic;
+        public EMat.AllPrograms.IiNic ProgiNic;
 
         /// <summary>
         /// An instance of the child program.
@@ -1736,9 +1736,9 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL {
         /// </summary>
         public virtual void EventCustomKeyNext() {
 
-            // INothing is only run here and does nothing visible, so PgDn does not move off the
+            // IiNic is only run here and does nothing visible, so PgDn does not move off the
             // record.
-            this.ProgiNic = ClassRepository.Repository.Provide<EMat.AllPrograms.INothing>(this);
+            this.ProgiNic = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNic>(this);
             this.ProgiNic.Run();
             this.ProcessKeys(true);
 
@@ -1774,7 +1774,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL {
         /// </summary>
         public virtual void EventCustomKeyPageUp() {
 
-            this.ProgiNic = ClassRepository.Repository.Provide<EMat.AllPrograms.INothing>(this);
+            this.ProgiNic = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNic>(this);
             this.ProgiNic.Run();
             this.ProcessKeys(true);
 
@@ -2204,7 +2204,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL {
 
                 // Handle custom keys.
                 if ((key == KMPRuntime.Lang.EventDefs.KeyPgUp)) {
-                    // PgDn and PgUp both run INothing, so paging has no effect in this form.
+                    // PgDn and PgUp both run IiNic, so paging has no effect in this form.
                     EventCustomKeyPageUp();
                     key = null;
                 }

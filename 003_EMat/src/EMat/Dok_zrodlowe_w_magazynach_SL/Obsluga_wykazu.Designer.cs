@@ -7,12 +7,10 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collection;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 using LannoDex;
 using EMat.AllPrograms;
 

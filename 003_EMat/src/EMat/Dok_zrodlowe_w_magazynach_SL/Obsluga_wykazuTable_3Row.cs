@@ -8,9 +8,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.IO;
 using KMPRuntime.Flow;
-using KMPRuntime.Tasks;
 using KMPRuntime.UI;
 
 namespace EMat.Dok_zrodlowe_w_magazynach_SL

@@ -1,9 +1,6 @@
 namespace EMat.Dokumenty_zrodlowe_SL {
-	using KMPRuntime.Doc;
 	using LannoDex;
-	using KMPRuntime.Menu;
 	using KMPRuntime.Flow;
-	using KMPRuntime.InsertControl;
 	using System.Runtime.CompilerServices;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;

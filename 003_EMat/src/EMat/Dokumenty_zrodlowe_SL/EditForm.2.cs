@@ -145,12 +145,12 @@ namespace EMat.Dokumenty_zrodlowe_SL
 		}
         
         /// <summary>
-        /// PgDn is handled by the INothing program. The two ProcessKeys calls pass on keys that the
+        /// PgDn is handled by the IiNic program. The two ProcessKeys calls pass on keys that the
         /// program may have queued.
         /// </summary>
         public virtual void EventCustomKeyNext()
         {
-            ProgiNic = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.INothing>(this);
+            ProgiNic = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNic>(this);
             ProgiNic.Run();
             ProcessKeys(true);
             ProcessKeys(true);
@@ -176,7 +176,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
         
         public virtual void EventCustomKeyPageUp()
         {
-            ProgiNic = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.INothing>(this);
+            ProgiNic = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNic>(this);
             ProgiNic.Run();
             ProcessKeys(true);
             ProcessKeys(true);

@@ -3,14 +3,9 @@ using KMPRuntime.Lang;
 using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Control;
-using KMPRuntime.Cursor;
 using KMPRuntime.Data;
-using KMPRuntime.MainWindow;
-using KMPRuntime.Reports;
-using KMPRuntime.Utils;
+using KMPRuntime.Report;
 using EMat.AllPrograms;
-using EMat.Macros;
 using LannoDex;
 
 namespace EMat.Dokumenty_zrodlowe_SL

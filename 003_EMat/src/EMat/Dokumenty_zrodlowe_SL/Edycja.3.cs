@@ -2,7 +2,6 @@ namespace EMat.Dokumenty_zrodlowe_SL {
     using System.Windows.Forms;
     using KMPRuntime.Lang;
     using KMPRuntime.Data;
-    using KMPRuntime.Data.Db;
     using KMPRuntime.UI;
 
     public partial class Edycja : Form {

@@ -4,11 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Generic.CLASS;
-using KMPRuntime.Generic.INTF;
 using KMPRuntime.Flow;
-using EMat.Dokumenty_zrodlowe;
-using EMat.Dokumenty_zrodlowe.DOM;
 
 namespace EMat.Dokumenty_zrodlowe_SL
 {

@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-using LannoDex.Tables;
-using LannoDex.Schema;
 
 namespace EMat.Dokumenty_zrodlowe_SL
 {

@@ -3,8 +3,6 @@ using KMPRuntime.Lang;
 using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using LannoDex.Wykaz_dokumentow.Obsluga_wykazu;
-using LannoDex.Wykaz_dokumentow.Obsluga_wykazu.S_Dok;
 
 namespace EMat.Dokumenty_zrodlowe_SL
 {

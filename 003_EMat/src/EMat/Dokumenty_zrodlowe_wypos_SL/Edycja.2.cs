@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
-using KMPRuntime.Phenomena;
 using KMPRuntime.UI;
 using LannoDex;
 

@@ -3,12 +3,10 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
-using LannoDex.Business;
-using LannoDex.Validation;
 
 namespace EMat.Dokumenty_zrodlowe_wypos_SL
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
 using EMat.Dokumenty_zrodlowe_wypos_SL;
 namespace EMat.Dokumenty_zrodlowe_wypos_SL

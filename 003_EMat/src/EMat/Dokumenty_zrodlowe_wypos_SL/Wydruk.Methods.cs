@@ -6,14 +6,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;
-using EMat.Enums;
 using EMat.AllPrograms;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Lang.Strings;
-using static KMPRuntime.Lang.Date;
 using static KMPRuntime.Lang.Numbers;
-using static KMPRuntime.Flow.Statements;
-using static EMat.Enums.Flags;
 using static KMPRuntime.Lang.Keyboard;
 namespace EMat.Dokumenty_zrodlowe_wypos_SL
 {

@@ -1,21 +1,14 @@
 using System;
 using System.Data;
-using KMPRuntime.Predef;
 using KMPRuntime.Lang;
-using KMPRuntime.Flow.Attributes;
-using KMPRuntime.Collections;
-using Throw = KMPRuntime.Lang.Exceptions.ExceptionThrowControl;
 using E = KMPRuntime.Lang.EventDefs;
-using Type2 = KMPRuntime.Lang.Exceptions.Type2Exception;
 using EMat.Dokumenty_zrodlowe_wypos_SL;
 using EMat.AllPrograms;
 using LannoDex;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Table;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Flow.Interfaces;
 using EMat.Const;
 
 namespace EMat.Dokumenty_zrodlowe_wypos_SL {

@@ -4,20 +4,13 @@ namespace EMat.Drukuj_TRAN_FIFOLIFO {
 	using System.Data.SqlClient;
 	using System.Collections.Generic;
 	using System.Windows.Forms;
-	using KMPRuntime.DB;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Translate;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Misc;
 	using KMPRuntime.Database;
 	using KMPRuntime.Report;
-	using KMPRuntime.Menu;
-	using KMPRuntime.View;
-	using KMPRuntime.Edit;
 	using EMat;
 	using LannoDex;
-	using EMat.Drukuj;
 	/// <summary>
 	/// Four full-width page header lines, each written back into its own header variable of the
 	/// parent.

@@ -1,24 +1,10 @@
 using System;
 using System.Collections;
 using KMPRuntime.Flow;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.CA;
 using KMPRuntime.Report;
-using KMPRuntime.Ui;
-using KMPRuntime.Dbg;
-using KMPRuntime.Map;
-using EMat.AllPrograms.Ui;
-using KMPRuntime.Ui.Menus;
 using EMat.AllPrograms;
-using EMat.Logic.Generated;
-using LannoDex.Program;
-using LannoDex.Table;
-using LannoDex.Report;
-using LannoDex.Tool;
-using LannoDex.Fast;
-using LannoDex.Ui;
 
 namespace EMat.Drukuj_TRAN_FIFOLIFO_2 {
   public class Report_Dokum_DOKUMENT_1 : KMPRuntime.Report.TextOutputForm {

@@ -1,14 +1,9 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Drawing;
 using KMPRuntime.Data;
-using KMPRuntime.Compatibility;
-using KMPRuntime.IO;
-using KMPRuntime.DataConvert;
 using System.Data;
 using System.Runtime.CompilerServices;
 using EMat.AllPrograms;

@@ -1,7 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using LannoDex.Record;
-using EMat.DBConn;
 namespace EMat.Drukuj_TRAN_FIFOLIFO_2
 {
     /// <summary>

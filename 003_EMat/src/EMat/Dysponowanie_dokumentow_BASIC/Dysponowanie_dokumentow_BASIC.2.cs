@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Printout;
-using KMPRuntime.Rtl;
 
 namespace EMat.Dysponowanie_dokumentow_BASIC
 {

@@ -3,7 +3,6 @@ namespace EMat.Dysponowanie_dokumentow_BASIC
     using System;
     using System.Windows.Forms;
     
-    using DataAccessLayer;
     using KMPRuntime;
     using KMPRuntime.Flow;
     

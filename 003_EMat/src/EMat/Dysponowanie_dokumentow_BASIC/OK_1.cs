@@ -1,13 +1,10 @@
 using System.Collections;
 using KMPRuntime.Flow;
-using KMPRuntime.Globals;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Maths;
 using EMat;
 using LannoDex;
-using EMat.Logic;
 namespace EMat.Dysponowanie_dokumentow_BASIC
 {
     public class OK_1

@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
-using EMat.Common;
-using EMat.Developers;
 using EMat.AllPrograms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Utilities;
-using KMPRuntime.Model;
 using LannoDex;
-using KMPRuntime.Primitive;
 
 namespace EMat.Dysponowanie_dokumentow_FREE
 {

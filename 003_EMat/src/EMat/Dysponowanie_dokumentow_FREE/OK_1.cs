@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Library;
-using KMPRuntime.Dialogs;
 using KMPRuntime.Attribute;
-using KMPRuntime.Messages;
-using EMat.SQLservices;
 namespace EMat.Dysponowanie_dokumentow_FREE
 {
   public class OK_1 

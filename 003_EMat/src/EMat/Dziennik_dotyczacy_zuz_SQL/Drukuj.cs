@@ -1,13 +1,10 @@
 using System;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Model;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using LannoDex;
-using KMPRuntime.Program;
 namespace EMat.Dziennik_dotyczacy_zuz_SQL
 {
 	/// <summary>

@@ -1,20 +1,7 @@
 #region using directives
-using KMPRuntime.AccessControl;
 using KMPRuntime.Attribute;
-using KMPRuntime.Config.Master;
-using KMPRuntime.Config.UserSettings;
-using KMPRuntime.Exceptions;
-using KMPRuntime.IO;
-using KMPRuntime.IO.Network;
-using KMPRuntime.IO.Ports;
-using KMPRuntime.KMPComponents;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Execution;
-using KMPRuntime.Math;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
-using KMPRuntime.Test.Unit;
-using KMPRuntime.View;
 using System;
 using System.Data;
 using System.IO.Ports;

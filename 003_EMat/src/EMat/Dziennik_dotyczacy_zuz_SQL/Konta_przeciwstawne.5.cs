@@ -4,8 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.SQL;
-using KMPRuntime.SQL.Types;
 using System.Linq;
 using System.Windows.Forms;
 

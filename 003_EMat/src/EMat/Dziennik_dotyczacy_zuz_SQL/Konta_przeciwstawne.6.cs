@@ -3,10 +3,6 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
   using System.Data;
   using LannoDex;
   using KMPRuntime.Lang;
-  using KMPRuntime.Data.SQL;
-  using KMPRuntime.Data.Link;
-  using KMPRuntime.Windows.Widgets;
-  using KMPRuntime.Windows.Forms;
 
 
   using System.Windows.Forms;

@@ -11,7 +11,6 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 	using KMPRuntime.UI;
 
 	using KMPRuntime.Report;
-	using KMPRuntime.Function;
 
 	using LannoDex;
 

@@ -9,11 +9,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
-using File = KMPRuntime.Database.FileMethods;
-using Registry = KMPRuntime.Storage.Registry;
 using EMat.Main_Program;
 using EMat.Dziennik_dotyczacy_zuz_SQL;
-using EMat.Metaprogram_SQL;
 
 namespace EMat.Dziennik_dotyczacy_zuz_SQL
 {

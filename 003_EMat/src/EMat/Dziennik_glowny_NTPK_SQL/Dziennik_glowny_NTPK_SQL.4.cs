@@ -1,16 +1,11 @@
 using System;
 using System.Windows.Forms;
-using EMat.A_EMat_Types;
-using EMat.Consts;
 using EMat.AllPrograms;
-using KmpDatabase.DataClasses;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Main;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using EMat.Main_Program;
-using KMPRuntime.Data.Access;
 
 namespace EMat.Dziennik_glowny_NTPK_SQL
 {

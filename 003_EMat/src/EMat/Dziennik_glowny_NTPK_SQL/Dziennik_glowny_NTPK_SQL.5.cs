@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Collections.Generic; 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Reports;
+using KMPRuntime.Report;
 using KMPRuntime.Database;
 
 namespace EMat.Dziennik_glowny_NTPK_SQL { 

@@ -1,36 +1,13 @@
 using EMat.AllPrograms;
-using EMat.AllPrograms.Executions;
 using KMPRuntime;
-using KMPRuntime.Cursors;
-using KMPRuntime.Db;
-using KMPRuntime.Devices;
 using KMPRuntime.Flow;
-using KMPRuntime.Game.IO;
-using KMPRuntime.Game.Library;
-using KMPRuntime.Icons;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Files;
-using KMPRuntime.Preferences;
-using KMPRuntime.Reports;
-using KMPRuntime.Tables;
-using KMPRuntime.Tables.Defaults;
-using KMPRuntime.Tables.Layouts;
-using KMPRuntime.Tables.Results;
-using KMPRuntime.Tables.Route;
-using KMPRuntime.Tools.Converters;
-using KMPRuntime.Tools.Receivers;
+using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.XBrowse;
-using KMPRuntime.XBrowse.Compiler;
-using KMPRuntime.XBrowse.ExecutionTable;
-using KMPRuntime.XBrowse.Tree;
 using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using EMat.Dziennik_glowny_NTPK_SQL.Game;
-using EMat.Flow.Masters;
-using EMat.Flow.Stacks;
 namespace EMat.Dziennik_glowny_NTPK_SQL
 {
 	public partial class Dziennik_glowny_NTPK_SQL : Form, EMat.AllPrograms.IDziennik_glowny_NTPK_SQL

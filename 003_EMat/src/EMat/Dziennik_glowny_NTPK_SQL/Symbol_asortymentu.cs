@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 
 using LannoDex;
-using LannoDex.Component;
 
 namespace EMat.Dziennik_glowny_NTPK_SQL
 {

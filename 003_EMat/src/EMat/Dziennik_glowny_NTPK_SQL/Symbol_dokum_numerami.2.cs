@@ -6,13 +6,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Output;
 using KMPRuntime.Report;
-using KMPRuntime.GUIComponents;
-using KMPRuntime.XML;
 using EMat.Dziennik_glowny_NTPK_SQL;
 using LannoDex;
-using EMat.Targets.Win.Assets;
 
 
 namespace EMat.Dziennik_glowny_NTPK_SQL {

@@ -10,9 +10,6 @@ namespace EMat.Dziennik_glowny_SELBEVEX_SQL
   using KMPRuntime.Lang;  
   using KMPRuntime.Flow;
   using KMPRuntime.UI;
-  using KMPRuntime.Setup;
-  using KMPRuntime.ADO;
-  using KMPRuntime.Networking;
   using KMPRuntime.Report;
   
   using EMat;

@@ -4,13 +4,9 @@ namespace EMat.Dziennik_glowny_SELBEVEX_SQL
 	using System.Data.OleDb;
 	using System.Drawing.Imaging;
 	using System.Windows.Forms;
-	using KMPRuntime.Basic;
 	using KMPRuntime.Data;
-	using KMPRuntime.CollectionsExt;
-	using KMPRuntime.Forms;
 	using KMPRuntime.Lang;
 	using LannoDex;
-	using LannoDex.Dziennik_glowny_SELBEVEX_SQL;
 
 	public partial class Symbol_dokum_numerami : System.Windows.Forms.Form
 	{

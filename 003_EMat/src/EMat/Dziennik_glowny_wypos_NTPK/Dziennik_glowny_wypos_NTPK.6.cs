@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Form;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 namespace EMat.Dziennik_glowny_wypos_NTPK {

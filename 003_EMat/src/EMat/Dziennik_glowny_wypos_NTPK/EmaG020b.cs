@@ -1,7 +1,4 @@
-using KMPRuntime.Feature;
-using KMPRuntime.Form;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
 using System.Windows.Forms;
 
 namespace EMat.Dziennik_glowny_wypos_NTPK

@@ -3,13 +3,9 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Tasks;
-using KMPRuntime.Log;
 using KMPRuntime.Database;
-using KMPRuntime.Report.Printer;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Dynamic;
 
 namespace EMat.Dziennik_glowny_wypos_NTPK
 {

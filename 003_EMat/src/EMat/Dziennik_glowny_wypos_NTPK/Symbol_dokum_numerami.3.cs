@@ -1,17 +1,11 @@
 using System;
 
 
-using EMat.Inna;
-using EMat.Main;
-using EMat.Operator_;
 using KMPRuntime;
 using KMPRuntime.Database;
-using LannoDex.Dziennik_glowny_wypos_NTPK;
 using KMPRuntime.Lang;
 
 namespace EMat.Dziennik_glowny_wypos_NTPK {
-    using Decimal = KMPRuntime.Lang.Decimal;
-	using String = KMPRuntime.Lang.String;
 	using KMPRuntime.Report;
 
 	/// <summary>

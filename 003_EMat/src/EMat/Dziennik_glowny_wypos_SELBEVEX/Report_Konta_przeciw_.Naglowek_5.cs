@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Types;
-using KMPRuntime.Params;
 using KMPRuntime.Report;
 
 namespace EMat.Dziennik_glowny_wypos_SELBEVEX

@@ -1,12 +1,9 @@
 namespace EMat.Dziennik_glowny_wypos_SELBEVEX {
   using KMPRuntime.Lang;
   using KMPRuntime.Database;
-  using KMPRuntime.Type;
   using KMPRuntime.Flow;
   using KMPRuntime.Report;
-  using KMPRuntime.Table;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Component;
   using EMat.AllPrograms;
   using System.Drawing;
   using Bitmap = System.Drawing.Bitmap;

@@ -2,7 +2,6 @@ namespace EMat.Dziennik_glowny_wypos_SELBEVEX
 {
 	using System.Data.SqlClient;
 	using KMPRuntime;
-	using KMPRuntime.Permission;
 	using KMPRuntime.Report;
 	using KMPRuntime.Lang;
 	

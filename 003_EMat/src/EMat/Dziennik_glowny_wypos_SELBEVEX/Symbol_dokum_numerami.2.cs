@@ -1,17 +1,8 @@
 using System.Drawing.Text;
-using EMat.NazwaInformatykaTest.StronaReport;
 using KMPRuntime.Lang;
-using KMPRuntime.App;
-using EMat.Dane.Api;
 using LannoDex;
-using EMat.Logic;
-using EMat.KMPInterface.ViewModel;
-using EMat.KMPInterface.Xaml;
 using System.Windows.Forms;
 using System.Windows;
-using EMat.KMPInterface.Xaml.Aplik;
-using KMPInterface.Xaml.Aplik.WindowsForms;
-using KMPInterface.Xaml.Aplik.WindowsForms.Part;
 
 
 

@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using LannoDex;
 using EMat;
 using KMPRuntime.UI;
-using KMPRuntime.JSON;
 using KMPRuntime.Lang;
 using EMat.Dziennik_glowny_wypos_SELBEVEX;
 

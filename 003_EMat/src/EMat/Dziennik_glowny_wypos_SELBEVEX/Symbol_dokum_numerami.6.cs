@@ -6,12 +6,7 @@ namespace EMat.Dziennik_glowny_wypos_SELBEVEX
    using KMPRuntime;
    using KMPRuntime.Lang;
    using KMPRuntime.UI;
-   using KMPRuntime.Collections;
-   using KMPRuntime.Grid;
-   using KMPRuntime.Print;
    using KMPRuntime.Report;
-   using KMPRuntime.CorrespondingControl;
-   using KMPRuntime.XML;
    
    public partial class Symbol_dokum_numerami : Form
    {

@@ -2,7 +2,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using SystemControl = System.Windows.Forms.Control;
-using operation = KMPRuntime.Lang.OperationIndicators.OPERATIONS;
 
 namespace EMat.Eksport_danych_do_koszt_NTPK
 {

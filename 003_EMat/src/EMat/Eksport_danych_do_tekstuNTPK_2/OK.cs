@@ -2,10 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Str;
-using KMPRuntime.Lib;
-using KMPRuntime.Font;
-using KMPRuntime.Constant;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 // Program EMat_Logic/Eksport_danych_do_tekstu_2/-OK

@@ -1,6 +1,5 @@
 namespace EMat.Eksport_danych_do_tekstuSELBEVEX_2 {
 	using KMPRuntime.Lang;
-	using KMPRuntime.Platform;
 	
 	/// <summary>
 	/// Writes one fixed-width text line per stock movement and parses the same line back, so

@@ -7,7 +7,6 @@ namespace EMat.Export_Tran_dla_ECO_Wazne_HF {
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Data;
-    using KMPRuntime.Data.Common;
     using KMPRuntime.UI;
     using LannoDex;
     

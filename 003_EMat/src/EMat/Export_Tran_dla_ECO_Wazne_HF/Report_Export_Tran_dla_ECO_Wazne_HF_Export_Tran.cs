@@ -1,12 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.General;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Resource;
-using KMPRuntime.Serialize;
-using KMPDataLink = KMPRuntime.Data.DataLink;
-using KMPRuntimeForms = KMPRuntime.Forms;
 using KMPValStr = KMPRuntime.Lang.Language;
 
 namespace EMat.Export_Tran_dla_ECO_Wazne_HF

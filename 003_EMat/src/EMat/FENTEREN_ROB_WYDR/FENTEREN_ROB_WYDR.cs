@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.UserMethods;
 using KMPRuntime.Flow;
 using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.External;
 using KMPRuntime.Auth;
 
 namespace EMat.FENTEREN_ROB_WYDR {

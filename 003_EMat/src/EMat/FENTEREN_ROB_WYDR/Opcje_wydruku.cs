@@ -3,10 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 
-using KMPRuntime.Bind;
-using KMPRuntime.Core;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

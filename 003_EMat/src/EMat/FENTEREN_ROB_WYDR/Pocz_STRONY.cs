@@ -4,10 +4,8 @@ namespace EMat.FENTEREN_ROB_WYDR {
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Report;
-	using KMPRuntime.Collection;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Type;
 	public class Pocz_STRONY {
 		/// <summary>
 		/// Format mask used to convert the flag to and from text in PAR_Pelny_naglowek_String.

@@ -4,7 +4,6 @@ namespace EMat.FENTEREN_ROB_WYDR {
 	using KMPRuntime.Data;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.I18N;
 	using KMPRuntime.Lang;
 	using System.Data;
 	using System.Windows.Forms;

@@ -5,16 +5,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using KMPRuntime.Attribute;
-using KMPRuntime.CoreSystem;
 using KMPRuntime.Database;
-using KMPRuntime.Driver;
 using KMPRuntime.Flow;
-using KMPRuntime.Interface;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Script;
-using KMPRuntime.Web;
-using KMPRuntime.Xml;
 using LannoDex;
 namespace EMat.FENTEREN_ROB_WYDR
 {

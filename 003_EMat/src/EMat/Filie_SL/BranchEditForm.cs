@@ -75,7 +75,7 @@ public class BranchEditForm : Form
    
    public AllPrograms.IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
    
-   public AllPrograms.INothing ProgiNic;
+   public AllPrograms.IiNic ProgiNic;
    
    public AllPrograms.IKeyPressProgram ProgiNacisnij_klawisz;
 
@@ -419,7 +419,7 @@ public class BranchEditForm : Form
    /// Handles custom events [FetchNextEvent1].
    /// </summary>
    public virtual void EventCustomKeyNext() {
-      ProgiNic = ClassRepository.Repository.Provide<AllPrograms.INothing>(this);
+      ProgiNic = ClassRepository.Repository.Provide<AllPrograms.IiNic>(this);
       ProgiNic.Run();
       ProcessKeys(true);
       ProcessKeys(true);
@@ -449,7 +449,7 @@ public class BranchEditForm : Form
    /// Handles custom events [FetchPreviousEvent1].
    /// </summary>
    public virtual void EventCustomKeyPageUp() {
-      ProgiNic = ClassRepository.Repository.Provide<AllPrograms.INothing>(this);
+      ProgiNic = ClassRepository.Repository.Provide<AllPrograms.IiNic>(this);
       ProgiNic.Run();
       ProcessKeys(true);
       ProcessKeys(true);

@@ -5,7 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime;
 
 namespace EMat.Grupy_asortymentow_SL
 {

@@ -5,14 +5,7 @@ using LannoDex;
 using EMat.AllPrograms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.Grid;
-using KMPRuntime.Lang.Print;
 using KMPRuntime.Lang;
-using KMPRuntime.Form2;
-using KMPRuntime.Lang.MinorLang.Grid;
-using KMPRuntime.Lang.MinorLang.Graphics;
-using KMPRuntime.Lang.MinorLang.PrintHP;
 
 namespace EMat.Grupy_zlecen_SL
 {

@@ -67,7 +67,7 @@ public OkTask TaskOK;
 public SaveTask TaskZapisz;
 public EMat.AllPrograms.ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
 public EMat.AllPrograms.IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
-public EMat.AllPrograms.INothing ProgiNic;
+public EMat.AllPrograms.IiNic ProgiNic;
 public EMat.AllPrograms.IKeyPressProgram ProgiNacisnij_klawisz;
 
 private IContainer components;

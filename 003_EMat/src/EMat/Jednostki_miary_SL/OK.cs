@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 using KMPRuntime.Lang;
-using KMPRuntime.Lingual;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
-using DateOnlyfTable = KMPRuntime.Lang.DateOnly;
 using IntegerfTable = System.Int64;
 using NumberfTable = System.Decimal;
 

@@ -1,7 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using File = KMPRuntime.File.File;
 
 namespace EMat.Jednostki_miary_SL
 {

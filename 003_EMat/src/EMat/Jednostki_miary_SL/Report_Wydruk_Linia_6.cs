@@ -1,6 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using File = KMPRuntime.File.File;
 
 namespace EMat.Jednostki_miary_SL
 {

@@ -8,7 +8,6 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using EMat;
-    using EMat.Interfaces;
     using EMat.AllPrograms;
     using LannoDex;
     

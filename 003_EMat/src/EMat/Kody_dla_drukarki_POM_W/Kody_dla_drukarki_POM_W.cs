@@ -8,8 +8,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Res;
-using KMPRuntime.Sys;
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;

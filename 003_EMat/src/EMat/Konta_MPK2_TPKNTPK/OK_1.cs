@@ -1,7 +1,5 @@
 using System;
-using Szukaj_NTPK_CS;
 using LannoDex;
-using EMat_Logic;
 namespace EMat.Konta_MPK2_TPKNTPK
 {
     public class OK_1

@@ -2,22 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Collections;
-using KMPRuntime.Db;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Internal;
-using KMPRuntime.Server;
 using Runtime = KMPRuntime.Lang.Runtime;
-using MenuSignal = KMPRuntime.Server.MenuSignal;
-using StatusSignal = KMPRuntime.Server.StatusSignal;
-using EMatDataModule;
-using EMatUI;
-using EMatUI.Menu;
-using EMatUI.Help;
-using EMatUI.Helpers;
-using EMatUI.Launchers;
-using EMatUI.EMatModule;
 
 namespace EMat.Konta_MPK2_TPKNTPK
 {

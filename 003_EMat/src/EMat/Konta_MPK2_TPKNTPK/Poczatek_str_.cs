@@ -2,22 +2,10 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime;
-using KMPRuntime.Function;
-using KMPRuntime.Domain;
 using KMPRuntime.Flow;
-using KMPRuntime.Result;
-using KMPRuntime.Edit;
-using KMPRuntime.Source;
-using KMPRuntime.IO;
-using KMPRuntime.Maps;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using KMPRuntime.Mapping;
-using KMPRuntime.Remote;
 using KMPRuntime.Report;
-using KMPRuntime.Grid;
-using KMPRuntime.Layout;
 using EMat.AllPrograms;
 
 namespace EMat.Konta_MPK2_TPKNTPK

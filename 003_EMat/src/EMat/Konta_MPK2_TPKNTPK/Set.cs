@@ -2,18 +2,11 @@ using System;
 using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.Grid;
-using KMPRuntime.Lang.Print;
 using KMPRuntime.Lang;
 using System.Collections.Generic;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using KMPRuntime.Form2;
-using KMPRuntime.Lang.MinorLang.Grid;
-using KMPRuntime.Lang.MinorLang.Graphics;
-using KMPRuntime.Lang.MinorLang.PrintHP;
 using System.Media;
 
 namespace EMat.Konta_MPK2_TPKNTPK

@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Text;
 
 namespace EMat.Konta_MPK2_TPKNTPK
 {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Monitor;
 using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;

@@ -5,18 +5,12 @@ using System.Data;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
-using KMPRuntime.Table;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Filter;
-using KMPRuntime.Custom;
 using KMPRuntime.Attribute;
-using KMPRuntime.Base;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using LannoDex;
-using EMat.Logic;
 
 namespace EMat.Konwersja_BROWS_Uzup_NTPK_U {
   public class Konwersja_BROWS_Uzup_NTPK_UTable : System.Windows.Forms.UserControl {

@@ -11,7 +11,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using EMat.Main_Program;
 using LannoDex;
-using LannoDex.subClass;
 namespace EMat.Konwersja_kont_na_NTPK_U
 {
 	// Program:      AccountDefinitionForm

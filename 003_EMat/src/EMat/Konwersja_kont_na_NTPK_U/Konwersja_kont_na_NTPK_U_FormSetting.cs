@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Language;
 
 namespace EMat.Konwersja_kont_na_NTPK_U
 {

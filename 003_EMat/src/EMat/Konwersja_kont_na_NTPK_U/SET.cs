@@ -1,6 +1,5 @@
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Gui;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;

@@ -1,7 +1,6 @@
 #pragma warning disable 0168, 0219, 0162, 1717, 1635, 0164
 
 namespace EMat.Konwersja_kont_na_NTPK_U {
-    using Application = KMPRuntime.Flow.Application;
 
     using System;
     using System.Collections;

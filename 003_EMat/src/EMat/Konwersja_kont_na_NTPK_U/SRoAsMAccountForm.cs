@@ -9,7 +9,6 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Print;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
 	using LannoDex;

@@ -9,10 +9,8 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.File;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.FlowExtend;
 using DataSource = KMPRuntime.Database.DataEngine;
 using _ = EMat.Konwersja_kont_na_NTPK_U._15_DokOperZdarzMPK_1;
 

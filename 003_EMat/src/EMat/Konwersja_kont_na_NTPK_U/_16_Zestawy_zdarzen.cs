@@ -16,12 +16,6 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
   using KMPRuntime.Attribute;
   using KMPRuntime.Flow;
   using Strings = KMPRuntime.Lang.Strings;
-  using Datasets = KMPRuntime.Database.Datasets;
-  using Conversion = KMPRuntime.Lang.Conversion;
-  using Constants64 = KMPRuntime.Lang.Constants64;
-  using Constants128 = KMPRuntime.Lang.Constants128;
-  using Constants256 = KMPRuntime.Lang.Constants256;
-  using Constants512 = KMPRuntime.Lang.Constants512;
 
   public class _16_Zestawy_zdarzen : System.Windows.Forms.Form {
     // Attribute format

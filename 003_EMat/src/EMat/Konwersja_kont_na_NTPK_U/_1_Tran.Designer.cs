@@ -4,12 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Arithmetic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Assignment;
-using KMPRuntime.Task;
 using KMPRuntime.Database;
-using KMPRuntime.Print;
 using KMPRuntime.UI;
 
 namespace EMat.Konwersja_kont_na_NTPK_U

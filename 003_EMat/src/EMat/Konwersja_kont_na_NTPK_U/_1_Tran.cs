@@ -7,12 +7,9 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Arithmetic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Assignment;
-using KMPRuntime.Task;
 using KMPRuntime.Database;
-using KMPRuntime.Print;
+using KMPRuntime.Report;
 using KMPRuntime.UI;
 
 using EMat.AllPrograms;

@@ -1,6 +1,5 @@
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System;

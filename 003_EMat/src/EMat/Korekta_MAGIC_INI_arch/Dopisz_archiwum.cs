@@ -9,8 +9,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
-using KMPRuntime.Workspace;
+using KMPRuntime.Report;
 namespace EMat.Korekta_MAGIC_INI_arch {
 /// <summary>
 /// Walks the 15 archive slots of the parent's two records and writes the entry into the first slot

@@ -11,8 +11,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
-using KMPRuntime.Workspace;
+using KMPRuntime.Report;
 namespace EMat.Korekta_MAGIC_INI_arch {
 /// <summary>
 /// Task that writes one archive entry (folder path from PAR_Sciezka, description from

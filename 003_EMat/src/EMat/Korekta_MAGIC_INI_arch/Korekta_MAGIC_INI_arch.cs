@@ -10,7 +10,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Program;
 using LannoDex;
 
 namespace EMat.Korekta_MAGIC_INI_arch

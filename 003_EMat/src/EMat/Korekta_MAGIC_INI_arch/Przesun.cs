@@ -1,14 +1,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using KMPRuntime.Form;
-using KMPRuntime.Grid;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Option;
 using KMPRuntime.Database;
-using KMPRuntime.Display;
-using KMPRuntime.Buffer;
 using KMPRuntime.Attribute;
 using LannoDex;
 

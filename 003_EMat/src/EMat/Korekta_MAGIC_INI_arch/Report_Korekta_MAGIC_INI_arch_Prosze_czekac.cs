@@ -2,9 +2,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Option;
 using KMPRuntime.Database;
-using KMPRuntime.Display;
 using LannoDex;
 
 namespace EMat.Korekta_MAGIC_INI_arch

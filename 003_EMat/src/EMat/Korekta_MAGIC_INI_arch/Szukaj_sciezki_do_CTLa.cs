@@ -4,9 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.SqlCommon;
-using KMPRuntime.StandardLib;
-using KMPRuntime.Storage;
 
 namespace EMat.Korekta_MAGIC_INI_arch
 {

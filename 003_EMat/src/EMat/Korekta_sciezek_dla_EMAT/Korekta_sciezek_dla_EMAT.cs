@@ -2,15 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Common;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Functions;
 using KMPRuntime.Lang;
-using KMPRuntime.Mathx;
 using EMat.AllPrograms;
 using LannoDex;
-using PK = KMPRuntime.Flow.ProgramKeysAttribute;
 
 namespace EMat.Korekta_sciezek_dla_EMAT {
 /// <summary>

@@ -2,13 +2,10 @@ using System;
 using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using EMat.Korekta_sciezek_dla_EMAT;
 using Rok = LannoDex.Rok;
-using SCI_wybrane = LannoDex.SCI_wybrane;
-using String = KMPRuntime.Lang.String;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

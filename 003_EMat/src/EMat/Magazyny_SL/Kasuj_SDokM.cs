@@ -6,11 +6,8 @@ using System.Security;
 using KMPRuntime;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Const;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using KMPRuntime.GlobalConst;
 using KMPRuntime.Lang;
 
 using LannoDex;

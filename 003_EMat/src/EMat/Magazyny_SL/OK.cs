@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.DataBus;
 using KMPRuntime.Lang;
 
 namespace EMat.Magazyny_SL

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.DataBus;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 

@@ -3,9 +3,6 @@ using System.Runtime;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Collections.Generic;
-using KMPRuntime.Map;
-using KMPRuntime.Device;
-using KMPRuntime.Text;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 

@@ -1,14 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using EMat.Object;
 using KMPRuntime.Lang;
-using EMat.Object.Materialnie_odpowiedz_SL;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using PeltaZa;
-using KMPRuntime.Model;
 
 namespace EMat.Materialnie_odpowiedz_SL
 {

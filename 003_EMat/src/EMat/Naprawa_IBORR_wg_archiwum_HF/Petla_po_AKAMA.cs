@@ -1,17 +1,12 @@
 using System;
 using LannoDex;
-using LannoDex.GlobalVariables;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Printer;
-using KMPRuntime.Mathematics;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using PreviewControl = KMPRuntime.Preview.ReportViewer;
 
 namespace EMat.Naprawa_IBORR_wg_archiwum_HF
 {

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;
-using static KMPRuntime.Flow.Action;
 namespace EMat.Naprawa_IBORR_wg_archiwum_HF
 {
 /// <summary>

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;

@@ -4,7 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Message;
 using EMat.AllPrograms;
 
 namespace EMat.Naprawa_SMag_SQL_U

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.GUI;
-using KMPRuntime.Widget;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;

@@ -10,7 +10,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Data;
-using KMPRuntime.Log;
 using LannoDex;
 using EMat.AllPrograms;
 

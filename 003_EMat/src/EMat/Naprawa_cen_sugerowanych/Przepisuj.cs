@@ -4,16 +4,10 @@ namespace EMat.Naprawa_cen_sugerowanych
     using KMPRuntime;
     using KMPRuntime.Flow;
     using LannoDex;
-    using KMPRuntime.Table;
-    using EMat.Repository;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Report;
     using KMPRuntime.Lang;
-    using KMPRuntime.Assemblies;
-    using KMPRuntime.Assemblies.Runtime;
-    using KMPRuntime.Assemblies.Costing;
-    using KMPRuntime.Char;
 
     /// <summary>
     /// Runs the copy task over the working table placed in the folder chosen by Sciezki, with a

@@ -4,8 +4,6 @@ namespace EMat.Naprawa_cen_sugerowanych
     using KMPRuntime;
     using KMPRuntime.Flow;
     using LannoDex;
-    using KMPRuntime.Table;
-    using EMat.Repository;
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
 

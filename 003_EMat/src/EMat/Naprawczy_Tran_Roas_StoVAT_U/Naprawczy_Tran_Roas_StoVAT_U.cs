@@ -10,24 +10,13 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Algorithms;
-using KMPRuntime.Output;
 using KMPRuntime.UI;
 using EMat;
 using LannoDex;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 
-using static KMPRuntime.Lang.Algorithms.ArrayAlgo;
-using static KMPRuntime.Lang.Algorithms.NumberFormatting;
-using static KMPRuntime.Lang.Algorithms.Sleeping;
-using static KMPRuntime.Lang.Algorithms.Strings;
-using static KMPRuntime.Lang.Algorithms.TextFiles;
-using static KMPRuntime.Lang.Algorithms.TextFormatting;
-using static KMPRuntime.ModuleFunctions;
-using static KMPRuntime.ModuleReferences;
-using static EMat.AllPrograms.GlobalPrograms;
-using static EMat.CommonFunctions.CommonFunctions;
+using static KMPRuntime.Lang.Strings;
 using static EMat.Main_Program.Main_Program;
 
 

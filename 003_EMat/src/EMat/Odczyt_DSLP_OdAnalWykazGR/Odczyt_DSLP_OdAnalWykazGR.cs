@@ -2,7 +2,6 @@ namespace EMat.Odczyt_DSLP_OdAnalWykazGR {
 	using System;
 	using System.Collections.Generic;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Platform;
 	
 	/// <summary>
 	/// Reads the "GRSLPLDOST" settings row to produce a starting number and a group list for the

@@ -2,7 +2,6 @@ namespace EMat.Odczyt_RD_DSLPolaczony {
 	using System;
 	using System.Collections.Generic;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Platform;
 	
 	/// <summary>
 	/// Loads two settings rows once per run and exposes the analytic group code and the demand

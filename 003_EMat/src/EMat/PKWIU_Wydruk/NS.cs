@@ -6,10 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Dictionary;
-using EMat.Constants;
 using EMat.AllPrograms;
-using ABAP;
 
 namespace EMat.PKWIU_Wydruk
 {

@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Drawing3D;
 using System.Windows.Forms;
 using EMat.AllPrograms;
 using LannoDex;

@@ -8,9 +8,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
-using KMPRuntime.Session;
 using EMat.AllPrograms;
 using LannoDex;
 

@@ -1,6 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Device;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using LannoDex;

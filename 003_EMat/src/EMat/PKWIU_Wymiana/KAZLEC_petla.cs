@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Device;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using LannoDex;

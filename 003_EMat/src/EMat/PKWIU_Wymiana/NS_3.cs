@@ -2,16 +2,11 @@
 
 namespace EMat.PKWIU_Wymiana
 {
-	using KMPRuntime.ObjectModel;
-	using KMPRuntime.IO;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.DBAccess;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Lang.CompilerServices;
 	using KMPRuntime.Attribute;
 	using EMat.AllPrograms;
-	using EMat.Data_Model;
 
 
 /// <summary>

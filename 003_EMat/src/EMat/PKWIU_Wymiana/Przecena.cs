@@ -1,9 +1,7 @@
 namespace EMat.PKWIU_Wymiana
 {
   using System;
-  using KMPRuntime.Mathematic;
   using KMPRuntime.Lang;
-  using KMPRuntime.Core;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
 

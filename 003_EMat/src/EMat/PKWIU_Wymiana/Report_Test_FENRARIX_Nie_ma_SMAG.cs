@@ -5,8 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;
-using LannoDex.Dao;
-using LannoDex.Data;
 
 namespace EMat.PKWIU_Wymiana
 {

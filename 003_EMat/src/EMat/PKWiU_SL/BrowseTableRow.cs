@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Data.SqlTypes;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Assertion;
 using KMPRuntime.Data;
-using KMPRuntime.Datasources;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

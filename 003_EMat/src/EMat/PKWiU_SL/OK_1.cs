@@ -3,7 +3,6 @@ using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.DSA;
 namespace EMat.PKWiU_SL
 {
 	public class OK_1 {

@@ -8,7 +8,6 @@ using System.Runtime.CompilerServices;
 using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;

@@ -9,7 +9,6 @@ namespace EMat.Pobierz_dokument_do_korekty_W
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Arrays;
 
 	public class BrowseTable_8Row : System.Windows.Forms.UserControl
 	{

@@ -2,16 +2,8 @@ using System.Collections;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Text;
-using KMPRuntime.Form;
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.Function;
-using EMat.Output;
-using EMat.ModelDB;
-using EMat.ModelDB.Adapter;
-using EMat.Tables.Table_TranWyp;
 
 namespace EMat.Pobierz_dokument_do_korekty_W
 {

@@ -11,7 +11,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
-using static KMPRuntime.Flow.Action;
 namespace EMat.Pokaz_TRAN_FIFOLIFO
 {
 /// <summary>

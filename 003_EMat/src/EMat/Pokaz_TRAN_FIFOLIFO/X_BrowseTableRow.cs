@@ -9,14 +9,9 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Puc = KMPRuntime.Lang.Compare;
 using EMat;
 using LannoDex;
-using LannoDex.Tdyna;
-using LannoDex.Tstat;
 using EMat.Const;
-using EMat.Control;
-using EMat.CodeLib;
 
 namespace EMat.Pokaz_TRAN_FIFOLIFO
 {

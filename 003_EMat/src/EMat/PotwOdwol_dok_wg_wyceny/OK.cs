@@ -3,14 +3,9 @@ namespace EMat.PotwOdwol_dok_wg_wyceny {
     using EMat;
     using System.Windows.Forms;
     using System;
-    using KMPRuntime.Assignment;
     using KMPRuntime;
-    using KMPRuntime.Console;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Scanners;
-    using KMPRuntime.Standard;
-    using KMPRuntime.Table;
 
 
     public class OK {

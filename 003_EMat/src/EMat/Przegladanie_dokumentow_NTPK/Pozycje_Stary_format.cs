@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.IO;
 using KMPRuntime.Flow;
-using KMPRuntime.KMPTask;
 using LannoDex;
-using KMPRuntime.Setup;
 namespace EMat.Przegladanie_dokumentow_NTPK
 {
 	public partial class Pozycje_Stary_format: Form

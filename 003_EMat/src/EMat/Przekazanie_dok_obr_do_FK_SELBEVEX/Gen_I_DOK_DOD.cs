@@ -9,8 +9,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using LannoDex;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Controls;
-using EMat.UI.Forms;
 
 namespace EMat.Przekazanie_dok_obr_do_FK_SELBEVEX {
   public class Gen_I_DOK_DOD {

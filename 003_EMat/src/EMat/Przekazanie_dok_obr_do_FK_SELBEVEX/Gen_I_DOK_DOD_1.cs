@@ -1,5 +1,4 @@
 using LannoDex;
-using KMPRuntime.App;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -2,14 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Expr;
 using KMPRuntime.Lang;
-using KMPRuntime.MDMFields;
 using KMPRuntime.Attribute;
-using KMPRuntime.MDMWindows;
-using KMPRuntime.DataAccess;
-using KMPRuntime.MDM;
-using EMat.Properties;
 using LannoDex;
 
 namespace EMat.Przenoszenie_Fifo_NARZ

@@ -1,6 +1,5 @@
 namespace EMat.Przepisanie_archiwum {
     using LannoDex;
-    using KMPRuntime.Account;
     using KMPRuntime.Data;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Where;
 using EMat;
 
 namespace EMat.Przepisanie_archiwum

@@ -4,7 +4,6 @@ using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Environ;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;

@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Ogolne;
 using EMat.Const;
 using EMat.AllPrograms;
 

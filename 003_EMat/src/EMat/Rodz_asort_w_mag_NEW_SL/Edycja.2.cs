@@ -8,7 +8,6 @@ using KMPRuntime.UI;
 
 using EMat.AllPrograms;
 using EMat.Main_Program;
-using EMat.Rodz_asort_w_mag_NEW_SL.Components;
 
 namespace EMat.Rodz_asort_w_mag_NEW_SL
 {

@@ -2,24 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMP.Expressions;
 using KMPRuntime;
-using KMPRuntime.CoreObjects;
-using KMPRuntime.Customizers;
-using KMPRuntime.DataProviders;
-using KMPRuntime.DateTimeExtensions;
-using KMPRuntime.Drawing;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using KMPRuntime.Globals;
-using KMPRuntime.Keyboard;
 using KMPRuntime.Lang;
-using KMPRuntime.Serialization;
 using KMPRuntime.UI;
-using EMat.LannoDex;
 using KMPRuntime.Flow.ClassRepository;
-using KMPRuntime.Events.EventBus;
 using EMat.AllPrograms;
 
 namespace EMat.Rodz_asort_w_mag_NEW_SL

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Extensions;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.Auth;
-using KMPRuntime.GUI;
-using KMPRuntime.GUI.Components;
 using KMPRuntime.Flow;
 using EMat;
 

@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Ogolne;
 using EMat.Const;
 using EMat.AllPrograms;
 

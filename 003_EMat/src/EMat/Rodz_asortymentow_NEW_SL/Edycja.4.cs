@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DataBase;
 using KMPRuntime.Flow;
 using LannoDex;
 

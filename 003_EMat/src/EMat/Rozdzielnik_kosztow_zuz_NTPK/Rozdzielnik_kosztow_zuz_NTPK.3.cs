@@ -1,6 +1,5 @@
 namespace EMat.Rozdzielnik_kosztow_zuz_NTPK {
 	using System;
- 	using KMPRuntime.Base;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using EMat.AllPrograms;

@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Properties;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using EMat.Properties;
 using LannoDex;
 using EMat.AllPrograms;
-using LannoDex.BusinessFramework;
-using LannoDex.Service;
-using KMPMath;
 
 namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 {

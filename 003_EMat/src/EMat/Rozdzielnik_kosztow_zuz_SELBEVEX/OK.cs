@@ -4,8 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Devices;
-using KMPRuntime.Ext;
 
 namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
 {

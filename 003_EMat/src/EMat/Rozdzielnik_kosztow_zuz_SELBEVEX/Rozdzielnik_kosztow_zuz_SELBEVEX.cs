@@ -1,28 +1,13 @@
-using MSS;
-using EP.Data;
-using EP.Data.Schema;
-using EP.Data.Connectivity;
-using EP.Data.Providers.MSSql;
-using EP.Data.Commands;
-using EP.Data.OleDb;
 using System;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using EP.Data.Queries;
 using EMat.AllPrograms;
 using EMat;
-using KMP;
-using KMP.Builders;
-using KMP.Resources;
-using KMP.Schema;
 using KMPRuntime;
-using KMPRuntime.Data.Schema;
-using KMPRuntime.Data.Queries;
 using KMPRuntime.UI;
-using EMat.Domain;
 
 namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
 {

@@ -3,12 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using KMPRuntime.XML;
 using KMPRuntime.UI;
-using KMPRuntime.Text;
-using KMPRuntime.Sql;
-using KMPRuntime.EasyStructures;
-using KMPRuntime.File;
 
 namespace EMat.Rozlicz_zuzycia_material_NTPK {
 	public partial class Rozlicz_zuzycia_material_NTPK_1 : System.Windows.Forms.Form {

@@ -2,12 +2,9 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using KMPRuntime.Gui.Windows;
 using KMPRuntime.Lang;
 
 
-using EMat.Types.Model;
-using KMPRuntime.SIAD;
 using KMPRuntime.Report;
 
 namespace EMat.Rozlicz_zuzycia_material_SELBEVEX

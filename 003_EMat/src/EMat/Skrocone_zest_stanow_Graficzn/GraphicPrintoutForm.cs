@@ -8,7 +8,6 @@ using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
 using System.ComponentModel;
-using KMPRuntime.Kernel;
 namespace EMat.Skrocone_zest_stanow_Graficzn
 {
 	public partial class GraphicPrintoutForm : System.Windows.Forms.Form

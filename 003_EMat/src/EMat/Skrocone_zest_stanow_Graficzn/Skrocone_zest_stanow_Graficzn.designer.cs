@@ -1,17 +1,9 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Control;
-using KMPRuntime.DB;
-using KMPRuntime.Execution;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Mask;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
-using KMPRuntime.Windows;
 using EMat.AllPrograms;
-using EMat.MainControl.V1;
-using ing.Global;
 
 namespace EMat.Skrocone_zest_stanow_Graficzn {
     public partial class Skrocone_zest_stanow_Graficzn : Form,

@@ -3,11 +3,8 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
     using System;
 	using System.Windows.Forms;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.BasicStmt;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Logging;
 	using KMPRuntime.Report;
-	using KMPRuntime.Util;
 	using LannoDex;
 
     public partial class Wydruk_graficzny : Form

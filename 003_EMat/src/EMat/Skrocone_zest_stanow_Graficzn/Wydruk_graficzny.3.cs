@@ -4,19 +4,10 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
-using KMPRuntime.Drag;
 using KMPRuntime;
-using KMPRuntime.Priv;
 using KMPRuntime.Lang;
-using KMPRuntime.Ext;
 using KMPRuntime.Flow;
-using KMPRuntime.App;
-using KMPRuntime.GUI;
 using KMPRuntime.Data;
-using KMPRuntime.Io;
-using KMPRuntime.IO;
-using KMPRuntime.ExtIO;
-using KMPRuntime.Tasks;
 using KMPRuntime.Report;
 
 using LannoDex;

@@ -7,12 +7,7 @@ using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Controls;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Input;
 using KMPRuntime.Report;
-using KMPRuntime.View;
-using KMPRuntime.Data.ODBC;
 using KMPRuntime.Flow;
 
 public partial class Wydruk_graficzny : System.Windows.Forms.Form

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
-using LannoDex.ThreadCommunication.DAL;
 using KMPRuntime.Attribute;
 using EMat.Skrocone_zest_stanow_Mag2_SQL;
 namespace EMat.Skrocone_zest_stanow_Mag2_SQL

@@ -2,14 +2,7 @@
 
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using KMPRuntime.KMP.DbAgent;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.TForms;
-using KMPRuntime.Lang.TForms.Html;
-using KMPRuntime.Lang.TForms.Win;
-using KMPRuntime.Lang.TExpr;
-using EMat.ROB_ZestawObrIStanowSQLLink64;
-using KMPRuntime.Internal;
 
 namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 {

@@ -1,8 +1,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.DB.Generics;
-using KMPRuntime.DB.SpecificDB;
 using KMPRuntime.Report;
 using LannoDex;
 

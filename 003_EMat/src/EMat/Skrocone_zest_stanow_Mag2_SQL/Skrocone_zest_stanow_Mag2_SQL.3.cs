@@ -12,7 +12,6 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
     #region CLIENT HEADER
     using KMPRuntime;
     using KMPRuntime.Flow;
-    using KMPRuntime.Eval;
     using _ = EMat.Skrocone_zest_stanow_Mag2_SQL.Skrocone_zest_stanow_Mag2_SQL;
     
     using EMat;

@@ -1,16 +1,11 @@
 using System;
 using EMat.AllPrograms;
-using KMPRuntime.Core;
 using KMPRuntime.Flow;
 using System.Windows.Forms;
-using KMPRuntime.Func;
 using KMPRuntime.Database;
 using LannoDex;
-using KMPRuntime.Output;
 using KMPRuntime.Lang;
-using KMPRuntime.Input;
 using System.Data;
-using EMat.StructureInterfaces;
 
 
 #pragma warning disable 219, 162

@@ -9,14 +9,10 @@ using System.Data.SqlClient;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.CotGetImpl;
-using KMPRuntime.SQL;
-using KMPRuntime.Printer;
 using KMPRuntime.UI;
 
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.Commons;
 
 #endregion Imports directives
 

@@ -4,25 +4,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
 using EMat;
-using EMat.Cards.Base;
-using EMat.Cards.Code;
-using EMat.Designer.Models;
-using KMPRuntime.Coding;
-using KMPRuntime.DatabaseAlias;
-using KMPRuntime.DataTypes;
 using KMPRuntime.Flow;
-using KMPRuntime.Inheritance;
 using KMPRuntime.Lang;
-using KMPRuntime.RW.Conversion;
 using KMPRuntime.UI;
 using LannoDex;
-using EMat.Cards___1.Unit_Config;
-using EMat.Cards___1.EkranProstokat;
-using EMat.Cards___1.Wspolny_Magazyn;
-using EMat.Cards___1.WinApi;
-using EMat.Cards___1.Magazyn;
-using EMat.Cards___1.Ekran_tlo;
-using EMat.Cards___1.Cardoteka;
 
 namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 {

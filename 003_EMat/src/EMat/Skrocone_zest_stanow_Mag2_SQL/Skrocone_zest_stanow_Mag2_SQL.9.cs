@@ -1,10 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
 using EMat.AllPrograms;
-using EMat.Kpasystem;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.IO;
 
 namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 	public partial class Skrocone_zest_stanow_Mag2_SQL : Form, ISkrocone_zest_stanow_Mag2_SQL {

@@ -4,10 +4,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Parameters;
 using LannoDex;
 using EMat.AllPrograms;
-using NsExternalPrograms;
 namespace EMat.Slownik_ZlecMPK_NTPK_SL
 {
 	public partial class Edycja: Form

@@ -5,7 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using EMat.Data;
 
 namespace EMat.Slownik_ZlecMPK_NTPK_SL
 {

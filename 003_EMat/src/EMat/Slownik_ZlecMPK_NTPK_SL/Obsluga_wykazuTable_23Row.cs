@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.Data.DataModel;
 using KMPRuntime.Flow;
 using LannoDex;
 using EMat.Const;

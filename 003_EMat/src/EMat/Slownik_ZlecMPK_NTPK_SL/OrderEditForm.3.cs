@@ -6,7 +6,6 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
     using KMPRuntime;
     using KMPRuntime.Attribute;
     using KMPRuntime.Data;
-    using KMPRuntime.DB;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

@@ -7,7 +7,6 @@ namespace EMat.Slownik_ZlecMPK_SELBEVEX_SL
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Tools;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
 	using LannoDex;

@@ -2,9 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using KMPRuntime.Database;
-using KMPRuntime.External;
-using KMPRuntime.Application;
-using KMPRuntime.Utils;
 
 using LannoDex;
 

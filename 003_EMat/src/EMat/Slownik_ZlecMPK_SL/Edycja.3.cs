@@ -4,7 +4,6 @@ namespace EMat.Slownik_ZlecMPK_SL
 	using EMat;
 	using KMPRuntime;
 	using System.Windows.Forms;
-	using EMat.KMPFunctions;
 	using LannoDex;
 
 	public partial class Edycja : Form

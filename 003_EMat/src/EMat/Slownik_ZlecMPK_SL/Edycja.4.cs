@@ -3,15 +3,9 @@ namespace EMat.Slownik_ZlecMPK_SL {
     using System.Windows.Forms;
     using System.Runtime.Remoting.Messaging;
     using KMPRuntime.Flow;
-    using KMPRuntime.Type;
-    using EMat.Type;
     using EMat.Const;
     using LannoDex;
-    using EMat.State;
-    using EMat.Variable;
-    using EMat.Auxiliary;
     using EMat.AllPrograms;
-    using KMPRuntime.Gui;
     public partial class Edycja : System.Windows.Forms.Form {
         private void TaskInitialize()  {
             // Binding stays off while the variables are filled, so the controls are not refreshed

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
 using KMPRuntime.UI;
-using KMPRuntime.DataAccess;
 
 
 namespace EMat.Slownik_ZlecMPK_SL

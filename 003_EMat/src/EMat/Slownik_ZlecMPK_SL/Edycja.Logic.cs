@@ -1,10 +1,8 @@
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Lang.Exceptions;
 using System.Windows.Forms;
 using EMat;
-using EMat.Data;
 using LannoDex;
 
 

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Access;
-using KMPRuntime.Access.Tools;
 using KMPRuntime.Lang;
 using LannoDex;
 

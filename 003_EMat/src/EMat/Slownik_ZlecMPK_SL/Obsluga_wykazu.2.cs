@@ -4,7 +4,6 @@ namespace EMat.Slownik_ZlecMPK_SL
     using System.Data;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Enum;
     using KMPRuntime.Database;
     using LannoDex;
 

@@ -3,13 +3,7 @@ using System.Data.SqlTypes;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.Data.SqlXlate;
-using KMPRuntime.Debug;
-using KMPRuntime.GUI;
-using KMPRuntime.GUI.Tms;
-using KMPRuntime.GUI.Tms.TmsLangPack;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Tms;
 namespace EMat.Slownik_ZlecMPK_SL
 {
 	public partial class Obsluga_wykazu : Form

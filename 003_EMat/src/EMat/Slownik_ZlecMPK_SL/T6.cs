@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DataAccess;
 
 
 namespace EMat.Slownik_ZlecMPK_SL

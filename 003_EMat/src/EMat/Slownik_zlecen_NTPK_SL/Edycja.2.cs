@@ -8,11 +8,9 @@ using System.ComponentModel;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Actions;
 using KMPRuntime.UI;
 
 using LannoDex;
-using EMat.Logic;
 
 public partial class Edycja : System.Windows.Forms.Form
 {

@@ -102,7 +102,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL
         public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
         public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
         public EMat.AllPrograms.ISlownik_ZlecMPK_NEW_SL ProgSlownik_ZlecMPK_NEW_SL;
-        public EMat.AllPrograms.INothing ProgiNic;
+        public EMat.AllPrograms.IiNic ProgiNic;
         public EMat.AllPrograms.IKeyPressProgram ProgiNacisnij_klawisz;
         public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
         public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;

@@ -4,12 +4,9 @@ using System.Data;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.DataTable;
-using KMPRuntime.Messages;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
-using EMat.Base;
 using EMat.Const;
 using LannoDex;
 using EMat.AllPrograms;

@@ -3,23 +3,12 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Fmt;
 using KMPRuntime.Flow;
-using KMPRuntime.Field;
-using KMPRuntime.Datab;
 using KMPRuntime.Database;
-using KMPRuntime.Task;
-using KMPRuntime.Control;
-using KMPRuntime.Window;
-using KMPRuntime.Windows;
 using KMPRuntime.Attribute;
 
-using EMat.RadMat;
 using LannoDex;
-using EMat.All;
 using EMat.AllPrograms;
-using EMat.AllGlobals;
-using EMat.AllConstants;
 
 namespace EMat.Slownik_zlecen_NTPK_SL {
 public partial class ListHandlingForm : Form {

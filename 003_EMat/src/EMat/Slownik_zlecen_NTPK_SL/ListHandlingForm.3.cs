@@ -7,9 +7,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
     using System.ComponentModel;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.BusinessProcess;
     using KMPRuntime.Database;
-    using CustomStyle;
     using KMPRuntime.Flow;
     using LannoDex;
 

@@ -9,11 +9,9 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
     using Microsoft.Win32;
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.ADT;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
-    using KMPRuntime.Excel;
     using EMat;
     using LannoDex;
     using EMat.AllPrograms;

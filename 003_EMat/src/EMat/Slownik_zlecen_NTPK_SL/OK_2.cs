@@ -3,11 +3,9 @@ using KMPRuntime.Lang;
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.SqlUtils;
-using KMPRuntime.Reports;
+using KMPRuntime.Report;
 
 using EMat.Slownik_zlecen_NTPK_SL;
-using LannoDex.Slownik_zlecen_NTPK_SL;
 using LannoDex;
 
 

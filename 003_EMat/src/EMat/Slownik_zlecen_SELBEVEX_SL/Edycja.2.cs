@@ -6,20 +6,12 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Viewers;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Data;
-using EMat.Client;
 using EMat.Const;
-using EMat.Map;
 using LannoDex;
-using EMat.GraphModel;
-using EMat.Support;
 using EMat.AllPrograms;
-using EMat.AllPrograms.UI;
-using EMat.AllPrograms.Support;
-using EMat.STB;
 using EMat;
 
 namespace EMat.Slownik_zlecen_SELBEVEX_SL

@@ -1,9 +1,7 @@
 using KMPRuntime;
-using KMPRuntime.Data.Readers;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 using System;
 using System.Collections;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.DAL;
 using KMPRuntime.Flow;
 
 namespace EMat.Slownik_zlecen_SELBEVEX_SL

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.DAL;
 using KMPRuntime.Flow;
 
 namespace EMat.Slownik_zlecen_SELBEVEX_SL

@@ -8,8 +8,6 @@ using System.Windows.Forms.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Framework;
-using KMPRuntime.EditorControl;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;

@@ -1,5 +1,4 @@
 using KMPRuntime;
-using KMPRuntime.EventArguments;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

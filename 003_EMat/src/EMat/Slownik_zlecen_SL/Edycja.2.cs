@@ -1,19 +1,14 @@
 namespace EMat.Slownik_zlecen_SL {
 	using System;
 	using System.Windows.Forms;
-	using KMPRuntime.Tools;
 	using KMPRuntime.Database;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Const;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
 	using EMat.Const;
-	using DataSources;
 	using LannoDex;
 	using AllPrograms;
-	using BaseTasks;
-	using KMPRuntime.Access;
 	
 	public partial class Edycja : Form {
 		

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.HandlersUI;
 using KMPRuntime.UI;
 using LannoDex;
 

@@ -3,9 +3,6 @@ using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Grid;
-using KMPRuntime.FormObject;
-using KMPRuntime.Interface;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 

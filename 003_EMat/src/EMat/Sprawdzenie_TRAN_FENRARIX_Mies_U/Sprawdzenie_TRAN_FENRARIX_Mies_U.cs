@@ -7,7 +7,6 @@ using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
 using Message = System.Windows.Forms.Message;
 using Control = System.Windows.Forms.Control;

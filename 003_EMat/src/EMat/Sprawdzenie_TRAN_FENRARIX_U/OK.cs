@@ -1,16 +1,9 @@
 using System.Collections;
 using System.Resources;
-using KMPRuntime.FormAttributes;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Declaration;
-using KMPRuntime.Driver;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
-using s = KMPRuntime.Misc.Cast;
-using DataModel = KMPDataModel.DataModel;
 
 namespace EMat.Sprawdzenie_TRAN_FENRARIX_U
 {

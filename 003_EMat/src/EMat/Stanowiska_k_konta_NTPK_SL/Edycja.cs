@@ -1436,7 +1436,7 @@ namespace EMat.Stanowiska_k_konta_NTPK_SL
 	/// <summary>key "Next page"</summary>
 	public virtual void EventCustomKeyNext() 
 	{
-		// PgDn is consumed here by running the INothing program instead of being passed on.
+		// PgDn is consumed here by running the IiNic program instead of being passed on.
 		ProgiNic=ClassRepository.Repository.Provide<IiNic>(this);
 		ProgiNic.Run();
 		ProcessKeys(true);

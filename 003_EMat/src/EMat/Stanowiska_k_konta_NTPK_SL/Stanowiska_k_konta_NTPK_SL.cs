@@ -7,12 +7,8 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using LannoDex;
-using EMat.Interfaces;
-using KMPRuntime.Library;
-using KMPRuntime.Interfaces;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Model;
 
 #pragma warning disable 0162
 #pragma warning disable 0219

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Program;
-using KMPRuntime.Type;
 
 namespace EMat.Stanowiska_k_konta_SL
 {

@@ -1,17 +1,11 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Base;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Types;
-using KMPRuntime.Globalizer;
 using EMat.Const;
 using EMat.AllPrograms;
-using PROGRAMY;
-using Organizational_Units;
-using Extended_devices;
 namespace EMat.Stanowiska_k_konta_SL
 {
   #region Wire form venue.

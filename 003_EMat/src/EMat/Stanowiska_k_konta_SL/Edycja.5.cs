@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Locals;
 using KMPRuntime.UI;
 
 namespace EMat.Stanowiska_k_konta_SL;

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Windows.Forms;
 using LannoDex;
-using KMPRuntime.Library;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Globals;
-using KMPRuntime.Utility;
 
 namespace EMat.Stanowiska_k_konta_SL {
   public partial class Edycja : Form {

@@ -6,10 +6,7 @@ using EMat.AllPrograms;
 using EMat.Main_Program;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
-using M_NUMBER = KMPRuntime.Lang.Number;
-using M_STRING = KMPRuntime.Lang.String;
 
 public partial class Edycja : System.Windows.Forms.Form
 {

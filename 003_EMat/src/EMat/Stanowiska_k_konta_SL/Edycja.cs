@@ -6,9 +6,8 @@ using EMat.AllPrograms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Function;
 using KMPRuntime.Database;
-using KMPRuntime.Reporting;
+using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 
 namespace EMat.Stanowiska_k_konta_SL
@@ -790,7 +789,7 @@ namespace EMat.Stanowiska_k_konta_SL
 		public EMat.AllPrograms.IStanowiska_kosztow_NEW_SL ProgStanowiska_kosztow_NEW_SL;
 		public EMat.AllPrograms.IKonta_MPK2_TPKNTPK ProgKonta_MPK2_TPKNTPK;
 		public EMat.AllPrograms.ISL_Zdarzen_F5 ProgSL_Zdarzen_F5;
-		public EMat.AllPrograms.INothing ProgiNic;
+		public EMat.AllPrograms.IiNic ProgiNic;
 		public EMat.AllPrograms.IKeyPressProgram ProgiNacisnij_klawisz;
 		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 

@@ -6,10 +6,7 @@ namespace EMat.Stanowiska_k_konta_SL
   using System.Collections.Generic;
   using KMPRuntime;
   using KMPRuntime.Lang;
-  using KMPRuntime.Execution;
   using KMPRuntime.Flow;
-  using KMPRuntime.Access;
-  using KMPRuntime.Types;
   using KMPRuntime.UI;
 
     /// <attribute desc="" type="form.class.description" />

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Design;
-using KMPRuntime.Model;
 
 namespace EMat.Stanowiska_k_konta_SL
 {

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Windows.Forms;
 
 
-using KMPLanguage;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;

@@ -7,10 +7,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 
-using EMat.Runtime;
 
 using KMPRuntime.Lang;
-using KMPRuntime.SQLParser;
 using KMPRuntime.Data;
 
 #endregion

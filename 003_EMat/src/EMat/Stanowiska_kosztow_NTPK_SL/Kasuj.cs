@@ -1,10 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Cfg;
-using KMPRuntime.Core;
 using KMPRuntime.Database;
-using KMPRuntime.Date;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EmConst = EMat.Const;

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
+using KMPRuntime.Report;
 using KMPRuntime.Database;
 using LannoDex;
 using EMat.AllPrograms;

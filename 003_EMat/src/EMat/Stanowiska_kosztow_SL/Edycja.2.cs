@@ -1,5 +1,4 @@
 namespace EMat.Stanowiska_kosztow_SL {
-    using KMPRuntime.Doc.Drivers.Sql;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

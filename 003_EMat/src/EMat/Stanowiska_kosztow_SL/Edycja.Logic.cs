@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using KMPRuntime.DbControls;
 using EMat.Const;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

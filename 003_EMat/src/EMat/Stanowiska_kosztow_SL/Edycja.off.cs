@@ -9,8 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Execution;
-using KMPRuntime.App;
 using LannoDex;
 namespace EMat.Stanowiska_kosztow_SL
 {

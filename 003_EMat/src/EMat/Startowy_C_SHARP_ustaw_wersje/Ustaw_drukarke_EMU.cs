@@ -4,7 +4,6 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Form;
 using KMPRuntime.Database;
 using LannoDex;
 

@@ -2,7 +2,6 @@ namespace EMat.Szukanie_inne_POM
 {
 	using KMPRuntime;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Globals;
 	using KMPRuntime.Lang;
 	using System;
 	using System.Collections;

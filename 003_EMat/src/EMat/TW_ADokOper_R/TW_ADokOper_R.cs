@@ -1,14 +1,10 @@
-using EMat.All_Units.v1;
-using EMat.All_Units.v2;
 using EMat.AllPrograms;
-using EMat.FormMain;
 using LannoDex;
 using EMat.TW_ADokOper_R;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Windows;
 using System.Data;
 
 namespace EMat.TW_ADokOper_R

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Meta;
-using EMat.AllEnums;
 namespace EMat.Tran_WYDR
 {
 /// <summary>

@@ -4,12 +4,7 @@ using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.CanvasObjects;
-using KMPRuntime.UIObjects;
-using KMPRuntime.ConstraintsAndCalculations;
 using LannoDex;
-using EMat.UIForms;
-using EMat.Logic;
 
 namespace EMat.Tran_WYDR
 {

@@ -1,14 +1,10 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Window;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Wrappers;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Dialog;
 using KMPRuntime.Auth;
-using KMPRuntime.Win32;
 using LannoDex;
 using EMat.AllPrograms;
 

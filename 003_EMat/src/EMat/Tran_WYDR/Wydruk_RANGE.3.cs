@@ -2,7 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Collections;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Widgets;
-using KMPRuntime.Collections;
 using System.Data.Odbc;
 using KMPRuntime;
 using System.Data;

@@ -4,14 +4,10 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime._Package;
 using EMat;
 using EMat.AllPrograms;
 using LannoDex;
 using ProgressBarStyle = System.Windows.Forms.ProgressBarStyle;
-using DateTablePicker = BasicDBGridDateEdit.DateTablePicker;
-using static KMPRuntime.Flow.FlowControl;
-using static KMPRuntime.Database.DataView;
 using KMPRuntime.Attribute;
 
 namespace EMat.Tran_WYDR

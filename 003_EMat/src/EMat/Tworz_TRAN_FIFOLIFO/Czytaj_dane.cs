@@ -3,10 +3,8 @@ namespace EMat.Tworz_TRAN_FIFOLIFO
 using System.Drawing;
 using System.Runtime;
 using System.Windows.Forms;
-using KMPRuntime.AttributeProcessor;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.Varray;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;

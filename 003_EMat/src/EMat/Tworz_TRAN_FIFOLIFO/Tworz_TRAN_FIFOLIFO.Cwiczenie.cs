@@ -8,7 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Library;
 using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;

@@ -5,18 +5,12 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.AppGlobal;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
-using KMPRuntime.UserControls;
 using KMPRuntime.Flow;
-using KMPRuntime.InstanceProperties;
 using LannoDex;
-using Nullables;
 
 using BaseClass = EMat.AllPrograms.ITworz_TRAN_FIFOLIFO_2;
 
-using ClassApplication = EMat.AllPrograms.IApplication;
 
 namespace EMat.Tworz_TRAN_FIFOLIFO_2
 {

@@ -3,12 +3,9 @@ using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UIModel;
-using KMPRuntime.Utils;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

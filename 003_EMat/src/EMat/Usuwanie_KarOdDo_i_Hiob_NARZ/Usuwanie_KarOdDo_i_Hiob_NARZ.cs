@@ -5,13 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Converter = KMPRuntime.Lang.Converter;
 using EMat.AllPrograms;
-using KMPRuntime.Math;
 
 using Language = KMPRuntime.Lang.Language;
 

@@ -1,16 +1,10 @@
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Kernel;
 using KMPRuntime.Attribute;
-using KMPRuntime.Model;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Desktop;
 using KMPRuntime;
-using KLib.KMP.KIR;
-using KLib.KMP.KRL;
-using KLib.KMP.KRL.GridComposer;
 using LannoDex;
 using EMat.AllPrograms;
 namespace EMat.Usuwanie_dokumentow_NARZ

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataAccess;
-using KMPRuntime.Event;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -7,8 +7,6 @@ namespace EMat.Usuwanie_magazynu_HF
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Math;
-	using KMPRuntime.Sql;
 
 	// PROGRAM STANKOSZMAG TRYB OKNA D
 	public class STANKOSZMAG

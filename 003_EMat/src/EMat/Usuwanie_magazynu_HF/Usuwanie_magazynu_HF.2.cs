@@ -4,14 +4,10 @@ using System.ComponentModel;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Table;
-using KMPRuntime.Reporting;
+using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Version;
-using KMPRuntime.Interop;
 using LannoDex;
 using EMat.Main_Program;
-using InlineUtils;
 using EMat.AllPrograms;
 
 namespace EMat.Usuwanie_magazynu_HF {

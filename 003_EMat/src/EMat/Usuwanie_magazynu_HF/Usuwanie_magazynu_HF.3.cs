@@ -1,14 +1,12 @@
 namespace EMat.Usuwanie_magazynu_HF
 {
     using Model = LannoDex;
-    using GlobalModel = KMPRuntime.Global;
     using KMPRuntime;
     using System.Data;
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using Numerics = KMPRuntime.Lang.Numerics;
     
     /// <summary>
     /// Walks every stock-card row of one plant and warehouse and applies the current mode to each

@@ -1,25 +1,9 @@
 namespace EMat.WstepneDysp_dok_FPN_START
 {
-	using EMat.aa;
-	using EMat.Symbole;
-	using EMat.Uprawnienia;
 	using System;
 	using System.Windows.Forms;
 	using EMat.AllPrograms;
-	using KpmBasicProperties;
-	using KpmBasics;
-	using KpmControls;
-	using KpmFormat;
-	using KpmForms;
-	using KpmGraph;
-	using KpmKOMPO2DLib;
-	using KpmTabelaExampleAddIn;
-	using KpmTime;
-	using Emat.PlikiWinA;
-	using KpmLocalFiles;
-	using KpmCommunication;
 	using KMPRuntime.Flow;
-	using EMat.VBWinFormsRuntimeGlue;
 		
 	public partial class WstepneDysp_dok_FPN_START: System.Windows.Forms.Form, EMat.AllPrograms.IWstepneDysp_dok_FPN_START
 	{

@@ -3,14 +3,10 @@ using EMat.AllPrograms;
 namespace EMat.X_RokPlusMc_Data_Realizacji {
     using System;
     using System.Collections.Generic;
-    using KMPRuntime.Machine;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.DataBase;
     using KMPRuntime.Flow;
-    using KMPRuntime.Util.Setting;
     using Attribute = KMPRuntime.Attribute;
-    using KMPRuntime.Screen;
     
     
     /// <summary>

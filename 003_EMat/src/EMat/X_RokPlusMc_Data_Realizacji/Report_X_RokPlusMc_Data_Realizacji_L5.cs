@@ -1,14 +1,7 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using LannoDex.Fields;
-using LannoDex.DAO;
-using RecordX_RokPlusMc_Data_Realizacji;
-using MappingX_RokPlusMc_Data_Realizacji;
 using KMPRuntime.Attribute;
-using KMPRuntime.DB;
-using KMPRuntime.Client_Server.Node;
-using KMPRuntime.Client_Server;
 using System.CodeDom.Compiler;
 
 namespace EMat.X_RokPlusMc_Data_Realizacji

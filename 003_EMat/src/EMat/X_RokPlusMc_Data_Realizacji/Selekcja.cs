@@ -1,19 +1,8 @@
-using LannoDex.DAO;
-using LannoDex.Fields;
-using LannoDex.Items;
 using EMat.AllPrograms;
-using MappingX_RokPlusMc_Data_Realizacji;
-using RecordX_RokPlusMc_Data_Realizacji;
-using RecordX_RokPlusMc_Data_Realizacji.Sort;
-using KMPProfile;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Prop;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.DB;
-using KMPRuntime.Client_Server.Node;
-using KMPRuntime.Client_Server;
 
 namespace EMat.X_RokPlusMc_Data_Realizacji
 {

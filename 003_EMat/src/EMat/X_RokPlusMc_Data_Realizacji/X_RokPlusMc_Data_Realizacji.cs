@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Error;
 using KMPRuntime.Database;
 using LannoDex;
 using EMat.Main_Program;

@@ -1,12 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Context;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Attribute;
-using KMPRuntime.IEnumerable;
-using KMPRuntime.SYSTEM;
-using KMPRuntime.Graphics;
 using System.Windows.Forms;
 
 

@@ -1,11 +1,9 @@
 namespace EMat.Zaklady_SL
 {
-    using KMPRuntime.Prompt;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Data;
     using KMPRuntime.Report;
-    using Toolkit = KMPRuntime.Flow.Toolkit;
     using System.Windows.Forms;
     using LannoDex;
 

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Draw;
-using KMPRuntime.Input;
-using KMPRuntime.MsgBox;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 

@@ -4,11 +4,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.ProgramLoad;
-using KMPRuntime.Layout;
 
 using Model = LannoDex;
-using EmatParsing = LannoDex.EmatParsing;
 using EMat.AllPrograms;
 
 namespace EMat.Zapis_RD_DSLPolaczony

@@ -1,11 +1,7 @@
 using KMPRuntime;
-using Mod = KMPRuntime.Modelling.Table;
-using KMPRuntime.Modelling;
-using KMPRuntime.Routing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.FileUtils;
 using KMPRuntime.Attribute;
 using System;
 using System.Collections;

@@ -8,8 +8,6 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.SQL;
-	using KMPRuntime.Xml;
 
 	using EMat.AllPrograms;
 

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.Seql;
-using KMPRuntime.Interfaces;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using Repository = KMPRuntime.Flow.ClassRepository;

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using EMat;
-using KMPRuntime.KLanguage;
 using KMPRuntime.Lang;
-using KMPRuntime.LogicApp;
 
 namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 {

@@ -4,7 +4,6 @@ using EMat;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using KMPRuntime.Data;
 
 namespace EMat.Zest_Obr_Syntet_z_DostOdb_W {

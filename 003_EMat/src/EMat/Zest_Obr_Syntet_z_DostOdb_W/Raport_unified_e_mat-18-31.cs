@@ -7,9 +7,6 @@ namespace EMat.Zest_Obr_Syntet_z_DostOdb_W
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Print;
-	using KMPRuntime.Runtime;
-	using KMPRuntime.Expression;
 	using LannoDex;
 	using EMat.AllPrograms;
 	/// <summary>
@@ -328,9 +325,7 @@ namespace EMat.Zest_Obr_Syntet_z_DostOdb_W
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Print;
-	using KMPRuntime.Runtime;
-	using KMPRuntime.Expression;
+	using KMPRuntime.Report;
 	using LannoDex;
 	using EMat.AllPrograms;
 	/// <summary>

@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.ApplicationLogic;
 using EMat.Main_Program;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Lang.Numbers;
@@ -14,8 +13,6 @@ using static KMPRuntime.Lang.Strings;
 using static KMPRuntime.Lang.Dates;
 using static KMPRuntime.Lang.EventDefs;
 using static KMPRuntime.Lang.Runtime;
-using static KMPRuntime.Lang.Resources;
-using static KMPRuntime.Lang.MemLocale;
 namespace EMat.Zest_Obr_Syntet_z_DostOdb_W {
 /// <summary>
 /// Report-setup dialog. It loads fiscal year and month from the single parameter row, lets the user

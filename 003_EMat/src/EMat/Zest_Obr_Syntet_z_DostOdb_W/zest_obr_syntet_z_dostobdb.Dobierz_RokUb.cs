@@ -7,7 +7,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Contexts;
 
 /// <summary>
 /// Hidden "please wait" form. For each summary row it runs the supplier or customer subtask, builds

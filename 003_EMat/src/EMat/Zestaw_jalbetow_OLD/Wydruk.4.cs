@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using EMat.KMPRuntime;
 using LannoDex;
 
 namespace EMat.Zestaw_jalbetow_OLD

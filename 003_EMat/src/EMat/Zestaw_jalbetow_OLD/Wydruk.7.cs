@@ -3,21 +3,12 @@ namespace EMat.Zestaw_jalbetow_OLD
   using Model = LannoDex;
   using KMPRuntime;
   using KMPRuntime.Attribute;
-  using KMPRuntime.CallStack;
-  using KMPRuntime.Choice;
-  using KMPRuntime.Drawing;
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
   using KMPRuntime.UI;
-  using KMPRuntime.UI.Controls;
-  using KMPRuntime.UI.Layout;
   using System.Drawing.Imaging;
   using System.Windows.Forms;
-  using static LannoDex.Usings;
-  using static KMPRuntime.Constants;
   using static KMPRuntime.Lang.Language;
-  using static KMPRuntime.Report.Functions;
-  using static KMPRuntime.UI.Functions;
 
   public partial class Wydruk : Form
   {

@@ -1,9 +1,6 @@
 namespace EMat.Zestaw_obr_i_stan_N
 {
-using EMat.Base;
 using LannoDex;
-using Fenrarix;
-using Fenrarix.Interface;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;

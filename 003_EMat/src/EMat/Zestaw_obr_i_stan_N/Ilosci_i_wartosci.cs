@@ -8,7 +8,6 @@ namespace EMat.Zestaw_obr_i_stan_N
     using KMPRuntime;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
-    using KMPRuntime.File;
     using KMPRuntime.Lang;
     
     /// <summary>

@@ -7,7 +7,6 @@ namespace EMat.Zestaw_obr_i_stan_N
     using KMPRuntime;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
-    using KMPRuntime.Communication;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using System.Windows.Forms;

@@ -3,13 +3,8 @@ using EMat.Main_Program;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Attribute;
-using KMPRuntime.Db;
-using KMPRuntime.Db.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Attribute;
-using KMPRuntime.ResourceCache;
 using KMPRuntime.UI;
 using LannoDex;
 

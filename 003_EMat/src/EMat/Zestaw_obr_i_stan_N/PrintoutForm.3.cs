@@ -6,15 +6,9 @@ using System.Collections;
 using System.Data.SqlClient;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Timer;
-using KMPRuntime.ISam;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Control;
 using LannoDex;
-using LannoDex.Tables;
-using LannoDex.Logic;
-using EMat.Architecture;
 
 namespace EMat.Zestaw_obr_i_stan_N
 {

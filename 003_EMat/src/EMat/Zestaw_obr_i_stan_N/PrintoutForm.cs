@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.IO;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using KMPRuntime.Lang;

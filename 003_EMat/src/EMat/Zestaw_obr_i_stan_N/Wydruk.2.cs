@@ -1,12 +1,7 @@
 using KMPRuntime.Database;
-using KMPRuntime.First;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.PTJ;
 using KMPRuntime.Lang;
-using KMPRuntime.User;
 using KMPRuntime.Report;
-using KMPRuntime.DesignerCore.PTJ;
-using KMPRuntime.DesignerUtil.Menu;
 using System;
 using System.Data.SqlClient;
 using System.Drawing.Printing;

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using LannoDex;
 using KMPRuntime.Report;
-using KMPRuntime.Report.Controls;
-using KMPRuntime.Global;
 using KMPRuntime.Attribute;
 using Lang = KMPRuntime.Lang;
 namespace EMat.Zestaw_obr_i_stan_N

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.AllPrograms.Reports;
 
 namespace EMat.Zestaw_obr_i_stan_N {
 public partial class PrintoutForm : System.Windows.Forms.Form {

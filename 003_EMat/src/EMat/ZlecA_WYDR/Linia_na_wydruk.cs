@@ -4,8 +4,6 @@ using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Network;
-using KMPRuntime.Persistence;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 

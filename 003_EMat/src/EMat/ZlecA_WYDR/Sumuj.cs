@@ -1,20 +1,10 @@
 using System.Data;
 using System.Windows.Forms;
-using EMat.Browse;
-using KMPRuntime.ControlsKMP;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using LannoDex;
-using EMat.Report_utils;
 using KMPRuntime.Lang;
-using KMPRuntime.Aspects;
 using KMPRuntime.Attribute;
-using EMat.Source.RemovePatches;
-using EMat.Barcode;
-using EMat.Logic.ZegarGlowny;
-using KMPRuntime.Parsers;
-using DisplayControlsKMP;
-using EMat.Source;
 
 namespace EMat.ZlecA_WYDR
 {

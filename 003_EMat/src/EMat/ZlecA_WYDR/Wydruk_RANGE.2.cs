@@ -4,7 +4,6 @@ namespace EMat.ZlecA_WYDR
   using System.Windows.Forms;
   using KMPRuntime;
   using KMPRuntime.Lang;
-  using KMPRuntime.Collections;
   using LannoDex;
   public partial class Wydruk_RANGE : System.Windows.Forms.Form
   {

@@ -1,9 +1,6 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
-using KMPRuntime.Database.AccessMDB;
 using KMPRuntime.Lang;
-using EMat.Display;
 using LannoDex;
 
 using System;

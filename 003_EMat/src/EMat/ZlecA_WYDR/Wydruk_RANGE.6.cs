@@ -1,12 +1,8 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using EMat.Data;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
-using KMPRuntime.MsSql;
 using KMPRuntime.Report;
-using KMPRuntime.Windows.Forms;
 using EMat.AllPrograms;
 using LannoDex;
 

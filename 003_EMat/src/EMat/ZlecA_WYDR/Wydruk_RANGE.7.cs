@@ -6,7 +6,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Console;
 using LannoDex;
 using KMPRuntime;
 

@@ -3,11 +3,8 @@ using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Gui.Menu;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
-using KMPRuntime.Program;
-using KMPRuntime.Task;
+using KMPRuntime.Report;
 using Runtime = KMPRuntime.Lang.Runtime;
 
 namespace EMat.ZlecS_WYDR

@@ -8,11 +8,7 @@ namespace EMat.ZlecS_WYDR
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Library;
-  using KMPRuntime.Unit;
-  using KMPRuntime.Console;
-  using KMPRuntime.Graphic;
-  using KMPRuntime.Print;
+  using KMPRuntime.Report;
   using LannoDex;
   
   /// <summary>

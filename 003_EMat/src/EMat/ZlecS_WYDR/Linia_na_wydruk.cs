@@ -3,24 +3,11 @@ using System.Collections;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using KMPRuntime.BaseClasses;
-using KMPRuntime.Attribute.Spooling;
 
-using KMPRuntime.Settings;
 using KMPRuntime.Flow;
 using System.Collections.Generic;
 using KMPRuntime.Report;
-using KMPRuntime.SystemReport;
-using KMPRuntime.Product;
-using KMPRuntime.DB;
-using KMPRuntime.Query;
-using KMPRuntime.Compute;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
-using KMPRuntime.Xml;
-using KMPRuntime.Display;
-using KMPRuntime.Misc;
-using KMPRuntime.Attribute.Table;
 using KMPRuntime.Attribute;
 
 

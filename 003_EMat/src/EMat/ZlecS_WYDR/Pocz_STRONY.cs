@@ -9,7 +9,6 @@ namespace EMat.ZlecS_WYDR
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Model;
 	using KMPRuntime.Report;
 	using EMat.AllPrograms;
 	

@@ -3,8 +3,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
-using KMPRuntime.Program;
 using Runtime = KMPRuntime.Lang.Runtime;
 
 namespace EMat.ZlecS_WYDR

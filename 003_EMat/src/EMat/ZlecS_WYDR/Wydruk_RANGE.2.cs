@@ -5,11 +5,6 @@ using KMPRuntime.Lang;
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.Text;
-using KMPRuntime.Array;
-using KMPRuntime.Array.Generic;
-using KMPRuntime.Unit;
-using KMPRuntime.Unit.DateAndTime;
 
 using LannoDex;
 

@@ -4,9 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Dialog;
 using KMPRuntime.Attribute;
-using KMPRuntime.GUIElement;
 using KMPRuntime.Flow;
 using LannoDex;
 

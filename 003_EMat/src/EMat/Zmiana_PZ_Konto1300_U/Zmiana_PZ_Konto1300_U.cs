@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Data.SQL;
 
 using EMat.AllPrograms;
 using LannoDex;

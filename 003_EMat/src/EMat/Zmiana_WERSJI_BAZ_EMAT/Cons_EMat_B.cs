@@ -4,13 +4,9 @@ using System.Collections;
 using KMPRuntime.Auth;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Kernel;
 using KMPRuntime.Database;
-using KMPRuntime.Security;
 using KMPRuntime.Attribute;
-using KMPRuntime.Reporting;
-using KMPRuntime.Visual.Forms;
-using KMPRuntime.Visual.Controls;
+using KMPRuntime.Report;
 using LannoDex;
 #endregion;
 namespace EMat.Zmiana_WERSJI_BAZ_EMAT {

@@ -5,7 +5,6 @@ using System;
 using System.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.System;
 using LannoDex;
 
 namespace EMat.Zmiana_WERSJI_BAZ_EMAT

@@ -5,7 +5,6 @@ using System;
 using System.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.System;
 using LannoDex;
 
 namespace EMat.Zmiana_WERSJI_BAZ_EMAT
@@ -214,7 +213,7 @@ namespace EMat.Zmiana_WERSJI_BAZ_EMAT
 			tableLib.CreateTable();
 			tableLib.SetWhereFilter("");
 			// Without a custom sort, rows are ordered by the table's first key.
-			tableLib.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableLib.GetKey(1));
+			tableLib.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableLib.GetKey(1, true));
 			DataSourcetableLib = tableLib.GetSource();
 			if(DataSourcetableLib != null) DataSourcetableLib.InitSource();
 			

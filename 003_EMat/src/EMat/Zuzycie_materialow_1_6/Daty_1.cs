@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.SQLControl;
-using KMPRuntime.XML;
 using LannoDex;
 
 namespace EMat.Zuzycie_materialow_1_6 {

@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using static EMat.Main_Program.Main_Program;
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Math;
 using static KMPRuntime.Lang.Strings;
 using static KMPRuntime.Lang.EventDefs;
 using static KMPRuntime.Lang.Common;

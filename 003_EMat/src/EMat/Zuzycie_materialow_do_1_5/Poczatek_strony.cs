@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using KMPRuntime.Report;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using EMat;
 using LannoDex;
-using EMat.BasicPrograms;
 using EMat.AllPrograms;
 
 namespace EMat.Zuzycie_materialow_do_1_5

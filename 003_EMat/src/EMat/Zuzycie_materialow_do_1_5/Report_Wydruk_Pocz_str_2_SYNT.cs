@@ -3,12 +3,10 @@ using KMPRuntime.Lang;
 using EMat;
 
 #pragma warning disable 0105
-using KMPRuntime.DataAccess;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using EMat;
 using LannoDex;
-using EMat.BasicPrograms;
 using EMat.AllPrograms;
 #pragma warning restore 0105
 

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using LannoDex.EmatTableModel;
-using EMat.Domain.UI;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 

@@ -2,14 +2,10 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Core;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Signals;
-using KMPRuntime.Support;
 using KMPRuntime.Attribute;
-using ProgramControl = KMPRuntime.Flow.ProgramControl;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Xml;
 using KMPRuntime.Flow;
 using KMPRuntime;
 using LannoDex;

@@ -4,7 +4,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 
 
 namespace EMat.Zwroty_glowka_AZW

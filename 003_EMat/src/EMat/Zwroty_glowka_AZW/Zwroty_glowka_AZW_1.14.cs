@@ -3,18 +3,8 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.ComponentModel;
 using KMPRuntime;
-using KMPRuntime.Engine;
-using KMPRuntime.IO;
-using KMPRuntime.DataSets;
-using KMPRuntime.Drivers;
 using KMPRuntime.UI;
-using KMPRuntime.DataTable;
-using KMPRuntime.DataProvider.Types;
-using KMPRuntime.DataProvider.PostgreSQL;
-using KMPRuntime.Sql;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
-using KMPRuntime.WinAPI;
 
 namespace EMat.Zwroty_glowka_AZW
 {

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.Examination;
-using KMPRuntime.Examination.Attributes;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Tokens;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 
 namespace EMat.Zwroty_glowka_AZW
 {

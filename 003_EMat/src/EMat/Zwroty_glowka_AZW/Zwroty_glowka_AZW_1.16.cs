@@ -3,12 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Business;
-using KMPRuntime.Container;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
-using KMPRuntime.Tables;
+using KMPRuntime.Report;
 using KMPRuntime.UI;
 using LannoDex;
 namespace EMat.Zwroty_glowka_AZW

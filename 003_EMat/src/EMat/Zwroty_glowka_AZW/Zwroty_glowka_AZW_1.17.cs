@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using EMat.Records;
 namespace EMat.Zwroty_glowka_AZW
 {
 	public partial class Zwroty_glowka_AZW_1: System.Windows.Forms.Form

@@ -6,10 +6,6 @@ using System.ComponentModel.Design;
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Kernel;
-using KMPRuntime.IOLib;
-using KMPRuntime.ExternalLibrary;
-using KMPRuntime.MessageManager;
 
 using LannoDex;
 

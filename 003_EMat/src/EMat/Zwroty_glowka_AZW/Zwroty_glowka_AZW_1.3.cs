@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
 using LannoDex;
 

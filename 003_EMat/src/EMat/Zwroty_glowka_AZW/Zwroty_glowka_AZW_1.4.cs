@@ -1,11 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Gui;
 using KMPRuntime.Lang;
-using KMPRuntime.Utils;
-using LannoDex.BO_Link;
-using EMat.Link.BO_Link;
-using EMat.Emit.Emit;
 namespace EMat.Zwroty_glowka_AZW {
   public partial class Zwroty_glowka_AZW_1 : Form {
 

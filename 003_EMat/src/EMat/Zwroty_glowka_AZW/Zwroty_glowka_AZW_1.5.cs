@@ -2,7 +2,6 @@ namespace EMat.Zwroty_glowka_AZW
 {
     using LannoDex;
     using KMPLogic;
-    using KMPRuntime.Client;
     using System.Data;
     using System.Windows.Forms;
 

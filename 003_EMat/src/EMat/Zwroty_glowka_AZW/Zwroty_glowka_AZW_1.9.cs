@@ -5,9 +5,8 @@ namespace EMat.Zwroty_glowka_AZW
     using KMPRuntime.Auth;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.SQL;
+    using KMPRuntime.Database;
     using KMPRuntime.UI;
-    using KMPRuntime.Host.DLL;
     using LannoDex;
     using EMat.AllPrograms;
     

@@ -4,14 +4,9 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
-using KMPRuntime.Grav;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using Ra = KMPRuntime.Attribute;
-using KMPRuntime.WinForms.SessionActor;
-using EMat.Enums;
-using MiscTypes = LannoDex.Misc;
-using TxtSys = LannoDex.TxtSystem;
 using LannoDex;
 using EMat.AllPrograms;
 

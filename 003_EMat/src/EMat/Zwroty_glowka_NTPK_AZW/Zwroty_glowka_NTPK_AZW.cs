@@ -3,15 +3,8 @@ using System.Collections;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Text;
-using KMPRuntime.Form;
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.Function;
-using EMat.Output;
-using EMat.ModelDB;
-using EMat.ModelDB.Adapter;
 
 namespace EMat.Zwroty_glowka_NTPK_AZW
 {

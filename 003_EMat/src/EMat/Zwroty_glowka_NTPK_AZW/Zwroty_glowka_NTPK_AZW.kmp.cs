@@ -4,11 +4,8 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 	using System.Collections;
 	using System.Windows.Forms;
 	using EMat;
-	using EMat.Controls;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Events;
-	using EMat.Controls.DDiD_Tables;
 	
 	public partial class Zwroty_glowka_NTPK_AZW_1 : Form
 	{

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMP;
-using KMPLogic;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;

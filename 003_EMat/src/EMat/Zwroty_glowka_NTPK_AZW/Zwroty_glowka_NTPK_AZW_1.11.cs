@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Metadata;
-using KMPRuntime.Output;
 using KMPRuntime.Flow;
-using KMPRuntime.Metadata.Disp;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 

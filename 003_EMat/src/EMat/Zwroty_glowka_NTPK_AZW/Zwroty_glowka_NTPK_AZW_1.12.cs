@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Interprocess;
-using KMPRuntime.Math;
 
 namespace EMat.Zwroty_glowka_NTPK_AZW
 {

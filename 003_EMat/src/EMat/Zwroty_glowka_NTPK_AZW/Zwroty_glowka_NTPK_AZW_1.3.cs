@@ -2,8 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using emat_dbfunctions;
-using emat_xfunctions;
 using EMat;
 using LannoDex;
 

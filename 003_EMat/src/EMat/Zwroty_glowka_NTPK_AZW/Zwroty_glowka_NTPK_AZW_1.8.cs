@@ -1,12 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
-using Kadry;
-using Kadry.Tabels.Progi;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Content;
-using KMPRuntime.Controller;
-using KMPRuntime.Model;
 using EMat;
 using LannoDex;
 using System.Security.Permissions;

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EMat.Zmienne;
 using KMPRuntime;
 using LannoDex;
 using KMPRuntime.Lang;

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using KMPRuntime.Core.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Steps;
-using KMPRuntime.Lang.TableAdapters;
-using KMPRuntime.Logic;
 
 namespace EMat.Zwroty_glowka_NTPK_AZW
 {

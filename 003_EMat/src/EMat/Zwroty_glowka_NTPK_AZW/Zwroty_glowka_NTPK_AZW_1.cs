@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using LannoDex;
-using KMPRuntime.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Docs;
-using EMat.Logic;
 namespace EMat.Zwroty_glowka_NTPK_AZW
 {
 	// Start of Zwroty_glowka_NTPK_AZW_1

@@ -2,7 +2,6 @@ namespace EMat.Zwroty_pozycje_AZW
 {
 	using System;
 	using System.Windows.Forms;
-	using EMat.DataModel;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;

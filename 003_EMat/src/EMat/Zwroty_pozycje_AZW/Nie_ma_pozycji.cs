@@ -6,8 +6,7 @@ namespace EMat.Zwroty_pozycje_AZW {
     using System.Collections;
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.Exceptions;
-    using KMPRuntime.Reports;
+    using KMPRuntime.Report;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using System.Runtime.CompilerServices;

@@ -1,8 +1,6 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Configuration;
-using KMPRuntime.Enum;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;

@@ -7,15 +7,12 @@ namespace EMat.Zwroty_pozycje_AZW
 	using System.CodeDom.Compiler;
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
-	using KMP = KMPRuntime.KMP;
 	using KMPRuntime;
 	using LannoDex;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lang.Exceptions;
-	using KMPRuntime.Lang.Resource;
 	public class Szukaj_ceny
 	{
 		public ExecutionControl executionControl;

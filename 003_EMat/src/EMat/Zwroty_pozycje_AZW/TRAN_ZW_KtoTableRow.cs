@@ -4,11 +4,7 @@ namespace EMat.Zwroty_pozycje_AZW
 	 using System.Collections;
 	 using System.Drawing;
 	 using System.Windows.Forms;
-	 using KMPRuntime.Resources;
-	 using KMPRuntime.Log4Net;
 	 using KMPRuntime.Lang;
-	 using KMPRuntime.Forms;
-	 using KMPRuntime.Properties;
 	 using KMPRuntime.Flow;
 	 using KMPRuntime.UI;
 

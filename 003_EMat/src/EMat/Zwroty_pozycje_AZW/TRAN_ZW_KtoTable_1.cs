@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Data.OleDb;
 using KMPRuntime.Database;
-using KMPRuntime.Control;
 using LannoDex;
 
 namespace EMat.Zwroty_pozycje_AZW

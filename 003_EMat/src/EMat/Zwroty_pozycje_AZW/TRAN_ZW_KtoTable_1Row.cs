@@ -1,20 +1,12 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
-using KMPRuntime.Html;
 using KMPRuntime.Lang;
-using KMPRuntime.Proj;
 using KMPRuntime.Report;
-using KMPRuntime.Rpc;
-using KMPRuntime.Script;
-using KMPRuntime.Sql;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EMat.Constants;
 using LannoDex;
 
 namespace EMat.Zwroty_pozycje_AZW

@@ -2,9 +2,6 @@ namespace EMat.Zwroty_pozycje_AZW
 {
   using KMPRuntime.Lang;
   using KMPRuntime.Database;
-  using KMPRuntime.Database.Reader;
-  using KMPRuntime.Database.KmpOdbc;
-  using KMPRuntime.Database.PostgreSQL;
   using KMPRuntime.Flow;
   using KMPRuntime.UI;
   using System;

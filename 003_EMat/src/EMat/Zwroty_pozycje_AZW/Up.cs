@@ -1,6 +1,4 @@
 using System;
-using KMPRuntime.Business;
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;

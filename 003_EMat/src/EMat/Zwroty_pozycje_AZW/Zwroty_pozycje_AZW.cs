@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using LannoDex;

@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Contracts;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections;

@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
-using EMat._L_O_G_I_K_A_;
 
 namespace EMat._S_T_A_R_T_O_W_Y {
 /// <summary>

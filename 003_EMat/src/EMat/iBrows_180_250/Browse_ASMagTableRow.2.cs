@@ -9,7 +9,6 @@ using EMat.iBrows_180_250;
 
 
 
- using EMatSystem.Model;
 using KMPRuntime.UI;
 
 namespace EMat.iBrows_180_250

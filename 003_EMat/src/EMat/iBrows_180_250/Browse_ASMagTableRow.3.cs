@@ -2,13 +2,9 @@
 using KMPRuntime.Flow;
 using System;
 using System.Windows.Forms;
-using KMP;
-using KMPServices;
-using KMPRuntime.DB;
-using KMPRuntime.Logging;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 using LannoDex;
-using MiscUtils;
 
 
 namespace EMat.iBrows_180_250 {

@@ -1,11 +1,5 @@
 using System;
-using KMP.WF.Library;
 using KMPRuntime.Flow;
-using KMPRuntime.Repository;
-using EMat.iDataSets;
-using EMat.iTasks;
-using EMat.Repository;
-using EMat.iDialogs;
 
 namespace EMat.iBrows_180_250
 {

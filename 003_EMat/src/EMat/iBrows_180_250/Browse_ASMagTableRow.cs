@@ -3,8 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 using System.Windows.Forms;
-using EMat.dBroker_180_250;
-using LannoDex_180_250;
 namespace EMat.iBrows_180_250
 {
 	/// <summary>

@@ -2,13 +2,10 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Base;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using MTypes = EMat.iTypes;
-using MTables = EMat.iTables;
-using MFuncs = EMat.iFuncs;
 namespace EMat.iBrows_180_250
 {
 	#region Browse_ASRoAsMTableRow

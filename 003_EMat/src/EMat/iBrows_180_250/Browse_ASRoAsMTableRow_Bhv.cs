@@ -4,12 +4,8 @@ namespace EMat.iBrows_180_250
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using KMPRuntime.Flow.ControlHandlers;
-	using KMPRuntime.Params;
-	using KMPRuntime.Routines;
 	using KMPRuntime.UI;
 	using Common = KMPRuntime;
-	using EMat.TableRows;
 	
 	public partial class Browse_ASRoAsMTableRow : UserControl
 	{

@@ -6,14 +6,11 @@ namespace EMat.iBrows_180_250
     using System.Drawing;
     using System.Windows.Forms;
     using System.Collections;
-    using KMPRuntime.Collections;
     using KMPRuntime.Data;
-    using KMPRuntime.DataSets;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Printing;
+    using KMPRuntime.Report;
     using KMPRuntime.UI;
-    using KMPRuntime.Configuration;
     
     /// <summary>
     /// One row of the grid: 27 NumberEditors (plant, account, year, twelve costs, twelve revenues)

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 namespace EMat.iBrows_180_250

@@ -4,9 +4,7 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.SQL;
 using KMPRuntime.Flow;
-using KMPRuntime.RM;
 using LannoDex;
 
 namespace EMat.iBrows_180_250

@@ -7,8 +7,6 @@ namespace EMat.iBrows_180_250 {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using EMat.DefPrzegl;
-    using EMat.iBrows_130_1480;
     
     public partial class Browse_DefPrzeglTableRow : System.Windows.Forms.UserControl {
         /// <summary>

@@ -1,7 +1,6 @@
 namespace EMat.iBrows_180_250 {
     using System;
     using System.Windows.Forms;
-    using KMPRuntime.Types;
     using KMPRuntime.Lang;
     using KMPRuntime.Data;
     using KMPRuntime.UI;

@@ -1,4 +1,3 @@
-using EMat.Browse;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;

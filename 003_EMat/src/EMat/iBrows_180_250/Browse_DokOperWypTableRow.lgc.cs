@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.CommonServices;
 
 namespace EMat.iBrows_180_250 
 {

@@ -2,9 +2,7 @@ namespace EMat.iBrows_180_250 {
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Windows.Forms;
 using KMPRuntime.Data;
-using EMat.Base;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;

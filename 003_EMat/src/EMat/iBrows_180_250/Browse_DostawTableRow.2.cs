@@ -4,14 +4,8 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Map;
 using KMPRuntime.Lang;
-using KMPRuntime.Self;
-using KMPRuntime.File.Maccess;
-using KMPRuntime.Data.Odbc;
-using KMPRuntime.Db.Maccess;
 using EMat.iBrows_180_250;
-using LannoDex.Tables;
 
 namespace EMat.iBrows_180_250
 {

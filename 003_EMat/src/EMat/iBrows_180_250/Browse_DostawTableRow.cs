@@ -7,7 +7,6 @@ using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using EMat.iEdit;
 
 namespace EMat.iBrows_180_250
 {

@@ -5,16 +5,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using KMPRuntime.UI;
-using KMPRuntime.Model;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.Flow.FormStack.Dialog;
-using KMPRuntime.KKMDriver;
-using KMPRuntime.Utils;
 
-using EMat.EmatTask;
-using EMat.EmatForm;
-using EMat.EmatTask.Default;
 
 namespace EMat.iBrows_180_250
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.DataAccess;
 using KMPRuntime.UI;
-using KMPRuntime.WinFormsAPI;
 
 namespace EMat.iBrows_180_250
 {

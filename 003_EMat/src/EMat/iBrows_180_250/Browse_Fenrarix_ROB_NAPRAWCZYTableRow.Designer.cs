@@ -1,9 +1,7 @@
 namespace EMat.iBrows_180_250 {
     using System;
     using System.Windows.Forms;
-    using KMPRuntime.Exceptions;
     using KMPRuntime.Flow;
-    using KMPRuntime.BusinessObjects;
     
     public partial class Browse_Fenrarix_ROB_NAPRAWCZYTableRow : UserControl {
 #region Event Handlers

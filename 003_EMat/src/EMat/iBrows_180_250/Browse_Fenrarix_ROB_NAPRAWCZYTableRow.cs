@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime;
-using KMPRuntime.Server;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using LannoDex.DVM.s11;
 using System.Windows.Forms;
 using System.ComponentModel;
 

@@ -2,21 +2,9 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPCommon.AppUtils;
-using KMPCommon.UI;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.TaskControl;
-using KMPCommon.Database;
-using KMPCommon.Database.DatasetObject;
 using LannoDex;
-using EMat.Logic.Views;
-using EMat.Logic.Browse;
-using EMat.Logic.Tasks;
-using EMat.Logic.Security;
-using EMat.Logic.DbDefs;
-using EMat.Logic.Defs;
-using EMat.Resources;
 
 namespace EMat.iBrows_180_250
 {

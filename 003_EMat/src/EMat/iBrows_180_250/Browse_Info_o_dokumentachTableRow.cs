@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Commands;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
-using EMat.iDatabase;
 
 namespace EMat.iBrows_180_250 {
   /// <summary>

@@ -8,10 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Areas;
-using KMPRuntime.Events;
 using KMPRuntime.Attribute;
-using KMPRuntime.StartApp;
 using LannoDex;
 
 namespace EMat.iBrows_180_250

@@ -1,5 +1,4 @@
 namespace EMat.iBrows_180_250 {
-  using KMPRuntime.Event;
   using KMPRuntime.UI;
   using KMPRuntime.Lang;
   using global::EMat.Forms_180_250;

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.Exceptions;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Config;
-using KMP.Metadata;
 using model = LannoDex;
-using menu = EMat.Menu;
 
 namespace EMat.iBrows_180_250
 {

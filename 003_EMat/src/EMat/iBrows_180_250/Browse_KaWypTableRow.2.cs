@@ -3,21 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.Configuration;
-using KMPRuntime.Flow.ControlsActions;
-using KMPRuntime.Logging;
-using KMPRuntime.Session;
-using KMPRuntime.Utils;
-using KMPRuntime.IO.Isolated;
-using KMPRuntime.BPC.KMPAction;
-using KMPRuntime.Validation;
-using KMPRuntime.Flow.FormStack;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Security;
-using KMPRuntime.Aspects.ManagedImplementation;
-using KMPRuntime.Aspects.PostSharp;
 using KMPRuntime.UI;
-using EMat.BE;
 using EMat.App;
 namespace EMat.iBrows_180_250 {
 	public partial class Browse_KaWypTableRow : System.Windows.Forms.UserControl {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using EMat.iclass;
 
 namespace EMat.iBrows_180_250
 {

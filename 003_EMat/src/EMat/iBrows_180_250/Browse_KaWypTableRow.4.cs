@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EMat.Browse;
 
 namespace EMat.iBrows_180_250
 {

@@ -2,10 +2,7 @@ using System;
 using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.ConnProvider;
-using KMPRuntime.Utils;
 using KMPRuntime.UI;
-using EM5ModelLogic;
 
 namespace EMat.iBrows_180_250
 {

@@ -3,17 +3,8 @@ using System.Collections;
 using System.Windows.Forms; 
 using System.ComponentModel; 
 
-using CALSALORRuntime;  
-using CALSALORRuntime.Flow.FormStack;
-using CALSALORRuntime.Flow; 
-using CALSALORRuntime.UI; 
-using CALSALORRuntime.Data;
-using CALSALORRuntime.Serialization;
-using CALSALORRuntime.Util;
 
 using EMat.iBrows_180_250;
-using ePol.Tables;
-using Epol.EditBoxes;
 
 namespace EMat.iBrows_180_250{
     public partial class Browse_KaWypTableRow : System.Windows.Forms.UserControl{

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime;
-using KMPRuntime.Enums;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Graphics;
 using EMat.iBrows_180_250;
 
 namespace EMat.iBrows_180_250

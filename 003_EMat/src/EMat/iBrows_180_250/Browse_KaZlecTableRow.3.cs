@@ -7,29 +7,12 @@ using System.ComponentModel;
 using System.Security.Principal;
 using System.Security.Permissions;
 using System.Resources;
-using Infragistics.Win.UltraWinGrid;
-using KMPRuntime.DataConnectivity;
 using KMPRuntime.Data;
-using KMPRuntime.DataConnectivity.Status;
-using EMat.DataModel;
-using KMPRuntime.DataConnectivity.UnitOfWork;
-using Infragistics.Win.UltraWinTabPageControl;
-using Infragistics.Win.Printing;
-using KMPRuntime.Messaging;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Audit;
 using System.Data.SqlClient;
-using EMat.DataModel.Utils;
-using Jalbenix.BankProtocol.Contract;
-using EMat.Exceptions;
-using EMat.Utils;
-using EMat.Utils.CommercialDocument_302_300;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using Jalbenix.BankProtocol.Contract.Dto;
-using KMPRuntime.Logic.BrowseMap;
-using EMat.iTask_270_650;
 
 namespace EMat.iBrows_180_250 {
 	public partial class Browse_KaZlecTableRow : UserControl {

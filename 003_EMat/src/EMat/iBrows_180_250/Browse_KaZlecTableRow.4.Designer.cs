@@ -8,7 +8,6 @@ namespace EMat.iBrows_180_250
     using EMat;
     using KMPRuntime;
     using KMPRuntime.UI;
-    using EMat.Datasets_D020;
     
     public partial class Browse_KaZlecTableRow : UserControl
     {

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
-using EMat.DB;
 
 namespace EMat.iBrows_180_250 {
   public partial class Browse_KaZlecTableRow: UserControl {

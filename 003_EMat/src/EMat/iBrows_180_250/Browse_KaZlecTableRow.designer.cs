@@ -5,7 +5,6 @@ using System.ComponentModel;
 using KMPRuntime.UI;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using LannoDex.iBrows;
 using KMPRuntime.Flow;
 
 namespace EMat.iBrows_180_250

@@ -15,7 +15,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Math;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 

@@ -5,16 +5,11 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Strings;
-using KMPRuntime.Display;
 using KMPRuntime.Report;
-using KMPRuntime.Selecting;
 using KMPRuntime.Attribute;
 using LannoDex;
-using KMPRuntime.Logic.Navigation;
 
 namespace EMat.iBrows_180_250
 {

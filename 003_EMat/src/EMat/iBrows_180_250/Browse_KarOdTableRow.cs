@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using EMat.AH;
-using EMat.Enums;
-using EMat.AH.Base;
 
 namespace EMat.iBrows_180_250
 {

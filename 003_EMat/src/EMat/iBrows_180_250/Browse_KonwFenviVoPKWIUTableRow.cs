@@ -4,8 +4,6 @@ using System.Drawing;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using EMat.Properties;
-using EMat.DataViews;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 

@@ -7,15 +7,10 @@ namespace EMat.iBrows_180_250 {
 
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Debug;
 	using KMPRuntime.Database;
-	using KMPRuntime.Runtime;
-	using KMPRuntime.Reports;
-	using KMPRuntime.Messages;
-	using KMPRuntime.Validators;
+	using KMPRuntime.Report;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using KMPRuntime.Updates;
 	using LannoDex;
 
 	/// <summary>

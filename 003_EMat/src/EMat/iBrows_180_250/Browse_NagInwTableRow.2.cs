@@ -9,8 +9,7 @@ using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Remoting;
-using KMPRuntime.Reporting;
+using KMPRuntime.Report;
 
 
 namespace EMat.iBrows_180_250

@@ -4,8 +4,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-using KMPRuntime.Active;
-using KMPRuntime.Cursors;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;

@@ -3,12 +3,9 @@ using System.Data.Common;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.KmpApplication;
-using KMPRuntime.Operation;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-using LannoDex_DataSet;
 
 namespace EMat.iBrows_180_250
 {

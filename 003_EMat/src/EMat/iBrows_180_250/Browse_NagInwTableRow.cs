@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
 
 namespace EMat.iBrows_180_250

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Runtime;
 using KMPRuntime.Flow;
 
 namespace EMat.iBrows_180_250

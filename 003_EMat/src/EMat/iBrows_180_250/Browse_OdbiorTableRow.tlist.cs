@@ -4,7 +4,6 @@ namespace EMat.iBrows_180_250
     using System.Drawing;
     using System.Windows.Forms;
 
-    using KMPRuntime.UTILS;
     using KMPRuntime.UI;
 
     // <summary>

@@ -7,9 +7,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.DBTable;
-using KMPRuntime.DBControl;
-using KMPRuntime.MenuCommands;
 using LannoDex;
 
 namespace EMat.iBrows_180_250

@@ -4,14 +4,11 @@ using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Program;
 using KMPRuntime.UI;
 
 using LannoDex;
-using LannoDex.EMat_Logic;
 
 namespace EMat.iBrows_180_250
 {

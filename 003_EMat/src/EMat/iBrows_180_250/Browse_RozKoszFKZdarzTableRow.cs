@@ -5,17 +5,10 @@ using System.Drawing;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EMat.Logic;
-using KMPRuntime.DB;
 
-using KMPRuntime.Component;
-using KMPRuntime.Base;
 using KMPRuntime.Lang;
-using KMPRuntime.DB.SQLProvider;
 using KMPRuntime.Flow;
-using KMPRuntime.Log;
 using KMPRuntime.UI;
-using KMPRuntime.XmlIo;
 
 namespace EMat.iBrows_180_250
 {

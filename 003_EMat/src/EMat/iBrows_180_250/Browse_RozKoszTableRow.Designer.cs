@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using EMat.BaseLogic;
 
 namespace EMat.iBrows_180_250
 {

@@ -5,20 +5,6 @@ using System.Windows.Forms;
 using System.Resources;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.BroCore.DbCore;
-using KMPRuntime.BroCore.UiCore;
-using KMPRuntime.BroCore.UiCore.Attributes;
-using KMPRuntime.BroCore.UiCore.BrowTable;
-using KMPRuntime.BroCore.UiCore.ItemCore.SystemViewer;
-using KMPRuntime.BroCore.UiCore.TileCore;
-using KMPRuntime.BroCore.XFactory;
-using KMPRuntime.BroCore.XFactory.Constants;
-using KMPRuntime.BroCore.XFactory.Events;
-using KMPRuntime.BroCore.XFactory.XInterface;
-using KMPRuntime.BroCore.XFactory.RecordSet;
-using KMPRuntime.BroCore.States;
-using EMat.iBrowse;
-using EMat.iTables;
 
 
 namespace EMat.iBrows_180_250 {

@@ -6,10 +6,7 @@ namespace EMat.iBrows_180_250
     using KMPRuntime.UI;
     using KMPRuntime.Data;
     using KMPRuntime.Flow;
-    using KMPRuntime.Routine;
     using LannoDex;
-    using LannoDex.DataAccess;
-    using LannoDex.Business;
 
 
     public partial class Browse_SMagTableRow : UserControl

@@ -5,8 +5,6 @@ namespace EMat.iBrows_180_250
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using KMPRuntime.Devices;
-	using LannoDex.Data;
 	
 	public partial class Browse_SMagTableRow : System.Windows.Forms.UserControl
 	{

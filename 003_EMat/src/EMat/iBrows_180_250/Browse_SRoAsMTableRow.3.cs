@@ -1,7 +1,6 @@
 #if !SBL_2221_0_1_0_for_sbl
 using System;
 using System.Windows.Forms;
-using KMPRuntime.DataAccess;
 using KMPRuntime.UI;
 using System.Drawing;
 

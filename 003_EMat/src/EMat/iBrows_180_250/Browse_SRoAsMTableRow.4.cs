@@ -6,11 +6,7 @@ namespace EMat.iBrows_180_250
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using Microsoft.Win32;
-	using KMPRuntime.Core;
 	using KMPRuntime.UI;
-	using EMat.Constants;
-	using EMat.Core;
-	using EMat.Controls;
 
 	public 	partial class Browse_SRoAsMTableRow: System.Windows.Forms.UserControl
 	{

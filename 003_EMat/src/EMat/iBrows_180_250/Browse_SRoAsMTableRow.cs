@@ -2,26 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Runtime;
-using KMPRuntime.COMWrapper;
-using KMPRuntime.FlowInterface;
 using KMPRuntime.Flow;
-using CSTree = LannoDex.Data.WPZakladSR.SRZbior.SRZbiorTable;
-using CSTable_row = LannoDex.Data.WPZakladSR.SRZbior.SRZbiorTable.SRZbiorTable_row;
-using CSField_selection = LannoDex.Data.WPZakladSR.SRZbior.SRZbiorTable.Field_selection;
-using CSRelation_selection = LannoDex.Data.WPZakladSR.SRZbior.SRZbiorTable.Relation_selection;
-using CSKeyFieldValue = LannoDex.Data.WPZakladSR.SRZbior.SRZbiorTable.KeyFieldValue;
-using CTree = LannoDex.Data.WPRoznica.WPRoznica.WPRoznica_RoznicaTable;
-using CTable_row = LannoDex.Data.WPRoznica.WPRoznica.WPRoznica_RoznicaTable.WPRoznica_RoznicaTable_row;
-using CField_selection = LannoDex.Data.WPRoznica.WPRoznica.WPRoznica_RoznicaTable.Field_selection;
-using CRelation_selection = LannoDex.Data.WPRoznica.WPRoznica.WPRoznica_RoznicaTable.Relation_selection;
-using CKeyFieldValue = LannoDex.Data.WPRoznica.WPRoznica.WPRoznica_RoznicaTable.KeyFieldValue;
-using LannoDex.Data.Common.ModelConstants;
-using EMat.BrowseLib;
-using EMat.BrowseLib.Forms;
-using EMat.BrowseLib.Forms.Controllers;
-using EMat.BrowseLib.Forms.MetaForms;
-using EMat.BrowseLib.Controller;
 
 namespace EMat.iBrows_180_250 
 {

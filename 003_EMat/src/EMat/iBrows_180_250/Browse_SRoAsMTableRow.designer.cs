@@ -1,6 +1,5 @@
 using System;
 
-using KMPRuntime.Kernel;
 using KMPRuntime.UI;
 using LannoDex;
 using EMat.iBrows_180_250;

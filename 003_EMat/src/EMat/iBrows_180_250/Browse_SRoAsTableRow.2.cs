@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Hrml;
 
 namespace EMat.iBrows_180_250
 {

@@ -2,15 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Grid;
-using KMPRuntime.UI.Report;
-using LannoDex.Domain;
 using LannoDex;
-using LannoDex.DAL;
-using LannoDex.Service.Common;
-using EMat_Logic.Local_Properties;
 using KMPRuntime.Flow;
-using EMat_Logic.User_Controls.iBrows_180_250;
 
 namespace EMat.iBrows_180_250
 {

@@ -3,10 +3,7 @@ using System.Collections;
 using System.Windows.Forms;
 
 using KMPRuntime.UI;
-using KMPRuntime.Task;
 using KMPRuntime.Flow;
-using KMPRuntime.Common;
-using KMPRuntime.Application;
 
 using LannoDex;
 

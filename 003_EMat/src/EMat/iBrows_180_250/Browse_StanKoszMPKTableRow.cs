@@ -5,16 +5,8 @@ using System.Collections;
 
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Filtering;
-using KMPRuntime.Data.Information;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Parameters;
-using KMPRuntime.Office;
-using KMPRuntime.Resources;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Reports;
-using KMPRuntime.UI.Reports.Xml;
-using KMPRuntime.Wsp;
 
 using LannoDex;
 using EMat.iBrows_180_250;

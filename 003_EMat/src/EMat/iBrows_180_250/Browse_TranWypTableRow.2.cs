@@ -13,11 +13,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
-using KMPRuntime.Services.Models;
-using KMPRuntime.Services.UI;
-using KMPRuntime.DriversBaseNamespace.WinForms_386;
-using UI.Win.Drivers.Windows;
 
 namespace EMat.iBrows_180_250
 {

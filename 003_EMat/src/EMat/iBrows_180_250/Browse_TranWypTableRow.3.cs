@@ -1,15 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMP.Data;
-using KMP.Mapping.DatabaseDescription;
-using KMPLogicLayerBase.UpdatingDataExceptions;
-using KMPLogicLayerBase.Conditions;
-using KMPLogicLayerBase;
-using KMPUILogicBase;
-using KMPUILogicBase.Forms;
-using KMPUILogicBase.Controllers;
-using KMPUILogicBase.Views;
-using KMPUILogicForms.Controllers.Template;
 using EMat.iBrows_180_250;
 
 namespace EMat.iBrows_180_250

@@ -4,19 +4,8 @@
 namespace EMat.iBrows_180_250
 {
 	using System;
-	using Profile;
-	using Db;
-	using Db.Record;
-	using Xpand;
-	using Xpand.Db;
-	using Xpand.Utility;
-	using KMP;
-	using KMP.Messaging;
 	using KMPRuntime;
-	using KMPRuntime.Application;
-	using KMPRuntime.Environment;
 	using KMPRuntime.UI;
-	using UI.DataConversion;
 	using Lang = KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using System.Windows.Forms;

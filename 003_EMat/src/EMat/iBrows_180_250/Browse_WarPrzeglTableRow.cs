@@ -7,9 +7,7 @@ using KMPRuntime.UI;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMP_Exceptions = KMPRuntime.Exceptions;
 
-using EMat_DataModel;
 
 
 namespace EMat.iBrows_180_250

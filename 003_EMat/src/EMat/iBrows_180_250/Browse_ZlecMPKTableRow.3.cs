@@ -2,19 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Tasks;
-using KMPRuntime.Security;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Communication;
-using EMat.DataModel.Functions;
-using EMat.DataModel.Enums;
-using EMat.DataModel.ActiveComponents;
-using EMat.DataModel.Tables;
-using EMat.Controls;
-using EMat.Functions;
-using EMat.DataModel.Functions.Context;
-using EMat.DataModel.Functions.Command;
 
 namespace EMat.iBrows_180_250
 {

@@ -8,13 +8,9 @@ using System.Data.SqlClient;
 using System.Net.Mail;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Printing;
-using EMat.Base.BData;
-using EMat.Base.BFun;
-using EMat.Base.BLang;
+using KMPRuntime.Report;
 using System.Xml.Serialization;
 
 namespace EMat.iBrows_180_250

@@ -7,16 +7,9 @@ namespace EMat.iBrows_180_250
 	using System.ComponentModel;
 
 	using KMPRuntime;
-	using KMPRuntime.Config;
-	using KMPRuntime.DB;
-	using KMPRuntime.DGC;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Logging;
-	using KMPRuntime.Runtime;
-	using KMPRuntime.Security;
 	using KMPRuntime.UI;
 
-	using EMat.DB;
 
 	/// <summary>
 	/// Represents a row of the Browse_ZlecMPK.EMat.ZlecenieMPK.Table table on the GUI.

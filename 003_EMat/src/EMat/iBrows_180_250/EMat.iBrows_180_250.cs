@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using LannoDex;
 using EMat;
 using System.Data.SqlClient;
-using Opis.Serwis;
-using EMat.Dzienniki;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using EMat.iBrowseHndl_180_250;
 
 namespace EMat.iBrows_180_250 {
     #region Browse_SZaklTableRow class

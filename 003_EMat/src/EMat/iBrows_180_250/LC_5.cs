@@ -1,18 +1,11 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Application;
-using KMPRuntime.Calendar;
-using KMPRuntime.Charts;
-using KMPRuntime.Component;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Program;
 using KMPRuntime.UI;
 using LannoDex;
-using LannoDex.EMat_Logic;
 namespace EMat.iBrows_180_250
 {
 	/// <summary>

@@ -1,8 +1,6 @@
-using KMPRuntime.Format;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.FS;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,7 +11,6 @@ using LannoDex;
 
 namespace EMat.iBrows_1_89_OK
 {
-    using Format.DataFormats;
 
 	/// <summary>
 	/// Code-behind class of the Browse_5_DekVatTableRow control.

@@ -1,6 +1,5 @@
 using KMPRuntime.UI;
 using KMPRuntime;
-using KMPRuntime.DataProvider;
 using System;
 using System.Windows.Forms;
 

@@ -4,12 +4,7 @@ namespace EMat.iBrows_1_89_OK
     using System.Windows.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using EMat.iBrows.UIModel;
-    using EMat.iBrows.Model;
-    using EMat.iBrows.Control;
     using KMPRuntime.UI;
-    using KMPRuntime.Util;
-    using EMat.iBrows_1_89_OK.Control;
     
     public partial class Browse_5_DekVatTableRow: System.Windows.Forms.UserControl  
     {

@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
-using KMPRuntime.SQLConversions;
 using System.Collections;
-using LannoDex.Misc_Blocks;
 using KMPRuntime.Lang;
-using KMPRuntime.Controls;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using LannoDex.Misc_Blocks.EM7_00_ViewMagicSlowKth;
-using KMPRuntime.Flow.FormStack;
 
 
 namespace EMat.iBrows_1_89_OK

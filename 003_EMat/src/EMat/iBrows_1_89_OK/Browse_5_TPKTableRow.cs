@@ -4,9 +4,7 @@ using System.Data.OleDb;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Layout;
 using KMPRuntime.UI;
-using KMPRuntime.Configuration;
 
 namespace EMat.iBrows_1_89_OK
 {

@@ -7,7 +7,6 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Rtf;
 using KMPRuntime.Flow;
 using CNT=LannoDex;
 using LannoDex;

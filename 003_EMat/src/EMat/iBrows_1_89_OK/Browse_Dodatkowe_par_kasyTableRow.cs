@@ -4,9 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using KMPRuntime.Collections;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Model;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.KpaData;
-using KMPRuntime.Remote;
 using KMPRuntime.UI;
 namespace EMat.iBrows_1_89_OK
 {

@@ -4,27 +4,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using CommonTypes;
-using KMP.Controls;
-using KMPResource;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Logic;
-using KMPL1.UI;
-using KMPL1.Controls;
-using KMPIntegratedEnvironment;
-using KMPRuntime.Flow.Dynamic;
-using KMPRuntime.LocalSystem;
-using KMPRuntime.ImportExport;
-using KMPRuntime.DL.Phisic;
-using KMPRuntime.DL.Logic;
-using KMPRuntime.DL.Views;
-using KMPRuntime.DL.Simple;
 
 using EMat;
-using EMat.Properties;
-using EMatTasks;
 
 namespace EMat.iBrows_1_89_OK
 {

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Optima;
 using EMat;
 
 namespace EMat.iBrows_1_89_OK

@@ -3,13 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Configuration;
-using KMPRuntime.DB;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using Exec = KMPRuntime.Lang.Common;
-using db = LannoDex.db;
 using LannoDex;
 
 namespace EMat.iBrows_1_89_OK

@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Settings;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Text;
 using LannoDex;
 
 namespace EMat.iBrows_1_89_OK

@@ -8,8 +8,6 @@ namespace EMat.iBrows_1_89_OK
 	using System.ComponentModel;
 	using System.Windows.Forms;
 
-	using KMPRuntime.Builtins;
-	using KMPRuntime.Db;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;

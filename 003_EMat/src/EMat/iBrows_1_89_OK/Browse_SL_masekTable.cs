@@ -10,19 +10,10 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
-using KMPRuntime.Flow.Action;
 using KMPRuntime.UI;
-using KMPRuntime.Flow.Syntax;
-using KMPRuntime.Flow.HTML;
-using KMPRuntime.Net;
 using KMPRuntime.Report;
-using KMPRuntime.Xml;
-using KMPRuntime.Xml.Schema;
-using KMPRuntime.Xml.Serialization;
 
 using LannoDex;
-using EMat.Logic;
 
 namespace EMat.iBrows_1_89_OK
 {

@@ -4,15 +4,9 @@ using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data.Integrity;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Comassign;
-using KMPRuntime.XMLSerializer;
-using KMPRuntimeAPI.Data;
-using KMPRuntimeAPI.SqlOperations;
-using AppBaseData;
 using LannoDex;
 
 namespace EMat.iBrows_1_89_OK

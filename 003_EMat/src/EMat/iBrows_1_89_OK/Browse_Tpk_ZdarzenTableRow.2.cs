@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using EMat;
 using KMPRuntime;
-using KMPRuntime.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 

@@ -5,9 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using KMPRuntime.Core;
-using KMPRuntime.Randomizer;
-using KMPRuntime.DBA;
 using KMPRuntime.UI;
 using LannoDex;
 

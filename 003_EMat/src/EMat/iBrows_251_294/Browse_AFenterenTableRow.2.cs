@@ -3,9 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Application;
 using KMPRuntime.Data;
-using KMPRuntime.Types;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using EMat.iBrows_251_294;

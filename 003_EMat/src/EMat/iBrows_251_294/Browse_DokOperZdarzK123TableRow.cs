@@ -1,15 +1,9 @@
 namespace EMat.iBrows_251_294 {
-	using EMat.SDT_;
-	using EMat.SDT_.CLib;
-	using EMat.SDT_.CLib.Application;
 	using System;
 	using KMPRuntime.Data;
-	using KMPRuntime.Data.DataAccess.DASQL;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.FormLib.CommonLib;
 	using KMPRuntime.Lang;
 	using System.Windows.Forms;
-	using KMPRuntime.Xml;
 
 	/// <summary>
 	/// This is one row of the scrollable list. It holds thirteen editors, laid out left to right at

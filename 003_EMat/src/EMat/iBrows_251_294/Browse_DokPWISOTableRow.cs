@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPModel;
 
 namespace EMat.iBrows_251_294
 {

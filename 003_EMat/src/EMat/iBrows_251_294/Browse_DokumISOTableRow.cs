@@ -7,11 +7,7 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Mgt;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
-using KMPRuntime.Srv;
-using KMPRuntime.Thread;
 using LannoDex;
 
 /// <summary>

@@ -1,7 +1,6 @@
 #region Using directives
 
 using EMat;
-using KMPRuntime.DB;
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -10,7 +9,6 @@ using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.ToolBarElements;
 using KMPRuntime.UI;
 
 #endregion

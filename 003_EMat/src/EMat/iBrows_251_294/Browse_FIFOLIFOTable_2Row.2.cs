@@ -7,7 +7,6 @@ namespace EMat.iBrows_251_294
    using System.Windows.Forms;
 
    using KMPRuntime.Flow;
-   using KMPRuntime.Runtime;
    using KMPRuntime.Lang;
    using KMPRuntime.UI;
 

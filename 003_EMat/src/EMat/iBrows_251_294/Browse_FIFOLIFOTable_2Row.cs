@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Logic;
-using EMat.iBrows_251_294.Resources;
 
 namespace EMat.iBrows_251_294 {
 	public partial class Browse_FIFOLIFOTable_2Row: System.Windows.Forms.UserControl {

@@ -2,14 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using KMPRuntime.EMat._251_Layout;
-using KMPRuntime.EMat._251_EMCommands;
-using KMPRuntime.EMat._251_Messages;
-using KMPRuntime.EMat._251_SLoader;
-using KMPRuntime.EMat._251_UI;
-using KMPRuntime.EMat._251_Utils;
 using KMPRuntime.UI;
-using EMat.iBRows_251_294.Model;
 using System.Data.SqlClient;
 
 namespace EMat.iBrows_251_294 {

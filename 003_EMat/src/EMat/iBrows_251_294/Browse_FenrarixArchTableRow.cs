@@ -2,16 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.UI;
-using KMPRuntime.CsExpr;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
-using KMPCommon.Basic;
-using KMPCommon.Data;
-using KMPCommon.DBConnectionTypes;
-using KMPCommon.Flow;
-using KMPCommon.GridMask;
-using EMat.Workarea;
-using EMat.MessageBook;
 using LannoDex;
 
 namespace EMat.iBrows_251_294

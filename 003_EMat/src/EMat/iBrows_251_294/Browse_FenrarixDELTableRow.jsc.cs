@@ -5,22 +5,10 @@ using System.Collections.Generic;
 using System.Resources;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.Data.SQL;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.OPCClient;
-using KMPRuntime.OPCClient.DA;
-using KMPRuntime.OPCClient.HDA;
-using KMPRuntime.Reports;
-using KMPRuntime.SOE.HTMLDOM;
-using KMPRuntime.SOE.HTTP;
-using KMPRuntime.SOE.JavaScript;
+using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Serializer;
-using KMPRuntime.UI.Util;
-using KMPRuntime.SOE.Net;
-using DateTime = KMPRuntime.Data.DataTypes.DateTime;
-using TimeSpan = KMPRuntime.Data.DataTypes.TimeSpan;
 using EMat.iBrows_251_294;
 
 namespace EMat.iBrows_251_294

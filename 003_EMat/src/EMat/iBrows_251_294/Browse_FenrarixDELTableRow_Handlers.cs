@@ -5,13 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Security;
-using KMPRuntime.Storage;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
-using KMPRuntime.Validation;
-using KMPRuntime.Workflow;
-using NPDataObjects;
 using EMat.iBrows_251_294;
 
 namespace EMat.iBrows_251_294

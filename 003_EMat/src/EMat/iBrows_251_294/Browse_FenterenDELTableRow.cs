@@ -4,12 +4,7 @@ namespace EMat.iBrows_251_294
 	using System.Collections;
 	
 	using KMPRuntime.Flow;
-	using KMPRuntime.MainWindow;
-	using KMPRuntime.Forms;
-	using KMPRuntime.IBase;
 	using KMPRuntime.UI;
-	using KMPRuntime.VariableDef;
-	using KMPRuntime.TableModel;
 	using System.Windows.Forms;
 
 	/// <summary>

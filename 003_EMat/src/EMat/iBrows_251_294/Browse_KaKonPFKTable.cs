@@ -5,13 +5,10 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Reflect;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Security;
 using KMPRuntime.UI;
-using KMPRuntime.OLAP;
 using LannoDex;
 namespace EMat.iBrows_251_294 {
 public class Browse_KaKonPFKTable : System.Windows.Forms.UserControl {

@@ -3,27 +3,12 @@ namespace EMat.iBrows_251_294 {
     using System.Collections;
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.Browser;
     using KMPRuntime.UI;
     using EMat;
     using KMPRuntime.Lang;
-    using KMPRuntime.Runtime;
     using KMPRuntime.Database;
-    using EMat.iSamples_264_305;
-    using EMat.iDetails_253_296;
-    using EMat.iAccounts_172;
-    using KMPRuntime.Event;
-    using EMat.iSchemes_170;
     using KMPRuntime.Flow;
-    using EMat.iCentrum_234_285;
-    using KMPComponents;
-    using KMPControls;
-    using EMat.iDetailsMain_252_295;
-    using EMat.iMain_1_256_297;
     using System.Data.SqlTypes;
-    using EMat.iContract_171_298;
-    using EMat.iDefinitions_259_300;
-    using KaTablesApp;
     using System.Drawing;
     
     

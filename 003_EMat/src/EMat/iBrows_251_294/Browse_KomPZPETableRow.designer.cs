@@ -7,18 +7,6 @@ using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Misc;
-using KMPRuntime.Device;
-using KMPRuntime.DLLImport;
-using KMPRuntime.Lang.Native;
-using KMPRuntime.Graphics;
-using KMPRuntime.ReportGeneration;
-using KMPRuntime.Reflection;
-using KMPRuntime.Speech;
-using KMPRuntime.Security;
-using KMPRuntime.RegExp;
-using KMPRuntime.PrintAPI;
-using KMPRuntime.Net.Application;
 
 namespace EMat.iBrows_251_294
 {

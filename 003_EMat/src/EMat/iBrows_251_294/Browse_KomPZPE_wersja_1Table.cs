@@ -3,9 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
-using KMPRuntime.Json;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 

@@ -5,7 +5,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using EMat.DomainModel;
 
  namespace EMat.iBrows_251_294
 {

@@ -6,8 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Application;
-using KMPRuntime.Service;
 using KMPRuntime.Attribute;
 using LannoDex;
 namespace EMat.iBrows_251_294

@@ -1,5 +1,4 @@
 using KMPRuntime.UI;
-using KMPRuntime.Environment;
 using System;
 using System.Collections.Generic;
 

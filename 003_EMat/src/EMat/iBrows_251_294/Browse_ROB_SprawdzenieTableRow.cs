@@ -4,11 +4,9 @@ namespace EMat.iBrows_251_294 {
     using System.Collections.Generic;
     using System.Drawing;
     using System.Windows.Forms;
-    using KMPRuntime.DB;
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Core;
 
     /// <summary>
     /// A single row of the stock-check grid. It owns one editor per record column and 21 border

@@ -8,7 +8,6 @@ namespace EMat.iBrows_251_294
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using KMPRuntime.D2K;
 
 	/// <summary>
 	/// One row of the stock-level list, bound to the record at RowNumber in the parent table. Its

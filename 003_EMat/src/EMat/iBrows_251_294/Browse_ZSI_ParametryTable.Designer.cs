@@ -6,7 +6,6 @@ namespace EMat.iBrows_251_294
     using System.Windows.Forms;
 
     using KMPRuntime;
-    using KMPRuntime.Draw;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;

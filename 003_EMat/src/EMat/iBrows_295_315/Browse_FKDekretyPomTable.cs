@@ -5,13 +5,11 @@ namespace EMat.iBrows_295_315 {
   using System.Drawing;
   using System.Windows.Forms;
   using System.ComponentModel;
-  using KMPRuntime.Adapter;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
-  using KMPRuntime.UI.Table;
   using LannoDex;
 
   public class Browse_FKDekretyPomTable : UserControl {

@@ -5,20 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.WinUI;
-using KMPRuntime.DB;
-using KMPRuntime.ConnFactories;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
-using KMPRuntime.Export;
 using KMPRuntime.Report;
-using KMPRuntime.PXF;
-using KMPRuntime.Job;
-using KMPRuntime.Conv;
-using KMPRuntime.LoggingService;
-using KMPRuntime.Properties;
-using KMPRuntime.EventLogging.Properties;
-using KMPRuntime.EventLogging;
 using EMat.iBrows_295_315;
 
 namespace EMat.iBrows_295_315

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Layout;
-using KMPRuntime.Processes.Browse;
 using KMPRuntime.Flow;
 
 namespace EMat.iBrows_295_315

@@ -6,7 +6,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using EMat.iTables;
 using EMat.iBrows;
 
 namespace EMat.iBrows_295_315

@@ -4,12 +4,8 @@ using KMPRuntime;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Drawing;
-using KMPRuntime.Lang.Windows.Forms;
 using System.Data.Common;
-using KMPRuntime.DbService;
 using System.Collections.Generic;
-using EMat.EMat_3DModelConnector;
 namespace EMat.iBrows_295_315 {
    public partial class Browse_ParFormularzeTableRow : System.Windows.Forms.UserControl {
       /// <summary>

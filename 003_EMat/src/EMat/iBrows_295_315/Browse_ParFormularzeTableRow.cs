@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.IO;
-using KMPRuntime.String;
 
 namespace EMat.iBrows_295_315
 {

@@ -1,8 +1,5 @@
 using KMPRuntime;
-using KMPRuntime.Flow.FormStack;
-using KMPRuntime.Threading;
 using KMPRuntime.UI;
-using EMat_GlobalModel;
 using LannoDex;
 using System;
 using System.Collections;

@@ -5,10 +5,7 @@ namespace EMat.iBrows_295_315
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.Flow;
-    using KMPRuntime.Flow.InternalActions;
     using KMPRuntime.UI;
-    using EMat.LannoDex.iBrows_295_315;
-    using EMat.LannoDex.LogicalSchema;
 
     public partial class Browse_ROB_OZT_NowyOgolnyZTyTableRow : System.Windows.Forms.UserControl
     {

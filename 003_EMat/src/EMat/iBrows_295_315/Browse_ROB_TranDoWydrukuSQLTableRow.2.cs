@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMP_LannoDex;
 
 namespace EMat.iBrows_295_315
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Kernel;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using EMat.LannoDex;
 
 // This file contains only events for controls.
 

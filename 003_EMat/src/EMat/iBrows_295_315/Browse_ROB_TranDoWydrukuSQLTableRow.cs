@@ -5,9 +5,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using System;
 using System.Data.SqlClient;
-using KMPRuntime.SQL;
 using KMPRuntime.Report;
-using EMat.iBrowsHelpers;
 using EMat;
 using LannoDex;
 

@@ -1,10 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using EMat.Types;
-using KMPRuntime.Logging;
-using KMPRuntime.Data.Api.Client;
-using KMPRuntime.Data.Api.Client.Entities;
-using KMPRuntime.Data.Api.Client.Driver;
 using KMPRuntime.UI;
 
 namespace EMat.iBrows_295_315 {

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
-using KMP.KMPCharts;
-using EMat.Properties;
 using System.Data.SqlClient;
 
 namespace EMat.iBrows_295_315

@@ -2,12 +2,8 @@ using EMat.iBrows_295_315;
 
 using System;
 using LannoDex;
-using KMPRuntime.DB;
-using KMPRuntime.Const;
-using KMPRuntime.Iso;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Print;
 using System.Windows.Forms;
 
         namespace EMat.iBrows_295_315

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using KMPRuntime.DB;
 using System.Windows.Forms;
 using LannoDex;
 

@@ -2,15 +2,8 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.DB;
-using KMPRuntime.History;
 using KMPRuntime.Flow;
-using KMPRuntime.Expressions;
-using KMPRuntime.Exceptions;
 using KMPRuntime.UI;
-using KMPRuntime.Changes;
-using KMPRuntime.Utils;
-using CTL.Interfaces.UI.WinForms;
 
 namespace EMat.iBrows_295_315
 {

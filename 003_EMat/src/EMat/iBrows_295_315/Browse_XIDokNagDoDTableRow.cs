@@ -1,7 +1,7 @@
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using LannoDex;
-using KMPRuntime.Reports;
+using KMPRuntime.Report;
 
 namespace EMat.iBrows_295_315
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Alfanumeric;
 using LannoDex;
 namespace EMat.iBrows_295_315
 {

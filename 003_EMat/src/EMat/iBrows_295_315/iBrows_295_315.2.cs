@@ -4,7 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Terminal;
 using KMPRuntime.Attribute;
 using LannoDex;
 namespace EMat.iBrows_295_315

@@ -3,16 +3,8 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Lang.Events;
-using KMPRuntime.Lang.Flow;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using EMat.BuiltInDefinition;
-using EMat.BuiltInFunctions;
-using EMat.Programs;
-using KMPRuntime.API;
 using EMat.AllPrograms;
-using EMat.UserAttributes;
 
 
 namespace EMat.iBrows_295_315 {

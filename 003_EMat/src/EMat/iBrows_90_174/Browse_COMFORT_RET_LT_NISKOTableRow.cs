@@ -1,6 +1,3 @@
-using COMFORT_RET_LT_NISKO;
-using KMPRuntime.Action;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

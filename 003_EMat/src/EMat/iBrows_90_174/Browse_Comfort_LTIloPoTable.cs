@@ -9,7 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.System;
 using LannoDex;
 
 namespace EMat.iBrows_90_174

@@ -1,18 +1,5 @@
 namespace EMat.iBrows_90_174 {
-  using EMat.Runtime;
-  using EMat.Dictionary.Language;
-  using EMat.CommAreaParams;
-  using EMat.Dictionary.Extension;
-  using EMat.Dictionary;
-  using EMat.Dictionary.Color;
   using EMat;
-  using EMat.Parameter;
-  using EMat.ValueType;
-  using EMat.Dictionary.Presentation;
-  using EMat.Dictionary.Font;
-  using EMat.Dictionary.Message;
-  using EMat.Dictionary.Global;
-  using EMat.KmpTable;
   using System;
   using System.ComponentModel;
   using System.Collections;
@@ -21,7 +8,6 @@ namespace EMat.iBrows_90_174 {
   using System.Drawing;
   using System.Drawing.Imaging;
   using Microsoft.Win32;
-  using EMat.FormStack;
   using KMPRuntime.UI;
   using KMPRuntime.Flow;
 

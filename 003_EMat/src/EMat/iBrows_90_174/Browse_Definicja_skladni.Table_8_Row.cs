@@ -2,18 +2,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Business;
-using KMPRuntime.Business.SQL;
-using KMPRuntime.Charting;
 using KMPRuntime.Data;
-using KMPRuntime.Localization;
-using KMPRuntime.Scheduling;
-using KMPRuntime.UserManagement;
-using KMPRuntime.Utility;
-using KMPRuntime.Utility.Email;
-using KMPRuntime.Utility.Serialization;
-using KMPRuntime.Utility.Telephony;
-using EMat.iBrows_90_174.Dataset;
 
 namespace EMat.iBrows_90_174
 {

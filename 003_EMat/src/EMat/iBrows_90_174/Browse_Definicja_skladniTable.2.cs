@@ -2,12 +2,8 @@ namespace EMat.iBrows_90_174
 {
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Run;
 using System.Windows.Forms;
-using KMPRuntime.Extensions;
-using EMat.CEUtil;
 using LannoDex;
-using EMat.Controls;
 
 public partial class Browse_Definicja_skladniTable : UserControl
 {

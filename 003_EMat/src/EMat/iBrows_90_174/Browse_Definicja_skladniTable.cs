@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.GUI;
 using LannoDex;
 
 namespace EMat.iBrows_90_174

@@ -2,18 +2,8 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Chart;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.SQL;
-using KMPRuntime.DA;
-using KMPRuntime.DA.KUI;
-using KMPRuntime.Web;
-using KMPRuntime.Web.Browser;
-using KMPRuntime.Web.Mail;
-using KMPRuntime.Tools;
-using KMPRuntime.KMPService;
-using EMat.EMat;
 
 namespace EMat.iBrows_90_174
 {

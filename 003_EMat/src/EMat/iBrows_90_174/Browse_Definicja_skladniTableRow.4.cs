@@ -6,10 +6,6 @@ namespace EMat.iBrows_90_174 {
 	using KMPRuntime;
 	using KMPRuntime.Data;
 	using KMPRuntime.UI;
-	using KMPRuntime.RunTime;
-	using KMPRuntime.Intelligence;
-	using KMPRuntime.Connectivity;
-	using Mechatronika;
 
     public  partial class Browse_Definicja_skladniTableRow : System.Windows.Forms.UserControl {
 		/// <summary>

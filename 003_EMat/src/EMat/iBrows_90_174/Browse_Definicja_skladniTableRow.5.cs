@@ -6,13 +6,8 @@ namespace EMat.iBrows_90_174
 
 	using System.Windows.Forms;
 
-	using KMPRuntime.ISystem;
 	using KMPRuntime.UI;
-	using KMPRuntime.Utility.Querying;
-	using KMPRuntime.Mathematics;
-	using KMPRuntime.DataBase;
 
-	using EMat.iModel.Browses;
 
 
 

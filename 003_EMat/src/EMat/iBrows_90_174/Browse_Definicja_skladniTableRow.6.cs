@@ -13,7 +13,6 @@ namespace EMat.iBrows_90_174
     #endregion
     #region
 
-    using EMat.linq;
 
     #endregion
     #region

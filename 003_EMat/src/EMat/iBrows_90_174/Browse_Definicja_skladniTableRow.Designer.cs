@@ -1,7 +1,5 @@
 namespace EMat.iBrows_90_174
  {
-    using EMat.MkeController;
-     using EMat.Runtime;
     
     partial class Browse_Definicja_skladniTableRow
     {

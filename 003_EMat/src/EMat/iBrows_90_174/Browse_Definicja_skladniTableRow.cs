@@ -4,8 +4,6 @@ namespace EMat.iBrows_90_174 {
     using System.Windows.Forms;
     using KMPRuntime.UI;
     using EMat;
-    using LannoDex.Logic;
-    using LannoDex.Presentation;
     /// <summary>
     /// Wiersz tabeli.
     /// </summary>

@@ -7,7 +7,6 @@ namespace EMat.iBrows_90_174 {
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Engine.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
     public class Browse_Dzienna_KP_korektyTable : System.Windows.Forms.UserControl {

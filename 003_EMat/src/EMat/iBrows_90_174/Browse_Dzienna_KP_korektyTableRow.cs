@@ -2,7 +2,6 @@ namespace EMat.iBrows_90_174
 {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Persistency;
     using KMPRuntime.UI;
     using System;
     using System.Collections;

@@ -4,7 +4,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.UI;
 using EMat.iBrows_90_174;
 

@@ -1,17 +1,8 @@
-using EMat.Logic;
-using KMP.Application;
-using KMPRuntime.Alerts;
-using KMPRuntime.Application;
-using KMPRuntime.Compatibility;
-using KMPRuntime.JRDataTypes;
-using KMPRuntime.Procedures.Types;
 using KMPRuntime.UI;
 using Br=LannoDex;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static KMP.Application.StaticSQLOperations;
-using static KMPRuntime.Procedures.InternalFunctions;
 namespace EMat.iBrows_90_174
 {
 	public partial class Browse_Format_dowoduTableRow : UserControl

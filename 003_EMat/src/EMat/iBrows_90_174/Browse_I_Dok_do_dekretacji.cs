@@ -9,18 +9,10 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.UserInterface;
 using KMPRuntime.UI;
-using EMat.Database;
 using LannoDex;
-using EMat.Tools;
-using Button = KMPRuntime.UI.Button;
 using Keyboard = KMPRuntime.Lang.Keyboard;
-using Enum = KMPRuntime.Lang.Enum;
-using File = KMPRuntime.Lang.File;
 using Attribute = KMPRuntime.Lang.Attribute;
-using Type = KMPRuntime.Lang.Type;
-using Action = KMPRuntime.UI.Action;
 using EMat.iBrows_90_174;
 
 namespace EMat.iBrows_90_174

@@ -4,10 +4,6 @@ namespace EMat.iBrows_90_174 {
     using System.Windows.Forms;
     using System.Resources;
     using KMPRuntime.UI;
-    using KMPRuntime.RuntimeDictionary;
-    using KMPRuntime.StructuredTypes;
-    using KMPRuntime.PreCompiled;
-    using KMPRuntime.Common;
     
 public partial class Browse_I_Dok_do_dekretacjiTableRow : System.Windows.Forms.UserControl {
         

@@ -9,7 +9,6 @@ namespace EMat.iBrows_90_174 {
 	using KMPRuntime.UI;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Library;
 	using EMat;
 	using EMat.Main_Program;
 	using LannoDex;

@@ -3,7 +3,6 @@ namespace EMat.iBrows_90_174
     using System;
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Client;
     using System.Data.SqlTypes;
     using LannoDex;
 

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using EMat.iBrows_90_174;

@@ -5,15 +5,12 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using System.Collections;
 
-using EMat.Database.Tables;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
 namespace EMat.iBrows_90_174
 {
-    using EMat.TaskFlows_90_169;
-    using EMat.TableRows_90_151.iTableRows_90_174;
     public partial class Browse_K_O_P_TableRow : UserControl
     {
 

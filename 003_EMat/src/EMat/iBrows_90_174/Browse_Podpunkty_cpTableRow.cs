@@ -6,7 +6,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Tools;
 using LannoDex;
 using EMat.iBrows_90_174;
 

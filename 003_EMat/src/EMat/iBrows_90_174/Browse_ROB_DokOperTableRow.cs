@@ -5,7 +5,6 @@ using System.ComponentModel;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Log;
 using System.Collections;
 using System.Windows.Forms;
 using System.Drawing;

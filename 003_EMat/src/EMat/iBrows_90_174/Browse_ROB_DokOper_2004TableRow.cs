@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Collections;
-using KMPRuntime.Util;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;

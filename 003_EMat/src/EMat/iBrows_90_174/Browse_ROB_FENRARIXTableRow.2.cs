@@ -3,11 +3,8 @@ namespace EMat.iBrows_90_174 {
     using System.Collections.Generic;
     using System.Windows.Forms;
     using KMPRuntime.UI;
-    using KMPRuntime.Utils;
-    using KMPRuntime.BrowsManager;
     using KMPRuntime.Flow;
     using LannoDex;
-    using EMat.Tasks;
 
     /// <summary>
     /// Komponent dla: ROB_FENRARIX

@@ -8,9 +8,6 @@ using System.Data.Common;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Html;
-using KMPRuntime.Resources;
-using KMPRuntime.Configuration;
 
 namespace EMat.iBrows_90_174
 {

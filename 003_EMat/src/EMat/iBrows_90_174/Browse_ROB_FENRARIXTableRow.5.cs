@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EMat.ROB_FENRARIX.StoredProcedures;
 using KMPRuntime;
 
 namespace EMat.iBrows_90_174

@@ -3,23 +3,14 @@
 using System.Windows.Forms; 
 using System;
 using System.ComponentModel;
-using KMPRuntime.Common;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.ControlBlocks;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Database;
-using KMPRuntime.DataBinding;
 using KMPRuntime.UI;
-using MMatrix=EMat_DLLBase.MMatrix;
-using EMat_DLLBase.Attributes; 
 using System.Collections.Generic;
 using System.Xml.XPath;
-using EMat.DataAccess;
 using LannoDex;
-using EMat.ControlBlocks;
 using KMPRuntime;
 
-using EMat.iTasks_90_174;
 
 namespace EMat.iBrows_90_174
 {

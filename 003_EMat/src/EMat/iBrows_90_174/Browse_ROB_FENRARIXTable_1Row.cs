@@ -10,8 +10,6 @@ namespace EMat.iBrows_90_174
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
     using EMat.iBrows_90_174;
-    using KMPRuntime.SQL;
-    using KMPRuntime.Reports.Datamodel;
     using System.Collections.Generic;
 
     /// <summary>

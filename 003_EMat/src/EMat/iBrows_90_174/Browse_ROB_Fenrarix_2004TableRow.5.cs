@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
-using EMat.BrowseViews;
-using EMat_Logic;
 using LannoDex;
 using System;
 

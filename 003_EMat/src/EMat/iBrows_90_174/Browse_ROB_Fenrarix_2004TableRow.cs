@@ -3,7 +3,6 @@ namespace EMat.iBrows_90_174 {
   using KMPRuntime.UI;
   using KMPRuntime.Flow;
   using System.Windows.Forms;
-  using EMat.ModelLib;
   using KMPRuntime.Data;
   using System.Collections;
 

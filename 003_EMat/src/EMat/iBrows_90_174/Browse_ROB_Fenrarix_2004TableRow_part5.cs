@@ -1,7 +1,6 @@
 using System.Drawing;
 using System;
 using System.Windows.Forms;
-using EMat.Browse;
 namespace EMat.iBrows_90_174
 {
 	public partial class Browse_ROB_Fenrarix_2004TableRow

@@ -4,7 +4,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using EMat.Kon_Fenteren_2004;
 
 namespace EMat.iBrows_90_174
 {

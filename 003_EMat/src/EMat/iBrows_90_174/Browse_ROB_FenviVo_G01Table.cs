@@ -1,10 +1,7 @@
 using LannoDex;
 using KMPRuntime.Database;
-using KMPRuntime.Email;
-using KMPRuntime.Export;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Name;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using System;
@@ -12,7 +9,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Select;
 using System.Data;
 
 namespace EMat.iBrows_90_174

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Functions;
-using KMPRuntime.Globalization;
 using KMPRuntime.UI;
 using LannoDex;
 

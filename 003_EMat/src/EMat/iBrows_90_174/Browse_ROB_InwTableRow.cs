@@ -3,16 +3,8 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.KMPDatabase;
 using KMPRuntime.Flow;
-using KMPRuntime.Server;
-using KMPRuntime.Util;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
-using KMPRuntime.Communication;
-using KMPRuntime.Browse;
-using KMPRuntime.Collection;
-using KMPRuntime.Forms;
 using EMat.iBrows_90_174;
 
 namespace EMat.iBrows_90_174

@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.BL;
-using KMPRuntime.Config;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Text;
 using KMPRuntime.UI;
 using LannoDex;
-using LannoDex.iBrows_90_174;
 namespace EMat.iBrows_90_174
 {
 	//strona w oknie CreateRow tabeli ROB_KaZlec

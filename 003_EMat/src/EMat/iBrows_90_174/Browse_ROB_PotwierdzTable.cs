@@ -6,7 +6,6 @@ using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Global;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using LannoDex;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Services;
 using KMPRuntime.UI;
 
 namespace EMat.iBrows_90_174

@@ -4,17 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Bridges;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printer;
-using KMPRuntime.Legacy;
-using KMPRuntime.Math;
 using KMPRuntime.Attribute;
-using CRCCheck;
 using LannoDex;
-using EMat.Logic;
 
 
 namespace EMat.iBrows_90_174

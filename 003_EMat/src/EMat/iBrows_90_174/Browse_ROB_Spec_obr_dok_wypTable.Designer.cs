@@ -4,12 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using LannoDex;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using Type = KMPRuntime.Lang.Type;
 
 namespace EMat.iBrows_90_174
 {

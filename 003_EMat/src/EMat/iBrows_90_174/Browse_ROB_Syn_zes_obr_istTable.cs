@@ -9,7 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using LannoDex;
-using KMPRuntime.Common;
 
 namespace EMat.iBrows_90_174
 {

@@ -4,8 +4,6 @@ namespace EMat.iBrows_90_174 {
 	using System.Collections;
 	using System.Windows.Forms;
 	using System.ComponentModel;
-	using Next.Support.TreeExplorer;
-	using Next.Support;
 	using KMPRuntime.UI;
 	using LannoDex;
 	using KMPRuntime.Flow;

@@ -1,5 +1,4 @@
 using KMPRuntime;
-using KMPRuntime.UI.Extended;
 using Microsoft.Win32;
 using System.Drawing;
 namespace EMat.iBrows_90_174

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.UI.Extended;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

@@ -6,10 +6,8 @@ namespace EMat.iBrows_90_174
     using System.Drawing;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Syntax;
     using KMPRuntime.UI;
     using KMPRuntime.Data;
-    using KMPRuntime.Collections;
     using KMPRuntime.Flow;
 
     /// <summary>

@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Misc;
-using KMPRuntime.Mdl;
-using KMPRuntime.Prn;
 
 namespace EMat.iBrows_90_174
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Framework;
 using KMPRuntime.UI;
-using KMPRuntime.Entities;
-using KMPRuntime.Richtext;
 
 namespace EMat.iBrows_90_174
 {

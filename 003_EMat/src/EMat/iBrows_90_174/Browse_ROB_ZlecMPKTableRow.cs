@@ -5,9 +5,7 @@ namespace EMat.iBrows_90_174
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using KMPRuntime.Data;
-	using KMPRuntime.Dialog;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Integration;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	using LannoDex; // "use namespace"

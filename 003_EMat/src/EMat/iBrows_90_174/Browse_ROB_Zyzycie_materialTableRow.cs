@@ -4,20 +4,8 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
-using KMPRuntime.Collections;
-using KMPRuntime.Text;
-using KMPRuntime.Xml;
-using KMPRuntime.Ini;
-using KMPRuntime.Maths;
-using KMPRuntime.Settings;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Browse;
-using KMPRuntime.UI.Calendar;
-using ED.Gen_EMat_802;
-using EMat.LannoDex;
-using EMat.Task;
 
 namespace EMat.iBrows_90_174
 {

@@ -3,13 +3,7 @@ using System.Drawing.Text;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
-using KMPRuntime.Task;
-using KMPRuntime.Builtin;
-using KMPRuntime.Builtin.Flow;
 using KMPRuntime.Flow;
-using KMPRuntime.Scripting;
-using KMPRuntime.Models;
 using LannoDex;
 
 

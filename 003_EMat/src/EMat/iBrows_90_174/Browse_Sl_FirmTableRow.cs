@@ -6,13 +6,9 @@ namespace EMat.iBrows_90_174
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.DB;
 	using KMPRuntime.Flow;
 	using EMat;
 	using LannoDex;
-	using LannoDex.Common;
-	using LannoDex.TinoModule;
-	using LannoDex.TinoModule.Slowniki;
 
 	public class Browse_Sl_FirmTableRow : System.Windows.Forms.UserControl
 	{

@@ -1,5 +1,4 @@
 namespace EMat.iBrows_90_174 {
-    using EMat.LannoDex;
     using KMPRuntime;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;

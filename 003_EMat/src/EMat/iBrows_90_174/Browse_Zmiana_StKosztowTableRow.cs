@@ -6,13 +6,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Requests;
-using KMPRuntime.RequestEntity;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.UI;
-using KMPRuntime.Config.RuntimeConfigLibrary;
-using KMPRuntime.Config.RuntimeConfig;
 
 namespace EMat.iBrows_90_174
 {

@@ -10,7 +10,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Window;
 using KMPRuntime.UI;
 
 using LannoDex;

@@ -9,7 +9,6 @@ namespace EMat.iDir_TW_SC_POM
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Threading;
 
 	/// <summary>
 	/// Walks every working-table row whose TYP12 equals the parent's P_Typ, and applies Insert,

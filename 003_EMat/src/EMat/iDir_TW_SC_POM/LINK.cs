@@ -10,7 +10,6 @@ namespace EMat.iDir_TW_SC_POM
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Threading;
 
 	/// <summary>
 	/// Parses one listing line, held in the parent's v_Linia, into a single working-table row. It

@@ -8,7 +8,6 @@ namespace EMat.iDir_TW_SC_POM
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Threading;
 
 	/// <summary>
 	/// Adds a single ".." folder entry for the parent's type, which serves as the parent-folder row

@@ -9,7 +9,6 @@ namespace EMat.iDir_TW_SC_POM
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Threading;
 
 	/// <summary>
 	/// Runs the numbering step once over the working table. Rows are read in descending order of

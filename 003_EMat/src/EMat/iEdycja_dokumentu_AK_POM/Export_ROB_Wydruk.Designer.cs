@@ -3,10 +3,7 @@ namespace EMat.iEdycja_dokumentu_AK_POM {
   using EMat.Main_Program;
   using LannoDex;
   using KMPRuntime.Attribute;
-  using KMPRuntime.DBFile;
   using KMPRuntime.Database;
-  using KMPRuntime.Debug;
-  using KMPRuntime.Exceptions;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.Report;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 namespace EMat.iExport_180_250
 {
-    using KMPRuntime.Aggregation;
-    using KMPRuntime.Command;
     using KMPRuntime.UI;
 
     public partial class Export_DefPk : System.Windows.Forms.Form

@@ -1,16 +1,12 @@
 namespace EMat.iExport_180_250
 {
-    using KMPRuntime.Commons;
-    using KMPRuntime.Command;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Debug;
     using KMPRuntime.Attribute;
     using KMPRuntime.UI;
     using EMat.AllPrograms;
-    using EMat.Database;
     using EMat.Main_Program;
     using LannoDex;
 

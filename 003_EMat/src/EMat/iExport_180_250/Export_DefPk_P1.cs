@@ -2,11 +2,9 @@ using System;
 
 namespace EMat.iExport_180_250
 {
-    using KMPRuntime.Commons;
     using KMPRuntime.Data;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
-    using KMPRuntime.Debug;
     using EMat.Main_Program;
 
     public partial class Export_DefPk : System.Windows.Forms.Form

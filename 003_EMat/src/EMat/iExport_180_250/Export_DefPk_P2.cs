@@ -1,15 +1,11 @@
 namespace EMat.iExport_180_250
 {
-    using KMPRuntime.Commons;
-    using KMPRuntime.Command;
     using KMPRuntime.Data;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Debug;
     using KMPRuntime.Attribute;
     using EMat.AllPrograms;
-    using EMat.Database;
     using EMat.Main_Program;
     using LannoDex;
 

@@ -1,10 +1,7 @@
 namespace EMat.iExport_180_250
 {
-    using KMPRuntime.Commons;
     using KMPRuntime.Data;
     using KMPRuntime.Report;
-    using KMPRuntime.Debug;
-    using EMat.Database;
     using EMat.Main_Program;
 
     public partial class Export_DefPk : System.Windows.Forms.Form

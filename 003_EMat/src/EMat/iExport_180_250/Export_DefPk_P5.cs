@@ -2,18 +2,13 @@ using System.Data;
 
 namespace EMat.iExport_180_250
 {
-    using KMPRuntime.Commons;
-    using KMPRuntime.Command;
     using KMPRuntime.Data;
     using KMPRuntime.Database;
-    using KMPRuntime.Events;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Debug;
     using KMPRuntime.UI;
     using EMat.AllPrograms;
-    using EMat.Database;
     using EMat.Main_Program;
     using LannoDex;
 

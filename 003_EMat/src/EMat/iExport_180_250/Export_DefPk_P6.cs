@@ -4,15 +4,12 @@ using System.Windows.Forms;
 
 namespace EMat.iExport_180_250
 {
-    using KMPRuntime.Commons;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Debug;
     using KMPRuntime.UI;
     using EMat.AllPrograms;
-    using EMat.Database;
     using EMat.Main_Program;
     using LannoDex;
 

@@ -5,7 +5,6 @@ namespace EMat.iExport_180_250
 {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Debug;
     using EMat.Main_Program;
 
     public partial class Export_DefPk : System.Windows.Forms.Form

@@ -9,19 +9,15 @@ namespace EMat.iExport_180_250 {
 	using System.Windows.Forms;
 	
 	using KMPRuntime;
-	using KMPRuntime.Db;
+	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
-	using KMPRuntime.Visual;
 	
 	using EMat.AllPrograms;
-	using EMat.basic_200;
-	using EMat.iData_150_57;
 	using EMat.Main_Program;
 	using LannoDex;
-	using EMat.oMc_120;
 	
 #endregion
 

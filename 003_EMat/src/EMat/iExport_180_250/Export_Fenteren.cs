@@ -10,7 +10,6 @@ namespace EMat.iExport_180_250
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Model;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
     using LannoDex;

@@ -8,17 +8,10 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Configuration;
-using KMPRuntime.Db;
-using KMPRuntime.Db.SqlModel;
-using KMPRuntime.Delegates;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Mt;
-using KMPRuntime.System;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Range;
 using KMPRuntime.Report;
 
 using ReportFunctions = KMPRuntime.Lang.Runtime;

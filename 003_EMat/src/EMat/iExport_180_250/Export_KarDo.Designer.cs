@@ -8,11 +8,8 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Advanced;
 using KMPRuntime.Database;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
-using KMPRuntime.Math.Geo;
 using KMPRuntime.Attribute;
 
 namespace EMat.iExport_180_250 {

@@ -1,7 +1,5 @@
 #pragma warning disable 108
 #pragma warning disable 114
-using UserLang = KMPRuntime.Report.TextOutput.Language;
-using UserLangN = KMPRuntime.Report.TextOutput.Language_NED;
 namespace EMat.iExport_180_250
 {
     /// <summary>

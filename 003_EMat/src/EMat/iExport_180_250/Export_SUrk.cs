@@ -12,7 +12,6 @@ namespace EMat.iExport_180_250
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Types;
     using KMPRuntime.UI;
 
     /// <summary>

@@ -8,8 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logical;
-using KMPRuntime.Numerical;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using EMat.Main_Program;

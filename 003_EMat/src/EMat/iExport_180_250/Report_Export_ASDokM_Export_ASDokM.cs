@@ -1,11 +1,7 @@
 using System;
 using KMP = KMPRuntime;
 using KMPR = KMPRuntime.Report;
-using KMPD = KMPRuntime.DataAccess;
 using KMPL = KMPRuntime.Lang;
-using KMPS = KMPRuntime.String;
-using KMPT = KMPRuntime.TextUtils;
-using KMPW = KMPRuntime.Windows;
 using LannoDex;
 
 

@@ -1,10 +1,6 @@
-using KTypes = EMat.iExport_180_250.Export_AStanKosz_Types;
-using KTable = EMat.iExport_180_250.Export_AStanKosz_Types.Table;
-using Opis = EMat.Bufor.Opis;
 using EMat.iExport_180_250;
 using KMPRuntime;
 using EMat;
-using EMat.Bufor;
 
 
 

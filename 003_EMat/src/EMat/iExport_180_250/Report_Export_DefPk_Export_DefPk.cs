@@ -1,9 +1,6 @@
 using System;
 using EMat;
-using EMat.Definitions;
 using KMPRuntime.Lang;
-using KMPRuntime.Syst;
-using KMPRuntime.View;
 using KMPRuntime.Report;
 using EMat.iExport_180_250;
 

@@ -1,13 +1,6 @@
-using KMPRuntime.Logic;
-using KMPRuntime.Data.Standard;
 using KMPRuntime.Data;
-using KMPRuntime.Kernel;
-using KMPRuntime.Form.Browser;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic.Form;
-using KMPRuntime.Data.Query;
-using EMat_Logic;
 namespace EMat.iExport_180_250
 {
 	/// <summary>

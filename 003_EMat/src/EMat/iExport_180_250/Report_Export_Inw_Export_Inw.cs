@@ -5,9 +5,6 @@ namespace EMat.iExport_180_250
   using KMPRuntime;
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
-  using KMPRuntime.Mgt;
-  using KMPRuntime.Fmt;
-  using KMPRuntime.Fmt.Parse;
   using KMPRuntime.Report;
   using KMPRuntime.Data;
   

@@ -2,14 +2,7 @@ using System.Windows.Forms;
 
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.LocMain;
-using KMPRuntime.LocTable;
-using KMPRuntime.LocEvent;
-using KMPRuntime.Sys;
-using KMPRuntime.Exceptions;
 
-using EMat.iExport_180_250.t;
-using EMat.Sys;
 
 namespace EMat.iExport_180_250 {
 	public class Report_Export_KBranz_Export_KBranz : TextOutputForm {

@@ -1,13 +1,8 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using KmpBase = KMPRuntime.Runtime;
 using Lang = KMPRuntime.Lang;
-using KMPRuntime.Runtime;
-using KMPRuntime.Assignment;
 using KMPRuntime.Database;
-using KMPRuntime.IO;
-using KMPRuntime.Input;
 using KMPRuntime.Report;
 
 namespace EMat.iExport_180_250

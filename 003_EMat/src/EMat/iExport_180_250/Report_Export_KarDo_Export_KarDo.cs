@@ -1,10 +1,7 @@
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Data.SQL;
-using KMPRuntime.Report.XLS;
 using EMat;
-using KMPRuntime.Screen;
 
 namespace EMat.iExport_180_250
 {

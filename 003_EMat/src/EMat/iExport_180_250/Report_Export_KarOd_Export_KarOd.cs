@@ -1,6 +1,5 @@
 namespace EMat.iExport_180_250
 {
-  using KMPRuntime.Execute;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using EMat;

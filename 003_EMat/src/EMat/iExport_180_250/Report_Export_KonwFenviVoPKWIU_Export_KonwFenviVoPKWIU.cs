@@ -3,11 +3,8 @@ using System.IO.Ports;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Logging;
-using KMPRuntime.Sql;
 using KMPRuntime.Report;
 
-using LannoDex.SqlTableExportExport;
 
 namespace EMat.iExport_180_250
 {

@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using EMat.iData;
 
 namespace EMat.iExport_180_250
 {

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
 using KMPRuntime.Report;
 
 namespace EMat.iExport_180_250 {

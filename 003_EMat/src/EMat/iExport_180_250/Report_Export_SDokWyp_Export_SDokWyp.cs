@@ -3,8 +3,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Data;
-using LannoDex.iBase;
-using LannoDex.iFinancials;
 
 #endregion ========== Import ==========
 

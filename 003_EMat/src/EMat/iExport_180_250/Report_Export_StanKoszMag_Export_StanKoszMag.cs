@@ -1,7 +1,4 @@
-using KMPRuntime.DB;
 using KMPRuntime;
-using KMPRuntime.Record;
-using KMPRuntime.Complex;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 namespace EMat.iExport_180_250

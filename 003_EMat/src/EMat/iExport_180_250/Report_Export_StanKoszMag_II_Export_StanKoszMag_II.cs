@@ -1,7 +1,5 @@
 using KMPRuntime;
 using System.Windows.Forms;
-using KMPRuntime.Model;
-using KMPRuntime.Field;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using EMat;

@@ -3,7 +3,6 @@ namespace EMat.iExport_180_250
 	using System;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Db;
 	using KMPRuntime;
 	using KMPRuntime.Attribute;
 

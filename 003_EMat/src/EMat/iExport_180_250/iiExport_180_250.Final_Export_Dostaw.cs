@@ -4,7 +4,6 @@ namespace EMat.iExport_180_250
     using System.Data;
     using EMat.Main_Program;
     using LannoDex;
-    using LannoDex.Program;
     using global::System.Windows.Forms;
     using global::KMPRuntime.Attribute;
     using global::KMPRuntime.Database;

@@ -1,7 +1,6 @@
 namespace EMat.iExport_180_250
 {
     using System;
-    using LannoDex.Program;
     using global::System.Windows.Forms;
     using global::KMPRuntime.Attribute;
     using global::KMPRuntime.Database;

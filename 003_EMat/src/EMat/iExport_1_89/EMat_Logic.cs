@@ -1,12 +1,8 @@
 #pragma warning disable 0219
 using System.Windows.Forms;
 
-using KMPRuntime.Form;
 using KMPRuntime.Lang;
-using KMPRuntime.Move;
 
-using EMat.iDict_1_89;
-using EMat.iRep_1_89;
 using EMat.iExport_1_89;
 
 namespace EMat.iExport_1_89

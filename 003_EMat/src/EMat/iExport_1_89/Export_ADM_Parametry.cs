@@ -3,7 +3,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Unit;
 using KMPRuntime.UI;
 using System;
 using System.Collections.Generic;

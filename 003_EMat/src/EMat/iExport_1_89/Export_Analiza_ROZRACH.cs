@@ -6,7 +6,6 @@ namespace EMat.iExport_1_89
 	using System.Collections.Generic;
 	using System.Windows.Forms;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Compiler;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Geometry;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;

@@ -10,7 +10,6 @@ using KMPRuntime.Report;
 using KMPRuntime.UI; 
 using LannoDex; 
 using EMat.Main_Program;
-using EMat.Report;
 
 namespace EMat.iExport_1_89
 {

@@ -8,11 +8,9 @@ using LannoDex;
 using EMat.Main_Program;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Dictionary;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Transfer;
 using KMPRuntime.Attribute;
 
 namespace EMat.iExport_1_89 {

@@ -9,20 +9,14 @@ using System.Windows.Forms;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Variant;
-using KMPRuntime.Encoding;
-using KMPRuntime.Sound;
-using KMPRuntime.Event;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 
 
 using EMat.Main_Program;
-using EMat.Tables;
 
 namespace EMat.iExport_1_89
  {

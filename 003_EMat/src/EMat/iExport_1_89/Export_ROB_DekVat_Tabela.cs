@@ -10,7 +10,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using EMat.AllProcedures;
 using EMat.AllPrograms;
 using LannoDex;
 using EMat.Main_Program;

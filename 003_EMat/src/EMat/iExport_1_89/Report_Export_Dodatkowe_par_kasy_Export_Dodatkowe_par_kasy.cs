@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Script;
 using KMPRuntime.Report;
 
 namespace EMat.iExport_1_89

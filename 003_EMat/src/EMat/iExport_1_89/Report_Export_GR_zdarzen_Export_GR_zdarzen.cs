@@ -1,10 +1,4 @@
-using KMPRuntime.Comm;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Ast;
-using KMPRuntime.Data.Math;
-using KMPRuntime.Data.Sql;
-using KMPRuntime.DataOb;
-using KMPRuntime.DataOb.Sql;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

@@ -1,7 +1,5 @@
 using System.Data.OleDb;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
-using KMPRuntime.DBM;
 using KMPRuntime.Report;
 
 namespace EMat.iExport_1_89 {

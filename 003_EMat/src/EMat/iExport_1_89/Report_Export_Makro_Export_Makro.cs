@@ -1,4 +1,3 @@
-using KMPRuntime.IO;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 

@@ -1,6 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.DB;
 
 namespace EMat.iExport_1_89 {
     //* Report Export_ROB_2_Wyb_konta_WR_Export_ROB_2_Wyb_konta_WR (1)

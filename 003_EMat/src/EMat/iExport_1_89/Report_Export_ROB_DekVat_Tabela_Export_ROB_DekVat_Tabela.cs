@@ -1,9 +1,5 @@
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
-using KMPRuntime.DB.SqlClient;
-using KMPRuntime.DB.DAO;
 using KMPRuntime.Report;
-using KMPRuntime.DTO;
 
 namespace EMat.iExport_1_89 {
 	// Reports definitions

@@ -1,11 +1,7 @@
 using System;
-using KMPRuntime.Application;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Tools;
-using KMPRuntime.Variable;
-using LannoDex.Data_Model;
 
 #pragma warning disable 219
 namespace EMat.iExport_1_89 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-using EMat.BAZA_1_89;
 
 namespace EMat.iExport_1_89
 {

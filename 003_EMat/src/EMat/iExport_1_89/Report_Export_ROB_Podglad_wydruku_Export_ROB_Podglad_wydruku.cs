@@ -1,10 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.FormLab;
-using KMPRuntime.Interfaces;
 using KMPRuntime.Report;
-using KMPRuntime.Security;
 using System.Drawing;
 namespace EMat.iExport_1_89
 {

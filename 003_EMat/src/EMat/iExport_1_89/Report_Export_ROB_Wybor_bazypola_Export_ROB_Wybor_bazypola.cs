@@ -1,11 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.DataModel;
-using KMPRuntime.Table;
-using KMPRuntime.XMLMessage;
-using KMPRuntime.SQL;
-using KMPRuntime.Import;
-using KMPRuntime.Export;
 using KMPRuntime.Report;
 
 

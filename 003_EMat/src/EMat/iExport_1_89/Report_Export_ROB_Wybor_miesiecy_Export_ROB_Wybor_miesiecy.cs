@@ -5,12 +5,7 @@
 #region Using
 #pragma warning disable 108
 using System.Windows.Forms;
-using KMPRuntime.Db;
-using KMPRuntime.Mat;
 using KMPRuntime.Report;
-using KMPRuntime.Std;
-using KMPRuntime.Net;
-using KMPRuntime.Memo;
 #if MAPCLIENT
 using Ematmap.Tlumacz;
 using KMPRuntime.Mapclient;
@@ -20,10 +15,6 @@ using Emattablet.EkranPrzenosny;	//{{{KONWERSJA-TABLET
 using EMat;							//{{{KONWERSJA-NIE-TABLET
 #endif //MAPCLIENT
 using iExport = EMat.iExport_1_89;
-using iExportICrap = EMat.iExport_1_89.ICrap;
-using iExportICrapClient = EMat.iExport_1_89.ICrapClient;
-using iExportROB = EMat.iExport_1_89.ROB;
-using iExportROBClient = EMat.iExport_1_89.ROBClient;
 #endregion Using
 
 namespace EMat.iExport_1_89 {

@@ -4,9 +4,7 @@ namespace EMat.iExport_1_89 {
    
   using KMPRuntime.Report;
   using KMPRuntime.Database;
-  using KMPRuntime.OperatingSystem;
   using LannoDex;
-  using EMat.Logic;
   
   /// <summary>
   /// One-line, 110-column report row for a directory entry; Generate lays fields out and Read

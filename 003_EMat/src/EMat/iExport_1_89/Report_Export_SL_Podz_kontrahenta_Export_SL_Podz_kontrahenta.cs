@@ -3,11 +3,8 @@ using System.Windows.Forms;
 using System.Resources;
 
 using KMPRuntime;
-using KMPRuntime.Classes;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
-using KMPRuntime.User;
 
 namespace EMat.iExport_1_89
 {

@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Report;
 using EMat.iExport_1_89;
 

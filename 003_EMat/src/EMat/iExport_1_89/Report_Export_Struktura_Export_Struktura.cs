@@ -3,8 +3,6 @@ namespace EMat.iExport_1_89
 	#region using 
 	using KMPRuntime.Report;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Devices;
-	using EMat.iDatabase_1_89;
 	using System.Drawing.Imaging;
 	using System.Data.SqlClient;
 	using System.Windows.Forms;

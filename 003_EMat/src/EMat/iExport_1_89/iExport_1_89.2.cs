@@ -4,8 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.GraphicalUserInterface;
-using EMatCommon;
 using LannoDex;
 namespace EMat.iExport_1_89
 {

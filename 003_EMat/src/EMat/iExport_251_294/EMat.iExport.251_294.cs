@@ -1,5 +1,4 @@
 using System;
-using LannoDex.Model_251_294;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

@@ -5,12 +5,8 @@ using System.Drawing.Text;
 using KMPRuntime;
 using KMPRuntime.Report;
 
-using KMPRuntime.Variables;
-using KMPRuntime.Objects;
 using KMPRuntime.Lang;
 
-using LannoDex.Refined;
-using EMat.Logic.Objects;
 
 namespace EMat.iExport_251_294
 {

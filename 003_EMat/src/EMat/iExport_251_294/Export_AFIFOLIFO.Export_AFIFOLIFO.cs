@@ -1,13 +1,7 @@
 namespace EMat.iExport_251_294 {
 using KMPRuntime.Lang;
 using System.Data.SqlClient;
-using KMPRuntime.Hurt.Access;
-using KMPRuntime.Hurt.SQL;
-using KMPRuntime.MemoryTable;
 using KMPRuntime.Report;
-using EMat.Description;
-using EMat.Table;
-using KMPModel;
 
 
   public class Report_Export_AFIFOLIFO_Export_AFIFOLIFO:KMPRuntime.Report.TextOutputForm {

@@ -7,7 +7,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Chronome;
 using LannoDex;
 using EMat.AllPrograms;
 using EMat.iExport_251_294;

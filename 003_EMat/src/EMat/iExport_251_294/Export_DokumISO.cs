@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;

@@ -4,19 +4,13 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using EMat.Main_Program;
-using EMat.Logic;
 using LannoDex;
-using KMPRuntime.DateTime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Locking;
 using KMPRuntime.Report;
-using KMPRuntime.Log;
-using KMPRuntime.Util;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Generator;
 
 namespace EMat.iExport_251_294
 {

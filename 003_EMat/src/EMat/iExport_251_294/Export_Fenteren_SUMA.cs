@@ -10,7 +10,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Session;
 using KMPRuntime.UI;
 using LannoDex;
 

@@ -10,10 +10,7 @@ using System.IO.Ports;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.External;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Types;
-using KMPRuntime.Hardware.EMatDrivers;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;

@@ -1,10 +1,7 @@
 using System;
-using KMP;
 using KMPRuntime;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Collections;
-using KMPRuntime.Reflection;
 
 namespace EMat.iExport_251_294
 {

@@ -9,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Memory;
 using KMPRuntime.Report;
 using EMat.iExport_251_294;
 using EMat.AllPrograms;

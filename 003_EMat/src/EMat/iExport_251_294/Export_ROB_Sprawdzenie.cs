@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.IO;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

@@ -1,12 +1,9 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.Data.SqlStatement;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 
-using EMat.EMatDictionary.iTable_51_100;
-using EMat.EMatBusiness;
 
 namespace EMat.iExport_251_294
 {

@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
 using KMPRuntime.Report;
 
 using LannoDex;

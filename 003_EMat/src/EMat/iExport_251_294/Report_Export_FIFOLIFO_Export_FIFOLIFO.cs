@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.DataSets;
 using KMPRuntime.Report;
 
 

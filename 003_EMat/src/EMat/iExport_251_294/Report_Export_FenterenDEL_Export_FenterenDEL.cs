@@ -1,20 +1,11 @@
 #region System
 #endregion
 #region KMPRuntime
-using KMPRuntime.Date;
-using KMPRuntime.Math;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Forms;
 
 #endregion
 #region LannoDex
-using LannoDex.DateFormat;
-using LannoDex.Enums;
-using LannoDex.Site;
-using LannoDex.SpecialForms;
-using EMat.Data.Site;
-using EMat.Data.SpecialForms;
 #endregion
 
 namespace EMat.iExport_251_294

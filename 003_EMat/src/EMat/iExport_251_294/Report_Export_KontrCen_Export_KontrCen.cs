@@ -1,6 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using EMat.assemblyInfo;
 
 namespace EMat.iExport_251_294
 {

@@ -1,4 +1,3 @@
-using EMat.Data;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

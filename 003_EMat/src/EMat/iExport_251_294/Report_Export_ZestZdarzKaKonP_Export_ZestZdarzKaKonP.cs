@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Interf;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 namespace EMat.iExport_251_294

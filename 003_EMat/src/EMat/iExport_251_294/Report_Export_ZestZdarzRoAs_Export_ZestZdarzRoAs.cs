@@ -2,17 +2,10 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Command;
-using KMPRuntime.Config;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Tool;
 
-using KaKon_PFK = LannoDex.KaKon_PFK;
-using RoAsDok = LannoDex.RoAsDok;
-using ZestZdarzRoAs = LannoDex.ZestZdarzRoAs;
 
 namespace EMat.iExport_251_294 { 
 public class Report_Export_ZestZdarzRoAs_Export_ZestZdarzRoAs : KMPRuntime.Report.TextOutputForm {

@@ -6,10 +6,8 @@ namespace EMat.iExport_251_294
 	using KMPRuntime;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Model;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Data;
-	using KMPRuntime.Ctrl;
 
 	public partial class iExport_251_294: IiExport_251_294
 	{

@@ -7,8 +7,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Parser;
-using KMPRuntime.Async;
 using LannoDex;
 
 namespace EMat.iExport_295_308

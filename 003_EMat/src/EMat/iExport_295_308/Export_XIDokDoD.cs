@@ -14,7 +14,6 @@ namespace EMat.iExport_295_308
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
   using KMPRuntime.UI;
-  using KMPRuntime.Control.ControlList;
 
   using Main_Program = EMat.Main_Program.Main_Program;
 

@@ -2,14 +2,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sql;
-using KMPRuntime.SqlDb;
-using KMPRuntime.BaseType;
-using KMPRuntime.Error;
-using KMPRuntime.SqlInterface;
-using KMPRuntime.Table;
 using LannoDex;
-using EMat_Logic;
 namespace EMat.iExport_295_308
 {
 	public class Report_Export_NTpkKonwersja_Export_NTpkKonwersja: TextOutputForm

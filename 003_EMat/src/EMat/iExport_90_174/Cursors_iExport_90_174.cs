@@ -4,7 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Arrays;
 
 namespace EMat.iExport_90_174 {
 }

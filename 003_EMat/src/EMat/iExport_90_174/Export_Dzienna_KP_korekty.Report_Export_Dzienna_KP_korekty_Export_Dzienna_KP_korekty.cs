@@ -1,10 +1,5 @@
 using KMPRuntime.Report;
-using KMPRuntime.Persistence;
 using KMPRuntime.Lang;
-using KMPRuntime.DataSource;
-using EMat.iExport_90_174.iExport_90_174;
-using KMPRuntime.Desktop;
-using KMPRuntime.Output;
 
 namespace EMat.iExport_90_174
 {

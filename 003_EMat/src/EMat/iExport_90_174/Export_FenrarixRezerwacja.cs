@@ -9,20 +9,11 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using LannoDex;
 using System.Data;
-using KMPRuntime.Registry;
-using KMPRuntime.Net;
-using KMPRuntime.Net.Http;
-using KMPRuntime.Exec;
 using System.Collections;
 using Dates = KMPRuntime.Lang.Dates;
 using Language = KMPRuntime.Lang.Language;
-using Convert = KMPRuntime.Lang.Convert;
 using DataSourceRow = System.Data.DataRowView;
-using KMPRuntime.Sys;
-using KMPRuntime.Stream.Text;
-using KMPRuntime.Pdf;
 using DirectoryInfo = System.IO.DirectoryInfo;
-using KMPRuntime.Pdf.Annotation;
 using static KMPRuntime.Lang.Keyboard;
 
 namespace EMat.iExport_90_174 {

@@ -9,7 +9,6 @@ namespace EMat.iExport_90_174 {
   using KMPRuntime.Database;
   using KMPRuntime.Attribute;
   using KMPRuntime.Flow;
-  using KMPRuntime.Graph;
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
   using KMPRuntime.UI;

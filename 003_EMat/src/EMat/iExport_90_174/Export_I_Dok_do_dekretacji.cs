@@ -13,7 +13,6 @@ namespace EMat.iExport_90_174 {
   using KMPRuntime.Attribute;
   using KMPRuntime.Report;
   using KMPRuntime.Database;
-  using KMPRuntime.Security;
   
   using LannoDex;
   using EMat.Main_Program;

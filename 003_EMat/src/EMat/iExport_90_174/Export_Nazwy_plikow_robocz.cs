@@ -11,10 +11,7 @@ using KMPRuntime.Report;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Wildcard;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Database;
-using KMPRuntime.Financial;
 /// <summary>
 /// Dialog that walks the working file name table row by row and appends each row's path and menu
 /// entry to a text export. The export is written once, when the run terminates.

@@ -10,18 +10,10 @@ using KMPRuntime.Database;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using KMPRuntime.Attribute;
-using KMPRuntime.IO;
-using KMPRuntime.Model;
-using KMPRuntime.Document;
-using KMPRuntime.Help;
-using KMPRuntime.Pdf;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPRuntime.Company;
-using KMPRuntime.Xml;
 
 namespace EMat.iExport_90_174
 {

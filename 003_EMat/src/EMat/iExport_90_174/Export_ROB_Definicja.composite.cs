@@ -1,7 +1,6 @@
 using System;
 using EMat.iExport_90_174;
 using KMPRuntime.Database;
-using KMPRuntime.Export;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

@@ -5,18 +5,13 @@ using System.Data;
 using System.Collections.Generic;
 
 using KMPRuntime;
-using KMPRuntime.Arrays;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Reflection;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Database.SQL;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 
-using EMat.AllPrograms.EMat_93;
-using EMat.AllPrograms.EMat_93.EMat_93_178;
 using EMat.AllPrograms;
 
 namespace EMat.iExport_90_174 {

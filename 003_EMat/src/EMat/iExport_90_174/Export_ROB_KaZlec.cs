@@ -11,9 +11,7 @@ namespace EMat.iExport_90_174
    using KMPRuntime.Report;
    using KMPRuntime.UI;
    using KMPRuntime.Database;
-   using KMPRuntime.IO;
    using KMPRuntime.Lang;
-   using KMPRuntime.Math;
    using KMPRuntime.Report;
    using LannoDex;
    using EMat.Main_Program;

@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Msg;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;

@@ -1,5 +1,4 @@
 using KMPRuntime;
-using KMPRuntime.Model;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 namespace EMat.iExport_90_174

@@ -1,11 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Visual;
-using KMPRuntime.Mdx;
-using KMPRuntime.TextFile;
 using KMPRuntime.Report;
-using KMPRuntime.DbAccess;
-using KMPRuntime.Xml;
 
 namespace EMat.iExport_90_174
 {

@@ -1,4 +1,3 @@
-using KMPRuntime.DBManager;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

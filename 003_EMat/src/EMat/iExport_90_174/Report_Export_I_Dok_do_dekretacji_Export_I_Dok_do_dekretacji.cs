@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using EMat.Logic;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 

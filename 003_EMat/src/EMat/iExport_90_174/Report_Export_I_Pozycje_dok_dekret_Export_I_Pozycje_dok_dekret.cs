@@ -1,12 +1,8 @@
-using EMat.Base;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;
-using EMat.Lang;
 using System;
 
-using KMPRuntime.Library;
-using KMPRuntime.DB;
 using System.Windows.Forms;
 
 namespace EMat.iExport_90_174

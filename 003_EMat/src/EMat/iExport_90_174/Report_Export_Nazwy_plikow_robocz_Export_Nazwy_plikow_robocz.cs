@@ -1,8 +1,6 @@
 using System.Data.OleDb;
 using KMPRuntime.Lang;
-using KMPRuntime.Winforms;
 using KMPRuntime.Data;
-using KMPRuntime.Lang.IO;
 using KMPRuntime.Report;
 
 namespace EMat.iExport_90_174

@@ -3,18 +3,9 @@ using System.Data.SqlClient;
 using System.Resources;
 using KMPRuntime;
 using KMPRuntime.Report;
-using KMPRuntime.Debug;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Logging;
 using KMPRuntime.Lang;
-using KMPRuntime.GUI;
-using KMPRuntime.GUI.Form;
-using KMPRuntime.GUI.UserControl;
-using KMPRuntime.Enum;
-using KMPRuntime.Environment;
-using EMat.iTable_120;
-using EMat.iTable_90_174;
 
 namespace EMat.iExport_90_174 {
 /// <summary>

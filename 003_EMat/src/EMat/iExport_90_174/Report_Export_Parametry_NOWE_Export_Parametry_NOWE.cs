@@ -1,7 +1,5 @@
 using KMPRuntime.Report;
-using KMPRuntime.Variables;
 using KMPRuntime.Lang;
-using KMPRuntime.App;
 using System.Windows.Forms;
 using LannoDex;
 namespace EMat.iExport_90_174

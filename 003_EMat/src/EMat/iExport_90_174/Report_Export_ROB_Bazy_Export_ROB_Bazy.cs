@@ -1,9 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Variable;
-using EMat.iTable_10_99;
-using EMat.iPar_10_99;
-using EMat.iProc_10_90;
 
 namespace EMat.iExport_90_174
 {

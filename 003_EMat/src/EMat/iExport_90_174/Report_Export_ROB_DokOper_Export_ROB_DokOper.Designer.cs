@@ -3,9 +3,7 @@ namespace EMat.iExport_90_174
     using EMat;
     using System.Data.OleDb;
     using KMPRuntime.Lang;
-    using KMPRuntime.OLE;
     using KMPRuntime.Report;
-    using KMPRuntime.Runtime;
     using System.Windows.Forms;
     
     /// <summary>

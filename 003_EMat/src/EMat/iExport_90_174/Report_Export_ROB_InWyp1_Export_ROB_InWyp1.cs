@@ -1,7 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Controls;
-using KMPRuntime.DB;
 using LannoDex;
 
 namespace EMat.iExport_90_174

@@ -1,4 +1,3 @@
-using KMPRuntime.Record;
 using KMPRuntime.Report;
 using Lang = KMPRuntime.Lang;
 namespace EMat.iExport_90_174{

@@ -3,13 +3,8 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using EMat;
 using KMPRuntime;
-using KMPRuntime.Container;
-using KMPRuntime.Column;
 using KMPRuntime.Database;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
-using KMPRuntime.Statement;
-using KMPRuntime.SystemLib;
 
 /// <summary>
 /// One fixed-width text line per production-order cost record. Generate writes a record from an

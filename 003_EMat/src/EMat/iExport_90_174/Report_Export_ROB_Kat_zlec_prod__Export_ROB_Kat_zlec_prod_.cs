@@ -1,8 +1,6 @@
 namespace EMat.iExport_90_174 {
     using System;
     using KMPRuntime;
-    using KMPRuntime.DB;
-    using KMPRuntime.Execution;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     

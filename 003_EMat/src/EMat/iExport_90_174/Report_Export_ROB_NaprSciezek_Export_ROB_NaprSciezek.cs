@@ -2,10 +2,7 @@ namespace EMat.iExport_90_174
 {
     using System.Windows.Forms;
     using KMPRuntime.Report;
-    using KMPRuntime.Table;
     using KMPRuntime.Lang;
-    using KMPRuntime.Properties;
-    using EMat.iModel;
 
     public class Report_Export_ROB_NaprSciezek_Export_ROB_NaprSciezek : TextOutputForm
     {

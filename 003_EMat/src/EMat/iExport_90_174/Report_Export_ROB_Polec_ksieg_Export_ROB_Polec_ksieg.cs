@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using EMat.PackageModel;
 
-using SyZakEntry = EMat.PackageModel.SyZakEntry;
-using SyMagStanEntry = EMat.PackageModel.SyMagStanEntry;
-using Konto_Entry = EMat.PackageModel.Konto_Entry;
-using Konto_ksiegEntry = EMat.PackageModel.Konto_ksiegEntry;
 
 namespace EMat.iExport_90_174 {
 	public class Report_Export_ROB_Polec_ksieg_Export_ROB_Polec_ksieg : KMPRuntime.Report.TextOutputForm {

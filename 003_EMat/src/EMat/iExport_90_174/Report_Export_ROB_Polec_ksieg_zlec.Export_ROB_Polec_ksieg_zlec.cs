@@ -1,6 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.File;
-using KMPRuntime.Utils;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
 using System.Windows.Forms;

@@ -1,6 +1,3 @@
-using KMPRuntime.Basic;
-using KMPRuntime.Core;
-using KMPRuntime.Editor;
 using KMPRuntime.Report;
 
 namespace EMat.iExport_90_174

@@ -1,12 +1,7 @@
 using System;
 using KMPRuntime.Database;
-using KMPRuntime.Db;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
-using KMPRuntime.Sys;
-using KMPRuntime.Win32;
 
 namespace EMat.iExport_90_174 {
   public class Report_Export_ROB_Stale_Wyraz_Export_ROB_Stale_Wyraz : TextOutputForm {

@@ -2,10 +2,7 @@ namespace EMat.iExport_90_174 {
 	using KMPRuntime;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.Gui;
-	using KMPRuntime.Db;
 	using System.Windows.Forms;
-	using ELRIVIO.EMat;
 	public class Report_Export_ROB_Sumy_wydruku_Export_ROB_Sumy_wydruku : TextOutputForm {
 		Export_ROB_Sumy_wydruku parent;
 		public Report_Export_ROB_Sumy_wydruku_Export_ROB_Sumy_wydruku() : base() {

@@ -2,7 +2,6 @@
 
 
 using LannoDex;
-using EMat.iCalc;
 using EMat.iExport;
 using EMat.iExport_90_174;
 

@@ -1,14 +1,8 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
 using KMPRuntime.Data;
-using KMPRuntime.Import;
 using KMPRuntime.Report;
-using KMPRuntime.Runtime;
-using KMPRuntime.Transform;
-using KMPRuntime.Transform.Path;
-using KMPRuntime.Xml;
 using EMat.iExport_90_174;
 namespace EMat.iExport_90_174
 {

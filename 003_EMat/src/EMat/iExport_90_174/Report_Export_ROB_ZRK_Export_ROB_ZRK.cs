@@ -3,20 +3,8 @@ using System.Windows.Forms;
 using System.Data.Common;
  
 using KMPRuntime;
-using KMPRuntime.Controls;
-using KMPRuntime.Forms;
-using KMPRuntime.Comm;
-using KMPRuntime.DB;
-using KMPRuntime.Ini;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
 using KMPRuntime.Report;
-using KMPRuntime.Res;
-using KMPRuntime.Security;
-using KMPRuntime.Time;
-using KMPRuntime.Translator;
-using KMPRuntime.UXSettings;
-using KMPRuntime.Md;
 
 
 namespace EMat.iExport_90_174

@@ -1,7 +1,6 @@
 using KMPRuntime.Lang;
 using System;
 using EMat.iExport_90_174;
-using LannoDex.iExport;
 
 namespace EMat.iExport_90_174
 {

@@ -2,14 +2,7 @@ namespace EMat.iExport_90_174 {
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using KMPRuntime.Lang;
-using KMPLibs = KMPRuntime.Libs;
-using KMPSys = KMPRuntime.Sys;
-using KMPFiles = KMPRuntime.Files;
 using KMPReport = KMPRuntime.Report;
-using KMPCrypto = KMPRuntime.Crypto;
-using KMPTrap = KMPRuntime.Trap;
-using KMPSerialization = KMPRuntime.Serialization;
-using KMPParser = KMPRuntime.Parser;
 
 
 		/// <category>Report</category> 

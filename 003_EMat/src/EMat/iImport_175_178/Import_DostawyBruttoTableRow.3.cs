@@ -5,17 +5,8 @@ namespace EMat.iImport_175_178
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using System.ComponentModel.Design;
-	using KMPRuntime.Classes;
-	using KMPRuntime.FormsWindows;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using KMPRuntime.Validation;
-	using KMPRuntime.Designer;
-	using KMPRuntime.Logging;
-	using KMPRuntime.GlobalSettings;
-	using KMPRuntime.DataControllers;
-	using KMPRuntime.Lib;
-	using KMPRuntime.Core;
 
 
 	public partial class Import_DostawyBruttoTableRow : System.Windows.Forms.UserControl

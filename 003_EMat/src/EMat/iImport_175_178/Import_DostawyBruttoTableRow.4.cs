@@ -7,18 +7,11 @@ namespace EMat.iImport_175_178
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Entities;
-	using KMPRuntime.Components;
-	using KMPRuntime.Services;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using LannoDex.Entities.IspExecutables;
-	using LannoDex.Entities.DevExecutables;
-	using LannoDex.Entities.ReportExecutables;
 	using EMat;
 
 	using EMat.iImport_175_178;
-	using EMat.dImport_175_178;
 	
 	public partial class Import_DostawyBruttoTableRow : System.Windows.Forms.UserControl
 	{

@@ -7,11 +7,8 @@ using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.UI.Grid;
 using LannoDex;
 
-using LannoDex.Dict;
-using LannoDex.Dict.Grid;
 
 using EMat.iImport_175_178;
 

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CALSALORRuntime.UI;
-using CALSALORRuntime.Flow;
-using CALSALORRuntime.Lang;
 
 namespace EMat.iImport_175_178
 {

@@ -1,30 +1,10 @@
 using System;
 using Microsoft.Win32;
 using System.Windows.Forms;
-using KMPRuntime.Core;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Db;
-using KMPRuntime.Vcl;
-using KMPRuntime.MsAccess;
 using EMat;
 using LannoDex;
-using LannoDex.Analityka;
-using LannoDex.Analityka.Laboratorium.Uslugi;
-using LannoDex.Analityka.Laboratorium.RaportZlecenie01;
-using LannoDex.Analityka.Laboratorium;
-using LannoDex.Analityka.Laboratorium.Uslugi.Laborator.Raport;
-using LannoDex.Analityka.Laboratorium.Wystaw;
-using LannoDex.Analityka.Laboratorium.Uslugi.Laborant.ZlecenieNaPakiet;
-using LannoDex.Analityka.Laboratorium.UsunOperacje;
-using LannoDex.Analityka.Laboratorium.Wystaw.Otworz_i_spor_Drukuj;
-using LannoDex.Analityka.Laboratorium.Wozek;
-using LannoDex.Analityka.Laboratorium.Uslugi.Laborator.Raport.Pole;
-using EMat.Logic.Deserializer;
-using EMat.Logic.Deserializer.Instance;
-using EMat.Logic.Deserializer.Element;
-using EMat.Logic.Analytics.Laboratory;
-using EMat.Logic;
 
 using ATL = System.Data.OleDb.OleDbConnection;
 

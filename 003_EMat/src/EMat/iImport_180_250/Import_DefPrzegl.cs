@@ -10,7 +10,6 @@ namespace EMat.iImport_180_250 {
     using System.Drawing;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using KMPRuntime.Database.Storage;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using EMat.Main_Program;

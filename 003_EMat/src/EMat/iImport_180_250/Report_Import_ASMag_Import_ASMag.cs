@@ -1,12 +1,7 @@
 using System;
 
 using System.Windows.Forms;
-using KMPRuntime.HotelRuntime.Log2Hosp;
-using EMat.tables.LogTables;
-using EMat.tables.DictTables;
-using EMat_Logic;
 using LannoDex;
-using Report;
 using EMat.iImport;
 
 

@@ -2,7 +2,6 @@ namespace EMat.iImport_180_250
 {
 	using System.Windows.Forms;
 	using EMat.iImport_180_250;
-	using KMPRuntime.Context;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 

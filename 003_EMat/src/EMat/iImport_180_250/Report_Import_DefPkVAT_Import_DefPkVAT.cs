@@ -1,10 +1,8 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Collections;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using EMat_DM;
 
 namespace EMat.iImport_180_250
 {

@@ -1,17 +1,9 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.Query;
 using KMPRuntime.Lang;
-using KMPRuntime.Debug;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Window;
 using KMPRuntime.Report;
-using KMPRuntime.Report.PrintBuilder;
-using KMPRuntime.Report.PrintBuilder.Core;
-using KMPRuntime.Report.PrintBuilder.DeviceDriver;
-using KMPRuntime.Report.PrintBuilder.OutputDevice;
-using KMPRuntime.Report.PrintBuilder.View;
 
 namespace EMat.iImport_180_250
 {

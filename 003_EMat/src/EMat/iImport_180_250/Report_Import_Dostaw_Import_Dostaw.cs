@@ -1,15 +1,7 @@
-using EMat.iImport_180;
-using EMat.iImport_200;
-using EMat.iImport_210;
-using EMat.iImport_230;
-using EMat.iImport_250;
 using System.Windows.Forms;
-using ERP_Tree;
 using KMPRuntime.Database;
-using KMPRuntime.Designer;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Designer.Array;
 
 namespace EMat.iImport_180_250
 {

@@ -1,4 +1,3 @@
-using KMPRuntime.Ksi.Application;
 #region !Start uses!
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

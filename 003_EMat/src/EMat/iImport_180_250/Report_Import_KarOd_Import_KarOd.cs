@@ -1,6 +1,4 @@
 using KMPRuntime.Report; //OutputRecord Formater NumField
-using KMPRuntime.Utils;  //Iterator EventArgs JSON
-using KMPRuntime.Math;   //Algorithm Interval Arithmetics Statistics Operation
 using System.Drawing;    //Color GraphFormater
 using System;            //ArgumentException
 using System.Data;       //DataView

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Tools;
 using KMPRuntime.Report;
 using LannoDex;
 

@@ -1,10 +1,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.App;
-using KMPRuntime.Ctl;
-using KMPRuntime.Sec;
 
-using KMPRuntime.Table;
 using LannoDex;
 using KMPRuntime.Report;
 

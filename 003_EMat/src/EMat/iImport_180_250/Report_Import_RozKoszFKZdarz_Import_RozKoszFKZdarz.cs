@@ -1,9 +1,6 @@
-using KMPRuntime.Core;
 using KMPRuntime.Lang;
-using KMPRuntime.Dialog;
 using KMPRuntime.Report;
 
-using LannoDex.Main;
 
 namespace EMat.iImport_180_250
 {

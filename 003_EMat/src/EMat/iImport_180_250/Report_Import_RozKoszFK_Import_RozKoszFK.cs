@@ -1,14 +1,6 @@
 namespace EMat.iImport_180_250 {
     using System.Windows.Forms;
-    using KMPRuntime.AdvancedList;
-    using KMPRuntime.AdvancedTable;
-    using KMPRuntime.Dialog;
-    using KMPRuntime.Editor;
-    using KMPRuntime.Env;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.UserProcedure;
-    using KMPRuntime.Lang.UserFunction;
-    using KMPRuntime.Lang.Version;
     using KMPRuntime.Report;
     
     /// 

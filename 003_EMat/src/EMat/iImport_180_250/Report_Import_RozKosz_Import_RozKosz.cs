@@ -1,19 +1,9 @@
 using System.Runtime.CompilerServices;
 using EMat;
 using EMat.iImport_180_250;
-using Enums;
 using KMPRuntime;
-using KMPRuntime.DataProcesses;
-using KMPRuntime.Dictionaries;
-using KMPRuntime.Documents;
-using KMPRuntime.History;
-using KMPRuntime.IO;
-using KMPRuntime.KMPType;
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
-using KMPRuntime.Referential;
 using KMPRuntime.Report;
-using KMPRuntime.TrueType;
 
 namespace EMat.iImport_180_250
 {

@@ -2,10 +2,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Dialogs;
-using KMPRuntime.Print;
-using KMPRuntime.UserControlsC;
-using EMat.Tables;
 
 namespace EMat.iImport_180_250
 {

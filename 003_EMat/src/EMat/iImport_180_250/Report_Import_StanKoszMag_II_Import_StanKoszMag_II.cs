@@ -1,12 +1,6 @@
 using System.Runtime.Serialization.Formatters.Binary; 
 using KMPRuntime; 
-using KMPRuntime.Legacy; 
-using KMPRuntime.Type; 
 using KMPRuntime.Report;
-using myRecordSet = KMPRuntime.Database.RecordSetBehind; 
-using myDataTable = KMPRuntime.Database.DataTableBehind; 
-using KMPRuntime.Variable;
-using ExceptionParse = KMPRuntime.ExceptionParse; 
 using KMPRuntime.Database;
 using LannoDex;
 

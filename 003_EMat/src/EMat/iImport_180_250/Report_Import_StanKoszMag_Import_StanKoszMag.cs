@@ -3,7 +3,6 @@ namespace EMat.iImport_180_250
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Data;
-	using KMPRuntime.Log;
 	using KMPRuntime.Report;
 
 	public class Report_Import_StanKoszMag_Import_StanKoszMag : TextOutputForm {

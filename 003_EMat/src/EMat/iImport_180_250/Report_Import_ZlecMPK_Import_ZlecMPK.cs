@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
-using EMat.MODEL;
-using KMPRuntime.Type;
-using KMPRuntime.Environment;
 using KMPRuntime.Lang;
-using KMPRuntime.Structure;
-using ADF = KMPRuntime.Type.Adf;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 namespace EMat.iImport_180_250 {

@@ -1,7 +1,6 @@
 namespace EMat.iImport_180_250 {
   using System.Windows.Forms ;
   using KMPRuntime.Lang ;
-  using KMPRuntime.BusinessLogic ;
   using KMPRuntime.Data ;
   using KMPRuntime.Report ;
 

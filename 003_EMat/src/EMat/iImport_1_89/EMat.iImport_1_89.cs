@@ -1,12 +1,9 @@
 using System;
 using System.Data.SqlClient;
 using KMPRuntime;
-using KMPRuntime.KMPLang;
 using KMPRuntime.Lang;
-using KMPRuntime.Security;
 using EMat;
 using EMat.iImport_1_89;
-using EMat.Logic;
 namespace EMat.iImport_1_89 {
   // ======================== Report Implementations ========================
   

@@ -3,7 +3,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Report.Runtime;
 using KMPRuntime.UI;
 
 using System;

@@ -1,6 +1,3 @@
-using KMPRuntime.DB;
-using KMPRuntime.File;
-using KMPRuntime.Gui;
 using KMPRuntime.Lang;
 
 namespace EMat.iImport_1_89 {

@@ -4,11 +4,6 @@ using LannoDex;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Info;
-using KMPRuntime.IO;
-using KMPRuntime.Prog;
-using KMPRuntime.Key;
-using KMPRuntime.Base;
 
 namespace EMat.iImport_1_89
 {

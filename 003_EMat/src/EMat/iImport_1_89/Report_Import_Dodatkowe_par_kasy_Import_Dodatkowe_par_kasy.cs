@@ -4,7 +4,6 @@ namespace EMat.iImport_1_89
     using System;
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.DataBase;
     using KMPRuntime.Report;
     using LannoDex;
 

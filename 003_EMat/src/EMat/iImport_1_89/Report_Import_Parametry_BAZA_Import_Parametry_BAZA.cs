@@ -2,7 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Widget;
 using EMat.iImport_1_89;
 
 namespace EMat.iImport_1_89 {

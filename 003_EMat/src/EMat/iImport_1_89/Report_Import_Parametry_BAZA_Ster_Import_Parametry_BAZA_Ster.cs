@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Widget;
 using EMat.iImport_1_89;
 
 namespace EMat.iImport_1_89 {

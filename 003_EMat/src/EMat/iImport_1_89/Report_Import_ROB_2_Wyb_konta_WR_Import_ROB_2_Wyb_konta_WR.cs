@@ -1,9 +1,6 @@
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime.Report;
-using st = KMPRuntime.Report.StandardOutputForm;
 using tt = KMPRuntime.Report.TextOutputForm;
-using LannoDex.Sys;
 namespace EMat.iImport_1_89{
 	public  class Report_Import_ROB_2_Wyb_konta_WR_Import_ROB_2_Wyb_konta_WR : TextOutputForm{
 		private  Import_ROB_2_Wyb_konta_WR parent;	

@@ -4,7 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.Model;
 namespace EMat.iImport_1_89 
 {
 	/// <summary>

@@ -1,5 +1,4 @@
 using KMPRuntime.Data;
-using KMPRuntime.DbGate;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 namespace EMat.iImport_1_89

@@ -1,13 +1,8 @@
 namespace EMat.iImport_1_89 {
    using System;
    using KMPRuntime;
-   using KMPRuntime.DataBase;
-   using KMPRuntime.Date;
    using KMPRuntime.Lang;
-   using KMPRuntime.Log;
-   using KMPRuntime.Objects;
    using KMPRuntime.Report;
-   using KMPRuntime.Script;
 
    public class Report_Import_ROB_Wydruk_Import_ROB_Wydruk : TextOutputForm {
       private Import_ROB_Wydruk parent;

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime.Report;
 
 namespace EMat.iImport_1_89 {

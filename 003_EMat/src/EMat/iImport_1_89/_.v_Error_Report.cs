@@ -1,13 +1,9 @@
 #region using
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using KMPRuntime.File;
 using KMPRuntime.Database;
-using KMPRuntime.Environment;
-using KMPRuntime.Arithmetic;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Gui;
 #endregion
 
 namespace EMat.iImport_1_89

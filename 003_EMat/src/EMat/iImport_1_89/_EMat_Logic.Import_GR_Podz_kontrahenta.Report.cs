@@ -1,12 +1,9 @@
 /* Uwaga! Plik wygenerowany automatycznie - nie modyfikować!
  */
 using System.Data.Common;
-using KMPRuntime.DB;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Oper;
-using EMat.DatasetExt;
 
 namespace EMat.iImport_1_89 {
 // *** Formularz index on field: Import_GR_Podz_kontrahenta

@@ -7,7 +7,6 @@ namespace EMat.iImport_251_294
     using System.Data.SqlTypes;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Collection;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

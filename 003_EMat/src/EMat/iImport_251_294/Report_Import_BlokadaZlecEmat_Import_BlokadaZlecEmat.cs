@@ -2,7 +2,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Data;
 using System.Windows.Forms;
-using KMPRuntime.Windows;
 
 namespace EMat.iImport_251_294
 {

@@ -1,17 +1,8 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.DBC;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
-using KMPRuntime.Util;
-using KMPRuntime.Proc;
 using KMPRuntime.Report;
-using EMat.iDBC;
-using EMat.iDBC.iQuery;
-using EMat.iSystem.iGlobalPreferences.iDefaultSettings;
 using EMat.iImport_251_294;
-using DBC = KMPRuntime.DBC;
-using EmDBC = EMat.iDBC;
 
 namespace EMat.iImport_251_294 {
     public class Report_Import_DokPWISO_Import_DokPWISO : KMPRuntime.Report.TextOutputForm

@@ -1,9 +1,6 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
 using KMPRuntime.Report;
-using KMPRuntime.Global;
 using KMPRuntime.Data;
-using KMPRuntime.Window;
 using System;
 using System.Windows.Forms;
 namespace EMat.iImport_251_294

@@ -1,5 +1,3 @@
-using KMPRuntime.WindowsForms;
-using KMPRuntime.Classes;
 
 namespace EMat.iImport_251_294
 {

@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
 using KMPRuntime.Report;
 
 namespace EMat.iImport_251_294

@@ -1,6 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
-using KMPRuntime.Db.Expression;
 using KMPRuntime.Report;
 using EMat.iImport_251_294;
 namespace EMat.iImport_251_294 {

@@ -1,12 +1,7 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.Message;
 using KMPRuntime.Report;
-using KMPRuntime.Table;
 using KMPRuntime.Lang;
-using EMat.iTabele;
-using KMPRuntime.Lang.Function;
-using EMat.Utils;
 
 namespace EMat.iImport_251_294 {
 

@@ -4,11 +4,7 @@ using KMPRuntime.Data;
 using EMat;
 using KMPRuntime.Report;
 using System.Windows.Forms;
-using LannoDex.Client.ClientModel;
-using KMPRuntime.DCliInterfaces;
-using KMPRuntime.Exchange;
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime;
 using System.Data.OleDb;
 
 namespace EMat.iImport_251_294 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Dataset;
 using LannoDex;
 
 namespace EMat.iImport_251_294 {

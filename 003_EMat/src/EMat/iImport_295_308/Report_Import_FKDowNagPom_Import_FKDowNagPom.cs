@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using LannoDex;
-using KMPRuntime.Report.Preview;
 
 namespace EMat.iImport_295_308 {
     /// <summary>

@@ -1,12 +1,10 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 
 #line default
 #line hidden
 namespace EMat.iImport_295_308 {
     using System.Windows.Forms;
     using KMPRuntime.Report;
-    using KMPRuntime.Model;
     
     
 

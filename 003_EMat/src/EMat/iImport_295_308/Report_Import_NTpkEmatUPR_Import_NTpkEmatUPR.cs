@@ -1,4 +1,3 @@
-using KMPRuntime.iValues;
 using System;
 using KMPRuntime.Database;
 using Lang = KMPRuntime.Lang;

@@ -1,14 +1,7 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using KMPRuntime.Data;
-using KMPRuntime.IO;
 using KMPRuntime.Report;
-using KMPRuntime.Interface;
-using KMPRuntime.Advanced;
 
-using KMPRuntime.Excel;
-using KMPRuntime.Logger;
-using KMPRuntime.Main;
 
 using KMPRuntime;
 

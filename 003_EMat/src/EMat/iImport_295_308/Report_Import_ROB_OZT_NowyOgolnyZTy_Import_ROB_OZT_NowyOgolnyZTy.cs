@@ -1,12 +1,8 @@
 namespace EMat.iImport_295_308 {
     using System.Windows.Forms;
     using KMPRuntime.Report;
-    using KMPRuntime.Event;
-    using KMPRuntime.Dictionary;
     using KMPRuntime.Lang;
     using KMPRuntime.Data;
-    using KMPRuntime.Data.Ds;
-    using EMat.Types;
 
     /// <summary>
     /// Maps one fixed-width text line to the import table: Generate writes the 78 slots of

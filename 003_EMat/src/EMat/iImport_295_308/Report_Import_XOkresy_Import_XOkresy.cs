@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sys;
 using KMPRuntime.Data;
 using LannoDex;
 

@@ -7,10 +7,6 @@ namespace EMat.iImport_90_174
   using System.Drawing;
   using System.Windows.Forms;
   using LannoDex;
-  using LannoDex.Backup;
-  using LannoDex.Reports;
-  using LannoDex.Forms;
-  using KMPRuntime.Runtime;
   using KMPRuntime.Attribute;
   using KMPRuntime.Report;
   using KMPRuntime.UI;

@@ -1,6 +1,3 @@
-using KMPRuntime.Expr;
-using KMPRuntime.App;
-using KMPRuntime.Query;
 using KMPRuntime.Lang;
 using System.Data.OleDb;
 using KMPRuntime.Report;

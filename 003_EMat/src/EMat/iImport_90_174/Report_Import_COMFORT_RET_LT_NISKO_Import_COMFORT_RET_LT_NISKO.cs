@@ -1,6 +1,5 @@
 using System;
 using EMat;
-using EMat.OPSim;
 using KMPRuntime.Report;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;

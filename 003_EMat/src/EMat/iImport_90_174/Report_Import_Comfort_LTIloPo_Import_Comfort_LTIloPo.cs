@@ -2,14 +2,7 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Report;
-using KMPRuntime.Crud;
-using KMPRuntime.Common;
-using KMPRuntime.DBTail;
-using KMPRuntime.VData;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
-using KMPRuntime.WdProc;
-using KMPRuntime.Logic;
 namespace EMat.iImport_90_174 {
 	public class Report_Import_Comfort_LTIloPo_Import_Comfort_LTIloPo : TextOutputForm {
 		private Import_Comfort_LTIloPo parent;

@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 
 
 namespace EMat.iImport_90_174

@@ -1,14 +1,6 @@
 using LannoDex;
-using KMPRuntime.BP;
-using KMPRuntime.DB;
-using KMPRuntime.DB.Query;
-using KMPRuntime.DB.Model;
-using KMPRuntime.Dialog.WinForm;
-using KMPRuntime.Dialog.WinForm.Args;
 using KMPRuntime.Lang;
-using KMPRuntime.NET;
 using KMPRuntime.Report;
-using KMPRuntime.Setting;
 namespace EMat.iImport_90_174
 {
 	/// <summary>

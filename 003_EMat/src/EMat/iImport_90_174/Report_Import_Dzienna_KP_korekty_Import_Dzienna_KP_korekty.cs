@@ -1,7 +1,6 @@
 namespace EMat.iImport_90_174 {
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using KMPRuntime.DBConnector;
     
     
     /// <summary>

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Sql;
-using KMPRuntime.Data.Odbc;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Report;
 
 namespace EMat.iImport_90_174

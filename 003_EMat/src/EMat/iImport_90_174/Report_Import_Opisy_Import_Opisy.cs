@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Common;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using Convert=KMPRuntime.Lang.Convert;
 namespace EMat.iImport_90_174 {
 public class Report_Import_Opisy_Import_Opisy : TextOutputForm {
   private Import_Opisy parent;

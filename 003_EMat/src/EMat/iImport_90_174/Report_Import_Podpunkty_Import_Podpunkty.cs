@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.IO;
 
 namespace EMat.iImport_90_174
 {

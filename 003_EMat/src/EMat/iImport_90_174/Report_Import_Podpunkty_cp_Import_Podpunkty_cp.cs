@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using EMat.lBase03;
 
 namespace EMat.iImport_90_174 {
 /// <summary>

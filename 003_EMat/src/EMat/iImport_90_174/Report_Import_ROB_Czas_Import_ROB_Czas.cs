@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.General;
-using KMPRuntime.DBO;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using LannoDex.Base;
-using LannoDex.Database;
-using EMat.EMatFK;
 
 
 namespace EMat.iImport_90_174

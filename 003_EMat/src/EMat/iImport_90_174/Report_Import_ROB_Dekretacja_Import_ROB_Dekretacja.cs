@@ -1,9 +1,6 @@
 using System.Data.SqlTypes;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.App;
-using KMPRuntime.SQL;
-using KMPRuntime.Util;
 
 namespace EMat.iImport_90_174
 {

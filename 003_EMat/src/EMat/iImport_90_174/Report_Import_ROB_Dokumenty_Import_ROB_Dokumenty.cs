@@ -1,4 +1,3 @@
-using EMat.Logic;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;

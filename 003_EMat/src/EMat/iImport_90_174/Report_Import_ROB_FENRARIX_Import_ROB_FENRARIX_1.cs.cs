@@ -1,11 +1,8 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.db;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Shell;
 
 namespace EMat.iImport_90_174
 {

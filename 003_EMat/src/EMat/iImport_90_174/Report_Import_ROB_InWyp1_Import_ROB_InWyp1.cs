@@ -2,7 +2,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Logic;
 using LannoDex;
 namespace EMat.iImport_90_174
 {

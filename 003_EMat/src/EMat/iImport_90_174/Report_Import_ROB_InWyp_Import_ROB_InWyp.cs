@@ -1,9 +1,6 @@
 using KMPRuntime.Report;
-using KMPRuntime.SQL;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
 using LannoDex;
-using KMPRuntime.Misc;
 
 namespace EMat.iImport_90_174 {
 		public class Report_Import_ROB_InWyp_Import_ROB_InWyp: TextOutputForm {

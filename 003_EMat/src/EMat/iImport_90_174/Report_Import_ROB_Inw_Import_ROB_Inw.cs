@@ -3,8 +3,6 @@ namespace EMat.iImport_90_174
    using System;
    using System.Windows.Forms;
    using KMPRuntime.Report;
-   using KMPRuntime.Report.Parser;
-   using KMPRuntime.Report.Parser.Import;
    using KMPRuntime.Lang;
    
    public class Report_Import_ROB_Inw_Import_ROB_Inw : TextOutputForm

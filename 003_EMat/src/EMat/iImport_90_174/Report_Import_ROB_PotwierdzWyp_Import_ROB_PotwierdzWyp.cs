@@ -4,7 +4,6 @@ using System.Data.Odbc;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using EMat.iImport_90_174;
-using KMPRuntime.Event;
 using KMPRuntime.Report;
 
 namespace EMat.iImport_90_174 {

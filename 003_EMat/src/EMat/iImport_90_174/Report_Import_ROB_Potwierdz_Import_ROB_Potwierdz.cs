@@ -1,11 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Table;
-using KMPRuntime.UMM;
-using EMat.Checker;
-using EMat.iImport.iImport_90_174;
-using EMat.Table;
 
 namespace EMat.iImport_90_174
 {

@@ -1,14 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Report;
-using KMPRuntime.Transaction;
-using KMPRuntime.KMPExceptions;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
-using EMat.EMatRuntime;
-using EMat.EMatException;
-using EMat.iModel_326_205;
-using EMat.iModel_326_205.Function;
 using EMat.iImport_90_174;
 
 namespace EMat.iImport_90_174

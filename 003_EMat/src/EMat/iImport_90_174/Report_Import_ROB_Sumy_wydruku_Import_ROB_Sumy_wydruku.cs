@@ -1,9 +1,6 @@
-using KMPRuntime.Silnik;
 using System.Windows.Forms;
 using KMPRuntime.Report;
-using DB;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
 using KMPRuntime.Data;
 
 namespace EMat.iImport_90_174

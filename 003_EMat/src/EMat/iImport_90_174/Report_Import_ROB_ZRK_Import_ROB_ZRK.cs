@@ -1,9 +1,7 @@
 using System.Data.SqlTypes;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.App;
-using KMPRuntime.SQL;
-using KMPRuntime.Util;
+using KMPRuntime.Database;
 
 namespace EMat.iImport_90_174
 {

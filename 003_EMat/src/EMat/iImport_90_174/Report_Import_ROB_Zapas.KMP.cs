@@ -1,13 +1,8 @@
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Desktop;
 using KMPRuntime.Database;
-using KMPRuntime.Debugger;
-using KMPRuntime.Gui;
 using KMPRuntime.Lang;
-using KMPRuntime.Programs;
 using KMPRuntime.Report;
-using KMPRuntime.Thread;
 using EMat;
 using EMat.iImport_90_174;
 

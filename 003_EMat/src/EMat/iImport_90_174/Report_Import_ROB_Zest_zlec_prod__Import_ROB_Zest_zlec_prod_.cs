@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Xml;
 namespace EMat.iImport_90_174 {
 	/// <summary>
 	/// Fixed-width text layout of one summary line: Generate writes the eleven record values and

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.SQL;
 using EMat;
 
 namespace EMat.iImport_90_174

@@ -1,10 +1,7 @@
 using System;
 using KMPRuntime.Report;
-using KMPRuntime.Db.MsSql;
-using KMPRuntime.UserInterface.Grid;
 using KMPRuntime.Lang;
 using KMPRuntime;
-using KMPRuntime.IO;
 
 namespace EMat.iImport_90_174
 { 

@@ -1,10 +1,8 @@
 namespace EMat.iImport_90_174
 {
     using System;
-    using KMPRuntime.Dictionary;
     using System.Windows.Forms;
     using KMPRuntime.Report;
-    using KMPRuntime.Id;
     
     
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Activities;
 using System.Net.Sockets;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
@@ -9,15 +8,9 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 
 using EMat.AllPrograms;
-using KMPRuntime.Constants;
-using KMPRuntime.Data.Link;
-using KMPRuntime.Extensions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Settings;
 using KMPRuntime.Attribute;
-using ADODB;
-using DataAccess;
 using System.Net.NetworkInformation;
 
 namespace EMat.iImport_90_174

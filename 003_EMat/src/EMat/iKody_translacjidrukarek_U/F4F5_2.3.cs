@@ -6,12 +6,9 @@ namespace EMat.iKody_translacjidrukarek_U
     using KMPRuntime;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Resources;
     using KMPRuntime.UI;
-    using KMPRuntime.Util;
 
     using KMPRuntime.Attribute;
-    using KMPRuntime.Annotation;
     using KMPRuntime.Data;
     using EMat.Main_Program;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Const;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -6,10 +6,7 @@ using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.KMPJDBC;
-using KMPRuntime.KMPVCL;
 using KMPRuntime.Lang;
-using KMPRuntime.Localization.LanguageManagers;
 
 /// <summary>
 /// Writes one code record under the parent's target code (v_Na), carrying over the type already

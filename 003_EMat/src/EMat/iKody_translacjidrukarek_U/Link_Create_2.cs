@@ -1,14 +1,9 @@
 using System;
 using LannoDex;
-using EMat.View;
-using GKResource = EMat.Resource.GKResource;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using static KMPRuntime.Lang.ConvertString;
-using static KMPRuntime.Lang.ConvertNumeric;
-using static KMPRuntime.Lang.Formating;
 namespace EMat.iKody_translacjidrukarek_U
 {
   /// <summary>

@@ -7,10 +7,7 @@ using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.KMPJDBC;
-using KMPRuntime.KMPVCL;
 using KMPRuntime.Lang;
-using KMPRuntime.Localization.LanguageManagers;
 
 /// <summary>
 /// Copies every translation row of the source code (parent v_Co) into a second table under the

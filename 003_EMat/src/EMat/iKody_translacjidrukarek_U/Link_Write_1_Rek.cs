@@ -7,10 +7,7 @@ using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.KMPJDBC;
-using KMPRuntime.KMPVCL;
 using KMPRuntime.Lang;
-using KMPRuntime.Localization.LanguageManagers;
 
 /// <summary>
 /// Writes one code record whose Symbol comes from the first row of the code table, or an empty one

@@ -4,11 +4,7 @@ namespace EMat.iKody_translacjidrukarek_U
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	using KMPRuntime.Base;
-	using KMPRuntime.Context;
 	using KMPRuntime.UI;
-	using KMPRuntime.KMPStatements;
-	using KMPRuntime.BuiltInClasses;
 
 	public partial class PrinterCodeForm : Form
 	{

@@ -1,9 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using KMP_Kod;
-using KMP_Formatka;
-using KMP_RecordForm;
-using KMP_Control;
 namespace EMat.iKody_translacjidrukarek_U
 {
 	public partial class PrinterCodeForm : Form

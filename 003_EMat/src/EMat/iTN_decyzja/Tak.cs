@@ -1,10 +1,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Platform;
-using KMPRuntime.MyRuntimeDatabaseAPI;
-using KMPRuntime.Functions;
-using KMPRuntime.Math;
 namespace EMat.iTN_decyzja
 {
 	public class Tak

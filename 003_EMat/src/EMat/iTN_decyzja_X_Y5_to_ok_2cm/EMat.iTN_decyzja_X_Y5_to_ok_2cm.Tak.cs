@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Tables;
-using KMPRuntime.SQL;
 
 namespace EMat.iTN_decyzja_X_Y5_to_ok_2cm
 {

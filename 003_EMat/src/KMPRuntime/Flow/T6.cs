@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DataAccess;
 
 
 namespace KMPRuntime.Flow

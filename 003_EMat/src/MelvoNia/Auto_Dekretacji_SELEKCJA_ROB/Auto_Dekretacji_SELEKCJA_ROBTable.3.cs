@@ -6,7 +6,6 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Gui;
 using KMPRuntime.Flow;
 using LannoDex;
 namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Gui;
 using KMPRuntime.Flow;
 namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB
 {

@@ -7,9 +7,7 @@ using KMPRuntime.UI;
 using LannoDex;
 using EMat.Const;
 using KMPRuntime.Database;
-using KMPRuntime.DynamicDLL;
 using KMPRuntime.Flow;
-using KMPRuntime.Screen;
 namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
 	public class Auto_Dekretacji_SELEKCJA_ROBTableRow : System.Windows.Forms.UserControl {
 		public int RowNumber;

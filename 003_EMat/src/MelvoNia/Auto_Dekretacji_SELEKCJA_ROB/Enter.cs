@@ -4,7 +4,6 @@ using KMPRuntime.Attribute;
 using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Screen;
 namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
 	/// <summary>
 	/// Runs when an entry is picked: it reads the working file and passes the chosen entry's code,

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using LannoDex;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using KMPRuntime.Control;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;

@@ -8,11 +8,8 @@ using System.Data.Common;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.Graphic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Link;
 using LannoDex;
 
 #endregion

@@ -212,7 +212,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
     public  Poczatek_str_  TaskPoczatek_str_;
     public  EMat.AllPrograms.IiCentr  ProgiCentr;
     public  EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK  ProgiNaglowek_wydruku_WYDRUK;
-    public  EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC  ProgStopka_wydruku_MELVONIA_PROC;
+    public  EMat.AllPrograms.IStopka_wydruku_EMAT_PROC  ProgStopka_wydruku_MELVONIA_PROC;
     public  EMat.AllPrograms.IiTN_decyzja  ProgiTN_decyzja;
     public  EMat.AllPrograms.IGrupy_Zdarzen_F5  ProgGrupy_Zdarzen_F5;
 
@@ -718,7 +718,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
       // (285) line: /[$NEW(V_Nagl_6/Linia_wydruku)
       // (286) line: >Call Stopka_wydruku_MELVONIA_PROC USING P_szer_wydruku,P_V_Nagl_6
       {
-        ProgStopka_wydruku_MELVONIA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
+        ProgStopka_wydruku_MELVONIA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_EMAT_PROC>(this);
         // The footer program may change the print width and replaces header line 6 with the footer
         // text. That is why line 6 is reused below as the closing line.
         ProgStopka_wydruku_MELVONIA_PROC.Run(parent.VS_Szer_wydr, V_Nagl_6.Linia_wydruku);

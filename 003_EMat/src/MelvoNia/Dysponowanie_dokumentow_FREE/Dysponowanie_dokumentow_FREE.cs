@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using MelvoNia;
-using MelvoNia.CommonDefinitions;
 using EMat.AllPrograms;
 using KMPRuntime.Flow;
 using LannoDex;

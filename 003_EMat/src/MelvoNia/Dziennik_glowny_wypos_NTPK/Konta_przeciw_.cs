@@ -1,13 +1,9 @@
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using KMPRuntime.Attribute;
-using KMPRuntime.Controls;
 using KMPRuntime.Lang;
-using KMPRuntime.Lookup;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Model;
-using KMPRuntime.Math;
 using LannoDex;
 
 namespace MelvoNia.Dziennik_glowny_wypos_NTPK

@@ -2,7 +2,6 @@
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Dynamic;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using System;

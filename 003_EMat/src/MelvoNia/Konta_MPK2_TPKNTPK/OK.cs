@@ -1,14 +1,10 @@
-using KMPRuntime.Custom;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Menu;
-using KMPRuntime.Repository;
 using LannoDex;
 using System.Collections.Generic;
 using EMat.AllPrograms;
-using KMPRuntime.HelpData;
 
 
 namespace MelvoNia.Konta_MPK2_TPKNTPK {

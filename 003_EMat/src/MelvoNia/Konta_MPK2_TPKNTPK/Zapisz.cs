@@ -3,7 +3,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Repository;
 using KMPRuntime.Auth;
 using LannoDex;
 using System.Collections.Generic;

@@ -5,13 +5,10 @@ using System.ComponentModel;
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DateUtil;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Devices;
 
 using LannoDex;
-using QuasaBex;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 

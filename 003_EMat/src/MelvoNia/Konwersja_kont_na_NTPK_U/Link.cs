@@ -5,15 +5,11 @@ using System.Collections;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.App;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Export;
 using KMPRuntime.Report;
-using KMPRuntime.Toolbox;
 using EMat.AllPrograms;
 using LannoDex;
 #endregion

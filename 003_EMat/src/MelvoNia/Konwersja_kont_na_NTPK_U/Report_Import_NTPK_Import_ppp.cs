@@ -2,15 +2,11 @@
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.App;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Export;
 using KMPRuntime.Report;
-using KMPRuntime.Toolbox;
 using EMat.AllPrograms;
 using LannoDex;
 #endregion

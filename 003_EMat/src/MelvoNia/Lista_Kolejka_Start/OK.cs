@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Databases;
-using KMPRuntime.Objects;
 using Attribute = KMPRuntime.Attribute;
 
 namespace MelvoNia.Lista_Kolejka_Start

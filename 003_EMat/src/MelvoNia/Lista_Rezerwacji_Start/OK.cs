@@ -4,8 +4,6 @@ using KMPRuntime;
 using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
-using KMPRuntime.Interfaces;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;

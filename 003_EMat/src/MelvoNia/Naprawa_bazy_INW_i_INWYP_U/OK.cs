@@ -1,8 +1,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Font;
-using KMPRuntime.Control;
 using LannoDex;
 
 namespace MelvoNia.Naprawa_bazy_INW_i_INWYP_U {

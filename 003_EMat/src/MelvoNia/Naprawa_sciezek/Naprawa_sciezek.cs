@@ -52,7 +52,7 @@ namespace MelvoNia.Naprawa_sciezek {
 		public PathTasks PathTask;
 		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 		public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-		public EMat.AllPrograms.IDeleteRowRunner ProgiKasuj_ROB;
+		public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
 		private EventHandler updateHandler_v_odp;
 		
 		public virtual String Formatv_odp {
@@ -175,7 +175,7 @@ v_plik.eventUpdate_Pelny_plik -= new System.EventHandler(this.BindControls);
 				PathTask = PathTasks.Provide(this);
 				PathTask.Run();
 				ProcessKeys(true);
-				ProgiKasuj_ROB = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IDeleteRowRunner>(this);
+				ProgiKasuj_ROB = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
 				ProgiKasuj_ROB.Run(v_plik.Pelny_plik);
 				v_plik.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 				ProcessKeys(true);

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Attributes;
 using KMPRuntime.Lang;
-using KMPRuntime.UE;
 using KMPRuntime.UI;
 
 // ReSharper disable PartialMethodWithSinglePart

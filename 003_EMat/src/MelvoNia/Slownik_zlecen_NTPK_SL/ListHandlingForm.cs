@@ -5,7 +5,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-using KMPRuntime.TPS;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;

@@ -2,7 +2,6 @@ using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Attribute;
 
 

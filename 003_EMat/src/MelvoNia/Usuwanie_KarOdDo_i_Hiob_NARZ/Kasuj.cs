@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Dispatch;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 

@@ -12,18 +12,9 @@ namespace MelvoNia.WYPOSStanyMagazNaKoniecMiesiac
 
 	using KMPRuntime;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.DataSets;
-	using KMPRuntime.Extern;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Obj;
-	using KMPRuntime.SQL;
 
-	using OP = KMPRuntime.Obj.Function_;
-	using OS = KMPRuntime.Obj.Function_String;
-	using OV = KMPRuntime.Obj.Function_Variant;
-	using OD = KMPRuntime.Obj.Function_DateTime;
-	using OF = KMPRuntime.Obj.Function_Financial;
 
 
 	public class OK

@@ -3,7 +3,6 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Access;
 using KMPRuntime.Flow;
 using System.Windows.Forms;
 using LannoDex;

@@ -8,9 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
-using MelvoNia.Utilities;
 using System.Windows.Forms;
-using EMat.AllPrograms.AllControls;
 using System.Runtime.CompilerServices;
 
 namespace MelvoNia.ZlecA_WYDR

@@ -8,8 +8,6 @@ namespace MelvoNia.ZlecA_WYDR
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
   using EMat.AllPrograms;
-  using MelvoNia.Utilities;
-  using EMat.AllPrograms.AllControls;
   using System.Runtime.CompilerServices;
   
   public partial class Pocz_STRONY

@@ -2,15 +2,10 @@ using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Component;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Library;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
-using KMPRuntime.Presentation;
-using KMPRuntime.Program;
-using KMPRuntime.Reports;
+using KMPRuntime.Report;
 using LannoDex;       
 using MelvoNia;
 

@@ -3,13 +3,9 @@ namespace MelvoNia.ZlecS_WYDR {
   using System.Collections;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Implementor;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
-  using KMPRuntime.Screen;
-  using KMPRuntime.Picture;
-  using KMPRuntime.PortableLayer;
-  using KMPRuntime.Print;
+  using KMPRuntime.Report;
   using LannoDex;
   public class DEF  {
     public ExecutionControl executionControl;

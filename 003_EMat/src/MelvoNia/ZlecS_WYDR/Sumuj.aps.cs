@@ -4,10 +4,8 @@ using System.Resources;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.FileSys;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Windows;
 using LannoDex;
 
 namespace MelvoNia.ZlecS_WYDR

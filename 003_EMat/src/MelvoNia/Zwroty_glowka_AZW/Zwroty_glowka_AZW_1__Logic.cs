@@ -5,12 +5,7 @@ using KMPRuntime.Database;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.Odbc;
-using LannoDex.Query;
 using KMPRuntime;
-using KMPRuntime.Data.MsSql.Provider;
-using KMPRuntime.Interactivity;
-using KMPRuntime.Webservice;
-using KMPRuntime.Data.EntityFramework;
 
 namespace MelvoNia.Zwroty_glowka_AZW
 {

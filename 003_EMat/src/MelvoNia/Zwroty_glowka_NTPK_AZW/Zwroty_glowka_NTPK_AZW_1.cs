@@ -1,23 +1,7 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Tab;
-using KMPRuntime.Contract;
-using KMPRuntime.Math;
-using KMPRuntime.MInvoker;
-using KMPRuntime.Memory;
-using KMPRuntime.Expression;
-using KMPRuntime.Date;
-using KMPRuntime.System;
 using KMPRuntime.Flow;
-using KMPRuntime.Net;
-using KMPRuntime.Windows;
-using KMPRuntime.Storage;
-using KMPRuntime.Odbc;
 using KMPRuntime;
-using KMPRuntime.MODBUS;
-using KMPRuntime.Mail;
-using KMPRuntime.Runtime;
-using KMPRuntime.Generate;
 
 namespace MelvoNia.Zwroty_glowka_NTPK_AZW
 {

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.CommonEvent;
 
 
 namespace MelvoNia.iBrows_180_250

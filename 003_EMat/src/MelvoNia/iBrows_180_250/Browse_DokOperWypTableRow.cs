@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using LannoDex.DezerModel;
 using KMPRuntime.UI;
-using LannoDex.DL;
-using LannoDex.BasicType;
 using KMPRuntime.Lang;
 using System.Security;
 

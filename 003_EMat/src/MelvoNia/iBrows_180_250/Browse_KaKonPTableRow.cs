@@ -1,17 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using KMPCompiler;
-using KMPCompiler.Interface;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Interface;
 using KMPRuntime.UI;
-using BaseEnums = KMPRuntime.Enums;
-using KMPRuntime.Log;
-using KMPRuntime.BL;
 using KMPRuntime.Lang;
-using BL = KMPRuntime.BL;
 using UI = KMPRuntime.UI;
 
 namespace MelvoNia.iBrows_180_250

@@ -1,17 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MelvoNia.Callers;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using LannoDex.Lib;
-using LannoDex.Domain;
-using LannoDex.Skins.Forms;
-using RuleRunnerRemote;
-using RuleRunnerRemote.OMP;
 using MelvoNia.iBrows_180_250;
 
 namespace MelvoNia.iBrows_180_250 {

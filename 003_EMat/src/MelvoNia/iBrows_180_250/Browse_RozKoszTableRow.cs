@@ -1,9 +1,7 @@
 using System;
 using KMPRuntime.Lang;
-using MelvoNia.DataModel;
 using KMPRuntime.UI;
 using System.Windows.Forms;
-using KMPRuntime.Misc;
 using KMPRuntime.Flow;
 
 namespace MelvoNia.iBrows_180_250

@@ -6,13 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.EmbeddedSql;
-using KMPRuntime.Debug;
-using KMPRuntime.TaskOperationsUnicode;
-using KMPRuntime.SqlMessages;
-using KMPRuntime.Server;
-using KMPRuntime.Datafile;
-using KMPRuntime.EmbeddedSqlPostgreSql;
 namespace MelvoNia.iBrows_180_250 {
 	public partial class Browse_SRoAsMTableRow : System.Windows.Forms.UserControl {
 

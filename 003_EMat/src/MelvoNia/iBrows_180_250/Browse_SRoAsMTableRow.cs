@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using  KMPRuntime.Actions;
-using  KMPRuntime.Entities;
 using  KMPRuntime.Flow;
-using  KMPRuntime.Flow.Actions;
 using  KMPRuntime.UI;
-using  KMPRuntime.UI.Actions;
-using  KMPRuntime.Exceptions;
 using  KMPRuntime.Data;
 using  KMPRuntime;
 using LannoDex;

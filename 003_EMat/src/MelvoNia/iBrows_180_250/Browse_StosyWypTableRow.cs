@@ -11,9 +11,7 @@ namespace MelvoNia.iBrows_180_250
 	using KMPRuntime.Data;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Drawing;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Validator;
 
 	/// <summary>
 	/// One row of the browse table. Its editors are read-only on creation until InitializeData sets

@@ -8,8 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Debug;
-using KMPRuntime.Util;
 using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;

@@ -6,9 +6,7 @@ namespace MelvoNia.iBrows_1_89_OK
 	using System.Xml.Serialization;
 	using KMPRuntime;
 	using KMPRuntime.Data;
-	using KMPRuntime.Dto;
 	using KMPRuntime.Flow;
-	using KMPRuntime.TypedQuery;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 

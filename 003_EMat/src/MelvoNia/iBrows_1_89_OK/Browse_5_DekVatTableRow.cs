@@ -1,11 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using MKernel;
 using KMPRuntime.Lang;
 using MCurrent = KMPRuntime.Lang.Runtime.Current;
-using MTrue = KMPRuntime.Lang.Bool.True;
-using MFalse = KMPRuntime.Lang.Bool.False;
 using Strings = KMPRuntime.Lang.Strings;
 using KMPRuntime.UI;
 

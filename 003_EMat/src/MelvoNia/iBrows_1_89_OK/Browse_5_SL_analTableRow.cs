@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Vision;
-using KMPRuntime.Decode;
 
 namespace MelvoNia.iBrows_1_89_OK
 {

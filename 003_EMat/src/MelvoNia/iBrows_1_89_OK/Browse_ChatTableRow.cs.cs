@@ -3,7 +3,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Internet;
 using LannoDex;
 using System.Collections;
 using System.Windows.Forms;

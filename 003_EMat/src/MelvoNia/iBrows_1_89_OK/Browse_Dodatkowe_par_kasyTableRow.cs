@@ -6,9 +6,6 @@ using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using System.Data.SqlTypes;
-using KMPRuntime.Clarion;
-using KMPRuntime.DriverBridge;
-using KMPRuntime.Lang.Validation;
 using System.Collections;
 
 

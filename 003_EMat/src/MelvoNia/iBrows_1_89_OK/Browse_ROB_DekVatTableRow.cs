@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Mvc;
 
 namespace MelvoNia.iBrows_1_89_OK
 {

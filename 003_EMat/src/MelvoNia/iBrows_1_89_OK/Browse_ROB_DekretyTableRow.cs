@@ -4,13 +4,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Behavior;
-using KMPRuntime.DataDef;
 using KMPRuntime.Data;
-using KMPRuntime.Driver;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Resources;
 using KMPRuntime.UI;
 
 namespace MelvoNia.iBrows_1_89_OK

@@ -10,9 +10,7 @@ namespace MelvoNia.iBrows_1_89_OK
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Graphics;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Database.Functions;
 	/// <summary>
 	/// UserControl for the Table browse control of the Browse_ROB_iDir task.
 	/// </summary>

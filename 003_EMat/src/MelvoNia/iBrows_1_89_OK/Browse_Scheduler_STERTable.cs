@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Errors;
 using LannoDex;
 
 namespace MelvoNia.iBrows_1_89_OK

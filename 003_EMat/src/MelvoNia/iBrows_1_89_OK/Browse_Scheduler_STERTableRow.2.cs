@@ -7,7 +7,6 @@ namespace MelvoNia.iBrows_1_89_OK {
   using KMPRuntime.Flow;
   using LannoDex;
   using KMPRuntime.Data;
-  using KMPRuntime.Functions;
   using KMPRuntime.UI;
   
   public partial class Browse_Scheduler_STERTableRow : System.Windows.Forms.UserControl {

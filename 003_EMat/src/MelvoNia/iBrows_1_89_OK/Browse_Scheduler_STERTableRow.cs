@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using MelvoNia.DataBeans;
 using MelvoNia.iBrows_1_89_OK;
 namespace MelvoNia.iBrows_1_89_OK
 {

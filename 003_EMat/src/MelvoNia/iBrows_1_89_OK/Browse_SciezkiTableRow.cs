@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Caching;
-using KMPRuntime.Model;
-using KMPRuntime.BusinessRules;
 
 namespace MelvoNia.iBrows_1_89_OK
 {

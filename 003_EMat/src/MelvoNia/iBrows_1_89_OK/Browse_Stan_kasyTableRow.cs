@@ -1,22 +1,13 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-using Database.TableAccess;
 using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPAddIn;
-using KMPAddIn.Dao;
-using KMPAddIn.Models;
-using KMP.Resources;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Generic;
-using KMPRuntime.UI.ExecutionControl;
-using KMPRuntime.UI.ExecutionControlHandlers;
-using KMPRuntime.UI.ExecutionModes;
 
 using System.Drawing.Printing;
 

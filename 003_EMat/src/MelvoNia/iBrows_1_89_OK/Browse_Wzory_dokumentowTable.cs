@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Resource;
 using KMPRuntime.UI;
 using LannoDex;
 namespace MelvoNia.iBrows_1_89_OK

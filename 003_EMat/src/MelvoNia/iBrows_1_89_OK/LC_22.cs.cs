@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Internet;
 using LannoDex;
 using System.Windows.Forms;
 

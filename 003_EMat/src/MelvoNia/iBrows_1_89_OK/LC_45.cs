@@ -4,8 +4,6 @@ namespace MelvoNia.iBrows_1_89_OK
   using System.Windows.Forms;
   using KMPRuntime.Database;
   using KMPRuntime.Lang;
-  using KMPRuntime.ObjectBroker;
-  using KMPRuntime.ReportBroker;
   using LannoDex;
   using System.Collections.Generic;
   using KMPRuntime.Attribute;

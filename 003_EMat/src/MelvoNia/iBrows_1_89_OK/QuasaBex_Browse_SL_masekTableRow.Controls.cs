@@ -4,12 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KMP;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
 using KMPRuntime.UI;
 
 using MelvoNia.iBrows_1_89_OK;

@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime.UI;
-using KMPRuntime.Global;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 
-using Tellatro.SymfoniaExcellence.XL.LannoDex;
 
 namespace MelvoNia.iBrows_251_294
 {

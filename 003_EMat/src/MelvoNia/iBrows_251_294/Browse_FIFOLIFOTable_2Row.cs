@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
 using LannoDex;
-using QuasaBex;
 #endregion
 
 namespace MelvoNia.iBrows_251_294

@@ -1,18 +1,10 @@
 #pragma warning disable 1591
 namespace MelvoNia.iBrows_251_294
 {
-  using MelvoNia.iTasks_251_294;
   using KMPRuntime;
-  using KMPRuntime.BaseTypes;
-  using KMPRuntime.RuntimeTypes;
-  using KMPRuntime.KMPSystem;
-  using KMPRuntime.Configuration;
-  using KMPRuntime.DB;
-  using KMPRuntime.Logging;
-  using KMPRuntime.Diagnostics;
+  using KMPRuntime.Database;
   using KMPRuntime.Flow;
   using KMPRuntime.UI;
-  using KMPRuntime.Security;
   using System;
   using System.Collections.Generic;
   using System.ComponentModel;

@@ -5,14 +5,9 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
-using KMPRuntime.Resources;
 using KMPRuntime.Lang;
-using KMPRuntime.Reflection;
 using KMPRuntime.UI;
-using KMPRuntime.Interfaces;
-using KMPRuntime.Components;
 using LannoDex;
 
 namespace MelvoNia.iBrows_251_294

@@ -3,33 +3,16 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using KMPRuntime.NET.Collections;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
 using Runtime = KMPRuntime.Lang.Runtime;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Runtime;
-using KMPRuntime.Data.Flow;
 
 using KMPRuntime.UI;
-using KMPRuntime.UI.Controls;
-using KMPRuntime.UI.Events;
-using KMPRuntime.UI.Forms;
-using KMPRuntime.UI.State;
 
-using KMPRuntime.UI.Collections;
-using KMPRuntime.NET.Collections.Generic;
-using KMPRuntime.Collections;
-using Microsoft.Office.InfoPath;
-using ISDI = KMPRuntime.UI.Controls.ISmartDataInput ;
-using KMPRuntime.UI.Controls.InfoPath;
-using KMPRuntime.Data.Events;
-using KMPRuntime.UI.Controls.DataGridView;
 
-using MelvoNia.iBrows_251_294.Variables;
-using MelvoNia.iBrows_251_294.Classes;
 
 namespace MelvoNia.iBrows_251_294
 {

@@ -6,7 +6,6 @@ using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Security;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 

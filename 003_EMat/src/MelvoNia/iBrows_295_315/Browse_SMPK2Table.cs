@@ -13,7 +13,6 @@ namespace MelvoNia.iBrows_295_315
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.UI;
-    using KMPRuntime.System.Windows.Forms;
 
     using LannoDex;
 

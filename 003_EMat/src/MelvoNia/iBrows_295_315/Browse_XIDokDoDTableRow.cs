@@ -2,8 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.UI;
 using System.Windows.Forms;
-using KMPLINQRuntimeSQL;
-using MelvoNia.LogicTables;
 
 namespace MelvoNia.iBrows_295_315
 {

@@ -4,14 +4,11 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 using System.Diagnostics.CodeAnalysis;
-using KMPRuntime.BusinessClasses;
 using KMPRuntime.Data;
-using KMPRuntime.EventArgs;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
 using MelvoNia;
-using MelvoNia.UIBusinessClasses;
 #endregion
 #region NAMESPACE
 namespace MelvoNia.iBrows_295_315

@@ -9,9 +9,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
-using KMPRuntime.Interface;
 using KMPRuntime.UI;
 
 namespace MelvoNia.iBrows_295_315

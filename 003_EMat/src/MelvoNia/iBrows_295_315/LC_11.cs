@@ -1,11 +1,7 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.User;
-using KMPRuntime.Drawing;
-using KMPRuntime.Json;
 using KMPRuntime.Attribute;
-using KMPRuntime.Communication;
 using LannoDex;
 namespace MelvoNia.iBrows_295_315
 {

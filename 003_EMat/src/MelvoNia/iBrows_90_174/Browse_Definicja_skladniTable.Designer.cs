@@ -1,11 +1,9 @@
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Configuration;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.ValueContainers;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

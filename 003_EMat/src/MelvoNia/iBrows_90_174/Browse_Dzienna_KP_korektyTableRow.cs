@@ -5,9 +5,7 @@ namespace MelvoNia.iBrows_90_174 {
     using System.Collections.Generic;
     using KMPRuntime;
     using KMPRuntime.Flow;
-    using KMPRuntime.Resources;
     using LannoDex;
-    using QuasaBex;
     public partial class Browse_Dzienna_KP_korektyTableRow : UserControl {
         /// <summary>
         /// Handlers for the row's fields follow one pattern. Enter records the field as current.

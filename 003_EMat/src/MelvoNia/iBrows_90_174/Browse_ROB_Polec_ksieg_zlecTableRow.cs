@@ -16,7 +16,6 @@ namespace MelvoNia.iBrows_90_174
     using System.Windows.Forms;
     using System.ComponentModel;
     using KMPRuntime.Lang;
-    using KMPRuntime.Runtime;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
 

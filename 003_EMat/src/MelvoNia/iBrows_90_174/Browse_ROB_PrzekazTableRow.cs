@@ -13,17 +13,10 @@ using System.Windows.Forms;
 // windows
 
 using KMPRuntime;
-using KMPRuntime.Graphics;
-using KMPRuntime.Arrays;
 using KMPRuntime.Data;
-using KMPRuntime.Tools;
-using KMPRuntime.Lists;
 using KMPRuntime.Flow;
-using KMPRuntime.Logic;
 using KMPRuntime.UI;
-using KMPRuntime.Beans;
-using KMPRuntime.Tasks;
-using KMPRuntime.Reports;
+using KMPRuntime.Report;
 
 #endregion
 

@@ -5,10 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using MelvoNia.iBrows_90_174;
-using MelvoNia.iTables_90_174;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 namespace MelvoNia.iBrows_90_174
 {

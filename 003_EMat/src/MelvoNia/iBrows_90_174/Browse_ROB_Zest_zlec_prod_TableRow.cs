@@ -4,14 +4,9 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using KMPRuntime.Database;
-using MelvoNia.ITables_90_158;
 using KMPRuntime.Lang;
-using KMPRuntime.Database.Utils;
 using KMPRuntime.UI;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
-using MelvoNia.ITables_90_158_Station;
-using MelvoNia.ITables_90_158_Station_CS;
 
 namespace MelvoNia.iBrows_90_174 {
   /// <summary>

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime;
-using KMPRuntime.Lib;
 using KMPRuntime.Flow;
-using KMPRuntime.Lib.Fields;
 using LannoDex;
 
 namespace MelvoNia.iBrows_90_174

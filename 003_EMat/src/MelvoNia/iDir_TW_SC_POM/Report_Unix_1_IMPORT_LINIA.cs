@@ -1,14 +1,10 @@
 namespace MelvoNia.iDir_TW_SC_POM {
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Bean;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Boilerplate;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Socket;
-using KMPRuntime.Http;
 using LannoDex;
 /// <summary>
 /// Text line layout read by Unix_1_IMPORT.

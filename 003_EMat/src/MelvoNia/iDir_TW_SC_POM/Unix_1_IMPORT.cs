@@ -3,14 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Bean;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Boilerplate;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Socket;
-using KMPRuntime.Http;
 using LannoDex;
 /// <summary>
 /// Unix 1 IMPORT

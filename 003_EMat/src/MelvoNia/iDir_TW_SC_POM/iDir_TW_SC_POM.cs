@@ -5,13 +5,9 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Bean;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Boilerplate;
 using KMPRuntime.Report;
-using KMPRuntime.Socket;
-using KMPRuntime.Http;
 using KMPRuntime.Lang;
 using LannoDex;
 /// <summary>

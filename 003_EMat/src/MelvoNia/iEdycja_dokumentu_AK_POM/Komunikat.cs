@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Form;
 
 using EMat.AllPrograms;
 namespace MelvoNia.iEdycja_dokumentu_AK_POM{

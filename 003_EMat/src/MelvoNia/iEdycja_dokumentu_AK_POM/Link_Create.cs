@@ -4,7 +4,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Form;
 namespace MelvoNia.iEdycja_dokumentu_AK_POM{
 public class Link_Create
     {

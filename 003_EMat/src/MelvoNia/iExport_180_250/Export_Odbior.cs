@@ -14,10 +14,6 @@ namespace MelvoNia.iExport_180_250
     using KMPRuntime.Database;
     using KMPRuntime.Report;
     using ParentProgram = KMPRuntime.Attribute.ParentProgram;
-    using ParentForm = KMPRuntime.Attribute.ParentForm;
-    using ChildForm = KMPRuntime.Attribute.ChildForm;
-    using InvocationAttribute = KMPRuntime.Attribute.InvocationAttribute;
-    using ExternalLibraryAttribute = KMPRuntime.Attribute.ExternalLibraryAttribute;
     using DllImportAttribute = System.Runtime.InteropServices.DllImportAttribute;
     using StructLayoutAttribute = System.Runtime.InteropServices.StructLayoutAttribute;
 

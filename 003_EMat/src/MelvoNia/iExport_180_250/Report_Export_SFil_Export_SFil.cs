@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Type;
 using KMPRuntime.Report;
 
 namespace MelvoNia.iExport_180_250 {

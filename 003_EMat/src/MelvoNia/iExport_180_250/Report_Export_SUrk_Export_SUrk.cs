@@ -1,9 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.KMPWin;
-using KMPRuntime.KmpSystem;
 using KMPRuntime.Report;
-using KMPRuntime.RTL;
 
 namespace MelvoNia.iExport_180_250
 {

@@ -12,7 +12,6 @@ namespace MelvoNia.iExport_1_89 {
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Model;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
 	using KMPRuntime.Database;

@@ -8,7 +8,6 @@ namespace MelvoNia.iExport_1_89
 	using System.Data;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Util;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Report;
 	using KMPRuntime.Attribute;

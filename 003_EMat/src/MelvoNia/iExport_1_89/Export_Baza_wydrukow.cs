@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.Process;
 using KMPRuntime.UI;
 
 using MelvoNia.iExport_1_89;

@@ -5,16 +5,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using KMPRuntime.Arrays;
-using KMPRuntime.AssIO;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
-using KMPRuntime.Sort;
 using KMPRuntime.UI;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
 using MelvoNia.iExport_1_89;
 namespace MelvoNia.iExport_1_89

@@ -6,8 +6,6 @@ namespace MelvoNia.iExport_1_89
     using System.Collections;
     using System.Windows.Forms;
     using System.Data;
-    using MelvoNia.Related;
-    using MelvoNia.E;
     using LannoDex;
     using System.ComponentModel;
     using System.Xml.Serialization;

@@ -13,8 +13,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Field;
-using KMPRuntime.Object;
 using EMat.Main_Program;
 using LannoDex;
 using EMat.AllPrograms;

@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using System;
 
 namespace MelvoNia.iExport_1_89

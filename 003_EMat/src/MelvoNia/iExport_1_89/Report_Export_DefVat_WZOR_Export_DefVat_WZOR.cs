@@ -1,8 +1,4 @@
-using KMPRuntime.Configuration;
-using KMPRuntime.Drivers.Clarion;
-using KMPRuntime.Utilities;
 using KMPRuntime.Lang;
-using KMPRuntime.Plugin;
 using KMPRuntime.Report;
 
 using MelvoNia.iExport_1_89;

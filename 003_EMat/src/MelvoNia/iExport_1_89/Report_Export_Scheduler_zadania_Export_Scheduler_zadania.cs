@@ -1,8 +1,5 @@
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Tables;
-using LannoDex.Data;
 
 
 ////////////////////////////////////////////////////////////////////////////////

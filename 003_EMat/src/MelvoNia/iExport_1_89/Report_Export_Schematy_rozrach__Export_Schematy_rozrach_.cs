@@ -1,7 +1,4 @@
 namespace MelvoNia.iExport_1_89 {
-    using KMPRuntime.Db;
-    using KMPRuntime.Xml;
-    using KMPRuntime.Misc;
     using KMPRuntime.Report;
     
     

@@ -4,7 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Main;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using System;

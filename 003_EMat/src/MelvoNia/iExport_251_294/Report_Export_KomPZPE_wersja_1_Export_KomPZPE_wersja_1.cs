@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Report;
-using KMPRuntime.Formatting;
 using KMPRuntime.Lang;
 
 namespace MelvoNia.iExport_251_294 {

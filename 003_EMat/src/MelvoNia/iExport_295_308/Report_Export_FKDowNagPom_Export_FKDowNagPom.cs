@@ -1,6 +1,4 @@
-using KMPRuntime.DatabaseSoci;
 using KMPRuntime.Lang;
-using KMPRuntime.SystemOp;
 using KMPRuntime.Report;
 using KMPRuntime;
 namespace MelvoNia.iExport_295_308

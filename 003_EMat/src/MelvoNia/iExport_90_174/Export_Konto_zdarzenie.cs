@@ -1,6 +1,5 @@
 namespace MelvoNia.iExport_90_174 {
     using EMat.AllPrograms;
-    using MelvoNia.FunctionODBC;
     using EMat.Main_Program;
     using LannoDex;
     using System;

@@ -1,10 +1,7 @@
 namespace MelvoNia.iExport_90_174
 {
     using KMPRuntime;
-    using KMPRuntime.FileIO;
     using KMPRuntime.Lang;
-    using KMPRuntime.Params;
-    using KMPRuntime.Utility;
     using KMPRuntime.Report;
     
     /// <summary>

@@ -1,8 +1,5 @@
-using KMPRuntime.Pdb;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.ServiceDesk;
-using myAccess = KMPRuntime.Pdb.Access.Access;
 using KMPRuntime.UI;
 
 namespace MelvoNia.iImport_175_178

@@ -6,7 +6,6 @@ namespace MelvoNia.iImport_175_178
     using KMPRuntime.Lang;
     using KMPRuntime.Data;
     using KMPRuntime.UI;
-    using KMPRuntime.Task;
     using KMPRuntime.Flow;
 
 // EWD:REGION: LogicDesigner; DO NOT CHANGE!!

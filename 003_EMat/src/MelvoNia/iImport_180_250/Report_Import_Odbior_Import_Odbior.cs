@@ -1,12 +1,6 @@
-using MelvoNia.ModelFactory;
-using KMPRuntime.Db;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Presentation;
-using KMPRuntime.Process;
 using KMPRuntime.Report;
-using LannoDex.Controls.Repozytoria;
-using LannoDex.Db.Repozytoria;
 namespace MelvoNia.iImport_180_250 {
 /// <summary>
 /// Procedura podłączona do raportu Import Odbiorców.

@@ -1,9 +1,7 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using LannoDex;
 using KMPRuntime.Report;
-using KMPRuntime.DataSource;
 
 namespace MelvoNia.iImport_180_250 {
   /// <summary>

@@ -4,7 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using System.Data.OleDb;
-using MelvoNiaRelMgr = LannoDex.RelationshipManager;
 namespace MelvoNia.iImport_1_89
 {
     /// <summary>

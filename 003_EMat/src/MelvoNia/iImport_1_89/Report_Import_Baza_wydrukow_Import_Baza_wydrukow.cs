@@ -1,16 +1,8 @@
 using System.Windows.Forms;
 using KMPR  = KMPRuntime;
 using Lang  = KMPRuntime.Lang;
-using LangM = KMPRuntime.Lang.Manage;
-using RDF   = KMPRuntime.Data.Field;
 using KD    = KMPRuntime.Data;
 using ADO   = System.Data.SqlClient;
-using TDS   = KMPRuntime.Setup.Schema;
-using VCLS  = KMPRuntime.Setup.Schema.Variable.Class;
-using VM    = KMPRuntime.Setup.Schema.Variable.Method;
-using VA    = KMPRuntime.Setup.Schema.Variable.Assign;
-using FSET  = MelvoNia.iImport_1_89.Format_Setting;
-using T_baza_wydrukow = MelvoNia.iImport_1_89.TableDef_baza_wydrukow;
 using MelvoNia.iImport_1_89;
 
 

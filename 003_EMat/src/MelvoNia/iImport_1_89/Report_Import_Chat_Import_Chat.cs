@@ -1,12 +1,7 @@
 using System.Windows.Forms;
 
-using KMPRuntime.Application;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.DBase;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Forms;
-using KMPRuntime.Logger;
 
 namespace MelvoNia.iImport_1_89
 {

@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.DBase;
 
 namespace MelvoNia.iImport_1_89
 {

@@ -1,5 +1,3 @@
-using KMPRuntime.Runtime;
-using KMPRuntime.Module;
 using KMPRuntime.Lang;
 
 namespace MelvoNia.iImport_295_308

@@ -2,23 +2,7 @@ using System.IO;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Shell;
-using KMPRuntime.Mapping;
-using KMPRuntime.Collections;
-using KMPRuntime.Logic;
-using KMPRuntime.Print;
-using KMPRuntime.Print.PrintV5;
 using KMPRuntime.Report;
-using KMPRuntime.Controls;
-using KMPRuntime.Properties;
-using KMPRuntime.Class;
-using KMPRuntime.Class.Messages;
-using MaskedInput = KMPRuntime.Controls.MaskedInput;
-using FileSystemWatcher = KMPRuntime.Class.FileSystemWatcher;
-using StringBuilder = KMPRuntime.Controls.StringBuilder;
-using TableModel = KMPRuntime.Mapping.TableModel;
-using Report = KMPRuntime.Report.Report;
-using Category = MelvoNia.iImport_295_308.Category;
 namespace MelvoNia.iImport_295_308 {
     /// <summary>
     /// Class <c>Import_ParFormularze</c> represents the fixed-width text record

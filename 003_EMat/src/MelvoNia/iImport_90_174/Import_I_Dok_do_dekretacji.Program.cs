@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime.Report;
-using KMPRuntime.Sql;
 using KMPRuntime;
-using KMPRuntime.Transmit;
 using KMPRuntime.Lang;
-using LannoDex.NetTable;
 
  
 namespace MelvoNia.iImport_90_174

@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Settings;
 using KMPRuntime.UI;
 using MelvoNia.iImport_90_174;
 using EMat.Main_Program;

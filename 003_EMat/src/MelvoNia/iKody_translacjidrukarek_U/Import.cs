@@ -8,7 +8,6 @@ using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Reflection;
 using KMPRuntime.UI;
 
 using LannoDex;

@@ -11,11 +11,6 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Mvc.Controller;
-	using KMPRuntime.Mvc.Model;
-	using KMPRuntime.Mvc.Model.Bigben;
-	using KMPRuntime.Mvc.View;
-	using KMPRuntime.Mvc.View.WinForm;
 	
 	/// <summary>
 	/// Appends one translation row for the current symbol, numbered one past the Lp found for that

@@ -3,15 +3,10 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Sql;
-using KMPRuntime.Runtime;
-using KMPRuntime.Collections;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Threading;
-using KMPRuntime.Excel;
 using KMPRuntime.UI;
-using KMPRuntime.Web;
 using Core = KMPRuntime.Lang;
 
 namespace MelvoNia.iKody_translacjidrukarek_U

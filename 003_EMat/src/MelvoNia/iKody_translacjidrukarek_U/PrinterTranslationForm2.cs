@@ -13,14 +13,12 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using KMPRuntime.ScreenAdapter;
 	using KMPRuntime.UI;
 	
 	using KMPRuntime.Flow;
 
 	using EMat.AllPrograms;
 	
-	using QuasaBex;
 	using LannoDex;
 
 	public class PrinterTranslationForm2: Form

@@ -12,11 +12,6 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Mvc.Controller;
-	using KMPRuntime.Mvc.Model;
-	using KMPRuntime.Mvc.Model.Bigben;
-	using KMPRuntime.Mvc.View;
-	using KMPRuntime.Mvc.View.WinForm;
 	
 	/// <summary>
 	/// Holds one printer control code in three forms (decimal, hexadecimal, single character) and,

@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.ProgramCommon.Base;
-using KMPRuntime.Incl.Settings.Globalsettings;
-using KMPRuntime.Lang.Integer; 
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.ProgramCommon.Base.Order;
-using taltaTix.MelvoNia.DB.DB_DEF;
 
 namespace MelvoNia.taltaTix_1_89_OK
 {
