@@ -33,12 +33,12 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
         public ExecutionControl executionControl;
         public FieldStack reflect = null;
 
-        public Model.Tabletran tabletran = new LannoDex.Tabletran();
-        public Model.TableFenteren tableFenterenLink20 = new LannoDex.TableFenteren();
-        public Model.TableFenrarix tableFenrarixLink26 = new LannoDex.TableFenrarix();
-        public Model.Tabletran tabletranLink40 = new LannoDex.Tabletran();
-        public Model.TableFenteren tableFenterenLink53 = new LannoDex.TableFenteren();
-        public Model.TableFenrarix tableFenrarixLink59 = new LannoDex.TableFenrarix();
+        public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
+        public LannoDex.TableFenteren tableFenterenLink20 = new LannoDex.TableFenteren();
+        public LannoDex.TableFenrarix tableFenrarixLink26 = new LannoDex.TableFenrarix();
+        public LannoDex.Tabletran tabletranLink40 = new LannoDex.Tabletran();
+        public LannoDex.TableFenteren tableFenterenLink53 = new LannoDex.TableFenteren();
+        public LannoDex.TableFenrarix tableFenrarixLink59 = new LannoDex.TableFenrarix();
 
         public bool field_v_Sa_Rekordy;
         public bool isDirty_v_Sa_Rekordy = false;

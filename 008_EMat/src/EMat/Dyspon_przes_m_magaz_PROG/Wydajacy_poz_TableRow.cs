@@ -9,7 +9,7 @@ using KMPRuntime.Application;
 using KMPRuntime.Flow;
 using KMPRuntime.DataSupport;
 using KMPRuntime.Lang.Reflection;
-using Model;
+using LannoDex;
 
 namespace EMat.Dyspon_przes_m_magaz_PROG {
 	/// <summary>

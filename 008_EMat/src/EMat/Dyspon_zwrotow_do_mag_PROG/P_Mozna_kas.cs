@@ -42,7 +42,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 
         public DataEngine DataSourcetabletran;
 
-        public Model.Tabletran tabletran = new Model.Tabletran();
+        public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
 
         public EMat.AllPrograms.IKontrola_ujemna_EMAT ProgKontrola_ujemna_EMAT;
 

@@ -47,9 +47,9 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG {
         public IOddaj_nr_dok_na_stos_PROC_1 ProgOddaj_nr_dok_na_stos_PROC_1;
         public IOddaj_nr_dok_na_stos_PROC ProgOddaj_nr_dok_na_stos_PROC;
 
-        private Model.DataNr_kolejny data_vs_Lp = new Model.DataNr_kolejny();
-        private Model.DataSY_asortymentu_Z data_v_FenviVo = new Model.DataSY_asortymentu_Z();
-        private Model.Datawyroznik_ceny_Z data_v_WyrCen = new Model.Datawyroznik_ceny_Z();
+        private LannoDex.DataNr_kolejny data_vs_Lp = new LannoDex.DataNr_kolejny();
+        private LannoDex.DataSY_asortymentu_Z data_v_FenviVo = new LannoDex.DataSY_asortymentu_Z();
+        private LannoDex.Datawyroznik_ceny_Z data_v_WyrCen = new LannoDex.Datawyroznik_ceny_Z();
         public Usun() {
             RegisterFields();
         }
@@ -103,7 +103,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG {
             set => vs_Odp = Language.ValBool(value, format_vs_Odp, null, false);
         }
 
-        public virtual Model.DataNr_kolejny vs_Lp {
+        public virtual LannoDex.DataNr_kolejny vs_Lp {
             get => data_vs_Lp;
         }
 
@@ -127,11 +127,11 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG {
             set => vs_Skasowal = Language.ValBool(value, format_vs_Skasowal, null, false);
         }
 
-        public virtual Model.DataSY_asortymentu_Z v_FenviVo {
+        public virtual LannoDex.DataSY_asortymentu_Z v_FenviVo {
             get => data_v_FenviVo;
         }
 
-        public virtual Model.Datawyroznik_ceny_Z v_WyrCen {
+        public virtual LannoDex.Datawyroznik_ceny_Z v_WyrCen {
             get => data_v_WyrCen;
         }
 

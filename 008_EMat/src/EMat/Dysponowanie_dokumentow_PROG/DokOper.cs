@@ -31,8 +31,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 		public int field_ile_jest_w_tran;
 		public bool isDirty_ile_jest_w_tran;
 
-		private Model.DataTak_Nie_P data_vNieDoEdycji = new Model.DataTak_Nie_P();
-		private Model.DataTak_Nie_P data_jest_w_dokoper = new Model.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_vNieDoEdycji = new LannoDex.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_jest_w_dokoper = new LannoDex.DataTak_Nie_P();
 
 		private KMPRuntime.Database.DataEngine DataSource4tableDokoper;
 

@@ -187,7 +187,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
         /// property.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataPelny_plik v_ROB_Rezerwacja_OTZ {
+        public virtual LannoDex.DataPelny_plik v_ROB_Rezerwacja_OTZ {
             get {
                 return this.data_v_ROB_Rezerwacja_OTZ;
             }

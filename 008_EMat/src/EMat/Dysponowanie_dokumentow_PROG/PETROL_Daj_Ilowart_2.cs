@@ -24,8 +24,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG
         /// Link for line 1 of the document (LpDow = 1). Link12 below is bound to line 2. Both use
         /// the same key filter otherwise.
         /// </summary>
-        public Model.Tabletran tabletranLink0 = new Model.Tabletran();
-        public Model.Tabletran tabletranLink12 = new Model.Tabletran();
+        public LannoDex.Tabletran tabletranLink0 = new LannoDex.Tabletran();
+        public LannoDex.Tabletran tabletranLink12 = new LannoDex.Tabletran();
 
         public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
         public AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;

@@ -8,7 +8,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
     using KMPRuntime.Dispatch;
     using KMPRuntime.Attribute;
     using AllPrograms;
-    using Model;
+    using LannoDex;
     public class Tran_1
 	{
 		// Control Stack

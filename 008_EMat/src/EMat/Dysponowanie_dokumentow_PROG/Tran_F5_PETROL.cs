@@ -118,8 +118,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG
         }
 
         /* tables */
-        public Model.TableFIFOLIFO tableFIFOLIFOLink1 = new Model.TableFIFOLIFO();
-        public Model.Tabletran tabletranLink11 = new Model.Tabletran();
+        public LannoDex.TableFIFOLIFO tableFIFOLIFOLink1 = new LannoDex.TableFIFOLIFO();
+        public LannoDex.Tabletran tabletranLink11 = new LannoDex.Tabletran();
 
         private void RegisterFields()
         {

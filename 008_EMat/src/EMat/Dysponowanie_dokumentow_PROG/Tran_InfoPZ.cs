@@ -31,7 +31,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
         /// </summary>
         private Datailosc data_v_Ilosc_PZ = new Datailosc();
 
-        public Model.Tabletran tabletran = new Model.Tabletran();
+        public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
 
         public Tran_InfoPZ()
         {

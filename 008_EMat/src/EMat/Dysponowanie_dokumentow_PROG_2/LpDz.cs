@@ -1,5 +1,5 @@
 using EMat.AllPrograms;
-using EMat.AllPrograms.Model;
+using LannoDex;
 using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Model;
+using LannoDex;
 using Model.Validation;
 using KMPRuntime.Flow;
 using KMPRuntime.DatabaseAccess;

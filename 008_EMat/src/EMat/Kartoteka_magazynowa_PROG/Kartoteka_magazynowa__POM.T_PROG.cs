@@ -408,7 +408,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
         {
             get { return this.data_v_Sklad; }
         }
-        public Model.TableSMag tableSMagLink28 = new LannoDex.TableSMag();
+        public LannoDex.TableSMag tableSMagLink28 = new LannoDex.TableSMag();
         DataEngine DataSource28tableSMag;
         /// <summary>
         /// Writes the raw field, which skips the dirty flag and the update event, then reloads the

@@ -91,16 +91,16 @@ namespace EMat.Kartoteka_wyposazenia_PROG
         /// Mapowania tabel do klas i instancji repozytorium
         /// </summary>
         ///
-        public Model.TableFenrarix tableFenrarixLink12 = new Model.TableFenrarix();
-        public Model.TableFenrarix tableFenrarixLink20 = new Model.TableFenrarix();
-        public Model.TableKaWyp tableKaWypLink28 = new Model.TableKaWyp();
-        public Model.TableKaWyp tableKaWypLink37 = new Model.TableKaWyp();
-        public Model.TableKaWyp tableKaWypLink44 = new Model.TableKaWyp();
-        public Model.TableKaWyp tableKaWypLink52 = new Model.TableKaWyp();
+        public LannoDex.TableFenrarix tableFenrarixLink12 = new LannoDex.TableFenrarix();
+        public LannoDex.TableFenrarix tableFenrarixLink20 = new LannoDex.TableFenrarix();
+        public LannoDex.TableKaWyp tableKaWypLink28 = new LannoDex.TableKaWyp();
+        public LannoDex.TableKaWyp tableKaWypLink37 = new LannoDex.TableKaWyp();
+        public LannoDex.TableKaWyp tableKaWypLink44 = new LannoDex.TableKaWyp();
+        public LannoDex.TableKaWyp tableKaWypLink52 = new LannoDex.TableKaWyp();
 
         public string field_ve_FenviVo = Language.ZeroStr("", format_ve_FenviVo);
-        private Model.DataSY_GR_asortymentu_Z data_ve_SyGrup = new Model.DataSY_GR_asortymentu_Z();
-        private Model.DataNZ_asortymentu data_ve_NaMat = new Model.DataNZ_asortymentu();
+        private LannoDex.DataSY_GR_asortymentu_Z data_ve_SyGrup = new LannoDex.DataSY_GR_asortymentu_Z();
+        private LannoDex.DataNZ_asortymentu data_ve_NaMat = new LannoDex.DataNZ_asortymentu();
         public string field_v_pic_FenviVo = Language.ZeroStr("", format_v_pic_FenviVo);
         public string field_v_kl_ok = Language.ZeroStr("", format_v_kl_ok);
 
@@ -150,7 +150,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
         /// Grupa asortymentu
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataSY_GR_asortymentu_Z ve_SyGrup
+        public virtual LannoDex.DataSY_GR_asortymentu_Z ve_SyGrup
         {
             get { return data_ve_SyGrup; }
         }
@@ -159,7 +159,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
         /// Nazwa asortymentu
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataNZ_asortymentu ve_NaMat
+        public virtual LannoDex.DataNZ_asortymentu ve_NaMat
         {
             get { return data_ve_NaMat; }
         }

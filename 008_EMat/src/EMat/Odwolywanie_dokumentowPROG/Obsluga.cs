@@ -897,7 +897,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
 		/// </summary>
 		private void RegisterDatabases()
 		{
-			Model.TableROB_Potwierdz.SetSource(parent.parent.V_Plik_EMAT.Pelny_plik);
+			LannoDex.TableROB_Potwierdz.SetSource(parent.parent.V_Plik_EMAT.Pelny_plik);
 		}
 
 		/// <summary>
@@ -993,7 +993,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
 			executionControl.TerminateMethod = Terminate;
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
-			Model.TableROB_Potwierdz.ResetSource();
+			LannoDex.TableROB_Potwierdz.ResetSource();
 		}
 
 		public virtual void Terminate()

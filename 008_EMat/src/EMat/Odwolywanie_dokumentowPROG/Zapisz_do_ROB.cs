@@ -24,8 +24,8 @@ namespace EMat.Odwolywanie_dokumentowPROG
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 		#endregion
 		#region Table definitions
-		public LannoDex.TableROB_Potwierdz tableROB_PotwierdzLink1 = new Model.TableROB_Potwierdz();
-		public LannoDex.TableROB_Potwierdz tableROB_PotwierdzLink13 = new Model.TableROB_Potwierdz();
+		public LannoDex.TableROB_Potwierdz tableROB_PotwierdzLink1 = new LannoDex.TableROB_Potwierdz();
+		public LannoDex.TableROB_Potwierdz tableROB_PotwierdzLink13 = new LannoDex.TableROB_Potwierdz();
 		#endregion
 		#region Constructors and destructors
 		/// <summary>Utworzenie programu</summary>
@@ -159,7 +159,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
 		}
 		private void InitDatabaseNames() {
 			// nazwa bazy danych
-			Model.TableROB_Potwierdz.SetSource(parent.parent.parent.parent.parent.V_Plik_EMAT.Pelny_plik);
+			LannoDex.TableROB_Potwierdz.SetSource(parent.parent.parent.parent.parent.V_Plik_EMAT.Pelny_plik);
 		}
 		private void InitDatabase() {
 			// The column lists must match the Read calls in DataInitialize. Link1 has nine columns
@@ -189,7 +189,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
 			RegisterUpdateHandlers();
 			// ShowDialog blocks until the form closes. Only then is the shared source cleared.
 			executionControl.ShowDialog(this);
-			Model.TableROB_Potwierdz.ResetSource();
+			LannoDex.TableROB_Potwierdz.ResetSource();
 		}
 		/// <summary>Obsługa zakończenia programu</summary>
 		public virtual void Terminate()

@@ -77,7 +77,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG {
     #endregion PerformanceCounters
     
     #region ViewModelFields
-    private Model.DataData data_VE_Data_real = new Model.DataData();
+    private LannoDex.DataData data_VE_Data_real = new LannoDex.DataData();
     #endregion ViewModelFields
 
     #region CLI
@@ -93,7 +93,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG {
     #endregion CLI
     #region Properties
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual Model.DataData VE_Data_real {
+    public virtual LannoDex.DataData VE_Data_real {
       get { return data_VE_Data_real; }
     }
     #endregion Properties

@@ -34,7 +34,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 		public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 		public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 
-		public Model.TableDokoper tableDokoperLink0 = new Model.TableDokoper();
+		public LannoDex.TableDokoper tableDokoperLink0 = new LannoDex.TableDokoper();
 
 		public zaznacz_WYP_EMAT() : base()
 		{

@@ -126,15 +126,15 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         /// Each link holds the current row of its table. ReadIdentity and ResetIdentity track which
         /// database row that is, and Update writes it back in RowFinalize.
         /// </summary>
-        public Model.TableSZakl tableSZaklLink32 = new Model.TableSZakl();
-        public Model.TableSMag tableSMagLink37 = new Model.TableSMag();
-        public Model.TableParEmat tableParEmatLink45 = new Model.TableParEmat();
-        public Model.TableInw tableInwLink54 = new Model.TableInw();
+        public LannoDex.TableSZakl tableSZaklLink32 = new LannoDex.TableSZakl();
+        public LannoDex.TableSMag tableSMagLink37 = new LannoDex.TableSMag();
+        public LannoDex.TableParEmat tableParEmatLink45 = new LannoDex.TableParEmat();
+        public LannoDex.TableInw tableInwLink54 = new LannoDex.TableInw();
         #endregion
 
         #region Data model
-        private Model.DataSY_zakladu_Z data_ve_Zak = new Model.DataSY_zakladu_Z();
-        private Model.DataSY_magazynu_Z data_ve_Mag = new Model.DataSY_magazynu_Z();
+        private LannoDex.DataSY_zakladu_Z data_ve_Zak = new LannoDex.DataSY_zakladu_Z();
+        private LannoDex.DataSY_magazynu_Z data_ve_Mag = new LannoDex.DataSY_magazynu_Z();
         /// <summary>
         /// Starts already normalized through ZeroStr, so the first comparison in the setter uses
         /// the same form.
@@ -146,24 +146,24 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         public string[] range_ve_Klucz = { "Asortyment", "Grupa asortymentu", "Nazwa asortymentu" };
         public string field_ve_Dokumenty = Language.ZeroStr("", format_ve_Dokumenty);
         public string[] range_ve_Dokumenty = { "W s z y s t k i e   dokumenty źródłowe", "Zaksięgowane na kartoteki magazynowe" };
-        private Model.DataNazwa_miesiaca data_v_Naz_mies_obrot_ = new Model.DataNazwa_miesiaca();
-        private Model.DataNazwa_miesiaca data_v_Naz_mies_od = new Model.DataNazwa_miesiaca();
-        private Model.DataNazwa_miesiaca data_v_Naz_mies_do = new Model.DataNazwa_miesiaca();
+        private LannoDex.DataNazwa_miesiaca data_v_Naz_mies_obrot_ = new LannoDex.DataNazwa_miesiaca();
+        private LannoDex.DataNazwa_miesiaca data_v_Naz_mies_od = new LannoDex.DataNazwa_miesiaca();
+        private LannoDex.DataNazwa_miesiaca data_v_Naz_mies_do = new LannoDex.DataNazwa_miesiaca();
         public string field_v_FenviVo_pic = Language.ZeroStr("", format_v_FenviVo_pic);
-        private Model.DataSY_GR_asortymentu_Z data_v_SyGrup_od = new Model.DataSY_GR_asortymentu_Z();
-        private Model.DataSY_GR_asortymentu_Z data_v_SyGrup_do = new Model.DataSY_GR_asortymentu_Z();
-        private Model.DataSY_asortymentu_Z data_v_FenviVo_od = new Model.DataSY_asortymentu_Z();
-        private Model.DataSY_asortymentu_Z data_v_FenviVo_do = new Model.DataSY_asortymentu_Z();
-        private Model.Datawyroznik_ceny_Z data_v_WyrCen_od = new Model.Datawyroznik_ceny_Z();
-        private Model.Datawyroznik_ceny_Z data_v_WyrCen_do = new Model.Datawyroznik_ceny_Z();
-        private Model.DataNZ_asortymentu data_v_NaMat_od = new Model.DataNZ_asortymentu();
-        private Model.DataNZ_asortymentu data_v_NaMat_do = new Model.DataNZ_asortymentu();
-        private Model.DataMiesiac data_v_Miesiac = new Model.DataMiesiac();
-        private Model.DataRok data_v_Rok = new Model.DataRok();
-        private Model.DataPelny_plik data_vs_Plik_ROB_Wydr = new Model.DataPelny_plik();
-        private Model.DataGestosc_wydruku data_vs_Gestosc_wydruku = new Model.DataGestosc_wydruku();
-        private Model.DataDL_strony_wydruku data_vs_DL_strony_wydruku = new Model.DataDL_strony_wydruku();
-        private Model.DataEkrPrnPlikView data_vs_EkrPrnPlikView = new Model.DataEkrPrnPlikView();
+        private LannoDex.DataSY_GR_asortymentu_Z data_v_SyGrup_od = new LannoDex.DataSY_GR_asortymentu_Z();
+        private LannoDex.DataSY_GR_asortymentu_Z data_v_SyGrup_do = new LannoDex.DataSY_GR_asortymentu_Z();
+        private LannoDex.DataSY_asortymentu_Z data_v_FenviVo_od = new LannoDex.DataSY_asortymentu_Z();
+        private LannoDex.DataSY_asortymentu_Z data_v_FenviVo_do = new LannoDex.DataSY_asortymentu_Z();
+        private LannoDex.Datawyroznik_ceny_Z data_v_WyrCen_od = new LannoDex.Datawyroznik_ceny_Z();
+        private LannoDex.Datawyroznik_ceny_Z data_v_WyrCen_do = new LannoDex.Datawyroznik_ceny_Z();
+        private LannoDex.DataNZ_asortymentu data_v_NaMat_od = new LannoDex.DataNZ_asortymentu();
+        private LannoDex.DataNZ_asortymentu data_v_NaMat_do = new LannoDex.DataNZ_asortymentu();
+        private LannoDex.DataMiesiac data_v_Miesiac = new LannoDex.DataMiesiac();
+        private LannoDex.DataRok data_v_Rok = new LannoDex.DataRok();
+        private LannoDex.DataPelny_plik data_vs_Plik_ROB_Wydr = new LannoDex.DataPelny_plik();
+        private LannoDex.DataGestosc_wydruku data_vs_Gestosc_wydruku = new LannoDex.DataGestosc_wydruku();
+        private LannoDex.DataDL_strony_wydruku data_vs_DL_strony_wydruku = new LannoDex.DataDL_strony_wydruku();
+        private LannoDex.DataEkrPrnPlikView data_vs_EkrPrnPlikView = new LannoDex.DataEkrPrnPlikView();
         public string field_v_kl_ok = Language.ZeroStr("", format_v_kl_ok);
         #endregion
 
@@ -233,7 +233,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataSY_zakladu_Z ve_Zak
+        public virtual LannoDex.DataSY_zakladu_Z ve_Zak
         {
             get{return(this.data_ve_Zak);}
         }
@@ -253,7 +253,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataSY_magazynu_Z ve_Mag
+        public virtual LannoDex.DataSY_magazynu_Z ve_Mag
         {
             get{return(this.data_ve_Mag);}
         }
@@ -707,7 +707,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v Naz. mies. obrot.
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataNazwa_miesiaca v_Naz_mies_obrot_
+        public virtual LannoDex.DataNazwa_miesiaca v_Naz_mies_obrot_
         {
             get{return(this.data_v_Naz_mies_obrot_);}
         }
@@ -716,7 +716,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v Naz. mies. od
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataNazwa_miesiaca v_Naz_mies_od
+        public virtual LannoDex.DataNazwa_miesiaca v_Naz_mies_od
         {
             get{return(this.data_v_Naz_mies_od);}
         }
@@ -725,7 +725,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v Naz. mies. do
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataNazwa_miesiaca v_Naz_mies_do
+        public virtual LannoDex.DataNazwa_miesiaca v_Naz_mies_do
         {
             get{return(this.data_v_Naz_mies_do);}
         }
@@ -767,7 +767,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v SyGrup od
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataSY_GR_asortymentu_Z v_SyGrup_od
+        public virtual LannoDex.DataSY_GR_asortymentu_Z v_SyGrup_od
         {
             get{return(this.data_v_SyGrup_od);}
         }
@@ -776,7 +776,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v SyGrup do
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataSY_GR_asortymentu_Z v_SyGrup_do
+        public virtual LannoDex.DataSY_GR_asortymentu_Z v_SyGrup_do
         {
             get{return(this.data_v_SyGrup_do);}
         }
@@ -785,7 +785,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v FenviVo od
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataSY_asortymentu_Z v_FenviVo_od
+        public virtual LannoDex.DataSY_asortymentu_Z v_FenviVo_od
         {
             get{return(this.data_v_FenviVo_od);}
         }
@@ -794,7 +794,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v FenviVo do
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataSY_asortymentu_Z v_FenviVo_do
+        public virtual LannoDex.DataSY_asortymentu_Z v_FenviVo_do
         {
             get{return(this.data_v_FenviVo_do);}
         }
@@ -803,7 +803,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v WyrCen od
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.Datawyroznik_ceny_Z v_WyrCen_od
+        public virtual LannoDex.Datawyroznik_ceny_Z v_WyrCen_od
         {
             get{return(this.data_v_WyrCen_od);}
         }
@@ -812,7 +812,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v WyrCen do
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.Datawyroznik_ceny_Z v_WyrCen_do
+        public virtual LannoDex.Datawyroznik_ceny_Z v_WyrCen_do
         {
             get{return(this.data_v_WyrCen_do);}
         }
@@ -821,7 +821,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v NaMat od
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataNZ_asortymentu v_NaMat_od
+        public virtual LannoDex.DataNZ_asortymentu v_NaMat_od
         {
             get{return(this.data_v_NaMat_od);}
         }
@@ -830,7 +830,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v NaMat do
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataNZ_asortymentu v_NaMat_do
+        public virtual LannoDex.DataNZ_asortymentu v_NaMat_do
         {
             get{return(this.data_v_NaMat_do);}
         }
@@ -980,7 +980,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v Miesiąc
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataMiesiac v_Miesiac
+        public virtual LannoDex.DataMiesiac v_Miesiac
         {
             get{return(this.data_v_Miesiac);}
         }
@@ -989,7 +989,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region v Rok
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataRok v_Rok
+        public virtual LannoDex.DataRok v_Rok
         {
             get{return(this.data_v_Rok);}
         }
@@ -998,7 +998,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region vs Plik ROB Wydr
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataPelny_plik vs_Plik_ROB_Wydr
+        public virtual LannoDex.DataPelny_plik vs_Plik_ROB_Wydr
         {
             get{return(this.data_vs_Plik_ROB_Wydr);}
         }
@@ -1007,7 +1007,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region vs Gestosc wydruku
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataGestosc_wydruku vs_Gestosc_wydruku
+        public virtual LannoDex.DataGestosc_wydruku vs_Gestosc_wydruku
         {
             get{return(this.data_vs_Gestosc_wydruku);}
         }
@@ -1016,7 +1016,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region vs DL strony wydruku
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataDL_strony_wydruku vs_DL_strony_wydruku
+        public virtual LannoDex.DataDL_strony_wydruku vs_DL_strony_wydruku
         {
             get{return(this.data_vs_DL_strony_wydruku);}
         }
@@ -1025,7 +1025,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         #region vs Ekr/Prn/Plik/View
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataEkrPrnPlikView vs_EkrPrnPlikView
+        public virtual LannoDex.DataEkrPrnPlikView vs_EkrPrnPlikView
         {
             get{return(this.data_vs_EkrPrnPlikView);}
         }

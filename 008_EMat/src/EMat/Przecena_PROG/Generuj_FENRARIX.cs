@@ -23,9 +23,9 @@ namespace EMat.Przecena_PROG
 	{
 		private const string format_v_jest = "X";
 		
-		public Model.TableFenrarix tableFenrarix = new Model.TableFenrarix();
+		public LannoDex.TableFenrarix tableFenrarix = new LannoDex.TableFenrarix();
 		
-		public Model.TablePrzecena tablePrzecenaLink9 = new Model.TablePrzecena();
+		public LannoDex.TablePrzecena tablePrzecenaLink9 = new LannoDex.TablePrzecena();
 		
 		public ExecutionControl executionControl;
 		

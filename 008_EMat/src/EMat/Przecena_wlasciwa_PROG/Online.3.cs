@@ -14,7 +14,7 @@ namespace EMat.Przecena_wlasciwa_PROG
         /// <summary>
         /// Gets Symbol wewnętrzny dokumentu do pobrania value.
         /// </summary>
-        public virtual Model.DataSY_dokumentu_Z v_SyDok_EMAT
+        public virtual LannoDex.DataSY_dokumentu_Z v_SyDok_EMAT
         {
             // Flow properties hold no state of their own. They read the parent program's
             // variables, so this form and the parent always see the same objects.
@@ -23,21 +23,21 @@ namespace EMat.Przecena_wlasciwa_PROG
         /// <summary>
         /// Gets Konto syntetyczne value.
         /// </summary>
-        public virtual Model.DataKonto_synt_ v_konto_1_EMAT
+        public virtual LannoDex.DataKonto_synt_ v_konto_1_EMAT
         {
             get { return parent.v_konto_1_EMAT; }
         }
         /// <summary>
         /// Gets Konto subkonta syntetycznego value.
         /// </summary>
-        public virtual Model.DataKonto_subs_ v_konto_2_EMAT
+        public virtual LannoDex.DataKonto_subs_ v_konto_2_EMAT
         {
             get { return parent.v_konto_2_EMAT; }
         }
         /// <summary>
         /// Gets Konto analityczne value.
         /// </summary>
-        public virtual Model.DataKonto_anal_ v_konto_3_EMAT
+        public virtual LannoDex.DataKonto_anal_ v_konto_3_EMAT
         {
             get { return parent.v_konto_3_EMAT; }
         }
@@ -54,42 +54,42 @@ namespace EMat.Przecena_wlasciwa_PROG
         /// <summary>
         /// Gets Symbol grupy zdarzenia value.
         /// </summary>
-        public virtual Model.DataSymb_GRZ v_GRZ_EMAT
+        public virtual LannoDex.DataSymb_GRZ v_GRZ_EMAT
         {
             get { return parent.v_GRZ_EMAT; }
         }
         /// <summary>
         /// Gets the event symbol value.
         /// </summary>
-        public virtual Model.DataSYMB_Zdarzenia v_ZD_EMAT
+        public virtual LannoDex.DataSYMB_Zdarzenia v_ZD_EMAT
         {
             get { return parent.v_ZD_EMAT; }
         }
         /// <summary>
         /// Gets Synonim dokumentu źródłowego dla zdarzeń do należności value.
         /// </summary>
-        public virtual Model.DataSY_dokumentu_Z v_SyDok_WYP
+        public virtual LannoDex.DataSY_dokumentu_Z v_SyDok_WYP
         {
             get { return parent.v_SyDok_WYP; }
         }
         /// <summary>
         /// Gets the synthetic account value.
         /// </summary>
-        public virtual Model.DataKonto_synt_ v_Konto_1_WYP
+        public virtual LannoDex.DataKonto_synt_ v_Konto_1_WYP
         {
             get { return parent.v_Konto_1_WYP; }
         }
         /// <summary>
         /// Gets the sub-account value.
         /// </summary>
-        public virtual Model.DataKonto_subs_ v_Konto_2_WYP
+        public virtual LannoDex.DataKonto_subs_ v_Konto_2_WYP
         {
             get { return parent.v_Konto_2_WYP; }
         }
         /// <summary>
         /// Gets the analytic account value.
         /// </summary>
-        public virtual Model.DataKonto_anal_ v_Konto_3_WYP
+        public virtual LannoDex.DataKonto_anal_ v_Konto_3_WYP
         {
             get { return parent.v_Konto_3_WYP; }
         }
@@ -106,14 +106,14 @@ namespace EMat.Przecena_wlasciwa_PROG
         /// <summary>
         /// Gets Symbol grupy zdarzenia - zdarzenia do należności value.
         /// </summary>
-        public virtual Model.DataSymb_GRZ v_GRZ_WYP
+        public virtual LannoDex.DataSymb_GRZ v_GRZ_WYP
         {
             get { return parent.v_GRZ_WYP; }
         }
         /// <summary>
         /// Gets the event symbol value.
         /// </summary>
-        public virtual Model.DataSYMB_Zdarzenia v_ZD_WYP
+        public virtual LannoDex.DataSYMB_Zdarzenia v_ZD_WYP
         {
             get { return parent.v_ZD_WYP; }
         }

@@ -95,13 +95,13 @@ namespace EMat.Przegl_kart_wyposazenia_PROG
         public KMPRuntime.UI.WideLabel LabelSWW;
 
         #region Variables
-        public Model.TableKaWyp tableKaWyp = new Model.TableKaWyp();
+        public LannoDex.TableKaWyp tableKaWyp = new LannoDex.TableKaWyp();
         public DataEngine DataSourcetableKaWyp = null;
-        public Model.TableFenteren tableFenterenLink14 = new Model.TableFenteren();
+        public LannoDex.TableFenteren tableFenterenLink14 = new LannoDex.TableFenteren();
         private DataEngine DataSource14tableFenteren = null;
-        public Model.TableParEmat tableParEmatLink36 = new Model.TableParEmat();
+        public LannoDex.TableParEmat tableParEmatLink36 = new LannoDex.TableParEmat();
         private DataEngine DataSource36tableParEmat = null;
-        public Model.TableSMod tableSModLink41 = new Model.TableSMod();
+        public LannoDex.TableSMod tableSModLink41 = new LannoDex.TableSMod();
         private DataEngine DataSource41tableSMod = null;
         #endregion Variables
         #region Fields
@@ -1213,10 +1213,10 @@ namespace EMat.Przegl_kart_wyposazenia_PROG
             if (dbInit)
             {
                 TableDataRow = TABLE_ROW_NOT_LOADED;
-                tableKaWyp = new Model.TableKaWyp();
-                tableFenterenLink14 = new Model.TableFenteren();
-                tableParEmatLink36 = new Model.TableParEmat();
-                tableSModLink41 = new Model.TableSMod();
+                tableKaWyp = new LannoDex.TableKaWyp();
+                tableFenterenLink14 = new LannoDex.TableFenteren();
+                tableParEmatLink36 = new LannoDex.TableParEmat();
+                tableSModLink41 = new LannoDex.TableSMod();
                 DataSourcetableKaWyp = null;
                 DataSource14tableFenteren = null;
                 DataSource36tableParEmat = null;

@@ -102,9 +102,9 @@ namespace EMat.Przegl_kartoteki_magazynPROG {
         /// Both tables are created with the form, so they are never null, even before any data
         /// engine is attached.
         /// </summary>
-        public Model.TableFenrarix tableFenrarix = new LannoDex.TableFenrarix();
+        public LannoDex.TableFenrarix tableFenrarix = new LannoDex.TableFenrarix();
 
-        public Model.TableFenteren tableFenterenLink14 = new LannoDex.TableFenteren();
+        public LannoDex.TableFenteren tableFenterenLink14 = new LannoDex.TableFenteren();
 
         public string field_vk_F8_Ciag = Language.ZeroStr("", Obsluga_wykazu.format_vk_F8_Ciag);
 

@@ -2,7 +2,7 @@ namespace EMat.Przekazanie_do_FK_III_PROG {
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using LannoDex.Model;
+using LannoDex;
 using LannoDex.Model.Data;
 using LannoDex.Model.Data.Accounting;
 using LannoDex.Model.Data.Budget;

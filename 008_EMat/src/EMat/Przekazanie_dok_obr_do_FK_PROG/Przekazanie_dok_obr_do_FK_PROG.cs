@@ -269,23 +269,23 @@ namespace EMat.Przekazanie_dok_obr_do_FK_PROG {
 		/// The linked table objects are created with the form, so these references are never null
 		/// from construction on.
 		/// </summary>
-		public Model.TableParEmat tableParEmatLink65 = new Model.TableParEmat();
+		public LannoDex.TableParEmat tableParEmatLink65 = new LannoDex.TableParEmat();
 
-		public Model.TableParametry_FK tableParametry_FKLink72 = new Model.TableParametry_FK();
+		public LannoDex.TableParametry_FK tableParametry_FKLink72 = new LannoDex.TableParametry_FK();
 
-		public Model.TableSZakl tableSZaklLink78 = new Model.TableSZakl();
+		public LannoDex.TableSZakl tableSZaklLink78 = new LannoDex.TableSZakl();
 
-		public Model.TableSMag tableSMagLink83 = new Model.TableSMag();
+		public LannoDex.TableSMag tableSMagLink83 = new LannoDex.TableSMag();
 
-		public Model.TableSDok tableSDokLink89 = new Model.TableSDok();
+		public LannoDex.TableSDok tableSDokLink89 = new LannoDex.TableSDok();
 
-		public Model.TableParametry tableParametryLink99 = new Model.TableParametry();
+		public LannoDex.TableParametry tableParametryLink99 = new LannoDex.TableParametry();
 
 		/* Field v_Zak_Od */
-		Model.DataSY_zakladu_Z data_v_Zak_Od = new Model.DataSY_zakladu_Z();
+		LannoDex.DataSY_zakladu_Z data_v_Zak_Od = new LannoDex.DataSY_zakladu_Z();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataSY_zakladu_Z v_Zak_Od {
+		public virtual LannoDex.DataSY_zakladu_Z v_Zak_Od {
 			// The property only has a getter and always returns the same object created with the
 			// form. Callers change its contents instead of replacing it, so anything holding the
 			// reference keeps seeing current data.
@@ -293,112 +293,112 @@ namespace EMat.Przekazanie_dok_obr_do_FK_PROG {
 		}
 
 		/* Field v_Zak_Do */
-		Model.DataSY_zakladu_Z data_v_Zak_Do = new Model.DataSY_zakladu_Z();
+		LannoDex.DataSY_zakladu_Z data_v_Zak_Do = new LannoDex.DataSY_zakladu_Z();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataSY_zakladu_Z v_Zak_Do {
+		public virtual LannoDex.DataSY_zakladu_Z v_Zak_Do {
 			// Same rule as v_Zak_Od: a fixed instance for the form's lifetime, changed in place.
 			get { return data_v_Zak_Do; }
 		}
 
 		/* Field v_Mag_Od */
-		Model.DataSY_magazynu_Z data_v_Mag_Od = new Model.DataSY_magazynu_Z();
+		LannoDex.DataSY_magazynu_Z data_v_Mag_Od = new LannoDex.DataSY_magazynu_Z();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataSY_magazynu_Z v_Mag_Od {
+		public virtual LannoDex.DataSY_magazynu_Z v_Mag_Od {
 			get { return data_v_Mag_Od; }
 		}
 
 		/* Field v_Mag_Do */
-		Model.DataSY_magazynu_Z data_v_Mag_Do = new Model.DataSY_magazynu_Z();
+		LannoDex.DataSY_magazynu_Z data_v_Mag_Do = new LannoDex.DataSY_magazynu_Z();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataSY_magazynu_Z v_Mag_Do {
+		public virtual LannoDex.DataSY_magazynu_Z v_Mag_Do {
 			get { return data_v_Mag_Do; }
 		}
 
 		/* Field v_SyDok_Od */
-		Model.DataSY_dokumentu_Z data_v_SyDok_Od = new Model.DataSY_dokumentu_Z();
+		LannoDex.DataSY_dokumentu_Z data_v_SyDok_Od = new LannoDex.DataSY_dokumentu_Z();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataSY_dokumentu_Z v_SyDok_Od {
+		public virtual LannoDex.DataSY_dokumentu_Z v_SyDok_Od {
 			get { return data_v_SyDok_Od; }
 		}
 
 		/* Field v_SyDok_Do */
-		Model.DataSY_dokumentu_Z data_v_SyDok_Do = new Model.DataSY_dokumentu_Z();
+		LannoDex.DataSY_dokumentu_Z data_v_SyDok_Do = new LannoDex.DataSY_dokumentu_Z();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataSY_dokumentu_Z v_SyDok_Do {
+		public virtual LannoDex.DataSY_dokumentu_Z v_SyDok_Do {
 			get { return data_v_SyDok_Do; }
 		}
 
 		/* Field v_NrDok_Od */
-		Model.DataNR_dokumentu data_v_NrDok_Od = new Model.DataNR_dokumentu();
+		LannoDex.DataNR_dokumentu data_v_NrDok_Od = new LannoDex.DataNR_dokumentu();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataNR_dokumentu v_NrDok_Od {
+		public virtual LannoDex.DataNR_dokumentu v_NrDok_Od {
 			get { return data_v_NrDok_Od; }
 		}
 
 		/* Field v_NrDok_Do */
-		Model.DataNR_dokumentu data_v_NrDok_Do = new Model.DataNR_dokumentu();
+		LannoDex.DataNR_dokumentu data_v_NrDok_Do = new LannoDex.DataNR_dokumentu();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataNR_dokumentu v_NrDok_Do {
+		public virtual LannoDex.DataNR_dokumentu v_NrDok_Do {
 			get { return data_v_NrDok_Do; }
 		}
 
 		/* Field v_Data_Od */
-		Model.DataData data_v_Data_Od = new Model.DataData();
+		LannoDex.DataData data_v_Data_Od = new LannoDex.DataData();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataData v_Data_Od {
+		public virtual LannoDex.DataData v_Data_Od {
 			// The date range bounds are separate instances of the same model type, so editing one
 			// bound never touches the other.
 			get { return data_v_Data_Od; }
 		}
 
 		/* Field v_Data_Do */
-		Model.DataData data_v_Data_Do = new Model.DataData();
+		LannoDex.DataData data_v_Data_Do = new LannoDex.DataData();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataData v_Data_Do {
+		public virtual LannoDex.DataData v_Data_Do {
 			get { return data_v_Data_Do; }
 		}
 
 		/* Field v_Tresc */
-		Model.DataTresc data_v_Tresc = new Model.DataTresc();
+		LannoDex.DataTresc data_v_Tresc = new LannoDex.DataTresc();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTresc v_Tresc {
+		public virtual LannoDex.DataTresc v_Tresc {
 			get { return data_v_Tresc; }
 		}
 
 		/* Field v_naz_mc_fk */
-		Model.DataNazwa_miesiaca data_v_naz_mc_fk = new Model.DataNazwa_miesiaca();
+		LannoDex.DataNazwa_miesiaca data_v_naz_mc_fk = new LannoDex.DataNazwa_miesiaca();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataNazwa_miesiaca v_naz_mc_fk {
+		public virtual LannoDex.DataNazwa_miesiaca v_naz_mc_fk {
 			get { return data_v_naz_mc_fk; }
 		}
 
 		/* Field v_naz_mc_emat */
-		Model.DataNazwa_miesiaca data_v_naz_mc_emat = new Model.DataNazwa_miesiaca();
+		LannoDex.DataNazwa_miesiaca data_v_naz_mc_emat = new LannoDex.DataNazwa_miesiaca();
 
 		[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataNazwa_miesiaca v_naz_mc_emat {
+		public virtual LannoDex.DataNazwa_miesiaca v_naz_mc_emat {
 			get { return data_v_naz_mc_emat; }
 		}
 		/* Field vJestDodPar */
-	Model.DataTak_Nie_P data_vJestDodPar = new Model.DataTak_Nie_P();
+	LannoDex.DataTak_Nie_P data_vJestDodPar = new LannoDex.DataTak_Nie_P();
 
 	/// <summary>
 	/// Unlike the simple boolean and string fields, this model-typed field has no dirty flag or
 	/// change event here. Its changes go unnoticed by the isDirty/changed mechanism.
 	/// </summary>
 	[DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
-	public virtual Model.DataTak_Nie_P vJestDodPar {
+	public virtual LannoDex.DataTak_Nie_P vJestDodPar {
 		get { return data_vJestDodPar; }
 	}
 

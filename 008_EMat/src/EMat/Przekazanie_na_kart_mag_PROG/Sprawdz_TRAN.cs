@@ -13,19 +13,19 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
 		private const string format_v_jest_w_SROAS = "X";
 		private const string format_v_jest_w_SROASM = "X";
 		private const string format_v_jest_w_ZLECMPK = "X";
-		public Model.Tabletran tabletran = new Model.Tabletran ();
+		public LannoDex.Tabletran tabletran = new LannoDex.Tabletran ();
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		public Model.TableFenrarix tableFenrarixLink14 = new Model.TableFenrarix ();
+		public LannoDex.TableFenrarix tableFenrarixLink14 = new LannoDex.TableFenrarix ();
 		public bool field_v_jest_w_FENRARIX;
 		public bool isDirty_v_jest_w_FENRARIX;
-		public Model.TableSRoAs tableSRoAsLink21 = new Model.TableSRoAs ();
+		public LannoDex.TableSRoAs tableSRoAsLink21 = new LannoDex.TableSRoAs ();
 		public bool field_v_jest_w_SROAS;
 		public bool isDirty_v_jest_w_SROAS;
-		public Model.TableSRoAsM tableSRoAsMLink25 = new Model.TableSRoAsM ();
+		public LannoDex.TableSRoAsM tableSRoAsMLink25 = new LannoDex.TableSRoAsM ();
 		public bool field_v_jest_w_SROASM;
 		public bool isDirty_v_jest_w_SROASM;
-		public Model.TableZlecMPK tableZlecMPKLink31 = new Model.TableZlecMPK ();
+		public LannoDex.TableZlecMPK tableZlecMPKLink31 = new LannoDex.TableZlecMPK ();
 		public bool field_v_jest_w_ZLECMPK;
 		public bool isDirty_v_jest_w_ZLECMPK;
 

@@ -37,19 +37,19 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
         public IiTN_decyzja ProgiTN_decyzja; //Get ProgiTN_decyzja
         public IiCentr ProgiCentr; //Get ProgiCentr
         DataSY_zakladu_Z data_ve_SyZak_od = new DataSY_zakladu_Z();
-        public virtual Model.DataSY_zakladu_Z ve_SyZak_od { get { return data_ve_SyZak_od; } }
+        public virtual LannoDex.DataSY_zakladu_Z ve_SyZak_od { get { return data_ve_SyZak_od; } }
         DataSY_zakladu_Z data_ve_SyZak_do = new DataSY_zakladu_Z();
-        public virtual Model.DataSY_zakladu_Z ve_SyZak_do { get { return data_ve_SyZak_do; } }
+        public virtual LannoDex.DataSY_zakladu_Z ve_SyZak_do { get { return data_ve_SyZak_do; } }
         DataSY_magazynu_Z data_ve_SyMag_od = new DataSY_magazynu_Z();
-        public virtual Model.DataSY_magazynu_Z ve_SyMag_od { get { return data_ve_SyMag_od; } }
+        public virtual LannoDex.DataSY_magazynu_Z ve_SyMag_od { get { return data_ve_SyMag_od; } }
         DataSY_magazynu_Z data_ve_SyMag_do = new DataSY_magazynu_Z();
-        public virtual Model.DataSY_magazynu_Z ve_SyMag_do { get { return data_ve_SyMag_do; } }
+        public virtual LannoDex.DataSY_magazynu_Z ve_SyMag_do { get { return data_ve_SyMag_do; } }
         DataSY_dokumentu_Z data_ve_SyDok = new DataSY_dokumentu_Z();
-        public virtual Model.DataSY_dokumentu_Z ve_SyDok { get { return data_ve_SyDok; } }
+        public virtual LannoDex.DataSY_dokumentu_Z ve_SyDok { get { return data_ve_SyDok; } }
         DataTak_Nie_P data_ve_1_zak = new DataTak_Nie_P();
-        public virtual Model.DataTak_Nie_P ve_1_zak { get { return data_ve_1_zak; } }
+        public virtual LannoDex.DataTak_Nie_P ve_1_zak { get { return data_ve_1_zak; } }
         DataTak_Nie_P data_ve_1_mag = new DataTak_Nie_P();
-        public virtual Model.DataTak_Nie_P ve_1_mag { get { return data_ve_1_mag; } }
+        public virtual LannoDex.DataTak_Nie_P ve_1_mag { get { return data_ve_1_mag; } }
 
         public virtual string FormatV_Jest_Symbol_Dok_
         {

@@ -26,9 +26,9 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
         [ParentProgram(false, true)]
         public TranWyp parent;
         public DataEngine DataSourcetableKaWyp;
-        public Model.TableKaWyp tableKaWyp = new Model.TableKaWyp();
+        public LannoDex.TableKaWyp tableKaWyp = new LannoDex.TableKaWyp();
         private Datawyroznik_ceny_Z data_v_WyrCen = new Datawyroznik_ceny_Z();
-        private Model.DataTak_Nie_P data_v_Jest = new Model.DataTak_Nie_P();
+        private LannoDex.DataTak_Nie_P data_v_Jest = new LannoDex.DataTak_Nie_P();
         public Szuk_cene()
         {
             RegisterFields();
@@ -45,7 +45,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
                 return data_v_WyrCen;
             }
         }
-        public virtual Model.DataTak_Nie_P v_Jest
+        public virtual LannoDex.DataTak_Nie_P v_Jest
         {
             get
             {

@@ -21,7 +21,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 		[ParentProgram(false,true)] public TRAN parent;
 		private DataEngine DataSource0tableStanKoszMPK;
 		public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-		public LannoDex.TableStanKoszMPK tableStanKoszMPKLink0 = new Model.TableStanKoszMPK();
+		public LannoDex.TableStanKoszMPK tableStanKoszMPKLink0 = new LannoDex.TableStanKoszMPK();
 		///@access public
 		public Zapis_do_StanKoszMPK()
 		{

@@ -14,7 +14,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 		public bool isDirty_v_jest ;
 		private DataEngine DataSource0tableKarDo;
 		public AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-		public Model.TableKarDo tableKarDoLink0 =  new Model.TableKarDo();
+		public LannoDex.TableKarDo tableKarDoLink0 =  new LannoDex.TableKarDo();
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public TRAN parent;
 		public Zapisz_KARDO()

@@ -69,11 +69,11 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG {
 		/// This is the row being checked. The Link tables hold, in order, its work row, its
 		/// document type settings, its DokOperWyp partner and its Dokoper partner.
 		/// </summary>
-		public Model.TableDokOperWyp tableDokOperWyp = new Model.TableDokOperWyp();
-		public Model.TableROB_PrzekazROB tableROB_PrzekazROBLink19 = new Model.TableROB_PrzekazROB();
-		public Model.TableSDokW tableSDokWLink30 = new Model.TableSDokW();
-		public Model.TableDokOperWyp tableDokOperWypLink40 = new Model.TableDokOperWyp();
-		public Model.TableDokoper tableDokoperLink58 = new Model.TableDokoper();
+		public LannoDex.TableDokOperWyp tableDokOperWyp = new LannoDex.TableDokOperWyp();
+		public LannoDex.TableROB_PrzekazROB tableROB_PrzekazROBLink19 = new LannoDex.TableROB_PrzekazROB();
+		public LannoDex.TableSDokW tableSDokWLink30 = new LannoDex.TableSDokW();
+		public LannoDex.TableDokOperWyp tableDokOperWypLink40 = new LannoDex.TableDokOperWyp();
+		public LannoDex.TableDokoper tableDokoperLink58 = new LannoDex.TableDokoper();
 		public global::KMPRuntime.UI.ExtendedPanel PanelEmpty_Name;
 		public global::KMPRuntime.UI.WideLabel LabelMiesiac;
 		public global::KMPRuntime.UI.NumberEditor Editparent_parent_parent_v_Miesiac_Miesiac;
@@ -773,11 +773,11 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG {
 		{
 			recordInitControl.Visible = true;
 			this.UnregisterUpdateHandlers();
-			this.tableDokOperWyp = new Model.TableDokOperWyp();
-			this.tableROB_PrzekazROBLink19 = new Model.TableROB_PrzekazROB();
-			this.tableSDokWLink30 = new Model.TableSDokW();
-			this.tableDokOperWypLink40 = new Model.TableDokOperWyp();
-			this.tableDokoperLink58 = new Model.TableDokoper();
+			this.tableDokOperWyp = new LannoDex.TableDokOperWyp();
+			this.tableROB_PrzekazROBLink19 = new LannoDex.TableROB_PrzekazROB();
+			this.tableSDokWLink30 = new LannoDex.TableSDokW();
+			this.tableDokOperWypLink40 = new LannoDex.TableDokOperWyp();
+			this.tableDokoperLink58 = new LannoDex.TableDokoper();
 			this.field_V_Jest_WypWyp = false;
 			this.field_V_Jest_WypEmat = false;
 			this.field_V_Sa_niezgodnosci = false;
@@ -929,7 +929,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG {
 		/// </summary>
 		private void InitDatabaseNames()
 		{
-			Model.TableROB_PrzekazROB.SetSource(this.parent.parent.parent.v_Plik_rob.Pelny_plik);
+			LannoDex.TableROB_PrzekazROB.SetSource(this.parent.parent.parent.v_Plik_rob.Pelny_plik);
 		}
 
 		/// <summary>
@@ -1008,7 +1008,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG {
 			// starts by detaching them.
 			this.RegisterUpdateHandlers();
 			this.executionControl.ShowDialog(this);
-			Model.TableROB_PrzekazROB.ResetSource();
+			LannoDex.TableROB_PrzekazROB.ResetSource();
 		}
 
 		/// <summary>

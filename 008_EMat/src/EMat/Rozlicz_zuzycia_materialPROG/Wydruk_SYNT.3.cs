@@ -152,7 +152,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
 		{
 			// The work table is read from the file named in the control settings of the calling
 			// chain; this has to be set before InitDatabase builds the source.
-			Model.TableROB_Rozl_zuzyc_mat_.SetSource(parent.parent.parent.vs_Plik_ster_ROB.Pelny_plik);
+			LannoDex.TableROB_Rozl_zuzyc_mat_.SetSource(parent.parent.parent.vs_Plik_ster_ROB.Pelny_plik);
 		}
 
 		private void InitDatabase()
@@ -231,7 +231,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
 			executionControl.ShowDialog(this);
 			// The work table source is reset after the dialog closes so later users of the model
 			// do not read this file.
-			Model.TableROB_Rozl_zuzyc_mat_.ResetSource();
+			LannoDex.TableROB_Rozl_zuzyc_mat_.ResetSource();
 		}
 
 		public virtual void Terminate()

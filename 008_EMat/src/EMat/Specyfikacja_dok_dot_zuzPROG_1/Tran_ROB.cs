@@ -18,7 +18,7 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
           public FieldStack reflect;
           [ParentProgram(false, true)]
           public DokOper_ROB parent;
-          public Model.Tabletran tabletran = new Model.Tabletran();
+          public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
           public DataEngine DataSourcetabletran;
           public TableROB_Rozl_zuzyc_mat_ tableROB_Rozl_zuzyc_mat_Link13 = new TableROB_Rozl_zuzyc_mat_();
           private DataEngine DataSource13tableROB_Rozl_zuzyc_mat_;

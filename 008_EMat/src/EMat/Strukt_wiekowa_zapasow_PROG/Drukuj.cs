@@ -24,21 +24,21 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG {
         private const string format_v_il_cz2 = "######";
         private const string format_v_il_cz1 = "######";
         private const string format_v_il_grp = "######";
-        private Model.DataKody_ster_drukarki data_vs_Kody_ster_druk = new Model.DataKody_ster_drukarki();
+        private LannoDex.DataKody_ster_drukarki data_vs_Kody_ster_druk = new LannoDex.DataKody_ster_drukarki();
         public int field_vs_Szer_wydr;
         public bool isDirty_vs_Szer_wydr;
-        private Model.DataTak_Nie_P data_vs_Nacisnieto_ESC = new Model.DataTak_Nie_P();
+        private LannoDex.DataTak_Nie_P data_vs_Nacisnieto_ESC = new LannoDex.DataTak_Nie_P();
         public int field_vs_Klucz;
         public bool isDirty_vs_Klucz;
-        private Model.DataLinia_wydruku data_v_Nagl1 = new Model.DataLinia_wydruku();
-        private Model.DataLinia_wydruku data_v_Nagl2 = new Model.DataLinia_wydruku();
-        private Model.DataLinia_wydruku data_v_Nagl3 = new Model.DataLinia_wydruku();
-        private Model.DataLinia_wydruku data_v_Nagl4 = new Model.DataLinia_wydruku();
-        private Model.DataLinia_wydruku data_v_Nagl5 = new Model.DataLinia_wydruku();
-        private Model.DataLinia_wydruku data_v_Nagl6 = new Model.DataLinia_wydruku();
+        private LannoDex.DataLinia_wydruku data_v_Nagl1 = new LannoDex.DataLinia_wydruku();
+        private LannoDex.DataLinia_wydruku data_v_Nagl2 = new LannoDex.DataLinia_wydruku();
+        private LannoDex.DataLinia_wydruku data_v_Nagl3 = new LannoDex.DataLinia_wydruku();
+        private LannoDex.DataLinia_wydruku data_v_Nagl4 = new LannoDex.DataLinia_wydruku();
+        private LannoDex.DataLinia_wydruku data_v_Nagl5 = new LannoDex.DataLinia_wydruku();
+        private LannoDex.DataLinia_wydruku data_v_Nagl6 = new LannoDex.DataLinia_wydruku();
         public int field_vs_Dl_nagl_wydr;
         public bool isDirty_vs_Dl_nagl_wydr;
-        private Model.DataCzasData_wydruk data_vs_CzasDatawydruk = new Model.DataCzasData_wydruk();
+        private LannoDex.DataCzasData_wydruk data_vs_CzasDatawydruk = new LannoDex.DataCzasData_wydruk();
         public int field_vs_Nr_linii;
         public bool isDirty_vs_Nr_linii;
         public int field_vs_Nr_strony;
@@ -84,7 +84,7 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG {
         #endregion
 
         #region Getters/Setters
-        public virtual Model.DataKody_ster_drukarki vs_Kody_ster_druk {
+        public virtual LannoDex.DataKody_ster_drukarki vs_Kody_ster_druk {
             get {
                 return data_vs_Kody_ster_druk;
             }
@@ -127,7 +127,7 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG {
             }
         }
 
-        public virtual Model.DataTak_Nie_P vs_Nacisnieto_ESC {
+        public virtual LannoDex.DataTak_Nie_P vs_Nacisnieto_ESC {
             get {
                 return data_vs_Nacisnieto_ESC;
             }
@@ -169,37 +169,37 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG {
             }
         }
 
-        public virtual Model.DataLinia_wydruku v_Nagl1 {
+        public virtual LannoDex.DataLinia_wydruku v_Nagl1 {
             get {
                 return data_v_Nagl1;
             }
         }
 
-        public virtual Model.DataLinia_wydruku v_Nagl2 {
+        public virtual LannoDex.DataLinia_wydruku v_Nagl2 {
             get {
                 return data_v_Nagl2;
             }
         }
 
-        public virtual Model.DataLinia_wydruku v_Nagl3 {
+        public virtual LannoDex.DataLinia_wydruku v_Nagl3 {
             get {
                 return data_v_Nagl3;
             }
         }
 
-        public virtual Model.DataLinia_wydruku v_Nagl4 {
+        public virtual LannoDex.DataLinia_wydruku v_Nagl4 {
             get {
                 return data_v_Nagl4;
             }
         }
 
-        public virtual Model.DataLinia_wydruku v_Nagl5 {
+        public virtual LannoDex.DataLinia_wydruku v_Nagl5 {
             get {
                 return data_v_Nagl5;
             }
         }
 
-        public virtual Model.DataLinia_wydruku v_Nagl6 {
+        public virtual LannoDex.DataLinia_wydruku v_Nagl6 {
             get {
                 return data_v_Nagl6;
             }
@@ -235,7 +235,7 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG {
             }
         }
 
-        public virtual Model.DataCzasData_wydruk vs_CzasDatawydruk {
+        public virtual LannoDex.DataCzasData_wydruk vs_CzasDatawydruk {
             get {
                 return data_vs_CzasDatawydruk;
             }

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using KMPRuntime.Func;
 using KMPRuntime.Nalz;
 using KMPRuntime.Lang;
-using LannoDex.Model;
+using LannoDex;
 
 namespace EMat.Strukt_wiekowa_zapasow_PROG {
 	public partial class Wydruk : Form {

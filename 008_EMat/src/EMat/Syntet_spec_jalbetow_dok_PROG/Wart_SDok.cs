@@ -30,10 +30,10 @@ namespace EMat.Syntet_spec_jalbetow_dok_PROG
 		public SDok_ROB parent;
 #region Internals
 		#region v WarOb
-		private Model.Datawartosc data_v_WarOb=new Model.Datawartosc();
+		private LannoDex.Datawartosc data_v_WarOb=new LannoDex.Datawartosc();
 		#endregion
 		#region v WarUb
-		private Model.Datawartosc data_v_WarUb=new Model.Datawartosc();
+		private LannoDex.Datawartosc data_v_WarUb=new LannoDex.Datawartosc();
 		#endregion
 #endregion
 
@@ -57,7 +57,7 @@ namespace EMat.Syntet_spec_jalbetow_dok_PROG
 #region Columns
 
 		#region v WarOb
-		public virtual Model.Datawartosc v_WarOb
+		public virtual LannoDex.Datawartosc v_WarOb
 		{
 			get 
 			{ 
@@ -66,7 +66,7 @@ namespace EMat.Syntet_spec_jalbetow_dok_PROG
 		}
 		#endregion
 		#region v WarUb
-		public virtual Model.Datawartosc v_WarUb
+		public virtual LannoDex.Datawartosc v_WarUb
 		{
 			get 
 			{ 

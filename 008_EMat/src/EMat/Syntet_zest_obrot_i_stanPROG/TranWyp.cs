@@ -31,12 +31,12 @@ namespace EMat.Syntet_zest_obrot_i_stanPROG
 		public DokOperWyp parent;
 
 		
-		public Model.TableTranWyp tableTranWyp;
+		public LannoDex.TableTranWyp tableTranWyp;
 		public DataEngine DataSourcetableTranWyp;
 		
 		
 		
-		public Model.TableROB_Wyp_Synt_zes_obr tableROB_Wyp_Synt_zes_obrLink11;
+		public LannoDex.TableROB_Wyp_Synt_zes_obr tableROB_Wyp_Synt_zes_obrLink11;
 		private DataEngine DataSource11tableROB_Wyp_Synt_zes_obr;
 		
 		public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
@@ -45,8 +45,8 @@ namespace EMat.Syntet_zest_obrot_i_stanPROG
 
 		public TranWyp()
 		{
-			tableTranWyp = new Model.TableTranWyp();
-			tableROB_Wyp_Synt_zes_obrLink11 = new Model.TableROB_Wyp_Synt_zes_obr();
+			tableTranWyp = new LannoDex.TableTranWyp();
+			tableROB_Wyp_Synt_zes_obrLink11 = new LannoDex.TableROB_Wyp_Synt_zes_obr();
 			RegisterFields();
 		}
 		
@@ -54,8 +54,8 @@ namespace EMat.Syntet_zest_obrot_i_stanPROG
 		public TranWyp(DokOperWyp parentControl)
 		{
 			parent = parentControl;
-			tableTranWyp = new Model.TableTranWyp();
-			tableROB_Wyp_Synt_zes_obrLink11 = new Model.TableROB_Wyp_Synt_zes_obr();
+			tableTranWyp = new LannoDex.TableTranWyp();
+			tableROB_Wyp_Synt_zes_obrLink11 = new LannoDex.TableROB_Wyp_Synt_zes_obr();
 			RegisterFields();
 		}
 		
@@ -260,7 +260,7 @@ namespace EMat.Syntet_zest_obrot_i_stanPROG
 		{
 			// The summary table is bound to the working database file of the top-level program,
 			// with the file name trimmed.
-			Model.TableROB_Wyp_Synt_zes_obr.SetSource(Strings.STrim(parent.parent.parent.parent.v_zb_rob_BAZA_DANYCH.Pelny_plik));
+			LannoDex.TableROB_Wyp_Synt_zes_obr.SetSource(Strings.STrim(parent.parent.parent.parent.v_zb_rob_BAZA_DANYCH.Pelny_plik));
 		}
 		
 		private void InitDatabase()
@@ -355,7 +355,7 @@ namespace EMat.Syntet_zest_obrot_i_stanPROG
 			// ends. It must stay set while any line is being written.
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
-			Model.TableROB_Wyp_Synt_zes_obr.ResetSource();
+			LannoDex.TableROB_Wyp_Synt_zes_obr.ResetSource();
 		}
 		
 		

@@ -79,13 +79,13 @@ namespace EMat.TalreLioOG
 
 		public CursorParkControl recordFinalizeControl;
 		
-		private Model.Datailosc data_v_IloIn = new Model.Datailosc();
+		private LannoDex.Datailosc data_v_IloIn = new LannoDex.Datailosc();
 		
-		private Model.Datailosc data_v_IloKs = new Model.Datailosc();
+		private LannoDex.Datailosc data_v_IloKs = new LannoDex.Datailosc();
 		
-		private Model.Datawyroznik_ceny_Z data_vs_WyrCen = new Model.Datawyroznik_ceny_Z();
+		private LannoDex.Datawyroznik_ceny_Z data_vs_WyrCen = new LannoDex.Datawyroznik_ceny_Z();
 		
-		private Model.Datailosc data_v_Rozn = new Model.Datailosc();
+		private LannoDex.Datailosc data_v_Rozn = new LannoDex.Datailosc();
 		
 		public string field_v_kl_ok = KMPRuntime.Lang.Language.ZeroStr("", format_v_kl_ok);
 		
@@ -119,7 +119,7 @@ namespace EMat.TalreLioOG
 		}
 		
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.Datailosc v_IloIn
+		public virtual LannoDex.Datailosc v_IloIn
 		{
 			get
 			{
@@ -128,7 +128,7 @@ namespace EMat.TalreLioOG
 		}
 		
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.Datailosc v_IloKs
+		public virtual LannoDex.Datailosc v_IloKs
 		{
 			get
 			{
@@ -137,7 +137,7 @@ namespace EMat.TalreLioOG
 		}
 		
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.Datawyroznik_ceny_Z vs_WyrCen
+		public virtual LannoDex.Datawyroznik_ceny_Z vs_WyrCen
 		{
 			get
 			{
@@ -146,7 +146,7 @@ namespace EMat.TalreLioOG
 		}
 		
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.Datailosc v_Rozn
+		public virtual LannoDex.Datailosc v_Rozn
 		{
 			get
 			{

@@ -32,8 +32,8 @@ namespace EMat.TalreLioOG
 		[ParentProgram(false, true)] public F5_MatOdp0 parent;
 		public DataEngine DataSourcetableInWyp;
 		private DataEngine DataSource16tableROB_InWyp1;
-		public Model.TableInWyp tableInWyp = new Model.TableInWyp();
-		public Model.TableROB_InWyp1 tableROB_InWyp1Link16 = new Model.TableROB_InWyp1();
+		public LannoDex.TableInWyp tableInWyp = new LannoDex.TableInWyp();
+		public LannoDex.TableROB_InWyp1 tableROB_InWyp1Link16 = new LannoDex.TableROB_InWyp1();
 		public IiTN_decyzja ProgiTN_decyzja;
 		private IContainer components;
 		public WideLabel LabelPozycja;
@@ -531,7 +531,7 @@ namespace EMat.TalreLioOG
 		{
 			// The working table location comes from the parent's file name, trimmed. This must run
 			// before InitDatabase creates the table.
-			Model.TableROB_InWyp1.SetSource( Strings.STrim( parent.v_ROB_pom.Pelny_plik ) );
+			LannoDex.TableROB_InWyp1.SetSource( Strings.STrim( parent.v_ROB_pom.Pelny_plik ) );
 		}
 		
 		private void InitDatabase()
@@ -581,7 +581,7 @@ namespace EMat.TalreLioOG
 			executionControl.ShowDialog( this );
 			// SetSource was called on the model type, not on this instance, so the path is cleared
 			// once the dialog has closed.
-			Model.TableROB_InWyp1.ResetSource();
+			LannoDex.TableROB_InWyp1.ResetSource();
 		}
 		
 		public virtual void Terminate()

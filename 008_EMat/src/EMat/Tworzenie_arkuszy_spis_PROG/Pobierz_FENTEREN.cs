@@ -25,8 +25,8 @@ namespace EMat.Tworzenie_arkuszy_spis_PROG
 		/// Held in the fixed format of format_P_FenviVo, 25 characters.
 		/// </summary>
 		public string field_P_FenviVo = KMPRuntime.Lang.Language.ZeroStr("", format_P_FenviVo);
-		private Model.DataSY_asortymentu_Z data_v_FenviVo = new Model.DataSY_asortymentu_Z();
-		private Model.Datawyroznik_ceny_Z data_v_WyrCen = new Model.Datawyroznik_ceny_Z();
+		private LannoDex.DataSY_asortymentu_Z data_v_FenviVo = new LannoDex.DataSY_asortymentu_Z();
+		private LannoDex.Datawyroznik_ceny_Z data_v_WyrCen = new LannoDex.Datawyroznik_ceny_Z();
 		
 		
 		public Pobierz_FENTEREN()
@@ -62,13 +62,13 @@ namespace EMat.Tworzenie_arkuszy_spis_PROG
 		
 		public event System.EventHandler eventUpdate_P_FenviVo;
 		
-		public virtual Model.DataSY_asortymentu_Z v_FenviVo {
+		public virtual LannoDex.DataSY_asortymentu_Z v_FenviVo {
 			get { 
 				return data_v_FenviVo;
 			}
 		}
 
-		public virtual Model.Datawyroznik_ceny_Z v_WyrCen {
+		public virtual LannoDex.Datawyroznik_ceny_Z v_WyrCen {
 			get { 
 				return data_v_WyrCen;
 			}

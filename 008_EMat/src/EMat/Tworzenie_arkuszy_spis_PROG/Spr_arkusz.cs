@@ -23,8 +23,8 @@ namespace EMat.Tworzenie_arkuszy_spis_PROG
 		public AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 		public AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 		
-		public Model.TableSMag tableSMag = new Model.TableSMag();
-		public Model.TableInw tableInwLink5 = new Model.TableInw();
+		public LannoDex.TableSMag tableSMag = new LannoDex.TableSMag();
+		public LannoDex.TableInw tableInwLink5 = new LannoDex.TableInw();
 		public bool field_v_jest = false;
 		public bool isDirty_v_jest = false;
 		

@@ -16,13 +16,13 @@ namespace EMat.Tworzenie_arkuszy_spis_PROG
 	public partial class Tworzenie_arkuszy_spis_PROG: Form, ITworzenie_arkuszy_spis_PROG
 	{
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.Datawyroznik_ceny_Z v_WyrCen_od { get { return data_v_WyrCen_od; } }
+		public virtual LannoDex.Datawyroznik_ceny_Z v_WyrCen_od { get { return data_v_WyrCen_od; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.Datawyroznik_ceny_Z v_WyrCen_do { get { return data_v_WyrCen_do; } }
+		public virtual LannoDex.Datawyroznik_ceny_Z v_WyrCen_do { get { return data_v_WyrCen_do; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataNZ_asortymentu v_NaMat_od { get { return data_v_NaMat_od; } }
+		public virtual LannoDex.DataNZ_asortymentu v_NaMat_od { get { return data_v_NaMat_od; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataNZ_asortymentu v_NaMat_do { get { return data_v_NaMat_do; } }
+		public virtual LannoDex.DataNZ_asortymentu v_NaMat_do { get { return data_v_NaMat_do; } }
 
 		public virtual string Formatv_Arkusz_OK { get { return "X"; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -85,19 +85,19 @@ namespace EMat.Tworzenie_arkuszy_spis_PROG
 			set { v_Frst = Language.ValBool(value, "X", null, false); }
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataData v_Dzien_pocz_akt_mie { get { return data_v_Dzien_pocz_akt_mie; } }
+		public virtual LannoDex.DataData v_Dzien_pocz_akt_mie { get { return data_v_Dzien_pocz_akt_mie; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataMiesiac v_Miesiac { get { return data_v_Miesiac; } }
+		public virtual LannoDex.DataMiesiac v_Miesiac { get { return data_v_Miesiac; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataRok v_Rok { get { return data_v_Rok; } }
+		public virtual LannoDex.DataRok v_Rok { get { return data_v_Rok; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataPelny_plik vs_Plik_ROB_Wydr { get { return data_vs_Plik_ROB_Wydr; } }
+		public virtual LannoDex.DataPelny_plik vs_Plik_ROB_Wydr { get { return data_vs_Plik_ROB_Wydr; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataGestosc_wydruku vs_Gestosc_wydruku { get { return data_vs_Gestosc_wydruku; } }
+		public virtual LannoDex.DataGestosc_wydruku vs_Gestosc_wydruku { get { return data_vs_Gestosc_wydruku; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataDL_strony_wydruku vs_DL_strony_wydruku { get { return data_vs_DL_strony_wydruku; } }
+		public virtual LannoDex.DataDL_strony_wydruku vs_DL_strony_wydruku { get { return data_vs_DL_strony_wydruku; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataEkrPrnPlikView vs_EkrPrnPlikView { get { return data_vs_EkrPrnPlikView; } }
+		public virtual LannoDex.DataEkrPrnPlikView vs_EkrPrnPlikView { get { return data_vs_EkrPrnPlikView; } }
 		public virtual string Formatv_kl_ok { get { return format_v_kl_ok; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_kl_ok

@@ -210,13 +210,13 @@ namespace EMat.Usuw_kartot_mag_o_wart0PROG
 		/// raises its own update event and keeps its own dirty flag, which ResetDirty clears.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.Datawartosc v_sum_Mag_WBORR { get { return data_v_sum_Mag_WBORR; } }
+		public virtual LannoDex.Datawartosc v_sum_Mag_WBORR { get { return data_v_sum_Mag_WBORR; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.Datawartosc v_sum_Mag_WBZOO { get { return data_v_sum_Mag_WBZOO; } }
+		public virtual LannoDex.Datawartosc v_sum_Mag_WBZOO { get { return data_v_sum_Mag_WBZOO; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.Datawartosc v_sum_Zak_WBORR { get { return data_v_sum_Zak_WBORR; } }
+		public virtual LannoDex.Datawartosc v_sum_Zak_WBORR { get { return data_v_sum_Zak_WBORR; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.Datawartosc v_sum_Zak_WBZOO { get { return data_v_sum_Zak_WBZOO; } }
+		public virtual LannoDex.Datawartosc v_sum_Zak_WBZOO { get { return data_v_sum_Zak_WBZOO; } }
 		
 		public virtual string Formatv_il_poz_Mag
 		{

@@ -10,7 +10,7 @@ namespace EMat.Usuwanie_arkuszy_spis_PROG
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 
-	using Model;
+	using LannoDex;
 
 	public partial class Usun_NAG : Form
 	{

@@ -7,7 +7,7 @@ namespace EMat.Usuwanie_arkuszy_spis_PROG
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 
-	using Model;
+	using LannoDex;
 
 	public partial class Usun_NAG : Form
 	{

@@ -46,7 +46,7 @@ namespace EMat.Uzupelnienie_Tran_o_LpDzPROG
     public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
     
     
-    public Model.TableDokoper tableDokoper = new Model.TableDokoper();
+    public LannoDex.TableDokoper tableDokoper = new LannoDex.TableDokoper();
 
     public KMPRuntime.UI.NumberEditor EdittableDokoper_SyZak_SY_zakladu_Z;
     public KMPRuntime.UI.WideLabel LabelEmpty_Name;

@@ -60,31 +60,31 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
         public Prosze_czekac_ parent;
 
         public DataEngine DataSourcetableFenrarix;
-        public Model.TableFenrarix tableFenrarix = new Model.TableFenrarix();
+        public LannoDex.TableFenrarix tableFenrarix = new LannoDex.TableFenrarix();
         private DataEngine DataSource19tableSMag;
-        public Model.TableSMag tableSMagLink19 = new Model.TableSMag();
+        public LannoDex.TableSMag tableSMagLink19 = new LannoDex.TableSMag();
         private DataEngine DataSource29tableSZakl;
-        public Model.TableSZakl tableSZaklLink29 = new Model.TableSZakl();
+        public LannoDex.TableSZakl tableSZaklLink29 = new LannoDex.TableSZakl();
         /// <summary>
         /// The warehouse sums are zeroed on any warehouse or plant change. The plant sums below are
         /// zeroed only on a plant change.
         /// </summary>
-        private Model.Datawartosc data_v_sum_Mag_WBORRUB = new Model.Datawartosc();
-        private Model.Datawartosc data_v_sum_Mag_WBORR = new Model.Datawartosc();
-        private Model.Datawartosc data_v_sum_Mag_WBZOO = new Model.Datawartosc();
-        private Model.Datawartosc data_v_sum_Zak_WBORRUB = new Model.Datawartosc();
-        private Model.Datawartosc data_v_sum_Zak_WBORR = new Model.Datawartosc();
-        private Model.Datawartosc data_v_sum_Zak_WBZOO = new Model.Datawartosc();
+        private LannoDex.Datawartosc data_v_sum_Mag_WBORRUB = new LannoDex.Datawartosc();
+        private LannoDex.Datawartosc data_v_sum_Mag_WBORR = new LannoDex.Datawartosc();
+        private LannoDex.Datawartosc data_v_sum_Mag_WBZOO = new LannoDex.Datawartosc();
+        private LannoDex.Datawartosc data_v_sum_Zak_WBORRUB = new LannoDex.Datawartosc();
+        private LannoDex.Datawartosc data_v_sum_Zak_WBORR = new LannoDex.Datawartosc();
+        private LannoDex.Datawartosc data_v_sum_Zak_WBZOO = new LannoDex.Datawartosc();
         /// <summary>
         /// True when the plant lookup found a record, and only then do the plant totals get written
         /// back.
         /// </summary>
-        private Model.DataTak_Nie_P data_v_jest_Zak = new Model.DataTak_Nie_P();
+        private LannoDex.DataTak_Nie_P data_v_jest_Zak = new LannoDex.DataTak_Nie_P();
         /// <summary>
         /// True when the warehouse lookup found a record. It guards the write-back of warehouse
         /// totals in the same way.
         /// </summary>
-        private Model.DataTak_Nie_P data_v_jest_Mag = new Model.DataTak_Nie_P();
+        private LannoDex.DataTak_Nie_P data_v_jest_Mag = new LannoDex.DataTak_Nie_P();
         #endregion
 
         #region Public Controls
@@ -136,7 +136,7 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
 
         // WIDZI
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.Datawartosc v_sum_Mag_WBORRUB
+        public virtual LannoDex.Datawartosc v_sum_Mag_WBORRUB
         {
             get
             {
@@ -145,7 +145,7 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
         }
         // WIDZI
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.Datawartosc v_sum_Mag_WBORR
+        public virtual LannoDex.Datawartosc v_sum_Mag_WBORR
         {
             get
             {
@@ -154,7 +154,7 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
         }
         // WIDZI
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.Datawartosc v_sum_Mag_WBZOO
+        public virtual LannoDex.Datawartosc v_sum_Mag_WBZOO
         {
             get
             {
@@ -163,7 +163,7 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
         }
         // WIDZI
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.Datawartosc v_sum_Zak_WBORRUB
+        public virtual LannoDex.Datawartosc v_sum_Zak_WBORRUB
         {
             get
             {
@@ -172,7 +172,7 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
         }
         // WIDZI
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.Datawartosc v_sum_Zak_WBORR
+        public virtual LannoDex.Datawartosc v_sum_Zak_WBORR
         {
             get
             {
@@ -181,7 +181,7 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
         }
         // WIDZI
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.Datawartosc v_sum_Zak_WBZOO
+        public virtual LannoDex.Datawartosc v_sum_Zak_WBZOO
         {
             get
             {
@@ -190,7 +190,7 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
         }
         // WIDZI
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataTak_Nie_P v_jest_Zak
+        public virtual LannoDex.DataTak_Nie_P v_jest_Zak
         {
             get
             {
@@ -199,7 +199,7 @@ namespace EMat.X_BZ_dla_zakl_mag_PROG
         }
         // WIDZI
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Model.DataTak_Nie_P v_jest_Mag
+        public virtual LannoDex.DataTak_Nie_P v_jest_Mag
         {
             get
             {

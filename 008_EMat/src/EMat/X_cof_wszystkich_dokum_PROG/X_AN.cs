@@ -39,7 +39,7 @@ public NumberEditor Editv_ile_rekordow;
 public WideButton ButtonEmpty_Name;
 public CursorParkControl recordInitControl;
 public CursorParkControl recordFinalizeControl;
-public Model.Tabletran tabletran = new Model.Tabletran();
+public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
 public virtual string Formatv_ile_rekordow
 {
 get

@@ -30,7 +30,7 @@ namespace EMat.X_cof_wszystkich_dokum_PROG
         private const string format_v_ile_rekordow = "##########";
         public ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
-        public Model.TableZlecMPK tableZlecMPK = new Model.TableZlecMPK();
+        public LannoDex.TableZlecMPK tableZlecMPK = new LannoDex.TableZlecMPK();
         public long field_v_ile_rekordow; public bool isDirty_v_ile_rekordow;
         [ParentProgram(false, true)] public X_erowanie parent;
         public DataEngine DataSourcetableZlecMPK;

@@ -1,6 +1,6 @@
 namespace EMat.X_cof_wszystkich_dokum_PROG
 {
-    using Model;
+    using LannoDex;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using System;

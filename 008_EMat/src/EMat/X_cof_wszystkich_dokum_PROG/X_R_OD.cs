@@ -765,7 +765,7 @@ namespace EMat.X_cof_wszystkich_dokum_PROG
         public long field_v_ile_rekordow;
         public bool isDirty_v_ile_rekordow;
 
-        public Model.TableKarOd tableKarOd = new Model.TableKarOd();
+        public LannoDex.TableKarOd tableKarOd = new LannoDex.TableKarOd();
         public KMPRuntime.Database.DataEngine DataSourcetableKarOd;
         public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 

@@ -1,7 +1,7 @@
 using KMPRuntime.UI;
 
 namespace EMat.X_cof_wszystkich_dokum_PROG {
-    using Model;
+    using LannoDex;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using EMat.Main_Program;

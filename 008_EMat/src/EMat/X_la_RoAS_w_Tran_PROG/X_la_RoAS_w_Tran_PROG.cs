@@ -30,9 +30,9 @@ namespace EMat.X_la_RoAS_w_Tran_PROG
 
     #region DataSource
     public DataEngine DataSourcetabletran; 
-    public Model.Tabletran tabletran = new LannoDex.Tabletran();
+    public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
     private DataEngine DataSource3tableFenteren;
-    public Model.TableFenteren tableFenterenLink3 = new LannoDex.TableFenteren();
+    public LannoDex.TableFenteren tableFenterenLink3 = new LannoDex.TableFenteren();
     #endregion
 
     #region Instances

@@ -30,7 +30,7 @@ namespace EMat.X_pr_FENRARIX_DzOtw_DzRozch_PROG
     [ParentProgram (false, true)]
     public Sprawdzaj parent;
 
-    public TableFenrarix tableFenrarix = new Model.TableFenrarix();
+    public TableFenrarix tableFenrarix = new LannoDex.TableFenrarix();
 
     public DataEngine DataSourcetableFenrarix;
 

@@ -36,10 +36,10 @@ namespace MelvoNia.Aktualizacja_NAGINW_PROG
         public DataEngine DataSourcetableInw;
         private DataEngine DataSource3tableSMag;
         private DataEngine DataSource10tableNagInw;
-        public Model.TableInw tableInw = new Model.TableInw();
-        public Model.TableSMag tableSMagLink3 = new Model.TableSMag();
-        public Model.TableNagInw tableNagInwLink10 = new Model.TableNagInw();
-        public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+        public LannoDex.TableInw tableInw = new LannoDex.TableInw();
+        public LannoDex.TableSMag tableSMagLink3 = new LannoDex.TableSMag();
+        public LannoDex.TableNagInw tableNagInwLink10 = new LannoDex.TableNagInw();
+        public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
         private System.EventHandler oav;
         private System.ComponentModel.IContainer components;
         
@@ -1114,7 +1114,7 @@ namespace MelvoNia.Aktualizacja_NAGINW_PROG
                     return false;
                 }
                 key = Keyboard.PoolKeyBuffer();
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
                 {
                     // A key consumed by the main program becomes null, so it is not sent back at
                     // the end.

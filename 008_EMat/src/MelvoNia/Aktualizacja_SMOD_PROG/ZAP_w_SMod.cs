@@ -16,7 +16,7 @@ public FieldStack reflect;
 [ParentProgram(false, true)]
 public Aktualizacja_SMOD_PROG parent ;
 public DataEngine DataSourcetableSMod ;
-public MelvoNia.Model.TableSMod tableSMod = new MelvoNia.Model.TableSMod();
+public LannoDex.TableSMod tableSMod = new LannoDex.TableSMod();
 
 public ZAP_w_SMod()
 {

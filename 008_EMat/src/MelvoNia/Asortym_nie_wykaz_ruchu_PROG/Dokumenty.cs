@@ -6,9 +6,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Routines;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.DictEx;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Asortym_nie_wykaz_ruchu_PROG
 {

@@ -11,8 +11,8 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using Microsoft.Win32;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Branzysci_PROG
 {
@@ -740,7 +740,7 @@ namespace MelvoNia.Branzysci_PROG
 				if (key == EventDefs.KeyF4) {  EventCustomKeyF4(); key = null; }
 
 				// application keys
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
 					key = null;
 
                 // DIALOG MODE

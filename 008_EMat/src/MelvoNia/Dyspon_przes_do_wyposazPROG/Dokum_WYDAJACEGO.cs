@@ -8,9 +8,9 @@ using System.Windows.Forms;
 using MelvoNiaQueries;
 using KMPRuntime.DataDictionary;
 using KMPRuntime.SystemTables;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.SystemTables;
-using MelvoNia.Model;
+using LannoDex;
 
 
 
@@ -38,9 +38,9 @@ namespace MelvoNia.Dyspon_przes_do_wyposazPROG
 
       public KMPRuntime.Database.DataEngine DataSourcetableSDok;
 
-      public MelvoNia.AllPrograms.IiCentr ProgiCentr;
+      public EMat.AllPrograms.IiCentr ProgiCentr;
 
-      public MelvoNia.Model.TableSDok tableSDok = new MelvoNia.Model.TableSDok();
+      public LannoDex.TableSDok tableSDok = new LannoDex.TableSDok();
 
       public @Dokum_WYDAJACEGO()
       {
@@ -83,7 +83,7 @@ namespace MelvoNia.Dyspon_przes_do_wyposazPROG
             ProgiCentr.Terminate();
          // Any earlier instance is terminated first, so only one IiCentr helper is ever live per
          // run of this task.
-         ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+         ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
          ProgiCentr.Run();
       }
 

@@ -8,9 +8,9 @@ using System.Windows.Forms;
 using MelvoNiaQueries;
 using KMPRuntime.DataDictionary;
 using KMPRuntime.SystemTables;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.SystemTables;
-using MelvoNia.Model;
+using LannoDex;
 
 
 

@@ -8,9 +8,9 @@ using System.Windows.Forms;
 using MelvoNiaQueries;
 using KMPRuntime.DataDictionary;
 using KMPRuntime.SystemTables;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.SystemTables;
-using MelvoNia.Model;
+using LannoDex;
 
 
 
@@ -40,10 +40,10 @@ namespace MelvoNia.Dyspon_przes_do_wyposazPROG
 
       public KMPRuntime.Database.DataEngine DataSourcetabletran;
 
-      public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-      public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+      public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+      public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
-      public MelvoNia.Model.Tabletran tabletran = new MelvoNia.Model.Tabletran();
+      public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
 
       public @Razem_LpDow()
       {

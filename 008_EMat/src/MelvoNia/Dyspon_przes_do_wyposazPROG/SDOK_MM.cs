@@ -10,9 +10,9 @@ using System.Windows.Forms;
 using MelvoNiaQueries;
 using KMPRuntime.DataDictionary;
 using KMPRuntime.SystemTables;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.SystemTables;
-using MelvoNia.Model;
+using LannoDex;
 
 
 
@@ -51,13 +51,13 @@ namespace MelvoNia.Dyspon_przes_do_wyposazPROG
       public KMPRuntime.Database.DataEngine DataSourcetableSDokM;
       private KMPRuntime.Database.DataEngine DataSource5tableSDok;
 
-      public MelvoNia.AllPrograms.IiCentr ProgiCentr;
+      public EMat.AllPrograms.IiCentr ProgiCentr;
 
-      public MelvoNia.Model.TableSDokM tableSDokM = new MelvoNia.Model.TableSDokM();
+      public LannoDex.TableSDokM tableSDokM = new LannoDex.TableSDokM();
 
       // LINK-CODE 2-32: //
       // LINK-RECORD GROUP 5(Sy_dok): tableSDok 
-      public MelvoNia.Model.TableSDok tableSDokLink5 = new MelvoNia.Model.TableSDok();
+      public LannoDex.TableSDok tableSDokLink5 = new LannoDex.TableSDok();
 
       // FIELDS handling
       public bool field_v_sdok;
@@ -264,7 +264,7 @@ namespace MelvoNia.Dyspon_przes_do_wyposazPROG
       {
          if (ProgiCentr != null)
             ProgiCentr.Terminate();
-         ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+         ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
          ProgiCentr.Run();
          // Both counts start at zero so that a run with no rows reports 0 to the parent.
          v_ile = 0;

@@ -1,7 +1,7 @@
 using System.Data;
 using KMPRuntime;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.Dyspon_przes_m_magaz_PROG {
 	public partial class Dyspon_przes_m_magaz_PROG : System.Windows.Forms.Form, IDyspon_przes_m_magaz_PROG {

@@ -10,8 +10,8 @@ namespace MelvoNia.Dyspon_przes_m_magaz_PROG
     using KMPRuntime.Lang;
     using KMPRuntime.Types;
 
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Model;
+    using EMat.AllPrograms;
+    using LannoDex;
 
     /// <summary>
     /// This class checks a single stored transfer document and its counterpart in the partner

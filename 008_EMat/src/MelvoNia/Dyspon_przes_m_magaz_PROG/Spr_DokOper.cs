@@ -13,8 +13,8 @@ using System.Resources;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 namespace MelvoNia.Dyspon_przes_m_magaz_PROG
 {
 	/// <summary>

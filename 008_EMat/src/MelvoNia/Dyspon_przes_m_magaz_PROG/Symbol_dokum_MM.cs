@@ -3,8 +3,8 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Dyspon_przes_m_magaz_PROG {
 	/// <summary>

@@ -8,8 +8,8 @@ using global::KMPRuntime.Flow;
 using global::KMPRuntime.Lang;
 using global::KMPRuntime.KmpForms;
 using global::KMPRuntime.KmpReports;
-using global::MelvoNia.Model;
-using global::MelvoNia.AllPrograms;
+using LannoDex;
+using global::EMat.AllPrograms;
 namespace MelvoNia.Dyspon_przes_m_magaz_PROG
 {
 	/// <summary>

@@ -3,8 +3,8 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
     using System;
     using System.Windows.Forms;
 
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Main_Program;
+    using EMat.AllPrograms;
+    using EMat.Main_Program;
 
     using KMPRuntime;
     using KMPRuntime.Flow;
@@ -294,7 +294,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
                                 this.tableParMelvoniaLink312.Miesiac = (int)this.EdittableParMelvoniaLink312_Miesiac.Value;
                             }
 
-                            this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika>(this);
+                            this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika = ClassRepository.Repository.Provide<EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika>(this);
                             this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Run(this.tableParMelvoniaLink312.Miesiac);
                             this.tableParMelvoniaLink312.Miesiac = (int)this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.v_NR_Lini;
                             // Runs the key loop again with sendKeyBack true. Keys queued while the
@@ -315,7 +315,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
                                 this.ve_Mc.Miesiac = (int)this.Editve_Mc_Miesiac.Value;
                             }
 
-                            this.ProgSL_Miesiac_do_typu_MC_F5 = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
+                            this.ProgSL_Miesiac_do_typu_MC_F5 = ClassRepository.Repository.Provide<EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
                             this.ProgSL_Miesiac_do_typu_MC_F5.Run(this.ve_Mc.Miesiac);
                             this.ve_Mc.Miesiac = this.ProgSL_Miesiac_do_typu_MC_F5.RET_Miesiac.Miesiac;
                             this.ProcessKeys(true);
@@ -338,7 +338,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
                             // typed.
                             if (!this.vs_Glowka)
                             {
-                                this.ProgZaklady_SL = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZaklady_SL>(this);
+                                this.ProgZaklady_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>(this);
                                 this.ProgZaklady_SL.Run(this.ve_ZakW.SY_zakladu_Z, true);
                                 this.ve_ZakW.SY_zakladu_Z = this.ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
                                 this.ProcessKeys(true);
@@ -360,7 +360,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
 
                             if (!this.vs_Glowka)
                             {
-                                this.ProgStanowiska_kosztow_NEW_SL = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IStanowiska_kosztow_NEW_SL>(this);
+                                this.ProgStanowiska_kosztow_NEW_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IStanowiska_kosztow_NEW_SL>(this);
                                 // The plant is passed along with the cost centre, and both are
                                 // taken back. Picking a cost centre can therefore change the plant
                                 // field as well.
@@ -386,7 +386,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
 
                             if (!this.vs_Glowka)
                             {
-                                this.ProgMaterialnie_odpowiedz_SL = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IMaterialnie_odpowiedz_SL>(this);
+                                this.ProgMaterialnie_odpowiedz_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IMaterialnie_odpowiedz_SL>(this);
                                 // The plant, cost centre and accountable person are passed
                                 // together and all three are overwritten by the chosen row.
                                 this.ProgMaterialnie_odpowiedz_SL.Run(this.ve_ZakW.SY_zakladu_Z, this.ve_StnW.Konto_anal_, this.ve_MOdW.Konto_anal_, true);
@@ -412,7 +412,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
 
                             if (!this.vs_Glowka)
                             {
-                                this.ProgDok_zrodl_na_stan_koszt_SL = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDok_zrodl_na_stan_koszt_SL>(this);
+                                this.ProgDok_zrodl_na_stan_koszt_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IDok_zrodl_na_stan_koszt_SL>(this);
                                 // The document-type lookup is filtered by the origin plant and
                                 // cost centre, so those should be filled before F5 is pressed
                                 // here.
@@ -448,7 +448,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
                                     this.ProgHELP_n_row_dokumentow_PROG_1.Terminate();
                                 }
 
-                                this.ProgHELP_n_row_dokumentow_PROG_1 = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IHELP_n_row_dokumentow_PROG_1>(this);
+                                this.ProgHELP_n_row_dokumentow_PROG_1 = ClassRepository.Repository.Provide<EMat.AllPrograms.IHELP_n_row_dokumentow_PROG_1>(this);
                                 // This lookup receives and returns the whole origin key: plant,
                                 // cost centre, accountable person, document type, number, year and
                                 // month. A choice here rewrites all of those fields at once.
@@ -490,7 +490,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
                             // account-part fields do.
                             if (this.v_Nowa_NTPK)
                             {
-                                this.ProgNFK_NKonto_NEW_F5 = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.INFK_NKonto_NEW_F5>(this);
+                                this.ProgNFK_NKonto_NEW_F5 = ClassRepository.Repository.Provide<EMat.AllPrograms.INFK_NKonto_NEW_F5>(this);
                                 // A DateTime of zero ticks is passed, the smallest value the type
                                 // allows. The description and the three account parts go in
                                 // together and are all replaced by the chosen account.
@@ -522,7 +522,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
                             // three. All three parts are overwritten together.
                             if (!this.v_Nowa_NTPK)
                             {
-                                this.ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
+                                this.ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<EMat.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
                                 this.ProgTpk_WYBOR_UNIVERS_F5.Run(this.ve_Konto1W.Konto_synt_, this.ve_Konto2W.Konto_subs_, this.ve_Konto3W.Konto_anal_, "A");
                                 this.ve_Konto1W.Konto_synt_ = this.ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
                                 this.ve_Konto2W.Konto_subs_ = this.ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
@@ -546,7 +546,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
 
                             if (!this.v_Nowa_NTPK)
                             {
-                                this.ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
+                                this.ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<EMat.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
                                 this.ProgTpk_WYBOR_UNIVERS_F5.Run(this.ve_Konto1W.Konto_synt_, this.ve_Konto2W.Konto_subs_, this.ve_Konto3W.Konto_anal_, "A");
                                 this.ve_Konto1W.Konto_synt_ = this.ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
                                 this.ve_Konto2W.Konto_subs_ = this.ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
@@ -570,7 +570,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
 
                             if (!this.v_Nowa_NTPK)
                             {
-                                this.ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
+                                this.ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<EMat.AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
                                 this.ProgTpk_WYBOR_UNIVERS_F5.Run(this.ve_Konto1W.Konto_synt_, this.ve_Konto2W.Konto_subs_, this.ve_Konto3W.Konto_anal_, "A");
                                 this.ve_Konto1W.Konto_synt_ = this.ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
                                 this.ve_Konto2W.Konto_subs_ = this.ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
@@ -596,7 +596,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
                             // vs_Glowka. The two sides can therefore be locked independently.
                             if (!this.vs_Modyf)
                             {
-                                this.ProgZaklady_SL = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZaklady_SL>(this);
+                                this.ProgZaklady_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>(this);
                                 this.ProgZaklady_SL.Run(this.ve_ZakP.SY_zakladu_Z, true);
                                 this.ve_ZakP.SY_zakladu_Z = this.ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
                                 this.ProcessKeys(true);
@@ -618,7 +618,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
 
                             if (!this.vs_Modyf)
                             {
-                                this.ProgStanowiska_kosztow_NEW_SL = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IStanowiska_kosztow_NEW_SL>(this);
+                                this.ProgStanowiska_kosztow_NEW_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IStanowiska_kosztow_NEW_SL>(this);
                                 // Uses the destination plant and cost centre only, so the origin
                                 // fields are not touched by destination lookups.
                                 this.ProgStanowiska_kosztow_NEW_SL.Run(this.ve_ZakP.SY_zakladu_Z, this.ve_StnP.Konto_anal_, true);
@@ -643,7 +643,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
 
                             if (!this.vs_Modyf)
                             {
-                                this.ProgMaterialnie_odpowiedz_SL = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IMaterialnie_odpowiedz_SL>(this);
+                                this.ProgMaterialnie_odpowiedz_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IMaterialnie_odpowiedz_SL>(this);
                                 this.ProgMaterialnie_odpowiedz_SL.Run(this.ve_ZakP.SY_zakladu_Z, this.ve_StnP.Konto_anal_, this.ve_ModP.Konto_anal_, true);
                                 this.ve_ZakP.SY_zakladu_Z = this.ProgMaterialnie_odpowiedz_SL.RT_Zak.SY_zakladu_Z;
                                 this.ve_StnP.Konto_anal_ = this.ProgMaterialnie_odpowiedz_SL.RT_Stn.Konto_anal_;
@@ -670,7 +670,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
                                 // The document lookup is run with the destination document type,
                                 // but nothing is copied back from it into the record. The same
                                 // holds for the number, date and text fields below.
-                                this.ProgDokumenty_zrodlowe_wypos_SL = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDokumenty_zrodlowe_wypos_SL>(this);
+                                this.ProgDokumenty_zrodlowe_wypos_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IDokumenty_zrodlowe_wypos_SL>(this);
                                 this.ProgDokumenty_zrodlowe_wypos_SL.Run(this.ve_SyDokP.SY_dokumentu_Z);
                                 this.ProcessKeys(true);
                             }
@@ -691,7 +691,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
 
                             if (!this.vs_Modyf)
                             {
-                                this.ProgDokumenty_zrodlowe_wypos_SL = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDokumenty_zrodlowe_wypos_SL>(this);
+                                this.ProgDokumenty_zrodlowe_wypos_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IDokumenty_zrodlowe_wypos_SL>(this);
                                 this.ProgDokumenty_zrodlowe_wypos_SL.Run(this.ve_SyDokP.SY_dokumentu_Z);
                                 this.ProcessKeys(true);
                             }
@@ -712,7 +712,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
 
                             if (!this.vs_Modyf)
                             {
-                                this.ProgDokumenty_zrodlowe_wypos_SL = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDokumenty_zrodlowe_wypos_SL>(this);
+                                this.ProgDokumenty_zrodlowe_wypos_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IDokumenty_zrodlowe_wypos_SL>(this);
                                 this.ProgDokumenty_zrodlowe_wypos_SL.Run(this.ve_SyDokP.SY_dokumentu_Z);
                                 this.ProcessKeys(true);
                             }
@@ -733,7 +733,7 @@ namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
 
                             if (!this.vs_Modyf)
                             {
-                                this.ProgDokumenty_zrodlowe_wypos_SL = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDokumenty_zrodlowe_wypos_SL>(this);
+                                this.ProgDokumenty_zrodlowe_wypos_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IDokumenty_zrodlowe_wypos_SL>(this);
                                 this.ProgDokumenty_zrodlowe_wypos_SL.Run(this.ve_SyDokP.SY_dokumentu_Z);
                                 this.ProcessKeys(true);
                             }

@@ -7,8 +7,8 @@ namespace MelvoNia.Dyspon_zwrotow_do_mag_PROG {
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang.Class;
-    using MelvoNia.Model;
-    using MelvoNia.AllPrograms;
+    using LannoDex;
+    using EMat.AllPrograms;
     using MelvoNia;
 
     public partial class Dyspon_zwrotow_do_mag_PROG : System.Windows.Forms.Form, IDyspon_zwrotow_do_mag_PROG {

@@ -24,10 +24,10 @@ namespace MelvoNia.Dyspon_zwrotow_do_mag_PROG {
         public Usun parent;
         public DataEngine DataSourcetableFenrarix;
         private DataEngine DataSource65tabletran;
-        public MelvoNia.Model.TableFenrarix tableFenrarix = new MelvoNia.Model.TableFenrarix();
-        public MelvoNia.Model.Tabletran tabletranLink65 = new MelvoNia.Model.Tabletran();
-        public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-        public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+        public LannoDex.TableFenrarix tableFenrarix = new LannoDex.TableFenrarix();
+        public LannoDex.Tabletran tabletranLink65 = new LannoDex.Tabletran();
+        public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+        public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
         
         public Usun_FenraRixP() {
             RegisterFields();

@@ -1,7 +1,7 @@
-using MelvoNia.Model;
+using LannoDex;
 using System.Collections;
 using System.Data;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;

@@ -11,12 +11,12 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
     {
         public   ExecutionControl            executionControl;
         public   FieldStack                  reflect;
-        public   MelvoNia.Model.Tabletran        tabletran       = new MelvoNia.Model.Tabletran();
-        public   MelvoNia.Model.TableFenteren        tableFenterenLink25 = new MelvoNia.Model.TableFenteren();
-        public   MelvoNia.Model.TableFenrarix        tableFenrarixLink41 = new MelvoNia.Model.TableFenrarix();
-        private  MelvoNia.Model.DataTak_Nie_P    data_PAR_zaczac_od_dopis_ = new MelvoNia.Model.DataTak_Nie_P();
+        public   LannoDex.Tabletran        tabletran       = new LannoDex.Tabletran();
+        public   LannoDex.TableFenteren        tableFenterenLink25 = new LannoDex.TableFenteren();
+        public   LannoDex.TableFenrarix        tableFenrarixLink41 = new LannoDex.TableFenrarix();
+        private  LannoDex.DataTak_Nie_P    data_PAR_zaczac_od_dopis_ = new LannoDex.DataTak_Nie_P();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P    PAR_zaczac_od_dopis_
+        public virtual LannoDex.DataTak_Nie_P    PAR_zaczac_od_dopis_
         {
             get{ return data_PAR_zaczac_od_dopis_; }
         }
@@ -60,15 +60,15 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
         }
         public   bool                        isDirty_V_pic_fenvivo;
         private  const   string              format_V_pic_fenvivo = "XXXXXXXXXXXXXXXXXXXXXXXXXX";
-        private  MelvoNia.Model.DataTak_Nie_P    data_jest_w_FENTEREN = new MelvoNia.Model.DataTak_Nie_P();
+        private  LannoDex.DataTak_Nie_P    data_jest_w_FENTEREN = new LannoDex.DataTak_Nie_P();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P    jest_w_FENTEREN
+        public virtual LannoDex.DataTak_Nie_P    jest_w_FENTEREN
         {
             get{ return data_jest_w_FENTEREN; }
         }
-        private  MelvoNia.Model.DataTak_Nie_P    data_jest_w_FENRARIX = new MelvoNia.Model.DataTak_Nie_P();
+        private  LannoDex.DataTak_Nie_P    data_jest_w_FENRARIX = new LannoDex.DataTak_Nie_P();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataTak_Nie_P    jest_w_FENRARIX
+        public virtual LannoDex.DataTak_Nie_P    jest_w_FENRARIX
         {
             get{ return data_jest_w_FENRARIX; }
         }
@@ -165,9 +165,9 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
         public   MelvoNia.Dysponowanie_dokumentow_PROG.Usun_Petrol     TaskUsun_Petrol;
         public   MelvoNia.Dysponowanie_dokumentow_PROG.Wyw_Prz_Roz     TaskWyw_Prz_Roz;
         public   MelvoNia.Dysponowanie_dokumentow_PROG.Tran_InfoPZ     TaskTran_InfoPZ;
-        public   MelvoNia.AllPrograms.IPrzegladarka_kolejki_PROC     ProgPrzegladarka_kolejki_PROC;
-        public   MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika     ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-        public   MelvoNia.AllPrograms.IGrupy_Zdarzen_F5     ProgGrupy_Zdarzen_F5;
+        public   EMat.AllPrograms.IPrzegladarka_kolejki_PROC     ProgPrzegladarka_kolejki_PROC;
+        public   EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika     ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+        public   EMat.AllPrograms.IGrupy_Zdarzen_F5     ProgGrupy_Zdarzen_F5;
         public   event   System.EventHandler                     eventUpdate_V_fenvivo;
         public   event   System.EventHandler                     eventUpdate_V_pic_fenvivo;
         public   event   System.EventHandler                     eventUpdate_F4_Dopisz;

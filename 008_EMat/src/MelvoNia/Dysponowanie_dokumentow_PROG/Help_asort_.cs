@@ -5,8 +5,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.View;
 using System.Collections;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 namespace MelvoNia.Dysponowanie_dokumentow_PROG
 {
 	/// <summary>
@@ -49,9 +49,9 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
 		private System.EventHandler handlerUpdate_v_Wybor_STANDARD;
 
 		
-		public MelvoNia.AllPrograms.IFenvivo_Analizy_F5 ProgFenvivo_Analizy_F5;
-		public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-		public MelvoNia.AllPrograms.IKartoteka_magazynowa_F5_NEW ProgKartoteka_magazynowa_F5_NEW;
+		public EMat.AllPrograms.IFenvivo_Analizy_F5 ProgFenvivo_Analizy_F5;
+		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+		public EMat.AllPrograms.IKartoteka_magazynowa_F5_NEW ProgKartoteka_magazynowa_F5_NEW;
 
 		
 		public Help_asort_()
@@ -293,7 +293,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
 				v_Wybor_STANDARD = !(parent.parent.parent.parent.v_Jest_W_Analiz);
 				if (!(v_Wybor_STANDARD))
 				{
-					ProgFenvivo_Analizy_F5 = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IFenvivo_Analizy_F5>(this);
+					ProgFenvivo_Analizy_F5 = ClassRepository.Repository.Provide<EMat.AllPrograms.IFenvivo_Analizy_F5>(this);
 					ProgFenvivo_Analizy_F5.Run(parent.parent.parent.parent.V0_zaklad.SY_zakladu_Z, parent.parent.parent.parent.V0_magazyn.SY_magazynu_Z, parent.parent.parent.parent.v_ZAP_Dostawca.Konto_anal_, parent.parent.parent.parent.V0_nrzam.Nr_dokumentu_1, POM_fenvivo.SY_asortymentu_Z, v_Jest_w_Magazynie);
 					// The analysis window may change site, warehouse, supplier and order number,
 					// and these are written back to the shared ancestor so later steps see the
@@ -309,7 +309,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
 					// v_Wybor_STANDARD.
 					if (Strings.StrEquals(Strings.STrim(POM_fenvivo.SY_asortymentu_Z), ""))
 					{
-						ProgiTN_decyzja = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+						ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 						ProgiTN_decyzja.Run("Czy chcesz wybrać z kartoteki magazynowej ?", v_Wybor_STANDARD);
 						v_Wybor_STANDARD = ProgiTN_decyzja.Odpowiedz;
 					}
@@ -322,7 +322,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
 				// v_War_F4 is true only for an item chosen from analysis that is not in stock; the
 				// stock card can override it through P_Czy_F4_.
 				v_War_F4 = (parent.parent.parent.parent.v_WarZapotAK && !(v_Jest_w_Magazynie) && !Strings.StrEquals(Strings.STrim(POM_fenvivo.SY_asortymentu_Z), ""));
-				ProgKartoteka_magazynowa_F5_NEW = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IKartoteka_magazynowa_F5_NEW>(this);
+				ProgKartoteka_magazynowa_F5_NEW = ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_magazynowa_F5_NEW>(this);
 				ProgKartoteka_magazynowa_F5_NEW.Run(parent.parent.parent.parent.V0_zaklad.SY_zakladu_Z, parent.parent.parent.parent.V0_magazyn.SY_magazynu_Z, POM_fenvivo.SY_asortymentu_Z, POM_wyrcen.wyroznik_ceny_Z, true, parent.parent.parent.parent.V0_partner.Konto_anal_, false, v_War_F4);
 				POM_fenvivo.SY_asortymentu_Z = ProgKartoteka_magazynowa_F5_NEW.RET_FenviVo.SY_asortymentu_Z;
 				POM_wyrcen.wyroznik_ceny_Z = ProgKartoteka_magazynowa_F5_NEW.RET_WyrCen_.wyroznik_ceny_Z;

@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG
 {
@@ -25,7 +25,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
         [ParentProgram(false, true)]
         public RejestracjaFaktury parent;
         public DataEngine DataSourcetableDostawyBrutto;
-        public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+        public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
         public TableDostawyBrutto tableDostawyBrutto = new TableDostawyBrutto();
 
         //

@@ -4,8 +4,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.View;
 using System.Collections;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 namespace MelvoNia.Dysponowanie_dokumentow_PROG
 {
 	/// <summary>

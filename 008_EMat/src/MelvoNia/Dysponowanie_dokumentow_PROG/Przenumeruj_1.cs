@@ -4,8 +4,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.View;
 using System.Collections;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 namespace MelvoNia.Dysponowanie_dokumentow_PROG
 {
 	/// <summary>
@@ -21,8 +21,8 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
 		public Tran_2_PETROL parent;
 		
 		
-		public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 		public DataEngine DataSourcetabletran;
 		public Tabletran tabletran = new Tabletran();
 		

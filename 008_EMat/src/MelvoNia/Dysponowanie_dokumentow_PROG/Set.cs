@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG
 {
@@ -35,7 +35,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
         public RejestracjaFaktury parent;
         private DataEngine DataSource0tableDostawyBrutto;
         public Jesli_Brak_to_NADAJ TaskJesli_Brak_to_NADAJ;
-        public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+        public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
         public TableDostawyBrutto tableDostawyBruttoLink0 = new TableDostawyBrutto();
 
         //

@@ -392,7 +392,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
 		public Sprawdz_w_tran TaskSprawdz_w_tran;
 		public usun_z_dokoper Taskusun_z_dokoper;
 		// TaK_Nie_P
-		private MelvoNia.Model.DataTak_Nie_P data_jest_w_tran = new MelvoNia.Model.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_jest_w_tran = new LannoDex.DataTak_Nie_P();
 
 		public Sprawdz_dokoper_i_tran()
 		{
@@ -406,7 +406,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
 		}
 
 		#region
-		public virtual MelvoNia.Model.DataTak_Nie_P jest_w_tran
+		public virtual LannoDex.DataTak_Nie_P jest_w_tran
 		{
 			get
 			{

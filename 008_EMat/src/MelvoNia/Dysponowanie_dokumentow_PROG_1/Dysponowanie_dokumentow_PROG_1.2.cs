@@ -8,11 +8,11 @@ using KMPRuntime.Expressions;
 using KMPRuntime.BuildIn;
 using Table = KMPRuntime.BuildIn.Table;
 
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.Defined;
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 {
-  public partial class Dysponowanie_dokumentow_PROG_1 : System.Windows.Forms.Form,MelvoNia.AllPrograms.IDysponowanie_dokumentow_PROG_1
+  public partial class Dysponowanie_dokumentow_PROG_1 : System.Windows.Forms.Form,EMat.AllPrograms.IDysponowanie_dokumentow_PROG_1
   {
     public KMPRuntime.Flow.ExecutionControl executionControl;
     private void InitializeForm()

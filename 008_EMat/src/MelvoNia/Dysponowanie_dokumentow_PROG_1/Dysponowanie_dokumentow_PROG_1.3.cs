@@ -1,4 +1,4 @@
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using KMPRuntime.Lang;
 using System;
 using System.Windows.Forms;

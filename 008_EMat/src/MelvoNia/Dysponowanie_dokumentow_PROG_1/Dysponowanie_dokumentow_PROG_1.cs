@@ -4,13 +4,13 @@ using KMPRuntime.Collections.IteratorValue;
 using KMPRuntime.Collections.IteratorPair;
 using KMPRuntime.Forms;
 using KMPRuntime.SQL;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.AllData;
-using MelvoNia.Model.Blok_KPE.Document_mapping_1;
+using LannoDex.Blok_KPE.Document_mapping_1;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 {
-public partial class Dysponowanie_dokumentow_PROG_1 : System.Windows.Forms.Form, MelvoNia.AllPrograms.IDysponowanie_dokumentow_PROG_1
+public partial class Dysponowanie_dokumentow_PROG_1 : System.Windows.Forms.Form, EMat.AllPrograms.IDysponowanie_dokumentow_PROG_1
 {
     /// <summary>
     /// Looks up the cost-state record by plant only, using the plant number taken from the

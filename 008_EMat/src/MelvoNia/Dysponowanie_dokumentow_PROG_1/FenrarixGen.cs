@@ -8,7 +8,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
         using KMPRuntime.Flow;
         using KMPRuntime.Lang;
         
-        using MelvoNia.Model;
+        using LannoDex;
         
         /// <summary>
         /// For one order line, walks stock records in the parent's current plant and warehouse for
@@ -21,7 +21,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
             public GEN_RezerwacjaZamowienia parent;
             public ExecutionControl executionControl;
             public FieldStack reflect;
-            public TableFenrarix tableFenrarix = new MelvoNia.Model.TableFenrarix();
+            public TableFenrarix tableFenrarix = new LannoDex.TableFenrarix();
             public DataEngine DataSourcetableFenrarix;
             private Datailosc data_v_POM_Ilosc = new Datailosc();
             public virtual Datailosc v_POM_Ilosc {

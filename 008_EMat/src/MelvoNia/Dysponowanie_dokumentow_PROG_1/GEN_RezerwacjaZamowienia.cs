@@ -8,7 +8,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
         using KMPRuntime.Flow;
         using KMPRuntime.Lang;
         
-        using MelvoNia.Model;
+        using LannoDex;
         
         /// <summary>
         /// Iterates the working-file lines whose TypObslugaPrzezProcedure equals the parent's
@@ -21,7 +21,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
             public DokOper parent;
             public ExecutionControl executionControl;
             public FieldStack reflect;
-            public TableROB_OZT_NowyOgolnyZTypem tableROB_OZT_NowyOgolnyZTypem = new MelvoNia.Model.TableROB_OZT_NowyOgolnyZTypem();
+            public TableROB_OZT_NowyOgolnyZTypem tableROB_OZT_NowyOgolnyZTypem = new LannoDex.TableROB_OZT_NowyOgolnyZTypem();
             public DataEngine DataSourcetableROB_OZT_NowyOgolnyZTypem;
             /// <summary>
             /// Remaining quantity still to allocate for the current line; FenrarixGen reads and

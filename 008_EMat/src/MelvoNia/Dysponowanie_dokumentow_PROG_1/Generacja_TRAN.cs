@@ -3,7 +3,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1 {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
-	using MelvoNia.Model;
+	using LannoDex;
 	using Auth = KMPRuntime.Auth;
 	using DataEngine = KMPRuntime.Database.DataEngine;
 
@@ -23,9 +23,9 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1 {
 		public DataEngine DataSourcetabletran;
 		private DataEngine DataSource13tableFenteren;
 		private DataEngine DataSource19tableDostawyBrutto;
-		public AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
-		public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-		public AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
 		public Generacja_TRAN () {
 			RegisterFields ();

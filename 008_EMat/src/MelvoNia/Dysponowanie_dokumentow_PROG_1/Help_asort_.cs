@@ -2,8 +2,8 @@ using System;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 {
@@ -36,9 +36,9 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 		public bool isDirty_v_Jest_w_Magazynie;
 		public bool isDirty_v_War_F4;
 		public bool isDirty_v_Wybor_STANDARD;
-		public MelvoNia.AllPrograms.IFenvivo_Analizy_F5 ProgFenvivo_Analizy_F5;
-		public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-		public MelvoNia.AllPrograms.IKartoteka_magazynowa_F5_NEW ProgKartoteka_magazynowa_F5_NEW;
+		public EMat.AllPrograms.IFenvivo_Analizy_F5 ProgFenvivo_Analizy_F5;
+		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+		public EMat.AllPrograms.IKartoteka_magazynowa_F5_NEW ProgKartoteka_magazynowa_F5_NEW;
 		private EventHandler handlerUpdate_PAR_fenvivo;
 		private EventHandler handlerUpdate_v_Jest_w_Magazynie;
 		private EventHandler handlerUpdate_v_War_F4;
@@ -48,8 +48,8 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 		/// ZeroStr.
 		/// </summary>
 		public string field_PAR_fenvivo = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXX");
-		private MelvoNia.Model.DataSY_asortymentu_Z data_POM_fenvivo = new MelvoNia.Model.DataSY_asortymentu_Z();
-		private MelvoNia.Model.Datawyroznik_ceny_Z data_POM_wyrcen = new MelvoNia.Model.Datawyroznik_ceny_Z();
+		private LannoDex.DataSY_asortymentu_Z data_POM_fenvivo = new LannoDex.DataSY_asortymentu_Z();
+		private LannoDex.Datawyroznik_ceny_Z data_POM_wyrcen = new LannoDex.Datawyroznik_ceny_Z();
 
 		public Help_asort_()
 		{
@@ -92,7 +92,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 			}
 		}
 
-		public virtual MelvoNia.Model.DataSY_asortymentu_Z POM_fenvivo
+		public virtual LannoDex.DataSY_asortymentu_Z POM_fenvivo
 		{
 			get
 			{
@@ -100,7 +100,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 			}
 		}
 
-		public virtual MelvoNia.Model.Datawyroznik_ceny_Z POM_wyrcen
+		public virtual LannoDex.Datawyroznik_ceny_Z POM_wyrcen
 		{
 			get
 			{

@@ -3,8 +3,8 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 	using KMPRuntime.Attribute;
 	using System.Data;
 	using KMPRuntime.Lang;
-	using MelvoNia.Model;
-	using MelvoNia.AllPrograms;
+	using LannoDex;
+	using EMat.AllPrograms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
 

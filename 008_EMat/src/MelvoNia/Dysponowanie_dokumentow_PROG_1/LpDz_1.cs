@@ -26,7 +26,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 		/// </field>
 		[KMPRuntime.Attribute.ParentProgram(false, true)] public Tran_2_PETROL parent;
 		private DataEngine DataSource0tableSMag;
-		public MelvoNia.Model.TableSMag tableSMagLink0 = new MelvoNia.Model.TableSMag();
+		public LannoDex.TableSMag tableSMagLink0 = new LannoDex.TableSMag();
 
 		public LpDz_1()
 		{

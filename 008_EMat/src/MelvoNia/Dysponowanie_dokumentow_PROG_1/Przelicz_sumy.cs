@@ -31,11 +31,11 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
         /// <summary>
         /// The prog sl_ miesiac_do_typu_ m c_ F5
         /// </summary>
-        public AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+        public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
         /// <summary>
         /// The table dostawy brutto
         /// </summary>
-        public MelvoNia.Model.TableDostawyBrutto tableDostawyBrutto = new MelvoNia.Model.TableDostawyBrutto();
+        public LannoDex.TableDostawyBrutto tableDostawyBrutto = new LannoDex.TableDostawyBrutto();
 
         /// <summary>
         /// Initializes a new instance of the <see cref="Przelicz_sumy" /> class.

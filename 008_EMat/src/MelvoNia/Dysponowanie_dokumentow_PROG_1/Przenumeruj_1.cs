@@ -3,7 +3,7 @@ using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 {
@@ -32,9 +32,9 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 		/// </field>
 		[KMPRuntime.Attribute.ParentProgram(false, true)] public Tran_2_PETROL parent;
 		public DataEngine DataSourcetabletran;
-		public MelvoNia.Model.Tabletran tabletran = new MelvoNia.Model.Tabletran();
-		public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
+		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
 		public Przenumeruj_1()
 		{

@@ -14,7 +14,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Model;
 using KMPRuntime.Report;
 
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 {

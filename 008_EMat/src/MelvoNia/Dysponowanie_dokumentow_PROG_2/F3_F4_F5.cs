@@ -5,9 +5,9 @@ using KMPRuntime.Database;
 using KMPRuntime.Graphics;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 using Kmp_Model;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
 {

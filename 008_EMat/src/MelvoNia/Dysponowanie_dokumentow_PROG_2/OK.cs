@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Control;
 using KMPRuntime.Dialog;
 
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
 {

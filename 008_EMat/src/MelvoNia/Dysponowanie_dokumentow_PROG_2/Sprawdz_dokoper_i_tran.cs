@@ -22,7 +22,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Print;
 using KMPRuntime.Tools;
 
-using MelvoNia.Model;
+using LannoDex;
 
 public class Sprawdz_dokoper_i_tran
 {
@@ -30,12 +30,12 @@ public class Sprawdz_dokoper_i_tran
 
 	// Name:	jest_w_tran
 	// Type:	DataTak_Nie_P
-	private MelvoNia.Model.DataTak_Nie_P data_jest_w_tran = new MelvoNia.Model.DataTak_Nie_P();
+	private LannoDex.DataTak_Nie_P data_jest_w_tran = new LannoDex.DataTak_Nie_P();
 
 	#region API
 
 	// Get:	jest_w_tran param
-	public virtual MelvoNia.Model.DataTak_Nie_P jest_w_tran
+	public virtual LannoDex.DataTak_Nie_P jest_w_tran
 	{
 		get
 		{

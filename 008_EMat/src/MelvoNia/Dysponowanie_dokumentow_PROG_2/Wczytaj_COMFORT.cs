@@ -10,8 +10,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Control;
 using KMPRuntime.Dialog;
 
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
 {
@@ -22,7 +22,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
         [ParentProgram(false,true)]
         public MelvoNia.Dysponowanie_dokumentow_PROG parent;
         private DataEngine DataSource0tableCOMFORT_RET_LT_NISKO;
-        public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+        public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
         public TableCOMFORT_RET_LT_NISKO tableCOMFORT_RET_LT_NISKOLink0 = new TableCOMFORT_RET_LT_NISKO();
 
         public Wczytaj_COMFORT()

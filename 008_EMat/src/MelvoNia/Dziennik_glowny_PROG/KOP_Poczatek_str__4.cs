@@ -10,7 +10,7 @@ using KMPRuntime.DataBase;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.Report;
 
 public partial class KOP_Poczatek_str__4

@@ -1,7 +1,7 @@
 namespace MelvoNia.Dziennik_glowny_PROG {
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -788,7 +788,7 @@ public class Konta_MPK : Form {
 		if (!executionControl.IsActive) {
 			return;
 		}
-		ProgStopka_wydruku_MELVONIA_PROC = ClassRepository.Repository.Provide<IStopka_wydruku_MELVONIA_PROC>(this);
+		ProgStopka_wydruku_MELVONIA_PROC = ClassRepository.Repository.Provide<IStopka_wydruku_EMAT_PROC>(this);
 		ProgStopka_wydruku_MELVONIA_PROC.Run(parent.VS_Szer_wydr, parent.v_Nagl_6.Linia_wydruku);
 		parent.VS_Szer_wydr = ProgStopka_wydruku_MELVONIA_PROC.P_szer_wydruku;
 		parent.v_Nagl_6.Linia_wydruku = ProgStopka_wydruku_MELVONIA_PROC.RET_Linia_1;
@@ -908,7 +908,7 @@ public class Konta_MPK : Form {
 	public ZakMag_5 TaskZakMag_5;
 
 	public IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
-	public IStopka_wydruku_MELVONIA_PROC ProgStopka_wydruku_MELVONIA_PROC;
+	public IStopka_wydruku_EMAT_PROC ProgStopka_wydruku_MELVONIA_PROC;
 	public IiTN_decyzja ProgiTN_decyzja;
 	public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 	public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;

@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
 using MelvoNia;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using System.Collections.Generic;
 namespace MelvoNia.Dziennik_glowny_PROG
 {
@@ -25,7 +25,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
 		[KMPRuntime.Attribute.ParentProgram(false,true)]
         public Konta_MPK parent;
 //====================================================================
-        public MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
+        public EMat.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
 //====================================================================
         public Poczatek_str__4()
         {
@@ -58,7 +58,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
                 // The header routine is fetched fresh from the repository on every run. Terminate
                 // and CloseForm act on this instance, so it must be assigned before Run reaches
                 // Terminate.
-                ProgiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC>( this ) ;
+                ProgiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNagl_strony_linia_2_PROC>( this ) ;
                 // The title names the month and year only when the month-period flag is set;
                 // otherwise it reads "n/w okres". The last argument passes in the current header
                 // line, which the routine returns rebuilt on line 59.
@@ -235,7 +235,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
 		[KMPRuntime.Attribute.ParentProgram(false,true)]
         public Konta_MPK parent;
 //====================================================================
-        public MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
+        public EMat.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
 //====================================================================
         public KOP_Poczatek_str__5()
         {
@@ -265,7 +265,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
                 parent.V_Nr_strony += 1;
 
                 // A fresh routine instance is fetched per run and must be set before Terminate.
-                ProgiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC>( this ) ;
+                ProgiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNagl_strony_linia_2_PROC>( this ) ;
                 ProgiNagl_strony_linia_2_PROC.Run(new System.Nullable<System.Int32>(parent.parent.VS_Szer_wydr), "Wydruk dziennika wg symboli kont MPK za " + (parent.parent.VS_okr_mc_ ? ("miesiąc " + Language.Str(parent.parent.parent.VE_Miesiac.Miesiac, "2P0Z0") + " rok " + Language.Str(parent.parent.parent.VE_Rok.Rok, "4P0Z0")) : "n/w okres"),new System.Nullable<System.Int32>(parent.V_Nr_strony), parent.parent.v_Nagl_6.Linia_wydruku);
 
                 // Width, page number and header line are taken back from the routine, as on lines

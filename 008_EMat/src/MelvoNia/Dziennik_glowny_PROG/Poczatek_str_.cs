@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Dynamic;
 using KMPRuntime.Report;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 public  class Poczatek_str_
 {

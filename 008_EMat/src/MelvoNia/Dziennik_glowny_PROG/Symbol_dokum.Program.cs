@@ -2,7 +2,7 @@ namespace MelvoNia.Dziennik_glowny_PROG {
    using System;
    using System.Data ;
    using System.Windows.Forms ;
-   using MelvoNia.Model;
+   using LannoDex;
    using KMPRuntime;
    using KMPRuntime.Lang;
    using KMPRuntime.Database;   

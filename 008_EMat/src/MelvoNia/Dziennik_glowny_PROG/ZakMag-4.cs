@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Language = KMPRuntime.Lang.Language;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 using System.Windows.Forms;
 
         /// <summary>

@@ -1,6 +1,6 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 using System;
 using System.Data;
 using KMPRuntime.Database;

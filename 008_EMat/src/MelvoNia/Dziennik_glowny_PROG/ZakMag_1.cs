@@ -4,7 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 using System.Data;
 
 namespace MelvoNia.Dziennik_glowny_PROG
@@ -18,8 +18,8 @@ namespace MelvoNia.Dziennik_glowny_PROG
 
         // Visible fields
 
-        public virtual MelvoNia.Model.DataSY_zakladu_Z   P_SyZak   { get { return data_P_SyZak; } }
-        public virtual MelvoNia.Model.DataSY_magazynu_Z   P_SyMag   { get { return data_P_SyMag; } }
+        public virtual LannoDex.DataSY_zakladu_Z   P_SyZak   { get { return data_P_SyZak; } }
+        public virtual LannoDex.DataSY_magazynu_Z   P_SyMag   { get { return data_P_SyMag; } }
 
         private const string format_P_Szer      = "###";
         private const string format_P_Nr_Linii      = "###";
@@ -71,9 +71,9 @@ namespace MelvoNia.Dziennik_glowny_PROG
         // Links
 
         private DataEngine      DataSource5tableSZakl;
-        public MelvoNia.Model.TableSZakl  tableSZaklLink5 = new MelvoNia.Model.TableSZakl();
+        public LannoDex.TableSZakl  tableSZaklLink5 = new LannoDex.TableSZakl();
         private DataEngine      DataSource10tableSMag;
-        public MelvoNia.Model.TableSMag  tableSMagLink10 = new MelvoNia.Model.TableSMag();
+        public LannoDex.TableSMag  tableSMagLink10 = new LannoDex.TableSMag();
 
         // Reports
 
@@ -81,8 +81,8 @@ namespace MelvoNia.Dziennik_glowny_PROG
 
         // Form data fields
 
-        private MelvoNia.Model.DataSY_zakladu_Z  data_P_SyZak  = new MelvoNia.Model.DataSY_zakladu_Z();
-        private MelvoNia.Model.DataSY_magazynu_Z  data_P_SyMag  = new MelvoNia.Model.DataSY_magazynu_Z();
+        private LannoDex.DataSY_zakladu_Z  data_P_SyZak  = new LannoDex.DataSY_zakladu_Z();
+        private LannoDex.DataSY_magazynu_Z  data_P_SyMag  = new LannoDex.DataSY_magazynu_Z();
 
         // Form code
 

@@ -26,11 +26,11 @@ namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
     public Wybor_MPK parent; // parent program - Wybor_MPK
 
     public DataEngine DataSourcetableSMPK2;
-    public MelvoNia.Model.TableSMPK2 tableSMPK2 = new MelvoNia.Model.TableSMPK2();
-    public MelvoNia.Model.TableROB_drarevik_zazn_SMPK tableROB_drarevik_zazn_SMPKLink6 = new MelvoNia.Model.TableROB_drarevik_zazn_SMPK();
+    public LannoDex.TableSMPK2 tableSMPK2 = new LannoDex.TableSMPK2();
+    public LannoDex.TableROB_drarevik_zazn_SMPK tableROB_drarevik_zazn_SMPKLink6 = new LannoDex.TableROB_drarevik_zazn_SMPK();
     private DataEngine DataSource6tableROB_drarevik_zazn_SMPK;
 
-    public global::MelvoNia.AllPrograms.IiCentr ProgiCentr;
+    public global::EMat.AllPrograms.IiCentr ProgiCentr;
 
     private EventHandler updateP_Wszystie;
 
@@ -198,7 +198,7 @@ namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
     {
       // A progress notice left from an earlier run is ended before a new one is shown.
       if (ProgiCentr != null) ProgiCentr.Terminate();
-      ProgiCentr = ClassRepository.Repository.Provide<global::MelvoNia.AllPrograms.IiCentr>(this);
+      ProgiCentr = ClassRepository.Repository.Provide<global::EMat.AllPrograms.IiCentr>(this);
       ProgiCentr.Run("Proszę czekać ...");
     }
     
@@ -216,7 +216,7 @@ namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
 
     private void InitDatabaseNames()
     {
-      MelvoNia.Model.TableROB_drarevik_zazn_SMPK.SetSource(parent.parent.v_plik_ROB.Pelny_plik);
+      LannoDex.TableROB_drarevik_zazn_SMPK.SetSource(parent.parent.v_plik_ROB.Pelny_plik);
     }
 
     private void InitDatabase()
@@ -312,7 +312,7 @@ namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
       FormStack.Stack.Remove(executionControl);
       // ResetSource comes last because the source is static and shared. Odznacz sets it and clears
       // it in the same order.
-      MelvoNia.Model.TableROB_drarevik_zazn_SMPK.ResetSource();
+      LannoDex.TableROB_drarevik_zazn_SMPK.ResetSource();
     }
     
     public virtual void Run(bool? ParamP_Wszystie)
@@ -525,9 +525,9 @@ namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
     public Wybor_MPK parent; // parent program - Wybor_MPK
 
     public DataEngine DataSourcetableROB_drarevik_zazn_SMPK;
-    public MelvoNia.Model.TableROB_drarevik_zazn_SMPK tableROB_drarevik_zazn_SMPK = new MelvoNia.Model.TableROB_drarevik_zazn_SMPK();
+    public LannoDex.TableROB_drarevik_zazn_SMPK tableROB_drarevik_zazn_SMPK = new LannoDex.TableROB_drarevik_zazn_SMPK();
 
-    public global::MelvoNia.AllPrograms.IiCentr ProgiCentr;
+    public global::EMat.AllPrograms.IiCentr ProgiCentr;
 
     private EventHandler updateP_Wszystkie;
 
@@ -623,7 +623,7 @@ namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
     private void TaskInitialize()
     {
       if (ProgiCentr != null) ProgiCentr.Terminate();
-      ProgiCentr = ClassRepository.Repository.Provide<global::MelvoNia.AllPrograms.IiCentr>(this);
+      ProgiCentr = ClassRepository.Repository.Provide<global::EMat.AllPrograms.IiCentr>(this);
       ProgiCentr.Run("Proszę czekać ...");
     }
     
@@ -634,7 +634,7 @@ namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
 
     private void InitDatabaseNames()
     {
-      MelvoNia.Model.TableROB_drarevik_zazn_SMPK.SetSource(parent.parent.v_plik_ROB.Pelny_plik);
+      LannoDex.TableROB_drarevik_zazn_SMPK.SetSource(parent.parent.v_plik_ROB.Pelny_plik);
     }
 
     private void InitDatabase()
@@ -692,7 +692,7 @@ namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
       TaskFinalize();
       Terminate();
       FormStack.Stack.Remove(executionControl);
-      MelvoNia.Model.TableROB_drarevik_zazn_SMPK.ResetSource();
+      LannoDex.TableROB_drarevik_zazn_SMPK.ResetSource();
     }
     
     public virtual void Run(bool? ParamP_Wszystkie)

@@ -10,16 +10,16 @@ using KMPRuntime.Lang;
 
 namespace  MelvoNia.Help_ark_inw_wyposazeniaPROG {
 public class Help_ark_inw_wyposazeniaPROGTable : UserControl {
-    public MelvoNia.Model.TableNagInWyp tableNagInWyp = new MelvoNia.Model.TableNagInWyp ();
-    MelvoNia.Model.DataSY_zakladu_Z data_RET_Zak = new MelvoNia.Model.DataSY_zakladu_Z ();
+    public LannoDex.TableNagInWyp tableNagInWyp = new LannoDex.TableNagInWyp ();
+    LannoDex.DataSY_zakladu_Z data_RET_Zak = new LannoDex.DataSY_zakladu_Z ();
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual MelvoNia.Model.DataSY_zakladu_Z RET_Zak { get { return data_RET_Zak; } }
-    MelvoNia.Model.DataKonto_anal_ data_RET_Stn = new MelvoNia.Model.DataKonto_anal_ ();
+    public virtual LannoDex.DataSY_zakladu_Z RET_Zak { get { return data_RET_Zak; } }
+    LannoDex.DataKonto_anal_ data_RET_Stn = new LannoDex.DataKonto_anal_ ();
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual MelvoNia.Model.DataKonto_anal_ RET_Stn { get { return data_RET_Stn; } }
-    MelvoNia.Model.DataKonto_anal_ data_RET_MOd = new MelvoNia.Model.DataKonto_anal_ ();
+    public virtual LannoDex.DataKonto_anal_ RET_Stn { get { return data_RET_Stn; } }
+    LannoDex.DataKonto_anal_ data_RET_MOd = new LannoDex.DataKonto_anal_ ();
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual MelvoNia.Model.DataKonto_anal_ RET_MOd { get { return data_RET_MOd; } }
+    public virtual LannoDex.DataKonto_anal_ RET_MOd { get { return data_RET_MOd; } }
     private const string format_PAR_zakres = "X";
     public virtual string FormatPAR_zakres { get { return format_PAR_zakres; } }
     public bool field_PAR_zakres;
@@ -280,7 +280,7 @@ public class Help_ark_inw_wyposazeniaPROGTable : UserControl {
 		{
 			TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
 			
-			tableNagInWyp = new MelvoNia.Model.TableNagInWyp();
+			tableNagInWyp = new LannoDex.TableNagInWyp();
 			DataSourcetableNagInWyp = null;
             DataSourcetableNagInWyp = parentTask.DataSourcetableNagInWyp;
 			dbInit = false;

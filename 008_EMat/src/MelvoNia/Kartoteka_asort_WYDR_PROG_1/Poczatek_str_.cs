@@ -25,7 +25,7 @@ namespace MelvoNia.Kartoteka_asort_WYDR_PROG_1
         [ParentProgram(false, true)]
         public Wydruk_FENTEREN parent;
 
-        public MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
+        public EMat.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
 
         public Poczatek_str_()
         {
@@ -53,7 +53,7 @@ namespace MelvoNia.Kartoteka_asort_WYDR_PROG_1
             // The page number is advanced before the header procedure runs, so the header shows
             // the new page.
             parent.V_Nr_strony = parent.V_Nr_strony + 1;
-            ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
+            ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
             ProgiNagl_strony_linia_2_PROC.Run(parent.parent.VS_Szer_wydr, "Zestawienie indeksów asortymentowych", parent.V_Nr_strony, parent.V_Nagl_6.Linia_wydruku);
             // Width, page number and second header line are read back from the procedure after its
             // Run. Any value it adjusts is therefore what the banner below is laid out with.

@@ -5,11 +5,11 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime;
-using Runtime_Model = MelvoNia.Model;
+using Runtime_Model = LannoDex;
 
 namespace MelvoNia.Kartoteka_asortymentowa_PROG
 {
-    using MelvoNia.AllPrograms;
+    using EMat.AllPrograms;
 
     /// Program: Kartoteka_asortymentowa 
     public partial class Kartoteka_asortymentowa_PROG : IKartoteka_asortymentowa_PROG

@@ -6,11 +6,11 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime;
-using Runtime_Model = MelvoNia.Model;
+using Runtime_Model = LannoDex;
 
 namespace MelvoNia.Kartoteka_asortymentowa_PROG
 {
-    using MelvoNia.AllPrograms;
+    using EMat.AllPrograms;
 
     public partial class Kartoteka_asortymentowa_PROG : IKartoteka_asortymentowa_PROG
     {
@@ -18,32 +18,32 @@ namespace MelvoNia.Kartoteka_asortymentowa_PROG
         /// <summary>
         /// Called program zapisz_START_pozycja_menu
         /// </summary>
-        public global::MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
+        public global::EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
 
         /// <summary>
         /// Called program WpiszDaj_domyslne
         /// </summary>
-        public global::MelvoNia.AllPrograms.IWpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC;
+        public global::EMat.AllPrograms.IWpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC;
 
         /// <summary>
         /// Called program Czy_MONITOR_MELVONIA
         /// </summary>
-        public global::MelvoNia.AllPrograms.ICzy_MONITOR_MELVONIA_PROC ProgCzy_MONITOR_MELVONIA_PROC;
+        public global::EMat.AllPrograms.ICzy_MONITOR_MELVONIA_PROC ProgCzy_MONITOR_MELVONIA_PROC;
 
         /// <summary>
         /// Called program zapisz_STOP_pozycja_menu
         /// </summary>
-        public global::MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
+        public global::EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
 
         /// <summary>
         /// Called program DOBRY_WYDRUK_WZORCOWY_Slownika
         /// </summary>
-        public global::MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+        public global::EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 
         /// <summary>
         /// Called program Grupy_analityk_WYDRUK
         /// </summary>
-        public global::MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+        public global::EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 
         /// <summary>
         /// This code is automatically called when data frame is shown
@@ -52,7 +52,7 @@ namespace MelvoNia.Kartoteka_asortymentowa_PROG
         {
             #region Call_zapisz_START_pozycja_menu_PROG/[kod:_!1_F]
             // Call program as written on frame
-            ProgiZapisz_START_pozycja_menu_PR = (MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this));
+            ProgiZapisz_START_pozycja_menu_PR = (EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this));
             // Logs the start of the menu item before any other work, so the start entry comes
             // before the filters are applied.
             this.ProgiZapisz_START_pozycja_menu_PR.Run();
@@ -79,7 +79,7 @@ namespace MelvoNia.Kartoteka_asortymentowa_PROG
 
             #region Call_WpiszDaj_domyslne_PROG/[kod:_!5_F]
             // Call program as written on frame
-            ProgWpiszDaj_domyslne_PROC = (MelvoNia.AllPrograms.IWpiszDaj_domyslne_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IWpiszDaj_domyslne_PROC>(this));
+            ProgWpiszDaj_domyslne_PROC = (EMat.AllPrograms.IWpiszDaj_domyslne_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IWpiszDaj_domyslne_PROC>(this));
             // Reads the stored ORDERKAIM default for the year from Jaki_Rok; the result is taken
             // from RET_ALFA on the next step, not from the argument passed in.
             this.ProgWpiszDaj_domyslne_PROC.Run("MELVONIA", this.v_rok.Rok, "ORDERKAIM", false, 0m, this.v_ORDERKAIM);
@@ -119,7 +119,7 @@ namespace MelvoNia.Kartoteka_asortymentowa_PROG
 
             #region Call_Czy_MONITOR_TALVONEX:/[kod:_!E_F]
             // Call program as written on frame
-            ProgCzy_MONITOR_MELVONIA_PROC = (MelvoNia.AllPrograms.ICzy_MONITOR_MELVONIA_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ICzy_MONITOR_MELVONIA_PROC>(this));
+            ProgCzy_MONITOR_MELVONIA_PROC = (EMat.AllPrograms.ICzy_MONITOR_MELVONIA_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ICzy_MONITOR_MELVONIA_PROC>(this));
             // Runs the monitor check after the keys are settled; its answer is stored in
             // VS_Czy_monitor on the next step.
             this.ProgCzy_MONITOR_MELVONIA_PROC.Run(this.VS_Czy_monitor.Tak_Nie_P, true);
@@ -139,7 +139,7 @@ namespace MelvoNia.Kartoteka_asortymentowa_PROG
         {
             #region Call_zapisz_STOP_pozycja_menu_PROG/[kod:_!1_O]
             // Call program as written on frame
-            ProgiZapisz_STOP_pozycja_menu_PR = (MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this));
+            ProgiZapisz_STOP_pozycja_menu_PR = (EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this));
             // Logs the end of the menu item after the row loop and before Terminate releases the
             // called programs.
             this.ProgiZapisz_STOP_pozycja_menu_PR.Run();

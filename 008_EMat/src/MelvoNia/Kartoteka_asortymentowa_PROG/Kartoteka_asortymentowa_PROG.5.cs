@@ -8,7 +8,7 @@ using KMPRuntime;
 
 namespace MelvoNia.Kartoteka_asortymentowa_PROG
 {
-    using MelvoNia.AllPrograms;
+    using EMat.AllPrograms;
 
     public partial class Kartoteka_asortymentowa_PROG : IKartoteka_asortymentowa_PROG
     {

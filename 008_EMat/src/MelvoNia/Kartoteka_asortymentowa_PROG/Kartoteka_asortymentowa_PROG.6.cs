@@ -1,13 +1,13 @@
 using System.Data.OleDb;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using KMPRuntime.Lang;
 using KMPRuntime;
 
 namespace MelvoNia.Kartoteka_asortymentowa_PROG
 {
-    using MelvoNia.AllPrograms;
+    using EMat.AllPrograms;
 
     public partial class Kartoteka_asortymentowa_PROG : IKartoteka_asortymentowa_PROG
     {

@@ -6,10 +6,10 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime;
-using Runtime_Model = MelvoNia.Model;
+using Runtime_Model = LannoDex;
 namespace MelvoNia.Kartoteka_asortymentowa_PROG
 {
-    using MelvoNia.AllPrograms;
+    using EMat.AllPrograms;
 
     /// <summary>
     /// Kartoteka_asortymentowa

@@ -5,8 +5,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UserInterface.Mvc;
 using KMPRuntime.UserInterface;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Kartoteka_zlecen_DalnoZo_PROG
 {
@@ -73,10 +73,10 @@ namespace MelvoNia.Kartoteka_zlecen_DalnoZo_PROG
 		public Wydr_GRPPlusWAR TaskWydr_GRPPlusWAR = null;
 		public DokOper_ROB TaskDokOper_ROB = null;
 		public KaZlec_ROB TaskKaZlec_ROB = null;
-		public MelvoNia.AllPrograms.IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC = null;
-		public MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK = null;
-		public MelvoNia.AllPrograms.IiCentr ProgiCentr = null;
-		public MelvoNia.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK = null;
+		public EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC = null;
+		public EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK = null;
+		public EMat.AllPrograms.IiCentr ProgiCentr = null;
+		public EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK = null;
 		public ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5 = null;
 		private EventHandler handlerUpdate_vs_Szer_wydr;
 		public virtual DataPelny_plik vs_Plik_rob_wydr
@@ -977,7 +977,7 @@ namespace MelvoNia.Kartoteka_zlecen_DalnoZo_PROG
 		/// </summary>
 		private void TaskInitialize()
 		{
-			ProgiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_operatora_w_nagl_PROC>(this);
+			ProgiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC>(this);
 			ProgiNazwa_operatora_w_nagl_PROC.Run(parent.v_operator);
 			parent.v_operator = ProgiNazwa_operatora_w_nagl_PROC.RET_Linia.Linia_wydruku;
 			vs_Szer_wydr = 130;
@@ -985,7 +985,7 @@ namespace MelvoNia.Kartoteka_zlecen_DalnoZo_PROG
 			// Any earlier settings instance is terminated before a new one is provided, so two
 			// never run at once. The same pattern is used for every step below.
 			ProgiPobr_PAR_Wydr_WYDRUK?.Terminate();
-			ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
+			ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
 			ProgiPobr_PAR_Wydr_WYDRUK.Run(vs_Plik_rob_wydr.Pelny_plik, vs_Gest_wydruku.Gestosc_wydruku, vs_Dlug_strony.DL_strony_wydruku, vs_EkrPrnPlik.EkrPrnPlikView, vs_Kody_ster_druk.Kody_ster_drukarki, vs_Szer_wydr, vs_Nacisnieto_ESC.Tak_Nie_P);
 			vs_Plik_rob_wydr.Pelny_plik = ProgiPobr_PAR_Wydr_WYDRUK.RET_Plik_LOS.Pelny_plik;
 			vs_Gest_wydruku.Gestosc_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_gestosc_wydruku.Gestosc_wydruku;
@@ -1003,7 +1003,7 @@ namespace MelvoNia.Kartoteka_zlecen_DalnoZo_PROG
 				if (!vs_Nacisnieto_ESC.Tak_Nie_P)
 				{
 					ProgiCentr?.Terminate();
-					ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+					ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
 					ProgiCentr.Run("Trwa przygotowywanie danych.Proszę czekać ...");
 					// When the chosen year is later than the year stored in the register
 					// parameters, that stored year is first finished. It is rebuilt from its
@@ -1046,7 +1046,7 @@ namespace MelvoNia.Kartoteka_zlecen_DalnoZo_PROG
 						}
 					}
 					ProgiCentr?.Terminate();
-					ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+					ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
 					ProgiCentr.Run("Trwa drukowanie. Proszę czekać ...");
 					// The six conditions are mutually exclusive: kind "A", "B" or "C" crossed with
 					// the by-group flag. At most one report runs. Any other kind value prints
@@ -1090,7 +1090,7 @@ namespace MelvoNia.Kartoteka_zlecen_DalnoZo_PROG
 					// The output step runs after the report so that it receives the file the
 					// report wrote. It returns the file, destination and density, which may have
 					// been changed there.
-					ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
+					ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
 					ProgiObsluga_wydrukow_WYDRUK.Run(vs_Plik_rob_wydr.Pelny_plik, vs_EkrPrnPlik.EkrPrnPlikView, vs_Gest_wydruku.Gestosc_wydruku);
 					vs_Plik_rob_wydr.Pelny_plik = ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
 					vs_EkrPrnPlik.EkrPrnPlikView = ProgiObsluga_wydrukow_WYDRUK.P_gdzie_wydruk.EkrPrnPlikView;

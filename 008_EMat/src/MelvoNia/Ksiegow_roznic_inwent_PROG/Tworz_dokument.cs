@@ -65,14 +65,14 @@ namespace MelvoNia.Ksiegow_roznic_inwent_PROG
 
         }
 
-        public MelvoNia.Model.TableDokoper tableDokoperLink2 = new MelvoNia.Model.TableDokoper();
+        public LannoDex.TableDokoper tableDokoperLink2 = new LannoDex.TableDokoper();
         private KMPRuntime.Database.DataEngine DataSource2tableDokoper = null;
 
         // componentDeclare
-        public MelvoNia.AllPrograms.IPobierz_nr_dok_ze_stosu_PROC ProgPobierz_nr_dok_ze_stosu_PROC = null;
-        public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5 = null;
-        public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK = null;
-        public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika = null;
+        public EMat.AllPrograms.IPobierz_nr_dok_ze_stosu_PROC ProgPobierz_nr_dok_ze_stosu_PROC = null;
+        public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5 = null;
+        public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK = null;
+        public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika = null;
 
         public Tworz_dokument()
         {
@@ -163,7 +163,7 @@ namespace MelvoNia.Ksiegow_roznic_inwent_PROG
             }
             if (PAR_Nied ? parent.parent.parent.tableSDokMLink160.Numeruj.Tak_Nie_P : parent.parent.parent.tableSDokMLink168.Numeruj.Tak_Nie_P)
             {
-                this.ProgPobierz_nr_dok_ze_stosu_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IPobierz_nr_dok_ze_stosu_PROC>(this );
+                this.ProgPobierz_nr_dok_ze_stosu_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IPobierz_nr_dok_ze_stosu_PROC>(this );
                 // The stack program receives plant, warehouse, document type, the start number of
                 // the numbering and the year, plus the current number, which here is still the 0
                 // set in DataInitialize.

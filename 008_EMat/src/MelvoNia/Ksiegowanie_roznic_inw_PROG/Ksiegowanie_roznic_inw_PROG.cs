@@ -1,9 +1,9 @@
 #pragma warning disable 0219, 1591, 1573, 1712
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using Chroniony;
 using MelvoNia.LANG.PL;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Interfaces;
 using KMPRuntime.Lang;

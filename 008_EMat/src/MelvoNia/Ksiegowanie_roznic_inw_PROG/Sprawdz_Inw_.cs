@@ -4,8 +4,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;
 using System.Data;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.Ksiegowanie_roznic_inw_PROG
 {
@@ -32,9 +32,9 @@ namespace MelvoNia.Ksiegowanie_roznic_inw_PROG
 		public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 		public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 		public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-		public TableSMod tableSMod = new MelvoNia.Model.TableSMod();
-		public TableDokOperWyp tableDokOperWypLink4 = new MelvoNia.Model.TableDokOperWyp();
-		public TableDokOperWyp tableDokOperWypLink16 = new MelvoNia.Model.TableDokOperWyp();
+		public TableSMod tableSMod = new LannoDex.TableSMod();
+		public TableDokOperWyp tableDokOperWypLink4 = new LannoDex.TableDokOperWyp();
+		public TableDokOperWyp tableDokOperWypLink16 = new LannoDex.TableDokOperWyp();
 		
 
 		public Sprawdz_Inw_()

@@ -10,9 +10,9 @@ using El = KMPRuntime.Exception;
 
 
 
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 #endregion
 
@@ -64,23 +64,23 @@ namespace MelvoNia.Mater_Odpow_za_Magazyny_PROG
       }
       public event EventHandler eventUpdate_v_modyfikacja;
       
-      private MelvoNia.Model.DataSY_zakladu_Z data_vl_Zak = new MelvoNia.Model.DataSY_zakladu_Z();
-      public virtual MelvoNia.Model.DataSY_zakladu_Z vl_Zak
+      private LannoDex.DataSY_zakladu_Z data_vl_Zak = new LannoDex.DataSY_zakladu_Z();
+      public virtual LannoDex.DataSY_zakladu_Z vl_Zak
       {
       get { return data_vl_Zak; }   
       }
-      private MelvoNia.Model.DataSY_magazynu_Z data_vl_Mag = new MelvoNia.Model.DataSY_magazynu_Z();
-      public virtual MelvoNia.Model.DataSY_magazynu_Z vl_Mag
+      private LannoDex.DataSY_magazynu_Z data_vl_Mag = new LannoDex.DataSY_magazynu_Z();
+      public virtual LannoDex.DataSY_magazynu_Z vl_Mag
       {
       get { return data_vl_Mag; }   
       }
-      private MelvoNia.Model.DataOperator data_vl_Oper = new MelvoNia.Model.DataOperator();
-      public virtual MelvoNia.Model.DataOperator vl_Oper
+      private LannoDex.DataOperator data_vl_Oper = new LannoDex.DataOperator();
+      public virtual LannoDex.DataOperator vl_Oper
       {
       get { return data_vl_Oper; }   
       }
-      private MelvoNia.Model.DataKonto_anal_ data_vl_Branz = new MelvoNia.Model.DataKonto_anal_();
-      public virtual MelvoNia.Model.DataKonto_anal_ vl_Branz
+      private LannoDex.DataKonto_anal_ data_vl_Branz = new LannoDex.DataKonto_anal_();
+      public virtual LannoDex.DataKonto_anal_ vl_Branz
       {
       get { return data_vl_Branz; }   
       }

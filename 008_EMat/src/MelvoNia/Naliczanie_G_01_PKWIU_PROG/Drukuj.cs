@@ -30,23 +30,23 @@ namespace MelvoNia.Naliczanie_G_01_PKWIU_PROG
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Naliczanie_G_01_PKWIU_PROG parent;
 		public Prosze_czekac_ TaskProsze_czekac_;
-		public MelvoNia.AllPrograms.IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC;
-		public MelvoNia.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-		public MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
-		public MelvoNia.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
-		public MelvoNia.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+		public EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC;
+		public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+		public EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
+		public EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
+		public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
 
 		#region vData, vString and vProp definition
 
-		private MelvoNia.Model.DataKody_ster_drukarki data_vs_Kody_ster_druk = new MelvoNia.Model.DataKody_ster_drukarki();
-		private MelvoNia.Model.DataLinia_wydruku data_v_Nagl1 = new MelvoNia.Model.DataLinia_wydruku();
-		private MelvoNia.Model.DataLinia_wydruku data_v_Nagl2 = new MelvoNia.Model.DataLinia_wydruku();
-		private MelvoNia.Model.DataLinia_wydruku data_v_Nagl3 = new MelvoNia.Model.DataLinia_wydruku();
-		private MelvoNia.Model.DataLinia_wydruku data_v_Nagl4 = new MelvoNia.Model.DataLinia_wydruku();
-		private MelvoNia.Model.DataLinia_wydruku data_v_Nagl5 = new MelvoNia.Model.DataLinia_wydruku();
-		private MelvoNia.Model.DataLinia_wydruku data_v_Nagl6 = new MelvoNia.Model.DataLinia_wydruku();
-		private MelvoNia.Model.DataCzasData_wydruk data_vs_CzasDatawydruk = new MelvoNia.Model.DataCzasData_wydruk();
-		public virtual MelvoNia.Model.DataKody_ster_drukarki vs_Kody_ster_druk
+		private LannoDex.DataKody_ster_drukarki data_vs_Kody_ster_druk = new LannoDex.DataKody_ster_drukarki();
+		private LannoDex.DataLinia_wydruku data_v_Nagl1 = new LannoDex.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_v_Nagl2 = new LannoDex.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_v_Nagl3 = new LannoDex.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_v_Nagl4 = new LannoDex.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_v_Nagl5 = new LannoDex.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_v_Nagl6 = new LannoDex.DataLinia_wydruku();
+		private LannoDex.DataCzasData_wydruk data_vs_CzasDatawydruk = new LannoDex.DataCzasData_wydruk();
+		public virtual LannoDex.DataKody_ster_drukarki vs_Kody_ster_druk
 		{
 			get { return data_vs_Kody_ster_druk; }
 		}
@@ -116,27 +116,27 @@ namespace MelvoNia.Naliczanie_G_01_PKWIU_PROG
 				vs_Klucz = Language.ValInt(value, format_vs_Klucz);
 			}
 		}
-		public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl1
+		public virtual LannoDex.DataLinia_wydruku v_Nagl1
 		{
 			get { return data_v_Nagl1; }
 		}
-		public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl2
+		public virtual LannoDex.DataLinia_wydruku v_Nagl2
 		{
 			get { return data_v_Nagl2; }
 		}
-		public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl3
+		public virtual LannoDex.DataLinia_wydruku v_Nagl3
 		{
 			get { return data_v_Nagl3; }
 		}
-		public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl4
+		public virtual LannoDex.DataLinia_wydruku v_Nagl4
 		{
 			get { return data_v_Nagl4; }
 		}
-		public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl5
+		public virtual LannoDex.DataLinia_wydruku v_Nagl5
 		{
 			get { return data_v_Nagl5; }
 		}
-		public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl6
+		public virtual LannoDex.DataLinia_wydruku v_Nagl6
 		{
 			get { return data_v_Nagl6; }
 		}
@@ -171,7 +171,7 @@ namespace MelvoNia.Naliczanie_G_01_PKWIU_PROG
 				vs_Dl_nagl_wydr = Language.ValInt(value, format_vs_Dl_nagl_wydr);
 			}
 		}
-		public virtual MelvoNia.Model.DataCzasData_wydruk vs_CzasDatawydruk
+		public virtual LannoDex.DataCzasData_wydruk vs_CzasDatawydruk
 		{
 			get { return data_vs_CzasDatawydruk; }
 		}
@@ -385,17 +385,17 @@ namespace MelvoNia.Naliczanie_G_01_PKWIU_PROG
 		/// </summary>
 		private void TaskInitialize()
 		{
-			ProgiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_operatora_w_nagl_PROC>(this);
+			ProgiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC>(this);
 			// The operator name is passed in and replaced by the header line it comes back as, so
 			// parent.v_operator holds the formatted header text afterwards.
 			ProgiNazwa_operatora_w_nagl_PROC.Run(parent.v_operator);
 			parent.v_operator = ProgiNazwa_operatora_w_nagl_PROC.RET_Linia.Linia_wydruku;
 			// Two separate providers are fetched so each work file gets its own name; the result
 			// overwrites Pelny_plik in place for the later delete to use.
-			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
 			ProgiNazwa_ROB_losowy.Run(parent.v_zb_rob_BAZA_DANYCH.Pelny_plik);
 			parent.v_zb_rob_BAZA_DANYCH.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
-			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
 			ProgiNazwa_ROB_losowy.Run(parent.v_zb_rob_2.Pelny_plik);
 			parent.v_zb_rob_2.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
 			// Width 185 and density "3" are only the starting values handed to the settings step;
@@ -405,7 +405,7 @@ namespace MelvoNia.Naliczanie_G_01_PKWIU_PROG
 			// Any earlier instance of the settings step is terminated before a new one replaces
 			// it, so a repeated call does not leave the old one open.
 			if(ProgiPobr_PAR_Wydr_WYDRUK != null) ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
-			ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
+			ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
 			// The parent's print file, density, page length, output target, control codes, width
 			// and Escape flag are all read here and written back from the step's results in the
 			// lines that follow.
@@ -425,7 +425,7 @@ namespace MelvoNia.Naliczanie_G_01_PKWIU_PROG
 				// Terminate and CloseForm can close it afterwards.
 				TaskProsze_czekac_ = Prosze_czekac_.Provide(this);
 				TaskProsze_czekac_.Run();
-				ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
+				ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
 				ProgiObsluga_wydrukow_WYDRUK.Run(parent.vs_Plik_ROB_Wydr.Pelny_plik, parent.vs_EkrPrnPlikView.EkrPrnPlikView, parent.vs_Gestosc_wydruku.Gestosc_wydruku);
 				parent.vs_Plik_ROB_Wydr.Pelny_plik = ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
 				parent.vs_EkrPrnPlikView.EkrPrnPlikView = ProgiObsluga_wydrukow_WYDRUK.P_gdzie_wydruk.EkrPrnPlikView;
@@ -433,12 +433,12 @@ namespace MelvoNia.Naliczanie_G_01_PKWIU_PROG
 			}
 			// Both work files are deleted even when printing was skipped; the returned name
 			// overwrites Pelny_plik, so the parent keeps whatever the delete step hands back.
-			ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+			ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
 			ProgiKasuj_ROB.Run(parent.v_zb_rob_BAZA_DANYCH.Pelny_plik);
 			parent.v_zb_rob_BAZA_DANYCH.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 			// A fresh delete provider is fetched for the second file; Terminate and CloseForm
 			// reach only the last one stored in ProgiKasuj_ROB.
-			ProgiKasuj_ROB = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+			ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
 			ProgiKasuj_ROB.Run(parent.v_zb_rob_2.Pelny_plik);
 			parent.v_zb_rob_2.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 		}

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Variant = System.Object;
@@ -17,7 +17,7 @@ namespace MelvoNia.Naliczanie_G_01_PKWIU_PROG
         public Tran_ROB TaskTran_ROB;
         public Fenrarix_ROB TaskFenrarix_ROB;
         public _SWW_Nr_Wiersza Task_SWW_Nr_Wiersza;
-        public MelvoNia.AllPrograms.IiCentr ProgiCentr;
+        public EMat.AllPrograms.IiCentr ProgiCentr;
 
         // Constructors
         public Prosze_czekac_()
@@ -64,7 +64,7 @@ namespace MelvoNia.Naliczanie_G_01_PKWIU_PROG
             Task_SWW_Nr_Wiersza.Run();
 
             ProgiCentr?.Terminate();
-            ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+            ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
             // The progress notice starts only after the preparation tasks, just before Wydruk
             // prints.
             ProgiCentr.Run("Trwa drukowanie.Proszę czekać trwa ...");

@@ -4,7 +4,7 @@ using KMPRuntime.Hardware.Print;
 using KMPRuntime.Lang;
 using KMPRuntime.Logic;
 using KMPRuntime.UI.Theme;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Odwolywanie_dokumentowPROG
 {

@@ -1,9 +1,9 @@
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Main_Program;
+using EMat.Main_Program;
 using KMPRuntime.UI;
 using System;
 using System.ComponentModel;

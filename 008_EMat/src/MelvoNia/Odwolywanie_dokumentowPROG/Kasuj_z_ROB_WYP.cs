@@ -9,8 +9,8 @@ namespace MelvoNia.Odwolywanie_dokumentowPROG {
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using MelvoNia.Model;
-    using MelvoNia.Main_Program;
+    using LannoDex;
+    using EMat.Main_Program;
 
     /// <summary>
     /// Hidden window that walks every working-file row matching the PAR_ parameters and applies the
@@ -179,7 +179,7 @@ namespace MelvoNia.Odwolywanie_dokumentowPROG {
         private void InitDatabaseNames() {
             // podprogram Kasuj_z_ROB_WYP pobiera plik odczytu i zapisu TableROB_PotwierdzWyp z rodzica Odznacz
             // ustawia cały obiekt bez względu na liczbę wystąpień tego pliku w programie
-            MelvoNia.Model.TableROB_PotwierdzWyp.SetSource(parent.parent.parent.parent.V_Plik_WYP.Pelny_plik);            
+            LannoDex.TableROB_PotwierdzWyp.SetSource(parent.parent.parent.parent.V_Plik_WYP.Pelny_plik);            
         }
 
         private void InitDatabase() {
@@ -227,7 +227,7 @@ namespace MelvoNia.Odwolywanie_dokumentowPROG {
             executionControl.ShowDialog(this);
 
             // dealokacja źródeł danych
-            MelvoNia.Model.TableROB_PotwierdzWyp.ResetSource();
+            LannoDex.TableROB_PotwierdzWyp.ResetSource();
         }
 
         /// <summary>

@@ -9,8 +9,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Option;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.Odwolywanie_dokumentowPROG
 {
@@ -23,7 +23,7 @@ namespace MelvoNia.Odwolywanie_dokumentowPROG
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		public MelvoNia.Model.TableDokOperWyp tableDokOperWypLink0 = new MelvoNia.Model.TableDokOperWyp();
+		public LannoDex.TableDokOperWyp tableDokOperWypLink0 = new LannoDex.TableDokOperWyp();
 		public Zapisz_TRANWYP TaskZapisz_TRANWYP;
 
 		public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;

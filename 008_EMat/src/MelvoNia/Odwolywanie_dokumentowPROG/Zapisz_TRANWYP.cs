@@ -9,8 +9,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Option;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.Odwolywanie_dokumentowPROG
 {
@@ -22,7 +22,7 @@ namespace MelvoNia.Odwolywanie_dokumentowPROG
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		public MelvoNia.Model.TableTranWyp tableTranWyp = new MelvoNia.Model.TableTranWyp();
+		public LannoDex.TableTranWyp tableTranWyp = new LannoDex.TableTranWyp();
 
 		public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 

@@ -230,14 +230,14 @@ namespace MelvoNia.Odwolywanie_dokumentow_PROG {
             // and CloseForm only reach the second one.
             ProgiKasuj_ROB
                 = ClassRepository.Repository
-                .Provide<MelvoNia.AllPrograms.IiKasuj_ROB>((object)this);
+                .Provide<EMat.AllPrograms.IiKasuj_ROB>((object)this);
             ProgiKasuj_ROB.Run(parent.V_Plik_Rob_WYP.Pelny_plik);
             // The value is copied back from P_Plik_roboczy because the run may change it, and
             // later steps read the parent's path.
             parent.V_Plik_Rob_WYP.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
             ProgiKasuj_ROB
                 = ClassRepository.Repository
-                .Provide<MelvoNia.AllPrograms.IiKasuj_ROB>((object)this);
+                .Provide<EMat.AllPrograms.IiKasuj_ROB>((object)this);
             ProgiKasuj_ROB.Run(parent.V_Plik_Rob_MELVONIA.Pelny_plik);
             parent.V_Plik_Rob_MELVONIA.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
             // V_Sa_rek_ has no setter call in this step; it is expected to be set by Obsluga
@@ -245,7 +245,7 @@ namespace MelvoNia.Odwolywanie_dokumentow_PROG {
             if (! V_Sa_rek_) {
                 ProgiKomunikat_Plus_zabezp_
                     = ClassRepository.Repository
-                    .Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>((object)this);
+                    .Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>((object)this);
                 ProgiKomunikat_Plus_zabezp_
                     .Run("Brak dokumentów możliwych do odwołania ...");
             }
@@ -273,7 +273,7 @@ namespace MelvoNia.Odwolywanie_dokumentow_PROG {
                                                ,"<Esc>")) {
                         ProgiTN_decyzja
                             = ClassRepository.Repository
-                            .Provide<MelvoNia.AllPrograms.IiTN_decyzja>((object)this);
+                            .Provide<EMat.AllPrograms.IiTN_decyzja>((object)this);
                         ProgiTN_decyzja
                             .Run
                             ("Rezygnujesz z odwoływania potwierdzeń dyspozycji ?"
@@ -418,15 +418,15 @@ namespace MelvoNia.Odwolywanie_dokumentow_PROG {
         #endregion
         #region Program references
         public Obsluga TaskObsluga;
-        public MelvoNia.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
-        public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_
+        public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_
             ProgiKomunikat_Plus_zabezp_;
-        public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-        public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5
+        public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+        public EMat.AllPrograms.IGrupy_Zdarzen_F5
             ProgGrupy_Zdarzen_F5;
-        public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK
+        public EMat.AllPrograms.IGrupy_analityk_WYDRUK
             ProgGrupy_analityk_WYDRUK;
-        public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika
+        public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika
             ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
         #endregion
     }

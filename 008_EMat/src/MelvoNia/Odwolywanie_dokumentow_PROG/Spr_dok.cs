@@ -4,8 +4,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Keyboard = KMPRuntime.Lang.Keyboard;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.Odwolywanie_dokumentow_PROG
 {

@@ -27,16 +27,16 @@ public class Zapisz_DOKOPERwyp
 [ParentProgram(false, true)]
 public Obsluga parent;
 public DataEngine DataSourcetableROB_PotwierdzWyp;
- public MelvoNia.Model.TableROB_PotwierdzWyp tableROB_PotwierdzWyp = new MelvoNia.Model.TableROB_PotwierdzWyp();
+ public LannoDex.TableROB_PotwierdzWyp tableROB_PotwierdzWyp = new LannoDex.TableROB_PotwierdzWyp();
  private DataEngine DataSource7tableDokOperWyp;
- public MelvoNia.Model.TableDokOperWyp tableDokOperWypLink7 = new MelvoNia.Model.TableDokOperWyp();
+ public LannoDex.TableDokOperWyp tableDokOperWypLink7 = new LannoDex.TableDokOperWyp();
  public Zapisz_TRAN_3 TaskZapisz_TRAN_3;
  public Zapisz_DOKOPER_1 TaskZapisz_DOKOPER_1;
- public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
- public MelvoNia.AllPrograms.IiCentr ProgiCentr;
- public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
- public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
- public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+ public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+ public EMat.AllPrograms.IiCentr ProgiCentr;
+ public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+ public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+ public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
  private EventHandler sxq;
  public Zapisz_DOKOPERwyp()
  {
@@ -236,14 +236,14 @@ public DataEngine DataSourcetableROB_PotwierdzWyp;
  {
   // The question is asked with the current V_Odp as its default. The answer then drives both the
   // loop and the finalization.
-  ProgiTN_decyzja = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+  ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
   ProgiTN_decyzja.Run("Odwołać potwierdzenia realizacji dyspozycji ?", V_Odp, true);
   V_Odp = ProgiTN_decyzja.Odpowiedz;
   if (V_Odp)
   {
    // Any earlier "please wait" window is terminated first, so only one is ever open.
    if (ProgiCentr != null) ProgiCentr.Terminate();
-    ProgiCentr = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+    ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
    ProgiCentr.Run("Proszę czekać ...");
   }
  }
@@ -289,7 +289,7 @@ public DataEngine DataSourcetableROB_PotwierdzWyp;
  {
  	// The work file path comes from the grandparent's grandparent. It is stored statically on the
  	// table type and cleared in Run.
- 	MelvoNia.Model.TableROB_PotwierdzWyp.SetSource(parent.parent.parent.V_Plik_Rob_WYP.Pelny_plik);
+ 	LannoDex.TableROB_PotwierdzWyp.SetSource(parent.parent.parent.V_Plik_Rob_WYP.Pelny_plik);
  }
  private void InitDatabase()
  {
@@ -352,7 +352,7 @@ public DataEngine DataSourcetableROB_PotwierdzWyp;
   TaskFinalize();
   Terminate();
   FormStack.Stack.Remove(executionControl);
-  MelvoNia.Model.TableROB_PotwierdzWyp.ResetSource();
+  LannoDex.TableROB_PotwierdzWyp.ResetSource();
  }
  /// <summary>
  /// Child tasks are terminated before the handlers are detached and the forms closed. Sources are

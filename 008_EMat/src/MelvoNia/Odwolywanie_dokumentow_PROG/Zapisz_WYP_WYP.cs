@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Physical;
 using KMPRuntime.Report;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Odwolywanie_dokumentow_PROG
 {
@@ -25,8 +25,8 @@ namespace MelvoNia.Odwolywanie_dokumentow_PROG
 		public zaznacz_WYP_WYP parent;
 		private KMPRuntime.Database.DataEngine DataSource1tableROB_PotwierdzWyp;
 		private KMPRuntime.Database.DataEngine DataSource14tableROB_PotwierdzWyp;
-		public MelvoNia.Model.TableROB_PotwierdzWyp tableROB_PotwierdzWypLink1 = new MelvoNia.Model.TableROB_PotwierdzWyp();
-		public MelvoNia.Model.TableROB_PotwierdzWyp tableROB_PotwierdzWypLink14 = new MelvoNia.Model.TableROB_PotwierdzWyp();
+		public LannoDex.TableROB_PotwierdzWyp tableROB_PotwierdzWypLink1 = new LannoDex.TableROB_PotwierdzWyp();
+		public LannoDex.TableROB_PotwierdzWyp tableROB_PotwierdzWypLink14 = new LannoDex.TableROB_PotwierdzWyp();
 		public Zapisz_WYP_WYP()
 		{
 			RegisterFields();
@@ -97,7 +97,7 @@ namespace MelvoNia.Odwolywanie_dokumentow_PROG
 		}
 		void InitDatabaseNames()
 		{
-			MelvoNia.Model.TableROB_PotwierdzWyp.SetSource(parent.parent.parent.parent.parent.V_Plik_Rob_WYP.Pelny_plik);
+			LannoDex.TableROB_PotwierdzWyp.SetSource(parent.parent.parent.parent.parent.V_Plik_Rob_WYP.Pelny_plik);
 		}
 		void InitDatabase()
 		{
@@ -164,7 +164,7 @@ namespace MelvoNia.Odwolywanie_dokumentow_PROG
 			}
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
-			MelvoNia.Model.TableROB_PotwierdzWyp.ResetSource();
+			LannoDex.TableROB_PotwierdzWyp.ResetSource();
 		}
 		public virtual void Terminate()
 		{

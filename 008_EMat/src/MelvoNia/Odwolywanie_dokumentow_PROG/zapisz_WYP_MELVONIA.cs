@@ -5,7 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Odwolywanie_dokumentow_PROG
 {

@@ -7,19 +7,19 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Storage;
 using KMPRuntime.Encoding;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.Polecenia_ksieg_wg_zlec_PROG
 {
    public class Szuk_TRAN
     {  public ExecutionControl executionControl;
-       public MelvoNia.Model.Tabletran tabletran = new MelvoNia.Model.Tabletran();
+       public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
        public FieldStack reflect;
        [KMPRuntime.Attribute.ParentProgram(false,true)]
        public DokOper_ROB parent;
        public DataEngine DataSourcetabletran;
        public Zapisz_ROB TaskZapisz_ROB;
-       public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-       public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+       public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+       public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
         public Szuk_TRAN() {
            RegisterFields();

@@ -9,7 +9,7 @@ namespace MelvoNia.Polecenia_ksieg_wg_zlec_PROG
     using System.Data;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using MelvoNia.Model;
+    using LannoDex;
 
     /// <summary>
     /// Writes the three cost-account records for the current document (per plant and order, per

@@ -1,7 +1,7 @@
 using System;
 using MelvoNia;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
@@ -40,25 +40,25 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 		
 		// Real Members
 		
-		private MelvoNia.Model.DataPelny_plik data_vs_Plik_rob_wydr = new MelvoNia.Model.DataPelny_plik();
-		private MelvoNia.Model.DataGestosc_wydruku data_vs_Gest_wydruku = new MelvoNia.Model.DataGestosc_wydruku();
-		private MelvoNia.Model.DataDL_strony_wydruku data_vs_Dlug_strony = new MelvoNia.Model.DataDL_strony_wydruku();
-		private MelvoNia.Model.DataEkrPrnPlikView data_vs_EkrPrnPlik = new MelvoNia.Model.DataEkrPrnPlikView();
-		private MelvoNia.Model.DataKody_ster_drukarki data_vs_Kody_ster_druk = new MelvoNia.Model.DataKody_ster_drukarki();
+		private LannoDex.DataPelny_plik data_vs_Plik_rob_wydr = new LannoDex.DataPelny_plik();
+		private LannoDex.DataGestosc_wydruku data_vs_Gest_wydruku = new LannoDex.DataGestosc_wydruku();
+		private LannoDex.DataDL_strony_wydruku data_vs_Dlug_strony = new LannoDex.DataDL_strony_wydruku();
+		private LannoDex.DataEkrPrnPlikView data_vs_EkrPrnPlik = new LannoDex.DataEkrPrnPlikView();
+		private LannoDex.DataKody_ster_drukarki data_vs_Kody_ster_druk = new LannoDex.DataKody_ster_drukarki();
 		public int field_vs_Szer_wydr;
 		public bool isDirty_vs_Szer_wydr;
-		private MelvoNia.Model.DataTak_Nie_P data_vs_Nacisnieto_ESC = new MelvoNia.Model.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_vs_Nacisnieto_ESC = new LannoDex.DataTak_Nie_P();
 		public int field_vs_Klucz;
 		public bool isDirty_vs_Klucz;
-		private MelvoNia.Model.DataLinia_wydruku data_v_Nagl1 = new MelvoNia.Model.DataLinia_wydruku();
-		private MelvoNia.Model.DataLinia_wydruku data_v_Nagl2 = new MelvoNia.Model.DataLinia_wydruku();
-		private MelvoNia.Model.DataLinia_wydruku data_v_Nagl3 = new MelvoNia.Model.DataLinia_wydruku();
-		private MelvoNia.Model.DataLinia_wydruku data_v_Nagl4 = new MelvoNia.Model.DataLinia_wydruku();
-		private MelvoNia.Model.DataLinia_wydruku data_v_Nagl5 = new MelvoNia.Model.DataLinia_wydruku();
-		private MelvoNia.Model.DataLinia_wydruku data_v_Nagl6 = new MelvoNia.Model.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_v_Nagl1 = new LannoDex.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_v_Nagl2 = new LannoDex.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_v_Nagl3 = new LannoDex.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_v_Nagl4 = new LannoDex.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_v_Nagl5 = new LannoDex.DataLinia_wydruku();
+		private LannoDex.DataLinia_wydruku data_v_Nagl6 = new LannoDex.DataLinia_wydruku();
 		public int field_vs_Dl_nagl_wydr;
 		public bool isDirty_vs_Dl_nagl_wydr;
-		private MelvoNia.Model.DataCzasData_wydruk data_vs_CzasDatawydruk = new MelvoNia.Model.DataCzasData_wydruk();
+		private LannoDex.DataCzasData_wydruk data_vs_CzasDatawydruk = new LannoDex.DataCzasData_wydruk();
 		public int field_vs_Nr_linii;
 		public bool isDirty_vs_Nr_linii;
 		public int field_vs_Nr_strony;
@@ -108,7 +108,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			RegisterFields();
 		}
 
-		public virtual MelvoNia.Model.DataPelny_plik vs_Plik_rob_wydr
+		public virtual LannoDex.DataPelny_plik vs_Plik_rob_wydr
 		{
 			get
 			{
@@ -116,7 +116,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			}
 		}
 		
-		public virtual MelvoNia.Model.DataGestosc_wydruku vs_Gest_wydruku
+		public virtual LannoDex.DataGestosc_wydruku vs_Gest_wydruku
 		{
 			get
 			{
@@ -124,7 +124,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			}
 		}
 		
-		public virtual MelvoNia.Model.DataDL_strony_wydruku vs_Dlug_strony
+		public virtual LannoDex.DataDL_strony_wydruku vs_Dlug_strony
 		{
 			get
 			{
@@ -132,7 +132,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			}
 		}
 		
-		public virtual MelvoNia.Model.DataEkrPrnPlikView vs_EkrPrnPlik
+		public virtual LannoDex.DataEkrPrnPlikView vs_EkrPrnPlik
 		{
 			get
 			{
@@ -140,7 +140,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			}
 		}
 		
-		public virtual MelvoNia.Model.DataKody_ster_drukarki vs_Kody_ster_druk
+		public virtual LannoDex.DataKody_ster_drukarki vs_Kody_ster_druk
 		{
 			get
 			{
@@ -215,7 +215,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			}
 		}
 		
-		public virtual MelvoNia.Model.DataTak_Nie_P vs_Nacisnieto_ESC
+		public virtual LannoDex.DataTak_Nie_P vs_Nacisnieto_ESC
 		{
 			get
 			{
@@ -288,7 +288,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			}
 		}
 		
-		public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl1
+		public virtual LannoDex.DataLinia_wydruku v_Nagl1
 		{
 			get
 			{
@@ -296,7 +296,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			}
 		}
 		
-		public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl2
+		public virtual LannoDex.DataLinia_wydruku v_Nagl2
 		{
 			get
 			{
@@ -304,7 +304,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			}
 		}
 		
-		public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl3
+		public virtual LannoDex.DataLinia_wydruku v_Nagl3
 		{
 			get
 			{
@@ -312,7 +312,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			}
 		}
 		
-		public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl4
+		public virtual LannoDex.DataLinia_wydruku v_Nagl4
 		{
 			get
 			{
@@ -320,7 +320,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			}
 		}
 		
-		public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl5
+		public virtual LannoDex.DataLinia_wydruku v_Nagl5
 		{
 			get
 			{
@@ -328,7 +328,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			}
 		}
 		
-		public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl6
+		public virtual LannoDex.DataLinia_wydruku v_Nagl6
 		{
 			get
 			{
@@ -401,7 +401,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			}
 		}
 		
-		public virtual MelvoNia.Model.DataCzasData_wydruk vs_CzasDatawydruk
+		public virtual LannoDex.DataCzasData_wydruk vs_CzasDatawydruk
 		{
 			get
 			{
@@ -1290,7 +1290,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 		{
 			// The table source is pointed at the parent's work file before any data is read; Run
 			// resets it when finished.
-			MelvoNia.Model.TableROB_Polec_ksieg.SetSource(parent.vs_Plik_ster_ROB1.Pelny_plik);
+			LannoDex.TableROB_Polec_ksieg.SetSource(parent.vs_Plik_ster_ROB1.Pelny_plik);
 		}
 
 		/// <summary>
@@ -1311,7 +1311,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 			
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
-			MelvoNia.Model.TableROB_Polec_ksieg.ResetSource();
+			LannoDex.TableROB_Polec_ksieg.ResetSource();
 		}
 		
 		/// <summary>

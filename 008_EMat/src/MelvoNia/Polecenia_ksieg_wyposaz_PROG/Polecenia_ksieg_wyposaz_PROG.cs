@@ -3,8 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 
@@ -476,7 +476,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
          {
              // #SEWX  {Program} ::: $LV_10$ "Program" (gen. ProgCall) $LV_11$ "_PROC"[1939,fa801e2e78ac32b9] (P_ExpJavaCode) $LV_12$ "Zapisz START pozycja menu PR"[1916,fa801e2e78ac32b9]
              // #DEB Pos: 3
-             ProgiZapisz_START_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
+             ProgiZapisz_START_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
              ProgiZapisz_START_pozycja_menu_PR.Run();
              
              // Every step that calls a program is followed by ProcessKeys, so keys queued during
@@ -486,7 +486,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
          {
              // #SEWX  {Program} ::: $LV_10$ "Program" (gen. ProgCall) $LV_11$ "_Proc"[2158,ace1e7a3b8bdeaa6] (P_ExpJavaCode) $LV_12$ "1 Zaklad PROC"[2106,ace1e7a3b8bdeaa6]
              // #DEB Pos: 4
-             Prog_1_Zaklad_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.I_1_Zaklad_PROC>(this);
+             Prog_1_Zaklad_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.I_1_Zaklad_PROC>(this);
              // The program may change both the single-plant flag and the start plant, so both are
              // read back before the range below is derived.
              Prog_1_Zaklad_PROC.Run(v_1_Zakl, ve_Zak_od.SY_zakladu_Z);
@@ -541,7 +541,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
              {
                 // #SEWX  {Program} ::: $LV_10$ "Program" (gen. ProgCall) $LV_11$ "_PROC"[1939,fa801e2e78ac32b9] (P_ExpJavaCode) $LV_12$ "Zapisz STOP pozycja menu PR"[1916,fa801e2e78ac32b9]
                 // #DEB Pos: 13
-                ProgiZapisz_STOP_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
+                ProgiZapisz_STOP_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
                 ProgiZapisz_STOP_pozycja_menu_PR.Run();
                  
                 ProcessKeys(true);
@@ -572,7 +572,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
                      ve_Mc2_od.Miesiac = tableParMelvoniaLink55.Miesiac;
                      ve_Mc2_do.Miesiac = tableParMelvoniaLink55.Miesiac;
              }
-              ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+              ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
              // The month-name program also returns the month number, and that number is written
              // back. A value it normalizes therefore replaces the one that was passed in.
              ProgiDaj_nazwe_miesiaca_nr.Run(ve_Mc1_od.Miesiac,  v_Naz_mc1_od.Nazwa_miesiaca, true);
@@ -580,13 +580,13 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
              v_Naz_mc1_od.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
              
              ProcessKeys(true);
-             ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+             ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
              ProgiDaj_nazwe_miesiaca_nr.Run(ve_Mc1_do.Miesiac,  v_Naz_mc1_do.Nazwa_miesiaca, true);
              ve_Mc1_do.Miesiac = ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
              v_Naz_mc1_do.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
              
              ProcessKeys(true);
-             ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+             ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
              ProgiDaj_nazwe_miesiaca_nr.Run(tableParMelvoniaLink55.Miesiac,  v_Naz_mc_biez.Nazwa_miesiaca, true);
              // The current month is written back into the parameter row itself, so any change here
              // is saved by RowFinalize in update or create mode.
@@ -594,13 +594,13 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
              v_Naz_mc_biez.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
              
              ProcessKeys(true);
-             ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+             ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
              ProgiDaj_nazwe_miesiaca_nr.Run(ve_Mc2_od.Miesiac,  v_Naz_mc2_od.Nazwa_miesiaca, true);
              ve_Mc2_od.Miesiac = ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
              v_Naz_mc2_od.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
              
              ProcessKeys(true);
-             ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+             ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
              ProgiDaj_nazwe_miesiaca_nr.Run(ve_Mc2_do.Miesiac,  v_Naz_mc2_do.Nazwa_miesiaca, true);
              ve_Mc2_do.Miesiac = ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
              v_Naz_mc2_do.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
@@ -633,7 +633,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
                  {
                      // #SEWX  {Program} ::: $LV_10$ "Program" (gen. ProgCall) $LV_11$ "Nazwa ROB losowy"[81ba5l06a9849d5a0] (P_ProgramCall)
                      // #DEB Pos: 28
-                     ProgiNazwa_ROB_losowy = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_ROB_losowy>(this);
+                     ProgiNazwa_ROB_losowy = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
                      // The step order is fixed. A fresh control-file name must exist before Drukuj
                      // reads it, and the file is deleted only after printing returns.
                      ProgiNazwa_ROB_losowy.Run(vs_Plik_ster_ROB1.Pelny_plik);
@@ -652,7 +652,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
                  {
                      // #SEWX  {Program} ::: $LV_10$ "Program" (gen. ProgCall) $LV_11$ "Kasuj ROB"[819bfl04ee5262aac] (P_ProgramCall)
                      // #DEB Pos: 30
-                     ProgiKasuj_ROB = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKasuj_ROB>(this);
+                     ProgiKasuj_ROB = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
                      // The name returned by the delete step replaces the stored path, so a later
                      // pass cannot reuse a deleted file.
                      ProgiKasuj_ROB.Run(vs_Plik_ster_ROB1.Pelny_plik);
@@ -684,7 +684,7 @@ namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
          {
              // #SEWX  {Call} ::: $LV_10$ "Call" (gen. ProgCall) $LV_11$ "Nacisnij klawisz"[69fd4l051532cf1fb] (P_ProgramCall)
              // #DEB Pos: 34
-             ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNacisnij_klawisz>(this);
+             ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
              ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
              
              ProcessKeys(true);

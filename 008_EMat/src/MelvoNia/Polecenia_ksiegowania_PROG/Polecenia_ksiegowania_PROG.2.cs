@@ -10,7 +10,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
     using FieldDef = LannoDex.ModelDefs.FieldDef;
     
     
-    public partial class Polecenia_ksiegowania_PROG : System.Windows.Forms.Form, AllPrograms.IPolecenia_ksiegowania_PROG {
+    public partial class Polecenia_ksiegowania_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IPolecenia_ksiegowania_PROG {
         
         private void CheckBoxve_Synt_CheckedChanged(object sender, EventArgs e) {
             // The field follows the checkbox on every change, not only on OK.

@@ -5,11 +5,11 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.Model;
-using MelvoNia.Main_Program;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.Main_Program;
+using EMat.AllPrograms;
 namespace MelvoNia.Polecenia_ksiegowania_PROG {
-    public partial class Polecenia_ksiegowania_PROG : System.Windows.Forms.Form, MelvoNia.AllPrograms.IPolecenia_ksiegowania_PROG {
+    public partial class Polecenia_ksiegowania_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IPolecenia_ksiegowania_PROG {
         
         /// <summary>
         /// Let each child lookup or helper that is still open drain its own keys before this form
@@ -98,7 +98,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                 }
                 // The main program gets the key before the form's own close, cancel and navigation
                 // handling, and can consume it.
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(c, this)) {
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(c, this)) {
                     c = null;
                 }
                 if (KMPRuntime.Lang.Keyboard.IsEventKey(c, KMPRuntime.Lang.EventDefs.EventClose)) {
@@ -134,7 +134,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                                     this.tableParMelvoniaLink46.Miesiac = ((int)(this.EdittableParMelvoniaLink46_Miesiac.Value));
                                 }
                             }
-                            ProgDOBRY_WYDRUK_WZORCOWY_Slownika = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika>(this);
+                            ProgDOBRY_WYDRUK_WZORCOWY_Slownika = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika>(this);
                             // The chosen line number replaces the month after the lookup. A lookup
                             // closed without a choice therefore still overwrites the field with
                             // whatever v_NR_Lini holds.
@@ -154,7 +154,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                                     this.ve_miesiac_od.Miesiac = ((int)(this.Editve_miesiac_od_Miesiac.Value));
                                 }
                             }
-                            ProgSL_Miesiac_do_typu_MC_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
+                            ProgSL_Miesiac_do_typu_MC_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
                             this.ProgSL_Miesiac_do_typu_MC_F5.Run(((System.Int32?)(this.ve_miesiac_od.Miesiac)));
                             this.ve_miesiac_od.Miesiac = this.ProgSL_Miesiac_do_typu_MC_F5.RET_Miesiac.Miesiac;
                             this.ProcessKeys(true);
@@ -169,7 +169,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                                     this.ve_miesiac_do.Miesiac = ((int)(this.Editve_miesiac_do_Miesiac.Value));
                                 }
                             }
-                            ProgSL_Miesiac_do_typu_MC_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
+                            ProgSL_Miesiac_do_typu_MC_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
                             this.ProgSL_Miesiac_do_typu_MC_F5.Run(((System.Int32?)(this.ve_miesiac_do.Miesiac)));
                             this.ve_miesiac_do.Miesiac = this.ProgSL_Miesiac_do_typu_MC_F5.RET_Miesiac.Miesiac;
                             this.ProcessKeys(true);
@@ -184,7 +184,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                                     this.ve_SyZak_od.SY_zakladu_Z = ((int)(this.Editve_SyZak_od_SY_zakladu_Z.Value));
                                 }
                             }
-                            ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZaklady_SL>(this);
+                            ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>(this);
                             // The second argument, true, is passed to every plant and warehouse
                             // lookup on this form.
                             this.ProgZaklady_SL.Run(((System.Int32?)(this.ve_SyZak_od.SY_zakladu_Z)), ((System.Boolean?)(true)));
@@ -201,7 +201,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                                     this.ve_SyZak_do.SY_zakladu_Z = ((int)(this.Editve_SyZak_do_SY_zakladu_Z.Value));
                                 }
                             }
-                            ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZaklady_SL>(this);
+                            ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>(this);
                             this.ProgZaklady_SL.Run(((System.Int32?)(this.ve_SyZak_do.SY_zakladu_Z)), ((System.Boolean?)(true)));
                             this.ve_SyZak_do.SY_zakladu_Z = this.ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
                             this.ProcessKeys(true);
@@ -216,7 +216,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                                     this.ve_SyMag_od.SY_magazynu_Z = ((int)(this.Editve_SyMag_od_SY_magazynu_Z.Value));
                                 }
                             }
-                            ProgMagazyny_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IMagazyny_SL>(this);
+                            ProgMagazyny_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IMagazyny_SL>(this);
                             // The warehouse lookup receives the plant from the same side of the
                             // range. The "from" warehouse is listed with the "from" plant, and the
                             // "to" warehouse with the "to" plant.
@@ -234,7 +234,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                                     this.ve_SyMag_do.SY_magazynu_Z = ((int)(this.Editve_SyMag_do_SY_magazynu_Z.Value));
                                 }
                             }
-                            ProgMagazyny_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IMagazyny_SL>(this);
+                            ProgMagazyny_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IMagazyny_SL>(this);
                             this.ProgMagazyny_SL.Run(((System.Int32?)(this.ve_SyZak_do.SY_zakladu_Z)), ((System.Int32?)(this.ve_SyMag_do.SY_magazynu_Z)), ((System.Boolean?)(true)));
                             this.ve_SyMag_do.SY_magazynu_Z = this.ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
                             this.ProcessKeys(true);
@@ -344,7 +344,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                             // message.
                             if (direction) {
                                 if (direction) {
-                                    this.ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+                                    this.ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                                     // The same text goes to the popup and to the status bar, so it
                                     // stays visible after the popup closes.
                                     this.ProgiKomunikatVerify_PROC.Run("Brak danych dla wybranego roku...");
@@ -361,7 +361,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
             }
             if ((tabIndex == (this.Editve_miesiac_od_Miesiac.TabIndex + 1))) {
                 if (keyboard) {
-                    this.ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+                    this.ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
                     // The helper may correct the month number as well as return its name, which is
                     // why both values are read back.
                     this.ProgiDaj_nazwe_miesiaca_nr.Run(((System.Int32?)(this.ve_miesiac_od.Miesiac)), this.v_Nazwa_miesiaca_od.Nazwa_miesiaca);
@@ -386,7 +386,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                     if ((this.ve_miesiac_od.Miesiac > this.ve_miesiac_do.Miesiac)) {
                         if (direction) {
                             if (direction) {
-                                this.ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+                                this.ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                                 this.ProgiKomunikatVerify_PROC.Run("Nieprawidłowy przedział miesięcy ...");
                                 this.ProcessKeys(true);
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawidłowy przedział miesięcy ...");
@@ -399,7 +399,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                 // The month name is only filled in after the range check passes, so a rejected
                 // value never gets a name shown.
                 if (keyboard) {
-                    this.ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+                    this.ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
                     this.ProgiDaj_nazwe_miesiaca_nr.Run(((System.Int32?)(this.ve_miesiac_do.Miesiac)), this.v_Nazwa_miesiaca_do.Nazwa_miesiaca);
                     this.ve_miesiac_do.Miesiac = this.ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
                     this.v_Nazwa_miesiaca_do.Nazwa_miesiaca = this.ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
@@ -423,7 +423,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                     if ((this.ve_SyZak_od.SY_zakladu_Z > this.ve_SyZak_do.SY_zakladu_Z)) {
                         if (direction) {
                             if (direction) {
-                                this.ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+                                this.ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                                 this.ProgiKomunikatVerify_PROC.Run("Nieprawidłowy przedział zakładów ...");
                                 this.ProcessKeys(true);
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawidłowy przedział zakładów ...");
@@ -451,7 +451,7 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                     if ((this.ve_SyMag_od.SY_magazynu_Z > this.ve_SyMag_do.SY_magazynu_Z)) {
                         if (direction) {
                             if (direction) {
-                                this.ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+                                this.ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                                 this.ProgiKomunikatVerify_PROC.Run("Nieprawidłowy przedział magazynów ...");
                                 this.ProcessKeys(true);
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawidłowy przedział magazynów ...");

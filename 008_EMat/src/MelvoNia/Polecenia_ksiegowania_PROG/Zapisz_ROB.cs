@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
-using MelvoNia.Model;
+using LannoDex;
 //---------------------------------------------------------------------------
 
 namespace MelvoNia.Polecenia_ksiegowania_PROG

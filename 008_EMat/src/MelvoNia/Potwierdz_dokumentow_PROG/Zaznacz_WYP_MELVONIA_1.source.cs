@@ -8,8 +8,8 @@ using KMPRuntime.String;
 using KMPRuntime.Window;
 using KMPRuntime.Computation;
 
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Potwierdz_dokumentow_PROG
 {
@@ -35,14 +35,14 @@ namespace MelvoNia.Potwierdz_dokumentow_PROG
         DataEngine DataSource0tableDokoper;
 
         // Enumerations:
-        public MelvoNia.Model.TableDokoper tableDokoperLink0 = new MelvoNia.Model.TableDokoper();
+        public LannoDex.TableDokoper tableDokoperLink0 = new LannoDex.TableDokoper();
 
         // Local programs: 
         public Zapisz_ROB_3 TaskZapisz_ROB_3;
-        public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-        public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-        public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-        public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+        public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+        public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+        public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 
         /// <summary>
         /// Leaves parent null. RowInitialize and DataInitialize both read parent.tableDokOperWyp,
@@ -227,7 +227,7 @@ namespace MelvoNia.Potwierdz_dokumentow_PROG
             {
                 // $SAY
                 // Key 'order:0'.
-                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                 ProgiKomunikat_Plus_zabezp_.Run("Brak dokumentu przychodowego dla przesunięcia do magazynu&" + Language.Str(parent.tableDokOperWyp.SyZak.SY_zakladu_Z, "2P0Z0") + "/" + Language.Str(parent.tableDokOperWyp.SyStan.Konto_anal_, "6P0Z0") + "/" + Language.Str(parent.tableDokOperWyp.SyMOd.Konto_anal_, "6P0Z0") + "/" + parent.tableDokOperWyp.SyDok.SY_dokumentu_Z + "/" + Language.Str(parent.tableDokOperWyp.NrDok.NR_dokumentu, "6P0Z0"));
             }
             // Cross-field comparison between the two documents. The incoming document's Partner
@@ -242,7 +242,7 @@ namespace MelvoNia.Potwierdz_dokumentow_PROG
             {
                 // $SAY
                 // Key 'order:0'.
-                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                 ProgiKomunikat_Plus_zabezp_.Run("Dokument partnerski dla&" + Language.Str(parent.tableDokOperWyp.SyZak.SY_zakladu_Z, "3P0Z0") + "/" + Language.Str(parent.tableDokOperWyp.SyStan.Konto_anal_, "6P0Z0") + "/" + Language.Str(parent.tableDokOperWyp.SyMOd.Konto_anal_, "6P0Z0") + "/" + parent.tableDokOperWyp.SyDok.SY_dokumentu_Z + "/" + Language.Str(parent.tableDokOperWyp.NrDok.NR_dokumentu, "6P0Z0"));
             }
             // The confirmation is saved only when a partner document exists and every compared

@@ -1,4 +1,4 @@
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System;
@@ -16,7 +16,7 @@ namespace MelvoNia.Potwierdz_dokumentow_PROG
     {
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
-        public MelvoNia.Model.TableROB_PotwierdzWyp tableROB_PotwierdzWypLink0 = new MelvoNia.Model.TableROB_PotwierdzWyp();
+        public LannoDex.TableROB_PotwierdzWyp tableROB_PotwierdzWypLink0 = new LannoDex.TableROB_PotwierdzWyp();
         private KMPRuntime.Database.DataEngine DataSource0tableROB_PotwierdzWyp;
         private System.ComponentModel.IContainer components;
         [ParentProgram(false, true)]
@@ -24,10 +24,10 @@ namespace MelvoNia.Potwierdz_dokumentow_PROG
         public KMPRuntime.UI.CursorParkControl recordInitControl;
         public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 
-        private MelvoNia.Model.DataData data_V_pom_data = new MelvoNia.Model.DataData();
+        private LannoDex.DataData data_V_pom_data = new LannoDex.DataData();
 
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public virtual MelvoNia.Model.DataData V_pom_data { get { return data_V_pom_data; } }
+        public virtual LannoDex.DataData V_pom_data { get { return data_V_pom_data; } }
 
         private void RegisterUpdateHandlers()
         {
@@ -320,7 +320,7 @@ namespace MelvoNia.Potwierdz_dokumentow_PROG
                 key = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
                 // When the main program handles the key, it is set to null so none of the checks
                 // below match it and it is not sent back.
-                if (global::MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
+                if (global::EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
                     key = null;
                 }
                 if (KMPRuntime.Lang.Keyboard.IsEventKey(key, KMPRuntime.Lang.EventDefs.EventClose)) {

@@ -8,9 +8,9 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Database.Condition;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.CustomLib.Controls;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Potwierdz_dokumentow_PROG
 {

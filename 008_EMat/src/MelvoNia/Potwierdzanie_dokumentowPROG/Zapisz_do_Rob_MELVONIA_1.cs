@@ -2,7 +2,7 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 using System.Data;
 
 namespace MelvoNia.Potwierdzanie_dokumentowPROG

@@ -5,7 +5,7 @@ namespace MelvoNia.Przecena_PROG
     using System.Windows.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using MelvoNia.Model;
+    using LannoDex;
 
     public partial class Browse : Form
     {

@@ -1,4 +1,4 @@
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Repository;
 using KMPRuntime.Attribute;

@@ -9,7 +9,7 @@ using KMPRuntime.Attribute;
 using Customer.Lib;
 using KMPRuntime.CacheMemory;
 using KMPRuntime.Reporting;
-using MelvoNia.Model.PMelvoniaEntities;
+using LannoDex.PMelvoniaEntities;
 
 namespace MelvoNia.Przecena_PROG
 {

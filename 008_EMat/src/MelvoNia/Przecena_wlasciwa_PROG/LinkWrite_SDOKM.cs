@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using MelvoNia.Model;
+using LannoDex;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
@@ -33,7 +33,7 @@ namespace MelvoNia.Przecena_wlasciwa_PROG
         public          bool          field_v_jest;
         public          bool          isDirty_v_jest;
 
-        public MelvoNia.Model.TableSDokM tableSDokMLink1 = new MelvoNia.Model.TableSDokM();
+        public LannoDex.TableSDokM tableSDokMLink1 = new LannoDex.TableSDokM();
 
         [KMPRuntime.Attribute.ParentProgram(isBegin: false, isRepeat: true)]
         public Ustal_Nr                  parent;

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Data.OleDb;
 using MelvoNia;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;

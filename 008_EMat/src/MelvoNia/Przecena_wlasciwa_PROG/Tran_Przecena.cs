@@ -6,10 +6,10 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 
-using MelvoNia.Model;
+using LannoDex;
 
 using MelvoNia.Przecena_wlasciwa_PROG;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 
 namespace MelvoNia.Przecena_wlasciwa_PROG {
@@ -43,9 +43,9 @@ public class Tran_Przecena
   public TableROB_Potwierdz tableROB_PotwierdzLink26 = new TableROB_Potwierdz(); // one_one LINK
 
   //PRGFORM
-  public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-  public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-  public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+  public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+  public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+  public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 
 //MEVENT
   // w trybie tran zostaly zarejestrowane zdarzenia wywolujace metody wczytujace dane powiazane do tranzakcji otwartej

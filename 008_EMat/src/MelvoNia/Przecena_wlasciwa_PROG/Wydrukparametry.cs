@@ -21,38 +21,38 @@ public class Wydrukparametry
 	public FieldStack reflect;
 	public long field_v_NR_Linii;
 	public bool isDirty_v_NR_Linii;
-	private MelvoNia.Model.DataDL_strony_wydruku data_v_DL_Strony = new MelvoNia.Model.DataDL_strony_wydruku();
-	private MelvoNia.Model.DataGestosc_wydruku data_v_Gestosc = new MelvoNia.Model.DataGestosc_wydruku();
-	private MelvoNia.Model.DataKody_ster_drukarki data_v_Kody_druk = new MelvoNia.Model.DataKody_ster_drukarki();
+	private LannoDex.DataDL_strony_wydruku data_v_DL_Strony = new LannoDex.DataDL_strony_wydruku();
+	private LannoDex.DataGestosc_wydruku data_v_Gestosc = new LannoDex.DataGestosc_wydruku();
+	private LannoDex.DataKody_ster_drukarki data_v_Kody_druk = new LannoDex.DataKody_ster_drukarki();
 	public int field_v_Szerokosc;
 	public bool isDirty_v_Szerokosc;
-	private MelvoNia.Model.DataPelny_plik data_v_Plik = new MelvoNia.Model.DataPelny_plik();
+	private LannoDex.DataPelny_plik data_v_Plik = new LannoDex.DataPelny_plik();
 	public bool field_v_ESCAPE;
 	public bool isDirty_v_ESCAPE;
-	private MelvoNia.Model.DataEkrPrnPlikView data_v_EkrDrPlik = new MelvoNia.Model.DataEkrPrnPlikView();
-	private MelvoNia.Model.DataCzasData_wydruk data_v_Czas = new MelvoNia.Model.DataCzasData_wydruk();
-	private MelvoNia.Model.DataLinia_wydruku data_v_Tytul = new MelvoNia.Model.DataLinia_wydruku();
-	private MelvoNia.Model.DataLinia_wydruku data_v_Linia_Nagl = new MelvoNia.Model.DataLinia_wydruku();
-	private MelvoNia.Model.DataLinia_wydruku data_v_L1 = new MelvoNia.Model.DataLinia_wydruku();
-	private MelvoNia.Model.DataLinia_wydruku data_v_L2 = new MelvoNia.Model.DataLinia_wydruku();
-	private MelvoNia.Model.DataLinia_wydruku data_v_L3 = new MelvoNia.Model.DataLinia_wydruku();
-	private MelvoNia.Model.DataLinia_wydruku data_v_L4 = new MelvoNia.Model.DataLinia_wydruku();
-	private MelvoNia.Model.DataLinia_wydruku data_v_L5 = new MelvoNia.Model.DataLinia_wydruku();
-	private MelvoNia.Model.DataLinia_wydruku data_v_L6 = new MelvoNia.Model.DataLinia_wydruku();
+	private LannoDex.DataEkrPrnPlikView data_v_EkrDrPlik = new LannoDex.DataEkrPrnPlikView();
+	private LannoDex.DataCzasData_wydruk data_v_Czas = new LannoDex.DataCzasData_wydruk();
+	private LannoDex.DataLinia_wydruku data_v_Tytul = new LannoDex.DataLinia_wydruku();
+	private LannoDex.DataLinia_wydruku data_v_Linia_Nagl = new LannoDex.DataLinia_wydruku();
+	private LannoDex.DataLinia_wydruku data_v_L1 = new LannoDex.DataLinia_wydruku();
+	private LannoDex.DataLinia_wydruku data_v_L2 = new LannoDex.DataLinia_wydruku();
+	private LannoDex.DataLinia_wydruku data_v_L3 = new LannoDex.DataLinia_wydruku();
+	private LannoDex.DataLinia_wydruku data_v_L4 = new LannoDex.DataLinia_wydruku();
+	private LannoDex.DataLinia_wydruku data_v_L5 = new LannoDex.DataLinia_wydruku();
+	private LannoDex.DataLinia_wydruku data_v_L6 = new LannoDex.DataLinia_wydruku();
 	public int field_v_DL_Nagl_Wydr_;
 	public bool isDirty_v_DL_Nagl_Wydr_;
 	public int field_v_DL_Nagl_Str;
 	public bool isDirty_v_DL_Nagl_Str;
 	public int field_v_NR_Strony;
 	public bool isDirty_v_NR_Strony;
-	private MelvoNia.Model.DataSymbol_wydawnictwa data_v_Symbol_wydr = new MelvoNia.Model.DataSymbol_wydawnictwa();
+	private LannoDex.DataSymbol_wydawnictwa data_v_Symbol_wydr = new LannoDex.DataSymbol_wydawnictwa();
 	public string field_v_Operator = Language.ZeroStr("", format_v_Operator);
 	public bool isDirty_v_Operator;
 	[ParentProgram(false,true)]public przecena parent;
 	public Naglowki TaskNaglowki;
-	public MelvoNia.AllPrograms.IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC;
-	public MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
-	public MelvoNia.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
+	public EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC;
+	public EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
+	public EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
 	public virtual string Formatv_NR_Linii
 	{
 		get
@@ -93,7 +93,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataDL_strony_wydruku v_DL_Strony
+	public virtual LannoDex.DataDL_strony_wydruku v_DL_Strony
 	{
 		get
 		{
@@ -101,7 +101,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataGestosc_wydruku v_Gestosc
+	public virtual LannoDex.DataGestosc_wydruku v_Gestosc
 	{
 		get
 		{
@@ -109,7 +109,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataKody_ster_drukarki v_Kody_druk
+	public virtual LannoDex.DataKody_ster_drukarki v_Kody_druk
 	{
 		get
 		{
@@ -157,7 +157,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataPelny_plik v_Plik
+	public virtual LannoDex.DataPelny_plik v_Plik
 	{
 		get
 		{
@@ -205,7 +205,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataEkrPrnPlikView v_EkrDrPlik
+	public virtual LannoDex.DataEkrPrnPlikView v_EkrDrPlik
 	{
 		get
 		{
@@ -213,7 +213,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataCzasData_wydruk v_Czas
+	public virtual LannoDex.DataCzasData_wydruk v_Czas
 	{
 		get
 		{
@@ -221,7 +221,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataLinia_wydruku v_Tytul
+	public virtual LannoDex.DataLinia_wydruku v_Tytul
 	{
 		get
 		{
@@ -229,7 +229,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataLinia_wydruku v_Linia_Nagl
+	public virtual LannoDex.DataLinia_wydruku v_Linia_Nagl
 	{
 		get
 		{
@@ -237,7 +237,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataLinia_wydruku v_L1
+	public virtual LannoDex.DataLinia_wydruku v_L1
 	{
 		get
 		{
@@ -245,7 +245,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataLinia_wydruku v_L2
+	public virtual LannoDex.DataLinia_wydruku v_L2
 	{
 		get
 		{
@@ -253,7 +253,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataLinia_wydruku v_L3
+	public virtual LannoDex.DataLinia_wydruku v_L3
 	{
 		get
 		{
@@ -261,7 +261,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataLinia_wydruku v_L4
+	public virtual LannoDex.DataLinia_wydruku v_L4
 	{
 		get
 		{
@@ -269,7 +269,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataLinia_wydruku v_L5
+	public virtual LannoDex.DataLinia_wydruku v_L5
 	{
 		get
 		{
@@ -277,7 +277,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataLinia_wydruku v_L6
+	public virtual LannoDex.DataLinia_wydruku v_L6
 	{
 		get
 		{
@@ -405,7 +405,7 @@ public class Wydrukparametry
 		}
 	}
 
-	public virtual MelvoNia.Model.DataSymbol_wydawnictwa v_Symbol_wydr
+	public virtual LannoDex.DataSymbol_wydawnictwa v_Symbol_wydr
 	{
 		get
 		{
@@ -663,14 +663,14 @@ public class Wydrukparametry
 		v_NR_Strony = (int) (1);
 		v_Tytul.Linia_wydruku = (((string) ((((string) ("Raport przecenionych dokument" + '\u00F3')) + "w")) + " ")) + Dates.DateToString(Users.LoggedUserDate, "DD.MM.YYYY");
 		v_Symbol_wydr.Symbol_wydawnictwa = ((string) ("PRZEC-001"));
-		ProgiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNazwa_operatora_w_nagl_PROC>(this);
+		ProgiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC>(this);
 		ProgiNazwa_operatora_w_nagl_PROC.Run(v_Operator);
 		v_Operator = ProgiNazwa_operatora_w_nagl_PROC.RET_Linia.Linia_wydruku;
 		if (ProgiPobr_PAR_Wydr_WYDRUK != null)
 		{
 			ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
 		}
-		ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
+		ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
 		ProgiPobr_PAR_Wydr_WYDRUK.Run(v_Plik.Pelny_plik, v_Gestosc.Gestosc_wydruku, v_DL_Strony.DL_strony_wydruku, v_EkrDrPlik.EkrPrnPlikView, v_Kody_druk.Kody_ster_drukarki, v_Szerokosc, v_ESCAPE);
 		v_Plik.Pelny_plik = ProgiPobr_PAR_Wydr_WYDRUK.RET_Plik_LOS.Pelny_plik;
 		v_Gestosc.Gestosc_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_gestosc_wydruku.Gestosc_wydruku;
@@ -683,7 +683,7 @@ public class Wydrukparametry
 		{
 			TaskNaglowki = Naglowki.Provide(this);
 			TaskNaglowki.Run();
-			ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
+			ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
 			ProgiObsluga_wydrukow_WYDRUK.Run(v_Plik.Pelny_plik, v_EkrDrPlik.EkrPrnPlikView);
 			v_Plik.Pelny_plik = ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
 			v_EkrDrPlik.EkrPrnPlikView = ProgiObsluga_wydrukow_WYDRUK.P_gdzie_wydruk.EkrPrnPlikView;

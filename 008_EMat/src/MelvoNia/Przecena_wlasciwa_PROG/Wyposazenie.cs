@@ -9,9 +9,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Config;
-using MelvoNia.Main_Program;
+using EMat.Main_Program;
 
 namespace MelvoNia.Przecena_wlasciwa_PROG
 {
@@ -488,7 +488,7 @@ namespace MelvoNia.Przecena_wlasciwa_PROG
                 // Pobierz klawisz z bufora
                 key = Keyboard.PoolKeyBuffer();
                 // Przetwarzanie klawisza w module Main_Program
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
                     key = null;
                 // Zamkniecie - zdarzenie <CLOSE>
                 if (Keyboard.IsEventKey(key, EventDefs.EventClose))

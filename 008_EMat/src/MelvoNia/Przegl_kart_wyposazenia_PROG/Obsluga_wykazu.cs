@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Model;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.Przegl_kart_wyposazenia;
 
 

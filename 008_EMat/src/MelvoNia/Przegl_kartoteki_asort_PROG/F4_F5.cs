@@ -3,8 +3,8 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using MelvoNia.Przegl_kartoteki_asort_FORM;
 
 namespace MelvoNia.Przegl_kartoteki_asort_PROG

@@ -6,7 +6,7 @@ using System.ComponentModel;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Main_Program;
+using EMat.Main_Program;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using System.Diagnostics.CodeAnalysis;

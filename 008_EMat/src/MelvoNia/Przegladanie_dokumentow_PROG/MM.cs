@@ -8,7 +8,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using RT = MelvoNia.Main_Program.Main_Program;
+using RT = EMat.Main_Program.Main_Program;
 using S = System.String;
 using ModelDictionary = System.Collections.Generic.Dictionary<System.String, System.Object>;
 

@@ -9,7 +9,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.Main_Program;
+using EMat.Main_Program;
 using MelvoNia.Przegladanie_dokumentow_PROG;
 using static KMPRuntime.Lang.Numbers;
 

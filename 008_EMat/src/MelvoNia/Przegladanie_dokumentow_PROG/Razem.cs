@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using MelvoNia.DataForm;
 using KMPRuntime.Af;
 using KMPRuntime.Database;

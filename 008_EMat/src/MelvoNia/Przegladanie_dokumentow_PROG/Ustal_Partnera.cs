@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.DataForm;
 using KMPRuntime.Af;
 using KMPRuntime.Database;

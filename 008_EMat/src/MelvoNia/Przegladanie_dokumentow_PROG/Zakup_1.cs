@@ -13,7 +13,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using MelvoNia.Przegladanie_dokumentow;
-using MelvoNia.Main_Program;
+using EMat.Main_Program;
 
 
 namespace MelvoNia.Przegladanie_dokumentow_PROG

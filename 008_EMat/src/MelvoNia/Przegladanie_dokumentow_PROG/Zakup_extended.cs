@@ -5,7 +5,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Przegladanie_dokumentow_PROG
 {

@@ -4,8 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
@@ -1928,7 +1928,7 @@ namespace MelvoNia.Przejscie_na_ceny_sredn_PROG {
 			key = Keyboard.PoolKeyBuffer();
 			
 			// Fire keyboard event if set
-			if(MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this)) { 
+			if(EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) { 
 				// The application-wide handler sees the key first. Once any branch handles the
 				// key, it is set to null, so no later branch and no send-back sees it.
 				key = null;

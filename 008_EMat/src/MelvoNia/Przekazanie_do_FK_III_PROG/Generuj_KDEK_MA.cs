@@ -22,12 +22,12 @@ namespace MelvoNia.Przekazanie_do_FK_III_PROG {
   		[KMPRuntime.Attribute.ParentProgram(false, true)]
   		public Ksieguj parent;
   		private KMPRuntime.Database.DataEngine DataSource0table_5_Kdek = null;
-  		public MelvoNia.AllPrograms.IRejestry_F5 ProgRejestry_F5;
-  		public MelvoNia.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
-  		public MelvoNia.AllPrograms.IRodzaje_dokumentow_F5 ProgRodzaje_dokumentow_F5;
-  		public MelvoNia.AllPrograms.IiROKROK_9_znakow_PROC ProgiROKROK_9_znakow_PROC;
-  		public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
-  		public MelvoNia.Model.Table_5_Kdek table_5_KdekLink0 = new MelvoNia.Model.Table_5_Kdek();
+  		public EMat.AllPrograms.IRejestry_F5 ProgRejestry_F5;
+  		public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
+  		public EMat.AllPrograms.IRodzaje_dokumentow_F5 ProgRodzaje_dokumentow_F5;
+  		public EMat.AllPrograms.IiROKROK_9_znakow_PROC ProgiROKROK_9_znakow_PROC;
+  		public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+  		public LannoDex.Table_5_Kdek table_5_KdekLink0 = new LannoDex.Table_5_Kdek();
   		public Generuj_KDEK_MA() {
   			RegisterFields();
   		}

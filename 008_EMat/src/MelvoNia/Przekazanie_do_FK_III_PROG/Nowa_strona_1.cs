@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Przekazanie_do_FK_III_PROG
 {
@@ -47,7 +47,7 @@ namespace MelvoNia.Przekazanie_do_FK_III_PROG
 				// The page number is raised before the header routine runs, so the header it
 				// prints already carries the new page.
 				parent.parent.V_Nr_striony = (parent.parent.V_Nr_striony + 1);
-				ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
+				ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
 				ProgiNagl_strony_linia_2_PROC.Run(parent.parent.V_Szer_wydr, "Raport przekazania do FK", parent.parent.V_Nr_striony, this.parent.parent.parent.V_NAGL_6.Linia_wydruku);
 				parent.parent.V_Szer_wydr = ProgiNagl_strony_linia_2_PROC.P_Szerokosc_wydruku;
 				// The header routine may adjust the print width and page number; its results

@@ -9,8 +9,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute; 
 using MelvoNia;
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
+using EMat.AllPrograms;
+using EMat.Main_Program;
 
 namespace MelvoNia.Przekazanie_do_FK_III_PROG
 {

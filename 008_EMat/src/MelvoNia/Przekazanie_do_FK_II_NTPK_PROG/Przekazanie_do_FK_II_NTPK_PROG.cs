@@ -3,12 +3,12 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 namespace MelvoNia.Przekazanie_do_FK_II_NTPK_PROG
 {
-	public partial class Przekazanie_do_FK_II_NTPK_PROG : Form, MelvoNia.AllPrograms.IPrzekazanie_do_FK_II_NTPK_PROG
+	public partial class Przekazanie_do_FK_II_NTPK_PROG : Form, EMat.AllPrograms.IPrzekazanie_do_FK_II_NTPK_PROG
 	{
 		/// <summary>
 		/// Holds the previous and current control and the binding switch. Every Enter, Validated

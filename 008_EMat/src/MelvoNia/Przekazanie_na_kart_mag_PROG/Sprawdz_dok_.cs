@@ -7,8 +7,8 @@ namespace MelvoNia.Przekazanie_na_kart_mag_PROG {
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using MelvoNia.Model;
-  using MelvoNia.AllPrograms;
+  using LannoDex;
+  using EMat.AllPrograms;
   #endregion
   
   public class Sprawdz_dok_ {
@@ -86,43 +86,43 @@ namespace MelvoNia.Przekazanie_na_kart_mag_PROG {
     [ParentProgram(false, true)]
     public Zakres parent;
     
-    public MelvoNia.Model.TableROB_Przekaz tableROB_Przekaz = new MelvoNia.Model.TableROB_Przekaz();
+    public LannoDex.TableROB_Przekaz tableROB_Przekaz = new LannoDex.TableROB_Przekaz();
     
     public DataEngine DataSourcetableROB_Przekaz;
     
-    public MelvoNia.Model.TableDokoper tableDokoperLink8 = new MelvoNia.Model.TableDokoper();
+    public LannoDex.TableDokoper tableDokoperLink8 = new LannoDex.TableDokoper();
     
     private DataEngine DataSource8tableDokoper;
     
-    public MelvoNia.Model.TableSZakl tableSZaklLink31 = new MelvoNia.Model.TableSZakl();
+    public LannoDex.TableSZakl tableSZaklLink31 = new LannoDex.TableSZakl();
     
     private DataEngine DataSource31tableSZakl;
     
-    public MelvoNia.Model.TableSMag tableSMagLink35 = new MelvoNia.Model.TableSMag();
+    public LannoDex.TableSMag tableSMagLink35 = new LannoDex.TableSMag();
     
     private DataEngine DataSource35tableSMag;
     
-    public MelvoNia.Model.TableSDok tableSDokLink40 = new MelvoNia.Model.TableSDok();
+    public LannoDex.TableSDok tableSDokLink40 = new LannoDex.TableSDok();
     
     private DataEngine DataSource40tableSDok;
     
-    public MelvoNia.Model.TableSDokM tableSDokMLink49 = new MelvoNia.Model.TableSDokM();
+    public LannoDex.TableSDokM tableSDokMLink49 = new LannoDex.TableSDokM();
     
     private DataEngine DataSource49tableSDokM;
     
-    public MelvoNia.Model.TableNTpkKonwersja tableNTpkKonwersjaLink55 = new MelvoNia.Model.TableNTpkKonwersja();
+    public LannoDex.TableNTpkKonwersja tableNTpkKonwersjaLink55 = new LannoDex.TableNTpkKonwersja();
     
     private DataEngine DataSource55tableNTpkKonwersja;
     
-    public MelvoNia.Model.TableStanKoszMPK tableStanKoszMPKLink61 = new MelvoNia.Model.TableStanKoszMPK();
+    public LannoDex.TableStanKoszMPK tableStanKoszMPKLink61 = new LannoDex.TableStanKoszMPK();
     
     private DataEngine DataSource61tableStanKoszMPK;
     
-    public MelvoNia.Model.TableGR_zdarzen tableGR_zdarzenLink69 = new MelvoNia.Model.TableGR_zdarzen();
+    public LannoDex.TableGR_zdarzen tableGR_zdarzenLink69 = new LannoDex.TableGR_zdarzen();
     
     private DataEngine DataSource69tableGR_zdarzen;
     
-    public MelvoNia.Model.TableSL_zdarzen tableSL_zdarzenLink73 = new MelvoNia.Model.TableSL_zdarzen();
+    public LannoDex.TableSL_zdarzen tableSL_zdarzenLink73 = new LannoDex.TableSL_zdarzen();
     
     private DataEngine DataSource73tableSL_zdarzen;
     
@@ -1217,7 +1217,7 @@ namespace MelvoNia.Przekazanie_na_kart_mag_PROG {
       // row. Showing a message does not stop the transfer by itself; the decision is made by the
       // v_Koniec test further down.
       if ((v_jest_w_dokoper == false)) {
-        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
         ProgiKomunikat_Plus_zabezp_.Run((".Dokument " 
                 + KMPRuntime.Lang.Language.Str(tableROB_Przekaz.SyZak.SY_zakladu_Z, "###P0Z0") 
                 + "/" 
@@ -1228,13 +1228,13 @@ namespace MelvoNia.Przekazanie_na_kart_mag_PROG {
                 + " nie występuje w bazie DOKOPER.&Przekazywanie przerwane."));
       }
       if ((v_jest_zaklad == false)) {
-        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
         ProgiKomunikat_Plus_zabezp_.Run((".Zakład " 
                 + KMPRuntime.Lang.Language.Str(tableROB_Przekaz.SyZak.SY_zakladu_Z, "###P0Z0") 
                 + " nie występuje w słowniku.&Przekazywanie przerwane."));
       }
       if ((v_jest_magazyn == false)) {
-        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
         ProgiKomunikat_Plus_zabezp_.Run((".Magazyn " 
                 + KMPRuntime.Lang.Language.Str(tableROB_Przekaz.SyZak.SY_zakladu_Z, "###P0Z0") 
                 + "/" 
@@ -1242,13 +1242,13 @@ namespace MelvoNia.Przekazanie_na_kart_mag_PROG {
                 + " nie występuje w słowniku.&Przekazywanie przerwane."));
       }
       if ((v_jest_SyDok == false)) {
-        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
         ProgiKomunikat_Plus_zabezp_.Run((".Symbol dokumentu " 
                 + tableROB_Przekaz.SyDok.SY_dokumentu_Z 
                 + " nie wystepuje w słowniku.& Przekazywanie przerwane."));
       }
       if ((v_jest_SDokM == false)) {
-        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+        ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
         ProgiKomunikat_Plus_zabezp_.Run((".Dokument " 
                 + tableROB_Przekaz.SyDok.SY_dokumentu_Z 
                 + " nie funkcjonuje&w magazynie " 
@@ -1263,7 +1263,7 @@ namespace MelvoNia.Przekazanie_na_kart_mag_PROG {
       if ((parent.parent.parent.v_StanKosz.Tak_Nie_P && (v_jest_StanKoszMPK == false))) {
         if ((tableSDokLink40.Prod.Tak_Nie_P || tableSDokLink40.Zuz.Tak_Nie_P)) {
           if ((parent.parent.parent.v_ProdBezMPK == false)) {
-            ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+            ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
             ProgiKomunikat_Plus_zabezp_.Run((".STANKOSZMPK - Brak MPK: " 
                     + KMPRuntime.Lang.Language.Str(tableDokoperLink8.MPK1.Konto_synt_, "#3P0Z0") 
                     + "/" 
@@ -1288,7 +1288,7 @@ namespace MelvoNia.Przekazanie_na_kart_mag_PROG {
       // the conversion table and the cost-centre state lookup.
       if (((parent.parent.parent.v_ZDPusteMPK == false) 
                   && tableSDokLink40.Zuz.Tak_Nie_P)) {
-        ProgCzy_konto_ma_urzadz_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ICzy_konto_ma_urzadz_PROC>(this);
+        ProgCzy_konto_ma_urzadz_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ICzy_konto_ma_urzadz_PROC>(this);
         ProgCzy_konto_ma_urzadz_PROC.Run(tableDokoperLink8.MPK1.Konto_synt_, tableDokoperLink8.MPK2.Konto_subs_, tableDokoperLink8.MPK3.Konto_anal_, "3", v_MPK_ma_zdarzenia);
         tableDokoperLink8.MPK1.Konto_synt_ = ProgCzy_konto_ma_urzadz_PROC.P_Synt.Konto_synt_;
         tableDokoperLink8.MPK2.Konto_subs_ = ProgCzy_konto_ma_urzadz_PROC.P_Subs.Konto_subs_;
@@ -1299,7 +1299,7 @@ namespace MelvoNia.Przekazanie_na_kart_mag_PROG {
         if ((v_MPK_ma_zdarzenia == true)) {
           if (((v_jest_GRZ_MPK && v_jest_Zdarz_MPK) 
                       == false)) {
-            ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+            ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
             ProgiKomunikat_Plus_zabezp_.Run((".Zdarzenie z dokumentu&" 
                     + KMPRuntime.Lang.Language.Str(tableROB_Przekaz.SyZak.SY_zakladu_Z, "#3P0Z0") 
                     + "/" 

@@ -2,8 +2,8 @@ namespace MelvoNia.Przekazanie_na_kart_wyp_PROG
 {
     using System.Data;
     using System.Windows.Forms;
-    using MelvoNia.AllPrograms;
-    using MelvoNia.Model;
+    using EMat.AllPrograms;
+    using LannoDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

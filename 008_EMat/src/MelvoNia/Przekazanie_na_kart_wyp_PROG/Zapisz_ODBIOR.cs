@@ -10,9 +10,9 @@ using KMPRuntime.Database;
 using KMPRuntime.UserInterface;
 using KMPRuntime.UserInterface.WinForm;
 using KMPRuntime.UserInterface.WinForm.Controls;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
-using MelvoNia.Model.Filters;
+using EMat.AllPrograms;
+using LannoDex;
+using LannoDex.Filters;
 
 namespace MelvoNia.Przekazanie_na_kart_wyp_PROG
 {
@@ -37,8 +37,8 @@ namespace MelvoNia.Przekazanie_na_kart_wyp_PROG
         private DataEngine DataSource0tableOdbior;
 
         // Declare Table and View Models
-        public MelvoNia.Model.TableOdbior tableOdbiorLink0 = new MelvoNia.Model.TableOdbior();
-        public MelvoNia.Model.ViewMagicSlowKth viewMagicSlowKthLink45 = new MelvoNia.Model.ViewMagicSlowKth();
+        public LannoDex.TableOdbior tableOdbiorLink0 = new LannoDex.TableOdbior();
+        public LannoDex.ViewMagicSlowKth viewMagicSlowKthLink45 = new LannoDex.ViewMagicSlowKth();
 
         // Declare Program Fields
         private DataEngine DataSource45viewMagicSlowKth;

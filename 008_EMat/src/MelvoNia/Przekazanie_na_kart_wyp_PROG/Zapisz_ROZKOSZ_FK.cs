@@ -3,8 +3,8 @@ namespace MelvoNia.Przekazanie_na_kart_wyp_PROG
     using System.Data;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using MelvoNia.Model;
-    using MelvoNia.AllPrograms;
+    using LannoDex;
+    using EMat.AllPrograms;
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
 
@@ -25,7 +25,7 @@ namespace MelvoNia.Przekazanie_na_kart_wyp_PROG
 
         public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 
-        public TableRozKoszFK tableRozKoszFKLink0 = new MelvoNia.Model.TableRozKoszFK();
+        public TableRozKoszFK tableRozKoszFKLink0 = new LannoDex.TableRozKoszFK();
 
         public Zapisz_ROZKOSZ_FK()
         {

@@ -10,7 +10,7 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 
-using MelvoNia.Model;
+using LannoDex;
 
 
 namespace MelvoNia.Przenumerowanie_KAWYP_PROG {
@@ -37,16 +37,16 @@ namespace MelvoNia.Przenumerowanie_KAWYP_PROG {
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public MelvoNia.Przenumerowanie_KAWYP_PROG.Przenumerowanie_KAWYP_PROG parent;
 		//instance streamTableXXXX
-		public MelvoNia.Model.TableROB_Przenum_ tableROB_Przenum_Link6 = new MelvoNia.Model.TableROB_Przenum_();
+		public LannoDex.TableROB_Przenum_ tableROB_Przenum_Link6 = new LannoDex.TableROB_Przenum_();
 		private DataEngine DataSource6tableROB_Przenum_;
-		private MelvoNia.Model.DataKonto_anal_ data_ve_Dawny_numer = new MelvoNia.Model.DataKonto_anal_();
-		private MelvoNia.Model.DataKonto_anal_ data_ve_Nowy_numer = new MelvoNia.Model.DataKonto_anal_();
-		private MelvoNia.Model.DataTak_Nie_P data_v_Ok = new MelvoNia.Model.DataTak_Nie_P();
-		private MelvoNia.Model.DataTak_Nie_P data_v_jest = new MelvoNia.Model.DataTak_Nie_P();
+		private LannoDex.DataKonto_anal_ data_ve_Dawny_numer = new LannoDex.DataKonto_anal_();
+		private LannoDex.DataKonto_anal_ data_ve_Nowy_numer = new LannoDex.DataKonto_anal_();
+		private LannoDex.DataTak_Nie_P data_v_Ok = new LannoDex.DataTak_Nie_P();
+		private LannoDex.DataTak_Nie_P data_v_jest = new LannoDex.DataTak_Nie_P();
 		public OK TaskOK;
 		public Prznumeruj TaskPrznumeruj;
-		public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-		public MelvoNia.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
+		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+		public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
 		//instance fields forward declarisations
 		public string field_v_kl_ok = Language.ZeroStr("", format_v_kl_ok);
 		//generator: auto controls declaration start
@@ -80,22 +80,22 @@ namespace MelvoNia.Przenumerowanie_KAWYP_PROG {
 		//field properties
 		//attributes property field accessors
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataKonto_anal_ ve_Dawny_numer {
+		public virtual LannoDex.DataKonto_anal_ ve_Dawny_numer {
 			get { return this.data_ve_Dawny_numer; }
 		}
 		//attributes property field accessors
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataKonto_anal_ ve_Nowy_numer {
+		public virtual LannoDex.DataKonto_anal_ ve_Nowy_numer {
 			get { return this.data_ve_Nowy_numer; }
 		}
 		//attributes property field accessors
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataTak_Nie_P v_Ok {
+		public virtual LannoDex.DataTak_Nie_P v_Ok {
 			get { return this.data_v_Ok; }
 		}
 		//attributes property field accessors
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-		public virtual MelvoNia.Model.DataTak_Nie_P v_jest {
+		public virtual LannoDex.DataTak_Nie_P v_jest {
 			get { return this.data_v_jest; }
 		}
 		//public final property Formatv_il_rek 
@@ -344,7 +344,7 @@ namespace MelvoNia.Przenumerowanie_KAWYP_PROG {
 			// The confirmation and renumbering happen only when v_bylo_ok is true. Otherwise the
 			// dialog just closes.
 			if (this.v_bylo_ok) {
-				ProgiTN_decyzja = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+				ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 				// The yes/no prompt starts with the current v_Ok as its default answer.
 				ProgiTN_decyzja.Run("Przenumerować ???", this.v_Ok.Tak_Nie_P, false, true);
 				v_Ok.Tak_Nie_P = ProgiTN_decyzja.Odpowiedz;
@@ -393,7 +393,7 @@ namespace MelvoNia.Przenumerowanie_KAWYP_PROG {
 		//parametrized method BUTTON_PUSHBUTTON
 		public virtual void EventCustomActivationUser_Action_2() {
 			//method field ProgNacisnij_klawisz
-			ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNacisnij_klawisz>(this);
+			ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
 			ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
 			ProcessKeys(true);
 			ProcessKeys(true);
@@ -409,7 +409,7 @@ namespace MelvoNia.Przenumerowanie_KAWYP_PROG {
 
 		private void InitDatabaseNames() {
 			//generator: streams InitDatabaseNames code
-			MelvoNia.Model.TableROB_Przenum_.SetSource(parent.v_Roboczy.Pelny_plik);
+			LannoDex.TableROB_Przenum_.SetSource(parent.v_Roboczy.Pelny_plik);
 		}
 
 		private void InitDatabase() {
@@ -434,7 +434,7 @@ namespace MelvoNia.Przenumerowanie_KAWYP_PROG {
 			executionControl.ShowDialog(this);
 			// ShowDialog blocks until the form closes, so the table's source set in
 			// InitDatabaseNames is released only after the dialog ends.
-			MelvoNia.Model.TableROB_Przenum_.ResetSource();
+			LannoDex.TableROB_Przenum_.ResetSource();
 		}
 
 		public virtual void Terminate() {
@@ -607,7 +607,7 @@ namespace MelvoNia.Przenumerowanie_KAWYP_PROG {
 						EventCustomActivationUser_Action_1();
 						key = null;
 					}
-					if ( MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;
+					if ( EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;
 				
 					//generator: browse pane processing
 					if ( Keyboard.IsEventKey(key, EventDefs.EventClose) ) { // generated code

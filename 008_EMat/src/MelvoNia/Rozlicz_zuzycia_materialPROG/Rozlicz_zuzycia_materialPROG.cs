@@ -6,8 +6,8 @@ using KMPRuntime.KMPSQL;
 using KMPRuntime.SQL;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 namespace MelvoNia.Rozlicz_zuzycia_materialPROG
 {
     public partial class Rozlicz_zuzycia_materialPROG : Form, IRozlicz_zuzycia_materialPROG

@@ -10,7 +10,7 @@ namespace MelvoNia.Rozlicz_zuzycia_materialPROG
 	using KMPRuntime.Flow;
 	using KMPRuntime.Drv;
 	using KMPRuntime.Report;
-	using MelvoNia.Model;
+	using LannoDex;
 	
 	public partial class Wydruk : Form
 	{

@@ -9,7 +9,7 @@ namespace MelvoNia.Rozlicz_zuzycia_materialPROG
     using KMPRuntime.Db;
     using KMPRuntime.Flow;
     using KMPRuntime.Device;
-    using MelvoNia.Model;
+    using LannoDex;
     public partial class Wydruk_SYNT : System.Windows.Forms.Form
     {
         #region Task TaskFinalize definition
@@ -21,7 +21,7 @@ namespace MelvoNia.Rozlicz_zuzycia_materialPROG
 
             // Stopka wydruku
             ProgStopka_wydruku_MELVONIA_PROC = 
-                              KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
+                              KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
             // The footer routine gets the current print width and the line held in v_Nagl6. It
             // hands back the width and the line it built, which lines 29 and 30 store for the
             // closing block.

@@ -3,8 +3,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -374,7 +374,7 @@ namespace MelvoNia.SWW_dla_G_01_PROG
                 // The buffer is peeked first so an empty buffer returns without consuming
                 // anything. Only then is the key taken.
                 eventKey = Keyboard.PoolKeyBuffer();
-                if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(eventKey, (object) this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(eventKey, (object) this))
                 {
                     eventKey = null;
                 }

@@ -14,7 +14,7 @@ using MelvoNia.AllIcons;
 using MelvoNia.AllImages;
 using MelvoNia.AllMenus;
 using MelvoNia.AllModel;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.DeclareFacts;
 using MelvoNia.DeclareRelations;
 

@@ -29,7 +29,7 @@ namespace MelvoNia.Spojnosc_kartot_magazyn_PROG
         [ParentProgram(false, true)]
         public Spojnosc_kartot_magazyn_PROG parent;
         public X_Sprawdzanie TaskX_Sprawdzanie;
-        public MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK
+        public EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK
                ProgiPobr_PAR_Wydr_WYDRUK;
 
         // Constructors for Prosze_czekac_.
@@ -165,7 +165,7 @@ namespace MelvoNia.Spojnosc_kartot_magazyn_PROG
             }
             ProgiPobr_PAR_Wydr_WYDRUK =
                 ClassRepository.Repository
-                .Provide<MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
+                .Provide<EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
             // The current print settings go in as the starting values, and the matching RET_ and
             // R_ results are copied back into the parent afterwards.
             ProgiPobr_PAR_Wydr_WYDRUK.Run(

@@ -1,4 +1,4 @@
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
@@ -26,8 +26,8 @@ namespace MelvoNia.Stanowiska_Magazyny_N_PROG
         public Drukuj(Browse parentControl) { parent = parentControl; RegisterFields(); }
         [ParentProgram(false, true)] public Browse parent;
         public Drukowanie TaskDrukowanie;
-        public MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
-        public MelvoNia.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
+        public EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
+        public EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
         private void RegisterFields()
         {
             reflect = new FieldStack(this, false);
@@ -53,7 +53,7 @@ namespace MelvoNia.Stanowiska_Magazyny_N_PROG
             {
                 ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
             }
-            ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
+            ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
             // Run takes the current values as inputs, so the defaults set above are what the
             // settings step starts from. The chosen settings only come back through its RET_/R_
             // members, which are copied back below.
@@ -76,7 +76,7 @@ namespace MelvoNia.Stanowiska_Magazyny_N_PROG
             {
                 // The output handler gets the file, target and density used by the report body. It
                 // may return changed values, which are copied back.
-                ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
+                ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
                 ProgiObsluga_wydrukow_WYDRUK.Run(v_plik.Pelny_plik, v_ekrdrukplik.EkrPrnPlikView, v_gestosc.Gestosc_wydruku);
                 v_plik.Pelny_plik = ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
                 v_ekrdrukplik.EkrPrnPlikView = ProgiObsluga_wydrukow_WYDRUK.P_gdzie_wydruk.EkrPrnPlikView;

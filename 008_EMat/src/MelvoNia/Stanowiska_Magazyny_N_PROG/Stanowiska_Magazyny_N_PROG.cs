@@ -3,11 +3,11 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Stanowiska_Magazyny_N_PROG
 {
-    public class Stanowiska_Magazyny_N_PROG: MelvoNia.AllPrograms.IStanowiska_Magazyny_N_PROG
+    public class Stanowiska_Magazyny_N_PROG: EMat.AllPrograms.IStanowiska_Magazyny_N_PROG
     {
         public ExecutionControl executionControl;
 

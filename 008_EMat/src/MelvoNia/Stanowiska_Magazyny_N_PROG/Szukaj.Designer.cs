@@ -7,8 +7,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Sql;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 using MelvoNia.Program;
 
 namespace MelvoNia.Stanowiska_Magazyny_N_PROG

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Sql;
 using KMPRuntime.UI;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.Program;
 
 namespace MelvoNia.Stanowiska_Magazyny_N_PROG
@@ -36,7 +36,7 @@ namespace MelvoNia.Stanowiska_Magazyny_N_PROG
 		public Browse parent;
 		public OK_2 TaskOK_2;
 		public Szukanie TaskSzukanie;
-		public MelvoNia.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
+		public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
 
 		public Szukaj()
 		{
@@ -227,7 +227,7 @@ namespace MelvoNia.Stanowiska_Magazyny_N_PROG
 
 		public virtual void EventCustomActivationUser_Action_2()
 		{
-			ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNacisnij_klawisz>(this);
+			ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
 			// Cancel is expressed as an Esc keystroke, so the shared handling decides how the
 			// dialog closes.
 			ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
@@ -385,7 +385,7 @@ namespace MelvoNia.Stanowiska_Magazyny_N_PROG
 				}
 				// The main program gets the key before close, cancel and navigation handling. If
 				// it consumes the key, none of the local handlers run.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
 					key = null;
 				if (Keyboard.IsEventKey(key, EventDefs.EventClose))
 				{

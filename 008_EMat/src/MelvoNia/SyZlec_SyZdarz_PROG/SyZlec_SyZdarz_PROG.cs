@@ -1,6 +1,6 @@
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using EMat.Main_Program;
+using LannoDex;
 using MelvoNia.SyZlec_SyZdarz_PROG;
 using KMPRuntime;
 using KMPRuntime.Attribute;
@@ -795,7 +795,7 @@ namespace MelvoNia.SyZlec_SyZdarz_PROG
 				
 				// Main_Program gets the first chance at every key. A key it consumes goes no
 				// further here.
-				if(MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+				if(EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
 					key = null;
 			
 				if (Keyboard.IsEventKey(key, EventDefs.EventClose))

@@ -5,7 +5,7 @@ using KMPRuntime.Drawing;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using MelvoNia.AllTables;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using MelvoNia.AllForms;
 namespace MelvoNia.Syntet_spec_obr_dok_wyp_PROG 
 {

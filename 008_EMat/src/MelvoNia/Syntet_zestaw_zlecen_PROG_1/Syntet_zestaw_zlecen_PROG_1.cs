@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
 {
-    public partial class Syntet_zestaw_zlecen_PROG_1 : System.Windows.Forms.Form, MelvoNia.AllPrograms.ISyntet_zestaw_zlecen_PROG_1
+    public partial class Syntet_zestaw_zlecen_PROG_1 : System.Windows.Forms.Form, EMat.AllPrograms.ISyntet_zestaw_zlecen_PROG_1
     {
         private void InitializeForm()
         {
@@ -54,7 +54,7 @@ namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
                     // The month-name lookup is resolved fresh from the repository on each pass and
                     // is called with the current month number. Both the number and the name are
                     // then taken back from it, so the lookup may adjust the month the user typed.
-                    this.ProgiDaj_nazwe_miesiaca_nr = ((MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this)));
+                    this.ProgiDaj_nazwe_miesiaca_nr = ((EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this)));
                     // Only done when the field was left by keyboard. Leaving it by mouse keeps the
                     // previous name.
                     this.ProgiDaj_nazwe_miesiaca_nr.Run(this.ve_Mc_od.Miesiac, this.v_Nazwa_miesiaca_od.Nazwa_miesiaca, true);
@@ -68,7 +68,7 @@ namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
             {
                 if (keyboard)
                 {
-                    this.ProgiDaj_nazwe_miesiaca_nr = ((MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this)));
+                    this.ProgiDaj_nazwe_miesiaca_nr = ((EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this)));
                     this.ProgiDaj_nazwe_miesiaca_nr.Run(this.ve_Mc_do.Miesiac, this.v_Nazwa_miesiaca_do.Nazwa_miesiaca, true);
                     this.ve_Mc_do.Miesiac = this.ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
                     this.v_Nazwa_miesiaca_do.Nazwa_miesiaca = this.ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
@@ -85,7 +85,7 @@ namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
                         {
                             if (direction)
                             {
-                                this.ProgiKomunikatVerify_PROC = ((MelvoNia.AllPrograms.IiKomunikatVerify_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this)));
+                                this.ProgiKomunikatVerify_PROC = ((EMat.AllPrograms.IiKomunikatVerify_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this)));
                                 this.ProgiKomunikatVerify_PROC.Run("Nieprawidłowy przedział miesięcy ...");
                                 this.ProcessKeys(true);
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawidłowy przedział miesięcy ...");
@@ -124,7 +124,7 @@ namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
                         {
                             if (direction)
                             {
-                                this.ProgiKomunikatVerify_PROC = ((MelvoNia.AllPrograms.IiKomunikatVerify_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this)));
+                                this.ProgiKomunikatVerify_PROC = ((EMat.AllPrograms.IiKomunikatVerify_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this)));
                                 this.ProgiKomunikatVerify_PROC.Run("Nieprawidłowy przedział dla zakładów ...");
                                 this.ProcessKeys(true);
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawidłowy przedział dla zakładów ...");
@@ -166,7 +166,7 @@ namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
                         {
                             if (direction)
                             {
-                                this.ProgiKomunikatVerify_PROC = ((MelvoNia.AllPrograms.IiKomunikatVerify_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this)));
+                                this.ProgiKomunikatVerify_PROC = ((EMat.AllPrograms.IiKomunikatVerify_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this)));
                                 this.ProgiKomunikatVerify_PROC.Run("Nieprawidłowy przedział symboli zleceń ...");
                                 this.ProcessKeys(true);
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawidłowy przedział symboli zleceń ...");
@@ -212,7 +212,7 @@ namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
                         {
                             if (direction)
                             {
-                                this.ProgiKomunikatVerify_PROC = ((MelvoNia.AllPrograms.IiKomunikatVerify_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this)));
+                                this.ProgiKomunikatVerify_PROC = ((EMat.AllPrograms.IiKomunikatVerify_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this)));
                                 this.ProgiKomunikatVerify_PROC.Run("Nieprawidłowy przedział kont MPK ...");
                                 this.ProcessKeys(true);
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawidłowy przedział kont MPK ...");
@@ -250,7 +250,7 @@ namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
                         {
                             if (direction)
                             {
-                                this.ProgiKomunikatVerify_PROC = ((MelvoNia.AllPrograms.IiKomunikatVerify_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this)));
+                                this.ProgiKomunikatVerify_PROC = ((EMat.AllPrograms.IiKomunikatVerify_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this)));
                                 this.ProgiKomunikatVerify_PROC.Run("Nieprawidłowy przedział symboli stanowisk kosztów ...");
                                 this.ProcessKeys(true);
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawidłowy przedział symboli stanowisk kosztów ...");
@@ -299,7 +299,7 @@ namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
                         {
                             if (direction)
                             {
-                                this.ProgiKomunikatVerify_PROC = ((MelvoNia.AllPrograms.IiKomunikatVerify_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this)));
+                                this.ProgiKomunikatVerify_PROC = ((EMat.AllPrograms.IiKomunikatVerify_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this)));
                                 this.ProgiKomunikatVerify_PROC.Run("Początkowy symbol grupy zleceń jest większy niż końcowy");
                                 this.ProcessKeys(true);
                                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Początkowy symbol grupy zleceń jest większy niż końcowy");

@@ -4,9 +4,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using MelvoNia.Main_Program;
-using MelvoNia.Main_Program.Definitions;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using EMat.Main_Program.Definitions;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -54,11 +54,11 @@ namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
         public DataEngine DataSourcetableDokoper;
         private DataEngine DataSource21tableSDok; 
         private DataEngine DataSource27tableROB_Zest_zlec_prod_;
-        public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-        public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-        public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-        public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-        public MelvoNia.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+        public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+        public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+        public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+        public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+        public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
         
         
         public Tworz_DokOper_ROB()
@@ -385,7 +385,7 @@ namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
             // parent.vs_Nacisnieto_ESC.
             if (Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
             {
-                ProgiTN_decyzja = (MelvoNia.AllPrograms.IiTN_decyzja)ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+                ProgiTN_decyzja = (EMat.AllPrograms.IiTN_decyzja)ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
                 ProgiTN_decyzja.Run("Przerwać przygotownie danych ...", new bool?(parent.vs_Nacisnieto_ESC.Tak_Nie_P), new bool?(false), new bool?(true));
                 parent.vs_Nacisnieto_ESC.Tak_Nie_P = ProgiTN_decyzja.Odpowiedz;
                 ProcessKeys(true);

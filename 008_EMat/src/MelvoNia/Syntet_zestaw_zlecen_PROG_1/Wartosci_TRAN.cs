@@ -15,11 +15,11 @@ namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
 		  public KMPRuntime.Database.DataEngine DataSourcetabletran;
 
 		  //Tables and views
-		  public MelvoNia.Model.Tabletran tabletran = new MelvoNia.Model.Tabletran();
+		  public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
 
 		  //System Programs
-		  public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-		  public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		  public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+		  public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
 
 		  public Wartosci_TRAN()

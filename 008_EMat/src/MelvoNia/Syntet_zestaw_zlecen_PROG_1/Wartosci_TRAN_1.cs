@@ -10,8 +10,8 @@ namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1 {
    using KMPRuntime.Lang;
    using KMPRuntime.Database;
    using KMPRuntime.UI;
-   using MelvoNia.Model;
-   using MelvoNia.AllPrograms;
+   using LannoDex;
+   using EMat.AllPrograms;
    
    
    /// <summary>

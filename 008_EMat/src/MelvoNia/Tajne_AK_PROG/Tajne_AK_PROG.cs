@@ -8,8 +8,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using MelvoNia.AllPrograms;
-using MelvoNia.Const;
+using EMat.AllPrograms;
+using EMat.Const;
 using Lang = KMPRuntime.Lang.Language;
 using Strings= KMPRuntime.Lang.Strings;
 

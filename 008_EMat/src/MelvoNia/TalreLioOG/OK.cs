@@ -5,8 +5,8 @@ using KMPRuntime.IOdev;
 using KMPRuntime.Attribute;
 using KMPRuntime.Print;
 using KMPRuntime.Network;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using MelvoNia.TalreLioOG;
 
 namespace MelvoNia.TalreLioOG {

@@ -8,8 +8,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Print;
 using KMPRuntime.Network;
 using KMPRuntime.Database;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using MelvoNia.TalreLioOG;
 
 namespace MelvoNia.TalreLioOG {

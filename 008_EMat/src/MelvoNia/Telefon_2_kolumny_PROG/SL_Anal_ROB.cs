@@ -11,8 +11,8 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
         private const string format_v_Nr_linii = "##";
         private const string format_v_Nr_kolumny = "#";
         private const string format_v_Przerwanie_wydruku = "X";
-        public MelvoNia.AllPrograms.IiCentr ProgiCentr;
-        public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+        public EMat.AllPrograms.IiCentr ProgiCentr;
+        public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
         public KMPRuntime.Report.TextOutputEngine IOPlik_losowy;
@@ -28,7 +28,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public Dane_do_druku parent;
         public KMPRuntime.Database.DataEngine DataSourceviewMagicSlowKth;
-        public MelvoNia.Model.ViewMagicSlowKth viewMagicSlowKth = new MelvoNia.Model.ViewMagicSlowKth();
+        public LannoDex.ViewMagicSlowKth viewMagicSlowKth = new LannoDex.ViewMagicSlowKth();
         private Report_SL_Anal_ROB_Naglowek_wydruku textDataSL_Anal_ROB_Naglowek_wydruku;
         private Report_SL_Anal_ROB_Naglowek_strony textDataSL_Anal_ROB_Naglowek_strony;
         private Report_SL_Anal_ROB_Rekordy textDataSL_Anal_ROB_Rekordy;
@@ -442,7 +442,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
             {
                 ProgiCentr.Terminate();
             }
-            ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+            ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
             ProgiCentr.Run("Proszę czekać przygotowuję dane");
             // Counters start at 1 on every run; the first letter group then begins on page 1
             // without a page break.
@@ -498,7 +498,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
             // v_Przerwanie_wydruku before loading the next row.
             if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>"))
             {
-                this.ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+                this.ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
                 // The current flag is passed as the starting answer, so a second Escape shows the
                 // earlier choice.
                 ProgiTN_decyzja.Run("Czy chcesz przerwać wydruk ?", this.v_Przerwanie_wydruku, false, true);

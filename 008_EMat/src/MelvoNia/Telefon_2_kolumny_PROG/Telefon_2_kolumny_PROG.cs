@@ -18,7 +18,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 	/// letter range, then on close runs the parameter, data, print and work-file clean-up programs
 	/// in order.
 	/// </summary>
-	public class Telefon_2_kolumny_PROG : System.Windows.Forms.Form, AllPrograms.ITelefon_2_kolumny_PROG
+	public class Telefon_2_kolumny_PROG : System.Windows.Forms.Form, EMat.AllPrograms.ITelefon_2_kolumny_PROG
 	{
 		// ================ main control ================
 		public 	ExecutionControl		executionControl;
@@ -33,11 +33,11 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 
 		// ================ tasks ================
 		public Dane_do_druku TaskDane_do_druku;
-		public AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-		public AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
-		public AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
-		public AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
-		public AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
+		public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+		public EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
+		public EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
+		public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
+		public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
 
 		// ================ controls ================
 		private System.ComponentModel.IContainer components = null;
@@ -78,17 +78,17 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 		}
 
 		// ================ object references ================
-		public Model.ViewMagicMelletecAnal							viewMagicMelletecAnalLink4 = new Model.ViewMagicMelletecAnal();
+		public LannoDex.ViewMagicMelletecAnal							viewMagicMelletecAnalLink4 = new LannoDex.ViewMagicMelletecAnal();
 
 
 		// ================ properties ================
 
 		// @class property P-RD Slownika
 
-		private Model.DataRD_analityk_P		data_P_RD_Slownika = new Model.DataRD_analityk_P();
+		private LannoDex.DataRD_analityk_P		data_P_RD_Slownika = new LannoDex.DataRD_analityk_P();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataRD_analityk_P P_RD_Slownika
+		public virtual LannoDex.DataRD_analityk_P P_RD_Slownika
 		{
 			get	{	return data_P_RD_Slownika;	}
 		}
@@ -131,70 +131,70 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 
 		// @class property P-Typ grupy
 
-		private Model.DataTP_Grupy_P		data_P_Typ_grupy = new Model.DataTP_Grupy_P();
+		private LannoDex.DataTP_Grupy_P		data_P_Typ_grupy = new LannoDex.DataTP_Grupy_P();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataTP_Grupy_P P_Typ_grupy
+		public virtual LannoDex.DataTP_Grupy_P P_Typ_grupy
 		{
 			get	{	return data_P_Typ_grupy;	}
 		}
 
 		// @class property v-od nazwy
 
-		private Model.DataNZ_konta		data_v_od_nazwy = new Model.DataNZ_konta();
+		private LannoDex.DataNZ_konta		data_v_od_nazwy = new LannoDex.DataNZ_konta();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataNZ_konta v_od_nazwy
+		public virtual LannoDex.DataNZ_konta v_od_nazwy
 		{
 			get	{	return data_v_od_nazwy;	}
 		}
 
 		// @class property v-do nazwy
 
-		private Model.DataNZ_konta		data_v_do_nazwy = new Model.DataNZ_konta();
+		private LannoDex.DataNZ_konta		data_v_do_nazwy = new LannoDex.DataNZ_konta();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataNZ_konta v_do_nazwy
+		public virtual LannoDex.DataNZ_konta v_do_nazwy
 		{
 			get	{	return data_v_do_nazwy;	}
 		}
 
 		// @class property v-Ekr/Prn/Plik
 
-		private Model.DataEkrPrnPlikView		data_v_EkrPrnPlik = new Model.DataEkrPrnPlikView();
+		private LannoDex.DataEkrPrnPlikView		data_v_EkrPrnPlik = new LannoDex.DataEkrPrnPlikView();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataEkrPrnPlikView v_EkrPrnPlik
+		public virtual LannoDex.DataEkrPrnPlikView v_EkrPrnPlik
 		{
 			get	{	return data_v_EkrPrnPlik;	}
 		}
 
 		// @class property v-DL. strony
 
-		private Model.DataDL_strony_wydruku		data_v_DL_strony = new Model.DataDL_strony_wydruku();
+		private LannoDex.DataDL_strony_wydruku		data_v_DL_strony = new LannoDex.DataDL_strony_wydruku();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataDL_strony_wydruku v_DL_strony
+		public virtual LannoDex.DataDL_strony_wydruku v_DL_strony
 		{
 			get	{	return data_v_DL_strony;	}
 		}
 
 		// @class property v-gestosc wydruku
 
-		private Model.DataGestosc_wydruku		data_v_gestosc_wydruku = new Model.DataGestosc_wydruku();
+		private LannoDex.DataGestosc_wydruku		data_v_gestosc_wydruku = new LannoDex.DataGestosc_wydruku();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataGestosc_wydruku v_gestosc_wydruku
+		public virtual LannoDex.DataGestosc_wydruku v_gestosc_wydruku
 		{
 			get	{	return data_v_gestosc_wydruku;	}
 		}
 
 		// @class property v-kody dla drukarki
 
-		private Model.DataKody_ster_drukarki		data_v_kody_dla_drukarki = new Model.DataKody_ster_drukarki();
+		private LannoDex.DataKody_ster_drukarki		data_v_kody_dla_drukarki = new LannoDex.DataKody_ster_drukarki();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataKody_ster_drukarki v_kody_dla_drukarki
+		public virtual LannoDex.DataKody_ster_drukarki v_kody_dla_drukarki
 		{
 			get	{	return data_v_kody_dla_drukarki;	}
 		}
@@ -235,20 +235,20 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 
 		// @class property v-plik LOS
 
-		private Model.DataPelny_plik		data_v_plik_LOS = new Model.DataPelny_plik();
+		private LannoDex.DataPelny_plik		data_v_plik_LOS = new LannoDex.DataPelny_plik();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataPelny_plik v_plik_LOS
+		public virtual LannoDex.DataPelny_plik v_plik_LOS
 		{
 			get	{	return data_v_plik_LOS;	}
 		}
 
 		// @class property v-plik ROB
 
-		private Model.DataPelny_plik		data_v_plik_ROB = new Model.DataPelny_plik();
+		private LannoDex.DataPelny_plik		data_v_plik_ROB = new LannoDex.DataPelny_plik();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Model.DataPelny_plik v_plik_ROB
+		public virtual LannoDex.DataPelny_plik v_plik_ROB
 		{
 			get	{	return data_v_plik_ROB;	}
 		}
@@ -531,7 +531,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 			{
 			// skasowanie ROB-losowanie pliku do losowania
 
-			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<AllPrograms.IiNazwa_ROB_losowy>(this);
+			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
 			ProgiNazwa_ROB_losowy.Run(v_plik_LOS.Pelny_plik);
 			// The random-name program returns the working file name that is used by all later
 			// steps. Do not reorder steps to run before this.
@@ -542,7 +542,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 
 			// skasowanie ROB-losowanie pliku do wydruku
 
-			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<AllPrograms.IiNazwa_ROB_losowy>(this);
+			ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
 			ProgiNazwa_ROB_losowy.Run(v_plik_ROB.Pelny_plik);
 			v_plik_ROB.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
 
@@ -558,7 +558,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 			// An earlier instance is terminated before a new one is provided, so only one
 			// parameter program is alive at a time.
 			if (ProgiPobr_PAR_Wydr_WYDRUK != null) ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
-			ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
+			ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
 			ProgiPobr_PAR_Wydr_WYDRUK.Run(v_plik_LOS.Pelny_plik, v_gestosc_wydruku.Gestosc_wydruku, v_DL_strony.DL_strony_wydruku, v_EkrPrnPlik.EkrPrnPlikView, v_kody_dla_drukarki.Kody_ster_drukarki, v_szerokosc_wydruku, v_Czy_nacis_ESC);
 			v_plik_LOS.Pelny_plik = ProgiPobr_PAR_Wydr_WYDRUK.RET_Plik_LOS.Pelny_plik;
 			v_gestosc_wydruku.Gestosc_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_gestosc_wydruku.Gestosc_wydruku;
@@ -587,7 +587,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 
 			// Obsluga wydrukow
 
-			ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
+			ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
 			ProgiObsluga_wydrukow_WYDRUK.Run(v_plik_LOS.Pelny_plik, v_EkrPrnPlik.EkrPrnPlikView);
 			v_plik_LOS.Pelny_plik = ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
 			v_EkrPrnPlik.EkrPrnPlikView = ProgiObsluga_wydrukow_WYDRUK.P_gdzie_wydruk.EkrPrnPlikView;
@@ -598,7 +598,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 
 			// skasowanie ROB levdel lospli
 
-			ProgiKasuj_ROB = ClassRepository.Repository.Provide<AllPrograms.IiKasuj_ROB>(this);
+			ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
 			// The work files are deleted even when nothing was printed, because their names were
 			// drawn at 514 and 523 in every case.
 			ProgiKasuj_ROB.Run(v_plik_LOS.Pelny_plik);
@@ -609,7 +609,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 
 			// skasowanie ROB levdel plikdu
 
-			ProgiKasuj_ROB = ClassRepository.Repository.Provide<AllPrograms.IiKasuj_ROB>(this);
+			ProgiKasuj_ROB = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
 			ProgiKasuj_ROB.Run(v_plik_ROB.Pelny_plik);
 			v_plik_ROB.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 
@@ -931,7 +931,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 
 			// check global event handler first
 
-			if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))  key = null;
+			if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))  key = null;
 
 			// close main form?
 
@@ -980,7 +980,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 
 			// Pending typed text is copied into P_RD_Slownika first, so the picker opens on what
 			// the user typed. Its result triggers a new query through Update_P_RD_Slownika.
-			ProgGrupy_analityk_F5 = ClassRepository.Repository.Provide<AllPrograms.IGrupy_analityk_F5>(this);
+			ProgGrupy_analityk_F5 = ClassRepository.Repository.Provide<EMat.AllPrograms.IGrupy_analityk_F5>(this);
 			ProgGrupy_analityk_F5.Run(P_RD_Slownika.RD_analityk_P);
 			P_RD_Slownika.RD_analityk_P = ProgGrupy_analityk_F5.RET_RD_Anal.RD_analityk_P;
 

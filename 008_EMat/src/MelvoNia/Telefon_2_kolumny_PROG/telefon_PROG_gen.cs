@@ -9,9 +9,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using MelvoNia.AllPrograms;
-using MelvoNia.Const;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using EMat.Const;
+using LannoDex;
 using Lang = KMPRuntime.Lang.Language;
 using Strings= KMPRuntime.Lang.Strings;
 

@@ -4,7 +4,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Tworzenie_arkuszy_spis_PROG
 {
@@ -32,7 +32,7 @@ namespace MelvoNia.Tworzenie_arkuszy_spis_PROG
     private DataEngine DataSource0tableNagInw;
     
     // other components
-    public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+    public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
     
     public Tworz_NAG()
     {

@@ -9,7 +9,7 @@ namespace MelvoNia.Tworzenie_arkuszy_spis_PROG
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
 
-    public partial class Tworzenie_arkuszy_spis_PROG : Form, MelvoNia.AllPrograms.ITworzenie_arkuszy_spis_PROG
+    public partial class Tworzenie_arkuszy_spis_PROG : Form, EMat.AllPrograms.ITworzenie_arkuszy_spis_PROG
     {
         public ExecutionControl executionControl;
 

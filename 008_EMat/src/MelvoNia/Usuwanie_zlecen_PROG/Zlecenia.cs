@@ -1,7 +1,7 @@
 namespace MelvoNia.Usuwanie_zlecen_PROG
 {
-    using MelvoNia.Main_Program;
-    using MelvoNia.Model;
+    using EMat.Main_Program;
+    using LannoDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
@@ -47,9 +47,9 @@ namespace MelvoNia.Usuwanie_zlecen_PROG
         public LC_RAP TaskLC_RAP;
 
         // PROGRAMS
-        public AllPrograms.IZlec_PODPOMPOZ_PROC ProgZlec_PODPOMPOZ_PROC;
-        public AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-        public AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+        public EMat.AllPrograms.IZlec_PODPOMPOZ_PROC ProgZlec_PODPOMPOZ_PROC;
+        public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+        public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 
         // EDITORS
         public NumberEditor EdittableSZlec_SyZak_SY_zakladu_Z;
@@ -312,7 +312,7 @@ namespace MelvoNia.Usuwanie_zlecen_PROG
             // v_pas_podpompoz from an earlier row is never consulted.
             if (!this.v_sa_dokumenty && !this.parent.v_esc)
             {
-                this.ProgZlec_PODPOMPOZ_PROC = ClassRepository.Repository.Provide<AllPrograms.IZlec_PODPOMPOZ_PROC>(this);
+                this.ProgZlec_PODPOMPOZ_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IZlec_PODPOMPOZ_PROC>(this);
                 this.ProgZlec_PODPOMPOZ_PROC.Run(this.tableSZlec.SyZak.SY_zakladu_Z, this.tableSZlec.SyZlec.Zlecenie_Z, this.parent.parent.v_Podstawowa.Tak_Nie_P, this.parent.parent.v_Pomocnicza.Tak_Nie_P, this.parent.parent.v_Pozostala.Tak_Nie_P, this.parent.v_esc, this.v_pas_podpompoz);
                 // The called program returns its results through properties. Each value passed in
                 // is copied back, including a possibly changed ESC state and the fit flag.
@@ -367,7 +367,7 @@ namespace MelvoNia.Usuwanie_zlecen_PROG
             // run confirmation and posting commands
             if (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
             {
-                this.ProgiTN_decyzja = ClassRepository.Repository.Provide<AllPrograms.IiTN_decyzja>(this);
+                this.ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
                 this.ProgiTN_decyzja.Run("Naciśnięto ESC.&Przerwać?", this.parent.v_esc);
                 this.parent.v_esc = this.ProgiTN_decyzja.Odpowiedz;
                 this.ProcessKeys(true);

@@ -7,8 +7,8 @@ namespace MelvoNia.Uzupelnienie_TranDefPK_PROG {
     using System.Data;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using MelvoNia.Main_Program;
-    using MelvoNia.AllPrograms;
+    using EMat.Main_Program;
+    using EMat.AllPrograms;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
@@ -28,11 +28,11 @@ namespace MelvoNia.Uzupelnienie_TranDefPK_PROG {
         /// </summary>
         private const string format_v_jest = "X";
         
-        public MelvoNia.Model.TableDokoper tableDokoper = new MelvoNia.Model.TableDokoper();
+        public LannoDex.TableDokoper tableDokoper = new LannoDex.TableDokoper();
         
         public DataEngine DataSourcetableDokoper;
         
-        public MelvoNia.Model.TableDefPk tableDefPkLink11 = new MelvoNia.Model.TableDefPk();
+        public LannoDex.TableDefPk tableDefPkLink11 = new LannoDex.TableDefPk();
         
         /// <summary>
         /// Null until InitDatabase and again after Terminate; every use checks for null.
@@ -610,7 +610,7 @@ namespace MelvoNia.Uzupelnienie_TranDefPK_PROG {
                 keystr = Keyboard.PoolKeyBuffer();
                 // Each branch below that consumes the key sets keystr to null. The send-back at
                 // the end tests this same variable, so a consumed key is never sent on again.
-                if ((MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keystr, this) == true)) {
+                if ((EMat.Main_Program.Main_Program.This.ProcessKeys(keystr, this) == true)) {
                     keystr = null;
                 }
                 if ((Keyboard.IsEventKey(keystr, EventDefs.EventClose) == true)) {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Wielokr_kartot_wyposaz_PROG
 {
@@ -83,7 +83,7 @@ namespace MelvoNia.Wielokr_kartot_wyposaz_PROG
 
         // Deklaracje obiektow procedur i funkcji
 
-        public AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
+        public EMat.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
 
         // Konstruktor
 
@@ -119,7 +119,7 @@ namespace MelvoNia.Wielokr_kartot_wyposaz_PROG
             parent.parent.parent.parent.vs_Nr_strony = parent.parent.parent.parent.vs_Nr_strony + 1;
             // The header procedure is created with this object as its owner. It is created on each
             // page break.
-            ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<AllPrograms.IiNagl_strony_linia_2_PROC>(this);
+            ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
             ProgiNagl_strony_linia_2_PROC.Run(parent.parent.parent.parent.vs_Szer_Wydr, "Wykaz wilokrotnie występujących kartotek wyposażenia", parent.parent.parent.parent.vs_Nr_strony, parent.parent.parent.parent.v_Linia_wydruku_6.Linia_wydruku);
             // The procedure may adjust the width, the page number and the second header line.
             // Copying them back keeps the shared report state in step with what it printed.

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data .SqlClient;
 using System.Windows.Forms;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 using KMPRuntime.Lang;
 
@@ -30,7 +30,7 @@ public class  Egzemplarze {
     [KMPRuntime.Attribute.ParentProgram(false, true)]
     public Drukuj parent;
     public Wydruk_dokum TaskWydruk_dokum = null;
-    public MelvoNia.AllPrograms.IKody_dla_drukarki_POM_W ProgKody_dla_drukarki_POM_W;
+    public EMat.AllPrograms.IKody_dla_drukarki_POM_W ProgKody_dla_drukarki_POM_W;
 
 public Egzemplarze () {
 RegisterFields();
@@ -359,16 +359,16 @@ return new Egzemplarze(parentControl);
 private void RowInitialize() {
 // A fresh instance is provided before each request, and RET_kod is read right after its Run, so
 // each code comes from its own call.
-ProgKody_dla_drukarki_POM_W = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IKody_dla_drukarki_POM_W>(this);
+ProgKody_dla_drukarki_POM_W = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKody_dla_drukarki_POM_W>(this);
 ProgKody_dla_drukarki_POM_W.Run("ON  Bold", v_bold_on);
 v_bold_on = ProgKody_dla_drukarki_POM_W.RET_kod.Kody_ster_drukarki;
-ProgKody_dla_drukarki_POM_W = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IKody_dla_drukarki_POM_W>(this);
+ProgKody_dla_drukarki_POM_W = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKody_dla_drukarki_POM_W>(this);
 ProgKody_dla_drukarki_POM_W.Run("OFF Bold", v_bold_off);
 v_bold_off = ProgKody_dla_drukarki_POM_W.RET_kod.Kody_ster_drukarki;
-ProgKody_dla_drukarki_POM_W = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IKody_dla_drukarki_POM_W>(this);
+ProgKody_dla_drukarki_POM_W = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKody_dla_drukarki_POM_W>(this);
 ProgKody_dla_drukarki_POM_W.Run("ON  Double Width", v_dw_on);
 v_dw_on = ProgKody_dla_drukarki_POM_W.RET_kod.Kody_ster_drukarki;
-ProgKody_dla_drukarki_POM_W = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IKody_dla_drukarki_POM_W>(this);
+ProgKody_dla_drukarki_POM_W = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKody_dla_drukarki_POM_W>(this);
 ProgKody_dla_drukarki_POM_W.Run("OFF Double Width", v_dw_off);
 v_dw_off = ProgKody_dla_drukarki_POM_W.RET_kod.Kody_ster_drukarki;
 // Any printout still held from the previous copy is terminated before a new one is provided, so

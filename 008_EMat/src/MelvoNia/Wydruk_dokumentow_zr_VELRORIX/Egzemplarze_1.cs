@@ -1,7 +1,7 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
 {

@@ -29,13 +29,13 @@ public class Zdarzenia
     private KMPRuntime.Database.DataEngine DataSource9tableSL_zdarzen;
     private Report_Zdarzenia_Zdarzenia textDataZdarzenia_Zdarzenia;
 
-    public MelvoNia.Model.TableDokOperZdarzMPK tableDokOperZdarzMPK = new MelvoNia.Model.TableDokOperZdarzMPK();
-    public MelvoNia.Model.TableSL_zdarzen tableSL_zdarzenLink9 = new MelvoNia.Model.TableSL_zdarzen();
+    public LannoDex.TableDokOperZdarzMPK tableDokOperZdarzMPK = new LannoDex.TableDokOperZdarzMPK();
+    public LannoDex.TableSL_zdarzen tableSL_zdarzenLink9 = new LannoDex.TableSL_zdarzen();
 
     // Referencje do subprogramow
     public Pocztek_strony_1 TaskPocztek_strony_1;
-    public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-    public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+    public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+    public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
     
     // rejestrowanie uaktualnienia relacji
     private void Update_GrZdTableDokOperZdarzMPK (object sender, EventArgs e)

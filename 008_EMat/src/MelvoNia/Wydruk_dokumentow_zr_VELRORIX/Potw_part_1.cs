@@ -1,5 +1,5 @@
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
 {
@@ -15,14 +15,14 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
         public bool isDirty_v_jes_partner_wyp;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public Drukuj_3 parent;
-        public MelvoNia.Model.TableDokoper tableDokoperLink1 = new MelvoNia.Model.TableDokoper();
-        public MelvoNia.Model.TableDokOperWyp tableDokOperWypLink13 = new MelvoNia.Model.TableDokOperWyp();
+        public LannoDex.TableDokoper tableDokoperLink1 = new LannoDex.TableDokoper();
+        public LannoDex.TableDokOperWyp tableDokOperWypLink13 = new LannoDex.TableDokOperWyp();
         private KMPRuntime.Database.DataEngine DataSource1tableDokoper;
         private KMPRuntime.Database.DataEngine DataSource13tableDokOperWyp;
-        public MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-        public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-        public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-        public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+        public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+        public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+        public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 
         private System.EventHandler dtm;
         private System.EventHandler dtn;
@@ -241,7 +241,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
                 // document as plant/store//number; the flags are then left unset.
                 if (!v_jest_partner_MELVONIA)
                 {
-                    ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(
+                    ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(
                         this);
                     // The plant is padded to 3 digits, the store to 2 and the number to 6 by the
                     // "#3P0Z0", "#2P0Z0" and "#6P0Z0" pictures.
@@ -266,7 +266,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
                 // document, not the partner.
                 if (!v_jes_partner_wyp)
                 {
-                    ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikat_Plus_zabezp_>(
+                    ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(
                         this);
                     ProgiKomunikat_Plus_zabezp_.Run((((("Nie można znaleźć dokumentu partnerskiego dla&dok." + Language.Str(parent.tableDokoper.SyZak.SY_zakladu_Z, "#3P0Z0")) + "/") + Language.Str(parent.tableDokoper.SyMag.SY_magazynu_Z, "#2P0Z0")) + "//") + Language.Str(parent.tableDokoper.NrDok.NR_dokumentu, "#6P0Z0"));
                 }

@@ -10,8 +10,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Program;
 using KMPRuntime.UI;
 using KMPRuntime.Xml;
-using MelvoNia.Model;
-using AllPrograms = MelvoNia.AllPrograms;
+using LannoDex;
+using AllPrograms = EMat.AllPrograms;
 using static KMPRuntime.QueryDelegates;
 using static KMPRuntime.Database.Sql.SqlQueryDelegates;
 using static KMPRuntime.Lang.FunctionKeys;
@@ -73,19 +73,19 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
 		/// <summary>
 		/// PROGRAM Komunikat_Plus_zabezp Okno dialogowe ostrzegawcze z&c.
 		/// </summary>
-		public AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_ = null;
+		public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_ = null;
 		/// <summary>
 		/// PROGRAM Grupy_Zdarzen_F5
 		/// </summary>
-		public AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5 = null;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5 = null;
 		/// <summary>
 		/// PROGRAM Grupy_analityk_WYDRUK
 		/// </summary>
-		public AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK = null;
+		public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK = null;
 		/// <summary>
 		/// PROGRAM DOBRY_WYDRUK_WZORCOWY_Slownika
 		/// </summary>
-		public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika = null;
+		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika = null;
 		/// <summary>
 		/// Change handlers run only from the property setters, never from the plain setter
 		/// registered in RegisterFields.
@@ -301,7 +301,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
 				// the parent's keys, because no partner row was found.
 				if(!v_jest_partner_MELVONIA)
 				{
-					ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+					ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 					ProgiKomunikat_Plus_zabezp_.Run("Nie można znaleźć dokumentu partnerskiego dla&dok." + Language.Str((object)(parent.tableDokoper.SyZak.SY_zakladu_Z), "#3P0Z0") + "/" + Language.Str((object)(parent.tableDokoper.SyMag.SY_magazynu_Z), "#2P0Z0") + "//" + Language.Str((object)(parent.tableDokoper.NrDok.NR_dokumentu), "#6P0Z0"));
 				}
 				// Only a partner row that was actually read gets its Potw and Akcept flags set, so
@@ -321,7 +321,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
 			{
 				if(!v_jes_partner_wyp)
 				{
-					ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+					ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 					// The message quotes the parent's DOKOPER keys here as well, not DokOperWyp
 					// fields.
 					ProgiKomunikat_Plus_zabezp_.Run("Nie można znaleźć dokumentu partnerskiego dla&dok." + Language.Str((object)(parent.tableDokoper.SyZak.SY_zakladu_Z), "#3P0Z0") + "/" + Language.Str((object)(parent.tableDokoper.SyMag.SY_magazynu_Z), "#2P0Z0") + "//" + Language.Str((object)(parent.tableDokoper.NrDok.NR_dokumentu), "#6P0Z0"));

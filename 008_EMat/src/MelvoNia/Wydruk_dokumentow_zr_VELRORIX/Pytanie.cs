@@ -9,8 +9,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Program;
 using KMPRuntime.UI;
 using KMPRuntime.Xml;
-using MelvoNia.Model;
-using AllPrograms = MelvoNia.AllPrograms;
+using LannoDex;
+using AllPrograms = EMat.AllPrograms;
 using static KMPRuntime.QueryDelegates;
 using static KMPRuntime.Database.Sql.SqlQueryDelegates;
 using static KMPRuntime.Lang.FunctionKeys;
@@ -47,7 +47,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
 		/// <summary>
 		/// PROGRAM TN_decyzja Pytanie z odp. T/N o decyzji e.s.
 		/// </summary>
-		public AllPrograms.IiTN_decyzja ProgiTN_decyzja = null;
+		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja = null;
 		/// <summary>
 		/// Konstruktor programu
 		/// </summary>
@@ -97,7 +97,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
 			{
 				if(tableSDokLink0.SprzKr.Tak_Nie_P || tableSDokLink0.SprzEx.Tak_Nie_P)
 				{
-					ProgiTN_decyzja = ClassRepository.Repository.Provide<AllPrograms.IiTN_decyzja>(this);
+					ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 					// The current value, always false at this point, is passed as the default
 					// answer.
 					ProgiTN_decyzja.Run("Czy drukować dokument&nie wyceniony?", parent.vs_Bez_Cen_i_Wart);

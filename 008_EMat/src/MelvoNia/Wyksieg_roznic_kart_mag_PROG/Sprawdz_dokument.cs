@@ -2,14 +2,14 @@ namespace MelvoNia.Wyksieg_roznic_kart_mag_PROG
 {
 using System;
 using System.Data;
-using MelvoNia.Model;
+using LannoDex;
 
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 public class Sprawdz_dokument
 {

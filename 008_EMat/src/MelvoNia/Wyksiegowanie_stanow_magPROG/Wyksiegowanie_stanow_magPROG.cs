@@ -6,7 +6,7 @@ using KMPRuntime.Channel;
 using KMPRuntime.Format;
 using KMPRuntime.Screen;
 using KMPRuntime.Flow;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Wyksiegowanie_stanow_magPROG
 {

@@ -11,8 +11,8 @@ using KMPRuntime.Auth;
 using KMPRuntime.Offline;
 using System.Windows.Forms;
 using System.Data;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 namespace MelvoNia.Wyszukaj_PROG
 {
 	/// <summary>

@@ -11,7 +11,7 @@ using KMPRuntime.Auth;
 using KMPRuntime.Offline;
 using System.Windows.Forms;
 using System.Data;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.Wyszukaj_PROG
 {
 	/// <summary>

@@ -10,8 +10,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 
 namespace MelvoNia.X_Edycji_PROG
 {
@@ -579,7 +579,7 @@ namespace MelvoNia.X_Edycji_PROG
 				keyStroke = Keyboard.PoolKeyBuffer();
 				// The main program gets the key before this form; if it handles the key, the key
 				// is dropped here.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keyStroke,this)) {
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyStroke,this)) {
 					keyStroke = null;
 				}
 

@@ -10,8 +10,8 @@ namespace MelvoNia.X_anowiska_kosztow_PROG
     using KMPRuntime.Paradox;
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
-    using MelvoNia.Model;
-    using MelvoNia.AllPrograms;
+    using LannoDex;
+    using EMat.AllPrograms;
 
     public class  Szuk_TRAN
     {

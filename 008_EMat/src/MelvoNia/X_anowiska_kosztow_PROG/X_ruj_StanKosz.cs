@@ -32,8 +32,8 @@ namespace MelvoNia.X_anowiska_kosztow_PROG
 		[ParentProgram(false, true)]
 		public X_anowiska_kosztow_PROG parent;
 		public DataEngine DataSourcetableStanKoszMPK;
-		public MelvoNia.Model.TableStanKoszMPK tableStanKoszMPK = new MelvoNia.Model.TableStanKoszMPK();
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public LannoDex.TableStanKoszMPK tableStanKoszMPK = new LannoDex.TableStanKoszMPK();
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 		IContainer components;
 
 		public ExtendedPanel PanelEmpty_Name;
@@ -195,7 +195,7 @@ namespace MelvoNia.X_anowiska_kosztow_PROG
 		{
 			recordInitControl.Visible = true;
 			UnregisterUpdateHandlers();
-			tableStanKoszMPK = new MelvoNia.Model.TableStanKoszMPK();
+			tableStanKoszMPK = new LannoDex.TableStanKoszMPK();
 			DataSourcetableStanKoszMPK = null;
 			ResetDirty();
 			RegisterUpdateHandlers();
@@ -522,7 +522,7 @@ namespace MelvoNia.X_anowiska_kosztow_PROG
 				key = Keyboard.PoolKeyBuffer();
 				// Once a key is handled, it is set to null. That makes every later event test and
 				// the final SendKeys skip it.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;
 				if (Keyboard.IsEventKey(key, EventDefs.EventClose)) {
 					Terminate();
 					key = null;

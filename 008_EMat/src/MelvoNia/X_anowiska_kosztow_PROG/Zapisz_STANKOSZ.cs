@@ -1,6 +1,6 @@
 using System;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
@@ -22,7 +22,7 @@ namespace MelvoNia.X_anowiska_kosztow_PROG
 
     private DataEngine DataSource0tableStanKoszMPK;
 
-    public AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+    public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
     public ExecutionControl executionControl;
     public FieldStack reflect;

@@ -3,8 +3,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 namespace MelvoNia.X_ozdzielnik_kosztow_PROG
 {
     /// <summary>
@@ -19,7 +19,7 @@ namespace MelvoNia.X_ozdzielnik_kosztow_PROG
         public X_uk_DokOper parent;
         public DataEngine DataSourcetabletran;
         public Zapisz_ROZKOSZ TaskZapisz_ROZKOSZ;
-        public MelvoNia.Model.Tabletran @tabletran = new MelvoNia.Model.Tabletran();
+        public LannoDex.Tabletran @tabletran = new LannoDex.Tabletran();
         public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
         public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
         public Szuk_TRAN()
@@ -275,7 +275,7 @@ namespace MelvoNia.X_ozdzielnik_kosztow_PROG
         [ParentProgram(false, true)]
         public Szuk_TRAN parent;
         private DataEngine DataSource0tableRozKosz;
-        public MelvoNia.Model.TableRozKosz @tableRozKoszLink0 = new MelvoNia.Model.TableRozKosz();
+        public LannoDex.TableRozKosz @tableRozKoszLink0 = new LannoDex.TableRozKosz();
         public Zapisz_ROZKOSZ()
         {
             RegisterFields();

@@ -7,8 +7,8 @@ namespace MelvoNia.X_pis_SGrupZlec_do_SZlecPROG {
 	using System.Runtime.CompilerServices;
 	using System.Security.Principal;
 	using System.Windows.Forms;
-	using MelvoNia.AllPrograms;
-	using MelvoNia.Model;
+	using EMat.AllPrograms;
+	using LannoDex;
 	using KMPRuntime;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
@@ -317,7 +317,7 @@ namespace MelvoNia.X_pis_SGrupZlec_do_SZlecPROG {
 				
 				// The main program sees the key first. Each branch that handles a key sets ch to
 				// null so the key is not sent back at the end.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(ch, this)) {
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(ch, this)) {
 					
 					ch = null;
 				}

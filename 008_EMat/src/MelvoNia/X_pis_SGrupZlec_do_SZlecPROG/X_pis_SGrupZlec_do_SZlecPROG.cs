@@ -10,8 +10,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.X_pis_SGrupZlec_do_SZlecPROG
 {
@@ -39,9 +39,9 @@ namespace MelvoNia.X_pis_SGrupZlec_do_SZlecPROG
             public bool field_V_Tylko_jedna_grupa;
             public bool isDirty_V_Tylko_jedna_grupa;
 
-            private MelvoNia.Model.DataSY_GR_asortymentu_Z data_V_Wybr_SyGrupy = new MelvoNia.Model.DataSY_GR_asortymentu_Z();
+            private LannoDex.DataSY_GR_asortymentu_Z data_V_Wybr_SyGrupy = new LannoDex.DataSY_GR_asortymentu_Z();
 
-            private MelvoNia.Model.Datanazwa data_V_Wybr_NaGrupy = new MelvoNia.Model.Datanazwa();
+            private LannoDex.Datanazwa data_V_Wybr_NaGrupy = new LannoDex.Datanazwa();
 
             #endregion
       
@@ -59,7 +59,7 @@ namespace MelvoNia.X_pis_SGrupZlec_do_SZlecPROG
             /// Holds the dictionary row that matches the chosen symbol, or cleared fields when none
             /// matches.
             /// </summary>
-            public MelvoNia.Model.TableSGrupZlec tableSGrupZlecLink7 = new MelvoNia.Model.TableSGrupZlec();
+            public LannoDex.TableSGrupZlec tableSGrupZlecLink7 = new LannoDex.TableSGrupZlec();
             public MelvoNia.X_isywanie_domyslnej_grupy.X_isywanie_domyslnej_grupy TaskX_isywanie_domyslnej_grupy;
             public MelvoNia.Ile_grup_zlecen_w_slowniku.Ile_grup_zlecen_w_slowniku TaskIle_grup_zlecen_w_slowniku;
             public IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
@@ -74,12 +74,12 @@ namespace MelvoNia.X_pis_SGrupZlec_do_SZlecPROG
             #region FIELD_PROPERTIES
 
             [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-            public virtual MelvoNia.Model.DataSY_GR_asortymentu_Z V_Wybr_SyGrupy
+            public virtual LannoDex.DataSY_GR_asortymentu_Z V_Wybr_SyGrupy
             {
                 get => data_V_Wybr_SyGrupy;
             }
             [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-            public virtual MelvoNia.Model.Datanazwa V_Wybr_NaGrupy
+            public virtual LannoDex.Datanazwa V_Wybr_NaGrupy
             {
                 get => data_V_Wybr_NaGrupy;
             }
@@ -799,7 +799,7 @@ namespace MelvoNia.X_pis_SGrupZlec_do_SZlecPROG
 
                     // The main program gets the key first; a consumed key is set to null so that
                     // none of the handlers below match it.
-                    if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(key, this))
+                    if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
                     {
                         key = null;
                     }

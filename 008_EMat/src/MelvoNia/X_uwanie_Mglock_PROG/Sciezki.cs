@@ -5,7 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.X_uwanie_Mglock_PROG;
 
 namespace MelvoNia.X_uwanie_Mglock_PROG
@@ -368,7 +368,7 @@ namespace MelvoNia.X_uwanie_Mglock_PROG
 		public Usun_2 TaskUsun_2;
 		
 		//Table replacing ---table: viewMagicAdmParam ---comp: KMPClasses 
-		public MelvoNia.Model.ViewMagicAdmParam viewMagicAdmParamLink0 = new MelvoNia.Model.ViewMagicAdmParam();
+		public LannoDex.ViewMagicAdmParam viewMagicAdmParamLink0 = new LannoDex.ViewMagicAdmParam();
 		
 		
 		public temp()

@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Zamkniecie_ROKU_PROG
 {
@@ -18,7 +18,7 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
         [ParentProgram(false, true)]
         public Sprawdz_INW parent;
         private Report_Nowa_strona_Nowa_strona_2 textDataNowa_strona_Nowa_strona_2;
-        public MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
+        public EMat.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
 
         public Nowa_strona_2()
         : base()
@@ -47,7 +47,7 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
             // The page number is raised before the header procedure runs, so the header it builds
             // carries the new page number.
             parent.parent.vs_nr_strony = parent.parent.vs_nr_strony + 1;
-		    ProgiNagl_strony_linia_2_PROC = (MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC)ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
+		    ProgiNagl_strony_linia_2_PROC = (EMat.AllPrograms.IiNagl_strony_linia_2_PROC)ClassRepository.Repository.Provide<EMat.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
 		    // The procedure receives the current width, page number and header line, and the next
 		    // three assignments copy its results back over them.
 		    ProgiNagl_strony_linia_2_PROC.Run(parent.parent.vs_szer_wydruku, "Raport zamknięcia miesiąca", parent.parent.vs_nr_strony, parent.parent.parent.v_Nagl_6.Linia_wydruku);

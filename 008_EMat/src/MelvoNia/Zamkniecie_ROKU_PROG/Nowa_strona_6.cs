@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Object;
 using KMPRuntime.Report;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Zamkniecie_ROKU_PROG
 {
@@ -24,7 +24,7 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
 	    public Spr_TRAN parent;
 
 		//references to classes
-		public MelvoNia.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
+		public EMat.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
 
 		public Nowa_strona_6()
 		{

@@ -10,10 +10,10 @@ using KMPRuntime.Constants;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.UI;
 using Event = KMPRuntime.Lang.EventDefs;
-using MainHandlers = MelvoNia.Main_Program.Main_Program;
+using MainHandlers = EMat.Main_Program.Main_Program;
 // #pragma section 'Directives'
 // #pragma section-end
 namespace MelvoNia.Zamkniecie_ROKU_PROG

@@ -11,8 +11,8 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	using KMPRuntime.Database;
-	using MelvoNia.Model;
-	using MelvoNia.AllPrograms;
+	using LannoDex;
+	using EMat.AllPrograms;
 
 	/// <summary>
 	/// Year-end step for receipts: each record gets its yearly total and its carried sequence
@@ -27,7 +27,7 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
 		public MelvoNia.Zamkniecie_ROKU_PROG.Zamknij parent;
 		public TableOdbior tableOdbior = new TableOdbior();
 		public KMPRuntime.Database.DataEngine DataSourcetableOdbior;
-		public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+		public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 	#region Designer Components
 
 		private System.ComponentModel.IContainer components;
@@ -355,7 +355,7 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
 				keyStr = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
 				// The main program gets the key first; if it handles the key, none of the checks
 				// below match.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(keyStr, this))
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyStr, this))
 					keyStr = null;
 				// Each handled event sets keyStr to null, so only the first matching check acts
 				// and nothing is sent back.

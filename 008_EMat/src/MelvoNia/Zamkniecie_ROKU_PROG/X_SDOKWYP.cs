@@ -1,4 +1,4 @@
-using MelvoNia.Model;
+using LannoDex;
 using MelvoNia.Zamkniecie_ROKU_PROG;
 using KMPRuntime;
 using KMPRuntime.Attribute;

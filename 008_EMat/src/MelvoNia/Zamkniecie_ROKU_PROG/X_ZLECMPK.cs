@@ -10,9 +10,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using EMat.Main_Program;
+using LannoDex;
 
 namespace MelvoNia.Zamkniecie_ROKU_PROG
 {

@@ -9,9 +9,9 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
-using MelvoNia.Main_Program;
+using EMat.AllPrograms;
+using LannoDex;
+using EMat.Main_Program;
 
 namespace MelvoNia.Zamkniecie_ROKU_PROG
 { //1
@@ -21,11 +21,11 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Database.DataEngine DataSourcetableStanKosz;
 		public KMPRuntime.Lang.FieldStack reflect;
-		public MelvoNia.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
+		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
 		[ParentProgram(false, true)] public Zamknij parent;
 
-		public MelvoNia.Model.TableStanKosz tableStanKosz = new MelvoNia.Model.TableStanKosz();
+		public LannoDex.TableStanKosz tableStanKosz = new LannoDex.TableStanKosz();
 		private System.ComponentModel.IContainer components;
 		public KMPRuntime.UI.NumberEditor Editparent_IlRec;
 		public KMPRuntime.UI.WideLabel LabelSTASNKOSZ;
@@ -318,7 +318,7 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
 
 				Key = Keyboard.PoolKeyBuffer();
 
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(Key, this))
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(Key, this))
 				{ //5 if
 					Key = null;
 				} //5

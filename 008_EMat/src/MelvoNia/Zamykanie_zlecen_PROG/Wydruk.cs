@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
@@ -43,11 +43,11 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
     private Report_Wydruk_Linia_14 textDataWydruk_Linia_14;
     private Report_Wydruk_Koniec textDataWydruk_Koniec;
     private Report_Wydruk_Przerwanie textDataWydruk_Przerwanie;
-    public AllPrograms.IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC;
-    public AllPrograms.IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
-    public AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
-    public AllPrograms.IStopka_wydruku_MELVONIA_PROC ProgStopka_wydruku_MELVONIA_PROC;
-    public AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+    public EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC;
+    public EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
+    public EMat.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
+    public EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC ProgStopka_wydruku_MELVONIA_PROC;
+    public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
     private EventHandler mno;
     
     private DataLinia_wydruku data_v_linia = new DataLinia_wydruku();
@@ -151,12 +151,12 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
     
     private void TaskInitialize()
     {
-      ProgiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<AllPrograms.IiNazwa_operatora_w_nagl_PROC>(this);
+      ProgiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC>(this);
       // The operator name is formatted by the helper to width 50, and the result replaces
       // parent.v_oper. This formatted value is the one printed in the first-page block.
       ProgiNazwa_operatora_w_nagl_PROC.Run(parent.v_oper, (int)50);
       parent.v_oper = ProgiNazwa_operatora_w_nagl_PROC.RET_Linia.Linia_wydruku;
-      ProgiNaglowek_wydruku_WYDRUK = ClassRepository.Repository.Provide<AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
+      ProgiNaglowek_wydruku_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
       // The header routine returns the width, the control codes, the header length, the timestamp
       // and lines N1 to N6. All of them are written back to the parent so that later pages and the
       // footer use the same values.
@@ -204,7 +204,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
         {
           parent.v_nr_linii = 5;
           parent.v_nr_strony = (parent.v_nr_strony + 1);
-          ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<AllPrograms.IiNagl_strony_linia_2_PROC>(this);
+          ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
           ProgiNagl_strony_linia_2_PROC.Run(parent.v_szer_wydr, "Raport automatycznie zamkniętych zleceń (" + Dates.DateToString(parent.parent.v_data_zamk_AKT.Data, "DD.MM.YYYY") + ")", parent.v_nr_strony, parent.v_N1.Linia_wydruku);
           parent.v_szer_wydr = ProgiNagl_strony_linia_2_PROC.P_Szerokosc_wydruku;
           parent.v_nr_strony = ProgiNagl_strony_linia_2_PROC.P_strona.Nr_strony_wydruku;
@@ -215,7 +215,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
       }
       // The footer routine runs even after an interruption. Its returned width and line 1 feed the
       // closing block below.
-      ProgStopka_wydruku_MELVONIA_PROC = ClassRepository.Repository.Provide<AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
+      ProgStopka_wydruku_MELVONIA_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
       ProgStopka_wydruku_MELVONIA_PROC.Run(parent.v_szer_wydr, parent.v_N1.Linia_wydruku);
       parent.v_szer_wydr = ProgStopka_wydruku_MELVONIA_PROC.P_szer_wydruku;
       parent.v_N1.Linia_wydruku = ProgStopka_wydruku_MELVONIA_PROC.RET_Linia_1;
@@ -248,7 +248,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
       // by TaskFinalize.
       if (Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
       {
-        ProgiTN_decyzja = ClassRepository.Repository.Provide<AllPrograms.IiTN_decyzja>(this);
+        ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
         ProgiTN_decyzja.Run("Naciśnięto ESC.&Przerwać?", parent.v_esc);
         parent.v_esc = ProgiTN_decyzja.Odpowiedz;
       }
@@ -262,7 +262,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
         {
           parent.v_nr_strony = (parent.v_nr_strony + 1);
           parent.v_nr_linii = 5;
-          ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<AllPrograms.IiNagl_strony_linia_2_PROC>(this);
+          ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
           ProgiNagl_strony_linia_2_PROC.Run(parent.v_szer_wydr, "Raport automatycznie zamkniętych zleceń (" + Dates.DateToString(parent.parent.v_data_zamk_AKT.Data, "DD.MM.YYYY") + ")", parent.v_nr_strony, parent.v_N1.Linia_wydruku);
           parent.v_szer_wydr = ProgiNagl_strony_linia_2_PROC.P_Szerokosc_wydruku;
           // The routine may return a different page number than the one passed in, so its value

@@ -4,8 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -13,7 +13,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 namespace MelvoNia.Zamykanie_zlecen_PROG
 {
-	public class Zamykanie_zlecen_PROG : System.Windows.Forms.Form, MelvoNia.AllPrograms.IZamykanie_zlecen_PROG
+	public class Zamykanie_zlecen_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IZamykanie_zlecen_PROG
 	{
 
 		private const string format_v_WszBiezUbZam = "U";
@@ -93,16 +93,16 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 		public OK TaskOK;
 		public Ekran TaskEkran;
 		public F9 TaskF9;
-		public MelvoNia.AllPrograms.I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
-		public MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr ProgiDaj_nazwe_miesiaca_nr;
-		public MelvoNia.AllPrograms.IZaklady_SL ProgZaklady_SL;
-		public MelvoNia.AllPrograms.IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
-		public MelvoNia.AllPrograms.IGrupy_zlecen_SL ProgGrupy_zlecen_SL;
-		public MelvoNia.AllPrograms.ISlownik_zlecen_NEW_SL ProgSlownik_zlecen_NEW_SL;
-		public MelvoNia.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-		public MelvoNia.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
-		public MelvoNia.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-		public MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+		public EMat.AllPrograms.I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
+		public EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr ProgiDaj_nazwe_miesiaca_nr;
+		public EMat.AllPrograms.IZaklady_SL ProgZaklady_SL;
+		public EMat.AllPrograms.IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
+		public EMat.AllPrograms.IGrupy_zlecen_SL ProgGrupy_zlecen_SL;
+		public EMat.AllPrograms.ISlownik_zlecen_NEW_SL ProgSlownik_zlecen_NEW_SL;
+		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
+		public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
+		public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 		private System.ComponentModel.IContainer components;
 		public ExtendedPanel PanelEmpty_Name;
 		public ExtendedPanel PanelEmpty_Name_1;
@@ -795,7 +795,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			v_Podstawowa.Tak_Nie_P = true;
 			v_Pomocnicza.Tak_Nie_P = true;
 			v_Pozostala.Tak_Nie_P = true;
-			Prog_1_Zaklad_PROC = ClassRepository.Repository.Provide<MelvoNia.AllPrograms.I_1_Zaklad_PROC>(this);
+			Prog_1_Zaklad_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.I_1_Zaklad_PROC>(this);
 			Prog_1_Zaklad_PROC.Run(v_1_zaklad, v_zaklad_od.SY_zakladu_Z);
 			v_1_zaklad = Prog_1_Zaklad_PROC.RET_1_zaklad;
 			v_zaklad_od.SY_zakladu_Z = Prog_1_Zaklad_PROC.RET_SyZakl.SY_zakladu_Z;
@@ -825,7 +825,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 		public virtual void RowInitialize()
 		{
 			executionControl.FinalizeRecord = false;
-			ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+			ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
 			ProgiDaj_nazwe_miesiaca_nr.Run(tableParMelvoniaLink68.Miesiac, v_nz_mies.Nazwa_miesiaca, true);
 			v_nz_mies.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
 			ProcessKeys(true);
@@ -853,7 +853,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			// never sets it to true.
 			if (v_bylo_ok)
 			{
-				ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiTN_decyzja>(this);
+				ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 				ProgiTN_decyzja.Run("Zamykać zlecenia?", v_zamykac);
 				v_zamykac = ProgiTN_decyzja.Odpowiedz;
 				ProcessKeys(true);
@@ -897,7 +897,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 
 		public virtual void EventCustomActivationUser_Action_2()
 		{
-			ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNacisnij_klawisz>(this);
+			ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
 			// Action 2 does not close the form directly. It pushes Esc, and the normal key
 			// handling takes it from there.
 			ProgiNacisnij_klawisz.Run(KMPRuntime.Lang.EventDefs.KeyEsc);
@@ -1237,7 +1237,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 				}
 				// The main program sees every key this form did not handle itself, before Close,
 				// Cancel and Exit are checked here.
-				if (MelvoNia.Main_Program.Main_Program.This.ProcessKeys(eventKey, this)) eventKey = null;
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(eventKey, this)) eventKey = null;
 				if (KMPRuntime.Lang.Keyboard.IsEventKey(eventKey, KMPRuntime.Lang.EventDefs.EventClose))
 				{
 					// Close and Exit both go through Terminate, which finalizes the record before
@@ -1276,7 +1276,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 							// for every Zoom target below.
 							if (executionControl.BindControls && EdittableParMelvoniaLink68_Miesiac.Enabled && !EdittableParMelvoniaLink68_Miesiac.ReadOnly && EdittableParMelvoniaLink68_Miesiac.IsUserModified) tableParMelvoniaLink68.Miesiac = (int)EdittableParMelvoniaLink68_Miesiac.Value;
 							ProgDOBRY_WYDRUK_WZORCOWY_Slownika = KMPRuntime
-							.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika>
+							.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika>
 							(this);
 							ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Run((long)tableParMelvoniaLink68.Miesiac);
 							tableParMelvoniaLink68.Miesiac = (int)ProgDOBRY_WYDRUK_WZORCOWY_Slownika.v_NR_Lini;
@@ -1294,7 +1294,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 							// plant cannot be replaced through Zoom either.
 							if (!v_1_zaklad)
 							{
-								ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZaklady_SL>(this);
+								ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>(this);
 								ProgZaklady_SL.Run(v_zaklad_od.SY_zakladu_Z, true);
 								v_zaklad_od.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
 								ProcessKeys(true);
@@ -1310,7 +1310,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 							if (executionControl.BindControls && Editv_zaklad_do_SY_zakladu_Z.Enabled && !Editv_zaklad_do_SY_zakladu_Z.ReadOnly && Editv_zaklad_do_SY_zakladu_Z.IsUserModified) v_zaklad_do.SY_zakladu_Z = (int)Editv_zaklad_do_SY_zakladu_Z.Value;
 							if (!v_1_zaklad)
 							{
-								ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IZaklady_SL>(this);
+								ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>(this);
 								ProgZaklady_SL.Run(v_zaklad_do.SY_zakladu_Z, true);
 								v_zaklad_do.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
 								ProcessKeys(true);
@@ -1324,7 +1324,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 						if (eventKey != null)
 						{
 							if (executionControl.BindControls && Editv_GrZlec_od_SY_GR_asortymentu_Z.Enabled && !Editv_GrZlec_od_SY_GR_asortymentu_Z.ReadOnly && Editv_GrZlec_od_SY_GR_asortymentu_Z.IsUserModified) v_GrZlec_od.SY_GR_asortymentu_Z = Editv_GrZlec_od_SY_GR_asortymentu_Z.Text;
-							ProgGrupy_zlecen_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IGrupy_zlecen_SL>(this);
+							ProgGrupy_zlecen_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IGrupy_zlecen_SL>(this);
 							ProgGrupy_zlecen_SL.Run(v_GrZlec_od.SY_GR_asortymentu_Z, "", true);
 							v_GrZlec_od.SY_GR_asortymentu_Z = ProgGrupy_zlecen_SL.RET_SyGrup.SY_GR_asortymentu_Z;
 							ProcessKeys(true);
@@ -1337,7 +1337,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 						if (eventKey != null)
 						{
 							if (executionControl.BindControls && Editv_GrZlec_do_SY_GR_asortymentu_Z.Enabled && !Editv_GrZlec_do_SY_GR_asortymentu_Z.ReadOnly && Editv_GrZlec_do_SY_GR_asortymentu_Z.IsUserModified) v_GrZlec_do.SY_GR_asortymentu_Z = Editv_GrZlec_do_SY_GR_asortymentu_Z.Text;
-							ProgGrupy_zlecen_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IGrupy_zlecen_SL>(this);
+							ProgGrupy_zlecen_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IGrupy_zlecen_SL>(this);
 							ProgGrupy_zlecen_SL.Run(v_GrZlec_do.SY_GR_asortymentu_Z, "", true);
 							v_GrZlec_do.SY_GR_asortymentu_Z = ProgGrupy_zlecen_SL.RET_SyGrup.SY_GR_asortymentu_Z;
 							ProcessKeys(true);
@@ -1350,7 +1350,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 						if (eventKey != null)
 						{
 							if (executionControl.BindControls && Editv_Zlec_od_Zlecenie_Z.Enabled && !Editv_Zlec_od_Zlecenie_Z.ReadOnly && Editv_Zlec_od_Zlecenie_Z.IsUserModified) v_Zlec_od.Zlecenie_Z = Editv_Zlec_od_Zlecenie_Z.Text;
-							ProgSlownik_zlecen_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ISlownik_zlecen_NEW_SL>(this);
+							ProgSlownik_zlecen_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISlownik_zlecen_NEW_SL>(this);
 							// The order dictionary is scoped to the "od" plant, also when the "do"
 							// order is being picked.
 							ProgSlownik_zlecen_NEW_SL.Run(v_zaklad_od.SY_zakladu_Z, v_Zlec_od.Zlecenie_Z, true);
@@ -1365,7 +1365,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 						if (eventKey != null)
 						{
 							if (executionControl.BindControls && Editv_Zlec_do_Zlecenie_Z.Enabled && !Editv_Zlec_do_Zlecenie_Z.ReadOnly && Editv_Zlec_do_Zlecenie_Z.IsUserModified) v_Zlec_do.Zlecenie_Z = Editv_Zlec_do_Zlecenie_Z.Text;
-							ProgSlownik_zlecen_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ISlownik_zlecen_NEW_SL>(this);
+							ProgSlownik_zlecen_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISlownik_zlecen_NEW_SL>(this);
 							ProgSlownik_zlecen_NEW_SL.Run(v_zaklad_od.SY_zakladu_Z, v_Zlec_do.Zlecenie_Z, true);
 							v_Zlec_do.Zlecenie_Z = ProgSlownik_zlecen_NEW_SL.RET_SyZlec.Zlecenie_Z;
 							ProcessKeys(true);
@@ -1469,7 +1469,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 						{
 							if (direction)
 							{
-								ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+								ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 								ProgiKomunikatVerify_PROC.Run("Błędny przedział zakładów");
 								ProcessKeys(true);
 								KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Błędny przedział zakładów");
@@ -1487,7 +1487,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 						{
 							if (direction)
 							{
-								ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+								ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 								ProgiKomunikatVerify_PROC.Run("Zakład nie występuje w słowniku");
 								ProcessKeys(true);
 								KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Zakład nie występuje w słowniku");
@@ -1509,7 +1509,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Błędny przedział grup zleceń");
 							ProcessKeys(true);
 							KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Błędny przedział grup zleceń");
@@ -1526,7 +1526,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Grupa zleceń nie występuje w słowniku");
 							ProcessKeys(true);
 							KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Grupa zleceń nie występuje w słowniku");
@@ -1545,7 +1545,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Błędny przedział symboli zleceń");
 							ProcessKeys(true);
 							KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Błędny przedział symboli zleceń");
@@ -1561,7 +1561,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 				{
 					if (direction)
 					{
-						ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+						ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 						ProgiKomunikatVerify_PROC.Run("Zlecenie nie występuje w słowniku", true);
 						ProcessKeys(true);
 					}
@@ -1584,7 +1584,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 							{
 								if (direction)
 								{
-									ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiKomunikatVerify_PROC>(this);
+									ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 									ProgiKomunikatVerify_PROC.Run("Data powinna być z otwartego miesiąca");
 									ProcessKeys(true);
 									KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Data powinna być z otwartego miesiąca");

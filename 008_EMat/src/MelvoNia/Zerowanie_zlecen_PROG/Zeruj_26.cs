@@ -8,8 +8,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 using MelvoNia;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.Main_Program;
+using LannoDex;
 
 namespace MelvoNia.Zerowanie_zlecen_PROG {
     /// <summary>

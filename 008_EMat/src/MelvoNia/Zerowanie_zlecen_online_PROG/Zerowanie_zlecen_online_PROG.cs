@@ -9,9 +9,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using MelvoNia;
-using MelvoNia.AllPrograms;
-using MelvoNia.Main_Program;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using EMat.Main_Program;
+using LannoDex;
 namespace MelvoNia.Zerowanie_zlecen_online_PROG {
 	/// <summary>
 	/// Dialog that reads Rok and Miesiac from the first TableParMelvonia row, looks up the month's
@@ -38,8 +38,8 @@ namespace MelvoNia.Zerowanie_zlecen_online_PROG {
 		public KMPRuntime.UI.ExtendedPanel PanelEmpty_Name;
 		public KMPRuntime.UI.WideLabel LabelZaklad;
 		public KMPRuntime.UI.WideLabel LabelZlecenie;
-		public MelvoNia.Model.TableParMelvonia tableParMelvoniaLink0 = new MelvoNia.Model.TableParMelvonia();
-		private MelvoNia.Model.DataNazwa_miesiaca data_v_nazwa = new MelvoNia.Model.DataNazwa_miesiaca();
+		public LannoDex.TableParMelvonia tableParMelvoniaLink0 = new LannoDex.TableParMelvonia();
+		private LannoDex.DataNazwa_miesiaca data_v_nazwa = new LannoDex.DataNazwa_miesiaca();
 		public KMPRuntime.UI.CursorParkControl recordInitControl;
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 

@@ -3,8 +3,8 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
 
@@ -20,12 +20,12 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
 
         public Prosze_czekac_ TaskProsze_czekac_;
 
-        public MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
+        public EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
 
-        public MelvoNia.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
+        public EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
 
         private DataKody_ster_drukarki data_vs_Kody_ster_druk = new DataKody_ster_drukarki();
-        public virtual MelvoNia.Model.DataKody_ster_drukarki vs_Kody_ster_druk {
+        public virtual LannoDex.DataKody_ster_drukarki vs_Kody_ster_druk {
             get { return(data_vs_Kody_ster_druk);}
         }
 
@@ -94,32 +94,32 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
         public event EventHandler eventUpdate_vs_Klucz;
         public System.Boolean isDirty_vs_Klucz;
         private DataLinia_wydruku data_v_Nagl1 = new DataLinia_wydruku();
-        public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl1 {
+        public virtual LannoDex.DataLinia_wydruku v_Nagl1 {
             get { return(data_v_Nagl1);}
         }
 
         private DataLinia_wydruku data_v_Nagl2 = new DataLinia_wydruku();
-        public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl2 {
+        public virtual LannoDex.DataLinia_wydruku v_Nagl2 {
             get { return(data_v_Nagl2);}
         }
 
         private DataLinia_wydruku data_v_Nagl3 = new DataLinia_wydruku();
-        public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl3 {
+        public virtual LannoDex.DataLinia_wydruku v_Nagl3 {
             get { return(data_v_Nagl3);}
         }
 
         private DataLinia_wydruku data_v_Nagl4 = new DataLinia_wydruku();
-        public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl4 {
+        public virtual LannoDex.DataLinia_wydruku v_Nagl4 {
             get { return(data_v_Nagl4);}
         }
 
         private DataLinia_wydruku data_v_Nagl5 = new DataLinia_wydruku();
-        public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl5 {
+        public virtual LannoDex.DataLinia_wydruku v_Nagl5 {
             get { return(data_v_Nagl5);}
         }
 
         private DataLinia_wydruku data_v_Nagl6 = new DataLinia_wydruku();
-        public virtual MelvoNia.Model.DataLinia_wydruku v_Nagl6 {
+        public virtual LannoDex.DataLinia_wydruku v_Nagl6 {
             get { return(data_v_Nagl6);}
         }
 
@@ -156,7 +156,7 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
         public event EventHandler eventUpdate_vs_Dl_nagl_wydr;
         public System.Boolean isDirty_vs_Dl_nagl_wydr;
         private DataCzasData_wydruk data_vs_CzasDatawydruk = new DataCzasData_wydruk();
-        public virtual MelvoNia.Model.DataCzasData_wydruk vs_CzasDatawydruk {
+        public virtual LannoDex.DataCzasData_wydruk vs_CzasDatawydruk {
             get { return(data_vs_CzasDatawydruk);}
         }
 
@@ -358,7 +358,7 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
                 {
                     ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
                 }
-                ProgiPobr_PAR_Wydr_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
+                ProgiPobr_PAR_Wydr_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
                 // The current settings go into the dialog, and every one of them is read back
                 // below. An unchanged setting therefore still comes back as the value the dialog
                 // returns.
@@ -383,7 +383,7 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
                     TaskProsze_czekac_.Run();
                     // The print handler is given the file only after the wait screen has finished.
                     // This ensures the handler never reads a file that is still being written.
-                    ProgiObsluga_wydrukow_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
+                    ProgiObsluga_wydrukow_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
                     ProgiObsluga_wydrukow_WYDRUK.Run(parent.vs_Plik_ROB_Wydr.Pelny_plik, parent.vs_EkrPrnPlikView.EkrPrnPlikView, parent.vs_Gestosc_wydruku.Gestosc_wydruku);
                     // The handler may change the file name, destination or density, so the parent
                     // takes its values back for later runs.

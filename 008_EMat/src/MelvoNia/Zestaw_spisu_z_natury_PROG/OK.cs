@@ -3,8 +3,8 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
 

@@ -3,8 +3,8 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-using MelvoNia.Model;
-using MelvoNia.AllPrograms;
+using LannoDex;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
 
@@ -20,7 +20,7 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
 
         public Wydruk TaskWydruk;
 
-        public MelvoNia.AllPrograms.IiCentr ProgiCentr;
+        public EMat.AllPrograms.IiCentr ProgiCentr;
 
         /** Creates a new instance of Prosze_czekac_ program. */
         public Prosze_czekac_() {
@@ -59,7 +59,7 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
                 {
                     ProgiCentr.Terminate();
                 }
-                ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiCentr>(this);
+                ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
                 // The message is shown before the print starts, so the user sees it for the whole
                 // time the list is being written.
                 ProgiCentr.Run("Trwa drukowanie.Proszę czekać ...");

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.DataModel;

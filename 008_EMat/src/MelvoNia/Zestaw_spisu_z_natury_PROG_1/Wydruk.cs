@@ -2,7 +2,7 @@
 using System;
 namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
 {
-    using KMPRuntime;using KMPRuntime.Lang;using KMPRuntime.Report;using KMPRuntime.Flow;using MelvoNia.Model;using MelvoNia.AllPrograms;
+    using KMPRuntime;using KMPRuntime.Lang;using KMPRuntime.Report;using KMPRuntime.Flow;using LannoDex;using EMat.AllPrograms;
     using static KMPRuntime.Flow.Statements;using static KMPRuntime.Flow.Closure;using static KMPRuntime.Report.ReportUtils;using static MelvoNia.Zestaw_spisu_z_natury_PROG_1.GlobalState;
    
     public partial class Wydruk : System.Windows.Forms.Form
@@ -22,7 +22,7 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
             // The standard header procedure fills in the width, printer codes, header length,
             // print time and six header lines. Its outputs are written back to the parent, so the
             // later steps read the values it set.
-            ProgiNaglowek_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
+            ProgiNaglowek_wydruku_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK>(this);
             ProgiNaglowek_wydruku_WYDRUK.Run(parent.parent.vs_Szer_wydr, parent.parent.vs_Kody_ster_druk.Kody_ster_drukarki, parent.parent.vs_Dl_nagl_wydr, parent.parent.vs_CzasDatawydruk.CzasData_wydruk, parent.parent.v_Nagl1.Linia_wydruku, parent.parent.v_Nagl2.Linia_wydruku, parent.parent.v_Nagl3.Linia_wydruku, parent.parent.v_Nagl4.Linia_wydruku, parent.parent.v_Nagl5.Linia_wydruku, parent.parent.v_Nagl6.Linia_wydruku);
             parent.parent.vs_Szer_wydr = ProgiNaglowek_wydruku_WYDRUK.P_szer_wydruku;
             parent.parent.vs_Kody_ster_druk.Kody_ster_drukarki = ProgiNaglowek_wydruku_WYDRUK.P_kod_ster_druk_.Kody_ster_drukarki;
@@ -65,17 +65,17 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
             // The count date comes from the header table that matches the grouping mode. Each mode
             // joins the header through a different table.
             parent.parent.v_Nagl4.Linia_wydruku = ("ZESTAWIENIE PORÓWNAWCZE SPISU Z NATURY NA DZIEŃ " + Dates.DateToString((v_bez_MatOdp?tableNagInWypLink47.DzInwR:tableNagInWypLink40.DzInwR), "DD.MM.YYYY"));
-            ProgCentruj_tekst_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ICentruj_tekst_PROC>(this);
+            ProgCentruj_tekst_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ICentruj_tekst_PROC>(this);
             // Each header line is centred on half the print width. For example, a width of 136
             // gives a centre of 68.
             ProgCentruj_tekst_PROC.Run(parent.parent.v_Nagl5.Linia_wydruku, ((Int32)(Numbers.div(parent.parent.vs_Szer_wydr, 2))));
             parent.parent.v_Nagl5.Linia_wydruku = ProgCentruj_tekst_PROC.RET_Tekst;
             ProcessKeys(true);
-            ProgCentruj_tekst_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ICentruj_tekst_PROC>(this);
+            ProgCentruj_tekst_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ICentruj_tekst_PROC>(this);
             ProgCentruj_tekst_PROC.Run(parent.parent.v_Nagl6.Linia_wydruku, ((Int32)(Numbers.div(parent.parent.vs_Szer_wydr, 2))));
             parent.parent.v_Nagl6.Linia_wydruku = ProgCentruj_tekst_PROC.RET_Tekst;
             ProcessKeys(true);
-            ProgCentruj_tekst_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.ICentruj_tekst_PROC>(this);
+            ProgCentruj_tekst_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ICentruj_tekst_PROC>(this);
             ProgCentruj_tekst_PROC.Run(parent.parent.v_Nagl4.Linia_wydruku, ((Int32)(Numbers.div(parent.parent.vs_Szer_wydr, 2))));
             parent.parent.v_Nagl4.Linia_wydruku = ProgCentruj_tekst_PROC.RET_Tekst;
             ProcessKeys(true);
@@ -100,7 +100,7 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
             // The footer procedure may return an adjusted width, and it reuses header line 6 for
             // its text. Line 6 therefore holds footer content after this call and no longer holds
             // the selection criteria.
-            ProgStopka_wydruku_MELVONIA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<MelvoNia.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
+            ProgStopka_wydruku_MELVONIA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
             ProgStopka_wydruku_MELVONIA_PROC.Run(parent.parent.vs_Szer_wydr, parent.parent.v_Nagl6.Linia_wydruku);
             parent.parent.vs_Szer_wydr = ProgStopka_wydruku_MELVONIA_PROC.P_szer_wydruku;
             parent.parent.v_Nagl6.Linia_wydruku = ProgStopka_wydruku_MELVONIA_PROC.RET_Linia_1;
