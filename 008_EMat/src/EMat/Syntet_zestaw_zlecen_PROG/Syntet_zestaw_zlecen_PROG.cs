@@ -7,7 +7,6 @@ namespace EMat.Syntet_zestaw_zlecen_PROG {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
 
-	using LannoDex.Table;
 	using EMat.AllPrograms;
 
 	/// <summary>

@@ -3,8 +3,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.MessageForm;
-using KMPRuntime.DataGateway;
 
 namespace EMat.Wybor_archiwum_PROG
 {
@@ -97,36 +95,36 @@ namespace EMat.Wybor_archiwum_PROG
          // field directly and skips the dirty flag and the update event.
          reflect = new FieldStack(this,true);
          reflect.Register("v-czy archiwum",null,typeof(bool),
-            getValue:() =>
+            () =>
             {
                return this.v_czy_archiwum;
             },
-            setValue:(object val) =>
+            (object val) =>
             {
                this.v_czy_archiwum = (bool)val;
             },
-            preinitValue:(object val) =>
+            (object val) =>
             {
                this.field_v_czy_archiwum = (bool)val;
             },
-            isDirty:() =>
+            () =>
             {
                return this.isDirty_v_czy_archiwum;
             });
          reflect.Register("v-program",null,typeof(string),
-            getValue:() =>
+            () =>
             {
                return this.v_program;
             },
-            setValue:(object val) =>
+            (object val) =>
             {
                this.v_program = (string)val;
             },
-            preinitValue:(object val) =>
+            (object val) =>
             {
                this.field_v_program = (string)val;
             },
-            isDirty:() =>
+            () =>
             {
                return this.isDirty_v_program;
             });

@@ -4,17 +4,10 @@ namespace EMat.Zmiana_roku_obrachunk_PROG
     using System.Windows.Forms;
     using System.Collections.Generic;
     using KMPRuntime.Flow;
-    using KMPRuntime.Menu;
-    using KMPRuntime.Form;
+    using KMPRuntime.UI;
     using KMPRuntime.Database;
-    using KMPLib.DBEngine;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Builtin;
     using KMPRuntime.Attribute;
-    using KMPLib.Enums;
-    using KMPRuntime.OutputForm;
-    using KMPRuntime.ReportForm2;
-    using KMPRuntime.ReportData;
     using LannoDex;
     using EMat.AllPrograms;
 

@@ -6,9 +6,9 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
-using MelvoNia.X_uwanie_Mglock_PROG;
+using EMat.X_uwanie_Mglock_PROG;
 
-namespace MelvoNia.X_uwanie_Mglock_PROG
+namespace EMat.X_uwanie_Mglock_PROG
 {
 	/// <summary>
 	/// Top task of the sweep: holds the table of configured folders and drives both the per-row and
