@@ -5,11 +5,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.ProgramLoad;
-using KMPRuntime.Layout;
 
 using Model = LannoDex;
-using EmatParsing = LannoDex.EmatParsing;
 using EMat.AllPrograms;
 
 namespace EMat.Zapis_DSLP_OdAnalWykazGR
@@ -32,8 +29,8 @@ namespace EMat.Zapis_DSLP_OdAnalWykazGR
 		[ParentProgram(true, true)]
 		public object parent;
 		private DataEngine DataSource3tableParametry = null;
-		public Model.TableParametry tableParametryLink3 = new Model.TableParametry();
-		Model.DataKonto_anal_ data_P_OdAnalityki = new Model.DataKonto_anal_();
+		public LannoDex.TableParametry tableParametryLink3 = new LannoDex.TableParametry();
+		LannoDex.DataKonto_anal_ data_P_OdAnalityki = new LannoDex.DataKonto_anal_();
 		
 		public event EventHandler eventUpdate_P_WykazGrup;
 		

@@ -4,11 +4,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.ProgramLoad;
-using KMPRuntime.Layout;
 
 using Model = LannoDex;
-using EmatParsing = LannoDex.EmatParsing;
 using EMat.AllPrograms;
 
 namespace EMat.Zapis_RD_DSLPolaczony
@@ -25,8 +22,8 @@ namespace EMat.Zapis_RD_DSLPolaczony
 		public object parent;
 		private DataEngine DataSource2tableParametry = null;
 		public IGrupy_analityk_F5 ProgGrupy_analityk_F5;
-		public Model.TableParametry tableParametryLink2 = new Model.TableParametry();
-		Model.DataRD_analityk_P data_P_RdAnalityk = new Model.DataRD_analityk_P();
+		public LannoDex.TableParametry tableParametryLink2 = new LannoDex.TableParametry();
+		LannoDex.DataRD_analityk_P data_P_RdAnalityk = new LannoDex.DataRD_analityk_P();
 		
 		public Zapis_RD_DSLPolaczony() { RegisterFields(); }
 		

@@ -2,17 +2,13 @@
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.App;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Export;
 using KMPRuntime.Report;
-using KMPRuntime.Toolbox;
-using MelvoNia.AllPrograms;
-using MelvoNia.Model;
+using EMat.AllPrograms;
+using LannoDex;
 #endregion
 
 

@@ -2,9 +2,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Dispatch;
 using KMPRuntime.Attribute;
-using MelvoNia.AllPrograms;
+using EMat.AllPrograms;
 
 namespace MelvoNia.Usuwanie_KarOdDo_i_Hiob_NARZ
 {

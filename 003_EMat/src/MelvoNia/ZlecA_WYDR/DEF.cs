@@ -3,10 +3,9 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Access;
 using KMPRuntime.Flow;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 
 
 namespace MelvoNia.ZlecA_WYDR

@@ -7,10 +7,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using MelvoNia.AllPrograms;
-using MelvoNia.Utilities;
+using EMat.AllPrograms;
 using System.Windows.Forms;
-using MelvoNia.AllPrograms.AllControls;
 using System.Runtime.CompilerServices;
 
 namespace MelvoNia.ZlecA_WYDR

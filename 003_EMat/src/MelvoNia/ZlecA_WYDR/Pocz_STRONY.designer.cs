@@ -7,9 +7,7 @@ namespace MelvoNia.ZlecA_WYDR
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
-  using MelvoNia.AllPrograms;
-  using MelvoNia.Utilities;
-  using MelvoNia.AllPrograms.AllControls;
+  using EMat.AllPrograms;
   using System.Runtime.CompilerServices;
   
   public partial class Pocz_STRONY

@@ -6,8 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-using MelvoNia.Model;
-using QuasaBex;
+using LannoDex;
 #endregion
 
 namespace MelvoNia.iBrows_251_294

@@ -8,12 +8,11 @@ namespace MelvoNia.iExport_1_89
 	using System.Data;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Util;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Report;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using MelvoNia.Model;
+	using LannoDex;
 	using Control = System.Windows.Forms.Control;
 	
 	/// <summary>

@@ -8,10 +8,9 @@ using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Reflection;
 using KMPRuntime.UI;
 
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iKody_translacjidrukarek_U
 {

@@ -1,9 +1,8 @@
-namespace MelvoNia.Def_wyrazenia_PROC
+namespace EMat.Def_wyrazenia_PROC
 {
 	using System.Collections;
 	
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Details.Task;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	

@@ -8,19 +8,12 @@ using LannoDex;
 using EMat.AllPrograms;
 
 using KMPRuntime;
-using KMPRuntime.Mathlp;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Forms;
-using KMPRuntime.Validation;
-using KMPRuntime.Tools;
-using KMPRuntime.Fonts;
-using KMPRuntime.Graph;
-using KMPRuntime.Expression;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.ZlecA_wywolanie_1PROC
+namespace EMat.ZlecA_wywolanie_1PROC
 {
 	/// <summary>
 	/// Zlecenia

@@ -1,23 +1,11 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Communication;
 using KMPRuntime.Database;
-using KMPRuntime.Devices;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
-using KMPRuntime.Input;
-using KMPRuntime.Options;
 using KMPRuntime.Lang;
-using KMPRuntime.Output;
-using KMPRuntime.Printer;
-using KMPRuntime.Shell;
-using KMPRuntime.Sound;
-using KMPRuntime.Timer;
 
-using KMPRuntime.PerRunRoot.Model;
-using KMPRuntime.Static.Options;
 
-namespace MelvoNia.iPodglad_nazw_PROC
+namespace EMat.iPodglad_nazw_PROC
 {
   /// <summary>
   /// Fills one segment's display name. The segment is picked by P_Nr, and its entry is read from
