@@ -1,4 +1,4 @@
-namespace MelvoNia.Akcept_1_dok_PROC
+namespace EMat.Akcept_1_dok_PROC
 {
 	using System;
 

@@ -1,4 +1,4 @@
-namespace MelvoNia.COMFORT_LT_Ilosciowe_PROC {
+namespace EMat.COMFORT_LT_Ilosciowe_PROC {
     using System;
     using System.Windows.Forms;
     using KMPRuntime;

@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.COMFORT_LT_Ilosciowe_PROC
+namespace EMat.COMFORT_LT_Ilosciowe_PROC
 {
     public class GenDokoperW
     {

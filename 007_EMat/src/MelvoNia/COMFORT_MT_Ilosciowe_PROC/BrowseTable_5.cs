@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.COMFORT_MT_Ilosciowe_PROC
+namespace EMat.COMFORT_MT_Ilosciowe_PROC
 {
     public class BrowseTable_5 : UserControl
     {

@@ -18,7 +18,7 @@ using KMPRuntime.Workflow;
 using System.Drawing;
 using Runtime=KMPRuntime.Lang.Runtime;
 
-namespace MelvoNia.COMFORT_MT_Ilosciowe_PROC
+namespace EMat.COMFORT_MT_Ilosciowe_PROC
 {
 	/// <summary>
 	/// This is one two-line row of BrowseTable_5. The upper line shows the current department, cost

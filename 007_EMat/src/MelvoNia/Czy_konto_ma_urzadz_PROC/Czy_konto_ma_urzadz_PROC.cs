@@ -1,4 +1,4 @@
-namespace MelvoNia.Czy_konto_ma_urzadz_PROC {
+namespace EMat.Czy_konto_ma_urzadz_PROC {
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;

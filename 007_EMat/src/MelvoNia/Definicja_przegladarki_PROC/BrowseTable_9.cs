@@ -1,4 +1,4 @@
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 {
 using System;
 using System.ComponentModel;

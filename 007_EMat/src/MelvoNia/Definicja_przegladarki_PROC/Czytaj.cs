@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using LannoDex;
 using IxreRen;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 { 
 	/// <summary>
 	/// Loads the saved filter condition for the current database and symbol and copies it into the

@@ -9,7 +9,7 @@ using LannoDex;
 #pragma warning disable CS0219 // local variable assigned but not used
 #pragma warning disable CS0162 // unreachable code detected
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 {
 	/// <summary>
 	/// The second pass walks the fields back to the variables start marker. For each field it

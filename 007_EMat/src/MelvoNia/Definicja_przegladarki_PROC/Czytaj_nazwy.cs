@@ -8,7 +8,7 @@ using LannoDex;
 #pragma warning disable CS0219 // local variable assigned but not used
 #pragma warning disable CS0162 // unreachable code detected
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 {
 	/// <summary>
 	/// Reads column definitions from the parent's field list and writes one definition record for

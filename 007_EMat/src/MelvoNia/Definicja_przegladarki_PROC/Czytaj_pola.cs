@@ -6,7 +6,7 @@ using MelvoNia.Project;
 using LannoDex;
 using MelvoNia.Definicja_przegladarki_PROC;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 {
 	/// <summary>
 	/// Walks this task's FieldStack by counter and, on reaching the two marker fields, runs the

@@ -6,7 +6,7 @@ using MelvoNia.Project;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 {
 	/// <summary>
 	/// Top-level program that sets up a browser definition: it builds a centred title, makes a work

@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using LannoDex;
 using IxreRen;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 { 
 	/// <summary>
 	/// Confirmation step of the condition screen: it runs a single pass, marks the parent as

@@ -11,7 +11,7 @@ using System.Collections;
 using System.Data.OleDb;
 using LannoDex;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 {
   public partial class Przenumeruj_PO
   {

@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using LannoDex;
 using IxreRen;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 { 
 	/// <summary>
 	/// Deletes every condition row that matches the current database and symbol. The selection is

@@ -10,7 +10,7 @@ using System.Collections;
 using System.Data.OleDb;
 using LannoDex;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 {
   public partial class Zapis
   {

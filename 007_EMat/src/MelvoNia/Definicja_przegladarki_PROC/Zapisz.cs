@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using LannoDex;
 using IxreRen;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 { 
 	/// <summary>
 	/// Writes the parent's condition to the database-and-symbol row, creating the row if none

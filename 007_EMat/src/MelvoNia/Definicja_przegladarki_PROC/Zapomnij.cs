@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using LannoDex;
 using IxreRen;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 { 
 	/// <summary>
 	/// Clears the calculation flag on every column definition of the current database and symbol,

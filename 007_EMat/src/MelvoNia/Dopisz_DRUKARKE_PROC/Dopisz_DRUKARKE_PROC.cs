@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.Dopisz_DRUKARKE_PROC
+namespace EMat.Dopisz_DRUKARKE_PROC
 {
 	/// <summary>
 	/// Makes sure a printer name is set, defaulting to "KOPIA", then runs the printer entry step.

@@ -10,7 +10,7 @@ using LannoDex;
 
 
 
-namespace MelvoNia.Edycja_Konta_123_PROC {
+namespace EMat.Edycja_Konta_123_PROC {
 	public class LW {
 		public ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;

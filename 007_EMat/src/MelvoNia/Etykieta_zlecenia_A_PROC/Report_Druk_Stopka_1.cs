@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Viewer;
 
-namespace MelvoNia.Etykieta_zlecenia_A_PROC
+namespace EMat.Etykieta_zlecenia_A_PROC
 {
   public class Report_Druk_Stopka_1: TextOutputForm
   {

@@ -16,7 +16,7 @@ using LanguageV = KMPRuntime.Lang.Language;
 using LanguageC = KMPRuntime.Lang.Language;
 using LanguageA = KMPRuntime.Lang.Language;
 
-namespace MelvoNia.F_Specjalne_PROC
+namespace EMat.F_Specjalne_PROC
 {
   /// <summary>
   /// Dialog that takes an account, one source (an analytics dictionary group or an event group), a

@@ -17,7 +17,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 #endregion
 
-namespace MelvoNia.Generacja_PROC {
+namespace EMat.Generacja_PROC {
   public class Report_TW_INI_LINIA:TextOutputForm
   {
     private TW_INI parent;

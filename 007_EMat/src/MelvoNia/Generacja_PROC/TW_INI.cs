@@ -1,4 +1,4 @@
-namespace MelvoNia.Generacja_PROC
+namespace EMat.Generacja_PROC
 {
     using System;
     using System.Collections;

@@ -1,7 +1,7 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-namespace MelvoNia.HELP_n_row_dokumentow_PROC {
+namespace EMat.HELP_n_row_dokumentow_PROC {
 	public class OK {
 		public ExecutionControl executionControl;
 		public FieldStack reflect;

@@ -2,7 +2,7 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-namespace MelvoNia.Kartoteka_mag_F4_F5_PROC
+namespace EMat.Kartoteka_mag_F4_F5_PROC
 {
     public class OK
     {

@@ -8,7 +8,7 @@ using MelvoNia.System;
 using EMat.AllPrograms;
 using MelvoNia.Procedury;
 
-namespace MelvoNia.Komplety_wydruk_PRPROC
+namespace EMat.Komplety_wydruk_PRPROC
 {
     /// <summary>
     /// Report header form: 273 columns by 9 rows; data slots 0..3 feed rows 1, 2 and 3, the rest is

@@ -1,4 +1,4 @@
-namespace MelvoNia.Kopia_definicji_PROC {
+namespace EMat.Kopia_definicji_PROC {
     /// <summary>
     /// Asks whether to copy a definition the user does not own and, on agreement, makes the copy
     /// and hands its identifier back through PARRET_Definicja. One instance drives one pass; the

@@ -17,7 +17,7 @@ using LannoDex;
 using System.Runtime.CompilerServices;
 
 #pragma warning disable 1591
-namespace MelvoNia.Kopia_definicji_PROC
+namespace EMat.Kopia_definicji_PROC
 {
     public partial class Kopia_online : Form
     {

@@ -1,4 +1,4 @@
-namespace MelvoNia.Licz_Picture_z_szer_PROC
+namespace EMat.Licz_Picture_z_szer_PROC
 {
 	using System;
 	using System.Collections;

@@ -18,7 +18,7 @@ using ErrorPart = KMPRuntime.Flow.ErrorHandling.ErrorPart;
 using System.Data;
 using System.Windows.Forms;
 
-namespace MelvoNia.Naprawa_Auto_MM_PROC
+namespace EMat.Naprawa_Auto_MM_PROC
 {
     /// <summary>
     /// Finds the price variant number for the item being repaired and writes it to the parent's

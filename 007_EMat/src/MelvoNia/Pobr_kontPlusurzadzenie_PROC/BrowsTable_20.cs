@@ -12,7 +12,7 @@ using KMPRuntime.Lang;
 using MelvoNia;
 using LannoDex;
 
-namespace MelvoNia.Pobr_kontPlusurzadzenie_PROC
+namespace EMat.Pobr_kontPlusurzadzenie_PROC
 {
     public class BrowsTable_20 : UserControl
     {

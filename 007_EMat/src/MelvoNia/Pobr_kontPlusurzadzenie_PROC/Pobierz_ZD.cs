@@ -16,7 +16,7 @@ using EMat.AllPrograms;
 
 using EMat.Main_Program;
 
-namespace MelvoNia.Pobr_kontPlusurzadzenie_PROC
+namespace EMat.Pobr_kontPlusurzadzenie_PROC
 {
     /// <summary>
     /// Modal form that picks a group symbol and an event symbol for the link record of the calling

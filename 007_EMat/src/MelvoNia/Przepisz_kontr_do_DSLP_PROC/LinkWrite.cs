@@ -1,4 +1,4 @@
-namespace MelvoNia.Przepisz_kontr_do_DSLP_PROC
+namespace EMat.Przepisz_kontr_do_DSLP_PROC
 {
     /// <summary>
     /// Copies one contractor record from the source analytic account into the linked account,

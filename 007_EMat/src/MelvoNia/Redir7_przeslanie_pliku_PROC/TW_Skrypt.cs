@@ -1,4 +1,4 @@
-namespace MelvoNia.Redir7_przeslanie_pliku_PROC
+namespace EMat.Redir7_przeslanie_pliku_PROC
 {
     using System;
     using KMPRuntime.Report;

@@ -7,7 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.Test_FifoLifo_PRZ_WYPOS_PROC
+namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC
 {
     /// <summary>
     /// This builds one issue line for one consumed batch, adds it to the document, and raises the

@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.Wybor_konta_rozranierozr_PROC
+namespace EMat.Wybor_konta_rozranierozr_PROC
 {
     /// <summary>
     /// Walks the ledger accounts of the parent's synthetic account and pairs each row with its

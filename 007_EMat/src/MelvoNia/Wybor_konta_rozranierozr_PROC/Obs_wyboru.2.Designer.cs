@@ -1,4 +1,4 @@
-namespace MelvoNia.Wybor_konta_rozranierozr_PROC {
+namespace EMat.Wybor_konta_rozranierozr_PROC {
     partial class Obs_wyboru {
         protected override void Dispose(bool disposing){
             if(disposing && (components != null)){

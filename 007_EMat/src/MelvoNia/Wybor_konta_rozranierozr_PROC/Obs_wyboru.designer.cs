@@ -1,4 +1,4 @@
-namespace MelvoNia.Wybor_konta_rozranierozr_PROC {
+namespace EMat.Wybor_konta_rozranierozr_PROC {
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Data;

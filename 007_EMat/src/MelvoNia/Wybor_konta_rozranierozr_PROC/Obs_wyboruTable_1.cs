@@ -14,7 +14,7 @@ using KMPRuntime.Task;
 using LannoDex;
 using KL = global::KMPRuntime.Lang;
 
-namespace MelvoNia.Wybor_konta_rozranierozr_PROC
+namespace EMat.Wybor_konta_rozranierozr_PROC
 {
 	#line 2 "Open_SLA_11_WTable_1_.task"
 	/// <summary>

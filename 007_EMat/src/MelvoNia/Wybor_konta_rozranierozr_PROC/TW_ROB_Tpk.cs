@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.Wybor_konta_rozranierozr_PROC
+namespace EMat.Wybor_konta_rozranierozr_PROC
 {
     /// <summary>
     /// Copies accounts of the chosen settlement type and analytic kind into the work table that the

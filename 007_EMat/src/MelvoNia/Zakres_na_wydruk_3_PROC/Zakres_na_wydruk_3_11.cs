@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.Zakres_na_wydruk_3_PROC
+namespace EMat.Zakres_na_wydruk_3_PROC
 {
 	/// <summary>
 	/// Runs a single pass that copies the "from" criterion of the field that had input focus into

@@ -1,4 +1,4 @@
-namespace MelvoNia.Zaznacz_OPERATOROW_PROC
+namespace EMat.Zaznacz_OPERATOROW_PROC
 {
 using System;
 using System.Collections;

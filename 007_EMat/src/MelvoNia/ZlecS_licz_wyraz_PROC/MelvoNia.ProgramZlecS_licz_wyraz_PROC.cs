@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.ZlecS_licz_wyraz_PROC {
+namespace EMat.ZlecS_licz_wyraz_PROC {
 		/// <summary>
 		/// Checks whether expressions are defined and recalculates them only if they are, showing a
 		/// progress window meanwhile.

@@ -7,7 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.iAnaliza_edycji_linii_PROC
+namespace EMat.iAnaliza_edycji_linii_PROC
 {
 	public class Sprw_1
 	{

@@ -7,7 +7,7 @@ using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.iAnaliza_edycji_linii_PROC
+namespace EMat.iAnaliza_edycji_linii_PROC
 {
 	public class iAnaliza_edycji_linii_PROC : IiAnaliza_edycji_linii_PROC
 	{

@@ -7,7 +7,7 @@ using iDir_DEF;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
 	/// <summary>
 	/// One row control of the Browse_ROB_iDirTable_2 grid; it holds eleven editors bound to the

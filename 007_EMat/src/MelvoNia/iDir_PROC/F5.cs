@@ -14,7 +14,7 @@ using KMPRuntime.Attribute;
 using LannoDex;
 
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
 	/// <summary>
 	/// unix_1 detail form.

@@ -12,7 +12,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Session;
 
-namespace MelvoNia.iDir_PROC {
+namespace EMat.iDir_PROC {
 	
 	///KOPIUJ DO:
 	public class F5_1 : Form {

@@ -12,7 +12,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iDir_PROC {
+namespace EMat.iDir_PROC {
     /// <summary>
     /// This is a modal dialog driven by ExecutionControl. The parent's own parent holds the window
     /// type, the current directory and the start-path fields this dialog writes.

@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
 	
 	using System;

@@ -14,7 +14,7 @@ using KMPRuntime.Base;
 using KMPRuntime.Service;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
 	/// <summary>
 	/// Proces F8_DEL_1

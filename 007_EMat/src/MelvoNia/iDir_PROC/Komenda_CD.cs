@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
     public class Komenda_CD
     {

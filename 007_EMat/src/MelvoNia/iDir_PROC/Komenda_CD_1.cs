@@ -6,7 +6,7 @@ using KMPRuntime.Widget;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDir_PROC {
+namespace EMat.iDir_PROC {
     public class Komenda_CD_1 {
         public ExecutionControl executionControl;
         public FieldStack reflect;

@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using System.Drawing;
 using System;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
 	public partial class Obsluga
 	{

@@ -10,7 +10,7 @@ using LannoDex;
 using TableROB_iDir = LannoDex.TableROB_iDir;
 using EMat.AllPrograms;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
 	public partial class Obsluga: Form
 	{

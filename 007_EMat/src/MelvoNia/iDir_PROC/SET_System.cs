@@ -13,7 +13,7 @@ using KMPRuntime.Lib;
 using LannoDex;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDir_PROC {
+namespace EMat.iDir_PROC {
     public class SET_System {
 
         public ExecutionControl executionControl;

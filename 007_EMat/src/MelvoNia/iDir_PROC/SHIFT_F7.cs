@@ -9,7 +9,7 @@ using KMPRuntime.DB.Results;
 using KMPRuntime.DB.Cursors;
 using LannoDex;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
     /// <summary>
     /// Step without a form of its own. Run performs one pass: it flips the parent's search mode,

@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Session;
 
-namespace MelvoNia.iDir_PROC {
+namespace EMat.iDir_PROC {
 	///Klucz zmiany promienia hydraulicznego HP
 	public class SHIFT_F7_1 {
 		/// <summary>

@@ -1,4 +1,4 @@
-namespace MelvoNia.iDir_PROC {
+namespace EMat.iDir_PROC {
 	using System;
 	using System.Collections.Generic;
 	using System.Drawing;

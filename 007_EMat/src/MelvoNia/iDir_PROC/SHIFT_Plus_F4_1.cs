@@ -12,7 +12,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
     /// <summary>
     /// Dialog that asks for a full file path, prefilled from the grandparent's current record. If

@@ -12,7 +12,7 @@ using KMPRuntime.Base;
 using KMPRuntime.Service;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
 	/// <summary>
 	/// Proces TAB_1

@@ -12,7 +12,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
 	// ========== TABLE UNIX_1Table ==========
 	public class UNIX_1Table: UserControl

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
     public class UNIX_1TableRow : UserControl
     {

@@ -16,7 +16,7 @@ using Numbers = KMPRuntime.Lang.Numbers;
 using Arrays = KMPRuntime.Lang.Arrays;
 using System.Runtime.CompilerServices;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
 	public class UNIX_2Table : UserControl
 	{

@@ -5,7 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
+namespace EMat.iLicencja_dla_PROCEDUR_PR
 {
 	public class BrowsTable_25 : System.Windows.Forms.UserControl
 	{

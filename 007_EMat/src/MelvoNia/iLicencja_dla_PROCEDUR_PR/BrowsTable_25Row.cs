@@ -10,7 +10,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 
 
-namespace MelvoNia.iLicencja_dla_PROCEDUR_PR {
+namespace EMat.iLicencja_dla_PROCEDUR_PR {
 	public class BrowsTable_25Row : System.Windows.Forms.UserControl {
 		public int RowNumber;
 		BrowsTable_25 parentTable;

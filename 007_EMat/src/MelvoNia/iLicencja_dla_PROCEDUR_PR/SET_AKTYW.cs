@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using EMat.AllPrograms;
 using LannoDex;
 using MelvoNia.Views;
-namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
+namespace EMat.iLicencja_dla_PROCEDUR_PR
 {
 	/// <summary>
 	/// Walks licence-key rows, asks the key check for each, stores the result in

@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using EMat.AllPrograms;
 using LannoDex;
 using MelvoNia.Views;
-namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
+namespace EMat.iLicencja_dla_PROCEDUR_PR
 {
 	/// <summary>
 	/// Loads the licence number for parent.P_Program_ into parent.v_LIC_PROGRAM; runs one pass

@@ -16,7 +16,7 @@ using EMat.Const;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
+namespace EMat.iLicencja_dla_PROCEDUR_PR
 {
 /// <summary>
 /// FAX dialog that builds and encrypts a licence key from the version, user count, optional expiry

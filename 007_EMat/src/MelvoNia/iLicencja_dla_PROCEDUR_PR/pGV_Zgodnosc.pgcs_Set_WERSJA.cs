@@ -10,7 +10,7 @@ using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
+namespace EMat.iLicencja_dla_PROCEDUR_PR
 {
 	public class Set_WERSJA
 	{

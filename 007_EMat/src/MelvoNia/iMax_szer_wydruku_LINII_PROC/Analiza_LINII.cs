@@ -3,7 +3,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 
-namespace MelvoNia.iMax_szer_wydruku_LINII_PROC
+namespace EMat.iMax_szer_wydruku_LINII_PROC
 {
 
 /// <summary>

@@ -16,7 +16,7 @@ using EMat.AllPrograms;
 using LannoDex;
 /// <summary>iMAX_SZER_WYDRUKU_LINII_PROC</summary>
 //-----------------------------------------------------------------------------
-namespace MelvoNia.iMax_szer_wydruku_LINII_PROC
+namespace EMat.iMax_szer_wydruku_LINII_PROC
 {
 	public class iMax_szer_wydruku_LINII_PROC : EMat.AllPrograms.IiMax_szer_wydruku_LINII_PROC
 	{

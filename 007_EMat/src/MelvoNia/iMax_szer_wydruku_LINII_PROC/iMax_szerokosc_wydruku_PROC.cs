@@ -16,7 +16,7 @@ using KMPRuntime.UI;
 using LannoDex;
 /// <summary>iMAX_szerokosc_wydruku_PROC</summary>
 //-----------------------------------------------------------------------------
-namespace MelvoNia.iMax_szer_wydruku_LINII_PROC
+namespace EMat.iMax_szer_wydruku_LINII_PROC
 {
 	/// <summary>
 	/// Child task: reads every stored layout line matching the parent's program, type, symbol and

@@ -1,4 +1,4 @@
-namespace MelvoNia.iMax_szerokosc_wydruku_PROC
+namespace EMat.iMax_szerokosc_wydruku_PROC
 {
     using System;
     using EMat.AllPrograms;

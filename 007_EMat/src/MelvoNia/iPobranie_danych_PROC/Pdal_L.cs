@@ -8,7 +8,7 @@ using KMPRuntime.Debug;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iPobranie_danych_PROC
+namespace EMat.iPobranie_danych_PROC
 {
     public class Pdal_L
     {

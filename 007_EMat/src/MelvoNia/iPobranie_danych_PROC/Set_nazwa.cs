@@ -18,7 +18,7 @@ using LannoDex;
 using MelvoNia.RecordRoles;
 using MelvoNia.UserInterface;
 
-namespace MelvoNia.iPobranie_danych_PROC
+namespace EMat.iPobranie_danych_PROC
 {
 public class Set_nazwa
 {

@@ -1,4 +1,4 @@
-namespace MelvoNia.iPobranie_danych_PROC
+namespace EMat.iPobranie_danych_PROC
 {
     using System;
     using System.Data;

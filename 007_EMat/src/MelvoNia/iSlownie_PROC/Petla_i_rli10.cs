@@ -1,4 +1,4 @@
-namespace MelvoNia.iSlownie_PROC {
+namespace EMat.iSlownie_PROC {
   using System;
   using System.Collections;
   using System.Windows.Forms;

@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using LannoDex;
-namespace MelvoNia.iView_dr_DR_PROC
+namespace EMat.iView_dr_DR_PROC
 {
 	public class EDTable : UserControl
 	{

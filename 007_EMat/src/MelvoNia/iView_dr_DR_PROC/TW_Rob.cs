@@ -15,7 +15,7 @@ using System.Data.SqlClient;
 using WindowsApplication1;
 using LannoDex;
 
-namespace MelvoNia.iView_dr_DR_PROC
+namespace EMat.iView_dr_DR_PROC
 {
 	/// <summary>Implementation of Rob</summary>
 	public class TW_Rob
