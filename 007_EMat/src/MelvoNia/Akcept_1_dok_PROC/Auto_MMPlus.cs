@@ -83,8 +83,8 @@ namespace EMat.Akcept_1_dok_PROC
             Jest_w_dokoper_MMPlus.isDirty_Tak_Nie_P = false;
             tableDokoper.ResetDirty();
         }
-		public static MelvoNia.Akcept_1_dok_PROC.Auto_MMPlus Provide(Akcept_1_dok_ parentControl) {
-			return new MelvoNia.Akcept_1_dok_PROC.Auto_MMPlus(parentControl);
+		public static EMat.Akcept_1_dok_PROC.Auto_MMPlus Provide(Akcept_1_dok_ parentControl) {
+			return new EMat.Akcept_1_dok_PROC.Auto_MMPlus(parentControl);
 		}
 		#endregion
 		#region Task Init+Final

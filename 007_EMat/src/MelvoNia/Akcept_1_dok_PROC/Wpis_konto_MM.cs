@@ -76,8 +76,8 @@ namespace EMat.Akcept_1_dok_PROC
             PAR_wpisz_do_partner.isDirty_Tak_Nie_P = false;
             tabletran.ResetDirty();
         }
-		public static MelvoNia.Akcept_1_dok_PROC.Wpis_konto_MM Provide(Akcept_1_dok_ parentControl) {
-			return new MelvoNia.Akcept_1_dok_PROC.Wpis_konto_MM(parentControl);
+		public static EMat.Akcept_1_dok_PROC.Wpis_konto_MM Provide(Akcept_1_dok_ parentControl) {
+			return new EMat.Akcept_1_dok_PROC.Wpis_konto_MM(parentControl);
 		}
 		#endregion
 		#region Row Initialize

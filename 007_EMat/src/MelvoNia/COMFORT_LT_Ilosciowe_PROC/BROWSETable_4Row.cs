@@ -6,7 +6,7 @@ namespace EMat.COMFORT_LT_Ilosciowe_PROC {
     using KMPRuntime.Lang;
     using KMPRuntime.Data;
     using KMPRuntime.UI;
-    using MelvoNia.COMFORT_LT_Ilosciowe_PROC;
+    using EMat.COMFORT_LT_Ilosciowe_PROC;
     
     /// <summary>
     /// One row of the list, bound by position to a record slot of its BROWSETable_4; Table must be

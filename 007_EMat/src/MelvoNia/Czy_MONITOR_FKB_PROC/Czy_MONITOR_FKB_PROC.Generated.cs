@@ -10,7 +10,7 @@ namespace EMat.Czy_MONITOR_FKB_PROC
     using EMat.Const;
     using MelvoNia.PreDef;
     using LannoDex;
-    using MelvoNia.Czy_MONITOR_FKB_PROC;
+    using EMat.Czy_MONITOR_FKB_PROC;
     using Val = Const.Val;
     
     

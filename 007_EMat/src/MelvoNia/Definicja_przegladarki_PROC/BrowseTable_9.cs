@@ -1314,4 +1314,4 @@ public class BrowseTable_9 : UserControl
 #endregion
 
 }//BrowseTable_9
-}//MelvoNia.Definicja_przegladarki_PROC
+}//EMat.Definicja_przegladarki_PROC

@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using MelvoNia.Project;
 using LannoDex;
-using MelvoNia.Definicja_przegladarki_PROC;
+using EMat.Definicja_przegladarki_PROC;
 
 namespace EMat.Definicja_przegladarki_PROC
 {

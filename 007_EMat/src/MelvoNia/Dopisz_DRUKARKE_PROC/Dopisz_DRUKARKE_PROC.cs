@@ -166,4 +166,4 @@ namespace EMat.Dopisz_DRUKARKE_PROC
 			return false;
 		}
 	} // endof Dopisz_DRUKARKE_PROC
-} // endof MelvoNia.Dopisz_DRUKARKE_PROC
+} // endof EMat.Dopisz_DRUKARKE_PROC

@@ -867,4 +867,4 @@ namespace EMat.Generacja_PROC {
     }
   }
   
-} /* namespace MelvoNia.Generacja_PROC */
+} /* namespace EMat.Generacja_PROC */

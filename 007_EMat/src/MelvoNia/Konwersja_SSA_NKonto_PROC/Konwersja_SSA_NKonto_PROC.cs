@@ -625,8 +625,8 @@ namespace EMat.Konwersja_SSA_NKonto_PROC {
             tableXTPKOpisLink15.ResetDirty();
         }
         
-        public static MelvoNia.Konwersja_SSA_NKonto_PROC.Konwersja_SSA_NKonto_PROC Provide(object parentControl) {
-            return (new MelvoNia.Konwersja_SSA_NKonto_PROC.Konwersja_SSA_NKonto_PROC(parentControl));
+        public static EMat.Konwersja_SSA_NKonto_PROC.Konwersja_SSA_NKonto_PROC Provide(object parentControl) {
+            return (new EMat.Konwersja_SSA_NKonto_PROC.Konwersja_SSA_NKonto_PROC(parentControl));
         }
         
         /// <summary>

@@ -19,9 +19,9 @@ namespace EMat.Kopia_definicji_PROC {
         public bool isDirty_v_odp;
         [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
-        public MelvoNia.Kopia_definicji_PROC.Kopia_online TaskKopia_online;
-        public MelvoNia.Kopia_definicji_PROC.Definicja TaskDefinicja;
-        public MelvoNia.Kopia_definicji_PROC.Przepisz TaskPrzepisz;
+        public EMat.Kopia_definicji_PROC.Kopia_online TaskKopia_online;
+        public EMat.Kopia_definicji_PROC.Definicja TaskDefinicja;
+        public EMat.Kopia_definicji_PROC.Przepisz TaskPrzepisz;
         public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
         private System.EventHandler handler_PARRET_BAZA;
         private System.EventHandler handler_PAR_nie_pytaj;
@@ -243,8 +243,8 @@ namespace EMat.Kopia_definicji_PROC {
             isDirty_v_nowa_Nazwa = false;
             isDirty_v_odp = false;
         }
-        public static MelvoNia.Kopia_definicji_PROC.Kopia_definicji_PROC Provide(object parentControl) {
-            return new MelvoNia.Kopia_definicji_PROC.Kopia_definicji_PROC(parentControl);
+        public static EMat.Kopia_definicji_PROC.Kopia_definicji_PROC Provide(object parentControl) {
+            return new EMat.Kopia_definicji_PROC.Kopia_definicji_PROC(parentControl);
         }
         private void RowInitialize() {
             if (!PAR_nie_pytaj) {
@@ -267,15 +267,15 @@ namespace EMat.Kopia_definicji_PROC {
                 if (TaskKopia_online != null) {
                     TaskKopia_online.Terminate();
                 }
-                TaskKopia_online = MelvoNia.Kopia_definicji_PROC.Kopia_online.Provide(this);
+                TaskKopia_online = EMat.Kopia_definicji_PROC.Kopia_online.Provide(this);
                 TaskKopia_online.Run();
                 // Only a non-blank operator left in v_nowa_Defnicja by Kopia_online lets the copy
                 // go on. When it is blank, Definicja and Przepisz never run and PARRET_Definicja
                 // keeps the identifier the caller passed in.
                 if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(v_nowa_Defnicja.Operator), "")) {
-                    TaskDefinicja = MelvoNia.Kopia_definicji_PROC.Definicja.Provide(this);
+                    TaskDefinicja = EMat.Kopia_definicji_PROC.Definicja.Provide(this);
                     TaskDefinicja.Run();
-                    TaskPrzepisz = MelvoNia.Kopia_definicji_PROC.Przepisz.Provide(this);
+                    TaskPrzepisz = EMat.Kopia_definicji_PROC.Przepisz.Provide(this);
                     TaskPrzepisz.Run();
                     // This must stay after Przepisz. It replaces the caller's identifier with the
                     // new one, so moving it earlier would let the later steps see the new

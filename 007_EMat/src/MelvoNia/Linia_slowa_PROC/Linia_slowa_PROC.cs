@@ -17,7 +17,7 @@ public class Linia_slowa_PROC : EMat.AllPrograms.ILinia_slowa_PROC
     public FieldStack reflect;
     [KMPRuntime.Attribute.ParentProgram(true, true)]
     public System.Object parent;
-    public MelvoNia.Linia_slowa_PROC.Petla TaskPetla;
+    public EMat.Linia_slowa_PROC.Petla TaskPetla;
     private LannoDex.DataKonto_anal_ data_PAR_Nr = new LannoDex.DataKonto_anal_();
     private LannoDex.DataLinia_wydruku data_RET_Linia = new LannoDex.DataLinia_wydruku();
     private LannoDex.DataOperator data_PAR_Operator = new LannoDex.DataOperator();
@@ -86,7 +86,7 @@ public class Linia_slowa_PROC : EMat.AllPrograms.ILinia_slowa_PROC
         v_akt_nr.isDirty_Konto_anal_ = false;
     }
 
-    public static MelvoNia.Linia_slowa_PROC.Linia_slowa_PROC Provide(System.Object parentControl)
+    public static EMat.Linia_slowa_PROC.Linia_slowa_PROC Provide(System.Object parentControl)
     {
         return new Linia_slowa_PROC(parentControl);
     }
@@ -101,7 +101,7 @@ public class Linia_slowa_PROC : EMat.AllPrograms.ILinia_slowa_PROC
         RET_Linia.Linia_wydruku = (string)("");
         // The child task reads PAR_Operator, v_akt_nr and RET_Linia through its parent link, so
         // these fields must be set before it runs.
-        TaskPetla = MelvoNia.Linia_slowa_PROC.Petla.Provide(this);
+        TaskPetla = EMat.Linia_slowa_PROC.Petla.Provide(this);
         TaskPetla.Run();
     }
 

@@ -15,7 +15,7 @@ public class Petla
     public ExecutionControl executionControl;
     public FieldStack reflect;
     [KMPRuntime.Attribute.ParentProgram(false, true)]
-    public MelvoNia.Linia_slowa_PROC.Linia_slowa_PROC parent = null;
+    public EMat.Linia_slowa_PROC.Linia_slowa_PROC parent = null;
     private DataEngine DataSource0tableW_Slowa = null;
     public LannoDex.TableW_Slowa tableW_SlowaLink0 = new LannoDex.TableW_Slowa();
     public Petla()
@@ -23,7 +23,7 @@ public class Petla
         RegisterFields();
     }
 
-    public Petla(MelvoNia.Linia_slowa_PROC.Linia_slowa_PROC parentControl)
+    public Petla(EMat.Linia_slowa_PROC.Linia_slowa_PROC parentControl)
     {
         parent = parentControl;
         RegisterFields();
@@ -43,7 +43,7 @@ public class Petla
         tableW_SlowaLink0.ResetDirty();
     }
 
-    public static MelvoNia.Linia_slowa_PROC.Petla Provide(MelvoNia.Linia_slowa_PROC.Linia_slowa_PROC parentControl)
+    public static EMat.Linia_slowa_PROC.Petla Provide(EMat.Linia_slowa_PROC.Linia_slowa_PROC parentControl)
     {
         return new Petla(parentControl);
     }

@@ -33,7 +33,7 @@ namespace EMat.Wybor_konta_rozranierozr_PROC {
 
         private void InitializeComponent(){
             this.PanelEmpty_Name = new KMPRuntime.UI.ExtendedPanel();
-            this.TableObs_wyboru = new MelvoNia.Wybor_konta_rozranierozr_PROC.Obs_wyboruTable_1();
+            this.TableObs_wyboru = new EMat.Wybor_konta_rozranierozr_PROC.Obs_wyboruTable_1();
             this.PanelEmpty_Name_1 = new KMPRuntime.UI.ExtendedPanel();
             this.LabelWsk = new KMPRuntime.UI.WideLabel();
             this.LabelSyntSubs = new KMPRuntime.UI.WideLabel();

@@ -254,4 +254,4 @@ namespace EMat.Zakres_na_wydruk_3_PROC
 			return false;
 		}
 	} // endof TAB
-} // endof MelvoNia.Zakres_na_wydruk_3_PROC
+} // endof EMat.Zakres_na_wydruk_3_PROC

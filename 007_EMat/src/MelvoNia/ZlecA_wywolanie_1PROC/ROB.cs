@@ -14,7 +14,7 @@ namespace EMat.ZlecA_wywolanie_1PROC
         {
             RegisterFields();
         }
-        public ROB(MelvoNia.ZlecA_wywolanie_1PROC.ZlecA_wywolanie_1PROC parentControl)
+        public ROB(EMat.ZlecA_wywolanie_1PROC.ZlecA_wywolanie_1PROC parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -24,9 +24,9 @@ namespace EMat.ZlecA_wywolanie_1PROC
         {
             reflect = new FieldStack(this, false);
         }
-        public static MelvoNia.ZlecA_wywolanie_1PROC.ROB Provide(MelvoNia.ZlecA_wywolanie_1PROC.ZlecA_wywolanie_1PROC parentControl)
+        public static EMat.ZlecA_wywolanie_1PROC.ROB Provide(EMat.ZlecA_wywolanie_1PROC.ZlecA_wywolanie_1PROC parentControl)
         {
-            return new MelvoNia.ZlecA_wywolanie_1PROC.ROB(parentControl);
+            return new EMat.ZlecA_wywolanie_1PROC.ROB(parentControl);
         }
         
         public ExecutionControl executionControl;
@@ -34,7 +34,7 @@ namespace EMat.ZlecA_wywolanie_1PROC
         public FieldStack reflect;
         
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public MelvoNia.ZlecA_wywolanie_1PROC.ZlecA_wywolanie_1PROC parent;
+        public EMat.ZlecA_wywolanie_1PROC.ZlecA_wywolanie_1PROC parent;
         
         public EMat.AllPrograms.IZlecA_licz_wyraz_PROC ProgZlecA_licz_wyraz_PROC;
         

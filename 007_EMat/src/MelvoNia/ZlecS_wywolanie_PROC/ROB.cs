@@ -14,7 +14,7 @@ namespace EMat.ZlecS_wywolanie_PROC
         {
             RegisterFields();
         }
-        public ROB(MelvoNia.ZlecS_wywolanie_PROC.ZlecS_wywolanie_PROC parentControl)
+        public ROB(EMat.ZlecS_wywolanie_PROC.ZlecS_wywolanie_PROC parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -24,9 +24,9 @@ namespace EMat.ZlecS_wywolanie_PROC
         {
             reflect = new FieldStack(this, false);
         }
-        public static MelvoNia.ZlecS_wywolanie_PROC.ROB Provide(MelvoNia.ZlecS_wywolanie_PROC.ZlecS_wywolanie_PROC parentControl)
+        public static EMat.ZlecS_wywolanie_PROC.ROB Provide(EMat.ZlecS_wywolanie_PROC.ZlecS_wywolanie_PROC parentControl)
         {
-            return new MelvoNia.ZlecS_wywolanie_PROC.ROB(parentControl);
+            return new EMat.ZlecS_wywolanie_PROC.ROB(parentControl);
         }
         
         public ExecutionControl executionControl;
@@ -34,7 +34,7 @@ namespace EMat.ZlecS_wywolanie_PROC
         public FieldStack reflect;
         
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public MelvoNia.ZlecS_wywolanie_PROC.ZlecS_wywolanie_PROC parent;
+        public EMat.ZlecS_wywolanie_PROC.ZlecS_wywolanie_PROC parent;
         
         public EMat.AllPrograms.IZlecS_licz_wyraz_PROC ProgZlecS_licz_wyraz_PROC;
         

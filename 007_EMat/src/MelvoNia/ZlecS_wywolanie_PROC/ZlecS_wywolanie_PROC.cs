@@ -195,7 +195,7 @@ namespace EMat.ZlecS_wywolanie_PROC
         [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         
-        public MelvoNia.ZlecS_wywolanie_PROC.ROB TaskROB;
+        public EMat.ZlecS_wywolanie_PROC.ROB TaskROB;
         
         public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
         

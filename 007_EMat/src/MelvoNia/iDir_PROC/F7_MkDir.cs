@@ -235,7 +235,7 @@ namespace EMat.iDir_PROC {
                 if (v_Wynik != 0) {
                     // A rejected name and a non-zero exit code both end here with the same
                     // message.
-                    ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>((MelvoNia.iDir_PROC.F7_MkDir) this);
+                    ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>((EMat.iDir_PROC.F7_MkDir) this);
                     ProgiKomunikat_Plus_zabezp_.Run((String) "Nie mogę założyć kartoteki !!!", (bool) true);
                     ProcessKeys(true);
                 }

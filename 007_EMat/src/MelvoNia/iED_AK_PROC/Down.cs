@@ -12,14 +12,14 @@ namespace EMat.iED_AK_PROC
         public KMPRuntime.Lang.FieldStack  reflect;
         
         [ParentProgram(false,true)]
-        public MelvoNia.iED_AK_PROC.WYSWIETL parent ;
+        public EMat.iED_AK_PROC.WYSWIETL parent ;
         
         
         public Down()
         {
             RegisterFields();
         }
-        public Down(MelvoNia.iED_AK_PROC.WYSWIETL parentControl)
+        public Down(EMat.iED_AK_PROC.WYSWIETL parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -29,9 +29,9 @@ namespace EMat.iED_AK_PROC
         {
             reflect = new KMPRuntime.Lang.FieldStack(this);
         }
-        public static MelvoNia.iED_AK_PROC.Down Provide(MelvoNia.iED_AK_PROC.WYSWIETL parentControl)
+        public static EMat.iED_AK_PROC.Down Provide(EMat.iED_AK_PROC.WYSWIETL parentControl)
         {
-            return new MelvoNia.iED_AK_PROC.Down(parentControl);
+            return new EMat.iED_AK_PROC.Down(parentControl);
         }
         
         private void TaskFinalize()

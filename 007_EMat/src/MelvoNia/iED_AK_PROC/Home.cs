@@ -11,14 +11,14 @@ namespace EMat.iED_AK_PROC
         public KMPRuntime.Lang.FieldStack  reflect;
         
         [ParentProgram(false,true)]
-        public MelvoNia.iED_AK_PROC.WYSWIETL parent ;
+        public EMat.iED_AK_PROC.WYSWIETL parent ;
         
         
         public Home()
         {
             RegisterFields();
         }
-        public Home(MelvoNia.iED_AK_PROC.WYSWIETL parentControl)
+        public Home(EMat.iED_AK_PROC.WYSWIETL parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -28,9 +28,9 @@ namespace EMat.iED_AK_PROC
         {
             reflect = new KMPRuntime.Lang.FieldStack(this);
         }
-        public static MelvoNia.iED_AK_PROC.Home Provide(MelvoNia.iED_AK_PROC.WYSWIETL parentControl)
+        public static EMat.iED_AK_PROC.Home Provide(EMat.iED_AK_PROC.WYSWIETL parentControl)
         {
-            return new MelvoNia.iED_AK_PROC.Home(parentControl);
+            return new EMat.iED_AK_PROC.Home(parentControl);
         }
         
         /// <summary>

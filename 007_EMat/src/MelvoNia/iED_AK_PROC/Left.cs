@@ -12,14 +12,14 @@ namespace EMat.iED_AK_PROC
         public KMPRuntime.Lang.FieldStack  reflect;
         
         [ParentProgram(false,true)]
-        public MelvoNia.iED_AK_PROC.WYSWIETL parent ;
+        public EMat.iED_AK_PROC.WYSWIETL parent ;
         
         
         public Left()
         {
             RegisterFields();
         }
-        public Left(MelvoNia.iED_AK_PROC.WYSWIETL parentControl)
+        public Left(EMat.iED_AK_PROC.WYSWIETL parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -29,9 +29,9 @@ namespace EMat.iED_AK_PROC
         {
             reflect = new KMPRuntime.Lang.FieldStack(this);
         }
-        public static MelvoNia.iED_AK_PROC.Left Provide(MelvoNia.iED_AK_PROC.WYSWIETL parentControl)
+        public static EMat.iED_AK_PROC.Left Provide(EMat.iED_AK_PROC.WYSWIETL parentControl)
         {
-            return new MelvoNia.iED_AK_PROC.Left(parentControl);
+            return new EMat.iED_AK_PROC.Left(parentControl);
         }
         
         private void TaskFinalize()

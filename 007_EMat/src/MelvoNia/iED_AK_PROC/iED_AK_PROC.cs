@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 using System.Drawing;
 using LannoDex;
 using EMat.AllPrograms;
-using MelvoNia.iED_AK_PROC;
+using EMat.iED_AK_PROC;
 
 namespace EMat.iED_AK_PROC {
 	/// <summary>

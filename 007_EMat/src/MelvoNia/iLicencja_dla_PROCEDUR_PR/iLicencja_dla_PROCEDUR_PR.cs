@@ -315,10 +315,10 @@ namespace EMat.iLicencja_dla_PROCEDUR_PR {
     }
 
     public static
-          MelvoNia.iLicencja_dla_PROCEDUR_PR.iLicencja_dla_PROCEDUR_PR
+          EMat.iLicencja_dla_PROCEDUR_PR.iLicencja_dla_PROCEDUR_PR
                                          Provide(
                                              object parentControl) {
-      return new MelvoNia.iLicencja_dla_PROCEDUR_PR
+      return new EMat.iLicencja_dla_PROCEDUR_PR
                                  .iLicencja_dla_PROCEDUR_PR(parentControl);
     }
 

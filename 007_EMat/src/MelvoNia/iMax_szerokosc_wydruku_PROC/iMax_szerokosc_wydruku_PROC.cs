@@ -273,7 +273,7 @@ namespace EMat.iMax_szerokosc_wydruku_PROC
             {
                 // Without the report flag, one subtask scans lines under the bare symbol, because
                 // the parameterless Run leaves the report type at its initial normalised value.
-                this.TaskiMax_szerokosc_wydruku_PROC_1 = MelvoNia.iMax_szerokosc_wydruku_PROC.iMax_szerokosc_wydruku_PROC_1.Provide(this);
+                this.TaskiMax_szerokosc_wydruku_PROC_1 = EMat.iMax_szerokosc_wydruku_PROC.iMax_szerokosc_wydruku_PROC_1.Provide(this);
                 TaskiMax_szerokosc_wydruku_PROC_1.Run();
             }
             if (tableSter_DRUKLink5.Czy_raport)
@@ -281,11 +281,11 @@ namespace EMat.iMax_szerokosc_wydruku_PROC
                 // With the report flag, three subtasks scan the symbol with suffixes N, R and S in
                 // turn, each adding to the same maximum. Each call to Provide replaces the
                 // reference, so Terminate reaches only the last one.
-                this.TaskiMax_szerokosc_wydruku_PROC_1 = MelvoNia.iMax_szerokosc_wydruku_PROC.iMax_szerokosc_wydruku_PROC_1.Provide(this);
+                this.TaskiMax_szerokosc_wydruku_PROC_1 = EMat.iMax_szerokosc_wydruku_PROC.iMax_szerokosc_wydruku_PROC_1.Provide(this);
                 TaskiMax_szerokosc_wydruku_PROC_1.Run("N");
-                this.TaskiMax_szerokosc_wydruku_PROC_1 = MelvoNia.iMax_szerokosc_wydruku_PROC.iMax_szerokosc_wydruku_PROC_1.Provide(this);
+                this.TaskiMax_szerokosc_wydruku_PROC_1 = EMat.iMax_szerokosc_wydruku_PROC.iMax_szerokosc_wydruku_PROC_1.Provide(this);
                 TaskiMax_szerokosc_wydruku_PROC_1.Run("R");
-                this.TaskiMax_szerokosc_wydruku_PROC_1 = MelvoNia.iMax_szerokosc_wydruku_PROC.iMax_szerokosc_wydruku_PROC_1.Provide(this);
+                this.TaskiMax_szerokosc_wydruku_PROC_1 = EMat.iMax_szerokosc_wydruku_PROC.iMax_szerokosc_wydruku_PROC_1.Provide(this);
                 TaskiMax_szerokosc_wydruku_PROC_1.Run("S");
             }
         }

@@ -114,7 +114,7 @@ namespace EMat.iMax_szerokosc_wydruku_PROC
 
         private void RowInitialize()
         {
-            TaskAnaliza_LINII = MelvoNia.iMax_szerokosc_wydruku_PROC.Analiza_LINII.Provide(this);
+            TaskAnaliza_LINII = EMat.iMax_szerokosc_wydruku_PROC.Analiza_LINII.Provide(this);
             TaskAnaliza_LINII.Run(tableDef_gl_DRUK.Linia_DEFINICJA);
             // Keeps a running maximum in the parent; a line no wider than the current best leaves
             // it as it is.

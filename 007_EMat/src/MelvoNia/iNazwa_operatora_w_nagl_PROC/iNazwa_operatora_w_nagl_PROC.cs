@@ -109,9 +109,9 @@ namespace EMat.iNazwa_operatora_w_nagl_PROC {
   	/// <summary>
   	/// Create a new instance of the program connected to this parent.
   	/// </summary>
-  	public static MelvoNia.iNazwa_operatora_w_nagl_PROC.iNazwa_operatora_w_nagl_PROC Provide(
+  	public static EMat.iNazwa_operatora_w_nagl_PROC.iNazwa_operatora_w_nagl_PROC Provide(
   			object parentControl) {
-  		return new MelvoNia.iNazwa_operatora_w_nagl_PROC.iNazwa_operatora_w_nagl_PROC(parentControl);
+  		return new EMat.iNazwa_operatora_w_nagl_PROC.iNazwa_operatora_w_nagl_PROC(parentControl);
   	}
 
   	// START KMP DESIGNER UNTOUCHABLE SECTION 33 {TASK_INITIALIZE}

@@ -10,7 +10,7 @@ namespace EMat.iROKROK_9_znakow_PROC
     using EMat.Const;
     using MelvoNia.PreDef;
     using LannoDex;
-    using MelvoNia.iROKROK_9_znakow_PROC;
+    using EMat.iROKROK_9_znakow_PROC;
     using Val = Const.Val;
     
     

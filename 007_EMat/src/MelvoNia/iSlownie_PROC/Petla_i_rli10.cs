@@ -26,7 +26,7 @@ namespace EMat.iSlownie_PROC {
   	public bool isDirty_POM_War_2;
 
   	[KMPRuntime.Attribute.ParentProgram(false, true)]
-  	public MelvoNia.iSlownie_PROC.Petla_i_li0 parent;
+  	public EMat.iSlownie_PROC.Petla_i_li0 parent;
 
   	public EMat.AllPrograms.IiINT_PROC ProgiINT_PROC;
 
@@ -42,7 +42,7 @@ namespace EMat.iSlownie_PROC {
 
   	// Constructor
   	public Petla_i_rli10(
-  			MelvoNia.iSlownie_PROC.Petla_i_li0 parentControl) {
+  			EMat.iSlownie_PROC.Petla_i_li0 parentControl) {
   		parent = parentControl;
   		RegisterFields();
   	}
@@ -158,7 +158,7 @@ namespace EMat.iSlownie_PROC {
   	/// Create a new instance of the program connected to this parent.
   	/// </summary>
   	public static Petla_i_rli10 Provide(
-  			MelvoNia.iSlownie_PROC.Petla_i_li0 parentControl) {
+  			EMat.iSlownie_PROC.Petla_i_li0 parentControl) {
   		return new Petla_i_rli10(parentControl);
   	}
 
