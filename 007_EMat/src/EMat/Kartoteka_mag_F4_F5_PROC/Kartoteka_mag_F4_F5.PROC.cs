@@ -1,4 +1,5 @@
 namespace EMat.Kartoteka_mag_F4_F5_PROC {
+    using System;
     using System.Data;
     using System.Windows.Forms;
     using System.ComponentModel;
