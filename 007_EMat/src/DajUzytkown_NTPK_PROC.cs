@@ -5,10 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using CursorStack = KMPRuntime.Lang.CursorStack;
 using EMat.AllPrograms;
-using EMatSYS = EMat.AllPrograms.EMatSYS;
-using Model = LannoDex.Model_;
 
 namespace EMat . DajUzytkown_NTPK_PROC
 {

@@ -1,7 +1,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using EMat.Akcept_1_dok_PROC;
-using EMat.Akcept_1_dok_PROC.MOD;
 using EMat.AllPrograms;
 
 namespace EMat.Akcept_1_dok_PROC

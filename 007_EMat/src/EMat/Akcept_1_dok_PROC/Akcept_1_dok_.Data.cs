@@ -6,7 +6,6 @@ namespace EMat.Akcept_1_dok_PROC
 	
 	using KMPRuntime.Lang;
     
-	using EMat.Akcept_1_dok_PROC.Model;
 
 
 	/// <summary>

@@ -26,9 +26,6 @@ namespace EMat.Akcept_1_dok_PROC
     using static KMPRuntime.Lang.Mathematics;
     using Runtime = KMPRuntime.Lang.Runtime;
     using Keyboard = KMPRuntime.Lang.Keyboard;
-    using MessageBox = KMPRuntime.DialogRuntime.MessageBox;
-    using MemIniFile = KMPRuntime.DialogRuntime.MemIniFile;
-    using ExceptionProgram = KMPRuntime.Lang.ExceptionProgram;
     using static EMat.Akcept_1_dok_PROC.SystemLogic;
     using static EMat.AllPrograms.AllPrograms;
 

@@ -5,8 +5,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Gdi2D;
-using KMPRuntime.Gdi2D.Charts;
 using LannoDex;
 
 namespace EMat.COMFORT_MT_Ilosciowe_PROC

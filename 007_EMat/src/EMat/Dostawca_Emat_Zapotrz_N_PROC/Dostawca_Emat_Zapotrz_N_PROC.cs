@@ -5,8 +5,6 @@ namespace EMat.Dostawca_Emat_Zapotrz_N_PROC {
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using Model = LannoDex;
-	using Dostawca_Emat_Zapotrz_PROC = EMat.Dostawca_Emat_Zapotrz_PROC.Dostawca_Emat_Zapotrz_PROC;
-	using Dostawca_Emat_Zapotrz_2_PROC = EMat.Dostawca_Emat_Zapotrz_2_PROC.Dostawca_Emat_Zapotrz_2_PROC;
 	using TableParEmat = LannoDex.TableParEmat;
 	using DataKonto_anal_ = LannoDex.DataKonto_anal_;
 	using DataRD_analityk_P = LannoDex.DataRD_analityk_P;

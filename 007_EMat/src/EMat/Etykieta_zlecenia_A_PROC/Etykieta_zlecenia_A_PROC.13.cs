@@ -13,7 +13,6 @@ using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
 using KMPRuntime.Attribute;
-using Key = KMPRuntime.GUI.Key;
 using KMPRuntime.Database;
 namespace EMat.Etykieta_zlecenia_A_PROC
 {

@@ -2,10 +2,7 @@ using System.Windows.Forms;
 using EMat;
 using EMat.AllPrograms;
 using LannoDex;
-using KmpRuntime.Validation;
-using KmpRuntime;
 using System.Runtime.Remoting.Lifetime;
-using KmpRuntime.Modeling;
 namespace EMat.Etykieta_zlecenia_A_PROC
 {
 	public partial class Etykieta_zlecenia_A_PROC : System.Windows.Forms.Form, IEtykieta_zlecenia_A_PROC

@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using API;
 using LannoDex;
 
 namespace EMat.Generacja_PROC

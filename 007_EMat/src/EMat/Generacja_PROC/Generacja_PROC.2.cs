@@ -1,13 +1,5 @@
 namespace EMat.Generacja_PROC
 {
-  using CALSALORRuntime.Lang;
-  using CALSALORRuntime.XMLData;
-  using CALSALORRuntime.Action;
-  using CALSALORRuntime.DataSource;
-  using CALSALORRuntime.Report;
-  using CALSALORRuntime.Form.TextForm;
-  using CALSALORRuntime.Form.EE;
-  using CALSALORRuntime.Testing;
 
   using System.Windows.Forms;
 

@@ -3,7 +3,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using API;
 using LannoDex;
 
 namespace EMat.Generacja_PROC

@@ -4,8 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using MessageBox = KMPRuntime.UI.MessageBox;
-using TextBox = KMPRuntime.UI.TextBox;
 using EMat.AllPrograms;
 using EMat.Const;
 using LannoDex;

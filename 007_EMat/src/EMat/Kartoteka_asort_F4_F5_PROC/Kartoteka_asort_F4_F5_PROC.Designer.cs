@@ -7,8 +7,6 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC {
   using LannoDex;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using Button = KMPRuntime.UI.ImageButton;
-  using CheckBox = KMPRuntime.UI.ImageCheckBox;
   public partial class Kartoteka_asort_F4_F5_PROC : System.Windows.Forms.Form, AllPrograms.IKartoteka_asort_F4_F5_PROC {
     public KMPRuntime.Flow.ExecutionControl executionControl;
     private System.ComponentModel.IContainer components;

@@ -1,5 +1,4 @@
 using EMat.AllPrograms;
-using EMat.Kartoteka_mag_F4_F5_SHARE;
 using KMPRuntime.Flow;
 using System;
 using System.Collections.Generic;
@@ -7,7 +6,6 @@ using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using EMat.Kartoteka_mag_F4_F5_MODEL;
 
 namespace EMat.Kartoteka_mag_F4_F5_PROC
 {

@@ -1,7 +1,5 @@
 namespace EMat.Kartoteka_mag_F4_F5_PROC {
     using System;
-    using KPR = KMPRInterp.KMPR.KMPRRun;
-    using WinFormKMPR = KMPRFormater.KMPR.Processors.WinFormKMPR;
     using System.Windows.Forms;
 
     public partial class Kartoteka_mag_F4_F5_PROC : System.Windows.Forms.Form, EMat.AllPrograms.IKartoteka_mag_F4_F5_PROC {

@@ -7,7 +7,6 @@ using System.Data;
 using KMPRuntime.Database;
 using LannoDex;
 using Data=KMPRuntime.Lang.Language;
-using Title=KMPRuntime.Lang.TitleCase;
 using EMat.AllPrograms;
 
 namespace EMat.Lewy_margines_na_wydruku_PROC

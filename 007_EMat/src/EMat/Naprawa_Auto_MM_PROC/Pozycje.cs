@@ -6,7 +6,6 @@ namespace EMat.Naprawa_Auto_MM_PROC
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
 	using LannoDex;
-	using E = KMPRuntime.Attribute.ExecutesOn;
 
 	/// <summary>Generated class : Pozycje</summary>
 	///<remarks>Naprawa_Auto_MM:PROC</remarks>

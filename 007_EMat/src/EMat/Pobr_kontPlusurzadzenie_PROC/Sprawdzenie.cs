@@ -1,6 +1,5 @@
 using LannoDex;
 using EMat.AllPrograms;
-using LannoDex_Comon_Declarations;
 using System.Collections;
 using System.Data;
 using System.Collections.Generic;

@@ -48,7 +48,7 @@ namespace EMat.Przegladarka_kolejki_PROC
     public bool           field_v_SaRekordy;
     public bool           isDirty_v_SaRekordy;
 
-    [ParentProgram(isMain: true, isUpward: true)]
+    [ParentProgram(true, true)]
     public object         parent;
 
     public Brows       TaskBrows;

@@ -15,7 +15,7 @@ namespace EMat.Przepisz_Dokop_Poz_PROC
     {
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
-        [KMPRuntime.Attribute.ParentProgram(parent_program_param: false, parent_forms_param: true)]
+        [KMPRuntime.Attribute.ParentProgram(false, true)]
         public Przepisz_Dokop_Poz_PROC parent;
         public KMPRuntime.Database.DataEngine DataSourcetableDokOperZdarzK123;
         public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;

@@ -6,9 +6,6 @@ namespace EMat.Test_FifoLifo_PROC
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using Prototypes = EMat.Prototypes_;
-	using Screen = EMat.Test_FifoLifo_SCR;
-	using Batch = EMat.Test_FifoLifo_BAT;
 
 	[FileName("Objects/×Test/FifoLifo_PS/Programs/Akt_FiLi_P__podst_.zfp")]
 	public class Akt_FiLi_P_podst__1

@@ -6,9 +6,6 @@ namespace EMat.Test_FifoLifo_PROC
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using Prototypes = EMat.Prototypes_;
-	using Screen = EMat.Test_FifoLifo_SCR;
-	using Batch = EMat.Test_FifoLifo_BAT;
 
 
 

@@ -1,7 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using DBI;
-using DBI.Extensions;
 using Model = LannoDex;
 using KMPRuntime.Attribute;
 

@@ -8,7 +8,6 @@ namespace EMat.Zakres_PROC
 
     using KMPRuntime;
     using KMPRuntime.UI;
-    using Compatibility.VB6;
 
     public partial class Zakres_PROC : System.Windows.Forms.UserControl, EMat.AllPrograms.IZakres_PROC
     {

@@ -1,14 +1,5 @@
 namespace EMat.Zakres_na_wydruk_1_PROC
 {
-    using CALSALORRuntime;
-    using CALSALORRuntime.Lang;
-    using CALSALORRuntime.Data;
-    using CALSALORRuntime.Flow;
-    using CALSALORRuntime.Validation;
-    using CALSALORRuntime.Data.Client;
-    using CALSALORRuntime.UI;
-    using CALSALORRuntime.UI.Drop_downs;
-    using CALSALORRuntime.UI.List_View;
     using System;
     using System.Security;
     using System.Windows.Forms;

@@ -4,14 +4,6 @@ namespace EMat.Zakres_na_wydruk_2_PROC
    using System.ComponentModel;
    using System.Windows.Forms;
    
-   using KMP;
-   using KMP.Interfaces;
-   using KMP.Utility;
-   using KMP.Rights;
-   using KMP.Lang;
-   using KMP.Flow;
-   using KMP.UI;
-   using KMP.Bound;
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;
    using KMPRuntime.UI;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using emat.pamlib;
-using wspolne;
 namespace EMat.Zakres_na_wydruk_2_PROC
 {
     /// <summary>

@@ -7,7 +7,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.I18N;
 using KMPRuntime.Database;
 using LannoDex;
 using EMat.AllPrograms;

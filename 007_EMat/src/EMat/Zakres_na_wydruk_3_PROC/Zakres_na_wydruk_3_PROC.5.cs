@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonUtils;
-using DB;
 using KMPRuntime;
 using KMPRuntime.UI;
 using EMat.AllPrograms;

@@ -4,23 +4,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
-using EMat.Kalkulator2_PROC;
 using LannoDex;
-using EMat.Planowanie2_PROC;
-using EMat.Planowanie3_PROC;
-using EMat.Planowanie3d_PROC;
-using EMat.Porównanie_z_aktualną_PROC;
-using EMat.Proto_zmiennej_f1_PROC;
-using EMat.ProtoZmiennej2_PROC;
-using EMat.ProtoZmiennej3_PROC;
-using EMat.ProtoZmiennej4_PROC;
-using EMat.Słownik_PROC;
-using EMat.Słownik_wyciąg_PROC;
-using CalneLor_Env_zb_PROC;
-using EMat.Wyróżniki2_PROC;
-using EMat.Wyróżniki_PROC;
-using EMat.Zakończenie_reprodukcji_zleceń_PROC;
-using EMat.Zakończenie_reprodukcji_zleceń_wybór_PROC;
 using EMat.Zlecenia_pw_zb_PROC;
 
 namespace EMat.ZlecA_licz_wyraz_PROC {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using NV=KMPRuntime.Lang.NameValue;
 using KMPLanguage=KMPRuntime.Lang.Language;
 using FieldStack=KMPRuntime.Lang.FieldStack;
 using EventDefs=KMPRuntime.Lang.EventDefs;
@@ -10,7 +9,6 @@ using Keyboard=KMPRuntime.Lang.Keyboard;
 using FormStack=KMPRuntime.Flow.FormStack;
 using ClassRepository=KMPRuntime.Flow.ClassRepository;
 using ExecutionControl=KMPRuntime.Flow.ExecutionControl;
-using ParentProgram=KMPRuntime.Attribute.ParentProgram;
 using AllPrograms = EMat.AllPrograms;
 
 namespace EMat.iCzy_zawiera_znak_PROC {

@@ -16,7 +16,7 @@ namespace EMat.iINT_PROC
     {
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
-        [KMPRuntime.Attribute.ParentProgram(parent_program_param: true, parent_forms_param: true)]
+        [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         private DataObroty data_P_Kwota = new DataObroty();
 

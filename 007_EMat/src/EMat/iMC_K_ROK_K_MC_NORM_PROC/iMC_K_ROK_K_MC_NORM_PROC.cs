@@ -20,7 +20,7 @@ namespace EMat.iMC_K_ROK_K_MC_NORM_PROC
         public KMPRuntime.Lang.FieldStack reflect;
         public int field_v_MC_PRZESUN;
         public bool isDirty_v_MC_PRZESUN;
-        [KMPRuntime.Attribute.ParentProgram(parent_program_param: true, parent_forms_param: true)]
+        [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         private KMPRuntime.Database.DataEngine DataSource4tableParametry_FK;
         public ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;

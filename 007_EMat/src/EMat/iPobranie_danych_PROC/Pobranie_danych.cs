@@ -12,12 +12,6 @@ namespace EMat.iPobranie_danych_PROC
     using Language = KMPRuntime.Lang.Language;
     using FormStack = KMPRuntime.Flow.FormStack;
     using FieldStack = KMPRuntime.Lang.FieldStack;
-    using textFileLoad=EMat.iOpen_File_path_r.iOpen_File_path_r;
-    using textFileSave=EMat.iOpen_File_path_w.iOpen_File_path_w;
-    using binaryFileLoad=EMat.iOpen_File_path_r_206016.iOpen_File_path_r_206016;
-    using binaryFileSave=EMat.iOpen_File_path_w_206016.iOpen_File_path_w_206016;
-    using File_pathLink=LannoDex.Fields_PATH;
-    using DataOpen_plik=LannoDex.DataOpen_plik;
     using System.Windows.Forms;
     using LannoDex;
 

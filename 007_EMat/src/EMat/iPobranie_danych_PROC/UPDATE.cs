@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using EMatADO;
-using EMatADO.Tables;
 
 namespace EMat.iPobranie_danych_PROC
 {

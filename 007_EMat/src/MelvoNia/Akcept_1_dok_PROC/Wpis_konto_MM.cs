@@ -4,9 +4,7 @@ namespace EMat.Akcept_1_dok_PROC
 
 	using KMPRuntime;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Model;
 	using KMPRuntime.Report;
-	using KMPRuntime.Table;
 	using KMPRuntime.Database;
 
 	using EMat.AllPrograms;

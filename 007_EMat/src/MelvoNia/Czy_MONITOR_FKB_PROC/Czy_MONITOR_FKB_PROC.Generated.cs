@@ -5,13 +5,10 @@ namespace EMat.Czy_MONITOR_FKB_PROC
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using EMat.AllPrograms;
-    using MelvoNia.Attr;
     using KMPRuntime.Auth;
     using EMat.Const;
-    using MelvoNia.PreDef;
     using LannoDex;
     using EMat.Czy_MONITOR_FKB_PROC;
-    using Val = Const.Val;
     
     
     /// <summary>

@@ -3,42 +3,13 @@ namespace EMat.Czy_konto_ma_urzadz_PROC {
     using System.Collections.Generic;
     using System.Windows.Forms;
     using System.Data;
-    using Log = KMPRuntime.Logging.Log;
-    using Year = KMPRuntime.Logging.Year;
-    using Con = KMPRuntime.Database.Connection;
-    using Formatter = KMPRuntime.Lang.Formatter;
-    using RecordType = KMPRuntime.Lang.RecordType;
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.Native;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Print;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Validate;
-    using KMPRuntime.Setting;
-    using KMPRuntime.Logging;
-    using KMPRuntime.Utility;
-    using KMPRuntime.Graphics;
-    using KMPRuntime.UI.Controls;
-    using KMPRuntime.Packages;
-    using KMPRuntime.UI.CsvReader;
-    using KMPRuntime.Forms;
-    using KMPRuntime.Lang.Presentation;
-    using KMPRuntime.Mail;
-    using KMPRuntime.SMS;
-    using KMPRuntime.PDF;
-    using KMPRuntime.Print.DataSet;
-    using KMPRuntime.Drive;
-    using KMPRuntime.Media;
-    using KMPRuntime.Communication;
-    using KMPRuntime.Network;
-    using KMPRuntime.Market.Coinbase;
     using LannoDex;
-    using f = KMPRuntime.Lang.Formatter;
-    using AllProgramsBase;
     using AllPrograms;
-    using ProgramBase;
     
     public class Czy_konto_ma_urzadz_PROC : EMat.AllPrograms.ICzy_konto_ma_urzadz_PROC
     {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using MelvoNia;
 using EMat.AllPrograms;
-using MelvoNia.AllStructures;
 using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using MelvoNia.Project;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -3,12 +3,10 @@ using System.Collections;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Color;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
 using LannoDex;
-using IxreRen;
 
 namespace EMat.Definicja_przegladarki_PROC
 { 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Inspection;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using System.Data;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Color;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
 using LannoDex;
-using IxreRen;
 
 namespace EMat.Definicja_przegladarki_PROC
 { 

@@ -1,7 +1,6 @@
 using System;
 using Drawing = System.Drawing;
 using Threading = System.Threading;
-using VisualComponents = KMPRuntime.VisualComponents;
 using Attribute = KMPRuntime.Attribute;
 using LannoDex;
 namespace EMat.Dopisz_ANAL_w_TPK_PROC

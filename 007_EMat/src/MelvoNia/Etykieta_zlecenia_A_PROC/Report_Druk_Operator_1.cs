@@ -1,8 +1,5 @@
-using KMPRuntime.Control;
-using KMPRuntime.Dataset;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Viewer;
 
 namespace EMat.Etykieta_zlecenia_A_PROC
 {

@@ -9,7 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
 using KMPRuntime.UI;
 using FC = System.Windows.Forms;
 using LanguageV = KMPRuntime.Lang.Language;

@@ -10,8 +10,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
-using KMPRuntime.Excel;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

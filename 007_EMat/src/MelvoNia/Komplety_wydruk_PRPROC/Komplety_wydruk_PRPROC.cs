@@ -4,9 +4,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.System;
 using EMat.AllPrograms;
-using MelvoNia.Procedury;
 
 namespace EMat.Komplety_wydruk_PRPROC
 {

@@ -10,7 +10,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;

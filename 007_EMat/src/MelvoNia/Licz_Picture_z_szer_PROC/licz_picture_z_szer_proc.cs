@@ -5,8 +5,6 @@ namespace EMat.Licz_Picture_z_szer_PROC
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Details.Program;
-	using KMPRuntime.Details.Task;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	

@@ -3,17 +3,9 @@ using System.Collections.Generic;
 using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Constraints;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using KMPRuntime.Graphics;
-using KMPRuntime.Input;
 using KMPRuntime.Lang;
-using KMPRuntime.Net;
-using Type = KMPRuntime.Lang.Type;
 using ExecMode = KMPRuntime.Flow.ExecutionControl.Mode;
-using ErrorType = KMPRuntime.Flow.ErrorHandling.ErrorType;
-using ErrorPart = KMPRuntime.Flow.ErrorHandling.ErrorPart;
 
 using System.Data;
 using System.Windows.Forms;

@@ -9,7 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia;
 using LannoDex;
 
 namespace EMat.Pobr_kontPlusurzadzenie_PROC

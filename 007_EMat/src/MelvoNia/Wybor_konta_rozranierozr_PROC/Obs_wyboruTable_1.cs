@@ -9,8 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
-using KMPRuntime.Task;
 using LannoDex;
 using KL = global::KMPRuntime.Lang;
 

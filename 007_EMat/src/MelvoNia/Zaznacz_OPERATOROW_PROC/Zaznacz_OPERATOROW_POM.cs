@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Math;
-using KMPRuntime.Messaging;
 using KMPRuntime.Lang;
-using KMPRuntime.Utility;
 
 using LannoDex;
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using iDir_DEF;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

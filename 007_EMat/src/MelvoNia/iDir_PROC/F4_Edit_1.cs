@@ -7,9 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Resources;
-using KMPRuntime.Base;
-using KMPRuntime.Service;
 using System.Windows.Forms;
 
 namespace EMat.iDir_PROC

@@ -4,12 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.DB.Description;
-using KMPRuntime.DB.Results;
-using KMPRuntime.DB.Cursors;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.MetaData;
 using KMPRuntime.Attribute;
 using LannoDex;
 

@@ -10,7 +10,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Session;
 
 namespace EMat.iDir_PROC {
 	

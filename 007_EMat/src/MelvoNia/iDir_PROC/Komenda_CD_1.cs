@@ -1,8 +1,6 @@
-using MelvoNia;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Widget;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 

@@ -6,10 +6,7 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Lib;
 using LannoDex;
 using System.Windows.Forms;
 

@@ -3,10 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.MetaData;
-using KMPRuntime.DB.Description;
-using KMPRuntime.DB.Results;
-using KMPRuntime.DB.Cursors;
 using LannoDex;
 
 namespace EMat.iDir_PROC

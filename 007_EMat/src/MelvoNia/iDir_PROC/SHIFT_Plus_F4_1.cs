@@ -2,7 +2,6 @@ using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
 using KMPRuntime.Attribute;
-using KMPRuntime.Dataset;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -13,7 +13,6 @@ using KMPRuntime.Flow;
 
 using Strings = KMPRuntime.Lang.Strings;
 using Numbers = KMPRuntime.Lang.Numbers;
-using Arrays = KMPRuntime.Lang.Arrays;
 using System.Runtime.CompilerServices;
 
 namespace EMat.iDir_PROC

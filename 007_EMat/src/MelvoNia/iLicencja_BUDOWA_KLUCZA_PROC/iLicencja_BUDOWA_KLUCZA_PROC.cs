@@ -7,7 +7,6 @@ namespace EMat.iLicencja_BUDOWA_KLUCZA_PROC
   using KMPRuntime.Database;
   using KMPRuntime.Lang;
   using KMPRuntime;
-  using MelvoNia;
   using LannoDex;
 
   public class iLicencja_BUDOWA_KLUCZA_PROC : EMat.AllPrograms.IiLicencja_BUDOWA_KLUCZA_PROC

@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using EMat.AllPrograms;
 using LannoDex;
-using MelvoNia.Views;
 namespace EMat.iLicencja_dla_PROCEDUR_PR
 {
 	/// <summary>

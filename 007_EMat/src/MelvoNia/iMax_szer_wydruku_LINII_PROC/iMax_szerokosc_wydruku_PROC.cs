@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using System.Resources;
 using Microsoft.VisualBasic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.FormTools;
 using KMPRuntime.Lang;
-using KMPRuntime.Resource;
-using KMPRuntime.RTTI;
 using KMPRuntime.UI;
 using LannoDex;
 /// <summary>iMAX_szerokosc_wydruku_PROC</summary>

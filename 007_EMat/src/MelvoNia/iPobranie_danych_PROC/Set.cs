@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Bridge;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

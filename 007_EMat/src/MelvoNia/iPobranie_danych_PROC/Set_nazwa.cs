@@ -2,21 +2,11 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.DBOperators;
-using KMPRuntime.File;
 using KMPRuntime.Flow;
-using KMPRuntime.Hardware;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
-using KMPRuntime.System;
-using KMPRuntime.UserInterface;
-using KMPRuntime.Windows;
 using EMat.AllPrograms;
-using MelvoNia.Globals;
 using LannoDex;
-using MelvoNia.RecordRoles;
-using MelvoNia.UserInterface;
 
 namespace EMat.iPobranie_danych_PROC
 {

@@ -8,13 +8,9 @@ namespace EMat.iPobranie_danych_PROC
     using global::EMat.AllPrograms;
     using LannoDex;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Builtin.Queue;
-    using KMPRuntime.Constant;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Primitives;
-    using KMPRuntime.Threading;
     using KMPRuntime.UI;
 
     /// <summary>

@@ -5,7 +5,6 @@ namespace EMat.iSlownie_PROC {
   using LannoDex;
   using EMat.AllPrograms;
   using K = KMPRuntime.Lang.Keyboard;
-  using N = KMPRuntime.Lang.Notepad;
   using T = KMPRuntime.Lang.Language;
   using U = KMPRuntime.Lang.Numbers;
   using Z = KMPRuntime.Lang.Strings;

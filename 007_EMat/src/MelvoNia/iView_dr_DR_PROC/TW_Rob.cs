@@ -1,9 +1,7 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.ProgramServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.DebugSupport;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections;
@@ -12,7 +10,6 @@ using System.Drawing.Printing;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using WindowsApplication1;
 using LannoDex;
 
 namespace EMat.iView_dr_DR_PROC
