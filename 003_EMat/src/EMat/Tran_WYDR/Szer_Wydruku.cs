@@ -3,14 +3,10 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime._Package;
 using EMat;
 using EMat.AllPrograms;
 using LannoDex;
 using ProgressBarStyle = System.Windows.Forms.ProgressBarStyle;
-using DateTablePicker = BasicDBGridDateEdit.DateTablePicker;
-using static KMPRuntime.Flow.FlowControl;
-using static KMPRuntime.Database.DataView;
 using KMPRuntime.Attribute;
 
 namespace EMat.Tran_WYDR
@@ -28,7 +24,7 @@ namespace EMat.Tran_WYDR
 		[ParentProgram(false, true)]
 		public Tran_WYDR parent;
 		
-		public Model.TableDefPrzegl tableDefPrzegl = new Model.TableDefPrzegl();
+		public LannoDex.TableDefPrzegl tableDefPrzegl = new LannoDex.TableDefPrzegl();
 		public DataEngine DataSourcetableDefPrzegl;
 		public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 		

@@ -1,18 +1,10 @@
 using KMPRuntime.Attribute;
-using EMat.Constants;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using LannoDex;
 using KMPRuntime.Flow;
-using KMPRuntime.Help;
-using KMPRuntime.Html;
 using KMPRuntime.Lang;
-using KMPRuntime.Proj;
 using KMPRuntime.Report;
-using KMPRuntime.Rpc;
-using KMPRuntime.Script;
-using KMPRuntime.Sql;
 using System;
 using System.Collections.Generic;
 using System.Collections;
@@ -42,7 +34,7 @@ public class Up_1
 	public TRAN_ZW_Kto_1 parent ;
 	//read
 	private DataEngine DataSource0tabletran;
-	public Model.Tabletran tabletranLink0 = new Model.Tabletran();
+	public LannoDex.Tabletran tabletranLink0 = new LannoDex.Tabletran();
 	public AllPrograms.IJest_konto_PROC ProgJest_konto_PROC;
 	public AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 	public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;

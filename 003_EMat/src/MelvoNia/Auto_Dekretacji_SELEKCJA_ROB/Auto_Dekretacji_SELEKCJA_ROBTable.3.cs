@@ -6,9 +6,8 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Gui;
 using KMPRuntime.Flow;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB
 {
     public partial class Auto_Dekretacji_SELEKCJA_ROBTable : System.Windows.Forms.UserControl

@@ -4,12 +4,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using MelvoNia.Model;
-using MelvoNia.Const;
+using LannoDex;
+using EMat.Const;
 using KMPRuntime.Database;
-using KMPRuntime.DynamicDLL;
 using KMPRuntime.Flow;
-using KMPRuntime.Screen;
 namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
 	public class Auto_Dekretacji_SELEKCJA_ROBTableRow : System.Windows.Forms.UserControl {
 		public int RowNumber;

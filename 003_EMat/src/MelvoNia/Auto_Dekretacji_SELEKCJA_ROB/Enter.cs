@@ -1,10 +1,9 @@
 using KMPRuntime.Lang;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Screen;
 namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
 	/// <summary>
 	/// Runs when an entry is picked: it reads the working file and passes the chosen entry's code,
@@ -15,7 +14,7 @@ namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
 		public KMPRuntime.Lang.FieldStack reflect;
 		[ParentProgram(false, true)] public MelvoNia.Auto_Dekretacji_SELEKCJA_ROB.Auto_Dekretacji_SELEKCJA_ROB parent;
 		public KMPRuntime.Database.DataEngine DataSourcetableROB_Auto_Dek;
-		public MelvoNia.Model.TableROB_Auto_Dek tableROB_Auto_Dek = new MelvoNia.Model.TableROB_Auto_Dek();
+		public LannoDex.TableROB_Auto_Dek tableROB_Auto_Dek = new LannoDex.TableROB_Auto_Dek();
 		
 		public Enter() {
 			

@@ -8,12 +8,9 @@ using System.Data.Common;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.Graphic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Link;
-using MelvoNia.Model;
+using LannoDex;
 
 #endregion
 
@@ -79,7 +76,7 @@ namespace MelvoNia.Czy_jest_konto_w_TPK_
     public SubSyntetyka parent; // Parent Task
 
     public DataEngine DataSourceviewMagicTPK;
-    public MelvoNia.Model.ViewMagicTPK viewMagicTPK = new MelvoNia.Model.ViewMagicTPK();
+    public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
 
     public SubSyntetyka_1 TaskSubSyntetyka_1;
 

@@ -2,7 +2,6 @@ using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Attribute;
 
 
@@ -13,7 +12,7 @@ namespace MelvoNia.Tran_WYDR
         public ExecutionControl executionControl = null;
         public FieldStack reflect = null;
 
-        public MelvoNia.Model.TableDefPrzegl tableDefPrzegl = new MelvoNia.Model.TableDefPrzegl();
+        public LannoDex.TableDefPrzegl tableDefPrzegl = new LannoDex.TableDefPrzegl();
 
         [ParentProgram(false, true)]
         public MelvoNia.Tran_WYDR.Tran_WYDR parent;

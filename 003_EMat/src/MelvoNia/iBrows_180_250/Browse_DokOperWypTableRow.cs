@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using MelvoNia.Model.DezerModel;
 using KMPRuntime.UI;
-using MelvoNia.Model.DL;
-using MelvoNia.Model.BasicType;
 using KMPRuntime.Lang;
 using System.Security;
 

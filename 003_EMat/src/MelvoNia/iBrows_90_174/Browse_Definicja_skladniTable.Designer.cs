@@ -1,11 +1,9 @@
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Configuration;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.ValueContainers;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -30,7 +28,7 @@ namespace MelvoNia.iBrows_90_174
         #endregion
         #region database constants
 
-        public MelvoNia.Model.TableDefinicja_skladni tableDefinicja_skladni = new MelvoNia.Model.TableDefinicja_skladni();
+        public LannoDex.TableDefinicja_skladni tableDefinicja_skladni = new LannoDex.TableDefinicja_skladni();
 
         private DataFilter dataFilter;
 

@@ -6,16 +6,11 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 	using System.Data;
 	using System.Runtime;
 	using System.Windows.Forms;
-	using MelvoNia.Model;
+	using LannoDex;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Mvc.Controller;
-	using KMPRuntime.Mvc.Model;
-	using KMPRuntime.Mvc.Model.Bigben;
-	using KMPRuntime.Mvc.View;
-	using KMPRuntime.Mvc.View.WinForm;
 	
 	/// <summary>
 	/// Appends one translation row for the current symbol, numbered one past the Lp found for that
