@@ -1,12 +1,10 @@
-namespace MelvoNia.Akcept_1_dok_PROC
+namespace EMat.Akcept_1_dok_PROC
 {
 	using System;
 
 	using KMPRuntime;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Model;
 	using KMPRuntime.Report;
-	using KMPRuntime.Table;
 	using KMPRuntime.Database;
 
 	using EMat.AllPrograms;
@@ -83,8 +81,8 @@ namespace MelvoNia.Akcept_1_dok_PROC
             Jest_w_dokoper_MMPlus.isDirty_Tak_Nie_P = false;
             tableDokoper.ResetDirty();
         }
-		public static MelvoNia.Akcept_1_dok_PROC.Auto_MMPlus Provide(Akcept_1_dok_ parentControl) {
-			return new MelvoNia.Akcept_1_dok_PROC.Auto_MMPlus(parentControl);
+		public static EMat.Akcept_1_dok_PROC.Auto_MMPlus Provide(Akcept_1_dok_ parentControl) {
+			return new EMat.Akcept_1_dok_PROC.Auto_MMPlus(parentControl);
 		}
 		#endregion
 		#region Task Init+Final

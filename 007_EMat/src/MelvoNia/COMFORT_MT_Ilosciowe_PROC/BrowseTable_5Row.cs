@@ -2,23 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Container;
-using KMPRuntime.Csql;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Export;
 using KMPRuntime.Flow;
-using KMPRuntime.Invocation;
 using KMPRuntime.Lang;
-using KMPRuntime.Param;
-using KMPRuntime.Sql;
-using KMPRuntime.Task;
 using KMPRuntime.UI;
-using KMPRuntime.Workflow;
 using System.Drawing;
 using Runtime=KMPRuntime.Lang.Runtime;
 
-namespace MelvoNia.COMFORT_MT_Ilosciowe_PROC
+namespace EMat.COMFORT_MT_Ilosciowe_PROC
 {
 	/// <summary>
 	/// This is one two-line row of BrowseTable_5. The upper line shows the current department, cost

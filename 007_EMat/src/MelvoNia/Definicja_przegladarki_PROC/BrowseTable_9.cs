@@ -1,4 +1,4 @@
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 {
 using System;
 using System.ComponentModel;
@@ -1314,4 +1314,4 @@ public class BrowseTable_9 : UserControl
 #endregion
 
 }//BrowseTable_9
-}//MelvoNia.Definicja_przegladarki_PROC
+}//EMat.Definicja_przegladarki_PROC

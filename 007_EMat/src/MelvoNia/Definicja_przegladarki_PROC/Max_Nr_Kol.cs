@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Inspection;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
@@ -11,7 +10,7 @@ using System.Collections;
 using System.Data.OleDb;
 using LannoDex;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 {
   public partial class Max_Nr_Kol
   {

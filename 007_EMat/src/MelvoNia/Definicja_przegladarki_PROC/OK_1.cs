@@ -3,14 +3,12 @@ using System.Collections;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Color;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
 using LannoDex;
-using IxreRen;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 { 
 	/// <summary>
 	/// Confirmation step of the condition screen: it runs a single pass, marks the parent as

@@ -4,14 +4,12 @@ using System.Windows.Forms;
 using System.Data;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Color;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
 using LannoDex;
-using IxreRen;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 { 
 	/// <summary>
 	/// Deletes every condition row that matches the current database and symbol. The selection is

@@ -1,10 +1,7 @@
-using KMPRuntime.Control;
-using KMPRuntime.Dataset;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Viewer;
 
-namespace MelvoNia.Etykieta_zlecenia_A_PROC
+namespace EMat.Etykieta_zlecenia_A_PROC
 {
   public class Report_Druk_Operator_1: TextOutputForm
   {

@@ -10,14 +10,12 @@ using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
-using KMPRuntime.Excel;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 #endregion
 
-namespace MelvoNia.Generacja_PROC {
+namespace EMat.Generacja_PROC {
   public class Report_TW_INI_LINIA:TextOutputForm
   {
     private TW_INI parent;
@@ -867,4 +865,4 @@ namespace MelvoNia.Generacja_PROC {
     }
   }
   
-} /* namespace MelvoNia.Generacja_PROC */
+} /* namespace EMat.Generacja_PROC */

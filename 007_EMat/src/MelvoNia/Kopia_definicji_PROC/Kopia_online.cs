@@ -10,14 +10,13 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
 using System.Runtime.CompilerServices;
 
 #pragma warning disable 1591
-namespace MelvoNia.Kopia_definicji_PROC
+namespace EMat.Kopia_definicji_PROC
 {
     public partial class Kopia_online : Form
     {

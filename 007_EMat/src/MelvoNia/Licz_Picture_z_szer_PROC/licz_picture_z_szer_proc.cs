@@ -1,12 +1,10 @@
-namespace MelvoNia.Licz_Picture_z_szer_PROC
+namespace EMat.Licz_Picture_z_szer_PROC
 {
 	using System;
 	using System.Collections;
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Details.Program;
-	using KMPRuntime.Details.Task;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	

@@ -9,10 +9,9 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia;
 using LannoDex;
 
-namespace MelvoNia.Pobr_kontPlusurzadzenie_PROC
+namespace EMat.Pobr_kontPlusurzadzenie_PROC
 {
     public class BrowsTable_20 : UserControl
     {

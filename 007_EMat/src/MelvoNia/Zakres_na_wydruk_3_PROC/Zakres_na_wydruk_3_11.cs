@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.Zakres_na_wydruk_3_PROC
+namespace EMat.Zakres_na_wydruk_3_PROC
 {
 	/// <summary>
 	/// Runs a single pass that copies the "from" criterion of the field that had input focus into
@@ -254,4 +254,4 @@ namespace MelvoNia.Zakres_na_wydruk_3_PROC
 			return false;
 		}
 	} // endof TAB
-} // endof MelvoNia.Zakres_na_wydruk_3_PROC
+} // endof EMat.Zakres_na_wydruk_3_PROC

@@ -12,7 +12,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iDir_PROC {
+namespace EMat.iDir_PROC {
     /// <summary>
     /// This is a modal dialog driven by ExecutionControl. The parent's own parent holds the window
     /// type, the current directory and the start-path fields this dialog writes.
@@ -235,7 +235,7 @@ namespace MelvoNia.iDir_PROC {
                 if (v_Wynik != 0) {
                     // A rejected name and a non-zero exit code both end here with the same
                     // message.
-                    ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>((MelvoNia.iDir_PROC.F7_MkDir) this);
+                    ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>((EMat.iDir_PROC.F7_MkDir) this);
                     ProgiKomunikat_Plus_zabezp_.Run((String) "Nie mogę założyć kartoteki !!!", (bool) true);
                     ProcessKeys(true);
                 }

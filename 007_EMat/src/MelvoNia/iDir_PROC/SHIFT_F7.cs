@@ -3,13 +3,9 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.MetaData;
-using KMPRuntime.DB.Description;
-using KMPRuntime.DB.Results;
-using KMPRuntime.DB.Cursors;
 using LannoDex;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
     /// <summary>
     /// Step without a form of its own. Run performs one pass: it flips the parent's search mode,

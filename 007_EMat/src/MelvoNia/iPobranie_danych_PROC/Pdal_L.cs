@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Bridge;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iPobranie_danych_PROC
+namespace EMat.iPobranie_danych_PROC
 {
     public class Pdal_L
     {

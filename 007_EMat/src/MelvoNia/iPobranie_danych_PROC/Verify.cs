@@ -1,4 +1,4 @@
-namespace MelvoNia.iPobranie_danych_PROC
+namespace EMat.iPobranie_danych_PROC
 {
     using System;
     using System.Data;
@@ -8,13 +8,9 @@ namespace MelvoNia.iPobranie_danych_PROC
     using global::EMat.AllPrograms;
     using LannoDex;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Builtin.Queue;
-    using KMPRuntime.Constant;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Primitives;
-    using KMPRuntime.Threading;
     using KMPRuntime.UI;
 
     /// <summary>
