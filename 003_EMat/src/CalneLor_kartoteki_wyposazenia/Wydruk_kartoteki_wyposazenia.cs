@@ -133,7 +133,7 @@ namespace CalneLor_kartoteki_wyposazenia
         /// The task fields are public and are not initialized in their declarations, so they stay
         /// null until assigned.
         /// </summary>
-        public OkTask TaskOK;
+        public OK TaskOK;
 
         public SelectionTask TaskSelekcja;
 

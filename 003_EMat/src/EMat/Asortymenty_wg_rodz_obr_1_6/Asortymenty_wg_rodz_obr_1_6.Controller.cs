@@ -287,7 +287,7 @@ public partial class Asortymenty_wg_rodz_obr_1_6 : System.Windows.Forms.Form, In
 	public virtual void EventCustomActivationUser_Action_1() {
 				
 		// Return runs the OK task, which carries out the operation the user requested.
-		this.TaskOK = OkTask.Provide(this);
+		this.TaskOK = OK.Provide(this);
 		this.TaskOK.Run();
 		this.ProcessKeys(true);
 

@@ -139,7 +139,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5 {
         }
         
         public virtual void EventCustomActivationUser_Action_1(){
-            TaskOK=OkTask.Provide(this);
+            TaskOK=OK.Provide(this);
             TaskOK.Run();
             ProcessKeys(true);
             ProcessKeys(true);

@@ -124,7 +124,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL
 		private LannoDex.DataNTPK_Konto data_v_Konto_NTPK_1 = new LannoDex.DataNTPK_Konto();
 
 		// ------------ Subprograms
-		public OkTask TaskOK;
+		public OK TaskOK;
 		public Wybor_poz_ TaskWybor_poz_;
 		public EMat.AllPrograms.ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
 		public EMat.AllPrograms.I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
@@ -1186,7 +1186,7 @@ namespace EMat.Def_polecen_ksieg_NTPK_SL
 
 	public virtual void EventCustomActivationUser_Action_1()
 	{
-		TaskOK=OkTask.Provide(this);
+		TaskOK=OK.Provide(this);
 		TaskOK.Run();
 		this.ProcessKeys(true);
 		this.ProcessKeys(true);

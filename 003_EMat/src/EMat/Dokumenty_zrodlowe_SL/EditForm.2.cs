@@ -158,7 +158,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
         
         public virtual void EventCustomActivationUser_Action_1()
         {
-            TaskOK = OkTask.Provide(this);
+            TaskOK = OK.Provide(this);
             TaskOK.Run();
             ProcessKeys(true);
             ProcessKeys(true);

@@ -80,7 +80,7 @@ private DataEngine DataSource131tableSDokW;
 
 private DataEngine DataSource139tableDokoper;
 
-public OkTask TaskOK;
+public OK TaskOK;
 
 public SaveTask TaskZapisz;
 

@@ -67,7 +67,7 @@ public class BranchEditForm : Form
    /// </summary>
    private LannoDex.DataTak_Nie_P data_V_Koniec = new LannoDex.DataTak_Nie_P();
    
-   public OkTask TaskOK;
+   public OK TaskOK;
    
    public SaveTask TaskZapisz;
    
@@ -429,7 +429,7 @@ public class BranchEditForm : Form
    /// Handles custom events [Action_1].
    /// </summary>
    public virtual void EventCustomActivationUser_Action_1() {
-      TaskOK = OkTask.Provide(this);
+      TaskOK = OK.Provide(this);
       TaskOK.Run();
       ProcessKeys(true);
       ProcessKeys(true);

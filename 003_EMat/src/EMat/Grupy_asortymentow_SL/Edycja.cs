@@ -49,7 +49,7 @@ namespace EMat.Grupy_asortymentow_SL
 		private KMPRuntime.Database.DataEngine DataSource9tableSGrup;
 		public LannoDex.TableSGrup tableSGrupLink9 = new LannoDex.TableSGrup();
 		
-		public OkTask  TaskOK;
+		public OK  TaskOK;
 		public SaveTask  TaskZapisz;
 		
 		public EMat.AllPrograms.ICzy_moze_modyfikowac  ProgCzy_moze_modyfikowac;
@@ -441,7 +441,7 @@ namespace EMat.Grupy_asortymentow_SL
 		
 		public virtual void EventCustomActivationUser_Action_1()
 		{
-			TaskOK = OkTask.Provide(this);
+			TaskOK = OK.Provide(this);
 			TaskOK.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);

@@ -63,7 +63,7 @@ private LannoDex.NameModel data_VE_Nazwa = new LannoDex.NameModel();
 private LannoDex.DataIl_poz_raport data_VE_KodGUS = new LannoDex.DataIl_poz_raport();
 private LannoDex.DataTak_Nie_P data_V_Koniec = new LannoDex.DataTak_Nie_P();
 
-public OkTask TaskOK;
+public OK TaskOK;
 public SaveTask TaskZapisz;
 public EMat.AllPrograms.ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
 public EMat.AllPrograms.IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
@@ -427,7 +427,7 @@ public virtual void EventCustomKeyNext()
 // P-User-Custom-Event-1
 public virtual void EventCustomActivationUser_Action_1()
 {
-    TaskOK = OkTask.Provide(this);
+    TaskOK = OK.Provide(this);
     TaskOK.Run();
     ProcessKeys(true);
     ProcessKeys(true);

@@ -130,7 +130,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
         [ParentProgram(true, true)]
         public object parent;
 
-        public OkTask TaskOK;
+        public OK TaskOK;
         public Konwersja_tylko_UZUP TaskKonwersja_tylko_UZUP;
         public Konwersja_BAZ TaskKonwersja_BAZ;
         public Sprw TaskSprw;

@@ -50,7 +50,7 @@ namespace EMat.Magazyny_SL {
 		private const string format_v_bylo_ok = "X";
 		public bool field_v_bylo_ok; public bool isDirty_v_bylo_ok;
 
-		public OkTask TaskOK;
+		public OK TaskOK;
 		public SaveTask TaskZapisz;
 		public EMat.AllPrograms.I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
 		public EMat.AllPrograms.ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
@@ -454,7 +454,7 @@ namespace EMat.Magazyny_SL {
 		    ProcessKeys(true);
 		}
 		public virtual void EventCustomActivationUser_Action_1() {
-		    TaskOK = OkTask.Provide( this );
+		    TaskOK = OK.Provide( this );
 		    TaskOK.Run();
 		    ProcessKeys(true);
 		    ProcessKeys(true);

@@ -219,7 +219,7 @@ namespace EMat.Naprawa_ZlecMPK {
 		public object parent;
 
 		/// <summary>OK</summary>
-		public OkTask TaskOK;
+		public OK TaskOK;
 
 		/// <summary>Naprawa_MPKZLEC</summary>
 		public Naprawa_MPKZLEC TaskNaprawa_MPKZLEC;
@@ -318,7 +318,7 @@ namespace EMat.Naprawa_ZlecMPK {
 		/// Activation for custom user action 1.
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_1() {
-			TaskOK=OkTask.Provide(this);
+			TaskOK=OK.Provide(this);
 			TaskOK.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);

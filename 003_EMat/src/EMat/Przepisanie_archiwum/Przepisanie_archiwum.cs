@@ -31,7 +31,7 @@ namespace EMat.Przepisanie_archiwum {
     [ParentProgram(true, true)]
     public object parent;
     private DataEngine DataSource4tableParEmat;
-    public OkTask TaskOK;
+    public OK TaskOK;
     public PathsTask TaskSciezki;
     public TransferTask TaskPrzepisuj;
     public IiTN_decyzja ProgiTN_decyzja;
@@ -281,7 +281,7 @@ namespace EMat.Przepisanie_archiwum {
     }
 
     public virtual void EventCustomActivationUser_Action_1() {
-      TaskOK = OkTask.Provide(this);
+      TaskOK = OK.Provide(this);
       TaskOK.Run();
       ProcessKeys(true);
       ProcessKeys(true);

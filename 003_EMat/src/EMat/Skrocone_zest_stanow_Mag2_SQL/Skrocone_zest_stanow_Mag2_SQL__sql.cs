@@ -136,7 +136,7 @@ public partial class Skrocone_zest_stanow_Mag2_SQL :
 
 // task and program declaration
 
-	public OkTask TaskOK;
+	public OK TaskOK;
 	public Drukuj2 TaskDrukuj;
 	public Pobierz_FENRARIX TaskPobierz_FENRARIX;
 	public SetZakladMagazyn TaskSetZakladMagazyn;

@@ -124,7 +124,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 		private DataEngine DataSource153tableZlecMPK;
 		private DataEngine DataSource178tableParEmat;
 		private DataEngine DataSource185tableStanKoszMPK;
-		public OkTask TaskOK;
+		public OK TaskOK;
 		public ReadEventTask TaskCzytac_zdarz;
 		public SaveTask TaskZapisz;
 		public CheckDocumentTask TaskSprawdz_dok;

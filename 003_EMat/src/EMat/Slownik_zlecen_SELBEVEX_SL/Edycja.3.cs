@@ -12,7 +12,7 @@ namespace EMat.Slownik_zlecen_SELBEVEX_SL
   {
   #region Task Definition
 
-    public OkTask TaskOK;
+    public OK TaskOK;
     public SaveTask TaskZapisz;
     public AnalitStan_kosz TaskAnalitStan_kosz;
     public tylko_jedna_grupa_zlecen Tasktylko_jedna_grupa_zlecen;

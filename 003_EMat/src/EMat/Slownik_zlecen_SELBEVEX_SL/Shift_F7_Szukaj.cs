@@ -231,7 +231,7 @@ namespace EMat.Slownik_zlecen_SELBEVEX_SL
       executionControl.IsActive = false;
     }
     
-    public OkTask3 OkTask;
+    public OkTask3 OK;
     public OrderNameSearchTask OrderNameSearchTask;
     public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
     public I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
@@ -271,8 +271,8 @@ namespace EMat.Slownik_zlecen_SELBEVEX_SL
 
     public virtual void EventCustomActivationUser_Action_1()
     {
-      OkTask = OkTask3.Provide(this);
-      OkTask.Run();
+      OK = OkTask3.Provide(this);
+      OK.Run();
       // Keys queued while the subprogram ran are handled here.
       ProcessKeys(true);
       ProcessKeys(true);
@@ -299,8 +299,8 @@ namespace EMat.Slownik_zlecen_SELBEVEX_SL
       if (executionControl.IsEditing && IsDirty())
         RowFinalize();
       TaskFinalize();
-      if (OkTask != null)
-        OkTask.Terminate();
+      if (OK != null)
+        OK.Terminate();
       if (OrderNameSearchTask != null)
         OrderNameSearchTask.Terminate();
       if (ProgiKomunikat_Plus_zabezp_ != null)
@@ -328,8 +328,8 @@ namespace EMat.Slownik_zlecen_SELBEVEX_SL
     
     public virtual void CloseForm()
     {
-      if (OkTask != null)
-        OkTask.CloseForm();
+      if (OK != null)
+        OK.CloseForm();
       if (OrderNameSearchTask != null)
         OrderNameSearchTask.CloseForm();
       if (ProgiKomunikat_Plus_zabezp_ != null)
@@ -415,7 +415,7 @@ namespace EMat.Slownik_zlecen_SELBEVEX_SL
       try
       {
         // Child tasks get the buffer first. A key they consume never reaches the checks below.
-        if (OkTask != null) OkTask.ProcessKeys(sendKeyBack);
+        if (OK != null) OK.ProcessKeys(sendKeyBack);
         if (OrderNameSearchTask != null) OrderNameSearchTask.ProcessKeys(sendKeyBack);
         if (ProgiKomunikat_Plus_zabezp_ != null) ProgiKomunikat_Plus_zabezp_.ProcessKeys(sendKeyBack);
         if (Prog_1_Zaklad_PROC != null) Prog_1_Zaklad_PROC.ProcessKeys(sendKeyBack);

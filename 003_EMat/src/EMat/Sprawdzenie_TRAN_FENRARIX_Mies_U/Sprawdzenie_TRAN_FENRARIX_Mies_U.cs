@@ -42,7 +42,7 @@ namespace EMat.Sprawdzenie_TRAN_FENRARIX_Mies_U
         public bool isDirty_v_Licz_B;
         [ParentProgram(true, true)]
         public object parent;
-        public OkTask TaskOK;
+        public OK TaskOK;
         public Tran TaskTran;
         public AllPrograms.IDaj_ROK_EMAT_PROC ProgDaj_ROK_EMAT_PROC;
         public AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
@@ -395,7 +395,7 @@ namespace EMat.Sprawdzenie_TRAN_FENRARIX_Mies_U
         #region EventCustomActivationUser_Action_1
         public virtual void EventCustomActivationUser_Action_1()
         {
-            TaskOK = OkTask.Provide(this);
+            TaskOK = OK.Provide(this);
             TaskOK.Run();
             ProcessKeys(true);
             ProcessKeys(true);

@@ -499,7 +499,7 @@ namespace EMat.Stanowiska_kosztow_SL
                 v_bylo_ok = KMPRuntime.Lang.Language.ValBool(value,format_v_bylo_ok,null);
                 }
             }
-        public OkTask TaskOK;
+        public OK TaskOK;
         public SaveTask TaskZapisz;
         public Spr_zlec TaskSpr_zlec;
         public Spr_Wyp_Umorz TaskSpr_Wyp_Umorz;

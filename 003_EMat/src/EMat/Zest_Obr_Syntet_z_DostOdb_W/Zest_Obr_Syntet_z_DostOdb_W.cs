@@ -518,7 +518,7 @@ public IKeyPressProgram ProgiNacisnij_klawisz;
 public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-public OkTask TaskOK;
+public OK TaskOK;
 public Zakres TaskZakres;
 public Okienko TaskOkienko;
 public Zest_Obr_Syntet_z_DostOdb_W()
@@ -750,7 +750,7 @@ tableParEmatLink59.Update();
 
 public virtual void EventCustomActivationUser_Action_1()
 {
-TaskOK=OkTask.Provide(this);
+TaskOK=OK.Provide(this);
 TaskOK.Run();
 ProcessKeys(true);
 ProcessKeys(true);
