@@ -7,14 +7,11 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Lib;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Licz_szer_z_Picture_PROC {
+namespace EMat.Licz_szer_z_Picture_PROC {
     public class Licz_szer_z_Picture_PROC : ILicz_szer_z_Picture_PROC {
 
         private const string format_PAR_Atrybut = "X";

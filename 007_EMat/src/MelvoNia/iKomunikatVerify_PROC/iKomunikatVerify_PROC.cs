@@ -4,11 +4,9 @@
 using System.Windows.Forms;
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Context;
-using KMPRuntime.Envir;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iKomunikatVerify_PROC
+namespace EMat.iKomunikatVerify_PROC
 {
 
     public class iKomunikatVerify_PROC : EMat.AllPrograms.IiKomunikatVerify_PROC
