@@ -8,13 +8,10 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP {
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Collect;
     using KMPRuntime.Data;
     using KMPRuntime.Flow;
-    using KMPRuntime.Log;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using Microsoft.VisualBasic;
     using Microsoft.CSharp;
     using EMat.AllPrograms;
     

@@ -3,14 +3,10 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Offline;
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.Globals;
-using EMat.GlobalAllPrograms;
 namespace EMat.iBrows_ALL_SQL_INFRA_CSharp_PR {
 /************************************************
 *  Executable: EMat.iBrows_ALL_SQL_INFRA_CSharp_PR*

@@ -7,14 +7,14 @@ using System;
 using System.Windows.Forms;
 using MelvoNia;
 using EMat.Main_Program;
-using MelvoNia.Obsluga_OPERATOROW_PR;
+using EMat.Obsluga_OPERATOROW_PR;
 using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 
-namespace MelvoNia.Obsluga_OPERATOROW_PR
+namespace EMat.Obsluga_OPERATOROW_PR
 {
 	public partial class OPERATOR : System.Windows.Forms.Form
 	{
@@ -23,14 +23,14 @@ namespace MelvoNia.Obsluga_OPERATOROW_PR
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public MelvoNia.Obsluga_OPERATOROW_PR.Obsluga_OPERATOROW_PR parent;
+        public EMat.Obsluga_OPERATOROW_PR.Obsluga_OPERATOROW_PR parent;
         /// <summary>
         /// ResetData replaces this instance. Update handlers and FieldStack registrations have to
         /// be redone for each new instance.
         /// </summary>
         public LannoDex.TableOperator tableOperator = new LannoDex.TableOperator();
         public KMPRuntime.Database.DataEngine DataSourcetableOperator;
-        public MelvoNia.Obsluga_OPERATOROW_PR.Usun TaskUsun;
+        public EMat.Obsluga_OPERATOROW_PR.Usun TaskUsun;
 
         public OPERATOR()
         {
@@ -39,7 +39,7 @@ namespace MelvoNia.Obsluga_OPERATOROW_PR
             this.TableOPERATOR.parentTask = this;
         }
 
-        public OPERATOR(MelvoNia.Obsluga_OPERATOROW_PR.Obsluga_OPERATOROW_PR parentControl)
+        public OPERATOR(EMat.Obsluga_OPERATOROW_PR.Obsluga_OPERATOROW_PR parentControl)
         {
             InitializeComponent();
             parent = parentControl; 
@@ -85,7 +85,7 @@ namespace MelvoNia.Obsluga_OPERATOROW_PR
             return result;
         }
         
-        public static OPERATOR Provide(MelvoNia.Obsluga_OPERATOROW_PR.Obsluga_OPERATOROW_PR parentControl)
+        public static OPERATOR Provide(EMat.Obsluga_OPERATOROW_PR.Obsluga_OPERATOROW_PR parentControl)
         {
             // A new form is built when none exists, when Runtime.CheckParent returns true for the
             // current owner, or when the old one is hidden. A still-visible old form is closed
@@ -96,7 +96,7 @@ namespace MelvoNia.Obsluga_OPERATOROW_PR
                 {
                     singleton.Close();
                 }
-                singleton = new MelvoNia.Obsluga_OPERATOROW_PR.OPERATOR(parentControl);
+                singleton = new EMat.Obsluga_OPERATOROW_PR.OPERATOR(parentControl);
             }
             else
             {
@@ -346,7 +346,7 @@ namespace MelvoNia.Obsluga_OPERATOROW_PR
             try
             {
                 // The delete dialog, when open, sees the buffered keys before this screen does.
-                MelvoNia.Obsluga_OPERATOROW_PR.Usun ConditionalUsun = this.TaskUsun;
+                EMat.Obsluga_OPERATOROW_PR.Usun ConditionalUsun = this.TaskUsun;
                 if (ConditionalUsun != null)
                 {
                     ConditionalUsun.ProcessKeys(sendKeyBack);

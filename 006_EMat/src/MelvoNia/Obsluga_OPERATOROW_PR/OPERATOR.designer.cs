@@ -5,7 +5,7 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.Obsluga_OPERATOROW_PR
+namespace EMat.Obsluga_OPERATOROW_PR
 {
 	/// <summary>
 	/// Summary description for OPERATOR.
@@ -18,7 +18,7 @@ namespace MelvoNia.Obsluga_OPERATOROW_PR
 		private System.ComponentModel.IContainer components = null;
         public WideLabel LabelWYKAZ_PRACUJACYCH_OPERATOROW;
         public WideLabel LabelO_P_E_R_A_T_O_R_Z_Y;
-        private MelvoNia.Obsluga_OPERATOROW_PR.OPERATORTable TableOPERATOR;
+        private EMat.Obsluga_OPERATOROW_PR.OPERATORTable TableOPERATOR;
         public WideButton Button_7;
         public CursorParkControl recordFinalizeControl;
         public CursorParkControl recordInitControl;
@@ -47,7 +47,7 @@ namespace MelvoNia.Obsluga_OPERATOROW_PR
 		{
             this.LabelWYKAZ_PRACUJACYCH_OPERATOROW = new WideLabel();
             this.LabelO_P_E_R_A_T_O_R_Z_Y = new WideLabel();
-            this.TableOPERATOR = new MelvoNia.Obsluga_OPERATOROW_PR.OPERATORTable();
+            this.TableOPERATOR = new EMat.Obsluga_OPERATOROW_PR.OPERATORTable();
             this.Button_7 = new WideButton();
             this.recordFinalizeControl = new CursorParkControl();
             this.recordInitControl = new CursorParkControl();
