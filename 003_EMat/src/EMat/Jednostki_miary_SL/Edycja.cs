@@ -67,7 +67,7 @@ public OkTask TaskOK;
 public SaveTask TaskZapisz;
 public EMat.AllPrograms.ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
 public EMat.AllPrograms.IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
-public EMat.AllPrograms.INothing ProgiNic;
+public EMat.AllPrograms.IiNic ProgiNic;
 public EMat.AllPrograms.IKeyPressProgram ProgiNacisnij_klawisz;
 
 private IContainer components;
@@ -418,7 +418,7 @@ public virtual void RowFinalize()
 public virtual void EventCustomKeyNext()
 {
     // PgDn runs the no-op program, so it is consumed without changing rows.
-    ProgiNic = ClassRepository.Repository.Provide<INothing>(this);
+    ProgiNic = ClassRepository.Repository.Provide<IiNic>(this);
     ProgiNic.Run();
     ProcessKeys(true);
     ProcessKeys(true);
@@ -446,7 +446,7 @@ public virtual void EventCustomActivationUser_Action_2()
 public virtual void EventCustomKeyPageUp()
 {
     // PgUp is consumed the same way as PgDn.
-    ProgiNic = ClassRepository.Repository.Provide<INothing>(this);
+    ProgiNic = ClassRepository.Repository.Provide<IiNic>(this);
     ProgiNic.Run();
     ProcessKeys(true);
     ProcessKeys(true);

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using LannoDex.Model;
-using LannoDex.ThreadCommunication.DAL;
+using LannoDex;
 using KMPRuntime.Attribute;
 using EMat.Skrocone_zest_stanow_Mag2_SQL;
 namespace EMat.Skrocone_zest_stanow_Mag2_SQL

@@ -1,10 +1,8 @@
 using System.Collections;
 using System.Windows.Forms;
 using System.Data;
-using MelvoNia.Model;
+using LannoDex;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using KMPRuntime.Control;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
@@ -27,7 +25,7 @@ namespace MelvoNia.BELMEVEL
 		///<summary>
 		///<p>Tabela: dokum_iso</p>
 		///</summary>
-		public MelvoNia.Model.TableDokumISO tableDokumISO = new MelvoNia.Model.TableDokumISO();
+		public LannoDex.TableDokumISO tableDokumISO = new LannoDex.TableDokumISO();
 		public DataEngine DataSourcetableDokumISO;
 		// Zadania
 		///<summary>

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Attributes;
 using KMPRuntime.Lang;
-using KMPRuntime.UE;
 using KMPRuntime.UI;
 
 // ReSharper disable PartialMethodWithSinglePart
@@ -17,7 +14,7 @@ using KMPRuntime.UI;
 
 namespace MelvoNia.Rozdzielnik_kosztow_zuz_NTPK 
 {
-  public partial class Rozdzielnik_kosztow_zuz_NTPK : Form, AllPrograms.IRozdzielnik_kosztow_zuz_NTPK
+  public partial class Rozdzielnik_kosztow_zuz_NTPK : Form, EMat.AllPrograms.IRozdzielnik_kosztow_zuz_NTPK
   {
     private void CheckBoxve_Synt_Enter(object sender, EventArgs e)
     {

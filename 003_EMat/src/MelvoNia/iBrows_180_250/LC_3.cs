@@ -2,12 +2,10 @@ using KMPRuntime.Flow;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Textbox;
 using System.Collections;
-using KMPRuntime.Table;
 using KMPRuntime.Database;
 using System.Windows.Forms;
-using MelvoNia.Model;
+using LannoDex;
 
 namespace MelvoNia.iBrows_180_250
 {

@@ -1,6 +1,6 @@
 namespace MelvoNia.iBrows_1_89_OK
 {
-	using MelvoNia.Model;
+	using LannoDex;
 
 	using System;
 	using System.ComponentModel;
@@ -10,9 +10,7 @@ namespace MelvoNia.iBrows_1_89_OK
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Graphics;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Database.Functions;
 	/// <summary>
 	/// UserControl for the Table browse control of the Browse_ROB_iDir task.
 	/// </summary>
@@ -25,8 +23,8 @@ namespace MelvoNia.iBrows_1_89_OK
 		public FieldStack reflect;
 
 		/// The structured objects of the Browse_ROB_iDir
-		public MelvoNia.Model.TableROB_iDir
-			tableROB_iDir = new MelvoNia.Model.TableROB_iDir();
+		public LannoDex.TableROB_iDir
+			tableROB_iDir = new LannoDex.TableROB_iDir();
 
 		/// Simple field variable controls
 		/// <summary>
@@ -215,7 +213,7 @@ namespace MelvoNia.iBrows_1_89_OK
 			if (dbInit)
 			{
 				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
-				tableROB_iDir = new MelvoNia.Model.TableROB_iDir();
+				tableROB_iDir = new LannoDex.TableROB_iDir();
 				DataSourcetableROB_iDir = null;
 				DataSourcetableROB_iDir = parentTask.DataSourcetableROB_iDir;
 

@@ -1,12 +1,8 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.User;
-using KMPRuntime.Drawing;
-using KMPRuntime.Json;
 using KMPRuntime.Attribute;
-using KMPRuntime.Communication;
-using MelvoNia.Model;
+using LannoDex;
 namespace MelvoNia.iBrows_295_315
 {
     public class LC_11

@@ -13,15 +13,13 @@ namespace MelvoNia.iKody_translacjidrukarek_U
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using KMPRuntime.ScreenAdapter;
 	using KMPRuntime.UI;
 	
 	using KMPRuntime.Flow;
 
-	using MelvoNia.AllPrograms;
+	using EMat.AllPrograms;
 	
-	using QuasaBex;
-	using MelvoNia.Model;
+	using LannoDex;
 
 	public class PrinterTranslationForm2: Form
 	{

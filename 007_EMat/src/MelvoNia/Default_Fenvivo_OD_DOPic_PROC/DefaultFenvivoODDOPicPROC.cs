@@ -6,12 +6,11 @@ using EMat.AllPrograms;
 using MelvoNia.AllStructures;
 using LannoDex;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataBaseAccess;
 using KMPRuntime.Flow;
 using KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Default_Fenvivo_OD_DOPic_PROC
+namespace EMat.Default_Fenvivo_OD_DOPic_PROC
 {
     public class Default_Fenvivo_OD_DOPic_PROC : IDefault_Fenvivo_OD_DOPic_PROC
     {

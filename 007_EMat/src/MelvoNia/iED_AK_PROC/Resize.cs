@@ -5,12 +5,11 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Tools;
 using LannoDex;
 using System.Collections;
 using EMat.AllPrograms;
 
-namespace MelvoNia.iED_AK_PROC
+namespace EMat.iED_AK_PROC
 {
 /// <summary>
 /// Child step of WYSWIETL that clears the parent's window width value.

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
-using KMPRuntime.Visual;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data.Dbms;
 
-namespace MelvoNia.iPodglad_nazw_PROC
+namespace EMat.iPodglad_nazw_PROC
 {
 	public class iPodglad_nazw_PROC:EMat.AllPrograms.IiPodglad_nazw_PROC
 	{
