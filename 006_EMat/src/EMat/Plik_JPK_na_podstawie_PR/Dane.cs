@@ -511,7 +511,7 @@ namespace EMat.Plik_JPK_na_podstawie_PR
             tableDokoper.eventUpdate_DzWyst += new System.EventHandler(BindControls);
             tableDokoper.eventUpdate_RD_Analityki += new System.EventHandler(Update_RD_AnalitykiTableDokoper);
             tableDokoper.Partner.eventUpdate_Konto_anal_ += new System.EventHandler(Update_PartnerTableDokoper);
-            tableDokoper.DowodKth.eventUpdate_Nr_dokumentu_1 += new System.EventHandler(BindControls);
+            tableDokoper.DowodKth.eventUpdate_Tresc += new System.EventHandler(BindControls);
             tableDokoper.SyZlec.eventUpdate_Zlecenie_Z += new System.EventHandler(Update_SyZlecTableDokoper);
             tableDokoper.MPK1.eventUpdate_Konto_synt_ += new System.EventHandler(Update_MPK1TableDokoper);
             tableDokoper.MPK2.eventUpdate_Konto_subs_ += new System.EventHandler(Update_MPK2TableDokoper);
@@ -570,7 +570,7 @@ namespace EMat.Plik_JPK_na_podstawie_PR
             tableDokoper.eventUpdate_DzWyst -= new System.EventHandler(BindControls);
             tableDokoper.eventUpdate_RD_Analityki -= new System.EventHandler(Update_RD_AnalitykiTableDokoper);
             tableDokoper.Partner.eventUpdate_Konto_anal_ -= new System.EventHandler(Update_PartnerTableDokoper);
-            tableDokoper.DowodKth.eventUpdate_Nr_dokumentu_1 -= new System.EventHandler(BindControls);
+            tableDokoper.DowodKth.eventUpdate_Tresc -= new System.EventHandler(BindControls);
             tableDokoper.SyZlec.eventUpdate_Zlecenie_Z -= new System.EventHandler(Update_SyZlecTableDokoper);
             tableDokoper.MPK1.eventUpdate_Konto_synt_ -= new System.EventHandler(Update_MPK1TableDokoper);
             tableDokoper.MPK2.eventUpdate_Konto_subs_ -= new System.EventHandler(Update_MPK2TableDokoper);
@@ -751,7 +751,7 @@ if (Strings.StrEquals(v_SyDok, "PZ") || Strings.StrEquals(v_SyDok, "WZ") || Stri
         // spaces and trimmed again. Example: Nz1 "ABC", Nz2 "", Nz3 "XYZ" gives "ABC  XYZ". The
         // outer trim only reaches the ends, so an empty middle part leaves two spaces.
         v_PartnerSkad = Strings.STrim(Strings.STrim(viewMagicSlowKthLink26.Nz1) + " " + Strings.STrim(viewMagicSlowKthLink26.Nz2) + " " + Strings.STrim(viewMagicSlowKthLink26.Nz3));
-        v_DowodDokod = tableDokoper.DowodKth.Nr_dokumentu_1;
+        v_DowodDokod = tableDokoper.DowodKth.Tresc;
     }
     if (Strings.StrEquals(v_SyDok, "RW"))
     {
@@ -1271,7 +1271,7 @@ else
     tableDokoper.DzWyst = Dates.InitialDate;
     tableDokoper.RD_Analityki = "";
     tableDokoper.Partner.Konto_anal_ = 0;
-    tableDokoper.DowodKth.Nr_dokumentu_1 = "";
+    tableDokoper.DowodKth.Tresc = "";
     tableDokoper.SyZlec.Zlecenie_Z = "";
     tableDokoper.MPK1.Konto_synt_ = 0;
     tableDokoper.MPK2.Konto_subs_ = 0;

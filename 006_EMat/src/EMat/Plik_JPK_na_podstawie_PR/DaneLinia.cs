@@ -7,13 +7,10 @@ namespace EMat.Plik_JPK_na_podstawie_PR {
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Collect;
     using KMPRuntime.Data;
     using KMPRuntime.Flow;
-    using KMPRuntime.Log;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using Microsoft.VisualBasic;
     using Microsoft.CSharp;
     using EMat.AllPrograms;
     

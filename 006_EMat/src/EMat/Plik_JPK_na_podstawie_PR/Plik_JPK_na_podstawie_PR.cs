@@ -708,6 +708,8 @@ namespace EMat.Plik_JPK_na_podstawie_PR
       }
     }
     public bool isDirty_v_Program_GALLEVO;
+    // The interface names this field v_Program_MIRKA (the program's wyróżnik programu).
+    string IPlik_JPK_na_podstawie_PR.v_Program_MIRKA { get { return v_Program_GALLEVO; } set { v_Program_GALLEVO = value; } }
     public bool field_v_Esc = false;
     public virtual string Formatv_Esc
     {

@@ -4,23 +4,16 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DataAccess;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Bindings;
-using KMPRuntime.Compiler;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Library;
-using KMPRuntime.Bindings.Args;
 using LannoDex;
-using MelvoNia.Api;
-using KMPRuntime.Configuration;
 
 
-namespace MelvoNia.Plik_JPK_na_podstawie_PR
+namespace EMat.Plik_JPK_na_podstawie_PR
 {
     /// <summary>
     /// One export pass. It validates addresses and tax numbers, writes the header and data lines
@@ -378,11 +371,11 @@ namespace MelvoNia.Plik_JPK_na_podstawie_PR
         /// <summary>
         /// Initialization
         /// </summary>
-        public static MelvoNia.Plik_JPK_na_podstawie_PR.Export Provide(Plik_JPK_na_podstawie_PR parentControl)
+        public static EMat.Plik_JPK_na_podstawie_PR.Export Provide(Plik_JPK_na_podstawie_PR parentControl)
         {
             // Factory used by the parent. It always passes the parent, which Run needs for the
             // output path.
-            return new MelvoNia.Plik_JPK_na_podstawie_PR.Export(parentControl);
+            return new EMat.Plik_JPK_na_podstawie_PR.Export(parentControl);
         }
     
             /// <summary>

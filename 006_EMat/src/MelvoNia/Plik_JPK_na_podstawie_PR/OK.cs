@@ -2,7 +2,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-namespace MelvoNia.Plik_JPK_na_podstawie_PR
+namespace EMat.Plik_JPK_na_podstawie_PR
 {
 public class OK
 {

@@ -5,14 +5,11 @@ using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Object;
 using KMPRuntime.Lang;
-using KMPRuntime.Graph;
 using KMPRuntime.Flow;
-using KmpArray = KMPRuntime.Lang.KmpArray;
 using LannoDex;
 
-namespace MelvoNia.Plik_JPK_na_podstawie_PR
+namespace EMat.Plik_JPK_na_podstawie_PR
 {
   /// <summary>
   /// Mapped Execution Procedure 

@@ -4,7 +4,7 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using LannoDex;
-namespace MelvoNia.Plik_JPK_na_podstawie_PR
+namespace EMat.Plik_JPK_na_podstawie_PR
 {
 public class Set
 {
