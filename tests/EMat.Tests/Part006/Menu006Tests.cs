@@ -1,6 +1,10 @@
 using EMat.AllPrograms;
 using EMat.Tests.Parts;
+using System;
+using KMPRuntime.Auth;
+using KMPRuntime.Database;
 using KMPRuntime.Flow.ClassRepository;
+using LannoDex;
 using Xunit;
 
 namespace EMat.Tests.Part006
@@ -32,6 +36,45 @@ namespace EMat.Tests.Part006
             Assert.True(program.P_Czy_NOWA);
             // Only the operator INFRA is asked whether to run as C#; nobody is signed in here.
             Assert.Null(program.ProgiTN_decyzja);
+        }
+
+        [Fact]
+        public void JpkTakesTheTaxpayerFromTheFormParametersOfSymbolJpkAndTheYearToDateAsItsPeriod()
+        {
+            var parameters = new TableParFormularze();
+            parameters.CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM parform").Execute();
+            foreach (var row in new[] { new[] { "VAT7", "Inna Spolka", "1111111111" }, new[] { "JPK", "Huta Zielona", "5260001246" } })
+            {
+                var form = new TableParFormularze();
+                form.Symbol = row[0];
+                form.Nazwa_1 = row[1];
+                form.Nip_podatnika = row[2];
+                form.Kraj = "PL";
+                form.Rodzaj_podatnika = "2";
+                form.Insert();
+            }
+            DateTime signedInDate = Users.LoggedUserDate;
+            Users.LoggedUserDate = new DateTime(2026, 5, 14);
+            Repository.Register(typeof(EMat.Plik_JPK_na_podstawie_PR.Plik_JPK_na_podstawie_PR));
+            var program = (EMat.Plik_JPK_na_podstawie_PR.Plik_JPK_na_podstawie_PR)Repository.Provide<IPlik_JPK_na_podstawie_PR>(null);
+            try
+            {
+                // The form's first steps (TaskInitialize) as the program runs them before it opens: the symbol, then Set.
+                program.v_Symbol_Parametr = "JPK";
+                EMat.Plik_JPK_na_podstawie_PR.Set.Provide(program).Run();
+
+                Assert.Equal("Huta Zielona", program.v_Nazwa_1.Trim());
+                Assert.Equal("5260001246", program.v_Nip.Trim());
+                Assert.Equal("2", program.v_Rodzaj_podatnika.Trim());
+                Assert.Equal(new DateTime(2026, 1, 1), program.v_Okres_OD.Data);
+                Assert.Equal(new DateTime(2026, 5, 31), program.v_Okres_DO.Data);
+            }
+            finally
+            {
+                Users.LoggedUserDate = signedInDate;
+                program.Dispose();
+            }
         }
     }
 }
