@@ -5,7 +5,6 @@ using KMPException = KMPRuntime.Lang.KMPException;
 using Math = KMPRuntime.Lang.Math;
 using Runtime = KMPRuntime.Lang.Runtime;
 using ProgramBase = KMPRuntime.Flow.ProgramBase;
-using ClassRepository = KMPRuntime.Flow.ClassRepository;
 using Strings = KMPRuntime.Lang.Strings;
 using Language = KMPRuntime.Lang.Language;
 using Structures = KMPRuntime.Lang.Structures;

@@ -5,7 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Data;
 using FormStack = KMPRuntime.Flow.FormStack;
-using ClassRepository = KMPRuntime.Flow.ClassRepository;
 using EMat.AllPrograms;
 using LannoDex;
 
