@@ -2,15 +2,8 @@ using EMat.AllPrograms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using EMat.AllTypes.Types;
-using EMat.PlusPlan_kont_PR.Types;
-using EMat.Tables;
-using KMPRuntime.SqlDB;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
-using KMPRuntime.Value;
 using System.Diagnostics.CodeAnalysis;
-using KMPRuntime.Compare;
 
 namespace EMat.iDefinicja_FK_SLZL_PR
 {
