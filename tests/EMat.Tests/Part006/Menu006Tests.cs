@@ -1,0 +1,98 @@
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using System;
+using KMPRuntime.Auth;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part006
+{
+    /// <summary>The menu entries of 006_EMat that are in the build, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class Menu006Tests
+    {
+        public Menu006Tests()
+        {
+            KMPRuntime.Lang.Keyboard.KeyClear();
+            Fakes.Reset();
+        }
+
+        [Fact]
+        public void TurnoversAndStocksRunsTheOlderStatementOutsideCSharpAndKeepsTheChoiceItReturns()
+        {
+            Repository.Register(typeof(EMat.Zestaw_jalbetow_i_stanow_PRP.Zestaw_jalbetow_i_stanow_PRP));
+            Repository.Register(typeof(EMat.Tests.Start.StartTests.RunsInCSharp)); // answers "not C#", as the start tests need it
+            Fakes.Register(typeof(IZestaw_obr_i_stan_SQL_PR), typeof(IZestaw_jalbetow_i_stanow_PRP_1));
+            // The statement changes the newer/older choice; the menu program keeps what it returns.
+            Fakes.On<IZestaw_jalbetow_i_stanow_PRP_1>("Run", (p, a) => { if (a.Length > 0) p.P_Czy_NOWY_ = !(bool)a[0]; });
+            var program = (EMat.Zestaw_jalbetow_i_stanow_PRP.Zestaw_jalbetow_i_stanow_PRP)Repository.Provide<IZestaw_jalbetow_i_stanow_PRP>(null);
+
+            program.Run(false);
+
+            Assert.Equal(new[] { "IZestaw_jalbetow_i_stanow_PRP_1.Run(False)" }, Fakes.Calls.FindAll(c => c.Contains(".Run(")));
+            Assert.False(program.v_Czy_CSharp);
+            Assert.True(program.P_Czy_NOWA);
+            // Only the operator INFRA is asked whether to run as C#; nobody is signed in here.
+            Assert.Null(program.ProgiTN_decyzja);
+        }
+
+        [Fact]
+        public void JpkTakesTheTaxpayerFromTheFormParametersOfSymbolJpkAndTheYearToDateAsItsPeriod()
+        {
+            var parameters = new TableParFormularze();
+            parameters.CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM parform").Execute();
+            foreach (var row in new[] { new[] { "VAT7", "Inna Spolka", "1111111111" }, new[] { "JPK", "Huta Zielona", "5260001246" } })
+            {
+                var form = new TableParFormularze();
+                form.Symbol = row[0];
+                form.Nazwa_1 = row[1];
+                form.Nip_podatnika = row[2];
+                form.Kraj = "PL";
+                form.Rodzaj_podatnika = "2";
+                form.Insert();
+            }
+            DateTime signedInDate = Users.LoggedUserDate;
+            Users.LoggedUserDate = new DateTime(2026, 5, 14);
+            Repository.Register(typeof(EMat.Plik_JPK_na_podstawie_PR.Plik_JPK_na_podstawie_PR));
+            var program = (EMat.Plik_JPK_na_podstawie_PR.Plik_JPK_na_podstawie_PR)Repository.Provide<IPlik_JPK_na_podstawie_PR>(null);
+            try
+            {
+                // The form's first steps (TaskInitialize) as the program runs them before it opens: the symbol, then Set.
+                program.v_Symbol_Parametr = "JPK";
+                EMat.Plik_JPK_na_podstawie_PR.Set.Provide(program).Run();
+
+                Assert.Equal("Huta Zielona", program.v_Nazwa_1.Trim());
+                Assert.Equal("5260001246", program.v_Nip.Trim());
+                Assert.Equal("2", program.v_Rodzaj_podatnika.Trim());
+                Assert.Equal(new DateTime(2026, 1, 1), program.v_Okres_OD.Data);
+                Assert.Equal(new DateTime(2026, 5, 31), program.v_Okres_DO.Data);
+            }
+            finally
+            {
+                Users.LoggedUserDate = signedInDate;
+                program.Dispose();
+            }
+        }
+
+        [Fact]
+        public void SqlBrowseEntriesOpenTheSharedBrowseWithTheirPresetViewAndCloseIt()
+        {
+            Repository.Register(typeof(EMat.iBrows_ALL_SQL_EMAT_PR.iBrows_ALL_SQL_EMAT_PR));
+            Repository.Register(typeof(EMat.iBrows_ALL_SQL_INFRA_CSharp_PR.iBrows_ALL_SQL_INFRA_CSharp_PR));
+            Repository.Register(typeof(EMat.iBrows_TYLKO_ROBOCZE_PR.iBrows_TYLKO_ROBOCZE_PR));
+            Fakes.Register(typeof(IiBrows_STER_SQL_PROC));
+
+            Repository.Provide<IiBrows_ALL_SQL_EMAT_PR>(null).Run();
+            Repository.Provide<IiBrows_ALL_SQL_INFRA_CSharp_PR>(null).Run();
+            Repository.Provide<IiBrows_TYLKO_ROBOCZE_PR>(null).Run();
+
+            Assert.Equal(new[] { "IiBrows_STER_SQL_PROC.Run(180, 309, 180)", "IiBrows_STER_SQL_PROC.Run(1, 179, 2)", "IiBrows_STER_SQL_PROC.Run(1, 316, 2, True)" },
+                Fakes.Calls.FindAll(c => c.Contains(".Run(")));
+            // Each entry ends its browse before it closes itself.
+            Assert.Equal(3, Fakes.Calls.FindAll(c => c == "IiBrows_STER_SQL_PROC.Terminate()").Count);
+        }
+    }
+}
