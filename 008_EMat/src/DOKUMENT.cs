@@ -6,9 +6,7 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Flow;
-using KMPRuntime.DataSet;
 using KMPRuntime.UI;
 using MHTables = EMat.Main_Program.Main_Program;
 

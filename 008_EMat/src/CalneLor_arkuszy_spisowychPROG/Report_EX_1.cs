@@ -1,8 +1,5 @@
 using KMPRuntime.Lang;
-using KMPRuntime.File;
-using KMPRuntime.DSL;
 using KMPRuntime.Report;
-using CalneLor_arkuszy_spisowychEKR;
 namespace CalneLor_arkuszy_spisowychPROG
 {
 /// <summary>

@@ -1,23 +1,12 @@
 using EMat.AllPrograms;
 using LannoDex;
 using System;
-using KMPRuntime.Controls;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Event;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Menu;
-using KMPRuntime.Equipment;
-using KMPRuntime.Vision.Drawing;
-using KMPRuntime.Vision.Forms;
-using KMPRuntime.Vision.Language;
-using KMPRuntime.Vision.Report;
-using KMPRuntime.Button;
 using KMPRuntime.Attribute;
-using KMPRuntime.qr_isj;
-using KMPRuntime.Web;
-using KMPRuntime.Web.WebSocket;
 
 #pragma warning disable 0108
 #pragma warning disable 0114

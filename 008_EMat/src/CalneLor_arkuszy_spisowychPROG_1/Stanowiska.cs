@@ -1,16 +1,11 @@
 namespace CalneLor_arkuszy_spisowychPROG_1 {
-    using Builtin = KMPRuntime.Lang.Builtin;
     using Dates = KMPRuntime.Lang.Dates;
     using Language = KMPRuntime.Lang.Language;
-    using Boolean = KMPRuntime.Lang.Boolean;
     using Keyboard = KMPRuntime.Lang.Keyboard;
-    using PointerValue = KMPRuntime.Lang.PointerValue;
     using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
     using FormStack = KMPRuntime.Flow.FormStack;
     using ClassRepository = KMPRuntime.Flow.ClassRepository;
     using DataEngine = KMPRuntime.Database.DataEngine;
-    using DBAssign = KMPRuntime.Database.DBAssign;
-    using ParentProgram = KMPRuntime.Attribute.ParentProgram;
     using System.Collections;
     using System;
     

@@ -6,10 +6,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.IO;
-using KMPRuntime.Operators;
-using KMPRuntime.Form;
-using EMat.Dane_KP;
+using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
 

@@ -6,9 +6,8 @@ using EMat;
 using LannoDex;
 using EMat.AllPrograms;
 using KMPRuntime;
-using KMPRuntime.GUI;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.EditableLogic;
 
 namespace CalneLor_arkuszy_spisowychPROG_1
 {

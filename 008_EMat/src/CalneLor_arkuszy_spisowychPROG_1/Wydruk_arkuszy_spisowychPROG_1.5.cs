@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using Kalendarz;
-using Raport;
-using KMP.Interfaces.LIB;
 using EMat.AllPrograms;
 
 namespace CalneLor_arkuszy_spisowychPROG_1

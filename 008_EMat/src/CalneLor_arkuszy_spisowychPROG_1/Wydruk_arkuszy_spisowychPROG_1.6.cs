@@ -4,7 +4,6 @@ namespace CalneLor_arkuszy_spisowychPROG_1 {
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Resources;
     using KMPRuntime.UI;
     using EMat.AllPrograms;
     using LannoDex;

@@ -2,9 +2,7 @@ namespace CalneLor_arkuszy_spisowychPROG_1
 {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.RunTask;
     using KMPRuntime.UI;
-    using KMPRuntime.UserBehavior;
     using System;
     using System.Collections;
     using System.ComponentModel;

@@ -1,9 +1,6 @@
 using System;
 using EMat.AllPrograms;
-using EMat.BaseTypes.ExtendedRecord;
-using KMPRuntime.App;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 
 namespace CalneLor_arkuszy_spisowychPROG_1 {
   public partial class Wydruk_arkuszy_spisowychPROG_1 : System.Windows.Forms.Form, IWydruk_arkuszy_spisowychPROG_1 {

@@ -1,14 +1,10 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Component;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using System;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using EMat.AllForms;
-using EMat.AllReports;
-using EMat.AllLogin;
 using LannoDex;
 using System.Collections.Generic;
 

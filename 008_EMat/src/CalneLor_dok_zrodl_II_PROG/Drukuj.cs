@@ -5,7 +5,6 @@ namespace CalneLor_dok_zrodl_II_PROG
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
 	using KMPRuntime.Data;
-	using KMPRuntime.App;
 	using KMPRuntime.Report;
 	using KMPRuntime.Attribute;
 	using EMat.AllPrograms;

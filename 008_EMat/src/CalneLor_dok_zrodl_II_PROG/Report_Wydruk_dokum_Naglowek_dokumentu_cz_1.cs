@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Mem;
 using KMPRuntime.Report;
 namespace CalneLor_dok_zrodl_II_PROG
 {

@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Project;
 using KMPRuntime.Report;
 
 namespace CalneLor_dok_zrodl_II_PROG

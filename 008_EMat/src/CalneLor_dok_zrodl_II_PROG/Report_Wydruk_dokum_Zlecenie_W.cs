@@ -1,7 +1,7 @@
 namespace CalneLor_dok_zrodl_II_PROG
 {
 	using KMPRuntime.Report;
-	using KMPRuntime.Db;
+	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using CalneLor_dok_zrodl_II_PROG;
 	/// <summary>

@@ -9,8 +9,7 @@ namespace CalneLor_dokumentow_zr_VELRORIX
     using KMPRuntime.Attribute;
     using EMat.AllPrograms;
     using System.Windows.Forms;
-    using KMPRuntime.GUI;
-    using KMPRuntime.VBConversions;
+    using KMPRuntime.UI;
 
     // Program
     public class Czy_petrol_1

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Core;
-using Parameters = KMPRuntime.SqlData.SqlDataSupport.Parameter;
 using System.Windows.Forms;
 using EMat;
 using EMat.AllPrograms;

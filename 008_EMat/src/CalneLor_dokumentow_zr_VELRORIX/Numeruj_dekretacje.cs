@@ -1,7 +1,7 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Data;
-using KMPRuntime.Controls;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime;
 using KMPRuntime.Attribute;

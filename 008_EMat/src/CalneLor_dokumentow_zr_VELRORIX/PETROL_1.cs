@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using System.Data;
-using KMPRuntime.KMPStandardLib;
 using KMPRuntime.Report;
 
 namespace CalneLor_dokumentow_zr_VELRORIX

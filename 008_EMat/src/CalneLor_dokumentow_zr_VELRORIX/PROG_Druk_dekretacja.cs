@@ -7,7 +7,6 @@ namespace CalneLor_dokumentow_zr_VELRORIX {
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
   using KMPRuntime.Database;
-  using KMPRuntime.Input;
   using KMPRuntime.Attribute;
   using KMPRuntime.Report;
   using LannoDex;

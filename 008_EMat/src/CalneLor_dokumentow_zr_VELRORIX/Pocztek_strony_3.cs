@@ -5,14 +5,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using System.Runtime.CompilerServices;
-using KMPRuntime.Print.Jp2;
-using KMPRuntime.Support;
 using db=LannoDex;
-using db1=KMPRuntime.Database.DatabaseClient;
-using io=KMPRuntime.Report.ReportAssignFiles;
-using form=KMPRuntime.Form;
 using EMat.AllPrograms;
-using EMat.OracleDatabaseLayer;
 using LannoDex;
 
 namespace CalneLor_dokumentow_zr_VELRORIX

@@ -5,29 +5,9 @@ namespace CalneLor_dokumentow_zr_VELRORIX
     using System.Data;
     using System.Windows.Forms;
     using KMPRuntime.Database;
-    using KMPRuntime.Database.kmp;
-    using KMPRuntime.Events;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.ModelCmn;
-    using KMPRuntime.Toolkit;
     using KMPRuntime.Attribute;
-    using Database = KMPRuntime.Database.kmp.Database;
-    using Label = KMPRuntime.Toolkit.Label;
-    using Control = KMPRuntime.Toolkit.Control;
-    using TextBox = KMPRuntime.Toolkit.TextBox;
-    using SqlDataReader = KMPRuntime.Database.kmp.SqlDataReader;
-    using Point = KMPRuntime.Toolkit.Point;
-    using Environment = KMPRuntime.Toolkit.Environment;
-    using ComboBox = KMPRuntime.Toolkit.ComboBox;
-    using message = EMat.AllPrograms.message;
-    using AcceptReject = EMat.AllPrograms.AcceptReject;
-    using Common = EMat.AllPrograms.Common;
-    using DifferentOptionsExportFormats = EMat.AllPrograms.DifferentOptionsExportFormats;
-    using account = EMat.AllPrograms.account;
-    using CajCalc = EMat.AllPrograms.CajCalc;
-    using TestZameyAll = EMat.AllPrograms.TestZameyAll;
-    using WNP2 = EMat.AllPrograms.WNP2;
     using LannoDex;
 
     /// <summary>

@@ -1,8 +1,5 @@
-using KMPRuntime.AppContext;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collection;
 using KMPRuntime.Database;
-using KMPRuntime.Environment;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

@@ -1,9 +1,8 @@
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Java;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
+using KMPRuntime.Report;
 
 namespace CalneLor_dokumentow_zr_VELRORIX
 {

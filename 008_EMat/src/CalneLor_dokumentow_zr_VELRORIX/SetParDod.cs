@@ -7,7 +7,7 @@ namespace CalneLor_dokumentow_zr_VELRORIX
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
 using System.Windows.Forms;
-using KMPRuntime.GUI;
+using KMPRuntime.UI;
 
     // Program
     public class SetParDod

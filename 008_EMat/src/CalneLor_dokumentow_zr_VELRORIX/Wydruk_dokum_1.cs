@@ -10,7 +10,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using LannoDex;
 using KMPRuntime.Report;
-using KMPRuntime.Export;
 
 namespace CalneLor_dokumentow_zr_VELRORIX {
   /// <summary>

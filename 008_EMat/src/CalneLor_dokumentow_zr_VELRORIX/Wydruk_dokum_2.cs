@@ -9,7 +9,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Logic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using System.Runtime.CompilerServices;

@@ -5,7 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Exception;
 using EMat;
 
 namespace CalneLor_dokumentow_zr_VELRORIX

@@ -4,7 +4,6 @@ namespace CalneLor_kartoteki_magaz_PROG
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.Validation;
 
 	using KMPRuntime.Attribute;
 

@@ -4,15 +4,10 @@ using System;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 
-using KMPDatabase = KMPRuntime.Database.PervasiveSQL;
 
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logging;
-using KMPRuntime.Scripting;
-using KMPRuntime.ToolBoxGears;
 using KMPRuntime.UI;
 
 using LannoDex;

@@ -5,16 +5,10 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Forms;
-using KMPRuntime.UI.Report;
-using EMat.Data;
-using EMat.Data.EMatkaDataSetTableAdapters;
 using EMat;
 using EMat.Main_Program;
 using LannoDex;
-using LannoDex.SpecializedTable.Program;
 using EMat.AllPrograms;
-using EMat.AllPrograms.Execution;
 
 namespace CalneLor_kartoteki_magaz_PROG
 {

@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 using KMPRuntime.UI;
-using KMPRuntime.DbSet;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using EMat;

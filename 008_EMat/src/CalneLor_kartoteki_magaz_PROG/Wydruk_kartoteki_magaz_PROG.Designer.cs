@@ -4,7 +4,6 @@ namespace CalneLor_kartoteki_magaz_PROG {
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.DbSet;
     using EMat;
     using EMat.AllPrograms;
 

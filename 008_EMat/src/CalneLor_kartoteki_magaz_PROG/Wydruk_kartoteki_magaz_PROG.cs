@@ -2,10 +2,7 @@ namespace CalneLor_kartoteki_magaz_PROG
 {
     using EMat.AllPrograms;
     using KMPRuntime.Flow;
-    using KMPRuntime.Input;
-    using KMPRuntime.Interface;
     using KMPRuntime.Lang;
-    using KMPRuntime.Service;
     using System;
     using System.Windows.Forms;
 

@@ -8,11 +8,8 @@ namespace CalneLor_kartoteki_magaz_PROG
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.Validation;
-	using KMPRuntime.Server;
 
 	using KMPRuntime.Attribute;
-	using KMPRuntime.UserInterface;
 
 	using LannoDex;
 	using EMat.AllPrograms;

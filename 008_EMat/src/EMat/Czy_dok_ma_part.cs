@@ -12,7 +12,6 @@ namespace EMat
         using KMPRuntime.Attribute;
         using KMPRuntime.Database;
         using KMPRuntime.Flow;
-        using KMPRuntime.Help;
         using KMPRuntime.Lang;
         using System.Collections.Generic;
         

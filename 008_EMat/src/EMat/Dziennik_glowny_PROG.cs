@@ -3,8 +3,6 @@
 namespace EMat {
     namespace Dziennik_glowny_PROG {
         
-        using KMPRuntime.Events;
-        using KMPRuntime.Program;
         using System;
         using System.ComponentModel;
         using System.Data;

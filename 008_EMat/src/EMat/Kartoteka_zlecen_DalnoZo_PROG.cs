@@ -2,11 +2,8 @@ using System;
 using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.IOControls;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Component;
-using EMat.AllUnits;
 using EMat.AllPrograms;
 //end of using block
 

@@ -1,18 +1,10 @@
 using System;
-using KMPRuntime.Util;
 using KMPRuntime.Lang;
-using KMPRuntime.Dialog;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Presentation;
-using KMPRuntime.Sort;
-using KMPRuntime.Exchange;
-using KMPRuntime.SQL;
+using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.ExternalObject;
-using KMPRuntime.Correction;
 using EMat.AllPrograms;
-using EMat.AllReports;
 
 namespace EMat
 {

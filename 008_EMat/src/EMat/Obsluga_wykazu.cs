@@ -5,10 +5,8 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Configuration;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Logging;
 using LannoDex;
 using EMat.Main_Program;
 namespace EMat

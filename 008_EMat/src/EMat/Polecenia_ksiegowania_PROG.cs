@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 using EMat;
-using KMP.Controls;
-using actionsPolecenia_ksiegowania;
-using graphPolecenia_ksiegowania;
-using graph_opPolecenia_ksiegowania;
 
 using System.Data.SqlClient;
 using KMPRuntime;

@@ -3,18 +3,13 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using EMat.DataClasses;
 using EMat.AllPrograms;
-using EMat.MaterialyClasses;
-using EMat.Properties;
 
 using KMPRuntime;
-using KMPRuntime.Collections;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
-using KMPRuntime.IO;
+using KMPRuntime.Report;
 
 namespace EMat
 {

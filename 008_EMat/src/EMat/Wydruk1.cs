@@ -4,13 +4,9 @@ namespace EMat
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Windows.Forms;
-	using KMPRuntime.BuiltInFunction;
-	using KMPRuntime.Configuration;
-	using KMPRuntime.CustomControls;
 	using KMPRuntime.Data;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.Transaction;
 namespace Asortym_nie_wykaz_ruchu_PROG
 {
   /// <summary>

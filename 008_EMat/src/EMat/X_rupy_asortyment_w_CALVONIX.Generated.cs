@@ -13,7 +13,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SIL;
 using KMPRuntime.UI;
 using EMat;
 using EMat.AllPrograms;

@@ -1,41 +1,11 @@
 #pragma warning disable 108, 114, 169, 219
 using System;
 using System.Xml.XPath;
-using Kmp.Extensions.System;
 using KMPRuntime.Lang;
-using KMPRuntime.OS;
-using KMPRuntime.OS.InternalFrames;
-using KMPRuntime.OS.Extractors.FileFormats;
-using KMPRuntime.OS.Extractors.Printers;
-using KMPRuntime.DB.Commands;
-using KMPRuntime.DB.Extractors;
-using KMPRuntime.DB;
-using KMPRuntime.Runtime;
-using KMPRuntime.Runtime.Evaluator;
-using KMPRuntime.Runtime.Loaders;
-using KMPRuntime.Runtime.Extractors;
-using KMPRuntime.Runtime.Stack;
-using KMPRuntime.Models;
+using KMPRuntime.Database;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Links;
-using KMPRuntime.Data.Repositories;
-using KMPRuntime.Data.Factories;
-using KMPRuntime.Data.Collections;
-using KMPRuntime.Data.Collections.Links;
 using System.Data.Common;
 using System.Windows.Forms;
-using Kmp.Widgets.Controls;
-using Kmp.Widgets.Controls.Extended;
-using Kmp.Widgets.Factories;
-using KMPRuntime.OS.Runtime;
-using KMPRuntime.OS.Runtime.Controlled;
-using Kmp.Models.Executed;
-using Kmp.Models.Executed.Extended;
-using Kmp.Programs;
-using Kmp.Data;
-using Kmp.Data.Extended;
-using Kmp.OS.Runtime;
-using Kmp.OS.Runtime.UI;
 using LannoDex;
 
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.System;
 using LannoDex;
 
 namespace EMat.AllPrograms {

@@ -1,10 +1,9 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Sql;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
-using KMPRuntime.IO;
 using LannoDex;
 
 using EMat.AllPrograms;

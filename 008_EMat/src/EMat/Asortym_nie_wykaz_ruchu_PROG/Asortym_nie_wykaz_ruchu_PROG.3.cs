@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;

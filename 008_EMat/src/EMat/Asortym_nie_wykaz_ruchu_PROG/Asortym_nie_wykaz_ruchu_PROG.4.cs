@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Extensions;
 using KMPRuntime.Flow;
 
 namespace EMat.Asortym_nie_wykaz_ruchu_PROG {

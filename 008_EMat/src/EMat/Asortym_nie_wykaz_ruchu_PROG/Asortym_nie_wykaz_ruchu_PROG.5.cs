@@ -5,7 +5,6 @@ using KMPRuntime;
 using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SqlRuntime;
 using KMPRuntime.UI;
 
 namespace EMat.Asortym_nie_wykaz_ruchu_PROG {

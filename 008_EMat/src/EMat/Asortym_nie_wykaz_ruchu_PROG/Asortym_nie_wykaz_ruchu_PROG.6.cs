@@ -4,10 +4,7 @@ using System.Drawing;
 using KMPRuntime;
 using System.Data.SqlClient;
 using KMPRuntime.UI;
-using KMPRuntime.Parsers;
-using KMPRuntime.AdvParsers;
 using EMat.AllPrograms;
-using EMat.ProgramDependencies;
 
 namespace EMat.Asortym_nie_wykaz_ruchu_PROG
 {

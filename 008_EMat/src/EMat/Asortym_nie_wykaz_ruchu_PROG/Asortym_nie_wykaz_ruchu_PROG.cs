@@ -8,7 +8,6 @@ using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Windows;
 
 namespace EMat.Asortym_nie_wykaz_ruchu_PROG {
     public partial class Asortym_nie_wykaz_ruchu_PROG : Form, IAsortym_nie_wykaz_ruchu_PROG

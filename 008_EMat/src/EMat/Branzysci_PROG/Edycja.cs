@@ -2,9 +2,7 @@ using KMPRuntime.Lang;
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.DevTools;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
 using KMPRuntime.Attribute;
 using KMPRuntime;
 using System.ComponentModel;
@@ -15,7 +13,6 @@ using System.Drawing;
 using EMat.AllPrograms;
 using LannoDex;
 using EMat.Main_Program;
-using EMat.Setup;
 
 namespace EMat.Branzysci_PROG
 {

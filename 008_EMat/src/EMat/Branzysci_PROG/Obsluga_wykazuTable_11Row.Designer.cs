@@ -5,10 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using LannoDex;
-using LannoDex.Db.Main;
 
 namespace EMat.Branzysci_PROG
 {

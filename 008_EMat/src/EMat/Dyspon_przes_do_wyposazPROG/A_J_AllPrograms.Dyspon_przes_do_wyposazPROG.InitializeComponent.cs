@@ -7,15 +7,8 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using EMat.Base;
 	using LannoDex;
-	using LannoDex.SubSelectors;
-	using EMat.Standard;
-	using EMat.StandardTables;
-	using EMat.DictionariesT;
-	using EMat.StandardShells;
 	using System.Collections.Generic;
-	using EMat.Standard.Selector;
 	
 	
 	public partial class Dyspon_przes_do_wyposazPROG

@@ -6,12 +6,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Module;
-using KMPRuntime.Tools;
-using KMPRuntime.Widget;
 
 using EMat.AllPrograms;
-using EMat.Global;
 using LannoDex;
 
 namespace EMat.Dyspon_przes_do_wyposazPROG

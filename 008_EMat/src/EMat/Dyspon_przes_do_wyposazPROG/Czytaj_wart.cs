@@ -6,13 +6,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Meta;
-using KMPRuntime.Controls;
-using KMPRuntime.Events;
-using KMPRuntime.Messaging;
+using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
-using KMPRuntime.LannoDex;
 
 namespace EMat.Dyspon_przes_do_wyposazPROG
 {

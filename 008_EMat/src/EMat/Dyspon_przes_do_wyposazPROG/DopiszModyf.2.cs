@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.EngineHelper;
-using _Specialty = EMat._SpecialtyPROG;
-using _Schema = EMat.SchemaPROG;
 namespace EMat.Dyspon_przes_do_wyposazPROG
 {
     public partial class DopiszModyf

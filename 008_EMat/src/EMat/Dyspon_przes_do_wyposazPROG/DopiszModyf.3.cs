@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
 using KMPRuntime.Database;
-using KMPRuntime.IO;
-using KMPRuntime.Client;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -6,15 +6,8 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
     using System.Windows.Forms;
     using KMPRuntime.UI;
     using System.Resources;
-    using KMPRuntime.Data.Provider.SqlClient;
-    using KMPRuntime.Data.Provider.OleDb;
     using KMPRuntime.Lang;
-    using KMPRuntime.Sql;
-    using KMPRuntime.Data.Core;
-    using KMPRuntime.Variant;
-    using KMPRuntime.Path;
-    using KMPRuntime.Field;
-    using KMPRuntime.Data.Table;
+    using KMPRuntime.Database;
     using KMPRuntime.Flow;
     
     

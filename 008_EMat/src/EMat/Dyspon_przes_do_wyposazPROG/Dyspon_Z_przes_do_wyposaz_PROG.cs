@@ -3,13 +3,10 @@ using System.Data;
 using Microsoft.CSharp;
 using EMat.AllPrograms;
 using LannoDex;
-using LannoDex.AllTableEnums;
-using LannoDex.AllTableExtensions;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.DataStack;
 using KMPRuntime.Lang;
 
 namespace EMat.Dyspon_przes_do_wyposazPROG

@@ -1,11 +1,7 @@
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Data;
-using KMPRuntime.Flow.Display;
 using KMPRuntime.Lang;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EMat.AllGlobalParams;
-using EMat.AllGlobalParams.Display;
 using EMat.AllPrograms;
 
 namespace EMat.Dyspon_przes_do_wyposazPROG

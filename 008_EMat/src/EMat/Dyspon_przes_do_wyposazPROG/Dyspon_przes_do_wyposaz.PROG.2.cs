@@ -4,18 +4,10 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-	using KMPRuntime.Connectivity;
-	using KMPRuntime.SysFunc;
 	using KMPRuntime.Auth;
-	using KMPRuntime.Services;
-	using KMPRuntime.Print;
-	using KMPRuntime.PRNControl;
-	using EMat.AllTables;
-	using KMPRuntime.FuncKeys;
-	using KMPRuntime.Config;
-	using KMPRuntime.Controls;
+	using KMPRuntime.Report;
+	using KMPRuntime.UI;
 
-	using ClaimInterface;
 	using EMat.AllPrograms;
 
 	public partial class Dyspon_przes_do_wyposazPROG : System.Windows.Forms.Form, EMat.AllPrograms.IDyspon_przes_do_wyposazPROG

@@ -2,11 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using EMat;
-using EMat.Umarzanie;
-using EMat.OD_def;
-using KMP;
-using KMP.DataSource;
-using KMP.Controls;
 using EMat.AllPrograms;
 namespace EMat.Dyspon_przes_do_wyposazPROG
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Data.Rows;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Data;

@@ -1,11 +1,8 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.KMPD;
-using KMPRuntime.KMPD.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPD.Dialogs;
 using LannoDex;
 
 namespace EMat.Dyspon_przes_do_wyposazPROG {

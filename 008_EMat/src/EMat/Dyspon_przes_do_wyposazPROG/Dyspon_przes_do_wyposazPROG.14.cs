@@ -5,14 +5,7 @@ using System.Windows.Forms;
 
 using KMPRuntime.UI;
 
-using EMat.AssemblyInfo;
-using EMat.Bind;
-using EMat.Connect;
-using EMat.DataService;
-using EMat.UserInterface;
 
-using EMat.OperationData;
-using EMat.PrintingData;
 
 using EMat.AllPrograms;
 

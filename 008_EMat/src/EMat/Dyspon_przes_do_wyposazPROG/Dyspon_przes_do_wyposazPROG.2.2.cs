@@ -1,22 +1,11 @@
 using System.Windows.Forms;
 using LannoDex;
 using EMat.AllPrograms;
-using KMPRuntime.REGTEST;
 using KMPRuntime;
-using KMPRuntime.Array;
-using KMPRuntime.Builtin;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Dialog;
-using KMPRuntime.File;
-using KMPRuntime.Files;
 using KMPRuntime.Flow;
-using KMPRuntime.Jobs;
 using KMPRuntime.Lang;
-using KMPRuntime.LangX;
-using KMPRuntime.Row;
-using KMPRuntime.Taskbar;
-using KMPRuntime.General;
 using KMPRuntime.UI;
 
 

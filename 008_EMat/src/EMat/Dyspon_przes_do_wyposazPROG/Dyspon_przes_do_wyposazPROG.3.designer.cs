@@ -3,10 +3,6 @@
 #pragma warning disable 162
 #pragma warning disable 219
 using System.Windows.Forms;
-using KMPCommon;
-using KMPCommon.Flow;
-using KMPCommon.Math;
-using KMPCommon.UI;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;

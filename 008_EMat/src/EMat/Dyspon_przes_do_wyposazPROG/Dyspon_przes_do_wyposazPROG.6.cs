@@ -1,20 +1,8 @@
 using System.Windows.Forms;
 using System.Data.OleDb;
-using KMPKlient;
-using EMat.AllDlgs;
-using EMat.AllDbObjects;
 using KMPRuntime;
-using KMPRuntimeMS;
-using KMPRuntime.Exp;
-using KMPRuntime.Drukuj;
 using KMPRuntime.Lang;
-using KMPRuntime.Utilities;
-using KMPRuntime.Utilities.MS;
-using KMPRuntime.DB;
-using KMPRuntime.DB.Base;
-using KMPRuntime.DB.MS;
-using EMat.MyDataModule;
-using KMPRuntime.MyApp;
+using KMPRuntime.Database;
 
 namespace EMat.Dyspon_przes_do_wyposazPROG
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using KMPRuntime.Bind;
-using KMPRuntime.Ext;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Reports;
+using KMPRuntime.Report;
 using EMat.AllPrograms;
 
 namespace EMat.Dyspon_przes_do_wyposazPROG

@@ -1,12 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Tables=KMPRuntime.Database.Tables;
-using Queries=KMPRuntime.Database.Queries;
-using Forms=KMPRuntime.UI.Forms;
-using Collections=KMPRuntime.Lang.Collections;
-using Exceptions=KMPRuntime.Lang.Exceptions;
-using Date=KMPRuntime.Lang.Date;
 
 namespace EMat.Dyspon_przes_do_wyposazPROG
 {

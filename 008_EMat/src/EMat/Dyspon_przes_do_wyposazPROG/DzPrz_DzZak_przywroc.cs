@@ -5,8 +5,6 @@ namespace EMat.Dyspon_przes_do_wyposazPROG {
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
-    using KMPRuntime.Utils;
-    using KMPRuntime.Serialize;
 
     /// <summary>
     /// Sets the receipt date (DzPrz) and purchase date (DzZak) on the item card for one item and

@@ -5,15 +5,10 @@ using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Html;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.XForms;
 using LannoDex;
-using EMat.DatabaseExt;
-using EMat.KtoroSieCzyta;
 using EMat.AllPrograms;
-using EMat.Definitions;
 namespace EMat.Dyspon_przes_do_wyposazPROG {
 	public class FENRARIX_IxvaRaPR_4_5_F4 {
 

@@ -9,13 +9,9 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Auth;
 	using KMPRuntime.Database;
-	using KMPRuntime.Excel;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Global;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.XML;
-	using KMPRuntime.Word;
 	using EMat;
 
 	public  class Gener_DokOper

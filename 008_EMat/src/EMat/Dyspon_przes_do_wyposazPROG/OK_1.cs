@@ -1,14 +1,9 @@
 namespace EMat.Dyspon_przes_do_wyposazPROG
 {
     using KMPRuntime.Attribute;
-    using KMPRuntime.Data.Core;
-    using KMPRuntime.Data.Provider.OleDb;
-    using KMPRuntime.Data.Provider.SqlClient;
-    using KMPRuntime.Data.Table;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Path;
-    using KMPRuntime.Sql;
+    using KMPRuntime.Database;
     using KMPRuntime.UI;
     using System.Windows.Forms;
     

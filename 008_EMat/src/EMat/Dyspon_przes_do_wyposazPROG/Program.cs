@@ -1,8 +1,6 @@
 using System;
 using System.Data.Odbc;
 using System.Windows.Forms;
-using CALSALORRuntime;
-using CALSALORRuntime.Lang;
 
 namespace EMat.Dyspon_przes_do_wyposazPROG
 {

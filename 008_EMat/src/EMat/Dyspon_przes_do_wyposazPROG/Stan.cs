@@ -2,7 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Globalization;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System;

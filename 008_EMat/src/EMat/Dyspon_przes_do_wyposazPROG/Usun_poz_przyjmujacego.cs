@@ -8,7 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Lang.Runtime;
-using KMPRuntime.Drawing;
 using KMPRuntime.Attribute;
 using LannoDex;
 

@@ -3,12 +3,6 @@
 using System;
 using EMat.AllPrograms;
 using LannoDex;
-using CALSALORRuntime.Flow;
-using CALSALORRuntime.Attribute;
-using CALSALORRuntime.Database;
-using CALSALORRuntime.Lang;
-using CALSALORResources = CALSALORRuntime.Resources.ResourceContext;
-using KMPT = CALSALORRuntime.Lang.Types;
 
 #endregion
 

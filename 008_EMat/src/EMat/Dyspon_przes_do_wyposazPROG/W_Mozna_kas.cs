@@ -4,11 +4,8 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Printer;
-using KMPRuntime.WinApi;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
-using KMPRuntime.GraphButton;
 using EMat.AllPrograms;
 using LannoDex;
 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 
 namespace EMat.Dyspon_przes_do_wyposazPROG

@@ -2,10 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using KMPRuntime.Database;
-using KMPRuntime.AllPrograms;
-using KMPRuntime.Random;
-using KMPRuntime.Predefined;
-using KMPRuntime.IO;
 
 using EMat.AllPrograms;
 using LannoDex;

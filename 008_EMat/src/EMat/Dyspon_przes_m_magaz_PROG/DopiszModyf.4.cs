@@ -1,9 +1,7 @@
 using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Data;
 using System.Windows.Forms;
-using KMPRuntime.DataModel.Databases;
 using EMat.AllPrograms;
 using Lang = KMPRuntime.Lang;
 

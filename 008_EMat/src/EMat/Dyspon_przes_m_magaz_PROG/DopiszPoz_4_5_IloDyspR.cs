@@ -1,6 +1,5 @@
 namespace EMat.Dyspon_przes_m_magaz_PROG
 {
-using KMPRuntime.Datatypes;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

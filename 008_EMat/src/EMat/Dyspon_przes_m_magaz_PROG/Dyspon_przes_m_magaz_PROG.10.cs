@@ -3,30 +3,17 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 	using KMPRuntime.Data;
 	using System.Collections;
 	using System.Collections.Generic;
-	using KMPRuntime.Data.Xml;
-	using EMat.tables;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Delegates;
-	using KMPRuntime.Connectivity.Application;
-	using KMPRuntime.Operations;
 	using System.Windows.Forms;
-	using KMPRuntime.Data.XmlModel;
 	using KMPRuntime;
 	using KMPRuntime.Flow;
 	using System.Runtime;
-	using KMPRuntime.UI.Trees;
-	using KMPRuntime.Data.Table;
 	using KMPRuntime.UI;
-	using KMPRuntime.Connectivity.Persistence;
-	using KMPRuntime.Connectivity.Local;
-	using KMPRuntime.UI.Prevayler;
-	using KMPRuntime.GUI;
-	using KMPRuntime.AppFramework;
-	using KMPRuntime.Connectivity.Http;
+	using KMPRuntime.UI;
 	using buttons = System.Windows.Forms.MessageBoxButtons;
 	using icon = System.Windows.Forms.MessageBoxIcon;
 	using LannoDex;
-	using KMPRuntime.Controls;
+	using KMPRuntime.UI;
 	using EMat.AllPrograms;
 
 	public partial class Dyspon_przes_m_magaz_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IDyspon_przes_m_magaz_PROG {

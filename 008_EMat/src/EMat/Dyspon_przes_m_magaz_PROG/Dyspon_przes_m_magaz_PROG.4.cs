@@ -3,11 +3,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
     using System;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Kom;
     using KMPRuntime.Database;
-    using KMPRuntime.Zest;
     using KMPRuntime.Flow;
-    using KMPRuntime.Types;
     using KMPRuntime.UI;
     using LannoDex;
     using EMat.AllPrograms;

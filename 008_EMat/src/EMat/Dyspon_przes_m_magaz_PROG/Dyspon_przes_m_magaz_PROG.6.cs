@@ -1,14 +1,12 @@
 namespace EMat.Dyspon_przes_m_magaz_PROG
 {
   using System.Windows.Forms;
-  using KMPRuntime.Generics;
   using KMPRuntime;
   using KMPRuntime.UI;
   using KMPRuntime.Lang;
   using KMPRuntime.Data;
   using KMPRuntime.Flow;
   using EMat.AllPrograms;
-  using EMat.AllPrograms.Configuration;
   using EMat;
 
   public partial class Dyspon_przes_m_magaz_PROG

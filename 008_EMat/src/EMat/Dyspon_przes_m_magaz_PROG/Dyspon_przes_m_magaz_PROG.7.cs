@@ -1,8 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using System.Transactions;
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 using EMat.AllPrograms;
 using KMPRuntime.Flow;
 

@@ -1,13 +1,8 @@
 namespace EMat.Dyspon_przes_m_magaz_PROG
 {
     using EMat.AllPrograms;
-    using KMPRuntime.CompConfiguration;
-    using KMPRuntime.DataDefinition;
-    using KMPRuntime.DataManager;
-    using KMPRuntime.DataManager.Installers;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Reports;
     using System;
     using System.Collections;
     using System.Windows.Forms;

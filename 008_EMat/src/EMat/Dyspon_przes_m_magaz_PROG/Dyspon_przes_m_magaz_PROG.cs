@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.PakLib;
-using KMPRuntime.Vgt;
-using KMPRuntime.Gid;
 
 namespace EMat.Dyspon_przes_m_magaz_PROG {
 	public partial class Dyspon_przes_m_magaz_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IDyspon_przes_m_magaz_PROG {

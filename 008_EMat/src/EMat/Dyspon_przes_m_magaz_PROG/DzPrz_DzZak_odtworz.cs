@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using LannoDex;
-using KMPRuntime.Exception;
 using EMat.AllPrograms;
 using System.Data;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.Flow;
-using KMPRuntime.Log;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Auth;
@@ -14,24 +13,6 @@ using EMat;
 using LannoDex;
 using EMat.Main_Program;
 using EMat.Dyspon_przes_m_magaz_PROG;
-using EMat.Dyspon_przes_m_magaz_PROG.Sql;
-using EMat.EmatPrg.DyspoMaPrg;
-using EMat.EmatPrg.JedMiarPrg;
-using EMat.EmatPrg.JedMiarPrg.Sql;
-using EMat.EmatPrg.MagazyPrg;
-using EMat.EmatPrg.MagazyPrg.Sql;
-using EMat.EmatPrg.MaIlosPrg;
-using EMat.EmatPrg.MaIlosPrg.Sql;
-using EMat.EmatPrg.RodzaMPrg;
-using EMat.EmatPrg.RodzaMPrg.Sql;
-using EMat.EmatPrg.WyrCenPrg;
-using EMat.EmatPrg.WyrCenPrg.Sql;
-using EMat.EmatPrg.ZakladPrg;
-using EMat.EmatPrg.ZakladPrg.Sql;
-using EMat.EmatPrg.nagKoszPrg;
-using EMat.EmatPrg.nagKoszPrg.Sql;
-using EMat.EmatPrg.nagREAPrg;
-using EMat.EmatPrg.nagREAPrg.Sql;
 
 namespace EMat.Dyspon_przes_m_magaz_PROG
 {

@@ -2,12 +2,9 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using KMPRuntime.Event;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sql;
-using KMPRuntime.Text;
-using KMPRuntime.Timer;
+using KMPRuntime.Database;
 using LannoDex;
 
 

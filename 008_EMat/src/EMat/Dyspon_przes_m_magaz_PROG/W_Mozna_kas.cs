@@ -4,8 +4,6 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Remote;
-    using KMPRuntime.Security;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -4,9 +4,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
     using System.ComponentModel.Design;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.Database.BDE;
     using KMPRuntime.Flow;
-    using KMPRuntime.Windows;
     using KMPRuntime.UI;
     using System.Collections;
     using System.Data;

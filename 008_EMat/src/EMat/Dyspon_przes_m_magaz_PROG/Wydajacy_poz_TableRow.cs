@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Application;
 using KMPRuntime.Flow;
-using KMPRuntime.DataSupport;
-using KMPRuntime.Lang.Reflection;
 using LannoDex;
 
 namespace EMat.Dyspon_przes_m_magaz_PROG {

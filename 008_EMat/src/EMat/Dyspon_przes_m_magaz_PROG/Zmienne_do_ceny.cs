@@ -3,13 +3,9 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 	using AllPrograms = EMat.AllPrograms;
 	using LannoDex;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Batch;
 	using KMPRuntime.Database;
-	using KMPRuntime.Exception;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Windows;
-	using KMPRuntime.Windows.Forms;
 	using System;
 	using System.Collections.Generic;
 	using System.Data;

@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Schema;
 using EMat.AllPrograms;
 
 namespace EMat.Dyspon_przes_m_mat_odp_PROG

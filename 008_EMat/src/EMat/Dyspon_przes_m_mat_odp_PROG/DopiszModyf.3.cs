@@ -6,16 +6,10 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG {
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.FlowControl;
-    using KMPRuntime.Interfaces;
     using KMPRuntime.Lang;
-    using KMPRuntime.Parsers;
     using KMPRuntime.UI;
-    using KMPRuntime.Util;
     using EMat.AllPrograms;
     using LannoDex;
-    using EMat.Print;
-    using EMat.Main_Menu;
     using EMat.Main_Program;
 
     public partial class DopiszModyf

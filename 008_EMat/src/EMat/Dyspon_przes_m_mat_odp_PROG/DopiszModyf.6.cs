@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Attribute.Support;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
@@ -13,7 +12,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using WinForms = System.Windows.Forms;
-using KMPRuntime.Lang.Tasking;
 
 namespace EMat.Dyspon_przes_m_mat_odp_PROG
 {

@@ -2,12 +2,8 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Variable;
 using KMPRuntime.Database;
-using KMPRuntime.KMPEventArgs;
-using KMPRuntime.KMPForms;
 using LannoDex;
-using EMat.Database;
 
 
 

@@ -3,8 +3,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.SqlDB;
-using KMPRuntime.SqlDB.Util;
 
 namespace EMat.Dyspon_przes_m_mat_odp_PROG
 {

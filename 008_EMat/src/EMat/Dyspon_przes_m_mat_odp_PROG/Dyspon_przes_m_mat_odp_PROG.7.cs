@@ -2,17 +2,11 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.Lang;
-using Constants=KMPRuntime.Lang.Constants;
 using Strings=KMPRuntime.Lang.Strings;
-using Math=KMPRuntime.Lang.Math;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 using EMat.AllPrograms;
-using EMat.AllTablesInProg;
-using EMat.ALLTAB;
-using EMAT_Alltables;
 namespace EMat.Dyspon_przes_m_mat_odp_PROG
 {
 	public partial class Dyspon_przes_m_mat_odp_PROG : Form, IDyspon_przes_m_mat_odp_PROG

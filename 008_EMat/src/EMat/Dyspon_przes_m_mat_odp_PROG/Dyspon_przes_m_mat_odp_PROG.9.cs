@@ -1,12 +1,9 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.Types;
-using KMPRuntime.Collections;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Date = KMPRuntime.Types.Date;
 using System.Windows.Forms;
 using LannoDex;
 using EMat.AllPrograms;

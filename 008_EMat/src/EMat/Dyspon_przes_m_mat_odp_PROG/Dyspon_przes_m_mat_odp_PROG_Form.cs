@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CALSALORRuntime.UI;
 
 namespace EMat.Dyspon_przes_m_mat_odp_PROG
 {

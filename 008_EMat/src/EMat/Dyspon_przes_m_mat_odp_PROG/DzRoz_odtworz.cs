@@ -10,12 +10,9 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Reporting;
+	using KMPRuntime.Report;
 	
 	using LannoDex;
-	using EMat.Defined;
-	using EMat.Form;
-	using EMat.AllQueries;
 	using EMat.AllPrograms;
 	
 	// Zapytanie do okreslenia daty rozchodu

@@ -7,10 +7,8 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.InputOutput;
 using KMPRuntime.Database;
-using KMPRuntime.Reporting;
-using KMPRuntime.WinControls;
+using KMPRuntime.Report;
 
 using EMat.AllPrograms;
 using LannoDex;

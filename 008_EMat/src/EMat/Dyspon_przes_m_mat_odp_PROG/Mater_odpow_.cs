@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
-using EMat.Win32GUI;
 
 namespace EMat.Dyspon_przes_m_mat_odp_PROG
 {

@@ -3,8 +3,6 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
-    using KMPRuntime.MesIntegration;
-    using EMat.Dyspon_przes_m_mat_odp_MOD;
     public class OK_2 {
         
         public ExecutionControl executionControl;

@@ -14,7 +14,6 @@ using KMPRuntime.Lang;
 using EMat;
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.Schema;
 
 namespace EMat.Dyspon_przes_m_mat_odp_PROG
 {

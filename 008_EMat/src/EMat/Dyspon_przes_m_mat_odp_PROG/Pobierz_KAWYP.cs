@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.EvalExpr;
 using KMPRuntime;
-using EMat.AppLogic;
 
 namespace EMat.Dyspon_przes_m_mat_odp_PROG
 {

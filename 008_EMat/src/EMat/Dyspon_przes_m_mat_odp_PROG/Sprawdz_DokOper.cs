@@ -9,7 +9,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Option;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 

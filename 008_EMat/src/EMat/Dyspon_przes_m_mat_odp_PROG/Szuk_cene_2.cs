@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.ComponentModel;
 using LannoDex;
  
 namespace EMat.Dyspon_przes_m_mat_odp_PROG

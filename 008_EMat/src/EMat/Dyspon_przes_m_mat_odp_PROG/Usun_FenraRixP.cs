@@ -5,9 +5,8 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.GUI;
+	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Module;
 	using KMPRuntime.Report;
 
 	

@@ -8,7 +8,6 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG {
     using KMPRuntime.Database;
     using System.Drawing;
     using System;
-    using KMPRuntime.Exception;
     using LannoDex;
     
     

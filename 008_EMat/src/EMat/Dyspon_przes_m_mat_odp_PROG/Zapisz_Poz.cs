@@ -7,8 +7,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Validation;
-using KMPRuntime.Journal;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 namespace EMat.Dyspon_przes_m_mat_odp_PROG

@@ -11,7 +11,6 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG {
 	using FullMode = KMPRuntime.Flow.ExecutionControl.FullMode;
 	using Attribute = KMPRuntime.Attribute;
 	using DataEngine = KMPRuntime.Database.DataEngine;
-	using Log = KMPRuntime.Log.Log;
 	using EMat;
 
 	/// <summary>

@@ -5,11 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.IO;
-using KMPRuntime.IO.Database;
-using KMPRuntime.IO.Database.Core;
-using KMPRuntime.IO.Database.Core.Rules;
-using KMPRuntime.IO.Drivers;
 
 using EMat.AllPrograms;
 namespace EMat.Dyspon_zwrotow_do_mag_PROG

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System;
 using KMPRuntime.Flow;
-using KMPRuntime.DataAcc;
 using EMat.AllPrograms;
 
 namespace EMat.Dyspon_zwrotow_do_mag_PROG

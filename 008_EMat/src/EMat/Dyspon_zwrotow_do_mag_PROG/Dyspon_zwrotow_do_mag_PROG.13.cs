@@ -1,9 +1,5 @@
-using KMP;
 using KMPRuntime;
-using KMPRuntime.Collections;
 using KMPRuntime.Data;
-using KMPRuntime.Domain.TestCase;
-using KMPRuntime.Handler;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System.Data.OleDb;

@@ -2,41 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPControls;
-using KMPCore.Api.Exceptions;
-using KMPCore.Common.Api;
-using KMPCore.Common.Api.Variables;
-using KMPCore.Common.Api.Variables.Controllers;
-using KMPCore.Common.Language;
-using KMPCore.Security;
-using KMPCore.Utilities;
 
-using KMPRuntime.Common.Api;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Action;
-using KMPRuntime.Flow.Action.Evaluate;
-using KMPRuntime.Flow.Action.Evaluate.DataAccess;
-using KMPRuntime.Flow.Action.Evaluate.Exception;
-using KMPRuntime.Flow.Action.Evaluate.Operators.Arithmetic;
-using KMPRuntime.Flow.Action.Evaluate.Operators.Conditional;
-using KMPRuntime.Flow.Action.Evaluate.Operators.Logical;
-using KMPRuntime.Flow.Action.Evaluate.Operators.Text;
-using KMPRuntime.Flow.Action.Report;
-using KMPRuntime.Flow.Action.Transaction;
-using KMPRuntime.Flow.Component;
-using KMPRuntime.Flow.DataModel;
 using KMPRuntime.Flow.FormStack;
-using KMPRuntime.Localization;
-using KMPRuntime.Security;
-using KMPRuntime.Utilities;
 using KMPRuntime.UI;
 
 
-using Log;
-using Log.Common.Api;
 
 using EMat.AllPrograms;
-using KMPRuntime.Language;
 
 
 namespace EMat.Dyspon_zwrotow_do_mag_PROG

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EMat.UI;
 using KMPRuntime;
 using EMat.AllPrograms;
 namespace EMat.Dyspon_zwrotow_do_mag_PROG

@@ -1,15 +1,11 @@
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Export;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.MenuOptions;
-using KMPRuntime.Metrology;
 using KMPRuntime.Report;
 using System.Data;
 using LannoDex;
-using KMPRuntime.Screen;
 using EMat.AllPrograms;
 namespace EMat.Dyspon_zwrotow_do_mag_PROG
 {

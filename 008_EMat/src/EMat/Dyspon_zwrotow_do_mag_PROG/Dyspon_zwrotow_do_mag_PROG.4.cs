@@ -2,12 +2,9 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 {
   using System;
   using LannoDex;
-  using EMat.QRM;
   using KMPRuntime;
   using KMPRuntime.Lang;
-  using KMPRuntime.pp;
   using System.Windows.Forms;
-  using EMat.UIServices;
   using System.ComponentModel;
 
   public partial class Dyspon_zwrotow_do_mag_PROG: Form, EMat.AllPrograms.IDyspon_zwrotow_do_mag_PROG

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using KMPRuntime.Json;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Arrays;
 
 namespace EMat.Dyspon_zwrotow_do_mag_PROG
 {

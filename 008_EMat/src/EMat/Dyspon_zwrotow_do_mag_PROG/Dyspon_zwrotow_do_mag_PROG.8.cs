@@ -8,11 +8,8 @@ using Runtime = KMPRuntime.Lang.Runtime;
 using KMPRuntime.Database;
 using System.Data.SqlClient;
 using EMat;
-using EMat.Controls;
-using EMat.RealTimeScript;
 using LannoDex;
 using EMat.AllPrograms;
-using GrpLit = EMat.Controls.GroupListItem;
 
 namespace EMat.Dyspon_zwrotow_do_mag_PROG
 {

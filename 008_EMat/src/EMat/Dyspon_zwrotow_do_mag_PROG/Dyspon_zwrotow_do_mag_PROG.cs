@@ -7,8 +7,6 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Parsing;
-using Application = KMPRuntime.Application;
 
 using EMat.AllPrograms;
 

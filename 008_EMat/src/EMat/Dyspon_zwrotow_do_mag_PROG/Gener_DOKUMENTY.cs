@@ -4,11 +4,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Internals;
 using LannoDex;
 
 using EMat.AllPrograms;
-using EMat.AllFields;
 
 namespace EMat.Dyspon_zwrotow_do_mag_PROG
 {

@@ -1,15 +1,9 @@
 using System.Windows.Forms;
 
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Input;
 using KMPRuntime.Lang;
-using KMPRuntime.Output;
-using KMPRuntime.Lang.SqlEngine;
 using LannoDex;
-using Sy = KMPRuntime.Flow.MenuOps;
-using d = KMPRuntime.Db.Dbtable;
-using T = LannoDex.Bindings;
 using KMPRuntime.Attribute;
 
 namespace EMat.Dyspon_zwrotow_do_mag_PROG

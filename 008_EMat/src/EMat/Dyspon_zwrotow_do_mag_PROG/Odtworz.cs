@@ -5,10 +5,6 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.EditObject;
-    using KMPRuntime.TableObject;
-    using KMPRuntime.IO;
-    using KMPRuntime.Math;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -5,7 +5,6 @@ using LannoDex;
 using EMat.AllPrograms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Parser;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 namespace EMat.Dyspon_zwrotow_do_mag_PROG {

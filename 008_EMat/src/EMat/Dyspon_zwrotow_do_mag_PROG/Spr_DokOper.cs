@@ -1,9 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI.Screen;
-using KMPRuntime.GUI.Widget;
 using KMPRuntime.Lang;
 using System;
 using System.Data;

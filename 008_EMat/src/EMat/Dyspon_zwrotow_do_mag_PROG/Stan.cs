@@ -15,11 +15,6 @@ using KMPRuntime.Database;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
-using LannoDex.View.Instance;
-using LannoDex.Instance;
-using LannoDex.Record;
-using LannoDex.Table;
-using LannoDex.Type;
 
 namespace EMat.Dyspon_zwrotow_do_mag_PROG
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using KMPRuntime.PList;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 using KMPRuntime.Lang;

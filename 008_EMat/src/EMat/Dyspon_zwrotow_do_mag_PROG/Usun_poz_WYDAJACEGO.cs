@@ -1,14 +1,10 @@
 using LannoDex;
 using EMat.AllPrograms;
-using KMPRuntime.App;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
-using KMPRuntime.Standard;
 using System;
 using System.Collections.Generic;
 using System.Data;

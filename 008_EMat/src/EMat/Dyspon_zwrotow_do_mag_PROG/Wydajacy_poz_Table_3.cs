@@ -5,10 +5,9 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
+using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Scripts;
 namespace EMat.Dyspon_zwrotow_do_mag_PROG {
     #pragma warning disable
     public class Wydajacy_poz_Table_3 : System.Windows.Forms.UserControl {

@@ -8,9 +8,7 @@ using System.Data.SqlTypes;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Q.Search;
 using KMPRuntime.Lang;
-using EMat.KMP;
 using EMat;
 
 namespace EMat.Dyspon_zwrotow_do_mag_PROG

@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Types;
 using LannoDex;
 using EMat.AllPrograms;
 

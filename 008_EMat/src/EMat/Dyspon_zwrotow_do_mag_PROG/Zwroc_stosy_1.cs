@@ -2,17 +2,12 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 {
 	#pragma warning disable 1591
 
-	using System.Web.Services;
-	using System.Web.Services.Protocols;
 	using System.Collections;
 	using System.Data;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Output;
-	using KMPRuntime.Parameter;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Display;
 	// $USING_START_MARK$
 	using LannoDex;
 	// $USING_END_MARK$

@@ -3,15 +3,12 @@ namespace EMat.Dysponowanie_dokumentow_PROG;
 using KMPRuntime.UI;
 
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
-using KMPRuntime.MDB;
-using KMPRuntime.App;
-using geom=KMPRuntime.UI.Geometry;
+using KMPRuntime.Database;
 
 
 

@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.App;
-using KMPRuntime.dBase;
 using KMPRuntime.Flow;
-using KMPRuntime.Sql;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 
 namespace EMat.Dysponowanie_dokumentow_PROG

@@ -2,11 +2,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Drivers;
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 using LannoDex;
 using EMat.AllPrograms;
-using Symbols = KMPRuntime.Drivers.Symbols;
 
 namespace EMat.Dysponowanie_dokumentow_PROG
 {

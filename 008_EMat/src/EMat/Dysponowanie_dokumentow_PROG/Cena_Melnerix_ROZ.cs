@@ -5,16 +5,10 @@ using System.Data;
 using System.Data.SqlClient;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Enum;
 using KMPRuntime.Database;
-using KMPRuntime.DataType;
-using KMPRuntime.Datafile;
-using KMPRuntime.Date;
-using KMPRuntime.Message;
 using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;
-using C = KMPRuntime.Math.Constants;
 
 namespace EMat.Dysponowanie_dokumentow_PROG
 {

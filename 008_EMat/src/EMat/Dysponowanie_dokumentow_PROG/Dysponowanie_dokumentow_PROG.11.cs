@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Views;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.SQL;
-using com.borland.dx.dataset;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Sys;
 
 namespace EMat.Dysponowanie_dokumentow_PROG
 {

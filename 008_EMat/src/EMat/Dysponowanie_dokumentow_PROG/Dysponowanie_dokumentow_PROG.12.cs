@@ -2,16 +2,9 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Factor;
-using KMPRuntime.Logic;
 using KMPRuntime.Flow;
-using KMPRuntime.Storage;
-using KMPRuntime.GUI;
-using KMPRuntime.PRD;
+using KMPRuntime.UI;
 
-using EMat.Components;
-using LannoDex.AllTables;
-using LannoDex.AllViews;
 
 namespace EMat.Dysponowanie_dokumentow_PROG
 {

@@ -14,12 +14,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 
 	using EMat.AllPrograms;
 	using LannoDex;
-	using EMat.MatMag;
-	using EMat.DocPrint;
-	using EMat.DataExport;
-	using EMat.Utils;
-	using EMat.SalesBrowse;
-	using EMat.Database;
 	
 public partial class Dysponowanie_dokumentow_PROG : System.Windows.Forms.Form, IDysponowanie_dokumentow_PROG
 {

@@ -3,19 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Odbc;
-using Works.BaseLibSQL;
 
 
-using EMat.AllRunConfig;
-using EMat.AllMenu;
-using EMat.AllConfig;
-using EMat.AllMsg;
-using EMat.AllQuery;
-using EMat.AllTools;
 using EMat.AllPrograms;
 
 using LannoDex;
-using KmpExtendedProperty;
 
 namespace EMat.Dysponowanie_dokumentow_PROG
 {

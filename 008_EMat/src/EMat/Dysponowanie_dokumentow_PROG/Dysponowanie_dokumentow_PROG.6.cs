@@ -2,8 +2,7 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Forms;
-using KMPRuntime.Runtime;
+using KMPRuntime.UI;
 using EMat.AllPrograms;
 
 namespace EMat.Dysponowanie_dokumentow_PROG {

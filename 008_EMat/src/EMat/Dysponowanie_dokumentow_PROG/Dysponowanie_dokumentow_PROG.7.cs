@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Components;
-using KMPRuntime.Components.Windows.Forms;
-using KMPRuntime.Standard.Lang;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -2,20 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlTypes;
-using KMP;
-using KMP.KMPTypes;
-using KMP.KMPConfig;
-using KMP.KMPDataAccess;
-using KMP.KMPQuery;
-using KMP.KMPVariables;
-using KMP.KMPActions;
-using KMP.KMPFunction;
-using KMP.KMPSources;
-using EMat.AllInterfaces;
 using EMat.AllPrograms;
-using EMat.EMatVariables;
-using KMP.KMPOpCodes;
-using Dysponowanie_dokumentow_PROG;
 namespace EMat.Dysponowanie_dokumentow_PROG{
 public partial class Dysponowanie_dokumentow_PROG : System.Windows.Forms.Form, IDysponowanie_dokumentow_PROG{
 

@@ -4,7 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Global;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 namespace EMat.Dysponowanie_dokumentow_PROG {

@@ -1,13 +1,11 @@
 using System.Windows.Forms;
-using EMat.Data;
-using EMat.Api;
 using EMat.Const;
 using EMat.AllPrograms;
 using EMat.Dysponowanie_dokumentow_PROG;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.Sql;
+using KMPRuntime.Database;
 #pragma warning disable 162, 414, 109
 
 namespace EMat.Dysponowanie_dokumentow_PROG {

@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.Support;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
 using LannoDex;
-using KMPAssignment;
-using KMPRuntime.Reporting;
-using KMPRuntime.Setup;
+using KMPRuntime.Report;
 
 namespace EMat.Dysponowanie_dokumentow_PROG
 {

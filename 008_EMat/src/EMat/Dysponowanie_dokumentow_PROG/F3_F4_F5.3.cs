@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Visual;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using LannoDex;

@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Common;
+using KMPRuntime.Lang;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.App_Support;
-using DateTime = KMPRuntime.Lang.DateTime;
 
 namespace EMat.Dysponowanie_dokumentow_PROG {
 public partial class F3_F4_F5: Form {

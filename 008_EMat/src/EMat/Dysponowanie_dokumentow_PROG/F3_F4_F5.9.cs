@@ -1,7 +1,6 @@
 namespace EMat.Dysponowanie_dokumentow_PROG {
 using System;
 using System.Windows.Forms;
-using EMat.DataSetTableAdapters;
 using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;

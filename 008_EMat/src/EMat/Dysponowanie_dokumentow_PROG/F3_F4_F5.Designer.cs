@@ -3,11 +3,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
     using System;
     using System.Windows.Forms;
 
-    using KMP;
-    using KMP.Base.Forms;
-    using KMP.Base.Data;
     using KMPRuntime;
-    using KMPRuntime.DataSources;
     using KMPRuntime.Lang;
 
     using EMat;

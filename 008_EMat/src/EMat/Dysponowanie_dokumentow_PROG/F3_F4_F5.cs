@@ -8,8 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Codec;
-using KMPRuntime.Exceptions;
 
 public partial class F3_F4_F5 : Form {
     /// <summary>

@@ -6,10 +6,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Templates;
     using KMPRuntime.Attribute;
     using KMPRuntime;
-    using KMPRuntime.UI.Dc;
     using LannoDex;
     using AllPrograms;
 

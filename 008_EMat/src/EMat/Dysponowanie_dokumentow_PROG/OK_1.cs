@@ -1,7 +1,6 @@
 using System;
 
 using KMPRuntime;
-using KMPRuntime.Context;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;

@@ -3,16 +3,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 using System.Runtime;
 using System.Collections;
 using KMPRuntime;
-using KMPRuntime.Cls;
 using KMPRuntime.Attribute;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
-using KMPRuntime.Input;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
-using KMPRuntime.Utl;
-using EMat.Common;
-using EMat.Common.Interfaces;
 
 public class OK_3 {
 	public ExecutionControl executionControl;

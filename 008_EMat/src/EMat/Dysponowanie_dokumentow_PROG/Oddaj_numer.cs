@@ -1,14 +1,11 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Various;
 using KMPRuntime.Database;
-using KMPRuntime.Event;
-using KMPRuntime.Common;
+using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Ctrl.Util;
 
 namespace EMat.Dysponowanie_dokumentow_PROG
 {

@@ -4,13 +4,10 @@ using System.Data;
 using System.Resources;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Base;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Communication;
-using KMPRuntime.Visual;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -1,12 +1,11 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
 using Program = EMat.Dysponowanie_dokumentow_PROG.OstCena;
-using Form = EMat.Dysponowanie_dokumentow.F3_F4_F5;
 
 namespace EMat.Dysponowanie_dokumentow_PROG
 {

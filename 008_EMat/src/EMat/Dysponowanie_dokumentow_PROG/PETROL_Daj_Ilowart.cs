@@ -1,17 +1,14 @@
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.AppForm;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
-using EMat.UW;
 using EMat.AllPrograms;
 
 using Program = EMat.Dysponowanie_dokumentow_PROG.PETROL_Daj_Ilowart;
-using Form = EMat.Dysponowanie_dokumentow.F3_F4_F5;
 
 namespace EMat.Dysponowanie_dokumentow_PROG
 {

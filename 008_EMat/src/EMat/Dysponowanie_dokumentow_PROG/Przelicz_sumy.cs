@@ -6,14 +6,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Menu;
-using KMPRuntime.Terminal;
-using KMPRuntime.Util;
 using LannoDex;
-using EMat.AllProcedures;
-using EMat.AllReports;
 using EMat.AllPrograms;
-using EMat.AllMenus;
 namespace EMat.Dysponowanie_dokumentow_PROG;
 
 /// <summary>

@@ -8,11 +8,7 @@ using KMPRuntime.Lang;
 namespace EMat.Dysponowanie_dokumentow_PROG
 {
     using global::EMat.AllPrograms;
-    using global::EMat.Drukowanie_paragonu_PROG;
     using global::LannoDex;
-    using global::EMat.Opcje_transakcji_STROJ;
-    using global::EMat.Transakcje_PROG;
-    using global::EMat.Wybor_stanowiska_STROJ;
     
     public class Sprawdz_konta
     {

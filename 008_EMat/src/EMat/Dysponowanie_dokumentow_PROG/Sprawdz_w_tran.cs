@@ -4,14 +4,8 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.VBF;
-using KMPRuntime.Xml;
 
-using EMat.AllClasses;
 using LannoDex;
-using ApplicationSystem.BasicClasses;
-using ApplicationSystem.BasicPrograms;
-using EMat.All;
 
 
 namespace EMat.Dysponowanie_dokumentow_PROG

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Terminal;
 using KMPRuntime.UI;
 
 namespace EMat.Dysponowanie_dokumentow_PROG

@@ -3,18 +3,11 @@ using System.Collections;
 using System.Resources;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.XicData;
 using KMPRuntime.Flow;
-using KMPRuntime.Sql;
-using Progress.KMPUIControls;
+using KMPRuntime.Database;
 using KMPRuntime;
-using KMPSql.Metadata;
-using KMPSql;
 using EMat;
 using EMat.AllPrograms;
-using ECommon;
-using ECommon.AllPrograms;
-using ERachunki;
 
 
 #pragma warning disable 1591

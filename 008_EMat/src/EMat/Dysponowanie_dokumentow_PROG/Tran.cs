@@ -6,7 +6,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using KMPRuntime.UserInterface;
 	
 	/// <remarks>
 	/// PROGRAM Tran: parent = F3_F4_F5

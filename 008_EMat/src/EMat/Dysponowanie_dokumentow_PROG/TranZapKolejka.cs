@@ -6,18 +6,10 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Emulate;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printer;
-using KMPRuntime.Register;
-using KMPRuntime.Security;
 using EMat.AllPrograms;
-using EMat.AllRegisters;
 using LannoDex;
-using EMat.Security;
-using EMat.Controls;
-using ATKMPRuntime.FC;
 
 namespace EMat.Dysponowanie_dokumentow_PROG
 {

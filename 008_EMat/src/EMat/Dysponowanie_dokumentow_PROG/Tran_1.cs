@@ -5,7 +5,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.Dispatch;
     using KMPRuntime.Attribute;
     using AllPrograms;
     using LannoDex;

@@ -1,13 +1,8 @@
 using System.Data;
-using KMPRuntime.Converters;
-using KMPRuntime.Math;
-using KMPRuntime.Sort;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Error;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Devices;
 using LannoDex;
 using EMat.AllPrograms;
 

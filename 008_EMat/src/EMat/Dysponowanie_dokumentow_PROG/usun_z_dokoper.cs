@@ -4,27 +4,9 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.VBF;
-using KMPRuntime.Xml;
 
-using EMat.AllClasses;
 using LannoDex;
-using ApplicationSystem.BasicClasses;
-using ApplicationSystem.BasicPrograms;
-using EMat.All;
 
-using EMat.Okresy_sprawozdawcze_PROG;
-using EMat.Slowniki_PROG;
-using EMat._i_Slowniki_PROG;
-using EMat._i_D_margines_brutto_mag_PROG;
-using EMat._i_Definiowanie_tabel_PROG;
-using EMat._i_Okresy_sprawozdawcze_PROG;
-using EMat._i_PRZELICZANIE_ROOT_SEASON_PROG;
-using EMat._i_Przemiesz_towaru_stand_PROG;
-using EMat._i_Souring_PROG;
-using EMat._i_Transakcje_PROG;
-using EMat._i_Wartosci_poczatkowe_PROG;
-using EMat._i_Zamkni_miesi_obr_PROG;
 
 
 namespace EMat.Dysponowanie_dokumentow_PROG

@@ -1,16 +1,12 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Translation;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.User;
-using KMPRuntime.GUI;
+using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPRuntime.RM;
-using KMPRuntime.External;
 using LannoDex;
 using EMat.AllPrograms;
 

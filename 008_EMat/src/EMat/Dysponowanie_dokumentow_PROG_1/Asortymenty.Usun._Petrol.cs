@@ -1,10 +1,7 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
-using KMPRuntime.Core;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Interface;
-using KMPRuntime.JMP;
 using System;
 using System.Data;
 using System.Collections;

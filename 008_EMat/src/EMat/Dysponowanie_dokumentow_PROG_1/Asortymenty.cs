@@ -5,14 +5,12 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
     using System.Data;
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.Application.FormExtension;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using EMat.AllPrograms;
-    using EMat.AllStructures;
     using LannoDex;
 
     public partial class Asortymenty : Form

@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.DBIntelliCache;
 using KMPRuntime.Lang;
-using KMPRuntime.List;
 using LannoDex;
 
-using BoundDataTypes = KMPRuntime.Data.BoundDataTypes;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {

@@ -7,9 +7,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 	using System.Windows.Forms;
 	using System.Runtime.CompilerServices;
 	using KMPRuntime.UI;
-	using KMPRuntime.Reflect;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Collections;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
 

@@ -4,15 +4,10 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
 using KMPRuntime.Flow.ClassRepository;
-using KMPRuntime.Flow.Controls;
-using KMPRuntime.Graphics.Canvas;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
-using KMPRuntime.Windows;
 using EMat.AllPrograms;
 using EMat.Dysponowanie_dokumentow_PROG_1;
 using LannoDex;
-using EMat.Utils;
 
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1

@@ -1,23 +1,12 @@
 using System;
 using Rtl = KMPRuntime.Lang.Runtime;
 using Strings = KMPRuntime.Lang.Strings;
-using StrUtils = KMPRuntime.Lang.StrUtils;
-using Variants = KMPRuntime.Lang.Variants;
-using Db = KMPRuntime.Lang.Db;
-using Funs = KMPRuntime.Lang.Functions;
-using Arithm = KMPRuntime.Lang.Arithmetic;
-using Errors = KMPRuntime.Lang.Errors;
-using DateTimeLocale = KMPRuntime.Lang.DateTimeLocale;
-using Nullable = KMPRuntime.Lang.Nullable;
 
-using ConFun = LannoDex.ConFun;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
-using EMat.ExecutionControl;
 using LannoDex;
-using EMat.Transactions;
 using EMat.Const;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1

@@ -8,7 +8,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Attributes;
 
 using EMat.AllPrograms;
-using EMat.AllVariables;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {

@@ -2,8 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
 using LannoDex;
-using Helper = global::EMat.Helper;
-using Utils = global::EMat.Utils;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {

@@ -1,18 +1,11 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Validation;
 using KMPRuntime.Flow;
 using KMPRuntime.Flow.ClassRepository;
-using KMPRuntime.Functions;
-using KMPRuntime.Math;
-using KMPRuntime.Office;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
-using EMat.CustomClasses.ShFixes;
 using EMat.AllPrograms;
 using KMPRuntime.Auth;
-using KMPRuntime.Util;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {

@@ -3,7 +3,6 @@ using System;
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
     using KMPRuntime.Flow;
-    using KMPRuntime.Interfaces;
     
     
     public partial class Dysponowanie_dokumentow_PROG_1 : System.Windows.Forms.Form, EMat.AllPrograms.IDysponowanie_dokumentow_PROG_1

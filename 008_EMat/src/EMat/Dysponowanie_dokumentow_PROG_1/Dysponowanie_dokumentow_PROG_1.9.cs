@@ -1,17 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using LannoDex.AntiYears;
-using LannoDex.Views;
-using LannoDex.Queries.Tables;
-using LannoDex.Queries.Views;
-using LannoDex.Totals;
-using EMat.Dysponowanie_dokumentow_PROG_1.Model.Data_sources.Tables;
-using EMat.Dysponowanie_dokumentow_PROG_1.Model.Data_sources.Views;
-using EMat.Dysponowanie_dokumentow_PROG_1.Model.Queries.Tables;
-using EMat.Dysponowanie_dokumentow_PROG_1.Model.Queries.Views;
-using EMat.Dysponowanie_dokumentow_PROG_1.Model.Totals;
-using EMat.Dysponowanie_dokumentow_PROG_1.Model.Relations;
 using EMat.AllPrograms;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1

@@ -1,8 +1,5 @@
-using System;using System.Drawing;using System.Windows.Forms;using System.Collections;using System.ComponentModel;using System.Diagnostics;using KMPRuntime.Lang;using KMPRuntime.BL;using KMPRuntime.UI;using KMPRuntime.ADO;
 using EMat.AllPrograms;
-using EMat.GlobalData;
 using LannoDex;
-using EMat.Functions;
 
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1 {

@@ -5,15 +5,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using EMat.AllPrograms;
 using LannoDex;
-using AnalizFinans;
-using KMPRuntime.IOSDialog;
-using KMPRuntime.Withs;
-using KMPRuntime.Kmptool;
-using KMPRuntime.Variable;
-using KMPRuntime.DateV;
-using static KMPRuntime.Database.Dbms;
-using static KMPRuntime.Variable.Vars;
-using LannoDex.Universal.Databases;
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
   public partial class Dysponowanie_dokumentow_PROG_1 : Form, IDysponowanie_dokumentow_PROG_1 {

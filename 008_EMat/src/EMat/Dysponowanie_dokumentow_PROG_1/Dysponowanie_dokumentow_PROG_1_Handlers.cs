@@ -8,10 +8,7 @@ using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Exceptions;
-using KMPRuntime.Scripting;
 using KMPRuntime.Flow;
-using KMPRuntime.DataConnector;
 using EMat.AllPrograms;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1

@@ -2,13 +2,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
-	using KMPRuntime.IO;
-	using KMPRuntime.BasicForms;
-	using KMPLib;
-	using KMPLib.BasicForms;
-	using KMPLib.Controls;
-	using KMPLib.Data;
-	using KMPLib.Interfaces;
 	using LannoDex;
 	
 	public partial class F3_F4_F5

@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Form;
+using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.PrintOperations;
 using KMPRuntime.Flow;
 using Repository = KMPRuntime.Flow.ClassRepository.Repository;
 

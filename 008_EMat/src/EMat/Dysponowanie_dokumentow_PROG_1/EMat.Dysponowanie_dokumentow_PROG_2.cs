@@ -9,9 +9,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Math;
-	using KMPRuntime.Printing;
-	using KMPRuntime.Spreadsheet;
+	using KMPRuntime.Report;
 	
 	/// <summary>
 	/// Deletes the selected document's header rows. For each row it first returns the document

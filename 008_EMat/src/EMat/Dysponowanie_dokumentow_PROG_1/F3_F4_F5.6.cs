@@ -3,7 +3,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 	using System;
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Db;
+	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
 	using KMPRuntime.Report;

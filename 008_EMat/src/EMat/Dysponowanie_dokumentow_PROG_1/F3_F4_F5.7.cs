@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GUIComponent;
-using KMPRuntime.GUIComponent.Extension;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Extension;
-using KMPRuntime.Operation;
 using LannoDex;
 using EMat.AllPrograms;
 namespace EMat.Dysponowanie_dokumentow_PROG_1

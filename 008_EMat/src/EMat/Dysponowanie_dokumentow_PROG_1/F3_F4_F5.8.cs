@@ -4,13 +4,10 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.VKontrol;
 using EMat.AllPrograms;  // do zProcess
 using EMat.Main_Program; // do zProcess
-using EMat.Popup_per_form; // do ProcessForm
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {

@@ -5,7 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using EMat.Metody_Wyceny;
 /// <summary>
 /// Namespace tworzonej aplikacji i nazwa tworzonego programu
 /// </summary>

@@ -1,6 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Legacy;
 using Repository = KMPRuntime.Flow.ClassRepository.Repository;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1

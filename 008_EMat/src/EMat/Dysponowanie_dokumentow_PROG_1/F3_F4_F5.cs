@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using KMPRuntime.Compat;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

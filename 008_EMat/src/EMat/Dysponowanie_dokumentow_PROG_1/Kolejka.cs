@@ -2,7 +2,6 @@ using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Generics;
 using KMPRuntime.Lang;
 using System.Data;
 using System.Windows.Forms;

@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Event;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {

@@ -1,4 +1,3 @@
-using GID_PP_TXT;
 using System.Windows.Forms;
 using System.Data;
 using System.Collections;
@@ -6,14 +5,9 @@ using System.Collections.Generic;
 
 using Microsoft.VisualBasic.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.Connect;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.ObjectProvider;
-using KMPRuntime.Program;
-using KMPRuntime.Store;
-using KMPRuntime.Time;
 using LannoDex;
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.BaseForms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;

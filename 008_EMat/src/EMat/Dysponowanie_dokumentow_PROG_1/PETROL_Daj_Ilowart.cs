@@ -2,7 +2,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 	using System;
 	using System.Data;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Datacontrols;
 	
 	/// <summary>
 	/// Sets the parent's pre-edit quantity and value to the edited line, adding line 2 of the same

@@ -2,7 +2,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 	using System;
 	using System.Data;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Datacontrols;
 	
 	/// <summary>
 	/// Aktualizacja tabletran po edycji pozycji.

@@ -6,13 +6,11 @@ using System.Xml.Serialization;
 using System.Data;
 using System.Data.SqlClient;
 using KMPRuntime.Attribute;
-using KMPRuntime.Stubs;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.validators_Methods;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {

@@ -1,4 +1,3 @@
-using GID_PP_TXT;
 using System;
 using System.Windows.Forms;
 using System.Collections;
@@ -10,10 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.ObjectProvider;
-using KMPRuntime.Program;
-using KMPRuntime.Store;
-using KMPRuntime.Time;
 using LannoDex;
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {

@@ -2,17 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Managed.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Float;
-using KMPRuntime.Input;
-using KMPRuntime.Int;
 using KMPRuntime.Lang;
-using KMPRuntime.Output;
-using KMPRuntime.String;
-using KMPRuntime.Time;
 using LannoDex;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1

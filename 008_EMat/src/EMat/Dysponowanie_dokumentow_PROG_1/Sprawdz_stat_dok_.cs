@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Flow;
-using KMPRuntime.Object;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

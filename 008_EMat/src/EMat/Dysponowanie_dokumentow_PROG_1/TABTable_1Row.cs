@@ -2,7 +2,7 @@
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sql;
+using KMPRuntime.Database;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 #pragma warning disable 109
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {using EMat.AllPrograms;
-using EMat.Menu_glowne;
-using EMat.Dysponowanie_dokumentow;
 
 public class Tran_1
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Session;
 using LannoDex;
 using EMat.AllPrograms;
 using KMPRuntime.Attribute;

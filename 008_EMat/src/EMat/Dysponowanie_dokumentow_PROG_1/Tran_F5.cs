@@ -4,13 +4,11 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using KMPRuntime.Attribute;
-using KMPRuntime.Stubs;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.validators_Methods;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_1
 {

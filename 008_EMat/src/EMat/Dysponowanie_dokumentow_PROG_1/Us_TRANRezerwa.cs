@@ -1,12 +1,9 @@
 using EMat.AllPrograms;
-using EMat.Main;
 using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Pervasive;
-using KMPRuntime.UI.Activity;
 using System;
 using System.Data;
 

@@ -5,7 +5,6 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Environment;
 using LannoDex;
 using Attr = KMPRuntime.Attribute;
 using EMat.AllPrograms;

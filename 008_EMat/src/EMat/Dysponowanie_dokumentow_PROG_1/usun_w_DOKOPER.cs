@@ -8,10 +8,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Gui;
     using KMPRuntime.Lang;
-    using KMPRuntime.Remote;
-    using KMPRuntime.Util;
 
     /// <summary>
     /// Removes one document's operation rows and its dependent data. The key is taken from

@@ -3,21 +3,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
     using System.Data;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Colors;
-    using KMPRuntime.Context;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Internet;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Schedule;
-    using KMPRuntime.Security;
-    using KMPRuntime.Task;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.KMPForm;
-    using KMPRuntime.UI.KMPDataGrid;
-    using KMPRuntime.Wizard;
-    using KMPRuntime.Zip;
     using LannoDex;
     using Program=EMat.AllPrograms;
 

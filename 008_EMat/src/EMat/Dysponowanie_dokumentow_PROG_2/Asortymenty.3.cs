@@ -7,11 +7,8 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Winsock;
-using KMPRuntime.Config;
-using KMPRuntime.Control;
+using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Prints;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_2
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using KMPRuntime;
-using KMPRuntime.Amil;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

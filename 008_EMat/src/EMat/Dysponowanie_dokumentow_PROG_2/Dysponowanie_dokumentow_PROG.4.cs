@@ -3,10 +3,8 @@ using KMPRuntime;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.CORE;
 using KMPRuntime.Flow;
 using EMat.Const;
-using EMat.Libs;
 using self = EMat.Dysponowanie_dokumentow_PROG_2.Dysponowanie_dokumentow_PROG;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_2

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Form;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
 using LannoDex;
 using File=System.IO.File;

@@ -17,21 +17,12 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
     using System.Runtime.ExceptionServices;
     using System.Runtime.Versioning;
     using System.Windows.Forms;
-    using KMP.Interpreter.Runtime;
     using KMPRuntime.Flow;
-    using KMPRuntime.Flow.Basic;
     using KMPRuntime.Flow.ClassRepository;
     using KMPRuntime.Flow.FormStack;
-    using KMPRuntime.Flow.Settings;
-    using KMPRuntime.Flow.SQLHelper;
-    using KMPRuntime.Flow.Task;
-    using KMPRuntime.Flow.UI.MainForm;
     using KMPRuntime.Lang;
     using EMat.AllPrograms;
-    using EMat.AllBeans;
-    using EMat.Functions;
     using LannoDex;
-    using EMat.SQLQueries;
 
     /// <summary>
     /// Implementation of formulary Dysponowanie_dokumentow_PROG.

@@ -1,28 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Terminal;
-using Instrumentation;
 using System.Data;
 using System.Xml.Serialization;
 using System.Drawing.Printing;
-using KmpTaskPanel;
-using Alsing.Windows.Forms.Docking;
-using Alsing;
-using Alsing.Windows.Forms;
-using Alsing.SourceCode.SyntaxDocument;
-using Alsing.SourceCode;
-using Ascend;
-using Ascend.Windows;
-using Ascend.Windows.Forms;
-using Ascend.Utility;
-using Ascend.IO;
-using Ascend.Text;
-using Ascend.Net;
-using Ascend.Globalization;
-using Ascend.Theming;
-using Ascend.IO.Ports;
-using Wmc.WindowsForms;
-using Drawing;
 namespace EMat.Dysponowanie_dokumentow_PROG_2
 {
 	public partial class Dysponowanie_dokumentow_PROG : System.Windows.Forms.Form

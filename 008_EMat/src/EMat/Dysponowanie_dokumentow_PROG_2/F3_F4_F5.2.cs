@@ -1,4 +1,3 @@
-using EMat.MyApplication;
 using LannoDex;
 
 namespace EMat.Dysponowanie_dokumentow_PROG_2

@@ -7,23 +7,11 @@ using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Environment;
 using KMPRuntime.Attribute;
-using KMPRuntime.Settings;
 
 using KMPRuntime;
 
-using EMat.VariableHolders;
-using EMat.Globals;
-using EMat.Tasks;
 using LannoDex;
-using EMat.CustomControls;
-using EMat.Logic;
-using EMat.AllForms;
-using EMat.Query;
-using EMat.Database;
-using EMat.AllTasks;
-using EMat.Support;
 
 
 /// <summary>

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using EMat.Common;
-using EMat.Modele;
 namespace EMat.Dysponowanie_dokumentow_PROG_2
 {
 	public partial class F3_F4_F5 : Form

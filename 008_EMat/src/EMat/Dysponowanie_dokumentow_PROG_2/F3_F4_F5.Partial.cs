@@ -1,8 +1,6 @@
 namespace EMat.Dysponowanie_dokumentow_PROG_2
 {
-    using KMPRuntime.Core;
     using KMPRuntime.Lang;
-    using State;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
     using System;
@@ -10,11 +8,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using Strings = KMPRuntime.Lang.Strings;
-    using Conversion = KMPRuntime.Lang.Conversion;
-    using Constants = KMPRuntime.Lang.Constants;
-    using Misc = KMPRuntime.Lang.Misc;
     using Runtime = KMPRuntime.Lang.Runtime;
-    using MessageBox = KMPRuntime.UI.MessageBox;
     using Language = KMPRuntime.Lang.Language;
 
     public partial class F3_F4_F5 : Form

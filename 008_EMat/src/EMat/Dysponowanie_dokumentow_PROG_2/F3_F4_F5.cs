@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
-using KMPRuntime.Control;
+using KMPRuntime.UI;
 
 using LannoDex;
 

@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.Amil;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

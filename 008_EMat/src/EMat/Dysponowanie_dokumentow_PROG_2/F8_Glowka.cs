@@ -1,5 +1,4 @@
 using KMPRuntime;
-using KMPRuntime.Amil;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -5,7 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Xml;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;

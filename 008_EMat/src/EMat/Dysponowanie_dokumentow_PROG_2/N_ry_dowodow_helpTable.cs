@@ -8,7 +8,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Exceptions;
 
 	/// <summary>
 	/// Wprowadzanie skrótu/opisu dla nr Dokumentu

@@ -12,8 +12,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Data_Format;
-using KMPRuntime.Input_Output;
 using KMPRuntime.Flow;
 
 

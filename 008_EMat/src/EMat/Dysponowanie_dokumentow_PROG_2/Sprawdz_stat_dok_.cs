@@ -6,7 +6,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Panel;
     using EMat.AllPrograms;
     using LannoDex;
 

@@ -4,14 +4,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
     using System.Collections;
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.Exceptions;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.PrintEngine;
     using KMPRuntime.Lang;
     using Att = KMPRuntime.Attribute;
-    using NET = KMPRuntime.NET;
-    using EIM = EMat.Interface.Migrations;
     /// <summary>
     /// Copies the already computed quantity, average unit price and value from the parent into the
     /// linked transaction row. It has no database source of its own.

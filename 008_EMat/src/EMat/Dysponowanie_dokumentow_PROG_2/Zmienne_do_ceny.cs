@@ -5,17 +5,12 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
     using System.Collections;
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.Exceptions;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.PrintEngine;
     using KMPRuntime.Lang;
     using Att = KMPRuntime.Attribute;
-    using NET = KMPRuntime.NET;
     using EMat.AllPrograms;
-    using EMat.Table;
     using LannoDex;
-    using EIM = EMat.Interface.Migrations;
     /// <summary>
     /// Computes an average unit price for one material as total value divided by total quantity. It
     /// starts from the parent's opening balance and applies every posted transaction up to the

@@ -1,9 +1,7 @@
 using System.Data;
-using KMPRuntime.Annotations;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Program;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 using LannoDex;

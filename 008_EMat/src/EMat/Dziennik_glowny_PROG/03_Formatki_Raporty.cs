@@ -1,9 +1,6 @@
 using KMPRuntime.Database;
-using KMPRuntime.KMP.AppLogic;
-using KMPRuntime.KMP.UserUI;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KPers = KMPRuntime.KMP.KMPMessageService.Personalization;
 
 namespace EMat.Dziennik_glowny_PROG
 {

@@ -1,7 +1,3 @@
-using KMPRuntime.Screen;
-using KMPRuntime.MainForm;
-using KMPRuntime.Context;
-using KMPRuntime.Table;
 using KMPRuntime.Lang;
 
 using LannoDex;

@@ -1,10 +1,7 @@
-using KMPRuntime.GUI.Support;
 using KMPRuntime;
-using KMPRuntime.GUI;
-using KMPRuntime.GUI.Configuration;
-using KMPRuntime.GUI.Presentation;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Sql;
+using KMPRuntime.Database;
 using System.Windows.Forms;
 using System.Data;
 

@@ -1,17 +1,14 @@
 namespace EMat.Dziennik_glowny_PROG {
-using KMPRuntime.IO;
-using KMPRuntime.SQL;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Printing;
+using KMPRuntime.Report;
 using KMPRuntime.Data;
-using KMPRuntime.Reports;
+using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime;
-using KMPRuntime.Classes;
 using EMat;
 using EMat.Main_Program;
-using EMat.Properties;
 using EMat.AllPrograms;
 using System;
 using System.Windows.Forms;

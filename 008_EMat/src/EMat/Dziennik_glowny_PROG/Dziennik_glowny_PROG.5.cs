@@ -2,11 +2,9 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using LannoDex;
-using KMPRuntime.Common;
+using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Records;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 namespace EMat.Dziennik_glowny_PROG

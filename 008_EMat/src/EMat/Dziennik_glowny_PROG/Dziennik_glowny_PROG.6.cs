@@ -1,14 +1,9 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Connectivity;
 using KMPRuntime.Flow;
-using KMPRuntime.Views;
-using KMPRuntime.Reporting;
+using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.UI.DataSources;
-using KMPRuntime.UI.HTML;
-using KMPRuntime.UI.Grids;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using EMat.AllPrograms;

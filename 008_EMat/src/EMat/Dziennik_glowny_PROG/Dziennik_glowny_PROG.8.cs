@@ -4,13 +4,8 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Class;
 using KMPRuntime.Flow;
-using KMPRuntime.Control;
-using KMPRuntime.File;
-using Var = KMPRuntime.Lang.Variable;
-using SQLEngine = KMPRuntime.Database.SQLEngine;
+using KMPRuntime.UI;
 namespace EMat.Dziennik_glowny_PROG
 {
     /// <summary>

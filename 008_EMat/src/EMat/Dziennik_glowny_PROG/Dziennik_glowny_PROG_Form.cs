@@ -5,15 +5,10 @@ namespace EMat.Dziennik_glowny_PROG
     using System.ComponentModel;
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.Base;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Reports;
+    using KMPRuntime.Report;
     using KMPRuntime.UI;
-    using LannoDex.Definition;
-    using LannoDex.Logic;
-    using LannoDex.Reports;
-    using EMat.BasePrograms;
     using EMat.AllPrograms;
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.User;
 namespace EMat.Dziennik_glowny_PROG
 {
     /// <summary>

@@ -3,7 +3,6 @@ namespace EMat.Dziennik_glowny_PROG
 using System.Collections;
 using EMat.AllPrograms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Base;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using EMat.Extensions;
 using System.Windows.Forms;
 using LannoDex;
 using KMPRuntime;

@@ -2,19 +2,12 @@ using EMat.Dziennik_glowny_PROG;
 using EMat;
 using LannoDex;
 using KMPRuntime.Attribute;
-using KMPRuntime.Preprocessor;
-using KMPRuntime.ApplicationServices.UI.Table;
 using KMPRuntime.Data;
-using KMPRuntime.Dataflow;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.ApplicationServices.UI.Keyboard;
-using KMPRuntime.ApplicationServices.UI.Windows;
-using KMPRuntime.ApplicationServices.UI;
 using System.Windows.Forms;
 using KMPRuntime.Report;
 using System.Xml.Serialization;
-using KMP.Traceability;
 using EMat.AllPrograms;
 
 namespace EMat.Dziennik_glowny_PROG

@@ -9,8 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Common;
-using KMPRuntime.Display;
+using KMPRuntime.Lang;
 
 
 using LannoDex;

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
+using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.Report;

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using EMat.AllPrograms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Base;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

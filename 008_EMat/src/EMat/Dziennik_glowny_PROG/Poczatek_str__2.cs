@@ -1,15 +1,13 @@
 namespace EMat.Dziennik_glowny_PROG
 {
     using EMat.AllPrograms;
-    using EMat.VALBEBEX_Prog.Dziennik_glowny;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Sql;
+    using KMPRuntime.Database;
     using System.Collections.Generic;
     using System.Data.SqlClient;
-    using System.Transactions;
 
     /// <summary>
     /// Starts one page of the journal grouped by item symbol, working on the state held by the

@@ -1,10 +1,8 @@
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Screen;
-using KMPRuntime.Action;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;

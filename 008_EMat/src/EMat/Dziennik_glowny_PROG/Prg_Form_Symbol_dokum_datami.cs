@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPRuntime.Dataset;
 using KMPRuntime.Lang;
 using LannoDex;
 

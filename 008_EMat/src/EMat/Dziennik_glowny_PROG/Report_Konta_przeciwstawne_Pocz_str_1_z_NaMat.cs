@@ -5,7 +5,6 @@ namespace EMat.Dziennik_glowny_PROG
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Processes;
 
 using EMat;
 using EMat.Dziennik_glowny_PROG;

@@ -1,8 +1,6 @@
 using KMPRuntime.Database;
-using KMPRuntime.Input;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Util;
 using System.Windows.Forms;
 using LannoDex;
 namespace EMat.Dziennik_glowny_PROG

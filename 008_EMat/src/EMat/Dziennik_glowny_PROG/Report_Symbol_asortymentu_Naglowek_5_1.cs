@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Report;
-using KMPRuntime.SQL;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
 
 namespace EMat.Dziennik_glowny_PROG

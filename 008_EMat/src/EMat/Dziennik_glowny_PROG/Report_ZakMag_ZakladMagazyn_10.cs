@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Report;
-using KMPRuntime.Report.Graphics;
 
 namespace EMat.Dziennik_glowny_PROG {
 	public class Report_ZakMag_ZakladMagazyn_10 : TextOutputForm {

@@ -2,8 +2,7 @@
 using System.Diagnostics.Contracts;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
-using KMPRuntime.SQL2005;
+using KMPRuntime.UI;
 using LannoDex;
 using System.Windows.Forms;
 

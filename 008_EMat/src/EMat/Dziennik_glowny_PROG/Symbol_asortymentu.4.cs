@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
 using LannoDex;
-using Model.Validation;
 using KMPRuntime.Flow;
-using KMPRuntime.DatabaseAccess;
-using KMPRuntime.DataView;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Data.ConstraintValidation;
 using EMat.AllPrograms;
 
 namespace EMat.Dziennik_glowny_PROG

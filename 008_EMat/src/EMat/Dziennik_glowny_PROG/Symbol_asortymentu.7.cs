@@ -1,10 +1,7 @@
-using KMPRuntime.Adapter;
 using KMPRuntime.Data;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lib;
-using KMPRuntime.PrintControl;
 using KMPRuntime.UI;
 using EMat;
 using EMat.Main_Program;

@@ -1,10 +1,8 @@
 using System.Windows.Forms;
-using EMat.DataObjects;
 using EMat.AllPrograms;
-using KMPRuntime.Constraint;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.DataAccess;
+using KMPRuntime.Database;
 
 
 namespace EMat.Dziennik_glowny_PROG

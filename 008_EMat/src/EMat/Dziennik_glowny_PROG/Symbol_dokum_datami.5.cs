@@ -5,8 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Controls;
-using KMPRuntime.UI.Library;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;

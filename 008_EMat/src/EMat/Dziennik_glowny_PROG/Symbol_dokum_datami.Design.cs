@@ -3,11 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Controls;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Toolbox;
-using KMPRuntime.WinForms;
 
 using LannoDex;
 

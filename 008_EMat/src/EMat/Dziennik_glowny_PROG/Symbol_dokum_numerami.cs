@@ -7,7 +7,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.VisualFlow;
 using EMat;
 using LannoDex;
 using System.Runtime.CompilerServices;

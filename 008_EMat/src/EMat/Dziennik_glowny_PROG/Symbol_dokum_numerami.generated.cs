@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using System.Windows.Forms;
 
 using KMPRuntime.Report;
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 
 namespace EMat.Dziennik_glowny_PROG {
     public class Report_Symbol_dokum_numerami_Pocz_str_2_z_Namat__1 : KMPRuntime.Report.TextOutputForm {

@@ -4,11 +4,7 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1 {
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.Paths;
     using KMPRuntime.Report;
-    using Param;
-    using ParamCS;
-    using ToolCS;
 
     public class Report_Export_Fenteren_Export_Fenteren_2 : TextOutputForm {
         Export_Fenteren parent;

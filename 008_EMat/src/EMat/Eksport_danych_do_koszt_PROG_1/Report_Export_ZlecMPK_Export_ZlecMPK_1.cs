@@ -1,18 +1,11 @@
 namespace EMat.Eksport_danych_do_koszt_PROG_1
 {
     using EMat;
-    using EMat.Klasy_globalne;
-    using EMat.EMatConfig;
     using EMat.Eksport_danych_do_koszt_PROG_1;
     using KMPRuntime;
     using KMPRuntime.Data;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Table;
-    using KMPRuntime.Model;
-    using KMPRuntime.Model.Structure;
-    using KMPRuntime.Util;
-    using KMPRuntime.Model.Structure.Util;
     
     
     public class Report_Export_ZlecMPK_Export_ZlecMPK_1 : TextOutputForm

@@ -9,12 +9,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Statistics;
-using FunLib = KMPRuntime.Lang.FunLib;
-using EInvokeKind = KMPRuntime.Flow.EInvokeKind;
 
-using EMat.AllTypes;
-using EMat.AllModels;
 using LannoDex;
 using Model = LannoDex;
 

@@ -4,11 +4,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Serialize;
 using LannoDex;
 
 namespace EMat.FENRARIX_MinMax_PROG

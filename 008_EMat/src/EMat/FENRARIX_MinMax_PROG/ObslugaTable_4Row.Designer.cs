@@ -3,12 +3,8 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
-using KMPRuntime.Integration;
-using KMPRuntime.Interfaces;
 using KMPRuntime.Lang;
-using KMPRuntime.Security;
 using KMPRuntime.UI;
 using LannoDex;
 

@@ -3,21 +3,14 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using LannoDex;
-using MenuManager;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Channels;
-using KMPRuntime.Charts;
 using KMPRuntime.Database;
-using KMPRuntime.Devices;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
-using KMPRuntime.SerialMail;
-using KMPRuntime.Test;
+using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Web;
 
 
 namespace EMat.FENRARIX_MinMax_PROG

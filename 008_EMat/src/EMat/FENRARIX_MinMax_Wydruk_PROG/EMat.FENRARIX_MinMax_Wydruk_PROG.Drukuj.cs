@@ -1,4 +1,3 @@
-using Dialogs = KMPRuntime.Win.Dialogs;
 
 
 

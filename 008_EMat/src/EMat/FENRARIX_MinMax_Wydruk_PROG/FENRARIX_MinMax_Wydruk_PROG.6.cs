@@ -8,10 +8,8 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
     using System.Windows.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Context;
     using KMPRuntime.UI;
     using EMat.AllPrograms;
-    using Db = KMPRuntime.Db;
     using System.Collections.Generic;
     using LannoDex;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
 using LannoDex;
-using LannoDex.DataManager;
 using EMat.AllPrograms;
 namespace EMat.FENRARIX_MinMax_Wydruk_PROG
 {

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
-using KMPRuntime.KTRFile;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using LannoDex;

@@ -2,8 +2,6 @@ namespace EMat.FENTEREN_MinMax_PROG
 {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Visual;
-    using KMPRuntime.Lang.Visual.Controls;
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
     using System.Runtime.CompilerServices;

@@ -2,7 +2,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Root;
 using EventDefs = KMPRuntime.Lang.EventDefs;
 using Keyboard = KMPRuntime.Lang.Keyboard;
 

@@ -7,14 +7,9 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Statistics;
-using FunLib = KMPRuntime.Lang.FunLib;
-using EInvokeKind = KMPRuntime.Flow.EInvokeKind;
 
 using EMat.FENTEREN_MinMax_PROG;
 
-using EMat.AllTypes;
-using EMat.AllModels;
 using LannoDex;
 using Model = LannoDex;
 

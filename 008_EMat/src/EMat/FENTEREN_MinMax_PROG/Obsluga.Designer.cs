@@ -4,8 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.IO;
-using KMPRuntime.KMPSql;
 using LannoDex;
 using EMat.Const;
 using EMat.AllPrograms;

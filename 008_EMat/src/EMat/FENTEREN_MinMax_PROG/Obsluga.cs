@@ -8,14 +8,10 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.KMPSql;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
 using KMPRuntime.UI;
 using EMat.Const;
 using LannoDex;
-using EMat.DSQL;
-using KMPRuntime.Configuration;
 using EMat.AllPrograms;
 
 //*****************OBSŁUGA*************************************

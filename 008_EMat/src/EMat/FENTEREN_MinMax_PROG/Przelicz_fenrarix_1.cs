@@ -4,7 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Root;
 
 namespace EMat.FENTEREN_MinMax_PROG
 {

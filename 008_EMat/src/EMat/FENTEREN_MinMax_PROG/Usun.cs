@@ -4,7 +4,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Root;
 using LannoDex;
 using EMat.AllPrograms;
 using EMat.Const;

@@ -5,7 +5,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Root;
 using Keyboard = KMPRuntime.Lang.Keyboard;
 
 namespace EMat.FENTEREN_MinMax_PROG

@@ -1,11 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.DataAccessLayer;
 using KMPRuntime.UI;
 using KMPRuntime;
-using KMPRuntime.ProgDevelopment;
-using KMPRuntime.FileManagement;
 using EMat.AllPrograms;
 
 namespace EMat.FENTEREN_MinMax_Wydruk_PROG

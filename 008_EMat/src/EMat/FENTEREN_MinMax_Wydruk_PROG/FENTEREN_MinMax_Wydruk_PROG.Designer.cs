@@ -6,13 +6,9 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
     using System.ComponentModel;
     using System.Windows.Forms;
     using global::KMPRuntime.Data;
-    using global::KMPRuntime.DbObjects;
     using global::KMPRuntime.Flow;
     using global::KMPRuntime.Lang;
-    using global::KMPRuntime.Mvc.Interfaces;
-    using global::KMPRuntime.Mvc.PrintHandler;
     using global::EMat.AllPrograms;
-    using global::EMat.dsFENTEREN_MinMax_Wydruk_PROG;
 
     // Class overview. ____________________________________________________________________________
     public partial class FENTEREN_MinMax_Wydruk_PROG : Form, global::EMat.AllPrograms.IKAIM_MinMax_Wydruk_PROG

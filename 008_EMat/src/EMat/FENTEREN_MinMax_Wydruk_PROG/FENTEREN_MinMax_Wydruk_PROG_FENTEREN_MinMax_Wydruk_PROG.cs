@@ -4,8 +4,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using EMat.AllTables;
-using EMat.AllFiles;
 using EMat.AllPrograms;
 namespace EMat.FENTEREN_MinMax_Wydruk_PROG
 {

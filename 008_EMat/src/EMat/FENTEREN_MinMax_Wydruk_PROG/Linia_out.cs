@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using EMat.DataControls;
 using LannoDex;
 
 

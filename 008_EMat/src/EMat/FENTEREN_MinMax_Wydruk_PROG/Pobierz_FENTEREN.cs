@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using EMat.DataControls;
 using EMat.AllPrograms;
 using LannoDex;
 

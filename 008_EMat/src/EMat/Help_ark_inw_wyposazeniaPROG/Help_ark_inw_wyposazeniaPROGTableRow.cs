@@ -2,11 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using KMPRuntime.Kernel;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using EMat.Help;
 
 namespace EMat.Help_ark_inw_wyposazeniaPROG {
 	/// <summary>

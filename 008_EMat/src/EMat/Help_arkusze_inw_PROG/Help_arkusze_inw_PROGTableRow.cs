@@ -9,11 +9,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Logging;
-using static LannoDex.eInwHelpEMat.Help_arkusze_inw_DBO;
-using TableRecord = LannoDex.eInwHelpEMat.Help_arkusze_inw_DBO.TableRecord;
-using static LannoDex.eInwHelpEMat.Help_arkusze_inw_DBI;
-using LannoDex.eInwHelpEMat;
 
 namespace EMat.Help_arkusze_inw_PROG
 {

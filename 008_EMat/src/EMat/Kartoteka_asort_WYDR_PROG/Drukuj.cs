@@ -3,7 +3,6 @@ namespace EMat.Kartoteka_asort_WYDR_PROG
   using KMPRuntime.Flow;
   using System;
   using System.Windows.Forms;
-  using KMPRuntime.Table;
   using KMPRuntime.Lang;
   using LannoDex;
   /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;

@@ -7,7 +7,6 @@ namespace EMat.Kartoteka_asort_WYDR_PROG {
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Scripting;
     using KMPRuntime.UI;
     using LannoDex;
     using EMat.AllPrograms;

@@ -2,7 +2,6 @@ namespace EMat.Kartoteka_asort_WYDR_PROG
 {
   using System;
   using System.Windows.Forms;
-  using KMPRuntime.Table;
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
   using LannoDex;

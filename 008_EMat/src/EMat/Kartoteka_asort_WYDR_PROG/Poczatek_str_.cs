@@ -2,17 +2,11 @@ namespace EMat.Kartoteka_asort_WYDR_PROG
 {
     using System;
     using KMPRuntime.Attribute;
-    using KMPRuntime.DataManager;
-    using KMPRuntime.DataManager.SQL2000;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Math;
     using KMPRuntime.Report;
     using System.Windows.Forms;
-    using KMPRuntime.Exports;
     using EMat.AllPrograms;
-    using EMat.AllTables;
-    using EMat.AllReports;
 
     /// <summary>
     /// Prints one page header of the stock-index listing. Each Run advances the page number, writes

@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
-using CALSALORRuntime.Lang;
-using CALSALORRuntime.Flow;
-using CALSALORRuntime.Database;
 using EMat.AllPrograms;
 using EMat.Main_Program;
-using CALSALORRuntime.Report;
 using LannoDex;
 using System.ComponentModel;
-using CALSALORRuntime.UI;
 namespace EMat.Kartoteka_asort_WYDR_PROG
 {
     /// <summary>

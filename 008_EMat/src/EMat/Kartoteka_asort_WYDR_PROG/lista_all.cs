@@ -1,7 +1,5 @@
-using KMPRuntime.DataEngine;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Screen;
 using EMat.Kartoteka_asort_WYDR_PROG;
 namespace EMat.Kartoteka_asort_WYDR_PROG {
 public class Report__Wydruk_FENRARIX_Naglowek: TextOutputForm {

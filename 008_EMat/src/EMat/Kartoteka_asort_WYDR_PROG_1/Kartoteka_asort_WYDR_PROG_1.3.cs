@@ -3,14 +3,11 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Native;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using DialogResult = KMPRuntime.UI.DialogResult;
 using EMat;
 using LannoDex;
-using EMat.Globals;
 using EMat.AllPrograms;
 
 namespace EMat.Kartoteka_asort_WYDR_PROG_1

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Xed;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 using LannoDex;

@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using EMat.AllFunctions;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 

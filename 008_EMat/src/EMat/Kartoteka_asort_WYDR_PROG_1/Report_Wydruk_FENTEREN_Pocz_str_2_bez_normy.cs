@@ -1,10 +1,6 @@
 using System.Drawing.Printing;
-using KMPRuntime.Metin;
-using KMPRuntime.Search;
 using KMPRuntime.Report;
-using KMPRuntime.Sys.FileAccess;
 using KMPRuntime.Lang;
-using KMPRuntime.Jednostka;
 using EMat.Kartoteka_asort_WYDR_PROG_1;
 
 

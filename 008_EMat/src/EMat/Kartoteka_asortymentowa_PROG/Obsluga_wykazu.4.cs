@@ -4,12 +4,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Timers;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Connection;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using EMat;
-using EMat.Kartoteka_asortymentowa;
-using CommonData.EMat.Globals;
 using EMat.Main_Program;
 using KMPRuntime;
 

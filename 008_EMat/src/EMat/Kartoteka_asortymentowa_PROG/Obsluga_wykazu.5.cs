@@ -3,29 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.DataAccess;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.User;
-using EMat.Asortymenty;
 using System.Runtime.CompilerServices;
-using EMat.EVM_GUI;
-using EMat.Faktury;
-using EMat.Adresy;
-using EMat.Import;
-using EMat.Import.droto;
-using KMPRuntime.Lang.ScriptFunctions;
-using KMPRuntime.Lang.ScriptFunctions.StringFunctions;
-using KMPRuntime.Lang.ScriptFunctions.DateFunctions;
-using KMPRuntime.Lang.ScriptFunctions.RegistryFunctions;
-using KMPRuntime.Lang.ScriptFunctions.IniFileFunctions;
-using KMPRuntime.Lang.ScriptFunctions.FileSystemFunctions;
-using KMPRuntime.Lang.ScriptFunctions.ConversionFunctions;
-using KMPRuntime.Lang.ScriptFunctions.UserFunctions;
-using KMPRuntime.Lang.ScriptFunctions.WindowsFunctions;
-using KMPRuntime.Lang.ScriptFunctions.MathFunctions;
-using KMPRuntime.Lang.ScriptFunctions.DLLFunctions;
-using KMPRuntime.Lang.ScriptFunctions.TableFunctions;
 
 namespace EMat.Kartoteka_asortymentowa_PROG
 {

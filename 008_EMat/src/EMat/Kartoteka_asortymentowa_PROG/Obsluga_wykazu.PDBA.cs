@@ -4,16 +4,9 @@ using System.Windows.Forms;
 using System.Resources;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Attribute;
-using KMPRuntime.Lang.Localization;
-using KMPRuntime.Lang.ClassHelper;
-using KMPRuntime.Form;
-using KMPRuntime.Form.Attribute;
-using KMPRuntime.Form.Dock;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Attribute;
 using KMPRuntime.Report;
-using KMPRuntime.Report.Attribute;
 using LannoDex;
 
 namespace EMat.Kartoteka_asortymentowa_PROG {

@@ -5,7 +5,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Forms;
 using KMPRuntime.Data;
 using EMat.AllPrograms;
 using LannoDex;

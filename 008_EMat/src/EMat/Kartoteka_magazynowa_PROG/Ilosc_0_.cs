@@ -2,10 +2,9 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
+using KMPRuntime.Report;
 using LannoDex;
 
 namespace EMat.Kartoteka_magazynowa_PROG {

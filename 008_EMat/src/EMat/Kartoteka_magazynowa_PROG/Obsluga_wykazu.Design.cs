@@ -6,7 +6,6 @@ namespace EMat.Kartoteka_magazynowa_PROG
     using KMPRuntime;
     using KMPRuntime.UI;
     using EMat;
-    using EMat.Kartoteka_magazynowa;
     public partial class Obsluga_wykazu : Form
     {
         /// <summary>

@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
-using KMPRuntime.Collections;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Abc;
 using EMat;
 using EMat.AllPrograms;
 

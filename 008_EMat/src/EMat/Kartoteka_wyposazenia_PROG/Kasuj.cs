@@ -7,16 +7,9 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
-using KMPRuntime.Validator;
-using KMPRuntime.Menu;
 using KMPRuntime.Database;
 using EMat.Const;
 using LannoDex;
-using EMat.Obs;
-using EMat.Rec;
-using EMat.AProg;
-using EMat.Prog;
 //
 // Automatically generated c# code
 // from PROG/Kartoteka_wyposazenia_PROG/Kasuj

@@ -6,13 +6,11 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 using EMat.Main_Program;
 using EMat.Kartoteka_wyposazenia_PROG;
 using EMat.AllPrograms;
-using EMat.AllConstants;
-using EMat.AllDataClasses;
 
 namespace EMat.Kartoteka_wyposazenia_PROG
 

@@ -3,7 +3,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Abc;
 
 namespace EMat.Kartoteka_wyposazenia_PROG
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime;
-using EMat.Kartoteka_wyposazenia_DANE;
 
 namespace EMat.Kartoteka_wyposazenia_PROG
 {

@@ -2,22 +2,17 @@
   using System.Data.OleDb;
   using System.Windows.Forms;
   using System;
-  using KMPRuntime.Dlindex;
   using KMPRuntime.Database;
   using KMPRuntime.Lang;
   using LannoDex;
   using EMat.AllPrograms;
   using EMat.Kartoteka_wyposazenia_PROG;
-  using KMPRuntime.Stream;
   using KMPRuntime.UI;
-  using KMPRuntime.Messages;
   using KMPRuntime.Flow;
-  using KMPRuntime.Log;
   using System.Runtime.CompilerServices;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Printing;
+  using KMPRuntime.Report;
   using KMPRuntime;
-  using KMPRuntime.Database.ADO_Native;
 
   namespace EMat.Kartoteka_wyposazenia_PROG{
   public partial class Obsluga_wykazu : Form {

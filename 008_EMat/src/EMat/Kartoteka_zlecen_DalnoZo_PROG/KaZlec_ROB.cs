@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using EMat.AllPrograms;
 using EMat.Kartoteka_zlecen_DalnoZo_PROG;
 using LannoDex;
-using LannoDex.Parameters;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

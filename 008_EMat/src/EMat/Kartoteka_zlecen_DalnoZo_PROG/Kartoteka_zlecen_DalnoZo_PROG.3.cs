@@ -6,15 +6,11 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 	using System.Windows.Forms;
 	using KMPRuntime;
 	using KMPRuntime.Data;
-	using KMPRuntime.Files;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Message;
-	using KMPRuntime.Reports;
+	using KMPRuntime.Report;
 	using KMPRuntime.UI;
 	using LannoDex;
-	using LannoDex.Bases;
-	using LannoDex.Queries;
 	using KMP = KMPRuntime.Lang;
 	using MF = EMat.Kartoteka_zlecen_DalnoZo_PROG.Kartoteka_zlecen_DalnoZo_PROG;
 	using Rt = KMPRuntime.Lang.Runtime;

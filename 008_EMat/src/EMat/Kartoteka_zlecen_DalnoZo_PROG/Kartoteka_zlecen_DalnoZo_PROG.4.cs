@@ -1,7 +1,5 @@
 namespace EMat.Kartoteka_zlecen_DalnoZo_PROG {
-	using EMat.AllModules;
 	using EMat.AllPrograms;
-	using Kameleon;
 	using KMPRuntime.Data;
 	using KMPRuntime.UI;
 	using System;

@@ -2,10 +2,8 @@ using System;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Presentation;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
-using Tables;
 using System.Runtime.CompilerServices;
 
 namespace EMat.Kartoteka_zlecen_DalnoZo_PROG {

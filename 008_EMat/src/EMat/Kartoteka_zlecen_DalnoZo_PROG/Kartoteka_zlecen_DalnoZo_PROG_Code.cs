@@ -4,12 +4,10 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Constants;
     using System.Collections;
     using System.ComponentModel;
     using System.Windows.Forms;
     using AllPrograms;
-    using TableAdapters;
     using LongNull = System.Nullable<long>;
     using IntNull = System.Nullable<int>;
     using BoolNull = System.Nullable<bool>;

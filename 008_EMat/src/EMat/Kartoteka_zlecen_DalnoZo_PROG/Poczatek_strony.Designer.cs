@@ -2,8 +2,6 @@ using System.Linq;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Data.Access;
-using KMPRuntime.Data.Definition;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 

@@ -1,10 +1,7 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Data.Access;
-using KMPRuntime.Data.Definition;
 using KMPRuntime.Attribute;
-using EMat.DataAccessLayer;
 using EMat.AllPrograms;
 
 namespace EMat.Kartoteka_zlecen_DalnoZo_PROG

@@ -5,14 +5,11 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Configuration;
 using KMPRuntime.Attribute;
  
-using KMPRuntime.SqlClientEx;
 
 using EMat.AllPrograms;
 
-using Ids_Kartoteka_zlecen_DalnoZo_PROG_MarkInnerProgramsId;
 
 
 namespace EMat.Kartoteka_zlecen_DalnoZo_PROG

@@ -1,13 +1,8 @@
 using System.Linq;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data.Access;
-using KMPRuntime.Data.Definition;
-using KMPRuntime.Data.Definition.Parameter;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using EMat.DataAccessLayer;
-using EMat.DataDictionary;
 using EMat.AllPrograms;
 
 namespace EMat.Kartoteka_zlecen_DalnoZo_PROG

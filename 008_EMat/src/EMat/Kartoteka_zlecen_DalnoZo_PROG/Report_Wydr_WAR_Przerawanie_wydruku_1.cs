@@ -1,5 +1,4 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Enums;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 

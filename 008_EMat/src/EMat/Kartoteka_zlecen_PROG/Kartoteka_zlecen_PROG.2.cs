@@ -7,13 +7,8 @@ namespace EMat.Kartoteka_zlecen_PROG {
     using KMPRuntime;
     using KMPRuntime.Lang;
     using KMPRuntime.Data;
-    using KMPRuntime.WinForms;
     using KMPRuntime.Flow;
-    using KMPRuntime.Configuration;
     
-    using EMat.AllTables;
-    using EMat.AllEvents;
-    using EMat.AllProcedures;
     using EMat.AllPrograms;
     
     public partial class Kartoteka_zlecen_PROG: Form, IKartoteka_zlecen_PROG {

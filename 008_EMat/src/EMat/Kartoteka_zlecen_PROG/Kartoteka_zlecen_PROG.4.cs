@@ -1,11 +1,10 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using LannoDex.EMat3;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 

@@ -3,10 +3,9 @@ namespace EMat.Kartoteka_zlecen_PROG {
   using System.Collections;
   using System.Data.SqlClient;
   using System.Windows.Forms;
-	using KMPRuntime.Db;
+	using KMPRuntime.Database;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Routing;
   using KMPRuntime.UI;
   using EMat.AllPrograms;
   using LannoDex;

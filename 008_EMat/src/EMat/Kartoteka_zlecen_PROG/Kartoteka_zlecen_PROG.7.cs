@@ -1,28 +1,6 @@
-using KMPRuntime.Program;
-using KMPRuntime.Dictionaries;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Internal;
-using KMPRuntime.Multithreading;
-using KMPRuntime.XApp;
-using EMat.Kartoteka_zlecen_Model;
-using Mat_ukl;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Dictionaries.Validation;
-using KMPRuntime.Dictionaries.Ext;
-using KMPRuntime.Dictionaries.Select;
-using KMPRuntime.Dictionaries.Layouts;
-using KMPRuntime.Dictionaries.Input;
-using KMPRuntime.Dictionaries.Window;
-using KMPRuntime.Dictionaries.Input.DefinedColumn;
-using KMPRuntime.Dictionaries.Input.Table;
-using KMPRuntime.Dictionaries.Input.TableData;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Tools;
-using KMPRuntime.Tools.Evaluation;
-using KMPRuntime.Dictionaries.Input.Button;
-using KMPRuntime.Dictionaries.Params;
-using KMPRuntime.Dictionaries.Ext.SimpleTree;
 using System.Resources;
 
 namespace EMat.Kartoteka_zlecen_PROG {

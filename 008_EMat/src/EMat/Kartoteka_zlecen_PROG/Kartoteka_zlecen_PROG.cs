@@ -4,14 +4,11 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Calc;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
-using KMPRuntime.Reflection;
+using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Unittest;
 using EMat.AllPrograms;
 using LannoDex;
 

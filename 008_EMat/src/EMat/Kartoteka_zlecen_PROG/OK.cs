@@ -4,32 +4,12 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Datasource;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Controls;
-using KMPRuntime.Log;
-using KMPRuntime.Lang.Logging;
-using KMPRuntime.Lang.Query;
-using KMPRuntime.Pool;
-using KMPRuntime.Print.Operators;
-using KMPRuntime.KDS.Operators;
-using KMPRuntime.Tools;
-using FormsActions = KMPRuntime.Lang.FormsActions;
-using KMPRuntime.Variables.Operators;
-using KMPRuntime.WebService;
-using KMPRuntime.WebServices.Operators;
-using kDataTable = KMPRuntime.Data.DataTable;
-using SSTM = KMPRuntime.Dialog.SaveSwitchToMode;
 using EMat.Kartoteka_zlecen_PROG;
-using EMat.Wspolne_PROG;
-using EMat.Wspolne_DataModule;
-using EMat.Demand_DataModule;
-using EMat.Kartoteka_zlecen_DataModule;
 using LannoDex;
-using KMPRuntime.Variables;
-using KMPRuntime.Print;
+using KMPRuntime.Report;
 
 namespace EMat.Kartoteka_zlecen_PROG
 {

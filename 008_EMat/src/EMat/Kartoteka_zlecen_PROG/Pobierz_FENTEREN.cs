@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
-using Implementation;
+using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.Program;
 using EMat.Kartoteka_zlecen_PROG;
 
 namespace EMat.Kartoteka_zlecen_PROG

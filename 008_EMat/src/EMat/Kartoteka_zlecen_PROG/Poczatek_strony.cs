@@ -3,9 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using KMPRuntime.Database.Access;
-using KMPRuntime.Database.Access.Advanced;
-using CNFG;
 using EMat;
 using KMPRuntime;
 using KMPRuntime.Attribute;
@@ -13,11 +10,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPas = KMPRuntime;
-using static KMPRuntime.Flow.CommandProcedures;
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Logical;
-using static KMPRuntime.Math;
-using static KMPRuntime.Strings;
 /// <summary>
 /// 
 ///    Nagłówek strony                   PROGram

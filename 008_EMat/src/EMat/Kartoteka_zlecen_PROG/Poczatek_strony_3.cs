@@ -4,11 +4,8 @@ namespace EMat.Kartoteka_zlecen_PROG
     using KMPRuntime;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Xml;
     using KMPRuntime.Data;
     using KMPRuntime.Report;
-    using KMPRuntime.Web;
-    using KMPRuntime.Window;
     using KMPRuntime.Attribute;
     
     /// <summary>

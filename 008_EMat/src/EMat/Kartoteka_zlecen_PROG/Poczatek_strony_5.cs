@@ -4,7 +4,6 @@ namespace EMat.Kartoteka_zlecen_PROG {
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Locking;
     using KMPRuntime.Database;
 
     

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Reporting;
+using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using EMat;
 using LannoDex;

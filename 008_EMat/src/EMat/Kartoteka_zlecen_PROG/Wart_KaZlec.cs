@@ -4,8 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
-using Implementation;
+using KMPRuntime.Report;
 using LannoDex;
 using EMat.Kartoteka_zlecen_PROG;
 

@@ -1,17 +1,10 @@
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Formatting;
-using KMPRuntime.Interface;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Tools;
-using KMPRuntime.View;
 using EMat.AllPrograms;
-using EMat.Popups;
-using EMat.Popups_Prog;
 
 namespace EMat.Kartoteka_zlecen_PROG
 {

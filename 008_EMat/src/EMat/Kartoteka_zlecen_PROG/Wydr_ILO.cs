@@ -16,16 +16,12 @@ namespace EMat.Kartoteka_zlecen_PROG
     using KMPRuntime.Report;
     using KMPRuntime.UI;
     
-    using Constants = KMPRuntime.Lang.Constants;
     using Runtime = KMPRuntime.Lang.Runtime;
     using Language = KMPRuntime.Lang.Language;
     using Keyboard = KMPRuntime.Lang.Keyboard;
     using Numbers = KMPRuntime.Lang.Numbers;
-    using Scales = KMPRuntime.Lang.Scales;
     using Dates = KMPRuntime.Lang.Dates;
-    using Logical = KMPRuntime.Lang.Logical;
     using EventDefs = KMPRuntime.Lang.EventDefs;
-    using UnicodeCharacters = KMPRuntime.Lang.UnicodeCharacters;
     
     /// <summary>
     /// Print program for the quantity report of materials issued on production orders. It reads the

@@ -1,8 +1,6 @@
 using System;
-using KMPRuntime.Object;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Actx;
 
 namespace EMat.Kartoteka_zlecen_PROG
 {

@@ -7,8 +7,6 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
     using KMPRuntime;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.LangExt;
-    using KMPRuntime.Lang2;
     using KMPRuntime.UI;
     using EMat;
     using LannoDex;

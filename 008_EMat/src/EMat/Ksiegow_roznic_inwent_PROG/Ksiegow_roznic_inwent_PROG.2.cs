@@ -1,5 +1,4 @@
 using System.Data;
-using CalsalorCommon;
 
 namespace EMat.Ksiegow_roznic_inwent_PROG {
     partial class Ksiegow_roznic_inwent_PROG {

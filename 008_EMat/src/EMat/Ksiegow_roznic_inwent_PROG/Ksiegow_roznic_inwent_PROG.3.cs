@@ -1,4 +1,3 @@
-using CalsalorCommon;
 
 namespace EMat.Ksiegow_roznic_inwent_PROG {
   partial class Ksiegow_roznic_inwent_PROG {

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Containers;
-using KMPRuntime.Controls;
-using KMPRuntime.Programs;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Delphi;
 using EMat.AllPrograms;
 using LannoDex;
 

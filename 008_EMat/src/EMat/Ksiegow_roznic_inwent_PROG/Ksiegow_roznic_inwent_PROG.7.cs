@@ -1,16 +1,9 @@
 using System;
 using EMat.AllPrograms;
-using KMPRuntime.Base;
-using KMPRuntime.DataSource;
-using KMPRuntime.DataSource.Queries;
 using KMPRuntime.Flow;
-using KMPRuntime.Globals;
 using LannoDex;
-using KMPRuntime.DataSource.Schema;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.AutoListing;
-using KMPRuntime.UI.Menus;
 using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;

@@ -5,14 +5,10 @@ using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Web;
-using KMPRuntime.Xml;
 using Language = KMPRuntime.Lang.Language;
 using EMat;
 using EMat.Ksiegow_roznic_inwent_PROG;
 using EMat.AllPrograms;
-using EMat.SqlReader;
-using static KMPRuntime.UI.CustomFuncHandlers;
 using System.Collections.Generic;
 
 namespace EMat.Ksiegow_roznic_inwent_PROG

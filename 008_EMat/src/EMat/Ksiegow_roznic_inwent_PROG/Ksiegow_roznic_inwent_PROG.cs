@@ -2,7 +2,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Screen;
 using KMPRuntime.Flow;
 using LannoDex;
 using System;
@@ -11,7 +10,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.Startup;
 using EMat.AllPrograms;
 
 namespace EMat.Ksiegow_roznic_inwent_PROG

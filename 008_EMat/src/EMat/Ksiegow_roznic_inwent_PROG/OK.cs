@@ -3,7 +3,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using EMat.AllFunctions;
 
 namespace EMat.Ksiegow_roznic_inwent_PROG 
 {

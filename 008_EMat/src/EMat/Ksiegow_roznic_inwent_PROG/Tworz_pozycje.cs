@@ -9,7 +9,6 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lang.Function;	
 	using KMPRuntime.Attribute;
 	
 	//%f 0000000000-0000088219

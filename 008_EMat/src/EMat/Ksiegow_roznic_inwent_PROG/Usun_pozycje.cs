@@ -3,16 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.CurrencyStorage;
 using KMPRuntime.Database;
-using KMPRuntime.DataDecimal;
-using KMPRuntime.DataFloat;
 using KMPRuntime.Flow;
-using KMPRuntime.Keyboard;
 using KMPRuntime.Lang;
-using KMPRuntime.ScreenMask;
-using KMPRuntime.Stock;
-using KMPRuntime.WinForm;
 using EMat.AllPrograms;
 using LannoDex;
 namespace EMat.Ksiegow_roznic_inwent_PROG

@@ -3,13 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime;
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphic;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
-using KMPRuntime.Translate;
+using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using LannoDex;
 namespace EMat.Ksiegowanie_roznic_inw_PROG

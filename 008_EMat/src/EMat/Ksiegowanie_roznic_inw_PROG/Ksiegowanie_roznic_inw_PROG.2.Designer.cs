@@ -5,7 +5,6 @@ namespace EMat.Ksiegowanie_roznic_inw_PROG {
     using EMat.AllPrograms;
     using EMat;
     using KMPRuntime;
-    using State;
     using KMPRuntime.UI;
 
     public partial class Ksiegowanie_roznic_inw_PROG : Form, IKsiegowanie_roznic_inw_PROG {

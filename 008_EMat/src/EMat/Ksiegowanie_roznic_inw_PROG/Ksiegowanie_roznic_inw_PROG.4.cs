@@ -3,7 +3,6 @@ namespace EMat.Ksiegowanie_roznic_inw_PROG {
     using System.Windows.Forms;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
-    using KMPRuntime.Serialization;
     using LannoDex;
     using EMat;
     using EMat.AllPrograms;

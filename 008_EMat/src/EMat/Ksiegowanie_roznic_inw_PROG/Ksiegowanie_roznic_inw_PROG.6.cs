@@ -1,22 +1,10 @@
 namespace EMat.Ksiegowanie_roznic_inw_PROG {
     #region Usings
     
-    using KMPRuntime.Static;
-    using KMPRuntime.Static.Collections;
     using KMPRuntime.Lang;
-    using KMPRuntime.Text;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
-    using KMPRuntime.Flow.Programs;
-    using KMPRuntime.Flow.Services.DataMappers;
-    using KMPRuntime.Databases;
-    using KMPRuntime.Exceptions;
-    using KMPCommon.Data;
-    using KMPCommon.Attributes;
     using EMat.AllPrograms;
-    using LannoDex.Data;
-    using EMat.ModelExt.Data;
-    using Compatibility;
     using OldModel = LannoDex;
     using System;
     using System.Windows.Forms;

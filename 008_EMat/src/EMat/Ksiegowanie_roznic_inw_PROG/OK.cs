@@ -1,8 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Global;
 using KMPRuntime.Lang;
-using KMPRuntime.Widget;
 
 namespace EMat.Ksiegowanie_roznic_inw_PROG {
     /// <summary>

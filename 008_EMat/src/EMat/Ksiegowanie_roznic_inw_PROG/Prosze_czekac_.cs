@@ -3,9 +3,7 @@ using System.Runtime.CompilerServices;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Global;
 using KMPRuntime.Lang;
-using KMPRuntime.Widget;
 
 namespace EMat.Ksiegowanie_roznic_inw_PROG {
     

@@ -1,17 +1,13 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Standard;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Objects;
 using KMPRuntime.Report;
-using KMPRuntime.Tune;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.Reports;
 
 
 namespace EMat.Ksiegowanie_roznic_inw_PROG

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 namespace EMat.Mater_Odpow_za_Magazyny_PROG {

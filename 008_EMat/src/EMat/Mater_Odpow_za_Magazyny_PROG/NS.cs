@@ -1,8 +1,6 @@
 using System;
 using EMat.AllPrograms;
-using EMat.Glob;
 using KMPRuntime.Data;
-using KMPRuntime.Document;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

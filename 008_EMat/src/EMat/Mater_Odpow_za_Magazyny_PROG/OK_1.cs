@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.KMPApp;
 namespace EMat.Mater_Odpow_za_Magazyny_PROG
 {
     public class OK_1

@@ -1,8 +1,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DataAccess;
-using KMPRuntime.DataAccess.DataBinding;
-using KMPRuntime.Winforms;
+using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using System;
 

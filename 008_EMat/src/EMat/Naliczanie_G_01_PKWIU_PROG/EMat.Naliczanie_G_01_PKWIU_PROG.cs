@@ -13,9 +13,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
-using KMPRuntime.Newtonsoft;
-using KMPRuntime.Comm;
+using KMPRuntime.UI;
 
 using LannoDex;
 using EMat.AllPrograms;

@@ -6,7 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Tokenizer;
 using KMPRuntime.UI;
 using LannoDex;
 using EMat.AllPrograms;

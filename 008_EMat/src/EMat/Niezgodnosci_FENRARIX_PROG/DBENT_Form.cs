@@ -3,11 +3,8 @@
 namespace EMat.Niezgodnosci_FENRARIX_PROG
 {
 	using System.Windows.Forms;
-	using KMPRuntime.Entry;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Format;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Query;
 	using KMPRuntime.Report;
 	
 	/// <summary>

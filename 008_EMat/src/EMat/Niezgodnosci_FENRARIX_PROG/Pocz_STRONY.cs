@@ -1,13 +1,9 @@
 namespace EMat.Niezgodnosci_FENRARIX_PROG
 {
 using System.Collections;
-using KMPRuntime.Action;
 using KMPRuntime.Data;
-using KMPRuntime.Document;
 using KMPRuntime.Flow;
-using KMPRuntime.Graph;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;

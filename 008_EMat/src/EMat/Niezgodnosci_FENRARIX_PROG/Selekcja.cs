@@ -7,11 +7,8 @@ namespace EMat.Niezgodnosci_FENRARIX_PROG
 	
 	using KMPRuntime;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Entry;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Format;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Query;
 	using KMPRuntime.Report;
 	
 	using EMat.AllPrograms;

@@ -1,17 +1,6 @@
 using System.Windows.Forms;
-using KMPRuntime.Table;
-using KMPRuntime.Print;
-using KMPRuntime.Indexes;
-using KMPRuntime.Error;
+using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Comp;
-using KMPRuntime.Export;
-using KMPRuntime.Import;
-using EMat.AllPrograms.Fields;
-using EMat.AllPrograms.Indexes;
-using EMat.AllPrograms.Tables;
-using EMat.AllPrograms.TLinks;
-using EMat.AllPrograms.View;
 namespace EMat.Obroty_i_stany_wyposaz_PROG {
     public partial class Obroty_i_stany_wyposaz_PROG : Form, EMat.AllPrograms.IObroty_i_stany_wyposaz_PROG {
 				/// <summary>

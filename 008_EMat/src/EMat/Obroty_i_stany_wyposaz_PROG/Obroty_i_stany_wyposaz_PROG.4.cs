@@ -9,7 +9,6 @@ using KMPRuntime.UI;
 
 using LannoDex;
 using EMat.Main_Program;
-using EMat.Version;
 using EMat.AllPrograms;
 
 

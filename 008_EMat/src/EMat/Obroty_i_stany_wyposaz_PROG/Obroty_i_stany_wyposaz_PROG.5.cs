@@ -3,8 +3,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.OSI;
-using KMPRuntime.Collections;
 using Microsoft.CSharp;
 using LannoDex;
 using EMat.AllPrograms;

@@ -2,15 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Sql;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
-using EMat_Cls;
-using AllCommonType;
 using System.Data.Odbc;
-using ToolingFunctions;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.UI.ActiveX;
 using EMat.AllPrograms;
 namespace EMat.Obroty_i_stany_wyposaz_PROG {
 	public partial class Obroty_i_stany_wyposaz_PROG : Form, IObroty_i_stany_wyposaz_PROG {

@@ -1,16 +1,9 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Core;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using EMat.UI;
-using LannoDex.Lang;
 
 using EMat.AllPrograms;
-using EMat.UI.Forms;
-using EMat.Modules.UI.Lang;
-using EMat.Modules.UI.Class;
-using EMat.Modules.UI.Class.ButtonGroup;
 
 namespace EMat.Obroty_i_stany_wyposaz_PROG {
     public partial class Obroty_i_stany_wyposaz_PROG : System.Windows.Forms.Form, IObroty_i_stany_wyposaz_PROG {

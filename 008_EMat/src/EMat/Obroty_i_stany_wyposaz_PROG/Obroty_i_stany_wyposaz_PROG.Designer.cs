@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Utils;
-using KMPAsyncLoading.PreLoading;
-using KMPAsyncLoading.Record;
 namespace EMat.Obroty_i_stany_wyposaz_PROG {
 	public partial class Obroty_i_stany_wyposaz_PROG : System.Windows.Forms.Form, AllPrograms.IObroty_i_stany_wyposaz_PROG {
 

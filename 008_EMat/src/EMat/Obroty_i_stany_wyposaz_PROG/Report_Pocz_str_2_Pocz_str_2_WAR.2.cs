@@ -2,9 +2,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Rdms;
 using KMPRuntime.Report;
-using KMPRuntime.Visual;
 
 namespace EMat.Obroty_i_stany_wyposaz_PROG
 {

@@ -2,15 +2,11 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.Common;
 using KMPRuntime;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.Auth;
 using KMPRuntime.Lang;
-using KMPRuntime.Filter;
-using KMPRuntime.ADO;
-using KMPRuntime.Util;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPModel;
 using LannoDex;
 namespace EMat.Obroty_i_stany_wyposaz_PROG{
 	/// <summary>

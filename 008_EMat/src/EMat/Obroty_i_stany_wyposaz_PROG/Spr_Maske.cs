@@ -7,9 +7,7 @@ using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Rdms;
 using KMPRuntime.Report;
-using KMPRuntime.Visual;
 using LannoDex;
 namespace EMat.Obroty_i_stany_wyposaz_PROG
 {

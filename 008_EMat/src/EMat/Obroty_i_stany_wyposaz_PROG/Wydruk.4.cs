@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using LannoDex;
-using KMPRuntime.Core;
-using KMPRuntime.DBMS;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 

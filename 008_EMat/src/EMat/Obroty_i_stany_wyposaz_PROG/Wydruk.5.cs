@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Card;
 using KMPRuntime.Report;
 using KMPRuntime;
 using KMPRuntime.Attribute;

@@ -1,11 +1,8 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.View;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Widget;
-using KMPRuntime.Math;
 using KMPRuntime;
 
 using LannoDex;

@@ -6,8 +6,6 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Report;
-    using EMat.Obroty_i_stany_wyposaz_DRUK;
-    using EMat.Obroty_i_stany_wyposaz_FORM;
     
     
     public partial class Wydruk : System.Windows.Forms.Form

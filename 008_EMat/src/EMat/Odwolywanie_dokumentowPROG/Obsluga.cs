@@ -6,10 +6,8 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DynamicReflection;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 namespace EMat.Odwolywanie_dokumentowPROG

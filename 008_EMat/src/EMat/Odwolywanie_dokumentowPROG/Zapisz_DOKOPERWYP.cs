@@ -9,7 +9,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.WindowsManagement;
 using KMPRuntime.Attribute;
 
 using EMat.Main_Program;

@@ -7,10 +7,8 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Control;
+using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Connect;
-using KMPRuntime.Math;
 using KMPRuntime.Flow;
 using LannoDex;
 using EMat.Odwolywanie_dokumentowPROG;

@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using static KMPRuntime.Lang.Utils;
 using static KMPRuntime.Lang.Dates;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Lang.Numbers;

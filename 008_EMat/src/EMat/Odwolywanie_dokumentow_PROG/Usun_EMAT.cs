@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Accounting;
 
 using LannoDex;
 

@@ -7,9 +7,6 @@ namespace EMat.Odwolywanie_dokumentow_PROG {
     using KMPRuntime.Attribute;
     using System.Data;
     using LannoDex;
-    using LannoDex._View;
-    using EMat.ModelComponents.ClassClay.ClassModelRequirements;
-    using EMat.ModelComponents.ClassClay;
     using EMat.AllPrograms;
     
     

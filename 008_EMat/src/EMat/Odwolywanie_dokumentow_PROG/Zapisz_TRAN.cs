@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 using LannoDex;
 using EMat.AllPrograms;
 namespace EMat.Odwolywanie_dokumentow_PROG

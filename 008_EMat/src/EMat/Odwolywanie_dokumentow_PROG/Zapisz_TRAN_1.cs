@@ -2,16 +2,13 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 
-using KMPRuntime.Base;
 using KMPRuntime.Attribute;
-using KMPRuntime.Action;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
-using KMPRuntime.Printing;
+using KMPRuntime.UI;
+using KMPRuntime.Report;
 
-using EMat.Interface;
 using LannoDex;
 
 

@@ -11,7 +11,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Filters;
 
 using EMat.AllPrograms;
 using LannoDex;

@@ -7,11 +7,9 @@ using System.Data.SqlTypes;
 
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Rtti;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-using EMat.Opisy_G_01_PROG.Data;
 
 namespace EMat.Opisy_G_01_PROG
 {

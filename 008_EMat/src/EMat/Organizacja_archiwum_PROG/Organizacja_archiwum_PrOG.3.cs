@@ -6,15 +6,9 @@ using EMat.AllPrograms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Filesystem;
 using KMPRuntime.Database;
-using KMPRuntime.Controls;
-using KMPRuntime.Drawing;
-using KMPRuntime.Device;
-using KMPRuntime.XML;
-using KMPRuntime.Windowsystem;
+using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Extern;
 
 namespace EMat.Organizacja_archiwum_PROG
 {

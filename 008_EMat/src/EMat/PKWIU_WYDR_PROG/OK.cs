@@ -6,9 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Annotation;
-using KMPRuntime.Persistent;
-using KMPRuntime.Widget;
 
 namespace EMat.PKWIU_WYDR_PROG
 {

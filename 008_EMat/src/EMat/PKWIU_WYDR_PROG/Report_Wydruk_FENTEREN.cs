@@ -5,7 +5,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Nums;
 namespace EMat.PKWIU_WYDR_PROG {
   /* "Naglowek_1" 
    *  parent Wydruk_FENTEREN

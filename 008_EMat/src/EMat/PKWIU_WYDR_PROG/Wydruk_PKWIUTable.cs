@@ -1,19 +1,14 @@
 using LannoDex;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
 using System;
 using System.ComponentModel;
-using KMPRuntime.Control;
+using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Amendment;
 using System.Drawing;
-using KMPRuntime.Log.Session;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.IO;
 using System.Windows.Forms;
-using KMPRuntime.Tools;
 
 namespace EMat.PKWIU_WYDR_PROG
 {

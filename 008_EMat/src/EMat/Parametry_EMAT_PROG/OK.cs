@@ -6,8 +6,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Db;
-using KMPRuntime.Option;
+using KMPRuntime.Database;
 namespace EMat.Parametry_EMAT_PROG
 {
 	public class OK

@@ -1,18 +1,13 @@
 using System;
 using System.Windows.Forms;
 
-using KMP;
-using KMP.Binding;
-using KMP.UI;
 using KMPRuntime;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 using EMat.AllPrograms;
-using EMat.Includes;
-using EMat.Lib;
 using EMat.Main_Program;
 using LannoDex;
 

@@ -1,7 +1,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.KmpRunEvents;
 using LannoDex;
 using System;
 using System.Windows.Forms;

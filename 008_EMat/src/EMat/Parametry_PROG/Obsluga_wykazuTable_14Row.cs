@@ -4,9 +4,8 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Print;
+using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Base;
 using KMPRuntime.Report;
 using LannoDex;
 namespace EMat.Parametry_PROG

@@ -8,14 +8,9 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Formatting;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
-using KMPRuntime.Printing;
 using KMPRuntime.Report;
-using KMPRuntime.SharedMemory;
-using KMPRuntime.Types;
-using KMPRuntime.UIToolkit;
+using KMPRuntime.Report;
 using LannoDex;
 using EMat.Parametry_PROG;
 

@@ -4,11 +4,10 @@ using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using LannoDex;
-using EMat.Controls;
 
 namespace EMat.Parametry_PROG
 {

@@ -1,13 +1,8 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Lang.HelperKMP;
-using KMPRuntime.Exceptions;
 using EMat.AllPrograms;
 using LannoDex;
-using KMPRuntime.Compatibility;
-using static KMPRuntime.Lang.HelperKMP.KeyboardHelper;
-using static KMPRuntime.Compatibility.Config_Compatibility;
 
 namespace EMat.Pobranie_stanu_ksieg_PROG
 {

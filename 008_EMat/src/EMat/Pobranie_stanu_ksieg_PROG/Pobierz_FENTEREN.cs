@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Code;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Consts;
-using KMPRuntime.Var;
 
 using LannoDex;
 using EMat.AllPrograms;

@@ -3,15 +3,12 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 	using System.Windows.Forms;
 	using System.Collections.Generic;
 	using System.Data.Odbc;
-	using KMPRuntime.Device;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.DB;
+	using KMPRuntime.Database;
 	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
 	using ODBCDec = System.Decimal;
-	using KMPRuntime.Serializer;
-	using LannoDex.Details;
 	using EMat.AllPrograms;
 	public partial class Pobranie_stanu_ksieg_PROG_1 : Form, IPobranie_stanu_ksieg_PROG_1 {
 		public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard) {

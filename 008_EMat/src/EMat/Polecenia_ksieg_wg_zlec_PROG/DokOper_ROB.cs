@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Diag;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
@@ -14,7 +13,6 @@ using EMat;
 using EMat.Main_Program;
 using LannoDex;
 using EMat.AllPrograms;
-using KMPRuntime.Diag;
 
 
 namespace EMat.Polecenia_ksieg_wg_zlec_PROG

@@ -3,7 +3,6 @@ using KMPRuntime.Flow;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 

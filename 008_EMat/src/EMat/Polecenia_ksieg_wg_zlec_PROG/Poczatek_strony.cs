@@ -1,8 +1,5 @@
-using KMPRuntime.Lib;
 using KMPRuntime.Flow;
-using KMPRuntime.RQL;
-using KMPRuntime.SQL;
-using KMPRuntime.JS;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
 
 using KMPRuntime.Attribute;

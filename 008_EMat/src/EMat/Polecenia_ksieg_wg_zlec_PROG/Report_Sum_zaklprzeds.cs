@@ -4,19 +4,9 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime;
-using KMPRuntime.ADO;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.IO.Devices;
-using KMPRuntime.IO.Database;
-using KMPRuntime.IOStreamString;
-using KMPRuntime.IO.Configuration;
-using KMPRuntime.Service.Language;
-using KMPRuntime.Service.Encoding;
-using KMPRuntime.Linguistic.Language;
-using KMPRuntime.Persistent.Collections;
-using KMPRuntime.IO.Configuration.FileHandling;
 using KMPRuntime.Report;
 namespace EMat.Polecenia_ksieg_wg_zlec_PROG
 {

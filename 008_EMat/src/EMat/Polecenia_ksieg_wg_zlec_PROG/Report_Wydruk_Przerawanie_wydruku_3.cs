@@ -1,9 +1,6 @@
-using KMPRuntime.Lib;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.SQL;
-using KMPRuntime.JS;
-using KMPRuntime.RQL;
+using KMPRuntime.Database;
 
 namespace EMat.Polecenia_ksieg_wg_zlec_PROG
 {

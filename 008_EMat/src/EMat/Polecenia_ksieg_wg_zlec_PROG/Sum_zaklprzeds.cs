@@ -7,9 +7,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Lang.UserInterface;
-using KMPRuntime.Database.Expression;
-using KMPRuntime.Database.Parameter;
 
 namespace EMat.Polecenia_ksieg_wg_zlec_PROG
 {

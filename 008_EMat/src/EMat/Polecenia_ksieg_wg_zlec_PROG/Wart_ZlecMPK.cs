@@ -8,7 +8,6 @@ namespace EMat.Polecenia_ksieg_wg_zlec_PROG {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
 
-	using LannoDex.Table;
 
 	/// <summary>
 	/// Adds one order's monthly debit (WN) and credit (MA) values into three working ledger

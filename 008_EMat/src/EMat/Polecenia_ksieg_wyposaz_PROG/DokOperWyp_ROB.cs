@@ -1,6 +1,5 @@
 using EMat.Main_Program;
 using EMat.Polecenia_ksieg_wyposaz_PROG;
-using EMat.Szukaj___sortuj_lub_drukuj_wg_innego_klucza__PROG;
 using EMat.AllPrograms;
 using LannoDex;
 using KMPRuntime.Attribute;

@@ -8,11 +8,8 @@ using KMPRuntime.Report;
 
 using EMat;
 using EMat.AllPrograms;
-using EMat.Standard.FormProc;
-using EMat.Standard.FormClass;
 using EMat.Polecenia_ksieg_wyposaz_PROG;
 
-using KMPDBModel;
 
 namespace EMat.Polecenia_ksieg_wyposaz_PROG
 {

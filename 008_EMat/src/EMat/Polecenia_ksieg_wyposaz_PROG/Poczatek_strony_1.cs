@@ -1,14 +1,10 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Configuration;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Screen;
 using EMat.AllPrograms;
-using KMPRuntime.Device;
-using KMPRuntime.Sql;
-using KMPRuntime.Sql.DataTypes;
+using KMPRuntime.Database;
 
 namespace EMat.Polecenia_ksieg_wyposaz_PROG {
 	/// <summary>

@@ -2,7 +2,6 @@
     using System.Data;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Component;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

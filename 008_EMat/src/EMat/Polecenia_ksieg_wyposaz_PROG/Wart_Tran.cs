@@ -1,7 +1,6 @@
 #region Using declarations
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Basics;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Collections;

@@ -5,16 +5,10 @@ namespace EMat.Polecenia_ksiegowania_PROG {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Flow.ClassRepository;
-	using KMPRuntime.Class;
 	using KMPRuntime.Data;
-	using KMPRuntime.DB;
-	using KMPRuntime.Operators;
-	using KMPRuntime.Scripts;
+	using KMPRuntime.Database;
 	using KMPRuntime;
 	using EMat.AllPrograms;
-	using EMat.AllTables;
-	using EMat.AllPermClasses;
-    using EMat.AllScriptWeak;
 	
 	/// <summary>
 	/// Polecenia_ksiegowania_PROG.

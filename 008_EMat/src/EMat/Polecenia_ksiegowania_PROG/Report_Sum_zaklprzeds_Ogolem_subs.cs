@@ -2,10 +2,9 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using EMat.Polecenia_ksiegowania_PROG;
-using EMat.Polecenia_ksiegowania_MODEL;
 
 namespace EMat.Polecenia_ksiegowania_PROG {
   /// <summary>

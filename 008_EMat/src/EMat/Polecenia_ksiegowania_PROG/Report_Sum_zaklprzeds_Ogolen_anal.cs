@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Screen;
 using KMPRuntime.Report;
-using KMPRuntime.Format;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using LannoDex;

@@ -1,12 +1,10 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Windows;
-using KMPRuntime.Application;
-using KMPRuntime.Printing;
+using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 using LannoDex;
 using System.Windows.Forms;
 using System.Data;

@@ -3,7 +3,6 @@ namespace EMat.Potwierdz_dokumentow_PROG
 	using EMat.AllPrograms;
 	using LannoDex;
 	using KMPRuntime.Database;
-	using KMPRuntime.Elements;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using System;

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Database.SqlTracer;
 
 #pragma warning disable 108, 219
 

@@ -10,7 +10,6 @@ namespace EMat.Potwierdzanie_dokumentowPROG
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lang.Database;
 	using KMPRuntime.UI;
 	
 	//  'Modyfikacja daty realizacji'

@@ -3,12 +3,9 @@ namespace EMat.Potwierdzanie_dokumentowPROG {    using System;
     using KMPRuntime;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.Error;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Legacy;
     
-    using KMPRuntime.UserInterface;
     
     using LannoDex;
     

@@ -8,9 +8,6 @@ namespace EMat.Potwierdzanie_dokumentowPROG {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using KMPRuntime.Component;
-	using KMPRuntime.Components.Flow;
-	using KMPRuntime.Utility.PrintForm;
 	using LannoDex;
 
 	/// <summary>

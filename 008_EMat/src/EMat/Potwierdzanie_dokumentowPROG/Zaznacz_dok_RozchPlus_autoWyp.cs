@@ -2,13 +2,11 @@ using System;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Printing;
+using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.Style;
 using KMPRuntime.Attribute;
-using KMPRuntime.Controls;
+using KMPRuntime.UI;
 using System.Windows.Forms;
-using EMat.AllTables;
 using EMat.AllPrograms;
  
 namespace EMat.Potwierdzanie_dokumentowPROG

@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.UICatalog;
 using LannoDex;
 using System.Collections;
 using System.Windows.Forms;

@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.UI.Dialog;
 using LannoDex;
 
 namespace EMat.Przecena_PROG

@@ -7,23 +7,11 @@ using System.Windows.Forms; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=w
 using System.Drawing.Drawing2D; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
 using System.Data; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
 using LannoDex; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
-using KMPRuntime.Components.Repository; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
 using KMPRuntime.Data; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
-using KMPRuntime.FileSystem; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
 using KMPRuntime.Flow; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
-using KMPRuntime.Gfx; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
 using KMPRuntime.Lang; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
-using KMPRuntime.Network; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
-using KMPRuntime.Network.Soap; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
-using KMPRuntime.Translator.Forms; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
 using KMPRuntime.UI; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
 using KMPRuntime.Auth; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
-using _PARENT_TABLE_ = LannoDex.ParEmatLink2_; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
-using _REP_ = LannoDex.PrzecenaRepository; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
-using _TABLE_ = LannoDex.Przecena; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
-using _ROW_ = LannoDex.PrzecenaRow; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
-using _DETAIL_ = KMPRuntime.UI.TableView; /*(KMP.Dodatek.SYSTEMLINE.1/3:proc=embd.cs&amp;enc=windows-28592)*/
-using _FORM_ = KMPRuntime.Flow.FormBrowse;/*KMP.Dodatek.SYSTEMLINE.2*/
 public partial class Browse : Form { /*(KMP.Dodatek.SYSTEMLINE.1/1:KMP.Dodatek.SYSTEMLINE.1)*/
 #region KMP.Source.BindControls
 private void BindControls() {

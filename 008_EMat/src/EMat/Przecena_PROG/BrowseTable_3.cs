@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using Attrib = KMPRuntime.Attribute;
 

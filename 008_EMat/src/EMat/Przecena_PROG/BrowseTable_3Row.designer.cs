@@ -5,14 +5,10 @@ namespace EMat.Przecena_PROG
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using KMPRuntime.Resources;
     using KMPRuntime.Lang;
-    using KMPRuntime.Date;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Datatable;
-    using KMPRuntime.Drawing;
-    using KMPRuntime.DB;
+    using KMPRuntime.Database;
     using KMPRuntime;
     
     

@@ -1,12 +1,9 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.Config;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
 namespace EMat.Przecena_PROG {
 public partial class F4F5 : System.Windows.Forms.Form {
 

@@ -6,13 +6,9 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Cursormask;
-using KMPRuntime.DataAccess;
-using KMPRuntime.Reporting;
-using KMPRuntime.Map;
-using KMPRuntime.Arithmetic;
+using KMPRuntime.Database;
+using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Exceptions;
 using KMPRuntime;
 
 namespace EMat.Przecena_PROG

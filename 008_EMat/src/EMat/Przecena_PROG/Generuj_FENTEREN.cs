@@ -11,7 +11,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
 using KMPRuntime.UI;
 namespace EMat.Przecena_PROG
 {

@@ -10,11 +10,9 @@ using global::System.Runtime.CompilerServices;
 using global::System.Reflection;
 using global::KMPRuntime.Lang;
 using global::KMPRuntime.Flow;
-using global::KMPRuntime.Object;
 using global::KMPRuntime.Data;
 using global::KMPRuntime.Database;
 using global::KMPRuntime.UI;
-using global::KMPRuntime.KMPGraphics;
 using global::KMPRuntime.Attribute;
 using global::System.Collections.Generic;
 

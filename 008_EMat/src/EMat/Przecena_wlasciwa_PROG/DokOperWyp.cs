@@ -10,13 +10,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.General;
-using KMPRuntime.Math;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.RefCall;
 using KMPRuntime.Attribute;
 
 using LannoDex;

@@ -16,7 +16,6 @@ namespace EMat.Przecena_wlasciwa_PROG
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Station;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
 

@@ -1,14 +1,11 @@
 using System;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Link.Graphic;
-using KMPRuntime.Link.Report;
-using KMPRuntime.Reporting;
+using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.Updates;
 
 namespace EMat.Przecena_wlasciwa_PROG
 {

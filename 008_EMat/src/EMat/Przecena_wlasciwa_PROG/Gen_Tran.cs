@@ -4,7 +4,6 @@ using KMPRuntime.Database;
 using LannoDex;
 using EMat.AllPrograms;
 using System.Data;
-using KMPRuntime.Program;
 using System.Collections;
 using KMPRuntime.Attribute;
 namespace EMat.Przecena_wlasciwa_PROG

@@ -4,14 +4,10 @@ namespace EMat.Przecena_wlasciwa_PROG
     using System.Data;
     using System.Windows.Forms;
     using EMat.AllPrograms;
-    using EMat.Podprogramy;
-    using EMat.SyStan.ES;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Cast;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Solution;
 
     /// <summary>
     /// transakcje wynikajace z wycen dla kazdego dowodu kaimowego

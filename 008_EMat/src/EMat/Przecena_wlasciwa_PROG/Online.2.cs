@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using EMat.Kom;
 using EMat.AllPrograms;
 using LannoDex;
 using EMat.Przecena_wlasciwa_PROG;

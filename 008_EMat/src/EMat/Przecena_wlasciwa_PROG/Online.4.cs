@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reflect;
 using KMPRuntime.Data;
 using LannoDex;
 using KMPRuntime.Attribute;

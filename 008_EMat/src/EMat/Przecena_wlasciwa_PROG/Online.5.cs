@@ -8,18 +8,8 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.Auth;
-using KMPRuntime.Peripheral;
 using KMPRuntime.Flow;
-using KMPRuntime.Communication;
-using KMPRuntime.Archive;
-using KMPRuntime.Connect;
-using KMPRuntime.Deploy;
-using KMPRuntime.MessageRouting;
 
-using LannoDex.Przecena_wlasciwa_PROG;
-using EMAT_Proc;
-using EMAT_Func;
-using EMAT_Cls;
 using EMat.Przecena_wlasciwa_PROG;
 
 namespace EMat.Przecena_wlasciwa_PROG

@@ -6,23 +6,12 @@ using System.Configuration.Assemblies;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.ActiveX;
-using KMPRuntime.Lang.ActiveX.Lib;
-using KMPRuntime.Lang.ActiveX.Lib.Adax;
-using KMPRuntime.Lang.ActiveX.Lib.Magic;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Printing;
+using KMPRuntime.Report;
 using LannoDex;
 
-using static KMPRuntime.Literals;
-using static KMPRuntime.Lang.Functions;
-using static KMPRuntime.Lang.ActiveX.Functions;
-using static KMPRuntime.Lang.ActiveX.Lib.Magic.Functions;
-using static LannoDex.Functions;
-using static LannoDex.TablesHandlers;
-using static LannoDex.Views;
 
 namespace EMat.Przecena_wlasciwa_PROG
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data.Common;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Data;
 namespace EMat.Przecena_wlasciwa_PROG
 {
 	/// <summary>

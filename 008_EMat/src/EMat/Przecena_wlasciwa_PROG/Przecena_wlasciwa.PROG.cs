@@ -11,24 +11,11 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Misc;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
-using EMat.CustomFunc;
-using EMat.Resources;
-using EMat.GlobalFields;
-using EMat.Transport;
-using EMat.Wspolne;
-using EMat.Transport.SQLAly;
 using LannoDex;
-using EMat.EntityClasses;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Lang.Strings;
-using static KMPRuntime.Database.SQLStatement;
-using static KMPRuntime.Database.DBCoreEngine;
-using static KMPRuntime.Misc.UIBridge;
-using static EMat.GlobalFields.EMatVariables;
 namespace EMat.Przecena_wlasciwa_PROG {
 /// <summary>
 /// Scans the SDok table and copies into the parent the document symbol of a row whose Prz flag is

@@ -11,7 +11,6 @@ namespace EMat.Przecena_wlasciwa_PROG
     using KMPRuntime.Lang;
     using KMPRuntime.Auth;
     using KMPRuntime.Attribute;
-    using KMPRuntime.App;
     using EMat.Const;
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace EMat.Przecena_wlasciwa_PROG {
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
-  using KMPRuntime.KMPControl;
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
   using System;

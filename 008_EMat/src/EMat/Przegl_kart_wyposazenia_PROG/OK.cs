@@ -2,13 +2,9 @@ namespace EMat.Przegl_kart_wyposazenia_PROG
 {
 	using System.Windows.Forms;
 	using System.Drawing.Printing;
-	using KMPRuntime.DataAccess;
+	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
-	using KMPRuntime.KmpIo;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Locale;
-	using KMPRuntime.Datasource;
-	using KMPRuntime.Expression;
 	using KMPRuntime.Flow;
 	
 	/// <summary>

@@ -1,13 +1,8 @@
-using Mat_Declarations;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
-using KMPRuntime.Kmp;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
-using EMat.AllTables;
-using EMat.Db;
 
 namespace EMat.Przegl_kart_wyposazenia_PROG
 {

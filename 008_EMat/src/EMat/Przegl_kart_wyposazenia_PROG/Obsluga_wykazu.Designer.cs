@@ -9,7 +9,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Controller;
 using KMPRuntime.Flow;
 
 public partial class Obsluga_wykazu : Form

@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing.Delegates;
-using KMPRuntime.Drawing;
 using KMPRuntime;
-using KMPRuntime.Drawing.Controls;
 using LannoDex;
 
 namespace EMat.Przegl_kart_wyposazenia_PROG

@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using KMPLogisticsModel.Model;
 using EMat.AllPrograms;
 using KMPRuntime.Flow;
-using KMPLogisticsModel.Datasources;
 using KMPRuntime.Lang;
-using KMPLogisticsModel.Tables;
 namespace EMat.Przegl_kart_wyposazenia_PROG
 {
 	public partial class Obsluga_wykazu : Form

@@ -7,7 +7,7 @@ namespace EMat.Przegl_kart_wyposazenia_PROG {
     using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Reporting;
+    using KMPRuntime.Report;
     using KMPRuntime.UI;
 
     /// <summary>

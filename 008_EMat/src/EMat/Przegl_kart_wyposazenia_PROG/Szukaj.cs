@@ -6,16 +6,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DataTypes;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
-using Programs;
 using static KMPRuntime.Lang.Keyboard;
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Math;
 using static KMPRuntime.Lang.Strings;
 namespace EMat.Przegl_kart_wyposazenia_PROG
 {

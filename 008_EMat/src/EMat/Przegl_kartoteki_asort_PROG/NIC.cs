@@ -1,11 +1,8 @@
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Contract;
-using KMPRuntime.Controls;
+using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Util.Threading;
-using LannoDex.EMat;
 using System.Windows.Forms;
 
 namespace EMat.Przegl_kartoteki_asort_PROG {

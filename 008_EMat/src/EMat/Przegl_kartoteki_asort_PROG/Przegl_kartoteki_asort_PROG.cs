@@ -7,15 +7,9 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Tuple;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Support;
 using KMPRuntime.UI;
-using KMPRuntime.ReportEngine;
-using KMPRuntime.ReportEngine.Support;
-using KMPRuntime.Zlib;
 using KMPRuntime.Lang;
-using KMPRuntime.Communication;
 using LannoDex;
 using EMat.AllPrograms;
 

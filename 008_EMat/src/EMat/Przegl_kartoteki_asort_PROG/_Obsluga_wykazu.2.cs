@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
-using KMPRuntime.RecordType;
 using LannoDex;
 using EMat.AllPrograms;
 

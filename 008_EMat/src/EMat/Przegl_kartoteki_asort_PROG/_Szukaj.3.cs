@@ -7,19 +7,9 @@ namespace EMat.Przegl_kartoteki_asort_PROG
 	using KMPRuntime;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Data;
-	using KMPRuntime.Lang.Contexts;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.Threads;
-	using KMPRuntime.Flow.MessageRepeaters;
-	using KMPRuntime.Data.UpdateProcessors;
-	using KMPRuntime.Data.Schema;
-	using KMPRuntime.Data.Repositories;
-	using KMPRuntime.Lang.Debug.Mutability;
-	using Bindings = KMPRuntime.Flow.Bindings;
-	using Windows = KMPRuntime.Controls.Windows;
 	using KMPName = EMat.AllPrograms;
 	using KMPOwner = EMat.Przegl_kartoteki_asort_PROG;
-	using DataCon = KMPRuntime.Data.DataConnection;
 	#endregion USINGS
 	
 	public partial class _Szukaj : Form

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using LannoDex.EMat;
 
 namespace EMat.Przegl_kartoteki_asort_PROG
 {

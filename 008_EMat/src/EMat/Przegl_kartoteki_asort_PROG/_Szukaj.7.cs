@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime.UI;
-using KMPRuntime.Runtime;
-using KMPRuntime.Utils.StringPlus;
-using KMPRuntime.Kernel;
 using LannoDex;
 
 namespace EMat.Przegl_kartoteki_asort_PROG

@@ -4,7 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Drawing;
 using EMat.AllPrograms;
 using LannoDex;
 

@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.ModelControls;
 
 namespace EMat.Przegl_kartoteki_magazynPROG {
 /// <summary>

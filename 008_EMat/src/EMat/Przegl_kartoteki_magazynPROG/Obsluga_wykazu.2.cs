@@ -5,21 +5,10 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Data.SqlClient;
 using KMPRuntime.Data;
-using KMPRuntime.Control;
-using KMPRuntime.Page;
-using KMPRuntime.App;
-using KMPRuntime.Env;
-using KMPRuntime.Operator;
+using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
+using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.VG.Internal;
-using KMPRuntime.Special;
-using Metal;
-using Metal.Data;
-using Metal.VG;
-using Metal.VG.Cn;
-using Metal.VG.Wn;
 using LannoDex;
 
 namespace EMat.Przegl_kartoteki_magazynPROG

@@ -6,7 +6,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using EMat.Main_Modules;
 using LannoDex;
 using EMat.AllPrograms;
 namespace EMat.Przegl_kartoteki_magazynPROG

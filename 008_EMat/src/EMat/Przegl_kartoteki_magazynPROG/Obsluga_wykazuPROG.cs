@@ -5,9 +5,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
   using System.Windows.Forms;
 
   using KMPRuntime;
-  using KMPRuntime.Configuration;
   using KMPRuntime.Data;
-  using KMPRuntime.Diagnostics;
   using KMPRuntime.UI;
   using LannoDex;
 

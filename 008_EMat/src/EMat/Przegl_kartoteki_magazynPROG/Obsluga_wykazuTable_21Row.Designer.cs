@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DBAdapter;
 
 namespace EMat.Przegl_kartoteki_magazynPROG
 {

@@ -7,10 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using LannoDex;
-using EMat.Query;
 using EMat.AllPrograms;
-using EMat.Form;
-using Field = KMPRuntime.Database.Field;
 
 namespace EMat.Przegl_kartoteki_magazynPROG
 {

@@ -3,9 +3,7 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collection;
 using KMPRuntime;
-using KMPRuntime.DLLImport;
 using KMPRuntime.Database;
 using EMat.AllPrograms;
 

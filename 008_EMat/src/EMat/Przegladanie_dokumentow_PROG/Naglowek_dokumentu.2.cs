@@ -1,17 +1,11 @@
-using KMPRuntime.Excel;
 using KMPRuntime.Attribute;
-using KMPRuntime.Export;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Debug;
 using KMPRuntime.Lang;
 using KMPRuntime.Lang.Runtime;
-using KMPRuntime.Lexer;
-using KMPRuntime.System;
 using KMPRuntime.UI;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using EMat.All_Semantic;
 using KMPRuntime.Database;
 using EMat.AllPrograms;
 using LannoDex;

@@ -1,7 +1,5 @@
 using System;
-using KMPRuntime.DB;
-using KMPRuntime.Lib;
-using KMPRuntime.Graphics;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 using System.ComponentModel;
 using System.Drawing;

@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using KMPRuntime.Database.SQLComparison;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using LannoDex;

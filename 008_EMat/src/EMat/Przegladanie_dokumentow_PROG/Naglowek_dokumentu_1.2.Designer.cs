@@ -5,9 +5,6 @@ namespace EMat.Przegladanie_dokumentow_PROG {
    using KMPRuntime;
    using KMPRuntime.Data;
    using KMPRuntime.UI;
-   using KMPRuntime.ExpressionEvaluationService;
-   using KMPRuntime.Mathematics;
-   using KMPRuntime.NumericExpressionEvaluationService;
 
    using EMat;
    using EMat.Przegladanie_dokumentow_PROG;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using LannoDex.Przegladanie_dokumentow_MODEL;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 

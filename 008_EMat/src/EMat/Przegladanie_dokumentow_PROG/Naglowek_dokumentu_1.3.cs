@@ -7,18 +7,9 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
-using KMPRuntime.HelpAndError;
-using KMPRuntime.Intrinsic;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Security;
-using KMPRuntime.Sys;
-using KMPRuntime.Timer;
-using KMPRuntime.Translate;
 using KMPRuntime.UI;
-using EMat.Controllers;
 using LannoDex;
-using EMat.Program;
 namespace EMat.Przegladanie_dokumentow_PROG
 {
 	public partial class Naglowek_dokumentu_1 : System.Windows.Forms.Form

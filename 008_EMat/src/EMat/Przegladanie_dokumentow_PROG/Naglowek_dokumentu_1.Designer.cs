@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Lang.Controls;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using KMPRuntime.Database;

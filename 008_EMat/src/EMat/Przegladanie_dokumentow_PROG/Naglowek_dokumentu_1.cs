@@ -4,22 +4,14 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using EMat;
 using EMat.Const;
-using KMPRuntime.App;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Engine;
-using EMat.api;
-using EMat.repository;
 using PROG = EMat.Przegladanie_dokumentow_PROG;
-using PROD = EMat.Przegladanie_dokumentow_PROD;
 
 using System.Collections;
 using System.Data.Common;
-using KMPRuntime.Drawing;
-using EMat.ModelFacade;
-using EMat.Usr_;
 
 namespace EMat.Przegladanie_dokumentow_PROG
 {

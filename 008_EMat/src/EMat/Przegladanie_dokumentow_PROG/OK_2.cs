@@ -1,11 +1,8 @@
 using LannoDex;
-using EMat.Types;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Menu;
-using KMPRuntime.Check;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 

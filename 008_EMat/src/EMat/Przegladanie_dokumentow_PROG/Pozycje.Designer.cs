@@ -4,9 +4,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Types;
 	using KMPRuntime.UI;
-	using KMPRuntime.Profiler;
 	using LannoDex;
 	
 	public partial class Pozycje : Form

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Miscellaneous;
 using KMPRuntime.UI;
-using KMPRuntime.DataEngine;
 
 namespace EMat.Przegladanie_dokumentow_PROG
 {

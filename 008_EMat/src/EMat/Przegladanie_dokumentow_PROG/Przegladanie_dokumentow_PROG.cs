@@ -1,14 +1,10 @@
 using System;
 using System.Windows.Forms;
-using KMP;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Draw;
 using KMPRuntime.Database;
 using System.Data;
-using KMPRuntime.Numeric;
-using KMPRuntime.Dates;
 namespace EMat.Przegladanie_dokumentow_PROG
 {
 	public class Przegladanie_dokumentow_PROG : EMat.AllPrograms.IPrzegladanie_dokumentow_PROG

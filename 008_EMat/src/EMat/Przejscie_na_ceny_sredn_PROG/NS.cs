@@ -1,12 +1,9 @@
 using System;
-using KMPRuntime.Tool;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.App;
-using KMPRuntime.File;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using EMat.AllPrograms;
 
 namespace EMat.Przejscie_na_ceny_sredn_PROG

@@ -2,11 +2,8 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG {
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Calculator;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Sql;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphic;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

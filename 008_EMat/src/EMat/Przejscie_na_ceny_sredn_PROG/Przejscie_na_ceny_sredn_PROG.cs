@@ -12,8 +12,6 @@ using System.Windows.Forms;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
-using EMat.Źródło_danych;
-using PlatformHandles;
 
 namespace EMat.Przejscie_na_ceny_sredn_PROG
 {

@@ -1,8 +1,6 @@
 using KMPRuntime;
-using KMPRuntime.Control;
-using KMPRuntime.DataAccess;
-using KMPRuntime.Object;
-using KMPRuntime.Operation;
+using KMPRuntime.UI;
+using KMPRuntime.Database;
 using KMPRuntime.Report;
 
 namespace EMat.Przejscie_na_ceny_sredn_PROG

@@ -1,11 +1,10 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Application;
 using KMPRuntime.Database;
 using EMat.Main_Program;
 using EMat.AllPrograms;

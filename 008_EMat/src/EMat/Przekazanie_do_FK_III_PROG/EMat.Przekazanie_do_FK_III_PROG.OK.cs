@@ -1,9 +1,8 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Callable;
 
 namespace EMat.Przekazanie_do_FK_III_PROG
 {

@@ -1,10 +1,9 @@
 using System.Windows.Forms;
 using KMPRuntime.Auth;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
-using EMat.AllModels;
 using EMat.AllPrograms;
 
 namespace EMat.Przekazanie_do_FK_III_PROG {

@@ -3,18 +3,12 @@ using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using EMat;
-using EMat.Globals;
 using EMat.AllPrograms;
 using LannoDex;
-using KMPRuntime.Drivers.SqlServer;
-using EMat.Procedures.Utils;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.Forward;
-using KMPRuntime.Util;
-using KMPRuntime.Visual;
+using KMPRuntime.UI;
 
 namespace EMat.Przekazanie_do_FK_III_PROG {
 	public partial class Przekazanie_do_FK_III_PROG : Form, IPrzekazanie_do_FK_III_PROG {

@@ -10,17 +10,10 @@ using EMat.AllPrograms;
 using LannoDex;
 #endregion
 
-using KMPRuntime.BuiltIn;
 using KMPRuntime.Lang;
-using KMPRuntime.FK;
-using KMPRuntime.Math;
-using KMPRuntime.RunOptions;
-using KMPRuntime.Printing;
+using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.Sys;
-using KMPRuntime.ErrorHandling;
 using EMat.Main_Program;
-using EMat.Events;
 namespace EMat.Przekazanie_do_FK_III_PROG
 {
     /// <summary>

@@ -7,14 +7,8 @@ namespace EMat.Przekazanie_do_FK_III_PROG
     using System.Windows.Forms;
     using KMPRuntime.Attributes;
     using KMPRuntime.Lang;
-    using KMPRuntime.Model;
-    using KMPRuntime.StorageProvider;
     using KMPRuntime.UI;
     using EMat.AllPrograms;
-    using EMat.PredefProcs;
-    using EMat.PredefProcs.STD;
-    using EMat.StdLibrary;
-    using EMat.dictionary;
     
     
     public partial class Przekazanie_do_FK_III_PROG : Form, IPrzekazanie_do_FK_III_PROG

@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 using LannoDex;
-using EMat.Constants;
 
 namespace EMat.Przekazanie_do_FK_III_PROG
 {

@@ -9,20 +9,11 @@ namespace EMat.Przekazanie_do_FK_III_PROG {
 	using System.Xml.Serialization;
 
 	using EMat;
-	using EMat.SkwerkiContext;
 	using EMat.AllPrograms;
-	using EMat.AllPrograms.Common;
 	using LannoDex;
 
-	using KMP;
-	using KMP.DBEngine;
-	using KMP.DB;
 	using KMPRuntime;
 	using KMPRuntime.Lang;
-	using KMPRuntime.DbContext;
-	using KMPRuntime.Calc;
-	using KMPRuntime.Internal;
-	using KMPRuntime.WinFront;
 	using KMPRuntime.UI;
 
 	#line 51 "kod_z_PD.prog"

@@ -3,9 +3,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;
-using LannoDex.Model.Data;
-using LannoDex.Model.Data.Accounting;
-using LannoDex.Model.Data.Budget;
 
 /// <summary>
 /// Two closing lines, both taken from record.Data.

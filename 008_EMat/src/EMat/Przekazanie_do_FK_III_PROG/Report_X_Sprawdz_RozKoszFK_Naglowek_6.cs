@@ -3,9 +3,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;
-using LannoDex.Model.Data;
-using LannoDex.Model.Data.Accounting;
-using LannoDex.Model.Data.Budget;
 
 /// <summary>
 /// One-line header section printed from the first element of record.Data.

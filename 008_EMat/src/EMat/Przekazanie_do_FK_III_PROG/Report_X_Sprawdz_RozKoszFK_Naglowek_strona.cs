@@ -3,9 +3,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;
-using LannoDex.Model.Data;
-using LannoDex.Model.Data.Accounting;
-using LannoDex.Model.Data.Budget;
 
 /// <summary>
 /// Four-line page header; each line of record.Data is printed across the full 80-column width and

@@ -2,12 +2,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using EMat.Przekazanie_do_FK_II_NTPK;
-using KMPRuntime.App;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Database = KMPRuntime.Database.Engine;
 using LannoDex;
 using KMPRuntime.Database;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using KMPRuntime.Attribute;
 using LannoDex;
 

@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 using KMPRuntime.Data;
-using EMat.Tables;
-using EMat.Reports;
 using EMat.AllPrograms;
 
 namespace EMat.Przekazanie_do_FK_II_NTPK_PROG

@@ -7,7 +7,6 @@ namespace EMat.Przekazanie_do_FK_II_NTPK_PROG {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Mathematics;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	

@@ -5,7 +5,6 @@ namespace EMat.Przekazanie_do_FK_II_NTPK_PROG
 	using System.Resources;
 	using System.Windows.Forms;
 
-	using KMPRuntime.Drv;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;

@@ -2,8 +2,8 @@ namespace EMat.Przekazanie_dok_obr_do_FK_PROG {
     using KMPRuntime;
     using KMPRuntime.Lang;
     using KMPRuntime.Data;
-    using KMPRuntime.Forms;
-    using KMPRuntime.DB;
+    using KMPRuntime.UI;
+    using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using System.Drawing.Imaging;
     using System.Windows.Forms;

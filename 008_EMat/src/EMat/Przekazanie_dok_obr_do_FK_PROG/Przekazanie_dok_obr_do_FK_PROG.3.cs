@@ -3,19 +3,13 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using EMat;
-using EMat.AllTables;
 using EMat.Main_Program;
 using EMat.AllPrograms;
 using KMPRuntime;
-using KMPRuntime.Module;
-using KMPRuntime.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Component;
-using KMPRuntime.SQL;
-using KMPRuntime.Domain;
-using KMPRuntime.Global;
+using KMPRuntime.Database;
 using Repository = KMPRuntime.Flow.ClassRepository.Repository;
 
 namespace EMat.Przekazanie_dok_obr_do_FK_PROG {

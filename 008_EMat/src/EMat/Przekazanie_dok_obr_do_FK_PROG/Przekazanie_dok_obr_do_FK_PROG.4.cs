@@ -1,19 +1,14 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.Layout;
-using KMPRuntime.Environment;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.IO;
-using KMPRuntime.Printing;
-using KMPRuntime.Schedule;
+using KMPRuntime.Report;
 using LannoDex;
 using EMat;
 using EMat.AllPrograms;
-using KMPRuntime.DbDesigner;
 
 namespace EMat.Przekazanie_dok_obr_do_FK_PROG
 {

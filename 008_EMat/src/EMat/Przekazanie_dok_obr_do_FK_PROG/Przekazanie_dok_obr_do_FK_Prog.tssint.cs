@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
-using KMPRuntime.Application;
 
 using EMat.AllPrograms;
 using LannoDex;

@@ -4,11 +4,8 @@ using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using EMat.BundleDATA;
 using LannoDex;
-using EMat.Table;
 using EMat.AllPrograms;
-using EMat.Reports;
 using EMat.Przekazanie_na_kart_mag_PROG;
 
 namespace EMat.Przekazanie_na_kart_mag_PROG

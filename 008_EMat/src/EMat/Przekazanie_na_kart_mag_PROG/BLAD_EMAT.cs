@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Sys;
-using KMPRuntime.Form;
-using KMPRuntime.Graph;
+using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 using LannoDex;
-using KMPRuntime.List;
-using EMat.Slowniki_PROG;
 
 namespace EMat.Przekazanie_na_kart_mag_PROG
 {

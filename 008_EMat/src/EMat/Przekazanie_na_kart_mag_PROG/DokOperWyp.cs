@@ -6,12 +6,10 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using KMPRuntime.UI.Views;
 using Attributes = KMPRuntime.Attribute;
-using KMPRuntime.Printing;
+using KMPRuntime.Report;
 using KMPRuntime.UI;
 using LannoDex;
-using EMat.Object;
 using EMat.AllPrograms;
 namespace EMat.Przekazanie_na_kart_mag_PROG
 {

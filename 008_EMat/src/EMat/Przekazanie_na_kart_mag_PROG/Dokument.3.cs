@@ -1,9 +1,7 @@
 using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
-using KMPRuntime.Access.Engine;
 using KMPRuntime.Database;
-using KMPRuntime.Dynamic;
 using LannoDex;
 namespace EMat.Przekazanie_na_kart_mag_PROG
 {

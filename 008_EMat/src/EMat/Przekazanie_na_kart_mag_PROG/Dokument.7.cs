@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Integrity;
 using LannoDex;
 
 namespace EMat.Przekazanie_na_kart_mag_PROG

@@ -3,24 +3,10 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Data.OleDb;
 using LannoDex;
-using LannoDex.Finder;
-using EMat.Query;
-using KMP.Common;
-using KMP.Common.Generator;
 using KMPRuntime;
 using KMPRuntime.Attributes;
-using KMPRuntime.Base;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Expressions;
-using KMPRuntime.Data.Extent;
-using KMPRuntime.Data.Index;
-using KMPRuntime.Data.Reference;
-using KMPRuntime.DataExchange;
-using KMPRuntime.DataExchange.Export;
-using KMPRuntime.DataExchange.Import;
-using KMPRuntime.Drawing;
-using KMPRuntime.Reporting;
-using KMPRuntime.Reporting.Graph;
+using KMPRuntime.Report;
 using KMPRuntime.UI;
 #pragma warning disable 108
 namespace EMat.Przekazanie_na_kart_mag_PROG

@@ -10,7 +10,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Output;
 using KMPRuntime.UI;
 using LannoDex;
 using EMat.AllPrograms;

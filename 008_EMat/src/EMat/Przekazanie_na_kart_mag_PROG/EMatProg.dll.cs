@@ -2,8 +2,6 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
 {
     using System.Windows.Forms;
     using System.Data;
-    using KMPMessages.Messages.Extended;
-    using KMPMessages.Messages.Simple;
     
     
     

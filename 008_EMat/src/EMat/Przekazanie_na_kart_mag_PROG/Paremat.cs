@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CALSALORRuntime.Flow;
-using CALSALORRuntime.Database;
-using CALSALORRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
 

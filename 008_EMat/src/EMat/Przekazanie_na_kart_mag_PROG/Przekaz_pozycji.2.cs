@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Collection;
 using KMPRuntime.Attribute;
-using KMPRuntime.Event;
 
 using LannoDex;
 

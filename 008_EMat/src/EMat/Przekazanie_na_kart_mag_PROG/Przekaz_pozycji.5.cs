@@ -2,12 +2,9 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.GUI;
-using KMPRuntime.Graph;
+using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Tools;
 using Runtime = KMPRuntime.Lang.Runtime;
-using Exception = KMPRuntime.Lang.Exception;
 namespace EMat.Przekazanie_na_kart_mag_PROG
 {
 	public partial class Przekaz_pozycji : System.Windows.Forms.Form

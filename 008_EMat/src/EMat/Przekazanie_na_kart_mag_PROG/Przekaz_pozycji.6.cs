@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using System.Data;
-using KMPRuntime.DatabaseAccess;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
-using EMat.Przekazanie_na_kart_mag_PATT;
+using KMPRuntime.UI;
 
 namespace EMat.Przekazanie_na_kart_mag_PROG
 {

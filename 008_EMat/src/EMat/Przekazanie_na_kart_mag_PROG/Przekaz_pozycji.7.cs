@@ -10,12 +10,9 @@ namespace EMat.Przekazanie_na_kart_mag_PROG {
 	using System.ComponentModel;
 	using System.Collections;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Configuration;
-	using KMPRuntime.Context;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Licensing;
 	using KMPRuntime.UI;
 	using LannoDex;
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Globals;
 using KMPRuntime.Lang;
 using System.Collections.Generic;
 using EMat;

@@ -4,7 +4,6 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
     using KMPRuntime.UI;
-    using KMPRuntime.Model;
     using KMPRuntime.Database;
     using System;
     using System.ComponentModel;

@@ -3,11 +3,8 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using EMat.BundleDATA;
 using LannoDex;
-using EMat.Table;
 using EMat.AllPrograms;
-using EMat.Reports;
 using EMat.Przekazanie_na_kart_mag_PROG;
 
 namespace EMat.Przekazanie_na_kart_mag_PROG

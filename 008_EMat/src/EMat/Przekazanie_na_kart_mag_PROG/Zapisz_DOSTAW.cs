@@ -8,8 +8,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
-using KMPRuntime.Support;
+using KMPRuntime.UI;
 
 using LannoDex;
 using EMat.AllPrograms;

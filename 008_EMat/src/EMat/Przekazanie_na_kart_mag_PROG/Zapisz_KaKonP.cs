@@ -8,9 +8,7 @@ using LannoDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Math;
 using KMPRuntime.Attribute;
-using EMat.InLine;
 using System.Data;
 
 namespace EMat.Przekazanie_na_kart_mag_PROG

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.GUI;
+using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Parameters;
 using KMPRuntime.Attribute;
-using KMPRuntime.Functions;
-using KMPRuntime.Strings;
-using KMPRuntime.Alarm;
 using System.Windows.Forms;
 using LannoDex;
 

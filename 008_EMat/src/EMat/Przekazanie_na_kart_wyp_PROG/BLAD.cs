@@ -7,7 +7,6 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Model;
     using EMat.AllPrograms;
     using LannoDex;
     

@@ -3,10 +3,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
     using System;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Types;
     using KMPRuntime.Database;
-    using KMPRuntime.GuiControl;
-    using KMPRuntime.WindowsControl;
     using LannoDex;
     using System.Data;
 

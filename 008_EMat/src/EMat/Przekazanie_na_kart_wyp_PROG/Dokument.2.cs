@@ -6,10 +6,7 @@ using Microsoft.CSharp;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
-using KMPRuntime.UserInterface;
 using KMPRuntime.Database;
-using KMPRuntime.EventsAction;
 using LannoDex;
 
 namespace EMat.Przekazanie_na_kart_wyp_PROG

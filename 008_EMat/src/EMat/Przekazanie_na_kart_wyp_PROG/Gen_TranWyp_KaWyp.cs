@@ -3,16 +3,9 @@ using System.Collections;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Identifier;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
-using EMat.Constants;
-using EMat.DbDictionary;
-using EMat.Listing;
-using EMat.Menu;
 using LannoDex;
-using EMat.WinForms;
-using EMat.WinForms.Objects;
 namespace EMat.Przekazanie_na_kart_wyp_PROG
 {
 	/// <summary>

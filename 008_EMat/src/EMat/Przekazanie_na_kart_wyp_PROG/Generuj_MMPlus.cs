@@ -8,19 +8,11 @@ using System.Windows.Forms;
 using KMPRuntime;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Export;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Generator;
 using KMPRuntime.Database;
-using KMPRuntime.Invoker;
-using KMPRuntime.Utility;
-using KMPRuntime.Control;
-using KMPRuntime.Settings;
+using KMPRuntime.UI;
 
-using KMPRuntime.myNet;
-using KMPRuntime.myOut;
-using KMPRuntime.Lang.Format;
 
 namespace EMat.Przekazanie_na_kart_wyp_PROG
 {

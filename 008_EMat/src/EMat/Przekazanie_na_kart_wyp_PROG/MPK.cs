@@ -5,11 +5,8 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
-using KMPRuntime.RegExp;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Remote;
 using LannoDex;
 using Lang = KMPRuntime.Lang;
 namespace EMat.Przekazanie_na_kart_wyp_PROG

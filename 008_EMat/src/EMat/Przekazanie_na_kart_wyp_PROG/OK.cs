@@ -3,12 +3,7 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Drawing.Text;
 using KMPRuntime.Data;
-using KMPRuntime.Snd;
-using KMPRuntime.Tools;
-using KMPRuntime.Draw;
 using KMPRuntime.Flow;
-using KMPRuntime.LabTab;
-using KMPRuntime.Gui;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 namespace EMat.Przekazanie_na_kart_wyp_PROG

@@ -3,14 +3,11 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 using System.Windows.Forms;
 using KMP = KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Gui;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.DataBinding;
 using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;
-using KMPRuntime.Flow.Conversion;
 
 public class TRAN
 {public KMPRuntime.Flow.ExecutionControl executionControl;

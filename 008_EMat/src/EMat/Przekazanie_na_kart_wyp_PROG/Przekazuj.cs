@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Support;
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 
 
 using LannoDex;

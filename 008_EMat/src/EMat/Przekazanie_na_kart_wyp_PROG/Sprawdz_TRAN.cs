@@ -8,11 +8,6 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
-	using KBase=KMPRuntime.PatternBase.KBase;
-	using KMPPop=KMPRuntime.PatternPop.KMPPop;
-	using KMPJob=KMPRuntime.PatternJob.KMPJob;
-	using KMPListJob=KMPRuntime.PatternJob.KMPListJob;
-	using ListColumn=KMPRuntime.PatternJob.ListColumn;
 	using AllPrograms=EMat.AllPrograms;
 
 	/// <summary>

@@ -4,11 +4,9 @@ using EMat.Przekazanie_na_kart_wyp_PROG;
 using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Base;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Typed;
 
 namespace EMat.Przekazanie_na_kart_wyp_PROG {
 

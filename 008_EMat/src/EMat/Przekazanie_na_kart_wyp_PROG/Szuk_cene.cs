@@ -2,20 +2,10 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Utils;
 using KMPRuntime.Attribute;
-using KMPRuntime.Visual;
-using KMPRuntime.Execute;
 using static KMPRuntime.Lang.Keyboard;
 using static KMPRuntime.Lang.Strings;
 using static KMPRuntime.Lang.Numbers;
-using static KMPRuntime.Lang.Variables;
-using static KMPRuntime.Lang.FormPaint;
-using static KMPRuntime.Lang.FormDisplay;
-using static KMPRuntime.Lang.Messages;
-using static KMPRuntime.Visual.Routines;
-using static KMPRuntime.Flow.NTierSupport;
-using static KMPRuntime.Lang.Reflection;
 using LannoDex;
 namespace EMat.Przekazanie_na_kart_wyp_PROG
 {

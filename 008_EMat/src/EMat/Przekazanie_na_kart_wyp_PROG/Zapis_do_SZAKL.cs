@@ -1,24 +1,9 @@
-using EMat.DataBase;
-using EMat.Cechy_okr;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using EMat.Obsługa_inwentura;
-using EMat.Obsługa_PKPiR;
-using EMat.Controls;
-using EMat.Ewidencja_oper;
-using EMat.Ewidencja_prod;
-using EMat.Ewidencja_sr_trw;
-using EMat.Ewid_sr_trw_WPF;
-using EMat.Kom_est_warunk_operLib;
-using EMat.K_krokWE_wersja0_llib;
-using EMat.K_krokWE_wersja1_llib;
-using EMat.K_krokWE_wersja2_llib;
 using KMPRuntime.Database;
 using LannoDex;
-using EMat.Ewidencja_magaz;
-using EMat.Ewidencja_ST;
 namespace EMat.Przekazanie_na_kart_wyp_PROG
 {
     /// <summary>

@@ -5,15 +5,11 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.Common;
 using LannoDex;
-using KMPRuntime.Table;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using KMPRuntime.Imaging;
-using KMPRuntime.KMPFile;
-using KMPRuntime.KMPMessageBox;
+using KMPRuntime.UI;
 
 namespace EMat.Przekazanie_na_kart_wyp_PROG {
     /// <summary>

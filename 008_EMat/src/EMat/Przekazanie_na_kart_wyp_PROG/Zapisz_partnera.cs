@@ -3,15 +3,10 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
     using System;
     using System.Data;
     using System.Collections;
-    using KMPRuntime.Control;
+    using KMPRuntime.UI;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Config;
     using KMPRuntime.Lang;
-    using KMPRuntime.ProjectAttributes;
-    using KMPRuntime.Xml;
-    using AddOns = KMPRuntime.Database.Statement.AddOns;
-    using KMPRuntime.Database.AddOns;
     using LannoDex;
     
     /// <summary>

@@ -9,12 +9,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG {
 	using System.Drawing;
 	using System.Runtime.CompilerServices;
 	using KMPRuntime.Database;
-	using KMPRuntime.Task;
-	using KMPRuntime.Win32;
-	using KMPRuntime.FMExtension;
 	using EMat.AllPrograms;
-	using EMat.ClassCatalog;
-	using EMat.EMat_Library;
 	using LannoDex;
 	/// <summary>
 	/// This wait window walks the selected month's DokOperWyp rows and checks each eligible

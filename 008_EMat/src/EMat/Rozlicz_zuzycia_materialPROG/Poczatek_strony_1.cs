@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Generic;
-using KMPRuntime.Context;
-using KMPRuntime.Mat;
 using KMPRuntime.Data;
 using EMat;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Table;
 using KMPRuntime.Attribute;
-using KMPRuntime.Converter;
 using EMat;
 using System.Windows.Forms;
-using KMPRuntime.Gui;
 using KMPRuntime.Report;
 namespace EMat.Rozlicz_zuzycia_materialPROG
 {

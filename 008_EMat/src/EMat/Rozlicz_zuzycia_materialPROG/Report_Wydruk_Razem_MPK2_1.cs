@@ -1,10 +1,6 @@
 using KMPRuntime;
-using KMPRuntime.Export;
-using KMPRuntime.Formats;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.TimeScript;
-using KMPRuntime.Types;
 
 
 namespace EMat.Rozlicz_zuzycia_materialPROG {

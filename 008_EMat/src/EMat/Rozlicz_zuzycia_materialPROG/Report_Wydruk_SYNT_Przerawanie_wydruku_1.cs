@@ -1,12 +1,8 @@
-using KMPRuntime.Context;
-using KMPRuntime.Mat;
 using KMPRuntime.Data;
 using EMat;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Table;
 using KMPRuntime.Attribute;
-using KMPRuntime.Converter;
 using EMat;
 using KMPRuntime.Report;
 namespace EMat.Rozlicz_zuzycia_materialPROG

@@ -2,12 +2,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data.Access;
 using KMPRuntime.Flow;
-using LannoDex.EMat;
-using LannoDex.EMatAll;
-using LannoDex.EMatLink76;
-using Keys = KMPRuntime.WForms.Keys;
 
 using EMat.AllPrograms;
 

@@ -3,15 +3,9 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Components;
-using KMPRuntime.UI.Components.DataGrid;
 using System.Windows.Forms;
 using System.ComponentModel;
-using KMPRuntime.Flow.DBUtil;
 using System.Collections.Generic;
-using KMPRuntime.Const;
-using KMPRuntime.Data.DataView.KeyValue;
-using String = KMPRuntime.Lang.String;
 
 namespace EMat.Rozlicz_zuzycia_materialPROG
 {

@@ -2,17 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Internal;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Internal;
 using EMat.AllPrograms;
-using KMPRuntime.Variables;
-using EMat.AllGlobals;
-using EMat.AllClasses;
-using Core.VirtualTables;
-using Core.Strings;
-using Core.Lazy;
-using Core;
 
 namespace EMat.Rozlicz_zuzycia_materialPROG
 {

@@ -7,12 +7,10 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
 	using System.Windows.Forms;
 	using System.Data.SqlClient;
 	using System.Data.OleDb;
-	using EMat.LanguageResources;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.DB;
+	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Util;
 	public partial class Rozlicz_zuzycia_materialPROG : Form, EMat.AllPrograms.IRozlicz_zuzycia_materialPROG
 	{
 		public virtual bool ProcessKeys(bool sendKeyBack)

@@ -1,20 +1,16 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.System;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 using KMPRuntime.Report;
 using System.Windows.Forms;
 using EMat.Main_Program;
 using EMat;
-using EMat.System_Parameters;
 using EMat.AllPrograms;
-using EMat.Formulas;
 using LannoDex;
-using EMat.Rozliczenie_rozchodu_materialow;
 using EMat.Rozlicz_zuzycia_materialPROG;
 
 namespace EMat.Rozlicz_zuzycia_materialPROG

@@ -3,13 +3,11 @@ using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.System;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.UI;
 
 namespace EMat.Rozlicz_zuzycia_materialPROG
 {

@@ -9,21 +9,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG {
     using EMat.Rozlicz_zuzycia_materialPROG;
     using KMPRuntime.Database;
     using KMPRuntime.Report;
-    using EMat.AllReports;
-    using EMat.AllPrograms_Report;
-    using EMat.Konserwacja;
-    using EMat.KonfigPROG;
     using KMPRuntime.UI;
-    using EMat.Menu;
-    using EMat.StartPROG;
-    using EMat.Slowniki;
-    using EMat.Podatki;
-    using EMat.Inwentaryzacja;
-    using EMat.Rezerwacja;
-    using EMat.Zaopatrzenie;
-    using EMat.Sprawozdawczosc;
-    using EMat.Zlecenia;
-    using KMPRuntime.Original;
     // report Wydruk_SYNT
     public partial class Wydruk_SYNT: System.Windows.Forms.Form
     {

@@ -1,14 +1,10 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Figures;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using sx=KMPRuntime.Lang.Strings;
-using time=KMPRuntime.Lang.Time;
 using _Wydruk_Rozdziel__Page=EMat.Skrocone_zest_stanow_wypPROG.Report_Wydruk_Rozdziel__31;
-using _Nagl6_Naglowek=EMat.Skrocone_zest_stanow_wypPROG.Nagl6_Naglowek;
-using _Nagl5_Naglowek=EMat.Skrocone_zest_stanow_wypPROG.Nagl5_Naglowek;
 using EMat.AllPrograms;
 using EMat.Skrocone_zest_stanow_wypPROG;
 

@@ -2,10 +2,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using KMPRuntime.File;
 using System.Collections.Generic;
-using KMPRuntime.Calc;
-using KMPRuntime.Graphic;
 namespace EMat.Skrocone_zest_stanow_wypPROG
 {
 	/// <summary>

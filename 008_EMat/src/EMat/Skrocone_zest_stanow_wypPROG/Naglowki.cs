@@ -1,7 +1,6 @@
 using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Expr;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

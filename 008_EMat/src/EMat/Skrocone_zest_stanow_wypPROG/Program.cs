@@ -1,10 +1,7 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Compare;
-using KMPRuntime.StandardLibrary;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Exceptional;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using LannoDex;

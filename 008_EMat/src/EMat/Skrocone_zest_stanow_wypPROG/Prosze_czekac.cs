@@ -3,12 +3,9 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Constant;
 using KMPRuntime.Flow;
-using KMPRuntime.Format;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
-using EMat.AllPrograms.fsPROG;
 
 namespace EMat.Skrocone_zest_stanow_wypPROG
 {

@@ -1,4 +1,3 @@
-using KMPRuntime.Expr;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

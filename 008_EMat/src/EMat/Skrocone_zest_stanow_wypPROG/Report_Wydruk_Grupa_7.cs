@@ -1,7 +1,6 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using System.Data.Common;
-using KMPRuntime.Text;
 
 namespace EMat.Skrocone_zest_stanow_wypPROG
 {

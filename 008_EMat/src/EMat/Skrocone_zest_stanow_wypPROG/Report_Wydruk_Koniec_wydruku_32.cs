@@ -2,11 +2,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using KMPRuntime.File;
-using KMPRuntime.Calc;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphic;
-using KMPRuntime.Ini;
 using System.Media;
 namespace EMat.Skrocone_zest_stanow_wypPROG
 {

@@ -1,13 +1,10 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Figures;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using sx=KMPRuntime.Lang.Strings;
 using KMPRuntime.Lang;
-using time=KMPRuntime.Lang.Time;
-using KMPRuntime.Enum;
 
 namespace EMat.Skrocone_zest_stanow_wypPROG
 {

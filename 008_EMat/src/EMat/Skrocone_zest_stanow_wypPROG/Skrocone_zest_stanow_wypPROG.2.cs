@@ -5,7 +5,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using LannoDex;
-using EMat.EMatWsp;
 using EMat.AllPrograms;
 
 namespace EMat.Skrocone_zest_stanow_wypPROG

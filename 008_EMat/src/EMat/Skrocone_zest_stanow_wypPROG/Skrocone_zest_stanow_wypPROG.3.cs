@@ -6,13 +6,9 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
-using KMPRuntime.Lang.TableBuffer;
-using KMPRuntime.Types;
 using LannoDex;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Lang.Streams;
-using KMPRuntime.Lang.FileLocks;
 using EMat.AllPrograms;
 
 namespace EMat.Skrocone_zest_stanow_wypPROG

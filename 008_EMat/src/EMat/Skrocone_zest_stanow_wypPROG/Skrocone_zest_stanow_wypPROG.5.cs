@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using EMat.Skrocone_zest_stanow_wypPROG;
-using EMat.DataBaseModel;
 namespace EMat.Skrocone_zest_stanow_wypPROG {
   public partial class Skrocone_zest_stanow_wypPROG:System.Windows.Forms.Form, ISkrocone_zest_stanow_wypPROG {
     /// <summary>

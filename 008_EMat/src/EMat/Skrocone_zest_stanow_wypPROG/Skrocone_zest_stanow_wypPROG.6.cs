@@ -5,7 +5,6 @@ namespace EMat.Skrocone_zest_stanow_wypPROG {
   using KMPRuntime.UI;
   using System;
   using System.Windows.Forms;
-  using KMPRuntime.Reflection;
 
   public partial class Skrocone_zest_stanow_wypPROG : Form, ISkrocone_zest_stanow_wypPROG {
 

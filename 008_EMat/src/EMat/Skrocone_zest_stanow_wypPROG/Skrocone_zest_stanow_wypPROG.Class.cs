@@ -6,9 +6,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
     using KMPRuntime.Database;
     using EMat.AllPrograms;
     using KMPRuntime.Flow;
-    using KMPRuntime.Interface;
     using KMPRuntime.Lang;
-    using KMPRuntime.Sys;
     using LannoDex;
 
     // Skrocone_zest_stanow_wyp

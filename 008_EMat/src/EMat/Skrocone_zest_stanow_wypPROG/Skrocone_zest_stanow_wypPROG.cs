@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Windows.Forms;
 using System.Windows.Forms;
 using EMat.AllPrograms;
 

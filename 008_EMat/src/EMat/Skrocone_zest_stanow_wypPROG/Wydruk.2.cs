@@ -3,16 +3,9 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
     using System.Data.SqlClient;
     using System.Windows.Forms;
 
-    using EMat.Skrocone_zest_stanow_wyp;
-    using EMat.Styles;
-    using EMat.Zerowki;
 
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
-    using KMPRuntime.Database.Formula;
-    using KMPRuntime.Database.Aggregate;
-    using KMPRuntime.UserEvents;
-    using KMPRuntime.Program.RecordControls;
     
     public partial class Wydruk : Form
     {

@@ -2,9 +2,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Set;
 using KMPRuntime.Flow;
-using EMat.Controller;
 using LannoDex;
 using EMat.AllPrograms;
 

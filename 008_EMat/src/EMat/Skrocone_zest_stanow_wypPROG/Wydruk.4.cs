@@ -5,14 +5,9 @@ using KMPRuntime.Data;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Constants;
 using KMPRuntime.Attribute;
 using KMPRuntime;
 using LannoDex;
-using EMat.Constants;
-using EMat.Metadata;
-using EMat.Enums;
 
 
 namespace EMat.Skrocone_zest_stanow_wypPROG

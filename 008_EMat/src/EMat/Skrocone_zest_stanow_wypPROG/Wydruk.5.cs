@@ -6,9 +6,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.DataLink;
     using KMPRuntime.Flow;
-    using KMPRuntime.Collections;
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
     using KMPRuntime.Report;

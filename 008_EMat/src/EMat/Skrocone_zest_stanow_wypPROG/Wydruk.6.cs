@@ -3,18 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
-using KMPRuntime.DB;
-using KMPRuntime.Environment;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Io;
-using KMPRuntime.Ipc;
 using KMPRuntime.Lang;
-using KMPRuntime.Resources;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
-using EMat.Delegacja;
 using EMat.Main_Program;
-using EMat.Biuro_Podatkow;
 using EMat.Skrocone_zest_stanow_wypPROG;
 
 namespace EMat.Skrocone_zest_stanow_wypPROG

@@ -2,7 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Graph;
 using KMPRuntime.Attribute;
 using LannoDex;
 namespace EMat.Skrocone_zest_stanow_wypPROG

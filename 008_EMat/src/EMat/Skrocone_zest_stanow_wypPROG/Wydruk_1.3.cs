@@ -3,33 +3,21 @@ using System.Windows.Forms;
 
 using KMPRuntime.Report;
 using EMat.AllPrograms;
-using KMPRuntime.GUI;
+using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
 
-using TBLAY = KMPRuntime.Lang.Algorithms;
-using TBFUN = KMPRuntime.Lang.Functions;
-using TBLIB = KMPRuntime.Lang.Library;
 
-using TBTAS = KMPRuntime.Lang.TaskProcedures;
-using TBTSK = KMPRuntime.Lang.Tasks;
-using TBTB = KMPRuntime.Lang.Times;
 using TBNUM = KMPRuntime.Lang.Numbers;
 using TBSTR = KMPRuntime.Lang.Strings;
-using TBCC = KMPRuntime.Lang.Cobol;
-using TBEXTF = KMPRuntime.Lang.ExtProcedures;
-using TBRUNLC = KMPRuntime.Lang.RuntimeLib;
 using TBLANG = KMPRuntime.Lang.Language;
 using TBDEC89 = System.Decimal;
 using TBINT32 = System.Int32;
 using TBCHAR = System.Char;
 using TBBOOL = System.Boolean;
 using TBSTRING = System.String;
-using TBREC = KMPRuntime.Data.TailRecord;
-using TBFLAG = KMPRuntime.DB.Flags;
-using TBTSTR = KMPRuntime.DB.TString;
 
 namespace EMat.Skrocone_zest_stanow_wypPROG
 {

@@ -3,17 +3,12 @@ namespace EMat.Skrocone_zest_stanow_wypPROG {
 
 	using KMPRuntime;
 	using EMat;
-	using EMat.Interface;
 	using LannoDex;
-	using EMat.Collections;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Report;
 	using KMPRuntime.Database;
-	using KMPRuntime.GUI;
-	using KMPRuntime.Prints;
+	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Log;
-	using KMPRuntime.Time;
 	using KMPRuntime.Attribute;
 
 

@@ -7,7 +7,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.UserControls;
 using LannoDex;
 using EMat.AllPrograms;
 namespace EMat.Slownik_zlecen_WYDR_PROG

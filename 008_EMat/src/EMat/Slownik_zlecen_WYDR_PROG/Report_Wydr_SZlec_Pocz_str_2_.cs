@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
 
-using KMPRuntime.DataBase;
-using KMPRuntime.Debugger;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Text;
-using KMPRuntime.UI.Controls;
 
 namespace EMat.Slownik_zlecen_WYDR_PROG
 {

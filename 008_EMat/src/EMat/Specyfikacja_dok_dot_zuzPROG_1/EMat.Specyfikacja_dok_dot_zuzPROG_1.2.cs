@@ -4,7 +4,6 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
     using System.Collections;
     using System.Windows.Forms;
     using KMPRuntime.Flow;
-    using KMPRuntime.Gen;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
 

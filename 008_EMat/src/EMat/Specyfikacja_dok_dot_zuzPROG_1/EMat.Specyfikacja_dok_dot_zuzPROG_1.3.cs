@@ -1,35 +1,14 @@
 #pragma warning disable
 namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
   
-  using static global::KMPRuntime.AspectProgram;
   using static global::KMPRuntime.Lang.Runtime;
   using static global::KMPRuntime.Lang.Files;
-  using static global::KMPRuntime.Lang.Access;
   using static global::KMPRuntime.Lang.Common;
-  using static global::KMPRuntime.DB.Query;
-  using static global::KMPRuntime.Lang.Math;
-  using static global::KMPRuntime.Lang.Subs;
-  using static global::KMPRuntime.DB.Database;
-  using static global::KMPRuntime.Lang.Connection;
-  using static global::KMPRuntime.Lang.Conditional;
-  using static global::KMPRuntime.Lang.ConditionalExtender;
-  using static global::KMPRuntime.Lang.Selection;
-  using static global::KMPRuntime.Lang.Format;
   using static global::KMPRuntime.Lang.Files.Input;
-  using static global::KMPRuntime.Lang.Access.Input;
   using static global::KMPRuntime.Lang.Common.Input;
   using static global::KMPRuntime.Lang.Files.Output;
-  using static global::KMPRuntime.Lang.Access.Output;
   using static global::KMPRuntime.Lang.Common.Output;
-  using static global::KMPRuntime.DB.DBAdminMode;
-  using static global::KMPRuntime.Flow.Flow;
   using static global::KMPRuntime.Flow.FormStack;
-  using static global::KMPRuntime.UI.UIWriter;
-  using static global::KMPRuntime.Lang.Device;
-  using static global::KMPRuntime.Lang.List;
-  using static global::KMPRuntime.Lang.Mouse;
-  using static global::KMPRuntime.Lang.Metrics.Runtime;
-  using static global::KMPRuntime.Lang.Win32;
   
   public partial class Specyfikacja_dok_dot_zuzPROG_1 : System.Windows.Forms.Form, global::EMat.AllPrograms.ISpecyfikacja_dok_dot_zuzPROG_1 {
     partial void Editv_Nazwa_miesiaca_do_Nazwa_miesiaca_Enter(object sender, System.EventArgs e) {

@@ -1,11 +1,8 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Result;
 using KMPRuntime.Data;
-using KMPRuntime.Print;
 using KMPRuntime.Report;
-using KMPRuntime.Connect;
-using KMPRuntime.Statistic;
+using KMPRuntime.Report;
 using KMPRuntime.Flow;
 
 namespace EMat.Specyfikacja_dok_dot_zuzPROG_1

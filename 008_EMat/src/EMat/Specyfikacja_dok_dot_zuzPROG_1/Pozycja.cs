@@ -1,9 +1,8 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
+using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using System;
 
 namespace EMat.Specyfikacja_dok_dot_zuzPROG_1

@@ -1,11 +1,8 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Result;
 using KMPRuntime.Data;
-using KMPRuntime.Print;
+using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Record;
-using KMPRuntime.Connect;
 
 namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 {

@@ -1,10 +1,9 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
+using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Util;
 
 namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 {

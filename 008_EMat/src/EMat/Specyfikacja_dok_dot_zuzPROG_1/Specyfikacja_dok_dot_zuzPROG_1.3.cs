@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
 using System;
 using System.ComponentModel;

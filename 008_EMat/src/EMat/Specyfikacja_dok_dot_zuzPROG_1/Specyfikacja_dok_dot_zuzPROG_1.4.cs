@@ -1,13 +1,11 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.SubPrograms;
 
 namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
   public partial class Specyfikacja_dok_dot_zuzPROG_1 : Form, ISpecyfikacja_dok_dot_zuzPROG_1 {

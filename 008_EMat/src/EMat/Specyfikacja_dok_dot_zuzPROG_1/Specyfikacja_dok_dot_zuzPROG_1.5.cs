@@ -2,17 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Defaults;
-using KMPRuntime.Files;
-using KMPRuntime.KMPModel;
-using KMPRuntime.Programs;
-using KMPRuntime.Reports.ReportsHTML;
 using KMPRuntime.UI;
-using KMPRuntime.Values;
-using EMat.Definitions;
-using EMat.Initializations;
-using EMat.Definitions.StandardsDefaults;
-using EMat.Functions;
 using EMat.AllPrograms;
 
 namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {

@@ -8,13 +8,9 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Database;
-    using KMPRuntime.KmpStd;
     using LannoDex;
-    using KMPRuntime.CommercialLibrary;
-    using WebEMat;
     using EMat;
     using EMat.AllPrograms;
-    using WebEMat.Comm;
 
     public partial class Specyfikacja_dok_dot_zuzPROG_1 : Form, EMat.AllPrograms.ISpecyfikacja_dok_dot_zuzPROG_1
     {

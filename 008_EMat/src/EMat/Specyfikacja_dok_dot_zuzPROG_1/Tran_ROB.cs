@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics;
-using KMPRuntime.Graphics.Controls;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.SystemExtensions;
 
 namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 {

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.ActiveXControl;
 using KMPRuntime.Attribute;
-using KMPRuntime.Exception;
 using KMPRuntime.Database;
 using LannoDex;
 

@@ -1,10 +1,8 @@
 using KMPRuntime.Flow;
 
-using KMPRuntime.Access;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
-using KMPRuntime.Form;
-using KMPRuntime.FormDb;
+using KMPRuntime.UI;
+using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Database;

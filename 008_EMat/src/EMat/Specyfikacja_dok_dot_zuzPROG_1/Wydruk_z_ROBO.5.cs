@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Reports;
-using KMPRuntime.Ds;
+using KMPRuntime.Report;
 using EMat.Main_Program;
 namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 {

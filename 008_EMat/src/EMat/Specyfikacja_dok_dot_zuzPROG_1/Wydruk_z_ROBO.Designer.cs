@@ -7,10 +7,8 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 	using KMPRuntime;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Data;
-	using KMPRuntime.Globalization;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Math;
 	using KMPRuntime.UI;
 
 	using LannoDex;

@@ -3,11 +3,9 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
    using System;
    using System.Drawing;
    using System.Windows.Forms;
-   using KMPRuntime.Error;
    using KMPRuntime.Lang;
    using KMPRuntime.Report;
    using KMPRuntime.UI;
-   using EMat.DS;
 
 
    public partial class Wydruk_z_ROBO : System.Windows.Forms.Form 

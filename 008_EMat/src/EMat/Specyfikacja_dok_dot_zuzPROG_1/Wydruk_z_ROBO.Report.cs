@@ -3,8 +3,6 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
    using System;
    using KMPRuntime.Report;
    using KMPRuntime.Lang;
-   using KMPRuntime.Error;
-   using EMat.DS;
 
 
 	#region Report_Wydruk_z_ROBO_Naglowek_5

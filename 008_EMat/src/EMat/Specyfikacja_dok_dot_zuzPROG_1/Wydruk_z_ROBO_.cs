@@ -3,11 +3,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
-using EMat.DB;
-using EMat.Db;
-using EMat.MAGA;
-using EMat.Dane_ogolne;
 
 namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
     public partial class Wydruk_z_ROBO : Form {

@@ -10,7 +10,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Const;
 using LannoDex;
 
 namespace EMat.Stanowiska_Magazyny_N_PROG

@@ -1,11 +1,9 @@
 using EMat.AllPrograms;
-using EMat.Stanowiska_Magazyny;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Type;
 
 namespace EMat.Stanowiska_Magazyny_N_PROG
 {

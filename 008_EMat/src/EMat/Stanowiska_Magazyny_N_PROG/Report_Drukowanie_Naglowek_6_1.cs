@@ -1,10 +1,8 @@
 using EMat.AllPrograms;
-using EMat.Stanowiska_Magazyny;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Type;
 
 namespace EMat.Stanowiska_Magazyny_N_PROG
 {

@@ -10,8 +10,6 @@ namespace EMat.Stanowiska_Magazyny_N_PROG
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Visual;
-    using KMPRuntime.Windows;
 
     /// <summary>
     /// Subtask that checks the user's modify right, asks whether to delete the record selected in

@@ -5,8 +5,6 @@ namespace EMat.Stanowiska_Magazyny_N_PROG
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Visual;
-    using KMPRuntime.Windows;
 
     /// <summary>
     /// Subtask that stores the parent's descriptions to the one record keyed by plant, warehouse,

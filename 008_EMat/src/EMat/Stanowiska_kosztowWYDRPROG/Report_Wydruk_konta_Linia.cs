@@ -1,14 +1,11 @@
 using System.Windows.Forms;
 using LannoDex;
 using KMPRuntime;
-using KMPRuntime.Control;
-using KMPRuntime.Drawing;
+using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Collections;
 using KMPRuntime.Report;
-using KMPRuntime.Sql;
-using KMPRuntime.Xml;
+using KMPRuntime.Database;
 
 namespace EMat.Stanowiska_kosztowWYDRPROG
 {

@@ -4,16 +4,13 @@ using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Misc;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Graphic;
 using EMat.Main_Program;
 using LannoDex;
-using LannoDex.Common;
 using EMat.AllPrograms;
 
 namespace EMat.Stanowiska_kosztowWYDRPROG

@@ -2,10 +2,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using EMat.AllPrograms;
-using KMPRuntime.Drawing;
-using KMPRuntime.SystemUtilities;
-using Application;
-using Application.Model;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 

@@ -1,9 +1,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Drawing;
-using KMPRuntime.SystemUtilities;
-using Application;
 
 #pragma warning disable CS0108
 #pragma warning disable CS1692

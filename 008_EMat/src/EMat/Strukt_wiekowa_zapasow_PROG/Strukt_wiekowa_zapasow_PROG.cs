@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.System;
 using LannoDex;
 using EMat.AllPrograms;
 

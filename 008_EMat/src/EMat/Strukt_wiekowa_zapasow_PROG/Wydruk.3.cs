@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using KMPRuntime.Func;
-using KMPRuntime.Nalz;
 using KMPRuntime.Lang;
 using LannoDex;
 

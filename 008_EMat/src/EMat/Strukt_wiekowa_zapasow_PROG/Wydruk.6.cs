@@ -2,11 +2,9 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG {
 	using System;
 	using System.Windows.Forms;
 	
-	using KMPRuntime.Query;
 	
 	using KMPRuntime.Flow;
 	using KMPRuntime.Flow.ClassRepository;
-	using KMPRuntime.Flow.Database.Field;
 	
 	using KMPRuntime.Lang;
 

@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using Action = KMPRuntime.Flow.Action;
 
 #pragma warning disable 109
 #pragma warning disable 67

@@ -6,38 +6,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using KMPRuntime;
-using KMPRuntime.DataType;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Text;
 using KMPRuntime.Report;
 using System.Windows.Forms;
-using Type = KMPRuntime.DataType.Type;
-using Memvar = KMPRuntime.DataType.Memvar;
-using MemvarCached = KMPRuntime.DataType.MemvarCached;
-using MemvarConst = KMPRuntime.DataType.MemvarConst;
-using App = KMPRuntime.Lang.Global;
-using FieldNone = KMPRuntime.Lang.FieldNone;
-using MR = KMPRuntime.Lang.MemvarReflection;
-using FR = KMPRuntime.Lang.FieldReflection;
 using FS = KMPRuntime.Lang.FieldStack;
-using VS = KMPRuntime.Lang.VarStack;
 
-using AMF = KMPRuntime.ReadOnly.ApplicationMemvarsFields;
-using AF = KMPRuntime.ReadOnly.ApplicationFields;
-using AM = KMPRuntime.ReadOnly.ApplicationMemvars;
-using AS = KMPRuntime.ReadOnly.ApplicationSqlApi;
-using APR = KMPRuntime.ReadOnly.ActualProcedureRepository;
-using ApplicationDatabase = KMPRuntime.ReadOnly.ApplicationDatabase;
 
-using Return = KMPRuntime.Flow.ReturnStack;
 using AttrParent = KMPRuntime.Attribute.ParentProgramAttribute;
-using AttrNoUpdate = KMPRuntime.Attribute.NoUpdateAttribute;
-using AttrNoInitialize = KMPRuntime.Attribute.NoInitializeAttribute;
-using AttrFieldLock = KMPRuntime.Attribute.FieldLockAttribute;
 
-using Linq = KMPRuntime.LinqApi;
-using DbParameter = KMPRuntime.Data.DbParameter;
 
 namespace EMat.Syntet_spec_jalbetow_dok_PROG
 {

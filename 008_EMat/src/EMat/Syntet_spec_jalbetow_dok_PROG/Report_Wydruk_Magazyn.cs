@@ -5,9 +5,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using Table = KMPRuntime.Data.DataTable;
-using DataColumn = KMPRuntime.Data.DataColumn;
-using Sql = KMPRuntime.Data.SqlProvider;
 
 namespace EMat.Syntet_spec_jalbetow_dok_PROG
 {

@@ -6,24 +6,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Procedures;
 using StdStrings = KMPRuntime.Lang.Strings;
-using StdHashStrings = KMPRuntime.Lang.HashedStrings;
-using StdMath = KMPRuntime.Math.Math;
-using StdDictionary = KMPRuntime.Lang.Dictionary;
-using StdSQL = KMPRuntime.DB.SQL;
 using Language = KMPRuntime.Lang.Language;
 using FieldStack = KMPRuntime.Lang.FieldStack;
 using Keyboard = KMPRuntime.Lang.Keyboard;
-using TaskAttribute = KMPRuntime.Attribute.TaskAttribute;
 using ParentProgramAttribute = KMPRuntime.Attribute.ParentProgramAttribute;
-using DateTime = KMPRuntime.Lang.DateTime;
-using Timer = KMPRuntime.Flow.Timer;
-using Array = KMPRuntime.Lang.Array;
-using UFormat = KMPRuntime.Lang.IFormatProvider;
 using System.Windows.Forms;
 using LannoDex;
-using connections = EMat.Connections.EMat;
 using AllPrograms = EMat.AllPrograms;
 
     /// <summary>

@@ -6,15 +6,8 @@ using KMPRuntime.Flow;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using Language = KMPRuntime.Lang.Language;
-using Math = KMPRuntime.Lang.Math;
 using Strings = KMPRuntime.Lang.Strings;
-using DataRow = KMPRuntime.Lang.DataRow;
-using DataTable = KMPRuntime.Lang.DataTable;
-using ID = KMPRuntime.Lang.ID;
-using Debug = KMPRuntime.Lang.Debug;
-using Application = KMPRuntime.Lang.Application;
 using Keyboard = KMPRuntime.Lang.Keyboard;
-using RDLEngine = KMPRuntime.Lang.RDLEngine;
 
 namespace EMat.Syntet_spec_jalbetow_dok_PROG
 {

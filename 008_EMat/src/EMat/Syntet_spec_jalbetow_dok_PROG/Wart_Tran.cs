@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute; 
 using KMPRuntime.Lang;
-using KMPRuntime.View; 
 using KMPRuntime.Flow;   
 
 namespace EMat.Syntet_spec_jalbetow_dok_PROG

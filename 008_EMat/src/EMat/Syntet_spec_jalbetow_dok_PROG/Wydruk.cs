@@ -1,7 +1,6 @@
 #pragma warning disable 109, 114, 219, 429, 168, 162
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Event;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

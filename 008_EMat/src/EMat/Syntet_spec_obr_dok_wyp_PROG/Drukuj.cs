@@ -5,12 +5,8 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Graphics;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
-using KMPRuntime.Print;
-using KMPRuntime.OleDataType;
-using KMPRuntime.Property;
+using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -4,7 +4,6 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
     using EMat.Main_Program;
     using LannoDex;
     using KMPRuntime.Attribute;
-    using KMPRuntime.DataInterface;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

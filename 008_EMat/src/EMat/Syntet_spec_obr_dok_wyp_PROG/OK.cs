@@ -1,8 +1,6 @@
 using KMPRuntime.Lang;
-using KMPRuntime.DataControl;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Mnemonics;
 
 namespace EMat.Syntet_spec_obr_dok_wyp_PROG
 {

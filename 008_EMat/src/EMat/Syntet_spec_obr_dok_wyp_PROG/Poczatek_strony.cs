@@ -2,7 +2,6 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Attribute.Process;
 	using System.Windows.Forms;
 	using System.Collections;
 	using KMPRuntime.Database;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DataAccess;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;

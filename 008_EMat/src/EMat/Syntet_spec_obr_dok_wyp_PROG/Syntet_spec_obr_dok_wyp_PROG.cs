@@ -1,14 +1,9 @@
 namespace EMat.Syntet_spec_obr_dok_wyp_PROG {
 	using System;
 	using KMPRuntime;
-	using KMPRuntime.Confirm;
 	using KMPRuntime.Data;
-	using KMPRuntime.Debugging;
 	using KMPRuntime.Lang;
-	using KMPRuntime.OS;
-	using KMPRuntime.Progress;
 	using KMPRuntime.Report;
-	using KMPRuntime.WinControl;
 	using EMat;
 
 	#region Report_MojWydruk_Naglowek

@@ -3,13 +3,10 @@ namespace EMat.Syntet_zest_obr_i_stanowPROG {
     using System.Collections;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
-    using KMPRuntime.Group;
     using KMPRuntime.Lang;
     using LannoDex;
-    using EMat.Types;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
-    using MainDrivers;
     using EMat.AllPrograms;
     
     

@@ -1,7 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.CSharpFunction;
 namespace EMat.Syntet_zest_obr_i_stanowPROG {
 /// <summary>
 ///     Implementacja procedury modułowej Ilosci_i_wartosci

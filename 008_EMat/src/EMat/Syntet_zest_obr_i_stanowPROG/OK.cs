@@ -2,12 +2,9 @@ namespace EMat.Syntet_zest_obr_i_stanowPROG {
     using System.Collections;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
-    using KMPRuntime.Group;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
-    using MainDrivers;
-    using EMat.Types;
     using LannoDex;
     
     

@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.IO;
 using KMPRuntime.Database;
 using LannoDex;
 namespace EMat.Syntet_zest_obr_i_stanowPROG

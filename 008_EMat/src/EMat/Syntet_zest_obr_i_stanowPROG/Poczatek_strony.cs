@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DataClasses;
 
 namespace EMat.Syntet_zest_obr_i_stanowPROG
 {

@@ -1,15 +1,9 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EMat.AdditionalFunctions;
 using EMat.AllPrograms;
-using EMat.ArgumentsExchange;
-using EMat.ErrorAndReport;
-using EMat.InitAndConfig;
 using LannoDex;
-using EMat.Output;
 using EMat.Syntet_zest_obr_i_stanowPROG;
 using KMPRuntime.Attribute;
-using KMPRuntime.Basis;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 namespace EMat.Syntet_zest_obr_i_stanowPROG

@@ -3,13 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Graph;
-using KMPRuntime.Exec;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Lang.Operator;
-using EMat.BasicDialogs;
 using EMat.AllPrograms;
 
 namespace EMat.Syntet_zest_obrot_i_stanPROG {

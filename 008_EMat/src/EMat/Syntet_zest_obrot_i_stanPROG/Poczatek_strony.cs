@@ -6,9 +6,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
-using KMPRuntime.Config;
 
 namespace EMat.Syntet_zest_obrot_i_stanPROG
 {

@@ -3,14 +3,9 @@ namespace EMat.Syntet_zest_obrot_i_stanPROG
     using KMPRuntime.Flow;
     using System.Collections;
     using System.Windows.Forms;
-    using KMPRuntime.DB;
-    using KMPRuntime.InputValidators;
+    using KMPRuntime.Database;
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
-    using KMPRuntime.NumberConv;
-    using KMPRuntime.Runtime;
-    using KMPRuntime.Property;
-    using KMPRuntime.KMPD;
 
     using LannoDex;
     using EMat.AllPrograms;

@@ -1,17 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using KMPRuntime.Rap;
 using KMPRuntime.Data;
-using KMPRuntime.MVC;
 using KMPRuntime.Report;
-using KMPRuntime.Rap.SQL;
-using KMPRuntime.Rap.SQL.Adapter;
-using KMPRuntime.Rap.SQL.Expression;
-using KMPRuntime.Rap.SQL.Adapter.Native.MsSqlServer;
 using LannoDex;
-using KMPRuntime.Form;
-using KMPRuntime.Report.Attachment;
+using KMPRuntime.UI;
 
 namespace EMat.Syntet_zest_obrot_i_stanPROG
 {

@@ -9,7 +9,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
 
 namespace EMat.Syntet_zest_obrot_i_stanPROG

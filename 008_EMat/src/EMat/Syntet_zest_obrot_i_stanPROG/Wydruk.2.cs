@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using LannoDex;
-using Terminals_and_Helpers;
 using Win = System.Windows.Forms;
 using KMPRuntime.Lang;
 namespace EMat.Syntet_zest_obrot_i_stanPROG

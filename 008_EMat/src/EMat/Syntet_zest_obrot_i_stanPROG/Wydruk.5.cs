@@ -7,12 +7,10 @@ namespace EMat.Syntet_zest_obrot_i_stanPROG
    using KMPRuntime.Report;
    using KMPRuntime.UI;
    using KMPRuntime.Database;
-   using KMPRuntime.Database.SQL;
    using KMPRuntime.Attribute;
    
    // Model Wydruku
    using LannoDex;
-   using EMat.General;
    
    public partial class Wydruk : System.Windows.Forms.Form
    {

@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using LannoDex;
-using EMat.Windows;
 using EMat.AllPrograms;
 namespace EMat.Syntet_zestaw_zlecen_PROG_1
 {

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Files;
 using KMPRuntime.Attribute;
 
 #pragma warning disable

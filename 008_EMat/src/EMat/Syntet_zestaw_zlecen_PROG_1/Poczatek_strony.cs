@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;
-using EMat.Windows;
 using EMat.AllPrograms;
 namespace EMat.Syntet_zestaw_zlecen_PROG_1
 {

@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Designer;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

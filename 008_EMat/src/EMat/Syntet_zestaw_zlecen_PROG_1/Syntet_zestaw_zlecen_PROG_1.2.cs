@@ -4,9 +4,7 @@ using System.Data.Common;
 using System.Windows.Forms;
 using KMPRuntime;
 using EMat.AllPrograms;
-using KMPRuntime.Aggregates.Controls;
 using KMPRuntime.Flow;
-using KMPRuntime.Lookups;
 
 namespace EMat.Syntet_zestaw_zlecen_PROG_1
 {

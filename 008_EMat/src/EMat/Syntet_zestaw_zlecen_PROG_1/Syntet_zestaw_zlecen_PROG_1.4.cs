@@ -6,18 +6,10 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Rpt;
-	using KMPRuntime.Dtl;
 	using KMPRuntime.UI;
-	using KMPRuntime.SQL;
-	using KMPRuntime.PSQL;
-	using KMPRuntime.CB;
-	using KMPRuntime.Layout;
+	using KMPRuntime.Database;
 	using LannoDex;
-	using EMat.Utilities;
 	using EMat.AllPrograms;
-	using EMat.AllPrograms.Repositories;
-	using KMPRuntime.File_Open;
 
 	public partial class Syntet_zestaw_zlecen_PROG_1 : System.Windows.Forms.Form, ISyntet_zestaw_zlecen_PROG_1
 	{

@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
 using LannoDex;
-using KMPRuntime.GUI;
+using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 
 namespace EMat.Syntet_zestaw_zlecen_PROG_1 {
     public partial class Syntet_zestaw_zlecen_PROG_1 : System.Windows.Forms.Form, EMat.AllPrograms.ISyntet_zestaw_zlecen_PROG_1

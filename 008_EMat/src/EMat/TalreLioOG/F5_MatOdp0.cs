@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Sets;
 using KMPRuntime.Database;
 using EMat;
 using LannoDex;

@@ -10,11 +10,8 @@ namespace EMat.TalreLioOG
 	using System.Collections;
 	using KMPRuntime.Data;
 	using KMPRuntime;
-	using KMPRuntime.Lang.Grammar;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Execution;
-	using KMPRuntime.Reporting;
-	using KMPRuntime.Networking;
+	using KMPRuntime.Report;
 
 
 

@@ -8,15 +8,11 @@ using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using LannoDex.Sql;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataManager.Sql;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Usr;
-using KMPRuntime.Xml;
 using EMat.Main_Program;
 using EMat.AllPrograms;
 namespace EMat.TalreLioOG

@@ -2,25 +2,10 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using EMat.Database;
-using EMat.Database.Flow;
-using EMat.Database.Reports;
-using EMat.Database.Security;
-using EMat.Database.Workspace;
-using KMPInterface.Action;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Format;
-using KMPRuntime.Data.Validation;
-using KMPRuntime.DataAccess;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Actions;
-using KMPRuntime.Flow.Format;
-using KMPRuntime.Flow.Hierarchy;
-using KMPRuntime.Flow.Stack;
 using KMPRuntime.Lang;
-using KMPRuntime.Print.Preview;
-using KMPRuntime.Print.Reports;
-using KMPRuntime.Security;
 using KMPRuntime.UI;
 namespace EMat.TalreLioOG
 {

@@ -1,10 +1,9 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using UI=KMPRuntime.UI;
-using Bll=KMPRuntime.Db.Bll;
 
 namespace EMat.TalreLioOG
 {

@@ -2,11 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Sql;
+using KMPRuntime.Database;
 using LannoDex;
-using EMat.ROB_ruchowka;
-using EMat.PROG_programs;
-using EMat.Zestawienia;
 using EMat.AllPrograms;
 #pragma warning disable 108
 

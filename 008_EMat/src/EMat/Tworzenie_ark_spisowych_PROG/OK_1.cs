@@ -1,15 +1,9 @@
-using KMPRuntime.Text;
 using KMPRuntime.Flow;
-using KMPRuntime.InternalizationSupport;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using EMat.AllPrograms.Common;
 using EMat.AllPrograms;
-using EMat.Controls;
-using EMat.Database;
 using LannoDex;
-using EMat.FunctionBoard;
 
 namespace EMat.Tworzenie_ark_spisowych_PROG
 {

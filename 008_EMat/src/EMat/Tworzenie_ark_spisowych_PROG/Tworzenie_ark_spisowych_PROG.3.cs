@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Configuration;
 using EMat.AllPrograms;
 using LannoDex;
 

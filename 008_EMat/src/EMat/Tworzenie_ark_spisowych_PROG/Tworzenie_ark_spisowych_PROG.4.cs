@@ -4,14 +4,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.State;
 using KMPRuntime.Flow;
-using TableDef;
 using EMat.AllPrograms;
 using EMat;
 using EMat.Main_Program;
-using KmpForms;
-using Emat.Controls;
 
 namespace EMat.Tworzenie_ark_spisowych_PROG {
 public partial class Tworzenie_ark_spisowych_PROG: Form, ITworzenie_ark_spisowych_PROG

@@ -2,16 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KmpToNetSupport;
-using KMPRuntime.KmpToDotNet;
 using KMPRuntime.UI;
-using ServiceLib;
 using EMat;
-using EmatDataClasses;
-using EMatDataClassesV2;
 using EMat.AllPrograms;
-using EMatDataClassesEx;
-using Common.Strings;
 using LannoDex;
 
 namespace EMat.Tworzenie_ark_spisowych_PROG

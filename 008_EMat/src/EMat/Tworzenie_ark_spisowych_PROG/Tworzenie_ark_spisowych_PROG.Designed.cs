@@ -6,7 +6,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
-using EMat.Controlling;
 using LannoDex;
 
 namespace EMat.Tworzenie_ark_spisowych_PROG

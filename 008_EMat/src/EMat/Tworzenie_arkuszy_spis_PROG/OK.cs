@@ -4,8 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
-using KMPRuntime.Form;
-using KMPRuntime.Sys;
+using KMPRuntime.UI;
 
 namespace EMat.Tworzenie_arkuszy_spis_PROG
 {

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Form;
-using KMPRuntime.Sys;
+using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
 

@@ -7,9 +7,8 @@ using System.Data;
 using System.Data.Odbc;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Paging;
 using KMPRuntime.Attribute;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 

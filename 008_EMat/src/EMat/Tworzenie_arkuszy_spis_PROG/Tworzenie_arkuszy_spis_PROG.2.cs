@@ -3,21 +3,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Log.UserLog;
-using KMPRuntime.Runtime;
 using KMPRuntime.UI;
 using Runtime = KMPRuntime.Lang.Runtime;
-using KMPRuntime.UI.ReportPreviewForm;
-using KMPRuntime.Ext.DocCreator;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.MessageLogger;
 using KMPRuntime.Attributes;
-using KMPRuntime.I18n;
 
 using EMat.AllPrograms;
 using LannoDex;
 using EMat.Main_Program;
-using Watcom;
 
 namespace EMat.Tworzenie_arkuszy_spis_PROG
 {

@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Package;
 
-using EMat.AllRecords;
-using EMat.AllDatMods;
 using EMat.AllPrograms;
 
 namespace EMat.Tworzenie_arkuszy_spis_PROG {

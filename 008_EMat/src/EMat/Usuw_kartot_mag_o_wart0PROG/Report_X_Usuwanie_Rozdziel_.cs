@@ -5,10 +5,6 @@ using System.Data.OleDb;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
-using KMPRuntime.Misc;
-using KMPRuntime.GUIControl;
-using KMPRuntime.Hardware;
-using KMPRuntime.Txt;
 using KMPRuntime.Flow;
 using System.Runtime.CompilerServices;
 

@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 
 
 namespace EMat.Usuwanie_arkuszy_spis_PROG

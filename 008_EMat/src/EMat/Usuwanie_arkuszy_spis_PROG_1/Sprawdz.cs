@@ -4,15 +4,12 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data;
-using KMPRuntime.Runtime;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
 using KMPRuntime.UI;
-using KMPRuntime.Device;
-using KMPRuntime.Printing;
+using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
 

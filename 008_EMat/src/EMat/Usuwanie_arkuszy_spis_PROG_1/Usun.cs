@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.AppInt;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;

@@ -2,15 +2,9 @@ using System;
 using System.Collections;
 using System.Timers;
 using System.Windows.Forms;
-using KMPRuntime.Const;
-using KMPRuntime.Dynamic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.SQLite3;
-using KMPRuntime.Lang.SQLiteBlockTransactionLevel1;
-using KMPRuntime.Lang.SQLiteDDLStructure;
 using KMPRuntime.Attribute;
-using EMat.Programs.Usuwanie_indeksow_asort;
 using EMat.AllPrograms;
 
 namespace EMat.Usuwanie_indeksow_asort_PROG

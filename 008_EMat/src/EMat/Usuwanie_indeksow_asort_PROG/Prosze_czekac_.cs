@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Graph;
 
 namespace EMat.Usuwanie_indeksow_asort_PROG
 {

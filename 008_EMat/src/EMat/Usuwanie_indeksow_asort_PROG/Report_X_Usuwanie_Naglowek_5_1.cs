@@ -3,15 +3,9 @@ using System.Timers;
 using System.Windows.Forms;
 using Timer = System.Timers.Timer;
 using EMat.AllPrograms;
-using KMPRuntime.Const;
-using KMPRuntime.Dynamic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.SQLite3;
-using KMPRuntime.Lang.SQLiteBlockTransactionLevel1;
-using KMPRuntime.Lang.SQLiteDDLStructure;
 using KMPRuntime.Report;
-using EMat.Programs.Usuwanie_indeksow_asort;
 using EMat;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.DB;
-using KMPRuntime.DB.Value;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

@@ -4,15 +4,11 @@ using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.Call;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Exception;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
-using KMPRuntime.Screen;
+using KMPRuntime.Report;
 using EMat.AllPrograms;
 namespace EMat.Usuwanie_kartotek_magaz_PROG
 {

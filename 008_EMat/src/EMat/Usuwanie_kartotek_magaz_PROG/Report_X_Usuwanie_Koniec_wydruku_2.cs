@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
-using KMPRuntime.DB.Value;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Const;
 using KMPRuntime.Report;
 namespace EMat.Usuwanie_kartotek_magaz_PROG {
     // Formatka X_Usuwanie_Koniec_wydruku_2

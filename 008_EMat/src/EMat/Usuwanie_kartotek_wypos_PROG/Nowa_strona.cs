@@ -4,13 +4,10 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Dynamic;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Parameter;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMP.Exceptions;
 using EMat.AllPrograms;
 using EMat.Usuwanie_kartotek_wypos_PROG;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.BuildIn;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

@@ -3,13 +3,10 @@ namespace EMat.Usuwanie_kartotek_wypos_PROG
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Dynamic;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Parameter;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMP.Exceptions;
 
 /// <summary>
 /// One four-row page-header band, 272 columns wide, each row a full-width print line.

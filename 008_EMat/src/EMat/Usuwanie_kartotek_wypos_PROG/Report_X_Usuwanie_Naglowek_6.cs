@@ -3,13 +3,10 @@ namespace EMat.Usuwanie_kartotek_wypos_PROG
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Dynamic;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Parameter;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMP.Exceptions;
 
 /// <summary>
 /// One-row band that prints shared print line 6 across the full 272-column width.

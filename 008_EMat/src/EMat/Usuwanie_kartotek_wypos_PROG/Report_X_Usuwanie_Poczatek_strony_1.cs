@@ -3,13 +3,10 @@ namespace EMat.Usuwanie_kartotek_wypos_PROG
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Dynamic;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Parameter;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMP.Exceptions;
 
 /// <summary>
 /// First-page header, 10 rows. Rows 1 to 3 carry the title lines, rows 5 to 9 the boxed column

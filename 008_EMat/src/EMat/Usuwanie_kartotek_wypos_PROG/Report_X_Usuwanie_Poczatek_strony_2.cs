@@ -3,13 +3,10 @@ namespace EMat.Usuwanie_kartotek_wypos_PROG
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Dynamic;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Parameter;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMP.Exceptions;
 
 /// <summary>
 /// Continuation-page header, 6 rows: a page-number line, two text lines, then the same boxed

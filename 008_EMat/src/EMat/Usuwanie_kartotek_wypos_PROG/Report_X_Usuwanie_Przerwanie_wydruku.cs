@@ -3,13 +3,10 @@ namespace EMat.Usuwanie_kartotek_wypos_PROG
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Dynamic;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Parameter;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMP.Exceptions;
 
 /// <summary>
 /// Three-row band for an interrupted print. The caller supplies all three lines.

@@ -1,5 +1,4 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.BaseTypes;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;

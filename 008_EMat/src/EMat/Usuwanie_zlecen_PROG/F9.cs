@@ -2,8 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.MessageForm;
-using KMPRuntime.DataGateway;
 
 namespace EMat.Usuwanie_zlecen_PROG
 {

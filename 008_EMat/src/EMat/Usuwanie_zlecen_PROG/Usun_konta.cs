@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.GUI;
+using KMPRuntime.UI;
 using LannoDex;
 using EMat.AllPrograms;
 

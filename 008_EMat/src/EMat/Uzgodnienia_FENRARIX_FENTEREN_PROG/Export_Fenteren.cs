@@ -7,9 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.Util;
 using KMPRuntime.UI;
-using KMPRuntime.Draw;
 using EMat.Main_Program;
 using LannoDex;
 

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using LannoDex;
-using KMPRuntime.Application;
 namespace EMat.Wielokr_indeksy_asortym_PROG
 {
 /// <summary>

@@ -1,6 +1,5 @@
 namespace EMat.Wielokr_indeksy_asortym_PROG
 {
-    using KMPRuntime.DataStructure;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;

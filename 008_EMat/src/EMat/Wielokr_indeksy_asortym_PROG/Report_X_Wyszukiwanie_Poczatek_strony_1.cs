@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
 using LannoDex;
-using KMPRuntime.Application;
 namespace EMat.Wielokr_indeksy_asortym_PROG
 {
 /// <summary>

@@ -3,12 +3,10 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-using LannoDex.ParEmat;
 using LannoDex;
 
 namespace EMat.Wielokr_kartot_wyposaz_PROG {

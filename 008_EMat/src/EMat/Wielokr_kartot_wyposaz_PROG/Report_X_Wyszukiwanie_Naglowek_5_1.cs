@@ -1,5 +1,4 @@
 using KMPRuntime.Flow;
-using KMPRuntime.Program;
 using KMPRuntime.Lang;
 using KMPRuntime;
 

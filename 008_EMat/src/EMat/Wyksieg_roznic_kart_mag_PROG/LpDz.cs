@@ -4,34 +4,14 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
   using System.Collections;
   using System.Data;
   using System.Windows.Forms;
-  using Core.Data;
   using EMat;
   using EMat.AllPrograms;
-  using EMat.Dialogs;
-  using EMat.Global;
   using LannoDex;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Command;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
-  using KMPRuntime.FullTextPDF;
-  using KMPRuntime.FullTextWord;
-  using KMPRuntime.Global;
-  using KMPRuntime.Graph;
-  using KMPRuntime.GridActivity;
-  using KMPRuntime.Interface;
   using KMPRuntime.Lang;
-  using KMPRuntime.Net;
-  using KMPRuntime.Operator;
-  using KMPRuntime.Picture;
   using KMPRuntime.Report;
-  using KMPRuntime.Security;
-  using KMPRuntime.Text;
-  using KMPRuntime.Threads;
-  using KMPRuntime.WebConnect;
-  using KMPRuntime.WebServices;
-  using KMPRuntime.Xml;
-  using KMPRuntime.Zip;
   
   public class LpDz
   {

@@ -1,8 +1,6 @@
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
-using KMPRuntime.Table;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;

@@ -4,10 +4,6 @@ using System.Collections;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Span;
-using Array = KMPRuntime.Lang.Array;
-using Buffer = KMPRuntime.Lang.Buffer;
-using Message = KMPRuntime.Lang.Message;
 using EMat.AllPrograms;
 using EMat;
 

@@ -2,7 +2,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Table;
 namespace EMat.Wyksieg_roznic_kart_mag_PROG
 {
 	/// <summary>

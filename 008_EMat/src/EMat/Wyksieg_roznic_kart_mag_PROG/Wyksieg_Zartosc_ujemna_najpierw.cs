@@ -5,17 +5,12 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using KMPRuntime.Footer;
 using KMPRuntime.Database;
-using KMPRuntime.Print;
-using KMPRuntime.Panels;
+using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Multitask;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
-using KMPRuntime.Model;
-using KMPRuntime.Communicator;
 
 using EMat.Wyksieg_roznic_kart_mag_PROG;
 using LannoDex;

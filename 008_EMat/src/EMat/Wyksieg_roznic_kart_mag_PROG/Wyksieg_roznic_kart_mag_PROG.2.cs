@@ -7,9 +7,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.EventHandling;
-using KMPRuntime.WebAux;
-using Converters = KMPRuntime.Lang.Converters;
 using System.Xml.Serialization;
 
 using EMat.AllPrograms;

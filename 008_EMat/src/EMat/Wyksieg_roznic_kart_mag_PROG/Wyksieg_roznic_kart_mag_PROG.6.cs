@@ -1,14 +1,9 @@
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.OfficeInterop;
-using KMPRuntime.Charting;
-using KMPRuntime.Utility;
-using KMPRuntime.ACL;
-using EMat.LannoDex;
 using MainHandlers = KMPRuntime.Flow.FormStack.Stack.MainHandlers;
 
 namespace EMat.Wyksieg_roznic_kart_mag_PROG {

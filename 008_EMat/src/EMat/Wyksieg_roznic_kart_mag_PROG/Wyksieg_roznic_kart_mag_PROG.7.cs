@@ -7,8 +7,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Objects;
-using Screen = KMPRuntime.UI.Screen;
 using LannoDex;
 namespace EMat.Wyksieg_roznic_kart_mag_PROG
 {

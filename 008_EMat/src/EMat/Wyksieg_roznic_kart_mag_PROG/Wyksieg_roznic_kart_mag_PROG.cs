@@ -7,7 +7,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Framework;
 using EMat.AllPrograms;
 using LannoDex;
 using EMat.Wyksieg_roznic_kart_mag_PROG;

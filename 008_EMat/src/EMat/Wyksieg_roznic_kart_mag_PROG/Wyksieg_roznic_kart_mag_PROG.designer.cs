@@ -4,9 +4,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG
     using System.Collections;
     using System.Windows.Forms;
     using KMPRuntime.Data;
-    using KMPRuntime.Events;
     using KMPRuntime.Flow;
-    using KMPRuntime.IO;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using EMat.AllPrograms;

@@ -1,14 +1,11 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Base;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Reflect;
 using KMPRuntime.Database;
-using KMPRuntime.Form;
+using KMPRuntime.UI;
 
-using EMat.Common;
 using LannoDex;
 using EMat.AllPrograms;
 

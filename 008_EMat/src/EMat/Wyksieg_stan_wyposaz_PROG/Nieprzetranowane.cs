@@ -1,11 +1,8 @@
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.SQLSCHEMA;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.FormsControl;
-using KMPRuntime.FormsControl.VisualForm;
 using KMPRuntime.Lang;
 using System.Collections;
 using System.Data.SqlClient;

@@ -2,10 +2,8 @@ using System;
 using KMPRuntime.Database;
 using System.Windows.Forms;
 
-using EMat.LannoDex;
 using KMPRuntime.Lang;
 using System.Data.SqlClient;
-using KMPRuntime.Tasks;
 
 
 

@@ -2,14 +2,11 @@ namespace EMat.Wyksieg_stan_wyposaz_PROG
 {
     using System.Data;
     using System.Windows.Forms;
-    using KMPCommon;
-    using KMPCommon.Controls;
     using KMPRuntime;
     using KMPRuntime.Database;
     using LannoDex;
     using AP = EMat.AllPrograms;
     using MD = LannoDex;
-    using MC = LannoDex.Controls;
     using EMat;
     
     public partial class Wyksieg_stan_wyposaz_PROG : Form, AP.IWyksieg_stan_wyposaz_PROG

@@ -5,9 +5,7 @@ namespace EMat.Wyksieg_stan_wyposaz_PROG
 	using System.Collections;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Model;
 	using KMPRuntime.UI;
-	using KMPRuntime.Visual;
 	using System.Windows.Forms;
 	using LannoDex;
 	using EMat.AllPrograms;

@@ -5,16 +5,10 @@ using System.Windows.Forms;
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.MainUtils;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Config;
-using Block = KMPRuntime.Lang.Block;
 
 using EMat.AllPrograms;
-using EMat.Common;
-using EMat.Database;
 using LannoDex;
-using EMat.Wyksieg_stan_wyposaz_Proc;
 
 #pragma warning disable 0414
 

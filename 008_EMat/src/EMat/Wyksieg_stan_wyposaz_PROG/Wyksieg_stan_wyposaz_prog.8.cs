@@ -2,14 +2,8 @@ using System;
 using System.Windows.Forms;
 using EMat.AllPrograms;
 using LannoDex;
-using KMPRuntime.Classes;
-using KMPRuntime.File;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.System;
-using KMPRuntime.Lang.Types;
-using KMPRuntime.Lang.Variables;
-using KMPRuntime.Lang.Workaround;
 
 namespace EMat.Wyksieg_stan_wyposaz_PROG
 {

@@ -8,13 +8,11 @@ namespace EMat.Wyksieg_stan_wyposaz_PROG {
     using System.IO.IsolatedStorage;
     using System.Collections;
     using KMPRuntime.Flow;
-    using KMPRuntime.Win;
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
     using EMat.Main_Program;
-    using EMat.Open_Program;
     using EMat.AllPrograms;
     using LannoDex;
 

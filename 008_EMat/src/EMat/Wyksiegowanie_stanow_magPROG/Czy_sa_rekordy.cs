@@ -3,9 +3,8 @@ namespace EMat.Wyksiegowanie_stanow_magPROG {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Form;
+	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Report.Generator;
 	using System;
 	using System.Data;
 	

@@ -1,12 +1,10 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.IO;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 using LannoDex;
-using CR53FCD95F7C41C59069ABA33F12E139E_NET;
 namespace EMat.Wyksiegowanie_stanow_magPROG
 {
     public partial class Wyksiegowanie_stanow_magPROG : System.Windows.Forms.Form, EMat.AllPrograms.IWyksiegowanie_stanow_magPROG

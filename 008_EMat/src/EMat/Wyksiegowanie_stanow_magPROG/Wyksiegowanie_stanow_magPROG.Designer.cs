@@ -4,15 +4,8 @@ namespace EMat.Wyksiegowanie_stanow_magPROG {
 using System;
 using System.Data;
 using System.Windows.Forms;
-using KMP.KMPUI;
 using KMPRuntime.Database;
-using KMPRuntime.KMPPreferences;
-using KMPRuntime.KMPApplicationContext;
-using KMPRuntime.KMPLanguage;
-using KMPRuntime.KMPCore;
-using EMat_DMR;
 using LannoDex;
-using KMPCommonModel;
 
     #endregion
     public partial class Wyksiegowanie_stanow_magPROG : System.Windows.Forms.Form, EMat.AllPrograms.IWyksiegowanie_stanow_magPROG {

@@ -8,8 +8,6 @@ namespace EMat.Wyszukaj_PROG
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Util;
-	using EMat.Main_Program.Parms;
 	using LannoDex;
 	
 	/// <summary>

@@ -7,8 +7,6 @@ namespace EMat.Wyszukaj_PROG
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Util;
-    using EMat.Main_Program.Parms;
     using LannoDex;
     
     public partial class Tworz_ROB_SLOWA

@@ -10,7 +10,7 @@ using NumberEditor = KMPRuntime.UI.NumberEditor;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Printing;
+using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using LannoDex;

@@ -4,15 +4,9 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.Database84;
-using KMPRuntime.EventSystem;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
-using KMPRuntime.KMPCore84;
+using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.MDI;
-using KMPRuntime.Windows;
 using KMPRuntime.Attribute;
 using LannoDex;
 

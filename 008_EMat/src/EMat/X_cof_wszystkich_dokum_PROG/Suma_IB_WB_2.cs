@@ -2,8 +2,6 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Input;
-using EMat_Prog;
 
 
 namespace EMat.X_cof_wszystkich_dokum_PROG

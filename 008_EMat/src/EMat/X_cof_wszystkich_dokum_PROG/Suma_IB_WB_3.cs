@@ -5,7 +5,6 @@ using System.Runtime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.PrintOut;
 
 namespace EMat.X_cof_wszystkich_dokum_PROG
 {

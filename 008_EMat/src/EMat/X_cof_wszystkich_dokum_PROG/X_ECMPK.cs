@@ -7,12 +7,9 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.CopyCat;
 using KMPRuntime.Database;
-using KMPRuntime.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using Math = KMPRuntime.CSUtil.Math;
 using Str = KMPRuntime.Lang.Language;
 using Model = LannoDex;
 

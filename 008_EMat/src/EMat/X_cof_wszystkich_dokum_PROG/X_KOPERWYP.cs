@@ -9,13 +9,9 @@ namespace EMat.X_cof_wszystkich_dokum_PROG
     using System.Drawing;
     using System.Windows.Forms;
     using KMPRuntime.Database;
-    using KMPRuntime.Runtime;
-    using KMPRuntime.Function;
     using KMPRuntime.Attribute;
-    using Attribute = KMPRuntime.Attribute.Attribute;
     using KMPRuntime.Flow;
     using EMat.Main_Program;
-    using EMat.File;
     using EMat.AllPrograms;
     using LannoDex;
 

@@ -10,7 +10,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Validation;
 using Runtime = KMPRuntime.Lang.Runtime;
 using Strings = KMPRuntime.Lang.Language;
 

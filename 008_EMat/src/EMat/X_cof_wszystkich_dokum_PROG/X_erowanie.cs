@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using KMPRuntime.DAO;
-using KMPRuntime.DAO.SQL;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ namespace EMat.X_kum_bez_naglowka_PROG
     using System.Collections.Generic;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Unisys;
 
     // ==== 'FORMS' ==================================================================================
     public class Report_X_druk_Naglowek : KMPRuntime.Report.TextOutputForm

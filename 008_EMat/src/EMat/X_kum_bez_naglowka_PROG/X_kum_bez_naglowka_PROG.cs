@@ -9,20 +9,16 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
 using EMat;
-using EMat.Database;
 using EMat.Main_Program;
 using LannoDex;
 using EMat.AllPrograms;
 using KMPRuntime.Database;
-using KMPRuntime.Enums;
-using KMPRuntime.ContextualInput;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Integer = System.Int32;
 using Byte = System.Byte;
 using Bool = System.Boolean;
-using Enum = LannoDex.Enum;
 
 namespace EMat.X_kum_bez_naglowka_PROG
 {

@@ -2,9 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Collections;
 using EMat.AllPrograms;
-using EMat.gt_skladnik_EMat;
 using LannoDex;
-using EMat.Program;
 namespace EMat.X_kum_bez_naglowka_wyposPROG
 {
 	/// <summary>

@@ -8,11 +8,8 @@ using EMat.AllPrograms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.ExtendedBindings;
-using KMPRuntime.Functions;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using SPACE = KMPRuntime.Lang.Constants;
 
 namespace EMat.X_la_RoAS_w_Tran_PROG
 {

@@ -2,20 +2,15 @@ using System;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.KmpSql;
 using KMPRuntime.Attribute;
 
 
-using KMPRuntime.Control.Winform;
 
 using System.Windows.Forms;
 
 using EMat;
-using EMat.Data;
 using LannoDex;
-using EMat.Main;
 using EMat.AllPrograms;
-using EMat.CommonSql;
 
 
 

@@ -8,12 +8,9 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
-using KMPRuntime.Core;
 using KMPRuntime.UI;
 using EMat.Main_Program;
 using EMat.AllPrograms;
-using EMat.Wydruki;
 using LannoDex;
 namespace EMat.X_le_IXVARA_EMAT_PROG
 {

@@ -4,14 +4,10 @@ namespace EMat.X_le_IXVARA_WYP_PROG
     using System.Windows.Forms;
     using System.Collections.Generic;
     using KMPRuntime.Flow;
-    using KMPRuntime.Menu;
-    using KMPRuntime.Form;
+    using KMPRuntime.UI;
     using KMPRuntime.Database;
-    using KMPLib.DBEngine;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Builtin;
     using KMPRuntime.Attribute;
-    using KMPLib.Enums;
     using LannoDex;
     using EMat.AllPrograms;
 

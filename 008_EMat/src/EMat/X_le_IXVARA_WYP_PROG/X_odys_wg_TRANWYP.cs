@@ -2,7 +2,6 @@ namespace EMat.X_le_IXVARA_WYP_PROG
 {
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.DynamicData;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

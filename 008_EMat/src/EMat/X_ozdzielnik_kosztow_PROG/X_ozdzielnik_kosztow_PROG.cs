@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Forms;
-using KMPRuntime.Database.Data;
 using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.Main_Program;
 using EMat.AllPrograms;
-using Reflect = KMPRuntime.Lang.Reflect;
 using System.Data;
 using System.Drawing;
 using System.Linq;

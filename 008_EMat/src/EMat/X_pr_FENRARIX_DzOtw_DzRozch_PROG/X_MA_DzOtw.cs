@@ -2,7 +2,6 @@ using EMat.Main_Program;
 using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Event;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -1,16 +1,11 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Database.SQLValue;
 using KMPRuntime.Database;
-using KMPRuntime.Types;
 using LannoDex;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.UI.Border3D;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Shape;
-using KMPRuntime.UI.TransparentText;
 using System.Data;
 using KMPRuntime.Attribute;
 

@@ -13,7 +13,6 @@ namespace EMat.Zamkniecie_ROKU_PROG
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Util;
     using LannoDex;
 
 

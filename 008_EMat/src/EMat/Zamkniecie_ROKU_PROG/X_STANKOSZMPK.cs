@@ -8,7 +8,6 @@ namespace EMat.Zamkniecie_ROKU_PROG
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Math;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
 	using LannoDex;

@@ -1,7 +1,7 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Controls;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using LannoDex;

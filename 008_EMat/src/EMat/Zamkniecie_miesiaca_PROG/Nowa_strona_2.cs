@@ -4,7 +4,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using EMat.Main_Program;
-using EMat.Zamkniecie_PROG;
 using LannoDex;
 using EMat.AllPrograms;
 

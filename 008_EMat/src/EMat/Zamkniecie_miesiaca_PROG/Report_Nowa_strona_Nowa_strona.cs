@@ -1,7 +1,6 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using EMat.Main_Program;
-using EMat.Zamkniecie_PROG;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 using EMat.Main_Program;
-using EMat.Zamkniecie_PROG;
 
 namespace EMat.Zamkniecie_miesiaca_PROG {
 	public class Report_Sprawdz_INW_INW : TextOutputForm {

@@ -7,10 +7,8 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Compat;
 using KMPRuntime.UI;
 using EMat.Main_Program;
-using EMat.Zamkniecie_PROG;
 using LannoDex;
 using EMat.AllPrograms;
 

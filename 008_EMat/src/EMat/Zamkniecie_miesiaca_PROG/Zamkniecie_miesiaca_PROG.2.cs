@@ -1,12 +1,8 @@
 #pragma warning disable 105
 using KMPRuntime;
-using KMPRuntime.Types;
 using KMPRuntime.Lang;
-using KMPRuntime.Text;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.Json;
-using EMat.Zamkniecie_miesiaca_BAZA;
 #pragma warning restore 105
 
 namespace EMat.Zamkniecie_miesiaca_PROG

@@ -4,13 +4,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Runtime.CompilerServices;
 using EMat.AllPrograms;
-using EMat.Attribute;
 using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Visual;
 
 namespace EMat.Zamkniecie_miesiaca_PROG
 {

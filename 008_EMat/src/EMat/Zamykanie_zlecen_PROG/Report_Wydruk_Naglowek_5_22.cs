@@ -3,7 +3,7 @@ using System.Drawing.Printing;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPRuntime.Print;
+using KMPRuntime.Report;
 using LannoDex;
 namespace EMat.Zamykanie_zlecen_PROG
 {

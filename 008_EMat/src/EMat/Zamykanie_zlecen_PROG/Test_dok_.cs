@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
+using KMPRuntime.UI;
 using KMPRuntime.Database;
 
 using EMat;

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Database;
 using LannoDex;
-using MyFunctions = KMPRuntime.Math;
 using UtlModules = KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;

@@ -3,11 +3,9 @@ using EMat.AllPrograms;
 using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Definition;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using FM = System.Windows.Forms;
-using MyFunctions = KMPRuntime.Math;
 using UtlModules = KMPRuntime.Lang;
 
 namespace EMat.Zerowanie_zlecen_online_PROG

@@ -3,14 +3,10 @@ namespace EMat.Zestaw_spisu_z_natury_PROG {
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.SQL;
-	using KMPRuntime.IO;
-	using KMPRuntime.App;
+	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Data;
 	using KMPRuntime.Report;
-	using KMPRuntime.Win32;
-	using KMPRuntime.WinForms;
 	using EMat.AllPrograms;
 
 	public class Poczatek_strony

@@ -4,14 +4,10 @@ namespace EMat.Zestaw_spisu_z_natury_PROG
 
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.SQL;
-	using KMPRuntime.IO;
-	using KMPRuntime.App;
+	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Data;
 	using KMPRuntime.Report;
-	using KMPRuntime.Win32;
-	using KMPRuntime.WinForms;
 	
     /// <summary>
     /// Three-line print-interruption layout, each line 272 characters wide.

@@ -3,14 +3,9 @@ namespace EMat.Zestaw_spisu_z_natury_PROG_1
     using System.Data;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.DataControls;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Integration.Office;
     using KMPRuntime.Lang;
-    using KMPRuntime.Runtime;
-    using KMPRuntime.UIControls;
-    using EMat.Base;
     using LannoDex;
 
     /// <summary>

@@ -2,12 +2,8 @@
 using System.Data;
 using System.Windows.Forms;
 
-using KMPTimer;
 using KMPRuntime;
-using KMPRuntime.Text;
 
-using KMPRuntime.CallBack;
-using KMPRuntime.Render;
 using KMPRuntime.Database;
 
 using LannoDex;

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPRuntime.Native;
 using EMat;
 
 namespace EMat.Zestaw_spisu_z_natury_PROG_1

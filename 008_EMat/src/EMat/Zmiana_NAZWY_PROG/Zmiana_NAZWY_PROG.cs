@@ -1,13 +1,9 @@
 namespace EMat.Zmiana_NAZWY_PROG
 {
 using System.Collections;
-using KMPRuntime.Action;
 using KMPRuntime.Data;
-using KMPRuntime.Document;
 using KMPRuntime.Flow;
-using KMPRuntime.Graph;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;

@@ -1,16 +1,12 @@
-namespace MelvoNia.Akceptowanie_dokumentow_PROG
+namespace EMat.Akceptowanie_dokumentow_PROG
 {
 	using System;
 	using System.Windows.Forms;
 	using System.Collections;
     
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Core;
-	using KMPRuntime.Exceptions;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using Convert = KMPRuntime.Lang.Convert;
-	using Math = KMPRuntime.Lang.Math;
 
 	public class OK
 	{

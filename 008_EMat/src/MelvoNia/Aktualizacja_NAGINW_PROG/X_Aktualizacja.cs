@@ -9,7 +9,6 @@ namespace MelvoNia.Aktualizacja_NAGINW_PROG
     using System.Windows.Forms;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.IO;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;

@@ -1,4 +1,3 @@
-using MelvoNia.Model;
 using MelvoNia.Rozlicz_zuzycia_materialPROG;
 namespace MelvoNia.AllPrograms
 {

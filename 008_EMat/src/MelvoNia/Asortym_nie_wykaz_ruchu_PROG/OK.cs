@@ -5,11 +5,7 @@ using KMPRuntime.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.OS;
-using KMPRuntime.Reflect;
 using KMPRuntime.Report;
-using KMPRuntime.UserForms;
-using MelvoNia.Asortym_nie_wykaz_ruchu_MDL;
  namespace MelvoNia.Asortym_nie_wykaz_ruchu_PROG {
  public class OK {
  public KMPRuntime.Flow.ExecutionControl executionControl;

@@ -3,10 +3,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Routines;
 using KMPRuntime.Attribute;
 using LannoDex;
-using MelvoNia.DictEx;
 using EMat.AllPrograms;
 
 namespace MelvoNia.Asortym_nie_wykaz_ruchu_PROG

@@ -1,15 +1,10 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Forms;
+using KMPRuntime.UI;
 using System.Windows.Forms;
-using MelvoNiaQueries;
-using KMPRuntime.DataDictionary;
-using KMPRuntime.SystemTables;
 using EMat.AllPrograms;
-using MelvoNia.SystemTables;
 using LannoDex;
 
 

@@ -1,7 +1,6 @@
 #pragma warning disable 109
 using System.ComponentModel;
 using KMPRuntime.Attribute;
-using KMPRuntime.Dataset;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -1,15 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using MelvoNia.Runtime;
-using KMPApp;
-using KMPRuntime.File;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Database;
-using KMPRuntime.Thread;
-using KMPRuntime.Dialog;
 using LannoDex;
-using MelvoNia.MainProgram;
 using EMat.AllPrograms;
 using System.Drawing.Drawing2D;
 using System.Data;

@@ -8,7 +8,6 @@ namespace MelvoNia.Dyspon_przes_m_magaz_PROG
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Types;
 
     using EMat.AllPrograms;
     using LannoDex;

@@ -6,8 +6,6 @@ using global::KMPRuntime.Attribute;
 using global::KMPRuntime.Database;
 using global::KMPRuntime.Flow;
 using global::KMPRuntime.Lang;
-using global::KMPRuntime.KmpForms;
-using global::KMPRuntime.KmpReports;
 using LannoDex;
 using global::EMat.AllPrograms;
 namespace MelvoNia.Dyspon_przes_m_magaz_PROG

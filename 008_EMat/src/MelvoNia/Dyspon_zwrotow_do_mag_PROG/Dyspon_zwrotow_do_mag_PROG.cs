@@ -6,7 +6,6 @@ namespace MelvoNia.Dyspon_zwrotow_do_mag_PROG {
     using KMPRuntime;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Lang.Class;
     using LannoDex;
     using EMat.AllPrograms;
     using MelvoNia;

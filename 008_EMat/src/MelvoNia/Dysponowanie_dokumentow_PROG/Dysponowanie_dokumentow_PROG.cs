@@ -1,18 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.KmpApp.Controls;
-using KMPRuntime.KmpApp.Controls.Buttons;
-using KMPRuntime.KmpApp.Controls.Combo;
-using KMPRuntime.KmpApp.Controls.TreeViews;
-using KMPRuntime.KmpApp.Controls.Grid;
-using KMPRuntime.KmpApp.Dbms;
-using KMPRuntime.KmpApp.Dialogs;
-using KMPRuntime.KmpApp.GridView;
-using KMPRuntime.OS.Api;
-using KMPRuntime.Internationalization;
-using KMPRuntime.Dbms.Oracle;
-using MelvoNia.Models;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG
 {

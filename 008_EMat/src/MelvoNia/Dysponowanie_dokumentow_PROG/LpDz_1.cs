@@ -2,7 +2,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.View;
 using System.Collections;
 using EMat.AllPrograms;
 using LannoDex;

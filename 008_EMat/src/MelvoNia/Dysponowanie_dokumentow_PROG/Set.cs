@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
 using LannoDex;
 

@@ -6,8 +6,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.Threading;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG

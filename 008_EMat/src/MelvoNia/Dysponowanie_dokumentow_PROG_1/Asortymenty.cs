@@ -1,17 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.Dialogs;
 using System.Drawing;
-using MelvoNia.Dysponowanie_dokumentow_PROG_1.Extended.Form.Events;
-using MelvoNia.Dysponowanie_dokumentow_PROG_1.Extended.Form.Events.Response.Types;
-using MelvoNia.Dysponowanie_dokumentow_PROG_1.Extended.Form;
-using MelvoNia.Dysponowanie_dokumentow_PROG_1.Extended.Mag_Saldo;
-using MelvoNia.Dysponowanie_dokumentow_PROG_1.Extended.Dokument_Path ;
-using MelvoNia.Dysponowanie_dokumentow_PROG_1.enums;
-using KMPRuntime.Dialogs.Select_Insert;
-using KMPRuntime.Connect.RTDB;
-using MelvoNia.Dysponowanie_dokumentow_PROG_1.Extended;
 
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_1

@@ -3,25 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using MelvoNia.Buffers;
 using KMPRuntime;
-using KMPRuntime.Binding;
-using KMPRuntime.Buffers;
-using KMPRuntime.Buffers.Ast;
-using KMPRuntime.Commons;
-using KMPRuntime.Commons.KMPRuntime.Functions;
+using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Buffers;
 using KMPRuntime.Flow;
-using KMPRuntime.IntelliParser;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.APage;
-using KMPRuntime.UI.Local;
-using GenStrings = KMPRuntime.Commons.Strings;
-using KMPRuntime.UI.ScrollViewControl;
-using KMPRuntime.UI.ScrollViewControl.KMPRuntime.UI.Tree;
-using KMPRuntime.Xbase;
 using Math = System.Math;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_1

@@ -9,7 +9,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using KMPRuntime.UI;
 using LannoDex;
 

@@ -4,12 +4,8 @@ using Microsoft.Win32;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Expressions;
-using KMPRuntime.BuildIn;
-using Table = KMPRuntime.BuildIn.Table;
 
 using EMat.AllPrograms;
-using MelvoNia.Defined;
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 {
   public partial class Dysponowanie_dokumentow_PROG_1 : System.Windows.Forms.Form,EMat.AllPrograms.IDysponowanie_dokumentow_PROG_1

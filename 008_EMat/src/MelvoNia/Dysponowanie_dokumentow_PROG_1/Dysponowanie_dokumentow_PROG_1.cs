@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Collections.IteratorValue;
-using KMPRuntime.Collections.IteratorPair;
-using KMPRuntime.Forms;
-using KMPRuntime.SQL;
+using KMPRuntime.UI;
+using KMPRuntime.Database;
 using EMat.AllPrograms;
-using MelvoNia.AllData;
-using LannoDex.Blok_KPE.Document_mapping_1;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
 {

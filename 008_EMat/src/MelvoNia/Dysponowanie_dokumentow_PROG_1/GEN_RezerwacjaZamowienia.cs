@@ -4,7 +4,6 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
         using System.Windows.Forms;
         using KMPRuntime.Attribute;
         using KMPRuntime.Database;
-        using KMPRuntime.Database.TableMngr;
         using KMPRuntime.Flow;
         using KMPRuntime.Lang;
         

@@ -1,12 +1,9 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Arithmetic;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using LannoDex;
-using Kmp_Model;
 using EMat.AllPrograms;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_2

@@ -3,24 +3,8 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.KPLib;
-using KMPRuntime.KPLib.MelvoniaKsiega;
-using KMPRuntime.SecurityUtils;
-using KMPRuntime.Utils;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMP.Repository;
-using KMPRuntime.Lang.Types;
-using KMPRuntime.Lang.Expressions;
-using KMPRuntime.Lang.Statements;
-using KMPRuntime.Events;
-using KMPRuntime.Ibis.Middleware.State;
-using KMPRuntime.UI.ClientSide;
-using KMPRuntime.Ibis.Middleware;
-using KMPRuntime.Ibis.Middleware.Access;
-using KMPRuntime.Ibis.Middleware.Cursors;
-using KMPRuntime.Logging;
-using Table_10003_melvonia_ksiega_KMP_Repository;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
 {

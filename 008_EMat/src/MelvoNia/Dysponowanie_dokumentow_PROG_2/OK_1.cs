@@ -1,12 +1,7 @@
 using System.Collections;
 using KMPRuntime.Attribute;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
-using KMPRuntime.Kmp;
 using KMPRuntime.Lang;
-using KMPRuntime.Rdbms;
-using KMPRuntime.Rdbms.Adapter;
-using KMPRuntime.Util;
 
 namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
 {

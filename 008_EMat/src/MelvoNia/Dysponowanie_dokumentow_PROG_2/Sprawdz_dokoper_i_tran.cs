@@ -15,12 +15,8 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Calculator;
-using KMPRuntime.DataBase;
-using KMPRuntime.DataExchange;
 using KMPRuntime.Flow;
-using KMPRuntime.Print;
-using KMPRuntime.Tools;
+using KMPRuntime.Report;
 
 using LannoDex;
 

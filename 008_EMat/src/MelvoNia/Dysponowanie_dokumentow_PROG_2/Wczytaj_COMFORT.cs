@@ -7,8 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.Control;
-using KMPRuntime.Dialog;
+using KMPRuntime.UI;
 
 using LannoDex;
 using EMat.AllPrograms;

@@ -9,7 +9,6 @@ using LannoDex;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Text;
 
 namespace MelvoNia.Dziennik_glowny_PROG
 {

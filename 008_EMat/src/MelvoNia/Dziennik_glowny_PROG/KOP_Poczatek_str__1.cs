@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Dynamic;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 

@@ -2,8 +2,7 @@
 // Design Mode: Desktop          
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
-using KMPRuntime.Db.M_SQL;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

@@ -2,9 +2,7 @@
 using System.Linq;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
-using KMPRuntime.Table;
-using KMPRuntime.Scripts;
+using KMPRuntime.UI;
 using KMPRuntime.Report;
 namespace MelvoNia.Dziennik_glowny_PROG
 {

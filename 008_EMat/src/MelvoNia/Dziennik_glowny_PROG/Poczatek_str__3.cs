@@ -5,13 +5,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Classes;
-using KMPRuntime.DataBase;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
-using MelvoNia.Report;
 
 public partial class Poczatek_str__3
 {

@@ -1,8 +1,6 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Functions;
-using KMPRuntime.DB;
+using KMPRuntime.Database;
 using KMPRuntime.Report;
-using Storage = KMPRuntime.Report.Storage;
 
 namespace MelvoNia.Dziennik_glowny_PROG
 {

@@ -1,11 +1,9 @@
 namespace MelvoNia.Dziennik_glowny_PROG
 {
 	using System;
-	using KMPRuntime.Application;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
-    using KMPRuntime.UI.Shapes;
 	
 	using MelvoNia.Dziennik_glowny_PROG;
 

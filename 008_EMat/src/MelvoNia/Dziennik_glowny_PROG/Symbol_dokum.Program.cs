@@ -8,8 +8,6 @@ namespace MelvoNia.Dziennik_glowny_PROG {
    using KMPRuntime.Database;   
    using KMPRuntime.Attribute;
    using KMPRuntime.Flow;
-   using KMPRuntime.Stream;  
-   using KMPRuntime.Decomp;   
    
    
    public partial class Symbol_dokum_numerami : Form {

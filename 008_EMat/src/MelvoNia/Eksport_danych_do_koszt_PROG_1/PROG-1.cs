@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

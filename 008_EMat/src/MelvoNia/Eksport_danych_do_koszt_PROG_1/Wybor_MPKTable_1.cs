@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Numerical;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using LannoDex;

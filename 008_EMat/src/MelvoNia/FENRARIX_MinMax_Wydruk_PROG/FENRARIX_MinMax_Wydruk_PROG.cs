@@ -5,10 +5,9 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPRuntime.Extensions;
 
 using Column = System.Windows.Forms.DataGridViewTextBoxColumn;
 using KMPRuntime.Flow;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Query;
-using KMPRuntime.globals;
 
 namespace MelvoNia.FENTEREN_MinMax_PROG
 {

@@ -7,10 +7,8 @@ namespace MelvoNia.HELP_n_row_dokumentow_PROG_1
     using System.Windows.Forms;
 
     using KMPRuntime.Flow;
-    using KMPRuntime.KmpCommon;
-    using KMPRuntime.KmpStandard;
     using KMPRuntime.Lang;
-    using KMPRuntime.SQL;
+    using KMPRuntime.Database;
     using KMPRuntime.UI;
 
     /// <summary>

@@ -4,12 +4,10 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.BasicProgram;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Lang.Errors;
 
-namespace MelvoNia.Kartoteka_asort_WYDR_PROG_1
+namespace EMat.Kartoteka_asort_WYDR_PROG_1
 {
     /*
      * Poczatek str. *

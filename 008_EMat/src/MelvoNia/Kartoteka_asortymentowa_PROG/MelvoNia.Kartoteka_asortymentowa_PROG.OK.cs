@@ -1,6 +1,6 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.Sql;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;

@@ -1,5 +1,4 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.DomainTypes;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Collections.Generic;

@@ -5,8 +5,6 @@ using System.Collections;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Globalization;
-using KMPRuntime.Drawing;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime;

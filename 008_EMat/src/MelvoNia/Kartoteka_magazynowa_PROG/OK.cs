@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.DataView;
-using KMPRuntime.Components;
 namespace MelvoNia.Kartoteka_magazynowa_PROG
 {
 	public class OK

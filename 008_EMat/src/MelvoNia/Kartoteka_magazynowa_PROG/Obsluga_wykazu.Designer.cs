@@ -1,20 +1,11 @@
 using KMPRuntime.Flow;
-using KMPRuntime.SQLAccess;
-using KMPRuntime.Meta;
-using KMPRuntime.File;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Print;
-using KMPRuntime.Mail;
-using KMPRuntime.COMAccess;
-using KMPRuntime.Barcode;
-using KMPRuntime.Import;
-using KMPRuntime.Internet;
+using KMPRuntime.Report;
 using System;
 using System.Collections;
 using System.Windows.Forms;
 using PROG = MelvoNia.Kartoteka_magazynowa_PROG;
-using MODEL = MelvoNia.Kartoteka_magazynowa_MODEL;
 
 namespace MelvoNia.Kartoteka_magazynowa_PROG
 {

@@ -16,7 +16,6 @@ using KMPRuntime;
 
 using KMPRuntime.Lang;
 
-using KMPRuntime.GlobalControls;
 
 using KMPRuntime.Data;
 
@@ -25,11 +24,8 @@ using KMPRuntime.Flow;
 
 using MelvoNia;
 
-using MelvoNia.Domena;
 
-using MelvoNia.Databases;
 
-using MelvoNia.Programs;
 
 using MelvoNia.Kartoteka_magazynowa_PROG;
 

@@ -5,11 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Files;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.Kartoteka_magazynowa_MODEL;
 
 namespace MelvoNia.Kartoteka_magazynowa_PROG
 {

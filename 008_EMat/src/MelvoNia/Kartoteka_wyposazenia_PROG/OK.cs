@@ -5,9 +5,7 @@ namespace MelvoNia.Kartoteka_wyposazenia_PROG{
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
     using KMPRuntime.Lang;
-    using KMPRuntime.Manager.System;
     using System.Windows.Forms;
-    using MelvoNia.Kartoteka_wyposazenia_MOD;
     public class OK{
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;

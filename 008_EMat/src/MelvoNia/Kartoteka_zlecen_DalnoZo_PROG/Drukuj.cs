@@ -3,8 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.UserInterface.Mvc;
-using KMPRuntime.UserInterface;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using TalvoNex;
 using LannoDex;
 using System.Windows.Forms;
 

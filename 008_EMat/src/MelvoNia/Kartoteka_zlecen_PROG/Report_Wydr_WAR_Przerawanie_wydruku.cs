@@ -1,10 +1,5 @@
 using System.Windows.Forms;
-using KMPRuntime.Cursor;
-using KMPRuntime.DBAccess;
-using KMPRuntime.DBAccess.SQL;
-using KMPRuntime.CallProcedure;
 using KMPRuntime.Report;
-using KMPRuntime.Localization;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;

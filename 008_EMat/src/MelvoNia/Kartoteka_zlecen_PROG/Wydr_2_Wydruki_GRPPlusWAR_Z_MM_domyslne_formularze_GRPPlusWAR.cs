@@ -1,27 +1,6 @@
-using KBaza;
-using KControls;
-using KDaneStaleKomunikaty;
-using KFormularzeKnV2;
-using KFormularzeV2;
-using KMPRuntime.BDELib;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
-using KMPRuntime.Parsers.Oper.port;
-using KMPRuntime.Decoder;
-using KMPRuntime.Parsers.Pol;
-using KMPRuntime.Parsers.Pol.port;
 using KMPRuntime.Report;
-using KMPRuntime.Runtime;
-using KP_TableInterface;
-using KRaporty;
-using KtabelaKMT;
-using KtabelaKnV2;
-using Silnik;
-using Silnik_motion_port_v3;
-using Silnik_v3;
-using Silnik_v3.Tabele_fi;
-using Silnik_v3.Tabele_fi_Sql;
 
 
 namespace MelvoNia.Kartoteka_zlecen_PROG{

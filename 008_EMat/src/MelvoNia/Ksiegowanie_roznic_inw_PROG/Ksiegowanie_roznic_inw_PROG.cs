@@ -1,14 +1,10 @@
 #pragma warning disable 0219, 1591, 1573, 1712
 using EMat.AllPrograms;
-using Chroniony;
-using MelvoNia.LANG.PL;
 using EMat.Main_Program;
 using LannoDex;
 using KMPRuntime.Flow;
-using KMPRuntime.Interfaces;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Meta;
-using KMPRuntime.Sql;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 using System;
 using System.Windows.Forms;

@@ -5,8 +5,6 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Utils;
-using El = KMPRuntime.Exception;
 
 
 

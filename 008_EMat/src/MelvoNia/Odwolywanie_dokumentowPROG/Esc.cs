@@ -1,9 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Hardware.Print;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
-using KMPRuntime.UI.Theme;
 using LannoDex;
 
 namespace MelvoNia.Odwolywanie_dokumentowPROG

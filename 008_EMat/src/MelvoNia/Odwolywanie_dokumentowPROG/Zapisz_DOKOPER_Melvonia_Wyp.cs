@@ -4,11 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Display;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Option;
 using EMat.AllPrograms;
 using LannoDex;
 

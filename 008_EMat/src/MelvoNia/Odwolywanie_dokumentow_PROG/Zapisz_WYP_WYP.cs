@@ -4,10 +4,8 @@ using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Event;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Physical;
 using KMPRuntime.Report;
 using LannoDex;
 

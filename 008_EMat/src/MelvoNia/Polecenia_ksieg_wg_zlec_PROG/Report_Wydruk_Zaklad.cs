@@ -1,13 +1,10 @@
 using System.Windows;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Module;
-using KMPRuntime.Sql;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using MelvoNia;
-using MelvoNia.Kartoteki;
-using MelvoNia.Sprzedaz;
 
 namespace MelvoNia.Polecenia_ksieg_wg_zlec_PROG
 {

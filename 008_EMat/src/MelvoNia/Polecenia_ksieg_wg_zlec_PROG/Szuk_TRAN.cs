@@ -5,8 +5,6 @@ using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Storage;
-using KMPRuntime.Encoding;
 using LannoDex;
 namespace MelvoNia.Polecenia_ksieg_wg_zlec_PROG
 {

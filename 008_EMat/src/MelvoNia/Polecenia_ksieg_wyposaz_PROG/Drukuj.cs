@@ -6,10 +6,7 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.RowSet;
-using KMPRuntime.Sys;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 
 namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
 {

@@ -1,21 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.ChartObj;
-using KMPRuntime.Common;
-using KMPRuntime.DataTable;
-using KMPRuntime.DataBase;
-using KMPRuntime.Exceptions;
-using KMPRuntime.FileStream;
+using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.MathRuntime;
-using KMPRuntime.Net;
-using KMPRuntime.Net.SendReceive;
-using KMPRuntime.Print;
-using KMPRuntime.Tools;
-using KMPRuntime.UserInterface;
-using KMPRuntime.Windows;
+using KMPRuntime.Report;
 
 namespace MelvoNia.Polecenia_ksiegowania_PROG
 {

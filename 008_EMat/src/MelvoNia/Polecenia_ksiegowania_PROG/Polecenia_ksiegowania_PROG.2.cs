@@ -3,11 +3,9 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
     using LannoDex;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lib;
     using KMPRuntime.UI;
     using System;
     using System.Windows.Forms;
-    using FieldDef = LannoDex.ModelDefs.FieldDef;
     
     
     public partial class Polecenia_ksiegowania_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IPolecenia_ksiegowania_PROG {

@@ -1,7 +1,6 @@
 namespace MelvoNia.Polecenia_ksiegowania_PROG
 {
     using MelvoNia;
-    using MelvoNia.Tables;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;

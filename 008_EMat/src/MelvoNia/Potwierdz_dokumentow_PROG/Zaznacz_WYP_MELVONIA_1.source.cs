@@ -1,12 +1,7 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.MdiEditor;
 using KMPRuntime.Database;
-using KMPRuntime.Table;
-using KMPRuntime.Print;
-using KMPRuntime.String;
-using KMPRuntime.Window;
-using KMPRuntime.Computation;
+using KMPRuntime.Report;
 
 using LannoDex;
 using EMat.AllPrograms;

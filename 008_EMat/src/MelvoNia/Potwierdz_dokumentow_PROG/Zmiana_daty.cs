@@ -6,10 +6,8 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Condition;
 using KMPRuntime.Lang;
 using LannoDex;
-using MelvoNia.CustomLib.Controls;
 using EMat.AllPrograms;
 
 namespace MelvoNia.Potwierdz_dokumentow_PROG

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
-using KMPRuntime.Dataset;
+using KMPRuntime.Report;
 
 namespace MelvoNia.Potwierdzanie_dokumentowPROG
 {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 
 using LannoDex;
 using KMPRuntime;
-using KMPRuntime.Uid;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;

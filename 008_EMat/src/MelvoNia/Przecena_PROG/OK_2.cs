@@ -1,15 +1,11 @@
 using System.Collections.Generic;
 using System.Collections.Concurrent;
-using KMPRuntime.Setup;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using Customer.Lib;
-using KMPRuntime.CacheMemory;
-using KMPRuntime.Reporting;
-using LannoDex.PMelvoniaEntities;
+using KMPRuntime.Report;
 
 namespace MelvoNia.Przecena_PROG
 {

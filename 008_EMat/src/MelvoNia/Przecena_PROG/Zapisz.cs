@@ -1,9 +1,7 @@
 using LannoDex;
 using KMPRuntime.Database;
-using KMPRuntime.Repository;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Graph;
 using KMPRuntime.Lang;
 //<kmp:head generator="KMP" version="8.2.8"/>
 namespace MelvoNia.Przecena_PROG {

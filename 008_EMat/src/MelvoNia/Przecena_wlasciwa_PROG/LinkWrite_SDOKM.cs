@@ -8,13 +8,9 @@ using LannoDex;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Container;
 using KMPRuntime.Database;
-using KMPRuntime.Compat;
-using KMPRuntime.Logging;
-using KMPRuntime.Util;
-using KMPRuntime.Forms;
-using KMPRuntime.Printing;
+using KMPRuntime.UI;
+using KMPRuntime.Report;
 
 namespace MelvoNia.Przecena_wlasciwa_PROG
 {

@@ -5,7 +5,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Config;
 using EMat.AllPrograms;
 
 namespace MelvoNia.Przecena_wlasciwa_PROG

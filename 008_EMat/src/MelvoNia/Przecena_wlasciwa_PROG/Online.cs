@@ -6,13 +6,10 @@ namespace MelvoNia.Przecena_wlasciwa_PROG {
     using System.Windows.Forms;
     
     using KMPRuntime.UI;
-    using KMPRuntime.Grid;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Report;
-    using KMPRuntime.Tables;
     
-    using KMPRuntime.Data.DbPostgreSQLManager;
     
     public partial class Online : System.Windows.Forms.Form {
         

@@ -10,7 +10,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using LannoDex;
-using KMPRuntime.Config;
 using EMat.Main_Program;
 
 namespace MelvoNia.Przecena_wlasciwa_PROG

@@ -1,5 +1,4 @@
 using KMPRuntime;
-using KMPRuntime.Architecture;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

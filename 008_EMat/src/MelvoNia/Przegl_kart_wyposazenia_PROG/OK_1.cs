@@ -1,12 +1,4 @@
-using KMPRuntime.External;
-using KMPRuntime.KmRuntime;
-using KMPRuntime.Hardware;
-using KMPRuntime.Storage;
-using KMPRuntime.Enumerator;
 using KMPRuntime.Flow;
-using KMPRuntime.Logic;
-using KMPRuntime.Crypto;
-using KMPRuntime.Arithmetic;
 using KMPRuntime.Data;
 using System.Collections;
 using KMPRuntime.Attribute;

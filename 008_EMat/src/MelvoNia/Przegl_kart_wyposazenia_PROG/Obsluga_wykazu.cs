@@ -4,13 +4,10 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Physdesktop;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
 using LannoDex;
-using MelvoNia.Przegl_kart_wyposazenia;
 
 
 namespace MelvoNia.Przegl_kart_wyposazenia_PROG

@@ -5,7 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
-using MelvoNia.Przegl_kartoteki_asort_FORM;
 
 namespace MelvoNia.Przegl_kartoteki_asort_PROG
 {

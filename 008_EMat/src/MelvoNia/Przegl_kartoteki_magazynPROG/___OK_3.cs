@@ -1,9 +1,8 @@
 using System;
-using KMPRuntime.Db;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Debug;
 
 namespace MelvoNia.Przegl_kartoteki_magazynPROG
 {

@@ -1,26 +1,10 @@
 using System.Collections.Generic;
 using EMat.AllPrograms;
 using LannoDex;
-using MelvoNia.DataForm;
-using KMPRuntime.Af;
 using KMPRuntime.Database;
-using KMPRuntime.Databasecontrols;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using static KMPRuntime.Statements.AFStatements;
-using static KMPRuntime.Statements.BlockStatements;
-using static KMPRuntime.Statements.FlowStatements;
-using static KMPRuntime.Statements.ArithmeticsPrimitives;
-using static KMPRuntime.Statements.ArithmeticsExtension;
-using static KMPRuntime.Statements.TextPrimitives;
-using static KMPRuntime.Statements.TextExtension;
-using static KMPRuntime.Statements.CollectionPrimitives;
-using static KMPRuntime.Statements.CollectionExtension;
-using static KMPRuntime.Statements.DatabasePrimitives;
-using static KMPRuntime.Statements.DatabaseExtension;
-using static KMPRuntime.Statements.DateTimePrimitives;
-using static KMPRuntime.Statements.DateTimeExtension;
 namespace MelvoNia.Przegladanie_dokumentow_PROG {
     /// <summary>
     /// Adds up the WarEw value of every line of the document currently selected two levels up and

@@ -12,7 +12,6 @@ using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using MelvoNia.Przegladanie_dokumentow;
 using EMat.Main_Program;
 
 

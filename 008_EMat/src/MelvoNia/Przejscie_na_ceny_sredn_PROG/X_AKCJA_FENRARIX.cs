@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using EMat.Main_Program;
 using LannoDex;
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Data;

@@ -7,7 +7,6 @@ using MelvoNia;
 using KMPRuntime;
 using KMPRuntime.Auth;
 using KMPRuntime.Lang;
-using KMPRuntime.Instance;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 

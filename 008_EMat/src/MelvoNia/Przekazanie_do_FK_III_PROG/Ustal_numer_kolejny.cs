@@ -8,7 +8,6 @@ using MelvoNia;
 using KMPRuntime;
 using KMPRuntime.Auth;
 using KMPRuntime.Lang;
-using KMPRuntime.Instance;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 

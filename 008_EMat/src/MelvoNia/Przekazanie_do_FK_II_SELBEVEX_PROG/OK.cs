@@ -5,9 +5,7 @@ namespace MelvoNia.Przekazanie_do_FK_II_SELBEVEX_PROG {
     using System.Collections.Generic;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
-    using KMPRuntime.Flow.Validate;
     using KMPRuntime.Lang;
-    using KMPRuntime.Shared;
     using KMPRuntime.Attribute;
 
     public class OK  {

@@ -3,16 +3,11 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.UserInterface;
-using KMPRuntime.UserInterface.WinForm;
-using KMPRuntime.UserInterface.WinForm.Controls;
 using EMat.AllPrograms;
 using LannoDex;
-using LannoDex.Filters;
 
 namespace MelvoNia.Przekazanie_na_kart_wyp_PROG
 {

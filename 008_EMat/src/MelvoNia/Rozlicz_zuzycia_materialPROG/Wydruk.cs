@@ -4,11 +4,10 @@ namespace MelvoNia.Rozlicz_zuzycia_materialPROG
 	using System.Collections;
 	using System.Windows.Forms;
 	using KMPRuntime;
-	using KMPRuntime.Db;
+	using KMPRuntime.Database;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Drv;
 	using KMPRuntime.Report;
 	using LannoDex;
 	

@@ -1,14 +1,10 @@
 namespace MelvoNia.Rozlicz_zuzycia_materialPROG
 {
 #region Base class
-    using KMPRuntime.Module;
-    using KMPRuntime.Variable;
-    using KMPRuntime.Variable.Type;
     using KMPRuntime.Report;
     using KMPRuntime.Lang;
-    using KMPRuntime.Db;
+    using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Device;
     using LannoDex;
     public partial class Wydruk_SYNT : System.Windows.Forms.Form
     {

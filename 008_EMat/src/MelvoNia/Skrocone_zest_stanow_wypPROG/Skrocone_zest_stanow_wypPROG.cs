@@ -2,21 +2,8 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using static KMPRuntime.Lang.Lang;
-using static KMPRuntime.Lang.Listo;
-using static KMPRuntime.Lang.NumberUtils;
-using static KMPRuntime.Lang.Types;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
-using MelvoNia.AllEditFields;
-using MelvoNia.AllHandlers;
-using MelvoNia.AllIcons;
-using MelvoNia.AllImages;
-using MelvoNia.AllMenus;
-using MelvoNia.AllModel;
 using EMat.AllPrograms;
-using MelvoNia.DeclareFacts;
-using MelvoNia.DeclareRelations;
 
 namespace MelvoNia.Skrocone_zest_stanow_wypPROG
 {

@@ -6,13 +6,9 @@ namespace MelvoNia.Spojnosc_kartot_magazyn_PROG
     using System.Collections.Generic;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
-    using KMPRuntime.Io;
     using KMPRuntime.Lang;
-    using KMPRuntime.Popup;
-    using KMPRuntime.Reports;
-    using KMPRuntime.Sql;
-    using KMPRuntime.Windows;
-    using KMPRuntime.Xml;
+    using KMPRuntime.Report;
+    using KMPRuntime.Database;
 
     #endregion
 

@@ -1,15 +1,8 @@
 #nullable disable
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Depend;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Mapping;
-using KMPRuntime.SysVar;
-using KMPRuntime.Transfer;
-using KMPRuntime.Uses;
-using MelvoNia.Default;
-using MelvoNia.Nawigacja;
 
 namespace MelvoNia.Stanowiska_Magazyny_N_PROG
 {

@@ -2,11 +2,8 @@ using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.File;
-using KMPRuntime.Screen;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
-using KMPRuntime.Graph;
+using KMPRuntime.Database;
 using MelvoNia;
 
 namespace MelvoNia.Stanowiska_Magazyny_N_PROG

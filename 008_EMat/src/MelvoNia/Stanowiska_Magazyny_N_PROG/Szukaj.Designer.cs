@@ -4,12 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Sql;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using EMat.Main_Program;
 using LannoDex;
-using MelvoNia.Program;
 
 namespace MelvoNia.Stanowiska_Magazyny_N_PROG
 {

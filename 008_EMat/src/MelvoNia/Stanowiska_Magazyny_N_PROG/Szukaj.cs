@@ -4,10 +4,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Sql;
+using KMPRuntime.Database;
 using KMPRuntime.UI;
 using LannoDex;
-using MelvoNia.Program;
 
 namespace MelvoNia.Stanowiska_Magazyny_N_PROG
 {

@@ -1,12 +1,9 @@
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Db;
-using KMPRuntime.Drawing;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using MelvoNia.AllTables;
 using EMat.AllPrograms;
-using MelvoNia.AllForms;
 namespace MelvoNia.Syntet_spec_obr_dok_wyp_PROG 
 {
 	public class Report_Zbiorowka_przeds__Pozycja : TextOutputForm

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime;
-using KMPRuntime.Drawing;
 using KMPRuntime.Database;
-using KMPRuntime.Compatibility;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;

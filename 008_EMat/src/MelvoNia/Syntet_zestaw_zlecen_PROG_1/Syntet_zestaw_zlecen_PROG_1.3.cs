@@ -1,13 +1,8 @@
 using System.Data.OleDb;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
-using KMPRuntime.Find;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Sort;
-using KMPRuntime.Assembly;
-using MelvoNia.Syntet_zestaw_zlecen_MODEL_1;
 
 namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1 {
     ///<summary>

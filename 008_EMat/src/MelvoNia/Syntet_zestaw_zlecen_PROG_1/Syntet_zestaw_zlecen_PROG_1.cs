@@ -1,9 +1,7 @@
 #pragma warning disable 109
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using KMPRuntime.Report;
-using KMPRuntime.SqlService;
 using KMPRuntime.UI;
 using Microsoft.CSharp;
 using System;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using EMat.Main_Program;
-using EMat.Main_Program.Definitions;
 using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

@@ -1,10 +1,8 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.IOdev;
 using KMPRuntime.Attribute;
-using KMPRuntime.Print;
-using KMPRuntime.Network;
+using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
 using MelvoNia.TalreLioOG;

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using Keys = KMPRuntime.Lang.Keys;
 
 namespace MelvoNia.TalreLioOG
 {

@@ -9,7 +9,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Framework;
 
 namespace MelvoNia.Telefon_2_kolumny_PROG
 {

@@ -4,19 +4,12 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Code;
 using KMPRuntime.Flow;
-using KMPRuntime.Cli;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.KMPForms;
-using KMPRuntime.Net.Client;
-using KMPRuntime.Net.Details;
-using KMPRuntime.Serialization;
 
 namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX {
 using KMPRuntime.Attribute;
-using PP=KMPRuntime.Attribute.ParentProgram;
 
 // ---------------------------
 public class Zdarzenia

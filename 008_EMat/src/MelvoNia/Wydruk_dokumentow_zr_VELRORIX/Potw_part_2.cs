@@ -5,16 +5,10 @@ using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Json;
 using KMPRuntime.Lang;
-using KMPRuntime.Program;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
 using LannoDex;
 using AllPrograms = EMat.AllPrograms;
-using static KMPRuntime.QueryDelegates;
-using static KMPRuntime.Database.Sql.SqlQueryDelegates;
-using static KMPRuntime.Lang.FunctionKeys;
 namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
 {
 	/// <summary>

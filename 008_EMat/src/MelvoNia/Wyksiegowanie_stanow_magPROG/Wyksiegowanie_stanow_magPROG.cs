@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
-using KMPRuntime.Channel;
-using KMPRuntime.Format;
-using KMPRuntime.Screen;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 

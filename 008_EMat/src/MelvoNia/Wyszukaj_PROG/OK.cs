@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Reports;
-using KMPRuntime.Communication;
-using KMPRuntime.Task;
-using KMPRuntime.Log;
+using KMPRuntime.Report;
 using KMPRuntime.Auth;
-using KMPRuntime.Offline;
 using System.Windows.Forms;
 namespace MelvoNia.Wyszukaj_PROG
 {

@@ -3,11 +3,8 @@ namespace MelvoNia.X_anowiska_kosztow_PROG
     using System.Data;
     using System.Windows.Forms;
     using System.Collections;
-    using KMPRuntime.Type;
-    using KMPRuntime.Variable;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.Paradox;
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
     using LannoDex;

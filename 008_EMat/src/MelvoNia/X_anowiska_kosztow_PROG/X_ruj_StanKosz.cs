@@ -10,8 +10,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lib;
-using KMPRuntime.Math;
 using KMPRuntime.UI;
 
 namespace MelvoNia.X_anowiska_kosztow_PROG

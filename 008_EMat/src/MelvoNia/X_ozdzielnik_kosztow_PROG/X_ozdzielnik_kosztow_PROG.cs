@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using LannoDex;
 using EMat.AllPrograms;
-namespace MelvoNia.X_ozdzielnik_kosztow_PROG
+namespace EMat.X_ozdzielnik_kosztow_PROG
 {
     /// <summary>
     /// Walks every transaction line of the current document and runs Zapisz_ROZKOSZ once per line,

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Object;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 

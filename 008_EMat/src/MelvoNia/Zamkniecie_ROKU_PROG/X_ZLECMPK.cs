@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Communication;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;

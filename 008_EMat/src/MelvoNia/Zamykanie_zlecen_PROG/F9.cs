@@ -2,8 +2,6 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 {
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Event.Attribute;
-    using KMPRuntime.Table.Attribute;
     using KMPRuntime.Attribute;
 
     /// <summary>

@@ -2,10 +2,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 {
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Event.Attribute;
     using KMPRuntime.Report;
-    using KMPRuntime.Report.Attribute;
-    using KMPRuntime.Table.Attribute;
     using KMPRuntime.Attribute;
 
     /// <summary>

@@ -3,12 +3,9 @@ using System.Windows.Forms;
 using EMat.AllPrograms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using KMPRuntime.DataModel;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Param;
 using KMPRuntime.Report;
-using KMPRuntime.Security;
 
 namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
 {

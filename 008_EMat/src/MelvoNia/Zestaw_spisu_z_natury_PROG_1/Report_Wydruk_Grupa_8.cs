@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Param;
 
 namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
 {

@@ -3,7 +3,6 @@ using System;
 namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
 {
     using KMPRuntime;using KMPRuntime.Lang;using KMPRuntime.Report;using KMPRuntime.Flow;using LannoDex;using EMat.AllPrograms;
-    using static KMPRuntime.Flow.Statements;using static KMPRuntime.Flow.Closure;using static KMPRuntime.Report.ReportUtils;using static MelvoNia.Zestaw_spisu_z_natury_PROG_1.GlobalState;
    
     public partial class Wydruk : System.Windows.Forms.Form
     {
