@@ -32,7 +32,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 
 		public FieldStack reflect;
 
-		[ParentProgram(collide: false, main: true)]
+		[ParentProgram(false, true)]
 		public DopiszModyf parent;
 
 		public TableFenrarix tableFenrarixLink0 = new TableFenrarix();

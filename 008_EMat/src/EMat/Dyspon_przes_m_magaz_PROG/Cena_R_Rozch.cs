@@ -16,7 +16,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect ;
-		[ParentProgram(isFrom: false, isTo: true)]
+		[ParentProgram(false, true)]
 		 public DopiszModyf parent;
 		// Table 
 		public Tabletran tabletran = new Tabletran();

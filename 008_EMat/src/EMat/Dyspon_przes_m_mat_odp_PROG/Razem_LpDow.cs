@@ -15,7 +15,7 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
     {
         public ExecutionControl executionControl;
         public FieldStack reflect;
-        [ParentProgram(project: false, system: true)]
+        [ParentProgram(false, true)]
         public Dyspon_przes_m_mat_odp_PROG parent;
         public TableTranWyp tableTranWyp = new TableTranWyp();
         public DataEngine DataSourcetableTranWyp;

@@ -38,7 +38,7 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG {
 		
 		public LannoDex.TableTranWyp tableTranWyp = new LannoDex.TableTranWyp();
 		
-		[ParentProgram(virtualReference: false, panelContainer: true)]
+		[ParentProgram(false, true)]
 		public Usun parent;
 		
 		//DATABASE

@@ -23,7 +23,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
       #endregion 
 
       #region Program Parameters
-      [ParentProgram(syncAll: false, byChilds: true)]
+      [ParentProgram(false, true)]
       public DopiszModyf parent;
       #endregion
 

@@ -19,7 +19,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 		//--- Form Data ---//
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		[ParentProgram(isPublic:false, isStrict:true)]
+		[ParentProgram(false, true)]
 		public F3_F4_F5 parent;
 		//--- Local Data ---//
 		public Tabletran tabletran = new Tabletran();

@@ -24,7 +24,7 @@ public class Daj_numer
 
 	public bool isDirty_ile_poz_na_stosie;
 
-	[ParentProgram(isVisible: false)]
+	[ParentProgram(false)]
 	public Dysponowanie_dokumentow_PROG_1 parent;
 
 	public DataEngine? DataSourcetableStosy;

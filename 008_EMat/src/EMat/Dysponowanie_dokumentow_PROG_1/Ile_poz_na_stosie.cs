@@ -16,7 +16,7 @@ public class Ile_poz_na_stosie
 
 	public FieldStack reflect;
 
-	[ParentProgram(isVisible: false)]
+	[ParentProgram(false)]
 	public Daj_numer parent;
 
 	public DataEngine? DataSourcetableStosy;

@@ -18,7 +18,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 		//--- Form Data ---//
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		[ParentProgram(isPublic:false, isStrict:true)]
+		[ParentProgram(false, true)]
 		public Tran_F5_PETROL parent;
 		//--- Local Data ---//
 		public TableSMag tableSMagLink0 = new TableSMag();

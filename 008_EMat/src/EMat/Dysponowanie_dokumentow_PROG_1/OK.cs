@@ -15,7 +15,7 @@ public class OK
 
 	public FieldStack reflect;
 
-	[ParentProgram(isVisible: false)]
+	[ParentProgram(false)]
 	public Dysponowanie_dokumentow_PROG_1 parent;
 
 	public OK()

@@ -23,7 +23,7 @@ public class Oddaj_numer
 
 	public bool isDirty_Ile_oddac;
 
-	[ParentProgram(isVisible: false)]
+	[ParentProgram(false)]
 	public Dysponowanie_dokumentow_PROG_1 parent;
 
 	public Oddaj_numer_pobrany? TaskOddaj_numer_pobrany;

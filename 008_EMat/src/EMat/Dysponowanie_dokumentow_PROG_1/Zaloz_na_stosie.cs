@@ -16,7 +16,7 @@ public class Zaloz_na_stosie
 
 	public FieldStack reflect;
 
-	[ParentProgram(isVisible: false)]
+	[ParentProgram(false)]
 	public Daj_numer parent;
 
 	private DataEngine? DataSource2tableStosy;

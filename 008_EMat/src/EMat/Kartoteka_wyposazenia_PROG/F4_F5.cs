@@ -42,7 +42,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
 	public ExecutionControl executionControl;
 	public FieldStack reflect;
 
-	[ParentProgram(optional:false)]
+	[ParentProgram(false)]
 	public Obsluga_wykazu parent;
 
 

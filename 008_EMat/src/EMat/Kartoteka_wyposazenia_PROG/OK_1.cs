@@ -15,7 +15,7 @@ public class OK_1
 	public ExecutionControl executionControl;
 	public FieldStack reflect;
 
-	[ParentProgram(optional:false)]
+	[ParentProgram(false)]
 	public Klucz parent;
 
 

@@ -34,7 +34,7 @@ namespace EMat.Organizacja_archiwum_PROG
         public bool isDirty_v_klapa;
 
         //LINK
-        [ParentProgram(allowNull:false, isPublic:true)]
+        [ParentProgram(false, true)]
         public Organizacja_archiwum_PROG parent;
 
         //CURSOR

@@ -32,7 +32,7 @@ namespace EMat.Organizacja_archiwum_PROG
         public bool isDirty_v_sa_rekordy;
 
         //LINK
-        [ParentProgram(allowNull:false, isPublic:true)]
+        [ParentProgram(false, true)]
         public Organizacja_archiwum_PROG parent;
 
         //CURSOR

@@ -19,7 +19,7 @@ namespace EMat.Organizacja_archiwum_PROG
         public FieldStack reflect;
 
         //LINK
-        [ParentProgram(allowNull:false, isPublic:true)]
+        [ParentProgram(false, true)]
         public Organizacja_archiwum_PROG parent;
 
         public OK()

@@ -26,7 +26,7 @@ namespace EMat.Organizacja_archiwum_PROG
         public bool isDirty_v_koniec;
 
         //LINK
-        [ParentProgram(allowNull:false, isPublic:true)]
+        [ParentProgram(false, true)]
         public Arch_opis parent;
 
 

@@ -57,7 +57,7 @@ public class Drukuj {
 	public int field_v_il_grp;
 	public bool isDirty_v_il_grp;
 
-	[ParentProgram(isHeader: false, isUsedInSuperCall: true)]
+	[ParentProgram(false, true)]
 	public Polecenia_ksieg_wg_zlec_PROG parent;
 
 	public EMat.Polecenia_ksieg_wg_zlec_PROG.Wydruk TaskWydruk;

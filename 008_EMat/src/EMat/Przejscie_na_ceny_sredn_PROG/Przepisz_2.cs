@@ -30,7 +30,7 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
         #region fields
         public int field_v_i; public bool isDirty_v_i;
         #endregion
-        [ParentProgram(implicitVariable: false, implicitCall: true)]
+        [ParentProgram(false, true)]
         public X_AKCJA_KAZLEC parent;
         #region view events
         event EventHandler pxj;

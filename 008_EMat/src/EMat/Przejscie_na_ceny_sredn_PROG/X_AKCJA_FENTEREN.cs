@@ -37,7 +37,7 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
         public bool field_v_usun; public bool isDirty_v_usun;
         #endregion
         public TableFenteren tableFenteren = new TableFenteren();
-        [ParentProgram(implicitVariable: false, implicitCall: true)]
+        [ParentProgram(false, true)]
         public WIO parent;
         public DataEngine DataSourcetableFenteren;
         #region view events

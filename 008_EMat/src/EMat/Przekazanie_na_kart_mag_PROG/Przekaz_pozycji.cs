@@ -47,7 +47,7 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
     /// <summary>
     /// The parent form is not disposed with this one and is bound when the form loads.
     /// </summary>
-    [KMPRuntime.Attribute.ParentProgram(disposeParent: false, bindingOnLoad: true)]
+    [KMPRuntime.Attribute.ParentProgram(false, true)]
     public Dokument parent;
 
     public Tabletran tabletran = new Tabletran();

@@ -38,7 +38,7 @@ public class Zapisz_DOSTAW
 	public ViewMagicSlowKth viewMagicSlowKthLink45 = new ViewMagicSlowKth();
 	
 	// Parent program
-	[ParentProgram(nonBlocking: false, wrpClassName: true)]
+	[ParentProgram(false, true)]
 	public Przekaz_pozycji parent;
 	
 	// DataSource(s)

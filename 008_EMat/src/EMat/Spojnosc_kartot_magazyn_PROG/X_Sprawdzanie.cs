@@ -20,7 +20,6 @@ using Dates = KMPRuntime.Lang.Dates;
 using EventDefs = KMPRuntime.Lang.EventDefs;
 using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 using GlobalEventHandler = KMPRuntime.Flow.GlobalEventHandler;
-using ClassRepository = KMPRuntime.Flow.ClassRepository;
 using FormStack = KMPRuntime.Flow.FormStack;
 using GUIFlowControl = KMPRuntime.Flow.GUIFlowControl;
 

@@ -17,7 +17,7 @@ namespace EMat.Syntet_spec_obr_dok_wyp_PROG
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		[KMPRuntime.Attribute.ParentProgram(byOperator: false, byOperation: true)]
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public MojWydruk parent;
 		public KMPRuntime.Database.DataEngine DataSourcetableROB_Spec_obr_dok_wyp;
 		private KMPRuntime.Database.DataEngine DataSource10tableSDokW;

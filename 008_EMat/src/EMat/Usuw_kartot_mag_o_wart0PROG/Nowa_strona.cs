@@ -21,7 +21,7 @@ public KMPRuntime.Lang.FieldStack reflect = null;
 
 ///<summary>SEGMENT "Nowa_strona"</summary>
 ///<remarks>Used to initialize Task calls</remarks>
-[KMPRuntime.Attribute.ParentProgram(explicitInstance: false, useWhenInstantiating: true)]
+[KMPRuntime.Attribute.ParentProgram(false, true)]
 public X_Usuwanie parent;
 
 

@@ -19,7 +19,7 @@ namespace EMat.Wyszukaj_PROG
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		
-		[ParentProgram(foreign: false, main: true)]
+		[ParentProgram(false, true)]
 		public Tworz_ROB_SLOWA parent;
 		private DataEngine DataSource0tableW_Asortymenty;
 

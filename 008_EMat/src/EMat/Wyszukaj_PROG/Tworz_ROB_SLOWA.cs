@@ -18,7 +18,7 @@ namespace EMat.Wyszukaj_PROG
     	public ExecutionControl executionControl;
     	public FieldStack reflect;
     	
-    	[ParentProgram(foreign: false, main: true)]
+    	[ParentProgram(false, true)]
     	public LW parent;
     	
     	public DataEngine DataSourcetableW_Asortymenty;

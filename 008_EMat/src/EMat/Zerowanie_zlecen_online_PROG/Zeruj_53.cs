@@ -16,7 +16,7 @@ namespace EMat.Zerowanie_zlecen_online_PROG
     public bool isDirty_v_i;
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    [ParentProgram(backKeyTermination: false, processUserTermination: true)]
+    [ParentProgram(false, true)]
     public Zeruj_Kartoteke parent;
     private EventHandler prz;
 

@@ -17,7 +17,7 @@ namespace EMat.Zerowanie_zlecen_online_PROG
     public TableKaZlec tableKaZlec = new TableKaZlec();
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    [ParentProgram(backKeyTermination: false, processUserTermination: true)]
+    [ParentProgram(false, true)]
     public Zeruj parent;
     public DataEngine DataSourcetableKaZlec;
     public Zeruj_53 TaskZeruj_53;

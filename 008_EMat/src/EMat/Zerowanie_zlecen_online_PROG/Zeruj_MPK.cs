@@ -19,7 +19,7 @@ namespace EMat.Zerowanie_zlecen_online_PROG
     public TableZlecMPK tableZlecMPK = new TableZlecMPK();
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    [ParentProgram(backKeyTermination: false, processUserTermination: true)]
+    [ParentProgram(false, true)]
     public Zeruj parent;
     public DataEngine DataSourcetableZlecMPK;
     public Zeruj_26 TaskZeruj_26;

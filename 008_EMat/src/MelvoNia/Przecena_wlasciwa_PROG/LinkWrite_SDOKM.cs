@@ -31,7 +31,7 @@ namespace MelvoNia.Przecena_wlasciwa_PROG
 
         public LannoDex.TableSDokM tableSDokMLink1 = new LannoDex.TableSDokM();
 
-        [KMPRuntime.Attribute.ParentProgram(isBegin: false, isRepeat: true)]
+        [KMPRuntime.Attribute.ParentProgram(false, true)]
         public Ustal_Nr                  parent;
 
         private DataEngine     DataSource1tableSDokM;

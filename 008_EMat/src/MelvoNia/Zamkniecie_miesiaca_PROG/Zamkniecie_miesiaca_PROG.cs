@@ -57,7 +57,7 @@ namespace MelvoNia.Zamkniecie_miesiaca_PROG
 		//============== INITIAL SECTION
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		[ParentProgram(forInstance:false, forStatic:true)]
+		[ParentProgram(false, true)]
 		public Spr_TRAN parent;
 		//============== FORM MEMBER VARIABLES
 		public IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
