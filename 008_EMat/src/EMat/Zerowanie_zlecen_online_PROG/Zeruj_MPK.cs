@@ -3,11 +3,9 @@ using EMat.AllPrograms;
 using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Definition;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using FM = System.Windows.Forms;
-using MyFunctions = KMPRuntime.Math;
 using UtlModules = KMPRuntime.Lang;
 
 namespace EMat.Zerowanie_zlecen_online_PROG
@@ -21,7 +19,7 @@ namespace EMat.Zerowanie_zlecen_online_PROG
     public TableZlecMPK tableZlecMPK = new TableZlecMPK();
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    [ParentProgram(backKeyTermination: false, processUserTermination: true)]
+    [ParentProgram(false, true)]
     public Zeruj parent;
     public DataEngine DataSourcetableZlecMPK;
     public Zeruj_26 TaskZeruj_26;
