@@ -98,6 +98,7 @@ namespace KMPRuntime.Lang
         /// <summary>The field's 4GL type: N number, D date, T time, L logical, A alpha.</summary>
         public string FieldType(int number)
         {
+            if (number < 1 || number > fields.Count) return "";
             Type t = At(number).Type;
             if (t == typeof(DateTime)) return "D";
             if (t == typeof(TimeSpan)) return "T";
