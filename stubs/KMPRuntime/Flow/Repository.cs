@@ -19,10 +19,13 @@ namespace KMPRuntime.Flow.ClassRepository
         private static readonly List<Type> registered = new List<Type>();
         private static readonly Dictionary<Type, Type> implementations = new Dictionary<Type, Type>();
 
+        /// <summary>Registers a program; where two registered classes implement one interface, the
+        /// later registration is the one provided.</summary>
         public static void Register(Type type)
         {
-            if (type == null || registered.Contains(type))
+            if (type == null)
                 return;
+            registered.Remove(type);
             registered.Add(type);
             implementations.Clear();
         }
@@ -63,7 +66,7 @@ namespace KMPRuntime.Flow.ClassRepository
             Type type;
             if (implementations.TryGetValue(contract, out type))
                 return type;
-            type = registered.Find(t => contract.IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface);
+            type = registered.FindLast(t => contract.IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface);
             if (type != null)
                 implementations[contract] = type;
             return type;
