@@ -94,7 +94,7 @@ namespace EMat.Tpk_WYBOR_UNIVERS_F5
             this.data_RET_Anal.Register(this.reflect, "RET Anal");
             // The setter goes through the property, so assigning by name raises the change event,
             // while the third delegate writes the field directly and raises nothing.
-            this.reflect.Register("Co przekazać", null, typeof(string), () => this.Co_przekazac, val => this.Co_przekazac = (string) val, val => (this.field_Co_przekazac = (string) val), () => this.isDirty_Co_przekazac);
+            this.reflect.Register("Co przekazać", null, typeof(string), () => this.Co_przekazac, val => this.Co_przekazac = (string) val, val => this.field_Co_przekazac = (string) val, () => this.isDirty_Co_przekazac);
             this.data_v_Synt.Register(this.reflect, "v-Synt");
             this.data_v_Subs.Register(this.reflect, "v-Subs");
             this.data_v_Anal.Register(this.reflect, "v-Anal");
