@@ -1,4 +1,4 @@
-namespace MelvoNia.Zamykanie_zlecen_PROG
+namespace EMat.Zamykanie_zlecen_PROG
 {
     using System.Windows.Forms;
     using KMPRuntime.Lang;

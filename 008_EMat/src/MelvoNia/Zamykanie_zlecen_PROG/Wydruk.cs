@@ -10,7 +10,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-namespace MelvoNia.Zamykanie_zlecen_PROG
+namespace EMat.Zamykanie_zlecen_PROG
 {
   /// <summary>
   /// Prints the report of orders closed automatically on the parent's closing date, with names laid
@@ -46,7 +46,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
     public EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC ProgiNazwa_operatora_w_nagl_PROC;
     public EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
     public EMat.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
-    public EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC ProgStopka_wydruku_MELVONIA_PROC;
+    public EMat.AllPrograms.IStopka_wydruku_EMAT_PROC ProgStopka_wydruku_MELVONIA_PROC;
     public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
     private EventHandler mno;
     
@@ -215,7 +215,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
       }
       // The footer routine runs even after an interruption. Its returned width and line 1 feed the
       // closing block below.
-      ProgStopka_wydruku_MELVONIA_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
+      ProgStopka_wydruku_MELVONIA_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_EMAT_PROC>(this);
       ProgStopka_wydruku_MELVONIA_PROC.Run(parent.v_szer_wydr, parent.v_N1.Linia_wydruku);
       parent.v_szer_wydr = ProgStopka_wydruku_MELVONIA_PROC.P_szer_wydruku;
       parent.v_N1.Linia_wydruku = ProgStopka_wydruku_MELVONIA_PROC.RET_Linia_1;

@@ -11,7 +11,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-namespace MelvoNia.Zamykanie_zlecen_PROG
+namespace EMat.Zamykanie_zlecen_PROG
 {
 	public class Zamykanie_zlecen_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IZamykanie_zlecen_PROG
 	{
@@ -157,7 +157,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 		DataEngine DataSource58tableSGrupZlec;
 		public TableSZlec tableSZlecLink63 = new TableSZlec();
 		DataEngine DataSource63tableSZlec;
-		public TableParMelvonia tableParMelvoniaLink68 = new TableParMelvonia();
+		public TableParEmat tableParEmatLink68 = new TableParEmat();
 		DataEngine DataSource68tableParMelvonia;
 		DataSY_zakladu_Z data_v_zaklad_od = new DataSY_zakladu_Z();
 		DataSY_zakladu_Z data_v_zaklad_do = new DataSY_zakladu_Z();
@@ -677,8 +677,8 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			eventUpdate_v_jest_syzlec += new EventHandler(BindControls);
 			tableSZlecLink63.SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
 			tableSZlecLink63.SyZlec.eventUpdate_Zlecenie_Z += new EventHandler(BindControls);
-			tableParMelvoniaLink68.Rok.eventUpdate_Rok += new EventHandler(BindControls);
-			tableParMelvoniaLink68.eventUpdate_Miesiac += new EventHandler(BindControls);
+			tableParEmatLink68.Rok.eventUpdate_Rok += new EventHandler(BindControls);
+			tableParEmatLink68.eventUpdate_Miesiac += new EventHandler(BindControls);
 			eventUpdate_v_zamykac += new EventHandler(BindControls);
 			eventUpdate_v_1_zaklad += new EventHandler(BindControls);
 			v_nz_mies.eventUpdate_Nazwa_miesiaca += new EventHandler(BindControls);
@@ -710,8 +710,8 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			eventUpdate_v_jest_syzlec -= new EventHandler(BindControls);
 			tableSZlecLink63.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
 			tableSZlecLink63.SyZlec.eventUpdate_Zlecenie_Z -= new EventHandler(BindControls);
-			tableParMelvoniaLink68.Rok.eventUpdate_Rok -= new EventHandler(BindControls);
-			tableParMelvoniaLink68.eventUpdate_Miesiac -= new EventHandler(BindControls);
+			tableParEmatLink68.Rok.eventUpdate_Rok -= new EventHandler(BindControls);
+			tableParEmatLink68.eventUpdate_Miesiac -= new EventHandler(BindControls);
 			eventUpdate_v_zamykac -= new EventHandler(BindControls);
 			eventUpdate_v_1_zaklad -= new EventHandler(BindControls);
 			v_nz_mies.eventUpdate_Nazwa_miesiaca -= new EventHandler(BindControls);
@@ -743,8 +743,8 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			reflect.Register("v-jest syzlec", null, typeof(bool), delegate { return v_jest_syzlec; }, delegate(object val) { v_jest_syzlec = (bool)val; }, delegate(object val) { field_v_jest_syzlec = (bool)val; }, delegate { return isDirty_v_jest_syzlec; });
 			tableSZlecLink63.RegisterSyZak(reflect);
 			tableSZlecLink63.RegisterSyZlec(reflect);
-			tableParMelvoniaLink68.RegisterRok(reflect);
-			tableParMelvoniaLink68.RegisterMiesiac(reflect);
+			tableParEmatLink68.RegisterRok(reflect);
+			tableParEmatLink68.RegisterMiesiac(reflect);
 			reflect.Register("v-zamykac", null, typeof(bool), delegate { return v_zamykac; }, delegate(object val) { v_zamykac = (bool)val; }, delegate(object val) { field_v_zamykac = (bool)val; }, delegate { return isDirty_v_zamykac; });
 			reflect.Register("v-1 zaklad", null, typeof(bool), delegate { return v_1_zaklad; }, delegate(object val) { v_1_zaklad = (bool)val; }, delegate(object val) { field_v_1_zaklad = (bool)val; }, delegate { return isDirty_v_1_zaklad; });
 			data_v_nz_mies.Register(reflect, "v-nz mies");
@@ -777,7 +777,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			tableSZaklLink53.ResetDirty();
 			tableSGrupZlecLink58.ResetDirty();
 			tableSZlecLink63.ResetDirty();
-			tableParMelvoniaLink68.ResetDirty();
+			tableParEmatLink68.ResetDirty();
 		}
 
 		public static Zamykanie_zlecen_PROG Provide(object parentControl)
@@ -826,7 +826,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 		{
 			executionControl.FinalizeRecord = false;
 			ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
-			ProgiDaj_nazwe_miesiaca_nr.Run(tableParMelvoniaLink68.Miesiac, v_nz_mies.Nazwa_miesiaca, true);
+			ProgiDaj_nazwe_miesiaca_nr.Run(tableParEmatLink68.Miesiac, v_nz_mies.Nazwa_miesiaca, true);
 			v_nz_mies.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
 			ProcessKeys(true);
 			recordInitControl.Visible = false;
@@ -834,7 +834,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			// of that month is built as a DD.MM.YYYY string from Miesiac and Rok and then moved to
 			// the month end. If no parameter row was found, both are 0 and the string cannot form
 			// a real date.
-			v_data_zamk_AKT.Data = KMPRuntime.Lang.Dates.EndOfMonth(KMPRuntime.Lang.Language.DVal("01" + "." + KMPRuntime.Lang.Language.Str(tableParMelvoniaLink68.Miesiac, "#2") + "." + KMPRuntime.Lang.Language.Str(tableParMelvoniaLink68.Rok.Rok, "#4"), "DD.MM.YYYY"));
+			v_data_zamk_AKT.Data = KMPRuntime.Lang.Dates.EndOfMonth(KMPRuntime.Lang.Language.DVal("01" + "." + KMPRuntime.Lang.Language.Str(tableParEmatLink68.Miesiac, "#2") + "." + KMPRuntime.Lang.Language.Str(tableParEmatLink68.Rok.Rok, "#4"), "DD.MM.YYYY"));
 			ProcessKeys(true);
 		}
 
@@ -874,14 +874,14 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 				tableSZaklLink53.Update();
 				tableSGrupZlecLink58.Update();
 				tableSZlecLink63.Update();
-				tableParMelvoniaLink68.Update();
+				tableParEmatLink68.Update();
 			}
 			if (executionControl.IsCreateMode)
 			{
 				tableSZaklLink53.Update();
 				tableSGrupZlecLink58.Update();
 				tableSZlecLink63.Update();
-				tableParMelvoniaLink68.Update();
+				tableParEmatLink68.Update();
 			}
 		}
 
@@ -934,11 +934,11 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			tableSZlecLink63.SetWhereFilter("(SyZak = @SyZakMin) AND (SyZlec = @SyZlecMin)");
 			tableSZlecLink63.SetOrder(tableSZlecLink63.GetKey(1, true));
 			DataSource63tableSZlec = tableSZlecLink63.GetSource();
-			tableParMelvoniaLink68.SetFields("Rok,Miesiac");
-			tableParMelvoniaLink68.CreateTable();
-			tableParMelvoniaLink68.SetWhereFilter("");
-			tableParMelvoniaLink68.SetOrder(tableParMelvoniaLink68.GetKey(1, true));
-			DataSource68tableParMelvonia = tableParMelvoniaLink68.GetSource();
+			tableParEmatLink68.SetFields("Rok,Miesiac");
+			tableParEmatLink68.CreateTable();
+			tableParEmatLink68.SetWhereFilter("");
+			tableParEmatLink68.SetOrder(tableParEmatLink68.GetKey(1, true));
+			DataSource68tableParMelvonia = tableParEmatLink68.GetSource();
 		}
 
 		public virtual void Run()
@@ -993,7 +993,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			DataSource63tableSZlec = null;
 			tableSZlecLink63.ResetIdentity();
 			DataSource68tableParMelvonia = null;
-			tableParMelvoniaLink68.ResetIdentity();
+			tableParEmatLink68.ResetIdentity();
 		}
 
 		#region parent interaction
@@ -1087,7 +1087,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			tableSZaklLink53.ResetIdentity();
 			tableSGrupZlecLink58.ResetIdentity();
 			tableSZlecLink63.ResetIdentity();
-			tableParMelvoniaLink68.ResetIdentity();
+			tableParEmatLink68.ResetIdentity();
 			if (DataSource53tableSZakl!= null)
 			{
 				DataSource53tableSZakl.AddQuery("SyZakMin", tableSZaklLink53.PrepareSyZak(v_zaklad_od.SY_zakladu_Z));
@@ -1169,15 +1169,15 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 				if (DataSource68tableParMelvonia.HasRow(0))
 				{
 					DataRowView row = DataSource68tableParMelvonia.ReadRow(0);
-					tableParMelvoniaLink68.ReadIdentity(row);
-					tableParMelvoniaLink68.ReadRok(row);
-					tableParMelvoniaLink68.ReadMiesiac(row);
+					tableParEmatLink68.ReadIdentity(row);
+					tableParEmatLink68.ReadRok(row);
+					tableParEmatLink68.ReadMiesiac(row);
 				}
 				else
 				{
-					tableParMelvoniaLink68.ResetIdentity();
-					tableParMelvoniaLink68.Rok.Rok = 0;
-					tableParMelvoniaLink68.Miesiac = 0;
+					tableParEmatLink68.ResetIdentity();
+					tableParEmatLink68.Rok.Rok = 0;
+					tableParEmatLink68.Miesiac = 0;
 				}
 			}
 			RegisterUpdateHandlers();
@@ -1274,12 +1274,12 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 							// A typed but not yet validated value is committed first, so the
 							// dictionary opens on what the user entered. The same pattern is used
 							// for every Zoom target below.
-							if (executionControl.BindControls && EdittableParMelvoniaLink68_Miesiac.Enabled && !EdittableParMelvoniaLink68_Miesiac.ReadOnly && EdittableParMelvoniaLink68_Miesiac.IsUserModified) tableParMelvoniaLink68.Miesiac = (int)EdittableParMelvoniaLink68_Miesiac.Value;
+							if (executionControl.BindControls && EdittableParMelvoniaLink68_Miesiac.Enabled && !EdittableParMelvoniaLink68_Miesiac.ReadOnly && EdittableParMelvoniaLink68_Miesiac.IsUserModified) tableParEmatLink68.Miesiac = (int)EdittableParMelvoniaLink68_Miesiac.Value;
 							ProgDOBRY_WYDRUK_WZORCOWY_Slownika = KMPRuntime
 							.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika>
 							(this);
-							ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Run((long)tableParMelvoniaLink68.Miesiac);
-							tableParMelvoniaLink68.Miesiac = (int)ProgDOBRY_WYDRUK_WZORCOWY_Slownika.v_NR_Lini;
+							ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Run((long)tableParEmatLink68.Miesiac);
+							tableParEmatLink68.Miesiac = (int)ProgDOBRY_WYDRUK_WZORCOWY_Slownika.v_NR_Lini;
 							ProcessKeys(true);
 							ProcessKeys(true);
 							eventKey = null;
@@ -1572,7 +1572,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			{
 				// The current closing date must fall in the year held in the parameter table. Only
 				// the year is compared, not the month.
-				if (v_data_zamk_AKT.Data.Year != tableParMelvoniaLink68.Rok.Rok)
+				if (v_data_zamk_AKT.Data.Year != tableParEmatLink68.Rok.Rok)
 				{
 					// An empty date is excused only when status D is chosen. For A, B or C an
 					// empty date still fails, because its year is not the parameter year.
@@ -1634,7 +1634,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			}
 			// In select mode every editor is read-only, whatever its enabled state.
 			EdittableParMelvoniaLink68_Miesiac.ReadOnly = executionControl.IsSelectMode;
-			decimal EdittableParMelvoniaLink68_MiesiacDecimal = tableParMelvoniaLink68.Miesiac;
+			decimal EdittableParMelvoniaLink68_MiesiacDecimal = tableParEmatLink68.Miesiac;
 			// SetValueIfDifferent keeps an unchanged control untouched, so rebinding on every
 			// field event does not disturb the editor being typed in.
 			EdittableParMelvoniaLink68_Miesiac.SetValueIfDifferent(EdittableParMelvoniaLink68_MiesiacDecimal);
@@ -1642,7 +1642,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			string Editv_nz_mies_Nazwa_miesiacaString = v_nz_mies.Nazwa_miesiaca;
 			Editv_nz_mies_Nazwa_miesiaca.SetTextIfDifferent(Editv_nz_mies_Nazwa_miesiacaString);
 			EdittableParMelvoniaLink68_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-			decimal EdittableParMelvoniaLink68_Rok_RokDecimal = tableParMelvoniaLink68.Rok.Rok;
+			decimal EdittableParMelvoniaLink68_Rok_RokDecimal = tableParEmatLink68.Rok.Rok;
 			EdittableParMelvoniaLink68_Rok_Rok.SetValueIfDifferent(EdittableParMelvoniaLink68_Rok_RokDecimal);
 			// The expression is true exactly when v_1_zaklad is false. With a single plant fixed
 			// by Prog_1_Zaklad_PROC, both plant editors are disabled and skipped in the tab order.
@@ -1708,7 +1708,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 			// binding is on, so programmatic updates are not written back as input.
 			if (executionControl.BindControls && EdittableParMelvoniaLink68_Miesiac.Enabled && !EdittableParMelvoniaLink68_Miesiac.ReadOnly && EdittableParMelvoniaLink68_Miesiac.IsUserModified)
 			{
-				tableParMelvoniaLink68.Miesiac = (int)EdittableParMelvoniaLink68_Miesiac.Value;
+				tableParEmatLink68.Miesiac = (int)EdittableParMelvoniaLink68_Miesiac.Value;
 			}
 			executionControl.PreviousControl = EdittableParMelvoniaLink68_Miesiac;
 			executionControl.CurrentControl = this.ActiveControl;
@@ -1754,7 +1754,7 @@ namespace MelvoNia.Zamykanie_zlecen_PROG
 		{
 			if (executionControl.BindControls && EdittableParMelvoniaLink68_Rok_Rok.Enabled && !EdittableParMelvoniaLink68_Rok_Rok.ReadOnly && EdittableParMelvoniaLink68_Rok_Rok.IsUserModified)
 			{
-				tableParMelvoniaLink68.Rok.Rok = (int)EdittableParMelvoniaLink68_Rok_Rok.Value;
+				tableParEmatLink68.Rok.Rok = (int)EdittableParMelvoniaLink68_Rok_Rok.Value;
 			}
 			executionControl.PreviousControl = EdittableParMelvoniaLink68_Rok_Rok;
 			executionControl.CurrentControl = this.ActiveControl;
