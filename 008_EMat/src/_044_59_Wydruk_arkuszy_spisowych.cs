@@ -1,3 +1,4 @@
+using System; using System.Drawing; using System.Data; using System.Collections.Generic; using KMPRuntime.Lang; using KMPRuntime.Report; using KMPRuntime.Flow; using KMPRuntime.Data; namespace CalneLor_arkuszy_spisowychPROG_1 { public class Report_Poczatek_strony_Pocz_str_2__2 : TextOutputForm { private  Poczatek_strony parent; public Report_Poczatek_strony_Pocz_str_2__2() { }
 	public Report_Poczatek_strony_Pocz_str_2__2( Poczatek_strony parent ) {this.parent=parent;}
 	/// <summary>
 	/// The header block is 272 columns wide and three lines high: a top border, a line of column
