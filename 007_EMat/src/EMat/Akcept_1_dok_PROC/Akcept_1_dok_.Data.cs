@@ -1,5 +1,6 @@
 namespace EMat.Akcept_1_dok_PROC
 {
+	using KMPRuntime.Database;
 	using System;
 	using System.Reflection;
 	using System.Data;

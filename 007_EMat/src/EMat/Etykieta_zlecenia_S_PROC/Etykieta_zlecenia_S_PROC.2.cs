@@ -1,3 +1,4 @@
+using KMPRuntime.Database;
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;

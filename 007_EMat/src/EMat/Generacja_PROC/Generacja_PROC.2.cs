@@ -1,6 +1,8 @@
 namespace EMat.Generacja_PROC
 {
 
+  using KMPRuntime.Lang;
+  using KMPRuntime.Report;
   using System.Windows.Forms;
 
   public class Report_Generacja_PROC_Nagl_UNIX : TextOutputForm {

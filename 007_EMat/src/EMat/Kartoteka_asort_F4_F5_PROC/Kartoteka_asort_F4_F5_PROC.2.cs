@@ -1,3 +1,4 @@
+using KMPRuntime.Database;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;

@@ -1,5 +1,9 @@
 namespace EMat.Zakres_na_wydruk_1_PROC
 {
+    using KMPRuntime.Lang;
+    using KMPRuntime.Data;
+    using KMPRuntime.Flow;
+    using KMPRuntime.UI;
     using System;
     using System.Security;
     using System.Windows.Forms;
@@ -25,7 +29,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -44,7 +48,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -63,7 +67,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -78,7 +82,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -93,7 +97,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -108,7 +112,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -123,7 +127,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -138,7 +142,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -153,7 +157,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -168,7 +172,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -183,7 +187,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -198,7 +202,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -213,7 +217,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -228,7 +232,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -243,7 +247,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -258,7 +262,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -273,7 +277,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -288,7 +292,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -303,7 +307,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -318,7 +322,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -333,7 +337,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -348,7 +352,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
             this.executionControl.CurrentControl = (Control)sender;
             if (this.executionControl.HasControlChanged())
             {
-                CALSALORRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -361,161 +365,161 @@ namespace EMat.Zakres_na_wydruk_1_PROC
         private void ButtonEmpty_Name_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_1_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_2_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_3_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_4_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_5_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_6_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_7_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_8_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_9_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_10_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_11_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_12_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_13_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_14_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_15_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_16_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_17_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_18_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void ButtonEmpty_Name_19_Click(object sender, System.EventArgs e)
         {
 			if (this.executionControl.PreviousControl != null)
-			    CALSALORRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
+			    KMPRuntime.Lang.Runtime.Focus(this.executionControl.PreviousControl);
 			this.executionControl.SetReentryToPreviousControl();
-			CALSALORRuntime.Lang.Keyboard.KeyPut(CALSALORRuntime.Lang.EventDefs.EventUserAction5);
+			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
 			ProcessKeys(true);
         }
         private void recordInitControl_Validated(object sender, System.EventArgs e)

@@ -1,4 +1,5 @@
 namespace EMat.iDir_PROC {
+	using KMPRuntime.Database;
 	using System;
 	using System.Collections;
 	using System.ComponentModel;

@@ -1,3 +1,4 @@
+using KMPRuntime.Database;
 using System;
 using EMat.AllPrograms;
 using System.Windows.Forms;

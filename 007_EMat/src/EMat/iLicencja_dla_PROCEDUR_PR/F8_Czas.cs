@@ -1,3 +1,4 @@
+using KMPRuntime.Database;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using System;

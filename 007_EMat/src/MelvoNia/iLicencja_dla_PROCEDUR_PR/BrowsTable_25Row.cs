@@ -1,3 +1,4 @@
+using KMPRuntime.Database;
 using System;
 using System.Drawing;
 using System.Collections;
