@@ -543,7 +543,7 @@ namespace EMat.Lewy_margines_na_wydruku_PROC
 			executionControl.CurrentDataRow = RowNumber;
 			// Copying stops at end of the input file or when Esc is pressed; on Esc the output
 			// holds only the lines copied so far.
-			if (result && !(KMPRuntime.Report.Files.EOF(this,0,1) || Keyboard.PoolEscKey()))
+			if (result && !(KMPRuntime.Lang.Files.EOF(this,0,1) || Keyboard.PoolEscKey()))
 			{
 				ResetDirty();
 				executionControl.DisableKeys = false;

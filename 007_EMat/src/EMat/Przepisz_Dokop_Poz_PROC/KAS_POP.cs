@@ -109,7 +109,7 @@ namespace EMat.Przepisz_Dokop_Poz_PROC
         {
             // This must come before InitDatabase, which calls RestoreCurrentMode on
             // executionControl and would fail on a null reference.
-            this.executionControl = new KMPRuntime.Flow.ExecutionControl(iam: 'D', isLoop: true, allowCreate: true, allowUpdate: true, allowDelete: true);
+            this.executionControl = new KMPRuntime.Flow.ExecutionControl('D', true, true, true, true);
             KMPRuntime.Flow.FormStack.Stack.Add(this.executionControl);
             InitDatabase();
             // Main action;

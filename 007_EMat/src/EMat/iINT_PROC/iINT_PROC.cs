@@ -68,18 +68,18 @@ namespace EMat.iINT_PROC
         private void RowInitialize()
         {
             // LOC=20, IF P Kwota - Round(P Kwota;16;0) >= 0; THEN Round(P Kwota;16;0) ENDIF;
-            if (this.P_Kwota.Obroty - (decimal)KMPRuntime.Lang.Numbers.Round(numeric: this.P_Kwota.Obroty, digits: 16, keys: 0) >= 0)
+            if (this.P_Kwota.Obroty - (decimal)KMPRuntime.Lang.Numbers.Round(this.P_Kwota.Obroty, 16, 0) >= 0)
             {
                 // After this assignment the value is whole, so the next test sees a difference of
                 // 0 and leaves it.
-                this.P_Kwota.Obroty = (decimal)KMPRuntime.Lang.Numbers.Round(numeric: this.P_Kwota.Obroty, digits: 16, keys: 0);
+                this.P_Kwota.Obroty = (decimal)KMPRuntime.Lang.Numbers.Round(this.P_Kwota.Obroty, 16, 0);
             }
             // LOC=30, IF P Kwota - Round(P Kwota;16;0) < 0; THEN Round(P Kwota-1;16;0) ENDIF;
-            if (this.P_Kwota.Obroty - (decimal)KMPRuntime.Lang.Numbers.Round(numeric: this.P_Kwota.Obroty, digits: 16, keys: 0) < 0)
+            if (this.P_Kwota.Obroty - (decimal)KMPRuntime.Lang.Numbers.Round(this.P_Kwota.Obroty, 16, 0) < 0)
             {
                 // The value was rounded up, so the code rounds the value one lower to land on the
                 // integer below.
-                this.P_Kwota.Obroty = (decimal)KMPRuntime.Lang.Numbers.Round(numeric: (decimal)KMPRuntime.Lang.Numbers.Sub(P_Kwota.Obroty, 1), digits: 16, keys: 0);
+                this.P_Kwota.Obroty = (decimal)KMPRuntime.Lang.Numbers.Round((decimal)KMPRuntime.Lang.Numbers.Sub(P_Kwota.Obroty, 1), 16, 0);
             }
         }
 
@@ -88,7 +88,7 @@ namespace EMat.iINT_PROC
         /// </summary>
         public virtual void Run()
         {
-            this.executionControl = new KMPRuntime.Flow.ExecutionControl(iam: 'M', isLoop: true, allowCreate: true, allowUpdate: true, allowDelete: true);
+            this.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
             KMPRuntime.Flow.FormStack.Stack.Add(this.executionControl);
             // Main action;
             for (int RowNumber = 0; this.RowLoadData(RowNumber); RowNumber++)

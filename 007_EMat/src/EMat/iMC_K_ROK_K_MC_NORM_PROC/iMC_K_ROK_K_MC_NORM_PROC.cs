@@ -101,7 +101,7 @@ namespace EMat.iMC_K_ROK_K_MC_NORM_PROC
         {
             get
             {
-                return KMPRuntime.Lang.Language.Str(v: this.v_MC_PRZESUN, format: format_v_MC_PRZESUN);
+                return KMPRuntime.Lang.Language.Str(this.v_MC_PRZESUN, format_v_MC_PRZESUN);
             }
             set
             {
@@ -219,7 +219,7 @@ namespace EMat.iMC_K_ROK_K_MC_NORM_PROC
         /// </summary>
         public virtual void Run()
         {
-            this.executionControl = new KMPRuntime.Flow.ExecutionControl(iam: 'Q', isLoop: true, allowCreate: true, allowUpdate: true, allowDelete: true);
+            this.executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
             KMPRuntime.Flow.FormStack.Stack.Add(this.executionControl);
             InitDatabase();
             // Main action;

@@ -192,7 +192,7 @@ if(!(v_WAR))
 v_ZNAK="U";
 }
 // The mask length is the segment length minus one when the separator is not a space, which matches
-// the segment width in UPDATE. Example: length 4, separator "-", numeric: "###".
+// the segment width in UPDATE. Example: length 4, separator "-", "###".
 reflect.FieldSetCurr(reflect.FieldNum(73)+P_nr-1,KMPRuntime.Lang.Strings.Repeat(v_ZNAK,reflect.FieldGetCurr<int>(reflect.FieldNum(9)+P_nr-1)-(KMPRuntime.Lang.Language.ObjEquals(reflect.FieldGetCurr<object>(reflect.FieldNum(45)+P_nr-1)," ") ? 0 : 1)));
 		}
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections;
 using System.Windows.Forms;
 using System.Resources;
-using Microsoft.VisualBasic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
