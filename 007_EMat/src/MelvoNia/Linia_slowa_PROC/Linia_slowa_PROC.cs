@@ -170,7 +170,7 @@ public class Linia_slowa_PROC : EMat.AllPrograms.ILinia_slowa_PROC
         }
 
         done = DataInitialize((int)(RowNumber));
-        executionControl.CurrentDataRow = (int?)(RowNumber);
+        executionControl.CurrentDataRow = (RowNumber);
         if (done)
         {
             ResetDirty();

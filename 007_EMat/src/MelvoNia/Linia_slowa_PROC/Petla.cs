@@ -130,7 +130,7 @@ public class Petla
 
         // DataInitialize always returns true, so the loop ends only through endWhere.
         done = DataInitialize((int)(RowNumber));
-        executionControl.CurrentDataRow = (int?)(RowNumber);
+        executionControl.CurrentDataRow = (RowNumber);
         if (done)
         {
             ResetDirty();
