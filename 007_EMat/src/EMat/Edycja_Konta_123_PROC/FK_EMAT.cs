@@ -16,7 +16,7 @@ namespace EMat.Edycja_Konta_123_PROC
     {
         public ExecutionControl executionControl;
         public FieldStack reflect;
-        [ParentProgram(noProgram: false, noForm: true)]
+        [ParentProgram(false, true)]
         public Edycja_Konta_123_PROC parent;
         public LannoDex.TableKonto_zdarzenie tableKonto_zdarzenie = new LannoDex.TableKonto_zdarzenie();
         public DataEngine DataSourcetableKonto_zdarzenie;

@@ -20,7 +20,7 @@ namespace EMat.Definicja_przegladarki_PROC
 		public bool isDirty_v_koniec = false;
 		private DataNr_kolejny data_v_licznik = new DataNr_kolejny();
 		private DataNr_kolejny data_v_nr_UNIQ = new DataNr_kolejny();
-		[ParentProgram(parentHoldsEventHandlers: false, updateFromParent: true)]
+		[ParentProgram(false, true)]
 		public Definicja_przegladarki_PROC parent;
 		public Czytaj_nazwy TaskCzytaj_nazwy;
 		public Czytaj_Atrybuty TaskCzytaj_Atrybuty;

@@ -36,7 +36,7 @@ namespace EMat.Definicja_przegladarki_PROC
 		private DataNr_kolejny data_v_klucz = new DataNr_kolejny();
 		public bool field_v_pyt_o_num_pic = false;
 		public bool isDirty_v_pyt_o_num_pic = false;
-		[ParentProgram(parentHoldsEventHandlers: true, updateFromParent: true)]
+		[ParentProgram(true, true)]
 		public object parent;
 		public Czytaj_pola TaskCzytaj_pola;
 		public Browse TaskBrowse;

@@ -113,7 +113,7 @@ namespace EMat.iDir_PROC
         {
             RegisterFields();
         }
-        [ParentProgram(readOnly: false, connected: true)]
+        [ParentProgram(false, true)]
         public UNIX_1 parent;
         public Komenda_CD(UNIX_1 parentControl)
         {
