@@ -1,4 +1,4 @@
-namespace MelvoNia.Grupy_zlecen_WYDR_PROC
+namespace EMat.Grupy_zlecen_WYDR_PROC
 {
     using System.Windows.Forms;
     using KMPRuntime.Flow;
@@ -11,7 +11,7 @@ namespace MelvoNia.Grupy_zlecen_WYDR_PROC
     using KMPRuntime.Business;
     using LannoDex;
     using KMPRuntime.Table;
-    using MelvoNia.Grupy_zlecen_WYDR_PROC;
+    using EMat.Grupy_zlecen_WYDR_PROC;
     using Val = Const.Val;
     
     

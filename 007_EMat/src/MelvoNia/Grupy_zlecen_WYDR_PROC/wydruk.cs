@@ -16,7 +16,7 @@ using LannoDex;
 using EMat.AllPrograms;
 using ReportValue = System.String;
 
-namespace MelvoNia.Grupy_zlecen_WYDR_PROC
+namespace EMat.Grupy_zlecen_WYDR_PROC
 {
   public class wydruk
   {

@@ -1,4 +1,4 @@
-namespace MelvoNia.Przegladarka_PROC {
+namespace EMat.Przegladarka_PROC {
     using LannoDex;
     using KMPRuntime.Attribute;
     using KMPRuntime.UI;

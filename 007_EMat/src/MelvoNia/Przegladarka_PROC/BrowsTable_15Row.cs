@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-namespace MelvoNia.Przegladarka_PROC
+namespace EMat.Przegladarka_PROC
 {
 	/// <summary>
 	/// One row of the list. InitializeData fills the editors from the table's current record, and

@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using static KMPRuntime.Flow.FormStack;
 
-namespace MelvoNia.Przegladarka_PROC {
+namespace EMat.Przegladarka_PROC {
 #pragma warning disable RCS1163, IDE0060, IDE1006
 
 /// <summary>

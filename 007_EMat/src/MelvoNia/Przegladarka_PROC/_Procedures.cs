@@ -10,7 +10,7 @@ using KMPRuntime.Windows.Forms;
 using System;
 using System.Data;
 using System.Windows.Forms;
-namespace MelvoNia.Przegladarka_PROC
+namespace EMat.Przegladarka_PROC
 {
     using PARENT = Podaj_MC;
 	/// <summary>

@@ -1,4 +1,4 @@
-namespace MelvoNia.TW_Grupe_INI_PROC
+namespace EMat.TW_Grupe_INI_PROC
 {
     using System;
     using KMPRuntime.Attribute;
@@ -333,7 +333,7 @@ namespace MelvoNia.TW_Grupe_INI_PROC
                     // CREATE runs.
                     v_POM_nr = Strings.SIndexOf(Strings.STrim(v_Linia.Linia_wydruku), "=");
                     // A new CREATE is built for every key line and stores exactly that one line.
-                    TaskCREATE = MelvoNia.TW_Grupe_INI_PROC.CREATE.Provide(this);
+                    TaskCREATE = EMat.TW_Grupe_INI_PROC.CREATE.Provide(this);
                     TaskCREATE.Run();
                 }
             }

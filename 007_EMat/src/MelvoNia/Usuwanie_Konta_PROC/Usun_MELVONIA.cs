@@ -6,7 +6,7 @@ using EMat.AllPrograms;
 using LannoDex;
 using System.Data;
 using System.Windows.Forms;
-namespace MelvoNia.Usuwanie_Konta_PROC
+namespace EMat.Usuwanie_Konta_PROC
 {
     public class Usun_MELVONIA
     {

@@ -3,7 +3,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using LannoDex;
-namespace MelvoNia.Zestaw_Rozch_wg_StanKoszt_PROC
+namespace EMat.Zestaw_Rozch_wg_StanKoszt_PROC
 {
 	/// Query rob
 	public class CreateRob

@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.Zlecenia_przekwszstk_PROC {
+namespace EMat.Zlecenia_przekwszstk_PROC {
 		/// <summary>
 		/// Gathers all orders into the chosen file by handing both parent parameters to the
 		/// collecting program and copying its results back.

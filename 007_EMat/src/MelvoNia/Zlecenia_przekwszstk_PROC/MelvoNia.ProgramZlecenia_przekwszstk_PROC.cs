@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.Zlecenia_przekwszstk_PROC {
+namespace EMat.Zlecenia_przekwszstk_PROC {
 		/// <summary>
 		/// Final step of the workflow: it loads one row, reports success to the parent and asks the
 		/// runtime to close.
