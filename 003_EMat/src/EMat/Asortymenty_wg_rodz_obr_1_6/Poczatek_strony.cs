@@ -1,3 +1,6 @@
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Attribute;
 using EMat;
 using EMat.AllPrograms;
 

@@ -15,7 +15,7 @@ namespace EMat.Dysponowanie_dokumentow_BASIC
 
         #endregion
         #region Parent Class Property
-		[ParentProgram(isKMP_KML: false, isProgram: true)]
+		[ParentProgram(false, true)]
 		public F3_F4_F5 parent;
         #endregion
         #region Constructurs

@@ -45,7 +45,7 @@ public class ZakMag_5
 	private static readonly string format_Wiersz = new string('X', 272);
 
 	// Program parent data
-	[ParentProgram(isRecursive: false, initialize: true)]
+	[ParentProgram(false, true)]
 	public Symbol_Zlec parent;
 
 

@@ -33,7 +33,7 @@ namespace EMat.Generuj_z_TestFENRARIX
 		public bool field_vOK; //Property's connected field.
 		public bool isDirty_vOK; //Property's update flag.
 
-		[ParentProgram(isReference:true, isInitialized:true)]
+		[ParentProgram(true, true)]
 		public object parent;
 		public DopiszZZ_ TaskDopiszZZ_;
 

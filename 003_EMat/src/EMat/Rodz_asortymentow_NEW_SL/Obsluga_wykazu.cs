@@ -65,7 +65,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL
 		public bool isDirty_v_konto_ok;
 
 		// Tables defined in parent class
-		[ParentProgram(scalar: false, csharp: true)]
+		[ParentProgram(false, true)]
 		public Rodz_asortymentow_NEW_SL parent;
 		/// <summary>
 		/// Main table. The linked objects below are keyed from its three account parts and are

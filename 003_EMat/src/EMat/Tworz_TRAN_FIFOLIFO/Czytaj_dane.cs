@@ -58,7 +58,7 @@ using LannoDex;
         public bool isDirty_v_kl_ok;
         public bool field_v_bylo_ok;
         public bool isDirty_v_bylo_ok;
-        [ParentProgram(isNew: false, primaryProgram: true)]
+        [ParentProgram(false, true)]
         public Tworz_TRAN_FIFOLIFO parent;
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace EMat.Usuwanie_magazynu_HF
         public FieldStack reflect;
         
         #region Parent program
-        [ParentProgram(Manual: false, ExternalParent: true)]
+        [ParentProgram(false, true)]
         public Prosze_czekac_ parent;
         #endregion
         
@@ -236,7 +236,7 @@ namespace EMat.Usuwanie_magazynu_HF
         public FieldStack reflect;
         
         #region Parent program
-        [ParentProgram(Manual: false, ExternalParent: true)]
+        [ParentProgram(false, true)]
         public Prosze_czekac_ parent;
         #endregion
         
@@ -419,7 +419,7 @@ namespace EMat.Usuwanie_magazynu_HF
         public FieldStack reflect;
         
         #region Parent program
-        [ParentProgram(Manual: false, ExternalParent: true)]
+        [ParentProgram(false, true)]
         public Prosze_czekac_ parent;
         #endregion
         
@@ -606,7 +606,7 @@ namespace EMat.Usuwanie_magazynu_HF
         public FieldStack reflect;
         
         #region Parent program
-        [ParentProgram(Manual: false, ExternalParent: true)]
+        [ParentProgram(false, true)]
         public Prosze_czekac_ parent;
         #endregion
         
@@ -777,7 +777,7 @@ namespace EMat.Usuwanie_magazynu_HF
         public FieldStack reflect;
         
         #region Parent program
-        [ParentProgram(Manual: false, ExternalParent: true)]
+        [ParentProgram(false, true)]
         public Prosze_czekac_ parent;
         #endregion
         
@@ -954,7 +954,7 @@ namespace EMat.Usuwanie_magazynu_HF
         public FieldStack reflect;
         
         #region Parent program
-        [ParentProgram(Manual: false, ExternalParent: true)]
+        [ParentProgram(false, true)]
         public Prosze_czekac_ parent;
         #endregion
         

@@ -10,13 +10,13 @@ namespace EMat.Wykaz_Upr
 	/// </summary>
 	public class Wykaz_Upr: EMat.AllPrograms.IWykaz_Upr
 	{
-		public CALSALORRuntime.Flow.ExecutionControl executionControl;
-		public CALSALORRuntime.Lang.FieldStack reflect;
+		public KMPRuntime.Flow.ExecutionControl executionControl;
+		public KMPRuntime.Lang.FieldStack reflect;
 		/// <summary>
 		/// Set only by the constructor that takes a parent control; the parameterless constructor
 		/// leaves it null.
 		/// </summary>
-		[CALSALORRuntime.Attribute.ParentProgram(true, true)] public object parent;
+		[KMPRuntime.Attribute.ParentProgram(true, true)] public object parent;
 		public LW TaskLW;
 
 
@@ -44,7 +44,7 @@ namespace EMat.Wykaz_Upr
 		/// </summary>
 		private void RegisterFields()
 		{
-			reflect = new CALSALORRuntime.Lang.FieldStack(this, true);
+			reflect = new KMPRuntime.Lang.FieldStack(this, true);
 		}
 
 		/// <summary>
@@ -66,86 +66,86 @@ namespace EMat.Wykaz_Upr
 		{
 			// The label text is passed as it stands, including padding spaces and abbreviations,
 			// so column alignment on screen depends on these strings.
-			TaskLW=LW.Provide(this); TaskLW.Run("Użytkownik systemu EMAT",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EMAT ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Monitor",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_MONITOR ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Księgowanie",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_KSIEGOW ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Administrator systemu",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ADMIN ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Dysponowanie menu",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_DYSPMEN ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Dysponowanie dokumentów",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_DYSPON ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Dysponowanie przesunięć",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_DYSPMM ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Dysponowanie do/z wyposaż.",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_DYSPWYP ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Potwierdzanie dokumentów",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_POTWIER ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Odwołanie potwierdzenia",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ODWOLAN ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Akceptacja dokumentów",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_AKCEPT ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przekazanie na kartoteki",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZEKAZ ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wyksięgowanie różnic zaokr",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_WKSGROZ ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przekazanie do FK",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZEKFK ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wydruki dokumentów",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_WYDDOK ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wydruki księgowe",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_WYDKSG ));								
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Osługa zbiorów",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_OBSLZBR ));			  
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Kartoteki",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_KARTOT ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Słowniki",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLOWNIK ));		
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. zakłady",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLZAKL ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. magazyny",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLMAG ));			   
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Ka. magazynowa",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_KAMAG ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Ka. asortymentowa",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_KAASORT ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. dokumenty",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLDOK ));		
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. dokumenty w magazyach",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLDOKMG ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. zlecenia",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLZLEC ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. grupy zleceń",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLGRPZL ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. konta MPK do zleceń",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLZLMPK ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. rodzaje asortymentów",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLRDAS ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. rzdz. asortym. w magaz",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLRDASM ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. grupy asortymentowe",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLGRPAS ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. jednostki miary",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLJEMI ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. konta MPK",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLMPK ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. filie",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLFILIE ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. stanow. kosztów",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLSTKOS ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. stanow. kosztów konta",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLSTKSK ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. definicja PK",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_DEFPK ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. mater.odpow.",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_MATODP ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Inwentaryzacja",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_INWENT ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przecena",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZECEN ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Zamknięcia okresów",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ZAMKOKR ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Zamkniecie miesiąca",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ZAMKMIE ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Zamknięcie roku",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ZAMKROK ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Analizy",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ANALIZA ));		
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sprawozdania",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SPRAWOZ ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wyposażenie",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_WYPOSAZ ));
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Rozlicenie kosztów",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ROZKOSZ ));		
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przenumerowanie KAWYP DRAREVIK",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZEWYP ));		
-            TaskLW=LW.Provide(this); TaskLW.Run("EM: Uzgodn. FENRARIX,FENTEREN     DRAREVIK",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_UZGODKA ));		
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Export danych         DRAREVIK",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_EXPDANW ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przekaz.do FK dekretow MPK",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PREKMPK ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przekaz.do FK dek.i zd.MPK",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZMPKZ ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wyksieg.stan.magazynowych",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_WYKSTMG ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wyksieg.stan.wyposazenia",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_WYKSTWP ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: VALVOLIN",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_VITOTER ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Omin w edycji",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_OMINWED ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Naprawa dokumentu",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_POPDATY ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Parametry programu",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PARAPRO ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Monitor P",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_MONITP ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: EMAT-Menu",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_EMAT ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Mater.Odpow.Magazyny",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SMODMAG ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Stanow.kosztow Magazyny",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_STANMAG ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EMM: Kartoteka magazynowa",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EMM_FENRARIX ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wersja 1.6",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_1_6 ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Export Zlecen",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_EXPZLEC ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Zmiana JeMi",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ZMJEMI ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Tworzenie archiwum",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_TWARCH ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przegladanie FENTEREN",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZKAIM ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: PK Rozdzielnik kosztow",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PKROZKO ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: PKWIU",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PKWIU ));	
-			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przegl.dokumentow",CALSALORRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZGDOK ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("Użytkownik systemu EMAT",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EMAT ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Monitor",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_MONITOR ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Księgowanie",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_KSIEGOW ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Administrator systemu",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ADMIN ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Dysponowanie menu",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_DYSPMEN ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Dysponowanie dokumentów",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_DYSPON ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Dysponowanie przesunięć",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_DYSPMM ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Dysponowanie do/z wyposaż.",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_DYSPWYP ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Potwierdzanie dokumentów",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_POTWIER ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Odwołanie potwierdzenia",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ODWOLAN ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Akceptacja dokumentów",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_AKCEPT ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przekazanie na kartoteki",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZEKAZ ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wyksięgowanie różnic zaokr",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_WKSGROZ ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przekazanie do FK",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZEKFK ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wydruki dokumentów",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_WYDDOK ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wydruki księgowe",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_WYDKSG ));								
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Osługa zbiorów",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_OBSLZBR ));			  
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Kartoteki",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_KARTOT ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Słowniki",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLOWNIK ));		
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. zakłady",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLZAKL ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. magazyny",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLMAG ));			   
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Ka. magazynowa",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_KAMAG ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Ka. asortymentowa",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_KAASORT ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. dokumenty",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLDOK ));		
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. dokumenty w magazyach",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLDOKMG ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. zlecenia",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLZLEC ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. grupy zleceń",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLGRPZL ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. konta MPK do zleceń",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLZLMPK ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. rodzaje asortymentów",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLRDAS ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. rzdz. asortym. w magaz",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLRDASM ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. grupy asortymentowe",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLGRPAS ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. jednostki miary",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLJEMI ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. konta MPK",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLMPK ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. filie",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLFILIE ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. stanow. kosztów",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLSTKOS ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. stanow. kosztów konta",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SLSTKSK ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. definicja PK",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_DEFPK ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sł. mater.odpow.",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_MATODP ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Inwentaryzacja",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_INWENT ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przecena",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZECEN ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Zamknięcia okresów",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ZAMKOKR ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Zamkniecie miesiąca",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ZAMKMIE ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Zamknięcie roku",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ZAMKROK ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Analizy",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ANALIZA ));		
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Sprawozdania",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SPRAWOZ ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wyposażenie",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_WYPOSAZ ));
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Rozlicenie kosztów",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ROZKOSZ ));		
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przenumerowanie KAWYP DRAREVIK",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZEWYP ));		
+            TaskLW=LW.Provide(this); TaskLW.Run("EM: Uzgodn. FENRARIX,FENTEREN     DRAREVIK",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_UZGODKA ));		
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Export danych         DRAREVIK",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_EXPDANW ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przekaz.do FK dekretow MPK",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PREKMPK ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przekaz.do FK dek.i zd.MPK",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZMPKZ ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wyksieg.stan.magazynowych",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_WYKSTMG ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wyksieg.stan.wyposazenia",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_WYKSTWP ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: VALVOLIN",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_VITOTER ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Omin w edycji",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_OMINWED ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Naprawa dokumentu",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_POPDATY ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Parametry programu",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PARAPRO ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Monitor P",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_MONITP ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: EMAT-Menu",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_EMAT ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Mater.Odpow.Magazyny",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_SMODMAG ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Stanow.kosztow Magazyny",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_STANMAG ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EMM: Kartoteka magazynowa",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EMM_FENRARIX ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Wersja 1.6",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_1_6 ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Export Zlecen",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_EXPZLEC ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Zmiana JeMi",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_ZMJEMI ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Tworzenie archiwum",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_TWARCH ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przegladanie FENTEREN",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZKAIM ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: PK Rozdzielnik kosztow",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PKROZKO ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: PKWIU",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PKWIU ));	
+			TaskLW=LW.Provide(this); TaskLW.Run("EM: Przegl.dokumentow",KMPRuntime.Auth.Users.HasRight( EMat.Const.AccessRights.EM_PRZGDOK ));	
 		}
 
 		public virtual void Run()
 		{
 			// The control is created fresh on each Run and pushed onto the shared form stack; Run
 			// must remove it again, or the stack keeps a dead entry.
-			executionControl=new CALSALORRuntime.Flow.ExecutionControl('M',true,true,true,true);
+			executionControl=new KMPRuntime.Flow.ExecutionControl('M',true,true,true,true);
 
-			CALSALORRuntime.Flow.FormStack.Stack.Add(executionControl);
+			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 
 			int RowNumber=0;
 			// RowNumber counts from 0 and goes up by one after each shown row; the loop stops as
@@ -164,7 +164,7 @@ namespace EMat.Wykaz_Upr
 			// while their execution context is still registered.
 			Terminate();
 
-			CALSALORRuntime.Flow.FormStack.Stack.Remove(executionControl);
+			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
 
 		}//run
 		/// <summary>

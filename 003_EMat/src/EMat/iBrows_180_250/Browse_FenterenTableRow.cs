@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
+using KMPRuntime.Database;
 using LannoDex;
 
 namespace EMat.iBrows_180_250

@@ -3,6 +3,9 @@ using System.Collections;
 using System.Windows.Forms; 
 using System.ComponentModel; 
 
+using KMPRuntime.Flow;
+using KMPRuntime.UI;
+using KMPRuntime.Data;
 
 using EMat.iBrows_180_250;
 
@@ -17,7 +20,7 @@ namespace EMat.iBrows_180_250{
             // The value is written back only when all four conditions hold: binding is on, and the
             // editor is enabled, not read-only and changed by the user. A disabled, read-only or
             // untouched editor never overwrites the record, so a value set in code stays as it is.
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_CenaMx_Cena).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_CenaMx_Cena).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_CenaMx_Cena).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_CenaMx_Cena).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_CenaMx_Cena).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_CenaMx_Cena).IsUserModified){
                 // The price sits one level down, on CenaMx. If CenaMx is null, this assignment
                 // throws a NullReferenceException and the flow call below is skipped.
                 this.parentTask.tableKaWyp.CenaMx.Cena = this.EdittableKaWyp_CenaMx_Cena.Value;
@@ -61,7 +64,7 @@ namespace EMat.iBrows_180_250{
             // The direct cast to TextEditor throws InvalidCastException if the designer ever hosts
             // a different control type here. The same holds for every Validated handler in this
             // class.
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_DzOtw).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_DzOtw).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_DzOtw).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_DzOtw).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_DzOtw).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_DzOtw).IsUserModified){
                 this.parentTask.tableKaWyp.DzOtw = this.EdittableKaWyp_DzOtw.Value;
                 }
 
@@ -88,7 +91,7 @@ namespace EMat.iBrows_180_250{
         /// either way.
         /// </summary>
         private void EdittableKaWyp_DzPrz_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_DzPrz).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_DzPrz).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_DzPrz).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_DzPrz).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_DzPrz).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_DzPrz).IsUserModified){
                 this.parentTask.tableKaWyp.DzPrz = this.EdittableKaWyp_DzPrz.Value;
                 }
 
@@ -114,7 +117,7 @@ namespace EMat.iBrows_180_250{
         /// editor as the previous control.
         /// </summary>
         private void EdittableKaWyp_DzRoz_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_DzRoz).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_DzRoz).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_DzRoz).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_DzRoz).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_DzRoz).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_DzRoz).IsUserModified){
                 this.parentTask.tableKaWyp.DzRoz = this.EdittableKaWyp_DzRoz.Value;
                 }
 
@@ -141,7 +144,7 @@ namespace EMat.iBrows_180_250{
         /// ExecuteFlow.
         /// </summary>
         private void EdittableKaWyp_DzZak_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_DzZak).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_DzZak).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_DzZak).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_DzZak).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_DzZak).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_DzZak).IsUserModified){
                 this.parentTask.tableKaWyp.DzZak = this.EdittableKaWyp_DzZak.Value;
                 }
 
@@ -167,7 +170,7 @@ namespace EMat.iBrows_180_250{
         /// flow runs.
         /// </summary>
         private void EdittableKaWyp_IBORRUB_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IBORRUB_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IBORRUB_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IBORRUB_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IBORRUB_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IBORRUB_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IBORRUB_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IBORRUB.ilosc = this.EdittableKaWyp_IBORRUB_ilosc.Value;
                 }
 
@@ -193,7 +196,7 @@ namespace EMat.iBrows_180_250{
         /// nested object applies.
         /// </summary>
         private void EdittableKaWyp_WBORRUB_wartosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_WBORRUB_wartosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_WBORRUB_wartosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_WBORRUB_wartosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_WBORRUB_wartosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_WBORRUB_wartosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_WBORRUB_wartosc).IsUserModified){
                 this.parentTask.tableKaWyp.WBORRUB.wartosc = this.EdittableKaWyp_WBORRUB_wartosc.Value;
                 }
 
@@ -218,7 +221,7 @@ namespace EMat.iBrows_180_250{
         /// IBORR.ilosc is updated under the shared guard; the flow runs on every exit.
         /// </summary>
         private void EdittableKaWyp_IBORR_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IBORR_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IBORR_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IBORR_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IBORR_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IBORR_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IBORR_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IBORR.ilosc = this.EdittableKaWyp_IBORR_ilosc.Value;
                 }
 
@@ -243,7 +246,7 @@ namespace EMat.iBrows_180_250{
         /// IBZOO.ilosc is updated under the shared guard. A null IBZOO throws here.
         /// </summary>
         private void EdittableKaWyp_IBZOO_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IBZOO_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IBZOO_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IBZOO_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IBZOO_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IBZOO_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IBZOO_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IBZOO.ilosc = this.EdittableKaWyp_IBZOO_ilosc.Value;
                 }
 
@@ -268,7 +271,7 @@ namespace EMat.iBrows_180_250{
         /// WBORR.wartosc is updated under the shared guard; the flow runs on every exit.
         /// </summary>
         private void EdittableKaWyp_WBORR_wartosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_WBORR_wartosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_WBORR_wartosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_WBORR_wartosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_WBORR_wartosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_WBORR_wartosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_WBORR_wartosc).IsUserModified){
                 this.parentTask.tableKaWyp.WBORR.wartosc = this.EdittableKaWyp_WBORR_wartosc.Value;
                 }
 
@@ -293,7 +296,7 @@ namespace EMat.iBrows_180_250{
         /// WBZOO.wartosc is updated under the shared guard; the flow runs on every exit.
         /// </summary>
         private void EdittableKaWyp_WBZOO_wartosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_WBZOO_wartosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_WBZOO_wartosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_WBZOO_wartosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_WBZOO_wartosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_WBZOO_wartosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_WBZOO_wartosc).IsUserModified){
                 this.parentTask.tableKaWyp.WBZOO.wartosc = this.EdittableKaWyp_WBZOO_wartosc.Value;
                 }
 
@@ -320,7 +323,7 @@ namespace EMat.iBrows_180_250{
         /// IPrz02 or the others in this handler.
         /// </summary>
         private void EdittableKaWyp_IPrz01_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz01_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz01_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz01_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz01_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz01_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz01_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IPrz01.ilosc = this.EdittableKaWyp_IPrz01_ilosc.Value;
                 }
 
@@ -345,7 +348,7 @@ namespace EMat.iBrows_180_250{
         /// IPrz02.ilosc is updated under the shared guard.
         /// </summary>
         private void EdittableKaWyp_IPrz02_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz02_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz02_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz02_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz02_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz02_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz02_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IPrz02.ilosc = this.EdittableKaWyp_IPrz02_ilosc.Value;
                 }
 
@@ -370,7 +373,7 @@ namespace EMat.iBrows_180_250{
         /// IPrz03.ilosc is updated under the shared guard.
         /// </summary>
         private void EdittableKaWyp_IPrz03_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz03_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz03_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz03_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz03_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz03_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz03_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IPrz03.ilosc = this.EdittableKaWyp_IPrz03_ilosc.Value;
                 }
 
@@ -395,7 +398,7 @@ namespace EMat.iBrows_180_250{
         /// IPrz04.ilosc is updated under the shared guard.
         /// </summary>
         private void EdittableKaWyp_IPrz04_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz04_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz04_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz04_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz04_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz04_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz04_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IPrz04.ilosc = this.EdittableKaWyp_IPrz04_ilosc.Value;
                 }
 
@@ -420,7 +423,7 @@ namespace EMat.iBrows_180_250{
         /// IPrz05.ilosc is updated under the shared guard.
         /// </summary>
         private void EdittableKaWyp_IPrz05_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz05_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz05_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz05_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz05_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz05_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz05_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IPrz05.ilosc = this.EdittableKaWyp_IPrz05_ilosc.Value;
                 }
 
@@ -445,7 +448,7 @@ namespace EMat.iBrows_180_250{
         /// IPrz06.ilosc is updated under the shared guard.
         /// </summary>
         private void EdittableKaWyp_IPrz06_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz06_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz06_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz06_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz06_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz06_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz06_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IPrz06.ilosc = this.EdittableKaWyp_IPrz06_ilosc.Value;
                 }
 
@@ -470,7 +473,7 @@ namespace EMat.iBrows_180_250{
         /// IPrz07.ilosc is updated under the shared guard.
         /// </summary>
         private void EdittableKaWyp_IPrz07_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz07_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz07_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz07_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz07_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz07_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz07_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IPrz07.ilosc = this.EdittableKaWyp_IPrz07_ilosc.Value;
                 }
 
@@ -495,7 +498,7 @@ namespace EMat.iBrows_180_250{
         /// IPrz08.ilosc is updated under the shared guard.
         /// </summary>
         private void EdittableKaWyp_IPrz08_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz08_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz08_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz08_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz08_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz08_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz08_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IPrz08.ilosc = this.EdittableKaWyp_IPrz08_ilosc.Value;
                 }
 
@@ -520,7 +523,7 @@ namespace EMat.iBrows_180_250{
         /// IPrz09.ilosc is updated under the shared guard.
         /// </summary>
         private void EdittableKaWyp_IPrz09_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz09_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz09_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz09_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz09_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz09_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz09_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IPrz09.ilosc = this.EdittableKaWyp_IPrz09_ilosc.Value;
                 }
 
@@ -545,7 +548,7 @@ namespace EMat.iBrows_180_250{
         /// IPrz10.ilosc is updated under the shared guard.
         /// </summary>
         private void EdittableKaWyp_IPrz10_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz10_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz10_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz10_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz10_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz10_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz10_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IPrz10.ilosc = this.EdittableKaWyp_IPrz10_ilosc.Value;
                 }
 
@@ -570,7 +573,7 @@ namespace EMat.iBrows_180_250{
         /// IPrz11.ilosc is updated under the shared guard.
         /// </summary>
         private void EdittableKaWyp_IPrz11_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz11_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz11_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz11_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz11_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz11_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz11_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IPrz11.ilosc = this.EdittableKaWyp_IPrz11_ilosc.Value;
                 }
 
@@ -596,7 +599,7 @@ namespace EMat.iBrows_180_250{
         /// fields.
         /// </summary>
         private void EdittableKaWyp_IPrz12_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz12_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz12_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz12_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz12_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz12_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IPrz12_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IPrz12.ilosc = this.EdittableKaWyp_IPrz12_ilosc.Value;
                 }
 
@@ -623,7 +626,7 @@ namespace EMat.iBrows_180_250{
         /// the previous control.
         /// </summary>
         private void EdittableKaWyp_IRoz01_ilosc_Validated(object sender, System.EventArgs e) {
-            if (this.parentTask.executionControl.BindControls && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IRoz01_ilosc).Enabled && !((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IRoz01_ilosc).ReadOnly && ((CALSALORRuntime.UI.TextEditor)this.EdittableKaWyp_IRoz01_ilosc).IsUserModified){
+            if (this.parentTask.executionControl.BindControls && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IRoz01_ilosc).Enabled && !((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IRoz01_ilosc).ReadOnly && ((KMPRuntime.UI.TextEditor)this.EdittableKaWyp_IRoz01_ilosc).IsUserModified){
                 this.parentTask.tableKaWyp.IRoz01.ilosc = this.EdittableKaWyp_IRoz01_ilosc.Value;
                 }
 

@@ -14,7 +14,7 @@ namespace EMat.iBrows_251_294{
 public class Browse_ROB_DokumentyTable_1 : UserControl{
   public FieldStack reflect;
   DataFilter dataFilter = null;
-  [ParentProgram(hiddenFields:false, allFields:false)]
+  [ParentProgram(false, false)]
   public Browse_ROB_Dokumenty parentTask;
 
   // ControlObject fields

@@ -30,7 +30,7 @@ public class iExport : global::EMat.AllPrograms.IiExport
    private const string format_PAR_Nr = "###";		// 0 = Nr
    
    // Program parent data
-	[ ParentProgram( isRecursive: true, initialize: true)]
+	[ ParentProgram(true, true)]
 	public object parent;
 
 

@@ -19,7 +19,7 @@ namespace EMat.iExport_180_250
 		public TableSGrup tableSGrup = new TableSGrup();
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		[ParentProgram(isMain: false, isEditable: true)]
+		[ParentProgram(false, true)]
 		public iExport_180_250 parent;
 		public TextOutputEngine IOExport_SGrup;
 		public DataEngine DataSourcetableSGrup;

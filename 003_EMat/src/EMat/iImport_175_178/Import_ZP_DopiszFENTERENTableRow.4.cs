@@ -1,5 +1,8 @@
 using System;
 using System.Windows.Forms;
+using KMPRuntime.UI;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 
 namespace EMat.iImport_175_178
 {

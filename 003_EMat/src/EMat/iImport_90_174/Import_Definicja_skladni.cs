@@ -20,7 +20,7 @@ namespace EMat.iImport_90_174
 		public FieldStack reflect;
 		public TextInputEngine IOImport_Definicja_s;
 		#region Attributes
-		[ParentProgram(noSingleton:false, uninitializeParent:true)]
+		[ParentProgram(false, true)]
 		public iImport_90_174 parent;
 		public DataEngine DataSourcetableDefinicja_skladni;
 		private Report_Import_Definicja_skladni_Import_Definicja_skladni textDataImport_Definicja_skladni_Import_Definicja_skladni;

@@ -17,7 +17,7 @@ public class LINK_Kody
     public ExecutionControl executionControl = null!;
     public FieldStack reflect = null!;
 
-    [ParentProgram(toString: false, formalParameter: true)]
+    [ParentProgram(false, true)]
     public KOPIA? parent;
 
     private DataEngine? DataSource0tableKody_dtran_STER_AK = null;

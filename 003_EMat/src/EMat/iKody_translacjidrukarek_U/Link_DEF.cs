@@ -18,7 +18,7 @@ public class Link_DEF
     public ExecutionControl executionControl = null!;
     public FieldStack reflect = null!;
 
-    [ParentProgram(toString: false, formalParameter: true)]
+    [ParentProgram(false, true)]
     public KOPIA? parent;
 
     public DataEngine? DataSourcetableDef_druktransl_AK = null;

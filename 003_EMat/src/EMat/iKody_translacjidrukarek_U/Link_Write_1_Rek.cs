@@ -18,7 +18,7 @@ public class Link_Write_1_Rek
     public ExecutionControl executionControl = null!;
     public FieldStack reflect = null!;
 
-    [ParentProgram(toString: false, formalParameter: true)]
+    [ParentProgram(false, true)]
     public iKody_translacjidrukarek_U? parent;
 
     private DataEngine? DataSource0tableKody_dtran_STER_AK = null;

@@ -17,7 +17,7 @@ namespace MelvoNia.Uruchomienie_BELMEVEL
 
 		public FieldStack reflect;
 
-		[ParentProgram(nullvalue: false, generic: true)]
+		[ParentProgram(false, true)]
 		public Uruchomienie_BELMEVEL parent;
 
 		public Zegar()

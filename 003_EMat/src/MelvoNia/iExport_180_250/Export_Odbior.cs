@@ -13,7 +13,7 @@ namespace MelvoNia.iExport_180_250
     using KMPRuntime.UI;
     using KMPRuntime.Database;
     using KMPRuntime.Report;
-    using ParentProgram = KMPRuntime.Attribute.ParentProgram;
+    using ParentProgram = KMPRuntime.Attribute.ParentProgramAttribute;
     using DllImportAttribute = System.Runtime.InteropServices.DllImportAttribute;
     using StructLayoutAttribute = System.Runtime.InteropServices.StructLayoutAttribute;
 
