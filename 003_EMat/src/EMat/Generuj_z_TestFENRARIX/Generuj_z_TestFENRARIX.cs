@@ -11,6 +11,10 @@ namespace EMat.Generuj_z_TestFENRARIX
 	public partial class Generuj_z_TestFENRARIX
 		: Form, EMat.AllPrograms.IGeneruj_z_TestFENRARIX
 	{
+		// The interface (and the 4GL) name the fields vRok, vNrDok, vOK; this program names them Year, DocumentNumber, GenerateFlag.
+		public virtual int vRok { get { return Year; } set { Year = value; } }
+		public virtual int vNrDok { get { return DocumentNumber; } set { DocumentNumber = value; } }
+		public virtual bool vOK { get { return GenerateFlag; } set { GenerateFlag = value; } }
 		/// <summary>
 		/// Two digits, matching the month editor's range of 0 to 99.
 		/// </summary>
