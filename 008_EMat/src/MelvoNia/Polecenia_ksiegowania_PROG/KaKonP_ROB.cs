@@ -11,7 +11,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelvoNia.Polecenia_ksiegowania_PROG {
+namespace EMat.Polecenia_ksiegowania_PROG {
 
   /// <summary>
   /// Walks the KaKonP rows in the plant and warehouse range taken from parent.parent. For each row

@@ -6,13 +6,13 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-namespace MelvoNia.Polecenia_ksiegowania_PROG
+namespace EMat.Polecenia_ksiegowania_PROG
 {
 	public class OK
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-	    [ParentProgram(CompilerGenerated=false, RunningProgram=true)]
+	    [ParentProgram(false, true)]
 		public Polecenia_ksiegowania_PROG parent;
 		  
 		public OK() 

@@ -1,4 +1,4 @@
-namespace MelvoNia.Polecenia_ksiegowania_PROG {
+namespace EMat.Polecenia_ksiegowania_PROG {
     using MelvoNia;
     using LannoDex;
     using KMPRuntime.Flow;

@@ -8,7 +8,7 @@ using KMPRuntime.UI;
 using LannoDex;
 using EMat.Main_Program;
 using EMat.AllPrograms;
-namespace MelvoNia.Polecenia_ksiegowania_PROG {
+namespace EMat.Polecenia_ksiegowania_PROG {
     public partial class Polecenia_ksiegowania_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IPolecenia_ksiegowania_PROG {
         
         /// <summary>
@@ -124,22 +124,22 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                 // Zoom opens the lookup list for whichever field has focus. At most one of the
                 // branches below runs, because each one nulls c.
                 if (KMPRuntime.Lang.Keyboard.IsEventKey(c, KMPRuntime.Lang.EventDefs.EventZoom)) {
-                    if (((this.EdittableParMelvoniaLink46_Miesiac).ContainsFocus || (this.ActiveControl == this.EdittableParMelvoniaLink46_Miesiac))) {
+                    if (((this.EdittableParEmatLink46_Miesiac).ContainsFocus || (this.ActiveControl == this.EdittableParEmatLink46_Miesiac))) {
                         if ((c != null)) {
                             // A value the user typed but has not yet committed is copied into the
                             // bound record first. The lookup then starts from what is on screen,
                             // not from the last saved value.
-                            if ((this.executionControl.BindControls && this.EdittableParMelvoniaLink46_Miesiac.Enabled && !this.EdittableParMelvoniaLink46_Miesiac.ReadOnly)) {
-                                if (this.EdittableParMelvoniaLink46_Miesiac.IsUserModified) {
-                                    this.tableParMelvoniaLink46.Miesiac = ((int)(this.EdittableParMelvoniaLink46_Miesiac.Value));
+                            if ((this.executionControl.BindControls && this.EdittableParEmatLink46_Miesiac.Enabled && !this.EdittableParEmatLink46_Miesiac.ReadOnly)) {
+                                if (this.EdittableParEmatLink46_Miesiac.IsUserModified) {
+                                    this.tableParEmatLink46.Miesiac = ((int)(this.EdittableParEmatLink46_Miesiac.Value));
                                 }
                             }
                             ProgDOBRY_WYDRUK_WZORCOWY_Slownika = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika>(this);
                             // The chosen line number replaces the month after the lookup. A lookup
                             // closed without a choice therefore still overwrites the field with
                             // whatever v_NR_Lini holds.
-                            this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Run(((System.Int64)(this.tableParMelvoniaLink46.Miesiac)));
-                            this.tableParMelvoniaLink46.Miesiac = ((int)(this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.v_NR_Lini));
+                            this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Run(((System.Int64)(this.tableParEmatLink46.Miesiac)));
+                            this.tableParEmatLink46.Miesiac = ((int)(this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.v_NR_Lini));
                             // Two passes drain keys that are left in the shared buffer once the
                             // lookup closes, before control returns to this form.
                             this.ProcessKeys(true);
@@ -338,8 +338,8 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG {
                     // record and that record's month is below 12. For example, record year 2023
                     // with month 12 still allows 2024, but record year 2023 with month 11 does
                     // not.
-                    if ((this.ve_Rok.Rok > this.tableParMelvoniaLink46.Rok.Rok)) {
-                        if ((this.tableParMelvoniaLink46.Miesiac < 12)) {
+                    if ((this.ve_Rok.Rok > this.tableParEmatLink46.Rok.Rok)) {
+                        if ((this.tableParEmatLink46.Miesiac < 12)) {
                             // Only a forward move is validated. Moving backwards never shows the
                             // message.
                             if (direction) {

@@ -1,4 +1,4 @@
-namespace MelvoNia.Polecenia_ksiegowania_PROG
+namespace EMat.Polecenia_ksiegowania_PROG
 {
     using MelvoNia;
     using KMPRuntime.Lang;
@@ -135,9 +135,9 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG
         {
             #region /*--- RowInitialize - tu wklej kod dla procedury RowInitialize ---*/
                 // Current-period totals are added only when the selected year matches the year in
-                // tableParMelvoniaLink46. Cumulative totals further down are added for every month
+                // tableParEmatLink46. Cumulative totals further down are added for every month
                 // the loop reaches, whatever the year.
-                if(parent.parent.parent.ve_Rok.Rok == parent.parent.parent.tableParMelvoniaLink46.Rok.Rok)
+                if(parent.parent.parent.ve_Rok.Rok == parent.parent.parent.tableParEmatLink46.Rok.Rok)
                 {
                     // v_i is the zero-based month index, so v_i + 1 is the month number. Example:
                     // with ve_miesiac_od 3 and ve_miesiac_do 5, only v_i 2, 3 and 4 add to the
@@ -220,9 +220,9 @@ namespace MelvoNia.Polecenia_ksiegowania_PROG
         {
             executionControl.DisableKeys = true;
             // The loop stops at the smaller of ve_miesiac_do and the month in
-            // tableParMelvoniaLink46. Example: with limits 5 and 3, the loop stops once v_i
+            // tableParEmatLink46. Example: with limits 5 and 3, the loop stops once v_i
             // reaches 3, so months 1 to 3 are processed.
-            var zz_stop = v_i >= Numbers.Min(parent.parent.parent.ve_miesiac_do.Miesiac, parent.parent.parent.tableParMelvoniaLink46.Miesiac);
+            var zz_stop = v_i >= Numbers.Min(parent.parent.parent.ve_miesiac_do.Miesiac, parent.parent.parent.tableParEmatLink46.Miesiac);
             // On the first call CurrentDataRow is still -1, so the stop test is skipped and at
             // least one row always runs. Even with a limit of 0, month index 0 is added.
             if(executionControl.CurrentDataRow != -1)

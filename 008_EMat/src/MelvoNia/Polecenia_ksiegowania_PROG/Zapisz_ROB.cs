@@ -12,7 +12,7 @@ using KMPRuntime.Attribute;
 using LannoDex;
 //---------------------------------------------------------------------------
 
-namespace MelvoNia.Polecenia_ksiegowania_PROG
+namespace EMat.Polecenia_ksiegowania_PROG
 {
 	/// <summary>
 	/// Prepares working balance rows for one account at three levels and runs the value-calculation
