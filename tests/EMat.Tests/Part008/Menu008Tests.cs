@@ -61,13 +61,39 @@ namespace EMat.Tests.Part008
         {
             Fakes.Reset();
             Repository.Register(typeof(EMat.Syntet_zestaw_zlecen_PROG.Syntet_zestaw_zlecen_PROG));
-            Fakes.Register(typeof(ICzy_nowa_NTPK_PROC), typeof(ISyntet_zestaw_zlecen_NTPK), typeof(ISyntet_zestaw_zlecen_PROG_1));
-            Fakes.On<ICzy_nowa_NTPK_PROC>("Run", (p, a) => { if (a.Length > 0) p.RET_Czy_nowe_TPK_ = true; });
+            // Repository keeps the first class registered for an interface: the start tests' double answers "new ledger on".
+            Repository.Register(typeof(EMat.Tests.Start.StartTests.NewChartOfAccounts));
+            Fakes.Register(typeof(ISyntet_zestaw_zlecen_NTPK), typeof(ISyntet_zestaw_zlecen_PROG_1));
 
             Repository.Provide<ISyntet_zestaw_zlecen_PROG>(null).Run();
 
             Assert.Equal(1, Fakes.Calls.FindAll(c => c == "ISyntet_zestaw_zlecen_NTPK.Run()").Count);
             Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("ISyntet_zestaw_zlecen_PROG_1.Run("));
+        }
+
+        [Fact]
+        public void WyborArchiwumOpensTheArchiveOfTheProgramNamedInTheSettingsFile()
+        {
+            Fakes.Reset();
+            Repository.Register(typeof(EMat.Wybor_archiwum_PROG.Wybor_archiwum_PROG));
+            Fakes.Register(typeof(ICzy_PROG_Archiwalny_PROC), typeof(IiKomunikat_Plus_zabezp_), typeof(IiArchiwum_obs_STARTOWY_PROC));
+            string settings = System.IO.Path.GetTempFileName(), before = KMPRuntime.Lang.InitData.FileName;
+            System.IO.File.WriteAllText(settings, "[MAGIC_ENV]\r\nPROGRAM=amor\r\n");
+            KMPRuntime.Lang.InitData.FileName = settings;
+            try
+            {
+                Repository.Provide<IWybor_archiwum_PROG>(null).Run();
+            }
+            finally
+            {
+                KMPRuntime.Lang.InitData.FileName = before;
+                System.IO.File.Delete(settings);
+            }
+
+            // AMOR (any case) shares the fixed-assets archive folder key with ST.
+            // The program field's picture upper-cases the name.
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiArchiwum_obs_STARTOWY_PROC.Run(StDir, AMOR"));
+            Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run("));
         }
     }
 }
