@@ -1,12 +1,10 @@
-namespace MelvoNia.Akcept_1_dok_PROC
+namespace EMat.Akcept_1_dok_PROC
 {
 	using System;
 
 	using KMPRuntime;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Model;
 	using KMPRuntime.Report;
-	using KMPRuntime.Table;
 	using KMPRuntime.Database;
 
 	using EMat.AllPrograms;
@@ -76,8 +74,8 @@ namespace MelvoNia.Akcept_1_dok_PROC
             PAR_wpisz_do_partner.isDirty_Tak_Nie_P = false;
             tabletran.ResetDirty();
         }
-		public static MelvoNia.Akcept_1_dok_PROC.Wpis_konto_MM Provide(Akcept_1_dok_ parentControl) {
-			return new MelvoNia.Akcept_1_dok_PROC.Wpis_konto_MM(parentControl);
+		public static EMat.Akcept_1_dok_PROC.Wpis_konto_MM Provide(Akcept_1_dok_ parentControl) {
+			return new EMat.Akcept_1_dok_PROC.Wpis_konto_MM(parentControl);
 		}
 		#endregion
 		#region Row Initialize

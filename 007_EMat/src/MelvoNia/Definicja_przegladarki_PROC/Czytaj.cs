@@ -4,14 +4,12 @@ using System.Windows.Forms;
 using System.Data;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Color;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
 using LannoDex;
-using IxreRen;
 
-namespace MelvoNia.Definicja_przegladarki_PROC
+namespace EMat.Definicja_przegladarki_PROC
 { 
 	/// <summary>
 	/// Loads the saved filter condition for the current database and symbol and copies it into the

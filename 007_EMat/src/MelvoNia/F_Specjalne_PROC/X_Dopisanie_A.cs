@@ -9,14 +9,13 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
 using KMPRuntime.UI;
 using FC = System.Windows.Forms;
 using LanguageV = KMPRuntime.Lang.Language;
 using LanguageC = KMPRuntime.Lang.Language;
 using LanguageA = KMPRuntime.Lang.Language;
 
-namespace MelvoNia.F_Specjalne_PROC
+namespace EMat.F_Specjalne_PROC
 {
   /// <summary>
   /// Dialog that takes an account, one source (an analytics dictionary group or an event group), a

@@ -9,12 +9,10 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
-using KMPRuntime.Task;
 using LannoDex;
 using KL = global::KMPRuntime.Lang;
 
-namespace MelvoNia.Wybor_konta_rozranierozr_PROC
+namespace EMat.Wybor_konta_rozranierozr_PROC
 {
 	#line 2 "Open_SLA_11_WTable_1_.task"
 	/// <summary>

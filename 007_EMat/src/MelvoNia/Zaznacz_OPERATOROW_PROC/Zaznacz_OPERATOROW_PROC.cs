@@ -1,4 +1,4 @@
-namespace MelvoNia.Zaznacz_OPERATOROW_PROC
+namespace EMat.Zaznacz_OPERATOROW_PROC
 {
 using System;
 using System.Collections;
@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Math;
-using KMPRuntime.Messaging;
 using KMPRuntime.Lang;
-using KMPRuntime.Utility;
 
 using EMat.AllPrograms;
 using LannoDex;

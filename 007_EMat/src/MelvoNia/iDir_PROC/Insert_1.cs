@@ -7,12 +7,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Resources;
-using KMPRuntime.Base;
-using KMPRuntime.Service;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
 	/// <summary>
 	/// Proces Insert_1

@@ -1,12 +1,10 @@
-using MelvoNia;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Widget;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDir_PROC {
+namespace EMat.iDir_PROC {
     public class Komenda_CD_1 {
         public ExecutionControl executionControl;
         public FieldStack reflect;

@@ -6,14 +6,11 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Lib;
 using LannoDex;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDir_PROC {
+namespace EMat.iDir_PROC {
     public class SET_System {
 
         public ExecutionControl executionControl;

@@ -2,7 +2,6 @@ using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
 using KMPRuntime.Attribute;
-using KMPRuntime.Dataset;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
@@ -12,7 +11,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDir_PROC
+namespace EMat.iDir_PROC
 {
     /// <summary>
     /// Dialog that asks for a full file path, prefilled from the grandparent's current record. If

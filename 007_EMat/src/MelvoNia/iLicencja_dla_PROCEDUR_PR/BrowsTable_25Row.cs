@@ -4,13 +4,12 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 
 
-namespace MelvoNia.iLicencja_dla_PROCEDUR_PR {
+namespace EMat.iLicencja_dla_PROCEDUR_PR {
 	public class BrowsTable_25Row : System.Windows.Forms.UserControl {
 		public int RowNumber;
 		BrowsTable_25 parentTable;

@@ -4,19 +4,15 @@ using System.Windows.Forms;
 using System.Resources;
 using Microsoft.VisualBasic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.FormTools;
 using KMPRuntime.Lang;
-using KMPRuntime.Resource;
-using KMPRuntime.RTTI;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
 /// <summary>iMAX_SZER_WYDRUKU_LINII_PROC</summary>
 //-----------------------------------------------------------------------------
-namespace MelvoNia.iMax_szer_wydruku_LINII_PROC
+namespace EMat.iMax_szer_wydruku_LINII_PROC
 {
 	public class iMax_szer_wydruku_LINII_PROC : EMat.AllPrograms.IiMax_szer_wydruku_LINII_PROC
 	{

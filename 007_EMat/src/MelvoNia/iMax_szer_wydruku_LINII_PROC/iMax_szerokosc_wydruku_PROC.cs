@@ -5,18 +5,14 @@ using System.Windows.Forms;
 using System.Resources;
 using Microsoft.VisualBasic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.FormTools;
 using KMPRuntime.Lang;
-using KMPRuntime.Resource;
-using KMPRuntime.RTTI;
 using KMPRuntime.UI;
 using LannoDex;
 /// <summary>iMAX_szerokosc_wydruku_PROC</summary>
 //-----------------------------------------------------------------------------
-namespace MelvoNia.iMax_szer_wydruku_LINII_PROC
+namespace EMat.iMax_szer_wydruku_LINII_PROC
 {
 	/// <summary>
 	/// Child task: reads every stored layout line matching the parent's program, type, symbol and
