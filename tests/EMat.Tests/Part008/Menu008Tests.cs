@@ -42,7 +42,7 @@ namespace EMat.Tests.Part008
             Fakes.On<IiWyswietl_Rok_PROC>("Run", (p, a) => { if (a.Length > 0) p.RET_Aktualny_rok.Rok = year; });
         }
 
-        [Fact(Skip = "waits for lang: FieldStack.FieldType(0) answering \"\" (requests.md); the program's RowInitialize runs only then")]
+        [Fact]
         public void RokFkSwitchesTheLedgerPathsToSetTwoForStateBAndTellsTheYear()
         {
             Fakes.Reset();
