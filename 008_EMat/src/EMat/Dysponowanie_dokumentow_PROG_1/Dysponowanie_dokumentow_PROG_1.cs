@@ -1,3 +1,4 @@
+using System;using System.Drawing;using System.Windows.Forms;using System.Collections;using System.ComponentModel;using System.Diagnostics;using KMPRuntime.Lang;using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
 
