@@ -20,7 +20,7 @@ namespace KMPRuntime.Attribute
         {
         }
 
-        public ParentProgramAttribute(bool task, bool required)
+        public ParentProgramAttribute(bool task, bool required = true)
         {
             Task = task;
             Required = required;

@@ -158,6 +158,11 @@ namespace KMPRuntime.Flow
         /// index passed is handed to Flow in the direction moved, until Flow says stop. With no
         /// control left the flow starts before the first stop.
         /// </summary>
+        public void ExecuteFlow(Control form, object sender, Control to)
+        {
+            ExecuteFlow(form, sender as Control, to);
+        }
+
         public void ExecuteFlow(Control form, Control from, Control to)
         {
             if (Flow == null || IsTerminating)

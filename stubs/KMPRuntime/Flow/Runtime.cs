@@ -102,7 +102,7 @@ namespace KMPRuntime.Lang
         /// The number of the row a task is at (1 for the first): of the task itself for level 0, of
         /// its parent for 1 and so on up the parent chain.
         /// </summary>
-        public static int IterCount(object task, int level)
+        public static int IterCount(object task, int level = 0)
         {
             object current = task;
             for (int i = 0; i < level && current != null; i++)

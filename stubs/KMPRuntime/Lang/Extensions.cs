@@ -41,6 +41,7 @@ namespace KMPRuntime.Lang
     {
         public static bool StrEquals(this string a, string b) { return Strings.StrEquals(a, b); }
         public static string STrim(this string s) { return Strings.STrim(s); }
+        public static string Reverse(this string s) { return Strings.Reverse(s); }
         public static string RightTrim(this string s) { return Strings.RightTrim(s); }
         public static string LeftTrim(this string s) { return Strings.LeftTrim(s); }
         public static string Repeat(this string s, int count) { return Strings.Repeat(s, count); }
