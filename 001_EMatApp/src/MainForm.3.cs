@@ -25,7 +25,7 @@ using KMPRuntime.Flow;
             // compile-time type. That makes the call bind to the Provide overload for that
             // interface. Each program has its own nested interface, so the cast must name the same
             // class as the Provide call.
-            EMat.Tworz_TRAN_FIFOLIFO_2.Tworz_TRAN_FIFOLIFO_2.Provide((EMat.Tworz_TRAN_FIFOLIFO_2.Tworz_TRAN_FIFOLIFO_2.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Tworz_TRAN_FIFOLIFO_2.Tworz_TRAN_FIFOLIFO_2.Provide(null).Run();
             // This runs only after Run returns, so the program's windows are closed before control
             // goes back to the menu. If Run throws, the line is not reached and those windows stay
             // open.
@@ -39,7 +39,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.X_RokPlusMc_Data_Realizacji.X_RokPlusMc_Data_Realizacji.Provide((EMat.X_RokPlusMc_Data_Realizacji.X_RokPlusMc_Data_Realizacji.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.X_RokPlusMc_Data_Realizacji.X_RokPlusMc_Data_Realizacji.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -50,7 +50,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Porownanie_FENRARIX_i_FENRARIX_ARCH.Porownanie_FENRARIX_i_FENRARIX_ARCH.Provide((EMat.Porownanie_FENRARIX_i_FENRARIX_ARCH.Porownanie_FENRARIX_i_FENRARIX_ARCH.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Porownanie_FENRARIX_i_FENRARIX_ARCH.Porownanie_FENRARIX_i_FENRARIX_ARCH.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -62,7 +62,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Sprawdzenie_FenraRix_Tran_PROG.Sprawdzenie_FenraRix_Tran_PROG.Provide((EMat.Sprawdzenie_FenraRix_Tran_PROG.Sprawdzenie_FenraRix_Tran_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Sprawdzenie_FenraRix_Tran_PROG.Sprawdzenie_FenraRix_Tran_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -73,7 +73,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Zmiana_NAZWY_PROG.Zmiana_NAZWY_PROG.Provide((EMat.Zmiana_NAZWY_PROG.Zmiana_NAZWY_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Zmiana_NAZWY_PROG.Zmiana_NAZWY_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -85,7 +85,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.iKody_translacjidrukarek_U.iKody_translacjidrukarek_U.Provide((EMat.iKody_translacjidrukarek_U.iKody_translacjidrukarek_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.iKody_translacjidrukarek_U.iKody_translacjidrukarek_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -96,7 +96,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Uzytkownicy_PR.Uzytkownicy_PR.Provide((EMat.Uzytkownicy_PR.Uzytkownicy_PR.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Uzytkownicy_PR.Uzytkownicy_PR.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -107,7 +107,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Sciezki_programu_PR.Sciezki_programu_PR.Provide((EMat.Sciezki_programu_PR.Sciezki_programu_PR.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Sciezki_programu_PR.Sciezki_programu_PR.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -118,7 +118,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Organizacja_archiwum_PROG.Organizacja_archiwum_PROG.Provide((EMat.Organizacja_archiwum_PROG.Organizacja_archiwum_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Organizacja_archiwum_PROG.Organizacja_archiwum_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -130,7 +130,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Zerowanie_zlecen_PROG.Zerowanie_zlecen_PROG.Provide((EMat.Zerowanie_zlecen_PROG.Zerowanie_zlecen_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Zerowanie_zlecen_PROG.Zerowanie_zlecen_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -142,7 +142,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Zerowanie_zlecen_online_PROG.Zerowanie_zlecen_online_PROG.Provide((EMat.Zerowanie_zlecen_online_PROG.Zerowanie_zlecen_online_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Zerowanie_zlecen_online_PROG.Zerowanie_zlecen_online_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -153,7 +153,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Ustaw_WERSJE_PROG.Ustaw_WERSJE_PROG.Provide((EMat.Ustaw_WERSJE_PROG.Ustaw_WERSJE_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Ustaw_WERSJE_PROG.Ustaw_WERSJE_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -164,7 +164,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Przejscie_na_ceny_sredn_PROG.Przejscie_na_ceny_sredn_PROG.Provide((EMat.Przejscie_na_ceny_sredn_PROG.Przejscie_na_ceny_sredn_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Przejscie_na_ceny_sredn_PROG.Przejscie_na_ceny_sredn_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -175,7 +175,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Kartoteka_asort_WYDR_PROG_1.Kartoteka_asort_WYDR_PROG_1.Provide((EMat.Kartoteka_asort_WYDR_PROG_1.Kartoteka_asort_WYDR_PROG_1.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Kartoteka_asort_WYDR_PROG_1.Kartoteka_asort_WYDR_PROG_1.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -187,7 +187,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.PKWIU_Wymiana.PKWIU_Wymiana.Provide((EMat.PKWIU_Wymiana.PKWIU_Wymiana.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.PKWIU_Wymiana.PKWIU_Wymiana.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -198,7 +198,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.PKWIU_Wydruk.PKWIU_Wydruk.Provide((EMat.PKWIU_Wydruk.PKWIU_Wydruk.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.PKWIU_Wydruk.PKWIU_Wydruk.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -209,7 +209,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Wymiana_Kont_w_TRAN.Wymiana_Kont_w_TRAN.Provide((EMat.Wymiana_Kont_w_TRAN.Wymiana_Kont_w_TRAN.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Wymiana_Kont_w_TRAN.Wymiana_Kont_w_TRAN.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -221,7 +221,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.FENRARIX_i_FENTEREN_Upper_naprawa.FENRARIX_i_FENTEREN_Upper_naprawa.Provide((EMat.FENRARIX_i_FENTEREN_Upper_naprawa.FENRARIX_i_FENTEREN_Upper_naprawa.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.FENRARIX_i_FENTEREN_Upper_naprawa.FENRARIX_i_FENTEREN_Upper_naprawa.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -232,7 +232,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Ujednolicenie_Jemi_w_Fenteren_U.Ujednolicenie_Jemi_w_Fenteren_U.Provide((EMat.Ujednolicenie_Jemi_w_Fenteren_U.Ujednolicenie_Jemi_w_Fenteren_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Ujednolicenie_Jemi_w_Fenteren_U.Ujednolicenie_Jemi_w_Fenteren_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -243,7 +243,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Naprawa_Kolejki_Id_i_KAS_U.Naprawa_Kolejki_Id_i_KAS_U.Provide((EMat.Naprawa_Kolejki_Id_i_KAS_U.Naprawa_Kolejki_Id_i_KAS_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Naprawa_Kolejki_Id_i_KAS_U.Naprawa_Kolejki_Id_i_KAS_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -254,7 +254,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Zakladanie_BAZ_173_Infra_PR.Zakladanie_BAZ_173_Infra_PR.Provide((EMat.Zakladanie_BAZ_173_Infra_PR.Zakladanie_BAZ_173_Infra_PR.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Zakladanie_BAZ_173_Infra_PR.Zakladanie_BAZ_173_Infra_PR.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -265,7 +265,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Zakladanie_BAZ_EMAT_114_PR.Zakladanie_BAZ_EMAT_114_PR.Provide((EMat.Zakladanie_BAZ_EMAT_114_PR.Zakladanie_BAZ_EMAT_114_PR.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Zakladanie_BAZ_EMAT_114_PR.Zakladanie_BAZ_EMAT_114_PR.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -276,7 +276,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Sprawdzenie_TRAN_FENRARIX_U.Sprawdzenie_TRAN_FENRARIX_U.Provide((EMat.Sprawdzenie_TRAN_FENRARIX_U.Sprawdzenie_TRAN_FENRARIX_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Sprawdzenie_TRAN_FENRARIX_U.Sprawdzenie_TRAN_FENRARIX_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -287,7 +287,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Sprawdzenie_TRAN_FENRARIX_Mies_U.Sprawdzenie_TRAN_FENRARIX_Mies_U.Provide((EMat.Sprawdzenie_TRAN_FENRARIX_Mies_U.Sprawdzenie_TRAN_FENRARIX_Mies_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Sprawdzenie_TRAN_FENRARIX_Mies_U.Sprawdzenie_TRAN_FENRARIX_Mies_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -299,7 +299,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U.Provide((EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -311,7 +311,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Konwersja_BROWS_Uzup_NTPK_U.Konwersja_BROWS_Uzup_NTPK_U.Provide((EMat.Konwersja_BROWS_Uzup_NTPK_U.Konwersja_BROWS_Uzup_NTPK_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Konwersja_BROWS_Uzup_NTPK_U.Konwersja_BROWS_Uzup_NTPK_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -323,7 +323,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Przenoszenie_Fifo_NARZ.Przenoszenie_Fifo_NARZ.Provide((EMat.Przenoszenie_Fifo_NARZ.Przenoszenie_Fifo_NARZ.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Przenoszenie_Fifo_NARZ.Przenoszenie_Fifo_NARZ.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -334,7 +334,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Kasowanie_ADokOper_i_ATran.Kasowanie_ADokOper_i_ATran.Provide((EMat.Kasowanie_ADokOper_i_ATran.Kasowanie_ADokOper_i_ATran.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Kasowanie_ADokOper_i_ATran.Kasowanie_ADokOper_i_ATran.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -345,7 +345,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Kasowanie_AFifo.Kasowanie_AFifo.Provide((EMat.Kasowanie_AFifo.Kasowanie_AFifo.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Kasowanie_AFifo.Kasowanie_AFifo.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -356,7 +356,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Zuzycie_materialow_do_1_5.Zuzycie_materialow_do_1_5.Provide((EMat.Zuzycie_materialow_do_1_5.Zuzycie_materialow_do_1_5.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Zuzycie_materialow_do_1_5.Zuzycie_materialow_do_1_5.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -367,7 +367,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Asortymenty_wg_rodz_obr_do_1_5.Asortymenty_wg_rodz_obr_do_1_5.Provide((EMat.Asortymenty_wg_rodz_obr_do_1_5.Asortymenty_wg_rodz_obr_do_1_5.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Asortymenty_wg_rodz_obr_do_1_5.Asortymenty_wg_rodz_obr_do_1_5.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -378,7 +378,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6.Provide((EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -389,7 +389,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Asortymenty_wg_rodz_obr_1_6.Asortymenty_wg_rodz_obr_1_6.Provide((EMat.Asortymenty_wg_rodz_obr_1_6.Asortymenty_wg_rodz_obr_1_6.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Asortymenty_wg_rodz_obr_1_6.Asortymenty_wg_rodz_obr_1_6.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -401,7 +401,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Przegladanie_TYLKO_ZLECSMENU.Przegladanie_TYLKO_ZLECSMENU.Provide((EMat.Przegladanie_TYLKO_ZLECSMENU.Przegladanie_TYLKO_ZLECSMENU.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Przegladanie_TYLKO_ZLECSMENU.Przegladanie_TYLKO_ZLECSMENU.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -412,7 +412,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Przegladanie_TYLKO_ZLECAMENU.Przegladanie_TYLKO_ZLECAMENU.Provide((EMat.Przegladanie_TYLKO_ZLECAMENU.Przegladanie_TYLKO_ZLECAMENU.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Przegladanie_TYLKO_ZLECAMENU.Przegladanie_TYLKO_ZLECAMENU.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -423,7 +423,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Eksport_dla_Serwis.Eksport_dla_Serwis.Provide((EMat.Eksport_dla_Serwis.Eksport_dla_Serwis.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Eksport_dla_Serwis.Eksport_dla_Serwis.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -434,7 +434,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W.Provide((EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -445,7 +445,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Zest_Obr_Syntet_z_DostOdb_W.Zest_Obr_Syntet_z_DostOdb_W.Provide((EMat.Zest_Obr_Syntet_z_DostOdb_W.Zest_Obr_Syntet_z_DostOdb_W.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Zest_Obr_Syntet_z_DostOdb_W.Zest_Obr_Syntet_z_DostOdb_W.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -456,7 +456,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Automatyczne_zwroty_MENU.Automatyczne_zwroty_MENU.Provide((EMat.Automatyczne_zwroty_MENU.Automatyczne_zwroty_MENU.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Automatyczne_zwroty_MENU.Automatyczne_zwroty_MENU.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -467,7 +467,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Wyszukaj_PROG.Wyszukaj_PROG.Provide((EMat.Wyszukaj_PROG.Wyszukaj_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Wyszukaj_PROG.Wyszukaj_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -478,7 +478,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.FENTEREN_MinMax_PROG.FENTEREN_MinMax_PROG.Provide((EMat.FENTEREN_MinMax_PROG.FENTEREN_MinMax_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.FENTEREN_MinMax_PROG.FENTEREN_MinMax_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -489,7 +489,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.FENRARIX_MinMax_PROG.FENRARIX_MinMax_PROG.Provide((EMat.FENRARIX_MinMax_PROG.FENRARIX_MinMax_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.FENRARIX_MinMax_PROG.FENRARIX_MinMax_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -500,7 +500,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.FENTEREN_MinMax_Wydruk_PROG.FENTEREN_MinMax_Wydruk_PROG.Provide((EMat.FENTEREN_MinMax_Wydruk_PROG.FENTEREN_MinMax_Wydruk_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.FENTEREN_MinMax_Wydruk_PROG.FENTEREN_MinMax_Wydruk_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -511,7 +511,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.FENRARIX_MinMax_Wydruk_PROG.FENRARIX_MinMax_Wydruk_PROG.Provide((EMat.FENRARIX_MinMax_Wydruk_PROG.FENRARIX_MinMax_Wydruk_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.FENRARIX_MinMax_Wydruk_PROG.FENRARIX_MinMax_Wydruk_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -522,7 +522,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Def_kompletow_SL_PRF5.Def_kompletow_SL_PRF5.Provide((EMat.Def_kompletow_SL_PRF5.Def_kompletow_SL_PRF5.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Def_kompletow_SL_PRF5.Def_kompletow_SL_PRF5.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -533,7 +533,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Komplety_wydruk_PRPROC.Komplety_wydruk_PRPROC.Provide((EMat.Komplety_wydruk_PRPROC.Komplety_wydruk_PRPROC.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Komplety_wydruk_PRPROC.Komplety_wydruk_PRPROC.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -544,7 +544,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Dysp_kompletacji_wersja_PR.Dysp_kompletacji_wersja_PR.Provide((EMat.Dysp_kompletacji_wersja_PR.Dysp_kompletacji_wersja_PR.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Dysp_kompletacji_wersja_PR.Dysp_kompletacji_wersja_PR.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -555,7 +555,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR.Provide((EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -566,7 +566,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Przegladarka_dok_dot_zuz_PRG.Przegladarka_dok_dot_zuz_PRG.Provide((EMat.Przegladarka_dok_dot_zuz_PRG.Przegladarka_dok_dot_zuz_PRG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Przegladarka_dok_dot_zuz_PRG.Przegladarka_dok_dot_zuz_PRG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -577,7 +577,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Zmiana_RW_Konto1400_U.Zmiana_RW_Konto1400_U.Provide((EMat.Zmiana_RW_Konto1400_U.Zmiana_RW_Konto1400_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Zmiana_RW_Konto1400_U.Zmiana_RW_Konto1400_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -588,7 +588,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Zmiana_PZ_Konto1300_U.Zmiana_PZ_Konto1300_U.Provide((EMat.Zmiana_PZ_Konto1300_U.Zmiana_PZ_Konto1300_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Zmiana_PZ_Konto1300_U.Zmiana_PZ_Konto1300_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -599,7 +599,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Wczytanie_parametrow.Wczytanie_parametrow.Provide((EMat.Wczytanie_parametrow.Wczytanie_parametrow.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Wczytanie_parametrow.Wczytanie_parametrow.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -611,7 +611,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Uruchomienie_ZIS.Uruchomienie_ZIS.Provide((EMat.Uruchomienie_ZIS.Uruchomienie_ZIS.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Uruchomienie_ZIS.Uruchomienie_ZIS.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -622,7 +622,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Startowy_dla_SMPK2_PROCPR.Startowy_dla_SMPK2_PROCPR.Provide((EMat.Startowy_dla_SMPK2_PROCPR.Startowy_dla_SMPK2_PROCPR.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Startowy_dla_SMPK2_PROCPR.Startowy_dla_SMPK2_PROCPR.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -633,7 +633,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.NFK_NKonto_NEW_F5.NFK_NKonto_NEW_F5.Provide((EMat.NFK_NKonto_NEW_F5.NFK_NKonto_NEW_F5.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.NFK_NKonto_NEW_F5.NFK_NKonto_NEW_F5.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -644,7 +644,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Konta_MPK2_TPKNTPK.Konta_MPK2_TPKNTPK.Provide((EMat.Konta_MPK2_TPKNTPK.Konta_MPK2_TPKNTPK.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Konta_MPK2_TPKNTPK.Konta_MPK2_TPKNTPK.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -655,7 +655,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U.Provide((EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -666,7 +666,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Konwersja_BROWS_Uzup_NTPK_U.Konwersja_BROWS_Uzup_NTPK_U.Provide((EMat.Konwersja_BROWS_Uzup_NTPK_U.Konwersja_BROWS_Uzup_NTPK_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Konwersja_BROWS_Uzup_NTPK_U.Konwersja_BROWS_Uzup_NTPK_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -677,7 +677,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Naprawa_ROZKOSZ_NTPK_U.Naprawa_ROZKOSZ_NTPK_U.Provide((EMat.Naprawa_ROZKOSZ_NTPK_U.Naprawa_ROZKOSZ_NTPK_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Naprawa_ROZKOSZ_NTPK_U.Naprawa_ROZKOSZ_NTPK_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -688,7 +688,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.TW_wstepnie_NTPK_uproszczony_U.TW_wstepnie_NTPK_uproszczony_U.Provide((EMat.TW_wstepnie_NTPK_uproszczony_U.TW_wstepnie_NTPK_uproszczony_U.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.TW_wstepnie_NTPK_uproszczony_U.TW_wstepnie_NTPK_uproszczony_U.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -700,7 +700,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            CalneLor_dok_zrodl_II_PROG.Wydruk_dok_zrodl_II_PROG.Provide((CalneLor_dok_zrodl_II_PROG.Wydruk_dok_zrodl_II_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            CalneLor_dok_zrodl_II_PROG.Wydruk_dok_zrodl_II_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -711,7 +711,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.iObsluga_wydruk_NOWA_PR.iObsluga_wydruk_NOWA_PR.Provide((EMat.iObsluga_wydruk_NOWA_PR.iObsluga_wydruk_NOWA_PR.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.iObsluga_wydruk_NOWA_PR.iObsluga_wydruk_NOWA_PR.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -722,7 +722,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Dysponowanie_dokumentow_PROG_1.Dysponowanie_dokumentow_PROG_1.Provide((EMat.Dysponowanie_dokumentow_PROG_1.Dysponowanie_dokumentow_PROG_1.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Dysponowanie_dokumentow_PROG_1.Dysponowanie_dokumentow_PROG_1.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -733,7 +733,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Dyspon_przes_m_mat_odp_PROG.Dyspon_przes_m_mat_odp_PROG.Provide((EMat.Dyspon_przes_m_mat_odp_PROG.Dyspon_przes_m_mat_odp_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Dyspon_przes_m_mat_odp_PROG.Dyspon_przes_m_mat_odp_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -744,7 +744,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG.Provide((EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -755,7 +755,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.COMFORT_LT_Ilosciowe_PROC.COMFORT_LT_Ilosciowe_PROC.Provide((EMat.COMFORT_LT_Ilosciowe_PROC.COMFORT_LT_Ilosciowe_PROC.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.COMFORT_LT_Ilosciowe_PROC.COMFORT_LT_Ilosciowe_PROC.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -766,7 +766,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.COMFORT_MT_Ilosciowe_PROC.COMFORT_MT_Ilosciowe_PROC.Provide((EMat.COMFORT_MT_Ilosciowe_PROC.COMFORT_MT_Ilosciowe_PROC.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.COMFORT_MT_Ilosciowe_PROC.COMFORT_MT_Ilosciowe_PROC.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -777,7 +777,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Potwierdz_dokumentow_PROG.Potwierdz_dokumentow_PROG.Provide((EMat.Potwierdz_dokumentow_PROG.Potwierdz_dokumentow_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Potwierdz_dokumentow_PROG.Potwierdz_dokumentow_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -788,7 +788,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Odwolywanie_dokumentow_PROG.Odwolywanie_dokumentow_PROG.Provide((EMat.Odwolywanie_dokumentow_PROG.Odwolywanie_dokumentow_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Odwolywanie_dokumentow_PROG.Odwolywanie_dokumentow_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -799,7 +799,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Przekazanie_na_kart_wyp_PROG.Przekazanie_na_kart_wyp_PROG.Provide((EMat.Przekazanie_na_kart_wyp_PROG.Przekazanie_na_kart_wyp_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Przekazanie_na_kart_wyp_PROG.Przekazanie_na_kart_wyp_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -810,7 +810,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Wyksieg_stan_wyposaz_PROG.Wyksieg_stan_wyposaz_PROG.Provide((EMat.Wyksieg_stan_wyposaz_PROG.Wyksieg_stan_wyposaz_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Wyksieg_stan_wyposaz_PROG.Wyksieg_stan_wyposaz_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -821,7 +821,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Dziennik_glowny_wypos_NEW.Dziennik_glowny_wypos_NEW.Provide((EMat.Dziennik_glowny_wypos_NEW.Dziennik_glowny_wypos_NEW.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Dziennik_glowny_wypos_NEW.Dziennik_glowny_wypos_NEW.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -832,7 +832,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            EMat.Obroty_i_stany_wyposaz_PROG.Obroty_i_stany_wyposaz_PROG.Provide((EMat.Obroty_i_stany_wyposaz_PROG.Obroty_i_stany_wyposaz_PROG.IEMat_Prog_referenceProviderContext)null).Run();
+            EMat.Obroty_i_stany_wyposaz_PROG.Obroty_i_stany_wyposaz_PROG.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 
@@ -843,7 +843,7 @@ using KMPRuntime.Flow;
         {
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
-            CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia.Provide((CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia.IEMat_Prog_referenceProviderContext)null).Run();
+            CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia.Provide(null).Run();
             handlers.CloseAllWindows();
         }
 	}
