@@ -74,7 +74,7 @@ namespace EMat.Przepisz_Dokop_Poz_PROC
             // @SyDokMinOption equals 1.
             this.tableDokOperZdarzK123.SetWhereFilter("(Rok = @RokMin) AND (Mc = @McMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND ((@SyDokMinOption = 1) OR ((SyDok = @SyDokMin))) AND (NrDok = @NrDokMin) AND (LpDow = @LpDowMin)");
             // A custom sort from executionControl overrides the default ascending order on key 1.
-            this.tableDokOperZdarzK123.SetOrder(this.executionControl.IsCustomSort ? this.executionControl.CustomSort : this.tableDokOperZdarzK123.GetKey(keyNo: 1, ascending: true));
+            this.tableDokOperZdarzK123.SetOrder(this.executionControl.IsCustomSort ? this.executionControl.CustomSort : this.tableDokOperZdarzK123.GetKey(1, true));
             this.DataSourcetableDokOperZdarzK123 = this.tableDokOperZdarzK123.GetSource();
             if (this.DataSourcetableDokOperZdarzK123 != null)
             {

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
-using static KMPRuntime.Database.SkipDataRows;
 
 namespace EMat.Przepisz_Dokop_Poz_PROC
 {
