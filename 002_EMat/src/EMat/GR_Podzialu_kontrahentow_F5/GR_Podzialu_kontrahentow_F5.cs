@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Forms;
 using System.Data.Common;
 using KMPRuntime.Attribute;
-using KMPRuntime.Sql;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
@@ -17,7 +16,7 @@ namespace EMat.GR_Podzialu_kontrahentow_F5
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		[ParentProgram(isStatic: true)]
+		[ParentProgram(true, true)]
 		public object parent;
 		public IGR_Podzialu_kontrahentow_PR ProgGR_Podzialu_kontrahentow_PR;
 

@@ -3,7 +3,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Abc;
 
 namespace EMat.Kartoteka_wyposazenia_PROG
 {
@@ -16,7 +15,7 @@ public class OK_1
 	public ExecutionControl executionControl;
 	public FieldStack reflect;
 
-	[ParentProgram(optional:false)]
+	[ParentProgram(false)]
 	public Klucz parent;
 
 

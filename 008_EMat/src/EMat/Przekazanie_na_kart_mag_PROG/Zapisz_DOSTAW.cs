@@ -8,8 +8,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
-using KMPRuntime.Support;
+using KMPRuntime.UI;
 
 using LannoDex;
 using EMat.AllPrograms;
@@ -39,7 +38,7 @@ public class Zapisz_DOSTAW
 	public ViewMagicSlowKth viewMagicSlowKthLink45 = new ViewMagicSlowKth();
 	
 	// Parent program
-	[ParentProgram(nonBlocking: false, wrpClassName: true)]
+	[ParentProgram(false, true)]
 	public Przekaz_pozycji parent;
 	
 	// DataSource(s)

@@ -6,10 +6,6 @@ using System.Data.OleDb;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
-using KMPRuntime.Misc;
-using KMPRuntime.GUIControl;
-using KMPRuntime.Hardware;
-using KMPRuntime.Txt;
 using KMPRuntime.Flow;
 using System.Runtime.CompilerServices;
 
@@ -25,7 +21,7 @@ public KMPRuntime.Lang.FieldStack reflect = null;
 
 ///<summary>SEGMENT "Nowa_strona"</summary>
 ///<remarks>Used to initialize Task calls</remarks>
-[KMPRuntime.Attribute.ParentProgram(explicitInstance: false, useWhenInstantiating: true)]
+[KMPRuntime.Attribute.ParentProgram(false, true)]
 public X_Usuwanie parent;
 
 

@@ -9,8 +9,6 @@ namespace EMat.Wyszukaj_PROG
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Util;
-    using EMat.Main_Program.Parms;
     using EMat.Main_Program;
     using LannoDex;
     using KMPRuntime.Attribute;
@@ -20,7 +18,7 @@ namespace EMat.Wyszukaj_PROG
     	public ExecutionControl executionControl;
     	public FieldStack reflect;
     	
-    	[ParentProgram(foreign: false, main: true)]
+    	[ParentProgram(false, true)]
     	public LW parent;
     	
     	public DataEngine DataSourcetableW_Asortymenty;

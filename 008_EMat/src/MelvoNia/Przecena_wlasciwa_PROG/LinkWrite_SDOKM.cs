@@ -8,13 +8,9 @@ using LannoDex;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Container;
 using KMPRuntime.Database;
-using KMPRuntime.Compat;
-using KMPRuntime.Logging;
-using KMPRuntime.Util;
-using KMPRuntime.Forms;
-using KMPRuntime.Printing;
+using KMPRuntime.UI;
+using KMPRuntime.Report;
 
 namespace MelvoNia.Przecena_wlasciwa_PROG
 {
@@ -35,7 +31,7 @@ namespace MelvoNia.Przecena_wlasciwa_PROG
 
         public LannoDex.TableSDokM tableSDokMLink1 = new LannoDex.TableSDokM();
 
-        [KMPRuntime.Attribute.ParentProgram(isBegin: false, isRepeat: true)]
+        [KMPRuntime.Attribute.ParentProgram(false, true)]
         public Ustal_Nr                  parent;
 
         private DataEngine     DataSource1tableSDokM;
