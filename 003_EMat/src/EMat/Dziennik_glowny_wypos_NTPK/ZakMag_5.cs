@@ -403,7 +403,7 @@ public class ZakMag_5
 	/// </summary>
 	public virtual void Run()
 	{
-		executionControl = new ExecutionControl('Q', hasDelete: true, noCreate: true, hasFind: true, isNonstop: true);
+		executionControl = new ExecutionControl('Q', true, true, true, true);
 		RegisterUpdateHandlers();
 		textDataZakMag_ZakladMagazyn_19 = new Report_ZakMag_ZakladMagazyn_19(this);
 		FormStack.Stack.Add(executionControl);

@@ -71,7 +71,7 @@ public class Kasuj_SMPK
 
 	public virtual void Run()
 	{
-		executionControl = new ExecutionControl('M', runTask: true, allowAllModes: true, createIfEmpty: true, passive: true);
+		executionControl = new ExecutionControl('M', true, true, true, true);
 		FormStack.Stack.Add(executionControl);
 		InitDatabase();
 		int num = 0;

@@ -57,7 +57,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
         [ParentProgram(true, true)]
         public Object parent;
         
-        public OkTask TaskOK;
+        public OK TaskOK;
         
         public Naprawa TaskNaprawa;
         
@@ -415,7 +415,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
         
         public virtual void EventCustomActivationUser_Action_1()
         {
-            TaskOK = OkTask.Provide(this);
+            TaskOK = OK.Provide(this);
             TaskOK.Run();
             ProcessKeys(true);
             ProcessKeys(true);

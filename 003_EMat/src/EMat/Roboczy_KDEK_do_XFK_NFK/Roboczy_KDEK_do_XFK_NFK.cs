@@ -396,7 +396,7 @@ namespace EMat.Roboczy_KDEK_do_XFK_NFK
 		/// </summary>
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl(ExecutionMode.Query, true, true, true, true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 
 			TaskInitialize();

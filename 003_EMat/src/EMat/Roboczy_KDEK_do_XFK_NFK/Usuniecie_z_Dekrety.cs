@@ -90,7 +90,7 @@ namespace EMat.Roboczy_KDEK_do_XFK_NFK
 		
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl(ExecutionMode.Delete, true, true, true, true);
+			executionControl = new ExecutionControl('D', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 
 			InitDatabase();

@@ -220,7 +220,7 @@ public class iExport : global::EMat.AllPrograms.IiExport
 	/// </summary>
 	public virtual void Run()
 	{
-		executionControl = new ExecutionControl('M', hasDelete: true, noCreate: true, hasFind: true, isNonstop: true);
+		executionControl = new ExecutionControl('M', true, true, true, true);
 		FormStack.Stack.Add(executionControl);
 
 		int RowNumber = 0;

@@ -227,7 +227,7 @@ namespace EMat.iExport_180_250
 		public virtual void Run()
 		{
 			// Everything the export loop uses is created before ShowDialog.
-			executionControl = new ExecutionControl('Q', parentForm: true, closeOnEscape: true, verifyEscape: true, canBypass: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -353,7 +353,7 @@ namespace EMat.iExport_1_89
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('Q', preInitializeWindow: true, finalizeOnEsc: true, finalizeOnEnter: true, managesStack: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

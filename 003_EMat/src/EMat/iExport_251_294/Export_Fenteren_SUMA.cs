@@ -330,7 +330,7 @@ using LannoDex;
         public virtual void Run()
         {
             // Form Startup:
-            executionControl = new ExecutionControl('Q', initMode:true, createModeAllowed:true, updateModeAllowed:true, deleteModeAllowed:true);
+            executionControl = new ExecutionControl('Q', true, true, true, true);
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -346,7 +346,7 @@ namespace MelvoNia.Konwersja_kont_na_NTPK_U
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('M', hasDelete: true, hasNavigation: true, hasSearch: true, hasWorkspace: true);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -2,7 +2,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Naprawa_cen_w_FENRARIX_NARZ
+namespace EMat.Naprawa_cen_w_FENRARIX_NARZ
 {
 	/// <summary>
 	/// Batch task that runs the three price-repair steps once, each under its own status message.

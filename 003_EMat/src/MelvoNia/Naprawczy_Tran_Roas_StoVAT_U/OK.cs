@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
 
-namespace  MelvoNia.Naprawczy_Tran_Roas_StoVAT_U
+namespace  EMat.Naprawczy_Tran_Roas_StoVAT_U
 {
 
 	public class  OK 

@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.Roboczy_KDEK_do_XFK_NFK
+namespace EMat.Roboczy_KDEK_do_XFK_NFK
 {
     public class Sprawdz_DokNag
     {

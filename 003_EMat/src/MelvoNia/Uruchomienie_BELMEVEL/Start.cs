@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 
-namespace MelvoNia.Uruchomienie_BELMEVEL
+namespace EMat.Uruchomienie_BELMEVEL
 {
 	/// <summary>
 	/// Records when the linked module was last started, then obtains it from the repository and
@@ -56,7 +56,7 @@ namespace MelvoNia.Uruchomienie_BELMEVEL
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('M', dolog: true, onback: true, checkedrelation: true, cancontinue: true);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			for (int i = 0; RowLoadData(i); i++)
 			{

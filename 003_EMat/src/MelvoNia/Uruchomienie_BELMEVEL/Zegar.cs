@@ -5,7 +5,7 @@ using KMPRuntime.UI;
 using System;
 using System.Windows.Forms;
 
-namespace MelvoNia.Uruchomienie_BELMEVEL
+namespace EMat.Uruchomienie_BELMEVEL
 {
 	/// <summary>
 	/// Works out how much of the fifteen-minute period since the last start of the linked module is
@@ -50,7 +50,7 @@ namespace MelvoNia.Uruchomienie_BELMEVEL
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('M', dolog: true, onback: true, checkedrelation: true, cancontinue: true);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			// With the current row still at -1, the first pass loads row 0; the second pass sees a
 			// loaded row and stops, so events are pumped once.

@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Usuwanie_KarOdDo_i_Hiob_NARZ
+namespace EMat.Usuwanie_KarOdDo_i_Hiob_NARZ
 {
 public class Kasuj
 

@@ -9,7 +9,7 @@ using EMat.AllPrograms;
 using MelvoNia.Zest_Obr_Asort_z_DostOdb_W;
 using LannoDex;
 
-namespace MelvoNia.Zest_Obr_Asort_z_DostOdb_W
+namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 {
     public class Okienko // translated element: PROGRAM
     {

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 
-namespace MelvoNia.Zest_Obr_Asort_z_DostOdb_W
+namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 {
   /// <summary>
   /// Printout Template Report_Okienko_Ramka_duza containing form normally for text output.

@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 
-namespace MelvoNia.Zest_Obr_Asort_z_DostOdb_W
+namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 {
   /// <summary>
   /// Printout Template Report_Okienko_Symbol_Plus_operator containing form normally for text output.

@@ -7,7 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using LannoDex;
 
-namespace MelvoNia.Zest_Obr_Asort_z_DostOdb_W
+namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 {
   /// <summary>
   /// Class SDOK</summary>

@@ -139,7 +139,7 @@ namespace MelvoNia.iExport_1_89
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('Q', formDynamicCreate: true, hasActiveCheckBox: true, hasCreateMode: true, hasApplicationEvents: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -10,7 +10,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-namespace MelvoNia.iExport_251_294
+namespace EMat.iExport_251_294
 {
 	public class Export_ADokOper : Form
 	{

@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iExport_251_294 {
+namespace EMat.iExport_251_294 {
 	public class Export_Podpowiedzi:
 	Form {
 		public ExecutionControl executionControl;

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iExport_251_294 {
+namespace EMat.iExport_251_294 {
 	public class Report_Export_KomPZPE_wersja_1_Export_KomPZPE_wersja_1:TextOutputForm {
 		private Export_KomPZPE_wersja_1 parent=null;
 		public Report_Export_KomPZPE_wersja_1_Export_KomPZPE_wersja_1():base() {}

@@ -1,4 +1,4 @@
-namespace MelvoNia.iExport_295_308
+namespace EMat.iExport_295_308
 {
 
 using System;

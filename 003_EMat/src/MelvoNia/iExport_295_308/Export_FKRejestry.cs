@@ -1,5 +1,5 @@
 #pragma warning disable 109
-namespace MelvoNia.iExport_295_308 {
+namespace EMat.iExport_295_308 {
   using EMat.Main_Program;
   using LannoDex;
   using KMPRuntime.Database;

@@ -18,7 +18,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 
-namespace MelvoNia.iExport_295_308
+namespace EMat.iExport_295_308
 {
     public class Export_NTpkMelvoniaUPR : System.Windows.Forms.Form
     {

@@ -1,7 +1,7 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime;
-namespace MelvoNia.iExport_295_308
+namespace EMat.iExport_295_308
 {
     #region Report_Export_FKDowNagPom_Export_FKDowNagPom
     /// <summary>

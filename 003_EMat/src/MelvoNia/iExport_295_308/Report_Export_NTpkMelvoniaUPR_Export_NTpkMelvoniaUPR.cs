@@ -8,7 +8,7 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-namespace MelvoNia.iExport_295_308
+namespace EMat.iExport_295_308
 {
     /// <summary>
     /// Holds only a back-reference to the export form. Dispose drops that reference.

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime.Report;
 
-namespace MelvoNia.iExport_295_308
+namespace EMat.iExport_295_308
 {
     /// <summary>
     /// Writes one record as a single fixed-width line of 78 fields and reads such a line back into

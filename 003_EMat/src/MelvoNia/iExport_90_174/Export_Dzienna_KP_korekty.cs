@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-namespace MelvoNia.iExport_90_174
+namespace EMat.iExport_90_174
 {
 	/// <summary>
 	/// Window that writes every row of the Dzienna_KP_korekty table to a text file as one formatted

@@ -16,7 +16,7 @@ using Strings = KMPRuntime.Lang.Strings;
 using Dates = KMPRuntime.Lang.Dates;
 using Runtime = KMPRuntime.Lang.Runtime;
 
-namespace MelvoNia.iExport_90_174 {
+namespace EMat.iExport_90_174 {
   public class Export_I_Pozycje_dok_dekret: Form {
     public  TableI_Pozycje_dok_dekret tableI_Pozycje_dok_dekret = new TableI_Pozycje_dok_dekret();
     

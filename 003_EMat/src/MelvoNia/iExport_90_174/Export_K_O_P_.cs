@@ -13,7 +13,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelvoNia.iExport_90_174
+namespace EMat.iExport_90_174
 {
 	/// <summary>
 	/// Export screen for the personnel master file. Each record of tableK_O_P_ is loaded in turn,

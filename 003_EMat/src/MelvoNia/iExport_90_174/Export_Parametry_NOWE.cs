@@ -13,7 +13,7 @@ using KMPRuntime.Attribute;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.iExport_90_174
+namespace EMat.iExport_90_174
 {
     public class Export_Parametry_NOWE : Form
     {

@@ -18,7 +18,7 @@ using KMPRuntime.UI;
 
 #endregion
 
-namespace MelvoNia.iExport_90_174
+namespace EMat.iExport_90_174
 {
 /// <summary>
 /// This form walks every ROB_Czas record and appends each one as a line of a text export. It shows

@@ -16,7 +16,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iExport_90_174
+namespace EMat.iExport_90_174
 {
  /// <summary>Description for Export_ROB_Definicja.</summary>
  public class Export_ROB_Definicja : Form

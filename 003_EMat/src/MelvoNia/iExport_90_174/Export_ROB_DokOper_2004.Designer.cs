@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 
 
-namespace MelvoNia.iExport_90_174
+namespace EMat.iExport_90_174
 {
 
 	public partial class Export_ROB_DokOper_2004 : Form

@@ -16,7 +16,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 
 
-namespace MelvoNia.iExport_90_174
+namespace EMat.iExport_90_174
 {
 	public partial class Export_ROB_DokOper_2004: Form
 	{

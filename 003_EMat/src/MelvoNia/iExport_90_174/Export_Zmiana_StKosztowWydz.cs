@@ -12,7 +12,7 @@ using KMPRuntime.Database ;
 using KMPRuntime.Attribute ;
 using LannoDex ;
 
-namespace MelvoNia.iExport_90_174
+namespace EMat.iExport_90_174
 {
    public class Export_Zmiana_StKosztowWydz : System.Windows.Forms.Form
    {

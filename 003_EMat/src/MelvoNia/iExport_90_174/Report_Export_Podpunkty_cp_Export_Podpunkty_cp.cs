@@ -1,4 +1,4 @@
-namespace MelvoNia.iExport_90_174
+namespace EMat.iExport_90_174
 {
     using KMPRuntime;
     using KMPRuntime.Lang;

@@ -1,4 +1,4 @@
-namespace MelvoNia.iExport_90_174
+namespace EMat.iExport_90_174
 {
 	/// <summary>
 	/// <para>Description of Report_Export_ROB_PotwierdzWyp_Export_ROB_PotwierdzWyp.

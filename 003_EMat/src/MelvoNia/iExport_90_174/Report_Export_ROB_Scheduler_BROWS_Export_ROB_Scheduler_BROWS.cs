@@ -2,7 +2,7 @@ using KMPRuntime.Report;
 using System.Windows.Forms;
 using MelvoNia.iExport_90_174;
 
-namespace MelvoNia.iExport_90_174
+namespace EMat.iExport_90_174
 {
 	public class Report_Export_ROB_Scheduler_BROWS_Export_ROB_Scheduler_BROWS : KMPRuntime.Report.TextOutputForm
 	{

@@ -11,7 +11,7 @@ using KMPRuntime.Report;
 using KMPRuntime.UI;
 using LannoDex;
 
-namespace MelvoNia.iExport_90_174
+namespace EMat.iExport_90_174
 {
 	/// <summary>
 	/// Form that exports every row of the ROB_ZlecMPK table to a text file and shows a running row

@@ -1,4 +1,4 @@
-namespace MelvoNia.iImport_180_250
+namespace EMat.iImport_180_250
 {
   using System;
   using System.Collections;

@@ -1,7 +1,7 @@
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-namespace MelvoNia.iImport_180_250 {
+namespace EMat.iImport_180_250 {
 /// <summary>
 /// Procedura podłączona do raportu Import Odbiorców.
 /// Raport zawiera klasy:

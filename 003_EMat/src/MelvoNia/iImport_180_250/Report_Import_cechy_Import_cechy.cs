@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using KMPRuntime.Report;
 
-namespace MelvoNia.iImport_180_250 {
+namespace EMat.iImport_180_250 {
   /// <summary>
   /// Maps one fixed-width text line to the current attribute record of the import form: columns 0-1
   /// app, 3-8 VAT number, 10-69 description, 71-73 group symbol, 75 flag.

@@ -13,7 +13,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelvoNia.iImport_295_308
+namespace EMat.iImport_295_308
 {
 	/// <summary>
 	/// Modal import form that reads records from the text file at the parent's path and writes them

@@ -1,6 +1,6 @@
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iImport_295_308
+namespace EMat.iImport_295_308
 {
 	public class Report_Import_XIPozDoD_Import_XIPozDoD : KMPRuntime.Report.TextOutputForm
 	{

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-namespace MelvoNia.iImport_295_308 {
+namespace EMat.iImport_295_308 {
     /// <summary>
     /// Class <c>Import_ParFormularze</c> represents the fixed-width text record
     /// of the form parameters.

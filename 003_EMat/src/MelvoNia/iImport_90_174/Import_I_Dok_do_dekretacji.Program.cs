@@ -4,7 +4,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 
  
-namespace MelvoNia.iImport_90_174
+namespace EMat.iImport_90_174
 {
 /// <summary>
 /// Maps one text line of 1058 columns to the fields of parent.tableI_Dok_do_dekretacji: Generate

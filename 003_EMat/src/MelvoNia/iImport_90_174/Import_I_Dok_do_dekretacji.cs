@@ -13,7 +13,7 @@ using System.Data;
 using System.Windows.Forms;
 using EMat.Main_Program;
 
-namespace MelvoNia.iImport_90_174
+namespace EMat.iImport_90_174
 {
     public class Import_I_Dok_do_dekretacji : Form
     {

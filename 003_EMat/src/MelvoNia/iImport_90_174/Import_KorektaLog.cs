@@ -11,7 +11,7 @@ using MelvoNia.iImport_90_174;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.iImport_90_174
+namespace EMat.iImport_90_174
 {
 	/// <summary>
 	/// Class Import_KorektaLog.

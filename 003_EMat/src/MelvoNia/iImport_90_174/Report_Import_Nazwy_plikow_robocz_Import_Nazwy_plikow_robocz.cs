@@ -1,4 +1,4 @@
-namespace MelvoNia.iImport_90_174 {
+namespace EMat.iImport_90_174 {
 
 public class Report_Import_Nazwy_plikow_robocz_Import_Nazwy_plikow_robocz : KMPRuntime.Report.TextOutputForm {
 Import_Nazwy_plikow_robocz parent;

@@ -1,6 +1,6 @@
 using KMPRuntime.Report;
 
-namespace MelvoNia.iImport_90_174
+namespace EMat.iImport_90_174
 {
 	public class Report_Import_ROB_Przenum__Import_ROB_Przenum_ : KMPRuntime.Report.TextOutputForm
 	{

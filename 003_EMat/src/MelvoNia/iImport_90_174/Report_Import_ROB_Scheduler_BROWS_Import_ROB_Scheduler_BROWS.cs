@@ -1,4 +1,4 @@
-namespace MelvoNia.iImport_90_174 {
+namespace EMat.iImport_90_174 {
     public class Report_Import_ROB_Scheduler_BROWS_Import_ROB_Scheduler_BROWS : KMPRuntime.Report.TextOutputForm {
         private Import_ROB_Scheduler_BROWS parent;
 

@@ -1,7 +1,7 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-namespace MelvoNia.iImport_90_174
+namespace EMat.iImport_90_174
 {
     public class Report_Import_ROB_Wybrane_urzadze__Import_ROB_Wybrane_urzadze_ : TextOutputForm
     {

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime;
 
-namespace MelvoNia.iImport_90_174
+namespace EMat.iImport_90_174
 {
     public class Report_Import_Zmiana_StKosztow_Import_Zmiana_StKosztow : KMPRuntime.Report.TextOutputForm
     {
