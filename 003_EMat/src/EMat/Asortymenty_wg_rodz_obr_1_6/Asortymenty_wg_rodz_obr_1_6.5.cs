@@ -10,10 +10,6 @@ using static KMPRuntime.Lang.Common;
 using static KMPRuntime.Lang.EventDefs;
 using static KMPRuntime.Lang.Runtime;
 using static KMPRuntime.Lang.Keyboard;
-using static KMPRuntime.Flow.FormStack.Stack;
-using static KMPRuntime.Flow.FormStack.Navigation;
-using static KMPRuntime.Flow.FormStack.Actions;
-using static KMPRuntime.Flow.FormStack.Screen;
 
 namespace EMat.Asortymenty_wg_rodz_obr_1_6
 {

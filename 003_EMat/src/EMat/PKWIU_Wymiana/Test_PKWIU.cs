@@ -132,7 +132,7 @@ namespace EMat.PKWIU_Wymiana
 		/// <summary>
 		/// This is the parent program of this dialog.
 		/// </summary>
-		[Attribute.ParentProgram(false, true)]
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Testy parent;
 		
 		/// <summary>

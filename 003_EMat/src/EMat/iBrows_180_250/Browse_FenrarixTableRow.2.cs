@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack.Dialog;
 
 
 namespace EMat.iBrows_180_250
