@@ -5,7 +5,7 @@ using KMPRuntime.Database;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.PK_Verify_Sy_Su_An_Log_POM
+namespace EMat.PK_Verify_Sy_Su_An_Log_POM
 {
     public class PK_Verify_Sy_Su_An_Log_POM : EMat.AllPrograms.IPK_Verify_Sy_Su_An_Log_POM
     {

@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Auth;
 using LannoDex;
 
-namespace MelvoNia._K_O_N_C_O_W_Y
+namespace EMat._K_O_N_C_O_W_Y
 {
 	/// <summary>
 	/// Top step run when a module closes. Its single pass runs _K_O_N_C_O_W_Y_1, which adjusts the

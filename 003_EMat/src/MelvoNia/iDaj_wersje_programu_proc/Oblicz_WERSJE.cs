@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using AllTypes = EMat.AllPrograms;
 
-namespace MelvoNia.iDaj_wersje_programu_proc
+namespace EMat.iDaj_wersje_programu_proc
 {
     /// <summary>
     /// Subtask that calls the licence check and, when it succeeds, writes the derived version

@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using AllTypes = EMat.AllPrograms;
 
-namespace MelvoNia.iDaj_wersje_programu_proc
+namespace EMat.iDaj_wersje_programu_proc
 {
     /// <summary>
     /// Batch step that reports a version number and a program code. Run seeds defaults, loops rows
