@@ -8,7 +8,7 @@ using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.CzyKontoOK_XOpis_lub_CSharp
+namespace EMat.CzyKontoOK_XOpis_lub_CSharp
 {
    public class CzyKontoOK_XOpis_lub_CSharp: ICzyKontoOK_XOpis_lub_CSharp
    {

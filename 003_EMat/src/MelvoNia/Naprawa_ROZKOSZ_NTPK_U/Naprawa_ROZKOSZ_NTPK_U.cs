@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using EMat.AllPrograms;
 using MelvoNia;
-namespace MelvoNia.Naprawa_ROZKOSZ_NTPK_U {
+namespace EMat.Naprawa_ROZKOSZ_NTPK_U {
   public class Naprawa_ROZKOSZ_NTPK_U : INaprawa_ROZKOSZ_NTPK_U {
     private const string format_P_Bez_pytania_ = "X";
     private const string format_v_POM_Log = "X";

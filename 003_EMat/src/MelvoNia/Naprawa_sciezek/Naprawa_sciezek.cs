@@ -7,7 +7,7 @@ using KMPRuntime.UI;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace MelvoNia.Naprawa_sciezek {
+namespace EMat.Naprawa_sciezek {
 	/// <summary>
 	/// Summary description for Naprawa_sciezek.
 	/// </summary>

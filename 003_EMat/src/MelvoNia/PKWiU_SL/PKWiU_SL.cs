@@ -6,7 +6,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.PKWiU_SL
+namespace EMat.PKWiU_SL
 {
     public class PKWiU_SL : IPKWiU_SL
     {

@@ -15,7 +15,7 @@ using EMat.AllPrograms;
 using KMPRuntime.UI;
 using EMat.Main_Program;
 
-namespace MelvoNia.Wyliczenie_cen_sredniowaz_U
+namespace EMat.Wyliczenie_cen_sredniowaz_U
 {
 	/// <summary>
 	/// Dialog that works out weighted average prices for one month and year, optionally limited to

@@ -1,4 +1,4 @@
-namespace MelvoNia.iDir_TW_SC_POM {
+namespace EMat.iDir_TW_SC_POM {
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
