@@ -30,7 +30,7 @@ namespace EMat.Czy_jest_konto_w_TPK_ {
         // 
         // Parent
         // 
-        [ParentProgram(includeChildren:false)]
+        [ParentProgram(false)]
         public SubSyntetyka_1 parent;
         // 
         // Data sources

@@ -43,7 +43,7 @@ namespace EMat.Stanowiska_kosztow_NTPK_SL {
         // 
         // Parent
         // 
-        [ParentProgram(includeChildren:true)]
+        [ParentProgram(true)]
         public object parent;
         // 
         // Tasks
