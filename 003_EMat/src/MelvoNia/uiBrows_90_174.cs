@@ -8,7 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Keyboard=KMPRuntime.Lang.Keyboard;
 using Runtime=KMPRuntime.Lang.Runtime;
-using Table=KMPRuntime.Database.Table;
 using LannoDex;
 
 namespace MelvoNia

@@ -12,7 +12,6 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using LannoDex;
 using Keyboard = KMPRuntime.Lang.Keyboard;
-using Attribute = KMPRuntime.Lang.Attribute;
 using EMat.iBrows_90_174;
 
 namespace EMat.iBrows_90_174

@@ -1,6 +1,6 @@
 using System;using System.Collections;using System.Windows.Forms;
 using EMat.iImport_90_174;
-using KMPRuntime.Lang;using LannoDex;using KMPRuntime.Database;using KMPRuntime.Function;
+using KMPRuntime.Lang;using LannoDex;using KMPRuntime.Database;
 namespace EMat.iImport_90_174{
 public class Report_Import_ROB_NaprSciezek_Import_ROB_NaprSciezek:KMPRuntime.Report.TextOutputForm{
  private Import_ROB_NaprSciezek parent;
