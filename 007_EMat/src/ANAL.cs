@@ -2,17 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataAccess;
-using KMPRuntime.EarlyBindActiveX;
 using KMPRuntime.Flow;
-using KMPRuntime.Globals;
 using KMPRuntime.Lang;
-using KMPRuntime.Library;
-using KMPRuntime.Operator;
-using KMPRuntime.Panel;
-using KMPRuntime.Printout;
-using KMPRuntime.WebApi;
-using KMPRuntime.Windows;
 using CursorStack = KMPRuntime.Lang.CursorStack;
 
 namespace EMat . F_Specjalne_PROC

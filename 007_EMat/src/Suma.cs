@@ -2,7 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.DataBase;
 using EMat;
 using EMat.Etykieta_zlecenia_S_PROC;
 using KMPRuntime.Attribute;namespace EMat.Etykieta_zlecenia_S_PROC

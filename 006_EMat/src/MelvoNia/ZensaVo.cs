@@ -4,8 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using KMPRuntime.Database;
-using KMPRuntime.Document;
-using KMPRuntime.Xml;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;

@@ -3,8 +3,6 @@ namespace CalneLor_FENRARIX_Arch_PROC {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lang.Internal;
-	using KMPRuntime.FileSystem;
 	using System.Windows.Forms;
 
 	/* Prepare output placeholder */

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
-using KMPRuntime.Reader;
 using KMPRuntime.Report;
-using KMPRuntime.Store;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
 using EMat.AllFiles;
 using EMat.AllPrograms;

@@ -3,7 +3,6 @@ namespace CalneLor_FENRARIX_PROC_1
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Arrays;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

@@ -7,7 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
 using LannoDex;
 using EMat.AllPrograms;
     /// <summary>

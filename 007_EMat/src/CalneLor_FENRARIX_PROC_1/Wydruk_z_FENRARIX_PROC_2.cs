@@ -1,18 +1,10 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime;
-using KMPRuntime.MemDb;
-using KMPRuntime.CommonTypes;
-using KMPRuntime.Component;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.BaseClasses;
-using KMPRuntime.Expressions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Menu;
-using KMPRuntime.Program;
 using KMPRuntime.Report;
 using DialogResult = System.Windows.Forms.DialogResult;
 using Color = System.Drawing.Color;

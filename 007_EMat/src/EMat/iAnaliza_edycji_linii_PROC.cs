@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;

@@ -7,7 +7,6 @@ namespace EMat.Auto_Dekretacja_PR
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
     using System.Data.OleDb;
-    using KMPRuntime.Forms;
 
     /// <summary>
     /// Append

@@ -11,7 +11,6 @@ namespace EMat.Auto_Dekretacja_PR
   using KMPRuntime.Flow;
   using KMPRuntime.Database;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Exceptions;
   using EMat;
   using LannoDex;
   using EMat.Auto_Dekretacja_PR;

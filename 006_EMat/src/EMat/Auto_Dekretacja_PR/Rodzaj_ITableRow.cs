@@ -9,7 +9,6 @@ namespace EMat.Auto_Dekretacja_PR
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
-    using KMPRuntime.Data;
     using EMat;
     using LannoDex;
 

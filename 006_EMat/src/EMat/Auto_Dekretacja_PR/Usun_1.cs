@@ -2,11 +2,8 @@ using Exceptions = System.Exception;
 using ApplicationException = System.ApplicationException;
 using System;
 
-using KMPRuntime.Int;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Main;
-using KMPRuntime.Type;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using System.Data;

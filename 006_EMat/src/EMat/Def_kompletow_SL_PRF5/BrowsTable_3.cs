@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Resources;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.SQL;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;

@@ -5,7 +5,6 @@ namespace EMat.Def_kompletow_SL_PRF5
     using System.Collections;
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
-    using KMPRuntime.DB;
     using KMPRuntime.Flow;
     using KMPRuntime;
 

@@ -3,12 +3,9 @@ using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Command.Data;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model.Database;
 using LannoDex;
 using KMPRuntime.UI;
 

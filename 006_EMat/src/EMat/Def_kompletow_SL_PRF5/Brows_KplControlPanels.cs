@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Model.Database;
 using KMPRuntime.Flow;
 
 namespace EMat.Def_kompletow_SL_PRF5

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Model.Database;
 using KMPRuntime.Lang;
 using LannoDex;
 

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Parameters;
 using LannoDex;
 using KMPRuntime.Attribute;
 

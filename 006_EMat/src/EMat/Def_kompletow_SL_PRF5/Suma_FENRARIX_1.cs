@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphic;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;

@@ -5,7 +5,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR
     using System.Collections;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Func;
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
     using LannoDex;

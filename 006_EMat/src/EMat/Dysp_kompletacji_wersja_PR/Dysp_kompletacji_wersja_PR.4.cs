@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 

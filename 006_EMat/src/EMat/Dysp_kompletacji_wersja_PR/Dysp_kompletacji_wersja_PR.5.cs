@@ -5,8 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Targets.XPFramework.Framework;
-using KMPRuntime.Targets.XPFramework.Controls;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -1,7 +1,5 @@
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Globals;
 using System;
 using Sys = KMPRuntime.Globals.SystemObject;
 using Res = EMat.Resources.EMat_POM_RES;

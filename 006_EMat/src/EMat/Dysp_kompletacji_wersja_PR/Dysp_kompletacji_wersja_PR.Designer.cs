@@ -2,15 +2,8 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
    using System;
    using System.Windows.Forms;
 
-   using KMPRuntime.Icons;
-   using KMPRuntime.Syntax;
-   using KMPRuntime.Helpers;
-   using KMPRuntime.Resources;
-   using KMPRuntime.Cryptography;
    using KMPRuntime.Lang;
-   using KMPRuntime.Mathematics;
    using KMPRuntime.UI;
-   using KMPRuntime.DataServices;
 
    using EMat.AllPrograms;
    using TAARelationInfoDef=LannoDex.TAARelationInfoDef<LannoDex.SSDMain.OptimizingDataAccess>;

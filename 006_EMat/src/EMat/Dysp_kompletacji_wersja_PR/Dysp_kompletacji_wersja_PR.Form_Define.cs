@@ -5,10 +5,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR
     using System.Windows.Forms;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
-    using KMPRuntime.Adhoc;
-    using KMPRuntime.AppEvents;
-    using KMPRuntime.Executors;
-    using KMPRuntime.Logger;
     using KMPRuntime.Lang;
     using KMPRuntime.Attributes;
     using KMPRuntime;

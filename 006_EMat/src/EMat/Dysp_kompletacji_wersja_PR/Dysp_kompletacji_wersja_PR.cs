@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Event;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Resources;
 using System.Windows.Forms;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;

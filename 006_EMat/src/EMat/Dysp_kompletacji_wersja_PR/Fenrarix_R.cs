@@ -7,11 +7,8 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
-using KMPRuntime.Printer;
 using KMPRuntime.Report;
-using KMPRuntime.Type;
 using LannoDex;
 
 namespace EMat.Dysp_kompletacji_wersja_PR

@@ -3,12 +3,10 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Native;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
-using KMPRuntime.Compare;
 namespace EMat.Dysp_kompletacji_wersja_PR
 {
   /// <summary>

@@ -4,8 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Databank;
-using KMPRuntime.Config;
 
 using EMat.AllPrograms;
 using EMat.Main_Program;

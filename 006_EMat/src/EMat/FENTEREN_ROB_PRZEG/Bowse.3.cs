@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Flow.Dialogs;
-using KMPRuntime.Flow.Database;
 using KMPRuntime.Flow;
 using LannoDex;
 using EMat.AllPrograms;

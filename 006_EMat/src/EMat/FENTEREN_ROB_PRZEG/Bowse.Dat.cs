@@ -8,7 +8,6 @@ namespace EMat.FENTEREN_ROB_PRZEG
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Mat;
   using LannoDex;
   using EMat.AllPrograms;
 

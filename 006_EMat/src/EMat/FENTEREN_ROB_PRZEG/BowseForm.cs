@@ -3,10 +3,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
-using KMPRuntime.Logging;
-using KMPRuntime.Processes;
 
 namespace EMat.FENTEREN_ROB_PRZEG
 {

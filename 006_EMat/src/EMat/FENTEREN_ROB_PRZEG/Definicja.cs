@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using LannoDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Framework;
 using KMPRuntime.Database;
-using KMPRuntime.Math;
-using KMPRuntime.Printing;
 using KMPRuntime.Attribute;
 
 namespace EMat.FENTEREN_ROB_PRZEG {

@@ -1,9 +1,6 @@
 using LannoDex;
-using KMPRuntime.Dbf;
-using KMPRuntime.FormUtils;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
-using KMPRuntime.SqlSupp;
 using System;
 using System.Windows.Forms;
 using EMat.MSMeta;

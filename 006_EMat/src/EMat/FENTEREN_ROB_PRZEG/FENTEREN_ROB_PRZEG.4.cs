@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DataTypes;
 using LannoDex;
 using EMat.AllPrograms;
-using KMPRuntime.Lang.Error;
-using KMPRuntime.Lang.TypeConversion;
 namespace EMat.FENTEREN_ROB_PRZEG
 {
     public partial class FENTEREN_ROB_PRZEG : IKAIM_ROB_PRZEG

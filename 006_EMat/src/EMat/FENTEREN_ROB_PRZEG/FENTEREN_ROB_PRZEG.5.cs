@@ -1,10 +1,8 @@
 using System;
-using CALSALORRuntime;
-using CALSALORRuntime.Lang;
-using CALSALORRuntime.Flow;
-using CALSALORRuntime.Tasks;
-using CALSALORRuntime.Auth;
-using CALSALORRuntime.Legacy.DCode;
+using KMPRuntime;
+using KMPRuntime.Lang;
+using KMPRuntime.Flow;
+using KMPRuntime.Auth;
 
 namespace EMat.FENTEREN_ROB_PRZEG {
 	/// <summary>

@@ -1,16 +1,11 @@
 namespace EMat.FENTEREN_ROB_PRZEG
 {
-	using KMPRuntime.General;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using KMPRuntime.Database.SqlStatement;
-	using KMPRuntime.Database.QueryBuilder;
 	using System.Windows.Forms;
-	using KMPRuntime.Rule;
 	using KMPRuntime.Flow;
 	using EMat.AllPrograms;
 	using EMat.AllDataTables;
-	using KMPRuntime.Rule.MathStatement;
 	using KMPRuntime.Lang;
 	using LannoDex;
 

@@ -1,10 +1,8 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collection;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
 using LannoDex;
 
 namespace EMat.FENTEREN_ROB_PRZEG

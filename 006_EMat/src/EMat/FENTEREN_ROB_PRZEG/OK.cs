@@ -3,12 +3,7 @@ using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Expr;
-using KMPRuntime.Builtin;
-using KMPRuntime.Net;
 using KMPRuntime.Attribute;
-using KMPRuntime.Form;
-using KMPRuntime.Mobile;
 using KMPRuntime.Flow;
 using LannoDex;
 

@@ -6,10 +6,8 @@ using EMat.Main_Program;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
 namespace EMat.GR_Podzialu_kontrahentow_PR
 	{

@@ -8,10 +8,8 @@ using LannoDex;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
 namespace EMat.GR_Podzialu_kontrahentow_PR
 	{

@@ -9,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Persistence;
 using LannoDex;
 
 namespace EMat.Grupy_sald_PRF5 {

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using KMPRuntime.Flow;
-using KMPRuntime.Func;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using _KMRSystem = LannoDex._System.Functions;

@@ -6,7 +6,6 @@ using EMat.Plan_kont_PR;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Widget;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 

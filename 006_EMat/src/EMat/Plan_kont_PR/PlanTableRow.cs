@@ -7,11 +7,6 @@ namespace EMat.Plan_kont_PR {
 	
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Crystal;
-	using KMPRuntime.Data;
-	using KMPRuntime.ObjBind;
-	using KMPRuntime.Interop;
-	using KMPRuntime.BaseTypes;
 	using KMPRuntime.UI;
 	
 	using LannoDex_EMat;

@@ -6,9 +6,7 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.SqlCustom;
 using LannoDex;
 
 namespace EMat.Plan_kont_PR

@@ -2,22 +2,10 @@ using System.Windows.Forms;
 
 
 using KMPRuntime;
-using KMPRuntime.Exit;
 using Db_Drv_Lib;
 using Db_Drv_Lib.SQL;
 using Db_Drv_Lib.Pamiec;
 using KMPRuntime.Lang;
-using KMPRuntime.Main;
-using KMPRuntime.GUI;
-using KMPRuntime.Lang.Date;
-using KMPRuntime.Lang.Str;
-using KMPRuntime.Lang.Num;
-using KMPRuntime.Render;
-using KMPRuntime.Dialog;
-using KMPRuntime.Print;
-using KMPRuntime.Callback;
-using KMPRuntime.IO;
-using KMPRuntime.Lang.Ref;
 using KMPRuntime.Report;
 
 using EMat_Share;

@@ -7,7 +7,6 @@ namespace EMat.Plik_JPK_na_podstawie_PR {
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SqlDB;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
 
 namespace EMat.PlusPlan_kont_PR

@@ -6,11 +6,8 @@ using KMPRuntime.Lang;
 using EMat.PlusPlan_kont_PR;
 using EMat.PlusPlan_kont_PR.Types;
 using EMat.AllTypes.Types;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
-using KMPRuntime.Value;
 using EMat.Tables;
-using KMPRuntime.SqlDB;
 
 namespace EMat.PlusPlan_kont_PR
 {

@@ -3,13 +3,9 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Common;
-using KMPRuntime.CodeGeneration;
-using KMPRuntime.V2.DBManager;
 using Engine = KMPRuntime.Language.Engine;
 using PlanSg;
 using KMPRuntime.Lang;
-using KMPRuntime.V2.UI;
 
 namespace EMat.PlusPlan_kont_PR
 {

@@ -1,11 +1,8 @@
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Objects;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Mask;
-using KMPRuntime.Document;
 
 namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 {

@@ -3,7 +3,6 @@ using LannoDex;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GC;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 
 using EMat.Const;

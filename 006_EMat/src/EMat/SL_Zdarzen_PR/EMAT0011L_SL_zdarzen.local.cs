@@ -3,11 +3,7 @@ namespace EMat.SL_Zdarzen_PR
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Actions;
-	using KMPRuntime.Views;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Graphics;
-	using KMPRuntime.Utility;
 	using System.Windows.Forms;
 	using System.Collections;
 	using System.Collections.Generic;

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Lang.SQL;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 

@@ -5,13 +5,9 @@ namespace EMat.Slownik_analityk_PR
 
     using KMPRuntime;
     using KMPRuntime.Flow;
-    using KMPRuntime.Task;
     using KMPRuntime.Lang;
-    using KMPRuntime.Controls;
-    using KMPRuntime.Util;
     using KMPRuntime.Attribute;
     using KMPRuntime.Report;
-    using KMPRuntime.MessageWindow;
 
 
 

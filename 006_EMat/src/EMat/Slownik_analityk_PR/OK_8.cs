@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Logic;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 
 namespace EMat.Slownik_analityk_PR{

@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Data;
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Attributes;
-using KMPRuntime.Lib;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 

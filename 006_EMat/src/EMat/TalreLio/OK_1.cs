@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 
 namespace EMat.TalreLio
 {

@@ -14,7 +14,6 @@ namespace EMat.TalreLio
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Exception;
 
 	public class Obsluga_wykazu : Form
 	{

@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.DataSource;
-using KMPRuntime.Lang.Databases;
-using KMPRuntime.Control;
 using LannoDex;
 
 namespace EMat.Tran_PRZEG

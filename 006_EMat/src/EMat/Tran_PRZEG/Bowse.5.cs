@@ -5,10 +5,8 @@ namespace EMat.Tran_PRZEG {
    using System.ComponentModel;
    using System.Windows.Forms;
    using KMPRuntime.Attribute;
-   using KMPRuntime.Data;
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;
-   using KMPRuntime.Repository;
    using KMPRuntime.UI;
    using EMat.AllPrograms;
    using LannoDex;

@@ -3,13 +3,10 @@ using System.Data;
 using System.Resources;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Runtime;
-using KMPRuntime.Control;
+using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Format;
 using KMPRuntime.Database;
 using LannoDex;
-using KMPRuntime.Database.RTable.MSComm;
 using Application=System.Windows.Forms.Application;
 
 namespace EMat.Tran_PRZEG

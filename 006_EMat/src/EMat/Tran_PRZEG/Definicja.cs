@@ -2,8 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
-using KMPRuntime.Utility;
+using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using LannoDex;
 

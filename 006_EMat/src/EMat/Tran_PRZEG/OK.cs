@@ -1,5 +1,4 @@
 using KMPRuntime.Flow;
-using KMPRuntime.View;
 
 namespace EMat.Tran_PRZEG
 {

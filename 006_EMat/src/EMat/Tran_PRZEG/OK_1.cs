@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Structs;
 using KMPRuntime.Lang;
-using KMPRuntime.Misc;
 using KMPRuntime.Attribute;
-using KMPRuntime.Lib;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
 using System.Data.SqlClient;
 using System.Data.OleDb;

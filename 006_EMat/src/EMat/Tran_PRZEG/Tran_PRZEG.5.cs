@@ -1,14 +1,10 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Db;
-using KMPRuntime.Containers.Settings;
+using KMPRuntime.Database;
 using KMPRuntime;
 using KMPRuntime.Auth;
-using KMPRuntime.CommonAPI;
-using KMPRuntime.DataIntf;
 using EMat.AllPrograms;
-using KMPRuntime.Containers;
 
 namespace EMat.Tran_PRZEG
 {

@@ -1,11 +1,8 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Printing.Printers;
-using KMPRuntime.Printing.Preview;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
-using KMPRuntime.Reporting.Print;
 using LannoDex;
 
 namespace EMat.Tran_PRZEG

@@ -3,12 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using KMPRuntime;
-using KMPRuntime.ControlUtils;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.RL;
 using KMPRuntime.Attribute;
 
 using EMat.Program;

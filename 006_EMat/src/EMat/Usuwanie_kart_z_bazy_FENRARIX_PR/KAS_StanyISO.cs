@@ -1,6 +1,5 @@
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Functions;
 using KMPRuntime.Lang;
 using LannoDex;
 using System;

@@ -1,8 +1,6 @@
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Functions;
 using KMPRuntime.Lang;
-using KMPRuntime.Validations;
 using EMat.AllPrograms;
 using LannoDex;
 using System;

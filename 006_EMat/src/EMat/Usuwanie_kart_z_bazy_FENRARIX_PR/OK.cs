@@ -6,18 +6,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Check;
-using KMPRuntime.DataTypes;
 using KMPRuntime.Flow;
-using KMPRuntime.FormOps;
-using KMPRuntime.Input;
-using KMPRuntime.KMPTypes;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
-using KMPRuntime.RepGenerator;
-using KMPRuntime.Sql;
-using KMPRuntime.SystemOps;
-using KMPRuntime.Util;
 
 
 namespace EMat.Usuwanie_kart_z_bazy_FENRARIX_PR

@@ -9,8 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
-using KMPRuntime.Lang.LowLevel;
 
 namespace EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2
 {

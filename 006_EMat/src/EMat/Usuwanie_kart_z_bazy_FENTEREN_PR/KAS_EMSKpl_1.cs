@@ -8,11 +8,8 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Math;
-using KMPRuntime.Lang.Forms;
 using KMPRuntime.Database;
 using KMPInterfaces;
-using KMPRuntime.Clipboard;
 using AbstractCacheNamespace;
 
 namespace EMat.Usuwanie_kart_z_bazy_FENTEREN_PR

@@ -6,15 +6,9 @@ using System.Windows.Forms;
 using LannoDex;
 using EMat.AllPrograms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Identifier;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.ReportSet;
 using KMPRuntime.Flow;
-using KMPRuntime.Session;
-using KMPRuntime.Exchange;
-using KMPRuntime.Touchscreen;
-using KMPRuntime.KMPDebug;
 
 namespace EMat.Usuwanie_kart_z_bazy_FENTEREN_PR
 {

@@ -7,8 +7,6 @@ namespace EMat.Uzytkownicy_PR
     using KMPRuntime.Lang;
     using System.Drawing;
     using System.Collections.Generic;
-    using KMPRuntime.Persistence;
-    using KMPRuntime.DB;
 
     public class BROWSTable_8Row : UserControl
 	{

@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Lang.Reflection;
 
 
 namespace EMat.Uzytkownicy_PR

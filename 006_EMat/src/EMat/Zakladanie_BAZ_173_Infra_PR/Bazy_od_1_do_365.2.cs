@@ -4,10 +4,8 @@ using EMat;
 using LannoDex;
 using EMat.Class;
 using EMat.Object;
-using KMPRuntime.Special;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Interface;
 namespace EMat.Zakladanie_BAZ_173_Infra_PR
 {
   public partial class Bazy_od_1_do_365

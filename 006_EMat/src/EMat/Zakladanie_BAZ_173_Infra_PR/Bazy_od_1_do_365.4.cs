@@ -2,14 +2,9 @@ using System.Windows.Forms;
 using System.Collections;
 
 using KmpDatabase;
-using KMPRuntime.Library.Database;
-using KMPRuntime.Library;
 using KMPRuntime.Report;
-using KMPRuntime.Dialogs;
 using KMPRuntime.Flow;
 using LannoDex.Database;
-using KMPRuntime.Globals;
-using KMPRuntime.Library.Utils;
 
 using System.Collections.Generic;
 using Microsoft.VisualBasic; 

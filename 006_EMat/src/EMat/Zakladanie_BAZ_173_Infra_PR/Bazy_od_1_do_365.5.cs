@@ -1,13 +1,8 @@
 namespace EMat.Zakladanie_BAZ_173_Infra_PR {
   using KMPRuntime;
-  using KMPRuntime.CLib;
   using KMPRuntime.Lang;
   using System.Data.OleDb;
   using System.Windows.Forms;
-  using KMPRuntime.Controls;
-  using KMPRuntime.Forms;
-  using KMPRuntime.Reports;
-  using KMPRuntime.Edited;
 
 
   /// <summary>Schemat zakładania i konwersji baz w EMatice</summary>

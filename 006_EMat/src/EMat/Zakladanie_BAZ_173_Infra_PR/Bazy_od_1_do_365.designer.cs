@@ -1,5 +1,4 @@
 #pragma warning disable 0436
-using KMPRuntime.KmpEnvironment;
 namespace EMat.Zakladanie_BAZ_173_Infra_PR
 {
 	/// <summary>

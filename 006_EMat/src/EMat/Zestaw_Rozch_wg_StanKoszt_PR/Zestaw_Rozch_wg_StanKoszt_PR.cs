@@ -5,10 +5,8 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Store;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 

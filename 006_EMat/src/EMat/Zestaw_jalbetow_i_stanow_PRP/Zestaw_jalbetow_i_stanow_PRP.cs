@@ -8,7 +8,6 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP {
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;

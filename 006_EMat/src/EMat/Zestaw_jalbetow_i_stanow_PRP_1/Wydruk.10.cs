@@ -8,7 +8,6 @@ using BindingControl = KMPRuntime.Flow.BindingControl;
 using FieldStack = KMPRuntime.Lang.FieldStack;
 using LannoDex;
 using EMat;
-using KMPRuntime.Resources;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;

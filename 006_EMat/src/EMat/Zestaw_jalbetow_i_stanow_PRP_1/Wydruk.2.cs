@@ -6,9 +6,7 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.EventControls;
     using KMPRuntime.Lang;
-    using KMPRuntime.View;
     using LannoDex;
     
     

@@ -66,9 +66,7 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
     using LannoDex.Tables.Application.StateEtkLink112;
     using LannoDex.Tables.Application.StateEtkLink113;
     using KMPRuntime.Flow;
-    using KMPRuntime.Flow.Printout;
     using KMPRuntime.Lang;
-    using KMPRuntime.Tables.Basic;
     using System;
     using System.Data.SqlClient;
     using System.Windows.Forms;

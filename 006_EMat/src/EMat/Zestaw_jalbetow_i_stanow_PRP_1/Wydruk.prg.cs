@@ -1,6 +1,5 @@
 namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
 {
-    using KMPRuntime.Dictionary;
     using KMPRuntime.Attribute;
     using KMPRuntime.Report;
     using KMPRuntime.Lang;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.System;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Database;

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
-using KMPRuntime.Field;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat;

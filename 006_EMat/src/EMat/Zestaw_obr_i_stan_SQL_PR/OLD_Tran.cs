@@ -4,7 +4,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.DML;
 using KMPRuntime.Flow;
 
 using EMat.Zestaw_obr_i_stan_SQL;

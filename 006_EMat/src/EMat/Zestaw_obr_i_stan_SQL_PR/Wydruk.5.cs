@@ -1,4 +1,3 @@
-using KMPRuntime.File;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;

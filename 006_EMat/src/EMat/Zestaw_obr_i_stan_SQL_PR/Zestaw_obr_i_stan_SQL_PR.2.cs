@@ -1,10 +1,7 @@
 #pragma warning disable 0642
 
 using KMPRuntime;
-using KMPRuntime.Presenter;
 using KMPRuntime.Database;
-using KMPRuntime.Resources;
-using KMPRuntime.WindowsForm;
 using LannoDex;
 using EMat.AllPrograms;
 using System.Data;

@@ -1,14 +1,11 @@
 using System;
-using KMPRuntime.Reporting;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
-using KMPRuntime.DB;
 using EMat.AllPrograms;
 using EMat.Tables;
 using EMat.Domains;
 using EMat.XCom;
-using KMPRuntime.XCom;
 
 namespace EMat.Zestaw_obr_i_stan_SQL_PR
 {

@@ -1,5 +1,4 @@
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;

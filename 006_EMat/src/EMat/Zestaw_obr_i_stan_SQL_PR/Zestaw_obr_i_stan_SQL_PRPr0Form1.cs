@@ -2,12 +2,9 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
-using KMPRuntime.Math;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Debug;
 using LannoDex;
 using EMat.AllPrograms;
 

@@ -2,13 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
-using KMPRuntime.Table;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Expression;
 using KMPRuntime.Attribute;
-using KMPRuntime.Compare;
 using KMPRuntime.Database;
 using LannoDex;
 

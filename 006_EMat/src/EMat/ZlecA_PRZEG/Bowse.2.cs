@@ -4,7 +4,6 @@ namespace EMat.ZlecA_PRZEG
    using System.Windows.Forms;
    using KMPRuntime;
    using KMPRuntime.Attribute;
-   using KMPRuntime.Enum;
    using EMat;
    using LannoDex;
    using EMat.ZlecA_PRZEG;

@@ -1,15 +1,10 @@
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Flow.KmpControls;
-using KMPRuntime.Data;
-using KMPRuntime.Tcp;
-using KMPRuntime.Util.Mvc;
 
 using EMat.Data;
 using LannoDex;
 using EMat.Controls;
-using KMPRuntime.Util.Ini;
 
 namespace EMat.ZlecA_PRZEG
 {

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using KMPRuntime.Graphics;
 using M=LannoDex;
 using KMPRuntime.Attribute;
 using Language=KMPRuntime.Lang.Language;

@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Comp;
-using KMPRuntime.CompFont;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 
 using EMat.EMatResourceManager;

@@ -8,20 +8,15 @@ namespace EMat.ZlecA_PRZEG
     
     
     using KMPRuntime.Attribute;
-    using KMPRuntime.Collections;
-    using KMPRuntime.Return;
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.XML;
     using KMPRuntime.Flow;
-    using KMPRuntime.Wizja;
     using EMat.AllPrograms;
     using LannoDex;
     
     
     
     using System.Windows.Forms;
-	using KMPRuntime.Forms;
 
 	public class Nazwy_definicja
 	{

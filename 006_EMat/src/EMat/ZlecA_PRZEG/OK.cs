@@ -1,11 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Control;
-using KMPRuntime.CTE;
 using KMPRuntime.Lang;
-using KMPRuntime.Str;
-using KMPRuntime.Mat;
-using KMPRuntime.Sql;
 using It = KMPRuntime.Data.IType;
 using KMPRuntime.Attribute;
 using data = KMPRuntime.Data;

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.Database;
 using LannoDex;
 

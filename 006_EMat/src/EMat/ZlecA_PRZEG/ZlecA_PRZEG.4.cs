@@ -1,6 +1,5 @@
 using LannoDex;
 using KMPRuntime.Lang;
-using KMPRuntime.TypeSystem;
 using System;
 using System.Windows.Forms;
 #region Generated

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using LannoDex;

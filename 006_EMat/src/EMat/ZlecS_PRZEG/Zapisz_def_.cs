@@ -3,13 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Framework;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Control;
 using KMPRuntime.Report;
-using KMPRuntime.Print;
 using KMPRuntime.Auth;
 
 using LannoDex;

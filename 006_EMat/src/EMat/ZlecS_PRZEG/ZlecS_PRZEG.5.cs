@@ -1,9 +1,6 @@
 using System;
-using KMPRuntime.History;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.AppSystem;
-using KMPRuntime.View;
 using LannoDex;
 using EMat.Globals;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.GUI;
 using KMPRuntime.Database;
 using LannoDex;
 using EMat.AllPrograms;

@@ -1,10 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Files.Register;
 using KMPRuntime.Lang;
-using KMPRuntime.Seller;
-using KMPRuntime.Var;
 using QtApp;
 using QtApp.Form;
 using QtApp.Print;

@@ -1,12 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Array;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Task;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;

@@ -1,10 +1,8 @@
 namespace EMat.iDefinicja_ATRYBOTOW_PR
 {
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Web;
     using System;
     using System.Collections;
     using System.ComponentModel;

@@ -1,13 +1,10 @@
 using System.Collections;
 using System.Windows.Forms;
 using System.Data;
-using KMPRuntime.Common;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Input;
 using KMPRuntime.Lang;
-using KMPRuntime.Multimedia;
 namespace EMat.iDefinicja_ATRYBOTOW_PR
 {
 	/// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Device;
 using KMPRuntime.Lang;
 using EMat.iDefinicja_ATRYBOTOW_PR;
 

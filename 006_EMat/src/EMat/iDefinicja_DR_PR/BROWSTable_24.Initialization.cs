@@ -13,7 +13,6 @@ namespace EMat.iDefinicja_DR_PR {
     using Infragistics.Documents.Report.Document;
     using NUnit.Framework;
     using System.Data.SqlTypes;
-    using KMPRuntime.Communication;
     using Microsoft.Win32;
     using System.Net.NetworkInformation;
     using System.Xml.Serialization;

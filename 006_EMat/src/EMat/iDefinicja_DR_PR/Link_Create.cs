@@ -1,16 +1,9 @@
 using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Core.Parser;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Configuration;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime.Tools;
-using KMPRuntime.Struct;
-using KMPRuntime.Types.Classes;
-using KMPRuntime.Types.Structures;
 using LannoDex;
 namespace EMat.iDefinicja_DR_PR
 {

@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Obsolete;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 

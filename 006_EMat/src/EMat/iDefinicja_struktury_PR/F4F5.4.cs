@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Framework;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using LannoDex;

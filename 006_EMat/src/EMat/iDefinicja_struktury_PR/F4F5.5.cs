@@ -8,7 +8,6 @@ namespace EMat.iDefinicja_struktury_PR
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using KMPRuntime.Db;
 		
 	using EMat.Main_Program;
 	using EMat.LannoDex;

@@ -7,9 +7,7 @@ using System.Xml.Serialization;
 using System.Resources;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.DM;
 using KMPRuntime.UI;
-using KMPRuntime.Execute;
 
 namespace EMat.iDefinicja_struktury_PR {
 	public partial class F4F5:Form {

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Runtime;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 
 using Src.Lib;

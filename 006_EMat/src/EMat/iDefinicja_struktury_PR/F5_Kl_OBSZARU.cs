@@ -9,10 +9,8 @@ using KMPRuntime;
 using EMat.AllPrograms;
 using EMat.AllForms;
 using KMPRuntime.Lang;
-using KMPRuntime.Atrybut;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
 using KMPRuntime.Flow;
 using InKodSys = KMPRuntime.Lang.Language;
 

@@ -1,6 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;

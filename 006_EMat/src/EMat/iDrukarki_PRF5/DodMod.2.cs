@@ -5,7 +5,6 @@ using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Rdb;
 
 namespace EMat.iDrukarki_PRF5
 {

@@ -4,9 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Model;
 using KMPRuntime.Database;
-using KMPRuntime.Zmienne;
 using LannoDex;
 using EMat.MyExtension;
 using EMat.MyMetoda;

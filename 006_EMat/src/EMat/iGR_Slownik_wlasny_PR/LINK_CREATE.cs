@@ -2,7 +2,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Job;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using LannoDex;

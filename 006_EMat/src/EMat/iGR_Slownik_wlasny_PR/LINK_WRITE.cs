@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Job;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using LannoDex;

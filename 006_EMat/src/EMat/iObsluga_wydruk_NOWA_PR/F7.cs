@@ -6,12 +6,10 @@ using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using Mat = KMPRuntime.Lang.Mathematic;
 using EMat;
 using LannoDex;
 using EMat.AllPrograms;
-using KMPRuntime.Web;
 
 namespace EMat.iObsluga_wydruk_NOWA_PR
 {

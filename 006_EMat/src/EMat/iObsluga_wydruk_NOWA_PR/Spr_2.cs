@@ -1,14 +1,10 @@
 using EMat;
 using LannoDex;
 using EMat.iObsluga_wydruk_NOWA_PR;
-using KMPRuntime.Anchoring;
 using KMPRuntime.Attribute;
-using KMPRuntime.ControlPanel;
 using KMPRuntime.Database;
-using KMPRuntime.Directive;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.OffScreen;
 using KMPRuntime.Report;
 using System;
 using System.Collections;

@@ -2,7 +2,6 @@ namespace EMat.iObsluga_zbiorow_OLD_PR {
   using AllPrograms = EMat.AllPrograms;
   using System;
   using KMPRuntime;
-  using KMPRuntime.DatabaseSQL;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   

@@ -5,13 +5,9 @@ using System.Data;
 using System.Windows.Forms;
 using System.Runtime.Remoting;
 using KMPRuntime.Attribute;
-using KMPRuntime.Doc;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Utils;
-using KMPRuntime.Utils.Filter;
-using KMPRuntime.Widget;
 namespace EMat.iWylicz_i_wpisz_LICENCJE_PR {
 public class Report_Wydruk_Wydruk_KLUCZA : KMPRuntime.Report.TextOutputForm {
 private Wydruk parent;

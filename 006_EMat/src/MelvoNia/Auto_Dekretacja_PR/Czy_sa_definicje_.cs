@@ -4,9 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Core;
-using KMPRuntime.Reporting;
-using KMPRuntime.Script;
 
 namespace MelvoNia.Auto_Dekretacja_PR
 {

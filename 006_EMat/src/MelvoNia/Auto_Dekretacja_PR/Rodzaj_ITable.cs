@@ -6,7 +6,6 @@ using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Task;
 using KMPRuntime.Database;
 using LannoDex;
 namespace MelvoNia.Auto_Dekretacja_PR {

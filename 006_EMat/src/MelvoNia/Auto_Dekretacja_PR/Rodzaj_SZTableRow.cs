@@ -1,7 +1,5 @@
 using LannoDex.Definicje_słowników;
-using KMPRuntime.Containers;
 using KMPRuntime.Flow;
-using KMPRuntime.Global;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System;

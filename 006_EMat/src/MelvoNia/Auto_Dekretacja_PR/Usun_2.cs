@@ -4,7 +4,6 @@ using System.Data.Odbc;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Grid;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;

@@ -11,7 +11,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Auth;
 using LannoDex;
-using KMPRuntime.CommonFunctions;
 using MelvoNia.Dodatkowe_Sprawdzenie_PR;
 using MelvoNia.Dodatkowe_Sprw_PR;
 using MelvoNia.Select_Miesiac_do_typu_MC_PR;

@@ -3,15 +3,10 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collection;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Device;
-using KMPRuntime.Lang.Math;
 using KMPRuntime.Report;
-using KMPRuntime.Server;
-using KMPRuntime.Users;
 using LannoDex;
 
 

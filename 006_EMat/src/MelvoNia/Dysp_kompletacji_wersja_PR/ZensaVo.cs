@@ -9,10 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Mask;
-using KMPRuntime.Sql;
-using KMPRuntime.Type;
-using KMPRuntime.View;
 
 using LannoDex;
 namespace MelvoNia.Dysp_kompletacji_wersja_PR

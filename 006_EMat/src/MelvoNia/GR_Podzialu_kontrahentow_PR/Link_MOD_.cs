@@ -7,7 +7,6 @@ using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Database;
 
 namespace MelvoNia.GR_Podzialu_kontrahentow_PR

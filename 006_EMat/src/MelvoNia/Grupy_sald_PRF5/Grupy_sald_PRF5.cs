@@ -2,14 +2,10 @@ namespace MelvoNia.Grupy_sald_PRF5 {
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 	using Flow = KMPRuntime.Flow;
-	using KMPRuntime.Format;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Interactive;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Auth;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Input;
-	using KMPRuntime.Output;
 	using Const = EMat.Const;
 	using EMat.AllPrograms;
 	///<summary>

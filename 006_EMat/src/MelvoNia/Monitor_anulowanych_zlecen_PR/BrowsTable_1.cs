@@ -9,8 +9,6 @@ using System.Runtime.CompilerServices;
 
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Core;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;

@@ -5,8 +5,6 @@ namespace MelvoNia.Monitor_anulowanych_zlecen_PR {
     
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
-    using KMPRuntime.Core;
-    using KMPRuntime.Data;
 
     public partial class BrowsTable_1 : System.Windows.Forms.UserControl {
         private void InitializeComponent() {

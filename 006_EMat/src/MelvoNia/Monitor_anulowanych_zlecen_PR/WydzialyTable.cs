@@ -11,10 +11,8 @@ namespace MelvoNia.Monitor_anulowanych_zlecen_PR
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
   using KMPRuntime.Database;
-  using KMPRuntime.DataExtractor;
   using KMPRuntime.Flow;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Network;
   public class WydzialyTable : System.Windows.Forms.UserControl
   {
     public WydzialyTable()

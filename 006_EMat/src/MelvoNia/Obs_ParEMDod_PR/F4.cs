@@ -10,8 +10,6 @@ namespace MelvoNia.Obs_ParEMDod_PR {
   using KMPRuntime.UI ;
   using KMPRuntime.Database ;
   using KMPRuntime.Attribute ;
-  using KMPRuntime.Calendar ;
-  using KMPRuntime.Database.Columns ;
 
   using LannoDex ;
   using EMat.AllPrograms ;

@@ -13,7 +13,6 @@ namespace MelvoNia.Parametry_GR_DSLP_PR
     using System.Collections;
     using System.Data.SqlClient;
     using System.Data.OleDb;
-    using KMPRuntime.MDI;
     using KMPRuntime.Attribute;
     /// <summary>
     /// Program class.

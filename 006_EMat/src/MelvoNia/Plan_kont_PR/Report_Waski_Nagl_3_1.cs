@@ -1,6 +1,4 @@
 using KMPRuntime.Report;
-using KMPRuntime.DataSource;
-using KMPRuntime.Tests;
 using KMPRuntime.Lang;
 using LannoDex;
 

@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Type;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;

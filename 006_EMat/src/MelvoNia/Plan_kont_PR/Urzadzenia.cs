@@ -3,8 +3,7 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.DataAccess;
-using KMPRuntime.DataAccess.Query;
+using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 

@@ -1,6 +1,4 @@
 using KMPRuntime.Flow;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Framework;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;

@@ -3,14 +3,11 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 
-using KMPRuntime.Type;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Net;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Image;
 
 using LannoDex;
 using DataRowView = System.Data.DataRowView;

@@ -6,8 +6,6 @@ using LannoDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Misc;
-using KMPRuntime.Security;
 using KMPRuntime.Attribute;
 
 namespace MelvoNia.PlusPlan_kont_PR

@@ -1,11 +1,7 @@
-using KMPRuntime.Application;
-using KMPRuntime.DataSources;
-using KMPRuntime.Utils;
 using KMPRuntime.UI;
 using FormsUI = System.Windows.Forms;
 using Drawing = System.Drawing;
 using CHTR_21_Components_PR.Properties;
-using KMPRuntime.ReportRuntime;
 using System.Drawing;
 
 namespace MelvoNia.PlusPlan_kont_PR

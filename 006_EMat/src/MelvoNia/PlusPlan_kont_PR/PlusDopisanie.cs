@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
-using KMPRuntime.Graphics;
-using KMPRuntime.Widgets;
-using KMPRuntime.Brokers;
+using KMPRuntime.Database;
 using MelvoNia;
 using EMat.AllPrograms;
 

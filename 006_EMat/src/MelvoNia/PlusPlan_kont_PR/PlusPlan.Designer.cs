@@ -15,7 +15,6 @@ namespace MelvoNia.PlusPlan_kont_PR
     using System.Runtime.CompilerServices;
     using KMPRuntime.Attribute;
     using System.ComponentModel;
-    using KMPRuntime.Adapters;
     using EMat.AllPrograms;
 
     /// <summary>

@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Const;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Event;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Lib;
 using DB = KMPRuntime.Database.Jet;
 
 using LannoDex;

@@ -3,11 +3,7 @@ namespace MelvoNia.PlusPlan_kont_PR
    using System;
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;
-   using KMPRuntime.DataClasses;
-   using KMPRuntime.DataControls;
-   using KMPRuntime.Dialogs;
    using KMPRuntime.Attribute;
-   using KMPRuntime.Environment;
 
 
       /**

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
-using KMPRuntime.DB;
 namespace MelvoNia.PlusPlan_kont_PR
 {
 	/// <summary>

@@ -1,10 +1,7 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Screen;
-using KMPRuntime.UI.Controls;
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;

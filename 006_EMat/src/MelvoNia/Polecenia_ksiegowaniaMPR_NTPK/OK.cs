@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Flow;
-using KMPRuntime.MPRKernel;
 using KMPRuntime.Lang;
 
 namespace MelvoNia.Polecenia_ksiegowaniaMPR_NTPK

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -3,7 +3,6 @@ namespace MelvoNia.Slownik_analityk_PR {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Service;
 	using KMPRuntime.Database;
 	using EMat.AllPrograms;
 	using MelvoNia.DataTypes;

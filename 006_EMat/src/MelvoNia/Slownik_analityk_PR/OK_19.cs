@@ -1,8 +1,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.BuiltInMethods.StringMethods;
 
 namespace MelvoNia.Slownik_analityk_PR
 {

@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Reports;
 using EMat.AllPrograms;
 using LannoDex;
 namespace MelvoNia.Slownik_analityk_PR

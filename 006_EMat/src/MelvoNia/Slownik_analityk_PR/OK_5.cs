@@ -2,14 +2,10 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Resources;
 using KMPRuntime;
-using KMPRuntime.Lib;
-using KMPRuntime.Db;
 using KMPRuntime.Attribute;
-using KMPRuntime.Socket;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Xml;
 using LannoDex;
 
 namespace MelvoNia.Slownik_analityk_PR

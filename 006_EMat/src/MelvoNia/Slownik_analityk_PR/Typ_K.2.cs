@@ -6,13 +6,11 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Reports;
 using KMPRuntime.Attribute;
 using EMat.Main_Program;
 using EMat.AllPrograms;
 using MelvoNia.Empty_Programs;
 using LannoDex;
-using KMPRuntime.Printing;
 
 
 namespace MelvoNia.Slownik_analityk_PR

@@ -3,10 +3,6 @@ namespace MelvoNia.Slownik_analityk_PR
 	using System;
 	using System.Data;
 	using System.Windows.Forms;
-	using KMPRuntime.Data;
-	using KMPRuntime.Data.KMP;
-	using KMPRuntime.Env;
-	using KMPRuntime.Env.KMP;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	

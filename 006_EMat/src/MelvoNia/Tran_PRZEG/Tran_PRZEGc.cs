@@ -3,7 +3,6 @@ namespace MelvoNia.Tran_PRZEG
     using System;
     using EMat.AllPrograms;
     using LannoDex;
-    using KMPRuntime.CodeTranslation;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     

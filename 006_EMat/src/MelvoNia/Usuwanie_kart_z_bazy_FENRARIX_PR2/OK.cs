@@ -3,7 +3,6 @@ using System.Collections;
 using KMPRuntime.Flow;
 using DbGlobals;
 using KMPRuntime.Lang;
-using KMPRuntime.SystemData;
 using KMPRuntime.Attribute;
 using FieldStack=KMPRuntime.Lang.FieldStack;
 

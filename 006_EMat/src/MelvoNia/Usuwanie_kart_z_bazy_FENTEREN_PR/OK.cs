@@ -1,7 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
-using KMPRuntime.Data.SQLite;
 using MelvoNia.Config;
 using MelvoNia.Tables;
 using MelvoNia.Reports;

@@ -1,12 +1,12 @@
 #region Usings directives
 using System;
 using KMPRuntime.Lang;            // main runtime support namespace
-using KMPRuntime.Query;           // query support
+           // query support
 using KMPRuntime.Database;        // database management
 using KMPRuntime.UI;              // user controls  
 using KMPRuntime.Flow;            // execution control
-using KMPRuntime.Util;            // utilities
-using KMPRuntime.Util.Excel;      // excel based report system
+            // utilities
+      // excel based report system
 using LannoDex;                 // database tables
 using EMat.Main_Program;           // forms and reports
 using KMPRuntime.Attribute;       // attributes

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.App;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Win;
-using KMPRuntime.Data;
 using System.Runtime.CompilerServices;
 using MelvoNia.Uzytkownicy_PR;
 

@@ -7,7 +7,6 @@ namespace MelvoNia.Uzytkownicy_PR
 
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using KMPRuntime.Datapool;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;

@@ -1,6 +1,5 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Ver;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Ver;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 

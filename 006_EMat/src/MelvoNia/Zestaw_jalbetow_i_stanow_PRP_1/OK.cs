@@ -1,11 +1,6 @@
 using System.Windows.Forms;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Reports;
-using KMPRuntime.DecFormats;
-using KMPRuntime.Conversions;
-using KMPRuntime.Network.Transfer.Java;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using MelvoNia.Zestaw_jalbetow_i_stanow_PRP_1;

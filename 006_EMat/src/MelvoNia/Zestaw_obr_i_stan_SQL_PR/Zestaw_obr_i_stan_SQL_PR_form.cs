@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.HMI;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Log;
 using EMat.AllPrograms;
 
 namespace MelvoNia.Zestaw_obr_i_stan_SQL_PR

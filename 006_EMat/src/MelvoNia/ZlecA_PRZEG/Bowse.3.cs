@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Drawing;
-using KMPRuntime.WinForms;
 using MelvoNia;
 using LannoDex;
 using MelvoNia.Business;

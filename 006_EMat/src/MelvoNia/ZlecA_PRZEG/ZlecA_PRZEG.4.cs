@@ -1,16 +1,12 @@
 using KMPRuntime;
-using KMPRuntime.Expressions;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 using MelvoNia.Types;
 using EMat.AllPrograms;
 using ComponentManager.Interfaces;
 using System.Windows.Forms;
 using ComponentManager;
-using KMPRuntime.Forms;
 using DatabaseManager;
 using ComponentManager.Enums;
-using KMPRuntime.Data;
 using System.Data;
 
 namespace MelvoNia.ZlecA_PRZEG

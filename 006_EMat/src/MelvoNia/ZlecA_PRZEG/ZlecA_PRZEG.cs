@@ -1,7 +1,5 @@
 using System;
-using KMPRuntime.Support;
 using KMPRuntime.Lang;
-using KMPRuntime.Color;
 
 namespace MelvoNia.ZlecA_PRZEG
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Auth;
-using KMPRuntime.Date;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Tcp;
-using KMPRuntime.Preview;
 using KMPRuntime.Database;
 using LannoDex;
 using EMat.AllPrograms;

@@ -4,13 +4,10 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using KMPRuntime.IO;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Text;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 using KMPRuntime.Attribute;
 
 using LannoDex;

@@ -1,13 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using KMPRuntime;
-using KMPRuntime.Com;
-using KMPRuntime.Data;
-using KMPRuntime.Data.Sql;
-using KMPRuntime.Data.Xml;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Reflection;
 using LannoDex;
 using EMat.AllPrograms;
 

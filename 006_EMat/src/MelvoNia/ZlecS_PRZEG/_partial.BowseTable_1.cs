@@ -2,13 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Bindings;
-using KMPRuntime.Data;
-using KMPRuntime.Drawing;
-using KMPRuntime.Forms;
-using KMPRuntime.Messaging;
-using KMPRuntime.Reporting;
-using KMPRuntime.Interaction;
 using LannoDex;
 
 namespace MelvoNia.ZlecS_PRZEG

@@ -1,4 +1,3 @@
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;

@@ -5,13 +5,10 @@ using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Menu;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Lang.Instruction;
 using LannoDex;
 
 namespace MelvoNia.iDefinicja_ATRYBOTOW_PR 

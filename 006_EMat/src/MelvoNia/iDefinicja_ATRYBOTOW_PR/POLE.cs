@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Device;
 using KMPRuntime.UI;
 using System;
 using System.ComponentModel;

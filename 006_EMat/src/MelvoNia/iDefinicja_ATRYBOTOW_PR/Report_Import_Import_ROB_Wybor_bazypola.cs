@@ -2,9 +2,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Graphics;
-using KMPRuntime.IO;
-using KMPRuntime.Ring;
 using KMPRuntime.Attribute;
 using LannoDex;
 

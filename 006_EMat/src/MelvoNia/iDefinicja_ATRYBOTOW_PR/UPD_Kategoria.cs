@@ -5,11 +5,8 @@ using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Library;
-using KMPRuntime.Types;
 
 using LannoDex;
 

@@ -9,7 +9,6 @@ using KMPRuntime.Lang;
 using EMat.Const;
 using LannoDex;
 using KMPRuntime.Database;
-using KMPRuntime.Graphic;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 

@@ -3,9 +3,6 @@ using System.Runtime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Objects;
-using KMPRuntime.ObjectServer;
-using KMPRuntime.Reporting;
 
 namespace MelvoNia.iDefinicja_DR_PR
 {

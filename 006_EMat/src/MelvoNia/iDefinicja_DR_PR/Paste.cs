@@ -1,9 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.RunTime;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 

@@ -1,10 +1,8 @@
 using LannoDex;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Visual;
 using System;
 using System.Collections.Generic;
 using System.Data;

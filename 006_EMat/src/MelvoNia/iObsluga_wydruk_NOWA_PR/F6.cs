@@ -4,13 +4,8 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR {
 
 	using KMPRuntime;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.OutForm;
-	using KMPRuntime.Thread;
-	using KMPRuntime.Keyboard;
-	using KMPRuntime.External;
 
 	using EMat.AllPrograms;
 	using MelvoNia.iCommon;

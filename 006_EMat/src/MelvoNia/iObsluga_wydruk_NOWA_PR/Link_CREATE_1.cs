@@ -5,8 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Page;
-using KMPRuntime.Process;
 using KMPRuntime.Report;
 using E = KMPRuntime.Error;
 using DB = KMPRuntime.Database;

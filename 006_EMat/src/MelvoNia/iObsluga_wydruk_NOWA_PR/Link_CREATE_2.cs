@@ -5,7 +5,6 @@ using EMat.AllPrograms;
 using MelvoNia.DataRepository;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Init;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using Certificate = KMPRuntime.Flow.Certificate;

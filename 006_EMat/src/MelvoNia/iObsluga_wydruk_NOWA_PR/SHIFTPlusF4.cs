@@ -6,8 +6,6 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
-    using KMPRuntime.Exec;
-    using KMPRuntime.FileSys;
     using KMPRuntime.Report;
     using KMPRuntime.Lang;
     using KMPRuntime;

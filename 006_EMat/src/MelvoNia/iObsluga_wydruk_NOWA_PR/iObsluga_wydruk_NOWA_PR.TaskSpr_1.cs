@@ -2,8 +2,6 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 {
 	using MelvoNia.iObsluga_wydruk_NOWA_PR;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Book;
-	using KMPRuntime.Editor;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;

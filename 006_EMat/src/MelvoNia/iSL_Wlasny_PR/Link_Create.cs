@@ -1,6 +1,5 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;

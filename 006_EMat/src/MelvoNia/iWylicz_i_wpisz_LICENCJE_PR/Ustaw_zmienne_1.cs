@@ -1,7 +1,5 @@
 using LannoDex;
 using KMPRuntime.Attribute;
-using KMPRuntime.Bridge;
-using KMPRuntime.Bridge.Icons;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Collections;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.Akcept_1_dok_PROC;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using LannoDex;
 using EMat.Main_Program;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using LannoDex;
 using EMat;

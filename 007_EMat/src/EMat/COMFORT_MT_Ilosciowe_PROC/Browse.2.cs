@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using EMat.Main_Program;
 using LannoDex;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

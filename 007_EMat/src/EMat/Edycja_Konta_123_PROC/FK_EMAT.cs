@@ -1,11 +1,9 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using KMPRuntime.Database;
-using KMPRuntime.Data;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections;

@@ -8,7 +8,6 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using EMat.AllPrograms;
 using LannoDex;
 

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 

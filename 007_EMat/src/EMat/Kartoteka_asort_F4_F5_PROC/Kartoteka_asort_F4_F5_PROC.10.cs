@@ -5,7 +5,6 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
 	using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Collections;
 using System.Collections.Generic;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;

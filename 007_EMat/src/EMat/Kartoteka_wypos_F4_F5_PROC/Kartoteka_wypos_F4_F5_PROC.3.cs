@@ -4,7 +4,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC
 	using System.Data;
 	using System.Windows.Forms;
 	using KMPRuntime.Database;
-	using KMPRuntime.Lang;using KMPRuntime.Flow;using KMPRuntime.Compat;
+	using KMPRuntime.Lang;using KMPRuntime.Flow;
 	using EMat.AllPrograms;
 	using LannoDex;
 	public partial class Kartoteka_wypos_F4_F5_PROC : System.Windows.Forms.Form, EMat.AllPrograms.IKartoteka_wypos_F4_F5_PROC

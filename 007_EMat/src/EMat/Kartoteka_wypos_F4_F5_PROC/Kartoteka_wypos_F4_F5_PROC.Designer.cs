@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 
 namespace EMat.Kartoteka_wypos_F4_F5_PROC
 {	

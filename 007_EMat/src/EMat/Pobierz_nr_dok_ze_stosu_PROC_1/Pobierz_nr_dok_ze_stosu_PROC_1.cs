@@ -1,7 +1,6 @@
 using EMat.AllPrograms;
 using LannoDex;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;

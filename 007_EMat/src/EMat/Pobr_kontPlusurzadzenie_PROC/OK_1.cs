@@ -8,7 +8,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using System.Runtime.CompilerServices;
 namespace EMat.Pobr_kontPlusurzadzenie_PROC
 {

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

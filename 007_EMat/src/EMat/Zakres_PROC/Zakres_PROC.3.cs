@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using EMat.AllPrograms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Lang;

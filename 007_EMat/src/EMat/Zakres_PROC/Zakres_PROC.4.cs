@@ -5,7 +5,6 @@ namespace EMat.Zakres_PROC
     using System.ComponentModel;
     using LannoDex;
     using KMPRuntime;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

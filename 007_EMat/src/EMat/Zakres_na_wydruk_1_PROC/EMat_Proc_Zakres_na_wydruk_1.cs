@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using System.Windows.Forms;
-using KMPRuntime.Data;
 namespace EMat.Zakres_na_wydruk_1_PROC {
 public class F9_Przepisz {
 	public ExecutionControl executionControl;

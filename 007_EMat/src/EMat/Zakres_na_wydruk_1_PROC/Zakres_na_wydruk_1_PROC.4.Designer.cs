@@ -1,7 +1,6 @@
 namespace EMat.Zakres_na_wydruk_1_PROC
 {
     using KMPRuntime.Lang;
-    using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
     using System;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using EMat.AllPrograms;
 using LannoDex;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

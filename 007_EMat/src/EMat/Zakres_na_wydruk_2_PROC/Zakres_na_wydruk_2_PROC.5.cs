@@ -8,7 +8,6 @@ using EMat;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 
 namespace EMat.Zakres_na_wydruk_2_PROC

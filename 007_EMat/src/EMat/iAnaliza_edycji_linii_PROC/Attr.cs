@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

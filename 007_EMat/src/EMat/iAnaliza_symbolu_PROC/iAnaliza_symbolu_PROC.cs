@@ -9,7 +9,6 @@ namespace EMat.iAnaliza_symbolu_PROC {
     using System.Data.OleDb;
     using System.Windows.Forms;
     using KMPRuntime.Flow;
-    using KMPRuntime.Data;
     using KMPRuntime.Lang;
     
     using KMPRuntime;

@@ -8,7 +8,6 @@ using System.ComponentModel.Design;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Xml.Schema;

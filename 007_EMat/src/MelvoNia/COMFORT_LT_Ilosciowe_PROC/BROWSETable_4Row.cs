@@ -4,7 +4,6 @@ namespace EMat.COMFORT_LT_Ilosciowe_PROC {
     using KMPRuntime;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Data;
     using KMPRuntime.UI;
     using EMat.COMFORT_LT_Ilosciowe_PROC;
     

@@ -6,10 +6,7 @@ using System.Data.Common;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.BO;
-using KMPRuntime.Collections;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 using EMat.AllPrograms;
 
 namespace MelvoNia.Etykieta_zlecenia_A_PROC

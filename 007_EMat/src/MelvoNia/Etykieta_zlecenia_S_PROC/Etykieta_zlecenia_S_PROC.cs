@@ -2,9 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-using KMPRuntime.ActiveX;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 

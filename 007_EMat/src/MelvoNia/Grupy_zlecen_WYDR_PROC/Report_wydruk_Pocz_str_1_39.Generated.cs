@@ -8,9 +8,7 @@ namespace EMat.Grupy_zlecen_WYDR_PROC
     using KMPRuntime.Auth;
     using EMat.Const;
     using MelvoNia.PreDef;
-    using KMPRuntime.Business;
     using LannoDex;
-    using KMPRuntime.Table;
     using EMat.Grupy_zlecen_WYDR_PROC;
     using Val = Const.Val;
     

@@ -5,8 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.UISyntax;
-using KMPRuntime.Windows.Forms;
 using System;
 using System.Data;
 using System.Windows.Forms;

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using EMat.AllPrograms;
 using LannoDex;
-using KMPRuntime.Property;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Headers;
 using KMPRuntime.Database;
 
 namespace MelvoNia.ZlecA_licz_wyraz_PROC

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Drawing;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.TCore;
 using KMPRuntime.UI;
 using MelvoNia_iLicencja_dla_PROCEDUR;
 using MelvoNia_iLicencja_dla_PROCEDUR_PR;

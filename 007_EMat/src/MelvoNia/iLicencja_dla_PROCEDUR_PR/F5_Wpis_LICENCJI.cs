@@ -3,7 +3,6 @@ namespace MelvoNia.iLicencja_dla_PROCEDUR_PR
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Auth;
-	using KMPRuntime.DataAccess;
 	using KMPRuntime.UI;
 
 	using System;
