@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using CursorStack = KMPRuntime.Lang.CursorStack;
 
 namespace EMat . F_Specjalne_PROC
 {

@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.UI;
 using System;
-using Sys = KMPRuntime.Globals.SystemObject;
 using Res = EMat.Resources.EMat_POM_RES;
 using LannoDex;
 

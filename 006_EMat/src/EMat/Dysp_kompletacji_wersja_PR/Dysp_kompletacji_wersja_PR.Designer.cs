@@ -7,7 +7,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
 
    using EMat.AllPrograms;
    using TAARelationInfoDef=LannoDex.TAARelationInfoDef<LannoDex.SSDMain.OptimizingDataAccess>;
-   using TAABindingListView=KMPRuntime.UI.TAABindingListView<LannoDex.SSDMain.OptimizingDataAccess>;
 public partial class Dysp_kompletacji_wersja_PR: System.Windows.Forms.Form, IDysp_kompletacji_wersja_PR
 {
 

@@ -16,7 +16,7 @@ namespace EMat.GR_Podzialu_kontrahentow_PR
 		private static RYS_SL_F_ singleton;
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		[ParentProgram(extern_: false, parent: true)]
+		[ParentProgram(false, true)]
 		public EMat.GR_Podzialu_kontrahentow_PR.Obsl_Grupy parent;
 		private System.ComponentModel.IContainer components;
 		public WideButton Button_9;

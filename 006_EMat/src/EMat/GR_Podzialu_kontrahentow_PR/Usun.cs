@@ -18,7 +18,7 @@ namespace EMat.GR_Podzialu_kontrahentow_PR
 		private const string format_v_Czy_kasowac = "X";
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public FieldStack reflect;
-		[ParentProgram(extern_: false, parent: true)]
+		[ParentProgram(false, true)]
 		public EMat.GR_Podzialu_kontrahentow_PR.Obsl_Grupy parent;
 		public TableGR_Podz_kontrahenta tableGR_Podz_kontrahenta = new LannoDex.TableGR_Podz_kontrahenta();
 		public DataEngine DataSourcetableGR_Podz_kontrahenta;

@@ -55,7 +55,7 @@ namespace EMat.Grupy_sald_PRF5 {
 	/// <summary>
 	/// Performs parent task callback
 	/// </summary>
-    [ParentProgram(flow: false, persist: false)]
+    [ParentProgram(false, false)]
 	public Obsl_Grupy parentTask;
 	private Panel DataPanel;
 	private VScrollBar DataScroll;

@@ -12,7 +12,7 @@ namespace EMat.PlusPlan_kont_PR
 		public FieldStack reflect;
 	
 		// taskdef
-		[ParentProgram(BeNull:false, OnlyThisProgram:true)]
+		[ParentProgram(false, true)]
 		public PlusPlan parent;
 
 		public F5_ENTER()

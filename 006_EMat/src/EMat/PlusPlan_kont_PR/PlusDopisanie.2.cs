@@ -3,7 +3,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using Engine = KMPRuntime.Language.Engine;
 using PlanSg;
 using KMPRuntime.Lang;
 

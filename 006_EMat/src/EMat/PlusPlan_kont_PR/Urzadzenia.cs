@@ -118,7 +118,7 @@ namespace EMat.PlusPlan_kont_PR
 		}
 
 		// taskdef
-		[ParentProgram(BeNull:false, OnlyThisProgram:true)]
+		[ParentProgram(false, true)]
 		public PlusPlan parent;
 
 		public Jesli_OK_SPR TaskJesli_OK_SPR;

@@ -8,7 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMP.CustomControls;
 using KMPRuntime.Attribute;
-using _PKMPVariables = KMPRuntime.Settings.Variables;
 using EMat.AllPrograms;
 using LannoDex;
 using PTran_WZPL = EMat.AllPrograms.PTran_WZPL;

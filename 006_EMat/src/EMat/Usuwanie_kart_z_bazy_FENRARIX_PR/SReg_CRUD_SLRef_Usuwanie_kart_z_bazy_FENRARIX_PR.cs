@@ -18,7 +18,7 @@ public class Link_CREATE {
   public FieldStack       reflect          ;
 
 //   ------------------------------ table link
-  [ParentProgram(parentCanModify: false, parentCanCreateInstance: true)]
+  [ParentProgram(false, true)]
   public FENRARIX parent;
   private DataEngine DataSource0tableFenrarixDEL;
 
@@ -236,7 +236,7 @@ public class Spr_DOD {
   private const string format_v_Jest_FifoLifo  = "X" ; public bool field_v_Jest_FifoLifo; public bool isDirty_v_Jest_FifoLifo;
 
 //   ------------------------------ table link
-  [ParentProgram(parentCanModify: false, parentCanCreateInstance: true)]
+  [ParentProgram(false, true)]
   public FENRARIX parent;
   private DataEngine DataSource0tabletran;
   private DataEngine DataSource8tableInw;

@@ -9,15 +9,8 @@ namespace EMat.Uzytkownicy_PR {
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
     using KMPRuntime.UI;
-    using static KMPRuntime.Lang.Redim;
-    using static KMPRuntime.Lang.Intrinsic;
     using static KMPRuntime.Lang.Strings;
-    using static KMPRuntime.Lang.DateTimeIntrinsic;
     using static KMPRuntime.Lang.Common;
-    using static KMPRuntime.Lang.Currency;
-    using static KMPRuntime.Lang.Conditional;
-    using static KMPRuntime.Lang.GUI;
-    using static KMPRuntime.Lang.Database;
     using TextControl = System.Windows.Forms.TextBox;
     
     /// <summary>

@@ -11,7 +11,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 
 using EMat.AllPrograms;
-using DataRecord = KMPRuntime.Store.DataRecord;
 
 
 public class Report_Zestaw_Rozch_wg_StanKoszt_PR_L1 : TextOutputForm
@@ -359,7 +358,7 @@ public class OK
 {
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    [ParentProgram(isNew : false, isRestore : true)]
+    [ParentProgram(false, true)]
     public Zestaw_Rozch_wg_StanKoszt_PR parent;
     public OK()
     { RegisterFields(); }
@@ -454,7 +453,7 @@ public class Selekcja
     public ExecutionControl executionControl;
     public FieldStack reflect;
     public TextOutputEngine IODrukarkaEkranPlik;
-    [ParentProgram(isNew : false, isRestore : true)]
+    [ParentProgram(false, true)]
     public Zestaw_Rozch_wg_StanKoszt_PR parent;
     public Wydruk TaskWydruk;
     public Pocz_STRONY TaskPocz_STRONY;

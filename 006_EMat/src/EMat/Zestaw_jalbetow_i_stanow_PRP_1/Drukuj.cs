@@ -54,7 +54,7 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
 		private LannoDex.DataLinia_wydruku data_v_Nagl6 = new LannoDex.DataLinia_wydruku();
 		private LannoDex.DataCzasData_wydruk data_vs_CzasDatawydruk = new LannoDex.DataCzasData_wydruk();
 		//Parent Program
-		[KMPRuntime.Attribute.ParentProgram(FieldsAreDirty:false, ReloadOnChange:true)]
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public EMat.Zestaw_jalbetow_i_stanow_PRP_1.Zestaw_jalbetow_i_stanow_PRP_1 parent;
 		// Task Types
 		public Wydruk TaskWydruk;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
-using PositionType = KMPRuntime.Flow.PositionType;
-using BindingControl = KMPRuntime.Flow.BindingControl;
 using FieldStack = KMPRuntime.Lang.FieldStack;
 using LannoDex;
 using EMat;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using RuntimeException = KMPRuntime.Lang.Exception;
 
 namespace EMat.Zestaw_obr_i_stan_SQL_PR
 {

@@ -1,6 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using FormTaskBase=KMPRuntime.Flow.Task;
 using System;
 using System.Windows.Forms;
 using System.Data;

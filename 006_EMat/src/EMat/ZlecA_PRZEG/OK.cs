@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using It = KMPRuntime.Data.IType;
 using KMPRuntime.Attribute;
-using data = KMPRuntime.Data;
 using db = EMat.LannoDex;
-using file = KMPRuntime.Io.File;
 using stack = KMPRuntime.Lang.FieldStack;
 using EMat.LannoDex;
 

@@ -147,7 +147,7 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
 		/// The parent is reached through the menu rather than a normal link, according to this
 		/// attribute.
 		/// </summary>
-		[ParentProgram(isNormalLink:false, viaMenu:true)]
+		[ParentProgram(false, true)]
 		public Obsl_Grupy parent;
 
 		// ------------------------------------------------------------------------

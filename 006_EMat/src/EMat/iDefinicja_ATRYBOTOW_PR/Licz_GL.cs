@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using DateTimeHelper = KMPRuntime.Lang.DateTimeHelper;
-using Fields = KMPRuntime.Lang.Fields;
 using LannoDex;
 
 namespace EMat.iDefinicja_ATRYBOTOW_PR

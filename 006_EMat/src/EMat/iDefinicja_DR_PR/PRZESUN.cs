@@ -12,7 +12,6 @@ using KMPRuntime.Attribute;
 using LannoDex;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Flow.FormStack;
-using static KMPRuntime.Attribute.Attributes;
 
 namespace EMat.iDefinicja_DR_PR
 {

@@ -9,7 +9,6 @@ using KMPRuntime.Attribute;
 
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Flow.FormStack;
-using static KMPRuntime.Attribute.Attributes;
 
 namespace EMat.iDefinicja_DR_PR
 {

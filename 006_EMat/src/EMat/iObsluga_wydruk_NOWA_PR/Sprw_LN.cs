@@ -6,7 +6,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using Mat = KMPRuntime.Lang.Mathematic;
 using EMat;
 using LannoDex;
 using EMat.AllPrograms;

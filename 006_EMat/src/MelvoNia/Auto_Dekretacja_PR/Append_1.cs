@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data;
-using KMPRuntime.Lang; using Language=KMPRuntime.Lang.Language; using Regex=KMPRuntime.Lang.Regex; using Strings=KMPRuntime.Lang.Strings; using Utils=KMPRuntime.Lang.Utility; using Err=KMPRuntime.Lang.ErrObject; using Wildcard=KMPRuntime.Lang.Wildcard; using LannoDex;
+using KMPRuntime.Lang; using Language=KMPRuntime.Lang.Language; using Strings=KMPRuntime.Lang.Strings; using LannoDex;
 
 namespace MelvoNia.Auto_Dekretacja_PR
 {

@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
-using View = KMPRuntime.Flow.View;
 
 
 namespace MelvoNia.Auto_Dekretacja_PR
@@ -26,7 +25,7 @@ public class F5_Kod
 		public bool isDirty_POM_Nazwa;
 		public int field_POM_Stawka;
 		public bool isDirty_POM_Stawka;
-		[ParentProgram(isArray: false, isCrossReference: true)]
+		[ParentProgram(false, true)]
 		public DodajMod_1 parent;
 		public IAuto_Dekretacji_SELEKCJA_ROB ProgAuto_Dekretacji_SELEKCJA_ROB;
 		

@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
-using View = KMPRuntime.Flow.View;
 
 
 namespace MelvoNia.Auto_Dekretacja_PR
@@ -22,7 +21,7 @@ public class F5_Konto_1
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		public bool isDirty_V_Nazwa_zmiennej;
-		[ParentProgram(isArray: false, isCrossReference: true)]
+		[ParentProgram(false, true)]
 		public DodajMod_1 parent;
 		public IPlan_kont_ze_SL_ANAL_PR ProgPlan_kont_ze_SL_ANAL_PR;
 		

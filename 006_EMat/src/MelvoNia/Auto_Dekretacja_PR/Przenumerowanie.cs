@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
-using View = KMPRuntime.Flow.View;
 
 
 namespace MelvoNia.Auto_Dekretacja_PR
@@ -20,7 +19,7 @@ public class Przenumerowanie
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		[ParentProgram(isArray: false, isCrossReference: true)]
+		[ParentProgram(false, true)]
 		public DodajMod_1 parent;
 		public DataEngine DataSourcetableDEF_Auto_Dek_;
 		public IAuto_dekrety_F5 ProgAuto_dekrety_F5;

@@ -36,7 +36,7 @@ namespace MelvoNia.Obs_ParEMDod_PR {
 
     // --------------------------- External Fields --------------------------
 
-    [ParentProgram(isStaticCall:false,isInterface:true)]
+    [ParentProgram(false,true)]
     public         Brows parent ;
 
     // ----------------------------- DataSources ----------------------------

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using DB = KMPRuntime.Database.Jet;
 
 using LannoDex;
 using EMat.AllPrograms;

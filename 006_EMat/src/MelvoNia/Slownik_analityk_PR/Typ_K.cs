@@ -6,8 +6,6 @@ namespace MelvoNia.Slownik_analityk_PR
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	
-	using GUIProgram = KMPRuntime.Env.GUIProgram;
-	using SourceProgram = KMPRuntime.KMP.SourceProgram;
 	
 	/// <summary>Slownik analityków PR - wprowadzenie pozostałych danych</summary>
 	public partial class Typ_K : UserControl

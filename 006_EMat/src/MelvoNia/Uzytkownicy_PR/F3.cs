@@ -8,8 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using MelvoNia.Widok;
 using LannoDex;
-using Label = KMPRuntime.GUI.Label;
-using Button = KMPRuntime.GUI.Button;
 using Strings = System.String;
 using Color = System.Drawing.Color;
 

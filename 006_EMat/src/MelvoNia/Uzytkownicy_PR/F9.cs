@@ -10,8 +10,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using Dictionaries = KMPRuntime.Lang.Dictionaries;
-using ApplicationException = KMPRuntime.Lang.ApplicationException;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 using MelvoNia;

@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using MelvoNia.Widok;
 using LannoDex;
-using Console = KMPRuntime.Report.Console;
 namespace MelvoNia.Uzytkownicy_PR
 {
 	///<summary>

@@ -8,8 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using Dictionaries = KMPRuntime.Lang.Dictionaries;
-using ApplicationException = KMPRuntime.Lang.ApplicationException;
 using EMat.Main_Program;
 using EMat.AllPrograms;
 using MelvoNia;

@@ -8,8 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using MelvoNia.Widok;
 using LannoDex;
-using Label = KMPRuntime.GUI.Label;
-using Button = KMPRuntime.GUI.Button;
 using Strings = System.String;
 using Color = System.Drawing.Color;
 namespace MelvoNia.Uzytkownicy_PR
@@ -362,7 +360,7 @@ namespace MelvoNia.Uzytkownicy_PR
 			executionControl.CurrentDataRow = RowNumber;
 			// Stops at end of the input file or on Esc; dirty flags are reset on both paths so the
 			// next row starts clean.
-			bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool isEOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			isEOF = isEOF || KMPRuntime.Lang.Keyboard.PoolEscKey();
 			if (dataInit && !isEOF)
 			{

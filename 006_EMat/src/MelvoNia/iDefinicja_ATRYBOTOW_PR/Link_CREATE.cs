@@ -19,7 +19,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
         public FieldStack reflect;
         public bool isDirty_P_TYP;
 
-        [ParentProgram(writable: false, register: true)]
+        [ParentProgram(false, true)]
         public Import parent;
 
         public TableROB_Wybor_bazypola tableROB_Wybor_bazypolaLink2 = new TableROB_Wybor_bazypola ();

@@ -216,7 +216,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		{
 			// Attach execution control
 
-			executionControl = new ExecutionControl(mode: 'M', isEscape: true, isBroken: true, isBreak: true, isGoBack: true);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 
 			// Program execution

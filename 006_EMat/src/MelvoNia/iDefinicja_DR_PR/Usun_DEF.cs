@@ -168,7 +168,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		{
 			// Attach execution control
 
-			executionControl = new ExecutionControl(mode: 'D', isEscape: true, isBroken: true, isBreak: true, isGoBack: true);
+			executionControl = new ExecutionControl('D', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 
 			// Program execution

@@ -20,7 +20,7 @@ namespace MelvoNia.iImport_pliku_STARTOWY_PR {
         public bool isDirty_v_Czy_OK_;
 
         private DataPelny_plik data_v_Plik_DRUK = new DataPelny_plik ();
-        [ParentProgram(writable: true, register: true)]
+        [ParentProgram(true, true)]
         public object parent;
 
         public Import TaskImport;
@@ -73,7 +73,7 @@ namespace MelvoNia.iImport_pliku_STARTOWY_PR {
         public event EventHandler eventUpdate_v_Czy_OK_;
 
         private void RegisterFields () {
-            reflect = new FieldStack(this, suppressParent: true);
+            reflect = new FieldStack(this, true);
             data_v_Plik_DRUK.Register(reflect, "v-Plik DRUK");
             reflect.Register("v-Czy OK ?", null, typeof(bool), () => v_Czy_OK_, delegate(object val) { v_Czy_OK_ = (bool)val; }, delegate(object val) { field_v_Czy_OK_ = (bool)val; }, () => isDirty_v_Czy_OK_);
         }
@@ -182,7 +182,7 @@ namespace MelvoNia.iImport_pliku_STARTOWY_PR {
 
         public bool isDirty_v_NAZWA_BAZA;
 
-        [ParentProgram(writable: false, register: true)]
+        [ParentProgram(false, true)]
         public iImport_pliku_STARTOWY_PR parent;
 
         private Report_Import_Linia_1 textDataImport_Linia_1;

@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using E = KMPRuntime.Error;
 using DB = KMPRuntime.Database;
 using LannoDex;
 using MelvoNia;

@@ -361,7 +361,7 @@ public class Pob_DIR_AK
         // End of file is tested after CurrentDataRow is updated but before any read. An empty
         // listing therefore gives zero rows, and the row that reads the last line is not followed
         // by another.
-        bool stop = KMPRuntime.Report.Files.EOF(this, 0, 1); // EOF(NFS(0,Wej)) or KEY(0)=KB_ESCAPE
+        bool stop = KMPRuntime.Lang.Files.EOF(this, 0, 1); // EOF(NFS(0,Wej)) or KEY(0)=KB_ESCAPE
 
         stop = stop || Keyboard.PoolEscKey();
 

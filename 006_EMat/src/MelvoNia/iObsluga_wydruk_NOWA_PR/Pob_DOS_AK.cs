@@ -666,7 +666,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 			
 			
 			// End of file is checked before the row is read, so an empty file gives no rows.
-			bool iterate=KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool iterate=KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			// stopper
 			iterate = iterate || Keyboard.PoolEscKey();
 			

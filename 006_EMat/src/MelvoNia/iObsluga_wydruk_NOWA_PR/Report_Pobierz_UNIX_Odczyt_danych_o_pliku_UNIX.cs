@@ -7,7 +7,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using Certificate = KMPRuntime.Flow.Certificate;
 using Attribute = KMPRuntime.Attribute;
 using KMPRuntime;
 using LannoDex;

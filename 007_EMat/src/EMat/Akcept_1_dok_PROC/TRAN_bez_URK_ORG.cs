@@ -23,7 +23,6 @@ namespace EMat.Akcept_1_dok_PROC
     using static KMPRuntime.Lang.Runtime;
     using static KMPRuntime.Lang.Language;
     using static KMPRuntime.Lang.Strings;
-    using static KMPRuntime.Lang.Mathematics;
     using Runtime = KMPRuntime.Lang.Runtime;
     using Keyboard = KMPRuntime.Lang.Keyboard;
     using static EMat.Akcept_1_dok_PROC.SystemLogic;

@@ -122,11 +122,11 @@ parent.parent.v_loc_NrProtok = parent.tableComfort_LTIlo.NrProtokolu;
 
 			//Tworzenie kontekstu wykonania
 			executionControl = new ExecutionControl(
-				mode: 'M',
-				browseMode: true,
-				optionsEnabled: true,
-				useStopWatch: true,
-				doNotSet: true
+				'M',
+				true,
+				true,
+				true,
+				true
 			);
 			FormStack.Stack.Add(executionControl);
 

@@ -102,11 +102,11 @@ Keyboard.KeyPut(EventDefs.EventClose);
 
 			//Tworzenie kontekstu wykonania
 			executionControl = new ExecutionControl(
-				mode: 'M',
-				browseMode: true,
-				optionsEnabled: true,
-				useStopWatch: true,
-				doNotSet: true
+				'M',
+				true,
+				true,
+				true,
+				true
 			);
 			FormStack.Stack.Add(executionControl);
 

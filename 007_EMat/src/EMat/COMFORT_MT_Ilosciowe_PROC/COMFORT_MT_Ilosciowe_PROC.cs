@@ -492,11 +492,11 @@ ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
 
 			//Tworzenie kontekstu wykonania
 			executionControl = new ExecutionControl(
-				mode: 'M',
-				browseMode: true,
-				optionsEnabled: true,
-				useStopWatch: true,
-				doNotSet: true
+				'M',
+				true,
+				true,
+				true,
+				true
 			);
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();

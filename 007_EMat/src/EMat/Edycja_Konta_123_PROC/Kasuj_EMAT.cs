@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
-using static KMPRuntime.Database.SkipDataRows;
 
 namespace EMat.Edycja_Konta_123_PROC
 {

@@ -88,11 +88,11 @@ parent.v_Suma_Przych_W.wartosc = parent.v_Suma_Przych_W.wartosc + reflect.FieldG
 			public virtual void Run()
 				{	// Task Execution Control Object.
 					executionControl = new ExecutionControl(
-						modeMessages: 'M', 
-						canEditFields: true, 
-						canAddRow: true, 
-						canDeleteRow: true, 
-						canExit: true
+						'M', 
+						true, 
+						true, 
+						true, 
+						true
 					);
 					FormStack.Stack.Add(executionControl);
 					// Prepare function before start of task.
@@ -383,11 +383,11 @@ vs_gest_wydr_.Gestosc_wydruku = ProgiObsluga_wydrukow_WYDRUK.P_gestosc_wydruku.G
 			public virtual void Run()
 				{	// Task Execution Control Object.
 					executionControl = new ExecutionControl(
-						modeMessages: 'M', 
-						canEditFields: true, 
-						canAddRow: true, 
-						canDeleteRow: true, 
-						canExit: true
+						'M', 
+						true, 
+						true, 
+						true, 
+						true
 					);
 					FormStack.Stack.Add(executionControl);
 					// Prepare function before start of task.

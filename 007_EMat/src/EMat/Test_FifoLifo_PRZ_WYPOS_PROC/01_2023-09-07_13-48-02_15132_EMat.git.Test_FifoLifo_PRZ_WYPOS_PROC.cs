@@ -42,7 +42,7 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC {
 		/// </summary>
 		private void TaskFinalize() {
 			// Source art.132 Ustawiam v_bylo_ok <- TRUE
-			parent.v_bylo_ok = KMPRuntime.Logic.True;
+			parent.v_bylo_ok = true;
 			// Source art.134 Wyjście
 			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventClose);
 		}
@@ -80,33 +80,33 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC {
 		public virtual void CloseForm() {}
 
 		public virtual bool RowLoadData(int RowNumber) {
-			executionControl.DisableKeys = KMPRuntime.Logic.True;
+			executionControl.DisableKeys = true;
 			bool updateChanges;
-			bool isChanges = KMPRuntime.Logic.True;
+			bool isChanges = true;
 			// isChanges is always true, so the second call returns false and ends the loop.
 			if (executionControl.CurrentDataRow != -1) {
 				if (isChanges) {
-					executionControl.DisableKeys = KMPRuntime.Logic.False;
-					return KMPRuntime.Logic.False;
+					executionControl.DisableKeys = false;
+					return false;
 				}
 			}
 			updateChanges = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 			if (updateChanges) {
-				executionControl.DisableKeys = KMPRuntime.Logic.False;
-				return KMPRuntime.Logic.True;
+				executionControl.DisableKeys = false;
+				return true;
 			}
-			executionControl.DisableKeys = KMPRuntime.Logic.False;
-			return KMPRuntime.Logic.False;
+			executionControl.DisableKeys = false;
+			return false;
 		}
 
 		private bool DataInitialize(int RowNumber) {
-			return KMPRuntime.Logic.True;
+			return true;
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack) {
 
-			return KMPRuntime.Logic.False;
+			return false;
 		}
 
 	} // End of OK_1 Task.
@@ -186,8 +186,8 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC {
 		}
 
 		private void ResetDirty() {
-			v_ilo.isDirty_ilosc = KMPRuntime.Logic.False;
-			v_wart.isDirty_wartosc = KMPRuntime.Logic.False;
+			v_ilo.isDirty_ilosc = false;
+			v_wart.isDirty_wartosc = false;
 			tableFIFOLIFOWypLink0.ResetDirty();
 		}
 
@@ -222,7 +222,7 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC {
 			// Only the Min parameters appear in the filter; the Max parameters added in
 			// DataInitialize are ignored by it. All six fields together select a single batch.
 			tableFIFOLIFOWypLink0.SetWhereFilter("(SyZak = @SyZakMin) AND (StanKosz = @StanKoszMin) AND (MatOdp = @MatOdpMin) AND (FenviVo = @FenviVoMin) AND (DzPartii = @DzPartiiMin) AND (NrKol = @NrKolMin)");
-			tableFIFOLIFOWypLink0.SetOrder(tableFIFOLIFOWypLink0.GetKey(1, KMPRuntime.Logic.True));
+			tableFIFOLIFOWypLink0.SetOrder(tableFIFOLIFOWypLink0.GetKey(1, true));
 			DataSource0tableFIFOLIFOWyp = tableFIFOLIFOWypLink0.GetSource();
 		}
 
@@ -299,28 +299,28 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC {
 		}
 
 		public virtual bool RowLoadData(int RowNumber) {
-			executionControl.DisableKeys = KMPRuntime.Logic.True;
+			executionControl.DisableKeys = true;
 			bool updateChanges;
-			bool isChanges = KMPRuntime.Logic.True;
+			bool isChanges = true;
 			// isChanges is always true, so any call after the first row ends the loop.
 			if (executionControl.CurrentDataRow != -1) {
 				if (isChanges) {
-					executionControl.DisableKeys = KMPRuntime.Logic.False;
-					return KMPRuntime.Logic.False;
+					executionControl.DisableKeys = false;
+					return false;
 				}
 			}
 			updateChanges = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 			if (updateChanges) {
 				ResetDirty();
-				executionControl.DisableKeys = KMPRuntime.Logic.False;
-				return KMPRuntime.Logic.True;
+				executionControl.DisableKeys = false;
+				return true;
 			}
 			// Dirty flags are cleared right after reading so Update only sees changes made in
 			// RowInitialize.
 			ResetDirty();
-			executionControl.DisableKeys = KMPRuntime.Logic.False;
-			return KMPRuntime.Logic.False;
+			executionControl.DisableKeys = false;
+			return false;
 		}
 
 		private bool DataInitialize(int RowNumber) {
@@ -379,7 +379,7 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC {
 					tableFIFOLIFOWypLink0.CenaEw.Cena = 0;
 				}
 			}
-			return KMPRuntime.Logic.True;
+			return true;
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack) {
@@ -392,7 +392,7 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC {
 			if (ProgDOBRY_WYDRUK_WZORCOWY_Slownika != null) {
 				ProgDOBRY_WYDRUK_WZORCOWY_Slownika.ProcessKeys(sendKeyBack);
 			}
-			return KMPRuntime.Logic.False;
+			return false;
 		}
 
 	} // End of Szukaj_FiLi_1 Task.
@@ -492,7 +492,7 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC {
 			tableFIFOLIFOWypLink0.SetFields("SyZak,StanKosz,MatOdp,FenviVo,DzPartii,NrKol,IxvaRaR,WarDysR,DzMod,CenaEw");
 			tableFIFOLIFOWypLink0.CreateTable();
 			tableFIFOLIFOWypLink0.SetWhereFilter("(SyZak = @SyZakMin) AND (StanKosz = @StanKoszMin) AND (MatOdp = @MatOdpMin) AND (FenviVo = @FenviVoMin) AND (DzPartii = @DzPartiiMin) AND (NrKol = @NrKolMin)");
-			tableFIFOLIFOWypLink0.SetOrder(tableFIFOLIFOWypLink0.GetKey(1, KMPRuntime.Logic.True));
+			tableFIFOLIFOWypLink0.SetOrder(tableFIFOLIFOWypLink0.GetKey(1, true));
 			DataSource0tableFIFOLIFOWyp = tableFIFOLIFOWypLink0.GetSource();
 		}
 
@@ -564,25 +564,25 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC {
 		}
 
 		public virtual bool RowLoadData(int RowNumber) {
-			executionControl.DisableKeys = KMPRuntime.Logic.True;
+			executionControl.DisableKeys = true;
 			bool updateChanges;
-			bool isChanges = KMPRuntime.Logic.True;
+			bool isChanges = true;
 			if (executionControl.CurrentDataRow != -1) {
 				if (isChanges) {
-					executionControl.DisableKeys = KMPRuntime.Logic.False;
-					return KMPRuntime.Logic.False;
+					executionControl.DisableKeys = false;
+					return false;
 				}
 			}
 			updateChanges = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 			if (updateChanges) {
 				ResetDirty();
-				executionControl.DisableKeys = KMPRuntime.Logic.False;
-				return KMPRuntime.Logic.True;
+				executionControl.DisableKeys = false;
+				return true;
 			}
 			ResetDirty();
-			executionControl.DisableKeys = KMPRuntime.Logic.False;
-			return KMPRuntime.Logic.False;
+			executionControl.DisableKeys = false;
+			return false;
 		}
 
 		private bool DataInitialize(int RowNumber) {
@@ -636,7 +636,7 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC {
 					tableFIFOLIFOWypLink0.CenaEw.Cena = 0;
 				}
 			}
-			return KMPRuntime.Logic.True;
+			return true;
 		}
 
 		public virtual bool ProcessKeys(bool sendKeyBack) {
@@ -649,7 +649,7 @@ namespace EMat.Test_FifoLifo_PRZ_WYPOS_PROC {
 			if (ProgDOBRY_WYDRUK_WZORCOWY_Slownika != null) {
 				ProgDOBRY_WYDRUK_WZORCOWY_Slownika.ProcessKeys(sendKeyBack);
 			}
-			return KMPRuntime.Logic.False;
+			return false;
 		}
 
 	} // End of Akt_FiLi_P_podst__1 Task.

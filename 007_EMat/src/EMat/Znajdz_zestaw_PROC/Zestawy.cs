@@ -120,7 +120,7 @@ namespace EMat.Znajdz_zestaw_PROC
 
 		private void RegisterFields()
 		{
-			reflect = new FieldStack(this, useIDependency: false);
+			reflect = new FieldStack(this, false);
 			tableZestawy_zdarzen.RegisterRok(reflect);
 			tableZestawy_zdarzen.RegisterMies(reflect);
 			tableZestawy_zdarzen.RegisterMPK1(reflect);
