@@ -3,7 +3,7 @@ namespace EMat.WymianaKontWydruk_NTPK_PROC {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using static KMPRuntime.Flow.ClassRepository;
+	using KMPRuntime.Flow.ClassRepository;
 
 	///<summary>
 	///Zmiana_Konta
