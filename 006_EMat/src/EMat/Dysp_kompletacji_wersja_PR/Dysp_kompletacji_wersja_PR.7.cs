@@ -1,9 +1,6 @@
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Globals;
 using System;
-using Sys = KMPRuntime.Globals.SystemObject;
 using Res = EMat.Resources.EMat_POM_RES;
 using LannoDex;
 

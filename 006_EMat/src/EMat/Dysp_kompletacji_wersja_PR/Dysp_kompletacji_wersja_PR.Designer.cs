@@ -2,19 +2,11 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
    using System;
    using System.Windows.Forms;
 
-   using KMPRuntime.Icons;
-   using KMPRuntime.Syntax;
-   using KMPRuntime.Helpers;
-   using KMPRuntime.Resources;
-   using KMPRuntime.Cryptography;
    using KMPRuntime.Lang;
-   using KMPRuntime.Mathematics;
    using KMPRuntime.UI;
-   using KMPRuntime.DataServices;
 
    using EMat.AllPrograms;
    using TAARelationInfoDef=LannoDex.TAARelationInfoDef<LannoDex.SSDMain.OptimizingDataAccess>;
-   using TAABindingListView=KMPRuntime.UI.TAABindingListView<LannoDex.SSDMain.OptimizingDataAccess>;
 public partial class Dysp_kompletacji_wersja_PR: System.Windows.Forms.Form, IDysp_kompletacji_wersja_PR
 {
 

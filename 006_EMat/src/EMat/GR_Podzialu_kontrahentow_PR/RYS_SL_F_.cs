@@ -6,10 +6,8 @@ using EMat.Main_Program;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
 namespace EMat.GR_Podzialu_kontrahentow_PR
 	{
@@ -18,7 +16,7 @@ namespace EMat.GR_Podzialu_kontrahentow_PR
 		private static RYS_SL_F_ singleton;
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		[ParentProgram(extern_: false, parent: true)]
+		[ParentProgram(false, true)]
 		public EMat.GR_Podzialu_kontrahentow_PR.Obsl_Grupy parent;
 		private System.ComponentModel.IContainer components;
 		public WideButton Button_9;

@@ -8,7 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Persistence;
 using LannoDex;
 
 namespace EMat.Grupy_sald_PRF5 {
@@ -56,7 +55,7 @@ namespace EMat.Grupy_sald_PRF5 {
 	/// <summary>
 	/// Performs parent task callback
 	/// </summary>
-    [ParentProgram(flow: false, persist: false)]
+    [ParentProgram(false, false)]
 	public Obsl_Grupy parentTask;
 	private Panel DataPanel;
 	private VScrollBar DataScroll;

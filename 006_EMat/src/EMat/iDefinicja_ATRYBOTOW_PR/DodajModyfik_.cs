@@ -1,12 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Array;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Task;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
@@ -149,7 +147,7 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR
 		/// The parent is reached through the menu rather than a normal link, according to this
 		/// attribute.
 		/// </summary>
-		[ParentProgram(isNormalLink:false, viaMenu:true)]
+		[ParentProgram(false, true)]
 		public Obsl_Grupy parent;
 
 		// ------------------------------------------------------------------------

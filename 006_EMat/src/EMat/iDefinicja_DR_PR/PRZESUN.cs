@@ -6,14 +6,12 @@ using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Obsolete;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 
 using LannoDex;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Flow.FormStack;
-using static KMPRuntime.Attribute.Attributes;
 
 namespace EMat.iDefinicja_DR_PR
 {

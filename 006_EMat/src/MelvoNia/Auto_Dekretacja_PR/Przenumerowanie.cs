@@ -3,13 +3,10 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Files;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
-using View = KMPRuntime.Flow.View;
 
 
 namespace MelvoNia.Auto_Dekretacja_PR
@@ -22,7 +19,7 @@ public class Przenumerowanie
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
-		[ParentProgram(isArray: false, isCrossReference: true)]
+		[ParentProgram(false, true)]
 		public DodajMod_1 parent;
 		public DataEngine DataSourcetableDEF_Auto_Dek_;
 		public IAuto_dekrety_F5 ProgAuto_dekrety_F5;

@@ -10,8 +10,6 @@ namespace MelvoNia.Obs_ParEMDod_PR {
   using KMPRuntime.UI ;
   using KMPRuntime.Database ;
   using KMPRuntime.Attribute ;
-  using KMPRuntime.Calendar ;
-  using KMPRuntime.Database.Columns ;
 
   using LannoDex ;
   using EMat.AllPrograms ;
@@ -38,7 +36,7 @@ namespace MelvoNia.Obs_ParEMDod_PR {
 
     // --------------------------- External Fields --------------------------
 
-    [ParentProgram(isStaticCall:false,isInterface:true)]
+    [ParentProgram(false,true)]
     public         Brows parent ;
 
     // ----------------------------- DataSources ----------------------------

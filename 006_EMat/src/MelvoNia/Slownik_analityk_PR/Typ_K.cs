@@ -3,15 +3,9 @@ namespace MelvoNia.Slownik_analityk_PR
 	using System;
 	using System.Data;
 	using System.Windows.Forms;
-	using KMPRuntime.Data;
-	using KMPRuntime.Data.KMP;
-	using KMPRuntime.Env;
-	using KMPRuntime.Env.KMP;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	
-	using GUIProgram = KMPRuntime.Env.GUIProgram;
-	using SourceProgram = KMPRuntime.KMP.SourceProgram;
 	
 	/// <summary>Slownik analityków PR - wprowadzenie pozostałych danych</summary>
 	public partial class Typ_K : UserControl

@@ -4,9 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Graphics;
-using KMPRuntime.IO;
-using KMPRuntime.Ring;
 using KMPRuntime.Attribute;
 using LannoDex;
 
@@ -22,7 +19,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
         public FieldStack reflect;
         public bool isDirty_P_TYP;
 
-        [ParentProgram(writable: false, register: true)]
+        [ParentProgram(false, true)]
         public Import parent;
 
         public TableROB_Wybor_bazypola tableROB_Wybor_bazypolaLink2 = new TableROB_Wybor_bazypola ();

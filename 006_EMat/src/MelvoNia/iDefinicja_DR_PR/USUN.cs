@@ -1,10 +1,8 @@
 using LannoDex;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Visual;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -218,7 +216,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		{
 			// Attach execution control
 
-			executionControl = new ExecutionControl(mode: 'M', isEscape: true, isBroken: true, isBreak: true, isGoBack: true);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 
 			// Program execution
