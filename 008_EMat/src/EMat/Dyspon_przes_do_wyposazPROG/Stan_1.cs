@@ -165,7 +165,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 		{
 			// Rebuilt on every call so it points at the current table objects. ResetData replaces
 			// them and then calls this again.
-			reflect = new FieldStack(this, indexed: false);
+			reflect = new FieldStack(this, false);
 			tableFenrarixLink0.RegisterSyZak(reflect);
 			tableFenrarixLink0.RegisterSyMag(reflect);
 			tableFenrarixLink0.RegisterFenviVo(reflect);
@@ -281,7 +281,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('Q', enableAppend: true, enableBrowse: true, enableChange: true, enableSelect: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -35,7 +35,7 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
 
         private void RegisterFields()
         {
-            reflect = new FieldStack(this, allowDuplicatedNames: false);
+            reflect = new FieldStack(this, false);
             tableTranWyp.RegisterRok(reflect);
             tableTranWyp.RegisterMies(reflect);
             tableTranWyp.RegisterSyZak(reflect);
@@ -117,7 +117,7 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
         {
             // The execution control must exist before TaskInitialize and InitDatabase, since
             // InitDatabase restores its mode and reads its sort settings.
-            executionControl = new ExecutionControl('Q', isTask: true, isFiniteLoop: true, hasParentObjects: true, hasDetailObjects: true);
+            executionControl = new ExecutionControl('Q', true, true, true, true);
             FormStack.Stack.Add(executionControl);
             TaskInitialize();
             InitDatabase();

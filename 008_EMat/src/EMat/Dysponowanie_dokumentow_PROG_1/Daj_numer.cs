@@ -99,7 +99,7 @@ public class Daj_numer
 
 	private void RegisterFields()
 	{
-		reflect = new FieldStack(this, useDatabaseFields: false);
+		reflect = new FieldStack(this, false);
 		data_PAR_nr_start.Register(reflect, "PAR nr start");
 		// The untyped setter casts with (int), so the runtime has to pass a boxed int here or the
 		// cast throws.
@@ -165,7 +165,7 @@ public class Daj_numer
 
 	public virtual void Run()
 	{
-		executionControl = new ExecutionControl('M', depthControl: true, iterationControl: true, isActive: true, eventsControlDatabase: true);
+		executionControl = new ExecutionControl('M', true, true, true, true);
 		FormStack.Stack.Add(executionControl);
 		TaskInitialize();
 		InitDatabase();

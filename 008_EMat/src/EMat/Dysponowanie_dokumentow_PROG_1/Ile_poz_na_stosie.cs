@@ -36,7 +36,7 @@ public class Ile_poz_na_stosie
 
 	private void RegisterFields()
 	{
-		reflect = new FieldStack(this, useDatabaseFields: false);
+		reflect = new FieldStack(this, false);
 		tableStosy.RegisterRok(reflect);
 		tableStosy.RegisterSyZak(reflect);
 		tableStosy.RegisterSyMag(reflect);
@@ -95,7 +95,7 @@ public class Ile_poz_na_stosie
 
 	public virtual void Run()
 	{
-		executionControl = new ExecutionControl('M', depthControl: true, iterationControl: true, isActive: true, eventsControlDatabase: true);
+		executionControl = new ExecutionControl('M', true, true, true, true);
 		FormStack.Stack.Add(executionControl);
 		TaskInitialize();
 		InitDatabase();

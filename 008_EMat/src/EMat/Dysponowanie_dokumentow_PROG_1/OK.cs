@@ -31,7 +31,7 @@ public class OK
 
 	private void RegisterFields()
 	{
-		reflect = new FieldStack(this, useDatabaseFields: false);
+		reflect = new FieldStack(this, false);
 	}
 
 	public static OK Provide(Dysponowanie_dokumentow_PROG_1 parentControl)
@@ -49,7 +49,7 @@ public class OK
 
 	public virtual void Run()
 	{
-		executionControl = new ExecutionControl('M', depthControl: true, iterationControl: true, isActive: true, eventsControlDatabase: true);
+		executionControl = new ExecutionControl('M', true, true, true, true);
 		FormStack.Stack.Add(executionControl);
 		// RowLoadData stops once CurrentDataRow is no longer -1, so this loop body runs at most
 		// once.

@@ -102,7 +102,7 @@ public class Oddaj_numer
 
 	private void RegisterFields()
 	{
-		reflect = new FieldStack(this, useDatabaseFields: false);
+		reflect = new FieldStack(this, false);
 		data_PAR_oddaj_duzo.Register(reflect, "PAR oddaj duzo");
 		reflect.Register("Ile oddac", null, typeof(int), () => Ile_oddac, ((object val) => Ile_oddac = (int)val), ((object val) => field_Ile_oddac = (int)val), () => isDirty_Ile_oddac);
 		data_Nr_do_oddania.Register(reflect, "Nr do oddania");
@@ -161,7 +161,7 @@ public class Oddaj_numer
 
 	public virtual void Run()
 	{
-		executionControl = new ExecutionControl('M', depthControl: true, iterationControl: true, isActive: true, eventsControlDatabase: true);
+		executionControl = new ExecutionControl('M', true, true, true, true);
 		FormStack.Stack.Add(executionControl);
 		TaskInitialize();
 		for (int rowNumber = 0; RowLoadData(rowNumber); rowNumber++)

@@ -40,7 +40,7 @@ public class Zaloz_na_stosie
 
 	private void RegisterFields()
 	{
-		reflect = new FieldStack(this, useDatabaseFields: false);
+		reflect = new FieldStack(this, false);
 		data_PAR_nr_start.Register(reflect, "PAR nr start");
 		tableStosyLink2.RegisterRok(reflect);
 		tableStosyLink2.RegisterSyZak(reflect);
@@ -73,7 +73,7 @@ public class Zaloz_na_stosie
 
 	public virtual void Run()
 	{
-		executionControl = new ExecutionControl('M', depthControl: true, iterationControl: true, isActive: true, eventsControlDatabase: true);
+		executionControl = new ExecutionControl('M', true, true, true, true);
 		FormStack.Stack.Add(executionControl);
 		InitDatabase();
 		for (int rowNumber = 0; RowLoadData(rowNumber); rowNumber++)

@@ -44,7 +44,7 @@ namespace EMat.Kartoteka_asort_WYDR_PROG
         public bool isDirty_V_Nr_strony;
         public int field_V_Lp;
         public bool isDirty_V_Lp;
-        [CALSALORRuntime.Attribute.ParentProgram(false, true)]
+        [KMPRuntime.Attribute.ParentProgram(false, true)]
         public Drukuj parent = null;
         public DataEngine DataSourcetableFenteren = null;
         private DataEngine DataSource23tableSGrup = null;
@@ -1481,20 +1481,20 @@ namespace EMat.Kartoteka_asort_WYDR_PROG
         #endregion
         #region Initialize form
         private System.ComponentModel.IContainer components;
-        public CALSALORRuntime.UI.WideLabel LabelAsortyment;
-        public CALSALORRuntime.UI.TextEditor EditEmpty_Name;
-        public CALSALORRuntime.UI.CursorParkControl recordInitControl;
-        public CALSALORRuntime.UI.CursorParkControl recordFinalizeControl;
+        public KMPRuntime.UI.WideLabel LabelAsortyment;
+        public KMPRuntime.UI.TextEditor EditEmpty_Name;
+        public KMPRuntime.UI.CursorParkControl recordInitControl;
+        public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
         /// <summary>
         /// Both cursor-park controls sit at -500,-500, outside the visible area.
         /// recordFinalizeControl's TabIndex of 48 is the value PerformGUI compares against.
         /// </summary>
         private void InitializeComponent()
         {
-            this.LabelAsortyment = new CALSALORRuntime.UI.WideLabel();
-            this.EditEmpty_Name = new CALSALORRuntime.UI.TextEditor();
-            this.recordFinalizeControl = new CALSALORRuntime.UI.CursorParkControl();
-            this.recordInitControl = new CALSALORRuntime.UI.CursorParkControl();
+            this.LabelAsortyment = new KMPRuntime.UI.WideLabel();
+            this.EditEmpty_Name = new KMPRuntime.UI.TextEditor();
+            this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+            this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
             this.SuspendLayout();
             // 
             // LabelAsortyment

@@ -61,7 +61,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
 	
     private void RegisterFields()
 		{
-		reflect = new FieldStack(this,register: false);
+		reflect = new FieldStack(this,false);
 
 		reflect.Register("P Modyf",null,typeof(bool),
 			() => { return P_Modyf;},

@@ -28,7 +28,7 @@ public class OK_1
 	
     private void RegisterFields()
 		{
-		reflect = new FieldStack(this,register: false);
+		reflect = new FieldStack(this,false);
 		}
 
 			public static OK_1 Provide(Klucz parentControl) { return new OK_1(parentControl); }

@@ -284,7 +284,7 @@ namespace EMat.Organizacja_archiwum_PROG
 
         public virtual void Run()
         {
-            executionControl = new ExecutionControl('M', allowCreate: true, allowUpdate: true, allowDelete: true, allowOther: true);
+            executionControl = new ExecutionControl('M', true, true, true, true);
             FormStack.Stack.Add(executionControl);
             TaskInitialize();
 

@@ -92,7 +92,7 @@ namespace EMat.Organizacja_archiwum_PROG
 
         public virtual void Run()
         {
-            executionControl = new ExecutionControl('M', allowCreate: true, allowUpdate: true, allowDelete: true, allowOther: true);
+            executionControl = new ExecutionControl('M', true, true, true, true);
             FormStack.Stack.Add(executionControl);
             InitDatabase();
             // As in the other steps, the terminate check stops the loop after the first row, so

@@ -54,7 +54,7 @@ namespace EMat.Organizacja_archiwum_PROG
         
         public virtual void Run()
         {
-            executionControl = new ExecutionControl('M', allowCreate: true, allowUpdate: true, allowDelete: true, allowOther: true);
+            executionControl = new ExecutionControl('M', true, true, true, true);
             FormStack.Stack.Add(executionControl);
 
             // DataInitialize always succeeds and the second call stops the loop, so the body runs

@@ -770,7 +770,7 @@ public class Drukuj {
 	/// unregisters.
 	/// </summary>
 	public virtual void Run() {
-		executionControl = new ExecutionControl(executionMode: 'M', showOnTaskBar: true, escapeKeyEnabled: true, zoomEnabled: true, isRoot: true);
+		executionControl = new ExecutionControl('M', true, true, true, true);
 		FormStack.Stack.Add(this.executionControl);
 		InitDatabaseNames();
 		TaskInitialize();

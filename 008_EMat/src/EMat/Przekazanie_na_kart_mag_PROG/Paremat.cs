@@ -15,7 +15,7 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
     public FieldStack reflect;
     DataEngine DataSource0tableParEmat;
     public TableParEmat tableParEmatLink0 = new TableParEmat();
-    [CALSALORRuntime.Attribute.ParentProgram(false, true)]
+    [KMPRuntime.Attribute.ParentProgram(false, true)]
     public Przekazanie_na_kart_mag_PROG parent;
     public IWpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC;
     public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;

@@ -213,7 +213,7 @@ public class Zapisz_DOSTAW
 	public virtual void Run()
 	{
 		// Begin of program scope
-		executionControl = new ExecutionControl(mode: 'M', modify: true, create: true, delete: true, select: false);
+		executionControl = new ExecutionControl('M', false, true, true, true);
 		// Must be paired with the Remove at the end of Run. An exception in between leaves this
 		// control on the stack.
 		FormStack.Stack.Add(executionControl);

@@ -21,7 +21,7 @@ namespace EMat.Tworzenie_arkuszy_spis_PROG
 	/// Tworzenie arkuszy spis PROG
 	/// Tworzenie arkuszy spisu z natury
 	/// </summary>	
-	public partial class Tworzenie_arkuszy_spis_PROG : KMPRuntime.DotNetForms.KMPForm, ITworzenie_arkuszy_spis_PROG
+	public partial class Tworzenie_arkuszy_spis_PROG : System.Windows.Forms.Form, ITworzenie_arkuszy_spis_PROG
 	{
 		#region RUNTIME MANAGEMENT 
 		

@@ -222,7 +222,7 @@ public class Sprawdz : Form
 			// Both quantities differ and PrzeTran is false. v_Roz_NIEZ is checked first and then
 			// latched, so only the first such line of a run raises this question.
 			if (tableInw.IloKs.ilosc != tableInw.IloIn.ilosc && !tableInw.PrzeTran.Tak_Nie_P) {
-				ProgiTN_decyzja = CALSALORRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+				ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
 				// The current parent.v_Ok is passed in, and the answer replaces it. A "no" makes
 				// v_Ok false, so RowLoadData treats the run as cancelled at the next row and the
 				// loop stops.
@@ -244,7 +244,7 @@ public class Sprawdz : Form
 			// This is the mirror case with PrzeTran true. Because PrzeTran is a single bool, one
 			// line can raise at most one of the two questions.
 			if (tableInw.IloKs.ilosc != tableInw.IloIn.ilosc && tableInw.PrzeTran.Tak_Nie_P) {
-				ProgiTN_decyzja = CALSALORRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+				ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
 				// This question also feeds parent.v_Ok, so answering "no" here ends the run the
 				// same way.
 				ProgiTN_decyzja.Run("Arkusz wykazuje różnice inwentaryzacyjne&zaksięgowne na kartoteki magazynowe ...&Czy zrobiono odpowiedznie wydruki ?", parent.v_Ok, false, true);
@@ -273,7 +273,7 @@ public class Sprawdz : Form
 		// The abort question is asked only when the last key was Esc. A "yes" sets parent.v_Esc,
 		// which stops loading at the next row.
 		if (Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>")) {
-			ProgiTN_decyzja = CALSALORRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+			ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
 			ProgiTN_decyzja.Run("Przerwać ?", parent.v_Esc, false, true);
 			parent.v_Esc = ProgiTN_decyzja.Odpowiedz;
 			ProcessKeys(true);

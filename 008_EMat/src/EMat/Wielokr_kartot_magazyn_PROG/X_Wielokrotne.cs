@@ -586,7 +586,7 @@ namespace EMat.Wielokr_kartot_magazyn_PROG
 
 		private void RegisterFields()
 		{
-			reflect = new FieldStack(this, isSelect: false);
+			reflect = new FieldStack(this, false);
 			tableFenrarix.RegisterSyZak(reflect);
 			tableFenrarix.RegisterSyMag(reflect);
 			tableFenrarix.RegisterFenviVo(reflect);
@@ -914,7 +914,7 @@ namespace EMat.Wielokr_kartot_magazyn_PROG
 		{
 			// ShowDialog blocks. InitializeForm runs through FormInitMethod and drives the whole
 			// scan and printout.
-			executionControl = new ExecutionControl('Q', isBrowse: true, isMarking: true, isClear: true, isRestore: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

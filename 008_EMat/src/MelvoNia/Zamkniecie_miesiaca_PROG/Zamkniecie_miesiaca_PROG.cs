@@ -103,11 +103,11 @@ namespace MelvoNia.Zamkniecie_miesiaca_PROG
 		//============== STARTING POINT OF THE FORM
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl(command: 'M',
-			         deleteOption: true,
-			         insertOption: false,
-			         browseOption: true,
-			         saveOption: false);
+			executionControl = new ExecutionControl('M',
+			         true,
+			         false,
+			         false,
+			         true);
 			FormStack.Stack.Add(executionControl);
 			TaskInitialize();
 			// RowLoadData always returns false here, because report is fixed to true, so this loop
