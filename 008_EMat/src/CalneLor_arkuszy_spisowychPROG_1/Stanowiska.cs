@@ -7,6 +7,7 @@ namespace CalneLor_arkuszy_spisowychPROG_1 {
     using ClassRepository = KMPRuntime.Flow.ClassRepository;
     using DataEngine = KMPRuntime.Database.DataEngine;
     using System.Collections;
+    using KMPRuntime.Attribute;
     using System;
     
     public class Stanowiska {

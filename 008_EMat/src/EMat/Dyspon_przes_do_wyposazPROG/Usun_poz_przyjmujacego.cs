@@ -7,7 +7,7 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Runtime;
+using static KMPRuntime.Lang.Runtime;
 using KMPRuntime.Attribute;
 using LannoDex;
 

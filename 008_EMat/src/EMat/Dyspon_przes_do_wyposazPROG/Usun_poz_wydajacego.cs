@@ -1,6 +1,10 @@
 #region Using directives
 
 using System;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
 

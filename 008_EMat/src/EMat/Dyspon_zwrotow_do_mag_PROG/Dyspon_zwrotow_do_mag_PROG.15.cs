@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack;
+using static KMPRuntime.Flow.FormStack;
 using KMPRuntime.UI;
 
 

@@ -19,7 +19,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
     using System.Windows.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.Flow.ClassRepository;
-    using KMPRuntime.Flow.FormStack;
+    using static KMPRuntime.Flow.FormStack;
     using KMPRuntime.Lang;
     using EMat.AllPrograms;
     using LannoDex;

@@ -1,4 +1,8 @@
 using System;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
 using System.Windows.Forms;
 using EMat.AllPrograms;
 using EMat.Main_Program;

@@ -1,7 +1,7 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Runtime;
+using static KMPRuntime.Lang.Runtime;
 using KMPRuntime.UI;
 using System;
 using System.Data;

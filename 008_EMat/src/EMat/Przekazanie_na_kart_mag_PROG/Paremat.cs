@@ -1,4 +1,7 @@
 using System;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using EMat.AllPrograms;

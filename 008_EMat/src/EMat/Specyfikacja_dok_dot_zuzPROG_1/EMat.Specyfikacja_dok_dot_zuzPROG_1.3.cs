@@ -4,10 +4,6 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
   using static global::KMPRuntime.Lang.Runtime;
   using static global::KMPRuntime.Lang.Files;
   using static global::KMPRuntime.Lang.Common;
-  using static global::KMPRuntime.Lang.Files.Input;
-  using static global::KMPRuntime.Lang.Common.Input;
-  using static global::KMPRuntime.Lang.Files.Output;
-  using static global::KMPRuntime.Lang.Common.Output;
   using static global::KMPRuntime.Flow.FormStack;
   
   public partial class Specyfikacja_dok_dot_zuzPROG_1 : System.Windows.Forms.Form, global::EMat.AllPrograms.ISpecyfikacja_dok_dot_zuzPROG_1 {

@@ -1,5 +1,10 @@
 namespace EMat.Usuwanie_arkuszy_spis_PROG {
 using System;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
 using System.Collections;
 using System.Windows.Forms;
 using System.Drawing;

@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using MainHandlers = KMPRuntime.Flow.FormStack.Stack.MainHandlers;
 
 namespace EMat.Wyksieg_roznic_kart_mag_PROG {
   public partial class Wyksieg_roznic_kart_mag_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IWyksieg_roznic_kart_mag_PROG {
@@ -187,7 +186,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void EdittableParEmatLink112_Miesiac_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // EdittableParEmatLink112_Miesiac_Enter
 
     /// <summary>
@@ -212,7 +211,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void Editv_nazwa_mies_Nazwa_miesiaca_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // Editv_nazwa_mies_Nazwa_miesiaca_Enter
 
     /// <summary>
@@ -235,7 +234,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void EdittableParEmatLink112_Rok_Rok_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // EdittableParEmatLink112_Rok_Rok_Enter
 
     /// <summary>
@@ -253,7 +252,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void Editve_SyZak_od_SY_zakladu_Z_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // Editve_SyZak_od_SY_zakladu_Z_Enter
 
     /// <summary>
@@ -272,7 +271,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void Editve_SyZak_do_SY_zakladu_Z_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // Editve_SyZak_do_SY_zakladu_Z_Enter
 
     private void Editve_SyZak_do_SY_zakladu_Z_Validated(object sender, System.EventArgs e) {
@@ -287,7 +286,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void Editve_SyMag_od_SY_magazynu_Z_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // Editve_SyMag_od_SY_magazynu_Z_Enter
 
     private void Editve_SyMag_od_SY_magazynu_Z_Validated(object sender, System.EventArgs e) {
@@ -302,7 +301,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void Editve_SyMag_do_SY_magazynu_Z_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // Editve_SyMag_do_SY_magazynu_Z_Enter
 
     private void Editve_SyMag_do_SY_magazynu_Z_Validated(object sender, System.EventArgs e) {
@@ -317,7 +316,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void Editve_FenviVo_od_SY_asortymentu_Z_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // Editve_FenviVo_od_SY_asortymentu_Z_Enter
 
     /// <summary>
@@ -336,7 +335,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void Editve_FenviVo_do_SY_asortymentu_Z_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // Editve_FenviVo_do_SY_asortymentu_Z_Enter
 
     private void Editve_FenviVo_do_SY_asortymentu_Z_Validated(object sender, System.EventArgs e) {
@@ -351,7 +350,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void Editve_Dokument_SY_dokumentu_Z_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // Editve_Dokument_SY_dokumentu_Z_Enter
 
     private void Editve_Dokument_SY_dokumentu_Z_Validated(object sender, System.EventArgs e) {
@@ -366,7 +365,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void Editve_NrDok_NR_dokumentu_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // Editve_NrDok_NR_dokumentu_Enter
 
     private void Editve_NrDok_NR_dokumentu_Validated(object sender, System.EventArgs e) {
@@ -381,7 +380,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void Editve_Data_Data_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // Editve_Data_Data_Enter
 
     /// <summary>
@@ -400,7 +399,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void Editve_Tresc_Tresc_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // Editve_Tresc_Tresc_Enter
 
     private void Editve_Tresc_Tresc_Validated(object sender, System.EventArgs e) {
@@ -419,7 +418,7 @@ namespace EMat.Wyksieg_roznic_kart_mag_PROG {
     private void Editve_WN1_Konto_synt__Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged())
-        MainHandlers.SetStatusMessage("");
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
     } // Editve_WN1_Konto_synt__Enter
 
     #endregion Event handlers

@@ -12,7 +12,6 @@ namespace EMat.X_cof_wszystkich_dokum_PROG
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using Sys = KMPRuntime.Lang.Databases.Sys;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
     using EMat.AllPrograms;

@@ -1,6 +1,6 @@
 namespace MelvoNia.Dziennik_glowny_PROG;
 
-using static KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Flow.ClassRepository;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
