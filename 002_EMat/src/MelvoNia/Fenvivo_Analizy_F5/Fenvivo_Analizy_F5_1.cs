@@ -16,7 +16,7 @@ namespace MelvoNia.Fenvivo_Analizy_F5
     #region Defs
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    [KMPRuntime.Attribute.ParentProgram(fake:false, inChildren:true)] public Fenvivo_Analizy_F5 parent;
+    [KMPRuntime.Attribute.ParentProgram(false, true)] public Fenvivo_Analizy_F5 parent;
     public DataEngine DataSourcetableROB_Ogolny_z_Typem;
     public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_Typem = new TableROB_Ogolny_z_Typem();
     public EMat.AllPrograms.IGR_Podzialu_kontrahentow_F5 ProgGR_Podzialu_kontrahentow_F5;
@@ -67,7 +67,7 @@ namespace MelvoNia.Fenvivo_Analizy_F5
     }
     void RegisterFields()
     {
-      reflect = new FieldStack(this, tableChaining:false);
+      reflect = new FieldStack(this, false);
       tableROB_Ogolny_z_Typem.RegisterString_1(reflect);
       tableROB_Ogolny_z_Typem.RegisterString_2(reflect);
       tableROB_Ogolny_z_Typem.RegisterNum_1(reflect);
@@ -153,7 +153,7 @@ namespace MelvoNia.Fenvivo_Analizy_F5
     #region Run
     public virtual void Run()
     {
-      executionControl = new ExecutionControl(nextFlow:'Q',isExitForm:true);
+      executionControl = new ExecutionControl('Q',true);
       executionControl.Flow = new GUIFlowControl(PerformGUI);
       executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
       executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);

@@ -15,7 +15,7 @@ namespace MelvoNia.NFK_NKonto_MAGIC_F5
 public ExecutionControl executionControl;
 public FieldStack reflect;
 
-[ParentProgram(isModal: false, isTransparent: true)]
+[ParentProgram(false, true)]
 public Brows_NTPK parent;
 
 public All() {

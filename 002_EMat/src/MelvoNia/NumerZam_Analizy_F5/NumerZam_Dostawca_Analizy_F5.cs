@@ -11,11 +11,6 @@ namespace MelvoNia.NumerZam_Analizy_F5 {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using EMat.Const;
-	using AttrType      = KMPRuntime.Lang.KMPAttribute.Type;
-	using AttrPrecision = KMPRuntime.Lang.KMPAttribute.Precision;
-	using AttrAlignment = KMPRuntime.Lang.Align.HorizontalAlignment;
-	using FileOptions   = KMPRuntime.Database.Engine.FileOptions;
-	using FileOpenMode  = KMPRuntime.Database.Engine.FileOpenMode;
 
 
 	/// <summary>

@@ -29,33 +29,16 @@ using static LannoDex.modZestVar;
 using static LannoDex.modZestGroup;
 using static LannoDex.modData;
 using static EMat.Main_Program.Main_Program;
-using static KMPRuntime.Flow.Exceptions;
-using static KMPRuntime.Flow.Trace;
 using static KMPRuntime.Lang.Runtime;
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Math;
 using static KMPRuntime.Lang.Strings;
-using static KMPRuntime.Lang.File;
 using static KMPRuntime.Lang.Keyboard;
 using static KMPRuntime.Lang.EventDefs;
-using static KMPRuntime.Lang.Variables;
-using static KMPRuntime.Lang.VariableHandler;
 using static KMPRuntime.Database.DataEngine;
-using static KMPRuntime.Flow.GlobalVariables;
-using static KMPRuntime.Lang.Localization;
-using static KMPRuntime.Database.DBEngine;
-using static KMPRuntime.Lang.Output;
 using static KMPRuntime.Lang.Common;
-using static KMPRuntime.Flow.ClassRepository;
 using static KMPRuntime.Flow.FormStack;
-using static KMPRuntime.Flow.Settings;
-using static KMPRuntime.Lang.Misc;
-using static KMPRuntime.Flow.Initialization;
 using static KMPRuntime.Flow.GlobalEventHandler;
-using static KMPRuntime.Flow.Commandline;
-using static KMPRuntime.Lang.Report;
 
-using PrnUt = KMPRuntime.Flow.PrinterUtils;
 using System.Runtime.CompilerServices;
 
 public partial class X_an_KaZlec_MENU : Form, IX_an_KaZlec_MENU {

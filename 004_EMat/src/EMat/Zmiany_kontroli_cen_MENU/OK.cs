@@ -1,8 +1,6 @@
 using System.Collections;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using static KMPRuntime.Expr.ExpressionEvaluator;
-using static KMPRuntime.Flow.GlobalErrorHandler;
 using static KMPRuntime.Lang.Keyboard;
 using static KMPRuntime.Lang.EventDefs;
 using KMPRuntime;

@@ -16,12 +16,12 @@ using System.Security.Principal;
 using EMat.AllPrograms;
 using LannoDex;
 using EMat.Precompiled;
-using CALSALORRuntime;
-using CALSALORRuntime.Attribute;
-using CALSALORRuntime.Database;
-using CALSALORRuntime.Flow;
-using CALSALORRuntime.Lang;
-using CALSALORRuntime.Report;
+using KMPRuntime;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
 
 #endregion
 
