@@ -42,7 +42,7 @@ namespace KMPRuntime.Flow
         {
         }
 
-        public ExecutionControl(char mode, bool allowSelect, bool allowCreate, bool allowUpdate, bool allowDelete)
+        public ExecutionControl(char mode, bool allowSelect, bool allowCreate = true, bool allowUpdate = true, bool allowDelete = true)
         {
             this.mode = char.ToUpperInvariant(mode);
             this.allowSelect = allowSelect;
