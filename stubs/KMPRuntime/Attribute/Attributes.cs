@@ -122,3 +122,12 @@ namespace KMPRuntime.Attributes
     }
 
 }
+
+namespace KMPRuntime.RemoteControl
+{
+    /// <summary>Marks a layout that the generator exported; nothing reads it.</summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class ExportAttribute : System.Attribute
+    {
+    }
+}
