@@ -15,6 +15,8 @@ using KMPRuntime.Flow;
 using EMat.AllPrograms;
 using LannoDex;
 using EMat.Main_Program;
+using Flow = KMPRuntime.Flow;
+using Lang = KMPRuntime.Lang;
 
 namespace EMat.Auto_Dekretacja_PR {
 public  class Rodzaj_SZ: Form {

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using EMat.Common;
 using EMat.Dysp_kompletacji_wersja_PR;
 using EMat.Forms;
 #endregion

@@ -4,7 +4,7 @@ using System.Collections;
 using KmpDatabase;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using LannoDex.Database;
+using KMPRuntime.Database;
 
 using System.Collections.Generic;
 using Microsoft.VisualBasic; 

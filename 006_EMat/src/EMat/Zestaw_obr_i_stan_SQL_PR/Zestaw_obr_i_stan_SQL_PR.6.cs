@@ -6,9 +6,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using EMat.Lang;
 using LannoDex;
-using EMat.UI;
 using static KMPRuntime.Lang.Language;
 
 namespace EMat.Zestaw_obr_i_stan_SQL_PR

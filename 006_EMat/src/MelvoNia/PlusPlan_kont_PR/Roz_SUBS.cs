@@ -13,7 +13,6 @@ namespace MelvoNia.PlusPlan_kont_PR
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using MelvoNia.Lang;
 	using MelvoNiaBase = MelvoNia.Base;
 
 	/// <summary>

@@ -5,6 +5,9 @@ using KMPRuntime;
 using System;
 using System.Data;
 using LannoDex;
+using Database = KMPRuntime.Database;
+using Flow = KMPRuntime.Flow;
+using Lang = KMPRuntime.Lang;
 
 /// <summary>
 /// Copies one analytic account, together with its short name and city, into the working table. Each

@@ -3,6 +3,8 @@ namespace MelvoNia.Slownik_analityk_PR
 
 using KMPRuntime;
 using LannoDex;
+using Flow = KMPRuntime.Flow;
+using Lang = KMPRuntime.Lang;
 
 /// <summary>
 /// Confirmation step for the pair lookup. It loads no data; its only effect is to set the success

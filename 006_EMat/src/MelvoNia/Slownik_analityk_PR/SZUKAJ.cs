@@ -6,6 +6,9 @@ using System;
 using System.Data;
 using LannoDex;
 using EMat.AllPrograms;
+using Database = KMPRuntime.Database;
+using Flow = KMPRuntime.Flow;
+using Lang = KMPRuntime.Lang;
 
 /// <summary>
 /// Scans the entry table for rows that match the parent's pair symbol and pair number. It counts

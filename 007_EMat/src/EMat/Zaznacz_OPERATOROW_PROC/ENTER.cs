@@ -2,6 +2,7 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using System.Collections;
+using Lang = KMPRuntime.Lang;
 
 namespace EMat.Zaznacz_OPERATOROW_PROC
 {

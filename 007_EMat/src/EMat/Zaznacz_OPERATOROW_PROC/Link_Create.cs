@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using MainProgram = EMat.Main_Program.Main_Program;
+using Lang = KMPRuntime.Lang;
 
 namespace EMat.Zaznacz_OPERATOROW_PROC
 {

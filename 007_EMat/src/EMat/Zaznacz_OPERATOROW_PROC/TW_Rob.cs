@@ -7,6 +7,7 @@ using KMPRuntime.Flow;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
+using Lang = KMPRuntime.Lang;
 
 namespace EMat.Zaznacz_OPERATOROW_PROC
 {
