@@ -8,6 +8,7 @@ using LannoDex;
 using Database = KMPRuntime.Database;
 using Flow = KMPRuntime.Flow;
 using Lang = KMPRuntime.Lang;
+using Attribute = KMPRuntime.Attribute;
 
 /// <summary>
 /// Copies one analytic account, together with its short name and city, into the working table. Each

@@ -5,6 +5,7 @@ using KMPRuntime;
 using LannoDex;
 using Flow = KMPRuntime.Flow;
 using Lang = KMPRuntime.Lang;
+using Attribute = KMPRuntime.Attribute;
 
 /// <summary>
 /// Confirmation step for the pair lookup. It loads no data; its only effect is to set the success

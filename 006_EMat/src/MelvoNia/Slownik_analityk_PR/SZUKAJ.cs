@@ -9,6 +9,7 @@ using EMat.AllPrograms;
 using Database = KMPRuntime.Database;
 using Flow = KMPRuntime.Flow;
 using Lang = KMPRuntime.Lang;
+using Attribute = KMPRuntime.Attribute;
 
 /// <summary>
 /// Scans the entry table for rows that match the parent's pair symbol and pair number. It counts

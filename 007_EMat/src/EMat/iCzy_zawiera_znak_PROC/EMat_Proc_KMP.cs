@@ -10,6 +10,7 @@ using FormStack=KMPRuntime.Flow.FormStack;
 using ClassRepository=KMPRuntime.Flow.ClassRepository;
 using ExecutionControl=KMPRuntime.Flow.ExecutionControl;
 using AllPrograms = EMat.AllPrograms;
+using KMPRuntime.Attribute;
 
 namespace EMat.iCzy_zawiera_znak_PROC {
     /// <summary>
