@@ -36,8 +36,22 @@ namespace KMPRuntime.Lang
             if (form != null)
                 form.Activate();
             else if (control.CanFocus)
+            {
                 control.Focus();
+                // Asked while the cursor leaves another field (its Validated handler), the move under
+                // way would take the cursor on: it comes back here once that move is done, unless the
+                // task has asked for another field since.
+                focusAsked = control;
+                if (control.IsHandleCreated)
+                    control.BeginInvoke((MethodInvoker)delegate
+                    {
+                        if (ReferenceEquals(focusAsked, control) && !control.IsDisposed && control.CanFocus && !control.Focused)
+                            control.Focus();
+                    });
+            }
         }
+
+        private static Control focusAsked;
 
         /// <summary>
         /// After a task's window closes: the window of the task below it (or the main window) gets

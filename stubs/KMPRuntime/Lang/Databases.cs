@@ -1,8 +1,6 @@
 // Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
 using System;
 using System.Collections.Generic;
-using System.Configuration;
-using System.Data.Odbc;
 
 namespace KMPRuntime.Lang
 {
@@ -35,17 +33,13 @@ namespace KMPRuntime.Lang
             return Table(number).Item2;
         }
 
-        private static object Execute(int number, string sqlFormat, bool scalar)
+        private static int Execute(int number, string sqlFormat, bool scalar)
         {
             Tuple<string, string> t = Table(number);
-            using (var connection = new OdbcConnection(ConfigurationManager.ConnectionStrings[t.Item1].ConnectionString))
-            using (var command = connection.CreateCommand())
-            {
-                connection.Open();
-                command.CommandText = string.Format(sqlFormat, t.Item2);
-                if (scalar) return command.ExecuteScalar();
-                return command.ExecuteNonQuery();
-            }
+            var engine = new KMPRuntime.Database.DataEngine(t.Item1, string.Format(sqlFormat, t.Item2));
+            if (!scalar) return engine.Execute();
+            engine.InitSource();
+            return engine.HasRow(0) ? Convert.ToInt32(engine.ReadRow(0)[0]) : 0;
         }
 
         /// <summary>The number of rows in the table (the index argument does not change the count).</summary>
