@@ -236,6 +236,11 @@ namespace KMPRuntime.Flow
                 else
                     form.ShowDialog();
             }
+            catch (ObjectDisposedException) when (form.IsDisposed)
+            {
+                // The task ended itself while its window was being set up (its row loop ran in
+                // FormInitMethod): the window is not shown.
+            }
             finally
             {
                 IsActive = false;

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Reflection;
 
 namespace KMPRuntime.Lang
 {
@@ -9,7 +10,7 @@ namespace KMPRuntime.Lang
     /// The fields of a task or record, registered in order with their accessors, so that the
     /// runtime (editors, tables, reports) and the programs read and write them by name or by
     /// number (1-based, in the order of registration: FieldNum(n) + i - 1 walks an array of
-    /// fields registered one after another).
+    /// fields registered one after another; a sub-task's numbers run on from its parents' fields).
     /// </summary>
     public class FieldStack
     {
@@ -71,34 +72,76 @@ namespace KMPRuntime.Lang
 
         public Field this[int index] { get { return fields[index]; } }
 
-        private Field At(int number)
+        /// <summary>
+        /// The fields as numbers reach them: the 4GL numbers a task's fields over its chain of tasks,
+        /// from the top program down (the [ParentProgram] field of each task names the one above),
+        /// so that a sub-task reads its parents' fields by number; its own fields come last.
+        /// </summary>
+        private List<Field> Numbered()
         {
-            if (number < 1 || number > fields.Count)
-                throw new ArgumentOutOfRangeException("number", number, "No field of this number (1.." + fields.Count + ").");
-            return fields[number - 1];
+            List<Field> all = null;
+            object task = Owner;
+            var seen = new HashSet<object>();
+            while ((task = ParentOf(task)) != null && seen.Add(task))
+            {
+                FieldStack stack = StackOf(task);
+                if (stack == null) continue;
+                if (all == null) all = new List<Field>(fields);
+                all.InsertRange(0, stack.fields);
+            }
+            return all ?? fields;
         }
 
-        /// <summary>The number of the n-th registered field (numbers count from 1).</summary>
+        private static object ParentOf(object task)
+        {
+            if (task == null) return null;
+            for (Type type = task.GetType(); type != null; type = type.BaseType)
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (field.IsDefined(typeof(KMPRuntime.Attribute.ParentProgramAttribute), false))
+                        return field.GetValue(task);
+            return null;
+        }
+
+        private static FieldStack StackOf(object task)
+        {
+            for (Type type = task.GetType(); type != null; type = type.BaseType)
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (field.FieldType == typeof(FieldStack))
+                        return (FieldStack)field.GetValue(task);
+            return null;
+        }
+
+        private Field At(int number)
+        {
+            List<Field> all = Numbered();
+            if (number < 1 || number > all.Count)
+                throw new ArgumentOutOfRangeException("number", number, "No field of this number (1.." + all.Count + ").");
+            return all[number - 1];
+        }
+
+        /// <summary>The number of the n-th field (numbers count from 1, over the chain of tasks).</summary>
         public int FieldNum(int n)
         {
             return n;
         }
 
-        /// <summary>The number of the field registered under this name; 0 where there is none.</summary>
+        /// <summary>The number of the field registered under this name (this task's first); 0 where there is none.</summary>
         public int FieldNum(string name)
         {
-            return fields.FindIndex(f => string.Equals(f.Name, name, StringComparison.OrdinalIgnoreCase)) + 1;
+            List<Field> all = Numbered();
+            return all.FindLastIndex(f => string.Equals(f.Name, name, StringComparison.OrdinalIgnoreCase)) + 1;
         }
 
         public string FieldName(int number)
         {
-            return number >= 1 && number <= fields.Count ? fields[number - 1].Name : "";
+            List<Field> all = Numbered();
+            return number >= 1 && number <= all.Count ? all[number - 1].Name : "";
         }
 
         /// <summary>The field's 4GL type: N number, D date, T time, L logical, A alpha.</summary>
         public string FieldType(int number)
         {
-            if (number < 1 || number > fields.Count) return "";
+            if (number < 1 || number > Numbered().Count) return "";
             Type t = At(number).Type;
             if (t == typeof(DateTime)) return "D";
             if (t == typeof(TimeSpan)) return "T";
