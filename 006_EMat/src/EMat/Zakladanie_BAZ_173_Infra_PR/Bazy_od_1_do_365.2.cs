@@ -2,8 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using EMat;
 using LannoDex;
-using EMat.Class;
-using EMat.Object;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 namespace EMat.Zakladanie_BAZ_173_Infra_PR

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Collections;
 
-using KmpDatabase;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;

@@ -15,11 +15,6 @@ namespace EMat.Zakladanie_BAZ_173_Infra_PR
         /// </summary>
         public FieldStack reflect;
         /// <summary>
-        /// Ursprung des Moduls.
-        /// </summary>
-        [ParentProgram(false, true)]
-        public Zakladanie_BAZ_173_Infra_PR parent;
-        /// <summary>
         /// Datenquellen (für SQL-Statements)
         /// </summary>
         private KMPRuntime.Database.DataEngine DataSource0tableVariables;
