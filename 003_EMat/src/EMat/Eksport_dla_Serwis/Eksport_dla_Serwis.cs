@@ -259,7 +259,7 @@ namespace EMat.Eksport_dla_Serwis
 		public event System.EventHandler eventUpdate_v_kl_ok;
 		public event System.EventHandler eventUpdate_v_bylo_ok;
 		#endregion
-		public OkTask TaskOK;
+		public OK TaskOK;
 		public Okno TaskOkno;
 		public EMat.AllPrograms.IiDaj_wersje_programu_proc ProgiDaj_wersje_programu_proc;
 		public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
@@ -562,7 +562,7 @@ namespace EMat.Eksport_dla_Serwis
 		}
 
 		public virtual void EventCustomActivationUser_Action_1(){
-			TaskOK=OkTask.Provide(this);
+			TaskOK=OK.Provide(this);
 			TaskOK.Run();
 			this.ProcessKeys(true);
 			this.ProcessKeys(true);

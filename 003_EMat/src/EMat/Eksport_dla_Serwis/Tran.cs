@@ -237,9 +237,9 @@ namespace EMat.Eksport_dla_Serwis
 					tableDokoperLink17.SyZak.SY_zakladu_Z=(int)0;
 					tableDokoperLink17.SyMag.SY_magazynu_Z=(int)0;
 					tableDokoperLink17.SyDok.SY_dokumentu_Z="";
-					tableDokoperLink17.NrDok.NR_dokumentu=(long)0;
-					tableDokoperLink17.Partner.Konto_anal_=(long)0;
-					tableDokoperLink17.SyStan.Konto_anal_=(long)0;
+					tableDokoperLink17.NrDok.NR_dokumentu=(int)0;
+					tableDokoperLink17.Partner.Konto_anal_=(int)0;
+					tableDokoperLink17.SyStan.Konto_anal_=(int)0;
 					tableDokoperLink17.SyZlec.Zlecenie_Z="";
 					tableDokoperLink17.DzReal=Dates.InitialDate;
 				}
@@ -757,9 +757,9 @@ namespace EMat.Eksport_dla_Serwis
 						tableDokoperLink17.SyZak.SY_zakladu_Z=(int)0;
 						tableDokoperLink17.SyMag.SY_magazynu_Z=(int)0;
 						tableDokoperLink17.SyDok.SY_dokumentu_Z="";
-						tableDokoperLink17.NrDok.NR_dokumentu=(long)0;
-						tableDokoperLink17.Partner.Konto_anal_=(long)0;
-						tableDokoperLink17.SyStan.Konto_anal_=(long)0;
+						tableDokoperLink17.NrDok.NR_dokumentu=(int)0;
+						tableDokoperLink17.Partner.Konto_anal_=(int)0;
+						tableDokoperLink17.SyStan.Konto_anal_=(int)0;
 						tableDokoperLink17.SyZlec.Zlecenie_Z="";
 						tableDokoperLink17.DzReal=Dates.InitialDate;
 					}
@@ -855,7 +855,7 @@ namespace EMat.Eksport_dla_Serwis
 				tabletran.SyZak.SY_zakladu_Z=(int)0;
 				tabletran.SyMag.SY_magazynu_Z=(int)0;
 				tabletran.SyDok.SY_dokumentu_Z="";
-				tabletran.NrDok.NR_dokumentu=(long)0;
+				tabletran.NrDok.NR_dokumentu=(int)0;
 				tabletran.LpDow.Nr_kolejny=(int)0;
 				if(DataSource17tableDokoper!=null){
 					DataSource17tableDokoper.AddQuery("RokMin",tableDokoperLink17.PrepareRok(tabletran.Rok.Rok));
@@ -893,9 +893,9 @@ namespace EMat.Eksport_dla_Serwis
 						tableDokoperLink17.SyZak.SY_zakladu_Z=(int)0;
 						tableDokoperLink17.SyMag.SY_magazynu_Z=(int)0;
 						tableDokoperLink17.SyDok.SY_dokumentu_Z="";
-						tableDokoperLink17.NrDok.NR_dokumentu=(long)0;
-						tableDokoperLink17.Partner.Konto_anal_=(long)0;
-						tableDokoperLink17.SyStan.Konto_anal_=(long)0;
+						tableDokoperLink17.NrDok.NR_dokumentu=(int)0;
+						tableDokoperLink17.Partner.Konto_anal_=(int)0;
+						tableDokoperLink17.SyStan.Konto_anal_=(int)0;
 						tableDokoperLink17.SyZlec.Zlecenie_Z="";
 						tableDokoperLink17.DzReal=Dates.InitialDate;
 					}

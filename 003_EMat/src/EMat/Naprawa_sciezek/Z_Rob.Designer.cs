@@ -23,7 +23,7 @@ namespace EMat.Naprawa_sciezek
 		/// Parent.
 		/// </summary>
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public PathTasks						parent                   ;	// called by EMat.Naprawa_sciezek.PathTasks
+		public sciezki						parent                   ;	// called by EMat.Naprawa_sciezek.sciezki
 		/// <summary>
 		/// Window data source.
 		/// </summary>
@@ -56,7 +56,7 @@ namespace EMat.Naprawa_sciezek
 		/// Initializes a new instance of a window.
 		/// <param>With parent caller.</param>
 		/// </summary>
-		public Z_Rob(PathTasks parentControl)
+		public Z_Rob(sciezki parentControl)
 		{
 			InitializeComponent();
 			parent                   = parentControl;
@@ -98,7 +98,7 @@ namespace EMat.Naprawa_sciezek
 		/// </summary>
 		/// <param name="parentControl">Parent caller.</param>
 		/// <returns>Window instance.</returns>
-		public static Z_Rob Provide(PathTasks parentControl)
+		public static Z_Rob Provide(sciezki parentControl)
 		{
 			return (new Z_Rob(parentControl));
 		}

@@ -49,7 +49,7 @@ namespace EMat.Naprawa_sciezek {
 		private LannoDex.DataPelny_plik data_v_plik = new LannoDex.DataPelny_plik();
 		[KMPRuntime.Attribute.ParentProgram(true, true)]
 		public object parent;
-		public PathTasks PathTask;
+		public sciezki PathTask;
 		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
 		public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
 		public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
@@ -60,7 +60,7 @@ namespace EMat.Naprawa_sciezek {
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool Confirmed {
+		public virtual bool v_odp {
 			get { return field_v_odp; }
 			set {
 				// The update event fires and the dirty flag is set only on a real change, so
@@ -78,8 +78,8 @@ namespace EMat.Naprawa_sciezek {
 		public virtual String v_odp_String {
 			// Reading and writing both convert through format_v_odp, so the two directions stay
 			// symmetric.
-			get { return KMPRuntime.Lang.Language.Str(Confirmed, format_v_odp); }
-			set { Confirmed = KMPRuntime.Lang.Language.ValBool(value, format_v_odp); }
+			get { return KMPRuntime.Lang.Language.Str(v_odp, format_v_odp); }
+			set { v_odp = KMPRuntime.Lang.Language.ValBool(value, format_v_odp); }
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -94,7 +94,7 @@ namespace EMat.Naprawa_sciezek {
 
 
 		private void RegisterUpdateHandlers() {
-// Changes to Confirmed and to the work file name both refresh the active control.
+// Changes to v_odp and to the work file name both refresh the active control.
 eventUpdate_v_odp += new System.EventHandler(this.BindControls);
 v_plik.eventUpdate_Pelny_plik += new System.EventHandler(this.BindControls);
 		}
@@ -108,7 +108,7 @@ v_plik.eventUpdate_Pelny_plik -= new System.EventHandler(this.BindControls);
 			reflect = new KMPRuntime.Lang.FieldStack(this, true);
 			// The third delegate writes the field directly, bypassing the dirty flag and the
 			// update event.
-			reflect.Register("v-odp", null, typeof(bool), delegate {return Confirmed;}, delegate(Object val) {Confirmed = (bool)val; return;}, delegate(Object val) {field_v_odp = (bool)val; return;}, delegate {return isDirty_v_odp;});
+			reflect.Register("v-odp", null, typeof(bool), delegate {return v_odp;}, delegate(Object val) {v_odp = (bool)val; return;}, delegate(Object val) {field_v_odp = (bool)val; return;}, delegate {return isDirty_v_odp;});
 			data_v_plik.Register(reflect, "v-plik");
 		}
 
@@ -164,15 +164,15 @@ v_plik.eventUpdate_Pelny_plik -= new System.EventHandler(this.BindControls);
 			if (executionControl.FinalizeRecord) return;
 			executionControl.FinalizeRecord = true;
 			ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
-			ProgiTN_decyzja.Run("Wykonać?", Confirmed);
-			Confirmed = ProgiTN_decyzja.Odpowiedz;
+			ProgiTN_decyzja.Run("Wykonać?", v_odp);
+			v_odp = ProgiTN_decyzja.Odpowiedz;
 			ProcessKeys(true);
-			if (Confirmed) {
+			if (v_odp) {
 				ProgiNazwa_ROB_losowy = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
 				ProgiNazwa_ROB_losowy.Run(v_plik.Pelny_plik);
 				v_plik.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
 				ProcessKeys(true);
-				PathTask = PathTasks.Provide(this);
+				PathTask = sciezki.Provide(this);
 				PathTask.Run();
 				ProcessKeys(true);
 				ProgiKasuj_ROB = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
