@@ -74,5 +74,115 @@ namespace EMat.Tests.Part003
                 File.Delete(file);
             }
         }
+            private static void Document(int nrDok, int partner, DateTime dzReal)
+        {
+            var row = new TableDokoper();
+            row.Rok.Rok = 2026;
+            row.Mies = 5;
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 2;
+            row.SyDok.SY_dokumentu_Z = "PZ";
+            row.NrDok.NR_dokumentu = nrDok;
+            row.Partner.Konto_anal_ = partner;
+            row.DzReal = dzReal;
+            row.Insert();
+        }
+
+        private static void Line(int nrDok, int lp, string fenviVo, decimal ilo, decimal wartosc)
+        {
+            var row = new Tabletran();
+            row.Rok.Rok = 2026;
+            row.Mies = 5;
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 2;
+            row.SyDok.SY_dokumentu_Z = "PZ";
+            row.NrDok.NR_dokumentu = nrDok;
+            row.LpDow.Nr_kolejny = lp;
+            row.FenviVo.SY_asortymentu_Z = fenviVo;
+            row.Ilo.ilosc = ilo;
+            row.WarEw.wartosc = wartosc;
+            row.Insert();
+        }
+
+        [Fact]
+        public void ObrotyAsortZDostawcamiSumsTheReceiptsOfTheChosenSuppliersAndPeriodPerSupplierAndItem()
+        {
+            Fakes.Reset();
+            Repository.Register(typeof(EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W));
+            Fakes.Register(typeof(IiTN_decyzja));
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string sdok = "sdok_t" + suffix, dokoper = "dokoper_t" + suffix, tran = "tran_t" + suffix, zrk = "zrk_t" + suffix;
+            TableSDok.SetSource(sdok);
+            TableDokoper.SetSource(dokoper);
+            Tabletran.SetSource(tran);
+            var program = (EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W)Repository.Provide<IZest_Obr_Asort_z_DostOdb_W>(null);
+            try
+            {
+                new TableSDok().CreateTable();
+                new TableDokoper().CreateTable();
+                new Tabletran().CreateTable();
+                var kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = "PZ";
+                kind.Przych.Plus_minus_P = "+";
+                kind.ZakupKr.Tak_Nie_P = true;
+                kind.Insert();
+                Document(101, 500, new DateTime(2026, 5, 10));
+                Document(102, 500, new DateTime(2026, 7, 1));   // realised after the period
+                Document(103, 900, new DateTime(2026, 5, 12));  // supplier outside the range
+                Line(101, 1, "A-1", 2m, 20m);
+                Line(101, 2, "A-2", 1m, 5m);
+                Line(102, 1, "A-1", 7m, 70m);
+                Line(103, 1, "A-1", 9m, 90m);
+
+                // The range the Zakres step leaves on the program: suppliers 100-600, May 2026, every item.
+                program.VE_DostOdbiorcy = "D";
+                program.VE_Uporz = "3";
+                program.VE_Kth_od.Konto_anal_ = 100;
+                program.VE_Kth_do.Konto_anal_ = 600;
+                program.VE_Nazwa_kth_od = "";
+                program.VE_Nazwa_kth_do = new string('z', 30);
+                program.VE_Data_od.Data = new DateTime(2026, 5, 1);
+                program.VE_Data_do.Data = new DateTime(2026, 5, 31);
+                program.VE_SyAsort_od.SY_asortymentu_Z = "";
+                program.VE_SuAsort_do.SY_asortymentu_Z = new string('z', 25);
+                var okienko = new EMat.Zest_Obr_Asort_z_DostOdb_W.Okienko(program);
+                okienko.v_plik_ZRK.Pelny_plik = zrk;
+                EMat.Zest_Obr_Asort_z_DostOdb_W.SDOK.Provide(okienko).Run();
+
+                TableROB_ZRK.SetSource(zrk);
+                try
+                {
+                    var sums = new TableROB_ZRK();
+                    sums.SetFields("Kth,Mat,IOBRB,WOBRB,TRB");
+                    sums.SetWhereFilter("");
+                    sums.SetOrder("Kth, Mat");
+                    DataEngine source = sums.GetSource();
+                    source.InitSource();
+                    Assert.Equal(2, source.RowCount());
+                    var first = source.ReadRow(0);
+                    Assert.Equal(500m, Convert.ToDecimal(first["Kth"]));
+                    Assert.Equal("A-1", Convert.ToString(first["Mat"]).Trim());
+                    Assert.Equal(2m, Convert.ToDecimal(first["IOBRB"]));
+                    Assert.Equal(20m, Convert.ToDecimal(first["WOBRB"]));
+                    Assert.Equal(1m, Convert.ToDecimal(first["TRB"]));
+                    var second = source.ReadRow(1);
+                    Assert.Equal("A-2", Convert.ToString(second["Mat"]).Trim());
+                    Assert.Equal(1m, Convert.ToDecimal(second["IOBRB"]));
+                }
+                finally
+                {
+                    TableROB_ZRK.ResetSource();
+                }
+            }
+            finally
+            {
+                program.Dispose();
+                TableSDok.ResetSource();
+                TableDokoper.ResetSource();
+                Tabletran.ResetSource();
+                foreach (string table in new[] { sdok, dokoper, tran, zrk })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
     }
 }

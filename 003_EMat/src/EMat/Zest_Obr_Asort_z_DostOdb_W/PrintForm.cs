@@ -18,7 +18,7 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 	/// Every page-break test compares v_linia plus the lines about to be written with
 	/// DL_strony_wydruku.
 	/// </summary>
-	public class PrintForm : System.Windows.Forms.Form
+	public class Wydruk : System.Windows.Forms.Form
 	{
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
@@ -75,7 +75,7 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 		private Report_Wydruk_Koniec_wydruku_20 textDataWydruk_Koniec_wydruku_20;
 		private Report_Wydruk_Przerwany_wydruk textDataWydruk_Przerwany_wydruk;
 		public Naglowek TaskNaglowek;
-		public PageBreak TaskNS;
+		public NS TaskNS;
 		public EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
 		public EMat.AllPrograms.IStopka_wydruku_EMAT_PROC ProgStopka_wydruku_EMAT_PROC;
 		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
@@ -148,13 +148,13 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
             }
         }
 
-		public PrintForm()
+		public Wydruk()
 		{
 			InitializeComponent();
 			RegisterFields();
 		}
 
-		public PrintForm(Okienko parentControl)
+		public Wydruk(Okienko parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -510,9 +510,9 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 			tableROB_ZRK.ResetDirty();
 		}
 
-		public static PrintForm Provide(Okienko parentControl)
+		public static Wydruk Provide(Okienko parentControl)
 		{
-			return new PrintForm(parentControl);
+			return new Wydruk(parentControl);
 		}
 
 		private void TaskInitialize()
@@ -595,7 +595,7 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 				// width.
 				if (parent.v_linia + 2 > parent.v_dl_str_.DL_strony_wydruku)
 				{
-					TaskNS = PageBreak.Provide(this);
+					TaskNS = NS.Provide(this);
 					TaskNS.Run();
 					ProcessKeys(true);
 				}
@@ -609,7 +609,7 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 				// chose to stop.
 				if (parent.v_linia + 4 > parent.v_dl_str_.DL_strony_wydruku)
 				{
-					TaskNS = PageBreak.Provide(this);
+					TaskNS = NS.Provide(this);
 					TaskNS.Run();
 					ProcessKeys(true);
 				}
@@ -667,7 +667,7 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 				// VE_Sum_1_elem is set, otherwise 1.
 				if (parent.v_linia + 1 + ((v_ile_poz_do_pods_ <= 1) && ((v_ile_poz_do_pods_ != 1) || (parent.parent.VE_Sum_1_elem.Tak_Nie_P == false))? 0 : 1) > parent.v_dl_str_.DL_strony_wydruku)
 				{
-					TaskNS = PageBreak.Provide(this);
+					TaskNS = NS.Provide(this);
 					TaskNS.Run();
 					ProcessKeys(true);
 				}
@@ -707,7 +707,7 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 			// One item line needs one free line on the page.
 			if (parent.v_linia + 1 > parent.v_dl_str_.DL_strony_wydruku)
 			{
-				TaskNS = PageBreak.Provide(this);
+				TaskNS = NS.Provide(this);
 				TaskNS.Run();
 				ProcessKeys(true);
 			}

@@ -375,7 +375,7 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 
 		// Caller
 
-		public ConfirmTask TaskOK;
+		public OK TaskOK;
 
 		// Caller
 
@@ -780,7 +780,7 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
 
 		public virtual void EventCustomActivationUser_Action_1()
 		{
-			TaskOK = ConfirmTask.Provide(this);
+			TaskOK = OK.Provide(this);
 			TaskOK.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);

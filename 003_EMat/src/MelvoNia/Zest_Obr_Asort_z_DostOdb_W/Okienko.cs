@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using MelvoNia;
 using EMat.AllPrograms;
-using MelvoNia.Zest_Obr_Asort_z_DostOdb_W;
 using LannoDex;
 
 namespace EMat.Zest_Obr_Asort_z_DostOdb_W
@@ -435,9 +434,9 @@ namespace EMat.Zest_Obr_Asort_z_DostOdb_W
         // Provider -- (TASK)
 
 public
-static MelvoNia.Zest_Obr_Asort_z_DostOdb_W.Okienko Provide(MelvoNia.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W parentControl)
+static Okienko Provide(Zest_Obr_Asort_z_DostOdb_W parentControl)
         {
-            return new MelvoNia.Zest_Obr_Asort_z_DostOdb_W.Okienko(parentControl);
+            return new Okienko(parentControl);
         }
 
         // Task -- UTYT
@@ -552,15 +551,15 @@ virtual
 void Run() {
 
             executionControl = new ExecutionControl('M', true, true, true, true); // platform KMP
-            textDataOkienko_Nagl_wydr_4 = new MelvoNia.Zest_Obr_Asort_z_DostOdb_W.Report_Okienko_Nagl_wydr_4(this);
-            textDataOkienko_Nagl_wydr_5 = new MelvoNia.Zest_Obr_Asort_z_DostOdb_W.Report_Okienko_Nagl_wydr_5(this);
-            textDataOkienko_Nagl_wydr_6 = new MelvoNia.Zest_Obr_Asort_z_DostOdb_W.Report_Okienko_Nagl_wydr_6(this);
-            textDataOkienko_Symbol_Plus_operator_Waski = new MelvoNia.Zest_Obr_Asort_z_DostOdb_W.Report_Okienko_Symbol_Plus_operator_Waski(this);
-            textDataOkienko_Symbol_Plus_operator_Szeroki = new MelvoNia.Zest_Obr_Asort_z_DostOdb_W.Report_Okienko_Symbol_Plus_operator_Szeroki(this);
-            textDataOkienko_Ramka_duza_Waski = new MelvoNia.Zest_Obr_Asort_z_DostOdb_W.Report_Okienko_Ramka_duza_Waski(this);
-            textDataOkienko_Ramka_duza_Szeroki = new MelvoNia.Zest_Obr_Asort_z_DostOdb_W.Report_Okienko_Ramka_duza_Szeroki(this);
-            textDataOkienko_Ramka_mala_Waski = new MelvoNia.Zest_Obr_Asort_z_DostOdb_W.Report_Okienko_Ramka_mala_Waski(this);
-            textDataOkienko_Ramka_mala_Szeroki = new MelvoNia.Zest_Obr_Asort_z_DostOdb_W.Report_Okienko_Ramka_mala_Szeroki(this);
+            textDataOkienko_Nagl_wydr_4 = new Report_Okienko_Nagl_wydr_4(this);
+            textDataOkienko_Nagl_wydr_5 = new Report_Okienko_Nagl_wydr_5(this);
+            textDataOkienko_Nagl_wydr_6 = new Report_Okienko_Nagl_wydr_6(this);
+            textDataOkienko_Symbol_Plus_operator_Waski = new Report_Okienko_Symbol_Plus_operator_Waski(this);
+            textDataOkienko_Symbol_Plus_operator_Szeroki = new Report_Okienko_Symbol_Plus_operator_Szeroki(this);
+            textDataOkienko_Ramka_duza_Waski = new Report_Okienko_Ramka_duza_Waski(this);
+            textDataOkienko_Ramka_duza_Szeroki = new Report_Okienko_Ramka_duza_Szeroki(this);
+            textDataOkienko_Ramka_mala_Waski = new Report_Okienko_Ramka_mala_Waski(this);
+            textDataOkienko_Ramka_mala_Szeroki = new Report_Okienko_Ramka_mala_Szeroki(this);
             // executionControl is pushed onto FormStack before any child runs and removed after
             // Terminate. Child windows opened in between are therefore nested under this control.
             FormStack.Stack.Add(executionControl); 
