@@ -184,5 +184,76 @@ namespace EMat.Tests.Part003
                     new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
             }
         }
+            [Fact]
+        public void UsuwanieKarOdDoDeletesTheCardsAndHistoryOfIndexesNotInTheCatalogueAndReportsTheCounts()
+        {
+            Fakes.Reset();
+            Repository.Register(typeof(EMat.Usuwanie_KarOdDo_i_Hiob_NARZ.Usuwanie_KarOdDo_i_Hiob_NARZ));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiCentr), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string fenteren = "fenteren_t" + suffix, karod = "karod_t" + suffix, kardo = "kardo_t" + suffix, dalriza = "dalriza_t" + suffix;
+            TableFenteren.SetSource(fenteren);
+            TableKarOd.SetSource(karod);
+            TableKarDo.SetSource(kardo);
+            TableDalriZa.SetSource(dalriza);
+            var program = (EMat.Usuwanie_KarOdDo_i_Hiob_NARZ.Usuwanie_KarOdDo_i_Hiob_NARZ)Repository.Provide<IUsuwanie_KarOdDo_i_Hiob_NARZ>(null);
+            try
+            {
+                new TableFenteren().CreateTable();
+                new TableKarOd().CreateTable();
+                new TableKarDo().CreateTable();
+                new TableDalriZa().CreateTable();
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = "JEST";
+                item.Insert();
+                foreach (string index in new[] { "JEST", "NIE-MA", "TEZ-NIE" })
+                {
+                    var od = new TableKarOd();
+                    od.SyKth.Konto_anal_ = 7;
+                    od.FenviVo.SY_asortymentu_Z = index;
+                    od.Insert();
+                }
+                foreach (string index in new[] { "JEST", "NIE-MA" })
+                {
+                    var kdo = new TableKarDo();
+                    kdo.SyKth.Konto_anal_ = 8;
+                    kdo.FenviVo.SY_asortymentu_Z = index;
+                    kdo.Insert();
+                }
+                var history = new TableDalriZa();
+                history.SyZak.SY_zakladu_Z = 1;
+                history.SyMag.SY_magazynu_Z = 1;
+                history.Mies = 3;
+                history.FenviVo.SY_asortymentu_Z = "JEST";
+                history.Insert();
+
+                // The record's end as the form runs it after the operator's Enter: the question, then the deletion.
+                program.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
+                program.RowFinalize();
+
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Karod=        2&KarDo=        1&DalriZa=        0)", Fakes.Calls);
+                Assert.Equal(1, Count("karod", karod));
+                Assert.Equal(1, Count("kardo", kardo));
+                Assert.Equal(1, Count("dalriza", dalriza));
+            }
+            finally
+            {
+                program.Dispose();
+                TableFenteren.ResetSource();
+                TableKarOd.ResetSource();
+                TableKarDo.ResetSource();
+                TableDalriZa.ResetSource();
+                foreach (string table in new[] { fenteren, karod, kardo, dalriza })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+
+        private static int Count(string what, string table)
+        {
+            var engine = new DataEngine("EMATSQL", "SELECT * FROM " + DataEngine.MakeSafeName(table));
+            engine.InitSource();
+            return engine.RowCount();
+        }
     }
 }

@@ -71,7 +71,7 @@ namespace EMat.Usuwanie_KarOdDo_i_Hiob_NARZ
 			get { return format_v_odp; }
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool DeleteConfirmed {
+		public virtual bool v_odp {
 			get { return field_v_odp; }
 			// The dirty flag and the update event fire only when the value really changes.
 			// Assigning the same value does nothing.
@@ -86,15 +86,15 @@ namespace EMat.Usuwanie_KarOdDo_i_Hiob_NARZ
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_odp_String {
-			get { return Language.Str(DeleteConfirmed, format_v_odp); }
-			set { DeleteConfirmed = Language.ValBool(value, format_v_odp, null, false); }
+			get { return Language.Str(v_odp, format_v_odp); }
+			set { v_odp = Language.ValBool(value, format_v_odp, null, false); }
 		}
 
 		public virtual string Formatv_us_1 {
 			get { return format_v_us_1; }
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual long CardFrom {
+		public virtual long v_us_1 {
 			get { return field_v_us_1; }
 			set { if (field_v_us_1 != value){
 					field_v_us_1 = value;
@@ -107,15 +107,15 @@ namespace EMat.Usuwanie_KarOdDo_i_Hiob_NARZ
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_us_1_String {
-			get { return Language.Str(CardFrom, format_v_us_1); }
-			set { CardFrom = Language.ValLong(value, format_v_us_1, null, 0); }
+			get { return Language.Str(v_us_1, format_v_us_1); }
+			set { v_us_1 = Language.ValLong(value, format_v_us_1, null, 0); }
 		}
 
 		public virtual string Formatv_us_2 {
 			get { return format_v_us_2; }
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual long CardTo {
+		public virtual long v_us_2 {
 			get { return field_v_us_2; }
 			set { if (field_v_us_2 != value){
 					field_v_us_2 = value;
@@ -128,15 +128,15 @@ namespace EMat.Usuwanie_KarOdDo_i_Hiob_NARZ
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_us_2_String {
-			get { return Language.Str(CardTo, format_v_us_2); }
-			set { CardTo = Language.ValLong(value, format_v_us_2, null, 0); }
+			get { return Language.Str(v_us_2, format_v_us_2); }
+			set { v_us_2 = Language.ValLong(value, format_v_us_2, null, 0); }
 		}
 
 		public virtual string Formatv_us_3 {
 			get { return format_v_us_3; }
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual long HistoryLimit {
+		public virtual long v_us_3 {
 			get { return field_v_us_3; }
 			set { if (field_v_us_3 != value){
 					field_v_us_3 = value;
@@ -149,8 +149,8 @@ namespace EMat.Usuwanie_KarOdDo_i_Hiob_NARZ
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_us_3_String {
-			get { return Language.Str(HistoryLimit, format_v_us_3); }
-			set { HistoryLimit = Language.ValLong(value, format_v_us_3, null, 0); }
+			get { return Language.Str(v_us_3, format_v_us_3); }
+			set { v_us_3 = Language.ValLong(value, format_v_us_3, null, 0); }
 		}
 
 		
@@ -194,23 +194,23 @@ namespace EMat.Usuwanie_KarOdDo_i_Hiob_NARZ
 			// The third delegate writes the field directly, bypassing the dirty flag and the
 			// update event. The second delegate goes through the property and does raise them.
 			reflect.Register("v-odp", null, typeof(bool),
-				delegate { return DeleteConfirmed; },
-				delegate(object val) { DeleteConfirmed = (bool)val; },
+				delegate { return v_odp; },
+				delegate(object val) { v_odp = (bool)val; },
 				delegate(object val) { field_v_odp = (bool)val; },
 				() => isDirty_v_odp);
 			reflect.Register("v-us 1", null, typeof(long),
-				delegate { return CardFrom; },
-				delegate(object val) { CardFrom = (long)val; },
+				delegate { return v_us_1; },
+				delegate(object val) { v_us_1 = (long)val; },
 				delegate(object val) { field_v_us_1 = (long)val; },
 				() => isDirty_v_us_1);
 			reflect.Register("v-us 2", null, typeof(long),
-				delegate { return CardTo; },
-				delegate(object val) { CardTo = (long)val; },
+				delegate { return v_us_2; },
+				delegate(object val) { v_us_2 = (long)val; },
 				delegate(object val) { field_v_us_2 = (long)val; },
 				() => isDirty_v_us_2);
 			reflect.Register("v-us 3", null, typeof(long),
-				delegate { return HistoryLimit; },
-				delegate(object val) { HistoryLimit = (long)val; },
+				delegate { return v_us_3; },
+				delegate(object val) { v_us_3 = (long)val; },
 				delegate(object val) { field_v_us_3 = (long)val; },
 				() => isDirty_v_us_3);
 			
@@ -261,22 +261,22 @@ namespace EMat.Usuwanie_KarOdDo_i_Hiob_NARZ
 			// entirely.
 			if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), KMPRuntime.Lang.EventDefs.KeyEsc)) {
 				ProgiTN_decyzja = (IiTN_decyzja) ClassRepository.Repository.Provide<IiTN_decyzja>(this);
-				// The current DeleteConfirmed value is passed in with the question, and the answer
+				// The current v_odp value is passed in with the question, and the answer
 				// is written back to it on the next line.
-				ProgiTN_decyzja.Run("Wykonać usuwanie?", DeleteConfirmed);
-				DeleteConfirmed = ProgiTN_decyzja.Odpowiedz;
+				ProgiTN_decyzja.Run("Wykonać usuwanie?", v_odp);
+				v_odp = ProgiTN_decyzja.Odpowiedz;
 				ProcessKeys(true);
-				if (DeleteConfirmed) {
+				if (v_odp) {
 					TaskKasuj = Kasuj.Provide(this);
 					TaskKasuj.Run();
 					ProcessKeys(true);
 					ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_) ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
-					// Reports CardFrom, CardTo and HistoryLimit as they stand after the task
+					// Reports v_us_1, v_us_2 and v_us_3 as they stand after the task
 					// returns, as name=value pairs joined by '&'.
 					ProgiKomunikat_Plus_zabezp_.Run(
-						"Karod=" + Language.Str(CardFrom, "#9") +
-						"&KarDo=" + Language.Str(CardTo, "#9") +
-						"&DalriZa=" + Language.Str(HistoryLimit, "#9")
+						"Karod=" + Language.Str(v_us_1, "#9") +
+						"&KarDo=" + Language.Str(v_us_2, "#9") +
+						"&DalriZa=" + Language.Str(v_us_3, "#9")
 					);
 					ProcessKeys(true);
 					// This replaces the reference to the first message program, so Terminate and
