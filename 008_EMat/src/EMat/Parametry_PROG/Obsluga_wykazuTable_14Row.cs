@@ -14,16 +14,16 @@ namespace EMat.Parametry_PROG
 /// One row of the settings list; shows name, type, formatted value and description of the record
 /// the parent table loads for RowNumber.
 /// </summary>
-public class Obsluga_wykazuTable_14Row : UserControl
+public class Obsluga_wykazuTable_15Row : UserControl
 {
 	[System.Diagnostics.DebuggerNonUserCode()]
-	public Obsluga_wykazuTable_14Row()
+	public Obsluga_wykazuTable_15Row()
 	{
 		InitializeComponent();
 	}
 	public int RowNumber;
-	Obsluga_wykazuTable_14 parentTable;
-	public virtual Obsluga_wykazuTable_14 Table
+	Obsluga_wykazuTable_15 parentTable;
+	public virtual Obsluga_wykazuTable_15 Table
 	{
 		get
 		{
@@ -41,7 +41,7 @@ public class Obsluga_wykazuTable_14Row : UserControl
 			return Table.parentTask;
 		}
 	}
-	private void Obsluga_wykazuTable_14Row_Enter(object sender, System.EventArgs e)
+	private void Obsluga_wykazuTable_15Row_Enter(object sender, System.EventArgs e)
 	{
 		// Row enter
 		if (Table.dbInit == false && parentTask.ContainsFocus)
@@ -301,7 +301,7 @@ public class Obsluga_wykazuTable_14Row : UserControl
 		this.Controls.Add(EditEmpty_Name_1);
 		this.Controls.Add(EdittableParametry_Opis);
 		this.Size = new System.Drawing.Size(904, 26);
-		this.Enter += new System.EventHandler(Obsluga_wykazuTable_14Row_Enter);
+		this.Enter += new System.EventHandler(Obsluga_wykazuTable_15Row_Enter);
 		this.ResumeLayout(false);
 		this.PerformLayout();
 	}
