@@ -572,9 +572,9 @@ namespace EMat.Usuwanie_arkuszy_spis_PROG_1
       }
 			else {
         tableInWyp.ResetIdentity();
-        this.tableInWyp.SyZak.SY_zakladu_Z = (decimal)0;
-        this.tableInWyp.SyStan.Konto_anal_ = (decimal)0;
-        this.tableInWyp.SyMOd.Konto_anal_ = (decimal)0;
+        this.tableInWyp.SyZak.SY_zakladu_Z = 0;
+        this.tableInWyp.SyStan.Konto_anal_ = 0;
+        this.tableInWyp.SyMOd.Konto_anal_ = 0;
         this.tableInWyp.FenviVo.SY_asortymentu_Z = @"";
         this.tableInWyp.WyrCen.wyroznik_ceny_Z = 0;
         this.tableInWyp.NrArk.SY_zakladu_Z = 0;

@@ -227,7 +227,7 @@ namespace EMat.Usuwanie_arkuszy_spis_PROG_1
 			// is ignored when @SyMOdMaxOption is 1.
 			tableInWyp.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd >= @SyMOdMin) AND ((@SyMOdMaxOption = 1) OR ((SyMOd <= @SyMOdMax)))");
 
-			tableInWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableInWyp.GetKey(TableInWyp.Indices.OutWyp, true));
+			tableInWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableInWyp.GetKey(1, true));
 
 			DataSourcetableInWyp = tableInWyp.GetSource();
 

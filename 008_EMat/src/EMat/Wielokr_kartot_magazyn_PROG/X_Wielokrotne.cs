@@ -920,7 +920,7 @@ namespace EMat.Wielokr_kartot_magazyn_PROG
 			executionControl.TerminateMethod = Terminate;
 			RegisterUpdateHandlers();
 			// The output file is the trimmed full path from vs_Plik_ROB_wydruku.
-			IOWydruk = new TextOutputEngine(this, Strings.STrim(parent.parent.vs_Plik_ROB_wydruku.Pelny_plik), isA0: false, doubleRun: true);
+			IOWydruk = new TextOutputEngine(this, Strings.STrim(parent.parent.vs_Plik_ROB_wydruku.Pelny_plik), false, true);
 			textDataX_Wielokrotne_Naglowek = new Report_X_Wielokrotne_Naglowek(this);
 			textDataX_Wielokrotne_Naglowek_5 = new Report_X_Wielokrotne_Naglowek_5(this);
 			textDataX_Wielokrotne_Naglowek_6 = new Report_X_Wielokrotne_Naglowek_6(this);

@@ -898,7 +898,7 @@ namespace EMat.Wielokr_kartot_wyposaz_PROG
             tableParEmatLink33.SetWhereFilter("");
             // Rows are ordered by key 1, and DataInitialize reads only the first row in that
             // order.
-            tableParEmatLink33.SetOrder(tableParEmatLink33.GetKey(1));
+            tableParEmatLink33.SetOrder(tableParEmatLink33.GetKey(1, true));
             DataSource33tableParEmat = tableParEmatLink33.GetSource();
         }
         

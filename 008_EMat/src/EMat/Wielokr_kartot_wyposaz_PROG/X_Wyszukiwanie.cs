@@ -1158,7 +1158,7 @@ namespace EMat.Wielokr_kartot_wyposaz_PROG
 		{
 			executionControl.PreviousControl = EditEmpty_Name;
 			executionControl.CurrentControl = this.ActiveControl;
-			if (executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl)) { return; }
+			executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl);
 			return;
 		}
 		void Editparent_v_IlRec_Enter(object sender, System.EventArgs e)
@@ -1182,7 +1182,7 @@ namespace EMat.Wielokr_kartot_wyposaz_PROG
 			}
 			executionControl.PreviousControl = Editparent_v_IlRec;
 			executionControl.CurrentControl = this.ActiveControl;
-			if (executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl)) { return; }
+			executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl);
 			return;
 		}
 		void EdittableKaWyp_SyZak_SY_zakladu_Z_Enter(object sender, System.EventArgs e)
@@ -1203,7 +1203,7 @@ namespace EMat.Wielokr_kartot_wyposaz_PROG
 			}
 			executionControl.PreviousControl = EdittableKaWyp_SyZak_SY_zakladu_Z;
 			executionControl.CurrentControl = this.ActiveControl;
-			if (executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl)) { return; }
+			executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl);
 			return;
 		}
 		void EdittableKaWyp_SyStan_Konto_anal__Enter(object sender, System.EventArgs e)
@@ -1224,7 +1224,7 @@ namespace EMat.Wielokr_kartot_wyposaz_PROG
 			}
 			executionControl.PreviousControl = EdittableKaWyp_SyStan_Konto_anal_;
 			executionControl.CurrentControl = this.ActiveControl;
-			if (executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl)) { return; }
+			executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl);
 			return;
 		}
 		void EdittableKaWyp_SyMOd_Konto_anal__Enter(object sender, System.EventArgs e)
@@ -1245,7 +1245,7 @@ namespace EMat.Wielokr_kartot_wyposaz_PROG
 			}
 			executionControl.PreviousControl = EdittableKaWyp_SyMOd_Konto_anal_;
 			executionControl.CurrentControl = this.ActiveControl;
-			if (executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl)) { return; }
+			executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl);
 			return;
 		}
 		void EdittableKaWyp_FenviVo_SY_asortymentu_Z_Enter(object sender, System.EventArgs e)
@@ -1266,7 +1266,7 @@ namespace EMat.Wielokr_kartot_wyposaz_PROG
 			}
 			executionControl.PreviousControl = EdittableKaWyp_FenviVo_SY_asortymentu_Z;
 			executionControl.CurrentControl = this.ActiveControl;
-			if (executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl)) { return; }
+			executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl);
 			return;
 		}
 		void Editv_Wielokrotne_Enter(object sender, System.EventArgs e)
@@ -1287,7 +1287,7 @@ namespace EMat.Wielokr_kartot_wyposaz_PROG
 			}
 			executionControl.PreviousControl = Editv_Wielokrotne;
 			executionControl.CurrentControl = this.ActiveControl;
-			if (executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl)) { return; }
+			executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl);
 			return;
 		}
 		void recordInitControl_Validated(object sender, System.EventArgs e)
@@ -1295,7 +1295,7 @@ namespace EMat.Wielokr_kartot_wyposaz_PROG
 			if (executionControl.PreviousControl != sender) {
 				executionControl.PreviousControl = (Control) sender;
 				executionControl.CurrentControl = this.ActiveControl;
-				if (executionControl.ExecuteFlow(this, null, executionControl.CurrentControl)) { return; }
+				executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
 			}
 			return;
 		}

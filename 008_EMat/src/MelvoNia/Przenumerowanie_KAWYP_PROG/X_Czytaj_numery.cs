@@ -13,7 +13,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 
 
-namespace MelvoNia.Przenumerowanie_KAWYP_PROG {
+namespace EMat.Przenumerowanie_KAWYP_PROG {
 	/// <summary>
 	/// Dialog that collects pairs of old and new account numbers into the ROB_Przenum_ working
 	/// table. It then asks for confirmation and runs Prznumeruj.
@@ -35,7 +35,7 @@ namespace MelvoNia.Przenumerowanie_KAWYP_PROG {
 
 		//parent
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public MelvoNia.Przenumerowanie_KAWYP_PROG.Przenumerowanie_KAWYP_PROG parent;
+		public EMat.Przenumerowanie_KAWYP_PROG.Przenumerowanie_KAWYP_PROG parent;
 		//instance streamTableXXXX
 		public LannoDex.TableROB_Przenum_ tableROB_Przenum_Link6 = new LannoDex.TableROB_Przenum_();
 		private DataEngine DataSource6tableROB_Przenum_;
@@ -71,7 +71,7 @@ namespace MelvoNia.Przenumerowanie_KAWYP_PROG {
 			RegisterFields();
 		}
 
-		public X_Czytaj_numery(MelvoNia.Przenumerowanie_KAWYP_PROG.Przenumerowanie_KAWYP_PROG parentControl) {
+		public X_Czytaj_numery(EMat.Przenumerowanie_KAWYP_PROG.Przenumerowanie_KAWYP_PROG parentControl) {
 			InitializeComponent();
 			parent = parentControl;
 			RegisterFields();
@@ -332,7 +332,7 @@ namespace MelvoNia.Przenumerowanie_KAWYP_PROG {
 			return result;
 		}
 
-		public static X_Czytaj_numery Provide(MelvoNia.Przenumerowanie_KAWYP_PROG.Przenumerowanie_KAWYP_PROG parentControl) {
+		public static X_Czytaj_numery Provide(EMat.Przenumerowanie_KAWYP_PROG.Przenumerowanie_KAWYP_PROG parentControl) {
 			return new X_Czytaj_numery(parentControl);
 		}
 

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Skrocone_zest_stanow_wypPROG
+namespace EMat.Skrocone_zest_stanow_wypPROG
 {
 	public partial class Skrocone_zest_stanow_wypPROG:Form, ISkrocone_zest_stanow_wypPROG
 	{

@@ -4,7 +4,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Skrocone_zest_stanow_wypPROG
+namespace EMat.Skrocone_zest_stanow_wypPROG
 {
 	public class OK
 	{

@@ -1,4 +1,4 @@
-namespace MelvoNia.Spojnosc_kartot_magazyn_PROG
+namespace EMat.Spojnosc_kartot_magazyn_PROG
 {
     #region Using Directives
 

@@ -1,7 +1,6 @@
 using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
-using MelvoNia.SyZlec_SyZdarz_PROG;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
@@ -19,7 +18,7 @@ using System.Windows.Forms;
 
 
 
-namespace MelvoNia.SyZlec_SyZdarz_PROG
+namespace EMat.SyZlec_SyZdarz_PROG
 {
 	/// <summary>
 	/// Modal tool screen. The user picks an event group, by typing or through the lookup, and how

@@ -4,7 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
-namespace MelvoNia.Syntet_spec_obr_dok_wyp_PROG 
+namespace EMat.Syntet_spec_obr_dok_wyp_PROG 
 {
 	public class Report_Zbiorowka_przeds__Pozycja : TextOutputForm
 	{

@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.Syntet_spec_obr_dok_wyp_PROG
+namespace EMat.Syntet_spec_obr_dok_wyp_PROG
 {
     public class Wart_Tran
     {

@@ -1,4 +1,4 @@
-namespace MelvoNia.Syntet_zest_obrot_i_stanPROG {
+namespace EMat.Syntet_zest_obrot_i_stanPROG {
 
 
 

@@ -5,9 +5,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
-using MelvoNia.TalreLioOG;
 
-namespace MelvoNia.TalreLioOG {
+namespace EMat.TalreLioOG {
 	public class OK {
 		#region Fields and Properties
 		public ExecutionControl executionControl;

@@ -8,9 +8,8 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using EMat.AllPrograms;
 using LannoDex;
-using MelvoNia.TalreLioOG;
 
-namespace MelvoNia.TalreLioOG {
+namespace EMat.TalreLioOG {
 	public class Odswiez {
 		#region Fields and Properties
 		public ExecutionControl executionControl;

@@ -3,7 +3,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 
-namespace MelvoNia.TalreLioOG
+namespace EMat.TalreLioOG
 {
    public class Pozycja_Hor 
    {
@@ -13,15 +13,15 @@ namespace MelvoNia.TalreLioOG
          RegisterFields();
       }
 
-      public Pozycja_Hor(MelvoNia.TalreLioOG.Obsluga_wykazu parentControl) 
+      public Pozycja_Hor(EMat.TalreLioOG.Obsluga_wykazu parentControl) 
       {
          parent = parentControl;
          RegisterFields();
       }
 
-      public static Pozycja_Hor Provide(MelvoNia.TalreLioOG.Obsluga_wykazu parentControl) 
+      public static Pozycja_Hor Provide(EMat.TalreLioOG.Obsluga_wykazu parentControl) 
       {
-         return (new MelvoNia.TalreLioOG.Pozycja_Hor(parentControl));
+         return (new EMat.TalreLioOG.Pozycja_Hor(parentControl));
       }
 
       private void TaskInitialize()

@@ -1,4 +1,4 @@
-namespace MelvoNia.Usuwanie_zlecen_PROG
+namespace EMat.Usuwanie_zlecen_PROG
 {
     using EMat.Main_Program;
     using LannoDex;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.Uzgodnienia_FENRARIX_FENTEREN_PROG
+namespace EMat.Uzgodnienia_FENRARIX_FENTEREN_PROG
 {
     public class OK
     {

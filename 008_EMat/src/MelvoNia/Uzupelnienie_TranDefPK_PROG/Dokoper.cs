@@ -1,4 +1,4 @@
-namespace MelvoNia.Uzupelnienie_TranDefPK_PROG {
+namespace EMat.Uzupelnienie_TranDefPK_PROG {
     using System;
     using System.Collections;
     using System.ComponentModel;

@@ -3,7 +3,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Wielokr_indeksy_asortym_PROG {
+namespace EMat.Wielokr_indeksy_asortym_PROG {
 	public class Prosze_czekac_ {
 		public ExecutionControl executionControl;
 		public FieldStack reflect;

@@ -1,4 +1,4 @@
-namespace MelvoNia.Wyksieg_roznic_kart_mag_PROG
+namespace EMat.Wyksieg_roznic_kart_mag_PROG
 {
 using System;
 using System.Data;

@@ -5,7 +5,7 @@ using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Wyksiegowanie_stanow_magPROG
+namespace EMat.Wyksiegowanie_stanow_magPROG
 {
     public partial class Wyksiegowanie_stanow_magPROG: Form , IWyksiegowanie_stanow_magPROG
     {

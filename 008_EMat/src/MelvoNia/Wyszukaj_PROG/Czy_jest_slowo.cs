@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using System.Data;
 using LannoDex;
 using EMat.AllPrograms;
-namespace MelvoNia.Wyszukaj_PROG
+namespace EMat.Wyszukaj_PROG
 {
 	/// <summary>
 	/// Checks whether the parent's word already exists under the current parent number for this

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using System.Data;
 using LannoDex;
 using EMat.AllPrograms;
-namespace MelvoNia.Wyszukaj_PROG
+namespace EMat.Wyszukaj_PROG
 {
 	/// <summary>
 	/// Stores the new word record and gathers the matching products into working lists while a wait

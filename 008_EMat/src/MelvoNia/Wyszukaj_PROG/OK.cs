@@ -6,7 +6,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Auth;
 using System.Windows.Forms;
-namespace MelvoNia.Wyszukaj_PROG
+namespace EMat.Wyszukaj_PROG
 {
 	/// <summary>
 	/// Confirm step for the word-entry screen. It loads no data and only marks the parent as

@@ -8,7 +8,7 @@ using KMPRuntime.Auth;
 using System.Windows.Forms;
 using System.Data;
 using LannoDex;
-namespace MelvoNia.Wyszukaj_PROG
+namespace EMat.Wyszukaj_PROG
 {
 	/// <summary>
 	/// Finds the operator's highest word number and takes the next one. Then it runs LW to store

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using System.Data;
 using LannoDex;
 using EMat.AllPrograms;
-namespace MelvoNia.Wyszukaj_PROG
+namespace EMat.Wyszukaj_PROG
 {
 	/// <summary>
 	/// Daily reset of saved search words. Reads the current user's root record (NumerRodzic 0) and

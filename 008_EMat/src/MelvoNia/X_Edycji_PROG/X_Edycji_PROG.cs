@@ -13,7 +13,7 @@ using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.X_Edycji_PROG
+namespace EMat.X_Edycji_PROG
 {
 	/// <summary>
 	/// Modal dialog over a single parameter row holding the current period (Rok, Miesiac). The user
@@ -68,7 +68,7 @@ namespace MelvoNia.X_Edycji_PROG
 		/// <summary>
 		/// Parameter row that supplies the current period. Only row 0 of its source is ever read.
 		/// </summary>
-		public TableParMelvonia tableParMelvoniaLink8 = new TableParMelvonia();
+		public TableParEmat tableParMelvoniaLink8 = new TableParEmat();
 
 		private DataMiesiac data_ve_miesiac_od = new DataMiesiac();
 		private DataMiesiac data_ve_miesiac_do = new DataMiesiac();

@@ -12,7 +12,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace MelvoNia.X_Edycji_PROG
+namespace EMat.X_Edycji_PROG
 {
     /// <summary>
     /// Walks the document operation records for one year and a month range, showing one record at a

@@ -1,4 +1,4 @@
-namespace MelvoNia.X_anowiska_kosztow_PROG
+namespace EMat.X_anowiska_kosztow_PROG
 {
     using System.Data;
     using System.Windows.Forms;

@@ -12,7 +12,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.X_anowiska_kosztow_PROG
+namespace EMat.X_anowiska_kosztow_PROG
 {
 	/// <summary>
 	/// Progress dialog that walks every StanKoszMPK record and zeroes the monthly Koszt and Przych

@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Data;
 
-namespace MelvoNia.X_anowiska_kosztow_PROG
+namespace EMat.X_anowiska_kosztow_PROG
 {
   /// <summary>
   /// Loads, or creates, the cost balance record for the document's five keys. It then adds the

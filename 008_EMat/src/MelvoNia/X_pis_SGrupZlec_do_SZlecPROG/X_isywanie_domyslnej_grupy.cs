@@ -1,4 +1,4 @@
-namespace MelvoNia.X_pis_SGrupZlec_do_SZlecPROG {
+namespace EMat.X_pis_SGrupZlec_do_SZlecPROG {
 	using System;
 	using System.Collections;
 	using System.ComponentModel;

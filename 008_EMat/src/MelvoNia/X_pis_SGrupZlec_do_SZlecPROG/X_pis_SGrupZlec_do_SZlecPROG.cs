@@ -13,7 +13,7 @@ using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.X_pis_SGrupZlec_do_SZlecPROG
+namespace EMat.X_pis_SGrupZlec_do_SZlecPROG
 {
     /// <summary>Dopis SGrupZlec do SZlec[PROG]</summary>
     public class X_pis_SGrupZlec_do_SZlecPROG : System.Windows.Forms.Form,
@@ -60,8 +60,8 @@ namespace MelvoNia.X_pis_SGrupZlec_do_SZlecPROG
             /// matches.
             /// </summary>
             public LannoDex.TableSGrupZlec tableSGrupZlecLink7 = new LannoDex.TableSGrupZlec();
-            public MelvoNia.X_isywanie_domyslnej_grupy.X_isywanie_domyslnej_grupy TaskX_isywanie_domyslnej_grupy;
-            public MelvoNia.Ile_grup_zlecen_w_slowniku.Ile_grup_zlecen_w_slowniku TaskIle_grup_zlecen_w_slowniku;
+            public X_isywanie_domyslnej_grupy TaskX_isywanie_domyslnej_grupy;
+            public Ile_grup_zlecen_w_slowniku TaskIle_grup_zlecen_w_slowniku;
             public IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
             public IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
             public IGrupy_zlecen_SL ProgGrupy_zlecen_SL;
@@ -404,7 +404,7 @@ namespace MelvoNia.X_pis_SGrupZlec_do_SZlecPROG
                     TaskIle_grup_zlecen_w_slowniku.Terminate();
                 }
 
-                TaskIle_grup_zlecen_w_slowniku = MelvoNia.Ile_grup_zlecen_w_slowniku.Ile_grup_zlecen_w_slowniku.Provide(this);
+                TaskIle_grup_zlecen_w_slowniku = Ile_grup_zlecen_w_slowniku.Provide(this);
                 // The current flag and symbol go in as input, and the task's results replace both.
                 TaskIle_grup_zlecen_w_slowniku.Run(V_Tylko_jedna_grupa, V_Wybr_SyGrupy.SY_GR_asortymentu_Z);
 
@@ -470,7 +470,7 @@ namespace MelvoNia.X_pis_SGrupZlec_do_SZlecPROG
                     {
                         TaskX_isywanie_domyslnej_grupy.Terminate();
                     }
-                    TaskX_isywanie_domyslnej_grupy = MelvoNia.X_isywanie_domyslnej_grupy.X_isywanie_domyslnej_grupy.Provide(this);
+                    TaskX_isywanie_domyslnej_grupy = X_isywanie_domyslnej_grupy.Provide(this);
                     TaskX_isywanie_domyslnej_grupy.Run();
                     ProcessKeys(true);
 

@@ -10,7 +10,7 @@ using KMPRuntime.Report;
 
 using EMat.AllPrograms;
 
-namespace MelvoNia.Zamkniecie_ROKU_PROG
+namespace EMat.Zamkniecie_ROKU_PROG
 {
 	/// <summary>
 	/// Page-break step whose parent is Spr_DOKOPER, so it reaches the shared counters one level

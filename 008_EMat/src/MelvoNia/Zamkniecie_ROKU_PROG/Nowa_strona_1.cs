@@ -10,7 +10,7 @@ using KMPRuntime.Report;
 
 using EMat.AllPrograms;
 
-namespace MelvoNia.Zamkniecie_ROKU_PROG
+namespace EMat.Zamkniecie_ROKU_PROG
 {
 	/// <summary>
 	/// Page-break step called from Spr_TRAN_1. It emits a new page header and resets the line

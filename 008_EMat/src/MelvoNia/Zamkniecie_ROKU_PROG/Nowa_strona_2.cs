@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Zamkniecie_ROKU_PROG
+namespace EMat.Zamkniecie_ROKU_PROG
 {
     /// <summary>
     /// Task that advances the page counter, builds the second header line and appends the

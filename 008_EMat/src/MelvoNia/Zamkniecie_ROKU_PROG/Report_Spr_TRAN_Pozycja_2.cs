@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-namespace MelvoNia.Zamkniecie_ROKU_PROG
+namespace EMat.Zamkniecie_ROKU_PROG
 {
     /// <summary>
     /// A one-line entry for an untransferred item, with the same layout as the document entries.

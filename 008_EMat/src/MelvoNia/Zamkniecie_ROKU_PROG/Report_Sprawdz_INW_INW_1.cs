@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Zamkniecie_ROKU_PROG
+namespace EMat.Zamkniecie_ROKU_PROG
 {
     /// <summary>
     /// Three-line text block framing the inventory-difference notice; its three rows are drawn at

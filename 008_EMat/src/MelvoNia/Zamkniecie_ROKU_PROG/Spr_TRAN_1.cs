@@ -12,7 +12,7 @@ using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Zamkniecie_ROKU_PROG
+namespace EMat.Zamkniecie_ROKU_PROG
 {
 	/// <summary>
 	/// For one document of the parent, checks whether every line item has been transferred. If any

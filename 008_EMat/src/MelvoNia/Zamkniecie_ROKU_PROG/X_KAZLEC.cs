@@ -15,7 +15,7 @@ using Event = KMPRuntime.Lang.EventDefs;
 using MainHandlers = EMat.Main_Program.Main_Program;
 // #pragma section 'Directives'
 // #pragma section-end
-namespace MelvoNia.Zamkniecie_ROKU_PROG
+namespace EMat.Zamkniecie_ROKU_PROG
 {
     public class X_KAZLEC : Form
     {

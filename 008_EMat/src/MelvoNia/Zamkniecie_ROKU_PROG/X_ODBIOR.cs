@@ -1,4 +1,4 @@
-namespace MelvoNia.Zamkniecie_ROKU_PROG
+namespace EMat.Zamkniecie_ROKU_PROG
 {
 	using System;
 	using System.Collections;
@@ -24,7 +24,7 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
 		[ParentProgram(false, true)]
-		public MelvoNia.Zamkniecie_ROKU_PROG.Zamknij parent;
+		public EMat.Zamkniecie_ROKU_PROG.Zamknij parent;
 		public TableOdbior tableOdbior = new TableOdbior();
 		public KMPRuntime.Database.DataEngine DataSourcetableOdbior;
 		public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
@@ -46,7 +46,7 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
 			RegisterFields();
 		}
 
-		public X_ODBIOR(MelvoNia.Zamkniecie_ROKU_PROG.Zamknij parentControl)
+		public X_ODBIOR(EMat.Zamkniecie_ROKU_PROG.Zamknij parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -121,9 +121,9 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
 			tableOdbior.ResetDirty();
 		}
 
-		public static MelvoNia.Zamkniecie_ROKU_PROG.X_ODBIOR Provide(MelvoNia.Zamkniecie_ROKU_PROG.Zamknij parentControl)
+		public static EMat.Zamkniecie_ROKU_PROG.X_ODBIOR Provide(EMat.Zamkniecie_ROKU_PROG.Zamknij parentControl)
 		{
-			return new MelvoNia.Zamkniecie_ROKU_PROG.X_ODBIOR(parentControl);
+			return new EMat.Zamkniecie_ROKU_PROG.X_ODBIOR(parentControl);
 		}
 
 		public virtual void TaskFinalize()

@@ -1,5 +1,4 @@
 using LannoDex;
-using MelvoNia.Zamkniecie_ROKU_PROG;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
@@ -12,7 +11,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelvoNia.Zamkniecie_ROKU_PROG
+namespace EMat.Zamkniecie_ROKU_PROG
 {
 	public class X_SDOKWYP : Form
 	{

@@ -13,7 +13,7 @@ using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.Zamkniecie_ROKU_PROG
+namespace EMat.Zamkniecie_ROKU_PROG
 {
     public class X_ZLECMPK : Form
     {

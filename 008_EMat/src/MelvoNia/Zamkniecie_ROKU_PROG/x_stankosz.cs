@@ -13,7 +13,7 @@ using EMat.AllPrograms;
 using LannoDex;
 using EMat.Main_Program;
 
-namespace MelvoNia.Zamkniecie_ROKU_PROG
+namespace EMat.Zamkniecie_ROKU_PROG
 { //1
     public class X_STANKOSZ : System.Windows.Forms.Form
     { //2
@@ -45,7 +45,7 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
 		/// <summary>
 		/// Run requires parent to be set, because RegisterUpdateHandlers subscribes to its event.
 		/// </summary>
-		public X_STANKOSZ(MelvoNia.Zamkniecie_ROKU_PROG.Zamknij parentControl)
+		public X_STANKOSZ(EMat.Zamkniecie_ROKU_PROG.Zamknij parentControl)
 		{ //3
 
 			InitializeComponent();
@@ -81,7 +81,7 @@ namespace MelvoNia.Zamkniecie_ROKU_PROG
 			tableStanKosz.ResetDirty();
 		} //3
 
-		public static MelvoNia.Zamkniecie_ROKU_PROG.X_STANKOSZ Provide(MelvoNia.Zamkniecie_ROKU_PROG.Zamknij parentControl)
+		public static EMat.Zamkniecie_ROKU_PROG.X_STANKOSZ Provide(EMat.Zamkniecie_ROKU_PROG.Zamknij parentControl)
 		{ //3
 
 			return new X_STANKOSZ(parentControl);

@@ -4,7 +4,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Zamkniecie_miesiaca_PROG
+namespace EMat.Zamkniecie_miesiaca_PROG
 {
 	public class Report_Spr_TRAN_Pozycja_1 : TextOutputForm
 	{

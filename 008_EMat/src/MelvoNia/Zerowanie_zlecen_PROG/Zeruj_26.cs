@@ -11,7 +11,7 @@ using MelvoNia;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.Zerowanie_zlecen_PROG {
+namespace EMat.Zerowanie_zlecen_PROG {
     /// <summary>
     /// Clears 26 consecutive fields of this program's field stack, one per pass of the Run loop,
     /// starting at the field FieldNum(11) returns. No database row is read.

@@ -12,7 +12,7 @@ using MelvoNia;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
-namespace MelvoNia.Zerowanie_zlecen_online_PROG {
+namespace EMat.Zerowanie_zlecen_online_PROG {
 	/// <summary>
 	/// Dialog that reads Rok and Miesiac from the first TableParMelvonia row, looks up the month's
 	/// name, and starts X_Steruj_usuwaniem. A further row is processed only while v_modyfikacja is

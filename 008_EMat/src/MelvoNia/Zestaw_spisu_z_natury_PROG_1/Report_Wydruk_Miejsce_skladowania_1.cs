@@ -4,7 +4,7 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
+namespace EMat.Zestaw_spisu_z_natury_PROG_1
 {
     /// <summary>
     /// Three full-width caller-composed lines. The layout is identical to the other three-row

@@ -4,7 +4,7 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
+namespace EMat.Zestaw_spisu_z_natury_PROG_1
 {
     /// <summary>
     /// One item row. Each field starts one column after a header separator so the values sit

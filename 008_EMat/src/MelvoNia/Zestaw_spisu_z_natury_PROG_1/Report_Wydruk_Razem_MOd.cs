@@ -4,7 +4,7 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
+namespace EMat.Zestaw_spisu_z_natury_PROG_1
 {
     /// <summary>
     /// Total row for the materially responsible person. A fixed 32-character label at column 0 is

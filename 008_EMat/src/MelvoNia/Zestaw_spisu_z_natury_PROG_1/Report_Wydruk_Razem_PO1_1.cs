@@ -4,7 +4,7 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
+namespace EMat.Zestaw_spisu_z_natury_PROG_1
 {
     /// <summary>
     /// Subtotal row with the same layout as the PO2 band. Its amounts are read back into the P1

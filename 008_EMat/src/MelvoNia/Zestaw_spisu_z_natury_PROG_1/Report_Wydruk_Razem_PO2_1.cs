@@ -4,7 +4,7 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
+namespace EMat.Zestaw_spisu_z_natury_PROG_1
 {
     /// <summary>
     /// Subtotal row. Data[0] is a 14-wide label under column 7. Data[1] to Data[8] fill the same

@@ -1,6 +1,6 @@
 #pragma warning disable 109
 using System;
-namespace MelvoNia.Zestaw_spisu_z_natury_PROG_1
+namespace EMat.Zestaw_spisu_z_natury_PROG_1
 {
     using KMPRuntime;using KMPRuntime.Lang;using KMPRuntime.Report;using KMPRuntime.Flow;using LannoDex;using EMat.AllPrograms;
    
