@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Database;
 using LannoDex;
-using EMat.MyExtension;
-using EMat.MyMetoda;
 
 namespace EMat.iDrukarki_PRF5
 {

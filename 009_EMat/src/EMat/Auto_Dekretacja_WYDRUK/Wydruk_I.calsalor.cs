@@ -15,7 +15,6 @@ using System.Security.AccessControl;
 using System.Security.Principal;
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.Precompiled;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

@@ -1,4 +1,4 @@
-namespace MelvoNia.Auto_Dekretacja_WYDRUK
+namespace EMat.Auto_Dekretacja_WYDRUK
 {
 	public class Report_Wydruk_SZ_Naglowek_wydruku : KMPRuntime.Report.TextOutputForm
 	{

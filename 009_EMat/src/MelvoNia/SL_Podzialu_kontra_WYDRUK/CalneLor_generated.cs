@@ -1,4 +1,4 @@
-namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
+namespace EMat.SL_Podzialu_kontra_WYDRUK
 {
   using System;
   using System.Data;
@@ -28,7 +28,7 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
 
     /// <summary>Pointers to parent functions and procedures.</summary>
     [ParentProgram(false, true)]
-    public MelvoNia.SL_Podzialu_kontra_WYDRUK.Selekcja parent;
+    public EMat.SL_Podzialu_kontra_WYDRUK.Selekcja parent;
 
     // Tables & Views
 
@@ -69,7 +69,7 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
     /// The parent chain is required: RowInitialize and RowFinalize read the page counters and the
     /// Esc flag through parent.parent, so a null parent fails on the first row.
     /// </summary>
-    public Wydruk(MelvoNia.SL_Podzialu_kontra_WYDRUK.Selekcja parentControl)
+    public Wydruk(EMat.SL_Podzialu_kontra_WYDRUK.Selekcja parentControl)
     {
       parent = parentControl;
       RegisterFields();
@@ -170,7 +170,7 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
 
 
     /// <summary>Provide a new instance of current class.</summary>
-    public static Wydruk Provide(MelvoNia.SL_Podzialu_kontra_WYDRUK.Selekcja parentControl)
+    public static Wydruk Provide(EMat.SL_Podzialu_kontra_WYDRUK.Selekcja parentControl)
     {
       return new Wydruk(parentControl);
     }
@@ -208,7 +208,7 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
       // checks before the next row and stops the loop when it is true.
       if (Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
       {
-        ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+        ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
         // The current flag value is passed in as the default answer.
         ProgiTN_decyzja.Run("Czy chcesz przerwać drukowanie ?", parent.parent.S_Czy_nacisnieto_ESC, false, true);
         parent.parent.S_Czy_nacisnieto_ESC = ProgiTN_decyzja.Odpowiedz;
@@ -509,14 +509,14 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
   public class Report_Wydruk_Rekordy_10 : TextOutputForm
   {
     /// <summary>Reference program class.</summary>
-    private MelvoNia.SL_Podzialu_kontra_WYDRUK.Wydruk parent;
+    private EMat.SL_Podzialu_kontra_WYDRUK.Wydruk parent;
 
 
     public Report_Wydruk_Rekordy_10()
     {
     }
 
-    public Report_Wydruk_Rekordy_10(MelvoNia.SL_Podzialu_kontra_WYDRUK.Wydruk parent)
+    public Report_Wydruk_Rekordy_10(EMat.SL_Podzialu_kontra_WYDRUK.Wydruk parent)
     {
       this.parent = parent;
     }
@@ -554,14 +554,14 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
   public class Report_Selekcja_Naglowek_Wydruku : TextOutputForm
   {
     /// <summary>Reference program class.</summary>
-    private MelvoNia.SL_Podzialu_kontra_WYDRUK.Selekcja parent;
+    private EMat.SL_Podzialu_kontra_WYDRUK.Selekcja parent;
 
 
     public Report_Selekcja_Naglowek_Wydruku()
     {
     }
 
-    public Report_Selekcja_Naglowek_Wydruku(MelvoNia.SL_Podzialu_kontra_WYDRUK.Selekcja parent)
+    public Report_Selekcja_Naglowek_Wydruku(EMat.SL_Podzialu_kontra_WYDRUK.Selekcja parent)
     {
       this.parent = parent;
     }
@@ -605,14 +605,14 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
   public class Report_Selekcja_Koniec : TextOutputForm
   {
     /// <summary>Reference program class.</summary>
-    private MelvoNia.SL_Podzialu_kontra_WYDRUK.Selekcja parent;
+    private EMat.SL_Podzialu_kontra_WYDRUK.Selekcja parent;
 
 
     public Report_Selekcja_Koniec()
     {
     }
 
-    public Report_Selekcja_Koniec(MelvoNia.SL_Podzialu_kontra_WYDRUK.Selekcja parent)
+    public Report_Selekcja_Koniec(EMat.SL_Podzialu_kontra_WYDRUK.Selekcja parent)
     {
       this.parent = parent;
     }

@@ -1,4 +1,4 @@
-namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
+namespace EMat.SL_Podzialu_kontra_WYDRUK
 {
   using LannoDex;
 
@@ -23,7 +23,7 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
 
     /// <summary>Pointers to parent functions and procedures.</summary>
     [ParentProgram(false, true)]
-    public MelvoNia.SL_Podzialu_kontra_WYDRUK.Wydruk parent;
+    public EMat.SL_Podzialu_kontra_WYDRUK.Wydruk parent;
 
     // Programs / Tasks
 
@@ -38,7 +38,7 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
       RegisterFields();
     }
 
-    public Nagl_strony(MelvoNia.SL_Podzialu_kontra_WYDRUK.Wydruk parentControl)
+    public Nagl_strony(EMat.SL_Podzialu_kontra_WYDRUK.Wydruk parentControl)
     {
       parent = parentControl;
       RegisterFields();
@@ -53,7 +53,7 @@ namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
 
 
     /// <summary>Provide a new instance of current class.</summary>
-    public static Nagl_strony Provide(MelvoNia.SL_Podzialu_kontra_WYDRUK.Wydruk parentControl)
+    public static Nagl_strony Provide(EMat.SL_Podzialu_kontra_WYDRUK.Wydruk parentControl)
     {
       return new Nagl_strony(parentControl);
     }

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.SL_Podzialu_kontra_WYDRUK
+namespace EMat.SL_Podzialu_kontra_WYDRUK
 {
   /// <summary>
   /// A print task for the contractor division group dictionary. All its work is done once during

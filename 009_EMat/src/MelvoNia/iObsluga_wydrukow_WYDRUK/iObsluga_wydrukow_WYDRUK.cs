@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iObsluga_wydrukow_WYDRUK
+namespace EMat.iObsluga_wydrukow_WYDRUK
 {
    public class iObsluga_wydrukow_WYDRUK : EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK
    {

@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iPobranie_PLIKU_DO_WYDRUKU
+namespace EMat.iPobranie_PLIKU_DO_WYDRUKU
 {
     public class GET_TXT : Form
     {
