@@ -4,7 +4,6 @@ namespace EMat.X_an_KaZlec_MENU {
 using AllPrograms;
 using LannoDex;
 using Main_Program;
-using Start;
 using System;
 using System.IO;
 using System.Data;
@@ -15,19 +14,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using static EMat.Start.Start;
-using static LannoDex.modTable;
-using static LannoDex.modVar;
-using static LannoDex.modRowVar;
-using static LannoDex.modSQL;
-using static LannoDex.modReports;
-using static LannoDex.modSumVar;
-using static LannoDex.modRowSumVar;
-using static LannoDex.modDataGroup;
-using static LannoDex.modGroup;
-using static LannoDex.modZestVar;
-using static LannoDex.modZestGroup;
-using static LannoDex.modData;
 using static EMat.Main_Program.Main_Program;
 using static KMPRuntime.Lang.Runtime;
 using static KMPRuntime.Lang.Language;
@@ -80,7 +66,7 @@ public X_an_KaZlec_MENU(object parentControl) {
 	RegisterFields();
 }
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual LannoDex.DataRok   Year      {
+public virtual LannoDex.DataRok   v_rok      {
 	get {
 		return data_v_rok;
 	}
@@ -94,7 +80,7 @@ public virtual string Formatv_odp  {
 }
 	
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual bool     Answer      {
+public virtual bool     v_odp      {
 	get {
 		return field_v_odp;
 	}
@@ -114,15 +100,15 @@ public virtual bool     Answer      {
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 public virtual string   v_odp_String      {
 	get {
-		return Str(Answer, format_v_odp);
+		return Str(v_odp, format_v_odp);
 	}
 	set {
-		Answer = ValBool(value, format_v_odp, null, false);
+		v_odp = ValBool(value, format_v_odp, null, false);
 	}
 }
 	
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual LannoDex.DataNazwa_miesiaca   MonthName      {
+public virtual LannoDex.DataNazwa_miesiaca   v_nazwa      {
 	get {
 		return data_v_nazwa;
 	}
@@ -152,10 +138,10 @@ private void RegisterFields() {
 	data_v_rok.Register(reflect, "v-rok");
 	reflect.Register("v-odp", null, typeof(bool),	
 	new FieldStack.GetValue(() => {
-			return Answer;
+			return v_odp;
 		}),
 	new FieldStack.SetValue(delegate(object val) {
-			Answer = (bool) val;
+			v_odp = (bool) val;
 		}),
 	new FieldStack.SetValue(delegate(object val) {
 			field_v_odp = (bool) val;
@@ -172,9 +158,9 @@ private void RegisterFields() {
 /// This is called after a row is loaded, so the values just read do not count as user changes.
 /// </summary>
 private void ResetDirty() {
-	Year.isDirty_Rok = false;
+	v_rok.isDirty_Rok = false;
 	isDirty_v_odp = false;
-	MonthName.isDirty_Nazwa_miesiaca = false;
+	v_nazwa.isDirty_Nazwa_miesiaca = false;
 	tableParEmatLink5.ResetDirty();
 }
 
@@ -194,12 +180,12 @@ public virtual void RowInitialize() {
 // The month name comes from the table's current month. Year starts as the table's year, and the
 // user may change it before confirming.
 ProgiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<IiDaj_nazwe_miesiaca_nr>(this);
-ProgiDaj_nazwe_miesiaca_nr.Run(tableParEmatLink5.Miesiac, MonthName.Nazwa_miesiaca, true);
-MonthName.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
+ProgiDaj_nazwe_miesiaca_nr.Run(tableParEmatLink5.Miesiac, v_nazwa.Nazwa_miesiaca, true);
+v_nazwa.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
 	ProcessKeys(true);
 
 	recordInitControl.Visible = false;
-Year.Rok = tableParEmatLink5.Rok.Rok;
+v_rok.Rok = tableParEmatLink5.Rok.Rok;
 	ProcessKeys(true);
 }
 
@@ -214,10 +200,10 @@ public virtual void  RowFinalize() {
 	if (!StrEquals(Keyboard.GetLastKey(),KeyEsc) )
 	{
 ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
-ProgiTN_decyzja.Run("Wykonać naliczenie?", Answer);
-Answer = ProgiTN_decyzja.Odpowiedz;
+ProgiTN_decyzja.Run("Wykonać naliczenie?", v_odp);
+v_odp = ProgiTN_decyzja.Odpowiedz;
 		ProcessKeys(true);
-if (Answer)
+if (v_odp)
 {
 TaskSterowanie = Sterowanie.Provide(this);
 			TaskSterowanie.Run();
@@ -542,14 +528,14 @@ private void BindControls() {
 	decimal __tableParEmatLink5_Miesiac = tableParEmatLink5.Miesiac;
 	EdittableParEmatLink5_Miesiac.SetValueIfDifferent(__tableParEmatLink5_Miesiac);
 		Editv_nazwa_Nazwa_miesiaca.ReadOnly = executionControl.IsSelectMode;
-	string __Value_Editv_nazwa_Nazwa_miesiaca = MonthName.Nazwa_miesiaca;
+	string __Value_Editv_nazwa_Nazwa_miesiaca = v_nazwa.Nazwa_miesiaca;
  Editv_nazwa_Nazwa_miesiaca.SetTextIfDifferent(__Value_Editv_nazwa_Nazwa_miesiaca);
 		// The year shown beside the current month is the year chosen for the recalculation, not
 		// the table's year.
-		decimal __Value_EditEmpty_Name = Year.Rok;
+		decimal __Value_EditEmpty_Name = v_rok.Rok;
  EditEmpty_Name.SetValueIfDifferent(__Value_EditEmpty_Name);
 		Editv_rok_Rok.ReadOnly = executionControl.IsSelectMode;
-	decimal __v_rok_Rok = Year.Rok;
+	decimal __v_rok_Rok = v_rok.Rok;
 	Editv_rok_Rok.SetValueIfDifferent(__v_rok_Rok);
 	
 	Runtime.UpdateActiveControl(this);
@@ -574,8 +560,8 @@ private void Editv_nazwa_Nazwa_miesiaca_Enter(object sender, EventArgs e) {
 	}
 private void Editv_nazwa_Nazwa_miesiaca_Validated(object sender, EventArgs e) {
 	if (executionControl.BindControls && Editv_nazwa_Nazwa_miesiaca.Enabled && ! Editv_nazwa_Nazwa_miesiaca.ReadOnly && Editv_nazwa_Nazwa_miesiaca.IsUserModified ) { 
-		string __FindRangedText = FindRangedText(Editv_nazwa_Nazwa_miesiaca.Text, MonthName.Nazwa_miesiaca, MonthName.range_Nazwa_miesiaca); 
-		MonthName.Nazwa_miesiaca = __FindRangedText;
+		string __FindRangedText = FindRangedText(Editv_nazwa_Nazwa_miesiaca.Text, v_nazwa.Nazwa_miesiaca, v_nazwa.range_Nazwa_miesiaca); 
+		v_nazwa.Nazwa_miesiaca = __FindRangedText;
 		Editv_nazwa_Nazwa_miesiaca.Text = __FindRangedText;
 		}
 	 executionControl.PreviousControl = Editv_nazwa_Nazwa_miesiaca;
@@ -597,7 +583,7 @@ private void Editv_rok_Rok_Enter(object sender, EventArgs e) {
 	}
 private void Editv_rok_Rok_Validated(object sender, EventArgs e) {
 	if (executionControl.BindControls && Editv_rok_Rok.Enabled && ! Editv_rok_Rok.ReadOnly && Editv_rok_Rok.IsUserModified ) {
- Year.Rok = (int) Editv_rok_Rok.Value;
+ v_rok.Rok = (int) Editv_rok_Rok.Value;
  }
 	 executionControl.PreviousControl = Editv_rok_Rok;
  executionControl.CurrentControl = ActiveControl;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-namespace MelvoNia.X_an_KaZlec_MENU {
+namespace EMat.X_an_KaZlec_MENU {
 	/// <summary>
 	/// Fills one field per row, counting rows until 48 consecutive fields have been cleared to
 	/// zero.
