@@ -34,7 +34,7 @@ namespace EMat.X_an_KaZlec_MENU
 		/// <summary>
 		/// Zeruj addresses the fields by number, from field 7 of the task chain on (the five of
 		/// X_an_KaZlec_MENU, then these): SyZak is field 6, the 48 monthly amounts follow it in
-		/// this order.
+		/// this order. The other key columns are selected for the record's identity only.
 		/// </summary>
 		private void RegisterFields()
 		{
@@ -107,7 +107,7 @@ namespace EMat.X_an_KaZlec_MENU
 		private void InitDatabase()
 		{
 			executionControl.RestoreCurrentMode();
-			tableKaZlec.SetFields("SyZak,IKoszt01,IKoszt02,IKoszt03,IKoszt04,IKoszt05,IKoszt06,IKoszt07,IKoszt08,IKoszt09,IKoszt10,IKoszt11,IKoszt12,WKoszt01,WKoszt02,WKoszt03,WKoszt04,WKoszt05,WKoszt06,WKoszt07,WKoszt08,WKoszt09,WKoszt10,WKoszt11,WKoszt12,IPrzych01,IPrzych02,IPrzych03,IPrzych04,IPrzych05,IPrzych06,IPrzych07,IPrzych08,IPrzych09,IPrzych10,IPrzych11,IPrzych12,WPrzych01,WPrzych02,WPrzych03,WPrzych04,WPrzych05,WPrzych06,WPrzych07,WPrzych08,WPrzych09,WPrzych10,WPrzych11,WPrzych12");
+			tableKaZlec.SetFields("SyZak,SyZlec,FenviVo,WyrCen,IKoszt01,IKoszt02,IKoszt03,IKoszt04,IKoszt05,IKoszt06,IKoszt07,IKoszt08,IKoszt09,IKoszt10,IKoszt11,IKoszt12,WKoszt01,WKoszt02,WKoszt03,WKoszt04,WKoszt05,WKoszt06,WKoszt07,WKoszt08,WKoszt09,WKoszt10,WKoszt11,WKoszt12,IPrzych01,IPrzych02,IPrzych03,IPrzych04,IPrzych05,IPrzych06,IPrzych07,IPrzych08,IPrzych09,IPrzych10,IPrzych11,IPrzych12,WPrzych01,WPrzych02,WPrzych03,WPrzych04,WPrzych05,WPrzych06,WPrzych07,WPrzych08,WPrzych09,WPrzych10,WPrzych11,WPrzych12");
 			tableKaZlec.CreateTable();
 			tableKaZlec.SetWhereFilter("");
 			tableKaZlec.SetOrder(executionControl.IsCustomSort
