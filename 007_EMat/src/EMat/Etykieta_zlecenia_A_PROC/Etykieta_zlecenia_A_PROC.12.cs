@@ -349,7 +349,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC
 		((System.Windows.Forms.Control)this.ButtonEmpty_Name).Name = "ButtonEmpty_Name";
 		((System.Windows.Forms.Control)this.ButtonEmpty_Name).Size = new System.Drawing.Size(85, 23);
 		((System.Windows.Forms.Control)this.ButtonEmpty_Name).TabIndex = 145;
-		((System.Windows.Forms.Control)this.ButtonEmpty_Name).Text = this.format_v_Koniec_Klawisz;
+		((System.Windows.Forms.Control)this.ButtonEmpty_Name).Text = format_v_Koniec_Klawisz;
 		((System.Windows.Forms.Control)this.ButtonEmpty_Name).Click += new System.EventHandler(this.ButtonEmpty_Name_Click);
 		((System.Windows.Forms.Control)this.ButtonEmpty_Name).Enter += new System.EventHandler(this.ButtonEmpty_Name_Enter);
 		((System.Windows.Forms.Control)this.ButtonEmpty_Name).Validated += new System.EventHandler(this.ButtonEmpty_Name_Validated);

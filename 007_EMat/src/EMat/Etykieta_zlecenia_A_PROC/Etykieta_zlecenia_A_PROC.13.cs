@@ -311,15 +311,15 @@ parent.v_Suma_Przych_W.wartosc = parent.v_Suma_Przych_W.wartosc + reflect.FieldG
 					// setValueSilent writes the backing field directly. It skips both the dirty
 					// flag and the update event.
 					reflect.Register("vs-szer.wydr.", null, typeof(int),
-						getValue: delegate () {return vs_szer_wydr_;},
-						setValue: delegate (object val) {vs_szer_wydr_ = (int)val;},
-						setValueSilent: delegate (object val) {field_vs_szer_wydr_ = (int)val;},
-						isDirty: delegate () {return isDirty_vs_szer_wydr_;});
+						delegate () {return vs_szer_wydr_;},
+						delegate (object val) {vs_szer_wydr_ = (int)val;},
+						delegate (object val) {field_vs_szer_wydr_ = (int)val;},
+						delegate () {return isDirty_vs_szer_wydr_;});
 					reflect.Register("vs-ESC", null, typeof(bool),
-						getValue: delegate () {return vs_ESC;},
-						setValue: delegate (object val) {vs_ESC = (bool)val;},
-						setValueSilent: delegate (object val) {field_vs_ESC = (bool)val;},
-						isDirty: delegate () {return isDirty_vs_ESC;});
+						delegate () {return vs_ESC;},
+						delegate (object val) {vs_ESC = (bool)val;},
+						delegate (object val) {field_vs_ESC = (bool)val;},
+						delegate () {return isDirty_vs_ESC;});
 				}
 			
 			private void ResetDirty()

@@ -24,7 +24,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC
 			PAR_SZlec.eventUpdate_Zlecenie_Z += Update_PAR_SZlec; 
 			PAR_FenviVo.eventUpdate_SY_asortymentu_Z += Update_PAR_FenviVo; 
 			PAR_WyrCen.eventUpdate_wyroznik_ceny_Z += Update_PAR_WyrCen; 
-			ixu += BindControls;
+			eventUpdate_v_stacz += BindControls;
 			tableSZaklLink9.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
 			tableSZaklLink9.NaZak.eventUpdate_nazwa += BindControls;
 			tableSZlecLink14.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
@@ -143,7 +143,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC
 			v_Suma_Przych_I.eventUpdate_ilosc += BindControls;
 			v_Suma_Przych_W_BO.eventUpdate_wartosc += BindControls;
 			v_Suma_Przych_W.eventUpdate_wartosc += BindControls;
-			ixv += BindControls;
+			eventUpdate_v_Koniec_Klawisz += BindControls;
 		}
 		
 		/// <summary>
@@ -160,7 +160,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC
 			this.PAR_SZlec.eventUpdate_Zlecenie_Z -= this.Update_PAR_SZlec; 
 			this.PAR_FenviVo.eventUpdate_SY_asortymentu_Z -= this.Update_PAR_FenviVo; 
 			this.PAR_WyrCen.eventUpdate_wyroznik_ceny_Z -= this.Update_PAR_WyrCen; 
-			this.ixu -= BindControls;
+			this.eventUpdate_v_stacz -= BindControls;
 			tableSZaklLink9.SyZak.eventUpdate_SY_zakladu_Z -= BindControls;
 			tableSZaklLink9.NaZak.eventUpdate_nazwa -= BindControls;
 			tableSZlecLink14.SyZak.eventUpdate_SY_zakladu_Z -= BindControls;
@@ -268,7 +268,7 @@ namespace EMat.Etykieta_zlecenia_A_PROC
 			v_Suma_Przych_I.eventUpdate_ilosc -= BindControls;
 			v_Suma_Przych_W_BO.eventUpdate_wartosc -= BindControls;
 			v_Suma_Przych_W.eventUpdate_wartosc -= BindControls;
-			this.ixv -= BindControls;
+			this.eventUpdate_v_Koniec_Klawisz -= BindControls;
 		}
 	}
 }

@@ -7,7 +7,6 @@ using FieldStack=KMPRuntime.Lang.FieldStack;
 using EventDefs=KMPRuntime.Lang.EventDefs;
 using Keyboard=KMPRuntime.Lang.Keyboard;
 using FormStack=KMPRuntime.Flow.FormStack;
-using ClassRepository=KMPRuntime.Flow.ClassRepository;
 using ExecutionControl=KMPRuntime.Flow.ExecutionControl;
 using AllPrograms = EMat.AllPrograms;
 using KMPRuntime.Attribute;

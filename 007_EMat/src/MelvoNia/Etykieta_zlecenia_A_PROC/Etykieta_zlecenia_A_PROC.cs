@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Etykieta_zlecenia_A_PROC
+namespace EMat.Etykieta_zlecenia_A_PROC
 {
     public partial class Etykieta_zlecenia_A_PROC : Form, IEtykieta_zlecenia_A_PROC
     {
