@@ -1,6 +1,8 @@
 using EMat.AllPrograms;
 using EMat.Tests.Parts;
+using KMPRuntime.Database;
 using KMPRuntime.Flow.ClassRepository;
+using LannoDex;
 using Xunit;
 
 namespace EMat.Tests.Written
@@ -81,6 +83,89 @@ namespace EMat.Tests.Written
             Repository.Provide<IRozchod_z_przychodu>(null).Run();
 
             Assert.True(fromReceipt);
+        }
+
+        private static void Drop(string table)
+        {
+            new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+        }
+
+        private static int Count(string sql)
+        {
+            var engine = new DataEngine("EMATSQL", sql);
+            engine.InitSource();
+            return engine.RowCount();
+        }
+
+        [Fact]
+        public void NamesInCapitalsWritesTheItemNamesOfTheCatalogueAndTheStockCardsInCapitals()
+        {
+            Drop("fenteren");
+            Drop("fenrarix");
+            new TableFenteren().CreateTable();
+            new TableFenrarix().CreateTable();
+            var item = new TableFenteren();
+            item.FenviVo.SY_asortymentu_Z = "A-100";
+            item.NaMat.NZ_asortymentu = "wkręt żółty";
+            item.Insert();
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.FenviVo.SY_asortymentu_Z = "A-100";
+            card.NaMat.NZ_asortymentu = "Nakrętka";
+            card.Insert();
+
+            EMat.FENRARIX_i_FENTEREN_Upper_naprawa.FENRARIX_i_FENTEREN_Upper_naprawa.Provide(null).Run();
+
+            Assert.Equal(1, Count("SELECT * FROM fenteren WHERE NaMat = 'WKRĘT ŻÓŁTY'"));
+            Assert.Equal(1, Count("SELECT * FROM fenrarix WHERE NaMat = 'NAKRĘTKA' AND SyZak = 1 AND SyMag = 2"));
+        }
+
+        [Fact]
+        public void CatalogueRepairPutsBackFromTheYearsArchiveTheItemsOfEquipmentCardsThatTheCatalogueLacks()
+        {
+            Drop("kawyp");
+            Drop("fenteren");
+            Drop("kaimdel");
+            new TableKaWyp().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableFenterenDEL().CreateTable();
+            foreach (string fenvivo in new[] { "A-100", "A-200" })
+            {
+                var equipment = new TableKaWyp();
+                equipment.SyZak.SY_zakladu_Z = 1;
+                equipment.FenviVo.SY_asortymentu_Z = fenvivo;
+                equipment.Insert();
+            }
+            var item = new TableFenteren();
+            item.FenviVo.SY_asortymentu_Z = "A-100";
+            item.NaMat.NZ_asortymentu = "WKRET";
+            item.Insert();
+            foreach (var archived in new[] { new object[] { 2026, "A-200", "NAKRETKA" }, new object[] { 2026, "A-300", "PODKLADKA" }, new object[] { 2025, "A-200", "NAKRETKA 2025" } })
+            {
+                var row = new TableFenterenDEL();
+                row.Rok.Rok = (int)archived[0];
+                row.NrKolejny = 1;
+                row.FenviVo.SY_asortymentu_Z = (string)archived[1];
+                row.NaMat.NZ_asortymentu = (string)archived[2];
+                row.Insert();
+            }
+            Repository.Register(typeof(EMat.Naprawczy_Fenteren_z_KawWyp_U.Naprawczy_Fenteren_z_KawWyp_U));
+            Repository.Register(typeof(EMat.FenterenDel_Fenteren_R_SY_WYproc.FenterenDel_Fenteren_R_SY_WYproc));
+            Fakes.Register(typeof(IDaj_ROK_EMAT_PROC), typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<IDaj_ROK_EMAT_PROC>("Run", (p, a) => p.RET_Rok_EMAT.Rok = 2026);
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            var program = (EMat.Naprawczy_Fenteren_z_KawWyp_U.Naprawczy_Fenteren_z_KawWyp_U)Repository.Provide<INaprawczy_Fenteren_z_KawWyp_U>(null);
+
+            program.Run();
+
+            Assert.Equal(1, program.v_Licz_Odt);
+            Assert.Equal(1, Count("SELECT * FROM fenteren WHERE FenviVo = 'A-200' AND NaMat = 'NAKRETKA'"));
+            Assert.Equal(2, Count("SELECT * FROM fenteren"));
+            // Only the year's archived item that an equipment card needs leaves the archive.
+            Assert.Equal(2, Count("SELECT * FROM kaimdel"));
+            Assert.Equal(0, Count("SELECT * FROM kaimdel WHERE Rok = 2026 AND FenviVo = 'A-200'"));
+            Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Przywrócono do FENTEREN: 1)", Fakes.Calls);
         }
     }
 }
