@@ -1,0 +1,46 @@
+// Written from its name (Dzwiek: sound): the system's beep; a plain stand-in where no sound device is.
+namespace EMat.iDzwiek {
+using System;
+
+using KMPRuntime.Attribute;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+    public class iDzwiek : EMat.AllPrograms.IiDzwiek {
+
+        public ExecutionControl executionControl;
+
+        [ParentProgram(true, true)]
+        public object parent;
+
+        public virtual string POM { get; set; } = "";
+
+        public iDzwiek() {
+        }
+
+        public iDzwiek(object parentControl) {
+            parent = parentControl;
+        }
+
+        public static iDzwiek Provide(object parentControl) { return new iDzwiek(parentControl); }
+
+        public virtual void Run() {
+            executionControl = new ExecutionControl('M', false, false, true, false);
+            FormStack.Stack.Add(executionControl);
+            System.Media.SystemSounds.Beep.Play();
+            Terminate();
+            FormStack.Stack.Remove(executionControl);
+        }
+
+        public virtual void Terminate() {
+            CloseForm();
+        }
+
+        public virtual void CloseForm() {
+        }
+
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            return false;
+        }
+    }
+}

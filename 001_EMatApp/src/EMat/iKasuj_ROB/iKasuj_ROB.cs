@@ -1,0 +1,54 @@
+// Written from its callers (87 programs give it the work file from iNazwa_ROB_losowy when they are
+// done with it, and take P_Plik_roboczy back): deletes that work file.
+namespace EMat.iKasuj_ROB {
+using System;
+
+using KMPRuntime.Attribute;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+    public class iKasuj_ROB : EMat.AllPrograms.IiKasuj_ROB {
+
+        public ExecutionControl executionControl;
+
+        [ParentProgram(true, true)]
+        public object parent;
+
+        public virtual string P_Plik_roboczy { get; set; } = "";
+
+        public iKasuj_ROB() {
+        }
+
+        public iKasuj_ROB(object parentControl) {
+            parent = parentControl;
+        }
+
+        public static iKasuj_ROB Provide(object parentControl) { return new iKasuj_ROB(parentControl); }
+
+        public virtual void Run(string ParamP_Plik_roboczy) {
+            P_Plik_roboczy = ParamP_Plik_roboczy;
+            Run();
+        }
+
+        public virtual void Run() {
+            executionControl = new ExecutionControl('M', false, false, true, false);
+            FormStack.Stack.Add(executionControl);
+            string plik = Strings.STrim(P_Plik_roboczy);
+            if (plik.Length > 0 && Files.Exists(plik))
+                Files.Delete(plik);
+            Terminate();
+            FormStack.Stack.Remove(executionControl);
+        }
+
+        public virtual void Terminate() {
+            CloseForm();
+        }
+
+        public virtual void CloseForm() {
+        }
+
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            return false;
+        }
+    }
+}
