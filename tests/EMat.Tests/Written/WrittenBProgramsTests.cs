@@ -94,6 +94,50 @@ namespace EMat.Tests.Written
             }
         }
 
+        [Fact]
+        public void WczytanieParametrowShowsTheStoredExportParametersAndOkWritesThemBack()
+        {
+            string name = "zsi_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            TableZSI_Parametry.SetSource(name);
+            try
+            {
+                var row = new TableZSI_Parametry();
+                row.CreateTable();
+                row.ZakladOd.SY_zakladu_Z = 1;
+                row.ZakladDo.SY_zakladu_Z = 9;
+                row.Rok.Rok = 2026;
+                row.McOd = 3;
+                row.McDo = 5;
+                row.Plik.Pelny_plik = "zsi.txt";
+                row.Insert();
+
+                Repository.Register(typeof(EMat.Wczytanie_parametrow.Wczytanie_parametrow));
+                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
+                var p = (EMat.Wczytanie_parametrow.Wczytanie_parametrow)Repository.Provide<IWczytanie_parametrow>(null);
+                p.Run();
+
+                Assert.True(p.v_sa_param);
+                Assert.True(p.v_bylo_ok);
+                Assert.Equal(2026, p.v_Rok.Rok);
+                Assert.Equal(3, p.v_Mc_Od.Miesiac);
+                Assert.Equal(9, p.v_SyZakDo.SY_zakladu_Z);
+                var read = new TableZSI_Parametry();
+                DataEngine source = read.GetSource();
+                source.InitSource();
+                Assert.Equal(1, source.RowCount());
+                var view = source.ReadRow(0);
+                read.ReadMcDo(view);
+                read.ReadPlik(view);
+                Assert.Equal(5, read.McDo);
+                Assert.Equal("zsi.txt", read.Plik.Pelny_plik.Trim());
+            }
+            finally
+            {
+                new DataEngine("EMATSQL", "DROP TABLE " + DataEngine.MakeSafeName(name)).Execute();
+                TableZSI_Parametry.ResetSource();
+            }
+        }
+
         /// <summary>
         /// Repository answers an interface with the first class registered for it: the test runs on a
         /// registry of its own, so that its yes-answering question stays out of the other tests.
