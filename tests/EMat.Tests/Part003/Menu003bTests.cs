@@ -229,6 +229,8 @@ namespace EMat.Tests.Part003
                 history.Insert();
 
                 // The record's end as the form runs it after the operator's Enter: the question, then the deletion.
+                KMPRuntime.Lang.Keyboard.KeyPut("<Enter>");
+                KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
                 program.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
                 program.RowFinalize();
 

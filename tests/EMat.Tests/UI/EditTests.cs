@@ -48,6 +48,7 @@ namespace EMat.Tests.UI
 
         public void Dispose()
         {
+            KMPRuntime.Lang.Keyboard.KeyClear();
             main.Dispose();
             FormStack.Stack.MainForm = null;
             FormStack.Stack.MainHandlers = null;
