@@ -104,6 +104,12 @@ namespace KMPRuntime.Lang
             return lastKey;
         }
 
+        /// <summary>Makes this key the one last taken, as a program that sets LASTKEY does.</summary>
+        public static void SetLastKey(string key)
+        {
+            lastKey = key ?? "";
+        }
+
         public static string LastKeyPressed
         {
             get { return lastKey; }
