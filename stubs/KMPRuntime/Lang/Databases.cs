@@ -20,10 +20,17 @@ namespace KMPRuntime.Lang
             tables[number] = Tuple.Create(database, table);
         }
 
+        /// <summary>
+        /// Answers a number that Define has not named (its logical database and table), as the
+        /// program's preparation sets it; null where the number names no table.
+        /// </summary>
+        public static Func<int, Tuple<string, string>> Resolve;
+
         private static Tuple<string, string> Table(int number)
         {
             Tuple<string, string> t;
-            if (!tables.TryGetValue(number, out t)) throw new InvalidOperationException("Table number " + number + " is not defined.");
+            if (!tables.TryGetValue(number, out t) && Resolve != null && (t = Resolve(number)) != null) tables[number] = t;
+            if (t == null) throw new InvalidOperationException("Table number " + number + " is not defined.");
             return t;
         }
 

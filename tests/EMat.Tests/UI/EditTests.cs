@@ -29,10 +29,10 @@ namespace EMat.Tests.UI
             EventMap.Initialize();
             FormStack.Stack.MainForm = main;
             FormStack.Stack.MainHandlers = new MainFormHandlers(main);
-            var plants = new TableSZakl();
-            plants.CreateTable();
-            // The form counts the plants by their number in the data repository, which the first commit does not hold.
-            KMPRuntime.Lang.Databases.Define(206, plants.GetDatabase(), plants.GetName());
+            new TableSZakl().CreateTable();
+            // The form counts the plants by their number in the data repository (206), which the program's preparation resolves.
+            GlobalInit.ConfigureParameters();
+            Repository.Register(typeof(EMat.Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
             new TableSMag().CreateTable();
             var open = new TableParEmat();
             open.CreateTable();

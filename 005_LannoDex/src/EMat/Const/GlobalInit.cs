@@ -4,7 +4,11 @@ using System.Configuration;
 using System.Data.Odbc;
 using System.Globalization;
 using System.IO;
+using System.Text;
 using System.Threading;
+using EMat.AllPrograms;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Lang;
 
 namespace EMat.Const
@@ -32,6 +36,35 @@ namespace EMat.Const
 		public static void ConfigureParameters()
 		{
 			InitData.FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MAGIC.INI");
+			Databases.Resolve = TableOfNumber;
+		}
+
+		/// <summary>
+		/// A table that a program names by its number in the 4GL's data repository
+		/// (Databases.TableRows(206) ...): Nazwy_Tabel_Magic_a_PROC gives the number's table name,
+		/// and the LannoDex table of that name (letters and digits alike) its database and source.
+		/// </summary>
+		private static Tuple<string, string> TableOfNumber(int number)
+		{
+			INazwy_Tabel_Magic_a_PROC names = Repository.Provide<INazwy_Tabel_Magic_a_PROC>(null);
+			names.Run(number, "", "");
+			string name = Letters(names.RET_NazwaTabeli);
+			foreach (Type type in typeof(GlobalInit).Assembly.GetTypes())
+			{
+				if (type.Namespace != "LannoDex" || !type.Name.StartsWith("Table") || !typeof(ISqlTable).IsAssignableFrom(type)) continue;
+				if (name.Length == 0 || Letters(type.Name.Substring(5)) != name) continue;
+				object table = Activator.CreateInstance(type);
+				return Tuple.Create((string)type.GetMethod("GetDatabase").Invoke(table, null), (string)type.GetMethod("GetName").Invoke(table, null));
+			}
+			return null;
+		}
+
+		private static string Letters(string name)
+		{
+			var letters = new StringBuilder();
+			foreach (char c in (name ?? "").Replace('ł', 'l').Replace('Ł', 'L').Normalize(NormalizationForm.FormD))
+				if (c < 128 && char.IsLetterOrDigit(c)) letters.Append(char.ToLowerInvariant(c));
+			return letters.ToString();
 		}
 
 		/// <summary>
