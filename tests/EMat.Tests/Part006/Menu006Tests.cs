@@ -94,5 +94,22 @@ namespace EMat.Tests.Part006
             // Each entry ends its browse before it closes itself.
             Assert.Equal(3, Fakes.Calls.FindAll(c => c == "IiBrows_STER_SQL_PROC.Terminate()").Count);
         }
+
+        [Fact]
+        public void CreatingTheInfraDatabasesCreatesTheTablesThatAreMissing()
+        {
+            foreach (string table in new[] { "uzytkown", "cf_mtilo" })
+                new DataEngine("INFRA", "DROP TABLE IF EXISTS " + table).Execute();
+
+            EMat.Zakladanie_BAZ_173_Infra_PR.Zakladanie_BAZ_173_Infra_PR.Provide(null).Run();
+
+            // Both answer a query again (an absent table would throw), and hold no row: the step creates, it does not fill.
+            var users = new DataEngine("INFRA", "SELECT id_num FROM uzytkown");
+            users.InitSource();
+            Assert.Equal(0, users.RowCount());
+            var returns = new DataEngine("INFRA", "SELECT NRProtoWewen FROM cf_mtilo");
+            returns.InitSource();
+            Assert.Equal(0, returns.RowCount());
+        }
     }
 }
