@@ -1,11 +1,15 @@
-// Written from its callers: only its interface, the members they use. The first commit shows too little
-// to say what it does (iPobranie_danych_PROC: Run(dictionary symbol, value), then takes RET_Symbol_ZD back: a pick list of one's own dictionary; its table and list are in no file), so Run does nothing; see report-written-b.md.
+// Written from its caller (iPobranie_danych_PROC: for a field of type "SW" Run(the dictionary's
+// 3-character symbol, value), then takes RET_Symbol_ZD back), its interface ("User F5: wlasne slowniki
+// (grupa GRZDARZEN)": one's own dictionaries are event groups) and its sibling SL_Zdarzen_F5, which has
+// the same members: runs the event dictionary SL_Zdarzen_PR on that group and takes the chosen symbol
+// (and the group) back.
 namespace EMat.iSL_Wlasny_F5 {
 using System;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using EMat.AllPrograms;
 
     public class iSL_Wlasny_F5 : EMat.AllPrograms.IiSL_Wlasny_F5 {
 
@@ -37,18 +41,30 @@ using KMPRuntime.Lang;
         public virtual void Run() {
             executionControl = new ExecutionControl('M', false, false, true, false);
             FormStack.Stack.Add(executionControl);
+            ProgSL_Zdarzen_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<ISL_Zdarzen_PR>(this);
+            ProgSL_Zdarzen_PR.Run(P_Grupa_ZDARZEN.Symb_GRZ, RET_Symbol_ZD.SYMB_Zdarzenia, true);
+            P_Grupa_ZDARZEN.Symb_GRZ = ProgSL_Zdarzen_PR.P_RD_Grz.Symb_GRZ;
+            RET_Symbol_ZD.SYMB_Zdarzenia = ProgSL_Zdarzen_PR.RET_SL_Zdarzenia.SYMB_Zdarzenia;
             Terminate();
             FormStack.Stack.Remove(executionControl);
         }
 
+        public ISL_Zdarzen_PR ProgSL_Zdarzen_PR;
+
         public virtual void Terminate() {
+            if (ProgSL_Zdarzen_PR != null)
+                ProgSL_Zdarzen_PR.Terminate();
             CloseForm();
         }
 
         public virtual void CloseForm() {
+            if (ProgSL_Zdarzen_PR != null)
+                ProgSL_Zdarzen_PR.CloseForm();
         }
 
         public virtual bool ProcessKeys(bool sendKeyBack) {
+            if (ProgSL_Zdarzen_PR != null)
+                ProgSL_Zdarzen_PR.ProcessKeys(sendKeyBack);
             return false;
         }
     }
