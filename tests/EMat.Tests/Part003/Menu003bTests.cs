@@ -1,0 +1,261 @@
+using System;
+using System.IO;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part003
+{
+    /// <summary>The menu entries of 003_EMat's second half (helper 003b), each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class Menu003bTests
+    {
+        public Menu003bTests()
+        {
+            KMPRuntime.Lang.Keyboard.KeyClear();
+        }
+
+        private static void Tran(int rok, int mies, DateTime dzReal, int nrDok, string fenviVo)
+        {
+            var row = new Tabletran();
+            row.Rok.Rok = rok;
+            row.Mies = mies;
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 2;
+            row.SyDok.SY_dokumentu_Z = "PZ";
+            row.NrDok.NR_dokumentu = nrDok;
+            row.LpDow.Nr_kolejny = 1;
+            row.DzWyst = dzReal;
+            row.DzReal = dzReal;
+            row.FenviVo.SY_asortymentu_Z = fenviVo;
+            row.Insert();
+        }
+
+        [Fact]
+        public void RokPlusMcListsTheDocumentLinesRealisedOutsideTheirYearAndMonth()
+        {
+            Fakes.Reset();
+            Repository.Register(typeof(EMat.X_RokPlusMc_Data_Realizacji.X_RokPlusMc_Data_Realizacji));
+            Fakes.Register(typeof(IiCentr), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
+            string table = "tran_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string file = Path.GetTempFileName();
+            Tabletran.SetSource(table);
+            var program = (EMat.X_RokPlusMc_Data_Realizacji.X_RokPlusMc_Data_Realizacji)Repository.Provide<IX_RokPlusMc_Data_Realizacji>(null);
+            try
+            {
+                new Tabletran().CreateTable();
+                Tran(2026, 5, new DateTime(2026, 5, 10), 11, "ZGODNY-MAJ");
+                Tran(2026, 5, new DateTime(2026, 6, 2), 12, "CZERWIEC-W-MAJU");
+                Tran(2026, 6, new DateTime(2025, 6, 30), 13, "ROK-WCZESNIEJ");
+
+                // What RowFinalize sets before the selection step, after a yes and the print settings.
+                program.v_plik_LOS.Pelny_plik = file;
+                program.v_DL_strony.DL_strony_wydruku = 60;
+                program.v_szerokosc_wydruku = 77;
+                program.v_dl_nagl_WYDRUKU = 8;
+                program.v_dl_nagl_STRONY = 5;
+                EMat.X_RokPlusMc_Data_Realizacji.Selekcja.Provide(program).Run();
+
+                string report = File.ReadAllText(file);
+                Assert.DoesNotContain("ZGODNY-MAJ", report);
+                Assert.Contains("CZERWIEC-W-MAJU", report);
+                Assert.Contains("ROK-WCZESNIEJ", report);
+                Assert.Equal(2, program.v_LP);
+                Assert.True(program.Czy_byl_NAGL_wydruku);
+            }
+            finally
+            {
+                program.Dispose();
+                Tabletran.ResetSource();
+                new DataEngine("EMATSQL", "DROP TABLE " + DataEngine.MakeSafeName(table)).Execute();
+                File.Delete(file);
+            }
+        }
+            private static void Document(int nrDok, int partner, DateTime dzReal)
+        {
+            var row = new TableDokoper();
+            row.Rok.Rok = 2026;
+            row.Mies = 5;
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 2;
+            row.SyDok.SY_dokumentu_Z = "PZ";
+            row.NrDok.NR_dokumentu = nrDok;
+            row.Partner.Konto_anal_ = partner;
+            row.DzReal = dzReal;
+            row.Insert();
+        }
+
+        private static void Line(int nrDok, int lp, string fenviVo, decimal ilo, decimal wartosc)
+        {
+            var row = new Tabletran();
+            row.Rok.Rok = 2026;
+            row.Mies = 5;
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 2;
+            row.SyDok.SY_dokumentu_Z = "PZ";
+            row.NrDok.NR_dokumentu = nrDok;
+            row.LpDow.Nr_kolejny = lp;
+            row.FenviVo.SY_asortymentu_Z = fenviVo;
+            row.Ilo.ilosc = ilo;
+            row.WarEw.wartosc = wartosc;
+            row.Insert();
+        }
+
+        [Fact]
+        public void ObrotyAsortZDostawcamiSumsTheReceiptsOfTheChosenSuppliersAndPeriodPerSupplierAndItem()
+        {
+            Fakes.Reset();
+            Repository.Register(typeof(EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W));
+            Fakes.Register(typeof(IiTN_decyzja));
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string sdok = "sdok_t" + suffix, dokoper = "dokoper_t" + suffix, tran = "tran_t" + suffix, zrk = "zrk_t" + suffix;
+            TableSDok.SetSource(sdok);
+            TableDokoper.SetSource(dokoper);
+            Tabletran.SetSource(tran);
+            var program = (EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W)Repository.Provide<IZest_Obr_Asort_z_DostOdb_W>(null);
+            try
+            {
+                new TableSDok().CreateTable();
+                new TableDokoper().CreateTable();
+                new Tabletran().CreateTable();
+                var kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = "PZ";
+                kind.Przych.Plus_minus_P = "+";
+                kind.ZakupKr.Tak_Nie_P = true;
+                kind.Insert();
+                Document(101, 500, new DateTime(2026, 5, 10));
+                Document(102, 500, new DateTime(2026, 7, 1));   // realised after the period
+                Document(103, 900, new DateTime(2026, 5, 12));  // supplier outside the range
+                Line(101, 1, "A-1", 2m, 20m);
+                Line(101, 2, "A-2", 1m, 5m);
+                Line(102, 1, "A-1", 7m, 70m);
+                Line(103, 1, "A-1", 9m, 90m);
+
+                // The range the Zakres step leaves on the program: suppliers 100-600, May 2026, every item.
+                program.VE_DostOdbiorcy = "D";
+                program.VE_Uporz = "3";
+                program.VE_Kth_od.Konto_anal_ = 100;
+                program.VE_Kth_do.Konto_anal_ = 600;
+                program.VE_Nazwa_kth_od = "";
+                program.VE_Nazwa_kth_do = new string('z', 30);
+                program.VE_Data_od.Data = new DateTime(2026, 5, 1);
+                program.VE_Data_do.Data = new DateTime(2026, 5, 31);
+                program.VE_SyAsort_od.SY_asortymentu_Z = "";
+                program.VE_SuAsort_do.SY_asortymentu_Z = new string('z', 25);
+                var okienko = new EMat.Zest_Obr_Asort_z_DostOdb_W.Okienko(program);
+                okienko.v_plik_ZRK.Pelny_plik = zrk;
+                EMat.Zest_Obr_Asort_z_DostOdb_W.SDOK.Provide(okienko).Run();
+
+                TableROB_ZRK.SetSource(zrk);
+                try
+                {
+                    var sums = new TableROB_ZRK();
+                    sums.SetFields("Kth,Mat,IOBRB,WOBRB,TRB");
+                    sums.SetWhereFilter("");
+                    sums.SetOrder("Kth, Mat");
+                    DataEngine source = sums.GetSource();
+                    source.InitSource();
+                    Assert.Equal(2, source.RowCount());
+                    var first = source.ReadRow(0);
+                    Assert.Equal(500m, Convert.ToDecimal(first["Kth"]));
+                    Assert.Equal("A-1", Convert.ToString(first["Mat"]).Trim());
+                    Assert.Equal(2m, Convert.ToDecimal(first["IOBRB"]));
+                    Assert.Equal(20m, Convert.ToDecimal(first["WOBRB"]));
+                    Assert.Equal(1m, Convert.ToDecimal(first["TRB"]));
+                    var second = source.ReadRow(1);
+                    Assert.Equal("A-2", Convert.ToString(second["Mat"]).Trim());
+                    Assert.Equal(1m, Convert.ToDecimal(second["IOBRB"]));
+                }
+                finally
+                {
+                    TableROB_ZRK.ResetSource();
+                }
+            }
+            finally
+            {
+                program.Dispose();
+                TableSDok.ResetSource();
+                TableDokoper.ResetSource();
+                Tabletran.ResetSource();
+                foreach (string table in new[] { sdok, dokoper, tran, zrk })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+            [Fact]
+        public void UsuwanieKarOdDoDeletesTheCardsAndHistoryOfIndexesNotInTheCatalogueAndReportsTheCounts()
+        {
+            Fakes.Reset();
+            Repository.Register(typeof(EMat.Usuwanie_KarOdDo_i_Hiob_NARZ.Usuwanie_KarOdDo_i_Hiob_NARZ));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiCentr), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string fenteren = "fenteren_t" + suffix, karod = "karod_t" + suffix, kardo = "kardo_t" + suffix, dalriza = "dalriza_t" + suffix;
+            TableFenteren.SetSource(fenteren);
+            TableKarOd.SetSource(karod);
+            TableKarDo.SetSource(kardo);
+            TableDalriZa.SetSource(dalriza);
+            var program = (EMat.Usuwanie_KarOdDo_i_Hiob_NARZ.Usuwanie_KarOdDo_i_Hiob_NARZ)Repository.Provide<IUsuwanie_KarOdDo_i_Hiob_NARZ>(null);
+            try
+            {
+                new TableFenteren().CreateTable();
+                new TableKarOd().CreateTable();
+                new TableKarDo().CreateTable();
+                new TableDalriZa().CreateTable();
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = "JEST";
+                item.Insert();
+                foreach (string index in new[] { "JEST", "NIE-MA", "TEZ-NIE" })
+                {
+                    var od = new TableKarOd();
+                    od.SyKth.Konto_anal_ = 7;
+                    od.FenviVo.SY_asortymentu_Z = index;
+                    od.Insert();
+                }
+                foreach (string index in new[] { "JEST", "NIE-MA" })
+                {
+                    var kdo = new TableKarDo();
+                    kdo.SyKth.Konto_anal_ = 8;
+                    kdo.FenviVo.SY_asortymentu_Z = index;
+                    kdo.Insert();
+                }
+                var history = new TableDalriZa();
+                history.SyZak.SY_zakladu_Z = 1;
+                history.SyMag.SY_magazynu_Z = 1;
+                history.Mies = 3;
+                history.FenviVo.SY_asortymentu_Z = "JEST";
+                history.Insert();
+
+                // The record's end as the form runs it after the operator's Enter: the question, then the deletion.
+                KMPRuntime.Lang.Keyboard.KeyPut("<Enter>");
+                KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
+                program.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
+                program.RowFinalize();
+
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Karod=        2&KarDo=        1&DalriZa=        0)", Fakes.Calls);
+                Assert.Equal(1, Count("karod", karod));
+                Assert.Equal(1, Count("kardo", kardo));
+                Assert.Equal(1, Count("dalriza", dalriza));
+            }
+            finally
+            {
+                program.Dispose();
+                TableFenteren.ResetSource();
+                TableKarOd.ResetSource();
+                TableKarDo.ResetSource();
+                TableDalriZa.ResetSource();
+                foreach (string table in new[] { fenteren, karod, kardo, dalriza })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+
+        private static int Count(string what, string table)
+        {
+            var engine = new DataEngine("EMATSQL", "SELECT * FROM " + DataEngine.MakeSafeName(table));
+            engine.InitSource();
+            return engine.RowCount();
+        }
+    }
+}
