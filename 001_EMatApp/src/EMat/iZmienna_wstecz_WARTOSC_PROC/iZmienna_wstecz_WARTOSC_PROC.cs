@@ -56,9 +56,9 @@ using System.Reflection;
             while (program != null && !v_KONIEC) {
                 FieldInfo pole = program.GetType().GetField("reflect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
                 FieldStack zmienne = pole != null ? pole.GetValue(program) as FieldStack : null;
-                int numer = zmienne != null ? zmienne.FieldNum(v_Szukana_nazwa) : 0;
-                if (numer > 0) {
-                    FieldStack.Field zmienna = zmienne[numer - 1];
+                FieldStack.Field zmienna = zmienne != null ? zmienne.Find(v_Szukana_nazwa) : null;
+                if (zmienna != null) {
+                    int numer = zmienne.FieldNum(v_Szukana_nazwa);
                     v_Numer_VAR = numer;
                     v_Nazwa = zmienna.Name;
                     v_Atrybut = zmienne.FieldType(numer);
