@@ -1,0 +1,130 @@
+using System;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part008
+{
+    /// <summary>Menu entries of 008_EMat brought in by 008a, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class Menu008aTests
+    {
+        public Menu008aTests()
+        {
+            Keyboard.KeyClear();
+            // The program's keys (Esc leaves a list), as Program.cs binds them at start.
+            EMat.Const.EventMap.Initialize();
+        }
+
+        private static string Temp(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        /// <summary>Runs the test with a main window whose status line the editors' Enter handlers clear.</summary>
+        private static void WithMainWindow(Action test)
+        {
+            var main = new System.Windows.Forms.Form();
+            KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                test();
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+            }
+        }
+
+        private static System.Windows.Forms.Timer closer;
+
+        /// <summary>Closes each window of this type that opens, as the operator does with its close box.</summary>
+        private static void CloseWhenOpen(Type window)
+        {
+            StopClosing();
+            closer = new System.Windows.Forms.Timer { Interval = 50 };
+            closer.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                    if (open.GetType() == window && open.Visible)
+                    {
+                        open.Close();
+                        break;
+                    }
+            };
+            closer.Start();
+        }
+
+        private static void StopClosing()
+        {
+            if (closer != null)
+            {
+                closer.Dispose();
+                closer = null;
+            }
+        }
+
+        private static void Drop(string database, string name)
+        {
+            new DataEngine(database, "DROP TABLE " + DataEngine.MakeSafeName(name)).Execute();
+        }
+
+        [Fact]
+        public void ParametryWritesTheDefaultsForTheYearOfTheParameterRowAndStartsAtItsFirstParameter()
+        {
+            Fakes.Reset();
+            Repository.Register(typeof(EMat.Parametry_PROG.Parametry_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IWpiszDaj_domyslne_PROC), typeof(IiZapisz_STOP_pozycja_menu_PR));
+            string parEmat = Temp("parem_t"), parametry = Temp("param_t");
+            TableParEmat.SetSource(parEmat);
+            TableParametry.SetSource(parametry);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Insert();
+                var row = new TableParametry();
+                row.CreateTable();
+                foreach (var p in new[] { Tuple.Create("EMAT", 2030, "AAAOLD"), Tuple.Create("EMAT", 2031, "ZLEC_DU"), Tuple.Create("EMAT", 2031, "CENAZERO"), Tuple.Create("INNY", 2031, "ABC") })
+                {
+                    row.ResetIdentity();
+                    row.Program = p.Item1;
+                    row.Rok_S.Rok = p.Item2;
+                    row.Parametr = p.Item3;
+                    row.Insert();
+                }
+                // The list of parameters is closed as soon as it opens.
+                CloseWhenOpen(typeof(EMat.Parametry_PROG.Obsluga_wykazu));
+
+                var program = (EMat.Parametry_PROG.Parametry_PROG)Repository.Provide<IParametry_PROG>(null);
+                WithMainWindow(program.Run);
+                StopClosing();
+
+                // No year came in: the year is the parameter row's.
+                Assert.Equal(2031, program.v0_Rok.Rok);
+                Assert.Contains("IWpiszDaj_domyslne_PROC.Run(EMAT, 2031, ZLEC_DU)", Fakes.Calls);
+                Assert.Contains("IWpiszDaj_domyslne_PROC.Run(EMAT, 2031, AUTOPRZESW)", Fakes.Calls);
+                // The first of this program's parameters from that year on, in key order.
+                Assert.Equal("CENAZERO", program.v0_Parametr.Trim());
+                Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
+            }
+            finally
+            {
+                StopClosing();
+                Keyboard.KeyClear();
+                Drop("EMATSQL", parEmat);
+                Drop("EMATSQL", parametry);
+                TableParEmat.ResetSource();
+                TableParametry.ResetSource();
+            }
+        }
+    }
+}
