@@ -202,21 +202,21 @@ namespace EMat.HELP_n_row_dokumentow_PROG_1
 			{
 				tableDokOperWyp.ResetIdentity();
 
-				tableDokOperWyp.Partner.Konto_anal_ = (double)0;
-				tableDokOperWyp.PartSyStan.Konto_anal_ = (double)0;
-				tableDokOperWyp.PartSyMod.Konto_anal_ = (double)0;
+				tableDokOperWyp.Partner.Konto_anal_ = 0;
+				tableDokOperWyp.PartSyStan.Konto_anal_ = 0;
+				tableDokOperWyp.PartSyMod.Konto_anal_ = 0;
 				tableDokOperWyp.PartSyDok.SY_dokumentu_Z = (String)"";
 				tableDokOperWyp.DowodKth.Nr_dokumentu_1 = (String)"";
 				tableDokOperWyp.SyZak.SY_zakladu_Z = (Int16)0;
-				tableDokOperWyp.SyStan.Konto_anal_ = (double)0;
+				tableDokOperWyp.SyStan.Konto_anal_ = 0;
 				tableDokOperWyp.SyDok.SY_dokumentu_Z = (String)"";
-				tableDokOperWyp.NrDok.NR_dokumentu = (Int64)0;
+				tableDokOperWyp.NrDok.NR_dokumentu = 0;
 				tableDokOperWyp.DzWyst = (DateTime)Dates.InitialDate;
 				tableDokOperWyp.Rok.Rok = (Int16)0;
 				tableDokOperWyp.Mies = (Int16)0;
 				tableDokOperWyp.Potw.Tak_Nie_P = (bool)false;
 				tableDokOperWyp.Wedycji.Tak_Nie_P = (bool)false;
-				tableDokOperWyp.SyMOd.Konto_anal_ = (double)0;
+				tableDokOperWyp.SyMOd.Konto_anal_ = 0;
 
 
             // In create mode row 0 holds an empty record with all keys zeroed and the date at its

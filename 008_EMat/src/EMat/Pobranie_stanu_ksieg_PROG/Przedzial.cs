@@ -35,7 +35,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG
         [ParentProgram(false, true)]
         public Drukuj parent;
 
-        public Pobranie_stanu_ksieg_PROG.Pobierz_FENTEREN TaskPobierz_FENTEREN = null;
+        public Pobierz_FENTEREN TaskPobierz_FENTEREN = null;
         
         public IGrupy_asortymentow_SL ProgGrupy_asortymentow_SL = null;
         

@@ -1,4 +1,4 @@
-namespace MelvoNia.HELP_n_row_dokumentow_PROG_1
+namespace EMat.HELP_n_row_dokumentow_PROG_1
 {
     using System;
     using System.Collections;

@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 
-namespace  MelvoNia.Help_ark_inw_wyposazeniaPROG {
+namespace  EMat.Help_ark_inw_wyposazeniaPROG {
 public class Help_ark_inw_wyposazeniaPROGTable : UserControl {
     public LannoDex.TableNagInWyp tableNagInWyp = new LannoDex.TableNagInWyp ();
     LannoDex.DataSY_zakladu_Z data_RET_Zak = new LannoDex.DataSY_zakladu_Z ();
