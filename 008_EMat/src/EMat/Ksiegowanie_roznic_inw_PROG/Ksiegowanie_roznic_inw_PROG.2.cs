@@ -60,9 +60,9 @@ namespace EMat.Ksiegowanie_roznic_inw_PROG
                     
                     // The delegate is read twice here. A handler removed from another thread
                     // between the check and the call could leave it null.
-                    if (this.xul != null)
+                    if (this.v_Pierwszy_RAZChangeHandler != null)
                     {
-                        this.xul(this, null);
+                        this.v_Pierwszy_RAZChangeHandler(this, null);
                     }
                 }
             }
@@ -92,129 +92,129 @@ namespace EMat.Ksiegowanie_roznic_inw_PROG
         public event EventHandler eventUpdate_v_1_zak
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xtw += value; }
+            add { v_1_zakChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xtw -= value; }
+            remove { v_1_zakChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_v_1_mag
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xtx += value; }
+            add { v_1_magChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xtx -= value; }
+            remove { v_1_magChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_v_jest_Zak
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xty += value; }
+            add { v_jest_ZakChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xty -= value; }
+            remove { v_jest_ZakChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_v_jest_Stn
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xtz += value; }
+            add { v_jest_StnChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xtz -= value; }
+            remove { v_jest_StnChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_v_jest_MOd
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xua += value; }
+            add { v_jest_MOdChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xua -= value; }
+            remove { v_jest_MOdChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_v_jest_Nied
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xub += value; }
+            add { v_jest_NiedChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xub -= value; }
+            remove { v_jest_NiedChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_v_jest_Nadw
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xuc += value; }
+            add { v_jest_NadwChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xuc -= value; }
+            remove { v_jest_NadwChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_vs_DokWyp1
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xud += value; }
+            add { vs_DokWyp1ChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xud -= value; }
+            remove { vs_DokWyp1ChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_vs_DokWyp2
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xue += value; }
+            add { vs_DokWyp2ChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xue -= value; }
+            remove { vs_DokWyp2ChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_vs_jest_Arkusz
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xuf += value; }
+            add { vs_jest_ArkuszChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xuf -= value; }
+            remove { vs_jest_ArkuszChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_vs_Ark_przekaz
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xug += value; }
+            add { vs_Ark_przekazChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xug -= value; }
+            remove { vs_Ark_przekazChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_vs_PrzeTran_ND
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xuh += value; }
+            add { vs_PrzeTran_NDChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xuh -= value; }
+            remove { vs_PrzeTran_NDChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_ve_PrzeTran_NW
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xui += value; }
+            add { ve_PrzeTran_NWChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xui -= value; }
+            remove { ve_PrzeTran_NWChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_v_kl_ok
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xuj += value; }
+            add { v_kl_okChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xuj -= value; }
+            remove { v_kl_okChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_v_bylo_ok
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xuk += value; }
+            add { v_bylo_okChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xuk -= value; }
+            remove { v_bylo_okChangeHandler -= value; }
         }
 
         public event EventHandler eventUpdate_v_Pierwszy_RAZ
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { xul += value; }
+            add { v_Pierwszy_RAZChangeHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { xul -= value; }
+            remove { v_Pierwszy_RAZChangeHandler -= value; }
         }
 
         /// <summary>

@@ -320,7 +320,7 @@ namespace EMat.Ksiegowanie_roznic_inw_PROG
       tableDokOperWypLink2.Tresc.Tresc = PAR_Nied == true ? (parent.parent.parent.parent.ve_Tresc_ND.Tresc) : (parent.parent.parent.parent.ve_Tresc_NW.Tresc);
       // The operator name is stored in upper case, so the same user gives one value however the
       // login was typed.
-      tableDokOperWypLink2.SyBranz.Operator = Auth.Users.User(0).ToUpper();
+      tableDokOperWypLink2.SyBranz.Operator = KMPRuntime.Auth.Users.User(0).ToUpper();
       // New headers are written with the "being edited" flag set. Likw_Wedycji clears it later for
       // the same period, site and document.
       tableDokOperWypLink2.Wedycji.Tak_Nie_P = true;

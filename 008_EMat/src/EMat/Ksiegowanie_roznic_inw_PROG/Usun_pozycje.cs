@@ -79,11 +79,11 @@ namespace EMat.Ksiegowanie_roznic_inw_PROG
                 else
                 {
                     this.tableKaWypLink11.ResetIdentity();
-                    this.tableKaWypLink11.SyZak.SY_zakladu_Z = (decimal)0;
-                    this.tableKaWypLink11.SyStan.Konto_anal_ = (decimal)0;
-                    this.tableKaWypLink11.SyMOd.Konto_anal_ = (decimal)0;
+                    this.tableKaWypLink11.SyZak.SY_zakladu_Z = 0;
+                    this.tableKaWypLink11.SyStan.Konto_anal_ = 0;
+                    this.tableKaWypLink11.SyMOd.Konto_anal_ = 0;
                     this.tableKaWypLink11.FenviVo.SY_asortymentu_Z = (string)"";
-                    this.tableKaWypLink11.WyrCen.wyroznik_ceny_Z = (decimal)0;
+                    this.tableKaWypLink11.WyrCen.wyroznik_ceny_Z = 0;
                     this.tableKaWypLink11.IxvaRaR.ilosc = (decimal)0m;
                     this.tableKaWypLink11.IxvaRaP.ilosc = (decimal)0m;
                 }
@@ -366,11 +366,11 @@ namespace EMat.Ksiegowanie_roznic_inw_PROG
                     else
                     {
                         this.tableKaWypLink11.ResetIdentity();
-                        this.tableKaWypLink11.SyZak.SY_zakladu_Z = (decimal)0;
-                        this.tableKaWypLink11.SyStan.Konto_anal_ = (decimal)0;
-                        this.tableKaWypLink11.SyMOd.Konto_anal_ = (decimal)0;
+                        this.tableKaWypLink11.SyZak.SY_zakladu_Z = 0;
+                        this.tableKaWypLink11.SyStan.Konto_anal_ = 0;
+                        this.tableKaWypLink11.SyMOd.Konto_anal_ = 0;
                         this.tableKaWypLink11.FenviVo.SY_asortymentu_Z = (string)"";
-                        this.tableKaWypLink11.WyrCen.wyroznik_ceny_Z = (decimal)0;
+                        this.tableKaWypLink11.WyrCen.wyroznik_ceny_Z = 0;
                         this.tableKaWypLink11.IxvaRaR.ilosc = (decimal)0m;
                         this.tableKaWypLink11.IxvaRaP.ilosc = (decimal)0m;
                     }
@@ -379,17 +379,17 @@ namespace EMat.Ksiegowanie_roznic_inw_PROG
             else {
                 tableTranWyp.ResetIdentity();
                 tableKaWypLink11.ResetIdentity();
-                tableTranWyp.Rok.Rok = (decimal)0;
-                tableTranWyp.Mies = (decimal)0;
-                tableTranWyp.SyZak.SY_zakladu_Z = (decimal)0;
-                tableTranWyp.SyStan.Konto_anal_ = (decimal)0;
-                tableTranWyp.SyMOd.Konto_anal_ = (decimal)0;
+                tableTranWyp.Rok.Rok = 0;
+                tableTranWyp.Mies = 0;
+                tableTranWyp.SyZak.SY_zakladu_Z = 0;
+                tableTranWyp.SyStan.Konto_anal_ = 0;
+                tableTranWyp.SyMOd.Konto_anal_ = 0;
                 tableTranWyp.SyDok.SY_dokumentu_Z = (string)"";
-                tableTranWyp.NrDok.NR_dokumentu = (decimal)0;
+                tableTranWyp.NrDok.NR_dokumentu = 0;
                 tableTranWyp.FenviVo.SY_asortymentu_Z = (string)"";
-                tableTranWyp.WyrCen.wyroznik_ceny_Z = (decimal)0;
+                tableTranWyp.WyrCen.wyroznik_ceny_Z = 0;
                 tableTranWyp.Ilo.ilosc = (decimal)0m;
-                tableTranWyp.LpDow.Nr_kolejny = (decimal)0;
+                tableTranWyp.LpDow.Nr_kolejny = 0;
                     if (DataSource11tableKaWyp!=null) {
                     DataSource11tableKaWyp.AddQuery("SyZakMin", tableKaWypLink11.PrepareSyZak((decimal)(parent.tableDokOperWyp.SyZak.SY_zakladu_Z)));
                     DataSource11tableKaWyp.AddQuery("SyZakMax", tableKaWypLink11.PrepareSyZak((decimal)(parent.tableDokOperWyp.SyZak.SY_zakladu_Z)));
@@ -421,11 +421,11 @@ namespace EMat.Ksiegowanie_roznic_inw_PROG
                     else
                     {
                         this.tableKaWypLink11.ResetIdentity();
-                        this.tableKaWypLink11.SyZak.SY_zakladu_Z = (decimal)0;
-                        this.tableKaWypLink11.SyStan.Konto_anal_ = (decimal)0;
-                        this.tableKaWypLink11.SyMOd.Konto_anal_ = (decimal)0;
+                        this.tableKaWypLink11.SyZak.SY_zakladu_Z = 0;
+                        this.tableKaWypLink11.SyStan.Konto_anal_ = 0;
+                        this.tableKaWypLink11.SyMOd.Konto_anal_ = 0;
                         this.tableKaWypLink11.FenviVo.SY_asortymentu_Z = (string)"";
-                        this.tableKaWypLink11.WyrCen.wyroznik_ceny_Z = (decimal)0;
+                        this.tableKaWypLink11.WyrCen.wyroznik_ceny_Z = 0;
                         this.tableKaWypLink11.IxvaRaR.ilosc = (decimal)0m;
                         this.tableKaWypLink11.IxvaRaP.ilosc = (decimal)0m;
                     }

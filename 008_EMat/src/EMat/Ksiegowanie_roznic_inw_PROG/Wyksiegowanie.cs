@@ -558,7 +558,7 @@ private void LoadTableRow22tableFenteren(){
 		// SyMOd has a lower bound from SyMOdMin. The upper bound applies only when @SyMOdMaxOption
 		// is not 1, which lets the store range stay open-ended.
 		tableInWyp.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd >= @SyMOdMin) AND ((@SyMOdMaxOption = 1) OR ((SyMOd <= @SyMOdMax)))");
-		tableInWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableInWyp.GetKey(1));
+		tableInWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableInWyp.GetKey(1, true));
 		DataSourcetableInWyp = tableInWyp.GetSource();
 		if(DataSourcetableInWyp != null) {
 			DataSourcetableInWyp.AddQuery("SyZakMin", tableInWyp.PrepareSyZak(parent.parent.ve_Zak.SY_zakladu_Z));
@@ -578,7 +578,7 @@ private void LoadTableRow22tableFenteren(){
 		// Only the Min parameters appear in this filter. The Max values supplied with them do not
 		// narrow the result, so each lookup is an exact match on all five keys.
 		tableKaWypLink11.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
-		tableKaWypLink11.SetOrder(tableKaWypLink11.GetKey(1));
+		tableKaWypLink11.SetOrder(tableKaWypLink11.GetKey(1, true));
 		DataSource11tableKaWyp = tableKaWypLink11.GetSource();
 
 		tableFenterenLink22.SetFields("FenviVo,WyrCen,RoAs");
@@ -587,7 +587,7 @@ private void LoadTableRow22tableFenteren(){
 		// distinguisher, which gives an exact match. Otherwise the range is 0..99, and the first
 		// row in key-2 order is used.
 		tableFenterenLink22.SetWhereFilter("(FenviVo = @FenviVoMin) AND (WyrCen >= @WyrCenMin) AND (WyrCen <= @WyrCenMax)");
-		tableFenterenLink22.SetOrder(tableFenterenLink22.GetKey(2));
+		tableFenterenLink22.SetOrder(tableFenterenLink22.GetKey(2, true));
 		DataSource22tableFenteren = tableFenterenLink22.GetSource();
 
 	}

@@ -328,7 +328,7 @@ namespace EMat.Ksiegowanie_roznic_inw_PROG
 			// When @SyMOdMinOption = 1, the SyMOd condition is dropped and every SyMOd value
 			// passes. Plant and warehouse must match exactly.
 			tableInWyp.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND ((@SyMOdMinOption = 1) OR ((SyMOd = @SyMOdMin)))");
-			tableInWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableInWyp.GetKey(1));
+			tableInWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableInWyp.GetKey(1, true));
 			DataSourcetableInWyp = tableInWyp.GetSource();
 			if (DataSourcetableInWyp != null) {
 				DataSourcetableInWyp.AddQuery("SyZakMin", tableInWyp.PrepareSyZak(parent.parent.ve_Zak.SY_zakladu_Z));
@@ -346,7 +346,7 @@ namespace EMat.Ksiegowanie_roznic_inw_PROG
 			tableFenterenLink10.SetWhereFilter("(FenviVo = @FenviVoMin) AND (WyrCen >= @WyrCenMin) AND (WyrCen <= @WyrCenMax)");
 			// Only the first row in key-2 order is read for a position, so with the 0..99 range
 			// the lowest match in that order is the one shown.
-			tableFenterenLink10.SetOrder(tableFenterenLink10.GetKey(2));
+			tableFenterenLink10.SetOrder(tableFenterenLink10.GetKey(2, true));
 			DataSource10tableFenteren = tableFenterenLink10.GetSource();
 		}
 		

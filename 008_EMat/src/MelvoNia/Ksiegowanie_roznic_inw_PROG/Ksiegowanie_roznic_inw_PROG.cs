@@ -9,7 +9,7 @@ using KMPRuntime.UI;
 using System;
 using System.Windows.Forms;
 
-namespace MelvoNia.Ksiegowanie_roznic_inw_PROG
+namespace EMat.Ksiegowanie_roznic_inw_PROG
 {
     public partial class Ksiegowanie_roznic_inw_PROG : Form, IKsiegowanie_roznic_inw_PROG
     {
@@ -126,7 +126,7 @@ namespace MelvoNia.Ksiegowanie_roznic_inw_PROG
                 // itself.
                 if (Keyboard.IsEventKey(key, EventDefs.EventZoom))
                 {
-                    if (EdittableParMelvoniaLink108_Miesiac.ContainsFocus || this.ActiveControl == EdittableParMelvoniaLink108_Miesiac)
+                    if (EdittableParEmatLink108_Miesiac.ContainsFocus || this.ActiveControl == EdittableParEmatLink108_Miesiac)
                     {
                         // A lookup handled earlier in this branch has already nulled key. This
                         // check makes sure one zoom opens only one lookup.
@@ -135,13 +135,13 @@ namespace MelvoNia.Ksiegowanie_roznic_inw_PROG
                             // A value typed but not yet bound is copied into the record first, so
                             // the lookup opens on what the user sees. Only enabled, writable and
                             // user-modified editors are copied.
-                            if (executionControl.BindControls && EdittableParMelvoniaLink108_Miesiac.Enabled && !EdittableParMelvoniaLink108_Miesiac.ReadOnly && EdittableParMelvoniaLink108_Miesiac.IsUserModified)
-                                tableParMelvoniaLink108.Miesiac = (int)EdittableParMelvoniaLink108_Miesiac.Value;
+                            if (executionControl.BindControls && EdittableParEmatLink108_Miesiac.Enabled && !EdittableParEmatLink108_Miesiac.ReadOnly && EdittableParEmatLink108_Miesiac.IsUserModified)
+                                tableParEmatLink108.Miesiac = (int)EdittableParEmatLink108_Miesiac.Value;
                             ProgDOBRY_WYDRUK_WZORCOWY_Slownika = ClassRepository.Repository.Provide<IDOBRY_WYDRUK_WZORCOWY_Slownika>(this);
-                            ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Run(tableParMelvoniaLink108.Miesiac);
+                            ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Run(tableParEmatLink108.Miesiac);
                             // The lookup's result overwrites the month unconditionally. Whatever
                             // the lookup returns on cancel therefore becomes the field value.
-                            tableParMelvoniaLink108.Miesiac = (int)ProgDOBRY_WYDRUK_WZORCOWY_Slownika.v_NR_Lini;
+                            tableParEmatLink108.Miesiac = (int)ProgDOBRY_WYDRUK_WZORCOWY_Slownika.v_NR_Lini;
                             // Drains keys that the lookup left in the buffer while this form is
                             // still inside the zoom branch.
                             this.ProcessKeys(true);

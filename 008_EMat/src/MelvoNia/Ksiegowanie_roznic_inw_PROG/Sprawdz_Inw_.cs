@@ -7,7 +7,7 @@ using System.Data;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Ksiegowanie_roznic_inw_PROG
+namespace EMat.Ksiegowanie_roznic_inw_PROG
 {
 	/// <summary>
 	/// This checks, for each stock account of the parent's plant and warehouse, whether shortage
