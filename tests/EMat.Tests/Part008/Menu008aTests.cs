@@ -126,5 +126,46 @@ namespace EMat.Tests.Part008
                 TableParametry.ResetSource();
             }
         }
+
+        [Fact]
+        public void KsiegowanieRoznicInwOpensOnTheLastDayOfTheParameterMonthAndThePlantOfTheSinglePlantLookup()
+        {
+            Fakes.Reset();
+            Repository.Register(typeof(EMat.Ksiegowanie_roznic_inw_PROG.Ksiegowanie_roznic_inw_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikatVerify_PROC));
+            // One plant only, plant 7.
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { if (a.Length > 0) { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 7; } });
+            // The month's name; the month number comes back as it went in.
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => { if (a.Length > 0) { p.P_Numer_miesiaca.Miesiac = (int)a[0]; p.RET_nazwa.Nazwa_miesiaca = "LUTY"; } });
+            string parEmat = Temp("parem_t");
+            TableParEmat.SetSource(parEmat);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 2;
+                par.Insert();
+                CloseWhenOpen(typeof(EMat.Ksiegowanie_roznic_inw_PROG.Ksiegowanie_roznic_inw_PROG));
+
+                var program = (EMat.Ksiegowanie_roznic_inw_PROG.Ksiegowanie_roznic_inw_PROG)Repository.Provide<IKsiegowanie_roznic_inw_PROG>(null);
+                WithMainWindow(program.Run);
+                StopClosing();
+
+                Assert.Equal(new DateTime(2031, 2, 28), program.ve_Data.Data);
+                Assert.Equal(2031, program.ve_Rok.Rok);
+                Assert.Equal(2, program.ve_Mc.Miesiac);
+                Assert.Equal("LUTY", program.v_Naz_mies_biez_.Nazwa_miesiaca.Trim());
+                Assert.True(program.v_1_zak);
+                Assert.Equal(7, program.ve_Zak.SY_zakladu_Z);
+                Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
+            }
+            finally
+            {
+                StopClosing();
+                Drop("EMATSQL", parEmat);
+                TableParEmat.ResetSource();
+            }
+        }
     }
 }
