@@ -234,7 +234,7 @@ public partial class FENRARIX_MinMax_Wydruk_PROG: Form, IKAMA_MinMax_Wydruk_PROG
 	/// The attribute marks this field as the form's parent, whether the form runs as master or
 	/// slave. The parameterless constructor leaves it null.
 	/// </summary>
-	[ParentProgram(isMaster=true, isSlave=true)] public object parent;
+	[ParentProgram(true, true)] public object parent;
 
 	public FENRARIX_MinMax_Wydruk_PROG()
 	{

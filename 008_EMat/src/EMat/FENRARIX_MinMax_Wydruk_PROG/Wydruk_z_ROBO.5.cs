@@ -12,39 +12,6 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
 {
     public partial class Wydruk_z_ROBO : Form
     {
-        public ExecutionControl executionControl;
-        [ParentProgram(false, true)]
-        public Drukuj parent;
-        public DataEngine DataSourcetableFENRARIXMiMa;
-        DataEngine DataSource25tableFenteren;
-        DataEngine DataSource31tableFenrarix;
-        DataEngine DataSource45tableSRoAs;
-        DataEngine DataSource50tableSGrup;
-        DataEngine DataSource55tableSZakl;
-        DataEngine DataSource60tableSMag;
-        public EMat.FENRARIX_MinMax_Wydruk_PROG.Poczatek_strony TaskPoczatek_strony;
-        public EMat.FENRARIX_MinMax_Wydruk_PROG.Tytul TaskTytul;
-        public EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
-        public EMat.AllPrograms.IStopka_wydruku_EMAT_PROC ProgStopka_wydruku_EMAT_PROC;
-        public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-        public CursorParkControl recordInitControl;
-        public TableFENRARIXMiMa tableFENRARIXMiMa;
-        public TableFenteren tableFenterenLink25;
-        public TableFenrarix tableFenrarixLink31;
-        public TableSRoAs tableSRoAsLink45;
-        public TableSGrup tableSGrupLink50;
-        public TableSZakl tableSZaklLink55;
-        public TableSMag tableSMagLink60;
-
-        public virtual string v_OnChange_SyPlusNzC_ { get; set; }
-
-        public virtual string v_OnChange_RodzPlusGrp { get; set; }
-
-        public virtual DataSY_magazynu_Z v_OnChange_Magazyn { get; }
-
-        public virtual DataSY_zakladu_Z v_OnChange_Zaklad { get; }
-
-        public virtual string v_OnChane_SyPlusNz_AB { get; set; }
 
         /// <summary>
         /// Loads row RowNumber of the main source plus one linked row from each related source into

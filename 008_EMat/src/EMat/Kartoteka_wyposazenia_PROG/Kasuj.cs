@@ -160,9 +160,9 @@ public class Kasuj
     /// parent must not be null for Run, because RowInitialize, InitDatabase and DataInitialize all
     /// read from it.
     /// </summary>
-    public Kasuj( EMat.Obs.Obsluga_wykazu parentControl) : base() { parent = parentControl; RegisterFields(); }
+    public Kasuj( Obsluga_wykazu parentControl) : base() { parent = parentControl; RegisterFields(); }
     // Factory
-    public static Kasuj Provide( EMat.Obs.Obsluga_wykazu parentControl ) {
+    public static Kasuj Provide( Obsluga_wykazu parentControl ) {
         return new Kasuj( parentControl );
     }
     #endregion SectionConstructors

@@ -15,43 +15,6 @@ namespace EMat.Parametry_EMAT_PROG
 {
 	public partial class Online : Form
 	{
-		public KMPRuntime.Flow.ExecutionControl executionControl;
-		public OK TaskOK;
-		public IWpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC;
-		public ITpk_WYBOR_UNIVERS_F5 ProgTpk_WYBOR_UNIVERS_F5;
-		public IJest_konto_PROC ProgJest_konto_PROC;
-		public IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
-		public IGrupy_zlecen_SL ProgGrupy_zlecen_SL;
-		public ICzy_jest_konto_w_TPK_ ProgCzy_jest_konto_w_TPK_;
-		public IWpisz_parametr_PROC ProgWpisz_parametr_PROC;
-		public IiNacisnij_klawisz ProgiNacisnij_klawisz;
-		public IGrupy_analityk_F5 ProgGrupy_analityk_F5;
-
-		public virtual LannoDex.DataRD_analityk_P v_RDAKTH { get; }
-		public virtual LannoDex.DataRD_analityk_P v_ROAKTH { get; }
-		public virtual LannoDex.DataRD_analityk_P v_RPAKTH { get; }
-		public virtual LannoDex.DataKonto_synt_ v_Konto_MM_1 { get; }
-		public virtual LannoDex.DataKonto_subs_ v_Konto_MM_2 { get; }
-		public virtual LannoDex.DataKonto_anal_ v_Konto_MM_3 { get; }
-		public virtual bool v_konto_ok { get; set; }
-		public virtual string v_SGrupZlec { get; set; }
-		public virtual LannoDex.DataKonto_synt_ v_URK_1 { get; }
-		public virtual LannoDex.DataKonto_subs_ v_URK_2 { get; }
-		public virtual LannoDex.DataKonto_anal_ v_URK_3 { get; }
-		public virtual bool v_jest_GrZlec { get; set; }
-		public virtual bool v_jest_konto { get; set; }
-		public TextEditor Editv_RDAKTH_RD_analityk_P;
-		public TextEditor Editv_ROAKTH_RD_analityk_P;
-		public TextEditor Editv_RPAKTH_RD_analityk_P;
-		public NumberEditor Editv_Konto_MM_1_Konto_synt_;
-		public NumberEditor Editv_Konto_MM_2_Konto_subs_;
-		public NumberEditor Editv_Konto_MM_3_Konto_anal_;
-		public TextEditor Editv_SGrupZlec;
-		public NumberEditor Editv_URK_1_Konto_synt_;
-		public NumberEditor Editv_URK_2_Konto_subs_;
-		public NumberEditor Editv_URK_3_Konto_anal_;
-		public CursorParkControl recordInitControl;
-		public CursorParkControl recordFinalizeControl;
 
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{

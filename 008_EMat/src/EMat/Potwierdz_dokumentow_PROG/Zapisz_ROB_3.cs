@@ -9,7 +9,7 @@ namespace EMat.Potwierdz_dokumentow_PROG
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public Zaznacz_WYP_EMAT_1 parent;
+		public Zaznacz_WYP_MELVONIA_1 parent;
 		private KMPRuntime.Database.DataEngine DataSource1tableROB_PotwierdzWyp;
 		private KMPRuntime.Database.DataEngine DataSource15tableROB_Potwierdz;
 		public LannoDex.TableROB_PotwierdzWyp tableROB_PotwierdzWypLink1 = new LannoDex.TableROB_PotwierdzWyp();
@@ -25,7 +25,7 @@ namespace EMat.Potwierdz_dokumentow_PROG
 		/// Run dereferences parent through several levels, so the parameterless constructor leaves
 		/// an instance that cannot run.
 		/// </summary>
-		public Zapisz_ROB_3(Zaznacz_WYP_EMAT_1 parentControl)
+		public Zapisz_ROB_3(Zaznacz_WYP_MELVONIA_1 parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -67,7 +67,7 @@ namespace EMat.Potwierdz_dokumentow_PROG
 			tableROB_PotwierdzLink15.ResetDirty();
 		}
 		
-		public static Zapisz_ROB_3 Provide(Zaznacz_WYP_EMAT_1 parentControl)
+		public static Zapisz_ROB_3 Provide(Zaznacz_WYP_MELVONIA_1 parentControl)
 		{
 			return new Zapisz_ROB_3(parentControl);
 		}

@@ -5,7 +5,7 @@ using KMPRuntime.Lang ;
 using KMPRuntime.Flow ;
 using KMPRuntime.Attribute ;
 
-namespace MelvoNia.Aktualizacja_SMOD_PROG
+namespace EMat.Aktualizacja_SMOD_PROG
 {
 public class ZAP_w_SMod
 { 

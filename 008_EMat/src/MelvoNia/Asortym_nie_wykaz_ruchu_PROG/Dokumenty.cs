@@ -8,9 +8,9 @@ using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Asortym_nie_wykaz_ruchu_PROG
+namespace EMat.Asortym_nie_wykaz_ruchu_PROG
 {
-	// MelvoNia.Asortym_nie_wykaz_ruchu_PROG.Dokumenty
+	// EMat.Asortym_nie_wykaz_ruchu_PROG.Dokumenty
 	public class Dokumenty
 	{
 		public ExecutionControl executionControl;

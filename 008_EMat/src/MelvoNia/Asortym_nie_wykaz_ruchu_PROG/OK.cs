@@ -6,7 +6,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
- namespace MelvoNia.Asortym_nie_wykaz_ruchu_PROG {
+ namespace EMat.Asortym_nie_wykaz_ruchu_PROG {
  public class OK {
  public KMPRuntime.Flow.ExecutionControl executionControl;
  public KMPRuntime.Lang.FieldStack reflect;

@@ -7,9 +7,9 @@ using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Asortym_nie_wykaz_ruchu_PROG
+namespace EMat.Asortym_nie_wykaz_ruchu_PROG
 {
-	// MelvoNia.Asortym_nie_wykaz_ruchu_PROG.Pobierz_FENTEREN
+	// EMat.Asortym_nie_wykaz_ruchu_PROG.Pobierz_FENTEREN
 	public class Pobierz_FENTEREN
 	{
 		/// <summary>

@@ -6,9 +6,9 @@ using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Asortym_nie_wykaz_ruchu_PROG
+namespace EMat.Asortym_nie_wykaz_ruchu_PROG
 {
-	// MelvoNia.Asortym_nie_wykaz_ruchu_PROG.Poczatek_strony
+	// EMat.Asortym_nie_wykaz_ruchu_PROG.Poczatek_strony
 	public class Poczatek_strony
 	{
 		public ExecutionControl executionControl;

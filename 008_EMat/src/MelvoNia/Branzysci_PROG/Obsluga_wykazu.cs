@@ -14,7 +14,7 @@ using Microsoft.Win32;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Branzysci_PROG
+namespace EMat.Branzysci_PROG
 {
 	/// <summary>
 	/// Wykaz branżystów
@@ -33,7 +33,7 @@ namespace MelvoNia.Branzysci_PROG
 		private const string format_v_Wybor = "XXXXXXXXXXXX";
 		
 		// instance (singleton pattern)
-		private static MelvoNia.Branzysci_PROG.Obsluga_wykazu singleton;
+		private static EMat.Branzysci_PROG.Obsluga_wykazu singleton;
 		
 		// execution flow control
 		public ExecutionControl executionControl;
@@ -288,7 +288,7 @@ namespace MelvoNia.Branzysci_PROG
 		/// Wykaz branżystów
 		///</param>
 		/// </summary>
-		public static MelvoNia.Branzysci_PROG.Obsluga_wykazu Provide(Branzysci_PROG parentControl)
+		public static EMat.Branzysci_PROG.Obsluga_wykazu Provide(Branzysci_PROG parentControl)
 		{
 			// A new form is built when none exists, when CheckParent reports true, or when the old
 			// one is hidden. Otherwise the visible instance is re-enabled, re-parented and reset.
@@ -299,7 +299,7 @@ namespace MelvoNia.Branzysci_PROG
 				if (singleton != null && singleton.Visible)
 					singleton.Close();
 
-				singleton = new MelvoNia.Branzysci_PROG.Obsluga_wykazu(parentControl);
+				singleton = new EMat.Branzysci_PROG.Obsluga_wykazu(parentControl);
 			}
 			else
 			{

@@ -9,7 +9,7 @@ using LannoDex;
 
 
 
-namespace MelvoNia.Dyspon_przes_do_wyposazPROG
+namespace EMat.Dyspon_przes_do_wyposazPROG
 {
    #region Business source code
    #endregion

@@ -11,7 +11,7 @@ using LannoDex;
 
 
 
-namespace MelvoNia.Dyspon_przes_do_wyposazPROG
+namespace EMat.Dyspon_przes_do_wyposazPROG
 {
 
    #region Business source code

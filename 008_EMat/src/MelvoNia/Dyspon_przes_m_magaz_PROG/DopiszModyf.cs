@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 
-namespace MelvoNia.Dyspon_przes_m_magaz_PROG
+namespace EMat.Dyspon_przes_m_magaz_PROG
 {
     /// <summary>
     /// GENRuntime Generated Form Class

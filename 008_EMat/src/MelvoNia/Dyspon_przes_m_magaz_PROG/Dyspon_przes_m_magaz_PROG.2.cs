@@ -3,7 +3,7 @@ using KMPRuntime;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Dyspon_przes_m_magaz_PROG {
+namespace EMat.Dyspon_przes_m_magaz_PROG {
 	public partial class Dyspon_przes_m_magaz_PROG : System.Windows.Forms.Form, IDyspon_przes_m_magaz_PROG {
 		#region TableRows loaders
 		/// <summary>

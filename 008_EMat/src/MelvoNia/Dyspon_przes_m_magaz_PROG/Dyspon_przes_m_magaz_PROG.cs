@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using System.Resources;
 using System.ComponentModel;
 
-namespace MelvoNia.Dyspon_przes_m_magaz_PROG
+namespace EMat.Dyspon_przes_m_magaz_PROG
 {
 	public partial class Dyspon_przes_m_magaz_PROG: Form, IDyspon_przes_m_magaz_PROG
 	{

@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.Dyspon_przes_m_magaz_PROG {
+namespace EMat.Dyspon_przes_m_magaz_PROG {
 	/// <summary>
 	/// Confirmation step with no table. It loads exactly one empty row, then marks the parent as
 	/// confirmed.

@@ -7,7 +7,7 @@ using KMPRuntime.UI;
 using System.Collections;
 
 
-namespace MelvoNia.Dyspon_przes_m_magaz_PROG
+namespace EMat.Dyspon_przes_m_magaz_PROG
 {
     /// <summary>
     /// GENRuntime Generated Method Class

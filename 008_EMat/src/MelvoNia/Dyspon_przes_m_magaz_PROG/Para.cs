@@ -1,4 +1,4 @@
-namespace MelvoNia.Dyspon_przes_m_magaz_PROG
+namespace EMat.Dyspon_przes_m_magaz_PROG
 {
     using System;
     using System.Data;

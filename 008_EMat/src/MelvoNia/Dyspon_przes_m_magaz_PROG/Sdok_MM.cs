@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Dyspon_przes_m_magaz_PROG {
+namespace EMat.Dyspon_przes_m_magaz_PROG {
 	/// <summary>
 	/// Counts the document definitions for the parent's plant and warehouse whose document type is
 	/// an automatic transfer. The first counted row gives the outgoing symbol and its partner

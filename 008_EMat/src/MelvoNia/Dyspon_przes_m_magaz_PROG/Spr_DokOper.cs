@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using System.Collections;
 using LannoDex;
 using EMat.AllPrograms;
-namespace MelvoNia.Dyspon_przes_m_magaz_PROG
+namespace EMat.Dyspon_przes_m_magaz_PROG
 {
 	/// <summary>
 	/// Looks up the issuing document in the document-operations ledger by the parent's year, month,

@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Dyspon_przes_m_magaz_PROG {
+namespace EMat.Dyspon_przes_m_magaz_PROG {
 	/// <summary>
 	/// Fills the parent's outgoing and incoming document symbols from any automatic transfer
 	/// definition when they are still blank.

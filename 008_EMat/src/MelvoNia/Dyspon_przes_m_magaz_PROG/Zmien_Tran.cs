@@ -8,7 +8,7 @@ using global::KMPRuntime.Flow;
 using global::KMPRuntime.Lang;
 using LannoDex;
 using global::EMat.AllPrograms;
-namespace MelvoNia.Dyspon_przes_m_magaz_PROG
+namespace EMat.Dyspon_przes_m_magaz_PROG
 {
 	/// <summary>
 	/// Rewrites the three account codes on every transaction line of one document of the transfer.

@@ -8,7 +8,7 @@ using global::KMPRuntime.Flow;
 using global::KMPRuntime.Lang;
 using LannoDex;
 using global::EMat.AllPrograms;
-namespace MelvoNia.Dyspon_przes_m_magaz_PROG
+namespace EMat.Dyspon_przes_m_magaz_PROG
 {
 	/// <summary>
 	/// Updates the header rows of both documents of one transfer: link 0 is the issuing side (the W

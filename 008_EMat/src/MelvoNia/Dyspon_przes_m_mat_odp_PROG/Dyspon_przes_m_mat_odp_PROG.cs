@@ -1,4 +1,4 @@
-namespace MelvoNia.Dyspon_przes_m_mat_odp_PROG
+namespace EMat.Dyspon_przes_m_mat_odp_PROG
 {
     using System;
     using System.Windows.Forms;

@@ -1,4 +1,4 @@
-namespace MelvoNia.Dyspon_zwrotow_do_mag_PROG {
+namespace EMat.Dyspon_zwrotow_do_mag_PROG {
     using System;
     using System.Collections;
     using System.Windows.Forms;

@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 
-namespace MelvoNia.Dyspon_zwrotow_do_mag_PROG
+namespace EMat.Dyspon_zwrotow_do_mag_PROG
 {
   /// <summary>
   /// Renumbers the remaining lines of one return document after a line is removed: every line at or

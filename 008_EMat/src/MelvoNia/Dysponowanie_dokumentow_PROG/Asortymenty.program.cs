@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG
+namespace EMat.Dysponowanie_dokumentow_PROG
 {
     public partial class Asortymenty : Form
     {
@@ -74,7 +74,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
         }
         private  DataEngine                  DataSource25tableFenteren;
         private  DataEngine                  DataSource41tableFenrarix;
-        public   MelvoNia.Dysponowanie_dokumentow_PROG.F3_F4_F5     TaskF3_F4_F5;
+        public   EMat.Dysponowanie_dokumentow_PROG.F3_F4_F5     TaskF3_F4_F5;
         private const string format_F4_Dopisz = "XXXXXXXXX";
         public   string                      field_F4_Dopisz = Language.ZeroStr("", format_F4_Dopisz);
         public virtual string                      FormatF4_Dopisz
@@ -116,7 +116,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
             set{ if(field_F3_Usun != Language.ZeroStr(value, format_F3_Usun)){ field_F3_Usun = Language.ZeroStr(value, format_F3_Usun); isDirty_F3_Usun=true; if(eventUpdate_F3_Usun != null) eventUpdate_F3_Usun(this, null);}}
         }
         public   bool                        isDirty_F3_Usun;
-        public   MelvoNia.Dysponowanie_dokumentow_PROG.F8_Glowka    TaskF8_Glowka;
+        public   EMat.Dysponowanie_dokumentow_PROG.F8_Glowka    TaskF8_Glowka;
         private const string format_F8_Glowka = "XXXXXXXXX";
         public   string                      field_F8_Glowka = Language.ZeroStr("", format_F8_Glowka);
         public virtual string                      FormatF8_Glowka
@@ -130,7 +130,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
             set{ if(field_F8_Glowka != Language.ZeroStr(value, format_F8_Glowka)){ field_F8_Glowka = Language.ZeroStr(value, format_F8_Glowka); isDirty_F8_Glowka=true; if(eventUpdate_F8_Glowka != null) eventUpdate_F8_Glowka(this, null);}}
         }
         public   bool                        isDirty_F8_Glowka;
-        public   MelvoNia.Dysponowanie_dokumentow_PROG.F7     TaskF7;
+        public   EMat.Dysponowanie_dokumentow_PROG.F7     TaskF7;
         private const string format_F7_Usun_dowod = "XXXXXXXXXXX";
         public   string                      field_F7_Usun_dowod = Language.ZeroStr("", format_F7_Usun_dowod);
         public virtual string                      FormatF7_Usun_dowod
@@ -144,7 +144,7 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
             set{ if(field_F7_Usun_dowod != Language.ZeroStr(value, format_F7_Usun_dowod)){ field_F7_Usun_dowod = Language.ZeroStr(value, format_F7_Usun_dowod); isDirty_F7_Usun_dowod=true; if(eventUpdate_F7_Usun_dowod != null) eventUpdate_F7_Usun_dowod(this, null);}}
         }
         public   bool                        isDirty_F7_Usun_dowod;
-        public   MelvoNia.Dysponowanie_dokumentow_PROG.F6     TaskF6;
+        public   EMat.Dysponowanie_dokumentow_PROG.F6     TaskF6;
         private const string format_F6_Drukuj = "XXXXXXXXX";
         public   string                      field_F6_Drukuj = Language.ZeroStr("", format_F6_Drukuj);
         public virtual string                      FormatF6_Drukuj
@@ -158,13 +158,13 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
             set{ if(field_F6_Drukuj != Language.ZeroStr(value, format_F6_Drukuj)){ field_F6_Drukuj = Language.ZeroStr(value, format_F6_Drukuj); isDirty_F6_Drukuj=true; if(eventUpdate_F6_Drukuj != null) eventUpdate_F6_Drukuj(this, null);}}
         }
         public   bool                        isDirty_F6_Drukuj;
-        public   MelvoNia.Dysponowanie_dokumentow_PROG.TAB     TaskTAB;
+        public   EMat.Dysponowanie_dokumentow_PROG.TAB     TaskTAB;
         public   DataEngine                  DataSourcetabletran;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public   DokOper                     parent;
-        public   MelvoNia.Dysponowanie_dokumentow_PROG.Usun_Petrol     TaskUsun_Petrol;
-        public   MelvoNia.Dysponowanie_dokumentow_PROG.Wyw_Prz_Roz     TaskWyw_Prz_Roz;
-        public   MelvoNia.Dysponowanie_dokumentow_PROG.Tran_InfoPZ     TaskTran_InfoPZ;
+        public   EMat.Dysponowanie_dokumentow_PROG.Usun_Petrol     TaskUsun_Petrol;
+        public   EMat.Dysponowanie_dokumentow_PROG.Wyw_Prz_Roz     TaskWyw_Prz_Roz;
+        public   EMat.Dysponowanie_dokumentow_PROG.Tran_InfoPZ     TaskTran_InfoPZ;
         public   EMat.AllPrograms.IPrzegladarka_kolejki_PROC     ProgPrzegladarka_kolejki_PROC;
         public   EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika     ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
         public   EMat.AllPrograms.IGrupy_Zdarzen_F5     ProgGrupy_Zdarzen_F5;

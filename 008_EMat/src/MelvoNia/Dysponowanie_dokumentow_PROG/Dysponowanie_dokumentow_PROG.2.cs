@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using System;
 using System.Windows.Forms;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG
+namespace EMat.Dysponowanie_dokumentow_PROG
     {
     public partial class Dysponowanie_dokumentow_PROG: Form, IDysponowanie_dokumentow_PROG
         {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG
+namespace EMat.Dysponowanie_dokumentow_PROG
 {
 	#region ControlLogic
 

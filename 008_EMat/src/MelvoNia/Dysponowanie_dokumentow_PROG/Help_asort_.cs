@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using System.Collections;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.Dysponowanie_dokumentow_PROG
+namespace EMat.Dysponowanie_dokumentow_PROG
 {
 	/// <summary>
 	/// Lets the user pick a stock item and price marker, either from demand analysis or from the

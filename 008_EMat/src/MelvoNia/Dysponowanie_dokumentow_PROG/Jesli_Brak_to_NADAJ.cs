@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG
+namespace EMat.Dysponowanie_dokumentow_PROG
 {
     /// <summary>
     /// Assigns the next internal number in the fiscal month's series. The format is "ZM/" + 4-digit

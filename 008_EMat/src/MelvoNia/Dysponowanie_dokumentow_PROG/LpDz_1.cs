@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using System.Collections;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.Dysponowanie_dokumentow_PROG
+namespace EMat.Dysponowanie_dokumentow_PROG
 {
 	/// <summary>
 	/// Hands out the next journal number for the current site and warehouse and stores it back on

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using System.Collections;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.Dysponowanie_dokumentow_PROG
+namespace EMat.Dysponowanie_dokumentow_PROG
 {
 	/// <summary>
 	/// Walks every line of the current stock document whose line number is at or above the parent's

@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG
+namespace EMat.Dysponowanie_dokumentow_PROG
 {
     /// <summary>
     /// Looks up whether the supplier invoice already has an internal number. If it does, the number

@@ -9,7 +9,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG
+namespace EMat.Dysponowanie_dokumentow_PROG
 {
 	public class X_N_ry_dowodow_helpTableRow : UserControl
 	{
@@ -436,11 +436,11 @@ namespace MelvoNia.Dysponowanie_dokumentow_PROG
 
 		private void TaskInitialize()
 		{
-			this.TaskSprawdz_w_tran = MelvoNia.Dysponowanie_dokumentow_PROG.Sprawdz_w_tran.Provide(this);
+			this.TaskSprawdz_w_tran = EMat.Dysponowanie_dokumentow_PROG.Sprawdz_w_tran.Provide(this);
 			this.TaskSprawdz_w_tran.Run();
 			if (!this.jest_w_tran.Tak_Nie_P)
 			{
-				this.Taskusun_z_dokoper = MelvoNia.Dysponowanie_dokumentow_PROG.usun_z_dokoper.Provide(this);
+				this.Taskusun_z_dokoper = EMat.Dysponowanie_dokumentow_PROG.usun_z_dokoper.Provide(this);
 				this.Taskusun_z_dokoper.Run();
 			}
 			if (! this.jest_w_tran.Tak_Nie_P)

@@ -4,7 +4,7 @@ using KMPRuntime.Data;
 using System.Drawing;
 
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
+namespace EMat.Dysponowanie_dokumentow_PROG_1
 	{
 	public partial class Asortymenty : Form
 		{

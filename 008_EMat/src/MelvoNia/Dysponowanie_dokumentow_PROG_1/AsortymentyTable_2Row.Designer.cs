@@ -11,7 +11,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Math = System.Math;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
+namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
     public class AsortymentyTable_2Row : UserControl
     {

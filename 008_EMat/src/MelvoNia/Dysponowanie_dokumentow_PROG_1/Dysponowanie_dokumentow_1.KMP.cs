@@ -12,7 +12,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using LannoDex;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
+namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
     public partial class Asortymenty : Form
     {

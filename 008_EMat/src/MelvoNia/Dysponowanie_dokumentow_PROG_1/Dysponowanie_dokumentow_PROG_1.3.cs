@@ -4,7 +4,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
+namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
 	public partial class Dysponowanie_dokumentow_PROG_1 : Form, IDysponowanie_dokumentow_PROG_1
 	{

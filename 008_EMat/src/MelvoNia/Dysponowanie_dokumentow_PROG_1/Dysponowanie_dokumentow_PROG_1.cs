@@ -4,7 +4,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
+namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
 public partial class Dysponowanie_dokumentow_PROG_1 : System.Windows.Forms.Form, EMat.AllPrograms.IDysponowanie_dokumentow_PROG_1
 {

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
+namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
 	public partial class F3_F4_F5: System.Windows.Forms.Form
 	{

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
+namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
 	/// <summary>
 	/// Looks up a stock item and price variant through demand analysis or the stock card list, and

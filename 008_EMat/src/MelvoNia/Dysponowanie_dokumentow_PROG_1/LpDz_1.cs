@@ -4,7 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
+namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
 	/// <summary>
 	/// Takes the next journal number for the current plant and warehouse, stores it on the parent's

@@ -6,7 +6,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
+namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
     /// <summary>
     /// Klasa instancji programu OK (1) (DYSPONOWANIE DOKUMENTOW)

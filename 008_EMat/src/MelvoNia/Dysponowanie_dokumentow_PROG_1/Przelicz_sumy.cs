@@ -5,7 +5,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
+namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
     public class Przelicz_sumy
     {

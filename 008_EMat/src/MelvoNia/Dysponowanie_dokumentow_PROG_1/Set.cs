@@ -1,4 +1,4 @@
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
+namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
 	using System;
 	using System.Runtime.CompilerServices;

@@ -12,7 +12,7 @@ using KMPRuntime.Report;
 
 using LannoDex;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_1
+namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
     /// <summary>
     /// One step of the dispatch workflow. It checks whether the document is among the transactions.

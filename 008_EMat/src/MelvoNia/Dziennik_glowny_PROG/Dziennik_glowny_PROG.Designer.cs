@@ -10,7 +10,7 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
 	public partial class Dziennik_glowny_PROG: System.Windows.Forms.Form, IDziennik_glowny_PROG {
 

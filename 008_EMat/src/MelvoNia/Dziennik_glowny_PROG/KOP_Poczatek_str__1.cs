@@ -1,4 +1,4 @@
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
 using System;
 using System.Windows.Forms;
@@ -174,5 +174,5 @@ public  class KOP_Poczatek_str__1
 
 } // class KOP_Poczatek_str__1
 
-} // namespace MelvoNia.Dziennik_glowny_PROG
+} // namespace EMat.Dziennik_glowny_PROG
 //--------------------------- PROGRAM END -------------------------------

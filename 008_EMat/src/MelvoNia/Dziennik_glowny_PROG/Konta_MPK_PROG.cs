@@ -10,7 +10,7 @@ using KMPRuntime.Report;
 using MelvoNia;
 using EMat.AllPrograms;
 using System.Collections.Generic;
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
     /// <summary>
     /// One page-start step for the cost-centre ledger printout. It chooses among four header

@@ -4,7 +4,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
 	public partial class Konta_przeciwstawne : System.Windows.Forms.Form
 	{
@@ -16,7 +16,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
 			if (V_Nr_linii + 8 >= parent.VS_Dl_strony.DL_strony_wydruku)
 			{
 				{
-					TaskPoczatek_str__3 = MelvoNia.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
+					TaskPoczatek_str__3 = EMat.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
 					TaskPoczatek_str__3.Run();
 				}
 				ProcessKeys(true);
@@ -28,7 +28,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
 				// The header task can change the plant and warehouse values, the print width and
 				// the line counter, so all four are copied back from its outputs rather than kept
 				// from before the call.
-				TaskZakMag_4 = MelvoNia.Dziennik_glowny_PROG.ZakMag_4.Provide(this);
+				TaskZakMag_4 = EMat.Dziennik_glowny_PROG.ZakMag_4.Provide(this);
 				TaskZakMag_4.Run(tabletran.SyZak.SY_zakladu_Z, tabletran.SyMag.SY_magazynu_Z, parent.VS_Szer_wydr, V_Nr_linii);
 				tabletran.SyZak.SY_zakladu_Z = TaskZakMag_4.P_SyZak.SY_zakladu_Z;
 				tabletran.SyMag.SY_magazynu_Z = TaskZakMag_4.P_SyMag.SY_magazynu_Z;
@@ -49,7 +49,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
 			if (V_Nr_linii + 4 >= parent.VS_Dl_strony.DL_strony_wydruku)
 			{
 				{
-					TaskPoczatek_str__3 = MelvoNia.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
+					TaskPoczatek_str__3 = EMat.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
 					TaskPoczatek_str__3.Run();
 				}
 				ProcessKeys(true);
@@ -74,7 +74,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
 			if (V_Nr_linii + 7 >= parent.VS_Dl_strony.DL_strony_wydruku)
 			{
 				{
-					TaskPoczatek_str__3 = MelvoNia.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
+					TaskPoczatek_str__3 = EMat.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
 					TaskPoczatek_str__3.Run();
 				}
 				ProcessKeys(true);
@@ -96,7 +96,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
 			if (V_Nr_linii + 5 >= parent.VS_Dl_strony.DL_strony_wydruku)
 			{
 				{
-					TaskPoczatek_str__3 = MelvoNia.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
+					TaskPoczatek_str__3 = EMat.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
 					TaskPoczatek_str__3.Run();
 				}
 				ProcessKeys(true);
@@ -136,7 +136,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
 			if (V_Nr_linii + 6 >= parent.VS_Dl_strony.DL_strony_wydruku)
 			{
 				{
-					TaskPoczatek_str__3 = MelvoNia.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
+					TaskPoczatek_str__3 = EMat.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
 					TaskPoczatek_str__3.Run();
 				}
 				ProcessKeys(true);
@@ -161,7 +161,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
 			if (V_Nr_linii + 5 >= parent.VS_Dl_strony.DL_strony_wydruku)
 			{
 				{
-					TaskPoczatek_str__3 = MelvoNia.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
+					TaskPoczatek_str__3 = EMat.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
 					TaskPoczatek_str__3.Run();
 				}
 				ProcessKeys(true);
@@ -209,7 +209,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
 			if (V_Nr_linii + 4 >= parent.VS_Dl_strony.DL_strony_wydruku)
 			{
 				{
-					TaskPoczatek_str__3 = MelvoNia.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
+					TaskPoczatek_str__3 = EMat.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
 					TaskPoczatek_str__3.Run();
 				}
 				ProcessKeys(true);
@@ -240,7 +240,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
 				if (V_Nr_linii + 4 >= parent.VS_Dl_strony.DL_strony_wydruku)
 				{
 					{
-						TaskPoczatek_str__3 = MelvoNia.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
+						TaskPoczatek_str__3 = EMat.Dziennik_glowny_PROG.Poczatek_str__3.Provide(this);
 						TaskPoczatek_str__3.Run();
 					}
 					ProcessKeys(true);

@@ -7,7 +7,7 @@ using FormBorderStyle = System.Windows.Forms.FormBorderStyle;
 using FormStartPosition = System.Windows.Forms.FormStartPosition;
 using Border3DStyle = System.Windows.Forms.Border3DStyle;
 
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
 	public partial class Lp_Dzienn_ : System.Windows.Forms.Form
 	{

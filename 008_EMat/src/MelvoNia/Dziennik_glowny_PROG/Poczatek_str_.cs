@@ -1,4 +1,4 @@
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
 using System;
 using System.Windows.Forms;
@@ -239,5 +239,5 @@ public  class Poczatek_str_
 
 } // class Poczatek_str_
 
-} // namespace MelvoNia.Dziennik_glowny_PROG
+} // namespace EMat.Dziennik_glowny_PROG
 //--------------------------- PROGRAM END -------------------------------

@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using MelvoNia;
 
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
 	/// <summary>
 	/// One print row, 272 columns by 1 line, heading a group with the cost-centre account as three

@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using MelvoNia;
 
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
 	/// <summary>
 	/// Same row layout as the document line from column 19 on, but the first 18 columns carry

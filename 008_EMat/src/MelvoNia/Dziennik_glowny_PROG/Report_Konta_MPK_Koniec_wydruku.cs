@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using MelvoNia;
 
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
 	/// <summary>
 	/// Closing block of four lines: a full-width line, the grand total on line 1, then two more

@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using MelvoNia;
 
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
 	/// <summary>
 	/// Warehouse subtotal; the 2-wide warehouse code at 169 ends at 170, so the colon goes at 171.

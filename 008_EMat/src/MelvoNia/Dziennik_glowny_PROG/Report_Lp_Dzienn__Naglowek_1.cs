@@ -2,7 +2,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
 	public class Report_Lp_Dzienn__Naglowek_1 : TextOutputForm
 	{

@@ -1,11 +1,11 @@
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
 	using System;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
 	
-	using MelvoNia.Dziennik_glowny_PROG;
+	using EMat.Dziennik_glowny_PROG;
 
 	public class Report_Symbol_dokum_numerami_Naglowek_1: TextOutputForm
 	{

@@ -1,6 +1,6 @@
 using KMPRuntime.Report;
 
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
     public class Report_ZakMag_ZakladMagazyn_8 : TextOutputForm
     {

@@ -1,4 +1,4 @@
-namespace MelvoNia.Dziennik_glowny_PROG {
+namespace EMat.Dziennik_glowny_PROG {
    using System;
    using System.Data ;
    using System.Windows.Forms ;

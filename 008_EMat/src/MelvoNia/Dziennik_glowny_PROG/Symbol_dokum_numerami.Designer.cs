@@ -1,4 +1,4 @@
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
     using System;
     using System.Drawing;
@@ -6,7 +6,7 @@ namespace MelvoNia.Dziennik_glowny_PROG
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Report;
-    using global::MelvoNia.Dziennik_glowny_PROG;
+    using global::EMat.Dziennik_glowny_PROG;
     
     public partial class Symbol_dokum_numerami : System.Windows.Forms.Form
     {

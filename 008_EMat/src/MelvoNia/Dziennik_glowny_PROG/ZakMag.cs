@@ -10,7 +10,7 @@ using KMPRuntime.Attribute;
 using System.Runtime.CompilerServices;
 
 
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
 	public class ZakMag
 	{

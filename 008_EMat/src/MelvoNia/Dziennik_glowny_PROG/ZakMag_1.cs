@@ -7,7 +7,7 @@ using KMPRuntime.Attribute;
 using LannoDex;
 using System.Data;
 
-namespace MelvoNia.Dziennik_glowny_PROG
+namespace EMat.Dziennik_glowny_PROG
 {
     public class ZakMag_1
     {

@@ -5,7 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using LannoDex;
 
-namespace MelvoNia.Dziennik_glowny_PROG {
+namespace EMat.Dziennik_glowny_PROG {
     /// -<summary>
     /// Wydruk zestawienia zakładów i magazynów.
     /// 

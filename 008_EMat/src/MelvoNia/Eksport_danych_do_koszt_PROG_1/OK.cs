@@ -1,7 +1,7 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
+namespace EMat.Eksport_danych_do_koszt_PROG_1
 {
     public class OK
     {

@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
+namespace EMat.Eksport_danych_do_koszt_PROG_1
 {
   public class Zaznacz
   {
@@ -508,7 +508,7 @@ namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
   }
 }
 
-namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
+namespace EMat.Eksport_danych_do_koszt_PROG_1
 {
   public class Odznacz
   {

@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using LannoDex;
-namespace MelvoNia.Eksport_danych_do_koszt_PROG_1
+namespace EMat.Eksport_danych_do_koszt_PROG_1
 {
     public class Wybor_MPKTable_1 : UserControl
     {

@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
-namespace MelvoNia.FENRARIX_MinMax_PROG
+namespace EMat.FENRARIX_MinMax_PROG
 {
    public class OK_2
    {

@@ -14,7 +14,7 @@ using KMPRuntime.Flow;
 using System.Collections.Generic;
 
 
-namespace MelvoNia.FENRARIX_MinMax_Wydruk_PROG
+namespace EMat.FENRARIX_MinMax_Wydruk_PROG
 {
 	// FORM: Wydruk_z_ROBO
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.FENTEREN_MinMax_PROG
+namespace EMat.FENTEREN_MinMax_PROG
 {
     public class OK_1
 	{

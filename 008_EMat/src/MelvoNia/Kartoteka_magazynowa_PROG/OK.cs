@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-namespace MelvoNia.Kartoteka_magazynowa_PROG
+namespace EMat.Kartoteka_magazynowa_PROG
 {
 	public class OK
 	{

@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 
 
 
-namespace MelvoNia.Kartoteka_magazynowa_PROG {
+namespace EMat.Kartoteka_magazynowa_PROG {
 public class OK_2 {
 	public ExecutionControl executionControl;
 	public FieldStack reflect;

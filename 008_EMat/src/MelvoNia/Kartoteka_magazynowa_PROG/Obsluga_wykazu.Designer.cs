@@ -5,9 +5,9 @@ using KMPRuntime.Report;
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using PROG = MelvoNia.Kartoteka_magazynowa_PROG;
+using PROG = EMat.Kartoteka_magazynowa_PROG;
 
-namespace MelvoNia.Kartoteka_magazynowa_PROG
+namespace EMat.Kartoteka_magazynowa_PROG
 {
 	public partial class Obsluga_wykazu : System.Windows.Forms.Form
 	{

@@ -27,13 +27,13 @@ using MelvoNia;
 
 
 
-using MelvoNia.Kartoteka_magazynowa_PROG;
+using EMat.Kartoteka_magazynowa_PROG;
 
 
 
 
 
-namespace MelvoNia.Kartoteka_magazynowa_PROG {
+namespace EMat.Kartoteka_magazynowa_PROG {
 public partial class Obsluga_wykazu : System.Windows.Forms.Form {
 
 	public virtual void CloseForm()

@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Kartoteka_magazynowa_PROG
+namespace EMat.Kartoteka_magazynowa_PROG
 {
 	public class Obsluga_wykazuTable_12Row : UserControl {
 		public TextEditor Editv_Pomoc;

@@ -1,4 +1,4 @@
-namespace MelvoNia.Kartoteka_wyposazenia_PROG{
+namespace EMat.Kartoteka_wyposazenia_PROG{
     using System.Collections;
     using System.Windows.Forms;
     using KMPRuntime.Flow;
@@ -11,19 +11,19 @@ namespace MelvoNia.Kartoteka_wyposazenia_PROG{
         public KMPRuntime.Lang.FieldStack reflect;
         [
         ParentProgram(false, true)]
-        public MelvoNia.Kartoteka_wyposazenia_PROG.Szukaj parent;
+        public EMat.Kartoteka_wyposazenia_PROG.Szukaj parent;
         public OK() {
             RegisterFields();
         }
-        public OK(MelvoNia.Kartoteka_wyposazenia_PROG.Szukaj parentControl) {
+        public OK(EMat.Kartoteka_wyposazenia_PROG.Szukaj parentControl) {
             parent = parentControl;
             RegisterFields();
         }
         private void RegisterFields() {
             reflect = new FieldStack(this, false);
         }
-        public static MelvoNia.Kartoteka_wyposazenia_PROG.OK Provide(MelvoNia.Kartoteka_wyposazenia_PROG.Szukaj parentControl) {
-            return new MelvoNia.Kartoteka_wyposazenia_PROG.OK(parentControl);
+        public static EMat.Kartoteka_wyposazenia_PROG.OK Provide(EMat.Kartoteka_wyposazenia_PROG.Szukaj parentControl) {
+            return new EMat.Kartoteka_wyposazenia_PROG.OK(parentControl);
         }
         private void TaskFinalize() {
             // This requires parent to be set, so it only works with the constructor that takes a

@@ -1,4 +1,4 @@
-namespace MelvoNia.Kartoteka_wyposazenia_PROG
+namespace EMat.Kartoteka_wyposazenia_PROG
 {
     public partial class Obsluga_wykazu : System.Windows.Forms.Form
     {

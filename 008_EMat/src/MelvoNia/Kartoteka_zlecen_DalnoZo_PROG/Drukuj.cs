@@ -6,7 +6,7 @@ using KMPRuntime.Database;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Kartoteka_zlecen_DalnoZo_PROG
+namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 {
 	/// <summary>
 	/// Print step for the production-order register. Run reads the print settings and, unless the

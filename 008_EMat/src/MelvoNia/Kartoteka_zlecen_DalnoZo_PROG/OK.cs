@@ -2,7 +2,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using System.Windows.Forms;
 
-namespace MelvoNia.Kartoteka_zlecen_DalnoZo_PROG {
+namespace EMat.Kartoteka_zlecen_DalnoZo_PROG {
 public class OK
 {
     public KMPRuntime.Flow.ExecutionControl executionControl;

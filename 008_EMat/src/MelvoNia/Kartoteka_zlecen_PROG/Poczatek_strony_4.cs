@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Kartoteka_zlecen_PROG
+namespace EMat.Kartoteka_zlecen_PROG
 {
 	/// <summary>
 	/// Starts a new page: bumps the page number, builds the second header line and appends the

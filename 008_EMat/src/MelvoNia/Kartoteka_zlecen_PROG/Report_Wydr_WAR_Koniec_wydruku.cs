@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Kartoteka_zlecen_PROG
+namespace EMat.Kartoteka_zlecen_PROG
 {
 	/// <summary>
 	/// End-of-report band: a line above, the grand total row at the item value columns, and two

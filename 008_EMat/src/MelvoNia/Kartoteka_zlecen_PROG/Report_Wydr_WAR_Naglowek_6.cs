@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Kartoteka_zlecen_PROG
+namespace EMat.Kartoteka_zlecen_PROG
 {
 	/// <summary>
 	/// One-line full-width header band printing Data[0]; its text comes from whoever appends it.

@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Kartoteka_zlecen_PROG
+namespace EMat.Kartoteka_zlecen_PROG
 {
 	/// <summary>
 	/// Continuation header, 6 rows: page number and a single character after it, two caller lines,

@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Kartoteka_zlecen_PROG
+namespace EMat.Kartoteka_zlecen_PROG
 {
 	/// <summary>
 	/// One item row; its column starts 0, 26, 67, 71, 77, 97, 117 fall just after the dividers of

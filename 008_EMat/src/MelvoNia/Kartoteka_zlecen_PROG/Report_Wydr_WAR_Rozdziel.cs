@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Kartoteka_zlecen_PROG
+namespace EMat.Kartoteka_zlecen_PROG
 {
 	/// <summary>
 	/// One full-width line from Data[0], used to separate sections; nothing is read back.

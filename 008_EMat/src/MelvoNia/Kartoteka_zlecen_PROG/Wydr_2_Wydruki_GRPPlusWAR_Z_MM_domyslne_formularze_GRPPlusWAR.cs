@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
 
-namespace MelvoNia.Kartoteka_zlecen_PROG{
+namespace EMat.Kartoteka_zlecen_PROG{
 	public class Report_Wydr_GRPPlusWAR_Naglowek : TextOutputForm
 	{
 		private Wydr_GRPPlusWAR parent;

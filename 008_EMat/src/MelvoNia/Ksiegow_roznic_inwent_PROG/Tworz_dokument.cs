@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace MelvoNia.Ksiegow_roznic_inwent_PROG
+namespace EMat.Ksiegow_roznic_inwent_PROG
 {
     /// <summary>
     /// Creates one stock-ledger document row for stocktaking differences. PAR_Nied selects the

@@ -18,7 +18,7 @@ using EMat.AllPrograms;
 #pragma warning disable 0219
 #pragma warning restore 0219
 
-namespace MelvoNia.Mater_Odpow_za_Magazyny_PROG
+namespace EMat.Mater_Odpow_za_Magazyny_PROG
 {
    public class Mater_Odpow_za_Magazyny_PROG : IMater_Odpow_za_Magazyny_PROG
    {

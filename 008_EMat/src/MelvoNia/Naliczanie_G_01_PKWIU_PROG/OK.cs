@@ -1,6 +1,6 @@
 using System;
 
-namespace MelvoNia.Naliczanie_G_01_PKWIU_PROG
+namespace EMat.Naliczanie_G_01_PKWIU_PROG
 {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;

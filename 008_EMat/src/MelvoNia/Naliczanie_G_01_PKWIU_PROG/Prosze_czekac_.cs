@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Variant = System.Object;
 
-namespace MelvoNia.Naliczanie_G_01_PKWIU_PROG
+namespace EMat.Naliczanie_G_01_PKWIU_PROG
 {
     public class Prosze_czekac_
     {
@@ -60,7 +60,7 @@ namespace MelvoNia.Naliczanie_G_01_PKWIU_PROG
             TaskFenrarix_ROB.Run();
 
             Task_SWW_Nr_Wiersza?.Terminate();
-            Task_SWW_Nr_Wiersza = MelvoNia.Naliczanie_G_01_PKWIU_PROG._SWW_Nr_Wiersza.Provide(this);
+            Task_SWW_Nr_Wiersza = EMat.Naliczanie_G_01_PKWIU_PROG._SWW_Nr_Wiersza.Provide(this);
             Task_SWW_Nr_Wiersza.Run();
 
             ProgiCentr?.Terminate();

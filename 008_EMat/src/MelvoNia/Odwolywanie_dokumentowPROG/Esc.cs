@@ -3,7 +3,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.Odwolywanie_dokumentowPROG
+namespace EMat.Odwolywanie_dokumentowPROG
 {
 	public  class Esc
 	{

@@ -10,7 +10,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-namespace MelvoNia.Odwolywanie_dokumentowPROG {
+namespace EMat.Odwolywanie_dokumentowPROG {
 	public class Kasuj_z_ROB_MELVONIA : Form
 	{
 		public ExecutionControl executionControl;

@@ -1,4 +1,4 @@
-namespace MelvoNia.Odwolywanie_dokumentowPROG {
+namespace EMat.Odwolywanie_dokumentowPROG {
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace MelvoNia.Odwolywanie_dokumentowPROG
+namespace EMat.Odwolywanie_dokumentowPROG
 {
     using System;
     using System.Windows.Forms;

@@ -10,7 +10,7 @@ using KMPRuntime.Database;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Odwolywanie_dokumentowPROG
+namespace EMat.Odwolywanie_dokumentowPROG
 {
 	/// <summary>
 	/// Finds the equipment-issue document header matching the parent document for the chosen year

@@ -10,7 +10,7 @@ using KMPRuntime.Database;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Odwolywanie_dokumentowPROG
+namespace EMat.Odwolywanie_dokumentowPROG
 {
 	/// <summary>
 	/// Sets the new realization date on every transaction row of the document currently loaded in

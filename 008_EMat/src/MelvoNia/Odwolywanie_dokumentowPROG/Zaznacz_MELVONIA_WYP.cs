@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Odwolywanie_dokumentowPROG {
+namespace EMat.Odwolywanie_dokumentowPROG {
   public class Zaznacz_MELVONIA_WYP {
     public ExecutionControl executionControl;
     public FieldStack reflect;
@@ -372,4 +372,4 @@ namespace MelvoNia.Odwolywanie_dokumentowPROG {
       return false;
     }
   } /* end of class Zaznacz_MELVONIA_WYP */
-} /* end of package MelvoNia.Odwolywanie_dokumentowPROG */
+} /* end of package EMat.Odwolywanie_dokumentowPROG */

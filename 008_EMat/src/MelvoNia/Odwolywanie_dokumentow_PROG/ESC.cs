@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Keyboard = KMPRuntime.Lang.Keyboard;
 
-namespace MelvoNia.Odwolywanie_dokumentow_PROG
+namespace EMat.Odwolywanie_dokumentow_PROG
 {
 	/// <summary>
 	/// Runs a one-pass task whose only effect is to queue an Escape key, which closes the current

@@ -10,7 +10,7 @@ using Lang = KMPRuntime.Lang;
 using Attribute = KMPRuntime.Attribute;
 #endregion
 
-namespace MelvoNia.Odwolywanie_dokumentow_PROG {
+namespace EMat.Odwolywanie_dokumentow_PROG {
     /// <summary>
     /// Confirmation step: it runs one pass with no data of its own, then marks the parent as
     /// confirmed and queues a close event for the form underneath.

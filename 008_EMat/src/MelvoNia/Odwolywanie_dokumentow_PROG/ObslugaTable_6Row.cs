@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Odwolywanie_dokumentow_PROG
+namespace EMat.Odwolywanie_dokumentow_PROG
 {
 	public class ObslugaTable_6Row : UserControl
 	{

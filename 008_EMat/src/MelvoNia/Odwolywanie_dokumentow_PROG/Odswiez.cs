@@ -11,7 +11,7 @@ using Lang = KMPRuntime.Lang;
 using Attribute = KMPRuntime.Attribute;
 #endregion
 
-namespace MelvoNia.Odwolywanie_dokumentow_PROG {
+namespace EMat.Odwolywanie_dokumentow_PROG {
     /// <summary>
     /// Withdrawal step: it repeats the Obsluga screen while a refresh is requested, then deletes
     /// both working files and reports when there was nothing to withdraw.

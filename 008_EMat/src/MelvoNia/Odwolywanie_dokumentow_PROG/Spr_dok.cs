@@ -7,7 +7,7 @@ using Keyboard = KMPRuntime.Lang.Keyboard;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Odwolywanie_dokumentow_PROG
+namespace EMat.Odwolywanie_dokumentow_PROG
 {
 	/// <summary>
 	/// Checks whether documents matching the parent's chosen year, month, plant and two accounts

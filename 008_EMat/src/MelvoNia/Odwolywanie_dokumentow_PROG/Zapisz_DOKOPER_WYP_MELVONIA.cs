@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.Odwolywanie_dokumentow_PROG
+namespace EMat.Odwolywanie_dokumentow_PROG
 {
 	public class Zapisz_DOKOPER_WYP_MELVONIA 	{
 		public Zapisz_TRAN_2 TaskZapisz_TRAN_2;

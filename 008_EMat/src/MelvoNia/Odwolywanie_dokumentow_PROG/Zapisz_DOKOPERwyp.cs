@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using MelvoNia;
 
-namespace MelvoNia.Odwolywanie_dokumentow_PROG
+namespace EMat.Odwolywanie_dokumentow_PROG
 {
 /// <summary>
 /// Asks whether to revoke the recorded completion of issued orders. It then walks the work file

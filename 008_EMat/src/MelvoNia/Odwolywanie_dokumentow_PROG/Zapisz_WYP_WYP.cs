@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;
 
-namespace MelvoNia.Odwolywanie_dokumentow_PROG
+namespace EMat.Odwolywanie_dokumentow_PROG
 {
 	/// <summary>
 	/// Writes the link between the current issue document and the one selected in zaznacz_WYP_WYP

@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.Odwolywanie_dokumentow_PROG
+namespace EMat.Odwolywanie_dokumentow_PROG
 {
     /// <summary>
     /// Batch step that records, for one issue document, which warehouse document it is linked to.

@@ -13,7 +13,7 @@ using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.Pola_wartosc_w_SMag_PROG
+namespace EMat.Pola_wartosc_w_SMag_PROG
 {
 
 

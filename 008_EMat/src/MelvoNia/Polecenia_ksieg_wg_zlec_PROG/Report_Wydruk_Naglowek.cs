@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using MelvoNia;
 
-namespace MelvoNia.Polecenia_ksieg_wg_zlec_PROG
+namespace EMat.Polecenia_ksieg_wg_zlec_PROG
 {
 /// <summary>
 /// Prints the four stored page header lines, each as one full-width line read from its own header

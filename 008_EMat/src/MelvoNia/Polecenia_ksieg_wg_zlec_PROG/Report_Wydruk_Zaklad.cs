@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using MelvoNia;
 
-namespace MelvoNia.Polecenia_ksieg_wg_zlec_PROG
+namespace EMat.Polecenia_ksieg_wg_zlec_PROG
 {
 /// <summary>
 /// Three full-width lines, one per data element. The array needs at least three strings.

@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using LannoDex;
-namespace MelvoNia.Polecenia_ksieg_wg_zlec_PROG
+namespace EMat.Polecenia_ksieg_wg_zlec_PROG
 {
    public class Szuk_TRAN
     {  public ExecutionControl executionControl;

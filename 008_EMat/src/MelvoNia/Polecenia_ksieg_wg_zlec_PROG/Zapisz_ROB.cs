@@ -1,4 +1,4 @@
-namespace MelvoNia.Polecenia_ksieg_wg_zlec_PROG
+namespace EMat.Polecenia_ksieg_wg_zlec_PROG
 {
     using KMPRuntime.Flow;
     using KMPRuntime.Database;

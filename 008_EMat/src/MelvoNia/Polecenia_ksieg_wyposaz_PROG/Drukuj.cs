@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
+namespace EMat.Polecenia_ksieg_wyposaz_PROG
 {
 	public class Drukuj
 	{

@@ -11,7 +11,7 @@ using KMPRuntime.Database;
 
 
 
-namespace MelvoNia.Polecenia_ksieg_wyposaz_PROG
+namespace EMat.Polecenia_ksieg_wyposaz_PROG
 {
   public partial class Polecenia_ksieg_wyposaz_PROG : System.Windows.Forms.Form, IPolecenia_ksieg_wyposaz_PROG
   {

@@ -1,4 +1,4 @@
-namespace MelvoNia.Potwierdz_dokumentow_PROG {
+namespace EMat.Potwierdz_dokumentow_PROG {
     using System;
     using System.Collections;
     using System.Diagnostics.CodeAnalysis;
@@ -9,7 +9,7 @@ namespace MelvoNia.Potwierdz_dokumentow_PROG {
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
 
-    using MelvoNia.Potwierdz_dokumentow_PROG;
+    using EMat.Potwierdz_dokumentow_PROG;
 
 
 /// <summary>

@@ -6,7 +6,7 @@ using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Potwierdz_dokumentow_PROG
+namespace EMat.Potwierdz_dokumentow_PROG
 {
     /// <summary>
     /// Checks one transfer-out document held by the parent program. It looks up the matching
@@ -24,7 +24,7 @@ namespace MelvoNia.Potwierdz_dokumentow_PROG
         public bool field_V_Sa_niezgodnosci;
         public bool isDirty_V_Sa_niezgodnosci;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public MelvoNia.Potwierdz_dokumentow_PROG.Zmiana_daty parent;
+        public EMat.Potwierdz_dokumentow_PROG.Zmiana_daty parent;
 
         // Queries
         DataEngine DataSource0tableDokoper;
@@ -48,7 +48,7 @@ namespace MelvoNia.Potwierdz_dokumentow_PROG
             RegisterFields();
         }
 
-        public Zaznacz_WYP_MELVONIA_1(MelvoNia.Potwierdz_dokumentow_PROG.Zmiana_daty parentControl)
+        public Zaznacz_WYP_MELVONIA_1(EMat.Potwierdz_dokumentow_PROG.Zmiana_daty parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -203,9 +203,9 @@ namespace MelvoNia.Potwierdz_dokumentow_PROG
             tableDokoperLink0.ResetDirty();
         }
 
-        public static MelvoNia.Potwierdz_dokumentow_PROG.Zaznacz_WYP_MELVONIA_1 Provide(MelvoNia.Potwierdz_dokumentow_PROG.Zmiana_daty parentControl)
+        public static EMat.Potwierdz_dokumentow_PROG.Zaznacz_WYP_MELVONIA_1 Provide(EMat.Potwierdz_dokumentow_PROG.Zmiana_daty parentControl)
         {
-            return new MelvoNia.Potwierdz_dokumentow_PROG.Zaznacz_WYP_MELVONIA_1(parentControl);
+            return new EMat.Potwierdz_dokumentow_PROG.Zaznacz_WYP_MELVONIA_1(parentControl);
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Potwierdz_dokumentow_PROG
+namespace EMat.Potwierdz_dokumentow_PROG
 {
     /// <summary>
     /// Implements data-bound Windows form "Zaznacz_po_staremu_1".
@@ -77,14 +77,14 @@ namespace MelvoNia.Potwierdz_dokumentow_PROG
             RegisterFields();
         }
 
-        public Zaznacz_po_staremu_1(MelvoNia.Potwierdz_dokumentow_PROG.Zmiana_daty parentControl)
+        public Zaznacz_po_staremu_1(EMat.Potwierdz_dokumentow_PROG.Zmiana_daty parentControl)
         {
             InitializeComponent();
             this.parent = parentControl;
             RegisterFields();
         }
 
-        public static Zaznacz_po_staremu_1 Provide(MelvoNia.Potwierdz_dokumentow_PROG.Zmiana_daty parentControl)
+        public static Zaznacz_po_staremu_1 Provide(EMat.Potwierdz_dokumentow_PROG.Zmiana_daty parentControl)
         {
             return new Zaznacz_po_staremu_1(parentControl);
         }

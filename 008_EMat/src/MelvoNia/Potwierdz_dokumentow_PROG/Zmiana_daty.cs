@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Potwierdz_dokumentow_PROG
+namespace EMat.Potwierdz_dokumentow_PROG
 {
 	public class Zmiana_daty
 	{

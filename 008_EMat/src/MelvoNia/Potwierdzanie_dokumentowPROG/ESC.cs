@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-namespace MelvoNia.Potwierdzanie_dokumentowPROG
+namespace EMat.Potwierdzanie_dokumentowPROG
 {
 	public class ESC
 	{

@@ -5,7 +5,7 @@ using KMPRuntime.Database;
 using LannoDex;
 using System.Data;
 
-namespace MelvoNia.Potwierdzanie_dokumentowPROG
+namespace EMat.Potwierdzanie_dokumentowPROG
 {
     /// <summary>
     /// Links one issue document to its release document by writing a row into each of two working

@@ -1,4 +1,4 @@
-namespace MelvoNia.Przecena_PROG
+namespace EMat.Przecena_PROG
 {
     using System;
     using KMPRuntime.UI;

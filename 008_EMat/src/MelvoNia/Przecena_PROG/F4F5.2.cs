@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 #pragma warning disable 1591
 
-namespace MelvoNia.Przecena_PROG
+namespace EMat.Przecena_PROG
 {
     public partial class F4F5 : System.Windows.Forms.Form
     {

@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Przecena_PROG
+namespace EMat.Przecena_PROG
 {
 	public partial class F4F5 : Form
 	{

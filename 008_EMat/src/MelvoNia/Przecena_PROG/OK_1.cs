@@ -4,7 +4,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 //<kmp:head generator="KMP" version="8.2.8"/>
-namespace MelvoNia.Przecena_PROG {
+namespace EMat.Przecena_PROG {
     
     /// <summary>
     /// Confirms the markdown dialog: sets the parent's v_bylo_ok flag, then posts a close event so

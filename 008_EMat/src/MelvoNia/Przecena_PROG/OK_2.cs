@@ -7,7 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 
-namespace MelvoNia.Przecena_PROG
+namespace EMat.Przecena_PROG
 {
 	public class OK_2
 	{

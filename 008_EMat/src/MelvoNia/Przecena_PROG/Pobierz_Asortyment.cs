@@ -5,7 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 //<kmp:head generator="KMP" version="8.2.8"/>
-namespace MelvoNia.Przecena_PROG {
+namespace EMat.Przecena_PROG {
     
     /// <summary>
     /// Lets the user pick a stock item and price variant, then writes the choice back into the

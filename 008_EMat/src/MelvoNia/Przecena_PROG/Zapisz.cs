@@ -4,7 +4,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 //<kmp:head generator="KMP" version="8.2.8"/>
-namespace MelvoNia.Przecena_PROG {
+namespace EMat.Przecena_PROG {
     
     /// <summary>
     /// Saves one markdown record, keyed by plant, warehouse, item and price variant, holding the

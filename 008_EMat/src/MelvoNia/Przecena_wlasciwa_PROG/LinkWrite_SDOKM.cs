@@ -12,7 +12,7 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 
-namespace MelvoNia.Przecena_wlasciwa_PROG
+namespace EMat.Przecena_wlasciwa_PROG
 {
     /// <summary>
     /// Odczyt i zapis rekordu tabeli SDokM dla bieżącego zakładu, magazynu i dokumentu.

@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Przecena_wlasciwa_PROG
+namespace EMat.Przecena_wlasciwa_PROG
 {
 	// Description: Task to display new page header
 

@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Przecena_wlasciwa_PROG {
+namespace EMat.Przecena_wlasciwa_PROG {
 	/// <summary>
 	/// Task OK_1 
 	/// </summary>

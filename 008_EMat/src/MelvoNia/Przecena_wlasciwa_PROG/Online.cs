@@ -1,4 +1,4 @@
-namespace MelvoNia.Przecena_wlasciwa_PROG {
+namespace EMat.Przecena_wlasciwa_PROG {
     using System;
     using System.Collections;
     using System.Data.SqlTypes;

@@ -2,7 +2,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 
-namespace MelvoNia.Przecena_wlasciwa_PROG
+namespace EMat.Przecena_wlasciwa_PROG
 {
     /// <summary>
     /// Klasa wydruku linii wyposazenia

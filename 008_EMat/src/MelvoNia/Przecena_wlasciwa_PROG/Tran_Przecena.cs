@@ -8,11 +8,11 @@ using KMPRuntime.Database;
 
 using LannoDex;
 
-using MelvoNia.Przecena_wlasciwa_PROG;
+using EMat.Przecena_wlasciwa_PROG;
 using EMat.AllPrograms;
 
 
-namespace MelvoNia.Przecena_wlasciwa_PROG {
+namespace EMat.Przecena_wlasciwa_PROG {
 
 //-----CLASS----------------------------------------------------------------------------
 //--------------------------------------------------------------------------------------

@@ -5,7 +5,7 @@ using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
 
 
-namespace MelvoNia.Przecena_wlasciwa_PROG
+namespace EMat.Przecena_wlasciwa_PROG
 {
 public class Wydrukparametry
 {

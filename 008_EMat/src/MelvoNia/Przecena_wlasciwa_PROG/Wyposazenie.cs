@@ -12,7 +12,7 @@ using KMPRuntime.Database;
 using LannoDex;
 using EMat.Main_Program;
 
-namespace MelvoNia.Przecena_wlasciwa_PROG
+namespace EMat.Przecena_wlasciwa_PROG
 {
     /// <summary>
     /// Klasa okna Wyposazenie

@@ -6,7 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
-namespace MelvoNia.Przegl_kart_wyposazenia_PROG
+namespace EMat.Przegl_kart_wyposazenia_PROG
 {
 	public class Nic
 	{

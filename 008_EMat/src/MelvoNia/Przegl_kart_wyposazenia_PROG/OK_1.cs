@@ -3,7 +3,7 @@ using KMPRuntime.Data;
 using System.Collections;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-namespace MelvoNia.Przegl_kart_wyposazenia_PROG
+namespace EMat.Przegl_kart_wyposazenia_PROG
 {
     public class OK_1
     {

@@ -10,7 +10,7 @@ using KMPRuntime.UI;
 using LannoDex;
 
 
-namespace MelvoNia.Przegl_kart_wyposazenia_PROG
+namespace EMat.Przegl_kart_wyposazenia_PROG
 {
     public partial class Obsluga_wykazu : Form
     {

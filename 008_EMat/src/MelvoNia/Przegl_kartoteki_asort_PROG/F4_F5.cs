@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Przegl_kartoteki_asort_PROG
+namespace EMat.Przegl_kartoteki_asort_PROG
 {
     /// <summary>
     /// Edit step: it runs the item editing procedure with the browser's current values and copies

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Przegl_kartoteki_asort_PROG
+namespace EMat.Przegl_kartoteki_asort_PROG
 {
     /// <summary>
     /// Confirmation step of the browser: it marks the choice as accepted on its parent and asks the

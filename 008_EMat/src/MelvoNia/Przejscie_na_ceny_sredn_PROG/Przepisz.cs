@@ -1,4 +1,4 @@
-namespace MelvoNia.Przejscie_na_ceny_sredn_PROG
+namespace EMat.Przejscie_na_ceny_sredn_PROG
 {
 	using System;
 	using System.Collections.Generic;

@@ -14,7 +14,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System.Data;
 
-namespace MelvoNia.Przejscie_na_ceny_sredn_PROG {
+namespace EMat.Przejscie_na_ceny_sredn_PROG {
 	
 	/// <summary>
 	/// X_AKCJA_FENRARIX.

@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 
-namespace MelvoNia.Przekazanie_do_FK_III_PROG {
+namespace EMat.Przekazanie_do_FK_III_PROG {
   	/// <summary>
   	/// Writes one credit-side ledger line into Table_5_Kdek from values held two program levels up
   	/// and from the sum held by the Ksieguj parent. It runs as a single pass with no user input.

@@ -7,7 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Przekazanie_do_FK_III_PROG
+namespace EMat.Przekazanie_do_FK_III_PROG
 {
 	public class Nowa_strona
 	{
@@ -15,7 +15,7 @@ namespace MelvoNia.Przekazanie_do_FK_III_PROG
 		public FieldStack reflect;
 
 		[ParentProgram(false, true)]
-		public MelvoNia.Przekazanie_do_FK_III_PROG.X_Sprawdz_RozKoszFK parent;
+		public EMat.Przekazanie_do_FK_III_PROG.X_Sprawdz_RozKoszFK parent;
 
 		Report_Nowa_strona_Nowa_strona_5 textDataNowa_strona_Nowa_strona_5	= null;
 
@@ -147,13 +147,13 @@ namespace MelvoNia.Przekazanie_do_FK_III_PROG
 
 public class Report_Nowa_strona_Nowa_strona_5 :TextOutputForm
 {
-	MelvoNia.Przekazanie_do_FK_III_PROG.Nowa_strona parent;
+	EMat.Przekazanie_do_FK_III_PROG.Nowa_strona parent;
 
 	public Report_Nowa_strona_Nowa_strona_5()
 	{
 	}
 
-	public Report_Nowa_strona_Nowa_strona_5(MelvoNia.Przekazanie_do_FK_III_PROG.Nowa_strona parent)
+	public Report_Nowa_strona_Nowa_strona_5(EMat.Przekazanie_do_FK_III_PROG.Nowa_strona parent)
 	{
 		this.parent = parent;
 	}
@@ -180,4 +180,4 @@ public class Report_Nowa_strona_Nowa_strona_5 :TextOutputForm
 
 } // class Report_Nowa_strona_Nowa_strona_5
 
-} // namespace MelvoNia.Przekazanie_do_FK_III_PROG
+} // namespace EMat.Przekazanie_do_FK_III_PROG

@@ -7,7 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Przekazanie_do_FK_III_PROG
+namespace EMat.Przekazanie_do_FK_III_PROG
 {
 	public class Nowa_strona_1
 	{
@@ -15,7 +15,7 @@ namespace MelvoNia.Przekazanie_do_FK_III_PROG
 		public FieldStack reflect;
 
 		[ParentProgram(false, true)]
-		public MelvoNia.Przekazanie_do_FK_III_PROG.Sprawdz_zdarz parent;
+		public EMat.Przekazanie_do_FK_III_PROG.Sprawdz_zdarz parent;
 
 		Report_Nowa_strona_Nowa_strona_4 textDataNowa_strona_Nowa_strona_4	= null;
 
@@ -149,13 +149,13 @@ namespace MelvoNia.Przekazanie_do_FK_III_PROG
 
 public class Report_Nowa_strona_Nowa_strona_4 :TextOutputForm
 {
-	MelvoNia.Przekazanie_do_FK_III_PROG.Nowa_strona_1 parent;
+	EMat.Przekazanie_do_FK_III_PROG.Nowa_strona_1 parent;
 
 	public Report_Nowa_strona_Nowa_strona_4()
 	{
 	}
 
-	public Report_Nowa_strona_Nowa_strona_4(MelvoNia.Przekazanie_do_FK_III_PROG.Nowa_strona_1 parent)
+	public Report_Nowa_strona_Nowa_strona_4(EMat.Przekazanie_do_FK_III_PROG.Nowa_strona_1 parent)
 	{
 		this.parent = parent;
 	}
@@ -183,4 +183,4 @@ public class Report_Nowa_strona_Nowa_strona_4 :TextOutputForm
 
 } // class Report_Nowa_strona_Nowa_strona_4
 
-} // namespace MelvoNia.Przekazanie_do_FK_III_PROG
+} // namespace EMat.Przekazanie_do_FK_III_PROG

@@ -7,7 +7,7 @@ using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Przekazanie_do_FK_III_PROG
+namespace EMat.Przekazanie_do_FK_III_PROG
 {
 	// this & child programs
 	public class Sprawdz_zdarz

@@ -12,7 +12,7 @@ using MelvoNia;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 
-namespace MelvoNia.Przekazanie_do_FK_III_PROG
+namespace EMat.Przekazanie_do_FK_III_PROG
 {
 	//Class definition
 	
@@ -35,7 +35,7 @@ namespace MelvoNia.Przekazanie_do_FK_III_PROG
 		
 		#region Define parent variables
 		[ParentProgram(false, true)]
-			public MelvoNia.Przekazanie_do_FK_III_PROG.X_Sprawdz_RozKoszFK parent = null;
+			public EMat.Przekazanie_do_FK_III_PROG.X_Sprawdz_RozKoszFK parent = null;
 		#endregion Define parent variables
 		
 		#region Constructor
@@ -51,7 +51,7 @@ namespace MelvoNia.Przekazanie_do_FK_III_PROG
 		
 		
 		public Prosze_czekac(
-			MelvoNia.Przekazanie_do_FK_III_PROG.X_Sprawdz_RozKoszFK parentControl
+			EMat.Przekazanie_do_FK_III_PROG.X_Sprawdz_RozKoszFK parentControl
 			)
 		{
 			
@@ -134,7 +134,7 @@ namespace MelvoNia.Przekazanie_do_FK_III_PROG
 			isDirty_V_Ile_rekordow = false;
 		}
 
-		public static Prosze_czekac Provide( MelvoNia.Przekazanie_do_FK_III_PROG.X_Sprawdz_RozKoszFK parentControl)
+		public static Prosze_czekac Provide( EMat.Przekazanie_do_FK_III_PROG.X_Sprawdz_RozKoszFK parentControl)
 		{
 			if (singleton == null || Runtime.CheckParent(singleton, singleton.parent, parentControl) || !singleton.Visible)
 			{

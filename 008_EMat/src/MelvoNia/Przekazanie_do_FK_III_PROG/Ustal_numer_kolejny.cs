@@ -11,7 +11,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 
-namespace MelvoNia.Przekazanie_do_FK_III_PROG {
+namespace EMat.Przekazanie_do_FK_III_PROG {
   	/// <summary>
   	/// Works out the next sequence number for the current voucher and stores it in the parent's
   	/// VE_Pierwszy_nr_kol_ for later posting steps. It only reads, and the two tables are never

@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using LannoDex;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-namespace MelvoNia.Przekazanie_do_FK_II_NTPK_PROG
+namespace EMat.Przekazanie_do_FK_II_NTPK_PROG
 {
 	public partial class Przekazanie_do_FK_II_NTPK_PROG : Form, EMat.AllPrograms.IPrzekazanie_do_FK_II_NTPK_PROG
 	{

@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Przekazanie_na_kart_mag_PROG
+namespace EMat.Przekazanie_na_kart_mag_PROG
 {
 	/// <summary>
 	/// Writes a "wrong dates" note for the current document into the info table, aligns the issue

@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Przekazanie_na_kart_mag_PROG
+namespace EMat.Przekazanie_na_kart_mag_PROG
 {
 	/// <summary>
 	/// Walks the issue transaction rows that match the linked issue record's key and sets their

@@ -1,4 +1,4 @@
-namespace MelvoNia.Przekazanie_na_kart_mag_PROG {
+namespace EMat.Przekazanie_na_kart_mag_PROG {
   
   #region Using directives
   using System;

@@ -1,4 +1,4 @@
-namespace MelvoNia.Przekazanie_na_kart_wyp_PROG
+namespace EMat.Przekazanie_na_kart_wyp_PROG
 {
     using System.Data;
     using System.Windows.Forms;

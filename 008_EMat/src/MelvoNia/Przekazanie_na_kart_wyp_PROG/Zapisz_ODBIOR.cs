@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Przekazanie_na_kart_wyp_PROG
+namespace EMat.Przekazanie_na_kart_wyp_PROG
 {
     public class Zapisz_ODBIOR
     {
