@@ -684,7 +684,7 @@ namespace EMat.Branzysci_PROG
 			{
 				// SyBranz
 				tableSBranz.ResetIdentity();
-				tableSBranz.SyBranz.Konto_anal_ = 0m;
+				tableSBranz.SyBranz.Konto_anal_ = 0;
 
 				// Nazwa
 				tableSBranz.Nazwa.nazwa = "";
