@@ -1,0 +1,172 @@
+using System;
+using System.IO;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part003
+{
+    /// <summary>The menu entries of 003_EMat brought in by helper 003a, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class Menu003aTests
+    {
+        public Menu003aTests()
+        {
+            Keyboard.KeyClear();
+            Fakes.Reset();
+        }
+
+        private static void Empty(string database, string table)
+        {
+            new DataEngine(database, "DELETE FROM " + table).Execute();
+        }
+
+        private static void Tran(string fenvivo, string sydok, int nrDok, DateTime dzWyst, decimal ilosc, decimal wartosc)
+        {
+            var tran = new Tabletran();
+            tran.FenviVo.SY_asortymentu_Z = fenvivo;
+            tran.Ilo.ilosc = ilosc;
+            tran.CenaEw.Cena = wartosc / ilosc;
+            tran.WarEw.wartosc = wartosc;
+            tran.DzWyst = dzWyst;
+            tran.Rok.Rok = dzWyst.Year;
+            tran.Mies = dzWyst.Month;
+            tran.SyZak.SY_zakladu_Z = 1;
+            tran.SyMag.SY_magazynu_Z = 2;
+            tran.SyDok.SY_dokumentu_Z = sydok;
+            tran.NrDok.NR_dokumentu = nrDok;
+            tran.Insert();
+            var header = new TableDokoper();
+            header.Rok.Rok = dzWyst.Year;
+            header.Mies = dzWyst.Month;
+            header.SyZak.SY_zakladu_Z = 1;
+            header.SyMag.SY_magazynu_Z = 2;
+            header.SyDok.SY_dokumentu_Z = sydok;
+            header.NrDok.NR_dokumentu = nrDok;
+            header.Partner.Konto_anal_ = 5;
+            header.SyStan.Konto_anal_ = 123;
+            header.SyZlec.Zlecenie_Z = "ZL" + nrDok;
+            header.DzReal = dzWyst;
+            header.Insert();
+        }
+
+        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 2 and 3 (a key put by a handler inside ProcessKeys is cleared; a form closing in its Load)")]
+        public void ServiceExportWritesTheMonthsConsumptionLinesToTranTxtInTheDefaultFolder()
+        {
+            new TableParEmat().CreateTable();
+            new Tabletran().CreateTable();
+            new TableDokoper().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableSDok().CreateTable();
+            foreach (string t in new[] { "paremat", "tran", "dokoper", "fenteren", "sdok" })
+                Empty("EMATSQL", t);
+            var par = new TableParEmat();
+            par.Rok.Rok = 2026;
+            par.Miesiac = 3;
+            par.MetodyWyc = 2;
+            par.Insert();
+            foreach (var d in new[] { new { SyDok = "RW", Zuz = true }, new { SyDok = "PZ", Zuz = false } })
+            {
+                var sdok = new TableSDok();
+                sdok.SyDok.SY_dokumentu_Z = d.SyDok;
+                sdok.Przych.Plus_minus_P = "";
+                sdok.Rozch.Plus_minus_P = d.Zuz ? "-" : "";
+                sdok.Zuz.Tak_Nie_P = d.Zuz;
+                sdok.Insert();
+            }
+            foreach (var m in new[] { new[] { "A-100", "WKRET" }, new[] { "B-200", "NAKRETKA" } })
+            {
+                var fenteren = new TableFenteren();
+                fenteren.FenviVo.SY_asortymentu_Z = m[0];
+                fenteren.NaMat.NZ_asortymentu = m[1];
+                fenteren.Jemi1.Jednostka_miary = "SZT";
+                fenteren.Insert();
+            }
+            Tran("A-100", "RW", 7, new DateTime(2026, 3, 10), 2.5m, 10m);   // consumption in March: exported
+            Tran("B-200", "PZ", 8, new DateTime(2026, 3, 11), 1m, 3m);      // receipt: not a consumption
+            Tran("A-100", "RW", 9, new DateTime(2026, 4, 2), 1m, 4m);       // April: outside the month
+
+            string folder = Path.Combine(Path.GetTempPath(), "emat003a") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(folder);
+            File.Delete(folder + "TRAN.TXT");
+            Repository.Register(typeof(EMat.Eksport_dla_Serwis.Eksport_dla_Serwis));
+            Fakes.Register(typeof(IiDaj_wersje_programu_proc), typeof(IWpiszDaj_domyslne_PROC), typeof(IDaj_picture_asortymentu_PROC),
+                typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<IiDaj_wersje_programu_proc>("Run", (p, a) => p.RET_Nr_wersji_ = 1.6m);
+            Fakes.On<IWpiszDaj_domyslne_PROC>("Run", (p, a) => p.RET_ALFA.NazwaTresc_operacji = folder);
+            // The last step of the record's defaults: the operator presses OK (user action 1) then.
+            Fakes.On<IDaj_picture_asortymentu_PROC>("Run", (p, a) => Keyboard.KeyPut(EventDefs.EventUserAction1));
+            var program = (EMat.Eksport_dla_Serwis.Eksport_dla_Serwis)Repository.Provide<IEksport_dla_Serwis>(null);
+            using (var main = new Form())
+            {
+                FormStack.Stack.MainHandlers = new MainFormHandlers(main);
+                try
+                {
+                    program.Run();
+                }
+                finally
+                {
+                    FormStack.Stack.MainHandlers = null;
+                    Keyboard.KeyClear();
+                }
+            }
+
+            Assert.True(program.v_bylo_ok);
+            Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Eksport zakończony)", Fakes.Calls);
+            string[] lines = File.ReadAllLines(folder + "TRAN.TXT");
+            Assert.Single(lines);
+            Assert.Contains("A-100", lines[0]);
+            Assert.Contains("WKRET", lines[0]);
+            Assert.Contains("ZL7", lines[0]);
+            Assert.Contains("-10.00", lines[0]);
+        }
+
+        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 1 and 2 (field numbers over the task chain; a form closing in its Load)")]
+        public void PathRepairSortsTheArchiveSlotsNewestYearFirstAndLeavesTheWorkTableEmpty()
+        {
+            new TableSciezki().CreateTable();
+            Empty("INFRA", "sciezki");
+            var record = new TableSciezki();
+            record.Nazaw_programu = "EMAT";
+            record.Nazwa_Logiczna = "ARCH";
+            record.Sc_A1 = "/arch/2020/";
+            record.Opis_1 = "Rok 2020";
+            record.Rok_1.Rok = 2020;
+            record.Sc_A2 = "/arch/2024/";
+            record.Opis_2 = "Rok 2024";
+            record.Rok_2.Rok = 2024;
+            record.Sc_A3 = "/arch/2022/";
+            record.Opis_3 = "Rok 2022";
+            record.Rok_3.Rok = 2022;
+            record.Insert();
+
+            Repository.Register(typeof(EMat.Naprawa_sciezek.Naprawa_sciezek));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "rob_nsc_003a");
+            Fakes.On<IiKasuj_ROB>("Run", (p, a) => p.P_Plik_roboczy = "");
+
+            Repository.Provide<INaprawa_sciezek>(null).Run();
+            Keyboard.KeyClear();
+
+            Assert.Contains("IiTN_decyzja.Run(Wykonać?, False)", Fakes.Calls);
+            Assert.Contains("IiKasuj_ROB.Run(rob_nsc_003a)", Fakes.Calls);
+            var sciezki = new DataEngine("INFRA", "SELECT ScA1, Rok1, ScA2, Rok2, ScA3, Rok3, ScA4, Rok4 FROM sciezki");
+            sciezki.InitSource();
+            Assert.Equal(1, sciezki.RowCount());
+            var row = sciezki.ReadRow(0);
+            Assert.Equal(new object[] { "/arch/2024/", 2024, "/arch/2022/", 2022, "/arch/2020/", 2020, "", 0 },
+                new object[] { row["ScA1"].ToString().Trim(), Convert.ToInt32(row["Rok1"]), row["ScA2"].ToString().Trim(), Convert.ToInt32(row["Rok2"]),
+                    row["ScA3"].ToString().Trim(), Convert.ToInt32(row["Rok3"]), row["ScA4"].ToString().Trim(), Convert.ToInt32(row["Rok4"]) });
+            var work = new DataEngine("INFRA_ROB", "SELECT * FROM rob_nsc_003a");
+            work.InitSource();
+            Assert.Equal(0, work.RowCount());
+        }
+    }
+}
