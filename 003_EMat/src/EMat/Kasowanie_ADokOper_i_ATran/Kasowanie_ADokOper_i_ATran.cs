@@ -19,7 +19,7 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
     public class Kasowanie_ADokOper_i_ATran : Form, IKasowanie_ADokOper_i_ATran {
         
         /// <summary>
-        /// The same format is used both to format and to parse Confirmed in v_odp_String, so the
+        /// The same format is used both to format and to parse v_odp in v_odp_String, so the
         /// text round-trips.
         /// </summary>
         private const string format_v_odp = "XXXXX";
@@ -90,14 +90,14 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual LannoDex.DataMiesiac Month {
+        public virtual LannoDex.DataMiesiac v_Od_Mc {
             get {
                 return data_v_Od_Mc;
             }
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual LannoDex.DataRok Year {
+        public virtual LannoDex.DataRok v_Od_Rok {
             get {
                 return data_v_Od_Rok;
             }
@@ -110,7 +110,7 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool Confirmed {
+        public virtual bool v_odp {
             get {
                 return field_v_odp;
             }
@@ -130,24 +130,24 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_odp_String {
             get {
-                return Language.Str(this.Confirmed, format_v_odp);
+                return Language.Str(this.v_odp, format_v_odp);
             }
             set {
-                this.Confirmed = Language.ValBool(value, format_v_odp, null, false);
+                this.v_odp = Language.ValBool(value, format_v_odp, null, false);
             }
         }
         
         public event EventHandler eventUpdate_v_odp;
         
         private void RegisterUpdateHandlers() {
-            this.Month.eventUpdate_Miesiac += new EventHandler(this.BindControls);
-            this.Year.eventUpdate_Rok += new EventHandler(this.BindControls);
+            this.v_Od_Mc.eventUpdate_Miesiac += new EventHandler(this.BindControls);
+            this.v_Od_Rok.eventUpdate_Rok += new EventHandler(this.BindControls);
             this.eventUpdate_v_odp += new EventHandler(this.BindControls);
         }
         
         private void UnregisterUpdateHandlers() {
-            this.Month.eventUpdate_Miesiac -= new EventHandler(this.BindControls);
-            this.Year.eventUpdate_Rok -= new EventHandler(this.BindControls);
+            this.v_Od_Mc.eventUpdate_Miesiac -= new EventHandler(this.BindControls);
+            this.v_Od_Rok.eventUpdate_Rok -= new EventHandler(this.BindControls);
             this.eventUpdate_v_odp -= new EventHandler(this.BindControls);
         }
         
@@ -156,13 +156,13 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
             data_v_Od_Mc.Register(this.reflect, "v-Od Mc");
             data_v_Od_Rok.Register(this.reflect, "v-Od Rok");
             // The third delegate sets the backing field directly and skips the dirty flag and the
-            // update event. The second goes through Confirmed and raises both.
-            this.reflect.Register("v-odp", null, typeof(bool), new FieldStack.GetValue( delegate() { return this.Confirmed; }), new FieldStack.SetValue( delegate(object val) { this.Confirmed = ((bool)(val)); }), new FieldStack.SetValue( delegate(object val) { this.field_v_odp = ((bool)(val)); }), new FieldStack.IsDirty( delegate() { return this.isDirty_v_odp; }));
+            // update event. The second goes through v_odp and raises both.
+            this.reflect.Register("v-odp", null, typeof(bool), new FieldStack.GetValue( delegate() { return this.v_odp; }), new FieldStack.SetValue( delegate(object val) { this.v_odp = ((bool)(val)); }), new FieldStack.SetValue( delegate(object val) { this.field_v_odp = ((bool)(val)); }), new FieldStack.IsDirty( delegate() { return this.isDirty_v_odp; }));
         }
         
         private void ResetDirty() {
-            this.Month.isDirty_Miesiac = false;
-            this.Year.isDirty_Rok = false;
+            this.v_Od_Mc.isDirty_Miesiac = false;
+            this.v_Od_Rok.isDirty_Rok = false;
             this.isDirty_v_odp = false;
         }
         
@@ -210,16 +210,16 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
             // A sum above zero counts as a period given, so a month of 0 with year 2013 (sum 2013)
             // still asks for confirmation. Only 0 and 0 reach the "nothing to delete" branch,
             // because both editors have a minimum of 0.
-            if (((this.Month.Miesiac + this.Year.Rok) 
+            if (((this.v_Od_Mc.Miesiac + this.v_Od_Rok.Rok) 
                         > 0)) {
                 this.ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
-                this.ProgiTN_decyzja.Run("Usunąć wskazany okres?", this.Confirmed);
-                this.Confirmed = this.ProgiTN_decyzja.Odpowiedz;
+                this.ProgiTN_decyzja.Run("Usunąć wskazany okres?", this.v_odp);
+                this.v_odp = this.ProgiTN_decyzja.Odpowiedz;
                 this.ProcessKeys(true);
                 // Transactions are deleted before operation documents. Any earlier instance of
                 // each task is terminated before a new one is provided, so at most one of each is
                 // alive.
-                if ((this.Confirmed == true)) {
+                if ((this.v_odp == true)) {
                     if ((this.Taskkas_atran != null)) {
                         this.Taskkas_atran.Terminate();
                     }
@@ -234,7 +234,7 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
                     this.ProcessKeys(true);
                 }
             }
-            if (((this.Month.Miesiac + this.Year.Rok) 
+            if (((this.v_Od_Mc.Miesiac + this.v_Od_Rok.Rok) 
                         == 0)) {
                 this.ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
                 this.ProgiKomunikat_Plus_zabezp_.Run("Brak danych do usunięcia");
@@ -423,7 +423,7 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
                 }
                 if (Keyboard.IsEventKey(Key, EventDefs.EventZoom)) {
                     // The editor still holds focus, so Validated has not copied a pending edit
-                    // into Month yet. It is copied here first so the lookup opens on the value the
+                    // into v_Od_Mc yet. It is copied here first so the lookup opens on the value the
                     // user typed.
                     if ((this.Editv_Od_Mc_Miesiac.ContainsFocus 
                                 || (this.ActiveControl == this.Editv_Od_Mc_Miesiac))) {
@@ -432,11 +432,11 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
                                         && ((this.Editv_Od_Mc_Miesiac.Enabled == true) 
                                         && ((this.Editv_Od_Mc_Miesiac.ReadOnly == false) 
                                         && (this.Editv_Od_Mc_Miesiac.IsUserModified == true))))) {
-                                this.Month.Miesiac = ((int)(this.Editv_Od_Mc_Miesiac.Value));
+                                this.v_Od_Mc.Miesiac = ((int)(this.Editv_Od_Mc_Miesiac.Value));
                             }
                             this.ProgSL_Miesiac_do_typu_MC_F5 = ClassRepository.Repository.Provide<ISL_Miesiac_do_typu_MC_F5>(this);
-                            this.ProgSL_Miesiac_do_typu_MC_F5.Run(this.Month.Miesiac);
-                            this.Month.Miesiac = this.ProgSL_Miesiac_do_typu_MC_F5.RET_Miesiac.Miesiac;
+                            this.ProgSL_Miesiac_do_typu_MC_F5.Run(this.v_Od_Mc.Miesiac);
+                            this.v_Od_Mc.Miesiac = this.ProgSL_Miesiac_do_typu_MC_F5.RET_Miesiac.Miesiac;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
                             Key = null;
@@ -542,10 +542,10 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
             }
             this.Text = "Kasowanie Archiwalnych dokumentów";
             this.Editv_Od_Mc_Miesiac.ReadOnly = executionControl.IsSelectMode;
-            decimal PARAM0 = ((decimal)(this.Month.Miesiac));
+            decimal PARAM0 = ((decimal)(this.v_Od_Mc.Miesiac));
             this.Editv_Od_Mc_Miesiac.SetValueIfDifferent(PARAM0);
             this.Editv_Od_Rok_Rok.ReadOnly = executionControl.IsSelectMode;
-            decimal PARAM1 = ((decimal)(this.Year.Rok));
+            decimal PARAM1 = ((decimal)(this.v_Od_Rok.Rok));
             this.Editv_Od_Rok_Rok.SetValueIfDifferent(PARAM1);
             Runtime.UpdateActiveControl(this);
         }
@@ -565,7 +565,7 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
                         && ((this.Editv_Od_Mc_Miesiac.Enabled == true) 
                         && ((this.Editv_Od_Mc_Miesiac.ReadOnly == false) 
                         && (this.Editv_Od_Mc_Miesiac.IsUserModified == true))))) {
-                this.Month.Miesiac = ((int)(this.Editv_Od_Mc_Miesiac.Value));
+                this.v_Od_Mc.Miesiac = ((int)(this.Editv_Od_Mc_Miesiac.Value));
             }
             executionControl.PreviousControl = this.Editv_Od_Mc_Miesiac;
             executionControl.CurrentControl = this.ActiveControl;
@@ -584,7 +584,7 @@ namespace EMat.Kasowanie_ADokOper_i_ATran {
                         && ((this.Editv_Od_Rok_Rok.Enabled == true) 
                         && ((this.Editv_Od_Rok_Rok.ReadOnly == false) 
                         && (this.Editv_Od_Rok_Rok.IsUserModified == true))))) {
-                this.Year.Rok = ((int)(this.Editv_Od_Rok_Rok.Value));
+                this.v_Od_Rok.Rok = ((int)(this.Editv_Od_Rok_Rok.Value));
             }
             executionControl.PreviousControl = this.Editv_Od_Rok_Rok;
             executionControl.CurrentControl = this.ActiveControl;
