@@ -56,7 +56,25 @@ namespace EMat.Tests.Part003
             header.Insert();
         }
 
-        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 2 and 3 (a key put by a handler inside ProcessKeys is cleared; a form closing in its Load)")]
+        /// <summary>Runs a program with the main window's status line in place (the editors' Enter handlers clear it).</summary>
+        private static void WithMainWindow(Action run)
+        {
+            using (var main = new Form())
+            {
+                FormStack.Stack.MainHandlers = new MainFormHandlers(main);
+                try
+                {
+                    run();
+                }
+                finally
+                {
+                    FormStack.Stack.MainHandlers = null;
+                    Keyboard.KeyClear();
+                }
+            }
+        }
+
+        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 3 (a key put by a handler inside ProcessKeys is cleared, so OK never closes the dialog)")]
         public void ServiceExportWritesTheMonthsConsumptionLinesToTranTxtInTheDefaultFolder()
         {
             new TableParEmat().CreateTable();
@@ -127,7 +145,57 @@ namespace EMat.Tests.Part003
             Assert.Contains("-10.00", lines[0]);
         }
 
-        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 1 and 2 (field numbers over the task chain; a form closing in its Load)")]
+        [Fact]
+        public void ArchiveDeletionRemovesTheTransactionsAndDocumentsOfTheEarliestMonthOnly()
+        {
+            new TableADokOper().CreateTable();
+            new TableATran().CreateTable();
+            Empty("EMATSQL", "adokoper");
+            Empty("EMATSQL", "atran");
+            foreach (int mies in new[] { 2, 1 })
+            {
+                var document = new TableADokOper();
+                document.Rok.Rok = 2019;
+                document.Mies = mies;
+                document.SyZak.SY_zakladu_Z = 1;
+                document.SyMag.SY_magazynu_Z = 1;
+                document.SyDok.SY_dokumentu_Z = "RW";
+                document.NrDok.NR_dokumentu = mies;
+                document.Insert();
+                for (int lp = 1; lp <= 2; lp++)
+                {
+                    var line = new TableATran();
+                    line.Rok.Rok = 2019;
+                    line.Mies = mies;
+                    line.SyZak.SY_zakladu_Z = 1;
+                    line.SyMag.SY_magazynu_Z = 1;
+                    line.SyDok.SY_dokumentu_Z = "RW";
+                    line.NrDok.NR_dokumentu = mies;
+                    line.LpDow.Nr_kolejny = lp;
+                    line.Insert();
+                }
+            }
+            Repository.Register(typeof(EMat.Kasowanie_ADokOper_i_ATran.Kasowanie_ADokOper_i_ATran));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+
+            var program = (EMat.Kasowanie_ADokOper_i_ATran.Kasowanie_ADokOper_i_ATran)Repository.Provide<IKasowanie_ADokOper_i_ATran>(null);
+            WithMainWindow(program.Run);
+
+            // The month offered is the earliest one of the archive.
+            Assert.Equal(2019, program.v_Od_Rok.Rok);
+            Assert.Equal(1, program.v_Od_Mc.Miesiac);
+            Assert.Contains("IiTN_decyzja.Run(Usunąć wskazany okres?, False)", Fakes.Calls);
+            foreach (string table in new[] { "adokoper", "atran" })
+            {
+                var left = new DataEngine("EMATSQL", "SELECT DISTINCT Mies FROM " + table);
+                left.InitSource();
+                Assert.Equal(1, left.RowCount());
+                Assert.Equal(2, Convert.ToInt32(left.ReadRow(0)["Mies"]));
+            }
+        }
+
+        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 1 (field numbers over the task chain)")]
         public void PathRepairSortsTheArchiveSlotsNewestYearFirstAndLeavesTheWorkTableEmpty()
         {
             new TableSciezki().CreateTable();
