@@ -93,7 +93,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual DataRok Year
+        public virtual DataRok v_ROK
         {
             get { return data_v_ROK; }
         }
@@ -104,7 +104,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool Esc
+        public virtual bool v_ESC
         {
             get
             {
@@ -131,11 +131,11 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
         {
             get
             {
-                return Language.Str(Esc, format_v_ESC);
+                return Language.Str(v_ESC, format_v_ESC);
             }
             set
             {
-                Esc = Language.ValBool(value, format_v_ESC);
+                v_ESC = Language.ValBool(value, format_v_ESC);
             }
         }
         
@@ -184,7 +184,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual String OkKey
+        public virtual String v_kl_ok
         {
             get
             {
@@ -255,7 +255,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
         
         private void RegisterUpdateHandlers()
         {
-            Year.eventUpdate_Rok += BindControls;
+            v_ROK.eventUpdate_Rok += BindControls;
             eventUpdate_v_ESC += BindControls;
             eventUpdate_v_Naprawilem += BindControls;
             eventUpdate_v_kl_ok += BindControls;
@@ -264,7 +264,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
         
         private void UnregisterUpdateHandlers()
         {
-            Year.eventUpdate_Rok -= BindControls;
+            v_ROK.eventUpdate_Rok -= BindControls;
             eventUpdate_v_ESC -= BindControls;
             eventUpdate_v_Naprawilem -= BindControls;
             eventUpdate_v_kl_ok -= BindControls;
@@ -279,8 +279,8 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
             // The third delegate goes through the property, setting the dirty flag and raising the
             // update event. The fourth writes the field directly and does neither.
             reflect.Register("v-ESC", null, typeof(bool),
-                () => Esc,
-                val => { Esc = (bool)val; },
+                () => v_ESC,
+                val => { v_ESC = (bool)val; },
                 val => { field_v_ESC = (bool)val; },
                 () => isDirty_v_ESC);
             reflect.Register("v-Naprawilem", null, typeof(long),
@@ -289,8 +289,8 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
                 val => { field_v_Naprawilem = (long)val; },
                 () => isDirty_v_Naprawilem);
             reflect.Register("v-kl ok", null, typeof(String),
-                () => OkKey,
-                val => { OkKey = (String)val; },
+                () => v_kl_ok,
+                val => { v_kl_ok = (String)val; },
                 val => { field_v_kl_ok = (String)val; },
                 () => isDirty_v_kl_ok);
             reflect.Register("v-bylo ok", null, typeof(bool),
@@ -302,7 +302,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
         
         private void ResetDirty()
         {
-            Year.isDirty_Rok = false;
+            v_ROK.isDirty_Rok = false;
             isDirty_v_ESC = false;
             isDirty_v_Naprawilem = false;
             isDirty_v_kl_ok = false;
@@ -316,7 +316,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
         {
             
             var evaluator__ = false;
-            evaluator__ = evaluator__ || Year.isDirty_Rok;
+            evaluator__ = evaluator__ || v_ROK.isDirty_Rok;
             evaluator__ = evaluator__ || isDirty_v_ESC;
             evaluator__ = evaluator__ || isDirty_v_Naprawilem;
             evaluator__ = evaluator__ || isDirty_v_kl_ok;
@@ -335,7 +335,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
             // into the controls before the first row load binds them.
             executionControl.BindControls = false;
             // Defaults to the current calendar year; the editor accepts 0 to 9999.
-            Year.Rok = ((int)(DateTime.Now.Year));
+            v_ROK.Rok = ((int)(DateTime.Now.Year));
             executionControl.BindControls = true;
         }
         
@@ -359,9 +359,9 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
                 TaskNaprawa.Run();
                 
                 ProcessKeys(true);
-                // Esc is read after the run and after pending keys are processed. False reports
+                // v_ESC is read after the run and after pending keys are processed. False reports
                 // the count of fixed records; true asks the user to run the repair again.
-                if (!Esc)
+                if (!v_ESC)
                 {
                     ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.
                         ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
@@ -371,7 +371,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
                     
                     ProcessKeys(true);
                 }
-                if (Esc)
+                if (v_ESC)
                 {
                     ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.
                         ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
@@ -777,11 +777,11 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
             // The year cannot be edited in select mode.
             Editv_ROK_Rok.ReadOnly = executionControl.IsSelectMode;
             
-            decimal value = ((decimal)(Year.Rok)
+            decimal value = ((decimal)(v_ROK.Rok)
             );
             Editv_ROK_Rok.SetValueIfDifferent(value);
             
-            ButtonOK.Text = Language.Str(OkKey, "&OK");
+            ButtonOK.Text = Language.Str(v_kl_ok, "&OK");
             Runtime.UpdateActiveControl(this);
         }
         
@@ -802,7 +802,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
             && !Editv_ROK_Rok.ReadOnly
             && Editv_ROK_Rok.IsUserModified)
             {
-                Year.Rok = ((int)(Editv_ROK_Rok.Value)
+                v_ROK.Rok = ((int)(Editv_ROK_Rok.Value)
                 );
             }
             executionControl.PreviousControl = Editv_ROK_Rok;
