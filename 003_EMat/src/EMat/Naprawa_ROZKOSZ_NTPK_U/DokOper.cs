@@ -38,6 +38,10 @@ namespace EMat.Naprawa_ROZKOSZ_NTPK_U
 			RegisterFields();
 		}
 
+		/// <summary>
+		/// Nineteen fields: Tran addresses its month columns as FieldNum(41) over the task chain
+		/// (the program's 4 fields, these 19, then WZuz01 as Tran's 18th), so the count must stay.
+		/// </summary>
 		private void RegisterFields()
 		{
 			reflect = new FieldStack(this, false);
@@ -54,6 +58,8 @@ namespace EMat.Naprawa_ROZKOSZ_NTPK_U
 			tableDokoper.RegisterKonto1(reflect);
 			tableDokoper.RegisterKonto2(reflect);
 			tableDokoper.RegisterKonto3(reflect);
+			tableDokoper.RegisterSyStan(reflect);
+			tableDokoper.RegisterSyZlec(reflect);
 			tableSDokLink15.RegisterSyDok(reflect);
 			tableSDokLink15.RegisterPrzych(reflect);
 			tableSDokLink15.RegisterRozch(reflect);
@@ -82,7 +88,7 @@ namespace EMat.Naprawa_ROZKOSZ_NTPK_U
 		private void InitDatabase()
 		{
 			executionControl.RestoreCurrentMode();
-			tableDokoper.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,Partner,MPK1,MPK2,MPK3,Konto1,Konto2,Konto3");
+			tableDokoper.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,Partner,MPK1,MPK2,MPK3,Konto1,Konto2,Konto3,SyStan,SyZlec");
 			tableDokoper.CreateTable();
 			tableDokoper.SetWhereFilter("(Rok = @RokMin)");
 			tableDokoper.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDokoper.GetKey(1, true));
@@ -156,6 +162,8 @@ namespace EMat.Naprawa_ROZKOSZ_NTPK_U
 			tableDokoper.ReadKonto1(row);
 			tableDokoper.ReadKonto2(row);
 			tableDokoper.ReadKonto3(row);
+			tableDokoper.ReadSyStan(row);
+			tableDokoper.ReadSyZlec(row);
 			tableSDokLink15.SyDok.SY_dokumentu_Z = "";
 			tableSDokLink15.Przych.Plus_minus_P = "";
 			tableSDokLink15.Rozch.Plus_minus_P = "";

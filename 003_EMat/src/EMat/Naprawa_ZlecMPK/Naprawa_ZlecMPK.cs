@@ -55,14 +55,14 @@ namespace EMat.Naprawa_ZlecMPK {
 		/// <code>doStart(ROK)</code>
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataRok Year { get {return data_ROK;} }
+		public virtual LannoDex.DataRok ROK { get {return data_ROK;} }
 
 		/// <summary>
 		/// Root data area declared as: 
 		/// <code>doStart(MC)</code>
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataMiesiac Month { get {return data_MC;} }
+		public virtual LannoDex.DataMiesiac MC { get {return data_MC;} }
 
 		public virtual string Formatv_odp {get {return format_v_odp;}}
 		/// <summary>
@@ -70,7 +70,7 @@ namespace EMat.Naprawa_ZlecMPK {
 		/// TypeName=System.Boolean, Format="X"
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool Answer {
+		public virtual bool v_odp {
 			get { return field_v_odp; }
 			// The dirty flag and update event fire only on an actual change. Re-assigning the same
 			// bool does nothing.
@@ -78,8 +78,8 @@ namespace EMat.Naprawa_ZlecMPK {
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_odp_String {
-			get { return Language.Str(Answer, format_v_odp); }
-			set { Answer=Language.ValBool(value, format_v_odp); }
+			get { return Language.Str(v_odp, format_v_odp); }
+			set { v_odp=Language.ValBool(value, format_v_odp); }
 		}
 
 		public virtual string Formatv_plik {get {return format_v_plik;}}
@@ -101,7 +101,7 @@ namespace EMat.Naprawa_ZlecMPK {
 		/// TypeName=System.String, Format="XXXXXXXXXX"
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string OkKey {
+		public virtual string v_kl_ok {
 			get { return field_v_kl_ok; }
 			set { if (field_v_kl_ok!=Language.ZeroStr(value, format_v_kl_ok)) { field_v_kl_ok=Language.ZeroStr(value, format_v_kl_ok); isDirty_v_kl_ok=true; if (eventUpdate_v_kl_ok!=null) eventUpdate_v_kl_ok(this, null); } }
 		}
@@ -141,8 +141,8 @@ namespace EMat.Naprawa_ZlecMPK {
 		private void RegisterUpdateHandlers() {
 			// Every model and field change rebinds the whole form. UnregisterUpdateHandlers must
 			// remove exactly this list, or a stale handler keeps rebinding after shutdown.
-			Year.eventUpdate_Rok += new System.EventHandler(BindControls);
-			Month.eventUpdate_Miesiac += new System.EventHandler(BindControls);
+			ROK.eventUpdate_Rok += new System.EventHandler(BindControls);
+			MC.eventUpdate_Miesiac += new System.EventHandler(BindControls);
 			eventUpdate_v_odp += new System.EventHandler(BindControls);
 			eventUpdate_v_plik += new System.EventHandler(BindControls);
 			eventUpdate_v_kl_ok += new System.EventHandler(BindControls);
@@ -153,8 +153,8 @@ namespace EMat.Naprawa_ZlecMPK {
 		private void UnregisterUpdateHandlers() {
 			// Removing with a new delegate works because delegates compare equal by target and
 			// method.
-			Year.eventUpdate_Rok -= new System.EventHandler(BindControls);
-			Month.eventUpdate_Miesiac -= new System.EventHandler(BindControls);
+			ROK.eventUpdate_Rok -= new System.EventHandler(BindControls);
+			MC.eventUpdate_Miesiac -= new System.EventHandler(BindControls);
 			eventUpdate_v_odp -= new System.EventHandler(BindControls);
 			eventUpdate_v_plik -= new System.EventHandler(BindControls);
 			eventUpdate_v_kl_ok -= new System.EventHandler(BindControls);
@@ -173,9 +173,9 @@ namespace EMat.Naprawa_ZlecMPK {
 			// Each field gets four accessors: a getter, a setter through the property that marks
 			// it dirty and raises its update event, a raw setter that does neither, and a dirty
 			// query.
-			reflect.Register(@"v-odp", null, typeof(System.Boolean), delegate { return Answer; }, delegate(object val) { Answer=(Boolean)val; }, delegate(object val) { field_v_odp=(Boolean)val; }, delegate { return isDirty_v_odp; });
+			reflect.Register(@"v-odp", null, typeof(System.Boolean), delegate { return v_odp; }, delegate(object val) { v_odp=(Boolean)val; }, delegate(object val) { field_v_odp=(Boolean)val; }, delegate { return isDirty_v_odp; });
 			reflect.Register(@"v-plik", null, typeof(System.String), delegate { return v_plik; }, delegate(object val) { v_plik=(String)val; }, delegate(object val) { field_v_plik=(String)val; }, delegate { return isDirty_v_plik; });
-			reflect.Register(@"v-kl ok", null, typeof(System.String), delegate { return OkKey; }, delegate(object val) { OkKey=(String)val; }, delegate(object val) { field_v_kl_ok=(String)val; }, delegate { return isDirty_v_kl_ok; });
+			reflect.Register(@"v-kl ok", null, typeof(System.String), delegate { return v_kl_ok; }, delegate(object val) { v_kl_ok=(String)val; }, delegate(object val) { field_v_kl_ok=(String)val; }, delegate { return isDirty_v_kl_ok; });
 			reflect.Register(@"v-bylo ok", null, typeof(System.Boolean), delegate { return v_bylo_ok; }, delegate(object val) { v_bylo_ok=(Boolean)val; }, delegate(object val) { field_v_bylo_ok=(Boolean)val; }, delegate { return isDirty_v_bylo_ok; });
 		}
 		#endregion
@@ -184,8 +184,8 @@ namespace EMat.Naprawa_ZlecMPK {
 		/// Resets the program's isDirty state.
 		/// </summary>
 		private void ResetDirty() {
-			Year.isDirty_Rok=false;
-			Month.isDirty_Miesiac=false;
+			ROK.isDirty_Rok=false;
+			MC.isDirty_Miesiac=false;
 			isDirty_v_odp=false;
 			isDirty_v_plik=false;
 			isDirty_v_kl_ok=false;
@@ -276,12 +276,12 @@ namespace EMat.Naprawa_ZlecMPK {
 			// itself; it is also writable through the "v-bylo ok" registration below.
 			if (v_bylo_ok) {
 				ProgiTN_decyzja=ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
-				// The current Answer is passed as the starting choice, and the user's decision is
+				// The current v_odp is passed as the starting choice, and the user's decision is
 				// read back from Odpowiedz.
-				ProgiTN_decyzja.Run(@"Naprawiac?", Answer);
-				Answer=ProgiTN_decyzja.Odpowiedz;
+				ProgiTN_decyzja.Run(@"Naprawiac?", v_odp);
+				v_odp=ProgiTN_decyzja.Odpowiedz;
 				ProcessKeys(true);
-				if (Answer) {
+				if (v_odp) {
 					// Any earlier repair task is terminated before being replaced, so two
 					// instances never hang off this form at once.
 					if (TaskNaprawa_MPKZLEC!=null) {
@@ -293,7 +293,7 @@ namespace EMat.Naprawa_ZlecMPK {
 				}
 				// The closing message follows only a confirmed repair. Declining leaves the dialog
 				// without any message.
-				if (Answer) {
+				if (v_odp) {
 					ProgiKomunikat_Plus_zabezp_=ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 					ProgiKomunikat_Plus_zabezp_.Run(@"KONIEC");
 					ProcessKeys(true);
@@ -539,14 +539,14 @@ namespace EMat.Naprawa_ZlecMPK {
 					// so zoom elsewhere is swallowed.
 					if (EditMC_Miesiac.ContainsFocus || this.ActiveControl==EditMC_Miesiac ) {
 						if (key!=null ) {
-							// An edit not yet committed by Validated is copied into Month first,
+							// An edit not yet committed by Validated is copied into MC first,
 							// so the lookup starts from what the user typed.
 							if (executionControl.BindControls && EditMC_Miesiac.Enabled && !EditMC_Miesiac.ReadOnly && EditMC_Miesiac.IsUserModified) {
-								Month.Miesiac=(int)EditMC_Miesiac.Value;
+								MC.Miesiac=(int)EditMC_Miesiac.Value;
 							}
 							ProgSL_Miesiac_do_typu_MC_F5=ClassRepository.Repository.Provide<EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
-							ProgSL_Miesiac_do_typu_MC_F5.Run(Month.Miesiac);
-							Month.Miesiac=ProgSL_Miesiac_do_typu_MC_F5.RET_Miesiac.Miesiac;
+							ProgSL_Miesiac_do_typu_MC_F5.Run(MC.Miesiac);
+							MC.Miesiac=ProgSL_Miesiac_do_typu_MC_F5.RET_Miesiac.Miesiac;
 							ProcessKeys(true);
 							ProcessKeys(true);
 							key=null;
@@ -646,10 +646,10 @@ namespace EMat.Naprawa_ZlecMPK {
 			// loaded.
 			if (executionControl==null || !executionControl.BindControls) { return; }
 			EditROK_Rok.ReadOnly=executionControl.IsSelectMode;
-			EditROK_Rok.SetValueIfDifferent(Year.Rok);
+			EditROK_Rok.SetValueIfDifferent(ROK.Rok);
 			EditMC_Miesiac.ReadOnly=executionControl.IsSelectMode;
-			EditMC_Miesiac.SetValueIfDifferent(Month.Miesiac);
-			ButtonOK.Text=Language.Str(OkKey, @"&OK");
+			EditMC_Miesiac.SetValueIfDifferent(MC.Miesiac);
+			ButtonOK.Text=Language.Str(v_kl_ok, @"&OK");
 			Runtime.UpdateActiveControl(this);
 		}
 		private void EditROK_Rok_Enter(object sender, EventArgs e) {
@@ -663,7 +663,7 @@ namespace EMat.Naprawa_ZlecMPK {
 			// The model is written only for a bound, enabled, editable and user-modified editor,
 			// so redisplaying a value never writes it back.
 			if (executionControl.BindControls && EditROK_Rok.Enabled && !EditROK_Rok.ReadOnly && EditROK_Rok.IsUserModified) {
-				Year.Rok=(int)EditROK_Rok.Value;
+				ROK.Rok=(int)EditROK_Rok.Value;
 			}
 			executionControl.PreviousControl=EditROK_Rok;
 			executionControl.CurrentControl=this.ActiveControl;
@@ -678,9 +678,9 @@ namespace EMat.Naprawa_ZlecMPK {
 
 		private void EditMC_Miesiac_Validated(object sender, EventArgs e) {
 			if (executionControl.BindControls && EditMC_Miesiac.Enabled && !EditMC_Miesiac.ReadOnly && EditMC_Miesiac.IsUserModified) {
-				// The editor allows 0 to 99, so a value outside 1 to 12 reaches Month unchanged
+				// The editor allows 0 to 99, so a value outside 1 to 12 reaches MC unchanged
 				// here.
-				Month.Miesiac=(int)EditMC_Miesiac.Value;
+				MC.Miesiac=(int)EditMC_Miesiac.Value;
 			}
 			executionControl.PreviousControl=EditMC_Miesiac;
 			executionControl.CurrentControl=this.ActiveControl;
