@@ -56,6 +56,180 @@ namespace EMat.Tests.Part003
             header.Insert();
         }
 
+        [Fact]
+        public void FifoArchiveDeletionRemovesTheSettlementsOfTheEarliestMonthOnly()
+        {
+            new TableAFIFOLIFO().CreateTable();
+            Empty("EMATSQL", "afifolif");
+            int nr = 0;
+            foreach (int mies in new[] { 5, 4, 4 })
+            {
+                nr++;
+                var batch = new TableAFIFOLIFO();
+                batch.Rok.Rok = 2018;
+                batch.Mies = mies;
+                batch.SyZak.SY_zakladu_Z = 1;
+                batch.SyMag.SY_magazynu_Z = 1;
+                batch.FenviVo.SY_asortymentu_Z = "A-" + nr;
+                batch.DzPartii = new DateTime(2018, mies, 1);
+                batch.NrKol.Nr_kolejny = nr;
+                batch.Insert();
+            }
+            Repository.Register(typeof(EMat.Kasowanie_AFifo.Kasowanie_AFifo));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+
+            var program = (EMat.Kasowanie_AFifo.Kasowanie_AFifo)Repository.Provide<IKasowanie_AFifo>(null);
+            WithMainWindow(program.Run);
+
+            Assert.Equal(2018, program.v_Od_Rok.Rok);
+            Assert.Equal(4, program.v_Od_Mc.Miesiac);
+            Assert.Contains("IiTN_decyzja.Run(Usunąć wskazany okres?, False)", Fakes.Calls);
+            var left = new DataEngine("EMATSQL", "SELECT Mies FROM afifolif");
+            left.InitSource();
+            Assert.Equal(1, left.RowCount());
+            Assert.Equal(5, Convert.ToInt32(left.ReadRow(0)["Mies"]));
+        }
+
+        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 1 (Tran's FieldNum(41) over the task chain) and 4 (table number 197, Databases.Execute connection)")]
+        public void CostSplitRebuildAddsTheYearsDocumentLinesIntoTheirMonthForTheDocumentsCostCentre()
+        {
+            new TableDokoper().CreateTable();
+            new TableSDok().CreateTable();
+            new Tabletran().CreateTable();
+            new TableRozKosz().CreateTable();
+            foreach (string t in new[] { "dokoper", "sdok", "tran", "rozkosz" })
+                Empty("EMATSQL", t);
+            KMPRuntime.Lang.Databases.Define(197, "EMATSQL", "rozkosz");
+            var type = new TableSDok();
+            type.SyDok.SY_dokumentu_Z = "RW";
+            type.Przych.Plus_minus_P = "";
+            type.Rozch.Plus_minus_P = "+";
+            type.SprzKr.Tak_Nie_P = true;
+            type.Insert();
+            foreach (int rok in new[] { 2026, 2025 })
+            {
+                var document = new TableDokoper();
+                document.Rok.Rok = rok;
+                document.Mies = 3;
+                document.SyZak.SY_zakladu_Z = 1;
+                document.SyMag.SY_magazynu_Z = 2;
+                document.SyDok.SY_dokumentu_Z = "RW";
+                document.NrDok.NR_dokumentu = 7;
+                document.MPK1.Konto_synt_ = 500;
+                document.Konto1.Konto_synt_ = 401;
+                document.Insert();
+                foreach (decimal value in new[] { 100m, 50m })
+                {
+                    var line = new Tabletran();
+                    line.Rok.Rok = rok;
+                    line.Mies = 3;
+                    line.SyZak.SY_zakladu_Z = 1;
+                    line.SyMag.SY_magazynu_Z = 2;
+                    line.SyDok.SY_dokumentu_Z = "RW";
+                    line.NrDok.NR_dokumentu = 7;
+                    line.LpDow.Nr_kolejny = (int)value;
+                    line.WarEw.wartosc = value;
+                    line.Insert();
+                }
+            }
+            DateTime signedInDate = KMPRuntime.Auth.Users.LoggedUserDate;
+            KMPRuntime.Auth.Users.LoggedUserDate = new DateTime(2026, 5, 14);
+            try
+            {
+                Repository.Register(typeof(EMat.Naprawa_ROZKOSZ_NTPK_U.Naprawa_ROZKOSZ_NTPK_U));
+                Fakes.Register(typeof(ICzy_nowa_NTPK_PROC), typeof(IiCentr), typeof(IiTN_decyzja));
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+                Repository.Provide<INaprawa_ROZKOSZ_NTPK_U>(null).Run();
+            }
+            finally
+            {
+                KMPRuntime.Auth.Users.LoggedUserDate = signedInDate;
+            }
+
+            var split = new DataEngine("EMATSQL", "SELECT SyZak, MPK1, URK1, WZuz03 FROM rozkosz");
+            split.InitSource();
+            Assert.Equal(1, split.RowCount());
+            var row = split.ReadRow(0);
+            Assert.Equal(500, Convert.ToInt32(row["MPK1"]));
+            Assert.Equal(401, Convert.ToInt32(row["URK1"]));
+            Assert.Equal(150m, Convert.ToDecimal(row["WZuz03"]));
+        }
+
+        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 3 (a key put by a handler inside ProcessKeys is cleared, so OK never closes the dialog)")]
+        public void RoasStoVatRepairFillsOnlyTheEmptyFieldsOfTheYearsTransactionsFromTheCatalogue()
+        {
+            new Tabletran().CreateTable();
+            new TableFenteren().CreateTable();
+            Empty("EMATSQL", "tran");
+            Empty("EMATSQL", "fenteren");
+            var card = new TableFenteren();
+            card.FenviVo.SY_asortymentu_Z = "A-100";
+            card.RoAs.SY_RD_asortymentu_Z = "R1";
+            card.StoVAT.marza_upust_VAT = 23m;
+            card.Insert();
+            int year = DateTime.Now.Year;
+            foreach (var t in new[] { new { Lp = 1, RoAs = "", Rok = year }, new { Lp = 2, RoAs = "R9", Rok = year }, new { Lp = 3, RoAs = "", Rok = year - 1 } })
+            {
+                var line = new Tabletran();
+                line.Rok.Rok = t.Rok;
+                line.SyDok.SY_dokumentu_Z = "RW";
+                line.LpDow.Nr_kolejny = t.Lp;
+                line.FenviVo.SY_asortymentu_Z = "A-100";
+                line.RoAs.SY_RD_asortymentu_Z = t.RoAs;
+                line.Insert();
+            }
+            Repository.Register(typeof(EMat.Naprawczy_Tran_Roas_StoVAT_U.Naprawczy_Tran_Roas_StoVAT_U));
+            Fakes.Register(typeof(IiKomunikat_Plus_zabezp_));
+            var program = (EMat.Naprawczy_Tran_Roas_StoVAT_U.Naprawczy_Tran_Roas_StoVAT_U)Repository.Provide<INaprawczy_Tran_Roas_StoVAT_U>(null);
+            Keyboard.KeyPut(EventDefs.EventUserAction1);   // OK
+            WithMainWindow(program.Run);
+
+            Assert.Equal(2, program.v_Naprawilem);
+            var lines = new DataEngine("EMATSQL", "SELECT LpDow, RoAs, StoVat FROM tran ORDER BY LpDow");
+            lines.InitSource();
+            Assert.Equal("R1", lines.ReadRow(0)["RoAs"].ToString().Trim());
+            Assert.Equal(23m, Convert.ToDecimal(lines.ReadRow(0)["StoVat"]));
+            Assert.Equal("R9", lines.ReadRow(1)["RoAs"].ToString().Trim());
+            Assert.Equal(23m, Convert.ToDecimal(lines.ReadRow(1)["StoVat"]));
+            Assert.Equal("", lines.ReadRow(2)["RoAs"].ToString().Trim());
+        }
+
+        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 3 (a key put by a handler inside ProcessKeys is cleared, so OK never closes the dialog)")]
+        public void OrderCostCentreRepairStartsTheMissingRecordOfEachOrderDocumentOfTheMonth()
+        {
+            new TableDokoper().CreateTable();
+            new TableZlecMPK().CreateTable();
+            Empty("EMATSQL", "dokoper");
+            Empty("EMATSQL", "zlecmpk");
+            var document = new TableDokoper();
+            document.Rok.Rok = 2026;
+            document.Mies = 3;
+            document.SyZak.SY_zakladu_Z = 1;
+            document.SyDok.SY_dokumentu_Z = "RW";
+            document.NrDok.NR_dokumentu = 7;
+            document.Partner.Konto_anal_ = 1;
+            document.SyStan.Konto_anal_ = 77;
+            document.SyZlec.Zlecenie_Z = "Z-15";
+            document.MPK1.Konto_synt_ = 500;
+            document.Insert();
+            Repository.Register(typeof(EMat.Naprawa_ZlecMPK.Naprawa_ZlecMPK));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            var program = (EMat.Naprawa_ZlecMPK.Naprawa_ZlecMPK)Repository.Provide<INaprawa_ZlecMPK>(null);
+            program.ROK.Rok = 2026;
+            program.MC.Miesiac = 3;
+            Keyboard.KeyPut(EventDefs.EventUserAction1);   // OK
+            WithMainWindow(program.Run);
+
+            var orders = new DataEngine("EMATSQL", "SELECT SyZlec, MPK1, SyStan FROM zlecmpk");
+            orders.InitSource();
+            Assert.Equal(1, orders.RowCount());
+            Assert.Equal("Z-15", orders.ReadRow(0)["SyZlec"].ToString().Trim());
+            Assert.Equal(77, Convert.ToInt32(orders.ReadRow(0)["SyStan"]));
+            Assert.Contains("Z-15", File.ReadAllText(program.v_plik.Trim()));
+        }
+
         /// <summary>Runs a program with the main window's status line in place (the editors' Enter handlers clear it).</summary>
         private static void WithMainWindow(Action run)
         {
