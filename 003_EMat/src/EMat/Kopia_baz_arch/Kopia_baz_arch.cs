@@ -121,7 +121,7 @@ namespace EMat.Kopia_baz_arch
 		
 		private DataKrotki_plik data_v_nz_krotka = new DataKrotki_plik();
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataKrotki_plik ShortNameData
+		public virtual DataKrotki_plik v_nz_krotka
 		{
 			get { return data_v_nz_krotka; }
 		}
@@ -140,7 +140,7 @@ namespace EMat.Kopia_baz_arch
             P_skad_katal_.eventUpdate_Pelny_plik += BindControls;
             P_dokad_katal.eventUpdate_Pelny_plik += BindControls;
             eventUpdate_P_kopia_ok += BindControls;
-            ShortNameData.eventUpdate_Krotki_plik += BindControls;
+            v_nz_krotka.eventUpdate_Krotki_plik += BindControls;
         }
 
         private void UnregisterUpdateHandlers()
@@ -148,7 +148,7 @@ namespace EMat.Kopia_baz_arch
             P_skad_katal_.eventUpdate_Pelny_plik -= BindControls;
             P_dokad_katal.eventUpdate_Pelny_plik -= BindControls;
             eventUpdate_P_kopia_ok -= BindControls;
-            ShortNameData.eventUpdate_Krotki_plik -= BindControls;
+            v_nz_krotka.eventUpdate_Krotki_plik -= BindControls;
         }
 
         private void RegisterFields()
@@ -175,7 +175,7 @@ namespace EMat.Kopia_baz_arch
             P_skad_katal_.isDirty_Pelny_plik = false;
             P_dokad_katal.isDirty_Pelny_plik = false;
             isDirty_P_kopia_ok = false;
-            ShortNameData.isDirty_Krotki_plik = false;
+            v_nz_krotka.isDirty_Krotki_plik = false;
 		}
 
 		#endregion Subform read/write variables
@@ -227,12 +227,12 @@ namespace EMat.Kopia_baz_arch
             foreach (int databaseCode in databaseCodes)
             {
                 // Once a copy fails, P_kopia_ok stays false and every later code is skipped,
-                // though the loop still runs to the end. ShortNameData then keeps the name of the
+                // though the loop still runs to the end. v_nz_krotka then keeps the name of the
                 // failed database, and the message below relies on that.
                 if (P_kopia_ok) {
                     ProgiNazwa_krotka_bazy_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_krotka_bazy_PROC>(this);
-                    ProgiNazwa_krotka_bazy_PROC.Run(databaseCode, ShortNameData.Krotki_plik);
-                    ShortNameData.Krotki_plik = ProgiNazwa_krotka_bazy_PROC.RE_Nazwa_bazy_krotka.Krotki_plik;
+                    ProgiNazwa_krotka_bazy_PROC.Run(databaseCode, v_nz_krotka.Krotki_plik);
+                    v_nz_krotka.Krotki_plik = ProgiNazwa_krotka_bazy_PROC.RE_Nazwa_bazy_krotka.Krotki_plik;
                     // Pending keys are handled between the steps, so a Close or Exit key can reach
                     // Terminate in the middle of the list.
                     ProcessKeys(true);
@@ -243,7 +243,7 @@ namespace EMat.Kopia_baz_arch
                     // No separator is inserted between the STrim'd target folder and the short
                     // name, so P_dokad_katal must end in its own separator for the copy to land
                     // inside that folder. For example, "C:\ARCH\" + "ABC" gives "C:\ARCH\ABC".
-                    ProgiDBCopyco_gdzie_PROC.Run(databaseCode, Strings.STrim(P_dokad_katal.Pelny_plik) + Strings.STrim(ShortNameData.Krotki_plik), P_kopia_ok);
+                    ProgiDBCopyco_gdzie_PROC.Run(databaseCode, Strings.STrim(P_dokad_katal.Pelny_plik) + Strings.STrim(v_nz_krotka.Krotki_plik), P_kopia_ok);
                     // Going through the property raises eventUpdate_P_kopia_ok and rebinds the
                     // controls, but only when the value actually changes.
                     P_kopia_ok = ProgiDBCopyco_gdzie_PROC.RET_Czy_OK;
@@ -257,7 +257,7 @@ namespace EMat.Kopia_baz_arch
                 ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
                 // The "&" joins the two parts of the message. The name shown is the one for the
                 // database whose copy returned false.
-                ProgiKomunikat_Plus_zabezp_.Run($"Błędy przy kopiowaniu {ShortNameData.Krotki_plik}"+"&"+"Funkcja przerwana.");
+                ProgiKomunikat_Plus_zabezp_.Run($"Błędy przy kopiowaniu {v_nz_krotka.Krotki_plik}"+"&"+"Funkcja przerwana.");
                 ProcessKeys(true);
             }
 
@@ -563,7 +563,7 @@ namespace EMat.Kopia_baz_arch
 
 			string strEditv_nz_krotka_Krotki_plik;
             Editv_nz_krotka_Krotki_plik.ReadOnly = executionControl.IsSelectMode;
-			strEditv_nz_krotka_Krotki_plik = ShortNameData.Krotki_plik;
+			strEditv_nz_krotka_Krotki_plik = v_nz_krotka.Krotki_plik;
 			Editv_nz_krotka_Krotki_plik.SetTextIfDifferent(strEditv_nz_krotka_Krotki_plik);
 			
 			string strEditP_skad_katal_Pelny_plik;
@@ -594,7 +594,7 @@ namespace EMat.Kopia_baz_arch
             // by SetTextIfDifferent is never echoed into the data.
             if (executionControl.BindControls && Editv_nz_krotka_Krotki_plik.Enabled
                         && !Editv_nz_krotka_Krotki_plik.ReadOnly && Editv_nz_krotka_Krotki_plik.IsUserModified)
-                ShortNameData.Krotki_plik = Editv_nz_krotka_Krotki_plik.Text;
+                v_nz_krotka.Krotki_plik = Editv_nz_krotka_Krotki_plik.Text;
             executionControl.PreviousControl = Editv_nz_krotka_Krotki_plik;
             executionControl.CurrentControl = this.ActiveControl;
             executionControl.ExecuteFlow(this, (Control)sender, this.ActiveControl);
