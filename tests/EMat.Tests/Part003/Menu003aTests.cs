@@ -230,6 +230,28 @@ namespace EMat.Tests.Part003
             Assert.Contains("Z-15", File.ReadAllText(program.v_plik.Trim()));
         }
 
+        [Fact]
+        public void AssortmentGroupsAsAPickerOpenOnTheGroupPassedInAndHandItBackOnEnter()
+        {
+            new TableSGrup().CreateTable();
+            Empty("EMATSQL", "sgrup");
+            foreach (var g in new[] { new[] { "G1", "NARZEDZIA" }, new[] { "G2", "ODZIEZ" }, new[] { "G3", "PALIWA" } })
+            {
+                var group = new TableSGrup();
+                group.SyGrup.SY_GR_asortymentu_Z = g[0];
+                group.NaGrup.nazwa = g[1];
+                group.Insert();
+            }
+            Repository.Register(typeof(EMat.Grupy_asortymentow_SL.Grupy_asortymentow_SL));
+            var picker = Repository.Provide<IGrupy_asortymentow_SL>(null);
+            Keyboard.KeyPut(EventDefs.KeyEnter);
+
+            WithMainWindow(() => picker.Run("G2", true));
+
+            Assert.Equal("G2", picker.RET_Symbol.SY_GR_asortymentu_Z.Trim());
+            Assert.Equal("ODZIEZ", picker.RET_NAZWA.nazwa.Trim());
+        }
+
         /// <summary>Runs a program with the main window's status line in place (the editors' Enter handlers clear it).</summary>
         private static void WithMainWindow(Action run)
         {

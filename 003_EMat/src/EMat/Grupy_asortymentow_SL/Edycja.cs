@@ -50,7 +50,7 @@ namespace EMat.Grupy_asortymentow_SL
 		public LannoDex.TableSGrup tableSGrupLink9 = new LannoDex.TableSGrup();
 		
 		public OK  TaskOK;
-		public SaveTask  TaskZapisz;
+		public Zapisz  TaskZapisz;
 		
 		public EMat.AllPrograms.ICzy_moze_modyfikowac  ProgCzy_moze_modyfikowac;
 		public EMat.AllPrograms.IiKomunikatVerify_PROC  ProgiKomunikatVerify_PROC;
@@ -409,7 +409,7 @@ namespace EMat.Grupy_asortymentow_SL
 			if (v_bylo_ok)
 			{
 				parent.parent.VP_Symbol.SY_GR_asortymentu_Z = V_Symbol.SY_GR_asortymentu_Z;
-				TaskZapisz = SaveTask.Provide(this);
+				TaskZapisz = Zapisz.Provide(this);
 				TaskZapisz.Run();
 				ProcessKeys(true);
 				if (parent.V_Sa_rekordy.Tak_Nie_P)
