@@ -252,6 +252,34 @@ namespace EMat.Tests.Part003
             Assert.Equal("ODZIEZ", picker.RET_NAZWA.nazwa.Trim());
         }
 
+        [Fact]
+        public void SMagRepairAfterOkCallsTheSqlProcedureForTheWorkingMonth()
+        {
+            var calls = new System.Collections.Generic.List<string>();
+            KMPRuntime.Lang.External.UserFunctions["SydaTia.NAPRAWA_SMAG"] = args => { calls.Add((string)args[0]); return "OK"; };
+            DateTime signedInDate = KMPRuntime.Auth.Users.LoggedUserDate;
+            KMPRuntime.Auth.Users.LoggedUserDate = new DateTime(2026, 3, 9);
+            try
+            {
+                Repository.Register(typeof(EMat.Naprawa_SMag_SQL_U.Naprawa_SMag_SQL_U));
+                Fakes.Register(typeof(ICzyRunCSharp), typeof(IiTN_decyzja), typeof(IiCentr));
+                Fakes.On<ICzyRunCSharp>("Run", (p, a) => p.RET_Czy_C_SHARP_ = true);
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+                var program = (EMat.Naprawa_SMag_SQL_U.Naprawa_SMag_SQL_U)Repository.Provide<INaprawa_SMag_SQL_U>(null);
+                Keyboard.KeyPut(EventDefs.EventUserAction1);   // OK
+                WithMainWindow(program.Run);
+
+                Assert.True(program.v_bylo_ok);
+                Assert.Equal(new[] { "EMAT|EMATSQL|2026|3" }, calls);
+                Assert.Contains("IiTN_decyzja.Run(Procedura zeruje i przelicza SMag&rok 2026 za miesiąc 3&Czy mam wykonać procedurę SQL?, False)", Fakes.Calls);
+            }
+            finally
+            {
+                KMPRuntime.Auth.Users.LoggedUserDate = signedInDate;
+                KMPRuntime.Lang.External.UserFunctions.Remove("SydaTia.NAPRAWA_SMAG");
+            }
+        }
+
         /// <summary>Runs a program with the main window's status line in place (the editors' Enter handlers clear it).</summary>
         private static void WithMainWindow(Action run)
         {
