@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
-namespace MelvoNia.Lista_Rezerwacji_Start
+namespace EMat.Lista_Rezerwacji_Start
 { 
 	public class OK 
 	{ 
