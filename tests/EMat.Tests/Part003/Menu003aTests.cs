@@ -301,6 +301,33 @@ namespace EMat.Tests.Part003
             Assert.Equal(new[] { "ILista_Rezerwacji_Operatora.Run(12, 0, False, True)" }, Fakes.Calls.FindAll(c => c.StartsWith("ILista_Rezerwacji_Operatora.Run(")));
         }
 
+        [Fact]
+        public void QueueRepairDeletesTheRequestsIssuedInFullAndCountsThem()
+        {
+            new TableKolejkaZap().CreateTable();
+            Empty("ZAPOTRZEBOWANIE", "kolejka");
+            foreach (var q in new[] { new[] { 5m, 5m }, new[] { 5m, 7m }, new[] { 5m, 2m } })
+            {
+                var request = new TableKolejkaZap();
+                request.IdUzytkownika.Operator = "JAN";
+                request.Ilosc.ilosc = q[0];
+                request.IloscWydana.ilosc = q[1];
+                request.Insert();
+            }
+            Repository.Register(typeof(EMat.Naprawa_Kolejki_Id_i_KAS_U.Naprawa_Kolejki_Id_i_KAS_U));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiCentr), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+
+            var program = Repository.Provide<INaprawa_Kolejki_Id_i_KAS_U>(null);
+            program.Run();
+
+            Assert.Equal(2L, program.v_LiczUsun);
+            var left = new DataEngine("ZAPOTRZEBOWANIE", "SELECT IloscWydana FROM kolejka");
+            left.InitSource();
+            Assert.Equal(1, left.RowCount());
+            Assert.Equal(2m, Convert.ToDecimal(left.ReadRow(0)["IloscWydana"]));
+        }
+
         /// <summary>Runs a program with the main window's status line in place (the editors' Enter handlers clear it).</summary>
         private static void WithMainWindow(Action run)
         {

@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Naprawa_Kolejki_Id_i_KAS_U
+namespace EMat.Naprawa_Kolejki_Id_i_KAS_U
 {
     // MODEL Naprawa_Kolejki_Id_i_KAS_U$id_Kolejki_U
     // Gdy program 'Naprawa_Kolejki_Id_i_KAS_U' znajdzie w tabeli 'KOLEJKA_ZAP_U' wiersze w ktorych 'ilosc' jest rowne 'ilosc_wydana' to zostana one usuniete
@@ -19,7 +19,7 @@ namespace MelvoNia.Naprawa_Kolejki_Id_i_KAS_U
         public TableKolejkaZap tableKolejkaZap = new TableKolejkaZap();
 
         // 'parent' pointer
-        [ParentProgram(createParent = false, parentRequired = true)]
+        [ParentProgram(false, true)]
         public Naprawa_Kolejki_Id_i_KAS_U parent;
 
         // Adapter classes
