@@ -55,16 +55,16 @@ public bool field_v_bylo_ok;
 public bool isDirty_v_bylo_ok;
 
 [KMPRuntime.Attribute.ParentProgram(false, true)]
-public ListHandler parent;
+public Obsluga_wykazu parent;
 public LannoDex.TableSJemi tableSJemiLink23 = new LannoDex.TableSJemi();
 private KMPRuntime.Database.DataEngine DataSource23tableSJemi;
 private LannoDex.DataJednostka_miary data_VE_Jedn = new LannoDex.DataJednostka_miary();
-private LannoDex.NameModel data_VE_Nazwa = new LannoDex.NameModel();
+private LannoDex.DataNazwa_1 data_VE_Nazwa = new LannoDex.DataNazwa_1();
 private LannoDex.DataIl_poz_raport data_VE_KodGUS = new LannoDex.DataIl_poz_raport();
 private LannoDex.DataTak_Nie_P data_V_Koniec = new LannoDex.DataTak_Nie_P();
 
 public OK TaskOK;
-public SaveTask TaskZapisz;
+public Zapisz TaskZapisz;
 public EMat.AllPrograms.ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
 public EMat.AllPrograms.IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
 public EMat.AllPrograms.IiNic ProgiNic;
@@ -87,7 +87,7 @@ public Edycja()
     InitializeComponent();
     RegisterFields();
 }
-public Edycja(ListHandler parentControl)
+public Edycja(Obsluga_wykazu parentControl)
 {
     InitializeComponent();
     parent = parentControl;
@@ -99,7 +99,7 @@ public virtual string FormatP_Modyfikacja {
 }
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual bool IsModify {
+public virtual bool P_Modyfikacja {
   get { return field_P_Modyfikacja; }
   set {
     // Dirty flag and event fire only on a real change; setting the same value is silent.
@@ -115,8 +115,8 @@ public virtual bool IsModify {
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 public virtual string P_Modyfikacja_String {
-  get { return KMPRuntime.Lang.Language.Str(IsModify, format_P_Modyfikacja); }
-  set { IsModify = KMPRuntime.Lang.Language.ValBool(value, format_P_Modyfikacja, null, false); }
+  get { return KMPRuntime.Lang.Language.Str(P_Modyfikacja, format_P_Modyfikacja); }
+  set { P_Modyfikacja = KMPRuntime.Lang.Language.ValBool(value, format_P_Modyfikacja, null, false); }
 }
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -125,12 +125,12 @@ public virtual DataJednostka_miary VE_Jedn {
 }
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual NameModel NameData {
+public virtual DataNazwa_1 VE_Nazwa {
   get { return data_VE_Nazwa; }
 }
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual DataIl_poz_raport ReportData {
+public virtual DataIl_poz_raport VE_KodGUS {
   get { return data_VE_KodGUS; }
 }
 
@@ -256,8 +256,8 @@ private void RegisterUpdateHandlers()
 {
     eventUpdate_P_Modyfikacja += BindControls;
     VE_Jedn.eventUpdate_Jednostka_miary += Update_VE_Jedn;
-    NameData.eventUpdate_Nazwa_1 += BindControls;
-    ReportData.eventUpdate_Il_poz_raport += BindControls;
+    VE_Nazwa.eventUpdate_Nazwa_1 += BindControls;
+    VE_KodGUS.eventUpdate_Il_poz_raport += BindControls;
     V_Koniec.eventUpdate_Tak_Nie_P += BindControls;
     eventUpdate_V_Juz_istmieje += BindControls;
     tableSJemiLink23.SyJemi.eventUpdate_Jednostka_miary += BindControls;
@@ -269,8 +269,8 @@ private void UnregisterUpdateHandlers()
 {
     eventUpdate_P_Modyfikacja -= BindControls;
     VE_Jedn.eventUpdate_Jednostka_miary -= Update_VE_Jedn;
-    NameData.eventUpdate_Nazwa_1 -= BindControls;
-    ReportData.eventUpdate_Il_poz_raport -= BindControls;
+    VE_Nazwa.eventUpdate_Nazwa_1 -= BindControls;
+    VE_KodGUS.eventUpdate_Il_poz_raport -= BindControls;
     V_Koniec.eventUpdate_Tak_Nie_P -= BindControls;
     eventUpdate_V_Juz_istmieje -= BindControls;
     tableSJemiLink23.SyJemi.eventUpdate_Jednostka_miary -= BindControls;
@@ -282,8 +282,8 @@ private void RegisterFields()
 {
     reflect = new FieldStack(this);
     reflect.Register("P Modyfikacja", null, typeof(bool),
-      delegate { return IsModify; },
-      delegate (object val) { IsModify = (bool)val; },
+      delegate { return P_Modyfikacja; },
+      delegate (object val) { P_Modyfikacja = (bool)val; },
       delegate (object val) { field_P_Modyfikacja = (bool)val; },
       delegate { return isDirty_P_Modyfikacja; }
      );
@@ -316,8 +316,8 @@ private void ResetDirty()
 {
     isDirty_P_Modyfikacja = false;
     VE_Jedn.isDirty_Jednostka_miary = false;
-    NameData.isDirty_Nazwa_1 = false;
-    ReportData.isDirty_Il_poz_raport = false;
+    VE_Nazwa.isDirty_Nazwa_1 = false;
+    VE_KodGUS.isDirty_Il_poz_raport = false;
     V_Koniec.isDirty_Tak_Nie_P = false;
     isDirty_V_Juz_istmieje = false;
     isDirty_v_kl_ok = false;
@@ -334,8 +334,8 @@ private bool IsDirty()
     bool result = false;
     result = result || isDirty_P_Modyfikacja;
     result = result || VE_Jedn.isDirty_Jednostka_miary;
-    result = result || NameData.isDirty_Nazwa_1;
-    result = result || ReportData.isDirty_Il_poz_raport;
+    result = result || VE_Nazwa.isDirty_Nazwa_1;
+    result = result || VE_KodGUS.isDirty_Il_poz_raport;
     result = result || V_Koniec.isDirty_Tak_Nie_P;
     result = result || isDirty_V_Juz_istmieje;
     result = result || isDirty_v_kl_ok;
@@ -345,7 +345,7 @@ private bool IsDirty()
 }
 
 public static Edycja
-Provide(ListHandler parentControl)
+Provide(Obsluga_wykazu parentControl)
 {
     Edycja newEdycja = new Edycja(parentControl);
     return newEdycja;
@@ -358,11 +358,11 @@ private void TaskInitialize()
     // duplicate lookup triggered by the symbol does nothing yet, because InitDatabase runs after
     // this.
     executionControl.BindControls = false;
-    if (IsModify)
+    if (P_Modyfikacja)
     {
         VE_Jedn.Jednostka_miary = parent.tableSJemi.SyJemi.Jednostka_miary;
-        NameData.Nazwa_1 = parent.tableSJemi.NaJemi.Nazwa_1;
-        ReportData.Il_poz_raport = parent.tableSJemi.KodGUS.Il_poz_raport;
+        VE_Nazwa.Nazwa_1 = parent.tableSJemi.NaJemi.Nazwa_1;
+        VE_KodGUS.Il_poz_raport = parent.tableSJemi.KodGUS.Il_poz_raport;
     }
     ProgCzy_moze_modyfikowac = ClassRepository.Repository.Provide<ICzy_moze_modyfikowac>(this);
     ProgCzy_moze_modyfikowac.Run(Users.HasRight(AccessRights.EM_SLJEMI), V_Koniec.Tak_Nie_P);
@@ -401,7 +401,7 @@ public virtual void RowFinalize()
     if (v_bylo_ok)
     {
         parent.parent.V_Modyfikacja = true;
-        TaskZapisz = SaveTask.Provide(this);
+        TaskZapisz = Zapisz.Provide(this);
         TaskZapisz.Run();
         ProcessKeys(true);
         if (!parent.V_Pierw_.Tak_Nie_P)
@@ -742,7 +742,7 @@ public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
     {
         // The duplicate test applies only to a new unit. In modify mode the symbol is disabled and
         // the row found is the record being edited.
-        if (!IsModify)
+        if (!P_Modyfikacja)
             if (V_Juz_istmieje)
                 if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
                     if (direction)
@@ -772,7 +772,7 @@ public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
     }
     if (tabIndex == EditVE_Nazwa_Nazwa_1.TabIndex + 1)
     {
-        if (Strings.SLength(Strings.STrim(NameData.Nazwa_1)) == 0)
+        if (Strings.SLength(Strings.STrim(VE_Nazwa.Nazwa_1)) == 0)
             if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
                 if (direction)
                     if (direction)
@@ -815,20 +815,20 @@ private void BindControls()
     // Skipped before Run creates executionControl and while a load has binding switched off.
     if (executionControl == null || !executionControl.BindControls)
         return;
-    this.Text = IsModify ? "Zmiana" : "Nowy";
-    // (IsModify ? 32 : 5) == 5 is true only when IsModify is false. The symbol can therefore be
+    this.Text = P_Modyfikacja ? "Zmiana" : "Nowy";
+    // (P_Modyfikacja ? 32 : 5) == 5 is true only when P_Modyfikacja is false. The symbol can therefore be
     // edited and tabbed to only for a new unit.
-    EditVE_Jedn_Jednostka_miary.Enabled = !IsModify && ((IsModify ? 32 : 5) == 5);
-    EditVE_Jedn_Jednostka_miary.TabStop = !IsModify && ((IsModify ? 32 : 5) == 5);
-    EditVE_Jedn_Jednostka_miary.EnabledLook = ((IsModify ? 32 : 5) == 5);
+    EditVE_Jedn_Jednostka_miary.Enabled = !P_Modyfikacja && ((P_Modyfikacja ? 32 : 5) == 5);
+    EditVE_Jedn_Jednostka_miary.TabStop = !P_Modyfikacja && ((P_Modyfikacja ? 32 : 5) == 5);
+    EditVE_Jedn_Jednostka_miary.EnabledLook = ((P_Modyfikacja ? 32 : 5) == 5);
     EditVE_Jedn_Jednostka_miary.ReadOnly = executionControl.IsSelectMode;
     string strEditVE_Jedn_Jednostka_miary = VE_Jedn.Jednostka_miary;
     EditVE_Jedn_Jednostka_miary.SetTextIfDifferent(strEditVE_Jedn_Jednostka_miary);
     EditVE_Nazwa_Nazwa_1.ReadOnly = executionControl.IsSelectMode;
-    string strEditVE_Nazwa_Nazwa_1 = NameData.Nazwa_1;
+    string strEditVE_Nazwa_Nazwa_1 = VE_Nazwa.Nazwa_1;
     EditVE_Nazwa_Nazwa_1.SetTextIfDifferent(strEditVE_Nazwa_Nazwa_1);
     EditVE_KodGUS_Il_poz_raport.ReadOnly = executionControl.IsSelectMode;
-    decimal valEditVE_KodGUS_Il_poz_raport = ReportData.Il_poz_raport;
+    decimal valEditVE_KodGUS_Il_poz_raport = VE_KodGUS.Il_poz_raport;
     EditVE_KodGUS_Il_poz_raport.SetValueIfDifferent(valEditVE_KodGUS_Il_poz_raport);
     ButtonOK.Text = KMPRuntime.Lang.Language.Str(ClassOk, "&OK");
     Runtime.UpdateActiveControl(this);
@@ -870,7 +870,7 @@ private void EditVE_Nazwa_Nazwa_1_Validated(object sender, EventArgs e)
   if (executionControl.BindControls &&
   EditVE_Nazwa_Nazwa_1.Enabled && !EditVE_Nazwa_Nazwa_1.ReadOnly)
     if (EditVE_Nazwa_Nazwa_1.IsUserModified)
-      NameData.Nazwa_1 = EditVE_Nazwa_Nazwa_1.Text;
+      VE_Nazwa.Nazwa_1 = EditVE_Nazwa_Nazwa_1.Text;
     executionControl.PreviousControl=EditVE_Nazwa_Nazwa_1;
     executionControl.CurrentControl = this.ActiveControl;
     executionControl.ExecuteFlow(this, sender, this.ActiveControl);
@@ -891,7 +891,7 @@ private void EditVE_KodGUS_Il_poz_raport_Validated(object sender, EventArgs e)
   if (executionControl.BindControls &&
   EditVE_KodGUS_Il_poz_raport.Enabled && !EditVE_KodGUS_Il_poz_raport.ReadOnly)
     if (EditVE_KodGUS_Il_poz_raport.IsUserModified)
-      ReportData.Il_poz_raport = (int)EditVE_KodGUS_Il_poz_raport.Value;
+      VE_KodGUS.Il_poz_raport = (int)EditVE_KodGUS_Il_poz_raport.Value;
     executionControl.PreviousControl=EditVE_KodGUS_Il_poz_raport;
     executionControl.CurrentControl = this.ActiveControl;
     executionControl.ExecuteFlow(this, sender, this.ActiveControl);
