@@ -14,7 +14,7 @@ using LannoDex;
 
 #endregion
 
-namespace MelvoNia.Czy_jest_konto_w_TPK_
+namespace EMat.Czy_jest_konto_w_TPK_
 {
   public class Syntetyka
   {
