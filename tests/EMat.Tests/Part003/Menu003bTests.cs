@@ -255,5 +255,90 @@ namespace EMat.Tests.Part003
             engine.InitSource();
             return engine.RowCount();
         }
+            private static void Warehouse(int syZak, int syMag, string name)
+        {
+            var row = new TableSMag();
+            row.SyZak.SY_zakladu_Z = syZak;
+            row.SyMag.SY_magazynu_Z = syMag;
+            row.NaMag.nazwa = name;
+            row.Insert();
+        }
+
+        [Fact]
+        public void UsuwanieMagazynuDeletesTheChosenWarehouseAndItsDocumentsAndLeavesTheOthers()
+        {
+            Fakes.Reset();
+            Repository.Register(typeof(EMat.Usuwanie_magazynu_HF.Usuwanie_magazynu_HF));
+            Fakes.Register(typeof(IiTN_decyzja));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string smag = "smag_t" + suffix, dokoper = "dokoper_t" + suffix, tran = "tran_t" + suffix;
+            TableSMag.SetSource(smag);
+            TableDokoper.SetSource(dokoper);
+            Tabletran.SetSource(tran);
+            var program = (EMat.Usuwanie_magazynu_HF.Usuwanie_magazynu_HF)Repository.Provide<IUsuwanie_magazynu_HF>(null);
+            try
+            {
+                new TableSMag().CreateTable();
+                new TableDokoper().CreateTable();
+                new Tabletran().CreateTable();
+                Warehouse(97, 96, "DO USUNIECIA");
+                Warehouse(97, 95, "ZOSTAJE");
+                foreach (int syMag in new[] { 96, 95 })
+                {
+                    var document = new TableDokoper();
+                    document.Rok.Rok = 2026;
+                    document.Mies = 4;
+                    document.SyZak.SY_zakladu_Z = 97;
+                    document.SyMag.SY_magazynu_Z = syMag;
+                    document.SyDok.SY_dokumentu_Z = "WZ";
+                    document.NrDok.NR_dokumentu = 1;
+                    document.Insert();
+                    var line = new Tabletran();
+                    line.Rok.Rok = 2026;
+                    line.Mies = 4;
+                    line.SyZak.SY_zakladu_Z = 97;
+                    line.SyMag.SY_magazynu_Z = syMag;
+                    line.SyDok.SY_dokumentu_Z = "WZ";
+                    line.NrDok.NR_dokumentu = 1;
+                    line.LpDow.Nr_kolejny = 1;
+                    line.Insert();
+                }
+
+                // The warehouse as the operator enters it, its name as the form shows it, then OK and the end of the form.
+                program.vSyZak.SY_zakladu_Z = 97;
+                program.vSyMag.SY_magazynu_Z = 96;
+                EMat.Usuwanie_magazynu_HF.WarehouseNameTask.Provide(program).Run();
+                Assert.Equal("DO USUNIECIA", program.vNazwaMag.nazwa.Trim());
+                program.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true) { IsActive = true };
+                EMat.Usuwanie_magazynu_HF.OkTask.Provide(program).Run();
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                program.TaskFinalize();
+
+                Assert.Contains("IiTN_decyzja.Run(Wykonać?, False)", Fakes.Calls);
+                Assert.Equal(new[] { 95 }, Warehouses("SELECT SyMag FROM " + DataEngine.MakeSafeName(smag)));
+                Assert.Equal(new[] { 95 }, Warehouses("SELECT SyMag FROM " + DataEngine.MakeSafeName(dokoper)));
+                Assert.Equal(new[] { 95 }, Warehouses("SELECT SyMag FROM " + DataEngine.MakeSafeName(tran)));
+            }
+            finally
+            {
+                program.Dispose();
+                TableSMag.ResetSource();
+                TableDokoper.ResetSource();
+                Tabletran.ResetSource();
+                foreach (string table in new[] { smag, dokoper, tran })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+
+        private static int[] Warehouses(string sql)
+        {
+            var engine = new DataEngine("EMATSQL", sql);
+            engine.InitSource();
+            var list = new System.Collections.Generic.List<int>();
+            for (int i = 0; i < engine.RowCount(); i++)
+                list.Add(Convert.ToInt32(engine.ReadRow(i)[0]));
+            return list.ToArray();
+        }
     }
 }
