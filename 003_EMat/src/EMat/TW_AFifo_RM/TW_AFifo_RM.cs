@@ -71,8 +71,8 @@ namespace EMat.TW_AFifo_RM
 		public TableFIFOLIFO tableFIFOLIFO = new TableFIFOLIFO(); // Data engine bound to this window
 		private DataRok data_PAR_Rok_Do_Przepisa = new DataRok(); // Internal type data source
 		private DataMiesiac data_PAR_Mc = new DataMiesiac(); // Internal type data source
-		public UntransferredCheckTask TaskCzy_sa_nieprz_dok_; // Passive GUI child program
-		public LwTask TaskLW; // Passive GUI child program
+		public Czy_sa_nieprz_dok_ TaskCzy_sa_nieprz_dok_; // Passive GUI child program
+		public LW TaskLW; // Passive GUI child program
 		public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika; // Passive GUI child program
 		public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5; // Passive GUI child program
 		public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK; // Passive GUI child program
@@ -124,7 +124,7 @@ namespace EMat.TW_AFifo_RM
 		public virtual string Formatv_sa_nieprz_dok { get { return format_v_sa_nieprz_dok; } }
 		
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool UntransferredFlag
+		public virtual bool v_sa_nieprz_dok
 		{
 			get
 			{
@@ -150,8 +150,8 @@ namespace EMat.TW_AFifo_RM
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_sa_nieprz_dok_String
 		{
-			get { return Language.Str(UntransferredFlag, format_v_sa_nieprz_dok); }
-			set { UntransferredFlag = Language.ValBool(value, format_v_sa_nieprz_dok); }
+			get { return Language.Str(v_sa_nieprz_dok, format_v_sa_nieprz_dok); }
+			set { v_sa_nieprz_dok = Language.ValBool(value, format_v_sa_nieprz_dok); }
 		}
 		#endregion
 		
@@ -161,7 +161,7 @@ namespace EMat.TW_AFifo_RM
 		///<summary>v_Przeniesc Update Event</summary>
 		public event EventHandler eventUpdate_v_Przeniesc = null;
 
-		///<summary>UntransferredFlag Update Event</summary>
+		///<summary>v_sa_nieprz_dok Update Event</summary>
 		public event EventHandler eventUpdate_v_sa_nieprz_dok = null;
 		#endregion
 		
@@ -313,8 +313,8 @@ namespace EMat.TW_AFifo_RM
 				
 			reflect.Register("v-sa nieprz.dok", null,
 				typeof(bool),
-				new FieldStack.GetValue(delegate { return this.UntransferredFlag; }),
-				new FieldStack.SetValue(delegate(object val) { this.UntransferredFlag = (bool) val; }),
+				new FieldStack.GetValue(delegate { return this.v_sa_nieprz_dok; }),
+				new FieldStack.SetValue(delegate(object val) { this.v_sa_nieprz_dok = (bool) val; }),
 				new FieldStack.SetValue(delegate(object val) { this.field_v_sa_nieprz_dok = (bool) val; }),
 				new FieldStack.IsDirty(delegate { return this.isDirty_v_sa_nieprz_dok; }) );
 				
@@ -374,19 +374,19 @@ namespace EMat.TW_AFifo_RM
 			{
 				// A new check task is provided for each qualifying row and replaces the reference
 				// to the previous one. Terminate and CloseForm reach only the latest one.
-				this.TaskCzy_sa_nieprz_dok_ = UntransferredCheckTask.Provide(this);
+				this.TaskCzy_sa_nieprz_dok_ = Czy_sa_nieprz_dok_.Provide(this);
 				this.TaskCzy_sa_nieprz_dok_.Run();
 				ProcessKeys(true);
 				// All three conditions must hold: the lot date is on or before the last day of the
-				// chosen month, the two IxvaRa quantities are exactly equal, and UntransferredFlag
-				// is false. UntransferredFlag is read only after the check task has run. It is not
+				// chosen month, the two IxvaRa quantities are exactly equal, and v_sa_nieprz_dok
+				// is false. v_sa_nieprz_dok is read only after the check task has run. It is not
 				// reset per row here, so its value comes from that run or from earlier rows.
-				v_Przeniesc = tableFIFOLIFO.DzPartii <= Dates.EndOfMonth(Language.DVal("01" + Language.Str(PAR_Mc.Miesiac, "#2P0Z0") + Language.Str(PAR_Rok_Do_Przepisa.Rok, "#4P0Z0"), "DDMMYYYY")) && tableFIFOLIFO.IxvaRaP.ilosc == tableFIFOLIFO.IxvaRaR.ilosc && !UntransferredFlag;
+				v_Przeniesc = tableFIFOLIFO.DzPartii <= Dates.EndOfMonth(Language.DVal("01" + Language.Str(PAR_Mc.Miesiac, "#2P0Z0") + Language.Str(PAR_Rok_Do_Przepisa.Rok, "#4P0Z0"), "DDMMYYYY")) && tableFIFOLIFO.IxvaRaP.ilosc == tableFIFOLIFO.IxvaRaR.ilosc && !v_sa_nieprz_dok;
 				// The transfer step runs before InitializeForm updates and deletes the row, and
 				// only for lots that passed every condition above.
 				if (v_Przeniesc)
 				{
-					this.TaskLW = LwTask.Provide(this);
+					this.TaskLW = LW.Provide(this);
 					this.TaskLW.Run();
 					ProcessKeys(true);
 				}
