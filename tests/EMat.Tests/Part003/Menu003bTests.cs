@@ -38,6 +38,7 @@ namespace EMat.Tests.Part003
         public void RokPlusMcListsTheDocumentLinesRealisedOutsideTheirYearAndMonth()
         {
             Fakes.Reset();
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.X_RokPlusMc_Data_Realizacji.X_RokPlusMc_Data_Realizacji));
             Fakes.Register(typeof(IiCentr), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
             string table = "tran_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -108,6 +109,7 @@ namespace EMat.Tests.Part003
         public void ObrotyAsortZDostawcamiSumsTheReceiptsOfTheChosenSuppliersAndPeriodPerSupplierAndItem()
         {
             Fakes.Reset();
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W));
             Fakes.Register(typeof(IiTN_decyzja));
             string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -188,6 +190,7 @@ namespace EMat.Tests.Part003
         public void UsuwanieKarOdDoDeletesTheCardsAndHistoryOfIndexesNotInTheCatalogueAndReportsTheCounts()
         {
             Fakes.Reset();
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Usuwanie_KarOdDo_i_Hiob_NARZ.Usuwanie_KarOdDo_i_Hiob_NARZ));
             Fakes.Register(typeof(IiTN_decyzja), typeof(IiCentr), typeof(IiKomunikat_Plus_zabezp_));
             Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
@@ -268,6 +271,7 @@ namespace EMat.Tests.Part003
         public void UsuwanieMagazynuDeletesTheChosenWarehouseAndItsDocumentsAndLeavesTheOthers()
         {
             Fakes.Reset();
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Usuwanie_magazynu_HF.Usuwanie_magazynu_HF));
             Fakes.Register(typeof(IiTN_decyzja));
             Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
@@ -339,6 +343,33 @@ namespace EMat.Tests.Part003
             for (int i = 0; i < engine.RowCount(); i++)
                 list.Add(Convert.ToInt32(engine.ReadRow(i)[0]));
             return list.ToArray();
+        }
+            /// <summary>
+        /// A registry of the test's own for its run (Repository answers an interface with the first class
+        /// registered for it, and other tests register their stand-ins); the others' come back after.
+        /// As Part007's WniosekODopisanieIndeksuTests does it.
+        /// </summary>
+        private sealed class OwnRegistrations : IDisposable
+        {
+            private static readonly System.Reflection.FieldInfo Registered = typeof(Repository).GetField("registered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            private static readonly System.Reflection.FieldInfo Cache = typeof(Repository).GetField("implementations", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            private readonly System.Collections.Generic.List<Type> saved;
+
+            public OwnRegistrations()
+            {
+                var list = (System.Collections.Generic.List<Type>)Registered.GetValue(null);
+                saved = new System.Collections.Generic.List<Type>(list);
+                list.Clear();
+                ((System.Collections.IDictionary)Cache.GetValue(null)).Clear();
+            }
+
+            public void Dispose()
+            {
+                var list = (System.Collections.Generic.List<Type>)Registered.GetValue(null);
+                list.Clear();
+                list.AddRange(saved);
+                ((System.Collections.IDictionary)Cache.GetValue(null)).Clear();
+            }
         }
     }
 }
