@@ -344,7 +344,96 @@ namespace EMat.Tests.Part003
                 list.Add(Convert.ToInt32(engine.ReadRow(i)[0]));
             return list.ToArray();
         }
-            /// <summary>
+            private static void Unposted(string fenviVo, decimal ilo)
+        {
+            var row = new Tabletran();
+            row.Rok.Rok = 2026;
+            row.Mies = 5;
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 7;
+            row.SyDok.SY_dokumentu_Z = "PZ";
+            row.NrDok.NR_dokumentu = 1;
+            row.LpDow.Nr_kolejny = fenviVo.Length;
+            row.FenviVo.SY_asortymentu_Z = fenviVo;
+            row.Ilo.ilosc = ilo;
+            row.WarEw.wartosc = ilo * 2m;
+            row.PrzeTran.Tak_Nie_P = false;
+            row.Insert();
+        }
+
+        private static void Card(string fenviVo, decimal unpostedReceipts)
+        {
+            var card = new TableFenrarix();
+            card.FenviVo.SY_asortymentu_Z = fenviVo;
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 7;
+            card.IxvaRaP.ilosc = unpostedReceipts;
+            card.CenaEw.Cena = 2m;
+            card.Insert();
+        }
+
+        [Fact]
+        public void SprawdzenieTranFenrarixCountsAndReportsTheItemsWhoseUnpostedReceiptsDifferFromTheirCard()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Sprawdzenie_TRAN_FENRARIX_U.Sprawdzenie_TRAN_FENRARIX_U));
+            Fakes.Register(typeof(IiKomunikat_Plus_zabezp_), typeof(IiTN_decyzja));
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string tran = "tran_t" + suffix, sdok = "sdok_t" + suffix, fenrarix = "fenrarix_t" + suffix;
+            const string report = @"c:\temp\raport.txt";
+            Tabletran.SetSource(tran);
+            TableSDok.SetSource(sdok);
+            TableFenrarix.SetSource(fenrarix);
+            var program = (EMat.Sprawdzenie_TRAN_FENRARIX_U.Sprawdzenie_TRAN_FENRARIX_U)Repository.Provide<ISprawdzenie_TRAN_FENRARIX_U>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                new Tabletran().CreateTable();
+                new TableSDok().CreateTable();
+                new TableFenrarix().CreateTable();
+                var kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = "PZ";
+                kind.Przych.Plus_minus_P = "+";
+                kind.Insert();
+                Unposted("ZGODNY", 5m);
+                Unposted("ROZNY", 4m);
+                Card("ZGODNY", 5m);
+                Card("ROZNY", 3m);
+
+                // The main window's status line, which the editors' Enter handlers clear (as UI/FormTests sets it).
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                // The warehouse as entered, then OK and the end of the form.
+                program.v_Magazyn.SY_magazynu_Z = 7;
+                program.v_bylo_ok = true;
+                program.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, false, true, false) { IsActive = true };
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                program.TaskFinalize();
+
+                Assert.Equal(1, program.v_Licz_B);
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Ilość błędów: 1)", Fakes.Calls);
+                string lines = File.ReadAllText(report);
+                Assert.Contains("ROZNY", lines);
+                Assert.DoesNotContain("ZGODNY", lines);
+            }
+            finally
+            {
+                program.Dispose();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                Tabletran.ResetSource();
+                TableSDok.ResetSource();
+                TableFenrarix.ResetSource();
+                foreach (string table in new[] { tran, sdok, fenrarix })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+                File.Delete(report);
+            }
+        }
+
+        /// <summary>
         /// A registry of the test's own for its run (Repository answers an interface with the first class
         /// registered for it, and other tests register their stand-ins); the others' come back after.
         /// As Part007's WniosekODopisanieIndeksuTests does it.

@@ -536,7 +536,7 @@ executionControl.FinalizeRecord = true;
 		// On Esc the yes/no answer is stored in parent.v_ESC. RowLoadData reads that flag, so the
 		// next load returns false and the loop stops before the next row.
 		if (Strings.StrEquals(Keyboard.GetLastKey(), Lang.EventDefs.KeyEsc)) {
-			ProgiTN_decyzja = Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+			ProgiTN_decyzja = Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 ProgiTN_decyzja.Run(("Czy mam przerwać ?"), 
  parent.v_ESC);
 parent.v_ESC = ProgiTN_decyzja.Odpowiedz;
