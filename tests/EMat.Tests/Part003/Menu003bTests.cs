@@ -433,6 +433,63 @@ namespace EMat.Tests.Part003
             }
         }
 
+        [Fact]
+        public void TworzTranFifoLifo2PassesTheRangesConfirmedInItsDialogToThePrintStep()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Tworz_TRAN_FIFOLIFO_2.Tworz_TRAN_FIFOLIFO_2));
+            Fakes.Register(typeof(IDrukuj_TRAN_FIFOLIFO_2), typeof(IKeyPressProgram));
+            var program = (EMat.Tworz_TRAN_FIFOLIFO_2.Tworz_TRAN_FIFOLIFO_2)Repository.Provide<ITworz_TRAN_FIFOLIFO_2>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                program.PAR_Zak_Od.SY_zakladu_Z = 3;
+                program.PAR_Tolerancja_Ilo = 0.5m;
+                // The operator confirms the parameter dialog with OK once it is open (a dialog still open
+                // after some seconds is closed, so that the test fails instead of waiting).
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                int ticks = 0;
+                using (var operatorHand = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    operatorHand.Tick += (sender, e) =>
+                    {
+                        var dialog = program.TaskCzytaj_dane;
+                        if (dialog == null || !dialog.Visible) return;
+                        if (ticks++ == 0)
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
+                            dialog.ProcessKeys(true);
+                        }
+                        else if (ticks > 25)
+                        {
+                            operatorHand.Stop();
+                            dialog.Close();
+                        }
+                    };
+                    operatorHand.Start();
+                    program.Run();
+                }
+
+                string print = Fakes.Calls.Find(c => c.StartsWith("IDrukuj_TRAN_FIFOLIFO_2.Run("));
+                Assert.NotNull(print);
+                // Plants 3..999 (the open upper limit filled in), warehouses 0..99, batches 0..9999, the
+                // tolerances, the months 1..12 and no Esc: the dialog was confirmed.
+                Assert.StartsWith("IDrukuj_TRAN_FIFOLIFO_2.Run(3, 999, 0, 99, ", print);
+                Assert.EndsWith(", 0, 9999, 0.5, 0, 1, 12, False)", print);
+            }
+            finally
+            {
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+            }
+        }
+
         /// <summary>
         /// A registry of the test's own for its run (Repository answers an interface with the first class
         /// registered for it, and other tests register their stand-ins); the others' come back after.
