@@ -490,6 +490,72 @@ namespace EMat.Tests.Part003
             }
         }
 
+        [Fact]
+        public void WyposStanyNaKoniecMiesiacaRunsTheMonthEndRoutineForTheMonthConfirmedInTheDialog()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.WYPOSStanyMagazNaKoniecMiesiac.WYPOSStanyMagazNaKoniecMiesiac));
+            Fakes.Register(typeof(IKeyPressProgram), typeof(ISL_Miesiac_do_typu_MC_F5));
+            string parEmat = "paremat_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            const string routine = "SydaTia.KAWYPSTANYMC";
+            var asked = new System.Collections.Generic.List<string>();
+            KMPRuntime.Lang.External.UserFunctions[routine] = args => { asked.Add((string)args[0]); return "OK"; };
+            TableParEmat.SetSource(parEmat);
+            var program = (EMat.WYPOSStanyMagazNaKoniecMiesiac.WYPOSStanyMagazNaKoniecMiesiac)Repository.Provide<IWYPOSStanyMagazNaKoniecMiesiac>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                var settings = new TableParEmat();
+                settings.CreateTable();
+                settings.Rok.Rok = 2026;
+                settings.Miesiac = 5;
+                settings.Insert();
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                // The operator confirms the year/month dialog with OK once it is open (closed after some seconds otherwise).
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                int ticks = 0;
+                using (var operatorHand = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    operatorHand.Tick += (sender, e) =>
+                    {
+                        var dialog = program.TaskRok_Mies;
+                        if (dialog == null || !dialog.Visible) return;
+                        if (ticks++ == 0)
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
+                            dialog.ProcessKeys(true);
+                        }
+                        else if (ticks > 25)
+                        {
+                            operatorHand.Stop();
+                            dialog.Close();
+                        }
+                    };
+                    operatorHand.Start();
+                    program.Run();
+                }
+
+                // The month before the settings' month (May -> April), as the dialog showed it.
+                Assert.Equal(new[] { "EMAT|EMATSQL| 4|2026" }, asked);
+                Assert.True(program.TaskRok_Mies.v_bylo_ok);
+                Assert.True(program.koniec.Tak_Nie_P);
+                Assert.Equal("OK", program.wynik);
+            }
+            finally
+            {
+                KMPRuntime.Lang.External.UserFunctions.Remove(routine);
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                TableParEmat.ResetSource();
+                new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(parEmat)).Execute();
+            }
+        }
+
         /// <summary>
         /// A registry of the test's own for its run (Repository answers an interface with the first class
         /// registered for it, and other tests register their stand-ins); the others' come back after.

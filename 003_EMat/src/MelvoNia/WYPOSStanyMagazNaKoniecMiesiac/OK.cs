@@ -1,4 +1,4 @@
-namespace MelvoNia.WYPOSStanyMagazNaKoniecMiesiac
+namespace EMat.WYPOSStanyMagazNaKoniecMiesiac
 {
 	using System;
 	using System.Data.SqlTypes;
