@@ -556,6 +556,92 @@ namespace EMat.Tests.Part003
             }
         }
 
+        private static void StockCard(string fenviVo, decimal ilosc, decimal wartosc)
+        {
+            var card = new TableFenrarix();
+            card.FenviVo.SY_asortymentu_Z = fenviVo;
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.IBZOO.ilosc = ilosc;
+            card.WBZOO.wartosc = wartosc;
+            card.Insert();
+        }
+
+        private static void Receipt(string fenviVo, int nrDok, decimal cena)
+        {
+            var line = new Tabletran();
+            line.Rok.Rok = 2026;
+            line.Mies = 3;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyMag.SY_magazynu_Z = 2;
+            line.SyDok.SY_dokumentu_Z = "PZ";
+            line.NrDok.NR_dokumentu = nrDok;
+            line.LpDow.Nr_kolejny = 1;
+            line.FenviVo.SY_asortymentu_Z = fenviVo;
+            line.DzReal = new DateTime(2026, 3, 10);
+            line.Ilo.ilosc = 10m;
+            line.CenaEw.Cena = cena;
+            line.Insert();
+        }
+
+        [Fact]
+        public void TestFenrarixValtanexRecordsTheCardsWhoseBalanceOrPriceDoesNotAgreeWithTheirLastReceipt()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Test_FENRARIX_Valtanex.Test_FENRARIX_Valtanex));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IKartoteka_asortymentowa_F5_NEW));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string fenrarix = "fenrarix_t" + suffix, tran = "tran_t" + suffix, test = "trantest_t" + suffix, rob = "testfen_t" + suffix;
+            TableFenrarix.SetSource(fenrarix);
+            Tabletran.SetSource(tran);
+            TableTranTestFenraRix.SetSource(test);
+            TableROB_FENRARIX_do_testow.SetSource(rob);
+            var program = (EMat.Test_FENRARIX_Valtanex.Test_FENRARIX_Valtanex)Repository.Provide<ITest_FENRARIX_Valtanex>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                new TableFenrarix().CreateTable();
+                new Tabletran().CreateTable();
+                StockCard("A-ZERO", 0m, 10m);
+                StockCard("B-UJEMNA", 5m, -1m);
+                StockCard("C-DROGA", 10m, 1210m);
+                StockCard("D-DOBRA", 10m, 1000m);
+                Receipt("C-DROGA", 41, 100m);
+                Receipt("D-DOBRA", 42, 100m);
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                KMPRuntime.Lang.Keyboard.KeyClear();
+
+                program.Run();
+
+                var found = new DataEngine("EMATSQL", "SELECT FenviVo, Opis, Ostatni_przych, CenaPZ FROM " + DataEngine.MakeSafeName(rob) + " ORDER BY FenviVo");
+                found.InitSource();
+                Assert.Equal(3, found.RowCount());
+                Assert.Equal("A-ZERO", Convert.ToString(found.ReadRow(0)["FenviVo"]).Trim());
+                Assert.Equal("Ilość=0, Wartość<>0", Convert.ToString(found.ReadRow(0)["Opis"]).Trim());
+                Assert.Equal("Ilość>0, Wartość<0", Convert.ToString(found.ReadRow(1)["Opis"]).Trim());
+                Assert.Equal("C-DROGA", Convert.ToString(found.ReadRow(2)["FenviVo"]).Trim());
+                Assert.StartsWith("PZ", Convert.ToString(found.ReadRow(2)["Ostatni_przych"]).Trim());
+                Assert.Equal(100m, Convert.ToDecimal(found.ReadRow(2)["CenaPZ"]));
+            }
+            finally
+            {
+                program.Dispose();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                TableFenrarix.ResetSource();
+                Tabletran.ResetSource();
+                TableTranTestFenraRix.ResetSource();
+                TableROB_FENRARIX_do_testow.ResetSource();
+                foreach (string table in new[] { fenrarix, tran, test, rob })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+
         /// <summary>
         /// A registry of the test's own for its run (Repository answers an interface with the first class
         /// registered for it, and other tests register their stand-ins); the others' come back after.

@@ -74,7 +74,7 @@ public partial class Test_FENRARIX_Valtanex
  // Methods
  public virtual string FormatvOK { get { return format_vOK; } }
  [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
- public virtual bool Verified
+ public virtual bool vOK
  {
   get
   {
@@ -97,16 +97,16 @@ public partial class Test_FENRARIX_Valtanex
  {
   get
   {
-   return Language.Str(Verified, format_vOK);
+   return Language.Str(vOK, format_vOK);
   }
   set
   {
-   Verified = Language.ValBool(value, format_vOK);
+   vOK = Language.ValBool(value, format_vOK);
   }
  }
  public virtual string FormatvPZ { get { return format_vPZ; } }
  [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
- public virtual string PzNumber
+ public virtual string vPZ
  {
   get
   {
@@ -336,14 +336,14 @@ public partial class Test_FENRARIX_Valtanex
   // The second delegate goes through the property and raises the update event. The third writes
   // the field directly, with no dirty flag and no event.
   reflect.Register("vOK", null, typeof(System.Boolean)
-  , delegate () { return Verified; }
-  , delegate (Object val) { Verified = (bool)val; }
+  , delegate () { return vOK; }
+  , delegate (Object val) { vOK = (bool)val; }
   , delegate (Object val) { field_vOK = (bool)val; }
   , delegate () { return isDirty_vOK; }
   );
   reflect.Register("vPZ", null, typeof(System.String)
-  , delegate () { return PzNumber; }
-  , delegate (Object val) { PzNumber = (string)val; }
+  , delegate () { return vPZ; }
+  , delegate (Object val) { vPZ = (string)val; }
   , delegate (Object val) { field_vPZ = (string)val; }
   , delegate () { return isDirty_vPZ; }
   );
@@ -389,18 +389,18 @@ public partial class Test_FENRARIX_Valtanex
   // switched back on at the end whatever the answer was.
   executionControl.BindControls = false;
   ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
-  ProgiTN_decyzja.Run("Wykonać sprawdzenie kartotek magazynowych?", Verified);
-  // A No answer leaves Verified false and skips every step below. The record loop in
+  ProgiTN_decyzja.Run("Wykonać sprawdzenie kartotek magazynowych?", vOK);
+  // A No answer leaves vOK false and skips every step below. The record loop in
   // InitializeForm still runs afterwards.
-  Verified = ProgiTN_decyzja.Odpowiedz;
+  vOK = ProgiTN_decyzja.Odpowiedz;
   ProcessKeys(true);
-  if (Verified)
+  if (vOK)
   {
    TaskWyczyscROB = WyczyscROB.Provide(this);
    TaskWyczyscROB.Run();
    ProcessKeys(true);
   }
-  if (Verified)
+  if (vOK)
   {
    TaskWyczysctranFenraRix = WyczysctranFenraRix.Provide(this);
    TaskWyczysctranFenraRix.Run();
@@ -408,7 +408,7 @@ public partial class Test_FENRARIX_Valtanex
   }
   // The copy runs last, after both clearing tasks. Any earlier instance is terminated before the
   // reference is replaced.
-  if (Verified)
+  if (vOK)
   {
    if (TaskKopiujPZdoTest != null)
     TaskKopiujPZdoTest.Terminate();
@@ -429,7 +429,7 @@ public partial class Test_FENRARIX_Valtanex
   executionControl.FinalizeRecord = false;
   // Reset before the receipt copy, so a card without a matching receipt does not keep the previous
   // card's document, price and quantity.
-  PzNumber = "";
+  vPZ = "";
   vCena.Cena = 0M;
   vIlosc.ilosc = 0M;
   // DataInitialize set vJestTRAN for this same card. It is true only when the receipt query
@@ -438,7 +438,7 @@ public partial class Test_FENRARIX_Valtanex
   {
    // The receipt's document symbol, number, year and month, with a space before the year and a
    // slash before the month.
-   PzNumber = tableTranTestFenraRixLink14.SyDok.SY_dokumentu_Z + Language.Str(tableTranTestFenraRixLink14.NrDok.NR_dokumentu, "######P0Z0") + " " + Language.Str(tableTranTestFenraRixLink14.Rok.Rok, "####") + "/" + Language.Str(tableTranTestFenraRixLink14.Mies.Miesiac, "##P0Z0");
+   vPZ = tableTranTestFenraRixLink14.SyDok.SY_dokumentu_Z + Language.Str(tableTranTestFenraRixLink14.NrDok.NR_dokumentu, "######P0Z0") + " " + Language.Str(tableTranTestFenraRixLink14.Rok.Rok, "####") + "/" + Language.Str(tableTranTestFenraRixLink14.Mies.Miesiac, "##P0Z0");
    vCena.Cena = tableTranTestFenraRixLink14.CenaEw;
    vIlosc.ilosc = tableTranTestFenraRixLink14.Ilo.ilosc;
   }
