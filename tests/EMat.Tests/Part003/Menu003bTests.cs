@@ -38,6 +38,7 @@ namespace EMat.Tests.Part003
         public void RokPlusMcListsTheDocumentLinesRealisedOutsideTheirYearAndMonth()
         {
             Fakes.Reset();
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.X_RokPlusMc_Data_Realizacji.X_RokPlusMc_Data_Realizacji));
             Fakes.Register(typeof(IiCentr), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
             string table = "tran_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -108,6 +109,7 @@ namespace EMat.Tests.Part003
         public void ObrotyAsortZDostawcamiSumsTheReceiptsOfTheChosenSuppliersAndPeriodPerSupplierAndItem()
         {
             Fakes.Reset();
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W));
             Fakes.Register(typeof(IiTN_decyzja));
             string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -188,6 +190,7 @@ namespace EMat.Tests.Part003
         public void UsuwanieKarOdDoDeletesTheCardsAndHistoryOfIndexesNotInTheCatalogueAndReportsTheCounts()
         {
             Fakes.Reset();
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Usuwanie_KarOdDo_i_Hiob_NARZ.Usuwanie_KarOdDo_i_Hiob_NARZ));
             Fakes.Register(typeof(IiTN_decyzja), typeof(IiCentr), typeof(IiKomunikat_Plus_zabezp_));
             Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
@@ -256,6 +259,417 @@ namespace EMat.Tests.Part003
             var engine = new DataEngine("EMATSQL", "SELECT * FROM " + DataEngine.MakeSafeName(table));
             engine.InitSource();
             return engine.RowCount();
+        }
+            private static void Warehouse(int syZak, int syMag, string name)
+        {
+            var row = new TableSMag();
+            row.SyZak.SY_zakladu_Z = syZak;
+            row.SyMag.SY_magazynu_Z = syMag;
+            row.NaMag.nazwa = name;
+            row.Insert();
+        }
+
+        [Fact]
+        public void UsuwanieMagazynuDeletesTheChosenWarehouseAndItsDocumentsAndLeavesTheOthers()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Usuwanie_magazynu_HF.Usuwanie_magazynu_HF));
+            Fakes.Register(typeof(IiTN_decyzja));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string smag = "smag_t" + suffix, dokoper = "dokoper_t" + suffix, tran = "tran_t" + suffix;
+            TableSMag.SetSource(smag);
+            TableDokoper.SetSource(dokoper);
+            Tabletran.SetSource(tran);
+            var program = (EMat.Usuwanie_magazynu_HF.Usuwanie_magazynu_HF)Repository.Provide<IUsuwanie_magazynu_HF>(null);
+            try
+            {
+                new TableSMag().CreateTable();
+                new TableDokoper().CreateTable();
+                new Tabletran().CreateTable();
+                Warehouse(97, 96, "DO USUNIECIA");
+                Warehouse(97, 95, "ZOSTAJE");
+                foreach (int syMag in new[] { 96, 95 })
+                {
+                    var document = new TableDokoper();
+                    document.Rok.Rok = 2026;
+                    document.Mies = 4;
+                    document.SyZak.SY_zakladu_Z = 97;
+                    document.SyMag.SY_magazynu_Z = syMag;
+                    document.SyDok.SY_dokumentu_Z = "WZ";
+                    document.NrDok.NR_dokumentu = 1;
+                    document.Insert();
+                    var line = new Tabletran();
+                    line.Rok.Rok = 2026;
+                    line.Mies = 4;
+                    line.SyZak.SY_zakladu_Z = 97;
+                    line.SyMag.SY_magazynu_Z = syMag;
+                    line.SyDok.SY_dokumentu_Z = "WZ";
+                    line.NrDok.NR_dokumentu = 1;
+                    line.LpDow.Nr_kolejny = 1;
+                    line.Insert();
+                }
+
+                // The warehouse as the operator enters it, its name as the form shows it, then OK and the end of the form.
+                program.vSyZak.SY_zakladu_Z = 97;
+                program.vSyMag.SY_magazynu_Z = 96;
+                EMat.Usuwanie_magazynu_HF.WarehouseNameTask.Provide(program).Run();
+                Assert.Equal("DO USUNIECIA", program.vNazwaMag.nazwa.Trim());
+                program.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true) { IsActive = true };
+                EMat.Usuwanie_magazynu_HF.OkTask.Provide(program).Run();
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                program.TaskFinalize();
+
+                Assert.Contains("IiTN_decyzja.Run(Wykonać?, False)", Fakes.Calls);
+                Assert.Equal(new[] { 95 }, Warehouses("SELECT SyMag FROM " + DataEngine.MakeSafeName(smag)));
+                Assert.Equal(new[] { 95 }, Warehouses("SELECT SyMag FROM " + DataEngine.MakeSafeName(dokoper)));
+                Assert.Equal(new[] { 95 }, Warehouses("SELECT SyMag FROM " + DataEngine.MakeSafeName(tran)));
+            }
+            finally
+            {
+                program.Dispose();
+                TableSMag.ResetSource();
+                TableDokoper.ResetSource();
+                Tabletran.ResetSource();
+                foreach (string table in new[] { smag, dokoper, tran })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+
+        private static int[] Warehouses(string sql)
+        {
+            var engine = new DataEngine("EMATSQL", sql);
+            engine.InitSource();
+            var list = new System.Collections.Generic.List<int>();
+            for (int i = 0; i < engine.RowCount(); i++)
+                list.Add(Convert.ToInt32(engine.ReadRow(i)[0]));
+            return list.ToArray();
+        }
+            private static void Unposted(string fenviVo, decimal ilo)
+        {
+            var row = new Tabletran();
+            row.Rok.Rok = 2026;
+            row.Mies = 5;
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 7;
+            row.SyDok.SY_dokumentu_Z = "PZ";
+            row.NrDok.NR_dokumentu = 1;
+            row.LpDow.Nr_kolejny = fenviVo.Length;
+            row.FenviVo.SY_asortymentu_Z = fenviVo;
+            row.Ilo.ilosc = ilo;
+            row.WarEw.wartosc = ilo * 2m;
+            row.PrzeTran.Tak_Nie_P = false;
+            row.Insert();
+        }
+
+        private static void Card(string fenviVo, decimal unpostedReceipts)
+        {
+            var card = new TableFenrarix();
+            card.FenviVo.SY_asortymentu_Z = fenviVo;
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 7;
+            card.IxvaRaP.ilosc = unpostedReceipts;
+            card.CenaEw.Cena = 2m;
+            card.Insert();
+        }
+
+        [Fact]
+        public void SprawdzenieTranFenrarixCountsAndReportsTheItemsWhoseUnpostedReceiptsDifferFromTheirCard()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Sprawdzenie_TRAN_FENRARIX_U.Sprawdzenie_TRAN_FENRARIX_U));
+            Fakes.Register(typeof(IiKomunikat_Plus_zabezp_), typeof(IiTN_decyzja));
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string tran = "tran_t" + suffix, sdok = "sdok_t" + suffix, fenrarix = "fenrarix_t" + suffix;
+            const string report = @"c:\temp\raport.txt";
+            Tabletran.SetSource(tran);
+            TableSDok.SetSource(sdok);
+            TableFenrarix.SetSource(fenrarix);
+            var program = (EMat.Sprawdzenie_TRAN_FENRARIX_U.Sprawdzenie_TRAN_FENRARIX_U)Repository.Provide<ISprawdzenie_TRAN_FENRARIX_U>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                new Tabletran().CreateTable();
+                new TableSDok().CreateTable();
+                new TableFenrarix().CreateTable();
+                var kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = "PZ";
+                kind.Przych.Plus_minus_P = "+";
+                kind.Insert();
+                Unposted("ZGODNY", 5m);
+                Unposted("ROZNY", 4m);
+                Card("ZGODNY", 5m);
+                Card("ROZNY", 3m);
+
+                // The main window's status line, which the editors' Enter handlers clear (as UI/FormTests sets it).
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                // The warehouse as entered, then OK and the end of the form.
+                program.v_Magazyn.SY_magazynu_Z = 7;
+                program.v_bylo_ok = true;
+                program.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, false, true, false) { IsActive = true };
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                program.TaskFinalize();
+
+                Assert.Equal(1, program.v_Licz_B);
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Ilość błędów: 1)", Fakes.Calls);
+                string lines = File.ReadAllText(report);
+                Assert.Contains("ROZNY", lines);
+                Assert.DoesNotContain("ZGODNY", lines);
+            }
+            finally
+            {
+                program.Dispose();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                Tabletran.ResetSource();
+                TableSDok.ResetSource();
+                TableFenrarix.ResetSource();
+                foreach (string table in new[] { tran, sdok, fenrarix })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+                File.Delete(report);
+            }
+        }
+
+        [Fact]
+        public void TworzTranFifoLifo2PassesTheRangesConfirmedInItsDialogToThePrintStep()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Tworz_TRAN_FIFOLIFO_2.Tworz_TRAN_FIFOLIFO_2));
+            Fakes.Register(typeof(IDrukuj_TRAN_FIFOLIFO_2), typeof(IKeyPressProgram));
+            var program = (EMat.Tworz_TRAN_FIFOLIFO_2.Tworz_TRAN_FIFOLIFO_2)Repository.Provide<ITworz_TRAN_FIFOLIFO_2>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                program.PAR_Zak_Od.SY_zakladu_Z = 3;
+                program.PAR_Tolerancja_Ilo = 0.5m;
+                // The operator confirms the parameter dialog with OK once it is open (a dialog still open
+                // after some seconds is closed, so that the test fails instead of waiting).
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                int ticks = 0;
+                using (var operatorHand = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    operatorHand.Tick += (sender, e) =>
+                    {
+                        var dialog = program.TaskCzytaj_dane;
+                        if (dialog == null || !dialog.Visible) return;
+                        if (ticks++ == 0)
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
+                            dialog.ProcessKeys(true);
+                        }
+                        else if (ticks > 25)
+                        {
+                            operatorHand.Stop();
+                            dialog.Close();
+                        }
+                    };
+                    operatorHand.Start();
+                    program.Run();
+                }
+
+                string print = Fakes.Calls.Find(c => c.StartsWith("IDrukuj_TRAN_FIFOLIFO_2.Run("));
+                Assert.NotNull(print);
+                // Plants 3..999 (the open upper limit filled in), warehouses 0..99, batches 0..9999, the
+                // tolerances, the months 1..12 and no Esc: the dialog was confirmed.
+                Assert.StartsWith("IDrukuj_TRAN_FIFOLIFO_2.Run(3, 999, 0, 99, ", print);
+                Assert.EndsWith(", 0, 9999, 0.5, 0, 1, 12, False)", print);
+            }
+            finally
+            {
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void WyposStanyNaKoniecMiesiacaRunsTheMonthEndRoutineForTheMonthConfirmedInTheDialog()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.WYPOSStanyMagazNaKoniecMiesiac.WYPOSStanyMagazNaKoniecMiesiac));
+            Fakes.Register(typeof(IKeyPressProgram), typeof(ISL_Miesiac_do_typu_MC_F5));
+            string parEmat = "paremat_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            const string routine = "SydaTia.KAWYPSTANYMC";
+            var asked = new System.Collections.Generic.List<string>();
+            KMPRuntime.Lang.External.UserFunctions[routine] = args => { asked.Add((string)args[0]); return "OK"; };
+            TableParEmat.SetSource(parEmat);
+            var program = (EMat.WYPOSStanyMagazNaKoniecMiesiac.WYPOSStanyMagazNaKoniecMiesiac)Repository.Provide<IWYPOSStanyMagazNaKoniecMiesiac>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                var settings = new TableParEmat();
+                settings.CreateTable();
+                settings.Rok.Rok = 2026;
+                settings.Miesiac = 5;
+                settings.Insert();
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                // The operator confirms the year/month dialog with OK once it is open (closed after some seconds otherwise).
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                int ticks = 0;
+                using (var operatorHand = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    operatorHand.Tick += (sender, e) =>
+                    {
+                        var dialog = program.TaskRok_Mies;
+                        if (dialog == null || !dialog.Visible) return;
+                        if (ticks++ == 0)
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
+                            dialog.ProcessKeys(true);
+                        }
+                        else if (ticks > 25)
+                        {
+                            operatorHand.Stop();
+                            dialog.Close();
+                        }
+                    };
+                    operatorHand.Start();
+                    program.Run();
+                }
+
+                // The month before the settings' month (May -> April), as the dialog showed it.
+                Assert.Equal(new[] { "EMAT|EMATSQL| 4|2026" }, asked);
+                Assert.True(program.TaskRok_Mies.v_bylo_ok);
+                Assert.True(program.koniec.Tak_Nie_P);
+                Assert.Equal("OK", program.wynik);
+            }
+            finally
+            {
+                KMPRuntime.Lang.External.UserFunctions.Remove(routine);
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                TableParEmat.ResetSource();
+                new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(parEmat)).Execute();
+            }
+        }
+
+        private static void StockCard(string fenviVo, decimal ilosc, decimal wartosc)
+        {
+            var card = new TableFenrarix();
+            card.FenviVo.SY_asortymentu_Z = fenviVo;
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.IBZOO.ilosc = ilosc;
+            card.WBZOO.wartosc = wartosc;
+            card.Insert();
+        }
+
+        private static void Receipt(string fenviVo, int nrDok, decimal cena)
+        {
+            var line = new Tabletran();
+            line.Rok.Rok = 2026;
+            line.Mies = 3;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyMag.SY_magazynu_Z = 2;
+            line.SyDok.SY_dokumentu_Z = "PZ";
+            line.NrDok.NR_dokumentu = nrDok;
+            line.LpDow.Nr_kolejny = 1;
+            line.FenviVo.SY_asortymentu_Z = fenviVo;
+            line.DzReal = new DateTime(2026, 3, 10);
+            line.Ilo.ilosc = 10m;
+            line.CenaEw.Cena = cena;
+            line.Insert();
+        }
+
+        [Fact]
+        public void TestFenrarixValtanexRecordsTheCardsWhoseBalanceOrPriceDoesNotAgreeWithTheirLastReceipt()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Test_FENRARIX_Valtanex.Test_FENRARIX_Valtanex));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IKartoteka_asortymentowa_F5_NEW));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string fenrarix = "fenrarix_t" + suffix, tran = "tran_t" + suffix, test = "trantest_t" + suffix, rob = "testfen_t" + suffix;
+            TableFenrarix.SetSource(fenrarix);
+            Tabletran.SetSource(tran);
+            TableTranTestFenraRix.SetSource(test);
+            TableROB_FENRARIX_do_testow.SetSource(rob);
+            var program = (EMat.Test_FENRARIX_Valtanex.Test_FENRARIX_Valtanex)Repository.Provide<ITest_FENRARIX_Valtanex>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                new TableFenrarix().CreateTable();
+                new Tabletran().CreateTable();
+                StockCard("A-ZERO", 0m, 10m);
+                StockCard("B-UJEMNA", 5m, -1m);
+                StockCard("C-DROGA", 10m, 1210m);
+                StockCard("D-DOBRA", 10m, 1000m);
+                Receipt("C-DROGA", 41, 100m);
+                Receipt("D-DOBRA", 42, 100m);
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                KMPRuntime.Lang.Keyboard.KeyClear();
+
+                program.Run();
+
+                var found = new DataEngine("EMATSQL", "SELECT FenviVo, Opis, Ostatni_przych, CenaPZ FROM " + DataEngine.MakeSafeName(rob) + " ORDER BY FenviVo");
+                found.InitSource();
+                Assert.Equal(3, found.RowCount());
+                Assert.Equal("A-ZERO", Convert.ToString(found.ReadRow(0)["FenviVo"]).Trim());
+                Assert.Equal("Ilość=0, Wartość<>0", Convert.ToString(found.ReadRow(0)["Opis"]).Trim());
+                Assert.Equal("Ilość>0, Wartość<0", Convert.ToString(found.ReadRow(1)["Opis"]).Trim());
+                Assert.Equal("C-DROGA", Convert.ToString(found.ReadRow(2)["FenviVo"]).Trim());
+                Assert.StartsWith("PZ", Convert.ToString(found.ReadRow(2)["Ostatni_przych"]).Trim());
+                Assert.Equal(100m, Convert.ToDecimal(found.ReadRow(2)["CenaPZ"]));
+            }
+            finally
+            {
+                program.Dispose();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                TableFenrarix.ResetSource();
+                Tabletran.ResetSource();
+                TableTranTestFenraRix.ResetSource();
+                TableROB_FENRARIX_do_testow.ResetSource();
+                foreach (string table in new[] { fenrarix, tran, test, rob })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+
+        /// <summary>
+        /// A registry of the test's own for its run (Repository answers an interface with the first class
+        /// registered for it, and other tests register their stand-ins); the others' come back after.
+        /// As Part007's WniosekODopisanieIndeksuTests does it.
+        /// </summary>
+        private sealed class OwnRegistrations : IDisposable
+        {
+            private static readonly System.Reflection.FieldInfo Registered = typeof(Repository).GetField("registered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            private static readonly System.Reflection.FieldInfo Cache = typeof(Repository).GetField("implementations", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            private readonly System.Collections.Generic.List<Type> saved;
+
+            public OwnRegistrations()
+            {
+                var list = (System.Collections.Generic.List<Type>)Registered.GetValue(null);
+                saved = new System.Collections.Generic.List<Type>(list);
+                list.Clear();
+                ((System.Collections.IDictionary)Cache.GetValue(null)).Clear();
+            }
+
+            public void Dispose()
+            {
+                var list = (System.Collections.Generic.List<Type>)Registered.GetValue(null);
+                list.Clear();
+                list.AddRange(saved);
+                ((System.Collections.IDictionary)Cache.GetValue(null)).Clear();
+            }
         }
     }
 }
