@@ -565,13 +565,13 @@ namespace EMat.Zdarzenia_MPK_PROG
 
         // Every handled branch nulls keyValue so that the later checks and the resend at the end
         // skip it.
-        if (keyValue.IsEventKey(EventDefs.EventUserAction2))
+        if (Keyboard.IsEventKey(keyValue, EventDefs.EventUserAction2))
         {
             EventCustomActivationUser_Action_2();
             keyValue = null;
         }
 
-        if (keyValue.IsEventKey(EventDefs.EventUserAction1))
+        if (Keyboard.IsEventKey(keyValue, EventDefs.EventUserAction1))
         {
             EventCustomActivationUser_Action_1();
             keyValue = null;
@@ -579,42 +579,42 @@ namespace EMat.Zdarzenia_MPK_PROG
 
         if ( EMat.Main_Program.Main_Program.This.ProcessKeys( keyValue, this ) ) keyValue = null;
 
-        if ( keyValue.IsEventKey( EventDefs.EventClose ) ) 
+        if ( Keyboard.IsEventKey(keyValue, EventDefs.EventClose ) ) 
         {
           this.Terminate(); 
           keyValue = null;
         }
 
-        if ( keyValue.IsEventKey( EventDefs.EventCancel ) ) 
+        if ( Keyboard.IsEventKey(keyValue, EventDefs.EventCancel ) ) 
         { 
           if ( this.RowLoadData( 0 ) ) this.BindControls(); 
           else this.Terminate(); 
           keyValue = null;
         }
 
-        if ( keyValue.IsEventKey( EventDefs.EventExit ) ) 
+        if ( Keyboard.IsEventKey(keyValue, EventDefs.EventExit ) ) 
         { 
           this.Terminate(); 
           keyValue = null;
         }
 
-        if ( keyValue.IsEventKey( EventDefs.EventViewRefresh ) ) 
+        if ( Keyboard.IsEventKey(keyValue, EventDefs.EventViewRefresh ) ) 
         { 
           if ( this.RowLoadData( 0 ) ) this.BindControls(); 
           else this.Terminate(); 
           keyValue = null;
         }
 
-        if ( keyValue.IsEventKey( EventDefs.EventPreviousField ) ) 
+        if ( Keyboard.IsEventKey(keyValue, EventDefs.EventPreviousField ) ) 
         { 
-          if ( ! keyValue.AcceptsKey( this.ActiveControl ) )
+          if ( ! Keyboard.AcceptsKey(keyValue, this.ActiveControl ) )
             Keyboard.SendShiftTabKey();
           keyValue = null;
         }
 
-        if ( keyValue.IsEventKey( EventDefs.EventNextField ) ) 
+        if ( Keyboard.IsEventKey(keyValue, EventDefs.EventNextField ) ) 
         {
-          if ( ! keyValue.AcceptsKey( this.ActiveControl ) )
+          if ( ! Keyboard.AcceptsKey(keyValue, this.ActiveControl ) )
             if ( this.SelectNextControl( this.ActiveControl, true, true, true, true ) && ( ! sendKeyBack ) ) return true;
           keyValue = null;
         } 
