@@ -46,7 +46,7 @@ namespace EMat.Zdarzenia_MPK_PROG
 		}
 		private void InitDatabase()
 		{
-			tableParEmatLink0.SetFields("ZD_StanKosz_MPK,ZD_ZlecMPK,ZD_Dowolne,ZD_Puste,WieleZdarzen");
+			tableParEmatLink0.SetFields("Rok,ZD_StanKosz_MPK,ZD_ZlecMPK,ZD_Dowolne,ZD_Puste,WieleZdarzen");
 			tableParEmatLink0.CreateTable();
 			tableParEmatLink0.SetWhereFilter("");
 			tableParEmatLink0.SetOrder(tableParEmatLink0.GetKey(1, true));

@@ -1,0 +1,142 @@
+using System;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part008
+{
+    /// <summary>The menu entries of 008_EMat brought in by 008b, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class Menu008bTests
+    {
+        public Menu008bTests()
+        {
+            Keyboard.KeyClear();
+            Fakes.Reset();
+        }
+
+        private static string Name(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        private static void Drop(string database, string table)
+        {
+            new DataEngine(database, "DROP TABLE " + DataEngine.MakeSafeName(table)).Execute();
+        }
+
+        /// <summary>The main window's status line, which the dialogs' Enter handlers clear (MainForm is not in the build yet).
+        /// The keys are typed one by one while the dialog waits for them.</summary>
+        private static void WithStatusLine(Action test, params string[] keys)
+        {
+            using (var main = new System.Windows.Forms.Form())
+            using (var typist = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                int next = 0;
+                typist.Tick += delegate
+                {
+                    if (next == keys.Length)
+                    {
+                        typist.Stop();
+                        return;
+                    }
+                    Keyboard.KeyPut(keys[next++]);
+                    Runtime.ProcessKeys();
+                };
+                typist.Start();
+                try
+                {
+                    test();
+                }
+                finally
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                }
+            }
+        }
+
+        [Fact]
+        public void RoAsInTranTakesTheAssortmentKindOfTheCatalogueWhereTheMovementHasNone()
+        {
+            string tran = Name("tran_t"), fenteren = Name("fent_t");
+            Tabletran.SetSource(tran);
+            TableFenteren.SetSource(fenteren);
+            try
+            {
+                var item = new TableFenteren();
+                item.CreateTable();
+                item.FenviVo.SY_asortymentu_Z = "RURA-10";
+                item.RoAs.SY_RD_asortymentu_Z = "MAT";
+                item.Insert();
+                var movement = new Tabletran();
+                movement.CreateTable();
+                foreach (var row in new[] { new[] { "1", "" }, new[] { "2", "WYP" } })
+                {
+                    movement.ResetIdentity();
+                    movement.NrDok.NR_dokumentu = int.Parse(row[0]);
+                    movement.FenviVo.SY_asortymentu_Z = "RURA-10";
+                    movement.RoAs.SY_RD_asortymentu_Z = row[1];
+                    movement.Insert();
+                }
+                Repository.Register(typeof(EMat.X_la_RoAS_w_Tran_PROG.X_la_RoAS_w_Tran_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR));
+
+                Repository.Provide<IX_la_RoAS_w_Tran_PROG>(null).Run();
+
+                var read = new DataEngine("EMATSQL", "SELECT NrDok, RoAs FROM " + DataEngine.MakeSafeName(tran) + " ORDER BY NrDok");
+                read.InitSource();
+                Assert.Equal("MAT", read.ReadRow(0)["RoAs"].ToString().Trim());
+                // A movement that has a kind keeps it.
+                Assert.Equal("WYP", read.ReadRow(1)["RoAs"].ToString().Trim());
+                Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
+            }
+            finally
+            {
+                Drop("EMATSQL", tran);
+                Drop("EMATSQL", fenteren);
+                Tabletran.ResetSource();
+                TableFenteren.ResetSource();
+            }
+        }
+
+        [Fact]
+        public void ZdarzeniaMpkWithManyEventsKeepsTheChosenWayAndSetsTheEmptyEventToo()
+        {
+            string parEmat = Name("parem_t");
+            TableParEmat.SetSource(parEmat);
+            try
+            {
+                var row = new TableParEmat();
+                row.CreateTable();
+                row.ZD_ZlecMPK.Tak_Nie_P = true;
+                row.WieleZdarzen.Tak_Nie_P = true;
+                row.Insert();
+                Repository.Register(typeof(EMat.Zdarzenia_MPK_PROG.Zdarzenia_MPK_PROG));
+                Fakes.Register(typeof(IiKomunikat_Plus_zabezp_), typeof(IiNacisnij_klawisz));
+                // OK on the dialog (its OK task marks the choice taken), then the dialog is closed.
+                WithStatusLine(() => Repository.Provide<IZdarzenia_MPK_PROG>(null).Run(), EventDefs.EventUserAction1, EventDefs.EventClose);
+
+                var read = new DataEngine("EMATSQL", "SELECT ZD_StanKosz_MPK, ZD_ZlecMPK, ZD_Dowolne, ZD_Puste, WieleZdarzen FROM " + DataEngine.MakeSafeName(parEmat));
+                read.InitSource();
+                var stored = read.ReadRow(0);
+                Assert.False(Convert.ToBoolean(stored["ZD_StanKosz_MPK"]));
+                Assert.True(Convert.ToBoolean(stored["ZD_ZlecMPK"]));
+                Assert.False(Convert.ToBoolean(stored["ZD_Dowolne"]));
+                Assert.True(Convert.ToBoolean(stored["ZD_Puste"]));
+                Assert.True(Convert.ToBoolean(stored["WieleZdarzen"]));
+                // Nothing differs from what was stored before the empty event was added: no warning.
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run("));
+            }
+            finally
+            {
+                Drop("EMATSQL", parEmat);
+                TableParEmat.ResetSource();
+            }
+        }
+    }
+}
