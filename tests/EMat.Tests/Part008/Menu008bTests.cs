@@ -138,5 +138,51 @@ namespace EMat.Tests.Part008
                 TableParEmat.ResetSource();
             }
         }
+
+        [Fact]
+        public void DefaultOrderGroupWithOneGroupInTheDictionaryWritesItIntoTheOrdersThatHaveNone()
+        {
+            string groups = Name("sgz_t"), orders = Name("szl_t");
+            TableSGrupZlec.SetSource(groups);
+            TableSZlec.SetSource(orders);
+            try
+            {
+                var group = new TableSGrupZlec();
+                group.CreateTable();
+                group.SyGrup.SY_GR_asortymentu_Z = "GR1";
+                group.NaGrup.nazwa = "Remonty";
+                group.Insert();
+                var order = new TableSZlec();
+                order.CreateTable();
+                foreach (var row in new[] { new[] { "Z1", "" }, new[] { "Z2", "GR9" } })
+                {
+                    order.ResetIdentity();
+                    order.SyZak.SY_zakladu_Z = 1;
+                    order.SyZlec.Zlecenie_Z = row[0];
+                    order.Grupa_zlecen.SY_GR_asortymentu_Z = row[1];
+                    order.Insert();
+                }
+                Repository.Register(typeof(EMat.X_pis_SGrupZlec_do_SZlecPROG.X_pis_SGrupZlec_do_SZlecPROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+
+                // The one group is taken without typing (the program queues Enter itself); the window is closed afterwards.
+                WithStatusLine(() => Repository.Provide<IX_pis_SGrupZlec_do_SZlecPROG>(null).Run(), EventDefs.EventClose);
+
+                Assert.Contains("IiTN_decyzja.Run(Czy chcesz wpisać jako domyślny symbol grupy zleceń GR1   , False, False, True)", Fakes.Calls);
+                var read = new DataEngine("EMATSQL", "SELECT SyZlec, Grupa_zleceń AS Grupa FROM " + DataEngine.MakeSafeName(orders) + " ORDER BY SyZlec");
+                read.InitSource();
+                Assert.Equal("GR1", read.ReadRow(0)["Grupa"].ToString().Trim());
+                // An order that has a group keeps it.
+                Assert.Equal("GR9", read.ReadRow(1)["Grupa"].ToString().Trim());
+            }
+            finally
+            {
+                Drop("EMATSQL", groups);
+                Drop("EMATSQL", orders);
+                TableSGrupZlec.ResetSource();
+                TableSZlec.ResetSource();
+            }
+        }
     }
 }
