@@ -184,5 +184,62 @@ namespace EMat.Tests.Part008
                 TableSZlec.ResetSource();
             }
         }
+
+        [Fact]
+        public void PrzepiszFenterenDoFenrarixAddsTheCatalogueItemsThatTheWarehouseLacksAfterAYes()
+        {
+            string parEmat = Name("parem_t"), plants = Name("szak_t"), stores = Name("smag_t"), catalogue = Name("fent_t"), cards = Name("fenr_t");
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableSMag.SetSource(stores);
+            TableFenteren.SetSource(catalogue);
+            TableFenrarix.SetSource(cards);
+            try
+            {
+                var parameters = new TableParEmat();
+                parameters.CreateTable();
+                parameters.Rok.Rok = 2026;
+                parameters.Insert();
+                new TableSZakl().CreateTable();
+                new TableSMag().CreateTable();
+                var item = new TableFenteren();
+                item.CreateTable();
+                foreach (string code in new[] { "KLUCZ-1", "RURA-10" })
+                {
+                    item.ResetIdentity();
+                    item.FenviVo.SY_asortymentu_Z = code;
+                    item.NaMat.NZ_asortymentu = "NAZWA " + code;
+                    item.Insert();
+                }
+                var card = new TableFenrarix();
+                card.CreateTable();
+                card.FenviVo.SY_asortymentu_Z = "RURA-10";
+                card.NaMat.NZ_asortymentu = "KARTA ISTNIEJACA";
+                card.Insert();
+                Repository.Register(typeof(EMat.Przepisz_FENTEREN_do_FENRARIX_PROG.Przepisz_FENTEREN_do_FENRARIX_PROG));
+                Fakes.Register(typeof(I_1_Zaklad_PROC), typeof(I_1_Magazyn_PROC), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiTN_decyzja));
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = a[0].ToString() == "Przepisać indeksy?");
+
+                WithStatusLine(() => Repository.Provide<IPrzepisz_FENTEREN_do_FENRARIX_PROG>(null).Run(), EventDefs.EventClose);
+
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Przepisać indeksy?"));
+                var read = new DataEngine("EMATSQL", "SELECT FenviVo, NaMat FROM " + DataEngine.MakeSafeName(cards) + " ORDER BY FenviVo");
+                read.InitSource();
+                Assert.Equal(2, read.RowCount());
+                Assert.Equal("NAZWA KLUCZ-1", read.ReadRow(0)["NaMat"].ToString().Trim());
+                // The card the warehouse had stays as it was.
+                Assert.Equal("KARTA ISTNIEJACA", read.ReadRow(1)["NaMat"].ToString().Trim());
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, plants, stores, catalogue, cards })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableSMag.ResetSource();
+                TableFenteren.ResetSource();
+                TableFenrarix.ResetSource();
+            }
+        }
     }
 }
