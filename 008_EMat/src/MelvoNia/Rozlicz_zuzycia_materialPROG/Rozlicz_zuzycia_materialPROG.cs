@@ -7,7 +7,7 @@ using KMPRuntime.Data;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.Rozlicz_zuzycia_materialPROG
+namespace EMat.Rozlicz_zuzycia_materialPROG
 {
     public partial class Rozlicz_zuzycia_materialPROG : Form, IRozlicz_zuzycia_materialPROG
     {

@@ -1,4 +1,4 @@
-namespace MelvoNia.Rozlicz_zuzycia_materialPROG
+namespace EMat.Rozlicz_zuzycia_materialPROG
 {
 	using System;
 	using System.Collections;

@@ -11,7 +11,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelvoNia.SWW_dla_G_01_PROG
+namespace EMat.SWW_dla_G_01_PROG
 {
     /// <summary>
     /// Dialog that edits rows of NR_wiersz and SWW through tableSWW_G01, driven by keys in the

@@ -8,7 +8,7 @@ using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Slownik_zlecen_WYDR_PROG {
+namespace EMat.Slownik_zlecen_WYDR_PROG {
 	/// <summary>
 	/// Same page start as Poczatek_str__1, but for a Wydr_SZlec parent, which holds the page and
 	/// line counters itself, one level closer to the paper width.

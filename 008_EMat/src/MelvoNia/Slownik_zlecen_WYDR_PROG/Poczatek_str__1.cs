@@ -8,7 +8,7 @@ using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Slownik_zlecen_WYDR_PROG {
+namespace EMat.Slownik_zlecen_WYDR_PROG {
 	/// <summary>
 	/// Starts a new page for a print run that sits two levels below the program holding the paper
 	/// width, reached through parent.parent.parent.

@@ -6,7 +6,7 @@ using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Slownik_zlecen_WYDR_PROG {
+namespace EMat.Slownik_zlecen_WYDR_PROG {
 	/// <summary>
 	/// One printed detail line of the cost-center order dictionary, 272 columns wide and one row
 	/// high.

@@ -9,7 +9,7 @@ using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Slownik_zlecen_WYDR_PROG {
+namespace EMat.Slownik_zlecen_WYDR_PROG {
 	/// <summary>
 	/// Loads the stored year and the DZLECMPK default before the dictionary is printed.
 	/// </summary>

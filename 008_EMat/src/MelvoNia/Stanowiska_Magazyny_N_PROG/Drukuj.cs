@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Stanowiska_Magazyny_N_PROG
+namespace EMat.Stanowiska_Magazyny_N_PROG
 {
     public class Drukuj
     {

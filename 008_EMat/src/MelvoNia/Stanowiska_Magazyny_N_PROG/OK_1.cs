@@ -4,7 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Stanowiska_Magazyny_N_PROG
+namespace EMat.Stanowiska_Magazyny_N_PROG
 {
 	public class OK_1
 	{

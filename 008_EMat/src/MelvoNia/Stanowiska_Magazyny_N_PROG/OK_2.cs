@@ -6,14 +6,14 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using MelvoNia;
 
-namespace MelvoNia.Stanowiska_Magazyny_N_PROG
+namespace EMat.Stanowiska_Magazyny_N_PROG
 {
     public class OK_2
     {
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
         [ParentProgram(false, true)]
-        public MelvoNia.Stanowiska_Magazyny_N_PROG.Szukaj parent;
+        public EMat.Stanowiska_Magazyny_N_PROG.Szukaj parent;
         public OK_2()
         {
             RegisterFields();
@@ -39,9 +39,9 @@ namespace MelvoNia.Stanowiska_Magazyny_N_PROG
         /// <param name="parentControl">
         /// parent task context object
         /// </param>
-        public static MelvoNia.Stanowiska_Magazyny_N_PROG.OK_2 Provide(MelvoNia.Stanowiska_Magazyny_N_PROG.Szukaj parentControl)
+        public static EMat.Stanowiska_Magazyny_N_PROG.OK_2 Provide(EMat.Stanowiska_Magazyny_N_PROG.Szukaj parentControl)
         {
-            return new MelvoNia.Stanowiska_Magazyny_N_PROG.OK_2(parentControl);
+            return new EMat.Stanowiska_Magazyny_N_PROG.OK_2(parentControl);
         }
         private void TaskFinalize()
         {

@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using System.Windows.Forms;
 using LannoDex;
 
-namespace MelvoNia.Stanowiska_Magazyny_N_PROG
+namespace EMat.Stanowiska_Magazyny_N_PROG
 {
     public class Stanowiska_Magazyny_N_PROG: EMat.AllPrograms.IStanowiska_Magazyny_N_PROG
     {

@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.Stanowiska_Magazyny_N_PROG
+namespace EMat.Stanowiska_Magazyny_N_PROG
 {
 	partial class Szukaj
 	{

@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using LannoDex;
 
-namespace MelvoNia.Stanowiska_Magazyny_N_PROG
+namespace EMat.Stanowiska_Magazyny_N_PROG
 {
 	public partial class Szukaj : System.Windows.Forms.Form
 	{

@@ -1,4 +1,4 @@
-namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
+namespace EMat.Syntet_zestaw_zlecen_PROG_1
 {
     using System.Data.OleDb;
     using System.Windows;

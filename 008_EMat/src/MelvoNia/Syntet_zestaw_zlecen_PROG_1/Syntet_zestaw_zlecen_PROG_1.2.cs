@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1 {
+namespace EMat.Syntet_zestaw_zlecen_PROG_1 {
     using KMPRuntime.Flow;
     
     public partial class Syntet_zestaw_zlecen_PROG_1 : System.Windows.Forms.Form, ISyntet_zestaw_zlecen_PROG_1 {

@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 
-namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1 {
+namespace EMat.Syntet_zestaw_zlecen_PROG_1 {
     ///<summary>
     ///Wydruk naglowka
     ///</summary>

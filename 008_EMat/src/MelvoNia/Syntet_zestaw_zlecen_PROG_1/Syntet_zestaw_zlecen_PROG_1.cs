@@ -8,7 +8,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
+namespace EMat.Syntet_zestaw_zlecen_PROG_1
 {
     public partial class Syntet_zestaw_zlecen_PROG_1 : System.Windows.Forms.Form, EMat.AllPrograms.ISyntet_zestaw_zlecen_PROG_1
     {

@@ -13,7 +13,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 
-namespace MelvoNia.Syntet_zestaw_zlecen_PROG_1
+namespace EMat.Syntet_zestaw_zlecen_PROG_1
 {
     /// <summary>
     /// One batch step of the production-order summary. It reads the operational documents chosen by

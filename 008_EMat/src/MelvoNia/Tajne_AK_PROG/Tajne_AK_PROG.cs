@@ -13,7 +13,7 @@ using EMat.Const;
 using Lang = KMPRuntime.Lang.Language;
 using Strings= KMPRuntime.Lang.Strings;
 
-namespace MelvoNia.Tajne_AK_PROG
+namespace EMat.Tajne_AK_PROG
 {
     /// <summary>
     /// This guarded entry point opens the options screen only for privileged users or after a

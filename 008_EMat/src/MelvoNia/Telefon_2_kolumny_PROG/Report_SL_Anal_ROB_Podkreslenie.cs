@@ -1,4 +1,4 @@
-namespace MelvoNia.Telefon_2_kolumny_PROG
+namespace EMat.Telefon_2_kolumny_PROG
 {
     using KMPRuntime.Report;
 

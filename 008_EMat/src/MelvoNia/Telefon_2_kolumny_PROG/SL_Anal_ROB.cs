@@ -1,4 +1,4 @@
-namespace MelvoNia.Telefon_2_kolumny_PROG
+namespace EMat.Telefon_2_kolumny_PROG
 {
     using KMPRuntime.Flow;
     using System;
@@ -429,7 +429,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
 
         public static SL_Anal_ROB Provide(Dane_do_druku parentControl)
         {
-            return new MelvoNia.Telefon_2_kolumny_PROG.SL_Anal_ROB(parentControl);
+            return new EMat.Telefon_2_kolumny_PROG.SL_Anal_ROB(parentControl);
         }
 
         /// <summary>
@@ -473,7 +473,7 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
         private void RowInitialize()
         {
             // A new Zapisz task is made for each row and writes that row's output.
-            TaskZapisz = MelvoNia.Telefon_2_kolumny_PROG.Zapisz.Provide(this);
+            TaskZapisz = EMat.Telefon_2_kolumny_PROG.Zapisz.Provide(this);
             TaskZapisz.Run();
         }
 
@@ -537,13 +537,13 @@ namespace MelvoNia.Telefon_2_kolumny_PROG
             this.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
             this.RegisterUpdateHandlers();
             this.IOPlik_losowy = new KMPRuntime.Report.TextOutputEngine(this, KMPRuntime.Lang.Strings.STrim(this.parent.parent.v_plik_LOS.Pelny_plik), true, true);
-            this.textDataSL_Anal_ROB_Naglowek_wydruku = new MelvoNia.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Naglowek_wydruku(this);
-            this.textDataSL_Anal_ROB_Naglowek_strony = new MelvoNia.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Naglowek_strony(this);
-            this.textDataSL_Anal_ROB_Rekordy = new MelvoNia.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Rekordy(this);
-            this.textDataSL_Anal_ROB_Podkreslenie = new MelvoNia.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Podkreslenie(this);
-            this.textDataSL_Anal_ROB_Linia_pusta = new MelvoNia.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Linia_pusta(this);
-            this.textDataSL_Anal_ROB_Koniec_wydruku = new MelvoNia.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Koniec_wydruku(this);
-            this.textDataSL_Anal_ROB_Koniec_strony = new MelvoNia.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Koniec_strony(this);
+            this.textDataSL_Anal_ROB_Naglowek_wydruku = new EMat.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Naglowek_wydruku(this);
+            this.textDataSL_Anal_ROB_Naglowek_strony = new EMat.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Naglowek_strony(this);
+            this.textDataSL_Anal_ROB_Rekordy = new EMat.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Rekordy(this);
+            this.textDataSL_Anal_ROB_Podkreslenie = new EMat.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Podkreslenie(this);
+            this.textDataSL_Anal_ROB_Linia_pusta = new EMat.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Linia_pusta(this);
+            this.textDataSL_Anal_ROB_Koniec_wydruku = new EMat.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Koniec_wydruku(this);
+            this.textDataSL_Anal_ROB_Koniec_strony = new EMat.Telefon_2_kolumny_PROG.Report_SL_Anal_ROB_Koniec_strony(this);
             KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
             this.TaskInitialize();
             this.InitDatabase();

@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.Telefon_2_kolumny_PROG
+namespace EMat.Telefon_2_kolumny_PROG
 {
 	/// <summary>
 	/// This is the print dialog for the two-column phone book. It takes a dictionary code and a

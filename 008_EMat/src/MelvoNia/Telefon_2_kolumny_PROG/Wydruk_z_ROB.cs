@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-namespace MelvoNia.Telefon_2_kolumny_PROG
+namespace EMat.Telefon_2_kolumny_PROG
 {
 	public class Wydruk_z_ROB
 	{

@@ -15,7 +15,7 @@ using LannoDex;
 using Lang = KMPRuntime.Lang.Language;
 using Strings= KMPRuntime.Lang.Strings;
 
-namespace MelvoNia.Telefon_2_kolumny_PROG
+namespace EMat.Telefon_2_kolumny_PROG
 {
 /// <summary>
 /// Prints the end-of-report line: one row, 142 columns.

@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.Tworzenie_arkuszy_spis_PROG
+namespace EMat.Tworzenie_arkuszy_spis_PROG
 {
   /// <summary>
   /// Stamps the stock-taking date onto the warehouse record that matches the plant and warehouse of

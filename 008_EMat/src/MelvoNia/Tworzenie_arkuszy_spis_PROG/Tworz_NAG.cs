@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.Tworzenie_arkuszy_spis_PROG
+namespace EMat.Tworzenie_arkuszy_spis_PROG
 {
   /// <summary>
   /// Loads the count-sheet header for the plant and warehouse chosen four levels up the parent

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace MelvoNia.Tworzenie_arkuszy_spis_PROG
+namespace EMat.Tworzenie_arkuszy_spis_PROG
 {
     using System;
     using System.Windows.Forms;

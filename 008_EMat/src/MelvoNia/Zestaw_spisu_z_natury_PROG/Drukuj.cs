@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
+namespace EMat.Zestaw_spisu_z_natury_PROG {
 
     /** The Drukuj program. */
     public class Drukuj
@@ -332,7 +332,7 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
         }
 
         /** Provide method that return instance of Drukuj. */
-        public static MelvoNia.Zestaw_spisu_z_natury_PROG.Drukuj Provide(Zestaw_spisu_z_natury_PROG parentControl)
+        public static EMat.Zestaw_spisu_z_natury_PROG.Drukuj Provide(Zestaw_spisu_z_natury_PROG parentControl)
         {
             /** Create control instance */
             Drukuj ProgiDrukuj = new Drukuj(parentControl);

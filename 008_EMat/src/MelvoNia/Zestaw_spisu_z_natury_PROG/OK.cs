@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
+namespace EMat.Zestaw_spisu_z_natury_PROG {
 
     /** The OK program. */
     public class OK
@@ -36,7 +36,7 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
         }
 
         /** Provide method that return instance of OK. */
-        public static MelvoNia.Zestaw_spisu_z_natury_PROG.OK Provide(Zestaw_spisu_z_natury_PROG parentControl)
+        public static EMat.Zestaw_spisu_z_natury_PROG.OK Provide(Zestaw_spisu_z_natury_PROG parentControl)
         {
             /** Create control instance */
             OK ProgiOK = new OK(parentControl);

@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
+namespace EMat.Zestaw_spisu_z_natury_PROG {
 
     /** The Prosze_czekac_ program. */
     public class Prosze_czekac_
@@ -27,7 +27,7 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
             RegisterFields();
         }
 
-        public Prosze_czekac_(MelvoNia.Zestaw_spisu_z_natury_PROG.Drukuj parentControl)
+        public Prosze_czekac_(EMat.Zestaw_spisu_z_natury_PROG.Drukuj parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -40,7 +40,7 @@ namespace MelvoNia.Zestaw_spisu_z_natury_PROG {
         }
 
         /** Provide method that return instance of Prosze_czekac_. */
-        public static MelvoNia.Zestaw_spisu_z_natury_PROG.Prosze_czekac_ Provide(MelvoNia.Zestaw_spisu_z_natury_PROG.Drukuj parentControl)
+        public static EMat.Zestaw_spisu_z_natury_PROG.Prosze_czekac_ Provide(EMat.Zestaw_spisu_z_natury_PROG.Drukuj parentControl)
         {
             /** Create control instance */
             Prosze_czekac_ ProgiProsze_czekac_ = new Prosze_czekac_(parentControl);
