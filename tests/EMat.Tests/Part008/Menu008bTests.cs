@@ -241,5 +241,71 @@ namespace EMat.Tests.Part008
                 TableFenrarix.ResetSource();
             }
         }
+
+        /// <summary>The print settings dialog answers: this file, 60 lines a page, the width asked for, no Esc.</summary>
+        private static void PrintsTo(string file)
+        {
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = file;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+        }
+
+        [Fact(Skip = "Databases.TableRows reads the host's settings, not EMat's (requests-008b R3)")]
+        public void SpojnoscKartotekMagazynowychPrintsTheCardsWhoseIndexTheCatalogueLacks()
+        {
+            string parEmat = Name("parem_t"), catalogue = Name("fent_t"), cards = Name("fenr_t"), report = System.IO.Path.GetTempFileName();
+            TableParEmat.SetSource(parEmat);
+            TableFenteren.SetSource(catalogue);
+            TableFenrarix.SetSource(cards);
+            try
+            {
+                var parameters = new TableParEmat();
+                parameters.CreateTable();
+                parameters.Rok.Rok = 2026;
+                parameters.DFenviVo = 20;
+                parameters.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
+                parameters.Insert();
+                var item = new TableFenteren();
+                item.CreateTable();
+                item.FenviVo.SY_asortymentu_Z = "RURA-10";
+                item.Insert();
+                var card = new TableFenrarix();
+                card.CreateTable();
+                foreach (string code in new[] { "RURA-10", "ZGUBA-7" })
+                {
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyMag.SY_magazynu_Z = 2;
+                    card.FenviVo.SY_asortymentu_Z = code;
+                    card.NaMat.NZ_asortymentu = "KARTA " + code;
+                    card.Insert();
+                }
+                Databases.Define(183, "EMATSQL", cards);
+                Repository.Register(typeof(EMat.Spojnosc_kartot_magazyn_PROG.Spojnosc_kartot_magazyn_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
+                    typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja),
+                    typeof(I_1_Zaklad_PROC), typeof(I_1_Magazyn_PROC));
+                PrintsTo(report);
+
+                WithStatusLine(() => Repository.Provide<ISpojnosc_kartot_magazyn_PROG>(null).Run(), EventDefs.EventClose);
+
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("KARTA ZGUBA-7", printed);
+                Assert.DoesNotContain("KARTA RURA-10", printed);
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, catalogue, cards })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableFenteren.ResetSource();
+                TableFenrarix.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
     }
 }
