@@ -8,8 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.Globals;
-using EMat.GlobalAllPrograms;
 namespace EMat.Parametry_OS_Upowaznione_PR {
 /************************************************
 *  Executable: EMat.Parametry_OS_Upowaznione_PR *
