@@ -87,5 +87,75 @@ namespace EMat.Tests.Part006
             Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run("));
             Assert.Equal(9.99m, (decimal)Lines().ReadRow(0)["CenaEw"]);
         }
+            [Fact]
+        public void AuthorisedPersonsParametersShowTheSettingOfTheWorkingYearAndWriteBackWhatOkConfirms()
+        {
+            new TableParEmat().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            var year = new TableParEmat();
+            year.Rok.Rok = 2026;
+            year.Insert();
+            new TableParametry().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremdod").Execute();
+            var setting = new TableParametry();
+            setting.Program = "EMAT";
+            setting.Rok_S.Rok = 2026;
+            setting.Parametr = "OSOBAUPOW";
+            setting.Typ = "L";
+            setting.Logiczny.Tak_Nie_P = false;
+            setting.Alfa = "00301WZ1";
+            setting.Opis = "Kontrola osób upoważnionych";
+            setting.Insert();
+            Repository.Register(typeof(EMat.Parametry_OS_Upowaznione_PR.Parametry_OS_Upowaznione_PR));
+            var program = (EMat.Parametry_OS_Upowaznione_PR.Parametry_OS_Upowaznione_PR)Repository.Provide<IParametry_OS_Upowaznione_PR>(null);
+            string shown = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            System.Exception failure = null;
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                try
+                {
+                    shown = program.v_Rok.Rok + " " + program.v_Kontrola + " " + program.v_Zaklad.SY_zakladu_Z + " " + program.v_Magazyn.SY_magazynu_Z + " " + program.v_Dokument.SY_dokumentu_Z.Trim();
+                    // The operator ticks the check, types plant 12, warehouse 5, document PZ1 and presses OK.
+                    program.CheckBoxv_Kontrola.Checked = true;
+                    program.v_Zaklad.SY_zakladu_Z = 12;
+                    program.v_Magazyn.SY_magazynu_Z = 5;
+                    program.v_Dokument.SY_dokumentu_Z = "PZ1";
+                    program.ButtonOK.Select();
+                    program.ButtonOK.PerformClick();
+                }
+                catch (System.Exception x)
+                {
+                    failure = x;
+                }
+                // The close that OK queues is dropped by the stand-in's key handling (requests-269.md), so the
+                // window is closed as the operator would; what OK confirmed is written on the way out.
+                if (program.Visible)
+                    program.Close();
+            };
+            timer.Start();
+            // The main window's status line, which the editors' Enter handlers clear (MainForm is not in the build yet).
+            var main = new System.Windows.Forms.Form();
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                program.Run();
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+            }
+
+            Assert.Null(failure);
+            Assert.Equal("2026 False 3 1 WZ1", shown);
+            var read = new DataEngine("EMATSQL", "SELECT Logiczny, Alfa FROM paremdod WHERE Parametr = 'OSOBAUPOW' AND Rok_S = 2026");
+            read.InitSource();
+            Assert.False(read.HasRow(1));
+            Assert.True(System.Convert.ToBoolean(read.ReadRow(0)["Logiczny"]));
+            // Plant and warehouse go out through the pictures "###" and "##", space-padded; Get reads them back with Val.
+            Assert.Equal(" 12 5PZ1", ((string)read.ReadRow(0)["Alfa"]).TrimEnd());
+        }
     }
 }
