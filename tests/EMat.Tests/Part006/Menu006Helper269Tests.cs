@@ -157,5 +157,57 @@ namespace EMat.Tests.Part006
             // Plant and warehouse go out through the pictures "###" and "##", space-padded; Get reads them back with Val.
             Assert.Equal(" 12 5PZ1", ((string)read.ReadRow(0)["Alfa"]).TrimEnd());
         }
+            [Fact]
+        public void SystemParametersShowTheTempFolderAndSystemOfTheSettingsFileAndOkWritesThemBack()
+        {
+            string settings = System.IO.Path.GetTempFileName(), before = KMPRuntime.Lang.InitData.FileName;
+            System.IO.File.WriteAllText(settings, "[PARAMETRY]\r\ntemp=C:\\TEMP\r\nsystem=W\r\n");
+            KMPRuntime.Lang.InitData.FileName = settings;
+            Repository.Register(typeof(EMat.iParametry_systemowe_PR.iParametry_systemowe_PR));
+            var program = (EMat.iParametry_systemowe_PR.iParametry_systemowe_PR)Repository.Provide<IiParametry_systemowe_PR>(null);
+            string shown = null;
+            System.Exception failure = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                try
+                {
+                    shown = program.v_K_temp.Pelny_plik.Trim() + " " + program.v_System.System_operacyjny;
+                    // The operator types another folder and presses OK.
+                    program.v_K_temp.Pelny_plik = "D:\\TMP";
+                    program.ButtonOK.Select();
+                    program.ButtonOK.PerformClick();
+                }
+                catch (System.Exception x)
+                {
+                    failure = x;
+                }
+                // The Esc the writer queues is dropped by the stand-in's key handling (requests-269.md).
+                if (program.Visible)
+                    program.Close();
+            };
+            timer.Start();
+            var main = new System.Windows.Forms.Form();
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                program.Run();
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                KMPRuntime.Lang.InitData.FileName = before;
+            }
+            string written = System.IO.File.ReadAllText(settings);
+            System.IO.File.Delete(settings);
+
+            Assert.Null(failure);
+            Assert.Equal("C:\\TEMP W", shown);
+            // The writer puts an asterisk after "=" as part of the value.
+            Assert.Contains("temp=*D:\\TMP", written);
+            Assert.Contains("system=*W", written);
+        }
     }
 }
