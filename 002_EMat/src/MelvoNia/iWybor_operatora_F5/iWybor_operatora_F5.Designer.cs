@@ -3,7 +3,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iWybor_operatora_F5
+namespace EMat.iWybor_operatora_F5
 {
     partial class iWybor_operatora_F5
     {

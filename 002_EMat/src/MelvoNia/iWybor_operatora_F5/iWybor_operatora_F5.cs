@@ -8,7 +8,7 @@ using KMPRuntime.Attribute;
 using System.Data;
 using KMPRuntime.Database;
 
-namespace MelvoNia.iWybor_operatora_F5
+namespace EMat.iWybor_operatora_F5
 {
     /// <summary>
     /// WYBÓR OPERATORA : Panel[F5] (w edycji)
