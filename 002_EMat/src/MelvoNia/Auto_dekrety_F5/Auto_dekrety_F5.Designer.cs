@@ -16,7 +16,7 @@ using System.Windows.Forms;
 using Keys = System.Windows.Forms.Keys;
 using Message = System.Windows.Forms.Message;
 
-namespace MelvoNia.Auto_dekrety_F5
+namespace EMat.Auto_dekrety_F5
 {
     public class Auto_dekrety_F5 : Form, EMat.AllPrograms.IAuto_dekrety_F5
     {
