@@ -4,6 +4,7 @@ namespace EMat.iObsluga_zbiorow_OLD_PR {
   using KMPRuntime;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
+  using Lang = KMPRuntime.Lang;
   
   
   public class Przegladaj_plik {

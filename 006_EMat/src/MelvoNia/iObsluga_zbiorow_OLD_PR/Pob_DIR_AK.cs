@@ -1,4 +1,4 @@
-namespace MelvoNia.iObsluga_zbiorow_OLD_PR
+namespace EMat.iObsluga_zbiorow_OLD_PR
 {
 using System;
 using System.Data;

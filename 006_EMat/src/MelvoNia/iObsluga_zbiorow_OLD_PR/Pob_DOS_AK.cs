@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.iObsluga_zbiorow_OLD_PR
+namespace EMat.iObsluga_zbiorow_OLD_PR
 {
     public class Pob_DOS_AK
     {

@@ -13,7 +13,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 
-namespace MelvoNia.iObsluga_zbiorow_OLD_PR
+namespace EMat.iObsluga_zbiorow_OLD_PR
 {
 	/// <summary>
 	/// Window listing the files of the working folder from a virtual file table. Buttons and

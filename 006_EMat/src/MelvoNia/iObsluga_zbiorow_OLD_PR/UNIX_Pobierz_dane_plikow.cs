@@ -6,7 +6,7 @@ using KMPRuntime.Report;
 using System;
 using System.Collections.Generic;
 
-namespace MelvoNia.iObsluga_zbiorow_OLD_PR
+namespace EMat.iObsluga_zbiorow_OLD_PR
 {
 	/// <summary>
 	/// Reads a saved directory listing one line per row and, from the second line on, runs
@@ -59,7 +59,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 		public bool isDirty_v_Numer;
 		
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public MelvoNia.iObsluga_zbiorow_OLD_PR.iObsluga_zbiorow_OLD_PR parent;
+		public EMat.iObsluga_zbiorow_OLD_PR.iObsluga_zbiorow_OLD_PR parent;
 		
 		private Report_Pobierz_dane_plikow_UNIX_Odczyt_danych_o_pliku_UNIX textDataPobierz_dane_plikow_UNIX_Odczyt_danych_o_pliku_UNIX;
 		
@@ -73,7 +73,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 			RegisterFields();
 		}
 		
-		public Pobierz_dane_plikow_UNIX( MelvoNia.iObsluga_zbiorow_OLD_PR.iObsluga_zbiorow_OLD_PR parentControl )
+		public Pobierz_dane_plikow_UNIX( EMat.iObsluga_zbiorow_OLD_PR.iObsluga_zbiorow_OLD_PR parentControl )
 			: base()
 		{
 			parent = parentControl;
@@ -341,7 +341,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 			isDirty_v_Numer = false;
 		}
 
-		public static Pobierz_dane_plikow_UNIX Provide( MelvoNia.iObsluga_zbiorow_OLD_PR.iObsluga_zbiorow_OLD_PR parentControl )
+		public static Pobierz_dane_plikow_UNIX Provide( EMat.iObsluga_zbiorow_OLD_PR.iObsluga_zbiorow_OLD_PR parentControl )
 		{
 			return new Pobierz_dane_plikow_UNIX( parentControl );
 		}

@@ -6,7 +6,7 @@ using KMPRuntime.Report;
 using System;
 using System.Collections.Generic;
 
-namespace MelvoNia.iObsluga_zbiorow_OLD_PR
+namespace EMat.iObsluga_zbiorow_OLD_PR
 {
 	/// <summary>
 	/// Child task that writes one record per call, built from the parent's current line.
@@ -18,7 +18,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 		public FieldStack reflect;
 		
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public MelvoNia.iObsluga_zbiorow_OLD_PR.Pobierz_dane_plikow_UNIX parent;
+		public EMat.iObsluga_zbiorow_OLD_PR.Pobierz_dane_plikow_UNIX parent;
 		
 		public LannoDex.TableROB_PlikRozmData tableROB_PlikRozmData = new LannoDex.TableROB_PlikRozmData();
 		
@@ -32,7 +32,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 			RegisterFields();
 		}
 		
-		public Zapisz_dane_plikow_UNIX( MelvoNia.iObsluga_zbiorow_OLD_PR.Pobierz_dane_plikow_UNIX parentControl )
+		public Zapisz_dane_plikow_UNIX( EMat.iObsluga_zbiorow_OLD_PR.Pobierz_dane_plikow_UNIX parentControl )
 			: base()
 		{
 			parent = parentControl;
@@ -58,7 +58,7 @@ namespace MelvoNia.iObsluga_zbiorow_OLD_PR
 			tableROB_PlikRozmData.ResetDirty();
 		}
 
-		public static Zapisz_dane_plikow_UNIX Provide( MelvoNia.iObsluga_zbiorow_OLD_PR.Pobierz_dane_plikow_UNIX parentControl )
+		public static Zapisz_dane_plikow_UNIX Provide( EMat.iObsluga_zbiorow_OLD_PR.Pobierz_dane_plikow_UNIX parentControl )
 		{
 			return new Zapisz_dane_plikow_UNIX( parentControl );
 		}

@@ -1,5 +1,5 @@
 using System;
-namespace MelvoNia.iObsluga_zbiorow_OLD_PR {
+namespace EMat.iObsluga_zbiorow_OLD_PR {
 public class Usun_ZNAK
 {
   private const string format_P_Znak = "U";

@@ -1,5 +1,5 @@
 using System;
-namespace MelvoNia.iObsluga_zbiorow_OLD_PR {
+namespace EMat.iObsluga_zbiorow_OLD_PR {
 public class Zapisz_dane_plikow_DOS
 {
   private const string format_V_Dat1 = "DD/MM/YY";
