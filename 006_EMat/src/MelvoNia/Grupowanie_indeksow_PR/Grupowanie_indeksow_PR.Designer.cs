@@ -1,4 +1,4 @@
-namespace MelvoNia.Grupowanie_indeksow_PR {
+namespace EMat.Grupowanie_indeksow_PR {
     using System;
     using System.ComponentModel;
     using System.Drawing;

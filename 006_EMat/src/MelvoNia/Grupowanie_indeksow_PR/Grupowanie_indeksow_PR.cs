@@ -19,7 +19,7 @@ using EMat.AllPrograms;
 using LannoDex;
 using EMat.Main_Program;
 
-namespace MelvoNia.Grupowanie_indeksow_PR
+namespace EMat.Grupowanie_indeksow_PR
 {
 public partial class Grupowanie_indeksow_PR : Form, IGrupowanie_indeksow_PR
 {
