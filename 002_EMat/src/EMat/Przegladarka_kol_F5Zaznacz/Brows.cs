@@ -955,7 +955,7 @@ namespace EMat.Przegladarka_kol_F5Zaznacz {
 			// Przyciski Funkcjonalne 11 (activation) - 4: IF v-Jest ?=Tak
 			if (v_Jest_) {
 				// CALL Odznacz_ALL
-				TaskOdznacz_ALL = Przegladarka_kol_F5Zaznacz.Odznacz_ALL.Provide(this);
+				TaskOdznacz_ALL = Odznacz_ALL.Provide(this);
 				TaskOdznacz_ALL.Run();
 				ProcessKeys(true);
 				
@@ -973,7 +973,7 @@ namespace EMat.Przegladarka_kol_F5Zaznacz {
 			// Przyciski Funkcjonalne 11 (activation) - 3: IF v-Jest ?=Nie
 			if (!v_Jest_) {
 				// CALL Zaznacz_ALL
-				TaskZaznacz_ALL = Przegladarka_kol_F5Zaznacz.Zaznacz_ALL.Provide(this);
+				TaskZaznacz_ALL = Zaznacz_ALL.Provide(this);
 				TaskZaznacz_ALL.Run();
 				ProcessKeys(true);
 				
@@ -992,7 +992,7 @@ namespace EMat.Przegladarka_kol_F5Zaznacz {
 			// Klawisz Return - 4: IF v-Jest ?=Tak; Odznacz wybrany dokument
 			if (v_Jest_) {
 				// CALL Odznacz
-				TaskOdznacz = Przegladarka_kol_F5Zaznacz.Odznacz.Provide(this);
+				TaskOdznacz = Odznacz.Provide(this);
 				TaskOdznacz.Run();
 				ProcessKeys(true);
 				
@@ -1011,7 +1011,7 @@ namespace EMat.Przegladarka_kol_F5Zaznacz {
 			// Klawisz Return - 3: IF v-Jest ?=Nie; Zaznacz wybrany dokument
 			if (!v_Jest_) {
 				// CALL Zaznacz
-				TaskZaznacz = Przegladarka_kol_F5Zaznacz.Zaznacz.Provide(this);
+				TaskZaznacz = Zaznacz.Provide(this);
 				TaskZaznacz.Run();
 				ProcessKeys(true);
 				
@@ -1026,7 +1026,7 @@ namespace EMat.Przegladarka_kol_F5Zaznacz {
 			// Przyciski Funkcjonalne 10 (activation) - 4: IF v-Jest ?=Tak
 			if (v_Jest_) {
 				// CALL Odznacz
-				TaskOdznacz = Przegladarka_kol_F5Zaznacz.Odznacz.Provide(this);
+				TaskOdznacz = Odznacz.Provide(this);
 				TaskOdznacz.Run();
 				ProcessKeys(true);
 				
@@ -1041,7 +1041,7 @@ namespace EMat.Przegladarka_kol_F5Zaznacz {
 			// Przyciski Funkcjonalne 10 (activation) - 3: IF v-Jest ?=Nie
 			if (!v_Jest_) {
 				// CALL Zaznacz
-				TaskZaznacz = Przegladarka_kol_F5Zaznacz.Zaznacz.Provide(this);
+				TaskZaznacz = Zaznacz.Provide(this);
 				TaskZaznacz.Run();
 				ProcessKeys(true);
 				
@@ -1073,7 +1073,7 @@ namespace EMat.Przegladarka_kol_F5Zaznacz {
 		public virtual void EventCustomKeyF3() {
 			// Klawisz F3
 			// CALL Usun
-			TaskUsun = Przegladarka_kol_F5Zaznacz.Usun.Provide(this);
+			TaskUsun = Usun.Provide(this);
 			TaskUsun.Run();
 			ProcessKeys(true);
 			

@@ -10,10 +10,6 @@ namespace EMat.Przegladarka_kol_F5Zaznacz
     using KMPRuntime.Data;
     using KMPRuntime.UI;
 
-    using TMDataAccess;
-    using dHVCOM;
-    using dHZEWN;
-    using mEMat.Model;
 
     /// 
     /// TaskTable Row (Record) control

@@ -10,7 +10,7 @@ using EMat.AllPrograms;
 using LannoDex;
 using KMPRuntime.Auth;
 
-namespace MelvoNia.Przegladarka_kol_F5Zaznacz
+namespace EMat.Przegladarka_kol_F5Zaznacz
 {
 /// <summary>
 /// Checks whether the work table holds any record of the parent's current type. It sets v_Jest_ to

@@ -12,7 +12,7 @@ using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Przegladarka_kol_F5Zaznacz
+namespace EMat.Przegladarka_kol_F5Zaznacz
 {
     /// <summary>
     /// Top-level step that makes sure a working table name and type exist, runs the STER browse
@@ -42,7 +42,7 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
         [ParentProgram(true, true)]
         public object parent;
         public STER TaskSTER;
-        public MelvoNia.Przegladarka_kol_F5Zaznacz.Czy_sa_zaznaczone_ TaskCzy_sa_zaznaczone_;
+        public EMat.Przegladarka_kol_F5Zaznacz.Czy_sa_zaznaczone_ TaskCzy_sa_zaznaczone_;
         public IOZT_NazwaROBDajTyp_Og_PROC ProgOZT_NazwaROBDajTyp_Og_PROC;
         public IOZT_Kasuj_TypROB_Og_PROC ProgOZT_Kasuj_TypROB_Og_PROC;
 
@@ -257,7 +257,7 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
         private void TaskFinalize() {
             // The check has to run after the browse loop, because it sets v_Sa_zaznaczone_ from
             // whatever the operator marked there.
-            TaskCzy_sa_zaznaczone_ = MelvoNia.Przegladarka_kol_F5Zaznacz.Czy_sa_zaznaczone_.Provide(this);
+            TaskCzy_sa_zaznaczone_ = EMat.Przegladarka_kol_F5Zaznacz.Czy_sa_zaznaczone_.Provide(this);
             TaskCzy_sa_zaznaczone_.Run();
             // When something was marked, the table name and type stay set on this object so the
             // caller can read them after Run returns.
@@ -274,7 +274,7 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
         }
 
         private void RowInitialize() {
-            TaskSTER = MelvoNia.Przegladarka_kol_F5Zaznacz.STER.Provide(this);
+            TaskSTER = EMat.Przegladarka_kol_F5Zaznacz.STER.Provide(this);
             TaskSTER.Run();
         }
 

@@ -12,7 +12,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Przegladarka_kol_F5Zaznacz
+namespace EMat.Przegladarka_kol_F5Zaznacz
 {
     /// <summary>
     /// Control loop that keeps rerunning the Brows browse while v_Modyfikacja_ stays true.
@@ -49,7 +49,7 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
         }
 
         // Constructor implementing generated components
-        public STER(MelvoNia.Przegladarka_kol_F5Zaznacz.Przegladarka_kol_F5Zaznacz parentControl) {
+        public STER(EMat.Przegladarka_kol_F5Zaznacz.Przegladarka_kol_F5Zaznacz parentControl) {
             parent = parentControl;
             RegisterFields();
         }
@@ -153,7 +153,7 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
 
         // If called by subsystem, parent control will be given.
         // In such case distruction of form is responsibility of parent.
-        public static STER Provide(MelvoNia.Przegladarka_kol_F5Zaznacz.Przegladarka_kol_F5Zaznacz parentControl) {
+        public static STER Provide(EMat.Przegladarka_kol_F5Zaznacz.Przegladarka_kol_F5Zaznacz parentControl) {
             return new STER(parentControl);
         }
 
@@ -172,7 +172,7 @@ namespace MelvoNia.Przegladarka_kol_F5Zaznacz
             if (TaskBrows != null) {
                 TaskBrows.Terminate();
             }
-            TaskBrows = MelvoNia.Przegladarka_kol_F5Zaznacz.Brows.Provide(this);
+            TaskBrows = EMat.Przegladarka_kol_F5Zaznacz.Brows.Provide(this);
             TaskBrows.Run();
         }
 

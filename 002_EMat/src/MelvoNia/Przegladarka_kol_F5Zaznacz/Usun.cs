@@ -10,7 +10,7 @@ using EMat.AllPrograms;
 using LannoDex;
 using KMPRuntime.Auth;
 
-namespace MelvoNia.Przegladarka_kol_F5Zaznacz
+namespace EMat.Przegladarka_kol_F5Zaznacz
 {
 /// <summary>
 /// Confirmation step for removing one queue entry. It asks the user, then deletes the single
