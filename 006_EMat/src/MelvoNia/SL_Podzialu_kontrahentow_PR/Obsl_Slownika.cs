@@ -12,7 +12,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.SL_Podzialu_kontrahentow_PR
+namespace EMat.SL_Podzialu_kontrahentow_PR
 {
     /// <summary>
     /// Maintenance and picker screen for the rows assigning registers and analytic accounts to one
@@ -32,7 +32,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
         // SINGLETON INSTANCE
         // ---------------------------------------------------------------------------
 
-        private static MelvoNia.SL_Podzialu_kontrahentow_PR.Obsl_Slownika singleton;
+        private static EMat.SL_Podzialu_kontrahentow_PR.Obsl_Slownika singleton;
 
         // ---------------------------------------------------------------------------
         // FIELDS
@@ -63,7 +63,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
         // ---------------------------------------------------------------------------
 
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public MelvoNia.SL_Podzialu_kontrahentow_PR.SL_Podzialu_kontrahentow_PR parent;
+        public EMat.SL_Podzialu_kontrahentow_PR.SL_Podzialu_kontrahentow_PR parent;
 
         // ---------------------------------------------------------------------------
         // DATASOURCES
@@ -79,9 +79,9 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
         // TASK VARIABLES
         // ---------------------------------------------------------------------------
 
-        public EMat.AllPrograms.Ogolne.RYS_SL_F_ TaskRYS_SL_F_;
+        public RYS_SL_F_ TaskRYS_SL_F_;
 
-        public EMat.AllPrograms.Jednostki.Usun TaskUsun;
+        public Usun TaskUsun;
 
         public EMat.AllPrograms.ISL_Analityk_F5_NEW ProgSL_Analityk_F5_NEW;
 
@@ -107,7 +107,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
 
         public KMPRuntime.UI.WideLabel LabelNazwa;
 
-        private MelvoNia.SL_Podzialu_kontrahentow_PR.Obsl_SlownikaTable_1 TableObsl_Slownika;
+        private EMat.SL_Podzialu_kontrahentow_PR.Obsl_SlownikaTable_1 TableObsl_Slownika;
 
         public KMPRuntime.UI.WideButton Button_13;
 
@@ -240,7 +240,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
             this.TableObsl_Slownika.parentTask = this;
         }
 
-        public Obsl_Slownika(MelvoNia.SL_Podzialu_kontrahentow_PR.SL_Podzialu_kontrahentow_PR parentControl)
+        public Obsl_Slownika(EMat.SL_Podzialu_kontrahentow_PR.SL_Podzialu_kontrahentow_PR parentControl)
         {
             this.InitializeComponent();
             this.parent = parentControl;
@@ -455,7 +455,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
             return isDirty;
         }
 
-        public static MelvoNia.SL_Podzialu_kontrahentow_PR.Obsl_Slownika Provide(MelvoNia.SL_Podzialu_kontrahentow_PR.SL_Podzialu_kontrahentow_PR parentControl)
+        public static EMat.SL_Podzialu_kontrahentow_PR.Obsl_Slownika Provide(EMat.SL_Podzialu_kontrahentow_PR.SL_Podzialu_kontrahentow_PR parentControl)
         {
             // An existing form is reused only if it is still visible and CheckParent returns false
             // for the new caller. Otherwise any visible instance is closed and a fresh form is
@@ -466,7 +466,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
                 {
                     singleton.Close();
                 }
-                singleton = new MelvoNia.SL_Podzialu_kontrahentow_PR.Obsl_Slownika(parentControl);
+                singleton = new EMat.SL_Podzialu_kontrahentow_PR.Obsl_Slownika(parentControl);
             }
             else
             {
@@ -521,7 +521,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
                 {
                     this.TaskRYS_SL_F_.Terminate();
                 }
-                this.TaskRYS_SL_F_ = EMat.AllPrograms.Ogolne.RYS_SL_F_.Provide(this);
+                this.TaskRYS_SL_F_ = RYS_SL_F_.Provide(this);
                 this.TaskRYS_SL_F_.Run();
                 ProcessKeys(true);
             }
@@ -626,7 +626,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
             // F3=USUŃ
             if (!(this.parent.P_Czy_obs_slownika))
             {
-                this.TaskUsun = EMat.AllPrograms.Jednostki.Usun.Provide(this);
+                this.TaskUsun = Usun.Provide(this);
                 this.TaskUsun.Run();
                 ProcessKeys(true);
                 ProcessKeys(true);
@@ -753,7 +753,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
             // Clearing the singleton first makes the next Provide build a new form. IsOnClosed is
             // set before Terminate, so CloseForm does not call Close a second time during this
             // close.
-            MelvoNia.SL_Podzialu_kontrahentow_PR.Obsl_Slownika.singleton = null;
+            EMat.SL_Podzialu_kontrahentow_PR.Obsl_Slownika.singleton = null;
             this.executionControl.IsOnClosed = true;
             Terminate();
             KMPRuntime.Lang.Runtime.FocusParent(this);
@@ -1477,7 +1477,7 @@ namespace MelvoNia.SL_Podzialu_kontrahentow_PR
             this.LabelSymbol = new KMPRuntime.UI.WideLabel();
             this.LabelEmpty_Name_1 = new KMPRuntime.UI.WideLabel();
             this.LabelNazwa = new KMPRuntime.UI.WideLabel();
-            this.TableObsl_Slownika = new MelvoNia.SL_Podzialu_kontrahentow_PR.Obsl_SlownikaTable_1();
+            this.TableObsl_Slownika = new EMat.SL_Podzialu_kontrahentow_PR.Obsl_SlownikaTable_1();
             this.Button_13 = new KMPRuntime.UI.WideButton();
             this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
             this.recordInitControl = new KMPRuntime.UI.CursorParkControl();

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-namespace MelvoNia.SL_Podzialu_kontrahentow_PR
+namespace EMat.SL_Podzialu_kontrahentow_PR
 {
 #pragma warning disable CS0168
 
