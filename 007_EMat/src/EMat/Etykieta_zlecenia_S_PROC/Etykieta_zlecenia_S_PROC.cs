@@ -305,8 +305,8 @@ namespace EMat.Etykieta_zlecenia_S_PROC {
 			PAR_MPK_3.eventUpdate_Konto_anal_ += Update_PAR_MPK_3;
 			// A change of P_Czy_nowa_NTPK_ switches how the account-name key is built, so it needs
 			// its own handler.
-			iwq += Update_P_Czy_nowa_NTPK_;
-			iwr += BindControls;
+			eventUpdate_P_Czy_nowa_NTPK_ += Update_P_Czy_nowa_NTPK_;
+			eventUpdate_v_stacz += BindControls;
 			tableSZaklLink11.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
 			tableSZaklLink11.NaZak.eventUpdate_nazwa += BindControls;
 			tableSZlecLink16.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
@@ -387,7 +387,7 @@ namespace EMat.Etykieta_zlecenia_S_PROC {
 			v_Suma_Przych.eventUpdate_wartosc += BindControls;
 			// Each += adds a subscriber; running this registration twice would make every handler
 			// fire twice per change.
-			iws += BindControls;
+			eventUpdate_v_Klawisz_Koniec += BindControls;
 		}
 	}
 }

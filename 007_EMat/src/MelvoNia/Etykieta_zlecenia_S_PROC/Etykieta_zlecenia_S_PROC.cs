@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Etykieta_zlecenia_S_PROC {
+namespace EMat.Etykieta_zlecenia_S_PROC {
 /// <summary>
 /// A deklarować klasę Etykieta_zlecenia_S_PROC.
 /// </summary>
