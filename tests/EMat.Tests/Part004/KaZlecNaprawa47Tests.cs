@@ -70,6 +70,53 @@ namespace EMat.Tests.Part004
                 Assert.Equal(0m, System.Convert.ToDecimal(row[column]));
         }
 
+        [Fact]
+        public void RefusedRepairShowsTheCurrentPeriodAndLeavesTheOrderFileAsItWas()
+        {
+            var parameters = new TableParEmat();
+            parameters.CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            parameters.Rok.Rok = 2025;
+            parameters.Miesiac = 7;
+            parameters.Insert();
+            var order = new TableKaZlec();
+            order.CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM kazlec").Execute();
+            order.SyZak.SY_zakladu_Z = 12;
+            order.SyZlec.Zlecenie_Z = "Z-100";
+            order.FenviVo.SY_asortymentu_Z = "A1";
+            order.WKoszt07.wartosc = 40.5m;
+            order.Insert();
+
+            EMat.X_an_KaZlec_MENU.X_an_KaZlec_MENU program;
+            using (new OwnRegistrations())
+            {
+                Repository.Register(typeof(EMat.X_an_KaZlec_MENU.X_an_KaZlec_MENU));
+                Fakes.Register(typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiTN_decyzja), typeof(IiCentr), typeof(IX_an_KaZlec_PROC));
+                Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.RET_nazwa.Nazwa_miesiaca = "Lipiec");
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = false);
+                program = (EMat.X_an_KaZlec_MENU.X_an_KaZlec_MENU)Repository.Provide<IX_an_KaZlec_MENU>(null);
+                program.Shown += delegate
+                {
+                    Keyboard.KeyPut(EventDefs.EventExit);
+                    program.ProcessKeys(false);
+                };
+
+                program.Run();
+                Keyboard.KeyClear();
+            }
+
+            // The window shows the period of the parameters: the month's name and the year proposed for the run.
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiDaj_nazwe_miesiaca_nr.Run(7,"));
+            Assert.Equal("Lipiec", program.v_nazwa.Nazwa_miesiaca.Trim());
+            Assert.Equal(2025, program.v_rok.Rok);
+            Assert.Contains("IiTN_decyzja.Run(Wykonać naliczenie?, False)", Fakes.Calls);
+            Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiCentr.Run(") || c.StartsWith("IX_an_KaZlec_PROC.Run("));
+            var left = new DataEngine("EMATSQL", "SELECT WKoszt07 FROM kazlec");
+            left.InitSource();
+            Assert.Equal(40.5m, System.Convert.ToDecimal(left.ReadRow(0)["WKoszt07"]));
+        }
+
         /// <summary>
         /// Repository answers an interface with the first class registered for it: this test runs on a
         /// registry of its own, so that its fakes answer and the other tests keep theirs.
