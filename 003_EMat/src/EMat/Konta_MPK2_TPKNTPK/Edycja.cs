@@ -95,8 +95,8 @@ namespace EMat.Konta_MPK2_TPKNTPK
         private DataEngine DataSource11viewMagicTPK;
         private DataEngine DataSource43tableZlecMPK;
 
-        public OkTask TaskOK;
-        public SaveTask TaskZapisz;
+        public OK TaskOK;
+        public Zapisz TaskZapisz;
         public ICzy_moze_modyfikowac 
             ProgCzy_moze_modyfikowac;
         public ITpk_WYBOR_UNIVERS_F5 
@@ -1179,14 +1179,14 @@ namespace EMat.Konta_MPK2_TPKNTPK
                     return;  // Task has already finished
                 }
                 // v_bylo_ok is the signal that the user confirmed. Only then is the grandparent
-                // flagged as modified and SaveTask run. Closing by any other path skips the save.
+                // flagged as modified and Zapisz run. Closing by any other path skips the save.
                 if (this.v_bylo_ok) 
                 {
                     // Set before saving, so the list owner sees the change flag even if the save
                     // task itself leaves the form.
                     this.parent.parent.V_Modyfikacja = true;
                     this.TaskZapisz = 
-                        SaveTask.Provide(this);
+                        Zapisz.Provide(this);
                     this.TaskZapisz.Run();
                     this.ProcessKeys(true);
                     // If the parent list already has records, an Esc is queued so the parent
@@ -1259,9 +1259,9 @@ namespace EMat.Konta_MPK2_TPKNTPK
 
             public virtual void EventCustomActivationUser_Action_1() 
             {
-                // User action 1 (OK button or shortcut) runs OkTask. Its result is read in
+                // User action 1 (OK button or shortcut) runs OK. Its result is read in
                 // TaskFinalize through v_bylo_ok.
-                this.TaskOK = OkTask.Provide(this);
+                this.TaskOK = OK.Provide(this);
                 this.TaskOK.Run();
                 this.ProcessKeys(true);
                 this.ProcessKeys(true);
@@ -1385,7 +1385,7 @@ namespace EMat.Konta_MPK2_TPKNTPK
                     this.RowFinalize();
                 }
                 // TaskFinalize must run before the child programs are terminated, because it may
-                // start SaveTask. Its own IsActive guard makes a second call a no-op.
+                // start Zapisz. Its own IsActive guard makes a second call a no-op.
                 this.TaskFinalize();
                 if (this.TaskOK != null) 
                 {
@@ -3194,7 +3194,7 @@ namespace EMat.Konta_MPK2_TPKNTPK
                     return;
                 }
                 // OK is sent as user action 1 through the key buffer, so it takes the same path as
-                // the keyboard shortcut and starts OkTask.
+                // the keyboard shortcut and starts OK.
                 Keyboard.KeyPut(EventDefs.EventUserAction1);
                 this.ProcessKeys(true);
             }

@@ -55,7 +55,7 @@ public class Kasuj_SMPK
 		tableSMPK.SetFields("MPK1,MPK2,MPK3");
 		tableSMPK.CreateTable();
 		tableSMPK.SetWhereFilter("(MPK1 = @MPK1Min) AND (MPK2 = @MPK2Min) AND (MPK3 = @MPK3Min)");
-		tableSMPK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSMPK.GetKey());
+		tableSMPK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSMPK.GetKey(1, true));
 		DataSourcetableSMPK = tableSMPK.GetSource();
 		if (DataSourcetableSMPK != null)
 		{

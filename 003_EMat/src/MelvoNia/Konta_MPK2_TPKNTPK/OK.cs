@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using EMat.AllPrograms;
 
 
-namespace MelvoNia.Konta_MPK2_TPKNTPK {
+namespace EMat.Konta_MPK2_TPKNTPK {
 /// <summary>
 /// Confirm step of the edit screen: it loads a single pass and then flags the edit as accepted and
 /// asks the form to close.

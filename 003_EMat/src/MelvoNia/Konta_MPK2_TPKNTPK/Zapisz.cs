@@ -10,7 +10,7 @@ using EMat.AllPrograms;
 using System.Data;
 
 
-namespace MelvoNia.Konta_MPK2_TPKNTPK {
+namespace EMat.Konta_MPK2_TPKNTPK {
 /// <summary>
 /// Saves the cost-centre record in the new-scheme table, and under the old scheme also writes the
 /// legacy table through Zapisz_SMPK.

@@ -7,7 +7,7 @@ using System.Data;
 using System.Collections.Generic;
 
 
-namespace MelvoNia.Konta_MPK2_TPKNTPK {
+namespace EMat.Konta_MPK2_TPKNTPK {
 /// <summary>
 /// Writes the legacy cost-centre row whose three account parts match the ones chosen on the edit
 /// screen.
