@@ -185,12 +185,14 @@ namespace KMPRuntime.Flow
         }
 
         /// <summary>
-        /// Whether the task's form takes keys now: it is active, not closing, keys are not disabled
-        /// and the cursor is not parked before a row that is still being set up.
+        /// Whether the task's form takes keys now: it is active, not closing, and the cursor is not
+        /// parked before a row that is still being set up. DisableKeys, which the task sets while it
+        /// handles a key or loads a row, does not refuse: a handler's own ProcessKeys(true) then takes
+        /// the keys that the handler queued (an OK sub-task's close), where a refusal would clear them.
         /// </summary>
         public bool CanAcceptKeys(Control form, Control recordInitControl)
         {
-            if (!IsActive || IsTerminating || DisableKeys)
+            if (!IsActive || IsTerminating)
                 return false;
             if (recordInitControl != null && recordInitControl.Visible && ReferenceEquals(currentControl, recordInitControl))
                 return false;
