@@ -228,6 +228,9 @@ namespace KMPRuntime.Flow
                 form.Load -= load;
                 if (FormInitMethod != null)
                     FormInitMethod();
+                // A batch task that ran its rows and ended in FormInitMethod is not shown.
+                if (!IsActive && !form.IsDisposed)
+                    form.Close();
             };
             form.Load += load;
             try
