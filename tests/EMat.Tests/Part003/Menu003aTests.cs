@@ -22,6 +22,13 @@ namespace EMat.Tests.Part003
             Fakes.Reset();
         }
 
+        /// <summary>Table numbers of the data repository resolved as the program's preparation does it.</summary>
+        private static void TableNumbers()
+        {
+            EMat.Const.GlobalInit.ConfigureParameters();
+            Repository.Register(typeof(EMat.Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
+        }
+
         private static void Empty(string database, string table)
         {
             new DataEngine(database, "DELETE FROM " + table).Execute();
@@ -91,7 +98,7 @@ namespace EMat.Tests.Part003
             Assert.Equal(5, Convert.ToInt32(left.ReadRow(0)["Mies"]));
         }
 
-        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 1 (Tran's FieldNum(41) over the task chain) and 4 (table number 197, Databases.Execute connection)")]
+        [Fact]
         public void CostSplitRebuildAddsTheYearsDocumentLinesIntoTheirMonthForTheDocumentsCostCentre()
         {
             new TableDokoper().CreateTable();
@@ -100,7 +107,7 @@ namespace EMat.Tests.Part003
             new TableRozKosz().CreateTable();
             foreach (string t in new[] { "dokoper", "sdok", "tran", "rozkosz" })
                 Empty("EMATSQL", t);
-            KMPRuntime.Lang.Databases.Define(197, "EMATSQL", "rozkosz");
+            TableNumbers();
             var type = new TableSDok();
             type.SyDok.SY_dokumentu_Z = "RW";
             type.Przych.Plus_minus_P = "";
@@ -156,7 +163,7 @@ namespace EMat.Tests.Part003
             Assert.Equal(150m, Convert.ToDecimal(row["WZuz03"]));
         }
 
-        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 3 (a key put by a handler inside ProcessKeys is cleared, so OK never closes the dialog)")]
+        [Fact]
         public void RoasStoVatRepairFillsOnlyTheEmptyFieldsOfTheYearsTransactionsFromTheCatalogue()
         {
             new Tabletran().CreateTable();
@@ -195,7 +202,7 @@ namespace EMat.Tests.Part003
             Assert.Equal("", lines.ReadRow(2)["RoAs"].ToString().Trim());
         }
 
-        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 3 (a key put by a handler inside ProcessKeys is cleared, so OK never closes the dialog)")]
+        [Fact]
         public void OrderCostCentreRepairStartsTheMissingRecordOfEachOrderDocumentOfTheMonth()
         {
             new TableDokoper().CreateTable();
@@ -396,7 +403,7 @@ namespace EMat.Tests.Part003
             }
         }
 
-        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 3 (a key put by a handler inside ProcessKeys is cleared, so OK never closes the dialog)")]
+        [Fact]
         public void ServiceExportWritesTheMonthsConsumptionLinesToTranTxtInTheDefaultFolder()
         {
             new TableParEmat().CreateTable();
@@ -432,6 +439,7 @@ namespace EMat.Tests.Part003
             Tran("B-200", "PZ", 8, new DateTime(2026, 3, 11), 1m, 3m);      // receipt: not a consumption
             Tran("A-100", "RW", 9, new DateTime(2026, 4, 2), 1m, 4m);       // April: outside the month
 
+            TableNumbers();
             string folder = Path.Combine(Path.GetTempPath(), "emat003a") + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(folder);
             File.Delete(folder + "TRAN.TXT");
@@ -464,7 +472,7 @@ namespace EMat.Tests.Part003
             Assert.Contains("A-100", lines[0]);
             Assert.Contains("WKRET", lines[0]);
             Assert.Contains("ZL7", lines[0]);
-            Assert.Contains("-10.00", lines[0]);
+            Assert.Contains("-10,00", lines[0]);
         }
 
         [Fact]
@@ -517,7 +525,7 @@ namespace EMat.Tests.Part003
             }
         }
 
-        [Fact(Skip = "waits for the runtime stand-in: requests-003a.md 1 (field numbers over the task chain)")]
+        [Fact]
         public void PathRepairSortsTheArchiveSlotsNewestYearFirstAndLeavesTheWorkTableEmpty()
         {
             new TableSciezki().CreateTable();
@@ -546,7 +554,7 @@ namespace EMat.Tests.Part003
             Keyboard.KeyClear();
 
             Assert.Contains("IiTN_decyzja.Run(Wykonać?, False)", Fakes.Calls);
-            Assert.Contains("IiKasuj_ROB.Run(rob_nsc_003a)", Fakes.Calls);
+            Assert.Contains(Fakes.Calls, c => c.TrimEnd(')').TrimEnd() == "IiKasuj_ROB.Run(rob_nsc_003a");   // the work file's name, padded to its field
             var sciezki = new DataEngine("INFRA", "SELECT ScA1, Rok1, ScA2, Rok2, ScA3, Rok3, ScA4, Rok4 FROM sciezki");
             sciezki.InitSource();
             Assert.Equal(1, sciezki.RowCount());

@@ -102,7 +102,7 @@ namespace EMat.Naprawczy_Tran_Roas_StoVAT_U
 		private void InitDatabase()
 		{
 			executionControl.RestoreCurrentMode();
-			tabletran.SetFields("Rok,SyZak,SyMag,SyDok,NrDok,LpDow,FenviVo,WyrCen,StoVat,RoAs");
+			tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,LpDow,FenviVo,WyrCen,StoVat,RoAs");
 			tabletran.CreateTable();
 			tabletran.SetWhereFilter("(Rok = @RokMin)");
 			tabletran.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tabletran.GetKey(1, true));
