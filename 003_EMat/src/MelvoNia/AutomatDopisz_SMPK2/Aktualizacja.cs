@@ -2,8 +2,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
-using MelvoNia.AutomatDopisz_SMPK2;
-namespace MelvoNia.AutomatDopisz_SMPK2
+
+namespace EMat.AutomatDopisz_SMPK2
 {
 	/// <summary>
 	/// Makes sure the cost-centre account in parent.PAR_KontoMPK has one conversion row and one

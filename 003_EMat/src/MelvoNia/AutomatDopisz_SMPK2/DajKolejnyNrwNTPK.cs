@@ -2,8 +2,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
-using MelvoNia.AutomatDopisz_SMPK2;
-namespace MelvoNia.AutomatDopisz_SMPK2
+
+namespace EMat.AutomatDopisz_SMPK2
 {
 	/// <summary>
 	/// Finds the next free analytic number in the conversion table and makes sure the parent
