@@ -113,7 +113,8 @@ namespace EMat.Tests.Part003
             Repository.Register(typeof(EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W));
             Fakes.Register(typeof(IiTN_decyzja));
             string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
-            string sdok = "sdok_t" + suffix, dokoper = "dokoper_t" + suffix, tran = "tran_t" + suffix, zrk = "zrk_t" + suffix;
+            string sdok = "sdok_t" + suffix, dokoper = "dokoper_t" + suffix, tran = "tran_t" + suffix, zrk = "zrk_t" + suffix, fenteren = "fenteren_t" + suffix;
+            TableFenteren.SetSource(fenteren);
             TableSDok.SetSource(sdok);
             TableDokoper.SetSource(dokoper);
             Tabletran.SetSource(tran);
@@ -179,10 +180,11 @@ namespace EMat.Tests.Part003
             finally
             {
                 program.Dispose();
+                TableFenteren.ResetSource();
                 TableSDok.ResetSource();
                 TableDokoper.ResetSource();
                 Tabletran.ResetSource();
-                foreach (string table in new[] { sdok, dokoper, tran, zrk })
+                foreach (string table in new[] { sdok, dokoper, tran, zrk, fenteren })
                     new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
             }
         }
@@ -232,6 +234,8 @@ namespace EMat.Tests.Part003
                 history.Insert();
 
                 // The record's end as the form runs it after the operator's Enter: the question, then the deletion.
+                KMPRuntime.Lang.Keyboard.KeyPut("<Enter>");
+                KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
                 program.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
                 program.RowFinalize();
 
