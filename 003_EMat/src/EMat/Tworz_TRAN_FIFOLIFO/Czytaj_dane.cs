@@ -562,7 +562,7 @@ using LannoDex;
         /// </summary>
         private void RegisterFields()
         {
-            reflect = new FieldStack(this, recursive : false);
+            reflect = new FieldStack(this, false);
             data_v_zak_od.Register(reflect, "v-zak od");
             data_v_zak_do.Register(reflect, "v-zak do");
             data_v_mag_od.Register(reflect, "v-mag od");

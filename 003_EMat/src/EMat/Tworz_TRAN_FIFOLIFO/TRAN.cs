@@ -28,8 +28,8 @@ namespace EMat.Tworz_TRAN_FIFOLIFO
 		[ParentProgram(false, true)]
 		public Tworz_TRAN_FIFOLIFO parent;
 		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-		public SaveDocumentTask TaskZapisz_Dok;
-		public SaveTask2 TaskZapis_2;
+		public Zapisz_Dok TaskZapisz_Dok;
+		public Zapis_2 TaskZapis_2;
 		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 		
 		/// <summary>
@@ -530,7 +530,7 @@ namespace EMat.Tworz_TRAN_FIFOLIFO
 				// reach it afterwards.
 				if (parent.PAR_DrukDok && Numbers.IsInRange((decimal)tabletran.Mies, (decimal)parent.v_Mies_dok_Od, (decimal)parent.v_Mies_Dok_Do))
 				{
-					TaskZapis_2 = SaveTask2.Provide(this);
+					TaskZapis_2 = Zapis_2.Provide(this);
 					TaskZapis_2.Run();
 					// Keys that arrive while the save task runs are drained before the record
 					// continues.
