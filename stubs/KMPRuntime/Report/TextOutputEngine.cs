@@ -33,9 +33,12 @@ namespace KMPRuntime.Report
         {
             this.owner = owner;
             this.path = string.IsNullOrWhiteSpace(path) ? null : path.Trim();
-            if (this.path != null && !append)
+            if (this.path != null)
             {
-                File.WriteAllText(this.path, "");
+                // The folder the program names (c:\temp ...) is made where this machine lacks it.
+                string folder = Path.GetDirectoryName(Path.GetFullPath(this.path));
+                if (!string.IsNullOrEmpty(folder)) Directory.CreateDirectory(folder);
+                if (!append) File.WriteAllText(this.path, "");
             }
             number = TaskFiles.Open(owner, this);
             Language.SetReportPage(0, number, page);
