@@ -11,13 +11,22 @@ namespace EMat.Tests.Part008
 {
     /// <summary>Menu entries of 008_EMat brought in by 008a, each run through its program as the main window starts it.</summary>
     [Collection("Parts")]
-    public class Menu008aTests
+    public class Menu008aTests : IDisposable
     {
         public Menu008aTests()
         {
+            // The program starts from the menu with no key taken yet: an Esc left as the last key
+            // would skip its field checks (LASTKEY = Esc) and run its lookups on close.
             Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
             // The program's keys (Esc leaves a list), as Program.cs binds them at start.
             EMat.Const.EventMap.Initialize();
+        }
+
+        public void Dispose()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
         }
 
         private static string Temp(string prefix)

@@ -6,11 +6,23 @@ namespace EMat.Tests.Parts
 {
     /// <summary>The menu entries of 004_EMat, each run through its program as the main window starts it.</summary>
     [Collection("Parts")]
-    public class Menu004Tests
+    public class Menu004Tests : System.IDisposable
     {
+        private readonly string lastKey = KMPRuntime.Lang.Keyboard.GetLastKey();
+
         public Menu004Tests()
         {
             KMPRuntime.Lang.Keyboard.KeyClear();
+        }
+
+        /// <summary>
+        /// The Esc that a menu queues and a test takes becomes the runtime's last key: the key the
+        /// next test found before is put back, with an empty buffer.
+        /// </summary>
+        public void Dispose()
+        {
+            KMPRuntime.Lang.Keyboard.KeyClear();
+            KMPRuntime.Lang.Keyboard.SetLastKey(lastKey);
         }
 
         private static void Version(decimal version)
