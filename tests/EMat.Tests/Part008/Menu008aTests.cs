@@ -176,5 +176,76 @@ namespace EMat.Tests.Part008
                 TableParEmat.ResetSource();
             }
         }
+
+        [Fact]
+        public void OrganizacjaArchiwumProposesThePreviousMonthAndAYearDescriptionNotYetUsedByAnArchive()
+        {
+            Fakes.Reset();
+            Repository.Register(typeof(EMat.Organizacja_archiwum_PROG.Organizacja_archiwum_PROG));
+            Fakes.Register(typeof(ICzyRunCSharp), typeof(IiKomunikat_Plus_zabezp_), typeof(IWpiszDaj_domyslne_PROC), typeof(IiTN_decyzja),
+                typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiValid_Sciezka_PROC), typeof(IiCzy_kartoteka_istnieje_PROC), typeof(IiKomunikatVerify_PROC),
+                typeof(IiNacisnij_klawisz), typeof(ICzy_jest_blokada_SPlusDPlusRPROC), typeof(ISL_Miesiac_do_typu_MC_F5));
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => { if (a.Length > 0) { p.P_Numer_miesiaca.Miesiac = (int)a[0]; p.RET_nazwa.Nazwa_miesiaca = (int)a[0] == 12 ? "GRUDZIEN" : "STYCZEN"; } });
+            string parEmat = Temp("parem_t"), users = Temp("uzyt_t"), paths = Temp("sciez_t"), operators = Temp("oper_t"), admParam = Temp("admpar_t");
+            TableParEmat.SetSource(parEmat);
+            TableUzytkownicy.SetSource(users);
+            TableSciezki.SetSource(paths);
+            TableOperator.SetSource(operators);
+            ViewMagicAdmParam.SetSource(admParam);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 1;
+                par.Insert();
+                // One user profile. TableUzytkownicy.Insert does not run its statement yet (requests-008a.md, 2):
+                // the row is written here, the other columns at their zero values.
+                new TableUzytkownicy().CreateTable();
+                var user = new DataEngine("INFRA", "INSERT IGNORE INTO " + DataEngine.MakeSafeName(users) + " (Nazwa) VALUES (@Nazwa)");
+                user.Add("Nazwa", "KSIEGOWA");
+                user.Execute();
+                // The EMAT folder, whose first archive description is already the year's.
+                var path = new TableSciezki();
+                path.CreateTable();
+                path.Nazaw_programu = "EMAT";
+                path.Nazwa_Logiczna = "EmDir";
+                path.SC_biezacy = "/dane/emat/";
+                path.Opis_1 = "Archiwum za 2030 rok";
+                path.Insert();
+                CloseWhenOpen(typeof(EMat.Organizacja_archiwum_PROG.Organizacja_archiwum_PROG));
+
+                var program = (EMat.Organizacja_archiwum_PROG.Organizacja_archiwum_PROG)Repository.Provide<IOrganizacja_archiwum_PROG>(null);
+                WithMainWindow(program.Run);
+                StopClosing();
+
+                // January 2031 in the parameters: the archive is December 2030's.
+                Assert.Equal(2030, program.v_rok_do_archiwum.Rok);
+                Assert.Equal(12, program.v_mc_do_archiwum);
+                Assert.Equal(2030, program.v_rok_archiwum.Rok);
+                Assert.Equal("GRUDZIEN", program.v_nazwa_mc_arch_.Nazwa_miesiaca.Trim());
+                Assert.Equal("/dane/emat/", program.v_katalog_startowy.Trim());
+                Assert.Equal("arch2030\\", program.v_katalog_archiwum.Trim());
+                Assert.Equal("Archiwum za 2030 rok I", program.v_opis_archiwum.Trim());
+                Assert.Contains("IWpiszDaj_domyslne_PROC.Run(EMAT, 2031, TWARCH, False)", Fakes.Calls);
+                // Closed without archiving: nobody was asked to start it.
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run("));
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run("));
+            }
+            finally
+            {
+                StopClosing();
+                Drop("EMATSQL", parEmat);
+                Drop("INFRA", users);
+                Drop("INFRA", paths);
+                Drop("INFRA", operators);
+                Drop("FKDIR", admParam);
+                TableParEmat.ResetSource();
+                TableUzytkownicy.ResetSource();
+                TableSciezki.ResetSource();
+                TableOperator.ResetSource();
+                ViewMagicAdmParam.ResetSource();
+            }
+        }
     }
 }
