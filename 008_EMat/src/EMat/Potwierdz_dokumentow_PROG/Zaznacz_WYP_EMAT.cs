@@ -250,25 +250,25 @@ namespace EMat.Potwierdz_dokumentow_PROG
                     // The '&' in the message text probably separates the message lines for the
                     // message program. The plant, accounts, document type and number are
                     // added with fixed-width formats so the user can identify the document.
-                    String prompt0 = "Brak dokumentu przychodowego dla przesunięcia do magazynu&" + Language.Str(((LannoDex.TableDokOper) parent.tableDokOperWyp).SyZak.SY_zakladu_Z, "2P0Z0") + "/" + Language.Str(((LannoDex.TableDokOper) parent.tableDokOperWyp).SyStan.Konto_anal_, "6P0Z0") + "/" + Language.Str(((LannoDex.TableDokOper) parent.tableDokOperWyp).SyMOd.Konto_anal_, "6P0Z0") + "/" + ((LannoDex.TableDokOper) parent.tableDokOperWyp).SyDok.SY_dokumentu_Z + "/" + Language.Str(((LannoDex.TableDokOper) parent.tableDokOperWyp).NrDok.NR_dokumentu, "6P0Z0");
+                    String prompt0 = "Brak dokumentu przychodowego dla przesunięcia do magazynu&" + Language.Str(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).SyZak.SY_zakladu_Z, "2P0Z0") + "/" + Language.Str(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).SyStan.Konto_anal_, "6P0Z0") + "/" + Language.Str(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).SyMOd.Konto_anal_, "6P0Z0") + "/" + ((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).SyDok.SY_dokumentu_Z + "/" + Language.Str(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).NrDok.NR_dokumentu, "6P0Z0");
                     ProgiKomunikat_Plus_zabezp_.Run(prompt0);
                 }
             }
             
             // The receipt's partner account is compared with the plant number, so the
             // receipt must point back to the plant that issued the stock.
-            V_Sa_niezgodnosci = !(((LannoDex.TableDokoper) tableDokoperLink0).Partner.Konto_anal_ == ((LannoDex.TableDokOper) parent.tableDokOperWyp).SyZak.SY_zakladu_Z);
-            V_Sa_niezgodnosci = V_Sa_niezgodnosci || !(((LannoDex.TableDokoper) tableDokoperLink0).SyStan.Konto_anal_ == ((LannoDex.TableDokOper) parent.tableDokOperWyp).SyStan.Konto_anal_);
-            V_Sa_niezgodnosci = V_Sa_niezgodnosci || !(((LannoDex.TableDokoper) tableDokoperLink0).SyMOd.Konto_anal_ == ((LannoDex.TableDokOper) parent.tableDokOperWyp).SyMOd.Konto_anal_);
+            V_Sa_niezgodnosci = !(((LannoDex.TableDokoper) tableDokoperLink0).Partner.Konto_anal_ == ((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).SyZak.SY_zakladu_Z);
+            V_Sa_niezgodnosci = V_Sa_niezgodnosci || !(((LannoDex.TableDokoper) tableDokoperLink0).SyStan.Konto_anal_ == ((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).SyStan.Konto_anal_);
+            V_Sa_niezgodnosci = V_Sa_niezgodnosci || !(((LannoDex.TableDokoper) tableDokoperLink0).SyMOd.Konto_anal_ == ((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).SyMOd.Konto_anal_);
             // The receipt's partner document type must equal the issue's own document type;
             // StrEquals is used because these are strings.
-            V_Sa_niezgodnosci = V_Sa_niezgodnosci || !Strings.StrEquals(((LannoDex.TableDokoper) tableDokoperLink0).PartSyDok.SY_dokumentu_Z, ((LannoDex.TableDokOper) parent.tableDokOperWyp).SyDok.SY_dokumentu_Z);
+            V_Sa_niezgodnosci = V_Sa_niezgodnosci || !Strings.StrEquals(((LannoDex.TableDokoper) tableDokoperLink0).PartSyDok.SY_dokumentu_Z, ((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).SyDok.SY_dokumentu_Z);
             // The receipt's text document number is parsed with "6P0Z0" and compared with the
             // issue's numeric number, so the two documents must refer to each other's numbers.
-            V_Sa_niezgodnosci = V_Sa_niezgodnosci || Language.Val(((LannoDex.TableDokoper) tableDokoperLink0).DowodKth.Nr_dokumentu_1, "6P0Z0") != ((LannoDex.TableDokOper) parent.tableDokOperWyp).NrDok.NR_dokumentu;
+            V_Sa_niezgodnosci = V_Sa_niezgodnosci || Language.Val(((LannoDex.TableDokoper) tableDokoperLink0).DowodKth.Tresc, "6P0Z0") != ((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).NrDok.NR_dokumentu;
             // Year and month must both match, so a receipt booked in a different period counts as
             // a mismatch.
-            V_Sa_niezgodnosci = V_Sa_niezgodnosci || !(((LannoDex.TableDokoper) tableDokoperLink0).Rok.Rok == ((LannoDex.TableDokOper) parent.tableDokOperWyp).Rok.Rok) || !(((LannoDex.TableDokoper) tableDokoperLink0).Mies == ((LannoDex.TableDokOper) parent.tableDokOperWyp).Mies);
+            V_Sa_niezgodnosci = V_Sa_niezgodnosci || !(((LannoDex.TableDokoper) tableDokoperLink0).Rok.Rok == ((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).Rok.Rok) || !(((LannoDex.TableDokoper) tableDokoperLink0).Mies == ((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).Mies);
             // The mismatch warning is shown only when a receipt exists; without one, every
             // comparison fails against cleared fields, and the missing-receipt warning has already
             // been shown.
@@ -279,7 +279,7 @@ namespace EMat.Potwierdz_dokumentow_PROG
                     // This uses the "3P0Z0" format for the plant number, while the missing-receipt
                     // message uses "2P0Z0", so the two warnings show the plant number at different
                     // widths.
-                    String prompt1 = "Dokument partnerski dla&" + Language.Str(((LannoDex.TableDokOper) parent.tableDokOperWyp).SyZak.SY_zakladu_Z, "3P0Z0") + "/" + Language.Str(((LannoDex.TableDokOper) parent.tableDokOperWyp).SyStan.Konto_anal_, "6P0Z0") + "/" + Language.Str(((LannoDex.TableDokOper) parent.tableDokOperWyp).SyMOd.Konto_anal_, "6P0Z0") + "/" + ((LannoDex.TableDokOper) parent.tableDokOperWyp).SyDok.SY_dokumentu_Z + "/" + Language.Str(((LannoDex.TableDokOper) parent.tableDokOperWyp).NrDok.NR_dokumentu, "6P0Z0");
+                    String prompt1 = "Dokument partnerski dla&" + Language.Str(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).SyZak.SY_zakladu_Z, "3P0Z0") + "/" + Language.Str(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).SyStan.Konto_anal_, "6P0Z0") + "/" + Language.Str(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).SyMOd.Konto_anal_, "6P0Z0") + "/" + ((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).SyDok.SY_dokumentu_Z + "/" + Language.Str(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).NrDok.NR_dokumentu, "6P0Z0");
                     ProgiKomunikat_Plus_zabezp_.Run(prompt1);
                 }
             }
@@ -429,27 +429,27 @@ namespace EMat.Potwierdz_dokumentow_PROG
             {
                 // Each Min/Max pair gets the same value, so the filter set in InitDatabase, which
                 // reads only the Min parameters, looks for one exact receipt key.
-                DataSource0tableDokoper.AddQuery("RokMin", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareRok(((LannoDex.TableDokOper) parent.tableDokOperWyp).Rok.Rok));
-                DataSource0tableDokoper.AddQuery("RokMax", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareRok(((LannoDex.TableDokOper) parent.tableDokOperWyp).Rok.Rok));
-                DataSource0tableDokoper.AddQuery("MiesMin", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareMies(((LannoDex.TableDokOper) parent.tableDokOperWyp).Mies));
-                DataSource0tableDokoper.AddQuery("MiesMax", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareMies(((LannoDex.TableDokOper) parent.tableDokOperWyp).Mies));
+                DataSource0tableDokoper.AddQuery("RokMin", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareRok(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).Rok.Rok));
+                DataSource0tableDokoper.AddQuery("RokMax", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareRok(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).Rok.Rok));
+                DataSource0tableDokoper.AddQuery("MiesMin", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareMies(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).Mies));
+                DataSource0tableDokoper.AddQuery("MiesMax", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareMies(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).Mies));
                 // The plant key is the partner account with its last two digits dropped, and the
                 // next query pair takes those two digits as the warehouse, so the partner
                 // account names the receiving plant and warehouse together; for example 1203 gives
                 // plant 12 and warehouse 3.
-                DataSource0tableDokoper.AddQuery("SyZakMin", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareSyZak(Numbers.div(((LannoDex.TableDokOper) parent.tableDokOperWyp).Partner.Konto_anal_ - ((LannoDex.TableDokOper) parent.tableDokOperWyp).Partner.Konto_anal_ % 100, 100)));
-                DataSource0tableDokoper.AddQuery("SyZakMax", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareSyZak(Numbers.div(((LannoDex.TableDokOper) parent.tableDokOperWyp).Partner.Konto_anal_ - ((LannoDex.TableDokOper) parent.tableDokOperWyp).Partner.Konto_anal_ % 100, 100)));
+                DataSource0tableDokoper.AddQuery("SyZakMin", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareSyZak(Numbers.div(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).Partner.Konto_anal_ - ((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).Partner.Konto_anal_ % 100, 100)));
+                DataSource0tableDokoper.AddQuery("SyZakMax", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareSyZak(Numbers.div(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).Partner.Konto_anal_ - ((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).Partner.Konto_anal_ % 100, 100)));
                 // Uses the same partner account as the plant key above, so the plant and warehouse
                 // always point to one receiving location.
-                DataSource0tableDokoper.AddQuery("SyMagMin", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareSyMag(((LannoDex.TableDokOper) parent.tableDokOperWyp).Partner.Konto_anal_ % 100));
-                DataSource0tableDokoper.AddQuery("SyMagMax", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareSyMag(((LannoDex.TableDokOper) parent.tableDokOperWyp).Partner.Konto_anal_ % 100));
-                DataSource0tableDokoper.AddQuery("SyDokMin", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareSyDok(((LannoDex.TableDokOper) parent.tableDokOperWyp).PartSyDok.SY_dokumentu_Z));
-                DataSource0tableDokoper.AddQuery("SyDokMax", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareSyDok(((LannoDex.TableDokOper) parent.tableDokOperWyp).PartSyDok.SY_dokumentu_Z));
+                DataSource0tableDokoper.AddQuery("SyMagMin", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareSyMag(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).Partner.Konto_anal_ % 100));
+                DataSource0tableDokoper.AddQuery("SyMagMax", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareSyMag(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).Partner.Konto_anal_ % 100));
+                DataSource0tableDokoper.AddQuery("SyDokMin", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareSyDok(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).PartSyDok.SY_dokumentu_Z));
+                DataSource0tableDokoper.AddQuery("SyDokMax", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareSyDok(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).PartSyDok.SY_dokumentu_Z));
                 // The text document number is parsed with the "6P0Z0" format to match the
                 // numeric receipt number; RowInitialize applies the same format in the other
                 // direction when it compares the numbers back.
-                DataSource0tableDokoper.AddQuery("NrDokMin", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareNrDok(Language.Val(((LannoDex.TableDokOper) parent.tableDokOperWyp).DowodKth.Nr_dokumentu_1, "6P0Z0")));
-                DataSource0tableDokoper.AddQuery("NrDokMax", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareNrDok(Language.Val(((LannoDex.TableDokOper) parent.tableDokOperWyp).DowodKth.Nr_dokumentu_1, "6P0Z0")));
+                DataSource0tableDokoper.AddQuery("NrDokMin", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareNrDok(Language.Val(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).DowodKth.Nr_dokumentu_1, "6P0Z0")));
+                DataSource0tableDokoper.AddQuery("NrDokMax", ((LannoDex.TableDokoper) tableDokoperLink0).PrepareNrDok(Language.Val(((LannoDex.TableDokOperWyp) parent.tableDokOperWyp).DowodKth.Nr_dokumentu_1, "6P0Z0")));
                 DataSource0tableDokoper.ReinitSource();
             }
             // Only the first matching row is read; any further receipts with the same key are
@@ -485,7 +485,7 @@ namespace EMat.Potwierdz_dokumentow_PROG
                 ((LannoDex.TableDokoper) tableDokoperLink0).NrDok.NR_dokumentu = 0;
                 ((LannoDex.TableDokoper) tableDokoperLink0).DzWyst = Dates.InitialDate;
                 ((LannoDex.TableDokoper) tableDokoperLink0).Partner.Konto_anal_ = 0;
-                ((LannoDex.TableDokoper) tableDokoperLink0).DowodKth.Nr_dokumentu_1 = "";
+                ((LannoDex.TableDokoper) tableDokoperLink0).DowodKth.Tresc = "";
                 ((LannoDex.TableDokoper) tableDokoperLink0).SyStan.Konto_anal_ = 0;
                 ((LannoDex.TableDokoper) tableDokoperLink0).SyMOd.Konto_anal_ = 0;
                 ((LannoDex.TableDokoper) tableDokoperLink0).PartSyDok.SY_dokumentu_Z = "";

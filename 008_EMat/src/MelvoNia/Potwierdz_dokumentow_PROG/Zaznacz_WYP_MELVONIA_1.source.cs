@@ -230,7 +230,7 @@ namespace EMat.Potwierdz_dokumentow_PROG
             // the outgoing NrDok. SyStan, SyMOd, PartSyDok against SyDok, Rok and Mies must also
             // match. When no row was found the fields are zeroed, so this usually comes out true,
             // which is why the checks below also test V_Jest_odp_przych.
-            V_Sa_niezgodnosci = (tableDokoperLink0.Partner.Konto_anal_ != parent.tableDokOperWyp.SyZak.SY_zakladu_Z || tableDokoperLink0.SyStan.Konto_anal_ != parent.tableDokOperWyp.SyStan.Konto_anal_ || tableDokoperLink0.SyMOd.Konto_anal_ != parent.tableDokOperWyp.SyMOd.Konto_anal_ || Strings.StrEquals(tableDokoperLink0.PartSyDok.SY_dokumentu_Z, parent.tableDokOperWyp.SyDok.SY_dokumentu_Z) == false || Language.Val(tableDokoperLink0.DowodKth.Nr_dokumentu_1, "6P0Z0") != parent.tableDokOperWyp.NrDok.NR_dokumentu || tableDokoperLink0.Rok.Rok != parent.tableDokOperWyp.Rok.Rok || tableDokoperLink0.Mies != parent.tableDokOperWyp.Mies);
+            V_Sa_niezgodnosci = (tableDokoperLink0.Partner.Konto_anal_ != parent.tableDokOperWyp.SyZak.SY_zakladu_Z || tableDokoperLink0.SyStan.Konto_anal_ != parent.tableDokOperWyp.SyStan.Konto_anal_ || tableDokoperLink0.SyMOd.Konto_anal_ != parent.tableDokOperWyp.SyMOd.Konto_anal_ || Strings.StrEquals(tableDokoperLink0.PartSyDok.SY_dokumentu_Z, parent.tableDokOperWyp.SyDok.SY_dokumentu_Z) == false || Language.Val(tableDokoperLink0.DowodKth.Tresc, "6P0Z0") != parent.tableDokOperWyp.NrDok.NR_dokumentu || tableDokoperLink0.Rok.Rok != parent.tableDokOperWyp.Rok.Rok || tableDokoperLink0.Mies != parent.tableDokOperWyp.Mies);
             // Shown only when a document was found, so a missing document never produces this
             // second message as well.
             if (V_Sa_niezgodnosci == true && V_Jest_odp_przych == true)
@@ -442,7 +442,7 @@ namespace EMat.Potwierdz_dokumentow_PROG
                     tableDokoperLink0.NrDok.NR_dokumentu = 0;
                     tableDokoperLink0.DzWyst = Dates.InitialDate;
                     tableDokoperLink0.Partner.Konto_anal_ = 0;
-                    tableDokoperLink0.DowodKth.Nr_dokumentu_1 = "";
+                    tableDokoperLink0.DowodKth.Tresc = "";
                     tableDokoperLink0.SyStan.Konto_anal_ = 0;
                     tableDokoperLink0.SyMOd.Konto_anal_ = 0;
                     tableDokoperLink0.PartSyDok.SY_dokumentu_Z = "";
