@@ -1,0 +1,675 @@
+using System;
+using System.IO;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part003
+{
+    /// <summary>The menu entries of 003_EMat's second half (helper 003b), each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class Menu003bTests
+    {
+        public Menu003bTests()
+        {
+            KMPRuntime.Lang.Keyboard.KeyClear();
+        }
+
+        private static void Tran(int rok, int mies, DateTime dzReal, int nrDok, string fenviVo)
+        {
+            var row = new Tabletran();
+            row.Rok.Rok = rok;
+            row.Mies = mies;
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 2;
+            row.SyDok.SY_dokumentu_Z = "PZ";
+            row.NrDok.NR_dokumentu = nrDok;
+            row.LpDow.Nr_kolejny = 1;
+            row.DzWyst = dzReal;
+            row.DzReal = dzReal;
+            row.FenviVo.SY_asortymentu_Z = fenviVo;
+            row.Insert();
+        }
+
+        [Fact]
+        public void RokPlusMcListsTheDocumentLinesRealisedOutsideTheirYearAndMonth()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.X_RokPlusMc_Data_Realizacji.X_RokPlusMc_Data_Realizacji));
+            Fakes.Register(typeof(IiCentr), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
+            string table = "tran_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string file = Path.GetTempFileName();
+            Tabletran.SetSource(table);
+            var program = (EMat.X_RokPlusMc_Data_Realizacji.X_RokPlusMc_Data_Realizacji)Repository.Provide<IX_RokPlusMc_Data_Realizacji>(null);
+            try
+            {
+                new Tabletran().CreateTable();
+                Tran(2026, 5, new DateTime(2026, 5, 10), 11, "ZGODNY-MAJ");
+                Tran(2026, 5, new DateTime(2026, 6, 2), 12, "CZERWIEC-W-MAJU");
+                Tran(2026, 6, new DateTime(2025, 6, 30), 13, "ROK-WCZESNIEJ");
+
+                // What RowFinalize sets before the selection step, after a yes and the print settings.
+                program.v_plik_LOS.Pelny_plik = file;
+                program.v_DL_strony.DL_strony_wydruku = 60;
+                program.v_szerokosc_wydruku = 77;
+                program.v_dl_nagl_WYDRUKU = 8;
+                program.v_dl_nagl_STRONY = 5;
+                EMat.X_RokPlusMc_Data_Realizacji.Selekcja.Provide(program).Run();
+
+                string report = File.ReadAllText(file);
+                Assert.DoesNotContain("ZGODNY-MAJ", report);
+                Assert.Contains("CZERWIEC-W-MAJU", report);
+                Assert.Contains("ROK-WCZESNIEJ", report);
+                Assert.Equal(2, program.v_LP);
+                Assert.True(program.Czy_byl_NAGL_wydruku);
+            }
+            finally
+            {
+                program.Dispose();
+                Tabletran.ResetSource();
+                new DataEngine("EMATSQL", "DROP TABLE " + DataEngine.MakeSafeName(table)).Execute();
+                File.Delete(file);
+            }
+        }
+            private static void Document(int nrDok, int partner, DateTime dzReal)
+        {
+            var row = new TableDokoper();
+            row.Rok.Rok = 2026;
+            row.Mies = 5;
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 2;
+            row.SyDok.SY_dokumentu_Z = "PZ";
+            row.NrDok.NR_dokumentu = nrDok;
+            row.Partner.Konto_anal_ = partner;
+            row.DzReal = dzReal;
+            row.Insert();
+        }
+
+        private static void Line(int nrDok, int lp, string fenviVo, decimal ilo, decimal wartosc)
+        {
+            var row = new Tabletran();
+            row.Rok.Rok = 2026;
+            row.Mies = 5;
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 2;
+            row.SyDok.SY_dokumentu_Z = "PZ";
+            row.NrDok.NR_dokumentu = nrDok;
+            row.LpDow.Nr_kolejny = lp;
+            row.FenviVo.SY_asortymentu_Z = fenviVo;
+            row.Ilo.ilosc = ilo;
+            row.WarEw.wartosc = wartosc;
+            row.Insert();
+        }
+
+        [Fact]
+        public void ObrotyAsortZDostawcamiSumsTheReceiptsOfTheChosenSuppliersAndPeriodPerSupplierAndItem()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W));
+            Fakes.Register(typeof(IiTN_decyzja));
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string sdok = "sdok_t" + suffix, dokoper = "dokoper_t" + suffix, tran = "tran_t" + suffix, zrk = "zrk_t" + suffix;
+            TableSDok.SetSource(sdok);
+            TableDokoper.SetSource(dokoper);
+            Tabletran.SetSource(tran);
+            var program = (EMat.Zest_Obr_Asort_z_DostOdb_W.Zest_Obr_Asort_z_DostOdb_W)Repository.Provide<IZest_Obr_Asort_z_DostOdb_W>(null);
+            try
+            {
+                new TableSDok().CreateTable();
+                new TableDokoper().CreateTable();
+                new Tabletran().CreateTable();
+                var kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = "PZ";
+                kind.Przych.Plus_minus_P = "+";
+                kind.ZakupKr.Tak_Nie_P = true;
+                kind.Insert();
+                Document(101, 500, new DateTime(2026, 5, 10));
+                Document(102, 500, new DateTime(2026, 7, 1));   // realised after the period
+                Document(103, 900, new DateTime(2026, 5, 12));  // supplier outside the range
+                Line(101, 1, "A-1", 2m, 20m);
+                Line(101, 2, "A-2", 1m, 5m);
+                Line(102, 1, "A-1", 7m, 70m);
+                Line(103, 1, "A-1", 9m, 90m);
+
+                // The range the Zakres step leaves on the program: suppliers 100-600, May 2026, every item.
+                program.VE_DostOdbiorcy = "D";
+                program.VE_Uporz = "3";
+                program.VE_Kth_od.Konto_anal_ = 100;
+                program.VE_Kth_do.Konto_anal_ = 600;
+                program.VE_Nazwa_kth_od = "";
+                program.VE_Nazwa_kth_do = new string('z', 30);
+                program.VE_Data_od.Data = new DateTime(2026, 5, 1);
+                program.VE_Data_do.Data = new DateTime(2026, 5, 31);
+                program.VE_SyAsort_od.SY_asortymentu_Z = "";
+                program.VE_SuAsort_do.SY_asortymentu_Z = new string('z', 25);
+                var okienko = new EMat.Zest_Obr_Asort_z_DostOdb_W.Okienko(program);
+                okienko.v_plik_ZRK.Pelny_plik = zrk;
+                EMat.Zest_Obr_Asort_z_DostOdb_W.SDOK.Provide(okienko).Run();
+
+                TableROB_ZRK.SetSource(zrk);
+                try
+                {
+                    var sums = new TableROB_ZRK();
+                    sums.SetFields("Kth,Mat,IOBRB,WOBRB,TRB");
+                    sums.SetWhereFilter("");
+                    sums.SetOrder("Kth, Mat");
+                    DataEngine source = sums.GetSource();
+                    source.InitSource();
+                    Assert.Equal(2, source.RowCount());
+                    var first = source.ReadRow(0);
+                    Assert.Equal(500m, Convert.ToDecimal(first["Kth"]));
+                    Assert.Equal("A-1", Convert.ToString(first["Mat"]).Trim());
+                    Assert.Equal(2m, Convert.ToDecimal(first["IOBRB"]));
+                    Assert.Equal(20m, Convert.ToDecimal(first["WOBRB"]));
+                    Assert.Equal(1m, Convert.ToDecimal(first["TRB"]));
+                    var second = source.ReadRow(1);
+                    Assert.Equal("A-2", Convert.ToString(second["Mat"]).Trim());
+                    Assert.Equal(1m, Convert.ToDecimal(second["IOBRB"]));
+                }
+                finally
+                {
+                    TableROB_ZRK.ResetSource();
+                }
+            }
+            finally
+            {
+                program.Dispose();
+                TableSDok.ResetSource();
+                TableDokoper.ResetSource();
+                Tabletran.ResetSource();
+                foreach (string table in new[] { sdok, dokoper, tran, zrk })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+            [Fact]
+        public void UsuwanieKarOdDoDeletesTheCardsAndHistoryOfIndexesNotInTheCatalogueAndReportsTheCounts()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Usuwanie_KarOdDo_i_Hiob_NARZ.Usuwanie_KarOdDo_i_Hiob_NARZ));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiCentr), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string fenteren = "fenteren_t" + suffix, karod = "karod_t" + suffix, kardo = "kardo_t" + suffix, dalriza = "dalriza_t" + suffix;
+            TableFenteren.SetSource(fenteren);
+            TableKarOd.SetSource(karod);
+            TableKarDo.SetSource(kardo);
+            TableDalriZa.SetSource(dalriza);
+            var program = (EMat.Usuwanie_KarOdDo_i_Hiob_NARZ.Usuwanie_KarOdDo_i_Hiob_NARZ)Repository.Provide<IUsuwanie_KarOdDo_i_Hiob_NARZ>(null);
+            try
+            {
+                new TableFenteren().CreateTable();
+                new TableKarOd().CreateTable();
+                new TableKarDo().CreateTable();
+                new TableDalriZa().CreateTable();
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = "JEST";
+                item.Insert();
+                foreach (string index in new[] { "JEST", "NIE-MA", "TEZ-NIE" })
+                {
+                    var od = new TableKarOd();
+                    od.SyKth.Konto_anal_ = 7;
+                    od.FenviVo.SY_asortymentu_Z = index;
+                    od.Insert();
+                }
+                foreach (string index in new[] { "JEST", "NIE-MA" })
+                {
+                    var kdo = new TableKarDo();
+                    kdo.SyKth.Konto_anal_ = 8;
+                    kdo.FenviVo.SY_asortymentu_Z = index;
+                    kdo.Insert();
+                }
+                var history = new TableDalriZa();
+                history.SyZak.SY_zakladu_Z = 1;
+                history.SyMag.SY_magazynu_Z = 1;
+                history.Mies = 3;
+                history.FenviVo.SY_asortymentu_Z = "JEST";
+                history.Insert();
+
+                // The record's end as the form runs it after the operator's Enter: the question, then the deletion.
+                KMPRuntime.Lang.Keyboard.KeyPut("<Enter>");
+                KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
+                program.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
+                program.RowFinalize();
+
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Karod=        2&KarDo=        1&DalriZa=        0)", Fakes.Calls);
+                Assert.Equal(1, Count("karod", karod));
+                Assert.Equal(1, Count("kardo", kardo));
+                Assert.Equal(1, Count("dalriza", dalriza));
+            }
+            finally
+            {
+                program.Dispose();
+                TableFenteren.ResetSource();
+                TableKarOd.ResetSource();
+                TableKarDo.ResetSource();
+                TableDalriZa.ResetSource();
+                foreach (string table in new[] { fenteren, karod, kardo, dalriza })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+
+        private static int Count(string what, string table)
+        {
+            var engine = new DataEngine("EMATSQL", "SELECT * FROM " + DataEngine.MakeSafeName(table));
+            engine.InitSource();
+            return engine.RowCount();
+        }
+            private static void Warehouse(int syZak, int syMag, string name)
+        {
+            var row = new TableSMag();
+            row.SyZak.SY_zakladu_Z = syZak;
+            row.SyMag.SY_magazynu_Z = syMag;
+            row.NaMag.nazwa = name;
+            row.Insert();
+        }
+
+        [Fact]
+        public void UsuwanieMagazynuDeletesTheChosenWarehouseAndItsDocumentsAndLeavesTheOthers()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Usuwanie_magazynu_HF.Usuwanie_magazynu_HF));
+            Fakes.Register(typeof(IiTN_decyzja));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string smag = "smag_t" + suffix, dokoper = "dokoper_t" + suffix, tran = "tran_t" + suffix;
+            TableSMag.SetSource(smag);
+            TableDokoper.SetSource(dokoper);
+            Tabletran.SetSource(tran);
+            var program = (EMat.Usuwanie_magazynu_HF.Usuwanie_magazynu_HF)Repository.Provide<IUsuwanie_magazynu_HF>(null);
+            try
+            {
+                new TableSMag().CreateTable();
+                new TableDokoper().CreateTable();
+                new Tabletran().CreateTable();
+                Warehouse(97, 96, "DO USUNIECIA");
+                Warehouse(97, 95, "ZOSTAJE");
+                foreach (int syMag in new[] { 96, 95 })
+                {
+                    var document = new TableDokoper();
+                    document.Rok.Rok = 2026;
+                    document.Mies = 4;
+                    document.SyZak.SY_zakladu_Z = 97;
+                    document.SyMag.SY_magazynu_Z = syMag;
+                    document.SyDok.SY_dokumentu_Z = "WZ";
+                    document.NrDok.NR_dokumentu = 1;
+                    document.Insert();
+                    var line = new Tabletran();
+                    line.Rok.Rok = 2026;
+                    line.Mies = 4;
+                    line.SyZak.SY_zakladu_Z = 97;
+                    line.SyMag.SY_magazynu_Z = syMag;
+                    line.SyDok.SY_dokumentu_Z = "WZ";
+                    line.NrDok.NR_dokumentu = 1;
+                    line.LpDow.Nr_kolejny = 1;
+                    line.Insert();
+                }
+
+                // The warehouse as the operator enters it, its name as the form shows it, then OK and the end of the form.
+                program.vSyZak.SY_zakladu_Z = 97;
+                program.vSyMag.SY_magazynu_Z = 96;
+                EMat.Usuwanie_magazynu_HF.WarehouseNameTask.Provide(program).Run();
+                Assert.Equal("DO USUNIECIA", program.vNazwaMag.nazwa.Trim());
+                program.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true) { IsActive = true };
+                EMat.Usuwanie_magazynu_HF.OkTask.Provide(program).Run();
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                program.TaskFinalize();
+
+                Assert.Contains("IiTN_decyzja.Run(Wykonać?, False)", Fakes.Calls);
+                Assert.Equal(new[] { 95 }, Warehouses("SELECT SyMag FROM " + DataEngine.MakeSafeName(smag)));
+                Assert.Equal(new[] { 95 }, Warehouses("SELECT SyMag FROM " + DataEngine.MakeSafeName(dokoper)));
+                Assert.Equal(new[] { 95 }, Warehouses("SELECT SyMag FROM " + DataEngine.MakeSafeName(tran)));
+            }
+            finally
+            {
+                program.Dispose();
+                TableSMag.ResetSource();
+                TableDokoper.ResetSource();
+                Tabletran.ResetSource();
+                foreach (string table in new[] { smag, dokoper, tran })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+
+        private static int[] Warehouses(string sql)
+        {
+            var engine = new DataEngine("EMATSQL", sql);
+            engine.InitSource();
+            var list = new System.Collections.Generic.List<int>();
+            for (int i = 0; i < engine.RowCount(); i++)
+                list.Add(Convert.ToInt32(engine.ReadRow(i)[0]));
+            return list.ToArray();
+        }
+            private static void Unposted(string fenviVo, decimal ilo)
+        {
+            var row = new Tabletran();
+            row.Rok.Rok = 2026;
+            row.Mies = 5;
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 7;
+            row.SyDok.SY_dokumentu_Z = "PZ";
+            row.NrDok.NR_dokumentu = 1;
+            row.LpDow.Nr_kolejny = fenviVo.Length;
+            row.FenviVo.SY_asortymentu_Z = fenviVo;
+            row.Ilo.ilosc = ilo;
+            row.WarEw.wartosc = ilo * 2m;
+            row.PrzeTran.Tak_Nie_P = false;
+            row.Insert();
+        }
+
+        private static void Card(string fenviVo, decimal unpostedReceipts)
+        {
+            var card = new TableFenrarix();
+            card.FenviVo.SY_asortymentu_Z = fenviVo;
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 7;
+            card.IxvaRaP.ilosc = unpostedReceipts;
+            card.CenaEw.Cena = 2m;
+            card.Insert();
+        }
+
+        [Fact]
+        public void SprawdzenieTranFenrarixCountsAndReportsTheItemsWhoseUnpostedReceiptsDifferFromTheirCard()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Sprawdzenie_TRAN_FENRARIX_U.Sprawdzenie_TRAN_FENRARIX_U));
+            Fakes.Register(typeof(IiKomunikat_Plus_zabezp_), typeof(IiTN_decyzja));
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string tran = "tran_t" + suffix, sdok = "sdok_t" + suffix, fenrarix = "fenrarix_t" + suffix;
+            const string report = @"c:\temp\raport.txt";
+            Tabletran.SetSource(tran);
+            TableSDok.SetSource(sdok);
+            TableFenrarix.SetSource(fenrarix);
+            var program = (EMat.Sprawdzenie_TRAN_FENRARIX_U.Sprawdzenie_TRAN_FENRARIX_U)Repository.Provide<ISprawdzenie_TRAN_FENRARIX_U>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                new Tabletran().CreateTable();
+                new TableSDok().CreateTable();
+                new TableFenrarix().CreateTable();
+                var kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = "PZ";
+                kind.Przych.Plus_minus_P = "+";
+                kind.Insert();
+                Unposted("ZGODNY", 5m);
+                Unposted("ROZNY", 4m);
+                Card("ZGODNY", 5m);
+                Card("ROZNY", 3m);
+
+                // The main window's status line, which the editors' Enter handlers clear (as UI/FormTests sets it).
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                // The warehouse as entered, then OK and the end of the form.
+                program.v_Magazyn.SY_magazynu_Z = 7;
+                program.v_bylo_ok = true;
+                program.executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, false, true, false) { IsActive = true };
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                program.TaskFinalize();
+
+                Assert.Equal(1, program.v_Licz_B);
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Ilość błędów: 1)", Fakes.Calls);
+                string lines = File.ReadAllText(report);
+                Assert.Contains("ROZNY", lines);
+                Assert.DoesNotContain("ZGODNY", lines);
+            }
+            finally
+            {
+                program.Dispose();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                Tabletran.ResetSource();
+                TableSDok.ResetSource();
+                TableFenrarix.ResetSource();
+                foreach (string table in new[] { tran, sdok, fenrarix })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+                File.Delete(report);
+            }
+        }
+
+        [Fact]
+        public void TworzTranFifoLifo2PassesTheRangesConfirmedInItsDialogToThePrintStep()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Tworz_TRAN_FIFOLIFO_2.Tworz_TRAN_FIFOLIFO_2));
+            Fakes.Register(typeof(IDrukuj_TRAN_FIFOLIFO_2), typeof(IKeyPressProgram));
+            var program = (EMat.Tworz_TRAN_FIFOLIFO_2.Tworz_TRAN_FIFOLIFO_2)Repository.Provide<ITworz_TRAN_FIFOLIFO_2>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                program.PAR_Zak_Od.SY_zakladu_Z = 3;
+                program.PAR_Tolerancja_Ilo = 0.5m;
+                // The operator confirms the parameter dialog with OK once it is open (a dialog still open
+                // after some seconds is closed, so that the test fails instead of waiting).
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                int ticks = 0;
+                using (var operatorHand = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    operatorHand.Tick += (sender, e) =>
+                    {
+                        var dialog = program.TaskCzytaj_dane;
+                        if (dialog == null || !dialog.Visible) return;
+                        if (ticks++ == 0)
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
+                            dialog.ProcessKeys(true);
+                        }
+                        else if (ticks > 25)
+                        {
+                            operatorHand.Stop();
+                            dialog.Close();
+                        }
+                    };
+                    operatorHand.Start();
+                    program.Run();
+                }
+
+                string print = Fakes.Calls.Find(c => c.StartsWith("IDrukuj_TRAN_FIFOLIFO_2.Run("));
+                Assert.NotNull(print);
+                // Plants 3..999 (the open upper limit filled in), warehouses 0..99, batches 0..9999, the
+                // tolerances, the months 1..12 and no Esc: the dialog was confirmed.
+                Assert.StartsWith("IDrukuj_TRAN_FIFOLIFO_2.Run(3, 999, 0, 99, ", print);
+                Assert.EndsWith(", 0, 9999, 0.5, 0, 1, 12, False)", print);
+            }
+            finally
+            {
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void WyposStanyNaKoniecMiesiacaRunsTheMonthEndRoutineForTheMonthConfirmedInTheDialog()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.WYPOSStanyMagazNaKoniecMiesiac.WYPOSStanyMagazNaKoniecMiesiac));
+            Fakes.Register(typeof(IKeyPressProgram), typeof(ISL_Miesiac_do_typu_MC_F5));
+            string parEmat = "paremat_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            const string routine = "SydaTia.KAWYPSTANYMC";
+            var asked = new System.Collections.Generic.List<string>();
+            KMPRuntime.Lang.External.UserFunctions[routine] = args => { asked.Add((string)args[0]); return "OK"; };
+            TableParEmat.SetSource(parEmat);
+            var program = (EMat.WYPOSStanyMagazNaKoniecMiesiac.WYPOSStanyMagazNaKoniecMiesiac)Repository.Provide<IWYPOSStanyMagazNaKoniecMiesiac>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                var settings = new TableParEmat();
+                settings.CreateTable();
+                settings.Rok.Rok = 2026;
+                settings.Miesiac = 5;
+                settings.Insert();
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                // The operator confirms the year/month dialog with OK once it is open (closed after some seconds otherwise).
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                int ticks = 0;
+                using (var operatorHand = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    operatorHand.Tick += (sender, e) =>
+                    {
+                        var dialog = program.TaskRok_Mies;
+                        if (dialog == null || !dialog.Visible) return;
+                        if (ticks++ == 0)
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
+                            dialog.ProcessKeys(true);
+                        }
+                        else if (ticks > 25)
+                        {
+                            operatorHand.Stop();
+                            dialog.Close();
+                        }
+                    };
+                    operatorHand.Start();
+                    program.Run();
+                }
+
+                // The month before the settings' month (May -> April), as the dialog showed it.
+                Assert.Equal(new[] { "EMAT|EMATSQL| 4|2026" }, asked);
+                Assert.True(program.TaskRok_Mies.v_bylo_ok);
+                Assert.True(program.koniec.Tak_Nie_P);
+                Assert.Equal("OK", program.wynik);
+            }
+            finally
+            {
+                KMPRuntime.Lang.External.UserFunctions.Remove(routine);
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                TableParEmat.ResetSource();
+                new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(parEmat)).Execute();
+            }
+        }
+
+        private static void StockCard(string fenviVo, decimal ilosc, decimal wartosc)
+        {
+            var card = new TableFenrarix();
+            card.FenviVo.SY_asortymentu_Z = fenviVo;
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.IBZOO.ilosc = ilosc;
+            card.WBZOO.wartosc = wartosc;
+            card.Insert();
+        }
+
+        private static void Receipt(string fenviVo, int nrDok, decimal cena)
+        {
+            var line = new Tabletran();
+            line.Rok.Rok = 2026;
+            line.Mies = 3;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyMag.SY_magazynu_Z = 2;
+            line.SyDok.SY_dokumentu_Z = "PZ";
+            line.NrDok.NR_dokumentu = nrDok;
+            line.LpDow.Nr_kolejny = 1;
+            line.FenviVo.SY_asortymentu_Z = fenviVo;
+            line.DzReal = new DateTime(2026, 3, 10);
+            line.Ilo.ilosc = 10m;
+            line.CenaEw.Cena = cena;
+            line.Insert();
+        }
+
+        [Fact]
+        public void TestFenrarixValtanexRecordsTheCardsWhoseBalanceOrPriceDoesNotAgreeWithTheirLastReceipt()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Test_FENRARIX_Valtanex.Test_FENRARIX_Valtanex));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IKartoteka_asortymentowa_F5_NEW));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string fenrarix = "fenrarix_t" + suffix, tran = "tran_t" + suffix, test = "trantest_t" + suffix, rob = "testfen_t" + suffix;
+            TableFenrarix.SetSource(fenrarix);
+            Tabletran.SetSource(tran);
+            TableTranTestFenraRix.SetSource(test);
+            TableROB_FENRARIX_do_testow.SetSource(rob);
+            var program = (EMat.Test_FENRARIX_Valtanex.Test_FENRARIX_Valtanex)Repository.Provide<ITest_FENRARIX_Valtanex>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                new TableFenrarix().CreateTable();
+                new Tabletran().CreateTable();
+                StockCard("A-ZERO", 0m, 10m);
+                StockCard("B-UJEMNA", 5m, -1m);
+                StockCard("C-DROGA", 10m, 1210m);
+                StockCard("D-DOBRA", 10m, 1000m);
+                Receipt("C-DROGA", 41, 100m);
+                Receipt("D-DOBRA", 42, 100m);
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                KMPRuntime.Lang.Keyboard.KeyClear();
+
+                program.Run();
+
+                var found = new DataEngine("EMATSQL", "SELECT FenviVo, Opis, Ostatni_przych, CenaPZ FROM " + DataEngine.MakeSafeName(rob) + " ORDER BY FenviVo");
+                found.InitSource();
+                Assert.Equal(3, found.RowCount());
+                Assert.Equal("A-ZERO", Convert.ToString(found.ReadRow(0)["FenviVo"]).Trim());
+                Assert.Equal("Ilość=0, Wartość<>0", Convert.ToString(found.ReadRow(0)["Opis"]).Trim());
+                Assert.Equal("Ilość>0, Wartość<0", Convert.ToString(found.ReadRow(1)["Opis"]).Trim());
+                Assert.Equal("C-DROGA", Convert.ToString(found.ReadRow(2)["FenviVo"]).Trim());
+                Assert.StartsWith("PZ", Convert.ToString(found.ReadRow(2)["Ostatni_przych"]).Trim());
+                Assert.Equal(100m, Convert.ToDecimal(found.ReadRow(2)["CenaPZ"]));
+            }
+            finally
+            {
+                program.Dispose();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                TableFenrarix.ResetSource();
+                Tabletran.ResetSource();
+                TableTranTestFenraRix.ResetSource();
+                TableROB_FENRARIX_do_testow.ResetSource();
+                foreach (string table in new[] { fenrarix, tran, test, rob })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+
+        /// <summary>
+        /// A registry of the test's own for its run (Repository answers an interface with the first class
+        /// registered for it, and other tests register their stand-ins); the others' come back after.
+        /// As Part007's WniosekODopisanieIndeksuTests does it.
+        /// </summary>
+        private sealed class OwnRegistrations : IDisposable
+        {
+            private static readonly System.Reflection.FieldInfo Registered = typeof(Repository).GetField("registered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            private static readonly System.Reflection.FieldInfo Cache = typeof(Repository).GetField("implementations", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            private readonly System.Collections.Generic.List<Type> saved;
+
+            public OwnRegistrations()
+            {
+                var list = (System.Collections.Generic.List<Type>)Registered.GetValue(null);
+                saved = new System.Collections.Generic.List<Type>(list);
+                list.Clear();
+                ((System.Collections.IDictionary)Cache.GetValue(null)).Clear();
+            }
+
+            public void Dispose()
+            {
+                var list = (System.Collections.Generic.List<Type>)Registered.GetValue(null);
+                list.Clear();
+                list.AddRange(saved);
+                ((System.Collections.IDictionary)Cache.GetValue(null)).Clear();
+            }
+        }
+    }
+}

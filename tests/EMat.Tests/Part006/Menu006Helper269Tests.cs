@@ -1,0 +1,213 @@
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part006
+{
+    /// <summary>Menu entries of 006_EMat brought in by helper 269, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class Menu006Helper269Tests
+    {
+        public Menu006Helper269Tests()
+        {
+            KMPRuntime.Lang.Keyboard.KeyClear();
+            Fakes.Reset();
+        }
+
+        private static void Sheet(int sheet, int line, decimal price, decimal book, decimal counted, decimal bookValue)
+        {
+            var row = new TableInw();
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 2;
+            row.FenviVo.SY_asortymentu_Z = "MAT" + line;
+            row.NrArk.SY_zakladu_Z = sheet;
+            row.NrPoz.NR_dokumentu = line;
+            row.CenaEw.Cena = price;
+            row.IloKs.ilosc = book;
+            row.IloIn.ilosc = counted;
+            row.WarKs.wartosc = bookValue;
+            row.Insert();
+        }
+
+        private static DataEngine Lines()
+        {
+            var read = new DataEngine("EMATSQL", "SELECT NrPoz, CenaEw, WarRoz FROM inw ORDER BY NrPoz");
+            read.InitSource();
+            return read;
+        }
+
+        [Fact]
+        public void PriceRepairOnAWeightedAveragePriceSetsBookValueOverBookQuantityAndValuesTheDifference()
+        {
+            new TableParEmat().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            var parameters = new TableParEmat();
+            parameters.MetodyWyc = 2;
+            parameters.Insert();
+            new TableInw().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM inw").Execute();
+            Sheet(1, 1, 9.99m, 4m, 3m, 50m);     // 50 / 4 = 12.50; shortage of 1 = -12.50
+            Sheet(1, 2, 7.00m, 0m, 2m, 0m);      // no book quantity: price kept, surplus 2 * 7 = 14
+            Repository.Register(typeof(EMat.X_prawa_Cen_Inw_NAPR.X_prawa_Cen_Inw_NAPR));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+
+            var program = (EMat.X_prawa_Cen_Inw_NAPR.X_prawa_Cen_Inw_NAPR)Repository.Provide<IX_prawa_Cen_Inw_NAPR>(null);
+            program.Run();
+
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Wykonac?"));
+            Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run("));
+            DataEngine lines = Lines();
+            Assert.Equal(12.50m, (decimal)lines.ReadRow(0)["CenaEw"]);
+            Assert.Equal(-12.50m, (decimal)lines.ReadRow(0)["WarRoz"]);
+            Assert.Equal(7.00m, (decimal)lines.ReadRow(1)["CenaEw"]);
+            Assert.Equal(14.00m, (decimal)lines.ReadRow(1)["WarRoz"]);
+        }
+
+        [Fact]
+        public void PriceRepairOnAnotherValuationMethodOnlyWarnsAndLeavesTheSheetsAlone()
+        {
+            new TableParEmat().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            var parameters = new TableParEmat();
+            parameters.MetodyWyc = 1;
+            parameters.Insert();
+            new TableInw().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM inw").Execute();
+            Sheet(1, 1, 9.99m, 4m, 3m, 50m);
+            Repository.Register(typeof(EMat.X_prawa_Cen_Inw_NAPR.X_prawa_Cen_Inw_NAPR));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
+
+            Repository.Provide<IX_prawa_Cen_Inw_NAPR>(null).Run();
+
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run(UWAGA: Metoda wyceny nie jest"));
+            Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run("));
+            Assert.Equal(9.99m, (decimal)Lines().ReadRow(0)["CenaEw"]);
+        }
+            [Fact]
+        public void AuthorisedPersonsParametersShowTheSettingOfTheWorkingYearAndWriteBackWhatOkConfirms()
+        {
+            new TableParEmat().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            var year = new TableParEmat();
+            year.Rok.Rok = 2026;
+            year.Insert();
+            new TableParametry().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremdod").Execute();
+            var setting = new TableParametry();
+            setting.Program = "EMAT";
+            setting.Rok_S.Rok = 2026;
+            setting.Parametr = "OSOBAUPOW";
+            setting.Typ = "L";
+            setting.Logiczny.Tak_Nie_P = false;
+            setting.Alfa = "00301WZ1";
+            setting.Opis = "Kontrola osób upoważnionych";
+            setting.Insert();
+            Repository.Register(typeof(EMat.Parametry_OS_Upowaznione_PR.Parametry_OS_Upowaznione_PR));
+            var program = (EMat.Parametry_OS_Upowaznione_PR.Parametry_OS_Upowaznione_PR)Repository.Provide<IParametry_OS_Upowaznione_PR>(null);
+            string shown = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            System.Exception failure = null;
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                try
+                {
+                    shown = program.v_Rok.Rok + " " + program.v_Kontrola + " " + program.v_Zaklad.SY_zakladu_Z + " " + program.v_Magazyn.SY_magazynu_Z + " " + program.v_Dokument.SY_dokumentu_Z.Trim();
+                    // The operator ticks the check, types plant 12, warehouse 5, document PZ1 and presses OK.
+                    program.CheckBoxv_Kontrola.Checked = true;
+                    program.v_Zaklad.SY_zakladu_Z = 12;
+                    program.v_Magazyn.SY_magazynu_Z = 5;
+                    program.v_Dokument.SY_dokumentu_Z = "PZ1";
+                    program.ButtonOK.Select();
+                    program.ButtonOK.PerformClick();
+                }
+                catch (System.Exception x)
+                {
+                    failure = x;
+                }
+                // The close that OK queues is dropped by the stand-in's key handling (requests-269.md), so the
+                // window is closed as the operator would; what OK confirmed is written on the way out.
+                if (program.Visible)
+                    program.Close();
+            };
+            timer.Start();
+            // The main window's status line, which the editors' Enter handlers clear (MainForm is not in the build yet).
+            var main = new System.Windows.Forms.Form();
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                program.Run();
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+            }
+
+            Assert.Null(failure);
+            Assert.Equal("2026 False 3 1 WZ1", shown);
+            var read = new DataEngine("EMATSQL", "SELECT Logiczny, Alfa FROM paremdod WHERE Parametr = 'OSOBAUPOW' AND Rok_S = 2026");
+            read.InitSource();
+            Assert.False(read.HasRow(1));
+            Assert.True(System.Convert.ToBoolean(read.ReadRow(0)["Logiczny"]));
+            // Plant and warehouse go out through the pictures "###" and "##", space-padded; Get reads them back with Val.
+            Assert.Equal(" 12 5PZ1", ((string)read.ReadRow(0)["Alfa"]).TrimEnd());
+        }
+            [Fact]
+        public void SystemParametersShowTheTempFolderAndSystemOfTheSettingsFileAndOkWritesThemBack()
+        {
+            string settings = System.IO.Path.GetTempFileName(), before = KMPRuntime.Lang.InitData.FileName;
+            System.IO.File.WriteAllText(settings, "[PARAMETRY]\r\ntemp=C:\\TEMP\r\nsystem=W\r\n");
+            KMPRuntime.Lang.InitData.FileName = settings;
+            Repository.Register(typeof(EMat.iParametry_systemowe_PR.iParametry_systemowe_PR));
+            var program = (EMat.iParametry_systemowe_PR.iParametry_systemowe_PR)Repository.Provide<IiParametry_systemowe_PR>(null);
+            string shown = null;
+            System.Exception failure = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                try
+                {
+                    shown = program.v_K_temp.Pelny_plik.Trim() + " " + program.v_System.System_operacyjny;
+                    // The operator types another folder and presses OK.
+                    program.v_K_temp.Pelny_plik = "D:\\TMP";
+                    program.ButtonOK.Select();
+                    program.ButtonOK.PerformClick();
+                }
+                catch (System.Exception x)
+                {
+                    failure = x;
+                }
+                // The Esc the writer queues is dropped by the stand-in's key handling (requests-269.md).
+                if (program.Visible)
+                    program.Close();
+            };
+            timer.Start();
+            var main = new System.Windows.Forms.Form();
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                program.Run();
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                KMPRuntime.Lang.InitData.FileName = before;
+            }
+            string written = System.IO.File.ReadAllText(settings);
+            System.IO.File.Delete(settings);
+
+            Assert.Null(failure);
+            Assert.Equal("C:\\TEMP W", shown);
+            // The writer puts an asterisk after "=" as part of the value.
+            Assert.Contains("temp=*D:\\TMP", written);
+            Assert.Contains("system=*W", written);
+        }
+    }
+}
