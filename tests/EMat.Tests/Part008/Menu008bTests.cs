@@ -254,7 +254,7 @@ namespace EMat.Tests.Part008
             });
         }
 
-        [Fact(Skip = "Databases.TableRows reads the host's settings, not EMat's (requests-008b R3)")]
+        [Fact(Skip = "The range bound \"*\" (all indexes) is taken as a value by DataEngine.AddOption (requests-008b R6)")]
         public void SpojnoscKartotekMagazynowychPrintsTheCardsWhoseIndexTheCatalogueLacks()
         {
             string parEmat = Name("parem_t"), catalogue = Name("fent_t"), cards = Name("fenr_t"), report = System.IO.Path.GetTempFileName();
@@ -303,6 +303,76 @@ namespace EMat.Tests.Part008
                     Drop("EMATSQL", table);
                 TableParEmat.ResetSource();
                 TableFenteren.ResetSource();
+                TableFenrarix.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
+
+        [Fact]
+        public void BoBzDlaZakladowIMagazynowPrintsTheCardSumsOfEachWarehouseAndPlantAndZeroesAPlantWithoutCards()
+        {
+            string parEmat = Name("parem_t"), plants = Name("szak_t"), stores = Name("smag_t"), cards = Name("fenr_t"), report = System.IO.Path.GetTempFileName();
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableSMag.SetSource(stores);
+            TableFenrarix.SetSource(cards);
+            try
+            {
+                var parameters = new TableParEmat();
+                parameters.CreateTable();
+                parameters.Rok.Rok = 2026;
+                parameters.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                foreach (int code in new[] { 1, 3 })
+                {
+                    plant.ResetIdentity();
+                    plant.SyZak.SY_zakladu_Z = code;
+                    plant.WBORRUB.wartosc = 44m;
+                    plant.Insert();
+                }
+                var store = new TableSMag();
+                store.CreateTable();
+                store.SyZak.SY_zakladu_Z = 1;
+                store.SyMag.SY_magazynu_Z = 2;
+                store.WBORRUB.wartosc = 55m;
+                store.Insert();
+                var card = new TableFenrarix();
+                card.CreateTable();
+                foreach (var row in new[] { new object[] { "RURA-10", 10m }, new object[] { "ZAWOR-2", 20.5m } })
+                {
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyMag.SY_magazynu_Z = 2;
+                    card.FenviVo.SY_asortymentu_Z = (string)row[0];
+                    card.WBORRUB.wartosc = (decimal)row[1];
+                    card.Insert();
+                }
+                Databases.Define(183, "EMATSQL", cards);
+                Repository.Register(typeof(EMat.X_BZ_dla_zakl_mag_PROG.X_BZ_dla_zakl_mag_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
+                    typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja),
+                    typeof(I_1_Zaklad_PROC), typeof(I_1_Magazyn_PROC), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = a[0].ToString().StartsWith("Wyliczyć"));
+                PrintsTo(report);
+
+                WithStatusLine(() => Repository.Provide<IX_BZ_dla_zakl_mag_PROG>(null).Run(), EventDefs.EventClose);
+
+                string[] printed = System.IO.File.ReadAllLines(report);
+                Assert.Contains(printed, l => l.Contains(" 02 ") && l.Contains("30,50") && !l.Contains("Razem"));
+                Assert.Contains(printed, l => l.Contains("Razem w zakładzie") && l.Contains("30,50"));
+                var plantRead = new DataEngine("EMATSQL", "SELECT SyZak, WBORRUB FROM " + DataEngine.MakeSafeName(plants) + " ORDER BY SyZak");
+                plantRead.InitSource();
+                // The plant without cards is zeroed before the sums are taken.
+                Assert.Equal(0m, Convert.ToDecimal(plantRead.ReadRow(1)["WBORRUB"]));
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, plants, stores, cards })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableSMag.ResetSource();
                 TableFenrarix.ResetSource();
                 System.IO.File.Delete(report);
             }
