@@ -377,5 +377,48 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(report);
             }
         }
+
+        [Fact]
+        public void SyntetSpecObrotowDokumentowPrintsTheHeadingOfTheParameterYearAndDropsItsWorkingTable()
+        {
+            string parEmat = Name("parem_t"), plants = Name("szak_t"), stores = Name("smag_t"), report = System.IO.Path.GetTempFileName();
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableSMag.SetSource(stores);
+            try
+            {
+                var parameters = new TableParEmat();
+                parameters.CreateTable();
+                parameters.Rok.Rok = 2026;
+                parameters.Miesiac = 5;
+                parameters.Insert();
+                new TableSZakl().CreateTable();
+                new TableSMag().CreateTable();
+                Repository.Register(typeof(EMat.Syntet_spec_jalbetow_dok_PROG.Syntet_spec_jalbetow_dok_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
+                    typeof(IiNaglowek_wydruku_WYDRUK), typeof(IStopka_wydruku_EMAT_PROC), typeof(ICentruj_tekst_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja),
+                    typeof(I_1_Zaklad_PROC), typeof(I_1_Magazyn_PROC), typeof(IiCentr), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB),
+                    typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikatVerify_PROC), typeof(IiNacisnij_klawisz));
+                Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "robt" + Guid.NewGuid().ToString("N").Substring(0, 8));
+                PrintsTo(report);
+
+                WithStatusLine(() => Repository.Provide<ISyntet_spec_jalbetow_dok_PROG>(null).Run(), EventDefs.EventClose);
+
+                // No document moved: the report holds its heading for the parameter year and no line.
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("Od początku roku do", printed);
+                Assert.Contains("2026 r.", printed);
+                Assert.Contains("IiKasuj_ROB.Run(", string.Join("\n", Fakes.Calls));
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, plants, stores })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableSMag.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
     }
 }
