@@ -420,5 +420,53 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(report);
             }
         }
+
+        [Fact(Skip = "The working table's name comes padded from its 4GL field and is used with its blanks (requests-008b R7)")]
+        public void PrzenumerowanieKawypGivesTheCardsOfAnOldNumberTheNewNumberOfItsPair()
+        {
+            string pairs = Name("robp_t"), cards = Name("kawyp_t");
+            TableKaWyp.SetSource(cards);
+            try
+            {
+                TableROB_Przenum_.SetSource(pairs);
+                var pair = new TableROB_Przenum_();
+                pair.CreateTable();
+                pair.NR_stary.Konto_anal_ = 100;
+                pair.NR_nowy.Konto_anal_ = 200;
+                pair.Insert();
+                TableROB_Przenum_.ResetSource();
+                var card = new TableKaWyp();
+                card.CreateTable();
+                foreach (int number in new[] { 100, 300 })
+                {
+                    card.ResetIdentity();
+                    card.SyMOd.Konto_anal_ = number;
+                    card.FenviVo.SY_asortymentu_Z = "K" + number;
+                    card.Insert();
+                }
+                Databases.Define(225, "EMATSQL", cards);
+                Repository.Register(typeof(EMat.Przenumerowanie_KAWYP_PROG.Przenumerowanie_KAWYP_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB), typeof(IiTN_decyzja), typeof(IiNacisnij_klawisz));
+                // The working table of the pairs is the one this test filled.
+                Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = pairs);
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = a[0].ToString() == "Przenumerować ???");
+
+                // OK on the list of pairs.
+                WithStatusLine(() => Repository.Provide<IPrzenumerowanie_KAWYP_PROG>(null).Run(), EventDefs.EventUserAction1);
+
+                var read = new DataEngine("EMATSQL", "SELECT FenviVo, SyMOd FROM " + DataEngine.MakeSafeName(cards) + " ORDER BY FenviVo");
+                read.InitSource();
+                Assert.Equal(200, Convert.ToInt32(read.ReadRow(0)["SyMOd"]));
+                // A number without a pair stays.
+                Assert.Equal(300, Convert.ToInt32(read.ReadRow(1)["SyMOd"]));
+                Assert.Contains("IiKasuj_ROB.Run(" + pairs + ")", Fakes.Calls);
+            }
+            finally
+            {
+                Drop("INFRA_ROB", pairs);
+                Drop("EMATSQL", cards);
+                TableKaWyp.ResetSource();
+            }
+        }
     }
 }
