@@ -166,7 +166,7 @@ namespace EMat.X_anowiska_kosztow_PROG
 
     public static Zapisz_STANKOSZ Provide(Szuk_TRAN parentControl)
     {
-      return new X_anowiska_kosztow_PROG.Zapisz_STANKOSZ(parentControl);
+      return new Zapisz_STANKOSZ(parentControl);
     }
 
     private void RowInitialize()
