@@ -254,7 +254,7 @@ namespace EMat.Tests.Part008
             });
         }
 
-        [Fact(Skip = "Databases.TableRows reads the host's settings, not EMat's (requests-008b R3)")]
+        [Fact(Skip = "The range bound \"*\" (all indexes) is taken as a value by DataEngine.AddOption (requests-008b R6)")]
         public void SpojnoscKartotekMagazynowychPrintsTheCardsWhoseIndexTheCatalogueLacks()
         {
             string parEmat = Name("parem_t"), catalogue = Name("fent_t"), cards = Name("fenr_t"), report = System.IO.Path.GetTempFileName();
@@ -305,6 +305,167 @@ namespace EMat.Tests.Part008
                 TableFenteren.ResetSource();
                 TableFenrarix.ResetSource();
                 System.IO.File.Delete(report);
+            }
+        }
+
+        [Fact]
+        public void BoBzDlaZakladowIMagazynowPrintsTheCardSumsOfEachWarehouseAndPlantAndZeroesAPlantWithoutCards()
+        {
+            string parEmat = Name("parem_t"), plants = Name("szak_t"), stores = Name("smag_t"), cards = Name("fenr_t"), report = System.IO.Path.GetTempFileName();
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableSMag.SetSource(stores);
+            TableFenrarix.SetSource(cards);
+            try
+            {
+                var parameters = new TableParEmat();
+                parameters.CreateTable();
+                parameters.Rok.Rok = 2026;
+                parameters.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                foreach (int code in new[] { 1, 3 })
+                {
+                    plant.ResetIdentity();
+                    plant.SyZak.SY_zakladu_Z = code;
+                    plant.WBORRUB.wartosc = 44m;
+                    plant.Insert();
+                }
+                var store = new TableSMag();
+                store.CreateTable();
+                store.SyZak.SY_zakladu_Z = 1;
+                store.SyMag.SY_magazynu_Z = 2;
+                store.WBORRUB.wartosc = 55m;
+                store.Insert();
+                var card = new TableFenrarix();
+                card.CreateTable();
+                foreach (var row in new[] { new object[] { "RURA-10", 10m }, new object[] { "ZAWOR-2", 20.5m } })
+                {
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyMag.SY_magazynu_Z = 2;
+                    card.FenviVo.SY_asortymentu_Z = (string)row[0];
+                    card.WBORRUB.wartosc = (decimal)row[1];
+                    card.Insert();
+                }
+                Databases.Define(183, "EMATSQL", cards);
+                Repository.Register(typeof(EMat.X_BZ_dla_zakl_mag_PROG.X_BZ_dla_zakl_mag_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
+                    typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja),
+                    typeof(I_1_Zaklad_PROC), typeof(I_1_Magazyn_PROC), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = a[0].ToString().StartsWith("Wyliczyć"));
+                PrintsTo(report);
+
+                WithStatusLine(() => Repository.Provide<IX_BZ_dla_zakl_mag_PROG>(null).Run(), EventDefs.EventClose);
+
+                string[] printed = System.IO.File.ReadAllLines(report);
+                Assert.Contains(printed, l => l.Contains(" 02 ") && l.Contains("30,50") && !l.Contains("Razem"));
+                Assert.Contains(printed, l => l.Contains("Razem w zakładzie") && l.Contains("30,50"));
+                var plantRead = new DataEngine("EMATSQL", "SELECT SyZak, WBORRUB FROM " + DataEngine.MakeSafeName(plants) + " ORDER BY SyZak");
+                plantRead.InitSource();
+                // The plant without cards is zeroed before the sums are taken.
+                Assert.Equal(0m, Convert.ToDecimal(plantRead.ReadRow(1)["WBORRUB"]));
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, plants, stores, cards })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableSMag.ResetSource();
+                TableFenrarix.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
+
+        [Fact]
+        public void SyntetSpecObrotowDokumentowPrintsTheHeadingOfTheParameterYearAndDropsItsWorkingTable()
+        {
+            string parEmat = Name("parem_t"), plants = Name("szak_t"), stores = Name("smag_t"), report = System.IO.Path.GetTempFileName();
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableSMag.SetSource(stores);
+            try
+            {
+                var parameters = new TableParEmat();
+                parameters.CreateTable();
+                parameters.Rok.Rok = 2026;
+                parameters.Miesiac = 5;
+                parameters.Insert();
+                new TableSZakl().CreateTable();
+                new TableSMag().CreateTable();
+                Repository.Register(typeof(EMat.Syntet_spec_jalbetow_dok_PROG.Syntet_spec_jalbetow_dok_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
+                    typeof(IiNaglowek_wydruku_WYDRUK), typeof(IStopka_wydruku_EMAT_PROC), typeof(ICentruj_tekst_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja),
+                    typeof(I_1_Zaklad_PROC), typeof(I_1_Magazyn_PROC), typeof(IiCentr), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB),
+                    typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikatVerify_PROC), typeof(IiNacisnij_klawisz));
+                Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "robt" + Guid.NewGuid().ToString("N").Substring(0, 8));
+                PrintsTo(report);
+
+                WithStatusLine(() => Repository.Provide<ISyntet_spec_jalbetow_dok_PROG>(null).Run(), EventDefs.EventClose);
+
+                // No document moved: the report holds its heading for the parameter year and no line.
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("Od początku roku do", printed);
+                Assert.Contains("2026 r.", printed);
+                Assert.Contains("IiKasuj_ROB.Run(", string.Join("\n", Fakes.Calls));
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, plants, stores })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableSMag.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
+
+        [Fact(Skip = "The working table's name comes padded from its 4GL field and is used with its blanks (requests-008b R7)")]
+        public void PrzenumerowanieKawypGivesTheCardsOfAnOldNumberTheNewNumberOfItsPair()
+        {
+            string pairs = Name("robp_t"), cards = Name("kawyp_t");
+            TableKaWyp.SetSource(cards);
+            try
+            {
+                TableROB_Przenum_.SetSource(pairs);
+                var pair = new TableROB_Przenum_();
+                pair.CreateTable();
+                pair.NR_stary.Konto_anal_ = 100;
+                pair.NR_nowy.Konto_anal_ = 200;
+                pair.Insert();
+                TableROB_Przenum_.ResetSource();
+                var card = new TableKaWyp();
+                card.CreateTable();
+                foreach (int number in new[] { 100, 300 })
+                {
+                    card.ResetIdentity();
+                    card.SyMOd.Konto_anal_ = number;
+                    card.FenviVo.SY_asortymentu_Z = "K" + number;
+                    card.Insert();
+                }
+                Databases.Define(225, "EMATSQL", cards);
+                Repository.Register(typeof(EMat.Przenumerowanie_KAWYP_PROG.Przenumerowanie_KAWYP_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB), typeof(IiTN_decyzja), typeof(IiNacisnij_klawisz));
+                // The working table of the pairs is the one this test filled.
+                Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = pairs);
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = a[0].ToString() == "Przenumerować ???");
+
+                // OK on the list of pairs.
+                WithStatusLine(() => Repository.Provide<IPrzenumerowanie_KAWYP_PROG>(null).Run(), EventDefs.EventUserAction1);
+
+                var read = new DataEngine("EMATSQL", "SELECT FenviVo, SyMOd FROM " + DataEngine.MakeSafeName(cards) + " ORDER BY FenviVo");
+                read.InitSource();
+                Assert.Equal(200, Convert.ToInt32(read.ReadRow(0)["SyMOd"]));
+                // A number without a pair stays.
+                Assert.Equal(300, Convert.ToInt32(read.ReadRow(1)["SyMOd"]));
+                Assert.Contains("IiKasuj_ROB.Run(" + pairs + ")", Fakes.Calls);
+            }
+            finally
+            {
+                Drop("INFRA_ROB", pairs);
+                Drop("EMATSQL", cards);
+                TableKaWyp.ResetSource();
             }
         }
     }
