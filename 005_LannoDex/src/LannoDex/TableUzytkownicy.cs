@@ -1491,6 +1491,7 @@ namespace LannoDex {
 			updater.AddKnown("Empty_Name_2", Storage.StringToDbString(Empty_Name_2));
 			updater.AddKnown("Empty_Name_3", Storage.StringToDbString(Empty_Name_3));
 			updater.AddKnown("Empty_Name_4", Storage.StringToDbString(Empty_Name_4));
+			updater.InitSource();
 			identity = updater.ReadIdentity();
 		}
 		public virtual void Update() {

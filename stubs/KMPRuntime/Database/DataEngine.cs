@@ -89,12 +89,13 @@ namespace KMPRuntime.Database
 
         /// <summary>
         /// A range value that may be absent: @name gets the value and @nameOption is 1 when the value
-        /// is null (the filter's "(@nameOption = 1) OR (...)" then lets every row pass), else 0.
+        /// is null or the 4GL's "*" (any value), so that the filter's "(@nameOption = 1) OR (...)"
+        /// lets every row pass; else 0.
         /// </summary>
         public void AddOption(string name, object value)
         {
             Add(name, value);
-            parameters[name + "Option"] = value == null ? 1 : 0;
+            parameters[name + "Option"] = value == null || (value is string && ((string)value).Trim() == "*") ? 1 : 0;
         }
 
         /// <summary>Runs the statement (or the source's query); returns the number of rows it changed.</summary>
@@ -157,10 +158,13 @@ namespace KMPRuntime.Database
             table.Rows.InsertAt(row, 0);
         }
 
-        /// <summary>The name quoted as a SQL Server name ([name]); Adapt turns it into MariaDB's `name`.</summary>
+        /// <summary>
+        /// The name quoted as a SQL Server name ([name]); Adapt turns it into MariaDB's `name`. A name
+        /// taken from a 4GL alpha field loses its padding blanks.
+        /// </summary>
         public static string MakeSafeName(string name)
         {
-            return "[" + (name ?? "").Replace("]", "]]") + "]";
+            return "[" + (name ?? "").TrimEnd(' ').Replace("]", "]]") + "]";
         }
 
         private static object ZeroValue(Type type)

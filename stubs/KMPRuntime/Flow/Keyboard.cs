@@ -39,10 +39,13 @@ namespace KMPRuntime.Lang
         }
 
         /// <summary>Queues a key or an event.</summary>
-        public static void KeyPut(string key)
+        /// <summary>Queues the key for the task's ProcessKeys; true (as the 4GL's KBPUT answers) once it is queued.</summary>
+        public static bool KeyPut(string key)
         {
-            if (!string.IsNullOrEmpty(key))
-                buffer.AddLast(key);
+            if (string.IsNullOrEmpty(key))
+                return false;
+            buffer.AddLast(key);
+            return true;
         }
 
         public static void KeyPut(Keys keyData)
