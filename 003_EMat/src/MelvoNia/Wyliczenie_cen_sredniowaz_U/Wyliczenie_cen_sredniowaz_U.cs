@@ -50,9 +50,9 @@ namespace EMat.Wyliczenie_cen_sredniowaz_U
 		[ParentProgram(true, true)]
 		public object parent;
 		
-		public LannoDex.TableParMelvonia tableParMelvoniaLink9 = new LannoDex.TableParMelvonia();
+		public LannoDex.TableParEmat tableParMelvoniaLink9 = new LannoDex.TableParEmat();
 		private KMPRuntime.Database.DataEngine DataSource9tableParMelvonia;
-		public OkTask TaskOK;
+		public OK TaskOK;
 		public Petla_Dni TaskPetla_Dni;
 		public Browse_tran_napraw_mepro TaskBrowse_tran_napraw_mepro;
 		
@@ -756,7 +756,7 @@ namespace EMat.Wyliczenie_cen_sredniowaz_U
 
 	public virtual void EventCustomActivationUser_Action_1()
 	{
-		TaskOK = OkTask.Provide(this);
+		TaskOK = OK.Provide(this);
 		TaskOK.Run();
 		ProcessKeys(true);
 		ProcessKeys(true);
