@@ -129,12 +129,13 @@ namespace EMat.Tests.Part006
                 {
                     failure = x;
                 }
-                // The close that OK queues is dropped by the stand-in's key handling (requests-269.md), so the
-                // window is closed as the operator would; what OK confirmed is written on the way out.
-                if (program.Visible)
-                    program.Close();
             };
             timer.Start();
+            // OK closes the window itself; should it not, the window is closed after 10 s so the test fails instead of waiting.
+            bool leftOpen = false;
+            var watchdog = new System.Windows.Forms.Timer { Interval = 10000 };
+            watchdog.Tick += (s, e) => { watchdog.Stop(); if (program.Visible) { leftOpen = true; program.Close(); } };
+            watchdog.Start();
             // The main window's status line, which the editors' Enter handlers clear (MainForm is not in the build yet).
             var main = new System.Windows.Forms.Form();
             KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
@@ -148,7 +149,9 @@ namespace EMat.Tests.Part006
                 main.Dispose();
             }
 
+            watchdog.Stop();
             Assert.Null(failure);
+            Assert.False(leftOpen);
             Assert.Equal("2026 False 3 1 WZ1", shown);
             var read = new DataEngine("EMATSQL", "SELECT Logiczny, Alfa FROM paremdod WHERE Parametr = 'OSOBAUPOW' AND Rok_S = 2026");
             read.InitSource();
@@ -163,6 +166,8 @@ namespace EMat.Tests.Part006
             string settings = System.IO.Path.GetTempFileName(), before = KMPRuntime.Lang.InitData.FileName;
             System.IO.File.WriteAllText(settings, "[PARAMETRY]\r\ntemp=C:\\TEMP\r\nsystem=W\r\n");
             KMPRuntime.Lang.InitData.FileName = settings;
+            // The keys' events as Program.cs binds them at start (the writer ends the dialog with Esc, bound to Exit).
+            EMat.Const.EventMap.Initialize();
             Repository.Register(typeof(EMat.iParametry_systemowe_PR.iParametry_systemowe_PR));
             var program = (EMat.iParametry_systemowe_PR.iParametry_systemowe_PR)Repository.Provide<IiParametry_systemowe_PR>(null);
             string shown = null;
@@ -183,11 +188,13 @@ namespace EMat.Tests.Part006
                 {
                     failure = x;
                 }
-                // The Esc the writer queues is dropped by the stand-in's key handling (requests-269.md).
-                if (program.Visible)
-                    program.Close();
             };
             timer.Start();
+            // OK closes the window itself; should it not, the window is closed after 10 s so the test fails instead of waiting.
+            bool leftOpen = false;
+            var watchdog = new System.Windows.Forms.Timer { Interval = 10000 };
+            watchdog.Tick += (s, e) => { watchdog.Stop(); if (program.Visible) { leftOpen = true; program.Close(); } };
+            watchdog.Start();
             var main = new System.Windows.Forms.Form();
             KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
             try
@@ -203,7 +210,9 @@ namespace EMat.Tests.Part006
             string written = System.IO.File.ReadAllText(settings);
             System.IO.File.Delete(settings);
 
+            watchdog.Stop();
             Assert.Null(failure);
+            Assert.False(leftOpen);
             Assert.Equal("C:\\TEMP W", shown);
             // The writer puts an asterisk after "=" as part of the value.
             Assert.Contains("temp=*D:\\TMP", written);
