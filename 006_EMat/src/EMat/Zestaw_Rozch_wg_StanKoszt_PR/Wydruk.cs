@@ -351,9 +351,9 @@ public class Wydruk{
         }
         else {
             tableROB_SumaStanKoszt.ResetIdentity();
-            tableROB_SumaStanKoszt.SyZak.SY_zakladu_Z = 0L;
-            tableROB_SumaStanKoszt.SyMag.SY_magazynu_Z = 0L;
-            tableROB_SumaStanKoszt.SyStan.Konto_anal_ = 0L;
+            tableROB_SumaStanKoszt.SyZak.SY_zakladu_Z = 0;
+            tableROB_SumaStanKoszt.SyMag.SY_magazynu_Z = 0;
+            tableROB_SumaStanKoszt.SyStan.Konto_anal_ = 0;
             tableROB_SumaStanKoszt.Nazwa = "";
             tableROB_SumaStanKoszt.Wartosc.wartosc = 0M;
         }
