@@ -18,7 +18,7 @@ namespace EMat.Tests.Part004
             Fakes.Reset();
         }
 
-        [Fact(Skip = "Zeruj clears the amounts by field number across the task chain: FieldStack lacks it (requests-47.md, 1)")]
+        [Fact]
         public void ConfirmedRepairZeroesTheMonthlyAmountsOfTheOrderFileThenRecalculatesForTheYearOfTheParameters()
         {
             var parameters = new TableParEmat();
