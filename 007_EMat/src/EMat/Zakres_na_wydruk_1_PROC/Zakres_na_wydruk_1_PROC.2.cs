@@ -311,6 +311,7 @@ namespace EMat.Zakres_na_wydruk_1_PROC
     /// property setters call the fields directly and check them for null first, so an event with no
     /// subscribers is skipped.
     /// </summary>
+    private EventHandler knt, knu, knv, knw, knx, kny, knz, koa, kob, koc, kod, koe, kof, kog, koh, koi, koj, kok, kol;
     public event EventHandler eventUpdate_PAR_M_c { add { knt += value; } remove { knt -= value; } }
     public event EventHandler eventUpdate_PAR_OCoPytac { add { knu += value; } remove { knu -= value; } }
     public event EventHandler eventUpdate_PAR_Tylko_pokaz { add { knv += value; } remove { knv -= value; } }
