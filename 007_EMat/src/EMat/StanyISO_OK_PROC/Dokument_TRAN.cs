@@ -251,12 +251,12 @@ namespace EMat.StanyISO_OK_PROC
 			// All four key fields must match exactly. Ordering by the unique key makes row 0
 			// deterministic.
 			tableFenrarixLink0.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
-			tableFenrarixLink0.SetOrder(tableFenrarixLink0.GetKey(1, unique: true));
+			tableFenrarixLink0.SetOrder(tableFenrarixLink0.GetKey(1, true));
 			DataSource0tableFenrarix = tableFenrarixLink0.GetSource();
 			tableFenterenLink12.SetFields("FenviVo,WyrCen,NaMat");
 			tableFenterenLink12.CreateTable();
 			tableFenterenLink12.SetWhereFilter("(FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
-			tableFenterenLink12.SetOrder(tableFenterenLink12.GetKey(2, unique: true));
+			tableFenterenLink12.SetOrder(tableFenterenLink12.GetKey(2, true));
 			DataSource12tableFenteren = tableFenterenLink12.GetSource();
 		}
 
