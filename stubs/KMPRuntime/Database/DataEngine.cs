@@ -518,6 +518,8 @@ namespace KMPRuntime.Database
             code = Regex.Replace(code, @"\bIDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)", "AUTO_INCREMENT UNIQUE", Options);
             code = Regex.Replace(code, @"\bSCOPE_IDENTITY\s*\(\s*\)", "LAST_INSERT_ID()", Options);
             code = Regex.Replace(code, @"\b(INFORMATION_SCHEMA\.\w+)\s+WHERE\b", "$1 WHERE TABLE_SCHEMA = DATABASE() AND", Options);
+            // SQL Server compares names without their trailing blanks (a name from a padded 4GL field).
+            code = Regex.Replace(code, @"\bTABLE_NAME\s*=\s*\?", "TABLE_NAME = RTRIM(?)", Options);
             if (definition)
             {
                 // A type follows a column name; a column that is named like a type does not.
