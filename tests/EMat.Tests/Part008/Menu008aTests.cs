@@ -199,12 +199,11 @@ namespace EMat.Tests.Part008
                 par.Rok.Rok = 2031;
                 par.Miesiac = 1;
                 par.Insert();
-                // One user profile. TableUzytkownicy.Insert does not run its statement yet (requests-008a.md, 2):
-                // the row is written here, the other columns at their zero values.
-                new TableUzytkownicy().CreateTable();
-                var user = new DataEngine("INFRA", "INSERT IGNORE INTO " + DataEngine.MakeSafeName(users) + " (Nazwa) VALUES (@Nazwa)");
-                user.Add("Nazwa", "KSIEGOWA");
-                user.Execute();
+                // One user profile.
+                var user = new TableUzytkownicy();
+                user.CreateTable();
+                user.Nazwa = "KSIEGOWA";
+                user.Insert();
                 // The EMAT folder, whose first archive description is already the year's.
                 var path = new TableSciezki();
                 path.CreateTable();
@@ -245,6 +244,62 @@ namespace EMat.Tests.Part008
                 TableSciezki.ResetSource();
                 TableOperator.ResetSource();
                 ViewMagicAdmParam.ResetSource();
+            }
+        }
+
+        [Fact]
+        public void PotwierdzDokumentowOpensOnTheParameterMonthUpToTheLoginDayForThePlantOfTheSinglePlantLookup()
+        {
+            Fakes.Reset();
+            Repository.Register(typeof(EMat.Potwierdz_dokumentow_PROG.Potwierdz_dokumentow_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(IiKomunikatVerify_PROC),
+                typeof(IiNazwa_ROB_losowy), typeof(IiNacisnij_klawisz), typeof(IZaklady_SL), typeof(ISL_Miesiac_do_typu_MC_F5));
+            // One plant only, plant 7.
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { if (a.Length > 0) { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 7; } });
+            string parEmat = Temp("parem_t"), plants = Temp("szakl_t");
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            DateTime signedIn = KMPRuntime.Auth.Users.LoggedUserDate;
+            KMPRuntime.Auth.Users.LoggedUserDate = new DateTime(2031, 2, 14);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 2;
+                par.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.NaZak.nazwa = "ZAKLAD SIEDEM";
+                plant.Insert();
+                CloseWhenOpen(typeof(EMat.Potwierdz_dokumentow_PROG.Potwierdz_dokumentow_PROG));
+
+                var program = (EMat.Potwierdz_dokumentow_PROG.Potwierdz_dokumentow_PROG)Repository.Provide<IPotwierdz_dokumentow_PROG>(null);
+                WithMainWindow(program.Run);
+                StopClosing();
+
+                Assert.True(program.V_1_zak);
+                Assert.Equal(7, program.ve_SyZak.SY_zakladu_Z);
+                Assert.True(program.V_jest_SyZak);
+                Assert.Equal("ZAKLAD SIEDEM", program.tableSZaklLink72.NaZak.nazwa.Trim());
+                Assert.Equal(2031, program.ve_Rok.Rok);
+                Assert.Equal(2, program.ve_Mies.Miesiac);
+                // From the first of the parameter month to the login day, which falls in it.
+                Assert.Equal(new DateTime(2031, 2, 1), program.ve_DzWyst_od.Data);
+                Assert.Equal(new DateTime(2031, 2, 14), program.ve_DzWyst_do.Data);
+                // Closed without OK: no working files drawn, nothing confirmed.
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiNazwa_ROB_losowy.Run("));
+                Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
+            }
+            finally
+            {
+                StopClosing();
+                KMPRuntime.Auth.Users.LoggedUserDate = signedIn;
+                Drop("EMATSQL", parEmat);
+                Drop("EMATSQL", plants);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
             }
         }
     }
