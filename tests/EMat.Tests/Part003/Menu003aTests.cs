@@ -385,6 +385,29 @@ namespace EMat.Tests.Part003
             Assert.Equal(20, picker.RET_MPK1.Konto_synt_);
         }
 
+        [Fact]
+        public void OrderGroupsAsAPickerOpenOnTheGroupPassedInAndHandItBackOnEnter()
+        {
+            new TableSGrupZlec().CreateTable();
+            Empty("EMATSQL", "sgrupzlc");
+            foreach (var g in new[] { new[] { "Z1", "REMONTY" }, new[] { "Z2", "INWESTYCJE" }, new[] { "Z3", "USLUGI" } })
+            {
+                var group = new TableSGrupZlec();
+                group.SyGrup.SY_GR_asortymentu_Z = g[0];
+                group.NaGrup.nazwa = g[1];
+                group.Insert();
+            }
+            Repository.Register(typeof(EMat.Grupy_zlecen_SL.Grupy_zlecen_SL));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR));
+            var picker = Repository.Provide<IGrupy_zlecen_SL>(null);
+            Keyboard.KeyPut(EventDefs.KeyEnter);
+
+            WithMainWindow(() => picker.Run("Z2", "", true));
+
+            Assert.Equal("Z2", picker.RET_SyGrup.SY_GR_asortymentu_Z.Trim());
+            Assert.Equal("INWESTYCJE", picker.RET_NaGrup.nazwa.Trim());
+        }
+
         /// <summary>Runs a program with the main window's status line in place (the editors' Enter handlers clear it).</summary>
         private static void WithMainWindow(Action run)
         {

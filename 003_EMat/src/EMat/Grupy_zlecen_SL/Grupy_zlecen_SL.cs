@@ -6,6 +6,7 @@ using EMat.AllPrograms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using MelvoNia.Grupy_zlecen_SL;
 
 namespace EMat.Grupy_zlecen_SL
 {
