@@ -1,0 +1,201 @@
+// Written from its callers (Program.cs and the menu start it; pickers such as 008 Akceptowanie_dokumentow_PROG call it through IZaklady_SL; Zapisz reads V_Modyfikacja); no file held it. Modelled on the sibling dictionary Zaklady_SL.
+using System;
+using System.ComponentModel;
+using KMPRuntime.Attribute;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using LannoDex;
+
+namespace EMat.Zaklady_SL
+{
+	/// <summary>
+	/// The dictionary of plants (SZakl). It shows the list (Obsluga_wykazu) and shows it
+	/// again after a plant was saved (V_Modyfikacja, positioned on VP_Symbol). Used as a picker
+	/// (P_Czy_slownik) it hands the chosen plant back in RET_Symbol and RET_NAZWA.
+	/// </summary>
+	public class Zaklady_SL : EMat.AllPrograms.IZaklady_SL
+	{
+		private const string format_P_Czy_slownik = "X";
+		private const string format_V_Modyfikacja = "X";
+		public ExecutionControl executionControl;
+		public FieldStack reflect;
+		public bool field_P_Czy_slownik;
+		public bool isDirty_P_Czy_slownik;
+		public bool field_V_Modyfikacja;
+		public bool isDirty_V_Modyfikacja;
+		private DataSY_zakladu_Z data_RET_Symbol = new DataSY_zakladu_Z();
+		private Datanazwa data_RET_NAZWA = new Datanazwa();
+		private DataSY_zakladu_Z data_VP_Symbol = new DataSY_zakladu_Z();
+		[ParentProgram(true, true)]
+		public object parent;
+		public Obsluga_wykazu TaskObsluga_wykazu;
+
+		public Zaklady_SL()
+		{
+			RegisterFields();
+		}
+
+		public Zaklady_SL(object parentControl)
+		{
+			parent = parentControl;
+			RegisterFields();
+		}
+
+		public static Zaklady_SL Provide(object parentControl)
+		{
+			return new Zaklady_SL(parentControl);
+		}
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual DataSY_zakladu_Z RET_Symbol { get { return data_RET_Symbol; } }
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual Datanazwa RET_NAZWA { get { return data_RET_NAZWA; } }
+
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual DataSY_zakladu_Z VP_Symbol { get { return data_VP_Symbol; } }
+
+		public virtual string FormatP_Czy_slownik { get { return format_P_Czy_slownik; } }
+
+		public virtual bool P_Czy_slownik
+		{
+			get { return field_P_Czy_slownik; }
+			set
+			{
+				if (field_P_Czy_slownik != value)
+				{
+					field_P_Czy_slownik = value;
+					isDirty_P_Czy_slownik = true;
+					if (eventUpdate_P_Czy_slownik != null) eventUpdate_P_Czy_slownik(this, null);
+				}
+			}
+		}
+
+		public event EventHandler eventUpdate_P_Czy_slownik;
+
+		public virtual string P_Czy_slownik_String
+		{
+			get { return Language.Str(P_Czy_slownik, format_P_Czy_slownik); }
+			set { P_Czy_slownik = Language.ValBool(value, format_P_Czy_slownik); }
+		}
+
+		public virtual string FormatV_Modyfikacja { get { return format_V_Modyfikacja; } }
+
+		public virtual bool V_Modyfikacja
+		{
+			get { return field_V_Modyfikacja; }
+			set
+			{
+				if (field_V_Modyfikacja != value)
+				{
+					field_V_Modyfikacja = value;
+					isDirty_V_Modyfikacja = true;
+					if (eventUpdate_V_Modyfikacja != null) eventUpdate_V_Modyfikacja(this, null);
+				}
+			}
+		}
+
+		public event EventHandler eventUpdate_V_Modyfikacja;
+
+		public virtual string V_Modyfikacja_String
+		{
+			get { return Language.Str(V_Modyfikacja, format_V_Modyfikacja); }
+			set { V_Modyfikacja = Language.ValBool(value, format_V_Modyfikacja); }
+		}
+
+		private void RegisterFields()
+		{
+			reflect = new FieldStack(this, true);
+			data_RET_Symbol.Register(reflect, "RET Symbol");
+			reflect.Register("P Czy slownik", null, typeof(bool), delegate { return P_Czy_slownik; }, delegate(object val) { P_Czy_slownik = (bool)val; }, delegate(object val) { field_P_Czy_slownik = (bool)val; }, delegate { return isDirty_P_Czy_slownik; });
+			data_RET_NAZWA.Register(reflect, "RET NAZWA");
+			reflect.Register("V Modyfikacja", null, typeof(bool), delegate { return V_Modyfikacja; }, delegate(object val) { V_Modyfikacja = (bool)val; }, delegate(object val) { field_V_Modyfikacja = (bool)val; }, delegate { return isDirty_V_Modyfikacja; });
+			data_VP_Symbol.Register(reflect, "VP Symbol");
+		}
+
+		private void ResetDirty()
+		{
+			RET_Symbol.isDirty_SY_zakladu_Z = false;
+			RET_NAZWA.isDirty_nazwa = false;
+			VP_Symbol.isDirty_SY_zakladu_Z = false;
+			isDirty_P_Czy_slownik = false;
+			isDirty_V_Modyfikacja = false;
+		}
+
+		/// <summary>The list opens first on the plant the caller passed in.</summary>
+		private void TaskInitialize()
+		{
+			V_Modyfikacja = true;
+			VP_Symbol.SY_zakladu_Z = RET_Symbol.SY_zakladu_Z;
+		}
+
+		private void RowInitialize()
+		{
+			V_Modyfikacja = false;
+			if (TaskObsluga_wykazu != null) TaskObsluga_wykazu.Terminate();
+			TaskObsluga_wykazu = Obsluga_wykazu.Provide(this);
+			TaskObsluga_wykazu.Run();
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('Q', true, false, false, false);
+			FormStack.Stack.Add(executionControl);
+			TaskInitialize();
+			// The list is shown again only while a save in it set V_Modyfikacja.
+			for (int row = 0; RowLoadData(row); row++)
+			{
+				RowInitialize();
+				executionControl.ApplicationEvents();
+			}
+			Terminate();
+			FormStack.Stack.Remove(executionControl);
+		}
+
+		/// <summary>Null parameters leave the current values; the fields are written directly.</summary>
+		public virtual void Run(int? ParamRET_Symbol, bool? ParamP_Czy_slownik)
+		{
+			if (ParamRET_Symbol != null) RET_Symbol.field_SY_zakladu_Z = (int)ParamRET_Symbol;
+			if (ParamP_Czy_slownik != null) field_P_Czy_slownik = (bool)ParamP_Czy_slownik;
+			Run();
+		}
+
+		public virtual void Run(int? ParamRET_Symbol, bool? ParamP_Czy_slownik, string ParamRET_NAZWA)
+		{
+			if (ParamRET_NAZWA != null) RET_NAZWA.field_nazwa = Language.ZeroStr(ParamRET_NAZWA, RET_NAZWA.Formatnazwa);
+			Run(ParamRET_Symbol, ParamP_Czy_slownik);
+		}
+
+		public virtual void Terminate()
+		{
+			if (TaskObsluga_wykazu != null) TaskObsluga_wykazu.Terminate();
+			CloseForm();
+		}
+
+		public virtual void CloseForm()
+		{
+			if (TaskObsluga_wykazu != null) TaskObsluga_wykazu.CloseForm();
+		}
+
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys = true;
+			bool stop = !V_Modyfikacja || Keyboard.PoolEscKey();
+			if (executionControl.CurrentDataRow != -1 && stop)
+			{
+				executionControl.DisableKeys = false;
+				return false;
+			}
+			executionControl.CurrentDataRow = RowNumber;
+			ResetDirty();
+			executionControl.DisableKeys = false;
+			return true;
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			if (TaskObsluga_wykazu != null) TaskObsluga_wykazu.ProcessKeys(sendKeyBack);
+			return false;
+		}
+	}
+}
