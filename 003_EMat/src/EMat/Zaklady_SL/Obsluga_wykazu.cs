@@ -14,10 +14,10 @@ using LannoDex;
 
     /// <summary>
     /// The list of plants (SZakl) in symbol order; tableSZakl holds the plant under the cursor.
-    /// Keys: F4 new plant, F5 change the plant, Enter picks it when the program is a picker
-    /// (P_Czy_slownik: RET_Symbol, RET_NAZWA), Esc closes. With no plant at all the list opens the
-    /// new-plant form at once. After a save (parent.V_Modyfikacja) the list closes, and the program
-    /// shows it again positioned on the saved plant (VP_Symbol).
+    /// Keys: F4 new plant, F5 change the plant, F3 delete it (Kasuj), Enter picks it when the
+    /// program is a picker (P_Czy_slownik: RET_Symbol, RET_NAZWA), Esc closes. With no plant at all
+    /// the list opens the new-plant form at once. After a save (parent.V_Modyfikacja) the list
+    /// closes, and the program shows it again positioned on the saved plant (VP_Symbol).
     /// </summary>
     public class Obsluga_wykazu : Form {
 
@@ -33,6 +33,7 @@ using LannoDex;
         private DataTak_Nie_P data_V_Sa_rekordy = new DataTak_Nie_P();
 
         public Edycja TaskEdycja;
+        public Kasuj TaskKasuj;
 
         public DataGridView TableObsluga_wykazu;
 
@@ -145,6 +146,14 @@ using LannoDex;
             RunEdycja(true);
         }
 
+        public virtual void EventCustomKeyF3() {
+            if (!V_Sa_rekordy.Tak_Nie_P) return;
+            if (TaskKasuj != null) TaskKasuj.Terminate();
+            TaskKasuj = Kasuj.Provide(this);
+            TaskKasuj.Run();
+            ViewRefresh();
+        }
+
         /// <summary>Enter: a picker hands the plant under the cursor back and closes.</summary>
         public virtual void EventCustomKeyEnter() {
             if (parent == null || !parent.P_Czy_slownik || !V_Sa_rekordy.Tak_Nie_P) return;
@@ -166,6 +175,7 @@ using LannoDex;
             for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
                 if (key == EventDefs.KeyF4) EventCustomKeyF4();
                 else if (key == EventDefs.KeyF5) EventCustomKeyF5();
+                else if (key == EventDefs.KeyF3) EventCustomKeyF3();
                 else if (key == EventDefs.KeyEnter) EventCustomKeyEnter();
                 else if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
                 else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
@@ -182,6 +192,7 @@ using LannoDex;
             if (executionControl == null || executionControl.IsTerminating) return;
             executionControl.IsTerminating = true;
             if (TaskEdycja != null) TaskEdycja.Terminate();
+            if (TaskKasuj != null) TaskKasuj.Terminate();
             executionControl.IsActive = false;
         }
 
@@ -193,6 +204,7 @@ using LannoDex;
 
         public virtual void CloseForm() {
             if (TaskEdycja != null) TaskEdycja.CloseForm();
+            if (TaskKasuj != null) TaskKasuj.CloseForm();
             if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
         }
     }
