@@ -174,8 +174,9 @@ namespace EMat.Jednostki_miary_SL
 		public virtual bool RowLoadData(int RowNumber)
 		{
 			executionControl.DisableKeys = true;
-			bool stop = !V_Modyfikacja || Keyboard.PoolEscKey();
-			if (executionControl.CurrentDataRow != -1 && stop)
+			// The exit condition is asked after the first showing only, so an Esc waiting for the
+			// list is not taken here.
+			if (executionControl.CurrentDataRow != -1 && (!V_Modyfikacja || Keyboard.PoolEscKey()))
 			{
 				executionControl.DisableKeys = false;
 				return false;
