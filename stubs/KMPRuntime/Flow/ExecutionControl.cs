@@ -62,7 +62,20 @@ namespace KMPRuntime.Flow
         public bool DisableKeys { get; set; }
         public bool BindControls { get; set; }
         public bool FinalizeRecord { get; set; }
-        public bool IsActive { get; set; }
+        /// <summary>Whether the task runs; a task shown by ShowDialog that ends closes its window.</summary>
+        public bool IsActive
+        {
+            get { return isActive; }
+            set
+            {
+                isActive = value;
+                Form shown = dialog;
+                if (!value && shown != null && shown.IsHandleCreated && !shown.IsDisposed)
+                    shown.BeginInvoke((MethodInvoker)delegate { if (!isActive && !shown.IsDisposed && shown.Visible) shown.Close(); });
+            }
+        }
+        private bool isActive;
+        private Form dialog;
         public bool IsTerminating { get; set; }
         public bool IsOnClosed { get; set; }
         public bool TableWheelLock { get; set; }
@@ -233,6 +246,7 @@ namespace KMPRuntime.Flow
                     form.Close();
             };
             form.Load += load;
+            dialog = form;
             try
             {
                 Form main = FormStack.Stack.MainForm;
@@ -248,6 +262,7 @@ namespace KMPRuntime.Flow
             }
             finally
             {
+                dialog = null;
                 IsActive = false;
                 FormStack.Stack.Remove(this);
             }

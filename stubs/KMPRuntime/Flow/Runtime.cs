@@ -132,22 +132,22 @@ namespace KMPRuntime.Lang
             return main == null ? Point.Empty : main.PointToScreen(Point.Empty);
         }
 
-        /// <summary>The top of the control (in pixels) within the window of the task 'level' steps up (1 = its own).</summary>
-        public static decimal ControlTop(Control control, string name, int level)
+        /// <summary>The top of the control (in pixels) within the window of the task 'level' steps up (1 = its own; a task without a window reaches its parent's).</summary>
+        public static decimal ControlTop(object control, string name, int level)
         {
             Control target = Owner(control, name, level);
             Form form = target == null ? null : target.FindForm();
             return target == null ? 0 : form == null ? target.Top : form.PointToClient(target.PointToScreen(Point.Empty)).Y;
         }
 
-        public static decimal ControlLeft(Control control, string name, int level)
+        public static decimal ControlLeft(object control, string name, int level)
         {
             Control target = Owner(control, name, level);
             Form form = target == null ? null : target.FindForm();
             return target == null ? 0 : form == null ? target.Left : form.PointToClient(target.PointToScreen(Point.Empty)).X;
         }
 
-        private static Control Owner(Control control, string name, int level)
+        private static Control Owner(object control, string name, int level)
         {
             object current = control;
             for (int i = 1; i < level && current != null; i++)
