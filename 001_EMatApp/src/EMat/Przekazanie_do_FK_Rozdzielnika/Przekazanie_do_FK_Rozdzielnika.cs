@@ -1,0 +1,184 @@
+// Written from its caller (menu EMAT > Ksiegowanie > Przekaz.do FK rozdz.kosztów), its interface (v_Nowa_NTPK, the same as its sibling's) and its sibling Przekazanie_do_FK_III_NEW_STER (the entry below it): the first commit holds no file of it. Both transfers it opens work on the cost allocation (II_NTPK computes it with Naliczenie_rozdzielnika_kosztw; III checks RozKoszFK).
+using System;
+using System.Runtime.CompilerServices;
+using KMPRuntime.Attribute;
+using KMPRuntime.Flow;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+
+namespace EMat.Przekazanie_do_FK_Rozdzielnika
+{
+	/// <summary>
+	/// EMAT > Ksiegowanie > Przekaz.do FK rozdz.kosztów: asks Czy_nowa_NTPK_PROC whether the new chart of accounts is in use and opens the transfer of the cost allocation to the ledger, Przekazanie_do_FK_II_NTPK_PROG for the new chart, Przekazanie_do_FK_III_PROG otherwise.
+	/// </summary>
+	public class Przekazanie_do_FK_Rozdzielnika : EMat.AllPrograms.IPrzekazanie_do_FK_Rozdzielnika
+	{
+		public ExecutionControl executionControl;
+		public FieldStack reflect;
+		[ParentProgram(true, true)]
+		public object parent;
+		public EMat.AllPrograms.ICzy_nowa_NTPK_PROC ProgCzy_nowa_NTPK_PROC;
+		public EMat.AllPrograms.IPrzekazanie_do_FK_II_NTPK_PROG ProgPrzekazanie_do_FK_II_NTPK_PROG;
+		public EMat.AllPrograms.IPrzekazanie_do_FK_III_PROG ProgPrzekazanie_do_FK_III_PROG;
+		private const string format_v_Nowa_NTPK="X";
+		public bool field_v_Nowa_NTPK;
+		public bool isDirty_v_Nowa_NTPK=false;
+		private EventHandler updateHandler_v_Nowa_NTPK;
+
+		public Przekazanie_do_FK_Rozdzielnika()
+		{
+			RegisterFields();
+		}
+
+		public Przekazanie_do_FK_Rozdzielnika(object parentControl)
+		{
+			parent = parentControl;
+			RegisterFields();
+		}
+
+		public virtual string Formatv_Nowa_NTPK
+		{
+			get { return format_v_Nowa_NTPK; }
+		}
+
+		public virtual bool v_Nowa_NTPK
+		{
+			get { return field_v_Nowa_NTPK; }
+			set
+			{
+				if (field_v_Nowa_NTPK!=value)
+				{
+					field_v_Nowa_NTPK=value;
+					isDirty_v_Nowa_NTPK=true;
+					if (updateHandler_v_Nowa_NTPK!=null) updateHandler_v_Nowa_NTPK(this,null);
+				}
+			}
+		}
+
+		public virtual string v_Nowa_NTPK_String
+		{
+			get { return Language.Str(v_Nowa_NTPK, "X"); }
+			set { v_Nowa_NTPK=Language.ValBool(value, "X", null, false); }
+		}
+
+		public event EventHandler eventUpdate_v_Nowa_NTPK
+		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add { updateHandler_v_Nowa_NTPK+=value; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove { updateHandler_v_Nowa_NTPK-=value; }
+		}
+
+		private void RegisterFields()
+		{
+			reflect=new FieldStack(this,true);
+			reflect.Register("v-Nowa NTPK",null,typeof(bool),
+				() => { return v_Nowa_NTPK; },
+				delegate(object val) { v_Nowa_NTPK=(bool)val; },
+				delegate(object val) { field_v_Nowa_NTPK=(bool)val; },
+				() => { return isDirty_v_Nowa_NTPK; });
+		}
+
+		private void ResetDirty()
+		{
+			isDirty_v_Nowa_NTPK=false;
+		}
+
+		public static Przekazanie_do_FK_Rozdzielnika Provide(object parentControl)
+		{
+			return new Przekazanie_do_FK_Rozdzielnika(parentControl);
+		}
+
+		private void TaskInitialize()
+		{
+			// The check program decides whether the new chart of accounts (NTPK) is in use.
+			ProgCzy_nowa_NTPK_PROC=ClassRepository.Repository.Provide<AllPrograms.ICzy_nowa_NTPK_PROC>(this);
+			ProgCzy_nowa_NTPK_PROC.Run(v_Nowa_NTPK);
+			v_Nowa_NTPK=ProgCzy_nowa_NTPK_PROC.RET_Czy_nowe_TPK_;
+		}
+
+		private void RowInitialize()
+		{
+			#region Event
+			if (v_Nowa_NTPK==true)
+			{
+				if (ProgPrzekazanie_do_FK_II_NTPK_PROG!=null) ProgPrzekazanie_do_FK_II_NTPK_PROG.Terminate();
+				ProgPrzekazanie_do_FK_II_NTPK_PROG=ClassRepository.Repository.Provide<AllPrograms.IPrzekazanie_do_FK_II_NTPK_PROG>(this);
+				ProgPrzekazanie_do_FK_II_NTPK_PROG.Run();
+			}
+			#endregion
+			#region Event
+			if (v_Nowa_NTPK!=true)
+			{
+				if (ProgPrzekazanie_do_FK_III_PROG!=null) ProgPrzekazanie_do_FK_III_PROG.Terminate();
+				ProgPrzekazanie_do_FK_III_PROG=ClassRepository.Repository.Provide<AllPrograms.IPrzekazanie_do_FK_III_PROG>(this);
+				ProgPrzekazanie_do_FK_III_PROG.Run();
+			}
+			#endregion
+		}
+
+		public virtual void Run()
+		{
+			executionControl=new ExecutionControl('Q', true, true, true, true);
+			FormStack.Stack.Add(executionControl);
+			TaskInitialize();
+			int RowNumber=0;
+			while (RowLoadData(RowNumber))
+			{
+				RowInitialize();
+				executionControl.ApplicationEvents();
+				RowNumber++;
+			}
+			Terminate();
+			FormStack.Stack.Remove(executionControl);
+		}
+
+		public virtual void Terminate()
+		{
+			if (ProgCzy_nowa_NTPK_PROC!=null) ProgCzy_nowa_NTPK_PROC.Terminate();
+			if (ProgPrzekazanie_do_FK_II_NTPK_PROG!=null) ProgPrzekazanie_do_FK_II_NTPK_PROG.Terminate();
+			if (ProgPrzekazanie_do_FK_III_PROG!=null) ProgPrzekazanie_do_FK_III_PROG.Terminate();
+			CloseForm();
+		}
+
+		public virtual void CloseForm()
+		{
+			if (ProgCzy_nowa_NTPK_PROC!=null) ProgCzy_nowa_NTPK_PROC.CloseForm();
+			if (ProgPrzekazanie_do_FK_II_NTPK_PROG!=null) ProgPrzekazanie_do_FK_II_NTPK_PROG.CloseForm();
+			if (ProgPrzekazanie_do_FK_III_PROG!=null) ProgPrzekazanie_do_FK_III_PROG.CloseForm();
+		}
+
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys=true;
+			// One pass only: after the first row the loop ends.
+			bool EOF=true;
+			EOF=EOF||Keyboard.PoolEscKey();
+			if (executionControl.CurrentDataRow!=-1)
+			{
+				if (EOF)
+				{
+					executionControl.DisableKeys=false;
+					return false;
+				}
+			}
+			bool result=DataInitialize(RowNumber);
+			executionControl.CurrentDataRow=RowNumber;
+			ResetDirty();
+			executionControl.DisableKeys=false;
+			return result;
+		}
+
+		private bool DataInitialize(int RowNumber)
+		{
+			return true;
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			if (ProgCzy_nowa_NTPK_PROC!=null)
+				ProgCzy_nowa_NTPK_PROC.ProcessKeys(sendKeyBack);
+			return false;
+		}
+	}
+}
