@@ -164,12 +164,17 @@ namespace EMat.Naprawa_ostcena
             {
                 DataRowView row = DataSourcetableOstcena.ReadRow(0);
                 tableOstcena.ReadIdentity(row);
+                tableOstcena.ReadFenviVo(row);
                 tableOstcena.ReadData(row);
+                tableOstcena.ResetDirty();
                 if (tableOstcena.Data > tabletran.DzWyst)
                     return;
             }
             else
+            {
+                tableOstcena.ResetDirty();
                 tableOstcena.FenviVo.SY_asortymentu_Z = tabletran.FenviVo.SY_asortymentu_Z;
+            }
             tableOstcena.Cena.Cena = tabletran.CenaEw.Cena;
             tableOstcena.Ilo.ilosc = tabletran.Ilo.ilosc;
             tableOstcena.WartEw.wartosc = tabletran.WarEw.wartosc;
