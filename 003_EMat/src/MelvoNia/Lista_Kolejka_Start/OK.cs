@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Attribute = KMPRuntime.Attribute;
 
-namespace MelvoNia.Lista_Kolejka_Start
+namespace EMat.Lista_Kolejka_Start
 {
   public class OK
   {
