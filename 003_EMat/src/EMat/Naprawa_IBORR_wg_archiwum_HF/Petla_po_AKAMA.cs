@@ -114,10 +114,10 @@ namespace EMat.Naprawa_IBORR_wg_archiwum_HF
 				else
 				{
 					tableFenrarixLink62.ResetIdentity();
-					tableFenrarixLink62.SyZak.SY_zakladu_Z = (decimal) (0);
-					tableFenrarixLink62.SyMag.SY_magazynu_Z = (decimal) (0);
+					tableFenrarixLink62.SyZak.SY_zakladu_Z = 0;
+					tableFenrarixLink62.SyMag.SY_magazynu_Z = 0;
 					tableFenrarixLink62.FenviVo.SY_asortymentu_Z = "";
-					tableFenrarixLink62.WyrCen.wyroznik_ceny_Z = (decimal) (0);
+					tableFenrarixLink62.WyrCen.wyroznik_ceny_Z = 0;
 					tableFenrarixLink62.IBORR.ilosc = (decimal) (0);
 					tableFenrarixLink62.WBORR.wartosc = (decimal) (0);
 					vJestFENRARIX.Tak_Nie_P = false;
@@ -525,10 +525,10 @@ namespace EMat.Naprawa_IBORR_wg_archiwum_HF
 					else
 					{
 						tableFenrarixLink62.ResetIdentity();
-						tableFenrarixLink62.SyZak.SY_zakladu_Z = (decimal) (0);
-						tableFenrarixLink62.SyMag.SY_magazynu_Z = (decimal) (0);
+						tableFenrarixLink62.SyZak.SY_zakladu_Z = 0;
+						tableFenrarixLink62.SyMag.SY_magazynu_Z = 0;
 						tableFenrarixLink62.FenviVo.SY_asortymentu_Z = "";
-						tableFenrarixLink62.WyrCen.wyroznik_ceny_Z = (decimal) (0);
+						tableFenrarixLink62.WyrCen.wyroznik_ceny_Z = 0;
 						tableFenrarixLink62.IBORR.ilosc = (decimal) (0);
 						tableFenrarixLink62.WBORR.wartosc = (decimal) (0);
 						vJestFENRARIX.Tak_Nie_P = (bool) (false);
@@ -539,10 +539,10 @@ namespace EMat.Naprawa_IBORR_wg_archiwum_HF
 			{
 				tableFenrarix_ROB_NAPRAWCZY.ResetIdentity();
 				tableFenrarixLink62.ResetIdentity();
-				tableFenrarix_ROB_NAPRAWCZY.SyZak.SY_zakladu_Z = (decimal) (0);
-				tableFenrarix_ROB_NAPRAWCZY.SyMag.SY_magazynu_Z = (decimal) (0);
+				tableFenrarix_ROB_NAPRAWCZY.SyZak.SY_zakladu_Z = 0;
+				tableFenrarix_ROB_NAPRAWCZY.SyMag.SY_magazynu_Z = 0;
 				tableFenrarix_ROB_NAPRAWCZY.FenviVo.SY_asortymentu_Z = "";
-				tableFenrarix_ROB_NAPRAWCZY.WyrCen.wyroznik_ceny_Z = (decimal) (0);
+				tableFenrarix_ROB_NAPRAWCZY.WyrCen.wyroznik_ceny_Z = 0;
 				tableFenrarix_ROB_NAPRAWCZY.NaMat.NZ_asortymentu = "";
 				tableFenrarix_ROB_NAPRAWCZY.IBORR.ilosc = (decimal) (0);
 				tableFenrarix_ROB_NAPRAWCZY.IPrz01.ilosc = (decimal) (0);
@@ -622,10 +622,10 @@ namespace EMat.Naprawa_IBORR_wg_archiwum_HF
 					else
 					{
 						tableFenrarixLink62.ResetIdentity();
-						tableFenrarixLink62.SyZak.SY_zakladu_Z = (decimal) (0);
-						tableFenrarixLink62.SyMag.SY_magazynu_Z = (decimal) (0);
+						tableFenrarixLink62.SyZak.SY_zakladu_Z = 0;
+						tableFenrarixLink62.SyMag.SY_magazynu_Z = 0;
 						tableFenrarixLink62.FenviVo.SY_asortymentu_Z = "";
-						tableFenrarixLink62.WyrCen.wyroznik_ceny_Z = (decimal) (0);
+						tableFenrarixLink62.WyrCen.wyroznik_ceny_Z = 0;
 						tableFenrarixLink62.IBORR.ilosc = (decimal) (0);
 						tableFenrarixLink62.WBORR.wartosc = (decimal) (0);
 						vJestFENRARIX.Tak_Nie_P = (bool) (false);

@@ -83,7 +83,7 @@ namespace EMat.Teatr_Zmiana_1_go_indeksu
 		public virtual void Zmien()
 		{
 			Zmieniono = 0;
-			DataEngine columns = new DataEngine(Database, "SELECT TABLE_NAME, COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE COLUMN_NAME IN ('FenviVo', 'WyrCen') ORDER BY TABLE_NAME");
+			DataEngine columns = new DataEngine(Database, "SELECT TABLE_NAME, COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE COLUMN_NAME IN ('FenviVo', 'WyrCen') AND TABLE_NAME IN (SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'BASE TABLE') ORDER BY TABLE_NAME");
 			columns.InitSource();
 			System.Collections.Generic.List<string> tables = new System.Collections.Generic.List<string>();
 			System.Collections.Generic.HashSet<string> withMarker = new System.Collections.Generic.HashSet<string>(StringComparer.OrdinalIgnoreCase);
