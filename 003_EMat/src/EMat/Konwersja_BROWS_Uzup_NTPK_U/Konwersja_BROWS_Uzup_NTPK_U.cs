@@ -100,7 +100,7 @@ namespace EMat.Konwersja_BROWS_Uzup_NTPK_U
 
         private void InitDatabase()
         {
-            tablePOM_tpk_ntpk.SetFields("Synt,Subs,Anal,GRZ,Zdarzenie,NTPK,Info,Klucz_DOD");
+            tablePOM_tpk_ntpk.SetFields("Synt,Subs,Anal,GRZ,Zdarzenie,NTPK,Info,KluczDOD");
             tablePOM_tpk_ntpk.CreateTable();
             tablePOM_tpk_ntpk.SetWhereFilter("");
             tablePOM_tpk_ntpk.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePOM_tpk_ntpk.GetKey(1, true));
