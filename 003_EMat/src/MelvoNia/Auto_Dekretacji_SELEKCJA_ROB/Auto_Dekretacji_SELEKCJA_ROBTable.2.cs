@@ -1,6 +1,6 @@
 using KMPRuntime.Lang;
 using LannoDex;
-namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB
+namespace EMat.Auto_Dekretacji_SELEKCJA_ROB
 {
     public partial class Auto_Dekretacji_SELEKCJA_ROBTable
     {

@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using LannoDex;
-namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB
+namespace EMat.Auto_Dekretacji_SELEKCJA_ROB
 {
     public partial class Auto_Dekretacji_SELEKCJA_ROBTable : System.Windows.Forms.UserControl
     {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB
+namespace EMat.Auto_Dekretacji_SELEKCJA_ROB
 {
     public partial class Auto_Dekretacji_SELEKCJA_ROBTable
     {

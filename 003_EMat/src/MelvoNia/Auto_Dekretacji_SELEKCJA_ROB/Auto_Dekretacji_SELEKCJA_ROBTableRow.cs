@@ -8,7 +8,7 @@ using LannoDex;
 using EMat.Const;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
+namespace EMat.Auto_Dekretacji_SELEKCJA_ROB {
 	public class Auto_Dekretacji_SELEKCJA_ROBTableRow : System.Windows.Forms.UserControl {
 		public int RowNumber;
 		
@@ -20,7 +20,7 @@ namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
 		public Auto_Dekretacji_SELEKCJA_ROBTableRow() {
 			InitializeComponent();
 		}
-		public virtual MelvoNia.Auto_Dekretacji_SELEKCJA_ROB.Auto_Dekretacji_SELEKCJA_ROBTable Table {
+		public virtual EMat.Auto_Dekretacji_SELEKCJA_ROB.Auto_Dekretacji_SELEKCJA_ROBTable Table {
 			get {
 				return parentTable;
 			}
@@ -28,7 +28,7 @@ namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
 				parentTable = value;
 			}
 		}
-		private MelvoNia.Auto_Dekretacji_SELEKCJA_ROB.Auto_Dekretacji_SELEKCJA_ROB parentTask {
+		private EMat.Auto_Dekretacji_SELEKCJA_ROB.Auto_Dekretacji_SELEKCJA_ROB parentTask {
 			get {
 				return Table.parentTask;
 			}

@@ -4,7 +4,7 @@ using KMPRuntime.Attribute;
 using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
+namespace EMat.Auto_Dekretacji_SELEKCJA_ROB {
 	/// <summary>
 	/// Runs when an entry is picked: it reads the working file and passes the chosen entry's code,
 	/// name and VAT rate back to the parent.
@@ -12,7 +12,7 @@ namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
 	public class Enter {
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
-		[ParentProgram(false, true)] public MelvoNia.Auto_Dekretacji_SELEKCJA_ROB.Auto_Dekretacji_SELEKCJA_ROB parent;
+		[ParentProgram(false, true)] public EMat.Auto_Dekretacji_SELEKCJA_ROB.Auto_Dekretacji_SELEKCJA_ROB parent;
 		public KMPRuntime.Database.DataEngine DataSourcetableROB_Auto_Dek;
 		public LannoDex.TableROB_Auto_Dek tableROB_Auto_Dek = new LannoDex.TableROB_Auto_Dek();
 		
@@ -21,7 +21,7 @@ namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
 			
 			RegisterFields();
 		}
-		public Enter(MelvoNia.Auto_Dekretacji_SELEKCJA_ROB.Auto_Dekretacji_SELEKCJA_ROB parentControl) {
+		public Enter(EMat.Auto_Dekretacji_SELEKCJA_ROB.Auto_Dekretacji_SELEKCJA_ROB parentControl) {
 			
 			
 			this.parent = parentControl;
@@ -39,7 +39,7 @@ namespace MelvoNia.Auto_Dekretacji_SELEKCJA_ROB {
 			tableROB_Auto_Dek.ResetDirty();
 		}
 		
-		public static MelvoNia.Auto_Dekretacji_SELEKCJA_ROB.Enter Provide(MelvoNia.Auto_Dekretacji_SELEKCJA_ROB.Auto_Dekretacji_SELEKCJA_ROB parentControl) {
+		public static EMat.Auto_Dekretacji_SELEKCJA_ROB.Enter Provide(EMat.Auto_Dekretacji_SELEKCJA_ROB.Auto_Dekretacji_SELEKCJA_ROB parentControl) {
 			
 			
 			
