@@ -14,10 +14,10 @@ using KMPRuntime.Auth;
 namespace EMat.Filie_SL
 {
 /// <summary>
-/// Dialog for one branch record. IsModify chooses between adding and changing, and RowInitialize
+/// Dialog for one branch record. P_Modyfikacja chooses between adding and changing, and RowInitialize
 /// closes the dialog after a single row.
 /// </summary>
-public class BranchEditForm : Form
+public class Edycja : Form
 {
 
    /// <summary>
@@ -50,7 +50,7 @@ public class BranchEditForm : Form
    public bool isDirty_v_bylo_ok;
    
    [ParentProgram(false, true)]
-   public ListManagementForm parent;
+   public Obsluga_wykazu parent;
    
    private DataEngine DataSource3tableSFil;
    public LannoDex.TableSFil tableSFilLink3 = new LannoDex.TableSFil();
@@ -69,7 +69,7 @@ public class BranchEditForm : Form
    
    public OK TaskOK;
    
-   public SaveTask TaskZapisz;
+   public Zapisz TaskZapisz;
    
    public AllPrograms.ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
    
@@ -99,7 +99,7 @@ public class BranchEditForm : Form
    
    public event EventHandler eventUpdate_v_bylo_ok;
 
-   public BranchEditForm()  {
+   public Edycja()  {
 
       //
       // Required for Windows Form Designer support
@@ -108,7 +108,7 @@ public class BranchEditForm : Form
       RegisterFields();
    }
 
-   public BranchEditForm(ListManagementForm parentControl) : this() {
+   public Edycja(Obsluga_wykazu parentControl) : this() {
       parent = parentControl;
    }
 
@@ -124,7 +124,7 @@ public class BranchEditForm : Form
    }
    
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-   public virtual bool IsModify {
+   public virtual bool P_Modyfikacja {
       get { return field_P_Modyfikacja; }
       set {
          if (field_P_Modyfikacja != value) {
@@ -139,8 +139,8 @@ public class BranchEditForm : Form
    
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
    public virtual string P_Modyfikacja_String {
-      get { return Language.Str(IsModify, format_P_Modyfikacja); }
-      set { IsModify = Language.ValBool(value, format_P_Modyfikacja); }
+      get { return Language.Str(P_Modyfikacja, format_P_Modyfikacja); }
+      set { P_Modyfikacja = Language.ValBool(value, format_P_Modyfikacja); }
    }
 
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -291,8 +291,8 @@ public class BranchEditForm : Form
    private void RegisterFields() {
       reflect = new FieldStack(this, false);
       reflect.Register("P Modyfikacja", null, typeof(bool)
-         , delegate() { return IsModify; }
-         , delegate(object val) { IsModify = (bool)val; }
+         , delegate() { return P_Modyfikacja; }
+         , delegate(object val) { P_Modyfikacja = (bool)val; }
          , delegate(object val) { field_P_Modyfikacja = (bool)val; }
          , delegate() { return isDirty_P_Modyfikacja; }
       );
@@ -351,8 +351,8 @@ public class BranchEditForm : Form
       return isDirty;
    }
 
-   public static BranchEditForm Provide(ListManagementForm parentControl) {   
-      return new BranchEditForm(parentControl);
+   public static Edycja Provide(Obsluga_wykazu parentControl) {   
+      return new Edycja(parentControl);
    }
 
    /// <summary>
@@ -361,7 +361,7 @@ public class BranchEditForm : Form
    /// </summary>
    private void TaskInitialize() {
       executionControl.BindControls = false;
-      if (IsModify) {
+      if (P_Modyfikacja) {
          VE_SyFi.SY_magazynu_Z = parent.tableSFil.SyFi.SY_magazynu_Z;
          VE_NaFi.nazwa = parent.tableSFil.NaFi.nazwa;
          VE_AdFi.nazwa = parent.tableSFil.Adfi.nazwa;
@@ -401,7 +401,7 @@ public class BranchEditForm : Form
       // set.
       if (v_bylo_ok) {
          parent.parent.V_Modyfikacja = true;
-         TaskZapisz = SaveTask.Provide(this);
+         TaskZapisz = Zapisz.Provide(this);
          TaskZapisz.Run();
          ProcessKeys(true);
          // When the parent's V_Pierw_ flag is false, an Esc is queued after saving so the dialog
@@ -724,7 +724,7 @@ public class BranchEditForm : Form
       if (tabIndex == EditVE_SyFi_SY_magazynu_Z.TabIndex + 1) {
          // The duplicate check applies only when adding. In change mode the lookup always finds
          // the record being edited.
-         if (!IsModify && V_Juz_istnieje && !Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>")) {
+         if (!P_Modyfikacja && V_Juz_istnieje && !Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>")) {
             if (direction) {
                if (direction) {
                   ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<AllPrograms.IiKomunikatVerify_PROC>(this);
@@ -808,12 +808,12 @@ public class BranchEditForm : Form
       // Property setters raise events that land here before Run creates executionControl, and
       // loads turn BindControls off to avoid partial refreshes.
       if (executionControl == null || !executionControl.BindControls) return;
-      Text = (IsModify ? "Zmiana" : "Nowy");
+      Text = (P_Modyfikacja ? "Zmiana" : "Nowy");
       // The number can be edited and tabbed to only when adding. In change mode it is the record's
       // key and stays locked, with the disabled look.
-      EditVE_SyFi_SY_magazynu_Z.Enabled = (IsModify ? 32 : 5) == 5 && !IsModify;
-      EditVE_SyFi_SY_magazynu_Z.TabStop = (IsModify ? 32 : 5) == 5 && !IsModify;
-      EditVE_SyFi_SY_magazynu_Z.EnabledLook = (IsModify ? 32 : 5) == 5;
+      EditVE_SyFi_SY_magazynu_Z.Enabled = (P_Modyfikacja ? 32 : 5) == 5 && !P_Modyfikacja;
+      EditVE_SyFi_SY_magazynu_Z.TabStop = (P_Modyfikacja ? 32 : 5) == 5 && !P_Modyfikacja;
+      EditVE_SyFi_SY_magazynu_Z.EnabledLook = (P_Modyfikacja ? 32 : 5) == 5;
       EditVE_SyFi_SY_magazynu_Z.ReadOnly = executionControl.IsSelectMode;
       decimal temp_VE_SyFi_SY_magazynu_Z_Val = VE_SyFi.SY_magazynu_Z;
       EditVE_SyFi_SY_magazynu_Z.SetValueIfDifferent(temp_VE_SyFi_SY_magazynu_Z_Val);
@@ -1094,7 +1094,7 @@ public class BranchEditForm : Form
       this.recordInitControl.Size = new System.Drawing.Size(10, 20);
       this.recordInitControl.TabIndex = 0;
       //
-      // BranchEditForm
+      // Edycja
       //
       this.AutoScroll = true;
       this.BackColor = System.Drawing.SystemColors.ButtonFace;
