@@ -294,7 +294,7 @@ namespace EMat.Drukuj_TRAN_FIFOLIFO_2 {
       this.ProgiNagl_strony_linia_2_PROC.Run(this.parent.parent.parent.VS_Szer_wydr, "", this.parent.parent.V_Nr_strony, this.parent.parent.V_Nagl_6.Linia_wydruku);
       this.parent.parent.parent.VS_Szer_wydr = (int)(ProgiNagl_strony_linia_2_PROC.P_Szerokosc_wydruku);
       this.parent.parent.V_Nr_strony = (int)(ProgiNagl_strony_linia_2_PROC.P_strona.Nr_strony_wydruku);
-      this.parent.parent.V_Nagl_6.Linia_wydruku = (LannoDex.Tool.LINIA_WYDRUKU)(ProgiNagl_strony_linia_2_PROC.RET_Linia_2.Linia_wydruku);
+      this.parent.parent.V_Nagl_6.Linia_wydruku = ProgiNagl_strony_linia_2_PROC.RET_Linia_2.Linia_wydruku;
       KMPRuntime.Report.TextOutputEngine os;
       os = this.parent.parent.IOWydruk;
       // Character 12 is the ASCII form feed. It is printed first so that the header starts on a
@@ -419,7 +419,7 @@ namespace EMat.Drukuj_TRAN_FIFOLIFO_2 {
       this.ProgiNagl_strony_linia_2_PROC.Run(this.parent.parent.VS_Szer_wydr, "", this.parent.V_Nr_strony, this.parent.V_Nagl_6.Linia_wydruku);
       this.parent.parent.VS_Szer_wydr = (int)(ProgiNagl_strony_linia_2_PROC.P_Szerokosc_wydruku);
       this.parent.V_Nr_strony = (int)(ProgiNagl_strony_linia_2_PROC.P_strona.Nr_strony_wydruku);
-      this.parent.V_Nagl_6.Linia_wydruku = (LannoDex.Tool.LINIA_WYDRUKU)(ProgiNagl_strony_linia_2_PROC.RET_Linia_2.Linia_wydruku);
+      this.parent.V_Nagl_6.Linia_wydruku = ProgiNagl_strony_linia_2_PROC.RET_Linia_2.Linia_wydruku;
       KMPRuntime.Report.TextOutputEngine os;
       os = this.parent.IOWydruk;
       // Character 12 is the ASCII form feed, which starts the header on a new page.

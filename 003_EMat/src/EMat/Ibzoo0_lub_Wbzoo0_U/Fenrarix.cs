@@ -25,7 +25,7 @@ namespace EMat.Ibzoo0_lub_Wbzoo0_U
 		public long field_v_Licznik = 0;
 		public bool isDirty_v_Licznik = false;
 		[ParentProgram(false, true)]
-		public StockReportForm parent = null;
+		public Ibzoo0_lub_Wbzoo0_U parent = null;
 		public LannoDex.TableFenrarix tableFenrarix = new LannoDex.TableFenrarix();
 		public DataEngine DataSourcetableFenrarix = null;
 		private Report_Fenrarix_Linia textDataFenrarix_Linia;
@@ -40,7 +40,7 @@ namespace EMat.Ibzoo0_lub_Wbzoo0_U
 			RegisterFields();
 		}
 
-		public Fenrarix(StockReportForm parentControl) : base()
+		public Fenrarix(Ibzoo0_lub_Wbzoo0_U parentControl) : base()
 		{
 			InitializeComponent();
 			this.parent = parentControl;
@@ -153,7 +153,7 @@ namespace EMat.Ibzoo0_lub_Wbzoo0_U
 			tableFenrarix.ResetDirty();
 		}
 
-		public static Fenrarix Provide(StockReportForm parentControl)
+		public static Fenrarix Provide(Ibzoo0_lub_Wbzoo0_U parentControl)
 		{
 			return new Fenrarix(parentControl);
 		}
