@@ -1,0 +1,110 @@
+using System;
+using System.IO;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part003
+{
+    /// <summary>The menu entries of 003_EMat brought in by helper 003b in session 3, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class S3bMenuTests
+    {
+        public S3bMenuTests()
+        {
+            KMPRuntime.Lang.Keyboard.KeyClear();
+        }
+
+        private static void StockCard(string fenviVo, decimal ilosc, decimal wartosc)
+        {
+            var card = new TableFenrarix();
+            card.FenviVo.SY_asortymentu_Z = fenviVo;
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.IBZOO.ilosc = ilosc;
+            card.WBZOO.wartosc = wartosc;
+            card.Insert();
+        }
+
+        [Fact]
+        public void Ibzoo0ListsTheCardsWithQuantityOrValueZeroButNotBothAndShowsTheFile()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Ibzoo0_lub_Wbzoo0_U.Ibzoo0_lub_Wbzoo0_U));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiKasuj_ROB), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiKomunikat_Plus_zabezp_));
+            string file = Path.GetTempFileName();
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            Fakes.On<IiKasuj_ROB>("Run", (p, a) => p.P_Plik_roboczy = file);
+            string fenrarix = "fenrarix_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            TableFenrarix.SetSource(fenrarix);
+            var program = (EMat.Ibzoo0_lub_Wbzoo0_U.Ibzoo0_lub_Wbzoo0_U)Repository.Provide<IIbzoo0_lub_Wbzoo0_U>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                new TableFenrarix().CreateTable();
+                StockCard("A-ILO-ZERO", 0m, 12.5m);
+                StockCard("B-WAR-ZERO", 3m, 0m);
+                StockCard("C-OBA-ZERO", 0m, 0m);
+                StockCard("D-ZWYKLA", 10m, 100m);
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                KMPRuntime.Lang.Keyboard.KeyClear();
+
+                program.Run();
+
+                string report = File.ReadAllText(file);
+                Assert.Contains("A-ILO-ZERO", report);
+                Assert.Contains("B-WAR-ZERO", report);
+                Assert.DoesNotContain("C-OBA-ZERO", report);
+                Assert.DoesNotContain("D-ZWYKLA", report);
+                // the total under the value column: the one value of the listed cards
+                Assert.EndsWith("12,50", report.TrimEnd());
+                Assert.True(program.v_POM_Log);
+                Assert.Equal(file, program.v_Plik.Pelny_plik.Trim());
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiObsluga_wydrukow_WYDRUK.Run(" + file));
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                TableFenrarix.ResetSource();
+                new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(fenrarix)).Execute();
+                File.Delete(file);
+            }
+        }
+
+        /// <summary>
+        /// A registry of the test's own for its run (Repository answers an interface with the first class
+        /// registered for it, and other tests register their stand-ins); the others' come back after.
+        /// As Menu003bTests does it.
+        /// </summary>
+        private sealed class OwnRegistrations : IDisposable
+        {
+            private static readonly System.Reflection.FieldInfo Registered = typeof(Repository).GetField("registered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            private static readonly System.Reflection.FieldInfo Cache = typeof(Repository).GetField("implementations", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            private readonly System.Collections.Generic.List<Type> saved;
+
+            public OwnRegistrations()
+            {
+                var list = (System.Collections.Generic.List<Type>)Registered.GetValue(null);
+                saved = new System.Collections.Generic.List<Type>(list);
+                list.Clear();
+                ((System.Collections.IDictionary)Cache.GetValue(null)).Clear();
+            }
+
+            public void Dispose()
+            {
+                var list = (System.Collections.Generic.List<Type>)Registered.GetValue(null);
+                list.Clear();
+                list.AddRange(saved);
+                ((System.Collections.IDictionary)Cache.GetValue(null)).Clear();
+            }
+        }
+    }
+}
