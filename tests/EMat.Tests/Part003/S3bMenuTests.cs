@@ -79,6 +79,88 @@ namespace EMat.Tests.Part003
             }
         }
 
+        [Fact]
+        public void UruchomienieZisRunsTheExportOnceWithTheSavedSettingsWhenTheHourHasCome()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Uruchomienie_ZIS.Uruchomienie_ZIS));
+            Fakes.Register(typeof(IExport_Tran_dla_ECO_Wazne_HF), typeof(IKeyPressProgram));
+            string table = "zsiparam_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            TableZSI_Parametry.SetSource(table);
+            var program = (EMat.Uruchomienie_ZIS.Uruchomienie_ZIS)Repository.Provide<IUruchomienie_ZIS>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                new TableZSI_Parametry().CreateTable();
+                var settings = new TableZSI_Parametry();
+                settings.ZakladOd.SY_zakladu_Z = 1;
+                settings.ZakladDo.SY_zakladu_Z = 5;
+                settings.MagOd.SY_magazynu_Z = 2;
+                settings.MagDo.SY_magazynu_Z = 3;
+                settings.SyDokOd.SY_dokumentu_Z = "PZ";
+                settings.SyDokDo.SY_dokumentu_Z = "WZ";
+                settings.RodzDok = "A";
+                settings.McOd = 1;
+                settings.McDo = 12;
+                settings.Rok.Rok = 2026;
+                settings.Plik.Pelny_plik = "zsi.txt";
+                // the hour of the export: a minute ago (so the 15-minute check falls inside its window)
+                TimeSpan now = KMPRuntime.Lang.Dates.Time();
+                settings.Czas = now > TimeSpan.FromMinutes(1) ? now - TimeSpan.FromMinutes(1) : TimeSpan.Zero;
+                settings.Insert();
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                KMPRuntime.Lang.Keyboard.KeyClear();
+
+                // The 15-minute clock comes twice while the window is open (the second must not export
+                // again), then the operator closes it with the Esc button's close.
+                int ticks = 0;
+                using (var operatorHand = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    operatorHand.Tick += (sender, e) =>
+                    {
+                        if (!program.Visible) return;
+                        ticks++;
+                        if (ticks == 1 || ticks == 2)
+                            program.EventCustomTime900();
+                        else if (ticks == 3)
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventClose);
+                            program.ProcessKeys(true);
+                        }
+                        else if (ticks > 25)
+                        {
+                            operatorHand.Stop();
+                            program.Close();
+                        }
+                    };
+                    operatorHand.Start();
+                    program.Run();
+                }
+
+                var exports = Fakes.Calls.FindAll(c => c.StartsWith("IExport_Tran_dla_ECO_Wazne_HF.Run("));
+                Assert.Single(exports);
+                Assert.StartsWith("IExport_Tran_dla_ECO_Wazne_HF.Run(1, 5, 2, 3, PZ", exports[0]);
+                Assert.Contains(", A, 1, 12, 2026, zsi.txt", exports[0]);
+                Assert.True(program.v_blisko);
+                // Zapisz_stop wrote the start and stop of the run into the settings row.
+                var saved = new DataEngine("EMATSQL", "SELECT CzasStart, CzasStop FROM " + DataEngine.MakeSafeName(table));
+                saved.InitSource();
+                Assert.Equal(1, saved.RowCount());
+                Assert.NotEqual("", Convert.ToString(saved.ReadRow(0)["CzasStop"]).Trim());
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                TableZSI_Parametry.ResetSource();
+                new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+
         /// <summary>
         /// A registry of the test's own for its run (Repository answers an interface with the first class
         /// registered for it, and other tests register their stand-ins); the others' come back after.
