@@ -8,7 +8,7 @@ using System.Collections;
 using System.Windows.Forms;
 using MelvoNia;
 
-namespace MelvoNia.Kalkulator {
+namespace EMat.Kalkulator {
     /// <summary>
     /// F9: puts the displayed number into the numeric field that opened the calculator, then queues
     /// Escape.

@@ -2,9 +2,8 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MelvoNia.Kalkulator;
 
-namespace MelvoNia.Kalkulator
+namespace EMat.Kalkulator
 {
     /// <summary>
     /// Handles one key press against the parent Kalkulator: digits and the comma edit the display,

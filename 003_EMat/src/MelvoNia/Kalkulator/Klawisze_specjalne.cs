@@ -9,7 +9,7 @@ using System.Collections;
 using System.Windows.Forms;
 using MelvoNia;
 
-namespace MelvoNia.Kalkulator {
+namespace EMat.Kalkulator {
     /// <summary>
     /// Runs one special calculator key, chosen by PAR, against the display and memory fields of the
     /// parent Kalkulator. It does its work once in TaskInitialize and does not loop over rows.

@@ -9,7 +9,7 @@ using System.Collections;
 using System.Windows.Forms;
 using MelvoNia;
 
-namespace MelvoNia.Kalkulator {
+namespace EMat.Kalkulator {
     /// <summary>
     /// Hands a navigation key back to the form below the calculator and then closes the calculator
     /// with Escape.

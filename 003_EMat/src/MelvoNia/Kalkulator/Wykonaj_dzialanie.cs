@@ -3,9 +3,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
-using MelvoNia.Kalkulator;
 
-namespace MelvoNia.Kalkulator
+namespace EMat.Kalkulator
 {
     /// <summary>
     /// Applies the pending operator in Znak_dzialania to Pamiec_1 and the display, then shows the
