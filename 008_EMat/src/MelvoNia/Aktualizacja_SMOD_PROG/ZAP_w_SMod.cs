@@ -62,7 +62,7 @@ public virtual void Run()
 executionControl = new ExecutionControl('D', true, true, true, true) ;
 // The control is pushed before the table opens and removed only after Terminate, so it stays on
 // the stack for the whole run.
-FormStack.Stack.Add((object)executionControl) ;
+FormStack.Stack.Add(executionControl) ;
 InitDatabase() ;
 // The loop ends only when RowLoadData returns false; in create mode DataInitialize always returns
 // true, so the loop has no row-based end there.
