@@ -491,7 +491,7 @@ namespace EMat.Stanowiska_kosztowWYDRPROG
 			tableStanKosz.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyStan >= @SyStanMin) AND (SyStan <= @SyStanMax)");
 			// A custom sort replaces key 1 when one is set. The plant headings assume the plant
 			// number still groups the rows.
-			tableStanKosz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableStanKosz.GetKey(1));
+			tableStanKosz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableStanKosz.GetKey(1, true));
 			DataSourcetableStanKosz = tableStanKosz.GetSource();
 			if (DataSourcetableStanKosz != null)
 			{
@@ -506,27 +506,27 @@ namespace EMat.Stanowiska_kosztowWYDRPROG
 			// The lookup filters use only the Min parameters, even though Max values are also
 			// supplied.
 			tableStanKoszMPKLink9.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin)");
-			tableStanKoszMPKLink9.SetOrder(tableStanKoszMPKLink9.GetKey(1));
+			tableStanKoszMPKLink9.SetOrder(tableStanKoszMPKLink9.GetKey(1, true));
 			DataSource9tableStanKoszMPK = tableStanKoszMPKLink9.GetSource();
 			tableSZaklLink17.SetFields("SyZak,NaZak,AdZak");
 			tableSZaklLink17.CreateTable();
 			tableSZaklLink17.SetWhereFilter("(SyZak = @SyZakMin)");
-			tableSZaklLink17.SetOrder(tableSZaklLink17.GetKey(1));
+			tableSZaklLink17.SetOrder(tableSZaklLink17.GetKey(1, true));
 			DataSource17tableSZakl = tableSZaklLink17.GetSource();
 			viewMagicTPKLink23.SetFields("SlSynt,NzKonta,SlSubs,SlAnal,TypKontaTPK,Waluta");
 			viewMagicTPKLink23.CreateTable();
 			viewMagicTPKLink23.SetWhereFilter("(SlSynt = @SlSyntMin)");
-			viewMagicTPKLink23.SetOrder(viewMagicTPKLink23.GetKey(1));
+			viewMagicTPKLink23.SetOrder(viewMagicTPKLink23.GetKey(1, true));
 			DataSource23viewMagicTPK = viewMagicTPKLink23.GetSource();
 			viewMagicTPKLink28.SetFields("SlSynt,SlSubs,NzKonta,SlAnal,TypKontaTPK,Waluta");
 			viewMagicTPKLink28.CreateTable();
 			viewMagicTPKLink28.SetWhereFilter("(SlSynt = @SlSyntMin) AND (SlSubs = @SlSubsMin)");
-			viewMagicTPKLink28.SetOrder(viewMagicTPKLink28.GetKey(1));
+			viewMagicTPKLink28.SetOrder(viewMagicTPKLink28.GetKey(1, true));
 			DataSource28viewMagicTPK = viewMagicTPKLink28.GetSource();
 			viewMagicTPKLink34.SetFields("SlSynt,SlSubs,SlAnal,NzKonta,TypKontaTPK,Waluta");
 			viewMagicTPKLink34.CreateTable();
 			viewMagicTPKLink34.SetWhereFilter("(SlSynt = @SlSyntMin) AND (SlSubs = @SlSubsMin) AND (SlAnal = @SlAnalMin)");
-			viewMagicTPKLink34.SetOrder(viewMagicTPKLink34.GetKey(1));
+			viewMagicTPKLink34.SetOrder(viewMagicTPKLink34.GetKey(1, true));
 			DataSource34viewMagicTPK = viewMagicTPKLink34.GetSource();
 		}
 		public virtual void Run()

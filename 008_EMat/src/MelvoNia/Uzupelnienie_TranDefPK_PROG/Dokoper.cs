@@ -787,7 +787,7 @@ namespace EMat.Uzupelnienie_TranDefPK_PROG {
             }
             this.executionControl.PreviousControl = this.EdittableDokoper_SyZak_SY_zakladu_Z;
             this.executionControl.CurrentControl = this.ActiveControl;
-            bool documentcancel = this.executionControl.ExecuteFlow(this, ((Control)(sender)), this.ActiveControl);
+            this.executionControl.ExecuteFlow(this, ((Control)(sender)), this.ActiveControl);
         }
         
         private void EdittableDokoper_SyMag_SY_magazynu_Z_Enter(object sender, EventArgs e) {
@@ -808,7 +808,7 @@ namespace EMat.Uzupelnienie_TranDefPK_PROG {
             }
             this.executionControl.PreviousControl = this.EdittableDokoper_SyMag_SY_magazynu_Z;
             this.executionControl.CurrentControl = this.ActiveControl;
-            bool documentcancel = this.executionControl.ExecuteFlow(this, ((Control)(sender)), this.ActiveControl);
+            this.executionControl.ExecuteFlow(this, ((Control)(sender)), this.ActiveControl);
         }
         
         private void EdittableDokoper_SyDok_SY_dokumentu_Z_Enter(object sender, EventArgs e) {
@@ -829,7 +829,7 @@ namespace EMat.Uzupelnienie_TranDefPK_PROG {
             }
             this.executionControl.PreviousControl = this.EdittableDokoper_SyDok_SY_dokumentu_Z;
             this.executionControl.CurrentControl = this.ActiveControl;
-            bool documentcancel = this.executionControl.ExecuteFlow(this, ((Control)(sender)), this.ActiveControl);
+            this.executionControl.ExecuteFlow(this, ((Control)(sender)), this.ActiveControl);
         }
         
         private void EdittableDokoper_NrDok_NR_dokumentu_Enter(object sender, EventArgs e) {
@@ -849,7 +849,7 @@ namespace EMat.Uzupelnienie_TranDefPK_PROG {
             }
             this.executionControl.PreviousControl = this.EdittableDokoper_NrDok_NR_dokumentu;
             this.executionControl.CurrentControl = this.ActiveControl;
-            bool documentcancel = this.executionControl.ExecuteFlow(this, ((Control)(sender)), this.ActiveControl);
+            this.executionControl.ExecuteFlow(this, ((Control)(sender)), this.ActiveControl);
         }
         
         private void recordInitControl_Validated(object sender, EventArgs e) {
@@ -858,7 +858,7 @@ namespace EMat.Uzupelnienie_TranDefPK_PROG {
             if ((this.executionControl.PreviousControl != sender)) {
                 this.executionControl.PreviousControl = ((Control)(sender));
                 this.executionControl.CurrentControl = this.ActiveControl;
-                bool documentcancel = this.executionControl.ExecuteFlow(this, null, this.executionControl.CurrentControl);
+                this.executionControl.ExecuteFlow(this, null, this.executionControl.CurrentControl);
             }
         }
         
