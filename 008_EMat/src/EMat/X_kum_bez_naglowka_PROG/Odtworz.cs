@@ -269,7 +269,7 @@ namespace EMat.X_kum_bez_naglowka_PROG
             tableDokoperLink0.SyZlec.Zlecenie_Z = "";
             tableDokoperLink0.RD_Analityki = "";
             tableDokoperLink0.Partner.Konto_anal_ = 0;
-            tableDokoperLink0.DowodKth.Nr_dokumentu_1 = "";
+            tableDokoperLink0.DowodKth.Tresc = "";
             tableDokoperLink0.Koment.Komentarz = "";
             tableDokoperLink0.SyBranz.Operator = "";
             tableDokoperLink0.Wedycji.Tak_Nie_P = false;
