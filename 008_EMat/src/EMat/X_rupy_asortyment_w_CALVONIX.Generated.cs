@@ -355,7 +355,7 @@ namespace X_rupy_asortyment_w_CALVONIX
 			tableParEmatLink8.CreateTable();
 			tableParEmatLink8.SetWhereFilter("");
 			// Ordered by key 1 so that the row 0 read in DataInitialize is always the same one.
-			tableParEmatLink8.SetOrder(tableParEmatLink8.GetKey(1));
+			tableParEmatLink8.SetOrder(tableParEmatLink8.GetKey(1, true));
 			DataSource8tableParEmat = tableParEmatLink8.GetSource();
 		}
 		//---

@@ -15,7 +15,6 @@ using Model = LannoDex;
 
 using EMat.AllPrograms;
 using EMat.FENTEREN_MinMax_PROG;
-using EMat.FENRARIX_MinMax_PROG;
 
 namespace EMat.FENTEREN_MinMax_PROG
 {

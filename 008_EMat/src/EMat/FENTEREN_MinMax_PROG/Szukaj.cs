@@ -589,7 +589,7 @@ namespace EMat.FENTEREN_MinMax_PROG
                 parent.parent.V_Modyfikacja = true;
                 // v_klucz records which lookup filled the returned fields: 1 means the symbol
                 // lookup (Link4), 2 means the name lookup (Link12).
-                parent.parent.v_klucz = ((decimal)(1));
+                parent.parent.v_klucz = 1;
                 parent.parent.v_l_fenvivo.SY_asortymentu_Z = tableFENTERENMiMaLink4.FenviVo.SY_asortymentu_Z;
                 parent.parent.v_l_namat.NZ_asortymentu = tableFENTERENMiMaLink4.NaMat.NZ_asortymentu;
                 parent.parent.v_l_roas.SY_RD_asortymentu_Z = tableFENTERENMiMaLink4.RoAs.SY_RD_asortymentu_Z;
@@ -602,7 +602,7 @@ namespace EMat.FENTEREN_MinMax_PROG
                         && (v_bylo_ok && ((parent.parent.V_Modyfikacja == false) && v_jest_nazwa))))
             {
                 parent.parent.V_Modyfikacja = true;
-                parent.parent.v_klucz = ((decimal)(2));
+                parent.parent.v_klucz = 2;
                 parent.parent.v_l_fenvivo.SY_asortymentu_Z = tableFENTERENMiMaLink12.FenviVo.SY_asortymentu_Z;
                 parent.parent.v_l_namat.NZ_asortymentu = tableFENTERENMiMaLink12.NaMat.NZ_asortymentu;
                 parent.parent.v_l_roas.SY_RD_asortymentu_Z = tableFENTERENMiMaLink12.RoAs.SY_RD_asortymentu_Z;
