@@ -1,0 +1,321 @@
+using System;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part008
+{
+    /// <summary>The menu entries of 008_EMat brought in by 008b in session 3, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class S3bMenu008Tests : IDisposable
+    {
+        public S3bMenu008Tests()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
+            Fakes.Reset();
+        }
+
+        public void Dispose()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
+        }
+
+        private static string Name(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        private static void Drop(string database, string table)
+        {
+            new DataEngine(database, "DROP TABLE " + DataEngine.MakeSafeName(table)).Execute();
+        }
+
+        /// <summary>The main window's status line, which the dialogs' Enter handlers set; the keys are typed one by one
+        /// while the dialog waits for them.</summary>
+        private static void WithStatusLine(Action test, params string[] keys)
+        {
+            using (var main = new System.Windows.Forms.Form())
+            using (var typist = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                int next = 0;
+                typist.Tick += delegate
+                {
+                    if (next == keys.Length)
+                    {
+                        typist.Stop();
+                        return;
+                    }
+                    Keyboard.KeyPut(keys[next++]);
+                    Runtime.ProcessKeys();
+                };
+                typist.Start();
+                try
+                {
+                    test();
+                }
+                finally
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                }
+            }
+        }
+
+        [Fact]
+        public void GrupyAsortymentoweWFenrarixRewriteTheCatalogueGroupIntoTheWarehouseCards()
+        {
+            string parEmat = Name("parem_t"), catalogue = Name("fent_t"), cards = Name("fenr_t");
+            TableParEmat.SetSource(parEmat);
+            TableFenteren.SetSource(catalogue);
+            TableFenrarix.SetSource(cards);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var item = new TableFenteren();
+                item.CreateTable();
+                item.FenviVo.SY_asortymentu_Z = "RURA-10";
+                item.SyGrup.SY_GR_asortymentu_Z = "NOWA";
+                item.Insert();
+                var card = new TableFenrarix();
+                card.CreateTable();
+                foreach (var row in new[] { new[] { "RURA-10", "STARA" }, new[] { "BRAK-1", "INNA" } })
+                {
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyMag.SY_magazynu_Z = 2;
+                    card.FenviVo.SY_asortymentu_Z = row[0];
+                    card.SyGrup.SY_GR_asortymentu_Z = row[1];
+                    card.Insert();
+                }
+                Databases.Define(183, "EMATSQL", cards);
+                Repository.Register(typeof(EMat.X_rupy_asortyment_w_CALVONIX.X_rupy_asortyment_w_CALVONIX));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiDaj_nazwe_miesiaca_nr),
+                    typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+
+                // The dialog is closed; the question "Uruchomić funkcję naprawczą ?" is answered yes.
+                WithStatusLine(() => Repository.Provide<IX_rupy_asortyment_w_CALVONIX>(null).Run(), EventDefs.EventClose);
+
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Uruchomić funkcję naprawczą ?"));
+                var read = new DataEngine("EMATSQL", "SELECT FenviVo, SyGrup FROM " + DataEngine.MakeSafeName(cards) + " ORDER BY FenviVo");
+                read.InitSource();
+                Assert.Equal("INNA", read.ReadRow(0)["SyGrup"].ToString().Trim());
+                Assert.Equal("NOWA", read.ReadRow(1)["SyGrup"].ToString().Trim());
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona."));
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, catalogue, cards })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableFenteren.ResetSource();
+                TableFenrarix.ResetSource();
+            }
+        }
+
+        [Fact]
+        public void ZmianaJednostekMiaryReplacesTheOldSymbolInTheCatalogueItems()
+        {
+            string units = Name("sjemi_t"), catalogue = Name("fent_t"), equipment = Name("fwyp_t");
+            TableSJemi.SetSource(units);
+            TableFenteren.SetSource(catalogue);
+            TableFenterenWYP.SetSource(equipment);
+            try
+            {
+                var unit = new TableSJemi();
+                unit.CreateTable();
+                foreach (string symbol in new[] { "01", "szt" })
+                {
+                    unit.ResetIdentity();
+                    unit.SyJemi.Jednostka_miary = symbol;
+                    unit.Insert();
+                }
+                var item = new TableFenteren();
+                item.CreateTable();
+                foreach (var row in new[] { new[] { "A-1", "01", "kg" }, new[] { "A-2", "kg", "01" }, new[] { "A-3", "kg", "m" } })
+                {
+                    item.ResetIdentity();
+                    item.FenviVo.SY_asortymentu_Z = row[0];
+                    item.Jemi1.Jednostka_miary = row[1];
+                    item.Jemi2.Jednostka_miary = row[2];
+                    item.Insert();
+                }
+                new TableFenterenWYP().CreateTable();
+                Repository.Register(typeof(EMat.Zmiana_SJemi_PROG.Zmiana_SJemi_PROG));
+                Fakes.Register(typeof(IiTN_decyzja), typeof(IJednostki_miary_SL));
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+                var program = (EMat.Zmiana_SJemi_PROG.Zmiana_SJemi_PROG)Repository.Provide<IZmiana_SJemi_PROG>(null);
+                program.v_jemi_old.Jednostka_miary = "01";
+                program.v_jemi_new.Jednostka_miary = "szt";
+
+                WithStatusLine(() => program.Run(), EventDefs.EventClose);
+
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Wymienić symbol jednostki miary&01 na SZT?"));
+                var read = new DataEngine("EMATSQL", "SELECT FenviVo, Jemi1, Jemi2 FROM " + DataEngine.MakeSafeName(catalogue) + " ORDER BY FenviVo");
+                read.InitSource();
+                Assert.Equal("SZT", read.ReadRow(0)["Jemi1"].ToString().Trim());
+                Assert.Equal("KG", read.ReadRow(0)["Jemi2"].ToString().Trim());
+                Assert.Equal("SZT", read.ReadRow(1)["Jemi2"].ToString().Trim());
+                // An item without the old symbol keeps its units (the unit picture is upper case).
+                Assert.Equal("KG", read.ReadRow(2)["Jemi1"].ToString().Trim());
+                Assert.Equal("M", read.ReadRow(2)["Jemi2"].ToString().Trim());
+            }
+            finally
+            {
+                foreach (string table in new[] { units, catalogue, equipment })
+                    Drop("EMATSQL", table);
+                TableSJemi.ResetSource();
+                TableFenteren.ResetSource();
+                TableFenterenWYP.ResetSource();
+            }
+        }
+        [Fact]
+        public void UzupelnienieTranOLpDzNumbersTheUnnumberedMovementsFromTheWarehouseCounter()
+        {
+            string parEmat = Name("parem_t"), documents = Name("dokop_t"), tran = Name("tran_t"), stores = Name("smag_t");
+            TableParEmat.SetSource(parEmat);
+            TableDokoper.SetSource(documents);
+            Tabletran.SetSource(tran);
+            TableSMag.SetSource(stores);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var document = new TableDokoper();
+                document.CreateTable();
+                document.Rok.Rok = 2031;
+                document.Mies = 3;
+                document.SyZak.SY_zakladu_Z = 1;
+                document.SyMag.SY_magazynu_Z = 2;
+                document.SyDok.SY_dokumentu_Z = "PZ";
+                document.NrDok.NR_dokumentu = 7;
+                document.Insert();
+                var store = new TableSMag();
+                store.CreateTable();
+                store.SyZak.SY_zakladu_Z = 1;
+                store.SyMag.SY_magazynu_Z = 2;
+                store.LpDz.Lp_dziennika = 10;
+                store.Insert();
+                var movement = new Tabletran();
+                movement.CreateTable();
+                foreach (int[] row in new[] { new[] { 1, 0 }, new[] { 2, 5 }, new[] { 3, 0 } })
+                {
+                    movement.ResetIdentity();
+                    movement.Rok.Rok = 2031;
+                    movement.Mies = 3;
+                    movement.SyZak.SY_zakladu_Z = 1;
+                    movement.SyMag.SY_magazynu_Z = 2;
+                    movement.SyDok.SY_dokumentu_Z = "PZ";
+                    movement.NrDok.NR_dokumentu = 7;
+                    movement.LpDow.Nr_kolejny = row[0];
+                    movement.LpDz.Lp_dziennika = row[1];
+                    movement.Insert();
+                }
+                Repository.Register(typeof(EMat.Uzupelnienie_Tran_o_LpDzPROG.Uzupelnienie_Tran_o_LpDzPROG));
+                Fakes.Register(typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_), typeof(IiNacisnij_klawisz));
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+
+                // OK on the dialog (the year and month of the parameters, all plants, warehouses and documents), then "Wykonać?" = yes.
+                WithStatusLine(() => Repository.Provide<IUzupelnienie_Tran_o_LpDzPROG>(null).Run(), EventDefs.EventUserAction1, EventDefs.EventClose);
+
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Wykonać?"));
+                var read = new DataEngine("EMATSQL", "SELECT LpDow, LpDz FROM " + DataEngine.MakeSafeName(tran) + " ORDER BY LpDow");
+                read.InitSource();
+                Assert.Equal(11, Convert.ToInt32(read.ReadRow(0)["LpDz"]));
+                // A movement that has its number keeps it.
+                Assert.Equal(5, Convert.ToInt32(read.ReadRow(1)["LpDz"]));
+                Assert.Equal(12, Convert.ToInt32(read.ReadRow(2)["LpDz"]));
+                var counter = new DataEngine("EMATSQL", "SELECT LpDz FROM " + DataEngine.MakeSafeName(stores));
+                counter.InitSource();
+                Assert.Equal(12, Convert.ToInt32(counter.ReadRow(0)["LpDz"]));
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, documents, tran, stores })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableDokoper.ResetSource();
+                Tabletran.ResetSource();
+                TableSMag.ResetSource();
+            }
+        }
+        [Fact]
+        public void SprawdzenieFenrarixTranPrintsTheCheckForTheParameterPeriodAfterOk()
+        {
+            string parEmat = Name("parem_t"), plants = Name("szakl_t"), stores = Name("smag_t");
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableSMag.SetSource(stores);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 4;
+                par.Insert();
+                new TableSZakl().CreateTable();
+                new TableSMag().CreateTable();
+                Repository.Register(typeof(EMat.Sprawdzenie_FenraRix_Tran_PROG.Sprawdzenie_FenraRix_Tran_PROG));
+                Fakes.Register(typeof(IiDaj_nazwe_miesiaca_nr), typeof(IWydruk_FENRARIX_PROC), typeof(IiNacisnij_klawisz), typeof(IiKomunikatVerify_PROC));
+
+                // OK on the dialog: its OK task marks it taken and closes it; the check is printed on the way out.
+                WithStatusLine(() => Repository.Provide<ISprawdzenie_FenraRix_Tran_PROG>(null).Run(), EventDefs.EventUserAction1, EventDefs.EventClose);
+
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IWydruk_FENRARIX_PROC.Run(2031, 4, "));
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, plants, stores })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableSMag.ResetSource();
+            }
+        }
+        [Fact]
+        public void MinMaxWKataloguSaysTheMinMaxParameterIsMissingAndOpensNoList()
+        {
+            string parEmat = Name("parem_t");
+            TableParEmat.SetSource(parEmat);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Insert();
+                Repository.Register(typeof(EMat.FENTEREN_MinMax_PROG.FENTEREN_MinMax_PROG));
+                Repository.Register(typeof(EMat.Sprawdzenie_wersji_3_1_PROG.Sprawdzenie_wersji_3_1_PROG));
+                Fakes.Register(typeof(IiDaj_wersje_programu_proc), typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR),
+                    typeof(ICzyJestMinMax), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IiDaj_wersje_programu_proc>("Run", (p, a) => p.RET_Nr_wersji_ = 3.1m);
+                // The min/max parameter is not set: CzyJestMinMax answers no.
+                Fakes.On<ICzyJestMinMax>("Run", (p, a) => p.RET = false);
+
+                var program = (EMat.FENTEREN_MinMax_PROG.FENTEREN_MinMax_PROG)Repository.Provide<IKAIM_MinMax_PROG>(null);
+                WithStatusLine(() => program.Run());
+
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Brak parametru MIN MAX)", Fakes.Calls);
+                Assert.Null(program.TaskObsluga);
+                Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
+            }
+            finally
+            {
+                Drop("EMATSQL", parEmat);
+                TableParEmat.ResetSource();
+            }
+        }
+    }
+}
