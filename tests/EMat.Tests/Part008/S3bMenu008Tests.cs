@@ -317,5 +317,74 @@ namespace EMat.Tests.Part008
                 TableParEmat.ResetSource();
             }
         }
+        [Fact]
+        public void UsuwanieKartotekMagazynowychRemovesTheCardsWithoutStockAndMovementsAndListsThem()
+        {
+            string parEmat = Name("parem_t"), cards = Name("fenr_t"), tran = Name("tran_t"), report = System.IO.Path.GetTempFileName();
+            TableParEmat.SetSource(parEmat);
+            TableFenrarix.SetSource(cards);
+            Tabletran.SetSource(tran);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.DFenviVo = 20;
+                par.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
+                par.Insert();
+                var card = new TableFenrarix();
+                card.CreateTable();
+                foreach (string code in new[] { "PUSTA-1", "STAN-2", "RUCH-3" })
+                {
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyMag.SY_magazynu_Z = 2;
+                    card.FenviVo.SY_asortymentu_Z = code;
+                    card.NaMat.NZ_asortymentu = "KARTA " + code;
+                    card.IBORR.ilosc = code == "STAN-2" ? 5m : 0m;
+                    card.Insert();
+                }
+                var movement = new Tabletran();
+                movement.CreateTable();
+                movement.FenviVo.SY_asortymentu_Z = "RUCH-3";
+                movement.SyZak.SY_zakladu_Z = 1;
+                movement.SyMag.SY_magazynu_Z = 2;
+                movement.Insert();
+                Databases.Define(183, "EMATSQL", cards);
+                Repository.Register(typeof(EMat.Usuwanie_kartotek_magaz_PROG.Usuwanie_kartotek_magaz_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
+                    typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja),
+                    typeof(I_1_Zaklad_PROC), typeof(I_1_Magazyn_PROC), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = a[0].ToString().StartsWith("Usunąc KARTOTEKI MAGAZYNOWE"));
+                Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+                {
+                    p.RET_Plik_LOS.Pelny_plik = report;
+                    p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                    p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                    p.R_Czy_naci_ESC = false;
+                });
+
+                // The ranges stay as they open (all plants, warehouses and items); the window is closed.
+                WithStatusLine(() => Repository.Provide<IUsuwanie_kartotek_magaz_PROG>(null).Run(), EventDefs.EventClose);
+
+                var read = new DataEngine("EMATSQL", "SELECT FenviVo FROM " + DataEngine.MakeSafeName(cards) + " ORDER BY FenviVo");
+                read.InitSource();
+                Assert.Equal(2, read.RowCount());
+                // The card with a movement and the card with stock stay.
+                Assert.Equal("RUCH-3", read.ReadRow(0)["FenviVo"].ToString().Trim());
+                Assert.Equal("STAN-2", read.ReadRow(1)["FenviVo"].ToString().Trim());
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("KARTA PUSTA-1", printed);
+                Assert.DoesNotContain("KARTA STAN-2", printed);
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, cards, tran })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableFenrarix.ResetSource();
+                Tabletran.ResetSource();
+            }
+        }
     }
 }

@@ -197,7 +197,7 @@ public static Prosze_czekac_ Provide(Usuwanie_kartotek_magaz_PROG parentControl)
 private void TaskInitialize() {
 ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 // The current v_Usuwac value is passed as the default answer. The reply then overwrites v_Usuwac.
-ProgiTN_decyzja.Run(v_string1: "Usunąc KARTOTEKI MAGAZYNOWE o zerowych stanach&ilościowych i wartościowych,&bez zadysponowanych dokumentów ?", v_Domyslnie: v_Usuwac, v_Czy_przerw: false, v_Czy_pyt_1raz: true);
+ProgiTN_decyzja.Run("Usunąc KARTOTEKI MAGAZYNOWE o zerowych stanach&ilościowych i wartościowych,&bez zadysponowanych dokumentów ?", v_Usuwac, false, true);
 v_Usuwac = ProgiTN_decyzja.Odpowiedz;
 // The Esc flag doubles as "skip the rest": declining the prompt sets it, so both guarded blocks
 // below are bypassed. The print settings dialog can set it again through R_Czy_naci_ESC at the end
@@ -215,7 +215,7 @@ if(ProgiPobr_PAR_Wydr_WYDRUK != null)
 ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
 }
 ProgiPobr_PAR_Wydr_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
-ProgiPobr_PAR_Wydr_WYDRUK.Run(v_Plik_Nazwa_Wyd: parent.vs_Plik_ROB_wydruku.Pelny_plik, v_Gestosc_wydr: parent.vs_Gestosc_wydruku.Gestosc_wydruku, v_DL_strony_wydr: parent.vs_DL_strony_wydruku.DL_strony_wydruku, v_EkrPrnPlikView: parent.vs_EkrPrnPlikView.EkrPrnPlikView, v_Kody_dla_drukarki: parent.vs_Kody_ster_druk.Kody_ster_drukarki, v_Szer_wydruk: parent.vs_Szer_Wydr, v_Czy_ESC: parent.vs_Esc.Tak_Nie_P);
+ProgiPobr_PAR_Wydr_WYDRUK.Run(parent.vs_Plik_ROB_wydruku.Pelny_plik, parent.vs_Gestosc_wydruku.Gestosc_wydruku, parent.vs_DL_strony_wydruku.DL_strony_wydruku, parent.vs_EkrPrnPlikView.EkrPrnPlikView, parent.vs_Kody_ster_druk.Kody_ster_drukarki, parent.vs_Szer_Wydr, parent.vs_Esc.Tak_Nie_P);
 // The returned print settings are copied back into the parent's shared fields, so the deletion
 // task sees the user's choices.
 parent.vs_Plik_ROB_wydruku.Pelny_plik = ProgiPobr_PAR_Wydr_WYDRUK.RET_Plik_LOS.Pelny_plik;
