@@ -278,6 +278,10 @@ namespace EMat.Kartoteka_wyposazenia_PROG {
 
 		#region private RegisterUpdateHandlers/UnregisterUpdateHandlers
 
+		// Change handlers of the working variables v_rzaSK, v_syzak and v_rs* named in the comments below; no piece of the
+		// form holds those variables, so nothing raises these handlers (declared so the registrations stand as written).
+		EventHandler vmr, vms, vmt, vmu, vmv, vmw, vmx, vmy, vmz, vna, vnb, vnc, vnd, vne, vnf;
+
 		/// <summary>
 		/// Each field that a lookup key depends on is wired to its own Update handler, which
 		/// reloads the linked row; display-only fields go straight to BindControls.

@@ -19,7 +19,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
 			}
 			executionControl.SetReentryToPreviousControl();
 			Keyboard.KeyPut(EventDefs.EventUserAction9);
-			ProcessKeys(aProcessTraditionalKeys: true);
+			ProcessKeys(true);
 		}
 
 		private void ButtonKoniec_Enter(object sender, EventArgs e)
@@ -49,7 +49,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
 			}
 			executionControl.SetReentryToPreviousControl();
 			Keyboard.KeyPut(EventDefs.EventClose);
-			ProcessKeys(aProcessTraditionalKeys: true);
+			ProcessKeys(true);
 		}
 
 		private void ButtonOK_Wybor_Enter(object sender, EventArgs e)
@@ -76,7 +76,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
 			}
 			executionControl.SetReentryToPreviousControl();
 			Keyboard.KeyPut(EventDefs.EventSelect);
-			ProcessKeys(aProcessTraditionalKeys: true);
+			ProcessKeys(true);
 		}
 
 		private void recordInitControl_Validated(object sender, EventArgs e)
@@ -106,7 +106,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
 				return base.ProcessCmdKey(ref msg, keyData);
 			}
 			Keyboard.KeyPress(keyData);
-			if (ProcessKeys(aProcessTraditionalKeys: false))
+			if (ProcessKeys(false))
 			{
 				return true;
 			}
