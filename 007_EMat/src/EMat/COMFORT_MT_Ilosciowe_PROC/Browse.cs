@@ -35,7 +35,7 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC
                 tableDokOperWypLink45.ResetIdentity();
                 // The protocol number is set to zero and then used as the key for the linked
                 // queries below. A linked record is found only if one is stored with number zero.
-                tableComfort_MT_Ilosciowe.NrProtWewnNiewid = (decimal)(0);
+                tableComfort_MT_Ilosciowe.NrProtWewnNiewid = 0;
                 tableComfort_MT_Ilosciowe._1_Charakterystyka = "";
                 tableComfort_MT_Ilosciowe.Wydzial_Aktualny = "";
                 tableComfort_MT_Ilosciowe.StKosztAkktualny = "";
@@ -71,7 +71,7 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC
                     if (!DataSource16tableCOMFORT_RET_MT_ILO.HasRow(0))
                     {
                         tableCOMFORT_RET_MT_ILOLink16.ResetIdentity();
-                        tableCOMFORT_RET_MT_ILOLink16.NRProtoWewen = (decimal)(0);
+                        tableCOMFORT_RET_MT_ILOLink16.NRProtoWewen = 0;
                         tableCOMFORT_RET_MT_ILOLink16.Rok.Rok = 0;
                         tableCOMFORT_RET_MT_ILOLink16.Mc.Miesiac = 0;
                         tableCOMFORT_RET_MT_ILOLink16.SyZak_Old.SY_zakladu_Z = 0;
@@ -127,7 +127,7 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC
                     if (!DataSource35tableComfort_MT_IloPoz.HasRow(0))
                     {
                         tableComfort_MT_IloPozLink35.ResetIdentity();
-                        tableComfort_MT_IloPozLink35.Nr_Prot_Wewn_niew = (decimal)(0);
+                        tableComfort_MT_IloPozLink35.Nr_Prot_Wewn_niew = 0;
                         tableComfort_MT_IloPozLink35.AktMaterOdp = 0;
                         tableComfort_MT_IloPozLink35.NowyMaterOdp = 0;
                     }
@@ -256,7 +256,7 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC
                     if (!DataSource16tableCOMFORT_RET_MT_ILO.HasRow(0))
                     {
                         tableCOMFORT_RET_MT_ILOLink16.ResetIdentity();
-                        tableCOMFORT_RET_MT_ILOLink16.NRProtoWewen = (decimal)(0);
+                        tableCOMFORT_RET_MT_ILOLink16.NRProtoWewen = 0;
                         tableCOMFORT_RET_MT_ILOLink16.Rok.Rok = 0;
                         tableCOMFORT_RET_MT_ILOLink16.Mc.Miesiac = 0;
                         tableCOMFORT_RET_MT_ILOLink16.SyZak_Old.SY_zakladu_Z = 0;
@@ -307,7 +307,7 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC
                     if (!DataSource35tableComfort_MT_IloPoz.HasRow(0))
                     {
                         tableComfort_MT_IloPozLink35.ResetIdentity();
-                        tableComfort_MT_IloPozLink35.Nr_Prot_Wewn_niew = (decimal)(0);
+                        tableComfort_MT_IloPozLink35.Nr_Prot_Wewn_niew = 0;
                         tableComfort_MT_IloPozLink35.AktMaterOdp = 0;
                         tableComfort_MT_IloPozLink35.NowyMaterOdp = 0;
                     }

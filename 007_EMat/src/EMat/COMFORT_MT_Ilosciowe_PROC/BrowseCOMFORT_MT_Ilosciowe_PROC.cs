@@ -27,7 +27,7 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC {
 			tableComfort_MT_Ilosciowe.eventUpdate_StKoszt_Nowy -= new EventHandler( BindControls );
 			v_rok.eventUpdate_Rok -= new EventHandler( Update_v_rok );
 			v_mc.eventUpdate_Miesiac -= new EventHandler( Update_v_mc );
-			gz -= new EventHandler( BindControls );
+			eventUpdate_v_jest_wystawiony -= new EventHandler( BindControls );
 			tableCOMFORT_RET_MT_ILOLink16.eventUpdate_NRProtoWewen -= new EventHandler( BindControls );
 			tableCOMFORT_RET_MT_ILOLink16.Rok.eventUpdate_Rok -= new EventHandler( BindControls );
 			tableCOMFORT_RET_MT_ILOLink16.Mc.eventUpdate_Miesiac -= new EventHandler( BindControls );
@@ -47,7 +47,7 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC {
 			tableComfort_MT_IloPozLink35.eventUpdate_NowyMaterOdp -= new EventHandler( Update_NowyMaterOdpTableComfort_MT_IloPozLink35 );
 			v_SyMod_Nowy.eventUpdate_Konto_anal_ -= new EventHandler( BindControls );
 			v_SyMod_OLD.eventUpdate_Konto_anal_ -= new EventHandler( BindControls );
-			ha -= new EventHandler( BindControls );
+			eventUpdate_v_jest_dokoperW_OLD -= new EventHandler( BindControls );
 			tableDokOperWypLink45.Rok.eventUpdate_Rok -= new EventHandler( BindControls );
 			tableDokOperWypLink45.eventUpdate_Mies -= new EventHandler( BindControls );
 			tableDokOperWypLink45.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler( BindControls );

@@ -7,7 +7,6 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC
 	using System.Collections.Generic;
 	using System.Windows.Forms;
 	using System.Drawing.Printing;
-	using Microsoft.VisualBasic;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
