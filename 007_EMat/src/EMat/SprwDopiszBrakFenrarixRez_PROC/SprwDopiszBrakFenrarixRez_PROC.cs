@@ -167,9 +167,9 @@ namespace EMat.SprwDopiszBrakFenrarixRez_PROC
             {
               tableFenrarixRezerwacjaLink14.ResetIdentity();
               tableFenrarixRezerwacjaLink14.OperatorRezerwuje.Operator = "";
-              tableFenrarixRezerwacjaLink14.RokZapotrzebowania.Rok = 0m;
-              tableFenrarixRezerwacjaLink14.NrZapotrzebowania = 0m;
-              tableFenrarixRezerwacjaLink14.LpZapotrzebowania = 0m;
+              tableFenrarixRezerwacjaLink14.RokZapotrzebowania.Rok = 0;
+              tableFenrarixRezerwacjaLink14.NrZapotrzebowania = 0;
+              tableFenrarixRezerwacjaLink14.LpZapotrzebowania = 0;
               tableFenrarixRezerwacjaLink14.FenviVo.SY_asortymentu_Z = "";
               v_Jest = false;
             }            
@@ -481,9 +481,9 @@ namespace EMat.SprwDopiszBrakFenrarixRez_PROC
                     {
                       tableFenrarixRezerwacjaLink14.ResetIdentity();
                       tableFenrarixRezerwacjaLink14.OperatorRezerwuje.Operator = "";
-                      tableFenrarixRezerwacjaLink14.RokZapotrzebowania.Rok = 0m;
-                      tableFenrarixRezerwacjaLink14.NrZapotrzebowania = 0m;
-                      tableFenrarixRezerwacjaLink14.LpZapotrzebowania = 0m;
+                      tableFenrarixRezerwacjaLink14.RokZapotrzebowania.Rok = 0;
+                      tableFenrarixRezerwacjaLink14.NrZapotrzebowania = 0;
+                      tableFenrarixRezerwacjaLink14.LpZapotrzebowania = 0;
                       tableFenrarixRezerwacjaLink14.FenviVo.SY_asortymentu_Z = "";
                       v_Jest = false;
                     }
@@ -491,14 +491,14 @@ namespace EMat.SprwDopiszBrakFenrarixRez_PROC
             }else{
               tableRejestr_zapotrzebowan.ResetIdentity();
               tableFenrarixRezerwacjaLink14.ResetIdentity();
-              tableRejestr_zapotrzebowan.Status_R = 0m;
+              tableRejestr_zapotrzebowan.Status_R = 0;
               tableRejestr_zapotrzebowan.DatWysZap = "";
               tableRejestr_zapotrzebowan.TrybObslu = "";
               tableRejestr_zapotrzebowan.OperRej = "";
               tableRejestr_zapotrzebowan.Rok = 0;
               tableRejestr_zapotrzebowan.NrZap = 0;
               tableRejestr_zapotrzebowan.LpZap = 0;
-              tableRejestr_zapotrzebowan.Zaklad.SY_zakladu_Z = 0m;
+              tableRejestr_zapotrzebowan.Zaklad.SY_zakladu_Z = 0;
               tableRejestr_zapotrzebowan.StanKoszt.Konto_anal_ = 0;
               tableRejestr_zapotrzebowan.FenviVo = "";
               tableRejestr_zapotrzebowan.Ilosc = new decimal(0);
@@ -534,9 +534,9 @@ namespace EMat.SprwDopiszBrakFenrarixRez_PROC
                     {
                       tableFenrarixRezerwacjaLink14.ResetIdentity();
                       tableFenrarixRezerwacjaLink14.OperatorRezerwuje.Operator = "";
-                      tableFenrarixRezerwacjaLink14.RokZapotrzebowania.Rok = 0m;
-                      tableFenrarixRezerwacjaLink14.NrZapotrzebowania = 0m;
-                      tableFenrarixRezerwacjaLink14.LpZapotrzebowania = 0m;
+                      tableFenrarixRezerwacjaLink14.RokZapotrzebowania.Rok = 0;
+                      tableFenrarixRezerwacjaLink14.NrZapotrzebowania = 0;
+                      tableFenrarixRezerwacjaLink14.LpZapotrzebowania = 0;
                       tableFenrarixRezerwacjaLink14.FenviVo.SY_asortymentu_Z = "";
                       v_Jest = false;
                     }
