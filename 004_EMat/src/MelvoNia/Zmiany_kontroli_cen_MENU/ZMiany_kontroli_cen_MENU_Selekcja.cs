@@ -1,4 +1,4 @@
-namespace MelvoNia.Zmiany_kontroli_cen_MENU
+namespace EMat.Zmiany_kontroli_cen_MENU
 {
 using System;
 using System.Collections;
@@ -48,7 +48,7 @@ public class Selekcja
 	// Tasks and dialogs
 
 	public EMat.AllPrograms.IiCentr ProgiCentr;
-	public EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC ProgStopka_wydruku_MELVONIA_PROC;
+	public EMat.AllPrograms.IStopka_wydruku_EMAT_PROC ProgStopka_wydruku_MELVONIA_PROC;
 
 	// data packages
 
@@ -514,7 +514,7 @@ private void TaskFinalize()
       {
         // The footer program is created fresh here. Terminate and CloseForm reach it only through
         // this field, so it stays null on the Escape path.
-        ProgStopka_wydruku_MELVONIA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
+        ProgStopka_wydruku_MELVONIA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_EMAT_PROC>(this);
         ProgStopka_wydruku_MELVONIA_PROC.Run(parent.v_szerokosc_wydruku, parent.v_Linia_nagl_strony.Linia_wydruku);
 
         // The footer program may change the width and the header line, so both are copied back to
@@ -550,7 +550,7 @@ private void RowInitialize()
     {
       // A new Wybrani is created on every row, and the field keeps only the latest one for
       // Terminate, CloseForm and ProcessKeys.
-      TaskWybrani = MelvoNia.Zmiany_kontroli_cen_MENU.Wybrani.Provide(this);
+      TaskWybrani = Wybrani.Provide(this);
       TaskWybrani.Run();
     }
 
