@@ -36,7 +36,7 @@ namespace EMat.Obs_ParEMDod_PR
 
         private IContainer components;
         public ExtendedPanel PanelEmpty_Name;
-        private BrowsTable_6 TableBrows;
+        private BrowsTable_7 TableBrows;
         public WideLabel LabelZaklad;
         public WideLabel LabelMagazyn;
         public WideLabel LabelPrefix;
@@ -757,7 +757,7 @@ namespace EMat.Obs_ParEMDod_PR
         private void InitializeComponent()
         {
             this.PanelEmpty_Name = new ExtendedPanel();
-            this.TableBrows = new BrowsTable_6();
+            this.TableBrows = new BrowsTable_7();
             this.LabelZaklad = new WideLabel();
             this.LabelMagazyn = new WideLabel();
             this.LabelPrefix = new WideLabel();

@@ -1,4 +1,4 @@
-namespace MelvoNia.Obs_ParEMDod_PR {
+namespace EMat.Obs_ParEMDod_PR {
   using System ;
   using System.Collections.Generic ;
   using System.Windows.Forms ;
