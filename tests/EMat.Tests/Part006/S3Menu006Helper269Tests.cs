@@ -1,0 +1,137 @@
+using System.Linq;
+using System.Windows.Forms;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part006
+{
+    /// <summary>Menu entries of 006_EMat brought in by helper 269 in session 3, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class S3Menu006Helper269Tests
+    {
+        public S3Menu006Helper269Tests()
+        {
+            KMPRuntime.Lang.Keyboard.KeyClear();
+            Fakes.Reset();
+        }
+
+        private static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+        }
+
+        [Fact]
+        public void PrefixesF4AddsAPrefixForAPlantAndWarehouseAndTheListShowsAgainWithIt()
+        {
+            new TablePrefixPodm().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM prefpodm").Execute();
+            var first = new TablePrefixPodm();
+            first.SyZak.SY_zakladu_Z = 1;
+            first.SyMag.SY_magazynu_Z = 1;
+            first.Prefix = "AA";
+            first.Insert();
+            EMat.Const.EventMap.Initialize();
+            Fakes.Register(typeof(IiKomunikatVerify_PROC));
+            Repository.Register(typeof(EMat.Obs_ParEMDod_PR.Obs_ParEMDod_PR));
+            var program = (EMat.Obs_ParEMDod_PR.Obs_ParEMDod_PR)Repository.Provide<IObs_ParEMDod_PR>(null);
+
+            int step = 0;
+            Form firstList = null;
+            System.Exception failure = null;
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                try
+                {
+                    var list = Open<EMat.Obs_ParEMDod_PR.Brows>();
+                    var add = Open<EMat.Obs_ParEMDod_PR.F4>();
+                    if (step == 0 && list != null && add == null)
+                    {
+                        // The operator presses F4 on the list.
+                        step = 1;
+                        firstList = list;
+                        // Posted, so that the tick returns before the form F4 opens (its dialog would hold the tick).
+                        list.BeginInvoke((MethodInvoker)delegate
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF4);
+                            list.ProcessKeys(true);
+                        });
+                    }
+                    else if (step == 1 && add != null)
+                    {
+                        // Plant 2, warehouse 3, prefix BB, then OK.
+                        step = 2;
+                        add.v_Syzak.SY_zakladu_Z = 2;
+                        add.v_SyMag.SY_magazynu_Z = 3;
+                        add.v_Prefix = "BB";
+                        add.BeginInvoke((MethodInvoker)delegate
+                        {
+                            add.ButtonOK.Select();
+                            add.ButtonOK.PerformClick();
+                        });
+                    }
+                    else if (step == 2 && add == null && list != null && list == firstList)
+                    {
+                        // Back on the list after the save (F4 queues Esc for it, which the stand-in drops, and
+                        // Koniec ends the task without closing its window: requests-269.md); the operator
+                        // closes the window.
+                        step = 3;
+                        list.BeginInvoke((MethodInvoker)delegate { list.Close(); });
+                    }
+                    else if ((step == 2 || step == 3) && add == null && list != null && list != firstList)
+                    {
+                        // The program shows the list again after a change; closing it leaves the program.
+                        step = 4;
+                        timer.Stop();
+                        list.BeginInvoke((MethodInvoker)delegate { list.Close(); });
+                    }
+                }
+                catch (System.Exception x)
+                {
+                    failure = x;
+                    timer.Stop();
+                }
+            };
+            timer.Start();
+            bool leftOpen = false;
+            var watchdog = new Timer { Interval = 20000 };
+            watchdog.Tick += (s, e) =>
+            {
+                watchdog.Stop();
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Obs_ParEMDod_PR.F4 || f is EMat.Obs_ParEMDod_PR.Brows).ToList())
+                {
+                    leftOpen = true;
+                    f.Close();
+                }
+            };
+            watchdog.Start();
+            var main = new Form();
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                program.Run();
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                timer.Stop();
+                watchdog.Stop();
+            }
+
+            Assert.Null(failure);
+            Assert.False(leftOpen);
+            Assert.Equal(4, step);
+            Assert.False(program.v_Modyfikacja);
+            var read = new DataEngine("EMATSQL", "SELECT SyZak, SyMag, Prefix FROM prefpodm ORDER BY SyZak");
+            read.InitSource();
+            Assert.Equal(2, read.RowCount());
+            Assert.Equal("2 3 BB", System.Convert.ToInt32(read.ReadRow(1)["SyZak"]) + " " + System.Convert.ToInt32(read.ReadRow(1)["SyMag"]) + " " + ((string)read.ReadRow(1)["Prefix"]).Trim());
+        }
+    }
+}
