@@ -13,10 +13,9 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 
-using ZensaVo;
 
 
-namespace MelvoNia.Monitor_anulowanych_zlecen_PR {
+namespace EMat.Monitor_anulowanych_zlecen_PR {
 public partial class BrowsTable_1 : UserControl {
     
     // format strings for the field BrowsTable_1.v_Kierownik

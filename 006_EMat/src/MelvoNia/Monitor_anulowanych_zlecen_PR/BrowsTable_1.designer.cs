@@ -1,4 +1,4 @@
-namespace MelvoNia.Monitor_anulowanych_zlecen_PR {
+namespace EMat.Monitor_anulowanych_zlecen_PR {
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;

@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Monitor_anulowanych_zlecen_PR
+namespace EMat.Monitor_anulowanych_zlecen_PR
 {
     /// <summary>
     /// One row of the list. Table must be set before any event or InitializeData runs, because

@@ -1,4 +1,4 @@
-namespace MelvoNia.Monitor_anulowanych_zlecen_PR
+namespace EMat.Monitor_anulowanych_zlecen_PR
 {
     using System;
     using System.Collections;
@@ -1028,7 +1028,7 @@ namespace MelvoNia.Monitor_anulowanych_zlecen_PR
         
         private void InitializeComponent()
         {
-			this.TableWydzialy = new MelvoNia.Monitor_anulowanych_zlecen_PR.WydzialyTable();
+			this.TableWydzialy = new EMat.Monitor_anulowanych_zlecen_PR.WydzialyTable();
 			this.LabelAkceptacja = new KMPRuntime.UI.WideLabel();
 			this.ButtonF8TAB_Zmiana_okna = new KMPRuntime.UI.WideButton();
 			this.ButtonF5_Czas_pracy_i_korekty = new KMPRuntime.UI.WideButton();
