@@ -133,5 +133,93 @@ namespace EMat.Tests.Part006
             Assert.Equal(2, read.RowCount());
             Assert.Equal("2 3 BB", System.Convert.ToInt32(read.ReadRow(1)["SyZak"]) + " " + System.Convert.ToInt32(read.ReadRow(1)["SyMag"]) + " " + ((string)read.ReadRow(1)["Prefix"]).Trim());
         }
+            [Fact]
+        public void CancelledOrdersMonitorListsTheChangesFromTheStartOrderAndShowsTheDepartmentsOfTheCurrentOne()
+        {
+            new TableParEmat().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            var year = new TableParEmat();
+            year.Rok.Rok = 2026;
+            year.Insert();
+            new TableZmiana_StKosztow().CreateTable();
+            new DataEngine("INFRA", "DELETE FROM zmstko").Execute();
+            new TableZmiana_StKosztowWydz().CreateTable();
+            new DataEngine("INFRA", "DELETE FROM zmstkow").Execute();
+            var day = new System.DateTime(2026, 3, 2);
+            foreach (int order in new[] { 50, 120 })
+            {
+                var change = new TableZmiana_StKosztow();
+                change.Rok = "2026";
+                change.Nr_zlecenia_produkcy = order;
+                change.Wydzial = "W1";
+                change.Data_zlecenia_zmiany = day;
+                change.Symbol_12_old = "AB";
+                change.Symbol_12_new = "AB";
+                change.Insert();
+                var department = new TableZmiana_StKosztowWydz();
+                department.Rok = "2026";
+                department.NrZleceniaProdukcyj_ = order;
+                department.Data_zlecenia_zmiany = day;
+                department.WydzialWykonujacy = "D" + order;
+                department.Insert();
+            }
+            EMat.Const.EventMap.Initialize();
+            Repository.Register(typeof(EMat.Monitor_anulowanych_zlecen_PR.Monitor_anulowanych_zlecen_PR));
+            var program = (EMat.Monitor_anulowanych_zlecen_PR.Monitor_anulowanych_zlecen_PR)Repository.Provide<IMonitor_anulowanych_zlecen_PR>(null);
+            program.v_POCZ_Nr_Zlecenia = 100;
+
+            string shown = null;
+            System.Exception failure = null;
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                var list = Open<EMat.Monitor_anulowanych_zlecen_PR.Brows>();
+                if (list == null || list.TaskWydzialy == null)
+                    return;
+                timer.Stop();
+                try
+                {
+                    shown = list.tableZmiana_StKosztow.Nr_zlecenia_produkcy + " " + list.TaskWydzialy.tableZmiana_StKosztowWydz.WydzialWykonujacy.Trim() + " " + list.v_Enable_BROWS;
+                }
+                catch (System.Exception x)
+                {
+                    failure = x;
+                }
+                list.BeginInvoke((MethodInvoker)delegate { list.ButtonKoniec.PerformClick(); });
+            };
+            timer.Start();
+            bool leftOpen = false;
+            var watchdog = new Timer { Interval = 20000 };
+            watchdog.Tick += (s, e) =>
+            {
+                watchdog.Stop();
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.OfType<EMat.Monitor_anulowanych_zlecen_PR.Brows>().ToList())
+                {
+                    leftOpen = true;
+                    f.Close();
+                }
+            };
+            watchdog.Start();
+            var main = new Form();
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                program.Run();
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                timer.Stop();
+                watchdog.Stop();
+            }
+
+            Assert.Null(failure);
+            Assert.False(leftOpen);
+            Assert.Equal(2026, program.v_Rok.Rok);
+            // Order 50 is below the start order 100: the list opens on order 120 and the panel shows its department.
+            Assert.Equal("120 D120 True", shown);
+        }
     }
 }
