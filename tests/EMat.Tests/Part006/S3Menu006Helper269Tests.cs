@@ -221,5 +221,104 @@ namespace EMat.Tests.Part006
             // Order 50 is below the start order 100: the list opens on order 120 and the panel shows its department.
             Assert.Equal("120 D120 True", shown);
         }
+            [Fact]
+        public void OperatorPrinterConnectionsF4ConnectsAnOperatorToAPrinterAndTheListShowsIt()
+        {
+            new TableDrukarki().CreateTable();
+            new DataEngine("INFRA", "DELETE FROM drukarki").Execute();
+            var existing = new TableDrukarki();
+            existing.Typ = "O";
+            existing.OperatorSymbol_dr_.Operator = "ADAM";
+            existing.Symbol.Operator = "HP1";
+            existing.Insert();
+            EMat.Const.EventMap.Initialize();
+            Repository.Register(typeof(EMat.iPolaczenia_DRUKARKA_OPER_PR.iPolaczenia_DRUKARKA_OPER_PR));
+            var program = (EMat.iPolaczenia_DRUKARKA_OPER_PR.iPolaczenia_DRUKARKA_OPER_PR)Repository.Provide<IiPolaczenia_DRUKARKA_OPER_PR>(null);
+
+            int step = 0;
+            string shownFirst = null, shownAfter = null;
+            System.Exception failure = null;
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                try
+                {
+                    var list = Open<EMat.iPolaczenia_DRUKARKA_OPER_PR.BROWS>();
+                    var form = Open<EMat.iPolaczenia_DRUKARKA_OPER_PR.DoDMod>();
+                    if (step == 0 && list != null && form == null)
+                    {
+                        step = 1;
+                        shownFirst = list.TableBROWS.Rows.Count + " " + list.tableDrukarki.Symbol.Operator.Trim();
+                        list.BeginInvoke((MethodInvoker)delegate
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF4);
+                            list.ProcessKeys(true);
+                        });
+                    }
+                    else if (step == 1 && form != null)
+                    {
+                        // Operator EWA on printer LASER2, then OK.
+                        step = 2;
+                        form.Editv_Operator.Text = "EWA";
+                        form.Editv_Drukarka.Text = "LASER2";
+                        form.BeginInvoke((MethodInvoker)delegate { form.ButtonOK.PerformClick(); });
+                    }
+                    else if (step == 2 && form == null && list != null)
+                    {
+                        step = 3;
+                        timer.Stop();
+                        shownAfter = list.TableBROWS.Rows.Count + " " + list.tableDrukarki.OperatorSymbol_dr_.Operator.Trim() + " " + list.tableDrukarki.Symbol.Operator.Trim();
+                        list.BeginInvoke((MethodInvoker)delegate
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
+                            list.ProcessKeys(true);
+                        });
+                    }
+                }
+                catch (System.Exception x)
+                {
+                    failure = x;
+                    timer.Stop();
+                }
+            };
+            timer.Start();
+            bool leftOpen = false;
+            var watchdog = new Timer { Interval = 20000 };
+            watchdog.Tick += (s, e) =>
+            {
+                watchdog.Stop();
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.iPolaczenia_DRUKARKA_OPER_PR.BROWS || f is EMat.iPolaczenia_DRUKARKA_OPER_PR.DoDMod).ToList())
+                {
+                    leftOpen = true;
+                    f.Close();
+                }
+            };
+            watchdog.Start();
+            var main = new Form();
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                program.Run();
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                timer.Stop();
+                watchdog.Stop();
+            }
+
+            Assert.Null(failure);
+            Assert.False(leftOpen);
+            Assert.Equal("1 HP1", shownFirst);
+            // The list shows both connections again, the cursor on the one just saved.
+            Assert.Equal("2 EWA LASER2", shownAfter);
+            Assert.True(program.v_Modyfikacja);
+            var read = new DataEngine("INFRA", "SELECT Typ, OperatorSymboldr, Symbol FROM drukarki WHERE OperatorSymboldr = 'EWA'");
+            read.InitSource();
+            Assert.Equal(1, read.RowCount());
+            Assert.Equal("O LASER2", ((string)read.ReadRow(0)["Typ"]).Trim() + " " + ((string)read.ReadRow(0)["Symbol"]).Trim());
+        }
     }
 }

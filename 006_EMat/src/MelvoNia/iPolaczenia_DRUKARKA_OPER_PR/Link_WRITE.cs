@@ -1,7 +1,7 @@
 /// <summary>
 /// Link_WRITE program
 /// </summary>
-namespace MelvoNia.iPolaczenia_DRUKARKA_OPER_PR
+namespace EMat.iPolaczenia_DRUKARKA_OPER_PR
 {
     using LannoDex;
     using KMPRuntime.Database;
