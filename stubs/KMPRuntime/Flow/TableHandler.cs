@@ -29,6 +29,7 @@ namespace KMPRuntime.Flow
         private readonly BoolDelegate locate;
         private readonly BoolDelegate setupRows;
         private readonly BoolDelegateInt loadRow;
+        private readonly DelegateIntInt initializeRow;
         private readonly int rowsCount;
         private bool findPending;
 
@@ -46,6 +47,7 @@ namespace KMPRuntime.Flow
             this.locate = locate;
             this.setupRows = setupRows;
             this.loadRow = loadRow;
+            this.initializeRow = initializeRow;
             this.rowsCount = Math.Max(1, rowsCount);
             this.dataScrollPosition = Math.Max(0, dataScrollPosition);
             if (executionControl != null)
@@ -56,7 +58,7 @@ namespace KMPRuntime.Flow
         /// Fills the filter with the source rows that pass Range (a row entered as new is always
         /// kept), sets the scroll bar over them, stands on the first row that passes Locate when
         /// findRow is set (else keeps the current position), moves the window so that row is visible
-        /// and lets the program draw the rows. Returns the program's SetupRowsPosition result.
+        /// fills every row slot of the window (a slot past the rows is emptied) and lets the program draw the rows. Returns the program's SetupRowsPosition result.
         /// </summary>
         public bool InitializeView(bool findRow)
         {
@@ -87,6 +89,8 @@ namespace KMPRuntime.Flow
             scroll.Maximum = Math.Max(0, size - 1);
             scroll.Value = Math.Max(0, position);
             Show(position);
+            for (int r = 0; initializeRow != null && r < rowsCount; r++)
+                initializeRow(r, filter.Index(dataScrollPosition + r));
             return setupRows();
         }
 
