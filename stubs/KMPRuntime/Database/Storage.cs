@@ -11,8 +11,8 @@ namespace KMPRuntime.Database
     /// tables' Prepare*, Insert, Update and Read* methods call it. Dates are kept in three forms:
     /// char(8) text "YYYYMMDD", an int day number (day 693961 is 1901/01/01, as the project's
     /// DateAdd filters use it; 0 is the empty date) and a datetime column. The empty date is
-    /// Dates.InitialDate (1753/01/01, day 639906, the floor those filters clamp 0 to); an unset
-    /// DateTime is written as empty too (Dates.IsZero). Times are seconds since
+    /// Dates.InitialDate (new DateTime(0)); a datetime column keeps it as 1753/01/01 (day 639906,
+    /// the floor those filters clamp 0 to) and gives that back as empty (Dates.IsZero). Times are seconds since
     /// midnight (bigint) or "HHMMSS" text.
     /// </summary>
     public static class Storage
@@ -89,7 +89,7 @@ namespace KMPRuntime.Database
 
         public static DateTime DateToDbDate(DateTime value)
         {
-            return Dates.IsZero(value) ? Dates.InitialDate : value;
+            return Dates.IsZero(value) ? Dates.StoredZeroDate : value;
         }
 
         public static DateTime DbDateToDate(object value)

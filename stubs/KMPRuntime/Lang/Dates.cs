@@ -8,10 +8,13 @@ namespace KMPRuntime.Lang
     public static class Dates
     {
         /// <summary>
-        /// The zero date that date fields start at (not DateTime.MinValue; before 1900, which
-        /// callers treat as "not given"): the SQL Server datetime minimum.
+        /// The zero date that date fields start at and that an empty date reads as: the project
+        /// tests it as new DateTime(0).
         /// </summary>
-        public static readonly DateTime InitialDate = new DateTime(1753, 1, 1);
+        public static readonly DateTime InitialDate = new DateTime(0);
+
+        /// <summary>The zero date as a datetime column keeps it: the SQL Server datetime minimum.</summary>
+        internal static readonly DateTime StoredZeroDate = new DateTime(1753, 1, 1);
 
         private static readonly string[] monthNames = {
             "Styczeń", "Luty", "Marzec", "Kwiecień", "Maj", "Czerwiec",
@@ -22,10 +25,10 @@ namespace KMPRuntime.Lang
             return month >= 1 && month <= 12 ? monthNames[month - 1] : "";
         }
 
-        /// <summary>True for the zero date (InitialDate or an unset DateTime).</summary>
+        /// <summary>True for the zero date (InitialDate, or as a datetime column keeps it).</summary>
         public static bool IsZero(DateTime date)
         {
-            return date.Date == InitialDate || date == DateTime.MinValue;
+            return date == InitialDate || date.Date == StoredZeroDate;
         }
 
         /// <summary>A two-digit year in its century: 00..29 is 20xx, 30..99 is 19xx.</summary>
