@@ -161,6 +161,107 @@ namespace EMat.Tests.Part003
             }
         }
 
+        private static void Person(int zak, int stan, int symbol, string name)
+        {
+            var row = new TableSMod();
+            row.SyZak.SY_zakladu_Z = zak;
+            row.SyStan.Konto_anal_ = stan;
+            row.SyMOd.Konto_anal_ = symbol;
+            row.NaMOd.nazwa = name;
+            row.Insert();
+        }
+
+        [Fact]
+        public void MaterialnieOdpowiedzF4SavesANewPersonThroughTheEditForm()
+        {
+            Fakes.Reset();
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Materialnie_odpowiedz_SL.Materialnie_odpowiedz_SL));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(ICzy_MONITOR_EMAT_PROC), typeof(IGrupy_Zdarzen_F5), typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string smod = "smod_t" + suffix, stankosz = "stankosz_t" + suffix, szakl = "szakl_t" + suffix;
+            TableSMod.SetSource(smod);
+            TableStanKosz.SetSource(stankosz);
+            TableSZakl.SetSource(szakl);
+            var program = (EMat.Materialnie_odpowiedz_SL.Materialnie_odpowiedz_SL)Repository.Provide<IMaterialnie_odpowiedz_SL>(null);
+            var main = new System.Windows.Forms.Form();
+            try
+            {
+                new TableSMod().CreateTable();
+                new TableStanKosz().CreateTable();
+                new TableSZakl().CreateTable();
+                Person(1, 5, 3, "Nowak Anna");
+                EMat.Const.EventMap.Initialize();
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                KMPRuntime.Lang.Keyboard.KeyClear();
+
+                // The operator: F4 on the list, fills the new person's form and confirms it with OK,
+                // then leaves the list (shown again after the save) with Esc.
+                int ticks = 0, lists = 0;
+                bool filled = false;
+                using (var operatorHand = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    operatorHand.Tick += (sender, e) =>
+                    {
+                        ticks++;
+                        var list = program.TaskObsluga_wykazu;
+                        var edit = list == null ? null : list.TaskEdycja;
+                        if (edit != null && edit.Visible && !filled)
+                        {
+                            filled = true;
+                            edit.Editve_Zak_SY_zakladu_Z.Text = "1";
+                            edit.Editve_Stn_Konto_anal_.Text = "5";
+                            edit.Editve_MOd_Konto_anal_.Text = "7";
+                            edit.Editve_NaMOd_nazwa.Text = "Kowalski Jan";
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
+                            edit.ProcessKeys(true);
+                        }
+                        else if (list != null && list.Visible && (edit == null || !edit.Visible))
+                        {
+                            // posted, so that the edit form F4 opens runs its own loop outside this tick
+                            if (lists++ == 0 || filled)
+                                list.BeginInvoke((Action)(() =>
+                                {
+                                    KMPRuntime.Lang.Keyboard.KeyPut(filled ? KMPRuntime.Lang.EventDefs.KeyEsc : KMPRuntime.Lang.EventDefs.KeyF4);
+                                    list.ProcessKeys(true);
+                                }));
+                        }
+                        if (ticks > 40)
+                        {
+                            operatorHand.Stop();
+                            foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms)
+                                if (f != main) { f.Close(); break; }
+                        }
+                    };
+                    operatorHand.Start();
+                    program.Run();
+                    operatorHand.Stop();
+                }
+
+                var saved = new DataEngine("EMATSQL", "SELECT SyZak, SyStan, SyMOd, NaMOd FROM " + DataEngine.MakeSafeName(smod) + " ORDER BY SyMOd");
+                saved.InitSource();
+                Assert.Equal(2, saved.RowCount());
+                Assert.Equal(7, Convert.ToInt32(saved.ReadRow(1)["SyMOd"]));
+                Assert.Equal(1, Convert.ToInt32(saved.ReadRow(1)["SyZak"]));
+                Assert.Equal(5, Convert.ToInt32(saved.ReadRow(1)["SyStan"]));
+                Assert.StartsWith("Kowalski Jan", Convert.ToString(saved.ReadRow(1)["NaMOd"]).Trim(), StringComparison.OrdinalIgnoreCase);
+                // the program was told to show the list again, positioned on the new person
+                Assert.Equal(7, program.vp_Mod.Konto_anal_);
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                TableSMod.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSZakl.ResetSource();
+                foreach (string table in new[] { smod, stankosz, szakl })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+
         /// <summary>
         /// A registry of the test's own for its run (Repository answers an interface with the first class
         /// registered for it, and other tests register their stand-ins); the others' come back after.

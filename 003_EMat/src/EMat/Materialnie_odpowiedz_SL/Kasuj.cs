@@ -486,9 +486,9 @@ namespace EMat.Materialnie_odpowiedz_SL
         // is run, against the parent's keys.
         tableSMod.ResetIdentity();
         tableKaWypLink4.ResetIdentity();
-        tableSMod.SyZak.SY_zakladu_Z = default(decimal);
-        tableSMod.SyStan.Konto_anal_ = default(decimal);
-        tableSMod.SyMOd.Konto_anal_ = default(decimal);
+        tableSMod.SyZak.SY_zakladu_Z = 0;
+        tableSMod.SyStan.Konto_anal_ = 0;
+        tableSMod.SyMOd.Konto_anal_ = 0;
         if (DataSource4tableKaWyp != null) 
         {
           DataSource4tableKaWyp.AddQuery("SyZakMin", tableKaWypLink4.PrepareSyZak(parent.tableSMod.SyZak.SY_zakladu_Z));

@@ -211,10 +211,10 @@ namespace EMat.Materialnie_odpowiedz_SL
         }
 
         /// <summary>
-        /// Variable ModifyCaption.
+        /// Variable v_Modyf.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string ModifyCaption
+        public virtual string v_Modyf
         {
             // Backed by field_v_Modyf and registered in reflect as "v Modyf", not under this
             // property name.
@@ -242,10 +242,10 @@ namespace EMat.Materialnie_odpowiedz_SL
         }
 
         /// <summary>
-        /// Constant PrintCaption.
+        /// Constant V_Drukuj.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string PrintCaption
+        public virtual string V_Drukuj
         {
             get { return field_V_Drukuj; }
             set
@@ -271,10 +271,10 @@ namespace EMat.Materialnie_odpowiedz_SL
         }
 
         /// <summary>
-        /// Constant SearchCaption.
+        /// Constant V_Szuk.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string SearchCaption
+        public virtual string V_Szuk
         {
             get { return field_V_Szuk; }
             set
@@ -523,14 +523,14 @@ namespace EMat.Materialnie_odpowiedz_SL
             this.tableSZaklLink11.RegisterNaZak(reflect);
             this.tableSZaklLink11.RegisterAdZak(reflect);
             // The caption fields are registered under these quoted names, not their property names
-            // ("v Modyf" for ModifyCaption). The four delegates, in order: read via the property;
+            // ("v Modyf" for v_Modyf). The four delegates, in order: read via the property;
             // write via the property, which marks dirty and raises the update event; write the
             // backing field directly, with no dirty flag and no event; and read the dirty flag.
             reflect.Register("V Usuń", null, typeof(System.String), delegate() { return this.V_Usun; }, delegate(object val) { this.V_Usun = (System.String)val; }, delegate(object val) { this.field_V_Usun = (System.String)val; }, delegate() { return this.isDirty_V_Usun; });
             reflect.Register("V Dopisz", null, typeof(System.String), delegate() { return this.V_Dopisz; }, delegate(object val) { this.V_Dopisz = (System.String)val; }, delegate(object val) { this.field_V_Dopisz = (System.String)val; }, delegate() { return this.isDirty_V_Dopisz; });
-            reflect.Register("v Modyf", null, typeof(System.String), delegate() { return this.ModifyCaption; }, delegate(object val) { this.ModifyCaption = (System.String)val; }, delegate(object val) { this.field_v_Modyf = (System.String)val; }, delegate() { return this.isDirty_v_Modyf; });
-            reflect.Register("V Drukuj", null, typeof(System.String), delegate() { return this.PrintCaption; }, delegate(object val) { this.PrintCaption = (System.String)val; }, delegate(object val) { this.field_V_Drukuj = (System.String)val; }, delegate() { return this.isDirty_V_Drukuj; });
-            reflect.Register("V Szuk", null, typeof(System.String), delegate() { return this.SearchCaption; }, delegate(object val) { this.SearchCaption = (System.String)val; }, delegate(object val) { this.field_V_Szuk = (System.String)val; }, delegate() { return this.isDirty_V_Szuk; });
+            reflect.Register("v Modyf", null, typeof(System.String), delegate() { return this.v_Modyf; }, delegate(object val) { this.v_Modyf = (System.String)val; }, delegate(object val) { this.field_v_Modyf = (System.String)val; }, delegate() { return this.isDirty_v_Modyf; });
+            reflect.Register("V Drukuj", null, typeof(System.String), delegate() { return this.V_Drukuj; }, delegate(object val) { this.V_Drukuj = (System.String)val; }, delegate(object val) { this.field_V_Drukuj = (System.String)val; }, delegate() { return this.isDirty_V_Drukuj; });
+            reflect.Register("V Szuk", null, typeof(System.String), delegate() { return this.V_Szuk; }, delegate(object val) { this.V_Szuk = (System.String)val; }, delegate(object val) { this.field_V_Szuk = (System.String)val; }, delegate() { return this.isDirty_V_Szuk; });
             reflect.Register("V Wybór", null, typeof(System.String), delegate() { return this.V_Wybor; }, delegate(object val) { this.V_Wybor = (System.String)val; }, delegate(object val) { this.field_V_Wybor = (System.String)val; }, delegate() { return this.isDirty_V_Wybor; });
             this.V_Sa_rekordy.Register(reflect, "V Są rekordy");
         }
@@ -662,8 +662,8 @@ namespace EMat.Materialnie_odpowiedz_SL
             executionControl.BindControls = false;
             V_Usun = "&Usuń    ";
             V_Dopisz = "&Nowy    ";
-            SearchCaption = "&Szukaj  ";
-            PrintCaption = "&Drukujuj";
+            V_Szuk = "&Szukaj  ";
+            V_Drukuj = "&Drukujuj";
             V_Wybor = Language.ToOldChar(17) + Language.ToOldChar(172) + " Wybór";
             executionControl.BindControls = true;
         }
@@ -901,6 +901,7 @@ namespace EMat.Materialnie_odpowiedz_SL
             TableObsluga_wykazu.UnregisterUpdateHandlers();
             executionControl.IsActive = false;
             UnregisterUpdateHandlers();
+            CloseForm();
         }
 
         protected override void OnClosed(EventArgs e)
@@ -1093,13 +1094,13 @@ namespace EMat.Materialnie_odpowiedz_SL
                         tableSZaklLink11.AdZak.Ulica = "";
                     }
                 }
-                // Captions are reset on every row load. ModifyCaption gets its text only here, not
+                // Captions are reset on every row load. v_Modyf gets its text only here, not
                 // in TaskInitialize.
                 this.V_Usun = "&Usuń    ";
                 this.V_Dopisz = "&Nowy    ";
-                this.ModifyCaption = "F5 Modyf.";
-                this.PrintCaption = "&Drukujuj";
-                this.SearchCaption = "&Szukaj  ";
+                this.v_Modyf = "F5 Modyf.";
+                this.V_Drukuj = "&Drukujuj";
+                this.V_Szuk = "&Szukaj  ";
                 this.V_Wybor = Language.ToOldChar(17) + Language.ToOldChar(172) + " Wybór";
             }
             else
@@ -1163,9 +1164,9 @@ namespace EMat.Materialnie_odpowiedz_SL
                 }
                 this.V_Usun = "&Usuń    ";
                 this.V_Dopisz = "&Nowy    ";
-                this.ModifyCaption = "F5 Modyf.";
-                this.PrintCaption = "&Drukujuj";
-                this.SearchCaption = "&Szukaj  ";
+                this.v_Modyf = "F5 Modyf.";
+                this.V_Drukuj = "&Drukujuj";
+                this.V_Szuk = "&Szukaj  ";
                 this.V_Wybor = Language.ToOldChar(17) + Language.ToOldChar(172) + " Wybór";
             }
             RegisterUpdateHandlers();
