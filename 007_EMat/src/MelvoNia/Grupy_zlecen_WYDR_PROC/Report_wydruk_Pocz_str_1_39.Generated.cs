@@ -4,13 +4,10 @@ namespace EMat.Grupy_zlecen_WYDR_PROC
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using EMat.AllPrograms;
-    using MelvoNia.Attr;
     using KMPRuntime.Auth;
     using EMat.Const;
-    using MelvoNia.PreDef;
     using LannoDex;
     using EMat.Grupy_zlecen_WYDR_PROC;
-    using Val = Const.Val;
     
     
     public class Report_wydruk_Pocz_str_1_39 : KMPRuntime.Report.TextOutputForm
