@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 using EMat.Zlecenia_pw_zb_PROC;
-using EMat.ZlecA_licz_wyraz_PROC;
 
 namespace EMat.Zlecenia_pw_zb_PROC {
 /// <summary>

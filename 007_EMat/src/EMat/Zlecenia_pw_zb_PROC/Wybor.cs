@@ -8,7 +8,6 @@ using System.Collections;
 using EMat.AllPrograms;
 using LannoDex;
 using EMat.Zlecenia_pw_zb_PROC;
-using EMat.ZlecA_licz_wyraz_PROC;
 
 namespace EMat.Zlecenia_pw_zb_PROC {
 /// <summary>
