@@ -15,7 +15,7 @@ namespace EMat.Edycja_Konta_123_PROC {
 		public ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
 		[ParentProgram(false, true)]
-		public MelvoNia.MELVONIA_FK parent;
+		public EMAT_FK parent;
 
 
 		// Declared variables
@@ -35,7 +35,7 @@ namespace EMat.Edycja_Konta_123_PROC {
 			RegisterFields();
 		}
 
-		public LW (MelvoNia.MELVONIA_FK parentControl) {
+		public LW (EMAT_FK parentControl) {
 			this.parent = parentControl;
 			this.RegisterFields();
 		}
@@ -64,7 +64,7 @@ namespace EMat.Edycja_Konta_123_PROC {
 		/// Provides a new program instance
 		/// </summary>
 		/// <param name="parentControl">Parent control</param>
-		public static LW Provide(MelvoNia.MELVONIA_FK parentControl) {
+		public static LW Provide(EMAT_FK parentControl) {
 			return new LW(parentControl);
 		}
 		
