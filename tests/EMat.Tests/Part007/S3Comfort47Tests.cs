@@ -61,11 +61,7 @@ namespace EMat.Tests.Part007
                 var program = (EMat.COMFORT_LT_Ilosciowe_PROC.COMFORT_LT_Ilosciowe_PROC)Repository.Provide<ICOMFORT_LT_Ilosciowe_PROC>(null);
                 Operator.Drive(() => program.TaskBROWSE, browse =>
                 {
-                    // The operator goes down the list (each row is filled as the cursor reaches it) and leaves.
-                    Keyboard.KeyPut(EventDefs.EventNextRow);
-                    browse.ProcessKeys(true);
-                    Keyboard.KeyPut(EventDefs.EventNextRow);
-                    browse.ProcessKeys(true);
+                    // At the first showing every row slot is filled; the operator reads the list and leaves.
                     foreach (var row in Operator.All<EMat.COMFORT_LT_Ilosciowe_PROC.BROWSETable_4Row>(browse))
                         if (row.Visible)
                             shown.Add(row.EdittableComfort_LTIlo_NrProtokolu.Text.Trim() + " " + row.Editv_rok_Rok.Text.Trim() + "/" + row.Editv_mc_Miesiac.Text.Trim() + " " + row.EditEmpty_Name.Text.Trim());
