@@ -313,5 +313,70 @@ namespace EMat.Tests.Part003
             Assert.Equal(15m, Convert.ToDecimal(read.ReadRow(0)["IBZOO"]));
             Assert.Contains("S3A-GONE", File.ReadAllText(folder + "IBORR.TXT"));
         }
+
+        [Fact]
+        public void SuggestedPriceRepairCopiesLastYearsPriceIntoTodaysCard()
+        {
+            new TableParEmat().CreateTable();
+            new TableSciezki().CreateTable();
+            new TableFenrarix().CreateTable();
+            Empty("EMATSQL", "paremat");
+            Empty("INFRA", "sciezki");
+            Empty("EMATSQL", "fenrarix");
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.MetodyWyc = 2;
+            settings.Insert();
+            var paths = new TableSciezki();
+            paths.Nazaw_programu = "EMAT";
+            paths.Rok_1.Rok = 2025;
+            paths.Sc_A1 = "s3aarch2_";
+            paths.Insert();
+            foreach (var price in new[] { new { Item = "S3A-P", Today = 10m, Archive = 12.5m }, new { Item = "S3A-Q", Today = 7m, Archive = 7m } })
+            {
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = price.Item;
+                card.CenaEw.Cena = price.Today;
+                card.Insert();
+                TableROB_FENRARIX.SetSource("s3aarch2_fenrarix");
+                try
+                {
+                    var archived = new TableROB_FENRARIX();
+                    archived.CreateTable();
+                    if (price.Item == "S3A-P")
+                        Empty("INFRA_ROB", "s3aarch2_fenrarix");
+                    archived.SyZak.SY_zakladu_Z = 1;
+                    archived.SyMag.SY_magazynu_Z = 2;
+                    archived.FenviVo.SY_asortymentu_Z = price.Item;
+                    archived.CenaEw.Cena = price.Archive;
+                    archived.Insert();
+                }
+                finally
+                {
+                    TableROB_FENRARIX.ResetSource();
+                }
+            }
+            string report = Path.Combine(Path.GetTempPath(), "s3a-ceny.txt");
+            Repository.Register(typeof(EMat.Naprawa_cen_sugerowanych.Naprawa_cen_sugerowanych));
+            Fakes.Register(typeof(IiNazwa_ROB_losowy), typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_), typeof(IiCentr));
+            // The operator closes the form once it shows (after the report file is named).
+            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => { p.RET_Plik_roboczy.Pelny_plik = report; Keyboard.KeyPut(EventDefs.EventClose); });
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+
+            var program = (EMat.Naprawa_cen_sugerowanych.Naprawa_cen_sugerowanych)Repository.Provide<INaprawa_cen_sugerowanych>(null);
+            WithMainWindow(program.Run);
+
+            Assert.Equal(2025, program.v_rok.Rok);
+            Assert.Contains("IiTN_decyzja.Run(Przepisać?, False)", Fakes.Calls);
+            var read = new DataEngine("EMATSQL", "SELECT FenviVo, CenaEw FROM fenrarix ORDER BY FenviVo");
+            read.InitSource();
+            Assert.Equal(12.5m, Convert.ToDecimal(read.ReadRow(0)["CenaEw"]));
+            Assert.Equal(7m, Convert.ToDecimal(read.ReadRow(1)["CenaEw"]));
+            string lines = File.ReadAllText(report);
+            Assert.Contains("S3A-P", lines);
+            Assert.DoesNotContain("S3A-Q", lines);
+        }
     }
 }

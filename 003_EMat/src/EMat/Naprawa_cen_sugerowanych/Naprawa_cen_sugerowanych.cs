@@ -35,8 +35,8 @@ namespace EMat.Naprawa_cen_sugerowanych
 		public KMPRuntime.UI.TextEditor Editv_plik_raport_Pelny_plik;
 		public KMPRuntime.UI.CursorParkControl recordInitControl;
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
-		public PathsTask TaskSciezki;
-		public TransferTask TaskPrzepisuj;
+		public Sciezki TaskSciezki;
+		public Przepisuj TaskPrzepisuj;
 		public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
 		public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
@@ -71,7 +71,7 @@ namespace EMat.Naprawa_cen_sugerowanych
 		}
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataRok Year
+		public virtual LannoDex.DataRok v_rok
 		{
 			get
 			{
@@ -80,7 +80,7 @@ namespace EMat.Naprawa_cen_sugerowanych
 		}
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataPelny_plik SourcePath
+		public virtual LannoDex.DataPelny_plik v_sciezka
 		{
 			get
 			{
@@ -97,7 +97,7 @@ namespace EMat.Naprawa_cen_sugerowanych
 		}
 
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool Rewrite
+		public virtual bool v_odp
 		{
 			get
 			{
@@ -125,13 +125,13 @@ namespace EMat.Naprawa_cen_sugerowanych
 		{
 			get
 			{
-				// Rewrite is shown and parsed with the "X" format. Unparseable text falls back to
+				// v_odp is shown and parsed with the "X" format. Unparseable text falls back to
 				// false.
-				return Language.Str(Rewrite, "X");
+				return Language.Str(v_odp, "X");
 			}
 			set
 			{
-				Rewrite = Language.ValBool(value, "X", null, false);
+				v_odp = Language.ValBool(value, "X", null, false);
 			}
 		}
 
@@ -158,8 +158,8 @@ namespace EMat.Naprawa_cen_sugerowanych
 
 		private void RegisterUpdateHandlers()
 		{
-			Year.eventUpdate_Rok += new EventHandler(this.BindControls);
-			SourcePath.eventUpdate_Pelny_plik += new EventHandler(this.BindControls);
+			v_rok.eventUpdate_Rok += new EventHandler(this.BindControls);
+			v_sciezka.eventUpdate_Pelny_plik += new EventHandler(this.BindControls);
 			tableParEmatLink4.Rok.eventUpdate_Rok += new EventHandler(this.BindControls);
 			tableParEmatLink4.eventUpdate_MetodyWyc += new EventHandler(this.BindControls);
 			updateHandler_v_odp += new EventHandler(this.BindControls);
@@ -168,8 +168,8 @@ namespace EMat.Naprawa_cen_sugerowanych
 
 		private void UnregisterUpdateHandlers()
 		{
-			Year.eventUpdate_Rok -= new EventHandler(this.BindControls);
-			SourcePath.eventUpdate_Pelny_plik -= new EventHandler(this.BindControls);
+			v_rok.eventUpdate_Rok -= new EventHandler(this.BindControls);
+			v_sciezka.eventUpdate_Pelny_plik -= new EventHandler(this.BindControls);
 			tableParEmatLink4.Rok.eventUpdate_Rok -= new EventHandler(this.BindControls);
 			tableParEmatLink4.eventUpdate_MetodyWyc -= new EventHandler(this.BindControls);
 			updateHandler_v_odp -= new EventHandler(this.BindControls);
@@ -184,16 +184,16 @@ namespace EMat.Naprawa_cen_sugerowanych
 			tableParEmatLink4.RegisterRok(reflect);
 			tableParEmatLink4.RegisterMetodyWyc(reflect);
 
-			// Two setters are registered. The first goes through Rewrite and marks the field dirty
+			// Two setters are registered. The first goes through v_odp and marks the field dirty
 			// and fires the update. The second writes the field directly and does neither.
-			reflect.Register("v-odp", null, typeof(bool), new KMPRuntime.Lang.FieldStack.GetValue(delegate { return Rewrite; }), new KMPRuntime.Lang.FieldStack.SetValue(delegate(object val) { Rewrite = (bool)val; }), new KMPRuntime.Lang.FieldStack.SetValue(delegate(object val) { field_v_odp = (bool)val; }), new KMPRuntime.Lang.FieldStack.IsDirty(delegate { return isDirty_v_odp; }));
+			reflect.Register("v-odp", null, typeof(bool), new KMPRuntime.Lang.FieldStack.GetValue(delegate { return v_odp; }), new KMPRuntime.Lang.FieldStack.SetValue(delegate(object val) { v_odp = (bool)val; }), new KMPRuntime.Lang.FieldStack.SetValue(delegate(object val) { field_v_odp = (bool)val; }), new KMPRuntime.Lang.FieldStack.IsDirty(delegate { return isDirty_v_odp; }));
 			data_v_plik_raport.Register(reflect, "v-plik raport");
 		}
 
 		private void ResetDirty()
 		{
-			Year.isDirty_Rok = false;
-			SourcePath.isDirty_Pelny_plik = false;
+			v_rok.isDirty_Rok = false;
+			v_sciezka.isDirty_Pelny_plik = false;
 			isDirty_v_odp = false;
 			v_plik_raport.isDirty_Pelny_plik = false;
 			tableParEmatLink4.ResetDirty();
@@ -222,8 +222,8 @@ namespace EMat.Naprawa_cen_sugerowanych
 			executionControl.FinalizeRecord = false;
 			// Proposes the year before the one stored in the parameters. With no parameter row Rok
 			// is 0, so this gives -1.
-			Year.Rok = tableParEmatLink4.Rok.Rok - 1;
-			TaskSciezki = PathsTask.Provide(this);
+			v_rok.Rok = tableParEmatLink4.Rok.Rok - 1;
+			TaskSciezki = Sciezki.Provide(this);
 			TaskSciezki.Run();
 			// The report file name is built by IiNazwa_ROB_losowy from the current value, and its
 			// result replaces the field.
@@ -263,21 +263,21 @@ namespace EMat.Naprawa_cen_sugerowanych
 			if (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
 			{
 				ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
-				// The current Rewrite value is passed in as the default answer. Only the returned
-				// answer decides whether TransferTask runs.
-				ProgiTN_decyzja.Run("Przepisać?", Rewrite);
-				Rewrite = ProgiTN_decyzja.Odpowiedz;
+				// The current v_odp value is passed in as the default answer. Only the returned
+				// answer decides whether Przepisuj runs.
+				ProgiTN_decyzja.Run("Przepisać?", v_odp);
+				v_odp = ProgiTN_decyzja.Odpowiedz;
 				this.ProcessKeys(true);
-				if (Rewrite)
+				if (v_odp)
 				{
-					TaskPrzepisuj = TransferTask.Provide(this);
+					TaskPrzepisuj = Przepisuj.Provide(this);
 					TaskPrzepisuj.Run();
 					this.ProcessKeys(true);
 				} //if
 
 				// The completion message appears only when the user confirmed, never after a
 				// refusal.
-				if (Rewrite)
+				if (v_odp)
 				{
 					ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 					ProgiKomunikat_Plus_zabezp_.Run("Funkcja zakończona");
@@ -335,7 +335,7 @@ namespace EMat.Naprawa_cen_sugerowanych
 				return ;
 			}
 			executionControl.IsTerminating = true;
-			// The row is finalized while the child tasks are still alive, so TransferTask can run
+			// The row is finalized while the child tasks are still alive, so Przepisuj can run
 			// from a closing form.
 			RowFinalize();
 			TaskFinalize();
@@ -710,12 +710,12 @@ namespace EMat.Naprawa_cen_sugerowanych
 
 		public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
 		{
-			// Leaving the year field by keyboard reruns PathsTask. Moving by mouse does not.
+			// Leaving the year field by keyboard reruns Sciezki. Moving by mouse does not.
 			if (tabIndex == Editv_rok_Rok.TabIndex + 1)
 			{
 				if (keyboard)
 				{
-					TaskSciezki = PathsTask.Provide(this);
+					TaskSciezki = Sciezki.Provide(this);
 					TaskSciezki.Run();
 					ProcessKeys(true);
 				} //if
@@ -761,11 +761,11 @@ namespace EMat.Naprawa_cen_sugerowanych
 			}
 			ControlBox = false;
 			Editv_rok_Rok.ReadOnly = executionControl.IsSelectMode;
-			decimal tmv_Rok = Year.Rok;
+			decimal tmv_Rok = v_rok.Rok;
 			Editv_rok_Rok.SetValueIfDifferent(tmv_Rok);
 
 			Editv_sciezka_Pelny_plik.ReadOnly = executionControl.IsSelectMode;
-			string tmv_Pelny_plik = SourcePath.Pelny_plik;
+			string tmv_Pelny_plik = v_sciezka.Pelny_plik;
 			Editv_sciezka_Pelny_plik.SetTextIfDifferent(tmv_Pelny_plik);
 
 			Editv_plik_raport_Pelny_plik.ReadOnly = executionControl.IsSelectMode;
@@ -795,7 +795,7 @@ namespace EMat.Naprawa_cen_sugerowanych
 			if (executionControl.BindControls && Editv_rok_Rok.Enabled && (!Editv_rok_Rok.ReadOnly) && Editv_rok_Rok.IsUserModified)
 			{
 				// The editor range is 0 to 9999, so the cast cannot overflow.
-				Year.Rok = (int)Editv_rok_Rok.Value;
+				v_rok.Rok = (int)Editv_rok_Rok.Value;
 			} //if
 
 			executionControl.PreviousControl = Editv_rok_Rok;
@@ -821,7 +821,7 @@ namespace EMat.Naprawa_cen_sugerowanych
 		{
 			if (executionControl.BindControls && Editv_sciezka_Pelny_plik.Enabled && !Editv_sciezka_Pelny_plik.ReadOnly && Editv_sciezka_Pelny_plik.IsUserModified)
 			{
-				SourcePath.Pelny_plik = Editv_sciezka_Pelny_plik.Text;
+				v_sciezka.Pelny_plik = Editv_sciezka_Pelny_plik.Text;
 			} //if
 
 			executionControl.PreviousControl = Editv_sciezka_Pelny_plik;
