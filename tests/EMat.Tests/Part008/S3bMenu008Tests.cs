@@ -107,11 +107,11 @@ namespace EMat.Tests.Part008
                 WithStatusLine(() => Repository.Provide<IX_rupy_asortyment_w_CALVONIX>(null).Run(), EventDefs.EventClose);
 
                 Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Uruchomić funkcję naprawczą ?"));
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona."));
                 var read = new DataEngine("EMATSQL", "SELECT FenviVo, SyGrup FROM " + DataEngine.MakeSafeName(cards) + " ORDER BY FenviVo");
                 read.InitSource();
                 Assert.Equal("INNA", read.ReadRow(0)["SyGrup"].ToString().Trim());
                 Assert.Equal("NOWA", read.ReadRow(1)["SyGrup"].ToString().Trim());
-                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona."));
             }
             finally
             {
@@ -384,6 +384,68 @@ namespace EMat.Tests.Part008
                 TableParEmat.ResetSource();
                 TableFenrarix.ResetSource();
                 Tabletran.ResetSource();
+            }
+        }
+        [Fact]
+        public void KartotekaWyposazeniaAsksForThePlantAndPostFirstAndTakesThemOnOk()
+        {
+            string parEmat = Name("parem_t"), plants = Name("szakl_t"), posts = Name("stank_t"), cards = Name("kawyp_t");
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(posts);
+            TableKaWyp.SetSource(cards);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.DFenviVo = 20;
+                par.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
+                par.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.Insert();
+                new TableStanKosz().CreateTable();
+                new TableKaWyp().CreateTable();
+                Repository.Register(typeof(EMat.Kartoteka_wyposazenia_PROG.Kartoteka_wyposazenia_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(ICzy_MONITOR_EMAT_PROC),
+                    typeof(IDaj_picture_asortymentu_PROC), typeof(I_1_Zaklad_PROC), typeof(IiKomunikatVerify_PROC), typeof(IiNacisnij_klawisz),
+                    typeof(ICentruj_tekst_PROC), typeof(IKartoteka_wypos_F4_F5_PROC));
+                // One plant only, plant 7.
+                Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { if (a.Length > 0) { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 7; } });
+                var program = (EMat.Kartoteka_wyposazenia_PROG.Kartoteka_wyposazenia_PROG)Repository.Provide<IKartoteka_wyposazenia_PROG>(null);
+
+                // OK on the plant and post question; the list of cards that follows is closed with its close box.
+                using (var closer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    closer.Tick += delegate
+                    {
+                        foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                            if (open is EMat.Kartoteka_wyposazenia_PROG.Obsluga_wykazu && open.Visible)
+                            {
+                                open.Close();
+                                break;
+                            }
+                    };
+                    closer.Start();
+                    WithStatusLine(() => program.Run(), EventDefs.EventUserAction1);
+                }
+
+                Assert.True(program.TaskCzyt_ZakMag.v_bylo_ok);
+                // The list has no cards of plant 7, so it hands over to the card choice for that plant and post.
+                Assert.NotNull(program.TaskObsluga_wykazu);
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IKartoteka_wypos_F4_F5_PROC.Run(7, 0, "));
+                Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, plants, posts, cards })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableKaWyp.ResetSource();
             }
         }
     }

@@ -63,7 +63,7 @@ namespace EMat.Kartoteka_wyposazenia_PROG
         /// </summary>
         private DataEngine DataSource14tableStanKosz;
         private DataEngine DataSource21tableSZakl;
-        public OK_2 TaskOK_3;
+        public OK_2 TaskOK_2;
 
         public I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
 
@@ -905,8 +905,8 @@ namespace EMat.Kartoteka_wyposazenia_PROG
 
         public virtual void EventCustomActivationUser_Action_1()
         {
-            TaskOK_3 = OK_2.Provide(this);
-            TaskOK_3.Run();
+            TaskOK_2 = OK_2.Provide(this);
+            TaskOK_2.Run();
             ProcessKeys(true);
             ProcessKeys(true);
         }
@@ -968,15 +968,13 @@ namespace EMat.Kartoteka_wyposazenia_PROG
                 RowFinalize();
             }
             TaskFinalize();
-            if (TaskOK_3 != null)
+            if (TaskOK_2 != null)
             {
-                TaskOK_3.Terminate();
+                TaskOK_2.Terminate();
             }
             if (Prog_1_Zaklad_PROC != null)
             {
                 Prog_1_Zaklad_PROC.Terminate();
-            }
-            {
             }
             if (ProgZaklady_SL != null)
             {
@@ -996,6 +994,8 @@ namespace EMat.Kartoteka_wyposazenia_PROG
             }
             this.executionControl.IsActive = false;
             UnregisterUpdateHandlers();
+            // The question closes when its task ends (OK or Esc), as the other dialogs of the program do.
+            CloseForm();
         }
 
         /// <summary>
@@ -1017,15 +1017,13 @@ namespace EMat.Kartoteka_wyposazenia_PROG
         /// </summary>
         public virtual void CloseForm()
         {
-            if (TaskOK_3 != null)
+            if (TaskOK_2 != null)
             {
-                TaskOK_3.CloseForm();
+                TaskOK_2.CloseForm();
             }
             if (Prog_1_Zaklad_PROC != null)
             {
                 Prog_1_Zaklad_PROC.CloseForm();
-            }
-            {
             }
             if (ProgZaklady_SL != null)
             {
@@ -1196,15 +1194,13 @@ namespace EMat.Kartoteka_wyposazenia_PROG
         {
             try
             {
-                if (TaskOK_3 != null)
+                if (TaskOK_2 != null)
                 {
-                    TaskOK_3.ProcessKeys(sendKeyBack);
+                    TaskOK_2.ProcessKeys(sendKeyBack);
                 }
                 if (Prog_1_Zaklad_PROC != null)
                 {
                     Prog_1_Zaklad_PROC.ProcessKeys(sendKeyBack);
-                }
-                {
                 }
                 if (ProgZaklady_SL != null)
                 {
