@@ -40,6 +40,13 @@ namespace EMat.Tests.Part008
         /// while the dialog waits for them.</summary>
         private static void WithStatusLine(Action test, params string[] keys)
         {
+            WithStatusLine(test, null, keys);
+        }
+
+        /// <summary>As above; the keys are typed only while the innermost running task is a window of the given type (not a
+        /// batch step that the window starts and that takes the keys of the program's own loop).</summary>
+        private static void WithStatusLine(Action test, Type typedInto, params string[] keys)
+        {
             using (var main = new System.Windows.Forms.Form())
             using (var typist = new System.Windows.Forms.Timer { Interval = 200 })
             {
@@ -52,6 +59,9 @@ namespace EMat.Tests.Part008
                         typist.Stop();
                         return;
                     }
+                    var top = KMPRuntime.Flow.FormStack.Stack.Top;
+                    if (typedInto != null && (top == null || !typedInto.IsInstanceOfType(top.Owner) || !top.Owner.Visible))
+                        return;
                     Keyboard.KeyPut(keys[next++]);
                     Runtime.ProcessKeys();
                 };
@@ -103,8 +113,8 @@ namespace EMat.Tests.Part008
                     typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
                 Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
 
-                // The dialog is closed; the question "Uruchomić funkcję naprawczą ?" is answered yes.
-                WithStatusLine(() => Repository.Provide<IX_rupy_asortyment_w_CALVONIX>(null).Run(), EventDefs.EventClose);
+                // The dialog is closed while it waits; the question "Uruchomić funkcję naprawczą ?" is answered yes.
+                WithStatusLine(() => Repository.Provide<IX_rupy_asortyment_w_CALVONIX>(null).Run(), typeof(EMat.X_rupy_asortyment_w_CALVONIX.X_rupy_asortyment_w_CALVONIX), EventDefs.EventClose);
 
                 Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Uruchomić funkcję naprawczą ?"));
                 Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona."));
@@ -158,7 +168,7 @@ namespace EMat.Tests.Part008
                 program.v_jemi_old.Jednostka_miary = "01";
                 program.v_jemi_new.Jednostka_miary = "szt";
 
-                WithStatusLine(() => program.Run(), EventDefs.EventClose);
+                WithStatusLine(() => program.Run(), typeof(EMat.Zmiana_SJemi_PROG.Zmiana_SJemi_PROG), EventDefs.EventClose);
 
                 Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Wymienić symbol jednostki miary&01 na SZT?"));
                 var read = new DataEngine("EMATSQL", "SELECT FenviVo, Jemi1, Jemi2 FROM " + DataEngine.MakeSafeName(catalogue) + " ORDER BY FenviVo");
@@ -229,7 +239,7 @@ namespace EMat.Tests.Part008
                 Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
 
                 // OK on the dialog (the year and month of the parameters, all plants, warehouses and documents), then "Wykonać?" = yes.
-                WithStatusLine(() => Repository.Provide<IUzupelnienie_Tran_o_LpDzPROG>(null).Run(), EventDefs.EventUserAction1, EventDefs.EventClose);
+                WithStatusLine(() => Repository.Provide<IUzupelnienie_Tran_o_LpDzPROG>(null).Run(), typeof(EMat.Uzupelnienie_Tran_o_LpDzPROG.Uzupelnienie_Tran_o_LpDzPROG), EventDefs.EventUserAction1, EventDefs.EventClose);
 
                 Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Wykonać?"));
                 var read = new DataEngine("EMATSQL", "SELECT LpDow, LpDz FROM " + DataEngine.MakeSafeName(tran) + " ORDER BY LpDow");
@@ -272,7 +282,7 @@ namespace EMat.Tests.Part008
                 Fakes.Register(typeof(IiDaj_nazwe_miesiaca_nr), typeof(IWydruk_FENRARIX_PROC), typeof(IiNacisnij_klawisz), typeof(IiKomunikatVerify_PROC));
 
                 // OK on the dialog: its OK task marks it taken and closes it; the check is printed on the way out.
-                WithStatusLine(() => Repository.Provide<ISprawdzenie_FenraRix_Tran_PROG>(null).Run(), EventDefs.EventUserAction1, EventDefs.EventClose);
+                WithStatusLine(() => Repository.Provide<ISprawdzenie_FenraRix_Tran_PROG>(null).Run(), typeof(EMat.Sprawdzenie_FenraRix_Tran_PROG.Sprawdzenie_FenraRix_Tran_PROG), EventDefs.EventUserAction1, EventDefs.EventClose);
 
                 Assert.Contains(Fakes.Calls, c => c.StartsWith("IWydruk_FENRARIX_PROC.Run(2031, 4, "));
             }
@@ -365,7 +375,7 @@ namespace EMat.Tests.Part008
                 });
 
                 // The ranges stay as they open (all plants, warehouses and items); the window is closed.
-                WithStatusLine(() => Repository.Provide<IUsuwanie_kartotek_magaz_PROG>(null).Run(), EventDefs.EventClose);
+                WithStatusLine(() => Repository.Provide<IUsuwanie_kartotek_magaz_PROG>(null).Run(), typeof(EMat.Usuwanie_kartotek_magaz_PROG.Usuwanie_kartotek_magaz_PROG), EventDefs.EventClose);
 
                 var read = new DataEngine("EMATSQL", "SELECT FenviVo FROM " + DataEngine.MakeSafeName(cards) + " ORDER BY FenviVo");
                 read.InitSource();
@@ -429,7 +439,7 @@ namespace EMat.Tests.Part008
                             }
                     };
                     closer.Start();
-                    WithStatusLine(() => program.Run(), EventDefs.EventUserAction1);
+                    WithStatusLine(() => program.Run(), typeof(EMat.Kartoteka_wyposazenia_PROG.Czyt_ZakMag), EventDefs.EventUserAction1);
                 }
 
                 Assert.True(program.TaskCzyt_ZakMag.v_bylo_ok);
