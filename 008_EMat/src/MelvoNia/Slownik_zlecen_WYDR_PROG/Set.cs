@@ -18,8 +18,8 @@ namespace EMat.Slownik_zlecen_WYDR_PROG {
 		public FieldStack reflect = null;
 		[ParentProgram(false, true)]
 		public Slownik_zlecen_WYDR_PROG parent = null;
-		private DataEngine DataSource0tableParMelvonia;
-		public TableParMelvonia tableParMelvoniaLink0 = new TableParMelvonia();
+		private DataEngine DataSource0tableParEmat;
+		public TableParEmat tableParEmatLink0 = new TableParEmat();
 		public IWpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC;
 		public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 		public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
@@ -37,11 +37,11 @@ namespace EMat.Slownik_zlecen_WYDR_PROG {
 			reflect = new FieldStack(this, false);
 			// Registers Rok with the field stack so it can be read from rows and reset with the
 			// record identity.
-			tableParMelvoniaLink0.RegisterRok(reflect);
+			tableParEmatLink0.RegisterRok(reflect);
 		}
 
 		private void ResetDirty() {
-			tableParMelvoniaLink0.ResetDirty();
+			tableParEmatLink0.ResetDirty();
 		}
 
 		public static Set Provide(Slownik_zlecen_WYDR_PROG parentControl) {
@@ -52,18 +52,18 @@ namespace EMat.Slownik_zlecen_WYDR_PROG {
 			ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<IWpiszDaj_domyslne_PROC>(this);
 			// Passes the stored year and the current flag to the defaults procedure, then takes
 			// back both the year and the flag it returns.
-			ProgWpiszDaj_domyslne_PROC.Run("MELVONIA", tableParMelvoniaLink0.Rok.Rok, "DZLECMPK", parent.v_DZlecMPK_);
-			tableParMelvoniaLink0.Rok.Rok = ProgWpiszDaj_domyslne_PROC.PAR_Rok.Rok;
+			ProgWpiszDaj_domyslne_PROC.Run("MELVONIA", tableParEmatLink0.Rok.Rok, "DZLECMPK", parent.v_DZlecMPK_);
+			tableParEmatLink0.Rok.Rok = ProgWpiszDaj_domyslne_PROC.PAR_Rok.Rok;
 			parent.v_DZlecMPK_ = ProgWpiszDaj_domyslne_PROC.RET_LOG.Tak_Nie_P;
 		}
 
 		private void InitDatabase() {
-			tableParMelvoniaLink0.SetFields("Rok");
-			tableParMelvoniaLink0.CreateTable();
+			tableParEmatLink0.SetFields("Rok");
+			tableParEmatLink0.CreateTable();
 			// An empty filter and ordering by key 1 make row 0 the first record by that key.
-			tableParMelvoniaLink0.SetWhereFilter("");
-			tableParMelvoniaLink0.SetOrder(tableParMelvoniaLink0.GetKey(1, true));
-			DataSource0tableParMelvonia = tableParMelvoniaLink0.GetSource();
+			tableParEmatLink0.SetWhereFilter("");
+			tableParEmatLink0.SetOrder(tableParEmatLink0.GetKey(1, true));
+			DataSource0tableParEmat = tableParEmatLink0.GetSource();
 		}
 
 		public virtual void Run() {
@@ -76,9 +76,9 @@ namespace EMat.Slownik_zlecen_WYDR_PROG {
 				RowInitialize();
 				// The same Update call covers create, update and delete modes, so a changed year
 				// is written back in any of them.
-				if (executionControl.IsCreateMode) {tableParMelvoniaLink0.Update();}
-				if (executionControl.IsUpdateMode) {tableParMelvoniaLink0.Update();}
-				if (executionControl.IsDeleteMode) {tableParMelvoniaLink0.Update();}
+				if (executionControl.IsCreateMode) {tableParEmatLink0.Update();}
+				if (executionControl.IsUpdateMode) {tableParEmatLink0.Update();}
+				if (executionControl.IsDeleteMode) {tableParEmatLink0.Update();}
 				executionControl.ApplicationEvents();
 			}
 			Terminate();
@@ -92,8 +92,8 @@ namespace EMat.Slownik_zlecen_WYDR_PROG {
 			CloseForm();
 			// The source is dropped and the identity reset so a later Run starts from InitDatabase
 			// with no stale row.
-			DataSource0tableParMelvonia = null;
-			tableParMelvoniaLink0.ResetIdentity();
+			DataSource0tableParEmat = null;
+			tableParEmatLink0.ResetIdentity();
 		}
 
 		public virtual void CloseForm() {
@@ -119,11 +119,11 @@ namespace EMat.Slownik_zlecen_WYDR_PROG {
 		}
 
 		private bool DataInitialize(int RowNumber) {
-			tableParMelvoniaLink0.ResetIdentity();
-			if (DataSource0tableParMelvonia != null) {DataSource0tableParMelvonia.ReinitSource();}
+			tableParEmatLink0.ResetIdentity();
+			if (DataSource0tableParEmat != null) {DataSource0tableParEmat.ReinitSource();}
 			// With no stored row, the year is set to 0, and that 0 goes to the defaults procedure
 			// as the year.
-			if (DataSource0tableParMelvonia != null) {if (DataSource0tableParMelvonia.HasRow(0)) {DataRowView rowV = DataSource0tableParMelvonia.ReadRow(0);tableParMelvoniaLink0.ReadIdentity(rowV);tableParMelvoniaLink0.ReadRok(rowV);} else {tableParMelvoniaLink0.ResetIdentity();tableParMelvoniaLink0.Rok.Rok = 0;}}
+			if (DataSource0tableParEmat != null) {if (DataSource0tableParEmat.HasRow(0)) {DataRowView rowV = DataSource0tableParEmat.ReadRow(0);tableParEmatLink0.ReadIdentity(rowV);tableParEmatLink0.ReadRok(rowV);} else {tableParEmatLink0.ResetIdentity();tableParEmatLink0.Rok.Rok = 0;}}
 			return true;
 		}
 
