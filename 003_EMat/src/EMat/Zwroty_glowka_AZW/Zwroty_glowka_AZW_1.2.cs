@@ -63,7 +63,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// This field is protected, so a derived form can assign it directly. Doing that skips
 		/// normalization, the dirty mark and the notification that the property setter applies.
 		/// </summary>
-		protected         string    field__ROZCHODOWE_;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    string    _ROZCHODOWE_            {
 			get { return field__ROZCHODOWE_; }
@@ -93,7 +92,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// The field starts as false, so every flag reads false until something assigns it. Writing
 		/// the field directly from a derived form skips the dirty mark and the notification.
 		/// </summary>
-		protected         Boolean   field_v_1_zakl;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   DepartmentOneFlag        {
 			get { return field_v_1_zakl; }
@@ -128,7 +126,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// with null arguments, and the String companion routes through the Boolean setter.
 		/// </summary>
 		public virtual    string          Formatv_1_mag_Roz        { get { return "X"; } }
-		protected         Boolean   field_v_1_mag_Roz;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   ExpenseWarehouseOneFlag  {
 			get { return field_v_1_mag_Roz; }
@@ -162,7 +159,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// that actually changes, in the order they are assigned.
 		/// </summary>
 		public virtual    string          Formatv_jest_zaklad_Roz  { get { return "X"; } }
-		protected         Boolean   field_v_jest_zaklad_Roz;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_zaklad_Roz        {
 			get { return field_v_jest_zaklad_Roz; }
@@ -187,7 +183,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// or false on its own, and neither setter touches the other.
 		/// </summary>
 		public virtual    string          Formatv_jest_magazyn_Roz { get { return "X"; } }
-		protected         Boolean   field_v_jest_magazyn_Roz;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_magazyn_Roz       {
 			get { return field_v_jest_magazyn_Roz; }
@@ -208,7 +203,6 @@ namespace EMat.Zwroty_glowka_AZW {
 
 
 		public virtual    string          Formatv_jest_sydok_Roz   { get { return "X"; } }
-		protected         Boolean   field_v_jest_sydok_Roz;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_sydok_Roz         {
 			get { return field_v_jest_sydok_Roz; }
@@ -229,7 +223,6 @@ namespace EMat.Zwroty_glowka_AZW {
 
 
 		public virtual    string          Formatv_jest_sdokm_Roz   { get { return "X"; } }
-		protected         Boolean   field_v_jest_sdokm_Roz;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_sdokm_Roz         {
 			get { return field_v_jest_sdokm_Roz; }
@@ -250,7 +243,6 @@ namespace EMat.Zwroty_glowka_AZW {
 
 
 		public virtual    string          Formatv_jest_dokoper_Roz { get { return "X"; } }
-		protected         Boolean   field_v_jest_dokoper_Roz;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_dokoper_Roz       {
 			get { return field_v_jest_dokoper_Roz; }
@@ -275,7 +267,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// them or fire their handlers.
 		/// </summary>
 		public virtual    string          Formatv_jest_juzzwrotRoz { get { return "X"; } }
-		protected         Boolean   field_v_jest_juzzwrotRoz;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_juzzwrotRoz       {
 			get { return field_v_jest_juzzwrotRoz; }
@@ -300,7 +291,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// dirty and calls the handler.
 		/// </summary>
 		public virtual    string          Format_PRZYCHODOWE_      { get { return "X"; } }
-		protected         string    field__PRZYCHODOWE_;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    string    _PRZYCHODOWE_           {
 			get { return field__PRZYCHODOWE_; }
@@ -319,7 +309,6 @@ namespace EMat.Zwroty_glowka_AZW {
 
 
 		public virtual    string          Formatv_1_mag_Zwr        { get { return "X"; } }
-		protected         Boolean   field_v_1_mag_Zwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   ReturnWarehouseOneFlag   {
 			get { return field_v_1_mag_Zwr; }
@@ -347,7 +336,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// Neither setter reads or changes the other.
 		/// </summary>
 		public virtual    string          Formatv_mod_dok_Zwr      { get { return "X"; } }
-		protected         Boolean   field_v_mod_dok_Zwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_mod_dok_Zwr            {
 			get { return field_v_mod_dok_Zwr; }
@@ -373,7 +361,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		public virtual    DataNR_dokumentu         ReturnWorkDocumentNumber { get { return data_v_rob_nr_dok_Zwr        ; } }
 
 		public virtual    string          Formatv_dok_zatwierdzZwr { get { return "X"; } }
-		protected         Boolean   field_v_dok_zatwierdzZwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_dok_zatwierdzZwr       {
 			get { return field_v_dok_zatwierdzZwr; }
@@ -398,7 +385,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// stored, marked dirty and announced independently.
 		/// </summary>
 		public virtual    string          Formatv_jest_zaklad_Zwr  { get { return "X"; } }
-		protected         Boolean   field_v_jest_zaklad_Zwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_zaklad_Zwr        {
 			get { return field_v_jest_zaklad_Zwr; }
@@ -419,7 +405,6 @@ namespace EMat.Zwroty_glowka_AZW {
 
 
 		public virtual    string          Formatv_jest_magazyn_Zwr { get { return "X"; } }
-		protected         Boolean   field_v_jest_magazyn_Zwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_magazyn_Zwr       {
 			get { return field_v_jest_magazyn_Zwr; }
@@ -440,7 +425,6 @@ namespace EMat.Zwroty_glowka_AZW {
 
 
 		public virtual    string          Formatv_jest_sydok_Zwr   { get { return "X"; } }
-		protected         Boolean   field_v_jest_sydok_Zwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_sydok_Zwr         {
 			get { return field_v_jest_sydok_Zwr; }
@@ -461,7 +445,6 @@ namespace EMat.Zwroty_glowka_AZW {
 
 
 		public virtual    string          Formatv_jest_sdokm_Zwr   { get { return "X"; } }
-		protected         Boolean   field_v_jest_sdokm_Zwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_sdokm_Zwr         {
 			get { return field_v_jest_sdokm_Zwr; }
@@ -482,7 +465,6 @@ namespace EMat.Zwroty_glowka_AZW {
 
 
 		public virtual    string          Formatv_jest_dokoper_Zwr { get { return "X"; } }
-		protected         Boolean   field_v_jest_dokoper_Zwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_dokoper_Zwr       {
 			get { return field_v_jest_dokoper_Zwr; }
@@ -508,7 +490,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// name.
 		/// </summary>
 		public virtual    string          Formatv_jest_partner_Zwr { get { return "X"; } }
-		protected         Boolean   field_v_jest_partner_Zwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_partner_Zwr       {
 			get { return field_v_jest_partner_Zwr; }
@@ -533,7 +514,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// file enforces a relation between flags.
 		/// </summary>
 		public virtual    string          Formatv_jest_stankoszZwr { get { return "X"; } }
-		protected         Boolean   field_v_jest_stankoszZwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_stankoszZwr       {
 			get { return field_v_jest_stankoszZwr; }
@@ -558,7 +538,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// objects keep their contents whatever this flag holds.
 		/// </summary>
 		public virtual    string          Formatv_jest_kto_wn_Zwr  { get { return "X"; } }
-		protected         Boolean   field_v_jest_kto_wn_Zwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_kto_wn_Zwr        {
 			get { return field_v_jest_kto_wn_Zwr; }
@@ -583,7 +562,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// keep their contents whatever this flag holds.
 		/// </summary>
 		public virtual    string          Formatv_jest_MPK_Zwr     { get { return "X"; } }
-		protected         Boolean   field_v_jest_MPK_Zwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_MPK_Zwr           {
 			get { return field_v_jest_MPK_Zwr; }
@@ -608,7 +586,6 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// whatever this flag holds.
 		/// </summary>
 		public virtual    string          Formatv_jest_zlecenieZwr { get { return "X"; } }
-		protected         Boolean   field_v_jest_zlecenieZwr;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    Boolean   v_jest_zlecenieZwr       {
 			get { return field_v_jest_zlecenieZwr; }

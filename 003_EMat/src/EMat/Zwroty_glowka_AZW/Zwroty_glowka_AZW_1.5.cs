@@ -1,7 +1,6 @@
 namespace EMat.Zwroty_glowka_AZW
 {
     using LannoDex;
-    using KMPLogic;
     using System.Data;
     using System.Windows.Forms;
 

@@ -19,14 +19,14 @@ namespace EMat.iImport_295_308
 	public partial class iImport_295_308 : IiImport_295_308
 	{
  // Variable declarations
-	public Flow.ExecutionControl executionControl;
-	public Lang.FieldStack reflect;
+	public KMPRuntime.Flow.ExecutionControl executionControl;
+	public KMPRuntime.Lang.FieldStack reflect;
 	public int field_P_Nr_Bazy;
 	public bool isDirty_P_Nr_Bazy = false;
 	public event EventHandler eventUpdate_P_Nr_Bazy;
 	public bool isDirty_P_Sciezka = false;
 	public event EventHandler eventUpdate_P_Sciezka;
-	public string field_P_Sciezka = Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+	public string field_P_Sciezka = KMPRuntime.Lang.Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 	[ParentProgram(true, true)]
 	public object parent;
 	public Import_NTpkEmatUPR TaskImport_NTpkEmatUPR;
@@ -102,13 +102,13 @@ public iImport_295_308(object parentControl)
 	{
 		get
 		{
-			return Lang.Language.Str(P_Nr_Bazy, format_P_Nr_Bazy);
+			return KMPRuntime.Lang.Language.Str(P_Nr_Bazy, format_P_Nr_Bazy);
 		}
 		set
 		{
 			// Text is parsed with the four-digit format and 0 as the fallback argument passed to
 			// ValInt.
-			P_Nr_Bazy = Lang.Language.ValInt(value, format_P_Nr_Bazy, null, 0);
+			P_Nr_Bazy = KMPRuntime.Lang.Language.ValInt(value, format_P_Nr_Bazy, null, 0);
 		}
 	}
 
@@ -122,9 +122,9 @@ public iImport_295_308(object parentControl)
 		{
 			// The value is compared after ZeroStr formatting, so assigning text that formats to
 			// the stored value raises no update event and leaves the dirty flag unchanged.
-			if (this.field_P_Sciezka != Lang.Language.ZeroStr(value, format_P_Sciezka))
+			if (this.field_P_Sciezka != KMPRuntime.Lang.Language.ZeroStr(value, format_P_Sciezka))
 			{
-				this.field_P_Sciezka = Lang.Language.ZeroStr(value, format_P_Sciezka);
+				this.field_P_Sciezka = KMPRuntime.Lang.Language.ZeroStr(value, format_P_Sciezka);
 				this.isDirty_P_Sciezka = true;
 
 				if (this.eventUpdate_P_Sciezka != null)
@@ -136,7 +136,7 @@ public iImport_295_308(object parentControl)
 
     private void RegisterFields()
       {
-      reflect = new Lang.FieldStack(this, true);
+      reflect = new KMPRuntime.Lang.FieldStack(this, true);
       // Registers each field under its display name with getters, a setter that goes through the
       // property and raises events, a setter that writes the raw field, and a dirty-flag reader.
       reflect.Register
@@ -323,10 +323,10 @@ public iImport_295_308(object parentControl)
     public virtual void Run()
       {
         // Set own execution control while processing data
-        executionControl = new Flow.ExecutionControl('M', true, true , true, true );
+        executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true , true, true );
         // The control is pushed here and removed only after Terminate; an exception in the loop
         // leaves it on the stack because there is no finally block.
-        Flow.FormStack.Stack.Add(executionControl);
+        KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 
         // First task procedure that sets position in a form and loads data
         for (int CurrentRow = 0; RowLoadData(CurrentRow); CurrentRow++)
@@ -340,7 +340,7 @@ public iImport_295_308(object parentControl)
 
         // Close execution program
         Terminate();
-        Flow.FormStack.Stack.Remove(executionControl);
+        KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
       }
     public virtual void Run(
       int? ParamP_Nr_Bazy,
@@ -352,7 +352,7 @@ public iImport_295_308(object parentControl)
 
         // The path is always reformatted through ZeroStr, even when the argument is null, while a
         // null base number leaves the previous field value in place.
-        this.field_P_Sciezka = Lang.Language.ZeroStr(ParamP_Sciezka, FormatP_Sciezka);
+        this.field_P_Sciezka = KMPRuntime.Lang.Language.ZeroStr(ParamP_Sciezka, FormatP_Sciezka);
 
       // Execution section of the task
       Run();

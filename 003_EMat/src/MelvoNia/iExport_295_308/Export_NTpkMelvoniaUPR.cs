@@ -20,27 +20,27 @@ using KMPRuntime.Database;
 
 namespace EMat.iExport_295_308
 {
-    public class Export_NTpkMelvoniaUPR : System.Windows.Forms.Form
+    public class Export_NTpkEmatUPR : System.Windows.Forms.Form
     {
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
-        public KMPRuntime.Report.TextOutputEngine IOExport_NTpkMelvoniaUPR;
+        public KMPRuntime.Report.TextOutputEngine IOExport_NTpkEmatUPR;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public iExport_295_308 parent;
-        public KMPRuntime.Database.DataEngine DataSourcetableNTpkMelvoniaUPR;
-        private MelvoNia.iExport_295_308.Report_Export_NTpkMelvoniaUPR_Export_NTpkMelvoniaUPR textDataExport_NTpkMelvoniaUPR_Export_NTpkMelvoniaUPR;
+        public KMPRuntime.Database.DataEngine DataSourcetableNTpkEmatUPR;
+        private EMat.iExport_295_308.Report_Export_NTpkEmatUPR_Export_NTpkEmatUPR textDataExport_NTpkEmatUPR_Export_NTpkEmatUPR;
         private System.ComponentModel.IContainer components;
         public KMPRuntime.UI.NumberEditor EditEmpty_Name;
         public KMPRuntime.UI.WideLabel LabelMelmero;
         public KMPRuntime.UI.CursorParkControl recordInitControl;
         public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
-        public LannoDex.TableNTpkMelvoniaUPR tableNTpkMelvoniaUPR = new LannoDex.TableNTpkMelvoniaUPR();
-        public Export_NTpkMelvoniaUPR()
+        public LannoDex.TableNTpkEmatUPR tableNTpkEmatUPR = new LannoDex.TableNTpkEmatUPR();
+        public Export_NTpkEmatUPR()
         {
             InitializeComponent();
             RegisterFields();
         }
-        public Export_NTpkMelvoniaUPR(MelvoNia.iExport_295_308.iExport_295_308 parentControl)
+        public Export_NTpkEmatUPR(EMat.iExport_295_308.iExport_295_308 parentControl)
         {
             InitializeComponent();
             parent = parentControl;
@@ -53,73 +53,73 @@ namespace EMat.iExport_295_308
         /// </summary>
         private void RegisterUpdateHandlers()
         {
-            tableNTpkMelvoniaUPR.Konto.eventUpdate_NTPK_Konto += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_Nazwa += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A1 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A2 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A3 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A4 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A5 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A5_1 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A5_2 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A5_3 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A5_4 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A5_5 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.L1.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.L2.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.L3.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.L4.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.L5.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.D1.eventUpdate_Data += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.D2.eventUpdate_Data += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.D3.eventUpdate_Data += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.D4.eventUpdate_Data += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.D5.eventUpdate_Data += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.N1.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.N2.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.N3.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.N4.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.N5.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A30_1 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A30_2 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A50 += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.Oper.eventUpdate_Operator += new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.DataCzas.eventUpdate_Data += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.Konto.eventUpdate_NTPK_Konto += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_Nazwa += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A1 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A2 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A3 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A4 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A5 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A5_1 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A5_2 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A5_3 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A5_4 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A5_5 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.L1.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.L2.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.L3.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.L4.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.L5.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.D1.eventUpdate_Data += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.D2.eventUpdate_Data += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.D3.eventUpdate_Data += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.D4.eventUpdate_Data += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.D5.eventUpdate_Data += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.N1.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.N2.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.N3.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.N4.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.N5.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A30_1 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A30_2 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A50 += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.Oper.eventUpdate_Operator += new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.DataCzas.eventUpdate_Data += new System.EventHandler(this.BindControls);
         }
         private void UnregisterUpdateHandlers()
         {
-            tableNTpkMelvoniaUPR.Konto.eventUpdate_NTPK_Konto -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_Nazwa -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A1 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A2 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A3 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A4 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A5 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A5_1 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A5_2 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A5_3 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A5_4 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A5_5 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.L1.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.L2.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.L3.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.L4.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.L5.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.D1.eventUpdate_Data -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.D2.eventUpdate_Data -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.D3.eventUpdate_Data -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.D4.eventUpdate_Data -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.D5.eventUpdate_Data -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.N1.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.N2.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.N3.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.N4.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.N5.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A30_1 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A30_2 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.eventUpdate_A50 -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.Oper.eventUpdate_Operator -= new System.EventHandler(this.BindControls);
-            tableNTpkMelvoniaUPR.DataCzas.eventUpdate_Data -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.Konto.eventUpdate_NTPK_Konto -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_Nazwa -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A1 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A2 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A3 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A4 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A5 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A5_1 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A5_2 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A5_3 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A5_4 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A5_5 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.L1.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.L2.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.L3.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.L4.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.L5.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.D1.eventUpdate_Data -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.D2.eventUpdate_Data -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.D3.eventUpdate_Data -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.D4.eventUpdate_Data -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.D5.eventUpdate_Data -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.N1.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.N2.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.N3.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.N4.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.N5.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A30_1 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A30_2 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.eventUpdate_A50 -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.Oper.eventUpdate_Operator -= new System.EventHandler(this.BindControls);
+            tableNTpkEmatUPR.DataCzas.eventUpdate_Data -= new System.EventHandler(this.BindControls);
         }
         /// <summary>
         /// The FieldStack is created before any field is registered on it. Fields follow the same
@@ -128,46 +128,46 @@ namespace EMat.iExport_295_308
         private void RegisterFields()
         {
             reflect = new KMPRuntime.Lang.FieldStack(this, false);
-            tableNTpkMelvoniaUPR.RegisterKonto(reflect);
-            tableNTpkMelvoniaUPR.RegisterNazwa(reflect);
-            tableNTpkMelvoniaUPR.RegisterA1(reflect);
-            tableNTpkMelvoniaUPR.RegisterA2(reflect);
-            tableNTpkMelvoniaUPR.RegisterA3(reflect);
-            tableNTpkMelvoniaUPR.RegisterA4(reflect);
-            tableNTpkMelvoniaUPR.RegisterA5(reflect);
-            tableNTpkMelvoniaUPR.RegisterA5_1(reflect);
-            tableNTpkMelvoniaUPR.RegisterA5_2(reflect);
-            tableNTpkMelvoniaUPR.RegisterA5_3(reflect);
-            tableNTpkMelvoniaUPR.RegisterA5_4(reflect);
-            tableNTpkMelvoniaUPR.RegisterA5_5(reflect);
-            tableNTpkMelvoniaUPR.RegisterL1(reflect);
-            tableNTpkMelvoniaUPR.RegisterL2(reflect);
-            tableNTpkMelvoniaUPR.RegisterL3(reflect);
-            tableNTpkMelvoniaUPR.RegisterL4(reflect);
-            tableNTpkMelvoniaUPR.RegisterL5(reflect);
-            tableNTpkMelvoniaUPR.RegisterD1(reflect);
-            tableNTpkMelvoniaUPR.RegisterD2(reflect);
-            tableNTpkMelvoniaUPR.RegisterD3(reflect);
-            tableNTpkMelvoniaUPR.RegisterD4(reflect);
-            tableNTpkMelvoniaUPR.RegisterD5(reflect);
-            tableNTpkMelvoniaUPR.RegisterN1(reflect);
-            tableNTpkMelvoniaUPR.RegisterN2(reflect);
-            tableNTpkMelvoniaUPR.RegisterN3(reflect);
-            tableNTpkMelvoniaUPR.RegisterN4(reflect);
-            tableNTpkMelvoniaUPR.RegisterN5(reflect);
-            tableNTpkMelvoniaUPR.RegisterA30_1(reflect);
-            tableNTpkMelvoniaUPR.RegisterA30_2(reflect);
-            tableNTpkMelvoniaUPR.RegisterA50(reflect);
-            tableNTpkMelvoniaUPR.RegisterOper(reflect);
-            tableNTpkMelvoniaUPR.RegisterDataCzas(reflect);
+            tableNTpkEmatUPR.RegisterKonto(reflect);
+            tableNTpkEmatUPR.RegisterNazwa(reflect);
+            tableNTpkEmatUPR.RegisterA1(reflect);
+            tableNTpkEmatUPR.RegisterA2(reflect);
+            tableNTpkEmatUPR.RegisterA3(reflect);
+            tableNTpkEmatUPR.RegisterA4(reflect);
+            tableNTpkEmatUPR.RegisterA5(reflect);
+            tableNTpkEmatUPR.RegisterA5_1(reflect);
+            tableNTpkEmatUPR.RegisterA5_2(reflect);
+            tableNTpkEmatUPR.RegisterA5_3(reflect);
+            tableNTpkEmatUPR.RegisterA5_4(reflect);
+            tableNTpkEmatUPR.RegisterA5_5(reflect);
+            tableNTpkEmatUPR.RegisterL1(reflect);
+            tableNTpkEmatUPR.RegisterL2(reflect);
+            tableNTpkEmatUPR.RegisterL3(reflect);
+            tableNTpkEmatUPR.RegisterL4(reflect);
+            tableNTpkEmatUPR.RegisterL5(reflect);
+            tableNTpkEmatUPR.RegisterD1(reflect);
+            tableNTpkEmatUPR.RegisterD2(reflect);
+            tableNTpkEmatUPR.RegisterD3(reflect);
+            tableNTpkEmatUPR.RegisterD4(reflect);
+            tableNTpkEmatUPR.RegisterD5(reflect);
+            tableNTpkEmatUPR.RegisterN1(reflect);
+            tableNTpkEmatUPR.RegisterN2(reflect);
+            tableNTpkEmatUPR.RegisterN3(reflect);
+            tableNTpkEmatUPR.RegisterN4(reflect);
+            tableNTpkEmatUPR.RegisterN5(reflect);
+            tableNTpkEmatUPR.RegisterA30_1(reflect);
+            tableNTpkEmatUPR.RegisterA30_2(reflect);
+            tableNTpkEmatUPR.RegisterA50(reflect);
+            tableNTpkEmatUPR.RegisterOper(reflect);
+            tableNTpkEmatUPR.RegisterDataCzas(reflect);
         }
         private void ResetDirty()
         {
-            tableNTpkMelvoniaUPR.ResetDirty();
+            tableNTpkEmatUPR.ResetDirty();
         }
-        public static MelvoNia.iExport_295_308.Export_NTpkMelvoniaUPR Provide(MelvoNia.iExport_295_308.iExport_295_308 parentControl)
+        public static EMat.iExport_295_308.Export_NTpkEmatUPR Provide(EMat.iExport_295_308.iExport_295_308 parentControl)
         {
-            return new MelvoNia.iExport_295_308.Export_NTpkMelvoniaUPR(parentControl);
+            return new EMat.iExport_295_308.Export_NTpkEmatUPR(parentControl);
         }
         /// <summary>
         /// Guarded by IsActive, so repeated calls change nothing.
@@ -207,7 +207,7 @@ namespace EMat.iExport_295_308
             // One line per record. The two value arrays are identical. Both must keep the same
             // 32-column order as the SetFields list and the same mask for each column. Flags are
             // formatted with their own range_Tak_Nie_P, and all six dates share one mask.
-            IOExport_NTpkMelvoniaUPR.Append(typeof(MelvoNia.iExport_295_308.Report_Export_NTpkMelvoniaUPR_Export_NTpkMelvoniaUPR), new object[] { KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.Konto.NTPK_Konto, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.Nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A1, "X"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A2, "X"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A3, "X"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A4, "X"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A5, "X"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A5_1, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A5_2, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A5_3, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A5_4, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A5_5, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.L1.Tak_Nie_P, "X", tableNTpkMelvoniaUPR.L1.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.L2.Tak_Nie_P, "X", tableNTpkMelvoniaUPR.L2.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.L3.Tak_Nie_P, "X", tableNTpkMelvoniaUPR.L3.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.L4.Tak_Nie_P, "X", tableNTpkMelvoniaUPR.L4.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.L5.Tak_Nie_P, "X", tableNTpkMelvoniaUPR.L5.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.D1.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.D2.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.D3.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.D4.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.D5.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.N1.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.N2.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.N3.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.N4.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.N5.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A30_1, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A30_2, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A50, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.Oper.Operator, "UUUUUUUUUU"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.DataCzas.Data, "DD/MM/YYYYZ") }, new object[] { KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.Konto.NTPK_Konto, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.Nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A1, "X"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A2, "X"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A3, "X"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A4, "X"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A5, "X"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A5_1, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A5_2, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A5_3, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A5_4, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A5_5, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.L1.Tak_Nie_P, "X", tableNTpkMelvoniaUPR.L1.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.L2.Tak_Nie_P, "X", tableNTpkMelvoniaUPR.L2.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.L3.Tak_Nie_P, "X", tableNTpkMelvoniaUPR.L3.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.L4.Tak_Nie_P, "X", tableNTpkMelvoniaUPR.L4.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.L5.Tak_Nie_P, "X", tableNTpkMelvoniaUPR.L5.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.D1.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.D2.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.D3.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.D4.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.D5.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.N1.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.N2.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.N3.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.N4.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.N5.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A30_1, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A30_2, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.A50, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.Oper.Operator, "UUUUUUUUUU"), KMPRuntime.Lang.Language.Str(tableNTpkMelvoniaUPR.DataCzas.Data, "DD/MM/YYYYZ") }, new object[] { });
+            IOExport_NTpkEmatUPR.Append(typeof(EMat.iExport_295_308.Report_Export_NTpkEmatUPR_Export_NTpkEmatUPR), new object[] { KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.Konto.NTPK_Konto, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.Nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A1, "X"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A2, "X"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A3, "X"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A4, "X"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A5, "X"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A5_1, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A5_2, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A5_3, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A5_4, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A5_5, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.L1.Tak_Nie_P, "X", tableNTpkEmatUPR.L1.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.L2.Tak_Nie_P, "X", tableNTpkEmatUPR.L2.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.L3.Tak_Nie_P, "X", tableNTpkEmatUPR.L3.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.L4.Tak_Nie_P, "X", tableNTpkEmatUPR.L4.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.L5.Tak_Nie_P, "X", tableNTpkEmatUPR.L5.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.D1.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.D2.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.D3.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.D4.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.D5.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.N1.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.N2.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.N3.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.N4.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.N5.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A30_1, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A30_2, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A50, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.Oper.Operator, "UUUUUUUUUU"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.DataCzas.Data, "DD/MM/YYYYZ") }, new object[] { KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.Konto.NTPK_Konto, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.Nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A1, "X"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A2, "X"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A3, "X"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A4, "X"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A5, "X"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A5_1, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A5_2, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A5_3, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A5_4, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A5_5, "XXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.L1.Tak_Nie_P, "X", tableNTpkEmatUPR.L1.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.L2.Tak_Nie_P, "X", tableNTpkEmatUPR.L2.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.L3.Tak_Nie_P, "X", tableNTpkEmatUPR.L3.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.L4.Tak_Nie_P, "X", tableNTpkEmatUPR.L4.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.L5.Tak_Nie_P, "X", tableNTpkEmatUPR.L5.range_Tak_Nie_P), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.D1.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.D2.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.D3.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.D4.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.D5.Data, "DD/MM/YYYYZ"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.N1.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.N2.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.N3.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.N4.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.N5.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A30_1, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A30_2, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.A50, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.Oper.Operator, "UUUUUUUUUU"), KMPRuntime.Lang.Language.Str(tableNTpkEmatUPR.DataCzas.Data, "DD/MM/YYYYZ") }, new object[] { });
             ProcessKeys(sendKeyBack: true);
         }
         private void InitDatabase()
@@ -216,18 +216,18 @@ namespace EMat.iExport_295_308
             // Column order here matches the Read calls in DataInitialize and the values in
             // RowFinalize. Hyphenated names are bracketed so each stays a single column
             // identifier.
-            tableNTpkMelvoniaUPR.SetFields("Konto,NNazwa,A1,A2,A3,A4,A5,[A5-1],[A5-2],[A5-3],[A5-4],[A5-5],L1,L2,L3,L4,L5,D1,D2,D3,D4,D5,N1,N2,N3,N4,N5,[A30-1],[A30-2],A50,Oper,DataCzas");
-            tableNTpkMelvoniaUPR.CreateTable();
-            tableNTpkMelvoniaUPR.SetWhereFilter("");
+            tableNTpkEmatUPR.SetFields("Konto,NNazwa,A1,A2,A3,A4,A5,[A5-1],[A5-2],[A5-3],[A5-4],[A5-5],L1,L2,L3,L4,L5,D1,D2,D3,D4,D5,N1,N2,N3,N4,N5,[A30-1],[A30-2],A50,Oper,DataCzas");
+            tableNTpkEmatUPR.CreateTable();
+            tableNTpkEmatUPR.SetWhereFilter("");
             // A custom sort set on the execution control wins. Otherwise rows follow key 1,
             // requested with withDescending set.
-            tableNTpkMelvoniaUPR.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableNTpkMelvoniaUPR.GetKey(1, withDescending: true));
+            tableNTpkEmatUPR.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableNTpkEmatUPR.GetKey(1, true));
             // GetSource may give null. In that case DataInitialize returns false for row 0, no
             // line is appended and Generate still runs.
-            DataSourcetableNTpkMelvoniaUPR = tableNTpkMelvoniaUPR.GetSource();
-            if ((object)DataSourcetableNTpkMelvoniaUPR != null)
+            DataSourcetableNTpkEmatUPR = tableNTpkEmatUPR.GetSource();
+            if ((object)DataSourcetableNTpkEmatUPR != null)
             {
-                DataSourcetableNTpkMelvoniaUPR.InitSource();
+                DataSourcetableNTpkEmatUPR.InitSource();
             }
         }
         /// <summary>
@@ -237,13 +237,13 @@ namespace EMat.iExport_295_308
         /// </summary>
         public virtual void Run()
         {
-            executionControl = new KMPRuntime.Flow.ExecutionControl('Q', create_mode: true, update_mode: true, read_mode: true, delete_mode: true);
+            executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
             executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
             RegisterUpdateHandlers();
-            IOExport_NTpkMelvoniaUPR = new KMPRuntime.Report.TextOutputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.P_Sciezka), onlyXLSActiveSheet: false, mergeCells: true);
-            textDataExport_NTpkMelvoniaUPR_Export_NTpkMelvoniaUPR = new MelvoNia.iExport_295_308.Report_Export_NTpkMelvoniaUPR_Export_NTpkMelvoniaUPR(this);
+            IOExport_NTpkEmatUPR = new KMPRuntime.Report.TextOutputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.P_Sciezka), false, true);
+            textDataExport_NTpkEmatUPR_Export_NTpkEmatUPR = new EMat.iExport_295_308.Report_Export_NTpkEmatUPR_Export_NTpkEmatUPR(this);
             executionControl.ShowDialog(this);
         }
         /// <summary>
@@ -265,16 +265,16 @@ namespace EMat.iExport_295_308
             executionControl.IsActive = false;
             UnregisterUpdateHandlers();
             CloseForm();
-            DataSourcetableNTpkMelvoniaUPR = null;
-            tableNTpkMelvoniaUPR.ResetIdentity();
-            if ((object)IOExport_NTpkMelvoniaUPR != null)
+            DataSourcetableNTpkEmatUPR = null;
+            tableNTpkEmatUPR.ResetIdentity();
+            if ((object)IOExport_NTpkEmatUPR != null)
             {
                 // Generate runs here once. The reference is then cleared, so the later check in
                 // InitializeForm does not build the file a second time.
-                IOExport_NTpkMelvoniaUPR.Generate();
+                IOExport_NTpkEmatUPR.Generate();
             }
-            IOExport_NTpkMelvoniaUPR = null;
-            textDataExport_NTpkMelvoniaUPR_Export_NTpkMelvoniaUPR = null;
+            IOExport_NTpkEmatUPR = null;
+            textDataExport_NTpkEmatUPR_Export_NTpkEmatUPR = null;
         }
         /// <summary>
         /// IsOnClosed is set first so that CloseForm, called from Terminate, does not call Close
@@ -295,7 +295,7 @@ namespace EMat.iExport_295_308
                 this.Close();
             }
         }
-        private void Export_NTpkMelvoniaUPR_Click(object sender, System.EventArgs e)
+        private void Export_NTpkEmatUPR_Click(object sender, System.EventArgs e)
         {
             // Clicking the form while it is active puts focus back on the current control.
             if (executionControl.IsActive)
@@ -342,90 +342,90 @@ namespace EMat.iExport_295_308
             // InitialDate and zero amounts, and true is returned for any RowNumber.
             if (executionControl.IsCreateMode)
             {
-                tableNTpkMelvoniaUPR.ResetIdentity();
-                tableNTpkMelvoniaUPR.Konto.NTPK_Konto = "";
-                tableNTpkMelvoniaUPR.Nazwa = "";
-                tableNTpkMelvoniaUPR.A1 = "";
-                tableNTpkMelvoniaUPR.A2 = "";
-                tableNTpkMelvoniaUPR.A3 = "";
-                tableNTpkMelvoniaUPR.A4 = "";
-                tableNTpkMelvoniaUPR.A5 = "";
-                tableNTpkMelvoniaUPR.A5_1 = "";
-                tableNTpkMelvoniaUPR.A5_2 = "";
-                tableNTpkMelvoniaUPR.A5_3 = "";
-                tableNTpkMelvoniaUPR.A5_4 = "";
-                tableNTpkMelvoniaUPR.A5_5 = "";
-                tableNTpkMelvoniaUPR.L1.Tak_Nie_P = false;
-                tableNTpkMelvoniaUPR.L2.Tak_Nie_P = false;
-                tableNTpkMelvoniaUPR.L3.Tak_Nie_P = false;
-                tableNTpkMelvoniaUPR.L4.Tak_Nie_P = false;
-                tableNTpkMelvoniaUPR.L5.Tak_Nie_P = false;
-                tableNTpkMelvoniaUPR.D1.Data = KMPRuntime.Lang.Dates.InitialDate;
-                tableNTpkMelvoniaUPR.D2.Data = KMPRuntime.Lang.Dates.InitialDate;
-                tableNTpkMelvoniaUPR.D3.Data = KMPRuntime.Lang.Dates.InitialDate;
-                tableNTpkMelvoniaUPR.D4.Data = KMPRuntime.Lang.Dates.InitialDate;
-                tableNTpkMelvoniaUPR.D5.Data = KMPRuntime.Lang.Dates.InitialDate;
-                tableNTpkMelvoniaUPR.N1.wartosc = 0;
-                tableNTpkMelvoniaUPR.N2.wartosc = 0;
-                tableNTpkMelvoniaUPR.N3.wartosc = 0;
-                tableNTpkMelvoniaUPR.N4.wartosc = 0;
-                tableNTpkMelvoniaUPR.N5.wartosc = 0;
-                tableNTpkMelvoniaUPR.A30_1 = "";
-                tableNTpkMelvoniaUPR.A30_2 = "";
-                tableNTpkMelvoniaUPR.A50 = "";
-                tableNTpkMelvoniaUPR.Oper.Operator = "";
-                tableNTpkMelvoniaUPR.DataCzas.Data = KMPRuntime.Lang.Dates.InitialDate;
+                tableNTpkEmatUPR.ResetIdentity();
+                tableNTpkEmatUPR.Konto.NTPK_Konto = "";
+                tableNTpkEmatUPR.Nazwa = "";
+                tableNTpkEmatUPR.A1 = "";
+                tableNTpkEmatUPR.A2 = "";
+                tableNTpkEmatUPR.A3 = "";
+                tableNTpkEmatUPR.A4 = "";
+                tableNTpkEmatUPR.A5 = "";
+                tableNTpkEmatUPR.A5_1 = "";
+                tableNTpkEmatUPR.A5_2 = "";
+                tableNTpkEmatUPR.A5_3 = "";
+                tableNTpkEmatUPR.A5_4 = "";
+                tableNTpkEmatUPR.A5_5 = "";
+                tableNTpkEmatUPR.L1.Tak_Nie_P = false;
+                tableNTpkEmatUPR.L2.Tak_Nie_P = false;
+                tableNTpkEmatUPR.L3.Tak_Nie_P = false;
+                tableNTpkEmatUPR.L4.Tak_Nie_P = false;
+                tableNTpkEmatUPR.L5.Tak_Nie_P = false;
+                tableNTpkEmatUPR.D1.Data = KMPRuntime.Lang.Dates.InitialDate;
+                tableNTpkEmatUPR.D2.Data = KMPRuntime.Lang.Dates.InitialDate;
+                tableNTpkEmatUPR.D3.Data = KMPRuntime.Lang.Dates.InitialDate;
+                tableNTpkEmatUPR.D4.Data = KMPRuntime.Lang.Dates.InitialDate;
+                tableNTpkEmatUPR.D5.Data = KMPRuntime.Lang.Dates.InitialDate;
+                tableNTpkEmatUPR.N1.wartosc = 0;
+                tableNTpkEmatUPR.N2.wartosc = 0;
+                tableNTpkEmatUPR.N3.wartosc = 0;
+                tableNTpkEmatUPR.N4.wartosc = 0;
+                tableNTpkEmatUPR.N5.wartosc = 0;
+                tableNTpkEmatUPR.A30_1 = "";
+                tableNTpkEmatUPR.A30_2 = "";
+                tableNTpkEmatUPR.A50 = "";
+                tableNTpkEmatUPR.Oper.Operator = "";
+                tableNTpkEmatUPR.DataCzas.Data = KMPRuntime.Lang.Dates.InitialDate;
             }
             else
             {
                 // Identity is cleared first, so a failed read does not leave the previous row's
                 // identity in place.
-                tableNTpkMelvoniaUPR.ResetIdentity();
-                if ((object)DataSourcetableNTpkMelvoniaUPR == null)
+                tableNTpkEmatUPR.ResetIdentity();
+                if ((object)DataSourcetableNTpkEmatUPR == null)
                 {
                     RegisterUpdateHandlers();
                     return false;
                 }
-                if (DataSourcetableNTpkMelvoniaUPR.HasRow(RowNumber) is false)
+                if (DataSourcetableNTpkEmatUPR.HasRow(RowNumber) is false)
                 {
                     RegisterUpdateHandlers();
                     return false;
                 }
-                DataRowView dr = DataSourcetableNTpkMelvoniaUPR.ReadRow(RowNumber);
+                DataRowView dr = DataSourcetableNTpkEmatUPR.ReadRow(RowNumber);
                 // Identity is read before the columns, from the same row view.
-                tableNTpkMelvoniaUPR.ReadIdentity(dr);
-                tableNTpkMelvoniaUPR.ReadKonto(dr);
-                tableNTpkMelvoniaUPR.ReadNazwa(dr);
-                tableNTpkMelvoniaUPR.ReadA1(dr);
-                tableNTpkMelvoniaUPR.ReadA2(dr);
-                tableNTpkMelvoniaUPR.ReadA3(dr);
-                tableNTpkMelvoniaUPR.ReadA4(dr);
-                tableNTpkMelvoniaUPR.ReadA5(dr);
-                tableNTpkMelvoniaUPR.ReadA5_1(dr);
-                tableNTpkMelvoniaUPR.ReadA5_2(dr);
-                tableNTpkMelvoniaUPR.ReadA5_3(dr);
-                tableNTpkMelvoniaUPR.ReadA5_4(dr);
-                tableNTpkMelvoniaUPR.ReadA5_5(dr);
-                tableNTpkMelvoniaUPR.ReadL1(dr);
-                tableNTpkMelvoniaUPR.ReadL2(dr);
-                tableNTpkMelvoniaUPR.ReadL3(dr);
-                tableNTpkMelvoniaUPR.ReadL4(dr);
-                tableNTpkMelvoniaUPR.ReadL5(dr);
-                tableNTpkMelvoniaUPR.ReadD1(dr);
-                tableNTpkMelvoniaUPR.ReadD2(dr);
-                tableNTpkMelvoniaUPR.ReadD3(dr);
-                tableNTpkMelvoniaUPR.ReadD4(dr);
-                tableNTpkMelvoniaUPR.ReadD5(dr);
-                tableNTpkMelvoniaUPR.ReadN1(dr);
-                tableNTpkMelvoniaUPR.ReadN2(dr);
-                tableNTpkMelvoniaUPR.ReadN3(dr);
-                tableNTpkMelvoniaUPR.ReadN4(dr);
-                tableNTpkMelvoniaUPR.ReadN5(dr);
-                tableNTpkMelvoniaUPR.ReadA30_1(dr);
-                tableNTpkMelvoniaUPR.ReadA30_2(dr);
-                tableNTpkMelvoniaUPR.ReadA50(dr);
-                tableNTpkMelvoniaUPR.ReadOper(dr);
-                tableNTpkMelvoniaUPR.ReadDataCzas(dr);
+                tableNTpkEmatUPR.ReadIdentity(dr);
+                tableNTpkEmatUPR.ReadKonto(dr);
+                tableNTpkEmatUPR.ReadNazwa(dr);
+                tableNTpkEmatUPR.ReadA1(dr);
+                tableNTpkEmatUPR.ReadA2(dr);
+                tableNTpkEmatUPR.ReadA3(dr);
+                tableNTpkEmatUPR.ReadA4(dr);
+                tableNTpkEmatUPR.ReadA5(dr);
+                tableNTpkEmatUPR.ReadA5_1(dr);
+                tableNTpkEmatUPR.ReadA5_2(dr);
+                tableNTpkEmatUPR.ReadA5_3(dr);
+                tableNTpkEmatUPR.ReadA5_4(dr);
+                tableNTpkEmatUPR.ReadA5_5(dr);
+                tableNTpkEmatUPR.ReadL1(dr);
+                tableNTpkEmatUPR.ReadL2(dr);
+                tableNTpkEmatUPR.ReadL3(dr);
+                tableNTpkEmatUPR.ReadL4(dr);
+                tableNTpkEmatUPR.ReadL5(dr);
+                tableNTpkEmatUPR.ReadD1(dr);
+                tableNTpkEmatUPR.ReadD2(dr);
+                tableNTpkEmatUPR.ReadD3(dr);
+                tableNTpkEmatUPR.ReadD4(dr);
+                tableNTpkEmatUPR.ReadD5(dr);
+                tableNTpkEmatUPR.ReadN1(dr);
+                tableNTpkEmatUPR.ReadN2(dr);
+                tableNTpkEmatUPR.ReadN3(dr);
+                tableNTpkEmatUPR.ReadN4(dr);
+                tableNTpkEmatUPR.ReadN5(dr);
+                tableNTpkEmatUPR.ReadA30_1(dr);
+                tableNTpkEmatUPR.ReadA30_2(dr);
+                tableNTpkEmatUPR.ReadA50(dr);
+                tableNTpkEmatUPR.ReadOper(dr);
+                tableNTpkEmatUPR.ReadDataCzas(dr);
             }
             RegisterUpdateHandlers();
             return true;
@@ -554,15 +554,15 @@ namespace EMat.iExport_295_308
                 RowFinalize();
                 if (executionControl.IsCreateMode)
                 {
-                    tableNTpkMelvoniaUPR.Insert();
+                    tableNTpkEmatUPR.Insert();
                 }
                 if (executionControl.IsUpdateMode)
                 {
-                    tableNTpkMelvoniaUPR.Update();
+                    tableNTpkEmatUPR.Update();
                 }
                 if (executionControl.IsDeleteMode)
                 {
-                    tableNTpkMelvoniaUPR.Delete();
+                    tableNTpkEmatUPR.Delete();
                 }
                 executionControl.ApplicationEvents();
             }
@@ -570,19 +570,19 @@ namespace EMat.iExport_295_308
             KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
             // Terminate has normally generated the file and cleared the reference already. This
             // runs only if Terminate returned early.
-            if ((object)IOExport_NTpkMelvoniaUPR != null)
+            if ((object)IOExport_NTpkEmatUPR != null)
             {
-                IOExport_NTpkMelvoniaUPR.Generate();
+                IOExport_NTpkEmatUPR.Generate();
             }
-            IOExport_NTpkMelvoniaUPR = null;
-            textDataExport_NTpkMelvoniaUPR_Export_NTpkMelvoniaUPR = null;
+            IOExport_NTpkEmatUPR = null;
+            textDataExport_NTpkEmatUPR_Export_NTpkEmatUPR = null;
             executionControl.IsActive = false;
             if (Visible)
             {
                 this.Close();
             }
         }
-        private void Export_NTpkMelvoniaUPR_Shown(object sender, System.EventArgs e)
+        private void Export_NTpkEmatUPR_Shown(object sender, System.EventArgs e)
         {
         }
         /// <summary>
@@ -598,7 +598,7 @@ namespace EMat.iExport_295_308
             }
             return true;
         }
-        private void Export_NTpkMelvoniaUPR_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void Export_NTpkEmatUPR_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             KMPRuntime.Lang.Keyboard.KeyPut(e.KeyData);
             ProcessKeys(sendKeyBack: false);
@@ -684,7 +684,7 @@ namespace EMat.iExport_295_308
         /// </summary>
         private void InitializeComponent()
         {
-            MelvoNia.iExport_295_308.Export_NTpkMelvoniaUPR  f = this;
+            EMat.iExport_295_308.Export_NTpkEmatUPR  f = this;
             EditEmpty_Name = new KMPRuntime.UI.NumberEditor();
             LabelMelmero = new KMPRuntime.UI.WideLabel();
             recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
@@ -737,7 +737,7 @@ namespace EMat.iExport_295_308
             recordInitControl.Size = new System.Drawing.Size(10, 20);
             recordInitControl.TabIndex = 0;
             // 
-            // Export_NTpkMelvoniaUPR
+            // Export_NTpkEmatUPR
             // 
             this.AutoScroll = true;
             this.BackColor = System.Drawing.SystemColors.ButtonFace;
@@ -751,12 +751,12 @@ namespace EMat.iExport_295_308
             this.KeyPreview = true;
             this.Location = new System.Drawing.Point(0, 0);
             this.MinimumSize = new System.Drawing.Size(1, 1);
-            this.Name = "Export_NTpkMelvoniaUPR";
+            this.Name = "Export_NTpkEmatUPR";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Text = "Export - NTpkMelvoniaUPR";
-            this.Click += new System.EventHandler(f.Export_NTpkMelvoniaUPR_Click);
-            this.Shown += new System.EventHandler(f.Export_NTpkMelvoniaUPR_Shown);
+            this.Text = "Export - NTpkEmatUPR";
+            this.Click += new System.EventHandler(f.Export_NTpkEmatUPR_Click);
+            this.Shown += new System.EventHandler(f.Export_NTpkEmatUPR_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
