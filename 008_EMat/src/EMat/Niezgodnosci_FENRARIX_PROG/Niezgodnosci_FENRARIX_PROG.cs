@@ -642,7 +642,6 @@ namespace EMat.Niezgodnosci_FENRARIX_PROG
 
 		}
 
-		[System.ComponentModel.DesignerSerializationVisibilityAttribute (DesignerSerializationVisibility.Hidden)]
 
 
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute (DesignerSerializationVisibility.Hidden)]
