@@ -200,5 +200,149 @@ namespace EMat.Tests.Part008
                 TableSGrupZlec.ResetSource();
             }
         }
+            [Fact]
+        public void UzupelnienieTranDefPkCopiesTheAccountsOfThePostingDefinitionIntoTheDocumentAndItsLines()
+        {
+            Repository.Register(typeof(EMat.Uzupelnienie_TranDefPK_PROG.Uzupelnienie_TranDefPK_PROG));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_), typeof(IiNacisnij_klawisz));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = (string)a[0] == "Wykonać?");
+            string parEmat = Temp("parem_t"), dokoper = Temp("dokop_t"), tran = Temp("tran_t"), defPk = Temp("defpk_t"), fenteren = Temp("fent_t");
+            TableParEmat.SetSource(parEmat);
+            TableDokoper.SetSource(dokoper);
+            Tabletran.SetSource(tran);
+            TableDefPk.SetSource(defPk);
+            TableFenteren.SetSource(fenteren);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 1;
+                par.Insert();
+                var document = new TableDokoper();
+                document.CreateTable();
+                document.Rok.Rok = 2031;
+                document.Mies = 1;
+                document.SyZak.SY_zakladu_Z = 1;
+                document.SyMag.SY_magazynu_Z = 2;
+                document.SyDok.SY_dokumentu_Z = "PZ";
+                document.NrDok.NR_dokumentu = 5;
+                document.Insert();
+                var line = new Tabletran();
+                line.CreateTable();
+                line.Rok.Rok = 2031;
+                line.Mies = 1;
+                line.SyZak.SY_zakladu_Z = 1;
+                line.SyMag.SY_magazynu_Z = 2;
+                line.SyDok.SY_dokumentu_Z = "PZ";
+                line.NrDok.NR_dokumentu = 5;
+                line.FenviVo.SY_asortymentu_Z = "RURA-10";
+                line.Insert();
+                var item = new TableFenteren();
+                item.CreateTable();
+                item.FenviVo.SY_asortymentu_Z = "RURA-10";
+                item.RoAs.SY_RD_asortymentu_Z = "MAT";
+                item.Insert();
+                var definition = new TableDefPk();
+                definition.CreateTable();
+                definition.SyZak.SY_zakladu_Z = 1;
+                definition.SyMag.SY_magazynu_Z = 2;
+                definition.SyDok.SY_dokumentu_Z = "PZ";
+                definition.RoAs.SY_RD_asortymentu_Z = "MAT";
+                definition.Konto1.Konto_synt_ = 301;
+                definition.Konto2.Konto_subs_ = 10;
+                definition.Konto3.Konto_anal_ = 5;
+                definition.Insert();
+
+                var program = (EMat.Uzupelnienie_TranDefPK_PROG.Uzupelnienie_TranDefPK_PROG)Repository.Provide<IUzupelnienie_TranDefPK_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator confirms the dialog with OK.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Keyboard.KeyPut(EventDefs.EventUserAction1);
+                        Runtime.ProcessKeys();
+                        return true;
+                    });
+
+                Assert.True(program.v_bylo_ok);
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Koniec)", Fakes.Calls);
+                Assert.Equal(new[] { "301,10,5" }, Rows("EMATSQL", "SELECT Konto1, Konto2, Konto3 FROM " + DataEngine.MakeSafeName(dokoper)));
+                Assert.Equal(new[] { "301,10,5" }, Rows("EMATSQL", "SELECT Konto1, Konto2, Konto3 FROM " + DataEngine.MakeSafeName(tran)));
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                foreach (var t in new[] { parEmat, dokoper, tran, defPk, fenteren }) Drop("EMATSQL", t);
+                TableParEmat.ResetSource();
+                TableDokoper.ResetSource();
+                Tabletran.ResetSource();
+                TableDefPk.ResetSource();
+                TableFenteren.ResetSource();
+            }
+        }
+            [Fact(Skip = "requests-008a R1: the stand-in reads the empty DzOtw as 1753-01-01, X_MA_DzOtw looks for new DateTime(0)")]
+        public void NaprawaFenrarixDzOtwTakesTheOpeningDateOfTheCatalogueItemInTheCurrentFiles()
+        {
+            Repository.Register(typeof(EMat.X_pr_FENRARIX_DzOtw_DzRozch_PROG.X_pr_FENRARIX_DzOtw_DzRozch_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiTN_decyzja));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            string prefix = Temp("p") + "_", parEmat = Temp("parem_t"), sciezki = Temp("scz_t"), cards = Temp("fenr_t");
+            TableParEmat.SetSource(parEmat);
+            TableSciezki.SetSource(sciezki);
+            TableFenrarix.SetSource(cards);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Insert();
+                var path = new TableSciezki();
+                path.CreateTable();
+                foreach (var name in new[] { "EmDir", "EmDir_2" })
+                {
+                    path.ResetIdentity();
+                    path.Nazwa_Logiczna = name;
+                    path.SC_biezacy = prefix;
+                    path.Insert();
+                }
+                TableFenteren.SetSource(prefix + "fenteren");
+                var item = new TableFenteren();
+                item.CreateTable();
+                item.FenviVo.SY_asortymentu_Z = "RURA-10";
+                item.DzOtw = new DateTime(2030, 5, 1);
+                item.Insert();
+                TableFenteren.ResetSource();
+                var card = new TableFenrarix();
+                card.CreateTable();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = "RURA-10";
+                card.Insert();
+
+                var program = (EMat.X_pr_FENRARIX_DzOtw_DzRozch_PROG.X_pr_FENRARIX_DzOtw_DzRozch_PROG)Repository.Provide<IX_pr_FENRARIX_DzOtw_DzRozch_PROG>(null);
+                WithOperator(program.Run);
+
+                Assert.True(program.v_odp);
+                Assert.Contains("IiTN_decyzja.Run(Uruchomić funkcję naprawczą ?, False)", Fakes.Calls);
+                var read = new DataEngine("EMATSQL", "SELECT DzOtw FROM " + DataEngine.MakeSafeName(cards));
+                read.InitSource();
+                var stored = new TableFenrarix();
+                stored.ReadDzOtw(read.ReadRow(0));
+                Assert.Equal(new DateTime(2030, 5, 1), stored.DzOtw.Date);
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                Drop("EMATSQL", parEmat);
+                Drop("INFRA", sciezki);
+                Drop("EMATSQL", cards);
+                Drop("EMATSQL", prefix + "fenteren");
+                Drop("EMATSQL", prefix + "tran");
+                TableParEmat.ResetSource();
+                TableSciezki.ResetSource();
+                TableFenrarix.ResetSource();
+            }
+        }
     }
 }

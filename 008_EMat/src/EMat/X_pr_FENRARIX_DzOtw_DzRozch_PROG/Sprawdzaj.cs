@@ -47,7 +47,7 @@ namespace EMat.X_pr_FENRARIX_DzOtw_DzRozch_PROG
 		}
 		private void InitDatabase()
 		{
-			tableParEmatLink0.SetFields("WFenviVo,WyrCenFenteren");
+			tableParEmatLink0.SetFields("Rok,WFenviVo,WyrCenFenteren");
 			tableParEmatLink0.CreateTable();
 			tableParEmatLink0.SetWhereFilter("");
 			tableParEmatLink0.SetOrder(tableParEmatLink0.GetKey(1, true));
@@ -57,7 +57,7 @@ namespace EMat.X_pr_FENRARIX_DzOtw_DzRozch_PROG
 		}
 		private static DataEngine PathSource(TableSciezki table, string logicalName)
 		{
-			table.SetFields("NazwaLogiczna,SCbiezacy,ScA1,ScA2,ScA3");
+			table.SetFields("id_num,NazwaLogiczna,SCbiezacy,ScA1,ScA2,ScA3");
 			table.CreateTable();
 			table.SetWhereFilter("(NazwaLogiczna = @NazwaLogicznaMin)");
 			table.SetOrder(table.GetKey(1, true));
