@@ -344,5 +344,64 @@ namespace EMat.Tests.Part008
                 TableFenrarix.ResetSource();
             }
         }
+            [Fact]
+        public void NiezgodnosciFenrarixPrintsTheCardsWhoseClosingValueDoesNotAgreeWithTheirQuantity()
+        {
+            Repository.Register(typeof(EMat.Niezgodnosci_FENRARIX_PROG.Niezgodnosci_FENRARIX_PROG));
+            Fakes.Register(typeof(IiTN_decyzja_X_Y5_to_ok_2cm), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiNaglowek_wydruku_WYDRUK),
+                typeof(IiStopka_wydruku_WYDRUK), typeof(IiCentr), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
+            Fakes.On<IiTN_decyzja_X_Y5_to_ok_2cm>("Run", (p, a) => p.P_Odpowiedz = true);
+            string parEmat = Temp("parem_t"), cards = Temp("fenr_t"), report = System.IO.Path.GetTempFileName();
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            TableParEmat.SetSource(parEmat);
+            TableFenrarix.SetSource(cards);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Insert();
+                var card = new TableFenrarix();
+                card.CreateTable();
+                // One card whose value agrees (10 x 2.50 = 25.00), one with a quantity and no value.
+                foreach (var c in new[] { Tuple.Create("ZGODNA-1", 25m), Tuple.Create("BLEDNA-2", 0m) })
+                {
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyMag.SY_magazynu_Z = 2;
+                    card.FenviVo.SY_asortymentu_Z = c.Item1;
+                    card.CenaEw.Cena = 2.5m;
+                    card.IBORR.ilosc = 10;
+                    card.IBZOO.ilosc = 10;
+                    card.WBORR.wartosc = c.Item2;
+                    card.WBZOO.wartosc = c.Item2;
+                    card.Insert();
+                }
+
+                var program = (EMat.Niezgodnosci_FENRARIX_PROG.Niezgodnosci_FENRARIX_PROG)Repository.Provide<INiezgodnosci_FENRARIX_PROG>(null);
+                WithOperator(program.Run);
+
+                Assert.Equal(2, program.v_Liczba_REKORDOW);
+                Assert.Contains("IiTN_decyzja_X_Y5_to_ok_2cm.Run(Uruchomić raport?, False, False, False, 10, 20)", Fakes.Calls);
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("BLEDNA-2", printed);
+                Assert.DoesNotContain("ZGODNA-1", printed);
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                Drop("EMATSQL", parEmat);
+                Drop("EMATSQL", cards);
+                TableParEmat.ResetSource();
+                TableFenrarix.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
     }
 }
