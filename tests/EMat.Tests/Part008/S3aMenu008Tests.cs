@@ -403,5 +403,84 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(report);
             }
         }
+            [Fact]
+        public void DokumentyBezNaglowkaListsTheMovementsWhoseDocumentHasNoHeader()
+        {
+            Repository.Register(typeof(EMat.X_kum_bez_naglowka_PROG.X_kum_bez_naglowka_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(I_1_Magazyn_PROC),
+                typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiCentr), typeof(IiNaglowek_wydruku_WYDRUK),
+                typeof(ICentruj_tekst_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IStopka_wydruku_EMAT_PROC), typeof(IiTN_decyzja));
+            string parEmat = Temp("parem_t"), tran = Temp("tran_t"), dokoper = Temp("dokop_t"), smag = Temp("smag_t"), report = System.IO.Path.GetTempFileName();
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => p.P_szer_wydruku = Convert.ToInt32(a[0]));
+            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
+            TableParEmat.SetSource(parEmat);
+            Tabletran.SetSource(tran);
+            TableDokoper.SetSource(dokoper);
+            TableSMag.SetSource(smag);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var line = new Tabletran();
+                line.CreateTable();
+                foreach (int number in new[] { 123456, 987654 })
+                {
+                    line.ResetIdentity();
+                    line.Rok.Rok = 2031;
+                    line.Mies = 3;
+                    line.SyZak.SY_zakladu_Z = 1;
+                    line.SyMag.SY_magazynu_Z = 2;
+                    line.SyDok.SY_dokumentu_Z = "PZ";
+                    line.NrDok.NR_dokumentu = number;
+                    line.Insert();
+                }
+                // Only the first document has its header.
+                var header = new TableDokoper();
+                header.CreateTable();
+                header.Rok.Rok = 2031;
+                header.Mies = 3;
+                header.SyZak.SY_zakladu_Z = 1;
+                header.SyMag.SY_magazynu_Z = 2;
+                header.SyDok.SY_dokumentu_Z = "PZ";
+                header.NrDok.NR_dokumentu = 123456;
+                header.Insert();
+                new TableSMag().CreateTable();
+
+                var program = (EMat.X_kum_bez_naglowka_PROG.X_kum_bez_naglowka_PROG)Repository.Provide<IX_kum_bez_naglowka_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator leaves the dialog (not with Esc): the printout runs.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Keyboard.KeyPut(EventDefs.EventClose);
+                        Runtime.ProcessKeys();
+                        return true;
+                    });
+
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("987654", printed);
+                Assert.DoesNotContain("123456", printed);
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                foreach (var t in new[] { parEmat, tran, dokoper, smag }) Drop("EMATSQL", t);
+                TableParEmat.ResetSource();
+                Tabletran.ResetSource();
+                TableDokoper.ResetSource();
+                TableSMag.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
     }
 }
