@@ -482,5 +482,67 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(report);
             }
         }
+            [Fact]
+        public void PolaWartoscWSMagAddsTheReceiptsOfTheYearsPostedMovementsToTheirMonthOfTheWarehouse()
+        {
+            Repository.Register(typeof(EMat.Pola_wartosc_w_SMag_PROG.Pola_wartosc_w_SMag_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR));
+            string parEmat = Temp("parem_t"), tran = Temp("tran_t"), sdok = Temp("sdok_t"), smag = Temp("smag_t");
+            TableParEmat.SetSource(parEmat);
+            Tabletran.SetSource(tran);
+            TableSDok.SetSource(sdok);
+            TableSMag.SetSource(smag);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 2;
+                par.Insert();
+                var kind = new TableSDok();
+                kind.CreateTable();
+                kind.SyDok.SY_dokumentu_Z = "PZ";
+                kind.Przych.Plus_minus_P = "+";
+                kind.Insert();
+                var warehouse = new TableSMag();
+                warehouse.CreateTable();
+                warehouse.SyZak.SY_zakladu_Z = 1;
+                warehouse.SyMag.SY_magazynu_Z = 2;
+                warehouse.Insert();
+                var line = new Tabletran();
+                line.CreateTable();
+                // Posted receipts of February and (not posted) one more; a March one lies past the parameter month.
+                int number = 0;
+                foreach (var m in new[] { Tuple.Create(2, 100m, true), Tuple.Create(2, 7m, false), Tuple.Create(3, 50m, true) })
+                {
+                    line.ResetIdentity();
+                    line.NrDok.NR_dokumentu = ++number;
+                    line.Rok.Rok = 2031;
+                    line.Mies = m.Item1;
+                    line.SyZak.SY_zakladu_Z = 1;
+                    line.SyMag.SY_magazynu_Z = 2;
+                    line.SyDok.SY_dokumentu_Z = "PZ";
+                    line.WarEw.wartosc = m.Item2;
+                    line.PrzeTran.Tak_Nie_P = m.Item3;
+                    line.Insert();
+                }
+
+                Databases.Define(185, "EMATSQL", tran);
+                var program = (EMat.Pola_wartosc_w_SMag_PROG.Pola_wartosc_w_SMag_PROG)Repository.Provide<IPola_wartosc_w_SMag_PROG>(null);
+                WithOperator(program.Run);
+
+                Assert.Equal(new[] { "100,0" }, Rows("EMATSQL", "SELECT WPrz02, WPrz03 FROM " + DataEngine.MakeSafeName(smag)).ConvertAll(r => r.Replace(".00", "")));
+                Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                foreach (var t in new[] { parEmat, tran, sdok, smag }) Drop("EMATSQL", t);
+                TableParEmat.ResetSource();
+                Tabletran.ResetSource();
+                TableSDok.ResetSource();
+                TableSMag.ResetSource();
+            }
+        }
     }
 }

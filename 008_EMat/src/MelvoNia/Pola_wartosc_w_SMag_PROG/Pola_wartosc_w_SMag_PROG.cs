@@ -35,6 +35,8 @@ namespace EMat.Pola_wartosc_w_SMag_PROG
 		}
 		private void RegisterFields()
 		{
+			// X_prawa reaches its monthly totals by number over the chain of tasks: FieldNum(20) is its WPrz01 after
+			// these two fields and its own seventeen before it.
 			reflect = new FieldStack(this, true);
 			tableParMelvoniaLink0.RegisterRok(reflect);
 			tableParMelvoniaLink0.RegisterMiesiac(reflect);
