@@ -544,5 +544,74 @@ namespace EMat.Tests.Part008
                 TableSMag.ResetSource();
             }
         }
+            [Fact]
+        public void SpojnoscKartotekWyposazeniaPrintsTheCardsWhoseIndexTheCatalogueLacks()
+        {
+            string parEmat = Temp("parem_t"), catalogue = Temp("fent_t"), cards = Temp("kawyp_t"), report = System.IO.Path.GetTempFileName();
+            TableParEmat.SetSource(parEmat);
+            TableFenteren.SetSource(catalogue);
+            TableKaWyp.SetSource(cards);
+            try
+            {
+                var parameters = new TableParEmat();
+                parameters.CreateTable();
+                parameters.Rok.Rok = 2031;
+                parameters.DFenviVo = 20;
+                parameters.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
+                parameters.Insert();
+                var item = new TableFenteren();
+                item.CreateTable();
+                item.FenviVo.SY_asortymentu_Z = "RURA-10";
+                item.Insert();
+                var card = new TableKaWyp();
+                card.CreateTable();
+                int post = 0;
+                foreach (string code in new[] { "RURA-10", "ZGUBA-7" })
+                {
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyStan.Konto_anal_ = 10 + post++;
+                    card.SyMOd.Konto_anal_ = 100;
+                    card.FenviVo.SY_asortymentu_Z = code;
+                    card.NaMat.NZ_asortymentu = "KARTA " + code;
+                    card.Insert();
+                }
+                Databases.Define(225, "EMATSQL", cards);
+                Repository.Register(typeof(EMat.Spojnosc_kartot_wyposaz_PROG.Spojnosc_kartot_wyposaz_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
+                    typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja),
+                    typeof(I_1_Zaklad_PROC), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+                {
+                    p.RET_Plik_LOS.Pelny_plik = report;
+                    p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                    p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                    p.R_Czy_naci_ESC = false;
+                });
+
+                var program = (EMat.Spojnosc_kartot_wyposaz_PROG.Spojnosc_kartot_wyposaz_PROG)Repository.Provide<ISpojnosc_kartot_wyposaz_PROG>(null);
+                WithOperator(program.Run,
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Keyboard.KeyPut(EventDefs.EventClose);
+                        Runtime.ProcessKeys();
+                        return true;
+                    });
+
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("KARTA ZGUBA-7", printed);
+                Assert.DoesNotContain("KARTA RURA-10", printed);
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                foreach (string table in new[] { parEmat, catalogue, cards }) Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableFenteren.ResetSource();
+                TableKaWyp.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
     }
 }

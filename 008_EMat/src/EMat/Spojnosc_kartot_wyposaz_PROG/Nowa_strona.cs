@@ -9,7 +9,7 @@ namespace EMat.Spojnosc_kartot_wyposaz_PROG
 	public class Nowa_strona
 	{
 		public ExecutionControl executionControl;
-		public Lang.FieldStack reflect;
+		public KMPRuntime.Lang.FieldStack reflect;
 
 		//Parent program.
 		[ParentProgram(false, true)]
@@ -31,7 +31,7 @@ namespace EMat.Spojnosc_kartot_wyposaz_PROG
 
 		void RegisterFields()
 		{
-			reflect = new Lang.FieldStack(this, false);
+			reflect = new KMPRuntime.Lang.FieldStack(this, false);
 		}
 
 		public static Nowa_strona Provide(Druk_niespojne parentControl)
@@ -65,7 +65,7 @@ namespace EMat.Spojnosc_kartot_wyposaz_PROG
 					// Prints the page number, character 12 (form feed, so each page starts on a
 					// fresh sheet), then the timestamp right-aligned by padding with width minus
 					// 17 spaces. For example, a width of 80 gives 63 spaces.
-					parent.parent.IOWydruk.Append(typeof(Report_X_Sprawdzanie_Poczatek_strony_2_1), new object[] { Lang.Language.Str(parent.parent.parent.parent.vs_Nr_strony, "####"), Lang.Language.Str(Lang.Language.ToOldChar(12), "X"), Lang.Language.Str(Lang.Strings.Repeat(" ", parent.parent.parent.parent.vs_Szer_Wydr - 17) + parent.parent.parent.parent.vs_CzasDatawydruk.CzasData_wydruk, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Lang.Language.Str(parent.parent.parent.parent.v_Linia_wydruku_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+					parent.parent.IOWydruk.Append(typeof(Report_X_Sprawdzanie_Poczatek_strony_2_1), new object[] { KMPRuntime.Lang.Language.Str(parent.parent.parent.parent.vs_Nr_strony, "####"), KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Language.ToOldChar(12), "X"), KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat(" ", parent.parent.parent.parent.vs_Szer_Wydr - 17) + parent.parent.parent.parent.vs_CzasDatawydruk.CzasData_wydruk, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), KMPRuntime.Lang.Language.Str(parent.parent.parent.parent.v_Linia_wydruku_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				}
 			}
 		}
@@ -75,7 +75,7 @@ namespace EMat.Spojnosc_kartot_wyposaz_PROG
 			executionControl = new ExecutionControl('Q', true, true, true, true);
 			// This is pushed onto the form stack for the duration of Run and must be removed on
 			// exit, after Terminate.
-			Flow.FormStack.Stack.Add(executionControl);
+			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 
 			TaskInitialize();
 
@@ -85,7 +85,7 @@ namespace EMat.Spojnosc_kartot_wyposaz_PROG
 			}
 
 			Terminate();
-			Flow.FormStack.Stack.Remove(executionControl);
+			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
 		}
 
 		public virtual void Terminate()
@@ -120,7 +120,7 @@ namespace EMat.Spojnosc_kartot_wyposaz_PROG
 			bool breakLoopLoadData = true;
 
 			// Esc polled during row loading also stops the loop.
-			breakLoopLoadData = breakLoopLoadData || Lang.Keyboard.PoolEscKey();
+			breakLoopLoadData = breakLoopLoadData || KMPRuntime.Lang.Keyboard.PoolEscKey();
 
 			if (dataInitializeResult && !breakLoopLoadData)
 			{

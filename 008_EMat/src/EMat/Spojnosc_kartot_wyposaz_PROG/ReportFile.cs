@@ -595,8 +595,8 @@ namespace EMat.Spojnosc_kartot_wyposaz_PROG
             {
                 this.tableKaWyp.ResetIdentity();
                 this.tableKaWyp.SyZak.SY_zakladu_Z = (int)0;
-                this.tableKaWyp.SyStan.Konto_anal_ = (long)0;
-                this.tableKaWyp.SyMOd.Konto_anal_ = (long)0;
+                this.tableKaWyp.SyStan.Konto_anal_ = 0;
+                this.tableKaWyp.SyMOd.Konto_anal_ = 0;
                 this.tableKaWyp.FenviVo.SY_asortymentu_Z = "";
                 this.tableKaWyp.WyrCen.wyroznik_ceny_Z = (int)0;
                 this.tableKaWyp.SyGrup.SY_GR_asortymentu_Z = "";
