@@ -74,6 +74,22 @@ namespace EMat.Tests.Part008
             }
         }
 
+        /// <summary>Names table number <paramref name="number"/> for the test; the returned action puts back the name it had.</summary>
+        private static Action DefineTable(int number, string table, Func<string> ordinaryName)
+        {
+            string before;
+            try
+            {
+                before = Databases.TableName(number);
+            }
+            catch (InvalidOperationException)
+            {
+                before = null;
+            }
+            Databases.Define(number, "EMATSQL", table);
+            return () => Databases.Define(number, "EMATSQL", before ?? ordinaryName());
+        }
+
         private static List<string> Rows(string database, string sql)
         {
             var rows = new List<string>();
@@ -488,6 +504,7 @@ namespace EMat.Tests.Part008
             Repository.Register(typeof(EMat.Pola_wartosc_w_SMag_PROG.Pola_wartosc_w_SMag_PROG));
             Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR));
             string parEmat = Temp("parem_t"), tran = Temp("tran_t"), sdok = Temp("sdok_t"), smag = Temp("smag_t");
+            Action restore = null;
             TableParEmat.SetSource(parEmat);
             Tabletran.SetSource(tran);
             TableSDok.SetSource(sdok);
@@ -527,7 +544,7 @@ namespace EMat.Tests.Part008
                     line.Insert();
                 }
 
-                Databases.Define(185, "EMATSQL", tran);
+                restore = DefineTable(185, tran, () => "tran");
                 var program = (EMat.Pola_wartosc_w_SMag_PROG.Pola_wartosc_w_SMag_PROG)Repository.Provide<IPola_wartosc_w_SMag_PROG>(null);
                 WithOperator(program.Run);
 
@@ -537,6 +554,7 @@ namespace EMat.Tests.Part008
             finally
             {
                 Keyboard.KeyClear();
+                if (restore != null) restore();
                 foreach (var t in new[] { parEmat, tran, sdok, smag }) Drop("EMATSQL", t);
                 TableParEmat.ResetSource();
                 Tabletran.ResetSource();
@@ -548,6 +566,7 @@ namespace EMat.Tests.Part008
         public void SpojnoscKartotekWyposazeniaPrintsTheCardsWhoseIndexTheCatalogueLacks()
         {
             string parEmat = Temp("parem_t"), catalogue = Temp("fent_t"), cards = Temp("kawyp_t"), report = System.IO.Path.GetTempFileName();
+            Action restore = null;
             TableParEmat.SetSource(parEmat);
             TableFenteren.SetSource(catalogue);
             TableKaWyp.SetSource(cards);
@@ -576,7 +595,7 @@ namespace EMat.Tests.Part008
                     card.NaMat.NZ_asortymentu = "KARTA " + code;
                     card.Insert();
                 }
-                Databases.Define(225, "EMATSQL", cards);
+                restore = DefineTable(225, cards, () => "kawyp");
                 Repository.Register(typeof(EMat.Spojnosc_kartot_wyposaz_PROG.Spojnosc_kartot_wyposaz_PROG));
                 Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
                     typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja),
@@ -606,6 +625,7 @@ namespace EMat.Tests.Part008
             finally
             {
                 Keyboard.KeyClear();
+                if (restore != null) restore();
                 foreach (string table in new[] { parEmat, catalogue, cards }) Drop("EMATSQL", table);
                 TableParEmat.ResetSource();
                 TableFenteren.ResetSource();
