@@ -297,7 +297,7 @@ namespace EMat.Tests.Part008
                 TableFenteren.ResetSource();
             }
         }
-            [Fact(Skip = "requests-008a R1: the stand-in reads the empty DzOtw as 1753-01-01, X_MA_DzOtw looks for new DateTime(0)")]
+            [Fact]
         public void NaprawaFenrarixDzOtwTakesTheOpeningDateOfTheCatalogueItemInTheCurrentFiles()
         {
             Repository.Register(typeof(EMat.X_pr_FENRARIX_DzOtw_DzRozch_PROG.X_pr_FENRARIX_DzOtw_DzRozch_PROG));
