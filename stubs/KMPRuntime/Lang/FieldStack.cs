@@ -74,7 +74,8 @@ namespace KMPRuntime.Lang
 
         /// <summary>
         /// The fields as numbers reach them: the 4GL numbers a task's fields over its chain of tasks,
-        /// from the top program down (the [ParentProgram] field of each task names the one above),
+        /// from its program down (the [ParentProgram] field of each task names the one above; the
+        /// program that another program called does not number its caller's fields),
         /// so that a sub-task reads its parents' fields by number; its own fields come last.
         /// </summary>
         private List<Field> Numbered()
@@ -82,7 +83,7 @@ namespace KMPRuntime.Lang
             List<Field> all = null;
             object task = Owner;
             var seen = new HashSet<object>();
-            while ((task = ParentOf(task)) != null && seen.Add(task))
+            while (!IsProgram(task) && (task = ParentOf(task)) != null && seen.Add(task))
             {
                 FieldStack stack = StackOf(task);
                 if (stack == null) continue;
@@ -90,6 +91,12 @@ namespace KMPRuntime.Lang
                 all.InsertRange(0, stack.fields);
             }
             return all ?? fields;
+        }
+
+        /// <summary>A program (a registered class) starts its own numbering: its caller's fields are not its.</summary>
+        private static bool IsProgram(object task)
+        {
+            return task != null && KMPRuntime.Flow.ClassRepository.Repository.IsRegistered(task.GetType());
         }
 
         private static object ParentOf(object task)
