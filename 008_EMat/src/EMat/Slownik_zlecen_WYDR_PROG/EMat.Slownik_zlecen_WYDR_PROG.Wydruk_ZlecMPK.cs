@@ -84,8 +84,8 @@ namespace EMat.Slownik_zlecen_WYDR_PROG
                 else
                 {
                     tableStanKoszLink15.ResetIdentity();
-                    tableStanKoszLink15.SyZak.SY_zakladu_Z = (new decimal(0));
-                    tableStanKoszLink15.SyStan.Konto_anal_ = (new decimal(0));
+                    tableStanKoszLink15.SyZak.SY_zakladu_Z = 0;
+                    tableStanKoszLink15.SyStan.Konto_anal_ = 0;
                     tableStanKoszLink15.NaStan.nazwa = ("");
                 }
             }
@@ -440,8 +440,8 @@ namespace EMat.Slownik_zlecen_WYDR_PROG
                     else
                     {
                         tableStanKoszLink15.ResetIdentity();
-                        tableStanKoszLink15.SyZak.SY_zakladu_Z = (new decimal(0));
-                        tableStanKoszLink15.SyStan.Konto_anal_ = (new decimal(0));
+                        tableStanKoszLink15.SyZak.SY_zakladu_Z = 0;
+                        tableStanKoszLink15.SyStan.Konto_anal_ = 0;
                         tableStanKoszLink15.NaStan.nazwa = ("");
                     }
                 }
@@ -450,12 +450,12 @@ namespace EMat.Slownik_zlecen_WYDR_PROG
             {
                 tableZlecMPK.ResetIdentity();
                 tableStanKoszLink15.ResetIdentity();
-                tableZlecMPK.SyZak.SY_zakladu_Z = (new decimal(0));
+                tableZlecMPK.SyZak.SY_zakladu_Z = 0;
                 tableZlecMPK.SyZlec.Zlecenie_Z = ("");
-                tableZlecMPK.SyStan.Konto_anal_ = (new decimal(0));
-                tableZlecMPK.MPK1.Konto_synt_ = (new decimal(0));
-                tableZlecMPK.MPK2.Konto_subs_ = (new decimal(0));
-                tableZlecMPK.MPK3.Konto_anal_ = (new decimal(0));
+                tableZlecMPK.SyStan.Konto_anal_ = 0;
+                tableZlecMPK.MPK1.Konto_synt_ = 0;
+                tableZlecMPK.MPK2.Konto_subs_ = 0;
+                tableZlecMPK.MPK3.Konto_anal_ = 0;
                 tableZlecMPK.GRZ_MPK.Symb_GRZ = ("");
                 tableZlecMPK.Zdarz_MPK.SYMB_Zdarzenia = ("");
                 tableZlecMPK.Mod.Tak_Nie_P = false;
@@ -485,8 +485,8 @@ namespace EMat.Slownik_zlecen_WYDR_PROG
                     else
                     {
                         tableStanKoszLink15.ResetIdentity();
-                        tableStanKoszLink15.SyZak.SY_zakladu_Z = (new decimal(0));
-                        tableStanKoszLink15.SyStan.Konto_anal_ = (new decimal(0));
+                        tableStanKoszLink15.SyZak.SY_zakladu_Z = 0;
+                        tableStanKoszLink15.SyStan.Konto_anal_ = 0;
                         tableStanKoszLink15.NaStan.nazwa = ("");
                     }
                 }

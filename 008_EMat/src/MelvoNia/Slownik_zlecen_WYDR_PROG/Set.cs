@@ -19,7 +19,7 @@ namespace EMat.Slownik_zlecen_WYDR_PROG {
 		[ParentProgram(false, true)]
 		public Slownik_zlecen_WYDR_PROG parent = null;
 		private DataEngine DataSource0tableParMelvonia;
-		public TableParMelvonia tableParMelvoniaLink0 = new TableParMelvonia();
+		public TableParEmat tableParMelvoniaLink0 = new TableParEmat();
 		public IWpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC;
 		public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 		public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
