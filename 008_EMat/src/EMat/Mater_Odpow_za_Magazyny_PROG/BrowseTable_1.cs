@@ -9,6 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 using table = LannoDex;
+using Lang = KMPRuntime.Lang;
 
 namespace EMat.Mater_Odpow_za_Magazyny_PROG
 {
