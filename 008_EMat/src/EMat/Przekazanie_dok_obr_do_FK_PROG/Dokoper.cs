@@ -611,7 +611,7 @@ namespace EMat.Przekazanie_dok_obr_do_FK_PROG
             this.tableDokoper.MPK3.eventUpdate_Konto_anal_ += new EventHandler(this.BindControls);
             this.tableDokoper.SyZlec.eventUpdate_Zlecenie_Z += new EventHandler(this.BindControls);
             this.tableDokoper.Partner.eventUpdate_Konto_anal_ += new EventHandler(this.Update_PartnerTableDokoper);
-            this.tableDokoper.DowodKth.eventUpdate_Nr_dokumentu_1 += new EventHandler(this.BindControls);
+            this.tableDokoper.DowodKth.eventUpdate_Tresc += new EventHandler(this.BindControls);
             this.tableDokoper.Tresc.eventUpdate_Tresc += new EventHandler(this.BindControls);
             this.tableDokoper.eventUpdate_RD_Analityki += new EventHandler(this.Update_RD_AnalitykiTableDokoper);
             this.tableDokoper.PartSyDok.eventUpdate_SY_dokumentu_Z += new EventHandler(this.BindControls);
@@ -670,7 +670,7 @@ namespace EMat.Przekazanie_dok_obr_do_FK_PROG
             this.tableDokoper.MPK3.eventUpdate_Konto_anal_ -= new EventHandler(this.BindControls);
             this.tableDokoper.SyZlec.eventUpdate_Zlecenie_Z -= new EventHandler(this.BindControls);
             this.tableDokoper.Partner.eventUpdate_Konto_anal_ -= new EventHandler(this.Update_PartnerTableDokoper);
-            this.tableDokoper.DowodKth.eventUpdate_Nr_dokumentu_1 -= new EventHandler(this.BindControls);
+            this.tableDokoper.DowodKth.eventUpdate_Tresc -= new EventHandler(this.BindControls);
             this.tableDokoper.Tresc.eventUpdate_Tresc -= new EventHandler(this.BindControls);
             this.tableDokoper.eventUpdate_RD_Analityki -= new EventHandler(this.Update_RD_AnalitykiTableDokoper);
             this.tableDokoper.PartSyDok.eventUpdate_SY_dokumentu_Z -= new EventHandler(this.BindControls);
@@ -1367,7 +1367,7 @@ namespace EMat.Przekazanie_dok_obr_do_FK_PROG
                 this.tableDokoper.MPK3.Konto_anal_ = 0;
                 this.tableDokoper.SyZlec.Zlecenie_Z = string.Empty;
                 this.tableDokoper.Partner.Konto_anal_ = 0;
-                this.tableDokoper.DowodKth.Nr_dokumentu_1 = string.Empty;
+                this.tableDokoper.DowodKth.Tresc = string.Empty;
                 this.tableDokoper.Tresc.Tresc = string.Empty;
                 this.tableDokoper.RD_Analityki = string.Empty;
                 this.tableDokoper.PartSyDok.SY_dokumentu_Z = string.Empty;

@@ -105,7 +105,7 @@ namespace EMat.Przekazanie_dok_obr_do_FK_PROG
       this.tableI_Dok_do_dekretacjiLink0.Info_6 = this.parent.tableDokoper.SyZlec.Zlecenie_Z;
       this.tableI_Dok_do_dekretacjiLink0.Data_wystawienia.Data = this.parent.tableDokoper.DzWyst;
       this.tableI_Dok_do_dekretacjiLink0.Data_sprzedazwplyw.Data = this.parent.tableDokoper.DzReal;
-      this.tableI_Dok_do_dekretacjiLink0.Nr_pary.Nr_pary = this.parent.tableDokoper.DowodKth.Nr_dokumentu_1;
+      this.tableI_Dok_do_dekretacjiLink0.Nr_pary.Nr_pary = this.parent.tableDokoper.DowodKth.Tresc;
       // The text is taken in this order: the text set three levels up the parent chain if it is
       // not blank, otherwise the document's own text if that is not blank, otherwise the fixed
       // text. Blank means empty after trimming.

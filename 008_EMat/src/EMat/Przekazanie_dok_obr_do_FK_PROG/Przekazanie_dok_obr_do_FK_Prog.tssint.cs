@@ -33,7 +33,7 @@ public virtual bool v_bylo_ok{
             isDirty_v_bylo_ok = true;
             // The handler is passed null args; subscribers such as BindControls must not rely on
             // e.
-            if(yuk != null) yuk(this, null);
+            if(changed_v_bylo_ok != null) changed_v_bylo_ok(this, null);
          }
       }
    }
@@ -55,99 +55,99 @@ public virtual string v_bylo_ok_String{
    /// </summary>
    public event EventHandler eventUpdate_v_NieprzUprzWsz{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ytv += value; }
+      add { changed_v_NieprzUprzWsz += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ytv -= value; }
+      remove { changed_v_NieprzUprzWsz -= value; }
    }
    public event EventHandler eventUpdate_vs_1_zaklad{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ytw += value; }
+      add { changed_vs_1_zaklad += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ytw -= value; }
+      remove { changed_vs_1_zaklad -= value; }
    }
    public event EventHandler eventUpdate_vs_1_mag{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ytx += value; }
+      add { changed_vs_1_mag += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ytx -= value; }
+      remove { changed_vs_1_mag -= value; }
    }
    public event EventHandler eventUpdate_v_1_raz{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yty += value; }
+      add { changed_v_1_raz += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yty -= value; }
+      remove { changed_v_1_raz -= value; }
    }
    public event EventHandler eventUpdate_v_jest_zakl{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { ytz += value; }
+      add { changed_v_jest_zakl += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { ytz -= value; }
+      remove { changed_v_jest_zakl -= value; }
    }
    public event EventHandler eventUpdate_v_jest_mag{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yua += value; }
+      add { changed_v_jest_mag += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yua -= value; }
+      remove { changed_v_jest_mag -= value; }
    }
    public event EventHandler eventUpdate_v_jest_sydok{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yub += value; }
+      add { changed_v_jest_sydok += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yub -= value; }
+      remove { changed_v_jest_sydok -= value; }
    }
    public event EventHandler eventUpdate_v_odp{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yuc += value; }
+      add { changed_v_odp += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yuc -= value; }
+      remove { changed_v_odp -= value; }
    }
    public event EventHandler eventUpdate_v_ile{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yud += value; }
+      add { changed_v_ile += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yud -= value; }
+      remove { changed_v_ile -= value; }
    }
    public event EventHandler eventUpdate_v_jest{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yue += value; }
+      add { changed_v_jest += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yue -= value; }
+      remove { changed_v_jest -= value; }
    }
    public event EventHandler eventUpdate_v_MKIDOKDOD{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yuf += value; }
+      add { changed_v_MKIDOKDOD += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yuf -= value; }
+      remove { changed_v_MKIDOKDOD -= value; }
    }
    public event EventHandler eventUpdate_v_PREFIXPODM{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yug += value; }
+      add { changed_v_PREFIXPODM += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yug -= value; }
+      remove { changed_v_PREFIXPODM -= value; }
    }
    public event EventHandler eventUpdate_v_WIELEZD{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yuh += value; }
+      add { changed_v_WIELEZD += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yuh -= value; }
+      remove { changed_v_WIELEZD -= value; }
    }
    public event EventHandler eventUpdate_v_WYPELNIANIE_INDEX{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yui += value; }
+      add { changed_v_WYPELNIANIE_INDEX += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yui -= value; }
+      remove { changed_v_WYPELNIANIE_INDEX -= value; }
    }
    public event EventHandler eventUpdate_v_kl_ok{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yuj += value; }
+      add { changed_v_kl_ok += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yuj -= value; }
+      remove { changed_v_kl_ok -= value; }
    }
    public event EventHandler eventUpdate_v_bylo_ok{
       [MethodImpl(MethodImplOptions.Synchronized)]
-      add { yuk += value; }
+      add { changed_v_bylo_ok += value; }
       [MethodImpl(MethodImplOptions.Synchronized)]
-      remove { yuk -= value; }
+      remove { changed_v_bylo_ok -= value; }
    }
 /// <summary>
 /// Order matters: the plant is reloaded before the warehouse, then controls are rebound once both
