@@ -615,6 +615,29 @@ namespace EMat.Przekazanie_do_FK_II_NTPK_PROG {
 				return format_v_Okres;
 			}
 		}
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual int v_Okres {
+			set {
+				if (field_v_Okres != value) {
+					field_v_Okres = value;
+					isDirty_v_Okres = true;
+					if (changed_v_Okres != null)
+						changed_v_Okres(this, null);
+				}
+			}
+			get {
+				return field_v_Okres;
+			}
+		}
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_Okres_String {
+			set {
+				v_Okres = Language.ValInt(value, format_v_Okres);
+			}
+			get {
+				return Language.Str(v_Okres, format_v_Okres);
+			}
+		}
 		/// <summary>
 		/// This constructor leaves parent at its default of null. Code that reads parent must allow
 		/// for that when the form was built this way.

@@ -10,39 +10,6 @@ namespace EMat.Przekazanie_do_FK_II_NTPK_PROG
 {
 	public partial class Przekazanie_do_FK_II_NTPK_PROG : Form, EMat.AllPrograms.IPrzekazanie_do_FK_II_NTPK_PROG
 	{
-		/// <summary>
-		/// Holds the previous and current control and the binding switch. Every Enter, Validated
-		/// and Click handler here reads or updates it before the flow runs.
-		/// </summary>
-		public ExecutionControl executionControl;
-		private System.ComponentModel.IContainer components;
-		public NumberEditor EditVE_m_c_FK_do_Miesiac;
-		public TextEditor EditVE_nazwa_m_c_FK_do_Nazwa_miesiaca;
-		public NumberEditor EditVE_rok_FK_do_Rok;
-		public TextEditor EditVE_Numer_dowodu_Dowod;
-		public TextEditor EditVE_SyRejestru_Rejestr;
-		public DateEditor EditVE_Data_dokumentu_Data;
-		public TextEditor EdittableFKRejestryLink103_NzRejestru;
-		public TextEditor EditVE_Tresc_operacji_Tresc;
-		public TextEditor Editv_Konto_NTPK_1_NTPK_Konto;
-		public TextEditor Editv_Opis_NTPK_1;
-		public NumberEditor EditEmpty_Name;
-		public WideButton ButtonEmpty_Name;
-		public WideButton ButtonEmpty_Name_1;
-		public WideButton ButtonEmpty_Name_2;
-		public WideButton ButtonEmpty_Name_3;
-		public WideButton ButtonOK;
-		public WideButton ButtonAnuluj;
-		public TableFKRejestry tableFKRejestryLink103;
-		public virtual DataMiesiac VE_m_c_FK_do { get; }
-		public virtual DataNazwa_miesiaca VE_nazwa_m_c_FK_do { get; }
-		public virtual DataRok VE_rok_FK_do { get; }
-		public virtual DataDowod VE_Numer_dowodu { get; }
-		public virtual DataRejestr VE_SyRejestru { get; }
-		public virtual DataData VE_Data_dokumentu { get; }
-		public virtual DataTresc VE_Tresc_operacji { get; }
-		public virtual DataNTPK_Konto v_Konto_NTPK_1 { get; }
-		public virtual string v_Opis_NTPK_1 { get; set; }
 		private void EditVE_m_c_FK_do_Miesiac_Validated(object sender, EventArgs e)
 		{
 			// Only an edit that is flagged as user-modified, in an enabled and editable field, is
