@@ -9,7 +9,7 @@ namespace EMat.Stanowiska_Magazyny_N_PROG
 		}
 		
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public EMat.Drukuj parent;
+		public Drukuj parent;
 		
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		
@@ -17,7 +17,7 @@ namespace EMat.Stanowiska_Magazyny_N_PROG
 		
 		public KMPRuntime.Report.TextOutputEngine IOPlik;
 		
-		public Drukowanie(EMat.Drukuj parentControl)
+		public Drukowanie(Drukuj parentControl)
 		{
 			this.parent = parentControl;
 			this.RegisterFields();
@@ -401,7 +401,7 @@ namespace EMat.Stanowiska_Magazyny_N_PROG
 			return ;
 		}
 		
-		public static EMat.Stanowiska_Magazyny_N_PROG.Drukowanie Provide(EMat.Drukuj parentControl)
+		public static EMat.Stanowiska_Magazyny_N_PROG.Drukowanie Provide(Drukuj parentControl)
 		{
 			return new EMat.Stanowiska_Magazyny_N_PROG.Drukowanie(parentControl);
 		}
