@@ -145,6 +145,12 @@ namespace EMat.Eksport_danych_do_koszt_NTPK {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_bylo_ok_String { get { return Language.Str(v_bylo_ok, format_flag); } set { v_bylo_ok = Language.ValBool(value, format_flag); } }
 
+        /// <summary>
+        /// The fields in the order the contract declares them, then the settings' year:
+        /// Export_StanKoszMPK reads the month's cost by number (FieldNum(25) + month - 1 over the
+        /// chain of tasks), which reaches its Koszt01 only with the caller's one field, these 17
+        /// and Rok above its own five.
+        /// </summary>
         private void RegisterFields() {
             reflect = new FieldStack(this, true);
             data_ve_Miesiac.Register(reflect, "ve-Miesiac");
@@ -152,8 +158,19 @@ namespace EMat.Eksport_danych_do_koszt_NTPK {
             data_ve_SyZak_do.Register(reflect, "ve-SyZak do");
             data_ve_Sciezka_tekstu.Register(reflect, "ve-Sciezka tekstu");
             data_v_MPK_ROB.Register(reflect, "v-MPK ROB");
+            reflect.Register("vk-Wybor MPK", null, typeof(string), delegate { return vk_Wybor_MPK; }, delegate(object val) { vk_Wybor_MPK = (string)val; }, delegate(object val) { field_vk_Wybor_MPK = (string)val; }, delegate { return false; });
             reflect.Register("v-IlRec", null, typeof(int), delegate { return v_IlRec; }, delegate(object val) { v_IlRec = (int)val; }, delegate(object val) { field_v_IlRec = (int)val; }, delegate { return false; });
+            reflect.Register("v-Odp", null, typeof(bool), delegate { return v_Odp; }, delegate(object val) { v_Odp = (bool)val; }, delegate(object val) { field_v_Odp = (bool)val; }, delegate { return false; });
+            reflect.Register("v-Esc", null, typeof(bool), delegate { return v_Esc; }, delegate(object val) { v_Esc = (bool)val; }, delegate(object val) { field_v_Esc = (bool)val; }, delegate { return false; });
+            data_v_Nazwa_wyb_mies.Register(reflect, "v-Nazwa wyb mies");
+            data_v_Nazwa_akt_mies.Register(reflect, "v-Nazwa akt mies");
+            data_v_plik_ROB.Register(reflect, "v-plik ROB");
+            reflect.Register("v-jest sc", null, typeof(bool), delegate { return v_jest_sc; }, delegate(object val) { v_jest_sc = (bool)val; }, delegate(object val) { field_v_jest_sc = (bool)val; }, delegate { return false; });
+            reflect.Register("v-wybr MPK", null, typeof(bool), delegate { return v_wybr_MPK; }, delegate(object val) { v_wybr_MPK = (bool)val; }, delegate(object val) { field_v_wybr_MPK = (bool)val; }, delegate { return false; });
+            reflect.Register("v-kl ok", null, typeof(string), delegate { return v_kl_ok; }, delegate(object val) { v_kl_ok = (string)val; }, delegate(object val) { field_v_kl_ok = (string)val; }, delegate { return false; });
             reflect.Register("v-bylo ok", null, typeof(bool), delegate { return v_bylo_ok; }, delegate(object val) { v_bylo_ok = (bool)val; }, delegate(object val) { field_v_bylo_ok = (bool)val; }, delegate { return false; });
+            reflect.Register("v-Nowa NTPK", null, typeof(bool), delegate { return v_Nowa_NTPK; }, delegate(object val) { v_Nowa_NTPK = (bool)val; }, delegate(object val) { field_v_Nowa_NTPK = (bool)val; }, delegate { return false; });
+            tableParEmatLink29.RegisterRok(reflect);
         }
 
         /// <summary>The settings row; the month and the year of the export come from it.</summary>
