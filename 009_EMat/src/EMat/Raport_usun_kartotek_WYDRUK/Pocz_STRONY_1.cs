@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using System.Collections;
-using EMat.DB;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 

@@ -1,5 +1,4 @@
 using KMPRuntime;
-using EMat.DB;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
