@@ -13,7 +13,6 @@ namespace EMat
 		using EMat;
 		using EMat.Const;
 		using LannoDex;
-		using LannoDex.Helper;
 
 		/// <summary>
 		/// Paged list control showing a window of Rows.Length record slots over a filtered index;

@@ -211,7 +211,7 @@ namespace EMat.iObsluga_wydruk_NOWA_PR
             tableBaza_wydrukow.SetFields("id_num,Operator,Nazwapliku,Pelnasciezkapliku");
             tableBaza_wydrukow.CreateTable();
             tableBaza_wydrukow.SetWhereFilter("((@OperatorMinOption = 1) OR ((Operator = @OperatorMin))) AND ((@NazwaplikuMinOption = 1) OR ((Nazwapliku = @NazwaplikuMin)))");
-            tableBaza_wydrukow.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableBaza_wydrukow.GetKey(1));
+            tableBaza_wydrukow.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableBaza_wydrukow.GetKey(1, true));
             DataSourcetableBaza_wydrukow = tableBaza_wydrukow.GetSource();
             if (DataSourcetableBaza_wydrukow != null)
             {

@@ -140,7 +140,7 @@ namespace EMat.iObsluga_wydruk_NOWA_PR
             tableBaza_wydrukowLink0.SetFields("id_num,Pelnasciezkapliku,Operator,Komentarz");
             tableBaza_wydrukowLink0.CreateTable();
             tableBaza_wydrukowLink0.SetWhereFilter("(Pelnasciezkapliku = @PelnasciezkaplikuMin)");
-            tableBaza_wydrukowLink0.SetOrder(tableBaza_wydrukowLink0.GetKey(5));
+            tableBaza_wydrukowLink0.SetOrder(tableBaza_wydrukowLink0.GetKey(5, true));
             DataSource0tableBaza_wydrukow = tableBaza_wydrukowLink0.GetSource();
         }
 

@@ -71,7 +71,7 @@ namespace EMat.iObsluga_wydruk_NOWA_PR
             // Only the file-name condition applies here, so records by any operator are counted.
             // This is what stops F3 from deleting a file another operator's record uses.
             tableBaza_wydrukow.SetWhereFilter("((@NazwaplikuMinOption = 1) OR ((Nazwapliku = @NazwaplikuMin)))");
-            tableBaza_wydrukow.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableBaza_wydrukow.GetKey(3));
+            tableBaza_wydrukow.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableBaza_wydrukow.GetKey(3, true));
             DataSourcetableBaza_wydrukow = tableBaza_wydrukow.GetSource();
             if (DataSourcetableBaza_wydrukow != null)
             {

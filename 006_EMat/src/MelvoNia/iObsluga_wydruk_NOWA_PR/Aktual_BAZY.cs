@@ -1,4 +1,4 @@
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
     using System;
     using System.Drawing;
@@ -35,7 +35,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             RegisterFields();
         }
 
-        public Aktual_BAZY(MelvoNia.iObsluga_wydruk_NOWA_PR.iObsluga_wydruk_NOWA_PR parentControl)
+        public Aktual_BAZY(EMat.iObsluga_wydruk_NOWA_PR.iObsluga_wydruk_NOWA_PR parentControl)
         {
             this.parent = parentControl;
             RegisterFields();
@@ -54,9 +54,9 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             this.tableBaza_wydrukow.ResetDirty();
         }
 
-        public static MelvoNia.iObsluga_wydruk_NOWA_PR.Aktual_BAZY Provide(MelvoNia.iObsluga_wydruk_NOWA_PR.iObsluga_wydruk_NOWA_PR parentControl)
+        public static EMat.iObsluga_wydruk_NOWA_PR.Aktual_BAZY Provide(EMat.iObsluga_wydruk_NOWA_PR.iObsluga_wydruk_NOWA_PR parentControl)
         {
-            return new MelvoNia.iObsluga_wydruk_NOWA_PR.Aktual_BAZY(parentControl);
+            return new EMat.iObsluga_wydruk_NOWA_PR.Aktual_BAZY(parentControl);
         }
 
         private void TaskInitialize()

@@ -15,7 +15,7 @@ using LannoDex;
 using EMat.Const;
 using EMat.Main_Program;
 
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
 	/// <summary>
 	/// A browse form over TableBaza_wydrukow, shown as a single instance through Provide. It routes
@@ -181,7 +181,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 					// instance.
 					singleton.Close();
 				}
-				singleton = new MelvoNia.iObsluga_wydruk_NOWA_PR.Brows(parentControl);
+				singleton = new EMat.iObsluga_wydruk_NOWA_PR.Brows(parentControl);
 			}
 			else
 			{
@@ -1316,7 +1316,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 			this.LabelRozmiar_pliku = new KMPRuntime.UI.WideLabel();
 			this.LabelData_utworzenia = new KMPRuntime.UI.WideLabel();
 			this.Label_Operator = new KMPRuntime.UI.WideLabel();
-			this.TableBrows = new MelvoNia.iObsluga_wydruk_NOWA_PR.BrowsTable_10();
+			this.TableBrows = new EMat.iObsluga_wydruk_NOWA_PR.BrowsTable_10();
 			this.LabelSciezka = new KMPRuntime.UI.WideLabel();
 			this.EdittableBaza_wydrukow_Pelna_sciezka_pliku = new KMPRuntime.UI.TextEditor();
 			this.LabelOpis = new KMPRuntime.UI.WideLabel();

@@ -1,4 +1,4 @@
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
     using EMat.Main_Program;
     using LannoDex;

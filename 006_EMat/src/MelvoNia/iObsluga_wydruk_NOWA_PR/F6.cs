@@ -1,4 +1,4 @@
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR {
+namespace EMat.iObsluga_wydruk_NOWA_PR {
 	#region Using directives
 	using System;
 
@@ -8,7 +8,6 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR {
 	using KMPRuntime.Lang;
 
 	using EMat.AllPrograms;
-	using MelvoNia.iCommon;
 
 	using System.Windows.Forms;
 	#endregion

@@ -1,4 +1,4 @@
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
     using System.Collections;
     using System.Windows.Forms;
@@ -32,7 +32,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             RegisterFields();
         }
 
-        public Link_CREATE(MelvoNia.iObsluga_wydruk_NOWA_PR.F9 parentControl)
+        public Link_CREATE(EMat.iObsluga_wydruk_NOWA_PR.F9 parentControl)
         {
             this.parent = parentControl;
             RegisterFields();
@@ -56,9 +56,9 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             this.tableBaza_wydrukowLink0.ResetDirty();
         }
 
-        public static MelvoNia.iObsluga_wydruk_NOWA_PR.Link_CREATE Provide(MelvoNia.iObsluga_wydruk_NOWA_PR.F9 parentControl)
+        public static EMat.iObsluga_wydruk_NOWA_PR.Link_CREATE Provide(EMat.iObsluga_wydruk_NOWA_PR.F9 parentControl)
         {
-            return new MelvoNia.iObsluga_wydruk_NOWA_PR.Link_CREATE(parentControl);
+            return new EMat.iObsluga_wydruk_NOWA_PR.Link_CREATE(parentControl);
         }
 
         private void InitDatabase()

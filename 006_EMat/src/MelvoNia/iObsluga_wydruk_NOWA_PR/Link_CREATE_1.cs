@@ -10,7 +10,7 @@ using DB = KMPRuntime.Database;
 using LannoDex;
 using MelvoNia;
 
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
     /// <summary>
     /// Creates one register entry from the file data held by Zapisz_dane_plikow_DOS, two levels up,

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
 /// <summary>
 /// Reads the fixed-column listing written by dir_ak one line per row. Each parsed line is passed to

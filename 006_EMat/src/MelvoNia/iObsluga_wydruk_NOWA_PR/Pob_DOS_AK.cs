@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
 	/// <summary>
 	/// Reads a saved directory listing one line per row and hands each plain file's name,
@@ -51,20 +51,20 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 
 	
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public MelvoNia.iObsluga_wydruk_NOWA_PR.Pobranie_plikow parent;
+		public EMat.iObsluga_wydruk_NOWA_PR.Pobranie_plikow parent;
 
 		public EMat.AllPrograms.IiCentr ProgiCentr;
 
 		private Report_Pob_DOS_AK_Odczyt_danych_o_pliku_DOS textDataPob_DOS_AK_Odczyt_danych_o_pliku_DOS;
 		private Report_Pob_DOS_AK_Linia textDataPob_DOS_AK_Linia;
-		public MelvoNia.iObsluga_wydruk_NOWA_PR.Zapisz_dane_plikow_DOS_1 TaskZapisz_dane_plikow_DOS_1;
-		public MelvoNia.iObsluga_wydruk_NOWA_PR.Usun_ZNAK TaskUsun_ZNAK;
+		public EMat.iObsluga_wydruk_NOWA_PR.Zapisz_dane_plikow_DOS_1 TaskZapisz_dane_plikow_DOS_1;
+		public EMat.iObsluga_wydruk_NOWA_PR.Usun_ZNAK TaskUsun_ZNAK;
 	
 		public Pob_DOS_AK()
 		{
 			RegisterFields();
 		}
-		public Pob_DOS_AK(MelvoNia.iObsluga_wydruk_NOWA_PR.Pobranie_plikow parentControl)
+		public Pob_DOS_AK(EMat.iObsluga_wydruk_NOWA_PR.Pobranie_plikow parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -497,9 +497,9 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 			isDirty_v_POM_Nr = false;
 		}
 
-        public static MelvoNia.iObsluga_wydruk_NOWA_PR.Pob_DOS_AK Provide(MelvoNia.iObsluga_wydruk_NOWA_PR.Pobranie_plikow parentControl)
+        public static EMat.iObsluga_wydruk_NOWA_PR.Pob_DOS_AK Provide(EMat.iObsluga_wydruk_NOWA_PR.Pobranie_plikow parentControl)
         {
-            return new MelvoNia.iObsluga_wydruk_NOWA_PR.Pob_DOS_AK(parentControl);
+            return new EMat.iObsluga_wydruk_NOWA_PR.Pob_DOS_AK(parentControl);
         }
 
 		
@@ -561,11 +561,11 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 					// Usun_ZNAK is given this instance and the character to strip, and runs once
 					// to drop dots and once to drop commas, so grouped sizes such as "1.234.567"
 					// or "1,234,567" become digits before conversion.
-					TaskUsun_ZNAK = MelvoNia.iObsluga_wydruk_NOWA_PR.Usun_ZNAK.Provide(this);
+					TaskUsun_ZNAK = EMat.iObsluga_wydruk_NOWA_PR.Usun_ZNAK.Provide(this);
 					TaskUsun_ZNAK.Run(".");
 					
 					
-					TaskUsun_ZNAK = MelvoNia.iObsluga_wydruk_NOWA_PR.Usun_ZNAK.Provide(this);
+					TaskUsun_ZNAK = EMat.iObsluga_wydruk_NOWA_PR.Usun_ZNAK.Provide(this);
 					TaskUsun_ZNAK.Run(",");
 						
 					// The 17-digit mask is wider than the ten digits of format_V_Rozmiar_pliku, so
@@ -577,7 +577,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 				// stored; every other parsed file is passed on once per line.
 				if (!Strings.StrEquals(Strings.LeftSubstring(V_Nazwa_pliku, 1), ".") && !v_Czy_kartoteka)
 				{
-					TaskZapisz_dane_plikow_DOS_1 = MelvoNia.iObsluga_wydruk_NOWA_PR.Zapisz_dane_plikow_DOS_1.Provide(this);
+					TaskZapisz_dane_plikow_DOS_1 = EMat.iObsluga_wydruk_NOWA_PR.Zapisz_dane_plikow_DOS_1.Provide(this);
 					TaskZapisz_dane_plikow_DOS_1.Run( );
 				}
 			}
@@ -714,11 +714,11 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 
 	public class Report_Pob_DOS_AK_Odczyt_danych_o_pliku_DOS : KMPRuntime.Report.TextOutputForm
 	{
-		private MelvoNia.iObsluga_wydruk_NOWA_PR.Pob_DOS_AK parent;
+		private EMat.iObsluga_wydruk_NOWA_PR.Pob_DOS_AK parent;
 		
 		public Report_Pob_DOS_AK_Odczyt_danych_o_pliku_DOS() { }
 		
-		public Report_Pob_DOS_AK_Odczyt_danych_o_pliku_DOS(MelvoNia.iObsluga_wydruk_NOWA_PR.Pob_DOS_AK parent) {
+		public Report_Pob_DOS_AK_Odczyt_danych_o_pliku_DOS(EMat.iObsluga_wydruk_NOWA_PR.Pob_DOS_AK parent) {
 			this.parent = parent;
 		}
 		
@@ -748,11 +748,11 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
 
 	public class Report_Pob_DOS_AK_Linia : KMPRuntime.Report.TextOutputForm
 	{
-		private MelvoNia.iObsluga_wydruk_NOWA_PR.Pob_DOS_AK parent;
+		private EMat.iObsluga_wydruk_NOWA_PR.Pob_DOS_AK parent;
 		
 		public Report_Pob_DOS_AK_Linia() { }
 		
-		public Report_Pob_DOS_AK_Linia(MelvoNia.iObsluga_wydruk_NOWA_PR.Pob_DOS_AK parent) {
+		public Report_Pob_DOS_AK_Linia(EMat.iObsluga_wydruk_NOWA_PR.Pob_DOS_AK parent) {
 			this.parent = parent;
 		}
 		

@@ -6,9 +6,9 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using LannoDex;
-using MelvoNia.iObsluga_wydruk_NOWA_PR;
+using EMat.iObsluga_wydruk_NOWA_PR;
 
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
 /// <summary>
 /// Lists the print output folder into a temporary text file and hands the file to the reader that

@@ -1,4 +1,4 @@
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
     using System.Collections;
     using System.Windows.Forms;
@@ -32,7 +32,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             RegisterFields();
         }
 
-        public SHIFTPlusF4(MelvoNia.iObsluga_wydruk_NOWA_PR.Brows parentControl)
+        public SHIFTPlusF4(EMat.iObsluga_wydruk_NOWA_PR.Brows parentControl)
         {
             this.parent = parentControl;
             RegisterFields();
@@ -43,9 +43,9 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             this.reflect = new KMPRuntime.Lang.FieldStack(this);
         }
 
-        public static MelvoNia.iObsluga_wydruk_NOWA_PR.SHIFTPlusF4 Provide(MelvoNia.iObsluga_wydruk_NOWA_PR.Brows parentControl)
+        public static EMat.iObsluga_wydruk_NOWA_PR.SHIFTPlusF4 Provide(EMat.iObsluga_wydruk_NOWA_PR.Brows parentControl)
         {
-            return new MelvoNia.iObsluga_wydruk_NOWA_PR.SHIFTPlusF4(parentControl);
+            return new EMat.iObsluga_wydruk_NOWA_PR.SHIFTPlusF4(parentControl);
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
     using System;
     using System.Drawing;
@@ -25,7 +25,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
     public class ShiftPlusF6 : System.Windows.Forms.UserControl
     {
         private System.ComponentModel.IContainer components;
-        private static MelvoNia.iObsluga_wydruk_NOWA_PR.ShiftPlusF6 singleton;
+        private static EMat.iObsluga_wydruk_NOWA_PR.ShiftPlusF6 singleton;
         public WideButton Button_17;
         public CursorParkControl recordInitControl;
         public CursorParkControl recordFinalizeControl;
@@ -44,7 +44,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             RegisterFields();
         }
 
-        public ShiftPlusF6(MelvoNia.iObsluga_wydruk_NOWA_PR.Brows parentControl)
+        public ShiftPlusF6(EMat.iObsluga_wydruk_NOWA_PR.Brows parentControl)
         {
             //
             // Required for Windows Form Designer support
@@ -60,7 +60,7 @@ namespace MelvoNia.iObsluga_wydruk_NOWA_PR
             this.reflect = new KMPRuntime.Lang.FieldStack(this);
         }
 
-        public static MelvoNia.iObsluga_wydruk_NOWA_PR.ShiftPlusF6 Provide(MelvoNia.iObsluga_wydruk_NOWA_PR.Brows parentControl)
+        public static EMat.iObsluga_wydruk_NOWA_PR.ShiftPlusF6 Provide(EMat.iObsluga_wydruk_NOWA_PR.Brows parentControl)
         {
             if (ShiftPlusF6.singleton == null)
             {

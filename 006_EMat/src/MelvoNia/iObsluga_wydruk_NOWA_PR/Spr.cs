@@ -12,7 +12,7 @@ using DB = KMPRuntime.Database;
 using LannoDex;
 using MelvoNia;
 
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
     /// <summary>
     /// Looks up the current full path in the printout register. If it is absent, a new entry is

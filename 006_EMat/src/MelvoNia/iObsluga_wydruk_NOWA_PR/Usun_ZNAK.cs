@@ -1,8 +1,5 @@
 using System;
-using MelvoNia.AllSource;
-using MelvoNia.AllSource.Globals;
 using EMat.AllPrograms;
-using MelvoNia.DataRepository;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
@@ -11,7 +8,7 @@ using Attribute = KMPRuntime.Attribute;
 using KMPRuntime;
 using LannoDex;
 
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
   /// <summary>
   /// Removes the character P_Znak from the parent's v_Linia, one occurrence per pass, until the

@@ -12,7 +12,7 @@ using DB = KMPRuntime.Database;
 using LannoDex;
 using MelvoNia;
 
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
     /// <summary>
     /// Handles one file entry of the parent listing step: copies its name, size, date and time into

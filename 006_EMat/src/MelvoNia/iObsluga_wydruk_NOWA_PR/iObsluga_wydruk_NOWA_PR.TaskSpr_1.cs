@@ -1,6 +1,6 @@
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
-	using MelvoNia.iObsluga_wydruk_NOWA_PR;
+	using EMat.iObsluga_wydruk_NOWA_PR;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;

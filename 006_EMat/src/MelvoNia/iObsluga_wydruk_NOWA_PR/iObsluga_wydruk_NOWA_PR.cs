@@ -1,4 +1,4 @@
-namespace MelvoNia.iObsluga_wydruk_NOWA_PR
+namespace EMat.iObsluga_wydruk_NOWA_PR
 {
     public class iObsluga_wydruk_NOWA_PR : EMat.AllPrograms.IiObsluga_wydruk_NOWA_PR
     {
