@@ -320,5 +320,87 @@ namespace EMat.Tests.Part006
             Assert.Equal(1, read.RowCount());
             Assert.Equal("O LASER2", ((string)read.ReadRow(0)["Typ"]).Trim() + " " + ((string)read.ReadRow(0)["Symbol"]).Trim());
         }
+            [Fact]
+        public void PrintoutsFillTheSizeOfTheOperatorsPrintoutsAndListThem()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h269wydr" + System.Guid.NewGuid().ToString("N").Substring(0, 6));
+            System.IO.Directory.CreateDirectory(folder);
+            string printout = System.IO.Path.Combine(folder, "RAP1.TXT");
+            System.IO.File.WriteAllText(printout, "0123456789");
+            string settings = System.IO.Path.GetTempFileName(), before = KMPRuntime.Lang.InitData.FileName;
+            System.IO.File.WriteAllText(settings, "[DRUKARKA]\r\nwydruk=" + folder + "\r\n[PARAMETRY]\r\ntemp=" + folder + "\r\nsystem=W\r\n");
+            KMPRuntime.Lang.InitData.FileName = settings;
+            new TableBaza_wydrukow().CreateTable();
+            new DataEngine("INFRA", "DELETE FROM bazawydr").Execute();
+            var record = new TableBaza_wydrukow();
+            record.Operator = "";
+            record.Nazwa_pliku.Krotki_plik = "RAP1.TXT";
+            record.Pelna_sciezka_pliku = printout;
+            record.Komentarz = "Raport 1";
+            record.Insert();
+            EMat.Const.EventMap.Initialize();
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiKomunikat_Plus_zabezp_), typeof(IiTN_decyzja), typeof(IiCentr));
+            Repository.Register(typeof(EMat.iObsluga_wydruk_NOWA_PR.iObsluga_wydruk_NOWA_PR));
+            var program = (EMat.iObsluga_wydruk_NOWA_PR.iObsluga_wydruk_NOWA_PR)Repository.Provide<IiObsluga_wydruk_NOWA_PR>(null);
+
+            string shown = null;
+            System.Exception failure = null;
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                var list = Open<EMat.iObsluga_wydruk_NOWA_PR.Brows>();
+                if (list == null)
+                    return;
+                timer.Stop();
+                try
+                {
+                    shown = list.tableBaza_wydrukow.Nazwa_pliku.Krotki_plik.Trim() + " " + list.tableBaza_wydrukow.Komentarz.Trim();
+                }
+                catch (System.Exception x)
+                {
+                    failure = x;
+                }
+                // The operator closes the window (Esc ends the task without closing it: requests-269.md).
+                list.BeginInvoke((MethodInvoker)delegate { list.Close(); });
+            };
+            timer.Start();
+            bool leftOpen = false;
+            var watchdog = new Timer { Interval = 20000 };
+            watchdog.Tick += (s, e) =>
+            {
+                watchdog.Stop();
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.OfType<EMat.iObsluga_wydruk_NOWA_PR.Brows>().ToList())
+                {
+                    leftOpen = true;
+                    f.Close();
+                }
+            };
+            watchdog.Start();
+            var main = new Form();
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                program.Run();
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                timer.Stop();
+                watchdog.Stop();
+                KMPRuntime.Lang.InitData.FileName = before;
+                System.IO.File.Delete(settings);
+                System.IO.Directory.Delete(folder, true);
+            }
+
+            Assert.Null(failure);
+            Assert.False(leftOpen);
+            Assert.Equal("RAP1.TXT Raport 1", shown);
+            // Aktual_BAZY filled the printout's size from its file.
+            var read = new DataEngine("INFRA", "SELECT Wielkoscpliku FROM bazawydr");
+            read.InitSource();
+            Assert.Equal(10L, System.Convert.ToInt64(read.ReadRow(0)["Wielkoscpliku"]));
+        }
     }
 }
