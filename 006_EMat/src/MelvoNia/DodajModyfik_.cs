@@ -15,7 +15,7 @@ using EMat.Const;
 using LannoDex;
 using EMat.Main_Program;
 
-namespace MelvoNia
+namespace EMat
 {
 	namespace iGR_Slownik_wlasny_PR
 	{

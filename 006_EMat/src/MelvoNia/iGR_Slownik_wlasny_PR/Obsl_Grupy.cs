@@ -16,7 +16,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 //---------------------------------------REPORT---------------------------------------//
-namespace MelvoNia.iGR_Slownik_wlasny_PR
+namespace EMat.iGR_Slownik_wlasny_PR
 {
   public class Obsl_Grupy : Form 
   {   

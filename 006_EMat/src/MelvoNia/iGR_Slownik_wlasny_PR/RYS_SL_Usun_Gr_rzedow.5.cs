@@ -9,11 +9,10 @@ using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
-using MelvoNia.ProgramUI;
 using Attrib = KMPRuntime.Attribute;
 using IO = System.IO;
 
-namespace MelvoNia.iGR_Slownik_wlasny_PR
+namespace EMat.iGR_Slownik_wlasny_PR
 {
   public class RYS_SL_F_ : UserControl
   {
