@@ -333,7 +333,8 @@ namespace EMat.Tests.Part006
             new TableBaza_wydrukow().CreateTable();
             new DataEngine("INFRA", "DELETE FROM bazawydr").Execute();
             var record = new TableBaza_wydrukow();
-            record.Operator = "";
+            // The printout of the signed-in operator, whose files the program lists (a blank operator: all).
+            record.Operator = KMPRuntime.Auth.Users.User(0).ToUpper();
             record.Nazwa_pliku.Krotki_plik = "RAP1.TXT";
             record.Pelna_sciezka_pliku = printout;
             record.Komentarz = "Raport 1";
