@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 
-namespace MelvoNia.GR_Podzialu_kontrahentow_PR
+namespace EMat.GR_Podzialu_kontrahentow_PR
 {
   /// <summary>
   /// Adds one record built from the Symbol and Name values held on the parent Dod_Mod screen, then
@@ -19,7 +19,7 @@ namespace MelvoNia.GR_Podzialu_kontrahentow_PR
     public ExecutionControl executionControl;
     public FieldStack reflect;
     [KMPRuntime.Attribute.ParentProgram(false, true)]
-    public MelvoNia.GR_Podzialu_kontrahentow_PR.Dod_Mod parent;
+    public EMat.GR_Podzialu_kontrahentow_PR.Dod_Mod parent;
     private DataEngine DataSource0tableGR_Podz_kontrahenta;
     public LannoDex.TableGR_Podz_kontrahenta tableGR_Podz_kontrahentaLink0 = new LannoDex.TableGR_Podz_kontrahenta();
     public Link_CREATE()
@@ -27,7 +27,7 @@ namespace MelvoNia.GR_Podzialu_kontrahentow_PR
       RegisterFields();
     }
 
-    public Link_CREATE(MelvoNia.GR_Podzialu_kontrahentow_PR.Dod_Mod parentControl)
+    public Link_CREATE(EMat.GR_Podzialu_kontrahentow_PR.Dod_Mod parentControl)
     {
       parent = parentControl;
       RegisterFields();
@@ -45,7 +45,7 @@ namespace MelvoNia.GR_Podzialu_kontrahentow_PR
       tableGR_Podz_kontrahentaLink0.ResetDirty();
     }
 
-    public static Link_CREATE Provide(MelvoNia.GR_Podzialu_kontrahentow_PR.Dod_Mod parentControl)
+    public static Link_CREATE Provide(EMat.GR_Podzialu_kontrahentow_PR.Dod_Mod parentControl)
     {
       return new Link_CREATE(parentControl);
     }

@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 
-namespace MelvoNia.GR_Podzialu_kontrahentow_PR
+namespace EMat.GR_Podzialu_kontrahentow_PR
 {
   /// <summary>
   /// Finds the record whose Symbol matches the parent's code and writes the parent's Name back to
@@ -20,7 +20,7 @@ namespace MelvoNia.GR_Podzialu_kontrahentow_PR
     public ExecutionControl executionControl;
     public FieldStack reflect;
     [KMPRuntime.Attribute.ParentProgram(false, true)]
-    public MelvoNia.GR_Podzialu_kontrahentow_PR.Dod_Mod parent;
+    public EMat.GR_Podzialu_kontrahentow_PR.Dod_Mod parent;
     private DataEngine DataSource0tableGR_Podz_kontrahenta;
     public LannoDex.TableGR_Podz_kontrahenta tableGR_Podz_kontrahentaLink0 = new LannoDex.TableGR_Podz_kontrahenta();
     public Link_MOD_()
@@ -28,7 +28,7 @@ namespace MelvoNia.GR_Podzialu_kontrahentow_PR
       RegisterFields();
     }
 
-    public Link_MOD_(MelvoNia.GR_Podzialu_kontrahentow_PR.Dod_Mod parentControl)
+    public Link_MOD_(EMat.GR_Podzialu_kontrahentow_PR.Dod_Mod parentControl)
     {
       parent = parentControl;
       RegisterFields();
@@ -46,7 +46,7 @@ namespace MelvoNia.GR_Podzialu_kontrahentow_PR
       tableGR_Podz_kontrahentaLink0.ResetDirty();
     }
 
-    public static Link_MOD_ Provide(MelvoNia.GR_Podzialu_kontrahentow_PR.Dod_Mod parentControl)
+    public static Link_MOD_ Provide(EMat.GR_Podzialu_kontrahentow_PR.Dod_Mod parentControl)
     {
       return new Link_MOD_(parentControl);
     }

@@ -14,7 +14,7 @@ using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.GR_Podzialu_kontrahentow_PR
+namespace EMat.GR_Podzialu_kontrahentow_PR
 {
     /// <summary>
     /// Keyboard-driven list form. At most one instance is kept in singleton, and Provide reuses it.
