@@ -269,7 +269,7 @@ namespace FenrarixRezerwacja_F5Zaznacz {
           v_Jest_ = true;
         } else {
           tableROB_OZT_NowyOgolnyZTypemLink0.ResetIdentity();
-          tableROB_OZT_NowyOgolnyZTypemLink0.Typ_ObslugaPrzezProcedure = (long?)0;
+          tableROB_OZT_NowyOgolnyZTypemLink0.Typ_ObslugaPrzezProcedure = 0L;
           tableROB_OZT_NowyOgolnyZTypemLink0.Num_1.Obroty = 0;
           // No matching row means nothing is marked; the reset fields are placeholders and are
           // never written.

@@ -364,10 +364,10 @@ namespace FenrarixRezerwacja_F5Zaznacz {
         tableROB_OZT_NowyOgolnyZTypemLink8.ResetIdentity();
         // In create mode the fields get defaults, so the marker lookup runs with line number 0.
         tableFenrarixRezerwacja.SyStan.Konto_anal_ = 0;
-        tableFenrarixRezerwacja.Rezerwacja = (bool?)(false);
+        tableFenrarixRezerwacja.Rezerwacja = false;
         tableFenrarixRezerwacja.RokZapotrzebowania.Rok = 0;
         tableFenrarixRezerwacja.NrZapotrzebowania = 0;
-        tableFenrarixRezerwacja.LpZapisu = (long?)0;
+        tableFenrarixRezerwacja.LpZapisu = 0L;
         tableFenrarixRezerwacja.FenviVo.SY_asortymentu_Z = ("");
         tableFenrarixRezerwacja.Ilosc.ilosc = 0;
         if(DataSource8tableROB_OZT_NowyOgolnyZTypem != null) {

@@ -506,8 +506,7 @@ namespace EMat.FenrarixRezerwacja_F5Zaznacz
                 // reservations, with the workstation number from Konto_anal_.
                 if (!this.v_Sa_rekordy)
                 {
-                    ClassRepository repository = ClassRepository.Repository;
-                    this.ProgiKomunikat_Plus_zabezp_ = repository.Provide<IiKomunikat_Plus_zabezp_>((object)this);
+                    this.ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>((object)this);
                     this.ProgiKomunikat_Plus_zabezp_.Run("Brak zarezerwowanych indeksów materiałowych&dla stanowiska numer " + Strings.STrim(Language.Str(this.parent.parent.P_SyStan.Konto_anal_, "#######")));
                     this.ProcessKeys(true);
                 }
