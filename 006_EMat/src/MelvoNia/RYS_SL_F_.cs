@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia {
+namespace EMat {
 namespace Grupy_sald_PRF5 {
 /// <summary>
 /// Description of RYS_SL_F_.

@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 
-namespace MelvoNia {
+namespace EMat {
 namespace Grupy_sald_PRF5 {
 /// <summary>
 /// Kasowanie niniejszej grupy detali. Obslugiwany file [Grupy_sald] 

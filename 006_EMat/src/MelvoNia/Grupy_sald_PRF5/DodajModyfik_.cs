@@ -1,6 +1,6 @@
 using EMat.AllPrograms;
 using EMat.Const;
-using MelvoNia.Grupy_sald_PRF5;
+using EMat.Grupy_sald_PRF5;
 using EMat.Main_Program;
 using LannoDex;
 using KMPRuntime.Database;
@@ -13,7 +13,7 @@ using System.Data;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-namespace MelvoNia.Grupy_sald_PRF5
+namespace EMat.Grupy_sald_PRF5
 {
 	/// <summary>
 	/// One-record form for a balance group: P_Tryb "C" creates a record and "M" modifies the one

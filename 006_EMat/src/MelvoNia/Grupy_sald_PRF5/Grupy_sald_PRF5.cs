@@ -1,4 +1,4 @@
-namespace MelvoNia.Grupy_sald_PRF5 {
+namespace EMat.Grupy_sald_PRF5 {
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 	using Flow = KMPRuntime.Flow;

@@ -1,4 +1,4 @@
-namespace MelvoNia.Grupy_sald_PRF5 {
+namespace EMat.Grupy_sald_PRF5 {
 /// <summary>
 /// Writes one new balance group record from the symbol and name held by the parent form.
 /// </summary>

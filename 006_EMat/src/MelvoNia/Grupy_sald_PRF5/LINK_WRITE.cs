@@ -1,4 +1,4 @@
-namespace MelvoNia.Grupy_sald_PRF5 {
+namespace EMat.Grupy_sald_PRF5 {
 /// <summary>
 /// Finds the balance group whose symbol equals the parent's v_Symbol and writes the name from the
 /// form into it.
