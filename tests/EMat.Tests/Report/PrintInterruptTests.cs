@@ -1,5 +1,4 @@
 using System.IO;
-using MelvoNia.iPrzerwanie_wydruku_WYDRUK;
 using Xunit;
 
 namespace EMat.Tests.Report
@@ -15,7 +14,7 @@ namespace EMat.Tests.Report
             {
                 File.WriteAllText(file, "ZESTAWIENIE STANOW" + System.Environment.NewLine);
 
-                new iPrzerwanie_wydruku_WYDRUK().Run(file, 40);
+                new EMat.iPrzerwanie_wydruku_WYDRUK.iPrzerwanie_wydruku_WYDRUK().Run(file, 40);
 
                 Assert.Equal(new[]
                 {

@@ -1,7 +1,7 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-namespace MelvoNia.iPrzerwanie_wydruku_WYDRUK
+namespace EMat.iPrzerwanie_wydruku_WYDRUK
 {
 public class Report_iPrzerwanie_wydruku_WYDRUK_PRZERWANY : TextOutputForm
 {

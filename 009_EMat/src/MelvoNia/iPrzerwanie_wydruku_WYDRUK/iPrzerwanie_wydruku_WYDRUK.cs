@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-namespace MelvoNia.iPrzerwanie_wydruku_WYDRUK
+namespace EMat.iPrzerwanie_wydruku_WYDRUK
 {
 public class iPrzerwanie_wydruku_WYDRUK : IiPrzerwanie_wydruku_WYDRUK
 {
