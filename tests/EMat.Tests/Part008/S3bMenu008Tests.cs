@@ -328,6 +328,36 @@ namespace EMat.Tests.Part008
             }
         }
         [Fact]
+        public void MinMaxWMagazynachSaysTheMinMaxParameterIsMissingAndOpensNoList()
+        {
+            string parEmat = Name("parem_t");
+            TableParEmat.SetSource(parEmat);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Insert();
+                Repository.Register(typeof(EMat.FENRARIX_MinMax_PROG.FENRARIX_MinMax_PROG));
+                Repository.Register(typeof(EMat.Sprawdzenie_wersji_3_1_PROG.Sprawdzenie_wersji_3_1_PROG));
+                Fakes.Register(typeof(IiDaj_wersje_programu_proc), typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR),
+                    typeof(ICzyJestMinMax), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IiDaj_wersje_programu_proc>("Run", (p, a) => p.RET_Nr_wersji_ = 3.1m);
+                Fakes.On<ICzyJestMinMax>("Run", (p, a) => p.RET = false);
+
+                var program = (EMat.FENRARIX_MinMax_PROG.FENRARIX_MinMax_PROG)Repository.Provide<IKAMA_MinMax_PROG>(null);
+                WithStatusLine(() => program.Run());
+
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Brak parametru MIN MAX)", Fakes.Calls);
+                Assert.Null(program.TaskObsluga);
+            }
+            finally
+            {
+                Drop("EMATSQL", parEmat);
+                TableParEmat.ResetSource();
+            }
+        }
+        [Fact]
         public void UsuwanieKartotekMagazynowychRemovesTheCardsWithoutStockAndMovementsAndListsThem()
         {
             string parEmat = Name("parem_t"), cards = Name("fenr_t"), tran = Name("tran_t"), report = System.IO.Path.GetTempFileName();
