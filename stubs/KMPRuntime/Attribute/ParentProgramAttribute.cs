@@ -16,6 +16,12 @@ namespace KMPRuntime.Attribute
 
         public bool Required { get; private set; }
 
+        /// <summary>The first flag under its named-argument form.</summary>
+        public bool ProgramIsMain { get { return Task; } set { Task = value; } }
+
+        /// <summary>The second flag under its named-argument form.</summary>
+        public bool ExceptionIfNull { get { return Required; } set { Required = value; } }
+
         public ParentProgramAttribute() : this(false, true)
         {
         }
