@@ -220,8 +220,8 @@ namespace EMat.Zamkniecie_ROKU_PROG
 			DataSourcetabletran = tabletran.GetSource();
 			if (DataSourcetabletran != null) {
 				// The Max parameters are added but are not referenced by this filter.
-				DataSourcetabletran.AddQuery("RokMin", tabletran.PrepareRok(parent.parent.parent.tableParMelvoniaLink0.Rok.Rok));
-				DataSourcetabletran.AddQuery("RokMax", tabletran.PrepareRok(parent.parent.parent.tableParMelvoniaLink0.Rok.Rok));
+				DataSourcetabletran.AddQuery("RokMin", tabletran.PrepareRok(parent.parent.parent.tableParEmatLink0.Rok.Rok));
+				DataSourcetabletran.AddQuery("RokMax", tabletran.PrepareRok(parent.parent.parent.tableParEmatLink0.Rok.Rok));
 				DataSourcetabletran.AddQuery("MiesMin", tabletran.PrepareMies(parent.tableDokoper.Mies));
 				DataSourcetabletran.AddQuery("MiesMax", tabletran.PrepareMies(parent.tableDokoper.Mies));
 				DataSourcetabletran.AddQuery("SyZakMin", tabletran.PrepareSyZak(parent.tableDokoper.SyZak.SY_zakladu_Z));
