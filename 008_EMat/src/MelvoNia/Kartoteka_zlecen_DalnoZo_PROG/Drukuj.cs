@@ -1007,19 +1007,19 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 					// parameters, that stored year is first finished. It is rebuilt from its
 					// stored month through month 12, and the returned year and start month are
 					// written back. Only then does the block below rebuild the chosen year.
-					if (parent.ve_Rok.Rok > parent.tableParMelvoniaLink66.Rok.Rok)
+					if (parent.ve_Rok.Rok > parent.tableParEmatLink66.Rok.Rok)
 					{
 						TaskDokOper_ROB?.Terminate();
 						TaskDokOper_ROB = DokOper_ROB.Provide(this);
-						TaskDokOper_ROB.Run(parent.tableParMelvoniaLink66.Rok.Rok, parent.tableParMelvoniaLink66.Miesiac, 12);
-						parent.tableParMelvoniaLink66.Rok.Rok = TaskDokOper_ROB.P_Rok.Rok;
-						parent.tableParMelvoniaLink66.Miesiac = TaskDokOper_ROB.P_Mc_od.Miesiac;
+						TaskDokOper_ROB.Run(parent.tableParEmatLink66.Rok.Rok, parent.tableParEmatLink66.Miesiac, 12);
+						parent.tableParEmatLink66.Rok.Rok = TaskDokOper_ROB.P_Rok.Rok;
+						parent.tableParEmatLink66.Miesiac = TaskDokOper_ROB.P_Mc_od.Miesiac;
 					}
 					// && binds tighter than ||, so this reads: (kind is not "Z" and end month >=
 					// stored month) or the chosen year differs from the stored year. Because of
 					// the write-back above, a later chosen year always differs here, so it is
 					// always rebuilt whatever the kind.
-					if (!Strings.StrEquals(parent.ve_Dokumenty, "Z") && parent.ve_Mc_do.Miesiac >= parent.tableParMelvoniaLink66.Miesiac || parent.ve_Rok.Rok != parent.tableParMelvoniaLink66.Rok.Rok)
+					if (!Strings.StrEquals(parent.ve_Dokumenty, "Z") && parent.ve_Mc_do.Miesiac >= parent.tableParEmatLink66.Miesiac || parent.ve_Rok.Rok != parent.tableParEmatLink66.Rok.Rok)
 					{
 						TaskDokOper_ROB?.Terminate();
 						TaskDokOper_ROB = DokOper_ROB.Provide(this);
@@ -1027,7 +1027,7 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 						// stored year; any other year starts from month 1. For example, stored
 						// 2023/5 with chosen 2023 and end month 9 rebuilds months 5 to 9. Chosen
 						// 2024 with end month 3 rebuilds months 1 to 3.
-						TaskDokOper_ROB.Run(parent.ve_Rok.Rok, (parent.ve_Rok.Rok == parent.tableParMelvoniaLink66.Rok.Rok) ? parent.tableParMelvoniaLink66.Miesiac : 1, parent.ve_Mc_do.Miesiac);
+						TaskDokOper_ROB.Run(parent.ve_Rok.Rok, (parent.ve_Rok.Rok == parent.tableParEmatLink66.Rok.Rok) ? parent.tableParEmatLink66.Miesiac : 1, parent.ve_Mc_do.Miesiac);
 						parent.ve_Rok.Rok = TaskDokOper_ROB.P_Rok.Rok;
 						parent.ve_Mc_do.Miesiac = TaskDokOper_ROB.P_Mc_do.Miesiac;
 					}
@@ -1036,7 +1036,7 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 					// the document rebuild above, so it sees that step's results.
 					if (Strings.StrEquals(parent.ve_Dokumenty, "W") || Strings.StrEquals(parent.ve_Dokumenty, "Z"))
 					{
-						if (parent.ve_Rok.Rok >= parent.tableParMelvoniaLink66.Rok.Rok)
+						if (parent.ve_Rok.Rok >= parent.tableParEmatLink66.Rok.Rok)
 						{
 							TaskKaZlec_ROB?.Terminate();
 							TaskKaZlec_ROB = KaZlec_ROB.Provide(this);
