@@ -921,10 +921,6 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 						KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Language.ToOldChar(27) + KMPRuntime.Lang.Language.ToOldChar(87) + KMPRuntime.Lang.Language.ToOldChar(1) + KMPRuntime.Lang.Strings.RightTrim(parent.v_Nagl5.Linia_wydruku) + KMPRuntime.Lang.Language.ToOldChar(27) + KMPRuntime.Lang.Language.ToOldChar(87) + KMPRuntime.Lang.Language.ToOldChar(0), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
 						KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Language.ToOldChar(27) + KMPRuntime.Lang.Language.ToOldChar(87) + KMPRuntime.Lang.Language.ToOldChar(1) + KMPRuntime.Lang.Strings.RightTrim(parent.v_Nagl6.Linia_wydruku) + KMPRuntime.Lang.Language.ToOldChar(27) + KMPRuntime.Lang.Language.ToOldChar(87) + KMPRuntime.Lang.Language.ToOldChar(0), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
 						KMPRuntime.Lang.Language.Str(parent.parent.ve_Mc_od.Miesiac, "##"),
-						KMPRuntime.Lang.Language.Str(parent.parent.ve_Rok.Rok, "####"),
-						KMPRuntime.Lang.Language.Str(parent.parent.ve_Mc_od.Miesiac, "##"),
-						KMPRuntime.Lang.Language.Str(parent.parent.ve_Rok.Rok, "####"),
-						KMPRuntime.Lang.Language.Str(parent.parent.ve_Mc_do.Miesiac, "##"),
 						KMPRuntime.Lang.Language.Str(parent.parent.ve_Rok.Rok, "####") },
 					new object[] { KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.SyGrup_Zlec_.SY_GR_asortymentu_Z, "UUUUUU") },
 					new object[0] );
@@ -962,12 +958,7 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 				IOWydruk.Append(typeof(Report_Wydr_ILOPlusWAR_Koniec_wydruku_1),
 					new object[] {
 						KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("ť", parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
-						KMPRuntime.Lang.Language.Str(v_Wydr_BO_ILO.ilosc, "N##########.###C"),
-						KMPRuntime.Lang.Language.Str(v_Wydr_BO_WAR.wartosc, "N############.##C"),
-						KMPRuntime.Lang.Language.Str(v_Wydr_BO_ILO.ilosc + v_Wydr_OPR_ILO.ilosc, "N##########.###C"),
 						KMPRuntime.Lang.Language.Str(v_Wydr_BO_WAR.wartosc + v_Wydr_OPR_WAR.wartosc, "N############.##C"),
-						KMPRuntime.Lang.Language.Str(v_Wydr_BIEZ_ILO.ilosc, "N##########.###C"),
-						KMPRuntime.Lang.Language.Str(v_Wydr_BIEZ_WAR.wartosc, "N############.##C"),
 						KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("ť", parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
 						KMPRuntime.Lang.Language.Str(parent.v_Nagl6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") },
 					new object[] { KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.SyGrup_Zlec_.SY_GR_asortymentu_Z, "UUUUUU") },
@@ -1020,12 +1011,7 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 				IOWydruk.Append(typeof(Report_Wydr_ILOPlusWAR_Razem_zlecenie_1),
 					new object[] {
 						KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.SyZlec.Zlecenie_Z, "UUUUUUUUUUUUUUU"),
-						KMPRuntime.Lang.Language.Str(v_zlec_BO_ILO.ilosc, "N##########.###C"),
-						KMPRuntime.Lang.Language.Str(v_zlec_BO_WAR.wartosc, "N############.##C"),
-						KMPRuntime.Lang.Language.Str(v_zlec_BO_ILO.ilosc + v_zlec_OPR_ILO.ilosc, "N##########.###C"),
-						KMPRuntime.Lang.Language.Str(v_zlec_BO_WAR.wartosc + v_zlec_OPR_WAR.wartosc, "N############.##C"),
-						KMPRuntime.Lang.Language.Str(v_zlec_BIEZ_ILO.ilosc, "N##########.###C"),
-						KMPRuntime.Lang.Language.Str(v_zlec_BIEZ_WAR.wartosc, "N############.##C") },
+						KMPRuntime.Lang.Language.Str(v_zlec_BO_WAR.wartosc + v_zlec_OPR_WAR.wartosc, "N############.##C") },
 					new object[] { KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.SyGrup_Zlec_.SY_GR_asortymentu_Z, "UUUUUU") },
 					new object[0] );
 				parent.vs_Nr_linii = parent.vs_Nr_linii + 1;
@@ -1104,12 +1090,10 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 						KMPRuntime.Lang.Language.Str(tableFenterenLink28.NaMat.NZ_asortymentu, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU"),
 						KMPRuntime.Lang.Language.Str(tableFenterenLink28.RoAs.SY_RD_asortymentu_Z, "UUU"),
 						KMPRuntime.Lang.Language.Str(tableFenterenLink28.Jemi1.Jednostka_miary, "UUUUU"),
-						KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.BO_ILO.ilosc, "N##########.###C"),
-						KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.BO_WAR.wartosc, "N############.##C"),
 						KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.BO_ILO.ilosc + tableROB_Kat_zlec_prod_.Od_pocz_r_ILO.ilosc, "N##########.###C"),
+						KMPRuntime.Lang.Language.Str(Math.Abs(KMPRuntime.Lang.Numbers.div(tableROB_Kat_zlec_prod_.BO_WAR.wartosc + tableROB_Kat_zlec_prod_.Od_pocz_r_WAR.wartosc, tableROB_Kat_zlec_prod_.BO_ILO.ilosc + tableROB_Kat_zlec_prod_.Od_pocz_r_ILO.ilosc)), "N#########.##C"),
 						KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.BO_WAR.wartosc + tableROB_Kat_zlec_prod_.Od_pocz_r_WAR.wartosc, "N############.##C"),
-						KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.Biezaca_ILO.ilosc, "N##########.###C"),
-						KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.Biezaca_WAR.wartosc, "N############.##C") },
+						KMPRuntime.Lang.Language.Str(parent.parent.VE_Do_tekstu.Tak_Nie_P ? ((KMPRuntime.Lang.Strings.SLength(KMPRuntime.Lang.Strings.STrim(tableSZlecLink12.SyZlec.Zlecenie_Z)) != 0) ? tableSZlecLink12.SyZlec.Zlecenie_Z : "NIEZDEFIN.") : "", "XXXXXXXXXXXXXXX") },
 					new object[] { KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.SyGrup_Zlec_.SY_GR_asortymentu_Z, "UUUUUU") },
 					new object[0] );
 				parent.vs_Nr_linii = parent.vs_Nr_linii + 1;
