@@ -950,9 +950,8 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 				TaskPoczatek_strony.Run();
 				ProcessKeys( true );
 			}
-			// On a normal end, the grand totals print between two rule lines in the same column
-			// layout as the positions. Exactly one of the two closing blocks prints, chosen by the
-			// Esc flag.
+			// On a normal end, the grand total (whole-print opening plus year-to-date value) prints between two rule lines in the value column.
+			// Exactly one of the two closing blocks prints, chosen by the Esc flag.
 			if (! parent.vs_Nacisnieto_ESC.Tak_Nie_P) {
 			{
 				IOWydruk.Append(typeof(Report_Wydr_ILOPlusWAR_Koniec_wydruku_1),
@@ -1081,9 +1080,8 @@ namespace EMat.Kartoteka_zlecen_DalnoZo_PROG
 				}
 				// The material code is cut to Dl1Czl + Dl2Czl + Dl3Czl characters. When
 				// WyrCenKaZlec is set, the price marker is appended as two digits, and the WFenviVo
-				// mask gains "/##" to place it. The value columns are opening, opening plus
-				// year-to-date, and current period. Example: opening 10, year-to-date 5 and
-				// current 2 print as 10, 15 and 2.
+				// mask gains "/##" to place it. The columns are quantity, price and value, each
+				// opening plus year-to-date; the price is the value divided by the quantity.
 				IOWydruk.Append(typeof(Report_Wydr_ILOPlusWAR_Pozycja_1),
 					new object[] {
 						KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.LeftSubstring(tableROB_Kat_zlec_prod_.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink66.Dl1Czl + parent.parent.tableParEmatLink66.Dl2Czl + parent.parent.tableParEmatLink66.Dl3Czl) + (parent.parent.tableParEmatLink66.WyrCenKaZlec.Tak_Nie_P ? KMPRuntime.Lang.Language.Str(tableROB_Kat_zlec_prod_.WyrCen.wyroznik_ceny_Z, "2P0Z0") : ""), KMPRuntime.Lang.Strings.STrim(parent.parent.tableParEmatLink66.WFenviVo) + (parent.parent.tableParEmatLink66.WyrCenKaZlec.Tak_Nie_P ? "/##" : "")),
