@@ -1380,9 +1380,9 @@ namespace EMat.Polecenia_ksieg_wg_zlec_PROG
             tableParEmatLink35.ResetIdentity();
             if (DataSource35tableParEmat != null) DataSource35tableParEmat.ReinitSource();
             if (DataSource35tableParEmat != null)
-            if (DataSource35tableParEmat.HasRow((ulong)0))
+            if (DataSource35tableParEmat.HasRow(0))
             {
-                DataRowView row = DataSource35tableParEmat.ReadRow((ulong)0);
+                DataRowView row = DataSource35tableParEmat.ReadRow(0);
                 tableParEmatLink35.ReadIdentity(row);
                 tableParEmatLink35.ReadRok(row);
                 tableParEmatLink35.ReadMiesiac(row);
