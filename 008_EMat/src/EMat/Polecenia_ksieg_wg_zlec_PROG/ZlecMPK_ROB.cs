@@ -128,7 +128,7 @@ namespace EMat.Polecenia_ksieg_wg_zlec_PROG
 
         private void InitDatabase()
         {
-            tableZlecMPK.SetFields("SyZak,SyZlec,MPK1,MPK2,MPK3,Koszt01,Koszt02,Koszt03,Koszt04,Koszt05,Koszt06,Koszt07,Koszt08,Koszt09,Koszt10,Koszt11,Koszt12,Przych01,Przych02,Przych03,Przych04,Przych05,Przych06,Przych07,Przych08,Przych09,Przych10,Przych11,Przych12");
+            tableZlecMPK.SetFields("SyZak,SyZlec,MPK1,MPK2,MPK3,Koszt01,Koszt02,Koszt03,Koszt04,Koszt05,Koszt06,Koszt07,Koszt08,Koszt09,Koszt10,Koszt11,Koszt12,Przych01,Przych02,Przych03,Przych04,Przych05,Przych06,Przych07,Przych08,Przych09,Przych10,Przych11,Przych12,GRZ_MPK,Zdarz_MPK");
             tableZlecMPK.CreateTable();
             tableZlecMPK.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax)");
             tableZlecMPK.SetOrder(tableZlecMPK.GetKey(1, true));
