@@ -399,9 +399,13 @@ namespace KMPRuntime.Database
                 if (c == '\'')
                 {
                     int end = SkipQuoted(statement, i);
+                    string literal = statement.Substring(i, end - i + 1);
+                    // SQL Server compares a table's name without its trailing blanks (a padded 4GL field).
+                    if (Regex.IsMatch(code.ToString(), @"\bTABLE_NAME\s*=\s*$", Options))
+                        literal = Regex.Replace(literal, @" +'$", "'");
                     result.Append(AdaptCode(code.ToString(), definition, quoted));
                     code.Clear();
-                    result.Append(statement.Substring(i, end - i + 1).Replace("\\", "\\\\"));
+                    result.Append(literal.Replace("\\", "\\\\"));
                     i = end;
                 }
                 else if (c == '[' || c == '`')

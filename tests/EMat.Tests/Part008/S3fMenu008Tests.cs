@@ -70,7 +70,7 @@ namespace EMat.Tests.Part008
             }
         }
 
-        [Fact(Skip = "Waits for the runtime: the work-file name comes padded with spaces and DataEngine's IF NOT EXISTS check then misses the table that the first CreateTable made (requests-s3f.md); passes with that fixed")]
+        [Fact]
         public void PoleceniaKsiegWgZlecAddsTheOrderMonthsOfZlecMpkIntoTheWorkRecordsOfItsCostAccount()
         {
             string parEmat = Name("parem_t"), dokoper = Name("dokop_t"), sdok = Name("sdok_t"), zlecMpk = Name("zmpk_t"), rob = Name("rpkz_t");
