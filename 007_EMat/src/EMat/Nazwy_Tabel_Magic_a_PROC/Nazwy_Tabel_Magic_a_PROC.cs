@@ -1478,6 +1478,11 @@ namespace EMat.Nazwy_Tabel_Magic_a_PROC {
 					RET_NazwaTabeli = "ROB TranDodWydSQL";
 					RET_DBname = "INFRA_ROB";
 				}
+				// 318: named after its one caller, Wyliczenie_cen_sredniowaz_U, which shows its rows as "Tran: ".
+				if (P_NrTabeli == 318) {
+					RET_NazwaTabeli = "tran";
+					RET_DBname = "EMATSQL";
+				}
 			}
 			// Runs after every branch, so a caller lacking the CSHARP right always gets an empty
 			// database name, even for a known table; the table name is kept either way.
