@@ -272,8 +272,8 @@ namespace CalneLor_dokumentow_zr_VELRORIX
                     // The buffer is cleared so values from a previous document cannot stay behind
                     // when there is no match.
                     tableEMDodFunLink2.ResetIdentity();
-                    tableEMDodFunLink2.SyZak.SY_zakladu_Z = (System.Decimal)0;
-                    tableEMDodFunLink2.SyMag.Nr_kolejny = (System.Decimal)0;
+                    tableEMDodFunLink2.SyZak.SY_zakladu_Z = 0;
+                    tableEMDodFunLink2.SyMag.Nr_kolejny = 0;
                     tableEMDodFunLink2.SyDok.SY_dokumentu_Z = @"";
                     tableEMDodFunLink2.Funkcja = @"";
                   this.v_jest_ubytekpe=false;

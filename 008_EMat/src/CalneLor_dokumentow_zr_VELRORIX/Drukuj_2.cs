@@ -1959,7 +1959,7 @@ namespace CalneLor_dokumentow_zr_VELRORIX
 				tableDokoper.Tresc.Tresc = "";
 				tableDokoper.RD_Analityki = "";
 				tableDokoper.Partner.Konto_anal_ = 0;
-				tableDokoper.DowodKth.Nr_dokumentu_1 = "";
+				tableDokoper.DowodKth.Tresc = "";
 				tableDokoper.SyBranz.Operator = "";
 				tableDokoper.Nrzam.Nr_dokumentu_1 = "";
 				tableDokoper.PartSyDok.SY_dokumentu_Z = "";

@@ -80,7 +80,7 @@ namespace CalneLor_dokumentow_zr_VELRORIX
 			parent.parent.parent.IOWydruk.Append(typeof(Report_PETROL_Protokol_1), 
 				new object[] { KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.STrim(KMPRuntime.Lang.Strings.STrim(tableKomPZPELink0.SkladKom1) + " " + KMPRuntime.Lang.Strings.STrim(tableKomPZPELink0.SkladKOm2)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" ),
 				KMPRuntime.Lang.Language.Str(parent.parent.parent.tableDokoper.DzWyst, "DD/MM/YYYYZ" ),
-				KMPRuntime.Lang.Language.Str(parent.parent.parent.tableDokoper.DowodKth.Nr_dokumentu_1, "XXXXXXXXXXXXXXX" ),
+				KMPRuntime.Lang.Language.Str(parent.parent.parent.tableDokoper.DowodKth.Tresc, "XXXXXXXXXXXXXXX" ),
 				KMPRuntime.Lang.Language.Str(tableKomPZPELink0.iloscKilo.ilosc, "N##########.###C" ),
 				KMPRuntime.Lang.Language.Str(tableKomPZPELink0.LtrRefer.ilosc, "N##########.###C" ),
 				KMPRuntime.Lang.Language.Str(tableKomPZPELink0.CiezarGMI, "###.####" ),

@@ -426,8 +426,8 @@ namespace CalneLor_dokumentow_zr_VELRORIX
                     // The partner document number is stored as text and parsed with a six-digit
                     // numeric picture; the same parsed value is used as both the lower and upper
                     // bound.
-                    DataSource1tableDokoper.AddQuery("NrDokMin", tableDokoperLink1.PrepareNrDok( Language.Val((String)parent.tableDokoper.DowodKth.Nr_dokumentu_1, (String)"#6")));
-                    DataSource1tableDokoper.AddQuery("NrDokMax", tableDokoperLink1.PrepareNrDok( Language.Val((String)parent.tableDokoper.DowodKth.Nr_dokumentu_1, (String)"#6")));
+                    DataSource1tableDokoper.AddQuery("NrDokMin", tableDokoperLink1.PrepareNrDok( Language.Val((String)parent.tableDokoper.DowodKth.Tresc, (String)"#6")));
+                    DataSource1tableDokoper.AddQuery("NrDokMax", tableDokoperLink1.PrepareNrDok( Language.Val((String)parent.tableDokoper.DowodKth.Tresc, (String)"#6")));
                     DataSource1tableDokoper.ReinitSource();
                 }
                 if (this.DataSource1tableDokoper != null)
@@ -485,8 +485,8 @@ namespace CalneLor_dokumentow_zr_VELRORIX
                     DataSource13tableDokOperWyp.AddQuery("SyMOdMax", tableDokOperWypLink13.PrepareSyMOd( (Decimal)(parent.tableDokoper.SyMOd.Konto_anal_)));
                     DataSource13tableDokOperWyp.AddQuery("SyDokMin", tableDokOperWypLink13.PrepareSyDok( parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
                     DataSource13tableDokOperWyp.AddQuery("SyDokMax", tableDokOperWypLink13.PrepareSyDok( parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
-                    DataSource13tableDokOperWyp.AddQuery("NrDokMin", tableDokOperWypLink13.PrepareNrDok( Language.Val((String)parent.tableDokoper.DowodKth.Nr_dokumentu_1, (String)"#6")));
-                    DataSource13tableDokOperWyp.AddQuery("NrDokMax", tableDokOperWypLink13.PrepareNrDok( Language.Val((String)parent.tableDokoper.DowodKth.Nr_dokumentu_1, (String)"#6")));
+                    DataSource13tableDokOperWyp.AddQuery("NrDokMin", tableDokOperWypLink13.PrepareNrDok( Language.Val((String)parent.tableDokoper.DowodKth.Tresc, (String)"#6")));
+                    DataSource13tableDokOperWyp.AddQuery("NrDokMax", tableDokOperWypLink13.PrepareNrDok( Language.Val((String)parent.tableDokoper.DowodKth.Tresc, (String)"#6")));
                     DataSource13tableDokOperWyp.ReinitSource();
                 }
                 if (this.DataSource13tableDokOperWyp != null)

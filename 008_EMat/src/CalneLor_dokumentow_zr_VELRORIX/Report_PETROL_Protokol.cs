@@ -89,7 +89,7 @@ public class Report_PETROL_Protokol : TextOutputForm {
     // Reaches one level further up than PETROL does, because parent here is the PETROL instance
     // itself.
     parent.parent.parent.parent.tableDokoper.DzWyst_String = TextRead(32, 3, 10, 1);
-    parent.parent.parent.parent.tableDokoper.DowodKth.Nr_dokumentu_1 = Language.ValStr(TextRead(64, 3, 15, 1), parent.parent.parent.parent.tableDokoper.DowodKth.FormatNr_dokumentu_1);
+    parent.parent.parent.parent.tableDokoper.DowodKth.Tresc = Language.ValStr(TextRead(64, 3, 15, 1), parent.parent.parent.parent.tableDokoper.DowodKth.FormatTresc);
     parent.tableKomPZPELink0.iloscKilo.ilosc_String = TextRead(26, 5, 18, 1);
     parent.tableKomPZPELink0.LtrRefer.ilosc_String = TextRead(26, 6, 18, 1);
     parent.tableKomPZPELink0.CiezarGMI_String = TextRead(86, 6, 8, 1);

@@ -103,7 +103,7 @@ namespace CalneLor_dokumentow_zr_VELRORIX
 			// This goes four parent levels up, while PETROL_1 reaches the same document table with
 			// three, because this form's own parent is the PETROL_1 instance.
 			parent.parent.parent.parent.tableDokoper.DzWyst_String = TextRead(32, 3, 10, 1);
-			parent.parent.parent.parent.tableDokoper.DowodKth.Nr_dokumentu_1 = Language.ValStr(TextRead(64, 3, 15, 1), (parent).parent.parent.parent.tableDokoper.DowodKth.FormatNr_dokumentu_1);
+			parent.parent.parent.parent.tableDokoper.DowodKth.Tresc = Language.ValStr(TextRead(64, 3, 15, 1), (parent).parent.parent.parent.tableDokoper.DowodKth.FormatTresc);
 			
 			parent.tableKomPZPELink0.iloscKilo.ilosc_String = TextRead(26, 5, 18, 1);
 			parent.tableKomPZPELink0.LtrRefer.ilosc_String = TextRead(26, 6, 18, 1);

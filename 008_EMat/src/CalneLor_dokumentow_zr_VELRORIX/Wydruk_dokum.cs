@@ -614,7 +614,7 @@ public class Wydruk_dokum : Form
             (Strings.SLength(Strings.STrim(this.v_slownie)) > 72 ? Strings.SLength(Strings.STrim(this.v_slownie)) > 161 ? 3 : 2 : 1) >
             this.parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku)
         {
-            this.TaskPocztek_strony = Wydruk_dokumentow_zr_VELRORIX.Pocztek_strony.Provide(this);
+            this.TaskPocztek_strony = Pocztek_strony.Provide(this);
             this.TaskPocztek_strony.Run(1);
 
             // Handling keyboard input
@@ -843,7 +843,7 @@ public class Wydruk_dokum : Form
             (this.parent.parent.tableDokoper.SyStan.Konto_anal_ > 0 ? 1 : 0) >
             this.parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku)
         {
-            this.TaskPocztek_strony = Wydruk_dokumentow_zr_VELRORIX.Pocztek_strony.Provide(this);
+            this.TaskPocztek_strony = Pocztek_strony.Provide(this);
             // Page start with argument 2, the same value used before the fuel page. Item lines
             // call Run() with no argument, and the total in words uses 1.
             this.TaskPocztek_strony.Run(2);
@@ -959,7 +959,7 @@ public class Wydruk_dokum : Form
             this.parent.parent.parent.tableParEmatLink7.WieleZdarzen.Tak_Nie_P &&
             this.parent.parent.tableSDokLink39.Zuz.Tak_Nie_P)
         {
-            this.TaskZdarzenia = Wydruk_dokumentow_zr_VELRORIX.Zdarzenia.Provide(this);
+            this.TaskZdarzenia = Zdarzenia.Provide(this);
             this.TaskZdarzenia.Run();
 
             // Handling keyboard input
@@ -1012,14 +1012,14 @@ public class Wydruk_dokum : Form
             if (this.parent.parent.parent.vs_Nr_linii + 15 > this.parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku)
             {
                 // Fuel page: a new page is started when 15 more lines would pass the page length.
-                this.TaskPocztek_strony = Wydruk_dokumentow_zr_VELRORIX.Pocztek_strony.Provide(this);
+                this.TaskPocztek_strony = Pocztek_strony.Provide(this);
                 this.TaskPocztek_strony.Run(2);
 
                 // Handling keyboard input
                 ProcessKeys(true);
             }
 
-            this.TaskPETROL = Wydruk_dokumentow_zr_VELRORIX.PETROL.Provide(this);
+            this.TaskPETROL = PETROL.Provide(this);
             this.TaskPETROL.Run();
 
             // Handling keyboard input
@@ -1217,8 +1217,8 @@ public class Wydruk_dokum : Form
                 Language.Str(this.parent.parent.tableDokoper.Tresc.Tresc, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
                 Language.Str(
                     this.parent.parent.tableSDokLink39.Zuz.Tak_Nie_P && this.parent.parent.tableSDokLink39.AutoWyp.Tak_Nie_P ?
-                        this.parent.parent.tableDokoper.PartSyDok.SY_dokumentu_Z + " " + Strings.SSubstring(this.parent.parent.tableDokoper.DowodKth.Nr_dokumentu_1, 1, 6) :
-                        this.parent.parent.tableDokoper.DowodKth.Nr_dokumentu_1,
+                        this.parent.parent.tableDokoper.PartSyDok.SY_dokumentu_Z + " " + Strings.SSubstring(this.parent.parent.tableDokoper.DowodKth.Tresc, 1, 6) :
+                        this.parent.parent.tableDokoper.DowodKth.Tresc,
                     "XXXXXXXXXXXXXXX"),
                 Language.Str(this.parent.parent.tableDokoper.Nrzam.Nr_dokumentu_1, "XXXXXXXXXXXXXXX"),
                 Language.Str(this.parent.parent.tableDokoper.Opis1, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
@@ -1290,7 +1290,7 @@ public class Wydruk_dokum : Form
             (Strings.SLength(Strings.STrim(this.tableFenterenLink52.NaMat.NZ_asortymentu)) > 34 ? 1 : 0) >
             this.parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku)
         {
-            this.TaskPocztek_strony = Wydruk_dokumentow_zr_VELRORIX.Pocztek_strony.Provide(this);
+            this.TaskPocztek_strony = Pocztek_strony.Provide(this);
             this.TaskPocztek_strony.Run();
 
             // Handling keyboard input
@@ -2439,7 +2439,7 @@ public class Wydruk_dokum : Form
             key = Keyboard.PoolKeyBuffer();
 
             // Hook keystroke application
-            if (Main_Program.Main_Program.This.ProcessKeys(key, this))
+            if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
             {
                 key = null;
             }

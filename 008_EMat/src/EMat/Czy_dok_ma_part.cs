@@ -1,7 +1,5 @@
-namespace EMat
+namespace CalneLor_dokumentow_zr_VELRORIX
 {
-    namespace Wydruk_dokumentow_zr_VELRORIX
-    {
         #pragma warning disable 1591
         #pragma warning disable 169
         #pragma warning disable CS0219
@@ -113,7 +111,7 @@ namespace EMat
                     // Partner.Konto_anal_ is split into its hundreds and its last two digits. For
                     // example, 12345 gives 123 and 45. The document number text is converted with
                     // Val and the "#6" mask, then cast to int.
-                    ProgWydruk_dokumentow_zr_VELRORIX.Run(parent.P_Rok.Rok, parent.P_Mies.Miesiac, (int)Numbers.div(tableDokoperLink0.Partner.Konto_anal_ - (tableDokoperLink0.Partner.Konto_anal_ % 100), 100), (tableDokoperLink0.Partner.Konto_anal_ % 100), tableDokoperLink0.PartSyDok.SY_dokumentu_Z, (int)KMPRuntime.Lang.Language.Val(tableDokoperLink0.DowodKth.Nr_dokumentu_1,"#6"));
+                    ProgWydruk_dokumentow_zr_VELRORIX.Run(parent.P_Rok.Rok, parent.P_Mies.Miesiac, (int)Numbers.div(tableDokoperLink0.Partner.Konto_anal_ - (tableDokoperLink0.Partner.Konto_anal_ % 100), 100), (tableDokoperLink0.Partner.Konto_anal_ % 100), tableDokoperLink0.PartSyDok.SY_dokumentu_Z, (int)KMPRuntime.Lang.Language.Val(tableDokoperLink0.DowodKth.Tresc,"#6"));
                 }
                 if ((Strings.StrEquals((tableSDokLink14.Rozch.Plus_minus_P), "+") && (tableSDokLink14.Zuz.Tak_Nie_P && tableSDokLink14.AutoWyp.Tak_Nie_P)))
                 {
@@ -121,7 +119,7 @@ namespace EMat
                     // Unlike the transfer branch, this passes the whole partner account plus the
                     // SyStan and SyMOd accounts. The program comes from the class repository
                     // through the interface, not through a direct Provide call.
-                    ProgWydruk_dok_zrodl_II_PROG.Run(parent.P_Rok.Rok, parent.P_Mies.Miesiac, tableDokoperLink0.Partner.Konto_anal_, tableDokoperLink0.SyStan.Konto_anal_, tableDokoperLink0.SyMOd.Konto_anal_, tableDokoperLink0.PartSyDok.SY_dokumentu_Z, (int)KMPRuntime.Lang.Language.Val(tableDokoperLink0.DowodKth.Nr_dokumentu_1,"#6"));
+                    ProgWydruk_dok_zrodl_II_PROG.Run(parent.P_Rok.Rok, parent.P_Mies.Miesiac, tableDokoperLink0.Partner.Konto_anal_, tableDokoperLink0.SyStan.Konto_anal_, tableDokoperLink0.SyMOd.Konto_anal_, tableDokoperLink0.PartSyDok.SY_dokumentu_Z, (int)KMPRuntime.Lang.Language.Val(tableDokoperLink0.DowodKth.Tresc,"#6"));
                 }
             }
             
@@ -327,7 +325,7 @@ namespace EMat
                         tableDokoperLink0.SyDok.SY_dokumentu_Z = "";
                         tableDokoperLink0.NrDok.NR_dokumentu = 0;
                         tableDokoperLink0.Partner.Konto_anal_ = 0;
-                        tableDokoperLink0.DowodKth.Nr_dokumentu_1 = "";
+                        tableDokoperLink0.DowodKth.Tresc = "";
                         tableDokoperLink0.SyMOd.Konto_anal_ = 0;
                         tableDokoperLink0.PartSyDok.SY_dokumentu_Z = "";
                         tableDokoperLink0.SyStan.Konto_anal_ = 0;
@@ -404,4 +402,3 @@ namespace EMat
         #pragma warning restore CS0219
         #pragma warning restore CS0414
     }
-}

@@ -13,7 +13,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
+namespace CalneLor_dokumentow_zr_VELRORIX
 {
 	/// <summary>
 	/// Prints one report entry per stock document matching the month, plant, warehouse, optional
@@ -1893,7 +1893,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
 				tableDokoper.Opis1 = "";
 				tableDokoper.RD_Analityki = "";
 				tableDokoper.Partner.Konto_anal_ = 0;
-				tableDokoper.DowodKth.Nr_dokumentu_1 = "";
+				tableDokoper.DowodKth.Tresc = "";
 				tableDokoper.SyBranz.Operator = "";
 				tableDokoper.Nrzam.Nr_dokumentu_1 = "";
 				tableDokoper.PartSyDok.SY_dokumentu_Z = "";

@@ -8,9 +8,8 @@ using KMPRuntime.Attribute;
 using System.Windows.Forms;
 using LannoDex;
 using EMat.AllPrograms;
-using MelvoNia.Wydruk_dokumentow_zr_VELRORIX;
 
-namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
+namespace CalneLor_dokumentow_zr_VELRORIX
 {
   public class Drukuj_3
   {
@@ -43,7 +42,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
     public string field_v_Sprawdzil = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
     public bool isDirty_v_Sprawdzil;
     [ParentProgram(false, true)]
-    public MelvoNia.Wydruk_dokumentow_zr_VELRORIX.Wydruk_dokumentow_zr_VELRORIX parent;
+    public CalneLor_dokumentow_zr_VELRORIX.Wydruk_dokumentow_zr_VELRORIX parent;
     public DataEngine DataSourcetableDokoper;
     private DataEngine DataSource26tableSZakl;
     private DataEngine DataSource32tableSMag;
@@ -62,10 +61,10 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
     private const string format_vJestSMPK2 = "X";
     private const string format_v_petrol = "X";
     private const string format_v_Sprawdzil = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-    public MelvoNia.Wydruk_dokumentow_zr_VELRORIX.Egzemplarze_1 TaskEgzemplarze_1;
-    public MelvoNia.Wydruk_dokumentow_zr_VELRORIX.Potw_part_1 TaskPotw_part_1;
-    public MelvoNia.Wydruk_dokumentow_zr_VELRORIX.Czy_petrol_1 TaskCzy_petrol_1;
-    public MelvoNia.Wydruk_dokumentow_zr_VELRORIX.SetParDod TaskSetParDod;
+    public CalneLor_dokumentow_zr_VELRORIX.Egzemplarze_1 TaskEgzemplarze_1;
+    public CalneLor_dokumentow_zr_VELRORIX.Potw_part_1 TaskPotw_part_1;
+    public CalneLor_dokumentow_zr_VELRORIX.Czy_petrol_1 TaskCzy_petrol_1;
+    public CalneLor_dokumentow_zr_VELRORIX.SetParDod TaskSetParDod;
     public IiCentr ProgiCentr;
     public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
     public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
@@ -851,7 +850,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
       
       ProgiCentr = ClassRepository.Repository.Provide<IiCentr>(this);
       ProgiCentr.Run("Trwa drukowanie. Proszę czekać ...");
-      TaskSetParDod = MelvoNia.Wydruk_dokumentow_zr_VELRORIX.SetParDod.Provide(this);
+      TaskSetParDod = CalneLor_dokumentow_zr_VELRORIX.SetParDod.Provide(this);
       TaskSetParDod.Run();
     }
 
@@ -871,9 +870,9 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
       parent.vs_Org_kopia = Strings.StrEquals(Strings.SSubstring(tableSBranzLink98.Opis3, 3, 1), "T");
       // Czy_petrol_1 runs before Egzemplarze_1. Any v_petrol value it sets is therefore in place
       // when the copies are produced.
-      TaskCzy_petrol_1 = MelvoNia.Wydruk_dokumentow_zr_VELRORIX.Czy_petrol_1.Provide(this);
+      TaskCzy_petrol_1 = CalneLor_dokumentow_zr_VELRORIX.Czy_petrol_1.Provide(this);
       TaskCzy_petrol_1.Run();
-      TaskEgzemplarze_1 = MelvoNia.Wydruk_dokumentow_zr_VELRORIX.Egzemplarze_1.Provide(this);
+      TaskEgzemplarze_1 = CalneLor_dokumentow_zr_VELRORIX.Egzemplarze_1.Provide(this);
       TaskEgzemplarze_1.Run();
       // Potw and Akcept are set on the current document before Potw_part_1 runs. That task sees
       // both flags already true. In update mode, Run then writes them back with
@@ -882,7 +881,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
       {
         tableDokoper.Potw.Tak_Nie_P = true;
         tableDokoper.Akcept.Tak_Nie_P = true;
-        TaskPotw_part_1 = MelvoNia.Wydruk_dokumentow_zr_VELRORIX.Potw_part_1.Provide(this);
+        TaskPotw_part_1 = CalneLor_dokumentow_zr_VELRORIX.Potw_part_1.Provide(this);
         TaskPotw_part_1.Run();
       }
     }
@@ -1729,7 +1728,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
         tableDokoper.Opis1 = "";
         tableDokoper.RD_Analityki = "";
         tableDokoper.Partner.Konto_anal_ = 0;
-        tableDokoper.DowodKth.Nr_dokumentu_1 = "";
+        tableDokoper.DowodKth.Tresc = "";
         tableDokoper.SyBranz.Operator = "";
         tableDokoper.Nrzam.Nr_dokumentu_1 = "";
         tableDokoper.PartSyDok.SY_dokumentu_Z = "";

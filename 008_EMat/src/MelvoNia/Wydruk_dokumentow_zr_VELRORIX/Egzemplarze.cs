@@ -7,7 +7,7 @@ using EMat.AllPrograms;
 using KMPRuntime.Lang;
 
 
-namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
+namespace CalneLor_dokumentow_zr_VELRORIX
 {
 public class  Egzemplarze {
     private const string format_v_licz = "##";

@@ -3,7 +3,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
+namespace CalneLor_dokumentow_zr_VELRORIX
 {
     /// <summary>
     /// Copy loop for printing completed stock-issue documents. Each row is one copy: it loads bold
@@ -412,4 +412,4 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
         } // ProcessKeys
 
     } // Egzemplarze_1
-} // MelvoNia.Wydruk_dokumentow_zr_VELRORIX
+} // CalneLor_dokumentow_zr_VELRORIX

@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 
-namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX {
+namespace CalneLor_dokumentow_zr_VELRORIX {
 using KMPRuntime.Attribute;
 
 // ---------------------------
@@ -16,7 +16,7 @@ public class Zdarzenia
 {
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    [PP(false,true)]
+    [ParentProgram(false, true)]
     public Wydruk_dokum parent;
     public KMPRuntime.Database.DataEngine DataSourcetableDokOperZdarzMPK;
     private KMPRuntime.Database.DataEngine DataSource9tableSL_zdarzen;
@@ -453,7 +453,7 @@ public class Pocztek_strony_1
 
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    [PP(false,true)]
+    [ParentProgram(false, true)]
     public Zdarzenia parent;
 
     public int field_V_Forma;

@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
+namespace CalneLor_dokumentow_zr_VELRORIX
 {
 	public class OK
 	{

@@ -1,7 +1,7 @@
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
+namespace CalneLor_dokumentow_zr_VELRORIX
 {
     public class Potw_part_1
     {
@@ -229,7 +229,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
         /// </summary>
         public static Potw_part_1 Provide(Drukuj_3 parentControl)
         {
-            return new MelvoNia.Wydruk_dokumentow_zr_VELRORIX.Potw_part_1(parentControl);
+            return new CalneLor_dokumentow_zr_VELRORIX.Potw_part_1(parentControl);
         }
         private void RowInitialize()
         {
@@ -451,8 +451,8 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
                 DataSource1tableDokoper.AddQuery("SyDokMax", tableDokoperLink1.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
                 // The partner document number is stored as text on the source document and is
                 // parsed with the "#6" picture before it is used as a key value.
-                DataSource1tableDokoper.AddQuery("NrDokMin", tableDokoperLink1.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "#6")));
-                DataSource1tableDokoper.AddQuery("NrDokMax", tableDokoperLink1.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "#6")));
+                DataSource1tableDokoper.AddQuery("NrDokMin", tableDokoperLink1.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "#6")));
+                DataSource1tableDokoper.AddQuery("NrDokMax", tableDokoperLink1.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "#6")));
                 DataSource1tableDokoper.ReinitSource();
             }
 
@@ -530,8 +530,8 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
                 DataSource13tableDokOperWyp.AddQuery("SyMOdMax", tableDokOperWypLink13.PrepareSyMOd(parent.tableDokoper.SyMOd.Konto_anal_));
                 DataSource13tableDokOperWyp.AddQuery("SyDokMin", tableDokOperWypLink13.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
                 DataSource13tableDokOperWyp.AddQuery("SyDokMax", tableDokOperWypLink13.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
-                DataSource13tableDokOperWyp.AddQuery("NrDokMin", tableDokOperWypLink13.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "#6")));
-                DataSource13tableDokOperWyp.AddQuery("NrDokMax", tableDokOperWypLink13.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "#6")));
+                DataSource13tableDokOperWyp.AddQuery("NrDokMin", tableDokOperWypLink13.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "#6")));
+                DataSource13tableDokOperWyp.AddQuery("NrDokMax", tableDokOperWypLink13.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "#6")));
                 DataSource13tableDokOperWyp.ReinitSource();
             }
 

@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using LannoDex;
 using AllPrograms = EMat.AllPrograms;
-namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
+namespace CalneLor_dokumentow_zr_VELRORIX
 {
 	/// <summary>
 	/// Looks up the partner document of the current parent DOKOPER row in DOKOPER and in
@@ -483,8 +483,8 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
 				DataSource1tableDokoper.AddQuery("SyDokMax", tableDokoperLink1.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
 				// The partner number is parsed from the text field Nr_dokumentu_1 with a six-digit
 				// mask.
-				DataSource1tableDokoper.AddQuery("NrDokMin", tableDokoperLink1.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "#6")));
-				DataSource1tableDokoper.AddQuery("NrDokMax", tableDokoperLink1.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "#6")));
+				DataSource1tableDokoper.AddQuery("NrDokMin", tableDokoperLink1.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "#6")));
+				DataSource1tableDokoper.AddQuery("NrDokMax", tableDokoperLink1.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "#6")));
 				DataSource1tableDokoper.ReinitSource();
 			}
 			// The presence flag is set through the property, so it marks itself dirty and fires
@@ -537,8 +537,8 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
 				DataSource13tableDokOperWyp.AddQuery("SyMOdMax", tableDokOperWypLink13.PrepareSyMOd(parent.tableDokoper.SyMOd.Konto_anal_));
 				DataSource13tableDokOperWyp.AddQuery("SyDokMin", tableDokOperWypLink13.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
 				DataSource13tableDokOperWyp.AddQuery("SyDokMax", tableDokOperWypLink13.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
-				DataSource13tableDokOperWyp.AddQuery("NrDokMin", tableDokOperWypLink13.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "#6")));
-				DataSource13tableDokOperWyp.AddQuery("NrDokMax", tableDokOperWypLink13.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "#6")));
+				DataSource13tableDokOperWyp.AddQuery("NrDokMin", tableDokOperWypLink13.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "#6")));
+				DataSource13tableDokOperWyp.AddQuery("NrDokMax", tableDokOperWypLink13.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "#6")));
 				DataSource13tableDokOperWyp.ReinitSource();
 			}
 			if(DataSource13tableDokOperWyp != null)

@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using LannoDex;
 using AllPrograms = EMat.AllPrograms;
-namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
+namespace CalneLor_dokumentow_zr_VELRORIX
 {
 	/// <summary>
 	/// Before printing, asks whether a sales document (SprzKr or SprzEx) should be printed without
@@ -87,7 +87,7 @@ namespace MelvoNia.Wydruk_dokumentow_zr_VELRORIX
 			parent.vs_Bez_Cen_i_Wart = false;
 			// The question is asked only when the DokBezCen parameter is on and the document type
 			// is a sales type.
-			if(parent.tableParMelvoniaLink7.DokBezCen.Tak_Nie_P)
+			if(parent.tableParEmatLink7.DokBezCen.Tak_Nie_P)
 			{
 				if(tableSDokLink0.SprzKr.Tak_Nie_P || tableSDokLink0.SprzEx.Tak_Nie_P)
 				{
