@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part008
+{
+    /// <summary>Menu entries of 008_EMat brought in by 008c in session 4, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class S4008cTests : IDisposable
+    {
+        public S4008cTests()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
+            EMat.Const.EventMap.Initialize();
+            Fakes.Reset();
+        }
+
+        public void Dispose()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
+        }
+
+        private static string Temp(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        private static void Drop(string database, string name)
+        {
+            new DataEngine(database, "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(name)).Execute();
+        }
+
+        /// <summary>Runs the test with a main window (its status line); each tick of the operator's timer does the next step once a dialog waits.</summary>
+        private static void WithOperator(Action test, params Func<bool>[] steps)
+        {
+            using (var main = new System.Windows.Forms.Form())
+            using (var operatorTimer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                int next = 0;
+                operatorTimer.Tick += delegate
+                {
+                    if (next == steps.Length)
+                    {
+                        operatorTimer.Stop();
+                        return;
+                    }
+                    if (steps[next]())
+                    {
+                        next++;
+                    }
+                };
+                operatorTimer.Start();
+                try
+                {
+                    test();
+                }
+                finally
+                {
+                    operatorTimer.Stop();
+                    KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                }
+            }
+        }
+
+        /// <summary>Names table number <paramref name="number"/> for the test; the returned action puts back the name it had.</summary>
+        private static Action DefineTable(int number, string table, Func<string> ordinaryName)
+        {
+            string before;
+            try
+            {
+                before = Databases.TableName(number);
+            }
+            catch (InvalidOperationException)
+            {
+                before = null;
+            }
+            Databases.Define(number, "EMATSQL", table);
+            return () => Databases.Define(number, "EMATSQL", before ?? ordinaryName());
+        }
+
+        private static List<string> Rows(string database, string sql)
+        {
+            var rows = new List<string>();
+            var read = new DataEngine(database, sql);
+            read.InitSource();
+            for (int i = 0; read.HasRow(i); i++)
+            {
+                var cells = new List<string>();
+                foreach (object cell in read.ReadRow(i).Row.ItemArray)
+                {
+                    cells.Add(cell is bool ? ((bool)cell ? "1" : "0") : Convert.ToString(cell).Trim());
+                }
+                rows.Add(string.Join(",", cells));
+            }
+            return rows;
+        }
+
+        [Fact]
+        public void DokumentyBezNaglowkaWyposazeniaListsTheMovementsWithoutHeaderAndRebuildsIt()
+        {
+            Repository.Register(typeof(EMat.X_kum_bez_naglowka_wyposPROG.X_kum_bez_naglowka_wyposPROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC),
+                typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiCentr), typeof(IiNaglowek_wydruku_WYDRUK),
+                typeof(ICentruj_tekst_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IStopka_wydruku_EMAT_PROC), typeof(IiTN_decyzja));
+            string parEmat = Temp("parem_t"), tran = Temp("tranw_t"), dokoper = Temp("dokopw_t"), report = System.IO.Path.GetTempFileName();
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => p.P_szer_wydruku = Convert.ToInt32(a[0]));
+            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
+            TableParEmat.SetSource(parEmat);
+            TableTranWyp.SetSource(tran);
+            TableDokOperWyp.SetSource(dokoper);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var line = new TableTranWyp();
+                line.CreateTable();
+                foreach (int number in new[] { 123456, 987654 })
+                {
+                    line.ResetIdentity();
+                    line.Rok.Rok = 2031;
+                    line.Mies = 3;
+                    line.SyZak.SY_zakladu_Z = 1;
+                    line.SyStan.Konto_anal_ = 4001;
+                    line.SyMOd.Konto_anal_ = 17;
+                    line.SyDok.SY_dokumentu_Z = "PW";
+                    line.NrDok.NR_dokumentu = number;
+                    line.Insert();
+                }
+                // Only the first document has its header.
+                var header = new TableDokOperWyp();
+                header.CreateTable();
+                header.Rok.Rok = 2031;
+                header.Mies = 3;
+                header.SyZak.SY_zakladu_Z = 1;
+                header.SyStan.Konto_anal_ = 4001;
+                header.SyMOd.Konto_anal_ = 17;
+                header.SyDok.SY_dokumentu_Z = "PW";
+                header.NrDok.NR_dokumentu = 123456;
+                header.Insert();
+
+                var program = (EMat.X_kum_bez_naglowka_wyposPROG.X_kum_bez_naglowka_wyposPROG)Repository.Provide<IX_kum_bez_naglowka_wyposPROG>(null);
+                WithOperator(program.Run,
+                    // The operator ticks "rebuild the lost headers" and leaves the dialog (not with Esc): the printout runs.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        program.CheckBoxve_Napraw.Checked = true;
+                        Keyboard.KeyPut(EventDefs.EventClose);
+                        Runtime.ProcessKeys();
+                        return true;
+                    });
+
+                Assert.True(program.ve_Napraw);
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("987654", printed);
+                Assert.DoesNotContain("123456", printed);
+                Assert.Contains("987654,4001,17,1", Rows("EMATSQL", "SELECT NrDok, SyStan, SyMOd, Akcept FROM " + DataEngine.MakeSafeName(dokoper) + " ORDER BY NrDok"));
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                foreach (var t in new[] { parEmat, tran, dokoper }) Drop("EMATSQL", t);
+                TableParEmat.ResetSource();
+                TableTranWyp.ResetSource();
+                TableDokOperWyp.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
+    }
+}
