@@ -108,6 +108,56 @@ namespace EMat.Tests.Part008
         }
 
         [Fact]
+        public void ZamkniecieRokuRefusesWhileDecemberIsNotClosed()
+        {
+            Repository.Register(typeof(EMat.Zamkniecie_ROKU_PROG.Zamkniecie_ROKU_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikat_Plus_zabezp_),
+                typeof(IiED_AK_PROC), typeof(IiKody_dla_drukarki_POM_W), typeof(IiNagl_strony_linia_2_PROC), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK),
+                typeof(IiTN_decyzja_X_Y5_to_ok_2cm), typeof(IWpiszDaj_domyslne_PROC), typeof(ISL_Miesiac_do_typu_MC_F5));
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => { if (a.Length > 0 && a[0] != null) p.P_Numer_miesiaca.Miesiac = (int)a[0]; });
+            string parEmat = Temp("parem_t"), admParam = Temp("admpar_t"), folder = System.IO.Path.GetTempPath();
+            TableParEmat.SetSource(parEmat);
+            ViewMagicAdmParam.SetSource(admParam);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 12;
+                par.Insert();
+                var adm = new ViewMagicAdmParam();
+                adm.CreateTable();
+                adm.KWydruki = folder;
+                adm.Insert();
+
+                var program = (EMat.Zamkniecie_ROKU_PROG.Zamkniecie_ROKU_PROG)Repository.Provide<IZamkniecie_ROKU_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator leaves the closing form once it stands (the refusal has been shown).
+                    () =>
+                    {
+                        if (program.TaskZamkniecie == null || !program.TaskZamkniecie.Visible) return false;
+                        Keyboard.KeyPut(EventDefs.EventClose);
+                        Runtime.ProcessKeys();
+                        return true;
+                    });
+
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Miesiąc 12-sty nie został zamknięty.&Nie można zamknąć ROKU., True)", Fakes.Calls);
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiTN_decyzja_X_Y5_to_ok_2cm.Run("));
+                // The year stays open: the parameters still name December 2031.
+                Assert.Equal(new[] { "2031,12" }, Rows("EMATSQL", "SELECT Rok, Miesiac FROM " + DataEngine.MakeSafeName(parEmat)));
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                Drop("EMATSQL", parEmat);
+                Drop("FKDIR", admParam);
+                TableParEmat.ResetSource();
+                ViewMagicAdmParam.ResetSource();
+                System.IO.File.Delete(System.IO.Path.Combine(folder, "zamkroku.bld"));
+            }
+        }
+
+        [Fact]
         public void DokumentyBezNaglowkaWyposazeniaListsTheMovementsWithoutHeaderAndRebuildsIt()
         {
             Repository.Register(typeof(EMat.X_kum_bez_naglowka_wyposPROG.X_kum_bez_naglowka_wyposPROG));
