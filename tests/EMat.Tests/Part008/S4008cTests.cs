@@ -108,6 +108,82 @@ namespace EMat.Tests.Part008
         }
 
         [Fact]
+        public void UsuwanieIndeksowDeletesTheIndexesThatNoStockCardCarries()
+        {
+            Repository.Register(typeof(EMat.Usuwanie_indeksow_asort_PROG.Usuwanie_indeksow_asort_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiKomunikat_Plus_zabezp_), typeof(IiTN_decyzja),
+                typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC),
+                typeof(IiStopka_wydruku_WYDRUK), typeof(IiNagl_strony_linia_2_PROC), typeof(IKartoteka_asortymentowa_F5_NEW));
+            string parEmat = Temp("parem_t"), catalogue = Temp("fent_t"), cards = Temp("fenr_t"), report = System.IO.Path.GetTempFileName();
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = a[0].ToString().StartsWith("Usunąć INDEKSY ASORTYMENTOWE"));
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => p.P_szer_wydruku = Convert.ToInt32(a[0]));
+            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
+            TableParEmat.SetSource(parEmat);
+            TableFenteren.SetSource(catalogue);
+            TableFenrarix.SetSource(cards);
+            Action restore = null;
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.WFenviVo = "UUUUUUUUUU";
+                par.Insert();
+                var item = new TableFenteren();
+                item.CreateTable();
+                foreach (string code in new[] { "KLUCZ-1", "RURA-10" })
+                {
+                    item.ResetIdentity();
+                    item.FenviVo.SY_asortymentu_Z = code;
+                    item.NaMat.NZ_asortymentu = "NAZWA " + code;
+                    item.Insert();
+                }
+                var card = new TableFenrarix();
+                card.CreateTable();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = "RURA-10";
+                card.Insert();
+                restore = DefineTable(182, catalogue, () => "Fenteren");
+
+                var program = (EMat.Usuwanie_indeksow_asort_PROG.Usuwanie_indeksow_asort_PROG)Repository.Provide<IUsuwanie_indeksow_asort_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator leaves the range dialog (all indexes, not with Esc): the deletion runs.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Keyboard.KeyPut(EventDefs.EventClose);
+                        Runtime.ProcessKeys();
+                        return true;
+                    });
+
+                // The index without a stock card is gone and listed; the one a card carries stays.
+                Assert.Equal(new[] { "RURA-10" }, Rows("EMATSQL", "SELECT FenviVo FROM " + DataEngine.MakeSafeName(catalogue)));
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("NAZWA KLUCZ-1", printed);
+                Assert.DoesNotContain("NAZWA RURA-10", printed);
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                if (restore != null) restore();
+                foreach (var t in new[] { parEmat, catalogue, cards }) Drop("EMATSQL", t);
+                TableParEmat.ResetSource();
+                TableFenteren.ResetSource();
+                TableFenrarix.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
+
+        [Fact]
         public void ZamkniecieRokuRefusesWhileDecemberIsNotClosed()
         {
             Repository.Register(typeof(EMat.Zamkniecie_ROKU_PROG.Zamkniecie_ROKU_PROG));

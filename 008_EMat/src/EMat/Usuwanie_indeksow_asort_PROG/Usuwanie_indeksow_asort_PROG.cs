@@ -1147,7 +1147,6 @@ namespace EMat.Usuwanie_indeksow_asort_PROG
 		/// </summary>
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
-			bool result;
 			try
 			{
 				if (this.TaskProsze_czekac_ != null)
@@ -1187,7 +1186,7 @@ namespace EMat.Usuwanie_indeksow_asort_PROG
 				if (!this.executionControl.CanAcceptKeys(this, this.recordInitControl))
 				{
 					Keyboard.KeyClear();
-					result = false;
+					return false;
 				}
 				else
 				{
@@ -1195,7 +1194,7 @@ namespace EMat.Usuwanie_indeksow_asort_PROG
 					string text = Keyboard.PeekKeyBuffer();
 					if (string.IsNullOrEmpty(text))
 					{
-						result = false;
+						return false;
 					}
 					else
 					{
