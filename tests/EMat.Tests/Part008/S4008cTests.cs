@@ -108,6 +108,76 @@ namespace EMat.Tests.Part008
         }
 
         [Fact]
+        public void WielokrotneIndeksyPrintsTheIndexesStandingMoreThanOnce()
+        {
+            Repository.Register(typeof(EMat.Wielokr_indeksy_asortym_PROG.Wielokr_indeksy_asortym_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiKomunikat_Plus_zabezp_), typeof(IiTN_decyzja),
+                typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC),
+                typeof(IiStopka_wydruku_WYDRUK), typeof(IiNagl_strony_linia_2_PROC), typeof(IKartoteka_asortymentowa_F5_NEW));
+            string parEmat = Temp("parem_t"), catalogue = Temp("fent_t"), report = System.IO.Path.GetTempFileName();
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => p.P_szer_wydruku = Convert.ToInt32(a[0]));
+            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
+            TableParEmat.SetSource(parEmat);
+            TableFenteren.SetSource(catalogue);
+            Action restore = null;
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.WFenviVo = "UUUUUUUUUU";
+                par.DFenviVo = 5;
+                par.Insert();
+                var item = new TableFenteren();
+                item.CreateTable();
+                // With 5 significant characters KLUCZ-1 and KLUCZ-2 are one index standing twice; RURA-10 stands once.
+                foreach (var entry in new[] { Tuple.Create("KLUCZ-1", "KLUCZ PIERWSZY"), Tuple.Create("KLUCZ-2", "KLUCZ DRUGI"), Tuple.Create("RURA-10", "RURA") })
+                {
+                    item.ResetIdentity();
+                    item.FenviVo.SY_asortymentu_Z = entry.Item1;
+                    item.NaMat.NZ_asortymentu = entry.Item2;
+                    item.Insert();
+                }
+                restore = DefineTable(182, catalogue, () => "Fenteren");
+
+                var program = (EMat.Wielokr_indeksy_asortym_PROG.Wielokr_indeksy_asortym_PROG)Repository.Provide<IWielokr_indeksy_asortym_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator leaves the range dialog (all indexes, not with Esc): the printout runs.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Keyboard.KeyPut(EventDefs.EventClose);
+                        Runtime.ProcessKeys();
+                        return true;
+                    });
+
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("KLUCZ PIERWSZY", printed);
+                Assert.Contains("KLUCZ DRUGI", printed);
+                Assert.DoesNotContain("RURA", printed);
+                // Nothing is deleted: the catalogue keeps its three rows.
+                Assert.Equal(3, Rows("EMATSQL", "SELECT FenviVo FROM " + DataEngine.MakeSafeName(catalogue)).Count);
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                if (restore != null) restore();
+                foreach (var t in new[] { parEmat, catalogue }) Drop("EMATSQL", t);
+                TableParEmat.ResetSource();
+                TableFenteren.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
+
+        [Fact]
         public void UsuwanieIndeksowDeletesTheIndexesThatNoStockCardCarries()
         {
             Repository.Register(typeof(EMat.Usuwanie_indeksow_asort_PROG.Usuwanie_indeksow_asort_PROG));
@@ -136,6 +206,7 @@ namespace EMat.Tests.Part008
                 par.Rok.Rok = 2031;
                 par.Miesiac = 3;
                 par.WFenviVo = "UUUUUUUUUU";
+                par.DFenviVo = 10;
                 par.Insert();
                 var item = new TableFenteren();
                 item.CreateTable();

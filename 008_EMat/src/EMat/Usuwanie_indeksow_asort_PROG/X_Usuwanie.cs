@@ -380,7 +380,8 @@ namespace EMat.Usuwanie_indeksow_asort_PROG
 			tableFenteren.ReadNorma(row);
 			tableFenteren.ReadGatunek(row);
 			tableFenteren.ReadStoVAT(row);
-			v_Asort = tableFenteren.FenviVo.SY_asortymentu_Z;
+			// The index as printed: the significant part of the symbol, with the price marker where prices are kept per marker.
+			v_Asort = Strings.LeftSubstring(tableFenteren.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink8.DFenviVo) + (parent.parent.tableParEmatLink8.MetodyWyc == 1 ? Language.Str(tableFenteren.WyrCen.wyroznik_ceny_Z, "2P0Z0") : "");
 			vs_jest_w_FENRARIX = HasStockCard();
 			return true;
 		}
