@@ -95,9 +95,9 @@ namespace EMat.Naprawa_cen_w_FENRARIX_NARZ
         }
         
         /// <summary>
-        ///Gets or sets the RunConfirmed field.</summary>
+        ///Gets or sets the v_odp field.</summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool RunConfirmed
+        public virtual bool v_odp
         {
             get
             {
@@ -121,19 +121,19 @@ namespace EMat.Naprawa_cen_w_FENRARIX_NARZ
         }
         
         /// <summary>
-        ///Gets or sets the RunConfirmed string field.</summary>
+        ///Gets or sets the v_odp string field.</summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_odp_String
         {
             get
             {
                 // Both directions use the same "X" format. Text that does not parse gives false.
-                return Language.Str(RunConfirmed, format_v_odp);
+                return Language.Str(v_odp, format_v_odp);
             }
 
             set
             {
-                RunConfirmed = Language.ValBool(value, format_v_odp, null, false);
+                v_odp = Language.ValBool(value, format_v_odp, null, false);
             }
         }
         
@@ -145,9 +145,9 @@ namespace EMat.Naprawa_cen_w_FENRARIX_NARZ
         }
         
         /// <summary>
-        ///Gets or sets the ExclusiveAccess field.</summary>
+        ///Gets or sets the v_wylacznosc field.</summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool ExclusiveAccess
+        public virtual bool v_wylacznosc
         {
             get
             {
@@ -156,7 +156,7 @@ namespace EMat.Naprawa_cen_w_FENRARIX_NARZ
             
             set
             {
-                // As with RunConfirmed, only a real change marks the field dirty and raises the
+                // As with v_odp, only a real change marks the field dirty and raises the
                 // event.
                 if (this.field_v_wylacznosc != value)
                 {
@@ -171,18 +171,18 @@ namespace EMat.Naprawa_cen_w_FENRARIX_NARZ
         }
         
         /// <summary>
-        ///Gets or sets the ExclusiveAccess string field.</summary>
+        ///Gets or sets the v_wylacznosc string field.</summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_wylacznosc_String
         {
             get
             {
-                return Language.Str(ExclusiveAccess, format_v_wylacznosc);
+                return Language.Str(v_wylacznosc, format_v_wylacznosc);
             }
 
             set
             {
-                ExclusiveAccess = Language.ValBool(value, format_v_wylacznosc, null, false);
+                v_wylacznosc = Language.ValBool(value, format_v_wylacznosc, null, false);
             }
         }
         
@@ -223,13 +223,13 @@ namespace EMat.Naprawa_cen_w_FENRARIX_NARZ
             // The property-setter delegate marks the field dirty and raises the update event. The
             // raw delegate writes field_v_odp directly and does neither.
             reflect.Register("v-odp", null, typeof(bool),
-                new FieldStack.GetValue(delegate { return this.RunConfirmed; }),
-                delegate(object val) { this.RunConfirmed = (bool)val; },
+                new FieldStack.GetValue(delegate { return this.v_odp; }),
+                delegate(object val) { this.v_odp = (bool)val; },
                 delegate(object val) { this.field_v_odp = (bool)val; },
                 delegate { return this.isDirty_v_odp; });
             reflect.Register("v-wylacznosc", null, typeof(bool),
-                new FieldStack.GetValue(delegate { return this.ExclusiveAccess; }),
-                delegate(object val) { this.ExclusiveAccess = (bool)val; },
+                new FieldStack.GetValue(delegate { return this.v_wylacznosc; }),
+                delegate(object val) { this.v_wylacznosc = (bool)val; },
                 delegate(object val) { this.field_v_wylacznosc = (bool)val; },
                 delegate { return this.isDirty_v_wylacznosc; });
             tableParEmatLink3.RegisterMetodyWyc(reflect);
@@ -304,28 +304,28 @@ namespace EMat.Naprawa_cen_w_FENRARIX_NARZ
             if (this.tableParEmatLink3.MetodyWyc == 2)
             {
                 this.ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
-                // The current RunConfirmed is passed as the preset answer, and the reply then
+                // The current v_odp is passed as the preset answer, and the reply then
                 // replaces it. The field starts false, so the first prompt offers no.
-                this.ProgiTN_decyzja.Run("Uruchomić funkcję", this.RunConfirmed);
-                this.RunConfirmed = this.ProgiTN_decyzja.Odpowiedz;
+                this.ProgiTN_decyzja.Run("Uruchomić funkcję", this.v_odp);
+                this.v_odp = this.ProgiTN_decyzja.Odpowiedz;
                 this.ProcessKeys(true);
                 // Declining here skips the exclusive-access question, both repair tasks and the
                 // closing message.
-                if (this.RunConfirmed)
+                if (this.v_odp)
                 {
                     this.ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
-                    // ExclusiveAccess is preset from its last value in the same way.
-                    this.ProgiTN_decyzja.Run("Czy można otworzyć zbiory na wyłączność?&(Będzie szybciej)", this.ExclusiveAccess);
-                    this.ExclusiveAccess = this.ProgiTN_decyzja.Odpowiedz;
+                    // v_wylacznosc is preset from its last value in the same way.
+                    this.ProgiTN_decyzja.Run("Czy można otworzyć zbiory na wyłączność?&(Będzie szybciej)", this.v_wylacznosc);
+                    this.v_wylacznosc = this.ProgiTN_decyzja.Odpowiedz;
                     this.ProcessKeys(true);
                     // Both tests read the same flag, so exactly one of Go and Go_Exclusive runs.
-                    if (!this.ExclusiveAccess)
+                    if (!this.v_wylacznosc)
                     {
                         this.TaskGo = Go.Provide(this);
                         this.TaskGo.Run();
                         this.ProcessKeys(true);
                     }
-                    if (this.ExclusiveAccess)
+                    if (this.v_wylacznosc)
                     {
                         this.TaskGo_Exclusive = Go_Exclusive.Provide(this);
                         this.TaskGo_Exclusive.Run();
