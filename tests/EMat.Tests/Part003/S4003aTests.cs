@@ -1,0 +1,130 @@
+using System;
+using System.Windows.Forms;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part003
+{
+    /// <summary>The menu entries of 003_EMat brought in by helper 003a in session 4, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class S4003aTests
+    {
+        public S4003aTests()
+        {
+            Keyboard.KeyClear();
+            Fakes.Reset();
+        }
+
+        private static void Empty(string database, string table)
+        {
+            new DataEngine(database, "DELETE FROM " + table).Execute();
+        }
+
+        private static void WithMainWindow(Action run)
+        {
+            using (var main = new Form())
+            {
+                FormStack.Stack.MainHandlers = new MainFormHandlers(main);
+                try
+                {
+                    run();
+                }
+                finally
+                {
+                    FormStack.Stack.MainHandlers = null;
+                    Keyboard.KeyClear();
+                }
+            }
+        }
+
+        private static void Card(string item, decimal price, decimal openingQuantity, decimal openingValue)
+        {
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.FenviVo.SY_asortymentu_Z = item;
+            card.CenaEw.Cena = price;
+            card.IBZOO.ilosc = openingQuantity;
+            card.WBZOO.wartosc = openingValue;
+            card.Insert();
+        }
+
+        private static void Line(string document, int number, int position, DateTime date, string item, decimal quantity, decimal value)
+        {
+            var line = new Tabletran();
+            line.Rok.Rok = date.Year;
+            line.Mies = date.Month;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyMag.SY_magazynu_Z = 2;
+            line.SyDok.SY_dokumentu_Z = document;
+            line.NrDok.NR_dokumentu = number;
+            line.LpDz.Lp_dziennika = position;
+            line.DzWyst = date;
+            line.FenviVo.SY_asortymentu_Z = item;
+            line.Ilo.ilosc = quantity;
+            line.WarEw.wartosc = value;
+            line.Insert();
+        }
+
+        [Fact]
+        public void PriceRepairSetsTheLastReceiptsPriceOrTheStocksOnTheCards()
+        {
+            new TableParEmat().CreateTable();
+            new TableSDok().CreateTable();
+            new Tabletran().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableSugeracja().CreateTable();
+            Empty("EMATSQL", "paremat");
+            Empty("EMATSQL", "sdok");
+            Empty("EMATSQL", "tran");
+            Empty("EMATSQL", "fenrarix");
+            Empty("EMATSQL", "sug");
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.MetodyWyc = 2;
+            settings.Insert();
+            foreach (var type in new[] { new { Symbol = "PZ", Receipt = "+" }, new { Symbol = "RW", Receipt = " " } })
+            {
+                var sdok = new TableSDok();
+                sdok.SyDok.SY_dokumentu_Z = type.Symbol;
+                sdok.Przych.Plus_minus_P = type.Receipt;
+                sdok.Insert();
+            }
+            // S4A-A: two receipts, the later one sets the price; an issue after them counts for nothing.
+            Line("PZ", 1, 1, new DateTime(2026, 3, 2), "S4A-A", 10m, 50m);
+            Line("PZ", 2, 1, new DateTime(2026, 3, 9), "S4A-A", 4m, 30m);
+            Line("RW", 3, 1, new DateTime(2026, 3, 10), "S4A-A", 1m, 99m);
+            // S4A-B: its only receipt has a quantity without a value: skipped, the stock's price (100 / 20) is taken.
+            Line("PZ", 4, 1, new DateTime(2026, 3, 5), "S4A-B", 3m, 0m);
+            Card("S4A-A", 1m, 0m, 0m);
+            Card("S4A-B", 2m, 20m, 100m);
+            // S4A-C: no document and no stock: the price 0 leaves the card as it is.
+            Card("S4A-C", 3m, 0m, 0m);
+
+            Repository.Register(typeof(EMat.Naprawa_cen_w_FENRARIX_NARZ.Naprawa_cen_w_FENRARIX_NARZ));
+            Repository.Register(typeof(EMat.Daj_na_stos_Sug_PROC.Daj_na_stos_Sug_PROC));
+            Repository.Register(typeof(EMat.Zapisz_Sug_FENRARIX_PROC.Zapisz_Sug_FENRARIX_PROC));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_), typeof(IiCentr));
+            // "Uruchomić funkcję": yes; "na wyłączność?": no.
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = ((string)a[0]).StartsWith("Uruchomi"));
+
+            var program = (EMat.Naprawa_cen_w_FENRARIX_NARZ.Naprawa_cen_w_FENRARIX_NARZ)Repository.Provide<INaprawa_cen_w_FENRARIX_NARZ>(null);
+            Keyboard.KeyPut(EventDefs.EventClose);
+            WithMainWindow(program.Run);
+
+            Assert.True(program.v_odp);
+            Assert.False(program.v_wylacznosc);
+            var read = new DataEngine("EMATSQL", "SELECT FenviVo, CenaEw FROM fenrarix ORDER BY FenviVo");
+            read.InitSource();
+            Assert.Equal(7.5m, Convert.ToDecimal(read.ReadRow(0)["CenaEw"]));
+            Assert.Equal(5m, Convert.ToDecimal(read.ReadRow(1)["CenaEw"]));
+            Assert.Equal(3m, Convert.ToDecimal(read.ReadRow(2)["CenaEw"]));
+        }
+    }
+}
