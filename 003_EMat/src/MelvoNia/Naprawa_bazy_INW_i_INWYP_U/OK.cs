@@ -3,7 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.Naprawa_bazy_INW_i_INWYP_U {
+namespace EMat.Naprawa_bazy_INW_i_INWYP_U {
     public class OK {
 
         public KMPRuntime.Flow.ExecutionControl executionControl;
