@@ -126,5 +126,39 @@ namespace EMat.Tests.Part003
             Assert.Equal(5m, Convert.ToDecimal(read.ReadRow(1)["CenaEw"]));
             Assert.Equal(3m, Convert.ToDecimal(read.ReadRow(2)["CenaEw"]));
         }
+
+        [Fact]
+        public void InventoryRepairStartsItsFormOnlyForValuationMethodsTwoAndThree()
+        {
+            new TableParEmat().CreateTable();
+            Repository.Register(typeof(EMat.Naprawa_bazy_INW_i_INWYP_U.Naprawa_bazy_INW_i_INWYP_U));
+            Fakes.Register(typeof(IiKomunikat_Plus_zabezp_));
+            foreach (int method in new[] { 1, 3 })
+            {
+                Empty("EMATSQL", "paremat");
+                var settings = new TableParEmat();
+                settings.Rok.Rok = 2026;
+                settings.MetodyWyc = method;
+                settings.Insert();
+                Fakes.Calls.Clear();
+
+                var program = (EMat.Naprawa_bazy_INW_i_INWYP_U.Naprawa_bazy_INW_i_INWYP_U)Repository.Provide<INaprawa_bazy_INW_i_INWYP_U>(null);
+                Keyboard.KeyPut(EventDefs.EventUserAction1);   // OK
+                WithMainWindow(program.Run);
+
+                if (method == 1)
+                {
+                    Assert.False(program.v_Czy_sprawdzac_);
+                    Assert.Null(program.TaskDane);
+                    Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Metoda wyceny = 1 program nie można uruchamiać !!!, True)", Fakes.Calls);
+                }
+                else
+                {
+                    Assert.True(program.v_Czy_sprawdzac_);
+                    Assert.True(program.TaskDane.v_bylo_ok);
+                    Assert.Empty(Fakes.Calls);
+                }
+            }
+        }
     }
 }
