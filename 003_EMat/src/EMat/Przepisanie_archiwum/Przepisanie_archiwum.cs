@@ -32,8 +32,8 @@ namespace EMat.Przepisanie_archiwum {
     public object parent;
     private DataEngine DataSource4tableParEmat;
     public OK TaskOK;
-    public PathsTask TaskSciezki;
-    public TransferTask TaskPrzepisuj;
+    public Sciezki TaskSciezki;
+    public Przepisuj TaskPrzepisuj;
     public IiTN_decyzja ProgiTN_decyzja;
     public IKeyPressProgram ProgiNacisnij_klawisz;
     public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
@@ -66,12 +66,12 @@ namespace EMat.Przepisanie_archiwum {
     }
 
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual DataRok YearData {
+    public virtual DataRok v_rok {
       get { return data_v_rok; }
     }
 
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual DataPelny_plik PathData {
+    public virtual DataPelny_plik v_sciezka {
       get { return data_v_sciezka; }
     }
 
@@ -80,7 +80,7 @@ namespace EMat.Przepisanie_archiwum {
     }
 
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual bool Answer {
+    public virtual bool v_odp {
       get => field_v_odp;
       set {
         // Only a real change sets the dirty flag and raises eventUpdate_v_odp. Assigning the same
@@ -95,8 +95,8 @@ namespace EMat.Przepisanie_archiwum {
 
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual string v_odp_String {
-      get => Language.Str((object)Answer, format_v_odp);
-      set => Answer = Language.ValBool(value, format_v_odp, null, false);
+      get => Language.Str((object)v_odp, format_v_odp);
+      set => v_odp = Language.ValBool(value, format_v_odp, null, false);
     }
 
     public virtual string Formatv_kl_ok {
@@ -104,7 +104,7 @@ namespace EMat.Przepisanie_archiwum {
     }
 
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public virtual string Confirmed {
+    public virtual string v_kl_ok {
       get => field_v_kl_ok;
       set {
         // The comparison uses the normalized value, so assigning text that normalizes to the
@@ -150,8 +150,8 @@ namespace EMat.Przepisanie_archiwum {
     /// UnregisterUpdateHandlers, because a second registration would make each change rebind twice.
     /// </summary>
     private void RegisterUpdateHandlers() {
-      YearData.eventUpdate_Rok += BindControls;
-      PathData.eventUpdate_Pelny_plik += BindControls;
+      v_rok.eventUpdate_Rok += BindControls;
+      v_sciezka.eventUpdate_Pelny_plik += BindControls;
       tableParEmatLink4.Rok.eventUpdate_Rok += BindControls;
       tableParEmatLink4.WyrCenFenteren.eventUpdate_Tak_Nie_P += BindControls;
       eventUpdate_v_odp += BindControls;
@@ -160,8 +160,8 @@ namespace EMat.Przepisanie_archiwum {
     }
 
     private void UnregisterUpdateHandlers() {
-      YearData.eventUpdate_Rok -= BindControls;
-      PathData.eventUpdate_Pelny_plik -= BindControls;
+      v_rok.eventUpdate_Rok -= BindControls;
+      v_sciezka.eventUpdate_Pelny_plik -= BindControls;
       tableParEmatLink4.Rok.eventUpdate_Rok -= BindControls;
       tableParEmatLink4.WyrCenFenteren.eventUpdate_Tak_Nie_P -= BindControls;
       eventUpdate_v_odp -= BindControls;
@@ -178,18 +178,18 @@ namespace EMat.Przepisanie_archiwum {
       // Each field registers a getter, a setter that goes through the property (dirty flag and
       // event), a raw setter that writes the field directly and bypasses both, and a dirty probe.
       reflect.Register("v-odp", null, typeof(bool), () => {
-        return this.Answer;
+        return this.v_odp;
       }, (object val) => {
-        this.Answer = (bool)val;
+        this.v_odp = (bool)val;
       }, (object val) => {
         this.field_v_odp = (bool)val;
       }, () => {
         return this.isDirty_v_odp;
       });
       reflect.Register("v-kl ok", null, typeof(string), () => {
-        return this.Confirmed;
+        return this.v_kl_ok;
       }, (object val) => {
-        this.Confirmed = (string)val;
+        this.v_kl_ok = (string)val;
       }, (object val) => {
         this.field_v_kl_ok = (string)val;
       }, () => {
@@ -211,8 +211,8 @@ namespace EMat.Przepisanie_archiwum {
     /// count as edits.
     /// </summary>
     private void ResetDirty() {
-      YearData.isDirty_Rok = false;
-      PathData.isDirty_Pelny_plik = false;
+      v_rok.isDirty_Rok = false;
+      v_sciezka.isDirty_Pelny_plik = false;
       isDirty_v_odp = false;
       isDirty_v_kl_ok = false;
       isDirty_v_bylo_ok = false;
@@ -234,8 +234,8 @@ namespace EMat.Przepisanie_archiwum {
       executionControl.FinalizeRecord = false;
       // The default source year is one before the year in the parameter row, e.g. stored 2024
       // gives 2023.
-      YearData.Rok = tableParEmatLink4.Rok.Rok - 1;
-      TaskSciezki = PathsTask.Provide(this);
+      v_rok.Rok = tableParEmatLink4.Rok.Rok - 1;
+      TaskSciezki = Sciezki.Provide(this);
       TaskSciezki.Run();
       recordInitControl.Visible = false;
       ProcessKeys(true);
@@ -249,16 +249,16 @@ namespace EMat.Przepisanie_archiwum {
         return;
       }
       executionControl.FinalizeRecord = true;
-      // The confirmation prompt and TransferTask run only when v_bylo_ok is set. The current
-      // Answer is passed as the prompt's default, and the transfer starts only if the reply is
+      // The confirmation prompt and Przepisuj run only when v_bylo_ok is set. The current
+      // v_odp is passed as the prompt's default, and the transfer starts only if the reply is
       // yes.
       if (v_bylo_ok) {
         ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
-        ProgiTN_decyzja.Run("Przepisać?", Answer);
-        Answer = ProgiTN_decyzja.Odpowiedz;
+        ProgiTN_decyzja.Run("Przepisać?", v_odp);
+        v_odp = ProgiTN_decyzja.Odpowiedz;
         ProcessKeys(true);
-        if (Answer) {
-          TaskPrzepisuj = TransferTask.Provide(this);
+        if (v_odp) {
+          TaskPrzepisuj = Przepisuj.Provide(this);
           TaskPrzepisuj.Run();
           ProcessKeys(true);
         }
@@ -404,7 +404,7 @@ namespace EMat.Przepisanie_archiwum {
       executionControl.CurrentDataRow = RowNumber;
       executionControl.BindControls = true;
       if (result) {
-        // ResetDirty runs before RowInitialize, so the default year and anything PathsTask sets
+        // ResetDirty runs before RowInitialize, so the default year and anything Sciezki sets
         // there stay marked dirty. The second BindControls shows those values.
         BindControls();
         ResetDirty();
@@ -579,13 +579,13 @@ namespace EMat.Przepisanie_archiwum {
     }
 
     /// <summary>
-    /// Tab position 2 lies between the year editor (1) and the path editor (3). PathsTask reruns
+    /// Tab position 2 lies between the year editor (1) and the path editor (3). Sciezki reruns
     /// there only when the move came from the keyboard.
     /// </summary>
     public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard) {
       if (tabIndex == Editv_rok_Rok.TabIndex + 1) {
         if (keyboard) {
-          TaskSciezki = PathsTask.Provide(this);
+          TaskSciezki = Sciezki.Provide(this);
           TaskSciezki.Run();
           ProcessKeys(true);
         }
@@ -624,12 +624,12 @@ namespace EMat.Przepisanie_archiwum {
         return;
       }
       Editv_rok_Rok.ReadOnly = executionControl.IsSelectMode;
-      decimal newValue = System.Convert.ToDecimal(YearData.Rok);
+      decimal newValue = System.Convert.ToDecimal(v_rok.Rok);
       Editv_rok_Rok.SetValueIfDifferent(newValue);
       Editv_sciezka_Pelny_plik.ReadOnly = executionControl.IsSelectMode;
-      string newText = System.Convert.ToString(PathData.Pelny_plik);
+      string newText = System.Convert.ToString(v_sciezka.Pelny_plik);
       Editv_sciezka_Pelny_plik.SetTextIfDifferent(newText);
-      ButtonOK.Text = Language.Str(Confirmed, "&OK");
+      ButtonOK.Text = Language.Str(v_kl_ok, "&OK");
       Runtime.UpdateActiveControl(this);
     }
 
@@ -645,7 +645,7 @@ namespace EMat.Przepisanie_archiwum {
       // during binding are not written again. The cast truncates, and the designer limits the
       // editor to 0..9999.
       if (executionControl.BindControls && Editv_rok_Rok.Enabled && !(Editv_rok_Rok.ReadOnly) && Editv_rok_Rok.IsUserModified) {
-        YearData.Rok = (int)Editv_rok_Rok.Value;
+        v_rok.Rok = (int)Editv_rok_Rok.Value;
       }
       executionControl.PreviousControl = Editv_rok_Rok;
       executionControl.CurrentControl = ActiveControl;
@@ -660,9 +660,9 @@ namespace EMat.Przepisanie_archiwum {
     }
 
     private void Editv_sciezka_Pelny_plik_Validated(object sender, EventArgs e) {
-      // Same rule as the year editor: only user edits in an editable field reach PathData.
+      // Same rule as the year editor: only user edits in an editable field reach v_sciezka.
       if (executionControl.BindControls && Editv_sciezka_Pelny_plik.Enabled && !(Editv_sciezka_Pelny_plik.ReadOnly) && Editv_sciezka_Pelny_plik.IsUserModified) {
-        PathData.Pelny_plik = Convert.ToString(Editv_sciezka_Pelny_plik.Text);
+        v_sciezka.Pelny_plik = Convert.ToString(Editv_sciezka_Pelny_plik.Text);
       }
       executionControl.PreviousControl = Editv_sciezka_Pelny_plik;
       executionControl.CurrentControl = ActiveControl;
