@@ -160,5 +160,114 @@ namespace EMat.Tests.Part003
                 }
             }
         }
+
+        [Fact]
+        public void ArchiveCopyBringsLastYearsDocumentWithItsLineCardAndItemOnce()
+        {
+            new TableParEmat().CreateTable();
+            new TableSciezki().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableFenteren().CreateTable();
+            Empty("EMATSQL", "paremat");
+            Empty("INFRA", "sciezki");
+            Empty("EMATSQL", "dokoper");
+            Empty("EMATSQL", "tran");
+            Empty("EMATSQL", "fenrarix");
+            Empty("EMATSQL", "fenteren");
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Insert();
+            var paths = new TableSciezki();
+            paths.Nazaw_programu = "EMAT";
+            paths.Rok_1.Rok = 2025;
+            paths.Sc_A1 = "s4aarch_";
+            paths.Insert();
+            TableROB_DokOper_2004.SetSource("s4aarch_dokoper");
+            TableROB_Tran_2004.SetSource("s4aarch_tran");
+            TableROB_Fenrarix_2004.SetSource("s4aarch_fenrarix");
+            TableROB_Fenteren_2004.SetSource("s4aarch_fenteren");
+            try
+            {
+                var header = new TableROB_DokOper_2004();
+                header.CreateTable();
+                Empty("INFRA_ROB", "s4aarch_dokoper");
+                header.Rok.Rok = 2025;
+                header.Mies.Miesiac = 11;
+                header.SyZak.SY_zakladu_Z = 1;
+                header.SyMag.SY_magazynu_Z = 2;
+                header.SyDok.SY_dokumentu_Z = "PZ";
+                header.NrDok.NR_dokumentu = 7;
+                header.DzWyst.Data = new DateTime(2025, 11, 3);
+                header.Koment.Komentarz = "S4A archive";
+                header.Insert();
+                var line = new TableROB_Tran_2004();
+                line.CreateTable();
+                Empty("INFRA_ROB", "s4aarch_tran");
+                line.Rok.Rok = 2025;
+                line.Mies.Miesiac = 11;
+                line.SyZak.SY_zakladu_Z = 1;
+                line.SyMag.SY_magazynu_Z = 2;
+                line.SyDok.SY_dokumentu_Z = "PZ";
+                line.NrDok.NR_dokumentu = 7;
+                line.DzWyst.Data = new DateTime(2025, 11, 3);
+                line.FenviVo.SY_asortymentu_Z = "S4A-X";
+                line.Ilo.ilosc = 5m;
+                line.WarEw.wartosc = 40m;
+                line.Insert();
+                var card = new TableROB_Fenrarix_2004();
+                card.CreateTable();
+                Empty("INFRA_ROB", "s4aarch_fenrarix");
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = "S4A-X";
+                card.CenaEw.Cena = 8m;
+                card.Insert();
+                var item = new TableROB_Fenteren_2004();
+                item.CreateTable();
+                Empty("INFRA_ROB", "s4aarch_fenteren");
+                item.FenviVo.SY_asortymentu_Z = "S4A-X";
+                item.NaMat.NZ_asortymentu = "S4A ITEM";
+                item.Insert();
+            }
+            finally
+            {
+                TableROB_DokOper_2004.ResetSource();
+                TableROB_Tran_2004.ResetSource();
+                TableROB_Fenrarix_2004.ResetSource();
+                TableROB_Fenteren_2004.ResetSource();
+            }
+
+            Repository.Register(typeof(EMat.Przepisanie_archiwum.Przepisanie_archiwum));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiCentr));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            for (int run = 0; run < 2; run++)
+            {
+                var program = (EMat.Przepisanie_archiwum.Przepisanie_archiwum)Repository.Provide<IPrzepisanie_archiwum>(null);
+                Keyboard.KeyPut(EventDefs.EventUserAction1);   // OK
+                WithMainWindow(program.Run);
+                Assert.Equal(2025, program.v_rok.Rok);
+                Assert.Equal("s4aarch_", program.v_sciezka.Pelny_plik.Trim());
+            }
+
+            Assert.Contains("IiTN_decyzja.Run(Przepisać?, False)", Fakes.Calls);
+            var documents = new DataEngine("EMATSQL", "SELECT Rok, SyDok, NrDok, Koment FROM dokoper");
+            documents.InitSource();
+            Assert.True(documents.HasRow(0));
+            Assert.False(documents.HasRow(1));
+            Assert.Equal("S4A archive", Convert.ToString(documents.ReadRow(0)["Koment"]).Trim());
+            var lines = new DataEngine("EMATSQL", "SELECT FenviVo, Ilo, WarEw FROM tran");
+            lines.InitSource();
+            Assert.True(lines.HasRow(0));
+            Assert.False(lines.HasRow(1));
+            Assert.Equal(5m, Convert.ToDecimal(lines.ReadRow(0)["Ilo"]));
+            var cards = new DataEngine("EMATSQL", "SELECT CenaEw FROM fenrarix WHERE FenviVo = 'S4A-X'");
+            cards.InitSource();
+            Assert.Equal(8m, Convert.ToDecimal(cards.ReadRow(0)["CenaEw"]));
+            var items = new DataEngine("EMATSQL", "SELECT NaMat FROM fenteren WHERE FenviVo = 'S4A-X'");
+            items.InitSource();
+            Assert.Equal("S4A ITEM", Convert.ToString(items.ReadRow(0)["NaMat"]).Trim());
+        }
     }
 }
