@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Zest_Obr_Syntet_z_DostOdb_W {
+namespace EMat.Zest_Obr_Syntet_z_DostOdb_W {
 public class LW_zrk {
    private const String format_v_jest = "X";
    public KMPRuntime.Flow.ExecutionControl executionControl;
@@ -18,14 +18,14 @@ public class LW_zrk {
    public System.Boolean field_v_jest;
    public System.Boolean isDirty_v_jest;
    [ParentProgram(false, true)]
-   public MelvoNia.Zest_Obr_Syntet_z_DostOdb_W.TRAN parent;
+   public TRAN parent;
    private KMPRuntime.Database.DataEngine DataSource1tableROB_ZRK;
    public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
    private EventHandler eventUpdateHandler_v_jest;
    public LW_zrk() {
       RegisterFields();
    }
-   public LW_zrk(MelvoNia.Zest_Obr_Syntet_z_DostOdb_W.TRAN parentControl) {
+   public LW_zrk(TRAN parentControl) {
       parent = parentControl;
       RegisterFields();
    }
@@ -97,7 +97,7 @@ public class LW_zrk {
       isDirty_v_jest = false;
       tableROB_ZRKLink1.ResetDirty();
    }
-	public static LW_zrk Provide(MelvoNia.Zest_Obr_Syntet_z_DostOdb_W.TRAN parentControl) {
+	public static LW_zrk Provide(TRAN parentControl) {
       return new LW_zrk(parentControl);
    }
 	

@@ -1,4 +1,4 @@
-namespace MelvoNia.Zest_Obr_Syntet_z_DostOdb_W
+namespace EMat.Zest_Obr_Syntet_z_DostOdb_W
 {
 	using System;
 	using System.Data;
