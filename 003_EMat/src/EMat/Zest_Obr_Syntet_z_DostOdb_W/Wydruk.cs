@@ -154,15 +154,15 @@ namespace EMat.Zest_Obr_Syntet_z_DostOdb_W
             NowaStrona(1);
             v_Lp++;
             IOPlik.Append(typeof(Report_Wydruk_Pozycja), new object[] {
-                Language.Str(v_Lp, "#####"),
+                Strings.STrim(Language.Str(v_Lp, "#####")),
                 Language.Str(tableROB_ZRK.Kth.Konto_anal_, "#7P0Z0"),
                 tableROB_ZRK.NzKth,
-                Language.Str(tableROB_ZRK.IOBRB.ilosc, "N##########.###C"),
-                Language.Str(tableROB_ZRK.WOBRB.wartosc, "N############.##C"),
-                Language.Str(tableROB_ZRK.TRB.ilosc, "######"),
-                Language.Str(tableROB_ZRK.IOBRB_2.ilosc, "N##########.###C"),
-                Language.Str(tableROB_ZRK.WOBRB_2.wartosc, "N############.##C"),
-                Language.Str(tableROB_ZRK.TRB_2.ilosc, "######") });
+                Strings.STrim(Language.Str(tableROB_ZRK.IOBRB.ilosc, "N##########.###C")),
+                Strings.STrim(Language.Str(tableROB_ZRK.WOBRB.wartosc, "N############.##C")),
+                Strings.STrim(Language.Str(tableROB_ZRK.TRB.ilosc, "######")),
+                Strings.STrim(Language.Str(tableROB_ZRK.IOBRB_2.ilosc, "N##########.###C")),
+                Strings.STrim(Language.Str(tableROB_ZRK.WOBRB_2.wartosc, "N############.##C")),
+                Strings.STrim(Language.Str(tableROB_ZRK.TRB_2.ilosc, "######")) });
             parent.v_linia++;
             v_S_Ilo_1 += tableROB_ZRK.IOBRB.ilosc;
             v_S_War_1 += tableROB_ZRK.WOBRB.wartosc;
@@ -195,12 +195,12 @@ namespace EMat.Zest_Obr_Syntet_z_DostOdb_W
             IOPlik.Append(typeof(Report_Wydruk_Linia), new object[] { Strings.Repeat("=", parent.v_szerokosc) });
             IOPlik.Append(typeof(Report_Wydruk_Pozycja), new object[] {
                 "", "", "Ogółem",
-                Language.Str(v_S_Ilo_1, "N##########.###C"),
-                Language.Str(v_S_War_1, "N############.##C"),
-                Language.Str(v_S_Tr_1, "######"),
-                Language.Str(v_S_Ilo_2, "N##########.###C"),
-                Language.Str(v_S_War_2, "N############.##C"),
-                Language.Str(v_S_Tr_2, "######") });
+                Strings.STrim(Language.Str(v_S_Ilo_1, "N##########.###C")),
+                Strings.STrim(Language.Str(v_S_War_1, "N############.##C")),
+                Strings.STrim(Language.Str(v_S_Tr_1, "######")),
+                Strings.STrim(Language.Str(v_S_Ilo_2, "N##########.###C")),
+                Strings.STrim(Language.Str(v_S_War_2, "N############.##C")),
+                Strings.STrim(Language.Str(v_S_Tr_2, "######")) });
             IOPlik.Append(typeof(Report_Wydruk_Linia), new object[] { Strings.Repeat("=", parent.v_szerokosc) });
             parent.v_linia = parent.v_linia + 3;
         }
