@@ -1,7 +1,7 @@
 /// <summary>
 /// Parametry_GR_DSLP_PR program
 /// </summary>
-namespace MelvoNia.Parametry_GR_DSLP_PR
+namespace EMat.Parametry_GR_DSLP_PR
 {
     using EMat.AllPrograms;
     using LannoDex;
