@@ -13,8 +13,6 @@ using KMPRuntime.Lang;
 using EMat;
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.My;
-using EMat.My.Resources;
 
 namespace EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2
 {

@@ -110,7 +110,7 @@ namespace EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2
 			tableFenrarixDELLink0.SetFields("Rok,NrKolejny,SyZak,SyMag,FenviVo,WyrCen,SyGrup,NaMat,Sklad,CenaEw,CenaUm,CenaMx,DzOtw,DzPrz,DzRoz,DzZak,IBORRUB,WBORRUB,Rezerwa,Stan_minimalny,Stan_maksymalny,Bylaoper,KRST,DSP,Opis,Operator,DzDel");
 			tableFenrarixDELLink0.CreateTable();
 			tableFenrarixDELLink0.SetWhereFilter("");
-			tableFenrarixDELLink0.SetOrder(tableFenrarixDELLink0.GetKey(1));
+			tableFenrarixDELLink0.SetOrder(tableFenrarixDELLink0.GetKey(1, true));
 			DataSource0tableFenrarixDEL = tableFenrarixDELLink0.GetSource();
 		}
 

@@ -356,19 +356,19 @@ namespace EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2
 			// Only the Min parameters appear in the filter; the Max values added in DataInitialize
 			// carry the same value, so the query is an exact match on the card's key.
 			tabletranLink0.SetWhereFilter("(FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin)");
-			tabletranLink0.SetOrder(tabletranLink0.GetKey(3));
+			tabletranLink0.SetOrder(tabletranLink0.GetKey(3, true));
 			DataSource0tabletran = tabletranLink0.GetSource();
 			tableInwLink8.SetFields("SyZak,SyMag,FenviVo,WyrCen,NrArk,NrPoz");
 			tableInwLink8.CreateTable();
 			tableInwLink8.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
-			tableInwLink8.SetOrder(tableInwLink8.GetKey(2));
+			tableInwLink8.SetOrder(tableInwLink8.GetKey(2, true));
 			DataSource8tableInw = tableInwLink8.GetSource();
 			tableFIFOLIFOLink15.SetFields("SyZak,SyMag,FenviVo,DzPartii,CenaEw,NrKol");
 			tableFIFOLIFOLink15.CreateTable();
 			// Unlike the other two checks, the batch check leaves out WyrCen, so a batch under any
 			// price distinction blocks deletion.
 			tableFIFOLIFOLink15.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (FenviVo = @FenviVoMin)");
-			tableFIFOLIFOLink15.SetOrder(tableFIFOLIFOLink15.GetKey(3));
+			tableFIFOLIFOLink15.SetOrder(tableFIFOLIFOLink15.GetKey(3, true));
 			DataSource15tableFIFOLIFO = tableFIFOLIFOLink15.GetSource();
 		}
 

@@ -1,12 +1,11 @@
 using System.Collections;
 
 using KMPRuntime.Flow;
-using DbGlobals;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using FieldStack=KMPRuntime.Lang.FieldStack;
 
-namespace MelvoNia.Usuwanie_kart_z_bazy_FENRARIX_PR2
+namespace EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2
 {
 	public class OK
 	{
