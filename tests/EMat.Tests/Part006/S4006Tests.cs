@@ -141,5 +141,77 @@ namespace EMat.Tests.Part006
             Assert.Equal(new[] { "IPrzepisz_kontr_do_DSLP_PROC.Run(K, 2, 0, True)", "IPrzepisz_kontr_do_DSLP_PROC.Run(D, 3, 0, True)" },
                 Fakes.Calls.FindAll(c => c.StartsWith("IPrzepisz_kontr_do_DSLP_PROC.Run(")));
         }
+
+        [Fact]
+        public void RemovingStockCardsDeletesAndArchivesOnlyTheZeroCardsWithoutDocuments()
+        {
+            new TableParEmat().CreateTable();
+            Empty("EMATSQL", "paremat");
+            var par = new TableParEmat();
+            par.Rok.Rok = 2026;
+            par.Insert();
+            new TableFenrarix().CreateTable();
+            Empty("EMATSQL", "fenrarix");
+            new TableFenrarixDEL().CreateTable();
+            Empty("EMATSQL", "kamadel");
+            new Tabletran().CreateTable();
+            Empty("EMATSQL", "tran");
+            // A: nothing on it; B: a stock of 5; C: nothing on it but a document line; D: another plant.
+            foreach (var card in new[] { new object[] { 1, "A", 0m }, new object[] { 1, "B", 5m }, new object[] { 1, "C", 0m }, new object[] { 7, "D", 0m } })
+            {
+                var row = new TableFenrarix();
+                row.SyZak.SY_zakladu_Z = (int)card[0];
+                row.SyMag.SY_magazynu_Z = 1;
+                row.FenviVo.SY_asortymentu_Z = (string)card[1];
+                row.IBORRUB.ilosc = (decimal)card[2];
+                row.Insert();
+            }
+            var tran = new Tabletran();
+            tran.SyZak.SY_zakladu_Z = 1;
+            tran.SyMag.SY_magazynu_Z = 1;
+            tran.FenviVo.SY_asortymentu_Z = "C";
+            tran.Rok.Rok = 2026;
+            tran.Mies = 3;
+            tran.SyDok.SY_dokumentu_Z = "PZ";
+            tran.Insert();
+            EMat.Const.EventMap.Initialize();
+            Fakes.Register(typeof(IDefault_Fenvivo_OD_DOPic_PROC), typeof(IiTN_decyzja), typeof(IiCentr), typeof(IRaport_usun_kartotek_WYDRUK), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            Repository.Register(typeof(EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2.Usuwanie_kart_z_bazy_FENRARIX_PR2));
+            var program = (EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2.Usuwanie_kart_z_bazy_FENRARIX_PR2)Repository.Provide<IUsuwanie_kart_z_bazy_FENRARIX_PR2>(null);
+
+            bool clicked = false;
+            RunDriven(program.Run, () =>
+            {
+                if (clicked || !program.Visible)
+                    return false;
+                // Plant 1 to 5, every item, then OK.
+                clicked = true;
+                program.v_Zaklad_OD.SY_zakladu_Z = 1;
+                program.v_Zaklad_DO.SY_zakladu_Z = 5;
+                program.v_Asortym_OD.SY_asortymentu_Z = "";
+                program.v_Asortym_DO.SY_asortymentu_Z = "ZZZZZZZZ";
+                program.BeginInvoke((MethodInvoker)delegate
+                {
+                    program.ButtonOK.Select();
+                    program.ButtonOK.PerformClick();
+                });
+                return true;
+            });
+
+            // The report gets the removal's number (the year's first) and year, and the ranges.
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IRaport_usun_kartotek_WYDRUK.Run(1, 2026, 1, 5, 1, 99, "));
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Usunąć KARTOTEKI MAGAZYNOWE"));
+            var left = new DataEngine("EMATSQL", "SELECT FenviVo FROM fenrarix ORDER BY FenviVo");
+            left.InitSource();
+            Assert.Equal(new[] { "B", "C", "D" }, Enumerable.Range(0, 3).Select(i => Convert.ToString(left.ReadRow(i)["FenviVo"]).Trim()).ToArray());
+            Assert.False(left.HasRow(3));
+            var archived = new DataEngine("EMATSQL", "SELECT FenviVo, Rok, NrKolejny FROM kamadel");
+            archived.InitSource();
+            Assert.Equal("A", Convert.ToString(archived.ReadRow(0)["FenviVo"]).Trim());
+            Assert.Equal(2026, Convert.ToInt32(archived.ReadRow(0)["Rok"]));
+            Assert.Equal(1L, Convert.ToInt64(archived.ReadRow(0)["NrKolejny"]));
+            Assert.False(archived.HasRow(1));
+        }
     }
 }
