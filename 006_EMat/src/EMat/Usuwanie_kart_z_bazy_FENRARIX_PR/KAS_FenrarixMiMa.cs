@@ -88,7 +88,7 @@ namespace EMat.Usuwanie_kart_z_bazy_FENRARIX_PR
       this.executionControl = new ExecutionControl('M', true, true, true, true);
       // The control is pushed onto FormStack for the run and removed after Terminate. The two
       // calls must stay paired.
-      FormStack.Stack.Add((object) this.executionControl);
+      FormStack.Stack.Add(this.executionControl);
       this.InitDatabase();
       int RowNumber = 0;
       while (this.RowLoadData(RowNumber))
@@ -106,7 +106,7 @@ namespace EMat.Usuwanie_kart_z_bazy_FENRARIX_PR
         ++RowNumber;
       }
       this.Terminate();
-      FormStack.Stack.Remove((object) this.executionControl);
+      FormStack.Stack.Remove(this.executionControl);
     }
 
     public virtual void Terminate()

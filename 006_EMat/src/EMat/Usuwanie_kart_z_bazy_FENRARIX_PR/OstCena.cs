@@ -95,7 +95,7 @@ namespace EMat.Usuwanie_kart_z_bazy_FENRARIX_PR
     public virtual void Run()
     {
       this.executionControl = new ExecutionControl('M', true, true, true, true);
-      FormStack.Stack.Add((object) this.executionControl);
+      FormStack.Stack.Add(this.executionControl);
       this.InitDatabase();
       int RowNumber = 0;
       while (this.RowLoadData(RowNumber))
@@ -113,7 +113,7 @@ namespace EMat.Usuwanie_kart_z_bazy_FENRARIX_PR
         ++RowNumber;
       }
       this.Terminate();
-      FormStack.Stack.Remove((object) this.executionControl);
+      FormStack.Stack.Remove(this.executionControl);
     }
 
     /// <summary>
