@@ -142,8 +142,8 @@ namespace EMat.Tests.Part006
                 Fakes.Calls.FindAll(c => c.StartsWith("IPrzepisz_kontr_do_DSLP_PROC.Run(")));
         }
 
-        [Fact]
-        public void RemovingStockCardsDeletesAndArchivesOnlyTheZeroCardsWithoutDocuments()
+        /// <summary>Cards A (nothing on it), B (a stock of 5), C (nothing but a document line) in plant 1, D in plant 7; year 2026.</summary>
+        private static void StockCardsToRemove()
         {
             new TableParEmat().CreateTable();
             Empty("EMATSQL", "paremat");
@@ -156,7 +156,6 @@ namespace EMat.Tests.Part006
             Empty("EMATSQL", "kamadel");
             new Tabletran().CreateTable();
             Empty("EMATSQL", "tran");
-            // A: nothing on it; B: a stock of 5; C: nothing on it but a document line; D: another plant.
             foreach (var card in new[] { new object[] { 1, "A", 0m }, new object[] { 1, "B", 5m }, new object[] { 1, "C", 0m }, new object[] { 7, "D", 0m } })
             {
                 var row = new TableFenrarix();
@@ -177,9 +176,31 @@ namespace EMat.Tests.Part006
             EMat.Const.EventMap.Initialize();
             Fakes.Register(typeof(IDefault_Fenvivo_OD_DOPic_PROC), typeof(IiTN_decyzja), typeof(IiCentr), typeof(IRaport_usun_kartotek_WYDRUK), typeof(IiKomunikat_Plus_zabezp_));
             Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+        }
+
+        /// <summary>Only A went: removed from fenrarix, archived under the year's first removal number, reported.</summary>
+        private static void OnlyTheZeroCardWithoutDocumentsWasRemoved()
+        {
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Usunąć KARTOTEKI MAGAZYNOWE"));
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IRaport_usun_kartotek_WYDRUK.Run(1, 2026, 1, 5, 1, 99, "));
+            var left = new DataEngine("EMATSQL", "SELECT FenviVo FROM fenrarix ORDER BY FenviVo");
+            left.InitSource();
+            Assert.Equal(new[] { "B", "C", "D" }, Enumerable.Range(0, 3).Select(i => Convert.ToString(left.ReadRow(i)["FenviVo"]).Trim()).ToArray());
+            Assert.False(left.HasRow(3));
+            var archived = new DataEngine("EMATSQL", "SELECT FenviVo, Rok, NrKolejny FROM kamadel");
+            archived.InitSource();
+            Assert.Equal("A", Convert.ToString(archived.ReadRow(0)["FenviVo"]).Trim());
+            Assert.Equal(2026, Convert.ToInt32(archived.ReadRow(0)["Rok"]));
+            Assert.Equal(1L, Convert.ToInt64(archived.ReadRow(0)["NrKolejny"]));
+            Assert.False(archived.HasRow(1));
+        }
+
+        [Fact]
+        public void RemovingStockCards2DeletesAndArchivesOnlyTheZeroCardsWithoutDocuments()
+        {
+            StockCardsToRemove();
             Repository.Register(typeof(EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2.Usuwanie_kart_z_bazy_FENRARIX_PR2));
             var program = (EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2.Usuwanie_kart_z_bazy_FENRARIX_PR2)Repository.Provide<IUsuwanie_kart_z_bazy_FENRARIX_PR2>(null);
-
             bool clicked = false;
             RunDriven(program.Run, () =>
             {
@@ -191,27 +212,32 @@ namespace EMat.Tests.Part006
                 program.v_Zaklad_DO.SY_zakladu_Z = 5;
                 program.v_Asortym_OD.SY_asortymentu_Z = "";
                 program.v_Asortym_DO.SY_asortymentu_Z = "ZZZZZZZZ";
-                program.BeginInvoke((MethodInvoker)delegate
-                {
-                    program.ButtonOK.Select();
-                    program.ButtonOK.PerformClick();
-                });
+                program.BeginInvoke((MethodInvoker)delegate { program.ButtonOK.Select(); program.ButtonOK.PerformClick(); });
                 return true;
             });
+            OnlyTheZeroCardWithoutDocumentsWasRemoved();
+        }
 
-            // The report gets the removal's number (the year's first) and year, and the ranges.
-            Assert.Contains(Fakes.Calls, c => c.StartsWith("IRaport_usun_kartotek_WYDRUK.Run(1, 2026, 1, 5, 1, 99, "));
-            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Usunąć KARTOTEKI MAGAZYNOWE"));
-            var left = new DataEngine("EMATSQL", "SELECT FenviVo FROM fenrarix ORDER BY FenviVo");
-            left.InitSource();
-            Assert.Equal(new[] { "B", "C", "D" }, Enumerable.Range(0, 3).Select(i => Convert.ToString(left.ReadRow(i)["FenviVo"]).Trim()).ToArray());
-            Assert.False(left.HasRow(3));
-            var archived = new DataEngine("EMATSQL", "SELECT FenviVo, Rok, NrKolejny FROM kamadel");
-            archived.InitSource();
-            Assert.Equal("A", Convert.ToString(archived.ReadRow(0)["FenviVo"]).Trim());
-            Assert.Equal(2026, Convert.ToInt32(archived.ReadRow(0)["Rok"]));
-            Assert.Equal(1L, Convert.ToInt64(archived.ReadRow(0)["NrKolejny"]));
-            Assert.False(archived.HasRow(1));
+        [Fact]
+        public void RemovingStockCardsDeletesAndArchivesOnlyTheZeroCardsWithoutDocuments()
+        {
+            StockCardsToRemove();
+            Repository.Register(typeof(EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR));
+            var program = (EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR)Repository.Provide<IUsuwanie_kart_z_bazy_FENRARIX_PR>(null);
+            bool clicked = false;
+            RunDriven(program.Run, () =>
+            {
+                if (clicked || !program.Visible)
+                    return false;
+                clicked = true;
+                program.v_Zaklad_OD.SY_zakladu_Z = 1;
+                program.v_Zaklad_DO.SY_zakladu_Z = 5;
+                program.v_Asortym_OD.SY_asortymentu_Z = "";
+                program.v_Asortym_DO.SY_asortymentu_Z = "ZZZZZZZZ";
+                program.BeginInvoke((MethodInvoker)delegate { program.ButtonOK.Select(); program.ButtonOK.PerformClick(); });
+                return true;
+            });
+            OnlyTheZeroCardWithoutDocumentsWasRemoved();
         }
     }
 }
