@@ -1,16 +1,12 @@
 using System.Data;
 using LannoDex;
 using EMat.AllPrograms;
-using LannoDex.Helpers;
-using LannoDex.Clipboard;
 using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPInterfaces;
-using AbstractCacheNamespace;
 
 namespace EMat.Usuwanie_kart_z_bazy_FENTEREN_PR
 {

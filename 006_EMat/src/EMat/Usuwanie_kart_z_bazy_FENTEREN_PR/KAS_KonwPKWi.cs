@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.Compatibility;
-using Microsoft.VisualBasic.Compatibility.VB6;
 namespace EMat.Usuwanie_kart_z_bazy_FENTEREN_PR
 {
 	/// <summary>

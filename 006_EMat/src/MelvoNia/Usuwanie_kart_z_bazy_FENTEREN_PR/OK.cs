@@ -1,10 +1,7 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using MelvoNia.Config;
-using MelvoNia.Tables;
-using MelvoNia.Reports;
 using KMPRuntime.Attribute;
-namespace MelvoNia.Usuwanie_kart_z_bazy_FENTEREN_PR {
+namespace EMat.Usuwanie_kart_z_bazy_FENTEREN_PR {
 	public class OK {
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
