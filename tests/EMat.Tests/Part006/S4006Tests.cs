@@ -239,5 +239,76 @@ namespace EMat.Tests.Part006
             });
             OnlyTheZeroCardWithoutDocumentsWasRemoved();
         }
+
+        [Fact]
+        public void RemovingCatalogueItemsDeletesTheItemsNoWarehouseHoldsNorAnOrderWithTurnover()
+        {
+            new TableParEmat().CreateTable();
+            Empty("EMATSQL", "paremat");
+            var par = new TableParEmat();
+            par.Rok.Rok = 2026;
+            par.Insert();
+            new TableFenteren().CreateTable();
+            Empty("EMATSQL", "fenteren");
+            new TableFenterenDEL().CreateTable();
+            Empty("EMATSQL", "kaimdel");
+            new TableFenrarix().CreateTable();
+            Empty("EMATSQL", "fenrarix");
+            new TableKaWyp().CreateTable();
+            Empty("EMATSQL", "kawyp");
+            new TableKaZlec().CreateTable();
+            Empty("EMATSQL", "kazlec");
+            // A: nowhere else; B: a warehouse card; C: an order card with nothing this year; D: an order card with a cost.
+            foreach (string item in new[] { "A", "B", "C", "D" })
+            {
+                var row = new TableFenteren();
+                row.FenviVo.SY_asortymentu_Z = item;
+                row.Insert();
+            }
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 1;
+            card.FenviVo.SY_asortymentu_Z = "B";
+            card.Insert();
+            foreach (var order in new[] { new object[] { "C", 0m }, new object[] { "D", 3m } })
+            {
+                var row = new TableKaZlec();
+                row.SyZak.SY_zakladu_Z = 1;
+                row.SyZlec.Zlecenie_Z = "Z1";
+                row.FenviVo.SY_asortymentu_Z = (string)order[0];
+                row.IKoszt01.ilosc = (decimal)order[1];
+                row.Insert();
+            }
+            EMat.Const.EventMap.Initialize();
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiCentr), typeof(IUs_KaDo_Od_i_WASORT_PROCPR), typeof(IUzup_BHP_i_ZAPOTRZEBOW_PROC),
+                typeof(IRaport_FENTEREN_WYDRUK), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            Repository.Register(typeof(EMat.Usuwanie_kart_z_bazy_FENTEREN_PR.Usuwanie_kart_z_bazy_FENTEREN_PR));
+            var program = (EMat.Usuwanie_kart_z_bazy_FENTEREN_PR.Usuwanie_kart_z_bazy_FENTEREN_PR)Repository.Provide<IUsuwanie_kart_z_bazy_FENTEREN_PR>(null);
+            bool clicked = false;
+            RunDriven(program.Run, () =>
+            {
+                if (clicked || !program.Visible)
+                    return false;
+                // The whole range ("*" to "*"), items of orders without this year's turnover too, then OK.
+                clicked = true;
+                program.v_Usuwac_zerowe_ = true;
+                program.BeginInvoke((MethodInvoker)delegate { program.ButtonOK.Select(); program.ButtonOK.PerformClick(); });
+                return true;
+            });
+
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Usunąć INDEKSY ASORTYMENTOWE"));
+            Assert.Contains("IUzup_BHP_i_ZAPOTRZEBOW_PROC.Run(2026, 1)", Fakes.Calls);
+            var left = new DataEngine("EMATSQL", "SELECT FenviVo FROM fenteren ORDER BY FenviVo");
+            left.InitSource();
+            Assert.Equal(new[] { "B", "D" }, Enumerable.Range(0, 2).Select(i => Convert.ToString(left.ReadRow(i)["FenviVo"]).Trim()).ToArray());
+            Assert.False(left.HasRow(2));
+            var archived = new DataEngine("EMATSQL", "SELECT FenviVo, NrKolejny FROM kaimdel ORDER BY FenviVo");
+            archived.InitSource();
+            Assert.Equal("A", Convert.ToString(archived.ReadRow(0)["FenviVo"]).Trim());
+            Assert.Equal("C", Convert.ToString(archived.ReadRow(1)["FenviVo"]).Trim());
+            Assert.Equal(1L, Convert.ToInt64(archived.ReadRow(1)["NrKolejny"]));
+            Assert.False(archived.HasRow(2));
+        }
     }
 }
