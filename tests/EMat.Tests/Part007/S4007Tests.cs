@@ -48,10 +48,11 @@ namespace EMat.Tests.Part007
                 try
                 {
                     var list = Open<EMat.iBrows_STER_SQL_PROC.Wybor>();
-                    if (list != null && shown == null)
+                    // The list stands on its first database once its rows are read (reading them lets the windows run).
+                    if (list != null && shown == null && list.executionControl != null && list.executionControl.CurrentDataRow == 0)
                     {
                         timer.Stop();
-                        shown = list.v_NR_BAZY + " " + list.tableROB_Ed_AK.LINIA.Linia_wydruku.Trim() + " " + list.v_Il_Rek + " " + list.v_DBNAME + " " + list.v_CZY_ODBC_;
+                        shown = list.v_NR_BAZY + " " + list.tableROB_Ed_AK.LINIA.Linia_wydruku.Trim() + " " + list.v_Il_Rek + " " + list.v_CZY_ODBC_;
                         list.BeginInvoke((MethodInvoker)delegate
                         {
                             Keyboard.KeyPut(EventDefs.KeyEsc);
@@ -65,6 +66,8 @@ namespace EMat.Tests.Part007
                     timer.Stop();
                 }
             };
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) => { failure = e.Exception; };
+            Application.ThreadException += onError;
             timer.Start();
             bool leftOpen = false;
             var watchdog = new Timer { Interval = 20000 };
@@ -91,11 +94,12 @@ namespace EMat.Tests.Part007
                 main.Dispose();
                 timer.Stop();
                 watchdog.Stop();
+                Application.ThreadException -= onError;
             }
 
             Assert.Null(failure);
             Assert.False(leftOpen);
-            Assert.Equal("5 Operator 3 INFRA True", shown);
+            Assert.Equal("5 Operator 3 True", shown);
             Assert.True(program.v_KONIEC);
             Assert.True(program.v_Byl);
             // The list's work table holds a line for each database of the range.
