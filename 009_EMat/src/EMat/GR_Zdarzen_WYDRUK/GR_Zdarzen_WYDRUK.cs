@@ -6,8 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
-using EMat.Record;
-using EMat.DataStreams;
 
 namespace EMat.GR_Zdarzen_WYDRUK {
     /// <summary>
