@@ -4,7 +4,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iGR_Slownik_wlasny_WYDRUK
+namespace EMat.iGR_Slownik_wlasny_WYDRUK
 {
 	/// <summary>
 	/// Closing footer: a 79-column rule, then the footer line in columns 0 to 269 and a single

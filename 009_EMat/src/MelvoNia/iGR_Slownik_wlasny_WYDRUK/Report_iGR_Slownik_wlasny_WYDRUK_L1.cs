@@ -4,7 +4,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iGR_Slownik_wlasny_WYDRUK
+namespace EMat.iGR_Slownik_wlasny_WYDRUK
 {
 	/// <summary>
 	/// One-line text form, 273 columns by 1 row, that prints a single body line from the first

@@ -4,7 +4,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iGR_Slownik_wlasny_WYDRUK
+namespace EMat.iGR_Slownik_wlasny_WYDRUK
 {
 	/// <summary>
 	/// One-line text form with the same 273 by 1 layout as L1. It reads back into parent.L6.

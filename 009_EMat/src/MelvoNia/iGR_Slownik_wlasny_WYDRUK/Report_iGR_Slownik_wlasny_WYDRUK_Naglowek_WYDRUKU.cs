@@ -4,7 +4,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iGR_Slownik_wlasny_WYDRUK
+namespace EMat.iGR_Slownik_wlasny_WYDRUK
 {
 	/// <summary>
 	/// Header for the first page, 8 rows. Row 0 stays empty, rows 1 to 2 carry three caller values,

@@ -4,7 +4,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iGR_Slownik_wlasny_WYDRUK
+namespace EMat.iGR_Slownik_wlasny_WYDRUK
 {
 	/// <summary>
 	/// Interruption notice, 3 full-width rows. The first and last rows repeat one line, and the

@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 
-namespace MelvoNia.iGR_Slownik_wlasny_WYDRUK
+namespace EMat.iGR_Slownik_wlasny_WYDRUK
 {
 	/// <summary>
 	/// Print driver. It opens the output engine, runs Wydruk once per row until Escape is pressed,

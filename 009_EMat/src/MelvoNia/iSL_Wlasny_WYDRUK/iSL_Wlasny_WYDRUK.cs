@@ -9,7 +9,7 @@ using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.iSL_Wlasny_WYDRUK
+namespace EMat.iSL_Wlasny_WYDRUK
 {
 	public class Wydruk
 	{
