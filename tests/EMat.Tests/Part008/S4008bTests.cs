@@ -142,5 +142,134 @@ namespace EMat.Tests.Part008
                 TableGR_zdarzen.ResetSource();
             }
         }
+    
+
+        [Fact]
+        public void PrzegladKartWyposazeniaListsTheCardsOfThePlantAndPostAfterOk()
+        {
+            string parEmat = Name("parem_t"), plants = Name("szakl_t"), posts = Name("stank_t"), persons = Name("smod_t"), cards = Name("kawyp_t"), items = Name("fent_t");
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(posts);
+            TableSMod.SetSource(persons);
+            TableKaWyp.SetSource(cards);
+            TableFenteren.SetSource(items);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.DFenviVo = 20;
+                par.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.Insert();
+                var post = new TableStanKosz();
+                post.CreateTable();
+                post.SyZak.SY_zakladu_Z = 7;
+                post.SyStan.Konto_anal_ = 3;
+                post.Insert();
+                new TableSMod().CreateTable();
+                var item = new TableFenteren();
+                item.CreateTable();
+                item.FenviVo.SY_asortymentu_Z = "BIURKO-1";
+                item.Katal.NR_katalog_asortym = "KAT-9";
+                item.Insert();
+                var card = new TableKaWyp();
+                card.CreateTable();
+                // Two cards on post 3 of plant 7 and one on post 4.
+                foreach (var row in new[] { new object[] { "BIURKO-1", "BIURKO DĘBOWE", 3, 2m }, new object[] { "KRZESLO-2", "KRZESŁO", 3, 5m }, new object[] { "SZAFA-3", "SZAFA", 4, 1m } })
+                {
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 7;
+                    card.SyStan.Konto_anal_ = (int)row[2];
+                    card.FenviVo.SY_asortymentu_Z = (string)row[0];
+                    card.NaMat.NZ_asortymentu = (string)row[1];
+                    card.IBZOO.ilosc = (decimal)row[3];
+                    card.DzPrz = new DateTime(2031, 1, 15);
+                    card.Insert();
+                }
+                Repository.Register(typeof(EMat.Przegl_kart_wyposazenia_PROG.Przegl_kart_wyposazenia_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC),
+                    typeof(IDaj_picture_asortymentu_PROC), typeof(IiKomunikat_Plus_zabezp_), typeof(IiKomunikatVerify_PROC), typeof(IiNacisnij_klawisz),
+                    typeof(IZaklady_SL), typeof(IStanowiska_kosztow_NEW_SL), typeof(IMaterialnie_odpowiedz_SL), typeof(IKartoteka_wypos_F4_F5_PROC));
+                // One plant only, plant 7.
+                Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { if (a.Length > 0) { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 7; } });
+                var program = (EMat.Przegl_kart_wyposazenia_PROG.Przegl_kart_wyposazenia_PROG)Repository.Provide<IPrzegl_kart_wyposazenia_PROG>(null);
+
+                // The post is given on the question, then OK; the list that follows is read and closed with its close box.
+                int stage = 0;
+                string firstCard = null, firstLine = null, shownCode = null;
+                bool secondCard = false, thirdCard = true;
+                using (var main = new System.Windows.Forms.Form())
+                using (var typist = new System.Windows.Forms.Timer { Interval = 150 })
+                using (var closer = new System.Windows.Forms.Timer { Interval = 150 })
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                    typist.Tick += delegate
+                    {
+                        if (stage != 0 || !program.Visible)
+                            return;
+                        stage = 1;
+                        typist.Stop();
+                        program.ve_SyStan.Konto_anal_ = 3;
+                        Keyboard.KeyPut(EventDefs.EventUserAction1);
+                        Runtime.ProcessKeys();
+                    };
+                    closer.Tick += delegate
+                    {
+                        if (stage != 1)
+                            return;
+                        foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                            if (open is EMat.Przegl_kart_wyposazenia_PROG.Obsluga_wykazu list && open.Visible)
+                            {
+                                stage = 2;
+                                closer.Stop();
+                                firstCard = list.tableKaWyp.FenviVo.SY_asortymentu_Z;
+                                firstLine = list.v_pom_Linia;
+                                shownCode = list.v_pom_FenviVo;
+                                secondCard = list.DataSourcetableKaWyp.HasRow(1);
+                                thirdCard = list.DataSourcetableKaWyp.HasRow(2);
+                                open.Close();
+                                break;
+                            }
+                    };
+                    typist.Start();
+                    closer.Start();
+                    try
+                    {
+                        program.Run();
+                    }
+                    finally
+                    {
+                        KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    }
+                }
+
+                Assert.Equal(2, stage);
+                Assert.True(program.v_bylo_ok);
+                Assert.True(program.v_sa_rekordy);
+                Assert.Equal("BIURKO-1", firstCard.Trim());
+                Assert.Equal("BIURKO-1", shownCode.Trim());
+                Assert.StartsWith("BIURKO DĘBOWE", firstLine);
+                Assert.Contains("KAT-9", firstLine);
+                Assert.Contains("15/01/2031", firstLine);
+                Assert.True(secondCard);
+                Assert.False(thirdCard);
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run(W wybranym"));
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, plants, posts, persons, cards, items })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableKaWyp.ResetSource();
+                TableFenteren.ResetSource();
+            }
+        }
     }
 }

@@ -238,24 +238,24 @@ namespace EMat.Przegl_kart_wyposazenia_PROG
             tableSModLink41.NaMOd.eventUpdate_nazwa += BindControls;
             // Any change in these events only rebinds the controls; no derived value is
             // recomputed.
-            vcr+=BindControls;
-            vcs+=BindControls;
-            vct+=BindControls;
-            vcu+=BindControls;
-            vcv+=BindControls;
-            vcw+=BindControls;
-            vcx+=BindControls;
-            vcy+=BindControls;
-            vcz+=BindControls;
-            vda+=BindControls;
-            vdb+=BindControls;
-            vdc+=BindControls;
-            vdd+=BindControls;
-            vde+=BindControls;
-            vdf+=BindControls;
-            vdg+=BindControls;
-            vdh+=BindControls;
-            vdi+=BindControls;
+            vk_SzukajChanged+=BindControls;
+            vk_KluczChanged+=BindControls;
+            vk_WyborChanged+=BindControls;
+            vk_DopiszChanged+=BindControls;
+            vk_ModyfChanged+=BindControls;
+            vk_DrukujChanged+=BindControls;
+            V_RD_dokum_Changed+=BindControls;
+            V_Pierw_Changed+=BindControls;
+            V_Zadyspon_Changed+=BindControls;
+            V_ZeroChanged+=BindControls;
+            v_Poz_horyzChanged+=BindControls;
+            v_pom_Nagl1Changed+=BindControls;
+            v_pom_Nagl2Changed+=BindControls;
+            v_pom_Nagl3Changed+=BindControls;
+            v_pom_LiniaChanged+=BindControls;
+            v_pom_KoniecChanged+=BindControls;
+            v_pom_FenviVoChanged+=BindControls;
+            v_pom_PIC_FenvivoChanged+=BindControls;
             // This subscribes to an event two levels up the owner chain, so the owning objects
             // must exist when this method runs.
             parent.parent.eventUpdate_P_Czy_slownik += BindControls;
@@ -304,24 +304,24 @@ namespace EMat.Przegl_kart_wyposazenia_PROG
             tableSModLink41.SyStan.eventUpdate_Konto_anal_ -= BindControls;        
             tableSModLink41.SyMOd.eventUpdate_Konto_anal_ -= BindControls;        
             tableSModLink41.NaMOd.eventUpdate_nazwa -= BindControls;        
-            vcr-=BindControls;        
-            vcs-=BindControls;        
-            vct-=BindControls;        
-            vcu-=BindControls;        
-            vcv-=BindControls;        
-            vcw-=BindControls;        
-            vcx-=BindControls;        
-            vcy-=BindControls;        
-            vcz-=BindControls;        
-            vda-=BindControls;        
-            vdb-=BindControls;        
-            vdc-=BindControls;        
-            vdd-=BindControls;        
-            vde-=BindControls;        
-            vdf-=BindControls;        
-            vdg-=BindControls;        
-            vdh-=BindControls;        
-            vdi-=BindControls;        
+            vk_SzukajChanged-=BindControls;        
+            vk_KluczChanged-=BindControls;        
+            vk_WyborChanged-=BindControls;        
+            vk_DopiszChanged-=BindControls;        
+            vk_ModyfChanged-=BindControls;        
+            vk_DrukujChanged-=BindControls;        
+            V_RD_dokum_Changed-=BindControls;        
+            V_Pierw_Changed-=BindControls;        
+            V_Zadyspon_Changed-=BindControls;        
+            V_ZeroChanged-=BindControls;        
+            v_Poz_horyzChanged-=BindControls;        
+            v_pom_Nagl1Changed-=BindControls;        
+            v_pom_Nagl2Changed-=BindControls;        
+            v_pom_Nagl3Changed-=BindControls;        
+            v_pom_LiniaChanged-=BindControls;        
+            v_pom_KoniecChanged-=BindControls;        
+            v_pom_FenviVoChanged-=BindControls;        
+            v_pom_PIC_FenvivoChanged-=BindControls;        
             parent.parent.eventUpdate_P_Czy_slownik -= BindControls;        
         }     
     }

@@ -409,7 +409,7 @@ namespace EMat.Przegl_kart_wyposazenia_PROG
 		public virtual void Run()
 		{
 			this.executionControl = new ExecutionControl('Q', true, false, false, false);
-			this.executionControl.Flow = (GUIFlowControl) (wantsToContinue => this.PerformGUI(wantsToContinue));
+			this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = (ExecutionControl.NonparametricMethod) (() => this.InitializeForm());
 			this.executionControl.TerminateMethod = (ExecutionControl.NonparametricMethod) (() => this.Terminate());
 			this.RegisterUpdateHandlers();
