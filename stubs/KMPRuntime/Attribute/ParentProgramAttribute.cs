@@ -22,6 +22,18 @@ namespace KMPRuntime.Attribute
         /// <summary>The second flag under its named-argument form.</summary>
         public bool ExceptionIfNull { get { return Required; } set { Required = value; } }
 
+        // The same two flags under the other named-argument forms that the programs use.
+        public bool parentAssign { get { return Task; } set { Task = value; } }
+        public bool parentOnly { get { return Required; } set { Required = value; } }
+        public bool parentVar { get { return Task; } set { Task = value; } }
+        public bool parentUpdate { get { return Required; } set { Required = value; } }
+        public bool setParent { get { return Task; } set { Task = value; } }
+        public bool returnParent { get { return Required; } set { Required = value; } }
+        public bool DontUseInherited { get { return Task; } set { Task = value; } }
+        public bool LinkSystemEvents { get { return Required; } set { Required = value; } }
+        public bool ScreenOperationMode { get { return Task; } set { Task = value; } }
+        public bool DirectZakresControls { get { return Required; } set { Required = value; } }
+
         public ParentProgramAttribute() : this(false, true)
         {
         }
@@ -31,5 +43,11 @@ namespace KMPRuntime.Attribute
             Task = task;
             Required = required;
         }
+    }
+
+    /// <summary>Marks the method that runs a task created by its parent (its Run); nothing reads it.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public class CreateMethodAttribute : System.Attribute
+    {
     }
 }
