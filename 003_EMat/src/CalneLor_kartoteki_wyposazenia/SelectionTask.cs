@@ -19,7 +19,7 @@ namespace CalneLor_kartoteki_wyposazenia
 	/// underline. Pages are broken by the line counter. Each printed card is added into the print
 	/// totals that TaskFinalize writes at the end.
 	/// </summary>
-	public class SelectionTask : System.Windows.Forms.Form
+	public class Selekcja : System.Windows.Forms.Form
 	{
 		#region Fields
 
@@ -1757,31 +1757,31 @@ namespace CalneLor_kartoteki_wyposazenia
 
 		#endregion
 
-		#region SelectionTask
+		#region Selekcja
 
 		/////////////////////////////////////////////////////////////////
-		public static SelectionTask Provide(CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia parentControl)
+		public static Selekcja Provide(CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia parentControl)
 		{
-			return new CalneLor_kartoteki_wyposazenia.SelectionTask(parentControl);
+			return new CalneLor_kartoteki_wyposazenia.Selekcja(parentControl);
 		}
 
 		/////////////////////////////////////////////////////////////////
-		public SelectionTask()
+		public Selekcja()
 		{
 			// This constructor leaves parent null. Run, TaskInitialize, RowInitialize and
 			// TaskFinalize read parent throughout, so an instance built this way needs parent set
 			// before it runs.
 			InitializeComponent();
 			RegisterFields();
-		} // SelectionTask
+		} // Selekcja
 
 		/////////////////////////////////////////////////////////////////
-		public SelectionTask(CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia parentControl)
+		public Selekcja(CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia parentControl)
 		{
 			InitializeComponent();
 			this.parent = parentControl;
 			RegisterFields();
-		} // SelectionTask
+		} // Selekcja
 
 		#endregion
 
@@ -3476,7 +3476,7 @@ namespace CalneLor_kartoteki_wyposazenia
 			recordInitControl.Name = "recordInitControl";
 			recordInitControl.Size = new System.Drawing.Size(10, 20);
 			recordInitControl.TabIndex = 0;
-			// SelectionTask
+			// Selekcja
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.ClientSize = new System.Drawing.Size(252, 54);

@@ -18,48 +18,15 @@ namespace CalneLor_kartoteki_wyposazenia
       /// Shared flow state for every handler below: PreviousControl, CurrentControl and ExecuteFlow
       /// must stay consistent, so each handler sets them in the same order.
       /// </summary>
-      public KMPRuntime.Flow.ExecutionControl executionControl;
-      private System.ComponentModel.IContainer components;
-      public KMPRuntime.UI.TextEditor EditPOM_indeks_od;
-      public KMPRuntime.UI.TextEditor EditPOM_indeks_do;
-      public KMPRuntime.UI.MultiRadioButton RadioPanelv_Awartil_Bil_Cwart;
-      public KMPRuntime.UI.WideButton ButtonEmpty_Name;
-      public KMPRuntime.UI.WideButton ButtonEmpty_Name_1;
-      public KMPRuntime.UI.WideButton ButtonEmpty_Name_2;
-      public KMPRuntime.UI.WideButton ButtonEmpty_Name_3;
-      public KMPRuntime.UI.WideButton ButtonEmpty_Name_4;
-      public KMPRuntime.UI.WideButton ButtonEmpty_Name_5;
-      public KMPRuntime.UI.WideButton ButtonEmpty_Name_6;
-      public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_drukowac_BO_Tak_Nie_P;
-      public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_druk_z_przeniesien_Tak_Nie_P;
-      public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_druk_bez_jalbetow_Tak_Nie_P;
-      public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_druk_bez_stanow_Tak_Nie_P;
-      public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_druk_bez_stanobr_Tak_Nie_P;
-      public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_druk_naglowkow_Tak_Nie_P;
-      public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_Sumuj_ilosc_Tak_Nie_P;
-      public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_druk_nieprzekazan_Tak_Nie_P;
-      public KMPRuntime.UI.WideButton ButtonOK;
-      public KMPRuntime.UI.WideButton ButtonAnuluj;
 
       /// <summary>
       /// Written on every radio-panel change, not on Validated, so it always holds the panel's
       /// latest Value.
       /// </summary>
-      public virtual string v_Awartil_Bil_Cwart { get; set; }
-      public virtual string POM_indeks_od { get; set; }
-      public virtual string POM_indeks_do { get; set; }
       /// <summary>
       /// The check-box handlers write into the object this getter returns, so it must yield a
       /// non-null instance before the first CheckedChanged fires, or the handler throws.
       /// </summary>
-      public virtual LannoDex.DataTak_Nie_P v_drukowac_BO { get; }
-      public virtual LannoDex.DataTak_Nie_P v_druk_z_przeniesien { get; }
-      public virtual LannoDex.DataTak_Nie_P v_druk_bez_jalbetow { get; }
-      public virtual LannoDex.DataTak_Nie_P v_druk_bez_stanow { get; }
-      public virtual LannoDex.DataTak_Nie_P v_druk_bez_stanobr_ { get; }
-      public virtual LannoDex.DataTak_Nie_P v_druk_naglowkow { get; }
-      public virtual LannoDex.DataTak_Nie_P v_Sumuj_ilosc { get; }
-      public virtual LannoDex.DataTak_Nie_P v_druk_nieprzekazan_ { get; }
 
       /// <summary>
       /// Copies the text only when binding is on and the user edited an enabled, writable box.

@@ -135,11 +135,11 @@ namespace CalneLor_kartoteki_wyposazenia
         /// </summary>
         public OK TaskOK;
 
-        public SelectionTask TaskSelekcja;
+        public Selekcja TaskSelekcja;
 
         public Help_asort TaskHelp_asort;
 
-        public F9Task TaskF9;
+        public F9 TaskF9;
 
         /// <summary>
         /// The month name for the current turnover period is held in a wrapper created with the
@@ -310,7 +310,7 @@ namespace CalneLor_kartoteki_wyposazenia
 
         public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 
-        public IKeyPressProgram ProgiNacisnij_klawisz;
+        public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
 
         public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 

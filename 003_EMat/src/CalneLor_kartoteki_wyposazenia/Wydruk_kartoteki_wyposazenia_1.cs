@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime;
@@ -9,7 +9,7 @@ using KMPRuntime.Data;
 
 namespace CalneLor_kartoteki_wyposazenia
 {
-	public partial class Wydruk_kartoteki_wyposazenia : Form , AllPrograms.IWydruk_kartoteki_wyposazenia {
+	public partial class Wydruk_kartoteki_wyposazenia : Form , EMat.AllPrograms.IWydruk_kartoteki_wyposazenia {
 
 		#region Component Designer
 
@@ -1095,88 +1095,12 @@ namespace CalneLor_kartoteki_wyposazenia
 			this.PerformLayout();
 		}
 
-		#endregion
 
-		#region UI Controls Section
-		#region Panels
 
-		internal ExtendedPanel PanelEmpty_Name;
-		internal ExtendedPanel PanelEmpty_Name_1;
-		internal ExtendedPanel PanelEmpty_Name_2;
-		internal ExtendedPanel PanelEmpty_Name_3;
-		internal ExtendedPanel PanelEmpty_Name_4;
-		internal ExtendedPanel PanelEmpty_Name_5;
-		internal ExtendedPanel PanelEmpty_Name_6;
-		internal ExtendedPanel PanelEmpty_Name_7;
+
+
 
 		#endregion
 
-		#region Labels
-
-		internal WideLabel LabelAktualny_okres_jalbetowy;
-		internal WideLabel Labelr_;
-		internal WideLabel LabelZaklad;
-		internal WideLabel LabelOd;
-		internal WideLabel LabelDo;
-		internal WideLabel LabelKartoteki_za_okres;
-		internal WideLabel LabelStanowiska_kosztow;
-		internal WideLabel LabelMat_odpowiedzialni;
-		internal WideLabel LabelAsortymenty;
-
-		#endregion
-
-		#region Editors
-
-		internal NumberEditor EdittableParEmatLink87_Miesiac;
-		internal TextEditor Editv_nazwa_m_ca_obrach_Nazwa_miesiaca;
-		internal NumberEditor EdittableParEmatLink87_Rok_Rok;
-		internal NumberEditor Editv_zaklad_SY_zakladu_Z;
-		internal TextEditor EditEmpty_Name;
-		internal NumberEditor Editv_OD_m_ca;
-		internal TextEditor EditEmpty_Name_1;
-		internal NumberEditor Editv_OD_roku_Rok;
-		internal NumberEditor Editv_DO_m_ca;
-		internal TextEditor EditEmpty_Name_2;
-		internal NumberEditor Editv_DO_roku_Rok;
-		internal NumberEditor Editv_st_koszt_OD_Konto_anal_;
-		internal NumberEditor Editv_st_koszt_DO_Konto_anal_;
-		internal NumberEditor Editv_mat_odp_OD_Konto_anal_;
-		internal NumberEditor Editv_mat_odp_DO_Konto_anal_;
-		internal TextEditor EditPOM_indeks_od;
-		internal TextEditor EditPOM_indeks_do;
-
-		#endregion
-
-		#region Buttons
-
-		internal MultiRadioButton RadioPanelv_Awartil_Bil_Cwart;
-		internal WideButton ButtonEmpty_Name;
-		internal WideButton ButtonEmpty_Name_1;
-		internal WideButton ButtonEmpty_Name_2;
-		internal WideButton ButtonEmpty_Name_3;
-		internal WideButton ButtonEmpty_Name_4;
-		internal WideButton ButtonEmpty_Name_5;
-		internal WideButton ButtonEmpty_Name_6;
-		internal ExtendedCheckBox CheckBoxv_drukowac_BO_Tak_Nie_P;
-		internal ExtendedCheckBox CheckBoxv_druk_z_przeniesien_Tak_Nie_P;
-		internal ExtendedCheckBox CheckBoxv_druk_bez_jalbetow_Tak_Nie_P;
-		internal ExtendedCheckBox CheckBoxv_druk_bez_stanow_Tak_Nie_P;
-		internal ExtendedCheckBox CheckBoxv_druk_bez_stanobr_Tak_Nie_P;
-		internal ExtendedCheckBox CheckBoxv_druk_naglowkow_Tak_Nie_P;
-		internal ExtendedCheckBox CheckBoxv_Sumuj_ilosc_Tak_Nie_P;
-		internal ExtendedCheckBox CheckBoxv_druk_nieprzekazan_Tak_Nie_P;
-		internal WideButton ButtonOK;
-		internal WideButton ButtonAnuluj;
-
-		#endregion
-
-		#region Others
-
-		internal CursorParkControl recordFinalizeControl;
-		internal CursorParkControl recordInitControl;
-
-		#endregion
-
-		#endregion
 	}
 }
