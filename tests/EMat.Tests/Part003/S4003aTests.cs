@@ -269,5 +269,131 @@ namespace EMat.Tests.Part003
             items.InitSource();
             Assert.Equal("S4A ITEM", Convert.ToString(items.ReadRow(0)["NaMat"]).Trim());
         }
+
+        /// <summary>Runs the program with a main window; a timer types the keys one by one once the form waits for them.</summary>
+        private static void WithTypist(Action run, params string[] keys)
+        {
+            using (var main = new Form())
+            using (var typist = new Timer { Interval = 200 })
+            {
+                FormStack.Stack.MainHandlers = new MainFormHandlers(main);
+                int next = 0;
+                typist.Tick += delegate
+                {
+                    if (next == keys.Length)
+                    {
+                        typist.Stop();
+                        return;
+                    }
+                    Keyboard.KeyPut(keys[next++]);
+                    Runtime.ProcessKeys();
+                };
+                typist.Start();
+                try
+                {
+                    run();
+                }
+                finally
+                {
+                    typist.Stop();
+                    FormStack.Stack.MainHandlers = null;
+                    Keyboard.KeyClear();
+                }
+            }
+        }
+
+        [Fact]
+        public void EquipmentCardPrintShowsTheCardWithItsMonthsLine()
+        {
+            new TableParEmat().CreateTable();
+            new TableKaWyp().CreateTable();
+            new TableTranWyp().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            new TableSDok().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableSZakl().CreateTable();
+            new TableSMod().CreateTable();
+            foreach (string table in new[] { "paremat", "kawyp", "tranwyp", "dokoperw", "sdok", "fenteren", "szakl", "smod" })
+                Empty("EMATSQL", table);
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 3;
+            settings.DFenviVo = 20;
+            settings.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
+            settings.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 1;
+            plant.NaZak.nazwa = "ZAKLAD S4A";
+            plant.Insert();
+            var sdok = new TableSDok();
+            sdok.SyDok.SY_dokumentu_Z = "PW";
+            sdok.Przych.Plus_minus_P = "+";
+            sdok.Insert();
+            var item = new TableFenteren();
+            item.FenviVo.SY_asortymentu_Z = "S4A-W";
+            item.NaMat.NZ_asortymentu = "WIERTARKA S4A";
+            item.Insert();
+            var card = new TableKaWyp();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyStan.Konto_anal_ = 5;
+            card.SyMOd.Konto_anal_ = 7;
+            card.FenviVo.SY_asortymentu_Z = "S4A-W";
+            card.IBORR.ilosc = 2m;
+            card.WBORR.wartosc = 100m;
+            card.IPrz03.ilosc = 1m;
+            card.WPrz03.wartosc = 50m;
+            card.Insert();
+            var header = new TableDokOperWyp();
+            header.Rok.Rok = 2026;
+            header.Mies = 3;
+            header.SyZak.SY_zakladu_Z = 1;
+            header.SyStan.Konto_anal_ = 5;
+            header.SyMOd.Konto_anal_ = 7;
+            header.SyDok.SY_dokumentu_Z = "PW";
+            header.NrDok.NR_dokumentu = 41;
+            header.Tresc.Tresc = "PRZYJECIE S4A";
+            header.PrzeTran.Tak_Nie_P = true;
+            header.Insert();
+            var line = new TableTranWyp();
+            line.Rok.Rok = 2026;
+            line.Mies = 3;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyStan.Konto_anal_ = 5;
+            line.SyMOd.Konto_anal_ = 7;
+            line.SyDok.SY_dokumentu_Z = "PW";
+            line.NrDok.NR_dokumentu = 41;
+            line.FenviVo.SY_asortymentu_Z = "S4A-W";
+            line.Ilo.ilosc = 1m;
+            line.WarEw.wartosc = 50m;
+            line.CenaEw.Cena = 50m;
+            line.PrzeTran.Tak_Nie_P = true;
+            line.Insert();
+
+            string report = System.IO.Path.GetTempFileName();
+            Repository.Register(typeof(CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IDaj_picture_asortymentu_PROC),
+                typeof(IiDaj_nazwe_miesiaca_nr), typeof(I_1_Zaklad_PROC), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiCentr), typeof(IiObsluga_wydrukow_WYDRUK),
+                typeof(IiKomunikat_Plus_zabezp_), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IStopka_wydruku_EMAT_PROC),
+                typeof(IiKomunikatVerify_PROC));
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => p.RET_SyZakl.SY_zakladu_Z = 1);
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+
+            var program = (CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia)Repository.Provide<IWydruk_kartoteki_wyposazenia>(null);
+            WithTypist(program.Run, EventDefs.EventUserAction1);   // OK
+
+            Assert.True(program.v_bylo_ok);
+            string printed = System.IO.File.ReadAllText(report);
+            Assert.Contains("WIERTARKA S4A", printed);
+            // The month's line of the document, and the stock carried to the next month: BO 2 / 100 plus the receipt 1 / 50.
+            Assert.Contains("PRZYJECIE S4A", printed);
+            Assert.Contains("Obroty za miesiąc", printed);
+            Assert.Matches(@"Do przeniesienia na następny miesiąc.*3,000\s+150,00", printed);
+        }
     }
 }
