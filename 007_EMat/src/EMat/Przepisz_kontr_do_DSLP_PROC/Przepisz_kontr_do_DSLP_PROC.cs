@@ -1,6 +1,7 @@
 // Written from its callers (Przepisz_WSZYSTKO_do_nowego_SL: Run(group, account, 0, true) for each contractor; Slownik_analityk_PR),
 // its interface IPrzepisz_kontr_do_DSLP_PROC and its task Przepisz (the fields it reads from its parent): no file of the first
-// commit holds it. The linked dictionary is read as Przepisz_WSZYSTKO_do_nowego_SL and Dostawca_Emat_Zapotrz_N_PROC read it.
+// commit holds it. The linked dictionary is read as Przepisz_WSZYSTKO_do_nowego_SL reads it; its start number through
+// Odczyt_DSLP_OdAnalWykazGR.
 using System;
 using EMat.AllPrograms;
 using KMPRuntime.Attribute;
@@ -26,6 +27,7 @@ namespace EMat.Przepisz_kontr_do_DSLP_PROC
         public Object parent;
         public Przepisz TaskPrzepisz;
         public IOdczyt_RD_DSLPolaczony ProgOdczyt_RD_DSLPolaczony;
+        public IOdczyt_DSLP_OdAnalWykazGR ProgOdczyt_DSLP_OdAnalWykazGR;
 
         public TableParEmat tableParEmat = new TableParEmat();
         private DataEngine DataSourcetableParEmat;
@@ -91,6 +93,10 @@ namespace EMat.Przepisz_kontr_do_DSLP_PROC
             this.ProgOdczyt_RD_DSLPolaczony = Repository.Provide<IOdczyt_RD_DSLPolaczony>(this);
             this.ProgOdczyt_RD_DSLPolaczony.Run(this.v_RD_SLPolaczonego.RD_analityk_P);
             this.v_RD_SLPolaczonego.RD_analityk_P = this.ProgOdczyt_RD_DSLPolaczony.RET_RdAnalityk.RD_analityk_P;
+            // The number the merged dictionary gives its new contractors from (its GRSLPLDOST parameter).
+            this.ProgOdczyt_DSLP_OdAnalWykazGR = Repository.Provide<IOdczyt_DSLP_OdAnalWykazGR>(this);
+            this.ProgOdczyt_DSLP_OdAnalWykazGR.Run(this.v_OD_Numeru_SLP.Konto_anal_);
+            this.v_OD_Numeru_SLP.Konto_anal_ = this.ProgOdczyt_DSLP_OdAnalWykazGR.R_OdNumeruAnalityk.Konto_anal_;
         }
 
         private void InitDatabase()
@@ -142,6 +148,7 @@ namespace EMat.Przepisz_kontr_do_DSLP_PROC
         {
             if (this.TaskPrzepisz != null) this.TaskPrzepisz.Terminate();
             if (this.ProgOdczyt_RD_DSLPolaczony != null) this.ProgOdczyt_RD_DSLPolaczony.Terminate();
+            if (this.ProgOdczyt_DSLP_OdAnalWykazGR != null) this.ProgOdczyt_DSLP_OdAnalWykazGR.Terminate();
             this.CloseForm();
         }
 
@@ -149,6 +156,7 @@ namespace EMat.Przepisz_kontr_do_DSLP_PROC
         {
             if (this.TaskPrzepisz != null) this.TaskPrzepisz.CloseForm();
             if (this.ProgOdczyt_RD_DSLPolaczony != null) this.ProgOdczyt_RD_DSLPolaczony.CloseForm();
+            if (this.ProgOdczyt_DSLP_OdAnalWykazGR != null) this.ProgOdczyt_DSLP_OdAnalWykazGR.CloseForm();
         }
 
         public virtual bool ProcessKeys(bool sendKeyBack)

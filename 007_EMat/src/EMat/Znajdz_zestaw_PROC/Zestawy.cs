@@ -192,7 +192,7 @@ namespace EMat.Znajdz_zestaw_PROC
 			tableZestawy_zdarzen.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (MPK1 = @MPK1Min) AND (MPK2 = @MPK2Min) AND (MPK3 = @MPK3Min) AND ((@KluczMinOption = 1) OR ((Klucz = @KluczMin)))");
 			// A custom sort takes precedence over the table's key number 2, and the chosen order
 			// decides which matching row is found first.
-			tableZestawy_zdarzen.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableZestawy_zdarzen.GetKey(2));
+			tableZestawy_zdarzen.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableZestawy_zdarzen.GetKey(2, true));
 			DataSourcetableZestawy_zdarzen = tableZestawy_zdarzen.GetSource();
 			if (DataSourcetableZestawy_zdarzen != null)
 			{
