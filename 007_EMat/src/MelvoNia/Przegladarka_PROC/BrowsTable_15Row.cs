@@ -60,7 +60,7 @@ namespace EMat.Przegladarka_PROC
 		/// This goes through Table, so Table must be assigned before InitializeData or any event
 		/// handler runs. If it is not, these calls throw a NullReferenceException.
 		/// </summary>
-		private Przegladarka_PROC.Brows parentTask
+		private Brows parentTask
 		{
 			get
 			{
