@@ -108,6 +108,84 @@ namespace EMat.Tests.Part008
         }
 
         [Fact]
+        public void UzgodnieniaExportsTheWarehouseCardsWithTheirQuantityAtTheMonthsEndAfterOk()
+        {
+            Repository.Register(typeof(EMat.Uzgodnienia_FENRARIX_FENTEREN_PROG.Uzgodnienia_FENRARIX_FENTEREN_PROG));
+            Fakes.Register(typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiTN_decyzja));
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.RET_nazwa.Nazwa_miesiaca = "MARZEC");
+            string parEmat = Temp("parem_t"), cards = Temp("fenr_t"), catalogue = Temp("fent_t"), units = Temp("sjemi_t");
+            string cardsFile = System.IO.Path.GetFullPath("%EmDir%uzgodn/fenrarix." + Language.Str(1, "3P0Z0"));
+            string catalogueFile = System.IO.Path.GetFullPath("%EmDir%uzgodn/fenteren.Txt");
+            TableParEmat.SetSource(parEmat);
+            TableFenrarix.SetSource(cards);
+            TableFenteren.SetSource(catalogue);
+            TableSJemi.SetSource(units);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var card = new TableFenrarix();
+                card.CreateTable();
+                // Warehouse 2 of plant 1: 10 at the year's start, +5 in January, -3 in February, +100 in April (after March).
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = "RURA-10";
+                card.IBORR.ilosc = 10;
+                card.IPrz01.ilosc = 5;
+                card.IRoz02.ilosc = 3;
+                card.IPrz04.ilosc = 100;
+                card.Insert();
+                // Another warehouse's card stays out.
+                card.ResetIdentity();
+                card.SyMag.SY_magazynu_Z = 3;
+                card.FenviVo.SY_asortymentu_Z = "KLUCZ-1";
+                card.Insert();
+                var item = new TableFenteren();
+                item.CreateTable();
+                item.FenviVo.SY_asortymentu_Z = "RURA-10";
+                item.NaMat.NZ_asortymentu = "RURA";
+                item.Insert();
+                new TableSJemi().CreateTable();
+
+                var program = (EMat.Uzgodnienia_FENRARIX_FENTEREN_PROG.Uzgodnienia_FENRARIX_FENTEREN_PROG)Repository.Provide<IUzgodnienia_FENRARIX_FENTEREN_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator names plant 1, warehouse 2 and presses OK.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        program.Editve_Syzak_SY_zakladu_Z.Value = 1;
+                        program.Editve_SyMag_SY_magazynu_Z.Value = 2;
+                        program.ButtonOK.PerformClick();
+                        return true;
+                    });
+
+                Assert.Equal(3, program.ve_Miesiac.Miesiac);
+                Assert.Equal("MARZEC", program.ve_nazwa_mies_.Nazwa_miesiaca.Trim());
+                string exported = System.IO.File.ReadAllText(cardsFile);
+                Assert.Contains("RURA-10", exported);
+                Assert.Contains("12000", exported);
+                Assert.DoesNotContain("KLUCZ-1", exported);
+                Assert.Contains("RURA-10", System.IO.File.ReadAllText(catalogueFile));
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                foreach (var t in new[] { parEmat, cards, catalogue, units }) Drop("EMATSQL", t);
+                TableParEmat.ResetSource();
+                TableFenrarix.ResetSource();
+                TableFenteren.ResetSource();
+                TableSJemi.ResetSource();
+                System.IO.File.Delete(cardsFile);
+                System.IO.File.Delete(catalogueFile);
+                string folder = System.IO.Path.GetDirectoryName(cardsFile);
+                if (System.IO.Directory.Exists(folder) && System.IO.Directory.GetFileSystemEntries(folder).Length == 0) System.IO.Directory.Delete(folder);
+            }
+        }
+
+        [Fact]
         public void WielokrotneIndeksyPrintsTheIndexesStandingMoreThanOnce()
         {
             Repository.Register(typeof(EMat.Wielokr_indeksy_asortym_PROG.Wielokr_indeksy_asortym_PROG));
