@@ -108,6 +108,90 @@ namespace EMat.Tests.Part008
         }
 
         [Fact]
+        public void UsuwanieZlecenDeletesTheClosedOrdersOfTheRangeAfterOk()
+        {
+            Repository.Register(typeof(EMat.Usuwanie_zlecen_PROG.Usuwanie_zlecen_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB),
+                typeof(IiCentr), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiTN_decyzja), typeof(IZlec_PODPOMPOZ_PROC),
+                typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiNagl_strony_linia_2_PROC), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IStopka_wydruku_EMAT_PROC));
+            string parEmat = Temp("parem_t"), orders = Temp("szlec_t"), cards = Temp("kazlec_t"), mpk = Temp("zlecmpk_t"), headers = Temp("dokop_t"), work = Temp("robb_t"), report = System.IO.Path.GetTempFileName();
+            // The kind check lets every order through and hands its arguments back.
+            Fakes.On<IZlec_PODPOMPOZ_PROC>("Run", (p, a) =>
+            {
+                p.PAR_Zak.SY_zakladu_Z = Convert.ToInt32(a[0]);
+                p.PAR_Zlec.Zlecenie_Z = (string)a[1];
+                p.PAR_Pod = (bool)a[2];
+                p.PAR_Pom = (bool)a[3];
+                p.PAR_Poz = (bool)a[4];
+                p.RET_Czy_ESC = false;
+                p.RET_Pasuje = true;
+            });
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            TableParEmat.SetSource(parEmat);
+            TableSZlec.SetSource(orders);
+            TableKaZlec.SetSource(cards);
+            TableZlecMPK.SetSource(mpk);
+            TableDokoper.SetSource(headers);
+            TableROB_Bazy.SetSource(work);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var order = new TableSZlec();
+                order.CreateTable();
+                // Z1 was closed in February 2031, Z2 in 2030 (before the closing dates asked for).
+                order.SyZak.SY_zakladu_Z = 1;
+                order.SyZlec.Zlecenie_Z = "Z1";
+                order.DzZam = new DateTime(2031, 2, 10);
+                order.Insert();
+                order.ResetIdentity();
+                order.SyZlec.Zlecenie_Z = "Z2";
+                order.DzZam = new DateTime(2030, 5, 5);
+                order.Insert();
+                new TableKaZlec().CreateTable();
+                new TableZlecMPK().CreateTable();
+                new TableDokoper().CreateTable();
+                new TableROB_Bazy().CreateTable();
+
+                var program = (EMat.Usuwanie_zlecen_PROG.Usuwanie_zlecen_PROG)Repository.Provide<IUsuwanie_zlecen_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator asks for the orders closed from 2031 on and presses OK.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        program.Editv_DataZam_od_Data.Value = new DateTime(2031, 1, 1);
+                        program.ButtonOK.PerformClick();
+                        return true;
+                    });
+
+                Assert.True(program.v_bylo_ok);
+                Assert.Equal(new[] { "Z2" }, Rows("EMATSQL", "SELECT SyZlec FROM " + DataEngine.MakeSafeName(orders)));
+                Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                foreach (var t in new[] { parEmat, orders, cards, mpk, headers, work }) Drop("EMATSQL", t);
+                TableParEmat.ResetSource();
+                TableSZlec.ResetSource();
+                TableKaZlec.ResetSource();
+                TableZlecMPK.ResetSource();
+                TableDokoper.ResetSource();
+                TableROB_Bazy.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
+
+        [Fact]
         public void UzgodnieniaExportsTheWarehouseCardsWithTheirQuantityAtTheMonthsEndAfterOk()
         {
             Repository.Register(typeof(EMat.Uzgodnienia_FENRARIX_FENTEREN_PROG.Uzgodnienia_FENRARIX_FENTEREN_PROG));

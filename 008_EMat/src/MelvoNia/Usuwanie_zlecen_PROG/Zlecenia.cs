@@ -394,7 +394,7 @@ namespace EMat.Usuwanie_zlecen_PROG
             // set view filter and order
             this.tableSZlec.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND ((@SyZlecMinOption = 1) OR ((SyZlec >= @SyZlecMin))) AND ((@SyZlecMaxOption = 1) OR ((SyZlec <= @SyZlecMax))) AND ((@Grupa_zleceńMinOption = 1) OR ((Grupa_zleceń >= @Grupa_zleceńMin))) AND ((@Grupa_zleceńMaxOption = 1) OR ((Grupa_zleceń <= @Grupa_zleceńMax))) AND (DzZam >= @DzZamMin) AND (DzZam <= @DzZamMax) AND (DzZam <> '01.01.1753')");
             // A custom sort takes precedence; otherwise the view is ordered by key 1.
-            this.tableSZlec.SetOrder(this.executionControl.IsCustomSort ? this.executionControl.CustomSort : this.tableSZlec.GetKey(1));
+            this.tableSZlec.SetOrder(this.executionControl.IsCustomSort ? this.executionControl.CustomSort : this.tableSZlec.GetKey(1, true));
 
             // create data engine
             this.DataSourcetableSZlec = this.tableSZlec.GetSource();
