@@ -108,6 +108,56 @@ namespace EMat.Tests.Part008
         }
 
         [Fact]
+        public void ZmianaNazwyRenamesTheSignedInOperatorsAccountInTheUsersStore()
+        {
+            Repository.Register(typeof(EMat.Zmiana_NAZWY_PROG.Zmiana_NAZWY_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR));
+            string directory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Temp("users_"));
+            string before = KMPRuntime.Auth.Users.StoreDirectory;
+            System.IO.Directory.CreateDirectory(directory);
+            try
+            {
+                var users = new User_Group.DSUsers();
+                foreach (var person in new[] { Tuple.Create("jan", "Jan Kowalski"), Tuple.Create("ewa", "Ewa Nowak") })
+                {
+                    var row = users.DTUsers.NewDTUsersRow();
+                    row.Login = person.Item1;
+                    row.Password = "tajne";
+                    row.Name = person.Item2;
+                    users.DTUsers.AddDTUsersRow(row);
+                }
+                User_Group.UserData.ZapiszDoXML(users, directory);
+                KMPRuntime.Auth.Users.StoreDirectory = directory;
+                Assert.True(KMPRuntime.Auth.Login.PerformApplicationLogin(false, "jan", "tajne", DateTime.Today));
+
+                var program = (EMat.Zmiana_NAZWY_PROG.Zmiana_NAZWY_PROG)Repository.Provide<IZmiana_NAZWY_PROG>(null);
+                WithOperator(program.Run,
+                    // The form offers the signed-in operator; he types his new name and presses OK.
+                    () =>
+                    {
+                        var form = program.TaskZmiana_nazwy_uzyt_systemu;
+                        if (form == null || !form.Visible) return false;
+                        Assert.Equal("jan", form.Editv_login.Text.Trim());
+                        Assert.Equal("Jan Kowalski", form.Editv_nazwa.Text.Trim());
+                        form.Editv_nazwa.Text = "Jan Kowalski-Nowak";
+                        form.ButtonOK.PerformClick();
+                        return true;
+                    });
+
+                var store = User_Group.UserData.WczytajZXML(directory);
+                Assert.Contains(store.Users, u => u.Login == "jan" && u.Name == "Jan Kowalski-Nowak" && u.Password == "tajne");
+                Assert.Contains(store.Users, u => u.Login == "ewa" && u.Name == "Ewa Nowak");
+                Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                KMPRuntime.Auth.Users.StoreDirectory = before;
+                System.IO.Directory.Delete(directory, true);
+            }
+        }
+
+        [Fact]
         public void UsuwanieZlecenDeletesTheClosedOrdersOfTheRangeAfterOk()
         {
             Repository.Register(typeof(EMat.Usuwanie_zlecen_PROG.Usuwanie_zlecen_PROG));
