@@ -108,6 +108,218 @@ namespace EMat.Tests.Part008
         }
 
         [Fact]
+        public void ZmianaNazwyRenamesTheSignedInOperatorsAccountInTheUsersStore()
+        {
+            Repository.Register(typeof(EMat.Zmiana_NAZWY_PROG.Zmiana_NAZWY_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR));
+            string directory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Temp("users_"));
+            string before = KMPRuntime.Auth.Users.StoreDirectory;
+            System.IO.Directory.CreateDirectory(directory);
+            try
+            {
+                var users = new User_Group.DSUsers();
+                foreach (var person in new[] { Tuple.Create("jan", "Jan Kowalski"), Tuple.Create("ewa", "Ewa Nowak") })
+                {
+                    var row = users.DTUsers.NewDTUsersRow();
+                    row.Login = person.Item1;
+                    row.Password = "tajne";
+                    row.Name = person.Item2;
+                    users.DTUsers.AddDTUsersRow(row);
+                }
+                User_Group.UserData.ZapiszDoXML(users, directory);
+                KMPRuntime.Auth.Users.StoreDirectory = directory;
+                Assert.True(KMPRuntime.Auth.Login.PerformApplicationLogin(false, "jan", "tajne", DateTime.Today));
+
+                var program = (EMat.Zmiana_NAZWY_PROG.Zmiana_NAZWY_PROG)Repository.Provide<IZmiana_NAZWY_PROG>(null);
+                WithOperator(program.Run,
+                    // The form offers the signed-in operator; he types his new name and presses OK.
+                    () =>
+                    {
+                        var form = program.TaskZmiana_nazwy_uzyt_systemu;
+                        if (form == null || !form.Visible) return false;
+                        Assert.Equal("jan", form.Editv_login.Text.Trim());
+                        Assert.Equal("Jan Kowalski", form.Editv_nazwa.Text.Trim());
+                        form.Editv_nazwa.Text = "Jan Kowalski-Nowak";
+                        form.ButtonOK.PerformClick();
+                        return true;
+                    });
+
+                var store = User_Group.UserData.WczytajZXML(directory);
+                Assert.Contains(store.Users, u => u.Login == "jan" && u.Name == "Jan Kowalski-Nowak" && u.Password == "tajne");
+                Assert.Contains(store.Users, u => u.Login == "ewa" && u.Name == "Ewa Nowak");
+                Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                KMPRuntime.Auth.Users.StoreDirectory = before;
+                System.IO.Directory.Delete(directory, true);
+            }
+        }
+
+        [Fact]
+        public void UsuwanieZlecenDeletesTheClosedOrdersOfTheRangeAfterOk()
+        {
+            Repository.Register(typeof(EMat.Usuwanie_zlecen_PROG.Usuwanie_zlecen_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB),
+                typeof(IiCentr), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiTN_decyzja), typeof(IZlec_PODPOMPOZ_PROC),
+                typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiNagl_strony_linia_2_PROC), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IStopka_wydruku_EMAT_PROC));
+            string parEmat = Temp("parem_t"), orders = Temp("szlec_t"), cards = Temp("kazlec_t"), mpk = Temp("zlecmpk_t"), headers = Temp("dokop_t"), work = Temp("robb_t"), report = System.IO.Path.GetTempFileName();
+            // The kind check lets every order through and hands its arguments back.
+            Fakes.On<IZlec_PODPOMPOZ_PROC>("Run", (p, a) =>
+            {
+                p.PAR_Zak.SY_zakladu_Z = Convert.ToInt32(a[0]);
+                p.PAR_Zlec.Zlecenie_Z = (string)a[1];
+                p.PAR_Pod = (bool)a[2];
+                p.PAR_Pom = (bool)a[3];
+                p.PAR_Poz = (bool)a[4];
+                p.RET_Czy_ESC = false;
+                p.RET_Pasuje = true;
+            });
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            TableParEmat.SetSource(parEmat);
+            TableSZlec.SetSource(orders);
+            TableKaZlec.SetSource(cards);
+            TableZlecMPK.SetSource(mpk);
+            TableDokoper.SetSource(headers);
+            TableROB_Bazy.SetSource(work);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var order = new TableSZlec();
+                order.CreateTable();
+                // Z1 was closed in February 2031, Z2 in 2030 (before the closing dates asked for).
+                order.SyZak.SY_zakladu_Z = 1;
+                order.SyZlec.Zlecenie_Z = "Z1";
+                order.DzZam = new DateTime(2031, 2, 10);
+                order.Insert();
+                order.ResetIdentity();
+                order.SyZlec.Zlecenie_Z = "Z2";
+                order.DzZam = new DateTime(2030, 5, 5);
+                order.Insert();
+                new TableKaZlec().CreateTable();
+                new TableZlecMPK().CreateTable();
+                new TableDokoper().CreateTable();
+                new TableROB_Bazy().CreateTable();
+
+                var program = (EMat.Usuwanie_zlecen_PROG.Usuwanie_zlecen_PROG)Repository.Provide<IUsuwanie_zlecen_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator asks for the orders closed from 2031 on and presses OK.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        program.Editv_DataZam_od_Data.Value = new DateTime(2031, 1, 1);
+                        program.ButtonOK.PerformClick();
+                        return true;
+                    });
+
+                Assert.True(program.v_bylo_ok);
+                Assert.Equal(new[] { "Z2" }, Rows("EMATSQL", "SELECT SyZlec FROM " + DataEngine.MakeSafeName(orders)));
+                Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                foreach (var t in new[] { parEmat, orders, cards, mpk, headers, work }) Drop("EMATSQL", t);
+                TableParEmat.ResetSource();
+                TableSZlec.ResetSource();
+                TableKaZlec.ResetSource();
+                TableZlecMPK.ResetSource();
+                TableDokoper.ResetSource();
+                TableROB_Bazy.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
+
+        [Fact]
+        public void UzgodnieniaExportsTheWarehouseCardsWithTheirQuantityAtTheMonthsEndAfterOk()
+        {
+            Repository.Register(typeof(EMat.Uzgodnienia_FENRARIX_FENTEREN_PROG.Uzgodnienia_FENRARIX_FENTEREN_PROG));
+            Fakes.Register(typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiTN_decyzja));
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.RET_nazwa.Nazwa_miesiaca = "MARZEC");
+            string parEmat = Temp("parem_t"), cards = Temp("fenr_t"), catalogue = Temp("fent_t"), units = Temp("sjemi_t");
+            string cardsFile = System.IO.Path.GetFullPath("%EmDir%uzgodn/fenrarix." + Language.Str(1, "3P0Z0"));
+            string catalogueFile = System.IO.Path.GetFullPath("%EmDir%uzgodn/fenteren.Txt");
+            TableParEmat.SetSource(parEmat);
+            TableFenrarix.SetSource(cards);
+            TableFenteren.SetSource(catalogue);
+            TableSJemi.SetSource(units);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var card = new TableFenrarix();
+                card.CreateTable();
+                // Warehouse 2 of plant 1: 10 at the year's start, +5 in January, -3 in February, +100 in April (after March).
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = "RURA-10";
+                card.IBORR.ilosc = 10;
+                card.IPrz01.ilosc = 5;
+                card.IRoz02.ilosc = 3;
+                card.IPrz04.ilosc = 100;
+                card.Insert();
+                // Another warehouse's card stays out.
+                card.ResetIdentity();
+                card.SyMag.SY_magazynu_Z = 3;
+                card.FenviVo.SY_asortymentu_Z = "KLUCZ-1";
+                card.Insert();
+                var item = new TableFenteren();
+                item.CreateTable();
+                item.FenviVo.SY_asortymentu_Z = "RURA-10";
+                item.NaMat.NZ_asortymentu = "RURA";
+                item.Insert();
+                new TableSJemi().CreateTable();
+
+                var program = (EMat.Uzgodnienia_FENRARIX_FENTEREN_PROG.Uzgodnienia_FENRARIX_FENTEREN_PROG)Repository.Provide<IUzgodnienia_FENRARIX_FENTEREN_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator names plant 1, warehouse 2 and presses OK.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        program.Editve_Syzak_SY_zakladu_Z.Value = 1;
+                        program.Editve_SyMag_SY_magazynu_Z.Value = 2;
+                        program.ButtonOK.PerformClick();
+                        return true;
+                    });
+
+                Assert.Equal(3, program.ve_Miesiac.Miesiac);
+                Assert.Equal("MARZEC", program.ve_nazwa_mies_.Nazwa_miesiaca.Trim());
+                string exported = System.IO.File.ReadAllText(cardsFile);
+                Assert.Contains("RURA-10", exported);
+                Assert.Contains("12000", exported);
+                Assert.DoesNotContain("KLUCZ-1", exported);
+                Assert.Contains("RURA-10", System.IO.File.ReadAllText(catalogueFile));
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                foreach (var t in new[] { parEmat, cards, catalogue, units }) Drop("EMATSQL", t);
+                TableParEmat.ResetSource();
+                TableFenrarix.ResetSource();
+                TableFenteren.ResetSource();
+                TableSJemi.ResetSource();
+                System.IO.File.Delete(cardsFile);
+                System.IO.File.Delete(catalogueFile);
+                string folder = System.IO.Path.GetDirectoryName(cardsFile);
+                if (System.IO.Directory.Exists(folder) && System.IO.Directory.GetFileSystemEntries(folder).Length == 0) System.IO.Directory.Delete(folder);
+            }
+        }
+
+        [Fact]
         public void WielokrotneIndeksyPrintsTheIndexesStandingMoreThanOnce()
         {
             Repository.Register(typeof(EMat.Wielokr_indeksy_asortym_PROG.Wielokr_indeksy_asortym_PROG));
