@@ -25,7 +25,7 @@ namespace EMat.Przegladarki_MENU
         #region Code section
 
         [KMPRuntime.Attribute.ParentProgram(false, true) ]
-        public Przegladarki_MENU.Definicja parent;
+        public Definicja parent;
 
         public KMPRuntime.Flow.ExecutionControl executionControl;
 
@@ -42,8 +42,8 @@ namespace EMat.Przegladarki_MENU
 
         public Bazy() { RegisterFields(); }
 
-        public static Bazy Provide(Przegladarki_MENU.Definicja parentControl) { return new Bazy(parentControl); }
-        public Bazy(Przegladarki_MENU.Definicja parentControl) { parent = parentControl; RegisterFields(); }
+        public static Bazy Provide(Definicja parentControl) { return new Bazy(parentControl); }
+        public Bazy(Definicja parentControl) { parent = parentControl; RegisterFields(); }
 
 
         #region Register Data interfaces

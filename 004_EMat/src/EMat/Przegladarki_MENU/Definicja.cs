@@ -30,7 +30,7 @@ namespace EMat.Przegladarki_MENU
 
         public KMPRuntime.Lang.FieldStack reflect;
 
-        public Przegladarki_MENU.Bazy TaskBazy;
+        public Bazy TaskBazy;
 
         public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
 
@@ -116,7 +116,7 @@ v_plik_2.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 
 private void RowInitialize()
 {
-TaskBazy = Przegladarki_MENU.Bazy.Provide(this);
+TaskBazy = Bazy.Provide(this);
 TaskBazy.Run();
 }
 

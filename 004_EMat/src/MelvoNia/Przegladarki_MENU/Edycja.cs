@@ -14,7 +14,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace MelvoNia.Przegladarki_MENU
+namespace EMat.Przegladarki_MENU
 {
 	public class Edycja : Form
 	{

@@ -15,7 +15,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 
-namespace MelvoNia.Przegladarki_MENU
+namespace EMat.Przegladarki_MENU
 {
     /// <summary>
     /// List window for saved view definitions. Provide hands out the single instance kept in
@@ -82,7 +82,7 @@ namespace MelvoNia.Przegladarki_MENU
         
 
         [ParentProgram(false,true)]
-        public MelvoNia.Przegladarki_MENU.Przegladarki_MENU parent;
+        public EMat.Przegladarki_MENU.Przegladarki_MENU parent;
         
         /// <summary>
         /// Record of the row currently loaded; ResetData replaces the instance.
@@ -110,13 +110,13 @@ namespace MelvoNia.Przegladarki_MENU
         
         public KOPIA TaskKOPIA;
         
-        public BatchTask TaskB;
+        public B TaskB;
         
-        public PrintTask TaskP;
+        public P TaskP;
         
         public Pola TaskPola;
         
-        public MelvoNia.Przegladarki_MENU.Enter TaskEnter;
+        public EMat.Przegladarki_MENU.Enter TaskEnter;
         
         public ITran_wywolanie_PROC ProgTran_wywolanie_PROC;
         
@@ -1009,7 +1009,7 @@ namespace MelvoNia.Przegladarki_MENU
         /// <summary>
         /// * Provide singleton instance
         /// </summary>
-        public static Obsluga_wykazu Provide(MelvoNia.Przegladarki_MENU.Przegladarki_MENU parentControl)
+        public static Obsluga_wykazu Provide(EMat.Przegladarki_MENU.Przegladarki_MENU parentControl)
         {
             // A new form is built when none exists, when Runtime.CheckParent returns true for the
             // current and the requested parent, or when the existing form is hidden. Otherwise the
@@ -1167,7 +1167,7 @@ namespace MelvoNia.Przegladarki_MENU
         
         public virtual void EventCustomActivationUser_Action_10()
         {
-            TaskEnter = MelvoNia.Przegladarki_MENU.Enter.Provide(this);
+            TaskEnter = EMat.Przegladarki_MENU.Enter.Provide(this);
             TaskEnter.Run();
             this.ProcessKeys(true);
             this.ProcessKeys(true);
@@ -1175,7 +1175,7 @@ namespace MelvoNia.Przegladarki_MENU
         
         public virtual void EventCustomActivationUser_Action_11()
         {
-            TaskTAB = MelvoNia.Przegladarki_MENU.TAB.Provide(this);
+            TaskTAB = EMat.Przegladarki_MENU.TAB.Provide(this);
             TaskTAB.Run();
             this.ProcessKeys(true);
             this.ProcessKeys(true);
@@ -1225,7 +1225,7 @@ namespace MelvoNia.Przegladarki_MENU
         
         public virtual void EventCustomKeyF9()
         {
-            TaskKOPIA = MelvoNia.Przegladarki_MENU.KOPIA.Provide(this);
+            TaskKOPIA = EMat.Przegladarki_MENU.KOPIA.Provide(this);
             TaskKOPIA.Run(true);
             this.ProcessKeys(true);
             this.ProcessKeys(true);
@@ -1233,7 +1233,7 @@ namespace MelvoNia.Przegladarki_MENU
         
         public virtual void EventCustomActivationUser_Action_9()
         {
-            TaskKOPIA = MelvoNia.Przegladarki_MENU.KOPIA.Provide(this);
+            TaskKOPIA = EMat.Przegladarki_MENU.KOPIA.Provide(this);
             TaskKOPIA.Run(true);
             this.ProcessKeys(true);
             this.ProcessKeys(true);
@@ -1245,7 +1245,7 @@ namespace MelvoNia.Przegladarki_MENU
             // operator, the same form used for the operator filter.
             if (! Strings.StrEquals(Users.User(0).ToUpper(),tablePrzegladarki.Operator.Operator))
             {
-                TaskKOPIA = MelvoNia.Przegladarki_MENU.KOPIA.Provide(this);
+                TaskKOPIA = EMat.Przegladarki_MENU.KOPIA.Provide(this);
                 TaskKOPIA.Run();
                 this.ProcessKeys(true);
                 this.ProcessKeys(true);
@@ -1259,7 +1259,7 @@ namespace MelvoNia.Przegladarki_MENU
         {
             if (Strings.StrEquals(Users.User(0).ToUpper(),tablePrzegladarki.Operator.Operator))
             {
-                TaskDefinicja = MelvoNia.Przegladarki_MENU.Definicja.Provide(this);
+                TaskDefinicja = EMat.Przegladarki_MENU.Definicja.Provide(this);
                 TaskDefinicja.Run();
                 this.ProcessKeys(true);
                 this.ProcessKeys(true);
@@ -1271,7 +1271,7 @@ namespace MelvoNia.Przegladarki_MENU
         
         public virtual void EventCustomKeyF3()
         {
-            TaskUsun = MelvoNia.Przegladarki_MENU.Usun.Provide(this);
+            TaskUsun = EMat.Przegladarki_MENU.Usun.Provide(this);
             TaskUsun.Run();
             this.ProcessKeys(true);
             this.ProcessKeys(true);
@@ -1284,7 +1284,7 @@ namespace MelvoNia.Przegladarki_MENU
             {
                 TaskPola.Terminate();
             }
-            TaskPola = MelvoNia.Przegladarki_MENU.Pola.Provide(this);
+            TaskPola = EMat.Przegladarki_MENU.Pola.Provide(this);
             TaskPola.Run();
             this.ProcessKeys(true);
             this.ProcessKeys(true);
@@ -1312,7 +1312,7 @@ namespace MelvoNia.Przegladarki_MENU
                 {
                     TaskEdycja.Terminate();
                 }
-                TaskEdycja = MelvoNia.Przegladarki_MENU.Edycja.Provide(this);
+                TaskEdycja = EMat.Przegladarki_MENU.Edycja.Provide(this);
                 // F5 runs the edit task with true, and F4 runs the same task with false.
                 TaskEdycja.Run(true);
                 this.ProcessKeys(true);
@@ -1329,7 +1329,7 @@ namespace MelvoNia.Przegladarki_MENU
             {
                 TaskEdycja.Terminate();
             }
-            TaskEdycja = MelvoNia.Przegladarki_MENU.Edycja.Provide(this);
+            TaskEdycja = EMat.Przegladarki_MENU.Edycja.Provide(this);
             TaskEdycja.Run(false);
             this.ProcessKeys(true);
             this.ProcessKeys(true);

@@ -4,20 +4,17 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Lang;
 using KMPRuntime;
-using MelvoNia.Przegladarki_MENU;
-using MelvoNia;
 using KMPRuntime.UI;
 using LannoDex;
 using KMPRuntime.Flow;
-using MelvoNia.Przegladarki_MENU.Model;
 
-namespace MelvoNia.Przegladarki_MENU
+namespace EMat.Przegladarki_MENU
 {
 	public class Obsluga_wykazuTable_31Row : System.Windows.Forms.UserControl
 	{
 		
 		public int RowNumber;
-		private Obsluga_wykazuTable_31 parentTable = null;
+		private Obsluga_wykazuTable_33 parentTable = null;
 		public KMPRuntime.UI.TextEditor EditEmpty_Name_1;
 		public KMPRuntime.UI.TextEditor Editv_symbol_Operator;
 		public KMPRuntime.UI.TextEditor EditEmpty_Name_2;
@@ -32,7 +29,7 @@ namespace MelvoNia.Przegladarki_MENU
 			InitializeComponent();
 		}
 		
-		public virtual Obsluga_wykazuTable_31 Table
+		public virtual Obsluga_wykazuTable_33 Table
 		{
 			  get
 			  {

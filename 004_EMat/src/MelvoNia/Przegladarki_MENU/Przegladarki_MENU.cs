@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;
-namespace MelvoNia.Przegladarki_MENU {
+namespace EMat.Przegladarki_MENU {
 	public class Przegladarki_MENU : IPrzegladarki_MENU {
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
