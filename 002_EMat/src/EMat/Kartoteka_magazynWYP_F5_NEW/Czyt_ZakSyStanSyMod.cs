@@ -67,7 +67,7 @@ namespace EMat.Kartoteka_magazynWYP_F5_NEW
 
         private void InitDatabase()
         {
-            tableKaWypLink0.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen");
+            tableKaWypLink0.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,SyGrup");
             tableKaWypLink0.CreateTable();
             tableKaWypLink0.SetWhereFilter("((@SyZakMinOption = 1) OR (SyZak = @SyZakMin)) AND ((@SyStanMinOption = 1) OR (SyStan = @SyStanMin)) AND ((@SyMOdMinOption = 1) OR (SyMOd = @SyMOdMin)) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
             tableKaWypLink0.SetOrder(tableKaWypLink0.GetKey(1, true));

@@ -83,7 +83,7 @@ namespace EMat.Kartoteka_magazynWYP_F5_NEW
 
         private void InitDatabase()
         {
-            tableKaWypLink0.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen");
+            tableKaWypLink0.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,SyGrup");
             tableKaWypLink0.CreateTable();
             tableKaWypLink0.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
             tableKaWypLink0.SetOrder(tableKaWypLink0.GetKey(1, true));
