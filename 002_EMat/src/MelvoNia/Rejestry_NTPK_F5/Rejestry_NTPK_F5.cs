@@ -9,7 +9,7 @@ using LannoDex;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 
-namespace MelvoNia.Rejestry_NTPK_F5
+namespace EMat.Rejestry_NTPK_F5
 {
 /// <summary>
 /// Opens the register screen for one accounting period. If no period is given, it looks one up from

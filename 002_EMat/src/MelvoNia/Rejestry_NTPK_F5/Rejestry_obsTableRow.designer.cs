@@ -8,7 +8,7 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Rejestry_NTPK_F5 {
+namespace EMat.Rejestry_NTPK_F5 {
 	public class Rejestry_obsTableRow : UserControl {
 		public int RowNumber;
 		private Rejestry_obsTable parentTable = null;
