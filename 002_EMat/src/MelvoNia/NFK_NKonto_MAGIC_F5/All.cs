@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 
-namespace MelvoNia.NFK_NKonto_MAGIC_F5
+namespace EMat.NFK_NKonto_MAGIC_F5
 {
 	/// <summary>
 	/// Saves the current account to the grandparent, flips the all-or-subset flag, and leaves the

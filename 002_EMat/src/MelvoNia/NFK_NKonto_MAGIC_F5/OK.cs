@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 
-namespace MelvoNia.NFK_NKonto_MAGIC_F5
+namespace EMat.NFK_NKonto_MAGIC_F5
 {
 	/// <summary>
 	/// Confirms the choice made in the parent search window and then posts a close event so that
