@@ -11,7 +11,7 @@ using KMPRuntime.Attribute;
 
 using LannoDex;
 
-namespace MelvoNia.Fenvivo_Analizy_F5
+namespace EMat.Fenvivo_Analizy_F5
 {
 	public class Fenvivo_Analizy_F5Table : System.Windows.Forms.UserControl
 	{

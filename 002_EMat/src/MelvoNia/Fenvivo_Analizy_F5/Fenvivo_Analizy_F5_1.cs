@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-namespace MelvoNia.Fenvivo_Analizy_F5
+namespace EMat.Fenvivo_Analizy_F5
 {
   public class Fenvivo_Analizy_F5_1 : Form
   {
@@ -142,7 +142,7 @@ namespace MelvoNia.Fenvivo_Analizy_F5
       tableROB_Ogolny_z_Typem.CreateTable();
       tableROB_Ogolny_z_Typem.SetWhereFilter(whereFilter);
       // Sorted on key 1, descending, unless a custom sort is set.
-      tableROB_Ogolny_z_Typem.SetOrder(executionControl.IsCustomSort?executionControl.CustomSort:tableROB_Ogolny_z_Typem.GetKey(1, descending:true));
+      tableROB_Ogolny_z_Typem.SetOrder(executionControl.IsCustomSort?executionControl.CustomSort:tableROB_Ogolny_z_Typem.GetKey(1, true));
       DataSourcetableROB_Ogolny_z_Typem = tableROB_Ogolny_z_Typem.GetSource();
       if (DataSourcetableROB_Ogolny_z_Typem != null)
       {
@@ -159,7 +159,7 @@ namespace MelvoNia.Fenvivo_Analizy_F5
       executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
       RegisterUpdateHandlers();
       // Blocks until the dialog closes. The table source is reset only after that.
-      executionControl.ShowDialog(form:this);
+      executionControl.ShowDialog(this);
       TableROB_Ogolny_z_Typem.ResetSource();
     }
     public virtual void Terminate()
