@@ -285,7 +285,7 @@ namespace EMat.iEdycja_dokumentu_AK_POM
             this.executionControl.CurrentDataRow = RowNumber;
             // End of file is tested only after the record fields are filled. A false result leaves
             // the dirty flags cleared and keys enabled.
-            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             if (data && !eof)
             {

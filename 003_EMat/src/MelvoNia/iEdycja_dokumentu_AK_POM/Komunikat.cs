@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 using EMat.AllPrograms;
-namespace MelvoNia.iEdycja_dokumentu_AK_POM{
+namespace EMat.iEdycja_dokumentu_AK_POM{
 public class Komunikat
     {
         //fields

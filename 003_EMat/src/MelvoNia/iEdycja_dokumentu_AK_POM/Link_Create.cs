@@ -4,7 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-namespace MelvoNia.iEdycja_dokumentu_AK_POM{
+namespace EMat.iEdycja_dokumentu_AK_POM{
 public class Link_Create
     {
         //fields
