@@ -175,6 +175,11 @@ namespace EMat.iEdycja_dokumentu_AK_POM
 
             // WYDRUK->Zmienna:
             this.IOWYDRUK_TXT.Read(this.textDataZapis_ROB_Linia_ROB_1);
+            // The record takes the line just read (set before the read, each record held the
+            // previous line: the first record came out empty and the last line was lost). Recno
+            // takes the runtime's iteration count, not RowNumber.
+            this.tableROB_WydrukLink2.Recno = (long)(KMPRuntime.Lang.Runtime.IterCount(this, 0));
+            this.tableROB_WydrukLink2.Linia = v_linia;
 
             this.ProcessKeys(true);
         } // RowInitialize
@@ -310,9 +315,6 @@ namespace EMat.iEdycja_dokumentu_AK_POM
             this.UnregisterUpdateHandlers();
             this.tableROB_WydrukLink2.ResetIdentity();
             if (this.DataSource2tableROB_Wydruk != null) this.DataSource2tableROB_Wydruk.ReinitSource();
-            // Recno takes the runtime's iteration count, not RowNumber.
-            this.tableROB_WydrukLink2.Recno = (long)(KMPRuntime.Lang.Runtime.IterCount(this, 0));
-            this.tableROB_WydrukLink2.Linia = v_linia;
             this.RegisterUpdateHandlers();
             return true;
         } // DataInitialize
