@@ -33,7 +33,7 @@ namespace EMat.Stanowiska_kosztow_SL {
             // untouched. The write comes before ExecuteFlow so the flow sees the new value.
             if (executionControl.BindControls && Editve_Wyp1_Konto_synt_.Enabled && !Editve_Wyp1_Konto_synt_.ReadOnly && Editve_Wyp1_Konto_synt_.IsUserModified) {
 
-                this.WypSyntData.Konto_synt_ = (int)Editve_Wyp1_Konto_synt_.Value;
+                this.ve_Wyp1.Konto_synt_ = (int)Editve_Wyp1_Konto_synt_.Value;
             }
 
             // This field is recorded as the one just left and the form's active control as the
@@ -59,7 +59,7 @@ namespace EMat.Stanowiska_kosztow_SL {
 
             if (executionControl.BindControls && Editve_Wyp2_Konto_subs_.Enabled && !Editve_Wyp2_Konto_subs_.ReadOnly && Editve_Wyp2_Konto_subs_.IsUserModified) {
 
-                this.WypSubsData.Konto_subs_ = (int)Editve_Wyp2_Konto_subs_.Value;
+                this.ve_Wyp2.Konto_subs_ = (int)Editve_Wyp2_Konto_subs_.Value;
             }
 
             executionControl.PreviousControl = Editve_Wyp2_Konto_subs_;
@@ -82,7 +82,7 @@ namespace EMat.Stanowiska_kosztow_SL {
 
             if (executionControl.BindControls && Editve_Wyp3_Konto_anal_.Enabled && !Editve_Wyp3_Konto_anal_.ReadOnly && Editve_Wyp3_Konto_anal_.IsUserModified) {
 
-                this.WypAnalData.Konto_anal_ = (int)Editve_Wyp3_Konto_anal_.Value;
+                this.ve_Wyp3.Konto_anal_ = (int)Editve_Wyp3_Konto_anal_.Value;
             }
 
             executionControl.PreviousControl = Editve_Wyp3_Konto_anal_;
@@ -118,8 +118,8 @@ namespace EMat.Stanowiska_kosztow_SL {
 
         #region --- Konto syntetyczne ---
         /// <summary>
-        /// This is the second account set. It writes to UmSyntData, whereas the region above with
-        /// the same title writes to WypSyntData, so each handler must stay paired with its own data
+        /// This is the second account set. It writes to ve_Um1, whereas the region above with
+        /// the same title writes to ve_Wyp1, so each handler must stay paired with its own data
         /// object.
         /// </summary>
         private void Editve_Um1_Konto_synt__Enter(object sender, System.EventArgs e) {
@@ -137,7 +137,7 @@ namespace EMat.Stanowiska_kosztow_SL {
 
                 // The same guard applies as in the first set: an untouched or locked field never
                 // overwrites the record.
-                this.UmSyntData.Konto_synt_ = (int)Editve_Um1_Konto_synt_.Value;
+                this.ve_Um1.Konto_synt_ = (int)Editve_Um1_Konto_synt_.Value;
             }
 
             executionControl.PreviousControl = Editve_Um1_Konto_synt_;
@@ -160,7 +160,7 @@ namespace EMat.Stanowiska_kosztow_SL {
 
             if (executionControl.BindControls && Editve_Um2_Konto_subs_.Enabled && !Editve_Um2_Konto_subs_.ReadOnly && Editve_Um2_Konto_subs_.IsUserModified) {
 
-                this.UmSubsData.Konto_subs_ = (int)Editve_Um2_Konto_subs_.Value;
+                this.ve_Um2.Konto_subs_ = (int)Editve_Um2_Konto_subs_.Value;
             }
 
             executionControl.PreviousControl = Editve_Um2_Konto_subs_;
@@ -183,7 +183,7 @@ namespace EMat.Stanowiska_kosztow_SL {
 
             if (executionControl.BindControls && Editve_Um3_Konto_anal_.Enabled && !Editve_Um3_Konto_anal_.ReadOnly && Editve_Um3_Konto_anal_.IsUserModified) {
 
-                this.UmAnalData.Konto_anal_ = (int)Editve_Um3_Konto_anal_.Value;
+                this.ve_Um3.Konto_anal_ = (int)Editve_Um3_Konto_anal_.Value;
             }
 
             executionControl.PreviousControl = Editve_Um3_Konto_anal_;

@@ -265,7 +265,7 @@ namespace EMat.Stanowiska_kosztow_SL
         /// </summary>
         public virtual void EventCustomActivationUser_Action_2()
         {
-            ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
+            ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKeyPressProgram>(this);
             ProgiNacisnij_klawisz.Run(KMPRuntime.Lang.EventDefs.KeyEsc);
             ProcessKeys(true);
             ProcessKeys(true);
@@ -449,7 +449,7 @@ namespace EMat.Stanowiska_kosztow_SL
         /// </summary>
         private void RegisterUpdateHandlers()
         {
-            sov += BindControls;
+            eventUpdate_P_Modyfikacja += BindControls;
             // A change of plant goes to Update_VE_SyZak instead of BindControls.
             VE_SyZak.eventUpdate_SY_zakladu_Z += Update_VE_SyZak;
             tableSZaklLink4.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
@@ -482,16 +482,16 @@ namespace EMat.Stanowiska_kosztow_SL
             viewMagicTPKLink84.eventUpdate_SlAnal += BindControls;
             viewMagicTPKLink84.eventUpdate_NzKonta += BindControls;
             V_Koniec.eventUpdate_Tak_Nie_P += BindControls;
-            sow += BindControls;
-            sox += BindControls;
-            soy += BindControls;
-            soz += BindControls;
-            spa += BindControls;
-            spb += BindControls;
-            spc += BindControls;
-            spd += BindControls;
-            spe += BindControls;
-            spf += BindControls;
+            eventUpdate_V_Jest_zaklad += BindControls;
+            eventUpdate_V_Jest_magazyn += BindControls;
+            eventUpdate_V_Jest_SyStan += BindControls;
+            eventUpdate_v_jest_Wyp += BindControls;
+            eventUpdate_v_jest_Um += BindControls;
+            eventUpdate_V_Mod_zlec += BindControls;
+            eventUpdate_v_mod_wypumorz += BindControls;
+            eventUpdate_V_1_zakl += BindControls;
+            eventUpdate_v_kl_ok += BindControls;
+            eventUpdate_v_bylo_ok += BindControls;
 
         }
 
@@ -501,7 +501,7 @@ namespace EMat.Stanowiska_kosztow_SL
         /// </summary>
         private void UnregisterUpdateHandlers()
         {
-            sov -= BindControls;
+            eventUpdate_P_Modyfikacja -= BindControls;
             VE_SyZak.eventUpdate_SY_zakladu_Z -= Update_VE_SyZak;
             tableSZaklLink4.SyZak.eventUpdate_SY_zakladu_Z -= BindControls;
             tableSZaklLink4.NaZak.eventUpdate_nazwa -= BindControls;
@@ -530,16 +530,16 @@ namespace EMat.Stanowiska_kosztow_SL
             viewMagicTPKLink84.eventUpdate_SlAnal -= BindControls;
             viewMagicTPKLink84.eventUpdate_NzKonta -= BindControls;
             V_Koniec.eventUpdate_Tak_Nie_P -= BindControls;
-            sow -= BindControls;
-            sox -= BindControls;
-            soy -= BindControls;
-            soz -= BindControls;
-            spa -= BindControls;
-            spb -= BindControls;
-            spc -= BindControls;
-            spd -= BindControls;
-            spe -= BindControls;
-            spf -= BindControls;
+            eventUpdate_V_Jest_zaklad -= BindControls;
+            eventUpdate_V_Jest_magazyn -= BindControls;
+            eventUpdate_V_Jest_SyStan -= BindControls;
+            eventUpdate_v_jest_Wyp -= BindControls;
+            eventUpdate_v_jest_Um -= BindControls;
+            eventUpdate_V_Mod_zlec -= BindControls;
+            eventUpdate_v_mod_wypumorz -= BindControls;
+            eventUpdate_V_1_zakl -= BindControls;
+            eventUpdate_v_kl_ok -= BindControls;
+            eventUpdate_v_bylo_ok -= BindControls;
         }
     }
 }

@@ -173,8 +173,8 @@ namespace EMat.Stanowiska_kosztow_SL
 			{
 				// Min and max are the same key, so the query matches exactly one plant. For
 				// example, SY_zakladu_Z 12 gives the range 12..12. Only row 0 is read.
-				DataSource4tableSZakl.AddQuery("SyZakMin",tableSZaklLink4.PrepareSyZak(ZakladData.SY_zakladu_Z));
-				DataSource4tableSZakl.AddQuery("SyZakMax",tableSZaklLink4.PrepareSyZak(ZakladData.SY_zakladu_Z));
+				DataSource4tableSZakl.AddQuery("SyZakMin",tableSZaklLink4.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
+				DataSource4tableSZakl.AddQuery("SyZakMax",tableSZaklLink4.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
 				DataSource4tableSZakl.ReinitSource();
 			}
 			if(DataSource4tableSZakl != null)
@@ -200,8 +200,8 @@ namespace EMat.Stanowiska_kosztow_SL
 			if(DataSource72tableStanKosz != null)
 			{
 				// The cost centre is looked up by the exact pair of plant and analytic account.
-				DataSource72tableStanKosz.AddQuery("SyZakMin",tableStanKoszLink72.PrepareSyZak(ZakladData.SY_zakladu_Z));
-				DataSource72tableStanKosz.AddQuery("SyZakMax",tableStanKoszLink72.PrepareSyZak(ZakladData.SY_zakladu_Z));
+				DataSource72tableStanKosz.AddQuery("SyZakMin",tableStanKoszLink72.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
+				DataSource72tableStanKosz.AddQuery("SyZakMax",tableStanKoszLink72.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
 				DataSource72tableStanKosz.AddQuery("SyStanMin",tableStanKoszLink72.PrepareSyStan(VE_SyStan.Konto_anal_));
 				DataSource72tableStanKosz.AddQuery("SyStanMax",tableStanKoszLink72.PrepareSyStan(VE_SyStan.Konto_anal_));
 				DataSource72tableStanKosz.ReinitSource();
@@ -228,12 +228,12 @@ namespace EMat.Stanowiska_kosztow_SL
 			{
 				// The issue account is an exact lookup on the synthetic, sub and analytic parts
 				// taken from the Wyp data.
-				DataSource77viewMagicTPK.AddQuery("SlSyntMin",viewMagicTPKLink77.PrepareSlSynt(WypSyntData.Konto_synt_));
-				DataSource77viewMagicTPK.AddQuery("SlSyntMax",viewMagicTPKLink77.PrepareSlSynt(WypSyntData.Konto_synt_));
-				DataSource77viewMagicTPK.AddQuery("SlSubsMin",viewMagicTPKLink77.PrepareSlSubs(WypSubsData.Konto_subs_));
-				DataSource77viewMagicTPK.AddQuery("SlSubsMax",viewMagicTPKLink77.PrepareSlSubs(WypSubsData.Konto_subs_));
-				DataSource77viewMagicTPK.AddQuery("SlAnalMin",viewMagicTPKLink77.PrepareSlAnal(WypAnalData.Konto_anal_));
-				DataSource77viewMagicTPK.AddQuery("SlAnalMax",viewMagicTPKLink77.PrepareSlAnal(WypAnalData.Konto_anal_));
+				DataSource77viewMagicTPK.AddQuery("SlSyntMin",viewMagicTPKLink77.PrepareSlSynt(ve_Wyp1.Konto_synt_));
+				DataSource77viewMagicTPK.AddQuery("SlSyntMax",viewMagicTPKLink77.PrepareSlSynt(ve_Wyp1.Konto_synt_));
+				DataSource77viewMagicTPK.AddQuery("SlSubsMin",viewMagicTPKLink77.PrepareSlSubs(ve_Wyp2.Konto_subs_));
+				DataSource77viewMagicTPK.AddQuery("SlSubsMax",viewMagicTPKLink77.PrepareSlSubs(ve_Wyp2.Konto_subs_));
+				DataSource77viewMagicTPK.AddQuery("SlAnalMin",viewMagicTPKLink77.PrepareSlAnal(ve_Wyp3.Konto_anal_));
+				DataSource77viewMagicTPK.AddQuery("SlAnalMax",viewMagicTPKLink77.PrepareSlAnal(ve_Wyp3.Konto_anal_));
 				DataSource77viewMagicTPK.ReinitSource();
 			}
 			if(DataSource77viewMagicTPK != null)
@@ -262,12 +262,12 @@ namespace EMat.Stanowiska_kosztow_SL
 			{
 				// The write-off account uses the same exact lookup, with its parts taken from the
 				// Um data.
-				DataSource84viewMagicTPK.AddQuery("SlSyntMin",viewMagicTPKLink84.PrepareSlSynt(UmSyntData.Konto_synt_));
-				DataSource84viewMagicTPK.AddQuery("SlSyntMax",viewMagicTPKLink84.PrepareSlSynt(UmSyntData.Konto_synt_));
-				DataSource84viewMagicTPK.AddQuery("SlSubsMin",viewMagicTPKLink84.PrepareSlSubs(UmSubsData.Konto_subs_));
-				DataSource84viewMagicTPK.AddQuery("SlSubsMax",viewMagicTPKLink84.PrepareSlSubs(UmSubsData.Konto_subs_));
-				DataSource84viewMagicTPK.AddQuery("SlAnalMin",viewMagicTPKLink84.PrepareSlAnal(UmAnalData.Konto_anal_));
-				DataSource84viewMagicTPK.AddQuery("SlAnalMax",viewMagicTPKLink84.PrepareSlAnal(UmAnalData.Konto_anal_));
+				DataSource84viewMagicTPK.AddQuery("SlSyntMin",viewMagicTPKLink84.PrepareSlSynt(ve_Um1.Konto_synt_));
+				DataSource84viewMagicTPK.AddQuery("SlSyntMax",viewMagicTPKLink84.PrepareSlSynt(ve_Um1.Konto_synt_));
+				DataSource84viewMagicTPK.AddQuery("SlSubsMin",viewMagicTPKLink84.PrepareSlSubs(ve_Um2.Konto_subs_));
+				DataSource84viewMagicTPK.AddQuery("SlSubsMax",viewMagicTPKLink84.PrepareSlSubs(ve_Um2.Konto_subs_));
+				DataSource84viewMagicTPK.AddQuery("SlAnalMin",viewMagicTPKLink84.PrepareSlAnal(ve_Um3.Konto_anal_));
+				DataSource84viewMagicTPK.AddQuery("SlAnalMax",viewMagicTPKLink84.PrepareSlAnal(ve_Um3.Konto_anal_));
 				DataSource84viewMagicTPK.ReinitSource();
 			}
 			if(DataSource84viewMagicTPK != null)
@@ -386,12 +386,12 @@ namespace EMat.Stanowiska_kosztow_SL
 							  && EditVE_SyZak_SY_zakladu_Z.Enabled
 							  && !EditVE_SyZak_SY_zakladu_Z.ReadOnly
 							  && EditVE_SyZak_SY_zakladu_Z.IsUserModified)
-								ZakladData.SY_zakladu_Z = (int)EditVE_SyZak_SY_zakladu_Z.Value;
+								VE_SyZak.SY_zakladu_Z = (int)EditVE_SyZak_SY_zakladu_Z.Value;
 							// Each zoom provides a new lookup instance and replaces the reference,
 							// so Terminate and CloseForm reach only the latest one.
 							ProgZaklady_SL = ClassRepository.Repository.Provide<IZaklady_SL>(this);
-							ProgZaklady_SL.Run(ZakladData.SY_zakladu_Z,true);
-							ZakladData.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
+							ProgZaklady_SL.Run(VE_SyZak.SY_zakladu_Z,true);
+							VE_SyZak.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
 							// Keys queued while the lookup window was open are processed, with
 							// unhandled ones sent back.
 							ProcessKeys(true);
@@ -408,19 +408,19 @@ namespace EMat.Stanowiska_kosztow_SL
 							  && Editve_Wyp1_Konto_synt_.Enabled
 							  && !Editve_Wyp1_Konto_synt_.ReadOnly
 							  && Editve_Wyp1_Konto_synt_.IsUserModified)
-								WypSyntData.Konto_synt_ = (int)Editve_Wyp1_Konto_synt_.Value;
+								ve_Wyp1.Konto_synt_ = (int)Editve_Wyp1_Konto_synt_.Value;
 							// In modification mode the account lookup opens only when
 							// v_mod_wypumorz allows it. The key is still consumed either way.
 							if(!P_Modyfikacja
 							  		|| v_mod_wypumorz)
 							{
 								ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<ITpk_WYBOR_UNIVERS_F5>(this);
-								ProgTpk_WYBOR_UNIVERS_F5.Run(WypSyntData.Konto_synt_,WypSubsData.Konto_subs_,WypAnalData.Konto_anal_,System.String.Concat("A"));
+								ProgTpk_WYBOR_UNIVERS_F5.Run(ve_Wyp1.Konto_synt_,ve_Wyp2.Konto_subs_,ve_Wyp3.Konto_anal_,System.String.Concat("A"));
 								// All three account parts are overwritten with the lookup's
 								// result, not just the field that had focus.
-								WypSyntData.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
-								WypSubsData.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
-								WypAnalData.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
+								ve_Wyp1.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
+								ve_Wyp2.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
+								ve_Wyp3.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
 								ProcessKeys(true);
 							}
 							ProcessKeys(true);
@@ -436,15 +436,15 @@ namespace EMat.Stanowiska_kosztow_SL
 							  && Editve_Wyp2_Konto_subs_.Enabled
 							  && !Editve_Wyp2_Konto_subs_.ReadOnly
 							  && Editve_Wyp2_Konto_subs_.IsUserModified)
-								WypSubsData.Konto_subs_ = (int)Editve_Wyp2_Konto_subs_.Value;
+								ve_Wyp2.Konto_subs_ = (int)Editve_Wyp2_Konto_subs_.Value;
 							if(!P_Modyfikacja
 							  		|| v_mod_wypumorz)
 							{
 								ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<ITpk_WYBOR_UNIVERS_F5>(this);
-								ProgTpk_WYBOR_UNIVERS_F5.Run(WypSyntData.Konto_synt_,WypSubsData.Konto_subs_,WypAnalData.Konto_anal_,System.String.Concat("A"));
-								WypSyntData.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
-								WypSubsData.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
-								WypAnalData.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
+								ProgTpk_WYBOR_UNIVERS_F5.Run(ve_Wyp1.Konto_synt_,ve_Wyp2.Konto_subs_,ve_Wyp3.Konto_anal_,System.String.Concat("A"));
+								ve_Wyp1.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
+								ve_Wyp2.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
+								ve_Wyp3.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
 								ProcessKeys(true);
 							}
 							ProcessKeys(true);
@@ -460,15 +460,15 @@ namespace EMat.Stanowiska_kosztow_SL
 							  && Editve_Wyp3_Konto_anal_.Enabled
 							  && !Editve_Wyp3_Konto_anal_.ReadOnly
 							  && Editve_Wyp3_Konto_anal_.IsUserModified)
-								WypAnalData.Konto_anal_ = (int)Editve_Wyp3_Konto_anal_.Value;
+								ve_Wyp3.Konto_anal_ = (int)Editve_Wyp3_Konto_anal_.Value;
 							if(!P_Modyfikacja
 							  		|| v_mod_wypumorz)
 							{
 								ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<ITpk_WYBOR_UNIVERS_F5>(this);
-								ProgTpk_WYBOR_UNIVERS_F5.Run(WypSyntData.Konto_synt_,WypSubsData.Konto_subs_,WypAnalData.Konto_anal_,System.String.Concat("A"));
-								WypSyntData.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
-								WypSubsData.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
-								WypAnalData.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
+								ProgTpk_WYBOR_UNIVERS_F5.Run(ve_Wyp1.Konto_synt_,ve_Wyp2.Konto_subs_,ve_Wyp3.Konto_anal_,System.String.Concat("A"));
+								ve_Wyp1.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
+								ve_Wyp2.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
+								ve_Wyp3.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
 								ProcessKeys(true);
 							}
 							ProcessKeys(true);
@@ -484,15 +484,15 @@ namespace EMat.Stanowiska_kosztow_SL
 							  && Editve_Um1_Konto_synt_.Enabled
 							  && !Editve_Um1_Konto_synt_.ReadOnly
 							  && Editve_Um1_Konto_synt_.IsUserModified)
-								UmSyntData.Konto_synt_ = (int)Editve_Um1_Konto_synt_.Value;
+								ve_Um1.Konto_synt_ = (int)Editve_Um1_Konto_synt_.Value;
 							if(!P_Modyfikacja
 							  		|| v_mod_wypumorz)
 							{
 								ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<ITpk_WYBOR_UNIVERS_F5>(this);
-								ProgTpk_WYBOR_UNIVERS_F5.Run(UmSyntData.Konto_synt_,UmSubsData.Konto_subs_,UmAnalData.Konto_anal_,System.String.Concat("A"));
-								UmSyntData.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
-								UmSubsData.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
-								UmAnalData.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
+								ProgTpk_WYBOR_UNIVERS_F5.Run(ve_Um1.Konto_synt_,ve_Um2.Konto_subs_,ve_Um3.Konto_anal_,System.String.Concat("A"));
+								ve_Um1.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
+								ve_Um2.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
+								ve_Um3.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
 								ProcessKeys(true);
 							}
 							ProcessKeys(true);
@@ -508,15 +508,15 @@ namespace EMat.Stanowiska_kosztow_SL
 							  && Editve_Um2_Konto_subs_.Enabled
 							  && !Editve_Um2_Konto_subs_.ReadOnly
 							  && Editve_Um2_Konto_subs_.IsUserModified)
-								UmSubsData.Konto_subs_ = (int)Editve_Um2_Konto_subs_.Value;
+								ve_Um2.Konto_subs_ = (int)Editve_Um2_Konto_subs_.Value;
 							if(!P_Modyfikacja
 							  		|| v_mod_wypumorz)
 							{
 								ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<ITpk_WYBOR_UNIVERS_F5>(this);
-								ProgTpk_WYBOR_UNIVERS_F5.Run(UmSyntData.Konto_synt_,UmSubsData.Konto_subs_,UmAnalData.Konto_anal_,System.String.Concat("A"));
-								UmSyntData.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
-								UmSubsData.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
-								UmAnalData.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
+								ProgTpk_WYBOR_UNIVERS_F5.Run(ve_Um1.Konto_synt_,ve_Um2.Konto_subs_,ve_Um3.Konto_anal_,System.String.Concat("A"));
+								ve_Um1.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
+								ve_Um2.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
+								ve_Um3.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
 								ProcessKeys(true);
 							}
 							ProcessKeys(true);
@@ -532,15 +532,15 @@ namespace EMat.Stanowiska_kosztow_SL
 							  && Editve_Um3_Konto_anal_.Enabled
 							  && !Editve_Um3_Konto_anal_.ReadOnly
 							  && Editve_Um3_Konto_anal_.IsUserModified)
-								UmAnalData.Konto_anal_ = (int)Editve_Um3_Konto_anal_.Value;
+								ve_Um3.Konto_anal_ = (int)Editve_Um3_Konto_anal_.Value;
 							if(!P_Modyfikacja
 							  		|| v_mod_wypumorz)
 							{
 								ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<ITpk_WYBOR_UNIVERS_F5>(this);
-								ProgTpk_WYBOR_UNIVERS_F5.Run(UmSyntData.Konto_synt_,UmSubsData.Konto_subs_,UmAnalData.Konto_anal_,System.String.Concat("A"));
-								UmSyntData.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
-								UmSubsData.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
-								UmAnalData.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
+								ProgTpk_WYBOR_UNIVERS_F5.Run(ve_Um1.Konto_synt_,ve_Um2.Konto_subs_,ve_Um3.Konto_anal_,System.String.Concat("A"));
+								ve_Um1.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
+								ve_Um2.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
+								ve_Um3.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
 								ProcessKeys(true);
 							}
 							ProcessKeys(true);

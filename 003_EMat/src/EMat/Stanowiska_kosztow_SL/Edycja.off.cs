@@ -102,10 +102,10 @@ namespace EMat.Stanowiska_kosztow_SL
         private KMPRuntime.Database.DataEngine DataSource84viewMagicTPK;
         private DataSY_zakladu_Z data_VE_SyZak = new DataSY_zakladu_Z();
         /// <summary>
-        /// ZakladData holds the plant number that LoadTableRow4tableSZakl queries by.
+        /// VE_SyZak holds the plant number that LoadTableRow4tableSZakl queries by.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        virtual public DataSY_zakladu_Z ZakladData { get { return data_VE_SyZak; } }
+        virtual public DataSY_zakladu_Z VE_SyZak { get { return data_VE_SyZak; } }
         private DataKonto_anal_ data_VE_SyStan = new DataKonto_anal_();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public DataKonto_anal_ VE_SyStan { get { return data_VE_SyStan; } }
@@ -133,26 +133,26 @@ namespace EMat.Stanowiska_kosztow_SL
         /// </summary>
         private DataKonto_synt_ data_ve_Wyp1 = new DataKonto_synt_();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        virtual public DataKonto_synt_ WypSyntData { get { return data_ve_Wyp1; } }
+        virtual public DataKonto_synt_ ve_Wyp1 { get { return data_ve_Wyp1; } }
         private DataKonto_subs_ data_ve_Wyp2 = new DataKonto_subs_();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        virtual public DataKonto_subs_ WypSubsData { get { return data_ve_Wyp2; } }
+        virtual public DataKonto_subs_ ve_Wyp2 { get { return data_ve_Wyp2; } }
         private DataKonto_anal_ data_ve_Wyp3 = new DataKonto_anal_();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        virtual public DataKonto_anal_ WypAnalData { get { return data_ve_Wyp3; } }
+        virtual public DataKonto_anal_ ve_Wyp3 { get { return data_ve_Wyp3; } }
         /// <summary>
         /// The depreciation account is held in the same three-part layout; each part triggers a
         /// reload of view row 84.
         /// </summary>
         private DataKonto_synt_ data_ve_Um1 = new DataKonto_synt_();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        virtual public DataKonto_synt_ UmSyntData { get { return data_ve_Um1; } }
+        virtual public DataKonto_synt_ ve_Um1 { get { return data_ve_Um1; } }
         private DataKonto_subs_ data_ve_Um2 = new DataKonto_subs_();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        virtual public DataKonto_subs_ UmSubsData { get { return data_ve_Um2; } }
+        virtual public DataKonto_subs_ ve_Um2 { get { return data_ve_Um2; } }
         private DataKonto_anal_ data_ve_Um3 = new DataKonto_anal_();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        virtual public DataKonto_anal_ UmAnalData { get { return data_ve_Um3; } }
+        virtual public DataKonto_anal_ ve_Um3 { get { return data_ve_Um3; } }
         private DataTak_Nie_P data_V_Koniec = new DataTak_Nie_P();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public DataTak_Nie_P V_Koniec { get { return data_V_Koniec; } }
@@ -500,7 +500,7 @@ namespace EMat.Stanowiska_kosztow_SL
                 }
             }
         public OK TaskOK;
-        public SaveTask TaskZapisz;
+        public Zapisz TaskZapisz;
         public Spr_zlec TaskSpr_zlec;
         public Spr_Wyp_Umorz TaskSpr_Wyp_Umorz;
         public EMat.AllPrograms.I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
@@ -623,7 +623,7 @@ namespace EMat.Stanowiska_kosztow_SL
             }
 
        /// <summary>
-       /// Looks up the plant by ZakladData.SY_zakladu_Z and copies identity, number, name and
+       /// Looks up the plant by VE_SyZak.SY_zakladu_Z and copies identity, number, name and
        /// address into tableSZaklLink4. V_Jest_zaklad records whether a row was found.
        /// </summary>
        private void LoadTableRow4tableSZakl()
@@ -632,8 +632,8 @@ namespace EMat.Stanowiska_kosztow_SL
                 {
                 // Both the lower and upper bound get the same prepared plant number, so the query
                 // matches that one plant instead of a range.
-                DataSource4tableSZakl.AddQuery("SyZakMin",tableSZaklLink4.PrepareSyZak(ZakladData.SY_zakladu_Z));
-                DataSource4tableSZakl.AddQuery("SyZakMax",tableSZaklLink4.PrepareSyZak(ZakladData.SY_zakladu_Z));
+                DataSource4tableSZakl.AddQuery("SyZakMin",tableSZaklLink4.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
+                DataSource4tableSZakl.AddQuery("SyZakMax",tableSZaklLink4.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
                 // The new bounds apply only after ReinitSource; reading rows before this call
                 // would still return the previous plant's result.
                 DataSource4tableSZakl.ReinitSource();
