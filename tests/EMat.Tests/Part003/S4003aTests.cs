@@ -1,0 +1,399 @@
+using System;
+using System.Windows.Forms;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part003
+{
+    /// <summary>The menu entries of 003_EMat brought in by helper 003a in session 4, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class S4003aTests
+    {
+        public S4003aTests()
+        {
+            Keyboard.KeyClear();
+            Fakes.Reset();
+        }
+
+        private static void Empty(string database, string table)
+        {
+            new DataEngine(database, "DELETE FROM " + table).Execute();
+        }
+
+        private static void WithMainWindow(Action run)
+        {
+            using (var main = new Form())
+            {
+                FormStack.Stack.MainHandlers = new MainFormHandlers(main);
+                try
+                {
+                    run();
+                }
+                finally
+                {
+                    FormStack.Stack.MainHandlers = null;
+                    Keyboard.KeyClear();
+                }
+            }
+        }
+
+        private static void Card(string item, decimal price, decimal openingQuantity, decimal openingValue)
+        {
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.FenviVo.SY_asortymentu_Z = item;
+            card.CenaEw.Cena = price;
+            card.IBZOO.ilosc = openingQuantity;
+            card.WBZOO.wartosc = openingValue;
+            card.Insert();
+        }
+
+        private static void Line(string document, int number, int position, DateTime date, string item, decimal quantity, decimal value)
+        {
+            var line = new Tabletran();
+            line.Rok.Rok = date.Year;
+            line.Mies = date.Month;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyMag.SY_magazynu_Z = 2;
+            line.SyDok.SY_dokumentu_Z = document;
+            line.NrDok.NR_dokumentu = number;
+            line.LpDz.Lp_dziennika = position;
+            line.DzWyst = date;
+            line.FenviVo.SY_asortymentu_Z = item;
+            line.Ilo.ilosc = quantity;
+            line.WarEw.wartosc = value;
+            line.Insert();
+        }
+
+        [Fact]
+        public void PriceRepairSetsTheLastReceiptsPriceOrTheStocksOnTheCards()
+        {
+            new TableParEmat().CreateTable();
+            new TableSDok().CreateTable();
+            new Tabletran().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableSugeracja().CreateTable();
+            Empty("EMATSQL", "paremat");
+            Empty("EMATSQL", "sdok");
+            Empty("EMATSQL", "tran");
+            Empty("EMATSQL", "fenrarix");
+            Empty("EMATSQL", "sug");
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.MetodyWyc = 2;
+            settings.Insert();
+            foreach (var type in new[] { new { Symbol = "PZ", Receipt = "+" }, new { Symbol = "RW", Receipt = " " } })
+            {
+                var sdok = new TableSDok();
+                sdok.SyDok.SY_dokumentu_Z = type.Symbol;
+                sdok.Przych.Plus_minus_P = type.Receipt;
+                sdok.Insert();
+            }
+            // S4A-A: two receipts, the later one sets the price; an issue after them counts for nothing.
+            Line("PZ", 1, 1, new DateTime(2026, 3, 2), "S4A-A", 10m, 50m);
+            Line("PZ", 2, 1, new DateTime(2026, 3, 9), "S4A-A", 4m, 30m);
+            Line("RW", 3, 1, new DateTime(2026, 3, 10), "S4A-A", 1m, 99m);
+            // S4A-B: its only receipt has a quantity without a value: skipped, the stock's price (100 / 20) is taken.
+            Line("PZ", 4, 1, new DateTime(2026, 3, 5), "S4A-B", 3m, 0m);
+            Card("S4A-A", 1m, 0m, 0m);
+            Card("S4A-B", 2m, 20m, 100m);
+            // S4A-C: no document and no stock: the price 0 leaves the card as it is.
+            Card("S4A-C", 3m, 0m, 0m);
+
+            Repository.Register(typeof(EMat.Naprawa_cen_w_FENRARIX_NARZ.Naprawa_cen_w_FENRARIX_NARZ));
+            Repository.Register(typeof(EMat.Daj_na_stos_Sug_PROC.Daj_na_stos_Sug_PROC));
+            Repository.Register(typeof(EMat.Zapisz_Sug_FENRARIX_PROC.Zapisz_Sug_FENRARIX_PROC));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_), typeof(IiCentr));
+            // "Uruchomić funkcję": yes; "na wyłączność?": no.
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = ((string)a[0]).StartsWith("Uruchomi"));
+
+            var program = (EMat.Naprawa_cen_w_FENRARIX_NARZ.Naprawa_cen_w_FENRARIX_NARZ)Repository.Provide<INaprawa_cen_w_FENRARIX_NARZ>(null);
+            Keyboard.KeyPut(EventDefs.EventClose);
+            WithMainWindow(program.Run);
+
+            Assert.True(program.v_odp);
+            Assert.False(program.v_wylacznosc);
+            var read = new DataEngine("EMATSQL", "SELECT FenviVo, CenaEw FROM fenrarix ORDER BY FenviVo");
+            read.InitSource();
+            Assert.Equal(7.5m, Convert.ToDecimal(read.ReadRow(0)["CenaEw"]));
+            Assert.Equal(5m, Convert.ToDecimal(read.ReadRow(1)["CenaEw"]));
+            Assert.Equal(3m, Convert.ToDecimal(read.ReadRow(2)["CenaEw"]));
+        }
+
+        [Fact]
+        public void InventoryRepairStartsItsFormOnlyForValuationMethodsTwoAndThree()
+        {
+            new TableParEmat().CreateTable();
+            Repository.Register(typeof(EMat.Naprawa_bazy_INW_i_INWYP_U.Naprawa_bazy_INW_i_INWYP_U));
+            Fakes.Register(typeof(IiKomunikat_Plus_zabezp_));
+            foreach (int method in new[] { 1, 3 })
+            {
+                Empty("EMATSQL", "paremat");
+                var settings = new TableParEmat();
+                settings.Rok.Rok = 2026;
+                settings.MetodyWyc = method;
+                settings.Insert();
+                Fakes.Calls.Clear();
+
+                var program = (EMat.Naprawa_bazy_INW_i_INWYP_U.Naprawa_bazy_INW_i_INWYP_U)Repository.Provide<INaprawa_bazy_INW_i_INWYP_U>(null);
+                Keyboard.KeyPut(EventDefs.EventUserAction1);   // OK
+                WithMainWindow(program.Run);
+
+                if (method == 1)
+                {
+                    Assert.False(program.v_Czy_sprawdzac_);
+                    Assert.Null(program.TaskDane);
+                    Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Metoda wyceny = 1 program nie można uruchamiać !!!, True)", Fakes.Calls);
+                }
+                else
+                {
+                    Assert.True(program.v_Czy_sprawdzac_);
+                    Assert.True(program.TaskDane.v_bylo_ok);
+                    Assert.Empty(Fakes.Calls);
+                }
+            }
+        }
+
+        [Fact]
+        public void ArchiveCopyBringsLastYearsDocumentWithItsLineCardAndItemOnce()
+        {
+            new TableParEmat().CreateTable();
+            new TableSciezki().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableFenteren().CreateTable();
+            Empty("EMATSQL", "paremat");
+            Empty("INFRA", "sciezki");
+            Empty("EMATSQL", "dokoper");
+            Empty("EMATSQL", "tran");
+            Empty("EMATSQL", "fenrarix");
+            Empty("EMATSQL", "fenteren");
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Insert();
+            var paths = new TableSciezki();
+            paths.Nazaw_programu = "EMAT";
+            paths.Rok_1.Rok = 2025;
+            paths.Sc_A1 = "s4aarch_";
+            paths.Insert();
+            TableROB_DokOper_2004.SetSource("s4aarch_dokoper");
+            TableROB_Tran_2004.SetSource("s4aarch_tran");
+            TableROB_Fenrarix_2004.SetSource("s4aarch_fenrarix");
+            TableROB_Fenteren_2004.SetSource("s4aarch_fenteren");
+            try
+            {
+                var header = new TableROB_DokOper_2004();
+                header.CreateTable();
+                Empty("INFRA_ROB", "s4aarch_dokoper");
+                header.Rok.Rok = 2025;
+                header.Mies.Miesiac = 11;
+                header.SyZak.SY_zakladu_Z = 1;
+                header.SyMag.SY_magazynu_Z = 2;
+                header.SyDok.SY_dokumentu_Z = "PZ";
+                header.NrDok.NR_dokumentu = 7;
+                header.DzWyst.Data = new DateTime(2025, 11, 3);
+                header.Koment.Komentarz = "S4A archive";
+                header.Insert();
+                var line = new TableROB_Tran_2004();
+                line.CreateTable();
+                Empty("INFRA_ROB", "s4aarch_tran");
+                line.Rok.Rok = 2025;
+                line.Mies.Miesiac = 11;
+                line.SyZak.SY_zakladu_Z = 1;
+                line.SyMag.SY_magazynu_Z = 2;
+                line.SyDok.SY_dokumentu_Z = "PZ";
+                line.NrDok.NR_dokumentu = 7;
+                line.DzWyst.Data = new DateTime(2025, 11, 3);
+                line.FenviVo.SY_asortymentu_Z = "S4A-X";
+                line.Ilo.ilosc = 5m;
+                line.WarEw.wartosc = 40m;
+                line.Insert();
+                var card = new TableROB_Fenrarix_2004();
+                card.CreateTable();
+                Empty("INFRA_ROB", "s4aarch_fenrarix");
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = "S4A-X";
+                card.CenaEw.Cena = 8m;
+                card.Insert();
+                var item = new TableROB_Fenteren_2004();
+                item.CreateTable();
+                Empty("INFRA_ROB", "s4aarch_fenteren");
+                item.FenviVo.SY_asortymentu_Z = "S4A-X";
+                item.NaMat.NZ_asortymentu = "S4A ITEM";
+                item.Insert();
+            }
+            finally
+            {
+                TableROB_DokOper_2004.ResetSource();
+                TableROB_Tran_2004.ResetSource();
+                TableROB_Fenrarix_2004.ResetSource();
+                TableROB_Fenteren_2004.ResetSource();
+            }
+
+            Repository.Register(typeof(EMat.Przepisanie_archiwum.Przepisanie_archiwum));
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiCentr));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            for (int run = 0; run < 2; run++)
+            {
+                var program = (EMat.Przepisanie_archiwum.Przepisanie_archiwum)Repository.Provide<IPrzepisanie_archiwum>(null);
+                Keyboard.KeyPut(EventDefs.EventUserAction1);   // OK
+                WithMainWindow(program.Run);
+                Assert.Equal(2025, program.v_rok.Rok);
+                Assert.Equal("s4aarch_", program.v_sciezka.Pelny_plik.Trim());
+            }
+
+            Assert.Contains("IiTN_decyzja.Run(Przepisać?, False)", Fakes.Calls);
+            var documents = new DataEngine("EMATSQL", "SELECT Rok, SyDok, NrDok, Koment FROM dokoper");
+            documents.InitSource();
+            Assert.True(documents.HasRow(0));
+            Assert.False(documents.HasRow(1));
+            Assert.Equal("S4A archive", Convert.ToString(documents.ReadRow(0)["Koment"]).Trim());
+            var lines = new DataEngine("EMATSQL", "SELECT FenviVo, Ilo, WarEw FROM tran");
+            lines.InitSource();
+            Assert.True(lines.HasRow(0));
+            Assert.False(lines.HasRow(1));
+            Assert.Equal(5m, Convert.ToDecimal(lines.ReadRow(0)["Ilo"]));
+            var cards = new DataEngine("EMATSQL", "SELECT CenaEw FROM fenrarix WHERE FenviVo = 'S4A-X'");
+            cards.InitSource();
+            Assert.Equal(8m, Convert.ToDecimal(cards.ReadRow(0)["CenaEw"]));
+            var items = new DataEngine("EMATSQL", "SELECT NaMat FROM fenteren WHERE FenviVo = 'S4A-X'");
+            items.InitSource();
+            Assert.Equal("S4A ITEM", Convert.ToString(items.ReadRow(0)["NaMat"]).Trim());
+        }
+
+        /// <summary>Runs the program with a main window; a timer types the keys one by one once the form waits for them.</summary>
+        private static void WithTypist(Action run, params string[] keys)
+        {
+            using (var main = new Form())
+            using (var typist = new Timer { Interval = 200 })
+            {
+                FormStack.Stack.MainHandlers = new MainFormHandlers(main);
+                int next = 0;
+                typist.Tick += delegate
+                {
+                    if (next == keys.Length)
+                    {
+                        typist.Stop();
+                        return;
+                    }
+                    Keyboard.KeyPut(keys[next++]);
+                    Runtime.ProcessKeys();
+                };
+                typist.Start();
+                try
+                {
+                    run();
+                }
+                finally
+                {
+                    typist.Stop();
+                    FormStack.Stack.MainHandlers = null;
+                    Keyboard.KeyClear();
+                }
+            }
+        }
+
+        [Fact]
+        public void EquipmentCardPrintShowsTheCardWithItsMonthsLine()
+        {
+            new TableParEmat().CreateTable();
+            new TableKaWyp().CreateTable();
+            new TableTranWyp().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            new TableSDok().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableSZakl().CreateTable();
+            new TableSMod().CreateTable();
+            foreach (string table in new[] { "paremat", "kawyp", "tranwyp", "dokoperw", "sdok", "fenteren", "szakl", "smod" })
+                Empty("EMATSQL", table);
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 3;
+            settings.DFenviVo = 20;
+            settings.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
+            settings.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 1;
+            plant.NaZak.nazwa = "ZAKLAD S4A";
+            plant.Insert();
+            var sdok = new TableSDok();
+            sdok.SyDok.SY_dokumentu_Z = "PW";
+            sdok.Przych.Plus_minus_P = "+";
+            sdok.Insert();
+            var item = new TableFenteren();
+            item.FenviVo.SY_asortymentu_Z = "S4A-W";
+            item.NaMat.NZ_asortymentu = "WIERTARKA S4A";
+            item.Insert();
+            var card = new TableKaWyp();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyStan.Konto_anal_ = 5;
+            card.SyMOd.Konto_anal_ = 7;
+            card.FenviVo.SY_asortymentu_Z = "S4A-W";
+            card.IBORR.ilosc = 2m;
+            card.WBORR.wartosc = 100m;
+            card.IPrz03.ilosc = 1m;
+            card.WPrz03.wartosc = 50m;
+            card.Insert();
+            var header = new TableDokOperWyp();
+            header.Rok.Rok = 2026;
+            header.Mies = 3;
+            header.SyZak.SY_zakladu_Z = 1;
+            header.SyStan.Konto_anal_ = 5;
+            header.SyMOd.Konto_anal_ = 7;
+            header.SyDok.SY_dokumentu_Z = "PW";
+            header.NrDok.NR_dokumentu = 41;
+            header.Tresc.Tresc = "PRZYJECIE S4A";
+            header.PrzeTran.Tak_Nie_P = true;
+            header.Insert();
+            var line = new TableTranWyp();
+            line.Rok.Rok = 2026;
+            line.Mies = 3;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyStan.Konto_anal_ = 5;
+            line.SyMOd.Konto_anal_ = 7;
+            line.SyDok.SY_dokumentu_Z = "PW";
+            line.NrDok.NR_dokumentu = 41;
+            line.FenviVo.SY_asortymentu_Z = "S4A-W";
+            line.Ilo.ilosc = 1m;
+            line.WarEw.wartosc = 50m;
+            line.CenaEw.Cena = 50m;
+            line.PrzeTran.Tak_Nie_P = true;
+            line.Insert();
+
+            string report = System.IO.Path.GetTempFileName();
+            Repository.Register(typeof(CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IDaj_picture_asortymentu_PROC),
+                typeof(IiDaj_nazwe_miesiaca_nr), typeof(I_1_Zaklad_PROC), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiCentr), typeof(IiObsluga_wydrukow_WYDRUK),
+                typeof(IiKomunikat_Plus_zabezp_), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IStopka_wydruku_EMAT_PROC),
+                typeof(IiKomunikatVerify_PROC));
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => p.RET_SyZakl.SY_zakladu_Z = 1);
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+
+            var program = (CalneLor_kartoteki_wyposazenia.Wydruk_kartoteki_wyposazenia)Repository.Provide<IWydruk_kartoteki_wyposazenia>(null);
+            WithTypist(program.Run, EventDefs.EventUserAction1);   // OK
+
+            Assert.True(program.v_bylo_ok);
+            string printed = System.IO.File.ReadAllText(report);
+            Assert.Contains("WIERTARKA S4A", printed);
+            // The month's line of the document, and the stock carried to the next month: BO 2 / 100 plus the receipt 1 / 50.
+            Assert.Contains("PRZYJECIE S4A", printed);
+            Assert.Contains("Obroty za miesiąc", printed);
+            Assert.Matches(@"Do przeniesienia na następny miesiąc.*3,000\s+150,00", printed);
+        }
+    }
+}
