@@ -46,6 +46,7 @@ namespace EMat.Tests.Part003
         [Fact]
         public void WeightedAveragePricesTheMonthsIssuesFromTheOpeningStockAndTheMonthsReceipts()
         {
+            using var registry = new OwnRegistrations();
             new TableParEmat().CreateTable();
             new Tabletran().CreateTable();
             new TableSDok().CreateTable();
@@ -54,9 +55,10 @@ namespace EMat.Tests.Part003
                 Empty("EMATSQL", t);
             EMat.Const.GlobalInit.ConfigureParameters();
             Repository.Register(typeof(EMat.Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
-            // The program counts table 318 ("Tran: "), which Nazwy_Tabel_Magic_a_PROC does not name (its list ends at 315):
-            // the number is given here as the tran table (requests-003b.md).
+            // The program counts tables 318 and 183 as it opens; other tests give these numbers tables of their own
+            // (and drop them), so they are named here as the data repository names them: tran and fenrarix.
             Databases.Define(318, "EMATSQL", "tran");
+            Databases.Define(183, "EMATSQL", "fenrarix");
             var par = new TableParEmat();
             par.Rok.Rok = 2026;
             par.Miesiac = 3;
