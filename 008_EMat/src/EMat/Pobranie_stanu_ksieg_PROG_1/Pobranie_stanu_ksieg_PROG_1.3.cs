@@ -8,6 +8,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 	using KMPRuntime.Database;
 	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
+	using KMPRuntime.Flow.ClassRepository;
 	using ODBCDec = System.Decimal;
 	using EMat.AllPrograms;
 	public partial class Pobranie_stanu_ksieg_PROG_1 : Form, IPobranie_stanu_ksieg_PROG_1 {
@@ -211,7 +212,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void EdittableParEmatLink51_Miesiac_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			// The status line is cleared only when focus really moved to another control. A
 			// validation message therefore stays up while focus is forced back onto the failed
 			// field.
@@ -234,7 +235,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void Editv_Naz_mies_obrot_Nazwa_miesiaca_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -254,7 +255,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void EdittableParEmatLink51_Rok_Rok_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -270,7 +271,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void Editve_SyZak_SY_zakladu_Z_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -286,7 +287,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void EditEmpty_Name_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -299,7 +300,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void Editve_SyStan_Konto_anal__Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -315,7 +316,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void EditEmpty_Name_1_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -328,7 +329,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void Editve_SyMOd_Konto_anal__Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -344,7 +345,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void EditEmpty_Name_2_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -357,7 +358,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void ButtonEmpty_Name_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -381,7 +382,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void ButtonEmpty_Name_1_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -403,7 +404,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void ButtonEmpty_Name_2_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -425,7 +426,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void CheckBoxve_Wszystkie_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -446,7 +447,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void RadioPanelve_Klucz_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -463,7 +464,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void RadioPanelve_Dokumenty_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -480,7 +481,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void ButtonOK_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
@@ -504,7 +505,7 @@ namespace EMat.Pobranie_stanu_ksieg_PROG_1 {
 		}
 		
 		private void ButtonAnuluj_Enter(Object sender, EventArgs e) {
-			executionControl.CurrentControl = sender;
+			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged()) {
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
