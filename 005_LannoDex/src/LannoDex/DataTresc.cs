@@ -45,6 +45,11 @@ namespace LannoDex {
             }
         }
 
+        // The same text under the name that the programs made against the document tables use (DowodKth.Nr_dokumentu_1).
+        public virtual string Nr_dokumentu_1 { get { return Tresc; } set { Tresc = value; } }
+
+        public event EventHandler eventUpdate_Nr_dokumentu_1 { add { eventUpdate_Tresc += value; } remove { eventUpdate_Tresc -= value; } }
+
         /// <summary>
         /// Returns to the start value without marking dirty or raising the event.
         /// </summary>

@@ -442,8 +442,8 @@ namespace EMat.Potwierdzanie_dokumentowPROG
 		 DataSource0tableDokOperWyp.AddQuery("SyMOdMax", tableDokOperWypLink0.PrepareSyMOd(parent.tableDokoper.SyMOd.Konto_anal_));
 		 DataSource0tableDokOperWyp.AddQuery("SyDokMin", tableDokOperWypLink0.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
 		 DataSource0tableDokOperWyp.AddQuery("SyDokMax", tableDokOperWypLink0.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
-		 DataSource0tableDokOperWyp.AddQuery("NrDokMin", tableDokOperWypLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "6P0Z0")));
-		 DataSource0tableDokOperWyp.AddQuery("NrDokMax", tableDokOperWypLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "6P0Z0")));
+		 DataSource0tableDokOperWyp.AddQuery("NrDokMin", tableDokOperWypLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "6P0Z0")));
+		 DataSource0tableDokOperWyp.AddQuery("NrDokMax", tableDokOperWypLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "6P0Z0")));
 		 // The source must be reinitialised after the parameters change, or it keeps the rows from
 		 // the previous lookup.
 		 DataSource0tableDokOperWyp.ReinitSource();
@@ -518,8 +518,8 @@ namespace EMat.Potwierdzanie_dokumentowPROG
 		 DataSource0tableDokOperWyp.AddQuery("SyMOdMax", tableDokOperWypLink0.PrepareSyMOd(parent.tableDokoper.SyMOd.Konto_anal_));
 		 DataSource0tableDokOperWyp.AddQuery("SyDokMin", tableDokOperWypLink0.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
 		 DataSource0tableDokOperWyp.AddQuery("SyDokMax", tableDokOperWypLink0.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
-		 DataSource0tableDokOperWyp.AddQuery("NrDokMin", tableDokOperWypLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "6P0Z0")));
-		 DataSource0tableDokOperWyp.AddQuery("NrDokMax", tableDokOperWypLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "6P0Z0")));
+		 DataSource0tableDokOperWyp.AddQuery("NrDokMin", tableDokOperWypLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "6P0Z0")));
+		 DataSource0tableDokOperWyp.AddQuery("NrDokMax", tableDokOperWypLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "6P0Z0")));
 		 DataSource0tableDokOperWyp.ReinitSource();
 		 }
 		 if ( DataSource0tableDokOperWyp != null )

@@ -178,7 +178,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG {
             // The partner stores its counterpart number as text in DowodKth, so it is parsed with
             // "6P0Z0" before the integer comparison. The partner query in DataInitialize parses it
             // the same way.
-            this.V_Sa_niezgodnosci = ((this.parent.tableDokoper.NrDok.NR_dokumentu != ((int)(KMPRuntime.Lang.Language.Val(this.tableDokoperLink0.DowodKth.Tresc, "6P0Z0")))) || this.V_Sa_niezgodnosci);
+            this.V_Sa_niezgodnosci = ((this.parent.tableDokoper.NrDok.NR_dokumentu != ((int)(KMPRuntime.Lang.Language.Val(this.tableDokoperLink0.DowodKth.Nr_dokumentu_1, "6P0Z0")))) || this.V_Sa_niezgodnosci);
             // Year and month must both match. A partner from another period counts as a mismatch
             // even if the number matches.
             this.V_Sa_niezgodnosci = ((((this.parent.tableDokoper.Rok.Rok != this.tableDokoperLink0.Rok.Rok) || (this.parent.tableDokoper.Mies != this.tableDokoperLink0.Mies))) || this.V_Sa_niezgodnosci);
@@ -348,8 +348,8 @@ namespace EMat.Potwierdzanie_dokumentowPROG {
                     // carry.
                     this.DataSource0tableDokoper.AddQuery("SyDokMin", this.tableDokoperLink0.PrepareSyDok(this.parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
                     this.DataSource0tableDokoper.AddQuery("SyDokMax", this.tableDokoperLink0.PrepareSyDok(this.parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
-                    this.DataSource0tableDokoper.AddQuery("NrDokMin", this.tableDokoperLink0.PrepareNrDok(KMPRuntime.Lang.Language.Val(this.parent.tableDokoper.DowodKth.Tresc, "6P0Z0")));
-                    this.DataSource0tableDokoper.AddQuery("NrDokMax", this.tableDokoperLink0.PrepareNrDok(KMPRuntime.Lang.Language.Val(this.parent.tableDokoper.DowodKth.Tresc, "6P0Z0")));
+                    this.DataSource0tableDokoper.AddQuery("NrDokMin", this.tableDokoperLink0.PrepareNrDok(KMPRuntime.Lang.Language.Val(this.parent.tableDokoper.DowodKth.Nr_dokumentu_1, "6P0Z0")));
+                    this.DataSource0tableDokoper.AddQuery("NrDokMax", this.tableDokoperLink0.PrepareNrDok(KMPRuntime.Lang.Language.Val(this.parent.tableDokoper.DowodKth.Nr_dokumentu_1, "6P0Z0")));
                     // ReinitSource re-runs the linked query with the parameters just added.
                     // Without it, row 0 below would still belong to the previous lookup.
                     this.DataSource0tableDokoper.ReinitSource();
@@ -381,7 +381,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG {
                         this.tableDokoperLink0.NrDok.NR_dokumentu = 0;
                         this.tableDokoperLink0.DzWyst = KMPRuntime.Lang.Dates.InitialDate;
                         this.tableDokoperLink0.Partner.Konto_anal_ = 0;
-                        this.tableDokoperLink0.DowodKth.Tresc = "";
+                        this.tableDokoperLink0.DowodKth.Nr_dokumentu_1 = "";
                         this.tableDokoperLink0.PartSyDok.SY_dokumentu_Z = "";
                         this.V_Jest_odp_prz_DOKOP = false;
                     }
@@ -406,8 +406,8 @@ namespace EMat.Potwierdzanie_dokumentowPROG {
                     this.DataSource0tableDokoper.AddQuery("SyMagMax", this.tableDokoperLink0.PrepareSyMag((this.parent.tableDokoper.Partner.Konto_anal_ % 100)));
                     this.DataSource0tableDokoper.AddQuery("SyDokMin", this.tableDokoperLink0.PrepareSyDok(this.parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
                     this.DataSource0tableDokoper.AddQuery("SyDokMax", this.tableDokoperLink0.PrepareSyDok(this.parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
-                    this.DataSource0tableDokoper.AddQuery("NrDokMin", this.tableDokoperLink0.PrepareNrDok(KMPRuntime.Lang.Language.Val(this.parent.tableDokoper.DowodKth.Tresc, "6P0Z0")));
-                    this.DataSource0tableDokoper.AddQuery("NrDokMax", this.tableDokoperLink0.PrepareNrDok(KMPRuntime.Lang.Language.Val(this.parent.tableDokoper.DowodKth.Tresc, "6P0Z0")));
+                    this.DataSource0tableDokoper.AddQuery("NrDokMin", this.tableDokoperLink0.PrepareNrDok(KMPRuntime.Lang.Language.Val(this.parent.tableDokoper.DowodKth.Nr_dokumentu_1, "6P0Z0")));
+                    this.DataSource0tableDokoper.AddQuery("NrDokMax", this.tableDokoperLink0.PrepareNrDok(KMPRuntime.Lang.Language.Val(this.parent.tableDokoper.DowodKth.Nr_dokumentu_1, "6P0Z0")));
                     this.DataSource0tableDokoper.ReinitSource();
                 }
                 if (this.DataSource0tableDokoper != null) {
@@ -435,7 +435,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG {
                         this.tableDokoperLink0.NrDok.NR_dokumentu = 0;
                         this.tableDokoperLink0.DzWyst = KMPRuntime.Lang.Dates.InitialDate;
                         this.tableDokoperLink0.Partner.Konto_anal_ = 0;
-                        this.tableDokoperLink0.DowodKth.Tresc = "";
+                        this.tableDokoperLink0.DowodKth.Nr_dokumentu_1 = "";
                         this.tableDokoperLink0.PartSyDok.SY_dokumentu_Z = "";
                         this.V_Jest_odp_prz_DOKOP = false;
                     }

@@ -247,7 +247,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
             V_Sa_niezgodnosci = (!Strings.StrEquals(tableDokoperLink0.PartSyDok.SY_dokumentu_Z, parent.tableDokoper.SyDok.SY_dokumentu_Z) || V_Sa_niezgodnosci);
             // The partner's document number is kept as text in DowodKth.Nr_dokumentu_1 and is
             // parsed with "6P0Z0" before it is compared with the integer NR_dokumentu.
-            V_Sa_niezgodnosci = ((parent.tableDokoper.NrDok.NR_dokumentu != (int)Language.Val(tableDokoperLink0.DowodKth.Tresc, "6P0Z0")) || V_Sa_niezgodnosci);
+            V_Sa_niezgodnosci = ((parent.tableDokoper.NrDok.NR_dokumentu != (int)Language.Val(tableDokoperLink0.DowodKth.Nr_dokumentu_1, "6P0Z0")) || V_Sa_niezgodnosci);
             // Year and month must match too. The partner is looked up by the parent's period, so
             // this can only differ when the lookup returned some other row.
             V_Sa_niezgodnosci = (((parent.tableDokoper.Rok.Rok != tableDokoperLink0.Rok.Rok) || (parent.tableDokoper.Mies != tableDokoperLink0.Mies)) || V_Sa_niezgodnosci);
@@ -446,8 +446,8 @@ namespace EMat.Potwierdzanie_dokumentowPROG
                     DataSource0tableDokoper.AddQuery("SyMagMax", tableDokoperLink0.PrepareSyMag(parent.tableDokoper.Partner.Konto_anal_ % 100));
                     DataSource0tableDokoper.AddQuery("SyDokMin", tableDokoperLink0.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
                     DataSource0tableDokoper.AddQuery("SyDokMax", tableDokoperLink0.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
-                    DataSource0tableDokoper.AddQuery("NrDokMin", tableDokoperLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "6P0Z0")));
-                    DataSource0tableDokoper.AddQuery("NrDokMax", tableDokoperLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "6P0Z0")));
+                    DataSource0tableDokoper.AddQuery("NrDokMin", tableDokoperLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "6P0Z0")));
+                    DataSource0tableDokoper.AddQuery("NrDokMax", tableDokoperLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "6P0Z0")));
                     // Re-runs the lookup with the new parameters. Without it the previous row's
                     // partner would be read again.
                     DataSource0tableDokoper.ReinitSource();
@@ -481,7 +481,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
                         tableDokoperLink0.SyDok.SY_dokumentu_Z = "";
                         tableDokoperLink0.NrDok.NR_dokumentu = 0;
                         tableDokoperLink0.Partner.Konto_anal_ = 0;
-                        tableDokoperLink0.DowodKth.Tresc = "";
+                        tableDokoperLink0.DowodKth.Nr_dokumentu_1 = "";
                         tableDokoperLink0.PartSyDok.SY_dokumentu_Z = "";
                         V_Jest_odp_prz_DOKOP = false;
                     }
@@ -509,8 +509,8 @@ namespace EMat.Potwierdzanie_dokumentowPROG
                     DataSource0tableDokoper.AddQuery("SyMagMax", tableDokoperLink0.PrepareSyMag(parent.tableDokoper.Partner.Konto_anal_ % 100));
                     DataSource0tableDokoper.AddQuery("SyDokMin", tableDokoperLink0.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
                     DataSource0tableDokoper.AddQuery("SyDokMax", tableDokoperLink0.PrepareSyDok(parent.tableDokoper.PartSyDok.SY_dokumentu_Z));
-                    DataSource0tableDokoper.AddQuery("NrDokMin", tableDokoperLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "6P0Z0")));
-                    DataSource0tableDokoper.AddQuery("NrDokMax", tableDokoperLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Tresc, "6P0Z0")));
+                    DataSource0tableDokoper.AddQuery("NrDokMin", tableDokoperLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "6P0Z0")));
+                    DataSource0tableDokoper.AddQuery("NrDokMax", tableDokoperLink0.PrepareNrDok(Language.Val(parent.tableDokoper.DowodKth.Nr_dokumentu_1, "6P0Z0")));
                     DataSource0tableDokoper.ReinitSource();
                 }
                 if (DataSource0tableDokoper != null)
@@ -540,7 +540,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG
                         tableDokoperLink0.SyDok.SY_dokumentu_Z = "";
                         tableDokoperLink0.NrDok.NR_dokumentu = 0;
                         tableDokoperLink0.Partner.Konto_anal_ = 0;
-                        tableDokoperLink0.DowodKth.Tresc = "";
+                        tableDokoperLink0.DowodKth.Nr_dokumentu_1 = "";
                         tableDokoperLink0.PartSyDok.SY_dokumentu_Z = "";
                         V_Jest_odp_prz_DOKOP = false;
                     }

@@ -493,7 +493,7 @@ namespace EMat.Potwierdzanie_dokumentowPROG {
 				tableDokoper.Mies = 0;
 				tableDokoper.Partner.Konto_anal_ = 0;
 				tableDokoper.PartSyDok.SY_dokumentu_Z = "";
-				tableDokoper.DowodKth.Tresc = "";
+				tableDokoper.DowodKth.Nr_dokumentu_1 = "";
 				tableDokoper.SyStan.Konto_anal_ = 0;
 				tableDokoper.SyMOd.Konto_anal_ = 0;
 				if ( DataSource22tableSDok != null ) {
