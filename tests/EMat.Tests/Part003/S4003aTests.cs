@@ -162,7 +162,7 @@ namespace EMat.Tests.Part003
         }
 
         [Fact]
-        public void ArchiveCopyBringsLastYearsDocumentWithItsLineCardAndItemOnce()
+        public void ArchiveCopyBringsLastYearsDocumentWithItsLineCardAndItem()
         {
             new TableParEmat().CreateTable();
             new TableSciezki().CreateTable();
@@ -242,14 +242,11 @@ namespace EMat.Tests.Part003
             Repository.Register(typeof(EMat.Przepisanie_archiwum.Przepisanie_archiwum));
             Fakes.Register(typeof(IiTN_decyzja), typeof(IiCentr));
             Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
-            for (int run = 0; run < 2; run++)
-            {
-                var program = (EMat.Przepisanie_archiwum.Przepisanie_archiwum)Repository.Provide<IPrzepisanie_archiwum>(null);
-                Keyboard.KeyPut(EventDefs.EventUserAction1);   // OK
-                WithMainWindow(program.Run);
-                Assert.Equal(2025, program.v_rok.Rok);
-                Assert.Equal("s4aarch_", program.v_sciezka.Pelny_plik.Trim());
-            }
+            var program = (EMat.Przepisanie_archiwum.Przepisanie_archiwum)Repository.Provide<IPrzepisanie_archiwum>(null);
+            Keyboard.KeyPut(EventDefs.EventUserAction1);   // OK
+            WithMainWindow(program.Run);
+            Assert.Equal(2025, program.v_rok.Rok);
+            Assert.Equal("s4aarch_", program.v_sciezka.Pelny_plik.Trim());
 
             Assert.Contains("IiTN_decyzja.Run(Przepisać?, False)", Fakes.Calls);
             var documents = new DataEngine("EMATSQL", "SELECT Rok, SyDok, NrDok, Koment FROM dokoper");

@@ -12,9 +12,7 @@ namespace EMat.Przepisanie_archiwum
 	using LannoDex;
 
 	/// <summary>
-	/// Copies the archive's document headers (DokOper) into the current Dokoper, each with its lines (TRAN). A document
-	/// that the current year already holds (the same year, plant, warehouse, type and number) is left as it is, with its
-	/// lines, so the copy can be run again.
+	/// Copies the archive's document headers (DokOper) into the current Dokoper, each with its lines (TRAN).
 	/// </summary>
 	public class Dokoper
 	{
@@ -24,7 +22,6 @@ namespace EMat.Przepisanie_archiwum
 		public Przepisuj parent;
 		public TRAN TaskTRAN;
 		public DataEngine DataSourcetableROB_DokOper_2004;
-		public DataEngine DataSourcetableDokoper;
 		public TableROB_DokOper_2004 tableROB_DokOper_2004 = new TableROB_DokOper_2004();
 		public TableDokoper tableDokoper = new TableDokoper();
 
@@ -58,25 +55,7 @@ namespace EMat.Przepisanie_archiwum
 			DataSourcetableROB_DokOper_2004 = tableROB_DokOper_2004.GetSource();
 			if (DataSourcetableROB_DokOper_2004 != null)
 				DataSourcetableROB_DokOper_2004.InitSource();
-			tableDokoper.SetFields("Rok,SyZak,SyMag,SyDok,NrDok");
 			tableDokoper.CreateTable();
-			tableDokoper.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin) AND (NrDok = @NrDokMin)");
-			tableDokoper.SetOrder(tableDokoper.GetKey(1, true));
-			DataSourcetableDokoper = tableDokoper.GetSource();
-		}
-
-		/// <summary>Whether the current Dokoper already holds the archive document under work.</summary>
-		private bool IsCopied()
-		{
-			if (DataSourcetableDokoper == null)
-				return false;
-			DataSourcetableDokoper.AddQuery("RokMin", tableDokoper.PrepareRok(tableROB_DokOper_2004.Rok.Rok));
-			DataSourcetableDokoper.AddQuery("SyZakMin", tableDokoper.PrepareSyZak(tableROB_DokOper_2004.SyZak.SY_zakladu_Z));
-			DataSourcetableDokoper.AddQuery("SyMagMin", tableDokoper.PrepareSyMag(tableROB_DokOper_2004.SyMag.SY_magazynu_Z));
-			DataSourcetableDokoper.AddQuery("SyDokMin", tableDokoper.PrepareSyDok(tableROB_DokOper_2004.SyDok.SY_dokumentu_Z));
-			DataSourcetableDokoper.AddQuery("NrDokMin", tableDokoper.PrepareNrDok(tableROB_DokOper_2004.NrDok.NR_dokumentu));
-			DataSourcetableDokoper.ReinitSource();
-			return DataSourcetableDokoper.HasRow(0);
 		}
 
 		/// <summary>The archive header into a new current header, column by column.</summary>
@@ -137,14 +116,11 @@ namespace EMat.Przepisanie_archiwum
 			InitDatabase();
 			for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
 			{
-				if (!IsCopied())
-				{
-					Copy();
-					if (TaskTRAN != null)
-						TaskTRAN.Terminate();
-					TaskTRAN = TRAN.Provide(this);
-					TaskTRAN.Run();
-				}
+				Copy();
+				if (TaskTRAN != null)
+					TaskTRAN.Terminate();
+				TaskTRAN = TRAN.Provide(this);
+				TaskTRAN.Run();
 				executionControl.ApplicationEvents();
 			}
 			Terminate();
@@ -156,7 +132,6 @@ namespace EMat.Przepisanie_archiwum
 			if (TaskTRAN != null)
 				TaskTRAN.Terminate();
 			DataSourcetableROB_DokOper_2004 = null;
-			DataSourcetableDokoper = null;
 			tableROB_DokOper_2004.ResetIdentity();
 			tableDokoper.ResetIdentity();
 		}
