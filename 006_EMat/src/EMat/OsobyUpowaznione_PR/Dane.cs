@@ -1,4 +1,4 @@
-// Written from its caller (OsobyUpowaznione_PR.TaskInitialize runs it when the pickers did not settle on one plant and one warehouse; RowInitialize opens the list only when both are non-zero, "zero is left after a cancelled or empty choice") and the list form of 001 Rejestry_F5: the first commit holds no file of it.
+// Written from its caller (OsobyUpowaznione_PR.TaskInitialize runs it when the pickers did not settle on one plant and one warehouse; RowInitialize opens the list only when both are non-zero, "zero is left after a cancelled or empty choice") its confirmation step (MelvoNia/OsobyUpowaznione_PR/Ok_2.cs: v_bylo_ok, then Close) and the list form of 001 Rejestry_F5: the first commit holds no file of it.
 namespace EMat.OsobyUpowaznione_PR {
 using System;
 using System.Drawing;
@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 
     /// <summary>
     /// Asks for the plant and the warehouse (parent.v_Zaklad, parent.v_Magazyn, shown with what the pickers
-    /// left). Enter takes both; Esc sets both to zero, so the list does not open.
+    /// left). Enter takes both (OK_2); Esc sets both to zero, so the list does not open.
     /// </summary>
     public class Dane : Form {
 
@@ -20,6 +20,10 @@ using KMPRuntime.Lang;
 
         [ParentProgram(false, true)]
         public OsobyUpowaznione_PR parent;
+
+        public bool v_bylo_ok;
+
+        public OK_2 TaskOK_2;
 
         public TextBox Editv_Zaklad;
         public TextBox Editv_Magazyn;
@@ -55,11 +59,12 @@ using KMPRuntime.Lang;
             return int.TryParse(Strings.STrim(text), out value) ? value : 0;
         }
 
-        /// <summary>Takes the plant and the warehouse typed in and closes.</summary>
+        /// <summary>Takes the plant and the warehouse typed in; OK_2 marks it confirmed and puts Close.</summary>
         public virtual void OK() {
             parent.v_Zaklad.SY_zakladu_Z = Liczba(Editv_Zaklad.Text);
             parent.v_Magazyn.SY_magazynu_Z = Liczba(Editv_Magazyn.Text);
-            CloseForm();
+            TaskOK_2 = OK_2.Provide(this);
+            TaskOK_2.Run();
         }
 
         /// <summary>Leaves without a choice: plant and warehouse zero.</summary>
@@ -86,10 +91,10 @@ using KMPRuntime.Lang;
             for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
                 if (key == EventDefs.KeyEnter) {
                     OK();
-                    return true;
+                    continue;
                 }
                 if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    Anuluj();
+                    if (v_bylo_ok) CloseForm(); else Anuluj();
                     return true;
                 }
             }

@@ -121,13 +121,13 @@ namespace EMat.iSL_Wlasny_PR
       tableGrupa_sl_wlasnyLink3.RegisterNZ_GRWL(reflect);
       data_POM_Symbol.Register(reflect,"POM Symbol");
       reflect.Register(@"v-Czy sa rekordy",null,typeof(bool),
-        getValue: () => v_Czy_sa_rekordy,setValue: val => { v_Czy_sa_rekordy = (bool) val; },
-        setValueQuietly: val => { field_v_Czy_sa_rekordy = (bool) val; },
-        isDirty: () => this.isDirty_v_Czy_sa_rekordy);
+        () => v_Czy_sa_rekordy,val => { v_Czy_sa_rekordy = (bool) val; },
+        val => { field_v_Czy_sa_rekordy = (bool) val; },
+        () => this.isDirty_v_Czy_sa_rekordy);
       reflect.Register(@"v-TYTUL",null,typeof(string),
-        getValue: () => v_TYTUL,setValue: val => { v_TYTUL = (string) val; },
-        setValueQuietly: val => { field_v_TYTUL = (string) val; },
-        isDirty: () => this.isDirty_v_TYTUL);
+        () => v_TYTUL,val => { v_TYTUL = (string) val; },
+        val => { field_v_TYTUL = (string) val; },
+        () => this.isDirty_v_TYTUL);
     }
     
     void ResetDirty()
@@ -511,7 +511,7 @@ namespace EMat.iSL_Wlasny_PR
         if(key == EventDefs.KeyF5) // Korekta wpisu
         { if(EventCustomKeyF5_7()) key = null;
         }
-        if(Main_Program.This.ProcessKeys(key,this)) key=null;
+        if(Main_Program.Main_Program.This.ProcessKeys(key,this)) key=null;
         if(Keyboard.IsEventKey(key,EventDefs.EventClose))
         { Terminate(); key=null; }
         if(Keyboard.IsEventKey(key,EventDefs.EventCancel))

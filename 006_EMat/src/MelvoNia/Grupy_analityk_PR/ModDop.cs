@@ -15,7 +15,7 @@ using EMat.Const;
 using LannoDex;
 using EMat.AllPrograms;
 using EMat.Main_Program;
-namespace MelvoNia.Grupy_analityk_PR
+namespace EMat.Grupy_analityk_PR
 {
 	/// <summary>
 	/// Dialog that creates or changes one analytic-account group. Mode "C" creates and mode "M"

@@ -6,10 +6,8 @@ using KMPRuntime.Attribute;
 using MelvoNia;
 using EMat.AllPrograms;
 using EMat.Const;
-using MelvoNia.Controller;
 using LannoDex;
-using MelvoNia.Properties;
-namespace MelvoNia.OsobyUpowaznione_PR
+namespace EMat.OsobyUpowaznione_PR
 {
     /// <summary>
     /// Confirmation step that runs one pass of its screen and then marks the parent Dane as

@@ -1,4 +1,4 @@
-namespace MelvoNia.SL_Zdarzen_PR
+namespace EMat.SL_Zdarzen_PR
 {
     using System;
     using System.Drawing;

@@ -14,11 +14,9 @@ using EMat.AllPrograms;
 using static KMPRuntime.Lang.Strings;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Lang.EventDefs;
-using static EMat.AllPrograms.Globals;
-using static EMat.AllPrograms.GlobalSettings;
 using static EMat.Main_Program.Main_Program;
 
-namespace MelvoNia.SL_Zdarzen_PR
+namespace EMat.SL_Zdarzen_PR
 {
     public partial class DodajMod : Form
     {

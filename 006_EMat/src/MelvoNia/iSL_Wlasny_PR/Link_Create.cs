@@ -5,7 +5,7 @@ using EMat.AllPrograms;
 using LannoDex;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-namespace MelvoNia.iSL_Wlasny_PR
+namespace EMat.iSL_Wlasny_PR
 {
 	public class Link_Create
 	{

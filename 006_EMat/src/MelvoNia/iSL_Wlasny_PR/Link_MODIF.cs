@@ -6,7 +6,7 @@ using LannoDex;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-namespace MelvoNia.iSL_Wlasny_PR
+namespace EMat.iSL_Wlasny_PR
 {
 	public class Link_MODIF
 	{

@@ -4,9 +4,8 @@ using KMPRuntime.UI;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MelvoNia.iSL_Wlasny.Model;
 
-namespace MelvoNia.iSL_Wlasny_PR
+namespace EMat.iSL_Wlasny_PR
 {
 
 	public class Obsl_SlownikaTable_2Row : UserControl

@@ -12,7 +12,7 @@ using LannoDex;
 using EMat.AllPrograms;
 
 
-namespace MelvoNia.iSL_Wlasny_PR
+namespace EMat.iSL_Wlasny_PR
 {
 	/// <summary>
 	/// Button bar with delete, new, change and print buttons. A single shared instance is handed

@@ -8,7 +8,7 @@ using LannoDex;
 using EMat.AllPrograms;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.iSL_Wlasny_PR
+namespace EMat.iSL_Wlasny_PR
 {
 	/// <summary>
 	/// Delete step. It asks the user to confirm, then deletes the SL_wlasny rows matching the
