@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using LannoDex;
 
-namespace MelvoNia.iDefinicja_struktury_PR
+namespace EMat.iDefinicja_struktury_PR
 {
     public class Brows_STRUKTable : System.Windows.Forms.UserControl
     {

@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iDefinicja_struktury_PR
+namespace EMat.iDefinicja_struktury_PR
 {
 	public partial class F4F5 : Form
 	{
