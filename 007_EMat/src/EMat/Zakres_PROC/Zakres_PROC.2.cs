@@ -137,7 +137,7 @@ namespace EMat.Zakres_PROC
                             // A fresh picker is provided on each zoom. It is stored in the field
                             // so the forwarding at the top of this method reaches it on later
                             // keys.
-                            ProgSL_Miesiac_do_typu_MC_F5 = ClassRepository.Repository.Provide<EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
+                            ProgSL_Miesiac_do_typu_MC_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
                             ProgSL_Miesiac_do_typu_MC_F5.Run(RET_Mc_Od.Miesiac);
                             RET_Mc_Od.Miesiac = ProgSL_Miesiac_do_typu_MC_F5.RET_Miesiac.Miesiac;
                             // Two nested passes pick up keys queued while the picker ran.
@@ -156,7 +156,7 @@ namespace EMat.Zakres_PROC
                             {
                                 RET_Mc_Do.Miesiac = (int)EditRET_Mc_Do_Miesiac.Value;
                             }
-                            ProgSL_Miesiac_do_typu_MC_F5 = ClassRepository.Repository.Provide<EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
+                            ProgSL_Miesiac_do_typu_MC_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
                             ProgSL_Miesiac_do_typu_MC_F5.Run(RET_Mc_Do.Miesiac);
                             RET_Mc_Do.Miesiac = ProgSL_Miesiac_do_typu_MC_F5.RET_Miesiac.Miesiac;
                             ProcessKeys(true);
@@ -176,7 +176,7 @@ namespace EMat.Zakres_PROC
                             // consumed.
                             if (!v_1_zaklad)
                             {
-                                ProgZaklady_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>(this);
+                                ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>(this);
                                 ProgZaklady_SL.Run(RET_Zaklad_Od.SY_zakladu_Z, true);
                                 RET_Zaklad_Od.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
                                 ProcessKeys(true);
@@ -195,7 +195,7 @@ namespace EMat.Zakres_PROC
                             }
                             if (!v_1_zaklad)
                             {
-                                ProgZaklady_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>(this);
+                                ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>(this);
                                 ProgZaklady_SL.Run(RET_Zaklad_Do.SY_zakladu_Z, true);
                                 RET_Zaklad_Do.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
                                 ProcessKeys(true);
@@ -217,7 +217,7 @@ namespace EMat.Zakres_PROC
                             // key is just consumed.
                             if (RET_Zaklad_Od.SY_zakladu_Z == RET_Zaklad_Do.SY_zakladu_Z && !v_1_magazyn)
                             {
-                                ProgMagazyny_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IMagazyny_SL>(this);
+                                ProgMagazyny_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IMagazyny_SL>(this);
                                 // The picker is scoped to RET_Zaklad_Od. Here that equals
                                 // RET_Zaklad_Do because of the check above.
                                 ProgMagazyny_SL.Run(RET_Zaklad_Od.SY_zakladu_Z, RET_Magazyn_Od.SY_magazynu_Z, true);
@@ -238,7 +238,7 @@ namespace EMat.Zakres_PROC
                             }
                             if (RET_Zaklad_Od.SY_zakladu_Z == RET_Zaklad_Do.SY_zakladu_Z && !v_1_magazyn)
                             {
-                                ProgMagazyny_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IMagazyny_SL>(this);
+                                ProgMagazyny_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IMagazyny_SL>(this);
                                 ProgMagazyny_SL.Run(RET_Zaklad_Do.SY_zakladu_Z, RET_Magazyn_Do.SY_magazynu_Z, true);
                                 RET_Magazyn_Do.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
                                 ProcessKeys(true);
@@ -255,7 +255,7 @@ namespace EMat.Zakres_PROC
                             {
                                 RET_SyDok_Od.SY_dokumentu_Z = EditRET_SyDok_Od_SY_dokumentu_Z.Text;
                             }
-                            ProgDokumenty_zrodlowe_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IDokumenty_zrodlowe_SL>(this);
+                            ProgDokumenty_zrodlowe_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IDokumenty_zrodlowe_SL>(this);
                             ProgDokumenty_zrodlowe_SL.Run(RET_SyDok_Od.SY_dokumentu_Z, true);
                             RET_SyDok_Od.SY_dokumentu_Z = ProgDokumenty_zrodlowe_SL.RET_Symbol.SY_dokumentu_Z;
                             ProcessKeys(true);
@@ -271,7 +271,7 @@ namespace EMat.Zakres_PROC
                             {
                                 RET_SyDok_Do.SY_dokumentu_Z = EditRET_SyDok_Do_SY_dokumentu_Z.Text;
                             }
-                            ProgDokumenty_zrodlowe_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IDokumenty_zrodlowe_SL>(this);
+                            ProgDokumenty_zrodlowe_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IDokumenty_zrodlowe_SL>(this);
                             ProgDokumenty_zrodlowe_SL.Run(RET_SyDok_Do.SY_dokumentu_Z, true);
                             RET_SyDok_Do.SY_dokumentu_Z = ProgDokumenty_zrodlowe_SL.RET_Symbol.SY_dokumentu_Z;
                             ProcessKeys(true);
@@ -296,7 +296,7 @@ namespace EMat.Zakres_PROC
                             {
                                 v_WyrCen_od.wyroznik_ceny_Z = (int)Language.Val(Strings.SSubstring(RET_Asort_od, tableParEmatLink114.DFenviVo + 1, 2), "#2");
                             }
-                            ProgKartoteka_asortymentowa_F5_NEW = ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_asortymentowa_F5_NEW>(this);
+                            ProgKartoteka_asortymentowa_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_asortymentowa_F5_NEW>(this);
                             // When MetodyWyc is not 1, the distinguisher is not re-read from the
                             // text, so the picker gets whatever v_WyrCen_od last held.
                             ProgKartoteka_asortymentowa_F5_NEW.Run("", v_FenviVo_od.SY_asortymentu_Z, v_WyrCen_od.wyroznik_ceny_Z, true);
@@ -324,7 +324,7 @@ namespace EMat.Zakres_PROC
                             {
                                 v_WyrCen_do.wyroznik_ceny_Z = (int)Language.Val(Strings.SSubstring(RET_Asort_do, tableParEmatLink114.DFenviVo + 1, 2), "#2");
                             }
-                            ProgKartoteka_asortymentowa_F5_NEW = ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_asortymentowa_F5_NEW>(this);
+                            ProgKartoteka_asortymentowa_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_asortymentowa_F5_NEW>(this);
                             ProgKartoteka_asortymentowa_F5_NEW.Run("", v_FenviVo_do.SY_asortymentu_Z, v_WyrCen_do.wyroznik_ceny_Z, true);
                             v_FenviVo_do.SY_asortymentu_Z = ProgKartoteka_asortymentowa_F5_NEW.RET_FenviVo.SY_asortymentu_Z;
                             v_WyrCen_do.wyroznik_ceny_Z = ProgKartoteka_asortymentowa_F5_NEW.RET_WyrCen_.wyroznik_ceny_Z;
@@ -346,7 +346,7 @@ namespace EMat.Zakres_PROC
                             // otherwise the zoom key does nothing here.
                             if (PAR_Pytac_o_reszte)
                             {
-                                ProgSlownik_zlecen_NEW_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.ISlownik_zlecen_NEW_SL>(this);
+                                ProgSlownik_zlecen_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISlownik_zlecen_NEW_SL>(this);
                                 ProgSlownik_zlecen_NEW_SL.Run(RET_Zaklad_Od.SY_zakladu_Z, RET_Zlec_od.Zlecenie_Z, true);
                                 // The work order picker also returns a plant, and it overwrites
                                 // the from-plant. Choosing an order can therefore change the plant
@@ -369,7 +369,7 @@ namespace EMat.Zakres_PROC
                             }
                             if (PAR_Pytac_o_reszte)
                             {
-                                ProgSlownik_zlecen_NEW_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.ISlownik_zlecen_NEW_SL>(this);
+                                ProgSlownik_zlecen_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISlownik_zlecen_NEW_SL>(this);
                                 ProgSlownik_zlecen_NEW_SL.Run(RET_Zaklad_Do.SY_zakladu_Z, RET_Zlec_do.Zlecenie_Z, true);
                                 // Same as the from-order: the chosen order's plant replaces the
                                 // to-plant.

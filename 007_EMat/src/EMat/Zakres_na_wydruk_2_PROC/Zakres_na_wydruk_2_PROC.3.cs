@@ -199,7 +199,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                         // The picker is fetched from the repository on every lookup and kept in
                         // the field. From then on it also gets a key pass at the top of this
                         // method.
-                        ProgZaklady_SL = ClassRepository.Repository.Provide<AllPrograms.IZaklady_SL>(this);
+                        ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IZaklady_SL>(this);
                         ProgZaklady_SL.Run(PAR_Zakl_od.SY_zakladu_Z, true);
                         // The picker's returned value is written back without any check and
                         // replaces the parameter.
@@ -228,7 +228,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                            }
                         }
                         
-                        ProgZaklady_SL = ClassRepository.Repository.Provide<AllPrograms.IZaklady_SL>(this);
+                        ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IZaklady_SL>(this);
                         ProgZaklady_SL.Run(PAR_Zakl_do.SY_zakladu_Z, true);
                         PAR_Zakl_do.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
                         ProcessKeys(true);
@@ -251,7 +251,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                            }
                         }
                         
-                        ProgStanowiska_kosztow_NEW_SL = ClassRepository.Repository.Provide<AllPrograms.IStanowiska_kosztow_NEW_SL>(this);
+                        ProgStanowiska_kosztow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IStanowiska_kosztow_NEW_SL>(this);
                         ProgStanowiska_kosztow_NEW_SL.Run(PAR_Zakl_od.SY_zakladu_Z, PAR_StanKosz_od.Konto_anal_, true);
                         PAR_StanKosz_od.Konto_anal_ = ProgStanowiska_kosztow_NEW_SL.RET_SyStan.Konto_anal_;
                         ProcessKeys(true);
@@ -274,7 +274,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                            }
                         }
                         
-                        ProgStanowiska_kosztow_NEW_SL = ClassRepository.Repository.Provide<AllPrograms.IStanowiska_kosztow_NEW_SL>(this);
+                        ProgStanowiska_kosztow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IStanowiska_kosztow_NEW_SL>(this);
                         ProgStanowiska_kosztow_NEW_SL.Run(PAR_Zakl_od.SY_zakladu_Z, PAR_StanKosz_do.Konto_anal_, true);
                         PAR_StanKosz_do.Konto_anal_ = ProgStanowiska_kosztow_NEW_SL.RET_SyStan.Konto_anal_;
                         ProcessKeys(true);
@@ -297,7 +297,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                            }
                         }
                         
-                        ProgSL_Miesiac_do_typu_MC_F5 = ClassRepository.Repository.Provide<AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
+                        ProgSL_Miesiac_do_typu_MC_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
                         ProgSL_Miesiac_do_typu_MC_F5.Run(PAR_Mc_Od.Miesiac);
                         PAR_Mc_Od.Miesiac = ProgSL_Miesiac_do_typu_MC_F5.RET_Miesiac.Miesiac;
                         ProcessKeys(true);
@@ -320,7 +320,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                            }
                         }
                         
-                        ProgSL_Miesiac_do_typu_MC_F5 = ClassRepository.Repository.Provide<AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
+                        ProgSL_Miesiac_do_typu_MC_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.ISL_Miesiac_do_typu_MC_F5>(this);
                         ProgSL_Miesiac_do_typu_MC_F5.Run(PAR_Mc_Do.Miesiac);
                         PAR_Mc_Do.Miesiac = ProgSL_Miesiac_do_typu_MC_F5.RET_Miesiac.Miesiac;
                         ProcessKeys(true);
@@ -343,7 +343,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                            }
                         }
                         
-                        ProgGrupy_asortymentow_SL = ClassRepository.Repository.Provide<AllPrograms.IGrupy_asortymentow_SL>(this);
+                        ProgGrupy_asortymentow_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IGrupy_asortymentow_SL>(this);
                         ProgGrupy_asortymentow_SL.Run(PAR_Grupa_As_Od.SY_GR_asortymentu_Z, true);
                         PAR_Grupa_As_Od.SY_GR_asortymentu_Z = ProgGrupy_asortymentow_SL.RET_Symbol.SY_GR_asortymentu_Z;
                         ProcessKeys(true);
@@ -366,7 +366,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                            }
                         }
                         
-                        ProgGrupy_asortymentow_SL = ClassRepository.Repository.Provide<AllPrograms.IGrupy_asortymentow_SL>(this);
+                        ProgGrupy_asortymentow_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IGrupy_asortymentow_SL>(this);
                         ProgGrupy_asortymentow_SL.Run(PAR_Grupa_As_Do.SY_GR_asortymentu_Z, true);
                         PAR_Grupa_As_Do.SY_GR_asortymentu_Z = ProgGrupy_asortymentow_SL.RET_Symbol.SY_GR_asortymentu_Z;
                         ProcessKeys(true);
@@ -391,7 +391,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                            }
                         }
                         
-                        ProgPobierz_FENTEREN_PROC = ClassRepository.Repository.Provide<AllPrograms.IPobierz_FENTEREN_PROC>(this);
+                        ProgPobierz_FENTEREN_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IPobierz_FENTEREN_PROC>(this);
                         ProgPobierz_FENTEREN_PROC.Run(PAR_Asort_Od);
                         PAR_Asort_Od = ProgPobierz_FENTEREN_PROC.RET_FenviVo;
                         ProcessKeys(true);
@@ -414,7 +414,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                            }
                         }
                         
-                        ProgPobierz_FENTEREN_PROC = ClassRepository.Repository.Provide<AllPrograms.IPobierz_FENTEREN_PROC>(this);
+                        ProgPobierz_FENTEREN_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IPobierz_FENTEREN_PROC>(this);
                         ProgPobierz_FENTEREN_PROC.Run(PAR_Asort_Do);
                         PAR_Asort_Do = ProgPobierz_FENTEREN_PROC.RET_FenviVo;
                         ProcessKeys(true);
@@ -437,7 +437,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                            }
                         }
                         
-                        ProgRodz_asortymentow_NEW_SL = ClassRepository.Repository.Provide<AllPrograms.IRodz_asortymentow_NEW_SL>(this);
+                        ProgRodz_asortymentow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IRodz_asortymentow_NEW_SL>(this);
                         ProgRodz_asortymentow_NEW_SL.Run(PAR_RodzAsort_Od.SY_RD_asortymentu_Z, true);
                         PAR_RodzAsort_Od.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
                         ProcessKeys(true);
@@ -460,7 +460,7 @@ namespace EMat.Zakres_na_wydruk_2_PROC
                            }
                         }
                         
-                        ProgRodz_asortymentow_NEW_SL = ClassRepository.Repository.Provide<AllPrograms.IRodz_asortymentow_NEW_SL>(this);
+                        ProgRodz_asortymentow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IRodz_asortymentow_NEW_SL>(this);
                         ProgRodz_asortymentow_NEW_SL.Run(PAR_RodzAsort_Do.SY_RD_asortymentu_Z, true);
                         PAR_RodzAsort_Do.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
                         ProcessKeys(true);

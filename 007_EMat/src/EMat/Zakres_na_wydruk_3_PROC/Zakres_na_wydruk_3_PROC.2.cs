@@ -275,7 +275,7 @@ namespace EMat.Zakres_na_wydruk_3_PROC {
 							if (executionControl.BindControls && EditPAR_Kth_Od_Konto_anal_.Enabled && ! EditPAR_Kth_Od_Konto_anal_.ReadOnly && EditPAR_Kth_Od_Konto_anal_.IsUserModified) {
 								PAR_Kth_Od.Konto_anal_ = (int)EditPAR_Kth_Od_Konto_anal_.Value;
 							}
-							ProgSL_Analityk_F5_NEW = ClassRepository.Repository.Provide<ISL_Analityk_F5_NEW>(this);
+							ProgSL_Analityk_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<ISL_Analityk_F5_NEW>(this);
 							// The lookup list is filtered by the supplier or customer account
 							// prefix from the parameter row, chosen by PAR_DostawcaOdbiorc.
 							ProgSL_Analityk_F5_NEW.Run(PAR_Kth_Od.Konto_anal_, Strings.StrEquals(PAR_DostawcaOdbiorc, "D") ? tableParEmatLink83.RDAKth : tableParEmatLink83.ROAKth, true);
@@ -290,7 +290,7 @@ namespace EMat.Zakres_na_wydruk_3_PROC {
 							if (executionControl.BindControls && EditPAR_Kth_Do_Konto_anal_.Enabled && ! EditPAR_Kth_Do_Konto_anal_.ReadOnly && EditPAR_Kth_Do_Konto_anal_.IsUserModified) {
 								PAR_Kth_Do.Konto_anal_ = (int)EditPAR_Kth_Do_Konto_anal_.Value;
 							}
-							ProgSL_Analityk_F5_NEW = ClassRepository.Repository.Provide<ISL_Analityk_F5_NEW>(this);
+							ProgSL_Analityk_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<ISL_Analityk_F5_NEW>(this);
 							ProgSL_Analityk_F5_NEW.Run(PAR_Kth_Do.Konto_anal_, Strings.StrEquals(PAR_DostawcaOdbiorc, "D") ? tableParEmatLink83.RDAKth : tableParEmatLink83.ROAKth, true);
 							PAR_Kth_Do.Konto_anal_ = ProgSL_Analityk_F5_NEW.RET_Anal.Konto_anal_;
 							ProcessKeys(true);
@@ -303,7 +303,7 @@ namespace EMat.Zakres_na_wydruk_3_PROC {
 							if (executionControl.BindControls && EditPAR_Asort_Od.Enabled && ! EditPAR_Asort_Od.ReadOnly && EditPAR_Asort_Od.IsUserModified) {
 								PAR_Asort_Od = EditPAR_Asort_Od.Text;
 							}
-							ProgPobierz_FENTEREN_PROC = ClassRepository.Repository.Provide<IPobierz_FENTEREN_PROC>(this);
+							ProgPobierz_FENTEREN_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPobierz_FENTEREN_PROC>(this);
 							ProgPobierz_FENTEREN_PROC.Run(PAR_Asort_Od);
 							PAR_Asort_Od = ProgPobierz_FENTEREN_PROC.RET_FenviVo;
 							ProcessKeys(true);
@@ -316,7 +316,7 @@ namespace EMat.Zakres_na_wydruk_3_PROC {
 							if (executionControl.BindControls && EditPAR_Asort_Do.Enabled && ! EditPAR_Asort_Do.ReadOnly && EditPAR_Asort_Do.IsUserModified) {
 								PAR_Asort_Do = EditPAR_Asort_Do.Text;
 							}
-							ProgPobierz_FENTEREN_PROC = ClassRepository.Repository.Provide<IPobierz_FENTEREN_PROC>(this);
+							ProgPobierz_FENTEREN_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPobierz_FENTEREN_PROC>(this);
 							ProgPobierz_FENTEREN_PROC.Run(PAR_Asort_Do);
 							PAR_Asort_Do = ProgPobierz_FENTEREN_PROC.RET_FenviVo;
 							ProcessKeys(true);
@@ -418,7 +418,7 @@ namespace EMat.Zakres_na_wydruk_3_PROC {
 					// allowed so the user can fix the "from" value.
 					if (direction) {
 						if (direction) {
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Błędny przedział kontrahentów");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Błędny przedział kontrahentów");
@@ -435,7 +435,7 @@ namespace EMat.Zakres_na_wydruk_3_PROC {
 				if (Language.ObjCompare(PAR_Nazwa_Od.nazwa, PAR_Nazwa_Do.nazwa) > 0 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
 					if (direction) {
 						if (direction) {
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Błędny przedział nazw");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Błędny przedział nazw");
@@ -450,7 +450,7 @@ namespace EMat.Zakres_na_wydruk_3_PROC {
 				if (Language.ObjCompare(PAR_Asort_Od, PAR_Asort_Do) > 0 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
 					if (direction) {
 						if (direction) {
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Błędny przedział asortymentów");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Błędny przedział asortymentów");
@@ -464,7 +464,7 @@ namespace EMat.Zakres_na_wydruk_3_PROC {
 				if (!Strings.StrEquals(Strings.STrim(PAR_Asort_Od), "*") && Strings.StrEquals(PAR_Asort_Od, PAR_Asort_Do) && !v_jest_asort && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
 					if (direction) {
 						if (direction) {
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Asortyment nie występuje w kartotece indeksów");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Asortyment nie występuje w kartotece indeksów");
@@ -479,7 +479,7 @@ namespace EMat.Zakres_na_wydruk_3_PROC {
 				if (PAR_Wartosc_Od.wartosc > PAR_Wartosc_Do.wartosc && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
 					if (direction) {
 						if (direction) {
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Błędny przedział");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Błędny przedział");
@@ -494,7 +494,7 @@ namespace EMat.Zakres_na_wydruk_3_PROC {
 				if (PAR_Ilosc_Od.ilosc > PAR_Ilosc_Do.ilosc && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
 					if (direction) {
 						if (direction) {
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Błędny przedział");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Błędny przedział");
@@ -509,7 +509,7 @@ namespace EMat.Zakres_na_wydruk_3_PROC {
 				if (PAR_Ilosc_Trans_Od > PAR_Ilosc_Trans_Do && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
 					if (direction) {
 						if (direction) {
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Błędny przedział");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Błędny przedział");

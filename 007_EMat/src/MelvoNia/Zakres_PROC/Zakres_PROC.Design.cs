@@ -4,7 +4,7 @@ using EMat.AllPrograms;
 
 using System.Windows.Forms;
 
-namespace MelvoNia.Zakres_PROC
+namespace EMat.Zakres_PROC
 {
     partial class Zakres_PROC
     {
