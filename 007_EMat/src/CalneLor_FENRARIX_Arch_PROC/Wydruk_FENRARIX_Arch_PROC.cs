@@ -199,19 +199,19 @@ public class Wydruk_FENRARIX_Arch_PROC : IWydruk_FENRARIX_Arch_PROC
   {
     // The start entry is written before the database is opened, and the stop entry after the row
     // loop ends, so both are written even when the parameter table has no rows.
-    ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<IiZapisz_START_pozycja_menu_PR>(this);
+    ProgiZapisz_START_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiZapisz_START_pozycja_menu_PR>(this);
     ProgiZapisz_START_pozycja_menu_PR.Run();
   }
 
   private void TaskFinalize()
   {
-    ProgiZapisz_STOP_pozycja_menu_PR = ClassRepository.Repository.Provide<IiZapisz_STOP_pozycja_menu_PR>(this);
+    ProgiZapisz_STOP_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiZapisz_STOP_pozycja_menu_PR>(this);
     ProgiZapisz_STOP_pozycja_menu_PR.Run();
   }
 
   private void RowInitialize()
   {
-    ProgDaj_picture_asortymentu_PROC = ClassRepository.Repository.Provide<IDaj_picture_asortymentu_PROC>(this);
+    ProgDaj_picture_asortymentu_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IDaj_picture_asortymentu_PROC>(this);
     // The current format is passed in and replaced by the returned one; printing starts only after
     // the format is known.
     ProgDaj_picture_asortymentu_PROC.Run(v_pic);

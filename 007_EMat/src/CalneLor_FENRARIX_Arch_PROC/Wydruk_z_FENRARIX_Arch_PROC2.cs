@@ -520,7 +520,7 @@ namespace CalneLor_FENRARIX_Arch_PROC {
 			// The page number is incremented before the header program runs, so the header it
 			// builds shows the new page.
 			parent.parent.vs_Nr_strony = parent.parent.vs_Nr_strony+1;
-			ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
+			ProgiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
 			// The four values are passed in and then copied back from the called program in the
 			// same order. After this line, the width, title, page number and the v_Nagl6 line hold
 			// whatever that program returned, so later code must read them only after this

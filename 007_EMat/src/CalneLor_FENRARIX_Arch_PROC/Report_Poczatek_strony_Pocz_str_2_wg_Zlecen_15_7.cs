@@ -1,0 +1,90 @@
+// Written from its caller (Poczatek_strony creates it): the page-header layout 'wg Zlecen' of the same report in CalneLor_FENRARIX_PROC_1 (Report_Poczatek_strony_Pocz_str_2_wg_Zlecen_15_6) is the model; the first commit holds no _15_7.
+namespace CalneLor_FENRARIX_Arch_PROC
+{
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+using KMPRuntime.Flow;
+using KMPRuntime;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Report;
+
+/// <summary>
+/// Layout for the header printed at the top of each continued page: a page-number line, two heading
+/// lines, and a ruled row of numbered columns 1 to 18.
+/// </summary>
+public class Report_Poczatek_strony_Pocz_str_2_wg_Zlecen_15_7 : TextOutputForm
+{
+  private Poczatek_strony parent;
+
+  public Report_Poczatek_strony_Pocz_str_2_wg_Zlecen_15_7() : base()
+  {
+  }
+
+  public Report_Poczatek_strony_Pocz_str_2_wg_Zlecen_15_7(Poczatek_strony parent) : base()
+  {
+    this.parent = parent;
+  }
+
+  protected override int[] GetSize()
+  {
+    // The band is 272 characters wide and 6 lines tall, so every field below must fit within
+    // columns 0 to 271 and rows 0 to 5.
+    return new int[]{272, 6};
+  }
+
+  protected override void Generate(OutputRecord record1)
+  {
+    // The record data is an object array of four strings: page number, a trailing text after it,
+    // and two heading lines; any other type fails the casts below.
+    object[] values = (object[]) record1.Data;
+    TextField(0, 0, 13, 1, "... c.d. str.");
+    // The page number is right-aligned in a 5-character slot directly after the 13-character
+    // label, so numbers up to 99999 fit.
+    TextField(13, 0, 5, 1, (string) values[0], TextOutputForm.HorizontalAlign.Right);
+    TextField(18, 0, 3, 1, (string) values[1]);
+    TextField(0, 1, 272, 1, (string) values[2]);
+    TextField(0, 2, 272, 1, (string) values[3]);
+    TextField(0, 3, 231, 1, "ăťťťčťťťťťťťčťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťčťťťčťťťčťťčťťťťťťčťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťčťťťťťčťťťťťťťťťčťťťťťťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťť\u0088");
+    TextField(0, 4, 5, 1, "‡ 1 €");
+    TextField(8, 4, 1, 1, "2");
+    TextField(12, 4, 1, 1, "€");
+    TextField(18, 4, 1, 1, "3");
+    TextField(25, 4, 1, 1, "€");
+    TextField(39, 4, 1, 1, "4");
+    TextField(56, 4, 1, 1, "€");
+    TextField(65, 4, 1, 1, "5");
+    TextField(73, 4, 12, 1, "€ 6 € 7 € 8€");
+    TextField(88, 4, 1, 1, "9");
+    TextField(91, 4, 1, 1, "€");
+    TextField(95, 4, 2, 1, "10");
+    TextField(100, 4, 1, 1, "€");
+    TextField(111, 4, 2, 1, "11");
+    TextField(125, 4, 1, 1, "€");
+    TextField(143, 4, 2, 1, "12");
+    TextField(166, 4, 5, 1, "€ 13€");
+    TextField(173, 4, 4, 1, "14 €");
+    TextField(181, 4, 2, 1, "15");
+    TextField(186, 4, 1, 1, "€");
+    TextField(193, 4, 2, 1, "16");
+    TextField(200, 4, 1, 1, "€");
+    TextField(207, 4, 2, 1, "17");
+    TextField(215, 4, 1, 1, "€");
+    TextField(222, 4, 2, 1, "18");
+    TextField(230, 4, 1, 1, "‡");
+    TextField(0, 5, 231, 1, "—ťťťĺťťťťťťťĺťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťĺťťťĺťťťĺťťĺťťťťťťĺťťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťĺťťťťťĺťťťťťťťťťĺťťťťťťťťťťťťťĺťťťťťťťťťťťťťťĺťťťťťťťťťťťťťť‰");
+  }
+
+  /// <summary>
+  /// Read reverses Generate for the page number and the second heading line only, writing them back
+  /// into the grandparent program's fields.
+  /// </summary>
+  public override void Read()
+  {
+    parent.parent.parent.vs_Nr_strony_String = TextRead(13, 0, 5, 1);
+    // The text read back is parsed through the heading's own format so the stored value keeps the
+    // field's declared shape.
+    parent.parent.parent.v_Nagl6.Linia_wydruku = Language.ValStr(TextRead(0, 2, 272, 1), parent.parent.parent.v_Nagl6.FormatLinia_wydruku);
+  }
+}
+} // end of namespace CalneLor_FENRARIX_Arch_PROC
