@@ -180,7 +180,7 @@ namespace EMat.RezerwacjaKolejka_PROC
 			// "K" runs neither picker.
 			if (Strings.StrEquals(RET_Wybor, "R"))
 			{
-				ProgFenrarixRezerwacja_F5Zaznacz = ClassRepository.Repository.Provide<IFenrarixRezerwacja_F5Zaznacz>(this);
+				ProgFenrarixRezerwacja_F5Zaznacz = KMPRuntime.Flow.ClassRepository.Repository.Provide<IFenrarixRezerwacja_F5Zaznacz>(this);
 				ProgFenrarixRezerwacja_F5Zaznacz.Run(P_Systan.Konto_anal_, PRET_Rob_OTZ.Pelny_plik, PRET_Typ_OTZ);
 				P_Systan.Konto_anal_ = ProgFenrarixRezerwacja_F5Zaznacz.P_SyStan.Konto_anal_;
 				PRET_Rob_OTZ.Pelny_plik = ProgFenrarixRezerwacja_F5Zaznacz.PRET_Rob_OZT.Pelny_plik;
@@ -190,7 +190,7 @@ namespace EMat.RezerwacjaKolejka_PROC
 			// are copied back.
 			if (Strings.StrEquals(RET_Wybor, "K"))
 			{
-				ProgPrzegladarka_kol_F5Zaznacz = ClassRepository.Repository.Provide<IPrzegladarka_kol_F5Zaznacz>(this);
+				ProgPrzegladarka_kol_F5Zaznacz = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPrzegladarka_kol_F5Zaznacz>(this);
 				ProgPrzegladarka_kol_F5Zaznacz.Run(P_Zaklad.SY_zakladu_Z, P_Systan.Konto_anal_, PRET_IdUzytkownika.Operator, PRET_Rob_OTZ.Pelny_plik, PRET_Typ_OTZ);
 				P_Zaklad.SY_zakladu_Z = ProgPrzegladarka_kol_F5Zaznacz.P_Zaklad.SY_zakladu_Z;
 				P_Systan.Konto_anal_ = ProgPrzegladarka_kol_F5Zaznacz.P_Systan.Konto_anal_;

@@ -402,7 +402,7 @@ namespace EMat.Szukaj_Emat2_ROZCH_PROC {
     // An earlier notice is closed first, so repeated runs never leave two "please wait" windows
     // open.
     if (ProgiCentr != null) ProgiCentr.Terminate(); 
-    ProgiCentr = ClassRepository.Repository.Provide<IiCentr>(this);
+    ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiCentr>(this);
     ProgiCentr.Run("Proszę czekać - trwa wycena asortymentu");
     }
 

@@ -398,7 +398,7 @@ namespace EMat.Szukaj_Wyp2_ROZCH_PROC
    {
     ProgiCentr.Terminate();
    }
-   ProgiCentr = ClassRepository.Repository.Provide<IiCentr>(this);
+   ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiCentr>(this);
    ProgiCentr.Run("Proszę czekać - trwa wycena asortymentu");
   }
   private void RowInitialize()
