@@ -458,7 +458,7 @@ namespace EMat.Kartoteka_zlecen_PROG
 				else {
 					tableStanKoszLink36.ResetIdentity();
 					tableStanKoszLink36.SyZak.SY_zakladu_Z = 0;
-					tableStanKoszLink36.SyStan.Konto_anal_ = 0L;
+					tableStanKoszLink36.SyStan.Konto_anal_ = 0;
 					tableStanKoszLink36.NaStan.nazwa = "";
 				}
 		}
@@ -1531,7 +1531,7 @@ namespace EMat.Kartoteka_zlecen_PROG
 					else {
 						tableStanKoszLink36.ResetIdentity();
 						tableStanKoszLink36.SyZak.SY_zakladu_Z = 0;
-						tableStanKoszLink36.SyStan.Konto_anal_ = 0L;
+						tableStanKoszLink36.SyStan.Konto_anal_ = 0;
 						tableStanKoszLink36.NaStan.nazwa = "";
 					}
 				if (DataSource42viewMagicSlowKth != null) {
@@ -1564,7 +1564,7 @@ namespace EMat.Kartoteka_zlecen_PROG
 				tableFenterenLink28.ResetIdentity();
 				tableStanKoszLink36.ResetIdentity();
 				viewMagicSlowKthLink42.ResetIdentity();
-				tableROB_Kat_zlec_prod_.Partner.Konto_anal_ = 0L;
+				tableROB_Kat_zlec_prod_.Partner.Konto_anal_ = 0;
 				tableROB_Kat_zlec_prod_.SyZlec.Zlecenie_Z = "";
 				tableROB_Kat_zlec_prod_.FenviVo.SY_asortymentu_Z = "";
 				tableROB_Kat_zlec_prod_.WyrCen.wyroznik_ceny_Z = 0;
@@ -1603,7 +1603,7 @@ namespace EMat.Kartoteka_zlecen_PROG
 						tableSZlecLink12.DzOtw = KMPRuntime.Lang.Dates.InitialDate;
 						tableSZlecLink12.DzZam = KMPRuntime.Lang.Dates.InitialDate;
 						tableSZlecLink12.RdDawca = "";
-						tableSZlecLink12.ZlecDawca.Konto_anal_ = 0L;
+						tableSZlecLink12.ZlecDawca.Konto_anal_ = 0;
 					}
 				if (DataSource22tableSZakl != null) {
 					DataSource22tableSZakl.AddQuery( "SyZakMin", tableSZaklLink22.PrepareSyZak( tableROB_Kat_zlec_prod_.Partner.Konto_anal_ ) );
@@ -1670,7 +1670,7 @@ namespace EMat.Kartoteka_zlecen_PROG
 					else {
 						tableStanKoszLink36.ResetIdentity();
 						tableStanKoszLink36.SyZak.SY_zakladu_Z = 0;
-						tableStanKoszLink36.SyStan.Konto_anal_ = 0L;
+						tableStanKoszLink36.SyStan.Konto_anal_ = 0;
 						tableStanKoszLink36.NaStan.nazwa = "";
 					}
 				if (DataSource42viewMagicSlowKth != null) {

@@ -106,11 +106,11 @@ namespace EMat.Kartoteka_zlecen_PROG
 		{
 			parent.parent.parent.v_operator= Language.ValStr(TextRead(81,0,55,1),parent.parent.parent.Formatv_operator);
 			parent.parent.parent.ve_Mc_od.Miesiac_String= TextRead(123,9,2,1);
-			parent.parent.parent.tableParMelvoniaLink67.Rok.Rok_String= TextRead(126,9,4,1);
+			parent.parent.parent.tableParEmatLink67.Rok.Rok_String= TextRead(126,9,4,1);
 			parent.parent.parent.ve_Mc_od.Miesiac_String= TextRead(105,10,2,1);
-			parent.parent.parent.tableParMelvoniaLink67.Rok.Rok_String= TextRead(108,10,4,1);
+			parent.parent.parent.tableParEmatLink67.Rok.Rok_String= TextRead(108,10,4,1);
 			parent.parent.parent.ve_Mc_do.Miesiac_String= TextRead(123,10,2,1);
-			parent.parent.parent.tableParMelvoniaLink67.Rok.Rok_String= TextRead(126,10,4,1);
+			parent.parent.parent.tableParEmatLink67.Rok.Rok_String= TextRead(126,10,4,1);
 		}
 	}
 

@@ -179,11 +179,11 @@ namespace EMat.Kartoteka_zlecen_PROG{
 			 // Each month and year slot is read in the order it is printed. Later assignments to
 			 // the same target replace earlier ones.
 			 parent.parent.parent.ve_Mc_od.Miesiac_String=TextRead(123,9,2,1);
-			 parent.parent.parent.tableParMelvoniaLink67.Rok.Rok_String=TextRead(126,9,4,1);
+			 parent.parent.parent.tableParEmatLink67.Rok.Rok_String=TextRead(126,9,4,1);
 			 parent.parent.parent.ve_Mc_od.Miesiac_String=TextRead(105,10,2,1);
-			 parent.parent.parent.tableParMelvoniaLink67.Rok.Rok_String=TextRead(108,10,4,1);
+			 parent.parent.parent.tableParEmatLink67.Rok.Rok_String=TextRead(108,10,4,1);
 			 parent.parent.parent.ve_Mc_do.Miesiac_String=TextRead(123,10,2,1);
-			 parent.parent.parent.tableParMelvoniaLink67.Rok.Rok_String=TextRead(126,10,4,1);
+			 parent.parent.parent.tableParEmatLink67.Rok.Rok_String=TextRead(126,10,4,1);
 			
 			}//*** Report_Wydr_GRPPlusWAR_Pocz_str_1.
 	}
