@@ -296,8 +296,8 @@ namespace EMat.iExport_175_178
           tableDostawyBrutto.RegisterNr_dokumentu(reflect);
           tableDostawyBrutto.RegisterNr_dokumentu_1(reflect);
           tableDostawyBrutto.RegisterGrKth(reflect);
-          tableDostawyBrutto.RegisterGrKthEmat(reflect);
-          tableDostawyBrutto.RegisterDostawcaEmat(reflect);
+          tableDostawyBrutto.RegisterGrKthMelvonia(reflect);
+          tableDostawyBrutto.RegisterDostawcaMelvonia(reflect);
           tableDostawyBrutto.RegisterWartoscBruttoPLN(reflect);
           tableDostawyBrutto.RegisterCenaBruttoPLN(reflect);
           tableDostawyBrutto.RegisterSumaVatPLN(reflect);
