@@ -1,4 +1,4 @@
-// Written from its interface (MelvoNia.AllPrograms.IiDefinicja_struktury_PR: P_Symbol, v_Modyfikacja, Run(symbol)), its caller (006 iDefinicja_FK_SLZL_PR: Run("FK-SLZL")) and its sub-tasks (Brows_STRUK is its list; F4F5 reads parent.parent.P_Symbol and sets parent.parent.v_Modyfikacja after a write), in the loop of 006 NTPK_uproszczony_PRF5: no file held the main class.
+// Written from its interface (EMat.AllPrograms.IiDefinicja_struktury_PR: P_Symbol, v_Modyfikacja, Run(symbol)), its caller (006 iDefinicja_FK_SLZL_PR: Run("FK-SLZL")) and its sub-tasks (Brows_STRUK is its list; F4F5 reads parent.parent.P_Symbol and sets parent.parent.v_Modyfikacja after a write), in the loop of 006 NTPK_uproszczony_PRF5: no file held the main class.
 namespace EMat.iDefinicja_struktury_PR {
 using System;
 
@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
     /// The structure definition of the area P_Symbol (for example "FK-SLZL"): its list (Brows_STRUK), opened again
     /// while a sub-task has set v_Modyfikacja.
     /// </summary>
-    public class iDefinicja_struktury_PR : MelvoNia.AllPrograms.IiDefinicja_struktury_PR {
+    public class iDefinicja_struktury_PR : EMat.AllPrograms.IiDefinicja_struktury_PR {
 
         private const string format_X = "X";
 
