@@ -317,7 +317,7 @@ public class Spr_TRANWYP_1
 		// the parent document and the closing year and month exactly.
 		tableTranWyp.SetWhereFilter(@"(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND ((@SyDokMinOption = 1) OR ((SyDok = @SyDokMin))) AND (NrDok = @NrDokMin)");
 		// A custom sort, if set, replaces key 1 as the row order.
-		tableTranWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableTranWyp.GetKey(1));
+		tableTranWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableTranWyp.GetKey(1, true));
 		DataSourcetableTranWyp = tableTranWyp.GetSource();
 		// With no data source, no parameters are bound. DataInitialize then returns false, so no
 		// rows are processed.

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using LannoDex = LannoDex;
+using LannoDex;
 using EMat.AllPrograms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
