@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part008
+{
+    /// <summary>Menu entries of 008_EMat brought in by 008c in session 4 (second round), each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class S4008c2Tests : IDisposable
+    {
+        public S4008c2Tests()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
+            EMat.Const.EventMap.Initialize();
+            Fakes.Reset();
+        }
+
+        public void Dispose()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
+        }
+
+        private static string Temp(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        private static void Drop(string database, string name)
+        {
+            new DataEngine(database, "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(name)).Execute();
+        }
+
+        /// <summary>Runs the test with a main window (its status line); each tick of the operator's timer does the next step once a dialog waits.</summary>
+        private static void WithOperator(Action test, params Func<bool>[] steps)
+        {
+            using (var main = new System.Windows.Forms.Form())
+            using (var operatorTimer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                int next = 0;
+                operatorTimer.Tick += delegate
+                {
+                    if (next == steps.Length)
+                    {
+                        operatorTimer.Stop();
+                        return;
+                    }
+                    if (steps[next]())
+                    {
+                        next++;
+                    }
+                };
+                operatorTimer.Start();
+                try
+                {
+                    test();
+                }
+                finally
+                {
+                    operatorTimer.Stop();
+                    KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                }
+            }
+        }
+
+        private static List<string> Rows(string database, string sql)
+        {
+            var rows = new List<string>();
+            var read = new DataEngine(database, sql);
+            read.InitSource();
+            for (int i = 0; read.HasRow(i); i++)
+            {
+                var cells = new List<string>();
+                foreach (object cell in read.ReadRow(i).Row.ItemArray)
+                {
+                    cells.Add(cell is bool ? ((bool)cell ? "1" : "0") : Convert.ToString(cell).Trim());
+                }
+                rows.Add(string.Join(",", cells));
+            }
+            return rows;
+        }
+
+        [Fact]
+        public void ZamkniecieMiesiacaRefusesOnceDecemberIsClosed()
+        {
+            Repository.Register(typeof(EMat.Zamkniecie_miesiaca_PROG.Zamkniecie_miesiaca_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikat_Plus_zabezp_),
+                typeof(IiED_AK_PROC), typeof(IiKody_dla_drukarki_POM_W), typeof(IiNagl_strony_linia_2_PROC), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK),
+                typeof(IiTN_decyzja_X_Y5_to_ok_2cm), typeof(IWpiszDaj_domyslne_PROC), typeof(ISL_Miesiac_do_typu_MC_F5));
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => { if (a.Length > 0 && a[0] != null) p.P_Numer_miesiaca.Miesiac = (int)a[0]; });
+            string parEmat = Temp("parem_t"), admParam = Temp("admpar_t"), folder = System.IO.Path.GetTempPath();
+            TableParEmat.SetSource(parEmat);
+            ViewMagicAdmParam.SetSource(admParam);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 13;
+                par.Insert();
+                var adm = new ViewMagicAdmParam();
+                adm.CreateTable();
+                adm.KWydruki = folder;
+                adm.Insert();
+
+                var program = (EMat.Zamkniecie_miesiaca_PROG.Zamkniecie_miesiaca_PROG)Repository.Provide<IZamkniecie_miesiaca_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator leaves the closing form once it stands (the refusal has been shown).
+                    () =>
+                    {
+                        if (program.TaskZamkniecie == null || !program.TaskZamkniecie.Visible) return false;
+                        Keyboard.KeyPut(EventDefs.EventClose);
+                        Runtime.ProcessKeys();
+                        return true;
+                    });
+
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Miesiąc 12-sty został już zamknięty.&Należy zamknąć ROK., True)", Fakes.Calls);
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiTN_decyzja_X_Y5_to_ok_2cm.Run("));
+                // The period does not move: the parameters still name month 13 of 2031.
+                Assert.Equal(new[] { "2031,13" }, Rows("EMATSQL", "SELECT Rok, Miesiac FROM " + DataEngine.MakeSafeName(parEmat)));
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                Drop("EMATSQL", parEmat);
+                Drop("FKDIR", admParam);
+                TableParEmat.ResetSource();
+                ViewMagicAdmParam.ResetSource();
+                System.IO.File.Delete(System.IO.Path.Combine(folder, "zamkmies.bld"));
+            }
+        }
+    }
+}
