@@ -214,18 +214,17 @@ namespace EMat.X_cof_wszystkich_dokum_PROG
 					return false;
 
 				DataRowView currRow = DataSourcetableTranWyp.ReadRow( RowNumber );
-				identityCorrect = tableTranWyp.ReadIdentity( currRow);
+				tableTranWyp.ReadIdentity( currRow);
+				identityCorrect = true;
 
-				// Each read is evaluated before the && with the earlier result, so every field is
-				// loaded even after one read fails.
-				identityCorrect = tableTranWyp.ReadSyZak( currRow) && identityCorrect;
-				identityCorrect = tableTranWyp.ReadSyStan( currRow) && identityCorrect;
-				identityCorrect = tableTranWyp.ReadRok( currRow) && identityCorrect;
-				identityCorrect = tableTranWyp.ReadMies( currRow) && identityCorrect;
-				identityCorrect = tableTranWyp.ReadLpDow( currRow) && identityCorrect;
-				identityCorrect = tableTranWyp.ReadSyMOd( currRow) && identityCorrect;
-				identityCorrect = tableTranWyp.ReadSyDok( currRow) && identityCorrect;
-				identityCorrect = tableTranWyp.ReadNrDok( currRow) && identityCorrect;
+				tableTranWyp.ReadSyZak( currRow);
+				tableTranWyp.ReadSyStan( currRow);
+				tableTranWyp.ReadRok( currRow);
+				tableTranWyp.ReadMies( currRow);
+				tableTranWyp.ReadLpDow( currRow);
+				tableTranWyp.ReadSyMOd( currRow);
+				tableTranWyp.ReadSyDok( currRow);
+				tableTranWyp.ReadNrDok( currRow);
 
 			}
 			else

@@ -139,7 +139,7 @@ namespace EMat.X_cof_wszystkich_dokum_PROG
 		public virtual void RowInitialize()
 		{
 			this.executionControl.FinalizeRecord = false;
-			this.tableStanKosz.LpDzWyp.Lp_dziennika = (long)0;
+			this.tableStanKosz.LpDzWyp.Lp_dziennika = 0;
 			this.recordInitControl.Visible = false;
 			if (this.parent.parent.tableParEmatLink0.Miesiac > 1L)
 			{
@@ -293,9 +293,9 @@ namespace EMat.X_cof_wszystkich_dokum_PROG
 			else
 			{
 				this.tableStanKosz.ResetIdentity();
-				this.tableStanKosz.LpDzWyp.Lp_dziennika = (long)0;
-				this.tableStanKosz.SyZak.SY_zakladu_Z = (long)0;
-				this.tableStanKosz.SyStan.Konto_anal_ = (long)0;
+				this.tableStanKosz.LpDzWyp.Lp_dziennika = 0;
+				this.tableStanKosz.SyZak.SY_zakladu_Z = 0;
+				this.tableStanKosz.SyStan.Konto_anal_ = 0;
 			}
 			this.RegisterUpdateHandlers();
 			return true;

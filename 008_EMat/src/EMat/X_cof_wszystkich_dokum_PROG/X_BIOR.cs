@@ -242,7 +242,7 @@ namespace EMat.X_cof_wszystkich_dokum_PROG
             tableOdbior.CreateTable();
             tableOdbior.SetWhereFilter("");
             // A custom sort, if one is set, replaces the table key order.
-            tableOdbior.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableOdbior.GetKey());
+            tableOdbior.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableOdbior.GetKey(1, true));
             DataSourcetableOdbior = tableOdbior.GetSource();
             // A null source is treated by DataInitialize as having no rows.
             if (DataSourcetableOdbior != null) DataSourcetableOdbior.InitSource();

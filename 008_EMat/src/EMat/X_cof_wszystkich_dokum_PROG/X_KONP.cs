@@ -199,7 +199,7 @@ namespace EMat.X_cof_wszystkich_dokum_PROG
             executionControl.BindControls = false;
             // The empty filter counts every row and gives the total shown after the "/". Binding
             // is off so the setter's update event does not rebind mid-setup.
-            v_ile_rekordow = Databases.TableRows((int)TablesId.KAKONP, "");
+            v_ile_rekordow = Databases.TableRows(217, "");
             executionControl.BindControls = true;
         }
 
@@ -249,7 +249,7 @@ namespace EMat.X_cof_wszystkich_dokum_PROG
             tableKaKonP.CreateTable();
             tableKaKonP.SetWhereFilter("");
             // Sorted by the account key unless a custom sort is active.
-            tableKaKonP.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKaKonP.GetKey((int)KeysId.KaKonPKey1_KONODB, true));
+            tableKaKonP.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKaKonP.GetKey(1, true));
             DataSourcetableKaKonP = tableKaKonP.GetSource();
             // With no source, DataInitialize treats every row as missing.
             if (DataSourcetableKaKonP != null)
