@@ -140,5 +140,79 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(System.IO.Path.Combine(folder, "zamkmies.bld"));
             }
         }
+            [Fact]
+        public void CofniecieWszystkichDokumentowZeroesTheMonthOnTheStockCardsAndRecountsTheBalance()
+        {
+            Repository.Register(typeof(EMat.X_cof_wszystkich_dokum_PROG.X_cof_wszystkich_dokum_PROG));
+            // The steps count their tables by number (Databases.TableRows(183) ...), named as the program starts it.
+            EMat.Const.GlobalInit.ConfigureParameters();
+            Repository.Register(typeof(EMat.Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiTN_decyzja),
+                typeof(IiKomunikat_Plus_zabezp_), typeof(IX_le_IXVARA_EMAT_PROC), typeof(IX_le_IXVARA_WYP_PROC), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika));
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => { if (a.Length > 0 && a[0] != null) p.P_Numer_miesiaca.Miesiac = (int)a[0]; });
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            string parEmat = Temp("parem_t");
+            TableParEmat.SetSource(parEmat);
+            var card = new TableFenrarix();
+            card.CreateTable();
+            string cards = DataEngine.MakeSafeName(card.GetName());
+            new DataEngine("EMATSQL", "DELETE FROM " + cards).Execute();
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 2;
+                par.Insert();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 1;
+                card.FenviVo.SY_asortymentu_Z = "RURA-10";
+                card.IBORR.ilosc = 10m;
+                card.WBORR.wartosc = 100m;
+                card.IPrz01.ilosc = 5m;
+                card.WPrz01.wartosc = 50m;
+                card.IPrz02.ilosc = 3m;
+                card.WPrz02.wartosc = 30m;
+                card.IRoz02.ilosc = 1m;
+                card.WRoz02.wartosc = 10m;
+                card.IBZOO.ilosc = 17m;
+                card.WBZOO.wartosc = 170m;
+                card.Insert();
+
+                var program = (EMat.X_cof_wszystkich_dokum_PROG.X_cof_wszystkich_dokum_PROG)Repository.Provide<IX_cof_wszystkich_dokum_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator leaves the program's form once the withdrawal has run.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Keyboard.KeyPut(EventDefs.EventClose);
+                        Runtime.ProcessKeys();
+                        return true;
+                    });
+
+                // February's movements are gone from the card; the balance is January's: 10 + 5, 100 + 50.
+                Assert.Equal(new[] { "RURA-10,5,3,0,0,15,150" },
+                    Rows("EMATSQL", "SELECT FenviVo, IPrz01, IPrz02 + 3, IRoz02, WPrz02, IBZOO, WBZOO FROM " + cards).ConvertAll(r => Normal(r)));
+            }
+            finally
+            {
+                Keyboard.KeyClear();
+                new DataEngine("EMATSQL", "DELETE FROM " + cards).Execute();
+                Drop("EMATSQL", parEmat);
+                TableParEmat.ResetSource();
+            }
+        }
+
+        /// <summary>Decimal cells without their trailing zeros (5.000 -> 5).</summary>
+        private static string Normal(string row)
+        {
+            var cells = row.Split(',');
+            for (int i = 0; i < cells.Length; i++)
+            {
+                decimal d;
+                if (decimal.TryParse(cells[i], System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out d)) cells[i] = (d / 1.000000000000000000000000000000000m).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            }
+            return string.Join(",", cells);
+        }
     }
 }
