@@ -181,10 +181,21 @@ namespace EMat.Tests.Part008
 
                 var program = (EMat.X_cof_wszystkich_dokum_PROG.X_cof_wszystkich_dokum_PROG)Repository.Provide<IX_cof_wszystkich_dokum_PROG>(null);
                 WithOperator(program.Run,
-                    // The operator leaves the program's form once the withdrawal has run.
+                    // Once the withdrawal has told its end, the operator leaves its progress form (if it still stands) ...
                     () =>
                     {
-                        if (!program.Visible) return false;
+                        if (!Fakes.Calls.Exists(c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona."))) return false;
+                        if (program.TaskX_erowanie != null && program.TaskX_erowanie.Visible)
+                        {
+                            Keyboard.KeyPut(EventDefs.EventClose);
+                            Runtime.ProcessKeys();
+                        }
+                        return true;
+                    },
+                    // ... and then the program's form.
+                    () =>
+                    {
+                        if (!program.Visible || (program.TaskX_erowanie != null && program.TaskX_erowanie.Visible)) return false;
                         Keyboard.KeyPut(EventDefs.EventClose);
                         Runtime.ProcessKeys();
                         return true;
