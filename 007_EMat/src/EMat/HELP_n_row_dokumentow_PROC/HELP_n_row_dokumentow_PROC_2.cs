@@ -1334,7 +1334,7 @@ namespace EMat.HELP_n_row_dokumentow_PROC
     }
 
     public KMPRuntime.UI.ExtendedPanel PanelEmpty_Name;
-    private EMat.HELP_n_row_dokumentow_PROC.HELP_n_row_dokumentow_PROCTable TableHELP_n_row_dokumentow_PROC;
+    public EMat.HELP_n_row_dokumentow_PROC.HELP_n_row_dokumentow_PROCTable TableHELP_n_row_dokumentow_PROC;
     public KMPRuntime.UI.WideLabel LabelDok;
     public KMPRuntime.UI.WideLabel LabelNr_dok;
     public KMPRuntime.UI.WideLabel LabelD_wystaw_;
