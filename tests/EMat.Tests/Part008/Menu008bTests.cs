@@ -304,6 +304,7 @@ namespace EMat.Tests.Part008
                 TableParEmat.ResetSource();
                 TableFenteren.ResetSource();
                 TableFenrarix.ResetSource();
+                Databases.Define(183, "EMATSQL", new TableFenrarix().GetName());
                 System.IO.File.Delete(report);
             }
         }
@@ -374,6 +375,7 @@ namespace EMat.Tests.Part008
                 TableSZakl.ResetSource();
                 TableSMag.ResetSource();
                 TableFenrarix.ResetSource();
+                Databases.Define(183, "EMATSQL", new TableFenrarix().GetName());
                 System.IO.File.Delete(report);
             }
         }
@@ -467,6 +469,7 @@ namespace EMat.Tests.Part008
                 Drop("INFRA_ROB", pairs);
                 Drop("EMATSQL", cards);
                 TableKaWyp.ResetSource();
+                Databases.Define(225, "EMATSQL", new TableKaWyp().GetName());
             }
         }
     }

@@ -130,6 +130,7 @@ namespace EMat.Tests.Part008
                 TableParEmat.ResetSource();
                 TableFenteren.ResetSource();
                 TableFenrarix.ResetSource();
+                Databases.Define(183, "EMATSQL", new TableFenrarix().GetName());
             }
         }
 
@@ -423,6 +424,7 @@ namespace EMat.Tests.Part008
                     Drop("EMATSQL", table);
                 TableParEmat.ResetSource();
                 TableFenrarix.ResetSource();
+                Databases.Define(183, "EMATSQL", new TableFenrarix().GetName());
                 Tabletran.ResetSource();
             }
         }

@@ -157,6 +157,17 @@ namespace EMat.Tests.Part008
             card.CreateTable();
             string cards = DataEngine.MakeSafeName(card.GetName());
             new DataEngine("EMATSQL", "DELETE FROM " + cards).Execute();
+            // The card step (X_MA) counts the cards by number 183: it is this test's card table, whatever an earlier test named.
+            string before183;
+            try
+            {
+                before183 = Databases.TableName(183);
+            }
+            catch (InvalidOperationException)
+            {
+                before183 = null;
+            }
+            Databases.Define(183, card.GetDatabase(), card.GetName());
             try
             {
                 var par = new TableParEmat();
@@ -211,6 +222,7 @@ namespace EMat.Tests.Part008
                 new DataEngine("EMATSQL", "DELETE FROM " + cards).Execute();
                 Drop("EMATSQL", parEmat);
                 TableParEmat.ResetSource();
+                if (before183 != null) Databases.Define(183, "EMATSQL", before183);
             }
         }
 
