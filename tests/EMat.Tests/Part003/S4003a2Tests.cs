@@ -18,6 +18,9 @@ namespace EMat.Tests.Part003
         public S4003a2Tests()
         {
             Keyboard.KeyClear();
+            // KeyClear empties only the buffer: the key an earlier test took last (often Esc) would still
+            // be LASTKEY, and the index move reads an Esc there as the operator asking to stop the pass.
+            Keyboard.SetLastKey("");
             Fakes.Reset();
         }
 
