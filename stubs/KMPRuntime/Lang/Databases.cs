@@ -40,19 +40,21 @@ namespace KMPRuntime.Lang
             return Table(number).Item2;
         }
 
-        private static int Execute(int number, string sqlFormat, bool scalar)
+        private static int Execute(int number, string file, string sqlFormat, bool scalar)
         {
             Tuple<string, string> t = Table(number);
-            var engine = new KMPRuntime.Database.DataEngine(t.Item1, string.Format(sqlFormat, t.Item2));
+            // A file named beside the number (a working file that the program drew a name for) is the table itself.
+            string table = string.IsNullOrWhiteSpace(file) ? t.Item2 : KMPRuntime.Database.DataEngine.MakeSafeName(file.Trim());
+            var engine = new KMPRuntime.Database.DataEngine(t.Item1, string.Format(sqlFormat, table));
             if (!scalar) return engine.Execute();
             engine.InitSource();
             return engine.HasRow(0) ? Convert.ToInt32(engine.ReadRow(0)[0]) : 0;
         }
 
-        /// <summary>The number of rows in the table (the index argument does not change the count).</summary>
-        public static int TableRows(int number, string index)
+        /// <summary>The number of rows in the table, or in the file named beside its number.</summary>
+        public static int TableRows(int number, string file)
         {
-            return Convert.ToInt32(Execute(number, "SELECT COUNT(*) FROM {0}", true));
+            return Convert.ToInt32(Execute(number, file, "SELECT COUNT(*) FROM {0}", true));
         }
 
         public static int TableRows(int number)
@@ -61,9 +63,9 @@ namespace KMPRuntime.Lang
         }
 
         /// <summary>Empties the table (the 4GL drops its file; the table is opened empty again).</summary>
-        public static bool TableDrop(int number, string index)
+        public static bool TableDrop(int number, string file)
         {
-            Execute(number, "DELETE FROM {0}", false);
+            Execute(number, file, "DELETE FROM {0}", false);
             return true;
         }
     }
