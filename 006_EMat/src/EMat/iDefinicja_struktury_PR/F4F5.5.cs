@@ -10,7 +10,6 @@ namespace EMat.iDefinicja_struktury_PR
 	using KMPRuntime.Database;
 		
 	using EMat.Main_Program;
-	using EMat.LannoDex;
 	
 	public partial class F4F5 : Form
 	{

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using EMatDm;
-using EMatUI;
 
 namespace EMat.iDefinicja_struktury_PR
 {

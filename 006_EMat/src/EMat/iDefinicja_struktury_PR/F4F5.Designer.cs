@@ -5,17 +5,10 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
 
-using Src.Lib;
-using Src.Lang;
-using Src.Cidp;
 
-using Util = Src.Lib.Util;
 using Enumerable = System.Linq.Enumerable;
-using Convert = Src.Lib.Convert;
 
-using Src.Const;
 using EMat.iDefinicja_struktury_PR;
-using EMat.iMenu_PR;
 using EMat.Const;
 
 namespace EMat.iDefinicja_struktury_PR

@@ -7,7 +7,6 @@ using System.Diagnostics;
 using LannoDex;
 using KMPRuntime;
 using EMat.AllPrograms;
-using EMat.AllForms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
@@ -99,10 +98,10 @@ public class F5_Kl_OBSZARU
 	{
 		
 		// Math
-		if (InKodSys.StrEquals(InKodSys.STrim(parent.parent.parent.P_Symbol), "FK-SLDU"))
+		if (Strings.StrEquals(Strings.STrim(parent.parent.parent.P_Symbol), "FK-SLDU"))
 		{
 			// Seeds the picker with the leading three characters of the current area key.
-			v_POM_Grupa_zdarzen.Symb_GRZ = InKodSys.SSubstring(parent.v_Klucz_obszaru, 1, 3);
+			v_POM_Grupa_zdarzen.Symb_GRZ = Strings.SSubstring(parent.v_Klucz_obszaru, 1, 3);
 			ProgGrupy_Zdarzen_F5 = ClassRepository.Repository.Provide<IGrupy_Zdarzen_F5>(this);
 			ProgGrupy_Zdarzen_F5.Run(v_POM_Grupa_zdarzen.Symb_GRZ);
 			// The picked symbol overwrites the area key before SET_1 runs, so SET_1 sees the new
@@ -167,7 +166,7 @@ public class F5_Kl_OBSZARU
 		bool eventAbort = true;
 		// eventAbort is already true, so PoolEscKey is never called and the loop in Run ends after
 		// the first row.
-		eventAbort = eventAbort || Lang.Keyboard.PoolEscKey();
+		eventAbort = eventAbort || KMPRuntime.Lang.Keyboard.PoolEscKey();
 		
 		if (executionControl.CurrentDataRow != -1)
 		{

@@ -7,7 +7,6 @@ using System.Diagnostics;
 using LannoDex;
 using KMPRuntime;
 using EMat.AllPrograms;
-using EMat.AllForms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
@@ -266,11 +265,11 @@ public class F5_Kod_sl
 	{
 		
 		// Math
-		if (InKodSys.StrEquals(P_FUN, "SA"))
+		if (Strings.StrEquals(P_FUN, "SA"))
 		{
 			// Seeds the analyst-group picker with the leading part of PRET cut to the
 			// one-character v_GR_ANAL format.
-			v_GR_ANAL = InKodSys.SSubstring(PRET, 1, 1);
+			v_GR_ANAL = Strings.SSubstring(PRET, 1, 1);
 			ProgGrupy_analityk_F5 = ClassRepository.Repository.Provide<IGrupy_analityk_F5>(this);
 			ProgGrupy_analityk_F5.Run(v_GR_ANAL);
 			// The picked code replaces the seed, so a cancelled or empty pick flows into PRET as
@@ -284,11 +283,11 @@ public class F5_Kod_sl
 		}
 	
 		// Math
-		if (InKodSys.StrEquals(P_FUN, "SW"))
+		if (Strings.StrEquals(P_FUN, "SW"))
 		{
 			// Same sequence as the "SA" branch, but for a three-character custom dictionary group
 			// read through v_GR_SL_WLASNY.
-			v_GR_SL_WLASNY = InKodSys.SSubstring(PRET, 1, 3);
+			v_GR_SL_WLASNY = Strings.SSubstring(PRET, 1, 3);
 			ProgiGR_Slownik_wlasny_PR = ClassRepository.Repository.Provide<IiGR_Slownik_wlasny_PR>(this);
 			ProgiGR_Slownik_wlasny_PR.Run(v_GR_SL_WLASNY, true);
 			v_GR_SL_WLASNY = ProgiGR_Slownik_wlasny_PR.RET_RD_Grz.Symb_GRZ;
@@ -378,7 +377,7 @@ public class F5_Kod_sl
 		bool retCode;
 		bool eventAbort = true;
 		// eventAbort is already true, so the short-circuit means PoolEscKey is never called here.
-		eventAbort = eventAbort || Lang.Keyboard.PoolEscKey();
+		eventAbort = eventAbort || KMPRuntime.Lang.Keyboard.PoolEscKey();
 		
 		// Only the first call, while CurrentDataRow is still -1, gets past this check; any later
 		// call returns false.

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using LannoDex;
 using KMPRuntime;
 using EMat.AllPrograms;
-using EMat.AllForms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
@@ -93,18 +92,18 @@ public class SET
 	{
 		
 		// Utilities
-		if (InKodSys.StrEquals(InKodSys.STrim(parent.PRET_NAZWA), ""))
+		if (Strings.StrEquals(Strings.STrim(parent.PRET_NAZWA), ""))
 		{
-			if (InKodSys.StrEquals(parent.P_FUN, "SA"))
+			if (Strings.StrEquals(parent.P_FUN, "SA"))
 			{
 				parent.PRET_NAZWA = viewMagicMelletecAnalLink0.NzGrupy;
 			}
 		}
 	
 		// Utilities
-		if (InKodSys.StrEquals(InKodSys.STrim(parent.PRET_NAZWA), ""))
+		if (Strings.StrEquals(Strings.STrim(parent.PRET_NAZWA), ""))
 		{
-			if (InKodSys.StrEquals(parent.P_FUN, "SW"))
+			if (Strings.StrEquals(parent.P_FUN, "SW"))
 			{
 				// When no row matched, DataInitialize has set this to "", so the name stays blank.
 				parent.PRET_NAZWA = tableGrupa_sl_wlasnyLink4.NZ_GRWL.Nazwa_1;
@@ -190,7 +189,7 @@ public class SET
 
 		bool retCode;
 		bool eventAbort = true;
-		eventAbort = eventAbort || Lang.Keyboard.PoolEscKey();
+		eventAbort = eventAbort || KMPRuntime.Lang.Keyboard.PoolEscKey();
 		
 		if (executionControl.CurrentDataRow != -1)
 		{
