@@ -35,13 +35,13 @@ namespace EMat.iDefinicja_struktury_PR
                     this.isDirty_v5_Picture = true;
                     // When nobody has subscribed, the new value is still stored and flagged. Only
                     // the notification is skipped.
-                    if (this.handlerUpdate_v5_Picture != null)
+                    if (this.hoe != null)
                     {
                         // Subscribers get this form as the sender and null as the event args, so a
                         // handler must not read anything from the args. If a handler assigns the
                         // same value back, the call returns at the comparison, because the field
                         // already holds the new value, and the event does not fire twice.
-                        this.handlerUpdate_v5_Picture(this, null);
+                        this.hoe(this, null);
                     }
                 }
             }
@@ -72,9 +72,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v6_Il_znakow_czl = value;
                     this.isDirty_v6_Il_znakow_czl = true;
-                    if (this.handlerUpdate_v6_Il_znakow_czl != null)
+                    if (this.hof != null)
                     {
-                        this.handlerUpdate_v6_Il_znakow_czl(this, null);
+                        this.hof(this, null);
                     }
                 }
             }
@@ -121,9 +121,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v6_FUN_WYPELNIANIA = Language.ZeroStr(value, "UUU");
                     this.isDirty_v6_FUN_WYPELNIANIA = true;
-                    if (this.handlerUpdate_v6_FUN_WYPELNIANIA != null)
+                    if (this.hog != null)
                     {
-                        this.handlerUpdate_v6_FUN_WYPELNIANIA(this, null);
+                        this.hog(this, null);
                     }
                 }
             }
@@ -149,9 +149,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v6_Klucz_funkcji_WYP = Language.ZeroStr(value, "UUUUUUUUUUUUUUU");
                     this.isDirty_v6_Klucz_funkcji_WYP = true;
-                    if (this.handlerUpdate_v6_Klucz_funkcji_WYP != null)
+                    if (this.hoh != null)
                     {
-                        this.handlerUpdate_v6_Klucz_funkcji_WYP(this, null);
+                        this.hoh(this, null);
                     }
                 }
             }
@@ -177,9 +177,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v6_Od_znaku = value;
                     this.isDirty_v6_Od_znaku = true;
-                    if (this.handlerUpdate_v6_Od_znaku != null)
+                    if (this.hoi != null)
                     {
-                        this.handlerUpdate_v6_Od_znaku(this, null);
+                        this.hoi(this, null);
                     }
                 }
             }
@@ -218,9 +218,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v6_Znak_rodzielajacy = Language.ZeroStr(value, "U");
                     this.isDirty_v6_Znak_rodzielajacy = true;
-                    if (this.handlerUpdate_v6_Znak_rodzielajacy != null)
+                    if (this.hoj != null)
                     {
-                        this.handlerUpdate_v6_Znak_rodzielajacy(this, null);
+                        this.hoj(this, null);
                     }
                 }
             }
@@ -244,9 +244,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v6_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_v6_Nazwa_czlonu = true;
-                    if (this.handlerUpdate_v6_Nazwa_czlonu != null)
+                    if (this.hok != null)
                     {
-                        this.handlerUpdate_v6_Nazwa_czlonu(this, null);
+                        this.hok(this, null);
                     }
                 }
             }
@@ -272,9 +272,9 @@ namespace EMat.iDefinicja_struktury_PR
                     // raw assigned text.
                     this.field_v6_Picture = Language.ZeroStr(value, "U");
                     this.isDirty_v6_Picture = true;
-                    if (this.handlerUpdate_v6_Picture != null)
+                    if (this.hol != null)
                     {
-                        this.handlerUpdate_v6_Picture(this, null);
+                        this.hol(this, null);
                     }
                 }
             }
@@ -303,9 +303,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v7_Il_znakow_czl = value;
                     this.isDirty_v7_Il_znakow_czl = true;
-                    if (this.handlerUpdate_v7_Il_znakow_czl != null)
+                    if (this.hom != null)
                     {
-                        this.handlerUpdate_v7_Il_znakow_czl(this, null);
+                        this.hom(this, null);
                     }
                 }
             }
@@ -339,9 +339,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v7_FUN_WYPELNIANIA = Language.ZeroStr(value, "UUU");
                     this.isDirty_v7_FUN_WYPELNIANIA = true;
-                    if (this.handlerUpdate_v7_FUN_WYPELNIANIA != null)
+                    if (this.hon != null)
                     {
-                        this.handlerUpdate_v7_FUN_WYPELNIANIA(this, null);
+                        this.hon(this, null);
                     }
                 }
             }
@@ -361,9 +361,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v7_Klucz_funkcji_WYP = Language.ZeroStr(value, "UUUUUUUUUUUUUUU");
                     this.isDirty_v7_Klucz_funkcji_WYP = true;
-                    if (this.handlerUpdate_v7_Klucz_funkcji_WYP != null)
+                    if (this.hoo != null)
                     {
-                        this.handlerUpdate_v7_Klucz_funkcji_WYP(this, null);
+                        this.hoo(this, null);
                     }
                 }
             }
@@ -383,9 +383,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v7_Od_znaku = value;
                     this.isDirty_v7_Od_znaku = true;
-                    if (this.handlerUpdate_v7_Od_znaku != null)
+                    if (this.hop != null)
                     {
-                        this.handlerUpdate_v7_Od_znaku(this, null);
+                        this.hop(this, null);
                     }
                 }
             }
@@ -418,9 +418,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v7_Znak_rodzielajacy = Language.ZeroStr(value, "U");
                     this.isDirty_v7_Znak_rodzielajacy = true;
-                    if (this.handlerUpdate_v7_Znak_rodzielajacy != null)
+                    if (this.hoq != null)
                     {
-                        this.handlerUpdate_v7_Znak_rodzielajacy(this, null);
+                        this.hoq(this, null);
                     }
                 }
             }
@@ -440,9 +440,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v7_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_v7_Nazwa_czlonu = true;
-                    if (this.handlerUpdate_v7_Nazwa_czlonu != null)
+                    if (this.hor != null)
                     {
-                        this.handlerUpdate_v7_Nazwa_czlonu(this, null);
+                        this.hor(this, null);
                     }
                 }
             }
@@ -462,9 +462,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v7_Picture = Language.ZeroStr(value, "U");
                     this.isDirty_v7_Picture = true;
-                    if (this.handlerUpdate_v7_Picture != null)
+                    if (this.hos != null)
                     {
-                        this.handlerUpdate_v7_Picture(this, null);
+                        this.hos(this, null);
                     }
                 }
             }
@@ -487,9 +487,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v8_Il_znakow_czl = value;
                     this.isDirty_v8_Il_znakow_czl = true;
-                    if (this.handlerUpdate_v8_Il_znakow_czl != null)
+                    if (this.hot != null)
                     {
-                        this.handlerUpdate_v8_Il_znakow_czl(this, null);
+                        this.hot(this, null);
                     }
                 }
             }
@@ -521,9 +521,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v8_FUN_WYPELNIANIA = Language.ZeroStr(value, "UUU");
                     this.isDirty_v8_FUN_WYPELNIANIA = true;
-                    if (this.handlerUpdate_v8_FUN_WYPELNIANIA != null)
+                    if (this.hou != null)
                     {
-                        this.handlerUpdate_v8_FUN_WYPELNIANIA(this, null);
+                        this.hou(this, null);
                     }
                 }
             }
@@ -543,9 +543,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v8_Klucz_funkcji_WYP = Language.ZeroStr(value, "UUUUUUUUUUUUUUU");
                     this.isDirty_v8_Klucz_funkcji_WYP = true;
-                    if (this.handlerUpdate_v8_Klucz_funkcji_WYP != null)
+                    if (this.hov != null)
                     {
-                        this.handlerUpdate_v8_Klucz_funkcji_WYP(this, null);
+                        this.hov(this, null);
                     }
                 }
             }
@@ -565,9 +565,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v8_Od_znaku = value;
                     this.isDirty_v8_Od_znaku = true;
-                    if (this.handlerUpdate_v8_Od_znaku != null)
+                    if (this.how != null)
                     {
-                        this.handlerUpdate_v8_Od_znaku(this, null);
+                        this.how(this, null);
                     }
                 }
             }
@@ -599,9 +599,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v8_Znak_rodzielajacy = Language.ZeroStr(value, "U");
                     this.isDirty_v8_Znak_rodzielajacy = true;
-                    if (this.handlerUpdate_v8_Znak_rodzielajacy != null)
+                    if (this.hox != null)
                     {
-                        this.handlerUpdate_v8_Znak_rodzielajacy(this, null);
+                        this.hox(this, null);
                     }
                 }
             }
@@ -621,9 +621,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v8_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_v8_Nazwa_czlonu = true;
-                    if (this.handlerUpdate_v8_Nazwa_czlonu != null)
+                    if (this.hoy != null)
                     {
-                        this.handlerUpdate_v8_Nazwa_czlonu(this, null);
+                        this.hoy(this, null);
                     }
                 }
             }
@@ -643,9 +643,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v8_Picture = Language.ZeroStr(value, "U");
                     this.isDirty_v8_Picture = true;
-                    if (this.handlerUpdate_v8_Picture != null)
+                    if (this.hoz != null)
                     {
-                        this.handlerUpdate_v8_Picture(this, null);
+                        this.hoz(this, null);
                     }
                 }
             }
@@ -668,9 +668,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v9_Il_znakow_czl = value;
                     this.isDirty_v9_Il_znakow_czl = true;
-                    if (this.handlerUpdate_v9_Il_znakow_czl != null)
+                    if (this.hpa != null)
                     {
-                        this.handlerUpdate_v9_Il_znakow_czl(this, null);
+                        this.hpa(this, null);
                     }
                 }
             }
@@ -702,9 +702,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v9_FUN_WYPELNIANIA = Language.ZeroStr(value, "UUU");
                     this.isDirty_v9_FUN_WYPELNIANIA = true;
-                    if (this.handlerUpdate_v9_FUN_WYPELNIANIA != null)
+                    if (this.hpb != null)
                     {
-                        this.handlerUpdate_v9_FUN_WYPELNIANIA(this, null);
+                        this.hpb(this, null);
                     }
                 }
             }
@@ -724,9 +724,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v9_Klucz_funkcji_WYP = Language.ZeroStr(value, "UUUUUUUUUUUUUUU");
                     this.isDirty_v9_Klucz_funkcji_WYP = true;
-                    if (this.handlerUpdate_v9_Klucz_funkcji_WYP != null)
+                    if (this.hpc != null)
                     {
-                        this.handlerUpdate_v9_Klucz_funkcji_WYP(this, null);
+                        this.hpc(this, null);
                     }
                 }
             }
@@ -746,9 +746,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v9_Od_znaku = value;
                     this.isDirty_v9_Od_znaku = true;
-                    if (this.handlerUpdate_v9_Od_znaku != null)
+                    if (this.hpd != null)
                     {
-                        this.handlerUpdate_v9_Od_znaku(this, null);
+                        this.hpd(this, null);
                     }
                 }
             }
@@ -780,9 +780,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v9_Znak_rodzielajacy = Language.ZeroStr(value, "U");
                     this.isDirty_v9_Znak_rodzielajacy = true;
-                    if (this.handlerUpdate_v9_Znak_rodzielajacy != null)
+                    if (this.hpe != null)
                     {
-                        this.handlerUpdate_v9_Znak_rodzielajacy(this, null);
+                        this.hpe(this, null);
                     }
                 }
             }
@@ -802,9 +802,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v9_Nazwa_czlonu = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_v9_Nazwa_czlonu = true;
-                    if (this.handlerUpdate_v9_Nazwa_czlonu != null)
+                    if (this.hpf != null)
                     {
-                        this.handlerUpdate_v9_Nazwa_czlonu(this, null);
+                        this.hpf(this, null);
                     }
                 }
             }
@@ -824,9 +824,9 @@ namespace EMat.iDefinicja_struktury_PR
                 {
                     this.field_v9_Picture = Language.ZeroStr(value, "U");
                     this.isDirty_v9_Picture = true;
-                    if (this.handlerUpdate_v9_Picture != null)
+                    if (this.hpg != null)
                     {
-                        this.handlerUpdate_v9_Picture(this, null);
+                        this.hpg(this, null);
                     }
                 }
             }
