@@ -181,7 +181,7 @@ namespace EMat.iImport_175_178
 			parent.tableDostawyBrutto.N4.wartosc_String = base.TextRead(673, 0, 19, 1);
 			parent.tableDostawyBrutto.N5.wartosc_String = base.TextRead(693, 0, 19, 1);
 			parent.tableDostawyBrutto.Operator.Operator = Language.ValStr(base.TextRead(713, 0, 10, 1), "UUUUUUUUUU");
-			parent.tableDostawyBrutto.DataCzas.Data_String = base.TextRead(724, 0, 10, 1);
+			parent.tableDostawyBrutto.DataCzas.Data = Language.DVal(base.TextRead(724, 0, 10, 1), "DD/MM/YYYYZ");
 		}
 	}
 }

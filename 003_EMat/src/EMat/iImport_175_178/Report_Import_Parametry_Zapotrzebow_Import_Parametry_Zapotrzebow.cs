@@ -60,10 +60,10 @@ namespace EMat.iImport_175_178
 			parent.tableParametry.Znak = Language.ValStr(base.TextRead(63, 0, 1, 1), "X");
 			parent.tableParametry.String100 = Language.ValStr(base.TextRead(65, 0, 100, 1), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 			parent.tableParametry.Logiczne.Tak_Nie_P_String = base.TextRead(166, 0, 1, 1);
-			parent.tableParametry.Data_String = base.TextRead(168, 0, 10, 1);
+			parent.tableParametry.Data = Language.DVal(base.TextRead(168, 0, 10, 1), "DD/MM/YYYYZ");
 			parent.tableParametry.Liczba.Obroty_String = base.TextRead(179, 0, 25, 1);
-			parent.tableParametry.Data2_String = base.TextRead(205, 0, 10, 1);
-			parent.tableParametry.Data3_String = base.TextRead(216, 0, 10, 1);
+			parent.tableParametry.Data2 = Language.DVal(base.TextRead(205, 0, 10, 1), "DD/MM/YYYYZ");
+			parent.tableParametry.Data3 = Language.DVal(base.TextRead(216, 0, 10, 1), "DD/MM/YYYYZ");
 			parent.tableParametry.Liczba2.Obroty_String = base.TextRead(227, 0, 25, 1);
 			parent.tableParametry.Liczba3.Obroty_String = base.TextRead(253, 0, 25, 1);
 			parent.tableParametry.Log2.Tak_Nie_P_String = base.TextRead(279, 0, 1, 1);

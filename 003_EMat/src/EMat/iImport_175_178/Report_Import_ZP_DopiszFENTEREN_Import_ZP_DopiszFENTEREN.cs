@@ -94,7 +94,7 @@ namespace EMat.iImport_175_178
 			parent.tableZP_DopiszFENTEREN.ZakladWnioskuje.SY_zakladu_Z_String = base.TextRead(24, 0, 3, 1);
 			parent.tableZP_DopiszFENTEREN.SyStanWnioskuje.Konto_anal__String = base.TextRead(28, 0, 7, 1);
 			parent.tableZP_DopiszFENTEREN.NazwiskoImieWnioskuje = Language.ValStr(base.TextRead(36, 0, 35, 1), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-			parent.tableZP_DopiszFENTEREN.DataWniosku.Data_String = base.TextRead(72, 0, 10, 1);
+			parent.tableZP_DopiszFENTEREN.DataWniosku.Data = Language.DVal(base.TextRead(72, 0, 10, 1), "DD/MM/YYYYZ");
 			parent.tableZP_DopiszFENTEREN.CzasWniosku_String = base.TextRead(83, 0, 8, 1);
 			parent.tableZP_DopiszFENTEREN.NazwaAsortymentu.NZ_asortymentu = Language.ValStr(base.TextRead(92, 0, 40, 1), "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU");
 			parent.tableZP_DopiszFENTEREN.Opis = Language.ValStr(base.TextRead(133, 0, 30, 1), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
@@ -106,7 +106,7 @@ namespace EMat.iImport_175_178
 			parent.tableZP_DopiszFENTEREN.Dostawca.Konto_anal__String = base.TextRead(241, 0, 7, 1);
 			parent.tableZP_DopiszFENTEREN.EmatSyAsortNadany.SY_asortymentu_Z = Language.ValStr(base.TextRead(249, 0, 20, 1), "UUUUUUUUUUUUUUUUUUUU");
 			parent.tableZP_DopiszFENTEREN.OperEmat.Operator = Language.ValStr(base.TextRead(270, 0, 10, 1), "UUUUUUUUUU");
-			parent.tableZP_DopiszFENTEREN.DataEmat.Data_String = base.TextRead(281, 0, 10, 1);
+			parent.tableZP_DopiszFENTEREN.DataEmat.Data = Language.DVal(base.TextRead(281, 0, 10, 1), "DD/MM/YYYYZ");
 			parent.tableZP_DopiszFENTEREN.CzasEmat_String = base.TextRead(292, 0, 8, 1);
 			parent.tableZP_DopiszFENTEREN.A1 = Language.ValStr(base.TextRead(301, 0, 1, 1), "X");
 			parent.tableZP_DopiszFENTEREN.A2 = Language.ValStr(base.TextRead(303, 0, 1, 1), "X");

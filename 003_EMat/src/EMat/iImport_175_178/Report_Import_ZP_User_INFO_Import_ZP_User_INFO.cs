@@ -129,7 +129,7 @@ namespace EMat.iImport_175_178
 			parent.tableZP_User_INFO.A30_2 = Language.ValStr(base.TextRead(766, 0, 30, 1), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 			parent.tableZP_User_INFO.A50 = Language.ValStr(base.TextRead(797, 0, 50, 1), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 			parent.tableZP_User_INFO.Oper.Operator = Language.ValStr(base.TextRead(848, 0, 10, 1), "UUUUUUUUUU");
-			parent.tableZP_User_INFO.DataCzas.Data_String = base.TextRead(859, 0, 10, 1);
+			parent.tableZP_User_INFO.DataCzas.Data = Language.DVal(base.TextRead(859, 0, 10, 1), "DD/MM/YYYYZ");
 		}
 	}
 }
