@@ -113,6 +113,8 @@ namespace EMat.Tests.Part006
             System.Exception failure = null;
             timer.Tick += (s, e) =>
             {
+                // The operator starts once the form shows.
+                if (!program.Visible) return;
                 timer.Stop();
                 try
                 {
