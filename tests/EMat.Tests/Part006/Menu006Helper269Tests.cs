@@ -113,8 +113,10 @@ namespace EMat.Tests.Part006
             System.Exception failure = null;
             timer.Tick += (s, e) =>
             {
-                // The operator starts once the form shows.
-                if (!program.Visible) return;
+                // The operator starts once the form shows and its step Get has read the setting (the window shows
+                // while the program's first steps still run).
+                if (!program.Visible || program.TaskGet == null || program.TaskGet.executionControl == null
+                    || program.TaskGet.executionControl.CurrentDataRow == -1) return;
                 timer.Stop();
                 try
                 {
