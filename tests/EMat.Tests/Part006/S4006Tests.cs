@@ -204,7 +204,8 @@ namespace EMat.Tests.Part006
             bool clicked = false;
             RunDriven(program.Run, () =>
             {
-                if (clicked || !program.Visible)
+                // Once the window shows and its first row stands (its start steps set their defaults before it).
+                if (clicked || !program.Visible || program.executionControl == null || program.executionControl.CurrentDataRow == -1)
                     return false;
                 // Plant 1 to 5, every item, then OK.
                 clicked = true;
@@ -227,7 +228,8 @@ namespace EMat.Tests.Part006
             bool clicked = false;
             RunDriven(program.Run, () =>
             {
-                if (clicked || !program.Visible)
+                // Once the window shows and its first row stands (its start steps set their defaults before it).
+                if (clicked || !program.Visible || program.executionControl == null || program.executionControl.CurrentDataRow == -1)
                     return false;
                 clicked = true;
                 program.v_Zaklad_OD.SY_zakladu_Z = 1;
@@ -288,7 +290,8 @@ namespace EMat.Tests.Part006
             bool clicked = false;
             RunDriven(program.Run, () =>
             {
-                if (clicked || !program.Visible)
+                // Once the window shows and its first row stands (its start steps set their defaults before it).
+                if (clicked || !program.Visible || program.executionControl == null || program.executionControl.CurrentDataRow == -1)
                     return false;
                 // The whole range ("*" to "*"), items of orders without this year's turnover too, then OK.
                 clicked = true;
