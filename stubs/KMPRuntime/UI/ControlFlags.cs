@@ -12,4 +12,7 @@ namespace KMPRuntime.UI
     /// <summary>A control's flags: ReadOnlyClient leaves it enabled, Action | NoFocus does not.</summary>
     [Flags]
     public enum EventFlags { ReadOnlyClient = 5, Action = 16, NoFocus = 32 }
+
+    /// <summary>A control's operation mode in a form's PerformGUI: shown and enabled, or hidden.</summary>
+    public enum OperMode { omEnabled, omHidden }
 }

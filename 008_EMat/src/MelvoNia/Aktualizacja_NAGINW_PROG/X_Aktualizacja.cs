@@ -1,6 +1,6 @@
 #pragma warning disable 109, 114, 219, 429, 168, 162
 
-namespace MelvoNia.Aktualizacja_NAGINW_PROG
+namespace EMat.TalreLio
 {
     using System;
     using System.Drawing;
