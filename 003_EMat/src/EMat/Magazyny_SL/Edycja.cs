@@ -51,7 +51,7 @@ namespace EMat.Magazyny_SL {
 		public bool field_v_bylo_ok; public bool isDirty_v_bylo_ok;
 
 		public OK TaskOK;
-		public SaveTask TaskZapisz;
+		public Zapisz TaskZapisz;
 		public EMat.AllPrograms.I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
 		public EMat.AllPrograms.ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
 		public EMat.AllPrograms.IZaklady_SL ProgZaklady_SL;
@@ -427,7 +427,7 @@ namespace EMat.Magazyny_SL {
 			// Saving happens only when v_bylo_ok is true. Without it RowFinalize only updates the
 			// link tables.
 			if (v_bylo_ok == true){
-			    TaskZapisz = SaveTask.Provide( this );
+			    TaskZapisz = Zapisz.Provide( this );
 			    TaskZapisz.Run();
 			    ProcessKeys(true);
 			    // An Esc is queued after a save when the parent reports records, so the dialog
@@ -504,7 +504,7 @@ namespace EMat.Magazyny_SL {
 				return;
 			executionControl.IsTerminating = true;
 			// Pending edits are finalized before the child programs are terminated, because
-			// RowFinalize may still run SaveTask.
+			// RowFinalize may still run Zapisz.
 			if (executionControl.IsEditing && IsDirty())
 				RowFinalize();
 			TaskFinalize();
