@@ -297,8 +297,8 @@ namespace EMat.Rodz_asortymentow_NEW_SL
       if (this.DataSource3tableSRoAs != null)
       {
         // Min and Max both get the assortment type, so the lookup targets that single key.
-        this.DataSource3tableSRoAs.AddQuery("RoAsMin", (object) this.tableSRoAsLink3.PrepareRoAs(this.AssortmentData.SY_RD_asortymentu_Z));
-        this.DataSource3tableSRoAs.AddQuery("RoAsMax", (object) this.tableSRoAsLink3.PrepareRoAs(this.AssortmentData.SY_RD_asortymentu_Z));
+        this.DataSource3tableSRoAs.AddQuery("RoAsMin", (object) this.tableSRoAsLink3.PrepareRoAs(this.VE_RoAs.SY_RD_asortymentu_Z));
+        this.DataSource3tableSRoAs.AddQuery("RoAsMax", (object) this.tableSRoAsLink3.PrepareRoAs(this.VE_RoAs.SY_RD_asortymentu_Z));
         this.DataSource3tableSRoAs.ReinitSource();
       }
       if (this.DataSource3tableSRoAs != null)
@@ -323,8 +323,8 @@ namespace EMat.Rodz_asortymentow_NEW_SL
       }
       if (this.DataSource77tableFenteren != null)
       {
-        this.DataSource77tableFenteren.AddQuery("RoAsMin", (object) this.tableFenterenLink77.PrepareRoAs(this.AssortmentData.SY_RD_asortymentu_Z));
-        this.DataSource77tableFenteren.AddQuery("RoAsMax", (object) this.tableFenterenLink77.PrepareRoAs(this.AssortmentData.SY_RD_asortymentu_Z));
+        this.DataSource77tableFenteren.AddQuery("RoAsMin", (object) this.tableFenterenLink77.PrepareRoAs(this.VE_RoAs.SY_RD_asortymentu_Z));
+        this.DataSource77tableFenteren.AddQuery("RoAsMax", (object) this.tableFenterenLink77.PrepareRoAs(this.VE_RoAs.SY_RD_asortymentu_Z));
         this.DataSource77tableFenteren.ReinitSource();
       }
       if (this.DataSource77tableFenteren != null)
@@ -345,7 +345,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL
           this.tableFenterenLink77.ResetIdentity();
           this.tableFenterenLink77.RoAs.SY_RD_asortymentu_Z = "";
           this.tableFenterenLink77.FenviVo.SY_asortymentu_Z = "";
-          this.tableFenterenLink77.WyrCen.wyroznik_ceny_Z = 0.0M;
+          this.tableFenterenLink77.WyrCen.wyroznik_ceny_Z = 0;
           this.V_jest_w_fenteren = false;
         }
       }
@@ -353,8 +353,8 @@ namespace EMat.Rodz_asortymentow_NEW_SL
       // down.
       if (this.DataSource83viewMagicTPK != null)
       {
-        this.DataSource83viewMagicTPK.AddQuery("SlSyntMin", (object) this.viewMagicTPKLink83.PrepareSlSynt((Decimal) this.SyntheticAccountData.Konto_synt_));
-        this.DataSource83viewMagicTPK.AddQuery("SlSyntMax", (object) this.viewMagicTPKLink83.PrepareSlSynt((Decimal) this.SyntheticAccountData.Konto_synt_));
+        this.DataSource83viewMagicTPK.AddQuery("SlSyntMin", (object) this.viewMagicTPKLink83.PrepareSlSynt((Decimal) this.ve_URK1.Konto_synt_));
+        this.DataSource83viewMagicTPK.AddQuery("SlSyntMax", (object) this.viewMagicTPKLink83.PrepareSlSynt((Decimal) this.ve_URK1.Konto_synt_));
         this.DataSource83viewMagicTPK.ReinitSource();
       }
       if (this.DataSource83viewMagicTPK != null)
@@ -378,10 +378,10 @@ namespace EMat.Rodz_asortymentow_NEW_SL
       // Synthetic plus subsidiary lookup. Its RodzAnal takes precedence when it is not blank.
       if (this.DataSource89viewMagicTPK != null)
       {
-        this.DataSource89viewMagicTPK.AddQuery("SlSyntMin", (object) this.viewMagicTPKLink89.PrepareSlSynt((Decimal) this.SyntheticAccountData.Konto_synt_));
-        this.DataSource89viewMagicTPK.AddQuery("SlSyntMax", (object) this.viewMagicTPKLink89.PrepareSlSynt((Decimal) this.SyntheticAccountData.Konto_synt_));
-        this.DataSource89viewMagicTPK.AddQuery("SlSubsMin", (object) this.viewMagicTPKLink89.PrepareSlSubs((Decimal) this.SubsidiaryAccountData.Konto_subs_));
-        this.DataSource89viewMagicTPK.AddQuery("SlSubsMax", (object) this.viewMagicTPKLink89.PrepareSlSubs((Decimal) this.SubsidiaryAccountData.Konto_subs_));
+        this.DataSource89viewMagicTPK.AddQuery("SlSyntMin", (object) this.viewMagicTPKLink89.PrepareSlSynt((Decimal) this.ve_URK1.Konto_synt_));
+        this.DataSource89viewMagicTPK.AddQuery("SlSyntMax", (object) this.viewMagicTPKLink89.PrepareSlSynt((Decimal) this.ve_URK1.Konto_synt_));
+        this.DataSource89viewMagicTPK.AddQuery("SlSubsMin", (object) this.viewMagicTPKLink89.PrepareSlSubs((Decimal) this.ve_URK2.Konto_subs_));
+        this.DataSource89viewMagicTPK.AddQuery("SlSubsMax", (object) this.viewMagicTPKLink89.PrepareSlSubs((Decimal) this.ve_URK2.Konto_subs_));
         this.DataSource89viewMagicTPK.ReinitSource();
       }
       if (this.DataSource89viewMagicTPK != null)
@@ -407,12 +407,12 @@ namespace EMat.Rodz_asortymentow_NEW_SL
       // Only a match on all three account levels sets v_konto_ok.
       if (this.DataSource96viewMagicTPK != null)
       {
-        this.DataSource96viewMagicTPK.AddQuery("SlSyntMin", (object) this.viewMagicTPKLink96.PrepareSlSynt((Decimal) this.SyntheticAccountData.Konto_synt_));
-        this.DataSource96viewMagicTPK.AddQuery("SlSyntMax", (object) this.viewMagicTPKLink96.PrepareSlSynt((Decimal) this.SyntheticAccountData.Konto_synt_));
-        this.DataSource96viewMagicTPK.AddQuery("SlSubsMin", (object) this.viewMagicTPKLink96.PrepareSlSubs((Decimal) this.SubsidiaryAccountData.Konto_subs_));
-        this.DataSource96viewMagicTPK.AddQuery("SlSubsMax", (object) this.viewMagicTPKLink96.PrepareSlSubs((Decimal) this.SubsidiaryAccountData.Konto_subs_));
-        this.DataSource96viewMagicTPK.AddQuery("SlAnalMin", (object) this.viewMagicTPKLink96.PrepareSlAnal((Decimal) this.AnalyticAccountData.Konto_anal_));
-        this.DataSource96viewMagicTPK.AddQuery("SlAnalMax", (object) this.viewMagicTPKLink96.PrepareSlAnal((Decimal) this.AnalyticAccountData.Konto_anal_));
+        this.DataSource96viewMagicTPK.AddQuery("SlSyntMin", (object) this.viewMagicTPKLink96.PrepareSlSynt((Decimal) this.ve_URK1.Konto_synt_));
+        this.DataSource96viewMagicTPK.AddQuery("SlSyntMax", (object) this.viewMagicTPKLink96.PrepareSlSynt((Decimal) this.ve_URK1.Konto_synt_));
+        this.DataSource96viewMagicTPK.AddQuery("SlSubsMin", (object) this.viewMagicTPKLink96.PrepareSlSubs((Decimal) this.ve_URK2.Konto_subs_));
+        this.DataSource96viewMagicTPK.AddQuery("SlSubsMax", (object) this.viewMagicTPKLink96.PrepareSlSubs((Decimal) this.ve_URK2.Konto_subs_));
+        this.DataSource96viewMagicTPK.AddQuery("SlAnalMin", (object) this.viewMagicTPKLink96.PrepareSlAnal((Decimal) this.ve_URK3.Konto_anal_));
+        this.DataSource96viewMagicTPK.AddQuery("SlAnalMax", (object) this.viewMagicTPKLink96.PrepareSlAnal((Decimal) this.ve_URK3.Konto_anal_));
         this.DataSource96viewMagicTPK.ReinitSource();
       }
       if (this.DataSource96viewMagicTPK != null)
@@ -445,8 +445,8 @@ namespace EMat.Rodz_asortymentow_NEW_SL
         // lookups must run before this one.
         this.DataSource103viewMagicSlowKth.AddQuery("RdAnalitykMin", (object) this.viewMagicSlowKthLink103.PrepareRdAnalityk(Strings.SLength(Strings.STrim(this.viewMagicTPKLink89.RodzAnal)) == 0 ? this.viewMagicTPKLink83.RodzAnal : this.viewMagicTPKLink89.RodzAnal));
         this.DataSource103viewMagicSlowKth.AddQuery("RdAnalitykMax", (object) this.viewMagicSlowKthLink103.PrepareRdAnalityk(Strings.SLength(Strings.STrim(this.viewMagicTPKLink89.RodzAnal)) == 0 ? this.viewMagicTPKLink83.RodzAnal : this.viewMagicTPKLink89.RodzAnal));
-        this.DataSource103viewMagicSlowKth.AddQuery("AnalMin", (object) this.viewMagicSlowKthLink103.PrepareAnal((Decimal) this.AnalyticAccountData.Konto_anal_));
-        this.DataSource103viewMagicSlowKth.AddQuery("AnalMax", (object) this.viewMagicSlowKthLink103.PrepareAnal((Decimal) this.AnalyticAccountData.Konto_anal_));
+        this.DataSource103viewMagicSlowKth.AddQuery("AnalMin", (object) this.viewMagicSlowKthLink103.PrepareAnal((Decimal) this.ve_URK3.Konto_anal_));
+        this.DataSource103viewMagicSlowKth.AddQuery("AnalMax", (object) this.viewMagicSlowKthLink103.PrepareAnal((Decimal) this.ve_URK3.Konto_anal_));
         this.DataSource103viewMagicSlowKth.ReinitSource();
       }
       if (this.DataSource103viewMagicSlowKth != null)

@@ -225,7 +225,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL {
             // RoAsMinOption = 1 drops the key filter. Otherwise only the row whose key equals
             // RoAsMin is read.
             tableSRoAs.SetWhereFilter("((@RoAsMinOption = 1) OR ((RoAs = @RoAsMin)))");
-            tableSRoAs.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSRoAs.GetKey(1)); //NRM
+            tableSRoAs.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSRoAs.GetKey(1, true)); //NRM
             DataSourcetableSRoAs = tableSRoAs.GetSource();
 
             if(DataSourcetableSRoAs != null) {

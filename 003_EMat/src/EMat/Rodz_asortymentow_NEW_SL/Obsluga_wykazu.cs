@@ -1157,7 +1157,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL
 		// Empty filter: the whole table is listed.
 		tableSRoAs.SetWhereFilter(@"");
 		// A custom sort, when set, replaces ordering by key 1.
-		tableSRoAs.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSRoAs.GetKey(1));
+		tableSRoAs.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSRoAs.GetKey(1, true));
 		DataSourcetableSRoAs = tableSRoAs.GetSource();
 		// Only the main cursor is opened here. Linked sources are opened by ReinitSource once
 		// their key parameters are set.
@@ -1174,7 +1174,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL
 		// The linked filters read only the Min parameters; the Max values set alongside them are
 		// not referenced.
 		tableNTpkKonwersjaLink15.SetWhereFilter(@"(Sbs = @SbsMin) AND (Anal = @AnalMin)");
-		tableNTpkKonwersjaLink15.SetOrder(tableNTpkKonwersjaLink15.GetKey(1));
+		tableNTpkKonwersjaLink15.SetOrder(tableNTpkKonwersjaLink15.GetKey(1, true));
 
 		DataSource15tableNTpkKonwersja = tableNTpkKonwersjaLink15.GetSource();
 		// Create and initialize the table
@@ -1183,7 +1183,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL
 		viewMagicTPKLink22.CreateTable();
 
 		viewMagicTPKLink22.SetWhereFilter(@"(SlSynt = @SlSyntMin)");
-		viewMagicTPKLink22.SetOrder(viewMagicTPKLink22.GetKey(1));
+		viewMagicTPKLink22.SetOrder(viewMagicTPKLink22.GetKey(1, true));
 
 		DataSource22viewMagicTPK = viewMagicTPKLink22.GetSource();
 		// Create and initialize the table
@@ -1192,7 +1192,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL
 		viewMagicTPKLink27.CreateTable();
 
 		viewMagicTPKLink27.SetWhereFilter(@"(SlSynt = @SlSyntMin) AND (SlSubs = @SlSubsMin)");
-		viewMagicTPKLink27.SetOrder(viewMagicTPKLink27.GetKey(1));
+		viewMagicTPKLink27.SetOrder(viewMagicTPKLink27.GetKey(1, true));
 
 		DataSource27viewMagicTPK = viewMagicTPKLink27.GetSource();
 		// Create and initialize the table
@@ -1201,7 +1201,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL
 		viewMagicTPKLink33.CreateTable();
 
 		viewMagicTPKLink33.SetWhereFilter(@"(SlSynt = @SlSyntMin) AND (SlSubs = @SlSubsMin) AND (SlAnal = @SlAnalMin)");
-		viewMagicTPKLink33.SetOrder(viewMagicTPKLink33.GetKey(1));
+		viewMagicTPKLink33.SetOrder(viewMagicTPKLink33.GetKey(1, true));
 
 		DataSource33viewMagicTPK = viewMagicTPKLink33.GetSource();
 		// Create and initialize the table
@@ -1210,7 +1210,7 @@ namespace EMat.Rodz_asortymentow_NEW_SL
 		viewMagicSlowKthLink41.CreateTable();
 
 		viewMagicSlowKthLink41.SetWhereFilter(@"(RdAnalityk = @RdAnalitykMin) AND (Anal = @AnalMin)");
-		viewMagicSlowKthLink41.SetOrder(viewMagicSlowKthLink41.GetKey(1));
+		viewMagicSlowKthLink41.SetOrder(viewMagicSlowKthLink41.GetKey(1, true));
 
 		DataSource41viewMagicSlowKth = viewMagicSlowKthLink41.GetSource();
 	}
