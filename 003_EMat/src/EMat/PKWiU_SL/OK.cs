@@ -14,7 +14,7 @@ public class OK {
 
 	public ExecutionControl executionControl = null;
 	public FieldStack reflect;
-	[ParentProgram(ScreenOperationMode=false, DirectZakresControls=true)]
+	[ParentProgram(false, true)]
 	public Zakres parent;
 
 	public OK():base() {

@@ -34,11 +34,11 @@ namespace EMat.PKWiU_SL
         public bool isDirty_v0_klucz;
         public bool isDirty_v_PicFenviVo;
         public bool isDirty_v_PicPKWiU;
-        public TableParMelvonia tableParMelvoniaLink14 = new TableParMelvonia();
+        public TableParEmat tableParEmatLink14 = new TableParEmat();
 
         [ParentProgram(true, true)]
         public object parent;
-        private DataEngine DataSource14tableParMelvonia;
+        private DataEngine DataSource14tableParEmat;
         public Browse TaskBrowse;
         public IDaj_picture_asortymentu_PROC ProgDaj_picture_asortymentu_PROC;
         public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
@@ -357,9 +357,9 @@ namespace EMat.PKWiU_SL
 
             // The parameter table's own columns go on the same field stack, so the stack sees them
             // alongside this task's fields.
-            this.tableParMelvoniaLink14.RegisterWFenviVo(reflect);
-            this.tableParMelvoniaLink14.RegisterWyrCenFenteren(reflect);
-            this.tableParMelvoniaLink14.RegisterDFenviVo(reflect);
+            this.tableParEmatLink14.RegisterWFenviVo(reflect);
+            this.tableParEmatLink14.RegisterWyrCenFenteren(reflect);
+            this.tableParEmatLink14.RegisterDFenviVo(reflect);
             reflect.Register("v-PicFenviVo", null, typeof(string), delegate { return v_PicFenviVo; }, delegate(object val) { v_PicFenviVo = (string)val; }, delegate(object val) { field_v_PicFenviVo = (string)val; }, delegate { return isDirty_v_PicFenviVo; });
             reflect.Register("v-PicPKWiU", null, typeof(string), delegate { return v_PicPKWiU; }, delegate(object val) { v_PicPKWiU = (string)val; }, delegate(object val) { field_v_PicPKWiU = (string)val; }, delegate { return isDirty_v_PicPKWiU; });
         }
@@ -382,7 +382,7 @@ namespace EMat.PKWiU_SL
             this.v0_nazwa.isDirty_NZ_asortymentu = false;
             this.isDirty_v_PicFenviVo = false;
             this.isDirty_v_PicPKWiU = false;
-            tableParMelvoniaLink14.ResetDirty();
+            tableParEmatLink14.ResetDirty();
         }
 
         public static PKWiU_SL Provide(object parentControl)
@@ -439,13 +439,13 @@ namespace EMat.PKWiU_SL
         private void InitDatabase()
         {
             // Only these four columns are fetched, and the order uses key 1.
-            tableParMelvoniaLink14.SetFields("WFenviVo,WyrCenFenteren,DFenviVo,Rok");
+            tableParEmatLink14.SetFields("WFenviVo,WyrCenFenteren,DFenviVo,Rok");
 
-            tableParMelvoniaLink14.CreateTable();
+            tableParEmatLink14.CreateTable();
             // An empty filter selects every row, but only the first row after ordering is used.
-            tableParMelvoniaLink14.SetWhereFilter("");
-            tableParMelvoniaLink14.SetOrder(tableParMelvoniaLink14.GetKey(1, true));
-            this.DataSource14tableParMelvonia = tableParMelvoniaLink14.GetSource();
+            tableParEmatLink14.SetWhereFilter("");
+            tableParEmatLink14.SetOrder(tableParEmatLink14.GetKey(1, true));
+            this.DataSource14tableParEmat = tableParEmatLink14.GetSource();
         }
 
 
@@ -472,13 +472,13 @@ namespace EMat.PKWiU_SL
 
                 // All three modes end in the same Update of the parameter link.
                 if (this.executionControl.IsCreateMode)
-                    this.tableParMelvoniaLink14.Update();
+                    this.tableParEmatLink14.Update();
 
                 if (this.executionControl.IsUpdateMode)
-                    this.tableParMelvoniaLink14.Update();
+                    this.tableParEmatLink14.Update();
 
                 if (this.executionControl.IsDeleteMode)
-                    this.tableParMelvoniaLink14.Update();
+                    this.tableParEmatLink14.Update();
 
                 this.executionControl.ApplicationEvents();
             }
@@ -520,8 +520,8 @@ namespace EMat.PKWiU_SL
             if (ProgGrupy_analityk_WYDRUK != null)
                 this.ProgGrupy_analityk_WYDRUK.Terminate();
             CloseForm();
-            DataSource14tableParMelvonia = null;
-            tableParMelvoniaLink14.ResetIdentity();
+            DataSource14tableParEmat = null;
+            tableParEmatLink14.ResetIdentity();
         }
         public virtual void CloseForm()
         {
@@ -584,32 +584,32 @@ namespace EMat.PKWiU_SL
         {
             // The identity is cleared before the source is re-read, so a row that has disappeared
             // since the last pass leaves no stale identity behind.
-            tableParMelvoniaLink14.ResetIdentity();
+            tableParEmatLink14.ResetIdentity();
 
             // ReinitSource runs before HasRow, so each pass sees the current table contents,
             // including changes made during the previous browse.
-            if (DataSource14tableParMelvonia != null)
-                DataSource14tableParMelvonia.ReinitSource();
+            if (DataSource14tableParEmat != null)
+                DataSource14tableParEmat.ReinitSource();
 
-            if (this.DataSource14tableParMelvonia != null)
+            if (this.DataSource14tableParEmat != null)
             {
-                if (this.DataSource14tableParMelvonia.HasRow(0))
+                if (this.DataSource14tableParEmat.HasRow(0))
                 {
-                    System.Data.DataRowView DataSource14tableParMelvoniaLinkRow = this.DataSource14tableParMelvonia.ReadRow(0);
-                    tableParMelvoniaLink14.ReadIdentity(DataSource14tableParMelvoniaLinkRow);
-                    tableParMelvoniaLink14.ReadWFenviVo(DataSource14tableParMelvoniaLinkRow);
-                    tableParMelvoniaLink14.ReadWyrCenFenteren(DataSource14tableParMelvoniaLinkRow);
-                    tableParMelvoniaLink14.ReadDFenviVo(DataSource14tableParMelvoniaLinkRow);
+                    System.Data.DataRowView DataSource14tableParEmatLinkRow = this.DataSource14tableParEmat.ReadRow(0);
+                    tableParEmatLink14.ReadIdentity(DataSource14tableParEmatLinkRow);
+                    tableParEmatLink14.ReadWFenviVo(DataSource14tableParEmatLinkRow);
+                    tableParEmatLink14.ReadWyrCenFenteren(DataSource14tableParEmatLinkRow);
+                    tableParEmatLink14.ReadDFenviVo(DataSource14tableParEmatLinkRow);
                 }
                 else
                 {
-                    tableParMelvoniaLink14.ResetIdentity();
+                    tableParEmatLink14.ResetIdentity();
 
-                    tableParMelvoniaLink14.WFenviVo = "";
+                    tableParEmatLink14.WFenviVo = "";
 
-                    tableParMelvoniaLink14.WyrCenFenteren.Tak_Nie_P = false;
+                    tableParEmatLink14.WyrCenFenteren.Tak_Nie_P = false;
 
-                    tableParMelvoniaLink14.DFenviVo = 0;
+                    tableParEmatLink14.DFenviVo = 0;
                 }
             }
 
