@@ -215,7 +215,7 @@ namespace EMat.Stanowiska_kosztow_NTPK_SL {
         {
             // Transaction mode is enabled for this task's fields, while the account lookup task
             // uses the default.
-            reflect = new FieldStack(this, transactionMode:true);
+            reflect = new FieldStack(this, true);
             data_RET_Symb_zakl_.Register(reflect, "RET Symb. zakł.");
             data_RET_SyStan.Register(reflect, "RET SyStan");
             reflect.Register("P Czy slownik", null, typeof(bool),
@@ -263,7 +263,7 @@ namespace EMat.Stanowiska_kosztow_NTPK_SL {
             ProgCzy_nowa_NTPK_PROC = (ICzy_nowa_NTPK_PROC)ClassRepository.Repository.Provide<ICzy_nowa_NTPK_PROC>(this);
             // The current flag is passed in as the starting value and the result is then read
             // back. Any later reads see the resolved chart mode.
-            ProgCzy_nowa_NTPK_PROC.Run( currentValueRET_Czy_nowe_TPK_: v_Nowa_NTPK);
+            ProgCzy_nowa_NTPK_PROC.Run(v_Nowa_NTPK);
             v_Nowa_NTPK = ProgCzy_nowa_NTPK_PROC.RET_Czy_nowe_TPK_;
             ProgiZapisz_START_pozycja_menu_PR = (IiZapisz_START_pozycja_menu_PR)ClassRepository.Repository.Provide<IiZapisz_START_pozycja_menu_PR>(this);
             ProgiZapisz_START_pozycja_menu_PR.Run();
@@ -276,7 +276,7 @@ namespace EMat.Stanowiska_kosztow_NTPK_SL {
             ProgCzy_MONITOR_EMAT_PROC = (ICzy_MONITOR_EMAT_PROC)ClassRepository.Repository.Provide<ICzy_MONITOR_EMAT_PROC>(this);
             // The monitoring check is always run with the plant-installation acceptance flag set
             // to true.
-            ProgCzy_MONITOR_EMAT_PROC.Run( currentValueRET_Czy_monitor_: VS_Czy_monitor.Tak_Nie_P, paramP_Czy_Akcept_instalacja_zakladowy_: true);
+            ProgCzy_MONITOR_EMAT_PROC.Run(VS_Czy_monitor.Tak_Nie_P, true);
             VS_Czy_monitor.Tak_Nie_P = ProgCzy_MONITOR_EMAT_PROC.RET_Czy_monitor_;
         }
 
