@@ -47,7 +47,7 @@ namespace EMat.Stanowiska_k_konta_NTPK_SL
         /// This resolves through Table, so Table must be set before any handler or InitializeData
         /// runs.
         /// </summary>
-        private Stanowiska_k_konta_NTPK_SL.Obsluga_wykazu parentTask
+        private Obsluga_wykazu parentTask
         {
             get { return this.Table.parentTask; }
         }

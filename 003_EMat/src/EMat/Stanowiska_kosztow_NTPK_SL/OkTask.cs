@@ -1,3 +1,4 @@
+// Stanowiska_kosztow_NTPK_SL Edycja's OK step: written from its caller (Edycja), after Stanowiska_kosztow_SL's OK (the SL twin's same step).
 using System;
 using LannoDex;
 

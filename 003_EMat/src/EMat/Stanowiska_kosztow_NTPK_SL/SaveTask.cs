@@ -1,3 +1,4 @@
+// Stanowiska_kosztow_NTPK_SL Edycja's save step: written from its caller (Edycja), after Stanowiska_kosztow_SL's Zapisz (the SL twin's same step; the NTPK Edycja holds the same VE_ fields).
 using System;
 using EMat.AllPrograms;
 using LannoDex;

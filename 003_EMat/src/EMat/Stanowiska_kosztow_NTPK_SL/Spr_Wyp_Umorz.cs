@@ -1,3 +1,4 @@
+// Stanowiska_kosztow_NTPK_SL Edycja's fixed-asset check: written from its caller (Edycja), after Stanowiska_kosztow_SL's Spr_Wyp_Umorz (the SL twin's same step).
 using System;
 using EMat.AllPrograms;
 using LannoDex;

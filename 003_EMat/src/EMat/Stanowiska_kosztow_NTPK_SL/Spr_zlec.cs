@@ -1,3 +1,4 @@
+// Stanowiska_kosztow_NTPK_SL Edycja's order check: written from its caller (Edycja), after Stanowiska_kosztow_SL's Spr_zlec (the SL twin's same step).
 using System;
 using EMat.AllPrograms;
 using LannoDex;
