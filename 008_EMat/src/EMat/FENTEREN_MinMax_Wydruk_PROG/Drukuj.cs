@@ -751,7 +751,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
 		/// </summary>
 		private void TaskInitialize()
 		{
-			ProgiNazwa_operatora_w_nagl_PROC = ClassRepository.Repository.Provide<IiNazwa_operatora_w_nagl_PROC>(this);
+			ProgiNazwa_operatora_w_nagl_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiNazwa_operatora_w_nagl_PROC>(this);
 			// The operator name is reformatted into a header line and written back over
 			// parent.v_operator, so running this step twice formats an already formatted value.
 			ProgiNazwa_operatora_w_nagl_PROC.Run(parent.v_operator);
@@ -772,7 +772,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
 			{
 				ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
 			}
-			ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<IiPobr_PAR_Wydr_WYDRUK>(this);
+			ProgiPobr_PAR_Wydr_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiPobr_PAR_Wydr_WYDRUK>(this);
 			// Current values are passed in as defaults: width 189 and density "4" as set just
 			// above, and the page length, destination, file and printer codes as they stand. Every
 			// result is then copied back, so the report build below sees the user's choices.
@@ -793,7 +793,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
 				{
 					ProgiCentr.Terminate();
 				}
-				ProgiCentr = ClassRepository.Repository.Provide<IiCentr>(this);
+				ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiCentr>(this);
 				ProgiCentr.Run("Proszę czekać");
 				if(TaskWydruk_z_ROBO != null)
 				{
@@ -805,7 +805,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
 				// called only if Esc was not set while the report was being built.
 				if(!vs_Nacisnieto_ESC.Tak_Nie_P)
 				{
-					ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<IiObsluga_wydrukow_WYDRUK>(this);
+					ProgiObsluga_wydrukow_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiObsluga_wydrukow_WYDRUK>(this);
 					// The output handler may change the file, destination and density, so all
 					// three are copied back into this step's fields.
 					ProgiObsluga_wydrukow_WYDRUK.Run(vs_Plik_rob_wydr.Pelny_plik, vs_EkrPrnPlik.EkrPrnPlikView, vs_Gest_wydruku.Gestosc_wydruku);

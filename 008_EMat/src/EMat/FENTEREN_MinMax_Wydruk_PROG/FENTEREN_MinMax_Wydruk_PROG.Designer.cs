@@ -115,7 +115,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
             {
                 if (DataSource19tableSRoAs.HasRow(0))
                 {
-                    DataRowView table = DataSource19tableSRoAs.ReadRow(0);
+                    System.Data.DataRowView table = DataSource19tableSRoAs.ReadRow(0);
 
                     tableSRoAsLink19.ReadIdentity(table);
                     tableSRoAsLink19.ReadRoAs(table);
@@ -157,7 +157,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
             {
                 if (DataSource36tableSGrup.HasRow(0))
                 {
-                    DataRowView table = DataSource36tableSGrup.ReadRow(0);
+                    System.Data.DataRowView table = DataSource36tableSGrup.ReadRow(0);
 
                     tableSGrupLink36.ReadIdentity(table);
                     tableSGrupLink36.ReadSyGrup(table);
@@ -192,7 +192,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
             {
                 if (DataSource62tableParEmat.HasRow(0))
                 {
-                    DataRowView table = DataSource62tableParEmat.ReadRow(0);
+                    System.Data.DataRowView table = DataSource62tableParEmat.ReadRow(0);
 
                     tableParEmatLink62.ReadIdentity(table);
                     tableParEmatLink62.ReadMetodyWyc(table);
@@ -319,7 +319,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                                 }
                             }
 
-                            ProgRodz_asortymentow_NEW_SL = ClassRepository.Repository.Provide<IRodz_asortymentow_NEW_SL>(this);
+                            ProgRodz_asortymentow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IRodz_asortymentow_NEW_SL>(this);
                             ProgRodz_asortymentow_NEW_SL.Run(ve_RoAs_Od.SY_RD_asortymentu_Z, true);
                             ve_RoAs_Od.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
 
@@ -347,7 +347,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                                 }
                             }
 
-                            ProgRodz_asortymentow_NEW_SL = ClassRepository.Repository.Provide<IRodz_asortymentow_NEW_SL>(this);
+                            ProgRodz_asortymentow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IRodz_asortymentow_NEW_SL>(this);
                             ProgRodz_asortymentow_NEW_SL.Run(ve_RoAs_Do.SY_RD_asortymentu_Z, true);
                             ve_RoAs_Do.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
 
@@ -375,7 +375,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                                 }
                             }
 
-                            ProgGrupy_asortymentow_SL = ClassRepository.Repository.Provide<IGrupy_asortymentow_SL>(this);
+                            ProgGrupy_asortymentow_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IGrupy_asortymentow_SL>(this);
                             ProgGrupy_asortymentow_SL.Run(ve_Grupa_Od.SY_GR_asortymentu_Z, true);
                             ve_Grupa_Od.SY_GR_asortymentu_Z = ProgGrupy_asortymentow_SL.RET_Symbol.SY_GR_asortymentu_Z;
 
@@ -403,7 +403,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                                 }
                             }
 
-                            ProgGrupy_asortymentow_SL = ClassRepository.Repository.Provide<IGrupy_asortymentow_SL>(this);
+                            ProgGrupy_asortymentow_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IGrupy_asortymentow_SL>(this);
                             ProgGrupy_asortymentow_SL.Run(ve_Grupa_Do.SY_GR_asortymentu_Z, true);
                             ve_Grupa_Do.SY_GR_asortymentu_Z = ProgGrupy_asortymentow_SL.RET_Symbol.SY_GR_asortymentu_Z;
 
@@ -487,7 +487,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                                 }
                             }
 
-                            ProgKartoteka_asortymentowa_F5_NEW = ClassRepository.Repository.Provide<IKartoteka_asortymentowa_F5_NEW>(this);
+                            ProgKartoteka_asortymentowa_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<IKartoteka_asortymentowa_F5_NEW>(this);
                             ProgKartoteka_asortymentowa_F5_NEW.Run("", "", 0, true, ve_Nazwa_Od.NZ_asortymentu, 3);
                             ve_Nazwa_Od.NZ_asortymentu = ProgKartoteka_asortymentowa_F5_NEW.RET_NaMat.NZ_asortymentu;
 
@@ -515,7 +515,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                                 }
                             }
 
-                            ProgKartoteka_asortymentowa_F5_NEW = ClassRepository.Repository.Provide<IKartoteka_asortymentowa_F5_NEW>(this);
+                            ProgKartoteka_asortymentowa_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<IKartoteka_asortymentowa_F5_NEW>(this);
                             ProgKartoteka_asortymentowa_F5_NEW.Run("", "", 0, true, ve_Nazwa_do.NZ_asortymentu, 3);
                             ve_Nazwa_do.NZ_asortymentu = ProgKartoteka_asortymentowa_F5_NEW.RET_NaMat.NZ_asortymentu;
 
@@ -617,7 +617,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                             // Element 106. ---- 
                             if (direction) // PRAWDA
                             {
-                                ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+                                ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
                                 ProgiKomunikatVerify_PROC.Run("Błędny przedział");
                                 ProcessKeys(true);
                                 FormStack.Stack.MainHandlers.SetStatusMessage("Błędny przedział");
@@ -636,7 +636,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                             // Element 111. ---- 
                             if (direction) // PRAWDA
                             {
-                                ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+                                ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
                                 ProgiKomunikatVerify_PROC.Run("Brak rodzaju asortymentu w słowniku");
                                 ProcessKeys(true);
                                 FormStack.Stack.MainHandlers.SetStatusMessage("Brak rodzaju asortymentu w słowniku");
@@ -661,7 +661,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                             // Element 302. ---- 
                             if (direction) // PRAWDA
                             {
-                                ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+                                ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
                                 ProgiKomunikatVerify_PROC.Run("Błędny przedział");
                                 ProcessKeys(true);
                                 FormStack.Stack.MainHandlers.SetStatusMessage("Błędny przedział");
@@ -680,7 +680,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                             // Element 308. ---- 
                             if (direction) // PRAWDA
                             {
-                                ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+                                ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
                                 ProgiKomunikatVerify_PROC.Run("Brak grupy asortymentów w słowniku");
                                 ProcessKeys(true);
                                 FormStack.Stack.MainHandlers.SetStatusMessage("Brak grupy asortymentów w słowniku");
@@ -712,7 +712,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                             // Element 103. ---- 
                             if (direction) // PRAWDA
                             {
-                                ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+                                ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
                                 ProgiKomunikatVerify_PROC.Run("Nieprawidłowy przedział asortymentów");
                                 ProcessKeys(true);
                                 FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawidłowy przedział asortymentów");
@@ -737,7 +737,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                             // Element 304. ---- 
                             if (direction) // PRAWDA
                             {
-                                ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+                                ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
                                 ProgiKomunikatVerify_PROC.Run("Błędny przedział");
                                 ProcessKeys(true);
                                 FormStack.Stack.MainHandlers.SetStatusMessage("Błędny przedział");

@@ -74,37 +74,37 @@ public partial class FENTEREN_MinMax_Wydruk_PROG : Form, IKAIM_MinMax_Wydruk_PRO
 	/// </summary>
 	private void RegisterUpdateHandlers()
 	{
-		igi += new System.EventHandler(BindControls);
-		igj += new System.EventHandler(BindControls);
+		eventUpdate_ve_KLUCZ += new System.EventHandler(BindControls);
+		eventUpdate_VE_Ktore += new System.EventHandler(BindControls);
 		v_Granica_.eventUpdate_ilosc += new System.EventHandler(BindControls);
 		// The lower bounds of type and group get their own handlers instead of BindControls,
 		// presumably so their existence lookups run again whenever the value changes.
 		ve_RoAs_Od.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(Update_ve_RoAs_Od);
 		ve_RoAs_Do.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(BindControls);
-		igk += new System.EventHandler(BindControls);
+		eventUpdate_v_jest_roas += new System.EventHandler(BindControls);
 		tableSRoAsLink19.RoAs.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(BindControls);
 		ve_Grupa_Od.eventUpdate_SY_GR_asortymentu_Z += new System.EventHandler(Update_ve_Grupa_Od);
 		ve_Grupa_Do.eventUpdate_SY_GR_asortymentu_Z += new System.EventHandler(BindControls);
-		igl += new System.EventHandler(BindControls);
+		eventUpdate_v_jest_grupa += new System.EventHandler(BindControls);
 		tableSGrupLink36.SyGrup.eventUpdate_SY_GR_asortymentu_Z += new System.EventHandler(BindControls);
-		igm += new System.EventHandler(BindControls);
-		ign += new System.EventHandler(BindControls);
+		eventUpdate_ve_FenviVo_od += new System.EventHandler(BindControls);
+		eventUpdate_ve_FenviVo_do += new System.EventHandler(BindControls);
 		ve_Nazwa_Od.eventUpdate_NZ_asortymentu += new System.EventHandler(BindControls);
 		ve_Nazwa_do.eventUpdate_NZ_asortymentu += new System.EventHandler(BindControls);
 		ve_suma_ilosci.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
-		igo += new System.EventHandler(BindControls);
+		eventUpdate_ve_znak_SUMY += new System.EventHandler(BindControls);
 		tableParEmatLink62.eventUpdate_MetodyWyc += new System.EventHandler(BindControls);
 		tableParEmatLink62.WyrCenFenteren.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
 		tableParEmatLink62.eventUpdate_DFenviVo += new System.EventHandler(BindControls);
 		tableParEmatLink62.eventUpdate_WFenviVo += new System.EventHandler(BindControls);
-		igp += new System.EventHandler(BindControls);
-		igq += new System.EventHandler(BindControls);
-		igr += new System.EventHandler(BindControls);
+		eventUpdate_v_Fenvivo_Pic += new System.EventHandler(BindControls);
+		eventUpdate_vs_FenviVo_od += new System.EventHandler(BindControls);
+		eventUpdate_vs_FenviVo_do += new System.EventHandler(BindControls);
 		vs_Nazwa_Od.eventUpdate_NZ_asortymentu += new System.EventHandler(BindControls);
 		vs_Nazwa_Do.eventUpdate_NZ_asortymentu += new System.EventHandler(BindControls);
-		igs += new System.EventHandler(BindControls);
-		igt += new System.EventHandler(BindControls);
-		igu += new System.EventHandler(BindControls);
+		eventUpdate_v_operator += new System.EventHandler(BindControls);
+		eventUpdate_v_kl_ok += new System.EventHandler(BindControls);
+		eventUpdate_v_bylo_ok += new System.EventHandler(BindControls);
 	}
 	/// <summary>
 	/// This is called from Terminate, so the dialog stops reacting to field changes before the form
@@ -112,35 +112,35 @@ public partial class FENTEREN_MinMax_Wydruk_PROG : Form, IKAIM_MinMax_Wydruk_PRO
 	/// </summary>
 	private void UnregisterUpdateHandlers()
 	{
-		igi -= new System.EventHandler(BindControls);
-		igj -= new System.EventHandler(BindControls);
+		eventUpdate_ve_KLUCZ -= new System.EventHandler(BindControls);
+		eventUpdate_VE_Ktore -= new System.EventHandler(BindControls);
 		v_Granica_.eventUpdate_ilosc -= new System.EventHandler(BindControls);
 		ve_RoAs_Od.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(Update_ve_RoAs_Od);
 		ve_RoAs_Do.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(BindControls);
-		igk -= new System.EventHandler(BindControls);
+		eventUpdate_v_jest_roas -= new System.EventHandler(BindControls);
 		tableSRoAsLink19.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(BindControls);
 		ve_Grupa_Od.eventUpdate_SY_GR_asortymentu_Z -= new System.EventHandler(Update_ve_Grupa_Od);
 		ve_Grupa_Do.eventUpdate_SY_GR_asortymentu_Z -= new System.EventHandler(BindControls);
-		igl -= new System.EventHandler(BindControls);
+		eventUpdate_v_jest_grupa -= new System.EventHandler(BindControls);
 		tableSGrupLink36.SyGrup.eventUpdate_SY_GR_asortymentu_Z -= new System.EventHandler(BindControls);
-		igm -= new System.EventHandler(BindControls);
-		ign -= new System.EventHandler(BindControls);
+		eventUpdate_ve_FenviVo_od -= new System.EventHandler(BindControls);
+		eventUpdate_ve_FenviVo_do -= new System.EventHandler(BindControls);
 		ve_Nazwa_Od.eventUpdate_NZ_asortymentu -= new System.EventHandler(BindControls);
 		ve_Nazwa_do.eventUpdate_NZ_asortymentu -= new System.EventHandler(BindControls);
 		ve_suma_ilosci.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
-		igo -= new System.EventHandler(BindControls);
+		eventUpdate_ve_znak_SUMY -= new System.EventHandler(BindControls);
 		tableParEmatLink62.eventUpdate_MetodyWyc -= new System.EventHandler(BindControls);
 		tableParEmatLink62.WyrCenFenteren.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
 		tableParEmatLink62.eventUpdate_DFenviVo -= new System.EventHandler(BindControls);
 		tableParEmatLink62.eventUpdate_WFenviVo -= new System.EventHandler(BindControls);
-		igp -= new System.EventHandler(BindControls);
-		igq -= new System.EventHandler(BindControls);
-		igr -= new System.EventHandler(BindControls);
+		eventUpdate_v_Fenvivo_Pic -= new System.EventHandler(BindControls);
+		eventUpdate_vs_FenviVo_od -= new System.EventHandler(BindControls);
+		eventUpdate_vs_FenviVo_do -= new System.EventHandler(BindControls);
 		vs_Nazwa_Od.eventUpdate_NZ_asortymentu -= new System.EventHandler(BindControls);
 		vs_Nazwa_Do.eventUpdate_NZ_asortymentu -= new System.EventHandler(BindControls);
-		igs -= new System.EventHandler(BindControls);
-		igt -= new System.EventHandler(BindControls);
-		igu -= new System.EventHandler(BindControls);
+		eventUpdate_v_operator -= new System.EventHandler(BindControls);
+		eventUpdate_v_kl_ok -= new System.EventHandler(BindControls);
+		eventUpdate_v_bylo_ok -= new System.EventHandler(BindControls);
 	}
 	/// <summary>
 	/// The names registered here are the keys the runtime uses to read, set and dirty-check these

@@ -172,7 +172,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG {
             v_sy_mat.SY_asortymentu_Z = Strings.LeftSubstring(P_FenviVo, (int)((decimal)parent.tableParEmatLink62.DFenviVo));
             // The "##" mask reads the two characters as a number, and the result is cast to int.
             v_wyr_cen.wyroznik_ceny_Z = (int)Language.Val(Strings.SSubstring(P_FenviVo, (int)((decimal)parent.tableParEmatLink62.DFenviVo + 1), 2), "##");
-            ProgKartoteka_asortymentowa_F5_NEW = ClassRepository.Repository.Provide<IKartoteka_asortymentowa_F5_NEW>(this);
+            ProgKartoteka_asortymentowa_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<IKartoteka_asortymentowa_F5_NEW>(this);
             // The item lookup opens on the current code and marker, with the final flag passed as
             // true. Its chosen values are read back straight after it returns.
             ProgKartoteka_asortymentowa_F5_NEW.Run("", v_sy_mat.SY_asortymentu_Z, (int?)v_wyr_cen.wyroznik_ceny_Z, (bool?)true);
