@@ -410,7 +410,7 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                 DataSourcetableFENTERENMiMa.AddOption(@"SyGrMax", tableFENTERENMiMa.PrepareSyGr(parent.parent.ve_Grupa_Do.SY_GR_asortymentu_Z));
                 DataSourcetableFENTERENMiMa.InitSource();
             }
-            tableFenterenLink19.SetFields(@"FenviVo,Jemi1");
+            tableFenterenLink19.SetFields(@"FenviVo,Jemi1,WyrCen");
             tableFenterenLink19.CreateTable();
             tableFenterenLink19.SetWhereFilter(@"(FenviVo = @FenviVoMin)");
             tableFenterenLink19.SetOrder(tableFenterenLink19.GetKey(2, true));
@@ -464,12 +464,14 @@ namespace EMat.FENTEREN_MinMax_Wydruk_PROG
                     tableFenterenLink19.ReadIdentity(link);
                     tableFenterenLink19.ReadFenviVo(link);
                     tableFenterenLink19.ReadJemi1(link);
+                    tableFenterenLink19.ReadWyrCen(link);
                 }
                 else
                 {
                     tableFenterenLink19.ResetIdentity();
                     tableFenterenLink19.FenviVo.SY_asortymentu_Z = "";
                     tableFenterenLink19.Jemi1.Jednostka_miary = "";
+                    tableFenterenLink19.WyrCen.wyroznik_ceny_Z = 0;
                 }
             }
             if (DataSource29tableSRoAs != null)
