@@ -462,7 +462,7 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1
 		
 		public virtual void EventCustomActivationUser_Action_2()
 		{
-			ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<IiNacisnij_klawisz>(this);
+			ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiNacisnij_klawisz>(this);
 			ProgiNacisnij_klawisz.Run(EventDefs.KeyF8);
 			ProcessKeys(true);
 			ProcessKeys(true);
@@ -500,7 +500,7 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_1()
 		{
-			ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<IiNacisnij_klawisz>(this);
+			ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiNacisnij_klawisz>(this);
 			ProgiNacisnij_klawisz.Run(EventDefs.KeyEnter);
 			ProcessKeys(true);
 			ProcessKeys(true);

@@ -197,7 +197,7 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1
     {
       // A progress notice left from an earlier run is ended before a new one is shown.
       if (ProgiCentr != null) ProgiCentr.Terminate();
-      ProgiCentr = ClassRepository.Repository.Provide<global::EMat.AllPrograms.IiCentr>(this);
+      ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<global::EMat.AllPrograms.IiCentr>(this);
       ProgiCentr.Run("Proszę czekać ...");
     }
     
@@ -622,7 +622,7 @@ namespace EMat.Eksport_danych_do_koszt_PROG_1
     private void TaskInitialize()
     {
       if (ProgiCentr != null) ProgiCentr.Terminate();
-      ProgiCentr = ClassRepository.Repository.Provide<global::EMat.AllPrograms.IiCentr>(this);
+      ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<global::EMat.AllPrograms.IiCentr>(this);
       ProgiCentr.Run("Proszę czekać ...");
     }
     
