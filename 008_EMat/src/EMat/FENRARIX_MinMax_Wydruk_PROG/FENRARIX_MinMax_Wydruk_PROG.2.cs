@@ -30,7 +30,7 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
 					field_v_kl_ok = (Language.ZeroStr(value, format_v_kl_ok));
 					this.isDirty_v_kl_ok = true;
 					// The event fires only on a real change; subscribers include BindControls.
-					if (ils != null)  ils(this, null);
+					if (changed_v_kl_ok != null)  changed_v_kl_ok(this, null);
 
 				}
 			}
@@ -56,7 +56,7 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
 				{
 					field_v_bylo_ok = (value);
 					this.isDirty_v_bylo_ok = true;
-					if (ilt != null)  ilt(this, null);
+					if (changed_v_bylo_ok != null)  changed_v_bylo_ok(this, null);
 
 				}
 			}
@@ -80,23 +80,23 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
 		/// Each event wraps a private delegate field so that the setters can raise it directly
 		/// while outside code can only subscribe.
 		/// </summary>
-		public event EventHandler eventUpdate_ve_KLUCZ { add { ild += value; } remove { ild -= value; } }
-		public event EventHandler eventUpdate_VE_Ktore { add { ile += value; } remove { ile -= value; } }
-		public event EventHandler eventUpdate_ve_znak_SUMY { add { ilf += value; } remove { ilf -= value; } }
-		public event EventHandler eventUpdate_v_1_zaklad { add { ilg += value; } remove { ilg -= value; } }
-		public event EventHandler eventUpdate_v_jest_syzak { add { ilh += value; } remove { ilh -= value; } }
-		public event EventHandler eventUpdate_v_1_magazyn { add { ili += value; } remove { ili -= value; } }
-		public event EventHandler eventUpdate_v_jest_magazyn { add { ilj += value; } remove { ilj -= value; } }
-		public event EventHandler eventUpdate_v_jest_roas { add { ilk += value; } remove { ilk -= value; } }
-		public event EventHandler eventUpdate_v_jest_grupa { add { ill += value; } remove { ill -= value; } }
-		public event EventHandler eventUpdate_ve_FenviVo_od { add { ilm += value; } remove { ilm -= value; } }
-		public event EventHandler eventUpdate_ve_FenviVo_do { add { iln += value; } remove { iln -= value; } }
-		public event EventHandler eventUpdate_v_Fenvivo_Pic { add { ilo += value; } remove { ilo -= value; } }
-		public event EventHandler eventUpdate_vs_FenviVo_od { add { ilp += value; } remove { ilp -= value; } }
-		public event EventHandler eventUpdate_vs_FenviVo_do { add { ilq += value; } remove { ilq -= value; } }
-		public event EventHandler eventUpdate_v_operator { add { ilr += value; } remove { ilr -= value; } }
-		public event EventHandler eventUpdate_v_kl_ok { add { ils += value; } remove { ils -= value; } }
-		public event EventHandler eventUpdate_v_bylo_ok { add { ilt += value; } remove { ilt -= value; } }
+		public event EventHandler eventUpdate_ve_KLUCZ { add { changed_ve_KLUCZ += value; } remove { changed_ve_KLUCZ -= value; } }
+		public event EventHandler eventUpdate_VE_Ktore { add { changed_VE_Ktore += value; } remove { changed_VE_Ktore -= value; } }
+		public event EventHandler eventUpdate_ve_znak_SUMY { add { changed_ve_znak_SUMY += value; } remove { changed_ve_znak_SUMY -= value; } }
+		public event EventHandler eventUpdate_v_1_zaklad { add { changed_v_1_zaklad += value; } remove { changed_v_1_zaklad -= value; } }
+		public event EventHandler eventUpdate_v_jest_syzak { add { changed_v_jest_syzak += value; } remove { changed_v_jest_syzak -= value; } }
+		public event EventHandler eventUpdate_v_1_magazyn { add { changed_v_1_magazyn += value; } remove { changed_v_1_magazyn -= value; } }
+		public event EventHandler eventUpdate_v_jest_magazyn { add { changed_v_jest_magazyn += value; } remove { changed_v_jest_magazyn -= value; } }
+		public event EventHandler eventUpdate_v_jest_roas { add { changed_v_jest_roas += value; } remove { changed_v_jest_roas -= value; } }
+		public event EventHandler eventUpdate_v_jest_grupa { add { changed_v_jest_grupa += value; } remove { changed_v_jest_grupa -= value; } }
+		public event EventHandler eventUpdate_ve_FenviVo_od { add { changed_ve_FenviVo_od += value; } remove { changed_ve_FenviVo_od -= value; } }
+		public event EventHandler eventUpdate_ve_FenviVo_do { add { changed_ve_FenviVo_do += value; } remove { changed_ve_FenviVo_do -= value; } }
+		public event EventHandler eventUpdate_v_Fenvivo_Pic { add { changed_v_Fenvivo_Pic += value; } remove { changed_v_Fenvivo_Pic -= value; } }
+		public event EventHandler eventUpdate_vs_FenviVo_od { add { changed_vs_FenviVo_od += value; } remove { changed_vs_FenviVo_od -= value; } }
+		public event EventHandler eventUpdate_vs_FenviVo_do { add { changed_vs_FenviVo_do += value; } remove { changed_vs_FenviVo_do -= value; } }
+		public event EventHandler eventUpdate_v_operator { add { changed_v_operator += value; } remove { changed_v_operator -= value; } }
+		public event EventHandler eventUpdate_v_kl_ok { add { changed_v_kl_ok += value; } remove { changed_v_kl_ok -= value; } }
+		public event EventHandler eventUpdate_v_bylo_ok { add { changed_v_bylo_ok += value; } remove { changed_v_bylo_ok -= value; } }
 
 
 		/// <summary>

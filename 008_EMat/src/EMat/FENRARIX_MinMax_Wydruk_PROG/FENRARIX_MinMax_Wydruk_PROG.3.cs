@@ -157,10 +157,10 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
             executionControl.BindControls = false;
             // The version check runs first, and the opening is logged to the menu history before
             // any field is set.
-            ProgSprawdzenie_wersji_3_1_PROG = ClassRepository.Repository.Provide<EMat.AllPrograms.ISprawdzenie_wersji_3_1_PROG>(this);
+            ProgSprawdzenie_wersji_3_1_PROG = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISprawdzenie_wersji_3_1_PROG>(this);
             ProgSprawdzenie_wersji_3_1_PROG.Run();
             ProcessKeys(true);
-            ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
+            ProgiZapisz_START_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
             ProgiZapisz_START_pozycja_menu_PR.Run();
             ProcessKeys(true);
             ve_KLUCZ = "A";
@@ -176,7 +176,7 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
             ve_Nazwa_do.NZ_asortymentu = "*";
             ve_FenviVo_od = "*";
             ve_FenviVo_do = "*";
-            Prog_1_Zaklad_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.I_1_Zaklad_PROC>(this);
+            Prog_1_Zaklad_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.I_1_Zaklad_PROC>(this);
             // The helper may report that only one plant exists. In that case the upper plant bound
             // is pinned to that plant below, overriding the default of 999.
             Prog_1_Zaklad_PROC.Run(v_1_zaklad, ve_SyZak_od.SY_zakladu_Z);
@@ -189,7 +189,7 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
                 // longer applies.
                 ve_SyZak_do.SY_zakladu_Z = ve_SyZak_od.SY_zakladu_Z;
             }
-            Prog_1_Magazyn_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.I_1_Magazyn_PROC>(this);
+            Prog_1_Magazyn_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.I_1_Magazyn_PROC>(this);
             // The warehouse lookup takes the plant chosen above. It must therefore run after the
             // plant step, not before it.
             Prog_1_Magazyn_PROC.Run(ve_SyZak_od.SY_zakladu_Z, v_1_magazyn, v_SyMag_Od.SY_magazynu_Z);
@@ -213,7 +213,7 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
             {
                 return;
             }
-            ProgiZapisz_STOP_pozycja_menu_PR = ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
+            ProgiZapisz_STOP_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
             ProgiZapisz_STOP_pozycja_menu_PR.Run();
             ProcessKeys(true);
             executionControl.IsActive = false;
@@ -222,7 +222,7 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
         public virtual void RowInitialize()
         {
             executionControl.FinalizeRecord = false;
-            ProgDaj_picture_asortymentu_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IDaj_picture_asortymentu_PROC>(this);
+            ProgDaj_picture_asortymentu_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IDaj_picture_asortymentu_PROC>(this);
             ProgDaj_picture_asortymentu_PROC.Run(v_Fenvivo_Pic);
             v_Fenvivo_Pic = ProgDaj_picture_asortymentu_PROC.PAR_ret_picture;
             ProcessKeys(true);
@@ -314,7 +314,7 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
 
         public virtual void EventCustomActivationUser_Action_2()
         {
-            ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
+            ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
             // Cancel is carried out by simulating the Esc key, so it follows the same path as
             // pressing Esc.
             ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);

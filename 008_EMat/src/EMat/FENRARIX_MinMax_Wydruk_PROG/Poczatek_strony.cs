@@ -52,7 +52,7 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
     {
       // The number is incremented first, so the header routine receives the new page's number.
       parent.parent.vs_Nr_strony = parent.parent.vs_Nr_strony + 1;
-      ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
+      ProgiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNagl_strony_linia_2_PROC>(this);
       // The routine can change the width, title, page number and line 2, so all four are copied
       // back right after the call.
       ProgiNagl_strony_linia_2_PROC.Run(parent.parent.vs_Szer_wydr, parent.parent.v_nazwa_wydruku_1.Linia_wydruku, parent.parent.vs_Nr_strony, parent.parent.v_Nagl6.Linia_wydruku);

@@ -132,7 +132,7 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG {
       // Esc during printing asks whether to abort. The answer is stored in the parent flag, which
       // RowLoadData checks before loading the next row.
       if (Strings.StrEquals(Keyboard.GetLastKey(),@"<Esc>")) {
-        ProgiTN_decyzja=ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
+        ProgiTN_decyzja=KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
         ProgiTN_decyzja.Run(@"Czy przerwać drukowanie ?",parent.vs_Nacisnieto_ESC.
           Tak_Nie_P,false,true);
         parent.vs_Nacisnieto_ESC.Tak_Nie_P=ProgiTN_decyzja.Odpowiedz;

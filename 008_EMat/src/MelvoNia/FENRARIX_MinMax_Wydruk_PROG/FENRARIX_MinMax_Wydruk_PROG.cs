@@ -452,7 +452,7 @@ namespace EMat.FENRARIX_MinMax_Wydruk_PROG
 			if(Keyboard.IgnoreNextKey(keyData))
 				return base.ProcessCmdKey(ref msg,  keyData);
 			// 00020 store keyboard event
-			Lang.Keyboard.KeyPress(keyData);
+			KMPRuntime.Lang.Keyboard.KeyPress(keyData);
 			// 00030 process keystrokes
 			if(ProcessKeys(false)) return true;
 			return base.ProcessCmdKey(ref msg, keyData);
