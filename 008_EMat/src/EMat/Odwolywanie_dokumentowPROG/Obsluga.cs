@@ -67,7 +67,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
 		/// Its own parent supplies the year, month, plant, warehouse, document type and issue-date
 		/// filters, and the file used for ROB_Potwierdz.
 		/// </summary>
-		[ParentProgram(false,true)] public Main_Program.Odswiez  parent;
+		[ParentProgram(false,true)] public Odswiez  parent;
 
 		/// <summary>
 		/// This source holds the listed rows. The five sources below are re-queried for each row.
@@ -610,7 +610,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
 		/// hidden. Otherwise the same form is re-enabled, given the new parent and has its data
 		/// reset.
 		/// </summary>
-		public static Obsluga Provide(EMat.Main_Program.Odswiez  parentControl)
+		public static Obsluga Provide(Odswiez  parentControl)
 		{
 			if (singleton==null||Runtime.CheckParent(singleton,singleton.parent,parentControl)||!singleton.Visible)
 			{
@@ -677,7 +677,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
 			TableObsluga.parentTask = this;
 		}
 
-		public Obsluga(EMat.Main_Program.Odswiez  parentControl)
+		public Obsluga(Odswiez  parentControl)
 			:base()
 		{
 			InitializeComponent();

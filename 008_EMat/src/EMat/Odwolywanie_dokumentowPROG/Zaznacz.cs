@@ -12,7 +12,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
-using static EMat.AllPrograms;
+using EMat.AllPrograms;
 
 namespace EMat.Odwolywanie_dokumentowPROG {
 	public class Zaznacz {

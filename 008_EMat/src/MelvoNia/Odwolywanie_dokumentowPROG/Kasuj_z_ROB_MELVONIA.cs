@@ -11,7 +11,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 namespace EMat.Odwolywanie_dokumentowPROG {
-	public class Kasuj_z_ROB_MELVONIA : Form
+	public class Kasuj_z_ROB_EMAT : Form
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
@@ -32,12 +32,12 @@ namespace EMat.Odwolywanie_dokumentowPROG {
 		public CursorParkControl recordInitControl;
 		public CursorParkControl recordFinalizeControl;
 
-		public Kasuj_z_ROB_MELVONIA()
+		public Kasuj_z_ROB_EMAT()
 		{
 			InitializeComponent();
 			RegisterFields();
 		}
-		public Kasuj_z_ROB_MELVONIA(Odznacz parentControl)
+		public Kasuj_z_ROB_EMAT(Odznacz parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -122,9 +122,9 @@ namespace EMat.Odwolywanie_dokumentowPROG {
 			tableROB_Potwierdz.ResetDirty();
 		}
 
-		public static Kasuj_z_ROB_MELVONIA Provide(Odznacz parentControl)
+		public static Kasuj_z_ROB_EMAT Provide(Odznacz parentControl)
 		{
-			return new Kasuj_z_ROB_MELVONIA(parentControl);
+			return new Kasuj_z_ROB_EMAT(parentControl);
 		}
 		public virtual void TaskFinalize()
 		{
@@ -160,7 +160,7 @@ namespace EMat.Odwolywanie_dokumentowPROG {
 		{
 			// The source is static and comes from the working file four parents up. It must be set
 			// before InitDatabase builds the query.
-			TableROB_Potwierdz.SetSource(parent.parent.parent.parent.V_Plik_MELVONIA.Pelny_plik);
+			TableROB_Potwierdz.SetSource(parent.parent.parent.parent.V_Plik_EMAT.Pelny_plik);
 		}
 		private void InitDatabase()
 		{
@@ -511,7 +511,7 @@ namespace EMat.Odwolywanie_dokumentowPROG {
 			this.recordInitControl.Size = new Size(10, 20);
 			this.recordInitControl.TabIndex = 0;
 			// 
-			// Kasuj_z_ROB_MELVONIA
+			// Kasuj_z_ROB_EMAT
 			// 
 			this.AutoScroll = true;
 			this.BackColor = SystemColors.ButtonFace;
@@ -525,7 +525,7 @@ namespace EMat.Odwolywanie_dokumentowPROG {
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
 			this.MinimumSize = new Size(1, 1);
-			this.Name = "Kasuj_z_ROB_MELVONIA";
+			this.Name = "Kasuj_z_ROB_EMAT";
 			this.ShowInTaskbar = false;
 			this.StartPosition = FormStartPosition.Manual;
 			this.Text = "Kasuj z ROB MELVONIA";

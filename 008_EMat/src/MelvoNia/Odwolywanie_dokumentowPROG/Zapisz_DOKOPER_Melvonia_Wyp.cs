@@ -17,7 +17,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
 	/// and month, stores the new realization date on it, then runs Zapisz_TRANWYP to store the same
 	/// date on its transaction rows.
 	/// </summary>
-	public class Zapisz_DOKOPER_Melvonia_Wyp
+	public class Zapisz_DOKOPER_Emat_Wyp
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
@@ -33,12 +33,12 @@ namespace EMat.Odwolywanie_dokumentowPROG
 		public Modyf_date_real parent;
 		DataEngine DataSource0tableDokOperWyp;
 		
-		public Zapisz_DOKOPER_Melvonia_Wyp()
+		public Zapisz_DOKOPER_Emat_Wyp()
 		{
 			RegisterFields();
 		}
 		
-		public Zapisz_DOKOPER_Melvonia_Wyp(Modyf_date_real parentControl)
+		public Zapisz_DOKOPER_Emat_Wyp(Modyf_date_real parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -99,9 +99,9 @@ namespace EMat.Odwolywanie_dokumentowPROG
 			tableDokOperWypLink0.ResetDirty();
 		}
 		
-		public static Zapisz_DOKOPER_Melvonia_Wyp Provide(Modyf_date_real parentControl)
+		public static Zapisz_DOKOPER_Emat_Wyp Provide(Modyf_date_real parentControl)
 		{
-			return new Zapisz_DOKOPER_Melvonia_Wyp(parentControl);
+			return new Zapisz_DOKOPER_Emat_Wyp(parentControl);
 		}
 		
 		void RowInitialize()

@@ -26,7 +26,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
 
 		public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 		[ParentProgram(false, true)]
-		public Zapisz_DOKOPER_Melvonia_Wyp parent;
+		public Zapisz_DOKOPER_Emat_Wyp parent;
 		
 		public DataEngine DataSourcetableTranWyp;
 
@@ -36,7 +36,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
 			RegisterFields();
 		}
 		
-		public Zapisz_TRANWYP(Zapisz_DOKOPER_Melvonia_Wyp parentControl)
+		public Zapisz_TRANWYP(Zapisz_DOKOPER_Emat_Wyp parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -61,7 +61,7 @@ namespace EMat.Odwolywanie_dokumentowPROG
 			tableTranWyp.ResetDirty();
 		}
 		
-		public static Zapisz_TRANWYP Provide(Zapisz_DOKOPER_Melvonia_Wyp parentControl)
+		public static Zapisz_TRANWYP Provide(Zapisz_DOKOPER_Emat_Wyp parentControl)
 		{
 			return new Zapisz_TRANWYP(parentControl);
 		}

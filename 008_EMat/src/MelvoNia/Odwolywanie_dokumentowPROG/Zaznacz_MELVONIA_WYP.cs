@@ -10,7 +10,7 @@ using EMat.AllPrograms;
 using LannoDex;
 
 namespace EMat.Odwolywanie_dokumentowPROG {
-  public class Zaznacz_MELVONIA_WYP {
+  public class Zaznacz_EMAT_WYP {
     public ExecutionControl executionControl;
     public FieldStack reflect;
     public bool field_V_jest_odp_prz_DOKOP;
@@ -35,10 +35,10 @@ namespace EMat.Odwolywanie_dokumentowPROG {
     private EventHandler handlerUpdate_V_jest_odp_prz_DOKOP;
     private EventHandler handlerUpdate_V_Sa_niezgodnosci;
 
-    public Zaznacz_MELVONIA_WYP() {
+    public Zaznacz_EMAT_WYP() {
       RegisterFields();
     }
-    public Zaznacz_MELVONIA_WYP(Zaznacz parentControl) {
+    public Zaznacz_EMAT_WYP(Zaznacz parentControl) {
       parent = parentControl;
       RegisterFields();
     }
@@ -143,8 +143,8 @@ namespace EMat.Odwolywanie_dokumentowPROG {
       isDirty_V_Sa_niezgodnosci = false;
       tableDokOperWypLink0.ResetDirty();
     }
-    public static Zaznacz_MELVONIA_WYP Provide(Zaznacz parentControl) {
-      return new Zaznacz_MELVONIA_WYP(parentControl);
+    public static Zaznacz_EMAT_WYP Provide(Zaznacz parentControl) {
+      return new Zaznacz_EMAT_WYP(parentControl);
     }
     private void RowInitialize() {
       // The flag is cleared for every row so a mismatch from the previous row cannot block saving
@@ -371,5 +371,5 @@ namespace EMat.Odwolywanie_dokumentowPROG {
       // as consumed.
       return false;
     }
-  } /* end of class Zaznacz_MELVONIA_WYP */
+  } /* end of class Zaznacz_EMAT_WYP */
 } /* end of package EMat.Odwolywanie_dokumentowPROG */
