@@ -1,0 +1,169 @@
+using System;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part008
+{
+    /// <summary>The menu entries of 008_EMat brought in by 008b in session 5, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class S5008bTests : IDisposable
+    {
+        public S5008bTests()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
+            Fakes.Reset();
+        }
+
+        public void Dispose()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
+        }
+
+        private static string Name(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        private static void Drop(string database, string table)
+        {
+            new DataEngine(database, "DROP TABLE " + DataEngine.MakeSafeName(table)).Execute();
+        }
+
+        [Fact]
+        public void OdwolywanieDokumentowListsTheConfirmedDocumentsOfThePlantAndMonthAfterOk()
+        {
+            string parEmat = Name("parem_t"), plants = Name("szakl_t"), stores = Name("smag_t"), docs = Name("dokop_t"), kinds = Name("sdok_t"),
+                robEmat = Name("robe_t"), robWyp = Name("robw_t");
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableSMag.SetSource(stores);
+            TableDokoper.SetSource(docs);
+            TableSDok.SetSource(kinds);
+            DateTime signedIn = KMPRuntime.Auth.Users.LoggedUserDate;
+            KMPRuntime.Auth.Users.LoggedUserDate = new DateTime(2031, 3, 20);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.Insert();
+                new TableSMag().CreateTable();
+                new TableSDok().CreateTable();
+                var doc = new TableDokoper();
+                doc.CreateTable();
+                // A confirmed document of plant 7 in March, an unconfirmed one, and a confirmed one of plant 8.
+                foreach (var row in new[] { new object[] { 7, 5, true }, new object[] { 7, 6, false }, new object[] { 8, 9, true } })
+                {
+                    doc.ResetIdentity();
+                    doc.Rok.Rok = 2031;
+                    doc.Mies = 3;
+                    doc.SyZak.SY_zakladu_Z = (int)row[0];
+                    doc.SyMag.SY_magazynu_Z = 2;
+                    doc.SyDok.SY_dokumentu_Z = "PZ";
+                    doc.NrDok.NR_dokumentu = (int)row[1];
+                    doc.DzWyst = new DateTime(2031, 3, 5);
+                    doc.Potw.Tak_Nie_P = (bool)row[2];
+                    doc.Insert();
+                }
+                // Odswiez counts the rows of the EMAT working file by its repository number (105).
+                TableROB_Potwierdz.SetSource(robEmat);
+                new TableROB_Potwierdz().CreateTable();
+                TableROB_Potwierdz.ResetSource();
+                KMPRuntime.Lang.Databases.Define(105, "INFRA_ROB", robEmat);
+                Repository.Register(typeof(EMat.Odwolywanie_dokumentowPROG.Odwolywanie_dokumentowPROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(IiKomunikatVerify_PROC),
+                    typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB), typeof(IiNacisnij_klawisz), typeof(IiKomunikat_Plus_zabezp_), typeof(IiTN_decyzja),
+                    typeof(IZaklady_SL), typeof(IMagazyny_SL), typeof(ISL_Miesiac_do_typu_MC_F5), typeof(IWpiszDaj_domyslne_PROC));
+                Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { if (a.Length > 0) { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 7; } });
+                Fakes.On<IWpiszDaj_domyslne_PROC>("Run", (p, a) => { if (a.Length > 4) p.RET_ALFA.NazwaTresc_operacji = "RWB"; });
+                // The two working files are drawn in turn: first the equipment one, then the EMAT one.
+                int drawn = 0;
+                Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = drawn++ == 0 ? robWyp : robEmat);
+                var program = (EMat.Odwolywanie_dokumentowPROG.Odwolywanie_dokumentowPROG)Repository.Provide<IOdwolywanie_dokumentowPROG>(null);
+                int stage = 0;
+                bool first = false, second = true;
+                int firstNumber = 0;
+                using (var main = new System.Windows.Forms.Form())
+                using (var typist = new System.Windows.Forms.Timer { Interval = 150 })
+                using (var closer = new System.Windows.Forms.Timer { Interval = 150 })
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                    typist.Tick += delegate
+                    {
+                        if (stage != 0 || !program.Visible)
+                            return;
+                        stage = 1;
+                        typist.Stop();
+                        Keyboard.KeyPut(EventDefs.EventUserAction1);
+                        Runtime.ProcessKeys();
+                    };
+                    closer.Tick += delegate
+                    {
+                        if (stage != 1)
+                            return;
+                        foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                            if (open is EMat.Odwolywanie_dokumentowPROG.Obsluga list && open.Visible)
+                            {
+                                stage = 2;
+                                closer.Stop();
+                                first = list.DataSourcetableDokoper.HasRow(0);
+                                second = list.DataSourcetableDokoper.HasRow(1);
+                                firstNumber = list.tableDokoper.NrDok.NR_dokumentu;
+                                open.Close();
+                                break;
+                            }
+                    };
+                    typist.Start();
+                    closer.Start();
+                    try
+                    {
+                        program.Run();
+                    }
+                    finally
+                    {
+                        KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    }
+                }
+                Assert.Equal(2, stage);
+                Assert.True(program.v_bylo_ok);
+                Assert.Equal(new DateTime(2031, 3, 1), program.VE_DzWyst_od.Data);
+                Assert.Equal(new DateTime(2031, 3, 20), program.VE_DzWyst_do.Data);
+                // The BHP symbol setting of the accounting year was read.
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IWpiszDaj_domyslne_PROC.Run(EMAT, 2031, SYDOKRWBHP"));
+                Assert.Equal("RWB", program.v_SyDokRWBHP.SY_dokumentu_Z.Trim());
+                Assert.True(first);
+                Assert.False(second);
+                Assert.Equal(5, firstNumber);
+                // Both working files drawn for the run are removed when the list is left.
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKasuj_ROB.Run(" + robWyp));
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKasuj_ROB.Run(" + robEmat));
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run(Brak dokumentów"));
+            }
+            finally
+            {
+                KMPRuntime.Auth.Users.LoggedUserDate = signedIn;
+                foreach (string table in new[] { parEmat, plants, stores, docs, kinds })
+                    Drop("EMATSQL", table);
+                foreach (string table in new[] { robEmat, robWyp })
+                    new DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableSMag.ResetSource();
+                TableDokoper.ResetSource();
+                TableSDok.ResetSource();
+            }
+        }
+    }
+}
