@@ -148,10 +148,10 @@ public class Usun_EMAT
     public virtual void Run(int? ParamPAR_SyZak, int? ParamPAR_SyMag, string ParamPAR_SyDok, int? ParamPAR_NrDok)
       {
         // A null argument keeps the previous parameter value; the symbol below is always replaced.
-        if (ParamPAR_SyZak.HasValue) PAR_SyZak.field_SY_zakladu_Z = (decimal) ParamPAR_SyZak.Value;
-        if (ParamPAR_SyMag.HasValue) PAR_SyMag.field_SY_magazynu_Z = (decimal) ParamPAR_SyMag.Value;
+        if (ParamPAR_SyZak.HasValue) PAR_SyZak.field_SY_zakladu_Z = ParamPAR_SyZak.Value;
+        if (ParamPAR_SyMag.HasValue) PAR_SyMag.field_SY_magazynu_Z = ParamPAR_SyMag.Value;
         PAR_SyDok.field_SY_dokumentu_Z = Language.ZeroStr(ParamPAR_SyDok,PAR_SyDok.FormatSY_dokumentu_Z);
-        if (ParamPAR_NrDok.HasValue) PAR_NrDok.field_NR_dokumentu = (decimal) ParamPAR_NrDok.Value;
+        if (ParamPAR_NrDok.HasValue) PAR_NrDok.field_NR_dokumentu = ParamPAR_NrDok.Value;
         Run();
       }
 

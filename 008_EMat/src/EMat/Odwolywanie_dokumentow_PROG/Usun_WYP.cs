@@ -161,13 +161,13 @@ public class Usun_WYP
     public virtual void Run(int? ParamPAR_SyZak, int? ParamPAR_SyStan, int? ParamPAR_SyMod, string ParamPAR_SyDok, int? ParamPAR_NrDok)
       {
         // A null number keeps the value already in the parameter instead of zeroing it.
-        if (ParamPAR_SyZak.HasValue) PAR_SyZak.field_SY_zakladu_Z = (decimal) ParamPAR_SyZak.Value;
-        if (ParamPAR_SyStan.HasValue) PAR_SyStan.field_Konto_anal_ = (decimal) ParamPAR_SyStan.Value;
-        if (ParamPAR_SyMod.HasValue) PAR_SyMod.field_Konto_anal_ = (decimal) ParamPAR_SyMod.Value;
+        if (ParamPAR_SyZak.HasValue) PAR_SyZak.field_SY_zakladu_Z = ParamPAR_SyZak.Value;
+        if (ParamPAR_SyStan.HasValue) PAR_SyStan.field_Konto_anal_ = ParamPAR_SyStan.Value;
+        if (ParamPAR_SyMod.HasValue) PAR_SyMod.field_Konto_anal_ = ParamPAR_SyMod.Value;
         // The symbol is always overwritten, also for null, with the result of ZeroStr in the
         // parameter's format.
         PAR_SyDok.field_SY_dokumentu_Z = Language.ZeroStr(ParamPAR_SyDok,PAR_SyDok.FormatSY_dokumentu_Z);
-        if (ParamPAR_NrDok.HasValue) PAR_NrDok.field_NR_dokumentu = (decimal) ParamPAR_NrDok.Value;
+        if (ParamPAR_NrDok.HasValue) PAR_NrDok.field_NR_dokumentu = ParamPAR_NrDok.Value;
         Run();
       }
 

@@ -197,7 +197,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			bool BooleanResult3;
 			parentTask.executionControl.PreviousControl = ((Control) EditEmpty_Name);
 			parentTask.executionControl.CurrentControl = (Control) ActiveControl;
-			BooleanResult3 = parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
 		}
 
 		private void EdittableDokOperWyp_SyZak_SY_zakladu_Z_Enter(object sender, EventArgs e)
@@ -230,7 +230,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			parentTask.executionControl.CurrentControl = (Control) ActiveControl;
 			// The flow result is not used here; any cancelling or redirection of focus is left to
 			// ExecuteFlow itself.
-			BooleanResult4 = parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
 		}
 
 		private void EdittableDokOperWyp_SyStan_Konto_anal__Enter(object sender, EventArgs e)
@@ -252,7 +252,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			}
 			parentTask.executionControl.PreviousControl = ((Control) EdittableDokOperWyp_SyStan_Konto_anal_);
 			parentTask.executionControl.CurrentControl = (Control) ActiveControl;
-			BooleanResult5 = parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
 		}
 
 		private void EdittableDokOperWyp_SyMOd_Konto_anal__Enter(object sender, EventArgs e)
@@ -274,7 +274,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			}
 			parentTask.executionControl.PreviousControl = ((Control) EdittableDokOperWyp_SyMOd_Konto_anal_);
 			parentTask.executionControl.CurrentControl = (Control) ActiveControl;
-			BooleanResult6 = parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
 		}
 
 		private void EdittableDokOperWyp_SyDok_SY_dokumentu_Z_Enter(object sender, EventArgs e)
@@ -296,7 +296,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			}
 			parentTask.executionControl.PreviousControl = ((Control) EdittableDokOperWyp_SyDok_SY_dokumentu_Z);
 			parentTask.executionControl.CurrentControl = (Control) ActiveControl;
-			BooleanResult7 = parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
 		}
 
 		private void EdittableDokOperWyp_NrDok_NR_dokumentu_Enter(object sender, EventArgs e)
@@ -318,7 +318,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			}
 			parentTask.executionControl.PreviousControl = ((Control) EdittableDokOperWyp_NrDok_NR_dokumentu);
 			parentTask.executionControl.CurrentControl = (Control) ActiveControl;
-			BooleanResult8 = parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
 		}
 
 		private void EdittableDokOperWyp_DzWyst_Enter(object sender, EventArgs e)
@@ -340,7 +340,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			}
 			parentTask.executionControl.PreviousControl = ((Control) EdittableDokOperWyp_DzWyst);
 			parentTask.executionControl.CurrentControl = (Control) ActiveControl;
-			BooleanResult9 = parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
 		}
 
 		private void EditEmpty_Name_1_Enter(object sender, EventArgs e)
@@ -361,7 +361,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			bool BooleanResult10;
 			parentTask.executionControl.PreviousControl = ((Control) EditEmpty_Name_1);
 			parentTask.executionControl.CurrentControl = (Control) ActiveControl;
-			BooleanResult10 = parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
 		}
 
 		private void EdittableDokOperWyp_RD_Analityki_Enter(object sender, EventArgs e)
@@ -387,7 +387,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			}
 			parentTask.executionControl.PreviousControl = ((Control) EdittableDokOperWyp_RD_Analityki);
 			parentTask.executionControl.CurrentControl = (Control) ActiveControl;
-			BooleanResult11 = parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
 		}
 
 		private void EdittableDokOperWyp_Partner_Konto_anal__Enter(object sender, EventArgs e)
@@ -409,7 +409,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			}
 			parentTask.executionControl.PreviousControl = ((Control) EdittableDokOperWyp_Partner_Konto_anal_);
 			parentTask.executionControl.CurrentControl = (Control) ActiveControl;
-			BooleanResult12 = parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
 		}
 
 		private void EditviewMagicSlowKthLink29_NzSkr_Enter(object sender, EventArgs e)
@@ -433,7 +433,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 			}
 			parentTask.executionControl.PreviousControl = ((Control) EditviewMagicSlowKthLink29_NzSkr);
 			parentTask.executionControl.CurrentControl = (Control) ActiveControl;
-			BooleanResult13 = parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control) sender, ActiveControl);
 		}
 
 		private void InitializeComponent()

@@ -238,8 +238,8 @@ namespace EMat.Odwolywanie_dokumentow_PROG {
             ProgiKasuj_ROB
                 = ClassRepository.Repository
                 .Provide<EMat.AllPrograms.IiKasuj_ROB>((object)this);
-            ProgiKasuj_ROB.Run(parent.V_Plik_Rob_MELVONIA.Pelny_plik);
-            parent.V_Plik_Rob_MELVONIA.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
+            ProgiKasuj_ROB.Run(parent.V_Plik_Rob_EMAT.Pelny_plik);
+            parent.V_Plik_Rob_EMAT.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
             // V_Sa_rek_ has no setter call in this step; it is expected to be set by Obsluga
             // through the parent reference it receives.
             if (! V_Sa_rek_) {

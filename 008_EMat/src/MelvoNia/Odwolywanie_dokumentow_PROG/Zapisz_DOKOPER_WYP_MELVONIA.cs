@@ -8,7 +8,7 @@ using LannoDex;
 
 namespace EMat.Odwolywanie_dokumentow_PROG
 {
-	public class Zapisz_DOKOPER_WYP_MELVONIA 	{
+	public class Zapisz_DOKOPER_WYP_EMAT 	{
 		public Zapisz_TRAN_2 TaskZapisz_TRAN_2;
 		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 		public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
@@ -16,18 +16,18 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 		public TableDokoper tableDokoperLink0 = new TableDokoper();
 
 		/// <summary>
-		/// Program Zapisz_DOKOPER_WYP_MELVONIA konstruktor 1:1
+		/// Program Zapisz_DOKOPER_WYP_EMAT konstruktor 1:1
 		/// </summary>
-		public Zapisz_DOKOPER_WYP_MELVONIA()
+		public Zapisz_DOKOPER_WYP_EMAT()
 		{
 			// Fields must be registered with the FieldStack before any Read or Write uses them.
 			RegisterFields();
 		}
 
 		/// <summary>
-		/// Program Zapisz_DOKOPER_WYP_MELVONIA constructor with parameter
+		/// Program Zapisz_DOKOPER_WYP_EMAT constructor with parameter
 		/// </summary>
-		public Zapisz_DOKOPER_WYP_MELVONIA(Modyf_date_real parentControl)
+		public Zapisz_DOKOPER_WYP_EMAT(Modyf_date_real parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -88,11 +88,11 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 		}
 
 		/// <summary>
-		/// Program Zapisz_DOKOPER_WYP_MELVONIA provider 
+		/// Program Zapisz_DOKOPER_WYP_EMAT provider 
 		/// </summary>
-		public static Zapisz_DOKOPER_WYP_MELVONIA Provide(Modyf_date_real parentControl)
+		public static Zapisz_DOKOPER_WYP_EMAT Provide(Modyf_date_real parentControl)
 		{
-			return new Zapisz_DOKOPER_WYP_MELVONIA(parentControl);
+			return new Zapisz_DOKOPER_WYP_EMAT(parentControl);
 		}
 
 		private void RowInitialize()

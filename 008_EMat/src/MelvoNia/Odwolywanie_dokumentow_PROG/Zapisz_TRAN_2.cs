@@ -25,7 +25,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 		/// <summary>
 		/// Program Zapisz_TRAN_2 constructor with parameter
 		/// </summary>
-		public Zapisz_TRAN_2(Zapisz_DOKOPER_WYP_MELVONIA parentControl)
+		public Zapisz_TRAN_2(Zapisz_DOKOPER_WYP_EMAT parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -52,7 +52,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 		/// <summary>
 		/// Program Zapisz_TRAN_2 provider 
 		/// </summary>
-		public static Zapisz_TRAN_2 Provide(Zapisz_DOKOPER_WYP_MELVONIA parentControl)
+		public static Zapisz_TRAN_2 Provide(Zapisz_DOKOPER_WYP_EMAT parentControl)
 		{
 			return new Zapisz_TRAN_2(parentControl);
 		}
@@ -258,7 +258,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		[ParentProgram(false, true)]
-		public Zapisz_DOKOPER_WYP_MELVONIA parent;
+		public Zapisz_DOKOPER_WYP_EMAT parent;
 	}
 
 

@@ -14,12 +14,12 @@ namespace EMat.Odwolywanie_dokumentow_PROG
     /// It writes one record to each of two working tables and finds each record by its document
     /// keys.
     /// </summary>
-    public class zapisz_WYP_MELVONIA
+    public class zapisz_WYP_EMAT
     {
         public ExecutionControl executionControl;
         public FieldStack reflect;
         [ParentProgram(false, true)]
-        public zaznacz_WYP_MELVONIA parent;
+        public zaznacz_WYP_EMAT parent;
         /// <summary>
         /// Sources obtained in InitDatabase. They stay null until Run has called it, and
         /// DataInitialize skips a table whose source is null.
@@ -35,20 +35,20 @@ namespace EMat.Odwolywanie_dokumentow_PROG
         /// With this constructor parent stays null. Run dereferences parent chains, so it can run
         /// only once a parent has been assigned.
         /// </summary>
-        public zapisz_WYP_MELVONIA()
+        public zapisz_WYP_EMAT()
         {
             RegisterFields();
         }
 
-        public zapisz_WYP_MELVONIA(zaznacz_WYP_MELVONIA parentControl)
+        public zapisz_WYP_EMAT(zaznacz_WYP_EMAT parentControl)
         {
             parent = parentControl;
             RegisterFields();
         }
 
-        public static zapisz_WYP_MELVONIA Provide(zaznacz_WYP_MELVONIA parentControl)
+        public static zapisz_WYP_EMAT Provide(zaznacz_WYP_EMAT parentControl)
         {
-            return new zapisz_WYP_MELVONIA(parentControl);
+            return new zapisz_WYP_EMAT(parentControl);
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace EMat.Odwolywanie_dokumentow_PROG
         /// </summary>
         void InitDatabaseNames()
         {
-            TableROB_Potwierdz.SetSource(parent.parent.parent.parent.parent.V_Plik_Rob_MELVONIA.Pelny_plik);
+            TableROB_Potwierdz.SetSource(parent.parent.parent.parent.parent.V_Plik_Rob_EMAT.Pelny_plik);
             TableROB_PotwierdzWyp.SetSource(parent.parent.parent.parent.parent.V_Plik_Rob_WYP.Pelny_plik);
         }
         void InitDatabase()
