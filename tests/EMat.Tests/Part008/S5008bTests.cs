@@ -165,5 +165,132 @@ namespace EMat.Tests.Part008
                 TableSDok.ResetSource();
             }
         }
+            [Fact]
+        public void OdwolywanieDokumentowWyposazeniaListsTheConfirmedEquipmentDocumentsOfThePlantAndMonthAfterOk()
+        {
+            string parEmat = Name("parem_t"), plants = Name("szakl_t"), posts = Name("stank_t"), persons = Name("smod_t"), docs = Name("dokow_t"),
+                kinds = Name("sdokw_t"), robEmat = Name("robe_t"), robWyp = Name("robw_t");
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(posts);
+            TableSMod.SetSource(persons);
+            TableDokOperWyp.SetSource(docs);
+            TableSDokW.SetSource(kinds);
+            DateTime signedIn = KMPRuntime.Auth.Users.LoggedUserDate;
+            KMPRuntime.Auth.Users.LoggedUserDate = new DateTime(2031, 3, 20);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.Insert();
+                new TableStanKosz().CreateTable();
+                new TableSMod().CreateTable();
+                new TableSDokW().CreateTable();
+                var doc = new TableDokOperWyp();
+                doc.CreateTable();
+                // Confirmed document 5 of plant 7 in March, unconfirmed 6, confirmed but posted 7, and confirmed 9 of plant 8.
+                foreach (var row in new[] { new object[] { 7, 5, true, false }, new object[] { 7, 6, false, false }, new object[] { 7, 7, true, true }, new object[] { 8, 9, true, false } })
+                {
+                    doc.ResetIdentity();
+                    doc.Rok.Rok = 2031;
+                    doc.Mies = 3;
+                    doc.SyZak.SY_zakladu_Z = (int)row[0];
+                    doc.SyStan.Konto_anal_ = 3;
+                    doc.SyDok.SY_dokumentu_Z = "PW";
+                    doc.NrDok.NR_dokumentu = (int)row[1];
+                    doc.DzWyst = new DateTime(2031, 3, 5);
+                    doc.Potw.Tak_Nie_P = (bool)row[2];
+                    doc.PrzeTran.Tak_Nie_P = (bool)row[3];
+                    doc.Insert();
+                }
+                // Odswiez counts the rows of the equipment working file by its repository number (125).
+                TableROB_PotwierdzWyp.SetSource(robWyp);
+                new TableROB_PotwierdzWyp().CreateTable();
+                TableROB_PotwierdzWyp.ResetSource();
+                KMPRuntime.Lang.Databases.Define(125, "INFRA_ROB", robWyp);
+                Repository.Register(typeof(EMat.Odwolywanie_dokumentow_PROG.Odwolywanie_dokumentow_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(IiKomunikatVerify_PROC),
+                    typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB), typeof(IiNacisnij_klawisz), typeof(IiKomunikat_Plus_zabezp_), typeof(IiTN_decyzja),
+                    typeof(IZaklady_SL), typeof(IStanowiska_kosztow_NEW_SL), typeof(IMaterialnie_odpowiedz_SL), typeof(IDokumenty_zrodlowe_wypos_SL), typeof(ISL_Miesiac_do_typu_MC_F5));
+                Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { if (a.Length > 0) { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 7; } });
+                int drawn = 0;
+                Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = drawn++ == 0 ? robWyp : robEmat);
+                var program = (EMat.Odwolywanie_dokumentow_PROG.Odwolywanie_dokumentow_PROG)Repository.Provide<IOdwolywanie_dokumentow_PROG>(null);
+                int stage = 0;
+                bool first = false, second = true;
+                int firstNumber = 0;
+                using (var main = new System.Windows.Forms.Form())
+                using (var typist = new System.Windows.Forms.Timer { Interval = 150 })
+                using (var closer = new System.Windows.Forms.Timer { Interval = 150 })
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                    typist.Tick += delegate
+                    {
+                        if (stage != 0 || !program.Visible)
+                            return;
+                        stage = 1;
+                        typist.Stop();
+                        Keyboard.KeyPut(EventDefs.EventUserAction1);
+                        Runtime.ProcessKeys();
+                    };
+                    closer.Tick += delegate
+                    {
+                        if (stage != 1)
+                            return;
+                        foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                            if (open is EMat.Odwolywanie_dokumentow_PROG.Obsluga list && open.Visible)
+                            {
+                                stage = 2;
+                                closer.Stop();
+                                first = list.DataSourcetableDokOperWyp.HasRow(0);
+                                second = list.DataSourcetableDokOperWyp.HasRow(1);
+                                firstNumber = list.tableDokOperWyp.NrDok.NR_dokumentu;
+                                open.Close();
+                                break;
+                            }
+                    };
+                    typist.Start();
+                    closer.Start();
+                    try
+                    {
+                        program.Run();
+                    }
+                    finally
+                    {
+                        KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    }
+                }
+                Assert.Equal(2, stage);
+                Assert.Equal(new DateTime(2031, 3, 1), program.ve_DzWyst_od.Data);
+                Assert.Equal(new DateTime(2031, 3, 20), program.ve_DzWyst_do.Data);
+                // Only the confirmed, not posted document of plant 7 is offered for revocation.
+                Assert.True(first);
+                Assert.False(second);
+                Assert.Equal(5, firstNumber);
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKasuj_ROB.Run(" + robWyp));
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKasuj_ROB.Run(" + robEmat));
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run(Brak dokumentów"));
+            }
+            finally
+            {
+                KMPRuntime.Auth.Users.LoggedUserDate = signedIn;
+                foreach (string table in new[] { parEmat, plants, posts, persons, docs, kinds })
+                    Drop("EMATSQL", table);
+                foreach (string table in new[] { robEmat, robWyp })
+                    new DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableDokOperWyp.ResetSource();
+                TableSDokW.ResetSource();
+            }
+        }
     }
 }
