@@ -120,7 +120,7 @@ namespace EMat.Zerowanie_zlecen_online_PROG
     public virtual void Run()
     {
       this.executionControl = new ExecutionControl('M', true, true, true, true);
-      FormStack.Stack.Add((object) this.executionControl);
+      FormStack.Stack.Add(this.executionControl);
       this.TaskInitialize();
       int rowNumber = 0;
       while (this.RowLoadData(rowNumber))
@@ -130,7 +130,7 @@ namespace EMat.Zerowanie_zlecen_online_PROG
         ++rowNumber;
       }
       this.Terminate();
-      FormStack.Stack.Remove((object) this.executionControl);
+      FormStack.Stack.Remove(this.executionControl);
     }
 
     public virtual void Terminate()

@@ -152,7 +152,7 @@ namespace EMat.Zerowanie_zlecen_online_PROG
     public virtual void Run()
     {
       this.executionControl = new ExecutionControl('M', true, true, true, true);
-      FormStack.Stack.Add((object) this.executionControl);
+      FormStack.Stack.Add(this.executionControl);
       this.InitDatabase();
       int rowNumber = 0;
       while (this.RowLoadData(rowNumber))
@@ -174,7 +174,7 @@ namespace EMat.Zerowanie_zlecen_online_PROG
         ++rowNumber;
       }
       this.Terminate();
-      FormStack.Stack.Remove((object) this.executionControl);
+      FormStack.Stack.Remove(this.executionControl);
     }
 
     /// <summary>

@@ -38,7 +38,7 @@ namespace EMat.Zerowanie_zlecen_online_PROG {
 		public KMPRuntime.UI.ExtendedPanel PanelEmpty_Name;
 		public KMPRuntime.UI.WideLabel LabelZaklad;
 		public KMPRuntime.UI.WideLabel LabelZlecenie;
-		public LannoDex.TableParMelvonia tableParMelvoniaLink0 = new LannoDex.TableParMelvonia();
+		public LannoDex.TableParEmat tableParMelvoniaLink0 = new LannoDex.TableParEmat();
 		private LannoDex.DataNazwa_miesiaca data_v_nazwa = new LannoDex.DataNazwa_miesiaca();
 		public KMPRuntime.UI.CursorParkControl recordInitControl;
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;

@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part008
+{
+    /// <summary>Menu entries of 008_EMat brought in by 008c in session 5, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class S5008cTests : IDisposable
+    {
+        public S5008cTests()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
+            EMat.Const.EventMap.Initialize();
+            Fakes.Reset();
+        }
+
+        public void Dispose()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
+        }
+
+        private static string Temp(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        private static void Drop(string database, string name)
+        {
+            new DataEngine(database, "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(name)).Execute();
+        }
+
+        /// <summary>Runs the test with a main window (its status line); each tick of the operator's timer does the next step once a dialog waits.</summary>
+        private static void WithOperator(Action test, params Func<bool>[] steps)
+        {
+            using (var main = new System.Windows.Forms.Form())
+            using (var operatorTimer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                int next = 0;
+                operatorTimer.Tick += delegate
+                {
+                    if (next == steps.Length)
+                    {
+                        operatorTimer.Stop();
+                        return;
+                    }
+                    if (steps[next]())
+                    {
+                        next++;
+                    }
+                };
+                operatorTimer.Start();
+                try
+                {
+                    test();
+                }
+                finally
+                {
+                    operatorTimer.Stop();
+                    KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                }
+            }
+        }
+
+        private static List<string> Rows(string database, string sql)
+        {
+            var rows = new List<string>();
+            var read = new DataEngine(database, sql);
+            read.InitSource();
+            for (int i = 0; read.HasRow(i); i++)
+            {
+                var cells = new List<string>();
+                foreach (object cell in read.ReadRow(i).Row.ItemArray)
+                {
+                    cells.Add(cell is decimal ? ((decimal)cell).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) : Convert.ToString(cell).Trim());
+                }
+                rows.Add(string.Join(",", cells));
+            }
+            return rows;
+        }
+
+        [Fact]
+        public void ZerowanieZlecenOnlineZeroesTheOpenOrdersAndDeletesTheClosedOnesWithTheirCards()
+        {
+            Repository.Register(typeof(EMat.Zerowanie_zlecen_online_PROG.Zerowanie_zlecen_online_PROG));
+            Fakes.Register(typeof(IiDaj_nazwe_miesiaca_nr));
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.P_Numer_miesiaca.Miesiac = Convert.ToInt32(a[0]));
+            string parEmat = Temp("parem_t"), orders = Temp("szlec_t"), cards = Temp("kazlec_t"), mpk = Temp("zlecmpk_t");
+            TableParEmat.SetSource(parEmat);
+            TableSZlec.SetSource(orders);
+            TableKaZlec.SetSource(cards);
+            TableZlecMPK.SetSource(mpk);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 12;
+                par.Insert();
+                var order = new TableSZlec();
+                order.CreateTable();
+                var card = new TableKaZlec();
+                card.CreateTable();
+                var station = new TableZlecMPK();
+                station.CreateTable();
+                // Z1 is closed, Z2 open; each has a card and a cost-centre row with amounts.
+                foreach (var name in new[] { "Z1", "Z2" })
+                {
+                    order.ResetIdentity();
+                    order.SyZak.SY_zakladu_Z = 1;
+                    order.SyZlec.Zlecenie_Z = name;
+                    order.DzZam = name == "Z1" ? new DateTime(2031, 11, 30) : Dates.InitialDate;
+                    order.Insert();
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyZlec.Zlecenie_Z = name;
+                    card.FenviVo.SY_asortymentu_Z = "A1";
+                    card.IBORRK.ilosc = 5;
+                    card.IKoszt03.ilosc = 2;
+                    card.WPrzych12.wartosc = 19.99m;
+                    card.INorma.ilosc = 7;
+                    card.Insert();
+                    station.ResetIdentity();
+                    station.SyZak.SY_zakladu_Z = 1;
+                    station.SyZlec.Zlecenie_Z = name;
+                    station.KosztBO.wartosc = 10;
+                    station.Przych12.wartosc = 4.5m;
+                    station.MPK1.Konto_synt_ = 501;
+                    station.Insert();
+                }
+
+                var program = (EMat.Zerowanie_zlecen_online_PROG.Zerowanie_zlecen_online_PROG)Repository.Provide<IZerowanie_zlecen_online_PROG>(null);
+                WithOperator(program.Run);
+
+                Assert.Equal(new[] { "Z2" }, Rows("EMATSQL", "SELECT SyZlec FROM " + DataEngine.MakeSafeName(orders)));
+                Assert.Equal(new[] { "Z2,0,0,0,0" }, Rows("EMATSQL", "SELECT SyZlec, IBORRK, IKoszt03, WPrzych12, INorma FROM " + DataEngine.MakeSafeName(cards)));
+                // The cost centre itself stays; its amounts are cleared.
+                Assert.Equal(new[] { "Z2,0,0,501" }, Rows("EMATSQL", "SELECT SyZlec, KosztBO, Przych12, MPK1 FROM " + DataEngine.MakeSafeName(mpk)));
+            }
+            finally
+            {
+                Drop("EMATSQL", parEmat);
+                Drop("EMATSQL", orders);
+                Drop("EMATSQL", cards);
+                Drop("EMATSQL", mpk);
+                TableParEmat.ResetSource();
+                TableSZlec.ResetSource();
+                TableKaZlec.ResetSource();
+                TableZlecMPK.ResetSource();
+            }
+        }
+    }
+}
