@@ -160,5 +160,72 @@ namespace EMat.Tests.Part008
                 TableZlecMPK.ResetSource();
             }
         }
+            [Fact]
+        public void WyszukajListsTheItemsWhoseNameHoldsTheWordAndHandsBackTheOneChosen()
+        {
+            Repository.Register(typeof(EMat.Wyszukaj_PROG.Wyszukaj_PROG));
+            Fakes.Register(typeof(IKAIM_ROB_PRZEG), typeof(IiCentr), typeof(IKasuj_slowo_PRAC));
+            string parEmat = Temp("parem_t"), catalogue = Temp("fent_t"), words = Temp("wslowa_t"), found = Temp("wasort_t");
+            var listed = new List<string>();
+            // The browse of the list: the operator picks the second item shown.
+            Fakes.On<IKAIM_ROB_PRZEG>("Run", (p, a) =>
+            {
+                listed.AddRange(Rows("EMATSQL", "SELECT SyAsort FROM " + DataEngine.MakeSafeName(found) + " WHERE Numer = " + Convert.ToInt32(a[5]) + " ORDER BY SyAsort"));
+                p.R_Asort.SY_asortymentu_Z = listed[1];
+                p.R_WyrCen.wyroznik_ceny_Z = 2;
+            });
+            TableParEmat.SetSource(parEmat);
+            TableFenteren.SetSource(catalogue);
+            TableW_Slowa.SetSource(words);
+            TableW_Asortymenty.SetSource(found);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Insert();
+                var item = new TableFenteren();
+                item.CreateTable();
+                foreach (var row in new[] { new[] { "W6", "WIERTLO 6 MM" }, new[] { "M1", "MLOTEK" }, new[] { "W8", "WIERTLO 8 MM" } })
+                {
+                    item.ResetIdentity();
+                    item.FenviVo.SY_asortymentu_Z = row[0];
+                    item.WyrCen.wyroznik_ceny_Z = 2;
+                    item.NaMat.NZ_asortymentu = row[1];
+                    item.Insert();
+                }
+                new TableW_Slowa().CreateTable();
+                new TableW_Asortymenty().CreateTable();
+
+                var program = (EMat.Wyszukaj_PROG.Wyszukaj_PROG)Repository.Provide<IWyszukaj_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator types the word and presses OK.
+                    () =>
+                    {
+                        var form = program.TaskWczytaj_Slowo;
+                        if (form == null || !form.Visible) return false;
+                        form.Editv_slowo_NZ_asortymentu.Text = "WIERTLO";
+                        form.ButtonOK.PerformClick();
+                        return true;
+                    });
+
+                Assert.Equal(new[] { "W6", "W8" }, listed);
+                Assert.Equal("W8", program.RET_FenviVo.SY_asortymentu_Z.Trim());
+                Assert.Equal(2, program.RET_WyrCen.wyroznik_ceny_Z);
+                Assert.False(program.v_ESC);
+                Assert.Equal(new[] { "WIERTLO" }, Rows("EMATSQL", "SELECT Slowo FROM " + DataEngine.MakeSafeName(words) + " WHERE NumerRodzic = 0 AND Numer = " + program.v_Numer.Konto_anal_));
+            }
+            finally
+            {
+                Drop("EMATSQL", parEmat);
+                Drop("EMATSQL", catalogue);
+                Drop("EMATSQL", words);
+                Drop("EMATSQL", found);
+                TableParEmat.ResetSource();
+                TableFenteren.ResetSource();
+                TableW_Slowa.ResetSource();
+                TableW_Asortymenty.ResetSource();
+            }
+        }
     }
 }

@@ -60,7 +60,7 @@ namespace EMat.Wyszukaj_PROG
 			tableW_AsortymentyLink0.CreateTable();
 			// All four keys must match the parent's current row.
 			tableW_AsortymentyLink0.SetWhereFilter("(Operator = @OperatorMin) AND (Numer = @NumerMin) AND (SyAsort = @SyAsortMin) AND (WyrCen = @WyrCenMin)");
-			tableW_AsortymentyLink0.SetOrder(tableW_AsortymentyLink0.GetKey(1, overrideSort:true));
+			tableW_AsortymentyLink0.SetOrder(tableW_AsortymentyLink0.GetKey(1, true));
 			// The source is only obtained here. Its parameters are set, and it is reinitialised,
 			// in each DataInitialize.
 			DataSource0tableW_Asortymenty = tableW_AsortymentyLink0.GetSource();
@@ -68,7 +68,7 @@ namespace EMat.Wyszukaj_PROG
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('M', readRecord:true, writeRecord:true, deleteRecord:true, setFilter:true);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(this.executionControl);
 
 			this.InitDatabase();

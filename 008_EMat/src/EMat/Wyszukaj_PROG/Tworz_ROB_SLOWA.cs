@@ -132,7 +132,7 @@ namespace EMat.Wyszukaj_PROG
     		// number limits the rows.
     		tableW_Asortymenty.SetWhereFilter("((@OperatorMinOption = 1) OR ((Operator = @OperatorMin))) AND (Numer = @NumerMin)");
     		// A custom sort, when set, replaces the order of key 1.
-    		tableW_Asortymenty.SetOrder(this.executionControl.IsCustomSort ? this.executionControl.CustomSort : tableW_Asortymenty.GetKey(1, overrideSort:true));
+    		tableW_Asortymenty.SetOrder(this.executionControl.IsCustomSort ? this.executionControl.CustomSort : tableW_Asortymenty.GetKey(1, true));
     		DataSourcetableW_Asortymenty = tableW_Asortymenty.GetSource();
     		// If there is no source, no parameters are set and DataInitialize returns false, so
     		// the row loop in InitializeForm ends before its first row.
@@ -150,7 +150,7 @@ namespace EMat.Wyszukaj_PROG
 
     	public virtual void Run()
     	{
-    		executionControl = new ExecutionControl('M', readRecord:true, writeRecord:true, deleteRecord:true, setFilter:true);
+    		executionControl = new ExecutionControl('M', true, true, true, true);
     		executionControl.Flow = new GUIFlowControl(PerformGUI);
     		executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
     		executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
