@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Dodatkowe_Analityki_PR
+namespace EMat.Dodatkowe_Analityki_PR
 {
     public partial class Dodatkowe_Analityki_PR : System.Windows.Forms.Form, EMat.AllPrograms.IDodatkowe_Analityki_PR
     {

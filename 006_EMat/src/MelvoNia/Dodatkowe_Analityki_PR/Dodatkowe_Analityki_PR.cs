@@ -11,18 +11,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Auth;
 using LannoDex;
-using MelvoNia.Dodatkowe_Sprawdzenie_PR;
-using MelvoNia.Dodatkowe_Sprw_PR;
-using MelvoNia.Select_Miesiac_do_typu_MC_PR;
-using MelvoNia.Select_GrupyAnalityk_PR;
-using MelvoNia.Inne_Sprawdzenie_PR;
-using MelvoNia.TPK_PR;
-using MelvoNia.Zapisz_START_pozycja_menu_PR;
-using MelvoNia.Zapisz_STOP_pozycja_menu_PR;
-using MelvoNia;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Dodatkowe_Analityki_PR
+namespace EMat.Dodatkowe_Analityki_PR
 {
 	public partial class Dodatkowe_Analityki_PR : System.Windows.Forms.Form, EMat.AllPrograms.IDodatkowe_Analityki_PR
 	{

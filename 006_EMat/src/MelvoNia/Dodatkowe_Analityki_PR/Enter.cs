@@ -7,7 +7,7 @@ using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Dodatkowe_Analityki_PR
+namespace EMat.Dodatkowe_Analityki_PR
 {
 	/// <summary>
 	/// Adds or removes the link between the chosen account and group. It creates a record when none

@@ -4,11 +4,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using EMat.AllPrograms;
-using MelvoNia.All_Classes;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.Dodatkowe_Analityki_PR
+namespace EMat.Dodatkowe_Analityki_PR
 {
 	public class Grupy_Zdarzen
 	{

@@ -12,7 +12,7 @@ using LannoDex;
 
 
 	
-namespace MelvoNia.Dodatkowe_Analityki_PR
+namespace EMat.Dodatkowe_Analityki_PR
 {
 	public class X_Grupy_analitykTable : System.Windows.Forms.UserControl
 	{

@@ -15,7 +15,7 @@ using KMPRuntime;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Dodatkowe_Analityki_PR
+namespace EMat.Dodatkowe_Analityki_PR
 {
 	public class X_Grupy_analitykTableRow : System.Windows.Forms.UserControl
 	{

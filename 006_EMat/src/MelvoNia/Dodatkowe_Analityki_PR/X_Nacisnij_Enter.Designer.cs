@@ -6,12 +6,11 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using MelvoNia.All_Classes;
 using EMat.Main_Program;
 using LannoDex;
 
 
-namespace MelvoNia.Dodatkowe_Analityki_PR
+namespace EMat.Dodatkowe_Analityki_PR
 {
 	public class X_Nacisnij_Enter : System.Windows.Forms.Form
 	{
