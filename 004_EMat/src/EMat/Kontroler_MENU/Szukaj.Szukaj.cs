@@ -8,7 +8,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using EMat.Messages;
 using EMat.AllPrograms;
 
 namespace EMat.Kontroler_MENU

@@ -7,9 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using EMat.Controllers;
 using LannoDex;
-using EMat.Forms;
 using EMat.AllPrograms;
 
 namespace EMat.Kontroler_MENU

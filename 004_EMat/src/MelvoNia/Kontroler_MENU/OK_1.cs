@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using Lang = KMPRuntime.Lang;
 
 // ReSharper disable InconsistentNaming
-namespace MelvoNia.Kontroler_MENU
+namespace EMat.Kontroler_MENU
 {
 	public class OK_1
 	{

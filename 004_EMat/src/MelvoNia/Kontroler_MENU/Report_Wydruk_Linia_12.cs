@@ -1,4 +1,4 @@
-namespace MelvoNia.Kontroler_MENU
+namespace EMat.Kontroler_MENU
 {
 	/// <summary>
 	/// Postac wiersza z Linia
@@ -8,12 +8,12 @@ namespace MelvoNia.Kontroler_MENU
 		/// <summary>
 		/// Read fills the owner's tableKontrCen and tableFenterenLink11 records from a printed row.
 		/// </summary>
-		private MelvoNia.Kontroler_MENU.Wydruk parent;
+		private EMat.Kontroler_MENU.Wydruk parent;
 		public Report_Wydruk_Linia_12()
 			: base()
 		{
 		}
-		public Report_Wydruk_Linia_12(MelvoNia.Kontroler_MENU.Wydruk parent)
+		public Report_Wydruk_Linia_12(EMat.Kontroler_MENU.Wydruk parent)
 			: this()
 		{
 			this.parent = parent;

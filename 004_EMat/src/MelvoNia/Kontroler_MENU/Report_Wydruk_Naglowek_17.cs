@@ -1,4 +1,4 @@
-namespace MelvoNia.Kontroler_MENU
+namespace EMat.Kontroler_MENU
 {
 	/// <summary>
 	/// Postac wiersza z Nagl_1
@@ -9,12 +9,12 @@ namespace MelvoNia.Kontroler_MENU
 		/// Owning report whose V_Nagl_1..V_Nagl_4 fields Read fills back; it stays null after the
 		/// parameterless constructor, so Read needs the other constructor.
 		/// </summary>
-		private MelvoNia.Kontroler_MENU.Wydruk parent;
+		private EMat.Kontroler_MENU.Wydruk parent;
 		public Report_Wydruk_Naglowek_17()
 			: base()
 		{
 		}
-		public Report_Wydruk_Naglowek_17(MelvoNia.Kontroler_MENU.Wydruk parent)
+		public Report_Wydruk_Naglowek_17(EMat.Kontroler_MENU.Wydruk parent)
 			: this()
 		{
 			this.parent = parent;

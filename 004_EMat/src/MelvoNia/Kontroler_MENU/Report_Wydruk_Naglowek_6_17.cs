@@ -1,4 +1,4 @@
-namespace MelvoNia.Kontroler_MENU
+namespace EMat.Kontroler_MENU
 {
 	/// <summary>
 	/// Postac wiersza z Nagl_6
@@ -8,12 +8,12 @@ namespace MelvoNia.Kontroler_MENU
 		/// <summary>
 		/// Read writes into the owner's V_Nagl_6, so this form only works when built with an owner.
 		/// </summary>
-		private MelvoNia.Kontroler_MENU.Wydruk parent;
+		private EMat.Kontroler_MENU.Wydruk parent;
 		public Report_Wydruk_Naglowek_6_17()
 			: base()
 		{
 		}
-		public Report_Wydruk_Naglowek_6_17(MelvoNia.Kontroler_MENU.Wydruk parent)
+		public Report_Wydruk_Naglowek_6_17(EMat.Kontroler_MENU.Wydruk parent)
 			: this()
 		{
 			this.parent = parent;

@@ -1,4 +1,4 @@
-namespace MelvoNia.Kontroler_MENU
+namespace EMat.Kontroler_MENU
 {
 	/// <summary>
 	/// Postac wiersza z Pocz_str_1
@@ -8,12 +8,12 @@ namespace MelvoNia.Kontroler_MENU
 		/// <summary>
 		/// Owner is kept only for symmetry with the other forms; Read here fills nothing.
 		/// </summary>
-		private MelvoNia.Kontroler_MENU.Wydruk parent;
+		private EMat.Kontroler_MENU.Wydruk parent;
 		public Report_Wydruk_Pocz_str_1_16()
 			: base()
 		{
 		}
-		public Report_Wydruk_Pocz_str_1_16(MelvoNia.Kontroler_MENU.Wydruk parent)
+		public Report_Wydruk_Pocz_str_1_16(EMat.Kontroler_MENU.Wydruk parent)
 			: this()
 		{
 			this.parent = parent;

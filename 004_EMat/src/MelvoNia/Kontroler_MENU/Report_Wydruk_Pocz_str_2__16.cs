@@ -1,4 +1,4 @@
-namespace MelvoNia.Kontroler_MENU
+namespace EMat.Kontroler_MENU
 {
 	/// <summary>
 	/// Postac wiersza z Pocz_str_2_
@@ -8,12 +8,12 @@ namespace MelvoNia.Kontroler_MENU
 		/// <summary>
 		/// The owner receives the page number, the date-time text and V_Nagl_6 back in Read.
 		/// </summary>
-		private MelvoNia.Kontroler_MENU.Wydruk parent;
+		private EMat.Kontroler_MENU.Wydruk parent;
 		public Report_Wydruk_Pocz_str_2__16()
 			: base()
 		{
 		}
-		public Report_Wydruk_Pocz_str_2__16(MelvoNia.Kontroler_MENU.Wydruk parent)
+		public Report_Wydruk_Pocz_str_2__16(EMat.Kontroler_MENU.Wydruk parent)
 			: this()
 		{
 			this.parent = parent;

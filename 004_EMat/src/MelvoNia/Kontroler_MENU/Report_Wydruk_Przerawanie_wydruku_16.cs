@@ -1,16 +1,16 @@
-namespace MelvoNia.Kontroler_MENU
+namespace EMat.Kontroler_MENU
 {
 	/// <summary>
 	/// Postac wiersza z Przerawanie_wydruku
 	/// </summary>
 	public class Report_Wydruk_Przerawanie_wydruku_16 : global::KMPRuntime.Report.TextOutputForm
 	{
-		private MelvoNia.Kontroler_MENU.Wydruk parent;
+		private EMat.Kontroler_MENU.Wydruk parent;
 		public Report_Wydruk_Przerawanie_wydruku_16()
 			: base()
 		{
 		}
-		public Report_Wydruk_Przerawanie_wydruku_16(MelvoNia.Kontroler_MENU.Wydruk parent)
+		public Report_Wydruk_Przerawanie_wydruku_16(EMat.Kontroler_MENU.Wydruk parent)
 			: this()
 		{
 			this.parent = parent;
