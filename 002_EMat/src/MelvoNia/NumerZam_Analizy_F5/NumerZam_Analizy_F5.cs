@@ -10,7 +10,7 @@ using Model = LannoDex;
 using AllPrograms = EMat.AllPrograms;
 
 
-namespace MelvoNia.NumerZam_Analizy_F5
+namespace EMat.NumerZam_Analizy_F5
 {
     public class NumerZam_Analizy_F5 : EMat.AllPrograms.INumerZam_Analizy_F5
     {

@@ -1,4 +1,4 @@
-namespace MelvoNia.NumerZam_Analizy_F5 {
+namespace EMat.NumerZam_Analizy_F5 {
     using System;
     using System.Collections;
     using System.Data;
