@@ -226,12 +226,12 @@ namespace EMat.Naprawa_Auto_MM_PROC
 				else
 				{
 					this.tableDokoperLink12.ResetIdentity();
-					this.tableDokoperLink12.Rok.Rok = 0M;
-					this.tableDokoperLink12.Mies = 0M;
-					this.tableDokoperLink12.SyZak.SY_zakladu_Z = 0M;
-					this.tableDokoperLink12.SyMag.SY_magazynu_Z = 0M;
+					this.tableDokoperLink12.Rok.Rok = 0;
+					this.tableDokoperLink12.Mies = 0;
+					this.tableDokoperLink12.SyZak.SY_zakladu_Z = 0;
+					this.tableDokoperLink12.SyMag.SY_magazynu_Z = 0;
 					this.tableDokoperLink12.SyDok.SY_dokumentu_Z = "";
-					this.tableDokoperLink12.NrDok.NR_dokumentu = 0M;
+					this.tableDokoperLink12.NrDok.NR_dokumentu = 0;
 					this.tableDokoperLink12.DzSyst = KMPRuntime.Lang.Dates.InitialDate;
 					this.tableDokoperLink12.DzWyst = KMPRuntime.Lang.Dates.InitialDate;
 					this.tableDokoperLink12.DzReal = KMPRuntime.Lang.Dates.InitialDate;
@@ -239,29 +239,29 @@ namespace EMat.Naprawa_Auto_MM_PROC
 					this.tableDokoperLink12.PrzeTran.Tak_Nie_P = false;
 					this.tableDokoperLink12.Akcept.Tak_Nie_P = false;
 					this.tableDokoperLink12.DowodFk.Dowod = "";
-					this.tableDokoperLink12.Konto1.Konto_synt_ = 0M;
-					this.tableDokoperLink12.Konto2.Konto_subs_ = 0M;
-					this.tableDokoperLink12.Konto3.Konto_anal_ = 0M;
+					this.tableDokoperLink12.Konto1.Konto_synt_ = 0;
+					this.tableDokoperLink12.Konto2.Konto_subs_ = 0;
+					this.tableDokoperLink12.Konto3.Konto_anal_ = 0;
 					this.tableDokoperLink12.Symb_GRZ.Symb_GRZ = "";
 					this.tableDokoperLink12.SYMB_Zdarzenia.SYMB_Zdarzenia = "";
-					this.tableDokoperLink12.MPK1.Konto_synt_ = 0M;
-					this.tableDokoperLink12.MPK2.Konto_subs_ = 0M;
-					this.tableDokoperLink12.MPK3.Konto_anal_ = 0M;
+					this.tableDokoperLink12.MPK1.Konto_synt_ = 0;
+					this.tableDokoperLink12.MPK2.Konto_subs_ = 0;
+					this.tableDokoperLink12.MPK3.Konto_anal_ = 0;
 					this.tableDokoperLink12.GRZ_MPK.Symb_GRZ = "";
 					this.tableDokoperLink12.Zdarz_MPK.SYMB_Zdarzenia = "";
-					this.tableDokoperLink12.SyStan.Konto_anal_ = 0M;
+					this.tableDokoperLink12.SyStan.Konto_anal_ = 0;
 					this.tableDokoperLink12.SyZlec.Zlecenie_Z = "";
 					this.tableDokoperLink12.Tresc.Tresc = "";
 					this.tableDokoperLink12.RD_Analityki = "";
-					this.tableDokoperLink12.Partner.Konto_anal_ = 0M;
-					this.tableDokoperLink12.DowodKth.Nr_dokumentu_1 = "";
+					this.tableDokoperLink12.Partner.Konto_anal_ = 0;
+					this.tableDokoperLink12.DowodKth.Tresc = "";
 					this.tableDokoperLink12.Koment.Komentarz = "";
 					this.tableDokoperLink12.SyBranz.Operator = "";
 					this.tableDokoperLink12.Wedycji.Tak_Nie_P = false;
 					this.tableDokoperLink12.Nrzam.Nr_dokumentu_1 = "";
-					this.tableDokoperLink12.SyMOd.Konto_anal_ = 0M;
+					this.tableDokoperLink12.SyMOd.Konto_anal_ = 0;
 					this.tableDokoperLink12.PartSyDok.SY_dokumentu_Z = "";
-					this.tableDokoperLink12.SyBranz_1.Konto_anal_ = 0M;
+					this.tableDokoperLink12.SyBranz_1.Konto_anal_ = 0;
 				}
 			}
 		}
@@ -295,10 +295,10 @@ namespace EMat.Naprawa_Auto_MM_PROC
 				else
 				{
 					this.tableSDokMLink52.ResetIdentity();
-					this.tableSDokMLink52.SyZak.SY_zakladu_Z = 0M;
-					this.tableSDokMLink52.SyMag.SY_magazynu_Z = 0M;
+					this.tableSDokMLink52.SyZak.SY_zakladu_Z = 0;
+					this.tableSDokMLink52.SyMag.SY_magazynu_Z = 0;
 					this.tableSDokMLink52.SyDok.SY_dokumentu_Z = "";
-					this.tableSDokMLink52.NrStart.NR_dokumentu = 0M;
+					this.tableSDokMLink52.NrStart.NR_dokumentu = 0;
 				}
 			}
 		}
@@ -494,11 +494,11 @@ namespace EMat.Naprawa_Auto_MM_PROC
 				// Encodes the counterpart as one number, plant times 100 plus warehouse: plant 3
 				// and warehouse 7 give 307. This assumes the warehouse is below 100; a warehouse
 				// of 100 or more would overlap the next plant's range.
-				this.tableDokoperLink12.Partner.Konto_anal_ = this.PAR_ZakP.SY_zakladu_Z * 100M + this.PAR_MagP.SY_magazynu_Z;
+				this.tableDokoperLink12.Partner.Konto_anal_ = this.PAR_ZakP.SY_zakladu_Z * 100 + this.PAR_MagP.SY_magazynu_Z;
 				this.tableDokoperLink12.PartSyDok.SY_dokumentu_Z = this.PAR_SyDokP.SY_dokumentu_Z;
 				// The receiving number is stored as text in the format "#6P0Z0", so the link field
 				// takes the same width for every number.
-				this.tableDokoperLink12.DowodKth.Nr_dokumentu_1 = KMPRuntime.Lang.Language.Str(this.PAR_NrDokP.NR_dokumentu, "#6P0Z0");
+				this.tableDokoperLink12.DowodKth.Tresc = KMPRuntime.Lang.Language.Str(this.PAR_NrDokP.NR_dokumentu, "#6P0Z0");
 			}
 		}
 		private void InitDatabase()
@@ -591,39 +591,39 @@ namespace EMat.Naprawa_Auto_MM_PROC
 			{
 				// Values are assigned to the raw fields rather than through the properties, so no
 				// update events fire and no lookups run before Run sets things up.
-				this.PAR_Rok.field_Rok = (decimal)ParamPAR_Rok.Value;
+				this.PAR_Rok.field_Rok = ParamPAR_Rok.Value;
 			}
 			if (ParamPAR_Mies.HasValue)
 			{
-				this.PAR_Mies.field_Miesiac = (decimal)ParamPAR_Mies.Value;
+				this.PAR_Mies.field_Miesiac = ParamPAR_Mies.Value;
 			}
 			if (ParamPAR_ZakW.HasValue)
 			{
-				this.PAR_ZakW.field_SY_zakladu_Z = (decimal)ParamPAR_ZakW.Value;
+				this.PAR_ZakW.field_SY_zakladu_Z = ParamPAR_ZakW.Value;
 			}
 			if (ParamPAR_MagW.HasValue)
 			{
-				this.PAR_MagW.field_SY_magazynu_Z = (decimal)ParamPAR_MagW.Value;
+				this.PAR_MagW.field_SY_magazynu_Z = ParamPAR_MagW.Value;
 			}
 			this.PAR_SyDokW.field_SY_dokumentu_Z = KMPRuntime.Lang.Language.ZeroStr(ParamPAR_SyDokW, this.PAR_SyDokW.FormatSY_dokumentu_Z);
 			if (ParamPAR_NrDokW.HasValue)
 			{
-				this.PAR_NrDokW.field_NR_dokumentu = (decimal)ParamPAR_NrDokW.Value;
+				this.PAR_NrDokW.field_NR_dokumentu = ParamPAR_NrDokW.Value;
 			}
 			if (ParamPAR_ZakP.HasValue)
 			{
-				this.PAR_ZakP.field_SY_zakladu_Z = (decimal)ParamPAR_ZakP.Value;
+				this.PAR_ZakP.field_SY_zakladu_Z = ParamPAR_ZakP.Value;
 			}
 			if (ParamPAR_MagP.HasValue)
 			{
-				this.PAR_MagP.field_SY_magazynu_Z = (decimal)ParamPAR_MagP.Value;
+				this.PAR_MagP.field_SY_magazynu_Z = ParamPAR_MagP.Value;
 			}
 			// The receiving symbol is set here, before Run, so that TaskInitialize sees the
 			// caller's value when deciding whether to fill it in.
 			this.PAR_SyDokP.field_SY_dokumentu_Z = KMPRuntime.Lang.Language.ZeroStr(ParamPAR_SyDokP, this.PAR_SyDokP.FormatSY_dokumentu_Z);
 			if (ParamPAR_NrDokP.HasValue)
 			{
-				this.PAR_NrDokP.field_NR_dokumentu = (decimal)ParamPAR_NrDokP.Value;
+				this.PAR_NrDokP.field_NR_dokumentu = ParamPAR_NrDokP.Value;
 			}
 			this.Run();
 		}
@@ -826,12 +826,12 @@ namespace EMat.Naprawa_Auto_MM_PROC
 				else
 				{
 					this.tableDokoperLink12.ResetIdentity();
-					this.tableDokoperLink12.Rok.Rok = 0M;
-					this.tableDokoperLink12.Mies = 0M;
-					this.tableDokoperLink12.SyZak.SY_zakladu_Z = 0M;
-					this.tableDokoperLink12.SyMag.SY_magazynu_Z = 0M;
+					this.tableDokoperLink12.Rok.Rok = 0;
+					this.tableDokoperLink12.Mies = 0;
+					this.tableDokoperLink12.SyZak.SY_zakladu_Z = 0;
+					this.tableDokoperLink12.SyMag.SY_magazynu_Z = 0;
 					this.tableDokoperLink12.SyDok.SY_dokumentu_Z = "";
-					this.tableDokoperLink12.NrDok.NR_dokumentu = 0M;
+					this.tableDokoperLink12.NrDok.NR_dokumentu = 0;
 					this.tableDokoperLink12.DzSyst = KMPRuntime.Lang.Dates.InitialDate;
 					this.tableDokoperLink12.DzWyst = KMPRuntime.Lang.Dates.InitialDate;
 					this.tableDokoperLink12.DzReal = KMPRuntime.Lang.Dates.InitialDate;
@@ -839,29 +839,29 @@ namespace EMat.Naprawa_Auto_MM_PROC
 					this.tableDokoperLink12.PrzeTran.Tak_Nie_P = false;
 					this.tableDokoperLink12.Akcept.Tak_Nie_P = false;
 					this.tableDokoperLink12.DowodFk.Dowod = "";
-					this.tableDokoperLink12.Konto1.Konto_synt_ = 0M;
-					this.tableDokoperLink12.Konto2.Konto_subs_ = 0M;
-					this.tableDokoperLink12.Konto3.Konto_anal_ = 0M;
+					this.tableDokoperLink12.Konto1.Konto_synt_ = 0;
+					this.tableDokoperLink12.Konto2.Konto_subs_ = 0;
+					this.tableDokoperLink12.Konto3.Konto_anal_ = 0;
 					this.tableDokoperLink12.Symb_GRZ.Symb_GRZ = "";
 					this.tableDokoperLink12.SYMB_Zdarzenia.SYMB_Zdarzenia = "";
-					this.tableDokoperLink12.MPK1.Konto_synt_ = 0M;
-					this.tableDokoperLink12.MPK2.Konto_subs_ = 0M;
-					this.tableDokoperLink12.MPK3.Konto_anal_ = 0M;
+					this.tableDokoperLink12.MPK1.Konto_synt_ = 0;
+					this.tableDokoperLink12.MPK2.Konto_subs_ = 0;
+					this.tableDokoperLink12.MPK3.Konto_anal_ = 0;
 					this.tableDokoperLink12.GRZ_MPK.Symb_GRZ = "";
 					this.tableDokoperLink12.Zdarz_MPK.SYMB_Zdarzenia = "";
-					this.tableDokoperLink12.SyStan.Konto_anal_ = 0M;
+					this.tableDokoperLink12.SyStan.Konto_anal_ = 0;
 					this.tableDokoperLink12.SyZlec.Zlecenie_Z = "";
 					this.tableDokoperLink12.Tresc.Tresc = "";
 					this.tableDokoperLink12.RD_Analityki = "";
-					this.tableDokoperLink12.Partner.Konto_anal_ = 0M;
-					this.tableDokoperLink12.DowodKth.Nr_dokumentu_1 = "";
+					this.tableDokoperLink12.Partner.Konto_anal_ = 0;
+					this.tableDokoperLink12.DowodKth.Tresc = "";
 					this.tableDokoperLink12.Koment.Komentarz = "";
 					this.tableDokoperLink12.SyBranz.Operator = "";
 					this.tableDokoperLink12.Wedycji.Tak_Nie_P = false;
 					this.tableDokoperLink12.Nrzam.Nr_dokumentu_1 = "";
-					this.tableDokoperLink12.SyMOd.Konto_anal_ = 0M;
+					this.tableDokoperLink12.SyMOd.Konto_anal_ = 0;
 					this.tableDokoperLink12.PartSyDok.SY_dokumentu_Z = "";
-					this.tableDokoperLink12.SyBranz_1.Konto_anal_ = 0M;
+					this.tableDokoperLink12.SyBranz_1.Konto_anal_ = 0;
 				}
 			}
 			if (this.DataSource52tableSDokM != null)
@@ -888,10 +888,10 @@ namespace EMat.Naprawa_Auto_MM_PROC
 				else
 				{
 					this.tableSDokMLink52.ResetIdentity();
-					this.tableSDokMLink52.SyZak.SY_zakladu_Z = 0M;
-					this.tableSDokMLink52.SyMag.SY_magazynu_Z = 0M;
+					this.tableSDokMLink52.SyZak.SY_zakladu_Z = 0;
+					this.tableSDokMLink52.SyMag.SY_magazynu_Z = 0;
 					this.tableSDokMLink52.SyDok.SY_dokumentu_Z = "";
-					this.tableSDokMLink52.NrStart.NR_dokumentu = 0M;
+					this.tableSDokMLink52.NrStart.NR_dokumentu = 0;
 				}
 			}
 			// This table has no filter, so only the first row in key order is read.
@@ -911,7 +911,7 @@ namespace EMat.Naprawa_Auto_MM_PROC
 				else
 				{
 					this.tableParEmatLink59.ResetIdentity();
-					this.tableParEmatLink59.MetodyWyc = 0M;
+					this.tableParEmatLink59.MetodyWyc = 0;
 					this.tableParEmatLink59.WyrCenFenteren.Tak_Nie_P = false;
 				}
 			}

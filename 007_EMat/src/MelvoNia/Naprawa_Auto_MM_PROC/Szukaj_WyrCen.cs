@@ -22,7 +22,7 @@ namespace EMat.Naprawa_Auto_MM_PROC
             RegisterFields();
         }
 
-        public Szukaj_WyrCen(Naprawa_Auto_MM_PROC.Pozycje parentControl) {
+        public Szukaj_WyrCen(Pozycje parentControl) {
             parent = parentControl;
             RegisterFields();
         }
@@ -126,14 +126,14 @@ namespace EMat.Naprawa_Auto_MM_PROC
         #region Components
 
         [ParentProgram(false, true)]
-        public Naprawa_Auto_MM_PROC.Pozycje parent;
+        public Pozycje parent;
 
         public TableFenrarix tableFenrarix = new TableFenrarix();
 
         public DataEngine DataSourcetableFenrarix;
 
-        public static Szukaj_WyrCen Provide(Naprawa_Auto_MM_PROC.Pozycje parentControl) {
-            return new Naprawa_Auto_MM_PROC.Szukaj_WyrCen(parentControl);
+        public static Szukaj_WyrCen Provide(Pozycje parentControl) {
+            return new Szukaj_WyrCen(parentControl);
         }
 
         /// <summary>
