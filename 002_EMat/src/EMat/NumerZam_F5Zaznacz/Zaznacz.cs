@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;
-using EMat.Facade;
 
 namespace EMat.NumerZam_F5Zaznacz {
 	/// <summary>

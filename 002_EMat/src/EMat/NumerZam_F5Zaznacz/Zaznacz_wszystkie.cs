@@ -169,12 +169,10 @@ namespace EMat.NumerZam_F5Zaznacz
                 private void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableAnalizy
-                .SetFields("RokZamow,NrZamow,Dostawca,FenviVo,IloscZap,RokAnal,NrAnalizy")
-                .CreateTable()
-                .SetWhereFilter("(RokZamow = @RokZamowMin) AND (NrZamow = @NrZamowMin) AND (Dostawca = @DostawcaMin)")
-                .SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableAnalizy.GetKey(6, true))
-                ;
+            tableAnalizy.SetFields("RokZamow,NrZamow,Dostawca,FenviVo,IloscZap,RokAnal,NrAnalizy");
+            tableAnalizy.CreateTable();
+            tableAnalizy.SetWhereFilter("(RokZamow = @RokZamowMin) AND (NrZamow = @NrZamowMin) AND (Dostawca = @DostawcaMin)");
+            tableAnalizy.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableAnalizy.GetKey(6, true));
             DataSourcetableAnalizy = tableAnalizy.GetSource();
             if (DataSourcetableAnalizy != null)
             {
@@ -188,19 +186,15 @@ namespace EMat.NumerZam_F5Zaznacz
                 DataSourcetableAnalizy.AddQuery("DostawcaMax", tableAnalizy.PrepareDostawca((decimal)parent.parent.parent.P_Dostawca.Konto_anal_));
                 DataSourcetableAnalizy.InitSource();
             }
-                        tableROB_OZT_NowyOgolnyZTypemLink7
-                .SetFields("id_num,TypObslugaPrzezProcedure,Kl21")
-                .CreateTable()
-                .SetWhereFilter("(TypObslugaPrzezProcedure = @TypObslugaPrzezProcedureMin)")
-                .SetOrder(tableROB_OZT_NowyOgolnyZTypemLink7.GetKey(2, true))
-                ;
+            tableROB_OZT_NowyOgolnyZTypemLink7.SetFields("id_num,TypObslugaPrzezProcedure,Kl21");
+            tableROB_OZT_NowyOgolnyZTypemLink7.CreateTable();
+            tableROB_OZT_NowyOgolnyZTypemLink7.SetWhereFilter("(TypObslugaPrzezProcedure = @TypObslugaPrzezProcedureMin)");
+            tableROB_OZT_NowyOgolnyZTypemLink7.SetOrder(tableROB_OZT_NowyOgolnyZTypemLink7.GetKey(2, true));
             DataSource7tableROB_OZT_NowyOgolnyZTypem = tableROB_OZT_NowyOgolnyZTypemLink7.GetSource();
-            tableROB_OZT_NowyOgolnyZTypemLink11
-                .SetFields("id_num,TypObslugaPrzezProcedure,Kl11,String1,N1,Kl21")
-                .CreateTable()
-                .SetWhereFilter("(TypObslugaPrzezProcedure = @TypObslugaPrzezProcedureMin) AND (Kl11 = @Kl11Min)")
-                .SetOrder(tableROB_OZT_NowyOgolnyZTypemLink11.GetKey(1, true))
-                ;
+            tableROB_OZT_NowyOgolnyZTypemLink11.SetFields("id_num,TypObslugaPrzezProcedure,Kl11,String1,N1,Kl21");
+            tableROB_OZT_NowyOgolnyZTypemLink11.CreateTable();
+            tableROB_OZT_NowyOgolnyZTypemLink11.SetWhereFilter("(TypObslugaPrzezProcedure = @TypObslugaPrzezProcedureMin) AND (Kl11 = @Kl11Min)");
+            tableROB_OZT_NowyOgolnyZTypemLink11.SetOrder(tableROB_OZT_NowyOgolnyZTypemLink11.GetKey(1, true));
             DataSource11tableROB_OZT_NowyOgolnyZTypem = tableROB_OZT_NowyOgolnyZTypemLink11.GetSource();
         }
 
