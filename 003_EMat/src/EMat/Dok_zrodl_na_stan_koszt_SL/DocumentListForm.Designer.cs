@@ -14,12 +14,12 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
     using KMPRuntime.UI;
     using LannoDex;
 
-    public class DocumentListForm : Form
+    public class Obsluga_wykazu : Form
     {
         private Obsluga_wykazuTable_16 TableObsluga_wykazu;
         private System.ComponentModel.IContainer components = null;
 
-		private static DocumentListForm singleton;
+		private static Obsluga_wykazu singleton;
         // Generated Input/Output fields
 		public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
@@ -89,13 +89,13 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
         public KMPRuntime.UI.CursorParkControl recordInitControl;
         public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
         private const string format_V_RD_dokum_ = "XXXXXXXXXXXXXXXXXXXXXXXXX";
-        public string field_V_RD_dokum_ = KMPRuntime.Lang.Language.ZeroStr("", EMat.Dok_zrodl_na_stan_koszt_SL.DocumentListForm.format_V_RD_dokum_);
+        public string field_V_RD_dokum_ = KMPRuntime.Lang.Language.ZeroStr("", EMat.Dok_zrodl_na_stan_koszt_SL.Obsluga_wykazu.format_V_RD_dokum_);
         public bool isDirty_V_RD_dokum_;
 
         // Generated Task control fields
-        public EMat.Dok_zrodl_na_stan_koszt_SL.EditTask TaskEdycja;
-        public EMat.Dok_zrodl_na_stan_koszt_SL.DeleteTask TaskKasuj;
-        public EMat.Dok_zrodl_na_stan_koszt_SL.PrintTask TaskDrukuj;
+        public EMat.Dok_zrodl_na_stan_koszt_SL.Edycja TaskEdycja;
+        public EMat.Dok_zrodl_na_stan_koszt_SL.Kasuj TaskKasuj;
+        public EMat.Dok_zrodl_na_stan_koszt_SL.Drukuj TaskDrukuj;
 
         // Program properties accessible from child task controls
         [ParentProgram(false, true)]
@@ -119,7 +119,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
         /// <summary>
         /// Default constructor
         /// </summary>
-        public DocumentListForm() : base()
+        public Obsluga_wykazu() : base()
         {
             InitializeComponent();
             RegisterFields();
@@ -130,7 +130,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
         /// <summary>
         /// Constructor for support of call stack relationships
         /// </summary>
-        public DocumentListForm(EMat.Dok_zrodl_na_stan_koszt_SL.Dok_zrodl_na_stan_koszt_SL parentControl) : base()
+        public Obsluga_wykazu(EMat.Dok_zrodl_na_stan_koszt_SL.Dok_zrodl_na_stan_koszt_SL parentControl) : base()
         {
             InitializeComponent();
             parent = parentControl;
@@ -681,7 +681,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
 		/// <summary>
 		/// Provides reference to a singleton instance of control for a specified parent task
 		/// </summary>
-        public static DocumentListForm Provide(EMat.Dok_zrodl_na_stan_koszt_SL.Dok_zrodl_na_stan_koszt_SL parentControl)
+        public static Obsluga_wykazu Provide(EMat.Dok_zrodl_na_stan_koszt_SL.Dok_zrodl_na_stan_koszt_SL parentControl)
         {
             if (singleton == null || Runtime.CheckParent(singleton, singleton.parent, parentControl) || !singleton.Visible)
             {
@@ -689,7 +689,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
                 {
                     singleton.Close();
                 }
-                singleton = new EMat.Dok_zrodl_na_stan_koszt_SL.DocumentListForm(parentControl);
+                singleton = new EMat.Dok_zrodl_na_stan_koszt_SL.Obsluga_wykazu(parentControl);
             }
             else
             {
@@ -711,11 +711,11 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
             tableSZaklLink7 = new LannoDex.TableSZakl();
             tableStanKoszLink13 = new LannoDex.TableStanKosz();
             tableSDokWLink20 = new LannoDex.TableSDokW();
-            field_V_Usun = KMPRuntime.Lang.Language.ZeroStr("", EMat.Dok_zrodl_na_stan_koszt_SL.DocumentListForm.format_V_Usun);
-            field_V_Dopisz = KMPRuntime.Lang.Language.ZeroStr("", EMat.Dok_zrodl_na_stan_koszt_SL.DocumentListForm.format_V_Dopisz);
-            field_V_Modyfikuj = KMPRuntime.Lang.Language.ZeroStr("", EMat.Dok_zrodl_na_stan_koszt_SL.DocumentListForm.format_V_Modyfikuj);
-            field_V_Drukuj = KMPRuntime.Lang.Language.ZeroStr("", EMat.Dok_zrodl_na_stan_koszt_SL.DocumentListForm.format_V_Drukuj);
-            field_V_Wybor = KMPRuntime.Lang.Language.ZeroStr("", EMat.Dok_zrodl_na_stan_koszt_SL.DocumentListForm.format_V_Wybor);
+            field_V_Usun = KMPRuntime.Lang.Language.ZeroStr("", EMat.Dok_zrodl_na_stan_koszt_SL.Obsluga_wykazu.format_V_Usun);
+            field_V_Dopisz = KMPRuntime.Lang.Language.ZeroStr("", EMat.Dok_zrodl_na_stan_koszt_SL.Obsluga_wykazu.format_V_Dopisz);
+            field_V_Modyfikuj = KMPRuntime.Lang.Language.ZeroStr("", EMat.Dok_zrodl_na_stan_koszt_SL.Obsluga_wykazu.format_V_Modyfikuj);
+            field_V_Drukuj = KMPRuntime.Lang.Language.ZeroStr("", EMat.Dok_zrodl_na_stan_koszt_SL.Obsluga_wykazu.format_V_Drukuj);
+            field_V_Wybor = KMPRuntime.Lang.Language.ZeroStr("", EMat.Dok_zrodl_na_stan_koszt_SL.Obsluga_wykazu.format_V_Wybor);
             V_Sa_rekordy.Reset();
             field_V_RD_dokum_ = KMPRuntime.Lang.Language.ZeroStr("", format_V_RD_dokum_);
             DataSourcetableSDokWyp = null;
@@ -767,7 +767,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
                     {
                         TaskEdycja.Terminate();
                     }
-                    TaskEdycja = EMat.Dok_zrodl_na_stan_koszt_SL.EditTask.Provide(this);
+                    TaskEdycja = EMat.Dok_zrodl_na_stan_koszt_SL.Edycja.Provide(this);
                     TaskEdycja.Run();
                     ProcessKeys(true);
                 }
@@ -902,7 +902,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
         public virtual void EventCustomKeyF6()
         {
             // BEGIN USER CODE SECTION 11 $Revision: 1.12 $ {{
-            TaskDrukuj = EMat.Dok_zrodl_na_stan_koszt_SL.PrintTask.Provide(this);
+            TaskDrukuj = EMat.Dok_zrodl_na_stan_koszt_SL.Drukuj.Provide(this);
             TaskDrukuj.Run();
             ProcessKeys(true);
             ProcessKeys(true);
@@ -915,7 +915,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
         public virtual void EventCustomKeyF3()
         {
             // BEGIN USER CODE SECTION 12 $Revision: 1.11 $ {{
-            TaskKasuj = EMat.Dok_zrodl_na_stan_koszt_SL.DeleteTask.Provide(this);
+            TaskKasuj = EMat.Dok_zrodl_na_stan_koszt_SL.Kasuj.Provide(this);
             TaskKasuj.Run();
             ProcessKeys(true);
             ProcessKeys(true);
@@ -932,7 +932,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
             {
                 TaskEdycja.Terminate();
             }
-            TaskEdycja = EMat.Dok_zrodl_na_stan_koszt_SL.EditTask.Provide(this);
+            TaskEdycja = EMat.Dok_zrodl_na_stan_koszt_SL.Edycja.Provide(this);
             TaskEdycja.Run(true);
             ProcessKeys(true);
             ProcessKeys(true);
@@ -949,7 +949,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
             {
                 TaskEdycja.Terminate();
             }
-            TaskEdycja = EMat.Dok_zrodl_na_stan_koszt_SL.EditTask.Provide(this);
+            TaskEdycja = EMat.Dok_zrodl_na_stan_koszt_SL.Edycja.Provide(this);
             TaskEdycja.Run(false);
             ProcessKeys(true);
             ProcessKeys(true);
@@ -3236,7 +3236,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
             this.recordInitControl.Size = new System.Drawing.Size(10, 20);
             this.recordInitControl.TabIndex = 0;
 			// 
-			// DocumentListForm
+			// Obsluga_wykazu
 			// 
             this.AutoScroll = true;
             this.BackColor = System.Drawing.SystemColors.ButtonFace;
@@ -3294,7 +3294,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.MinimumSize = new System.Drawing.Size(1, 1);
-            this.Name = "DocumentListForm";
+            this.Name = "Obsluga_wykazu";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "WYKAZ DOKUMENTÓW ŹRÓDŁOWYCH FU";

@@ -220,11 +220,11 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
                     {
                        // Writes the backing fields directly, so no update events fire and nothing
                        // is marked dirty before Run.
-                       this.RET_SY_zakl_.field_SY_zakladu_Z = (System.Nullable<Int32>)ParamRET_SY_zakl_.Value;
+                       this.RET_SY_zakl_.field_SY_zakladu_Z = ParamRET_SY_zakl_.Value;
                     }
                     if (ParamRET_SY_stan_.HasValue)
                     {
-                       this.RET_SY_stan_.field_Konto_anal_ = (System.Nullable<Int32>)ParamRET_SY_stan_.Value;
+                       this.RET_SY_stan_.field_Konto_anal_ = ParamRET_SY_stan_.Value;
                     }
                     this.RET_SY_dokum_.field_SY_dokumentu_Z = Language.ZeroStr(ParamRET_SY_dokum_, this.RET_SY_dokum_.FormatSY_dokumentu_Z);
                     if (ParamP_Czy_slownik.HasValue)

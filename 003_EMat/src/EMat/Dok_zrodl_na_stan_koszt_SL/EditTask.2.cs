@@ -8,7 +8,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
 
-  public partial class EditTask : System.Windows.Forms.Form
+  public partial class Edycja : System.Windows.Forms.Form
   {
     private void ButtonEmpty_Name_1_Click(
       object sender,

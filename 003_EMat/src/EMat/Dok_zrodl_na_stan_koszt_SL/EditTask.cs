@@ -15,7 +15,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
     /// <summary>
     /// Details.
     /// </summary>
-    public partial class EditTask : Form
+    public partial class Edycja : Form
     {
         private DataTak_Nie_P data_V_Koniec = new DataTak_Nie_P();
         /// <summary>
@@ -197,7 +197,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
         public bool isDirty_v_bylo_ok;
 
         [ParentProgram(false, true)]
-        public DocumentListForm parent;
+        public Obsluga_wykazu parent;
 
         /// <summary>
         /// Designer variable.
@@ -214,12 +214,12 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
         /// <summary>
         /// The Task.
         /// </summary>
-        public OkTask TaskOK;
+        public OK TaskOK;
 
         /// <summary>
         /// The Task.
         /// </summary>
-        public SaveTask TaskZapisz;
+        public Zapisz TaskZapisz;
         public ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
 
         public I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
@@ -234,7 +234,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
 
         public IiNic ProgiNic;
 
-        public IKeyPressProgram ProgiNacisnij_klawisz;
+        public IiNacisnij_klawisz ProgiNacisnij_klawisz;
 
         public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
@@ -307,9 +307,9 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
         /// <summary>
         /// Used where no list form is passed; parent then stays null.
         /// </summary>
-        public EditTask() : this(null) { }
+        public Edycja() : this(null) { }
 
-        public EditTask(DocumentListForm parentControl)
+        public Edycja(Obsluga_wykazu parentControl)
         {
             this.InitializeComponent();
             // The parent is assigned before RegisterFields runs, so it is already in place for
@@ -380,7 +380,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
         /// run, so the plant number has to be in place before Update_VE_SyZak is called.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual DataSY_zakladu_Z ZakladParams
+        public virtual DataSY_zakladu_Z VE_SyZak
         {
             get
             {
@@ -390,7 +390,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
 
         /// <summary>
         /// The cost-centre lookup reads Konto_anal_ from this object together with the plant number
-        /// from ZakladParams. Both must be set before Update_VE_SyStan is called.
+        /// from VE_SyZak. Both must be set before Update_VE_SyStan is called.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual DataKonto_anal_ VE_SyStan
@@ -406,7 +406,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
         /// Update_VE_SyDok is called.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual DataSY_dokumentu_Z DokumentParams
+        public virtual DataSY_dokumentu_Z VE_SyDok
         {
             get
             {
@@ -415,7 +415,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual DataTak_Nie_P DrukujParams
+        public virtual DataTak_Nie_P VE_Drukuj
         {
             get
             {
@@ -916,8 +916,8 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
                 // Min and Max get the same prepared value, so the range becomes an exact match on
                 // one plant number. With plant 7 both bounds are 7, and only that plant's rows
                 // fall inside.
-                DataSource4tableSZakl.AddQuery("SyZakMin", tableSZaklLink4.PrepareSyZak(ZakladParams.SY_zakladu_Z));
-                DataSource4tableSZakl.AddQuery("SyZakMax", tableSZaklLink4.PrepareSyZak(ZakladParams.SY_zakladu_Z));
+                DataSource4tableSZakl.AddQuery("SyZakMin", tableSZaklLink4.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
+                DataSource4tableSZakl.AddQuery("SyZakMax", tableSZaklLink4.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
                 // This runs after both AddQuery calls so that the rebuilt source uses the bounds
                 // just set before row 0 is checked below.
                 DataSource4tableSZakl.ReinitSource();
@@ -964,8 +964,8 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
                 // and Max bounds pin each one to a single value. For example, plant 3 with cost
                 // centre 120 sets SyZakMin = SyZakMax = 3 and SyStanMin = SyStanMax = 120, so cost
                 // centre 120 under plant 4 does not match.
-                DataSource16tableStanKosz.AddQuery("SyZakMin", tableStanKoszLink16.PrepareSyZak(ZakladParams.SY_zakladu_Z));
-                DataSource16tableStanKosz.AddQuery("SyZakMax", tableStanKoszLink16.PrepareSyZak(ZakladParams.SY_zakladu_Z));
+                DataSource16tableStanKosz.AddQuery("SyZakMin", tableStanKoszLink16.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
+                DataSource16tableStanKosz.AddQuery("SyZakMax", tableStanKoszLink16.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
                 DataSource16tableStanKosz.AddQuery("SyStanMin", tableStanKoszLink16.PrepareSyStan(VE_SyStan.Konto_anal_));
                 DataSource16tableStanKosz.AddQuery("SyStanMax", tableStanKoszLink16.PrepareSyStan(VE_SyStan.Konto_anal_));
                 DataSource16tableStanKosz.ReinitSource();
@@ -1009,8 +1009,8 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
             {
                 // The document key is a string, pinned to one value by equal Min and Max bounds in
                 // the same way as the numeric keys of the other two lookups.
-                DataSource29tableSDokW.AddQuery("SyDokMin", tableSDokWLink29.PrepareSyDok(DokumentParams.SY_dokumentu_Z));
-                DataSource29tableSDokW.AddQuery("SyDokMax", tableSDokWLink29.PrepareSyDok(DokumentParams.SY_dokumentu_Z));
+                DataSource29tableSDokW.AddQuery("SyDokMin", tableSDokWLink29.PrepareSyDok(VE_SyDok.SY_dokumentu_Z));
+                DataSource29tableSDokW.AddQuery("SyDokMax", tableSDokWLink29.PrepareSyDok(VE_SyDok.SY_dokumentu_Z));
                 DataSource29tableSDokW.ReinitSource();
             }
             if (DataSource29tableSDokW != null)

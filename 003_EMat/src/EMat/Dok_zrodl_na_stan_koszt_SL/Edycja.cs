@@ -16,7 +16,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
 	/// </summary>
 	private void RegisterUpdateHandlers()
 	{
-		kka += new System.EventHandler(BindControls);
+		eventUpdate_P_Modyfikacja += new System.EventHandler(BindControls);
 		VE_SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(Update_VE_SyZak);
 		tableSZaklLink4.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
 		tableSZaklLink4.NaZak.eventUpdate_nazwa += new System.EventHandler(BindControls);
@@ -51,14 +51,14 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
 		VE_Numeruj.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
 		VE_NrStart.eventUpdate_NR_dokumentu += new System.EventHandler(BindControls);
 		V_Koniec.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
-		kkb += new System.EventHandler(BindControls);
-		kkc += new System.EventHandler(BindControls);
-		kkd += new System.EventHandler(BindControls);
-		kke += new System.EventHandler(BindControls);
-		kkf += new System.EventHandler(BindControls);
-		kkg += new System.EventHandler(BindControls);
-		kkh += new System.EventHandler(BindControls);
-		kki += new System.EventHandler(BindControls);
+		eventUpdate_V_Jest_zaklad += new System.EventHandler(BindControls);
+		eventUpdate_V_Jest_stanowisko += new System.EventHandler(BindControls);
+		eventUpdate_V_Jest_dokument += new System.EventHandler(BindControls);
+		eventUpdate_v_1_zakl += new System.EventHandler(BindControls);
+		eventUpdate_v_1_magaz += new System.EventHandler(BindControls);
+		eventUpdate_v_RD_dokum += new System.EventHandler(BindControls);
+		eventUpdate_v_kl_ok += new System.EventHandler(BindControls);
+		eventUpdate_v_bylo_ok += new System.EventHandler(BindControls);
 	}
 
 	/// <summary>
@@ -67,7 +67,7 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
 	/// </summary>
 	private void UnregisterUpdateHandlers()
 	{
-		kka -= new System.EventHandler(BindControls);
+		eventUpdate_P_Modyfikacja -= new System.EventHandler(BindControls);
 		VE_SyZak.eventUpdate_SY_zakladu_Z -= new System.EventHandler(Update_VE_SyZak);
 		tableSZaklLink4.SyZak.eventUpdate_SY_zakladu_Z -= new System.EventHandler(BindControls);
 		tableSZaklLink4.NaZak.eventUpdate_nazwa -= new System.EventHandler(BindControls);
@@ -102,14 +102,14 @@ namespace EMat.Dok_zrodl_na_stan_koszt_SL
 		VE_Numeruj.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
 		VE_NrStart.eventUpdate_NR_dokumentu -= new System.EventHandler(BindControls);
 		V_Koniec.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
-		kkb -= new System.EventHandler(BindControls);
-		kkc -= new System.EventHandler(BindControls);
-		kkd -= new System.EventHandler(BindControls);
-		kke -= new System.EventHandler(BindControls);
-		kkf -= new System.EventHandler(BindControls);
-		kkg -= new System.EventHandler(BindControls);
-		kkh -= new System.EventHandler(BindControls);
-		kki -= new System.EventHandler(BindControls);
+		eventUpdate_V_Jest_zaklad -= new System.EventHandler(BindControls);
+		eventUpdate_V_Jest_stanowisko -= new System.EventHandler(BindControls);
+		eventUpdate_V_Jest_dokument -= new System.EventHandler(BindControls);
+		eventUpdate_v_1_zakl -= new System.EventHandler(BindControls);
+		eventUpdate_v_1_magaz -= new System.EventHandler(BindControls);
+		eventUpdate_v_RD_dokum -= new System.EventHandler(BindControls);
+		eventUpdate_v_kl_ok -= new System.EventHandler(BindControls);
+		eventUpdate_v_bylo_ok -= new System.EventHandler(BindControls);
 	}
 
 	/// <summary>

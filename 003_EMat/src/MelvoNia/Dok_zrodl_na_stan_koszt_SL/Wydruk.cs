@@ -1,4 +1,4 @@
-namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
+namespace EMat.Dok_zrodl_na_stan_koszt_SL
 {
   /// <summary>
   /// Prints the text-mode list of source documents for each plant and cost station. Run owns the
@@ -383,7 +383,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
           else
           {
             tableSZaklLink7.ResetIdentity();
-            tableSZaklLink7.SyZak.SY_zakladu_Z = (decimal) (0);
+            tableSZaklLink7.SyZak.SY_zakladu_Z = 0;
             tableSZaklLink7.NaZak.nazwa = (string) ("");
             tableSZaklLink7.AdZak.Ulica = (string) ("");
           }
@@ -426,8 +426,8 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
           else
           {
             tableStanKoszLink13.ResetIdentity();
-            tableStanKoszLink13.SyZak.SY_zakladu_Z = (decimal) (0);
-            tableStanKoszLink13.SyStan.Konto_anal_ = (decimal) (0);
+            tableStanKoszLink13.SyZak.SY_zakladu_Z = 0;
+            tableStanKoszLink13.SyStan.Konto_anal_ = 0;
             tableStanKoszLink13.NaStan.nazwa = (string) ("");
             tableStanKoszLink13.AdStan.Ulica = (string) ("");
           }
@@ -1330,7 +1330,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
                 else
                 {
                   tableSZaklLink7.ResetIdentity();
-                  tableSZaklLink7.SyZak.SY_zakladu_Z = (decimal) (0);
+                  tableSZaklLink7.SyZak.SY_zakladu_Z = 0;
                   tableSZaklLink7.NaZak.nazwa = (string) ("");
                   tableSZaklLink7.AdZak.Ulica = (string) ("");
                 }
@@ -1372,8 +1372,8 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
                 else
                 {
                   tableStanKoszLink13.ResetIdentity();
-                  tableStanKoszLink13.SyZak.SY_zakladu_Z = (decimal) (0);
-                  tableStanKoszLink13.SyStan.Konto_anal_ = (decimal) (0);
+                  tableStanKoszLink13.SyZak.SY_zakladu_Z = 0;
+                  tableStanKoszLink13.SyStan.Konto_anal_ = 0;
                   tableStanKoszLink13.NaStan.nazwa = (string) ("");
                   tableStanKoszLink13.AdStan.Ulica = (string) ("");
                 }
@@ -1462,10 +1462,10 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
         tableSZaklLink7.ResetIdentity();
         tableStanKoszLink13.ResetIdentity();
         tableSDokWLink20.ResetIdentity();
-        tableSDokWyp.SyZak.SY_zakladu_Z = (decimal) (0);
-        tableSDokWyp.SyStan.Konto_anal_ = (decimal) (0);
+        tableSDokWyp.SyZak.SY_zakladu_Z = 0;
+        tableSDokWyp.SyStan.Konto_anal_ = 0;
         tableSDokWyp.SyDok.SY_dokumentu_Z = (string) ("");
-        tableSDokWyp.NrStart.NR_dokumentu = (decimal) (0);
+        tableSDokWyp.NrStart.NR_dokumentu = 0;
         tableSDokWyp.Numeruj.Tak_Nie_P = (bool) (false);
         tableSDokWyp.Drukuj.Tak_Nie_P = (bool) (false);
         {
@@ -1498,7 +1498,7 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
               else
               {
                 tableSZaklLink7.ResetIdentity();
-                tableSZaklLink7.SyZak.SY_zakladu_Z = (decimal) (0);
+                tableSZaklLink7.SyZak.SY_zakladu_Z = 0;
                 tableSZaklLink7.NaZak.nazwa = (string) ("");
                 tableSZaklLink7.AdZak.Ulica = (string) ("");
               }
@@ -1538,8 +1538,8 @@ namespace MelvoNia.Dok_zrodl_na_stan_koszt_SL
               else
               {
                 tableStanKoszLink13.ResetIdentity();
-                tableStanKoszLink13.SyZak.SY_zakladu_Z = (decimal) (0);
-                tableStanKoszLink13.SyStan.Konto_anal_ = (decimal) (0);
+                tableStanKoszLink13.SyZak.SY_zakladu_Z = 0;
+                tableStanKoszLink13.SyStan.Konto_anal_ = 0;
                 tableStanKoszLink13.NaStan.nazwa = (string) ("");
                 tableStanKoszLink13.AdStan.Ulica = (string) ("");
               }
