@@ -276,12 +276,12 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL {
         /// <summary>
         /// An instance of the child routine.
         /// </summary>
-        public OkTask TaskOK;
+        public OK TaskOK;
 
         /// <summary>
         /// An instance of the child routine.
         /// </summary>
-        public SaveTask TaskZapisz;
+        public Zapisz TaskZapisz;
 
         /// <summary>
         /// The source for the tableSZaklLink4 table.
@@ -1699,14 +1699,14 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL {
 
             this.executionControl.FinalizeRecord = true;
 
-            // The row is saved through SaveTask only while v_bylo_ok is true. The grand-parent's
+            // The row is saved through Zapisz only while v_bylo_ok is true. The grand-parent's
             // V_Modyfikacja is raised before the save runs. Without v_bylo_ok, finalizing only
             // updates the three lookup tables.
             if (this.v_bylo_ok) {
 
                 this.parent.parent.V_Modyfikacja = true;
 
-                this.TaskZapisz = EMat.Dok_zrodlowe_w_magazynach_SL.SaveTask.Provide(this);
+                this.TaskZapisz = EMat.Dok_zrodlowe_w_magazynach_SL.Zapisz.Provide(this);
                 this.TaskZapisz.Run();
                 this.ProcessKeys(true);
 
@@ -1750,7 +1750,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL {
         /// </summary>
         public virtual void EventCustomActivationUser_Action_1() {
 
-            this.TaskOK = EMat.Dok_zrodlowe_w_magazynach_SL.OkTask.Provide(this);
+            this.TaskOK = EMat.Dok_zrodlowe_w_magazynach_SL.OK.Provide(this);
             this.TaskOK.Run();
             this.ProcessKeys(true);
 
@@ -1851,7 +1851,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL {
             }
 
             this.executionControl.IsTerminating = true;
-            // A dirty row is finalized, and may be saved by SaveTask, before the child programs
+            // A dirty row is finalized, and may be saved by Zapisz, before the child programs
             // are terminated.
             if (this.executionControl.IsEditing && this.IsDirty()) {
                 this.RowFinalize();
@@ -2211,7 +2211,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL {
 
                 // Handle custom events.
                 if (Keyboard.IsEventKey(key, KMPRuntime.Lang.EventDefs.EventUserAction1)) {
-                    // EventUserAction1, which the OK button queues, runs OkTask.
+                    // EventUserAction1, which the OK button queues, runs OK.
                     EventCustomActivationUser_Action_1();
                     key = null;
                 }
@@ -3126,7 +3126,7 @@ namespace EMat.Dok_zrodlowe_w_magazynach_SL {
 
             // Handle custom events.
             Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
-            // EventUserAction1 is routed by ProcessKeys to OkTask.
+            // EventUserAction1 is routed by ProcessKeys to OK.
             this.ProcessKeys(true);
         }
 

@@ -54,7 +54,7 @@ public class Obsluga_wykazu: Form
 
     public Edycja TaskEdycja;
     public Kasuj TaskKasuj;
-    public Drukuj2 TaskDrukuj;
+    public Drukuj TaskDrukuj;
     public IiTN_decyzja ProgiTN_decyzja;
 
     private static Obsluga_wykazu singleton;
@@ -694,7 +694,7 @@ public class Obsluga_wykazu: Form
 
     public virtual void EventCustomKeyF6()
     {
-        TaskDrukuj = Drukuj2.Provide(this);
+        TaskDrukuj = Drukuj.Provide(this);
         TaskDrukuj.Run();
         ProcessKeys(true);
         ProcessKeys(true);
