@@ -15,4 +15,13 @@ namespace KMPRuntime.UI
 
     /// <summary>A control's operation mode in a form's PerformGUI: shown and enabled, or hidden.</summary>
     public enum OperMode { omEnabled, omHidden }
+
+    /// <summary>A field's edit mode in a form's PerformGUI (the sibling of OperMode).</summary>
+    public enum Editable { Editable, ReadOnly }
+
+    /// <summary>The older name of a form's static label.</summary>
+    public class StaticText : WideLabel { }
+
+    /// <summary>The older name of a form's frame panel.</summary>
+    public class LabelPanel : ExtendedPanel { }
 }
