@@ -366,7 +366,7 @@ namespace EMat.BELMEVEL
 		}
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataNR_dokumentu NrDokModel
+		public virtual DataNR_dokumentu v_NrDok
 		{
 			get
 			{
@@ -643,7 +643,7 @@ namespace EMat.BELMEVEL
 			handlerUpdate_v_R_O_Z_N_E_zlecenia += BindControls;
 			handlerUpdate_v_T_E_SAME_FenviVoPlusWy += BindControls;
 			handlerUpdate_v_B_L_A_D_NA_PACZCE += BindControls;
-			NrDokModel.eventUpdate_NR_dokumentu += BindControls;
+			v_NrDok.eventUpdate_NR_dokumentu += BindControls;
 			tableSDokMLink32.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
 			tableSDokMLink32.SyMag.eventUpdate_SY_magazynu_Z += BindControls;
 			tableSDokMLink32.SyDok.eventUpdate_SY_dokumentu_Z += BindControls;
@@ -679,7 +679,7 @@ namespace EMat.BELMEVEL
 			handlerUpdate_v_R_O_Z_N_E_zlecenia -= BindControls;
 			handlerUpdate_v_T_E_SAME_FenviVoPlusWy -= BindControls;
 			handlerUpdate_v_B_L_A_D_NA_PACZCE -= BindControls;
-			NrDokModel.eventUpdate_NR_dokumentu -= BindControls;
+			v_NrDok.eventUpdate_NR_dokumentu -= BindControls;
 			tableSDokMLink32.SyZak.eventUpdate_SY_zakladu_Z -= BindControls;
 			tableSDokMLink32.SyMag.eventUpdate_SY_magazynu_Z -= BindControls;
 			tableSDokMLink32.SyDok.eventUpdate_SY_dokumentu_Z -= BindControls;
@@ -757,7 +757,7 @@ namespace EMat.BELMEVEL
 			isDirty_v_R_O_Z_N_E_zlecenia = false;
 			isDirty_v_T_E_SAME_FenviVoPlusWy = false;
 			isDirty_v_B_L_A_D_NA_PACZCE = false;
-			NrDokModel.isDirty_NR_dokumentu = false;
+			v_NrDok.isDirty_NR_dokumentu = false;
 			vIloscPoKor.isDirty_ilosc = false;
 			vWartPoKor.isDirty_wartosc = false;
 			tableDokumISO.ResetDirty();
@@ -844,9 +844,9 @@ namespace EMat.BELMEVEL
 			if (!v_R_O_Z_N_E_daty && !v_R_O_Z_N_E_zlecenia && !v_T_E_SAME_FenviVoPlusWy && !v_B_L_A_D_NA_PACZCE)
 			{
 				// The trimmed document number text is parsed with the "#6" picture, and the cast
-				// drops any fractional part. For example, "  123 " becomes 123 in NrDokModel
+				// drops any fractional part. For example, "  123 " becomes 123 in v_NrDok
 				// before Generuj_dokoper runs.
-				NrDokModel.NR_dokumentu = (int)Language.Val(Strings.STrim(tableDokumISO.NrDok.Nr_dokumentu_1), "#6");
+				v_NrDok.NR_dokumentu = (int)Language.Val(Strings.STrim(tableDokumISO.NrDok.Nr_dokumentu_1), "#6");
 				TaskGeneruj_dokoper = Generuj_dokoper.Provide(this);
 				TaskGeneruj_dokoper.Run();
 				ProcessKeys(true);

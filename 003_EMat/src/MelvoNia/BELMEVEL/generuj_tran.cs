@@ -8,7 +8,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 
 
-namespace MelvoNia.BELMEVEL
+namespace EMat.BELMEVEL
 {
 	///<summary>
 	///<p>Projekt: Prywatna wersja systemu MelvoNia</p>
