@@ -1,5 +1,5 @@
 using EMat.AllPrograms;
-using MelvoNia.Rodz_asort_w_mag_NEW_SL;
+using EMat.Rodz_asort_w_mag_NEW_SL;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
@@ -8,7 +8,7 @@ using KMPRuntime.Report;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace MelvoNia
+namespace EMat
 {
     namespace Rodz_asort_w_mag_NEW_SL
     {
