@@ -15,8 +15,8 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
                 // Min and Max get the same value, so the range query narrows to one plant key.
                 // With SY_zakladu_Z = 5 the source is filtered to 5..5. Every lookup in this file
                 // builds its bounds this way.
-                DataSource55tableSZakl.AddQuery("SyZakMin", tableSZaklLink55.PrepareSyZak(SyZakEntry.SY_zakladu_Z));
-                DataSource55tableSZakl.AddQuery("SyZakMax", tableSZaklLink55.PrepareSyZak(SyZakEntry.SY_zakladu_Z));
+                DataSource55tableSZakl.AddQuery("SyZakMin", tableSZaklLink55.PrepareSyZak(ve_SyZak.SY_zakladu_Z));
+                DataSource55tableSZakl.AddQuery("SyZakMax", tableSZaklLink55.PrepareSyZak(ve_SyZak.SY_zakladu_Z));
                 // This is called after all the bounds are added, so the reload uses the full set
                 // of them.
                 DataSource55tableSZakl.ReinitSource();
@@ -57,10 +57,10 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
         {
             if (DataSource60tableSMag != null)
             {
-                DataSource60tableSMag.AddQuery("SyZakMin", tableSMagLink60.PrepareSyZak(SyZakEntry.SY_zakladu_Z));
-                DataSource60tableSMag.AddQuery("SyZakMax", tableSMagLink60.PrepareSyZak(SyZakEntry.SY_zakladu_Z));
-                DataSource60tableSMag.AddQuery("SyMagMin", tableSMagLink60.PrepareSyMag(SyMagEntry.SY_magazynu_Z));
-                DataSource60tableSMag.AddQuery("SyMagMax", tableSMagLink60.PrepareSyMag(SyMagEntry.SY_magazynu_Z));
+                DataSource60tableSMag.AddQuery("SyZakMin", tableSMagLink60.PrepareSyZak(ve_SyZak.SY_zakladu_Z));
+                DataSource60tableSMag.AddQuery("SyZakMax", tableSMagLink60.PrepareSyZak(ve_SyZak.SY_zakladu_Z));
+                DataSource60tableSMag.AddQuery("SyMagMin", tableSMagLink60.PrepareSyMag(ve_SyMag.SY_magazynu_Z));
+                DataSource60tableSMag.AddQuery("SyMagMax", tableSMagLink60.PrepareSyMag(ve_SyMag.SY_magazynu_Z));
                 DataSource60tableSMag.ReinitSource();
             }
             if (DataSource60tableSMag != null)
@@ -94,32 +94,32 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
         {
             if (DataSource70tableSRoAsM != null)
             {
-                DataSource70tableSRoAsM.AddQuery("SyZakMin", RoAsMagazynLink.PrepareSyZak(SyZakEntry.SY_zakladu_Z));
-                DataSource70tableSRoAsM.AddQuery("SyZakMax", RoAsMagazynLink.PrepareSyZak(SyZakEntry.SY_zakladu_Z));
-                DataSource70tableSRoAsM.AddQuery("SyMagMin", RoAsMagazynLink.PrepareSyMag(SyMagEntry.SY_magazynu_Z));
-                DataSource70tableSRoAsM.AddQuery("SyMagMax", RoAsMagazynLink.PrepareSyMag(SyMagEntry.SY_magazynu_Z));
-                DataSource70tableSRoAsM.AddQuery("RoAsMin", RoAsMagazynLink.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
-                DataSource70tableSRoAsM.AddQuery("RoAsMax", RoAsMagazynLink.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
+                DataSource70tableSRoAsM.AddQuery("SyZakMin", tableSRoAsMLink70.PrepareSyZak(ve_SyZak.SY_zakladu_Z));
+                DataSource70tableSRoAsM.AddQuery("SyZakMax", tableSRoAsMLink70.PrepareSyZak(ve_SyZak.SY_zakladu_Z));
+                DataSource70tableSRoAsM.AddQuery("SyMagMin", tableSRoAsMLink70.PrepareSyMag(ve_SyMag.SY_magazynu_Z));
+                DataSource70tableSRoAsM.AddQuery("SyMagMax", tableSRoAsMLink70.PrepareSyMag(ve_SyMag.SY_magazynu_Z));
+                DataSource70tableSRoAsM.AddQuery("RoAsMin", tableSRoAsMLink70.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
+                DataSource70tableSRoAsM.AddQuery("RoAsMax", tableSRoAsMLink70.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
                 DataSource70tableSRoAsM.ReinitSource();
             }
             if (DataSource70tableSRoAsM != null)
                 if (DataSource70tableSRoAsM.HasRow(0))
                 {
                     DataRowView row = DataSource70tableSRoAsM.ReadRow(0);
-                    RoAsMagazynLink.ReadIdentity(row);
-                    RoAsMagazynLink.ReadSyZak(row);
-                    RoAsMagazynLink.ReadSyMag(row);
-                    RoAsMagazynLink.ReadRoAs(row);
+                    tableSRoAsMLink70.ReadIdentity(row);
+                    tableSRoAsMLink70.ReadSyZak(row);
+                    tableSRoAsMLink70.ReadSyMag(row);
+                    tableSRoAsMLink70.ReadRoAs(row);
                     this.v_Juz_istnieje = true;
                 }
                 else
                 {
-                    RoAsMagazynLink.ResetIdentity();
-                    RoAsMagazynLink.SyZak.SY_zakladu_Z = 0;
-                    RoAsMagazynLink.SyMag.SY_magazynu_Z = 0;
+                    tableSRoAsMLink70.ResetIdentity();
+                    tableSRoAsMLink70.SyZak.SY_zakladu_Z = 0;
+                    tableSRoAsMLink70.SyMag.SY_magazynu_Z = 0;
                     // The range-type key is a string, so its empty value is "". The plant and
                     // warehouse keys reset to 0 instead.
-                    RoAsMagazynLink.RoAs.SY_RD_asortymentu_Z = "";
+                    tableSRoAsMLink70.RoAs.SY_RD_asortymentu_Z = "";
                     this.v_Juz_istnieje = false;
                 }
         }
@@ -132,22 +132,22 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
         {
             if (DataSource66tableSRoAs != null)
             {
-                DataSource66tableSRoAs.AddQuery("RoAsMin", RoAsLink.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
-                DataSource66tableSRoAs.AddQuery("RoAsMax", RoAsLink.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
+                DataSource66tableSRoAs.AddQuery("RoAsMin", tableSRoAsLink66.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
+                DataSource66tableSRoAs.AddQuery("RoAsMax", tableSRoAsLink66.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
                 DataSource66tableSRoAs.ReinitSource();
             }
             if (DataSource66tableSRoAs != null)
                 if (DataSource66tableSRoAs.HasRow(0))
                 {
                     DataRowView row = DataSource66tableSRoAs.ReadRow(0);
-                    RoAsLink.ReadIdentity(row);
-                    RoAsLink.ReadRoAs(row);
+                    tableSRoAsLink66.ReadIdentity(row);
+                    tableSRoAsLink66.ReadRoAs(row);
                     this.v_jestRoAs = true;
                 }
                 else
                 {
-                    RoAsLink.ResetIdentity();
-                    RoAsLink.RoAs.SY_RD_asortymentu_Z = "";
+                    tableSRoAsLink66.ResetIdentity();
+                    tableSRoAsLink66.RoAs.SY_RD_asortymentu_Z = "";
                     this.v_jestRoAs = false;
                 }
         }
@@ -160,43 +160,43 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
         {
             if (DataSource94tableSRoAs != null)
             {
-                DataSource94tableSRoAs.AddQuery("RoAsMin", RoAsDetailLink.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
-                DataSource94tableSRoAs.AddQuery("RoAsMax", RoAsDetailLink.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
+                DataSource94tableSRoAs.AddQuery("RoAsMin", tableSRoAsLink94.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
+                DataSource94tableSRoAs.AddQuery("RoAsMax", tableSRoAsLink94.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
                 DataSource94tableSRoAs.ReinitSource();
             }
             if (DataSource94tableSRoAs != null)
                 if (DataSource94tableSRoAs.HasRow(0))
                 {
                     DataRowView row = DataSource94tableSRoAs.ReadRow(0);
-                    RoAsDetailLink.ReadIdentity(row);
-                    RoAsDetailLink.ReadRoAs(row);
-                    RoAsDetailLink.ReadNaRoAs(row);
-                    RoAsDetailLink.ReadTow(row);
-                    RoAsDetailLink.ReadMat(row);
-                    RoAsDetailLink.ReadWyr(row);
-                    RoAsDetailLink.ReadPre(row);
-                    RoAsDetailLink.ReadOpS(row);
-                    RoAsDetailLink.ReadOpZ(row);
-                    RoAsDetailLink.ReadWyp(row);
-                    RoAsDetailLink.ReadUsl(row);
-                    RoAsDetailLink.ReadInne(row);
+                    tableSRoAsLink94.ReadIdentity(row);
+                    tableSRoAsLink94.ReadRoAs(row);
+                    tableSRoAsLink94.ReadNaRoAs(row);
+                    tableSRoAsLink94.ReadTow(row);
+                    tableSRoAsLink94.ReadMat(row);
+                    tableSRoAsLink94.ReadWyr(row);
+                    tableSRoAsLink94.ReadPre(row);
+                    tableSRoAsLink94.ReadOpS(row);
+                    tableSRoAsLink94.ReadOpZ(row);
+                    tableSRoAsLink94.ReadWyp(row);
+                    tableSRoAsLink94.ReadUsl(row);
+                    tableSRoAsLink94.ReadInne(row);
                 }
                 else
                 {
                     // On a miss, the name is cleared and all nine flags go to false. An unknown
                     // range type therefore shows with nothing ticked.
-                    RoAsDetailLink.ResetIdentity();
-                    RoAsDetailLink.RoAs.SY_RD_asortymentu_Z = "";
-                    RoAsDetailLink.NaRoAs.Nazwa_1 = "";
-                    RoAsDetailLink.Tow.Tak_Nie_P = false;
-                    RoAsDetailLink.Mat.Tak_Nie_P = false;
-                    RoAsDetailLink.Wyr.Tak_Nie_P = false;
-                    RoAsDetailLink.Pre.Tak_Nie_P = false;
-                    RoAsDetailLink.OpS.Tak_Nie_P = false;
-                    RoAsDetailLink.OpZ.Tak_Nie_P = false;
-                    RoAsDetailLink.Wyp.Tak_Nie_P = false;
-                    RoAsDetailLink.Usl.Tak_Nie_P = false;
-                    RoAsDetailLink.Inne.Tak_Nie_P = false;
+                    tableSRoAsLink94.ResetIdentity();
+                    tableSRoAsLink94.RoAs.SY_RD_asortymentu_Z = "";
+                    tableSRoAsLink94.NaRoAs.Nazwa_1 = "";
+                    tableSRoAsLink94.Tow.Tak_Nie_P = false;
+                    tableSRoAsLink94.Mat.Tak_Nie_P = false;
+                    tableSRoAsLink94.Wyr.Tak_Nie_P = false;
+                    tableSRoAsLink94.Pre.Tak_Nie_P = false;
+                    tableSRoAsLink94.OpS.Tak_Nie_P = false;
+                    tableSRoAsLink94.OpZ.Tak_Nie_P = false;
+                    tableSRoAsLink94.Wyp.Tak_Nie_P = false;
+                    tableSRoAsLink94.Usl.Tak_Nie_P = false;
+                    tableSRoAsLink94.Inne.Tak_Nie_P = false;
                 }
         }
 
@@ -308,11 +308,11 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
             // Pierwsza ramka zadań ==============
             this.bindControlsHandlerOne += new System.EventHandler(this.BindControls);
             // Rejestracja dla obiektów wejściowych
-            this.SyZakEntry.eventUpdate_SY_zakladu_Z += new System.EventHandler(this.Update_ve_SyZak);
+            this.ve_SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(this.Update_ve_SyZak);
             // The input entries go to their own Update_ve_* handlers rather than straight to
             // BindControls.
-            this.SyMagEntry.eventUpdate_SY_magazynu_Z += new System.EventHandler(this.Update_ve_SyMag);
-            this.RoAsEntry.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(this.Update_ve_RoAs);
+            this.ve_SyMag.eventUpdate_SY_magazynu_Z += new System.EventHandler(this.Update_ve_SyMag);
+            this.ve_RoAs.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(this.Update_ve_RoAs);
             this.ve_Synt.eventUpdate_Konto_synt_ += new System.EventHandler(this.Update_ve_Synt);
             this.ve_Subs.eventUpdate_Konto_subs_ += new System.EventHandler(this.Update_ve_Subs);
             this.ve_Anal.eventUpdate_Konto_anal_ += new System.EventHandler(this.Update_ve_Anal);
@@ -328,10 +328,10 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
             this.tableSMagLink60.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(this.BindControls);
             this.tableSMagLink60.SyMag.eventUpdate_SY_magazynu_Z += new System.EventHandler(this.BindControls);
             this.tableSMagLink60.NaMag.eventUpdate_nazwa += new System.EventHandler(this.BindControls);
-            this.RoAsLink.RoAs.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(this.BindControls);
-            this.RoAsMagazynLink.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(this.BindControls);
-            this.RoAsMagazynLink.SyMag.eventUpdate_SY_magazynu_Z += new System.EventHandler(this.BindControls);
-            this.RoAsMagazynLink.RoAs.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink66.RoAs.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(this.BindControls);
+            this.tableSRoAsMLink70.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(this.BindControls);
+            this.tableSRoAsMLink70.SyMag.eventUpdate_SY_magazynu_Z += new System.EventHandler(this.BindControls);
+            this.tableSRoAsMLink70.RoAs.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(this.BindControls);
             this.viewMagicTPKLink76.eventUpdate_SlSynt += new System.EventHandler(this.BindControls);
             this.viewMagicTPKLink76.eventUpdate_NzKonta += new System.EventHandler(this.BindControls);
             this.viewMagicTPKLink81.eventUpdate_SlSynt += new System.EventHandler(this.BindControls);
@@ -341,17 +341,17 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
             this.viewMagicTPKLink87.eventUpdate_SlSubs += new System.EventHandler(this.BindControls);
             this.viewMagicTPKLink87.eventUpdate_SlAnal += new System.EventHandler(this.BindControls);
             this.viewMagicTPKLink87.eventUpdate_NzKonta += new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.RoAs.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.NaRoAs.eventUpdate_Nazwa_1 += new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Tow.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Mat.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Wyr.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Pre.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.OpS.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.OpZ.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Wyp.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Usl.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Inne.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.RoAs.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.NaRoAs.eventUpdate_Nazwa_1 += new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Tow.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Mat.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Wyr.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Pre.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.OpS.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.OpZ.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Wyp.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Usl.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Inne.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
             this.v_Koniec.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
             // Trzecia ramka zadań ==============
             this.bindControlsHandlerThree += new System.EventHandler(this.BindControls);
@@ -385,11 +385,11 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
             // Pierwsza ramka zadań ==============
             this.bindControlsHandlerOne -= new System.EventHandler(this.BindControls);
             // Wyrejestrowanie dla obiektów wejściowych
-            this.SyZakEntry.eventUpdate_SY_zakladu_Z -= new System.EventHandler(this.Update_ve_SyZak);
+            this.ve_SyZak.eventUpdate_SY_zakladu_Z -= new System.EventHandler(this.Update_ve_SyZak);
             // This mirrors the input-entry registrations. Each line must name the same Update_ve_*
             // method used when registering, or the removal has no effect.
-            this.SyMagEntry.eventUpdate_SY_magazynu_Z -= new System.EventHandler(this.Update_ve_SyMag);
-            this.RoAsEntry.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(this.Update_ve_RoAs);
+            this.ve_SyMag.eventUpdate_SY_magazynu_Z -= new System.EventHandler(this.Update_ve_SyMag);
+            this.ve_RoAs.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(this.Update_ve_RoAs);
             this.ve_Synt.eventUpdate_Konto_synt_ -= new System.EventHandler(this.Update_ve_Synt);
             this.ve_Subs.eventUpdate_Konto_subs_ -= new System.EventHandler(this.Update_ve_Subs);
             this.ve_Anal.eventUpdate_Konto_anal_ -= new System.EventHandler(this.Update_ve_Anal);
@@ -404,10 +404,10 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
             this.tableSMagLink60.SyZak.eventUpdate_SY_zakladu_Z -= new System.EventHandler(this.BindControls);
             this.tableSMagLink60.SyMag.eventUpdate_SY_magazynu_Z -= new System.EventHandler(this.BindControls);
             this.tableSMagLink60.NaMag.eventUpdate_nazwa -= new System.EventHandler(this.BindControls);
-            this.RoAsLink.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(this.BindControls);
-            this.RoAsMagazynLink.SyZak.eventUpdate_SY_zakladu_Z -= new System.EventHandler(this.BindControls);
-            this.RoAsMagazynLink.SyMag.eventUpdate_SY_magazynu_Z -= new System.EventHandler(this.BindControls);
-            this.RoAsMagazynLink.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink66.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsMLink70.SyZak.eventUpdate_SY_zakladu_Z -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsMLink70.SyMag.eventUpdate_SY_magazynu_Z -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsMLink70.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(this.BindControls);
             this.viewMagicTPKLink76.eventUpdate_SlSynt -= new System.EventHandler(this.BindControls);
             this.viewMagicTPKLink76.eventUpdate_NzKonta -= new System.EventHandler(this.BindControls);
             this.viewMagicTPKLink81.eventUpdate_SlSynt -= new System.EventHandler(this.BindControls);
@@ -417,17 +417,17 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
             this.viewMagicTPKLink87.eventUpdate_SlSubs -= new System.EventHandler(this.BindControls);
             this.viewMagicTPKLink87.eventUpdate_SlAnal -= new System.EventHandler(this.BindControls);
             this.viewMagicTPKLink87.eventUpdate_NzKonta -= new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.NaRoAs.eventUpdate_Nazwa_1 -= new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Tow.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Mat.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Wyr.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Pre.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.OpS.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.OpZ.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Wyp.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Usl.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            this.RoAsDetailLink.Inne.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.NaRoAs.eventUpdate_Nazwa_1 -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Tow.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Mat.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Wyr.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Pre.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.OpS.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.OpZ.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Wyp.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Usl.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
+            this.tableSRoAsLink94.Inne.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
             this.v_Koniec.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
             // Trzecia ramka zadań ==============
             this.bindControlsHandlerThree -= new System.EventHandler(this.BindControls);

@@ -1,4 +1,5 @@
 using System;
+using KMPRuntime.Flow.ClassRepository;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
@@ -28,20 +29,20 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
         // the previous record's identity.
         tableSZaklLink55.ResetIdentity();
         tableSMagLink60.ResetIdentity();
-        RoAsLink.ResetIdentity();
-        RoAsMagazynLink.ResetIdentity();
+        tableSRoAsLink66.ResetIdentity();
+        tableSRoAsMLink70.ResetIdentity();
         viewMagicTPKLink76.ResetIdentity();
 
         viewMagicTPKLink81.ResetIdentity();
         viewMagicTPKLink87.ResetIdentity();
-        RoAsDetailLink.ResetIdentity();
+        tableSRoAsLink94.ResetIdentity();
 
 
         if (DataSource55tableSZakl != null)
         {
           // Both bounds get the same entered plant value, and only row 0 of the result is read.
-          DataSource55tableSZakl.AddQuery("SyZakMin", tableSZaklLink55.PrepareSyZak(SyZakEntry.SY_zakladu_Z));
-          DataSource55tableSZakl.AddQuery("SyZakMax", tableSZaklLink55.PrepareSyZak(SyZakEntry.SY_zakladu_Z));
+          DataSource55tableSZakl.AddQuery("SyZakMin", tableSZaklLink55.PrepareSyZak(ve_SyZak.SY_zakladu_Z));
+          DataSource55tableSZakl.AddQuery("SyZakMax", tableSZaklLink55.PrepareSyZak(ve_SyZak.SY_zakladu_Z));
           DataSource55tableSZakl.ReinitSource();
         }
 
@@ -69,10 +70,10 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
         // entered.
         if (DataSource60tableSMag != null)
         {
-          DataSource60tableSMag.AddQuery("SyZakMin", tableSMagLink60.PrepareSyZak(SyZakEntry.SY_zakladu_Z));
-          DataSource60tableSMag.AddQuery("SyZakMax", tableSMagLink60.PrepareSyZak(SyZakEntry.SY_zakladu_Z));
-          DataSource60tableSMag.AddQuery("SyMagMin", tableSMagLink60.PrepareSyMag(SyMagEntry.SY_magazynu_Z));
-          DataSource60tableSMag.AddQuery("SyMagMax", tableSMagLink60.PrepareSyMag(SyMagEntry.SY_magazynu_Z));
+          DataSource60tableSMag.AddQuery("SyZakMin", tableSMagLink60.PrepareSyZak(ve_SyZak.SY_zakladu_Z));
+          DataSource60tableSMag.AddQuery("SyZakMax", tableSMagLink60.PrepareSyZak(ve_SyZak.SY_zakladu_Z));
+          DataSource60tableSMag.AddQuery("SyMagMin", tableSMagLink60.PrepareSyMag(ve_SyMag.SY_magazynu_Z));
+          DataSource60tableSMag.AddQuery("SyMagMax", tableSMagLink60.PrepareSyMag(ve_SyMag.SY_magazynu_Z));
           DataSource60tableSMag.ReinitSource();
         }
 
@@ -97,8 +98,8 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
         }
         if (DataSource66tableSRoAs != null)
         {
-          DataSource66tableSRoAs.AddQuery("RoAsMin", RoAsLink.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
-          DataSource66tableSRoAs.AddQuery("RoAsMax", RoAsLink.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
+          DataSource66tableSRoAs.AddQuery("RoAsMin", tableSRoAsLink66.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
+          DataSource66tableSRoAs.AddQuery("RoAsMax", tableSRoAsLink66.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
           DataSource66tableSRoAs.ReinitSource();
         }
 
@@ -107,26 +108,26 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
         if (DataSource66tableSRoAs != null) if (DataSource66tableSRoAs.HasRow(0))
         {
           DataRowView rowView = DataSource66tableSRoAs.ReadRow(0);
-          RoAsLink.ReadIdentity(rowView);
-          RoAsLink.ReadRoAs(rowView);
+          tableSRoAsLink66.ReadIdentity(rowView);
+          tableSRoAsLink66.ReadRoAs(rowView);
           v_jestRoAs = true;
         }
         else
         {
-          RoAsLink.ResetIdentity();
-          RoAsLink.RoAs.SY_RD_asortymentu_Z = "";
+          tableSRoAsLink66.ResetIdentity();
+          tableSRoAsLink66.RoAs.SY_RD_asortymentu_Z = "";
           v_jestRoAs = false;
         }
         // Keyed on plant, warehouse and range type together, so a change to any of the three
         // entries changes this lookup.
         if (DataSource70tableSRoAsM != null)
         {
-          DataSource70tableSRoAsM.AddQuery("SyZakMin", RoAsMagazynLink.PrepareSyZak(SyZakEntry.SY_zakladu_Z));
-          DataSource70tableSRoAsM.AddQuery("SyZakMax", RoAsMagazynLink.PrepareSyZak(SyZakEntry.SY_zakladu_Z));
-          DataSource70tableSRoAsM.AddQuery("SyMagMin", RoAsMagazynLink.PrepareSyMag(SyMagEntry.SY_magazynu_Z));
-          DataSource70tableSRoAsM.AddQuery("SyMagMax", RoAsMagazynLink.PrepareSyMag(SyMagEntry.SY_magazynu_Z));
-          DataSource70tableSRoAsM.AddQuery("RoAsMin", RoAsMagazynLink.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
-          DataSource70tableSRoAsM.AddQuery("RoAsMax", RoAsMagazynLink.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
+          DataSource70tableSRoAsM.AddQuery("SyZakMin", tableSRoAsMLink70.PrepareSyZak(ve_SyZak.SY_zakladu_Z));
+          DataSource70tableSRoAsM.AddQuery("SyZakMax", tableSRoAsMLink70.PrepareSyZak(ve_SyZak.SY_zakladu_Z));
+          DataSource70tableSRoAsM.AddQuery("SyMagMin", tableSRoAsMLink70.PrepareSyMag(ve_SyMag.SY_magazynu_Z));
+          DataSource70tableSRoAsM.AddQuery("SyMagMax", tableSRoAsMLink70.PrepareSyMag(ve_SyMag.SY_magazynu_Z));
+          DataSource70tableSRoAsM.AddQuery("RoAsMin", tableSRoAsMLink70.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
+          DataSource70tableSRoAsM.AddQuery("RoAsMax", tableSRoAsMLink70.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
           DataSource70tableSRoAsM.ReinitSource();
         }
 
@@ -137,18 +138,18 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
         if (DataSource70tableSRoAsM != null) if (DataSource70tableSRoAsM.HasRow(0))
         {
           DataRowView rowView = DataSource70tableSRoAsM.ReadRow(0);
-          RoAsMagazynLink.ReadIdentity(rowView);
-          RoAsMagazynLink.ReadSyZak(rowView);
-          RoAsMagazynLink.ReadSyMag(rowView);
-          RoAsMagazynLink.ReadRoAs(rowView);
+          tableSRoAsMLink70.ReadIdentity(rowView);
+          tableSRoAsMLink70.ReadSyZak(rowView);
+          tableSRoAsMLink70.ReadSyMag(rowView);
+          tableSRoAsMLink70.ReadRoAs(rowView);
           v_Juz_istnieje = true;
         }
         else
         {
-          RoAsMagazynLink.ResetIdentity();
-          RoAsMagazynLink.SyZak.SY_zakladu_Z = 0;
-          RoAsMagazynLink.SyMag.SY_magazynu_Z = 0;
-          RoAsMagazynLink.RoAs.SY_RD_asortymentu_Z = "";
+          tableSRoAsMLink70.ResetIdentity();
+          tableSRoAsMLink70.SyZak.SY_zakladu_Z = 0;
+          tableSRoAsMLink70.SyMag.SY_magazynu_Z = 0;
+          tableSRoAsMLink70.RoAs.SY_RD_asortymentu_Z = "";
           v_Juz_istnieje = false;
         }
         if (DataSource76viewMagicTPK != null)
@@ -237,8 +238,8 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
         }
         if (DataSource94tableSRoAs != null)
         {
-          DataSource94tableSRoAs.AddQuery("RoAsMin", RoAsDetailLink.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
-          DataSource94tableSRoAs.AddQuery("RoAsMax", RoAsDetailLink.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
+          DataSource94tableSRoAs.AddQuery("RoAsMin", tableSRoAsLink94.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
+          DataSource94tableSRoAs.AddQuery("RoAsMax", tableSRoAsLink94.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
           DataSource94tableSRoAs.ReinitSource();
         }
 
@@ -249,33 +250,33 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
         if (DataSource94tableSRoAs != null) if (DataSource94tableSRoAs.HasRow(0))
         {
           DataRowView rowView = DataSource94tableSRoAs.ReadRow(0);
-          RoAsDetailLink.ReadIdentity(rowView);
-          RoAsDetailLink.ReadRoAs(rowView);
-          RoAsDetailLink.ReadNaRoAs(rowView);
-          RoAsDetailLink.ReadTow(rowView);
-          RoAsDetailLink.ReadMat(rowView);
-          RoAsDetailLink.ReadWyr(rowView);
-          RoAsDetailLink.ReadPre(rowView);
-          RoAsDetailLink.ReadOpS(rowView);
-          RoAsDetailLink.ReadOpZ(rowView);
-          RoAsDetailLink.ReadWyp(rowView);
-          RoAsDetailLink.ReadUsl(rowView);
-          RoAsDetailLink.ReadInne(rowView);
+          tableSRoAsLink94.ReadIdentity(rowView);
+          tableSRoAsLink94.ReadRoAs(rowView);
+          tableSRoAsLink94.ReadNaRoAs(rowView);
+          tableSRoAsLink94.ReadTow(rowView);
+          tableSRoAsLink94.ReadMat(rowView);
+          tableSRoAsLink94.ReadWyr(rowView);
+          tableSRoAsLink94.ReadPre(rowView);
+          tableSRoAsLink94.ReadOpS(rowView);
+          tableSRoAsLink94.ReadOpZ(rowView);
+          tableSRoAsLink94.ReadWyp(rowView);
+          tableSRoAsLink94.ReadUsl(rowView);
+          tableSRoAsLink94.ReadInne(rowView);
         }
         else
         {
-          RoAsDetailLink.ResetIdentity();
-          RoAsDetailLink.RoAs.SY_RD_asortymentu_Z = "";
-          RoAsDetailLink.NaRoAs.Nazwa_1 = "";
-          RoAsDetailLink.Tow.Tak_Nie_P = false;
-          RoAsDetailLink.Mat.Tak_Nie_P = false;
-          RoAsDetailLink.Wyr.Tak_Nie_P = false;
-          RoAsDetailLink.Pre.Tak_Nie_P = false;
-          RoAsDetailLink.OpS.Tak_Nie_P = false;
-          RoAsDetailLink.OpZ.Tak_Nie_P = false;
-          RoAsDetailLink.Wyp.Tak_Nie_P = false;
-          RoAsDetailLink.Usl.Tak_Nie_P = false;
-          RoAsDetailLink.Inne.Tak_Nie_P = false;
+          tableSRoAsLink94.ResetIdentity();
+          tableSRoAsLink94.RoAs.SY_RD_asortymentu_Z = "";
+          tableSRoAsLink94.NaRoAs.Nazwa_1 = "";
+          tableSRoAsLink94.Tow.Tak_Nie_P = false;
+          tableSRoAsLink94.Mat.Tak_Nie_P = false;
+          tableSRoAsLink94.Wyr.Tak_Nie_P = false;
+          tableSRoAsLink94.Pre.Tak_Nie_P = false;
+          tableSRoAsLink94.OpS.Tak_Nie_P = false;
+          tableSRoAsLink94.OpZ.Tak_Nie_P = false;
+          tableSRoAsLink94.Wyp.Tak_Nie_P = false;
+          tableSRoAsLink94.Usl.Tak_Nie_P = false;
+          tableSRoAsLink94.Inne.Tak_Nie_P = false;
         }
 
         RegisterUpdateHandlers();
@@ -368,11 +369,11 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
                 // entry. The lookup then opens at what is on screen rather than the last loaded
                 // value.
                 if (executionControl.BindControls && this.Editve_SyZak_SY_zakladu_Z.Enabled && !this.Editve_SyZak_SY_zakladu_Z.ReadOnly && this.Editve_SyZak_SY_zakladu_Z.IsUserModified == true)
-                  SyZakEntry.SY_zakladu_Z = (int)(this.Editve_SyZak_SY_zakladu_Z.Value);
+                  ve_SyZak.SY_zakladu_Z = (int)(this.Editve_SyZak_SY_zakladu_Z.Value);
 
                 ProgZaklady_SL = Repository.Provide<IZaklady_SL>(this);
-                ProgZaklady_SL.Run(new Nullable<int>(SyZakEntry.SY_zakladu_Z), new Nullable<bool>(true));
-                SyZakEntry.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
+                ProgZaklady_SL.Run(new Nullable<int>(ve_SyZak.SY_zakladu_Z), new Nullable<bool>(true));
+                ve_SyZak.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
                 // autoreturn 2
                 ProcessKeys(true);
                 // autoreturn
@@ -386,14 +387,14 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
               if (key != null)
               {
                 if (executionControl.BindControls && this.Editve_SyMag_SY_magazynu_Z.Enabled && !this.Editve_SyMag_SY_magazynu_Z.ReadOnly && this.Editve_SyMag_SY_magazynu_Z.IsUserModified == true)
-                  SyMagEntry.SY_magazynu_Z = (int)(this.Editve_SyMag_SY_magazynu_Z.Value);
+                  ve_SyMag.SY_magazynu_Z = (int)(this.Editve_SyMag_SY_magazynu_Z.Value);
 
                 ProgMagazyny_SL = Repository.Provide<IMagazyny_SL>(this);
                 // The warehouse picker also returns a plant, so picking a warehouse can replace
                 // the plant already entered.
-                ProgMagazyny_SL.Run(new Nullable<int>(SyZakEntry.SY_zakladu_Z), new Nullable<int>(SyMagEntry.SY_magazynu_Z), new Nullable<bool>(true));
-                SyZakEntry.SY_zakladu_Z = ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
-                SyMagEntry.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
+                ProgMagazyny_SL.Run(new Nullable<int>(ve_SyZak.SY_zakladu_Z), new Nullable<int>(ve_SyMag.SY_magazynu_Z), new Nullable<bool>(true));
+                ve_SyZak.SY_zakladu_Z = ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
+                ve_SyMag.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
                 // autoreturn 2
                 ProcessKeys(true);
                 // autoreturn
@@ -407,11 +408,11 @@ namespace EMat.Rodz_asort_w_mag_NEW_SL
               if (key != null)
               {
                 if (executionControl.BindControls && this.Editve_RoAs_SY_RD_asortymentu_Z.Enabled && !this.Editve_RoAs_SY_RD_asortymentu_Z.ReadOnly && this.Editve_RoAs_SY_RD_asortymentu_Z.IsUserModified == true)
-                  RoAsEntry.SY_RD_asortymentu_Z = (String)(this.Editve_RoAs_SY_RD_asortymentu_Z.Text);
+                  ve_RoAs.SY_RD_asortymentu_Z = (String)(this.Editve_RoAs_SY_RD_asortymentu_Z.Text);
 
                 ProgRodz_asortymentow_NEW_SL = Repository.Provide<IRodz_asortymentow_NEW_SL>(this);
-                ProgRodz_asortymentow_NEW_SL.Run(RoAsEntry.SY_RD_asortymentu_Z, new Nullable<bool>(true));
-                RoAsEntry.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
+                ProgRodz_asortymentow_NEW_SL.Run(ve_RoAs.SY_RD_asortymentu_Z, new Nullable<bool>(true));
+                ve_RoAs.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
                 // autoreturn 2
                 ProcessKeys(true);
                 // autoreturn
