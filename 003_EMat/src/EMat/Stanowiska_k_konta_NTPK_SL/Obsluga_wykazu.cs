@@ -129,7 +129,7 @@ namespace EMat.Stanowiska_k_konta_NTPK_SL
 
         private void InitDatabase()
         {
-            tableStanKoszMPK.SetFields("SyZak,SyStan,MPK1,MPK2,MPK3");
+            tableStanKoszMPK.SetFields("SyZak,SyStan,MPK1,MPK2,MPK3,GRZ_MPK,Zdarz_MPK");
             tableStanKoszMPK.CreateTable();
             // The plant and cost centre given by the program narrow the list; zero leaves the
             // range open above the minimum (as in the SL twin).
@@ -149,7 +149,7 @@ namespace EMat.Stanowiska_k_konta_NTPK_SL
             tableNTpkKonwersjaLink7.SetWhereFilter("(Sbs = @SbsMin) AND (Anal = @AnalMin)");
             tableNTpkKonwersjaLink7.SetOrder(tableNTpkKonwersjaLink7.GetKey(1, true));
             DataSource7tableNTpkKonwersja = tableNTpkKonwersjaLink7.GetSource();
-            tableParEmatLink28.SetFields("StanKosz");
+            tableParEmatLink28.SetFields("StanKosz,Rok");
             tableParEmatLink28.CreateTable();
             tableParEmatLink28.SetWhereFilter("");
             tableParEmatLink28.SetOrder(tableParEmatLink28.GetKey(1, true));

@@ -74,7 +74,7 @@ namespace EMat.Stanowiska_k_konta_NTPK_SL
 
 		private void InitDatabase()
 		{
-			this.tableStanKoszMPKLink0.SetFields("SyZak,SyStan,MPK1,MPK2,MPK3");
+			this.tableStanKoszMPKLink0.SetFields("SyZak,SyStan,MPK1,MPK2,MPK3,GRZ_MPK,Zdarz_MPK");
 			this.tableStanKoszMPKLink0.CreateTable();
 			this.tableStanKoszMPKLink0.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (MPK1 = @MPK1Min) AND (MPK2 = @MPK2Min) AND (MPK3 = @MPK3Min)");
 			this.tableStanKoszMPKLink0.SetOrder(this.tableStanKoszMPKLink0.GetKey(1, true));
