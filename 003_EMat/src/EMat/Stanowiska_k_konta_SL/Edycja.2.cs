@@ -479,70 +479,6 @@ namespace EMat.Stanowiska_k_konta_SL
 
         #region update event triggers
 
-        /// <summary>
-        /// Event indicates that the V_Anal_w_slow_istn_ variable has been changed.
-        /// </summary>
-        public event EventHandler eventUpdate_V_Anal_w_slow_istn_
-        {
-            // The backing delegate is tcq; raising the event means invoking that field.
-            add { tcq += value; }
-            remove { tcq -= value; }
-        }
-
-        /// <summary>
-        /// Event indicates that the V_StanKosz_istn_ variable has been changed.
-        /// </summary>
-        public event EventHandler eventUpdate_V_StanKosz_istn_
-        {
-            add { tcr += value; }
-            remove { tcr -= value; }
-        }
-
-        /// <summary>
-        /// Event indicates that the v_edyt_MPK variable has been changed.
-        /// </summary>
-        public event EventHandler eventUpdate_v_edyt_MPK
-        {
-            add { tcs += value; }
-            remove { tcs -= value; }
-        }
-
-        /// <summary>
-        /// Event indicates that the v_1_Zakl variable has been changed.
-        /// </summary>
-        public event EventHandler eventUpdate_v_1_Zakl
-        {
-            add { tct += value; }
-            remove { tct -= value; }
-        }
-
-        /// <summary>
-        /// Event indicates that the v_jest_SMPK variable has been changed.
-        /// </summary>
-        public event EventHandler eventUpdate_v_jest_SMPK
-        {
-            add { tcu += value; }
-            remove { tcu -= value; }
-        }
-
-        /// <summary>
-        /// Event indicates that the v_kl_ok variable has been changed.
-        /// </summary>
-        public event EventHandler eventUpdate_v_kl_ok
-        {
-            add { tcv += value; }
-            remove { tcv -= value; }
-        }
-
-        /// <summary>
-        /// Event indicates that the v_bylo_ok variable has been changed.
-        /// </summary>
-        public event EventHandler eventUpdate_v_bylo_ok
-        {
-            add { tcw += value; }
-            remove { tcw -= value; }
-        }
-
         #endregion
 
         #region registration method
@@ -553,7 +489,7 @@ namespace EMat.Stanowiska_k_konta_SL
         private void RegisterUpdateHandlers()
         {
             //base update event handler
-            tci += BindControls;
+            eventUpdate_P_Modyfikacja += BindControls;
 
             //register variable changes for the source
             VE_SyZak.eventUpdate_SY_zakladu_Z += Update_VE_SyZak;
@@ -594,25 +530,25 @@ namespace EMat.Stanowiska_k_konta_SL
             tableSMPK2Link71.Link2.eventUpdate_Konto_subs_ += BindControls;
             tableSMPK2Link71.Link3.eventUpdate_Konto_anal_ += BindControls;
             tableSMPK2Link71.Zlecenia.eventUpdate_Tak_Nie_P += BindControls;
-            tcj += BindControls;
+            eventUpdate_v_konto_ma_urzadz_ += BindControls;
             v_Jak_Linkowac.eventUpdate_TP_Pola_TPK += BindControls;
             // Changing the group or the event requeries the event records before the screen is
             // refreshed.
             VE_GRZ_MPK.eventUpdate_Symb_GRZ += Update_VE_GRZ_MPK;
             VE_ZdarzMPK.eventUpdate_SYMB_Zdarzenia += Update_VE_ZdarzMPK;
             VE_Mod.eventUpdate_Tak_Nie_P += BindControls;
-            tck += BindControls;
+            eventUpdate_v_jest_grp_zdarz += BindControls;
             tableGR_zdarzenLink108.Symb_GRZ.eventUpdate_Symb_GRZ += BindControls;
             tableGR_zdarzenLink108.NZ_GRZ.eventUpdate_Nazwa_1 += BindControls;
-            tcl += BindControls;
+            eventUpdate_v_jest_zdarz += BindControls;
             tableSL_zdarzenLink114.Symb_GRZ.eventUpdate_Symb_GRZ += BindControls;
             tableSL_zdarzenLink114.Symb_ZD.eventUpdate_SYMB_Zdarzenia += BindControls;
             tableSL_zdarzenLink114.NZ_Zdarzenia.eventUpdate_Nazwa_1 += BindControls;
             V_Koniec.eventUpdate_Tak_Nie_P += BindControls;
-            tcm += BindControls;
-            tcn += BindControls;
-            tco += BindControls;
-            tcp += BindControls;
+            eventUpdate_V_Zakl_istn_ += BindControls;
+            eventUpdate_V_Synt_istn_ += BindControls;
+            eventUpdate_V_Subs_istn_ += BindControls;
+            eventUpdate_V_Anal_istn_ += BindControls;
 
             //external variable changes
             parent.parent.RET_SyZak.eventUpdate_SY_zakladu_Z += BindControls;

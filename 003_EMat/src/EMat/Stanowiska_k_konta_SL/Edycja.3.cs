@@ -19,7 +19,7 @@ namespace EMat.Stanowiska_k_konta_SL
     void UnregisterUpdateHandlers()
     {
       // Unregister form-wide update handler.
-      tci -= new EventHandler(BindControls);
+      eventUpdate_P_Modyfikacja -= new EventHandler(BindControls);
       VE_SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(Update_VE_SyZak);
       // Table Unit.Z [SZaklLink4]
       tableSZaklLink4.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
@@ -59,32 +59,32 @@ namespace EMat.Stanowiska_k_konta_SL
       tableSMPK2Link71.Link2.eventUpdate_Konto_subs_ -= new EventHandler(BindControls);
       tableSMPK2Link71.Link3.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
       tableSMPK2Link71.Zlecenia.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-      tcj -= new EventHandler(BindControls);
+      eventUpdate_v_konto_ma_urzadz_ -= new EventHandler(BindControls);
       v_Jak_Linkowac.eventUpdate_TP_Pola_TPK -= new EventHandler(BindControls);
       VE_GRZ_MPK.eventUpdate_Symb_GRZ -= new EventHandler(Update_VE_GRZ_MPK);
       VE_ZdarzMPK.eventUpdate_SYMB_Zdarzenia -= new EventHandler(Update_VE_ZdarzMPK);
       VE_Mod.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-      tck -= new EventHandler(BindControls);
+      eventUpdate_v_jest_grp_zdarz -= new EventHandler(BindControls);
       // Table Event group and events [GR_zdarzenLink108]
       tableGR_zdarzenLink108.Symb_GRZ.eventUpdate_Symb_GRZ -= new EventHandler(BindControls);
       tableGR_zdarzenLink108.NZ_GRZ.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
-      tcl -= new EventHandler(BindControls);
+      eventUpdate_v_jest_zdarz -= new EventHandler(BindControls);
       // Table Event group and events [SL_zdarzenLink114]
       tableSL_zdarzenLink114.Symb_GRZ.eventUpdate_Symb_GRZ -= new EventHandler(BindControls);
       tableSL_zdarzenLink114.Symb_ZD.eventUpdate_SYMB_Zdarzenia -= new EventHandler(BindControls);
       tableSL_zdarzenLink114.NZ_Zdarzenia.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
       V_Koniec.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-      tcm -= new EventHandler(BindControls);
-      tcn -= new EventHandler(BindControls);
-      tco -= new EventHandler(BindControls);
-      tcp -= new EventHandler(BindControls);
-      tcq -= new EventHandler(BindControls);
-      tcr -= new EventHandler(BindControls);
-      tcs -= new EventHandler(BindControls);
-      tct -= new EventHandler(BindControls);
-      tcu -= new EventHandler(BindControls);
-      tcv -= new EventHandler(BindControls);
-      tcw -= new EventHandler(BindControls);
+      eventUpdate_V_Zakl_istn_ -= new EventHandler(BindControls);
+      eventUpdate_V_Synt_istn_ -= new EventHandler(BindControls);
+      eventUpdate_V_Subs_istn_ -= new EventHandler(BindControls);
+      eventUpdate_V_Anal_istn_ -= new EventHandler(BindControls);
+      eventUpdate_V_Anal_w_slow_istn_ -= new EventHandler(BindControls);
+      eventUpdate_V_StanKosz_istn_ -= new EventHandler(BindControls);
+      eventUpdate_v_edyt_MPK -= new EventHandler(BindControls);
+      eventUpdate_v_1_Zakl -= new EventHandler(BindControls);
+      eventUpdate_v_jest_SMPK -= new EventHandler(BindControls);
+      eventUpdate_v_kl_ok -= new EventHandler(BindControls);
+      eventUpdate_v_bylo_ok -= new EventHandler(BindControls);
       // This handler sits on the grandparent's field, which outlives this form, so leaving it
       // subscribed would keep this form alive.
       parent.parent.RET_SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
@@ -496,7 +496,7 @@ namespace EMat.Stanowiska_k_konta_SL
         {
         #region PROCESSBLOCK
         //Zapisz.
-        TaskZapisz = Zapisz.Provide(this);
+        TaskZapisz = SaveTask.Provide(this);
         TaskZapisz.Run();
         #region WAITUI
         ProcessKeys(true);
@@ -590,7 +590,7 @@ namespace EMat.Stanowiska_k_konta_SL
     {
       #region PROCESSBLOCK
       //OK.
-      TaskOK = OK.Provide(this);
+      TaskOK = OkTask.Provide(this);
       TaskOK.Run();
       #region WAITUI
       ProcessKeys(true);
@@ -604,7 +604,7 @@ namespace EMat.Stanowiska_k_konta_SL
     {
       #region PROCESSBLOCK
       //Nacisnij klawisz[T].
-      ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<IiNacisnij_klawisz>(this);
+      ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<IKeyPressProgram>(this);
       // The second user action closes the form by simulating Esc rather than closing it directly.
       ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
       #region WAITUI

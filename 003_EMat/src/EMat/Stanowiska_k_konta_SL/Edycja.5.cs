@@ -33,10 +33,10 @@ public partial class Edycja : Form
 		// already matches, so repeated binding does not disturb a field the user is editing. The
 		// returned log values are kept but not used here.
 		var logVE_SyZak_SY_zakladu_Z = this.EditVE_SyZak_SY_zakladu_Z.SetValueIfDifferent(this.VE_SyZak.SY_zakladu_Z);
-		string logEdittableSZaklLink4_NaZak_nazwa;
+		bool logEdittableSZaklLink4_NaZak_nazwa;
 		logEdittableSZaklLink4_NaZak_nazwa = this.EdittableSZaklLink4_NaZak_nazwa.SetTextIfDifferent(this.tableSZaklLink4.NaZak.nazwa);
 		this.EdittableSZaklLink4_AdZak_Ulica.ReadOnly = executionControl.IsSelectMode;
-		string logEdittableSZaklLink4_AdZak_Ulica;
+		bool logEdittableSZaklLink4_AdZak_Ulica;
 		logEdittableSZaklLink4_AdZak_Ulica = this.EdittableSZaklLink4_AdZak_Ulica.SetTextIfDifferent(this.tableSZaklLink4.AdZak.Ulica);
 		// The workplace analytical account is editable only when adding; in modify mode it stays
 		// fixed, so it serves as part of the existing record's identity.
@@ -46,7 +46,7 @@ public partial class Edycja : Form
 		this.EditVE_SyStan_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
 		var logEditVE_SyStan_Konto_anal_ = this.EditVE_SyStan_Konto_anal_.SetValueIfDifferent(this.VE_SyStan.Konto_anal_);
 		this.EdittableStanKoszLink16_NaStan_nazwa.ReadOnly = executionControl.IsSelectMode;
-		string logEdittableStanKoszLink16_NaStan_nazwa;
+		bool logEdittableStanKoszLink16_NaStan_nazwa;
 		logEdittableStanKoszLink16_NaStan_nazwa = this.EdittableStanKoszLink16_NaStan_nazwa.SetTextIfDifferent(this.tableStanKoszLink16.NaStan.nazwa);
 		// The three cost-centre account segments (synthetic, sub-account, analytical) share one
 		// rule: editable when adding, or when modifying with v_edyt_MPK set. Keep the three blocks
@@ -67,12 +67,12 @@ public partial class Edycja : Form
 		this.EditVE_MPK3_Konto_anal_.ReadOnly = executionControl.IsSelectMode;
 		var logEditVE_MPK3_Konto_anal_ = this.EditVE_MPK3_Konto_anal_.SetValueIfDifferent(this.VE_MPK3.Konto_anal_);
 		this.EditviewMagicTPKLink33_NzKonta.ReadOnly = executionControl.IsSelectMode;
-		string logEditviewMagicTPKLink33_NzKonta;
+		bool logEditviewMagicTPKLink33_NzKonta;
 		logEditviewMagicTPKLink33_NzKonta = this.EditviewMagicTPKLink33_NzKonta.SetTextIfDifferent(this.viewMagicTPKLink33.NzKonta);
 		this.EditviewMagicTPKLink46_NzKonta.ReadOnly = executionControl.IsSelectMode;
-		string logEditviewMagicTPKLink46_NzKonta;
+		bool logEditviewMagicTPKLink46_NzKonta;
 		logEditviewMagicTPKLink46_NzKonta = this.EditviewMagicTPKLink46_NzKonta.SetTextIfDifferent(this.viewMagicTPKLink46.NzKonta);
-		string logEditEmpty_Name;
+		bool logEditEmpty_Name;
 		// The name field shows the short name from viewMagicSlowKthLink66 when either linked
 		// account (viewMagicTPKLink46 or viewMagicTPKLink33) has SlowAnal set, otherwise the
 		// account name from viewMagicTPKLink60. Both flags false is the only case that uses
@@ -85,25 +85,25 @@ public partial class Edycja : Form
 		this.EditVE_GRZ_MPK_Symb_GRZ.TabStop = (this.v_konto_ma_urzadz_ && this.parent.tableParEmatLink61.ZD_StanKosz_MPK.Tak_Nie_P);
 		this.EditVE_GRZ_MPK_Symb_GRZ.EnabledLook = (this.v_konto_ma_urzadz_);
 		this.EditVE_GRZ_MPK_Symb_GRZ.ReadOnly = executionControl.IsSelectMode;
-		string logEditVE_GRZ_MPK_Symb_GRZ;
+		bool logEditVE_GRZ_MPK_Symb_GRZ;
 		logEditVE_GRZ_MPK_Symb_GRZ = this.EditVE_GRZ_MPK_Symb_GRZ.SetTextIfDifferent(this.VE_GRZ_MPK.Symb_GRZ);
 		this.EdittableGR_zdarzenLink108_NZ_GRZ_Nazwa_1.ReadOnly = executionControl.IsSelectMode;
-		string logEdittableGR_zdarzenLink108_NZ_GRZ_Nazwa_1;
+		bool logEdittableGR_zdarzenLink108_NZ_GRZ_Nazwa_1;
 		logEdittableGR_zdarzenLink108_NZ_GRZ_Nazwa_1 = this.EdittableGR_zdarzenLink108_NZ_GRZ_Nazwa_1.SetTextIfDifferent(this.tableGR_zdarzenLink108.NZ_GRZ.Nazwa_1);
 		this.EditVE_ZdarzMPK_SYMB_Zdarzenia.Enabled = (this.v_konto_ma_urzadz_ && this.parent.tableParEmatLink61.ZD_StanKosz_MPK.Tak_Nie_P);
 		this.EditVE_ZdarzMPK_SYMB_Zdarzenia.TabStop = (this.v_konto_ma_urzadz_ && this.parent.tableParEmatLink61.ZD_StanKosz_MPK.Tak_Nie_P);
 		this.EditVE_ZdarzMPK_SYMB_Zdarzenia.EnabledLook = (this.v_konto_ma_urzadz_);
 		this.EditVE_ZdarzMPK_SYMB_Zdarzenia.ReadOnly = executionControl.IsSelectMode;
-		string logEditVE_ZdarzMPK_SYMB_Zdarzenia;
+		bool logEditVE_ZdarzMPK_SYMB_Zdarzenia;
 		logEditVE_ZdarzMPK_SYMB_Zdarzenia = this.EditVE_ZdarzMPK_SYMB_Zdarzenia.SetTextIfDifferent(this.VE_ZdarzMPK.SYMB_Zdarzenia);
 		this.EdittableSL_zdarzenLink114_NZ_Zdarzenia_Nazwa_1.ReadOnly = executionControl.IsSelectMode;
-		string logEdittableSL_zdarzenLink114_NZ_Zdarzenia_Nazwa_1;
+		bool logEdittableSL_zdarzenLink114_NZ_Zdarzenia_Nazwa_1;
 		logEdittableSL_zdarzenLink114_NZ_Zdarzenia_Nazwa_1 = this.EdittableSL_zdarzenLink114_NZ_Zdarzenia_Nazwa_1.SetTextIfDifferent(this.tableSL_zdarzenLink114.NZ_Zdarzenia.Nazwa_1);
 		this.EditVE_Mod_Tak_Nie_P.Enabled = (this.v_konto_ma_urzadz_ && this.parent.tableParEmatLink61.ZD_StanKosz_MPK.Tak_Nie_P);
 		this.EditVE_Mod_Tak_Nie_P.TabStop = (this.v_konto_ma_urzadz_ && this.parent.tableParEmatLink61.ZD_StanKosz_MPK.Tak_Nie_P);
 		this.EditVE_Mod_Tak_Nie_P.EnabledLook = (this.v_konto_ma_urzadz_);
 		this.EditVE_Mod_Tak_Nie_P.ReadOnly = executionControl.IsSelectMode;
-		string logEditVE_Mod_Tak_Nie_P;
+		bool logEditVE_Mod_Tak_Nie_P;
 		logEditVE_Mod_Tak_Nie_P = this.EditVE_Mod_Tak_Nie_P.SetTextIfDifferent(this.VE_Mod.Tak_Nie_P_String);
 		// The OK caption comes from the language table under v_kl_ok, with &OK as the default; the
 		// ampersand makes Alt+O the accelerator.

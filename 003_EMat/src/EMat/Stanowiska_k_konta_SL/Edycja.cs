@@ -49,7 +49,7 @@ namespace EMat.Stanowiska_k_konta_SL
 			RegisterFields();
 		}
 
-		public Edycja(ListMaintenanceForm parentControl)
+		public Edycja(Obsluga_wykazu parentControl)
 		{
 			InitializeComponent();
 			// parent is assigned before RegisterFields runs, so it is already set during
@@ -773,7 +773,7 @@ namespace EMat.Stanowiska_k_konta_SL
 		public KMPRuntime.Lang.FieldStack reflect;
 
 		[ParentProgram(false, true)]
-		public ListMaintenanceForm parent;
+		public Obsluga_wykazu parent;
 
 		public OkTask TaskOK;
 		public SaveTask TaskZapisz;

@@ -10,7 +10,7 @@ namespace EMat.Stanowiska_k_konta_SL
   using KMPRuntime.UI;
 
     /// <attribute desc="" type="form.class.description" />
-    public partial class ListMaintenanceForm : System.Windows.Forms.Form
+    public partial class Obsluga_wykazu : System.Windows.Forms.Form
     {
         /// <attribute desc="" type="ProcessKeys.class.function.header" />
         public virtual bool ProcessKeys(bool sendKeyBack)

@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 
 namespace EMat.Stanowiska_k_konta_SL
 {
-	public partial class ListMaintenanceForm: System.Windows.Forms.Form
+	public partial class Obsluga_wykazu: System.Windows.Forms.Form
 	{	
 		private void EdittableGR_zdarzenLink50_NZ_GRZ_Nazwa_1_Validated(object sender, EventArgs e)
 		{

@@ -114,7 +114,7 @@ namespace EMat.Stanowiska_k_konta_SL {
         private void RegisterUpdateHandlers() {
 
             //Handlery wyszukiwan
-            szr += BindControls;
+            eventUpdate_V_Konto += BindControls;
             // Key fields of StanKoszMPK get dedicated Update_ handlers instead of plain
             // BindControls, since a change in them affects what the linked tables show.
             tableStanKoszMPK.SyZak.eventUpdate_SY_zakladu_Z += Update_SyZakTableStanKoszMPK;
@@ -159,12 +159,12 @@ namespace EMat.Stanowiska_k_konta_SL {
             tableParEmatLink61.ZD_StanKosz_MPK.eventUpdate_Tak_Nie_P += BindControls;
 
             //Handlery wyszukiwan
-            szs += BindControls;
-            szt += BindControls;
-            szu += BindControls;
-            szv += BindControls;
-            szw += BindControls;
-            szx += BindControls;
+            eventUpdate_V_Usun += BindControls;
+            eventUpdate_V_Dopisz += BindControls;
+            eventUpdate_V_Modyfikuj += BindControls;
+            eventUpdate_V_Drukuj += BindControls;
+            eventUpdate_vk_Szukaj += BindControls;
+            eventUpdate_V_Wybor += BindControls;
 
             //Handlery wyszukiwan
             V_Sa_rekordy.eventUpdate_Tak_Nie_P += BindControls;
@@ -180,7 +180,7 @@ namespace EMat.Stanowiska_k_konta_SL {
         private void UnregisterUpdateHandlers() {
 
             //Handlery wyszukiwan
-            szr -= BindControls;
+            eventUpdate_V_Konto -= BindControls;
             // Every subscription here must mirror one in RegisterUpdateHandlers; ResetData
             // unsubscribes before replacing the buffers, and a missed pair would leave the old
             // buffer's events pointing at this form.
@@ -226,12 +226,12 @@ namespace EMat.Stanowiska_k_konta_SL {
             tableParEmatLink61.ZD_StanKosz_MPK.eventUpdate_Tak_Nie_P -= BindControls;
 
             //Handlery wyszukiwan
-            szs -= BindControls;
-            szt -= BindControls;
-            szu -= BindControls;
-            szv -= BindControls;
-            szw -= BindControls;
-            szx -= BindControls;
+            eventUpdate_V_Usun -= BindControls;
+            eventUpdate_V_Dopisz -= BindControls;
+            eventUpdate_V_Modyfikuj -= BindControls;
+            eventUpdate_V_Drukuj -= BindControls;
+            eventUpdate_vk_Szukaj -= BindControls;
+            eventUpdate_V_Wybor -= BindControls;
 
             //Handlery wyszukiwan
             V_Sa_rekordy.eventUpdate_Tak_Nie_P -= BindControls;

@@ -34,7 +34,7 @@ namespace EMat.Stanowiska_k_konta_SL
 			get { return  parentTable; }
 			set { parentTable = value; }
 		}
-		private ListMaintenanceForm parentTask
+		private Obsluga_wykazu parentTask
 		{
 			get { return  Table.parentTask; }
 		}
