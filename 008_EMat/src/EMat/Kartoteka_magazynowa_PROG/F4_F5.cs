@@ -166,7 +166,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
             if (!Users.HasRight(AccessRights.EMM_FENRARIX))
             {
                 ProgKartoteka_mag_F4_F5_PROC?.Terminate();
-                ProgKartoteka_mag_F4_F5_PROC = ClassRepository.Repository.Provide<IKartoteka_mag_F4_F5_PROC>(this);
+                ProgKartoteka_mag_F4_F5_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IKartoteka_mag_F4_F5_PROC>(this);
                 ProgKartoteka_mag_F4_F5_PROC.Run(parent.tableFenrarix.SyZak.SY_zakladu_Z, parent.tableFenrarix.SyMag.SY_magazynu_Z, parent.parent.VP_FenviVo.SY_asortymentu_Z, parent.parent.VP_WyrCen.wyroznik_ceny_Z, parent.parent.vp_SyGrup.SY_GR_asortymentu_Z, parent.parent.vp_NaMat.NZ_asortymentu, P_Modyf, true);
                 parent.parent.VP_FenviVo.SY_asortymentu_Z = ProgKartoteka_mag_F4_F5_PROC.RET_FenviVo.SY_asortymentu_Z;
                 parent.parent.VP_WyrCen.wyroznik_ceny_Z = ProgKartoteka_mag_F4_F5_PROC.RET_WyrCen.wyroznik_ceny_Z;
@@ -177,7 +177,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
 
             if (Users.HasRight(AccessRights.EMM_FENRARIX))
             {
-                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+                ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
                 ProgiKomunikat_Plus_zabezp_.Run("Brak uprawnień do modyfikacji kartoteki");
             }
 

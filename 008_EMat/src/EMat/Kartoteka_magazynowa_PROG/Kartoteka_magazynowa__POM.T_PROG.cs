@@ -749,7 +749,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
         /// </summary>
         private void TaskInitialize()
         {
-            this.ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
+            this.ProgiZapisz_START_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
             this.ProgiZapisz_START_pozycja_menu_PR.Run();
             this.TaskCzytaj_PAREMAT = Czytaj_PAREMAT.Provide(this);
             this.TaskCzytaj_PAREMAT.Run();
@@ -769,11 +769,11 @@ namespace EMat.Kartoteka_magazynowa_PROG
             // True when either the plant or the warehouse was not supplied as a non-zero value,
             // which is the same test RowInitialize uses to ask for them.
             this.vs_Czyt_zakl = P_SyZak.SY_zakladu_Z == 0 || P_SyMag.SY_magazynu_Z == 0;
-            this.ProgCzy_MONITOR_EMAT_PROC = ClassRepository.Repository.Provide<AllPrograms.ICzy_MONITOR_EMAT_PROC>(this);
+            this.ProgCzy_MONITOR_EMAT_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.ICzy_MONITOR_EMAT_PROC>(this);
             // The monitor flag goes in and the procedure's answer comes back into the same field.
             this.ProgCzy_MONITOR_EMAT_PROC.Run(VS_Czy_monitor.Tak_Nie_P, true);
             this.VS_Czy_monitor.Tak_Nie_P = this.ProgCzy_MONITOR_EMAT_PROC.RET_Czy_monitor_;
-            this.ProgDaj_picture_asortymentu_PROC = ClassRepository.Repository.Provide<AllPrograms.IDaj_picture_asortymentu_PROC>(this);
+            this.ProgDaj_picture_asortymentu_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IDaj_picture_asortymentu_PROC>(this);
             // The picture set here is replaced by RowInitialize before the list runs.
             this.ProgDaj_picture_asortymentu_PROC.Run(this.vs_pic_FenviVo);
             this.vs_pic_FenviVo = this.ProgDaj_picture_asortymentu_PROC.PAR_ret_picture;
@@ -784,7 +784,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
         /// </summary>
         private void TaskFinalize()
         {
-            this.ProgiZapisz_STOP_pozycja_menu_PR = ClassRepository.Repository.Provide<AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
+            this.ProgiZapisz_STOP_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
             this.ProgiZapisz_STOP_pozycja_menu_PR.Run();
         }
         /// <summary>

@@ -9,44 +9,44 @@ namespace EMat.Kartoteka_magazynowa_PROG
         public event System.EventHandler eventUpdate_V_Zero
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { hed += value; }
+            add { handlerUpdate_V_Zero += value; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { hed -= value; }
+            remove { handlerUpdate_V_Zero -= value; }
         }
         public event System.EventHandler eventUpdate_v_Linia
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { hee += value; }
+            add { handlerUpdate_v_Linia += value; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { hee -= value; }
+            remove { handlerUpdate_v_Linia -= value; }
         }
         public event System.EventHandler eventUpdate_v_Pomoc
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { hef += value; }
+            add { handlerUpdate_v_Pomoc += value; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { hef -= value; }
+            remove { handlerUpdate_v_Pomoc -= value; }
         }
         public event System.EventHandler eventUpdate_v_Nagl
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { heg += value; }
+            add { handlerUpdate_v_Nagl += value; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { heg -= value; }
+            remove { handlerUpdate_v_Nagl -= value; }
         }
         public event System.EventHandler eventUpdate_v_Tyt
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { heh += value; }
+            add { handlerUpdate_v_Tyt += value; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { heh -= value; }
+            remove { handlerUpdate_v_Tyt -= value; }
         }
         public event System.EventHandler eventUpdate_v_Pic
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { hei += value; }
+            add { handlerUpdate_v_Pic += value; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { hei -= value; }
+            remove { handlerUpdate_v_Pic -= value; }
         }
 
         /// <summary>
@@ -328,7 +328,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
         {
             tableFenrarix.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
             tableFenrarix.SyMag.eventUpdate_SY_magazynu_Z += BindControls;
-            // These handlers write v_Linia, which raises hee in turn, so a single record change
+            // These handlers write v_Linia, which raises handlerUpdate_v_Linia in turn, so a single record change
             // can call BindControls more than once.
             tableFenrarix.FenviVo.eventUpdate_SY_asortymentu_Z += Update_FenviVoTableFenrarix;
             tableFenrarix.WyrCen.eventUpdate_wyroznik_ceny_Z += Update_WyrCenTableFenrarix;
@@ -369,25 +369,25 @@ namespace EMat.Kartoteka_magazynowa_PROG
             viewMagicSlowKthLink43.eventUpdate_NzSkr += BindControls;
             tableSRoAsLink49.RoAs.eventUpdate_SY_RD_asortymentu_Z += BindControls;
             tableSRoAsLink49.NaRoAs.eventUpdate_Nazwa_1 += BindControls;
-            hds += BindControls;
-            hdt += BindControls;
-            hdu += BindControls;
-            hdv += BindControls;
-            hdw += BindControls;
-            hdx += BindControls;
-            hdy += BindControls;
-            hdz += BindControls;
+            handlerUpdate_vk_Usun += BindControls;
+            handlerUpdate_vk_Dopisz += BindControls;
+            handlerUpdate_vk_Modyfikuj += BindControls;
+            handlerUpdate_vk_Drukuj += BindControls;
+            handlerUpdate_vk_Szukaj += BindControls;
+            handlerUpdate_vk_Klucz += BindControls;
+            handlerUpdate_vk_Wybor += BindControls;
+            handlerUpdate_vk_Ciag += BindControls;
             V_Sa_rekordy.eventUpdate_Tak_Nie_P += BindControls;
-            hea += BindControls;
-            heb += BindControls;
-            hec += BindControls;
-            hed += BindControls;
+            handlerUpdate_V_RD_dokum_ += BindControls;
+            handlerUpdate_V_Pierw_ += BindControls;
+            handlerUpdate_V_Zadyspon_ += BindControls;
+            handlerUpdate_V_Zero += BindControls;
             // Only the v_Linia event rebuilds the helper line; the other local events just rebind.
-            hee += Update_v_Linia;
-            hef += BindControls;
-            heg += BindControls;
-            heh += BindControls;
-            hei += BindControls;
+            handlerUpdate_v_Linia += Update_v_Linia;
+            handlerUpdate_v_Pomoc += BindControls;
+            handlerUpdate_v_Nagl += BindControls;
+            handlerUpdate_v_Tyt += BindControls;
+            handlerUpdate_v_Pic += BindControls;
             parent.eventUpdate_P_Czy_slownik += BindControls;
             parent.eventUpdate_v_MetodyWyc += BindControls;
             parent.eventUpdate_v_Dl1Czl += BindControls;
@@ -444,24 +444,24 @@ namespace EMat.Kartoteka_magazynowa_PROG
             viewMagicSlowKthLink43.eventUpdate_NzSkr -= BindControls;
             tableSRoAsLink49.RoAs.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
             tableSRoAsLink49.NaRoAs.eventUpdate_Nazwa_1 -= BindControls;
-            hds -= BindControls;
-            hdt -= BindControls;
-            hdu -= BindControls;
-            hdv -= BindControls;
-            hdw -= BindControls;
-            hdx -= BindControls;
-            hdy -= BindControls;
-            hdz -= BindControls;
+            handlerUpdate_vk_Usun -= BindControls;
+            handlerUpdate_vk_Dopisz -= BindControls;
+            handlerUpdate_vk_Modyfikuj -= BindControls;
+            handlerUpdate_vk_Drukuj -= BindControls;
+            handlerUpdate_vk_Szukaj -= BindControls;
+            handlerUpdate_vk_Klucz -= BindControls;
+            handlerUpdate_vk_Wybor -= BindControls;
+            handlerUpdate_vk_Ciag -= BindControls;
             V_Sa_rekordy.eventUpdate_Tak_Nie_P -= BindControls;
-            hea -= BindControls;
-            heb -= BindControls;
-            hec -= BindControls;
-            hed -= BindControls;
-            hee -= Update_v_Linia;
-            hef -= BindControls;
-            heg -= BindControls;
-            heh -= BindControls;
-            hei -= BindControls;
+            handlerUpdate_V_RD_dokum_ -= BindControls;
+            handlerUpdate_V_Pierw_ -= BindControls;
+            handlerUpdate_V_Zadyspon_ -= BindControls;
+            handlerUpdate_V_Zero -= BindControls;
+            handlerUpdate_v_Linia -= Update_v_Linia;
+            handlerUpdate_v_Pomoc -= BindControls;
+            handlerUpdate_v_Nagl -= BindControls;
+            handlerUpdate_v_Tyt -= BindControls;
+            handlerUpdate_v_Pic -= BindControls;
             parent.eventUpdate_P_Czy_slownik -= BindControls;
             parent.eventUpdate_v_MetodyWyc -= BindControls;
             parent.eventUpdate_v_Dl1Czl -= BindControls;

@@ -142,7 +142,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
             this.EditEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.EditEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
             this.EditEmpty_Name.Location = new System.Drawing.Point(484, 32);
-            this.EditEmpty_Name.Mask = this.format_V_RD_dokum_;
+            this.EditEmpty_Name.Mask = format_V_RD_dokum_;
             this.EditEmpty_Name.Name = "EditEmpty_Name";
             this.EditEmpty_Name.ReadOnly = true;
             this.EditEmpty_Name.Size = new System.Drawing.Size(251, 21);

@@ -1440,7 +1440,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
             // Binding is off while v_dokl is read, so its change event does not bind controls
             // before the data is loaded.
             executionControl.BindControls = false;
-            ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<IWpiszDaj_domyslne_PROC>(this);
+            ProgWpiszDaj_domyslne_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IWpiszDaj_domyslne_PROC>(this);
             // Reads the stored "DOKLSZUK" default. The current v_dokl is passed in and replaced by
             // the returned Tak_Nie_P value. That value picks between exact symbol lookup and
             // positioning in RowFinalize.
@@ -1557,7 +1557,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
                 // block does not queue Esc, so the dialog stays open.
                 if (!v_jest_FenviVo)
                 {
-                    ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+                    ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
                     ProgiKomunikat_Plus_zabezp_.Run("Brak takiego asortymentu");
                     ProcessKeys(true);
                 }
@@ -1588,7 +1588,7 @@ namespace EMat.Kartoteka_magazynowa_PROG
 
         public virtual void EventCustomActivationUser_Action_2()
         {
-            ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<IiNacisnij_klawisz>(this);
+            ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiNacisnij_klawisz>(this);
             ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
             ProcessKeys(true);
             ProcessKeys(true);
