@@ -15,45 +15,6 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
     /// The Prog* lookup fields stay null until a zoom key provides them. ProcessKeys null-checks
     /// each one before passing keys on.
     /// </summary>
-    public KMPRuntime.Flow.ExecutionControl executionControl;
-    public OK TaskOK;
-    public Prosze_czekac_ TaskProsze_czekac_;
-    public Czytaj_NAG TaskCzytaj_NAG;
-    public EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
-    public EMat.AllPrograms.I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
-    public EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
-    public EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr ProgiDaj_nazwe_miesiaca_nr;
-    public EMat.AllPrograms.IHelp_arkusze_inw_PROG ProgHelp_arkusze_inw_PROG;
-    public EMat.AllPrograms.IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
-    public EMat.AllPrograms.I_1_Magazyn_PROC Prog_1_Magazyn_PROC;
-    public EMat.AllPrograms.IDokumenty_zrodlowe_SL ProgDokumenty_zrodlowe_SL;
-    public EMat.AllPrograms.IPobierz_nr_dok_ze_stosu_PROC ProgPobierz_nr_dok_ze_stosu_PROC;
-    public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-    public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
-    public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-    public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-    public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-    public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
-
-    public KMPRuntime.UI.NumberEditor EdittableParEmatLink106_Miesiac;
-    public KMPRuntime.UI.NumberEditor Editve_Zak_SY_zakladu_Z;
-    public KMPRuntime.UI.NumberEditor Editve_Mag_SY_magazynu_Z;
-    public KMPRuntime.UI.NumberEditor Editve_Mc_Miesiac;
-    public KMPRuntime.UI.TextEditor Editve_SyDok_ND_SY_dokumentu_Z;
-    public KMPRuntime.UI.TextEditor Editve_SyDok_NW_SY_dokumentu_Z;
-
-    public KMPRuntime.UI.CursorParkControl recordInitControl;
-
-    public virtual DataSY_zakladu_Z ve_Zak { get; }
-    public virtual DataSY_magazynu_Z ve_Mag { get; }
-    public virtual DataMiesiac ve_Mc { get; }
-    public virtual DataSY_dokumentu_Z ve_SyDok_ND { get; }
-    public virtual DataSY_dokumentu_Z ve_SyDok_NW { get; }
-    public virtual bool v_jest_Inwent { get; set; }
-
-    public TableParEmat tableParEmatLink106;
-    public TableDokoper tableDokoperLink138;
-    public TableDokoper tableDokoperLink149;
 
     #endregion
 
