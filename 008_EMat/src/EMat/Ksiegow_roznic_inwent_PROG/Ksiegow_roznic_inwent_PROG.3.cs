@@ -81,13 +81,13 @@ namespace EMat.Ksiegow_roznic_inwent_PROG {
       vs_Esc.eventUpdate_Tak_Nie_P += BindControls;
       v_Naz_mies_biez_.eventUpdate_Nazwa_miesiaca += BindControls;
       v_Naz_mies_inw_.eventUpdate_Nazwa_miesiaca += BindControls;
-      eventUpdate_Zmienna1 += BindControls;
-      eventUpdate_Zmienna2 += BindControls;
-      eventUpdate_Zmienna3 += BindControls;
+      eventUpdate_v_1_zak += BindControls;
+      eventUpdate_v_1_mag += BindControls;
+      eventUpdate_v_jest_Inwent += BindControls;
       v_DzInwR.eventUpdate_Data += BindControls;
       v_DzInwZ.eventUpdate_Data += BindControls;
-      eventUpdate_Zmienna4 += BindControls;
-      eventUpdate_Zmienna5 += BindControls;
+      eventUpdate_v_kl_ok += BindControls;
+      eventUpdate_v_bylo_ok += BindControls;
     }
     /// <summary>
     /// Wyrejestruj metody aktualizowania okna.
@@ -161,13 +161,13 @@ namespace EMat.Ksiegow_roznic_inwent_PROG {
       vs_Esc.eventUpdate_Tak_Nie_P -= BindControls;
       v_Naz_mies_biez_.eventUpdate_Nazwa_miesiaca -= BindControls;
       v_Naz_mies_inw_.eventUpdate_Nazwa_miesiaca -= BindControls;
-      eventUpdate_Zmienna1 -= BindControls;
-      eventUpdate_Zmienna2 -= BindControls;
-      eventUpdate_Zmienna3 -= BindControls;
+      eventUpdate_v_1_zak -= BindControls;
+      eventUpdate_v_1_mag -= BindControls;
+      eventUpdate_v_jest_Inwent -= BindControls;
       v_DzInwR.eventUpdate_Data -= BindControls;
       v_DzInwZ.eventUpdate_Data -= BindControls;
-      eventUpdate_Zmienna4 -= BindControls;
-      eventUpdate_Zmienna5 -= BindControls;
+      eventUpdate_v_kl_ok -= BindControls;
+      eventUpdate_v_bylo_ok -= BindControls;
     }
   }
 }

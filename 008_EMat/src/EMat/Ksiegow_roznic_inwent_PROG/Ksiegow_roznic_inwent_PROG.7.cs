@@ -35,7 +35,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 						if (direction)
 						{
 							// Call: KomunikatVerify
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							// The message is shown in the dialog and then repeated in the status
 							// bar, so it stays visible after the dialog closes.
 							ProgiKomunikatVerify_PROC.Run("Zakład nie występuje w słowniku ...");
@@ -52,7 +52,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 				if (keyboard)
 				{
 					// Call: 1-Magazyn
-					Prog_1_Magazyn_PROC = ClassRepository.Repository.Provide<I_1_Magazyn_PROC>(this);
+					Prog_1_Magazyn_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<I_1_Magazyn_PROC>(this);
 					// The plant, the warehouse code and v_1_mag are passed in and read back from
 					// the procedure, because the procedure may replace all three.
 					Prog_1_Magazyn_PROC.Run(
@@ -100,7 +100,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 						if (direction)
 						{
 							// Call: KomunikatVerify
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Magazyn nie występuje w słowniku ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Magazyn nie występuje w słowniku ...");
@@ -119,7 +119,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 						if (direction)
 						{
 							// Call: KomunikatVerify
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Brak arkuszy dla wybranego magazynu ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Brak arkuszy dla wybranego magazynu ...");
@@ -138,7 +138,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 						if (direction)
 						{
 							// Call: KomunikatVerify
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							// A non-empty settlement date blocks the warehouse, so a count that
 							// has already been settled cannot be posted twice.
 							ProgiKomunikatVerify_PROC.Run("Iwentaryzacja w tym magazynie została rozliczona ...");
@@ -183,7 +183,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 					if (keyboard)
 					{
 						// Call: Daj_nazwe_miesiaca_nr
-						ProgiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<IiDaj_nazwe_miesiaca_nr>(this);
+						ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiDaj_nazwe_miesiaca_nr>(this);
 						// The month number goes in and comes back together with its name, so both
 						// fields are set from the procedure's results.
 						ProgiDaj_nazwe_miesiaca_nr.Run(
@@ -214,7 +214,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 								if (direction)
 								{
 									// Call: KomunikatVerify
-									ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+									ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 									// Only two cases are allowed: a month that is not closed in
 									// the current parameter year, or any month of the following
 									// year.
@@ -248,7 +248,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 						if (direction)
 						{
 							// Call: KomunikatVerify
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							// The date must fall in the year and month chosen above. Note the
 							// grouping of the condition: a mismatched month fails even when Esc
 							// was the last key.
@@ -277,7 +277,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 						if (direction)
 						{
 							// Call: KomunikatVerify
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Dokument nie funkcjonuje w wybranym magazynach ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Dokument nie funkcjonuje w wybranym magazynach ...");
@@ -297,7 +297,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 							if (direction)
 							{
 								// Call: KomunikatVerify
-								ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+								ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 								ProgiKomunikatVerify_PROC.Run("Dokument musi być rozchodowy na + i dotyczyć niedoborów ...");
 								ProcessKeys(true);
 								FormStack.Stack.MainHandlers.SetStatusMessage("Dokument musi być rozchodowy na + i dotyczyć niedoborów ...");
@@ -317,7 +317,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 							if (keyboard)
 							{
 								// Call: Pobierz_nr_dok_ze_stosu
-								ProgPobierz_nr_dok_ze_stosu_PROC = ClassRepository.Repository.Provide<IPobierz_nr_dok_ze_stosu_PROC>(this);
+								ProgPobierz_nr_dok_ze_stosu_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPobierz_nr_dok_ze_stosu_PROC>(this);
 								// The final argument is true, and the current number is passed in,
 								// so the procedure returns either a number from the stack or the
 								// current number.
@@ -352,7 +352,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 						if (direction)
 						{
 							// Call: KomunikatVerify
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							// A shortage document exists but there are no count sheets, so the
 							// entered number clashes with a document that already exists.
 							ProgiKomunikatVerify_PROC.Run("Wybrany dokument już istnieje ...");
@@ -369,7 +369,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 						if (direction)
 						{
 							// Call: KomunikatVerify
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							// The shortage document has already been transferred, so it cannot be
 							// reused. The user has to enter a new number.
 							ProgiKomunikatVerify_PROC.Run("Dokument jest już przekazany, podaj inny numer dokumentu ...");
@@ -404,7 +404,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 						if (direction)
 						{
 							// Call: KomunikatVerify
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Dokument nie funkcjonuje w wybranym magazynach ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Dokument nie funkcjonuje w wybranym magazynach ...");
@@ -424,7 +424,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 							if (direction)
 							{
 								// Call: KomunikatVerify
-								ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+								ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 								ProgiKomunikatVerify_PROC.Run("Dokument musi być przychdowy na + i dotyczyć nadwyżek ...");
 								ProcessKeys(true);
 								FormStack.Stack.MainHandlers.SetStatusMessage("Dokument musi być przychdowy na + i dotyczyć nadwyżek ...");
@@ -443,7 +443,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 							if (keyboard)
 							{
 								// Call: Pobierz_nr_dok_ze_stosu
-								ProgPobierz_nr_dok_ze_stosu_PROC = ClassRepository.Repository.Provide<IPobierz_nr_dok_ze_stosu_PROC>(this);
+								ProgPobierz_nr_dok_ze_stosu_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IPobierz_nr_dok_ze_stosu_PROC>(this);
 								ProgPobierz_nr_dok_ze_stosu_PROC.Run(
 									ve_Zak.SY_zakladu_Z,
 									ve_Mag.SY_magazynu_Z,
@@ -475,7 +475,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 						if (direction)
 						{
 							// Call: KomunikatVerify
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Wybrany dokument już istnieje ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Wybrany dokument już istnieje ...");
@@ -490,7 +490,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 						if (direction)
 						{
 							// Call: KomunikatVerify
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Dokument jest już przekazany, podaj inny numer dokumentu ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Dokument jest już przekazany, podaj inny numer dokumentu ...");
@@ -513,7 +513,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 					if (direction)
 					{
 						// Call: KomunikatVerify
-						ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+						ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 						// Each pair of documents must be either transferred together or not at
 						// all. Here the shortage document has been transferred but the surplus
 						// document has not.
@@ -531,7 +531,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 					if (direction)
 					{
 						// Call: KomunikatVerify
-						ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+						ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
 						// This is the mirror case of the one above: the surplus document has been
 						// transferred while the shortage document is still pending.
 						ProgiKomunikatVerify_PROC.Run("Przekaż dokument niedoboru na kartoteki lub go usuń ...");

@@ -409,12 +409,12 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
                     // With no matching row, the buffer is reset to zeros and an empty symbol and
                     // the flag is set false, so Update has nothing to save.
                     this.tableDokoperLink0.ResetIdentity();
-                    this.tableDokoperLink0.Rok.Rok = ((decimal)(0));
-                    this.tableDokoperLink0.Mies = ((decimal)(0));
-                    this.tableDokoperLink0.SyZak.SY_zakladu_Z = ((decimal)(0));
-                    this.tableDokoperLink0.SyMag.SY_magazynu_Z = ((decimal)(0));
+                    this.tableDokoperLink0.Rok.Rok = 0;
+                    this.tableDokoperLink0.Mies = 0;
+                    this.tableDokoperLink0.SyZak.SY_zakladu_Z = 0;
+                    this.tableDokoperLink0.SyMag.SY_magazynu_Z = 0;
                     this.tableDokoperLink0.SyDok.SY_dokumentu_Z = "";
-                    this.tableDokoperLink0.NrDok.NR_dokumentu = ((decimal)(0));
+                    this.tableDokoperLink0.NrDok.NR_dokumentu = 0;
                     this.tableDokoperLink0.Wedycji.Tak_Nie_P = false;
                     this.v_jest_ND = false;
                 }
@@ -455,12 +455,12 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
                 else
                 {
                     this.tableDokoperLink10.ResetIdentity();
-                    this.tableDokoperLink10.Rok.Rok = ((decimal)(0));
-                    this.tableDokoperLink10.Mies = ((decimal)(0));
-                    this.tableDokoperLink10.SyZak.SY_zakladu_Z = ((decimal)(0));
-                    this.tableDokoperLink10.SyMag.SY_magazynu_Z = ((decimal)(0));
+                    this.tableDokoperLink10.Rok.Rok = 0;
+                    this.tableDokoperLink10.Mies = 0;
+                    this.tableDokoperLink10.SyZak.SY_zakladu_Z = 0;
+                    this.tableDokoperLink10.SyMag.SY_magazynu_Z = 0;
                     this.tableDokoperLink10.SyDok.SY_dokumentu_Z = "";
-                    this.tableDokoperLink10.NrDok.NR_dokumentu = ((decimal)(0));
+                    this.tableDokoperLink10.NrDok.NR_dokumentu = 0;
                     this.tableDokoperLink10.Wedycji.Tak_Nie_P = false;
                     this.v_jest_NW = false;
                 }

@@ -448,7 +448,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 
 		private void TaskInitialize()
 		{
-			ProgiTN_decyzja = ClassRepository.Repository.Provide<AllPrograms.IiTN_decyzja>(this);
+			ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IiTN_decyzja>(this);
 			// Passes the current v_Wyksiegowac as the default answer. At startup that value is
 			// false.
 			ProgiTN_decyzja.Run("Wyksięgowywać rożnice inwentaryzacyjne ?", new bool?(v_Wyksiegowac), new bool?(false), new bool?(true));
@@ -501,7 +501,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
 				// success message by setting the escape flag.
 				if (vs_Konta_OK && v_Wyksiegowac && !parent.vs_Esc.Tak_Nie_P && !Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>")) 
 				{
-					ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+					ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 					ProgiKomunikat_Plus_zabezp_.Run("Funkcja zakończona prawidłowo ...", new bool?(true));
 				}
 			}

@@ -223,7 +223,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
             {
                 if (DataSource9tableFenteren.HasRow(0))
                 {
-                    DataRowView row9tableFenteren = DataSource9tableFenteren.ReadRow(0);
+                    System.Data.DataRowView row9tableFenteren = DataSource9tableFenteren.ReadRow(0);
                     
                     tableFenterenLink9.ReadIdentity(row9tableFenteren);
                     tableFenterenLink9.ReadFenviVo(row9tableFenteren);
@@ -265,7 +265,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
             {
                 if (DataSource15tableDefPk.HasRow(0))
                 {
-                    DataRowView row15tableDefPk = DataSource15tableDefPk.ReadRow(0);
+                    System.Data.DataRowView row15tableDefPk = DataSource15tableDefPk.ReadRow(0);
                     
                     tableDefPkLink15.ReadIdentity(row15tableDefPk);
                     tableDefPkLink15.ReadSyZak(row15tableDefPk);
@@ -319,7 +319,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
             {
                 if (DataSource25tableDefPk.HasRow(0))
                 {
-                    DataRowView row25tableDefPk = DataSource25tableDefPk.ReadRow(0);
+                    System.Data.DataRowView row25tableDefPk = DataSource25tableDefPk.ReadRow(0);
                     
                     tableDefPkLink25.ReadIdentity(row25tableDefPk);
                     tableDefPkLink25.ReadSyZak(row25tableDefPk);
@@ -576,7 +576,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
             {
                 if (tableInw.IloIn.ilosc < tableInw.IloKs.ilosc)
                 {
-                    ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+                    ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
                    
                     ProgiKomunikat_Plus_zabezp_.Run("Niezdefiniowane konto niedoborów \"" + Strings.STrim(tableFenterenLink9.RoAs.SY_RD_asortymentu_Z) + "\"", true);
 
@@ -585,7 +585,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
                 
                 if (tableInw.IloIn.ilosc > tableInw.IloKs.ilosc)
                 {
-                    ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+                    ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
                    
                     ProgiKomunikat_Plus_zabezp_.Run("Niezdefiniowane konto nadwyżek \"" + Strings.STrim(tableFenterenLink9.RoAs.SY_RD_asortymentu_Z) + "\"", true);
 
@@ -615,7 +615,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
             // the current vs_Esc and is kept on the grandparent, where RowLoadData reads it.
             if (Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
             {
-                ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+                ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
                 
                 ProgiTN_decyzja.Run("Przerwać sprawdzanie ?", parent.parent.vs_Esc.Tak_Nie_P, false, true);
 
@@ -818,7 +818,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
                     return false;
                 }
                 
-                DataRowView rowtableInw = DataSourcetableInw.ReadRow(RowNumber);
+                System.Data.DataRowView rowtableInw = DataSourcetableInw.ReadRow(RowNumber);
                 
                 tableInw.ReadIdentity(rowtableInw);
                 tableInw.ReadSyZak(rowtableInw);
@@ -844,7 +844,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
                 {
                     if (DataSource9tableFenteren.HasRow(0))
                     {
-                        DataRowView row9tableFenteren = DataSource9tableFenteren.ReadRow(0);
+                        System.Data.DataRowView row9tableFenteren = DataSource9tableFenteren.ReadRow(0);
                         
                         tableFenterenLink9.ReadIdentity(row9tableFenteren);
                         tableFenterenLink9.ReadFenviVo(row9tableFenteren);
@@ -882,7 +882,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
                 {
                     if (DataSource15tableDefPk.HasRow(0))
                     {
-                        DataRowView row15tableDefPk = DataSource15tableDefPk.ReadRow(0);
+                        System.Data.DataRowView row15tableDefPk = DataSource15tableDefPk.ReadRow(0);
                         
                         tableDefPkLink15.ReadIdentity(row15tableDefPk);
                         tableDefPkLink15.ReadSyZak(row15tableDefPk);
@@ -931,7 +931,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
                 {
                     if (DataSource25tableDefPk.HasRow(0))
                     {
-                        DataRowView row25tableDefPk = DataSource25tableDefPk.ReadRow(0);
+                        System.Data.DataRowView row25tableDefPk = DataSource25tableDefPk.ReadRow(0);
                         
                         tableDefPkLink25.ReadIdentity(row25tableDefPk);
                         tableDefPkLink25.ReadSyZak(row25tableDefPk);
@@ -995,7 +995,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
                 {
                     if (DataSource9tableFenteren.HasRow(0))
                     {
-                        DataRowView row9tableFenteren = DataSource9tableFenteren.ReadRow(0);
+                        System.Data.DataRowView row9tableFenteren = DataSource9tableFenteren.ReadRow(0);
                         
                         tableFenterenLink9.ReadIdentity(row9tableFenteren);
                         tableFenterenLink9.ReadFenviVo(row9tableFenteren);
@@ -1030,7 +1030,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
                 {
                     if (DataSource15tableDefPk.HasRow(0))
                     {
-                        DataRowView row15tableDefPk = DataSource15tableDefPk.ReadRow(0);
+                        System.Data.DataRowView row15tableDefPk = DataSource15tableDefPk.ReadRow(0);
                         
                         tableDefPkLink15.ReadIdentity(row15tableDefPk);
                         tableDefPkLink15.ReadSyZak(row15tableDefPk);
@@ -1077,7 +1077,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
                 {
                     if (DataSource25tableDefPk.HasRow(0))
                     {
-                        DataRowView row25tableDefPk = DataSource25tableDefPk.ReadRow(0);
+                        System.Data.DataRowView row25tableDefPk = DataSource25tableDefPk.ReadRow(0);
                         
                         tableDefPkLink25.ReadIdentity(row25tableDefPk);
                         tableDefPkLink25.ReadSyZak(row25tableDefPk);

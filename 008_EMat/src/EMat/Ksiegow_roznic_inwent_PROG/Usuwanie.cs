@@ -68,7 +68,7 @@ namespace EMat.Ksiegow_roznic_inwent_PROG
             {
                 ProgiCentr.Terminate();
             }
-            ProgiCentr = ClassRepository.Repository.Provide<IiCentr>(this);
+            ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiCentr>(this);
             ProgiCentr.Run();
         }
 
