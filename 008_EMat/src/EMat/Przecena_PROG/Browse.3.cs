@@ -11,61 +11,6 @@ namespace EMat.Przecena_PROG
 {
 	public partial class Browse: Form
 	{
-		#region Deklaracje zmiennych
-		public ExecutionControl executionControl;
-
-		[ParentProgram(false, true)]
-		public Przecena_PROG parent;
-
-		public DataEngine DataSourcetablePrzecena;
-
-		private DataEngine DataSource9tableFenteren;
-
-		private DataEngine DataSource23tableFenrarix;
-
-		public F3 TaskF3;
-
-		public F6 TaskF6;
-
-		public F9 TaskF9;
-
-		private BrowseTable_3 TableBrowse;
-
-		public CursorParkControl recordInitControl;
-
-		public CursorParkControl recordFinalizeControl;
-
-		public LannoDex.TablePrzecena tablePrzecena = new LannoDex.TablePrzecena();
-
-		public LannoDex.TableFenteren tableFenterenLink9 = new LannoDex.TableFenteren();
-
-		public LannoDex.TableFenrarix tableFenrarixLink23 = new LannoDex.TableFenrarix();
-
-		#endregion 
-
-		public virtual string v_asort_ { get; set; }
-
-		/// <summary>
-		///  NZ
-		/// </summary>
-		public virtual LannoDex.DataNZ_asortymentu v_nazwa { get; } = new LannoDex.DataNZ_asortymentu();
-
-		/// <summary>
-		///  SY/GR
-		/// </summary>
-		public virtual LannoDex.DataSY_GR_asortymentu_Z v_grupa { get; } = new LannoDex.DataSY_GR_asortymentu_Z();
-
-		public virtual string F3_Usun { get; set; }
-
-		public virtual string Nowy { get; set; }
-
-		public virtual string Zmien { get; set; }
-
-		public virtual string F6_Usun_dok_ { get; set; }
-
-		public virtual string Szukaj { get; set; }
-
-		public virtual string F9_Przecen { get; set; }
 
 		#region Podstawowe metody przetwarzające
 		public virtual bool DataInitialize(int RowNumber)

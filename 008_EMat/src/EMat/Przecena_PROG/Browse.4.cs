@@ -99,14 +99,14 @@ EditEmpty_Name_5.SetTextIfDifferent(text21);
 // The expression (flag ? 95 : 32) == 95 is true exactly when Tak_Nie_P is true, so this field is
 // shown only when Tak_Nie_P is false. The same pattern repeats for the other stock fields below,
 // and changing one alone would desynchronise the panel.
-EditEmpty_Name_6.Visible=!((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(95):(32) == 95);
+EditEmpty_Name_6.Visible=!(((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(95):(32)) == 95);
 Decimal value22=(Decimal) (tableFenrarixLink23.IBZOO.ilosc*tableFenterenLink9.Przel2.Przel_jedn_miary);
 EditEmpty_Name_6.SetValueIfDifferent(value22);
 // The captions for the stock rows follow the same flag. They become empty strings instead of being
 // hidden, which matches how their value fields disappear.
 String text23=(parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(""):("Stan na kartot.magaz.");
 EditEmpty_Name_7.SetTextIfDifferent(text23);
-EdittableFenrarixLink23_IBZOO_ilosc.Visible=!((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(95):(32) == 95);
+EdittableFenrarixLink23_IBZOO_ilosc.Visible=!(((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(95):(32)) == 95);
 EdittableFenrarixLink23_IBZOO_ilosc.ReadOnly=executionControl.IsSelectMode;
 Decimal value24=(Decimal) tableFenrarixLink23.IBZOO.ilosc;
 EdittableFenrarixLink23_IBZOO_ilosc.SetValueIfDifferent(value24);
@@ -120,14 +120,14 @@ String text27=tableFenterenLink9.Jemi3.Jednostka_miary;
 EdittableFenterenLink9_Jemi3_Jednostka_miary.SetTextIfDifferent(text27);
 String text28=((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P))?(""):("=");
 EditEmpty_Name_9.SetTextIfDifferent(text28);
-EditEmpty_Name_10.Visible=!((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(95):(32) == 95);
+EditEmpty_Name_10.Visible=!(((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(95):(32)) == 95);
 // This is the same conversion as above but with the third factor. For example, 12 with Przel3 of
 // 10 displays 120.
 Decimal value29=(Decimal) (tableFenrarixLink23.IBZOO.ilosc*tableFenterenLink9.Przel3.Przel_jedn_miary);
 EditEmpty_Name_10.SetValueIfDifferent(value29);
 String text30=(parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(""):("Dyspozycje przychodów");
 EditEmpty_Name_11.SetTextIfDifferent(text30);
-EdittableFenrarixLink23_IxvaRaP_ilosc.Visible=!((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(95):(32) == 95);
+EdittableFenrarixLink23_IxvaRaP_ilosc.Visible=!(((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(95):(32)) == 95);
 EdittableFenrarixLink23_IxvaRaP_ilosc.ReadOnly=executionControl.IsSelectMode;
 Decimal value31=(Decimal) tableFenrarixLink23.IxvaRaP.ilosc;
 EdittableFenrarixLink23_IxvaRaP_ilosc.SetValueIfDifferent(value31);
@@ -138,7 +138,7 @@ Decimal value33=(Decimal) tableFenterenLink9.JeMiW.Przel_jedn_miary;
 EdittableFenterenLink9_JeMiW_Przel_jedn_miary.SetValueIfDifferent(value33);
 String text34=(parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(""):("Dyspozycje rozchodów");
 EditEmpty_Name_13.SetTextIfDifferent(text34);
-EdittableFenrarixLink23_IxvaRaR_ilosc.Visible=!((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(95):(32) == 95);
+EdittableFenrarixLink23_IxvaRaR_ilosc.Visible=!(((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(95):(32)) == 95);
 EdittableFenrarixLink23_IxvaRaR_ilosc.ReadOnly=executionControl.IsSelectMode;
 Decimal value35=(Decimal) tableFenrarixLink23.IxvaRaR.ilosc;
 EdittableFenrarixLink23_IxvaRaR_ilosc.SetValueIfDifferent(value35);
@@ -148,7 +148,7 @@ Decimal value36=(Decimal) tablePrzecena.Cena_Przed.Cena;
 EditEmpty_Name_14.SetValueIfDifferent(value36);
 String text37=(parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(""):("Zapas do dyspozycji");
 EditEmpty_Name_15.SetTextIfDifferent(text37);
-EditEmpty_Name_16.Visible=!((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(95):(32) == 95);
+EditEmpty_Name_16.Visible=!(((parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P)?(95):(32)) == 95);
 // Available stock is card stock plus incoming dispositions minus outgoing dispositions. For
 // example, 100 + 20 - 30 = 90. The result can be negative when outgoing dispositions exceed the
 // other two.

@@ -1075,9 +1075,9 @@ public global::EMat.Przecena_PROG.Przecena_PROG parent;
         this.EditEmpty_Name.SetTextIfDifferent(str_empty);
         // Both terms reduce to !vs_jeden_zaklad. With the single-plant flag set, the plant edit is
         // disabled, skipped by Tab and greyed; with it clear, the edit is usable.
-        this.EditVE_Zaklad_SY_zakladu_Z.Enabled = !this.parent.vs_jeden_zaklad && (this.parent.vs_jeden_zaklad ? EditBoxGraph.AllGreyed : EditBoxGraph.NoGreyed) == EditBoxGraph.NoGreyed;
-        this.EditVE_Zaklad_SY_zakladu_Z.TabStop = !this.parent.vs_jeden_zaklad && (this.parent.vs_jeden_zaklad ? EditBoxGraph.AllGreyed : EditBoxGraph.NoGreyed) == EditBoxGraph.NoGreyed;
-        this.EditVE_Zaklad_SY_zakladu_Z.EnabledLook = (this.parent.vs_jeden_zaklad ? EditBoxGraph.AllGreyed : EditBoxGraph.NoGreyed) == EditBoxGraph.NoGreyed;
+        this.EditVE_Zaklad_SY_zakladu_Z.Enabled = !this.parent.vs_jeden_zaklad && (this.parent.vs_jeden_zaklad ? 32 : 5) == 5;
+        this.EditVE_Zaklad_SY_zakladu_Z.TabStop = !this.parent.vs_jeden_zaklad && (this.parent.vs_jeden_zaklad ? 32 : 5) == 5;
+        this.EditVE_Zaklad_SY_zakladu_Z.EnabledLook = (this.parent.vs_jeden_zaklad ? 32 : 5) == 5;
         this.EditVE_Zaklad_SY_zakladu_Z.ReadOnly = this.executionControl.IsSelectMode;
         decimal val_VE_Zaklad_SY_zakladu_Z = (decimal)this.VE_Zaklad.SY_zakladu_Z; // 6, 7
         this.EditVE_Zaklad_SY_zakladu_Z.SetValueIfDifferent(val_VE_Zaklad_SY_zakladu_Z);
@@ -1086,9 +1086,9 @@ public global::EMat.Przecena_PROG.Przecena_PROG parent;
         this.EdittableSZaklLink7_NaZak_nazwa.SetTextIfDifferent(val_tableSZaklLink7_NaZak_nazwa);
         // Same rule for the warehouse edit, driven by vs_jeden_magazyn, which the single-warehouse
         // step may change.
-        this.EditVE_Magazyn_SY_magazynu_Z.Enabled = !this.parent.vs_jeden_magazyn && (this.parent.vs_jeden_magazyn ? EditBoxGraph.AllGreyed : EditBoxGraph.NoGreyed) == EditBoxGraph.NoGreyed;
-        this.EditVE_Magazyn_SY_magazynu_Z.TabStop = !this.parent.vs_jeden_magazyn && (this.parent.vs_jeden_magazyn ? EditBoxGraph.AllGreyed : EditBoxGraph.NoGreyed) == EditBoxGraph.NoGreyed;
-        this.EditVE_Magazyn_SY_magazynu_Z.EnabledLook = (this.parent.vs_jeden_magazyn ? EditBoxGraph.AllGreyed : EditBoxGraph.NoGreyed) == EditBoxGraph.NoGreyed;
+        this.EditVE_Magazyn_SY_magazynu_Z.Enabled = !this.parent.vs_jeden_magazyn && (this.parent.vs_jeden_magazyn ? 32 : 5) == 5;
+        this.EditVE_Magazyn_SY_magazynu_Z.TabStop = !this.parent.vs_jeden_magazyn && (this.parent.vs_jeden_magazyn ? 32 : 5) == 5;
+        this.EditVE_Magazyn_SY_magazynu_Z.EnabledLook = (this.parent.vs_jeden_magazyn ? 32 : 5) == 5;
         this.EditVE_Magazyn_SY_magazynu_Z.ReadOnly = this.executionControl.IsSelectMode;
         decimal val_VE_Magazyn_SY_magazynu_Z = (decimal)this.VE_Magazyn.SY_magazynu_Z; // 6, 7
         this.EditVE_Magazyn_SY_magazynu_Z.SetValueIfDifferent(val_VE_Magazyn_SY_magazynu_Z);

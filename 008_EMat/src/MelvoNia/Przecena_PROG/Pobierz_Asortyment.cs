@@ -59,13 +59,13 @@ namespace EMat.Przecena_PROG {
             // v_Asort_ holds the item code in its first DFenviVo characters, followed by two
             // characters of price variant. With DFenviVo = 6, characters 1–6 are the item and
             // characters 7–8 are the variant.
-            v_FenviVo.SY_asortymentu_Z = Strings.SSubstring(parent.v_Asort_, 1, parent.parent.parent.tableParMelvoniaLink2.DFenviVo);
+            v_FenviVo.SY_asortymentu_Z = Strings.SSubstring(parent.v_Asort_, 1, parent.parent.parent.tableParEmatLink2.DFenviVo);
             // The variant is read as a number from the two characters after the item code, so a
             // value like "05" becomes 5.
-            v_WyrCen.wyroznik_ceny_Z = ((int)(Language.Val(Strings.SSubstring(parent.v_Asort_, (parent.parent.parent.tableParMelvoniaLink2.DFenviVo + 1), 2), "##")));
+            v_WyrCen.wyroznik_ceny_Z = ((int)(Language.Val(Strings.SSubstring(parent.v_Asort_, (parent.parent.parent.tableParEmatLink2.DFenviVo + 1), 2), "##")));
             // The WyrCenFenteren setting decides which catalogue is shown. The two branches are
             // exclusive, so exactly one picker runs.
-            if (parent.parent.parent.tableParMelvoniaLink2.WyrCenFenteren.Tak_Nie_P) {
+            if (parent.parent.parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P) {
                 // A picker left over from an earlier pass is terminated before a new one is
                 // provided, so two are never live at once.
                 if ((ProgPrzegl_kartoteki_asort_PROG != null)) {
@@ -78,7 +78,7 @@ namespace EMat.Przecena_PROG {
                 v_FenviVo.SY_asortymentu_Z = ProgPrzegl_kartoteki_asort_PROG.RET_FenviVo.SY_asortymentu_Z;
                 v_WyrCen.wyroznik_ceny_Z = ProgPrzegl_kartoteki_asort_PROG.RET_WyrCen.wyroznik_ceny_Z;
             }
-            if (!parent.parent.parent.tableParMelvoniaLink2.WyrCenFenteren.Tak_Nie_P) {
+            if (!parent.parent.parent.tableParEmatLink2.WyrCenFenteren.Tak_Nie_P) {
                 ProgKartoteka_magazynowa_F5_NEW = ClassRepository.Repository.Provide<IKartoteka_magazynowa_F5_NEW>(this);
                 ProgKartoteka_magazynowa_F5_NEW.Run(parent.parent.parent.V_ZAKLAD.SY_zakladu_Z, parent.parent.parent.V_MAGAZYN.SY_magazynu_Z, v_FenviVo.SY_asortymentu_Z, v_WyrCen.wyroznik_ceny_Z, true);
                 v_FenviVo.SY_asortymentu_Z = ProgKartoteka_magazynowa_F5_NEW.RET_FenviVo.SY_asortymentu_Z;
@@ -87,7 +87,7 @@ namespace EMat.Przecena_PROG {
             // The string is rebuilt in the same layout it was parsed from: the item code trimmed
             // to DFenviVo characters, then the variant formatted to two zero-padded digits. This
             // keeps later substring reads in Zapisz aligned.
-            parent.v_Asort_ = Strings.SSubstring(v_FenviVo.SY_asortymentu_Z, 1, parent.parent.parent.tableParMelvoniaLink2.DFenviVo) + Language.Str(v_WyrCen.wyroznik_ceny_Z, "##P0Z0");
+            parent.v_Asort_ = Strings.SSubstring(v_FenviVo.SY_asortymentu_Z, 1, parent.parent.parent.tableParEmatLink2.DFenviVo) + Language.Str(v_WyrCen.wyroznik_ceny_Z, "##P0Z0");
         }
         public virtual void Run() {
             this.executionControl = new ExecutionControl('M', true, true, true, true);

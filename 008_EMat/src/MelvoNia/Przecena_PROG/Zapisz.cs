@@ -128,10 +128,10 @@ namespace EMat.Przecena_PROG {
                 // The item code and variant are split out of v_Asort_ the same way
                 // Pobierz_Asortyment builds it: the first DFenviVo characters, then the next two
                 // characters as a number.
-                DataSource0tablePrzecena.AddQuery("FenviVoMin", tablePrzecenaLink0.PrepareFenviVo(Strings.SSubstring(parent.v_Asort_, 1, parent.parent.parent.tableParMelvoniaLink2.DFenviVo)));
-                DataSource0tablePrzecena.AddQuery("FenviVoMax", tablePrzecenaLink0.PrepareFenviVo(Strings.SSubstring(parent.v_Asort_, 1, parent.parent.parent.tableParMelvoniaLink2.DFenviVo)));
-                DataSource0tablePrzecena.AddQuery("WyrCenMin", tablePrzecenaLink0.PrepareWyrCen(Language.Val(Strings.SSubstring(parent.v_Asort_, (parent.parent.parent.tableParMelvoniaLink2.DFenviVo + 1), 2), "##")));
-                DataSource0tablePrzecena.AddQuery("WyrCenMax", tablePrzecenaLink0.PrepareWyrCen(Language.Val(Strings.SSubstring(parent.v_Asort_, (parent.parent.parent.tableParMelvoniaLink2.DFenviVo + 1), 2), "##")));
+                DataSource0tablePrzecena.AddQuery("FenviVoMin", tablePrzecenaLink0.PrepareFenviVo(Strings.SSubstring(parent.v_Asort_, 1, parent.parent.parent.tableParEmatLink2.DFenviVo)));
+                DataSource0tablePrzecena.AddQuery("FenviVoMax", tablePrzecenaLink0.PrepareFenviVo(Strings.SSubstring(parent.v_Asort_, 1, parent.parent.parent.tableParEmatLink2.DFenviVo)));
+                DataSource0tablePrzecena.AddQuery("WyrCenMin", tablePrzecenaLink0.PrepareWyrCen(Language.Val(Strings.SSubstring(parent.v_Asort_, (parent.parent.parent.tableParEmatLink2.DFenviVo + 1), 2), "##")));
+                DataSource0tablePrzecena.AddQuery("WyrCenMax", tablePrzecenaLink0.PrepareWyrCen(Language.Val(Strings.SSubstring(parent.v_Asort_, (parent.parent.parent.tableParEmatLink2.DFenviVo + 1), 2), "##")));
                 DataSource0tablePrzecena.ReinitSource();
             }
             if ((DataSource0tablePrzecena != null)) {
@@ -154,8 +154,8 @@ namespace EMat.Przecena_PROG {
                     tablePrzecenaLink0.ResetIdentity();
                     tablePrzecenaLink0.SyZak.SY_zakladu_Z = parent.parent.parent.V_ZAKLAD.SY_zakladu_Z;
                     tablePrzecenaLink0.SyMag.SY_magazynu_Z = parent.parent.parent.V_MAGAZYN.SY_magazynu_Z;
-                    tablePrzecenaLink0.FenviVo.SY_asortymentu_Z = Strings.SSubstring(parent.v_Asort_, 1, parent.parent.parent.tableParMelvoniaLink2.DFenviVo);
-                    tablePrzecenaLink0.WyrCen.wyroznik_ceny_Z = ((int)(Language.Val(Strings.SSubstring(parent.v_Asort_, (parent.parent.parent.tableParMelvoniaLink2.DFenviVo + 1), 2), "##")));
+                    tablePrzecenaLink0.FenviVo.SY_asortymentu_Z = Strings.SSubstring(parent.v_Asort_, 1, parent.parent.parent.tableParEmatLink2.DFenviVo);
+                    tablePrzecenaLink0.WyrCen.wyroznik_ceny_Z = ((int)(Language.Val(Strings.SSubstring(parent.v_Asort_, (parent.parent.parent.tableParEmatLink2.DFenviVo + 1), 2), "##")));
                     tablePrzecenaLink0.Wartosc.wartosc = 0;
                     tablePrzecenaLink0.Cena_Przed.Cena = 0;
                     tablePrzecenaLink0.Cena_Po.Cena = 0;
