@@ -113,7 +113,6 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
 		private LabelPanel LabelPanel1Ramka11;
 
 		// Radio panels
-		private RadioPanel RadioPanelve_Dokumenty;
 
 		// StaticTexts
 		private StaticText Label1;
@@ -126,41 +125,15 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
 		private StaticText Label8;
 
 		// Buttons
-		private Button ButtonOK;
-		private UButton ButtonEmpty_Name;
-		private UButton ButtonEmpty_Name_1;
-		private UButton ButtonEmpty_Name_2;
 
 		// Editable parametrized or virtual
-		private Editable EdittableParEmatLink55_Miesiac;
-		private TextEditor Editv_Naz_mc_biez_Nazwa_miesiaca;
-		private Editable EdittableParEmatLink55_Rok_Rok;
-		private Editable Editve_Rok_Rok;
-		private Editable Editve_Zak_od_SY_zakladu_Z;
-		private Editable Editve_Zak_do_SY_zakladu_Z;
-		private Editable Editve_Stn_od_Konto_anal_;
-		private Editable Editve_Stn_do_Konto_anal_;
-		private Editable Editve_Mc1_od_Miesiac;
-		private TextEditor Editv_Naz_mc1_od_Nazwa_miesiaca;
-		private Editable Editve_Mc1_do_Miesiac;
-		private TextEditor Editv_Naz_mc1_do_Nazwa_miesiaca;
-		private Editable Editve_Mc2_od_Miesiac;
-		private TextEditor Editv_Naz_mc2_od_Nazwa_miesiaca;
-		private Editable Editve_Mc2_do_Miesiac;
-		private TextEditor Editv_Naz_mc2_do_Nazwa_miesiaca;
 
 		// CheckBoxes
-		private CheckBox CheckBoxve_0_obroty;
-		private CheckBox CheckBoxve_Synt;
-		private CheckBox CheckBoxve_Subs;
-		private CheckBox CheckBoxve_sum_zakl;
-		private CheckBox CheckBoxve_sum_przeds;
 
 		#endregion Control declarations
 
 		#region Data table declarations
 
-		private tableParEmatLink55 tableParEmatLink55;
 
 		#endregion Data table declarations
 

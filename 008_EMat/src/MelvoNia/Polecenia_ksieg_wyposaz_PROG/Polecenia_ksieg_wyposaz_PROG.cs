@@ -15,89 +15,54 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
 {
   public partial class Polecenia_ksieg_wyposaz_PROG : System.Windows.Forms.Form, IPolecenia_ksieg_wyposaz_PROG
   {
-     public ExecutionControl executionControl;
      
-     public FieldStack reflect;
      
-     public bool isDirty_ve_Dokumenty;
      
-     public bool field_ve_0_obroty;
      
-     public bool isDirty_ve_0_obroty;
      
-     public bool field_ve_Synt;
      
-     public bool isDirty_ve_Synt;
      
-     public bool field_ve_Subs;
      
-     public bool isDirty_ve_Subs;
      
-     public bool field_ve_sum_zakl;
      
-     public bool isDirty_ve_sum_zakl;
      
-     public bool field_ve_sum_przeds;
      
-     public bool isDirty_ve_sum_przeds;
      
-     public bool field_v_1_Zakl;
      
-     public bool isDirty_v_1_Zakl;
      
-     public bool isDirty_v_operator;
      
-     public bool isDirty_v_kl_ok;
      
-     public bool field_v_bylo_ok;
      
-     public bool isDirty_v_bylo_ok;
      
-     private DataEngine DataSource55tableParMelvonia; 
      #region Tasks	
-     public OK TaskOK; // %LV_101
-     public Drukuj TaskDrukuj; // %LV_101_1
      #endregion
      
      #region Form field Tasks
      
-     public IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
      
      
-     public I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
      
      
-     public IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
      
      
-     public IiDaj_nazwe_miesiaca_nr ProgiDaj_nazwe_miesiaca_nr;
      
      
-     public IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
      
      
-     public IZaklady_SL ProgZaklady_SL;
      
      
-     public IMagazyny_SL ProgMagazyny_SL;
      
      
-     public IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
      
      
-     public IiKasuj_ROB ProgiKasuj_ROB;
      
      
-     public IiNacisnij_klawisz ProgiNacisnij_klawisz;
      
      
-     public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
      
      
-     public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
      
      
-     public ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
      #endregion
      
      #region Prepare Update Handlers
@@ -122,159 +87,114 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
      System.EventHandler uuh;
      #endregion
      #region Controls	
-     public CursorParkControl recordInitControl; // %LV_601
      #endregion	
      
      // %LVV_801 // %CtxVar "Rok"
-     public TableParMelvonia tableParMelvoniaLink55;
-     private DataRok data_ve_Rok;
      
-     public virtual DataRok ve_Rok { get { return data_ve_Rok; } }
      // kol55 Ve Rok
      #region Controls	
      #endregion	
-     private DataSY_zakladu_Z data_ve_Zak_od;
      
-     public virtual DataSY_zakladu_Z ve_Zak_od { get { return data_ve_Zak_od; } }
      // kol61 Ve zak od
      #region Controls	
      #endregion	
-     private DataSY_zakladu_Z data_ve_Zak_do;
      
-     public virtual DataSY_zakladu_Z ve_Zak_do { get { return data_ve_Zak_do; } }
      // kol63 Ve zak do
      #region Controls	
      #endregion	
-     private DataKonto_anal_ data_ve_Stn_od;
      
-     public virtual DataKonto_anal_ ve_Stn_od { get { return data_ve_Stn_od; } }
      // kol65 Ve Stn od
      #region Controls	
      #endregion	
-     private DataKonto_anal_ data_ve_Stn_do;
      
-     public virtual DataKonto_anal_ ve_Stn_do { get { return data_ve_Stn_do; } }
      // kol67 Ve Stn do
      #region Controls	
      #endregion	
-     private DataMiesiac data_ve_Mc1_od;
      
-     public virtual DataMiesiac ve_Mc1_od { get { return data_ve_Mc1_od; } }
      // kol69 Ve Mc1 od
      #region Controls	
      #endregion	
-     private DataMiesiac data_ve_Mc1_do;
      
-     public virtual DataMiesiac ve_Mc1_do { get { return data_ve_Mc1_do; } }
      // kol71 Ve Mc1 do
      #region Controls	
      #endregion	
-     private DataMiesiac data_ve_Mc2_od;
      
-     public virtual DataMiesiac ve_Mc2_od { get { return data_ve_Mc2_od; } }
      // kol73 Ve Mc2 od
      #region Controls	
      #endregion	
-     private DataMiesiac data_ve_Mc2_do;
      
-     public virtual DataMiesiac ve_Mc2_do { get { return data_ve_Mc2_do; } }
      // kol75 Ve Mc2 do
      #region Controls	
      #endregion	
      
-     public string field_ve_Dokumenty;
      
-     public virtual string ve_Dokumenty { get; set; } 
      // kol77 Ve Dokumenty
      #region Controls	
      #endregion	
      
-     public virtual bool ve_0_obroty { get; set; } 
      // kol79 Ve 0 obroty
      #region Controls	
      #endregion	
      
-     public virtual bool ve_Synt { get; set; } 
      // kol81 Ve Synt
      #region Controls	
      #endregion	
      
-     public virtual bool ve_Subs { get; set; } 
      // kol83 Ve Subs
      #region Controls	
      #endregion	
      
-     public virtual bool ve_sum_zakl { get; set; } 
      // kol85 Ve sum zakł
      #region Controls	
      #endregion	
      
-     public virtual bool ve_sum_przeds { get; set; } 
      // kol87 Ve sum przeds
      #region Controls	
      #endregion	
      
-     DataNazwa_miesiaca data_v_Naz_mc_biez;
      
-     public virtual DataNazwa_miesiaca v_Naz_mc_biez { get { return data_v_Naz_mc_biez; } }
      // kol553 V Naz mc biez
      #region Controls	
      #endregion	
      
-     DataNazwa_miesiaca data_v_Naz_mc1_od;
      
-     public virtual DataNazwa_miesiaca v_Naz_mc1_od { get { return data_v_Naz_mc1_od; } }
      // kol555 V Naz mc1 od
      #region Controls	
      #endregion	
      
-     DataNazwa_miesiaca data_v_Naz_mc1_do;
      
-     public virtual DataNazwa_miesiaca v_Naz_mc1_do { get { return data_v_Naz_mc1_do; } }
      // kol557 V Naz mc1 do
      #region Controls	
      #endregion	
      
-     DataNazwa_miesiaca data_v_Naz_mc2_od;
      
-     public virtual DataNazwa_miesiaca v_Naz_mc2_od { get { return data_v_Naz_mc2_od; } }
      // kol559 V Naz mc2 od
      #region Controls	
      #endregion	
      
-     DataNazwa_miesiaca data_v_Naz_mc2_do;
      
-     public virtual DataNazwa_miesiaca v_Naz_mc2_do { get { return data_v_Naz_mc2_do; } }
      // kol561 V Naz mc2 do
      #region Controls	
      #endregion	
      
-     public virtual bool v_1_Zakl { get; set; } 
      // kol563 V 1 Zakł
      #region Controls	
      #endregion	
-     private DataPelny_plik data_vs_Plik_ster_ROB1;
      
-     public virtual DataPelny_plik vs_Plik_ster_ROB1 { get { return data_vs_Plik_ster_ROB1; } }
      // kol565 Vs Plik ster ROB1
      #region Controls	
      #endregion	
      
-     public string field_v_operator;
      
-     public virtual string v_operator { get; set; } 
      // kol567 V-operator
      #region Controls	
      #endregion	
      
-     public string field_v_kl_ok;
      
-     public virtual string v_kl_ok { get; set; } 
      // kol571 V-kl ok
      #region Controls	
      #endregion	
      
-     public virtual bool v_bylo_ok { get; set; } 
      // kol573 V-bylo ok
      #region Controls	
      #endregion	
@@ -302,9 +222,9 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
                                                                   // The parameter row's own year and month are watched
                                                                   // as well, so changing them refreshes the bound
                                                                   // controls.
-                                                                  tableParMelvoniaLink55.Rok.eventUpdate_Rok -= 
+                                                                  tableParEmatLink55.Rok.eventUpdate_Rok -= 
                                        new System.EventHandler(BindControls);
-                                 tableParMelvoniaLink55.eventUpdate_Miesiac -= new System.EventHandler(BindControls);
+                                 tableParEmatLink55.eventUpdate_Miesiac -= new System.EventHandler(BindControls);
                                                   v_Naz_mc_biez.eventUpdate_Nazwa_miesiaca -= new System.EventHandler(BindControls);
                                     v_Naz_mc1_od.eventUpdate_Nazwa_miesiaca -= new System.EventHandler(BindControls);
                                     v_Naz_mc1_do.eventUpdate_Nazwa_miesiaca -= new System.EventHandler(BindControls);
@@ -371,9 +291,9 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
                        delegate(object val) { this.ve_sum_przeds = (System.Boolean)val;  },
                        delegate(object val) { this.field_ve_sum_przeds = (System.Boolean)val; },
                        delegate { return this.isDirty_ve_sum_przeds; }
-                       );                  tableParMelvoniaLink55.RegisterRok(reflect);
+                       );                  tableParEmatLink55.RegisterRok(reflect);
          
-                                    tableParMelvoniaLink55.RegisterMiesiac(reflect);
+                                    tableParEmatLink55.RegisterMiesiac(reflect);
                                     data_v_Naz_mc_biez.Register(reflect, "v Naz mc biez");
                                     data_v_Naz_mc1_od.Register(reflect, "v Naz mc1 od");
                                     data_v_Naz_mc1_do.Register(reflect, "v Naz mc1 do");
@@ -449,7 +369,7 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
 		isDirty_v_bylo_ok = false;
          	
      	        // The table keeps its own dirty state, so it is reset separately.
-     	        tableParMelvoniaLink55.ResetDirty();
+     	        tableParEmatLink55.ResetDirty();
      }
      #endregion
      #region Constructors
@@ -563,14 +483,14 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
              // passes keep what the user entered.
              if (KMPRuntime.Lang.Runtime.IterCount(this, 0) == 0)
              {
-                     ve_Rok.Rok = tableParMelvoniaLink55.Rok.Rok;
+                     ve_Rok.Rok = tableParEmatLink55.Rok.Rok;
                      // The first range runs from January to the current month, for example 1 to 7
                      // when the parameter month is 7. The second range covers only the current
                      // month, 7 to 7.
                      ve_Mc1_od.Miesiac = 1;
-                     ve_Mc1_do.Miesiac = tableParMelvoniaLink55.Miesiac;
-                     ve_Mc2_od.Miesiac = tableParMelvoniaLink55.Miesiac;
-                     ve_Mc2_do.Miesiac = tableParMelvoniaLink55.Miesiac;
+                     ve_Mc1_do.Miesiac = tableParEmatLink55.Miesiac;
+                     ve_Mc2_od.Miesiac = tableParEmatLink55.Miesiac;
+                     ve_Mc2_do.Miesiac = tableParEmatLink55.Miesiac;
              }
               ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
              // The month-name program also returns the month number, and that number is written
@@ -587,10 +507,10 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
              
              ProcessKeys(true);
              ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
-             ProgiDaj_nazwe_miesiaca_nr.Run(tableParMelvoniaLink55.Miesiac,  v_Naz_mc_biez.Nazwa_miesiaca, true);
+             ProgiDaj_nazwe_miesiaca_nr.Run(tableParEmatLink55.Miesiac,  v_Naz_mc_biez.Nazwa_miesiaca, true);
              // The current month is written back into the parameter row itself, so any change here
              // is saved by RowFinalize in update or create mode.
-             tableParMelvoniaLink55.Miesiac = ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
+             tableParEmatLink55.Miesiac = ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
              v_Naz_mc_biez.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
              
              ProcessKeys(true);
@@ -667,11 +587,11 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
                     // the table unchanged.
                     if (executionControl.IsUpdateMode)
               {
-                  tableParMelvoniaLink55.Update();
+                  tableParEmatLink55.Update();
               }
               if (executionControl.IsCreateMode)
               {
-                  tableParMelvoniaLink55.Update();
+                  tableParEmatLink55.Update();
               }
      }
      #endregion
@@ -717,11 +637,11 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
      /// </summary>
      private void InitDatabase()
      {
-                     tableParMelvoniaLink55.SetFields("Rok,Miesiac");
-                          tableParMelvoniaLink55.CreateTable();
-                          tableParMelvoniaLink55.SetWhereFilter("");
-         			tableParMelvoniaLink55.SetOrder(tableParMelvoniaLink55.GetKey(1, true));
-         		DataSource55tableParMelvonia = tableParMelvoniaLink55.GetSource();
+                     tableParEmatLink55.SetFields("Rok,Miesiac");
+                          tableParEmatLink55.CreateTable();
+                          tableParEmatLink55.SetWhereFilter("");
+         			tableParEmatLink55.SetOrder(tableParEmatLink55.GetKey(1, true));
+         		DataSource55tableParEmat = tableParEmatLink55.GetSource();
      }
      #endregion
      #region ProgramRun
@@ -775,10 +695,10 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
          UnregisterUpdateHandlers();
          CloseForm();
          
-         DataSource55tableParMelvonia = null;
+         DataSource55tableParEmat = null;
          	    // The table identity is cleared only after CloseForm, because child forms may
          	    // still read the row while they close.
-         	    tableParMelvoniaLink55.ResetIdentity();
+         	    tableParEmatLink55.ResetIdentity();
      }
      #endregion
      #region OnClosedEvent
@@ -869,23 +789,23 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
      private bool DataInitialize(int RowNumber)
      {
          UnregisterUpdateHandlers();
-         	    tableParMelvoniaLink55.ResetIdentity();
-        	    if (DataSource55tableParMelvonia != null) DataSource55tableParMelvonia.ReinitSource();
-             if (DataSource55tableParMelvonia != null)
+         	    tableParEmatLink55.ResetIdentity();
+        	    if (DataSource55tableParEmat != null) DataSource55tableParEmat.ReinitSource();
+             if (DataSource55tableParEmat != null)
              {
                   // An empty table gives year 0 and month 0. The defaults then become, for
                   // example, months 1 to 0, and the month lookup receives 0.
-                  if (DataSource55tableParMelvonia.HasRow(0))
+                  if (DataSource55tableParEmat.HasRow(0))
                   {
-                      DataRowView DataRow = DataSource55tableParMelvonia.ReadRow(0);
-                      tableParMelvoniaLink55.ReadIdentity(DataRow);           	tableParMelvoniaLink55.ReadRok(DataRow);
-           	tableParMelvoniaLink55.ReadMiesiac(DataRow);
+                      DataRowView DataRow = DataSource55tableParEmat.ReadRow(0);
+                      tableParEmatLink55.ReadIdentity(DataRow);           	tableParEmatLink55.ReadRok(DataRow);
+           	tableParEmatLink55.ReadMiesiac(DataRow);
                   }
                   else
                   {
-                       	tableParMelvoniaLink55.ResetIdentity();
-                      	tableParMelvoniaLink55.Rok.Rok = 0;
-                      	tableParMelvoniaLink55.Miesiac = 0;
+                       	tableParEmatLink55.ResetIdentity();
+                      	tableParEmatLink55.Rok.Rok = 0;
+                      	tableParEmatLink55.Miesiac = 0;
                   }
              }
              
