@@ -15,69 +15,14 @@ namespace EMat.Przekazanie_do_FK_III_PROG {
 
 		#region INITIALIZATION
 
-		public ExecutionControl executionControl;
-		DataEngine DataSource85tableParEmat;
-		DataEngine DataSource91tableParametry_FK;
-		DataEngine DataSource97tableSZakl;
-		DataEngine DataSource101tableSZakl;
-		DataEngine DataSource106table_5_Kdek;
-		DataEngine DataSource114table_5_Dekrety;
-		DataEngine DataSource121table_5_Rejestry;
-		DataEngine DataSource125viewMagicAdmParam;
 
 		#region ACTIONS
-		public OK TaskOK;
-		public X_Sprawdz_RozKoszFK TaskX_Sprawdz_RozKoszFK;
-		public Ksieguj TaskKsieguj;
-		public Ustal_numer_kolejny TaskUstal_numer_kolejny;
-		public IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
-		public IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-		public IiTN_decyzja ProgiTN_decyzja;
-		public IiCentr ProgiCentr;
-		public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-		public IiED_AK_PROC ProgiED_AK_PROC;
-		public IiKasuj_ROB ProgiKasuj_ROB;
-		public IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
-		public IiMC_K_ROK_K_MC_NORM_PROC ProgiMC_K_ROK_K_MC_NORM_PROC;
-		public IiDaj_nazwe_miesiaca_nr ProgiDaj_nazwe_miesiaca_nr;
-		public IZaklady_SL ProgZaklady_SL;
-		public IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
-		public IRejestry_F5 ProgRejestry_F5;
-		public ITpk_WYBOR_UNIVERS_F5 ProgTpk_WYBOR_UNIVERS_F5;
-		public IJest_konto_PROC ProgJest_konto_PROC;
-		public IiNacisnij_klawisz ProgiNacisnij_klawisz;
-		public ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
-		public IGrupy_analityk_F5 ProgGrupy_analityk_F5;
-		public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-		public IRodzaje_dokumentow_F5 ProgRodzaje_dokumentow_F5;
-		public IiROKROK_9_znakow_PROC ProgiROKROK_9_znakow_PROC;
-		public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-		public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 		#endregion // ACTIONS
 
 		#region TABLES
-		public TableParEmat tableParEmatLink85;
-		public TableParametry_FK tableParametry_FKLink91;
-		public TableSZakl tableSZaklLink97;
-		public TableSZakl tableSZaklLink101;
-		public Table_5_Kdek table_5_KdekLink106;
-		public Table_5_Dekrety table_5_DekretyLink114;
-		public Table_5_Rejestry table_5_RejestryLink121;
-		public ViewMagicAdmParam viewMagicAdmParamLink125;
 		#endregion // TABLES
 
 		#region VARIABLES
-		public virtual DataSY_zakladu_Z VE_Zaklad_od { get; }
-		public virtual DataSY_zakladu_Z VE_Zaklad_do { get; }
-		public virtual DataMiesiac VE_m_c_FK_do { get; }
-		public virtual DataRok VE_rok_FK_do { get; }
-		public virtual DataDowod VE_Numer_dowodu { get; }
-		public virtual DataRejestr VE_SyRejestru { get; }
-		public virtual bool V_Jest_Zakl_od { get; set; }
-		public virtual bool V_Jest_Zakl_do { get; set; }
-		public virtual bool V_Jest_Nr_dowod_KDEK { get; set; }
-		public virtual bool V_Jest_Nr_dow_DEKRET { get; set; }
-		public virtual bool V_Jest_Symb_rejestr { get; set; }
 		#endregion // VARIABLES
 		#endregion // INITIALIZATION
 

@@ -320,7 +320,7 @@ namespace EMat.Przekazanie_do_FK_III_PROG
 			tableZestawy_zdarzen.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (MPK1 = @MPK1Min) AND (MPK2 = @MPK2Min) AND (MPK3 = @MPK3Min) AND (Zestaw = @ZestawMin)");
 			// A custom sort from the execution control overrides the table key order; row order
 			// affects only the order of lines in the error report.
-			tableZestawy_zdarzen.SetOrder(executionControl.IsCustomSort?executionControl.CustomSort:tableZestawy_zdarzen.GetKey());
+			tableZestawy_zdarzen.SetOrder(executionControl.IsCustomSort?executionControl.CustomSort:tableZestawy_zdarzen.GetKey(1, true));
 			DataSourcetableZestawy_zdarzen = tableZestawy_zdarzen.GetSource();
 			if (DataSourcetableZestawy_zdarzen != null) {
 				DataSourcetableZestawy_zdarzen.AddQuery("RokMin", tableZestawy_zdarzen.PrepareRok(parent.tableRozKoszFKZdarz.Rok.Rok));
@@ -340,12 +340,12 @@ namespace EMat.Przekazanie_do_FK_III_PROG
 			tableGR_zdarzenLink11.SetFields("SymbGRZ");
 			tableGR_zdarzenLink11.CreateTable();
 			tableGR_zdarzenLink11.SetWhereFilter("(SymbGRZ = @SymbGRZMin)");
-			tableGR_zdarzenLink11.SetOrder(tableGR_zdarzenLink11.GetKey());
+			tableGR_zdarzenLink11.SetOrder(tableGR_zdarzenLink11.GetKey(1, true));
 			DataSource11tableGR_zdarzen = tableGR_zdarzenLink11.GetSource();
 			tableSL_zdarzenLink16.SetFields("id_num,SymbGRZ,SymbZD");
 			tableSL_zdarzenLink16.CreateTable();
 			tableSL_zdarzenLink16.SetWhereFilter("(SymbGRZ = @SymbGRZMin) AND (SymbZD = @SymbZDMin)");
-			tableSL_zdarzenLink16.SetOrder(tableSL_zdarzenLink16.GetKey());
+			tableSL_zdarzenLink16.SetOrder(tableSL_zdarzenLink16.GetKey(1, true));
 			DataSource16tableSL_zdarzen = tableSL_zdarzenLink16.GetSource();
 		}
 
