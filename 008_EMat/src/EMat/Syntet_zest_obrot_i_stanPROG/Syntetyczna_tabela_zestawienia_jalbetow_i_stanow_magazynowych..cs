@@ -319,11 +319,11 @@ namespace EMat.Syntet_zest_obrot_i_stanPROG
 			v_LIKW_PRZ.eventUpdate_wartosc += new System.EventHandler(BindControls);
 			// These form-level events also redraw the view. Any further displayed value needs its
 			// own subscription here, or the view will not refresh when that value changes.
-			this.uhv += new System.EventHandler(BindControls);
-			this.uhw += new System.EventHandler(BindControls);
-			this.uhx += new System.EventHandler(BindControls);
-			this.uhy += new System.EventHandler(BindControls);
-			this.uhz += new System.EventHandler(BindControls);
+			this.eventUpdate_v_il_prac += new System.EventHandler(BindControls);
+			this.eventUpdate_v_il_stan += new System.EventHandler(BindControls);
+			this.eventUpdate_v_ += new System.EventHandler(BindControls);
+			this.eventUpdate_v_ogol_ += new System.EventHandler(BindControls);
+			this.eventUpdate_v_jest += new System.EventHandler(BindControls);
 		}
 		#endregion
 	}

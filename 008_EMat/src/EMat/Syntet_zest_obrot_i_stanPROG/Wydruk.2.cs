@@ -116,11 +116,11 @@ namespace EMat.Syntet_zest_obrot_i_stanPROG
 			this.v_LIKW_PRZ.eventUpdate_wartosc -= new EventHandler(BindControls);
 			// These five events belong to the form itself, not to a table or buffer. They are
 			// detached the same way as the rest.
-			this.uhv -= new EventHandler(BindControls);
-			this.uhw -= new EventHandler(BindControls);
-			this.uhx -= new EventHandler(BindControls);
-			this.uhy -= new EventHandler(BindControls);
-			this.uhz -= new EventHandler(BindControls);
+			this.eventUpdate_v_il_prac -= new EventHandler(BindControls);
+			this.eventUpdate_v_il_stan -= new EventHandler(BindControls);
+			this.eventUpdate_v_ -= new EventHandler(BindControls);
+			this.eventUpdate_v_ogol_ -= new EventHandler(BindControls);
+			this.eventUpdate_v_jest -= new EventHandler(BindControls);
 			return;
 		}
 		

@@ -10,32 +10,6 @@ namespace EMat.Syntet_zest_obrot_i_stanPROG
 
 	public partial class Wydruk : System.Windows.Forms.Form
 	{
-		public  KMPRuntime.Flow.ExecutionControl           executionControl;
-		/// <summary>
-		/// Public so the caller can assign it. While it is null, DataInitialize returns false
-		/// without reading anything.
-		/// </summary>
-		public  KMPRuntime.Database.DataEngine             DataSourcetableKaWyp;
-		private KMPRuntime.Database.DataEngine             DataSource30tableROB_Wyp_Synt_zes_obr;
-		private KMPRuntime.Database.DataEngine             DataSource53tableStanKosz;
-		private KMPRuntime.Database.DataEngine             DataSource59tableSZakl;
-		private KMPRuntime.Database.DataEngine             DataSource65tableSMod;
-		public  Ilosci_i_wartosci                          TaskIlosci_i_wartosci;
-		public  Poczatek_strony                            TaskPoczatek_strony;
-		public  EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK  ProgiNaglowek_wydruku_WYDRUK;
-		public  EMat.AllPrograms.ICentruj_tekst_PROC       ProgCentruj_tekst_PROC;
-		public  EMat.AllPrograms.IStopka_wydruku_EMAT_PROC  ProgStopka_wydruku_EMAT_PROC;
-		public  EMat.AllPrograms.IiTN_decyzja              ProgiTN_decyzja;
-		public  EMat.AllPrograms.IGrupy_Zdarzen_F5         ProgGrupy_Zdarzen_F5;
-		/// <summary>
-		/// Passed to CanAcceptKeys to decide whether this form may take keyboard input.
-		/// </summary>
-		public KMPRuntime.UI.CursorParkControl            recordInitControl;
-		public LannoDex.TableKaWyp                      tableKaWyp;
-		public LannoDex.TableROB_Wyp_Synt_zes_obr       tableROB_Wyp_Synt_zes_obrLink30;
-		public LannoDex.TableStanKosz                   tableStanKoszLink53;
-		public LannoDex.TableSZakl                      tableSZaklLink59;
-		public LannoDex.TableSMod                       tableSModLink65;
 
 		/// <summary>
 		/// Loads row RowNumber of the main source into tableKaWyp, then refreshes the summary,
