@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using EMat.AllPrograms;
 using EMat.Tests.Parts;
 using KMPRuntime.Database;
@@ -225,6 +226,194 @@ namespace EMat.Tests.Part008
                 TableFenteren.ResetSource();
                 TableW_Slowa.ResetSource();
                 TableW_Asortymenty.ResetSource();
+            }
+        }
+            [Fact]
+        public void SyntetZestObrotIStanPrintsTheStationsOpeningTurnoverAndClosingValueAfterOk()
+        {
+            Repository.Register(typeof(EMat.Syntet_zest_obrot_i_stanPROG.Syntet_zest_obrot_i_stanPROG));
+            Fakes.Register(typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika), typeof(IStopka_wydruku_EMAT_PROC), typeof(IiCentr), typeof(IiDaj_nazwe_miesiaca_nr),
+                typeof(IiKasuj_ROB), typeof(IiNazwa_ROB_losowy), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiObsluga_wydrukow_WYDRUK),
+                typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiTN_decyzja), typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC),
+                typeof(IiNagl_strony_linia_2_PROC), typeof(IGrupy_Zdarzen_F5));
+            string parEmat = Temp("parem_t"), cards = Temp("kawyp_t"), work = Temp("robsz_t"), stations = Temp("stk_t"), plants = Temp("szak_t"),
+                persons = Temp("smod_t"), headers = Temp("dokw_t"), lines = Temp("tranw_t"), report = System.IO.Path.GetTempFileName();
+            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = work);
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.RET_nazwa.Nazwa_miesiaca = Convert.ToInt32(a[0]) == 1 ? "Styczeń" : "Luty");
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            TableParEmat.SetSource(parEmat);
+            TableKaWyp.SetSource(cards);
+            TableStanKosz.SetSource(stations);
+            TableSZakl.SetSource(plants);
+            TableSMod.SetSource(persons);
+            TableDokOperWyp.SetSource(headers);
+            TableTranWyp.SetSource(lines);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var card = new TableKaWyp();
+                card.CreateTable();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyStan.Konto_anal_ = 10;
+                card.SyMOd.Konto_anal_ = 5;
+                card.FenviVo.SY_asortymentu_Z = "K1";
+                card.NaMat.NZ_asortymentu = "KOMPUTER";
+                card.WBORR.wartosc = 1000;
+                card.WPrz01.wartosc = 200;
+                card.WRoz02.wartosc = 50;
+                card.Insert();
+                var station = new TableStanKosz();
+                station.CreateTable();
+                station.SyZak.SY_zakladu_Z = 1;
+                station.SyStan.Konto_anal_ = 10;
+                station.NaStan.nazwa = "WYDZIAL NARZEDZIOWNIA";
+                station.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.NaZak.nazwa = "ZAKLAD GLOWNY";
+                plant.Insert();
+                var person = new TableSMod();
+                person.CreateTable();
+                person.SyZak.SY_zakladu_Z = 1;
+                person.SyStan.Konto_anal_ = 10;
+                person.SyMOd.Konto_anal_ = 5;
+                person.NaMOd.nazwa = "JAN KOWALSKI";
+                person.Insert();
+                new TableDokOperWyp().CreateTable();
+                new TableTranWyp().CreateTable();
+
+                var program = (EMat.Syntet_zest_obrot_i_stanPROG.Syntet_zest_obrot_i_stanPROG)Repository.Provide<ISyntet_zest_obrot_i_stanPROG>(null);
+                WithOperator(program.Run,
+                    // The operator asks for January to February of the documents posted to the cards and presses OK.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Assert.Equal(2031, program.ve_Rok.Rok);
+                        program.Editve_Miesiac_do_Miesiac.Value = 2;
+                        program.Editve_Dokumenty.Text = "Z";
+                        program.ButtonOK.PerformClick();
+                        return true;
+                    });
+
+                Assert.True(program.v_bylo_ok);
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("STANOWISKO KOSZTÓW 0000010 WYDZIAL NARZEDZIOWNIA", printed);
+                // The person's line: opening value, closing value, receipts (January) and issues (February).
+                string line = Array.Find(printed.Split('\n'), l => l.StartsWith("0000005 JAN KOWALSKI"));
+                Assert.NotNull(line);
+                Assert.Equal(new[] { "1.000,00", "1.150,00", "200,00", "50,00" }, line.Substring(8).Replace("JAN KOWALSKI", "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Take(4).ToArray());
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, cards, work, stations, plants, persons, headers, lines })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableKaWyp.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSZakl.ResetSource();
+                TableSMod.ResetSource();
+                TableDokOperWyp.ResetSource();
+                TableTranWyp.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
+            [Fact]
+        public void TworzenieArkSpisowychPutsTheStationsNonZeroCardOnTheFirstSheetWithItsBookQuantityAndValue()
+        {
+            Repository.Register(typeof(EMat.Tworzenie_ark_spisowych_PROG.Tworzenie_ark_spisowych_PROG));
+            Fakes.Register(typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika), typeof(IDaj_picture_asortymentu_PROC), typeof(IGrupy_asortymentow_SL),
+                typeof(IKartoteka_magazynowa_PROG), typeof(IMaterialnie_odpowiedz_SL), typeof(IStanowiska_kosztow_NEW_SL), typeof(IZaklady_SL),
+                typeof(IiCentr), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikatVerify_PROC), typeof(IiKomunikat_Plus_zabezp_),
+                typeof(IiNacisnij_klawisz), typeof(IiNic), typeof(IiTN_decyzja), typeof(IiZapisz_START_pozycja_menu_PR),
+                typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC));
+            // "Utworzyć arkusz spisowy ?" - yes; "Pobrać kolejny przedział ?" - no.
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = ((string)a[0]).StartsWith("Utworzyć"));
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => p.RET_SyZakl.SY_zakladu_Z = a.Length > 1 && a[1] != null ? Convert.ToInt32(a[1]) : 0);
+            string parEmat = Temp("parem_t"), cards = Temp("kawyp_t"), sheet = Temp("inwyp_t"), header = Temp("naginw_t"), lines = Temp("tranw_t"),
+                kinds = Temp("sdokw_t"), plants = Temp("szak_t"), stations = Temp("stk_t"), persons = Temp("smod_t"), inw = Temp("inw_t");
+            TableParEmat.SetSource(parEmat);
+            TableKaWyp.SetSource(cards);
+            TableInWyp.SetSource(sheet);
+            TableNagInWyp.SetSource(header);
+            TableTranWyp.SetSource(lines);
+            TableSDokW.SetSource(kinds);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(stations);
+            TableSMod.SetSource(persons);
+            TableInw.SetSource(inw);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var card = new TableKaWyp();
+                card.CreateTable();
+                // K1: 2 at the year's opening, 1 more received in January; K2 stands at zero.
+                foreach (var symbol in new[] { "K1", "K2" })
+                {
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyStan.Konto_anal_ = 10;
+                    card.SyMOd.Konto_anal_ = 5;
+                    card.FenviVo.SY_asortymentu_Z = symbol;
+                    card.NaMat.NZ_asortymentu = symbol == "K1" ? "KOMPUTER" : "MONITOR";
+                    card.IBORR.ilosc = symbol == "K1" ? 2 : 0;
+                    card.WBORR.wartosc = symbol == "K1" ? 3000 : 0;
+                    card.IPrz01.ilosc = symbol == "K1" ? 1 : 0;
+                    card.WPrz01.wartosc = symbol == "K1" ? 1500 : 0;
+                    card.Insert();
+                }
+                foreach (Action create in new Action[] { () => new TableInWyp().CreateTable(), () => new TableNagInWyp().CreateTable(),
+                    () => new TableTranWyp().CreateTable(), () => new TableSDokW().CreateTable(), () => new TableSZakl().CreateTable(),
+                    () => new TableStanKosz().CreateTable(), () => new TableSMod().CreateTable(), () => new TableInw().CreateTable() })
+                    create();
+
+                var program = (EMat.Tworzenie_ark_spisowych_PROG.Tworzenie_ark_spisowych_PROG)Repository.Provide<ITworzenie_ark_spisowych_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator picks plant 1, station 10, person 5, leaves cards at zero out and presses OK.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        program.ve_SyZak.SY_zakladu_Z = 1;
+                        program.ve_SyStan.Konto_anal_ = 10;
+                        program.ve_SyMOd.Konto_anal_ = 5;
+                        program.ve_Asort_0 = false;
+                        Keyboard.KeyPut(EventDefs.EventUserAction1);
+                        program.ProcessKeys(false);
+                        return true;
+                    });
+
+                Assert.Contains("IiTN_decyzja.Run(Utworzyć arkusz spisowy ?, False, True, True)", Fakes.Calls);
+                Assert.Equal(new[] { "1,10,5,K1,1,1,3,4500" }, Rows("EMATSQL", "SELECT SyZak, SyStan, SyMOd, FenviVo, NrArk, NrPoz, IloKs, WarKs FROM " + DataEngine.MakeSafeName(sheet)));
+                Assert.Equal(new[] { "1,10,5" }, Rows("EMATSQL", "SELECT SyZak, SyStan, SyMOd FROM " + DataEngine.MakeSafeName(header)));
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, cards, sheet, header, lines, kinds, plants, stations, persons, inw })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableKaWyp.ResetSource();
+                TableInWyp.ResetSource();
+                TableNagInWyp.ResetSource();
+                TableTranWyp.ResetSource();
+                TableSDokW.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableInw.ResetSource();
             }
         }
     }
