@@ -90,9 +90,10 @@ using LannoDex;
         void InitializeForm() {
             Wczytaj();
             if (!V_Sa_rekordy.Tak_Nie_P) {
-                // Nothing to show: the entry of a new range opens at once.
+                // Nothing to show: the entry of a new range opens at once; the list then closes (Kontroler_MENU opens it
+                // again when a range was written, V_Modyfikacja).
                 Dopisz();
-                if (!parent.V_Modyfikacja) CloseForm();
+                CloseForm();
             }
         }
 
