@@ -155,5 +155,61 @@ namespace EMat.Tests.Part006
             Assert.Equal(folder, Convert.ToString(saved.ReadRow(1)["SCbiezacy"]).Trim());
             Assert.Equal(2026, Convert.ToInt32(saved.ReadRow(1)["RokB"]));
         }
+            [Fact]
+        public void UpdatingNagInwWritesTheMissingStocktakeHeaderFromTheWarehouseAndLeavesTheExistingOne()
+        {
+            new TableInw().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM inw").Execute();
+            new TableSMag().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM smag").Execute();
+            new TableNagInw().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM nginw").Execute();
+            foreach (var line in new[] { new[] { 1, 1, 1 }, new[] { 1, 1, 2 }, new[] { 2, 5, 1 } })
+            {
+                var inw = new TableInw();
+                inw.SyZak.SY_zakladu_Z = line[0];
+                inw.SyMag.SY_magazynu_Z = line[1];
+                inw.NrArk.SY_zakladu_Z = 1;
+                inw.NrPoz.NR_dokumentu = line[2];
+                inw.Insert();
+            }
+            foreach (var warehouse in new[] { new object[] { 1, 1, new DateTime(2026, 3, 2), new DateTime(2026, 3, 4) }, new object[] { 2, 5, new DateTime(2026, 6, 1), new DateTime(2026, 6, 2) } })
+            {
+                var smag = new TableSMag();
+                smag.SyZak.SY_zakladu_Z = (int)warehouse[0];
+                smag.SyMag.SY_magazynu_Z = (int)warehouse[1];
+                smag.DzInwR = (DateTime)warehouse[2];
+                smag.DzInwZ = (DateTime)warehouse[3];
+                smag.Insert();
+            }
+            var existing = new TableNagInw();
+            existing.SyZak.SY_zakladu_Z = 2;
+            existing.SyMag.SY_magazynu_Z = 5;
+            existing.DzInwR = new DateTime(2025, 1, 10);
+            existing.DzInwZ = new DateTime(2025, 1, 11);
+            existing.Insert();
+            EMat.Const.EventMap.Initialize();
+            Fakes.Register(typeof(IiTN_decyzja), typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            Repository.Register(typeof(EMat.TalreLio.Aktualizacja_NAGINW_PROG));
+            var program = (EMat.TalreLio.Aktualizacja_NAGINW_PROG)Repository.Provide<IAktualizacja_NAGINW_PROG>(null);
+
+            RunDriven(program.Run, () => true);
+
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Aktualizować NAGINW ?"));
+            Assert.Equal(3, program.v_IlRek);
+            var headers = new DataEngine("EMATSQL", "SELECT SyZak, SyMag, DzInwR, DzInwZ FROM nginw ORDER BY SyZak, SyMag");
+            headers.InitSource();
+            var fromWarehouse = new DataEngine("EMATSQL", "SELECT DzInwR, DzInwZ FROM smag WHERE SyZak = 1 AND SyMag = 1");
+            fromWarehouse.InitSource();
+            Assert.Equal(1, Convert.ToInt32(headers.ReadRow(0)["SyZak"]));
+            Assert.Equal(Convert.ToString(fromWarehouse.ReadRow(0)["DzInwR"]), Convert.ToString(headers.ReadRow(0)["DzInwR"]));
+            Assert.Equal(Convert.ToString(fromWarehouse.ReadRow(0)["DzInwZ"]), Convert.ToString(headers.ReadRow(0)["DzInwZ"]));
+            var kept = new TableNagInw();
+            kept.ReadDzInwR(headers.ReadRow(1));
+            Assert.Equal(2, Convert.ToInt32(headers.ReadRow(1)["SyZak"]));
+            Assert.Equal(new DateTime(2025, 1, 10), kept.DzInwR);
+            Assert.False(headers.HasRow(2));
+        }
     }
 }
