@@ -11,9 +11,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
     using KMPRuntime.UI;
 
     using EMat.Const;
-    using EMat.Data;
     using EMat.Main_Program;
-    using EMat.Przegladarka_AUE_MED_PRG;
 
     /// <summary>
     /// Read-only form that shows the assortment group, name and type for the parent's current line.

@@ -2,12 +2,9 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Drawing;
-using KmpIns = KMPInterfaces;
-using KmpVars = KMPVariables;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang; 
-using EMat.Danet.Adm;
 using EMat.Const;
 
 namespace EMat.Przegladarka_dok_dot_zuz_PRG

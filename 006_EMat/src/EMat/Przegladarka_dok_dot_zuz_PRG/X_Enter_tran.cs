@@ -48,7 +48,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 		public bool isDirty_v_kolor;
 
 		[ParentProgram(false, true)]
-		public EMat.Dokumenty_zuz_PRG.Dokoper_lub_Arch parent;
+		public Dokoper_lub_Arch parent;
 
 		public KMPRuntime.Database.DataEngine DataSourcetabletran;
 
@@ -109,7 +109,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			this.TableX_Enter_tran.parentTask = this;
 		}
 
-		public X_Enter_tran(EMat.Dokumenty_zuz_PRG.Dokoper_lub_Arch parentControl)
+		public X_Enter_tran(Dokoper_lub_Arch parentControl)
 		{
 			this.InitializeComponent();
 			this.parent = parentControl;
@@ -536,7 +536,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 		/// reuse path re-enables the window, points it at the new parent and clears its data
 		/// through ResetData.
 		/// </summary>
-		public static EMat.Przegladarka_dok_dot_zuz_PRG.X_Enter_tran Provide(EMat.Dokumenty_zuz_PRG.Dokoper_lub_Arch parentControl)
+		public static EMat.Przegladarka_dok_dot_zuz_PRG.X_Enter_tran Provide(Dokoper_lub_Arch parentControl)
 		{
 			if (X_Enter_tran.singleton == null || Runtime.CheckParent(X_Enter_tran.singleton, X_Enter_tran.singleton.parent, parentControl) || !(X_Enter_tran.singleton.Visible))
 			{

@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.Przegladarka_dok_dot_zuz_PRG
+namespace EMat.Przegladarka_dok_dot_zuz_PRG
 {
 	public class X_Enter_tranTableRow : UserControl
 	{
