@@ -735,7 +735,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			X_Enter_tran.singleton = null;
 			executionControl.IsOnClosed = true;
 			this.Terminate();
-			this.FocusParent();
+			KMPRuntime.Lang.Runtime.FocusParent(this);
 			base.OnClosed(e);
 		}
 
@@ -1309,7 +1309,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			this.Editparent_tableDokoper_Tresc_Tresc.ReadOnly = executionControl.IsSelectMode;
 			string _feb3 = this.parent.tableDokoper.Tresc.Tresc;
 			this.Editparent_tableDokoper_Tresc_Tresc.SetTextIfDifferent(_feb3);
-			this.UpdateActiveControl();
+			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		}
 
 		private void EditEmpty_Name_Enter(object sender, System.EventArgs e)
