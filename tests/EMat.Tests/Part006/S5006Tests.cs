@@ -211,5 +211,57 @@ namespace EMat.Tests.Part006
             Assert.Equal(new DateTime(2025, 1, 10), kept.DzInwR);
             Assert.False(headers.HasRow(2));
         }
+            [Fact]
+        public void DocumentBrowserListsTheDocumentsOfTheCurrentMonthInAllPlants()
+        {
+            new TableParEmat().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            var par = new TableParEmat();
+            par.Rok.Rok = 2026;
+            par.Miesiac = 3;
+            par.Insert();
+            new TableSZlec().CreateTable();
+            new TableDokoper().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM dokoper").Execute();
+            foreach (var d in new[] { new object[] { 3, 1, 1, "PZ", 11 }, new object[] { 3, 2, 4, "WZ", 12 }, new object[] { 2, 1, 1, "PZ", 10 } })
+            {
+                var dok = new TableDokoper();
+                dok.Rok.Rok = 2026;
+                dok.Mies = (int)d[0];
+                dok.SyZak.SY_zakladu_Z = (int)d[1];
+                dok.SyMag.SY_magazynu_Z = (int)d[2];
+                dok.SyDok.SY_dokumentu_Z = (string)d[3];
+                dok.NrDok.NR_dokumentu = (int)d[4];
+                dok.Insert();
+            }
+            EMat.Const.EventMap.Initialize();
+            Fakes.Register(typeof(ISlownik_zlecen_NEW_SL), typeof(IiKomunikat_Plus_zabezp_));
+            Repository.Register(typeof(EMat.Przegladarka_dok_dot_zuz_PRG.Przegladarka_dok_dot_zuz_PRG));
+            var program = (EMat.Przegladarka_dok_dot_zuz_PRG.Przegladarka_dok_dot_zuz_PRG)Repository.Provide<IPrzegladarka_dok_dot_zuz_PRG>(null);
+
+            int documents = -1;
+            int first = -1;
+            RunDriven(program.Run, () =>
+            {
+                var list = Open<EMat.Przegladarka_dok_dot_zuz_PRG.Dokoper_lub_Arch>();
+                if (list == null || list.DataSourcetableDokoper == null || list.executionControl == null || list.executionControl.CurrentDataRow < 0)
+                    return false;
+                documents = list.DataSourcetableDokoper.RowCount();
+                first = list.tableDokoper.NrDok.NR_dokumentu;
+                // Esc ends the list.
+                list.BeginInvoke((MethodInvoker)delegate
+                {
+                    Keyboard.KeyPut(EventDefs.KeyEsc);
+                    list.ProcessKeys(true);
+                });
+                return true;
+            });
+
+            Assert.Equal(2, documents);
+            Assert.Equal(11, first);
+            Assert.Equal(2026, program.v_Rok_RNG.Rok);
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("ISlownik_zlecen_NEW_SL.Run("));
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run(Potem wykasuj"));
+        }
     }
 }
