@@ -350,13 +350,13 @@ private static Brows_Kpl singleton;
 			tableFenterenLink3.SetFields("FenviVo,Jemi1,WyrCen");
 			tableFenterenLink3.CreateTable();
 			tableFenterenLink3.SetWhereFilter("(FenviVo = @FenviVoMin)");
-			tableFenterenLink3.SetOrder( tableFenterenLink3.GetKey(FenterenIndexes.FenviVo, true));
+			tableFenterenLink3.SetOrder( tableFenterenLink3.GetKey(2, true));
 			DataSource3tableFenteren = tableFenterenLink3.GetSource();
 			
 			tableROB_ZapasLink9.SetFields("id_num,SymbolKPL,Zapas");
 			tableROB_ZapasLink9.CreateTable();
 			tableROB_ZapasLink9.SetWhereFilter("(SymbolKPL = @SymbolKPLMin)");
-			tableROB_ZapasLink9.SetOrder( tableROB_ZapasLink9.GetKey(ROB_ZapasIndexes.SymbolKPL, true));
+			tableROB_ZapasLink9.SetOrder( tableROB_ZapasLink9.GetKey(1, true));
 			DataSource9tableROB_Zapas = tableROB_ZapasLink9.GetSource();
 		}
 

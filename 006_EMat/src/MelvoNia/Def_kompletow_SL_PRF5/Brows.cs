@@ -13,7 +13,7 @@ using EMat.Main_Program;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Def_kompletow_SL_PRF5
+namespace EMat.Def_kompletow_SL_PRF5
 {
   public class Brows : Form
   {
@@ -1357,7 +1357,7 @@ namespace MelvoNia.Def_kompletow_SL_PRF5
     }
     void InitializeComponent()
     {
-      this.TableBrows = new MelvoNia.Def_kompletow_SL_PRF5.BrowsTable_3();
+      this.TableBrows = new BrowsTable_3();
       this.LabelSymbol_skladnika = new KMPRuntime.UI.WideLabel();
       this.LabelNazwa_skladnika = new KMPRuntime.UI.WideLabel();
       this.LabelIlosc_w_komplecie = new KMPRuntime.UI.WideLabel();

@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.Def_kompletow_SL_PRF5
+namespace EMat.Def_kompletow_SL_PRF5
 {
     /// <summary>
     /// Finds the component record for the current kit and component symbol, or prepares a new one,

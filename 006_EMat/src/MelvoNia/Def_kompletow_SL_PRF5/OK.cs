@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.Def_kompletow_SL_PRF5
+namespace EMat.Def_kompletow_SL_PRF5
 {
     /// <summary>
     /// Confirmation step of the kit screen: it marks the entry as accepted on the parent and

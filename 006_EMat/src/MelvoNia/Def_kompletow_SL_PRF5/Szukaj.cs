@@ -19,7 +19,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Def_kompletow_SL_PRF5
+namespace EMat.Def_kompletow_SL_PRF5
 {
 	/// <summary>
 	/// Search dialog over the kit table with two independent lookups. tableEMKplLink4 finds the
