@@ -263,5 +263,71 @@ namespace EMat.Tests.Part006
             Assert.Contains(Fakes.Calls, c => c.StartsWith("ISlownik_zlecen_NEW_SL.Run("));
             Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run(Potem wykasuj"));
         }
+            [Fact]
+        public void KitDefinitionsShowHowManyWholeKitsTheComponentsStocksMake()
+        {
+            new TableEMKpl().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM emkpl").Execute();
+            new TableEMSKpl().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM emskpl").Execute();
+            new TableFenrarix().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM fenrarix").Execute();
+            new TableFenteren().CreateTable();
+            foreach (var kit in new[] { "K1", "K2" })
+            {
+                var kpl = new TableEMKpl();
+                kpl.SyKpl.SY_asortymentu_Z = kit;
+                kpl.NaKpl.NZ_asortymentu = "Komplet " + kit;
+                kpl.Insert();
+            }
+            foreach (var part in new[] { new object[] { "K1", "A", 2m }, new object[] { "K1", "B", 1m }, new object[] { "K2", "C", 5m } })
+            {
+                var skl = new TableEMSKpl();
+                skl.SyKpl.SY_asortymentu_Z = (string)part[0];
+                skl.SyPelmevel.SY_asortymentu_Z = (string)part[1];
+                skl.IloPelmevel = (decimal)part[2];
+                skl.Insert();
+            }
+            // Stocks in plant 1, warehouse 1: A 7 (3 kits), B 2 (2 kits), C 4 (no kit); A in plant 2 does not count.
+            foreach (var card in new[] { new object[] { 1, "A", 7m }, new object[] { 1, "B", 2m }, new object[] { 1, "C", 4m }, new object[] { 2, "A", 50m } })
+            {
+                var row = new TableFenrarix();
+                row.SyZak.SY_zakladu_Z = (int)card[0];
+                row.SyMag.SY_magazynu_Z = 1;
+                row.FenviVo.SY_asortymentu_Z = (string)card[1];
+                row.IBZOO.ilosc = (decimal)card[2];
+                row.Insert();
+            }
+            EMat.Const.EventMap.Initialize();
+            Fakes.Register(typeof(ISprawdzenie_wersji_3_1_PROG), typeof(IWpiszDaj_domyslne_PROC));
+            // The MAGKPL parameter: plant 001, warehouse 01.
+            Fakes.On<IWpiszDaj_domyslne_PROC>("Run", (p, a) => p.RET_ALFA.NazwaTresc_operacji = "00101");
+            Repository.Register(typeof(EMat.iNazwa_ROB_losowy.iNazwa_ROB_losowy));
+            Repository.Register(typeof(EMat.iKasuj_ROB.iKasuj_ROB));
+            Repository.Register(typeof(EMat.Def_kompletow_SL_PRF5.Def_kompletow_SL_PRF5));
+            var program = (EMat.Def_kompletow_SL_PRF5.Def_kompletow_SL_PRF5)Repository.Provide<IDef_kompletow_SL_PRF5>(null);
+
+            string kit1 = null;
+            decimal zapas1 = -1;
+            RunDriven(program.Run, () =>
+            {
+                var list = Open<EMat.Def_kompletow_SL_PRF5.Brows_Kpl>();
+                if (list == null || list.executionControl == null || list.executionControl.CurrentDataRow < 0)
+                    return false;
+                kit1 = Strings.STrim(list.tableEMKpl.SyKpl.SY_asortymentu_Z);
+                zapas1 = list.tableROB_ZapasLink9.Zapas.ilosc;
+                list.BeginInvoke((MethodInvoker)delegate
+                {
+                    Keyboard.KeyPut(EventDefs.KeyEsc);
+                    list.ProcessKeys(true);
+                });
+                return true;
+            });
+
+            Assert.Equal(1, program.v_SyZak.SY_zakladu_Z);
+            Assert.Equal(1, program.v_FenviVo.SY_magazynu_Z);
+            Assert.Equal("K1", kit1);
+            Assert.Equal(2m, zapas1);
+        }
     }
 }
