@@ -48,7 +48,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 		public bool isDirty_v_kolor;
 
 		[ParentProgram(false, true)]
-		public EMat.Dokumenty_zuz_PRG.Dokoper_lub_Arch parent;
+		public Dokoper_lub_Arch parent;
 
 		public KMPRuntime.Database.DataEngine DataSourcetabletran;
 
@@ -109,7 +109,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			this.TableX_Enter_tran.parentTask = this;
 		}
 
-		public X_Enter_tran(EMat.Dokumenty_zuz_PRG.Dokoper_lub_Arch parentControl)
+		public X_Enter_tran(Dokoper_lub_Arch parentControl)
 		{
 			this.InitializeComponent();
 			this.parent = parentControl;
@@ -536,7 +536,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 		/// reuse path re-enables the window, points it at the new parent and clears its data
 		/// through ResetData.
 		/// </summary>
-		public static EMat.Przegladarka_dok_dot_zuz_PRG.X_Enter_tran Provide(EMat.Dokumenty_zuz_PRG.Dokoper_lub_Arch parentControl)
+		public static EMat.Przegladarka_dok_dot_zuz_PRG.X_Enter_tran Provide(Dokoper_lub_Arch parentControl)
 		{
 			if (X_Enter_tran.singleton == null || Runtime.CheckParent(X_Enter_tran.singleton, X_Enter_tran.singleton.parent, parentControl) || !(X_Enter_tran.singleton.Visible))
 			{
@@ -735,7 +735,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			X_Enter_tran.singleton = null;
 			executionControl.IsOnClosed = true;
 			this.Terminate();
-			this.FocusParent();
+			KMPRuntime.Lang.Runtime.FocusParent(this);
 			base.OnClosed(e);
 		}
 
@@ -1309,7 +1309,7 @@ namespace EMat.Przegladarka_dok_dot_zuz_PRG
 			this.Editparent_tableDokoper_Tresc_Tresc.ReadOnly = executionControl.IsSelectMode;
 			string _feb3 = this.parent.tableDokoper.Tresc.Tresc;
 			this.Editparent_tableDokoper_Tresc_Tresc.SetTextIfDifferent(_feb3);
-			this.UpdateActiveControl();
+			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		}
 
 		private void EditEmpty_Name_Enter(object sender, System.EventArgs e)
