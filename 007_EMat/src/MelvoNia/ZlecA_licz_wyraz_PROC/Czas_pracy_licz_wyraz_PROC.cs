@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 
-namespace MelvoNia.ZlecA_licz_wyraz_PROC
+namespace EMat.ZlecA_licz_wyraz_PROC
 {
 	public partial class Czas_pracy_licz_wyraz_PROC
 	{
@@ -118,14 +118,14 @@ namespace MelvoNia.ZlecA_licz_wyraz_PROC
 				
 				
 				
-				tableParMelvoniaLink133.SetFields("Dl1Czl,Dl2Czl,Dl3Czl,WFenviVo,WyrCenFenteren,WyrCenKaZlec,Rok");
-				tableParMelvoniaLink133.CreateTable();
-				tableParMelvoniaLink133.SetWhereFilter("");
+				tableParEmatLink133.SetFields("Dl1Czl,Dl2Czl,Dl3Czl,WFenviVo,WyrCenFenteren,WyrCenKaZlec,Rok");
+				tableParEmatLink133.CreateTable();
+				tableParEmatLink133.SetWhereFilter("");
 				
-				tableParMelvoniaLink133.SetOrder(tableParMelvoniaLink133.GetKey(1, true));
+				tableParEmatLink133.SetOrder(tableParEmatLink133.GetKey(1, true));
 				
 				
-				DataSource133tableParMelvonia = tableParMelvoniaLink133.GetSource();
+				DataSource133tableParEmat = tableParEmatLink133.GetSource();
 		}
 		
 		/// <summary>
@@ -174,7 +174,7 @@ namespace MelvoNia.ZlecA_licz_wyraz_PROC
 					tableDefPrzeglLink121.Update();
 					
 					
-					tableParMelvoniaLink133.Update();
+					tableParEmatLink133.Update();
 					
 				}
 				
@@ -198,7 +198,7 @@ namespace MelvoNia.ZlecA_licz_wyraz_PROC
 					tableDefPrzeglLink121.Update();
 					
 					
-					tableParMelvoniaLink133.Update();
+					tableParEmatLink133.Update();
 				}
 				
 				
@@ -221,7 +221,7 @@ namespace MelvoNia.ZlecA_licz_wyraz_PROC
 					tableDefPrzeglLink121.Update();
 					
 					
-					tableParMelvoniaLink133.Update();
+					tableParEmatLink133.Update();
 				}
 				
 				
