@@ -129,7 +129,7 @@ public class Ilosc_0_
 		tableKaWypLink0.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
 		// Rows are sorted by the fifth key; only the first row is ever read, so this decides which
 		// row is used when several match.
-		tableKaWypLink0.SetOrder(tableKaWypLink0.GetKey(5));
+		tableKaWypLink0.SetOrder(tableKaWypLink0.GetKey(5, true));
 
 		// Setup data source.
 		DataSource0tableKaWyp = tableKaWypLink0.GetSource();

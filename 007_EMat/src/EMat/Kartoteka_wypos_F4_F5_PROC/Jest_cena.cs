@@ -98,7 +98,7 @@ public class Jest_cena
 		tableKaWyp.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin) AND ((@FenviVoMinOption = 1) OR ((FenviVo = @FenviVoMin)))");
 		// A custom sort from the execution control overrides the first table key, which changes
 		// which row is met first.
-		tableKaWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKaWyp.GetKey(1));
+		tableKaWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKaWyp.GetKey(1, true));
 
 		// Setup data source.
 		DataSourcetableKaWyp = tableKaWyp.GetSource();

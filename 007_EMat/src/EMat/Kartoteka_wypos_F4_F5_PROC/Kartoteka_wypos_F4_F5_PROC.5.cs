@@ -14,7 +14,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
             // The field is recorded as current on every entry. The status line is cleared only
             // when executionControl reports a change of control; when it reports none, any message
             // already shown stays.
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -37,7 +37,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_SyGrup_SY_GR_asortymentu_Z_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -53,7 +53,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableSGrupLink112_NaGrup_nazwa_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -70,7 +70,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_Katal_NR_katalog_asortym_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -86,7 +86,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_Operator_Operator_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -102,7 +102,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_SyKth_Konto_anal__Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -121,7 +121,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EditviewMagicSlowKthLink117_NzSkr_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -138,7 +138,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableSRoAsLink107_RoAs_SY_RD_asortymentu_Z_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -155,7 +155,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableSRoAsLink107_NaRoAs_Nazwa_1_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -171,7 +171,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_CPA_TAR_CEL_CPA_HSCN_Z_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -188,7 +188,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_Norma_NR_katalog_asortym_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -204,7 +204,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_HSCN_TAR_CEL_CPA_HSCN_Z_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -220,7 +220,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_Gatunek_NR_katalog_asortym_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -235,7 +235,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_Jemi1_Jednostka_miary_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -251,7 +251,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_JeMiW_Przel_jedn_miary_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -267,7 +267,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_Jemi2_Jednostka_miary_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -283,7 +283,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_Przel2_Przel_jedn_miary_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -298,7 +298,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_Jemi3_Jednostka_miary_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -314,7 +314,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_Przel3_Przel_jedn_miary_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -330,7 +330,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void Editve_CenaEv_Cena_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -346,7 +346,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void EdittableFenterenLink64_StoVAT_marza_upust_VAT_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -363,7 +363,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void Editve_Min_ilosc_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -379,7 +379,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void Editve_Max_ilosc_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -395,7 +395,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         /// Procedure linked to the DataEntry field
         /// </summary>
         private void Editve_Sklad_NR_katalog_asortym_Enter(System.Object sender, System.EventArgs e) {
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the DataEntry field
@@ -414,7 +414,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         private void ButtonEmpty_Name_Enter(System.Object sender, System.EventArgs e) {
             // Entering the button records it as current, the same way a field does. The status
             // line is cleared only on a reported change of control.
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the button
@@ -442,7 +442,7 @@ namespace EMat.Kartoteka_wypos_F4_F5_PROC {
         private void ButtonEmpty_Name_1_Enter(System.Object sender, System.EventArgs e) {
             // Entering the second button follows the same rule as the first: it is recorded as
             // current, and the status line is cleared only on a change of control.
-            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
+            executionControl.CurrentControl = (System.Windows.Forms.Control)sender;         if (executionControl.HasControlChanged())         {            KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");         }      }
         
         /// <summary>
         /// Procedure linked to the button

@@ -1,4 +1,4 @@
-namespace MelvoNia.Kartoteka_wypos_F4_F5_PROC
+namespace EMat.Kartoteka_wypos_F4_F5_PROC
 {
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
