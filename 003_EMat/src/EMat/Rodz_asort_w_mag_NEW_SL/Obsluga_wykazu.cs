@@ -111,7 +111,7 @@ using LannoDex;
             tableSRoAsLink14.SetWhereFilter("(RoAs = @RoAsMin)");
             tableSRoAsLink14.SetOrder(tableSRoAsLink14.GetKey(1, true));
             DataSource14tableSRoAs = tableSRoAsLink14.GetSource();
-            tableNTpkKonwersjaLink7.SetFields("Sbs,Anal,Konto,Nazwa");
+            tableNTpkKonwersjaLink7.SetFields("Sbs,Anal,Konto,NNazwa");
             tableNTpkKonwersjaLink7.CreateTable();
             tableNTpkKonwersjaLink7.SetWhereFilter("(Sbs = @SbsMin) AND (Anal = @AnalMin)");
             tableNTpkKonwersjaLink7.SetOrder(tableNTpkKonwersjaLink7.GetKey(1, true));
