@@ -8,24 +8,6 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 
     public partial class Dokument: Form
     {
-        // komunikacja pomiędzy programami:
-        public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-        public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-        public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-        public IDebugger_AK ProgDebugger_AK;
-        public IiTN_decyzja ProgiTN_decyzja;
-        public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-
-
-        private static Dokument singleton;
-        public KMPRuntime.Flow.ExecutionControl executionControl;
-
-        // działania:
-        public Przekaz_pozycji TaskPrzekaz_pozycji;
-        public Spr_pozycji TaskSpr_pozycji;
-        public Do_Ematu_Dokument TaskDo_Ematu_Dokument;
-        public Czy_sie_przekazal TaskCzy_sie_przekazal;
-
         protected override void OnClosed(EventArgs e)
         {
             // Cleared first so the closed instance is no longer handed out as the singleton.
