@@ -58,6 +58,7 @@ namespace EMat.Stanowiska_k_konta_SL
         public Obsluga_wykazu()
         {
             InitializeComponent();
+            CreateRecordBuffers();
             RegisterFields();
             TableObsluga_wykazu.parentTask = this;
         }
@@ -66,8 +67,24 @@ namespace EMat.Stanowiska_k_konta_SL
         {
             InitializeComponent();
             parent = parentControl;
+            CreateRecordBuffers();
             RegisterFields();
             TableObsluga_wykazu.parentTask = this;
+        }
+
+        // The record buffers the pieces declare without a value (ResetData makes them anew the same way).
+        private void CreateRecordBuffers()
+        {
+            tableStanKoszMPK = new TableStanKoszMPK();
+            tableStanKoszLink11 = new TableStanKosz();
+            tableSZaklLink19 = new TableSZakl();
+            viewMagicTPKLink25 = new ViewMagicTPK();
+            viewMagicTPKLink30 = new ViewMagicTPK();
+            viewMagicTPKLink36 = new ViewMagicTPK();
+            tableSMPK2Link43 = new TableSMPK2();
+            tableGR_zdarzenLink50 = new TableGR_zdarzen();
+            tableSL_zdarzenLink55 = new TableSL_zdarzen();
+            tableParEmatLink61 = new TableParEmat();
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
