@@ -33,6 +33,9 @@ namespace EMat.Zerowanie_zlecen_PROG
 			reflect = new FieldStack(this, false);
 			tableSZlec.RegisterSyZak(reflect);
 			tableSZlec.RegisterSyZlec(reflect);
+			// Four fields: Zeruj_53 clears from field 13 and Zeruj_26 from 11, after the dialog's four and these.
+			tableSZlec.RegisterDzOtw(reflect);
+			tableSZlec.RegisterDzZam(reflect);
 		}
 		public static X_Steruj_usuwaniem Provide(Zerowanie_zlecen_PROG parentControl)
 		{
