@@ -474,7 +474,7 @@ namespace EMat.Kartoteka_mag_F4_F5_PROC
                                 !Editve_pom_FenviVo.ReadOnly && Editve_pom_FenviVo.IsUserModified == true) {
                                 ve_pom_FenviVo = Editve_pom_FenviVo.Text;
                             }
-                            this.TaskPobr_Fenteren = LannoDex.Pobr_Fenteren.Provide(this);
+                            this.TaskPobr_Fenteren = Pobr_Fenteren.Provide(this);
                             this.TaskPobr_Fenteren.Run();
                             // Processes pending keys twice with sendKeyBack set, so any key left
                             // unhandled is sent back to the keyboard.
