@@ -13,7 +13,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-namespace MelvoNia.Debugger_AK
+namespace EMat.Debugger_AK
 {
 	/// <summary>
 	/// Progress form that writes a text report: a header, one detail line per watched variable read
@@ -548,7 +548,7 @@ namespace MelvoNia.Debugger_AK
 			// BindControls returns early while this flag is false, so the counter is not refreshed
 			// while the header is appended.
 			executionControl.BindControls = false;
-			IOReport_Output.Append(typeof(MelvoNia.Debugger_AK.Report_Printing__Report_Header),new object []
+			IOReport_Output.Append(typeof(Report_Printing__Report_Header),new object []
 			                                                                                {
 			                                                                                	Language.Str((object) DateTime.Now,"##/##/##"),
 			                                                                                	Language.Str(Users.User(0),"XXXXXXXXXX"),
@@ -582,7 +582,7 @@ namespace MelvoNia.Debugger_AK
 			{
 				return;
 			}
-			IOReport_Output.Append(typeof(MelvoNia.Debugger_AK.Report_Printing__Report_Footer),new object []
+			IOReport_Output.Append(typeof(Report_Printing__Report_Footer),new object []
 			                                                                               {
 			                                                                                },new object []
 			                                                                                {
@@ -629,7 +629,7 @@ namespace MelvoNia.Debugger_AK
 			// The one-character "+" column is set only when Value without trailing spaces is
 			// longer than 120 characters. Attribute is printed through range_Attribute in a
 			// seven-character column.
-			IOReport_Output.Append(typeof(MelvoNia.Debugger_AK.Report_Printing__Detail_Line),new object []
+			IOReport_Output.Append(typeof(Report_Printing__Detail_Line),new object []
 			                                                                             {
 			                                                                             	Language.Str(File_Name,"XXXXXXXXXXXXXXXXXXXX"),
 			                                                                             	Language.Str(Field_Name,"XXXXXXXXXXXXXXXXXXXX"),
