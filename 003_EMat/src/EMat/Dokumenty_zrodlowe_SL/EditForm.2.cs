@@ -11,7 +11,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
     using EMat.Const;
     
     
-    public partial class EditForm : System.Windows.Forms.Form
+    public partial class Edycja : System.Windows.Forms.Form
     {
 		
 		/// <summary>
@@ -25,20 +25,20 @@ namespace EMat.Dokumenty_zrodlowe_SL
 			
 			// On a new type nothing is copied, and the edit variables keep whatever they held
 			// before.
-			if(IsModification == true)
+			if(P_Modyfikacja == true)
 			{
 				ve_Symbol.SY_dokumentu_Z = parent.tableSDok.SyDok.SY_dokumentu_Z;
-				DocumentName.Nazwa_dokumentu = parent.tableSDok.NaDok.Nazwa_dokumentu;
+				ve_Nazwa.Nazwa_dokumentu = parent.tableSDok.NaDok.Nazwa_dokumentu;
 				ve_Przychod.Plus_minus_P = parent.tableSDok.Przych.Plus_minus_P;
 				ve_Rozchod.Plus_minus_P = parent.tableSDok.Rozch.Plus_minus_P;
 				
 				ve_ZakupKr.Tak_Nie_P = parent.tableSDok.ZakupKr.Tak_Nie_P;
 				ve_ZakupIm.Tak_Nie_P = parent.tableSDok.ZakupIm.Tak_Nie_P;
 				ve_Prod.Tak_Nie_P = parent.tableSDok.Prod.Tak_Nie_P;
-				ShortSale.Tak_Nie_P = parent.tableSDok.SprzKr.Tak_Nie_P;
-				ExportSale.Tak_Nie_P = parent.tableSDok.SprzEx.Tak_Nie_P;
+				ve_SprzKr.Tak_Nie_P = parent.tableSDok.SprzKr.Tak_Nie_P;
+				ve_SprzEx.Tak_Nie_P = parent.tableSDok.SprzEx.Tak_Nie_P;
 				
-				Consumption.Tak_Nie_P = parent.tableSDok.Zuz.Tak_Nie_P;
+				ve_Zuz.Tak_Nie_P = parent.tableSDok.Zuz.Tak_Nie_P;
 				// MF, MM, PR and Poz are stored once per type but shown once per side. A side's
 				// flag is set only when the stored flag is true and that side's Plus_minus_P is
 				// not a single space. Example: MF true, Przych " ", Rozch "-" gives ve_MF_P false
@@ -112,7 +112,7 @@ namespace EMat.Dokumenty_zrodlowe_SL
 			// updated below.
 			if (v_bylo_ok == true)
 			{
-				TaskZapisz = SaveTask.Provide(this);
+				TaskZapisz = Zapisz.Provide(this);
 				TaskZapisz.Run();
 				ProcessKeys(true);
 	

@@ -7,7 +7,7 @@ using LannoDex;
 
 namespace EMat.Dokumenty_zrodlowe_SL
 {
-public partial class EditForm : System.Windows.Forms.Form
+public partial class Edycja : System.Windows.Forms.Form
 {
 private void Editve_AutoMM_Tak_Nie_P_Validated(object sender, System.EventArgs e) {
 // The model is updated only when binding is on and the user edited an enabled, writable field.

@@ -11,7 +11,7 @@ using EMat.AllPrograms;
 
 
 namespace EMat.Dokumenty_zrodlowe_SL {
-public partial class EditForm : Form {
+public partial class Edycja : Form {
 
 /// <summary>
 /// Each format constant serves both the _String getter (Language.Str) and its setter
@@ -40,7 +40,7 @@ public bool field_P_Modyfikacja;
 /// <summary>
 /// The field_ and isDirty_ pairs are public. Writing field_P_Modyfikacja directly skips both the
 /// dirty flag and eventUpdate_P_Modyfikacja, so changes that must be noticed have to go through
-/// IsModification.
+/// P_Modyfikacja.
 /// </summary>
 public bool isDirty_P_Modyfikacja;
 
@@ -82,7 +82,7 @@ private DataEngine DataSource139tableDokoper;
 
 public OK TaskOK;
 
-public SaveTask TaskZapisz;
+public Zapisz TaskZapisz;
 
 public Spr_AutoMMPlus TaskSpr_AutoMMPlus;
 
@@ -243,7 +243,7 @@ private DataTak_Nie_P data_v_Koniec = new DataTak_Nie_P();
 /// This constructor leaves parent null, so any code that reaches parent has to allow for a form
 /// built this way.
 /// </summary>
-public EditForm() {
+public Edycja() {
 	InitializeComponent();
 	RegisterFields();
 }
@@ -253,7 +253,7 @@ public EditForm() {
 /// program. InitializeComponent runs first in both constructors, so the controls exist before
 /// fields are registered.
 /// </summary>
-public EditForm (Obsluga_wykazu parentControl) {
+public Edycja (Obsluga_wykazu parentControl) {
 	InitializeComponent();
 	parent = parentControl;
 	RegisterFields();
@@ -274,7 +274,7 @@ public virtual string FormatP_Modyfikacja {
 /// InitializeComponent. The same holds for every property marked this way below.
 /// </summary>
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual bool IsModification {
+public virtual bool P_Modyfikacja {
 	get {
 		return field_P_Modyfikacja;
 	}
@@ -295,12 +295,12 @@ public virtual bool IsModification {
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 public virtual string P_Modyfikacja_String {
 	get {
-		return Language.Str(IsModification, format_P_Modyfikacja);
+		return Language.Str(P_Modyfikacja, format_P_Modyfikacja);
 	}
 	set {
-		// The parsed value goes through IsModification rather than into the field, so a text edit
+		// The parsed value goes through P_Modyfikacja rather than into the field, so a text edit
 		// marks the flag dirty and raises the event exactly like a direct bool assignment.
-		IsModification = Language.ValBool(value, format_P_Modyfikacja);
+		P_Modyfikacja = Language.ValBool(value, format_P_Modyfikacja);
 	}
 }
 
@@ -314,7 +314,7 @@ public virtual DataSY_dokumentu_Z ve_Symbol {
 }
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual DataNazwa_dokumentu DocumentName {
+public virtual DataNazwa_dokumentu ve_Nazwa {
 	get {
 		return data_ve_Nazwa;
 	}
@@ -356,21 +356,21 @@ public virtual DataTak_Nie_P ve_Prod {
 }
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual DataTak_Nie_P ShortSale {
+public virtual DataTak_Nie_P ve_SprzKr {
 	get {
 		return data_ve_SprzKr;
 	}
 }
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual DataTak_Nie_P ExportSale {
+public virtual DataTak_Nie_P ve_SprzEx {
 	get {
 		return data_ve_SprzEx;
 	}
 }
 
 [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-public virtual DataTak_Nie_P Consumption {
+public virtual DataTak_Nie_P ve_Zuz {
 	get {
 		return data_ve_Zuz;
 	}
