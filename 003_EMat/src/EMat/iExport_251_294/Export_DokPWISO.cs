@@ -26,7 +26,7 @@ namespace EMat.iExport_251_294
         public KMPRuntime.Report.TextOutputEngine IOExport_DokPWISO;
 
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public EMat.AllPrograms.iExport_251_294 parent;
+        public EMat.iExport_251_294.iExport_251_294 parent;
 
         #endregion
 
@@ -78,7 +78,7 @@ namespace EMat.iExport_251_294
             RegisterFields();
         }
 
-        public Export_DokPWISO(EMat.AllPrograms.iExport_251_294 parentControl)
+        public Export_DokPWISO(EMat.iExport_251_294.iExport_251_294 parentControl)
         {
             InitializeComponent();
             this.parent = parentControl;
@@ -205,7 +205,7 @@ namespace EMat.iExport_251_294
             this.tableDokPWISO.ResetDirty();
         }
 
-        public static Export_DokPWISO Provide(EMat.AllPrograms.iExport_251_294 parentControl)
+        public static Export_DokPWISO Provide(EMat.iExport_251_294.iExport_251_294 parentControl)
         {
             return new Export_DokPWISO(parentControl);
         }

@@ -876,7 +876,7 @@ namespace EMat.iExport_251_294
             key = Keyboard.PoolKeyBuffer();
 
             // Global keys can be processed 
-            if (Main_Program.Main_Program.This.ProcessKeys(key, this))
+            if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
             {
                key = null;
             }

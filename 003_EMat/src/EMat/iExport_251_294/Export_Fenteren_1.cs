@@ -447,7 +447,7 @@ namespace EMat.iExport_251_294 // Export - Fenteren 1
 
 			Terminate();
 
-			Language.Runtime.FocusParent(this);
+			KMPRuntime.Lang.Runtime.FocusParent(this);
 
 			base.OnClosed(e);
 		}

@@ -342,7 +342,7 @@ using LannoDex;
             RegisterUpdateHandlers();
 
             // Register Outputs
-            IOExport_Fenteren_SUMA = new TextOutputEngine(this, Strings.STrim(parent.P_Sciezka), viewOut:false, closeable:true);
+            IOExport_Fenteren_SUMA = new TextOutputEngine(this, Strings.STrim(parent.P_Sciezka), false, true);
 
             textDataExport_Fenteren_SUMA_Export_Fenteren_SUMA = new Report_Export_Fenteren_SUMA_Export_Fenteren_SUMA(this);
 
