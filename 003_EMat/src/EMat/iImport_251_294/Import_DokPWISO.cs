@@ -337,7 +337,7 @@ executionControl.CurrentDataRow = RowNumber; // dla komunikatu o eof
 // A row counts as loaded only when DataInitialize found data and the input file is not at EOF. In
 // create mode DataInitialize always returns true, so the loop then ends only when EOF reports
 // true.
-bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 executionControl.BindControls = true;
 if ((isData) && (!eof)) {
   BindControls();

@@ -11,10 +11,10 @@ namespace EMat.iImport_251_294 {
 public class Report_Import_Wykupr_Import_Wykupr : TextOutputForm
 {
 
-		private EMat.Import_Wykupr parent;
+		private EMat.iImport_251_294.Import_Wykupr parent;
 
 		public Report_Import_Wykupr_Import_Wykupr():base(){}
-		public Report_Import_Wykupr_Import_Wykupr(EMat.Import_Wykupr parent):base()
+		public Report_Import_Wykupr_Import_Wykupr(EMat.iImport_251_294.Import_Wykupr parent):base()
 		{
 			this.parent = parent;
 		}

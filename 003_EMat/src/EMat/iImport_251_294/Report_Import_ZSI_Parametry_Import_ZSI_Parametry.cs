@@ -55,14 +55,12 @@ namespace EMat.iImport_251_294
           parent.tableZSI_Parametry.ZakladDo.SY_zakladu_Z_String = this.TextRead(4, 0, 3, 1);
           parent.tableZSI_Parametry.MagOd.SY_magazynu_Z_String = this.TextRead(8, 0, 2, 1);
           parent.tableZSI_Parametry.MagDo.SY_magazynu_Z_String = this.TextRead(11, 0, 2, 1);
-          // The document symbols are parsed as numbers using the field's own format and then cast
-          // to int, unlike the plant and warehouse codes, which are taken as strings.
-          parent.tableZSI_Parametry.SyDokOd.SY_dokumentu_Z = (int) (KMPRuntime.Lang.Language.ValStr(this.TextRead(14, 0, 3, 1), parent.tableZSI_Parametry.SyDokOd.FormatSY_dokumentu_Z));
-          parent.tableZSI_Parametry.SyDokDo.SY_dokumentu_Z = (int) (KMPRuntime.Lang.Language.ValStr(this.TextRead(18, 0, 3, 1), parent.tableZSI_Parametry.SyDokDo.FormatSY_dokumentu_Z));
+          parent.tableZSI_Parametry.SyDokOd.SY_dokumentu_Z = KMPRuntime.Lang.Language.ValStr(this.TextRead(14, 0, 3, 1), parent.tableZSI_Parametry.SyDokOd.FormatSY_dokumentu_Z);
+          parent.tableZSI_Parametry.SyDokDo.SY_dokumentu_Z = KMPRuntime.Lang.Language.ValStr(this.TextRead(18, 0, 3, 1), parent.tableZSI_Parametry.SyDokDo.FormatSY_dokumentu_Z);
           parent.tableZSI_Parametry.Rok.Rok_String = this.TextRead(22, 0, 4, 1);
           parent.tableZSI_Parametry.McOd_String = this.TextRead(27, 0, 2, 1);
           parent.tableZSI_Parametry.McDo_String = this.TextRead(30, 0, 2, 1);
-          parent.tableZSI_Parametry.RodzDok = (int) (KMPRuntime.Lang.Language.ValStr(this.TextRead(33, 0, 1, 1), parent.tableZSI_Parametry.FormatRodzDok));
+          parent.tableZSI_Parametry.RodzDok = KMPRuntime.Lang.Language.ValStr(this.TextRead(33, 0, 1, 1), parent.tableZSI_Parametry.FormatRodzDok);
           parent.tableZSI_Parametry.Czas_String = this.TextRead(35, 0, 5, 1);
           parent.tableZSI_Parametry.Data_String = this.TextRead(41, 0, 10, 1);
           parent.tableZSI_Parametry.CzasStart_String = this.TextRead(52, 0, 8, 1);
