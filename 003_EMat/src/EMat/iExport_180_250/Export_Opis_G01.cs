@@ -1,0 +1,527 @@
+// Written from its callers (the program iExport_180_250, its layout Report_Export_Opis_G01_Export_Opis_G01 and LannoDex.TableOpis_G01), on the model of iExport_295_308/Export_XOkresy.
+namespace EMat.iExport_180_250
+{
+	/// <summary>
+	/// Form that walks every Opis_G01 row once, appends one formatted line per row to the text
+	/// export, and writes the file when it terminates. It needs no input; the only visible field is
+	/// the running record count.
+	/// </summary>
+	public class Export_Opis_G01 : System.Windows.Forms.Form
+	{
+		public KMPRuntime.Flow.ExecutionControl executionControl;
+		public KMPRuntime.Lang.FieldStack reflect;
+		public KMPRuntime.Report.TextOutputEngine IOExport_Opis_G01;
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
+		public iExport_180_250 parent;
+		public KMPRuntime.Database.DataEngine DataSourcetableOpis_G01;
+		private Report_Export_Opis_G01_Export_Opis_G01 textDataExport_Opis_G01_Export_Opis_G01;
+		private System.ComponentModel.IContainer components;
+		public KMPRuntime.UI.NumberEditor EditEmpty_Name;
+		public KMPRuntime.UI.WideLabel LabelMelmero;
+		public KMPRuntime.UI.CursorParkControl recordInitControl;
+		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
+		public LannoDex.TableOpis_G01 tableOpis_G01 = new LannoDex.TableOpis_G01();
+		
+		public Export_Opis_G01()
+		{
+			InitializeComponent();
+			RegisterFields();
+		}
+		
+		public Export_Opis_G01(iExport_180_250 parentControl)
+		{
+			InitializeComponent();
+			parent = parentControl;
+			RegisterFields();
+		}
+		
+		private void RegisterUpdateHandlers()
+		{
+			tableOpis_G01.NR_wiersza.eventUpdate_Il_poz_raport += new System.EventHandler(BindControls);
+			tableOpis_G01.SWW.eventUpdate_SWW += new System.EventHandler(BindControls);
+			tableOpis_G01.NZ_wiersza.eventUpdate_Komentarz += new System.EventHandler(BindControls);
+			tableOpis_G01.DoSumy.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
+		}
+		
+		private void UnregisterUpdateHandlers()
+		{
+			tableOpis_G01.NR_wiersza.eventUpdate_Il_poz_raport -= new System.EventHandler(BindControls);
+			tableOpis_G01.SWW.eventUpdate_SWW -= new System.EventHandler(BindControls);
+			tableOpis_G01.NZ_wiersza.eventUpdate_Komentarz -= new System.EventHandler(BindControls);
+			tableOpis_G01.DoSumy.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
+		}
+		
+		private void RegisterFields()
+		{
+			reflect = new KMPRuntime.Lang.FieldStack(this, false);
+			tableOpis_G01.RegisterNR_wiersza(reflect);
+			tableOpis_G01.RegisterSWW(reflect);
+			tableOpis_G01.RegisterNZ_wiersza(reflect);
+			tableOpis_G01.RegisterDoSumy(reflect);
+		}
+		
+		private void ResetDirty()
+		{
+			tableOpis_G01.ResetDirty();
+		}
+
+		public static Export_Opis_G01 Provide(iExport_180_250 parentControl)
+		{
+			return new Export_Opis_G01(parentControl);
+		}
+		
+		public virtual void TaskFinalize()
+		{
+			if (!executionControl.IsActive) return;
+			executionControl.IsActive = false;
+		}
+		
+		public virtual void RowInitialize()
+		{
+			recordInitControl.Visible = false;
+			executionControl.FinalizeRecord = false;
+			ProcessKeys(true);
+		}
+		
+		public virtual void RowContent()
+		{
+			ProcessKeys(true);
+		}
+		
+		public virtual void RowFinalize()
+		{
+			// RowFinalize runs from the row loop and again from Terminate. This flag stops the
+			// current row from being appended twice. RowInitialize clears it for the next row.
+			if (executionControl.FinalizeRecord) return;
+			executionControl.FinalizeRecord = true;
+			// Each value is written with its field's own picture (the one the layout's Read parses back).
+			IOExport_Opis_G01.Append(
+			 typeof(Report_Export_Opis_G01_Export_Opis_G01),
+			 new object[] { 
+			 tableOpis_G01.NR_wiersza.Il_poz_raport_String,
+			 KMPRuntime.Lang.Language.Str(tableOpis_G01.SWW.SWW, tableOpis_G01.SWW.FormatSWW),
+			 KMPRuntime.Lang.Language.Str(tableOpis_G01.NZ_wiersza.Komentarz, tableOpis_G01.NZ_wiersza.FormatKomentarz),
+			 tableOpis_G01.DoSumy.Tak_Nie_P_String},
+			 new object[] { 
+			 tableOpis_G01.NR_wiersza.Il_poz_raport_String,
+			 KMPRuntime.Lang.Language.Str(tableOpis_G01.SWW.SWW, tableOpis_G01.SWW.FormatSWW),
+			 KMPRuntime.Lang.Language.Str(tableOpis_G01.NZ_wiersza.Komentarz, tableOpis_G01.NZ_wiersza.FormatKomentarz),
+			 tableOpis_G01.DoSumy.Tak_Nie_P_String},
+			 new object[0]);
+			ProcessKeys(true);
+		}
+
+		///<summary>Initialize the database, the WHERE-expression and the DataSource</summary>
+		private void InitDatabase()
+		{
+			executionControl.RestoreCurrentMode();
+			tableOpis_G01.SetFields("NR_wiersza,SWW,NZ_wiersza,DoSumy");
+			tableOpis_G01.CreateTable();
+			tableOpis_G01.SetWhereFilter("");
+			// Rows come in the table's first key order unless a custom sort is active.
+			tableOpis_G01.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableOpis_G01.GetKey(1, true));
+			DataSourcetableOpis_G01 = tableOpis_G01.GetSource();
+			if (DataSourcetableOpis_G01 != null) DataSourcetableOpis_G01.InitSource();
+		}
+
+		///<summary>Process logic for the program, and create new iterations</summary>
+		public virtual void Run()
+		{
+			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
+			executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
+			executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
+			RegisterUpdateHandlers();
+			// The path is trimmed before use, so padding from the caller does not become part of
+			// the file name.
+			IOExport_Opis_G01 = new KMPRuntime.Report.TextOutputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.P_Sciezka),false, true);
+			textDataExport_Opis_G01_Export_Opis_G01 = new Report_Export_Opis_G01_Export_Opis_G01(this);
+			executionControl.ShowDialog(this);
+		}
+		
+		///<summary>Terminate the program, or one window from the program</summary>
+		public virtual void Terminate()
+		{
+			// Close leads to OnClosed and then back into Terminate. This flag makes the nested
+			// call return at once.
+			if (executionControl.IsTerminating) return;
+			executionControl.IsTerminating = true;
+			// Finalize the pending row before Generate so it reaches the file. The FinalizeRecord
+			// flag skips a row that is already written.
+			RowFinalize();
+			TaskFinalize();
+			executionControl.IsActive = false;
+			UnregisterUpdateHandlers();
+			CloseForm();
+			DataSourcetableOpis_G01 = null;
+			tableOpis_G01.ResetIdentity();
+			// Clearing the engine after Generate keeps the later check in InitializeForm from
+			// writing the file a second time.
+			if (IOExport_Opis_G01 != null) IOExport_Opis_G01.Generate();
+			IOExport_Opis_G01 = null;
+			textDataExport_Opis_G01_Export_Opis_G01 = null;
+		}
+		
+		protected override void OnClosed(System.EventArgs e)
+		{
+			// Set before Terminate so that CloseForm does not call Close again while the form is
+			// already closing.
+			executionControl.IsOnClosed = true;
+			Terminate();
+			KMPRuntime.Lang.Runtime.FocusParent(this);
+			base.OnClosed(e);
+		}
+		
+		public virtual void CloseForm()
+		{
+			if (Visible && !executionControl.IsOnClosed) Close();
+		}
+		
+		private void Export_Opis_G01_Click(object sender, System.EventArgs e)
+		{
+			if (executionControl.IsActive) executionControl.FocusCurrent();
+		}
+
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys = true;
+			// Binding is off during the load; it is turned back on before the explicit
+			// BindControls calls.
+			executionControl.BindControls = false;
+			bool Ok1 = DataInitialize(RowNumber);
+			executionControl.CurrentDataRow = RowNumber;
+			bool Ok2 = false;
+			executionControl.BindControls = true;
+			if (Ok1 && !Ok2)
+			{
+				BindControls();
+				// Clearing dirty flags after the read keeps loaded values from counting as edits.
+				ResetDirty();
+				executionControl.DisableKeys = false;
+			   	BindControls();
+				return true;
+			}
+			else
+			{
+				ResetDirty();
+				executionControl.DisableKeys = false;
+				return false;
+			}
+		}
+		
+		private bool DataInitialize(int RowNumber)
+		{
+			// Handlers are detached while fields are read so that each Read* call does not rebind
+			// the controls. Every return path reattaches them.
+			UnregisterUpdateHandlers();
+			if (!executionControl.IsCreateMode)
+			{
+				tableOpis_G01.ResetIdentity();
+				if (DataSourcetableOpis_G01 == null)
+				{
+					RegisterUpdateHandlers();
+					return false;
+				}
+				// Returning false here ends the row loop in InitializeForm.
+				if (!DataSourcetableOpis_G01.HasRow(RowNumber))
+				{
+					RegisterUpdateHandlers();
+					return false;
+				}
+				System.Data.DataRowView Row = DataSourcetableOpis_G01.ReadRow(RowNumber);
+				tableOpis_G01.ReadIdentity(Row);
+				tableOpis_G01.ReadNR_wiersza(Row);
+				tableOpis_G01.ReadSWW(Row);
+				tableOpis_G01.ReadNZ_wiersza(Row);
+				tableOpis_G01.ReadDoSumy(Row);
+			}
+			else
+			{
+								tableOpis_G01.ResetIdentity();
+			}
+			RegisterUpdateHandlers();
+			return true;
+		}
+		
+		///<summary>Process keyboard events for all objects in this program</summary>
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			try
+			{
+				// When keys cannot be accepted, the buffer is cleared so those keys are not
+				// replayed later.
+				if (!executionControl.CanAcceptKeys(this, recordInitControl))
+				{
+					KMPRuntime.Lang.Keyboard.KeyClear();
+					return false;
+				}
+				executionControl.DisableKeys = true;
+				string k = KMPRuntime.Lang.Keyboard.PeekKeyBuffer();
+				// An empty buffer is the only exit from the recursion at the end of this method.
+				if (string.IsNullOrEmpty(k)) return false;
+				k = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
+				// Setting k to null marks the key as consumed, so the checks below skip it.
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(k, this)) k = null;
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(k, KMPRuntime.Lang.EventDefs.EventClose))
+				{
+					Terminate();
+					k = null;
+				}
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(k, KMPRuntime.Lang.EventDefs.EventCancel))
+				{
+					// Cancel and refresh both rebuild the source and reload from row 0. If no row
+					// remains, the program terminates.
+					InitDatabase();
+					if (RowLoadData(0))
+					{
+						BindControls();
+					}
+					else
+					{
+						Terminate();
+					}
+					k = null;
+				}
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(k, KMPRuntime.Lang.EventDefs.EventExit))
+				{
+					Terminate();
+					k = null;
+				}
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(k, KMPRuntime.Lang.EventDefs.EventViewRefresh))
+				{
+					InitDatabase();
+					if (RowLoadData(0))
+					{
+						BindControls();
+					}
+					else
+					{
+						Terminate();
+					}
+					k = null;
+				}
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(k, KMPRuntime.Lang.EventDefs.EventPreviousField))
+				{
+					if (!KMPRuntime.Lang.Keyboard.AcceptsKey(k, this.ActiveControl)) KMPRuntime.Lang.Keyboard.SendShiftTabKey();
+					k = null;
+				}
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(k, KMPRuntime.Lang.EventDefs.EventNextField))
+				{
+					if (!KMPRuntime.Lang.Keyboard.AcceptsKey(k, this.ActiveControl) && this.SelectNextControl(this.ActiveControl, true, true, true, true))
+					{
+						// With sendKeyBack false, returning true tells ProcessCmdKey that the key
+						// was handled. This return also skips draining the rest of the buffer.
+						if (sendKeyBack) k = null;
+						else return true;
+					}
+					else k = null;
+				}
+				k = KMPRuntime.Flow.GlobalEventHandler.HandleGlobalEvents(k);
+				// A key nobody consumed is sent back to the window when sendKeyBack is set.
+				if (sendKeyBack && k != null) KMPRuntime.Lang.Keyboard.SendKeys(k);
+			}
+			finally { executionControl.DisableKeys = false; }
+			// Each call handles one key and then recurses, so a long buffer means deep recursion.
+			ProcessKeys(sendKeyBack);
+			return false;
+		}
+
+		///<summary>Initialize the form before the program block is executed</summary>
+		private void InitializeForm()
+		{
+			// The FormStack add and remove bracket the whole row loop.
+			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
+			InitDatabase();
+			// Rows are loaded until RowLoadData fails past the last row. An empty table writes no
+			// lines, but Generate still runs.
+			for (int iter = 0; RowLoadData(iter); iter++)
+			{
+				RowInitialize();
+				RowContent();
+				RowFinalize();
+				if (executionControl.IsCreateMode) tableOpis_G01.Insert();
+				if (executionControl.IsUpdateMode) tableOpis_G01.Update();
+				if (executionControl.IsDeleteMode) tableOpis_G01.Delete();
+				executionControl.ApplicationEvents();
+			}
+			Terminate();
+			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
+			if (IOExport_Opis_G01 != null) IOExport_Opis_G01.Generate();
+			IOExport_Opis_G01 = null;
+			textDataExport_Opis_G01_Export_Opis_G01 = null;
+			executionControl.IsActive = false;
+			if (Visible) Close();
+		}
+		
+		private void Export_Opis_G01_Shown(object sender, System.EventArgs e)
+		{
+		}
+		
+		public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
+		{
+			// Reaching the parking control (TabIndex 10) wraps focus back to the first field. The
+			// inner call with index 0 does not match, so it does not recurse further.
+			if (tabIndex == recordFinalizeControl.TabIndex)
+			{
+				PerformGUI(0, true, true);
+				this.SelectNextControl(this, true, true, true, true);
+			}
+			return true;
+		}
+
+		///<summary>Key pressed event handler</summary>
+		private void Export_Opis_G01_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			KMPRuntime.Lang.Keyboard.KeyPut(e.KeyData);
+			ProcessKeys(false);
+		}
+		
+		public virtual void BindControls(object sender, System.EventArgs e)
+		{
+			BindControls();
+		}
+		private void BindControls()
+		{
+			// Update events can fire before Run creates executionControl.
+			if (executionControl == null || !executionControl.BindControls) return;
+			// The iteration count is cast to decimal for the NumberEditor. It shows the number of
+			// records processed so far.
+			decimal backup_BindControls1 = (decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0);
+			EditEmpty_Name.SetValueIfDifferent(backup_BindControls1);
+			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
+		}
+		
+		private void EditEmpty_Name_Enter(object sender, System.EventArgs e)
+		{
+			executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
+			if (executionControl.HasControlChanged()) KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+		}
+		
+		private void EditEmpty_Name_Validated(object sender, System.EventArgs e)
+		{
+			executionControl.PreviousControl = EditEmpty_Name;
+			executionControl.CurrentControl = this.ActiveControl;
+			executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
+		}
+		
+		private void recordInitControl_Validated(object sender, System.EventArgs e)
+		{
+			// Flow runs only when leaving a control other than the last one recorded.
+			if (executionControl.PreviousControl != (System.Windows.Forms.Control)sender)
+			{
+				executionControl.PreviousControl = (System.Windows.Forms.Control)sender;
+				executionControl.CurrentControl = this.ActiveControl;
+				executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
+			}
+		}
+		
+		private void recordFinalizeControl_Enter(object sender, System.EventArgs e)
+		{
+		}
+
+		///<summary>Override standard processing of command keys</summary>
+		protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
+		{
+			// Keys the runtime marks as ignored bypass ProcessKeys entirely.
+			if (KMPRuntime.Lang.Keyboard.IgnoreNextKey(keyData)) return base.ProcessCmdKey(ref msg, keyData);
+			KMPRuntime.Lang.Keyboard.KeyPress(keyData);
+			if (ProcessKeys(false)) return true;
+			return base.ProcessCmdKey(ref msg, keyData);
+		}
+		
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+		
+		private void InitializeComponent()
+		{
+			this.EditEmpty_Name = new KMPRuntime.UI.NumberEditor();
+			this.LabelMelmero = new KMPRuntime.UI.WideLabel();
+			this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+			this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
+			this.SuspendLayout();
+			// 
+			// EditEmpty_Name
+			// 
+			this.EditEmpty_Name.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditEmpty_Name.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+			this.EditEmpty_Name.Enabled = false;
+			this.EditEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.EditEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditEmpty_Name.Location = new System.Drawing.Point(75, 26);
+			this.EditEmpty_Name.Maximum = new decimal(new int[] {
+			1410065407,
+			2,
+			0,
+			0});
+			this.EditEmpty_Name.Minimum = new decimal(new int[] {
+			0,
+			0,
+			0,
+			0});
+			this.EditEmpty_Name.Name = "EditEmpty_Name";
+			this.EditEmpty_Name.ReadOnly = true;
+			this.EditEmpty_Name.Size = new System.Drawing.Size(96, 16);
+			this.EditEmpty_Name.TabStop = false;
+			this.EditEmpty_Name.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.EditEmpty_Name.Enter += new System.EventHandler(this.EditEmpty_Name_Enter);
+			this.EditEmpty_Name.Validated += new System.EventHandler(this.EditEmpty_Name_Validated);
+			// 
+			// LabelMelmero
+			// 
+			this.LabelMelmero.AllowBreak = true;
+			this.LabelMelmero.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelMelmero.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.LabelMelmero.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelMelmero.Location = new System.Drawing.Point(25, 26);
+			this.LabelMelmero.Name = "LabelMelmero";
+			this.LabelMelmero.Size = new System.Drawing.Size(42, 13);
+			this.LabelMelmero.TabIndex = 0;
+			this.LabelMelmero.TabStop = false;
+			this.LabelMelmero.Text = "Melmero:";
+			// 
+			// recordFinalizeControl
+			// 
+			this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordFinalizeControl.Name = "recordFinalizeControl";
+			this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+			this.recordFinalizeControl.TabIndex = 10;
+			this.recordFinalizeControl.Enter += new System.EventHandler(this.recordFinalizeControl_Enter);
+			// 
+			// recordInitControl
+			// 
+			this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordInitControl.Name = "recordInitControl";
+			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+			this.recordInitControl.TabIndex = 0;
+			// 
+			// Export_Opis_G01
+			// 
+			this.AutoScroll = true;
+			this.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.ClientSize = new System.Drawing.Size(200, 68);
+			this.Controls.Add(this.LabelMelmero);
+			this.Controls.Add(this.EditEmpty_Name);
+			this.Controls.Add(this.recordFinalizeControl);
+			this.Controls.Add(this.recordInitControl);
+			this.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+			this.KeyPreview = true;
+			this.Location = new System.Drawing.Point(0, 0);
+			this.MinimumSize = new System.Drawing.Size(1, 1);
+			this.Name = "Export_Opis_G01";
+			this.ShowInTaskbar = false;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+			this.Text = "Export - Opis_G01";
+			this.Click += new System.EventHandler(this.Export_Opis_G01_Click);
+			this.Shown += new System.EventHandler(this.Export_Opis_G01_Shown);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+	}
+}

@@ -1,0 +1,533 @@
+// Written from its callers (the program iExport_180_250, its layout Report_Export_Przegladarki_Export_Przegladarki and LannoDex.TablePrzegladarki), on the model of iExport_295_308/Export_XOkresy.
+namespace EMat.iExport_180_250
+{
+	/// <summary>
+	/// Form that walks every Przegladarki row once, appends one formatted line per row to the text
+	/// export, and writes the file when it terminates. It needs no input; the only visible field is
+	/// the running record count.
+	/// </summary>
+	public class Export_Przegladarki : System.Windows.Forms.Form
+	{
+		public KMPRuntime.Flow.ExecutionControl executionControl;
+		public KMPRuntime.Lang.FieldStack reflect;
+		public KMPRuntime.Report.TextOutputEngine IOExport_Przegladarki;
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
+		public iExport_180_250 parent;
+		public KMPRuntime.Database.DataEngine DataSourcetablePrzegladarki;
+		private Report_Export_Przegladarki_Export_Przegladarki textDataExport_Przegladarki_Export_Przegladarki;
+		private System.ComponentModel.IContainer components;
+		public KMPRuntime.UI.NumberEditor EditEmpty_Name;
+		public KMPRuntime.UI.WideLabel LabelMelmero;
+		public KMPRuntime.UI.CursorParkControl recordInitControl;
+		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
+		public LannoDex.TablePrzegladarki tablePrzegladarki = new LannoDex.TablePrzegladarki();
+		
+		public Export_Przegladarki()
+		{
+			InitializeComponent();
+			RegisterFields();
+		}
+		
+		public Export_Przegladarki(iExport_180_250 parentControl)
+		{
+			InitializeComponent();
+			parent = parentControl;
+			RegisterFields();
+		}
+		
+		private void RegisterUpdateHandlers()
+		{
+			tablePrzegladarki.eventUpdate_Baza += new System.EventHandler(BindControls);
+			tablePrzegladarki.Symbol.eventUpdate_Operator += new System.EventHandler(BindControls);
+			tablePrzegladarki.Operator.eventUpdate_Operator += new System.EventHandler(BindControls);
+			tablePrzegladarki.eventUpdate_Opis += new System.EventHandler(BindControls);
+			tablePrzegladarki.Nowe_Pryw.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
+		}
+		
+		private void UnregisterUpdateHandlers()
+		{
+			tablePrzegladarki.eventUpdate_Baza -= new System.EventHandler(BindControls);
+			tablePrzegladarki.Symbol.eventUpdate_Operator -= new System.EventHandler(BindControls);
+			tablePrzegladarki.Operator.eventUpdate_Operator -= new System.EventHandler(BindControls);
+			tablePrzegladarki.eventUpdate_Opis -= new System.EventHandler(BindControls);
+			tablePrzegladarki.Nowe_Pryw.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
+		}
+		
+		private void RegisterFields()
+		{
+			reflect = new KMPRuntime.Lang.FieldStack(this, false);
+			tablePrzegladarki.RegisterBaza(reflect);
+			tablePrzegladarki.RegisterSymbol(reflect);
+			tablePrzegladarki.RegisterOperator(reflect);
+			tablePrzegladarki.RegisterOpis(reflect);
+			tablePrzegladarki.RegisterNowe_Pryw(reflect);
+		}
+		
+		private void ResetDirty()
+		{
+			tablePrzegladarki.ResetDirty();
+		}
+
+		public static Export_Przegladarki Provide(iExport_180_250 parentControl)
+		{
+			return new Export_Przegladarki(parentControl);
+		}
+		
+		public virtual void TaskFinalize()
+		{
+			if (!executionControl.IsActive) return;
+			executionControl.IsActive = false;
+		}
+		
+		public virtual void RowInitialize()
+		{
+			recordInitControl.Visible = false;
+			executionControl.FinalizeRecord = false;
+			ProcessKeys(true);
+		}
+		
+		public virtual void RowContent()
+		{
+			ProcessKeys(true);
+		}
+		
+		public virtual void RowFinalize()
+		{
+			// RowFinalize runs from the row loop and again from Terminate. This flag stops the
+			// current row from being appended twice. RowInitialize clears it for the next row.
+			if (executionControl.FinalizeRecord) return;
+			executionControl.FinalizeRecord = true;
+			// Each value is written with its field's own picture (the one the layout's Read parses back).
+			IOExport_Przegladarki.Append(
+			 typeof(Report_Export_Przegladarki_Export_Przegladarki),
+			 new object[] { 
+			 KMPRuntime.Lang.Language.Str(tablePrzegladarki.Baza, tablePrzegladarki.FormatBaza),
+			 KMPRuntime.Lang.Language.Str(tablePrzegladarki.Symbol.Operator, tablePrzegladarki.Symbol.FormatOperator),
+			 KMPRuntime.Lang.Language.Str(tablePrzegladarki.Operator.Operator, tablePrzegladarki.Operator.FormatOperator),
+			 KMPRuntime.Lang.Language.Str(tablePrzegladarki.Opis, tablePrzegladarki.FormatOpis),
+			 tablePrzegladarki.Nowe_Pryw.Tak_Nie_P_String},
+			 new object[] { 
+			 KMPRuntime.Lang.Language.Str(tablePrzegladarki.Baza, tablePrzegladarki.FormatBaza),
+			 KMPRuntime.Lang.Language.Str(tablePrzegladarki.Symbol.Operator, tablePrzegladarki.Symbol.FormatOperator),
+			 KMPRuntime.Lang.Language.Str(tablePrzegladarki.Operator.Operator, tablePrzegladarki.Operator.FormatOperator),
+			 KMPRuntime.Lang.Language.Str(tablePrzegladarki.Opis, tablePrzegladarki.FormatOpis),
+			 tablePrzegladarki.Nowe_Pryw.Tak_Nie_P_String},
+			 new object[0]);
+			ProcessKeys(true);
+		}
+
+		///<summary>Initialize the database, the WHERE-expression and the DataSource</summary>
+		private void InitDatabase()
+		{
+			executionControl.RestoreCurrentMode();
+			tablePrzegladarki.SetFields("Baza,Symbol,Operator,Opis,[Nowe:_Pryw?]");
+			tablePrzegladarki.CreateTable();
+			tablePrzegladarki.SetWhereFilter("");
+			// Rows come in the table's first key order unless a custom sort is active.
+			tablePrzegladarki.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePrzegladarki.GetKey(1, true));
+			DataSourcetablePrzegladarki = tablePrzegladarki.GetSource();
+			if (DataSourcetablePrzegladarki != null) DataSourcetablePrzegladarki.InitSource();
+		}
+
+		///<summary>Process logic for the program, and create new iterations</summary>
+		public virtual void Run()
+		{
+			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
+			executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
+			executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
+			RegisterUpdateHandlers();
+			// The path is trimmed before use, so padding from the caller does not become part of
+			// the file name.
+			IOExport_Przegladarki = new KMPRuntime.Report.TextOutputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.P_Sciezka),false, true);
+			textDataExport_Przegladarki_Export_Przegladarki = new Report_Export_Przegladarki_Export_Przegladarki(this);
+			executionControl.ShowDialog(this);
+		}
+		
+		///<summary>Terminate the program, or one window from the program</summary>
+		public virtual void Terminate()
+		{
+			// Close leads to OnClosed and then back into Terminate. This flag makes the nested
+			// call return at once.
+			if (executionControl.IsTerminating) return;
+			executionControl.IsTerminating = true;
+			// Finalize the pending row before Generate so it reaches the file. The FinalizeRecord
+			// flag skips a row that is already written.
+			RowFinalize();
+			TaskFinalize();
+			executionControl.IsActive = false;
+			UnregisterUpdateHandlers();
+			CloseForm();
+			DataSourcetablePrzegladarki = null;
+			tablePrzegladarki.ResetIdentity();
+			// Clearing the engine after Generate keeps the later check in InitializeForm from
+			// writing the file a second time.
+			if (IOExport_Przegladarki != null) IOExport_Przegladarki.Generate();
+			IOExport_Przegladarki = null;
+			textDataExport_Przegladarki_Export_Przegladarki = null;
+		}
+		
+		protected override void OnClosed(System.EventArgs e)
+		{
+			// Set before Terminate so that CloseForm does not call Close again while the form is
+			// already closing.
+			executionControl.IsOnClosed = true;
+			Terminate();
+			KMPRuntime.Lang.Runtime.FocusParent(this);
+			base.OnClosed(e);
+		}
+		
+		public virtual void CloseForm()
+		{
+			if (Visible && !executionControl.IsOnClosed) Close();
+		}
+		
+		private void Export_Przegladarki_Click(object sender, System.EventArgs e)
+		{
+			if (executionControl.IsActive) executionControl.FocusCurrent();
+		}
+
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys = true;
+			// Binding is off during the load; it is turned back on before the explicit
+			// BindControls calls.
+			executionControl.BindControls = false;
+			bool Ok1 = DataInitialize(RowNumber);
+			executionControl.CurrentDataRow = RowNumber;
+			bool Ok2 = false;
+			executionControl.BindControls = true;
+			if (Ok1 && !Ok2)
+			{
+				BindControls();
+				// Clearing dirty flags after the read keeps loaded values from counting as edits.
+				ResetDirty();
+				executionControl.DisableKeys = false;
+			   	BindControls();
+				return true;
+			}
+			else
+			{
+				ResetDirty();
+				executionControl.DisableKeys = false;
+				return false;
+			}
+		}
+		
+		private bool DataInitialize(int RowNumber)
+		{
+			// Handlers are detached while fields are read so that each Read* call does not rebind
+			// the controls. Every return path reattaches them.
+			UnregisterUpdateHandlers();
+			if (!executionControl.IsCreateMode)
+			{
+				tablePrzegladarki.ResetIdentity();
+				if (DataSourcetablePrzegladarki == null)
+				{
+					RegisterUpdateHandlers();
+					return false;
+				}
+				// Returning false here ends the row loop in InitializeForm.
+				if (!DataSourcetablePrzegladarki.HasRow(RowNumber))
+				{
+					RegisterUpdateHandlers();
+					return false;
+				}
+				System.Data.DataRowView Row = DataSourcetablePrzegladarki.ReadRow(RowNumber);
+				tablePrzegladarki.ReadIdentity(Row);
+				tablePrzegladarki.ReadBaza(Row);
+				tablePrzegladarki.ReadSymbol(Row);
+				tablePrzegladarki.ReadOperator(Row);
+				tablePrzegladarki.ReadOpis(Row);
+				tablePrzegladarki.ReadNowe_Pryw(Row);
+			}
+			else
+			{
+								tablePrzegladarki.ResetIdentity();
+			}
+			RegisterUpdateHandlers();
+			return true;
+		}
+		
+		///<summary>Process keyboard events for all objects in this program</summary>
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			try
+			{
+				// When keys cannot be accepted, the buffer is cleared so those keys are not
+				// replayed later.
+				if (!executionControl.CanAcceptKeys(this, recordInitControl))
+				{
+					KMPRuntime.Lang.Keyboard.KeyClear();
+					return false;
+				}
+				executionControl.DisableKeys = true;
+				string k = KMPRuntime.Lang.Keyboard.PeekKeyBuffer();
+				// An empty buffer is the only exit from the recursion at the end of this method.
+				if (string.IsNullOrEmpty(k)) return false;
+				k = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
+				// Setting k to null marks the key as consumed, so the checks below skip it.
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(k, this)) k = null;
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(k, KMPRuntime.Lang.EventDefs.EventClose))
+				{
+					Terminate();
+					k = null;
+				}
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(k, KMPRuntime.Lang.EventDefs.EventCancel))
+				{
+					// Cancel and refresh both rebuild the source and reload from row 0. If no row
+					// remains, the program terminates.
+					InitDatabase();
+					if (RowLoadData(0))
+					{
+						BindControls();
+					}
+					else
+					{
+						Terminate();
+					}
+					k = null;
+				}
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(k, KMPRuntime.Lang.EventDefs.EventExit))
+				{
+					Terminate();
+					k = null;
+				}
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(k, KMPRuntime.Lang.EventDefs.EventViewRefresh))
+				{
+					InitDatabase();
+					if (RowLoadData(0))
+					{
+						BindControls();
+					}
+					else
+					{
+						Terminate();
+					}
+					k = null;
+				}
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(k, KMPRuntime.Lang.EventDefs.EventPreviousField))
+				{
+					if (!KMPRuntime.Lang.Keyboard.AcceptsKey(k, this.ActiveControl)) KMPRuntime.Lang.Keyboard.SendShiftTabKey();
+					k = null;
+				}
+				if (KMPRuntime.Lang.Keyboard.IsEventKey(k, KMPRuntime.Lang.EventDefs.EventNextField))
+				{
+					if (!KMPRuntime.Lang.Keyboard.AcceptsKey(k, this.ActiveControl) && this.SelectNextControl(this.ActiveControl, true, true, true, true))
+					{
+						// With sendKeyBack false, returning true tells ProcessCmdKey that the key
+						// was handled. This return also skips draining the rest of the buffer.
+						if (sendKeyBack) k = null;
+						else return true;
+					}
+					else k = null;
+				}
+				k = KMPRuntime.Flow.GlobalEventHandler.HandleGlobalEvents(k);
+				// A key nobody consumed is sent back to the window when sendKeyBack is set.
+				if (sendKeyBack && k != null) KMPRuntime.Lang.Keyboard.SendKeys(k);
+			}
+			finally { executionControl.DisableKeys = false; }
+			// Each call handles one key and then recurses, so a long buffer means deep recursion.
+			ProcessKeys(sendKeyBack);
+			return false;
+		}
+
+		///<summary>Initialize the form before the program block is executed</summary>
+		private void InitializeForm()
+		{
+			// The FormStack add and remove bracket the whole row loop.
+			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
+			InitDatabase();
+			// Rows are loaded until RowLoadData fails past the last row. An empty table writes no
+			// lines, but Generate still runs.
+			for (int iter = 0; RowLoadData(iter); iter++)
+			{
+				RowInitialize();
+				RowContent();
+				RowFinalize();
+				if (executionControl.IsCreateMode) tablePrzegladarki.Insert();
+				if (executionControl.IsUpdateMode) tablePrzegladarki.Update();
+				if (executionControl.IsDeleteMode) tablePrzegladarki.Delete();
+				executionControl.ApplicationEvents();
+			}
+			Terminate();
+			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
+			if (IOExport_Przegladarki != null) IOExport_Przegladarki.Generate();
+			IOExport_Przegladarki = null;
+			textDataExport_Przegladarki_Export_Przegladarki = null;
+			executionControl.IsActive = false;
+			if (Visible) Close();
+		}
+		
+		private void Export_Przegladarki_Shown(object sender, System.EventArgs e)
+		{
+		}
+		
+		public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
+		{
+			// Reaching the parking control (TabIndex 10) wraps focus back to the first field. The
+			// inner call with index 0 does not match, so it does not recurse further.
+			if (tabIndex == recordFinalizeControl.TabIndex)
+			{
+				PerformGUI(0, true, true);
+				this.SelectNextControl(this, true, true, true, true);
+			}
+			return true;
+		}
+
+		///<summary>Key pressed event handler</summary>
+		private void Export_Przegladarki_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			KMPRuntime.Lang.Keyboard.KeyPut(e.KeyData);
+			ProcessKeys(false);
+		}
+		
+		public virtual void BindControls(object sender, System.EventArgs e)
+		{
+			BindControls();
+		}
+		private void BindControls()
+		{
+			// Update events can fire before Run creates executionControl.
+			if (executionControl == null || !executionControl.BindControls) return;
+			// The iteration count is cast to decimal for the NumberEditor. It shows the number of
+			// records processed so far.
+			decimal backup_BindControls1 = (decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0);
+			EditEmpty_Name.SetValueIfDifferent(backup_BindControls1);
+			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
+		}
+		
+		private void EditEmpty_Name_Enter(object sender, System.EventArgs e)
+		{
+			executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
+			if (executionControl.HasControlChanged()) KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+		}
+		
+		private void EditEmpty_Name_Validated(object sender, System.EventArgs e)
+		{
+			executionControl.PreviousControl = EditEmpty_Name;
+			executionControl.CurrentControl = this.ActiveControl;
+			executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
+		}
+		
+		private void recordInitControl_Validated(object sender, System.EventArgs e)
+		{
+			// Flow runs only when leaving a control other than the last one recorded.
+			if (executionControl.PreviousControl != (System.Windows.Forms.Control)sender)
+			{
+				executionControl.PreviousControl = (System.Windows.Forms.Control)sender;
+				executionControl.CurrentControl = this.ActiveControl;
+				executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
+			}
+		}
+		
+		private void recordFinalizeControl_Enter(object sender, System.EventArgs e)
+		{
+		}
+
+		///<summary>Override standard processing of command keys</summary>
+		protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
+		{
+			// Keys the runtime marks as ignored bypass ProcessKeys entirely.
+			if (KMPRuntime.Lang.Keyboard.IgnoreNextKey(keyData)) return base.ProcessCmdKey(ref msg, keyData);
+			KMPRuntime.Lang.Keyboard.KeyPress(keyData);
+			if (ProcessKeys(false)) return true;
+			return base.ProcessCmdKey(ref msg, keyData);
+		}
+		
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+		
+		private void InitializeComponent()
+		{
+			this.EditEmpty_Name = new KMPRuntime.UI.NumberEditor();
+			this.LabelMelmero = new KMPRuntime.UI.WideLabel();
+			this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+			this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
+			this.SuspendLayout();
+			// 
+			// EditEmpty_Name
+			// 
+			this.EditEmpty_Name.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditEmpty_Name.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+			this.EditEmpty_Name.Enabled = false;
+			this.EditEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.EditEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditEmpty_Name.Location = new System.Drawing.Point(75, 26);
+			this.EditEmpty_Name.Maximum = new decimal(new int[] {
+			1410065407,
+			2,
+			0,
+			0});
+			this.EditEmpty_Name.Minimum = new decimal(new int[] {
+			0,
+			0,
+			0,
+			0});
+			this.EditEmpty_Name.Name = "EditEmpty_Name";
+			this.EditEmpty_Name.ReadOnly = true;
+			this.EditEmpty_Name.Size = new System.Drawing.Size(96, 16);
+			this.EditEmpty_Name.TabStop = false;
+			this.EditEmpty_Name.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.EditEmpty_Name.Enter += new System.EventHandler(this.EditEmpty_Name_Enter);
+			this.EditEmpty_Name.Validated += new System.EventHandler(this.EditEmpty_Name_Validated);
+			// 
+			// LabelMelmero
+			// 
+			this.LabelMelmero.AllowBreak = true;
+			this.LabelMelmero.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelMelmero.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.LabelMelmero.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelMelmero.Location = new System.Drawing.Point(25, 26);
+			this.LabelMelmero.Name = "LabelMelmero";
+			this.LabelMelmero.Size = new System.Drawing.Size(42, 13);
+			this.LabelMelmero.TabIndex = 0;
+			this.LabelMelmero.TabStop = false;
+			this.LabelMelmero.Text = "Melmero:";
+			// 
+			// recordFinalizeControl
+			// 
+			this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordFinalizeControl.Name = "recordFinalizeControl";
+			this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+			this.recordFinalizeControl.TabIndex = 10;
+			this.recordFinalizeControl.Enter += new System.EventHandler(this.recordFinalizeControl_Enter);
+			// 
+			// recordInitControl
+			// 
+			this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordInitControl.Name = "recordInitControl";
+			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+			this.recordInitControl.TabIndex = 0;
+			// 
+			// Export_Przegladarki
+			// 
+			this.AutoScroll = true;
+			this.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.ClientSize = new System.Drawing.Size(200, 68);
+			this.Controls.Add(this.LabelMelmero);
+			this.Controls.Add(this.EditEmpty_Name);
+			this.Controls.Add(this.recordFinalizeControl);
+			this.Controls.Add(this.recordInitControl);
+			this.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+			this.KeyPreview = true;
+			this.Location = new System.Drawing.Point(0, 0);
+			this.MinimumSize = new System.Drawing.Size(1, 1);
+			this.Name = "Export_Przegladarki";
+			this.ShowInTaskbar = false;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+			this.Text = "Export - Przegladarki";
+			this.Click += new System.EventHandler(this.Export_Przegladarki_Click);
+			this.Shown += new System.EventHandler(this.Export_Przegladarki_Shown);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+	}
+}
