@@ -6,7 +6,7 @@ namespace EMat.Slownik_zlecen_SL
     /// <summary>
     /// Klasa do Obsługa_wykazu.
     /// </summary>
-    public partial class ListManagerForm : Form
+    public partial class Obsluga_wykazu : Form
     {
         /// <summary>
         /// Fills every field bound to the form from the row at RowNumber, or with blank values when

@@ -10,7 +10,7 @@ using EMat.Main_Program;
 using EMat.AllPrograms;
 
 namespace EMat.Slownik_zlecen_SL {
-  public partial class ListManagerForm : Form {
+  public partial class Obsluga_wykazu : Form {
     public virtual bool ProcessKeys(bool sendKeyBack) {
       try {
         // Child programs that are open get the keys first, before this form checks whether it may

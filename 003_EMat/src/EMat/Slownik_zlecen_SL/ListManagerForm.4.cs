@@ -11,7 +11,7 @@ using LannoDex;
 
 namespace EMat.Slownik_zlecen_SL
 {
-	public partial class ListManagerForm : System.Windows.Forms.Form
+	public partial class Obsluga_wykazu : System.Windows.Forms.Form
 	{
 		//==========< Control event functions >==========
 		// SZlec_Partner_SY_zakladu_Z.Validated in usercontrol EdittableSZlec.Partner

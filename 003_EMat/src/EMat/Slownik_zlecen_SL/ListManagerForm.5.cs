@@ -1,5 +1,5 @@
 namespace EMat.Slownik_zlecen_SL {
-    public partial class ListManagerForm : System.Windows.Forms.Form {
+    public partial class Obsluga_wykazu : System.Windows.Forms.Form {
         private void ButtonOK_Wybor_Click(object sender, System.EventArgs e) {
             if (executionControl.PreviousControl != null) {
                 // Focus returns to the opening field first, so the select event queued below

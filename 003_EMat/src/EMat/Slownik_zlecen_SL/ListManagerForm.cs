@@ -1,6 +1,6 @@
 namespace EMat.Slownik_zlecen_SL
 {
-    public partial class ListManagerForm : System.Windows.Forms.Form
+    public partial class Obsluga_wykazu : System.Windows.Forms.Form
     {
         private void LoadTableRow39tableStanKosz() {
             if (DataSource39tableStanKosz != null) {
@@ -397,7 +397,7 @@ namespace EMat.Slownik_zlecen_SL
             result = result || this.tableZlecMPKLink68.IsDirty();
             return result;
         }
-        public static ListManagerForm Provide(EMat.Slownik_zlecen_SL.Slownik_zlecen_SL parentControl) {
+        public static Obsluga_wykazu Provide(EMat.Slownik_zlecen_SL.Slownik_zlecen_SL parentControl) {
             // A new window is built when there is none yet, when CheckParent returns true for the
             // requested parent, or when the existing window is hidden. Otherwise the open window
             // is reused.
@@ -407,7 +407,7 @@ namespace EMat.Slownik_zlecen_SL
                 if (singleton != null && singleton.Visible) {
                     singleton.Close();
                 }
-                singleton = new EMat.Slownik_zlecen_SL.ListManagerForm(parentControl);
+                singleton = new EMat.Slownik_zlecen_SL.Obsluga_wykazu(parentControl);
             } else {
                 // On reuse, the parent is reassigned before ResetData. The parent subscriptions
                 // that ResetData drops and re-adds are therefore those of parentControl.
