@@ -205,8 +205,8 @@ namespace EMat.Slownik_ZlecMPK_SL
                 else
                 {
                     this.tableStanKoszLink43.ResetIdentity();
-                    this.tableStanKoszLink43.SyZak.SY_zakladu_Z = 0L;
-                    this.tableStanKoszLink43.SyStan.Konto_anal_ = 0L;
+                    this.tableStanKoszLink43.SyZak.SY_zakladu_Z = 0;
+                    this.tableStanKoszLink43.SyStan.Konto_anal_ = 0;
                     this.tableStanKoszLink43.NaStan.nazwa = "";
                 }
             }
@@ -319,16 +319,16 @@ namespace EMat.Slownik_ZlecMPK_SL
             this.tableParEmatLink79.CzytajMPK.eventUpdate_Tak_Nie_P += new EventHandler(this.BindControls);
             this.tableParEmatLink79.Rok.eventUpdate_Rok += new EventHandler(this.BindControls);
             this.tableParEmatLink79.ZD_ZlecMPK.eventUpdate_Tak_Nie_P += new EventHandler(this.BindControls);
-            // The bindControlsHandler delegates are fields of this form. They appear in both lists
+            // The form's own caption fields' events (V_Konto .. V_Wybor) appear in both lists
             // like any outside event.
-            this.bindControlsHandler1 += new EventHandler(this.BindControls);
-            this.bindControlsHandler2 += new EventHandler(this.BindControls);
-            this.bindControlsHandler3 += new EventHandler(this.BindControls);
-            this.bindControlsHandler4 += new EventHandler(this.BindControls);
-            this.bindControlsHandler5 += new EventHandler(this.BindControls);
-            this.bindControlsHandler6 += new EventHandler(this.BindControls);
-            this.bindControlsHandler7 += new EventHandler(this.BindControls);
-            this.bindControlsHandler8 += new EventHandler(this.BindControls);
+            this.eventUpdate_V_Konto += new EventHandler(this.BindControls);
+            this.eventUpdate_V_Usun += new EventHandler(this.BindControls);
+            this.eventUpdate_V_Modyfikuj += new EventHandler(this.BindControls);
+            this.eventUpdate_V_Dopisz += new EventHandler(this.BindControls);
+            this.eventUpdate_V_Modyfikuj_1 += new EventHandler(this.BindControls);
+            this.eventUpdate_V_Drukuj += new EventHandler(this.BindControls);
+            this.eventUpdate_vk_Szukaj += new EventHandler(this.BindControls);
+            this.eventUpdate_V_Wybor += new EventHandler(this.BindControls);
             this.V_Sa_rekordy.eventUpdate_Tak_Nie_P += new EventHandler(this.BindControls);
             this.V_Pierw_.eventUpdate_Tak_Nie_P += new EventHandler(this.BindControls);
             // Until UnregisterUpdateHandlers runs, the parent's events hold this form through
@@ -398,14 +398,14 @@ namespace EMat.Slownik_ZlecMPK_SL
             this.tableParEmatLink79.CzytajMPK.eventUpdate_Tak_Nie_P -= new EventHandler(this.BindControls);
             this.tableParEmatLink79.Rok.eventUpdate_Rok -= new EventHandler(this.BindControls);
             this.tableParEmatLink79.ZD_ZlecMPK.eventUpdate_Tak_Nie_P -= new EventHandler(this.BindControls);
-            this.bindControlsHandler1 -= new EventHandler(this.BindControls);
-            this.bindControlsHandler2 -= new EventHandler(this.BindControls);
-            this.bindControlsHandler3 -= new EventHandler(this.BindControls);
-            this.bindControlsHandler4 -= new EventHandler(this.BindControls);
-            this.bindControlsHandler5 -= new EventHandler(this.BindControls);
-            this.bindControlsHandler6 -= new EventHandler(this.BindControls);
-            this.bindControlsHandler7 -= new EventHandler(this.BindControls);
-            this.bindControlsHandler8 -= new EventHandler(this.BindControls);
+            this.eventUpdate_V_Konto -= new EventHandler(this.BindControls);
+            this.eventUpdate_V_Usun -= new EventHandler(this.BindControls);
+            this.eventUpdate_V_Modyfikuj -= new EventHandler(this.BindControls);
+            this.eventUpdate_V_Dopisz -= new EventHandler(this.BindControls);
+            this.eventUpdate_V_Modyfikuj_1 -= new EventHandler(this.BindControls);
+            this.eventUpdate_V_Drukuj -= new EventHandler(this.BindControls);
+            this.eventUpdate_vk_Szukaj -= new EventHandler(this.BindControls);
+            this.eventUpdate_V_Wybor -= new EventHandler(this.BindControls);
             this.V_Sa_rekordy.eventUpdate_Tak_Nie_P -= new EventHandler(this.BindControls);
             this.V_Pierw_.eventUpdate_Tak_Nie_P -= new EventHandler(this.BindControls);
             this.parent.eventUpdate_PAR_Czy_slownik -= new EventHandler(this.BindControls);
