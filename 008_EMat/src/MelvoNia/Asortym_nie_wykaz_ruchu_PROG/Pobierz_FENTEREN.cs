@@ -137,8 +137,8 @@ reflect.Register("P FenviVo", null, typeof(String), delegate()
 			// The item symbol is the first Dl1Czl+Dl2Czl+Dl3Czl characters. The two characters
 			// after it are the price marker; with lengths 3, 4 and 5, the symbol is characters
 			// 1–12 and the marker is characters 13–14.
-			v_FenviVo.SY_asortymentu_Z = Strings.LeftSubstring(P_FenviVo, (int) (parent.tableParMelvoniaLink86.Dl1Czl + parent.tableParMelvoniaLink86.Dl2Czl + parent.tableParMelvoniaLink86.Dl3Czl));
-			v_WyrCen.wyroznik_ceny_Z = (int) Language.Val(Strings.SSubstring(P_FenviVo, (int) (parent.tableParMelvoniaLink86.Dl1Czl + parent.tableParMelvoniaLink86.Dl2Czl + parent.tableParMelvoniaLink86.Dl3Czl + 1), 2), "##");
+			v_FenviVo.SY_asortymentu_Z = Strings.LeftSubstring(P_FenviVo, (int) (parent.tableParEmatLink86.Dl1Czl + parent.tableParEmatLink86.Dl2Czl + parent.tableParEmatLink86.Dl3Czl));
+			v_WyrCen.wyroznik_ceny_Z = (int) Language.Val(Strings.SSubstring(P_FenviVo, (int) (parent.tableParEmatLink86.Dl1Czl + parent.tableParEmatLink86.Dl2Czl + parent.tableParEmatLink86.Dl3Czl + 1), 2), "##");
 			ProgKartoteka_asortymentowa_F5_NEW = ClassRepository.Repository.Provide<IKartoteka_asortymentowa_F5_NEW>(this);
 			// Opens the item register positioned on the current item; it returns the chosen symbol
 			// and price marker.
@@ -149,9 +149,9 @@ reflect.Register("P FenviVo", null, typeof(String), delegate()
 // When the register was left with Esc, P_FenviVo keeps its value from before the call.
 if(!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
 {
-    P_FenviVo = Strings.LeftSubstring(v_FenviVo.SY_asortymentu_Z, parent.tableParMelvoniaLink86.Dl1Czl +
-      parent.tableParMelvoniaLink86.Dl2Czl + parent.tableParMelvoniaLink86.Dl3Czl)+
-     (parent.tableParMelvoniaLink86.WyrCenFenteren.Tak_Nie_P && parent.tableParMelvoniaLink86.MetodyWyc==1 ? 
+    P_FenviVo = Strings.LeftSubstring(v_FenviVo.SY_asortymentu_Z, parent.tableParEmatLink86.Dl1Czl +
+      parent.tableParEmatLink86.Dl2Czl + parent.tableParEmatLink86.Dl3Czl)+
+     (parent.tableParEmatLink86.WyrCenFenteren.Tak_Nie_P && parent.tableParEmatLink86.MetodyWyc==1 ? 
        Language.Str(v_WyrCen.wyroznik_ceny_Z, "2P0Z0") : "");
 }			
 		}
