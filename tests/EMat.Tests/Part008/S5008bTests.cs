@@ -292,5 +292,74 @@ namespace EMat.Tests.Part008
                 TableSDokW.ResetSource();
             }
         }
+
+        [Fact]
+        public void PoleceniaKsiegWyposazOpensOnTheParameterYearAndMonthsAndTheOnePlant()
+        {
+            string parEmat = Name("parem_t");
+            TableParEmat.SetSource(parEmat);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 4;
+                par.Insert();
+                Repository.Register(typeof(EMat.Polecenia_ksieg_wyposaz_PROG.Polecenia_ksieg_wyposaz_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(IiKomunikatVerify_PROC),
+                    typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB), typeof(IiNacisnij_klawisz), typeof(IZaklady_SL), typeof(IMagazyny_SL),
+                    typeof(ISL_Miesiac_do_typu_MC_F5), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika));
+                // The month lookup hands the month number back (with its name).
+                Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => { if (a.Length > 0 && a[0] != null) p.P_Numer_miesiaca.Miesiac = (int)a[0]; });
+                // The operator works for one plant only: 7.
+                Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { if (a.Length > 0) { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 7; } });
+                var program = (EMat.Polecenia_ksieg_wyposaz_PROG.Polecenia_ksieg_wyposaz_PROG)Repository.Provide<IPolecenia_ksieg_wyposaz_PROG>(null);
+                bool shown = false;
+                using (var main = new System.Windows.Forms.Form())
+                using (var closer = new System.Windows.Forms.Timer { Interval = 150 })
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                    closer.Tick += delegate
+                    {
+                        if (shown || !program.Visible)
+                            return;
+                        shown = true;
+                        closer.Stop();
+                        Keyboard.KeyPut(EventDefs.EventClose);
+                        Runtime.ProcessKeys();
+                    };
+                    closer.Start();
+                    try
+                    {
+                        program.Run();
+                    }
+                    finally
+                    {
+                        KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    }
+                }
+                Assert.True(shown);
+                Assert.False(program.v_bylo_ok);
+                // The year and months come from the EMAT parameters: January to the current month, and the current month alone.
+                Assert.Equal(2031, program.ve_Rok.Rok);
+                Assert.Equal(1, program.ve_Mc1_od.Miesiac);
+                Assert.Equal(4, program.ve_Mc1_do.Miesiac);
+                Assert.Equal(4, program.ve_Mc2_od.Miesiac);
+                Assert.Equal(4, program.ve_Mc2_do.Miesiac);
+                // One plant: the range is that plant, no company total; all cost posts; equipment documents, synthetic and sub-accounts.
+                Assert.Equal(7, program.ve_Zak_od.SY_zakladu_Z);
+                Assert.Equal(7, program.ve_Zak_do.SY_zakladu_Z);
+                Assert.Equal(9999999, program.ve_Stn_do.Konto_anal_);
+                Assert.Equal("W", program.ve_Dokumenty);
+                Assert.True(program.ve_Synt && program.ve_Subs && program.ve_sum_zakl);
+                Assert.False(program.ve_sum_przeds);
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiZapisz_STOP_pozycja_menu_PR.Run("));
+            }
+            finally
+            {
+                TableParEmat.ResetSource();
+                Drop("EMATSQL", parEmat);
+            }
+        }
     }
 }

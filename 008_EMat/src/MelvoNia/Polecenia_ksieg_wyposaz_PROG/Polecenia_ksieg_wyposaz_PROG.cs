@@ -481,7 +481,7 @@ namespace EMat.Polecenia_ksieg_wyposaz_PROG
          {
              // Only the first iteration takes the year and month from the parameter row. Later
              // passes keep what the user entered.
-             if (KMPRuntime.Lang.Runtime.IterCount(this, 0) == 0)
+             if (KMPRuntime.Lang.Runtime.IterCount(this, 0) == 1)
              {
                      ve_Rok.Rok = tableParEmatLink55.Rok.Rok;
                      // The first range runs from January to the current month, for example 1 to 7
