@@ -328,6 +328,81 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(report);
             }
         }
+        [Fact]
+        public void SyntetZestObrIStanowPrintsTheStoresLineWithItsOpeningClosingReceiptsIssuesAndPurchases()
+        {
+            Repository.Register(typeof(EMat.Syntet_zest_obr_i_stanowPROG.Syntet_zest_obr_i_stanowPROG));
+            Fakes.Register(typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika), typeof(IStopka_wydruku_EMAT_PROC), typeof(IiCentr), typeof(IiDaj_nazwe_miesiaca_nr),
+                typeof(IiKasuj_ROB), typeof(IiNazwa_ROB_losowy), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiObsluga_wydrukow_WYDRUK),
+                typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiTN_decyzja), typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC),
+                typeof(IiNagl_strony_linia_2_PROC), typeof(IGrupy_Zdarzen_F5));
+            string parEmat = Temp("parem_t"), stores = Temp("smag_t"), work = Temp("robsz_t"), plants = Temp("szak_t"), report = System.IO.Path.GetTempFileName();
+            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = work);
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.RET_nazwa.Nazwa_miesiaca = Convert.ToInt32(a[0]) == 1 ? "Styczeń" : "Luty");
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            TableParEmat.SetSource(parEmat);
+            TableSMag.SetSource(stores);
+            TableSZakl.SetSource(plants);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var store = new TableSMag();
+                store.CreateTable();
+                store.SyZak.SY_zakladu_Z = 1;
+                store.SyMag.SY_magazynu_Z = 2;
+                store.NaMag.nazwa = "MAGAZYN GLOWNY";
+                store.WBORR.wartosc = 1000;
+                store.WPrz01.wartosc = 200;
+                store.WZak01.wartosc = 200;
+                store.WRoz02.wartosc = 50;
+                store.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.NaZak.nazwa = "ZAKLAD GLOWNY";
+                plant.Insert();
+
+                var program = (EMat.Syntet_zest_obr_i_stanowPROG.Syntet_zest_obr_i_stanowPROG)Repository.Provide<ISyntet_zest_obr_i_stanowPROG>(null);
+                WithOperator(program.Run,
+                    // The operator asks for January to February of the documents posted to the cards and presses OK.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Assert.Equal(2031, program.ve_Rok.Rok);
+                        program.Editve_Miesiac_do_Miesiac.Value = 2;
+                        program.Editve_Dokumenty.Text = "Z";
+                        program.ButtonOK.PerformClick();
+                        return true;
+                    });
+
+                Assert.True(program.v_bylo_ok);
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("ZAKLAD GLOWNY", printed);
+                // The store's line: opening value, closing value, receipts (January), issues (February), purchases (January).
+                string line = Array.Find(printed.Split('\n'), l => l.Contains("MAGAZYN GLOWNY"));
+                Assert.NotNull(line);
+                Assert.Equal(new[] { "02", "1.000,00", "1.150,00", "200,00", "50,00", "200,00" }, line.Replace("MAGAZYN GLOWNY", "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Take(6).ToArray());
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, stores, work, plants })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableSMag.ResetSource();
+                TableSZakl.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
             [Fact]
         public void TworzenieArkSpisowychPutsTheStationsNonZeroCardOnTheFirstSheetWithItsBookQuantityAndValue()
         {
