@@ -210,10 +210,10 @@ namespace CalneLor_arkuszy_spisowychPROG
 				else
 				{
 					tableInwLink4.ResetIdentity();
-					tableInwLink4.SyZak.SY_zakladu_Z = (Decimal)0;
-					tableInwLink4.SyMag.SY_magazynu_Z = (Decimal)0;
-					tableInwLink4.NrArk.SY_zakladu_Z = (Decimal)0;
-					tableInwLink4.NrPoz.NR_dokumentu = (Decimal)0;
+					tableInwLink4.SyZak.SY_zakladu_Z = 0;
+					tableInwLink4.SyMag.SY_magazynu_Z = 0;
+					tableInwLink4.NrArk.SY_zakladu_Z = 0;
+					tableInwLink4.NrPoz.NR_dokumentu = 0;
 				}
 			}
 		}
@@ -516,10 +516,10 @@ namespace CalneLor_arkuszy_spisowychPROG
 					else
 					{
 						this.tableInwLink4.ResetIdentity();
-						this.tableInwLink4.SyZak.SY_zakladu_Z = (Decimal)0;
-						this.tableInwLink4.SyMag.SY_magazynu_Z = (Decimal)0;
-						this.tableInwLink4.NrArk.SY_zakladu_Z = (Decimal)0;
-						this.tableInwLink4.NrPoz.NR_dokumentu = (Decimal)0;
+						this.tableInwLink4.SyZak.SY_zakladu_Z = 0;
+						this.tableInwLink4.SyMag.SY_magazynu_Z = 0;
+						this.tableInwLink4.NrArk.SY_zakladu_Z = 0;
+						this.tableInwLink4.NrPoz.NR_dokumentu = 0;
 					}
 				}
 			}
@@ -529,9 +529,9 @@ namespace CalneLor_arkuszy_spisowychPROG
 				// both plant and warehouse set to 0.
 				this.tableROB_Arkusze.ResetIdentity();
 				this.tableInwLink4.ResetIdentity();
-				this.tableROB_Arkusze.SyZak.SY_zakladu_Z = (Decimal)0;
-				this.tableROB_Arkusze.SyMag.SY_magazynu_Z = (Decimal)0;
-				this.tableROB_Arkusze.NrArk.NR_dokumentu = (Decimal)0;
+				this.tableROB_Arkusze.SyZak.SY_zakladu_Z = 0;
+				this.tableROB_Arkusze.SyMag.SY_magazynu_Z = 0;
+				this.tableROB_Arkusze.NrArk.NR_dokumentu = 0;
 				if ((this.DataSource4tableInw != null))
 				{
 					DataSource4tableInw.AddQuery("SyZakMin", this.tableInwLink4.PrepareSyZak(this.tableROB_Arkusze.SyZak.SY_zakladu_Z));
@@ -554,10 +554,10 @@ namespace CalneLor_arkuszy_spisowychPROG
 					else
 					{
 						this.tableInwLink4.ResetIdentity();
-						this.tableInwLink4.SyZak.SY_zakladu_Z = (Decimal)0;
-						this.tableInwLink4.SyMag.SY_magazynu_Z = (Decimal)0;
-						this.tableInwLink4.NrArk.SY_zakladu_Z = (Decimal)0;
-						this.tableInwLink4.NrPoz.NR_dokumentu = (Decimal)0;
+						this.tableInwLink4.SyZak.SY_zakladu_Z = 0;
+						this.tableInwLink4.SyMag.SY_magazynu_Z = 0;
+						this.tableInwLink4.NrArk.SY_zakladu_Z = 0;
+						this.tableInwLink4.NrPoz.NR_dokumentu = 0;
 					}
 				}
 			}

@@ -2130,7 +2130,7 @@ namespace CalneLor_arkuszy_spisowychPROG
 				// The main program sees every key before Close, Cancel, Exit, Zoom and the rest
 				// are checked here. If it consumes a key, e becomes null and none of the local
 				// branches below react to it.
-				if (Main_Program.Main_Program.This.ProcessKeys(e, this)) e = null;
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(e, this)) e = null;
 				if (Keyboard.IsEventKey(e, EventDefs.EventClose)) { Terminate(); e = null; }
 				// Cancel rebuilds the queries with InitDatabase and reloads row 0. The same
 				// sequence serves ViewRefresh.
