@@ -327,7 +327,7 @@ namespace EMat.Auto_Dekretacja_PR
 			tableROB_Auto_Dek.CreateTable();
 			tableROB_Auto_Dek.SetWhereFilter("");
 			// Sorts by the custom sort when one is active, otherwise by the table's first key.
-			tableROB_Auto_Dek.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Auto_Dek.GetKey(1));
+			tableROB_Auto_Dek.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Auto_Dek.GetKey(1, true));
 			DataSourcetableROB_Auto_Dek = tableROB_Auto_Dek.GetSource();
 				DataSourcetableROB_Auto_Dek?.InitSource();
         }

@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using MainNameSpace;
 using EMat;
 using LannoDex;
 using EMat.AllPrograms;

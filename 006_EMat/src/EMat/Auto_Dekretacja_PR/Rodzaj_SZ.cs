@@ -23,7 +23,7 @@ public  class Rodzaj_SZ: Form {
 
    private const string format_v_Czy_sa_rek_I = "X";
    
-   private static Auto_Dekretacja_PR.Rodzaj_SZ singleton;
+   private static Rodzaj_SZ singleton;
 
 
    /* feature support: */
@@ -168,14 +168,14 @@ public  class Rodzaj_SZ: Form {
       return result;
    }
 
-   public static Auto_Dekretacja_PR.Rodzaj_SZ Provide(Wywolanie_SZ parentControl) {
+   public static Rodzaj_SZ Provide(Wywolanie_SZ parentControl) {
     // A new instance is built when there is none, when the parent check returns true, or when the
     // current one is hidden. A visible old instance is closed first. Otherwise the visible window
     // is reused and its data reset.
     if (singleton == null || Runtime.CheckParent(singleton, singleton.parent, parentControl) || !singleton.Visible) {
        if (singleton != null && singleton.Visible)
           singleton.Close();
-       singleton = new Auto_Dekretacja_PR.Rodzaj_SZ(parentControl);
+       singleton = new Rodzaj_SZ(parentControl);
     }else{
        singleton.Enabled = true;
        singleton.parent = parentControl;
@@ -744,7 +744,7 @@ public  class Rodzaj_SZ: Form {
     public KMPRuntime.UI.WideLabel LabelZnak;
     public KMPRuntime.UI.WideLabel LabelStrona;
     public KMPRuntime.UI.WideLabel LabelKomentarz;
-    private Auto_Dekretacja_PR.Rodzaj_SZTable TableRodzaj_SZ;
+    private Rodzaj_SZTable TableRodzaj_SZ;
 
     public KMPRuntime.UI.CursorParkControl recordInitControl;
     public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
@@ -761,7 +761,7 @@ public  class Rodzaj_SZ: Form {
     	this.LabelZnak = new KMPRuntime.UI.WideLabel();
     	this.LabelStrona = new KMPRuntime.UI.WideLabel();
     	this.LabelKomentarz = new KMPRuntime.UI.WideLabel();
-        this.TableRodzaj_SZ = new Auto_Dekretacja_PR.Rodzaj_SZTable();
+        this.TableRodzaj_SZ = new Rodzaj_SZTable();
         this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
         this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
         this.SuspendLayout();

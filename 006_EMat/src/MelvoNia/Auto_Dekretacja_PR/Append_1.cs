@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Lang; using Language=KMPRuntime.Lang.Language; using Strings=KMPRuntime.Lang.Strings; using LannoDex;
 
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
 	public class Append_1
 	{

@@ -3,11 +3,10 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using MelvoNia;
 using LannoDex;
-using MelvoNia.Auto_Dekretacja_PR;
+using EMat.Auto_Dekretacja_PR;
 
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
 	/// <summary>
 	/// Zadania wykonywane dla tabel powiązanych SQL [zakładka b_jest, zadanie t_dodaj]

@@ -5,7 +5,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
     /// <summary>
     /// Sets the parent's V_Czy_sa_definicje to true when the current template has at least one

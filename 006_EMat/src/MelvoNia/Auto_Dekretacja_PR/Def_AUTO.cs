@@ -5,7 +5,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
     /// <summary>
     /// Copies every posting line of the grandparent's current template, writing each under the

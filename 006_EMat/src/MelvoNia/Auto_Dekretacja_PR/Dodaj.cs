@@ -1,4 +1,4 @@
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
 	using System;
 	using System.Drawing;

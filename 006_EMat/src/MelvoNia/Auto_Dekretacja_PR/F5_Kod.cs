@@ -10,7 +10,7 @@ using EMat.AllPrograms;
 using LannoDex;
 
 
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
 /// <summary>
 /// Helper that opens the code selection list and writes the chosen code, name and VAT rate back to

@@ -4,7 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
     /// <summary>
     /// Writes one template header row whose symbol is the parent's v_Symbol, copying name and

@@ -11,7 +11,7 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using LannoDex;
 
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
 	public class Modyfik : UserControl
 	{

@@ -9,7 +9,7 @@ using EMat.AllPrograms;
 using LannoDex;
 
 
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
 /// <summary>
 /// Batch step that adds one to the sequence number of every rule with the same symbol whose number

@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using LannoDex;
-namespace MelvoNia.Auto_Dekretacja_PR {
+namespace EMat.Auto_Dekretacja_PR {
 public class Rodzaj_ITable : System.Windows.Forms.UserControl {
 
   private const String format_v_Czy_sa_rek_I = "X";

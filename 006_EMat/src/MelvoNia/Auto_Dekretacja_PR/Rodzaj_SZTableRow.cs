@@ -1,4 +1,3 @@
-using LannoDex.Definicje_słowników;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
@@ -8,7 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
 	/// <summary>
 	/// One row of the automatic entry definition list: sequence number, account built of main, sub

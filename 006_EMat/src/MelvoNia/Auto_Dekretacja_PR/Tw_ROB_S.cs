@@ -9,7 +9,7 @@ using KMPRuntime.Report;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
   public partial class Tw_ROB_S
   {

@@ -1,4 +1,4 @@
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
 	#region "Task: Tw_ROB_Z"
 	using System;
@@ -337,41 +337,41 @@ namespace MelvoNia.Auto_Dekretacja_PR
 			this.v_Dolna = Strings.Insert(this.v_Dolna, Language.ToOldChar(224), 7, 1);
 			this.v_Gorna = Strings.Insert(this.v_Gorna, Language.ToOldChar(178), 33, 1);
 			this.v_Dolna = Strings.Insert(this.v_Dolna, Language.ToOldChar(224), 33, 1);
-			this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+			this.TaskAppend_1 = Append_1.Provide(this);
 			// Header lines come in this order: amount line, top frame, title, bottom frame, then
 			// the VAT total (kind 2) and the net total (kind 4). Each call gets a new Append_1
 			// instance.
 			this.TaskAppend_1.Run(1, "Kwota zobowiązania", 0);
-			this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+			this.TaskAppend_1 = Append_1.Provide(this);
 			// The top frame is passed with the trailing true flag, and P_Nazwa is read back into
 			// v_Gorna, so the second set at kind 6 reuses the text Append_1 returned.
 			this.TaskAppend_1.Run(1, this.v_Gorna, 0, true);
 			this.v_Gorna = this.TaskAppend_1.P_Nazwa;
-			this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+			this.TaskAppend_1 = Append_1.Provide(this);
 			this.TaskAppend_1.Run(1, "    Zakupy - sprzedaż opodatkowana", 0, true);
-			this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+			this.TaskAppend_1 = Append_1.Provide(this);
 			this.TaskAppend_1.Run(1, this.v_Dolna, 0, true);
 			this.v_Dolna = this.TaskAppend_1.P_Nazwa;
-			this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+			this.TaskAppend_1 = Append_1.Provide(this);
 			this.TaskAppend_1.Run(2, "Wart. podatku VAT ogółem", 0);
-			this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+			this.TaskAppend_1 = Append_1.Provide(this);
 			this.TaskAppend_1.Run(4, "Wart. netto ogółem", 0);
 			// The exempt-purchase lines (kinds 6 to 8) are added only when the parent's
 			// Czy_zakup_zwolniony flag is set. The same flag is checked again for each row in
 			// RowInitialize.
 			if (this.parent.tableParametry_FKLink0.Czy_zakup_zwolniony.Tak_Nie_P)
 			{
-				this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+				this.TaskAppend_1 = Append_1.Provide(this);
 				this.TaskAppend_1.Run(6, this.v_Gorna, 0, true);
 				this.v_Gorna = this.TaskAppend_1.P_Nazwa;
-				this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+				this.TaskAppend_1 = Append_1.Provide(this);
 				this.TaskAppend_1.Run(6, " Zakupy - sprzedaż opodatkowana i nie", 0, true);
-				this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+				this.TaskAppend_1 = Append_1.Provide(this);
 				this.TaskAppend_1.Run(6, this.v_Dolna, 0, true);
 				this.v_Dolna = this.TaskAppend_1.P_Nazwa;
-				this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+				this.TaskAppend_1 = Append_1.Provide(this);
 				this.TaskAppend_1.Run(6, "W. podatku VAT ogółem  ON", 0);
-				this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+				this.TaskAppend_1 = Append_1.Provide(this);
 				this.TaskAppend_1.Run(8, "W. netto ogółem        ON", 0);
 			}
 		}
@@ -386,7 +386,7 @@ namespace MelvoNia.Auto_Dekretacja_PR
 			this.v_STR_POM = Language.Str(System.Math.Abs(this.tableTabela_VAT.Wartosc_VAT) - 2, "#");
 			if (this.tableTabela_VAT.Wartosc_VAT > 0)
 			{
-				this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+				this.TaskAppend_1 = Append_1.Provide(this);
 				// This branch only runs for values above zero, so the "NO" test here never
 				// matches.
 				this.TaskAppend_1.Run(3, "Wart. podatku VAT " + (this.tableTabela_VAT.Wartosc_VAT == -2 ? "NO" : Language.Str(this.tableTabela_VAT.Wartosc_VAT, "##")), this.tableTabela_VAT.Wartosc_VAT);
@@ -398,7 +398,7 @@ namespace MelvoNia.Auto_Dekretacja_PR
 			// so a positive rate gets both a VAT line and a net line.
 			if (this.tableTabela_VAT.Wartosc_VAT >= -2)
 			{
-				this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+				this.TaskAppend_1 = Append_1.Provide(this);
 				// Label example: 23 gives "Wart. netto wg stawki 23%", -1 gives "ZW%" and -2 gives
 				// "NO%".
 				this.TaskAppend_1.Run(5, "Wart. netto wg stawki " + (this.tableTabela_VAT.Wartosc_VAT == -1 ? "ZW" : (this.tableTabela_VAT.Wartosc_VAT == -2 ? "NO" : Language.Str(this.tableTabela_VAT.Wartosc_VAT, "##"))) + "%", this.tableTabela_VAT.Wartosc_VAT);
@@ -408,10 +408,10 @@ namespace MelvoNia.Auto_Dekretacja_PR
 			// comes before the net line (kind 5), each with the same PB suffix.
 			if (this.tableTabela_VAT.Wartosc_VAT < -2)
 			{
-				this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+				this.TaskAppend_1 = Append_1.Provide(this);
 				this.TaskAppend_1.Run(3, "Kwota p.bilans. vat PB" + this.v_STR_POM, this.tableTabela_VAT.Wartosc_VAT);
 				this.tableTabela_VAT.Wartosc_VAT = this.TaskAppend_1.P_Stawka_VAT;
-				this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+				this.TaskAppend_1 = Append_1.Provide(this);
 				this.TaskAppend_1.Run(5, "Kwota p.bilans. netto PB" + this.v_STR_POM, this.tableTabela_VAT.Wartosc_VAT);
 				this.tableTabela_VAT.Wartosc_VAT = this.TaskAppend_1.P_Stawka_VAT;
 			}
@@ -421,22 +421,22 @@ namespace MelvoNia.Auto_Dekretacja_PR
 			{
 				if (this.tableTabela_VAT.Wartosc_VAT > 0)
 				{
-					this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+					this.TaskAppend_1 = Append_1.Provide(this);
 					this.TaskAppend_1.Run(7, "W. podatku VAT " + (this.tableTabela_VAT.Wartosc_VAT == -2 ? "NO" : Language.Str(this.tableTabela_VAT.Wartosc_VAT, "##")) + "      ON", this.tableTabela_VAT.Wartosc_VAT);
 					this.tableTabela_VAT.Wartosc_VAT = this.TaskAppend_1.P_Stawka_VAT;
 				}
 				if (this.tableTabela_VAT.Wartosc_VAT >= -2)
 				{
-					this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+					this.TaskAppend_1 = Append_1.Provide(this);
 					this.TaskAppend_1.Run(9, "W. netto wg stawki " + (this.tableTabela_VAT.Wartosc_VAT == -1 ? "ZW" : (this.tableTabela_VAT.Wartosc_VAT == -2 ? "NO" : Language.Str(this.tableTabela_VAT.Wartosc_VAT, "##"))) + "% ON", this.tableTabela_VAT.Wartosc_VAT);
 					this.tableTabela_VAT.Wartosc_VAT = this.TaskAppend_1.P_Stawka_VAT;
 				}
 				if (this.tableTabela_VAT.Wartosc_VAT < -2)
 				{
-					this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+					this.TaskAppend_1 = Append_1.Provide(this);
 					this.TaskAppend_1.Run(7, "Kwota p.bilans. vat PB" + this.v_STR_POM, this.tableTabela_VAT.Wartosc_VAT);
 					this.tableTabela_VAT.Wartosc_VAT = this.TaskAppend_1.P_Stawka_VAT;
-					this.TaskAppend_1 = MelvoNia.Auto_Dekretacja_PR.Append_1.Provide(this);
+					this.TaskAppend_1 = Append_1.Provide(this);
 					this.TaskAppend_1.Run(9, "Kwota p.bilans. netto PB" + this.v_STR_POM, this.tableTabela_VAT.Wartosc_VAT);
 					this.tableTabela_VAT.Wartosc_VAT = this.TaskAppend_1.P_Stawka_VAT;
 				}

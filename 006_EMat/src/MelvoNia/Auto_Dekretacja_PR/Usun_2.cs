@@ -9,7 +9,7 @@ using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Auto_Dekretacja_PR
+namespace EMat.Auto_Dekretacja_PR
 {
   public partial class Usun_2
   {
