@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using DWH;
 
 
 namespace EMat.TalreLio
