@@ -84,15 +84,15 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
 				RowInitialize();
 				if (executionControl.IsCreateMode)
 				{
-					int InsertRetS25tableEMKpl = tableEMKpl.Insert();
+					tableEMKpl.Insert();
 				}
 				if (executionControl.IsUpdateMode)
 				{
-					int UpdateRetS25tableEMKpl = tableEMKpl.Update();
+					tableEMKpl.Update();
 				}
 				if (executionControl.IsDeleteMode)
 				{
-					int DeleteRetS25tableEMKpl = tableEMKpl.Delete();
+					tableEMKpl.Delete();
 				}
 				executionControl.ApplicationEvents();
 			}
@@ -224,15 +224,15 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
 				RowInitialize();
 				if (executionControl.IsCreateMode)
 				{
-					int InsertRetS25tableEMSKpl = tableEMSKpl.Insert();
+					tableEMSKpl.Insert();
 				}
 				if (executionControl.IsUpdateMode)
 				{
-					int UpdateRetS25tableEMSKpl = tableEMSKpl.Update();
+					tableEMSKpl.Update();
 				}
 				if (executionControl.IsDeleteMode)
 				{
-					int DeleteRetS25tableEMSKpl = tableEMSKpl.Delete();
+					tableEMSKpl.Delete();
 				}
 				executionControl.ApplicationEvents();
 			}
@@ -360,15 +360,15 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
 				RowInitialize();
 				if (executionControl.IsCreateMode)
 				{
-					int InsertRetS25tableFENTERENMiMa = tableFENTERENMiMa.Insert();
+					tableFENTERENMiMa.Insert();
 				}
 				if (executionControl.IsUpdateMode)
 				{
-					int UpdateRetS25tableFENTERENMiMa = tableFENTERENMiMa.Update();
+					tableFENTERENMiMa.Update();
 				}
 				if (executionControl.IsDeleteMode)
 				{
-					int DeleteRetS25tableFENTERENMiMa = tableFENTERENMiMa.Delete();
+					tableFENTERENMiMa.Delete();
 				}
 				executionControl.ApplicationEvents();
 			}
@@ -500,15 +500,15 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
 				RowInitialize();
 				if (executionControl.IsCreateMode)
 				{
-					int InsertRetS25tableFENRARIXMiMa = tableFENRARIXMiMa.Insert();
+					tableFENRARIXMiMa.Insert();
 				}
 				if (executionControl.IsUpdateMode)
 				{
-					int UpdateRetS25tableFENRARIXMiMa = tableFENRARIXMiMa.Update();
+					tableFENRARIXMiMa.Update();
 				}
 				if (executionControl.IsDeleteMode)
 				{
-					int DeleteRetS25tableFENRARIXMiMa = tableFENRARIXMiMa.Delete();
+					tableFENRARIXMiMa.Delete();
 				}
 				executionControl.ApplicationEvents();
 			}
@@ -651,15 +651,15 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
 				RowInitialize();
 				if (executionControl.IsCreateMode)
 				{
-					int UpdateRet0tableZP_DopiszFENTEREN = tableZP_DopiszFENTERENLink0.Update();
+					tableZP_DopiszFENTERENLink0.Update();
 				}
 				if (executionControl.IsUpdateMode)
 				{
-					int UpdateRet1tableZP_DopiszFENTEREN = tableZP_DopiszFENTERENLink0.Update();
+					tableZP_DopiszFENTERENLink0.Update();
 				}
 				if (executionControl.IsDeleteMode)
 				{
-					int UpdateRet2tableZP_DopiszFENTEREN = tableZP_DopiszFENTERENLink0.Update();
+					tableZP_DopiszFENTERENLink0.Update();
 				}
 				executionControl.ApplicationEvents();
 			}

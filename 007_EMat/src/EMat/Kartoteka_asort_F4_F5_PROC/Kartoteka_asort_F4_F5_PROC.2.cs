@@ -136,7 +136,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
           // that reads the property sees the new value. The null check skips the call when no one
           // is subscribed. Passing null as the event arguments means handlers must not dereference
           // them.
-          if(this.ve_NrCas_Modified != null) ve_NrCas_Modified(this, null);
+          if(this.eventUpdate_ve_NrCas != null) eventUpdate_ve_NrCas(this, null);
         }
       }
     }
@@ -161,7 +161,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
           // Listeners run synchronously inside the setter. A handler that sets vs_Modyfikacja back
           // again will re-enter this setter, and the equality guard is what stops that from
           // looping forever.
-          if(this.vs_Modyfikacja_Modified != null) vs_Modyfikacja_Modified(this, null);
+          if(this.eventUpdate_vs_Modyfikacja != null) eventUpdate_vs_Modyfikacja(this, null);
         }
       }
     }
@@ -202,7 +202,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_Grupa_istnieje = value;
           this.isDirty_V_Grupa_istnieje = true;
-          if(this.V_Grupa_istnieje_Modified != null) V_Grupa_istnieje_Modified(this, null);
+          if(this.eventUpdate_V_Grupa_istnieje != null) eventUpdate_V_Grupa_istnieje(this, null);
         }
       }
     }
@@ -223,7 +223,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_Branzysta_istnieje = value;
           this.isDirty_V_Branzysta_istnieje = true;
-          if(this.V_Branzysta_istnieje_Modified != null) V_Branzysta_istnieje_Modified(this, null);
+          if(this.eventUpdate_V_Branzysta_istnieje != null) eventUpdate_V_Branzysta_istnieje(this, null);
         }
       }
     }
@@ -244,7 +244,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_Jest_dostaw_ = value;
           this.isDirty_V_Jest_dostaw_ = true;
-          if(this.V_Jest_dostaw__Modified != null) V_Jest_dostaw__Modified(this, null);
+          if(this.eventUpdate_V_Jest_dostaw_ != null) eventUpdate_V_Jest_dostaw_(this, null);
         }
       }
     }
@@ -265,7 +265,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_Jest_asortym_ = value;
           this.isDirty_V_Jest_asortym_ = true;
-          if(this.V_Jest_asortym__Modified != null) V_Jest_asortym__Modified(this, null);
+          if(this.eventUpdate_V_Jest_asortym_ != null) eventUpdate_V_Jest_asortym_(this, null);
         }
       }
     }
@@ -286,7 +286,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_JM1_istnieje = value;
           this.isDirty_V_JM1_istnieje = true;
-          if(this.V_JM1_istnieje_Modified != null) V_JM1_istnieje_Modified(this, null);
+          if(this.eventUpdate_V_JM1_istnieje != null) eventUpdate_V_JM1_istnieje(this, null);
         }
       }
     }
@@ -307,7 +307,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_JM2_istn_ = value;
           this.isDirty_V_JM2_istn_ = true;
-          if(this.V_JM2_istn__Modified != null) V_JM2_istn__Modified(this, null);
+          if(this.eventUpdate_V_JM2_istn_ != null) eventUpdate_V_JM2_istn_(this, null);
         }
       }
     }
@@ -328,7 +328,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_JM3_istn_ = value;
           this.isDirty_V_JM3_istn_ = true;
-          if(this.V_JM3_istn__Modified != null) V_JM3_istn__Modified(this, null);
+          if(this.eventUpdate_V_JM3_istn_ != null) eventUpdate_V_JM3_istn_(this, null);
         }
       }
     }
@@ -349,7 +349,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_Modyf_JM1 = value;
           this.isDirty_V_Modyf_JM1 = true;
-          if(this.V_Modyf_JM1_Modified != null) V_Modyf_JM1_Modified(this, null);
+          if(this.eventUpdate_V_Modyf_JM1 != null) eventUpdate_V_Modyf_JM1(this, null);
         }
       }
     }
@@ -370,7 +370,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_v_jest_FenviVo = value;
           this.isDirty_v_jest_FenviVo = true;
-          if(this.v_jest_FenviVo_Modified != null) v_jest_FenviVo_Modified(this, null);
+          if(this.eventUpdate_v_jest_FenviVo != null) eventUpdate_v_jest_FenviVo(this, null);
         }
       }
     }
@@ -391,7 +391,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_v_jest_FenviVoPlusWyrCen = value;
           this.isDirty_v_jest_FenviVoPlusWyrCen = true;
-          if(this.v_jest_FenviVoPlusWyrCen_Modified != null) v_jest_FenviVoPlusWyrCen_Modified(this, null);
+          if(this.eventUpdate_v_jest_FenviVoPlusWyrCen != null) eventUpdate_v_jest_FenviVoPlusWyrCen(this, null);
         }
       }
     }
@@ -434,7 +434,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_Cena_istnieje = value;
           this.isDirty_V_Cena_istnieje = true;
-          if(this.V_Cena_istnieje_Modified != null) V_Cena_istnieje_Modified(this, null);
+          if(this.eventUpdate_V_Cena_istnieje != null) eventUpdate_V_Cena_istnieje(this, null);
         }
       }
     }
@@ -444,10 +444,10 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
       // Unlike the flags, V_Cena_istnieje is an int, and its text form uses format_V_Cena_istnieje
       // for both Str and ValInt. Those two calls and FormatV_Cena_istnieje must all read the same
       // format field.
-      get { return Language.Str(this.V_Cena_istnieje, this.format_V_Cena_istnieje); }
+      get { return Language.Str(this.V_Cena_istnieje, format_V_Cena_istnieje); }
       // ValInt feeds the int setter, so text that parses to the current number does not count as a
       // change.
-      set { V_Cena_istnieje = Language.ValInt(value, this.format_V_Cena_istnieje); }
+      set { V_Cena_istnieje = Language.ValInt(value, format_V_Cena_istnieje); }
     }
     public virtual string FormatV_Spr_cene{ get { return "X"; } }
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -460,7 +460,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_Spr_cene = value;
           this.isDirty_V_Spr_cene = true;
-          if(this.V_Spr_cene_Modified != null) V_Spr_cene_Modified(this, null);
+          if(this.eventUpdate_V_Spr_cene != null) eventUpdate_V_Spr_cene(this, null);
         }
       }
     }
@@ -481,7 +481,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_Zadysponowano = value;
           this.isDirty_V_Zadysponowano = true;
-          if(this.V_Zadysponowano_Modified != null) V_Zadysponowano_Modified(this, null);
+          if(this.eventUpdate_V_Zadysponowano != null) eventUpdate_V_Zadysponowano(this, null);
         }
       }
     }
@@ -502,7 +502,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_1_Zak = value;
           this.isDirty_V_1_Zak = true;
-          if(this.V_1_Zak_Modified != null) V_1_Zak_Modified(this, null);
+          if(this.eventUpdate_V_1_Zak != null) eventUpdate_V_1_Zak(this, null);
         }
       }
     }
@@ -528,7 +528,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_1_Mag = value;
           this.isDirty_V_1_Mag = true;
-          if(this.V_1_Mag_Modified != null) V_1_Mag_Modified(this, null);
+          if(this.eventUpdate_V_1_Mag != null) eventUpdate_V_1_Mag(this, null);
         }
       }
     }
@@ -549,7 +549,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_Fenrarix = value;
           this.isDirty_V_Fenrarix = true;
-          if(this.V_Fenrarix_Modified != null) V_Fenrarix_Modified(this, null);
+          if(this.eventUpdate_V_Fenrarix != null) eventUpdate_V_Fenrarix(this, null);
         }
       }
     }
@@ -570,7 +570,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_V_Jest_VAT = value;
           this.isDirty_V_Jest_VAT = true;
-          if(this.V_Jest_VAT_Modified != null) V_Jest_VAT_Modified(this, null);
+          if(this.eventUpdate_V_Jest_VAT != null) eventUpdate_V_Jest_VAT(this, null);
         }
       }
     }
@@ -591,7 +591,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_v_zly_znak = value;
           this.isDirty_v_zly_znak = true;
-          if(this.v_zly_znak_Modified != null) v_zly_znak_Modified(this, null);
+          if(this.eventUpdate_v_zly_znak != null) eventUpdate_v_zly_znak(this, null);
         }
       }
     }
@@ -612,7 +612,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_v_stop = value;
           this.isDirty_v_stop = true;
-          if(this.v_stop_Modified != null) v_stop_Modified(this, null);
+          if(this.eventUpdate_v_stop != null) eventUpdate_v_stop(this, null);
         }
       }
     }
@@ -643,7 +643,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
           // compared in.
           field_v_pic_FenviVo = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXX");
           this.isDirty_v_pic_FenviVo = true;
-          if(this.v_pic_FenviVo_Modified != null) v_pic_FenviVo_Modified(this, null);
+          if(this.eventUpdate_v_pic_FenviVo != null) eventUpdate_v_pic_FenviVo(this, null);
         }
       }
     }
@@ -658,7 +658,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_v_czy_jemiw = value;
           this.isDirty_v_czy_jemiw = true;
-          if(this.v_czy_jemiw_Modified != null) v_czy_jemiw_Modified(this, null);
+          if(this.eventUpdate_v_czy_jemiw != null) eventUpdate_v_czy_jemiw(this, null);
         }
       }
     }
@@ -679,7 +679,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_v_Czy_modyfikacja_ = value;
           this.isDirty_v_Czy_modyfikacja_ = true;
-          if(this.v_Czy_modyfikacja__Modified != null) v_Czy_modyfikacja__Modified(this, null);
+          if(this.eventUpdate_v_Czy_modyfikacja_ != null) eventUpdate_v_Czy_modyfikacja_(this, null);
         }
       }
     }
@@ -703,7 +703,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_v_kl_ok = Language.ZeroStr(value, format_v_kl_ok);
           this.isDirty_v_kl_ok = true;
-          if(this.v_kl_ok_Modified != null) v_kl_ok_Modified(this, null);
+          if(this.eventUpdate_v_kl_ok != null) eventUpdate_v_kl_ok(this, null);
         }
       }
     }
@@ -726,7 +726,7 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC
         {
           field_v_bylo_ok = value;
           this.isDirty_v_bylo_ok = true;
-          if(this.v_bylo_ok_Modified != null) v_bylo_ok_Modified(this, null);
+          if(this.eventUpdate_v_bylo_ok != null) eventUpdate_v_bylo_ok(this, null);
         }
       }
     }

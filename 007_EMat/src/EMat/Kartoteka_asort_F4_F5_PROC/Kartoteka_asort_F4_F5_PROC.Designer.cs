@@ -8,44 +8,6 @@ namespace EMat.Kartoteka_asort_F4_F5_PROC {
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   public partial class Kartoteka_asort_F4_F5_PROC : System.Windows.Forms.Form, AllPrograms.IKartoteka_asort_F4_F5_PROC {
-    public KMPRuntime.Flow.ExecutionControl executionControl;
-    private System.ComponentModel.IContainer components;
-    public KMPRuntime.UI.TextEditor Editve_CPA_TAR_CEL_CPA_HSCN_Z;
-    public KMPRuntime.UI.TextEditor Editve_Norma_NR_katalog_asortym;
-    public KMPRuntime.UI.TextEditor Editve_HSCN_TAR_CEL_CPA_HSCN_Z;
-    public KMPRuntime.UI.TextEditor Editve_Gatunek_NR_katalog_asortym;
-    public KMPRuntime.UI.TextEditor Editve_JM1_Jednostka_miary;
-    public KMPRuntime.UI.NumberEditor Editve_Jedn_wyc_Przel_jedn_miary;
-    public KMPRuntime.UI.TextEditor Editve_JM2_Jednostka_miary;
-    public KMPRuntime.UI.NumberEditor Editve_Przel2_Przel_jedn_miary;
-    public KMPRuntime.UI.TextEditor Editve_JM3_Jednostka_miary;
-    public KMPRuntime.UI.NumberEditor Editve_Przel3_Przel_jedn_miary;
-    public KMPRuntime.UI.NumberEditor Editve_Cena_ksieg_Cena;
-    public KMPRuntime.UI.NumberEditor Editve_VAT_marza_upust_VAT;
-    public KMPRuntime.UI.TextEditor Editve_NrCas;
-
-    public KMPRuntime.UI.WideButton Button_;
-    public KMPRuntime.UI.WideButton ButtonEmpty_Name;
-    public KMPRuntime.UI.WideButton ButtonEmpty_Name_1;
-    public KMPRuntime.UI.WideButton ButtonEmpty_Name_2;
-    public KMPRuntime.UI.WideButton ButtonEmpty_Name_3;
-    public KMPRuntime.UI.WideButton ButtonEmpty_Name_4;
-    public KMPRuntime.UI.WideButton ButtonEmpty_Name_5;
-    public KMPRuntime.UI.WideButton ButtonOK;
-    public KMPRuntime.UI.WideButton ButtonAnuluj;
-    public virtual LannoDex.DataTAR_CEL_CPA_HSCN_Z ve_CPA { get { return null; } }
-    public virtual LannoDex.DataTAR_CEL_CPA_HSCN_Z ve_HSCN { get { return null; } }
-    public virtual LannoDex.DataNR_katalog_asortym ve_Norma { get { return null; } }
-    public virtual LannoDex.DataNR_katalog_asortym ve_Gatunek { get { return null; } }
-    public virtual LannoDex.DataJednostka_miary ve_JM1 { get { return null; } }
-    public virtual LannoDex.DataPrzel_jedn_miary ve_Jedn_wyc_ { get { return null; } }
-    public virtual LannoDex.DataJednostka_miary ve_JM2 { get { return null; } }
-    public virtual LannoDex.DataPrzel_jedn_miary ve_Przel2 { get { return null; } }
-    public virtual LannoDex.DataJednostka_miary ve_JM3 { get { return null; } }
-    public virtual LannoDex.DataPrzel_jedn_miary ve_Przel3 { get { return null; } }
-    public virtual LannoDex.DataCena ve_Cena_ksieg_ { get { return null; } }
-    public virtual LannoDex.Datamarza_upust_VAT ve_VAT { get { return null; } }
-    public virtual string ve_NrCas { get; set; }
     // ve_CPA
     private void Editve_CPA_TAR_CEL_CPA_HSCN_Z_Validated(object sender, EventArgs e) {
       if (executionControl.BindControls && Editve_CPA_TAR_CEL_CPA_HSCN_Z.Enabled && !Editve_CPA_TAR_CEL_CPA_HSCN_Z.ReadOnly && Editve_CPA_TAR_CEL_CPA_HSCN_Z.IsUserModified) {
