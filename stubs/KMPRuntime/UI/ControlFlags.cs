@@ -19,6 +19,9 @@ namespace KMPRuntime.UI
     /// <summary>A field's edit mode in a form's PerformGUI (the sibling of OperMode).</summary>
     public enum Editable { Editable, ReadOnly }
 
+    /// <summary>A field's state in a form's binding: QR takes input, AUTO is computed and skipped.</summary>
+    public enum BStatFieldAttribute { QR, AUTO }
+
     /// <summary>The older name of a form's static label.</summary>
     public class StaticText : WideLabel { }
 
