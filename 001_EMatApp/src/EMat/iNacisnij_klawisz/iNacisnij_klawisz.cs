@@ -1,5 +1,6 @@
 // Written from its callers (Nacisnij klawisz: press a key; Run(EventDefs.KeyEsc) and the like, to
-// end or move on the task that takes its keys next): puts P_Co_nacisnac_ into the key buffer.
+// end or move on the task that takes its keys next): puts P_Co_nacisnac_ into the key buffer. The forms
+// that name it IKeyPressProgram (Run(PAR_napis)) are handed this program too.
 namespace EMat.iNacisnij_klawisz {
 using System;
 
@@ -7,7 +8,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-    public class iNacisnij_klawisz : EMat.AllPrograms.IiNacisnij_klawisz {
+    public class iNacisnij_klawisz : EMat.AllPrograms.IiNacisnij_klawisz, EMat.AllPrograms.IKeyPressProgram {
 
         public ExecutionControl executionControl;
 
@@ -24,6 +25,12 @@ using KMPRuntime.Lang;
         }
 
         public static iNacisnij_klawisz Provide(object parentControl) { return new iNacisnij_klawisz(parentControl); }
+
+        public virtual void TaskInitialize() {
+        }
+
+        public virtual void TaskFinalize() {
+        }
 
         public virtual void Run(string ParamP_Co_nacisnac_) {
             P_Co_nacisnac_ = ParamP_Co_nacisnac_;

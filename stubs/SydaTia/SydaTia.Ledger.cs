@@ -1,0 +1,21 @@
+// Stand-in for the ledger program (the FK program that the settings name as Infra_Exe, not shipped with
+// the project): the SydaTia user functions that hand work to it. With no ledger program at hand, an
+// account is never confirmed ("TRUE" is the only yes the callers take), none is chosen, nothing is
+// posted and there is nothing to close.
+namespace SydaTia
+{
+    public static partial class SydaTia
+    {
+        /// <summary>"PROGRAM|exe|user|password|account|..." - whether the ledger knows the account.</summary>
+        public static string CzyPoprawneKonto(string parameters) { return ""; }
+
+        /// <summary>"EMAT|exe|user|password|title|account" - the account chosen in the ledger's list.</summary>
+        public static string WczytajKonto(string parameters) { return ""; }
+
+        /// <summary>"EMAT|exe|user|password|period" - posts the period's entries in the ledger.</summary>
+        public static string KsiegujKdek(string parameters) { return ""; }
+
+        /// <summary>"EMAT|exe" - closes the ledger program at the end of the session.</summary>
+        public static string ZamknijInfraExe(string parameters) { return ""; }
+    }
+}
