@@ -8,7 +8,7 @@ using System.ComponentModel;
 using LannoDex;
 
 namespace EMat.Skrocone_zest_stanow_Graficzn {
-	public partial class GraphicPrintoutForm : Form {
+	public partial class Wydruk_graficzny : Form {
 		/// <summary>
 		/// String view of the warehouse flag, converted with the "X" format both ways. The setter
 		/// falls back to false. Hidden keeps the Windows Forms designer from writing the value into
@@ -486,15 +486,15 @@ namespace EMat.Skrocone_zest_stanow_Graficzn {
 				new EventHandler(BindControls);
 			v_Przych_asort_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
-			ExpenseMember3Value.eventUpdate_wartosc +=
+			v_Rozch_czl3_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
 			v_Przych_czl3_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
-			ExpenseMember2Value.eventUpdate_wartosc +=
+			v_Rozch_czl2_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
 			v_Przych_czl2_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
-			ExpenseMember1Value.eventUpdate_wartosc +=
+			v_Rozch_czl1_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
 			v_Przych_czl1_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
@@ -506,7 +506,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn {
 				new EventHandler(BindControls);
 			v_przych_strona_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
-			ExpensePrintoutValue.eventUpdate_wartosc +=
+			v_rozch_wydr_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
 			v_przych_wydr_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
@@ -514,15 +514,15 @@ namespace EMat.Skrocone_zest_stanow_Graficzn {
 				new EventHandler(BindControls);
 			v_Przych_asort_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
-			ExpenseMember3Quantity.eventUpdate_ilosc +=
+			v_Rozch_czl3_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
 			v_Przych_czl3_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
-			ExpenseMember2Quantity.eventUpdate_ilosc +=
+			v_Rozch_czl2_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
 			v_Przych_czl2_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
-			ExpenseMember1Quantity.eventUpdate_ilosc +=
+			v_Rozch_czl1_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
 			v_Przych_czl1_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
@@ -534,47 +534,47 @@ namespace EMat.Skrocone_zest_stanow_Graficzn {
 				new EventHandler(BindControls);
 			v_przych_strona_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
-			ExpensePrintoutQuantity.eventUpdate_ilosc +=
+			v_rozch_wydr_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
 			v_przych_wydr_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
 			v_BO_asort_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
-			OpeningMember3Value.eventUpdate_wartosc +=
+			v_BO_czl3_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
-			OpeningMember2Value.eventUpdate_wartosc +=
+			v_BO_czl2_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
-			OpeningMember1Value.eventUpdate_wartosc +=
+			v_BO_Czl1_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
 			v_BO_grupa_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
 			v_BO_strona_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
-			OpeningPrintoutValue.eventUpdate_wartosc +=
+			v_BO_wydruk_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
 			v_BO_asort_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
-			OpeningMember3Quantity.eventUpdate_ilosc +=
+			v_BO_czl3_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
-			OpeningMember2Quantity.eventUpdate_ilosc +=
+			v_BO_czl2_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
-			OpeningMember1Quantity.eventUpdate_ilosc +=
+			v_BO_czl1_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
 			v_BO_grupa_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
 			v_BO_strona_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
-			OpeningPrintoutQuantity.eventUpdate_ilosc +=
+			v_BO_wydruk_ILO.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
 			IlPozChanged += new EventHandler(BindControls);
 			LpChanged += new EventHandler(BindControls);
-			IncomeAuxValue.eventUpdate_wartosc +=
+			v_PrPomWA.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
-			ExpenseAuxValue.eventUpdate_wartosc +=
+			v_RoPomWA.eventUpdate_wartosc +=
 				new EventHandler(BindControls);
-			IncomeAuxQuantity.eventUpdate_ilosc +=
+			v_PrPomIl.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
-			ExpenseAuxQuantity.eventUpdate_ilosc +=
+			v_RoPomIl.eventUpdate_ilosc +=
 				new EventHandler(BindControls);
 			v_B_otwarcia_WAR.eventUpdate_wartosc +=
 				new EventHandler(BindControls);

@@ -5,7 +5,7 @@ using EMat.Skrocone_zest_stanow_Graficzn;
 
 namespace EMat.Skrocone_zest_stanow_Graficzn
 {
-partial class GraphicPrintoutForm : System.Windows.Forms.Form
+partial class Wydruk_graficzny : System.Windows.Forms.Form
 {
   /// <summary>
   /// Detaches this form's handlers from the update events of the table records and working fields,
@@ -106,52 +106,52 @@ partial class GraphicPrintoutForm : System.Windows.Forms.Form
     tableROB_ZestawObrIStanowSQLLink65.JeMiW.eventUpdate_Przel_jedn_miary -= this.BindControls;
     v_Rozch_asort_WAR.eventUpdate_wartosc -= this.BindControls;
     v_Przych_asort_WAR.eventUpdate_wartosc -= this.BindControls;
-    ExpenseMember3Value.eventUpdate_wartosc -= this.BindControls;
+    v_Rozch_czl3_WAR.eventUpdate_wartosc -= this.BindControls;
     v_Przych_czl3_WAR.eventUpdate_wartosc -= this.BindControls;
-    ExpenseMember2Value.eventUpdate_wartosc -= this.BindControls;
+    v_Rozch_czl2_WAR.eventUpdate_wartosc -= this.BindControls;
     v_Przych_czl2_WAR.eventUpdate_wartosc -= this.BindControls;
-    ExpenseMember1Value.eventUpdate_wartosc -= this.BindControls;
+    v_Rozch_czl1_WAR.eventUpdate_wartosc -= this.BindControls;
     v_Przych_czl1_WAR.eventUpdate_wartosc -= this.BindControls;
     v_Rozch_grupa_WAR.eventUpdate_wartosc -= this.BindControls;
     v_Przych_grupa_WAR.eventUpdate_wartosc -= this.BindControls;
     v_rozch_strona_WAR.eventUpdate_wartosc -= this.BindControls;
     v_przych_strona_WAR.eventUpdate_wartosc -= this.BindControls;
-    ExpensePrintoutValue.eventUpdate_wartosc -= this.BindControls;
+    v_rozch_wydr_WAR.eventUpdate_wartosc -= this.BindControls;
     v_przych_wydr_WAR.eventUpdate_wartosc -= this.BindControls;
     v_Rozch_asort_ILO.eventUpdate_ilosc -= this.BindControls;
     v_Przych_asort_ILO.eventUpdate_ilosc -= this.BindControls;
-    ExpenseMember3Quantity.eventUpdate_ilosc -= this.BindControls;
+    v_Rozch_czl3_ILO.eventUpdate_ilosc -= this.BindControls;
     v_Przych_czl3_ILO.eventUpdate_ilosc -= this.BindControls;
-    ExpenseMember2Quantity.eventUpdate_ilosc -= this.BindControls;
+    v_Rozch_czl2_ILO.eventUpdate_ilosc -= this.BindControls;
     v_Przych_czl2_ILO.eventUpdate_ilosc -= this.BindControls;
-    ExpenseMember1Quantity.eventUpdate_ilosc -= this.BindControls;
+    v_Rozch_czl1_ILO.eventUpdate_ilosc -= this.BindControls;
     v_Przych_czl1_ILO.eventUpdate_ilosc -= this.BindControls;
     v_Rozch_grupa_ILO.eventUpdate_ilosc -= this.BindControls;
     v_Przych_grupa_ILO.eventUpdate_ilosc -= this.BindControls;
     v_rozch_strona_ILO.eventUpdate_ilosc -= this.BindControls;
     v_przych_strona_ILO.eventUpdate_ilosc -= this.BindControls;
-    ExpensePrintoutQuantity.eventUpdate_ilosc -= this.BindControls;
+    v_rozch_wydr_ILO.eventUpdate_ilosc -= this.BindControls;
     v_przych_wydr_ILO.eventUpdate_ilosc -= this.BindControls;
     v_BO_asort_WAR.eventUpdate_wartosc -= this.BindControls;
-    OpeningMember3Value.eventUpdate_wartosc -= this.BindControls;
-    OpeningMember2Value.eventUpdate_wartosc -= this.BindControls;
-    OpeningMember1Value.eventUpdate_wartosc -= this.BindControls;
+    v_BO_czl3_WAR.eventUpdate_wartosc -= this.BindControls;
+    v_BO_czl2_WAR.eventUpdate_wartosc -= this.BindControls;
+    v_BO_Czl1_WAR.eventUpdate_wartosc -= this.BindControls;
     v_BO_grupa_WAR.eventUpdate_wartosc -= this.BindControls;
     v_BO_strona_WAR.eventUpdate_wartosc -= this.BindControls;
-    OpeningPrintoutValue.eventUpdate_wartosc -= this.BindControls;
+    v_BO_wydruk_WAR.eventUpdate_wartosc -= this.BindControls;
     v_BO_asort_ILO.eventUpdate_ilosc -= this.BindControls;
-    OpeningMember3Quantity.eventUpdate_ilosc -= this.BindControls;
-    OpeningMember2Quantity.eventUpdate_ilosc -= this.BindControls;
-    OpeningMember1Quantity.eventUpdate_ilosc -= this.BindControls;
+    v_BO_czl3_ILO.eventUpdate_ilosc -= this.BindControls;
+    v_BO_czl2_ILO.eventUpdate_ilosc -= this.BindControls;
+    v_BO_czl1_ILO.eventUpdate_ilosc -= this.BindControls;
     v_BO_grupa_ILO.eventUpdate_ilosc -= this.BindControls;
     v_BO_strona_ILO.eventUpdate_ilosc -= this.BindControls;
-    OpeningPrintoutQuantity.eventUpdate_ilosc -= this.BindControls;
+    v_BO_wydruk_ILO.eventUpdate_ilosc -= this.BindControls;
     this.IlPozChanged -= this.BindControls;
     this.LpChanged -= this.BindControls;
-    IncomeAuxValue.eventUpdate_wartosc -= this.BindControls;
-    ExpenseAuxValue.eventUpdate_wartosc -= this.BindControls;
-    IncomeAuxQuantity.eventUpdate_ilosc -= this.BindControls;
-    ExpenseAuxQuantity.eventUpdate_ilosc -= this.BindControls;
+    v_PrPomWA.eventUpdate_wartosc -= this.BindControls;
+    v_RoPomWA.eventUpdate_wartosc -= this.BindControls;
+    v_PrPomIl.eventUpdate_ilosc -= this.BindControls;
+    v_RoPomIl.eventUpdate_ilosc -= this.BindControls;
     v_B_otwarcia_WAR.eventUpdate_wartosc -= this.BindControls;
     v_B_otwarcia_ILO.eventUpdate_ilosc -= this.BindControls;
     this.AssortmentChanged -= this.BindControls;
@@ -314,19 +314,19 @@ partial class GraphicPrintoutForm : System.Windows.Forms.Form
     data_v_BO_wydruk_ILO.Register(this.reflect, "v BO wydruk     ILO");
     // (int)val only unboxes a boxed int. A boxed long 5 or short 5 throws InvalidCastException
     // even though the value fits, and null throws NullReferenceException. The checked setter goes
-    // through IlPoz, while the raw setter and dirty flag use field_v_il_poz and isDirty_v_il_poz.
+    // through v_il_poz, while the raw setter and dirty flag use field_v_il_poz and isDirty_v_il_poz.
     // The registered name matches neither member name.
     reflect.Register("v il. poz", null, typeof(int),
-      delegate() { return this.IlPoz; },
-      delegate(object val) { this.IlPoz = (int)val; },
+      delegate() { return this.v_il_poz; },
+      delegate(object val) { this.v_il_poz = (int)val; },
       delegate(object val) { this.field_v_il_poz = (int)val; },
       delegate() { return this.isDirty_v_il_poz; });
 
-    // Same int unboxing rule as above. The checked setter goes through Lp, while the raw setter
+    // Same int unboxing rule as above. The checked setter goes through v_L_p_, while the raw setter
     // writes field_v_L_p_.
     reflect.Register("v L.p.", null, typeof(int),
-      delegate() { return this.Lp; },
-      delegate(object val) { this.Lp = (int)val; },
+      delegate() { return this.v_L_p_; },
+      delegate(object val) { this.v_L_p_ = (int)val; },
       delegate(object val) { this.field_v_L_p_ = (int)val; },
       delegate() { return this.isDirty_v_L_p_; });
 

@@ -10,7 +10,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
     using System.Drawing;
     using System.Windows.Forms;
 
-    public partial class GraphicPrintoutForm : Form
+    public partial class Wydruk_graficzny : Form
     {
         private void BindControls()
         {
@@ -250,7 +250,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
             this.recordInitControl.Size = new System.Drawing.Size(10, 20);
             this.recordInitControl.TabIndex = 0;
             // 
-            // GraphicPrintoutForm
+            // Wydruk_graficzny
             // 
             this.AutoScroll = true;
             this.BackColor = System.Drawing.SystemColors.ButtonFace;

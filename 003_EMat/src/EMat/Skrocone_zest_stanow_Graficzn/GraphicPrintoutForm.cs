@@ -10,7 +10,7 @@ using LannoDex;
 using System.ComponentModel;
 namespace EMat.Skrocone_zest_stanow_Graficzn
 {
-	public partial class GraphicPrintoutForm : System.Windows.Forms.Form
+	public partial class Wydruk_graficzny : System.Windows.Forms.Form
 	{
 
 		public ExecutionControl executionControl;
@@ -51,7 +51,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		public CursorParkControl recordInitControl;
 		public CursorParkControl recordFinalizeControl;
 
-		public GraphicPrintoutForm()
+		public Wydruk_graficzny()
 		{
 			// The designer-created controls exist only after InitializeComponent, so it has to run
 			// before RegisterFields.
@@ -59,7 +59,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 			RegisterFields();
 		}
 
-		public GraphicPrintoutForm(Prosze_czekac parentControl)
+		public Wydruk_graficzny(Prosze_czekac parentControl)
 		{
 			InitializeComponent();
 			// parent is assigned before RegisterFields so that registration can already reach it.
@@ -200,7 +200,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datawartosc data_v_Rozch_czl3_WAR = new Datawartosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datawartosc ExpenseMember3Value
+		public virtual Datawartosc v_Rozch_czl3_WAR
 		{
 			get
 			{
@@ -222,7 +222,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datawartosc data_v_Rozch_czl2_WAR = new Datawartosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datawartosc ExpenseMember2Value
+		public virtual Datawartosc v_Rozch_czl2_WAR
 		{
 			get
 			{
@@ -244,7 +244,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datawartosc data_v_Rozch_czl1_WAR = new Datawartosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datawartosc ExpenseMember1Value
+		public virtual Datawartosc v_Rozch_czl1_WAR
 		{
 			get
 			{
@@ -310,7 +310,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datawartosc data_v_rozch_wydr_WAR = new Datawartosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datawartosc ExpensePrintoutValue
+		public virtual Datawartosc v_rozch_wydr_WAR
 		{
 			get
 			{
@@ -357,7 +357,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datailosc data_v_Rozch_czl3_ILO = new Datailosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datailosc ExpenseMember3Quantity
+		public virtual Datailosc v_Rozch_czl3_ILO
 		{
 			get
 			{
@@ -379,7 +379,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datailosc data_v_Rozch_czl2_ILO = new Datailosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datailosc ExpenseMember2Quantity
+		public virtual Datailosc v_Rozch_czl2_ILO
 		{
 			get
 			{
@@ -401,7 +401,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datailosc data_v_Rozch_czl1_ILO = new Datailosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datailosc ExpenseMember1Quantity
+		public virtual Datailosc v_Rozch_czl1_ILO
 		{
 			get
 			{
@@ -467,7 +467,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datailosc data_v_rozch_wydr_ILO = new Datailosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datailosc ExpensePrintoutQuantity
+		public virtual Datailosc v_rozch_wydr_ILO
 		{
 			get
 			{
@@ -499,7 +499,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datawartosc data_v_BO_czl3_WAR = new Datawartosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datawartosc OpeningMember3Value
+		public virtual Datawartosc v_BO_czl3_WAR
 		{
 			get
 			{
@@ -510,7 +510,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datawartosc data_v_BO_czl2_WAR = new Datawartosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datawartosc OpeningMember2Value
+		public virtual Datawartosc v_BO_czl2_WAR
 		{
 			get
 			{
@@ -521,7 +521,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datawartosc data_v_BO_Czl1_WAR = new Datawartosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datawartosc OpeningMember1Value
+		public virtual Datawartosc v_BO_Czl1_WAR
 		{
 			get
 			{
@@ -554,7 +554,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datawartosc data_v_BO_wydruk_WAR = new Datawartosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datawartosc OpeningPrintoutValue
+		public virtual Datawartosc v_BO_wydruk_WAR
 		{
 			get
 			{
@@ -576,7 +576,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datailosc data_v_BO_czl3_ILO = new Datailosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datailosc OpeningMember3Quantity
+		public virtual Datailosc v_BO_czl3_ILO
 		{
 			get
 			{
@@ -587,7 +587,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datailosc data_v_BO_czl2_ILO = new Datailosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datailosc OpeningMember2Quantity
+		public virtual Datailosc v_BO_czl2_ILO
 		{
 			get
 			{
@@ -598,7 +598,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datailosc data_v_BO_czl1_ILO = new Datailosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datailosc OpeningMember1Quantity
+		public virtual Datailosc v_BO_czl1_ILO
 		{
 			get
 			{
@@ -631,7 +631,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datailosc data_v_BO_wydruk_ILO = new Datailosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datailosc OpeningPrintoutQuantity
+		public virtual Datailosc v_BO_wydruk_ILO
 		{
 			get
 			{
@@ -640,7 +640,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		}
 		private DataEngine DataSource65tableROB_ZestawObrIStanowSQL;
 		/// <summary>
-		/// The same "#####" format drives both directions of the string conversion for IlPoz.
+		/// The same "#####" format drives both directions of the string conversion for v_il_poz.
 		/// </summary>
 		private const string format_v_il_poz = "#####";
 		public bool isDirty_v_il_poz;
@@ -654,7 +654,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 			}
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual int IlPoz
+		public virtual int v_il_poz
 		{
 			get
 			{
@@ -662,7 +662,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 			}
 			set
 			{
-				// Assigning an equal value does nothing. With IlPoz at 12, assigning 12 again
+				// Assigning an equal value does nothing. With v_il_poz at 12, assigning 12 again
 				// leaves isDirty_v_il_poz unchanged and calls no handler.
 				if (this.field_v_il_poz != value)
 				{
@@ -680,13 +680,13 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		{
 			get
 			{
-				return Language.Str(IlPoz, format_v_il_poz);
+				return Language.Str(v_il_poz, format_v_il_poz);
 			}
 			set
 			{
 				// The text is converted to an int first, so text that gives the current count
 				// raises nothing, the same as assigning the int.
-				IlPoz = Language.ValInt(value, format_v_il_poz, null, 0);
+				v_il_poz = Language.ValInt(value, format_v_il_poz, null, 0);
 			}
 		}
 		private const string format_v_L_p_ = "#####";
@@ -701,7 +701,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 			}
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual int Lp
+		public virtual int v_L_p_
 		{
 			get
 			{
@@ -725,17 +725,17 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		{
 			get
 			{
-				return Language.Str(Lp, format_v_L_p_);
+				return Language.Str(v_L_p_, format_v_L_p_);
 			}
 			set
 			{
-				Lp = Language.ValInt(value, format_v_L_p_, null, 0);
+				v_L_p_ = Language.ValInt(value, format_v_L_p_, null, 0);
 			}
 		}
 		private Datawartosc data_v_PrPomWA = new Datawartosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datawartosc IncomeAuxValue
+		public virtual Datawartosc v_PrPomWA
 		{
 			get
 			{
@@ -746,7 +746,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datawartosc data_v_RoPomWA = new Datawartosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datawartosc ExpenseAuxValue
+		public virtual Datawartosc v_RoPomWA
 		{
 			get
 			{
@@ -757,7 +757,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datailosc data_v_PrPomIl = new Datailosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datailosc IncomeAuxQuantity
+		public virtual Datailosc v_PrPomIl
 		{
 			get
 			{
@@ -768,7 +768,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 		private Datailosc data_v_RoPomIl = new Datailosc();
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Datailosc ExpenseAuxQuantity
+		public virtual Datailosc v_RoPomIl
 		{
 			get
 			{
@@ -776,6 +776,8 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 			}
 		}
 		public Ilosci_i_wartosci TaskIlosci_i_wartosci;
+		/// <summary>The graphic printout's output (made in Run, generated in Terminate).</summary>
+		public GUIOutputEngine IOWydruk1;
 		public IiTN_decyzja ProgiTN_decyzja;
 
 		private Datawartosc data_v_B_otwarcia_WAR = new Datawartosc();

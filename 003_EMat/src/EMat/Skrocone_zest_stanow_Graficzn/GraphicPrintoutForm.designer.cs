@@ -1,6 +1,6 @@
 namespace EMat.Skrocone_zest_stanow_Graficzn
 {
-    public partial class GraphicPrintoutForm : System.Windows.Forms.Form
+    public partial class Wydruk_graficzny : System.Windows.Forms.Form
     {
         bool DataInitialize(
             int RowNumber)
