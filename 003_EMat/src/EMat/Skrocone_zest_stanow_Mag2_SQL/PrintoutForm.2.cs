@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 
 namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 {
-    public partial class PrintoutForm : Form
+    public partial class Wydruk : Form
     {
         /// <summary>
         /// Detaches every change notification this form subscribed to, and runs when the form
@@ -114,52 +114,52 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
             // its own line here.
             v_Rozch_asort_WAR.eventUpdate_wartosc -= BindControls;
             v_Przych_asort_WAR.eventUpdate_wartosc -= BindControls;
-            Part3OutgoingValue.eventUpdate_wartosc -= BindControls;
+            v_Rozch_czl3_WAR.eventUpdate_wartosc -= BindControls;
             v_Przych_czl3_WAR.eventUpdate_wartosc -= BindControls;
-            Part2OutgoingValue.eventUpdate_wartosc -= BindControls;
+            v_Rozch_czl2_WAR.eventUpdate_wartosc -= BindControls;
             v_Przych_czl2_WAR.eventUpdate_wartosc -= BindControls;
-            Part1OutgoingValue.eventUpdate_wartosc -= BindControls;
+            v_Rozch_czl1_WAR.eventUpdate_wartosc -= BindControls;
             v_Przych_czl1_WAR.eventUpdate_wartosc -= BindControls;
             v_Rozch_grupa_WAR.eventUpdate_wartosc -= BindControls;
             v_Przych_grupa_WAR.eventUpdate_wartosc -= BindControls;
             v_rozch_strona_WAR.eventUpdate_wartosc -= BindControls;
             v_przych_strona_WAR.eventUpdate_wartosc -= BindControls;
-            PrintOutgoingValue.eventUpdate_wartosc -= BindControls;
+            v_rozch_wydr_WAR.eventUpdate_wartosc -= BindControls;
             v_przych_wydr_WAR.eventUpdate_wartosc -= BindControls;
             v_Rozch_asort_ILO.eventUpdate_ilosc -= BindControls;
             v_Przych_asort_ILO.eventUpdate_ilosc -= BindControls;
-            Part3OutgoingQuantity.eventUpdate_ilosc -= BindControls;
+            v_Rozch_czl3_ILO.eventUpdate_ilosc -= BindControls;
             v_Przych_czl3_ILO.eventUpdate_ilosc -= BindControls;
-            Part2OutgoingQuantity.eventUpdate_ilosc -= BindControls;
+            v_Rozch_czl2_ILO.eventUpdate_ilosc -= BindControls;
             v_Przych_czl2_ILO.eventUpdate_ilosc -= BindControls;
-            Part1OutgoingQuantity.eventUpdate_ilosc -= BindControls;
+            v_Rozch_czl1_ILO.eventUpdate_ilosc -= BindControls;
             v_Przych_czl1_ILO.eventUpdate_ilosc -= BindControls;
             v_Rozch_grupa_ILO.eventUpdate_ilosc -= BindControls;
             v_Przych_grupa_ILO.eventUpdate_ilosc -= BindControls;
             v_rozch_strona_ILO.eventUpdate_ilosc -= BindControls;
             v_przych_strona_ILO.eventUpdate_ilosc -= BindControls;
-            PrintOutgoingQuantity.eventUpdate_ilosc -= BindControls;
+            v_rozch_wydr_ILO.eventUpdate_ilosc -= BindControls;
             v_przych_wydr_ILO.eventUpdate_ilosc -= BindControls;
             v_BO_asort_WAR.eventUpdate_wartosc -= BindControls;
-            Part3OpeningValue.eventUpdate_wartosc -= BindControls;
-            Part2OpeningValue.eventUpdate_wartosc -= BindControls;
-            Part1OpeningValue.eventUpdate_wartosc -= BindControls;
+            v_BO_czl3_WAR.eventUpdate_wartosc -= BindControls;
+            v_BO_czl2_WAR.eventUpdate_wartosc -= BindControls;
+            v_BO_Czl1_WAR.eventUpdate_wartosc -= BindControls;
             v_BO_grupa_WAR.eventUpdate_wartosc -= BindControls;
             v_BO_strona_WAR.eventUpdate_wartosc -= BindControls;
-            PrintOpeningValue.eventUpdate_wartosc -= BindControls;
+            v_BO_wydruk_WAR.eventUpdate_wartosc -= BindControls;
             v_BO_asort_ILO.eventUpdate_ilosc -= BindControls;
-            Part3OpeningQuantity.eventUpdate_ilosc -= BindControls;
-            Part2OpeningQuantity.eventUpdate_ilosc -= BindControls;
-            Part1OpeningQuantity.eventUpdate_ilosc -= BindControls;
+            v_BO_czl3_ILO.eventUpdate_ilosc -= BindControls;
+            v_BO_czl2_ILO.eventUpdate_ilosc -= BindControls;
+            v_BO_czl1_ILO.eventUpdate_ilosc -= BindControls;
             v_BO_grupa_ILO.eventUpdate_ilosc -= BindControls;
             v_BO_strona_ILO.eventUpdate_ilosc -= BindControls;
-            PrintOpeningQuantity.eventUpdate_ilosc -= BindControls;
+            v_BO_wydruk_ILO.eventUpdate_ilosc -= BindControls;
             IlPozChangedHandler -= BindControls;
             LPChangedHandler -= BindControls;
-            IncomingTempValue.eventUpdate_wartosc -= BindControls;
-            OutgoingTempValue.eventUpdate_wartosc -= BindControls;
-            PrPomQuantity.eventUpdate_ilosc -= BindControls;
-            RoPomQuantity.eventUpdate_ilosc -= BindControls;
+            v_PrPomWA.eventUpdate_wartosc -= BindControls;
+            v_RoPomWA.eventUpdate_wartosc -= BindControls;
+            v_PrPomIl.eventUpdate_ilosc -= BindControls;
+            v_RoPomIl.eventUpdate_ilosc -= BindControls;
             v_B_otwarcia_WAR.eventUpdate_wartosc -= BindControls;
             v_B_otwarcia_ILO.eventUpdate_ilosc -= BindControls;
             AsortymentChangedHandler -= BindControls;
@@ -191,8 +191,8 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
             // flag. Keep the property and the field_ and isDirty_ members of one variable together
             // in one call.
             reflect.Register("v-fenviVo", null, typeof(string),
-                () => FenviVo,
-                val => FenviVo = (string)val,
+                () => v_fenviVo,
+                val => v_fenviVo = (string)val,
                 val => field_v_fenviVo = (string)val,
                 () => isDirty_v_fenviVo
             );
@@ -320,14 +320,14 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
             // (bool) casts for "vs pocz str" and "v-Jest Magazyn ?" follow the same rule. The
             // (string) casts accept null.
             reflect.Register("v il. poz", null, typeof(int),
-                () => IlPoz,
-                val => IlPoz = (int)val,
+                () => v_il_poz,
+                val => v_il_poz = (int)val,
                 val => field_v_il_poz = (int)val,
                 () => isDirty_v_il_poz
             );
             reflect.Register("v L.p.", null, typeof(int),
-                () => LP,
-                val => LP = (int)val,
+                () => v_L_p_,
+                val => v_L_p_ = (int)val,
                 val => field_v_L_p_ = (int)val,
                 () => isDirty_v_L_p_
             );

@@ -6,7 +6,7 @@ using LannoDex;
 
 namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 {
-	public partial class PrintoutForm : System.Windows.Forms.Form
+	public partial class Wydruk : System.Windows.Forms.Form
   {
 		
 		/// <summary>
@@ -39,13 +39,13 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				{
 					// Closing balance = opening + incoming - outgoing, e.g. 100 + 30 - 20 = 110.
 					// The quantity column is an empty string when ve_Sumuj_ilosci is off.
-					PrintEngine.Append(typeof(Report_Wydruk_Koniec_wydruku_w), new object[] { Language.Str( KMPRuntime.Lang.Strings.Repeat("ť", parent.parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( PrintOpeningQuantity.ilosc + v_przych_wydr_ILO.ilosc - PrintOutgoingQuantity.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( PrintOpeningValue.wartosc + v_przych_wydr_WAR.wartosc - PrintOutgoingValue.wartosc, "N############.##C"), Language.Str( KMPRuntime.Lang.Strings.Repeat("ť", parent.parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str( parent.parent.v_Nagl6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+					IOWydruk.Append(typeof(Report_Wydruk_Koniec_wydruku_w), new object[] { Language.Str( KMPRuntime.Lang.Strings.Repeat("ť", parent.parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( v_BO_wydruk_ILO.ilosc + v_przych_wydr_ILO.ilosc - v_rozch_wydr_ILO.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( v_BO_wydruk_WAR.wartosc + v_przych_wydr_WAR.wartosc - v_rozch_wydr_WAR.wartosc, "N############.##C"), Language.Str( KMPRuntime.Lang.Strings.Repeat("ť", parent.parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str( parent.parent.v_Nagl6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				}
 				if(parent.parent.vs_Nacisnieto_ESC.Tak_Nie_P)
 				{
 					// The padding on each side is half the width minus 11 and minus 10. For a
 					// width of 80 that is 29 and 30 spaces.
-					PrintEngine.Append(typeof(Report_Wydruk_Przerawanie_wydruku_w), new object[] { Language.Str( KMPRuntime.Lang.Strings.Repeat("!", parent.parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str( "!!!" + KMPRuntime.Lang.Strings.Repeat(" ", (int)(KMPRuntime.Lang.Numbers.div( parent.parent.vs_Szer_wydr, 2) - 11)) + "Wydruk przerwano" + KMPRuntime.Lang.Strings.Repeat(" ", (int)(KMPRuntime.Lang.Numbers.div( parent.parent.vs_Szer_wydr, 2) - 10)) + "!!!", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str( KMPRuntime.Lang.Strings.Repeat("!", parent.parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+					IOWydruk.Append(typeof(Report_Wydruk_Przerawanie_wydruku_w), new object[] { Language.Str( KMPRuntime.Lang.Strings.Repeat("!", parent.parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str( "!!!" + KMPRuntime.Lang.Strings.Repeat(" ", (int)(KMPRuntime.Lang.Numbers.div( parent.parent.vs_Szer_wydr, 2) - 11)) + "Wydruk przerwano" + KMPRuntime.Lang.Strings.Repeat(" ", (int)(KMPRuntime.Lang.Numbers.div( parent.parent.vs_Szer_wydr, 2) - 10)) + "!!!", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str( KMPRuntime.Lang.Strings.Repeat("!", parent.parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				}
 				executionControl.IsActive = false;
 			}
@@ -67,10 +67,10 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			// and more than one warehouse is being printed.
 			if(v_Jest_Magazyn_ && parent.parent.parent.v_Wiele_magazynow_)
 			{
-				PrintEngine.Append(typeof(Report_Wydruk_Rozdziel_w), new object[] { Language.Str( KMPRuntime.Lang.Strings.Repeat("-", parent.parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
-				PrintEngine.Append(typeof(Report_Wydruk_Razem_MAGAZYN), new object[] { Language.Str( tableFenrarix.SyMag.SY_magazynu_Z, "##P0Z0"), Language.Str( v_Wartosc_MAGAZYN.Obroty, "N############.##C") }, new object[0], new object[0]);
-				// LP restarts after each warehouse total.
-				LP = 0;
+				IOWydruk.Append(typeof(Report_Wydruk_Rozdziel_w), new object[] { Language.Str( KMPRuntime.Lang.Strings.Repeat("-", parent.parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+				IOWydruk.Append(typeof(Report_Wydruk_Razem_MAGAZYN), new object[] { Language.Str( tableFenrarix.SyMag.SY_magazynu_Z, "##P0Z0"), Language.Str( v_Wartosc_MAGAZYN.Obroty, "N############.##C") }, new object[0], new object[0]);
+				// v_L_p_ restarts after each warehouse total.
+				v_L_p_ = 0;
 				
 			}
 			ProcessKeys( true );
@@ -100,7 +100,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			if((KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz, "G")))
 			{
 				// A group with at most one position and no part-1 subtotals gets no total line.
-				if(((IlPoz > 1) || (parent.parent.v_il_cz1 > 0)))
+				if(((v_il_poz > 1) || (parent.parent.v_il_cz1 > 0)))
 				{
 					if((parent.parent.vs_Nr_linii + 4) > parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku)
 					{
@@ -109,7 +109,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						ProcessKeys( true );
 						
 					}
-					PrintEngine.Append(typeof(Report_Wydruk_Razem_grupa_w), new object[] { Language.Str( tableFenrarix.SyGrup.SY_GR_asortymentu_Z, "UUUUUU"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( v_BO_grupa_ILO.ilosc + v_Przych_grupa_ILO.ilosc - v_Rozch_grupa_ILO.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( v_BO_grupa_WAR.wartosc + v_Przych_grupa_WAR.wartosc - v_Rozch_grupa_WAR.wartosc, "N############.##C") }, new object[0], new object[0]);
+					IOWydruk.Append(typeof(Report_Wydruk_Razem_grupa_w), new object[] { Language.Str( tableFenrarix.SyGrup.SY_GR_asortymentu_Z, "UUUUUU"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( v_BO_grupa_ILO.ilosc + v_Przych_grupa_ILO.ilosc - v_Rozch_grupa_ILO.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( v_BO_grupa_WAR.wartosc + v_Przych_grupa_WAR.wartosc - v_Rozch_grupa_WAR.wartosc, "N############.##C") }, new object[0], new object[0]);
 					// Every printed total advances the line counter, so later page-break checks
 					// stay correct.
 					parent.parent.vs_Nr_linii++;
@@ -117,7 +117,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				}
 				// The counters are cleared whether or not a total was printed.
 				parent.parent.v_il_cz1 = 0;
-				IlPoz = 0;
+				v_il_poz = 0;
 				// Max keeps the highest level closed so far. Group is 5, part 1 is 4, part 2 is 3,
 				// item is 2, assortment is 1.
 				vs_Poziom = KMPRuntime.Lang.Numbers.Max(vs_Poziom, 5);
@@ -134,12 +134,12 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			// finalize handler repeats this exact test.
 			if((((((KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz, "A")) && ((parent.parent.parent.tableParEmatLink133.Dl1Czl > 0) && ((parent.parent.parent.tableParEmatLink133.Dl2Czl > 0) || (parent.parent.parent.tableParEmatLink133.MetodyWyc == 1)))) || (((KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz, "G")) && ((parent.parent.parent.tableParEmatLink133.Dl2Czl == 0))))))))
 			{
-				Part1OutgoingValue.wartosc = 0;
+				v_Rozch_czl1_WAR.wartosc = 0;
 				v_Przych_czl1_WAR.wartosc = 0;
-				Part1OutgoingQuantity.ilosc = 0;
+				v_Rozch_czl1_ILO.ilosc = 0;
 				v_Przych_czl1_ILO.ilosc = 0;
-				Part1OpeningValue.wartosc = 0;
-				Part1OpeningQuantity.ilosc = 0;
+				v_BO_Czl1_WAR.wartosc = 0;
+				v_BO_czl1_ILO.ilosc = 0;
 				
 			}
 			ProcessKeys( true );
@@ -152,7 +152,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			{
 				// Unlike the group level, this needs more than one part-2 entry (v_il_cz2 > 1),
 				// not just one.
-				if(((IlPoz > 1) || (parent.parent.v_il_cz2 > 1)))
+				if(((v_il_poz > 1) || (parent.parent.v_il_cz2 > 1)))
 				{
 					// Counters and the level are updated even when part-1 totals are switched off
 					// by ve_Sum_Czl_1.
@@ -167,12 +167,12 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						}
 						// The code is masked with the first Dl1Czl characters of WFenviVo. The label
 						// reads "asortyment" when there is no second part.
-						PrintEngine.Append(typeof(Report_Wydruk_Razem_czlon1_w), new object[] { Language.Str( v_czlon_1, KMPRuntime.Lang.Strings.LeftSubstring( parent.parent.parent.tableParEmatLink133.WFenviVo, parent.parent.parent.tableParEmatLink133.Dl1Czl)), Language.Str( (parent.parent.parent.tableParEmatLink133.Dl2Czl == 0) ? "asortyment" : "człon 1-szy", "XXXXXXXXXXX"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( Part1OpeningQuantity.ilosc + v_Przych_czl1_ILO.ilosc - Part1OutgoingQuantity.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( Part1OpeningValue.wartosc + v_Przych_czl1_WAR.wartosc - Part1OutgoingValue.wartosc, "N############.##C") }, new object[0], new object[0]);
+						IOWydruk.Append(typeof(Report_Wydruk_Razem_czlon1_w), new object[] { Language.Str( v_czlon_1, KMPRuntime.Lang.Strings.LeftSubstring( parent.parent.parent.tableParEmatLink133.WFenviVo, parent.parent.parent.tableParEmatLink133.Dl1Czl)), Language.Str( (parent.parent.parent.tableParEmatLink133.Dl2Czl == 0) ? "asortyment" : "człon 1-szy", "XXXXXXXXXXX"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( v_BO_czl1_ILO.ilosc + v_Przych_czl1_ILO.ilosc - v_Rozch_czl1_ILO.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( v_BO_Czl1_WAR.wartosc + v_Przych_czl1_WAR.wartosc - v_Rozch_czl1_WAR.wartosc, "N############.##C") }, new object[0], new object[0]);
 						parent.parent.vs_Nr_linii++;
 						vs_pocz_str =  false ;
 					}
 				}
-				IlPoz = 0;
+				v_il_poz = 0;
 				parent.parent.v_il_cz2 = 0;
 				vs_Poziom = KMPRuntime.Lang.Numbers.Max(vs_Poziom, 4);
 				
@@ -190,11 +190,11 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				if((((((KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz, "A")) && ((parent.parent.parent.tableParEmatLink133.Dl2Czl > 0) && ((parent.parent.parent.tableParEmatLink133.Dl3Czl > 0) || (parent.parent.parent.tableParEmatLink133.MetodyWyc == 1)))) || (((KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz, "G")) && ((parent.parent.parent.tableParEmatLink133.Dl3Czl == 0))))))))
 				{
 					v_Przych_czl2_WAR.wartosc = 0;
-					Part2OutgoingValue.wartosc = 0;
-					Part2OutgoingQuantity.ilosc = 0;
+					v_Rozch_czl2_WAR.wartosc = 0;
+					v_Rozch_czl2_ILO.ilosc = 0;
 					v_Przych_czl2_ILO.ilosc = 0;
-					Part2OpeningValue.wartosc = 0;
-					Part2OpeningQuantity.ilosc = 0;
+					v_BO_czl2_WAR.wartosc = 0;
+					v_BO_czl2_ILO.ilosc = 0;
 					
 				}
 			}
@@ -208,7 +208,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			{
 				if((((((KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz, "A")) && ((parent.parent.parent.tableParEmatLink133.Dl2Czl > 0) && ((parent.parent.parent.tableParEmatLink133.Dl3Czl > 0) || (parent.parent.parent.tableParEmatLink133.MetodyWyc == 1)))) || (((KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz, "G")) && ((parent.parent.parent.tableParEmatLink133.Dl3Czl == 0))))))))
 				{
-					if(((IlPoz > 1) || (parent.parent.v_il_cz3 > 1)))
+					if(((v_il_poz > 1) || (parent.parent.v_il_cz3 > 1)))
 					{
 						if((parent.parent.vs_Nr_linii + 4) > parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku)
 						{
@@ -219,13 +219,13 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						}
 						// The mask covers Dl1Czl + Dl2Czl + 1 characters of WFenviVo. For example,
 						// lengths 3 and 4 give 8 characters.
-						PrintEngine.Append(typeof(Report_Wydruk_Razem_czlon2_w), new object[] { Language.Str( v_czlon_2, KMPRuntime.Lang.Strings.LeftSubstring( parent.parent.parent.tableParEmatLink133.WFenviVo, parent.parent.parent.tableParEmatLink133.Dl1Czl + parent.parent.parent.tableParEmatLink133.Dl2Czl + 1)), Language.Str( (parent.parent.parent.tableParEmatLink133.Dl3Czl == 0) ? "asortyment" : "człon 2-gi", "XXXXXXXXXX"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( Part2OpeningQuantity.ilosc + v_Przych_czl2_ILO.ilosc - Part2OutgoingQuantity.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( Part2OpeningValue.wartosc + v_Przych_czl2_WAR.wartosc - Part2OutgoingValue.wartosc, "N############.##C") }, new object[0], new object[0]);
+						IOWydruk.Append(typeof(Report_Wydruk_Razem_czlon2_w), new object[] { Language.Str( v_czlon_2, KMPRuntime.Lang.Strings.LeftSubstring( parent.parent.parent.tableParEmatLink133.WFenviVo, parent.parent.parent.tableParEmatLink133.Dl1Czl + parent.parent.parent.tableParEmatLink133.Dl2Czl + 1)), Language.Str( (parent.parent.parent.tableParEmatLink133.Dl3Czl == 0) ? "asortyment" : "człon 2-gi", "XXXXXXXXXX"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( v_BO_czl2_ILO.ilosc + v_Przych_czl2_ILO.ilosc - v_Rozch_czl2_ILO.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( v_BO_czl2_WAR.wartosc + v_Przych_czl2_WAR.wartosc - v_Rozch_czl2_WAR.wartosc, "N############.##C") }, new object[0], new object[0]);
 						parent.parent.vs_Nr_linii++;
 						vs_pocz_str =  false ;
 					}
 					// Here the counters are reset only when the part-2 condition holds, so they
 					// keep counting otherwise.
-					IlPoz = 0;
+					v_il_poz = 0;
 					parent.parent.v_il_cz3 = 0;
 					vs_Poziom = KMPRuntime.Lang.Numbers.Max(vs_Poziom, 3);
 					
@@ -249,7 +249,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				}
 				// Repeating " -" half the width times fills the width exactly when the width is
 				// even. For example, a width of 80 gives 40 pairs, which is 80 characters.
-				PrintEngine.Append(typeof(Report_Wydruk_Rozdziel_w_1), new object[] { Language.Str( KMPRuntime.Lang.Strings.Repeat(" -", (int)(KMPRuntime.Lang.Numbers.div( parent.parent.vs_Szer_wydr, 2))), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+				IOWydruk.Append(typeof(Report_Wydruk_Rozdziel_w_1), new object[] { Language.Str( KMPRuntime.Lang.Strings.Repeat(" -", (int)(KMPRuntime.Lang.Numbers.div( parent.parent.vs_Szer_wydr, 2))), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 				parent.parent.vs_Nr_linii++;
 				
 			}
@@ -261,12 +261,12 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				{
 					if((parent.parent.parent.tableParEmatLink133.Dl3Czl > 0))
 					{
-						Part3OutgoingValue.wartosc = 0;
+						v_Rozch_czl3_WAR.wartosc = 0;
 						v_Przych_czl3_WAR.wartosc = 0;
-						Part3OutgoingQuantity.ilosc = 0;
+						v_Rozch_czl3_ILO.ilosc = 0;
 						v_Przych_czl3_ILO.ilosc = 0;
-						Part3OpeningValue.wartosc = 0;
-						Part3OpeningQuantity.ilosc = 0;
+						v_BO_czl3_WAR.wartosc = 0;
+						v_BO_czl3_ILO.ilosc = 0;
 						
 					}
 				}
@@ -283,7 +283,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				{
 					if((parent.parent.parent.tableParEmatLink133.Dl3Czl > 0))
 					{
-						if(((IlPoz > 1) || (parent.parent.v_il_asort > 1)))
+						if(((v_il_poz > 1) || (parent.parent.v_il_asort > 1)))
 						{
 							if((parent.parent.vs_Nr_linii + 4) > parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku)
 							{
@@ -294,11 +294,11 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 							}
 							// The label reads "człon 3-ci" only with MetodyWyc 1 and warehouse
 							// code 0. Otherwise it reads "asortyment".
-							PrintEngine.Append(typeof(Report_Wydruk_Razem_czlon3_w), new object[] { Language.Str( tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.parent.tableParEmatLink133.WFenviVo), Language.Str( ((parent.parent.parent.tableParEmatLink133.MetodyWyc == 1) && (parent.parent.parent.VE_SyMag_OD.SY_magazynu_Z == 0)) ? "człon 3-ci" : "asortyment", "XXXXXXXXXXXXXXX"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( Part3OpeningQuantity.ilosc + v_Przych_czl3_ILO.ilosc - Part3OutgoingQuantity.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( Part3OpeningValue.wartosc + v_Przych_czl3_WAR.wartosc - Part3OutgoingValue.wartosc, "N############.##C") }, new object[0], new object[0]);
+							IOWydruk.Append(typeof(Report_Wydruk_Razem_czlon3_w), new object[] { Language.Str( tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.parent.tableParEmatLink133.WFenviVo), Language.Str( ((parent.parent.parent.tableParEmatLink133.MetodyWyc == 1) && (parent.parent.parent.VE_SyMag_OD.SY_magazynu_Z == 0)) ? "człon 3-ci" : "asortyment", "XXXXXXXXXXXXXXX"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( v_BO_czl3_ILO.ilosc + v_Przych_czl3_ILO.ilosc - v_Rozch_czl3_ILO.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( v_BO_czl3_WAR.wartosc + v_Przych_czl3_WAR.wartosc - v_Rozch_czl3_WAR.wartosc, "N############.##C") }, new object[0], new object[0]);
 							parent.parent.vs_Nr_linii++;
 							vs_pocz_str =  false ;
 						}
-						IlPoz = 0;
+						v_il_poz = 0;
 						parent.parent.v_il_asort = 0;
 						vs_Poziom = KMPRuntime.Lang.Numbers.Max(vs_Poziom, 2);
 						
@@ -337,7 +337,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				if(((parent.parent.parent.VE_SyMag_OD.SY_magazynu_Z == 0) || (parent.parent.parent.VE_SyZak.SY_zakladu_Z == 0)))
 				{
 					// A single position produces no assortment total.
-					if((IlPoz > 1))
+					if((v_il_poz > 1))
 					{
 						if((parent.parent.vs_Nr_linii + 4) > parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku)
 						{
@@ -348,10 +348,10 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						}
 						// With a second part present, the mask is the trimmed v_FenviVo_pic followed
 						// by "XXX". Otherwise "X25" is used.
-						PrintEngine.Append(typeof(Report_Wydruk_Razem_asortyment_w), new object[] { Language.Str( v_asortyment, (parent.parent.parent.tableParEmatLink133.Dl2Czl > 0) ? KMPRuntime.Lang.Strings.STrim( parent.parent.parent.v_FenviVo_pic) + "XXX" : "X25"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( v_BO_asort_ILO.ilosc + v_Przych_asort_ILO.ilosc - v_Rozch_asort_ILO.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( v_B_otwarcia_WAR.wartosc + IncomingTempValue.wartosc - OutgoingTempValue.wartosc, "N############.##C") }, new object[0], new object[0]);
+						IOWydruk.Append(typeof(Report_Wydruk_Razem_asortyment_w), new object[] { Language.Str( v_asortyment, (parent.parent.parent.tableParEmatLink133.Dl2Czl > 0) ? KMPRuntime.Lang.Strings.STrim( parent.parent.parent.v_FenviVo_pic) + "XXX" : "X25"), Language.Str( parent.parent.parent.ve_Sumuj_ilosci ? Language.Str( v_BO_asort_ILO.ilosc + v_Przych_asort_ILO.ilosc - v_Rozch_asort_ILO.ilosc, "N10.3C") : "" , "XXXXXXXXXXXXXXXXXX"), Language.Str( v_B_otwarcia_WAR.wartosc + v_PrPomWA.wartosc - v_RoPomWA.wartosc, "N############.##C") }, new object[0], new object[0]);
 						parent.parent.vs_Nr_linii++;
 					}
-					IlPoz = 0;
+					v_il_poz = 0;
 					vs_Poziom = KMPRuntime.Lang.Numbers.Max(vs_Poziom, 1);
 					// vs_pocz_str is cleared even when no total line was printed.
 					vs_pocz_str =  false ;

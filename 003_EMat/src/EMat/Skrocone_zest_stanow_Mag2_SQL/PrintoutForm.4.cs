@@ -1,6 +1,6 @@
 namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 {
-  public partial class PrintoutForm : System.Windows.Forms.Form
+  public partial class Wydruk : System.Windows.Forms.Form
   {
     /// <summary>
     /// Handlers, the print engine and every report section are created before ShowDialog, and
@@ -15,7 +15,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
       RegisterUpdateHandlers();
       // The output file name is the trimmed full file path taken three levels up in the parent
       // chain.
-      PrintEngine = new KMPRuntime.Report.TextOutputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.parent.parent.vs_Plik_ROB_Wydr.Pelny_plik), false, true);
+      IOWydruk = new KMPRuntime.Report.TextOutputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.parent.parent.vs_Plik_ROB_Wydr.Pelny_plik), false, true);
       textDataWydruk_Naglowek_1 = new Report_Wydruk_Naglowek_1(this);
       textDataWydruk_Naglowek_5_1 = new Report_Wydruk_Naglowek_5_1(this);
       textDataWydruk_Naglowek_6_1 = new Report_Wydruk_Naglowek_6_1(this);
@@ -96,13 +96,13 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
       DataSource64tableROB_ZestawObrIStanowSQL = null;
       tableROB_ZestawObrIStanowSQLLink64.ResetIdentity();
       // The printout file is generated here, after the form is closed and the data sources are
-      // released. PrintEngine is set to null right after, so a later call cannot generate it a
+      // released. IOWydruk is set to null right after, so a later call cannot generate it a
       // second time.
-      if (PrintEngine != null)
+      if (IOWydruk != null)
       {
-        PrintEngine.Generate();
+        IOWydruk.Generate();
       }
-      PrintEngine = null;
+      IOWydruk = null;
       // The report sections are dropped after generation. Run creates a fresh set each time.
       textDataWydruk_Naglowek_1 = null;
       textDataWydruk_Naglowek_5_1 = null;
@@ -301,9 +301,9 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
         tableFenrarix.ReadWRoz11(row);
         tableFenrarix.ReadWRoz12(row);
         tableFenrarix.ReadDzPrz(row);
-        // FenviVo holds the trimmed material code. The keys below are cut from the untrimmed field
+        // v_fenviVo holds the trimmed material code. The keys below are cut from the untrimmed field
         // instead.
-        FenviVo = KMPRuntime.Lang.Strings.STrim(tableFenrarix.FenviVo.SY_asortymentu_Z);
+        v_fenviVo = KMPRuntime.Lang.Strings.STrim(tableFenrarix.FenviVo.SY_asortymentu_Z);
         if (DataSource64tableROB_ZestawObrIStanowSQL != null)
         {
           // Min and Max get the same value for each of the four fields, so the lookup is limited
@@ -443,7 +443,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
         tableFenrarix.WRoz11.wartosc = (decimal)0;
         tableFenrarix.WRoz12.wartosc = (decimal)0;
         tableFenrarix.DzPrz = KMPRuntime.Lang.Dates.InitialDate;
-        FenviVo = KMPRuntime.Lang.Strings.STrim(tableFenrarix.FenviVo.SY_asortymentu_Z);
+        v_fenviVo = KMPRuntime.Lang.Strings.STrim(tableFenrarix.FenviVo.SY_asortymentu_Z);
         if (DataSource64tableROB_ZestawObrIStanowSQL != null)
         {
           DataSource64tableROB_ZestawObrIStanowSQL.AddQuery("SyZakMin", tableROB_ZestawObrIStanowSQLLink64.PrepareSyZak(tableFenrarix.SyZak.SY_zakladu_Z));

@@ -11,7 +11,7 @@ using EMat.AllPrograms;
 using LannoDex;
 namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 {
-	public partial class PrintoutForm : Form
+	public partial class Wydruk : Form
 	{
 		/// <summary>
 		/// Each pattern is passed to Language.ZeroStr, Str or ValInt for its own field. The setters
@@ -33,7 +33,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
-		public KMPRuntime.Report.TextOutputEngine PrintEngine;
+		public KMPRuntime.Report.TextOutputEngine IOWydruk;
 		public TableFenrarix tableFenrarix = new TableFenrarix();
 		public KMPRuntime.Database.DataEngine DataSourcetableFenrarix;
 		public TableROB_ZestawObrIStanowSQL tableROB_ZestawObrIStanowSQLLink64 = new TableROB_ZestawObrIStanowSQL();
@@ -100,7 +100,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		/// form the setter stores. Assigning an empty string first then compares equal and
 		/// announces nothing.
 		/// </summary>
-		public string field_v_fenviVo = Language.ZeroStr("", PrintoutForm.format_v_fenviVo);
+		public string field_v_fenviVo = Language.ZeroStr("", Wydruk.format_v_fenviVo);
 		/// <summary>
 		/// Running totals for each report level: incoming (Przych), outgoing (Rozch) and, further
 		/// down, opening (BO). Each is kept as a value (WAR) and a quantity (ILO), for the
@@ -172,9 +172,9 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		/// Like field_v_fenviVo, the assortment and both code parts start in the form their setters
 		/// store, so an early empty assignment raises no change.
 		/// </summary>
-		public string field_v_asortyment = Language.ZeroStr("", PrintoutForm.format_v_asortyment);
-		public string field_v_czlon_2 = Language.ZeroStr("", PrintoutForm.format_v_czlon_2);
-		public string field_v_czlon_1 = Language.ZeroStr("", PrintoutForm.format_v_czlon_1);
+		public string field_v_asortyment = Language.ZeroStr("", Wydruk.format_v_asortyment);
+		public string field_v_czlon_2 = Language.ZeroStr("", Wydruk.format_v_czlon_2);
+		public string field_v_czlon_1 = Language.ZeroStr("", Wydruk.format_v_czlon_1);
 		private DataSY_GR_asortymentu_Z data_v_Grupa = new DataSY_GR_asortymentu_Z();
 		private DataCena data_v_Cena_Na_Wydruk = new DataCena();
 		private DataObroty data_v_Wartosc_MAGAZYN = new DataObroty();
@@ -198,7 +198,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		/// This constructor leaves parent null, so code that uses parent needs the other
 		/// constructor.
 		/// </summary>
-		public PrintoutForm() {
+		public Wydruk() {
 			InitializeComponent();
 			RegisterFields();
 		}
@@ -207,7 +207,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		/// parent is set after InitializeComponent and before RegisterFields, so RegisterFields
 		/// already sees the calling form.
 		/// </summary>
-		public PrintoutForm(Prosze_czekac parentControl) {
+		public Wydruk(Prosze_czekac parentControl) {
 			InitializeComponent();
 			parent = parentControl;
 			RegisterFields();
@@ -228,7 +228,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		/// </summary>
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual string FenviVo {
+		public virtual string v_fenviVo {
 			get {
 				return field_v_fenviVo;
 			}
@@ -237,15 +237,15 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				// the comparison. Two inputs that come out the same after ZeroStr count as no
 				// change, so the dirty flag is left as it was and FenviVoChangedHandler is not
 				// raised.
-				if ( field_v_fenviVo != Language.ZeroStr( value, PrintoutForm.format_v_fenviVo ) ) {
-					field_v_fenviVo = Language.ZeroStr( value, PrintoutForm.format_v_fenviVo );
+				if ( field_v_fenviVo != Language.ZeroStr( value, Wydruk.format_v_fenviVo ) ) {
+					field_v_fenviVo = Language.ZeroStr( value, Wydruk.format_v_fenviVo );
 					// The dirty flag is set before the handler runs, so a handler already sees it
 					// as true. Nothing in this class clears it, so it only records that the value
 					// changed at least once.
 					this.isDirty_v_fenviVo = true;
 					if (this.FenviVoChangedHandler != null) {
 						// Handlers receive null instead of EventArgs.Empty and must not read the
-						// second argument. A handler that assigns FenviVo again re-enters this
+						// second argument. A handler that assigns v_fenviVo again re-enters this
 						// setter, and keeps recursing only while each assignment produces a
 						// different value after ZeroStr.
 						this.FenviVoChangedHandler(this, null);
@@ -273,7 +273,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datawartosc Part3OutgoingValue {
+		public virtual LannoDex.Datawartosc v_Rozch_czl3_WAR {
 			get {
 				return data_v_Rozch_czl3_WAR;
 			}
@@ -287,7 +287,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datawartosc Part2OutgoingValue {
+		public virtual LannoDex.Datawartosc v_Rozch_czl2_WAR {
 			get {
 				return data_v_Rozch_czl2_WAR;
 			}
@@ -301,7 +301,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datawartosc Part1OutgoingValue {
+		public virtual LannoDex.Datawartosc v_Rozch_czl1_WAR {
 			get {
 				return data_v_Rozch_czl1_WAR;
 			}
@@ -343,7 +343,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datawartosc PrintOutgoingValue {
+		public virtual LannoDex.Datawartosc v_rozch_wydr_WAR {
 			get {
 				return data_v_rozch_wydr_WAR;
 			}
@@ -371,7 +371,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datailosc Part3OutgoingQuantity {
+		public virtual LannoDex.Datailosc v_Rozch_czl3_ILO {
 			get {
 				return data_v_Rozch_czl3_ILO;
 			}
@@ -385,7 +385,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datailosc Part2OutgoingQuantity {
+		public virtual LannoDex.Datailosc v_Rozch_czl2_ILO {
 			get {
 				return data_v_Rozch_czl2_ILO;
 			}
@@ -399,7 +399,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datailosc Part1OutgoingQuantity {
+		public virtual LannoDex.Datailosc v_Rozch_czl1_ILO {
 			get {
 				return data_v_Rozch_czl1_ILO;
 			}
@@ -441,7 +441,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datailosc PrintOutgoingQuantity {
+		public virtual LannoDex.Datailosc v_rozch_wydr_ILO {
 			get {
 				return data_v_rozch_wydr_ILO;
 			}
@@ -462,21 +462,21 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datawartosc Part3OpeningValue {
+		public virtual LannoDex.Datawartosc v_BO_czl3_WAR {
 			get {
 				return data_v_BO_czl3_WAR;
 			}
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datawartosc Part2OpeningValue {
+		public virtual LannoDex.Datawartosc v_BO_czl2_WAR {
 			get {
 				return data_v_BO_czl2_WAR;
 			}
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datawartosc Part1OpeningValue {
+		public virtual LannoDex.Datawartosc v_BO_Czl1_WAR {
 			get {
 				return data_v_BO_Czl1_WAR;
 			}
@@ -497,7 +497,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datawartosc PrintOpeningValue {
+		public virtual LannoDex.Datawartosc v_BO_wydruk_WAR {
 			get {
 				return data_v_BO_wydruk_WAR;
 			}
@@ -511,21 +511,21 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datailosc Part3OpeningQuantity {
+		public virtual LannoDex.Datailosc v_BO_czl3_ILO {
 			get {
 				return data_v_BO_czl3_ILO;
 			}
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datailosc Part2OpeningQuantity {
+		public virtual LannoDex.Datailosc v_BO_czl2_ILO {
 			get {
 				return data_v_BO_czl2_ILO;
 			}
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datailosc Part1OpeningQuantity {
+		public virtual LannoDex.Datailosc v_BO_czl1_ILO {
 			get {
 				return data_v_BO_czl1_ILO;
 			}
@@ -546,7 +546,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datailosc PrintOpeningQuantity {
+		public virtual LannoDex.Datailosc v_BO_wydruk_ILO {
 			get {
 				return data_v_BO_wydruk_ILO;
 			}
@@ -558,7 +558,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual int IlPoz {
+		public virtual int v_il_poz {
 			get {
 				return field_v_il_poz;
 			}
@@ -579,13 +579,13 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		public virtual string v_il_poz_String {
 			get {
 				// The getter formats with the same pattern that the setter passes to ValInt.
-				return Language.Str( IlPoz, PrintoutForm.format_v_il_poz );
+				return Language.Str( v_il_poz, Wydruk.format_v_il_poz );
 			}
 			set {
-				// The parsed value is assigned through IlPoz. Text that yields the current count
+				// The parsed value is assigned through v_il_poz. Text that yields the current count
 				// raises nothing. Any other result marks the count dirty and raises
 				// IlPozChangedHandler.
-				IlPoz = Language.ValInt( value, PrintoutForm.format_v_il_poz,null, 0 );
+				v_il_poz = Language.ValInt( value, Wydruk.format_v_il_poz,null, 0 );
 			}
 		}
 		public virtual string Formatv_L_p_ {
@@ -595,7 +595,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual int LP {
+		public virtual int v_L_p_ {
 			get {
 				return field_v_L_p_;
 			}
@@ -613,38 +613,38 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		
 		public virtual string v_L_p__String {
 			get {
-				return Language.Str( LP, PrintoutForm.format_v_L_p_ );
+				return Language.Str( v_L_p_, Wydruk.format_v_L_p_ );
 			}
 			set {
-				// Like v_il_poz_String, the line number is parsed through LP, so the same change
+				// Like v_il_poz_String, the line number is parsed through v_L_p_, so the same change
 				// rule and notification apply.
-				LP = Language.ValInt( value, PrintoutForm.format_v_L_p_,null, 0 );
+				v_L_p_ = Language.ValInt( value, Wydruk.format_v_L_p_,null, 0 );
 			}
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datawartosc IncomingTempValue {
+		public virtual LannoDex.Datawartosc v_PrPomWA {
 			get {
 				return data_v_PrPomWA;
 			}
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datawartosc OutgoingTempValue {
+		public virtual LannoDex.Datawartosc v_RoPomWA {
 			get {
 				return data_v_RoPomWA;
 			}
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datailosc PrPomQuantity {
+		public virtual LannoDex.Datailosc v_PrPomIl {
 			get {
 				return data_v_PrPomIl;
 			}
 		}
 		[System.ComponentModel.DesignerSerializationVisibility( DesignerSerializationVisibility.Hidden )]
 		
-		public virtual LannoDex.Datailosc RoPomQuantity {
+		public virtual LannoDex.Datailosc v_RoPomIl {
 			get {
 				return data_v_RoPomIl;
 			}
@@ -675,11 +675,11 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				return field_v_asortyment;
 			}
 			set {
-				// Follows the same rule as FenviVo: compare after ZeroStr with the assortment
+				// Follows the same rule as v_fenviVo: compare after ZeroStr with the assortment
 				// format, set the dirty flag, then raise AsortymentChangedHandler with null
 				// arguments.
-				if ( field_v_asortyment != Language.ZeroStr( value, PrintoutForm.format_v_asortyment ) ) {
-					field_v_asortyment = Language.ZeroStr( value, PrintoutForm.format_v_asortyment );
+				if ( field_v_asortyment != Language.ZeroStr( value, Wydruk.format_v_asortyment ) ) {
+					field_v_asortyment = Language.ZeroStr( value, Wydruk.format_v_asortyment );
 					this.isDirty_v_asortyment = true;
 					if (this.AsortymentChangedHandler != null) {
 						this.AsortymentChangedHandler(this, null);
@@ -699,10 +699,10 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				return field_v_czlon_2;
 			}
 			set {
-				// Follows the same rule as FenviVo, using the second code part's format and
+				// Follows the same rule as v_fenviVo, using the second code part's format and
 				// Czlon2ChangedHandler.
-				if ( field_v_czlon_2 != Language.ZeroStr( value, PrintoutForm.format_v_czlon_2 ) ) {
-					field_v_czlon_2 = Language.ZeroStr( value, PrintoutForm.format_v_czlon_2 );
+				if ( field_v_czlon_2 != Language.ZeroStr( value, Wydruk.format_v_czlon_2 ) ) {
+					field_v_czlon_2 = Language.ZeroStr( value, Wydruk.format_v_czlon_2 );
 					this.isDirty_v_czlon_2 = true;
 					if (this.Czlon2ChangedHandler != null) {
 						this.Czlon2ChangedHandler(this, null);
@@ -722,10 +722,10 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				return field_v_czlon_1;
 			}
 			set {
-				// Follows the same rule as FenviVo, using the first code part's format and
+				// Follows the same rule as v_fenviVo, using the first code part's format and
 				// Czlon1ChangedHandler.
-				if ( field_v_czlon_1 != Language.ZeroStr( value, PrintoutForm.format_v_czlon_1 ) ) {
-					field_v_czlon_1 = Language.ZeroStr( value, PrintoutForm.format_v_czlon_1 );
+				if ( field_v_czlon_1 != Language.ZeroStr( value, Wydruk.format_v_czlon_1 ) ) {
+					field_v_czlon_1 = Language.ZeroStr( value, Wydruk.format_v_czlon_1 );
 					this.isDirty_v_czlon_1 = true;
 					if (this.Czlon1ChangedHandler != null) {
 						this.Czlon1ChangedHandler(this, null);

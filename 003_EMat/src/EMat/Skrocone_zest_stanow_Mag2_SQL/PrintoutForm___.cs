@@ -11,7 +11,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 	using System.Windows.Forms;
 	
 	
-	public partial class PrintoutForm : Form {
+	public partial class Wydruk : Form {
 		
 		/// <summary>
 		/// Page-start flag. It is hidden from designer serialization, so its value is set only at
@@ -271,17 +271,17 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 		}
 		
 		/// <summary>
-		/// Material changed. The trimmed code goes into FenviVo, the row is reloaded, and then the
+		/// Material changed. The trimmed code goes into v_fenviVo, the row is reloaded, and then the
 		/// assortment code and its leading segments are rebuilt. BindControls runs last so the
 		/// controls see all the new values together.
 		/// </summary>
 		private void Update_FenviVoTableFenrarix(object sender, EventArgs e) {
-			this.FenviVo = KMPRuntime.Lang.Strings.STrim(this.tableFenrarix.FenviVo.SY_asortymentu_Z);
+			this.v_fenviVo = KMPRuntime.Lang.Strings.STrim(this.tableFenrarix.FenviVo.SY_asortymentu_Z);
 			this.LoadTableRow64tableROB_ZestawObrIStanowSQL();
 			// The assortment code is the first Dl1Czl+Dl2Czl+Dl3Czl characters of the material
 			// code, followed by the price marker formatted with "2P0Z0". For example, with segment
 			// lengths 2, 3 and 4 the first 9 characters are kept. The untrimmed code is cut here,
-			// not FenviVo.
+			// not v_fenviVo.
 			this.v_asortyment = (KMPRuntime.Lang.Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, this.parent.parent.parent.tableParEmatLink133.Dl1Czl + this.parent.parent.parent.tableParEmatLink133.Dl2Czl + this.parent.parent.parent.tableParEmatLink133.Dl3Czl) 
 						+ KMPRuntime.Lang.Language.Str(this.tableFenrarix.WyrCen.wyroznik_ceny_Z, "2P0Z0"));
 			// The second segment is a cumulative prefix of Dl1Czl+Dl2Czl characters, e.g. 2+3 = 5.
@@ -397,7 +397,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 			this.tableFenrarix.SyMag.eventUpdate_SY_magazynu_Z += this.Update_SyMagTableFenrarix;
 			this.tableFenrarix.FenviVo.eventUpdate_SY_asortymentu_Z += this.Update_FenviVoTableFenrarix;
 			this.tableFenrarix.WyrCen.eventUpdate_wyroznik_ceny_Z += this.Update_WyrCenTableFenrarix;
-			// The form's own values (FenviVo, il_poz, L_p_, asortyment, segments, page, level and
+			// The form's own values (v_fenviVo, il_poz, L_p_, asortyment, segments, page, level and
 			// storage flags) raise their own events. These are hooked to BindControls the same way
 			// as the table fields.
 			this.FenviVoChangedHandler += this.BindControls;
@@ -479,54 +479,54 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 			this.tableROB_ZestawObrIStanowSQLLink64.JeMiW.eventUpdate_Przel_jedn_miary += this.BindControls;
 			this.v_Rozch_asort_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_Przych_asort_WAR.eventUpdate_wartosc += this.BindControls;
-			this.Part3OutgoingValue.eventUpdate_wartosc += this.BindControls;
+			this.v_Rozch_czl3_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_Przych_czl3_WAR.eventUpdate_wartosc += this.BindControls;
-			this.Part2OutgoingValue.eventUpdate_wartosc += this.BindControls;
+			this.v_Rozch_czl2_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_Przych_czl2_WAR.eventUpdate_wartosc += this.BindControls;
-			this.Part1OutgoingValue.eventUpdate_wartosc += this.BindControls;
+			this.v_Rozch_czl1_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_Przych_czl1_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_Rozch_grupa_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_Przych_grupa_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_rozch_strona_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_przych_strona_WAR.eventUpdate_wartosc += this.BindControls;
-			this.PrintOutgoingValue.eventUpdate_wartosc += this.BindControls;
+			this.v_rozch_wydr_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_przych_wydr_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_Rozch_asort_ILO.eventUpdate_ilosc += this.BindControls;
 			this.v_Przych_asort_ILO.eventUpdate_ilosc += this.BindControls;
-			this.Part3OutgoingQuantity.eventUpdate_ilosc += this.BindControls;
+			this.v_Rozch_czl3_ILO.eventUpdate_ilosc += this.BindControls;
 			this.v_Przych_czl3_ILO.eventUpdate_ilosc += this.BindControls;
-			this.Part2OutgoingQuantity.eventUpdate_ilosc += this.BindControls;
+			this.v_Rozch_czl2_ILO.eventUpdate_ilosc += this.BindControls;
 			this.v_Przych_czl2_ILO.eventUpdate_ilosc += this.BindControls;
-			this.Part1OutgoingQuantity.eventUpdate_ilosc += this.BindControls;
+			this.v_Rozch_czl1_ILO.eventUpdate_ilosc += this.BindControls;
 			this.v_Przych_czl1_ILO.eventUpdate_ilosc += this.BindControls;
 			this.v_Rozch_grupa_ILO.eventUpdate_ilosc += this.BindControls;
 			this.v_Przych_grupa_ILO.eventUpdate_ilosc += this.BindControls;
 			this.v_rozch_strona_ILO.eventUpdate_ilosc += this.BindControls;
 			this.v_przych_strona_ILO.eventUpdate_ilosc += this.BindControls;
-			this.PrintOutgoingQuantity.eventUpdate_ilosc += this.BindControls;
+			this.v_rozch_wydr_ILO.eventUpdate_ilosc += this.BindControls;
 			this.v_przych_wydr_ILO.eventUpdate_ilosc += this.BindControls;
 			this.v_BO_asort_WAR.eventUpdate_wartosc += this.BindControls;
-			this.Part3OpeningValue.eventUpdate_wartosc += this.BindControls;
-			this.Part2OpeningValue.eventUpdate_wartosc += this.BindControls;
-			this.Part1OpeningValue.eventUpdate_wartosc += this.BindControls;
+			this.v_BO_czl3_WAR.eventUpdate_wartosc += this.BindControls;
+			this.v_BO_czl2_WAR.eventUpdate_wartosc += this.BindControls;
+			this.v_BO_Czl1_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_BO_grupa_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_BO_strona_WAR.eventUpdate_wartosc += this.BindControls;
-			this.PrintOpeningValue.eventUpdate_wartosc += this.BindControls;
+			this.v_BO_wydruk_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_BO_asort_ILO.eventUpdate_ilosc += this.BindControls;
-			this.Part3OpeningQuantity.eventUpdate_ilosc += this.BindControls;
-			this.Part2OpeningQuantity.eventUpdate_ilosc += this.BindControls;
-			this.Part1OpeningQuantity.eventUpdate_ilosc += this.BindControls;
+			this.v_BO_czl3_ILO.eventUpdate_ilosc += this.BindControls;
+			this.v_BO_czl2_ILO.eventUpdate_ilosc += this.BindControls;
+			this.v_BO_czl1_ILO.eventUpdate_ilosc += this.BindControls;
 			this.v_BO_grupa_ILO.eventUpdate_ilosc += this.BindControls;
 			this.v_BO_strona_ILO.eventUpdate_ilosc += this.BindControls;
-			this.PrintOpeningQuantity.eventUpdate_ilosc += this.BindControls;
+			this.v_BO_wydruk_ILO.eventUpdate_ilosc += this.BindControls;
 			// il_poz and L_p_ are exposed only through events here. Their values are held outside
 			// the code shown, but their changes still rebind.
 			this.IlPozChangedHandler += this.BindControls;
 			this.LPChangedHandler += this.BindControls;
-			this.IncomingTempValue.eventUpdate_wartosc += this.BindControls;
-			this.OutgoingTempValue.eventUpdate_wartosc += this.BindControls;
-			this.PrPomQuantity.eventUpdate_ilosc += this.BindControls;
-			this.RoPomQuantity.eventUpdate_ilosc += this.BindControls;
+			this.v_PrPomWA.eventUpdate_wartosc += this.BindControls;
+			this.v_RoPomWA.eventUpdate_wartosc += this.BindControls;
+			this.v_PrPomIl.eventUpdate_ilosc += this.BindControls;
+			this.v_RoPomIl.eventUpdate_ilosc += this.BindControls;
 			this.v_B_otwarcia_WAR.eventUpdate_wartosc += this.BindControls;
 			this.v_B_otwarcia_ILO.eventUpdate_ilosc += this.BindControls;
 			this.AsortymentChangedHandler += this.BindControls;

@@ -119,7 +119,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		#region Ukryty kod obiegow danych
 
 		/// <summary>
-		/// The warehouse queries also filter by PlantData, so a plant change reloads both warehouse
+		/// The warehouse queries also filter by VE_SyZak, so a plant change reloads both warehouse
 		/// rows as well as the plant row. BindControls runs last so the screen shows all three
 		/// reloaded rows together.
 		/// </summary>
@@ -131,7 +131,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			BindControls();
 		}
 		/// <summary>
-		/// Only the "from" warehouse row depends on MagOdData. The plant row and the "to" row stay
+		/// Only the "from" warehouse row depends on VE_SyMag_OD. The plant row and the "to" row stay
 		/// as they are.
 		/// </summary>
 		private void Update_VE_SyMag_OD(Object sender, EventArgs e)
@@ -145,7 +145,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			BindControls();
 		}
 		/// <summary>
-		/// Only the "from" assortment triggers a lookup. AssortmentToData is wired straight to
+		/// Only the "from" assortment triggers a lookup. v_RoAs_Do is wired straight to
 		/// BindControls in RegisterUpdateHandlers.
 		/// </summary>
 		private void Update_v_RoAs_Od(Object sender, EventArgs e)
@@ -155,7 +155,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		}
 		
 		/// <summary>
-		/// Reloads the plant row for PlantData.SY_zakladu_Z and sets V_jest_zak to show whether it
+		/// Reloads the plant row for VE_SyZak.SY_zakladu_Z and sets V_jest_zak to show whether it
 		/// was found. If DataSource117tableSZakl is null, nothing changes and V_jest_zak keeps its
 		/// previous value.
 		/// </summary>
@@ -166,8 +166,8 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			{
 				// Min and max get the same value, so the range query is an exact match. For
 				// example, plant 5 gives the range 5..5.
-				DataSource117tableSZakl.AddQuery("SyZakMin",tableSZaklLink117.PrepareSyZak((decimal)PlantData.SY_zakladu_Z));
-				DataSource117tableSZakl.AddQuery("SyZakMax",tableSZaklLink117.PrepareSyZak((decimal)PlantData.SY_zakladu_Z));
+				DataSource117tableSZakl.AddQuery("SyZakMin",tableSZaklLink117.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
+				DataSource117tableSZakl.AddQuery("SyZakMax",tableSZaklLink117.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
 				// Runs only after all range parameters are added, so the query never mixes the old
 				// plant with the new one.
 				DataSource117tableSZakl.ReinitSource();
@@ -206,12 +206,12 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			// Inicjuj nowe zapytanie danych
 			if (null != DataSource122tableSMag)
 			{
-				DataSource122tableSMag.AddQuery("SyZakMin",tableSMagLink122.PrepareSyZak((decimal)PlantData.SY_zakladu_Z));
-				DataSource122tableSMag.AddQuery("SyZakMax",tableSMagLink122.PrepareSyZak((decimal)PlantData.SY_zakladu_Z));
+				DataSource122tableSMag.AddQuery("SyZakMin",tableSMagLink122.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
+				DataSource122tableSMag.AddQuery("SyZakMax",tableSMagLink122.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
 				// The warehouse key is looked up within the selected plant. The same warehouse
 				// number under another plant gives no row.
-				DataSource122tableSMag.AddQuery("SyMagMin",tableSMagLink122.PrepareSyMag((decimal)MagOdData.SY_magazynu_Z));
-				DataSource122tableSMag.AddQuery("SyMagMax",tableSMagLink122.PrepareSyMag((decimal)MagOdData.SY_magazynu_Z));
+				DataSource122tableSMag.AddQuery("SyMagMin",tableSMagLink122.PrepareSyMag((decimal)VE_SyMag_OD.SY_magazynu_Z));
+				DataSource122tableSMag.AddQuery("SyMagMax",tableSMagLink122.PrepareSyMag((decimal)VE_SyMag_OD.SY_magazynu_Z));
 				DataSource122tableSMag.ReinitSource();
 				// en if (null != DataSource122tableSMag)
 			}
@@ -243,12 +243,12 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			// Inicjuj nowe zapytanie danych
 			if (null != DataSource127tableSMag)
 			{
-				DataSource127tableSMag.AddQuery("SyZakMin",tableSMagLink127.PrepareSyZak((decimal)PlantData.SY_zakladu_Z));
-				DataSource127tableSMag.AddQuery("SyZakMax",tableSMagLink127.PrepareSyZak((decimal)PlantData.SY_zakladu_Z));
-				// Same query as LoadTableRow122tableSMag, but keyed by MagDoData and setting
+				DataSource127tableSMag.AddQuery("SyZakMin",tableSMagLink127.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
+				DataSource127tableSMag.AddQuery("SyZakMax",tableSMagLink127.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
+				// Same query as LoadTableRow122tableSMag, but keyed by VE_SyMag_DO and setting
 				// v_Jest_mag_DO.
-				DataSource127tableSMag.AddQuery("SyMagMin",tableSMagLink127.PrepareSyMag((decimal)MagDoData.SY_magazynu_Z));
-				DataSource127tableSMag.AddQuery("SyMagMax",tableSMagLink127.PrepareSyMag((decimal)MagDoData.SY_magazynu_Z));
+				DataSource127tableSMag.AddQuery("SyMagMin",tableSMagLink127.PrepareSyMag((decimal)VE_SyMag_DO.SY_magazynu_Z));
+				DataSource127tableSMag.AddQuery("SyMagMax",tableSMagLink127.PrepareSyMag((decimal)VE_SyMag_DO.SY_magazynu_Z));
 				DataSource127tableSMag.ReinitSource();
 				// en if (null != DataSource127tableSMag)
 			}
@@ -282,8 +282,8 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			{
 				// The assortment key is passed without a decimal cast. The reset branch below
 				// clears it to "" rather than 0.
-				DataSource145tableSRoAs.AddQuery("RoAsMin",RoAsTable.PrepareRoAs(AssortmentFromData.SY_RD_asortymentu_Z));
-				DataSource145tableSRoAs.AddQuery("RoAsMax",RoAsTable.PrepareRoAs(AssortmentFromData.SY_RD_asortymentu_Z));
+				DataSource145tableSRoAs.AddQuery("RoAsMin",tableSRoAsLink145.PrepareRoAs(v_RoAs_Od.SY_RD_asortymentu_Z));
+				DataSource145tableSRoAs.AddQuery("RoAsMax",tableSRoAsLink145.PrepareRoAs(v_RoAs_Od.SY_RD_asortymentu_Z));
 				DataSource145tableSRoAs.ReinitSource();
 				// en if (null != DataSource145tableSRoAs)
 			}
@@ -293,14 +293,14 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				if (DataSource145tableSRoAs.HasRow(0))
 				{
 					DataRowView rv = DataSource145tableSRoAs.ReadRow(0);
-					RoAsTable.ReadIdentity(rv);
-					RoAsTable.ReadRoAs(rv);
+					tableSRoAsLink145.ReadIdentity(rv);
+					tableSRoAsLink145.ReadRoAs(rv);
 					v_jest_sroas = true;
 				}
 				else
 				{
-					RoAsTable.ResetIdentity();
-					RoAsTable.RoAs.SY_RD_asortymentu_Z = "";
+					tableSRoAsLink145.ResetIdentity();
+					tableSRoAsLink145.RoAs.SY_RD_asortymentu_Z = "";
 					v_jest_sroas = false;
 				}
 				// en if (null != DataSource145tableSRoAs)
@@ -317,9 +317,9 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			this.ve_Dzien.eventUpdate_Data += new System.EventHandler(BindControls);
 			// These four selections go through a reload handler that ends in BindControls. The
 			// other entries only rebind.
-			this.PlantData.eventUpdate_SY_zakladu_Z += new System.EventHandler(this.Update_VE_SyZak);
-			this.MagOdData.eventUpdate_SY_magazynu_Z += new System.EventHandler(this.Update_VE_SyMag_OD);
-			this.MagDoData.eventUpdate_SY_magazynu_Z += new System.EventHandler(this.Update_VE_SyMag_DO);
+			this.VE_SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(this.Update_VE_SyZak);
+			this.VE_SyMag_OD.eventUpdate_SY_magazynu_Z += new System.EventHandler(this.Update_VE_SyMag_OD);
+			this.VE_SyMag_DO.eventUpdate_SY_magazynu_Z += new System.EventHandler(this.Update_VE_SyMag_DO);
 			this.bindRelayA += new System.EventHandler(BindControls);
 			this.bindRelayB += new System.EventHandler(BindControls);
 			this.bindRelayC += new System.EventHandler(BindControls);
@@ -333,12 +333,12 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			this.ve_SyGrup_do.eventUpdate_SY_GR_asortymentu_Z += new System.EventHandler(BindControls);
 			this.bindRelayJ += new System.EventHandler(BindControls);
 			this.bindRelayK += new System.EventHandler(BindControls);
-			this.AssortmentNameFrom.eventUpdate_NZ_asortymentu += new System.EventHandler(BindControls);
-			this.AssortmentNameTo.eventUpdate_NZ_asortymentu += new System.EventHandler(BindControls);
-			// The "from" assortment reloads RoAsTable through Update_v_RoAs_Od. The "to"
+			this.ve_NaMat_od.eventUpdate_NZ_asortymentu += new System.EventHandler(BindControls);
+			this.ve_NaMat_do.eventUpdate_NZ_asortymentu += new System.EventHandler(BindControls);
+			// The "from" assortment reloads tableSRoAsLink145 through Update_v_RoAs_Od. The "to"
 			// assortment only rebinds.
-			this.AssortmentFromData.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(this.Update_v_RoAs_Od);
-			this.AssortmentToData.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(BindControls);
+			this.v_RoAs_Od.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(this.Update_v_RoAs_Od);
+			this.v_RoAs_Do.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(BindControls);
 			this.bindRelayL += new System.EventHandler(BindControls);
 			this.ve_NaMat_maska.eventUpdate_NZ_asortymentu += new System.EventHandler(BindControls);
 			this.bindRelayM += new System.EventHandler(BindControls);
@@ -361,7 +361,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			this.tableParEmatLink133.eventUpdate_MetodyWyc += new System.EventHandler(BindControls);
 			this.tableParEmatLink133.WyrCenFenteren.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
 			this.bindRelayN += new System.EventHandler(BindControls);
-			this.RoAsTable.RoAs.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(BindControls);
+			this.tableSRoAsLink145.RoAs.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(BindControls);
 			this.bindRelayO += new System.EventHandler(BindControls);
 			this.bindRelayP += new System.EventHandler(BindControls);
 			this.bindRelayQ += new System.EventHandler(BindControls);
@@ -382,7 +382,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			this.frstChanged += new System.EventHandler(BindControls);
 			this.v_BOM_mies.eventUpdate_Data += new System.EventHandler(BindControls);
 			this.v_Miesiac.eventUpdate_Miesiac += new System.EventHandler(BindControls);
-			this.YearData.eventUpdate_Rok += new System.EventHandler(BindControls);
+			this.v_Rok.eventUpdate_Rok += new System.EventHandler(BindControls);
 			this.vs_Plik_ROB_Wydr.eventUpdate_Pelny_plik += new System.EventHandler(BindControls);
 			this.vs_Gestosc_wydruku.eventUpdate_Gestosc_wydruku += new System.EventHandler(BindControls);
 			this.vs_DL_strony_wydruku.eventUpdate_DL_strony_wydruku += new System.EventHandler(BindControls);
@@ -400,9 +400,9 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		{
 			// Wyrejestrowanie obslugi obiegow danych.
 			this.ve_Dzien.eventUpdate_Data -= new System.EventHandler(BindControls);
-			this.PlantData.eventUpdate_SY_zakladu_Z -= new System.EventHandler(this.Update_VE_SyZak);
-			this.MagOdData.eventUpdate_SY_magazynu_Z -= new System.EventHandler(this.Update_VE_SyMag_OD);
-			this.MagDoData.eventUpdate_SY_magazynu_Z -= new System.EventHandler(this.Update_VE_SyMag_DO);
+			this.VE_SyZak.eventUpdate_SY_zakladu_Z -= new System.EventHandler(this.Update_VE_SyZak);
+			this.VE_SyMag_OD.eventUpdate_SY_magazynu_Z -= new System.EventHandler(this.Update_VE_SyMag_OD);
+			this.VE_SyMag_DO.eventUpdate_SY_magazynu_Z -= new System.EventHandler(this.Update_VE_SyMag_DO);
 			this.bindRelayA -= new System.EventHandler(BindControls);
 			this.bindRelayB -= new System.EventHandler(BindControls);
 			this.bindRelayC -= new System.EventHandler(BindControls);
@@ -416,10 +416,10 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			this.ve_SyGrup_do.eventUpdate_SY_GR_asortymentu_Z -= new System.EventHandler(BindControls);
 			this.bindRelayJ -= new System.EventHandler(BindControls);
 			this.bindRelayK -= new System.EventHandler(BindControls);
-			this.AssortmentNameFrom.eventUpdate_NZ_asortymentu -= new System.EventHandler(BindControls);
-			this.AssortmentNameTo.eventUpdate_NZ_asortymentu -= new System.EventHandler(BindControls);
-			this.AssortmentFromData.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(this.Update_v_RoAs_Od);
-			this.AssortmentToData.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(BindControls);
+			this.ve_NaMat_od.eventUpdate_NZ_asortymentu -= new System.EventHandler(BindControls);
+			this.ve_NaMat_do.eventUpdate_NZ_asortymentu -= new System.EventHandler(BindControls);
+			this.v_RoAs_Od.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(this.Update_v_RoAs_Od);
+			this.v_RoAs_Do.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(BindControls);
 			this.bindRelayL -= new System.EventHandler(BindControls);
 			this.ve_NaMat_maska.eventUpdate_NZ_asortymentu -= new System.EventHandler(BindControls);
 			this.bindRelayM -= new System.EventHandler(BindControls);
@@ -440,7 +440,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			this.tableParEmatLink133.eventUpdate_MetodyWyc -= new System.EventHandler(BindControls);
 			this.tableParEmatLink133.WyrCenFenteren.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
 			this.bindRelayN -= new System.EventHandler(BindControls);
-			this.RoAsTable.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(BindControls);
+			this.tableSRoAsLink145.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(BindControls);
 			this.bindRelayO -= new System.EventHandler(BindControls);
 			this.bindRelayP -= new System.EventHandler(BindControls);
 			this.bindRelayQ -= new System.EventHandler(BindControls);
@@ -459,7 +459,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 			this.frstChanged -= new System.EventHandler(BindControls);
 			this.v_BOM_mies.eventUpdate_Data -= new System.EventHandler(BindControls);
 			this.v_Miesiac.eventUpdate_Miesiac -= new System.EventHandler(BindControls);
-			this.YearData.eventUpdate_Rok -= new System.EventHandler(BindControls);
+			this.v_Rok.eventUpdate_Rok -= new System.EventHandler(BindControls);
 			this.vs_Plik_ROB_Wydr.eventUpdate_Pelny_plik -= new System.EventHandler(BindControls);
 			this.vs_Gestosc_wydruku.eventUpdate_Gestosc_wydruku -= new System.EventHandler(BindControls);
 			this.vs_DL_strony_wydruku.eventUpdate_DL_strony_wydruku -= new System.EventHandler(BindControls);

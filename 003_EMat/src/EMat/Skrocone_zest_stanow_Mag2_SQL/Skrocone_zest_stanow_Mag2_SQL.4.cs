@@ -42,11 +42,11 @@ public partial class Skrocone_zest_stanow_Mag2_SQL : System.Windows.Forms.Form, 
 		tableParEmatLink133.SetOrder(tableParEmatLink133.GetKey(1,true));
 		DataSource133tableParEmat = tableParEmatLink133.GetSource();
 
-		RoAsTable.SetFields("RoAs");
-		RoAsTable.CreateTable();
-		RoAsTable.SetWhereFilter("(RoAs = @RoAsMin)");
-		RoAsTable.SetOrder(RoAsTable.GetKey(1,true));
-		DataSource145tableSRoAs = RoAsTable.GetSource();
+		tableSRoAsLink145.SetFields("RoAs");
+		tableSRoAsLink145.CreateTable();
+		tableSRoAsLink145.SetWhereFilter("(RoAs = @RoAsMin)");
+		tableSRoAsLink145.SetOrder(tableSRoAsLink145.GetKey(1,true));
+		DataSource145tableSRoAs = tableSRoAsLink145.GetSource();
 	}
 
 
@@ -189,7 +189,7 @@ public partial class Skrocone_zest_stanow_Mag2_SQL : System.Windows.Forms.Form, 
 		DataSource133tableParEmat = null;
 		tableParEmatLink133.ResetIdentity();
 		DataSource145tableSRoAs = null;
-		RoAsTable.ResetIdentity();
+		tableSRoAsLink145.ResetIdentity();
 	}
 
 	protected override void OnClosed(EventArgs e)
@@ -387,7 +387,7 @@ public partial class Skrocone_zest_stanow_Mag2_SQL : System.Windows.Forms.Form, 
 			tableSMagLink122.ResetIdentity();
 			tableSMagLink127.ResetIdentity();
 			tableParEmatLink133.ResetIdentity();
-			RoAsTable.ResetIdentity();
+			tableSRoAsLink145.ResetIdentity();
 
 		
 		if(DataSource117tableSZakl!=null)
@@ -395,8 +395,8 @@ public partial class Skrocone_zest_stanow_Mag2_SQL : System.Windows.Forms.Form, 
 			
 			// Min and Max get the same value, so this is an exact-key lookup. For example, if
 			// SY_zakladu_Z is 3, only plant 3 matches.
-			DataSource117tableSZakl.AddQuery("SyZakMin", tableSZaklLink117.PrepareSyZak(PlantData.SY_zakladu_Z));
-			DataSource117tableSZakl.AddQuery("SyZakMax", tableSZaklLink117.PrepareSyZak(PlantData.SY_zakladu_Z));
+			DataSource117tableSZakl.AddQuery("SyZakMin", tableSZaklLink117.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
+			DataSource117tableSZakl.AddQuery("SyZakMax", tableSZaklLink117.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
 			DataSource117tableSZakl.ReinitSource();
 		
 		}
@@ -426,12 +426,12 @@ public partial class Skrocone_zest_stanow_Mag2_SQL : System.Windows.Forms.Form, 
 		if(DataSource122tableSMag!=null)
 		{
 			
-			DataSource122tableSMag.AddQuery("SyZakMin", tableSMagLink122.PrepareSyZak(PlantData.SY_zakladu_Z));
-			DataSource122tableSMag.AddQuery("SyZakMax", tableSMagLink122.PrepareSyZak(PlantData.SY_zakladu_Z));
+			DataSource122tableSMag.AddQuery("SyZakMin", tableSMagLink122.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
+			DataSource122tableSMag.AddQuery("SyZakMax", tableSMagLink122.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
 			// The start and end warehouse lookups share the same plant key and differ only in the
 			// warehouse source.
-			DataSource122tableSMag.AddQuery("SyMagMin", tableSMagLink122.PrepareSyMag(MagOdData.SY_magazynu_Z));
-			DataSource122tableSMag.AddQuery("SyMagMax", tableSMagLink122.PrepareSyMag(MagOdData.SY_magazynu_Z));
+			DataSource122tableSMag.AddQuery("SyMagMin", tableSMagLink122.PrepareSyMag(VE_SyMag_OD.SY_magazynu_Z));
+			DataSource122tableSMag.AddQuery("SyMagMax", tableSMagLink122.PrepareSyMag(VE_SyMag_OD.SY_magazynu_Z));
 			DataSource122tableSMag.ReinitSource();
 		
 		}
@@ -461,10 +461,10 @@ public partial class Skrocone_zest_stanow_Mag2_SQL : System.Windows.Forms.Form, 
 		if(DataSource127tableSMag!=null)
 		{
 			
-			DataSource127tableSMag.AddQuery("SyZakMin", tableSMagLink127.PrepareSyZak(PlantData.SY_zakladu_Z));
-			DataSource127tableSMag.AddQuery("SyZakMax", tableSMagLink127.PrepareSyZak(PlantData.SY_zakladu_Z));
-			DataSource127tableSMag.AddQuery("SyMagMin", tableSMagLink127.PrepareSyMag(MagDoData.SY_magazynu_Z));
-			DataSource127tableSMag.AddQuery("SyMagMax", tableSMagLink127.PrepareSyMag(MagDoData.SY_magazynu_Z));
+			DataSource127tableSMag.AddQuery("SyZakMin", tableSMagLink127.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
+			DataSource127tableSMag.AddQuery("SyZakMax", tableSMagLink127.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
+			DataSource127tableSMag.AddQuery("SyMagMin", tableSMagLink127.PrepareSyMag(VE_SyMag_DO.SY_magazynu_Z));
+			DataSource127tableSMag.AddQuery("SyMagMax", tableSMagLink127.PrepareSyMag(VE_SyMag_DO.SY_magazynu_Z));
 			DataSource127tableSMag.ReinitSource();
 		
 		}
@@ -534,8 +534,8 @@ public partial class Skrocone_zest_stanow_Mag2_SQL : System.Windows.Forms.Form, 
 		if(DataSource145tableSRoAs!=null)
 		{
 			
-			DataSource145tableSRoAs.AddQuery("RoAsMin", RoAsTable.PrepareRoAs(AssortmentFromData.SY_RD_asortymentu_Z));
-			DataSource145tableSRoAs.AddQuery("RoAsMax", RoAsTable.PrepareRoAs(AssortmentFromData.SY_RD_asortymentu_Z));
+			DataSource145tableSRoAs.AddQuery("RoAsMin", tableSRoAsLink145.PrepareRoAs(v_RoAs_Od.SY_RD_asortymentu_Z));
+			DataSource145tableSRoAs.AddQuery("RoAsMax", tableSRoAsLink145.PrepareRoAs(v_RoAs_Od.SY_RD_asortymentu_Z));
 			DataSource145tableSRoAs.ReinitSource();
 		
 		}
@@ -546,16 +546,16 @@ public partial class Skrocone_zest_stanow_Mag2_SQL : System.Windows.Forms.Form, 
 			{ 
 				
 				DataRowView rrow = DataSource145tableSRoAs.ReadRow(0);
-				RoAsTable.ReadIdentity(rrow);
-				RoAsTable.ReadRoAs(rrow);
+				tableSRoAsLink145.ReadIdentity(rrow);
+				tableSRoAsLink145.ReadRoAs(rrow);
 				v_jest_sroas = true;
 			}
 			else
 			{
-				RoAsTable.ResetIdentity();
+				tableSRoAsLink145.ResetIdentity();
 				// When no assortment type is found, the code is cleared to an empty string and
 				// v_jest_sroas is set to false.
-				RoAsTable.RoAs.SY_RD_asortymentu_Z = "";
+				tableSRoAsLink145.RoAs.SY_RD_asortymentu_Z = "";
 				v_jest_sroas = false;
 			}
 		}

@@ -204,12 +204,12 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						{
 							if (executionControl.BindControls && EditVE_SyZak_SY_zakladu_Z.Enabled && !EditVE_SyZak_SY_zakladu_Z.ReadOnly && EditVE_SyZak_SY_zakladu_Z.IsUserModified)
 							{
-								PlantData.SY_zakladu_Z = (int)EditVE_SyZak_SY_zakladu_Z.Value;
+								VE_SyZak.SY_zakladu_Z = (int)EditVE_SyZak_SY_zakladu_Z.Value;
 							}
 
 							ProgZaklady_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>(this);
-							ProgZaklady_SL.Run(PlantData.SY_zakladu_Z, true);
-							PlantData.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
+							ProgZaklady_SL.Run(VE_SyZak.SY_zakladu_Z, true);
+							VE_SyZak.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
 							ProcessKeys(true);
 
 							ProcessKeys(true);
@@ -226,15 +226,15 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						{
 							if (executionControl.BindControls && EditVE_SyMag_OD_SY_magazynu_Z.Enabled && !EditVE_SyMag_OD_SY_magazynu_Z.ReadOnly && EditVE_SyMag_OD_SY_magazynu_Z.IsUserModified)
 							{
-								MagOdData.SY_magazynu_Z = (int)EditVE_SyMag_OD_SY_magazynu_Z.Value;
+								VE_SyMag_OD.SY_magazynu_Z = (int)EditVE_SyMag_OD_SY_magazynu_Z.Value;
 							}
 
 							ProgMagazyny_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IMagazyny_SL>(this);
 							// The warehouse list is scoped by the current plant. The choice can
 							// replace the plant as well as the warehouse.
-							ProgMagazyny_SL.Run(PlantData.SY_zakladu_Z, MagOdData.SY_magazynu_Z, true);
-							PlantData.SY_zakladu_Z = ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
-							MagOdData.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
+							ProgMagazyny_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyMag_OD.SY_magazynu_Z, true);
+							VE_SyZak.SY_zakladu_Z = ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
+							VE_SyMag_OD.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
 							ProcessKeys(true);
 
 							ProcessKeys(true);
@@ -251,15 +251,15 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						{
 							if (executionControl.BindControls && EditVE_SyMag_DO_SY_magazynu_Z.Enabled && !EditVE_SyMag_DO_SY_magazynu_Z.ReadOnly && EditVE_SyMag_DO_SY_magazynu_Z.IsUserModified)
 							{
-								MagDoData.SY_magazynu_Z = (int)EditVE_SyMag_DO_SY_magazynu_Z.Value;
+								VE_SyMag_DO.SY_magazynu_Z = (int)EditVE_SyMag_DO_SY_magazynu_Z.Value;
 							}
 
 							ProgMagazyny_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IMagazyny_SL>(this);
 							// Same as the from-warehouse lookup. Picking a to-warehouse can also
 							// change the plant.
-							ProgMagazyny_SL.Run(PlantData.SY_zakladu_Z, MagDoData.SY_magazynu_Z, true);
-							PlantData.SY_zakladu_Z = ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
-							MagDoData.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
+							ProgMagazyny_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyMag_DO.SY_magazynu_Z, true);
+							VE_SyZak.SY_zakladu_Z = ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
+							VE_SyMag_DO.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
 							ProcessKeys(true);
 
 							ProcessKeys(true);
@@ -323,9 +323,9 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 								VE_fenvivo_od = EditVE_fenvivo_od.Text;
 							}
 
-							// The item lookup opens only when Key equals "A" or "G". Otherwise the
+							// The item lookup opens only when VE_Klucz equals "A" or "G". Otherwise the
 							// typed symbol is kept as it is.
-							if (Strings.StrEquals(Key, "A") || Strings.StrEquals(Key, "G"))
+							if (Strings.StrEquals(VE_Klucz, "A") || Strings.StrEquals(VE_Klucz, "G"))
 							{
 								TaskPobierz_FENRARIX = Pobierz_FENRARIX.Provide(this);
 								TaskPobierz_FENRARIX.Run(VE_fenvivo_od);
@@ -350,7 +350,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 								VE_fenvivo_do = EditVE_fenvivo_do.Text;
 							}
 
-							if (Strings.StrEquals(Key, "A") || Strings.StrEquals(Key, "G"))
+							if (Strings.StrEquals(VE_Klucz, "A") || Strings.StrEquals(VE_Klucz, "G"))
 							{
 								TaskPobierz_FENRARIX = Pobierz_FENRARIX.Provide(this);
 								TaskPobierz_FENRARIX.Run(VE_fenvivo_do);
@@ -372,14 +372,14 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						{
 							if (executionControl.BindControls && Editve_NaMat_od_NZ_asortymentu.Enabled && !Editve_NaMat_od_NZ_asortymentu.ReadOnly && Editve_NaMat_od_NZ_asortymentu.IsUserModified)
 							{
-								AssortmentNameFrom.NZ_asortymentu = Editve_NaMat_od_NZ_asortymentu.Text;
+								ve_NaMat_od.NZ_asortymentu = Editve_NaMat_od_NZ_asortymentu.Text;
 							}
 
 							ProgKartoteka_magazynowa_PROG = ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_magazynowa_PROG>(this);
 							// The name list is scoped by the current plant and the from-warehouse.
 							// Only the name is written back.
-							ProgKartoteka_magazynowa_PROG.Run(PlantData.SY_zakladu_Z, MagOdData.SY_magazynu_Z, SymbolFrom, PriceFrom, true, AssortmentNameFrom.NZ_asortymentu, 2);
-							AssortmentNameFrom.NZ_asortymentu = ProgKartoteka_magazynowa_PROG.RET_NaMat.NZ_asortymentu;
+							ProgKartoteka_magazynowa_PROG.Run(VE_SyZak.SY_zakladu_Z, VE_SyMag_OD.SY_magazynu_Z, v_FenviVo_od, v_WyrCen_od, true, ve_NaMat_od.NZ_asortymentu, 2);
+							ve_NaMat_od.NZ_asortymentu = ProgKartoteka_magazynowa_PROG.RET_NaMat.NZ_asortymentu;
 							ProcessKeys(true);
 
 							ProcessKeys(true);
@@ -396,16 +396,16 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						{
 							if (executionControl.BindControls && Editve_NaMat_do_NZ_asortymentu.Enabled && !Editve_NaMat_do_NZ_asortymentu.ReadOnly && Editve_NaMat_do_NZ_asortymentu.IsUserModified)
 							{
-								AssortmentNameTo.NZ_asortymentu = Editve_NaMat_do_NZ_asortymentu.Text;
+								ve_NaMat_do.NZ_asortymentu = Editve_NaMat_do_NZ_asortymentu.Text;
 							}
 
 							ProgKartoteka_magazynowa_PROG = ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_magazynowa_PROG>(this);
-							ProgKartoteka_magazynowa_PROG.Run(PlantData.SY_zakladu_Z, MagOdData.SY_magazynu_Z, SymbolFrom, PriceFrom, true, AssortmentNameTo.NZ_asortymentu, 2);
+							ProgKartoteka_magazynowa_PROG.Run(VE_SyZak.SY_zakladu_Z, VE_SyMag_OD.SY_magazynu_Z, v_FenviVo_od, v_WyrCen_od, true, ve_NaMat_do.NZ_asortymentu, 2);
 							// Here the chosen record also replaces the plant and the
 							// from-warehouse, not only the name.
-							PlantData.SY_zakladu_Z = ProgKartoteka_magazynowa_PROG.P_SyZak.SY_zakladu_Z;
-							MagOdData.SY_magazynu_Z = ProgKartoteka_magazynowa_PROG.P_SyMag.SY_magazynu_Z;
-							AssortmentNameTo.NZ_asortymentu = ProgKartoteka_magazynowa_PROG.RET_NaMat.NZ_asortymentu;
+							VE_SyZak.SY_zakladu_Z = ProgKartoteka_magazynowa_PROG.P_SyZak.SY_zakladu_Z;
+							VE_SyMag_OD.SY_magazynu_Z = ProgKartoteka_magazynowa_PROG.P_SyMag.SY_magazynu_Z;
+							ve_NaMat_do.NZ_asortymentu = ProgKartoteka_magazynowa_PROG.RET_NaMat.NZ_asortymentu;
 							ProcessKeys(true);
 
 							ProcessKeys(true);
@@ -422,12 +422,12 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						{
 							if (executionControl.BindControls && Editv_RoAs_Od_SY_RD_asortymentu_Z.Enabled && !Editv_RoAs_Od_SY_RD_asortymentu_Z.ReadOnly && Editv_RoAs_Od_SY_RD_asortymentu_Z.IsUserModified)
 							{
-								AssortmentFromData.SY_RD_asortymentu_Z = Editv_RoAs_Od_SY_RD_asortymentu_Z.Text;
+								v_RoAs_Od.SY_RD_asortymentu_Z = Editv_RoAs_Od_SY_RD_asortymentu_Z.Text;
 							}
 
 							ProgRodz_asortymentow_NEW_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IRodz_asortymentow_NEW_SL>(this);
-							ProgRodz_asortymentow_NEW_SL.Run(AssortmentFromData.SY_RD_asortymentu_Z, true);
-							AssortmentFromData.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
+							ProgRodz_asortymentow_NEW_SL.Run(v_RoAs_Od.SY_RD_asortymentu_Z, true);
+							v_RoAs_Od.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
 							ProcessKeys(true);
 
 							ProcessKeys(true);
@@ -444,12 +444,12 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 						{
 							if (executionControl.BindControls && Editv_RoAs_Do_SY_RD_asortymentu_Z.Enabled && !Editv_RoAs_Do_SY_RD_asortymentu_Z.ReadOnly && Editv_RoAs_Do_SY_RD_asortymentu_Z.IsUserModified)
 							{
-								AssortmentToData.SY_RD_asortymentu_Z = Editv_RoAs_Do_SY_RD_asortymentu_Z.Text;
+								v_RoAs_Do.SY_RD_asortymentu_Z = Editv_RoAs_Do_SY_RD_asortymentu_Z.Text;
 							}
 
 							ProgRodz_asortymentow_NEW_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IRodz_asortymentow_NEW_SL>(this);
-							ProgRodz_asortymentow_NEW_SL.Run(AssortmentToData.SY_RD_asortymentu_Z, true);
-							AssortmentToData.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
+							ProgRodz_asortymentow_NEW_SL.Run(v_RoAs_Do.SY_RD_asortymentu_Z, true);
+							v_RoAs_Do.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
 							ProcessKeys(true);
 
 							ProcessKeys(true);

@@ -79,20 +79,20 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
                         }
                     }
                 }
-                YearData.Rok = ve_Dzien.Data.Year;
+                v_Rok.Rok = ve_Dzien.Data.Year;
                 // The derived month depends on where the chosen year falls against the fiscal
                 // year. Earlier years give 1. The fiscal year itself gives the smaller of the
                 // date's month and the fiscal month. The following year gives the fiscal month.
                 // With fiscal month 6, a March date in the fiscal year gives 3, a September date
                 // gives 6, and any date in the year before gives 1.
-                v_Miesiac.Miesiac = YearData.Rok < tableParEmatLink133.Rok.Rok ? 1 : YearData.Rok == tableParEmatLink133.Rok.Rok ? Numbers.Min(Dates.Month(ve_Dzien.Data), tableParEmatLink133.Miesiac) : tableParEmatLink133.Miesiac;
+                v_Miesiac.Miesiac = v_Rok.Rok < tableParEmatLink133.Rok.Rok ? 1 : v_Rok.Rok == tableParEmatLink133.Rok.Rok ? Numbers.Min(Dates.Month(ve_Dzien.Data), tableParEmatLink133.Miesiac) : tableParEmatLink133.Miesiac;
                 ProcessKeys(true);
             }
             /* EditVE_SyZak_SY_zakladu_Z */
             if (tabIndex == EditVE_SyZak_SY_zakladu_Z.TabIndex+1) {
                 // A plant code of 0 is accepted without the dictionary check. Only a positive code
                 // must have V_jest_zak set.
-                if (PlantData.SY_zakladu_Z > 0 && !Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && !V_jest_zak) {
+                if (VE_SyZak.SY_zakladu_Z > 0 && !Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && !V_jest_zak) {
                     if (direction) {
                         if (direction) {
                             ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
@@ -107,7 +107,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
             }
             /* EditVE_SyMag_OD_SY_magazynu_Z */
             if (tabIndex == EditVE_SyMag_OD_SY_magazynu_Z.TabIndex+1) {
-                if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && !V_jest_mag_OD && MagOdData.SY_magazynu_Z > 0) {
+                if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && !V_jest_mag_OD && VE_SyMag_OD.SY_magazynu_Z > 0) {
                     if (direction) {
                         if (direction) {
                             ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
@@ -121,14 +121,14 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
                 // Keeps the warehouse range ordered. An upper bound below the lower one is raised
                 // to the lower one. A lower bound of 0 also sets the upper bound to 0. For
                 // example, from 5 and to 3 become 5 and 5.
-                if (MagDoData.SY_magazynu_Z < MagOdData.SY_magazynu_Z || MagOdData.SY_magazynu_Z == 0) {
-                    MagDoData.SY_magazynu_Z = MagOdData.SY_magazynu_Z;
+                if (VE_SyMag_DO.SY_magazynu_Z < VE_SyMag_OD.SY_magazynu_Z || VE_SyMag_OD.SY_magazynu_Z == 0) {
+                    VE_SyMag_DO.SY_magazynu_Z = VE_SyMag_OD.SY_magazynu_Z;
                 }
                 ProcessKeys(true);
             }
             /* EditVE_SyMag_DO_SY_magazynu_Z */
             if (tabIndex == EditVE_SyMag_DO_SY_magazynu_Z.TabIndex+1) {
-                if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && !V_jest_mag_OD && MagOdData.SY_magazynu_Z > 0) {
+                if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && !V_jest_mag_OD && VE_SyMag_OD.SY_magazynu_Z > 0) {
                     if (direction) {
                         if (direction) {
                             ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
@@ -140,14 +140,14 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
                     }
                 }
                 // The flag is set whenever the two bounds differ, so a single warehouse clears it.
-                v_Wiele_magazynow_ = !(MagOdData.SY_magazynu_Z == MagDoData.SY_magazynu_Z);
+                v_Wiele_magazynow_ = !(VE_SyMag_OD.SY_magazynu_Z == VE_SyMag_DO.SY_magazynu_Z);
                 ProcessKeys(true);
             }
             /* Editve_SyGrup_od_SY_GR_asortymentu_Z */
             if (tabIndex == Editve_SyGrup_od_SY_GR_asortymentu_Z.TabIndex+1) {
-                // The lower group symbol is copied into the upper bound only when Key is "G" and
+                // The lower group symbol is copied into the upper bound only when VE_Klucz is "G" and
                 // the field was left forward by the keyboard.
-                if (Strings.StrEquals(Key, "G")) {
+                if (Strings.StrEquals(VE_Klucz, "G")) {
                     if (direction) {
                         if (keyboard) {
                             ve_SyGrup_do.SY_GR_asortymentu_Z = ve_SyGrup_od.SY_GR_asortymentu_Z;
@@ -175,10 +175,10 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
             }
             /* EditVE_fenvivo_od */
             if (tabIndex == EditVE_fenvivo_od.TabIndex+1) {
-                // The upper symbol is filled in only when Key is "A" or "G" and the lower symbol
+                // The upper symbol is filled in only when VE_Klucz is "A" or "G" and the lower symbol
                 // is not blank after trimming. A blank lower bound leaves the upper bound as it
                 // is.
-                if (Strings.StrEquals(Key, "A") || Strings.StrEquals(Key, "G")) {
+                if (Strings.StrEquals(VE_Klucz, "A") || Strings.StrEquals(VE_Klucz, "G")) {
                     if (!Strings.StrEquals(Strings.STrim(VE_fenvivo_od), "")) {
                         if (direction) {
                             if (keyboard) {
@@ -191,9 +191,9 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
             }
             /* EditVE_fenvivo_do */
             if (tabIndex == EditVE_fenvivo_do.TabIndex+1) {
-                // The order check on the symbol range applies only under the same Key values that
+                // The order check on the symbol range applies only under the same VE_Klucz values that
                 // fill the upper bound.
-                if (Strings.StrEquals(Key, "A") || Strings.StrEquals(Key, "G")) {
+                if (Strings.StrEquals(VE_Klucz, "A") || Strings.StrEquals(VE_Klucz, "G")) {
                     if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && Language.ObjCompare(VE_fenvivo_od, VE_fenvivo_do) > 0) {
                         if (direction) {
                             if (direction) {
@@ -214,14 +214,14 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
                     if (keyboard) {
                         // Leaving the lower name forward by keyboard always overwrites the upper
                         // name, so the range starts as a single name.
-                        AssortmentNameTo.NZ_asortymentu = AssortmentNameFrom.NZ_asortymentu;
+                        ve_NaMat_do.NZ_asortymentu = ve_NaMat_od.NZ_asortymentu;
                     }
                 }
                 ProcessKeys(true);
             }
             /* Editve_NaMat_do_NZ_asortymentu */
             if (tabIndex == Editve_NaMat_do_NZ_asortymentu.TabIndex+1) {
-                if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && Language.ObjCompare(AssortmentNameFrom.NZ_asortymentu, AssortmentNameTo.NZ_asortymentu) > 0) {
+                if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && Language.ObjCompare(ve_NaMat_od.NZ_asortymentu, ve_NaMat_do.NZ_asortymentu) > 0) {
                     if (direction) {
                         if (direction) {
                             ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
@@ -238,7 +238,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
             if (tabIndex == Editv_RoAs_Do_SY_RD_asortymentu_Z.TabIndex+1) {
                 // The order check runs before the dictionary check, so an inverted range is
                 // reported first.
-                if (Language.ObjCompare(AssortmentFromData.SY_RD_asortymentu_Z, AssortmentToData.SY_RD_asortymentu_Z) > 0 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
+                if (Language.ObjCompare(v_RoAs_Od.SY_RD_asortymentu_Z, v_RoAs_Do.SY_RD_asortymentu_Z) > 0 && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
                     if (direction) {
                         if (direction) {
                             ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
@@ -251,7 +251,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
                 }
                 // The dictionary check applies only when both bounds are equal, that is, a single
                 // type. A wider range is not looked up.
-                if (Strings.StrEquals(AssortmentFromData.SY_RD_asortymentu_Z, AssortmentToData.SY_RD_asortymentu_Z) && !v_jest_sroas && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
+                if (Strings.StrEquals(v_RoAs_Od.SY_RD_asortymentu_Z, v_RoAs_Do.SY_RD_asortymentu_Z) && !v_jest_sroas && !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
                     if (direction) {
                         if (direction) {
                             ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);

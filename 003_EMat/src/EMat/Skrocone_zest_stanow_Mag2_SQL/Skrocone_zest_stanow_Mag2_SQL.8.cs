@@ -17,10 +17,10 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
         {
             // The text is written back to the record field only when binding is on and the user
             // actually changed an enabled, writable box. Text set from code or shown read-only
-            // leaves AssortmentNameTo untouched.
+            // leaves ve_NaMat_do untouched.
             if (executionControl.BindControls && Editve_NaMat_do_NZ_asortymentu.Enabled && !Editve_NaMat_do_NZ_asortymentu.ReadOnly && Editve_NaMat_do_NZ_asortymentu.IsUserModified)
             {
-                AssortmentNameTo.NZ_asortymentu = Editve_NaMat_do_NZ_asortymentu.Text;
+                ve_NaMat_do.NZ_asortymentu = Editve_NaMat_do_NZ_asortymentu.Text;
             }
             // Previous and current control are recorded before ExecuteFlow. The flow then sees the
             // move from this box to whichever control now holds focus.
@@ -46,7 +46,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
             // range.
             if (executionControl.BindControls && Editv_RoAs_Od_SY_RD_asortymentu_Z.Enabled && !Editv_RoAs_Od_SY_RD_asortymentu_Z.ReadOnly && Editv_RoAs_Od_SY_RD_asortymentu_Z.IsUserModified)
             {
-                AssortmentFromData.SY_RD_asortymentu_Z = Editv_RoAs_Od_SY_RD_asortymentu_Z.Text;
+                v_RoAs_Od.SY_RD_asortymentu_Z = Editv_RoAs_Od_SY_RD_asortymentu_Z.Text;
             }
             executionControl.PreviousControl = Editv_RoAs_Od_SY_RD_asortymentu_Z;
             executionControl.CurrentControl = ActiveControl;
@@ -66,7 +66,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
             // Same write-back guard. This box feeds the upper end of the item range.
             if (executionControl.BindControls && Editv_RoAs_Do_SY_RD_asortymentu_Z.Enabled && !Editv_RoAs_Do_SY_RD_asortymentu_Z.ReadOnly && Editv_RoAs_Do_SY_RD_asortymentu_Z.IsUserModified)
             {
-                AssortmentToData.SY_RD_asortymentu_Z = Editv_RoAs_Do_SY_RD_asortymentu_Z.Text;
+                v_RoAs_Do.SY_RD_asortymentu_Z = Editv_RoAs_Do_SY_RD_asortymentu_Z.Text;
             }
             executionControl.PreviousControl = Editv_RoAs_Do_SY_RD_asortymentu_Z;
             executionControl.CurrentControl = ActiveControl;
@@ -194,9 +194,9 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
         }
         private void RadioPanelVE_Klucz_CheckedChanged(object sender, EventArgs e)
         {
-            // Key follows the selected sort option on every change of the panel, not only on
+            // VE_Klucz follows the selected sort option on every change of the panel, not only on
             // validation.
-            Key = RadioPanelVE_Klucz.Value;
+            VE_Klucz = RadioPanelVE_Klucz.Value;
         }
 
         private void CheckBoxve_Puste_kart_Enter(object sender, EventArgs e)

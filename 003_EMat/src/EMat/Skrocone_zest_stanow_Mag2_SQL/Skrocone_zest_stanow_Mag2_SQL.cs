@@ -13,19 +13,19 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 		/// for that reason.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataNZ_asortymentu AssortmentNameTo { get { return this.data_ve_NaMat_do; } } 
+		public virtual DataNZ_asortymentu ve_NaMat_do { get { return this.data_ve_NaMat_do; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataSY_RD_asortymentu_Z AssortmentFromData { get { return this.data_v_RoAs_Od; } } 
+		public virtual DataSY_RD_asortymentu_Z v_RoAs_Od { get { return this.data_v_RoAs_Od; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataSY_RD_asortymentu_Z AssortmentToData { get { return this.data_v_RoAs_Do; } } 
+		public virtual DataSY_RD_asortymentu_Z v_RoAs_Do { get { return this.data_v_RoAs_Do; } } 
 	
 		/// <summary>
 		/// The mask comes from an instance field. Changing that field later does not re-normalise a
 		/// value already stored, because normalisation happens only inside the setter.
 		/// </summary>
-		public virtual String Formatve_FenviVo_maska { get { return this.format_ve_FenviVo_maska; } } 
+		public virtual String Formatve_FenviVo_maska { get { return format_ve_FenviVo_maska; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual String ve_FenviVo_maska {
@@ -34,8 +34,8 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 			// assignment that normalises to the stored text raises no event and leaves the dirty
 			// flag as it was.
 			set {
-				if (this.field_ve_FenviVo_maska != value.ZeroStr(this.format_ve_FenviVo_maska)) {
-					this.field_ve_FenviVo_maska = value.ZeroStr(this.format_ve_FenviVo_maska);
+				if (this.field_ve_FenviVo_maska != value.ZeroStr(format_ve_FenviVo_maska)) {
+					this.field_ve_FenviVo_maska = value.ZeroStr(format_ve_FenviVo_maska);
 					// The dirty flag is only ever set here, never cleared, so it records that the
 					// value changed at least once rather than whether it differs from its first
 					// value.
@@ -220,7 +220,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 		/// bindRelayT, which callers subscribe to through eventUpdate_v_1_zak.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Boolean FirstRangeFlag {
+		public virtual Boolean v_1_zak {
 			get { return this.field_v_1_zak; }
 			set {
 				if (this.field_v_1_zak != value) {
@@ -235,14 +235,14 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual String v_1_zak_String {
-			get { return FirstRangeFlag.Str("X"); }
-			set { FirstRangeFlag = value.ValBool("X", null, false); }
+			get { return v_1_zak.Str("X"); }
+			set { v_1_zak = value.ValBool("X", null, false); }
 		} 
 	
 		public virtual String Formatv_1_mag { get { return "X"; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Boolean FirstWarehouseFlag {
+		public virtual Boolean v_1_mag {
 			get { return this.field_v_1_mag; }
 			set {
 				if (this.field_v_1_mag != value) {
@@ -257,8 +257,8 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual String v_1_mag_String {
-			get { return FirstWarehouseFlag.Str("X"); }
-			set { FirstWarehouseFlag = value.ValBool("X", null, false); }
+			get { return v_1_mag.Str("X"); }
+			set { v_1_mag = value.ValBool("X", null, false); }
 		} 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -272,12 +272,12 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 	
 		/// <summary>
 		/// The picture mask is 25 characters long, three more than the 22-character masks used by
-		/// SymbolFrom and SymbolTo.
+		/// v_FenviVo_od and v_FenviVo_do.
 		/// </summary>
 		public virtual String Formatv_FenviVo_pic { get { return "XXXXXXXXXXXXXXXXXXXXXXXXX"; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual String SymbolPicture {
+		public virtual String v_FenviVo_pic {
 			get { return this.field_v_FenviVo_pic; }
 			set {
 				if (this.field_v_FenviVo_pic != value.ZeroStr("XXXXXXXXXXXXXXXXXXXXXXXXX")) {
@@ -293,7 +293,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 		public virtual String Formatv_FenviVo_od { get { return "XXXXXXXXXXXXXXXXXXXXXX"; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual String SymbolFrom {
+		public virtual String v_FenviVo_od {
 			get { return this.field_v_FenviVo_od; }
 			set {
 				if (this.field_v_FenviVo_od != value.ZeroStr("XXXXXXXXXXXXXXXXXXXXXX")) {
@@ -309,7 +309,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 		public virtual String Formatv_FenviVo_do { get { return "XXXXXXXXXXXXXXXXXXXXXX"; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual String SymbolTo {
+		public virtual String v_FenviVo_do {
 			get { return this.field_v_FenviVo_do; }
 			set {
 				if (this.field_v_FenviVo_do != value.ZeroStr("XXXXXXXXXXXXXXXXXXXXXX")) {
@@ -323,13 +323,13 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 		} 
 	
 		/// <summary>
-		/// The two-character numeric format applies only to the text form. Assigning PriceFrom
+		/// The two-character numeric format applies only to the text form. Assigning v_WyrCen_od
 		/// directly stores any Int32 without a range check.
 		/// </summary>
 		public virtual String Formatv_WyrCen_od { get { return "##"; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Int32 PriceFrom {
+		public virtual Int32 v_WyrCen_od {
 			get { return this.field_v_WyrCen_od; }
 			set {
 				if (this.field_v_WyrCen_od != value) {
@@ -348,14 +348,14 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual String v_WyrCen_od_String {
-			get { return PriceFrom.Str("##"); }
-			set { PriceFrom = value.ValInt("##", null, 0); }
+			get { return v_WyrCen_od.Str("##"); }
+			set { v_WyrCen_od = value.ValInt("##", null, 0); }
 		} 
 	
 		public virtual String Formatv_WyrCen_do { get { return "##"; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Int32 PriceTo {
+		public virtual Int32 v_WyrCen_do {
 			get { return this.field_v_WyrCen_do; }
 			set {
 				if (this.field_v_WyrCen_do != value) {
@@ -370,14 +370,14 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual String v_WyrCen_do_String {
-			get { return PriceTo.Str("##"); }
-			set { PriceTo = value.ValInt("##", null, 0); }
+			get { return v_WyrCen_do.Str("##"); }
+			set { v_WyrCen_do = value.ValInt("##", null, 0); }
 		} 
 	
 		public virtual String Formatv_Frst { get { return "X"; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual Boolean First {
+		public virtual Boolean v_Frst {
 			get { return this.field_v_Frst; }
 			set {
 				if (this.field_v_Frst != value) {
@@ -392,8 +392,8 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual String v_Frst_String {
-			get { return First.Str("X"); }
-			set { First = value.ValBool("X", null, false); }
+			get { return v_Frst.Str("X"); }
+			set { v_Frst = value.ValBool("X", null, false); }
 		} 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -403,7 +403,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 		public virtual DataMiesiac v_Miesiac { get { return this.data_v_Miesiac; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataRok YearData { get { return this.data_v_Rok; } } 
+		public virtual DataRok v_Rok { get { return this.data_v_Rok; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual DataPelny_plik vs_Plik_ROB_Wydr { get { return this.data_vs_Plik_ROB_Wydr; } } 
@@ -418,17 +418,17 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 		public virtual DataEkrPrnPlikView vs_EkrPrnPlikView { get { return this.data_vs_EkrPrnPlikView; } } 
 	
 		/// <summary>
-		/// Like ve_FenviVo_maska, this uses an instance format field. The same holds for KeyOk with
+		/// Like ve_FenviVo_maska, this uses an instance format field. The same holds for v_kl_ok with
 		/// format_v_kl_ok.
 		/// </summary>
-		public virtual String Formatv_operator { get { return this.format_v_operator; } } 
+		public virtual String Formatv_operator { get { return format_v_operator; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual String v_operator {
 			get { return this.field_v_operator; }
 			set {
-				if (this.field_v_operator != value.ZeroStr(this.format_v_operator)) {
-					this.field_v_operator = value.ZeroStr(this.format_v_operator);
+				if (this.field_v_operator != value.ZeroStr(format_v_operator)) {
+					this.field_v_operator = value.ZeroStr(format_v_operator);
 					this.isDirty_v_operator = true;
 					if (operatorChanged != null) {
 						operatorChanged(this, null);
@@ -437,14 +437,14 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL {
 			}
 		} 
 	
-		public virtual String Formatv_kl_ok { get { return this.format_v_kl_ok; } } 
+		public virtual String Formatv_kl_ok { get { return format_v_kl_ok; } } 
 	
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual String KeyOk {
+		public virtual String v_kl_ok {
 			get { return this.field_v_kl_ok; }
 			set {
-				if (this.field_v_kl_ok != value.ZeroStr(this.format_v_kl_ok)) {
-					this.field_v_kl_ok = value.ZeroStr(this.format_v_kl_ok);
+				if (this.field_v_kl_ok != value.ZeroStr(format_v_kl_ok)) {
+					this.field_v_kl_ok = value.ZeroStr(format_v_kl_ok);
 					this.isDirty_v_kl_ok = true;
 					if (klOkChanged != null) {
 						klOkChanged(this, null);

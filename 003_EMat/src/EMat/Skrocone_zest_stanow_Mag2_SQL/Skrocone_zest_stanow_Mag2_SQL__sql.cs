@@ -137,7 +137,7 @@ public partial class Skrocone_zest_stanow_Mag2_SQL :
 // task and program declaration
 
 	public OK TaskOK;
-	public Drukuj2 TaskDrukuj;
+	public Drukuj TaskDrukuj;
 	public Pobierz_FENRARIX TaskPobierz_FENRARIX;
 	public SetZakladMagazyn TaskSetZakladMagazyn;
 	public EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR
@@ -164,7 +164,7 @@ public partial class Skrocone_zest_stanow_Mag2_SQL :
 		ProgKartoteka_magazynowa_PROG;
 	public EMat.AllPrograms.IRodz_asortymentow_NEW_SL
 		ProgRodz_asortymentow_NEW_SL;
-	public EMat.AllPrograms.IKeyPressProgram
+	public EMat.AllPrograms.IiNacisnij_klawisz
 		ProgiNacisnij_klawisz;
 	public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika
 		ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
@@ -295,7 +295,7 @@ public partial class Skrocone_zest_stanow_Mag2_SQL :
 		tableParEmatLink133
 		= new LannoDex.TableParEmat();
 	public LannoDex.TableSRoAs
-		RoAsTable
+		tableSRoAsLink145
 		= new LannoDex.TableSRoAs();
 
 // data object declaration
@@ -464,7 +464,7 @@ public partial class Skrocone_zest_stanow_Mag2_SQL :
 	/// </summary>
 	[DesignerSerializationVisibility(
 		 DesignerSerializationVisibility.Hidden)]
-	public virtual LannoDex.DataSY_zakladu_Z PlantData
+	public virtual LannoDex.DataSY_zakladu_Z VE_SyZak
 	{
 		// Shared instance, as with ve_Dzien.
 		get { return data_VE_SyZak; }
@@ -472,14 +472,14 @@ public partial class Skrocone_zest_stanow_Mag2_SQL :
 
 	[DesignerSerializationVisibility(
 		 DesignerSerializationVisibility.Hidden)]
-	public virtual LannoDex.DataSY_magazynu_Z MagOdData
+	public virtual LannoDex.DataSY_magazynu_Z VE_SyMag_OD
 	{
 		get { return data_VE_SyMag_OD; }
 	}
 
 	[DesignerSerializationVisibility(
 		 DesignerSerializationVisibility.Hidden)]
-	public virtual LannoDex.DataSY_magazynu_Z MagDoData
+	public virtual LannoDex.DataSY_magazynu_Z VE_SyMag_DO
 	{
 		get { return data_VE_SyMag_DO; }
 	}
@@ -741,7 +741,7 @@ public partial class Skrocone_zest_stanow_Mag2_SQL :
 
 	[DesignerSerializationVisibility(
 		 DesignerSerializationVisibility.Hidden)]
-	public virtual string Key
+	public virtual string VE_Klucz
 	{
 		get {
 			return field_VE_Klucz;
@@ -942,7 +942,7 @@ public partial class Skrocone_zest_stanow_Mag2_SQL :
 
 	[DesignerSerializationVisibility(
 		 DesignerSerializationVisibility.Hidden)]
-	public virtual LannoDex.DataNZ_asortymentu AssortmentNameFrom
+	public virtual LannoDex.DataNZ_asortymentu ve_NaMat_od
 	{
 		// Returns the form's own instance, like the other data properties.
 		get { return data_ve_NaMat_od; }

@@ -5,9 +5,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Skrocone_zest_stanow_Mag2_SQL
+namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 {
-	public partial class PrintoutForm : Form
+	public partial class Wydruk : Form
 	{
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
@@ -30,9 +30,9 @@ namespace MelvoNia.Skrocone_zest_stanow_Mag2_SQL
 				{
 					ProgCentruj_tekst_PROC.ProcessKeys(sendKeyBack);
 				}
-				if ((object)ProgStopka_wydruku_MELVONIA_PROC != null)
+				if ((object)ProgStopka_wydruku_EMAT_PROC != null)
 				{
-					ProgStopka_wydruku_MELVONIA_PROC.ProcessKeys(sendKeyBack);
+					ProgStopka_wydruku_EMAT_PROC.ProcessKeys(sendKeyBack);
 				}
 				if ((object)ProgiTN_decyzja != null)
 				{
@@ -279,14 +279,14 @@ namespace MelvoNia.Skrocone_zest_stanow_Mag2_SQL
 			{
 				ChangeFinalize_field_SyMagSUFIX();
 			}
-			// The form leaves the stack before the report is generated. With PrintEngine null, no
+			// The form leaves the stack before the report is generated. With IOWydruk null, no
 			// report is produced.
 			Terminate();
 			FormStack.Stack.Remove(executionControl);
-			if ((object)PrintEngine != null)
-				PrintEngine.Generate();
+			if ((object)IOWydruk != null)
+				IOWydruk.Generate();
 			// References are dropped so a later call cannot reuse this run's engine or texts.
-			PrintEngine = null;
+			IOWydruk = null;
 			textDataWydruk_Naglowek_1 = null;
 			textDataWydruk_Naglowek_5_1 = null;
 			textDataWydruk_Naglowek_6_1 = null;
@@ -571,7 +571,7 @@ namespace MelvoNia.Skrocone_zest_stanow_Mag2_SQL
 			recordInitControl.Size = new System.Drawing.Size(10, 20);
 			recordInitControl.TabIndex = 0;
 			// 
-			// PrintoutForm
+			// Wydruk
 			// 
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
@@ -590,7 +590,7 @@ namespace MelvoNia.Skrocone_zest_stanow_Mag2_SQL
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
 			this.MinimumSize = new System.Drawing.Size(1, 1);
-			this.Name = "PrintoutForm";
+			this.Name = "Wydruk";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Text = "Proszę czekać";
