@@ -20,7 +20,7 @@ namespace EMat.PKWIU_Wymiana
 		public InWyp_petla parent;
 		public TableSMod tableSMod = new TableSMod();
 		public DataEngine DataSourcetableSMod;
-		public PKWIU_Wymiana.InWyp TaskInWyp;
+		public InWyp TaskInWyp;
 		public SMOD() : base()
 		{
 			// Factory.
@@ -56,7 +56,7 @@ namespace EMat.PKWIU_Wymiana
 		private void RowInitialize()
 		{
 			// Covered tasks.
-			TaskInWyp = PKWIU_Wymiana.InWyp.Provide(this);
+			TaskInWyp = InWyp.Provide(this);
 			TaskInWyp.Run();
 		}
 		private void InitDatabase()

@@ -20,7 +20,7 @@ namespace EMat.PKWIU_Wymiana
 		public Przec_petla parent;
 		public TableSMag tableSMag = new TableSMag();
 		public DataEngine DataSourcetableSMag;
-		public PKWIU_Wymiana.Przecena TaskPrzecena;
+		public Przecena TaskPrzecena;
 		public SMAG_1() : base()
 		{
 			// Factory.
@@ -55,7 +55,7 @@ namespace EMat.PKWIU_Wymiana
 		private void RowInitialize()
 		{
 			// Covered tasks.
-			TaskPrzecena = PKWIU_Wymiana.Przecena.Provide(this);
+			TaskPrzecena = Przecena.Provide(this);
 			TaskPrzecena.Run();
 		}
 		private void InitDatabase()

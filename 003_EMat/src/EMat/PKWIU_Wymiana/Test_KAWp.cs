@@ -64,7 +64,7 @@ namespace EMat.PKWIU_Wymiana
             private Report_Test_KAWp_Nie_ma_SMOD textDataTest_KAWp_Nie_ma_SMOD;
             
             // Subtasks
-            public PageBreakTask PageBreakTask;
+            public NS_3 PageBreakTask;
             /// <summary>
             /// Kept so that ProcessKeys, Terminate and CloseForm can reach the running subtasks.
             /// Null until first provided.
@@ -396,7 +396,7 @@ namespace EMat.PKWIU_Wymiana
                     if (1 + this.parent.parent.v_NR_Linii + 1 >= this.parent.parent.v_DL_Strony.DL_strony_wydruku)
                     {
                         // TN_NS3:
-                        this.PageBreakTask = PageBreakTask.Provide(this);
+                        this.PageBreakTask = NS_3.Provide(this);
                         // A new page starts when the line counter plus two reaches the page
                         // length. With a page length of 60, a counter of 58 already breaks (1 + 58
                         // + 1 = 60), before the line for this record is printed.

@@ -168,12 +168,12 @@ namespace EMat.PKWIU_Wymiana
 		/// <summary>
 		/// This is an instance of the task "Sa 2 PKWIU".
 		/// </summary>
-		public CheckSaTask TaskCzy_sa_2;
+		public Czy_sa_2 TaskCzy_sa_2;
 		
 		/// <summary>
 		/// This is an instance of the page break task.
 		/// </summary>
-		public PageBreakTask ActivePageBreak;
+		public NS_1 ActivePageBreak;
 		
 		/// <summary>
 		/// This is an instance of the task "Test; TN_decyzja".
@@ -487,7 +487,7 @@ namespace EMat.PKWIU_Wymiana
 			if(Strings.SLength(Strings.STrim(tablePKWiU.PKWiU.SY_asortymentu_Z)) != parent.parent.tableParEmatLink0.DFenviVo) {
 			if (parent.parent.tableParEmatLink0.NFenviVo.Tak_Nie_P) {
 				if(parent.parent.v_NR_Linii + 2 >= parent.parent.v_DL_Strony.DL_strony_wydruku) {
-					ActivePageBreak = PageBreakTask.Provide(this);
+					ActivePageBreak = NS_1.Provide(this);
 					ActivePageBreak.Run();
 					ProcessKeys(true);
 				}
@@ -504,7 +504,7 @@ namespace EMat.PKWIU_Wymiana
 			}
 			if(v_jest_FENTEREN) {
 				if(parent.parent.v_NR_Linii + 2 >= parent.parent.v_DL_Strony.DL_strony_wydruku) {
-					ActivePageBreak = PageBreakTask.Provide(this);
+					ActivePageBreak = NS_1.Provide(this);
 					ActivePageBreak.Run();
 					ProcessKeys(true);
 				}
@@ -518,14 +518,14 @@ namespace EMat.PKWIU_Wymiana
 			v_jest_II_w_PKWiU = false;
 			// The check task reaches this form through Provide(this). Its run is the only step
 			// between the reset above and the test below.
-			TaskCzy_sa_2 = CheckSaTask.Provide(this);
+			TaskCzy_sa_2 = Czy_sa_2.Provide(this);
 			TaskCzy_sa_2.Run();
 			ProcessKeys(true);
 			// Hidden once the record's checks have run. ResetData makes it visible again.
 			recordInitControl.Visible = false;
 			if(v_jest_II_w_PKWiU) {
 				if(parent.parent.v_NR_Linii + 2 >= parent.parent.v_DL_Strony.DL_strony_wydruku) {
-					ActivePageBreak = PageBreakTask.Provide(this);
+					ActivePageBreak = NS_1.Provide(this);
 					ActivePageBreak.Run();
 					ProcessKeys(true);
 				}
