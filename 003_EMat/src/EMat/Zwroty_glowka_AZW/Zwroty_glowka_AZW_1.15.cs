@@ -200,7 +200,7 @@ namespace EMat.Zwroty_glowka_AZW
 			{
 				// The document series is stored as the control's Text, unlike the numeric fields,
 				// which go through Value.
-				DocumentRecord.SY_dokumentu_Z=EditVE_SyDok_Roz_SY_dokumentu_Z.Text;
+				VE_SyDok_Roz.SY_dokumentu_Z=EditVE_SyDok_Roz_SY_dokumentu_Z.Text;
 			}
 			executionControl.PreviousControl = EditVE_SyDok_Roz_SY_dokumentu_Z;
 			executionControl.CurrentControl = ActiveControl;

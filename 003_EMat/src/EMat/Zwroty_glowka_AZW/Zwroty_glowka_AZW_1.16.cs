@@ -47,7 +47,7 @@ namespace EMat.Zwroty_glowka_AZW
 				}
 		}
 		/// <summary>
-		/// Stores the edit's Value, cast to int, in ReturnCostCenterOne.Konto_synt_ under the same
+		/// Stores the edit's Value, cast to int, in VE_MPK_1_Zwr.Konto_synt_ under the same
 		/// guards as the text fields.
 		/// </summary>
 		private void EditVE_MPK_1_Zwr_Konto_synt__Validated(object sender, System.EventArgs e)
@@ -55,7 +55,7 @@ namespace EMat.Zwroty_glowka_AZW
 			if (executionControl.BindControls)
 				if (EditVE_MPK_1_Zwr_Konto_synt_.Enabled && !EditVE_MPK_1_Zwr_Konto_synt_.ReadOnly)
 					if(EditVE_MPK_1_Zwr_Konto_synt_.IsUserModified)
-						ReturnCostCenterOne.Konto_synt_ = (int) EditVE_MPK_1_Zwr_Konto_synt_.Value;
+						VE_MPK_1_Zwr.Konto_synt_ = (int) EditVE_MPK_1_Zwr_Konto_synt_.Value;
 			executionControl.PreviousControl = EditVE_MPK_1_Zwr_Konto_synt_;
 			executionControl.CurrentControl = ActiveControl;
 			executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
@@ -69,14 +69,14 @@ namespace EMat.Zwroty_glowka_AZW
 				}
 		}
 		/// <summary>
-		/// Same as the handler above, writing the int into ReturnCostCenterTwo.Konto_subs_.
+		/// Same as the handler above, writing the int into VE_MPK_2_Zwr.Konto_subs_.
 		/// </summary>
 		private void EditVE_MPK_2_Zwr_Konto_subs__Validated(object sender, System.EventArgs e)
 		{
 			if (executionControl.BindControls)
 				if (EditVE_MPK_2_Zwr_Konto_subs_.Enabled && !EditVE_MPK_2_Zwr_Konto_subs_.ReadOnly)
 					if(EditVE_MPK_2_Zwr_Konto_subs_.IsUserModified)
-						ReturnCostCenterTwo.Konto_subs_ = (int) EditVE_MPK_2_Zwr_Konto_subs_.Value;
+						VE_MPK_2_Zwr.Konto_subs_ = (int) EditVE_MPK_2_Zwr_Konto_subs_.Value;
 			executionControl.PreviousControl = EditVE_MPK_2_Zwr_Konto_subs_;
 			executionControl.CurrentControl = ActiveControl;
 			executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
@@ -90,14 +90,14 @@ namespace EMat.Zwroty_glowka_AZW
 				}
 		}
 		/// <summary>
-		/// Same pattern, writing the int into ReturnCostCenterThree.Konto_anal_.
+		/// Same pattern, writing the int into VE_MPK_3_Zwr.Konto_anal_.
 		/// </summary>
 		private void EditVE_MPK_3_Zwr_Konto_anal__Validated(object sender, System.EventArgs e)
 		{
 			if (executionControl.BindControls)
 				if (EditVE_MPK_3_Zwr_Konto_anal_.Enabled && !EditVE_MPK_3_Zwr_Konto_anal_.ReadOnly)
 					if(EditVE_MPK_3_Zwr_Konto_anal_.IsUserModified)
-						ReturnCostCenterThree.Konto_anal_ = (int) EditVE_MPK_3_Zwr_Konto_anal_.Value;
+						VE_MPK_3_Zwr.Konto_anal_ = (int) EditVE_MPK_3_Zwr_Konto_anal_.Value;
 			executionControl.PreviousControl = EditVE_MPK_3_Zwr_Konto_anal_;
 			executionControl.CurrentControl = ActiveControl;
 			executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
@@ -175,14 +175,14 @@ namespace EMat.Zwroty_glowka_AZW
 				}
 		}
 		/// <summary>
-		/// Copies the event group symbol into ReturnEventGroup.Symb_GRZ and runs the flow.
+		/// Copies the event group symbol into VE_GrZd_Zwr.Symb_GRZ and runs the flow.
 		/// </summary>
 		private void EditVE_GrZd_Zwr_Symb_GRZ_Validated(object sender, System.EventArgs e)
 		{
 			if (executionControl.BindControls)
 				if (EditVE_GrZd_Zwr_Symb_GRZ.Enabled && !EditVE_GrZd_Zwr_Symb_GRZ.ReadOnly)
 					if(EditVE_GrZd_Zwr_Symb_GRZ.IsUserModified)
-						ReturnEventGroup.Symb_GRZ = EditVE_GrZd_Zwr_Symb_GRZ.Text;
+						VE_GrZd_Zwr.Symb_GRZ = EditVE_GrZd_Zwr_Symb_GRZ.Text;
 			executionControl.PreviousControl = EditVE_GrZd_Zwr_Symb_GRZ;
 			executionControl.CurrentControl = ActiveControl;
 			executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
@@ -196,14 +196,14 @@ namespace EMat.Zwroty_glowka_AZW
 				}
 		}
 		/// <summary>
-		/// Copies the event symbol into ReturnEvent.SYMB_Zdarzenia and runs the flow.
+		/// Copies the event symbol into VE_Zdarz_Zwr.SYMB_Zdarzenia and runs the flow.
 		/// </summary>
 		private void EditVE_Zdarz_Zwr_SYMB_Zdarzenia_Validated(object sender, System.EventArgs e)
 		{
 			if (executionControl.BindControls)
 				if (EditVE_Zdarz_Zwr_SYMB_Zdarzenia.Enabled && !EditVE_Zdarz_Zwr_SYMB_Zdarzenia.ReadOnly)
 					if(EditVE_Zdarz_Zwr_SYMB_Zdarzenia.IsUserModified)
-						ReturnEvent.SYMB_Zdarzenia = EditVE_Zdarz_Zwr_SYMB_Zdarzenia.Text;
+						VE_Zdarz_Zwr.SYMB_Zdarzenia = EditVE_Zdarz_Zwr_SYMB_Zdarzenia.Text;
 			executionControl.PreviousControl = EditVE_Zdarz_Zwr_SYMB_Zdarzenia;
 			executionControl.CurrentControl = ActiveControl;
 			executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);

@@ -17,15 +17,15 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// Windows Forms designer from writing them into generated initialization code.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataRok         ReturnYear               { get { return data_VE_Rok_Zwr              ; } }
+		public virtual    DataRok         VE_Rok_Zwr               { get { return data_VE_Rok_Zwr              ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataSY_dokumentu_Z         ReturnDocumentSymbol     { get { return data_VE_SyDok_Zwr            ; } }
+		public virtual    DataSY_dokumentu_Z         VE_SyDok_Zwr     { get { return data_VE_SyDok_Zwr            ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataNR_dokumentu         ReturnDocumentNumber     { get { return data_VE_NrDok_Zwr            ; } }
+		public virtual    DataNR_dokumentu         VE_NrDok_Zwr     { get { return data_VE_NrDok_Zwr            ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    DataData         VE_DzWyst_Zwr            { get { return data_VE_DzWyst_Zwr           ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataNr_dokumentu_1         ReturnSourceDocument     { get { return data_VE_DwdKth_Zwr           ; } }
+		public virtual    DataNr_dokumentu_1         VE_DwdKth_Zwr     { get { return data_VE_DwdKth_Zwr           ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    DataTresc         VE_Tresc_Zwr             { get { return data_VE_Tresc_Zwr            ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -35,23 +35,23 @@ namespace EMat.Zwroty_glowka_AZW {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    DataKonto_anal_         VE_SyStan_Zwr            { get { return data_VE_SyStan_Zwr           ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataKonto_synt_         ReturnDebitAccountOne    { get { return data_VE_WN_1_Zwr             ; } }
+		public virtual    DataKonto_synt_         VE_WN_1_Zwr    { get { return data_VE_WN_1_Zwr             ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataKonto_subs_         ReturnDebitAccountTwo    { get { return data_VE_WN_2_Zwr             ; } }
+		public virtual    DataKonto_subs_         VE_WN_2_Zwr    { get { return data_VE_WN_2_Zwr             ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataKonto_anal_         ReturnDebitAccountThree  { get { return data_VE_WN_3_Zwr             ; } }
+		public virtual    DataKonto_anal_         VE_WN_3_Zwr  { get { return data_VE_WN_3_Zwr             ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataKonto_synt_         ReturnCostCenterOne      { get { return data_VE_MPK_1_Zwr            ; } }
+		public virtual    DataKonto_synt_         VE_MPK_1_Zwr      { get { return data_VE_MPK_1_Zwr            ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataKonto_subs_         ReturnCostCenterTwo      { get { return data_VE_MPK_2_Zwr            ; } }
+		public virtual    DataKonto_subs_         VE_MPK_2_Zwr      { get { return data_VE_MPK_2_Zwr            ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataKonto_anal_         ReturnCostCenterThree    { get { return data_VE_MPK_3_Zwr            ; } }
+		public virtual    DataKonto_anal_         VE_MPK_3_Zwr    { get { return data_VE_MPK_3_Zwr            ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    DataZlecenie_Z         VE_Zlecenie_Zwr          { get { return data_VE_Zlecenie_Zwr         ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataSymb_GRZ         ReturnEventGroup         { get { return data_VE_GrZd_Zwr             ; } }
+		public virtual    DataSymb_GRZ         VE_GrZd_Zwr         { get { return data_VE_GrZd_Zwr             ; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataSYMB_Zdarzenia         ReturnEvent              { get { return data_VE_Zdarz_Zwr            ; } }
+		public virtual    DataSYMB_Zdarzenia         VE_Zdarz_Zwr              { get { return data_VE_Zdarz_Zwr            ; } }
 
 		/// <summary>
 		/// Every Format property in this file returns the same literal that the matching setter or
@@ -93,7 +93,7 @@ namespace EMat.Zwroty_glowka_AZW {
 		/// the field directly from a derived form skips the dirty mark and the notification.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    Boolean   DepartmentOneFlag        {
+		public virtual    Boolean   v_1_zakl        {
 			get { return field_v_1_zakl; }
 			set {
 				// Assigning the current value does nothing. This also means a handler that writes
@@ -110,24 +110,24 @@ namespace EMat.Zwroty_glowka_AZW {
 			}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    string    v_1_zakl_String          {
-			// This is the text form of DepartmentOneFlag. Text is converted with the same format
+			// This is the text form of v_1_zakl. Text is converted with the same format
 			// literal in both directions.
-			get { return Language.Str(DepartmentOneFlag, "X"); }
-			// The setter goes through DepartmentOneFlag rather than the field. Text input
+			get { return Language.Str(v_1_zakl, "X"); }
+			// The setter goes through v_1_zakl rather than the field. Text input
 			// therefore gets the same equality check, dirty mark and notification as a Boolean
 			// assignment.
-			set { DepartmentOneFlag = Language.ValBool(value, "X"); }
+			set { v_1_zakl = Language.ValBool(value, "X"); }
 			}
 
 
 		/// <summary>
-		/// The flag below and every later Boolean flag follow the DepartmentOneFlag pattern. A
+		/// The flag below and every later Boolean flag follow the v_1_zakl pattern. A
 		/// change is stored first, then marked dirty, then announced to that flag's own handler
 		/// with null arguments, and the String companion routes through the Boolean setter.
 		/// </summary>
 		public virtual    string          Formatv_1_mag_Roz        { get { return "X"; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    Boolean   ExpenseWarehouseOneFlag  {
+		public virtual    Boolean   v_1_mag_Roz  {
 			get { return field_v_1_mag_Roz; }
 			set {
 				if (field_v_1_mag_Roz != value) {
@@ -140,10 +140,10 @@ namespace EMat.Zwroty_glowka_AZW {
 			}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    string    v_1_mag_Roz_String       {
-			// Reading goes through the Boolean property, so an override of ExpenseWarehouseOneFlag
+			// Reading goes through the Boolean property, so an override of v_1_mag_Roz
 			// also changes what this text returns.
-			get { return Language.Str(ExpenseWarehouseOneFlag, "X"); }
-			set { ExpenseWarehouseOneFlag = Language.ValBool(value, "X"); }
+			get { return Language.Str(v_1_mag_Roz, "X"); }
+			set { v_1_mag_Roz = Language.ValBool(value, "X"); }
 			}
 		/// <summary>
 		/// Like the header fields, this has only a getter and returns its data object as it is.
@@ -310,7 +310,7 @@ namespace EMat.Zwroty_glowka_AZW {
 
 		public virtual    string          Formatv_1_mag_Zwr        { get { return "X"; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    Boolean   ReturnWarehouseOneFlag   {
+		public virtual    Boolean   v_1_mag_Zwr   {
 			get { return field_v_1_mag_Zwr; }
 			set {
 				if (field_v_1_mag_Zwr != value) {
@@ -323,8 +323,8 @@ namespace EMat.Zwroty_glowka_AZW {
 			}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    string    v_1_mag_Zwr_String       {
-			get { return Language.Str(ReturnWarehouseOneFlag, "X"); }
-			set { ReturnWarehouseOneFlag = Language.ValBool(value, "X"); }
+			get { return Language.Str(v_1_mag_Zwr, "X"); }
+			set { v_1_mag_Zwr = Language.ValBool(value, "X"); }
 			}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual    DataNazwa_miesiaca         v_nazwa_Mies_Zwr         { get { return data_v_nazwa_Mies_Zwr        ; } }
@@ -355,10 +355,10 @@ namespace EMat.Zwroty_glowka_AZW {
 			}
 		/// <summary>
 		/// This has only a getter and returns its data object as it is. It is a separate object
-		/// from the one behind ReturnDocumentNumber.
+		/// from the one behind VE_NrDok_Zwr.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual    DataNR_dokumentu         ReturnWorkDocumentNumber { get { return data_v_rob_nr_dok_Zwr        ; } }
+		public virtual    DataNR_dokumentu         v_rob_nr_dok_Zwr { get { return data_v_rob_nr_dok_Zwr        ; } }
 
 		public virtual    string          Formatv_dok_zatwierdzZwr { get { return "X"; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -534,7 +534,7 @@ namespace EMat.Zwroty_glowka_AZW {
 
 
 		/// <summary>
-		/// The debit account flag changes nothing in ReturnDebitAccountOne, Two or Three. Those
+		/// The debit account flag changes nothing in VE_WN_1_Zwr, Two or Three. Those
 		/// objects keep their contents whatever this flag holds.
 		/// </summary>
 		public virtual    string          Formatv_jest_kto_wn_Zwr  { get { return "X"; } }
@@ -558,7 +558,7 @@ namespace EMat.Zwroty_glowka_AZW {
 
 
 		/// <summary>
-		/// The cost center flag changes nothing in ReturnCostCenterOne, Two or Three. Those objects
+		/// The cost center flag changes nothing in VE_MPK_1_Zwr, Two or Three. Those objects
 		/// keep their contents whatever this flag holds.
 		/// </summary>
 		public virtual    string          Formatv_jest_MPK_Zwr     { get { return "X"; } }

@@ -15,7 +15,7 @@ namespace EMat.Zwroty_glowka_AZW
         /// initialisation code.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool MpkHasDeviceReturn
+        public virtual bool v_MPK_ma_urzadzZwr
         {
           get
           {
@@ -44,8 +44,8 @@ namespace EMat.Zwroty_glowka_AZW
         { 
             // The text form goes through Language.Str and Language.ValBool with one format string.
             // Assigning through it uses the bool setter, so the same change rule and event apply.
-            get { return Language.Str(MpkHasDeviceReturn, "X"); }
-            set { MpkHasDeviceReturn = Language.ValBool(value, "X"); } 
+            get { return Language.Str(v_MPK_ma_urzadzZwr, "X"); }
+            set { v_MPK_ma_urzadzZwr = Language.ValBool(value, "X"); } 
         }
         public virtual string Formatv_mod_zdarz_Zwr
         {
@@ -163,14 +163,14 @@ namespace EMat.Zwroty_glowka_AZW
         {
           get
           {
-            // This is the same format the ClientOk setter uses to normalise incoming text.
+            // This is the same format the v_kl_ok setter uses to normalise incoming text.
             return format_v_kl_ok;
           }
         }
 
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string ClientOk
+        public virtual string v_kl_ok
         {
           get
           {
@@ -971,14 +971,13 @@ namespace EMat.Zwroty_glowka_AZW
         {
             if (DataSource256tableSDokM != null)
             {
-                // Plant, warehouse and document keys together pick the row. The document key is
-                // read from DocumentRecord, not from VE_SyDok_Roz.
+                // Plant, warehouse and document keys together pick the row.
                 DataSource256tableSDokM.AddQuery("SyZakMin", tableSDokMLink256.PrepareSyZak(VE_Zaklad_Roz.SY_zakladu_Z));
                 DataSource256tableSDokM.AddQuery("SyZakMax", tableSDokMLink256.PrepareSyZak(VE_Zaklad_Roz.SY_zakladu_Z));
                 DataSource256tableSDokM.AddQuery("SyMagMin", tableSDokMLink256.PrepareSyMag(VE_Magazyn_Roz.SY_magazynu_Z));
                 DataSource256tableSDokM.AddQuery("SyMagMax", tableSDokMLink256.PrepareSyMag(VE_Magazyn_Roz.SY_magazynu_Z));
-                DataSource256tableSDokM.AddQuery("SyDokMin", tableSDokMLink256.PrepareSyDok(DocumentRecord.SY_dokumentu_Z));
-                DataSource256tableSDokM.AddQuery("SyDokMax", tableSDokMLink256.PrepareSyDok(DocumentRecord.SY_dokumentu_Z));
+                DataSource256tableSDokM.AddQuery("SyDokMin", tableSDokMLink256.PrepareSyDok(VE_SyDok_Roz.SY_dokumentu_Z));
+                DataSource256tableSDokM.AddQuery("SyDokMax", tableSDokMLink256.PrepareSyDok(VE_SyDok_Roz.SY_dokumentu_Z));
                 DataSource256tableSDokM.ReinitSource();
             }
             if (DataSource256tableSDokM != null)

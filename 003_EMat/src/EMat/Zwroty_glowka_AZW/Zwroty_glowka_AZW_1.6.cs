@@ -72,32 +72,32 @@ namespace EMat.Zwroty_glowka_AZW
             tableParEmatLink217.ZD_Puste.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
             tableParEmatLink217.WieleZdarzen.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
             // These events carry no field-specific handler and always lead to a full rebind.
-            wpv += new System.EventHandler(BindControls);
-            wpw += new System.EventHandler(BindControls);
-            wpx += new System.EventHandler(BindControls);
+            expenseUpdateHandler += new System.EventHandler(BindControls);
+            parEmatStanBindHandler += new System.EventHandler(BindControls);
+            outflowWarehouseUpdateHandler += new System.EventHandler(BindControls);
             v_dom_SyDok_Roz.eventUpdate_SY_dokumentu_Z += new System.EventHandler(BindControls);
             v_nazwa_Mies_Roz.eventUpdate_Nazwa_miesiaca += new System.EventHandler(BindControls);
-            wpy += new System.EventHandler(BindControls);
+            outflowPlantExistsUpdateHandler += new System.EventHandler(BindControls);
             // Dictionary lookups (plants, warehouses, document types, cost centers, orders,
             // events) are wired to BindControls, so a changed name or code appears without
             // reopening the form. There are two sets of these lookups, one following the issue
             // side and one following the return side.
             tableSZaklLink235.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             tableSZaklLink235.NaZak.eventUpdate_nazwa += new System.EventHandler(BindControls);
-            wpz += new System.EventHandler(BindControls);
+            outflowWarehouseExistsUpdateHandler += new System.EventHandler(BindControls);
             tableSMagLink241.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             tableSMagLink241.SyMag.eventUpdate_SY_magazynu_Z += new System.EventHandler(BindControls);
             tableSMagLink241.NaMag.eventUpdate_nazwa += new System.EventHandler(BindControls);
-            wqa += new System.EventHandler(BindControls);
+            outflowDocumentExistsUpdateHandler += new System.EventHandler(BindControls);
             tableSDokLink248.SyDok.eventUpdate_SY_dokumentu_Z += new System.EventHandler(BindControls);
             tableSDokLink248.Rozch.eventUpdate_Plus_minus_P += new System.EventHandler(BindControls);
             tableSDokLink248.Zuz.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
             tableSDokLink248.NaDok.eventUpdate_Nazwa_dokumentu += new System.EventHandler(BindControls);
-            wqb += new System.EventHandler(BindControls);
+            outflowDocMExistsUpdateHandler += new System.EventHandler(BindControls);
             tableSDokMLink256.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             tableSDokMLink256.SyMag.eventUpdate_SY_magazynu_Z += new System.EventHandler(BindControls);
             tableSDokMLink256.SyDok.eventUpdate_SY_dokumentu_Z += new System.EventHandler(BindControls);
-            wqc += new System.EventHandler(BindControls);
+            outflowOperationExistsUpdateHandler += new System.EventHandler(BindControls);
             tableDokoperLink263.Rok.eventUpdate_Rok += new System.EventHandler(BindControls);
             tableDokoperLink263.eventUpdate_Mies += new System.EventHandler(BindControls);
             tableDokoperLink263.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
@@ -142,7 +142,7 @@ namespace EMat.Zwroty_glowka_AZW
             tableSL_zdarzenLink314.Symb_GRZ.eventUpdate_Symb_GRZ += new System.EventHandler(BindControls);
             tableSL_zdarzenLink314.Symb_ZD.eventUpdate_SYMB_Zdarzenia += new System.EventHandler(BindControls);
             tableSL_zdarzenLink314.NZ_Zdarzenia.eventUpdate_Nazwa_1 += new System.EventHandler(BindControls);
-            wqd += new System.EventHandler(BindControls);
+            outflowReturnExistsUpdateHandler += new System.EventHandler(BindControls);
             // The issue-side keys of the returns record only rebind, while the return-side keys on
             // the next lines run handlers. Moving a subscription between these groups changes
             // which edits cause more than a display refresh.
@@ -168,28 +168,28 @@ namespace EMat.Zwroty_glowka_AZW
             tableDokoperLink336.NrDok.eventUpdate_NR_dokumentu += new System.EventHandler(BindControls);
             tableDokoperLink336.Potw.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
             tableDokoperLink336.PrzeTran.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
-            wqe += new System.EventHandler(BindControls);
-            wqf += new System.EventHandler(BindControls);
+            dokoperZwrBindHandler += new System.EventHandler(BindControls);
+            nazwaMiesZwrBindHandler += new System.EventHandler(BindControls);
             v_nazwa_Mies_Zwr.eventUpdate_Nazwa_miesiaca += new System.EventHandler(BindControls);
             v_dom_SyDok_Zwr.eventUpdate_SY_dokumentu_Z += new System.EventHandler(BindControls);
-            wqg += new System.EventHandler(BindControls);
+            returnDocumentModeUpdateHandler += new System.EventHandler(BindControls);
             v_rob_nr_dok_Zwr.eventUpdate_NR_dokumentu += new System.EventHandler(BindControls);
-            wqh += new System.EventHandler(BindControls);
-            wqi += new System.EventHandler(BindControls);
+            nrDokZwrBindHandler += new System.EventHandler(BindControls);
+            returnPlantExistsUpdateHandler += new System.EventHandler(BindControls);
             // This second set of lookups follows the return-side keys. Keep it in step with the
             // issue-side set above when adding fields.
             tableSZaklLink357.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             tableSZaklLink357.NaZak.eventUpdate_nazwa += new System.EventHandler(BindControls);
-            wqj += new System.EventHandler(BindControls);
+            returnWarehouseExistsUpdateHandler += new System.EventHandler(BindControls);
             tableSMagLink363.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             tableSMagLink363.SyMag.eventUpdate_SY_magazynu_Z += new System.EventHandler(BindControls);
             tableSMagLink363.NaMag.eventUpdate_nazwa += new System.EventHandler(BindControls);
-            wqk += new System.EventHandler(BindControls);
+            returnDocumentExistsUpdateHandler += new System.EventHandler(BindControls);
             tableSDokLink370.SyDok.eventUpdate_SY_dokumentu_Z += new System.EventHandler(BindControls);
             tableSDokLink370.Rozch.eventUpdate_Plus_minus_P += new System.EventHandler(BindControls);
             tableSDokLink370.Zuz.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
             tableSDokLink370.NaDok.eventUpdate_Nazwa_dokumentu += new System.EventHandler(BindControls);
-            wql += new System.EventHandler(BindControls);
+            returnDocMExistsUpdateHandler += new System.EventHandler(BindControls);
             tableSDokMLink378.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             tableSDokMLink378.SyMag.eventUpdate_SY_magazynu_Z += new System.EventHandler(BindControls);
             tableSDokMLink378.SyDok.eventUpdate_SY_dokumentu_Z += new System.EventHandler(BindControls);
@@ -197,7 +197,7 @@ namespace EMat.Zwroty_glowka_AZW
             // here. No number is assigned in this method.
             tableSDokMLink378.NrStart.eventUpdate_NR_dokumentu += new System.EventHandler(BindControls);
             tableSDokMLink378.Numeruj.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
-            wqm += new System.EventHandler(BindControls);
+            returnOperationExistsUpdateHandler += new System.EventHandler(BindControls);
             tableDokoperLink387.Rok.eventUpdate_Rok += new System.EventHandler(BindControls);
             tableDokoperLink387.eventUpdate_Mies += new System.EventHandler(BindControls);
             tableDokoperLink387.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
@@ -208,40 +208,40 @@ namespace EMat.Zwroty_glowka_AZW
             // columns of that record do not trigger a rebind.
             tableDokoperLink387.Auto_Zwrot.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
             tableDokoperLink387.DowodKth.eventUpdate_Tresc += new System.EventHandler(BindControls);
-            wqn += new System.EventHandler(BindControls);
+            dokoperAutoBindHandler += new System.EventHandler(BindControls);
             tableSZaklLink399.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
-            wqo += new System.EventHandler(BindControls);
+            returnStockCostExistsUpdateHandler += new System.EventHandler(BindControls);
             tableStanKoszLink404.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             tableStanKoszLink404.SyStan.eventUpdate_Konto_anal_ += new System.EventHandler(BindControls);
             tableStanKoszLink404.NaStan.eventUpdate_nazwa += new System.EventHandler(BindControls);
-            wqp += new System.EventHandler(BindControls);
+            returnDebitAccountExistsUpdateHandler += new System.EventHandler(BindControls);
             viewMagicTPKLink411.eventUpdate_SlSynt += new System.EventHandler(BindControls);
             viewMagicTPKLink411.eventUpdate_SlSubs += new System.EventHandler(BindControls);
             viewMagicTPKLink411.eventUpdate_SlAnal += new System.EventHandler(BindControls);
             viewMagicTPKLink411.eventUpdate_NzKonta += new System.EventHandler(BindControls);
-            wqq += new System.EventHandler(BindControls);
+            magicTpkBindHandler += new System.EventHandler(BindControls);
             tableSMPK2Link419.Link1.eventUpdate_Konto_synt_ += new System.EventHandler(BindControls);
             tableSMPK2Link419.Link2.eventUpdate_Konto_subs_ += new System.EventHandler(BindControls);
             tableSMPK2Link419.Link3.eventUpdate_Konto_anal_ += new System.EventHandler(BindControls);
             tableSMPK2Link419.NazwaMPK.eventUpdate_nazwa += new System.EventHandler(BindControls);
             tableSMPK2Link419.Zlecenia.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
-            wqr += new System.EventHandler(BindControls);
+            returnOrderExistsUpdateHandler += new System.EventHandler(BindControls);
             tableSZlecLink428.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             tableSZlecLink428.SyZlec.eventUpdate_Zlecenie_Z += new System.EventHandler(BindControls);
             tableSZlecLink428.NaZlec.eventUpdate_nazwa += new System.EventHandler(BindControls);
-            wqs += new System.EventHandler(BindControls);
-            wqt += new System.EventHandler(BindControls);
-            wqu += new System.EventHandler(BindControls);
+            returnMpkHasDeviceUpdateHandler += new System.EventHandler(BindControls);
+            grZdarzBindHandler += new System.EventHandler(BindControls);
+            grZdarzNazwaBindHandler += new System.EventHandler(BindControls);
             // The event group lookup rebinds on symbol or name. The event lookup below rebinds on
             // group symbol, event symbol or name.
             tableGR_zdarzenLink438.Symb_GRZ.eventUpdate_Symb_GRZ += new System.EventHandler(BindControls);
             tableGR_zdarzenLink438.NZ_GRZ.eventUpdate_Nazwa_1 += new System.EventHandler(BindControls);
-            wqv += new System.EventHandler(BindControls);
+            grZdarzSymbBindHandler += new System.EventHandler(BindControls);
             tableSL_zdarzenLink444.Symb_GRZ.eventUpdate_Symb_GRZ += new System.EventHandler(BindControls);
             tableSL_zdarzenLink444.Symb_ZD.eventUpdate_SYMB_Zdarzenia += new System.EventHandler(BindControls);
             tableSL_zdarzenLink444.NZ_Zdarzenia.eventUpdate_Nazwa_1 += new System.EventHandler(BindControls);
-            wqw += new System.EventHandler(BindControls);
-            wqx += new System.EventHandler(BindControls);
+            clientOkUpdateHandler += new System.EventHandler(BindControls);
+            slZdarzNazwaBindHandler += new System.EventHandler(BindControls);
             // The parent's event holds a delegate to this form's BindControls, so the parent keeps
             // this form reachable until that handler is removed. A change raised by the parent
             // triggers a full rebind here.

@@ -20,21 +20,19 @@ namespace EMat.Zwroty_glowka_AZW {
             VE_Magazyn_Roz.eventUpdate_SY_magazynu_Z -= new System.EventHandler(Update_VE_Magazyn_Roz);
             VE_Mies_Roz.eventUpdate_Miesiac -= new System.EventHandler(Update_VE_Mies_Roz);
             VE_Rok_Roz.eventUpdate_Rok -= new System.EventHandler(Update_VE_Rok_Roz);
-            // DocumentRecord is paired with Update_VE_SyDok_Roz. The handler name, not the source
-            // name, is what must match the registration.
-            DocumentRecord.eventUpdate_SY_dokumentu_Z -= new System.EventHandler(Update_VE_SyDok_Roz);
+            VE_SyDok_Roz.eventUpdate_SY_dokumentu_Z -= new System.EventHandler(Update_VE_SyDok_Roz);
             VE_NrDok_Roz.eventUpdate_NR_dokumentu -= new System.EventHandler(Update_VE_NrDok_Roz);
             VE_Zaklad_Zwr.eventUpdate_SY_zakladu_Z -= new System.EventHandler(Update_VE_Zaklad_Zwr);
             VE_Magazyn_Zwr.eventUpdate_SY_magazynu_Z -= new System.EventHandler(Update_VE_Magazyn_Zwr);
             VE_Mies_Zwr.eventUpdate_Miesiac -= new System.EventHandler(Update_VE_Mies_Zwr);
-            ReturnYear.eventUpdate_Rok -= new System.EventHandler(Update_VE_Rok_Zwr);
-            ReturnDocumentSymbol.eventUpdate_SY_dokumentu_Z -= new System.EventHandler(Update_VE_SyDok_Zwr);
-            ReturnDocumentNumber.eventUpdate_NR_dokumentu -= new System.EventHandler(Update_VE_NrDok_Zwr);
+            VE_Rok_Zwr.eventUpdate_Rok -= new System.EventHandler(Update_VE_Rok_Zwr);
+            VE_SyDok_Zwr.eventUpdate_SY_dokumentu_Z -= new System.EventHandler(Update_VE_SyDok_Zwr);
+            VE_NrDok_Zwr.eventUpdate_NR_dokumentu -= new System.EventHandler(Update_VE_NrDok_Zwr);
             // Many sources share BindControls. Each event keeps its own invocation list, so this
             // line detaches only VE_DzWyst_Zwr, and every other source that uses BindControls
             // needs a line of its own.
             VE_DzWyst_Zwr.eventUpdate_Data -= new System.EventHandler(BindControls);
-            ReturnSourceDocument.eventUpdate_Nr_dokumentu_1 -= new System.EventHandler(BindControls);
+            VE_DwdKth_Zwr.eventUpdate_Nr_dokumentu_1 -= new System.EventHandler(BindControls);
             VE_Tresc_Zwr.eventUpdate_Tresc -= new System.EventHandler(BindControls);
             // VE_Partner_Zwr and VE_SyStan_Zwr raise the same event name, eventUpdate_Konto_anal_,
             // but each is a separate object with its own handler. A line is needed per object, not
@@ -42,15 +40,15 @@ namespace EMat.Zwroty_glowka_AZW {
             VE_Partner_Zwr.eventUpdate_Konto_anal_ -= new System.EventHandler(Update_VE_Partner_Zwr);
             VE_Operator_Zwr.eventUpdate_Operator -= new System.EventHandler(BindControls);
             VE_SyStan_Zwr.eventUpdate_Konto_anal_ -= new System.EventHandler(Update_VE_SyStan_Zwr);
-            ReturnDebitAccountOne.eventUpdate_Konto_synt_ -= new System.EventHandler(Update_VE_WN_1_Zwr);
-            ReturnDebitAccountTwo.eventUpdate_Konto_subs_ -= new System.EventHandler(Update_VE_WN_2_Zwr);
-            ReturnDebitAccountThree.eventUpdate_Konto_anal_ -= new System.EventHandler(Update_VE_WN_3_Zwr);
-            ReturnCostCenterOne.eventUpdate_Konto_synt_ -= new System.EventHandler(Update_VE_MPK_1_Zwr);
-            ReturnCostCenterTwo.eventUpdate_Konto_subs_ -= new System.EventHandler(Update_VE_MPK_2_Zwr);
-            ReturnCostCenterThree.eventUpdate_Konto_anal_ -= new System.EventHandler(Update_VE_MPK_3_Zwr);
+            VE_WN_1_Zwr.eventUpdate_Konto_synt_ -= new System.EventHandler(Update_VE_WN_1_Zwr);
+            VE_WN_2_Zwr.eventUpdate_Konto_subs_ -= new System.EventHandler(Update_VE_WN_2_Zwr);
+            VE_WN_3_Zwr.eventUpdate_Konto_anal_ -= new System.EventHandler(Update_VE_WN_3_Zwr);
+            VE_MPK_1_Zwr.eventUpdate_Konto_synt_ -= new System.EventHandler(Update_VE_MPK_1_Zwr);
+            VE_MPK_2_Zwr.eventUpdate_Konto_subs_ -= new System.EventHandler(Update_VE_MPK_2_Zwr);
+            VE_MPK_3_Zwr.eventUpdate_Konto_anal_ -= new System.EventHandler(Update_VE_MPK_3_Zwr);
             VE_Zlecenie_Zwr.eventUpdate_Zlecenie_Z -= new System.EventHandler(Update_VE_Zlecenie_Zwr);
-            ReturnEventGroup.eventUpdate_Symb_GRZ -= new System.EventHandler(Update_VE_GrZd_Zwr);
-            ReturnEvent.eventUpdate_SYMB_Zdarzenia -= new System.EventHandler(Update_VE_Zdarz_Zwr);
+            VE_GrZd_Zwr.eventUpdate_Symb_GRZ -= new System.EventHandler(Update_VE_GrZd_Zwr);
+            VE_Zdarz_Zwr.eventUpdate_SYMB_Zdarzenia -= new System.EventHandler(Update_VE_Zdarz_Zwr);
             // In tableParEmatLink217, updates are raised both by fields (Rok, StanKosz and the
             // others) and by the table itself (eventUpdate_Miesiac). Each level is a separate
             // event and is detached separately. The same split appears in tableDokoperLink263,
@@ -166,7 +164,7 @@ namespace EMat.Zwroty_glowka_AZW {
             v_nazwa_Mies_Zwr.eventUpdate_Nazwa_miesiaca -= new System.EventHandler(BindControls);
             v_dom_SyDok_Zwr.eventUpdate_SY_dokumentu_Z -= new System.EventHandler(BindControls);
             returnDocumentModeUpdateHandler -= new System.EventHandler(BindControls);
-            ReturnWorkDocumentNumber.eventUpdate_NR_dokumentu -= new System.EventHandler(BindControls);
+            v_rob_nr_dok_Zwr.eventUpdate_NR_dokumentu -= new System.EventHandler(BindControls);
             nrDokZwrBindHandler -= new System.EventHandler(BindControls);
             returnPlantExistsUpdateHandler -= new System.EventHandler(BindControls);
             // The return-side lookups (tableSZaklLink357, tableSMagLink363, tableSDokLink370,

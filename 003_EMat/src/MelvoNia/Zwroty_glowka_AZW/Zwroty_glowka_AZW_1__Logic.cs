@@ -7,7 +7,7 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 using KMPRuntime;
 
-namespace MelvoNia.Zwroty_glowka_AZW
+namespace EMat.Zwroty_glowka_AZW
 {
     /// <summary>
     /// Logika dla okna Zwroty_glowka_AZW_1
