@@ -1,6 +1,7 @@
 namespace EMat.iExport_180_250
 {
     using KMPRuntime.Data;
+    using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using EMat.Main_Program;
 

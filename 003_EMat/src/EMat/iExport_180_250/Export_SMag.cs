@@ -1105,10 +1105,7 @@ namespace EMat.iExport_180_250
 			// works from that pair.
 			this.executionControl.PreviousControl = this.EditEmpty_Name;
 			this.executionControl.CurrentControl = this.ActiveControl;
-			if (!this.executionControl.ExecuteFlow(this, (Control)sender, this.ActiveControl))
-			{
-				return;
-			}
+			this.executionControl.ExecuteFlow(this, (Control)sender, this.ActiveControl);
 		}
 		
 		private void recordInitControl_Validated(object sender, EventArgs e)
@@ -1119,10 +1116,7 @@ namespace EMat.iExport_180_250
 			{
 				this.executionControl.PreviousControl = (Control)sender;
 				this.executionControl.CurrentControl = this.ActiveControl;
-				if (!this.executionControl.ExecuteFlow(this, null, this.executionControl.CurrentControl))
-				{
-					return;
-				}
+				this.executionControl.ExecuteFlow(this, null, this.executionControl.CurrentControl);
 			}
 		}
 		

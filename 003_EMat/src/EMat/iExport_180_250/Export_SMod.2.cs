@@ -17,7 +17,7 @@ namespace EMat.iExport_180_250 {
   /// <summary>
   /// Dialog that exports each joined row to a text file, showing the record count while running.
   /// </summary>
-  public class Export_SMod : Form {
+  public partial class Export_SMod : Form {
     // access method definition for form custom methods
     private Report_Export_SMod_Export_SMod textDataExport_SMod_Export_SMod;
 

@@ -7,7 +7,7 @@ using EMat;
 // Object of TextOuputForm class to handle output of {Report.Export_Odbior} report
 
 namespace EMat.iExport_180_250 {
-public class Report_Export_Odbior_Export_Odbior: Report.TextOutputForm {
+public class Report_Export_Odbior_Export_Odbior: KMPRuntime.Report.TextOutputForm {
 	private Export_Odbior parent;
 
 public Report_Export_Odbior_Export_Odbior() {}
@@ -27,7 +27,7 @@ protected override int[] GetSize
 	return ret;
 	}
 
-protected override void Generate(Report.OutputRecord record) {
+protected override void Generate(KMPRuntime.Report.OutputRecord record) {
   // Each field is (column, row, width, height); fields sit one apart, so each start equals the
   // previous start plus width plus one, e.g. 0+7+1 gives 8 for the name.
   TextField(0, 0, 7, 1, (String) record.Data[0], HorizontalAlign.Center);
@@ -88,7 +88,7 @@ public override void Read() {
   parent.tableOdbior.SyKth.Konto_anal__String =  TextRead(0, 0, 7, 1);
   // Plain text fields go through ValStr with their own format, while typed fields are assigned
   // through their _String setters, which do their own parsing.
-  parent.tableOdbior.NazwaKth.NZ_konta =  Lang.Language.ValStr( TextRead(8, 0, 30, 1),  parent.tableOdbior.NazwaKth.FormatNZ_konta);
+  parent.tableOdbior.NazwaKth.NZ_konta =  KMPRuntime.Lang.Language.ValStr( TextRead(8, 0, 30, 1),  parent.tableOdbior.NazwaKth.FormatNZ_konta);
   parent.tableOdbior.DzOtw_String =  TextRead(39, 0, 10, 1);
   parent.tableOdbior.DzEnd_String =  TextRead(50, 0, 10, 1);
   parent.tableOdbior.WObRU.wartosc_String =  TextRead(61, 0, 19, 1);
@@ -108,7 +108,7 @@ public override void Read() {
   // sequence numbers.
   parent.tableOdbior.TRRU.Nr_kolejny_String =  TextRead(321, 0, 4, 1);
   parent.tableOdbior.TRRR.Nr_kolejny_String =  TextRead(326, 0, 4, 1);
-  parent.tableOdbior.RD_analityk_P =  Lang.Language.ValStr( TextRead(331, 0, 1, 1),  parent.tableOdbior.FormatRD_analityk_P);
+  parent.tableOdbior.RD_analityk_P =  KMPRuntime.Lang.Language.ValStr( TextRead(331, 0, 1, 1),  parent.tableOdbior.FormatRD_analityk_P);
   parent.tableOdbior.Numeric_21.Obroty_String =  TextRead(333, 0, 25, 1);
   parent.tableOdbior.Numeric_22.Obroty_String =  TextRead(359, 0, 25, 1);
   parent.tableOdbior.Numeric_23.Obroty_String =  TextRead(385, 0, 25, 1);
@@ -122,19 +122,19 @@ public override void Read() {
   parent.tableOdbior.Logical_29.Tak_Nie_P_String =  TextRead(448, 0, 1, 1);
   // From here the field numbers run one ahead of the data index used in Generate: Alpha_30 is read
   // from the column written by Data[29], and Alpha_42 from Data[41].
-  parent.tableOdbior.Alpha_30 =  Lang.Language.ValStr( TextRead(450, 0, 1, 1),  parent.tableOdbior.FormatAlpha_30);
-  parent.tableOdbior.Alpha_31 =  Lang.Language.ValStr( TextRead(452, 0, 1, 1),  parent.tableOdbior.FormatAlpha_31);
-  parent.tableOdbior.Alpha_32 =  Lang.Language.ValStr( TextRead(454, 0, 1, 1),  parent.tableOdbior.FormatAlpha_32);
-  parent.tableOdbior.Alpha_33 =  Lang.Language.ValStr( TextRead(456, 0, 3, 1),  parent.tableOdbior.FormatAlpha_33);
-  parent.tableOdbior.Alpha_34 =  Lang.Language.ValStr( TextRead(460, 0, 3, 1),  parent.tableOdbior.FormatAlpha_34);
-  parent.tableOdbior.Alpha_35 =  Lang.Language.ValStr( TextRead(464, 0, 3, 1),  parent.tableOdbior.FormatAlpha_35);
-  parent.tableOdbior.Alpha_36 =  Lang.Language.ValStr( TextRead(468, 0, 6, 1),  parent.tableOdbior.FormatAlpha_36);
-  parent.tableOdbior.Alpha_37 =  Lang.Language.ValStr( TextRead(475, 0, 6, 1),  parent.tableOdbior.FormatAlpha_37);
-  parent.tableOdbior.Alpha_38 =  Lang.Language.ValStr( TextRead(482, 0, 10, 1),  parent.tableOdbior.FormatAlpha_38);
-  parent.tableOdbior.Alpha_39 =  Lang.Language.ValStr( TextRead(493, 0, 15, 1),  parent.tableOdbior.FormatAlpha_39);
-  parent.tableOdbior.Alpha_40 =  Lang.Language.ValStr( TextRead(509, 0, 15, 1),  parent.tableOdbior.FormatAlpha_40);
-  parent.tableOdbior.Alpha_41 =  Lang.Language.ValStr( TextRead(525, 0, 20, 1),  parent.tableOdbior.FormatAlpha_41);
-  parent.tableOdbior.Alpha_42 =  Lang.Language.ValStr( TextRead(546, 0, 60, 1),  parent.tableOdbior.FormatAlpha_42);
+  parent.tableOdbior.Alpha_30 =  KMPRuntime.Lang.Language.ValStr( TextRead(450, 0, 1, 1),  parent.tableOdbior.FormatAlpha_30);
+  parent.tableOdbior.Alpha_31 =  KMPRuntime.Lang.Language.ValStr( TextRead(452, 0, 1, 1),  parent.tableOdbior.FormatAlpha_31);
+  parent.tableOdbior.Alpha_32 =  KMPRuntime.Lang.Language.ValStr( TextRead(454, 0, 1, 1),  parent.tableOdbior.FormatAlpha_32);
+  parent.tableOdbior.Alpha_33 =  KMPRuntime.Lang.Language.ValStr( TextRead(456, 0, 3, 1),  parent.tableOdbior.FormatAlpha_33);
+  parent.tableOdbior.Alpha_34 =  KMPRuntime.Lang.Language.ValStr( TextRead(460, 0, 3, 1),  parent.tableOdbior.FormatAlpha_34);
+  parent.tableOdbior.Alpha_35 =  KMPRuntime.Lang.Language.ValStr( TextRead(464, 0, 3, 1),  parent.tableOdbior.FormatAlpha_35);
+  parent.tableOdbior.Alpha_36 =  KMPRuntime.Lang.Language.ValStr( TextRead(468, 0, 6, 1),  parent.tableOdbior.FormatAlpha_36);
+  parent.tableOdbior.Alpha_37 =  KMPRuntime.Lang.Language.ValStr( TextRead(475, 0, 6, 1),  parent.tableOdbior.FormatAlpha_37);
+  parent.tableOdbior.Alpha_38 =  KMPRuntime.Lang.Language.ValStr( TextRead(482, 0, 10, 1),  parent.tableOdbior.FormatAlpha_38);
+  parent.tableOdbior.Alpha_39 =  KMPRuntime.Lang.Language.ValStr( TextRead(493, 0, 15, 1),  parent.tableOdbior.FormatAlpha_39);
+  parent.tableOdbior.Alpha_40 =  KMPRuntime.Lang.Language.ValStr( TextRead(509, 0, 15, 1),  parent.tableOdbior.FormatAlpha_40);
+  parent.tableOdbior.Alpha_41 =  KMPRuntime.Lang.Language.ValStr( TextRead(525, 0, 20, 1),  parent.tableOdbior.FormatAlpha_41);
+  parent.tableOdbior.Alpha_42 =  KMPRuntime.Lang.Language.ValStr( TextRead(546, 0, 60, 1),  parent.tableOdbior.FormatAlpha_42);
 	}
 
 } // Report_Export_Odbior_Export_Odbior

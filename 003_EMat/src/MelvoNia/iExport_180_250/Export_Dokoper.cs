@@ -10,7 +10,7 @@ using KMPRuntime.Attribute;
 using System.Windows.Forms;
 using EMat.AllPrograms;
 
-namespace MelvoNia.iExport_180_250
+namespace EMat.iExport_180_250
 {
   /// <summary>
   /// This form exports every record of the table as one line of formatted fields. It shows only the

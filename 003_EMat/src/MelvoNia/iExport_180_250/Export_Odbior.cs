@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace MelvoNia.iExport_180_250
+namespace EMat.iExport_180_250
 {
     using System;
     using System.Collections;

@@ -12,7 +12,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Report;
 using LannoDex;
 
-namespace MelvoNia.iExport_180_250
+namespace EMat.iExport_180_250
 {
     /// <summary>
     /// Progress dialog that reads every SZakl row through tableSZakl, writes one formatted line per

@@ -12,7 +12,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using System.Collections;
 
-namespace MelvoNia.iExport_180_250
+namespace EMat.iExport_180_250
 {
 
     public class Export_StanKosz : Form
@@ -600,7 +600,7 @@ namespace MelvoNia.iExport_180_250
                 // zainicjuj SyZak
                 tableStanKosz.SyZak.SY_zakladu_Z = (Int16)0;
                 // zainicjuj SyStan
-                tableStanKosz.SyStan.Konto_anal_ = (Int64)0;
+                tableStanKosz.SyStan.Konto_anal_ = 0;
                 // zainicjuj NaStan
                 tableStanKosz.NaStan.nazwa = "";
                 // zainicjuj AdStan
@@ -620,13 +620,13 @@ namespace MelvoNia.iExport_180_250
                 // zainicjuj Wyp2
                 tableStanKosz.Wyp2.Konto_subs_ = (Int32)0;
                 // zainicjuj Wyp3
-                tableStanKosz.Wyp3.Konto_anal_ = (Int64)0;
+                tableStanKosz.Wyp3.Konto_anal_ = 0;
                 // zainicjuj Umorz1
                 tableStanKosz.Umorz1.Konto_synt_ = (Int32)0;
                 // zainicjuj Umorz2
                 tableStanKosz.Umorz2.Konto_subs_ = (Int32)0;
                 // zainicjuj Umorz3
-                tableStanKosz.Umorz3.Konto_anal_ = (Int64)0;
+                tableStanKosz.Umorz3.Konto_anal_ = 0;
                 // zainicjuj GrzW
                 tableStanKosz.GrzW.Symb_GRZ = "";
                 // zainicjuj ZdarzW

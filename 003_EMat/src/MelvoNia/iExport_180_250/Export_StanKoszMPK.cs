@@ -14,7 +14,7 @@ using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.iExport_180_250
+namespace EMat.iExport_180_250
 {
   /// <summary> Export - Stan koszt. MPK
   /// </summary>

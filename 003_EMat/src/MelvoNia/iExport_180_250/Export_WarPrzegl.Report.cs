@@ -1,4 +1,4 @@
-namespace MelvoNia.iExport_180_250 {
+namespace EMat.iExport_180_250 {
 	public class Report_Export_WarPrzegl_Export_WarPrzegl : KMPRuntime.Report.TextOutputForm {
 		private Export_WarPrzegl parent;
 		public Report_Export_WarPrzegl_Export_WarPrzegl() : base() {

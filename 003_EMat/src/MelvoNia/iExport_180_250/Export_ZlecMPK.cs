@@ -13,7 +13,7 @@ using KMPRuntime.UI;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.iExport_180_250
+namespace EMat.iExport_180_250
 {
 	/// <summary>
 	/// Summary description for Export_ZlecMPK.

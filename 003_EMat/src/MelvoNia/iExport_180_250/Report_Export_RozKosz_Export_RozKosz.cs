@@ -1,4 +1,4 @@
-namespace MelvoNia.iExport_180_250
+namespace EMat.iExport_180_250
 {
     using MelvoNia;
     using KMPRuntime.Lang;

@@ -2,7 +2,7 @@ using System;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iExport_180_250
+namespace EMat.iExport_180_250
 {
 	/// <summary>
 	/// Export form for one SDokM record laid out as a single fixed-width text line. Generate writes

@@ -2,7 +2,7 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-namespace MelvoNia.iExport_180_250 {
+namespace EMat.iExport_180_250 {
   public class Report_Export_SFil_Export_SFil : TextOutputForm
   {
     #region Initialization
