@@ -413,7 +413,7 @@ namespace EMat.iImport_180_250
 				string key = Keyboard.PeekKeyBuffer();
 				if (string.IsNullOrEmpty(key)) return false;
 				key = Keyboard.PoolKeyBuffer();
-				if (Main_Program.This.ProcessKeys(key, this)) key = null;
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;
 				// Each handled event sets key to null, so the later checks and the resend at the
 				// end skip it.
 				if (Keyboard.IsEventKey(key, EventDefs.EventClose)) {

@@ -353,7 +353,7 @@ namespace EMat.iImport_180_250 {
             executionControl.CurrentDataRow = RowNumber;
             // In create mode DataInitialize always succeeds, so this end-of-input test is what
             // stops the import there.
-            bool IsEmpty = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool IsEmpty = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (dataOk && !IsEmpty) {
                 this.BindControls();
@@ -508,7 +508,7 @@ namespace EMat.iImport_180_250 {
                 if (string.IsNullOrEmpty(key)) return false;
                 key = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
 
-                if (Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;                  // null indicates that the keystroke has been processed
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;                  // null indicates that the keystroke has been processed
 
                 if (KMPRuntime.Lang.Keyboard.IsEventKey(key, KMPRuntime.Lang.EventDefs.EventClose)) {
                     this.Terminate(); 

@@ -275,7 +275,7 @@ namespace EMat.iImport_180_250 {
             this.executionControl.BindControls = false;
             bool dataLoaded = this.DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            bool iseof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool iseof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             // A row counts as loaded only if the source supplied it and the input file is not at
             // its end. Either failure ends the loop in InitializeForm.

@@ -7,13 +7,13 @@ namespace EMat.iImport_180_250
 {
 	public class Report_Import_KarOd_Import_KarOd : KMPRuntime.Report.TextOutputForm
 	{
-		private Logic.Conversion.Import_180_250_Parts.Import_KarOd parent;
+		private Import_KarOd parent;
 
 		public Report_Import_KarOd_Import_KarOd() : base()
 		{
 		}
 
-		public Report_Import_KarOd_Import_KarOd(EMat.Logic.Conversion.Import_180_250_Parts.Import_KarOd parent)
+		public Report_Import_KarOd_Import_KarOd(Import_KarOd parent)
 		{
 			this.parent = parent;
 		}

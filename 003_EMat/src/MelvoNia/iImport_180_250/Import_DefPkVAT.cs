@@ -30,7 +30,7 @@ namespace EMat.iImport_180_250
   	private Report_Import_DefPkVAT_Import_DefPkVAT textDataImport_DefPkVAT_Import_DefPkVAT;
   
   	[ParentProgram(false, true)]
-  	public MelvoNia.iImport_180_250.iImport_180_250 parent;
+  	public iImport_180_250 parent;
   
   	private IContainer components;
   	public KMPRuntime.UI.NumberEditor EditEmpty_Name;

@@ -1,0 +1,1052 @@
+// Written from its caller (iImport_180_250) on the model of iImport_251_294/Import_Ostcena.cs (the same import step for another table), for LannoDex.TableFenrarix, every registered field; its layout Report_Import_Fenrarix_Import_Fenrarix (written beside it from Export_Fenrarix) fills the record.
+using System;
+using System.Data;
+using System.Drawing;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using KMPRuntime.Lang;
+using KMPRuntime.Flow;
+using KMPRuntime.Report;
+using KMPRuntime.Database;
+using KMPRuntime.Attribute;
+using KMPRuntime;
+
+using LannoDex;
+
+
+namespace EMat.iImport_180_250
+{
+    /// <summary>
+    /// This form imports Fenrarix records from a text file into the table. It shows only the
+    /// running record counter and closes when the loop ends.
+    /// </summary>
+    public class Import_Fenrarix : Form
+    {
+        public TableFenrarix tableFenrarix = new TableFenrarix();
+        public ExecutionControl executionControl;
+        public FieldStack reflect;
+        public TextInputEngine IOImport_Fenrarix;
+        [ParentProgram(false, true)]
+        public iImport_180_250 parent;
+        public DataEngine DataSourcetableFenrarix;
+        private Report_Import_Fenrarix_Import_Fenrarix textDataImport_Fenrarix_Import_Fenrarix;
+        
+        private System.ComponentModel.IContainer components;
+
+
+        /// <summary>
+        /// This constructor leaves parent null. Run needs parent, so Run cannot be used with a form
+        /// built this way.
+        /// </summary>
+        public Import_Fenrarix()
+        {
+            InitializeComponent();
+            RegisterFields();
+        }
+        
+        
+        public Import_Fenrarix(iImport_180_250 parentControl)
+        {
+            InitializeComponent();
+          
+            parent = parentControl;
+            RegisterFields();
+        }
+
+
+        private void RegisterUpdateHandlers()
+        {
+            tableFenrarix.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
+            tableFenrarix.SyMag.eventUpdate_SY_magazynu_Z += new System.EventHandler(BindControls);
+            tableFenrarix.FenviVo.eventUpdate_SY_asortymentu_Z += new System.EventHandler(BindControls);
+            tableFenrarix.WyrCen.eventUpdate_wyroznik_ceny_Z += new System.EventHandler(BindControls);
+            tableFenrarix.SyGrup.eventUpdate_SY_GR_asortymentu_Z += new System.EventHandler(BindControls);
+            tableFenrarix.NaMat.eventUpdate_NZ_asortymentu += new System.EventHandler(BindControls);
+            tableFenrarix.Sklad.eventUpdate_NR_katalog_asortym += new System.EventHandler(BindControls);
+            tableFenrarix.CenaEw.eventUpdate_Cena += new System.EventHandler(BindControls);
+            tableFenrarix.CenaUm_Fabr.eventUpdate_Cena += new System.EventHandler(BindControls);
+            tableFenrarix.CenaMx.eventUpdate_Cena += new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_DzOtw += new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_DzPrz += new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_DzRoz += new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_DzZak += new System.EventHandler(BindControls);
+            tableFenrarix.IBORRUB.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.WBORRUB.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.IBORR.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IBZOO.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.WBORR.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WBZOO.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.IPrz01.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IPrz02.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IPrz03.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IPrz04.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IPrz05.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IPrz06.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IPrz07.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IPrz08.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IPrz09.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IPrz10.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IPrz11.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IPrz12.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IRoz01.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IRoz02.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IRoz03.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IRoz04.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IRoz05.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IRoz06.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IRoz07.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IRoz08.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IRoz09.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IRoz10.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IRoz11.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IRoz12.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.WPrz01.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WPrz02.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WPrz03.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WPrz04.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WPrz05.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WPrz06.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WPrz07.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WPrz08.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WPrz09.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WPrz10.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WPrz11.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WPrz12.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WRoz01.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WRoz02.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WRoz03.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WRoz04.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WRoz05.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WRoz06.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WRoz07.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WRoz08.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WRoz09.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WRoz10.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WRoz11.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WRoz12.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.WOdch.eventUpdate_wartosc += new System.EventHandler(BindControls);
+            tableFenrarix.IxvaRaP.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.IxvaRaR.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.Rezerwa.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.Stan_minimalny.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.Stan_maksymalny.eventUpdate_ilosc += new System.EventHandler(BindControls);
+            tableFenrarix.Bylaoper.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_KRST += new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_DSP += new System.EventHandler(BindControls);
+            tableFenrarix.CenaSp1.eventUpdate_Cena += new System.EventHandler(BindControls);
+            tableFenrarix.CenaSp2.eventUpdate_Cena += new System.EventHandler(BindControls);
+            tableFenrarix.CenaSp3.eventUpdate_Cena += new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_Opis += new System.EventHandler(BindControls);
+            tableFenrarix.Log1.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
+            tableFenrarix.Log2.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
+            tableFenrarix.Log3.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
+        }
+        
+        
+        /// <summary>
+        /// This list must match RegisterUpdateHandlers one for one. DataInitialize removes and
+        /// re-adds the handlers for every row, so an event missing here would gain one more
+        /// BindControls handler on each row. Removing with a new delegate still works, because
+        /// delegates with the same target and method compare equal.
+        /// </summary>
+        private void UnregisterUpdateHandlers()
+        {
+            tableFenrarix.SyZak.eventUpdate_SY_zakladu_Z -= new System.EventHandler(BindControls);
+            tableFenrarix.SyMag.eventUpdate_SY_magazynu_Z -= new System.EventHandler(BindControls);
+            tableFenrarix.FenviVo.eventUpdate_SY_asortymentu_Z -= new System.EventHandler(BindControls);
+            tableFenrarix.WyrCen.eventUpdate_wyroznik_ceny_Z -= new System.EventHandler(BindControls);
+            tableFenrarix.SyGrup.eventUpdate_SY_GR_asortymentu_Z -= new System.EventHandler(BindControls);
+            tableFenrarix.NaMat.eventUpdate_NZ_asortymentu -= new System.EventHandler(BindControls);
+            tableFenrarix.Sklad.eventUpdate_NR_katalog_asortym -= new System.EventHandler(BindControls);
+            tableFenrarix.CenaEw.eventUpdate_Cena -= new System.EventHandler(BindControls);
+            tableFenrarix.CenaUm_Fabr.eventUpdate_Cena -= new System.EventHandler(BindControls);
+            tableFenrarix.CenaMx.eventUpdate_Cena -= new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_DzOtw -= new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_DzPrz -= new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_DzRoz -= new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_DzZak -= new System.EventHandler(BindControls);
+            tableFenrarix.IBORRUB.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WBORRUB.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IBORR.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IBZOO.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WBORR.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WBZOO.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IPrz01.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IPrz02.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IPrz03.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IPrz04.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IPrz05.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IPrz06.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IPrz07.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IPrz08.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IPrz09.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IPrz10.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IPrz11.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IPrz12.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IRoz01.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IRoz02.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IRoz03.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IRoz04.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IRoz05.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IRoz06.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IRoz07.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IRoz08.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IRoz09.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IRoz10.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IRoz11.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IRoz12.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WPrz01.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WPrz02.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WPrz03.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WPrz04.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WPrz05.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WPrz06.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WPrz07.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WPrz08.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WPrz09.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WPrz10.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WPrz11.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WPrz12.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WRoz01.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WRoz02.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WRoz03.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WRoz04.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WRoz05.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WRoz06.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WRoz07.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WRoz08.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WRoz09.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WRoz10.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WRoz11.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WRoz12.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.WOdch.eventUpdate_wartosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IxvaRaP.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.IxvaRaR.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.Rezerwa.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.Stan_minimalny.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.Stan_maksymalny.eventUpdate_ilosc -= new System.EventHandler(BindControls);
+            tableFenrarix.Bylaoper.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_KRST -= new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_DSP -= new System.EventHandler(BindControls);
+            tableFenrarix.CenaSp1.eventUpdate_Cena -= new System.EventHandler(BindControls);
+            tableFenrarix.CenaSp2.eventUpdate_Cena -= new System.EventHandler(BindControls);
+            tableFenrarix.CenaSp3.eventUpdate_Cena -= new System.EventHandler(BindControls);
+            tableFenrarix.eventUpdate_Opis -= new System.EventHandler(BindControls);
+            tableFenrarix.Log1.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
+            tableFenrarix.Log2.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
+            tableFenrarix.Log3.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
+        }
+        
+
+        private void RegisterFields()
+        {
+            reflect = new FieldStack(this, false);
+            tableFenrarix.RegisterSyZak(reflect);
+            tableFenrarix.RegisterSyMag(reflect);
+            tableFenrarix.RegisterFenviVo(reflect);
+            tableFenrarix.RegisterWyrCen(reflect);
+            tableFenrarix.RegisterSyGrup(reflect);
+            tableFenrarix.RegisterNaMat(reflect);
+            tableFenrarix.RegisterSklad(reflect);
+            tableFenrarix.RegisterCenaEw(reflect);
+            tableFenrarix.RegisterCenaUm_Fabr(reflect);
+            tableFenrarix.RegisterCenaMx(reflect);
+            tableFenrarix.RegisterDzOtw(reflect);
+            tableFenrarix.RegisterDzPrz(reflect);
+            tableFenrarix.RegisterDzRoz(reflect);
+            tableFenrarix.RegisterDzZak(reflect);
+            tableFenrarix.RegisterIBORRUB(reflect);
+            tableFenrarix.RegisterWBORRUB(reflect);
+            tableFenrarix.RegisterIBORR(reflect);
+            tableFenrarix.RegisterIBZOO(reflect);
+            tableFenrarix.RegisterWBORR(reflect);
+            tableFenrarix.RegisterWBZOO(reflect);
+            tableFenrarix.RegisterIPrz01(reflect);
+            tableFenrarix.RegisterIPrz02(reflect);
+            tableFenrarix.RegisterIPrz03(reflect);
+            tableFenrarix.RegisterIPrz04(reflect);
+            tableFenrarix.RegisterIPrz05(reflect);
+            tableFenrarix.RegisterIPrz06(reflect);
+            tableFenrarix.RegisterIPrz07(reflect);
+            tableFenrarix.RegisterIPrz08(reflect);
+            tableFenrarix.RegisterIPrz09(reflect);
+            tableFenrarix.RegisterIPrz10(reflect);
+            tableFenrarix.RegisterIPrz11(reflect);
+            tableFenrarix.RegisterIPrz12(reflect);
+            tableFenrarix.RegisterIRoz01(reflect);
+            tableFenrarix.RegisterIRoz02(reflect);
+            tableFenrarix.RegisterIRoz03(reflect);
+            tableFenrarix.RegisterIRoz04(reflect);
+            tableFenrarix.RegisterIRoz05(reflect);
+            tableFenrarix.RegisterIRoz06(reflect);
+            tableFenrarix.RegisterIRoz07(reflect);
+            tableFenrarix.RegisterIRoz08(reflect);
+            tableFenrarix.RegisterIRoz09(reflect);
+            tableFenrarix.RegisterIRoz10(reflect);
+            tableFenrarix.RegisterIRoz11(reflect);
+            tableFenrarix.RegisterIRoz12(reflect);
+            tableFenrarix.RegisterWPrz01(reflect);
+            tableFenrarix.RegisterWPrz02(reflect);
+            tableFenrarix.RegisterWPrz03(reflect);
+            tableFenrarix.RegisterWPrz04(reflect);
+            tableFenrarix.RegisterWPrz05(reflect);
+            tableFenrarix.RegisterWPrz06(reflect);
+            tableFenrarix.RegisterWPrz07(reflect);
+            tableFenrarix.RegisterWPrz08(reflect);
+            tableFenrarix.RegisterWPrz09(reflect);
+            tableFenrarix.RegisterWPrz10(reflect);
+            tableFenrarix.RegisterWPrz11(reflect);
+            tableFenrarix.RegisterWPrz12(reflect);
+            tableFenrarix.RegisterWRoz01(reflect);
+            tableFenrarix.RegisterWRoz02(reflect);
+            tableFenrarix.RegisterWRoz03(reflect);
+            tableFenrarix.RegisterWRoz04(reflect);
+            tableFenrarix.RegisterWRoz05(reflect);
+            tableFenrarix.RegisterWRoz06(reflect);
+            tableFenrarix.RegisterWRoz07(reflect);
+            tableFenrarix.RegisterWRoz08(reflect);
+            tableFenrarix.RegisterWRoz09(reflect);
+            tableFenrarix.RegisterWRoz10(reflect);
+            tableFenrarix.RegisterWRoz11(reflect);
+            tableFenrarix.RegisterWRoz12(reflect);
+            tableFenrarix.RegisterWOdch(reflect);
+            tableFenrarix.RegisterIxvaRaP(reflect);
+            tableFenrarix.RegisterIxvaRaR(reflect);
+            tableFenrarix.RegisterRezerwa(reflect);
+            tableFenrarix.RegisterStan_minimalny(reflect);
+            tableFenrarix.RegisterStan_maksymalny(reflect);
+            tableFenrarix.RegisterBylaoper(reflect);
+            tableFenrarix.RegisterKRST(reflect);
+            tableFenrarix.RegisterDSP(reflect);
+            tableFenrarix.RegisterCenaSp1(reflect);
+            tableFenrarix.RegisterCenaSp2(reflect);
+            tableFenrarix.RegisterCenaSp3(reflect);
+            tableFenrarix.RegisterOpis(reflect);
+            tableFenrarix.RegisterLog1(reflect);
+            tableFenrarix.RegisterLog2(reflect);
+            tableFenrarix.RegisterLog3(reflect);
+        }
+        
+        
+        private void ResetDirty()
+        {
+  
+            tableFenrarix.ResetDirty();
+ 
+        }
+        
+        
+        public static Import_Fenrarix Provide(iImport_180_250 parentControl)
+        {
+            return new Import_Fenrarix(parentControl);
+        }
+        
+        
+        public virtual void TaskFinalize()
+        {
+            // This method does nothing once the task is inactive, so calling it again has no
+            // effect.
+            if (!executionControl.IsActive)
+            {
+                return;
+            }
+           
+            executionControl.IsActive = false;
+        }
+        
+        
+        public virtual void RowInitialize()
+        {
+            // This resets the finalize flag so that RowFinalize reads the next text record.
+            recordInitControl.Visible = false;
+            executionControl.FinalizeRecord = false;
+            
+            ProcessKeys(true);
+        }
+        
+        
+        public virtual void RowContent()
+        {
+            ProcessKeys(true);
+        }
+
+
+        public virtual void RowFinalize()
+        {
+            // The flag limits the read from the text file to once per record. RowInitialize clears
+            // it. Terminate calls this method again after the last row, and the flag stops that
+            // call from reading another record.
+            if (executionControl.FinalizeRecord)
+            {
+                return;
+            }
+            executionControl.FinalizeRecord = true;
+            IOImport_Fenrarix.Read(textDataImport_Fenrarix_Import_Fenrarix);
+            
+            ProcessKeys(true);
+        }
+
+
+        private void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+           
+            tableFenrarix.SetFields("SyZak,SyMag,FenviVo,WyrCen,SyGrup,NaMat,Sklad,CenaEw,CenaUm_Fabr,CenaMx,DzOtw,DzPrz,DzRoz,DzZak,IBORRUB,WBORRUB,IBORR,IBZOO,WBORR,WBZOO,IPrz01,IPrz02,IPrz03,IPrz04,IPrz05,IPrz06,IPrz07,IPrz08,IPrz09,IPrz10,IPrz11,IPrz12,IRoz01,IRoz02,IRoz03,IRoz04,IRoz05,IRoz06,IRoz07,IRoz08,IRoz09,IRoz10,IRoz11,IRoz12,WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,WOdch,IxvaRaP,IxvaRaR,Rezerwa,Stan_minimalny,Stan_maksymalny,Bylaoper,KRST,DSP,CenaSp1,CenaSp2,CenaSp3,Opis,Log1,Log2,Log3");
+            tableFenrarix.CreateTable();
+          
+            tableFenrarix.SetWhereFilter("");       
+            // If a custom sort is set, it takes precedence. Otherwise the rows are ordered by the
+            // table's first key.
+            tableFenrarix.SetOrder(executionControl.IsCustomSort? executionControl.CustomSort: tableFenrarix.GetKey(1,true));
+ 
+            DataSourcetableFenrarix = tableFenrarix.GetSource(); 
+            
+            // If the source is null, InitSource is not called. In that case DataInitialize returns
+            // false when not in create mode, and the import loop ends at once.
+            if (DataSourcetableFenrarix != null)
+            {                        
+                DataSourcetableFenrarix.InitSource();
+            }   
+        }
+
+
+        public virtual void Run()
+        {
+            executionControl = new ExecutionControl('C', true, true, true, true);
+           
+            executionControl.Flow = new GUIFlowControl(this.PerformGUI);
+            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
+            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            
+            RegisterUpdateHandlers();
+
+            // The input file path comes from the parent's P_Sciezka, with spaces trimmed. This
+            // requires parent to be set. With the parameterless constructor, parent is null and
+            // this line throws NullReferenceException.
+            IOImport_Fenrarix = new TextInputEngine(this, Strings.STrim(parent.P_Sciezka));
+            
+            // The report object must exist before the first RowFinalize, because Read fills it.
+            textDataImport_Fenrarix_Import_Fenrarix = new Report_Import_Fenrarix_Import_Fenrarix(this);
+
+            executionControl.ShowDialog(this);
+        }
+
+
+        public virtual void Terminate()
+        {
+            // Close raises OnClosed, which calls Terminate again. This flag makes that nested call
+            // return at once, so the shutdown steps run only once.
+            if (executionControl.IsTerminating)
+            {
+                return;
+            }
+            
+            executionControl.IsTerminating = true;
+            
+            // Any pending record read is finished before the task is marked inactive and the input
+            // file is closed below.
+            RowFinalize();
+            TaskFinalize();
+            executionControl.IsActive = false;
+
+            // The handlers are removed before closing, so field changes made during shutdown do
+            // not rebind controls on a form that is closing.
+            UnregisterUpdateHandlers();
+
+            CloseForm();
+            
+            DataSourcetableFenrarix = null;
+            tableFenrarix.ResetIdentity();
+            
+            if (IOImport_Fenrarix != null)
+            {
+               IOImport_Fenrarix.Close(); 
+            }
+            IOImport_Fenrarix = null;
+            textDataImport_Fenrarix_Import_Fenrarix = null;
+        }
+
+
+        
+        protected override void OnClosed(EventArgs e)
+        {
+            // IsOnClosed is set before Terminate runs, so CloseForm does not call Close on a form
+            // that is already closing.
+            executionControl.IsOnClosed = true;
+            Terminate();
+            Runtime.FocusParent(this);
+            base.OnClosed(e);
+        }
+
+
+        public virtual void CloseForm()
+        {
+            // Close is skipped when the form is hidden or already inside OnClosed. This avoids
+            // closing the form a second time.
+            if (this.Visible && !executionControl.IsOnClosed)
+            {
+                Close();
+            }
+
+        }
+
+
+        private void Import_Fenrarix_Click(object sender, System.EventArgs e)
+        {
+            if (executionControl.IsActive)
+            {
+                // While the task is active, a click on the form returns focus to the current
+                // control.
+                executionControl.FocusCurrent();
+            }
+        }
+
+
+        public virtual bool RowLoadData(int RowNumber)
+        {
+            // Key handling stays off while the row loads. BindControls is false during the read so
+            // the controls do not update from half-read fields. ResetDirty runs on both paths, so
+            // values that were just loaded or reset do not count as changes.
+            executionControl.DisableKeys = true;
+            
+            executionControl.BindControls = false;
+            bool noError = DataInitialize(RowNumber);
+            executionControl.CurrentDataRow = RowNumber;
+            bool eof = Files.EOF(this, 0, 1);
+            executionControl.BindControls = true;
+            
+            if (noError && !eof)
+            {
+                BindControls();
+                ResetDirty();
+                executionControl.DisableKeys = false;
+                BindControls();
+                return true;
+            }
+            
+            ResetDirty();
+            executionControl.DisableKeys = false;
+            
+            return false;
+        }
+        
+        
+        private bool DataInitialize(int RowNumber)
+        {
+        
+            // The handlers are removed while every field is read or reset, so the assignments
+            // below do not call BindControls once per field. Every return path registers them
+            // again.
+            UnregisterUpdateHandlers();
+            
+            if (!executionControl.IsCreateMode)
+            {
+                tableFenrarix.ResetIdentity();
+                
+                if (DataSourcetableFenrarix == null)
+                {
+                    RegisterUpdateHandlers();
+                    return false;
+                }
+                if (!DataSourcetableFenrarix.HasRow(RowNumber))
+                {
+                    RegisterUpdateHandlers();
+                    return false;
+                }
+                
+                DataRowView drv = DataSourcetableFenrarix.ReadRow(RowNumber);
+                
+                tableFenrarix.ReadIdentity(drv);
+                tableFenrarix.ReadSyZak(drv);
+                tableFenrarix.ReadSyMag(drv);
+                tableFenrarix.ReadFenviVo(drv);
+                tableFenrarix.ReadWyrCen(drv);
+                tableFenrarix.ReadSyGrup(drv);
+                tableFenrarix.ReadNaMat(drv);
+                tableFenrarix.ReadSklad(drv);
+                tableFenrarix.ReadCenaEw(drv);
+                tableFenrarix.ReadCenaUm_Fabr(drv);
+                tableFenrarix.ReadCenaMx(drv);
+                tableFenrarix.ReadDzOtw(drv);
+                tableFenrarix.ReadDzPrz(drv);
+                tableFenrarix.ReadDzRoz(drv);
+                tableFenrarix.ReadDzZak(drv);
+                tableFenrarix.ReadIBORRUB(drv);
+                tableFenrarix.ReadWBORRUB(drv);
+                tableFenrarix.ReadIBORR(drv);
+                tableFenrarix.ReadIBZOO(drv);
+                tableFenrarix.ReadWBORR(drv);
+                tableFenrarix.ReadWBZOO(drv);
+                tableFenrarix.ReadIPrz01(drv);
+                tableFenrarix.ReadIPrz02(drv);
+                tableFenrarix.ReadIPrz03(drv);
+                tableFenrarix.ReadIPrz04(drv);
+                tableFenrarix.ReadIPrz05(drv);
+                tableFenrarix.ReadIPrz06(drv);
+                tableFenrarix.ReadIPrz07(drv);
+                tableFenrarix.ReadIPrz08(drv);
+                tableFenrarix.ReadIPrz09(drv);
+                tableFenrarix.ReadIPrz10(drv);
+                tableFenrarix.ReadIPrz11(drv);
+                tableFenrarix.ReadIPrz12(drv);
+                tableFenrarix.ReadIRoz01(drv);
+                tableFenrarix.ReadIRoz02(drv);
+                tableFenrarix.ReadIRoz03(drv);
+                tableFenrarix.ReadIRoz04(drv);
+                tableFenrarix.ReadIRoz05(drv);
+                tableFenrarix.ReadIRoz06(drv);
+                tableFenrarix.ReadIRoz07(drv);
+                tableFenrarix.ReadIRoz08(drv);
+                tableFenrarix.ReadIRoz09(drv);
+                tableFenrarix.ReadIRoz10(drv);
+                tableFenrarix.ReadIRoz11(drv);
+                tableFenrarix.ReadIRoz12(drv);
+                tableFenrarix.ReadWPrz01(drv);
+                tableFenrarix.ReadWPrz02(drv);
+                tableFenrarix.ReadWPrz03(drv);
+                tableFenrarix.ReadWPrz04(drv);
+                tableFenrarix.ReadWPrz05(drv);
+                tableFenrarix.ReadWPrz06(drv);
+                tableFenrarix.ReadWPrz07(drv);
+                tableFenrarix.ReadWPrz08(drv);
+                tableFenrarix.ReadWPrz09(drv);
+                tableFenrarix.ReadWPrz10(drv);
+                tableFenrarix.ReadWPrz11(drv);
+                tableFenrarix.ReadWPrz12(drv);
+                tableFenrarix.ReadWRoz01(drv);
+                tableFenrarix.ReadWRoz02(drv);
+                tableFenrarix.ReadWRoz03(drv);
+                tableFenrarix.ReadWRoz04(drv);
+                tableFenrarix.ReadWRoz05(drv);
+                tableFenrarix.ReadWRoz06(drv);
+                tableFenrarix.ReadWRoz07(drv);
+                tableFenrarix.ReadWRoz08(drv);
+                tableFenrarix.ReadWRoz09(drv);
+                tableFenrarix.ReadWRoz10(drv);
+                tableFenrarix.ReadWRoz11(drv);
+                tableFenrarix.ReadWRoz12(drv);
+                tableFenrarix.ReadWOdch(drv);
+                tableFenrarix.ReadIxvaRaP(drv);
+                tableFenrarix.ReadIxvaRaR(drv);
+                tableFenrarix.ReadRezerwa(drv);
+                tableFenrarix.ReadStan_minimalny(drv);
+                tableFenrarix.ReadStan_maksymalny(drv);
+                tableFenrarix.ReadBylaoper(drv);
+                tableFenrarix.ReadKRST(drv);
+                tableFenrarix.ReadDSP(drv);
+                tableFenrarix.ReadCenaSp1(drv);
+                tableFenrarix.ReadCenaSp2(drv);
+                tableFenrarix.ReadCenaSp3(drv);
+                tableFenrarix.ReadOpis(drv);
+                tableFenrarix.ReadLog1(drv);
+                tableFenrarix.ReadLog2(drv);
+                tableFenrarix.ReadLog3(drv);
+            }
+            else
+            {
+                // In create mode the record starts without identity; RowFinalize fills every field of the
+                // layout from the text record.
+                tableFenrarix.ResetIdentity();
+            }            
+            
+            RegisterUpdateHandlers();
+            return true;
+        }
+        
+        
+        /// <summary>
+        /// Takes one key from the buffer and handles it. It returns true only when a next-field
+        /// move was made and the key must not be passed on. Setting keyData to null marks the key
+        /// as used, so the later checks skip it and it is not sent back. The order of the checks is
+        /// the priority order: the main program first, then close, cancel, exit, refresh, the field
+        /// moves, and finally the global handlers.
+        /// </summary>
+        public virtual bool ProcessKeys(bool sendKeyBack)
+        {
+            try
+            {
+                if (!executionControl.CanAcceptKeys(this, recordInitControl))
+                {
+                    Keyboard.KeyClear();
+                    return false;
+                }
+                executionControl.DisableKeys = true;
+                // The buffer is checked before anything is taken from it, so an empty buffer ends
+                // the drain.
+                string keyData = Keyboard.PeekKeyBuffer();
+                if (string.IsNullOrEmpty(keyData))
+                {
+                    return false;
+                }
+                
+                keyData = Keyboard.PoolKeyBuffer();
+                // The main program gets the first chance at every key. If it takes the key, none
+                // of the handlers below see it.
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyData, this))
+                {
+                    keyData = null;
+                }
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventClose))
+                {
+                    Terminate();
+                    keyData = null;
+                }
+
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventCancel))
+                {
+                    // Cancel and refresh both reopen the data source and reload row 0. If no row
+                    // can be loaded, the form terminates.
+                    InitDatabase();
+                    if (RowLoadData(0))
+                    {
+                        BindControls();
+                    }
+                    else
+                    {
+                        Terminate();
+                    }
+                    keyData = null;
+                }
+                
+                if (Keyboard.IsEventKey(keyData,EventDefs.EventExit))
+                {
+                    Terminate();
+                    keyData = null;
+                }
+
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventViewRefresh))
+                {
+                    InitDatabase();
+                    if (RowLoadData(0))
+                    {
+                        BindControls();
+                    }
+                    else
+                    {
+                        Terminate();
+                    }
+                    keyData = null;
+                }
+                
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventPreviousField))
+                {        
+                    if (!Keyboard.AcceptsKey(keyData, ActiveControl))
+                    {
+                        Keyboard.SendShiftTabKey();
+                    }
+                    keyData = null;
+                }
+
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventNextField))
+                {
+                    if (!Keyboard.AcceptsKey(keyData, ActiveControl) && SelectNextControl(this.ActiveControl, true, true, true, true))
+                    {
+                        if (!sendKeyBack)
+                        {
+                            // With sendKeyBack false, as in ProcessCmdKey, this true tells the
+                            // caller that the key was handled, and the recursive drain is skipped
+                            // for this call.
+                            return true;
+                        }
+                    }
+                    keyData = null;
+                }
+                keyData = GlobalEventHandler.HandleGlobalEvents(keyData);
+
+                // A key that no handler used is sent on only when sendKeyBack is true. KeyDown and
+                // ProcessCmdKey pass false, so they never send a key on.
+                if (sendKeyBack && keyData != null)
+                {
+                    Keyboard.SendKeys(keyData);
+                }
+            }
+            finally
+            {
+                executionControl.DisableKeys = false;
+            }
+            // Each call handles at most one buffered key, so calling itself again drains the rest
+            // of the buffer. The recursion stops only through the early returns above: when keys
+            // cannot be accepted, when the buffer is empty, or when a next-field move succeeds
+            // with sendKeyBack false. Every key adds one level of call depth. DisableKeys is
+            // already false here because the finally block has run.
+            ProcessKeys(sendKeyBack);
+            return false;
+        }
+        
+        
+        private void InitializeForm()
+        {
+            FormStack.Stack.Add(executionControl);
+            InitDatabase();
+            // The loop stops when RowLoadData reports a missing row, a null source, or end of
+            // data. For each row, the text record is read in RowFinalize before the table is
+            // written.
+            for (int k = 0; RowLoadData(k); k++)
+            {
+                RowInitialize();
+                RowContent();
+                RowFinalize();
+                // The three modes are checked separately, not as alternatives. Each mode that is
+                // set writes the record with its own call.
+                if (executionControl.IsCreateMode)
+                {
+                    tableFenrarix.Insert();
+                }
+                if (executionControl.IsUpdateMode)
+                {
+                    tableFenrarix.Update();
+                }
+                if (executionControl.IsDeleteMode)
+                {
+                    tableFenrarix.Delete();
+                }
+                executionControl.ApplicationEvents();
+            }
+            Terminate();
+            FormStack.Stack.Remove(executionControl);
+
+            if (IOImport_Fenrarix != null)
+            {
+                IOImport_Fenrarix.Close(); 
+            }
+            IOImport_Fenrarix = null;
+            textDataImport_Fenrarix_Import_Fenrarix = null;
+            executionControl.IsActive = false;
+            if (this.Visible)
+            {
+                Close();
+            }
+        }
+
+
+        private void Import_Fenrarix_Shown(object sender, System.EventArgs e)
+        {
+        }
+
+
+        public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
+        {
+            // When focus reaches recordFinalizeControl (tab index 47), the focus wraps to the
+            // start. The inner call uses tab index 0, which is not 47, so it returns without
+            // recursing further.
+            if (tabIndex == recordFinalizeControl.TabIndex)
+            {
+                PerformGUI(0, true, true);
+                SelectNextControl(this, true, true, true, true);
+            }
+            return true;
+        }
+
+
+        private void Import_Fenrarix_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            // The key is queued and handled at once. With sendKeyBack false, a key that no handler
+            // uses is not sent again.
+            Keyboard.KeyPut(e.KeyData);
+            ProcessKeys(false);
+        }
+
+
+        public virtual void BindControls(object sender, System.EventArgs e)
+        {
+            BindControls();
+        }
+
+
+        private void BindControls()
+        {
+            // executionControl is null until Run creates it. Update events can reach this method
+            // before then.
+            if (executionControl == null || !executionControl.BindControls)
+            {
+                return;
+            }
+
+
+            //Get iteration counter.
+            Decimal Empty_Name =  (Decimal) Runtime.IterCount(this, 0)  ;
+            
+            //Field "Empty_Name".
+            EditEmpty_Name.SetValueIfDifferent(Empty_Name);
+
+
+            Runtime.UpdateActiveControl(this);        
+        }
+        
+    
+        private void EditEmpty_Name_Enter(object sender, System.EventArgs e)
+        {
+            executionControl.CurrentControl = (Control)sender;
+            if (executionControl.HasControlChanged())
+            {
+                // The status message is cleared only when focus actually moves to a different
+                // control.
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
+            }
+        }
+
+
+        private void EditEmpty_Name_Validated(object sender, System.EventArgs e)
+        {
+            executionControl.PreviousControl = EditEmpty_Name;
+            executionControl.CurrentControl = ActiveControl;
+            executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
+        }
+
+
+        private void recordInitControl_Validated(object sender, System.EventArgs e)
+        {
+            // The flow runs only when focus arrives from a different control. Repeated validation
+            // of the same control does not run it again.
+            if (!(executionControl.PreviousControl == sender))
+            {
+                executionControl.PreviousControl = (Control)sender;
+                executionControl.CurrentControl = ActiveControl;
+                
+                executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
+            }
+        }
+
+        
+        private void recordFinalizeControl_Enter(object sender, System.EventArgs e)
+        {
+        }
+        
+        
+        protected override bool ProcessCmdKey(ref Message msg,Keys keyData)
+        {
+            // These keys go straight to the default handling without entering the key buffer.
+            if (Keyboard.IgnoreNextKey(keyData))
+            {
+                return base.ProcessCmdKey(ref msg,keyData);
+            }
+            
+            Keyboard.KeyPress(keyData);
+            
+            // If ProcessKeys returns true, the default Windows Forms handling for this key is
+            // suppressed.
+            if (ProcessKeys(false))
+            {
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg,keyData);
+        }
+
+
+        protected override void Dispose( bool disposing )
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+
+        #region Windows Form Designer generated code
+
+        // <summary>
+        // Required method for Designer support - do not modify
+        // the contents of this method with the code editor.
+        // </summary>
+        private void InitializeComponent() {
+            EditEmpty_Name = new KMPRuntime.UI.NumberEditor();
+            LabelMelmero = new KMPRuntime.UI.WideLabel();
+            recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+            recordInitControl = new KMPRuntime.UI.CursorParkControl();
+            this.SuspendLayout();
+            // 
+            // EditEmpty_Name
+            // 
+            this.EditEmpty_Name.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EditEmpty_Name.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.EditEmpty_Name.Enabled = false;
+            this.EditEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.EditEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EditEmpty_Name.Location = new System.Drawing.Point(75, 26);
+            this.EditEmpty_Name.Maximum = new decimal(new int[] {
+                                                                    1410065407,
+                                                                    2,
+                                                                    0,
+                                                                    0});
+            this.EditEmpty_Name.Minimum = new decimal(new int[] {
+                                                                    0,
+                                                                    0,
+                                                                    0,
+                                                                    0});
+            this.EditEmpty_Name.Name = "EditEmpty_Name";
+            this.EditEmpty_Name.ReadOnly = true;
+            this.EditEmpty_Name.Size = new System.Drawing.Size(96, 16);
+            this.EditEmpty_Name.TabStop = false;
+            this.EditEmpty_Name.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.EditEmpty_Name.Enter += new System.EventHandler(this.EditEmpty_Name_Enter);
+            this.EditEmpty_Name.Validated += new System.EventHandler(this.EditEmpty_Name_Validated);
+            // 
+            // LabelMelmero
+            // 
+            this.LabelMelmero.AllowBreak = true;
+            this.LabelMelmero.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelMelmero.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.LabelMelmero.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelMelmero.Location = new System.Drawing.Point(25, 26);
+            this.LabelMelmero.Name = "LabelMelmero";
+            this.LabelMelmero.Size = new System.Drawing.Size(42, 13);
+            this.LabelMelmero.TabIndex = 0;
+            this.LabelMelmero.TabStop = false;
+            this.LabelMelmero.Text = "Melmero:";
+            // 
+            // recordFinalizeControl
+            // 
+            this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordFinalizeControl.Name = "recordFinalizeControl";
+            this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+            this.recordFinalizeControl.TabIndex = 47;
+            this.recordFinalizeControl.Enter += new System.EventHandler(this.recordFinalizeControl_Enter);
+            // 
+            // recordInitControl
+            // 
+            this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordInitControl.Name = "recordInitControl";
+            this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+            this.recordInitControl.TabIndex = 0;
+            // 
+            // Import_Fenrarix
+            // 
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.ClientSize = new System.Drawing.Size(200, 68);
+            this.Controls.Add(this.LabelMelmero);
+            this.Controls.Add(this.EditEmpty_Name);
+            this.Controls.Add(this.recordFinalizeControl);
+            this.Controls.Add(this.recordInitControl);
+            this.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+            this.KeyPreview = true;
+            this.Location = new System.Drawing.Point(0, 0);
+            this.MinimumSize = new System.Drawing.Size(1, 1);
+            this.Name = "Import_Fenrarix";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = "Import - Fenrarix";
+            this.Click += new System.EventHandler(this.Import_Fenrarix_Click);
+            this.Shown += new System.EventHandler(this.Import_Fenrarix_Shown);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+        
+        public KMPRuntime.UI.WideLabel LabelMelmero;
+        public KMPRuntime.UI.CursorParkControl recordInitControl;
+        public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
+        /// <summary>
+        /// The designer sets this editor's range from 0 to 9,999,999,999. That upper bound is the
+        /// decimal built from 1410065407 and 2, which is 2 × 4,294,967,296 + 1,410,065,407. The
+        /// editor shows the record counter and cannot be edited.
+        /// </summary>
+        public KMPRuntime.UI.NumberEditor EditEmpty_Name;
+        #endregion
+
+    }
+}
