@@ -754,7 +754,7 @@ namespace EMat.iExport_90_174 {
         keyPressed = Keyboard.PoolKeyBuffer();
         // The main program sees each key first. A key it handles is set to null, so the checks
         // below see null instead of it.
-        if (Main_Program.Main_Program.This.ProcessKeys(keyPressed, this)) {
+        if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyPressed, this)) {
           keyPressed = null;
         }
         if (Keyboard.IsEventKey(keyPressed, EventDefs.EventClose)) {

@@ -33,7 +33,7 @@ public class Export_ROB_Czas : System.Windows.Forms.Form
     public LannoDex.TableROB_Czas tableROB_Czas = new LannoDex.TableROB_Czas();
 
     [ParentProgram(false,true)]
-    public MelvoNia.iExport_90_174.iExport_90_174 parent;
+    public EMat.iExport_90_174.iExport_90_174 parent;
 
     public DataEngine DataSourcetableROB_Czas;
 
@@ -57,7 +57,7 @@ public class Export_ROB_Czas : System.Windows.Forms.Form
     /// <summary>
     /// parent is set before RegisterFields, and Run depends on it being set.
     /// </summary>
-    public Export_ROB_Czas(MelvoNia.iExport_90_174.iExport_90_174 parentControl)
+    public Export_ROB_Czas(EMat.iExport_90_174.iExport_90_174 parentControl)
     {
         InitializeComponent();  
         parent = parentControl;
@@ -157,7 +157,7 @@ public class Export_ROB_Czas : System.Windows.Forms.Form
         tableROB_Czas.ResetDirty();
     }
 
-    public static Export_ROB_Czas Provide(MelvoNia.iExport_90_174.iExport_90_174 parentControl)
+    public static Export_ROB_Czas Provide(EMat.iExport_90_174.iExport_90_174 parentControl)
     {
         return new Export_ROB_Czas(parentControl);
     }

@@ -25,7 +25,7 @@ namespace EMat.iExport_90_174
   public FieldStack reflect;
   public TextOutputEngine IOExport_ROB_Definic;
   [ParentProgram(false, true)]
-  public MelvoNia.iExport_90_174.iExport_90_174 parent;
+  public EMat.iExport_90_174.iExport_90_174 parent;
   public DataEngine DataSourcetableROB_Definicja;
   private Report_Export_ROB_Definicja_Export_ROB_Definicja textDataExport_ROB_Definicja_Export_ROB_Definicja;
   private System.ComponentModel.IContainer components;
@@ -43,7 +43,7 @@ namespace EMat.iExport_90_174
 
   /// <summary>Constructor</summary>
   /// <param name="parentControl">Instance of the parent program.</param>
-  public Export_ROB_Definicja(MelvoNia.iExport_90_174.iExport_90_174 parentControl)
+  public Export_ROB_Definicja(EMat.iExport_90_174.iExport_90_174 parentControl)
   {
    InitializeComponent();
    parent = parentControl;
@@ -106,7 +106,7 @@ namespace EMat.iExport_90_174
   /// <summary>Provides instance of the Export_ROB_Definicja.</summary>
   /// <param name="parentControl">Instance of the parent program.</param>
   /// <returns>Instance of the Export_ROB_Definicja.</returns>
-  public static Export_ROB_Definicja Provide(MelvoNia.iExport_90_174.iExport_90_174 parentControl)
+  public static Export_ROB_Definicja Provide(EMat.iExport_90_174.iExport_90_174 parentControl)
   {
    return (new Export_ROB_Definicja(parentControl));
   }
@@ -199,7 +199,7 @@ namespace EMat.iExport_90_174
    // The output path comes from the parent program with blanks trimmed. The engine must exist
    // before ShowDialog, because InitializeForm writes to it.
    IOExport_ROB_Definic = new KMPRuntime.Report.TextOutputEngine(this, Strings.STrim(parent.P_Sciezka), false, true);
-   textDataExport_ROB_Definicja_Export_ROB_Definicja = new MelvoNia.iExport_90_174.Report_Export_ROB_Definicja_Export_ROB_Definicja(this);
+   textDataExport_ROB_Definicja_Export_ROB_Definicja = new EMat.iExport_90_174.Report_Export_ROB_Definicja_Export_ROB_Definicja(this);
    executionControl.ShowDialog(this);
   }
 

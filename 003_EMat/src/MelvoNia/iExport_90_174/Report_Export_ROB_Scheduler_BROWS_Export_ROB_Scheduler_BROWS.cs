@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 using System.Windows.Forms;
-using MelvoNia.iExport_90_174;
 
 namespace EMat.iExport_90_174
 {

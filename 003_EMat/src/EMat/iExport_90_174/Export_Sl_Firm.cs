@@ -1,0 +1,719 @@
+// Written from its callers (the program iExport_90_174 starts it; Report_Export_Sl_Firm_Export_Sl_Firm is its layout): Export_SGrup of iExport_180_250 for LannoDex.TableSl_Firm, the fields its layout's Read names, in that order, each appended with its own picture.
+using System;
+using System.Collections;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using KMPRuntime.UI;
+using EMat.Main_Program;
+using LannoDex;
+namespace EMat.iExport_90_174
+{
+	/// <summary>
+	/// Adding or removing a field means editing RegisterFields, both handler lists, SetFields, both
+	/// branches of DataInitialize and BuildExportValues together.
+	/// </summary>
+	public class Export_Sl_Firm : System.Windows.Forms.Form
+	{
+		public TableSl_Firm tableSl_Firm = new TableSl_Firm();
+		public ExecutionControl executionControl;
+		public FieldStack reflect;
+		[ParentProgram(false, true)]
+		public iExport_90_174 parent;
+		public TextOutputEngine IOExport_Sl_Firm;
+		public DataEngine DataSourcetableSl_Firm;
+		private Report_Export_Sl_Firm_Export_Sl_Firm textDataExport_Sl_Firm_Export_Sl_Firm;
+		public NumberEditor EditEmpty_Name;
+		public WideLabel LabelMelmero;
+		public CursorParkControl recordInitControl;
+		public CursorParkControl recordFinalizeControl;
+		private System.ComponentModel.IContainer components = null;
+		public Export_Sl_Firm()
+		{
+			InitializeComponent();
+			RegisterFields();
+		}
+		public Export_Sl_Firm(iExport_90_174 parentControl)
+		{
+			InitializeComponent();
+			parent = parentControl;
+			RegisterFields();
+		}
+		/// <summary>
+		/// This list must stay identical to UnregisterUpdateHandlers; a handler left attached would
+		/// keep calling BindControls.
+		/// </summary>
+		private void RegisterUpdateHandlers()
+		{
+			tableSl_Firm.eventUpdate_Indeks += BindControls;
+			tableSl_Firm.Nazwa_Firmy.eventUpdate_Nazwa_1 += BindControls;
+			tableSl_Firm.Plik_Podpunktow.eventUpdate_Pelny_plik += BindControls;
+			tableSl_Firm.Plik_Opisow.eventUpdate_Pelny_plik += BindControls;
+			tableSl_Firm.Czy_FK.eventUpdate_Tak_Nie_P += BindControls;
+			tableSl_Firm.Data_FK.eventUpdate_Data += BindControls;
+			tableSl_Firm.Uwagi_FK.eventUpdate_Tresc += BindControls;
+			tableSl_Firm.Czy_ADM.eventUpdate_Tak_Nie_P += BindControls;
+			tableSl_Firm.Data_ADM.eventUpdate_Data += BindControls;
+			tableSl_Firm.Uwagi_ADM.eventUpdate_Tresc += BindControls;
+			tableSl_Firm.Czy_EMAT.eventUpdate_Tak_Nie_P += BindControls;
+			tableSl_Firm.Data_EMAT.eventUpdate_Data += BindControls;
+			tableSl_Firm.Uwagi_EMAT.eventUpdate_Tresc += BindControls;
+			tableSl_Firm.Czy_ST.eventUpdate_Tak_Nie_P += BindControls;
+			tableSl_Firm.Data_ST.eventUpdate_Data += BindControls;
+			tableSl_Firm.Uwagi_ST.eventUpdate_Tresc += BindControls;
+			tableSl_Firm.Czy_KP.eventUpdate_Tak_Nie_P += BindControls;
+			tableSl_Firm.Data_KP.eventUpdate_Data += BindControls;
+			tableSl_Firm.Uwagi_KP.eventUpdate_Tresc += BindControls;
+			tableSl_Firm.Czy_Modem.eventUpdate_Tak_Nie_P += BindControls;
+			tableSl_Firm.Uwagi_Modem.eventUpdate_Tresc += BindControls;
+			tableSl_Firm.Odleglosc.eventUpdate_Nr_kolejny += BindControls;
+			tableSl_Firm.Ulica.eventUpdate_Ulica += BindControls;
+			tableSl_Firm.Miasto.eventUpdate_Miasto += BindControls;
+			tableSl_Firm.Kod.eventUpdate_Kod_pocztowy += BindControls;
+			tableSl_Firm.Telefon1.eventUpdate_Telefon += BindControls;
+			tableSl_Firm.Telefon2.eventUpdate_Telefon += BindControls;
+			tableSl_Firm.Telefon3.eventUpdate_Telefon += BindControls;
+		}
+		private void UnregisterUpdateHandlers()
+		{
+			tableSl_Firm.eventUpdate_Indeks -= BindControls;
+			tableSl_Firm.Nazwa_Firmy.eventUpdate_Nazwa_1 -= BindControls;
+			tableSl_Firm.Plik_Podpunktow.eventUpdate_Pelny_plik -= BindControls;
+			tableSl_Firm.Plik_Opisow.eventUpdate_Pelny_plik -= BindControls;
+			tableSl_Firm.Czy_FK.eventUpdate_Tak_Nie_P -= BindControls;
+			tableSl_Firm.Data_FK.eventUpdate_Data -= BindControls;
+			tableSl_Firm.Uwagi_FK.eventUpdate_Tresc -= BindControls;
+			tableSl_Firm.Czy_ADM.eventUpdate_Tak_Nie_P -= BindControls;
+			tableSl_Firm.Data_ADM.eventUpdate_Data -= BindControls;
+			tableSl_Firm.Uwagi_ADM.eventUpdate_Tresc -= BindControls;
+			tableSl_Firm.Czy_EMAT.eventUpdate_Tak_Nie_P -= BindControls;
+			tableSl_Firm.Data_EMAT.eventUpdate_Data -= BindControls;
+			tableSl_Firm.Uwagi_EMAT.eventUpdate_Tresc -= BindControls;
+			tableSl_Firm.Czy_ST.eventUpdate_Tak_Nie_P -= BindControls;
+			tableSl_Firm.Data_ST.eventUpdate_Data -= BindControls;
+			tableSl_Firm.Uwagi_ST.eventUpdate_Tresc -= BindControls;
+			tableSl_Firm.Czy_KP.eventUpdate_Tak_Nie_P -= BindControls;
+			tableSl_Firm.Data_KP.eventUpdate_Data -= BindControls;
+			tableSl_Firm.Uwagi_KP.eventUpdate_Tresc -= BindControls;
+			tableSl_Firm.Czy_Modem.eventUpdate_Tak_Nie_P -= BindControls;
+			tableSl_Firm.Uwagi_Modem.eventUpdate_Tresc -= BindControls;
+			tableSl_Firm.Odleglosc.eventUpdate_Nr_kolejny -= BindControls;
+			tableSl_Firm.Ulica.eventUpdate_Ulica -= BindControls;
+			tableSl_Firm.Miasto.eventUpdate_Miasto -= BindControls;
+			tableSl_Firm.Kod.eventUpdate_Kod_pocztowy -= BindControls;
+			tableSl_Firm.Telefon1.eventUpdate_Telefon -= BindControls;
+			tableSl_Firm.Telefon2.eventUpdate_Telefon -= BindControls;
+			tableSl_Firm.Telefon3.eventUpdate_Telefon -= BindControls;
+		}
+		private void RegisterFields()
+		{
+			reflect = new FieldStack(this, false);
+			tableSl_Firm.RegisterIndeks(reflect);
+			tableSl_Firm.RegisterNazwa_Firmy(reflect);
+			tableSl_Firm.RegisterPlik_Podpunktow(reflect);
+			tableSl_Firm.RegisterPlik_Opisow(reflect);
+			tableSl_Firm.RegisterCzy_FK(reflect);
+			tableSl_Firm.RegisterData_FK(reflect);
+			tableSl_Firm.RegisterUwagi_FK(reflect);
+			tableSl_Firm.RegisterCzy_ADM(reflect);
+			tableSl_Firm.RegisterData_ADM(reflect);
+			tableSl_Firm.RegisterUwagi_ADM(reflect);
+			tableSl_Firm.RegisterCzy_EMAT(reflect);
+			tableSl_Firm.RegisterData_EMAT(reflect);
+			tableSl_Firm.RegisterUwagi_EMAT(reflect);
+			tableSl_Firm.RegisterCzy_ST(reflect);
+			tableSl_Firm.RegisterData_ST(reflect);
+			tableSl_Firm.RegisterUwagi_ST(reflect);
+			tableSl_Firm.RegisterCzy_KP(reflect);
+			tableSl_Firm.RegisterData_KP(reflect);
+			tableSl_Firm.RegisterUwagi_KP(reflect);
+			tableSl_Firm.RegisterCzy_Modem(reflect);
+			tableSl_Firm.RegisterUwagi_Modem(reflect);
+			tableSl_Firm.RegisterOdleglosc(reflect);
+			tableSl_Firm.RegisterUlica(reflect);
+			tableSl_Firm.RegisterMiasto(reflect);
+			tableSl_Firm.RegisterKod(reflect);
+			tableSl_Firm.RegisterTelefon1(reflect);
+			tableSl_Firm.RegisterTelefon2(reflect);
+			tableSl_Firm.RegisterTelefon3(reflect);
+		}
+		private void ResetDirty()
+		{
+			tableSl_Firm.ResetDirty();
+		}
+		public static Export_Sl_Firm Provide(iExport_90_174 parentControl)
+		{
+			return new Export_Sl_Firm(parentControl);
+		}
+		public virtual void TaskFinalize()
+		{
+			if (!executionControl.IsActive)
+			{
+				return;
+			}
+			executionControl.IsActive = false;
+		}
+		/// <summary>
+		/// This resets the flag so RowFinalize writes the current row.
+		/// </summary>
+		public virtual void RowInitialize()
+		{
+			recordInitControl.Visible = false;
+			executionControl.FinalizeRecord = false;
+			ProcessKeys(sendKeyBack: true);
+		}
+		public virtual void RowContent()
+		{
+			ProcessKeys(sendKeyBack: true);
+		}
+		/// <summary>
+		/// Values are positional, so this order is the column order handed to Append. The picture
+		/// strings set each field's width and format, and the Logical fields are rendered through
+		/// their own range.
+		/// </summary>
+		private object[] BuildExportValues()
+		{
+			return new object[]
+			{
+				Language.Str(tableSl_Firm.Indeks, this.tableSl_Firm.FormatIndeks),
+				Language.Str(tableSl_Firm.Nazwa_Firmy.Nazwa_1, this.tableSl_Firm.Nazwa_Firmy.FormatNazwa_1),
+				Language.Str(tableSl_Firm.Plik_Podpunktow.Pelny_plik, this.tableSl_Firm.Plik_Podpunktow.FormatPelny_plik),
+				Language.Str(tableSl_Firm.Plik_Opisow.Pelny_plik, this.tableSl_Firm.Plik_Opisow.FormatPelny_plik),
+				tableSl_Firm.Czy_FK.Tak_Nie_P_String,
+				tableSl_Firm.Data_FK.Data_String,
+				Language.Str(tableSl_Firm.Uwagi_FK.Tresc, this.tableSl_Firm.Uwagi_FK.FormatTresc),
+				tableSl_Firm.Czy_ADM.Tak_Nie_P_String,
+				tableSl_Firm.Data_ADM.Data_String,
+				Language.Str(tableSl_Firm.Uwagi_ADM.Tresc, this.tableSl_Firm.Uwagi_ADM.FormatTresc),
+				tableSl_Firm.Czy_EMAT.Tak_Nie_P_String,
+				tableSl_Firm.Data_EMAT.Data_String,
+				Language.Str(tableSl_Firm.Uwagi_EMAT.Tresc, this.tableSl_Firm.Uwagi_EMAT.FormatTresc),
+				tableSl_Firm.Czy_ST.Tak_Nie_P_String,
+				tableSl_Firm.Data_ST.Data_String,
+				Language.Str(tableSl_Firm.Uwagi_ST.Tresc, this.tableSl_Firm.Uwagi_ST.FormatTresc),
+				tableSl_Firm.Czy_KP.Tak_Nie_P_String,
+				tableSl_Firm.Data_KP.Data_String,
+				Language.Str(tableSl_Firm.Uwagi_KP.Tresc, this.tableSl_Firm.Uwagi_KP.FormatTresc),
+				tableSl_Firm.Czy_Modem.Tak_Nie_P_String,
+				Language.Str(tableSl_Firm.Uwagi_Modem.Tresc, this.tableSl_Firm.Uwagi_Modem.FormatTresc),
+				tableSl_Firm.Odleglosc.Nr_kolejny_String,
+				Language.Str(tableSl_Firm.Ulica.Ulica, this.tableSl_Firm.Ulica.FormatUlica),
+				Language.Str(tableSl_Firm.Miasto.Miasto, this.tableSl_Firm.Miasto.FormatMiasto),
+				Language.Str(tableSl_Firm.Kod.Kod_pocztowy, this.tableSl_Firm.Kod.FormatKod_pocztowy),
+				Language.Str(tableSl_Firm.Telefon1.Telefon, this.tableSl_Firm.Telefon1.FormatTelefon),
+				Language.Str(tableSl_Firm.Telefon2.Telefon, this.tableSl_Firm.Telefon2.FormatTelefon),
+				Language.Str(tableSl_Firm.Telefon3.Telefon, this.tableSl_Firm.Telefon3.FormatTelefon)
+			};
+		}
+		/// <summary>
+		/// RowInitialize clears FinalizeRecord for each row, and this flag lets a row be written
+		/// only once. Terminate calls RowFinalize again after the loop. The last row has already
+		/// set the flag, so it is not appended twice.
+		/// </summary>
+		public virtual void RowFinalize()
+		{
+			if (executionControl.FinalizeRecord)
+			{
+				return;
+			}
+			executionControl.FinalizeRecord = true;
+			// Both arrays are built from the same current row.
+			object[] values = BuildExportValues();
+			object[] printValues = BuildExportValues();
+			IOExport_Sl_Firm.Append(typeof(Report_Export_Sl_Firm_Export_Sl_Firm), values, printValues, new object[0]);
+			ProcessKeys(sendKeyBack: true);
+		}
+		private void InitDatabase()
+		{
+			executionControl.RestoreCurrentMode();
+			// Every field the export reads must be listed here.
+			tableSl_Firm.SetFields("Indeks,Nazwa_Firmy,Plik_Podpunktow,Plik_Opisow,Czy_FK,Data_FK,Uwagi_FK,Czy_ADM,Data_ADM,Uwagi_ADM,Czy_EMAT,Data_EMAT,Uwagi_EMAT,Czy_ST,Data_ST,Uwagi_ST,Czy_KP,Data_KP,Uwagi_KP,Czy_Modem,Uwagi_Modem,Odleglosc,Ulica,Miasto,Kod,Telefon1,Telefon2,Telefon3");
+			tableSl_Firm.CreateTable();
+			// An empty filter selects every row.
+			tableSl_Firm.SetWhereFilter("");
+			// Without a custom sort, rows follow the table's first key.
+			tableSl_Firm.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSl_Firm.GetKey(1, true));
+			DataSourcetableSl_Firm = tableSl_Firm.GetSource();
+			if (DataSourcetableSl_Firm != null)
+			{
+				DataSourcetableSl_Firm.InitSource();
+			}
+		}
+		public virtual void Run()
+		{
+			// Everything the export loop uses is created before ShowDialog.
+			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.Flow = PerformGUI;
+			executionControl.FormInitMethod = InitializeForm;
+			executionControl.TerminateMethod = Terminate;
+			RegisterUpdateHandlers();
+			// parent must be set here, since the output path comes from it. The parameterless
+			// constructor leaves it null.
+			IOExport_Sl_Firm = new TextOutputEngine(this, Strings.STrim(parent.P_Sciezka), false, true);
+			textDataExport_Sl_Firm_Export_Sl_Firm = new Report_Export_Sl_Firm_Export_Sl_Firm(this);
+			executionControl.ShowDialog(this);
+		}
+		/// <summary>
+		/// The IsTerminating guard makes this safe to re-enter. CloseForm leads to OnClosed, which
+		/// calls Terminate again, and that nested call returns at once. Generate runs here, and the
+		/// field is then set to null, so the file is produced once.
+		/// </summary>
+		public virtual void Terminate()
+		{
+			if (executionControl.IsTerminating)
+			{
+				return;
+			}
+			executionControl.IsTerminating = true;
+			RowFinalize();
+			TaskFinalize();
+			executionControl.IsActive = false;
+			UnregisterUpdateHandlers();
+			CloseForm();
+			DataSourcetableSl_Firm = null;
+			tableSl_Firm.ResetIdentity();
+			if (IOExport_Sl_Firm != null)
+			{
+				IOExport_Sl_Firm.Generate();
+			}
+			IOExport_Sl_Firm = null;
+			textDataExport_Sl_Firm_Export_Sl_Firm = null;
+		}
+		protected override void OnClosed(EventArgs e)
+		{
+			// This is set before Terminate so CloseForm does not call Close on a form already
+			// closing.
+			executionControl.IsOnClosed = true;
+			Terminate();
+			Runtime.FocusParent(this);
+			base.OnClosed(e);
+		}
+		public virtual void CloseForm()
+		{
+			if (base.Visible && !executionControl.IsOnClosed)
+			{
+				this.Close();
+			}
+		}
+		private void Export_Sl_Firm_Click(object sender, EventArgs e)
+		{
+			if (executionControl.IsActive)
+			{
+				executionControl.FocusCurrent();
+			}
+		}
+		/// <summary>
+		/// Binding and key handling stay off while the row loads. After a good load the row is
+		/// bound, and its dirty state is cleared so the loaded values are not taken as edits. A
+		/// false return means there is no row at RowNumber, and that ends the export loop.
+		/// </summary>
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys = true;
+			executionControl.BindControls = false;
+			bool flag = DataInitialize(RowNumber);
+			executionControl.CurrentDataRow = RowNumber;
+			bool resetDirty = false;
+			executionControl.BindControls = true;
+			if (flag && !resetDirty)
+			{
+				BindControls();
+				ResetDirty();
+				executionControl.DisableKeys = false;
+				BindControls();
+				return true;
+			}
+			ResetDirty();
+			executionControl.DisableKeys = false;
+			return false;
+		}
+		/// <summary>
+		/// Update handlers are detached while fields are filled so each assignment does not trigger
+		/// BindControls. Every exit path, including both false returns, re-attaches them.
+		/// </summary>
+		private bool DataInitialize(int RowNumber)
+		{
+			UnregisterUpdateHandlers();
+			if (!executionControl.IsCreateMode)
+			{
+				tableSl_Firm.ResetIdentity();
+				if (DataSourcetableSl_Firm == null)
+				{
+					RegisterUpdateHandlers();
+					return false;
+				}
+				if (!DataSourcetableSl_Firm.HasRow(RowNumber))
+				{
+					RegisterUpdateHandlers();
+					return false;
+				}
+				System.Data.DataRowView row = DataSourcetableSl_Firm.ReadRow(RowNumber);
+				tableSl_Firm.ReadIdentity(row);
+				tableSl_Firm.ReadIndeks(row);
+				tableSl_Firm.ReadNazwa_Firmy(row);
+				tableSl_Firm.ReadPlik_Podpunktow(row);
+				tableSl_Firm.ReadPlik_Opisow(row);
+				tableSl_Firm.ReadCzy_FK(row);
+				tableSl_Firm.ReadData_FK(row);
+				tableSl_Firm.ReadUwagi_FK(row);
+				tableSl_Firm.ReadCzy_ADM(row);
+				tableSl_Firm.ReadData_ADM(row);
+				tableSl_Firm.ReadUwagi_ADM(row);
+				tableSl_Firm.ReadCzy_EMAT(row);
+				tableSl_Firm.ReadData_EMAT(row);
+				tableSl_Firm.ReadUwagi_EMAT(row);
+				tableSl_Firm.ReadCzy_ST(row);
+				tableSl_Firm.ReadData_ST(row);
+				tableSl_Firm.ReadUwagi_ST(row);
+				tableSl_Firm.ReadCzy_KP(row);
+				tableSl_Firm.ReadData_KP(row);
+				tableSl_Firm.ReadUwagi_KP(row);
+				tableSl_Firm.ReadCzy_Modem(row);
+				tableSl_Firm.ReadUwagi_Modem(row);
+				tableSl_Firm.ReadOdleglosc(row);
+				tableSl_Firm.ReadUlica(row);
+				tableSl_Firm.ReadMiasto(row);
+				tableSl_Firm.ReadKod(row);
+				tableSl_Firm.ReadTelefon1(row);
+				tableSl_Firm.ReadTelefon2(row);
+				tableSl_Firm.ReadTelefon3(row);
+			}
+			else
+			{
+				tableSl_Firm.ResetIdentity();
+				tableSl_Firm.Indeks = "";
+				tableSl_Firm.Nazwa_Firmy.Nazwa_1 = "";
+				tableSl_Firm.Plik_Podpunktow.Pelny_plik = "";
+				tableSl_Firm.Plik_Opisow.Pelny_plik = "";
+				tableSl_Firm.Czy_FK.Tak_Nie_P = false;
+				tableSl_Firm.Data_FK.Data = Dates.InitialDate;
+				tableSl_Firm.Uwagi_FK.Tresc = "";
+				tableSl_Firm.Czy_ADM.Tak_Nie_P = false;
+				tableSl_Firm.Data_ADM.Data = Dates.InitialDate;
+				tableSl_Firm.Uwagi_ADM.Tresc = "";
+				tableSl_Firm.Czy_EMAT.Tak_Nie_P = false;
+				tableSl_Firm.Data_EMAT.Data = Dates.InitialDate;
+				tableSl_Firm.Uwagi_EMAT.Tresc = "";
+				tableSl_Firm.Czy_ST.Tak_Nie_P = false;
+				tableSl_Firm.Data_ST.Data = Dates.InitialDate;
+				tableSl_Firm.Uwagi_ST.Tresc = "";
+				tableSl_Firm.Czy_KP.Tak_Nie_P = false;
+				tableSl_Firm.Data_KP.Data = Dates.InitialDate;
+				tableSl_Firm.Uwagi_KP.Tresc = "";
+				tableSl_Firm.Czy_Modem.Tak_Nie_P = false;
+				tableSl_Firm.Uwagi_Modem.Tresc = "";
+				tableSl_Firm.Odleglosc.Nr_kolejny = 0;
+				tableSl_Firm.Ulica.Ulica = "";
+				tableSl_Firm.Miasto.Miasto = "";
+				tableSl_Firm.Kod.Kod_pocztowy = "";
+				tableSl_Firm.Telefon1.Telefon = "";
+				tableSl_Firm.Telefon2.Telefon = "";
+				tableSl_Firm.Telefon3.Telefon = "";
+			}
+			RegisterUpdateHandlers();
+			return true;
+		}
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			try
+			{
+				if (!executionControl.CanAcceptKeys(this, recordInitControl))
+				{
+					Keyboard.KeyClear();
+					return false;
+				}
+				executionControl.DisableKeys = true;
+				string key = Keyboard.PeekKeyBuffer();
+				if (string.IsNullOrEmpty(key))
+				{
+					return false;
+				}
+				key = Keyboard.PoolKeyBuffer();
+				if (Main_Program.Main_Program.This.ProcessKeys(key, this))
+				{
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventClose))
+				{
+					Terminate();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventCancel))
+				{
+					// The data is reloaded from the first row, and the form terminates when that
+					// row is absent.
+					InitDatabase();
+					if (RowLoadData(0))
+					{
+						BindControls();
+					}
+					else
+					{
+						Terminate();
+					}
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventExit))
+				{
+					Terminate();
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh))
+				{
+					InitDatabase();
+					if (RowLoadData(0))
+					{
+						BindControls();
+					}
+					else
+					{
+						Terminate();
+					}
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventPreviousField))
+				{
+					if (!Keyboard.AcceptsKey(key, base.ActiveControl))
+					{
+						Keyboard.SendShiftTabKey();
+					}
+					key = null;
+				}
+				if (Keyboard.IsEventKey(key, EventDefs.EventNextField))
+				{
+					// True is returned only on the direct-key path (sendKeyBack false) after focus
+					// actually moved, so the caller treats the key as consumed.
+					if (!Keyboard.AcceptsKey(key, base.ActiveControl) && SelectNextControl(base.ActiveControl, forward: true, tabStopOnly: true, nested: true, wrap: true) && !sendKeyBack)
+					{
+						return true;
+					}
+					key = null;
+				}
+				// Any key no handler above cleared goes to the global handler and is then re-sent
+				// when sendKeyBack is set.
+				key = GlobalEventHandler.HandleGlobalEvents(key);
+				if (sendKeyBack && key != null)
+				{
+					Keyboard.SendKeys(key);
+				}
+			}
+			finally
+			{
+				executionControl.DisableKeys = false;
+			}
+			// The method calls itself after each key and stops only through the returns above, so
+			// the key buffer is drained one key per call.
+			ProcessKeys(sendKeyBack);
+			return false;
+		}
+		private void InitializeForm()
+		{
+			FormStack.Stack.Add(executionControl);
+			InitDatabase();
+			// The export is this loop. It runs until RowLoadData finds no row, so an empty table
+			// or a null data source gives zero iterations and goes straight to Terminate.
+			for (int RowCounter = 0; RowLoadData(RowCounter); RowCounter++)
+			{
+				RowInitialize();
+				RowContent();
+				RowFinalize();
+				if (executionControl.IsCreateMode)
+				{
+					tableSl_Firm.Insert();
+				}
+				if (executionControl.IsUpdateMode)
+				{
+					tableSl_Firm.Update();
+				}
+				if (executionControl.IsDeleteMode)
+				{
+					tableSl_Firm.Delete();
+				}
+				executionControl.ApplicationEvents();
+			}
+			Terminate();
+			FormStack.Stack.Remove(executionControl);
+			// Terminate has normally already generated the file and cleared this field, so the
+			// null check keeps Generate from running a second time.
+			if (IOExport_Sl_Firm != null)
+			{
+				IOExport_Sl_Firm.Generate();
+			}
+			IOExport_Sl_Firm = null;
+			textDataExport_Sl_Firm_Export_Sl_Firm = null;
+			executionControl.IsActive = false;
+			if (base.Visible)
+			{
+				this.Close();
+			}
+		}
+		private void Export_Sl_Firm_Shown(object sender, EventArgs e)
+		{
+		}
+		/// <summary>
+		/// Reaching recordFinalizeControl (TabIndex 26) restarts at 0 and wraps focus. The nested
+		/// call ends because 0 is never 26.
+		/// </summary>
+		public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
+		{
+			if (tabIndex == recordFinalizeControl.TabIndex)
+			{
+				PerformGUI(0, direction: true, keyboard: true);
+				SelectNextControl(this, forward: true, tabStopOnly: true, nested: true, wrap: true);
+			}
+			return true;
+		}
+		private void Export_Sl_Firm_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			Keyboard.KeyPut(e.KeyData);
+			ProcessKeys(sendKeyBack: false);
+		}
+		public virtual void BindControls(object sender, EventArgs e)
+		{
+			BindControls();
+		}
+		/// <summary>
+		/// executionControl is null until Run, and update events can fire during a load. The guard
+		/// covers both cases.
+		/// </summary>
+		private void BindControls()
+		{
+			if (executionControl == null || !executionControl.BindControls)
+			{
+				return;
+			}
+			// IterCount gives the running record count shown next to the "Melmero:" label.
+			decimal EmptyNameTmp = Runtime.IterCount(this, 0);
+			EditEmpty_Name.SetValueIfDifferent(EmptyNameTmp);
+			Runtime.UpdateActiveControl(this);
+		}
+		private void EditEmpty_Name_Enter(object sender, EventArgs e)
+		{
+			executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
+			if (executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+		private void EditEmpty_Name_Validated(object sender, EventArgs e)
+		{
+			executionControl.PreviousControl = EditEmpty_Name;
+			executionControl.CurrentControl = base.ActiveControl;
+			executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, base.ActiveControl);
+		}
+		private void recordInitControl_Validated(object sender, EventArgs e)
+		{
+			if (executionControl.PreviousControl != sender)
+			{
+				executionControl.PreviousControl = (System.Windows.Forms.Control)sender;
+				executionControl.CurrentControl = base.ActiveControl;
+				executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
+			}
+		}
+		private void recordFinalizeControl_Enter(object sender, EventArgs e)
+		{
+		}
+		protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
+		{
+			// Keys flagged to be ignored bypass ProcessKeys entirely.
+			if (Keyboard.IgnoreNextKey(keyData))
+			{
+				return base.ProcessCmdKey(ref msg, keyData);
+			}
+			Keyboard.KeyPress(keyData);
+			if (ProcessKeys(sendKeyBack: false))
+			{
+				return true;
+			}
+			return base.ProcessCmdKey(ref msg, keyData);
+		}
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+		/// <summary>
+		/// The Maximum of EditEmpty_Name works out to 2 × 2^32 + 1,410,065,407 = 9,999,999,999, the
+		/// largest ten-digit count.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.EditEmpty_Name = new KMPRuntime.UI.NumberEditor();
+			this.LabelMelmero = new KMPRuntime.UI.WideLabel();
+			this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+			this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
+			base.SuspendLayout();
+			this.EditEmpty_Name.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.EditEmpty_Name.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+			this.EditEmpty_Name.Enabled = false;
+			this.EditEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+			this.EditEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.EditEmpty_Name.Location = new System.Drawing.Point(75, 26);
+			this.EditEmpty_Name.Maximum = new decimal(new int[]
+			{
+				1410065407,
+				2,
+				0,
+				0
+			});
+			this.EditEmpty_Name.Minimum = new decimal(new int[]
+			{
+				0,
+				0,
+				0,
+				0
+			});
+			this.EditEmpty_Name.Name = "EditEmpty_Name";
+			this.EditEmpty_Name.ReadOnly = true;
+			this.EditEmpty_Name.Size = new System.Drawing.Size(96, 16);
+			this.EditEmpty_Name.TabStop = false;
+			this.EditEmpty_Name.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.EditEmpty_Name.Enter += new System.EventHandler(EditEmpty_Name_Enter);
+			this.EditEmpty_Name.Validated += new System.EventHandler(EditEmpty_Name_Validated);
+			this.LabelMelmero.AllowBreak = true;
+			this.LabelMelmero.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelMelmero.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+			this.LabelMelmero.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelMelmero.Location = new System.Drawing.Point(25, 26);
+			this.LabelMelmero.Name = "LabelMelmero";
+			this.LabelMelmero.Size = new System.Drawing.Size(42, 13);
+			this.LabelMelmero.TabIndex = 0;
+			this.LabelMelmero.TabStop = false;
+			this.LabelMelmero.Text = "Melmero:";
+			this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordFinalizeControl.Name = "recordFinalizeControl";
+			this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+			this.recordFinalizeControl.TabIndex = 26;
+			this.recordFinalizeControl.Enter += new System.EventHandler(recordFinalizeControl_Enter);
+			this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+			this.recordInitControl.Name = "recordInitControl";
+			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+			this.recordInitControl.TabIndex = 0;
+			this.AutoScroll = true;
+			this.BackColor = System.Drawing.SystemColors.ButtonFace;
+			base.ClientSize = new System.Drawing.Size(200, 68);
+			base.Controls.Add(this.LabelMelmero);
+			base.Controls.Add(this.EditEmpty_Name);
+			base.Controls.Add(this.recordFinalizeControl);
+			base.Controls.Add(this.recordInitControl);
+			this.ForeColor = System.Drawing.SystemColors.WindowText;
+			base.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+			base.KeyPreview = true;
+			base.Location = new System.Drawing.Point(0, 0);
+			this.MinimumSize = new System.Drawing.Size(1, 1);
+			base.Name = "Export_Sl_Firm";
+			base.ShowInTaskbar = false;
+			base.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+			this.Text = "Export - Sl_Firm";
+			this.Click += new System.EventHandler(Export_Sl_Firm_Click);
+			base.Shown += new System.EventHandler(Export_Sl_Firm_Shown);
+			base.ResumeLayout(false);
+			base.PerformLayout();
+		}
+	}
+}
