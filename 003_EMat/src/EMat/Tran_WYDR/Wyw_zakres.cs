@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
+using KMPRuntime.Flow.ClassRepository;
 using EMat;
 using EMat.AllPrograms;
 using LannoDex;

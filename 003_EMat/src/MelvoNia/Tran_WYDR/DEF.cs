@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 
 
-namespace MelvoNia.Tran_WYDR
+namespace EMat.Tran_WYDR
 {
     public class DEF
     {
@@ -15,7 +15,7 @@ namespace MelvoNia.Tran_WYDR
         public LannoDex.TableDefPrzegl tableDefPrzegl = new LannoDex.TableDefPrzegl();
 
         [ParentProgram(false, true)]
-        public MelvoNia.Tran_WYDR.Tran_WYDR parent;
+        public Tran_WYDR parent;
         public DataEngine DataSourcetableDefPrzegl = null;
 
         public DEF() : base()
@@ -23,7 +23,7 @@ namespace MelvoNia.Tran_WYDR
             RegisterFields();
         }
 
-        public DEF(MelvoNia.Tran_WYDR.Tran_WYDR parentControl) : base()
+        public DEF(Tran_WYDR parentControl) : base()
         {
             parent = parentControl;
             RegisterFields();
@@ -47,9 +47,9 @@ namespace MelvoNia.Tran_WYDR
             tableDefPrzegl.ResetDirty();
             }
 
-        public static MelvoNia.Tran_WYDR.DEF Provide(MelvoNia.Tran_WYDR.Tran_WYDR parentControl)
+        public static DEF Provide(Tran_WYDR parentControl)
         {
-            return new MelvoNia.Tran_WYDR.DEF(parentControl);
+            return new DEF(parentControl);
             }
 
         private void TaskInitialize()
