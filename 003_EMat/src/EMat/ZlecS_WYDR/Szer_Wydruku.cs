@@ -81,7 +81,7 @@ private void TaskInitialize(){
 	parent.v_Ramka_Srodek.Linia_wydruku = KMPRuntime.Lang.Language.ToOldChar(150) + KMPRuntime.Lang.Strings.Repeat(KMPRuntime.Lang.Language.ToOldChar(147), 5) + KMPRuntime.Lang.Language.ToOldChar(148);
 	parent.v_Ramka_Cyferki.Linia_wydruku = KMPRuntime.Lang.Language.ToOldChar(135) + "  1  " + KMPRuntime.Lang.Language.ToOldChar(128);
 	parent.v_Ramka_Bottom.Linia_wydruku = KMPRuntime.Lang.Language.ToOldChar(151) + KMPRuntime.Lang.Strings.Repeat(KMPRuntime.Lang.Language.ToOldChar(157), 5) + KMPRuntime.Lang.Language.ToOldChar(229);
-	v_licznik.Nr_kolejny = (decimal) (0);
+	v_licznik.Nr_kolejny = 0;
 }
 private void TaskFinalize(){
 	// Each finished line is trimmed and its last character, the cell closer added by the last row,
@@ -109,7 +109,7 @@ private void TaskFinalize(){
 	}
 }
 private void RowInitialize(){
-	v_licznik.Nr_kolejny = (decimal) (v_licznik.Nr_kolejny + 1);
+	v_licznik.Nr_kolejny = v_licznik.Nr_kolejny + 1;
 	// Keeps the first P_szerokosc_wydruku characters, dropping the previous closer, then adds the
 	// column fill and a new closer. A column of width 10 on a line of width 7 gives 7 + 10 + 1 =
 	// 18 characters.

@@ -1,4 +1,4 @@
-namespace MelvoNia.ZlecS_WYDR {
+namespace EMat.ZlecS_WYDR {
   using System;
   using System.Collections;
   using KMPRuntime.Flow;
@@ -11,14 +11,14 @@ namespace MelvoNia.ZlecS_WYDR {
     public ExecutionControl executionControl;
     public FieldStack reflect;
     [ParentProgram(false, true)]
-    public MelvoNia.ZlecS_WYDR.ZlecS_WYDR parent;
+    public ZlecS_WYDR parent;
     public TableDefPrzegl tableDefPrzegl = new TableDefPrzegl();
     public DataEngine DataSourcetableDefPrzegl;
     public DEF() {
       RegisterFields();
     }
 
-    public DEF(MelvoNia.ZlecS_WYDR.ZlecS_WYDR parentControl) {
+    public DEF(ZlecS_WYDR parentControl) {
       parent = parentControl;
       RegisterFields();
     }
@@ -39,7 +39,7 @@ namespace MelvoNia.ZlecS_WYDR {
       tableDefPrzegl.ResetDirty();
     }
 
-    public static DEF Provide(MelvoNia.ZlecS_WYDR.ZlecS_WYDR parentControl) {
+    public static DEF Provide(ZlecS_WYDR parentControl) {
       return new DEF(parentControl);
     }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 
-namespace MelvoNia.ZlecS_WYDR
+namespace EMat.ZlecS_WYDR
 {
 /// <summary>
 /// Prints the header lines of the order report from the filter values held three parent levels up,

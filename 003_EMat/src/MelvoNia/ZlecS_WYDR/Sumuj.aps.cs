@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.ZlecS_WYDR
+namespace EMat.ZlecS_WYDR
 {
 	/// <summary>
 	/// Adds the current printout line's value to six running totals in the ROB_Sumy_wydruku working
@@ -21,7 +21,7 @@ namespace MelvoNia.ZlecS_WYDR
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public MelvoNia.ZlecS_WYDR.Linia_i_suma parent;
+		public Linia_i_suma parent;
 
 		/// <summary>
 		/// Each DataSource field pairs with the link of the same number. The field stays null until
@@ -50,7 +50,7 @@ namespace MelvoNia.ZlecS_WYDR
 			RegisterFields();
 		}
 
-		public Sumuj(MelvoNia.ZlecS_WYDR.Linia_i_suma parentControl)
+		public Sumuj(Linia_i_suma parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -97,9 +97,9 @@ namespace MelvoNia.ZlecS_WYDR
 			tableROB_Sumy_wydrukuLink30.ResetDirty();
 		}
 
-		public static MelvoNia.ZlecS_WYDR.Sumuj Provide(MelvoNia.ZlecS_WYDR.Linia_i_suma parentControl)
+		public static Sumuj Provide(Linia_i_suma parentControl)
 		{
-			return new MelvoNia.ZlecS_WYDR.Sumuj(parentControl);
+			return new Sumuj(parentControl);
 		}
 
 		/// <summary>
