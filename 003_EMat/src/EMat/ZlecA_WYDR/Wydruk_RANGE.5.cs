@@ -17,10 +17,10 @@ namespace EMat.ZlecA_WYDR
 			// BindControls is attached here to delegates of several event types (quantity, value,
 			// print line and the plain handler fields). Its signature must stay compatible with
 			// all of them, or each of these lines stops compiling.
-			bindControlsHandlerB += this.BindControls;
+			eventUpdate_v_ZMIENNE_START += this.BindControls;
 			tableROB_KaZlec.SyZak.eventUpdate_SY_zakladu_Z += this.Update_SyZakTableROB_KaZlec;
 			tableROB_KaZlec.SyZlec.eventUpdate_Zlecenie_Z += this.Update_SyZlecTableROB_KaZlec;
-			asortHandler += this.Update_v_Asort;
+			eventUpdate_v_Asort += this.Update_v_Asort;
 			// Quantity cost fields: IBORRK, then IKoszt01 to IKoszt12, all raising
 			// eventUpdate_ilosc. Each field has its own handler, so a change in one month reaches
 			// only that month's handler, not the other eleven.
@@ -93,7 +93,7 @@ namespace EMat.ZlecA_WYDR
 			tableSZlecLink61.eventUpdate_RdDawca += this.Update_RdDawcaTableSZlecLink61;
 			tableSZlecLink61.Partner.eventUpdate_SY_zakladu_Z += this.Update_PartnerTableSZlecLink61;
 			tableSZlecLink61.ZlecDawca.eventUpdate_Konto_anal_ += this.Update_ZlecDawcaTableSZlecLink61;
-			bindControlsHandlerD += this.BindControls;
+			eventUpdate_v_zleceniodawca += this.BindControls;
 			tableFenterenLink74.FenviVo.eventUpdate_SY_asortymentu_Z += this.BindControls;
 			tableFenterenLink74.WyrCen.eventUpdate_wyroznik_ceny_Z += this.BindControls;
 			tableFenterenLink74.NaMat.eventUpdate_NZ_asortymentu += this.BindControls;
@@ -137,21 +137,21 @@ namespace EMat.ZlecA_WYDR
 			v_Suma_Kosztow_W.eventUpdate_wartosc += this.BindControls;
 			v_Suma_Przych_I.eventUpdate_ilosc += this.BindControls;
 			v_Suma_Przych_W.eventUpdate_wartosc += this.BindControls;
-			// In this group alge and stalaDoHandler are the only delegate fields with handlers
-			// other than BindControls. Like asortHandler above, they are plain fields raised from
+			// In this group eventUpdate_v_stala_od and eventUpdate_v_stala_do are the only delegate fields with handlers
+			// other than BindControls. Like eventUpdate_v_Asort above, they are plain fields raised from
 			// this class, so they need their own removal in UnregisterUpdateHandlers.
-			alge += this.Update_v_stala_od;
-			stalaDoHandler += this.Update_v_stala_do;
-			algg += this.BindControls;
-			algh += this.BindControls;
-			algi += this.BindControls;
-			bindControlsHandlerJ += this.BindControls;
-			bindControlsHandlerK += this.BindControls;
-			algl += this.BindControls;
-			bindControlsHandlerM += this.BindControls;
-			algn += this.BindControls;
-			algo += this.BindControls;
-			bindControlsHandlerP += this.BindControls;
+			eventUpdate_v_stala_od += this.Update_v_stala_od;
+			eventUpdate_v_stala_do += this.Update_v_stala_do;
+			eventUpdate_v_ZMIENNE_STOP += this.BindControls;
+			eventUpdate_vs_warunek_daty += this.BindControls;
+			eventUpdate_vs_warunek_asort_ += this.BindControls;
+			eventUpdate_vs_5_czl_ += this.BindControls;
+			eventUpdate_vs_4_czl_ += this.BindControls;
+			eventUpdate_vs_3_czl_ += this.BindControls;
+			eventUpdate_vs_2_czl_ += this.BindControls;
+			eventUpdate_vs_1_czl_ += this.BindControls;
+			eventUpdate_v_jest_warunek += this.BindControls;
+			eventUpdate_v_konto += this.BindControls;
 			// Changes to any print line, the summary line or the three frame lines also rebind the
 			// window.
 			v_linia.eventUpdate_Linia_wydruku += this.BindControls;
@@ -172,10 +172,10 @@ namespace EMat.ZlecA_WYDR
 			// window is closed.
 			tableROB_KaZlec.FenviVo.eventUpdate_SY_asortymentu_Z -= this.Update_FenviVoTableROB_KaZlec;
 			tableROB_KaZlec.WyrCen.eventUpdate_wyroznik_ceny_Z -= this.Update_WyrCenTableROB_KaZlec;
-			bindControlsHandlerB -= this.BindControls;
+			eventUpdate_v_ZMIENNE_START -= this.BindControls;
 			tableROB_KaZlec.SyZak.eventUpdate_SY_zakladu_Z -= this.Update_SyZakTableROB_KaZlec;
 			tableROB_KaZlec.SyZlec.eventUpdate_Zlecenie_Z -= this.Update_SyZlecTableROB_KaZlec;
-			asortHandler -= this.Update_v_Asort;
+			eventUpdate_v_Asort -= this.Update_v_Asort;
 			tableROB_KaZlec.IBORRK.eventUpdate_ilosc -= this.Update_IBORRKTableROB_KaZlec;
 			tableROB_KaZlec.IKoszt01.eventUpdate_ilosc -= this.Update_IKoszt01TableROB_KaZlec;
 			tableROB_KaZlec.IKoszt02.eventUpdate_ilosc -= this.Update_IKoszt02TableROB_KaZlec;
@@ -239,7 +239,7 @@ namespace EMat.ZlecA_WYDR
 			tableSZlecLink61.eventUpdate_RdDawca -= this.Update_RdDawcaTableSZlecLink61;
 			tableSZlecLink61.Partner.eventUpdate_SY_zakladu_Z -= this.Update_PartnerTableSZlecLink61;
 			tableSZlecLink61.ZlecDawca.eventUpdate_Konto_anal_ -= this.Update_ZlecDawcaTableSZlecLink61;
-			bindControlsHandlerD -= this.BindControls;
+			eventUpdate_v_zleceniodawca -= this.BindControls;
 			tableFenterenLink74.FenviVo.eventUpdate_SY_asortymentu_Z -= this.BindControls;
 			tableFenterenLink74.WyrCen.eventUpdate_wyroznik_ceny_Z -= this.BindControls;
 			tableFenterenLink74.NaMat.eventUpdate_NZ_asortymentu -= this.BindControls;
@@ -277,20 +277,20 @@ namespace EMat.ZlecA_WYDR
 			v_Suma_Kosztow_W.eventUpdate_wartosc -= this.BindControls;
 			v_Suma_Przych_I.eventUpdate_ilosc -= this.BindControls;
 			v_Suma_Przych_W.eventUpdate_wartosc -= this.BindControls;
-			// alge and stalaDoHandler must lose the same dedicated handlers they were given, not
+			// eventUpdate_v_stala_od and eventUpdate_v_stala_do must lose the same dedicated handlers they were given, not
 			// BindControls. Otherwise those handlers keep running.
-			alge -= this.Update_v_stala_od;
-			stalaDoHandler -= this.Update_v_stala_do;
-			algg -= this.BindControls;
-			algh -= this.BindControls;
-			algi -= this.BindControls;
-			bindControlsHandlerJ -= this.BindControls;
-			bindControlsHandlerK -= this.BindControls;
-			algl -= this.BindControls;
-			bindControlsHandlerM -= this.BindControls;
-			algn -= this.BindControls;
-			algo -= this.BindControls;
-			bindControlsHandlerP -= this.BindControls;
+			eventUpdate_v_stala_od -= this.Update_v_stala_od;
+			eventUpdate_v_stala_do -= this.Update_v_stala_do;
+			eventUpdate_v_ZMIENNE_STOP -= this.BindControls;
+			eventUpdate_vs_warunek_daty -= this.BindControls;
+			eventUpdate_vs_warunek_asort_ -= this.BindControls;
+			eventUpdate_vs_5_czl_ -= this.BindControls;
+			eventUpdate_vs_4_czl_ -= this.BindControls;
+			eventUpdate_vs_3_czl_ -= this.BindControls;
+			eventUpdate_vs_2_czl_ -= this.BindControls;
+			eventUpdate_vs_1_czl_ -= this.BindControls;
+			eventUpdate_v_jest_warunek -= this.BindControls;
+			eventUpdate_v_konto -= this.BindControls;
 			v_linia.eventUpdate_Linia_wydruku -= this.BindControls;
 			v_podsumowanie.eventUpdate_Linia_wydruku -= this.BindControls;
 			v_linia_TOP_Ramka.eventUpdate_Linia_wydruku -= this.BindControls;

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using LannoDex;
 
 
-namespace MelvoNia.ZlecA_WYDR
+namespace EMat.ZlecA_WYDR
 {
 	public class DEF
 	{

@@ -11,7 +11,7 @@ using EMat.AllPrograms;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
-namespace MelvoNia.ZlecA_WYDR
+namespace EMat.ZlecA_WYDR
 {
   public partial class Pocz_STRONY
   {

@@ -1,4 +1,4 @@
-namespace MelvoNia.ZlecA_WYDR
+namespace EMat.ZlecA_WYDR
 {
   using System;
   using System.Windows.Forms;

@@ -7,9 +7,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;       
-using MelvoNia;
 
-namespace MelvoNia.ZlecA_WYDR
+namespace EMat.ZlecA_WYDR
 {
   public class Sumuj_1
   {

@@ -14,7 +14,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.ZlecA_WYDR
+namespace EMat.ZlecA_WYDR
 {
 	using System;
 	
@@ -62,8 +62,8 @@ namespace MelvoNia.ZlecA_WYDR
 				if (ProgiNaglowek_wydruku_WYDRUK != null)
 					ProgiNaglowek_wydruku_WYDRUK.ProcessKeys(sendKeyBack);
 				
-				if (ProgStopka_wydruku_MELVONIA_PROC != null)
-					ProgStopka_wydruku_MELVONIA_PROC.ProcessKeys(sendKeyBack);
+				if (ProgStopka_wydruku_EMAT_PROC != null)
+					ProgStopka_wydruku_EMAT_PROC.ProcessKeys(sendKeyBack);
 				
 				if (ProgiTN_decyzja != null)
 					ProgiTN_decyzja.ProcessKeys(sendKeyBack);
