@@ -4,10 +4,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using EMat.AllFiles;
 using EMat.AllPrograms;
-using EMat.AllObjects;
-using EMat.TextOutputs;
 
 namespace CalneLor_FENRARIX_PROC
 {
