@@ -30,7 +30,7 @@ namespace EMat.F_Specjalne_PROC
 
         /* ===> @in <=== */
         [ParentProgram(false, true)]
-        public F_Specjalne_PROC.X_Dopisanie_A parent;
+        public X_Dopisanie_A parent;
         
         /* ===>@out<=== */
         public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
@@ -44,7 +44,7 @@ namespace EMat.F_Specjalne_PROC
         }
 
         /* A custom constructor for having the forms being injected into the program */
-        public GRZ( F_Specjalne_PROC.X_Dopisanie_A parentControl )
+        public GRZ( X_Dopisanie_A parentControl )
         {
             /* Set the external controls */
             this.parent = parentControl;
@@ -415,7 +415,7 @@ repeat('-',30) */
         /* ------------------------- */
 
         /* Provides the GRZ as a component */
-        public static GRZ Provide( F_Specjalne_PROC.X_Dopisanie_A parentControl )
+        public static GRZ Provide( X_Dopisanie_A parentControl )
         {
             // Same as the parent-taking constructor. Run must still be called to open the data.
             return new GRZ( parentControl );
