@@ -29,14 +29,14 @@ namespace EMat.iPobranie_danych_PROC
 		public bool	isDirty_v_WAR;
 		
 		[KMPRuntime.Attribute.ParentProgram( false, true )]
-		public EMat.iPobranie_danych.iPobranie_danych_PROC	parent;
+		public EMat.iPobranie_danych_PROC.iPobranie_danych_PROC	parent;
 
 		public SET_PIC()
 		{
 			RegisterFields();
 		}
 
-		public SET_PIC(EMat.iPobranie_danych.iPobranie_danych_PROC parentControl)
+		public SET_PIC(EMat.iPobranie_danych_PROC.iPobranie_danych_PROC parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -158,7 +158,7 @@ namespace EMat.iPobranie_danych_PROC
 			isDirty_v_WAR = false;
 		}
 
-		public static EMat.iPobranie_danych_PROC.SET_PIC Provide(EMat.iPobranie_danych.iPobranie_danych_PROC parentControl)
+		public static EMat.iPobranie_danych_PROC.SET_PIC Provide(EMat.iPobranie_danych_PROC.iPobranie_danych_PROC parentControl)
 		{
 			EMat.iPobranie_danych_PROC.SET_PIC temp = new EMat.iPobranie_danych_PROC.SET_PIC(parentControl);
 			return temp;
