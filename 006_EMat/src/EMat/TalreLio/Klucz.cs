@@ -170,7 +170,7 @@ namespace EMat.TalreLio
 			
 			executionControl.BindControls = false;
 			// The list's key (1..6, the six keys of ROB_Inw) is shown as the choice.
-			ve_Klucz = Language.Str(parent.parent.parent.v_Klucz, "#");
+			ve_Klucz = Language.Str(parent.parent.parent.parent.v_Klucz, "#");
 			executionControl.BindControls = true;
 		}
 		public virtual void TaskFinalize()
@@ -194,7 +194,7 @@ namespace EMat.TalreLio
 			{
 				// The chosen key orders the list from its next refresh, queued here.
 				int klucz = Language.ValInt(ve_Klucz, "#");
-				parent.parent.parent.v_Klucz = klucz >= 1 && klucz <= 6 ? klucz : 1;
+				parent.parent.parent.parent.v_Klucz = klucz >= 1 && klucz <= 6 ? klucz : 1;
 				Keyboard.KeyPut(EventDefs.KeyF2 + EventDefs.EventQueryRecords);
 
 			}

@@ -1,6 +1,6 @@
 // Written from its callers (no file held it; TalreLio is not in the build yet): Obsluga_wykazu runs it on user action 20 (its "Koniec" button);
 // TalreLio's vs_Esc ("Stan, jest nacisniecie <Esc>", read before it runs Ster_AK again) is set by no file. On the model of the same step of
-// 007 iED_AK_PROC/Koniec.cs: the flag is set on the program (parent.parent.parent) and the list is closed by a queued EventClose.
+// 007 iED_AK_PROC/Koniec.cs: the flag is set on the program (parent.parent.parent.parent) and the list is closed by a queued EventClose.
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
@@ -34,7 +34,7 @@ namespace EMat.TalreLio
 
 		private void TaskFinalize()
 		{
-			parent.parent.parent.vs_Esc = true;
+			parent.parent.parent.parent.vs_Esc = true;
 			Keyboard.KeyPut(EventDefs.EventClose);
 		}
 

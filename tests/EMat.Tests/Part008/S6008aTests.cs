@@ -1,0 +1,223 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part008
+{
+    /// <summary>Menu entries brought in by helper 008a in session 6 (008_EMat and 006_EMat's TalreLio), each run as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class S6008aTests
+    {
+        public S6008aTests()
+        {
+            Keyboard.KeyClear();
+            Fakes.Reset();
+        }
+
+        private static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+        }
+
+        private static void Empty(string database, string table)
+        {
+            new DataEngine(database, "DELETE FROM " + table).Execute();
+        }
+
+        /// <summary>Runs a program whose windows the tick drives; every window is closed after 15 s should one stay open.</summary>
+        private static void RunDriven(Action run, Func<bool> tick)
+        {
+            Exception failure = null;
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                try
+                {
+                    if (tick())
+                        timer.Stop();
+                }
+                catch (Exception x)
+                {
+                    timer.Stop();
+                    failure = x;
+                }
+            };
+            timer.Start();
+            var watchdog = new Timer { Interval = 15000 };
+            bool leftOpen = false;
+            watchdog.Tick += (s, e) =>
+            {
+                watchdog.Stop();
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    leftOpen = true;
+                    f.Close();
+                }
+            };
+            watchdog.Start();
+            var main = new Form();
+            FormStack.Stack.MainHandlers = new MainFormHandlers(main);
+            try
+            {
+                run();
+            }
+            finally
+            {
+                timer.Stop();
+                watchdog.Stop();
+                FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+            }
+            if (failure != null)
+                throw failure;
+            Assert.False(leftOpen, "the window stayed open");
+        }
+
+        private static void RobInw(int store, int sheet, int position, string item, decimal book, decimal counted, decimal price)
+        {
+            var row = new TableROB_Inw();
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = store;
+            row.NrArk.SY_zakladu_Z = sheet;
+            row.NrPoz.NR_dokumentu = position;
+            row.FenviVo.SY_asortymentu_Z = item;
+            row.NaMat.NZ_asortymentu = "NAZWA " + item;
+            row.IloKs.ilosc = book;
+            row.IloIn.ilosc = counted;
+            row.CenaEw.Cena = price;
+            row.WarKs.wartosc = book * price;
+            row.Insert();
+        }
+
+        [Fact]
+        public void TalreLioListsTheStoresCountSheetAndF5WritesTheCountedQuantityAndDifference()
+        {
+            new TableParEmat().CreateTable();
+            new TableSZakl().CreateTable();
+            new TableSMag().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableROB_Inw().CreateTable();
+            foreach (string table in new[] { "paremat", "szakl", "smag", "fenteren" })
+                Empty("EMATSQL", table);
+            Empty("INFRA_ROB", "e_rob42");
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.DFenviVo = 20;
+            settings.WFenviVo = "UUUUUUUUUUUUUUUUUUUU";
+            settings.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 1;
+            plant.NaZak.nazwa = "ZAKLAD S6";
+            plant.Insert();
+            var store = new TableSMag();
+            store.SyZak.SY_zakladu_Z = 1;
+            store.SyMag.SY_magazynu_Z = 2;
+            store.NaMag.nazwa = "MAGAZYN S6";
+            store.Insert();
+            RobInw(2, 1, 1, "S6-A", 10, 0, 2.50m);
+            RobInw(2, 1, 2, "S6-B", 4, 4, 1.00m);
+            RobInw(3, 1, 1, "S6-C", 7, 0, 3.00m);
+
+            EMat.Const.EventMap.Initialize();
+            Fakes.Register(typeof(ICzyRunCSharp), typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR),
+                typeof(I_1_Zaklad_PROC), typeof(I_1_Magazyn_PROC), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
+            Fakes.On<I_1_Magazyn_PROC>("Run", (p, a) => { p.PAR_Zaklad.SY_zakladu_Z = (int)a[0]; p.RET_1_Magazyn = true; p.RET_SyMag.SY_magazynu_Z = 2; });
+            Repository.Register(typeof(EMat.iNacisnij_klawisz.iNacisnij_klawisz));
+            Repository.Register(typeof(EMat.TalreLio.TalreLio));
+            var program = (EMat.TalreLio.TalreLio)Repository.Provide<ITalreLio>(null);
+
+            int step = 0;
+            string listed = null;
+            decimal shownBook = -1;
+            RunDriven(program.Run, () =>
+            {
+                var list = Open<EMat.TalreLio.Obsluga_wykazu>();
+                var change = Open<EMat.TalreLio.F4_F5>();
+                if (step == 0 && list == null && Open<EMat.TalreLio.TalreLio>() != null)
+                {
+                    // Plant 1 and store 2 came in by themselves: the operator goes past the last field.
+                    step = 1;
+                    program.BeginInvoke((MethodInvoker)delegate
+                    {
+                        program.PerformGUI(program.recordFinalizeControl.TabIndex, true, true);
+                    });
+                    return false;
+                }
+                if (step == 1 && list != null && change == null)
+                {
+                    // The operator goes to the top of the list (sheet 1, position 1 of store 2).
+                    step = 11;
+                    list.BeginInvoke((MethodInvoker)delegate
+                    {
+                        Keyboard.KeyPut(EventDefs.EventBeginTable);
+                        list.ProcessKeys(true);
+                    });
+                    return false;
+                }
+                if (step == 11 && list != null && change == null)
+                {
+                    // F5 changes the position the list stands on.
+                    step = 2;
+                    listed = Strings.STrim(list.tableROB_Inw.FenviVo.SY_asortymentu_Z);
+                    list.BeginInvoke((MethodInvoker)delegate
+                    {
+                        Keyboard.KeyPut(EventDefs.KeyF5);
+                        list.ProcessKeys(true);
+                    });
+                    return false;
+                }
+                if (step == 2 && change != null)
+                {
+                    // 12 counted at 2.50, then OK.
+                    step = 3;
+                    shownBook = change.ve_IloKs.ilosc;
+                    change.BeginInvoke((MethodInvoker)delegate
+                    {
+                        change.ve_IloIn.ilosc = 12;
+                        Keyboard.KeyPut(EventDefs.EventUserAction1);
+                        change.ProcessKeys(true);
+                    });
+                    return false;
+                }
+                if (step == 3 && change == null && list != null)
+                {
+                    // "Koniec" ends the list.
+                    step = 4;
+                    list.BeginInvoke((MethodInvoker)delegate
+                    {
+                        Keyboard.KeyPut(EventDefs.EventUserAction20);
+                        list.ProcessKeys(true);
+                    });
+                    return false;
+                }
+                if (step == 4 && list == null && Open<EMat.TalreLio.TalreLio>() != null)
+                {
+                    step = 5;
+                    program.BeginInvoke((MethodInvoker)delegate { program.Close(); });
+                    return true;
+                }
+                return false;
+            });
+
+            Assert.Equal(5, step);
+            Assert.Equal("S6-A", listed);
+            Assert.Equal(10m, shownBook);
+            Assert.True(program.vs_Esc);
+            var saved = new DataEngine("INFRA_ROB", "SELECT SyMag, NrPoz, IloIn, WarRoz FROM e_rob42 ORDER BY SyMag, NrPoz");
+            saved.InitSource();
+            Assert.Equal(12m, Convert.ToDecimal(saved.ReadRow(0)["IloIn"]));
+            Assert.Equal(5m, Convert.ToDecimal(saved.ReadRow(0)["WarRoz"]));
+            Assert.Equal(4m, Convert.ToDecimal(saved.ReadRow(1)["IloIn"]));
+            Assert.Equal(0m, Convert.ToDecimal(saved.ReadRow(2)["IloIn"]));
+        }
+    }
+}
