@@ -219,5 +219,96 @@ namespace EMat.Tests.Part008
             Assert.Equal(4m, Convert.ToDecimal(saved.ReadRow(1)["IloIn"]));
             Assert.Equal(0m, Convert.ToDecimal(saved.ReadRow(2)["IloIn"]));
         }
+
+        private static string Name(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        private static void Drop(string database, string table)
+        {
+            new DataEngine(database, "DROP TABLE " + DataEngine.MakeSafeName(table)).Execute();
+        }
+
+        [Fact]
+        public void PrzekazanieNaKartWypShowsTheRangesAndEndsWithoutTransferWhenTheRangeIsCancelled()
+        {
+            string parEmat = Name("parem_t"), kinds = Name("sdok_t"), kindsW = Name("sdokw_t"), docs = Name("dokow_t"), rob = Name("robp_t");
+            TableParEmat.SetSource(parEmat);
+            TableSDok.SetSource(kinds);
+            TableSDokW.SetSource(kindsW);
+            TableDokOperWyp.SetSource(docs);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 5;
+                par.Insert();
+                new TableSDok().CreateTable();
+                new TableSDokW().CreateTable();
+                new TableDokOperWyp().CreateTable();
+                TableROB_PrzekazROB.SetSource(rob);
+                new TableROB_PrzekazROB().CreateTable();
+                TableROB_PrzekazROB.ResetSource();
+                Repository.Register(typeof(EMat.Przekazanie_na_kart_wyp_PROG.Przekazanie_na_kart_wyp_PROG));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(IiKomunikatVerify_PROC),
+                    typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB), typeof(IiNacisnij_klawisz), typeof(IiCentr), typeof(IiTN_decyzja),
+                    typeof(IiKomunikat_Plus_zabezp_), typeof(IZaklady_SL), typeof(IMagazyny_SL), typeof(IMaterialnie_odpowiedz_SL), typeof(IDokumenty_zrodlowe_SL));
+                Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { if (a.Length > 0) { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 7; } });
+                Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = rob);
+                var program = (EMat.Przekazanie_na_kart_wyp_PROG.Przekazanie_na_kart_wyp_PROG)Repository.Provide<IPrzekazanie_na_kart_wyp_PROG>(null);
+                int plantFrom = -1, plantTo = -1;
+                bool shown = false;
+                using (var main = new System.Windows.Forms.Form())
+                using (var closer = new System.Windows.Forms.Timer { Interval = 150 })
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                    closer.Tick += delegate
+                    {
+                        foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                            if (open is EMat.Przekazanie_na_kart_wyp_PROG.Zaklady range && open.Visible && !shown)
+                            {
+                                shown = true;
+                                closer.Stop();
+                                plantFrom = range.RT_SyZak_od.SY_zakladu_Z;
+                                plantTo = range.RT_SyZak_do.SY_zakladu_Z;
+                                // The range is left without OK.
+                                Keyboard.KeyPut(EventDefs.EventClose);
+                                Runtime.ProcessKeys();
+                                break;
+                            }
+                    };
+                    closer.Start();
+                    try
+                    {
+                        program.Run();
+                    }
+                    finally
+                    {
+                        KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    }
+                }
+                Assert.True(shown);
+                // The one plant of the operator is the range the form starts with.
+                Assert.Equal(7, plantFrom);
+                Assert.Equal(7, plantTo);
+                // Without OK the program ends: no question, no transfer, no "nothing to transfer" message; the work file is removed.
+                Assert.True(program.v_Koniec);
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run("));
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run("));
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKasuj_ROB.Run(" + rob));
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, kinds, kindsW, docs })
+                    Drop("EMATSQL", table);
+                new DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(rob)).Execute();
+                TableParEmat.ResetSource();
+                TableSDok.ResetSource();
+                TableSDokW.ResetSource();
+                TableDokOperWyp.ResetSource();
+            }
+        }
     }
 }

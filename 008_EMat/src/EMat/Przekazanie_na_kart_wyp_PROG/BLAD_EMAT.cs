@@ -256,7 +256,7 @@ public class BLAD_EMAT
                 this.tableInfo_o_dokumentachLink0.NrDok.NR_dokumentu = this.parent.tableDokOperWyp.NrDok.NR_dokumentu;
                 this.tableInfo_o_dokumentachLink0.id = "D";
                 this.tableInfo_o_dokumentachLink0.info.Tresc = "";
-                this.tableInfo_o_dokumentachLink0.SyMag.SY_magazynu_Z = (decimal) 0;
+                this.tableInfo_o_dokumentachLink0.SyMag.SY_magazynu_Z = 0;
             }
         }
         // Returns true even when there is no data source. In that case the table keeps whatever
@@ -475,15 +475,15 @@ public class TRAN_1
         else
         {
             this.tabletran.ResetIdentity();
-            this.tabletran.Rok.Rok = (decimal) 0;
-            this.tabletran.Mies = (decimal) 0;
-            this.tabletran.SyZak.SY_zakladu_Z = (decimal) 0;
-            this.tabletran.SyMag.SY_magazynu_Z = (decimal) 0;
+            this.tabletran.Rok.Rok = 0;
+            this.tabletran.Mies = 0;
+            this.tabletran.SyZak.SY_zakladu_Z = 0;
+            this.tabletran.SyMag.SY_magazynu_Z = 0;
             this.tabletran.SyDok.SY_dokumentu_Z = "";
-            this.tabletran.NrDok.NR_dokumentu = (decimal) 0;
+            this.tabletran.NrDok.NR_dokumentu = 0;
             this.tabletran.DzWyst = KMPRuntime.Lang.Dates.InitialDate;
             this.tabletran.DzReal = KMPRuntime.Lang.Dates.InitialDate;
-            this.tabletran.LpDow.Nr_kolejny = (decimal) 0;
+            this.tabletran.LpDow.Nr_kolejny = 0;
         }
         return true;
     }

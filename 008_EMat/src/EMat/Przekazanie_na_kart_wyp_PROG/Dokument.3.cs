@@ -70,9 +70,9 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
          tableDokOperWypLink9.PartSyDok.eventUpdate_SY_dokumentu_Z += new EventHandler(Update_PartSyDokTableDokOperWypLink9);
          tableDokOperWypLink9.DowodKth.eventUpdate_Nr_dokumentu_1 += new EventHandler(Update_DowodKthTableDokOperWypLink9);
          tableDokOperWypLink9.SyBranz.eventUpdate_Operator += new EventHandler(BindControls);
-         // tan is subscribed directly rather than through a table field. It still needs its
+         // The form's own eventUpdate_vJestDokOper is subscribed directly rather than through a table field. It still needs its
          // matching -= in UnregisterUpdateHandlers.
-         tan += new EventHandler(BindControls);
+         eventUpdate_vJestDokOper += new EventHandler(BindControls);
          tableDokoperLink39.Rok.eventUpdate_Rok += new EventHandler(BindControls);
          tableDokoperLink39.eventUpdate_Mies += new EventHandler(BindControls);
          tableDokoperLink39.SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
@@ -147,20 +147,20 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
          tableSDokWypLink95.Konto1.eventUpdate_Konto_synt_ += new EventHandler(BindControls);
          tableSDokWypLink95.Konto2.eventUpdate_Konto_subs_ += new EventHandler(BindControls);
          tableSDokWypLink95.Konto3.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
-         // These direct subscriptions to tao through tau, and tav below, are paired one for one
+         // These direct subscriptions to the form's own v_jest_* events, and v_czy_sie_przekazal below, are paired one for one
          // with removals in UnregisterUpdateHandlers. Add or drop them only in both places
          // together.
-         tao += new EventHandler(BindControls);
-         tap += new EventHandler(BindControls);
-         taq += new EventHandler(BindControls);
-         tar += new EventHandler(BindControls);
-         tas += new EventHandler(BindControls);
-         tat += new EventHandler(BindControls);
-         tau += new EventHandler(BindControls);
+         eventUpdate_v_jest_DokOperWyp += new EventHandler(BindControls);
+         eventUpdate_v_jest_SyZak += new EventHandler(BindControls);
+         eventUpdate_v_jest_SyStan += new EventHandler(BindControls);
+         eventUpdate_v_jest_SDokW += new EventHandler(BindControls);
+         eventUpdate_v_jest_SDokWyp += new EventHandler(BindControls);
+         eventUpdate_v_jest_SMOd += new EventHandler(BindControls);
+         eventUpdate_v_pom_SDokWyp_jest += new EventHandler(BindControls);
          // v_NrDokWyp is subscribed as a field here, not through a table. It is removed at the
          // matching point in UnregisterUpdateHandlers.
          v_NrDokWyp.eventUpdate_NR_dokumentu += new EventHandler(BindControls);
-         tav += new EventHandler(BindControls);
+         eventUpdate_v_czy_sie_przekazal += new EventHandler(BindControls);
          // The chain this.parent.parent is dereferenced directly, so parent and its parent must
          // both be set before registration. Otherwise this line throws NullReferenceException and
          // the later subscriptions in this method are never made.
@@ -220,8 +220,8 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
          tableDokOperWypLink9.PartSyDok.eventUpdate_SY_dokumentu_Z -= new EventHandler(Update_PartSyDokTableDokOperWypLink9);
          tableDokOperWypLink9.DowodKth.eventUpdate_Nr_dokumentu_1 -= new EventHandler(Update_DowodKthTableDokOperWypLink9);
          tableDokOperWypLink9.SyBranz.eventUpdate_Operator -= new EventHandler(BindControls);
-         // This removal pairs with the direct tan subscription in RegisterUpdateHandlers.
-         tan -= new EventHandler(BindControls);
+         // This removal pairs with the direct eventUpdate_vJestDokOper subscription in RegisterUpdateHandlers.
+         eventUpdate_vJestDokOper -= new EventHandler(BindControls);
          tableDokoperLink39.Rok.eventUpdate_Rok -= new EventHandler(BindControls);
          tableDokoperLink39.eventUpdate_Mies -= new EventHandler(BindControls);
          tableDokoperLink39.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
@@ -293,18 +293,18 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
          tableSDokWypLink95.Konto1.eventUpdate_Konto_synt_ -= new EventHandler(BindControls);
          tableSDokWypLink95.Konto2.eventUpdate_Konto_subs_ -= new EventHandler(BindControls);
          tableSDokWypLink95.Konto3.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
-         // These removals pair with the direct subscriptions to tao through tau in
+         // These removals pair with the direct subscriptions to the form's v_jest_* events in
          // RegisterUpdateHandlers.
-         tao -= new EventHandler(BindControls);
-         tap -= new EventHandler(BindControls);
-         taq -= new EventHandler(BindControls);
-         tar -= new EventHandler(BindControls);
-         tas -= new EventHandler(BindControls);
-         tat -= new EventHandler(BindControls);
-         tau -= new EventHandler(BindControls);
+         eventUpdate_v_jest_DokOperWyp -= new EventHandler(BindControls);
+         eventUpdate_v_jest_SyZak -= new EventHandler(BindControls);
+         eventUpdate_v_jest_SyStan -= new EventHandler(BindControls);
+         eventUpdate_v_jest_SDokW -= new EventHandler(BindControls);
+         eventUpdate_v_jest_SDokWyp -= new EventHandler(BindControls);
+         eventUpdate_v_jest_SMOd -= new EventHandler(BindControls);
+         eventUpdate_v_pom_SDokWyp_jest -= new EventHandler(BindControls);
          v_NrDokWyp.eventUpdate_NR_dokumentu -= new EventHandler(BindControls);
-         // This removal pairs with the direct tav subscription in RegisterUpdateHandlers.
-         tav -= new EventHandler(BindControls);
+         // This removal pairs with the direct eventUpdate_v_czy_sie_przekazal subscription in RegisterUpdateHandlers.
+         eventUpdate_v_czy_sie_przekazal -= new EventHandler(BindControls);
          // The same this.parent.parent chain must still be non-null here. If it is null, this line
          // throws before the last five removals run, and those handlers stay attached to the
          // grandparent's events.

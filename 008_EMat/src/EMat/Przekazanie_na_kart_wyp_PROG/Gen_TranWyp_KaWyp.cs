@@ -309,7 +309,7 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 		
 		public static Gen_TranWyp_KaWyp Provide(TranWyp parentControl)
 		{
-			return new Przekazanie_na_kart_wyp_PROG.Gen_TranWyp_KaWyp(parentControl);
+			return new Gen_TranWyp_KaWyp(parentControl);
 		}
 		
 		private void RowInitialize()

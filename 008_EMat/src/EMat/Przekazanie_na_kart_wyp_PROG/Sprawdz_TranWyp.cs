@@ -165,11 +165,11 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 				{
 				
 					tableKaWypLink15.ResetIdentity();
-					tableKaWypLink15.SyZak.SY_zakladu_Z = (decimal) 0;
-					tableKaWypLink15.SyStan.Konto_anal_ = (decimal) 0;
-					tableKaWypLink15.SyMOd.Konto_anal_ = (decimal) 0;
+					tableKaWypLink15.SyZak.SY_zakladu_Z = 0;
+					tableKaWypLink15.SyStan.Konto_anal_ = 0;
+					tableKaWypLink15.SyMOd.Konto_anal_ = 0;
 					tableKaWypLink15.FenviVo.SY_asortymentu_Z = "";
-					tableKaWypLink15.WyrCen.wyroznik_ceny_Z = (decimal) 0;
+					tableKaWypLink15.WyrCen.wyroznik_ceny_Z = 0;
 					this.v_jestKaWyp = false;
 				}
 			}
@@ -558,11 +558,11 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 					else
 					{
 						tableKaWypLink15.ResetIdentity();
-						tableKaWypLink15.SyZak.SY_zakladu_Z = (decimal) 0;
-						tableKaWypLink15.SyStan.Konto_anal_ = (decimal) 0;
-						tableKaWypLink15.SyMOd.Konto_anal_ = (decimal) 0;
+						tableKaWypLink15.SyZak.SY_zakladu_Z = 0;
+						tableKaWypLink15.SyStan.Konto_anal_ = 0;
+						tableKaWypLink15.SyMOd.Konto_anal_ = 0;
 						tableKaWypLink15.FenviVo.SY_asortymentu_Z = "";
-						tableKaWypLink15.WyrCen.wyroznik_ceny_Z = (decimal) 0;
+						tableKaWypLink15.WyrCen.wyroznik_ceny_Z = 0;
 						v_jestKaWyp = false;
 					}
 				}
@@ -572,19 +572,19 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 				tableTranWyp.ResetIdentity();
 				tableKaWypLink15.ResetIdentity();
 				tableTranWyp.PrzeTran.Tak_Nie_P = false;
-				tableTranWyp.Rok.Rok = (decimal) 0;
-				tableTranWyp.Mies = (decimal) 0;
-				tableTranWyp.SyZak.SY_zakladu_Z = (decimal) 0;
-				tableTranWyp.SyStan.Konto_anal_ = (decimal) 0;
-				tableTranWyp.SyMOd.Konto_anal_ = (decimal) 0;
+				tableTranWyp.Rok.Rok = 0;
+				tableTranWyp.Mies = 0;
+				tableTranWyp.SyZak.SY_zakladu_Z = 0;
+				tableTranWyp.SyStan.Konto_anal_ = 0;
+				tableTranWyp.SyMOd.Konto_anal_ = 0;
 				tableTranWyp.SyDok.SY_dokumentu_Z = "";
-				tableTranWyp.NrDok.NR_dokumentu = (decimal) 0;
+				tableTranWyp.NrDok.NR_dokumentu = 0;
 				tableTranWyp.FenviVo.SY_asortymentu_Z = "";
-				tableTranWyp.WyrCen.wyroznik_ceny_Z = (decimal) 0;
-				tableTranWyp.Konto1.Konto_synt_ = (decimal) 0;
-				tableTranWyp.Konto2.Konto_subs_ = (decimal) 0;
-				tableTranWyp.Konto3.Konto_anal_ = (decimal) 0;
-				tableTranWyp.LpDow.Nr_kolejny = (decimal) 0;
+				tableTranWyp.WyrCen.wyroznik_ceny_Z = 0;
+				tableTranWyp.Konto1.Konto_synt_ = 0;
+				tableTranWyp.Konto2.Konto_subs_ = 0;
+				tableTranWyp.Konto3.Konto_anal_ = 0;
+				tableTranWyp.LpDow.Nr_kolejny = 0;
 				if (DataSource15tableKaWyp != null)
 				{
 					DataSource15tableKaWyp.AddQuery("SyZakMin", tableKaWypLink15.PrepareSyZak(parent.tableROB_PrzekazROB.SyZak.SY_zakladu_Z));
@@ -615,11 +615,11 @@ namespace EMat.Przekazanie_na_kart_wyp_PROG
 					else
 					{
 						tableKaWypLink15.ResetIdentity();
-						tableKaWypLink15.SyZak.SY_zakladu_Z = (decimal) 0;
-						tableKaWypLink15.SyStan.Konto_anal_ = (decimal) 0;
-						tableKaWypLink15.SyMOd.Konto_anal_ = (decimal) 0;
+						tableKaWypLink15.SyZak.SY_zakladu_Z = 0;
+						tableKaWypLink15.SyStan.Konto_anal_ = 0;
+						tableKaWypLink15.SyMOd.Konto_anal_ = 0;
 						tableKaWypLink15.FenviVo.SY_asortymentu_Z = "";
-						tableKaWypLink15.WyrCen.wyroznik_ceny_Z = (decimal) 0;
+						tableKaWypLink15.WyrCen.wyroznik_ceny_Z = 0;
 						v_jestKaWyp = false;
 					}
 				}

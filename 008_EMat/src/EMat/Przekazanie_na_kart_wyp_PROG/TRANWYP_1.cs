@@ -218,16 +218,16 @@ public class TRANWYP_1
             // Create mode starts from a blank record. Numeric keys are 0, the symbol is empty, and
             // both dates are set to the runtime's initial date.
             this.tableTranWyp.ResetIdentity();
-            this.tableTranWyp.Rok.Rok = (decimal) 0;
-            this.tableTranWyp.Mies = (decimal) 0;
-            this.tableTranWyp.SyZak.SY_zakladu_Z = (decimal) 0;
-            this.tableTranWyp.SyStan.Konto_anal_ = (decimal) 0;
-            this.tableTranWyp.SyMOd.Konto_anal_ = (decimal) 0;
+            this.tableTranWyp.Rok.Rok = 0;
+            this.tableTranWyp.Mies = 0;
+            this.tableTranWyp.SyZak.SY_zakladu_Z = 0;
+            this.tableTranWyp.SyStan.Konto_anal_ = 0;
+            this.tableTranWyp.SyMOd.Konto_anal_ = 0;
             this.tableTranWyp.SyDok.SY_dokumentu_Z = "";
-            this.tableTranWyp.NrDok.NR_dokumentu = (decimal) 0;
+            this.tableTranWyp.NrDok.NR_dokumentu = 0;
             this.tableTranWyp.DzWyst = KMPRuntime.Lang.Dates.InitialDate;
             this.tableTranWyp.DzReal = KMPRuntime.Lang.Dates.InitialDate;
-            this.tableTranWyp.LpDow.Nr_kolejny = (decimal) 0;
+            this.tableTranWyp.LpDow.Nr_kolejny = 0;
         }
         return true;
     }
