@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part008
+{
+    /// <summary>Menu entries of 008_EMat brought in by 008b in session 6, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class S6008bTests : IDisposable
+    {
+        public S6008bTests()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
+            EMat.Const.EventMap.Initialize();
+            Fakes.Reset();
+        }
+
+        public void Dispose()
+        {
+            Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
+        }
+
+        private static string Temp(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        private static void Drop(string database, string name)
+        {
+            new DataEngine(database, "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(name)).Execute();
+        }
+
+        /// <summary>Runs the test with a main window (its status line); each tick of the operator's timer does the next step once a dialog waits.</summary>
+        private static void WithOperator(Action test, params Func<bool>[] steps)
+        {
+            using (var main = new System.Windows.Forms.Form())
+            using (var operatorTimer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                int next = 0;
+                operatorTimer.Tick += delegate
+                {
+                    if (next == steps.Length)
+                    {
+                        operatorTimer.Stop();
+                        return;
+                    }
+                    if (steps[next]())
+                    {
+                        next++;
+                    }
+                };
+                operatorTimer.Start();
+                try
+                {
+                    test();
+                }
+                finally
+                {
+                    operatorTimer.Stop();
+                    KMPRuntime.Flow.FormStack.Stack.MainForm = null;
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                }
+            }
+        }
+
+        [Fact]
+        public void SyntetSpecObrDokWypPrintsTheDocumentKindsOfThePeriodWithTheirValues()
+        {
+            Repository.Register(typeof(EMat.Syntet_spec_obr_dok_wyp_PROG.Syntet_spec_obr_dok_wyp_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(IiDaj_nazwe_miesiaca_nr),
+                typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
+                typeof(IiCentr), typeof(ICentruj_tekst_PROC), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IStopka_wydruku_EMAT_PROC), typeof(IiNagl_strony_linia_2_PROC),
+                typeof(IiTN_decyzja), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika), typeof(IGrupy_Zdarzen_F5), typeof(IiNacisnij_klawisz), typeof(IiKomunikatVerify_PROC));
+            string parEmat = Temp("parem_t"), trans = Temp("tranw_t"), kinds = Temp("sdokw_t"), plants = Temp("szak_t"), posts = Temp("stank_t"),
+                persons = Temp("smod_t"), work = Temp("robso_t"), report = System.IO.Path.GetTempFileName();
+            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = work);
+            // The month-name step hands its month number back (the program reads it back from P_Numer_miesiaca).
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.P_Numer_miesiaca.Miesiac = Convert.ToInt32(a[0]));
+            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            TableParEmat.SetSource(parEmat);
+            TableTranWyp.SetSource(trans);
+            TableSDokW.SetSource(kinds);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(posts);
+            TableSMod.SetSource(persons);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var tran = new TableTranWyp();
+                tran.CreateTable();
+                foreach (var t in new[] { Tuple.Create("PW", 250m, 3), Tuple.Create("RW", 40m, 3), Tuple.Create("PW", 999m, 2) })
+                {
+                    tran.ResetIdentity();
+                    tran.Rok.Rok = 2031;
+                    tran.Mies = t.Item3;
+                    tran.SyZak.SY_zakladu_Z = 1;
+                    tran.SyStan.Konto_anal_ = 10;
+                    tran.SyMOd.Konto_anal_ = 5;
+                    tran.SyDok.SY_dokumentu_Z = t.Item1;
+                    tran.WarEw.wartosc = t.Item2;
+                    tran.Insert();
+                }
+                var kind = new TableSDokW();
+                kind.CreateTable();
+                foreach (var k in new[] { Tuple.Create("PW", "PRZYJECIE WEWN", "+"), Tuple.Create("RW", "ROZCHOD WEWN", "") })
+                {
+                    kind.ResetIdentity();
+                    kind.SyDok.SY_dokumentu_Z = k.Item1;
+                    kind.NaDok.Nazwa_dokumentu = k.Item2;
+                    kind.Przych.Plus_minus_P = k.Item3;
+                    kind.Rozch.Plus_minus_P = k.Item3 == "" ? "+" : "";
+                    kind.Insert();
+                }
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.NaZak.nazwa = "ZAKLAD GLOWNY";
+                plant.Insert();
+                var post = new TableStanKosz();
+                post.CreateTable();
+                post.SyZak.SY_zakladu_Z = 1;
+                post.SyStan.Konto_anal_ = 10;
+                post.NaStan.nazwa = "WYDZIAL NARZEDZIOWNIA";
+                post.Insert();
+                var person = new TableSMod();
+                person.CreateTable();
+                person.SyZak.SY_zakladu_Z = 1;
+                person.SyStan.Konto_anal_ = 10;
+                person.SyMOd.Konto_anal_ = 5;
+                person.NaMOd.nazwa = "JAN KOWALSKI";
+                person.Insert();
+
+                var program = (EMat.Syntet_spec_obr_dok_wyp_PROG.Syntet_spec_obr_dok_wyp_PROG)Repository.Provide<ISyntet_spec_obr_dok_wyp_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator takes the defaults (the current month, all documents, kind A) and presses OK (Ctrl-Return).
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Assert.Equal(2031, program.ve_Rok.Rok);
+                        Assert.Equal(3, program.ve_Miesiac_od.Miesiac);
+                        Assert.Equal("A", program.ve_Rodzaj_wydr);
+                        Assert.Equal("W", program.ve_Dokumenty);
+                        Keyboard.KeyPut(EventDefs.EventUserAction1);
+                        program.ProcessKeys(true);
+                        return true;
+                    });
+
+                Assert.True(program.v_bylo_ok);
+                string printed = System.IO.File.ReadAllText(report);
+                Assert.Contains("SPECYFIKACJA OBROTÓW DOKUMENTAMI", printed);
+                // March's receipt and issue documents, each with its kind's name and value; February's receipt is outside the period.
+                string receipt = Array.Find(printed.Split('\n'), l => l.Contains("PRZYJECIE WEWN"));
+                Assert.NotNull(receipt);
+                Assert.Contains("250,00", receipt);
+                string issue = Array.Find(printed.Split('\n'), l => l.Contains("ROZCHOD WEWN"));
+                Assert.NotNull(issue);
+                Assert.Contains("40,00", issue);
+                Assert.DoesNotContain("999,00", printed);
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, trans, kinds, plants, posts, persons, work })
+                    Drop("EMATSQL", table);
+                Drop("INFRA_ROB", work);
+                TableParEmat.ResetSource();
+                TableTranWyp.ResetSource();
+                TableSDokW.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
+    }
+}
