@@ -35,7 +35,7 @@ public virtual string v_STAN_Spisany_5 {
 			isDirty_v_STAN_Spisany_5 = true;
 			// The event fires after both the field and the dirty flag are updated, so handlers see
 			// the new value. A null check is needed because nobody may have subscribed.
-			if ( v_STAN_Spisany_5Changed != null ) v_STAN_Spisany_5Changed(this,null);
+			if ( eventUpdate_v_STAN_Spisany_5 != null ) eventUpdate_v_STAN_Spisany_5(this,null);
 		}
 	}
 }
@@ -53,7 +53,7 @@ public virtual string v_STAN_Spisany_6 {
 		if ( field_v_STAN_Spisany_6 != value.ZeroStr("XXXXXXXXXXXXXXXXXXX") ) {
 			field_v_STAN_Spisany_6 = value.ZeroStr("XXXXXXXXXXXXXXXXXXX");
 			isDirty_v_STAN_Spisany_6 = true;
-			if ( v_STAN_Spisany_6Changed != null ) v_STAN_Spisany_6Changed(this,null);
+			if ( eventUpdate_v_STAN_Spisany_6 != null ) eventUpdate_v_STAN_Spisany_6(this,null);
 		}
 	}
 }
@@ -71,7 +71,7 @@ public virtual string v_Uwagi_1 {
 		if ( field_v_Uwagi_1 != value.ZeroStr("XXXXXXXXXXXX") ) {
 			field_v_Uwagi_1 = value.ZeroStr("XXXXXXXXXXXX");
 			isDirty_v_Uwagi_1 = true;
-			if ( v_Uwagi_1Changed != null ) v_Uwagi_1Changed(this,null);
+			if ( eventUpdate_v_Uwagi_1 != null ) eventUpdate_v_Uwagi_1(this,null);
 		}
 	}
 }
@@ -85,7 +85,7 @@ public virtual string v_Uwagi_2 {
 		if ( field_v_Uwagi_2 != value.ZeroStr("XXXXXXXXXXXX") ) {
 			field_v_Uwagi_2 = value.ZeroStr("XXXXXXXXXXXX");
 			isDirty_v_Uwagi_2 = true;
-			if ( v_Uwagi_2Changed != null ) v_Uwagi_2Changed(this,null);
+			if ( eventUpdate_v_Uwagi_2 != null ) eventUpdate_v_Uwagi_2(this,null);
 		}
 	}
 }
@@ -99,7 +99,7 @@ public virtual string v_Uwagi_3 {
 		if ( field_v_Uwagi_3 != value.ZeroStr("XXXXXXXXXXXX") ) {
 			field_v_Uwagi_3 = value.ZeroStr("XXXXXXXXXXXX");
 			isDirty_v_Uwagi_3 = true;
-			if ( v_Uwagi_3Changed != null ) v_Uwagi_3Changed(this,null);
+			if ( eventUpdate_v_Uwagi_3 != null ) eventUpdate_v_Uwagi_3(this,null);
 		}
 	}
 }
@@ -113,7 +113,7 @@ public virtual string v_Uwagi_4 {
 		if ( field_v_Uwagi_4 != value.ZeroStr("XXXXXXXXXXXX") ) {
 			field_v_Uwagi_4 = value.ZeroStr("XXXXXXXXXXXX");
 			isDirty_v_Uwagi_4 = true;
-			if ( v_Uwagi_4Changed != null ) v_Uwagi_4Changed(this,null);
+			if ( eventUpdate_v_Uwagi_4 != null ) eventUpdate_v_Uwagi_4(this,null);
 		}
 	}
 }
@@ -127,7 +127,7 @@ public virtual string v_Uwagi_5 {
 		if ( field_v_Uwagi_5 != value.ZeroStr("XXXXXXXXXXXX") ) {
 			field_v_Uwagi_5 = value.ZeroStr("XXXXXXXXXXXX");
 			isDirty_v_Uwagi_5 = true;
-			if ( v_Uwagi_5Changed != null ) v_Uwagi_5Changed(this,null);
+			if ( eventUpdate_v_Uwagi_5 != null ) eventUpdate_v_Uwagi_5(this,null);
 		}
 	}
 }
@@ -141,7 +141,7 @@ public virtual string v_Uwagi_6 {
 		if ( field_v_Uwagi_6 != value.ZeroStr("XXXXXXXXXXXX") ) {
 			field_v_Uwagi_6 = value.ZeroStr("XXXXXXXXXXXX");
 			isDirty_v_Uwagi_6 = true;
-			if ( v_Uwagi_6Changed != null ) v_Uwagi_6Changed(this,null);
+			if ( eventUpdate_v_Uwagi_6 != null ) eventUpdate_v_Uwagi_6(this,null);
 		}
 	}
 }
@@ -159,7 +159,7 @@ public virtual string v_WARTOSC_Spisana_1 {
 		if ( field_v_WARTOSC_Spisana_1 != value.ZeroStr("XXXXXXXXXXXXXX") ) {
 			field_v_WARTOSC_Spisana_1 = value.ZeroStr("XXXXXXXXXXXXXX");
 			isDirty_v_WARTOSC_Spisana_1 = true;
-			if ( v_WARTOSC_Spisana_1Changed != null ) v_WARTOSC_Spisana_1Changed(this,null);
+			if ( eventUpdate_v_WARTOSC_Spisana_1 != null ) eventUpdate_v_WARTOSC_Spisana_1(this,null);
 		}
 	}
 }
@@ -173,7 +173,7 @@ public virtual string v_WARTOSC_Spisana_2 {
 		if ( field_v_WARTOSC_Spisana_2 != value.ZeroStr("XXXXXXXXXXXXXX") ) {
 			field_v_WARTOSC_Spisana_2 = value.ZeroStr("XXXXXXXXXXXXXX");
 			isDirty_v_WARTOSC_Spisana_2 = true;
-			if ( v_WARTOSC_Spisana_2Changed != null ) v_WARTOSC_Spisana_2Changed(this,null);
+			if ( eventUpdate_v_WARTOSC_Spisana_2 != null ) eventUpdate_v_WARTOSC_Spisana_2(this,null);
 		}
 	}
 }
@@ -187,7 +187,7 @@ public virtual string v_WARTOSC_Spisana_3 {
 		if ( field_v_WARTOSC_Spisana_3 != value.ZeroStr("XXXXXXXXXXXXXX") ) {
 			field_v_WARTOSC_Spisana_3 = value.ZeroStr("XXXXXXXXXXXXXX");
 			isDirty_v_WARTOSC_Spisana_3 = true;
-			if ( v_WARTOSC_Spisana_3Changed != null ) v_WARTOSC_Spisana_3Changed(this,null);
+			if ( eventUpdate_v_WARTOSC_Spisana_3 != null ) eventUpdate_v_WARTOSC_Spisana_3(this,null);
 		}
 	}
 }
@@ -201,7 +201,7 @@ public virtual string v_WARTOSC_Spisana_4 {
 		if ( field_v_WARTOSC_Spisana_4 != value.ZeroStr("XXXXXXXXXXXXXX") ) {
 			field_v_WARTOSC_Spisana_4 = value.ZeroStr("XXXXXXXXXXXXXX");
 			isDirty_v_WARTOSC_Spisana_4 = true;
-			if ( v_WARTOSC_Spisana_4Changed != null ) v_WARTOSC_Spisana_4Changed(this,null);
+			if ( eventUpdate_v_WARTOSC_Spisana_4 != null ) eventUpdate_v_WARTOSC_Spisana_4(this,null);
 		}
 	}
 }
@@ -215,7 +215,7 @@ public virtual string v_WARTOSC_Spisana_5 {
 		if ( field_v_WARTOSC_Spisana_5 != value.ZeroStr("XXXXXXXXXXXXXX") ) {
 			field_v_WARTOSC_Spisana_5 = value.ZeroStr("XXXXXXXXXXXXXX");
 			isDirty_v_WARTOSC_Spisana_5 = true;
-			if ( v_WARTOSC_Spisana_5Changed != null ) v_WARTOSC_Spisana_5Changed(this,null);
+			if ( eventUpdate_v_WARTOSC_Spisana_5 != null ) eventUpdate_v_WARTOSC_Spisana_5(this,null);
 		}
 	}
 }
@@ -229,7 +229,7 @@ public virtual string v_WARTOSC_Spisana_6 {
 		if ( field_v_WARTOSC_Spisana_6 != value.ZeroStr("XXXXXXXXXXXXXX") ) {
 			field_v_WARTOSC_Spisana_6 = value.ZeroStr("XXXXXXXXXXXXXX");
 			isDirty_v_WARTOSC_Spisana_6 = true;
-			if ( v_WARTOSC_Spisana_6Changed != null ) v_WARTOSC_Spisana_6Changed(this,null);
+			if ( eventUpdate_v_WARTOSC_Spisana_6 != null ) eventUpdate_v_WARTOSC_Spisana_6(this,null);
 		}
 	}
 }
@@ -243,7 +243,7 @@ public virtual string v_Wartosc_ksiegowa_1 {
 		if ( field_v_Wartosc_ksiegowa_1 != value.ZeroStr("XXXXXXXXXXXXXX") ) {
 			field_v_Wartosc_ksiegowa_1 = value.ZeroStr("XXXXXXXXXXXXXX");
 			isDirty_v_Wartosc_ksiegowa_1 = true;
-			if ( v_Wartosc_ksiegowa_1Changed != null ) v_Wartosc_ksiegowa_1Changed(this,null);
+			if ( eventUpdate_v_Wartosc_ksiegowa_1 != null ) eventUpdate_v_Wartosc_ksiegowa_1(this,null);
 		}
 	}
 }
@@ -257,7 +257,7 @@ public virtual string v_Wartosc_ksiegowa_2 {
 		if ( field_v_Wartosc_ksiegowa_2 != value.ZeroStr("XXXXXXXXXXXXXX") ) {
 			field_v_Wartosc_ksiegowa_2 = value.ZeroStr("XXXXXXXXXXXXXX");
 			isDirty_v_Wartosc_ksiegowa_2 = true;
-			if ( v_Wartosc_ksiegowa_2Changed != null ) v_Wartosc_ksiegowa_2Changed(this,null);
+			if ( eventUpdate_v_Wartosc_ksiegowa_2 != null ) eventUpdate_v_Wartosc_ksiegowa_2(this,null);
 		}
 	}
 }
@@ -271,7 +271,7 @@ public virtual string v_Wartosc_ksiegowa_3 {
 		if ( field_v_Wartosc_ksiegowa_3 != value.ZeroStr("XXXXXXXXXXXXXX") ) {
 			field_v_Wartosc_ksiegowa_3 = value.ZeroStr("XXXXXXXXXXXXXX");
 			isDirty_v_Wartosc_ksiegowa_3 = true;
-			if ( v_Wartosc_ksiegowa_3Changed != null ) v_Wartosc_ksiegowa_3Changed(this,null);
+			if ( eventUpdate_v_Wartosc_ksiegowa_3 != null ) eventUpdate_v_Wartosc_ksiegowa_3(this,null);
 		}
 	}
 }
@@ -285,7 +285,7 @@ public virtual string v_Wartosc_ksiegowa_4 {
 		if ( field_v_Wartosc_ksiegowa_4 != value.ZeroStr("XXXXXXXXXXXXXX") ) {
 			field_v_Wartosc_ksiegowa_4 = value.ZeroStr("XXXXXXXXXXXXXX");
 			isDirty_v_Wartosc_ksiegowa_4 = true;
-			if ( v_Wartosc_ksiegowa_4Changed != null ) v_Wartosc_ksiegowa_4Changed(this,null);
+			if ( eventUpdate_v_Wartosc_ksiegowa_4 != null ) eventUpdate_v_Wartosc_ksiegowa_4(this,null);
 		}
 	}
 }
@@ -299,7 +299,7 @@ public virtual string v_Wartosc_ksiegowa_5 {
 		if ( field_v_Wartosc_ksiegowa_5 != value.ZeroStr("XXXXXXXXXXXXXX") ) {
 			field_v_Wartosc_ksiegowa_5 = value.ZeroStr("XXXXXXXXXXXXXX");
 			isDirty_v_Wartosc_ksiegowa_5 = true;
-			if ( v_Wartosc_ksiegowa_5Changed != null ) v_Wartosc_ksiegowa_5Changed(this,null);
+			if ( eventUpdate_v_Wartosc_ksiegowa_5 != null ) eventUpdate_v_Wartosc_ksiegowa_5(this,null);
 		}
 	}
 }
@@ -313,7 +313,7 @@ public virtual string v_Wartosc_ksiegowa_6 {
 		if ( field_v_Wartosc_ksiegowa_6 != value.ZeroStr("XXXXXXXXXXXXXX") ) {
 			field_v_Wartosc_ksiegowa_6 = value.ZeroStr("XXXXXXXXXXXXXX");
 			isDirty_v_Wartosc_ksiegowa_6 = true;
-			if ( v_Wartosc_ksiegowa_6Changed != null ) v_Wartosc_ksiegowa_6Changed(this,null);
+			if ( eventUpdate_v_Wartosc_ksiegowa_6 != null ) eventUpdate_v_Wartosc_ksiegowa_6(this,null);
 		}
 	}
 }
@@ -334,7 +334,7 @@ public virtual string v_kl_ok {
 		if ( field_v_kl_ok != value.ZeroStr(format_v_kl_ok) ) {
 			field_v_kl_ok = value.ZeroStr(format_v_kl_ok);
 			isDirty_v_kl_ok = true;
-			if ( v_kl_okChanged != null ) v_kl_okChanged(this,null);
+			if ( eventUpdate_v_kl_ok != null ) eventUpdate_v_kl_ok(this,null);
 		}
 	}
 }
@@ -353,7 +353,7 @@ public virtual bool v_bylo_ok {
 		if ( field_v_bylo_ok != value ) {
 			field_v_bylo_ok = value;
 			isDirty_v_bylo_ok = true;
-			if ( v_bylo_okChanged != null ) v_bylo_okChanged(this,null);
+			if ( eventUpdate_v_bylo_ok != null ) eventUpdate_v_bylo_ok(this,null);
 		}
 	}
 }
@@ -370,7 +370,7 @@ public virtual string v_bylo_ok_String {
 	}
 	set {
 		// Writing goes through the bool property rather than the field, so parsing text still
-		// triggers the change check, the dirty flag and v_bylo_okChanged.
+		// triggers the change check, the dirty flag and eventUpdate_v_bylo_ok.
 		v_bylo_ok = value.ValBool("X");
 	}
 }

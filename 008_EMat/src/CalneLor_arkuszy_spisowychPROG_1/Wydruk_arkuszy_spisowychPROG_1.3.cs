@@ -14,42 +14,42 @@ namespace CalneLor_arkuszy_spisowychPROG_1
 	public partial class Wydruk_arkuszy_spisowychPROG_1 : Form, IWydruk_arkuszy_spisowychPROG_1
 	{
 		//---------- solution's local variables and constants ----------
-		public event EventHandler eventUpdate_v_Stan_ksiegowy_2 { add { xbz += value; } remove { xbz -= value; } }
+		public event EventHandler eventUpdate_v_Stan_ksiegowy_2;
 		/// <summary>
 		/// Each public event forwards add and remove to a private backing field;
 		/// RegisterUpdateHandlers subscribes BindControls to those same fields, so any handler
 		/// added from outside runs alongside the form's own rebinding.
 		/// </summary>
-		public event EventHandler eventUpdate_v_Stan_ksiegowy_3 { add { xca += value; } remove { xca -= value; } }
-		public event EventHandler eventUpdate_v_Stan_ksiegowy_4 { add { xcb += value; } remove { xcb -= value; } }
-		public event EventHandler eventUpdate_v_Stan_ksiegowy_5 { add { xcc += value; } remove { xcc -= value; } }
-		public event EventHandler eventUpdate_v_Stan_ksiegowy_6 { add { xcd += value; } remove { xcd -= value; } }
-		public event EventHandler eventUpdate_v_STAN_Spisany_1 { add { xce += value; } remove { xce -= value; } }
-		public event EventHandler eventUpdate_v_STAN_Spisany_2 { add { xcf += value; } remove { xcf -= value; } }
-		public event EventHandler eventUpdate_v_STAN_Spisany_3 { add { xcg += value; } remove { xcg -= value; } }
-		public event EventHandler eventUpdate_v_STAN_Spisany_4 { add { xch += value; } remove { xch -= value; } }
-		public event EventHandler eventUpdate_v_STAN_Spisany_5 { add { xci += value; } remove { xci -= value; } }
-		public event EventHandler eventUpdate_v_STAN_Spisany_6 { add { xcj += value; } remove { xcj -= value; } }
-		public event EventHandler eventUpdate_v_Uwagi_1 { add { xck += value; } remove { xck -= value; } }
-		public event EventHandler eventUpdate_v_Uwagi_2 { add { xcl += value; } remove { xcl -= value; } }
-		public event EventHandler eventUpdate_v_Uwagi_3 { add { xcm += value; } remove { xcm -= value; } }
-		public event EventHandler eventUpdate_v_Uwagi_4 { add { xcn += value; } remove { xcn -= value; } }
-		public event EventHandler eventUpdate_v_Uwagi_5 { add { xco += value; } remove { xco -= value; } }
-		public event EventHandler eventUpdate_v_Uwagi_6 { add { xcp += value; } remove { xcp -= value; } }
-		public event EventHandler eventUpdate_v_WARTOSC_Spisana_1 { add { xcq += value; } remove { xcq -= value; } }
-		public event EventHandler eventUpdate_v_WARTOSC_Spisana_2 { add { xcr += value; } remove { xcr -= value; } }
-		public event EventHandler eventUpdate_v_WARTOSC_Spisana_3 { add { xcs += value; } remove { xcs -= value; } }
-		public event EventHandler eventUpdate_v_WARTOSC_Spisana_4 { add { xct += value; } remove { xct -= value; } }
-		public event EventHandler eventUpdate_v_WARTOSC_Spisana_5 { add { xcu += value; } remove { xcu -= value; } }
-		public event EventHandler eventUpdate_v_WARTOSC_Spisana_6 { add { xcv += value; } remove { xcv -= value; } }
-		public event EventHandler eventUpdate_v_Wartosc_ksiegowa_1 { add { xcw += value; } remove { xcw -= value; } }
-		public event EventHandler eventUpdate_v_Wartosc_ksiegowa_2 { add { xcx += value; } remove { xcx -= value; } }
-		public event EventHandler eventUpdate_v_Wartosc_ksiegowa_3 { add { xcy += value; } remove { xcy -= value; } }
-		public event EventHandler eventUpdate_v_Wartosc_ksiegowa_4 { add { xcz += value; } remove { xcz -= value; } }
-		public event EventHandler eventUpdate_v_Wartosc_ksiegowa_5 { add { xda += value; } remove { xda -= value; } }
-		public event EventHandler eventUpdate_v_Wartosc_ksiegowa_6 { add { xdb += value; } remove { xdb -= value; } }
-		public event EventHandler eventUpdate_v_kl_ok { add { xdc += value; } remove { xdc -= value; } }
-		public event EventHandler eventUpdate_v_bylo_ok { add { xdd += value; } remove { xdd -= value; } }
+		public event EventHandler eventUpdate_v_Stan_ksiegowy_3;
+		public event EventHandler eventUpdate_v_Stan_ksiegowy_4;
+		public event EventHandler eventUpdate_v_Stan_ksiegowy_5;
+		public event EventHandler eventUpdate_v_Stan_ksiegowy_6;
+		public event EventHandler eventUpdate_v_STAN_Spisany_1;
+		public event EventHandler eventUpdate_v_STAN_Spisany_2;
+		public event EventHandler eventUpdate_v_STAN_Spisany_3;
+		public event EventHandler eventUpdate_v_STAN_Spisany_4;
+		public event EventHandler eventUpdate_v_STAN_Spisany_5;
+		public event EventHandler eventUpdate_v_STAN_Spisany_6;
+		public event EventHandler eventUpdate_v_Uwagi_1;
+		public event EventHandler eventUpdate_v_Uwagi_2;
+		public event EventHandler eventUpdate_v_Uwagi_3;
+		public event EventHandler eventUpdate_v_Uwagi_4;
+		public event EventHandler eventUpdate_v_Uwagi_5;
+		public event EventHandler eventUpdate_v_Uwagi_6;
+		public event EventHandler eventUpdate_v_WARTOSC_Spisana_1;
+		public event EventHandler eventUpdate_v_WARTOSC_Spisana_2;
+		public event EventHandler eventUpdate_v_WARTOSC_Spisana_3;
+		public event EventHandler eventUpdate_v_WARTOSC_Spisana_4;
+		public event EventHandler eventUpdate_v_WARTOSC_Spisana_5;
+		public event EventHandler eventUpdate_v_WARTOSC_Spisana_6;
+		public event EventHandler eventUpdate_v_Wartosc_ksiegowa_1;
+		public event EventHandler eventUpdate_v_Wartosc_ksiegowa_2;
+		public event EventHandler eventUpdate_v_Wartosc_ksiegowa_3;
+		public event EventHandler eventUpdate_v_Wartosc_ksiegowa_4;
+		public event EventHandler eventUpdate_v_Wartosc_ksiegowa_5;
+		public event EventHandler eventUpdate_v_Wartosc_ksiegowa_6;
+		public event EventHandler eventUpdate_v_kl_ok;
+		public event EventHandler eventUpdate_v_bylo_ok;
 
 		//---------- tables data reading ---------------------------------------
 
@@ -299,19 +299,19 @@ namespace CalneLor_arkuszy_spisowychPROG_1
 			// Each value that the form displays or depends on is wired to BindControls, so a
 			// change to any of them updates the controls immediately. A new displayed field needs
 			// its own line here, or it will not refresh.
-			this.xav += new System.EventHandler(BindControls);
-			this.xaw += new System.EventHandler(BindControls);
-			this.xax += new System.EventHandler(BindControls);
-			this.xay += new System.EventHandler(BindControls);
-			this.xaz += new System.EventHandler(BindControls);
-			this.xba += new System.EventHandler(BindControls);
-			this.xbb += new System.EventHandler(BindControls);
+			this.eventUpdate_ve_Druk_cene += new System.EventHandler(BindControls);
+			this.eventUpdate_ve_Druk_stan_ksieg += new System.EventHandler(BindControls);
+			this.eventUpdate_ve_Komisja += new System.EventHandler(BindControls);
+			this.eventUpdate_ve_Druk_il_po_spisie += new System.EventHandler(BindControls);
+			this.eventUpdate_ve_Druk_podkresl += new System.EventHandler(BindControls);
+			this.eventUpdate_ve_Wydruk_szybki += new System.EventHandler(BindControls);
+			this.eventUpdate_ve_Il_pustych += new System.EventHandler(BindControls);
 			// Both sheet-number bounds are wired through the same update event name, so a change
 			// to either one rebinds the controls.
 			ve_NrArk_od.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
 			ve_NrArk_do.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
-			this.xbc += new System.EventHandler(BindControls);
-			this.xbd += new System.EventHandler(BindControls);
+			this.eventUpdate_ve_Klucz += new System.EventHandler(BindControls);
+			this.eventUpdate_ve_KluczDod += new System.EventHandler(BindControls);
 			// Fields of the loaded lookup rows are wired as well, so the values written by the
 			// Read and Reset calls also trigger a rebind.
 			tableSZaklLink43.SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
@@ -337,67 +337,67 @@ namespace CalneLor_arkuszy_spisowychPROG_1
 			tableSModLink72.SyStan.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
 			tableSModLink72.SyMOd.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
 			tableSModLink72.NaMOd.eventUpdate_nazwa += new EventHandler(BindControls);
-			this.xbe += new System.EventHandler(BindControls);
-			this.xbf += new System.EventHandler(BindControls);
-			this.xbg += new System.EventHandler(BindControls);
-			this.xbh += new System.EventHandler(BindControls);
-			this.xbi += new System.EventHandler(BindControls);
+			this.eventUpdate_v_jest_zak += new System.EventHandler(BindControls);
+			this.eventUpdate_v_jest_stan += new System.EventHandler(BindControls);
+			this.eventUpdate_v_jest_matodp += new System.EventHandler(BindControls);
+			this.eventUpdate_v_jest_arkusz += new System.EventHandler(BindControls);
+			this.eventUpdate_v_1_zak += new System.EventHandler(BindControls);
 			v_Naz_mies_obrot_.eventUpdate_Nazwa_miesiaca += new EventHandler(BindControls);
-			this.xbj += new System.EventHandler(BindControls);
-			this.xbk += new System.EventHandler(BindControls);
-			this.xbl += new System.EventHandler(BindControls);
+			this.eventUpdate_v_FenviVo_pic += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Frst += new System.EventHandler(BindControls);
+			this.eventUpdate_ve_pom_Druk_cene += new System.EventHandler(BindControls);
 			vs_Plik_ROB_ster.eventUpdate_Pelny_plik += new EventHandler(BindControls);
 			vs_Plik_ROB_Wydr.eventUpdate_Pelny_plik += new EventHandler(BindControls);
 			vs_Gestosc_wydruku.eventUpdate_Gestosc_wydruku += new EventHandler(BindControls);
 			vs_DL_strony_wydruku.eventUpdate_DL_strony_wydruku += new EventHandler(BindControls);
 			vs_EkrPrnPlikView.eventUpdate_EkrPrnPlikView += new EventHandler(BindControls);
-			this.xbm += new System.EventHandler(BindControls);
-			this.xbn += new System.EventHandler(BindControls);
-			this.xbo += new System.EventHandler(BindControls);
-			this.xbp += new System.EventHandler(BindControls);
-			this.xbq += new System.EventHandler(BindControls);
-			this.xbr += new System.EventHandler(BindControls);
-			this.xbs += new System.EventHandler(BindControls);
-			this.xbt += new System.EventHandler(BindControls);
-			this.xbu += new System.EventHandler(BindControls);
-			this.xbv += new System.EventHandler(BindControls);
-			this.xbw += new System.EventHandler(BindControls);
-			this.xbx += new System.EventHandler(BindControls);
-			this.xby += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Linia_wydruk_1 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Linia_wydruk_2 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Linia_wydruk_3 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Linia_wydruk_4 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Linia_wydruk_5 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Linia_wydruk_6 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Druk_ceny_1 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Druk_ceny_2 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Druk_ceny_3 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Druk_ceny_4 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Druk_ceny_5 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Druk_ceny_6 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Stan_ksiegowy_1 += new System.EventHandler(BindControls);
 			// These are the backing fields of the public events above; BindControls subscribes
 			// before any outside handler added later, so the form rebinds first and those handlers
 			// run after it.
-			this.xbz += new System.EventHandler(BindControls);
-			this.xca += new System.EventHandler(BindControls);
-			this.xcb += new System.EventHandler(BindControls);
-			this.xcc += new System.EventHandler(BindControls);
-			this.xcd += new System.EventHandler(BindControls);
-			this.xce += new System.EventHandler(BindControls);
-			this.xcf += new System.EventHandler(BindControls);
-			this.xcg += new System.EventHandler(BindControls);
-			this.xch += new System.EventHandler(BindControls);
-			this.xci += new System.EventHandler(BindControls);
-			this.xcj += new System.EventHandler(BindControls);
-			this.xck += new System.EventHandler(BindControls);
-			this.xcl += new System.EventHandler(BindControls);
-			this.xcm += new System.EventHandler(BindControls);
-			this.xcn += new System.EventHandler(BindControls);
-			this.xco += new System.EventHandler(BindControls);
-			this.xcp += new System.EventHandler(BindControls);
-			this.xcq += new System.EventHandler(BindControls);
-			this.xcr += new System.EventHandler(BindControls);
-			this.xcs += new System.EventHandler(BindControls);
-			this.xct += new System.EventHandler(BindControls);
-			this.xcu += new System.EventHandler(BindControls);
-			this.xcv += new System.EventHandler(BindControls);
-			this.xcw += new System.EventHandler(BindControls);
-			this.xcx += new System.EventHandler(BindControls);
-			this.xcy += new System.EventHandler(BindControls);
-			this.xcz += new System.EventHandler(BindControls);
-			this.xda += new System.EventHandler(BindControls);
-			this.xdb += new System.EventHandler(BindControls);
-			this.xdc += new System.EventHandler(BindControls);
-			this.xdd += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Stan_ksiegowy_2 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Stan_ksiegowy_3 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Stan_ksiegowy_4 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Stan_ksiegowy_5 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Stan_ksiegowy_6 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_STAN_Spisany_1 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_STAN_Spisany_2 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_STAN_Spisany_3 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_STAN_Spisany_4 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_STAN_Spisany_5 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_STAN_Spisany_6 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Uwagi_1 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Uwagi_2 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Uwagi_3 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Uwagi_4 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Uwagi_5 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Uwagi_6 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_WARTOSC_Spisana_1 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_WARTOSC_Spisana_2 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_WARTOSC_Spisana_3 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_WARTOSC_Spisana_4 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_WARTOSC_Spisana_5 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_WARTOSC_Spisana_6 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Wartosc_ksiegowa_1 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Wartosc_ksiegowa_2 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Wartosc_ksiegowa_3 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Wartosc_ksiegowa_4 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Wartosc_ksiegowa_5 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_Wartosc_ksiegowa_6 += new System.EventHandler(BindControls);
+			this.eventUpdate_v_kl_ok += new System.EventHandler(BindControls);
+			this.eventUpdate_v_bylo_ok += new System.EventHandler(BindControls);
 		}
 	}
 }

@@ -94,7 +94,7 @@ namespace CalneLor_arkuszy_spisowychPROG_1
         }
         // The main program gets the key before this form's own close, cancel and zoom handling;
         // when it reports the key handled, the form-level events below are skipped.
-        if ( Main_Program.Main_Program.This.ProcessKeys ( ckey , this ) )
+        if ( EMat.Main_Program.Main_Program.This.ProcessKeys ( ckey , this ) )
         {
           ckey = null;
         }
