@@ -194,5 +194,123 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(report);
             }
         }
+            [Fact]
+        public void WydrukArkuszySpisowych1PrintsTheCostPostsSheetWithItsPositions()
+        {
+            Repository.Register(typeof(CalneLor_arkuszy_spisowychPROG_1.Wydruk_arkuszy_spisowychPROG_1));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(IDaj_picture_asortymentu_PROC),
+                typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
+                typeof(IiCentr), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IStopka_wydruku_EMAT_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja),
+                typeof(IHelp_ark_inw_wyposazeniaPROG), typeof(IiKomunikatVerify_PROC), typeof(IiNacisnij_klawisz), typeof(IGrupy_Zdarzen_F5),
+                typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika), typeof(IGrupy_analityk_WYDRUK));
+            string parEmat = Temp("parem_t"), headers = Temp("naginw_t"), sheets = Temp("inwyp_t"), plants = Temp("szak_t"), posts = Temp("stank_t"),
+                persons = Temp("smod_t"), items = Temp("fent_t"), report = System.IO.Path.GetTempFileName();
+            // The operator's one plant is plant 1.
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
+            Fakes.On<IDaj_picture_asortymentu_PROC>("Run", (p, a) => p.PAR_ret_picture = "XXXXXXXXXX");
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            TableParEmat.SetSource(parEmat);
+            TableNagInWyp.SetSource(headers);
+            TableInWyp.SetSource(sheets);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(posts);
+            TableSMod.SetSource(persons);
+            TableFenteren.SetSource(items);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var header = new TableNagInWyp();
+                header.CreateTable();
+                header.SyZak.SY_zakladu_Z = 1;
+                header.SyStan.Konto_anal_ = 10;
+                header.SyMOd.Konto_anal_ = 5;
+                header.DzInwR = new DateTime(2031, 3, 31);
+                header.MatOdp.Tak_Nie_P = true;
+                header.Insert();
+                var position = new TableInWyp();
+                position.CreateTable();
+                foreach (var p in new[] { Tuple.Create(1, "W0001", "WIERTARKA UDAROWA", 2m), Tuple.Create(2, "W0002", "SZLIFIERKA KATOWA", 1m) })
+                {
+                    position.ResetIdentity();
+                    position.SyZak.SY_zakladu_Z = 1;
+                    position.SyStan.Konto_anal_ = 10;
+                    position.SyMOd.Konto_anal_ = 5;
+                    position.NrArk.SY_zakladu_Z = 1;
+                    position.NrPoz.NR_dokumentu = p.Item1;
+                    position.FenviVo.SY_asortymentu_Z = p.Item2;
+                    position.NaMat.NZ_asortymentu = p.Item3;
+                    position.IloKs.ilosc = p.Item4;
+                    position.Insert();
+                }
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.NaZak.nazwa = "ZAKLAD GLOWNY";
+                plant.Insert();
+                var post = new TableStanKosz();
+                post.CreateTable();
+                post.SyZak.SY_zakladu_Z = 1;
+                post.SyStan.Konto_anal_ = 10;
+                post.NaStan.nazwa = "WYDZIAL NARZEDZIOWNIA";
+                post.Insert();
+                var person = new TableSMod();
+                person.CreateTable();
+                person.SyZak.SY_zakladu_Z = 1;
+                person.SyStan.Konto_anal_ = 10;
+                person.SyMOd.Konto_anal_ = 5;
+                person.NaMOd.nazwa = "JAN KOWALSKI";
+                person.Insert();
+                new TableFenteren().CreateTable();
+
+                var program = (CalneLor_arkuszy_spisowychPROG_1.Wydruk_arkuszy_spisowychPROG_1)Repository.Provide<IWydruk_arkuszy_spisowychPROG_1>(null);
+                WithOperator(program.Run,
+                    // The operator takes the defaults (the plant's sheets 0..999 of every cost post, book stock printed) and presses OK (Ctrl-Return).
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Assert.Equal(1, program.ve_SyZak.SY_zakladu_Z);
+                        Keyboard.KeyPut(EventDefs.EventUserAction1);
+                        program.ProcessKeys(true);
+                        return true;
+                    });
+
+                Assert.True(program.v_bylo_ok);
+                string printed = System.IO.File.ReadAllText(report);
+                // The sheet's title: plant, cost post, the person and the sheet number.
+                Assert.Contains("ZAKLAD GLOWNY", printed);
+                Assert.Contains("WYDZIAL NARZEDZIOWNIA", printed);
+                Assert.Contains("JAN KOWALSKI", printed);
+                Assert.Contains("ARKUSZ SPISU Z NATURY NR", printed);
+                // One line per position, with its number, item and book quantity.
+                string first = Array.Find(printed.Split('\n'), l => l.Contains("WIERTARKA UDAROWA"));
+                Assert.NotNull(first);
+                Assert.Contains("W0001", first);
+                Assert.Contains("2,000", first);
+                Assert.Contains("SZLIFIERKA KATOWA", printed);
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, headers, sheets, plants, posts, persons, items })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableNagInWyp.ResetSource();
+                TableInWyp.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableFenteren.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
     }
 }
