@@ -55,25 +55,11 @@ namespace EMat
             public CursorParkControl recordInitControl;
 
             // Database tables
-            public TableSZakl tableSZaklLink73;
-            public TableSMag tableSMagLink78;
-            public TableParEmat tableParEmatLink84;
+            public TableSZakl tableSZaklLink73 = new TableSZakl();
+            public TableSMag tableSMagLink78 = new TableSMag();
+            public TableParEmat tableParEmatLink84 = new TableParEmat();
 
 
-            // Virtual fields
-            public virtual DataSY_zakladu_Z ve_SyZak { get; }
-            public virtual DataSY_magazynu_Z ve_SyMag { get; }
-            public virtual string ve_Klucz { get; set; }
-            public virtual DataSY_GR_asortymentu_Z ve_SyGrup_od { get; }
-            public virtual DataSY_GR_asortymentu_Z ve_SyGrup_do { get; }
-            public virtual string ve_fenvivo_od { get; set; }
-            public virtual string ve_fenvivo_do { get; set; }
-            public virtual DataNZ_asortymentu ve_NaMat_od { get; }
-            public virtual DataNZ_asortymentu ve_NaMat_do { get; }
-            public virtual bool v_jest_zak { get; set; }
-            public virtual bool v_jest_mag { get; set; }
-            public virtual string v_FenviVo_od { get; set; }
-            public virtual int v_WyrCen_od { get; set; }
 
             /// <summary>
             /// Closes every child task or program this screen has opened before closing the form

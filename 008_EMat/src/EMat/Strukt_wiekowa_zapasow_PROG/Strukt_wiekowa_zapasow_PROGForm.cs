@@ -24,7 +24,7 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG
             this.ProgiZapisz_START_pozycja_menu_PR = (EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR) KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR>(/* IiZapisz_START_pozycja_menu_PR */ this);
             this.ProgiZapisz_START_pozycja_menu_PR.Run();
 
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
 
             this.Prog_1_Zaklad_PROC = (EMat.AllPrograms.I_1_Zaklad_PROC) KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.I_1_Zaklad_PROC>(/* I_1_Zaklad_PROC */ this);
             // The plant is resolved before the warehouse because the warehouse lookup takes the
@@ -32,7 +32,7 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG
             this.Prog_1_Zaklad_PROC.Run(this.v_1_zak, this.ve_SyZak.SY_zakladu_Z);
             this.v_1_zak = this.Prog_1_Zaklad_PROC.RET_1_zaklad;
             this.ve_SyZak.SY_zakladu_Z = this.Prog_1_Zaklad_PROC.RET_SyZakl.SY_zakladu_Z;
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
 
             this.Prog_1_Magazyn_PROC = (EMat.AllPrograms.I_1_Magazyn_PROC) KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.I_1_Magazyn_PROC>(/* I_1_Magazyn_PROC */ this);
             this.Prog_1_Magazyn_PROC.Run(this.ve_SyZak.SY_zakladu_Z, this.v_1_mag, this.ve_SyMag.SY_magazynu_Z);
@@ -40,13 +40,13 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG
             this.v_1_mag = this.Prog_1_Magazyn_PROC.RET_1_Magazyn;
             this.ve_SyMag.SY_magazynu_Z = this.Prog_1_Magazyn_PROC.RET_SyMag.SY_magazynu_Z;
 
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
 
             this.ProgDaj_picture_asortymentu_PROC = (EMat.AllPrograms.IDaj_picture_asortymentu_PROC) KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IDaj_picture_asortymentu_PROC>(/* IDaj_picture_asortymentu_PROC */ this);
             this.ProgDaj_picture_asortymentu_PROC.Run(this.v_FenviVo_pic);
             this.v_FenviVo_pic = this.ProgDaj_picture_asortymentu_PROC.PAR_ret_picture;
 
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
 
             // Wildcards leave every range open until the user narrows it.
             this.ve_Data.Data = KMPRuntime.Auth.Users.LoggedUserDate;
@@ -74,7 +74,7 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG
             this.ProgiZapisz_STOP_pozycja_menu_PR = (EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR) KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(/* IiZapisz_STOP_pozycja_menu_PR */ this);
             this.ProgiZapisz_STOP_pozycja_menu_PR.Run();
 
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
 
             this.executionControl.IsActive = false;
         }
@@ -104,7 +104,7 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG
             this.vs_Mies.Miesiac = this.ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
             this.v_Naz_mies_wybr_.Nazwa_miesiaca = this.ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
 
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
 
             this.ProgiDaj_nazwe_miesiaca_nr = (EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr) KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(/* IiDaj_nazwe_miesiaca_nr */ this);
             // Same lookup for the month held in the parameter table, which is also written back to
@@ -113,9 +113,9 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG
             this.tableParEmatLink84.Miesiac = this.ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
             this.v_Naz_mies_obrot_.Nazwa_miesiaca = this.ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
             this.recordInitControl.Visible = false;
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
 
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
         }
 
         public virtual void RowFinalize()
@@ -141,13 +141,13 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG
             if(this.v_bylo_ok) {
                 this.TaskDrukuj = Drukuj.Provide(this);
                 this.TaskDrukuj.Run();
-                this.ProcessKeys(true, false);
+                this.ProcessKeys(true);
             }
 
             // After the first pass the month, year and document defaults in RowInitialize are no
             // longer applied, so values chosen by the user survive later passes.
             this.v_Frst = false;
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
 
             if (this.executionControl.IsUpdateMode)
             {
@@ -171,18 +171,18 @@ namespace EMat.Strukt_wiekowa_zapasow_PROG
             // key.
             this.ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
 
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
 
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
         }
 
         public virtual void EventCustomActivationUser_Action_1()
         {
             this.TaskOK = OK.Provide(this);
             this.TaskOK.Run();
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
 
-            this.ProcessKeys(true, false);
+            this.ProcessKeys(true);
         }
 
         private void InitDatabase()

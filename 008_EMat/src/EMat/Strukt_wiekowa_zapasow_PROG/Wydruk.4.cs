@@ -104,7 +104,7 @@ ProcessKeys(true);
 // Before the footer, at least four more lines must fit on the current page; if vs_Nr_linii + 4
 // would pass the page length, a new page with its headers is started first.
 if ((((parent.parent.vs_Nr_linii + 4) > parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku))){
-  TaskPoczatek_strony = EMat.Strukt_wiekowa_zapasow_PROG.Wydruk.Poczatek_strony.Provide(this);TaskPoczatek_strony.Run();
+  TaskPoczatek_strony = EMat.Strukt_wiekowa_zapasow_PROG.Poczatek_strony.Provide(this);TaskPoczatek_strony.Run();
 ProcessKeys(true);
 }
 ProgStopka_wydruku_EMAT_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_EMAT_PROC>(this);
@@ -155,7 +155,7 @@ if ((Strings.StrEquals(parent.parent.parent.ve_Klucz, "G"))){
               // The subtotal needs two lines of room; otherwise a new page is started first so the
               // subtotal is not split from the page headers.
               if ((((parent.parent.vs_Nr_linii + 2) > parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku)) && !parent.parent.parent.v_TXT.Tak_Nie_P){
-                TaskPoczatek_strony = EMat.Strukt_wiekowa_zapasow_PROG.Wydruk.Poczatek_strony.Provide(this);TaskPoczatek_strony.Run();
+                TaskPoczatek_strony = EMat.Strukt_wiekowa_zapasow_PROG.Poczatek_strony.Provide(this);TaskPoczatek_strony.Run();
 ProcessKeys(true);
               }
               IOWydruk.Append(typeof(EMat.Strukt_wiekowa_zapasow_PROG.Report_Wydruk_Razem_grupa_1), new object[] { Language.Str(tableFenrarix.SyGrup.SY_GR_asortymentu_Z, "UUUUUU"), Language.Str(v_0_3m_GRP.wartosc, "N############.##C"), Language.Str(v_3_6m_GRP.wartosc, "N############.##C"), Language.Str(v_6_12m_GRP.wartosc, "N############.##C"), Language.Str(v_1_2r_GRP.wartosc, "N############.##C"), Language.Str(v_2r_GRP.wartosc, "N############.##C"), Language.Str(((((v_0_3m_GRP.wartosc + v_3_6m_GRP.wartosc) + v_6_12m_GRP.wartosc) + v_1_2r_GRP.wartosc) + v_2r_GRP.wartosc), "N############.##C"), }, new object[0], new object[0]);
