@@ -354,7 +354,7 @@ namespace EMat.Tworzenie_arkuszy_spis_PROG
 			ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<IiZapisz_START_pozycja_menu_PR>(this);
 ProgiZapisz_START_pozycja_menu_PR.Run();
 
-ProcessKeys();
+ProcessKeys(true);
 
 Prog_1_Zaklad_PROC = ClassRepository.Repository.Provide<I_1_Zaklad_PROC>(this);
 // The helper may choose the plant itself, so its returned code replaces VE_SyZak before the
@@ -362,7 +362,7 @@ Prog_1_Zaklad_PROC = ClassRepository.Repository.Provide<I_1_Zaklad_PROC>(this);
 Prog_1_Zaklad_PROC.Run(v_1_zak, VE_SyZak.SY_zakladu_Z);
 v_1_zak = Prog_1_Zaklad_PROC.RET_1_zaklad;
 VE_SyZak.SY_zakladu_Z = Prog_1_Zaklad_PROC.RET_SyZakl.SY_zakladu_Z;
-ProcessKeys();
+ProcessKeys(true);
 
 Prog_1_Magazyn_PROC = ClassRepository.Repository.Provide<I_1_Magazyn_PROC>(this);
 // Runs after the plant step because it takes the plant code; it can also return a changed plant,
@@ -371,13 +371,13 @@ Prog_1_Magazyn_PROC.Run(VE_SyZak.SY_zakladu_Z, v_1_mag, VE_SyMag.SY_magazynu_Z);
 VE_SyZak.SY_zakladu_Z = Prog_1_Magazyn_PROC.PAR_Zaklad.SY_zakladu_Z;
 v_1_mag = Prog_1_Magazyn_PROC.RET_1_Magazyn;
 VE_SyMag.SY_magazynu_Z = Prog_1_Magazyn_PROC.RET_SyMag.SY_magazynu_Z;
-ProcessKeys();
+ProcessKeys(true);
 
 ProgDaj_picture_asortymentu_PROC = ClassRepository.Repository.Provide<IDaj_picture_asortymentu_PROC>(this);
 // The item-code picture has to be loaded before the default item range is computed from it below.
 ProgDaj_picture_asortymentu_PROC.Run(v_FenviVo_pic);
 v_FenviVo_pic = ProgDaj_picture_asortymentu_PROC.PAR_ret_picture;
-ProcessKeys();
+ProcessKeys(true);
 
 // Presets the filters. The empty group and name bounds and the upper price distinguisher of 99
 // leave those filters wide open unless the user narrows them.
@@ -399,7 +399,7 @@ ProgDefault_Fenvivo_OD_DOPic_PROC = ClassRepository.Repository.Provide<IDefault_
 ProgDefault_Fenvivo_OD_DOPic_PROC.Run(v_FenviVo_od.SY_asortymentu_Z, v_FenviVo_do.SY_asortymentu_Z);
 v_FenviVo_od.SY_asortymentu_Z = ProgDefault_Fenvivo_OD_DOPic_PROC.RET_Fenvivo_OD;
 v_FenviVo_do.SY_asortymentu_Z = ProgDefault_Fenvivo_OD_DOPic_PROC.RET_Fenvivo_DO;
-ProcessKeys();
+ProcessKeys(true);
 			
 			executionControl.BindControls = true;
 		}
@@ -417,7 +417,7 @@ ProcessKeys();
 			ProgiZapisz_STOP_pozycja_menu_PR = ClassRepository.Repository.Provide<IiZapisz_STOP_pozycja_menu_PR>(this);
 ProgiZapisz_STOP_pozycja_menu_PR.Run();
 
-ProcessKeys();
+ProcessKeys(true);
 			executionControl.IsActive = false;
 		}
 		
@@ -434,7 +434,7 @@ if (v_Frst) {
 (ve_Dzien.Data) = (Language.DVal(Language.Str(Dates.Day(KMPRuntime.Auth.Users.LoggedUserDate), "##") + Language.Str(tableParEmatLink57.Miesiac, "##") + Language.Str(tableParEmatLink57.Rok.Rok, "####"), "DDMMYYYY"));
 (ve_Wyroznik) = (tableParEmatLink57.WyrCenFenteren.Tak_Nie_P);
 }
-ProcessKeys();
+ProcessKeys(true);
 		}
 
 		public virtual void RowFinalize() 
@@ -459,15 +459,15 @@ ProgiTN_decyzja.Run((v_Modyf ? "Modyfikować " : "Utworzyć ") + (VE_SyZak.SY_za
 // The answer overwrites v_Tworz, and v_Tworz was also passed in as the starting answer, so a later
 // pass offers the previous choice again.
 v_Tworz = ProgiTN_decyzja.Odpowiedz;
-ProcessKeys();
+ProcessKeys(true);
 // Drukuj builds and prints the sheets and runs only after a yes answer.
 if (v_Tworz) {
 TaskDrukuj = Drukuj.Provide(this);
 TaskDrukuj.Run();
-ProcessKeys();
+ProcessKeys(true);
 }
 }
-ProcessKeys();
+ProcessKeys(true);
 		
 			// Update and create mode write the same four linked tables, in the same order.
 			if (executionControl.IsUpdateMode) 
@@ -503,9 +503,9 @@ ProcessKeys();
 			ProgiNic = ClassRepository.Repository.Provide<IiNic>(this);
 ProgiNic.Run();
 
-ProcessKeys();
+ProcessKeys(true);
 
-ProcessKeys();
+ProcessKeys(true);
 		}
 		
 		public virtual void EventCustomActivationUser_Action_1() 
@@ -513,9 +513,9 @@ ProcessKeys();
 			// Action 1 runs the OK task.
 			TaskOK = OK.Provide(this);
 TaskOK.Run();
-ProcessKeys();
+ProcessKeys(true);
 
-ProcessKeys();
+ProcessKeys(true);
 		}
 		
 		public virtual void EventCustomActivationUser_Action_2() 
@@ -523,9 +523,9 @@ ProcessKeys();
 			ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<IiNacisnij_klawisz>(this);
 // Action 2 sends an Esc key press, which closes the dialog the same way as pressing Esc.
 ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
-ProcessKeys();
+ProcessKeys(true);
 
-ProcessKeys();
+ProcessKeys(true);
 		}
 		
 		public virtual void EventCustomKeyNext() 
@@ -533,9 +533,9 @@ ProcessKeys();
 			ProgiNic = ClassRepository.Repository.Provide<IiNic>(this);
 ProgiNic.Run();
 
-ProcessKeys();
+ProcessKeys(true);
 
-ProcessKeys();
+ProcessKeys(true);
 		}
 
 		#endregion

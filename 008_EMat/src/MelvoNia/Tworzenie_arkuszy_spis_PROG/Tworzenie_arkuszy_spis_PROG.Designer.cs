@@ -13,12 +13,6 @@ namespace EMat.Tworzenie_arkuszy_spis_PROG
     {
         public ExecutionControl executionControl;
 
-        public virtual Boolean ve_Wyroznik { get; set; }
-
-        public virtual System.String VE_Klucz { get; set; }
-
-        public virtual System.String ve_Dokumenty { get; set; }
-
         // Input handlers
 
         private void CheckBoxve_Wyroznik_Validated(object sender, EventArgs e)
