@@ -7,7 +7,7 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
   using static global::KMPRuntime.Flow.FormStack;
   
   public partial class Specyfikacja_dok_dot_zuzPROG_1 : System.Windows.Forms.Form, global::EMat.AllPrograms.ISpecyfikacja_dok_dot_zuzPROG_1 {
-    partial void Editv_Nazwa_miesiaca_do_Nazwa_miesiaca_Enter(object sender, System.EventArgs e) {
+    private void Editv_Nazwa_miesiaca_do_Nazwa_miesiaca_Enter(object sender, System.EventArgs e) {
       // The current control is set on entry so that HasControlChanged compares against the last
       // control that had focus.
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
@@ -16,7 +16,7 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editv_Nazwa_miesiaca_do_Nazwa_miesiaca_Validated(object sender, System.EventArgs e) {
+    private void Editv_Nazwa_miesiaca_do_Nazwa_miesiaca_Validated(object sender, System.EventArgs e) {
       // The model is only written when binding is on, the box is enabled and editable, and the
       // user actually changed it. A programmatic text change or a disabled field leaves the model
       // as it was. The flow below still runs in every case.
@@ -41,12 +41,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_data_real_od_Data_Enter(object sender, System.EventArgs e) {
+    private void Editve_data_real_od_Data_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_data_real_od_Data_Validated(object sender, System.EventArgs e) {
+    private void Editve_data_real_od_Data_Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && ((global::KMPRuntime.UI.TextEditor)Editve_data_real_od_Data).Enabled && !((global::KMPRuntime.UI.TextEditor)Editve_data_real_od_Data).ReadOnly && ((global::KMPRuntime.UI.TextEditor)Editve_data_real_od_Data).IsUserModified) {
         // The date is copied as the editor's value, not its text, so formatting in the box does
         // not reach the model.
@@ -57,12 +57,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_data_real_do_Data_Enter(object sender, System.EventArgs e) {
+    private void Editve_data_real_do_Data_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_data_real_do_Data_Validated(object sender, System.EventArgs e) {
+    private void Editve_data_real_do_Data_Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && ((global::KMPRuntime.UI.TextEditor)Editve_data_real_do_Data).Enabled && !((global::KMPRuntime.UI.TextEditor)Editve_data_real_do_Data).ReadOnly && ((global::KMPRuntime.UI.TextEditor)Editve_data_real_do_Data).IsUserModified) {
         ve_data_real_do.Data = Editve_data_real_do_Data.Value;
       }
@@ -71,12 +71,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_SyZak_od_SY_zakladu_Z_Enter(object sender, System.EventArgs e) {
+    private void Editve_SyZak_od_SY_zakladu_Z_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_SyZak_od_SY_zakladu_Z_Validated(object sender, System.EventArgs e) {
+    private void Editve_SyZak_od_SY_zakladu_Z_Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && ((global::KMPRuntime.UI.TextEditor)Editve_SyZak_od_SY_zakladu_Z).Enabled && !((global::KMPRuntime.UI.TextEditor)Editve_SyZak_od_SY_zakladu_Z).ReadOnly && ((global::KMPRuntime.UI.TextEditor)Editve_SyZak_od_SY_zakladu_Z).IsUserModified) {
         // The editor's value is cast to int, and any fractional part is dropped. For example, 12.9
         // becomes 12.
@@ -87,12 +87,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_SyZak_do_SY_zakladu_Z_Enter(object sender, System.EventArgs e) {
+    private void Editve_SyZak_do_SY_zakladu_Z_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_SyZak_do_SY_zakladu_Z_Validated(object sender, System.EventArgs e) {
+    private void Editve_SyZak_do_SY_zakladu_Z_Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && ((global::KMPRuntime.UI.TextEditor)Editve_SyZak_do_SY_zakladu_Z).Enabled && !((global::KMPRuntime.UI.TextEditor)Editve_SyZak_do_SY_zakladu_Z).ReadOnly && ((global::KMPRuntime.UI.TextEditor)Editve_SyZak_do_SY_zakladu_Z).IsUserModified) {
         ve_SyZak_do.SY_zakladu_Z = (int)Editve_SyZak_do_SY_zakladu_Z.Value;
       }
@@ -101,12 +101,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_MPK1_od_Konto_synt__Enter(object sender, System.EventArgs e) {
+    private void Editve_MPK1_od_Konto_synt__Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_MPK1_od_Konto_synt__Validated(object sender, System.EventArgs e) {
+    private void Editve_MPK1_od_Konto_synt__Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && ((global::KMPRuntime.UI.TextEditor)Editve_MPK1_od_Konto_synt_).Enabled && !((global::KMPRuntime.UI.TextEditor)Editve_MPK1_od_Konto_synt_).ReadOnly && ((global::KMPRuntime.UI.TextEditor)Editve_MPK1_od_Konto_synt_).IsUserModified) {
         // Account parts are copied with an int cast, the same way as the plant numbers above. Each
         // part of the range start is stored separately.
@@ -117,12 +117,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_MPK2_od_Konto_subs__Enter(object sender, System.EventArgs e) {
+    private void Editve_MPK2_od_Konto_subs__Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_MPK2_od_Konto_subs__Validated(object sender, System.EventArgs e) {
+    private void Editve_MPK2_od_Konto_subs__Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && ((global::KMPRuntime.UI.TextEditor)Editve_MPK2_od_Konto_subs_).Enabled && !((global::KMPRuntime.UI.TextEditor)Editve_MPK2_od_Konto_subs_).ReadOnly && ((global::KMPRuntime.UI.TextEditor)Editve_MPK2_od_Konto_subs_).IsUserModified) {
         ve_MPK2_od.Konto_subs_ = (int)Editve_MPK2_od_Konto_subs_.Value;
       }
@@ -131,12 +131,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_MPK3_od_Konto_anal__Enter(object sender, System.EventArgs e) {
+    private void Editve_MPK3_od_Konto_anal__Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_MPK3_od_Konto_anal__Validated(object sender, System.EventArgs e) {
+    private void Editve_MPK3_od_Konto_anal__Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && ((global::KMPRuntime.UI.TextEditor)Editve_MPK3_od_Konto_anal_).Enabled && !((global::KMPRuntime.UI.TextEditor)Editve_MPK3_od_Konto_anal_).ReadOnly && ((global::KMPRuntime.UI.TextEditor)Editve_MPK3_od_Konto_anal_).IsUserModified) {
         ve_MPK3_od.Konto_anal_ = (int)Editve_MPK3_od_Konto_anal_.Value;
       }
@@ -145,12 +145,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_MPK1_do_Konto_synt__Enter(object sender, System.EventArgs e) {
+    private void Editve_MPK1_do_Konto_synt__Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_MPK1_do_Konto_synt__Validated(object sender, System.EventArgs e) {
+    private void Editve_MPK1_do_Konto_synt__Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && ((global::KMPRuntime.UI.TextEditor)Editve_MPK1_do_Konto_synt_).Enabled && !((global::KMPRuntime.UI.TextEditor)Editve_MPK1_do_Konto_synt_).ReadOnly && ((global::KMPRuntime.UI.TextEditor)Editve_MPK1_do_Konto_synt_).IsUserModified) {
         // The range end is kept in its own three parts. Nothing here checks that it is not lower
         // than the start.
@@ -161,12 +161,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_MPK2_do_Konto_subs__Enter(object sender, System.EventArgs e) {
+    private void Editve_MPK2_do_Konto_subs__Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_MPK2_do_Konto_subs__Validated(object sender, System.EventArgs e) {
+    private void Editve_MPK2_do_Konto_subs__Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && ((global::KMPRuntime.UI.TextEditor)Editve_MPK2_do_Konto_subs_).Enabled && !((global::KMPRuntime.UI.TextEditor)Editve_MPK2_do_Konto_subs_).ReadOnly && ((global::KMPRuntime.UI.TextEditor)Editve_MPK2_do_Konto_subs_).IsUserModified) {
         ve_MPK2_do.Konto_subs_ = (int)Editve_MPK2_do_Konto_subs_.Value;
       }
@@ -175,12 +175,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_MPK3_do_Konto_anal__Enter(object sender, System.EventArgs e) {
+    private void Editve_MPK3_do_Konto_anal__Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_MPK3_do_Konto_anal__Validated(object sender, System.EventArgs e) {
+    private void Editve_MPK3_do_Konto_anal__Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && ((global::KMPRuntime.UI.TextEditor)Editve_MPK3_do_Konto_anal_).Enabled && !((global::KMPRuntime.UI.TextEditor)Editve_MPK3_do_Konto_anal_).ReadOnly && ((global::KMPRuntime.UI.TextEditor)Editve_MPK3_do_Konto_anal_).IsUserModified) {
         ve_MPK3_do.Konto_anal_ = (int)Editve_MPK3_do_Konto_anal_.Value;
       }
@@ -189,12 +189,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_SyZlec_od_Zlecenie_Z_Enter(object sender, System.EventArgs e) {
+    private void Editve_SyZlec_od_Zlecenie_Z_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_SyZlec_od_Zlecenie_Z_Validated(object sender, System.EventArgs e) {
+    private void Editve_SyZlec_od_Zlecenie_Z_Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && Editve_SyZlec_od_Zlecenie_Z.Enabled && !Editve_SyZlec_od_Zlecenie_Z.ReadOnly && Editve_SyZlec_od_Zlecenie_Z.IsUserModified) {
         // Order numbers are taken as plain text, with no range lookup, unlike the month name.
         ve_SyZlec_od.Zlecenie_Z  = ((System.Windows.Forms.Control)Editve_SyZlec_od_Zlecenie_Z).Text;
@@ -204,12 +204,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_SyZlec_do_Zlecenie_Z_Enter(object sender, System.EventArgs e) {
+    private void Editve_SyZlec_do_Zlecenie_Z_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_SyZlec_do_Zlecenie_Z_Validated(object sender, System.EventArgs e) {
+    private void Editve_SyZlec_do_Zlecenie_Z_Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && Editve_SyZlec_do_Zlecenie_Z.Enabled && !Editve_SyZlec_do_Zlecenie_Z.ReadOnly && Editve_SyZlec_do_Zlecenie_Z.IsUserModified) {
         ve_SyZlec_do.Zlecenie_Z  = ((System.Windows.Forms.Control)Editve_SyZlec_do_Zlecenie_Z).Text;
       }
@@ -218,12 +218,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_FenviVo_od_Enter(object sender, System.EventArgs e) {
+    private void Editve_FenviVo_od_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_FenviVo_od_Validated(object sender, System.EventArgs e) {
+    private void Editve_FenviVo_od_Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && Editve_FenviVo_od.Enabled && !Editve_FenviVo_od.ReadOnly && Editve_FenviVo_od.IsUserModified) {
         // The material start is a plain string field, not a member of a record. The whole variable
         // is replaced.
@@ -234,12 +234,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void Editve_FenviVo_do_Enter(object sender, System.EventArgs e) {
+    private void Editve_FenviVo_do_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void Editve_FenviVo_do_Validated(object sender, System.EventArgs e) {
+    private void Editve_FenviVo_do_Validated(object sender, System.EventArgs e) {
       if (executionControl.BindControls && Editve_FenviVo_do.Enabled && !Editve_FenviVo_do.ReadOnly && Editve_FenviVo_do.IsUserModified) {
         ve_FenviVo_do  = ((System.Windows.Forms.Control)Editve_FenviVo_do).Text;
       }
@@ -248,12 +248,12 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void ButtonEmpty_Name_Enter(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void ButtonEmpty_Name_Validated(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_Validated(object sender, System.EventArgs e) {
       // Buttons hold no value, so their validation only records the position and runs the flow.
       executionControl.PreviousControl = ButtonEmpty_Name;
       executionControl.CurrentControl = this.ActiveControl;
@@ -261,7 +261,7 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
     }
     
     #pragma warning disable
-    partial void ButtonEmpty_Name_Click(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_Click(object sender, System.EventArgs e) {
       // Every button click refocuses the field that was active before the button took focus. This
       // must come before the re-entry mark and the queued event, so that the event is handled as
       // if it came from that field and not from the button. If no field has been left yet, focus
@@ -279,19 +279,19 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
     }
     #pragma warning restore
     
-    partial void ButtonEmpty_Name_1_Enter(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_1_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void ButtonEmpty_Name_1_Validated(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_1_Validated(object sender, System.EventArgs e) {
       executionControl.PreviousControl = ButtonEmpty_Name_1;
       executionControl.CurrentControl = this.ActiveControl;
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
     #pragma warning disable
-    partial void ButtonEmpty_Name_1_Click(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_1_Click(object sender, System.EventArgs e) {
       if (executionControl.PreviousControl != null) global::KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
       executionControl.SetReentryToPreviousControl();
       global::KMPRuntime.Lang.Keyboard.KeyPut(global::KMPRuntime.Lang.EventDefs.EventUserAction5);
@@ -299,19 +299,19 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
     }
     #pragma warning restore
     
-    partial void ButtonEmpty_Name_2_Enter(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_2_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void ButtonEmpty_Name_2_Validated(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_2_Validated(object sender, System.EventArgs e) {
       executionControl.PreviousControl = ButtonEmpty_Name_2;
       executionControl.CurrentControl = this.ActiveControl;
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
     #pragma warning disable
-    partial void ButtonEmpty_Name_2_Click(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_2_Click(object sender, System.EventArgs e) {
       if (executionControl.PreviousControl != null) global::KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
       executionControl.SetReentryToPreviousControl();
       global::KMPRuntime.Lang.Keyboard.KeyPut(global::KMPRuntime.Lang.EventDefs.EventUserAction5);
@@ -319,19 +319,19 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
     }
     #pragma warning restore
     
-    partial void ButtonEmpty_Name_3_Enter(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_3_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void ButtonEmpty_Name_3_Validated(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_3_Validated(object sender, System.EventArgs e) {
       executionControl.PreviousControl = ButtonEmpty_Name_3;
       executionControl.CurrentControl = this.ActiveControl;
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
     #pragma warning disable
-    partial void ButtonEmpty_Name_3_Click(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_3_Click(object sender, System.EventArgs e) {
       if (executionControl.PreviousControl != null) global::KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
       executionControl.SetReentryToPreviousControl();
       global::KMPRuntime.Lang.Keyboard.KeyPut(global::KMPRuntime.Lang.EventDefs.EventUserAction5);
@@ -339,19 +339,19 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
     }
     #pragma warning restore
     
-    partial void ButtonEmpty_Name_4_Enter(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_4_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void ButtonEmpty_Name_4_Validated(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_4_Validated(object sender, System.EventArgs e) {
       executionControl.PreviousControl = ButtonEmpty_Name_4;
       executionControl.CurrentControl = this.ActiveControl;
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
     #pragma warning disable
-    partial void ButtonEmpty_Name_4_Click(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_4_Click(object sender, System.EventArgs e) {
       if (executionControl.PreviousControl != null) global::KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
       executionControl.SetReentryToPreviousControl();
       global::KMPRuntime.Lang.Keyboard.KeyPut(global::KMPRuntime.Lang.EventDefs.EventUserAction5);
@@ -359,19 +359,19 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
     }
     #pragma warning restore
     
-    partial void ButtonEmpty_Name_5_Enter(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_5_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void ButtonEmpty_Name_5_Validated(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_5_Validated(object sender, System.EventArgs e) {
       executionControl.PreviousControl = ButtonEmpty_Name_5;
       executionControl.CurrentControl = this.ActiveControl;
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
     #pragma warning disable
-    partial void ButtonEmpty_Name_5_Click(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_5_Click(object sender, System.EventArgs e) {
       if (executionControl.PreviousControl != null) global::KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
       executionControl.SetReentryToPreviousControl();
       global::KMPRuntime.Lang.Keyboard.KeyPut(global::KMPRuntime.Lang.EventDefs.EventUserAction5);
@@ -379,19 +379,19 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
     }
     #pragma warning restore
     
-    partial void ButtonEmpty_Name_6_Enter(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_6_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void ButtonEmpty_Name_6_Validated(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_6_Validated(object sender, System.EventArgs e) {
       executionControl.PreviousControl = ButtonEmpty_Name_6;
       executionControl.CurrentControl = this.ActiveControl;
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
     #pragma warning disable
-    partial void ButtonEmpty_Name_6_Click(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_6_Click(object sender, System.EventArgs e) {
       if (executionControl.PreviousControl != null) global::KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
       executionControl.SetReentryToPreviousControl();
       global::KMPRuntime.Lang.Keyboard.KeyPut(global::KMPRuntime.Lang.EventDefs.EventUserAction5);
@@ -399,19 +399,19 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
     }
     #pragma warning restore
     
-    partial void ButtonEmpty_Name_7_Enter(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_7_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void ButtonEmpty_Name_7_Validated(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_7_Validated(object sender, System.EventArgs e) {
       executionControl.PreviousControl = ButtonEmpty_Name_7;
       executionControl.CurrentControl = this.ActiveControl;
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
     #pragma warning disable
-    partial void ButtonEmpty_Name_7_Click(object sender, System.EventArgs e) {
+    private void ButtonEmpty_Name_7_Click(object sender, System.EventArgs e) {
       if (executionControl.PreviousControl != null) global::KMPRuntime.Lang.Runtime.Focus(executionControl.PreviousControl);
       executionControl.SetReentryToPreviousControl();
       global::KMPRuntime.Lang.Keyboard.KeyPut(global::KMPRuntime.Lang.EventDefs.EventUserAction5);
@@ -419,76 +419,76 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
     }
     #pragma warning restore
     
-    partial void RadioPanelve_KLUCZ_Enter(object sender, System.EventArgs e) {
+    private void RadioPanelve_KLUCZ_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void RadioPanelve_KLUCZ_Validated(object sender, System.EventArgs e) {
+    private void RadioPanelve_KLUCZ_Validated(object sender, System.EventArgs e) {
       executionControl.PreviousControl = RadioPanelve_KLUCZ;
       executionControl.CurrentControl = this.ActiveControl;
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void RadioPanelve_KLUCZ_CheckedChanged(object sender, System.EventArgs e) {
+    private void RadioPanelve_KLUCZ_CheckedChanged(object sender, System.EventArgs e) {
       // The sort key follows the radio panel on every check change, without the binding, enabled
       // or modified tests used by the edit boxes. A programmatic change to the panel therefore
       // also updates the model.
       ve_KLUCZ = RadioPanelve_KLUCZ.Value;
     }
     
-    partial void RadioPanelve_Szerokosc_Enter(object sender, System.EventArgs e) {
+    private void RadioPanelve_Szerokosc_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void RadioPanelve_Szerokosc_Validated(object sender, System.EventArgs e) {
+    private void RadioPanelve_Szerokosc_Validated(object sender, System.EventArgs e) {
       executionControl.PreviousControl = RadioPanelve_Szerokosc;
       executionControl.CurrentControl = this.ActiveControl;
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void RadioPanelve_Szerokosc_CheckedChanged(object sender, System.EventArgs e) {
+    private void RadioPanelve_Szerokosc_CheckedChanged(object sender, System.EventArgs e) {
       // The width follows the panel directly, the same way as the sort key.
       ve_Szerokosc = RadioPanelve_Szerokosc.Value;
     }
     
-    partial void RadioPanelve_Dokumenty_Enter(object sender, System.EventArgs e) {
+    private void RadioPanelve_Dokumenty_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("");
     }
     
-    partial void RadioPanelve_Dokumenty_Validated(object sender, System.EventArgs e) {
+    private void RadioPanelve_Dokumenty_Validated(object sender, System.EventArgs e) {
       executionControl.PreviousControl = RadioPanelve_Dokumenty;
       executionControl.CurrentControl = this.ActiveControl;
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void RadioPanelve_Dokumenty_CheckedChanged(object sender, System.EventArgs e) {
+    private void RadioPanelve_Dokumenty_CheckedChanged(object sender, System.EventArgs e) {
       // The document type follows the panel directly, the same way as the sort key.
       ve_Dokumenty = RadioPanelve_Dokumenty.Value;
     }
     
-    partial void CheckBoxve_niezdef_syzlec_Tak_Nie_P_Enter(object sender, System.EventArgs e) {
+    private void CheckBoxve_niezdef_syzlec_Tak_Nie_P_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       // This hint is shown on entry because the underlying field is a yes or no value where blank
       // counts as no.
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
     }
     
-    partial void CheckBoxve_niezdef_syzlec_Tak_Nie_P_Validated(object sender, System.EventArgs e) {
+    private void CheckBoxve_niezdef_syzlec_Tak_Nie_P_Validated(object sender, System.EventArgs e) {
       executionControl.PreviousControl = CheckBoxve_niezdef_syzlec_Tak_Nie_P;
       executionControl.CurrentControl = this.ActiveControl;
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);
     }
     
-    partial void CheckBoxve_niezdef_syzlec_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e) {
+    private void CheckBoxve_niezdef_syzlec_Tak_Nie_P_CheckedChanged(object sender, System.EventArgs e) {
       // The checkbox state is copied on every change, programmatic ones included, with no binding
       // check.
       ve_niezdef_syzlec.Tak_Nie_P = ((System.Windows.Forms.CheckBox)CheckBoxve_niezdef_syzlec_Tak_Nie_P).Checked;
     }
     
-    partial void CheckBoxve_suma_ilosci_Tak_Nie_P_Enter(object sender, System.EventArgs e) {
+    private void CheckBoxve_suma_ilosci_Tak_Nie_P_Enter(object sender, System.EventArgs e) {
       executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
       // The same yes, no or blank hint as the field above.
       if (executionControl.HasControlChanged()) Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
@@ -498,7 +498,7 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
     /// No CheckedChanged handler exists here for the quantity total box, so only validation and the
     /// flow run on it.
     /// </summary>
-    partial void CheckBoxve_suma_ilosci_Tak_Nie_P_Validated(object sender, System.EventArgs e) {
+    private void CheckBoxve_suma_ilosci_Tak_Nie_P_Validated(object sender, System.EventArgs e) {
       executionControl.PreviousControl = CheckBoxve_suma_ilosci_Tak_Nie_P;
       executionControl.CurrentControl = this.ActiveControl;
       executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, this.ActiveControl);

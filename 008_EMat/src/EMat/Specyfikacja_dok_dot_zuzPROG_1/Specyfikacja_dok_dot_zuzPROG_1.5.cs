@@ -10,83 +10,25 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1 {
     /// Obiekt pola interfejsu użytkownika: formularz
     /// </summary>
     public partial class Specyfikacja_dok_dot_zuzPROG_1 : System.Windows.Forms.Form, AllPrograms.ISpecyfikacja_dok_dot_zuzPROG_1 {
-        private KMPRuntime.UI.WideLabel LabelAktualny_okres_jalbetowy;
         /// <summary>
         /// Shows the current period only: it is disabled and out of the tab order, like the name
         /// and year fields beside it.
         /// </summary>
-        private KMPRuntime.UI.NumberEditor EdittableParEmatLink81_Miesiac;
-        private KMPRuntime.UI.TextEditor Editv_Nazwa_mies_biez_Nazwa_miesiaca;
-        private KMPRuntime.UI.NumberEditor EdittableParEmatLink81_Rok_Rok;
-        private KMPRuntime.UI.WideLabel Labelrok;
-        private KMPRuntime.UI.WideLabel LabelWyszczegolnienie;
-        private KMPRuntime.UI.WideLabel Labelod;
-        private KMPRuntime.UI.WideLabel Labeldo;
-        private KMPRuntime.UI.WideLabel LabelMiesiac_jalbetowy;
         /// <summary>
         /// Month editors accept 0 to 99, not 1 to 12, so any narrower month check has to happen
         /// outside the control.
         /// </summary>
-        private KMPRuntime.UI.NumberEditor Editve_miesiac_od_Miesiac;
-        private KMPRuntime.UI.TextEditor Editv_Nazwa_miesiaca_od_Nazwa_miesiaca;
-        private KMPRuntime.UI.NumberEditor Editve_miesiac_do_Miesiac;
-        private KMPRuntime.UI.TextEditor Editv_Nazwa_miesiaca_do_Nazwa_miesiaca;
-        private KMPRuntime.UI.WideLabel LabelData_realizacji;
-        private KMPRuntime.UI.DateEditor Editve_data_real_od_Data;
-        private KMPRuntime.UI.DateEditor Editve_data_real_do_Data;
-        private KMPRuntime.UI.WideLabel LabelSymbol_zakladu;
-        private KMPRuntime.UI.NumberEditor Editve_SyZak_od_SY_zakladu_Z;
-        private KMPRuntime.UI.NumberEditor Editve_SyZak_do_SY_zakladu_Z;
-        private KMPRuntime.UI.WideLabel LabelSymbol_konta_MPK;
-        private KMPRuntime.UI.NumberEditor Editve_MPK1_od_Konto_synt_;
-        private KMPRuntime.UI.NumberEditor Editve_MPK2_od_Konto_subs_;
-        private KMPRuntime.UI.NumberEditor Editve_MPK3_od_Konto_anal_;
-        private KMPRuntime.UI.NumberEditor Editve_MPK1_do_Konto_synt_;
-        private KMPRuntime.UI.NumberEditor Editve_MPK2_do_Konto_subs_;
-        private KMPRuntime.UI.NumberEditor Editve_MPK3_do_Konto_anal_;
-        private KMPRuntime.UI.WideLabel LabelSymbol_zlecenia;
         /// <summary>
         /// The order symbol masks allow 15 characters; the stock item masks allow 25.
         /// </summary>
-        private KMPRuntime.UI.TextEditor Editve_SyZlec_od_Zlecenie_Z;
-        private KMPRuntime.UI.TextEditor Editve_SyZlec_do_Zlecenie_Z;
-        private KMPRuntime.UI.WideLabel LabelSymbol_asortymentu;
-        private KMPRuntime.UI.TextEditor Editve_FenviVo_od;
-        private KMPRuntime.UI.TextEditor Editve_FenviVo_do;
-        private KMPRuntime.UI.WideLabel Labelsymbolem_zlecenia;
-        private KMPRuntime.UI.WideButton ButtonEmpty_Name;
-        private KMPRuntime.UI.WideButton ButtonEmpty_Name_1;
-        private KMPRuntime.UI.WideButton ButtonEmpty_Name_2;
-        private KMPRuntime.UI.WideButton ButtonEmpty_Name_3;
-        private KMPRuntime.UI.WideButton ButtonEmpty_Name_4;
-        private KMPRuntime.UI.WideButton ButtonEmpty_Name_5;
-        private KMPRuntime.UI.WideButton ButtonEmpty_Name_6;
-        private KMPRuntime.UI.WideButton ButtonEmpty_Name_7;
-        private KMPRuntime.UI.MultiRadioButton RadioPanelve_KLUCZ;
-        private KMPRuntime.UI.MultiRadioButton RadioPanelve_Szerokosc;
-        private KMPRuntime.UI.MultiRadioButton RadioPanelve_Dokumenty;
-        private KMPRuntime.UI.ExtendedCheckBox CheckBoxve_niezdef_syzlec_Tak_Nie_P;
-        private KMPRuntime.UI.ExtendedCheckBox CheckBoxve_suma_ilosci_Tak_Nie_P;
-        private KMPRuntime.UI.ExtendedPanel PanelEmpty_Name;
-        private KMPRuntime.UI.ExtendedPanel PanelEmpty_Name_1;
-        private KMPRuntime.UI.ExtendedPanel PanelEmpty_Name_2;
-        private KMPRuntime.UI.ExtendedPanel PanelEmpty_Name_3;
-        private KMPRuntime.UI.ExtendedPanel PanelEmpty_Name_4;
-        private KMPRuntime.UI.ExtendedPanel PanelEmpty_Name_5;
-        private KMPRuntime.UI.ExtendedPanel PanelEmpty_Name_6;
-        private KMPRuntime.UI.ExtendedPanel PanelEmpty_Name_7;
-        private KMPRuntime.UI.WideButton ButtonOK;
-        private KMPRuntime.UI.WideButton ButtonAnuluj;
         /// <summary>
         /// Sits off-screen at (-500, -500) with tab index 110, above every field's, so tabbing past
         /// the last field lands here and raises its Enter handler before the cycle wraps.
         /// </summary>
-        private KMPRuntime.UI.CursorParkControl recordFinalizeControl;
         /// <summary>
         /// Also off-screen but with tab index 0, so it comes first in the tab order; it has no
         /// event handlers.
         /// </summary>
-        private KMPRuntime.UI.CursorParkControl recordInitControl;
 
         /// <summary>
         /// Controls are added in reverse visual order. WinForms draws the first added control on

@@ -582,7 +582,7 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 		}
 
 		/// <summary>
-		/// Wraps the handlerUpdate_v_il_poz field. Subscribers are called with the form as sender.
+		/// Wraps the changed_v_il_poz field. Subscribers are called with the form as sender.
 		/// </summary>
 		public event System.EventHandler eventUpdate_v_il_poz
 		{
@@ -590,86 +590,86 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 			// Adding and removing handlers are therefore serialized with each other and with any
 			// lock(this) on the form.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { handlerUpdate_v_il_poz += value; }
+			add { changed_v_il_poz += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { handlerUpdate_v_il_poz -= value; }
+			remove { changed_v_il_poz -= value; }
 		}
 		public event System.EventHandler eventUpdate_v_il_zlec
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { handlerUpdate_v_il_zlec += value; }
+			add { changed_v_il_zlec += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { handlerUpdate_v_il_zlec -= value; }
+			remove { changed_v_il_zlec -= value; }
 		}
 		public event System.EventHandler eventUpdate_v_il_stan
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { handlerUpdate_v_il_stan += value; }
+			add { changed_v_il_stan += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { handlerUpdate_v_il_stan -= value; }
+			remove { changed_v_il_stan -= value; }
 		}
 		public event System.EventHandler eventUpdate_v_il_part
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { handlerUpdate_v_il_part += value; }
+			add { changed_v_il_part += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { handlerUpdate_v_il_part -= value; }
+			remove { changed_v_il_part -= value; }
 		}
 		public event System.EventHandler eventUpdate_v_il_anal_MPK
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { handlerUpdate_v_il_anal_MPK += value; }
+			add { changed_v_il_anal_MPK += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { handlerUpdate_v_il_anal_MPK -= value; }
+			remove { changed_v_il_anal_MPK -= value; }
 		}
 		public event System.EventHandler eventUpdate_v_il_subs_MPK
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { handlerUpdate_v_il_subs_MPK += value; }
+			add { changed_v_il_subs_MPK += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { handlerUpdate_v_il_subs_MPK -= value; }
+			remove { changed_v_il_subs_MPK -= value; }
 		}
 		public event System.EventHandler eventUpdate_v_il_synt_MPK
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { handlerUpdate_v_il_synt_MPK += value; }
+			add { changed_v_il_synt_MPK += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { handlerUpdate_v_il_synt_MPK -= value; }
+			remove { changed_v_il_synt_MPK -= value; }
 		}
 		public event System.EventHandler eventUpdate_v_il_anal_URK
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { handlerUpdate_v_il_anal_URK += value; }
+			add { changed_v_il_anal_URK += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { handlerUpdate_v_il_anal_URK -= value; }
+			remove { changed_v_il_anal_URK -= value; }
 		}
 		public event System.EventHandler eventUpdate_v_il_subs_URK
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { handlerUpdate_v_il_subs_URK += value; }
+			add { changed_v_il_subs_URK += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { handlerUpdate_v_il_subs_URK -= value; }
+			remove { changed_v_il_subs_URK -= value; }
 		}
 		public event System.EventHandler eventUpdate_v_il_synt_URK
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { handlerUpdate_v_il_synt_URK += value; }
+			add { changed_v_il_synt_URK += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { handlerUpdate_v_il_synt_URK -= value; }
+			remove { changed_v_il_synt_URK -= value; }
 		}
 		public event System.EventHandler eventUpdate_vs_pocz_str
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { handlerUpdate_vs_pocz_str += value; }
+			add { changed_vs_pocz_str += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { handlerUpdate_vs_pocz_str -= value; }
+			remove { changed_vs_pocz_str -= value; }
 		}
 		public event System.EventHandler eventUpdate_vs_poziom
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { handlerUpdate_vs_poziom += value; }
+			add { changed_vs_poziom += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { handlerUpdate_vs_poziom -= value; }
+			remove { changed_vs_poziom -= value; }
 		}
 		/// <summary>
 		/// Fired by the v_NIEZ_MATER setter only when the value actually changes, either directly

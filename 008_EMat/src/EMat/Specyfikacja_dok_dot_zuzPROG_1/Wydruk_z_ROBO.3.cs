@@ -221,13 +221,13 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-            aarp = (EventHandler)Delegate.Combine(aarp, value);
+            handlerUpdate_v_ILE_MPK_1 = (EventHandler)Delegate.Combine(handlerUpdate_v_ILE_MPK_1, value);
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-            aarp = (EventHandler)Delegate.Remove(aarp, value);
+            handlerUpdate_v_ILE_MPK_1 = (EventHandler)Delegate.Remove(handlerUpdate_v_ILE_MPK_1, value);
         }
 
     }
@@ -236,13 +236,13 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-            aarq = (EventHandler)Delegate.Combine(aarq, value);
+            handlerUpdate_v_NIEZ_OGOLEM = (EventHandler)Delegate.Combine(handlerUpdate_v_NIEZ_OGOLEM, value);
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-            aarq = (EventHandler)Delegate.Remove(aarq, value);
+            handlerUpdate_v_NIEZ_OGOLEM = (EventHandler)Delegate.Remove(handlerUpdate_v_NIEZ_OGOLEM, value);
         }
 
     }
@@ -251,13 +251,13 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-            aarr = (EventHandler)Delegate.Combine(aarr, value);
+            handlerUpdate_v_ILE_OGOLEM = (EventHandler)Delegate.Combine(handlerUpdate_v_ILE_OGOLEM, value);
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-            aarr = (EventHandler)Delegate.Remove(aarr, value);
+            handlerUpdate_v_ILE_OGOLEM = (EventHandler)Delegate.Remove(handlerUpdate_v_ILE_OGOLEM, value);
         }
 
     }
@@ -266,13 +266,13 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-            aars = (EventHandler)Delegate.Combine(aars, value);
+            handlerUpdate_v_asortyment = (EventHandler)Delegate.Combine(handlerUpdate_v_asortyment, value);
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-            aars = (EventHandler)Delegate.Remove(aars, value);
+            handlerUpdate_v_asortyment = (EventHandler)Delegate.Remove(handlerUpdate_v_asortyment, value);
         }
 
     }
@@ -318,16 +318,16 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
         tableFenterenLink33.RoAs.eventUpdate_SY_RD_asortymentu_Z += BindControls;
         tableFenterenLink33.Jemi1.eventUpdate_Jednostka_miary += BindControls;
         tableFenterenLink33.JeMiW.eventUpdate_Przel_jedn_miary += BindControls;
-        this.aaqq += BindControls;
-        this.aaqr += BindControls;
-        this.aaqs += BindControls;
-        this.aaqt += BindControls;
-        this.aaqu += BindControls;
-        this.aaqv += BindControls;
-        this.aaqw += BindControls;
-        this.aaqx += BindControls;
-        this.aaqy += BindControls;
-        this.aaqz += BindControls;
+        this.eventUpdate_v_il_poz += BindControls;
+        this.eventUpdate_v_il_zlec += BindControls;
+        this.eventUpdate_v_il_stan += BindControls;
+        this.eventUpdate_v_il_part += BindControls;
+        this.eventUpdate_v_il_anal_MPK += BindControls;
+        this.eventUpdate_v_il_subs_MPK += BindControls;
+        this.eventUpdate_v_il_synt_MPK += BindControls;
+        this.eventUpdate_v_il_anal_URK += BindControls;
+        this.eventUpdate_v_il_subs_URK += BindControls;
+        this.eventUpdate_v_il_synt_URK += BindControls;
         v_war_ZLEC.eventUpdate_wartosc += BindControls;
         v_war_STAN.eventUpdate_wartosc += BindControls;
         v_war_PART.eventUpdate_wartosc += BindControls;
@@ -338,39 +338,39 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
         v_war_SUBS_URK.eventUpdate_wartosc += BindControls;
         v_war_SYNT_URK.eventUpdate_wartosc += BindControls;
         v_war_WYDR.eventUpdate_wartosc += BindControls;
-        this.aara += BindControls;
-        this.aarb += BindControls;
+        this.eventUpdate_vs_pocz_str += BindControls;
+        this.eventUpdate_vs_poziom += BindControls;
         v_ILO_MATER.eventUpdate_ilosc += BindControls;
         v_WAR_MATER.eventUpdate_wartosc += BindControls;
-        this.aarc += BindControls;
-        this.aard += BindControls;
+        this.eventUpdate_v_NIEZ_MATER += BindControls;
+        this.eventUpdate_v_ILE_MATER += BindControls;
         v_ILO_ZLEC.eventUpdate_ilosc += BindControls;
         v_WAR_ZLEC_1.eventUpdate_wartosc += BindControls;
-        this.aare += BindControls;
-        this.aarf += BindControls;
-        this.aarg += BindControls;
+        this.eventUpdate_v_NIEZ_ZLEC += BindControls;
+        this.eventUpdate_v_ILE_ZLEC += BindControls;
+        this.eventUpdate_v_druk_ZLEC += BindControls;
         v_ILO_PART.eventUpdate_ilosc += BindControls;
         v_WAR_PART_1.eventUpdate_wartosc += BindControls;
-        this.aarh += BindControls;
-        this.aari += BindControls;
+        this.eventUpdate_v_NIEZ_PART += BindControls;
+        this.eventUpdate_v_ILE_PART += BindControls;
         v_ILO_MPK_3.eventUpdate_ilosc += BindControls;
         v_WAR_MPK_3.eventUpdate_wartosc += BindControls;
-        this.aarj += BindControls;
-        this.aark += BindControls;
-        this.aarl += BindControls;
+        this.eventUpdate_v_NIEZ_MPK_3 += BindControls;
+        this.eventUpdate_v_ILE_MPK_3 += BindControls;
+        this.eventUpdate_v_Druk_MPK_3 += BindControls;
         v_ILO_MPK_2.eventUpdate_ilosc += BindControls;
         v_WAR_MPK_2.eventUpdate_wartosc += BindControls;
-        this.aarm += BindControls;
-        this.aarn += BindControls;
+        this.eventUpdate_v_NIEZ_MPK_2 += BindControls;
+        this.eventUpdate_v_ILE_MPK_2 += BindControls;
         v_ILO_MPK_1.eventUpdate_ilosc += BindControls;
         v_WAR_MPK_1.eventUpdate_wartosc += BindControls;
-        this.aaro += BindControls;
-        this.aarp += BindControls;
+        this.eventUpdate_v_NIEZ_MPK_1 += BindControls;
+        this.eventUpdate_v_ILE_MPK_1 += BindControls;
         v_ILO_OGOLEM.eventUpdate_ilosc += BindControls;
         v_WAR_OGOLEM.eventUpdate_wartosc += BindControls;
-        this.aarq += BindControls;
-        this.aarr += BindControls;
-        this.aars += BindControls;
+        this.eventUpdate_v_NIEZ_OGOLEM += BindControls;
+        this.eventUpdate_v_ILE_OGOLEM += BindControls;
+        this.eventUpdate_v_asortyment += BindControls;
         // This subscribes to an event on an object that outlives this form. If it is not removed,
         // the form stays referenced and keeps rebinding after it closes.
         parent.parent.parent.eventUpdate_v_Fenvivo_Pic += BindControls;
@@ -415,16 +415,16 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
         tableFenterenLink33.RoAs.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
         tableFenterenLink33.Jemi1.eventUpdate_Jednostka_miary -= BindControls;
         tableFenterenLink33.JeMiW.eventUpdate_Przel_jedn_miary -= BindControls;
-        this.aaqq -= BindControls;
-        this.aaqr -= BindControls;
-        this.aaqs -= BindControls;
-        this.aaqt -= BindControls;
-        this.aaqu -= BindControls;
-        this.aaqv -= BindControls;
-        this.aaqw -= BindControls;
-        this.aaqx -= BindControls;
-        this.aaqy -= BindControls;
-        this.aaqz -= BindControls;
+        this.eventUpdate_v_il_poz -= BindControls;
+        this.eventUpdate_v_il_zlec -= BindControls;
+        this.eventUpdate_v_il_stan -= BindControls;
+        this.eventUpdate_v_il_part -= BindControls;
+        this.eventUpdate_v_il_anal_MPK -= BindControls;
+        this.eventUpdate_v_il_subs_MPK -= BindControls;
+        this.eventUpdate_v_il_synt_MPK -= BindControls;
+        this.eventUpdate_v_il_anal_URK -= BindControls;
+        this.eventUpdate_v_il_subs_URK -= BindControls;
+        this.eventUpdate_v_il_synt_URK -= BindControls;
         v_war_ZLEC.eventUpdate_wartosc -= BindControls;
         v_war_STAN.eventUpdate_wartosc -= BindControls;
         v_war_PART.eventUpdate_wartosc -= BindControls;
@@ -435,39 +435,39 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
         v_war_SUBS_URK.eventUpdate_wartosc -= BindControls;
         v_war_SYNT_URK.eventUpdate_wartosc -= BindControls;
         v_war_WYDR.eventUpdate_wartosc -= BindControls;
-        this.aara -= BindControls;
-        this.aarb -= BindControls;
+        this.eventUpdate_vs_pocz_str -= BindControls;
+        this.eventUpdate_vs_poziom -= BindControls;
         v_ILO_MATER.eventUpdate_ilosc -= BindControls;
         v_WAR_MATER.eventUpdate_wartosc -= BindControls;
-        this.aarc -= BindControls;
-        this.aard -= BindControls;
+        this.eventUpdate_v_NIEZ_MATER -= BindControls;
+        this.eventUpdate_v_ILE_MATER -= BindControls;
         v_ILO_ZLEC.eventUpdate_ilosc -= BindControls;
         v_WAR_ZLEC_1.eventUpdate_wartosc -= BindControls;
-        this.aare -= BindControls;
-        this.aarf -= BindControls;
-        this.aarg -= BindControls;
+        this.eventUpdate_v_NIEZ_ZLEC -= BindControls;
+        this.eventUpdate_v_ILE_ZLEC -= BindControls;
+        this.eventUpdate_v_druk_ZLEC -= BindControls;
         v_ILO_PART.eventUpdate_ilosc -= BindControls;
         v_WAR_PART_1.eventUpdate_wartosc -= BindControls;
-        this.aarh -= BindControls;
-        this.aari -= BindControls;
+        this.eventUpdate_v_NIEZ_PART -= BindControls;
+        this.eventUpdate_v_ILE_PART -= BindControls;
         v_ILO_MPK_3.eventUpdate_ilosc -= BindControls;
         v_WAR_MPK_3.eventUpdate_wartosc -= BindControls;
-        this.aarj -= BindControls;
-        this.aark -= BindControls;
-        this.aarl -= BindControls;
+        this.eventUpdate_v_NIEZ_MPK_3 -= BindControls;
+        this.eventUpdate_v_ILE_MPK_3 -= BindControls;
+        this.eventUpdate_v_Druk_MPK_3 -= BindControls;
         v_ILO_MPK_2.eventUpdate_ilosc -= BindControls;
         v_WAR_MPK_2.eventUpdate_wartosc -= BindControls;
-        this.aarm -= BindControls;
-        this.aarn -= BindControls;
+        this.eventUpdate_v_NIEZ_MPK_2 -= BindControls;
+        this.eventUpdate_v_ILE_MPK_2 -= BindControls;
         v_ILO_MPK_1.eventUpdate_ilosc -= BindControls;
         v_WAR_MPK_1.eventUpdate_wartosc -= BindControls;
-        this.aaro -= BindControls;
-        this.aarp -= BindControls;
+        this.eventUpdate_v_NIEZ_MPK_1 -= BindControls;
+        this.eventUpdate_v_ILE_MPK_1 -= BindControls;
         v_ILO_OGOLEM.eventUpdate_ilosc -= BindControls;
         v_WAR_OGOLEM.eventUpdate_wartosc -= BindControls;
-        this.aarq -= BindControls;
-        this.aarr -= BindControls;
-        this.aars -= BindControls;
+        this.eventUpdate_v_NIEZ_OGOLEM -= BindControls;
+        this.eventUpdate_v_ILE_OGOLEM -= BindControls;
+        this.eventUpdate_v_asortyment -= BindControls;
         parent.parent.parent.eventUpdate_v_Fenvivo_Pic -= BindControls;
     }
     # endregion

@@ -57,9 +57,9 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 				// The MPK grouping values are copied only when the key mode is "K". In any other
 				// mode they stay 0, so the MPK levels never change and never cause a subtotal
 				// break.
-				v_MPK_1.Konto_synt_ = ( (Strings.StrEquals(parent.parent.parent.ve_KLUCZ, "K"))?(tableROB_Rozl_zuzyc_mat_.MPK1.Konto_synt_):((Decimal) (0)));
-				v_MPK_2.Konto_subs_ = ( (Strings.StrEquals(parent.parent.parent.ve_KLUCZ, "K"))?(tableROB_Rozl_zuzyc_mat_.MPK2.Konto_subs_):((Decimal) (0)));
-				v_MPK_3.Konto_anal_ = ( (Strings.StrEquals(parent.parent.parent.ve_KLUCZ, "K"))?(tableROB_Rozl_zuzyc_mat_.MPK3.Konto_anal_):((Decimal) (0)));
+				v_MPK_1.Konto_synt_ = ( (Strings.StrEquals(parent.parent.parent.ve_KLUCZ, "K"))?(tableROB_Rozl_zuzyc_mat_.MPK1.Konto_synt_):(0));
+				v_MPK_2.Konto_subs_ = ( (Strings.StrEquals(parent.parent.parent.ve_KLUCZ, "K"))?(tableROB_Rozl_zuzyc_mat_.MPK2.Konto_subs_):(0));
+				v_MPK_3.Konto_anal_ = ( (Strings.StrEquals(parent.parent.parent.ve_KLUCZ, "K"))?(tableROB_Rozl_zuzyc_mat_.MPK3.Konto_anal_):(0));
 				if (DataSource21tableSZakl != null)
 				{
 					// Min and max are given the same plant number, so the lookup asks for exactly
@@ -182,9 +182,9 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 				tableROB_Rozl_zuzyc_mat_.Ilo.ilosc = 0;
 				tableROB_Rozl_zuzyc_mat_.CenaEw.Cena = 0;
 				tableROB_Rozl_zuzyc_mat_.WarEw.wartosc = 0;
-				v_MPK_1.Konto_synt_ = ( (Strings.StrEquals(parent.parent.parent.ve_KLUCZ, "K"))?(tableROB_Rozl_zuzyc_mat_.MPK1.Konto_synt_):((Decimal) (0)));
-				v_MPK_2.Konto_subs_ = ( (Strings.StrEquals(parent.parent.parent.ve_KLUCZ, "K"))?(tableROB_Rozl_zuzyc_mat_.MPK2.Konto_subs_):((Decimal) (0)));
-				v_MPK_3.Konto_anal_ = ( (Strings.StrEquals(parent.parent.parent.ve_KLUCZ, "K"))?(tableROB_Rozl_zuzyc_mat_.MPK3.Konto_anal_):((Decimal) (0)));
+				v_MPK_1.Konto_synt_ = ( (Strings.StrEquals(parent.parent.parent.ve_KLUCZ, "K"))?(tableROB_Rozl_zuzyc_mat_.MPK1.Konto_synt_):(0));
+				v_MPK_2.Konto_subs_ = ( (Strings.StrEquals(parent.parent.parent.ve_KLUCZ, "K"))?(tableROB_Rozl_zuzyc_mat_.MPK2.Konto_subs_):(0));
+				v_MPK_3.Konto_anal_ = ( (Strings.StrEquals(parent.parent.parent.ve_KLUCZ, "K"))?(tableROB_Rozl_zuzyc_mat_.MPK3.Konto_anal_):(0));
 				if (DataSource21tableSZakl != null)
 				{
 					DataSource21tableSZakl.AddQuery("SyZakMin",tableSZaklLink21.PrepareSyZak((Decimal) (tableROB_Rozl_zuzyc_mat_.SyZak.SY_zakladu_Z)));

@@ -43,7 +43,7 @@ namespace EMat.Specyfikacja_dok_dot_zuzPROG_1
 			string newROB_Rozl_zuzyc_mat_FenviVo_SY_asortymentu_Z = tableROB_Rozl_zuzyc_mat_.FenviVo.SY_asortymentu_Z;
 			EdittableROB_Rozl_zuzyc_mat_FenviVo_SY_asortymentu_Z.SetTextIfDifferent(newROB_Rozl_zuzyc_mat_FenviVo_SY_asortymentu_Z);
 
-			Lang.Runtime.UpdateActiveControl(this);
+			KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
 		}
 
 		private void EdittableROB_Rozl_zuzyc_mat_MPK1_Konto_synt__Enter(object sender, EventArgs e)
