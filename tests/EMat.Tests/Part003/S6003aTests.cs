@@ -174,5 +174,84 @@ namespace EMat.Tests.Part003
                 ViewMagicAdmParam.ResetSource();
             }
         }
+
+        [Fact]
+        public void SkroconeZestawienieStanowMag2SqlWritesEachNonEmptyCardWithItsStockOnTheReportDayToThePrintFile()
+        {
+            Repository.Register(typeof(EMat.Skrocone_zest_stanow_Mag2_SQL.Skrocone_zest_stanow_Mag2_SQL));
+            Repository.Register(typeof(EMat.Zestaw_obr_i_st_SQL_PROC.Zestaw_obr_i_st_SQL_PROC));
+            Repository.Register(typeof(EMat.iNazwa_ROB_losowy.iNazwa_ROB_losowy));
+            Repository.Register(typeof(EMat.iKasuj_ROB.iKasuj_ROB));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC),
+                typeof(I_1_Magazyn_PROC), typeof(IDefault_Fenvivo_OD_DOPic_PROC), typeof(IiNazwa_operatora_w_nagl_PROC),
+                typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IStopka_wydruku_EMAT_PROC),
+                typeof(IiNagl_strony_linia_2_PROC), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiDaj_nazwe_miesiaca_nr),
+                typeof(IiKomunikatVerify_PROC), typeof(IiTN_decyzja), typeof(IiNacisnij_klawisz));
+            string file = System.IO.Path.GetTempFileName();
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
+            Fakes.On<I_1_Magazyn_PROC>("Run", (p, a) => { p.PAR_Zaklad.SY_zakladu_Z = 1; p.RET_1_Magazyn = true; p.RET_SyMag.SY_magazynu_Z = 1; });
+            Fakes.On<IDefault_Fenvivo_OD_DOPic_PROC>("Run", (p, a) =>
+            {
+                p.RET_Fenvivo_OD = "";
+                p.RET_Fenvivo_DO = "ZZZZZZZZ";
+                p.RET_PicFenvivoEkranPlusWyrCen = "XXXXXXXXXX";
+            });
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) => { p.RET_Plik_LOS.Pelny_plik = file; p.R_szerokosc_wydruku = (int)a[5]; });
+            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => p.P_szer_wydruku = (int)a[0]);
+            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
+            string parEmat = Temp("parem_t"), cards = Temp("fenrx_t"), plants = Temp("szakl_t"), stores = Temp("smag_t"), kinds = Temp("sroas_t");
+            TableParEmat.SetSource(parEmat);
+            TableFenrarix.SetSource(cards);
+            TableSZakl.SetSource(plants);
+            TableSMag.SetSource(stores);
+            TableSRoAs.SetSource(kinds);
+            DateTime userDate = Users.LoggedUserDate;
+            try
+            {
+                Users.LoggedUserDate = new DateTime(2026, 3, 15);
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2026;
+                par.Miesiac = 3;
+                par.Dl1Czl = 3;
+                par.DFenviVo = 8;
+                par.Insert();
+                new TableSZakl().CreateTable();
+                new TableSMag().CreateTable();
+                new TableSRoAs().CreateTable();
+                new TableFenrarix().CreateTable();
+                // 13 / 130.00 on the first of March (see the graphic twin's test); March itself is TRAN's.
+                Card("QQA00001", "SRUBA SZESCIOKATNA", 10m, 100m, 5m, 50m, 2m, 20m, 7m, 70m);
+                Card("QQB00002", "NAKRETKA PUSTA", 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m);
+
+                var program = (EMat.Skrocone_zest_stanow_Mag2_SQL.Skrocone_zest_stanow_Mag2_SQL)Repository.Provide<ISkrocone_zest_stanow_Mag2_SQL>(null);
+                WithTypist(program.Run, () => program.Visible, EventDefs.EventUserAction1);
+
+                string report = System.IO.File.ReadAllText(file);
+                Assert.True(program.v_bylo_ok);
+                Assert.Equal(new DateTime(2026, 3, 15), program.ve_Dzien.Data);
+                string line = report.Split('\n').Single(l => l.Contains("SRUBA SZESCIOKATNA"));
+                Assert.Contains("QQA00001", line);
+                Assert.Contains("130,00", line);
+                Assert.Contains("13,000", line);
+                Assert.DoesNotContain("NAKRETKA PUSTA", report);
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiObsluga_wydrukow_WYDRUK.Run(" + file));
+            }
+            finally
+            {
+                Users.LoggedUserDate = userDate;
+                Drop("EMATSQL", parEmat);
+                Drop("EMATSQL", cards);
+                Drop("EMATSQL", plants);
+                Drop("EMATSQL", stores);
+                Drop("EMATSQL", kinds);
+                TableParEmat.ResetSource();
+                TableFenrarix.ResetSource();
+                TableSZakl.ResetSource();
+                TableSMag.ResetSource();
+                TableSRoAs.ResetSource();
+                System.IO.File.Delete(file);
+            }
+        }
     }
 }

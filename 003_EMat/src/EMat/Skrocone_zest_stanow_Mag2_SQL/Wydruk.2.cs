@@ -183,7 +183,7 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 		private void InitDatabase()
 		{
 			executionControl.RestoreCurrentMode();
-			tableFenrarix.SetFields("SyZak,SyMag,v_fenviVo,WyrCen,SyGrup,NaMat,CenaEw,IBORRUB,WBORRUB,IBORR,WBORR,IPrz01,IPrz02,IPrz03,IPrz04,IPrz05,IPrz06,IPrz07,IPrz08,IPrz09,IPrz10,IPrz11,IPrz12,IRoz01,IRoz02,IRoz03,IRoz04,IRoz05,IRoz06,IRoz07,IRoz08,IRoz09,IRoz10,IRoz11,IRoz12,WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,DzPrz");
+			tableFenrarix.SetFields("SyZak,SyMag,FenviVo,WyrCen,SyGrup,NaMat,CenaEw,IBORRUB,WBORRUB,IBORR,WBORR,IPrz01,IPrz02,IPrz03,IPrz04,IPrz05,IPrz06,IPrz07,IPrz08,IPrz09,IPrz10,IPrz11,IPrz12,IRoz01,IRoz02,IRoz03,IRoz04,IRoz05,IRoz06,IRoz07,IRoz08,IRoz09,IRoz10,IRoz11,IRoz12,WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,DzPrz");
 			tableFenrarix.CreateTable();
 			// Each upper bound is switched off through its Option parameter. The group bounds
 			// apply only for key G, and the name bounds only for keys N or M.
@@ -210,11 +210,11 @@ namespace EMat.Skrocone_zest_stanow_Mag2_SQL
 				DataSourcetableFenrarix.Add("parent_parent_parent_v_RoAs_Do_SY_RD_asortymentu_Z",parent.parent.parent.v_RoAs_Do.SY_RD_asortymentu_Z);
 				DataSourcetableFenrarix.InitSource();
 			}
-			tableROB_ZestawObrIStanowSQLLink64.SetFields("SyZak,SyMag,v_fenviVo,WyrCen,NaGrup,RoAs,Norma,Gatunek,Opis,PrWA,PrIL,RoWA,RoIL,MaxDzReal,Katal,Jemi1,JeMiW");
+			tableROB_ZestawObrIStanowSQLLink64.SetFields("SyZak,SyMag,FenviVo,WyrCen,NaGrup,RoAs,Norma,Gatunek,Opis,PrWA,PrIL,RoWA,RoIL,MaxDzReal,Katal,Jemi1,JeMiW");
 			tableROB_ZestawObrIStanowSQLLink64.CreateTable();
 			// The linked table is filtered to a single item by the site, warehouse, item and price
 			// marker from the current main record.
-			tableROB_ZestawObrIStanowSQLLink64.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (v_fenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
+			tableROB_ZestawObrIStanowSQLLink64.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
 			tableROB_ZestawObrIStanowSQLLink64.SetOrder(tableROB_ZestawObrIStanowSQLLink64.GetKey(1,true));
 			DataSource64tableROB_ZestawObrIStanowSQL = tableROB_ZestawObrIStanowSQLLink64.GetSource();
 		}
