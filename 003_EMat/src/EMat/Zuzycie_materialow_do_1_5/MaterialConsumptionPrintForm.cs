@@ -21,9 +21,9 @@ namespace EMat.Zuzycie_materialow_do_1_5
 	//DATA SEGMENT
 
 	///<summary>
-	///Class MaterialConsumptionPrintForm - window.
+	///Class Wydruk - window.
 	///</summary>
-	public class MaterialConsumptionPrintForm: Form
+	public class Wydruk: Form
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
@@ -450,14 +450,14 @@ namespace EMat.Zuzycie_materialow_do_1_5
 		//-----------------------------------------------------------------------------
 
 		//Class constructor
-		public MaterialConsumptionPrintForm()
+		public Wydruk()
 		{
 			InitializeComponent();
 			RegisterFields();
 		}
 
 		//Class constructor
-		public MaterialConsumptionPrintForm(Prosze_czekac parentControl)
+		public Wydruk(Prosze_czekac parentControl)
 		{
 			InitializeComponent();
 			// The parent must be set before RegisterFields and before anything reads
@@ -1035,10 +1035,10 @@ namespace EMat.Zuzycie_materialow_do_1_5
 		///<summary>
 		///Class initializer.
 		///</summary>
-		public static MaterialConsumptionPrintForm
+		public static Wydruk
 			Provide(Prosze_czekac parentControl)
 		{
-			return new MaterialConsumptionPrintForm(parentControl);
+			return new Wydruk(parentControl);
 		}
 
 		//TASK SEGMENT
@@ -2613,5 +2613,5 @@ namespace EMat.Zuzycie_materialow_do_1_5
 			ResumeLayout(false);
 			PerformLayout();
 		}
-	} //class MaterialConsumptionPrintForm
+	} //class Wydruk
 } //namespace EMat.Zuzycie_materialow_do_1_5

@@ -16,7 +16,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 	/// Closing block of the whole printout: a line before it, the grand total, and two lines after
 	/// it.
 	/// </summary>
-	public class Report_Wydruk_Koniec_wydruku_SYNT : Report.TextOutputForm
+	public class Report_Wydruk_Koniec_wydruku_SYNT : KMPRuntime.Report.TextOutputForm
 	{
 		Wydruk parent;
     
@@ -38,7 +38,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 			return new int[] { 272, 4 };
 		}
 
-		protected override void Generate(Report.OutputRecord record) 
+		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
 TextField(0, 0, 272, 1, (string)record.Data[0]);
 TextField(1, 1, 11, 1, "O g ó ł e m");

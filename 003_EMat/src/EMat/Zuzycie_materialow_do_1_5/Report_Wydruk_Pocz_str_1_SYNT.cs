@@ -16,7 +16,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 	/// Column header block printed once at the top of the first page of the summary printout. It
 	/// has no data fields, so Read restores nothing.
 	/// </summary>
-	public class Report_Wydruk_Pocz_str_1_SYNT : Report.TextOutputForm
+	public class Report_Wydruk_Pocz_str_1_SYNT : KMPRuntime.Report.TextOutputForm
 	{
 		Wydruk parent;
     
@@ -38,7 +38,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 			return new int[] { 272, 8 };
 		}
 
-		protected override void Generate(Report.OutputRecord record) 
+		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
 // Top border of the box. The junction characters sit at columns 23, 30 and 61 and must line up
 // with the separators in the rows below.

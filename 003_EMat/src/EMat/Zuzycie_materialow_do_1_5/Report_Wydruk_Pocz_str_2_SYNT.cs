@@ -16,7 +16,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 	/// Header for continuation pages: page number, a form-feed field, the title line, the second
 	/// header line and the short numbered column row.
 	/// </summary>
-	public class Report_Wydruk_Pocz_str_2_SYNT : Report.TextOutputForm
+	public class Report_Wydruk_Pocz_str_2_SYNT : KMPRuntime.Report.TextOutputForm
 	{
 		Wydruk parent;
     
@@ -38,7 +38,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 			return new int[] { 272, 6 };
 		}
 
-		protected override void Generate(Report.OutputRecord record) 
+		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
 TextField(0, 0, 13, 1, "... c.d. str.");
 // Data[0] is the page number formatted to five characters, right-aligned in columns 13 to 17 so

@@ -16,7 +16,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 	/// Total line for the first assortment level. Its layout is identical to level 2, but it reads
 	/// back into v_czlon_1 and v_Rozch_czl1_WAR.
 	/// </summary>
-	public class Report_Wydruk_Razem_czlon1_SYNT : Report.TextOutputForm
+	public class Report_Wydruk_Razem_czlon1_SYNT : KMPRuntime.Report.TextOutputForm
 	{
 		Wydruk parent;
     
@@ -36,7 +36,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 			return new int[] { 272, 1 };
 		}
 
-		protected override void Generate(Report.OutputRecord record) 
+		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
 // Data[0] is the level-1 assortment part, and it shares columns 1 to 22 with the assortment code
 // on the other lines.

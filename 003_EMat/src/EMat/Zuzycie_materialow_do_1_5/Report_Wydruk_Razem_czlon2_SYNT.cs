@@ -16,7 +16,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 	/// Total line for the second assortment level. It has no group-name column, so Data has only
 	/// four entries.
 	/// </summary>
-	public class Report_Wydruk_Razem_czlon2_SYNT : Report.TextOutputForm
+	public class Report_Wydruk_Razem_czlon2_SYNT : KMPRuntime.Report.TextOutputForm
 	{
 		Wydruk parent;
     
@@ -36,7 +36,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 			return new int[] { 272, 1 };
 		}
 
-		protected override void Generate(Report.OutputRecord record) 
+		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
 // Data[0] is the level-2 assortment part in columns 1 to 22. Read puts it into v_czlon_2 using
 // that field's own format.

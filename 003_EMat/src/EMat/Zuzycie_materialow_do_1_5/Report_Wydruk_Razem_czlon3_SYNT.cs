@@ -16,7 +16,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 	/// Total line for the third assortment level, with the full assortment code, group, group name,
 	/// quantity and value.
 	/// </summary>
-	public class Report_Wydruk_Razem_czlon3_SYNT : Report.TextOutputForm
+	public class Report_Wydruk_Razem_czlon3_SYNT : KMPRuntime.Report.TextOutputForm
 	{
 		Wydruk parent;
     
@@ -36,7 +36,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 			return new int[] { 272, 1 };
 		}
 
-		protected override void Generate(Report.OutputRecord record) 
+		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
 TextField(1, 0, 22, 1, (string)record.Data[0]);
 TextField(24, 0, 6, 1, (string)record.Data[1]);

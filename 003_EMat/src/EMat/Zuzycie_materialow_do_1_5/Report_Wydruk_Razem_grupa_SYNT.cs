@@ -16,7 +16,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 	/// Group total line. The fixed words fill the assortment column, then come the group code,
 	/// group name, quantity and value.
 	/// </summary>
-	public class Report_Wydruk_Razem_grupa_SYNT : Report.TextOutputForm
+	public class Report_Wydruk_Razem_grupa_SYNT : KMPRuntime.Report.TextOutputForm
 	{
 		Wydruk parent;
     
@@ -36,7 +36,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 			return new int[] { 272, 1 };
 		}
 
-		protected override void Generate(Report.OutputRecord record) 
+		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
 // The two fixed words sit at columns 1 and 13, which keeps them inside the first column, before
 // the separator at 23.

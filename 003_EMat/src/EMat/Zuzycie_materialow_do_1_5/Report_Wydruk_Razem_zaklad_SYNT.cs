@@ -15,7 +15,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 	/// <summary>
 	/// Plant total line, with the plant code, quantity and value.
 	/// </summary>
-	public class Report_Wydruk_Razem_zaklad_SYNT : Report.TextOutputForm
+	public class Report_Wydruk_Razem_zaklad_SYNT : KMPRuntime.Report.TextOutputForm
 	{
 		Wydruk parent;
     
@@ -35,7 +35,7 @@ namespace EMat.Zuzycie_materialow_do_1_5
 			return new int[] { 272, 1 };
 		}
 
-		protected override void Generate(Report.OutputRecord record) 
+		protected override void Generate(KMPRuntime.Report.OutputRecord record) 
 		{
 TextField(1, 0, 9, 1, "R a z e m");
 TextField(13, 0, 11, 1, "z a k ł a d");
