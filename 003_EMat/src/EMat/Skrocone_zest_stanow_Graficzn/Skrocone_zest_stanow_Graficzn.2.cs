@@ -145,8 +145,8 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
 			BindControls();
 		}
 		/// <summary>
-		/// Only the "from" assortment triggers a lookup. v_RoAs_Do is wired straight to
-		/// BindControls in RegisterUpdateHandlers.
+		/// The "from" assortment kind only rebinds (this form has no kind lookup); v_RoAs_Do is
+		/// wired straight to BindControls in RegisterUpdateHandlers.
 		/// </summary>
 		private void Update_v_RoAs_Od(Object sender, EventArgs e)
 		{

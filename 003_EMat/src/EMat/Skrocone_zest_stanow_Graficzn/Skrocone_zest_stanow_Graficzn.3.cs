@@ -39,15 +39,12 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
             // Each plain variable gets a getter, a setter, a raw writer that assigns the backing
             // field without going through the property, and a dirty probe. Keep the four pointing
             // at the same variable or reads and writes by name will disagree.
-            reflect.Register(@"ve Druk norme", null, typeof(Boolean), () => ve_Druk_norme, val => ve_Druk_norme = (Boolean)val, val => field_ve_Druk_norme = (Boolean)val, () => isDirty_ve_Druk_norme);
             reflect.Register(@"ve Puste kart", null, typeof(Boolean), () => ve_Puste_kart, val => ve_Puste_kart = (Boolean)val, val => field_ve_Puste_kart = (Boolean)val, () => isDirty_ve_Puste_kart);
             reflect.Register(@"ve Sumuj ilości", null, typeof(Boolean), () => ve_Sumuj_ilosci, val => ve_Sumuj_ilosci = (Boolean)val, val => field_ve_Sumuj_ilosci = (Boolean)val, () => isDirty_ve_Sumuj_ilosci);
             reflect.Register(@"ve Sum Czl 1", null, typeof(Boolean), () => ve_Sum_Czl_1, val => ve_Sum_Czl_1 = (Boolean)val, val => field_ve_Sum_Czl_1 = (Boolean)val, () => isDirty_ve_Sum_Czl_1);
             reflect.Register(@"ve Sum Czl 2", null, typeof(Boolean), () => ve_Sum_Czl_2, val => ve_Sum_Czl_2 = (Boolean)val, val => field_ve_Sum_Czl_2 = (Boolean)val, () => isDirty_ve_Sum_Czl_2);
             reflect.Register(@"ve Sum Czl 3", null, typeof(Boolean), () => ve_Sum_Czl_3, val => ve_Sum_Czl_3 = (Boolean)val, val => field_ve_Sum_Czl_3 = (Boolean)val, () => isDirty_ve_Sum_Czl_3);
             reflect.Register(@"VE Klucz", null, typeof(String), () => VE_Klucz, val => VE_Klucz = (String)val, val => field_VE_Klucz = (String)val, () => isDirty_VE_Klucz);
-            reflect.Register(@"v-druk data przych", null, typeof(Boolean), () => v_druk_data_przych, val => v_druk_data_przych = (Boolean)val, val => field_v_druk_data_przych = (Boolean)val, () => isDirty_v_druk_data_przych);
-            reflect.Register(@"vPodkreslacAsortymeny", null, typeof(Boolean), () => vPodkreslacAsortymeny, val => vPodkreslacAsortymeny = (Boolean)val, val => field_vPodkreslacAsortymeny = (Boolean)val, () => isDirty_vPodkreslacAsortymeny);
             data_ve_SyGrup_od.Register(reflect, @"ve SyGrup od");
             data_ve_SyGrup_do.Register(reflect, @"ve SyGrup do");
             reflect.Register(@"VE fenvivo od", null, typeof(String), () => VE_fenvivo_od, val => VE_fenvivo_od = (String)val, val => field_VE_fenvivo_od = (String)val, () => isDirty_VE_fenvivo_od);
@@ -120,15 +117,12 @@ namespace EMat.Skrocone_zest_stanow_Graficzn
             VE_SyZak.isDirty_SY_zakladu_Z = false;
             VE_SyMag_OD.isDirty_SY_magazynu_Z = false;
             VE_SyMag_DO.isDirty_SY_magazynu_Z = false;
-            isDirty_ve_Druk_norme = false;
             isDirty_ve_Puste_kart = false;
             isDirty_ve_Sumuj_ilosci = false;
             isDirty_ve_Sum_Czl_1 = false;
             isDirty_ve_Sum_Czl_2 = false;
             isDirty_ve_Sum_Czl_3 = false;
             isDirty_VE_Klucz = false;
-            isDirty_v_druk_data_przych = false;
-            isDirty_vPodkreslacAsortymeny = false;
             ve_SyGrup_od.isDirty_SY_GR_asortymentu_Z = false;
             ve_SyGrup_do.isDirty_SY_GR_asortymentu_Z = false;
             isDirty_VE_fenvivo_od = false;

@@ -15,7 +15,6 @@ public partial class Skrocone_zest_stanow_Graficzn :
 
 // format specification
 
-	private const string format_ve_Druk_norme = "X";
 	/// <summary>
 	/// One-position formats, used for the boolean options and for the single-character Key.
 	/// </summary>
@@ -25,8 +24,6 @@ public partial class Skrocone_zest_stanow_Graficzn :
 	private const string format_ve_Sum_Czl_2 = "X";
 	private const string format_ve_Sum_Czl_3 = "X";
 	private const string format_VE_Klucz = "X";
-	private const string format_v_druk_data_przych = "X";
-	private const string format_vPodkreslacAsortymeny = "X";
 	/// <summary>
 	/// The entered symbol bounds are 25 positions wide. v_FenviVo_pic is also 25, but v_FenviVo_od and
 	/// v_FenviVo_do below are 22.
@@ -64,8 +61,6 @@ public partial class Skrocone_zest_stanow_Graficzn :
 
 	public ExecutionControl executionControl;
 	public FieldStack reflect;
-	public bool field_ve_Druk_norme;
-	public bool isDirty_ve_Druk_norme;
 	public bool field_ve_Puste_kart;
 	public bool isDirty_ve_Puste_kart;
 	public bool field_ve_Sumuj_ilosci;
@@ -81,10 +76,6 @@ public partial class Skrocone_zest_stanow_Graficzn :
 	/// declared with the data objects further down.
 	/// </summary>
 	public bool isDirty_VE_Klucz;
-	public bool field_v_druk_data_przych;
-	public bool isDirty_v_druk_data_przych;
-	public bool field_vPodkreslacAsortymeny;
-	public bool isDirty_vPodkreslacAsortymeny;
 	public bool isDirty_VE_fenvivo_od;
 	public bool isDirty_VE_fenvivo_do;
 	public bool isDirty_ve_FenviVo_maska;
@@ -320,22 +311,6 @@ public partial class Skrocone_zest_stanow_Graficzn :
 			"Grupa asortymentu",
 			"Nazwa asortymentu"
 		};
-	/// <summary>
-	/// Tak and Nie here must match the literals returned by v_druk_data_przych_String.
-	/// </summary>
-	public string[] range_v_druk_data_przych
-		= new string[] {
-			"Tak",
-			"Nie"
-		};
-	/// <summary>
-	/// Same pairing with vPodkreslacAsortymeny_String.
-	/// </summary>
-	public string[] range_vPodkreslacAsortymeny
-		= new string[] {
-			"Tak",
-			"Nie"
-		};
 	private LannoDex.DataSY_GR_asortymentu_Z
 		data_ve_SyGrup_od
 		= new LannoDex.DataSY_GR_asortymentu_Z();
@@ -479,51 +454,10 @@ public partial class Skrocone_zest_stanow_Graficzn :
 
 // structure property declaration
 
-	public virtual string Formatve_Druk_norme
-	{
-		get {
-			return format_ve_Druk_norme;
-		}
-	}
+
 
 	[DesignerSerializationVisibility(
 		 DesignerSerializationVisibility.Hidden)]
-	public virtual bool ve_Druk_norme
-	{
-		get {
-			return field_ve_Druk_norme;
-		}
-		set {
-			// Change detection: assigning the value already held neither sets the dirty flag nor
-			// notifies. This setter only ever sets the flag to true and never clears it. The other
-			// boolean properties below follow the same pattern, each with its own flag and relay.
-			if (field_ve_Druk_norme != value) {
-				field_ve_Druk_norme = value;
-				isDirty_ve_Druk_norme = true;
-				// The relay is raised with null as the event arguments. Any handler attached to it
-				// must not read its second parameter.
-				if (bindRelayA != null)
-					bindRelayA(this,
-						null);
-			}
-		}
-	}
-
-	[DesignerSerializationVisibility(
-		 DesignerSerializationVisibility.Hidden)]
-	public virtual string ve_Druk_norme_String
-	{
-		get {
-			return Language.Str(ve_Druk_norme,
-				Formatve_Druk_norme);
-		}
-		// Parsing here uses only the one-character format, with no range table.
-		set {
-			ve_Druk_norme = Language.ValBool(
-				value, Formatve_Druk_norme,
-				null, false);
-		}
-	}
 
 	public virtual string Formatve_Puste_kart
 	{
@@ -757,100 +691,11 @@ public partial class Skrocone_zest_stanow_Graficzn :
 		}
 	}
 
-	public virtual string Formatv_druk_data_przych
-	{
-		get {
-			return format_v_druk_data_przych;
-		}
-	}
 
-	[DesignerSerializationVisibility(
-		 DesignerSerializationVisibility.Hidden)]
-	public virtual bool v_druk_data_przych
-	{
-		get {
-			return field_v_druk_data_przych;
-		}
-		set {
-			if (field_v_druk_data_przych != value) {
-				field_v_druk_data_przych = value;
-				isDirty_v_druk_data_przych = true;
-				if (bindRelayH != null)
-					bindRelayH(this,
-						null);
-			}
-		}
-	}
 
-	[DesignerSerializationVisibility(
-		 DesignerSerializationVisibility.Hidden)]
-	public virtual string v_druk_data_przych_String
-	{
-		get {
-			// These literals are the two entries of range_v_druk_data_przych, and the setter
-			// parses against that same array. Change them together, or a value read here will not
-			// round-trip through the setter.
-			if (v_druk_data_przych)
-				return "Tak";
-			if (!v_druk_data_przych)
-				return "Nie";
-			return "";
-		}
-		// Unlike the plain *_String properties, parsing here is given the Tak/Nie range table. The
-		// last argument is false, as in every ValBool call in this form.
-		set {
-			v_druk_data_przych = Language.ValBool(
-				value, Formatv_druk_data_przych,
-				range_v_druk_data_przych,
-				false);
-		}
-	}
 
-	public virtual string FormatvPodkreslacAsortymeny
-	{
-		get {
-			return format_vPodkreslacAsortymeny;
-		}
-	}
 
-	[DesignerSerializationVisibility(
-		 DesignerSerializationVisibility.Hidden)]
-	public virtual bool vPodkreslacAsortymeny
-	{
-		get {
-			return field_vPodkreslacAsortymeny;
-		}
-		set {
-			if (field_vPodkreslacAsortymeny != value) {
-				field_vPodkreslacAsortymeny = value;
-				isDirty_vPodkreslacAsortymeny = true;
-				if (bindRelayI != null)
-					bindRelayI(this,
-						null);
-			}
-		}
-	}
 
-	[DesignerSerializationVisibility(
-		 DesignerSerializationVisibility.Hidden)]
-	public virtual string vPodkreslacAsortymeny_String
-	{
-		get {
-			// Same round-trip rule as v_druk_data_przych_String: keep these literals identical to
-			// range_vPodkreslacAsortymeny.
-			if (vPodkreslacAsortymeny)
-				return "Tak";
-			if (!vPodkreslacAsortymeny)
-				return "Nie";
-			return "";
-		}
-		set {
-			vPodkreslacAsortymeny = Language.ValBool(
-				value, FormatvPodkreslacAsortymeny,
-				range_vPodkreslacAsortymeny,
-				false);
-		}
-	}
 
 // structure property declaration
 

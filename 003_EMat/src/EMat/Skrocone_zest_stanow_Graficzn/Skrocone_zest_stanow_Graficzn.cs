@@ -497,15 +497,6 @@ namespace EMat.Skrocone_zest_stanow_Graficzn {
 			set { v_Wiele_magazynow_ = value.ValBool("X", null, false); }
 		} 
 	
-		/// <summary>
-		/// Each eventUpdate_ event adds and removes handlers on its own bindRelay delegate field.
-		/// Handlers for the events backed by bindRelayA through bindRelayK are stored here, but
-		/// none of the setters in this file invoke those delegates.
-		/// </summary>
-		public event EventHandler eventUpdate_ve_Druk_norme {
-			add { bindRelayA += value; }
-			remove { bindRelayA -= value; }
-		}
 	
 		public event EventHandler eventUpdate_ve_Puste_kart {
 			add { bindRelayB += value; }
@@ -537,15 +528,7 @@ namespace EMat.Skrocone_zest_stanow_Graficzn {
 			remove { bindRelayG -= value; }
 		}
 	
-		public event EventHandler eventUpdate_v_druk_data_przych {
-			add { bindRelayH += value; }
-			remove { bindRelayH -= value; }
-		}
 	
-		public event EventHandler eventUpdate_vPodkreslacAsortymeny {
-			add { bindRelayI += value; }
-			remove { bindRelayI -= value; }
-		}
 	
 		public event EventHandler eventUpdate_VE_fenvivo_od {
 			add { bindRelayJ += value; }
