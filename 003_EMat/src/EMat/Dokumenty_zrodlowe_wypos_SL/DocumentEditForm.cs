@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace EMat.Dokumenty_zrodlowe_wypos_SL
 {
-    public partial class DocumentEditForm : System.Windows.Forms.Form
+    public partial class Edycja : System.Windows.Forms.Form
     {
         private void Editve_AutoFK_Tak_Nie_P_Validated(object sender, System.EventArgs e)
         {
