@@ -568,7 +568,7 @@ namespace EMat.iImport_90_174 {
             executionControl.CurrentDataRow = RowNumber;
             // End of file is checked after the row has been prepared. In create mode
             // DataInitialize always returns true, so this check alone ends the import.
-            bool eof = KMPRuntime.Report.Files.EOF(this,0,1);
+            bool eof = KMPRuntime.Lang.Files.EOF(this,0,1);
             executionControl.BindControls = true;
             // Both branches clear the dirty flags and re-enable keys, but only a loaded row is
             // bound. The second BindControls call runs after keys are enabled again, so keep this

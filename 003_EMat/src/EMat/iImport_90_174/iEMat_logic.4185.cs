@@ -109,15 +109,15 @@ namespace EMat.iImport_90_174
             this.parent.tableROB_Zyzycie_material.Partner.SY_zakladu_Z_String = this.TextRead(0, 0, 3, 1);
             // Item, group and kind are parsed through ValStr with each column's own format and
             // cast to EbsLocalId. The other fields are assigned as raw strings.
-            this.parent.tableROB_Zyzycie_material.FenviVo.SY_asortymentu_Z = ((KMPRuntime.Id.EbsLocalId)(KMPRuntime.Lang.Language.ValStr(this.TextRead(4, 0, 20, 1), this.parent.tableROB_Zyzycie_material.FenviVo.FormatSY_asortymentu_Z)));
+            this.parent.tableROB_Zyzycie_material.FenviVo.SY_asortymentu_Z = KMPRuntime.Lang.Language.ValStr(this.TextRead(4, 0, 20, 1), this.parent.tableROB_Zyzycie_material.FenviVo.FormatSY_asortymentu_Z);
             this.parent.tableROB_Zyzycie_material.WyrCen.wyroznik_ceny_Z_String = this.TextRead(25, 0, 2, 1);
             this.parent.tableROB_Zyzycie_material.SyZak.SY_zakladu_Z_String = this.TextRead(28, 0, 3, 1);
             this.parent.tableROB_Zyzycie_material.SyMag.SY_magazynu_Z_String = this.TextRead(32, 0, 2, 1);
-            this.parent.tableROB_Zyzycie_material.SyGrup.SY_GR_asortymentu_Z = ((KMPRuntime.Id.EbsLocalId)(KMPRuntime.Lang.Language.ValStr(this.TextRead(35, 0, 6, 1), this.parent.tableROB_Zyzycie_material.SyGrup.FormatSY_GR_asortymentu_Z)));
+            this.parent.tableROB_Zyzycie_material.SyGrup.SY_GR_asortymentu_Z = KMPRuntime.Lang.Language.ValStr(this.TextRead(35, 0, 6, 1), this.parent.tableROB_Zyzycie_material.SyGrup.FormatSY_GR_asortymentu_Z);
             this.parent.tableROB_Zyzycie_material.Ilo.ilosc_String = this.TextRead(42, 0, 18, 1);
             this.parent.tableROB_Zyzycie_material.CenaEw.Cena_String = this.TextRead(61, 0, 14, 1);
             this.parent.tableROB_Zyzycie_material.WarEw.wartosc_String = this.TextRead(76, 0, 19, 1);
-            this.parent.tableROB_Zyzycie_material.RoAs.SY_RD_asortymentu_Z = ((KMPRuntime.Id.EbsLocalId)(KMPRuntime.Lang.Language.ValStr(this.TextRead(96, 0, 3, 1), this.parent.tableROB_Zyzycie_material.RoAs.FormatSY_RD_asortymentu_Z)));
+            this.parent.tableROB_Zyzycie_material.RoAs.SY_RD_asortymentu_Z = KMPRuntime.Lang.Language.ValStr(this.TextRead(96, 0, 3, 1), this.parent.tableROB_Zyzycie_material.RoAs.FormatSY_RD_asortymentu_Z);
             this.parent.tableROB_Zyzycie_material.Nazwa.NZ_asortymentu = ((string)(KMPRuntime.Lang.Language.ValStr(this.TextRead(100, 0, 40, 1), this.parent.tableROB_Zyzycie_material.Nazwa.FormatNZ_asortymentu)));
         }
     }

@@ -1,0 +1,201 @@
+// Written from its caller Import_ROB_FENRARIX_1 (the program iImport_90_174) as the twin of the export layout of the same table: the columns
+// Export_ROB_FENRARIX_1's Append writes (174.cs, its objects0x1), each as wide as its picture, one blank column between; Read parses each column back into its field
+// (text by ValStr with the field's format, dates by DVal with the picture written, the others by the field's _String setter).
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+
+namespace EMat.iImport_90_174
+{
+	/// <summary>
+	/// Fixed-width layout for one ROB_FENRARIX_1 record per line. Generate and Read use the same columns.
+	/// </summary>
+	public class Report_Import_ROB_FENRARIX_1_Import_ROB_FENRARIX_1 : TextOutputForm
+	{
+		private Import_ROB_FENRARIX_1 parent;
+		public Report_Import_ROB_FENRARIX_1_Import_ROB_FENRARIX_1()
+		{
+		}
+		public Report_Import_ROB_FENRARIX_1_Import_ROB_FENRARIX_1(Import_ROB_FENRARIX_1 parent)
+		{
+			this.parent = parent;
+		}
+		protected override int[] GetSize()
+		{
+			return new int[] {1474,1};
+		}
+		protected override void Generate(OutputRecord record)
+		{
+			TextField(0,0,3,1,(string)((object[])record.Data)[0],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(4,0,2,1,(string)((object[])record.Data)[1],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(7,0,20,1,(string)((object[])record.Data)[2]);
+			TextField(28,0,2,1,(string)((object[])record.Data)[3],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(31,0,6,1,(string)((object[])record.Data)[4]);
+			TextField(38,0,40,1,(string)((object[])record.Data)[5]);
+			TextField(79,0,15,1,(string)((object[])record.Data)[6]);
+			TextField(95,0,14,1,(string)((object[])record.Data)[7],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(110,0,14,1,(string)((object[])record.Data)[8],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(125,0,14,1,(string)((object[])record.Data)[9],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(140,0,10,1,(string)((object[])record.Data)[10]);
+			TextField(151,0,10,1,(string)((object[])record.Data)[11]);
+			TextField(162,0,10,1,(string)((object[])record.Data)[12]);
+			TextField(173,0,10,1,(string)((object[])record.Data)[13]);
+			TextField(184,0,18,1,(string)((object[])record.Data)[14],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(203,0,19,1,(string)((object[])record.Data)[15],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(223,0,18,1,(string)((object[])record.Data)[16],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(242,0,18,1,(string)((object[])record.Data)[17],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(261,0,19,1,(string)((object[])record.Data)[18],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(281,0,19,1,(string)((object[])record.Data)[19],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(301,0,18,1,(string)((object[])record.Data)[20],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(320,0,18,1,(string)((object[])record.Data)[21],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(339,0,18,1,(string)((object[])record.Data)[22],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(358,0,18,1,(string)((object[])record.Data)[23],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(377,0,18,1,(string)((object[])record.Data)[24],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(396,0,18,1,(string)((object[])record.Data)[25],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(415,0,18,1,(string)((object[])record.Data)[26],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(434,0,18,1,(string)((object[])record.Data)[27],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(453,0,18,1,(string)((object[])record.Data)[28],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(472,0,18,1,(string)((object[])record.Data)[29],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(491,0,18,1,(string)((object[])record.Data)[30],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(510,0,18,1,(string)((object[])record.Data)[31],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(529,0,18,1,(string)((object[])record.Data)[32],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(548,0,18,1,(string)((object[])record.Data)[33],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(567,0,18,1,(string)((object[])record.Data)[34],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(586,0,18,1,(string)((object[])record.Data)[35],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(605,0,18,1,(string)((object[])record.Data)[36],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(624,0,18,1,(string)((object[])record.Data)[37],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(643,0,18,1,(string)((object[])record.Data)[38],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(662,0,18,1,(string)((object[])record.Data)[39],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(681,0,18,1,(string)((object[])record.Data)[40],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(700,0,18,1,(string)((object[])record.Data)[41],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(719,0,18,1,(string)((object[])record.Data)[42],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(738,0,18,1,(string)((object[])record.Data)[43],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(757,0,19,1,(string)((object[])record.Data)[44],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(777,0,19,1,(string)((object[])record.Data)[45],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(797,0,19,1,(string)((object[])record.Data)[46],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(817,0,19,1,(string)((object[])record.Data)[47],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(837,0,19,1,(string)((object[])record.Data)[48],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(857,0,19,1,(string)((object[])record.Data)[49],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(877,0,19,1,(string)((object[])record.Data)[50],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(897,0,19,1,(string)((object[])record.Data)[51],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(917,0,19,1,(string)((object[])record.Data)[52],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(937,0,19,1,(string)((object[])record.Data)[53],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(957,0,19,1,(string)((object[])record.Data)[54],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(977,0,19,1,(string)((object[])record.Data)[55],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(997,0,19,1,(string)((object[])record.Data)[56],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1017,0,19,1,(string)((object[])record.Data)[57],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1037,0,19,1,(string)((object[])record.Data)[58],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1057,0,19,1,(string)((object[])record.Data)[59],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1077,0,19,1,(string)((object[])record.Data)[60],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1097,0,19,1,(string)((object[])record.Data)[61],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1117,0,19,1,(string)((object[])record.Data)[62],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1137,0,19,1,(string)((object[])record.Data)[63],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1157,0,19,1,(string)((object[])record.Data)[64],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1177,0,19,1,(string)((object[])record.Data)[65],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1197,0,19,1,(string)((object[])record.Data)[66],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1217,0,19,1,(string)((object[])record.Data)[67],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1237,0,19,1,(string)((object[])record.Data)[68],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1257,0,18,1,(string)((object[])record.Data)[69],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1276,0,18,1,(string)((object[])record.Data)[70],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1295,0,18,1,(string)((object[])record.Data)[71],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1314,0,18,1,(string)((object[])record.Data)[72],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1333,0,18,1,(string)((object[])record.Data)[73],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1352,0,1,1,(string)((object[])record.Data)[74]);
+			TextField(1354,0,3,1,(string)((object[])record.Data)[75],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1358,0,4,1,(string)((object[])record.Data)[76]);
+			TextField(1363,0,14,1,(string)((object[])record.Data)[77],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1378,0,14,1,(string)((object[])record.Data)[78],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1393,0,14,1,(string)((object[])record.Data)[79],TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1408,0,60,1,(string)((object[])record.Data)[80]);
+			TextField(1469,0,1,1,(string)((object[])record.Data)[81]);
+			TextField(1471,0,1,1,(string)((object[])record.Data)[82]);
+			TextField(1473,0,1,1,(string)((object[])record.Data)[83]);
+		}
+		public override void Read()
+		{
+			parent.tableROB_FENRARIX.SyZak.SY_zakladu_Z_String = TextRead(0,0,3,1);
+			parent.tableROB_FENRARIX.SyMag.SY_magazynu_Z_String = TextRead(4,0,2,1);
+			parent.tableROB_FENRARIX.FenviVo.SY_asortymentu_Z = Language.ValStr(TextRead(7,0,20,1), parent.tableROB_FENRARIX.FenviVo.FormatSY_asortymentu_Z);
+			parent.tableROB_FENRARIX.WyrCen.wyroznik_ceny_Z_String = TextRead(28,0,2,1);
+			parent.tableROB_FENRARIX.SyGrup.SY_GR_asortymentu_Z = Language.ValStr(TextRead(31,0,6,1), parent.tableROB_FENRARIX.SyGrup.FormatSY_GR_asortymentu_Z);
+			parent.tableROB_FENRARIX.NaMat.NZ_asortymentu = Language.ValStr(TextRead(38,0,40,1), parent.tableROB_FENRARIX.NaMat.FormatNZ_asortymentu);
+			parent.tableROB_FENRARIX.Sklad.NR_katalog_asortym = Language.ValStr(TextRead(79,0,15,1), parent.tableROB_FENRARIX.Sklad.FormatNR_katalog_asortym);
+			parent.tableROB_FENRARIX.CenaEw.Cena_String = TextRead(95,0,14,1);
+			parent.tableROB_FENRARIX.CenaUm_Fabr.Cena_String = TextRead(110,0,14,1);
+			parent.tableROB_FENRARIX.CenaMx.Cena_String = TextRead(125,0,14,1);
+			parent.tableROB_FENRARIX.DzOtw.Data = Language.DVal(TextRead(140,0,10,1), "DD/MM/YYYYZ");
+			parent.tableROB_FENRARIX.DzPrz.Data = Language.DVal(TextRead(151,0,10,1), "DD/MM/YYYYZ");
+			parent.tableROB_FENRARIX.DzRoz.Data = Language.DVal(TextRead(162,0,10,1), "DD/MM/YYYYZ");
+			parent.tableROB_FENRARIX.DzZak.Data = Language.DVal(TextRead(173,0,10,1), "DD/MM/YYYYZ");
+			parent.tableROB_FENRARIX.IBORRUB.ilosc_String = TextRead(184,0,18,1);
+			parent.tableROB_FENRARIX.WBORRUB.wartosc_String = TextRead(203,0,19,1);
+			parent.tableROB_FENRARIX.IBORR.ilosc_String = TextRead(223,0,18,1);
+			parent.tableROB_FENRARIX.IBZOO.ilosc_String = TextRead(242,0,18,1);
+			parent.tableROB_FENRARIX.WBORR.wartosc_String = TextRead(261,0,19,1);
+			parent.tableROB_FENRARIX.WBZOO.wartosc_String = TextRead(281,0,19,1);
+			parent.tableROB_FENRARIX.IPrz01.ilosc_String = TextRead(301,0,18,1);
+			parent.tableROB_FENRARIX.IPrz02.ilosc_String = TextRead(320,0,18,1);
+			parent.tableROB_FENRARIX.IPrz03.ilosc_String = TextRead(339,0,18,1);
+			parent.tableROB_FENRARIX.IPrz04.ilosc_String = TextRead(358,0,18,1);
+			parent.tableROB_FENRARIX.IPrz05.ilosc_String = TextRead(377,0,18,1);
+			parent.tableROB_FENRARIX.IPrz06.ilosc_String = TextRead(396,0,18,1);
+			parent.tableROB_FENRARIX.IPrz07.ilosc_String = TextRead(415,0,18,1);
+			parent.tableROB_FENRARIX.IPrz08.ilosc_String = TextRead(434,0,18,1);
+			parent.tableROB_FENRARIX.IPrz09.ilosc_String = TextRead(453,0,18,1);
+			parent.tableROB_FENRARIX.IPrz10.ilosc_String = TextRead(472,0,18,1);
+			parent.tableROB_FENRARIX.IPrz11.ilosc_String = TextRead(491,0,18,1);
+			parent.tableROB_FENRARIX.IPrz12.ilosc_String = TextRead(510,0,18,1);
+			parent.tableROB_FENRARIX.IRoz01.ilosc_String = TextRead(529,0,18,1);
+			parent.tableROB_FENRARIX.IRoz02.ilosc_String = TextRead(548,0,18,1);
+			parent.tableROB_FENRARIX.IRoz03.ilosc_String = TextRead(567,0,18,1);
+			parent.tableROB_FENRARIX.IRoz04.ilosc_String = TextRead(586,0,18,1);
+			parent.tableROB_FENRARIX.IRoz05.ilosc_String = TextRead(605,0,18,1);
+			parent.tableROB_FENRARIX.IRoz06.ilosc_String = TextRead(624,0,18,1);
+			parent.tableROB_FENRARIX.IRoz07.ilosc_String = TextRead(643,0,18,1);
+			parent.tableROB_FENRARIX.IRoz08.ilosc_String = TextRead(662,0,18,1);
+			parent.tableROB_FENRARIX.IRoz09.ilosc_String = TextRead(681,0,18,1);
+			parent.tableROB_FENRARIX.IRoz10.ilosc_String = TextRead(700,0,18,1);
+			parent.tableROB_FENRARIX.IRoz11.ilosc_String = TextRead(719,0,18,1);
+			parent.tableROB_FENRARIX.IRoz12.ilosc_String = TextRead(738,0,18,1);
+			parent.tableROB_FENRARIX.WPrz01.wartosc_String = TextRead(757,0,19,1);
+			parent.tableROB_FENRARIX.WPrz02.wartosc_String = TextRead(777,0,19,1);
+			parent.tableROB_FENRARIX.WPrz03.wartosc_String = TextRead(797,0,19,1);
+			parent.tableROB_FENRARIX.WPrz04.wartosc_String = TextRead(817,0,19,1);
+			parent.tableROB_FENRARIX.WPrz05.wartosc_String = TextRead(837,0,19,1);
+			parent.tableROB_FENRARIX.WPrz06.wartosc_String = TextRead(857,0,19,1);
+			parent.tableROB_FENRARIX.WPrz07.wartosc_String = TextRead(877,0,19,1);
+			parent.tableROB_FENRARIX.WPrz08.wartosc_String = TextRead(897,0,19,1);
+			parent.tableROB_FENRARIX.WPrz09.wartosc_String = TextRead(917,0,19,1);
+			parent.tableROB_FENRARIX.WPrz10.wartosc_String = TextRead(937,0,19,1);
+			parent.tableROB_FENRARIX.WPrz11.wartosc_String = TextRead(957,0,19,1);
+			parent.tableROB_FENRARIX.WPrz12.wartosc_String = TextRead(977,0,19,1);
+			parent.tableROB_FENRARIX.WRoz01.wartosc_String = TextRead(997,0,19,1);
+			parent.tableROB_FENRARIX.WRoz02.wartosc_String = TextRead(1017,0,19,1);
+			parent.tableROB_FENRARIX.WRoz03.wartosc_String = TextRead(1037,0,19,1);
+			parent.tableROB_FENRARIX.WRoz04.wartosc_String = TextRead(1057,0,19,1);
+			parent.tableROB_FENRARIX.WRoz05.wartosc_String = TextRead(1077,0,19,1);
+			parent.tableROB_FENRARIX.WRoz06.wartosc_String = TextRead(1097,0,19,1);
+			parent.tableROB_FENRARIX.WRoz07.wartosc_String = TextRead(1117,0,19,1);
+			parent.tableROB_FENRARIX.WRoz08.wartosc_String = TextRead(1137,0,19,1);
+			parent.tableROB_FENRARIX.WRoz09.wartosc_String = TextRead(1157,0,19,1);
+			parent.tableROB_FENRARIX.WRoz10.wartosc_String = TextRead(1177,0,19,1);
+			parent.tableROB_FENRARIX.WRoz11.wartosc_String = TextRead(1197,0,19,1);
+			parent.tableROB_FENRARIX.WRoz12.wartosc_String = TextRead(1217,0,19,1);
+			parent.tableROB_FENRARIX.WOdch.wartosc_String = TextRead(1237,0,19,1);
+			parent.tableROB_FENRARIX.IxvaRaP.ilosc_String = TextRead(1257,0,18,1);
+			parent.tableROB_FENRARIX.IxvaRaR.ilosc_String = TextRead(1276,0,18,1);
+			parent.tableROB_FENRARIX.Rezerwa.ilosc_String = TextRead(1295,0,18,1);
+			parent.tableROB_FENRARIX.Stan_minimalny.ilosc_String = TextRead(1314,0,18,1);
+			parent.tableROB_FENRARIX.Stan_maksymalny.ilosc_String = TextRead(1333,0,18,1);
+			parent.tableROB_FENRARIX.Bylaoper.Tak_Nie_P_String = TextRead(1352,0,1,1);
+			parent.tableROB_FENRARIX.KRST_String = TextRead(1354,0,3,1);
+			parent.tableROB_FENRARIX.DSP = Language.ValStr(TextRead(1358,0,4,1), parent.tableROB_FENRARIX.FormatDSP);
+			parent.tableROB_FENRARIX.CenaSp1.Cena_String = TextRead(1363,0,14,1);
+			parent.tableROB_FENRARIX.CenaSp2.Cena_String = TextRead(1378,0,14,1);
+			parent.tableROB_FENRARIX.CenaSp3.Cena_String = TextRead(1393,0,14,1);
+			parent.tableROB_FENRARIX.Opis = Language.ValStr(TextRead(1408,0,60,1), parent.tableROB_FENRARIX.FormatOpis);
+			parent.tableROB_FENRARIX.Log1.Tak_Nie_P_String = TextRead(1469,0,1,1);
+			parent.tableROB_FENRARIX.Log2.Tak_Nie_P_String = TextRead(1471,0,1,1);
+			parent.tableROB_FENRARIX.Log3.Tak_Nie_P_String = TextRead(1473,0,1,1);
+		}
+	}
+}
