@@ -6,11 +6,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
-using EMat.Properties;
 using EMat.AllPrograms;
 
 
-namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX
+namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 {
 /// <summary>
 /// Steps month by month from the first day of the "from" month to the first day of the "to" month

@@ -1,4 +1,4 @@
-namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
+namespace EMat.Polecenia_ksiegowaniaMPR_NTPK {
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -70,9 +70,9 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
         public TableROB_PK tableROB_PK = new TableROB_PK();
         public DataEngine DataSourcetableROB_PK;
         
-        // component: tableSelbeVexKonwersja
-        public TableSelbeVexKonwersja tableSelbeVexKonwersjaLink8 = new TableSelbeVexKonwersja();
-        private DataEngine DataSource8tableSelbeVexKonwersja;
+        // component: tableNTpkKonwersja
+        public TableNTpkKonwersja tableNTpkKonwersjaLink8 = new TableNTpkKonwersja();
+        private DataEngine DataSource8tableNTpkKonwersja;
         
         // component: Report_Wydruk_Naglowek_5
         private Report_Wydruk_Naglowek_5 textDataWydruk_Naglowek_5;
@@ -561,38 +561,38 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
         }
         
         private void Update_SubSTableROB_PK(Object sender, EventArgs e) {
-            LoadTableRow8tableSelbeVexKonwersja();
+            LoadTableRow8tableNTpkKonwersja();
             // Update the controls
             BindControls();
         }
         
         private void Update_AnalTableROB_PK(Object sender, EventArgs e) {
-            LoadTableRow8tableSelbeVexKonwersja();
+            LoadTableRow8tableNTpkKonwersja();
             // Update the controls
             BindControls();
         }
-        private void LoadTableRow8tableSelbeVexKonwersja() {
-            if (DataSource8tableSelbeVexKonwersja != null) {
-                //  (1) 'tableROB_PK.SubS.Konto_subs_' = 'tableSelbeVexKonwersja.Subs'
-                //  (2) 'tableROB_PK.Anal.Konto_anal_' = 'tableSelbeVexKonwersja.Anal'
-                DataSource8tableSelbeVexKonwersja.AddQuery("SbsMin", tableSelbeVexKonwersjaLink8.PrepareSubs(tableROB_PK.SubS.Konto_subs_));    // (1)
-                DataSource8tableSelbeVexKonwersja.AddQuery("SbsMax", tableSelbeVexKonwersjaLink8.PrepareSubs(tableROB_PK.SubS.Konto_subs_));    // (1)
-                DataSource8tableSelbeVexKonwersja.AddQuery("AnalMin", tableSelbeVexKonwersjaLink8.PrepareAnal(tableROB_PK.Anal.Konto_anal_));  // (2)
-                DataSource8tableSelbeVexKonwersja.AddQuery("AnalMax", tableSelbeVexKonwersjaLink8.PrepareAnal(tableROB_PK.Anal.Konto_anal_));  // (2)
-                DataSource8tableSelbeVexKonwersja.ReinitSource();
+        private void LoadTableRow8tableNTpkKonwersja() {
+            if (DataSource8tableNTpkKonwersja != null) {
+                //  (1) 'tableROB_PK.SubS.Konto_subs_' = 'tableNTpkKonwersja.Subs'
+                //  (2) 'tableROB_PK.Anal.Konto_anal_' = 'tableNTpkKonwersja.Anal'
+                DataSource8tableNTpkKonwersja.AddQuery("SbsMin", tableNTpkKonwersjaLink8.PrepareSubs(tableROB_PK.SubS.Konto_subs_));    // (1)
+                DataSource8tableNTpkKonwersja.AddQuery("SbsMax", tableNTpkKonwersjaLink8.PrepareSubs(tableROB_PK.SubS.Konto_subs_));    // (1)
+                DataSource8tableNTpkKonwersja.AddQuery("AnalMin", tableNTpkKonwersjaLink8.PrepareAnal(tableROB_PK.Anal.Konto_anal_));  // (2)
+                DataSource8tableNTpkKonwersja.AddQuery("AnalMax", tableNTpkKonwersjaLink8.PrepareAnal(tableROB_PK.Anal.Konto_anal_));  // (2)
+                DataSource8tableNTpkKonwersja.ReinitSource();
             }
-            if (DataSource8tableSelbeVexKonwersja != null) {
-                if (DataSource8tableSelbeVexKonwersja.HasRow(0)) {
-                    DataRowView RowData = DataSource8tableSelbeVexKonwersja.ReadRow(0);
-                    tableSelbeVexKonwersjaLink8.ReadIdentity(RowData);
-                    tableSelbeVexKonwersjaLink8.ReadSubs(RowData);
-                    tableSelbeVexKonwersjaLink8.ReadAnal(RowData);
-                    tableSelbeVexKonwersjaLink8.ReadNazwa(RowData);
+            if (DataSource8tableNTpkKonwersja != null) {
+                if (DataSource8tableNTpkKonwersja.HasRow(0)) {
+                    DataRowView RowData = DataSource8tableNTpkKonwersja.ReadRow(0);
+                    tableNTpkKonwersjaLink8.ReadIdentity(RowData);
+                    tableNTpkKonwersjaLink8.ReadSubs(RowData);
+                    tableNTpkKonwersjaLink8.ReadAnal(RowData);
+                    tableNTpkKonwersjaLink8.ReadNazwa(RowData);
                 } else {
-                    tableSelbeVexKonwersjaLink8.ResetIdentity();
-                    tableSelbeVexKonwersjaLink8.Subs.Konto_subs_ = 0;
-                    tableSelbeVexKonwersjaLink8.Anal.Konto_anal_ = 0;
-                    tableSelbeVexKonwersjaLink8.Nazwa = String.Empty;
+                    tableNTpkKonwersjaLink8.ResetIdentity();
+                    tableNTpkKonwersjaLink8.Subs.Konto_subs_ = 0;
+                    tableNTpkKonwersjaLink8.Anal.Konto_anal_ = 0;
+                    tableNTpkKonwersjaLink8.Nazwa = String.Empty;
                 }
             }
         }
@@ -604,9 +604,9 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
             tableROB_PK.Zd.eventUpdate_SYMB_Zdarzenia += new EventHandler(BindControls);
             tableROB_PK.WN.eventUpdate_wartosc += new EventHandler(BindControls);
             tableROB_PK.MA.eventUpdate_wartosc += new EventHandler(BindControls);
-            tableSelbeVexKonwersjaLink8.Subs.eventUpdate_Konto_subs_ += new EventHandler(BindControls);
-            tableSelbeVexKonwersjaLink8.Anal.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
-            tableSelbeVexKonwersjaLink8.eventUpdate_Nazwa += new EventHandler(BindControls);
+            tableNTpkKonwersjaLink8.Subs.eventUpdate_Konto_subs_ += new EventHandler(BindControls);
+            tableNTpkKonwersjaLink8.Anal.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
+            tableNTpkKonwersjaLink8.eventUpdate_Nazwa += new EventHandler(BindControls);
             eventUpdate_v_il_anal += new EventHandler(BindControls);
             eventUpdate_v_il_subs += new EventHandler(BindControls);
             eventUpdate_v_il_synt += new EventHandler(BindControls);
@@ -632,9 +632,9 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
             tableROB_PK.Zd.eventUpdate_SYMB_Zdarzenia -= new EventHandler(BindControls);
             tableROB_PK.WN.eventUpdate_wartosc -= new EventHandler(BindControls);
             tableROB_PK.MA.eventUpdate_wartosc -= new EventHandler(BindControls);
-            tableSelbeVexKonwersjaLink8.Subs.eventUpdate_Konto_subs_ -= new EventHandler(BindControls);
-            tableSelbeVexKonwersjaLink8.Anal.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
-            tableSelbeVexKonwersjaLink8.eventUpdate_Nazwa -= new EventHandler(BindControls);
+            tableNTpkKonwersjaLink8.Subs.eventUpdate_Konto_subs_ -= new EventHandler(BindControls);
+            tableNTpkKonwersjaLink8.Anal.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
+            tableNTpkKonwersjaLink8.eventUpdate_Nazwa -= new EventHandler(BindControls);
             eventUpdate_v_il_anal -= new EventHandler(BindControls);
             eventUpdate_v_il_subs -= new EventHandler(BindControls);
             eventUpdate_v_il_synt -= new EventHandler(BindControls);
@@ -661,9 +661,9 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
             tableROB_PK.RegisterZd(reflect);
             tableROB_PK.RegisterWN(reflect);
             tableROB_PK.RegisterMA(reflect);
-            tableSelbeVexKonwersjaLink8.RegisterSubs(reflect);
-            tableSelbeVexKonwersjaLink8.RegisterAnal(reflect);
-            tableSelbeVexKonwersjaLink8.RegisterNazwa(reflect);
+            tableNTpkKonwersjaLink8.RegisterSubs(reflect);
+            tableNTpkKonwersjaLink8.RegisterAnal(reflect);
+            tableNTpkKonwersjaLink8.RegisterNazwa(reflect);
             reflect.Register("v il. anal", null, typeof(int), 
                     delegate { return v_il_anal; },
                     delegate(object val) { v_il_anal = (int)val; },
@@ -731,7 +731,7 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
             isDirty_vs_poziom = false;
             isDirty_v_LP = false;
             tableROB_PK.ResetDirty();
-            tableSelbeVexKonwersjaLink8.ResetDirty();
+            tableNTpkKonwersjaLink8.ResetDirty();
         }
         public static Wydruk Provide(Drukuj parentControl) {
             return new Wydruk(parentControl);
@@ -897,7 +897,7 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
                 TaskPoczatek_strony.Run();
                 ProcessKeys(true);
             }
-            IOWydruk.Append(typeof(Report_Wydruk_Pozycja_3), new Object[] { Language.Str(v_LP, "#####"), Language.Str(tableROB_PK.Synt.Konto_synt_, "###P0Z0"), Language.Str(tableROB_PK.SubS.Konto_subs_, "####P0Z0"), Language.Str(tableROB_PK.Anal.Konto_anal_, "#######P0Z0"), Language.Str(tableSelbeVexKonwersjaLink8.Nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(tableROB_PK.WN.wartosc, "N############.##C") }, new object[] { Language.Str(tableROB_PK.Synt.Konto_synt_, "###P0Z0"), Language.Str(tableROB_PK.SubS.Konto_subs_, "####P0Z0"), Language.Str(tableROB_PK.Anal.Konto_anal_, "#######P0Z0"), Language.Str(v_anal_WN.wartosc, "N############.##C") }, new Object[0]);
+            IOWydruk.Append(typeof(Report_Wydruk_Pozycja_3), new Object[] { Language.Str(v_LP, "#####"), Language.Str(tableROB_PK.Synt.Konto_synt_, "###P0Z0"), Language.Str(tableROB_PK.SubS.Konto_subs_, "####P0Z0"), Language.Str(tableROB_PK.Anal.Konto_anal_, "#######P0Z0"), Language.Str(tableNTpkKonwersjaLink8.Nazwa, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str(tableROB_PK.WN.wartosc, "N############.##C") }, new object[] { Language.Str(tableROB_PK.Synt.Konto_synt_, "###P0Z0"), Language.Str(tableROB_PK.SubS.Konto_subs_, "####P0Z0"), Language.Str(tableROB_PK.Anal.Konto_anal_, "#######P0Z0"), Language.Str(v_anal_WN.wartosc, "N############.##C") }, new Object[0]);
             parent.vs_Nr_linii = parent.vs_Nr_linii + 1;
             v_il_anal = v_il_anal + 1;
             vs_poziom = 0;
@@ -937,13 +937,13 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
             if (DataSourcetableROB_PK != null) {
                 DataSourcetableROB_PK.InitSource();
             }
-            tableSelbeVexKonwersjaLink8.SetFields("Sbs,Anal,NNazwa");
-            tableSelbeVexKonwersjaLink8.CreateTable();
-            //  (1) 'tableROB_PK.SubS.Konto_subs_' = 'tableSelbeVexKonwersja.Subs'
-            //  (2) 'tableROB_PK.Anal.Konto_anal_' = 'tableSelbeVexKonwersja.Anal'
-            tableSelbeVexKonwersjaLink8.SetWhereFilter("(Sbs = @SbsMin) AND (Anal = @AnalMin)");  // (1) (2)
-            tableSelbeVexKonwersjaLink8.SetOrder(tableSelbeVexKonwersjaLink8.GetKey(1, true));
-            DataSource8tableSelbeVexKonwersja = tableSelbeVexKonwersjaLink8.GetSource();
+            tableNTpkKonwersjaLink8.SetFields("Sbs,Anal,NNazwa");
+            tableNTpkKonwersjaLink8.CreateTable();
+            //  (1) 'tableROB_PK.SubS.Konto_subs_' = 'tableNTpkKonwersja.Subs'
+            //  (2) 'tableROB_PK.Anal.Konto_anal_' = 'tableNTpkKonwersja.Anal'
+            tableNTpkKonwersjaLink8.SetWhereFilter("(Sbs = @SbsMin) AND (Anal = @AnalMin)");  // (1) (2)
+            tableNTpkKonwersjaLink8.SetOrder(tableNTpkKonwersjaLink8.GetKey(1, true));
+            DataSource8tableNTpkKonwersja = tableNTpkKonwersjaLink8.GetSource();
         }
         public virtual void Run() {
             executionControl = new ExecutionControl('Q', true, true, true, true);
@@ -1002,8 +1002,8 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
             // close Views
             DataSourcetableROB_PK = null;
             tableROB_PK.ResetIdentity();
-            DataSource8tableSelbeVexKonwersja = null;
-            tableSelbeVexKonwersjaLink8.ResetIdentity();
+            DataSource8tableNTpkKonwersja = null;
+            tableNTpkKonwersjaLink8.ResetIdentity();
             // close Printer
             if (IOWydruk != null) {
                 IOWydruk.Generate();
@@ -1085,7 +1085,7 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
             if (!(executionControl.IsCreateMode)) {
                 // LoadFunc
                 tableROB_PK.ResetIdentity();
-                tableSelbeVexKonwersjaLink8.ResetIdentity();
+                tableNTpkKonwersjaLink8.ResetIdentity();
                 if (DataSourcetableROB_PK == null) {
                     RegisterUpdateHandlers();
                     return false;
@@ -1103,32 +1103,32 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
                 tableROB_PK.ReadZd(RowData);
                 tableROB_PK.ReadWN(RowData);
                 tableROB_PK.ReadMA(RowData);
-                if (DataSource8tableSelbeVexKonwersja != null) {
-                    //  (1) 'tableROB_PK.SubS.Konto_subs_' = 'tableSelbeVexKonwersja.Subs'
-                    //  (2) 'tableROB_PK.Anal.Konto_anal_' = 'tableSelbeVexKonwersja.Anal'
-                    DataSource8tableSelbeVexKonwersja.AddQuery("SbsMin", tableSelbeVexKonwersjaLink8.PrepareSubs(tableROB_PK.SubS.Konto_subs_));    // (1)
-                    DataSource8tableSelbeVexKonwersja.AddQuery("SbsMax", tableSelbeVexKonwersjaLink8.PrepareSubs(tableROB_PK.SubS.Konto_subs_));    // (1)
-                    DataSource8tableSelbeVexKonwersja.AddQuery("AnalMin", tableSelbeVexKonwersjaLink8.PrepareAnal(tableROB_PK.Anal.Konto_anal_));  // (2)
-                    DataSource8tableSelbeVexKonwersja.AddQuery("AnalMax", tableSelbeVexKonwersjaLink8.PrepareAnal(tableROB_PK.Anal.Konto_anal_));  // (2)
-                    DataSource8tableSelbeVexKonwersja.ReinitSource();
+                if (DataSource8tableNTpkKonwersja != null) {
+                    //  (1) 'tableROB_PK.SubS.Konto_subs_' = 'tableNTpkKonwersja.Subs'
+                    //  (2) 'tableROB_PK.Anal.Konto_anal_' = 'tableNTpkKonwersja.Anal'
+                    DataSource8tableNTpkKonwersja.AddQuery("SbsMin", tableNTpkKonwersjaLink8.PrepareSubs(tableROB_PK.SubS.Konto_subs_));    // (1)
+                    DataSource8tableNTpkKonwersja.AddQuery("SbsMax", tableNTpkKonwersjaLink8.PrepareSubs(tableROB_PK.SubS.Konto_subs_));    // (1)
+                    DataSource8tableNTpkKonwersja.AddQuery("AnalMin", tableNTpkKonwersjaLink8.PrepareAnal(tableROB_PK.Anal.Konto_anal_));  // (2)
+                    DataSource8tableNTpkKonwersja.AddQuery("AnalMax", tableNTpkKonwersjaLink8.PrepareAnal(tableROB_PK.Anal.Konto_anal_));  // (2)
+                    DataSource8tableNTpkKonwersja.ReinitSource();
                 }
-                if (DataSource8tableSelbeVexKonwersja != null) {
-                    if (DataSource8tableSelbeVexKonwersja.HasRow(0)) {
-                        DataRowView LinkRowData = DataSource8tableSelbeVexKonwersja.ReadRow(0);
-                        tableSelbeVexKonwersjaLink8.ReadIdentity(LinkRowData);
-                        tableSelbeVexKonwersjaLink8.ReadSubs(LinkRowData);
-                        tableSelbeVexKonwersjaLink8.ReadAnal(LinkRowData);
-                        tableSelbeVexKonwersjaLink8.ReadNazwa(LinkRowData);
+                if (DataSource8tableNTpkKonwersja != null) {
+                    if (DataSource8tableNTpkKonwersja.HasRow(0)) {
+                        DataRowView LinkRowData = DataSource8tableNTpkKonwersja.ReadRow(0);
+                        tableNTpkKonwersjaLink8.ReadIdentity(LinkRowData);
+                        tableNTpkKonwersjaLink8.ReadSubs(LinkRowData);
+                        tableNTpkKonwersjaLink8.ReadAnal(LinkRowData);
+                        tableNTpkKonwersjaLink8.ReadNazwa(LinkRowData);
                     } else {
-                        tableSelbeVexKonwersjaLink8.ResetIdentity();
-                        tableSelbeVexKonwersjaLink8.Subs.Konto_subs_ = 0;
-                        tableSelbeVexKonwersjaLink8.Anal.Konto_anal_ = 0;
-                        tableSelbeVexKonwersjaLink8.Nazwa = String.Empty;
+                        tableNTpkKonwersjaLink8.ResetIdentity();
+                        tableNTpkKonwersjaLink8.Subs.Konto_subs_ = 0;
+                        tableNTpkKonwersjaLink8.Anal.Konto_anal_ = 0;
+                        tableNTpkKonwersjaLink8.Nazwa = String.Empty;
                     }
                 }
             } else {
                 tableROB_PK.ResetIdentity();
-                tableSelbeVexKonwersjaLink8.ResetIdentity();
+                tableNTpkKonwersjaLink8.ResetIdentity();
                 tableROB_PK.Synt.Konto_synt_ = 0;
                 tableROB_PK.SubS.Konto_subs_ = 0;
                 tableROB_PK.Anal.Konto_anal_ = 0;
@@ -1136,27 +1136,27 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
                 tableROB_PK.Zd.SYMB_Zdarzenia = String.Empty;
                 tableROB_PK.WN.wartosc = 0;
                 tableROB_PK.MA.wartosc = 0;
-                if (DataSource8tableSelbeVexKonwersja != null) {
-                    //  (1) 'tableROB_PK.SubS.Konto_subs_' = 'tableSelbeVexKonwersja.Subs'
-                    //  (2) 'tableROB_PK.Anal.Konto_anal_' = 'tableSelbeVexKonwersja.Anal'
-                    DataSource8tableSelbeVexKonwersja.AddQuery("SbsMin", tableSelbeVexKonwersjaLink8.PrepareSubs(tableROB_PK.SubS.Konto_subs_));    // (1)
-                    DataSource8tableSelbeVexKonwersja.AddQuery("SbsMax", tableSelbeVexKonwersjaLink8.PrepareSubs(tableROB_PK.SubS.Konto_subs_));    // (1)
-                    DataSource8tableSelbeVexKonwersja.AddQuery("AnalMin", tableSelbeVexKonwersjaLink8.PrepareAnal(tableROB_PK.Anal.Konto_anal_));  // (2)
-                    DataSource8tableSelbeVexKonwersja.AddQuery("AnalMax", tableSelbeVexKonwersjaLink8.PrepareAnal(tableROB_PK.Anal.Konto_anal_));  // (2)
-                    DataSource8tableSelbeVexKonwersja.ReinitSource();
+                if (DataSource8tableNTpkKonwersja != null) {
+                    //  (1) 'tableROB_PK.SubS.Konto_subs_' = 'tableNTpkKonwersja.Subs'
+                    //  (2) 'tableROB_PK.Anal.Konto_anal_' = 'tableNTpkKonwersja.Anal'
+                    DataSource8tableNTpkKonwersja.AddQuery("SbsMin", tableNTpkKonwersjaLink8.PrepareSubs(tableROB_PK.SubS.Konto_subs_));    // (1)
+                    DataSource8tableNTpkKonwersja.AddQuery("SbsMax", tableNTpkKonwersjaLink8.PrepareSubs(tableROB_PK.SubS.Konto_subs_));    // (1)
+                    DataSource8tableNTpkKonwersja.AddQuery("AnalMin", tableNTpkKonwersjaLink8.PrepareAnal(tableROB_PK.Anal.Konto_anal_));  // (2)
+                    DataSource8tableNTpkKonwersja.AddQuery("AnalMax", tableNTpkKonwersjaLink8.PrepareAnal(tableROB_PK.Anal.Konto_anal_));  // (2)
+                    DataSource8tableNTpkKonwersja.ReinitSource();
                 }
-                if (DataSource8tableSelbeVexKonwersja != null) {
-                    if (DataSource8tableSelbeVexKonwersja.HasRow(0)) {
-                        DataRowView RowData = DataSource8tableSelbeVexKonwersja.ReadRow(0);
-                        tableSelbeVexKonwersjaLink8.ReadIdentity(RowData);
-                        tableSelbeVexKonwersjaLink8.ReadSubs(RowData);
-                        tableSelbeVexKonwersjaLink8.ReadAnal(RowData);
-                        tableSelbeVexKonwersjaLink8.ReadNazwa(RowData);
+                if (DataSource8tableNTpkKonwersja != null) {
+                    if (DataSource8tableNTpkKonwersja.HasRow(0)) {
+                        DataRowView RowData = DataSource8tableNTpkKonwersja.ReadRow(0);
+                        tableNTpkKonwersjaLink8.ReadIdentity(RowData);
+                        tableNTpkKonwersjaLink8.ReadSubs(RowData);
+                        tableNTpkKonwersjaLink8.ReadAnal(RowData);
+                        tableNTpkKonwersjaLink8.ReadNazwa(RowData);
                     } else {
-                        tableSelbeVexKonwersjaLink8.ResetIdentity();
-                        tableSelbeVexKonwersjaLink8.Subs.Konto_subs_ = 0;
-                        tableSelbeVexKonwersjaLink8.Anal.Konto_anal_ = 0;
-                        tableSelbeVexKonwersjaLink8.Nazwa = String.Empty;
+                        tableNTpkKonwersjaLink8.ResetIdentity();
+                        tableNTpkKonwersjaLink8.Subs.Konto_subs_ = 0;
+                        tableNTpkKonwersjaLink8.Anal.Konto_anal_ = 0;
+                        tableNTpkKonwersjaLink8.Nazwa = String.Empty;
                     }
                 }
             }
@@ -1298,15 +1298,15 @@ namespace EMat.Polecenia_ksiegowaniaMPR_SELBEVEX {
                 // store local data
                 if (executionControl.IsCreateMode) {
                     tableROB_PK.Insert();
-                    tableSelbeVexKonwersjaLink8.Update();
+                    tableNTpkKonwersjaLink8.Update();
                 }
                 if (executionControl.IsUpdateMode) {
                     tableROB_PK.Update();
-                    tableSelbeVexKonwersjaLink8.Update();
+                    tableNTpkKonwersjaLink8.Update();
                 }
                 if (executionControl.IsDeleteMode) {
                     tableROB_PK.Delete();
-                    tableSelbeVexKonwersjaLink8.Update();
+                    tableNTpkKonwersjaLink8.Update();
                 }
                 executionControl.ApplicationEvents();
             }

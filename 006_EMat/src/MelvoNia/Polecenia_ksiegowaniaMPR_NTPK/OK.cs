@@ -2,7 +2,7 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Polecenia_ksiegowaniaMPR_NTPK
+namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 {
     public class OK
     {
@@ -15,7 +15,7 @@ namespace MelvoNia.Polecenia_ksiegowaniaMPR_NTPK
         //Provider , Instantiation BODY
 
         [KMPRuntime.Attribute.ParentProgram(false,true)]
-        public MelvoNia.Polecenia_ksiegowaniaMPR_NTPK.Polecenia_ksiegowaniaMPR_NTPK parent;
+        public Polecenia_ksiegowaniaMPR_NTPK parent;
 
         public OK()
         {
@@ -24,7 +24,7 @@ namespace MelvoNia.Polecenia_ksiegowaniaMPR_NTPK
             this.RegisterFields();
         }
 
-        public OK(MelvoNia.Polecenia_ksiegowaniaMPR_NTPK.Polecenia_ksiegowaniaMPR_NTPK parentControl)
+        public OK(Polecenia_ksiegowaniaMPR_NTPK parentControl)
         {
 			this.parent=parentControl;
 
@@ -42,9 +42,9 @@ namespace MelvoNia.Polecenia_ksiegowaniaMPR_NTPK
         /// <summary>
         /// A parent must be supplied here, because TaskFinalize writes to it.
         /// </summary>
-        public static MelvoNia.Polecenia_ksiegowaniaMPR_NTPK.OK Provide(MelvoNia.Polecenia_ksiegowaniaMPR_NTPK.Polecenia_ksiegowaniaMPR_NTPK parentControl)
+        public static OK Provide(Polecenia_ksiegowaniaMPR_NTPK parentControl)
         {
-            return new MelvoNia.Polecenia_ksiegowaniaMPR_NTPK.OK(parentControl);
+            return new OK(parentControl);
         }
 
 
