@@ -19,9 +19,6 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 		private const string format_vs_Szer_wydr = "###";
 		public int field_vs_Szer_wydr;
 		public bool isDirty_vs_Szer_wydr;
-		private const string format_vs_Klucz = "#";
-		public int field_vs_Klucz;
-		public bool isDirty_vs_Klucz;
 		private const string format_vs_Dl_nagl_wydr = "##";
 		public int field_vs_Dl_nagl_wydr;
 		public bool isDirty_vs_Dl_nagl_wydr;
@@ -31,21 +28,6 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 		private const string format_vs_Nr_strony = "####";
 		public int field_vs_Nr_strony;
 		public bool isDirty_vs_Nr_strony;
-		private const string format_v_il_asort = "######";
-		public int field_v_il_asort;
-		public bool isDirty_v_il_asort;
-		private const string format_v_il_cz3 = "######";
-		public int field_v_il_cz3;
-		public bool isDirty_v_il_cz3;
-		private const string format_v_il_cz2 = "######";
-		public int field_v_il_cz2;
-		public bool isDirty_v_il_cz2;
-		private const string format_v_il_cz1 = "######";
-		public int field_v_il_cz1;
-		public bool isDirty_v_il_cz1;
-		private const string format_v_il_grp = "######";
-		public int field_v_il_grp;
-		public bool isDirty_v_il_grp;
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Polecenia_ksiegowaniaMPR_NTPK parent;
 		public Wydruk TaskWydruk;
@@ -98,26 +80,6 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 			set { vs_Szer_wydr = Language.ValInt(value, format_vs_Szer_wydr); }
 		}
 		public virtual DataTak_Nie_P vs_Nacisnieto_ESC { get { return data_vs_Nacisnieto_ESC; } }
-		public virtual string Formatvs_Klucz { get { return format_vs_Klucz; } }
-		public event System.EventHandler eventUpdate_vs_Klucz;
-		public virtual int vs_Klucz
-		{
-			get { return field_vs_Klucz; }
-			set
-			{
-				if (field_vs_Klucz != value) {
-					field_vs_Klucz = value;
-					isDirty_vs_Klucz = true;
-					if (eventUpdate_vs_Klucz != null)
-						eventUpdate_vs_Klucz(this, null);
-				}
-			}
-		}
-		public virtual string vs_Klucz_String
-		{
-			get { return Language.Str(vs_Klucz, format_vs_Klucz); }
-			set { vs_Klucz = Language.ValInt(value, format_vs_Klucz); }
-		}
 		public virtual DataLinia_wydruku v_Nagl1 { get { return data_v_Nagl1; } }
 		public virtual DataLinia_wydruku v_Nagl2 { get { return data_v_Nagl2; } }
 		public virtual DataLinia_wydruku v_Nagl3 { get { return data_v_Nagl3; } }
@@ -185,106 +147,6 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 			get { return Language.Str(vs_Nr_strony, format_vs_Nr_strony); }
 			set { vs_Nr_strony = Language.ValInt(value, format_vs_Nr_strony); }
 		}
-		public virtual string Formatv_il_asort { get { return format_v_il_asort; } }
-		public event System.EventHandler eventUpdate_v_il_asort;
-		public virtual int v_il_asort
-		{
-			get { return field_v_il_asort; }
-			set
-			{
-				if (field_v_il_asort != value) {
-					field_v_il_asort = value;
-					isDirty_v_il_asort = true;
-					if (eventUpdate_v_il_asort != null)
-						eventUpdate_v_il_asort(this, null);
-				}
-			}
-		}
-		public virtual string v_il_asort_String
-		{
-			get { return Language.Str(v_il_asort, format_v_il_asort); }
-			set { v_il_asort = Language.ValInt(value, format_v_il_asort); }
-		}
-		public virtual string Formatv_il_cz3 { get { return format_v_il_cz3; } }
-		public event System.EventHandler eventUpdate_v_il_cz3;
-		public virtual int v_il_cz3
-		{
-			get { return field_v_il_cz3; }
-			set
-			{
-				if (field_v_il_cz3 != value) {
-					field_v_il_cz3 = value;
-					isDirty_v_il_cz3 = true;
-					if (eventUpdate_v_il_cz3 != null)
-						eventUpdate_v_il_cz3(this, null);
-				}
-			}
-		}
-		public virtual string v_il_cz3_String
-		{
-			get { return Language.Str(v_il_cz3, format_v_il_cz3); }
-			set { v_il_cz3 = Language.ValInt(value, format_v_il_cz3); }
-		}
-		public virtual string Formatv_il_cz2 { get { return format_v_il_cz2; } }
-		public event System.EventHandler eventUpdate_v_il_cz2;
-		public virtual int v_il_cz2
-		{
-			get { return field_v_il_cz2; }
-			set
-			{
-				if (field_v_il_cz2 != value) {
-					field_v_il_cz2 = value;
-					isDirty_v_il_cz2 = true;
-					if (eventUpdate_v_il_cz2 != null)
-						eventUpdate_v_il_cz2(this, null);
-				}
-			}
-		}
-		public virtual string v_il_cz2_String
-		{
-			get { return Language.Str(v_il_cz2, format_v_il_cz2); }
-			set { v_il_cz2 = Language.ValInt(value, format_v_il_cz2); }
-		}
-		public virtual string Formatv_il_cz1 { get { return format_v_il_cz1; } }
-		public event System.EventHandler eventUpdate_v_il_cz1;
-		public virtual int v_il_cz1
-		{
-			get { return field_v_il_cz1; }
-			set
-			{
-				if (field_v_il_cz1 != value) {
-					field_v_il_cz1 = value;
-					isDirty_v_il_cz1 = true;
-					if (eventUpdate_v_il_cz1 != null)
-						eventUpdate_v_il_cz1(this, null);
-				}
-			}
-		}
-		public virtual string v_il_cz1_String
-		{
-			get { return Language.Str(v_il_cz1, format_v_il_cz1); }
-			set { v_il_cz1 = Language.ValInt(value, format_v_il_cz1); }
-		}
-		public virtual string Formatv_il_grp { get { return format_v_il_grp; } }
-		public event System.EventHandler eventUpdate_v_il_grp;
-		public virtual int v_il_grp
-		{
-			get { return field_v_il_grp; }
-			set
-			{
-				if (field_v_il_grp != value) {
-					field_v_il_grp = value;
-					isDirty_v_il_grp = true;
-					if (eventUpdate_v_il_grp != null)
-						eventUpdate_v_il_grp(this, null);
-				}
-			}
-		}
-		public virtual string v_il_grp_String
-		{
-			get { return Language.Str(v_il_grp, format_v_il_grp); }
-			set { v_il_grp = Language.ValInt(value, format_v_il_grp); }
-		}
 		public Drukuj()
 		{
 			RegisterFields();
@@ -308,11 +170,6 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 				() => isDirty_vs_Szer_wydr
 			);
 			data_vs_Nacisnieto_ESC.Register(reflect, "vs Naciśnieto ESC");
-			reflect.Register("vs Klucz", null, typeof(int), () => vs_Klucz,
-				val => vs_Klucz = (int) val,
-				val => field_vs_Klucz = (int) val,
-				() => isDirty_vs_Klucz
-			);
 			data_v_Nagl1.Register(reflect, "v Nagl1");
 			data_v_Nagl2.Register(reflect, "v Nagl2");
 			data_v_Nagl3.Register(reflect, "v Nagl3");
@@ -335,31 +192,6 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 				val => field_vs_Nr_strony = (int) val,
 				() => isDirty_vs_Nr_strony
 			);
-			reflect.Register("v il asort", null, typeof(int), () => v_il_asort,
-				val => v_il_asort = (int) val,
-				val => field_v_il_asort = (int) val,
-				() => isDirty_v_il_asort
-			);
-			reflect.Register("v il cz3", null, typeof(int), () => v_il_cz3,
-				val => v_il_cz3 = (int) val,
-				val => field_v_il_cz3 = (int) val,
-				() => isDirty_v_il_cz3
-			);
-			reflect.Register("v il cz2", null, typeof(int), () => v_il_cz2,
-				val => v_il_cz2 = (int) val,
-				val => field_v_il_cz2 = (int) val,
-				() => isDirty_v_il_cz2
-			);
-			reflect.Register("v il cz1", null, typeof(int), () => v_il_cz1,
-				val => v_il_cz1 = (int) val,
-				val => field_v_il_cz1 = (int) val,
-				() => isDirty_v_il_cz1
-			);
-			reflect.Register("v il grp", null, typeof(int), () => v_il_grp,
-				val => v_il_grp = (int) val,
-				val => field_v_il_grp = (int) val,
-				() => isDirty_v_il_grp
-			);
 		}
 		private void ResetDirty()
 		{
@@ -370,7 +202,6 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 			vs_Kody_ster_druk.isDirty_Kody_ster_drukarki = false;
 			isDirty_vs_Szer_wydr = false;
 			vs_Nacisnieto_ESC.isDirty_Tak_Nie_P = false;
-			isDirty_vs_Klucz = false;
 			v_Nagl1.isDirty_Linia_wydruku = false;
 			v_Nagl2.isDirty_Linia_wydruku = false;
 			v_Nagl3.isDirty_Linia_wydruku = false;
@@ -381,11 +212,6 @@ namespace EMat.Polecenia_ksiegowaniaMPR_NTPK
 			vs_CzasDatawydruk.isDirty_CzasData_wydruk = false;
 			isDirty_vs_Nr_linii = false;
 			isDirty_vs_Nr_strony = false;
-			isDirty_v_il_asort = false;
-			isDirty_v_il_cz3 = false;
-			isDirty_v_il_cz2 = false;
-			isDirty_v_il_cz1 = false;
-			isDirty_v_il_grp = false;
 		}
 		public static Drukuj Provide(Polecenia_ksiegowaniaMPR_NTPK parentControl)
 		{
