@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using _KMRSystem = LannoDex._System.Functions;
 using LannoDex;
 namespace EMat.Plan_kont_PR
 {

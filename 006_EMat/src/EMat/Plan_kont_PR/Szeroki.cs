@@ -2,17 +2,10 @@ using System.Windows.Forms;
 
 
 using KMPRuntime;
-using Db_Drv_Lib;
-using Db_Drv_Lib.SQL;
-using Db_Drv_Lib.Pamiec;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-using EMat_Share;
 using EMat;
-using EMat.Plan_kont;
-using EMat_Common;
-using EMat_Base;
 using LannoDex;
 using EMat.Plan_kont_PR;
 

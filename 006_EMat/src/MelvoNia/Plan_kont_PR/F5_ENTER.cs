@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Plan_kont_PR
+namespace EMat.Plan_kont_PR
 {
     /// <summary>
     /// Returns the account under the cursor to the caller of Plan: SlSynt, SlSubs and SlAnal go

@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Plan_kont_PR
+namespace EMat.Plan_kont_PR
 {
     /// <summary>
     /// Confirms a search: marks the parent's v_bylo_ok flag and queues a close event, with no rows

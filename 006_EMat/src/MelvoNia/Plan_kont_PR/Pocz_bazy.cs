@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Plan_kont_PR
+namespace EMat.Plan_kont_PR
 {
     /// <summary>
     /// Copies the account chosen in Szukanie into the POCZ_* start fields three levels up and flags

@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 
 
-namespace MelvoNia.Plan_kont_PR
+namespace EMat.Plan_kont_PR
 {
 public class Report_Waski_Linia_pusta_1:TextOutputForm
 {

@@ -9,7 +9,7 @@ using EMat.AllPrograms;
 
 using System;
 
-namespace MelvoNia.Plan_kont_PR
+namespace EMat.Plan_kont_PR
 {
 	/// <summary>
 	/// Wide chart-of-accounts listing. It walks the working table row by row and writes the print

@@ -7,7 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Plan_kont_PR
+namespace EMat.Plan_kont_PR
 {
     /// <summary>
     /// Checks that the current account's type matches the level where equipment is assigned

@@ -12,7 +12,7 @@ using LannoDex;
 using Common = KMPRuntime.Lang.Common;
 using TextEditor = KMPRuntime.UI.TextEditor;
 
-namespace MelvoNia.Plan_kont_PR
+namespace EMat.Plan_kont_PR
 {
   public class Wydruk : Form 
   {
