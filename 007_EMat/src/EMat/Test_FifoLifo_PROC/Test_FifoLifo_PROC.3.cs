@@ -163,20 +163,20 @@ namespace EMat.Test_FifoLifo_PROC
       public virtual void Terminate()
       {
          if (this.ProgZapisz_INFO != null) {
-            ((IProgram)this.ProgZapisz_INFO).Terminate();
+            this.ProgZapisz_INFO.Terminate();
          }
          if (this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika != null) {
-            ((IProgram)this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika).Terminate();
+            this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Terminate();
          }
       }
 
       public virtual void CloseForm()
       {
          if (this.ProgZapisz_INFO != null) {
-            ((IProgram)this.ProgZapisz_INFO).CloseForm();
+            this.ProgZapisz_INFO.CloseForm();
          }
          if (this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika != null) {
-            ((IProgram)this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika).CloseForm();
+            this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.CloseForm();
          }
       }
 
@@ -277,10 +277,10 @@ namespace EMat.Test_FifoLifo_PROC
       public virtual bool ProcessKeys(bool sendKeyBack)
       {
          if (this.ProgZapisz_INFO != null) {
-            ((IProgram)this.ProgZapisz_INFO).ProcessKeys(sendKeyBack);
+            this.ProgZapisz_INFO.ProcessKeys(sendKeyBack);
          }
          if (this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika != null) {
-            ((IProgram)this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika).ProcessKeys(sendKeyBack);
+            this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.ProcessKeys(sendKeyBack);
          }
          return false;
       }
@@ -438,20 +438,20 @@ namespace EMat.Test_FifoLifo_PROC
       public virtual void Terminate()
       {
          if (this.ProgZapisz_INFO != null) {
-            ((IProgram)this.ProgZapisz_INFO).Terminate();
+            this.ProgZapisz_INFO.Terminate();
          }
          if (this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika != null) {
-            ((IProgram)this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika).Terminate();
+            this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Terminate();
          }
       }
 
       public virtual void CloseForm()
       {
          if (this.ProgZapisz_INFO != null) {
-            ((IProgram)this.ProgZapisz_INFO).CloseForm();
+            this.ProgZapisz_INFO.CloseForm();
          }
          if (this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika != null) {
-            ((IProgram)this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika).CloseForm();
+            this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.CloseForm();
          }
       }
 
@@ -541,10 +541,10 @@ namespace EMat.Test_FifoLifo_PROC
       public virtual bool ProcessKeys(bool sendKeyBack)
       {
          if (this.ProgZapisz_INFO != null) {
-            ((IProgram)this.ProgZapisz_INFO).ProcessKeys(sendKeyBack);
+            this.ProgZapisz_INFO.ProcessKeys(sendKeyBack);
          }
          if (this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika != null) {
-            ((IProgram)this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika).ProcessKeys(sendKeyBack);
+            this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.ProcessKeys(sendKeyBack);
          }
          return false;
       }
