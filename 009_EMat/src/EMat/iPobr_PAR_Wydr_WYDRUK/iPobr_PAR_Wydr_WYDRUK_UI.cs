@@ -5,17 +5,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ACLUtils;
-using Atomatic.Base;
-using Atomatic.Base.Forms;
-using Atomatic.Base.Resources;
 
 using KMPRuntime.UI;
 
-using EMat.AllForms;
 using EMat.AllPrograms;
-using EMat.AllTables;
-using EMat.Databank;
 
 #endregion Using directives
 
