@@ -1,4 +1,4 @@
-namespace MelvoNia
+namespace EMat
 {
    namespace iDir_PROC
    {
