@@ -310,5 +310,87 @@ namespace EMat.Tests.Part008
                 TableDokOperWyp.ResetSource();
             }
         }
+
+        [Fact]
+        public void PrzekazanieNaKartMagOffersAllPlantsAndStoresAndEndsWithoutTransferWhenTheRangeIsLeft()
+        {
+            string parEmat = Name("parem_t"), kinds = Name("sdok_t"), docs = Name("dokop_t"), rob = Name("robm_t");
+            TableParEmat.SetSource(parEmat);
+            TableSDok.SetSource(kinds);
+            TableDokoper.SetSource(docs);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 5;
+                par.Insert();
+                new TableSDok().CreateTable();
+                new TableDokoper().CreateTable();
+                TableROB_Przekaz.SetSource(rob);
+                new TableROB_Przekaz().CreateTable();
+                TableROB_Przekaz.ResetSource();
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(ICzyRunCSharp), typeof(ICzy_nowa_NTPK_PROC),
+                    typeof(IiKomunikatVerify_PROC), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB), typeof(IiNacisnij_klawisz),
+                    typeof(IiCentr), typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_), typeof(IZaklady_SL), typeof(IMagazyny_SL), typeof(IDokumenty_zrodlowe_SL),
+                    typeof(IWpiszDaj_domyslne_PROC), typeof(IJest_konto_PROC), typeof(ICzy_konto_ma_urzadz_PROC), typeof(IZnajdz_zestaw_PROC));
+                Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = rob);
+                // As the main window starts it.
+                var program = EMat.Przekazanie_na_kart_mag_PROG.Przekazanie_na_kart_mag_PROG.Provide(null);
+                int plantFrom = -1, plantTo = -1, storeFrom = -1, storeTo = -1;
+                bool shown = false;
+                using (var main = new System.Windows.Forms.Form())
+                using (var closer = new System.Windows.Forms.Timer { Interval = 150 })
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                    closer.Tick += delegate
+                    {
+                        foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                            if (open is EMat.Przekazanie_na_kart_mag_PROG.Zaklady range && open.Visible && !shown)
+                            {
+                                shown = true;
+                                closer.Stop();
+                                plantFrom = range.RT_SyZak_od.SY_zakladu_Z;
+                                plantTo = range.RT_SyZak_do.SY_zakladu_Z;
+                                storeFrom = range.RT_SyMag_od.SY_magazynu_Z;
+                                storeTo = range.RT_SyMag_do.SY_magazynu_Z;
+                                // The range is left without OK.
+                                Keyboard.KeyPut(EventDefs.EventClose);
+                                Runtime.ProcessKeys();
+                                break;
+                            }
+                    };
+                    closer.Start();
+                    try
+                    {
+                        program.Run();
+                    }
+                    finally
+                    {
+                        KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    }
+                }
+                Assert.True(shown);
+                // Started from the menu (no plant or store given) the range is every plant and store.
+                Assert.Equal(0, plantFrom);
+                Assert.Equal(999, plantTo);
+                Assert.Equal(0, storeFrom);
+                Assert.Equal(99, storeTo);
+                // Without OK the program ends: no question, no "nothing to transfer" message; the work file is removed.
+                Assert.True(program.v_Koniec);
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run("));
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run("));
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiKasuj_ROB.Run(" + rob));
+            }
+            finally
+            {
+                foreach (string table in new[] { parEmat, kinds, docs })
+                    Drop("EMATSQL", table);
+                new DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(rob)).Execute();
+                TableParEmat.ResetSource();
+                TableSDok.ResetSource();
+                TableDokoper.ResetSource();
+            }
+        }
     }
 }

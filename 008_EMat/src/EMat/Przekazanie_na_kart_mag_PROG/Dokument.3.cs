@@ -7,12 +7,6 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
 {
 	public partial class Dokument : Form
 	{
-		DataEngine DataSource212tableStanKoszMPK;
-		public TableDokoper tableDokoperLink8;
-		public TableSDok tableSDokLink172;
-		public TableStanKoszMPK tableStanKoszMPKLink212;
-
-		public virtual bool v_jest_StanKoszMPK {get; set;}
 
 		/// <summary>
 		/// Looks up the single cost and revenue row for the document's key and loads it into

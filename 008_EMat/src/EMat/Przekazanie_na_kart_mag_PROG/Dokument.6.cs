@@ -355,27 +355,27 @@ namespace EMat.Przekazanie_na_kart_mag_PROG {
       if (!v_jest_DokOper) {
         ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
         ProgiKomunikat_Plus_zabezp_.Run("Brak takiego dokumentu w bazie DOKOPER !!!&Przekazywanie przerwane.", true);
-        ProcessKeys();
+        ProcessKeys(true);
       }
       if (!v_jest_SyZak) {
         ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
         ProgiKomunikat_Plus_zabezp_.Run("Brak zakładu o takim symbolu w bazie SZAKL !!!&Przekazywanie przerwane.", true);
-        ProcessKeys();
+        ProcessKeys(true);
       }
       if (!v_jest_SyMag) {
         ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
         ProgiKomunikat_Plus_zabezp_.Run("Brak magazynu o takim symbolu w bazie SMAG !!!&Przekazywanie przerwane.", true);
-        ProcessKeys();
+        ProcessKeys(true);
       }
       if (!v_jest_SyDok) {
         ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
         ProgiKomunikat_Plus_zabezp_.Run("Brak dokumentu o takim symbolu w bazie SDOK !!!&Przekazywanie przerwane.", true);
-        ProcessKeys();
+        ProcessKeys(true);
       }
       if (!v_jest_SDokM) {
         ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
         ProgiKomunikat_Plus_zabezp_.Run("Brak dokumentu o takim symbolu w bazie SDOKM !!!&Przekazywanie przerwane.", true);
-        ProcessKeys();
+        ProcessKeys(true);
       }
       if (!v_jest_StanKoszMPK) {
         // A missing cost-centre record matters only for production or usage documents, and only
@@ -388,7 +388,7 @@ namespace EMat.Przekazanie_na_kart_mag_PROG {
             if (!parent.parent.v_ProdBezMPK || !tableSDokLink172.Zuz.Tak_Nie_P || !tableSDokLink172.Wyr.Tak_Nie_P || !tableSDokLink172.Prod.Tak_Nie_P) {
               ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
               ProgiKomunikat_Plus_zabezp_.Run(string.Concat(new [] {"STANKOSZMPK  brak MPK ", Language.Str(tableDokoperLink8.MPK1.Konto_synt_, "3P0Z0"), "/", Language.Str(tableDokoperLink8.MPK2.Konto_subs_, "4P0Z0"), "/", Language.Str(tableDokoperLink8.MPK3.Konto_anal_, "7P0Z0"), " dla dokumentu &", Language.Str(tableDokoperLink8.SyZak.SY_zakladu_Z, "3P0Z0"), "/", Language.Str(tableDokoperLink8.SyMag.SY_magazynu_Z, "2P0Z0"), " ", Strings.STrim(tableDokoperLink8.SyDok.SY_dokumentu_Z), " ", Language.Str(tableDokoperLink8.NrDok.NR_dokumentu, "6P0Z0"), " (partner ", Language.Str(tableDokoperLink8.Partner.Konto_anal_, "7P0Z0"), ",stanow. ", Language.Str(tableDokoperLink8.SyStan.Konto_anal_, "7P0Z0"), ")&Przekazanie przerwane ..."}), true);
-              ProcessKeys();
+              ProcessKeys(true);
             }
           }
         }
@@ -421,7 +421,7 @@ namespace EMat.Przekazanie_na_kart_mag_PROG {
         if (tableSDokLink172.AutoWyp.Tak_Nie_P && !parent.parent.v_Koniec) {
           TaskDokOperWyp = DokOperWyp.Provide(this);
           TaskDokOperWyp.Run();
-          ProcessKeys();
+          ProcessKeys(true);
         }
         if (!parent.parent.v_Koniec) {
           // Any item-transfer task left over from the previous record is terminated before a new
@@ -429,7 +429,7 @@ namespace EMat.Przekazanie_na_kart_mag_PROG {
           if (TaskPrzekaz_pozycji != null) TaskPrzekaz_pozycji.Terminate();
           TaskPrzekaz_pozycji = Przekaz_pozycji.Provide(this);
           TaskPrzekaz_pozycji.Run();
-          ProcessKeys();
+          ProcessKeys(true);
         }
       }
       // The record-initialisation indicator is hidden here, after the transfer work and before the
@@ -438,7 +438,7 @@ namespace EMat.Przekazanie_na_kart_mag_PROG {
       if (!parent.parent.v_Koniec) {
         TaskCzy_sie_przekazalo = Czy_sie_przekazalo.Provide(this);
         TaskCzy_sie_przekazalo.Run();
-        ProcessKeys();
+        ProcessKeys(true);
         // The document is marked as transferred only when Czy_sie_przekazalo reports success.
         // Otherwise PrzeTran keeps its previous value.
         if (vs_czy_sie_tran_prze) {
@@ -458,11 +458,11 @@ namespace EMat.Przekazanie_na_kart_mag_PROG {
         // (CzyMaPartneraEE).
         parent.parent.V_PRZEKAZ_NASTEPNY = tableROB_Przekaz.CzyMaPartneraEE;
       }
-      ProcessKeys();
+      ProcessKeys(true);
     }
     
     public virtual void RowContent() {
-      ProcessKeys();
+      ProcessKeys(true);
     }
     public virtual void RowFinalize() {
       // The guard makes finalisation idempotent. RowInitialize clears FinalizeRecord again for the
@@ -479,10 +479,10 @@ namespace EMat.Przekazanie_na_kart_mag_PROG {
           ProgiTN_decyzja = (IiTN_decyzja)ClassRepository.Repository.Provide<IiTN_decyzja>(this);
           ProgiTN_decyzja.Run("Przerwać przekazywanie na kartoteki magazynowe ?", parent.parent.V_ESCAPE, false, true);
           parent.parent.V_ESCAPE = ProgiTN_decyzja.Odpowiedz;
-          ProcessKeys();
+          ProcessKeys(true);
         }
       }
-      ProcessKeys();
+      ProcessKeys(true);
     }
     /// <summary>
     /// The transfer queue table is read from the working file chosen by the parent program.

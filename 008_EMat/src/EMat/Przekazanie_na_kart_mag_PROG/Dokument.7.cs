@@ -8,30 +8,6 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
 {
     public partial class Dokument : System.Windows.Forms.Form
     {
-        private static Dokument singleton = null;
-        public KMPRuntime.Flow.ExecutionControl executionControl = null;
-        public KMPRuntime.Database.DataEngine DataSourcetableROB_Przekaz;
-        private KMPRuntime.Database.DataEngine DataSource8tableDokoper;
-        private KMPRuntime.Database.DataEngine DataSource38tableSZakl;
-        private KMPRuntime.Database.DataEngine DataSource104tableSMag;
-        private KMPRuntime.Database.DataEngine DataSource172tableSDok;
-        private KMPRuntime.Database.DataEngine DataSource194tableSDokM;
-        private KMPRuntime.Database.DataEngine DataSource212tableStanKoszMPK;
-        public Przekaz_pozycji TaskPrzekaz_pozycji = null;
-        public DokOperWyp TaskDokOperWyp = null;
-        public Czy_sie_przekazalo TaskCzy_sie_przekazalo = null;
-        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_ = null;
-        public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja = null;
-        public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5 = null;
-        public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK = null;
-        public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika = null;
-        public LannoDex.TableROB_Przekaz tableROB_Przekaz;
-        public LannoDex.TableDokoper tableDokoperLink8;
-        public LannoDex.TableSZakl tableSZaklLink38;
-        public LannoDex.TableSMag tableSMagLink104;
-        public LannoDex.TableSDok tableSDokLink172;
-        public LannoDex.TableSDokM tableSDokMLink194;
-        public LannoDex.TableStanKoszMPK tableStanKoszMPKLink212;
 
         private void InitDatabase()
         {

@@ -461,7 +461,7 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
 			// is not 2. When it is 2, neither the counter nor this transaction's LpDz is touched.
 			if (parent.parent.parent.parent.parent.v_MetodyWyc != (long)2)
 			{
-				parent.parent.tableStanKoszLink254.LpDzWyp.Lp_dziennika = (parent.parent.tableStanKoszLink254.LpDzWyp.Lp_dziennika + (long)1);
+				parent.parent.tableStanKoszLink254.LpDzWyp.Lp_dziennika = (parent.parent.tableStanKoszLink254.LpDzWyp.Lp_dziennika + 1);
 			}
 			// Flags the issue transaction as transferred. This happens whether or not a matching
 			// row was found, so on save an empty key row may carry the flag.
@@ -472,7 +472,7 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
 				// transaction gets counter + 1 again. For example, a counter of 7 becomes 8, and
 				// LpDz is set to 9. The two guarded steps must stay in this order for that result
 				// to hold.
-				tableTranWypLink14.LpDz.Lp_dziennika = (parent.parent.tableStanKoszLink254.LpDzWyp.Lp_dziennika + (long)1);
+				tableTranWypLink14.LpDz.Lp_dziennika = (parent.parent.tableStanKoszLink254.LpDzWyp.Lp_dziennika + 1);
 			}
 			// The running quantity and value on the stock card grow by the parent line's quantity
 			// and value. Those come from the parent's tabletran, not from the transaction loaded

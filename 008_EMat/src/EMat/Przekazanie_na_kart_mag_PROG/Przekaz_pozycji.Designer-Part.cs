@@ -280,11 +280,11 @@ tableStanKoszLink254.SyStan.eventUpdate_Konto_anal_ += BindControls;
 tableStanKoszLink254.LpDzWyp.eventUpdate_Lp_dziennika += BindControls;
 // These are events declared on this form, not on a record. They are subscribed the same way as the
 // record events above.
-coc += BindControls;
-cod += BindControls;
-coe += BindControls;
-cof += BindControls;
-cog += BindControls;
+eventUpdate_V_jest_Fenrarix += BindControls;
+eventUpdate_V_jest_SDok += BindControls;
+eventUpdate_V_jest_SRoAs += BindControls;
+eventUpdate_v_jest_SRoAsM += BindControls;
+eventUpdate_V_jest_ZlecMPK += BindControls;
 // The fields on this form also depend on settings held three levels up the parent chain. That
 // chain must be set before this method runs, or the access fails.
 parent.parent.parent.eventUpdate_v_WFenviVo += BindControls;

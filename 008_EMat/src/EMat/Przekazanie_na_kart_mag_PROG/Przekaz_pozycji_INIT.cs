@@ -297,11 +297,11 @@ namespace EMat.Przekazanie_na_kart_mag_PROG
             // These are events declared on the screen itself. Clearing them here removes
             // BindControls from the screen's own invocation lists as well, so nothing outside the
             // form can still trigger a rebind through them.
-            coc -= new EventHandler(BindControls);
-            cod -= new EventHandler(BindControls);
-            coe -= new EventHandler(BindControls);
-            cof -= new EventHandler(BindControls);
-            cog -= new EventHandler(BindControls);
+            eventUpdate_V_jest_Fenrarix -= new EventHandler(BindControls);
+            eventUpdate_V_jest_SDok -= new EventHandler(BindControls);
+            eventUpdate_V_jest_SRoAs -= new EventHandler(BindControls);
+            eventUpdate_v_jest_SRoAsM -= new EventHandler(BindControls);
+            eventUpdate_V_jest_ZlecMPK -= new EventHandler(BindControls);
 
             // The settings events belong to the object three levels up the parent chain, which
             // outlives this screen. This is the main reference that would keep a closed form

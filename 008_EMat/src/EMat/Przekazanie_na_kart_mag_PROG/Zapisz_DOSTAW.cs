@@ -173,7 +173,7 @@ public class Zapisz_DOSTAW
 		tableDostawLink0.DzEnd = (DateTime)(parent.tabletran.DzReal);
 		// The transaction counter goes up by one for every document written. A new record starts
 		// from 0, so its first write stores 1.
-		tableDostawLink0.TRRR.Nr_kolejny = (long)(tableDostawLink0.TRRR.Nr_kolejny + (1));
+		tableDostawLink0.TRRR.Nr_kolejny = tableDostawLink0.TRRR.Nr_kolejny + 1;
 		// Adds the document value to one of the twelve monthly turnover fields. FieldNum(527) is
 		// taken as the field for month 1 and the current month is added as an offset, so a month
 		// of 3 writes FieldNum(527) + 2. This relies on the WObr01 to WObr12 fields keeping their
@@ -393,9 +393,9 @@ public class Zapisz_DOSTAW
 				tableDostawLink0.WObr10.wartosc = (decimal)0;
 				tableDostawLink0.WObr11.wartosc = (decimal)0;
 				tableDostawLink0.WObr12.wartosc = (decimal)0;
-				tableDostawLink0.TRRR.Nr_kolejny = (long)0;
+				tableDostawLink0.TRRR.Nr_kolejny = 0;
 				tableDostawLink0.WObRU.wartosc = (decimal)0;
-				tableDostawLink0.TRRU.Nr_kolejny = (long)0;
+				tableDostawLink0.TRRU.Nr_kolejny = 0;
 				tableDostawLink0.RD_analityk_P = (string)"";
 				tableDostawLink0.Numeric_21.Obroty = (decimal)0;
 				tableDostawLink0.Numeric_22.Obroty = (decimal)0;
