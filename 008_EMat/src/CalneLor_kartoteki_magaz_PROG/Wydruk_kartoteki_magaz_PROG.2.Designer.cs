@@ -1,6 +1,6 @@
 namespace CalneLor_kartoteki_magaz_PROG
 {
-	public partial class Wydruk_kartoteki_magaz_PROG : System.Windows.Forms.Form, AllPrograms.IWydruk_kartoteki_magaz_PROG
+	public partial class Wydruk_kartoteki_magaz_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IWydruk_kartoteki_magaz_PROG
 	{
 		//NOTE: The following procedure is required by the Windows Form Designer
 		//It can be modified using the Windows Form Designer.  

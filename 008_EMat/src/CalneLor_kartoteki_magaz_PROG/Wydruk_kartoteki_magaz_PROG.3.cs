@@ -124,7 +124,7 @@ namespace CalneLor_kartoteki_magaz_PROG
                 // later.
                 if (!this.executionControl.CanAcceptKeys(this, this.recordInitControl))
                 {
-                    Lang.Keyboard.KeyClear();
+                    Keyboard.KeyClear();
                     return false;
                 }
 
@@ -134,13 +134,13 @@ namespace CalneLor_kartoteki_magaz_PROG
                 this.executionControl.DisableKeys = true;
                 // Peek first, so an empty buffer ends the pass without consuming anything. Only
                 // after that check is the key actually pulled off the buffer.
-                string lastKey = Lang.Keyboard.PeekKeyBuffer();
+                string lastKey = Keyboard.PeekKeyBuffer();
                 if (string.IsNullOrEmpty(lastKey))
                 {
                     return false;
                 }
 
-                lastKey = Lang.Keyboard.PoolKeyBuffer();
+                lastKey = Keyboard.PoolKeyBuffer();
                 if (lastKey == EventDefs.KeyF9)
                 {
                     this.EventCustomKeyF9();
@@ -150,13 +150,13 @@ namespace CalneLor_kartoteki_magaz_PROG
                     lastKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(lastKey, EventDefs.EventUserAction1))
+                if (Keyboard.IsEventKey(lastKey, EventDefs.EventUserAction1))
                 {
                     this.EventCustomActivationUser_Action_1();
                     lastKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(lastKey, EventDefs.EventUserAction2))
+                if (Keyboard.IsEventKey(lastKey, EventDefs.EventUserAction2))
                 {
                     this.EventCustomActivationUser_Action_2();
                     lastKey = null;
@@ -165,18 +165,18 @@ namespace CalneLor_kartoteki_magaz_PROG
                 // Main-program shortcuts are tried after F9 and the two user actions but before
                 // Close, Cancel and the other form events. A key taken by the main program never
                 // reaches the form-level handlers below.
-                if (Main_Program.Main_Program.This.ProcessKeys(lastKey, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(lastKey, this))
                 {
                     lastKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(lastKey, EventDefs.EventClose))
+                if (Keyboard.IsEventKey(lastKey, EventDefs.EventClose))
                 {
                     this.Terminate();
                     lastKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(lastKey, EventDefs.EventCancel))
+                if (Keyboard.IsEventKey(lastKey, EventDefs.EventCancel))
                 {
                     // Cancel discards edits by reloading the parameter row from the database. If
                     // row 0 can no longer be loaded, the form closes instead of showing stale
@@ -194,13 +194,13 @@ namespace CalneLor_kartoteki_magaz_PROG
                     lastKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(lastKey, EventDefs.EventExit))
+                if (Keyboard.IsEventKey(lastKey, EventDefs.EventExit))
                 {
                     this.Terminate();
                     lastKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(lastKey, EventDefs.EventZoom))
+                if (Keyboard.IsEventKey(lastKey, EventDefs.EventZoom))
                 {
                     // Zoom opens the lookup dialog that belongs to whichever field holds focus.
                     // The lastKey != null guard in each block means only the first matching field
@@ -354,7 +354,7 @@ namespace CalneLor_kartoteki_magaz_PROG
                     lastKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(lastKey, EventDefs.EventViewRefresh))
+                if (Keyboard.IsEventKey(lastKey, EventDefs.EventViewRefresh))
                 {
                     this.InitDatabase();
                     if (this.RowLoadData(0))
@@ -369,22 +369,22 @@ namespace CalneLor_kartoteki_magaz_PROG
                     lastKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(lastKey, EventDefs.EventPreviousField))
+                if (Keyboard.IsEventKey(lastKey, EventDefs.EventPreviousField))
                 {
-                    if (!Lang.Keyboard.AcceptsKey(lastKey, this.ActiveControl))
+                    if (!Keyboard.AcceptsKey(lastKey, this.ActiveControl))
                     {
-                        Lang.Keyboard.SendShiftTabKey();
+                        Keyboard.SendShiftTabKey();
                     }
 
                     lastKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(lastKey, EventDefs.EventNextField))
+                if (Keyboard.IsEventKey(lastKey, EventDefs.EventNextField))
                 {
                     // Next-field moves focus only when the active control does not consume the key
                     // itself. When this is a direct keyboard pass (sendKeyBack false) and focus
                     // did move, the method returns at once and skips the recursive drain below.
-                    if (!Lang.Keyboard.AcceptsKey(lastKey, this.ActiveControl) && this.SelectNextControl(this.ActiveControl, true, true, true, true))
+                    if (!Keyboard.AcceptsKey(lastKey, this.ActiveControl) && this.SelectNextControl(this.ActiveControl, true, true, true, true))
                     {
                         if (!sendKeyBack)
                         {
@@ -402,7 +402,7 @@ namespace CalneLor_kartoteki_magaz_PROG
                 {
                     if (lastKey != null)
                     {
-                        Lang.Keyboard.SendKeys(lastKey);
+                        Keyboard.SendKeys(lastKey);
                     }
                 }
             }
@@ -451,12 +451,12 @@ namespace CalneLor_kartoteki_magaz_PROG
             {
                 // Leaving a field with Esc skips the dictionary check, so the user can back out of
                 // an invalid plant or warehouse.
-                if (!Lang.Strings.StrEquals(Lang.Keyboard.GetLastKey(), "<Esc>"))
+                if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
                 {
                     if (!this.jest_zaklad.Tak_Nie_P)
                     {
                         FormStack.Stack.MainHandlers.SetStatusMessage("Brak symbolu zakładu w słowniku");
-                        Lang.Runtime.Focus(this.Editv_zaklad_SY_zakladu_Z);
+                        Runtime.Focus(this.Editv_zaklad_SY_zakladu_Z);
                         return false;
                     }
                 }
@@ -478,12 +478,12 @@ namespace CalneLor_kartoteki_magaz_PROG
 
             if (tabIndex == this.Editv_magazyn_SY_magazynu_Z.TabIndex + 1)
             {
-                if (!Lang.Strings.StrEquals(Lang.Keyboard.GetLastKey(), "<Esc>"))
+                if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
                 {
                     if (!this.jest_magazyn.Tak_Nie_P)
                     {
                         FormStack.Stack.MainHandlers.SetStatusMessage("Brak magazynu w słowniku");
-                        Lang.Runtime.Focus(this.Editv_magazyn_SY_magazynu_Z);
+                        Runtime.Focus(this.Editv_magazyn_SY_magazynu_Z);
                         return false;
                     }
                 }
@@ -522,7 +522,7 @@ namespace CalneLor_kartoteki_magaz_PROG
                 if (this.v_OD_roku.Rok < this.tableParEmatLink77.Rok.Rok || this.v_OD_roku.Rok > this.tableParEmatLink77.Rok.Rok + 1)
                 {
                     FormStack.Stack.MainHandlers.SetStatusMessage("Błędny rok");
-                    Lang.Runtime.Focus(this.Editv_OD_roku_Rok);
+                    Runtime.Focus(this.Editv_OD_roku_Rok);
                     return false;
                 }
 
@@ -558,7 +558,7 @@ namespace CalneLor_kartoteki_magaz_PROG
                 if (this.v_DO_roku.Rok < this.v_OD_roku.Rok || this.v_DO_roku.Rok > this.tableParEmatLink77.Rok.Rok + 1)
                 {
                     FormStack.Stack.MainHandlers.SetStatusMessage("Błędny rok");
-                    Lang.Runtime.Focus(this.Editv_DO_roku_Rok);
+                    Runtime.Focus(this.Editv_DO_roku_Rok);
                     return false;
                 }
 
@@ -597,7 +597,7 @@ namespace CalneLor_kartoteki_magaz_PROG
 
         private void Wydruk_kartoteki_magaz_PROG_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            Lang.Keyboard.KeyPut(e.KeyData);
+            Keyboard.KeyPut(e.KeyData);
             this.ProcessKeys(false);
         }
 
@@ -661,11 +661,11 @@ namespace CalneLor_kartoteki_magaz_PROG
             this.Editv_DO_roku_Rok.SetValueIfDifferent(dataValue_12);
             // Both item-code fields use the item-code picture as their input mask, trimmed of
             // spaces.
-            this.EditPOM_indeks_od.Mask = Lang.Strings.STrim(this.picture_fenvivo);
+            this.EditPOM_indeks_od.Mask = Strings.STrim(this.picture_fenvivo);
             this.EditPOM_indeks_od.ReadOnly = this.executionControl.IsSelectMode;
             var dataValue_13 = (string)this.POM_indeks_od;
             this.EditPOM_indeks_od.SetTextIfDifferent(dataValue_13);
-            this.EditPOM_indeks_do.Mask = Lang.Strings.STrim(this.picture_fenvivo);
+            this.EditPOM_indeks_do.Mask = Strings.STrim(this.picture_fenvivo);
             this.EditPOM_indeks_do.ReadOnly = this.executionControl.IsSelectMode;
             var dataValue_14 = (string)this.POM_indeks_do;
             this.EditPOM_indeks_do.SetTextIfDifferent(dataValue_14);
@@ -687,8 +687,8 @@ namespace CalneLor_kartoteki_magaz_PROG
             this.CheckBoxv_druk_nieprzekazan_Tak_Nie_P.Checked = this.v_druk_nieprzekazan_.Tak_Nie_P;
             this.CheckBoxv_naglstr_Tak_Nie_P.Checked = this.v_naglstr.Tak_Nie_P;
             // The OK caption comes from v_kl_ok, with "&OK" used as the fallback text.
-            this.ButtonOK.Text = Lang.Language.Str(this.v_kl_ok, "&OK");
-            Lang.Runtime.UpdateActiveControl(this);
+            this.ButtonOK.Text = Language.Str(this.v_kl_ok, "&OK");
+            Runtime.UpdateActiveControl(this);
         }
 
         private void EdittableParEmatLink77_Miesiac_Enter(object sender, System.EventArgs e)

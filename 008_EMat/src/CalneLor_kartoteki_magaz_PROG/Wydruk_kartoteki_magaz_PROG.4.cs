@@ -7,7 +7,7 @@ namespace CalneLor_kartoteki_magaz_PROG {
    using global::KMPRuntime.Lang;
    using global::KMPRuntime.UI;
 
-   public partial class Wydruk_kartoteki_magaz_PROG : System.Windows.Forms.Form, AllPrograms.IWydruk_kartoteki_magaz_PROG {
+   public partial class Wydruk_kartoteki_magaz_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IWydruk_kartoteki_magaz_PROG {
 
       /// <summary>
       /// Commits the month-name field and then runs the shared flow. The value is written only when

@@ -58,7 +58,7 @@ namespace CalneLor_kartoteki_magaz_PROG {
             this.parent.tabletran.Konto2.Konto_subs__String = TextRead(38, 0, 4, 1);
             this.parent.tabletran.Konto3.Konto_anal__String = TextRead(43, 0, 7, 1);
             this.parent.tableDokoperLink21.Partner.Konto_anal__String = TextRead(53, 0, 7, 1);
-            this.parent.tableDokoperLink21.DowodKth.Nr_dokumentu_1 = KMPRuntime.Lang.Language.ValStr(TextRead(62, 0, 15, 1), this.parent.tableDokoperLink21.DowodKth.FormatNr_dokumentu_1);
+            this.parent.tableDokoperLink21.DowodKth.Nr_dokumentu_1 = KMPRuntime.Lang.Language.ValStr(TextRead(62, 0, 15, 1), this.parent.tableDokoperLink21.DowodKth.FormatTresc);
             this.parent.tableDokoperLink21.Tresc.Tresc = KMPRuntime.Lang.Language.ValStr(TextRead(78, 0, 30, 1), this.parent.tableDokoperLink21.Tresc.FormatTresc);
             this.parent.tabletran.CenaEw.Cena_String = TextRead(108, 0, 14, 1);
         }
@@ -108,7 +108,7 @@ namespace CalneLor_kartoteki_magaz_PROG {
             this.parent.tabletran.Konto2.Konto_subs__String = TextRead(38, 0, 4, 1);
             this.parent.tabletran.Konto3.Konto_anal__String = TextRead(43, 0, 7, 1);
             this.parent.tableDokoperLink21.Partner.Konto_anal__String = TextRead(53, 0, 7, 1);
-            this.parent.tableDokoperLink21.DowodKth.Nr_dokumentu_1 = KMPRuntime.Lang.Language.ValStr(TextRead(62, 0, 15, 1), this.parent.tableDokoperLink21.DowodKth.FormatNr_dokumentu_1);
+            this.parent.tableDokoperLink21.DowodKth.Nr_dokumentu_1 = KMPRuntime.Lang.Language.ValStr(TextRead(62, 0, 15, 1), this.parent.tableDokoperLink21.DowodKth.FormatTresc);
             this.parent.tableDokoperLink21.Tresc.Tresc = KMPRuntime.Lang.Language.ValStr(TextRead(78, 0, 30, 1), this.parent.tableDokoperLink21.Tresc.FormatTresc);
             this.parent.tabletran.CenaEw.Cena_String = TextRead(108, 0, 14, 1);
         }
@@ -157,7 +157,7 @@ namespace CalneLor_kartoteki_magaz_PROG {
             this.parent.tabletran.Konto2.Konto_subs__String = TextRead(38, 0, 4, 1);
             this.parent.tabletran.Konto3.Konto_anal__String = TextRead(43, 0, 7, 1);
             this.parent.tableDokoperLink21.Partner.Konto_anal__String = TextRead(53, 0, 7, 1);
-            this.parent.tableDokoperLink21.DowodKth.Nr_dokumentu_1 = KMPRuntime.Lang.Language.ValStr(TextRead(62, 0, 15, 1), this.parent.tableDokoperLink21.DowodKth.FormatNr_dokumentu_1);
+            this.parent.tableDokoperLink21.DowodKth.Nr_dokumentu_1 = KMPRuntime.Lang.Language.ValStr(TextRead(62, 0, 15, 1), this.parent.tableDokoperLink21.DowodKth.FormatTresc);
             this.parent.tableDokoperLink21.Tresc.Tresc = KMPRuntime.Lang.Language.ValStr(TextRead(78, 0, 30, 1), this.parent.tableDokoperLink21.Tresc.FormatTresc);
             this.parent.tabletran.CenaEw.Cena_String = TextRead(108, 0, 14, 1);
         }

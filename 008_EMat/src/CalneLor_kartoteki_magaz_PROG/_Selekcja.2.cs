@@ -153,6 +153,15 @@ namespace CalneLor_kartoteki_magaz_PROG
 			this.stan_wartosc.isDirty_Obroty = false;
 		}
 
+		/// <summary>The card's month column: prefix + the month's two digits (IPrz03, WRoz11, ...). The generated code named these
+		/// through a subfield enumeration that no file holds (RCBORR/RDBORR for quantity, DCBORR/DDBORR for value, offset by the month);
+		/// read here by name, as the equipment twin's Selekcja (003_EMat/CalneLor_kartoteki_wyposazenia) does.</summary>
+		private decimal MonthColumn(string prefix, int month)
+		{
+			object column = parent.tableFenrarix.GetType().GetProperty(prefix + month.ToString("00")).GetValue(parent.tableFenrarix, null);
+			return (decimal)column.GetType().GetProperty(prefix.StartsWith("I") ? "ilosc" : "wartosc").GetValue(column, null);
+		}
+
 		public static Czy_sa_wart_ Provide (_Selekcja parentControl)
 		{
 			return (new Czy_sa_wart_(parentControl));
@@ -185,10 +194,10 @@ namespace CalneLor_kartoteki_magaz_PROG
 			// Adds one month's receipt minus issue to the running balance. The field number is the
 			// base subfield plus ile_m_cy, so the month subfields must be registered in
 			// consecutive order for the offset to reach the right month.
-			this.stan_ilosc.Obroty = stan_ilosc.Obroty + ((reflect.FieldGetCurr<decimal>(reflect.FieldNum(((int)subfields.RCBORR)) + this.ile_m_cy)) - (reflect.FieldGetCurr<decimal>(reflect.FieldNum(((int)subfields.RDBORR)) + this.ile_m_cy)));
+			this.stan_ilosc.Obroty = stan_ilosc.Obroty + MonthColumn("IPrz", this.ile_m_cy + 1) - MonthColumn("IRoz", this.ile_m_cy + 1);
 			// Same running sum for value: the credit subfield minus the debit subfield for the
 			// current month offset.
-			this.stan_wartosc.Obroty = stan_wartosc.Obroty + ((reflect.FieldGetCurr<decimal>(reflect.FieldNum(((int)subfields.DCBORR)) + this.ile_m_cy)) - (reflect.FieldGetCurr<decimal>(reflect.FieldNum(((int)subfields.DDBORR)) + this.ile_m_cy)));
+			this.stan_wartosc.Obroty = stan_wartosc.Obroty + MonthColumn("WPrz", this.ile_m_cy + 1) - MonthColumn("WRoz", this.ile_m_cy + 1);
 			// Advancing the offset after both sums keeps quantity and value reading the same
 			// month.
 			this.ile_m_cy = ile_m_cy + 1;

@@ -2114,7 +2114,7 @@ namespace CalneLor_kartoteki_magaz_PROG {
 				key = Keyboard.PoolKeyBuffer();
 				// The main program can consume the key. A null key then falls through every test
 				// below.
-				if (Main_Program.Main_Program.This.ProcessKeys(key, this)) {
+				if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this)) {
 					key = null;
 				}
 				if (Keyboard.IsEventKey(key, EventDefs.EventClose)) {
