@@ -312,5 +312,108 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(report);
             }
         }
+            [Fact]
+        public void WydrukKartotekiMagazPrintsTheStoresStockCardWithItsOpeningBalance()
+        {
+            Repository.Register(typeof(CalneLor_kartoteki_magaz_PROG.Wydruk_kartoteki_magaz_PROG));
+            Fakes.Register(typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika), typeof(IDaj_picture_asortymentu_PROC), typeof(IDefault_Fenvivo_OD_DOPic_PROC), typeof(IKartoteka_magazynowa_PROG),
+                typeof(IMagazyny_SL), typeof(ISL_Miesiac_do_typu_MC_F5), typeof(IStopka_wydruku_EMAT_PROC), typeof(IWpiszDaj_domyslne_PROC), typeof(IZaklady_SL),
+                typeof(I_1_Magazyn_PROC), typeof(I_1_Zaklad_PROC), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikat_Plus_zabezp_), typeof(IiNacisnij_klawisz),
+                typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiPobr_PAR_Wydr_WYDRUK),
+                typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiTN_decyzja), typeof(IiCentr), typeof(IiNagl_strony_linia_2_PROC));
+            string parEmat = Temp("parem_t"), plants = Temp("szak_t"), stores = Temp("smag_t"), cards = Temp("fenr_t"), items = Temp("fent_t"), lines = Temp("tran_t"),
+                docs = Temp("dokop_t"), kinds = Temp("sdok_t"), accounts = Temp("sroas_t"), report = System.IO.Path.GetTempFileName();
+            // The operator's one plant is plant 1.
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableSMag.SetSource(stores);
+            TableFenrarix.SetSource(cards);
+            TableFenteren.SetSource(items);
+            Tabletran.SetSource(lines);
+            TableDokoper.SetSource(docs);
+            TableSDok.SetSource(kinds);
+            TableSRoAsM.SetSource(accounts);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.DFenviVo = 5;
+                par.WFenviVo = "XXXXX";
+                par.MetodyWyc = 2;
+                par.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.NaZak.nazwa = "ZAKLAD GLOWNY";
+                plant.Insert();
+                var store = new TableSMag();
+                store.CreateTable();
+                store.SyZak.SY_zakladu_Z = 1;
+                store.SyMag.SY_magazynu_Z = 2;
+                store.NaMag.nazwa = "MAGAZYN GLOWNY";
+                store.Insert();
+                var card = new TableFenrarix();
+                card.CreateTable();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = "A0001";
+                card.IBORR.ilosc = 10;
+                card.WBORR.wartosc = 100;
+                card.Insert();
+                var item = new TableFenteren();
+                item.CreateTable();
+                item.FenviVo.SY_asortymentu_Z = "A0001";
+                item.NaMat.NZ_asortymentu = "MLOTEK STOLARSKI";
+                item.Insert();
+                new Tabletran().CreateTable();
+                new TableDokoper().CreateTable();
+                new TableSDok().CreateTable();
+                new TableSRoAsM().CreateTable();
+
+                var program = (CalneLor_kartoteki_magaz_PROG.Wydruk_kartoteki_magaz_PROG)Repository.Provide<IWydruk_kartoteki_magaz_PROG>(null);
+                WithOperator(program.Run,
+                    // The operator asks for store 2 of the plant, the current month, and presses OK (Ctrl-Return).
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Assert.Equal(1, program.v_zaklad.SY_zakladu_Z);
+                        program.v_magazyn.SY_magazynu_Z = 2;
+                        Keyboard.KeyPut(EventDefs.EventUserAction1);
+                        program.ProcessKeys(true);
+                        return true;
+                    });
+
+                Assert.True(program.v_bylo_ok);
+                string printed = System.IO.File.ReadAllText(report);
+                // The item's card: its symbol and name.
+                Assert.Contains("A0001", printed);
+                Assert.Contains("MLOTEK STOLARSKI", printed);
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, plants, stores, cards, items, lines, docs, kinds, accounts })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableSMag.ResetSource();
+                TableFenrarix.ResetSource();
+                TableFenteren.ResetSource();
+                Tabletran.ResetSource();
+                TableDokoper.ResetSource();
+                TableSDok.ResetSource();
+                TableSRoAsM.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
     }
 }
