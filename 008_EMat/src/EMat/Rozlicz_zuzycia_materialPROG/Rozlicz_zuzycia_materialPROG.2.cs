@@ -11,14 +11,6 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
 	public partial class Rozlicz_zuzycia_materialPROG: Form, IRozlicz_zuzycia_materialPROG
 	{
 
-		public event System.EventHandler eventUpdate_v_Fenvivo_Pic;
-		public event System.EventHandler eventUpdate_vs_URK_od;
-		public event System.EventHandler eventUpdate_vs_URK_do;
-		public event System.EventHandler eventUpdate_vs_MPK_od;
-		public event System.EventHandler eventUpdate_vs_MPK_do;
-		public event System.EventHandler eventUpdate_v_operator;
-		public event System.EventHandler eventUpdate_v_kl_ok;
-		public event System.EventHandler eventUpdate_v_bylo_ok;
 		/// <summary>
 		/// Every tracked value, including the parameter table's fields and this form's own string
 		/// and bool values, routes its update event to BindControls so the controls are refreshed

@@ -17,26 +17,6 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
 {
 	public partial class Wydruk : System.Windows.Forms.Form
 	{
-		public KMPRuntime.Flow.ExecutionControl executionControl;
-		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public Prosze_czekac_ parent;
-		public KMPRuntime.Database.DataEngine DataSourcetableROB_Rozl_zuzyc_mat_;
-		private KMPRuntime.Database.DataEngine DataSource22tableSZakl;
-		private KMPRuntime.Database.DataEngine DataSource28tableSZlec;
-		private KMPRuntime.Database.DataEngine DataSource34tableFenteren;
-		public Poczatek_strony TaskPoczatek_strony;
-		public EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
-		public EMat.AllPrograms.ICentruj_tekst_PROC ProgCentruj_tekst_PROC;
-		public EMat.AllPrograms.IStopka_wydruku_EMAT_PROC ProgStopka_wydruku_EMAT_PROC;
-		public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-		public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-		public KMPRuntime.UI.CursorParkControl recordInitControl = null;
-		public LannoDex.TableROB_Rozl_zuzyc_mat_ tableROB_Rozl_zuzyc_mat_ = new LannoDex.TableROB_Rozl_zuzyc_mat_();
-		public LannoDex.TableSZakl tableSZaklLink22 = new LannoDex.TableSZakl();
-		public LannoDex.TableSZlec tableSZlecLink28 = new LannoDex.TableSZlec();
-		public LannoDex.TableFenteren tableFenterenLink34 = new LannoDex.TableFenteren();
-		public virtual string v_asort { get; set; } = "";
 		/// <summary>
 		/// Fills the usage record and its plant, order and material lookups for the given row, then
 		/// builds v_asort. Returns false only when there is no data source or no such row; every

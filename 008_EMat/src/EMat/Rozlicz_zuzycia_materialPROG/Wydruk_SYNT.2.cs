@@ -148,16 +148,16 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
             tableFenterenLink34.NaMat.eventUpdate_NZ_asortymentu += BindControls;
             tableFenterenLink34.RoAs.eventUpdate_SY_RD_asortymentu_Z += BindControls;
             tableFenterenLink34.Jemi1.eventUpdate_Jednostka_miary += BindControls;
-            aakn += BindControls;
-            aako += BindControls;
-            aakp += BindControls;
-            aakq += BindControls;
-            aakr += BindControls;
-            aaks += BindControls;
-            aakt += BindControls;
-            aaku += BindControls;
-            aakv += BindControls;
-            aakw += BindControls;
+            eventUpdate_v_il_poz += BindControls;
+            eventUpdate_v_il_zlec += BindControls;
+            eventUpdate_v_il_stan += BindControls;
+            eventUpdate_v_il_part += BindControls;
+            eventUpdate_v_il_anal_MPK += BindControls;
+            eventUpdate_v_il_subs_MPK += BindControls;
+            eventUpdate_v_il_synt_MPK += BindControls;
+            eventUpdate_v_il_anal_URK += BindControls;
+            eventUpdate_v_il_subs_URK += BindControls;
+            eventUpdate_v_il_synt_URK += BindControls;
             // Each total object raises its own wartosc event. The handler is attached to the
             // v_war_ objects, while RegisterFields registers the data_v_war_ objects.
             v_war_ZLEC.eventUpdate_wartosc += BindControls;
@@ -170,8 +170,8 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
             v_war_SUBS_URK.eventUpdate_wartosc += BindControls;
             v_war_SYNT_URK.eventUpdate_wartosc += BindControls;
             v_war_WYDR.eventUpdate_wartosc += BindControls;
-            aakx += BindControls;
-            aaky += BindControls;
+            eventUpdate_vs_pocz_str += BindControls;
+            eventUpdate_vs_poziom += BindControls;
         }
 
         /// <summary>
@@ -215,16 +215,16 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
             tableFenterenLink34.NaMat.eventUpdate_NZ_asortymentu -= BindControls;
             tableFenterenLink34.RoAs.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
             tableFenterenLink34.Jemi1.eventUpdate_Jednostka_miary -= BindControls;
-            aakn -= BindControls;
-            aako -= BindControls;
-            aakp -= BindControls;
-            aakq -= BindControls;
-            aakr -= BindControls;
-            aaks -= BindControls;
-            aakt -= BindControls;
-            aaku -= BindControls;
-            aakv -= BindControls;
-            aakw -= BindControls;
+            eventUpdate_v_il_poz -= BindControls;
+            eventUpdate_v_il_zlec -= BindControls;
+            eventUpdate_v_il_stan -= BindControls;
+            eventUpdate_v_il_part -= BindControls;
+            eventUpdate_v_il_anal_MPK -= BindControls;
+            eventUpdate_v_il_subs_MPK -= BindControls;
+            eventUpdate_v_il_synt_MPK -= BindControls;
+            eventUpdate_v_il_anal_URK -= BindControls;
+            eventUpdate_v_il_subs_URK -= BindControls;
+            eventUpdate_v_il_synt_URK -= BindControls;
             v_war_ZLEC.eventUpdate_wartosc -= BindControls;
             v_war_STAN.eventUpdate_wartosc -= BindControls;
             v_war_PART.eventUpdate_wartosc -= BindControls;
@@ -235,8 +235,8 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
             v_war_SUBS_URK.eventUpdate_wartosc -= BindControls;
             v_war_SYNT_URK.eventUpdate_wartosc -= BindControls;
             v_war_WYDR.eventUpdate_wartosc -= BindControls;
-            aakx -= BindControls;
-            aaky -= BindControls;
+            eventUpdate_vs_pocz_str -= BindControls;
+            eventUpdate_vs_poziom -= BindControls;
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ public class Report_Wydruk_SYNT_Koniec_wydruku_1 : TextOutputForm
         //Line                                                    :                    [ 3]
         TextField                   ( 0,  0,  23,  1, "Ogółem przedsiębiorstwo");
         // The grand total goes in the same right-aligned 93 to 111 column as every subtotal.
-        TextField                   (93,  0,  19,  1, (string)record.Data[ 0],outright);
+        TextField                   (93,  0,  19,  1, (string)record.Data[ 0], HorizontalAlign.Right);
         TextField                   ( 0,  1, 272,  1, (string)record.Data[ 1]);
         TextField                   ( 0,  2, 272,  1, (string)record.Data[ 2]);
     } //Generate

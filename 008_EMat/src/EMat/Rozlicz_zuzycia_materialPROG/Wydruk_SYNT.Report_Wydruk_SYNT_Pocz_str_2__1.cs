@@ -41,7 +41,7 @@ public class Report_Wydruk_SYNT_Pocz_str_2__1 : TextOutputForm
         TextField                   ( 0,  0,  13,  1, "... c.d. str.");
         // The page number is right-aligned in five columns, 13 to 17, straight after the
         // 13-character "... c.d. str." text, so page 7 prints as four spaces and "7".
-        TextField                   (13,  0,   5,  1, (string)record.Data[ 0],outright);
+        TextField                   (13,  0,   5,  1, (string)record.Data[ 0], HorizontalAlign.Right);
         TextField                   (18,  0,   1,  1, (string)record.Data[ 1]);
         TextField                   ( 0,  1, 272,  1, (string)record.Data[ 2]);
         TextField                   ( 0,  2, 272,  1, (string)record.Data[ 3]);

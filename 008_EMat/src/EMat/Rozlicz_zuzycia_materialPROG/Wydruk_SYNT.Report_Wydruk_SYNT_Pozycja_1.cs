@@ -50,7 +50,7 @@ public class Report_Wydruk_SYNT_Pozycja_1 : TextOutputForm
         TextField                   (62,  0,  30,  1, (string)record.Data[ 5]);
         // The value is right-aligned in 19 columns, 93 to 111, which is also the total column in
         // every subtotal band.
-        TextField                   (93,  0,  19,  1, (string)record.Data[ 6],outright);
+        TextField                   (93,  0,  19,  1, (string)record.Data[ 6], HorizontalAlign.Right);
         TextField                   (113,  0,   3,  1, (string)record.Data[ 7]);
         TextField                   (117,  0,  15,  1, (string)record.Data[ 8]);
         // The last field is one column wide at 133, where the header has its right-hand border.

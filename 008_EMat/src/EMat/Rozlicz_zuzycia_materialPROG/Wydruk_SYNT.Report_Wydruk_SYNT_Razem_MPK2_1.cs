@@ -33,13 +33,13 @@ public class Report_Wydruk_SYNT_Razem_MPK2_1 : TextOutputForm
         //KMP-PATTERN---------------------------------------------: 20 04 Right         Px byte  [ 2]
         //KMP-PATTERN---------------------------------------------: 20 19 Right         Px byte  [ 3]
         //Line                                                    :             x-length
-        TextField                   (17,  0,   3,  1, (string)record.Data[ 0],outright);
+        TextField                   (17,  0,   3,  1, (string)record.Data[ 0], HorizontalAlign.Right);
         // The slash at column 20 splits the three-wide first part from the four-wide second part
         // at 21 to 24.
         TextField                   (20,  0,   1,  1, "/");
-        TextField                   (21,  0,   4,  1, (string)record.Data[ 1],outright);
+        TextField                   (21,  0,   4,  1, (string)record.Data[ 1], HorizontalAlign.Right);
         // The value is right-aligned in columns 93 to 111, like the other totals.
-        TextField                   (93,  0,  19,  1, (string)record.Data[ 2],outright);
+        TextField                   (93,  0,  19,  1, (string)record.Data[ 2], HorizontalAlign.Right);
     } //Generate
 #endregion //Generate
 #region Read

@@ -36,15 +36,15 @@ public class Report_Wydruk_SYNT_Razem_MPK3_1 : TextOutputForm
         //KMP-PATTERN---------------------------------------------: 20 07 Right         Px byte  [ 4]
         //KMP-PATTERN---------------------------------------------: 20 19 Right         Px byte  [ 5]
         //Line                                                    :             x-length
-        TextField                   (17,  0,   3,  1, (string)record.Data[ 0],outright);
+        TextField                   (17,  0,   3,  1, (string)record.Data[ 0], HorizontalAlign.Right);
         // The slashes sit at columns 20 and 25, so the parts take 3, 4 and 7 columns: 17 to 19, 21
         // to 24 and 26 to 32.
         TextField                   (20,  0,   1,  1, "/");
-        TextField                   (21,  0,   4,  1, (string)record.Data[ 1],outright);
+        TextField                   (21,  0,   4,  1, (string)record.Data[ 1], HorizontalAlign.Right);
         TextField                   (25,  0,   1,  1, "/");
-        TextField                   (26,  0,   7,  1, (string)record.Data[ 2],outright);
+        TextField                   (26,  0,   7,  1, (string)record.Data[ 2], HorizontalAlign.Right);
         // The value goes right-aligned in the shared total column.
-        TextField                   (93,  0,  19,  1, (string)record.Data[ 3],outright);
+        TextField                   (93,  0,  19,  1, (string)record.Data[ 3], HorizontalAlign.Right);
     } //Generate
 #endregion //Generate
 #region Read

@@ -31,9 +31,9 @@ public class Report_Wydruk_SYNT_Razem_URK1_1 : TextOutputForm
         //KMP-PATTERN---------------------------------------------: 20 03 Right         Px byte  [ 0]
         //KMP-PATTERN---------------------------------------------: 20 19 Right         Px byte  [ 1]
         //Line                                                    :             x-length
-        TextField                   ( 0,  0,   3,  1, (string)record.Data[ 0],outright);
+        TextField                   ( 0,  0,   3,  1, (string)record.Data[ 0], HorizontalAlign.Right);
         // The value is right-aligned in columns 93 to 111.
-        TextField                   (93,  0,  19,  1, (string)record.Data[ 1],outright);
+        TextField                   (93,  0,  19,  1, (string)record.Data[ 1], HorizontalAlign.Right);
     } //Generate
 #endregion //Generate
 #region Read

@@ -35,15 +35,15 @@ public class Report_Wydruk_SYNT_Razem_URK3_1 : TextOutputForm
         //KMP-PATTERN---------------------------------------------: 20 07 Right         Px byte  [ 4]
         //KMP-PATTERN---------------------------------------------: 20 19 Right         Px byte  [ 5]
         //Line                                                    :             x-length
-        TextField                   ( 0,  0,   3,  1, (string)record.Data[ 0],outright);
+        TextField                   ( 0,  0,   3,  1, (string)record.Data[ 0], HorizontalAlign.Right);
         // The slashes at 3 and 8 split the parts into 0 to 2, 4 to 7 and 9 to 15; the code ends
         // before the bar at column 16.
         TextField                   ( 3,  0,   1,  1, "/");
-        TextField                   ( 4,  0,   4,  1, (string)record.Data[ 1],outright);
+        TextField                   ( 4,  0,   4,  1, (string)record.Data[ 1], HorizontalAlign.Right);
         TextField                   ( 8,  0,   1,  1, "/");
-        TextField                   ( 9,  0,   7,  1, (string)record.Data[ 2],outright);
+        TextField                   ( 9,  0,   7,  1, (string)record.Data[ 2], HorizontalAlign.Right);
         // The value is right-aligned in the shared total column.
-        TextField                   (93,  0,  19,  1, (string)record.Data[ 3],outright);
+        TextField                   (93,  0,  19,  1, (string)record.Data[ 3], HorizontalAlign.Right);
     } //Generate
 #endregion //Generate
 #region Read

@@ -32,11 +32,11 @@ public class Report_Wydruk_SYNT_Razem_partner_1 : TextOutputForm
         //KMP-PATTERN---------------------------------------------: 30 12 Literal       Px chars [ 1]
         //KMP-PATTERN---------------------------------------------: 20 19 Right         Px byte  [ 2]
         //Line                                                    :             x-length
-        TextField                   (34,  0,   3,  1, (string)record.Data[ 0],outright);
+        TextField                   (34,  0,   3,  1, (string)record.Data[ 0], HorizontalAlign.Right);
         // The label starts at column 38, one column after the code that ends at 36.
         TextField                   (38,  0,  12,  1, "razem zakład");
         // The value goes in the shared total column, 93 to 111, right-aligned.
-        TextField                   (93,  0,  19,  1, (string)record.Data[ 1],outright);
+        TextField                   (93,  0,  19,  1, (string)record.Data[ 1], HorizontalAlign.Right);
     } //Generate
 #endregion //Generate
 #region Read

@@ -32,12 +32,12 @@ public class Report_Wydruk_SYNT_Razem_stanowisko_1 : TextOutputForm
         //KMP-PATTERN---------------------------------------------: 30 16 Literal       Px chars [ 1]
         //KMP-PATTERN---------------------------------------------: 20 19 Right         Px byte  [ 2]
         //Line                                                    :             x-length
-        TextField                   (38,  0,   7,  1, (string)record.Data[ 0],outright);
+        TextField                   (38,  0,   7,  1, (string)record.Data[ 0], HorizontalAlign.Right);
         // The label begins at column 46, one column after the seven-wide code at 38 to 44.
         TextField                   (46,  0,  16,  1, "razem stanowisko");
         // Totals always print at column 93, width 19, right-aligned, so the figures on every level
         // line up.
-        TextField                   (93,  0,  19,  1, (string)record.Data[ 1],outright);
+        TextField                   (93,  0,  19,  1, (string)record.Data[ 1], HorizontalAlign.Right);
     } //Generate
 #endregion //Generate
 #region Read

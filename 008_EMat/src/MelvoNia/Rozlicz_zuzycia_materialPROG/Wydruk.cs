@@ -13,53 +13,8 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
 	
 	public partial class Wydruk : Form
 	{
-		public ExecutionControl executionControl;
-		public FieldStack reflect;
-		public TextOutputEngine IOWydruk;
-		private Report_Wydruk_Naglowek_42 textDataWydruk_Naglowek_42;
-		private Report_Wydruk_Naglowek_5_44 textDataWydruk_Naglowek_5_44;
-		private Report_Wydruk_Naglowek_6_44 textDataWydruk_Naglowek_6_44;
-		private Report_Wydruk_Tytul_9 textDataWydruk_Tytul_9;
-		private Report_Wydruk_Pocz_str_1_36 textDataWydruk_Pocz_str_1_36;
-		private Report_Wydruk_Pocz_str_2__34 textDataWydruk_Pocz_str_2__34;
-		private Report_Wydruk_Pozycja_27 textDataWydruk_Pozycja_27;
-		private Report_Wydruk_Pozycja_text_1 textDataWydruk_Pozycja_text_1;
-		private Report_Wydruk_Razem_zlecenie_4 textDataWydruk_Razem_zlecenie_4;
-		private Report_Wydruk_Razem_stanowisko_4 textDataWydruk_Razem_stanowisko_4;
-		private Report_Wydruk_Razem_partner_1 textDataWydruk_Razem_partner_1;
-		private Report_Wydruk_Razem_MPK1_1 textDataWydruk_Razem_MPK1_1;
-		private Report_Wydruk_Razem_MPK2_1 textDataWydruk_Razem_MPK2_1;
-		private Report_Wydruk_Razem_MPK3_1 textDataWydruk_Razem_MPK3_1;
-		private Report_Wydruk_Razem_URK1_1 textDataWydruk_Razem_URK1_1;
-		private Report_Wydruk_Razem_URK2_1 textDataWydruk_Razem_URK2_1;
-		private Report_Wydruk_Razem_URK3_1 textDataWydruk_Razem_URK3_1;
-		private Report_Wydruk__1_Rozdziel_A_1 textDataWydruk__1_Rozdziel_A_1;
-		private Report_Wydruk__2_Rozdziel__1 textDataWydruk__2_Rozdziel__1;
-		private Report_Wydruk__3_Rozdziel__1 textDataWydruk__3_Rozdziel__1;
-		private Report_Wydruk__4_Rozdziel_I_1 textDataWydruk__4_Rozdziel_I_1;
-		private Report_Wydruk__5_Rozdziel_AAA_1 textDataWydruk__5_Rozdziel_AAA_1;
-		private Report_Wydruk__6_Rozdziel__1 textDataWydruk__6_Rozdziel__1;
-		private Report_Wydruk__7_Rozdziel__1 textDataWydruk__7_Rozdziel__1;
-		private Report_Wydruk__8_Rozdziel__1 textDataWydruk__8_Rozdziel__1;
-		private Report_Wydruk__9_Rozdziel__1 textDataWydruk__9_Rozdziel__1;
-		private Report_Wydruk__10_Rozdziel__1 textDataWydruk__10_Rozdziel__1;
-		private Report_Wydruk_Koniec_wydruku_44 textDataWydruk_Koniec_wydruku_44;
-		private Report_Wydruk_Przerawanie_wydruku_41 textDataWydruk_Przerawanie_wydruku_41;
 		
-		public NumberEditor EdittableROB_Rozl_zuzyc_mat_Konto1_Konto_synt_;
-		public NumberEditor EdittableROB_Rozl_zuzyc_mat_Konto2_Konto_subs_;
-		public NumberEditor EdittableROB_Rozl_zuzyc_mat_Konto3_Konto_anal_;
-		public NumberEditor EdittableROB_Rozl_zuzyc_mat_MPK1_Konto_synt_;
-		public NumberEditor EdittableROB_Rozl_zuzyc_mat_MPK2_Konto_subs_;
-		public NumberEditor EdittableROB_Rozl_zuzyc_mat_MPK3_Konto_anal_;
-		public CursorParkControl recordInitControl;
-		public CursorParkControl recordFinalizeControl;
-		public TableROB_Rozl_zuzyc_mat_ tableROB_Rozl_zuzyc_mat_;
-		public TableSZakl tableSZaklLink22;
-		public TableSZlec tableSZlecLink28;
-		public TableFenteren tableFenterenLink34;
 		
-		private System.ComponentModel.IContainer components = null;
 		
 		#region Generated code
 		

@@ -16,15 +16,15 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
             if (!executionControl.IsActive) return;
 
             // Stopka wydruku
-            ProgStopka_wydruku_MELVONIA_PROC = 
-                              KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
+            ProgStopka_wydruku_EMAT_PROC = 
+                              KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_EMAT_PROC>(this);
             // The footer routine gets the current print width and the line held in v_Nagl6. It
             // hands back the width and the line it built, which lines 29 and 30 store for the
             // closing block.
-            ProgStopka_wydruku_MELVONIA_PROC.Run(new int?(parent.parent.vs_Szer_wydr), 
+            ProgStopka_wydruku_EMAT_PROC.Run(new int?(parent.parent.vs_Szer_wydr), 
                                              parent.parent.v_Nagl6.Linia_wydruku);
-            parent.parent.vs_Szer_wydr = ProgStopka_wydruku_MELVONIA_PROC.P_szer_wydruku;
-            parent.parent.v_Nagl6.Linia_wydruku = ProgStopka_wydruku_MELVONIA_PROC.RET_Linia_1;
+            parent.parent.vs_Szer_wydr = ProgStopka_wydruku_EMAT_PROC.P_szer_wydruku;
+            parent.parent.v_Nagl6.Linia_wydruku = ProgStopka_wydruku_EMAT_PROC.RET_Linia_1;
             // ProcessKeys runs after each printing step so a key press, such as ESC, can be picked
             // up before the next step reads vs_Nacisnieto_ESC.
             ProcessKeys(true);
@@ -44,7 +44,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
             {
                 // Wydruk pożegnalny
                 IOWydruk.Append(
-                              typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Rozdziel__9), 
+                              typeof(Report_Wydruk_SYNT_Rozdziel__9), 
                                            new object[]
                                            {
                                                KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("ť", 
@@ -63,7 +63,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
             {
                 // Wydruk pożegnalny
                 IOWydruk.Append(
-                              typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Koniec_wydruku_1), 
+                              typeof(Report_Wydruk_SYNT_Koniec_wydruku_1), 
                                            new object[]
                                            {
                                                KMPRuntime.Lang.Language.Str(v_war_WYDR.wartosc, 
@@ -86,7 +86,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
             {
                 // Przerwanie wydruku
                 IOWydruk.Append(
-                              typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Przerawanie_wydruku_1), 
+                              typeof(Report_Wydruk_SYNT_Przerawanie_wydruku_1), 
                                            new object[]
                                            {
                                                KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("!", 
@@ -141,7 +141,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     {
                         // Rozdział; not in the group
                         IOWydruk.Append(
-                                      typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Rozdziel__10), 
+                                      typeof(Report_Wydruk_SYNT_Rozdziel__10), 
                                                    new object[]
                                                    {
                                                        KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("“", 
@@ -188,7 +188,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     ProcessKeys(true);
                 }
                 // Raport podsumowujący; not in the group
-                IOWydruk.Append(typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Razem_URK1_1), new object[]
+                IOWydruk.Append(typeof(Report_Wydruk_SYNT_Razem_URK1_1), new object[]
                                                {
                                                    KMPRuntime.Lang.Language.Str(
                                                                                 tableROB_Rozl_zuzyc_mat_.Konto1.
@@ -225,7 +225,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     {
                         // Rozdział; not in the group
                         IOWydruk.Append(
-                                      typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Rozdziel__11), 
+                                      typeof(Report_Wydruk_SYNT_Rozdziel__11), 
                                                    new object[]
                                                    {
                                                        KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("-", 
@@ -268,7 +268,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     ProcessKeys(true);
                 }
                 // Raport podsumowujący; not in the group
-                IOWydruk.Append(typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Razem_URK2_1), new object[]
+                IOWydruk.Append(typeof(Report_Wydruk_SYNT_Razem_URK2_1), new object[]
                                                {
                                                    KMPRuntime.Lang.Language.Str(
                                                                                 tableROB_Rozl_zuzyc_mat_.Konto1.
@@ -307,7 +307,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     {
                         // Rozdział; not in the group
                         IOWydruk.Append(
-                                      typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Rozdziel__12), 
+                                      typeof(Report_Wydruk_SYNT_Rozdziel__12), 
                                                    new object[]
                                                    {
                                                        KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat(" -", 
@@ -353,7 +353,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     ProcessKeys(true);
                 }
                 // Raport podsumowujący; not in the group
-                IOWydruk.Append(typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Razem_URK3_1), new object[]
+                IOWydruk.Append(typeof(Report_Wydruk_SYNT_Razem_URK3_1), new object[]
                                                {
                                                    KMPRuntime.Lang.Language.Str(
                                                                                 tableROB_Rozl_zuzyc_mat_.Konto1.
@@ -395,7 +395,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     {
                         // Rozdział; not in the group
                         IOWydruk.Append(
-                                      typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Rozdziel__13), 
+                                      typeof(Report_Wydruk_SYNT_Rozdziel__13), 
                                                    new object[]
                                                    {
                                                        KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("“", 
@@ -438,7 +438,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     ProcessKeys(true);
                 }
                 // Raport podsumowujący; not in the group
-                IOWydruk.Append(typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Razem_MPK1_1), new object[]
+                IOWydruk.Append(typeof(Report_Wydruk_SYNT_Razem_MPK1_1), new object[]
                                                {
                                                    KMPRuntime.Lang.Language.Str(
                                                                                 tableROB_Rozl_zuzyc_mat_.MPK1.
@@ -473,7 +473,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     {
                         // Rozdział; not in the group
                         IOWydruk.Append(
-                                      typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Rozdziel__14), 
+                                      typeof(Report_Wydruk_SYNT_Rozdziel__14), 
                                                    new object[]
                                                    {
                                                        KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("-", 
@@ -516,7 +516,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     ProcessKeys(true);
                 }
                 // Raport podsumowujący; not in the group
-                IOWydruk.Append(typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Razem_MPK2_1), new object[]
+                IOWydruk.Append(typeof(Report_Wydruk_SYNT_Razem_MPK2_1), new object[]
                                                {
                                                    KMPRuntime.Lang.Language.Str(
                                                                                 tableROB_Rozl_zuzyc_mat_.MPK1.
@@ -554,7 +554,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     {
                         // Rozdział; not in the group
                         IOWydruk.Append(
-                                      typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Rozdziel__15), 
+                                      typeof(Report_Wydruk_SYNT_Rozdziel__15), 
                                                    new object[]
                                                    {
                                                        KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat(" -", 
@@ -600,7 +600,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     ProcessKeys(true);
                 }
                 // Raport podsumowujący; not in the group
-                IOWydruk.Append(typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Razem_MPK3_1), new object[]
+                IOWydruk.Append(typeof(Report_Wydruk_SYNT_Razem_MPK3_1), new object[]
                                                {
                                                    KMPRuntime.Lang.Language.Str(
                                                                                 tableROB_Rozl_zuzyc_mat_.MPK1.
@@ -640,7 +640,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     {
                         // Rozdział; not in the group
                         IOWydruk.Append(
-                                      typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Rozdziel__16), 
+                                      typeof(Report_Wydruk_SYNT_Rozdziel__16), 
                                                    new object[]
                                                    {
                                                        KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("-", 
@@ -683,7 +683,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     ProcessKeys(true);
                 }
                 // Raport podsumowujący; not in the group
-                IOWydruk.Append(typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Razem_partner_1), new object[]
+                IOWydruk.Append(typeof(Report_Wydruk_SYNT_Razem_partner_1), new object[]
                                                {
                                                    KMPRuntime.Lang.Language.Str(
                                                                                 tableROB_Rozl_zuzyc_mat_.Partner.
@@ -717,7 +717,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     {
                         // Rozdział; not in the group
                         IOWydruk.Append(
-                                      typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Rozdziel__17), 
+                                      typeof(Report_Wydruk_SYNT_Rozdziel__17), 
                                                    new object[]
                                                    {
                                                        KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("-", 
@@ -760,7 +760,7 @@ namespace EMat.Rozlicz_zuzycia_materialPROG
                     ProcessKeys(true);
                 }
                 // Raport podsumowujący; not in the group
-                IOWydruk.Append(typeof(Wydruk_SYNT.Report_Wydruk_SYNT_Razem_stanowisko_1), new object[]
+                IOWydruk.Append(typeof(Report_Wydruk_SYNT_Razem_stanowisko_1), new object[]
                                                {
                                                    KMPRuntime.Lang.Language.Str(
                                                                                 tableROB_Rozl_zuzyc_mat_.SyStan.
