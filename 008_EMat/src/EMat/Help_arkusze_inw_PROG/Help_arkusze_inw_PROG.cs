@@ -826,27 +826,9 @@ namespace EMat.Help_arkusze_inw_PROG
         return;
       }
 
-      if (TableHelp_arkusze_inw_PROG.SelectedRow != null)
-      {
-        // Cells are read-only in select mode and editable in update and create modes.
-        TableHelp_arkusze_inw_PROG.SelectedRow.EdittableNagInw_SyZak_SY_zakladu_Z.ReadOnly      =             executionControl.IsSelectMode;
-        // The numeric control takes Decimal, so the int identifiers are widened here.
-        Decimal               EdittableNagInw_SyZak_SY_zakladu_Z   = (Decimal)                  tableNagInw.SyZak.SY_zakladu_Z;
-        TableHelp_arkusze_inw_PROG.SelectedRow.EdittableNagInw_SyZak_SY_zakladu_Z.SetValueIfDifferent(EdittableNagInw_SyZak_SY_zakladu_Z);
-
-        TableHelp_arkusze_inw_PROG.SelectedRow.EdittableNagInw_SyMag_SY_magazynu_Z.ReadOnly     =             executionControl.IsSelectMode;
-        Decimal               EdittableNagInw_SyMag_SY_magazynu_Z  = (Decimal)                  tableNagInw.SyMag.SY_magazynu_Z;
-        TableHelp_arkusze_inw_PROG.SelectedRow.EdittableNagInw_SyMag_SY_magazynu_Z.SetValueIfDifferent(EdittableNagInw_SyMag_SY_magazynu_Z);
-
-        TableHelp_arkusze_inw_PROG.SelectedRow.EdittableNagInw_DzInwR.ReadOnly                  =             executionControl.IsSelectMode;
-        DateTime              EdittableNagInw_DzInwR               =                            tableNagInw.DzInwR;
-        TableHelp_arkusze_inw_PROG.SelectedRow.EdittableNagInw_DzInwR.SetValueIfDifferent       (EdittableNagInw_DzInwR);
-
-        TableHelp_arkusze_inw_PROG.SelectedRow.EdittableNagInw_DzInwZ.ReadOnly                  =             executionControl.IsSelectMode;
-        DateTime              EdittableNagInw_DzInwZ               =                            tableNagInw.DzInwZ;
-        TableHelp_arkusze_inw_PROG.SelectedRow.EdittableNagInw_DzInwZ.SetValueIfDifferent       (EdittableNagInw_DzInwZ);
-
-      }
+      // The list shows its lines in a grid (its row control stays out of the build): the current
+      // record goes to the selected line.
+      TableHelp_arkusze_inw_PROG.ShowSelected(tableNagInw);
 
       Runtime.UpdateActiveControl                                    (this);
     }
