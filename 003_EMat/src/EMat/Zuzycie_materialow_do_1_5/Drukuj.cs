@@ -62,6 +62,8 @@ namespace EMat.Zuzycie_materialow_do_1_5
     public Prosze_czekac TaskProsze_czekac;
     public EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
     public EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
+    public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+    public EMat.AllPrograms.IiKasuj_ROB ProgiKasuj_ROB;
     private System.EventHandler handler_vs_Szer_wydr;
     private System.EventHandler handler_vs_Klucz;
     private System.EventHandler handler_vs_Dl_nagl_wydr;
@@ -767,8 +769,17 @@ namespace EMat.Zuzycie_materialow_do_1_5
       vs_Nacisnieto_ESC.Tak_Nie_P=ProgiPobr_PAR_Wydr_WYDRUK.R_Czy_naci_ESC;
       if(!Strings.StrEquals(Keyboard.GetLastKey(),"<Esc>")&&!vs_Nacisnieto_ESC.Tak_Nie_P)
       {
+        // The movements are gathered into a working table of their own (vs_Plik_TRAN_ROB, which Prosze_czekac,
+        // TRAN_ROB and Wydruk point the table at), named afresh and deleted after the print, as the
+        // short stock summaries' Prosze_czekac do with theirs.
+        ProgiNazwa_ROB_losowy=(EMat.AllPrograms.IiNazwa_ROB_losowy)ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
+        ProgiNazwa_ROB_losowy.Run(parent.vs_Plik_TRAN_ROB.Pelny_plik);
+        parent.vs_Plik_TRAN_ROB.Pelny_plik=ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
         TaskProsze_czekac=Prosze_czekac.Provide(this);
         TaskProsze_czekac.Run();
+        ProgiKasuj_ROB=(EMat.AllPrograms.IiKasuj_ROB)ClassRepository.Repository.Provide<EMat.AllPrograms.IiKasuj_ROB>(this);
+        ProgiKasuj_ROB.Run(parent.vs_Plik_TRAN_ROB.Pelny_plik);
+        parent.vs_Plik_TRAN_ROB.Pelny_plik=ProgiKasuj_ROB.P_Plik_roboczy;
         ProgiObsluga_wydrukow_WYDRUK=(EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK)ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
         ProgiObsluga_wydrukow_WYDRUK.Run(parent.vs_Plik_ROB_Wydr.Pelny_plik,parent.vs_EkrPrnPlikView.EkrPrnPlikView,parent.vs_Gestosc_wydruku.Gestosc_wydruku);
         parent.vs_Plik_ROB_Wydr.Pelny_plik=ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
