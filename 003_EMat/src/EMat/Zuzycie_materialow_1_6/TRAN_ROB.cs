@@ -31,7 +31,7 @@ namespace EMat.Zuzycie_materialow_1_6
 		public bool field_v_jest_ROB;
 		public bool isDirty_v_jest_ROB; 
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public DataHostForm parent;
+		public Daty_1 parent;
 		public Tabletran tabletran = new Tabletran();
 		public TableSDok tableSDokLink13 = new TableSDok();
 		public TableDokoper tableDokoperLink19 = new TableDokoper();
@@ -59,7 +59,7 @@ namespace EMat.Zuzycie_materialow_1_6
 			RegisterFields();
 		}
 		
-		public TRAN_ROB(DataHostForm parentControl)
+		public TRAN_ROB(Daty_1 parentControl)
 		{
 			this.InitializeComponent();
 			this.parent = parentControl;
@@ -454,7 +454,7 @@ namespace EMat.Zuzycie_materialow_1_6
 		/// reports true, or when the old form is hidden. A visible old form is closed first.
 		/// Otherwise the existing form is reused with the new parent and fresh data.
 		/// </summary>
-		public static TRAN_ROB Provide(DataHostForm parentControl)
+		public static TRAN_ROB Provide(Daty_1 parentControl)
 		{
 			if ((singleton == null) || Runtime.CheckParent(singleton, singleton.parent, parentControl) || !(singleton.Visible))
 			{
