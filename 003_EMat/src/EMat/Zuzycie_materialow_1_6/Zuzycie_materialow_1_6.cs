@@ -166,7 +166,7 @@ namespace EMat.Zuzycie_materialow_1_6
 		// Used programs
 		public OkTask TaskOK;
 		public Pobranie TaskPobranie;
-		public Drukuj2 TaskDrukuj;
+		public Drukuj TaskDrukuj;
 		public Pobierz_FENTEREN TaskPobierz_FENTEREN;
 		/// <summary>
 		/// Sub-programs are fetched from ClassRepository on each use and kept here so Terminate,
@@ -1430,7 +1430,7 @@ namespace EMat.Zuzycie_materialow_1_6
             // Prints only when v_bylo_ok is set; nothing in this method sets it.
             if (v_bylo_ok)
             {
-                TaskDrukuj = Drukuj2.Provide(this);
+                TaskDrukuj = Drukuj.Provide(this);
                 TaskDrukuj.Run();
 				ProcessKeys(true);
             }
