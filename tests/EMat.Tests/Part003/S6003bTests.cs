@@ -119,6 +119,78 @@ namespace EMat.Tests.Part003
             Assert.Equal("1", Text("SELECT IloKonw FROM konwpkwi WHERE Rok = 2026 AND FenviVo = 'A-1'", "IloKonw"));
         }
 
+        /// <summary>Runs the program with a main window; a timer types the keys one by one once ready() says the form waits for them.</summary>
+        private static void WithTypist(Action run, Func<bool> ready, params string[] keys)
+        {
+            using (var main = new Form())
+            using (var typist = new Timer { Interval = 200 })
+            {
+                FormStack.Stack.MainHandlers = new MainFormHandlers(main);
+                int next = 0;
+                typist.Tick += delegate
+                {
+                    if (!ready())
+                        return;
+                    if (next == keys.Length)
+                    {
+                        typist.Stop();
+                        return;
+                    }
+                    Keyboard.KeyPut(keys[next++]);
+                    Runtime.ProcessKeys();
+                };
+                typist.Start();
+                try
+                {
+                    run();
+                }
+                finally
+                {
+                    typist.Stop();
+                    FormStack.Stack.MainHandlers = null;
+                    Keyboard.KeyClear();
+                }
+            }
+        }
+
+        [Fact]
+        public void EquipmentDocumentTypesListDeletesTheTypeUnderTheCursorOnF3AfterTheQuestionAndClosesOnKoniec()
+        {
+            new TableSDokW().CreateTable();
+            new TableSDok().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            Empty("EMATSQL", "sdokw");
+            Empty("EMATSQL", "dokoperw");
+            foreach (var t in new[] { new[] { "PW", "+", " " }, new[] { "LT", " ", "-" }, new[] { "ZW", "+", " " } })
+            {
+                var type = new TableSDokW();
+                type.SyDok.SY_dokumentu_Z = t[0];
+                type.NaDok.Nazwa_dokumentu = "Dokument " + t[0];
+                type.Przych.Plus_minus_P = t[1];
+                type.Rozch.Plus_minus_P = t[2];
+                type.Insert();
+            }
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Dokumenty_zrodlowe_wypos_SL.Dokumenty_zrodlowe_wypos_SL));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(ICzy_MONITOR_EMAT_PROC),
+                typeof(IiTN_decyzja), typeof(ICzy_moze_modyfikowac), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<ICzy_moze_modyfikowac>("Run", (p, a) => p.RET_Nie_moze_modyf_ = false);
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            var program = (EMat.Dokumenty_zrodlowe_wypos_SL.Dokumenty_zrodlowe_wypos_SL)Repository.Provide<IDokumenty_zrodlowe_wypos_SL>(null);
+            Keyboard.SetLastKey("");
+            WithTypist(program.Run,
+                () => program.TaskObsluga_wykazu != null && program.TaskObsluga_wykazu.Visible,
+                EventDefs.EventNextRow, EventDefs.KeyF3, EventDefs.EventClose);
+
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run(Skasować dokument ?"));
+            Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_"));
+            var left = new DataEngine("EMATSQL", "SELECT SyDok FROM sdokw ORDER BY SyDok");
+            left.InitSource();
+            Assert.Equal("LT", left.ReadRow(0)["SyDok"].ToString().Trim());
+            Assert.Equal("ZW", left.ReadRow(1)["SyDok"].ToString().Trim());
+            Assert.False(left.HasRow(2));
+        }
+
         private sealed class OwnRegistrations : IDisposable
         {
             private static readonly System.Reflection.FieldInfo Registered = typeof(Repository).GetField("registered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
