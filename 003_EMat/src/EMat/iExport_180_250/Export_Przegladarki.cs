@@ -137,7 +137,7 @@ namespace EMat.iExport_180_250
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tablePrzegladarki.SetFields("Baza,Symbol,Operator,Opis,Nowe_Pryw");
+			tablePrzegladarki.SetFields("Baza,Symbol,Operator,Opis,Nowe:_Pryw?");
 			tablePrzegladarki.CreateTable();
 			// An empty filter selects every row.
 			tablePrzegladarki.SetWhereFilter("");

@@ -133,7 +133,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableOpisy.SetFields("Indeks,Linia_Opisu,Indeks_Rodzica,Czy_w_edycji");
+			tableOpisy.SetFields("Indeks,LiniaOpisu,IndeksRodzica,Czywedycji");
 			tableOpisy.CreateTable();
 			// An empty filter selects every row.
 			tableOpisy.SetWhereFilter("");

@@ -153,7 +153,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tablePar_procedur_KONTA.SetFields("Symbol_procedury,Symbol_parametrow,Kod_pomocniczy_0,Synt,Subs,Anal,TP_Pola,Symb_GRZ,SYMB_Zdarzenia");
+			tablePar_procedur_KONTA.SetFields("Symbolprocedury,Symbolparametrow,Kodpomocniczy0,Synt,Subs,Anal,TPPola,SymbGRZ,SYMBZdarzenia");
 			tablePar_procedur_KONTA.CreateTable();
 			// An empty filter selects every row.
 			tablePar_procedur_KONTA.SetWhereFilter("");

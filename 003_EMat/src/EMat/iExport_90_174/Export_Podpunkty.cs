@@ -133,7 +133,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tablePodpunkty.SetFields("Indeks,Nazwa,Czy_Podpunkt,Indeks_Rodzica");
+			tablePodpunkty.SetFields("Indeks,Nazwa,CzyPodpunkt,IndeksRodzica");
 			tablePodpunkty.CreateTable();
 			// An empty filter selects every row.
 			tablePodpunkty.SetWhereFilter("");

@@ -129,7 +129,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Bazy.SetFields("Nr,Nazwa,Nazwa_Skr_");
+			tableROB_Bazy.SetFields("Nr,Nazwa,NazwaSkr");
 			tableROB_Bazy.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Bazy.SetWhereFilter("");

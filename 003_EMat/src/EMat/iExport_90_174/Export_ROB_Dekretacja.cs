@@ -145,7 +145,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Dekretacja.SetFields("WNMA,_1,_2,_3,Kwota,Nr_kol_W,Nr_kol_M");
+			tableROB_Dekretacja.SetFields("WNMA,_1,_2,_3,Kwota,NrkolW,NrkolM");
 			tableROB_Dekretacja.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Dekretacja.SetWhereFilter("");

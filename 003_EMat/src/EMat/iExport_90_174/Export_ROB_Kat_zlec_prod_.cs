@@ -169,7 +169,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Kat_zlec_prod_.SetFields("Rok,Miesiac,Partner,SyZlec,FenviVo,WyrCen,BO_ILO,Od_pocz_r_ILO,Biezaca_ILO,BO_WAR,Od_pocz_r_WAR,Biezaca_WAR,SyGrup_Zlec_");
+			tableROB_Kat_zlec_prod_.SetFields("Rok,Miesiac,Partner,SyZlec,FenviVo,WyrCen,BOILO,OdpoczrILO,BiezacaILO,BOWAR,OdpoczrWAR,BiezacaWAR,SyGrupZlec");
 			tableROB_Kat_zlec_prod_.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Kat_zlec_prod_.SetWhereFilter("");

@@ -153,7 +153,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_MPK_do_FK.SetFields("SyZak,SyStan,MPK1,MPK2,MPK3,WAREW,RD_Analityk,Symb_GRZ,Symb_zdarz_");
+			tableROB_MPK_do_FK.SetFields("SyZak,SyStan,MPK1,MPK2,MPK3,WAREW,RDAnalityk,SymbGRZ,Symbzdarz");
 			tableROB_MPK_do_FK.CreateTable();
 			// An empty filter selects every row.
 			tableROB_MPK_do_FK.SetWhereFilter("");

@@ -157,7 +157,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Polec_ksieg_zlec.SetFields("SyZak,SyZlec,MPK1,MPK2,MPK3,WN_OPR,WN_BIEZ,MA_OPR,MA_BIEZ,Poziom");
+			tableROB_Polec_ksieg_zlec.SetFields("SyZak,SyZlec,MPK1,MPK2,MPK3,WNOPR,WNBIEZ,MAOPR,MABIEZ,Poziom");
 			tableROB_Polec_ksieg_zlec.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Polec_ksieg_zlec.SetWhereFilter("");

@@ -165,7 +165,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_PotwierdzWyp.SetFields("SyZak,SyStan,SyMOd,SyDok,NrDok,DzReal,Skojarz_SyZak,Skojarz_SyStan,Skojarz_SyMod,Skojarz_SyDok,Skojarz_NrDok,Skojarz_SyMag");
+			tableROB_PotwierdzWyp.SetFields("SyZak,SyStan,SyMOd,SyDok,NrDok,DzReal,SkojarzSyZak,SkojarzSyStan,SkojarzSyMod,SkojarzSyDok,SkojarzNrDok,SkojarzSyMag");
 			tableROB_PotwierdzWyp.CreateTable();
 			// An empty filter selects every row.
 			tableROB_PotwierdzWyp.SetWhereFilter("");

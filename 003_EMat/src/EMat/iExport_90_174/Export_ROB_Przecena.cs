@@ -141,7 +141,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Przecena.SetFields("ZAK,MAG,NR_DOK,Nr_kolejny,STAN,MATODP");
+			tableROB_Przecena.SetFields("ZAK,MAG,NRDOK,Nrkolejny,STAN,MATODP");
 			tableROB_Przecena.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Przecena.SetWhereFilter("");

@@ -149,7 +149,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_PrzekazROB.SetFields("SyZak,SyStan,SyMOd,DzReal,SyDok,NrDok,Nr_Kolejny,Ma_Partnera_WW");
+			tableROB_PrzekazROB.SetFields("SyZak,SyStan,SyMOd,DzReal,SyDok,NrDok,NrKolejny,MaPartneraWW");
 			tableROB_PrzekazROB.CreateTable();
 			// An empty filter selects every row.
 			tableROB_PrzekazROB.SetWhereFilter("");

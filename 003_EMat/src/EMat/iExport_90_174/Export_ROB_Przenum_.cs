@@ -125,7 +125,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Przenum_.SetFields("NR_stary,NR_nowy");
+			tableROB_Przenum_.SetFields("NRstary,NRnowy");
 			tableROB_Przenum_.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Przenum_.SetWhereFilter("");

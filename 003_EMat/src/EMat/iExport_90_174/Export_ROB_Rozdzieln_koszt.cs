@@ -157,7 +157,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Rozdzieln_koszt.SetFields("SyZak,MPK1,MPK2,MPK3,URK1,URK2,URK3,Zuz_OPR,Zuz_BIEZ,Poziom");
+			tableROB_Rozdzieln_koszt.SetFields("SyZak,MPK1,MPK2,MPK3,URK1,URK2,URK3,ZuzOPR,ZuzBIEZ,Poziom");
 			tableROB_Rozdzieln_koszt.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Rozdzieln_koszt.SetWhereFilter("");

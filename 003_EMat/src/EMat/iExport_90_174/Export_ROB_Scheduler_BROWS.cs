@@ -129,7 +129,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Scheduler_BROWS.SetFields("Symbol,Opis,Czy_wymaga_par_");
+			tableROB_Scheduler_BROWS.SetFields("Symbol,Opis,Czywymagapar");
 			tableROB_Scheduler_BROWS.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Scheduler_BROWS.SetWhereFilter("");

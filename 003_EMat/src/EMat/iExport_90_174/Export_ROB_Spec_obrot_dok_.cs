@@ -145,7 +145,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Spec_obrot_dok_.SetFields("SyZak,SyMag,SyDok,Przychody_Rozchody,OPR,BIEZ,BO");
+			tableROB_Spec_obrot_dok_.SetFields("SyZak,SyMag,SyDok,PrzychodyRozchody,OPR,BIEZ,BO");
 			tableROB_Spec_obrot_dok_.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Spec_obrot_dok_.SetWhereFilter("");

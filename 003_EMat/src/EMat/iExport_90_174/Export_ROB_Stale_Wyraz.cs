@@ -141,7 +141,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Stale_Wyraz.SetFields("Klucz,Stala_1_SN,Stala_2_SN,Wyraz_1_WC,Wyraz_2_WC,Wyraz_3_WC");
+			tableROB_Stale_Wyraz.SetFields("Klucz,Stala1SN,Stala2SN,Wyraz1WC,Wyraz2WC,Wyraz3WC");
 			tableROB_Stale_Wyraz.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Stale_Wyraz.SetWhereFilter("");

@@ -129,7 +129,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Sumy_wydruku.SetFields("Nr_sumy,Znak_On_Change,Wartosc");
+			tableROB_Sumy_wydruku.SetFields("Nrsumy,ZnakOnChange,Wartosc");
 			tableROB_Sumy_wydruku.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Sumy_wydruku.SetWhereFilter("");

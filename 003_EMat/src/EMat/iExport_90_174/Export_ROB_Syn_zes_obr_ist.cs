@@ -153,7 +153,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Syn_zes_obr_ist.SetFields("SyZak,SyMag,ZAP_POCZ,ZAP_KONC,PRZYCH,ROZCH,ZAKUP,ZUZYC,SPRZED");
+			tableROB_Syn_zes_obr_ist.SetFields("SyZak,SyMag,ZAPPOCZ,ZAPKONC,PRZYCH,ROZCH,ZAKUP,ZUZYC,SPRZED");
 			tableROB_Syn_zes_obr_ist.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Syn_zes_obr_ist.SetWhereFilter("");

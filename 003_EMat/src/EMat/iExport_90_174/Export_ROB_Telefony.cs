@@ -165,7 +165,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Telefony.SetFields("Strona,Wiersz,Kolumna,RD_analityk,Anal,Nz_Skr_,Miasto,Ulica,Kod_pocztowy,Poczta,Telefon_C,Telefon_1");
+			tableROB_Telefony.SetFields("Strona,Wiersz,Kolumna,RDanalityk,Anal,NzSkr,Miasto,Ulica,Kodpocztowy,Poczta,TelefonC,Telefon1");
 			tableROB_Telefony.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Telefony.SetWhereFilter("");

@@ -145,7 +145,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Wart_G01.SetFields("SWW,JeMi,IZuz,WZuz,IBZOO,WBZOO,NR_wiersz");
+			tableROB_Wart_G01.SetFields("SWW,JeMi,IZuz,WZuz,IBZOO,WBZOO,NRwiersz");
 			tableROB_Wart_G01.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Wart_G01.SetWhereFilter("");

@@ -125,7 +125,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Wybrane_urzadze_.SetFields("Zdarzenie,GRZ_DOD");
+			tableROB_Wybrane_urzadze_.SetFields("Zdarzenie,GRZDOD");
 			tableROB_Wybrane_urzadze_.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Wybrane_urzadze_.SetWhereFilter("");

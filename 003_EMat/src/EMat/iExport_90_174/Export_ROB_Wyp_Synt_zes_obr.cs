@@ -197,7 +197,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Wyp_Synt_zes_obr.SetFields("SyZak,SyStan,SyMod,ZAP_POCZ,ZAP_KONC,PRZYCH,PRZYCH_wrtsc,ROZCH,ROZCH_wrtsc,ZAKUP_IM,ZAKUP_KR,ZAKUP_wrtsc,ZW_MAG,ZW_MAG_wrtsc,MM_prz,MM_wrtsc_prz,LIKW,LIKW_wrtsc,MM_roz,MM_wrtsc_roz");
+			tableROB_Wyp_Synt_zes_obr.SetFields("SyZak,SyStan,SyMod,ZAPPOCZ,ZAPKONC,PRZYCH,PRZYCHwrtsc,ROZCH,ROZCHwrtsc,ZAKUPIM,ZAKUPKR,ZAKUPwrtsc,ZWMAG,ZWMAGwrtsc,MMprz,MMwrtscprz,LIKW,LIKWwrtsc,MMroz,MMwrtscroz");
 			tableROB_Wyp_Synt_zes_obr.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Wyp_Synt_zes_obr.SetWhereFilter("");

@@ -125,7 +125,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_Zapas.SetFields("Symbol_KPL,Zapas");
+			tableROB_Zapas.SetFields("SymbolKPL,Zapas");
 			tableROB_Zapas.CreateTable();
 			// An empty filter selects every row.
 			tableROB_Zapas.SetWhereFilter("");

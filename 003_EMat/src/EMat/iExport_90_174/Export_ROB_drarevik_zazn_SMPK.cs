@@ -129,7 +129,7 @@ namespace EMat.iExport_90_174
 		{
 			executionControl.RestoreCurrentMode();
 			// Every field the export reads must be listed here.
-			tableROB_drarevik_zazn_SMPK.SetFields("Konto_MPK1,Konto_MPK2,Konto_MPK3");
+			tableROB_drarevik_zazn_SMPK.SetFields("KontoMPK1,KontoMPK2,KontoMPK3");
 			tableROB_drarevik_zazn_SMPK.CreateTable();
 			// An empty filter selects every row.
 			tableROB_drarevik_zazn_SMPK.SetWhereFilter("");

@@ -189,7 +189,7 @@ namespace EMat.iImport_180_250
         {
             executionControl.RestoreCurrentMode();
            
-            tableInWyp.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,NaMat,SyGrup,NrArk,NrPoz,CenaEw,IloKs,IloIn,WarKs,PrzeTran,Sklad,WarRoz");
+            tableInWyp.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,NaMat,SyGrup,NrArk,NrPoz,CenaEw,IloKs,IloIn,WarKs,PrzeTran,Skład,WarRoz");
             tableInWyp.CreateTable();
           
             tableInWyp.SetWhereFilter("");       

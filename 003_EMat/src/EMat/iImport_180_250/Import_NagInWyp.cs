@@ -225,7 +225,7 @@ namespace EMat.iImport_180_250
         {
             executionControl.RestoreCurrentMode();
            
-            tableNagInWyp.SetFields("SyZak,SyStan,SyMOd,DzInwR,DzInwZ,Wyroznik,MatOdp,_1Ark,NrOd1,IlPozArk,RodzInw,SposInw,PrzewKom,Czlon1,Czlon2,Czlon3,Czlon4,Czlon5,Wycenil,Sprawdzil,GodzR,GodzZ,Rok,Mies,SyDok_ND,NrDok_ND,SyDok_NW,NrDok_NW");
+            tableNagInWyp.SetFields("SyZak,SyStan,SyMOd,DzInwR,DzInwZ,Wyroznik,MatOdp,1Ark,NrOd1,IlPozArk,RodzInw,SposInw,PrzewKom,Czlon1,Czlon2,Czlon3,Czlon4,Czlon5,Wycenil,Sprawdzil,GodzR,GodzZ,Rok,Mies,SyDok_ND,NrDok_ND,SyDok_NW,NrDok_NW");
             tableNagInWyp.CreateTable();
           
             tableNagInWyp.SetWhereFilter("");       

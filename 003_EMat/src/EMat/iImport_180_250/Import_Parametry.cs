@@ -168,7 +168,7 @@ namespace EMat.iImport_180_250
         {
             executionControl.RestoreCurrentMode();
            
-            tableParametry.SetFields("Program,Rok_S,Parametr,Typ,Logiczny,Numeryczny,Alfa,Opis,PICTURE");
+            tableParametry.SetFields("Program,Rok_S,Parametr,Typ,Logiczny,Numeryczny,Alfa,Opis,Picture");
             tableParametry.CreateTable();
           
             tableParametry.SetWhereFilter("");       

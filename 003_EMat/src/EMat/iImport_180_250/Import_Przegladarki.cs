@@ -156,7 +156,7 @@ namespace EMat.iImport_180_250
         {
             executionControl.RestoreCurrentMode();
            
-            tablePrzegladarki.SetFields("Baza,Symbol,Operator,Opis,Nowe_Pryw");
+            tablePrzegladarki.SetFields("Baza,Symbol,Operator,Opis,Nowe:_Pryw?");
             tablePrzegladarki.CreateTable();
           
             tablePrzegladarki.SetWhereFilter("");       

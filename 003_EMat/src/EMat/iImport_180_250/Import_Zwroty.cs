@@ -177,7 +177,7 @@ namespace EMat.iImport_180_250
         {
             executionControl.RestoreCurrentMode();
            
-            tableZwroty.SetFields("Rok_Roz,Mies_Roz,Zak_Roz,Mag_Roz,SyDok_Roz,NrDok_Roz,Rok_Zwr,Mies_Zwr,Zak_Zwr,Mag_Zwr,SyDok_Zwr,NrDok_Zwr");
+            tableZwroty.SetFields("Rok_____Roz,Mies____Roz,Zak_____Roz,Mag_____Roz,SyDok___Roz,NrDok___Roz,Rok_____Zwr,Mies____Zwr,Zak_____Zwr,Mag_____Zwr,SyDok___Zwr,NrDok___Zwr");
             tableZwroty.CreateTable();
           
             tableZwroty.SetWhereFilter("");       

@@ -201,7 +201,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableCOMFORT_RET_MT_ILO.SetFields("NRProtoWewen,Rok,Mc,SyZak_Old,SyStan_Old,SyMod_Old,SyDok_Old,NrDok_Old,LpDow_Old,DzWyst,FenviVo,Ilo,SyOper_Old,SyZak_New,SyStan_New,SyMod_New,SyDok_New,NrDok_New,LpDow_New,SyOper_New");
+            tableCOMFORT_RET_MT_ILO.SetFields("NRProtoWewen,Rok,Mc,SyZakOld,SyStanOld,SyModOld,SyDokOld,NrDokOld,LpDowOld,DzWyst,FenviVo,Ilo,SyOperOld,SyZakNew,SyStanNew,SyModNew,SyDokNew,NrDokNew,LpDowNew,SyOperNew");
             tableCOMFORT_RET_MT_ILO.CreateTable();
           
             tableCOMFORT_RET_MT_ILO.SetWhereFilter("");       

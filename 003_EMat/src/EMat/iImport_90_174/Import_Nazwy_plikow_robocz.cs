@@ -147,7 +147,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableNazwy_plikow_robocz.SetFields("Sciezka,Program_Menu");
+            tableNazwy_plikow_robocz.SetFields("Sciezka,ProgramMenu");
             tableNazwy_plikow_robocz.CreateTable();
           
             tableNazwy_plikow_robocz.SetWhereFilter("");       

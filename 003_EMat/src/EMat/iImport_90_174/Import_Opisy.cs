@@ -153,7 +153,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableOpisy.SetFields("Indeks,Linia_Opisu,Indeks_Rodzica,Czy_w_edycji");
+            tableOpisy.SetFields("Indeks,LiniaOpisu,IndeksRodzica,Czywedycji");
             tableOpisy.CreateTable();
           
             tableOpisy.SetWhereFilter("");       

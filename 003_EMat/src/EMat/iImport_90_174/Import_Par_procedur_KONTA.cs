@@ -168,7 +168,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tablePar_procedur_KONTA.SetFields("Symbol_procedury,Symbol_parametrow,Kod_pomocniczy_0,Synt,Subs,Anal,TP_Pola,Symb_GRZ,SYMB_Zdarzenia");
+            tablePar_procedur_KONTA.SetFields("Symbolprocedury,Symbolparametrow,Kodpomocniczy0,Synt,Subs,Anal,TPPola,SymbGRZ,SYMBZdarzenia");
             tablePar_procedur_KONTA.CreateTable();
           
             tablePar_procedur_KONTA.SetWhereFilter("");       

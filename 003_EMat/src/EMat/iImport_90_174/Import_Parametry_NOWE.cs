@@ -189,7 +189,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableParametry_NOWE.SetFields("Program,Symbol,Opis_symbolu,Znak,String_100,Logiczne,Data,Liczba,Data_2,Data_3,Liczba_2,Liczba_3,Log_2,Log_3,Klucz_2,Klucz_3");
+            tableParametry_NOWE.SetFields("Program,Symbol,Opissymbolu,Znak,String100,Logiczne,Data,Liczba,Data2,Data3,Liczba2,Liczba3,Log2,Log3,Klucz2,Klucz3");
             tableParametry_NOWE.CreateTable();
           
             tableParametry_NOWE.SetWhereFilter("");       

@@ -153,7 +153,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tablePodpunkty.SetFields("Indeks,Nazwa,Czy_Podpunkt,Indeks_Rodzica");
+            tablePodpunkty.SetFields("Indeks,Nazwa,CzyPodpunkt,IndeksRodzica");
             tablePodpunkty.CreateTable();
           
             tablePodpunkty.SetWhereFilter("");       

@@ -168,7 +168,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tablePodpunkty_cp.SetFields("Indeks,Nazwa,Czy_Podpunkt,Indeks_Rodzica,cp_Firma,cp_Nowy_Indeks,cp_Nowy_Rodzic,cp_Korzen,cp_lp");
+            tablePodpunkty_cp.SetFields("Indeks,Nazwa,CzyPodpunkt,IndeksRodzica,cpFirma,cpNowyIndeks,cpNowyRodzic,cpKorzen,cplp");
             tablePodpunkty_cp.CreateTable();
           
             tablePodpunkty_cp.SetWhereFilter("");       

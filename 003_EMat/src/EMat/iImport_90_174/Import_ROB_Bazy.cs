@@ -150,7 +150,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Bazy.SetFields("Nr,Nazwa,Nazwa_Skr_");
+            tableROB_Bazy.SetFields("Nr,Nazwa,NazwaSkr");
             tableROB_Bazy.CreateTable();
           
             tableROB_Bazy.SetWhereFilter("");       

@@ -171,7 +171,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Definicja.SetFields("Nr_kolejny,Nazwa,Picture,Szerokosc,Nr_z_bazy,Atrybut,Pomin,Sumuj_jako_czas,Czy_wyrazenie,Czy_stala");
+            tableROB_Definicja.SetFields("Nrkolejny,Nazwa,Picture,Szerokosc,Nrzbazy,Atrybut,Pomin,Sumujjakoczas,Czywyrazenie,Czystala");
             tableROB_Definicja.CreateTable();
           
             tableROB_Definicja.SetWhereFilter("");       

@@ -162,7 +162,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Dekretacja.SetFields("WNMA,_1,_2,_3,Kwota,Nr_kol_W,Nr_kol_M");
+            tableROB_Dekretacja.SetFields("WNMA,_1,_2,_3,Kwota,NrkolW,NrkolM");
             tableROB_Dekretacja.CreateTable();
           
             tableROB_Dekretacja.SetWhereFilter("");       

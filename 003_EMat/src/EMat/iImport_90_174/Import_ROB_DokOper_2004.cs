@@ -273,7 +273,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_DokOper_2004.SetFields("SyZak,SyMag,SyDok,NrDok,DzSyst,DzWyst,DzReal,Potw,PrzeTran,Akcept,DowodFk,Konto1,Konto2,Konto3,Symb_GRZ,SYMB_Zdarzenia,MPK1,MPK2,MPK3,GRZ_MPK,Zdarz_MPK,SyStan,SyZlec,Tresc,RD_Analityki,Partner,DowodKth,Koment,SyBranz,Rok,Mies,Wedycji,Nrzam,SyMOd,PartSyDok,Zap_Data,BylaFaktura,IloPrzekIDokDod,Num2,Num3,Opis1,SystemFakt,Auto_Zwrot,SyBranz_1");
+            tableROB_DokOper_2004.SetFields("SyZak,SyMag,SyDok,NrDok,DzSyst,DzWyst,DzReal,Potw,PrzeTran,Akcept,DowodFk,Konto1,Konto2,Konto3,SymbGRZ,SYMBZdarzenia,MPK1,MPK2,MPK3,GRZMPK,ZdarzMPK,SyStan,SyZlec,Tresc,RDAnalityki,Partner,DowodKth,Koment,SyBranz,Rok,Mies,Wedycji,Nrzam,SyMOd,PartSyDok,ZapData,BylaFaktura,IloPrzekIDokDod,Num2,Num3,Opis1,SystemFakt,AutoZwrot,SyBranz_1");
             tableROB_DokOper_2004.CreateTable();
           
             tableROB_DokOper_2004.SetWhereFilter("");       

@@ -210,7 +210,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_FENRARIX.SetFields("SyZak,SyMag,FenviVo,WyrCen,SyGrup,NaMat,Sklad,CenaEw,_1_POM_IL,_1_POM_WAR,_2_POM_IL,_2_POM_WAR,RodzAs,Katal,Jemi1,Jemiw,Norma,Gatunek,Opis,WarPrzKart,WarPrzDok,WarRozKart,WarRozDok");
+            tableROB_FENRARIX.SetFields("SyZak,SyMag,FenviVo,WyrCen,SyGrup,NaMat,Sklad,CenaEw,_1POMIL,_1POMWAR,_2POMIL,_2POMWAR,RodzAs,Katal,Jemi1,Jemiw,Norma,Gatunek,Opis,WarPrzKart,WarPrzDok,WarRozKart,WarRozDok");
             tableROB_FENRARIX.CreateTable();
           
             tableROB_FENRARIX.SetWhereFilter("");       

@@ -168,7 +168,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_MPK_do_FK.SetFields("SyZak,SyStan,MPK1,MPK2,MPK3,WAREW,RD_Analityk,Symb_GRZ,Symb_zdarz_");
+            tableROB_MPK_do_FK.SetFields("SyZak,SyStan,MPK1,MPK2,MPK3,WAREW,RDAnalityk,SymbGRZ,Symbzdarz");
             tableROB_MPK_do_FK.CreateTable();
           
             tableROB_MPK_do_FK.SetWhereFilter("");       

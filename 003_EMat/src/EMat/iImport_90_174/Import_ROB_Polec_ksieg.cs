@@ -171,7 +171,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Polec_ksieg.SetFields("SyZak,SyMagStan,Konto1,Konto2,Konto3,WN_OPR,WN_BIEZ,MA_OPR,MA_BIEZ,Poziom");
+            tableROB_Polec_ksieg.SetFields("SyZak,SyMagStan,Konto1,Konto2,Konto3,WNOPR,WNBIEZ,MAOPR,MABIEZ,Poziom");
             tableROB_Polec_ksieg.CreateTable();
           
             tableROB_Polec_ksieg.SetWhereFilter("");       

@@ -171,7 +171,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Polec_ksieg_zlec.SetFields("SyZak,SyZlec,MPK1,MPK2,MPK3,WN_OPR,WN_BIEZ,MA_OPR,MA_BIEZ,Poziom");
+            tableROB_Polec_ksieg_zlec.SetFields("SyZak,SyZlec,MPK1,MPK2,MPK3,WNOPR,WNBIEZ,MAOPR,MABIEZ,Poziom");
             tableROB_Polec_ksieg_zlec.CreateTable();
           
             tableROB_Polec_ksieg_zlec.SetWhereFilter("");       

@@ -174,7 +174,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Potwierdz.SetFields("SY_zakladu_Z,SY_magazynu_Z,SY_dokumentu_Z,NR_dokumentu,Data_realizacji,Skojarz_SyZak,Skojarz_SyMag,Skojarz_SyDok,Skojarz_NrDok,Skojarz_SyStan,Skojarz_SyMod");
+            tableROB_Potwierdz.SetFields("SYzakladuZ,SYmagazynuZ,SYdokumentuZ,NRdokumentu,Datarealizacji,SkojarzSyZak,SkojarzSyMag,SkojarzSyDok,SkojarzNrDok,SkojarzSyStan,SkojarzSyMod");
             tableROB_Potwierdz.CreateTable();
           
             tableROB_Potwierdz.SetWhereFilter("");       

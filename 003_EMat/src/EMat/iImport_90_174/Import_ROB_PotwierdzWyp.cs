@@ -177,7 +177,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_PotwierdzWyp.SetFields("SyZak,SyStan,SyMOd,SyDok,NrDok,DzReal,Skojarz_SyZak,Skojarz_SyStan,Skojarz_SyMod,Skojarz_SyDok,Skojarz_NrDok,Skojarz_SyMag");
+            tableROB_PotwierdzWyp.SetFields("SyZak,SyStan,SyMOd,SyDok,NrDok,DzReal,SkojarzSyZak,SkojarzSyStan,SkojarzSyMod,SkojarzSyDok,SkojarzNrDok,SkojarzSyMag");
             tableROB_PotwierdzWyp.CreateTable();
           
             tableROB_PotwierdzWyp.SetWhereFilter("");       

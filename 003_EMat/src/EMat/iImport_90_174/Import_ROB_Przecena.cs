@@ -159,7 +159,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Przecena.SetFields("ZAK,MAG,NR_DOK,Nr_kolejny,STAN,MATODP");
+            tableROB_Przecena.SetFields("ZAK,MAG,NRDOK,Nrkolejny,STAN,MATODP");
             tableROB_Przecena.CreateTable();
           
             tableROB_Przecena.SetWhereFilter("");       

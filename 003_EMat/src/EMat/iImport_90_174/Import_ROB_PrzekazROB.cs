@@ -165,7 +165,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_PrzekazROB.SetFields("SyZak,SyStan,SyMOd,DzReal,SyDok,NrDok,Nr_Kolejny,Ma_Partnera_WW");
+            tableROB_PrzekazROB.SetFields("SyZak,SyStan,SyMOd,DzReal,SyDok,NrDok,NrKolejny,MaPartneraWW");
             tableROB_PrzekazROB.CreateTable();
           
             tableROB_PrzekazROB.SetWhereFilter("");       

@@ -147,7 +147,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Przenum_.SetFields("NR_stary,NR_nowy");
+            tableROB_Przenum_.SetFields("NRstary,NRnowy");
             tableROB_Przenum_.CreateTable();
           
             tableROB_Przenum_.SetWhereFilter("");       

@@ -183,7 +183,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Rozdzieln_koszt.SetFields("SyZak,MPK1,MPK2,MPK3,URK1,URK2,URK3,Zuz_OPR,Zuz_BIEZ,Poziom,MPK,MPK_Opis,URK,URK_Opis");
+            tableROB_Rozdzieln_koszt.SetFields("SyZak,MPK1,MPK2,MPK3,URK1,URK2,URK3,ZuzOPR,ZuzBIEZ,Poziom,MPK,MPKOpis,URK,URKOpis");
             tableROB_Rozdzieln_koszt.CreateTable();
           
             tableROB_Rozdzieln_koszt.SetWhereFilter("");       

@@ -216,7 +216,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Rozl_zuzyc_mat_.SetFields("SyZak,SyMag,SyDok,NrDok,DzWyst,Konto1,Konto2,Konto3,MPK1,MPK2,MPK3,SyStan,SyZlec,Partner,FenviVo,WyrCen,Ilo,CenaEw,WarEw,Konto_MPK,Konto_URK,RoAs,GRZ_MPK,ZD_MPK,MPK");
+            tableROB_Rozl_zuzyc_mat_.SetFields("SyZak,SyMag,SyDok,NrDok,DzWyst,Konto1,Konto2,Konto3,MPK1,MPK2,MPK3,SyStan,SyZlec,Partner,FenviVo,WyrCen,Ilo,CenaEw,WarEw,KontoMPK,KontoURK,RoAs,GRZMPK,ZDMPK,MPK");
             tableROB_Rozl_zuzyc_mat_.CreateTable();
           
             tableROB_Rozl_zuzyc_mat_.SetWhereFilter("");       

@@ -150,7 +150,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Scheduler_BROWS.SetFields("Symbol,Opis,Czy_wymaga_par_");
+            tableROB_Scheduler_BROWS.SetFields("Symbol,Opis,Czywymagapar");
             tableROB_Scheduler_BROWS.CreateTable();
           
             tableROB_Scheduler_BROWS.SetWhereFilter("");       

@@ -162,7 +162,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Spec_obrot_dok_.SetFields("SyZak,SyMag,SyDok,Przychody_Rozchody,OPR,BIEZ,BO");
+            tableROB_Spec_obrot_dok_.SetFields("SyZak,SyMag,SyDok,PrzychodyRozchody,OPR,BIEZ,BO");
             tableROB_Spec_obrot_dok_.CreateTable();
           
             tableROB_Spec_obrot_dok_.SetWhereFilter("");       

@@ -159,7 +159,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Stale_Wyraz.SetFields("Klucz,Stala_1_SN,Stala_2_SN,Wyraz_1_WC,Wyraz_2_WC,Wyraz_3_WC");
+            tableROB_Stale_Wyraz.SetFields("Klucz,Stala1SN,Stala2SN,Wyraz1WC,Wyraz2WC,Wyraz3WC");
             tableROB_Stale_Wyraz.CreateTable();
           
             tableROB_Stale_Wyraz.SetWhereFilter("");       

@@ -150,7 +150,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Sumy_wydruku.SetFields("Nr_sumy,Znak_On_Change,Wartosc");
+            tableROB_Sumy_wydruku.SetFields("Nrsumy,ZnakOnChange,Wartosc");
             tableROB_Sumy_wydruku.CreateTable();
           
             tableROB_Sumy_wydruku.SetWhereFilter("");       

@@ -168,7 +168,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Syn_zes_obr_ist.SetFields("SyZak,SyMag,ZAP_POCZ,ZAP_KONC,PRZYCH,ROZCH,ZAKUP,ZUZYC,SPRZED");
+            tableROB_Syn_zes_obr_ist.SetFields("SyZak,SyMag,ZAPPOCZ,ZAPKONC,PRZYCH,ROZCH,ZAKUP,ZUZYC,SPRZED");
             tableROB_Syn_zes_obr_ist.CreateTable();
           
             tableROB_Syn_zes_obr_ist.SetWhereFilter("");       

@@ -177,7 +177,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Telefony.SetFields("Strona,Wiersz,Kolumna,RD_analityk,Anal,Nz_Skr_,Miasto,Ulica,Kod_pocztowy,Poczta,Telefon_C,Telefon_1");
+            tableROB_Telefony.SetFields("Strona,Wiersz,Kolumna,RDanalityk,Anal,NzSkr,Miasto,Ulica,Kodpocztowy,Poczta,TelefonC,Telefon1");
             tableROB_Telefony.CreateTable();
           
             tableROB_Telefony.SetWhereFilter("");       

@@ -162,7 +162,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Wart_G01.SetFields("SWW,JeMi,IZuz,WZuz,IBZOO,WBZOO,NR_wiersz");
+            tableROB_Wart_G01.SetFields("SWW,JeMi,IZuz,WZuz,IBZOO,WBZOO,NRwiersz");
             tableROB_Wart_G01.CreateTable();
           
             tableROB_Wart_G01.SetWhereFilter("");       

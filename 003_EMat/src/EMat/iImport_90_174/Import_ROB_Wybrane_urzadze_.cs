@@ -147,7 +147,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Wybrane_urzadze_.SetFields("Zdarzenie,GRZ_DOD");
+            tableROB_Wybrane_urzadze_.SetFields("Zdarzenie,GRZDOD");
             tableROB_Wybrane_urzadze_.CreateTable();
           
             tableROB_Wybrane_urzadze_.SetWhereFilter("");       

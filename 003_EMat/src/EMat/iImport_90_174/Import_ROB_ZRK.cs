@@ -216,7 +216,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_ZRK.SetFields("Kth,NzKth,Mat,WyrCen,NaMat,DzOtw,DzEnd,IOBRU,WOBRU,IOBRB,WOBRB,TRRU,TRB,Klucz_Segm_1,Klucz_Segm_2,DzPierw_1,DzOst_1,DzPierw_2,DzOst_2,IOBRU_2,WOBRU_2,IOBRB_2,WOBRB_2,TRRU_2,TRB_2");
+            tableROB_ZRK.SetFields("Kth,NzKth,Mat,WyrCen,NaMat,DzOtw,DzEnd,IOBRU,WOBRU,IOBRB,WOBRB,TRRU,TRB,KluczSegm1,KluczSegm2,DzPierw1,DzOst1,DzPierw2,DzOst2,IOBRU2,WOBRU2,IOBRB2,WOBRB2,TRRU2,TRB2");
             tableROB_ZRK.CreateTable();
           
             tableROB_ZRK.SetWhereFilter("");       

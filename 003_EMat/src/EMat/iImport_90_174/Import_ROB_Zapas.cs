@@ -147,7 +147,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_Zapas.SetFields("Symbol_KPL,Zapas");
+            tableROB_Zapas.SetFields("SymbolKPL,Zapas");
             tableROB_Zapas.CreateTable();
           
             tableROB_Zapas.SetWhereFilter("");       

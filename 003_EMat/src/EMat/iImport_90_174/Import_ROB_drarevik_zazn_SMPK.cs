@@ -150,7 +150,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableROB_drarevik_zazn_SMPK.SetFields("Konto_MPK1,Konto_MPK2,Konto_MPK3");
+            tableROB_drarevik_zazn_SMPK.SetFields("KontoMPK1,KontoMPK2,KontoMPK3");
             tableROB_drarevik_zazn_SMPK.CreateTable();
           
             tableROB_drarevik_zazn_SMPK.SetWhereFilter("");       

@@ -225,7 +225,7 @@ namespace EMat.iImport_90_174
         {
             executionControl.RestoreCurrentMode();
            
-            tableSl_Firm.SetFields("Indeks,Nazwa_Firmy,Plik_Podpunktow,Plik_Opisow,Czy_FK,Data_FK,Uwagi_FK,Czy_ADM,Data_ADM,Uwagi_ADM,Czy_EMAT,Data_EMAT,Uwagi_EMAT,Czy_ST,Data_ST,Uwagi_ST,Czy_KP,Data_KP,Uwagi_KP,Czy_Modem,Uwagi_Modem,Odleglosc,Ulica,Miasto,Kod,Telefon1,Telefon2,Telefon3");
+            tableSl_Firm.SetFields("Indeks,NazwaFirmy,PlikPodpunktow,PlikOpisow,CzyFK,DataFK,UwagiFK,CzyADM,DataADM,UwagiADM,CzyEMAT,DataEMAT,UwagiEMAT,CzyST,DataST,UwagiST,CzyKP,DataKP,UwagiKP,CzyModem,UwagiModem,Odleglosc,Ulica,Miasto,Kod,Telefon1,Telefon2,Telefon3");
             tableSl_Firm.CreateTable();
           
             tableSl_Firm.SetWhereFilter("");       

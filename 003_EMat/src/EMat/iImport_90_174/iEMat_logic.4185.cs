@@ -107,8 +107,8 @@ namespace EMat.iImport_90_174
         public override void Read()
         {
             this.parent.tableROB_Zyzycie_material.Partner.SY_zakladu_Z_String = this.TextRead(0, 0, 3, 1);
-            // Item, group and kind are parsed through ValStr with each column's own format and
-            // cast to EbsLocalId. The other fields are assigned as raw strings.
+            // Item, group and kind are parsed through ValStr with each column's own format. The
+            // other fields are assigned as raw strings.
             this.parent.tableROB_Zyzycie_material.FenviVo.SY_asortymentu_Z = KMPRuntime.Lang.Language.ValStr(this.TextRead(4, 0, 20, 1), this.parent.tableROB_Zyzycie_material.FenviVo.FormatSY_asortymentu_Z);
             this.parent.tableROB_Zyzycie_material.WyrCen.wyroznik_ceny_Z_String = this.TextRead(25, 0, 2, 1);
             this.parent.tableROB_Zyzycie_material.SyZak.SY_zakladu_Z_String = this.TextRead(28, 0, 3, 1);
