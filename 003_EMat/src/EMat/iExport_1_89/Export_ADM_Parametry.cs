@@ -360,7 +360,7 @@ namespace EMat.iExport_1_89
 			RegisterUpdateHandlers();
 			// The output path comes from the parent, so the parameterless constructor leaves
 			// parent null and Run cannot be used on such an instance.
-			IOExport_ADM_Paramet = new TextOutputEngine(this, Strings.STrim(parent.P_Sciezka), isHTML: false, isInvariant: true);
+			IOExport_ADM_Paramet = new TextOutputEngine(this, Strings.STrim(parent.P_Sciezka), false, true);
 			textDataExport_ADM_Parametry_Export_ADM_Parametry = new Report_Export_ADM_Parametry_Export_ADM_Parametry(this);
 			executionControl.ShowDialog(this);
 		}

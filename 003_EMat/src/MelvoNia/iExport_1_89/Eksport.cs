@@ -2,7 +2,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
     /// <summary>
     /// Lays out one cash desk state as a single 88-column text row and parses the same row back

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
     /// <summary>
     /// Writes every record of table_5_DekVat, in key or custom-sort order, as one line of a text

@@ -13,7 +13,7 @@ using KMPRuntime.UI;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 // Dynamic form class
 public class Export_5_Dekrety: System.Windows.Forms.Form

@@ -1,4 +1,4 @@
-namespace MelvoNia.iExport_1_89 {
+namespace EMat.iExport_1_89 {
 	//===================================================
 	//==                                               ==
 	//== Tabela: 5_RDekrety                            ==
@@ -282,7 +282,7 @@ public class Export_5_RDekrety : System.Windows.Forms.Form {
 	/// Factory used by the calling program to create the form with its parent already set.
 	/// </summary>
 	public static Export_5_RDekrety Provide(iExport_1_89 parentControl) {
-		return new MelvoNia.iExport_1_89.Export_5_RDekrety(parentControl);
+		return new EMat.iExport_1_89.Export_5_RDekrety(parentControl);
 	}
 	/// <summary>
 	/// Runs once per session. The IsActive check makes repeated calls do nothing.

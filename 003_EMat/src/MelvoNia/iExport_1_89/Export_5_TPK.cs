@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
     /// <summary>
     /// Export form that walks every record of viewMagicTPK in key order or custom order and appends

@@ -12,11 +12,10 @@ using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 
-using MelvoNia.iExport_1_89;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
     /// <summary>
     /// Export form that walks the printout table and appends one fixed-format text line per row to

@@ -10,7 +10,7 @@ using KMPRuntime.UI;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 	public class Export_Chat : Form
 	{

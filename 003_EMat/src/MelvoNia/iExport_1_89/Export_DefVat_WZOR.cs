@@ -1,4 +1,4 @@
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
@@ -560,8 +560,7 @@ namespace MelvoNia.iExport_1_89
 			executionControl.PreviousControl = EditEmpty_Name;
 			executionControl.CurrentControl = this.ActiveControl;
 			
-			if (!executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl))
-				return;
+			executionControl.ExecuteFlow(this, (Control) sender, this.ActiveControl);
 		}
 
 		/// <summary>Marks the entry and exit points of this screen for control flow</summary>
@@ -573,8 +572,7 @@ namespace MelvoNia.iExport_1_89
 			executionControl.PreviousControl = (Control) sender;
 			executionControl.CurrentControl = this.ActiveControl;
 			
-			if (executionControl.ExecuteFlow(this, null, executionControl.CurrentControl))
-			   return;
+			executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
 		}
 
 		private void recordFinalizeControl_Enter(object sender, EventArgs e)

@@ -11,8 +11,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using MelvoNia.iExport_1_89;
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 public partial class Export_Dodatkowe_par_kasy: Form
 {

@@ -19,7 +19,7 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 	/// <summary>
 	/// A dialog that walks every row of tableDrukarki and appends one fixed-width line per row to a
@@ -30,10 +30,10 @@ namespace MelvoNia.iExport_1_89
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
 		public KMPRuntime.Report.TextOutputEngine IOExport_Drukarki;
-		[ParentProgram(false, true)] public MelvoNia.iExport_1_89.iExport_1_89 parent;
+		[ParentProgram(false, true)] public EMat.iExport_1_89.iExport_1_89 parent;
 		public KMPRuntime.Database.DataEngine DataSourcetableDrukarki;
 
-	    private MelvoNia.iExport_1_89.Report_Export_Drukarki_Export_Drukarki textDataExport_Drukarki_Export_Drukarki;
+	    private EMat.iExport_1_89.Report_Export_Drukarki_Export_Drukarki textDataExport_Drukarki_Export_Drukarki;
 
 	    #region Designer Generated Code
 		private System.ComponentModel.IContainer components;
@@ -52,7 +52,7 @@ namespace MelvoNia.iExport_1_89
 			InitializeComponent();
 			RegisterFields();
 		}
-        public Export_Drukarki(MelvoNia.iExport_1_89.iExport_1_89 parentControl)
+        public Export_Drukarki(EMat.iExport_1_89.iExport_1_89 parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -179,8 +179,8 @@ namespace MelvoNia.iExport_1_89
 		#endregion
 	
 		#region Program Flow Methods
-		static public MelvoNia.iExport_1_89.Export_Drukarki Provide(MelvoNia.iExport_1_89.iExport_1_89 parentControl) {
-			return new MelvoNia.iExport_1_89.Export_Drukarki(parentControl);
+		static public EMat.iExport_1_89.Export_Drukarki Provide(EMat.iExport_1_89.iExport_1_89 parentControl) {
+			return new EMat.iExport_1_89.Export_Drukarki(parentControl);
 		}
 		/// <summary>
 		/// Safe to call repeatedly. Only the first call on an active control clears IsActive.
@@ -317,7 +317,7 @@ namespace MelvoNia.iExport_1_89
 			RegisterUpdateHandlers();
 
 			       		IOExport_Drukarki = new KMPRuntime.Report.TextOutputEngine(this, Strings.STrim(parent.P_Sciezka), false, true);
-			       		  		textDataExport_Drukarki_Export_Drukarki  = new MelvoNia.iExport_1_89.Report_Export_Drukarki_Export_Drukarki(this);
+			       		  		textDataExport_Drukarki_Export_Drukarki  = new EMat.iExport_1_89.Report_Export_Drukarki_Export_Drukarki(this);
 		  		
 		    executionControl.ShowDialog(this);
 		}

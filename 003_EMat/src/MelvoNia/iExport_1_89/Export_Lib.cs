@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 /// <summary>
 /// Form that walks every row of tableLib in order and writes one text line per row through
@@ -22,7 +22,7 @@ public Export_Lib()
 /// Run reads parent.P_Sciezka, so this constructor or Provide must be used when the export is to
 /// run.
 /// </summary>
-public Export_Lib( MelvoNia.iExport_1_89.iExport_1_89 parentControl )
+public Export_Lib( EMat.iExport_1_89.iExport_1_89 parentControl )
 	{
 	InitializeComponent();
 	parent = parentControl;
@@ -185,9 +185,9 @@ private void ResetDirty()
 	tableLib.ResetDirty();
 	}
 
-public static MelvoNia.iExport_1_89.Export_Lib Provide( MelvoNia.iExport_1_89.iExport_1_89 parentControl )
+public static EMat.iExport_1_89.Export_Lib Provide( EMat.iExport_1_89.iExport_1_89 parentControl )
 	{
-	return new MelvoNia.iExport_1_89.Export_Lib( parentControl );
+	return new EMat.iExport_1_89.Export_Lib( parentControl );
 	}
 
 public virtual void TaskFinalize()
@@ -229,7 +229,7 @@ public virtual void RowFinalize()
 	// Czas, Operator, Empty_Name to Empty_Name_37, then KLUCZ. Change them together and keep their
 	// order in step with SetFields in InitDatabase. Each picture string goes to Language.Str as
 	// written.
-	IOExport_Lib.Append( typeof( MelvoNia.iExport_1_89.Report_Export_Lib_Export_Lib ), new object[]	{
+	IOExport_Lib.Append( typeof( EMat.iExport_1_89.Report_Export_Lib_Export_Lib ), new object[]	{
 			KMPRuntime.Lang.Language.Str( tableLib.Program, "UUUUUUUUUU" ),
 			KMPRuntime.Lang.Language.Str( tableLib.Wersja_LIBA, "XXXXX" ),
 			KMPRuntime.Lang.Language.Str( tableLib.Data_zmiany.Data, "DD/MM/YYYYZ" ),
@@ -358,7 +358,7 @@ public virtual void Run()
 	// through the parameterised constructor or Provide, before Run is called. The engine must
 	// exist before ShowDialog, because InitializeForm appends to it.
 	IOExport_Lib = new KMPRuntime.Report.TextOutputEngine( this, KMPRuntime.Lang.Strings.STrim( parent.P_Sciezka ), false, true );
-	textDataExport_Lib_Export_Lib = new MelvoNia.iExport_1_89.Report_Export_Lib_Export_Lib( this );
+	textDataExport_Lib_Export_Lib = new EMat.iExport_1_89.Report_Export_Lib_Export_Lib( this );
 	
 	// InitializeForm, set above as FormInitMethod, performs the whole export while the dialog is
 	// shown.
@@ -812,12 +812,12 @@ protected override void Dispose( bool disposing )
 	}
 
 public LannoDex.TableLib tableLib = new LannoDex.TableLib();
-private MelvoNia.iExport_1_89.Report_Export_Lib_Export_Lib textDataExport_Lib_Export_Lib;
+private EMat.iExport_1_89.Report_Export_Lib_Export_Lib textDataExport_Lib_Export_Lib;
 public KMPRuntime.Flow.ExecutionControl executionControl;
 public KMPRuntime.Lang.FieldStack reflect;
 public KMPRuntime.Report.TextOutputEngine IOExport_Lib;
 [KMPRuntime.Attribute.ParentProgram( false, true )]
-public MelvoNia.iExport_1_89.iExport_1_89 parent;
+public EMat.iExport_1_89.iExport_1_89 parent;
 public KMPRuntime.Database.DataEngine DataSourcetableLib;
 private System.ComponentModel.IContainer components;
 public KMPRuntime.UI.NumberEditor EditEmpty_Name;

@@ -13,7 +13,7 @@ using KMPRuntime.Report;
 using KMPRuntime.UI;
 using LannoDex;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 	/// <summary>
 	/// Export - Parametry BAZA

@@ -11,7 +11,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Attr = KMPRuntime.Attribute;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 	public class Export_Parametry_FIRMY : Form
 	{

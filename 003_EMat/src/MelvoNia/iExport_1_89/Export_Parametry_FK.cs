@@ -1,5 +1,5 @@
 #pragma warning disable 109
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
     using System;
     using System.Drawing;
@@ -28,8 +28,7 @@ namespace MelvoNia.iExport_1_89
             true)]
         public iExport_1_89 parent;
         public DataEngine DataSourcetableParametry_FK;
-        public LannoDex.TableParametry_FK tableParametry_FK = new MelvoNia.
-         LannoDex.TableParametry_FK();
+        public LannoDex.TableParametry_FK tableParametry_FK = new LannoDex.TableParametry_FK();
         private Report_Export_Parametry_FK_Export_Parametry_FK
          textDataExport_Parametry_FK_Export_Parametry_FK;
         public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5

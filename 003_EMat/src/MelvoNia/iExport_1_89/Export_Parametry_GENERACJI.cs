@@ -15,7 +15,7 @@ using KMPRuntime.UI;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 public class Export_Parametry_GENERACJI : System.Windows.Forms.Form
 {

@@ -1,4 +1,4 @@
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
     using System;
     using System.Collections;

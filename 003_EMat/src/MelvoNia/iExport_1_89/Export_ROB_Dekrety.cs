@@ -11,7 +11,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 	/// <summary>
 	/// Form that walks every record of tableROB_Dekrety and appends each as one formatted line to a

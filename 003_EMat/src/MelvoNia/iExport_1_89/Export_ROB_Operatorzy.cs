@@ -8,7 +8,7 @@ using KMPRuntime;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 	/// <summary>
 	/// Export window with no user input: each record of the operators table becomes one

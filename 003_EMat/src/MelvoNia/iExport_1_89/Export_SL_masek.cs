@@ -15,7 +15,7 @@ using KMPRuntime.UI;
 // MAIN FORM
 // ***************************************************
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 	#region Form Export_SL_masek
 

@@ -16,7 +16,7 @@ using KMPRuntime.Attribute;
 using EMat.Main_Program;
 using LannoDex;
 using EMat.AllPrograms;
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 	public class Export_Stan_kasy : System.Windows.Forms.Form
 	{
@@ -142,7 +142,7 @@ namespace MelvoNia.iExport_1_89
 			// column means changing both arrays.
 			object[] fieldValues = { KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Kasa.Operator, "UUUUUUUUUU"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Numer_KP.Nr_dokumentu_KASA, "#######P0"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Numer_KW.Nr_dokumentu_KASA, "#######P0"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Numer_RK.Nr_raportu_KASA, "###P0"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Saldo.Obroty, "N################.##C"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Nieuzywane.Konto_synt_, "###P0Z0"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Nieuzywane_1.Konto_subs_, "####P0Z0"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Nieuzywane_2.Konto_anal_, "#######P0Z0"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Rejestr.Rejestr, "UUUU"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Symbol.Rejestr, "UUUU"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Pozycja_symbolu, "#", this.tableStan_kasy.range_Pozycja_symbolu), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.SYMB_Dok_zaplaty.Symb_pary, "UU")};
 			object[] printValues = { KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Kasa.Operator, "UUUUUUUUUU"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Numer_KP.Nr_dokumentu_KASA, "#######P0"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Numer_KW.Nr_dokumentu_KASA, "#######P0"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Numer_RK.Nr_raportu_KASA, "###P0"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Saldo.Obroty, "N################.##C"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Nieuzywane.Konto_synt_, "###P0Z0"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Nieuzywane_1.Konto_subs_, "####P0Z0"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Nieuzywane_2.Konto_anal_, "#######P0Z0"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Rejestr.Rejestr, "UUUU"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Symbol.Rejestr, "UUUU"), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.Pozycja_symbolu, "#", this.tableStan_kasy.range_Pozycja_symbolu), KMPRuntime.Lang.Language.Str(this.tableStan_kasy.SYMB_Dok_zaplaty.Symb_pary, "UU")};
-			this.IOExport_Stan_kasy.Append(typeof(MelvoNia.iExport_1_89.Report_Export_Stan_kasy_Export_Stan_kasy), fieldValues, printValues, new object[0]);
+			this.IOExport_Stan_kasy.Append(typeof(EMat.iExport_1_89.Report_Export_Stan_kasy_Export_Stan_kasy), fieldValues, printValues, new object[0]);
 			ProcessKeys(true);
 		}
 		private void InitDatabase()
@@ -170,7 +170,7 @@ namespace MelvoNia.iExport_1_89
 			// The export engine is created before ShowDialog because the form init method appends
 			// every row to it; the configured path is trimmed first.
 			this.IOExport_Stan_kasy = new KMPRuntime.Report.TextOutputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.P_Sciezka), false, true);
-			this.textDataExport_Stan_kasy_Export_Stan_kasy = new MelvoNia.iExport_1_89.Report_Export_Stan_kasy_Export_Stan_kasy(this);
+			this.textDataExport_Stan_kasy_Export_Stan_kasy = new EMat.iExport_1_89.Report_Export_Stan_kasy_Export_Stan_kasy(this);
 			this.executionControl.ShowDialog(this);
 		}
 		public virtual void Terminate()

@@ -2,7 +2,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using System;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
   public class Report_Export_5_DekVat_Export_5_DekVat : TextOutputForm
   {

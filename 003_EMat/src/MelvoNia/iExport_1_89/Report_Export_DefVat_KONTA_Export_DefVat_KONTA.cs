@@ -1,9 +1,8 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-using MelvoNia.iExport_1_89;
 
-namespace MelvoNia.iExport_1_89 {
+namespace EMat.iExport_1_89 {
   /// <summary>
   /// One fixed-width line per account mapping of a VAT register column; Generate and Read must use
   /// the same column offsets and widths, or re-imported files shift fields.

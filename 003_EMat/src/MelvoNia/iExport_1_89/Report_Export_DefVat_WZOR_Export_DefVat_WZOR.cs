@@ -1,9 +1,8 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-using MelvoNia.iExport_1_89;
 
-namespace MelvoNia.iExport_1_89 {
+namespace EMat.iExport_1_89 {
   /// <summary>
   /// Template-column layout for VAT registers; offsets here must match those in Read exactly for a
   /// round trip.

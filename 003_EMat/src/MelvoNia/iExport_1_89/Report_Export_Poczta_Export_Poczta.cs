@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using KMPRuntime.Report;
 
 using KMPRuntime.Lang;
-namespace MelvoNia.iExport_1_89 {
+namespace EMat.iExport_1_89 {
 public class Report_Export_Poczta_Export_Poczta : KMPRuntime.Report.TextOutputForm
 {
   private Export_Poczta parent;

@@ -4,7 +4,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
 public class Report_Export_ROB_Auto_Dek_Export_ROB_Auto_Dek : KMPRuntime.Report.TextOutputForm
 {
@@ -13,7 +13,7 @@ public class Report_Export_ROB_Auto_Dek_Export_ROB_Auto_Dek : KMPRuntime.Report.
     {
 
     }
-    public Report_Export_ROB_Auto_Dek_Export_ROB_Auto_Dek(MelvoNia.iExport_1_89.Export_ROB_Auto_Dek parent)
+    public Report_Export_ROB_Auto_Dek_Export_ROB_Auto_Dek(EMat.iExport_1_89.Export_ROB_Auto_Dek parent)
     {
         this.parent = parent;
     }

@@ -5,7 +5,7 @@ using KMPRuntime.Report;
 ////////////////////////////////////////////////////////////////////////////////
 /// Raport programu: Export_Scheduler_zadania, Wydruk kodu z SELECT
 ////////////////////////////////////////////////////////////////////////////////
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
   public class Report_Export_Scheduler_zadania_Export_Scheduler_zadania : TextOutputForm
   {

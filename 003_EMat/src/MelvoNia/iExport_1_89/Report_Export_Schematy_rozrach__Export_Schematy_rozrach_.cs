@@ -1,4 +1,4 @@
-namespace MelvoNia.iExport_1_89 {
+namespace EMat.iExport_1_89 {
     using KMPRuntime.Report;
     
     
@@ -6,12 +6,12 @@ namespace MelvoNia.iExport_1_89 {
     /// Fixed-width text layout for one settlement scheme per line.
     /// </summary>
     public class Report_Export_Schematy_rozrach__Export_Schematy_rozrach_ : KMPRuntime.Report.TextOutputForm {
-        private iExport_1_89.Export_Schematy_rozrach_ parent;
+        private Export_Schematy_rozrach_ parent;
         
         public Report_Export_Schematy_rozrach__Export_Schematy_rozrach_() {
         }
         
-        public Report_Export_Schematy_rozrach__Export_Schematy_rozrach_(iExport_1_89.Export_Schematy_rozrach_ parent) {
+        public Report_Export_Schematy_rozrach__Export_Schematy_rozrach_(Export_Schematy_rozrach_ parent) {
             this.parent = parent;
         }
         

@@ -4,7 +4,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Lang;
 
 
-namespace MelvoNia.iExport_1_89
+namespace EMat.iExport_1_89
 {
     // Raport 
     public class Report_Export_ROB_Operatorzy_Export_ROB_Operatorzy : TextOutputForm
