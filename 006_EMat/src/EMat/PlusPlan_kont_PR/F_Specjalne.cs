@@ -4,10 +4,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.PlusPlan_kont_PR;
-using EMat.PlusPlan_kont_PR.Types;
-using EMat.AllTypes.Types;
 using KMPRuntime.UI;
-using EMat.Tables;
 
 namespace EMat.PlusPlan_kont_PR
 {

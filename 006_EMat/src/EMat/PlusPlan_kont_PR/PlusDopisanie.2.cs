@@ -3,7 +3,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using PlanSg;
 using KMPRuntime.Lang;
 
 namespace EMat.PlusPlan_kont_PR

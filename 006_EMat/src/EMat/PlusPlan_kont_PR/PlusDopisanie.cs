@@ -9,51 +9,6 @@ namespace EMat.PlusPlan_kont_PR
 {
 	public partial class PlusDopisanie : Form
 	{
-		/// <summary>
-		/// The Synchronized attribute makes add and remove lock on this form instance, so
-		/// concurrent subscriptions to the backing delegate are not lost.
-		/// </summary>
-		public event EventHandler eventUpdate_v_Czy_jest_RD_1
-		{
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			add
-			{
-				anq += value;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove
-			{
-				anq -= value;
-			}
-		}
-
-		public event EventHandler eventUpdate_v_Czy_jest_RD_2
-		{
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			add
-			{
-				anr += value;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove
-			{
-				anr -= value;
-			}
-		}
-
-		public event EventHandler eventUpdate_v_Czy_INFO
-		{
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			add
-			{
-				ans += value;
-			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove
-			{
-				ans -= value;
-			}
-		}
 
 		/// <summary>
 		/// A synthetic-number change reloads all three levels, because the subsynthetic and
@@ -528,9 +483,9 @@ namespace EMat.PlusPlan_kont_PR
 			anp += new EventHandler(BindControls);
 			// These are the form's own events declared above. Raising one of them refreshes the
 			// controls.
-			anq += new EventHandler(BindControls);
-			anr += new EventHandler(BindControls);
-			ans += new EventHandler(BindControls);
+			eventUpdate_v_Czy_jest_RD_1 += new EventHandler(BindControls);
+			eventUpdate_v_Czy_jest_RD_2 += new EventHandler(BindControls);
+			eventUpdate_v_Czy_INFO += new EventHandler(BindControls);
 		}
 
 		/// <summary>
@@ -604,9 +559,9 @@ namespace EMat.PlusPlan_kont_PR
 			ann -= new EventHandler(BindControls);
 			ano -= new EventHandler(BindControls);
 			anp -= new EventHandler(BindControls);
-			anq -= new EventHandler(BindControls);
-			anr -= new EventHandler(BindControls);
-			ans -= new EventHandler(BindControls);
+			eventUpdate_v_Czy_jest_RD_1 -= new EventHandler(BindControls);
+			eventUpdate_v_Czy_jest_RD_2 -= new EventHandler(BindControls);
+			eventUpdate_v_Czy_INFO -= new EventHandler(BindControls);
 		}
 	}
 }

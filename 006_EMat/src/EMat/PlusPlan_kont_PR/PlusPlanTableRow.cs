@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using EMat.MainModule;
-using EMat.SchematyKontMod_PR;
 using LannoDex;
 
 namespace EMat.PlusPlan_kont_PR

@@ -5,7 +5,7 @@ using KMPRuntime.Attribute;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
     public class Append
     {

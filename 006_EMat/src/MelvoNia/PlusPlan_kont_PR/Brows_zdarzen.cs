@@ -19,9 +19,8 @@ using Float = System.Decimal;
 
 
 
-using MelvoNia.PlusPlan_kont_PR;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
     /// <summary>
     /// List window over the event dictionary (tableSL_zdarzen). For the current row it looks up
@@ -76,10 +75,10 @@ namespace MelvoNia.PlusPlan_kont_PR
         /// <summary>
         /// Held by Provide and cleared in OnClosed.
         /// </summary>
-        private static MelvoNia.PlusPlan_kont_PR.Brows_zdarzen singleton = null;
+        private static EMat.PlusPlan_kont_PR.Brows_zdarzen singleton = null;
 
         private System.ComponentModel.IContainer components;
-        private MelvoNia.PlusPlan_kont_PR.Brows_zdarzenTable TableBrows_zdarzen;
+        private EMat.PlusPlan_kont_PR.Brows_zdarzenTable TableBrows_zdarzen;
         /// <summary>
         /// Off-screen controls that mark the start and end of a record in the tab order.
         /// </summary>
@@ -570,25 +569,25 @@ namespace MelvoNia.PlusPlan_kont_PR
         /// Otherwise the existing window is re-enabled, given the new parent and cleared with
         /// ResetData.
         /// </summary>
-        public static MelvoNia.PlusPlan_kont_PR.Brows_zdarzen Provide(PlusPlan parentControl)
+        public static EMat.PlusPlan_kont_PR.Brows_zdarzen Provide(PlusPlan parentControl)
         {
-            if (MelvoNia.PlusPlan_kont_PR.Brows_zdarzen.singleton == null || Runtime.CheckParent(MelvoNia.PlusPlan_kont_PR.Brows_zdarzen.singleton, MelvoNia.PlusPlan_kont_PR.Brows_zdarzen.singleton.parent, parentControl) || ! MelvoNia.PlusPlan_kont_PR.Brows_zdarzen.singleton.Visible )
+            if (EMat.PlusPlan_kont_PR.Brows_zdarzen.singleton == null || Runtime.CheckParent(EMat.PlusPlan_kont_PR.Brows_zdarzen.singleton, EMat.PlusPlan_kont_PR.Brows_zdarzen.singleton.parent, parentControl) || ! EMat.PlusPlan_kont_PR.Brows_zdarzen.singleton.Visible )
             {
-                if (MelvoNia.PlusPlan_kont_PR.Brows_zdarzen.singleton != null && MelvoNia.PlusPlan_kont_PR.Brows_zdarzen.singleton.Visible)
+                if (EMat.PlusPlan_kont_PR.Brows_zdarzen.singleton != null && EMat.PlusPlan_kont_PR.Brows_zdarzen.singleton.Visible)
                 {
-                    MelvoNia.PlusPlan_kont_PR.Brows_zdarzen.singleton.Close();
+                    EMat.PlusPlan_kont_PR.Brows_zdarzen.singleton.Close();
                 }
-                MelvoNia.PlusPlan_kont_PR.Brows_zdarzen.singleton = new MelvoNia.PlusPlan_kont_PR.Brows_zdarzen(parentControl);
+                EMat.PlusPlan_kont_PR.Brows_zdarzen.singleton = new EMat.PlusPlan_kont_PR.Brows_zdarzen(parentControl);
             }
             else
             {
                 // Re-enabled here because the reused window may have been left disabled.
-                MelvoNia.PlusPlan_kont_PR.Brows_zdarzen.singleton.Enabled = true;
+                EMat.PlusPlan_kont_PR.Brows_zdarzen.singleton.Enabled = true;
 
-                MelvoNia.PlusPlan_kont_PR.Brows_zdarzen.singleton.parent = parentControl;
-                MelvoNia.PlusPlan_kont_PR.Brows_zdarzen.singleton.ResetData();
+                EMat.PlusPlan_kont_PR.Brows_zdarzen.singleton.parent = parentControl;
+                EMat.PlusPlan_kont_PR.Brows_zdarzen.singleton.ResetData();
             }
-            return MelvoNia.PlusPlan_kont_PR.Brows_zdarzen.singleton;
+            return EMat.PlusPlan_kont_PR.Brows_zdarzen.singleton;
         }
 
 
@@ -1590,7 +1589,7 @@ namespace MelvoNia.PlusPlan_kont_PR
         /// </summary>
         private void InitializeComponent()
         {
-            this.TableBrows_zdarzen = new MelvoNia.PlusPlan_kont_PR.Brows_zdarzenTable();
+            this.TableBrows_zdarzen = new EMat.PlusPlan_kont_PR.Brows_zdarzenTable();
             this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
             this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
             this.SuspendLayout();

@@ -1,4 +1,4 @@
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 public class Dekrety
 {

@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 	/// <summary>
 	/// Handles the settings record of a synthetic account, with type "1" and sub-account and

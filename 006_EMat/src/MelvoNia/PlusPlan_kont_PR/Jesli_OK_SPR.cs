@@ -8,7 +8,7 @@ using FormStack = KMPRuntime.Flow.FormStack;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 	public class Jesli_OK_SPR
 	{
@@ -32,7 +32,7 @@ namespace MelvoNia.PlusPlan_kont_PR
 		/// the edited account through parent.parent.
 		/// </summary>
 		[ParentProgram(false, true)]
-		public MelvoNia.PlusPlan_kont_PR.Urzadzenia parent;
+		public EMat.PlusPlan_kont_PR.Urzadzenia parent;
 		public DataEngine DataSourceviewMagicTPK;
 		private DataEngine DataSource5tableKT_zdarzen;
 		private DataEngine DataSource10tableKT_zdarzen;
@@ -49,7 +49,7 @@ namespace MelvoNia.PlusPlan_kont_PR
 			this.RegisterFields();
 		}
 
-		public Jesli_OK_SPR(MelvoNia.PlusPlan_kont_PR.Urzadzenia parentControl)
+		public Jesli_OK_SPR(EMat.PlusPlan_kont_PR.Urzadzenia parentControl)
 		{
 			this.parent = parentControl;
 			this.RegisterFields();
@@ -424,9 +424,9 @@ namespace MelvoNia.PlusPlan_kont_PR
 		/// <summary>
 		/// Factory for the repository. It always builds a new instance bound to the given parent.
 		/// </summary>
-		public static MelvoNia.PlusPlan_kont_PR.Jesli_OK_SPR Provide(MelvoNia.PlusPlan_kont_PR.Urzadzenia parentControl)
+		public static EMat.PlusPlan_kont_PR.Jesli_OK_SPR Provide(EMat.PlusPlan_kont_PR.Urzadzenia parentControl)
 		{
-			return new MelvoNia.PlusPlan_kont_PR.Jesli_OK_SPR(parentControl);
+			return new EMat.PlusPlan_kont_PR.Jesli_OK_SPR(parentControl);
 		}
 
 		private void RowInitialize()

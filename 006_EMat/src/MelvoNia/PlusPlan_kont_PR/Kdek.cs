@@ -1,4 +1,4 @@
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 /// <summary>
 /// This is the same account-range walk as Dekrety, with an added end flag v_Czy_koniec_ that

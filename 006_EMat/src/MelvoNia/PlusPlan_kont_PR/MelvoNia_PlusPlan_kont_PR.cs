@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-namespace MelvoNia.PlusPlan_kont_PR {
+namespace EMat.PlusPlan_kont_PR {
 	public class OK {
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
@@ -49,8 +49,8 @@ namespace MelvoNia.PlusPlan_kont_PR {
 			this.WAR_Info_N.isDirty_Linia_wydruku = false;
 			this.viewMagicTPK.ResetDirty();
 		}
-		public static MelvoNia.PlusPlan_kont_PR.OK Provide(MelvoNia.PlusPlan_kont_PR.Modyfikacja parentControl) {
-			return(new MelvoNia.PlusPlan_kont_PR.OK(parentControl));
+		public static EMat.PlusPlan_kont_PR.OK Provide(EMat.PlusPlan_kont_PR.Modyfikacja parentControl) {
+			return(new EMat.PlusPlan_kont_PR.OK(parentControl));
 		}
 		private void TaskInitialize() {
 			if(ProgiCentr != null) {
@@ -310,8 +310,8 @@ namespace MelvoNia.PlusPlan_kont_PR {
 		private void ResetDirty() {
 			this.viewMagicTPK.ResetDirty();
 		}
-		public static MelvoNia.PlusPlan_kont_PR.NAZWA Provide(MelvoNia.PlusPlan_kont_PR.OK parentControl) {
-			return(new MelvoNia.PlusPlan_kont_PR.NAZWA(parentControl));
+		public static EMat.PlusPlan_kont_PR.NAZWA Provide(EMat.PlusPlan_kont_PR.OK parentControl) {
+			return(new EMat.PlusPlan_kont_PR.NAZWA(parentControl));
 		}
 		private void RowInitialize() {
 			// Every row in the filtered range receives the edited account name.
@@ -451,8 +451,8 @@ namespace MelvoNia.PlusPlan_kont_PR {
 		private void ResetDirty() {
 			this.viewMagicTPK.ResetDirty();
 		}
-		public static MelvoNia.PlusPlan_kont_PR.Rozw_saldo Provide(MelvoNia.PlusPlan_kont_PR.OK parentControl) {
-			return(new MelvoNia.PlusPlan_kont_PR.Rozw_saldo(parentControl));
+		public static EMat.PlusPlan_kont_PR.Rozw_saldo Provide(EMat.PlusPlan_kont_PR.OK parentControl) {
+			return(new EMat.PlusPlan_kont_PR.Rozw_saldo(parentControl));
 		}
 		private void RowInitialize() {
 			// The flag is written only when the edited value differs from the remembered one.

@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using LannoDex;
 
-namespace MelvoNia.PlusPlan_kont_PR {
+namespace EMat.PlusPlan_kont_PR {
 	/// <summary>
 	/// Dialog that edits one chart-of-accounts entry read from parent.parent.viewMagicTPK.
 	/// TP_Pola_TPK gives the level ("1" synthetic, "2" sub-synthetic, anything else analytic), and

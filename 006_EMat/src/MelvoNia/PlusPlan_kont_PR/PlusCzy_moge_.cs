@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using System.Data;
 using LannoDex;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 
 /// <summary>
@@ -292,20 +292,20 @@ public class PlusCzy_moge_
 				// Any earlier instance is ended before a new one is provided, so only one editor
 				// of each kind is held at a time.
 				if (TaskMod_Nazwy != null) TaskMod_Nazwy.Terminate();
-				TaskMod_Nazwy = MelvoNia.PlusPlan_kont_PR.Mod_Nazwy.Provide(this);
+				TaskMod_Nazwy = EMat.PlusPlan_kont_PR.Mod_Nazwy.Provide(this);
 				TaskMod_Nazwy.Run();
 			}
 			if (v_Czy_moge_czynne)
 			{
 				if (TaskMod_N_i_Czynne != null) TaskMod_N_i_Czynne.Terminate();
-				TaskMod_N_i_Czynne = MelvoNia.PlusPlan_kont_PR.Mod_N_i_Czynne.Provide(this);
+				TaskMod_N_i_Czynne = EMat.PlusPlan_kont_PR.Mod_N_i_Czynne.Provide(this);
 				TaskMod_N_i_Czynne.Run();
 			}
 		}
 		if (V_Czy_mozna_)
 		{
 			if (TaskModyfikacja != null) TaskModyfikacja.Terminate();
-			TaskModyfikacja = MelvoNia.PlusPlan_kont_PR.Modyfikacja.Provide(this);
+			TaskModyfikacja = EMat.PlusPlan_kont_PR.Modyfikacja.Provide(this);
 			TaskModyfikacja.Run();
 		}
 	}

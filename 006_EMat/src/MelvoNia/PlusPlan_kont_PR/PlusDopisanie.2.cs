@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using LannoDex;
 using System.Windows.Forms;
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 	{
 	public partial class PlusDopisanie : System.Windows.Forms.Form
 		{

@@ -1,10 +1,9 @@
 using KMPRuntime.UI;
 using FormsUI = System.Windows.Forms;
 using Drawing = System.Drawing;
-using CHTR_21_Components_PR.Properties;
 using System.Drawing;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 	public partial class PlusDopisanie : FormsUI.Form {
 

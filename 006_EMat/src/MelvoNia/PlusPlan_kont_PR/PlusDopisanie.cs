@@ -1,4 +1,4 @@
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 using System;
 using System.Windows.Forms;
@@ -7,7 +7,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using MelvoNia;
 using EMat.AllPrograms;
 
 

@@ -1,5 +1,5 @@
 #pragma warning disable 109
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
     using KMPRuntime.Database;
     using KMPRuntime.Lang;

@@ -12,7 +12,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
     public class PlusPlanTable : UserControl
     {

@@ -11,7 +11,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
     /// <summary>
     /// Definicja okna PlusDopisanie
@@ -70,7 +70,7 @@ namespace MelvoNia.PlusPlan_kont_PR
         /// Referencja do programu nadrzednego.
         /// </summary>
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public MelvoNia.PlusPlan_kont_PR.PlusPlan parent;
+        public EMat.PlusPlan_kont_PR.PlusPlan parent;
 
         #endregion
 
@@ -89,7 +89,7 @@ namespace MelvoNia.PlusPlan_kont_PR
         /// <summary>
         /// Konstruktor, URUCHAMIANY RECZNIE Z PARAMETREM.
         /// </summary>
-        public PlusDopisanie(MelvoNia.PlusPlan_kont_PR.PlusPlan parentControl)
+        public PlusDopisanie(EMat.PlusPlan_kont_PR.PlusPlan parentControl)
         {
             // Controls are built first, then the parent is stored, then fields are registered, so
             // registration can already see the parent reference.

@@ -5,13 +5,10 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using MelvoNia;
 using EMat.AllPrograms;
 using EMat.Const;
-using MelvoNia.Controller;
 using LannoDex;
-using MelvoNia.Properties;
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
     
     /// <summary>

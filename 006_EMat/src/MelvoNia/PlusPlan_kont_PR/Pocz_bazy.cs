@@ -4,7 +4,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using System.Windows.Forms;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 	/// <summary>
 	/// Batch task that hands the new entry's account numbers up to the program three levels above,

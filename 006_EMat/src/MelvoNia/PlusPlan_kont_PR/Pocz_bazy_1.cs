@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 	/// <summary>
 	/// Sets the starting position of the chart of accounts from the account chosen in Szukanie,

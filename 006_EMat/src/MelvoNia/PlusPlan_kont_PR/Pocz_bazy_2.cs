@@ -1,4 +1,4 @@
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 /// <summary>
 /// This step checks the account remembered in the parent, writes back the values returned by the

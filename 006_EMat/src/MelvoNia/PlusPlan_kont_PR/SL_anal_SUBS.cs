@@ -1,8 +1,6 @@
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
-	using MelvoNia.Service.Kmp;
 	using LannoDex;
-	using MelvoNia.Controller;
 
 	using System;
 	using System.Collections;
@@ -13,7 +11,6 @@ namespace MelvoNia.PlusPlan_kont_PR
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using MelvoNiaBase = MelvoNia.Base;
 
 	/// <summary>
 	/// Looks up the analytical-dictionary flag (SlowAnal) of the account chosen by the caller's

@@ -1,4 +1,4 @@
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
    using System;
    using KMPRuntime.Flow;
@@ -7,10 +7,10 @@ namespace MelvoNia.PlusPlan_kont_PR
 
 
       /**
-       * @see MelvoNia.PlusPlan_kont_PR.Waski
+       * @see EMat.PlusPlan_kont_PR.Waski
        */
       /**
-       * @see MelvoNia.PlusPlan_kont_PR.Tw_ROB
+       * @see EMat.PlusPlan_kont_PR.Tw_ROB
        */
       /**
        * @see MelvoNia.AllPrograms.IiNazwa_ROB_losowy

@@ -1,4 +1,4 @@
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 public class Szeroki
 {
@@ -413,9 +413,9 @@ public class Szeroki
         viewMagicAdmParamLink0.ResetDirty();
     }
 
-    public static MelvoNia.PlusPlan_kont_PR.Szeroki Provide(Tw_ROB parentControl)
+    public static EMat.PlusPlan_kont_PR.Szeroki Provide(Tw_ROB parentControl)
     {
-        return new MelvoNia.PlusPlan_kont_PR.Szeroki(parentControl);
+        return new EMat.PlusPlan_kont_PR.Szeroki(parentControl);
     }
 
     /// <summary>

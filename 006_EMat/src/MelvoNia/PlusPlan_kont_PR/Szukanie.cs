@@ -11,7 +11,7 @@ using KMPRuntime.UI;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 	public class Szukanie
 		: System.Windows.Forms.Form

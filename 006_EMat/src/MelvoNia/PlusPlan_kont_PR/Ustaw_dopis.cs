@@ -4,7 +4,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using System.Windows.Forms;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 	/// <summary>
 	/// Batch task that marks the parent's entry for adding and ends immediately.

@@ -1,8 +1,7 @@
 using KMPRuntime.Lang;
-using MelvoNia.PlusPlan_kont_PR;
 using KMPRuntime.Report;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
     public class Report_Waski_Nagl_1 : TextOutputForm
     {

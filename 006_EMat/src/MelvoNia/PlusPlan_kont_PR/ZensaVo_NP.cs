@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using LannoDex;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
     /// <summary>
     /// Batch update of type, kind, settlement, analytics and active flags across a range of

@@ -1,8 +1,6 @@
-using MelvoNia;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
-using MelvoNia.PlusPlan_kont_PR;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -16,7 +14,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace MelvoNia.PlusPlan_kont_PR
+namespace EMat.PlusPlan_kont_PR
 {
 	public class Mod_N_i_Czynne : Form
 	{
