@@ -392,5 +392,54 @@ namespace EMat.Tests.Part008
                 TableDokoper.ResetSource();
             }
         }
+
+        [Fact]
+        public void DysponZwrotowDoMagOpensOnTheOperatorsPlantForBothSidesAndRecordsTheEnd()
+        {
+            string parEmat = Name("parem_t");
+            TableParEmat.SetSource(parEmat);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 5;
+                par.DFenviVo = 20;
+                par.Insert();
+                new TableSDok().CreateTable();
+                new TableSDokW().CreateTable();
+                EMat.Const.EventMap.Initialize();
+                Fakes.Register(typeof(ICzy_nowa_NTPK_PROC), typeof(IWpiszDaj_domyslne_PROC), typeof(IWydruk_dok_zrodl_II_PROG), typeof(IiNacisnij_klawisz),
+                    typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(ICzy_konto_ma_urzadz_PROC), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika),
+                    typeof(IDok_zrodl_na_stan_koszt_SL), typeof(IDokumenty_zrodlowe_SL), typeof(IEdycja_Konta_PROC), typeof(IKonto_URK_NTPK_PROC), typeof(IKonwersja_SSA_NKonto_PROC),
+                    typeof(IMagazyny_SL), typeof(IMaterialnie_odpowiedz_SL), typeof(IPobierz_nr_dok_ze_stosu_PROC), typeof(ISlownik_zlecen_NEW_SL), typeof(IStanowiska_kosz_konta_NEW_SL),
+                    typeof(IStanowiska_kosztow_NEW_SL), typeof(IVeryfikacja_NTPK_PROC), typeof(IZaklady_SL), typeof(IiCentr), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikatVerify_PROC),
+                    typeof(IiKomunikat_Plus_zabezp_), typeof(IiTN_decyzja), typeof(I_1_Zaklad_PROC));
+                Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { if (a.Length > 0) { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 3; } });
+                // As the main window starts it.
+                var program = EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG.Provide(null);
+                int issuing = -1, receiving = -1;
+                RunDriven(program.Run, () =>
+                {
+                    var open = Open<EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG>();
+                    if (open == null)
+                        return false;
+                    issuing = open.ve_ZakW.SY_zakladu_Z;
+                    receiving = open.ve_ZakP.SY_zakladu_Z;
+                    open.BeginInvoke((MethodInvoker)delegate { open.Close(); });
+                    return true;
+                });
+                // The operator's one plant is both the issuing and the receiving plant; leaving the form records the end of the menu job.
+                Assert.Equal(3, issuing);
+                Assert.Equal(3, receiving);
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiZapisz_START_pozycja_menu_PR.Run("));
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiZapisz_STOP_pozycja_menu_PR.Run("));
+            }
+            finally
+            {
+                Drop("EMATSQL", parEmat);
+                TableParEmat.ResetSource();
+            }
+        }
     }
 }

@@ -9,18 +9,6 @@ using System.Windows.Forms;
 using LannoDex;
 
 
-namespace EMat.AllPrograms
-{
-    /// <summary>
-    /// Empty interface that only adds DynamicForm. Code elsewhere can hold this form by the
-    /// interface without depending on the concrete class.
-    /// </summary>
-    public interface IDyspon_zwrotow_do_mag_PROG: Kmp.OS.Runtime.UI.DynamicForm
-    {
-    }
-}
-
-
 namespace EMat.Dyspon_zwrotow_do_mag_PROG
 {
     public partial class Dyspon_zwrotow_do_mag_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IDyspon_zwrotow_do_mag_PROG

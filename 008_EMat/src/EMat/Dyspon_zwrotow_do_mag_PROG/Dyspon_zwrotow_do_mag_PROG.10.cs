@@ -271,7 +271,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
       {
         this.InitDatabase();
         // A false result from row 0 means there is nothing to show, so the form terminates.
-        if( this.RowLoadData((long)0))
+        if( this.RowLoadData(0))
         {
           this.BindControls();
         }
@@ -959,7 +959,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
       if( Keyboard.IsEventKey( __value, EventDefs.EventViewRefresh))
       {
         this.InitDatabase();
-        if( this.RowLoadData((long)0))
+        if( this.RowLoadData(0))
         {
           this.BindControls();
         }

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Windows.Forms;
 using System;
 using KMPRuntime.Flow;
+using KMPRuntime.Flow.ClassRepository;
 using EMat.AllPrograms;
 
 namespace EMat.Dyspon_zwrotow_do_mag_PROG

@@ -217,7 +217,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			// The document-type condition is bypassed when the SyDokMin option is set to 1, so one
 			// warehouse document can be matched across types.
 			tableDokoper.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND ((@SyDokMinOption = 1) OR ((SyDok = @SyDokMin))) AND (NrDok = @NrDokMin)");
-			tableDokoper.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDokoper.GetKey(1));
+			tableDokoper.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDokoper.GetKey(1, true));
 			DataSourcetableDokoper = tableDokoper.GetSource();
 			if (DataSourcetableDokoper != null)
 			{
@@ -243,7 +243,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			// The tran table filter requires the document type exactly; its parameters are bound
 			// per row in DataInitialize because they must be rebound before each read.
 			tabletranLink10.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin) AND (NrDok = @NrDokMin)");
-			tabletranLink10.SetOrder(tabletranLink10.GetKey(1));
+			tabletranLink10.SetOrder(tabletranLink10.GetKey(1, true));
 			DataSource10tabletran = tabletranLink10.GetSource();
 		}
 

@@ -85,7 +85,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG
 			// Matches by year, plant, warehouse, type and number only; unlike the parent document,
 			// there is no month in the key.
 			tableStosyLink0.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin) AND (NrDok = @NrDokMin)");
-			tableStosyLink0.SetOrder(tableStosyLink0.GetKey(1));
+			tableStosyLink0.SetOrder(tableStosyLink0.GetKey(1, true));
 			DataSource0tableStosy = tableStosyLink0.GetSource();
 		}
 

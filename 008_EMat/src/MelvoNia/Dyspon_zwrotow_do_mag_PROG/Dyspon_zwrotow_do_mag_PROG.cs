@@ -6,6 +6,7 @@ namespace EMat.Dyspon_zwrotow_do_mag_PROG {
     using KMPRuntime;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
+    using KMPRuntime.UI;
     using LannoDex;
     using EMat.AllPrograms;
     using MelvoNia;
