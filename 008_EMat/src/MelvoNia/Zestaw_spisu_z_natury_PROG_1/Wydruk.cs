@@ -99,10 +99,10 @@ namespace EMat.Zestaw_spisu_z_natury_PROG_1
             // The footer procedure may return an adjusted width, and it reuses header line 6 for
             // its text. Line 6 therefore holds footer content after this call and no longer holds
             // the selection criteria.
-            ProgStopka_wydruku_MELVONIA_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_MELVONIA_PROC>(this);
-            ProgStopka_wydruku_MELVONIA_PROC.Run(parent.parent.vs_Szer_wydr, parent.parent.v_Nagl6.Linia_wydruku);
-            parent.parent.vs_Szer_wydr = ProgStopka_wydruku_MELVONIA_PROC.P_szer_wydruku;
-            parent.parent.v_Nagl6.Linia_wydruku = ProgStopka_wydruku_MELVONIA_PROC.RET_Linia_1;
+            ProgStopka_wydruku_EMAT_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStopka_wydruku_EMAT_PROC>(this);
+            ProgStopka_wydruku_EMAT_PROC.Run(parent.parent.vs_Szer_wydr, parent.parent.v_Nagl6.Linia_wydruku);
+            parent.parent.vs_Szer_wydr = ProgStopka_wydruku_EMAT_PROC.P_szer_wydruku;
+            parent.parent.v_Nagl6.Linia_wydruku = ProgStopka_wydruku_EMAT_PROC.RET_Linia_1;
             ProcessKeys(true);
             // The two branches below are exclusive on the cancel flag. A finished run gets the
             // totals footer, and a cancelled run gets only the interruption notice, so partial
