@@ -415,5 +415,112 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(report);
             }
         }
+            [Fact]
+        public void ZestawSpisuZNatury1ListsTheSheetPositionsOfThePlant()
+        {
+            Repository.Register(typeof(EMat.Zestaw_spisu_z_natury_PROG_1.Zestaw_spisu_z_natury_PROG_1));
+            Fakes.Register(typeof(ICentruj_tekst_PROC), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika), typeof(IHelp_ark_inw_wyposazeniaPROG), typeof(IStopka_wydruku_EMAT_PROC),
+                typeof(I_1_Zaklad_PROC), typeof(IiCentr), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikatVerify_PROC), typeof(IiNacisnij_klawisz),
+                typeof(IiNagl_strony_linia_2_PROC), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiPobr_PAR_Wydr_WYDRUK),
+                typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiTN_decyzja), typeof(IGrupy_Zdarzen_F5));
+            string parEmat = Temp("parem_t"), headers = Temp("naginw_t"), sheets = Temp("inwyp_t"), plants = Temp("szak_t"), posts = Temp("stank_t"),
+                persons = Temp("smod_t"), items = Temp("fent_t"), groups = Temp("sgrup_t"), report = System.IO.Path.GetTempFileName();
+            // The operator's one plant is plant 1.
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
+            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            TableParEmat.SetSource(parEmat);
+            TableNagInWyp.SetSource(headers);
+            TableInWyp.SetSource(sheets);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(posts);
+            TableSMod.SetSource(persons);
+            TableFenteren.SetSource(items);
+            TableSGrup.SetSource(groups);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.Insert();
+                var header = new TableNagInWyp();
+                header.CreateTable();
+                header.SyZak.SY_zakladu_Z = 1;
+                header.SyStan.Konto_anal_ = 10;
+                header.SyMOd.Konto_anal_ = 5;
+                header.DzInwR = new DateTime(2031, 3, 31);
+                header.MatOdp.Tak_Nie_P = true;
+                header.Insert();
+                var position = new TableInWyp();
+                position.CreateTable();
+                foreach (var p in new[] { Tuple.Create(1, "W0001", "WIERTARKA UDAROWA"), Tuple.Create(2, "W0002", "SZLIFIERKA KATOWA") })
+                {
+                    position.ResetIdentity();
+                    position.SyZak.SY_zakladu_Z = 1;
+                    position.SyStan.Konto_anal_ = 10;
+                    position.SyMOd.Konto_anal_ = 5;
+                    position.NrArk.SY_zakladu_Z = 1;
+                    position.NrPoz.NR_dokumentu = p.Item1;
+                    position.FenviVo.SY_asortymentu_Z = p.Item2;
+                    position.NaMat.NZ_asortymentu = p.Item3;
+                    position.IloKs.ilosc = 1;
+                    position.IloIn.ilosc = 1;
+                    position.Insert();
+                }
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.NaZak.nazwa = "ZAKLAD GLOWNY";
+                plant.Insert();
+                var post = new TableStanKosz();
+                post.CreateTable();
+                post.SyZak.SY_zakladu_Z = 1;
+                post.SyStan.Konto_anal_ = 10;
+                post.NaStan.nazwa = "WYDZIAL NARZEDZIOWNIA";
+                post.Insert();
+                new TableSMod().CreateTable();
+                new TableFenteren().CreateTable();
+                new TableSGrup().CreateTable();
+
+                var program = (EMat.Zestaw_spisu_z_natury_PROG_1.Zestaw_spisu_z_natury_PROG_1)Repository.Provide<IZestaw_spisu_z_natury_PROG_1>(null);
+                WithOperator(program.Run,
+                    // The operator takes the defaults (the plant, every cost post, person and sheet, all positions) and presses OK (Ctrl-Return).
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Keyboard.KeyPut(EventDefs.EventUserAction1);
+                        program.ProcessKeys(true);
+                        return true;
+                    });
+
+                Assert.True(program.v_bylo_ok);
+                string printed = System.IO.File.ReadAllText(report);
+                // The comparison listing of the stocktaking, with both positions of the sheet.
+                Assert.Contains("ZESTAWIENIE PORÓWNAWCZE SPISU Z N", printed);
+                Assert.Contains("WIERTARKA UDAROWA", printed);
+                Assert.Contains("SZLIFIERKA KATOWA", printed);
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, headers, sheets, plants, posts, persons, items, groups })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableNagInWyp.ResetSource();
+                TableInWyp.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableFenteren.ResetSource();
+                TableSGrup.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
     }
 }
