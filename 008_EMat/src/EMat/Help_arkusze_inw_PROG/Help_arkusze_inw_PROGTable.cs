@@ -184,6 +184,9 @@ namespace EMat.Help_arkusze_inw_PROG
             {
                 foreach (DataGridViewCell cell in Grid.Rows[row].Cells)
                     cell.Value = null;
+                // The grid's current line cannot be hidden: it is let go first.
+                if (Grid.CurrentCell != null && Grid.CurrentCell.RowIndex == row)
+                    Grid.CurrentCell = null;
                 Grid.Rows[row].Visible = false;
             }
         }

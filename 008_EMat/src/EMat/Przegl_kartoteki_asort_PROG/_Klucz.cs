@@ -677,7 +677,7 @@ public class _Klucz :
         this.PanelEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
         this.PanelEmpty_Name.Location = new System.Drawing.Point(14, 5);
         this.PanelEmpty_Name.Name = "PanelEmpty_Name";
-        this.PanelEmpty_Name.Size = new System.Drawing.Size(182, 127);
+        this.PanelEmpty_Name.Size = new System.Drawing.Size(182, 227);
         this.PanelEmpty_Name.TabIndex = 0;
         this.PanelEmpty_Name.TabStop = false;
         // 
@@ -690,7 +690,7 @@ public class _Klucz :
         this.RadioPanelve_Klucz.Location = new System.Drawing.Point(26, 20);
         this.RadioPanelve_Klucz.Name = "RadioPanelve_Klucz";
         this.RadioPanelve_Klucz.RadioItems = "1 Grupa i symbol,2 Symbol,3 Nazwa,4 SWW,5 CPA,6 HS/CN,7 Rodzaj i symbol";
-        this.RadioPanelve_Klucz.Size = new System.Drawing.Size(158, 101);
+        this.RadioPanelve_Klucz.Size = new System.Drawing.Size(158, 201);
         this.RadioPanelve_Klucz.TabIndex = 1;
         this.RadioPanelve_Klucz.TabStop = true;
         this.RadioPanelve_Klucz.CheckedChanged += new System.EventHandler(this.RadioPanelve_Klucz_CheckedChanged);
@@ -702,7 +702,7 @@ public class _Klucz :
         this.ButtonOK.BackColor = System.Drawing.SystemColors.Control;
         this.ButtonOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.ButtonOK.ForeColor = System.Drawing.SystemColors.ControlText;
-        this.ButtonOK.Location = new System.Drawing.Point(22, 140);
+        this.ButtonOK.Location = new System.Drawing.Point(22, 240);
         this.ButtonOK.Name = "ButtonOK";
         this.ButtonOK.Size = new System.Drawing.Size(75, 23);
         this.ButtonOK.TabIndex = 3;
@@ -716,7 +716,7 @@ public class _Klucz :
         this.ButtonAnuluj.BackColor = System.Drawing.SystemColors.Control;
         this.ButtonAnuluj.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.ButtonAnuluj.ForeColor = System.Drawing.SystemColors.ControlText;
-        this.ButtonAnuluj.Location = new System.Drawing.Point(118, 140);
+        this.ButtonAnuluj.Location = new System.Drawing.Point(118, 240);
         this.ButtonAnuluj.Name = "ButtonAnuluj";
         this.ButtonAnuluj.Size = new System.Drawing.Size(75, 23);
         this.ButtonAnuluj.TabIndex = 0;
@@ -743,7 +743,7 @@ public class _Klucz :
         // 
         this.AutoScroll = true;
         this.BackColor = System.Drawing.SystemColors.ButtonFace;
-        this.ClientSize = new System.Drawing.Size(211, 179);
+        this.ClientSize = new System.Drawing.Size(211, 279);
         this.Controls.Add(this.ButtonAnuluj);
         this.Controls.Add(this.ButtonOK);
         this.Controls.Add(this.RadioPanelve_Klucz);
