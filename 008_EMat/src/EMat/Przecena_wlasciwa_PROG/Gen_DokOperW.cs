@@ -14,7 +14,7 @@ namespace EMat.Przecena_wlasciwa_PROG
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Przecena_wlasciwa_PROG.Klucz_TranW parent;
+        public Klucz_TranW parent;
 
         // Table definitions
         public LannoDex.TableDokOperWyp tableDokOperWypLink0 = new LannoDex.TableDokOperWyp();
@@ -32,7 +32,7 @@ namespace EMat.Przecena_wlasciwa_PROG
             RegisterFields();
         }
 
-        public Gen_DokOperW(Przecena_wlasciwa_PROG.Klucz_TranW parentControl)
+        public Gen_DokOperW(Klucz_TranW parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -94,9 +94,9 @@ namespace EMat.Przecena_wlasciwa_PROG
         {
             tableDokOperWypLink0.ResetDirty();
         }
-        public static Przecena_wlasciwa_PROG.Gen_DokOperW Provide(Przecena_wlasciwa_PROG.Klucz_TranW parentControl)
+        public static Gen_DokOperW Provide(Klucz_TranW parentControl)
         {
-            return new Przecena_wlasciwa_PROG.Gen_DokOperW(parentControl);
+            return new Gen_DokOperW(parentControl);
         }
         // Initialize row
         private void RowInitialize()

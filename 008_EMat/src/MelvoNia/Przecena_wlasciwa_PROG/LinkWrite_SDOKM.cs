@@ -342,8 +342,8 @@ namespace EMat.Przecena_wlasciwa_PROG
                // The document type comes from five levels up the parent chain, while plant and
                // warehouse come from three levels up; every one of these parents must be set
                // before Run, or this line throws.
-               DataSource1tableSDokM.AddQuery( "SyDokMin", tableSDokMLink1.PrepareSyDok( this.parent.parent.parent.parent.parent.v_SyDok_MELVONIA.SY_dokumentu_Z ) );
-               DataSource1tableSDokM.AddQuery( "SyDokMax", tableSDokMLink1.PrepareSyDok( this.parent.parent.parent.parent.parent.v_SyDok_MELVONIA.SY_dokumentu_Z ) );
+               DataSource1tableSDokM.AddQuery( "SyDokMin", tableSDokMLink1.PrepareSyDok( this.parent.parent.parent.parent.parent.v_SyDok_EMAT.SY_dokumentu_Z ) );
+               DataSource1tableSDokM.AddQuery( "SyDokMax", tableSDokMLink1.PrepareSyDok( this.parent.parent.parent.parent.parent.v_SyDok_EMAT.SY_dokumentu_Z ) );
                // Parameters must be added before ReinitSource so the query runs with the current
                // keys.
                DataSource1tableSDokM.ReinitSource();
@@ -408,7 +408,7 @@ namespace EMat.Przecena_wlasciwa_PROG
                   // PODSTAWIENIE PÓL PRZENOSZONYCH
                   tableSDokMLink1.SyZak.SY_zakladu_Z = parent.parent.parent.tableFenrarix.SyZak.SY_zakladu_Z;
                   tableSDokMLink1.SyMag.SY_magazynu_Z = parent.parent.parent.tableFenrarix.SyMag.SY_magazynu_Z;
-                  tableSDokMLink1.SyDok.SY_dokumentu_Z = parent.parent.parent.parent.parent.v_SyDok_MELVONIA.SY_dokumentu_Z;
+                  tableSDokMLink1.SyDok.SY_dokumentu_Z = parent.parent.parent.parent.parent.v_SyDok_EMAT.SY_dokumentu_Z;
 
                   // Left at 0 here; RowInitialize replaces it with 1 before the record is written.
                   tableSDokMLink1.NrStart.NR_dokumentu = 0;

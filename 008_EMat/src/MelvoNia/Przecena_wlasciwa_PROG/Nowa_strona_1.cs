@@ -20,7 +20,7 @@ namespace EMat.Przecena_wlasciwa_PROG
 		public FieldStack reflect;
 
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public MELVONIA parent;
+		public EMAT parent;
 
 		// Reference to standard task class Nagl_strony_linia_2_PROC
 		public IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
@@ -36,7 +36,7 @@ namespace EMat.Przecena_wlasciwa_PROG
 		}
 
 
-		public Nowa_strona_1(MELVONIA parentControl)
+		public Nowa_strona_1(EMAT parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -57,7 +57,7 @@ namespace EMat.Przecena_wlasciwa_PROG
 
 		#region Public Static Methods
 
-		public static Nowa_strona_1 Provide(MELVONIA parentControl)
+		public static Nowa_strona_1 Provide(EMAT parentControl)
 		{
 			return new Nowa_strona_1(parentControl);
 		}

@@ -7,15 +7,15 @@ namespace EMat.Przecena_wlasciwa_PROG
     /// <summary>
     /// Klasa wydruku linii
     /// </summary>
-    public class Report_MELVONIA_Linia : TextOutputForm
+    public class Report_EMAT_Linia : TextOutputForm
     {
-        private MELVONIA parent;
+        private EMAT parent;
 
 
         /// <summary>
         /// Konstruktor
         /// </summary>
-        public Report_MELVONIA_Linia()
+        public Report_EMAT_Linia()
         {
         }
 
@@ -24,7 +24,7 @@ namespace EMat.Przecena_wlasciwa_PROG
         /// Konstruktor z paremetrem
         /// </summary>
         /// <param name="parent">Odniesienie do programu wywolujacego</param>
-        public Report_MELVONIA_Linia(MELVONIA parent)
+        public Report_EMAT_Linia(EMAT parent)
         {
             this.parent = parent;
         }

@@ -61,7 +61,7 @@ namespace EMat.Przecena_wlasciwa_PROG
 			TextField(29, 00, 7, 01, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right); 
 			TextField(36, 00, 1, 01, "/"); 
 			TextField(37, 00, 7, 01, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right); 
-			// Document type at column 52 and number at column 63 match Report_MELVONIA_Linia, so
+			// Document type at column 52 and number at column 63 match Report_EMAT_Linia, so
 			// document and equipment lines align.
 			TextField(52, 00, 3, 01, (string)((object[])record.Data)[4]); 
 			TextField(63, 00, 6, 01, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right); 
