@@ -362,15 +362,15 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
                 return;
             }
             this.Text = "SYNTETYCZNE ZESTAWIENIE ZLECEŃ";
-            this.EdittableParMelvoniaLink92_Miesiac.ReadOnly = this.executionControl.IsSelectMode;
-            decimal lv_9 = (decimal)this.tableParMelvoniaLink92.Miesiac;
-            this.EdittableParMelvoniaLink92_Miesiac.SetValueIfDifferent(lv_9);
+            this.EdittableParEmatLink92_Miesiac.ReadOnly = this.executionControl.IsSelectMode;
+            decimal lv_9 = (decimal)this.tableParEmatLink92.Miesiac;
+            this.EdittableParEmatLink92_Miesiac.SetValueIfDifferent(lv_9);
             this.Editv_Nazwa_mies_bierz_Nazwa_miesiaca.ReadOnly = this.executionControl.IsSelectMode;
             object lv_10 = this.v_Nazwa_mies_bierz_.Nazwa_miesiaca;
             this.Editv_Nazwa_mies_bierz_Nazwa_miesiaca.SetTextIfDifferent(((System.String)(lv_10)));
-            this.EdittableParMelvoniaLink92_Rok_Rok.ReadOnly = this.executionControl.IsSelectMode;
-            decimal lv_11 = (decimal)this.tableParMelvoniaLink92.Rok.Rok;
-            this.EdittableParMelvoniaLink92_Rok_Rok.SetValueIfDifferent(lv_11);
+            this.EdittableParEmatLink92_Rok_Rok.ReadOnly = this.executionControl.IsSelectMode;
+            decimal lv_11 = (decimal)this.tableParEmatLink92.Rok.Rok;
+            this.EdittableParEmatLink92_Rok_Rok.SetValueIfDifferent(lv_11);
             this.Editve_Rok_od_Rok.ReadOnly = this.executionControl.IsSelectMode;
             decimal lv_12 = (decimal)this.ve_Rok_od.Rok;
             this.Editve_Rok_od_Rok.SetValueIfDifferent(lv_12);
@@ -427,20 +427,20 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
             // The cost-station label, both cost-station editors and buttons 6 and 7 are shown only
             // when StanKosz is set in the parameter table. When it is not set, those fields are
             // hidden and skipped in tabbing.
-            this.EditEmpty_Name.Visible = !(((System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) ? 17 : 95) == 95));
+            this.EditEmpty_Name.Visible = !(((System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) ? 17 : 95) == 95));
             object lv_27 = "Stanowiska kosztów";
             this.EditEmpty_Name.SetTextIfDifferent(((System.String)(lv_27)));
-            this.Editve_Stan_od_Konto_anal_.Enabled = (System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) && ((System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 5));
-            this.Editve_Stan_od_Konto_anal_.TabStop = (System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) && ((System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 5));
-            this.Editve_Stan_od_Konto_anal_.Visible = !(((System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 95));
-            this.Editve_Stan_od_Konto_anal_.EnabledLook = ((System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 5);
+            this.Editve_Stan_od_Konto_anal_.Enabled = (System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) && ((System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 5));
+            this.Editve_Stan_od_Konto_anal_.TabStop = (System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) && ((System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 5));
+            this.Editve_Stan_od_Konto_anal_.Visible = !(((System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 95));
+            this.Editve_Stan_od_Konto_anal_.EnabledLook = ((System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 5);
             this.Editve_Stan_od_Konto_anal_.ReadOnly = this.executionControl.IsSelectMode;
             decimal lv_28 = (decimal)this.ve_Stan_od.Konto_anal_;
             this.Editve_Stan_od_Konto_anal_.SetValueIfDifferent(lv_28);
-            this.Editve_Stan_do_Konto_anal_.Enabled = (System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) && ((System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 5));
-            this.Editve_Stan_do_Konto_anal_.TabStop = (System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) && ((System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 5));
-            this.Editve_Stan_do_Konto_anal_.Visible = !(((System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 95));
-            this.Editve_Stan_do_Konto_anal_.EnabledLook = ((System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 5);
+            this.Editve_Stan_do_Konto_anal_.Enabled = (System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) && ((System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 5));
+            this.Editve_Stan_do_Konto_anal_.TabStop = (System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) && ((System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 5));
+            this.Editve_Stan_do_Konto_anal_.Visible = !(((System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 95));
+            this.Editve_Stan_do_Konto_anal_.EnabledLook = ((System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) ? 5 : 95) == 5);
             this.Editve_Stan_do_Konto_anal_.ReadOnly = this.executionControl.IsSelectMode;
             decimal lv_29 = (decimal)this.ve_Stan_do.Konto_anal_;
             this.Editve_Stan_do_Konto_anal_.SetValueIfDifferent(lv_29);
@@ -458,14 +458,14 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
             this.EditVe_Sy_Grup_zlec_do_SY_GR_asortymentu_Z.ReadOnly = this.executionControl.IsSelectMode;
             object lv_31 = this.Ve_Sy_Grup_zlec_do.SY_GR_asortymentu_Z;
             this.EditVe_Sy_Grup_zlec_do_SY_GR_asortymentu_Z.SetTextIfDifferent(((System.String)(lv_31)));
-            this.ButtonEmpty_Name_6.Visible = !(((System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) ? 14 : 95) == 95));
-            this.ButtonEmpty_Name_7.Visible = !(((System.Convert.ToBoolean(this.tableParMelvoniaLink92.StanKosz.Tak_Nie_P) ? 14 : 95) == 95));
+            this.ButtonEmpty_Name_6.Visible = !(((System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) ? 14 : 95) == 95));
+            this.ButtonEmpty_Name_7.Visible = !(((System.Convert.ToBoolean(this.tableParEmatLink92.StanKosz.Tak_Nie_P) ? 14 : 95) == 95));
             this.CheckBoxve_Czy_wg_grup_zlec_Tak_Nie_P.Checked = this.ve_Czy_wg_grup_zlec.Tak_Nie_P;
             // Document type can be chosen when the end month is not before the parameter month, or
             // when the start year differs from the parameter year. Example: with a parameter month
             // of 6 and the same year, an end month of 5 disables the panel, while 6 or later
             // enables it.
-            this.RadioPanelve_Dokumenty.Enabled = ((this.ve_Mc_do.Miesiac >= this.tableParMelvoniaLink92.Miesiac) || !(this.ve_Rok_od.Rok == this.tableParMelvoniaLink92.Rok.Rok));
+            this.RadioPanelve_Dokumenty.Enabled = ((this.ve_Mc_do.Miesiac >= this.tableParEmatLink92.Miesiac) || !(this.ve_Rok_od.Rok == this.tableParEmatLink92.Rok.Rok));
             this.RadioPanelve_Dokumenty.Value = this.ve_Dokumenty;
             this.CheckBoxve_Druk_puste.Checked = this.ve_Druk_puste;
             this.RadioPanelve_Daty_zamkotw.Value = this.ve_Daty_zamkotw;
@@ -475,7 +475,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
             this.ButtonOK.Text = KMPRuntime.Lang.Language.Str(this.v_kl_ok, "&OK");
             KMPRuntime.Lang.Runtime.UpdateActiveControl(this);
         }
-        private void EdittableParMelvoniaLink92_Miesiac_Enter(object sender, System.EventArgs e)
+        private void EdittableParEmatLink92_Miesiac_Enter(object sender, System.EventArgs e)
         {
             // Entering a field makes it the current control. The status message is cleared only
             // when the control really changed, so a message set for this same field stays visible.
@@ -485,16 +485,16 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
-        private void EdittableParMelvoniaLink92_Miesiac_Validated(object sender, System.EventArgs e)
+        private void EdittableParEmatLink92_Miesiac_Validated(object sender, System.EventArgs e)
         {
             // The typed month is written back only when binding is on, the editor is enabled and
             // writable, and the user changed it. Programmatic refreshes therefore never overwrite
             // the table value. The flow runs on every validation either way.
-            if ((this.executionControl.BindControls && this.EdittableParMelvoniaLink92_Miesiac.Enabled) && ((!this.EdittableParMelvoniaLink92_Miesiac.ReadOnly) && this.EdittableParMelvoniaLink92_Miesiac.IsUserModified))
+            if ((this.executionControl.BindControls && this.EdittableParEmatLink92_Miesiac.Enabled) && ((!this.EdittableParEmatLink92_Miesiac.ReadOnly) && this.EdittableParEmatLink92_Miesiac.IsUserModified))
             {
-                this.tableParMelvoniaLink92.Miesiac = (int)this.EdittableParMelvoniaLink92_Miesiac.Value;
+                this.tableParEmatLink92.Miesiac = (int)this.EdittableParEmatLink92_Miesiac.Value;
             }
-            this.executionControl.PreviousControl = this.EdittableParMelvoniaLink92_Miesiac;
+            this.executionControl.PreviousControl = this.EdittableParEmatLink92_Miesiac;
             this.executionControl.CurrentControl = this.ActiveControl;
             this.executionControl.ExecuteFlow(this, ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
@@ -522,7 +522,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
             this.executionControl.CurrentControl = this.ActiveControl;
             this.executionControl.ExecuteFlow(this, ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }
-        private void EdittableParMelvoniaLink92_Rok_Rok_Enter(object sender, System.EventArgs e)
+        private void EdittableParEmatLink92_Rok_Rok_Enter(object sender, System.EventArgs e)
         {
             this.executionControl.CurrentControl = ((System.Windows.Forms.Control)(sender));
             if (this.executionControl.HasControlChanged())
@@ -530,15 +530,15 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
                 KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
-        private void EdittableParMelvoniaLink92_Rok_Rok_Validated(object sender, System.EventArgs e)
+        private void EdittableParEmatLink92_Rok_Rok_Validated(object sender, System.EventArgs e)
         {
             // The year is written back only under the same user-edit conditions as the month, then
             // the flow continues from this field to the newly active control.
-            if ((this.executionControl.BindControls && this.EdittableParMelvoniaLink92_Rok_Rok.Enabled) && ((!this.EdittableParMelvoniaLink92_Rok_Rok.ReadOnly) && this.EdittableParMelvoniaLink92_Rok_Rok.IsUserModified))
+            if ((this.executionControl.BindControls && this.EdittableParEmatLink92_Rok_Rok.Enabled) && ((!this.EdittableParEmatLink92_Rok_Rok.ReadOnly) && this.EdittableParEmatLink92_Rok_Rok.IsUserModified))
             {
-                this.tableParMelvoniaLink92.Rok.Rok = (int)this.EdittableParMelvoniaLink92_Rok_Rok.Value;
+                this.tableParEmatLink92.Rok.Rok = (int)this.EdittableParEmatLink92_Rok_Rok.Value;
             }
-            this.executionControl.PreviousControl = this.EdittableParMelvoniaLink92_Rok_Rok;
+            this.executionControl.PreviousControl = this.EdittableParEmatLink92_Rok_Rok;
             this.executionControl.CurrentControl = this.ActiveControl;
             this.executionControl.ExecuteFlow(this, ((System.Windows.Forms.Control)(sender)), this.ActiveControl);
         }

@@ -433,7 +433,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
                 // These values are handed to the data source under flattened names. Range reads
                 // the same three values straight from parent.parent.
                 DataSourcetableDokoper.Add("parent_parent_ve_Rok_od_Rok", parent.parent.ve_Rok_od.Rok); 
-                DataSourcetableDokoper.Add("parent_parent_tableParMelvoniaLink92_Rok_Rok", parent.parent.tableParMelvoniaLink92.Rok.Rok); 
+                DataSourcetableDokoper.Add("parent_parent_tableParEmatLink92_Rok_Rok", parent.parent.tableParEmatLink92.Rok.Rok); 
                 DataSourcetableDokoper.Add("parent_parent_ve_Dokumenty", parent.parent.ve_Dokumenty); 
                 DataSourcetableDokoper.InitSource();
             }
@@ -761,7 +761,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
         /// <summary>
         /// Decides whether the current document goes into the summary; false means skip it. The
         /// document is skipped when its type's Zuz or Zlec flag is off, or when ve_Rok_od equals
-        /// the year from tableParMelvoniaLink92 and the document has PrzeTran set. Because
+        /// the year from tableParEmatLink92 and the document has PrzeTran set. Because
         /// &amp;&amp; binds tighter than ||, the last three tests form one group that applies the
         /// ve_Dokumenty choice. "W" lets every document through. "P" keeps only documents with Potw
         /// set. "N" keeps only documents with neither Potw nor Akcept. Any other value skips every
@@ -772,7 +772,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
         {
             if  
                ((!tableSDokLink21.Zuz.Tak_Nie_P) || (!tableSDokLink21.Zlec.Tak_Nie_P) || 
-                ((parent.parent.ve_Rok_od.Rok == parent.parent.tableParMelvoniaLink92.Rok.Rok && 
+                ((parent.parent.ve_Rok_od.Rok == parent.parent.tableParEmatLink92.Rok.Rok && 
                   (tableDokoper.PrzeTran.Tak_Nie_P))) || 
                  (!Strings.StrEquals(parent.parent.ve_Dokumenty, "W")) && 
                  ((!Strings.StrEquals(parent.parent.ve_Dokumenty, "P")) || (!tableDokoper.Potw.Tak_Nie_P)) && 
