@@ -27,11 +27,6 @@ public partial class Symbol_asortymentu : System.Windows.Forms.Form {
 	public bool isDirty_v_pom_asort_od;
 	public bool isDirty_v_pom_asort_do;
 	public Tabletran tabletran;
-	public TableDokoper tableDokoperLink17; /* link17 */
-	public TableFenteren tableFenterenLink44; /* link44 */
-	public TableSRoAsM tableSRoAsMLink52; /* link52 */
-	public TableSDok tableSDokLink61; /* link61 */
-	public TableSMod tableSModLink68; /* link68 */
 
 	public string field_V_Klucz; /*need to pass this to reflection via lambda*/
 	[KMPRuntime.Lang.SubForm]

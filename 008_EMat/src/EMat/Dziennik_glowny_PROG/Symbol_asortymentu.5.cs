@@ -204,7 +204,6 @@ namespace EMat.Dziennik_glowny_PROG
 		/// <para>Description: Tabela tymczasowa do drukowania sumy dokumentow<margin>File to which File tabletran is linked</margin>
 		/// </para>
 		/// </summary>
-		public LannoDex.Tabletran tabletran;
 
 		/// <summary>
 		/// <para>Alias name: tableDokoperLink17  </para>

@@ -60,15 +60,8 @@ private KMPRuntime.Database.DataEngine DataSource62tableSDok;
 private KMPRuntime.Database.DataEngine DataSource70tableSMod;
 #endregion
 #region Label Symbol_dokum_datami
-public KMPRuntime.UI.WideLabel LabelDokument;
 #endregion
 #region Edit Symbol_dokum_datami
-public KMPRuntime.UI.TextEditor Edittabletran_SyDok_SY_dokumentu_Z;
-public KMPRuntime.UI.NumberEditor Edittabletran_SyZak_SY_zakladu_Z;
-public KMPRuntime.UI.WideLabel LabelEmpty_Name;
-public KMPRuntime.UI.NumberEditor Edittabletran_SyMag_SY_magazynu_Z;
-public KMPRuntime.UI.WideLabel LabelEmpty_Name_1;
-public KMPRuntime.UI.NumberEditor Edittabletran_NrDok_NR_dokumentu;
 #endregion
 #region Table Components Symbol_dokum_datami
 public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
@@ -114,8 +107,6 @@ public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOW
 public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 #endregion
-public KMPRuntime.UI.CursorParkControl recordInitControl;
-public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 
 public Symbol_dokum_datami()
 {

@@ -11,42 +11,19 @@ namespace EMat.Dziennik_glowny_PROG {
    
    
    public partial class Symbol_dokum_numerami : Form {
-      /// <summary>
-      /// Two-digit format, reused for the month when V_Klucz is built.
-      /// </summary>
-      private const string format_V_Nr_linii = "##";
       
-      public ExecutionControl executionControl;
       
       /// <summary>
       /// The parent chain is followed twice in Range to reach the chosen status option and date
       /// range.
       /// </summary>
-      [ParentProgram(false,true)]
-      public Drukuj parent;
       
       /// <summary>
       /// Drives the row loop: each row is one stock transaction that DataInitialize reads by its
       /// number.
       /// </summary>
-      public DataEngine DataSourcetabletran;
-      private DataEngine DataSource17tableDokoper;
-      private DataEngine DataSource44tableFenteren;
-      private DataEngine DataSource52tableSRoAsM;
-      private DataEngine DataSource61tableSDok;
-      private DataEngine DataSource69tableSMod;
       
-      public Tabletran tabletran;
-      public TableDokoper tableDokoperLink17;
-      public TableFenteren tableFenterenLink44;
-      public TableSRoAsM tableSRoAsMLink52;
-      public TableSDok tableSDokLink61;
-      public TableSMod tableSModLink69;
       
-      /// <summary>
-      /// Document key rebuilt on every DataInitialize call, outside create mode and in it.
-      /// </summary>
-      public virtual string V_Klucz { get ; set ; }
       
       /// <summary>
       /// Loads transaction row RowNumber and its related records into the link tables, then builds

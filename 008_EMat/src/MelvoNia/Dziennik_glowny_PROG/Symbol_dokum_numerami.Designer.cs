@@ -10,15 +10,6 @@ namespace EMat.Dziennik_glowny_PROG
     
     public partial class Symbol_dokum_numerami : System.Windows.Forms.Form
     {
-		public KMPRuntime.UI.WideLabel LabelDokument;
-		public KMPRuntime.UI.TextEditor Edittabletran_SyDok_SY_dokumentu_Z;
-		public KMPRuntime.UI.NumberEditor Edittabletran_SyZak_SY_zakladu_Z;
-		public KMPRuntime.UI.WideLabel LabelEmpty_Name;
-		public KMPRuntime.UI.NumberEditor Edittabletran_SyMag_SY_magazynu_Z;
-		public KMPRuntime.UI.WideLabel LabelEmpty_Name_1;
-		public KMPRuntime.UI.NumberEditor Edittabletran_NrDok_NR_dokumentu;
-		public KMPRuntime.UI.CursorParkControl recordInitControl;
-		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 		private void InitializeComponent()
 		{
 			this.LabelDokument = new KMPRuntime.UI.WideLabel();
