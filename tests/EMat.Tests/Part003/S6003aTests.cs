@@ -348,5 +348,111 @@ namespace EMat.Tests.Part003
                 System.IO.File.Delete(file);
             }
         }
+
+        [Fact]
+        public void ZuzycieMaterialow16WritesTheConsumptionOfTheMonthInTheChosenRangesToThePrintFile()
+        {
+            Repository.Register(typeof(EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6));
+            Repository.Register(typeof(EMat.iNazwa_ROB_losowy.iNazwa_ROB_losowy));
+            Repository.Register(typeof(EMat.iKasuj_ROB.iKasuj_ROB));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC),
+                typeof(IDaj_picture_asortymentu_PROC), typeof(IDefault_Fenvivo_OD_DOPic_PROC), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiCentr),
+                typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IStopka_wydruku_EMAT_PROC),
+                typeof(IiNagl_strony_linia_2_PROC), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiTN_decyzja), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika), typeof(IZakres_na_wydruk_2_PROC));
+            string file = System.IO.Path.GetTempFileName();
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
+            Fakes.On<IDaj_picture_asortymentu_PROC>("Run", (p, a) => p.PAR_ret_picture = "XXXXXXXXXX");
+            Fakes.On<IDefault_Fenvivo_OD_DOPic_PROC>("Run", (p, a) => { p.RET_Fenvivo_OD = ""; p.RET_Fenvivo_DO = "ZZZZZZZZ"; });
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) => { p.RET_Plik_LOS.Pelny_plik = file; p.R_szerokosc_wydruku = (int)a[5]; });
+            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => p.P_szer_wydruku = (int)a[0]);
+            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
+            // The range selector hands the ranges back as it got them (the operator accepts them).
+            Fakes.On<IZakres_na_wydruk_2_PROC>("Run", (p, a) =>
+            {
+                p.PAR_Zakl_od.SY_zakladu_Z = Convert.ToInt32(a[7]); p.PAR_Zakl_do.SY_zakladu_Z = Convert.ToInt32(a[8]);
+                p.PAR_StanKosz_od.Konto_anal_ = Convert.ToInt32(a[9]); p.PAR_StanKosz_do.Konto_anal_ = Convert.ToInt32(a[10]);
+                p.PAR_Mc_Od.Miesiac = Convert.ToInt32(a[11]); p.PAR_Mc_Do.Miesiac = Convert.ToInt32(a[12]); p.PAR_Rok_1.Rok = Convert.ToInt32(a[13]);
+                p.PAR_Grupa_As_Od.SY_GR_asortymentu_Z = (string)a[14]; p.PAR_Grupa_As_Do.SY_GR_asortymentu_Z = (string)a[15];
+                p.PAR_Asort_Od = (string)a[16]; p.PAR_Asort_Do = (string)a[17];
+                p.PAR_RodzAsort_Od.SY_RD_asortymentu_Z = (string)a[18]; p.PAR_RodzAsort_Do.SY_RD_asortymentu_Z = (string)a[19];
+                p.PAR_Nazwa_Od.nazwa = (string)a[20]; p.PAR_Nazwa_Do.nazwa = (string)a[21];
+            });
+            string parEmat = Temp("parem_t"), plants = Temp("szakl_t"), materials = Temp("fente_t"), moves = Temp("tran_t"), kinds = Temp("sdok_t"), docs = Temp("dokop_t");
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            TableFenteren.SetSource(materials);
+            Tabletran.SetSource(moves);
+            TableSDok.SetSource(kinds);
+            TableDokoper.SetSource(docs);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2026;
+                par.Miesiac = 3;
+                par.Dl1Czl = 3;
+                par.DFenviVo = 8;
+                par.Insert();
+                new TableSZakl().CreateTable();
+                var material = new TableFenteren();
+                material.CreateTable();
+                material.FenviVo.SY_asortymentu_Z = "QQA00001";
+                material.SyGrup.SY_GR_asortymentu_Z = "G1";
+                material.NaMat.NZ_asortymentu = "SRUBA SZESCIOKATNA";
+                material.Insert();
+                // An issue for consumption (RW counts as consumption, issue sign +) and a receipt (PZ, not consumption).
+                var kind = new TableSDok();
+                kind.CreateTable();
+                kind.SyDok.SY_dokumentu_Z = "RW";
+                kind.Rozch.Plus_minus_P = "+";
+                kind.Zuz.Tak_Nie_P = true;
+                kind.Insert();
+                kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = "PZ";
+                kind.Zuz.Tak_Nie_P = false;
+                kind.Insert();
+                new Tabletran().CreateTable();
+                new TableDokoper().CreateTable();
+                foreach (var m in new[] { new { Dok = "RW", Nr = 1, Ilo = 3m, War = 30m }, new { Dok = "RW", Nr = 2, Ilo = 2m, War = 20m }, new { Dok = "PZ", Nr = 3, Ilo = 50m, War = 500m } })
+                {
+                    var doc = new TableDokoper();
+                    doc.Rok.Rok = 2026; doc.Mies = 3; doc.SyZak.SY_zakladu_Z = 1; doc.SyMag.SY_magazynu_Z = 1;
+                    doc.SyDok.SY_dokumentu_Z = m.Dok; doc.NrDok.NR_dokumentu = m.Nr; doc.Partner.Konto_anal_ = 5;
+                    doc.Insert();
+                    var move = new Tabletran();
+                    move.Rok.Rok = 2026; move.Mies = 3; move.SyZak.SY_zakladu_Z = 1; move.SyMag.SY_magazynu_Z = 1;
+                    move.SyDok.SY_dokumentu_Z = m.Dok; move.NrDok.NR_dokumentu = m.Nr; move.FenviVo.SY_asortymentu_Z = "QQA00001";
+                    move.Ilo.ilosc = m.Ilo; move.WarEw.wartosc = m.War; move.CenaEw.Cena = 10m;
+                    move.Insert();
+                }
+
+                var program = (EMat.Zuzycie_materialow_1_6.Zuzycie_materialow_1_6)Repository.Provide<IZuzycie_materialow_1_6>(null);
+                WithTypist(program.Run, () => program.Visible, EventDefs.EventUserAction1);
+
+                string report = System.IO.File.ReadAllText(file);
+                Assert.True(program.v_bylo_ok);
+                Assert.Contains("QQA00001", report);
+                // The two consumption issues (3 + 2 at 10,00), not the receipt.
+                Assert.Contains("50,00", report);
+                Assert.DoesNotContain("500,00", report);
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiObsluga_wydrukow_WYDRUK.Run(" + file));
+            }
+            finally
+            {
+                Drop("EMATSQL", parEmat);
+                Drop("EMATSQL", plants);
+                Drop("EMATSQL", materials);
+                Drop("EMATSQL", moves);
+                Drop("EMATSQL", kinds);
+                Drop("EMATSQL", docs);
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                TableFenteren.ResetSource();
+                Tabletran.ResetSource();
+                TableSDok.ResetSource();
+                TableDokoper.ResetSource();
+                System.IO.File.Delete(file);
+            }
+        }
     }
 }

@@ -1129,7 +1129,7 @@ namespace EMat.Zuzycie_materialow_1_6
 			// The column heading depends on the mode. Any mode other than "A" or "S" prints no
 			// heading.
 			if (Strings.StrEquals(parent.parent.parent.ve_SyntAnal, "A"))
-				IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_1_23), new object[] {  }, new object[] {  }, new object[] {  });
+				IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_1_23), new object[] { "" }, new object[] {  }, new object[] {  });
 			if (Strings.StrEquals(parent.parent.parent.ve_SyntAnal, "S"))
 				IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_1_SYNT_1), new object[] {  }, new object[] {  }, new object[] {  });
 			executionControl.BindControls = true;
@@ -1276,7 +1276,7 @@ namespace EMat.Zuzycie_materialow_1_6
 				if (vs_pocz_str == false)
 					parent.parent.vs_Nr_linii = ((int) parent.parent.vs_Nr_linii + (int) 1);
 				if (Strings.StrEquals(parent.parent.parent.ve_SyntAnal, "A"))
-					IOWydruk.Append(typeof(Report_Wydruk_Razem_gruparoas), new object[] { Language.Str(tableFenterenLink12.SyGrup.SY_GR_asortymentu_Z, "UUUUUU"), Language.Str(tableSGrupLink31.NaGrup.nazwa, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.parent.ve_Sumuj_ilosci == true ? Language.Str(v_Rozch_grupa_ILO.ilosc, "N10.3C"): ""), "XXXXXXXXXXXXXXXXXX"), Language.Str(v_Rozch_grupa_WAR.wartosc, "N############.##C") }, new object[] {  }, new object[] {  });
+					IOWydruk.Append(typeof(Report_Wydruk_Razem_gruparoas), new object[] { "grupa", Language.Str(tableFenterenLink12.SyGrup.SY_GR_asortymentu_Z, "UUUUUU"), Language.Str(tableSGrupLink31.NaGrup.nazwa, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.parent.ve_Sumuj_ilosci == true ? Language.Str(v_Rozch_grupa_ILO.ilosc, "N10.3C"): ""), "XXXXXXXXXXXXXXXXXX"), Language.Str(v_Rozch_grupa_WAR.wartosc, "N############.##C") }, new object[] {  }, new object[] {  });
 				if (Strings.StrEquals(parent.parent.parent.ve_SyntAnal, "S"))
 					IOWydruk.Append(typeof(Report_Wydruk_Razem_grupa_SYNT_1), new object[] { Language.Str(tableFenterenLink12.SyGrup.SY_GR_asortymentu_Z, "UUUUUU"), Language.Str(tableSGrupLink31.NaGrup.nazwa, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"), Language.Str((parent.parent.parent.ve_Sumuj_ilosci == true ? Language.Str(v_Rozch_grupa_ILO.ilosc, "N10.3C"): ""), "XXXXXXXXXXXXXXXXXX"), Language.Str(v_Rozch_grupa_WAR.wartosc, "N############.##C") }, new object[] {  }, new object[] {  });
 				parent.parent.vs_Nr_linii = ((int) parent.parent.vs_Nr_linii + (int) 1);
@@ -1511,7 +1511,7 @@ namespace EMat.Zuzycie_materialow_1_6
 					TaskPoczatek_strony.Run();
 					ProcessKeys(true);
 				}
-				IOWydruk.Append(typeof(Report_Wydruk_Pozycja_14), new object[] { Language.Str(v_L_p_, "######"), Language.Str(tableROB_Zyzycie_material.Partner.SY_zakladu_Z, "###P0Z0"), Language.Str(tableROB_Zyzycie_material.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(tableROB_Zyzycie_material.SyMag.SY_magazynu_Z, "##P0Z0"), Language.Str((Strings.STrim(tableROB_Zyzycie_material.FenviVo.SY_asortymentu_Z) + Language.Str(tableROB_Zyzycie_material.WyrCen.wyroznik_ceny_Z, "2P0Z0")), Strings.STrim(parent.parent.parent.v_FenviVo_pic)), Language.Str(tableFenterenLink12.NaMat.NZ_asortymentu, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU"), Language.Str(tableFenterenLink12.Katal.NR_katalog_asortym, "UUUUUUUUUUUUUUU"), Language.Str(tableFenterenLink12.RoAs.SY_RD_asortymentu_Z, "UUU"), Language.Str(tableFenterenLink12.Jemi1.Jednostka_miary, "UUUUU"), Language.Str(tableFenterenLink12.JeMiW.Przel_jedn_miary, "####.###"), Language.Str(tableROB_Zyzycie_material.CenaEw.Cena, "#########.##C"), Language.Str(tableROB_Zyzycie_material.Ilo.ilosc, "N##########.###C"), Language.Str(tableROB_Zyzycie_material.WarEw.wartosc, "N############.##C") }, new object[] {  }, new object[] {  });
+				IOWydruk.Append(typeof(Report_Wydruk_Pozycja_14), new object[] { Language.Str(v_L_p_, "######"), Language.Str(tableROB_Zyzycie_material.Partner.SY_zakladu_Z, "###P0Z0"), Language.Str(tableROB_Zyzycie_material.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(tableROB_Zyzycie_material.SyMag.SY_magazynu_Z, "##P0Z0"), Language.Str((Strings.STrim(tableROB_Zyzycie_material.FenviVo.SY_asortymentu_Z) + Language.Str(tableROB_Zyzycie_material.WyrCen.wyroznik_ceny_Z, "2P0Z0")), Strings.STrim(parent.parent.parent.v_FenviVo_pic)), "", Language.Str(tableFenterenLink12.NaMat.NZ_asortymentu, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU"), Language.Str(tableFenterenLink12.Katal.NR_katalog_asortym, "UUUUUUUUUUUUUUU"), Language.Str(tableFenterenLink12.RoAs.SY_RD_asortymentu_Z, "UUU"), Language.Str(tableFenterenLink12.Jemi1.Jednostka_miary, "UUUUU"), Language.Str(tableFenterenLink12.JeMiW.Przel_jedn_miary, "####.###"), Language.Str(tableROB_Zyzycie_material.CenaEw.Cena, "#########.##C"), Language.Str(tableROB_Zyzycie_material.Ilo.ilosc, "N##########.###C"), Language.Str(tableROB_Zyzycie_material.WarEw.wartosc, "N############.##C") }, new object[] {  }, new object[] {  });
 				parent.parent.vs_Nr_linii = ((int) parent.parent.vs_Nr_linii + (int) 1);
 				// v_il_poz counts items printed since the last subtotal. The closing handlers skip
 				// a subtotal that would only repeat a single item.
