@@ -441,5 +441,48 @@ namespace EMat.Tests.Part008
                 TableParEmat.ResetSource();
             }
         }
+
+        [Fact]
+        public void PrzejscieNaCenySrednOpensInJanuaryWithoutWarningAndChangesNothingWhenLeft()
+        {
+            string parEmat = Name("parem_t");
+            TableParEmat.SetSource(parEmat);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 1;
+                par.MetodyWyc = 1;
+                par.DFenviVo = 20;
+                par.Insert();
+                EMat.Const.EventMap.Initialize();
+                Fakes.Register(typeof(IiKomunikat_Plus_zabezp_), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika), typeof(IDaj_picture_asortymentu_PROC), typeof(IStopka_wydruku_EMAT_PROC),
+                    typeof(IiCentr), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiNazwa_ROB_losowy), typeof(IiNazwa_operatora_w_nagl_PROC),
+                    typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiTN_decyzja));
+                // As the main window starts it.
+                var program = EMat.Przejscie_na_ceny_sredn_PROG.Przejscie_na_ceny_sredn_PROG.Provide(null);
+                int month = -1;
+                RunDriven(program.Run, () =>
+                {
+                    var open = Open<EMat.Przejscie_na_ceny_sredn_PROG.Przejscie_na_ceny_sredn_PROG>();
+                    if (open == null)
+                        return false;
+                    month = open.tableParEmatLink0.Miesiac;
+                    open.BeginInvoke((MethodInvoker)delegate { open.Close(); });
+                    return true;
+                });
+                // January and the price-distinguisher method: no warning; the form closed before going on asks nothing and runs no check or merge.
+                Assert.Equal(1, month);
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run("));
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiTN_decyzja.Run("));
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiCentr.Run("));
+            }
+            finally
+            {
+                Drop("EMATSQL", parEmat);
+                TableParEmat.ResetSource();
+            }
+        }
     }
 }

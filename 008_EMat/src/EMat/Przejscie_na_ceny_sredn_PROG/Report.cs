@@ -13,11 +13,11 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
 	/// </summary>
 	public class Report_Spr_DOKOPER_TRAN_INW_TRAN_DOKOPER : TextOutputForm
 	{
-		private Przejscie_na_ceny_sredn_PROG.Spr_DOKOPER_TRAN_INW parent;
+		private Spr_DOKOPER_TRAN_INW parent;
 		public Report_Spr_DOKOPER_TRAN_INW_TRAN_DOKOPER() : base()
 		{
 		}
-		public Report_Spr_DOKOPER_TRAN_INW_TRAN_DOKOPER(Przejscie_na_ceny_sredn_PROG.Spr_DOKOPER_TRAN_INW parent) : base()
+		public Report_Spr_DOKOPER_TRAN_INW_TRAN_DOKOPER(Spr_DOKOPER_TRAN_INW parent) : base()
 		{
 			this.parent = parent;
 		}
@@ -43,11 +43,11 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
 	#region PrPr_1.Report_Spr_DOKOPER_TRAN_INW_TRANW_DOKOPERW
 	public class Report_Spr_DOKOPER_TRAN_INW_TRANW_DOKOPERW : TextOutputForm
 	{
-		private Przejscie_na_ceny_sredn_PROG.Spr_DOKOPER_TRAN_INW parent;
+		private Spr_DOKOPER_TRAN_INW parent;
 		public Report_Spr_DOKOPER_TRAN_INW_TRANW_DOKOPERW() : base()
 		{
 		}
-		public Report_Spr_DOKOPER_TRAN_INW_TRANW_DOKOPERW(Przejscie_na_ceny_sredn_PROG.Spr_DOKOPER_TRAN_INW parent) : base()
+		public Report_Spr_DOKOPER_TRAN_INW_TRANW_DOKOPERW(Spr_DOKOPER_TRAN_INW parent) : base()
 		{
 			this.parent = parent;
 		}
@@ -75,11 +75,11 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
 	/// </summary>
 	public class Report_Spr_DOKOPER_TRAN_INW_NINW : TextOutputForm
 	{
-		private Przejscie_na_ceny_sredn_PROG.Spr_DOKOPER_TRAN_INW parent;
+		private Spr_DOKOPER_TRAN_INW parent;
 		public Report_Spr_DOKOPER_TRAN_INW_NINW() : base()
 		{
 		}
-		public Report_Spr_DOKOPER_TRAN_INW_NINW(Przejscie_na_ceny_sredn_PROG.Spr_DOKOPER_TRAN_INW parent) : base()
+		public Report_Spr_DOKOPER_TRAN_INW_NINW(Spr_DOKOPER_TRAN_INW parent) : base()
 		{
 			this.parent = parent;
 		}
@@ -100,11 +100,11 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
 	#region PrPr_1.Report_Spr_DOKOPER_TRAN_INW_NINWWYP
 	public class Report_Spr_DOKOPER_TRAN_INW_NINWWYP : TextOutputForm
 	{
-		private Przejscie_na_ceny_sredn_PROG.Spr_DOKOPER_TRAN_INW parent;
+		private Spr_DOKOPER_TRAN_INW parent;
 		public Report_Spr_DOKOPER_TRAN_INW_NINWWYP() : base()
 		{
 		}
-		public Report_Spr_DOKOPER_TRAN_INW_NINWWYP(Przejscie_na_ceny_sredn_PROG.Spr_DOKOPER_TRAN_INW parent) : base()
+		public Report_Spr_DOKOPER_TRAN_INW_NINWWYP(Spr_DOKOPER_TRAN_INW parent) : base()
 		{
 			this.parent = parent;
 		}
@@ -134,14 +134,14 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
 		public ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
 		[ParentProgram(false,true)]
-		public Przejscie_na_ceny_sredn_PROG.Spr_DOKOPER_TRAN_INW parent;
+		public Spr_DOKOPER_TRAN_INW parent;
 		private Report_NS_NS_1 textDataNS_NS_1;
 		public EMat.AllPrograms.IiNagl_strony_linia_2_PROC ProgiNagl_strony_linia_2_PROC;
 		public NS_1() : base()
 		{
 			RegisterFields();
 		}
-		public NS_1(Przejscie_na_ceny_sredn_PROG.Spr_DOKOPER_TRAN_INW parentControl) : base()
+		public NS_1(Spr_DOKOPER_TRAN_INW parentControl) : base()
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -150,7 +150,7 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
 		{
 			reflect = new KMPRuntime.Lang.FieldStack(this,false);
 		}
-		public static NS_1 Provide(Przejscie_na_ceny_sredn_PROG.Spr_DOKOPER_TRAN_INW parentControl)
+		public static NS_1 Provide(Spr_DOKOPER_TRAN_INW parentControl)
 		{
 			return new NS_1(parentControl);
 		}
@@ -164,7 +164,7 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
 			// outputs are copied back in the next four lines; dropping any copy-back leaves the
 			// parent with stale values for the next page.
 			ProgiNagl_strony_linia_2_PROC.Run(parent.parent.v_szerokosc_wydr,parent.parent.v_tytul.Linia_wydruku,parent.parent.v_NR_str_wydr,parent.parent.v_Linia_nagl_str.Linia_wydruku);
-			parent.parent.v_szerokosc_wydr = (int?) ProgiNagl_strony_linia_2_PROC.P_Szerokosc_wydruku;
+			parent.parent.v_szerokosc_wydr = ProgiNagl_strony_linia_2_PROC.P_Szerokosc_wydruku;
 			parent.parent.v_tytul.Linia_wydruku = (string) ProgiNagl_strony_linia_2_PROC.P_Tytul_wydruku.Linia_wydruku;
 			parent.parent.v_NR_str_wydr = (int) ProgiNagl_strony_linia_2_PROC.P_strona.Nr_strony_wydruku;
 			parent.parent.v_Linia_nagl_str.Linia_wydruku = (string) ProgiNagl_strony_linia_2_PROC.RET_Linia_2.Linia_wydruku;
@@ -172,7 +172,7 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
 			// number in a four-character picture, a one-character string from ToOldChar(12), the
 			// publication symbol in nine characters, and the header line. Reordering them breaks
 			// the printed layout.
-			parent.parent.IOPlik.Append(typeof(Przejscie_na_ceny_sredn_PROG.Report_NS_NS_1),new object[] {Language.Str(parent.parent.v_NR_str_wydr,"####"),Language.Str(Language.ToOldChar(12),"X"),Language.Str(parent.parent.v_symbol_wydruku.Symbol_wydawnictwa,"UUUUUUUUU"),Language.Str(parent.parent.v_Linia_nagl_str.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
+			parent.parent.IOPlik.Append(typeof(Report_NS_NS_1),new object[] {Language.Str(parent.parent.v_NR_str_wydr,"####"),Language.Str(Language.ToOldChar(12),"X"),Language.Str(parent.parent.v_symbol_wydruku.Symbol_wydawnictwa,"UUUUUUUUU"),Language.Str(parent.parent.v_Linia_nagl_str.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
 			// The counter is overwritten with v_dl_nagl_STRONY after the header is appended, so
 			// the page number just printed is not carried forward; the next page count starts from
 			// the header length value instead.
@@ -257,11 +257,11 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
 	#region PrPr_1.NS_1.Report_NS_NS_1
 	public class Report_NS_NS_1 : TextOutputForm
 	{
-		private Przejscie_na_ceny_sredn_PROG.NS_1 parent;
+		private NS_1 parent;
 		public Report_NS_NS_1() : base()
 		{
 		}
-		public Report_NS_NS_1(Przejscie_na_ceny_sredn_PROG.NS_1 parent) : base()
+		public Report_NS_NS_1(NS_1 parent) : base()
 		{
 			this.parent = parent;
 		}

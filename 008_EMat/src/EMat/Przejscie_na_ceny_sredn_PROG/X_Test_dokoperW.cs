@@ -419,14 +419,14 @@ namespace EMat.Przejscie_na_ceny_sredn_PROG
                 // In create mode no row is read. The fields get zero, false or empty values, and
                 // the method reports success.
                 this.tableDokOperWyp.ResetIdentity();
-                this.tableDokOperWyp.Rok.Rok = 0M;
+                this.tableDokOperWyp.Rok.Rok = 0;
                 this.tableDokOperWyp.PrzeTran.Tak_Nie_P = false;
-                this.tableDokOperWyp.SyZak.SY_zakladu_Z = 0M;
-                this.tableDokOperWyp.SyStan.Konto_anal_ = 0M;
-                this.tableDokOperWyp.SyMOd.Konto_anal_ = 0M;
+                this.tableDokOperWyp.SyZak.SY_zakladu_Z = 0;
+                this.tableDokOperWyp.SyStan.Konto_anal_ = 0;
+                this.tableDokOperWyp.SyMOd.Konto_anal_ = 0;
                 this.tableDokOperWyp.SyDok.SY_dokumentu_Z = "";
-                this.tableDokOperWyp.NrDok.NR_dokumentu = 0M;
-                this.tableDokOperWyp.Mies = 0M;
+                this.tableDokOperWyp.NrDok.NR_dokumentu = 0;
+                this.tableDokOperWyp.Mies = 0;
             }
             
             this.RegisterUpdateHandlers();
