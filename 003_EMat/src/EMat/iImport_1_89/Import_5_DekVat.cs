@@ -405,7 +405,7 @@ namespace EMat.iImport_1_89 {
 			executionControl.CurrentDataRow = RowNumber;
 			// EOF is checked before this row's RowFinalize reads its record, so a row is started
 			// only while the file still has data.
-			bool eofState = KMPRuntime.Report.Files.EOF(this,0,1);
+			bool eofState = KMPRuntime.Lang.Files.EOF(this,0,1);
 			executionControl.BindControls = true;
 			if ((result)&& (!eofState)) {
 				// The first refresh runs while keys are still disabled and the second after

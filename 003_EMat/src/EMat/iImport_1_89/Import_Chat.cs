@@ -296,7 +296,7 @@ namespace EMat.iImport_1_89 {
 			executionControl.CurrentDataRow = RowNumber;
 
 			// Check for end-of-file to prevent displaying the data
-			bool EndDs = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool EndDs = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 
 			// Re-activate date binding to controls before exiting
 			executionControl.BindControls = true;

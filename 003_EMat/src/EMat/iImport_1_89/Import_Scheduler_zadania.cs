@@ -244,7 +244,7 @@ public partial class Import_Scheduler_zadania {
     executionControl.CurrentDataRow = RowNumber;
     // A row counts as loaded only if the data was initialized and the input file still has
     // records. At EOF the method returns false even when a table row exists.
-    bool EOInputfile = KMPRuntime.Report.Files.EOF(this, 0, 1);
+    bool EOInputfile = KMPRuntime.Lang.Files.EOF(this, 0, 1);
     executionControl.BindControls = true;
     if (result && !(EOInputfile)) {
       BindControls();

@@ -52,11 +52,11 @@ namespace EMat.iImport_1_89
 		{
 			// The document number, register and operator pass through ValStr with their own
 			// format. The other fields are assigned as raw strings.
-			this.parent.tableDekVat_Tabela.Nr_dowodu.Dowod = Language.ValStr((object)base.TextRead(0, 0, 10, 1), (object)this.parent.tableDekVat_Tabela.Nr_dowodu.FormatDowod);
+			this.parent.tableDekVat_Tabela.Nr_dowodu.Dowod = Language.ValStr(base.TextRead(0, 0, 10, 1), this.parent.tableDekVat_Tabela.Nr_dowodu.FormatDowod);
 			this.parent.tableDekVat_Tabela.Miesiac.Miesiac_String = base.TextRead(11, 0, 2, 1);
 			this.parent.tableDekVat_Tabela.Rok.Rok_String = base.TextRead(14, 0, 4, 1);
-			this.parent.tableDekVat_Tabela.Rejestr.Rejestr = Language.ValStr((object)base.TextRead(19, 0, 4, 1), (object)this.parent.tableDekVat_Tabela.Rejestr.FormatRejestr);
-			this.parent.tableDekVat_Tabela.Operator.Operator = Language.ValStr((object)base.TextRead(24, 0, 10, 1), (object)this.parent.tableDekVat_Tabela.Operator.FormatOperator);
+			this.parent.tableDekVat_Tabela.Rejestr.Rejestr = Language.ValStr(base.TextRead(19, 0, 4, 1), this.parent.tableDekVat_Tabela.Rejestr.FormatRejestr);
+			this.parent.tableDekVat_Tabela.Operator.Operator = Language.ValStr(base.TextRead(24, 0, 10, 1), this.parent.tableDekVat_Tabela.Operator.FormatOperator);
 			this.parent.tableDekVat_Tabela._Vat_String = base.TextRead(35, 0, 3, 1);
 			this.parent.tableDekVat_Tabela.Netto.Obroty_String = base.TextRead(39, 0, 25, 1);
 			this.parent.tableDekVat_Tabela.Vat.Obroty_String = base.TextRead(65, 0, 25, 1);

@@ -13,7 +13,7 @@ using KMPRuntime.Report;
 using LannoDex;
 using System.Threading;
 
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
    /// <summary>
    /// iImport_1_89.Import_Lib is automatically generated for Element for input file:
@@ -484,7 +484,7 @@ namespace MelvoNia.iImport_1_89
          // Record the current row ...
          executionControl.CurrentDataRow=RowNumber;
       
-         bool eof=KMPRuntime.Report.Files.EOF(this, 0, 1);
+         bool eof=KMPRuntime.Lang.Files.EOF(this, 0, 1);
          // Enable bound controls to acquire values if they haven't already ...
          executionControl.BindControls=true;
          // Decide whether to perform RowContent ...

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
 	using System;
 	using System.Collections;

@@ -1,4 +1,4 @@
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
   using KMPRuntime.Report;
 
@@ -40,4 +40,4 @@ namespace MelvoNia.iImport_1_89
     }
   }
 
-} //end of namespace MelvoNia.iImport_1_89
+} //end of namespace EMat.iImport_1_89

@@ -4,7 +4,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using System.Data.OleDb;
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
     /// <summary>
     /// Lays one settlement-analysis row out as fixed columns. Generate and Read must use the same

@@ -1,12 +1,12 @@
 using System.Windows.Forms;
+using KMPRuntime.Report;
 using KMPR  = KMPRuntime;
 using Lang  = KMPRuntime.Lang;
 using KD    = KMPRuntime.Data;
 using ADO   = System.Data.SqlClient;
-using MelvoNia.iImport_1_89;
 
 
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
 public class Report_Import_Baza_wydrukow_Import_Baza_wydrukow: KMPRuntime.Report.TextOutputForm
 {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
 public class Report_Import_Chat_Import_Chat : TextOutputForm
 {

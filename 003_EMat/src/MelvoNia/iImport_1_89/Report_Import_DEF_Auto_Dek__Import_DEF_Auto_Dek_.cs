@@ -1,5 +1,5 @@
 using KMPRuntime.Report ;
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
  {
    public class Report_Import_DEF_Auto_Dek__Import_DEF_Auto_Dek_ : TextOutputForm
      {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
 /// <summary>
 /// Fixed-width layout for printer definitions. Generate writes a record and Read puts one back;

@@ -4,7 +4,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using System.Data.OleDb;
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
     /// <summary>
     /// Lays one import-parameter row out as four fixed columns. The widths must stay the same in

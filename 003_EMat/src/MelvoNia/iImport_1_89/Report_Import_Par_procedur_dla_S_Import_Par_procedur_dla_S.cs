@@ -1,7 +1,7 @@
 using System;
 using KMPRuntime;
 
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
     public class Report_Import_Par_procedur_dla_S_Import_Par_procedur_dla_S : KMPRuntime.Report.TextOutputForm
     {

@@ -1,6 +1,6 @@
 #pragma warning disable 168
 
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
 
 	/// <summary>

@@ -1,7 +1,7 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
 	/// <summary>
 	/// One 59-column line per search row, with a blank column between the account, name and city
@@ -9,10 +9,10 @@ namespace MelvoNia.iImport_1_89
 	/// </summary>
 	public class Report_Import_ROB_Szukaj_ANAL_8_Import_ROB_Szukaj_ANAL_8 : TextOutputForm
 	{
-		private MelvoNia.iImport_1_89.Import_ROB_Szukaj_ANAL_8 parent;
+		private EMat.iImport_1_89.Import_ROB_Szukaj_ANAL_8 parent;
 
 		public Report_Import_ROB_Szukaj_ANAL_8_Import_ROB_Szukaj_ANAL_8() {}
-		public Report_Import_ROB_Szukaj_ANAL_8_Import_ROB_Szukaj_ANAL_8(MelvoNia.iImport_1_89.Import_ROB_Szukaj_ANAL_8 parent) {
+		public Report_Import_ROB_Szukaj_ANAL_8_Import_ROB_Szukaj_ANAL_8(EMat.iImport_1_89.Import_ROB_Szukaj_ANAL_8 parent) {
 			this.parent = parent;
 		}
 

@@ -1,7 +1,7 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
 	/// <summary>
 	/// One 143-column line per record, with a single blank column between fields, so it can be
@@ -9,13 +9,13 @@ namespace MelvoNia.iImport_1_89
 	/// </summary>
 	public class Report_Import_ROB_Tpk_do_wydruku_Import_ROB_Tpk_do_wydruku : TextOutputForm
 	{
-		private MelvoNia.iImport_1_89.Import_ROB_Tpk_do_wydruku parent;
+		private EMat.iImport_1_89.Import_ROB_Tpk_do_wydruku parent;
 
 		/// <summary>
 		/// Leaves parent null, so Read needs an instance built with the parent constructor.
 		/// </summary>
 		public Report_Import_ROB_Tpk_do_wydruku_Import_ROB_Tpk_do_wydruku() {}
-		public Report_Import_ROB_Tpk_do_wydruku_Import_ROB_Tpk_do_wydruku(MelvoNia.iImport_1_89.Import_ROB_Tpk_do_wydruku parent) {
+		public Report_Import_ROB_Tpk_do_wydruku_Import_ROB_Tpk_do_wydruku(EMat.iImport_1_89.Import_ROB_Tpk_do_wydruku parent) {
 			this.parent = parent;
 		}
 

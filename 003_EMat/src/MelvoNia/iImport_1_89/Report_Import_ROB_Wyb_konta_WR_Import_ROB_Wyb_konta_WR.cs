@@ -1,6 +1,6 @@
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
 	/// <summary>
 	/// Fixed-width, one-line layout for a Import_ROB_Wyb_konta_WR record: Generate writes fields at

@@ -1,4 +1,4 @@
-namespace MelvoNia.iImport_1_89
+namespace EMat.iImport_1_89
 {
 	public class Report_Import_Scheduler_STER_Import_Scheduler_STER : KMPRuntime.Report.TextOutputForm {
 

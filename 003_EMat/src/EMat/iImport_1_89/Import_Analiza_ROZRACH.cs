@@ -1,0 +1,796 @@
+// Written from its caller (iImport_1_89) on the model of iImport_251_294/Import_Ostcena.cs (the same import step for another table), for LannoDex.TableAnaliza_ROZRACH, every registered field; its layout Report_Import_Analiza_ROZRACH_Import_Analiza_ROZRACH fills the record.
+using System;
+using System.Data;
+using System.Drawing;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using KMPRuntime.Lang;
+using KMPRuntime.Flow;
+using KMPRuntime.Report;
+using KMPRuntime.Database;
+using KMPRuntime.Attribute;
+using KMPRuntime;
+
+using LannoDex;
+
+
+namespace EMat.iImport_1_89
+{
+    /// <summary>
+    /// This form imports Analiza_ROZRACH records from a text file into the table. It shows only the
+    /// running record counter and closes when the loop ends.
+    /// </summary>
+    public class Import_Analiza_ROZRACH : Form
+    {
+        public TableAnaliza_ROZRACH tableAnaliza_ROZRACH = new TableAnaliza_ROZRACH();
+        public ExecutionControl executionControl;
+        public FieldStack reflect;
+        public TextInputEngine IOImport_Analiza_ROZRACH;
+        [ParentProgram(false, true)]
+        public iImport_1_89 parent;
+        public DataEngine DataSourcetableAnaliza_ROZRACH;
+        private Report_Import_Analiza_ROZRACH_Import_Analiza_ROZRACH textDataImport_Analiza_ROZRACH_Import_Analiza_ROZRACH;
+        
+        private System.ComponentModel.IContainer components;
+
+
+        /// <summary>
+        /// This constructor leaves parent null. Run needs parent, so Run cannot be used with a form
+        /// built this way.
+        /// </summary>
+        public Import_Analiza_ROZRACH()
+        {
+            InitializeComponent();
+            RegisterFields();
+        }
+        
+        
+        public Import_Analiza_ROZRACH(iImport_1_89 parentControl)
+        {
+            InitializeComponent();
+          
+            parent = parentControl;
+            RegisterFields();
+        }
+
+
+        private void RegisterUpdateHandlers()
+        {
+            tableAnaliza_ROZRACH.eventUpdate_TYP += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.RD_Analityk.eventUpdate_RD_analityk_P += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Analityka.eventUpdate_Konto_anal_ += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.WN_Nieroz.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.MA_Nieroz.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.WN_Przeter.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.MA_Przeter.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_1.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_2.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_3.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_4.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_5.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_6.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_7.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_8.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_9.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.eventUpdate_Klucz += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.eventUpdate_Czy_pusty_POM += new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Wazne_do_DNIA.eventUpdate_Data += new System.EventHandler(BindControls);
+        }
+        
+        
+        /// <summary>
+        /// This list must match RegisterUpdateHandlers one for one. DataInitialize removes and
+        /// re-adds the handlers for every row, so an event missing here would gain one more
+        /// BindControls handler on each row. Removing with a new delegate still works, because
+        /// delegates with the same target and method compare equal.
+        /// </summary>
+        private void UnregisterUpdateHandlers()
+        {
+            tableAnaliza_ROZRACH.eventUpdate_TYP -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.RD_Analityk.eventUpdate_RD_analityk_P -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Analityka.eventUpdate_Konto_anal_ -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.WN_Nieroz.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.MA_Nieroz.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.WN_Przeter.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.MA_Przeter.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_1.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_2.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_3.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_4.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_5.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_6.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_7.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_8.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Obr_9.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.eventUpdate_Klucz -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.eventUpdate_Czy_pusty_POM -= new System.EventHandler(BindControls);
+            tableAnaliza_ROZRACH.Wazne_do_DNIA.eventUpdate_Data -= new System.EventHandler(BindControls);
+        }
+        
+
+        private void RegisterFields()
+        {
+            reflect = new FieldStack(this, false);
+            tableAnaliza_ROZRACH.RegisterTYP(reflect);
+            tableAnaliza_ROZRACH.RegisterRD_Analityk(reflect);
+            tableAnaliza_ROZRACH.RegisterAnalityka(reflect);
+            tableAnaliza_ROZRACH.RegisterWN_Nieroz(reflect);
+            tableAnaliza_ROZRACH.RegisterMA_Nieroz(reflect);
+            tableAnaliza_ROZRACH.RegisterWN_Przeter(reflect);
+            tableAnaliza_ROZRACH.RegisterMA_Przeter(reflect);
+            tableAnaliza_ROZRACH.RegisterObr(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_1(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_2(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_3(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_4(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_5(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_6(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_7(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_8(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_9(reflect);
+            tableAnaliza_ROZRACH.RegisterKlucz(reflect);
+            tableAnaliza_ROZRACH.RegisterCzy_pusty_POM(reflect);
+            tableAnaliza_ROZRACH.RegisterWazne_do_DNIA(reflect);
+        }
+        
+        
+        private void ResetDirty()
+        {
+  
+            tableAnaliza_ROZRACH.ResetDirty();
+ 
+        }
+        
+        
+        public static Import_Analiza_ROZRACH Provide(iImport_1_89 parentControl)
+        {
+            return new Import_Analiza_ROZRACH(parentControl);
+        }
+        
+        
+        public virtual void TaskFinalize()
+        {
+            // This method does nothing once the task is inactive, so calling it again has no
+            // effect.
+            if (!executionControl.IsActive)
+            {
+                return;
+            }
+           
+            executionControl.IsActive = false;
+        }
+        
+        
+        public virtual void RowInitialize()
+        {
+            // This resets the finalize flag so that RowFinalize reads the next text record.
+            recordInitControl.Visible = false;
+            executionControl.FinalizeRecord = false;
+            
+            ProcessKeys(true);
+        }
+        
+        
+        public virtual void RowContent()
+        {
+            ProcessKeys(true);
+        }
+
+
+        public virtual void RowFinalize()
+        {
+            // The flag limits the read from the text file to once per record. RowInitialize clears
+            // it. Terminate calls this method again after the last row, and the flag stops that
+            // call from reading another record.
+            if (executionControl.FinalizeRecord)
+            {
+                return;
+            }
+            executionControl.FinalizeRecord = true;
+            IOImport_Analiza_ROZRACH.Read(textDataImport_Analiza_ROZRACH_Import_Analiza_ROZRACH);
+            
+            ProcessKeys(true);
+        }
+
+
+        private void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+           
+            tableAnaliza_ROZRACH.SetFields("TYP,RDAnalityk,Analityka,WNNieroz,MANieroz,WNPrzeter,MAPrzeter,Obr,Obr_1,Obr_2,Obr_3,Obr_4,Obr_5,Obr_6,Obr_7,Obr_8,Obr_9,Klucz,CzypustyPOM,WaznedoDNIA");
+            tableAnaliza_ROZRACH.CreateTable();
+          
+            tableAnaliza_ROZRACH.SetWhereFilter("");       
+            // If a custom sort is set, it takes precedence. Otherwise the rows are ordered by the
+            // table's first key.
+            tableAnaliza_ROZRACH.SetOrder(executionControl.IsCustomSort? executionControl.CustomSort: tableAnaliza_ROZRACH.GetKey(1,true));
+ 
+            DataSourcetableAnaliza_ROZRACH = tableAnaliza_ROZRACH.GetSource(); 
+            
+            // If the source is null, InitSource is not called. In that case DataInitialize returns
+            // false when not in create mode, and the import loop ends at once.
+            if (DataSourcetableAnaliza_ROZRACH != null)
+            {                        
+                DataSourcetableAnaliza_ROZRACH.InitSource();
+            }   
+        }
+
+
+        public virtual void Run()
+        {
+            executionControl = new ExecutionControl('C', true, true, true, true);
+           
+            executionControl.Flow = new GUIFlowControl(this.PerformGUI);
+            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
+            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            
+            RegisterUpdateHandlers();
+
+            // The input file path comes from the parent's P_Sciezka, with spaces trimmed. This
+            // requires parent to be set. With the parameterless constructor, parent is null and
+            // this line throws NullReferenceException.
+            IOImport_Analiza_ROZRACH = new TextInputEngine(this, Strings.STrim(parent.P_Sciezka));
+            
+            // The report object must exist before the first RowFinalize, because Read fills it.
+            textDataImport_Analiza_ROZRACH_Import_Analiza_ROZRACH = new Report_Import_Analiza_ROZRACH_Import_Analiza_ROZRACH(this);
+
+            executionControl.ShowDialog(this);
+        }
+
+
+        public virtual void Terminate()
+        {
+            // Close raises OnClosed, which calls Terminate again. This flag makes that nested call
+            // return at once, so the shutdown steps run only once.
+            if (executionControl.IsTerminating)
+            {
+                return;
+            }
+            
+            executionControl.IsTerminating = true;
+            
+            // Any pending record read is finished before the task is marked inactive and the input
+            // file is closed below.
+            RowFinalize();
+            TaskFinalize();
+            executionControl.IsActive = false;
+
+            // The handlers are removed before closing, so field changes made during shutdown do
+            // not rebind controls on a form that is closing.
+            UnregisterUpdateHandlers();
+
+            CloseForm();
+            
+            DataSourcetableAnaliza_ROZRACH = null;
+            tableAnaliza_ROZRACH.ResetIdentity();
+            
+            if (IOImport_Analiza_ROZRACH != null)
+            {
+               IOImport_Analiza_ROZRACH.Close(); 
+            }
+            IOImport_Analiza_ROZRACH = null;
+            textDataImport_Analiza_ROZRACH_Import_Analiza_ROZRACH = null;
+        }
+
+
+        
+        protected override void OnClosed(EventArgs e)
+        {
+            // IsOnClosed is set before Terminate runs, so CloseForm does not call Close on a form
+            // that is already closing.
+            executionControl.IsOnClosed = true;
+            Terminate();
+            Runtime.FocusParent(this);
+            base.OnClosed(e);
+        }
+
+
+        public virtual void CloseForm()
+        {
+            // Close is skipped when the form is hidden or already inside OnClosed. This avoids
+            // closing the form a second time.
+            if (this.Visible && !executionControl.IsOnClosed)
+            {
+                Close();
+            }
+
+        }
+
+
+        private void Import_Analiza_ROZRACH_Click(object sender, System.EventArgs e)
+        {
+            if (executionControl.IsActive)
+            {
+                // While the task is active, a click on the form returns focus to the current
+                // control.
+                executionControl.FocusCurrent();
+            }
+        }
+
+
+        public virtual bool RowLoadData(int RowNumber)
+        {
+            // Key handling stays off while the row loads. BindControls is false during the read so
+            // the controls do not update from half-read fields. ResetDirty runs on both paths, so
+            // values that were just loaded or reset do not count as changes.
+            executionControl.DisableKeys = true;
+            
+            executionControl.BindControls = false;
+            bool noError = DataInitialize(RowNumber);
+            executionControl.CurrentDataRow = RowNumber;
+            bool eof = Files.EOF(this, 0, 1);
+            executionControl.BindControls = true;
+            
+            if (noError && !eof)
+            {
+                BindControls();
+                ResetDirty();
+                executionControl.DisableKeys = false;
+                BindControls();
+                return true;
+            }
+            
+            ResetDirty();
+            executionControl.DisableKeys = false;
+            
+            return false;
+        }
+        
+        
+        private bool DataInitialize(int RowNumber)
+        {
+        
+            // The handlers are removed while every field is read or reset, so the assignments
+            // below do not call BindControls once per field. Every return path registers them
+            // again.
+            UnregisterUpdateHandlers();
+            
+            if (!executionControl.IsCreateMode)
+            {
+                tableAnaliza_ROZRACH.ResetIdentity();
+                
+                if (DataSourcetableAnaliza_ROZRACH == null)
+                {
+                    RegisterUpdateHandlers();
+                    return false;
+                }
+                if (!DataSourcetableAnaliza_ROZRACH.HasRow(RowNumber))
+                {
+                    RegisterUpdateHandlers();
+                    return false;
+                }
+                
+                DataRowView drv = DataSourcetableAnaliza_ROZRACH.ReadRow(RowNumber);
+                
+                tableAnaliza_ROZRACH.ReadIdentity(drv);
+                tableAnaliza_ROZRACH.ReadTYP(drv);
+                tableAnaliza_ROZRACH.ReadRD_Analityk(drv);
+                tableAnaliza_ROZRACH.ReadAnalityka(drv);
+                tableAnaliza_ROZRACH.ReadWN_Nieroz(drv);
+                tableAnaliza_ROZRACH.ReadMA_Nieroz(drv);
+                tableAnaliza_ROZRACH.ReadWN_Przeter(drv);
+                tableAnaliza_ROZRACH.ReadMA_Przeter(drv);
+                tableAnaliza_ROZRACH.ReadObr(drv);
+                tableAnaliza_ROZRACH.ReadObr_1(drv);
+                tableAnaliza_ROZRACH.ReadObr_2(drv);
+                tableAnaliza_ROZRACH.ReadObr_3(drv);
+                tableAnaliza_ROZRACH.ReadObr_4(drv);
+                tableAnaliza_ROZRACH.ReadObr_5(drv);
+                tableAnaliza_ROZRACH.ReadObr_6(drv);
+                tableAnaliza_ROZRACH.ReadObr_7(drv);
+                tableAnaliza_ROZRACH.ReadObr_8(drv);
+                tableAnaliza_ROZRACH.ReadObr_9(drv);
+                tableAnaliza_ROZRACH.ReadKlucz(drv);
+                tableAnaliza_ROZRACH.ReadCzy_pusty_POM(drv);
+                tableAnaliza_ROZRACH.ReadWazne_do_DNIA(drv);
+            }
+            else
+            {
+                // In create mode the record starts without identity; RowFinalize fills every field of the
+                // layout from the text record.
+                tableAnaliza_ROZRACH.ResetIdentity();
+            }            
+            
+            RegisterUpdateHandlers();
+            return true;
+        }
+        
+        
+        /// <summary>
+        /// Takes one key from the buffer and handles it. It returns true only when a next-field
+        /// move was made and the key must not be passed on. Setting keyData to null marks the key
+        /// as used, so the later checks skip it and it is not sent back. The order of the checks is
+        /// the priority order: the main program first, then close, cancel, exit, refresh, the field
+        /// moves, and finally the global handlers.
+        /// </summary>
+        public virtual bool ProcessKeys(bool sendKeyBack)
+        {
+            try
+            {
+                if (!executionControl.CanAcceptKeys(this, recordInitControl))
+                {
+                    Keyboard.KeyClear();
+                    return false;
+                }
+                executionControl.DisableKeys = true;
+                // The buffer is checked before anything is taken from it, so an empty buffer ends
+                // the drain.
+                string keyData = Keyboard.PeekKeyBuffer();
+                if (string.IsNullOrEmpty(keyData))
+                {
+                    return false;
+                }
+                
+                keyData = Keyboard.PoolKeyBuffer();
+                // The main program gets the first chance at every key. If it takes the key, none
+                // of the handlers below see it.
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyData, this))
+                {
+                    keyData = null;
+                }
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventClose))
+                {
+                    Terminate();
+                    keyData = null;
+                }
+
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventCancel))
+                {
+                    // Cancel and refresh both reopen the data source and reload row 0. If no row
+                    // can be loaded, the form terminates.
+                    InitDatabase();
+                    if (RowLoadData(0))
+                    {
+                        BindControls();
+                    }
+                    else
+                    {
+                        Terminate();
+                    }
+                    keyData = null;
+                }
+                
+                if (Keyboard.IsEventKey(keyData,EventDefs.EventExit))
+                {
+                    Terminate();
+                    keyData = null;
+                }
+
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventViewRefresh))
+                {
+                    InitDatabase();
+                    if (RowLoadData(0))
+                    {
+                        BindControls();
+                    }
+                    else
+                    {
+                        Terminate();
+                    }
+                    keyData = null;
+                }
+                
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventPreviousField))
+                {        
+                    if (!Keyboard.AcceptsKey(keyData, ActiveControl))
+                    {
+                        Keyboard.SendShiftTabKey();
+                    }
+                    keyData = null;
+                }
+
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventNextField))
+                {
+                    if (!Keyboard.AcceptsKey(keyData, ActiveControl) && SelectNextControl(this.ActiveControl, true, true, true, true))
+                    {
+                        if (!sendKeyBack)
+                        {
+                            // With sendKeyBack false, as in ProcessCmdKey, this true tells the
+                            // caller that the key was handled, and the recursive drain is skipped
+                            // for this call.
+                            return true;
+                        }
+                    }
+                    keyData = null;
+                }
+                keyData = GlobalEventHandler.HandleGlobalEvents(keyData);
+
+                // A key that no handler used is sent on only when sendKeyBack is true. KeyDown and
+                // ProcessCmdKey pass false, so they never send a key on.
+                if (sendKeyBack && keyData != null)
+                {
+                    Keyboard.SendKeys(keyData);
+                }
+            }
+            finally
+            {
+                executionControl.DisableKeys = false;
+            }
+            // Each call handles at most one buffered key, so calling itself again drains the rest
+            // of the buffer. The recursion stops only through the early returns above: when keys
+            // cannot be accepted, when the buffer is empty, or when a next-field move succeeds
+            // with sendKeyBack false. Every key adds one level of call depth. DisableKeys is
+            // already false here because the finally block has run.
+            ProcessKeys(sendKeyBack);
+            return false;
+        }
+        
+        
+        private void InitializeForm()
+        {
+            FormStack.Stack.Add(executionControl);
+            InitDatabase();
+            // The loop stops when RowLoadData reports a missing row, a null source, or end of
+            // data. For each row, the text record is read in RowFinalize before the table is
+            // written.
+            for (int k = 0; RowLoadData(k); k++)
+            {
+                RowInitialize();
+                RowContent();
+                RowFinalize();
+                // The three modes are checked separately, not as alternatives. Each mode that is
+                // set writes the record with its own call.
+                if (executionControl.IsCreateMode)
+                {
+                    tableAnaliza_ROZRACH.Insert();
+                }
+                if (executionControl.IsUpdateMode)
+                {
+                    tableAnaliza_ROZRACH.Update();
+                }
+                if (executionControl.IsDeleteMode)
+                {
+                    tableAnaliza_ROZRACH.Delete();
+                }
+                executionControl.ApplicationEvents();
+            }
+            Terminate();
+            FormStack.Stack.Remove(executionControl);
+
+            if (IOImport_Analiza_ROZRACH != null)
+            {
+                IOImport_Analiza_ROZRACH.Close(); 
+            }
+            IOImport_Analiza_ROZRACH = null;
+            textDataImport_Analiza_ROZRACH_Import_Analiza_ROZRACH = null;
+            executionControl.IsActive = false;
+            if (this.Visible)
+            {
+                Close();
+            }
+        }
+
+
+        private void Import_Analiza_ROZRACH_Shown(object sender, System.EventArgs e)
+        {
+        }
+
+
+        public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
+        {
+            // When focus reaches recordFinalizeControl (tab index 47), the focus wraps to the
+            // start. The inner call uses tab index 0, which is not 47, so it returns without
+            // recursing further.
+            if (tabIndex == recordFinalizeControl.TabIndex)
+            {
+                PerformGUI(0, true, true);
+                SelectNextControl(this, true, true, true, true);
+            }
+            return true;
+        }
+
+
+        private void Import_Analiza_ROZRACH_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            // The key is queued and handled at once. With sendKeyBack false, a key that no handler
+            // uses is not sent again.
+            Keyboard.KeyPut(e.KeyData);
+            ProcessKeys(false);
+        }
+
+
+        public virtual void BindControls(object sender, System.EventArgs e)
+        {
+            BindControls();
+        }
+
+
+        private void BindControls()
+        {
+            // executionControl is null until Run creates it. Update events can reach this method
+            // before then.
+            if (executionControl == null || !executionControl.BindControls)
+            {
+                return;
+            }
+
+
+            //Get iteration counter.
+            Decimal Empty_Name =  (Decimal) Runtime.IterCount(this, 0)  ;
+            
+            //Field "Empty_Name".
+            EditEmpty_Name.SetValueIfDifferent(Empty_Name);
+
+
+            Runtime.UpdateActiveControl(this);        
+        }
+        
+    
+        private void EditEmpty_Name_Enter(object sender, System.EventArgs e)
+        {
+            executionControl.CurrentControl = (Control)sender;
+            if (executionControl.HasControlChanged())
+            {
+                // The status message is cleared only when focus actually moves to a different
+                // control.
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
+            }
+        }
+
+
+        private void EditEmpty_Name_Validated(object sender, System.EventArgs e)
+        {
+            executionControl.PreviousControl = EditEmpty_Name;
+            executionControl.CurrentControl = ActiveControl;
+            executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
+        }
+
+
+        private void recordInitControl_Validated(object sender, System.EventArgs e)
+        {
+            // The flow runs only when focus arrives from a different control. Repeated validation
+            // of the same control does not run it again.
+            if (!(executionControl.PreviousControl == sender))
+            {
+                executionControl.PreviousControl = (Control)sender;
+                executionControl.CurrentControl = ActiveControl;
+                
+                executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
+            }
+        }
+
+        
+        private void recordFinalizeControl_Enter(object sender, System.EventArgs e)
+        {
+        }
+        
+        
+        protected override bool ProcessCmdKey(ref Message msg,Keys keyData)
+        {
+            // These keys go straight to the default handling without entering the key buffer.
+            if (Keyboard.IgnoreNextKey(keyData))
+            {
+                return base.ProcessCmdKey(ref msg,keyData);
+            }
+            
+            Keyboard.KeyPress(keyData);
+            
+            // If ProcessKeys returns true, the default Windows Forms handling for this key is
+            // suppressed.
+            if (ProcessKeys(false))
+            {
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg,keyData);
+        }
+
+
+        protected override void Dispose( bool disposing )
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+
+        #region Windows Form Designer generated code
+
+        // <summary>
+        // Required method for Designer support - do not modify
+        // the contents of this method with the code editor.
+        // </summary>
+        private void InitializeComponent() {
+            EditEmpty_Name = new KMPRuntime.UI.NumberEditor();
+            LabelMelmero = new KMPRuntime.UI.WideLabel();
+            recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+            recordInitControl = new KMPRuntime.UI.CursorParkControl();
+            this.SuspendLayout();
+            // 
+            // EditEmpty_Name
+            // 
+            this.EditEmpty_Name.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EditEmpty_Name.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.EditEmpty_Name.Enabled = false;
+            this.EditEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.EditEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EditEmpty_Name.Location = new System.Drawing.Point(75, 26);
+            this.EditEmpty_Name.Maximum = new decimal(new int[] {
+                                                                    1410065407,
+                                                                    2,
+                                                                    0,
+                                                                    0});
+            this.EditEmpty_Name.Minimum = new decimal(new int[] {
+                                                                    0,
+                                                                    0,
+                                                                    0,
+                                                                    0});
+            this.EditEmpty_Name.Name = "EditEmpty_Name";
+            this.EditEmpty_Name.ReadOnly = true;
+            this.EditEmpty_Name.Size = new System.Drawing.Size(96, 16);
+            this.EditEmpty_Name.TabStop = false;
+            this.EditEmpty_Name.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.EditEmpty_Name.Enter += new System.EventHandler(this.EditEmpty_Name_Enter);
+            this.EditEmpty_Name.Validated += new System.EventHandler(this.EditEmpty_Name_Validated);
+            // 
+            // LabelMelmero
+            // 
+            this.LabelMelmero.AllowBreak = true;
+            this.LabelMelmero.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelMelmero.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.LabelMelmero.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelMelmero.Location = new System.Drawing.Point(25, 26);
+            this.LabelMelmero.Name = "LabelMelmero";
+            this.LabelMelmero.Size = new System.Drawing.Size(42, 13);
+            this.LabelMelmero.TabIndex = 0;
+            this.LabelMelmero.TabStop = false;
+            this.LabelMelmero.Text = "Melmero:";
+            // 
+            // recordFinalizeControl
+            // 
+            this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordFinalizeControl.Name = "recordFinalizeControl";
+            this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+            this.recordFinalizeControl.TabIndex = 47;
+            this.recordFinalizeControl.Enter += new System.EventHandler(this.recordFinalizeControl_Enter);
+            // 
+            // recordInitControl
+            // 
+            this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordInitControl.Name = "recordInitControl";
+            this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+            this.recordInitControl.TabIndex = 0;
+            // 
+            // Import_Analiza_ROZRACH
+            // 
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.ClientSize = new System.Drawing.Size(200, 68);
+            this.Controls.Add(this.LabelMelmero);
+            this.Controls.Add(this.EditEmpty_Name);
+            this.Controls.Add(this.recordFinalizeControl);
+            this.Controls.Add(this.recordInitControl);
+            this.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+            this.KeyPreview = true;
+            this.Location = new System.Drawing.Point(0, 0);
+            this.MinimumSize = new System.Drawing.Size(1, 1);
+            this.Name = "Import_Analiza_ROZRACH";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = "Import - Analiza_ROZRACH";
+            this.Click += new System.EventHandler(this.Import_Analiza_ROZRACH_Click);
+            this.Shown += new System.EventHandler(this.Import_Analiza_ROZRACH_Shown);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+        
+        public KMPRuntime.UI.WideLabel LabelMelmero;
+        public KMPRuntime.UI.CursorParkControl recordInitControl;
+        public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
+        /// <summary>
+        /// The designer sets this editor's range from 0 to 9,999,999,999. That upper bound is the
+        /// decimal built from 1410065407 and 2, which is 2 × 4,294,967,296 + 1,410,065,407. The
+        /// editor shows the record counter and cannot be edited.
+        /// </summary>
+        public KMPRuntime.UI.NumberEditor EditEmpty_Name;
+        #endregion
+
+    }
+}

@@ -1,0 +1,824 @@
+// Written from its caller (iImport_1_89) on the model of iImport_251_294/Import_Ostcena.cs (the same import step for another table), for LannoDex.TableSter_DRUK, every registered field; its layout Report_Import_Ster_DRUK_Import_Ster_DRUK (written beside it from Export_Ster_DRUK) fills the record.
+using System;
+using System.Data;
+using System.Drawing;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using KMPRuntime.Lang;
+using KMPRuntime.Flow;
+using KMPRuntime.Report;
+using KMPRuntime.Database;
+using KMPRuntime.Attribute;
+using KMPRuntime;
+
+using LannoDex;
+
+
+namespace EMat.iImport_1_89
+{
+    /// <summary>
+    /// This form imports Ster_DRUK records from a text file into the table. It shows only the
+    /// running record counter and closes when the loop ends.
+    /// </summary>
+    public class Import_Ster_DRUK : Form
+    {
+        public TableSter_DRUK tableSter_DRUK = new TableSter_DRUK();
+        public ExecutionControl executionControl;
+        public FieldStack reflect;
+        public TextInputEngine IOImport_Ster_DRUK;
+        [ParentProgram(false, true)]
+        public iImport_1_89 parent;
+        public DataEngine DataSourcetableSter_DRUK;
+        private Report_Import_Ster_DRUK_Import_Ster_DRUK textDataImport_Ster_DRUK_Import_Ster_DRUK;
+        
+        private System.ComponentModel.IContainer components;
+
+
+        /// <summary>
+        /// This constructor leaves parent null. Run needs parent, so Run cannot be used with a form
+        /// built this way.
+        /// </summary>
+        public Import_Ster_DRUK()
+        {
+            InitializeComponent();
+            RegisterFields();
+        }
+        
+        
+        public Import_Ster_DRUK(iImport_1_89 parentControl)
+        {
+            InitializeComponent();
+          
+            parent = parentControl;
+            RegisterFields();
+        }
+
+
+        private void RegisterUpdateHandlers()
+        {
+            tableSter_DRUK.eventUpdate_Program += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Typ += new System.EventHandler(BindControls);
+            tableSter_DRUK.Symbol.eventUpdate_WZD_Symbol_wzoru += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Opis += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Wyliczona_SZEROKOSC += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Czy_blok_modyfikacji += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Lp_dokumentu += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Czy_raport += new System.EventHandler(BindControls);
+            tableSter_DRUK.Symbol_kopii.eventUpdate_WZD_Symbol_wzoru += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Ilosc_kopii += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Ilosc_spacji += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Znak_rozdzielajacy += new System.EventHandler(BindControls);
+            tableSter_DRUK.Obroty.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableSter_DRUK.Obroty_1.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableSter_DRUK.Obroty_2.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableSter_DRUK.Obroty_3.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableSter_DRUK.Obroty_4.eventUpdate_Obroty += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_1 += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_2 += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_3 += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_4 += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_5 += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_6 += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_7 += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_8 += new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_9 += new System.EventHandler(BindControls);
+        }
+        
+        
+        /// <summary>
+        /// This list must match RegisterUpdateHandlers one for one. DataInitialize removes and
+        /// re-adds the handlers for every row, so an event missing here would gain one more
+        /// BindControls handler on each row. Removing with a new delegate still works, because
+        /// delegates with the same target and method compare equal.
+        /// </summary>
+        private void UnregisterUpdateHandlers()
+        {
+            tableSter_DRUK.eventUpdate_Program -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Typ -= new System.EventHandler(BindControls);
+            tableSter_DRUK.Symbol.eventUpdate_WZD_Symbol_wzoru -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Opis -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Wyliczona_SZEROKOSC -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Czy_blok_modyfikacji -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Lp_dokumentu -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Czy_raport -= new System.EventHandler(BindControls);
+            tableSter_DRUK.Symbol_kopii.eventUpdate_WZD_Symbol_wzoru -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Ilosc_kopii -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Ilosc_spacji -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Znak_rozdzielajacy -= new System.EventHandler(BindControls);
+            tableSter_DRUK.Obroty.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableSter_DRUK.Obroty_1.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableSter_DRUK.Obroty_2.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableSter_DRUK.Obroty_3.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableSter_DRUK.Obroty_4.eventUpdate_Obroty -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_1 -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_2 -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_3 -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_4 -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_5 -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_6 -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_7 -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_8 -= new System.EventHandler(BindControls);
+            tableSter_DRUK.eventUpdate_Empty_Name_9 -= new System.EventHandler(BindControls);
+        }
+        
+
+        private void RegisterFields()
+        {
+            reflect = new FieldStack(this, false);
+            tableSter_DRUK.RegisterProgram(reflect);
+            tableSter_DRUK.RegisterTyp(reflect);
+            tableSter_DRUK.RegisterSymbol(reflect);
+            tableSter_DRUK.RegisterOpis(reflect);
+            tableSter_DRUK.RegisterWyliczona_SZEROKOSC(reflect);
+            tableSter_DRUK.RegisterCzy_blok_modyfikacji(reflect);
+            tableSter_DRUK.RegisterLp_dokumentu(reflect);
+            tableSter_DRUK.RegisterCzy_raport(reflect);
+            tableSter_DRUK.RegisterSymbol_kopii(reflect);
+            tableSter_DRUK.RegisterIlosc_kopii(reflect);
+            tableSter_DRUK.RegisterIlosc_spacji(reflect);
+            tableSter_DRUK.RegisterZnak_rozdzielajacy(reflect);
+            tableSter_DRUK.RegisterObroty(reflect);
+            tableSter_DRUK.RegisterObroty_1(reflect);
+            tableSter_DRUK.RegisterObroty_2(reflect);
+            tableSter_DRUK.RegisterObroty_3(reflect);
+            tableSter_DRUK.RegisterObroty_4(reflect);
+            tableSter_DRUK.RegisterEmpty_Name(reflect);
+            tableSter_DRUK.RegisterEmpty_Name_1(reflect);
+            tableSter_DRUK.RegisterEmpty_Name_2(reflect);
+            tableSter_DRUK.RegisterEmpty_Name_3(reflect);
+            tableSter_DRUK.RegisterEmpty_Name_4(reflect);
+            tableSter_DRUK.RegisterEmpty_Name_5(reflect);
+            tableSter_DRUK.RegisterEmpty_Name_6(reflect);
+            tableSter_DRUK.RegisterEmpty_Name_7(reflect);
+            tableSter_DRUK.RegisterEmpty_Name_8(reflect);
+            tableSter_DRUK.RegisterEmpty_Name_9(reflect);
+        }
+        
+        
+        private void ResetDirty()
+        {
+  
+            tableSter_DRUK.ResetDirty();
+ 
+        }
+        
+        
+        public static Import_Ster_DRUK Provide(iImport_1_89 parentControl)
+        {
+            return new Import_Ster_DRUK(parentControl);
+        }
+        
+        
+        public virtual void TaskFinalize()
+        {
+            // This method does nothing once the task is inactive, so calling it again has no
+            // effect.
+            if (!executionControl.IsActive)
+            {
+                return;
+            }
+           
+            executionControl.IsActive = false;
+        }
+        
+        
+        public virtual void RowInitialize()
+        {
+            // This resets the finalize flag so that RowFinalize reads the next text record.
+            recordInitControl.Visible = false;
+            executionControl.FinalizeRecord = false;
+            
+            ProcessKeys(true);
+        }
+        
+        
+        public virtual void RowContent()
+        {
+            ProcessKeys(true);
+        }
+
+
+        public virtual void RowFinalize()
+        {
+            // The flag limits the read from the text file to once per record. RowInitialize clears
+            // it. Terminate calls this method again after the last row, and the flag stops that
+            // call from reading another record.
+            if (executionControl.FinalizeRecord)
+            {
+                return;
+            }
+            executionControl.FinalizeRecord = true;
+            IOImport_Ster_DRUK.Read(textDataImport_Ster_DRUK_Import_Ster_DRUK);
+            
+            ProcessKeys(true);
+        }
+
+
+        private void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+           
+            tableSter_DRUK.SetFields("Program,Typ,Symbol,Opis,WyliczonaSZEROKOSC,Czyblokmodyfikacji,Lpdokumentu,Czyraport,Symbolkopii,Ilosckopii,Iloscspacji,Znakrozdzielajacy,Obroty,Obroty_1,Obroty_2,Obroty_3,Obroty_4,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9");
+            tableSter_DRUK.CreateTable();
+          
+            tableSter_DRUK.SetWhereFilter("");       
+            // If a custom sort is set, it takes precedence. Otherwise the rows are ordered by the
+            // table's first key.
+            tableSter_DRUK.SetOrder(executionControl.IsCustomSort? executionControl.CustomSort: tableSter_DRUK.GetKey(1,true));
+ 
+            DataSourcetableSter_DRUK = tableSter_DRUK.GetSource(); 
+            
+            // If the source is null, InitSource is not called. In that case DataInitialize returns
+            // false when not in create mode, and the import loop ends at once.
+            if (DataSourcetableSter_DRUK != null)
+            {                        
+                DataSourcetableSter_DRUK.InitSource();
+            }   
+        }
+
+
+        public virtual void Run()
+        {
+            executionControl = new ExecutionControl('C', true, true, true, true);
+           
+            executionControl.Flow = new GUIFlowControl(this.PerformGUI);
+            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
+            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            
+            RegisterUpdateHandlers();
+
+            // The input file path comes from the parent's P_Sciezka, with spaces trimmed. This
+            // requires parent to be set. With the parameterless constructor, parent is null and
+            // this line throws NullReferenceException.
+            IOImport_Ster_DRUK = new TextInputEngine(this, Strings.STrim(parent.P_Sciezka));
+            
+            // The report object must exist before the first RowFinalize, because Read fills it.
+            textDataImport_Ster_DRUK_Import_Ster_DRUK = new Report_Import_Ster_DRUK_Import_Ster_DRUK(this);
+
+            executionControl.ShowDialog(this);
+        }
+
+
+        public virtual void Terminate()
+        {
+            // Close raises OnClosed, which calls Terminate again. This flag makes that nested call
+            // return at once, so the shutdown steps run only once.
+            if (executionControl.IsTerminating)
+            {
+                return;
+            }
+            
+            executionControl.IsTerminating = true;
+            
+            // Any pending record read is finished before the task is marked inactive and the input
+            // file is closed below.
+            RowFinalize();
+            TaskFinalize();
+            executionControl.IsActive = false;
+
+            // The handlers are removed before closing, so field changes made during shutdown do
+            // not rebind controls on a form that is closing.
+            UnregisterUpdateHandlers();
+
+            CloseForm();
+            
+            DataSourcetableSter_DRUK = null;
+            tableSter_DRUK.ResetIdentity();
+            
+            if (IOImport_Ster_DRUK != null)
+            {
+               IOImport_Ster_DRUK.Close(); 
+            }
+            IOImport_Ster_DRUK = null;
+            textDataImport_Ster_DRUK_Import_Ster_DRUK = null;
+        }
+
+
+        
+        protected override void OnClosed(EventArgs e)
+        {
+            // IsOnClosed is set before Terminate runs, so CloseForm does not call Close on a form
+            // that is already closing.
+            executionControl.IsOnClosed = true;
+            Terminate();
+            Runtime.FocusParent(this);
+            base.OnClosed(e);
+        }
+
+
+        public virtual void CloseForm()
+        {
+            // Close is skipped when the form is hidden or already inside OnClosed. This avoids
+            // closing the form a second time.
+            if (this.Visible && !executionControl.IsOnClosed)
+            {
+                Close();
+            }
+
+        }
+
+
+        private void Import_Ster_DRUK_Click(object sender, System.EventArgs e)
+        {
+            if (executionControl.IsActive)
+            {
+                // While the task is active, a click on the form returns focus to the current
+                // control.
+                executionControl.FocusCurrent();
+            }
+        }
+
+
+        public virtual bool RowLoadData(int RowNumber)
+        {
+            // Key handling stays off while the row loads. BindControls is false during the read so
+            // the controls do not update from half-read fields. ResetDirty runs on both paths, so
+            // values that were just loaded or reset do not count as changes.
+            executionControl.DisableKeys = true;
+            
+            executionControl.BindControls = false;
+            bool noError = DataInitialize(RowNumber);
+            executionControl.CurrentDataRow = RowNumber;
+            bool eof = Files.EOF(this, 0, 1);
+            executionControl.BindControls = true;
+            
+            if (noError && !eof)
+            {
+                BindControls();
+                ResetDirty();
+                executionControl.DisableKeys = false;
+                BindControls();
+                return true;
+            }
+            
+            ResetDirty();
+            executionControl.DisableKeys = false;
+            
+            return false;
+        }
+        
+        
+        private bool DataInitialize(int RowNumber)
+        {
+        
+            // The handlers are removed while every field is read or reset, so the assignments
+            // below do not call BindControls once per field. Every return path registers them
+            // again.
+            UnregisterUpdateHandlers();
+            
+            if (!executionControl.IsCreateMode)
+            {
+                tableSter_DRUK.ResetIdentity();
+                
+                if (DataSourcetableSter_DRUK == null)
+                {
+                    RegisterUpdateHandlers();
+                    return false;
+                }
+                if (!DataSourcetableSter_DRUK.HasRow(RowNumber))
+                {
+                    RegisterUpdateHandlers();
+                    return false;
+                }
+                
+                DataRowView drv = DataSourcetableSter_DRUK.ReadRow(RowNumber);
+                
+                tableSter_DRUK.ReadIdentity(drv);
+                tableSter_DRUK.ReadProgram(drv);
+                tableSter_DRUK.ReadTyp(drv);
+                tableSter_DRUK.ReadSymbol(drv);
+                tableSter_DRUK.ReadOpis(drv);
+                tableSter_DRUK.ReadWyliczona_SZEROKOSC(drv);
+                tableSter_DRUK.ReadCzy_blok_modyfikacji(drv);
+                tableSter_DRUK.ReadLp_dokumentu(drv);
+                tableSter_DRUK.ReadCzy_raport(drv);
+                tableSter_DRUK.ReadSymbol_kopii(drv);
+                tableSter_DRUK.ReadIlosc_kopii(drv);
+                tableSter_DRUK.ReadIlosc_spacji(drv);
+                tableSter_DRUK.ReadZnak_rozdzielajacy(drv);
+                tableSter_DRUK.ReadObroty(drv);
+                tableSter_DRUK.ReadObroty_1(drv);
+                tableSter_DRUK.ReadObroty_2(drv);
+                tableSter_DRUK.ReadObroty_3(drv);
+                tableSter_DRUK.ReadObroty_4(drv);
+                tableSter_DRUK.ReadEmpty_Name(drv);
+                tableSter_DRUK.ReadEmpty_Name_1(drv);
+                tableSter_DRUK.ReadEmpty_Name_2(drv);
+                tableSter_DRUK.ReadEmpty_Name_3(drv);
+                tableSter_DRUK.ReadEmpty_Name_4(drv);
+                tableSter_DRUK.ReadEmpty_Name_5(drv);
+                tableSter_DRUK.ReadEmpty_Name_6(drv);
+                tableSter_DRUK.ReadEmpty_Name_7(drv);
+                tableSter_DRUK.ReadEmpty_Name_8(drv);
+                tableSter_DRUK.ReadEmpty_Name_9(drv);
+            }
+            else
+            {
+                // In create mode the record starts without identity; RowFinalize fills every field of the
+                // layout from the text record.
+                tableSter_DRUK.ResetIdentity();
+            }            
+            
+            RegisterUpdateHandlers();
+            return true;
+        }
+        
+        
+        /// <summary>
+        /// Takes one key from the buffer and handles it. It returns true only when a next-field
+        /// move was made and the key must not be passed on. Setting keyData to null marks the key
+        /// as used, so the later checks skip it and it is not sent back. The order of the checks is
+        /// the priority order: the main program first, then close, cancel, exit, refresh, the field
+        /// moves, and finally the global handlers.
+        /// </summary>
+        public virtual bool ProcessKeys(bool sendKeyBack)
+        {
+            try
+            {
+                if (!executionControl.CanAcceptKeys(this, recordInitControl))
+                {
+                    Keyboard.KeyClear();
+                    return false;
+                }
+                executionControl.DisableKeys = true;
+                // The buffer is checked before anything is taken from it, so an empty buffer ends
+                // the drain.
+                string keyData = Keyboard.PeekKeyBuffer();
+                if (string.IsNullOrEmpty(keyData))
+                {
+                    return false;
+                }
+                
+                keyData = Keyboard.PoolKeyBuffer();
+                // The main program gets the first chance at every key. If it takes the key, none
+                // of the handlers below see it.
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(keyData, this))
+                {
+                    keyData = null;
+                }
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventClose))
+                {
+                    Terminate();
+                    keyData = null;
+                }
+
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventCancel))
+                {
+                    // Cancel and refresh both reopen the data source and reload row 0. If no row
+                    // can be loaded, the form terminates.
+                    InitDatabase();
+                    if (RowLoadData(0))
+                    {
+                        BindControls();
+                    }
+                    else
+                    {
+                        Terminate();
+                    }
+                    keyData = null;
+                }
+                
+                if (Keyboard.IsEventKey(keyData,EventDefs.EventExit))
+                {
+                    Terminate();
+                    keyData = null;
+                }
+
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventViewRefresh))
+                {
+                    InitDatabase();
+                    if (RowLoadData(0))
+                    {
+                        BindControls();
+                    }
+                    else
+                    {
+                        Terminate();
+                    }
+                    keyData = null;
+                }
+                
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventPreviousField))
+                {        
+                    if (!Keyboard.AcceptsKey(keyData, ActiveControl))
+                    {
+                        Keyboard.SendShiftTabKey();
+                    }
+                    keyData = null;
+                }
+
+                if (Keyboard.IsEventKey(keyData, EventDefs.EventNextField))
+                {
+                    if (!Keyboard.AcceptsKey(keyData, ActiveControl) && SelectNextControl(this.ActiveControl, true, true, true, true))
+                    {
+                        if (!sendKeyBack)
+                        {
+                            // With sendKeyBack false, as in ProcessCmdKey, this true tells the
+                            // caller that the key was handled, and the recursive drain is skipped
+                            // for this call.
+                            return true;
+                        }
+                    }
+                    keyData = null;
+                }
+                keyData = GlobalEventHandler.HandleGlobalEvents(keyData);
+
+                // A key that no handler used is sent on only when sendKeyBack is true. KeyDown and
+                // ProcessCmdKey pass false, so they never send a key on.
+                if (sendKeyBack && keyData != null)
+                {
+                    Keyboard.SendKeys(keyData);
+                }
+            }
+            finally
+            {
+                executionControl.DisableKeys = false;
+            }
+            // Each call handles at most one buffered key, so calling itself again drains the rest
+            // of the buffer. The recursion stops only through the early returns above: when keys
+            // cannot be accepted, when the buffer is empty, or when a next-field move succeeds
+            // with sendKeyBack false. Every key adds one level of call depth. DisableKeys is
+            // already false here because the finally block has run.
+            ProcessKeys(sendKeyBack);
+            return false;
+        }
+        
+        
+        private void InitializeForm()
+        {
+            FormStack.Stack.Add(executionControl);
+            InitDatabase();
+            // The loop stops when RowLoadData reports a missing row, a null source, or end of
+            // data. For each row, the text record is read in RowFinalize before the table is
+            // written.
+            for (int k = 0; RowLoadData(k); k++)
+            {
+                RowInitialize();
+                RowContent();
+                RowFinalize();
+                // The three modes are checked separately, not as alternatives. Each mode that is
+                // set writes the record with its own call.
+                if (executionControl.IsCreateMode)
+                {
+                    tableSter_DRUK.Insert();
+                }
+                if (executionControl.IsUpdateMode)
+                {
+                    tableSter_DRUK.Update();
+                }
+                if (executionControl.IsDeleteMode)
+                {
+                    tableSter_DRUK.Delete();
+                }
+                executionControl.ApplicationEvents();
+            }
+            Terminate();
+            FormStack.Stack.Remove(executionControl);
+
+            if (IOImport_Ster_DRUK != null)
+            {
+                IOImport_Ster_DRUK.Close(); 
+            }
+            IOImport_Ster_DRUK = null;
+            textDataImport_Ster_DRUK_Import_Ster_DRUK = null;
+            executionControl.IsActive = false;
+            if (this.Visible)
+            {
+                Close();
+            }
+        }
+
+
+        private void Import_Ster_DRUK_Shown(object sender, System.EventArgs e)
+        {
+        }
+
+
+        public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
+        {
+            // When focus reaches recordFinalizeControl (tab index 47), the focus wraps to the
+            // start. The inner call uses tab index 0, which is not 47, so it returns without
+            // recursing further.
+            if (tabIndex == recordFinalizeControl.TabIndex)
+            {
+                PerformGUI(0, true, true);
+                SelectNextControl(this, true, true, true, true);
+            }
+            return true;
+        }
+
+
+        private void Import_Ster_DRUK_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            // The key is queued and handled at once. With sendKeyBack false, a key that no handler
+            // uses is not sent again.
+            Keyboard.KeyPut(e.KeyData);
+            ProcessKeys(false);
+        }
+
+
+        public virtual void BindControls(object sender, System.EventArgs e)
+        {
+            BindControls();
+        }
+
+
+        private void BindControls()
+        {
+            // executionControl is null until Run creates it. Update events can reach this method
+            // before then.
+            if (executionControl == null || !executionControl.BindControls)
+            {
+                return;
+            }
+
+
+            //Get iteration counter.
+            Decimal Empty_Name =  (Decimal) Runtime.IterCount(this, 0)  ;
+            
+            //Field "Empty_Name".
+            EditEmpty_Name.SetValueIfDifferent(Empty_Name);
+
+
+            Runtime.UpdateActiveControl(this);        
+        }
+        
+    
+        private void EditEmpty_Name_Enter(object sender, System.EventArgs e)
+        {
+            executionControl.CurrentControl = (Control)sender;
+            if (executionControl.HasControlChanged())
+            {
+                // The status message is cleared only when focus actually moves to a different
+                // control.
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
+            }
+        }
+
+
+        private void EditEmpty_Name_Validated(object sender, System.EventArgs e)
+        {
+            executionControl.PreviousControl = EditEmpty_Name;
+            executionControl.CurrentControl = ActiveControl;
+            executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
+        }
+
+
+        private void recordInitControl_Validated(object sender, System.EventArgs e)
+        {
+            // The flow runs only when focus arrives from a different control. Repeated validation
+            // of the same control does not run it again.
+            if (!(executionControl.PreviousControl == sender))
+            {
+                executionControl.PreviousControl = (Control)sender;
+                executionControl.CurrentControl = ActiveControl;
+                
+                executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
+            }
+        }
+
+        
+        private void recordFinalizeControl_Enter(object sender, System.EventArgs e)
+        {
+        }
+        
+        
+        protected override bool ProcessCmdKey(ref Message msg,Keys keyData)
+        {
+            // These keys go straight to the default handling without entering the key buffer.
+            if (Keyboard.IgnoreNextKey(keyData))
+            {
+                return base.ProcessCmdKey(ref msg,keyData);
+            }
+            
+            Keyboard.KeyPress(keyData);
+            
+            // If ProcessKeys returns true, the default Windows Forms handling for this key is
+            // suppressed.
+            if (ProcessKeys(false))
+            {
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg,keyData);
+        }
+
+
+        protected override void Dispose( bool disposing )
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+
+        #region Windows Form Designer generated code
+
+        // <summary>
+        // Required method for Designer support - do not modify
+        // the contents of this method with the code editor.
+        // </summary>
+        private void InitializeComponent() {
+            EditEmpty_Name = new KMPRuntime.UI.NumberEditor();
+            LabelMelmero = new KMPRuntime.UI.WideLabel();
+            recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+            recordInitControl = new KMPRuntime.UI.CursorParkControl();
+            this.SuspendLayout();
+            // 
+            // EditEmpty_Name
+            // 
+            this.EditEmpty_Name.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.EditEmpty_Name.Border3DStyle = System.Windows.Forms.Border3DStyle.SunkenOuter;
+            this.EditEmpty_Name.Enabled = false;
+            this.EditEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.EditEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.EditEmpty_Name.Location = new System.Drawing.Point(75, 26);
+            this.EditEmpty_Name.Maximum = new decimal(new int[] {
+                                                                    1410065407,
+                                                                    2,
+                                                                    0,
+                                                                    0});
+            this.EditEmpty_Name.Minimum = new decimal(new int[] {
+                                                                    0,
+                                                                    0,
+                                                                    0,
+                                                                    0});
+            this.EditEmpty_Name.Name = "EditEmpty_Name";
+            this.EditEmpty_Name.ReadOnly = true;
+            this.EditEmpty_Name.Size = new System.Drawing.Size(96, 16);
+            this.EditEmpty_Name.TabStop = false;
+            this.EditEmpty_Name.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.EditEmpty_Name.Enter += new System.EventHandler(this.EditEmpty_Name_Enter);
+            this.EditEmpty_Name.Validated += new System.EventHandler(this.EditEmpty_Name_Validated);
+            // 
+            // LabelMelmero
+            // 
+            this.LabelMelmero.AllowBreak = true;
+            this.LabelMelmero.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.LabelMelmero.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+            this.LabelMelmero.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.LabelMelmero.Location = new System.Drawing.Point(25, 26);
+            this.LabelMelmero.Name = "LabelMelmero";
+            this.LabelMelmero.Size = new System.Drawing.Size(42, 13);
+            this.LabelMelmero.TabIndex = 0;
+            this.LabelMelmero.TabStop = false;
+            this.LabelMelmero.Text = "Melmero:";
+            // 
+            // recordFinalizeControl
+            // 
+            this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordFinalizeControl.Name = "recordFinalizeControl";
+            this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+            this.recordFinalizeControl.TabIndex = 47;
+            this.recordFinalizeControl.Enter += new System.EventHandler(this.recordFinalizeControl_Enter);
+            // 
+            // recordInitControl
+            // 
+            this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordInitControl.Name = "recordInitControl";
+            this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+            this.recordInitControl.TabIndex = 0;
+            // 
+            // Import_Ster_DRUK
+            // 
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.ClientSize = new System.Drawing.Size(200, 68);
+            this.Controls.Add(this.LabelMelmero);
+            this.Controls.Add(this.EditEmpty_Name);
+            this.Controls.Add(this.recordFinalizeControl);
+            this.Controls.Add(this.recordInitControl);
+            this.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+            this.KeyPreview = true;
+            this.Location = new System.Drawing.Point(0, 0);
+            this.MinimumSize = new System.Drawing.Size(1, 1);
+            this.Name = "Import_Ster_DRUK";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = "Import - Ster_DRUK";
+            this.Click += new System.EventHandler(this.Import_Ster_DRUK_Click);
+            this.Shown += new System.EventHandler(this.Import_Ster_DRUK_Shown);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+        
+        public KMPRuntime.UI.WideLabel LabelMelmero;
+        public KMPRuntime.UI.CursorParkControl recordInitControl;
+        public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
+        /// <summary>
+        /// The designer sets this editor's range from 0 to 9,999,999,999. That upper bound is the
+        /// decimal built from 1410065407 and 2, which is 2 × 4,294,967,296 + 1,410,065,407. The
+        /// editor shows the record counter and cannot be edited.
+        /// </summary>
+        public KMPRuntime.UI.NumberEditor EditEmpty_Name;
+        #endregion
+
+    }
+}
