@@ -37,7 +37,6 @@ namespace EMat.PlusPlan_kont_PR
 
 		public DataEngine DataSourceviewMagicTPK = null;
 
-		public TPK TaskTPK;
 
 		public IiInfo_roczne_PROC ProgiInfo_roczne_PROC;
 
@@ -250,16 +249,6 @@ namespace EMat.PlusPlan_kont_PR
 				this.ProgiInfo_roczne_PROC.Run("TPK", this.Z_Nazwa.NZ_konta + this.parent.parent.viewMagicTPK.RdKonta + this.parent.parent.viewMagicTPK.TpKonta + this.parent.parent.viewMagicTPK.RodzAnal + (this.Z_Czynne ? "T" : "N") + (this.parent.parent.viewMagicTPK.Rozrach ? "T" : "N"), this.viewMagicTPK.NzKonta + this.parent.parent.viewMagicTPK.RdKonta + this.parent.parent.viewMagicTPK.TpKonta + this.parent.parent.viewMagicTPK.RodzAnal + (this.viewMagicTPK.Czynne ? "T" : "N") + (this.parent.parent.viewMagicTPK.Rozrach ? "T" : "N"), Language.Str(this.viewMagicTPK.SlSynt, "###P0Z0") + Language.Str(this.viewMagicTPK.SlSubs, "####P0Z0") + Language.Str(this.viewMagicTPK.SlAnal, "#######P0Z0") + this.viewMagicTPK.TypKontaTPK, this.viewMagicTPK.TypKontaTPK + Language.Str(this.viewMagicTPK.SlAnal, "#######P0Z0") + Language.Str(this.viewMagicTPK.SlSubs, "####P0Z0") + Language.Str(this.viewMagicTPK.SlSynt, "###P0Z0"), "M");
 				this.ProcessKeys(true);
 			}
-			// Runs only when the active flag itself changed. TPK receives the edited value, and
-			// its P_Jak_ustawic_ replaces it before the save, so the stored flag is whatever TPK
-			// returns, not necessarily what was typed.
-			if (this.Z_Czynne != this.viewMagicTPK.Czynne)
-			{
-				this.TaskTPK = TPK.Provide(this);
-				this.TaskTPK.Run(new bool?(this.viewMagicTPK.Czynne));
-				this.viewMagicTPK.Czynne = this.TaskTPK.P_Jak_ustawic_;
-				this.ProcessKeys(true);
-			}
 			this.ProcessKeys(true);
 			if (this.executionControl.IsUpdateMode)
 			{
@@ -332,10 +321,6 @@ namespace EMat.PlusPlan_kont_PR
 				this.RowFinalize();
 			}
 			this.TaskFinalize();
-			if (this.TaskTPK != null)
-			{
-				this.TaskTPK.Terminate();
-			}
 			if (this.ProgiInfo_roczne_PROC != null)
 			{
 				this.ProgiInfo_roczne_PROC.Terminate();
@@ -350,10 +335,6 @@ namespace EMat.PlusPlan_kont_PR
 
 		public virtual void CloseForm()
 		{
-			if (this.TaskTPK != null)
-			{
-				this.TaskTPK.CloseForm();
-			}
 			if (this.ProgiInfo_roczne_PROC != null)
 			{
 				this.ProgiInfo_roczne_PROC.CloseForm();
@@ -468,10 +449,6 @@ namespace EMat.PlusPlan_kont_PR
 			try
 			{
 				// Child tasks see the keys before this form.
-				if (this.TaskTPK != null)
-				{
-					this.TaskTPK.ProcessKeys(sendKeyBack);
-				}
 				if (this.ProgiInfo_roczne_PROC != null)
 				{
 					this.ProgiInfo_roczne_PROC.ProcessKeys(sendKeyBack);

@@ -47,7 +47,7 @@ namespace EMat.PlusPlan_kont_PR
 		  {
 		    // A field with no hint still writes an empty message, so the previous field's hint
 		    // does not linger.
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("");
 		  }
 			
 		
@@ -76,7 +76,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("");
 		  }
 			
 		
@@ -100,7 +100,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("");
 		  }
 			
 		
@@ -123,7 +123,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("");
 		  }
 			
 		
@@ -148,7 +148,7 @@ namespace EMat.PlusPlan_kont_PR
 		  {
 		    // The hint lists the accepted choices as separate text from range_RD_konta_P, so the
 		    // two must be changed together.
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"0- aktywne,1- pasywne,2- aktywno-pasywne");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("0- aktywne,1- pasywne,2- aktywno-pasywne");
 		  }
 			
 		
@@ -183,7 +183,7 @@ namespace EMat.PlusPlan_kont_PR
 		  {
 		    // The hint repeats the choices accepted for RD_konta_P and must match
 		    // range_RD_konta_P.
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"0- aktywne,1- pasywne,2- aktywno-pasywne");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("0- aktywne,1- pasywne,2- aktywno-pasywne");
 		  }
 			
 		
@@ -217,7 +217,7 @@ namespace EMat.PlusPlan_kont_PR
 		  {
 		    // The hint repeats the choices accepted for RD_konta_P and must match
 		    // range_RD_konta_P.
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"0- aktywne,1- pasywne,2- aktywno-pasywne");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("0- aktywne,1- pasywne,2- aktywno-pasywne");
 		  }
 			
 		
@@ -249,7 +249,7 @@ namespace EMat.PlusPlan_kont_PR
 		  if(executionControl.HasControlChanged())
 		  {
 		    // The hint text is separate from range_TP_konta_P and must be kept in step with it.
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"Bilansowe,Pozabilansowe");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("Bilansowe,Pozabilansowe");
 		  }
 			
 		
@@ -281,7 +281,7 @@ namespace EMat.PlusPlan_kont_PR
 		  if(executionControl.HasControlChanged())
 		  {
 		    // The hint must match range_TP_konta_P.
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"Bilansowe,Pozabilansowe");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("Bilansowe,Pozabilansowe");
 		  }
 			
 		
@@ -313,7 +313,7 @@ namespace EMat.PlusPlan_kont_PR
 		  if(executionControl.HasControlChanged())
 		  {
 		    // The hint must match range_TP_konta_P.
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"Bilansowe,Pozabilansowe");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("Bilansowe,Pozabilansowe");
 		  }
 			
 		
@@ -345,7 +345,7 @@ namespace EMat.PlusPlan_kont_PR
 		  if(executionControl.HasControlChanged())
 		  {
 		    // The hint is separate from range_Tak_Nie_P and must be kept in step with it.
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"Tak,Nie lub puste dla Nie");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
 		  }
 			
 		
@@ -377,7 +377,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"Tak,Nie lub puste dla Nie");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
 		  }
 			
 		
@@ -408,7 +408,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"Tak,Nie lub puste dla Nie");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
 		  }
 			
 		
@@ -439,7 +439,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"Tak,Nie lub puste dla Nie");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
 		  }
 			
 		
@@ -470,7 +470,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"Tak,Nie lub puste dla Nie");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
 		  }
 			
 		
@@ -501,7 +501,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"Tak,Nie lub puste dla Nie");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
 		  }
 			
 		
@@ -532,7 +532,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"Tak,Nie lub puste dla Nie");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
 		  }
 			
 		
@@ -563,7 +563,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("");
 		  }
 			
 		
@@ -587,7 +587,7 @@ namespace EMat.PlusPlan_kont_PR
 		  if(executionControl.HasControlChanged())
 		  {
 		    // This hint is not backed by a range check when the field is left.
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"A,B,C,...,Z lub puste dla Nie");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("A,B,C,...,Z lub puste dla Nie");
 		  }
 			
 		
@@ -616,7 +616,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"Tak,Nie lub puste dla Nie");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
 		  }
 			
 		
@@ -647,7 +647,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("");
 		  }
 			
 		
@@ -670,7 +670,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"A,B,C,...,Z lub puste dla Nie");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("A,B,C,...,Z lub puste dla Nie");
 		  }
 			
 		
@@ -698,7 +698,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("");
 		  }
 			
 		
@@ -721,7 +721,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"Tak,Nie lub puste dla Nie");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
 		  }
 			
 		
@@ -752,7 +752,7 @@ namespace EMat.PlusPlan_kont_PR
 		  executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 		  if(executionControl.HasControlChanged())
 		  {
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("");
 		  }
 			
 		
@@ -776,7 +776,7 @@ namespace EMat.PlusPlan_kont_PR
 		  if(executionControl.HasControlChanged())
 		  {
 		    // As with the other RD_analityk_P fields, nothing checks the entry against this hint.
-		    FormStack.Stack.MainHandlers.SetStatusMessage((XString)"A,B,C,...,Z lub puste dla Nie");
+		    FormStack.Stack.MainHandlers.SetStatusMessage("A,B,C,...,Z lub puste dla Nie");
 		  }
 			
 		

@@ -416,7 +416,7 @@ namespace EMat.PlusPlan_kont_PR
 			// The Konto_synt_ change goes to Update_v_synt and not straight to BindControls. The
 			// dependent records must be reloaded first.
 			v_synt.eventUpdate_Konto_synt_ += new EventHandler(Update_v_synt);
-			anj += new EventHandler(BindControls);
+			eventUpdate_v_jest_syntetyka += new EventHandler(BindControls);
 			viewMagicTPKLink15.eventUpdate_SlSynt += new EventHandler(BindControls);
 			viewMagicTPKLink15.eventUpdate_TypKontaTPK += new EventHandler(BindControls);
 			viewMagicTPKLink15.eventUpdate_NzKonta += new EventHandler(BindControls);
@@ -429,7 +429,7 @@ namespace EMat.PlusPlan_kont_PR
 			viewMagicTPKLink15.eventUpdate_RozwSald += new EventHandler(BindControls);
 			v_NZ_synt.eventUpdate_NZ_konta += new EventHandler(BindControls);
 			v_subs.eventUpdate_Konto_subs_ += new EventHandler(Update_v_subs);
-			ank += new EventHandler(BindControls);
+			eventUpdate_v_jest_subsyntetyka += new EventHandler(BindControls);
 			viewMagicTPKLink62.eventUpdate_SlSynt += new EventHandler(BindControls);
 			viewMagicTPKLink62.eventUpdate_SlSubs += new EventHandler(BindControls);
 			viewMagicTPKLink62.eventUpdate_TypKontaTPK += new EventHandler(BindControls);
@@ -443,7 +443,7 @@ namespace EMat.PlusPlan_kont_PR
 			viewMagicTPKLink62.eventUpdate_RozwSald += new EventHandler(BindControls);
 			v_NZ_subs.eventUpdate_NZ_konta += new EventHandler(BindControls);
 			v_anal.eventUpdate_Konto_anal_ += new EventHandler(Update_v_anal);
-			anl += new EventHandler(BindControls);
+			eventUpdate_v_jest_analityka += new EventHandler(BindControls);
 			viewMagicTPKLink105.eventUpdate_SlSynt += new EventHandler(BindControls);
 			viewMagicTPKLink105.eventUpdate_SlSubs += new EventHandler(BindControls);
 			viewMagicTPKLink105.eventUpdate_SlAnal += new EventHandler(BindControls);
@@ -477,10 +477,10 @@ namespace EMat.PlusPlan_kont_PR
 			v_1_czynne.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
 			v_2_czynne.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
 			v_3_czynne.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
-			anm += new EventHandler(BindControls);
-			ann += new EventHandler(BindControls);
-			ano += new EventHandler(BindControls);
-			anp += new EventHandler(BindControls);
+			eventUpdate_K_ok += new EventHandler(BindControls);
+			eventUpdate_K_rezygnuj += new EventHandler(BindControls);
+			eventUpdate_v_POM_cofnij += new EventHandler(BindControls);
+			eventUpdate_v_czy_dopisac += new EventHandler(BindControls);
 			// These are the form's own events declared above. Raising one of them refreshes the
 			// controls.
 			eventUpdate_v_Czy_jest_RD_1 += new EventHandler(BindControls);
@@ -497,7 +497,7 @@ namespace EMat.PlusPlan_kont_PR
 		{
 			v_TP_pola.eventUpdate_TP_Pola_TPK -= new EventHandler(BindControls);
 			v_synt.eventUpdate_Konto_synt_ -= new EventHandler(Update_v_synt);
-			anj -= new EventHandler(BindControls);
+			eventUpdate_v_jest_syntetyka -= new EventHandler(BindControls);
 			viewMagicTPKLink15.eventUpdate_SlSynt -= new EventHandler(BindControls);
 			viewMagicTPKLink15.eventUpdate_TypKontaTPK -= new EventHandler(BindControls);
 			viewMagicTPKLink15.eventUpdate_NzKonta -= new EventHandler(BindControls);
@@ -510,7 +510,7 @@ namespace EMat.PlusPlan_kont_PR
 			viewMagicTPKLink15.eventUpdate_RozwSald -= new EventHandler(BindControls);
 			v_NZ_synt.eventUpdate_NZ_konta -= new EventHandler(BindControls);
 			v_subs.eventUpdate_Konto_subs_ -= new EventHandler(Update_v_subs);
-			ank -= new EventHandler(BindControls);
+			eventUpdate_v_jest_subsyntetyka -= new EventHandler(BindControls);
 			viewMagicTPKLink62.eventUpdate_SlSynt -= new EventHandler(BindControls);
 			viewMagicTPKLink62.eventUpdate_SlSubs -= new EventHandler(BindControls);
 			viewMagicTPKLink62.eventUpdate_TypKontaTPK -= new EventHandler(BindControls);
@@ -524,7 +524,7 @@ namespace EMat.PlusPlan_kont_PR
 			viewMagicTPKLink62.eventUpdate_RozwSald -= new EventHandler(BindControls);
 			v_NZ_subs.eventUpdate_NZ_konta -= new EventHandler(BindControls);
 			v_anal.eventUpdate_Konto_anal_ -= new EventHandler(Update_v_anal);
-			anl -= new EventHandler(BindControls);
+			eventUpdate_v_jest_analityka -= new EventHandler(BindControls);
 			viewMagicTPKLink105.eventUpdate_SlSynt -= new EventHandler(BindControls);
 			viewMagicTPKLink105.eventUpdate_SlSubs -= new EventHandler(BindControls);
 			viewMagicTPKLink105.eventUpdate_SlAnal -= new EventHandler(BindControls);
@@ -555,10 +555,10 @@ namespace EMat.PlusPlan_kont_PR
 			v_1_czynne.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
 			v_2_czynne.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
 			v_3_czynne.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-			anm -= new EventHandler(BindControls);
-			ann -= new EventHandler(BindControls);
-			ano -= new EventHandler(BindControls);
-			anp -= new EventHandler(BindControls);
+			eventUpdate_K_ok -= new EventHandler(BindControls);
+			eventUpdate_K_rezygnuj -= new EventHandler(BindControls);
+			eventUpdate_v_POM_cofnij -= new EventHandler(BindControls);
+			eventUpdate_v_czy_dopisac -= new EventHandler(BindControls);
 			eventUpdate_v_Czy_jest_RD_1 -= new EventHandler(BindControls);
 			eventUpdate_v_Czy_jest_RD_2 -= new EventHandler(BindControls);
 			eventUpdate_v_Czy_INFO -= new EventHandler(BindControls);

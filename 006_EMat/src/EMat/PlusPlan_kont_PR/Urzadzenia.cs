@@ -168,7 +168,7 @@ namespace EMat.PlusPlan_kont_PR
 				if (ProgDodatkowe_Analityki_PR != null)
 					ProgDodatkowe_Analityki_PR.Terminate();
 				ProgDodatkowe_Analityki_PR = ClassRepository.Repository.Provide<EMat.AllPrograms.IDodatkowe_Analityki_PR>(this);
-				ProgDodatkowe_Analityki_PR.Run(_P_synt_PP__P_anal_PP__P_subs_PP__P_TP_PP_: true, P_TP_PP_: parent.viewMagicTPK.TypKontaTPK, P_synt_PP_: (int) parent.viewMagicTPK.SlSynt, P_subs_PP_: (int) parent.viewMagicTPK.SlSubs, P_anal_PP_: (int) parent.viewMagicTPK.SlAnal);
+				ProgDodatkowe_Analityki_PR.Run(true, parent.viewMagicTPK.TypKontaTPK, (int) parent.viewMagicTPK.SlSynt, (int) parent.viewMagicTPK.SlSubs, (int) parent.viewMagicTPK.SlAnal);
 				// The values returned by the analytics step overwrite the view first, so the POCZ_
 				// start fields below receive the edited account, not the one chosen before.
 				parent.viewMagicTPK.TypKontaTPK = ProgDodatkowe_Analityki_PR.P_TP_Pola;

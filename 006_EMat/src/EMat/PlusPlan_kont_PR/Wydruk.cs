@@ -1,5 +1,6 @@
 // Written from its callers (no file held it): PlusPlan's print (F6 / user action 6), the parent of Selekcja and OK; Plan_kont_PR's
-// Wydruk (the twin program's same print form: Selekcja reads the same members) with the parent type changed.
+// Wydruk (the twin program's same print form: Selekcja reads the same members) with the parent type changed; its OK step
+// is Wydruk_OK.cs (this program's OK belongs to Modyfikacja).
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
@@ -63,7 +64,7 @@ namespace EMat.PlusPlan_kont_PR
     [ParentProgram(false, true)]
     public PlusPlan parent;
     
-    public OK TaskOK;
+    public Wydruk_OK TaskOK;
     
     public Selekcja TaskSelekcja;
     
@@ -838,7 +839,7 @@ namespace EMat.PlusPlan_kont_PR
     public virtual void EventCustomActivationUser_Action_1()
     {
       
-      TaskOK = OK.Provide(this);
+      TaskOK = Wydruk_OK.Provide(this);
       
       TaskOK.Run();
       ProcessKeys(true);

@@ -283,7 +283,7 @@ namespace EMat.PlusPlan_kont_PR
 			EditEmpty_Name_3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			EditEmpty_Name_3.ForeColor = System.Drawing.SystemColors.WindowText;
 			EditEmpty_Name_3.Location = new System.Drawing.Point(250, 104);
-			EditEmpty_Name_3.Mask = CHTR_21_Components_PR.Properties.format.K_rezygnuj;
+			EditEmpty_Name_3.Mask = FormatK_rezygnuj;
 			EditEmpty_Name_3.Name = "EditEmpty_Name_3";
 			EditEmpty_Name_3.ReadOnly = true;
 			EditEmpty_Name_3.Size = new System.Drawing.Size(120, 13);
@@ -823,7 +823,7 @@ namespace EMat.PlusPlan_kont_PR
 			ButtonEmpty_Name.Name = "ButtonEmpty_Name";
 			ButtonEmpty_Name.Size = new System.Drawing.Size(60, 26);
 			ButtonEmpty_Name.TabIndex = 158;
-			ButtonEmpty_Name.Text = CHTR_21_Components_PR.Properties.format.K_ok;
+			ButtonEmpty_Name.Text = K_ok;
 			ButtonEmpty_Name.Click += new System.EventHandler(this.ButtonEmpty_Name_Click);
 			ButtonEmpty_Name.Enter += new System.EventHandler(this.ButtonEmpty_Name_Enter);
 			ButtonEmpty_Name.Validated += new System.EventHandler(this.ButtonEmpty_Name_Validated);

@@ -346,7 +346,7 @@ using EMat.AllPrograms;
 					// Asks about the next lower level only after a level "2" or "3" entry the user
 					// confirmed with v_czy_dopisac; the prompt names "subsyntetyka" for level 2
 					// and "analityka" for level 3.
-					ProgiTN_decyzja = Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+					ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
 					ProgiTN_decyzja.Run(
 						               "Czy następna " +
 						               ((Strings.StrEquals(v_TP_pola.TP_Pola_TPK, "2")) ? "subsyntetyka" : "analityka") +

@@ -2629,7 +2629,7 @@ namespace EMat.PlusPlan_kont_PR
                     key = null;
                 }
 
-                if (Main_Program.Main_Program.This.ProcessKeys(key, this))
+                if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
                 {
                     key = null;
                 }
