@@ -45,7 +45,7 @@ namespace EMat.Plan_kont_PR
         {
             parent = parentControl;
             reflect = new FieldStack(this, false);
-            Text = "Plan kont   F6-Wydruk  F7-Szukaj  F8-Urządzenia  F9-Słownik analityk  Esc-Koniec";
+            Text = "Plan kont   F6-Wydruk  F7-Szukaj  F9-Urządzenia  I-Słownik analityk  Esc-Koniec";
             ClientSize = new Size(640, 400);
             StartPosition = FormStartPosition.CenterParent;
             KeyPreview = true;
@@ -173,13 +173,13 @@ namespace EMat.Plan_kont_PR
                     TaskSzukanie.Run();
                     return true;
                 }
-                if (key == EventDefs.KeyF8 && Current())
+                if (key == EventDefs.KeyF9 && Current())
                 {
                     TaskUrzadzenia = Urzadzenia.Provide(this);
                     TaskUrzadzenia.Run();
                     return true;
                 }
-                if (key == EventDefs.KeyF9 && Current())
+                if (Strings.StrEquals(key.ToUpper(), "I") && Current())
                 {
                     TaskIndeks_I = Indeks_I.Provide(this);
                     TaskIndeks_I.Run();
