@@ -60,7 +60,7 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 			parent.VE_NrDok_Zwr.NR_dokumentu = (int)(parent.parent.RET_NrDok_Z.NR_dokumentu);
 			// These two values are read back from the caller's RET_ fields, so whatever the caller
 			// last held is carried into this run.
-			parent.v_mod_dok_Zwr = (int)(parent.parent.RET_MODYFIKACJA);
+			parent.v_mod_dok_Zwr = parent.parent.RET_MODYFIKACJA;
 			// Inverted: an escape from the caller means the return is not confirmed, and no escape
 			// means it is confirmed.
 			parent.v_dok_zatwierdzZwr = (bool)(!parent.parent.RET_ESC);

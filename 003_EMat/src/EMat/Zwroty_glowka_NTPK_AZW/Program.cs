@@ -331,14 +331,14 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
                             if (((executionControl.BindControls && this.EditVE_SyDok_Zwr_SY_dokumentu_Z.Enabled) 
                                         && (this.EditVE_SyDok_Zwr_SY_dokumentu_Z.ReadOnly == false))) {
                                 if (this.EditVE_SyDok_Zwr_SY_dokumentu_Z.IsUserModified) {
-                                    ReturnDocumentSymbol.SY_dokumentu_Z = this.EditVE_SyDok_Zwr_SY_dokumentu_Z.Text;
+                                    VE_SyDok_Zwr.SY_dokumentu_Z = this.EditVE_SyDok_Zwr_SY_dokumentu_Z.Text;
                                 }
                             }
                             if (((v_mod_dok_Zwr == false) 
                                         && (parent.RET_Glowka == false))) {
                                 ProgDok_zrodlowe_w_magazynach_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IDok_zrodlowe_w_magazynach_SL>(this);
-                                ProgDok_zrodlowe_w_magazynach_SL.Run(VE_Zaklad_Zwr.SY_zakladu_Z, VE_Magazyn_Zwr.SY_magazynu_Z, ReturnDocumentSymbol.SY_dokumentu_Z, true);
-                                ReturnDocumentSymbol.SY_dokumentu_Z = ProgDok_zrodlowe_w_magazynach_SL.RET_SY_dokum_.SY_dokumentu_Z;
+                                ProgDok_zrodlowe_w_magazynach_SL.Run(VE_Zaklad_Zwr.SY_zakladu_Z, VE_Magazyn_Zwr.SY_magazynu_Z, VE_SyDok_Zwr.SY_dokumentu_Z, true);
+                                VE_SyDok_Zwr.SY_dokumentu_Z = ProgDok_zrodlowe_w_magazynach_SL.RET_SY_dokum_.SY_dokumentu_Z;
                                 ProcessKeys(true);
                             }
                             ProcessKeys(true);
@@ -350,7 +350,7 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
                             if (((executionControl.BindControls && this.EditVE_NrDok_Zwr_NR_dokumentu.Enabled) 
                                         && (this.EditVE_NrDok_Zwr_NR_dokumentu.ReadOnly == false))) {
                                 if (this.EditVE_NrDok_Zwr_NR_dokumentu.IsUserModified) {
-                                    ReturnDocumentNumber.NR_dokumentu = ((int)(this.EditVE_NrDok_Zwr_NR_dokumentu.Value));
+                                    VE_NrDok_Zwr.NR_dokumentu = ((int)(this.EditVE_NrDok_Zwr_NR_dokumentu.Value));
                                 }
                             }
                             if (((v_mod_dok_Zwr == false) 
@@ -358,8 +358,8 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
                                 ProgHELP_n_row_dokumentow_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IHELP_n_row_dokumentow_PROC>(this);
                                 // The return-side number lookup gets the return plant, store and
                                 // month together with the return symbol, number and year.
-                                ProgHELP_n_row_dokumentow_PROC.Run(VE_Zaklad_Zwr.SY_zakladu_Z, VE_Magazyn_Zwr.SY_magazynu_Z, ReturnDocumentSymbol.SY_dokumentu_Z, ReturnDocumentNumber.NR_dokumentu, ReturnFiscalYear.Rok, VE_Mies_Zwr.Miesiac);
-                                ReturnDocumentNumber.NR_dokumentu = ProgHELP_n_row_dokumentow_PROC.PAR_nr_dok.NR_dokumentu;
+                                ProgHELP_n_row_dokumentow_PROC.Run(VE_Zaklad_Zwr.SY_zakladu_Z, VE_Magazyn_Zwr.SY_magazynu_Z, VE_SyDok_Zwr.SY_dokumentu_Z, VE_NrDok_Zwr.NR_dokumentu, VE_Rok_Zwr.Rok, VE_Mies_Zwr.Miesiac);
+                                VE_NrDok_Zwr.NR_dokumentu = ProgHELP_n_row_dokumentow_PROC.PAR_nr_dok.NR_dokumentu;
                                 ProcessKeys(true);
                             }
                             ProcessKeys(true);
@@ -412,12 +412,12 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
                             // Zero ticks is DateTime.MinValue. The account text, its description
                             // and all three account levels are overwritten together from one
                             // lookup result.
-                            ProgNFK_NKonto_NEW_F5.Run(new System.DateTime (0L), v_Konto_NTPK_1.NTPK_Konto, v_Opis_NTPK_1, ReturnDebitAccountLevel1.Konto_synt_, ReturnDebitAccountLevel2.Konto_subs_, ReturnDebitAccountLevel3.Konto_anal_);
+                            ProgNFK_NKonto_NEW_F5.Run(new System.DateTime (0L), v_Konto_NTPK_1.NTPK_Konto, v_Opis_NTPK_1, VE_WN_1_Zwr.Konto_synt_, VE_WN_2_Zwr.Konto_subs_, VE_WN_3_Zwr.Konto_anal_);
                             v_Konto_NTPK_1.NTPK_Konto = ProgNFK_NKonto_NEW_F5.PRET_NKonto.NTPK_Konto;
                             v_Opis_NTPK_1 = ProgNFK_NKonto_NEW_F5.RET_Opis;
-                            ReturnDebitAccountLevel1.Konto_synt_ = ProgNFK_NKonto_NEW_F5.RET_Synt.Konto_synt_;
-                            ReturnDebitAccountLevel2.Konto_subs_ = ProgNFK_NKonto_NEW_F5.RET_Subs.Konto_subs_;
-                            ReturnDebitAccountLevel3.Konto_anal_ = ProgNFK_NKonto_NEW_F5.RET_Anal.Konto_anal_;
+                            VE_WN_1_Zwr.Konto_synt_ = ProgNFK_NKonto_NEW_F5.RET_Synt.Konto_synt_;
+                            VE_WN_2_Zwr.Konto_subs_ = ProgNFK_NKonto_NEW_F5.RET_Subs.Konto_subs_;
+                            VE_WN_3_Zwr.Konto_anal_ = ProgNFK_NKonto_NEW_F5.RET_Anal.Konto_anal_;
                             ProcessKeys(true);
                             ProcessKeys(true);
                             key = null;
@@ -434,10 +434,10 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
                             ProgKonta_MPK2_TPKNTPK = ClassRepository.Repository.Provide<EMat.AllPrograms.IKonta_MPK2_TPKNTPK>(this);
                             // All five values passed in, the three cost-centre levels, the account
                             // text and its description, are replaced from this one lookup result.
-                            ProgKonta_MPK2_TPKNTPK.Run(ReturnCostCentre1Account.Konto_synt_, ReturnCostCentre2Account.Konto_subs_, ReturnCostCentre3Account.Konto_anal_, true, v_Konto_NTPK_2.NTPK_Konto, v_Opis_NTPK_2);
-                            ReturnCostCentre1Account.Konto_synt_ = ProgKonta_MPK2_TPKNTPK.RET_MPK1.Konto_synt_;
-                            ReturnCostCentre2Account.Konto_subs_ = ProgKonta_MPK2_TPKNTPK.RET_MPK2.Konto_subs_;
-                            ReturnCostCentre3Account.Konto_anal_ = ProgKonta_MPK2_TPKNTPK.RET_MPK3.Konto_anal_;
+                            ProgKonta_MPK2_TPKNTPK.Run(VE_MPK_1_Zwr.Konto_synt_, VE_MPK_2_Zwr.Konto_subs_, VE_MPK_3_Zwr.Konto_anal_, true, v_Konto_NTPK_2.NTPK_Konto, v_Opis_NTPK_2);
+                            VE_MPK_1_Zwr.Konto_synt_ = ProgKonta_MPK2_TPKNTPK.RET_MPK1.Konto_synt_;
+                            VE_MPK_2_Zwr.Konto_subs_ = ProgKonta_MPK2_TPKNTPK.RET_MPK2.Konto_subs_;
+                            VE_MPK_3_Zwr.Konto_anal_ = ProgKonta_MPK2_TPKNTPK.RET_MPK3.Konto_anal_;
                             v_Konto_NTPK_2.NTPK_Konto = ProgKonta_MPK2_TPKNTPK.RET_Konto_NTPK.NTPK_Konto;
                             v_Opis_NTPK_2 = ProgKonta_MPK2_TPKNTPK.RET_Opis_NTPK;
                             ProcessKeys(true);

@@ -690,10 +690,10 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 		/// <param name="e">An <see cref="System.EventArgs" /> instance that contains the event data.</param>
 		private void EditVE_Rok_Zwr_Rok_Validated(object sender, System.EventArgs e)
 		{
-			// The year is cast to int and goes into ReturnFiscalYear. This is a different record
+			// The year is cast to int and goes into VE_Rok_Zwr. This is a different record
 			// from the VE_Rok_Roz year set at the top of the screen.
 			if (executionControl.BindControls && EditVE_Rok_Zwr_Rok.Enabled && !EditVE_Rok_Zwr_Rok.ReadOnly && EditVE_Rok_Zwr_Rok.IsUserModified)
-				ReturnFiscalYear.Rok = (int) EditVE_Rok_Zwr_Rok.Value;
+				VE_Rok_Zwr.Rok = (int) EditVE_Rok_Zwr_Rok.Value;
 		    executionControl.PreviousControl = EditVE_Rok_Zwr_Rok;
 			executionControl.CurrentControl = this.ActiveControl;
 			executionControl.ExecuteFlow(this, sender, this.ActiveControl);
@@ -718,10 +718,10 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 		/// <param name="e">An <see cref="System.EventArgs" /> instance that contains the event data.</param>
 		private void EditVE_SyDok_Zwr_SY_dokumentu_Z_Validated(object sender, System.EventArgs e)
 		{
-			// The symbol text goes into ReturnDocumentSymbol. This is a separate record from
+			// The symbol text goes into VE_SyDok_Zwr. This is a separate record from
 			// VE_SyDok_Roz, which holds the other symbol field.
 			if (executionControl.BindControls && EditVE_SyDok_Zwr_SY_dokumentu_Z.Enabled && !EditVE_SyDok_Zwr_SY_dokumentu_Z.ReadOnly && EditVE_SyDok_Zwr_SY_dokumentu_Z.IsUserModified)
-				ReturnDocumentSymbol.SY_dokumentu_Z = EditVE_SyDok_Zwr_SY_dokumentu_Z.Text;
+				VE_SyDok_Zwr.SY_dokumentu_Z = EditVE_SyDok_Zwr_SY_dokumentu_Z.Text;
 		    executionControl.PreviousControl = EditVE_SyDok_Zwr_SY_dokumentu_Z;
 			executionControl.CurrentControl = this.ActiveControl;
 			executionControl.ExecuteFlow(this, sender, this.ActiveControl);

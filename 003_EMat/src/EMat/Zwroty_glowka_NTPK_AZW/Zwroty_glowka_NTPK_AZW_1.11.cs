@@ -10,7 +10,7 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 	public partial class Zwroty_glowka_NTPK_AZW_1: System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Writes the edited document number back to ReturnDocumentNumber, then passes the field
+		/// Writes the edited document number back to VE_NrDok_Zwr, then passes the field
 		/// just left and the active control to the flow.
 		/// </summary>
 		private void EditVE_NrDok_Zwr_NR_dokumentu_Validated(object sender, System.EventArgs e)
@@ -20,7 +20,7 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 			// never overwrites the record.
 			if (executionControl.BindControls && EditVE_NrDok_Zwr_NR_dokumentu.Enabled && !EditVE_NrDok_Zwr_NR_dokumentu.ReadOnly && EditVE_NrDok_Zwr_NR_dokumentu.IsUserModified)
 			{
-				ReturnDocumentNumber.NR_dokumentu = (int) EditVE_NrDok_Zwr_NR_dokumentu.Value;
+				VE_NrDok_Zwr.NR_dokumentu = (int) EditVE_NrDok_Zwr_NR_dokumentu.Value;
 			}
 			// These flow steps run whether or not anything was written back, so leaving an
 			// unchanged field still drives the flow. PreviousControl is this field and
@@ -71,7 +71,7 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 			{
 				// The counterparty document number is taken from Text, so an empty field stores
 				// whatever Text holds, not a null.
-				ReturnCounterpartyDocument.Nr_dokumentu_1 = (string) EditVE_DwdKth_Zwr_Nr_dokumentu_1.Text;
+				VE_DwdKth_Zwr.Nr_dokumentu_1 = (string) EditVE_DwdKth_Zwr_Nr_dokumentu_1.Text;
 			}
 			executionControl.PreviousControl = EditVE_DwdKth_Zwr_Nr_dokumentu_1;
 			executionControl.CurrentControl = this.ActiveControl;
@@ -260,8 +260,8 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 		{
 			if (executionControl.BindControls && Editv_MPK_NaMAT.Enabled && !Editv_MPK_NaMAT.ReadOnly && Editv_MPK_NaMAT.IsUserModified)
 			{
-				// MaterialCostCentre is a form member replaced whole by the typed text.
-				MaterialCostCentre = (string) Editv_MPK_NaMAT.Text;
+				// v_MPK_NaMAT is a form member replaced whole by the typed text.
+				v_MPK_NaMAT = (string) Editv_MPK_NaMAT.Text;
 			}
 			executionControl.PreviousControl = Editv_MPK_NaMAT;
 			executionControl.CurrentControl = this.ActiveControl;

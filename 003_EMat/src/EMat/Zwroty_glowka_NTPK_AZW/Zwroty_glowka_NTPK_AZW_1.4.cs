@@ -178,27 +178,27 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
             VE_Zaklad_Zwr.eventUpdate_SY_zakladu_Z += Update_VE_Zaklad_Zwr;
             VE_Magazyn_Zwr.eventUpdate_SY_magazynu_Z += Update_VE_Magazyn_Zwr;
             VE_Mies_Zwr.eventUpdate_Miesiac += Update_VE_Mies_Zwr;
-            // ReturnFiscalYear, ReturnDocumentSymbol and ReturnDocumentNumber use the *_Zwr
+            // VE_Rok_Zwr, VE_SyDok_Zwr and VE_NrDok_Zwr use the *_Zwr
             // handlers, so they pair with the VE_*_Zwr controls despite their names.
-            ReturnFiscalYear.eventUpdate_Rok += Update_VE_Rok_Zwr;
-            ReturnDocumentSymbol.eventUpdate_SY_dokumentu_Z += Update_VE_SyDok_Zwr;
-            ReturnDocumentNumber.eventUpdate_NR_dokumentu += Update_VE_NrDok_Zwr;
+            VE_Rok_Zwr.eventUpdate_Rok += Update_VE_Rok_Zwr;
+            VE_SyDok_Zwr.eventUpdate_SY_dokumentu_Z += Update_VE_SyDok_Zwr;
+            VE_NrDok_Zwr.eventUpdate_NR_dokumentu += Update_VE_NrDok_Zwr;
             // The issue date, counterparty document, text and operator only trigger a redraw.
             // Changing them starts no lookup of its own.
             VE_DzWyst_Zwr.eventUpdate_Data += BindControls;
-            ReturnCounterpartyDocument.eventUpdate_Nr_dokumentu_1 += BindControls;
+            VE_DwdKth_Zwr.eventUpdate_Nr_dokumentu_1 += BindControls;
             VE_Tresc_Zwr.eventUpdate_Tresc += BindControls;
             VE_Partner_Zwr.eventUpdate_Konto_anal_ += Update_VE_Partner_Zwr;
             VE_Operator_Zwr.eventUpdate_Operator += BindControls;
             VE_SyStan_Zwr.eventUpdate_Konto_anal_ += Update_VE_SyStan_Zwr;
-            ReturnDebitAccountLevel1.eventUpdate_Konto_synt_ += Update_VE_WN_1_Zwr;
-            ReturnDebitAccountLevel2.eventUpdate_Konto_subs_ += Update_VE_WN_2_Zwr;
-            ReturnDebitAccountLevel3.eventUpdate_Konto_anal_ += Update_VE_WN_3_Zwr;
+            VE_WN_1_Zwr.eventUpdate_Konto_synt_ += Update_VE_WN_1_Zwr;
+            VE_WN_2_Zwr.eventUpdate_Konto_subs_ += Update_VE_WN_2_Zwr;
+            VE_WN_3_Zwr.eventUpdate_Konto_anal_ += Update_VE_WN_3_Zwr;
             v_Konto_NTPK_1.eventUpdate_NTPK_Konto += BindControls;
             this.BindTrigger2 += BindControls;
-            ReturnCostCentre1Account.eventUpdate_Konto_synt_ += BindControls;
-            ReturnCostCentre2Account.eventUpdate_Konto_subs_ += BindControls;
-            ReturnCostCentre3Account.eventUpdate_Konto_anal_ += BindControls;
+            VE_MPK_1_Zwr.eventUpdate_Konto_synt_ += BindControls;
+            VE_MPK_2_Zwr.eventUpdate_Konto_subs_ += BindControls;
+            VE_MPK_3_Zwr.eventUpdate_Konto_anal_ += BindControls;
             v_Konto_NTPK_2.eventUpdate_NTPK_Konto += BindControls;
             this.BindTrigger3 += BindControls;
             this.BindTrigger4 += BindControls;
@@ -302,7 +302,7 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
             v_nazwa_Mies_Zwr.eventUpdate_Nazwa_miesiaca += BindControls;
             v_dom_SyDok_Zwr.eventUpdate_SY_dokumentu_Z += BindControls;
             this.BindTrigger20 += BindControls;
-            ReturnWorkDocumentNumber.eventUpdate_NR_dokumentu += BindControls;
+            v_rob_nr_dok_Zwr.eventUpdate_NR_dokumentu += BindControls;
             this.BindTrigger21 += BindControls;
             this.BindTrigger22 += BindControls;
             tableSZaklLink342.SyZak.eventUpdate_SY_zakladu_Z += BindControls;

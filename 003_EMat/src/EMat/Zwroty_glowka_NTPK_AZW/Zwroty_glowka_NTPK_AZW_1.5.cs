@@ -31,25 +31,25 @@ public partial class Zwroty_glowka_NTPK_AZW_1 : Form
 	VE_Mies_Zwr.eventUpdate_Miesiac-=new System.EventHandler(Update_VE_Mies_Zwr);
 	// These members pair with handlers named Update_VE_Rok_Zwr, Update_VE_SyDok_Zwr and
 	// Update_VE_NrDok_Zwr. Match subscriptions by handler name, not by member name.
-	ReturnFiscalYear.eventUpdate_Rok-=new System.EventHandler(Update_VE_Rok_Zwr);
-	ReturnDocumentSymbol.eventUpdate_SY_dokumentu_Z-=new System.EventHandler(Update_VE_SyDok_Zwr);
-	ReturnDocumentNumber.eventUpdate_NR_dokumentu-=new System.EventHandler(Update_VE_NrDok_Zwr);
+	VE_Rok_Zwr.eventUpdate_Rok-=new System.EventHandler(Update_VE_Rok_Zwr);
+	VE_SyDok_Zwr.eventUpdate_SY_dokumentu_Z-=new System.EventHandler(Update_VE_SyDok_Zwr);
+	VE_NrDok_Zwr.eventUpdate_NR_dokumentu-=new System.EventHandler(Update_VE_NrDok_Zwr);
 	VE_DzWyst_Zwr.eventUpdate_Data-=new System.EventHandler(BindControls);
-	ReturnCounterpartyDocument.eventUpdate_Nr_dokumentu_1-=new System.EventHandler(BindControls);
+	VE_DwdKth_Zwr.eventUpdate_Nr_dokumentu_1-=new System.EventHandler(BindControls);
 	VE_Tresc_Zwr.eventUpdate_Tresc-=new System.EventHandler(BindControls);
 	VE_Partner_Zwr.eventUpdate_Konto_anal_-=new System.EventHandler(Update_VE_Partner_Zwr);
 	VE_Operator_Zwr.eventUpdate_Operator-=new System.EventHandler(BindControls);
 	VE_SyStan_Zwr.eventUpdate_Konto_anal_-=new System.EventHandler(Update_VE_SyStan_Zwr);
 	// Level n pairs with Update_VE_WN_n_Zwr. The three levels listen on different events:
 	// Konto_synt_, Konto_subs_ and Konto_anal_.
-	ReturnDebitAccountLevel1.eventUpdate_Konto_synt_-=new System.EventHandler(Update_VE_WN_1_Zwr);
-	ReturnDebitAccountLevel2.eventUpdate_Konto_subs_-=new System.EventHandler(Update_VE_WN_2_Zwr);
-	ReturnDebitAccountLevel3.eventUpdate_Konto_anal_-=new System.EventHandler(Update_VE_WN_3_Zwr);
+	VE_WN_1_Zwr.eventUpdate_Konto_synt_-=new System.EventHandler(Update_VE_WN_1_Zwr);
+	VE_WN_2_Zwr.eventUpdate_Konto_subs_-=new System.EventHandler(Update_VE_WN_2_Zwr);
+	VE_WN_3_Zwr.eventUpdate_Konto_anal_-=new System.EventHandler(Update_VE_WN_3_Zwr);
 	v_Konto_NTPK_1.eventUpdate_NTPK_Konto-=new System.EventHandler(BindControls);
 	BindTrigger2-=new System.EventHandler(BindControls);
-	ReturnCostCentre1Account.eventUpdate_Konto_synt_-=new System.EventHandler(BindControls);
-	ReturnCostCentre2Account.eventUpdate_Konto_subs_-=new System.EventHandler(BindControls);
-	ReturnCostCentre3Account.eventUpdate_Konto_anal_-=new System.EventHandler(BindControls);
+	VE_MPK_1_Zwr.eventUpdate_Konto_synt_-=new System.EventHandler(BindControls);
+	VE_MPK_2_Zwr.eventUpdate_Konto_subs_-=new System.EventHandler(BindControls);
+	VE_MPK_3_Zwr.eventUpdate_Konto_anal_-=new System.EventHandler(BindControls);
 	v_Konto_NTPK_2.eventUpdate_NTPK_Konto-=new System.EventHandler(BindControls);
 	BindTrigger3-=new System.EventHandler(BindControls);
 	BindTrigger4-=new System.EventHandler(BindControls);
@@ -154,7 +154,7 @@ public partial class Zwroty_glowka_NTPK_AZW_1 : Form
 	v_nazwa_Mies_Zwr.eventUpdate_Nazwa_miesiaca-=new System.EventHandler(BindControls);
 	v_dom_SyDok_Zwr.eventUpdate_SY_dokumentu_Z-=new System.EventHandler(BindControls);
 	BindTrigger20-=new System.EventHandler(BindControls);
-	ReturnWorkDocumentNumber.eventUpdate_NR_dokumentu-=new System.EventHandler(BindControls);
+	v_rob_nr_dok_Zwr.eventUpdate_NR_dokumentu-=new System.EventHandler(BindControls);
 	BindTrigger21-=new System.EventHandler(BindControls);
 	BindTrigger22-=new System.EventHandler(BindControls);
 	tableSZaklLink342.SyZak.eventUpdate_SY_zakladu_Z-=new System.EventHandler(BindControls);

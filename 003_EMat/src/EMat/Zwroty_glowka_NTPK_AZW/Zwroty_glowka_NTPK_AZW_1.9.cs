@@ -557,7 +557,7 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
                 // The issue date must lie in the return month and year already chosen. For
                 // example, with 03/2024 chosen, any date in March 2024 passes. The message pads
                 // the month to 2 digits and the year to 4.
-                if (VE_DzWyst_Zwr.Data.Month() != VE_Mies_Zwr.Miesiac || VE_DzWyst_Zwr.Data.Year != VE_Rok_Zwr.Rok) {
+                if (VE_DzWyst_Zwr.Data.Month != VE_Mies_Zwr.Miesiac || VE_DzWyst_Zwr.Data.Year != VE_Rok_Zwr.Rok) {
                     if (!Keyboard.GetLastKey().StrEquals(EventDefs.KeyEsc)) {
                         if (direction) {
                             if (direction) {

@@ -11,7 +11,7 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
         // Properties
         
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataRok ReturnFiscalYear
+		public virtual LannoDex.DataRok VE_Rok_Zwr
 		{
 			// The header values are exposed read-only. Callers edit the returned object itself, so
 			// no dirty flag or BindTrigger in this class follows those edits. The Hidden attribute
@@ -21,13 +21,13 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 		}
         
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataSY_dokumentu_Z ReturnDocumentSymbol
+		public virtual LannoDex.DataSY_dokumentu_Z VE_SyDok_Zwr
 		{
 			get { return data_VE_SyDok_Zwr; }
 		}
         
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataNR_dokumentu ReturnDocumentNumber
+		public virtual LannoDex.DataNR_dokumentu VE_NrDok_Zwr
 		{
 			get { return data_VE_NrDok_Zwr; }
 		}
@@ -39,7 +39,7 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 		}
         
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataNr_dokumentu_1 ReturnCounterpartyDocument
+		public virtual LannoDex.DataNr_dokumentu_1 VE_DwdKth_Zwr
 		{
 			get { return data_VE_DwdKth_Zwr; }
 		}
@@ -69,19 +69,19 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 		}
         
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataKonto_synt_ ReturnDebitAccountLevel1
+		public virtual LannoDex.DataKonto_synt_ VE_WN_1_Zwr
 		{
 			get { return data_VE_WN_1_Zwr; }
 		}
         
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataKonto_subs_ ReturnDebitAccountLevel2
+		public virtual LannoDex.DataKonto_subs_ VE_WN_2_Zwr
 		{
 			get { return data_VE_WN_2_Zwr; }
 		}
         
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataKonto_anal_ ReturnDebitAccountLevel3
+		public virtual LannoDex.DataKonto_anal_ VE_WN_3_Zwr
 		{
 			get { return data_VE_WN_3_Zwr; }
 		}
@@ -136,19 +136,19 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 		}
         
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataKonto_synt_ ReturnCostCentre1Account
+		public virtual LannoDex.DataKonto_synt_ VE_MPK_1_Zwr
 		{
 			get { return data_VE_MPK_1_Zwr; }
 		}
         
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataKonto_subs_ ReturnCostCentre2Account
+		public virtual LannoDex.DataKonto_subs_ VE_MPK_2_Zwr
 		{
 			get { return data_VE_MPK_2_Zwr; }
 		}
         
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataKonto_anal_ ReturnCostCentre3Account
+		public virtual LannoDex.DataKonto_anal_ VE_MPK_3_Zwr
 		{
 			get { return data_VE_MPK_3_Zwr; }
 		}
@@ -191,7 +191,7 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 		public virtual string Formatv_MPK_NaMAT
 		{
 			// This mask is 30 characters, unlike the 35-character description fields. The setter
-			// of MaterialCostCentre repeats it and must be kept in step.
+			// of v_MPK_NaMAT repeats it and must be kept in step.
 			get { return "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"; }
 		}
         
@@ -199,9 +199,9 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
         ///  length 30, mask XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX
         /// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string MaterialCostCentre
+		public virtual string v_MPK_NaMAT
 		{
-			// The public name MaterialCostCentre is backed by field_v_MPK_NaMAT. Its dirty flag
+			// The public name v_MPK_NaMAT is backed by field_v_MPK_NaMAT. Its dirty flag
 			// and format property, isDirty_v_MPK_NaMAT and Formatv_MPK_NaMAT, use the field's
 			// name.
 			get { return field_v_MPK_NaMAT; }
@@ -801,10 +801,10 @@ namespace EMat.Zwroty_glowka_NTPK_AZW
 		}
         
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataNR_dokumentu ReturnWorkDocumentNumber
+		public virtual LannoDex.DataNR_dokumentu v_rob_nr_dok_Zwr
 		{
-			// ReturnWorkDocumentNumber exposes data_v_rob_nr_dok_Zwr. It is a separate object from
-			// ReturnDocumentNumber, although both have the type DataNR_dokumentu.
+			// v_rob_nr_dok_Zwr exposes data_v_rob_nr_dok_Zwr. It is a separate object from
+			// VE_NrDok_Zwr, although both have the type DataNR_dokumentu.
 			get { return data_v_rob_nr_dok_Zwr; }
 		}
         

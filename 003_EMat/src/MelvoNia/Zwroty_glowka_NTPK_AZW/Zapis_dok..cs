@@ -9,13 +9,13 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
-namespace MelvoNia.Zwroty_glowka_NTPK_AZW {
+namespace EMat.Zwroty_glowka_NTPK_AZW {
 public class Zapis_dok_ {
     public ExecutionControl executionControl;
     public FieldStack reflect;
     
     [ParentProgram(false, true)]
-    public MelvoNia.Zwroty_glowka_NTPK_AZW.Zwroty_glowka_NTPK_AZW_1 parent;
+    public EMat.Zwroty_glowka_NTPK_AZW.Zwroty_glowka_NTPK_AZW_1 parent;
     public EMat.AllPrograms.IGrupy_Zdarzen_F5     ProgGrupy_Zdarzen_F5 = null;
     public EMat.AllPrograms.IGrupy_analityk_WYDRUK     ProgGrupy_analityk_WYDRUK = null;
     public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika     ProgDOBRY_WYDRUK_WZORCOWY_Slownika = null;
@@ -23,7 +23,7 @@ public class Zapis_dok_ {
     public LannoDex.TableDokoper tableDokoperLink0 = new LannoDex.TableDokoper();
     private DataEngine DataSource47tableZwroty;
     public LannoDex.TableZwroty tableZwrotyLink47 = new LannoDex.TableZwroty();
-    public Zapis_dok_(MelvoNia.Zwroty_glowka_NTPK_AZW.Zwroty_glowka_NTPK_AZW_1 parentControl) {
+    public Zapis_dok_(EMat.Zwroty_glowka_NTPK_AZW.Zwroty_glowka_NTPK_AZW_1 parentControl) {
         parent = parentControl;
         RegisterFields();
     }
@@ -109,9 +109,9 @@ public class Zapis_dok_ {
     /// Factory that binds a new instance to the calling program. The parameterless constructor
     /// leaves parent null, and RowInitialize and DataInitialize dereference parent.
     /// </summary>
-    public static MelvoNia.Zwroty_glowka_NTPK_AZW.Zapis_dok_ Provide(MelvoNia.Zwroty_glowka_NTPK_AZW.Zwroty_glowka_NTPK_AZW_1 parentControl) {
+    public static EMat.Zwroty_glowka_NTPK_AZW.Zapis_dok_ Provide(EMat.Zwroty_glowka_NTPK_AZW.Zwroty_glowka_NTPK_AZW_1 parentControl) {
     
-        return new MelvoNia.Zwroty_glowka_NTPK_AZW.Zapis_dok_(parentControl);
+        return new EMat.Zwroty_glowka_NTPK_AZW.Zapis_dok_(parentControl);
     }
     
     /// <summary>

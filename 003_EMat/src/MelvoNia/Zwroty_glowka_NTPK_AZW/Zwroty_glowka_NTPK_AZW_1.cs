@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime;
 
-namespace MelvoNia.Zwroty_glowka_NTPK_AZW
+namespace EMat.Zwroty_glowka_NTPK_AZW
 {
     public partial class Zwroty_glowka_NTPK_AZW_1 : Form
     {
