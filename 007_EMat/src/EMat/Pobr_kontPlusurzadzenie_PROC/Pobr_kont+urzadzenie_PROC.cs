@@ -427,9 +427,9 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC {
 					/*tableKonto_zdarzenieLink4*/ this.tableKonto_zdarzenieLink4.Program=(string)parent.parent.parent.P_Program_;
 					/*tableKonto_zdarzenieLink4*/ this.tableKonto_zdarzenieLink4.KLUCZ=(string)parent.parent.parent.P_Klucz;
 					/*tableKonto_zdarzenieLink4.GRZ*/this.tableKonto_zdarzenieLink4.GRZ.Symb_GRZ=(string)/*tableKT_zdarzen.Symb_GRZ*/this.tableKT_zdarzen.Symb_GRZ.Symb_GRZ;
-					/*tableKonto_zdarzenieLink4.Synt*/this.tableKonto_zdarzenieLink4.Synt.Konto_synt_=(decimal)/*parent.parent.POM_Synt*/parent.parent.POM_Synt.Konto_synt_;
-					/*tableKonto_zdarzenieLink4.Subs*/this.tableKonto_zdarzenieLink4.Subs.Konto_subs_=(decimal)/*parent.parent.POM_Subs*/parent.parent.POM_Subs.Konto_subs_;
-					/*tableKonto_zdarzenieLink4.Anal*/this.tableKonto_zdarzenieLink4.Anal.Konto_anal_=(decimal)/*parent.parent.POM_Anal*/parent.parent.POM_Anal.Konto_anal_;
+					/*tableKonto_zdarzenieLink4.Synt*/this.tableKonto_zdarzenieLink4.Synt.Konto_synt_=(int)/*parent.parent.POM_Synt*/parent.parent.POM_Synt.Konto_synt_;
+					/*tableKonto_zdarzenieLink4.Subs*/this.tableKonto_zdarzenieLink4.Subs.Konto_subs_=(int)/*parent.parent.POM_Subs*/parent.parent.POM_Subs.Konto_subs_;
+					/*tableKonto_zdarzenieLink4.Anal*/this.tableKonto_zdarzenieLink4.Anal.Konto_anal_=(int)/*parent.parent.POM_Anal*/parent.parent.POM_Anal.Konto_anal_;
 				}
 			}
 		}
@@ -619,9 +619,9 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC {
 						/*tableKonto_zdarzenieLink4*/ this.tableKonto_zdarzenieLink4.Program=(string)parent.parent.parent.P_Program_;
 						/*tableKonto_zdarzenieLink4*/ this.tableKonto_zdarzenieLink4.KLUCZ=(string)parent.parent.parent.P_Klucz;
 						/*tableKonto_zdarzenieLink4.GRZ*/this.tableKonto_zdarzenieLink4.GRZ.Symb_GRZ=(string)/*tableKT_zdarzen.Symb_GRZ*/this.tableKT_zdarzen.Symb_GRZ.Symb_GRZ;
-						/*tableKonto_zdarzenieLink4.Synt*/this.tableKonto_zdarzenieLink4.Synt.Konto_synt_=(decimal)/*parent.parent.POM_Synt*/parent.parent.POM_Synt.Konto_synt_;
-						/*tableKonto_zdarzenieLink4.Subs*/this.tableKonto_zdarzenieLink4.Subs.Konto_subs_=(decimal)/*parent.parent.POM_Subs*/parent.parent.POM_Subs.Konto_subs_;
-						/*tableKonto_zdarzenieLink4.Anal*/this.tableKonto_zdarzenieLink4.Anal.Konto_anal_=(decimal)/*parent.parent.POM_Anal*/parent.parent.POM_Anal.Konto_anal_;
+						/*tableKonto_zdarzenieLink4.Synt*/this.tableKonto_zdarzenieLink4.Synt.Konto_synt_=(int)/*parent.parent.POM_Synt*/parent.parent.POM_Synt.Konto_synt_;
+						/*tableKonto_zdarzenieLink4.Subs*/this.tableKonto_zdarzenieLink4.Subs.Konto_subs_=(int)/*parent.parent.POM_Subs*/parent.parent.POM_Subs.Konto_subs_;
+						/*tableKonto_zdarzenieLink4.Anal*/this.tableKonto_zdarzenieLink4.Anal.Konto_anal_=(int)/*parent.parent.POM_Anal*/parent.parent.POM_Anal.Konto_anal_;
 					}
 				}
 			}else{
@@ -654,9 +654,9 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC {
 						/*tableKonto_zdarzenieLink4*/ this.tableKonto_zdarzenieLink4.Program=(string)parent.parent.parent.P_Program_;
 						/*tableKonto_zdarzenieLink4*/ this.tableKonto_zdarzenieLink4.KLUCZ=(string)parent.parent.parent.P_Klucz;
 						/*tableKonto_zdarzenieLink4.GRZ*/this.tableKonto_zdarzenieLink4.GRZ.Symb_GRZ=(string)/*tableKT_zdarzen.Symb_GRZ*/this.tableKT_zdarzen.Symb_GRZ.Symb_GRZ;
-						/*tableKonto_zdarzenieLink4.Synt*/this.tableKonto_zdarzenieLink4.Synt.Konto_synt_=(decimal)/*parent.parent.POM_Synt*/parent.parent.POM_Synt.Konto_synt_;
-						/*tableKonto_zdarzenieLink4.Subs*/this.tableKonto_zdarzenieLink4.Subs.Konto_subs_=(decimal)/*parent.parent.POM_Subs*/parent.parent.POM_Subs.Konto_subs_;
-						/*tableKonto_zdarzenieLink4.Anal*/this.tableKonto_zdarzenieLink4.Anal.Konto_anal_=(decimal)/*parent.parent.POM_Anal*/parent.parent.POM_Anal.Konto_anal_;
+						/*tableKonto_zdarzenieLink4.Synt*/this.tableKonto_zdarzenieLink4.Synt.Konto_synt_=(int)/*parent.parent.POM_Synt*/parent.parent.POM_Synt.Konto_synt_;
+						/*tableKonto_zdarzenieLink4.Subs*/this.tableKonto_zdarzenieLink4.Subs.Konto_subs_=(int)/*parent.parent.POM_Subs*/parent.parent.POM_Subs.Konto_subs_;
+						/*tableKonto_zdarzenieLink4.Anal*/this.tableKonto_zdarzenieLink4.Anal.Konto_anal_=(int)/*parent.parent.POM_Anal*/parent.parent.POM_Anal.Konto_anal_;
 					}
 				}
 			}

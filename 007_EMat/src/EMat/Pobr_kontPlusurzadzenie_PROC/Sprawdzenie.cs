@@ -95,7 +95,7 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC
 			// can be switched off without changing this query text.
 			tableKonto_zdarzenie.SetWhereFilter("((@ProgramMinOption = 1) OR ((Program = @ProgramMin))) AND ((@KLUCZMinOption = 1) OR ((KLUCZ = @KLUCZMin)))");
 			
-			tableKonto_zdarzenie.SetOrder(((executionControl.IsCustomSort) ? executionControl.CustomSort : tableKonto_zdarzenie.GetKey(KeyIndex.Primary, true)));
+			tableKonto_zdarzenie.SetOrder(((executionControl.IsCustomSort) ? executionControl.CustomSort : tableKonto_zdarzenie.GetKey(1, true)));
 
 			
 			 // table Konto_zdarzenie

@@ -13,7 +13,7 @@ using LannoDex;
 
 namespace EMat.Pobr_kontPlusurzadzenie_PROC
 {
-    public class BrowsTable_20 : UserControl
+    public class BrowsTable_21 : UserControl
     {
         // defined formats
         private const string format_v_Jest_zdarzenie = "X";
@@ -37,8 +37,8 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC
         // GUI elements
         private Panel DataPanel;
         private VScrollBar DataScroll;
-        private BrowsTable_20Row[] Rows;
-        public BrowsTable_20Row SelectedRow;
+        private BrowsTable_21Row[] Rows;
+        public BrowsTable_21Row SelectedRow;
 
         public LannoDex.TableKonto_zdarzenie tableKonto_zdarzenie = new LannoDex.TableKonto_zdarzenie();
         public LannoDex.TableGR_zdarzen tableGR_zdarzenLink4 = new LannoDex.TableGR_zdarzen();
@@ -60,23 +60,23 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC
         private DataEngine DataSource23tableKonto_zdarzenie;
         private Label borderLabel9;
 
-        public BrowsTable_20()
+        public BrowsTable_21()
             : base()
         {
             this.InitializeComponent();
 
             if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
             {
-                Rows = new BrowsTable_20Row[0];
+                Rows = new BrowsTable_21Row[0];
                 return;
             }
 
             this.SuspendLayout();
-            this.Rows = new BrowsTable_20Row[4];
+            this.Rows = new BrowsTable_21Row[4];
 
             for (int i = 0; i < this.Rows.Length; i++)
             {
-                Rows[i] = new BrowsTable_20Row();
+                Rows[i] = new BrowsTable_21Row();
                 Rows[i].Table = this;
                 Rows[i].RowNumber = i;
                 Rows[i].Location = new Point(0, i * 78);
@@ -576,7 +576,7 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC
             return true;
         }
 
-        private void BrowsTable_20_Wheel(object sender, MouseEventArgs e)
+        private void BrowsTable_21_Wheel(object sender, MouseEventArgs e)
         {
             if (parentTask.executionControl == null || parentTask.executionControl.TableWheelLock || parentTask.executionControl.DisableKeys)
             {
@@ -853,13 +853,13 @@ namespace EMat.Pobr_kontPlusurzadzenie_PROC
             this.Controls.Add(DataPanel);
             DataPanel.Controls.Add(DataScroll);
             //
-            // BrowsTable_20
+            // BrowsTable_21
             //
             this.Location = new Point(12, 10);
             this.Size = new Size(354, 315);
 
             DataScroll.Scroll += new ScrollEventHandler(this.DataScroll_Scroll);
-            this.MouseWheel += new MouseEventHandler(this.BrowsTable_20_Wheel);
+            this.MouseWheel += new MouseEventHandler(this.BrowsTable_21_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
             this.SuspendLayout();
