@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
 using LannoDex;
-namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK {
+namespace EMat.iPobr_PAR_Wydr_WYDRUK {
     
     /// <summary>
     /// Writes one printout register entry from the values of the parent print program, then ends.

@@ -1,4 +1,4 @@
-namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK {
+namespace EMat.iPobr_PAR_Wydr_WYDRUK {
     public partial class iPobr_PAR_Wydr_WYDRUK : System.Windows.Forms.Form, EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK {
         /// <summary>
         /// Loads the dialog's working fields for one row. Update handlers stay unregistered while

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iPobr_PAR_Wydr_WYDRUK
+namespace EMat.iPobr_PAR_Wydr_WYDRUK
 {
 	public partial class iPobr_PAR_Wydr_WYDRUK : Form, EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK
 	{
