@@ -44,7 +44,6 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
         /// <summary>
         /// The event record whose Nazwa_1 receives the text typed into the editor.
         /// </summary>
-        public LannoDex.TableSL_zdarzen tableSL_zdarzenLink316;
 
 
 

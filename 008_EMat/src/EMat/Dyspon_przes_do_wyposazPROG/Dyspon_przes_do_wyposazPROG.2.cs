@@ -794,10 +794,5 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 		private DataKonto_subs_ data_v_pom_Konto2P = new DataKonto_subs_ ();
 		private DataKonto_anal_ data_v_pom_Konto3P = new DataKonto_anal_ ();
 		private DataTresc data_v_pom_TrescP = new DataTresc ();
-		/// <summary>
-		/// Public field with no property around it. Assignments raise no event and set no dirty
-		/// flag.
-		/// </summary>
-		public string field_v_kl_ok = Language.ZeroStr("", "XXXXXXXXXX");
 	}
 }

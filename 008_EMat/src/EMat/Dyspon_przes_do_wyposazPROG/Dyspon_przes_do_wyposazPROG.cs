@@ -77,7 +77,6 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
         /// This is shared with the runtime flow engine. The tasks and called programs declared
         /// below run under it, so it must exist before any task runs.
         /// </summary>
-        public KMPRuntime.Flow.ExecutionControl executionControl;
         /// <summary>
         /// This field stack is used by the runtime to reach the form's variables by name. Renaming
         /// a field_ or isDirty_ member can break that lookup even though the compiler accepts it.
@@ -165,34 +164,20 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
         public bool isDirty_vs_Glowka;
         public bool field_vs_Frst;
         public bool isDirty_vs_Frst;
-        public bool field_vs_drukuj;
         public bool isDirty_vs_drukuj;
-        public bool field_vs_smodmag;
         public bool isDirty_vs_smodmag;
-        public bool field_v_jest_smodmag_Z;
         public bool isDirty_v_jest_smodmag_Z;
-        public bool field_v_jest_smodmag_ZPlusM;
         public bool isDirty_v_jest_smodmag_ZPlusM;
-        public bool field_vs_czytac_Zak;
         public bool isDirty_vs_czytac_Zak;
-        public bool field_vs_czytac_magazyn;
         public bool isDirty_vs_czytac_magazyn;
-        public bool field_vs_stankoszmag;
         public bool isDirty_vs_stankoszmag;
-        public bool field_vs_stan0;
         public bool isDirty_vs_stan0;
-        public bool field_vs_stann0;
         public bool isDirty_vs_stann0;
-        public bool field_v_cenazero;
         public bool isDirty_v_cenazero;
-        public bool field_v_cena_sug;
         public bool isDirty_v_cena_sug;
         public bool isDirty_v_kl_ok;
-        public bool field_v_bylo_ok;
         public bool isDirty_v_bylo_ok;
-        public bool field_v_Konto_NTPK_OK_;
         public bool isDirty_v_Konto_NTPK_OK_;
-        public bool field_v_Nowa_NTPK;
         public bool isDirty_v_Nowa_NTPK;
         /// <summary>
         /// The attribute lets the runtime fill this with the calling program. It is typed as
@@ -379,7 +364,6 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
         /// This is the container for designer-created components. Disposing the form disposes what
         /// it holds.
         /// </summary>
-        private System.ComponentModel.IContainer components;
         /// <summary>
         /// The form is split into panels. Judging by the editor suffixes, W fields describe the
         /// issuing side and P fields the receiving side, with panel 2 and panel 3 holding the
@@ -467,31 +451,10 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
         public KMPRuntime.UI.TextEditor Editve_Zdarz_MPK_W_SYMB_Zdarzenia;
         public KMPRuntime.UI.NumberEditor Editve_Konto3P_Konto_anal_;
         public KMPRuntime.UI.TextEditor EditviewMagicTPKLink452_NzKonta;
-        public KMPRuntime.UI.TextEditor EdittableSL_zdarzenLink316_NZ_Zdarzenia_Nazwa_1;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_1;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_2;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_3;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_4;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_5;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_6;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_7;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_8;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_9;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_10;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_11;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_12;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_13;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_14;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_15;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_16;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_17;
         /// <summary>
         /// OK and Anuluj are kept apart from the numbered buttons. The TaskOK sub-task exists
         /// alongside them.
         /// </summary>
-        public KMPRuntime.UI.WideButton ButtonOK;
-        public KMPRuntime.UI.WideButton ButtonAnuluj;
         /// <summary>
         /// These cursor-park controls are invisible focus targets the runtime moves to at the start
         /// and end of a record. They must stay on the form and out of normal tab use so that record
