@@ -39,47 +39,47 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 			this.vs_pocz_str = true;
 			// Builds the first day of the selected month from a DDMMYYYY string. Month 3 of year
 			// 2024 gives "01032024".
-			this.vs_Data_od.Data = Lang.Language.DVal("01"+Lang.Language.Str(parent.parent.parent.v_Miesiac.Miesiac,"#2")+Lang.Language.Str(parent.parent.parent.v_Rok.Rok,"#4"),"DDMMYYYY");
+			this.vs_Data_od.Data = KMPRuntime.Lang.Language.DVal("01"+KMPRuntime.Lang.Language.Str(parent.parent.parent.v_Miesiac.Miesiac,"#2")+KMPRuntime.Lang.Language.Str(parent.parent.parent.v_Rok.Rok,"#4"),"DDMMYYYY");
 			// Max keeps the level at 7 or higher. The break handlers below only raise it, using 5,
 			// 4, 3 and 2 as their lower bounds.
-			this.vs_Poziom = Lang.Numbers.Max(vs_Poziom,7);
+			this.vs_Poziom = KMPRuntime.Lang.Numbers.Max(vs_Poziom,7);
 			this.TaskNaglowki = Naglowki.Provide(this);
 			this.TaskNaglowki.Run();
 			ProcessKeys(true);
 			parent.parent.v_Nagl5.Linia_wydruku = "SKRÓCONE ZESTAWIENIE STANÓW WYPOSAŻENIA";
 			// A plant, workstation or responsible person of zero means that no filter was chosen,
 			// and the wording switches to "all".
-			parent.parent.v_Nagl6.Linia_wydruku = (parent.parent.parent.VE_SyZak.SY_zakladu_Z > 0 ? ("Zakład "+Lang.Language.Str(parent.parent.parent.VE_SyZak.SY_zakladu_Z,"3P0Z0")) : "Wszystkie zakłady")+", "+(parent.parent.parent.VE_SyStan.Konto_anal_ == 0 ? "wszystkie stanowiska" : "stanowisko "+Lang.Language.Str(parent.parent.parent.VE_SyStan.Konto_anal_,"#######"))+" "+(parent.parent.parent.ve_SyMod.Konto_anal_ == 0 ? "wszyscy mater.odpow." : "mater.odpow. "+Lang.Language.Str(parent.parent.parent.ve_SyMod.Konto_anal_,"#######"));
+			parent.parent.v_Nagl6.Linia_wydruku = (parent.parent.parent.VE_SyZak.SY_zakladu_Z > 0 ? ("Zakład "+KMPRuntime.Lang.Language.Str(parent.parent.parent.VE_SyZak.SY_zakladu_Z,"3P0Z0")) : "Wszystkie zakłady")+", "+(parent.parent.parent.VE_SyStan.Konto_anal_ == 0 ? "wszystkie stanowiska" : "stanowisko "+KMPRuntime.Lang.Language.Str(parent.parent.parent.VE_SyStan.Konto_anal_,"#######"))+" "+(parent.parent.parent.ve_SyMod.Konto_anal_ == 0 ? "wszyscy mater.odpow." : "mater.odpow. "+KMPRuntime.Lang.Language.Str(parent.parent.parent.ve_SyMod.Konto_anal_,"#######"));
 			// At most one of the three range suffixes applies, depending on the sort key (A, G or
 			// N). Any other key leaves header line 6 without a range.
-			if (Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A"))
-				parent.parent.v_Nagl6.Linia_wydruku = Lang.Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku)+" asortymentami od "+Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_od)+" do "+Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_do);
+			if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A"))
+				parent.parent.v_Nagl6.Linia_wydruku = KMPRuntime.Lang.Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku)+" asortymentami od "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_od)+" do "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_do);
 			// There is no space before "do" here, unlike the other range suffixes.
-			if (Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G"))
-				parent.parent.v_Nagl6.Linia_wydruku = Lang.Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku)+" grupami asortymentu od "+Lang.Strings.STrim(parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z)+" "+Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_od)+"do "+Lang.Strings.STrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z)+" "+Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_do);
-			if (Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"N"))
-				parent.parent.v_Nagl6.Linia_wydruku = Lang.Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku)+" nazwami od "+Lang.Strings.STrim(parent.parent.parent.ve_NaMat_od.NZ_asortymentu)+" do "+Lang.Strings.STrim(parent.parent.parent.ve_NaMat_do.NZ_asortymentu);
-			parent.parent.v_Nagl4.Linia_wydruku = "Na dzień "+Lang.Dates.DateToString(parent.parent.parent.ve_Dzien.Data,"DD/MM/YYYY");
+			if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G"))
+				parent.parent.v_Nagl6.Linia_wydruku = KMPRuntime.Lang.Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku)+" grupami asortymentu od "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.ve_SyGrup_od.SY_GR_asortymentu_Z)+" "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_od)+"do "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.ve_SyGrup_do.SY_GR_asortymentu_Z)+" "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.VE_fenvivo_do);
+			if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"N"))
+				parent.parent.v_Nagl6.Linia_wydruku = KMPRuntime.Lang.Strings.STrim(parent.parent.v_Nagl6.Linia_wydruku)+" nazwami od "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.ve_NaMat_od.NZ_asortymentu)+" do "+KMPRuntime.Lang.Strings.STrim(parent.parent.parent.ve_NaMat_do.NZ_asortymentu);
+			parent.parent.v_Nagl4.Linia_wydruku = "Na dzień "+KMPRuntime.Lang.Dates.DateToString(parent.parent.parent.ve_Dzien.Data,"DD/MM/YYYY");
 			// Any document selector other than W or Z prints question marks instead of a
 			// description. The note about zero stocks is added only when empty records are
 			// excluded.
-			parent.parent.v_Nagl3.Linia_wydruku = (Lang.Strings.StrEquals(parent.parent.parent.ve_Dokumenty,"W") ? "Wszystkie dokumenty źródłowe" : (Lang.Strings.StrEquals(parent.parent.parent.ve_Dokumenty,"Z") ? "Dokumenty przekazane na kartoteki magazynowe" : "????????")) + (parent.parent.parent.ve_Druk_puste ? "" : "  Kartoteki bez stanów zerowych");
+			parent.parent.v_Nagl3.Linia_wydruku = (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.ve_Dokumenty,"W") ? "Wszystkie dokumenty źródłowe" : (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.ve_Dokumenty,"Z") ? "Dokumenty przekazane na kartoteki magazynowe" : "????????")) + (parent.parent.parent.ve_Druk_puste ? "" : "  Kartoteki bez stanów zerowych");
 			this.ProgCentruj_tekst_PROC = ClassRepository.Repository.Provide<ICentruj_tekst_PROC>(this);
 			// Each title is centred against half the print width. The centring routine returns the
 			// padded text, which replaces the line.
-			this.ProgCentruj_tekst_PROC.Run(parent.parent.v_Nagl5.Linia_wydruku, ((int)Lang.Numbers.div(parent.parent.vs_Szer_wydr,2)));
+			this.ProgCentruj_tekst_PROC.Run(parent.parent.v_Nagl5.Linia_wydruku, ((int)KMPRuntime.Lang.Numbers.div(parent.parent.vs_Szer_wydr,2)));
 			parent.parent.v_Nagl5.Linia_wydruku = ProgCentruj_tekst_PROC.RET_Tekst;
 			ProcessKeys(true);
 			this.ProgCentruj_tekst_PROC = ClassRepository.Repository.Provide<ICentruj_tekst_PROC>(this);
-			this.ProgCentruj_tekst_PROC.Run(parent.parent.v_Nagl6.Linia_wydruku, ((int)Lang.Numbers.div(parent.parent.vs_Szer_wydr,2)));
+			this.ProgCentruj_tekst_PROC.Run(parent.parent.v_Nagl6.Linia_wydruku, ((int)KMPRuntime.Lang.Numbers.div(parent.parent.vs_Szer_wydr,2)));
 			parent.parent.v_Nagl6.Linia_wydruku = ProgCentruj_tekst_PROC.RET_Tekst;
 			ProcessKeys(true);
 			this.ProgCentruj_tekst_PROC = ClassRepository.Repository.Provide<ICentruj_tekst_PROC>(this);
-			this.ProgCentruj_tekst_PROC.Run(parent.parent.v_Nagl4.Linia_wydruku, ((int)Lang.Numbers.div(parent.parent.vs_Szer_wydr,2)));
+			this.ProgCentruj_tekst_PROC.Run(parent.parent.v_Nagl4.Linia_wydruku, ((int)KMPRuntime.Lang.Numbers.div(parent.parent.vs_Szer_wydr,2)));
 			parent.parent.v_Nagl4.Linia_wydruku = ProgCentruj_tekst_PROC.RET_Tekst;
 			ProcessKeys(true);
 			this.ProgCentruj_tekst_PROC = ClassRepository.Repository.Provide<ICentruj_tekst_PROC>(this);
-			this.ProgCentruj_tekst_PROC.Run(parent.parent.v_Nagl3.Linia_wydruku, ((int)Lang.Numbers.div(parent.parent.vs_Szer_wydr,2)));
+			this.ProgCentruj_tekst_PROC.Run(parent.parent.v_Nagl3.Linia_wydruku, ((int)KMPRuntime.Lang.Numbers.div(parent.parent.vs_Szer_wydr,2)));
 			parent.parent.v_Nagl3.Linia_wydruku = ProgCentruj_tekst_PROC.RET_Tekst;
 			ProcessKeys(true);
 			// The first page header is printed only after all header lines are final. The same
@@ -116,9 +116,9 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 			// Exactly one of the two endings is printed. The grand total appears only when ESC was
 			// not pressed, and the interruption notice only when it was.
 			if (!parent.parent.vs_Nacisnieto_ESC.Tak_Nie_P)
-				this.IOWydruk.Append(typeof(Report_Wydruk_Koniec_wydruku_31),new object[] {Lang.Language.Str(Lang.Strings.Repeat("ť",parent.parent.vs_Szer_wydr),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Lang.Language.Str(parent.parent.parent.ve_Sumuj_ilosci ? Lang.Language.Str(v_BO_wydruk_ILO.ilosc+v_przych_wydr_ILO.ilosc-v_rozch_wydr_ILO.ilosc,"N10.3C") : "","XXXXXXXXXXXXXXXXXX"),Lang.Language.Str(v_BO_wydruk_WAR.wartosc+v_przych_wydr_WAR.wartosc-v_rozch_wydr_WAR.wartosc,"N############.##C"),Lang.Language.Str(Lang.Strings.Repeat("ť",parent.parent.vs_Szer_wydr),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Lang.Language.Str(parent.parent.v_Nagl6.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
+				this.IOWydruk.Append(typeof(Report_Wydruk_Koniec_wydruku_31),new object[] {KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("ť",parent.parent.vs_Szer_wydr),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),KMPRuntime.Lang.Language.Str(parent.parent.parent.ve_Sumuj_ilosci ? KMPRuntime.Lang.Language.Str(v_BO_wydruk_ILO.ilosc+v_przych_wydr_ILO.ilosc-v_rozch_wydr_ILO.ilosc,"N10.3C") : "","XXXXXXXXXXXXXXXXXX"),KMPRuntime.Lang.Language.Str(v_BO_wydruk_WAR.wartosc+v_przych_wydr_WAR.wartosc-v_rozch_wydr_WAR.wartosc,"N############.##C"),KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("ť",parent.parent.vs_Szer_wydr),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),KMPRuntime.Lang.Language.Str(parent.parent.v_Nagl6.Linia_wydruku,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
 			if (parent.parent.vs_Nacisnieto_ESC.Tak_Nie_P)
-				this.IOWydruk.Append(typeof(Report_Wydruk_Przerwanie_wydruku),new object[] {Lang.Language.Str(Lang.Strings.Repeat("!",parent.parent.vs_Szer_wydr),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Lang.Language.Str("!!!"+Lang.Strings.Repeat(" ",(int)Lang.Numbers.div(parent.parent.vs_Szer_wydr,2)-11)+"Wydruk przerwano"+Lang.Strings.Repeat(" ",(int)Lang.Numbers.div(parent.parent.vs_Szer_wydr,2)-10)+"!!!","XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Lang.Language.Str(Lang.Strings.Repeat("!",parent.parent.vs_Szer_wydr),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
+				this.IOWydruk.Append(typeof(Report_Wydruk_Przerwanie_wydruku),new object[] {KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("!",parent.parent.vs_Szer_wydr),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),KMPRuntime.Lang.Language.Str("!!!"+KMPRuntime.Lang.Strings.Repeat(" ",(int)KMPRuntime.Lang.Numbers.div(parent.parent.vs_Szer_wydr,2)-11)+"Wydruk przerwano"+KMPRuntime.Lang.Strings.Repeat(" ",(int)KMPRuntime.Lang.Numbers.div(parent.parent.vs_Szer_wydr,2)-10)+"!!!","XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),KMPRuntime.Lang.Language.Str(KMPRuntime.Lang.Strings.Repeat("!",parent.parent.vs_Szer_wydr),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
 			this.executionControl.IsActive = false;
 		}
 		
@@ -128,7 +128,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 		/// </summary>
 		public virtual void ChangeInitialize_field_v_GrupaPREFIX()
 		{
-			if (Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G"))
+			if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G"))
 			{
 				this.v_Rozch_grupa_WAR.wartosc = 0M;
 				this.v_Przych_grupa_WAR.wartosc = 0M;
@@ -147,7 +147,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 		/// </summary>
 		public virtual void ChangeFinalize_field_v_GrupaSUFIX()
 		{
-			if (Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G"))
+			if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G"))
 			{
 				if (this.v_il_poz > 1 || parent.parent.v_il_cz1 > 0)
 				{
@@ -158,14 +158,14 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 						ProcessKeys(true);
 					}
 					// The group symbol is taken from the current record in the table.
-					this.IOWydruk.Append(typeof(Report_Wydruk_Razem_grupa_4),new object[] {Lang.Language.Str(tableKaWyp.SyGrup.SY_GR_asortymentu_Z,"UUUUUU"),Lang.Language.Str(parent.parent.parent.ve_Sumuj_ilosci ? Lang.Language.Str(v_BO_grupa_ILO.ilosc+v_Przych_grupa_ILO.ilosc-v_Rozch_grupa_ILO.ilosc,"N10.3C") : "","XXXXXXXXXXXXXXXXXX"),Lang.Language.Str(v_BO_grupa_WAR.wartosc+v_Przych_grupa_WAR.wartosc-v_Rozch_grupa_WAR.wartosc,"N############.##C")},new object[0],new object[0]);
+					this.IOWydruk.Append(typeof(Report_Wydruk_Razem_grupa_4),new object[] {KMPRuntime.Lang.Language.Str(tableKaWyp.SyGrup.SY_GR_asortymentu_Z,"UUUUUU"),KMPRuntime.Lang.Language.Str(parent.parent.parent.ve_Sumuj_ilosci ? KMPRuntime.Lang.Language.Str(v_BO_grupa_ILO.ilosc+v_Przych_grupa_ILO.ilosc-v_Rozch_grupa_ILO.ilosc,"N10.3C") : "","XXXXXXXXXXXXXXXXXX"),KMPRuntime.Lang.Language.Str(v_BO_grupa_WAR.wartosc+v_Przych_grupa_WAR.wartosc-v_Rozch_grupa_WAR.wartosc,"N############.##C")},new object[0],new object[0]);
 					parent.parent.vs_Nr_linii = parent.parent.vs_Nr_linii+1;
 					this.vs_pocz_str = false;
 				}
 				parent.parent.v_il_cz1 = 0;
 				this.v_il_poz = 0;
 				// Marks that a group break has happened, so the level is at least 5.
-				this.vs_Poziom = Lang.Numbers.Max(vs_Poziom,5);
+				this.vs_Poziom = KMPRuntime.Lang.Numbers.Max(vs_Poziom,5);
 			}
 			ProcessKeys(true);
 		}
@@ -178,7 +178,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 		/// </summary>
 		public virtual void ChangeInitialize_field_v_czlon_1PREFIX()
 		{
-			if (Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") ? parent.parent.parent.tableParEmatLink116.Dl1Czl > 0 && (parent.parent.parent.tableParEmatLink116.Dl2Czl > 0 || 1 == parent.parent.parent.tableParEmatLink116.MetodyWyc) : Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G") && parent.parent.parent.tableParEmatLink116.Dl2Czl == 0)
+			if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") ? parent.parent.parent.tableParEmatLink116.Dl1Czl > 0 && (parent.parent.parent.tableParEmatLink116.Dl2Czl > 0 || 1 == parent.parent.parent.tableParEmatLink116.MetodyWyc) : KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G") && parent.parent.parent.tableParEmatLink116.Dl2Czl == 0)
 			{
 				this.v_Rozch_czl1_WAR.wartosc = 0M;
 				this.v_Przych_czl1_WAR.wartosc = 0M;
@@ -192,7 +192,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 		
 		public virtual void ChangeFinalize_field_v_czlon_1SUFIX()
 		{
-			if (Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") ? parent.parent.parent.tableParEmatLink116.Dl1Czl > 0 && (parent.parent.parent.tableParEmatLink116.Dl2Czl > 0 || 1 == parent.parent.parent.tableParEmatLink116.MetodyWyc) : Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G") && parent.parent.parent.tableParEmatLink116.Dl2Czl == 0)
+			if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") ? parent.parent.parent.tableParEmatLink116.Dl1Czl > 0 && (parent.parent.parent.tableParEmatLink116.Dl2Czl > 0 || 1 == parent.parent.parent.tableParEmatLink116.MetodyWyc) : KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G") && parent.parent.parent.tableParEmatLink116.Dl2Czl == 0)
 			{
 				// The subtotal is printed only when it sums more than one line. In addition, the
 				// segment-1 summing option must be set.
@@ -208,7 +208,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 						}
 						// Segment 1 is formatted with the leading Dl1Czl characters of the code
 						// mask. The label reads "asortyment" when there is no segment 2.
-						this.IOWydruk.Append(typeof(Report_Wydruk_Razem_czlon1_4),new object[] {Lang.Language.Str(this.v_czlon_1,Lang.Strings.LeftSubstring(parent.parent.parent.tableParEmatLink116.WFenviVo,parent.parent.parent.tableParEmatLink116.Dl1Czl)),Lang.Language.Str((parent.parent.parent.tableParEmatLink116.Dl2Czl == 0 ? "asortyment" : "człon 1-szy"),"XXXXXXXXXXX"),Lang.Language.Str(parent.parent.parent.ve_Sumuj_ilosci ? Lang.Language.Str(v_BO_czl1_ILO.ilosc+v_Przych_czl1_ILO.ilosc-v_Rozch_czl1_ILO.ilosc,"N10.3C") : "","XXXXXXXXXXXXXXXXXX"),Lang.Language.Str(v_BO_Czl1_WAR.wartosc+v_Przych_czl1_WAR.wartosc-v_Rozch_czl1_WAR.wartosc,"N############.##C")},new object[0],new object[0]);
+						this.IOWydruk.Append(typeof(Report_Wydruk_Razem_czlon1_4),new object[] {KMPRuntime.Lang.Language.Str(this.v_czlon_1,KMPRuntime.Lang.Strings.LeftSubstring(parent.parent.parent.tableParEmatLink116.WFenviVo,parent.parent.parent.tableParEmatLink116.Dl1Czl)),KMPRuntime.Lang.Language.Str((parent.parent.parent.tableParEmatLink116.Dl2Czl == 0 ? "asortyment" : "człon 1-szy"),"XXXXXXXXXXX"),KMPRuntime.Lang.Language.Str(parent.parent.parent.ve_Sumuj_ilosci ? KMPRuntime.Lang.Language.Str(v_BO_czl1_ILO.ilosc+v_Przych_czl1_ILO.ilosc-v_Rozch_czl1_ILO.ilosc,"N10.3C") : "","XXXXXXXXXXXXXXXXXX"),KMPRuntime.Lang.Language.Str(v_BO_Czl1_WAR.wartosc+v_Przych_czl1_WAR.wartosc-v_Rozch_czl1_WAR.wartosc,"N############.##C")},new object[0],new object[0]);
 						parent.parent.vs_Nr_linii = parent.parent.vs_Nr_linii+1;
 						this.vs_pocz_str = false;
 					}
@@ -217,7 +217,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 				// from zero.
 				this.v_il_poz = 0;
 				parent.parent.v_il_cz2 = 0;
-				this.vs_Poziom = Lang.Numbers.Max(vs_Poziom,4);
+				this.vs_Poziom = KMPRuntime.Lang.Numbers.Max(vs_Poziom,4);
 			}
 			ProcessKeys(true);
 		}
@@ -230,7 +230,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 		{
 			if (parent.parent.parent.ve_Sum_Czl_2)
 			{
-				if (Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") ? parent.parent.parent.tableParEmatLink116.Dl2Czl > 0 && (parent.parent.parent.tableParEmatLink116.Dl3Czl > 0 || 1 == parent.parent.parent.tableParEmatLink116.MetodyWyc) : Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G") && parent.parent.parent.tableParEmatLink116.Dl3Czl == 0)
+				if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") ? parent.parent.parent.tableParEmatLink116.Dl2Czl > 0 && (parent.parent.parent.tableParEmatLink116.Dl3Czl > 0 || 1 == parent.parent.parent.tableParEmatLink116.MetodyWyc) : KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G") && parent.parent.parent.tableParEmatLink116.Dl3Czl == 0)
 				{
 					this.v_Przych_czl2_WAR.wartosc = 0M;
 					this.v_Rozch_czl2_WAR.wartosc = 0M;
@@ -247,7 +247,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 		{
 			if (parent.parent.parent.ve_Sum_Czl_2)
 			{
-				if (Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") ? parent.parent.parent.tableParEmatLink116.Dl2Czl > 0 && (parent.parent.parent.tableParEmatLink116.Dl3Czl > 0 || 1 == parent.parent.parent.tableParEmatLink116.MetodyWyc) : Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G") && parent.parent.parent.tableParEmatLink116.Dl3Czl == 0)
+				if (KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") ? parent.parent.parent.tableParEmatLink116.Dl2Czl > 0 && (parent.parent.parent.tableParEmatLink116.Dl3Czl > 0 || 1 == parent.parent.parent.tableParEmatLink116.MetodyWyc) : KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G") && parent.parent.parent.tableParEmatLink116.Dl3Czl == 0)
 				{
 					if (this.v_il_poz > 1 || parent.parent.v_il_cz3 > 1)
 					{
@@ -259,13 +259,13 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 						}
 						// The mask covers segments 1 and 2 plus one separator character. With
 						// segment lengths 2 and 3, that is 6 characters.
-						this.IOWydruk.Append(typeof(Report_Wydruk_Razem_czlon2_4),new object[] {Lang.Language.Str(this.v_czlon_2,Lang.Strings.LeftSubstring(parent.parent.parent.tableParEmatLink116.WFenviVo,parent.parent.parent.tableParEmatLink116.Dl1Czl+parent.parent.parent.tableParEmatLink116.Dl2Czl+1)),Lang.Language.Str((parent.parent.parent.tableParEmatLink116.Dl3Czl == 0 ? "asortyment" : "człon 2-gi"),"XXXXXXXXXX"),Lang.Language.Str(parent.parent.parent.ve_Sumuj_ilosci ? Lang.Language.Str(v_BO_czl2_ILO.ilosc+v_Przych_czl2_ILO.ilosc-v_Rozch_czl2_ILO.ilosc,"N10.3C") : "","XXXXXXXXXXXXXXXXXX"),Lang.Language.Str(v_BO_czl2_WAR.wartosc+v_Przych_czl2_WAR.wartosc-v_Rozch_czl2_WAR.wartosc,"N############.##C")},new object[0],new object[0]);
+						this.IOWydruk.Append(typeof(Report_Wydruk_Razem_czlon2_4),new object[] {KMPRuntime.Lang.Language.Str(this.v_czlon_2,KMPRuntime.Lang.Strings.LeftSubstring(parent.parent.parent.tableParEmatLink116.WFenviVo,parent.parent.parent.tableParEmatLink116.Dl1Czl+parent.parent.parent.tableParEmatLink116.Dl2Czl+1)),KMPRuntime.Lang.Language.Str((parent.parent.parent.tableParEmatLink116.Dl3Czl == 0 ? "asortyment" : "człon 2-gi"),"XXXXXXXXXX"),KMPRuntime.Lang.Language.Str(parent.parent.parent.ve_Sumuj_ilosci ? KMPRuntime.Lang.Language.Str(v_BO_czl2_ILO.ilosc+v_Przych_czl2_ILO.ilosc-v_Rozch_czl2_ILO.ilosc,"N10.3C") : "","XXXXXXXXXXXXXXXXXX"),KMPRuntime.Lang.Language.Str(v_BO_czl2_WAR.wartosc+v_Przych_czl2_WAR.wartosc-v_Rozch_czl2_WAR.wartosc,"N############.##C")},new object[0],new object[0]);
 						parent.parent.vs_Nr_linii = parent.parent.vs_Nr_linii+1;
 						this.vs_pocz_str = false;
 					}
 					this.v_il_poz = 0;
 					parent.parent.v_il_cz3 = 0;
-					this.vs_Poziom = Lang.Numbers.Max(vs_Poziom,3);
+					this.vs_Poziom = KMPRuntime.Lang.Numbers.Max(vs_Poziom,3);
 				}
 			}
 			ProcessKeys(true);
@@ -279,7 +279,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 		{
 			if (parent.parent.parent.ve_Sum_Czl_3)
 			{
-				if ((Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") ? 1 == parent.parent.parent.tableParEmatLink116.MetodyWyc : Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G")) && parent.parent.parent.tableParEmatLink116.Dl3Czl > 0)
+				if ((KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") ? 1 == parent.parent.parent.tableParEmatLink116.MetodyWyc : KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G")) && parent.parent.parent.tableParEmatLink116.Dl3Czl > 0)
 				{
 					this.v_Rozch_czl3_WAR.wartosc = 0M;
 					this.v_Przych_czl3_WAR.wartosc = 0M;
@@ -296,7 +296,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 		{
 			if (parent.parent.parent.ve_Sum_Czl_3)
 			{
-				if ((Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") ? 1 == parent.parent.parent.tableParEmatLink116.MetodyWyc : Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G")) && parent.parent.parent.tableParEmatLink116.Dl3Czl > 0)
+				if ((KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"A") ? 1 == parent.parent.parent.tableParEmatLink116.MetodyWyc : KMPRuntime.Lang.Strings.StrEquals(parent.parent.parent.VE_Klucz,"G")) && parent.parent.parent.tableParEmatLink116.Dl3Czl > 0)
 				{
 					if (this.v_il_poz > 1 || parent.parent.v_il_asort > 1)
 					{
@@ -308,14 +308,14 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 						}
 						// The label says "człon 3-ci" only for method 1 with no workstation
 						// filter. Otherwise it says "asortyment".
-						this.IOWydruk.Append(typeof(Report_Wydruk_Razem_czlon3_4),new object[] {Lang.Language.Str(tableKaWyp.FenviVo.SY_asortymentu_Z,parent.parent.parent.tableParEmatLink116.WFenviVo),Lang.Language.Str((parent.parent.parent.tableParEmatLink116.MetodyWyc == 1 && parent.parent.parent.VE_SyStan.Konto_anal_ == 0 ? "człon 3-ci" : "asortyment"),"XXXXXXXXXXXXXXX"),Lang.Language.Str(parent.parent.parent.ve_Sumuj_ilosci ? Lang.Language.Str(v_BO_czl3_ILO.ilosc+v_Przych_czl3_ILO.ilosc-v_Rozch_czl3_ILO.ilosc,"N10.3C") : "","XXXXXXXXXXXXXXXXXX"),Lang.Language.Str(v_BO_czl3_WAR.wartosc+v_Przych_czl3_WAR.wartosc-v_Rozch_czl3_WAR.wartosc,"N############.##C")},new object[0],new object[0]);
+						this.IOWydruk.Append(typeof(Report_Wydruk_Razem_czlon3_4),new object[] {KMPRuntime.Lang.Language.Str(tableKaWyp.FenviVo.SY_asortymentu_Z,parent.parent.parent.tableParEmatLink116.WFenviVo),KMPRuntime.Lang.Language.Str((parent.parent.parent.tableParEmatLink116.MetodyWyc == 1 && parent.parent.parent.VE_SyStan.Konto_anal_ == 0 ? "człon 3-ci" : "asortyment"),"XXXXXXXXXXXXXXX"),KMPRuntime.Lang.Language.Str(parent.parent.parent.ve_Sumuj_ilosci ? KMPRuntime.Lang.Language.Str(v_BO_czl3_ILO.ilosc+v_Przych_czl3_ILO.ilosc-v_Rozch_czl3_ILO.ilosc,"N10.3C") : "","XXXXXXXXXXXXXXXXXX"),KMPRuntime.Lang.Language.Str(v_BO_czl3_WAR.wartosc+v_Przych_czl3_WAR.wartosc-v_Rozch_czl3_WAR.wartosc,"N############.##C")},new object[0],new object[0]);
 						parent.parent.vs_Nr_linii = parent.parent.vs_Nr_linii+1;
 						this.vs_pocz_str = false;
 					}
 					this.v_il_poz = 0;
 					parent.parent.v_il_asort = 0;
 					// Marks that a segment-3 break has happened, so the level is at least 2.
-					this.vs_Poziom = Lang.Numbers.Max(vs_Poziom,2);
+					this.vs_Poziom = KMPRuntime.Lang.Numbers.Max(vs_Poziom,2);
 				}
 			}
 			ProcessKeys(true);

@@ -60,7 +60,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
             }
             if ( ( vs_Poziom== 2)&& ( parent.parent.parent.ve_Sum_Czl_3) )
             {
-              parent.parent.vs_Nr_linii=TBNUM.add( parent.parent.vs_Nr_linii, 1);
+              parent.parent.vs_Nr_linii=(int)TBNUM.add( parent.parent.vs_Nr_linii, 1);
             }
             if ( ( vs_Poziom== 3)&& ( parent.parent.parent.ve_Sum_Czl_2) )
             {
@@ -68,7 +68,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
             }
             if ( ( vs_Poziom== 3)&& ( parent.parent.parent.ve_Sum_Czl_2) )
             {
-              parent.parent.vs_Nr_linii=TBNUM.add( parent.parent.vs_Nr_linii, 1);
+              parent.parent.vs_Nr_linii=(int)TBNUM.add( parent.parent.vs_Nr_linii, 1);
             }
             if ( ( vs_Poziom== 4)&& ( parent.parent.parent.ve_Sum_Czl_1) )
             {
@@ -76,7 +76,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
             }
             if ( ( vs_Poziom== 4)&& ( parent.parent.parent.ve_Sum_Czl_1) )
             {
-              parent.parent.vs_Nr_linii=TBNUM.add( parent.parent.vs_Nr_linii, 1);
+              parent.parent.vs_Nr_linii=(int)TBNUM.add( parent.parent.vs_Nr_linii, 1);
             }
             if ( ( vs_Poziom== 5) )
             {
@@ -84,7 +84,7 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
             }
             if ( ( vs_Poziom== 5) )
             {
-              parent.parent.vs_Nr_linii=TBNUM.add( parent.parent.vs_Nr_linii, 1);
+              parent.parent.vs_Nr_linii=(int)TBNUM.add( parent.parent.vs_Nr_linii, 1);
             }
           }
           // Group headers are printed only for key "G" and only when the boundary reached level 5.
@@ -99,35 +99,35 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
               ProcessKeys( true);
             }
             IOWydruk.Append(typeof(Report_Wydruk_Grupa_7),new object[]{TBLANG.Str(tableFenrarix.SyGrup.SY_GR_asortymentu_Z,"UUUUUU"), TBLANG.Str(tableSGrupLink72.NaGrup.nazwa,"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
-            parent.parent.vs_Nr_linii=TBNUM.add( parent.parent.vs_Nr_linii, 1);
+            parent.parent.vs_Nr_linii=(int)TBNUM.add( parent.parent.vs_Nr_linii, 1);
           }
           // Each counter is raised for every level at or below the one reached, so a level-5 break
           // counts once in the group, member 1, member 2, member 3 and assortment counters.
           if ( ( vs_Poziom >= 1) )
           {
-            parent.parent.v_il_asort=TBNUM.add( parent.parent.v_il_asort, 1);
+            parent.parent.v_il_asort=(int)TBNUM.add( parent.parent.v_il_asort, 1);
           }
           if ( ( vs_Poziom >= 2) )
           {
-            parent.parent.v_il_cz3=TBNUM.add( parent.parent.v_il_cz3, 1);
+            parent.parent.v_il_cz3=(int)TBNUM.add( parent.parent.v_il_cz3, 1);
           }
           if ( ( vs_Poziom >= 3) )
           {
-            parent.parent.v_il_cz2=TBNUM.add( parent.parent.v_il_cz2, 1);
+            parent.parent.v_il_cz2=(int)TBNUM.add( parent.parent.v_il_cz2, 1);
           }
           if ( ( vs_Poziom >= 4) )
           {
-            parent.parent.v_il_cz1=TBNUM.add( parent.parent.v_il_cz1, 1);
+            parent.parent.v_il_cz1=(int)TBNUM.add( parent.parent.v_il_cz1, 1);
           }
           if ( ( vs_Poziom== 5) )
           {
-            parent.parent.v_il_grp=TBNUM.add( parent.parent.v_il_grp, 1);
+            parent.parent.v_il_grp=(int)TBNUM.add( parent.parent.v_il_grp, 1);
           }
           // Level is cleared so the separators and counters run once per boundary, not for every
           // later item.
           vs_Poziom=0;
         }
-        v_L_p_=TBNUM.add( v_L_p_, 1);
+        v_L_p_=(int)TBNUM.add( v_L_p_, 1);
         // A new page is started when line number plus 3 exceeds the page length, before the item
         // line is written.
         if ( ( TBNUM.sub( TBNUM.add( parent.parent.vs_Nr_linii, 3),parent.parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku )> 0) )
@@ -140,8 +140,8 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
         // method equals 1; standard, grade and description print empty unless the description
         // option is set.
         IOWydruk.Append(typeof(Report_Wydruk_Pozycja_18),new object[]{TBLANG.Str(v_L_p_,"######"), TBLANG.Str(tableFenrarix.SyZak.SY_zakladu_Z,"###P0Z0"), TBLANG.Str(tableFenrarix.SyMag.SY_magazynu_Z,"##P0Z0"), TBLANG.Str( TBSTR.STrim(tableFenrarix.FenviVo.SY_asortymentu_Z) + ( parent.parent.parent.tableParEmatLink116.MetodyWyc==1 ? TBLANG.Str(tableFenrarix.WyrCen.wyroznik_ceny_Z,"2P0Z0") : "" ),TBSTR.STrim(parent.parent.parent.v_FenviVo_pic)), TBLANG.Str(tableFenrarix.NaMat.NZ_asortymentu,"UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU"), TBLANG.Str(tableFenterenLink60.Katal.NR_katalog_asortym,"UUUUUUUUUUUUUUU"), TBLANG.Str(tableFenterenLink60.RoAs.SY_RD_asortymentu_Z,"UUU"), TBLANG.Str(tableFenterenLink60.Jemi1.Jednostka_miary,"UUUUU"), TBLANG.Str(tableFenterenLink60.JeMiW.Przel_jedn_miary,"####.###"), TBLANG.Str(tableFenrarix.CenaEw.Cena,"#########.##C"), TBLANG.Str(v_B_otwarcia_ILO.ilosc + v_pom_Przych_ILO.ilosc - v_pom_Rozch_ILO.ilosc,"N##########.###C"), TBLANG.Str(v_B_otwarcia_WAR.wartosc + v_pom_przych_WAR.wartosc - v_pom_rozch_WAR.wartosc,"N############.##C"), TBLANG.Str( (parent.parent.parent.ve_Druk_opisu ? tableFenterenLink60.Norma.NR_katalog_asortym : "") ,"XXXXXXXXXXXXXXX"), TBLANG.Str( (parent.parent.parent.ve_Druk_opisu ? tableFenterenLink60.Gatunek.NR_katalog_asortym : "") ,"XXXXXXXXXXXXXXX"), TBLANG.Str( (parent.parent.parent.ve_Druk_opisu ? tableFenterenLink60.Opis : "") ,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")},new object[0],new object[0]);
-        parent.parent.vs_Nr_linii=TBNUM.add( parent.parent.vs_Nr_linii, 1);
-        v_il_poz=TBNUM.add( v_il_poz, 1);
+        parent.parent.vs_Nr_linii=(int)TBNUM.add( parent.parent.vs_Nr_linii, 1);
+        v_il_poz=(int)TBNUM.add( v_il_poz, 1);
         // After the first item the page is no longer at its start, so the next boundary on this
         // page may print a separator.
         vs_pocz_str=false;

@@ -52,12 +52,12 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 			executionControl.ExecuteFlow(this, (Control)sender, this.ActiveControl);
 		} // Editv_Naz_mies_obrot_Nazwa_miesiaca_Validated
 		
-		void EdittableParMelvoniaLink116_Rok_Rok_Enter(System.Object sender,EventArgs e)
+		void EdittableParEmatLink116_Rok_Rok_Enter(System.Object sender,EventArgs e)
 		{
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
-		} // EdittableParMelvoniaLink116_Rok_Rok_Enter
+		} // EdittableParEmatLink116_Rok_Rok_Enter
 		
 		
 
@@ -66,19 +66,19 @@ namespace EMat.Skrocone_zest_stanow_wypPROG
 		/// edited by the user. Programmatic changes and untouched fields leave the model value as
 		/// it was.
 		/// </summary>
-		void EdittableParMelvoniaLink116_Rok_Rok_Validated(System.Object sender,EventArgs e)
-		{ 			if (executionControl.BindControls && ((TextEditor)EdittableParMelvoniaLink116_Rok_Rok).Enabled && !((TextEditor)EdittableParMelvoniaLink116_Rok_Rok).ReadOnly && ((TextEditor)EdittableParMelvoniaLink116_Rok_Rok).IsUserModified)
+		void EdittableParEmatLink116_Rok_Rok_Validated(System.Object sender,EventArgs e)
+		{ 			if (executionControl.BindControls && ((TextEditor)EdittableParEmatLink116_Rok_Rok).Enabled && !((TextEditor)EdittableParEmatLink116_Rok_Rok).ReadOnly && ((TextEditor)EdittableParEmatLink116_Rok_Rok).IsUserModified)
 			{
 				
 				// The editor's Value is cast to int because the year field in the model is an int.
-				tableParMelvoniaLink116.Rok.Rok = (int)EdittableParMelvoniaLink116_Rok_Rok.Value;
+				tableParEmatLink116.Rok.Rok = (int)EdittableParEmatLink116_Rok_Rok.Value;
 				
-			} // EdittableParMelvoniaLink116_Rok_Rok.Enabled && ...
-			executionControl.PreviousControl = (Control)EdittableParMelvoniaLink116_Rok_Rok;
+			} // EdittableParEmatLink116_Rok_Rok.Enabled && ...
+			executionControl.PreviousControl = (Control)EdittableParEmatLink116_Rok_Rok;
 			
 			executionControl.CurrentControl = this.ActiveControl;
 			executionControl.ExecuteFlow(this, (Control)sender, this.ActiveControl);
-		} // EdittableParMelvoniaLink116_Rok_Rok_Validated
+		} // EdittableParEmatLink116_Rok_Rok_Validated
 		
 		void Editve_Dzien_Data_Enter(System.Object sender,EventArgs e)
 		{
