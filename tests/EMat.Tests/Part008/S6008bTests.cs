@@ -522,5 +522,98 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(report);
             }
         }
+            [Fact]
+        public void SkroconeZestStanowWypPrintsTheEquipmentCardsStock()
+        {
+            Repository.Register(typeof(EMat.Skrocone_zest_stanow_wypPROG.Skrocone_zest_stanow_wypPROG));
+            Fakes.Register(typeof(ICentruj_tekst_PROC), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika), typeof(IDaj_picture_asortymentu_PROC), typeof(IDefault_Fenvivo_OD_DOPic_PROC),
+                typeof(IGrupy_asortymentow_SL), typeof(IKartoteka_asortymentowa_F5_NEW), typeof(IMaterialnie_odpowiedz_SL), typeof(IStanowiska_kosztow_NEW_SL),
+                typeof(IStopka_wydruku_EMAT_PROC), typeof(IZaklady_SL), typeof(I_1_Magazyn_PROC), typeof(I_1_Zaklad_PROC), typeof(IiCentr), typeof(IiDaj_nazwe_miesiaca_nr),
+                typeof(IiKomunikatVerify_PROC), typeof(IiNacisnij_klawisz), typeof(IiNagl_strony_linia_2_PROC), typeof(IiNaglowek_wydruku_WYDRUK),
+                typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiTN_decyzja),
+                typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IGrupy_Zdarzen_F5));
+            string parEmat = Temp("parem_k"), cards = Temp("kawyp_k"), trans = Temp("tranw_k"), plants = Temp("szak_k"), posts = Temp("stank_k"),
+                persons = Temp("smod_k"), items = Temp("fent_k"), groups = Temp("sgrup_k"), report = System.IO.Path.GetTempFileName();
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
+            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+            {
+                p.RET_Plik_LOS.Pelny_plik = report;
+                p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                p.R_Czy_naci_ESC = false;
+            });
+            // The default item range: every symbol.
+            Fakes.On<IDefault_Fenvivo_OD_DOPic_PROC>("Run", (p, a) => { p.RET_Fenvivo_OD = ""; p.RET_Fenvivo_DO = "ZZZZZZZZZZZZZZZZZZZZZZZZZ"; });
+            TableParEmat.SetSource(parEmat);
+            TableKaWyp.SetSource(cards);
+            TableTranWyp.SetSource(trans);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(posts);
+            TableSMod.SetSource(persons);
+            TableFenteren.SetSource(items);
+            TableSGrup.SetSource(groups);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = DateTime.Today.Year;
+                par.Miesiac = DateTime.Today.Month;
+                par.Dl1Czl = 1;
+                par.Dl2Czl = 2;
+                par.Dl3Czl = 2;
+                par.Insert();
+                var card = new TableKaWyp();
+                card.CreateTable();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyStan.Konto_anal_ = 10;
+                card.SyMOd.Konto_anal_ = 5;
+                card.FenviVo.SY_asortymentu_Z = "W0001";
+                card.NaMat.NZ_asortymentu = "WIERTARKA UDAROWA";
+                card.IBORR.ilosc = 2;
+                card.WBORR.wartosc = 300;
+                card.Insert();
+                new TableTranWyp().CreateTable();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.NaZak.nazwa = "ZAKLAD GLOWNY";
+                plant.Insert();
+                new TableStanKosz().CreateTable();
+                new TableSMod().CreateTable();
+                new TableFenteren().CreateTable();
+                new TableSGrup().CreateTable();
+
+                var program = (EMat.Skrocone_zest_stanow_wypPROG.Skrocone_zest_stanow_wypPROG)Repository.Provide<ISkrocone_zest_stanow_wypPROG>(null);
+                WithOperator(program.Run,
+                    // The operator takes the defaults and presses OK (Ctrl-Return).
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        Keyboard.KeyPut(EventDefs.EventUserAction1);
+                        program.ProcessKeys(true);
+                        return true;
+                    });
+
+                string printed = System.IO.File.ReadAllText(report);
+                // The short equipment stock listing, with the card's item.
+                Assert.Contains("SKRÓCONE ZESTAWIENIE STANÓW WYPOSAŻENIA", printed);
+                Assert.Contains("WIERTARKA UDAROWA", printed);
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, cards, trans, plants, posts, persons, items, groups })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableKaWyp.ResetSource();
+                TableTranWyp.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableFenteren.ResetSource();
+                TableSGrup.ResetSource();
+                System.IO.File.Delete(report);
+            }
+        }
     }
 }
