@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using EMat.AllPrograms;
 using EMat.Tests.Parts;
 using System.Windows.Forms;
@@ -259,15 +260,72 @@ namespace EMat.Tests.Part003
             Assert.Equal("ODZIEZ", picker.RET_NAZWA.nazwa.Trim());
         }
 
-        [Fact]
-        public void SMagRepairAfterOkCallsTheSqlProcedureForTheWorkingMonth()
+        private static void DocumentType(string sydok, string przych, string rozch, bool zakup, bool sprzedaz, bool zuzycie)
         {
-            var calls = new System.Collections.Generic.List<string>();
-            KMPRuntime.Lang.External.UserFunctions["SydaTia.NAPRAWA_SMAG"] = args => { calls.Add((string)args[0]); return "OK"; };
+            var type = new TableSDok();
+            type.SyDok.SY_dokumentu_Z = sydok;
+            type.Przych.Plus_minus_P = przych;
+            type.Rozch.Plus_minus_P = rozch;
+            type.ZakupKr.Tak_Nie_P = zakup;
+            type.SprzKr.Tak_Nie_P = sprzedaz;
+            type.Zuz.Tak_Nie_P = zuzycie;
+            type.Insert();
+        }
+
+        private static int documentNumber;
+
+        private static void Movement(string sydok, int rok, int mies, bool posted, decimal ilosc, decimal wartosc)
+        {
+            var tran = new Tabletran();
+            tran.NrDok.NR_dokumentu = ++documentNumber;
+            tran.SyZak.SY_zakladu_Z = 1;
+            tran.SyMag.SY_magazynu_Z = 2;
+            tran.FenviVo.SY_asortymentu_Z = "QQ000001";
+            tran.SyDok.SY_dokumentu_Z = sydok;
+            tran.Rok.Rok = rok;
+            tran.Mies = mies;
+            tran.PrzeTran.Tak_Nie_P = posted;
+            tran.Ilo.ilosc = ilosc;
+            tran.WarEw.wartosc = wartosc;
+            tran.Insert();
+        }
+
+        private static void Movements()
+        {
+            new Tabletran().CreateTable();
+            new TableSDok().CreateTable();
+            new TableSMag().CreateTable();
+            new TableFenrarix().CreateTable();
+            foreach (var table in new[] { "tran", "sdok", "smag", "fenrarix" })
+                Empty("EMATSQL", table);
+            DocumentType("PZ", "+", " ", true, false, false);
+            DocumentType("WZ", " ", "+", false, true, false);
+            DocumentType("RW", " ", "+", false, false, true);
+            DocumentType("ZW", "-", " ", false, false, false);
+            Movement("PZ", 2026, 3, true, 10m, 100m);
+            Movement("WZ", 2026, 3, true, 4m, 40m);
+            Movement("RW", 2026, 3, true, 1m, 7m);
+            Movement("ZW", 2026, 3, true, 2m, 20m);
+            Movement("PZ", 2026, 3, false, 5m, 50m);
+            Movement("WZ", 2026, 3, false, 3m, 30m);
+            Movement("PZ", 2026, 2, true, 6m, 60m);
+            Movement("PZ", 2025, 12, false, 8m, 80m);
+        }
+
+        [Fact]
+        public void SMagRepairAfterOkSetsTheWorkingMonthAgainFromThePostedMovements()
+        {
             DateTime signedInDate = KMPRuntime.Auth.Users.LoggedUserDate;
             KMPRuntime.Auth.Users.LoggedUserDate = new DateTime(2026, 3, 9);
             try
             {
+                Movements();
+                var warehouse = new TableSMag();
+                warehouse.SyZak.SY_zakladu_Z = 1;
+                warehouse.SyMag.SY_magazynu_Z = 2;
+                warehouse.WPrz03.wartosc = 999m;
+                warehouse.WPrz02.wartosc = 1m;
+                warehouse.Insert();
                 Repository.Register(typeof(EMat.Naprawa_SMag_SQL_U.Naprawa_SMag_SQL_U));
                 Fakes.Register(typeof(ICzyRunCSharp), typeof(IiTN_decyzja), typeof(IiCentr));
                 Fakes.On<ICzyRunCSharp>("Run", (p, a) => p.RET_Czy_C_SHARP_ = true);
@@ -277,14 +335,42 @@ namespace EMat.Tests.Part003
                 WithMainWindow(program.Run);
 
                 Assert.True(program.v_bylo_ok);
-                Assert.Equal(new[] { "EMAT|EMATSQL|2026|3" }, calls);
                 Assert.Contains("IiTN_decyzja.Run(Procedura zeruje i przelicza SMag&rok 2026 za miesiąc 3&Czy mam wykonać procedurę SQL?, False)", Fakes.Calls);
+                var row = new DataEngine("EMATSQL", "SELECT WPrz03, WZak03, WRoz03, WSprz03, WZuz03, WPrz02 FROM smag WHERE SyZak = 1 AND SyMag = 2");
+                row.InitSource();
+                var values = row.ReadRow(0);
+                Assert.Equal(new[] { 80m, 100m, 47m, 40m, 7m, 1m }, new[] { 0, 1, 2, 3, 4, 5 }.Select(i => Convert.ToDecimal(values[i])).ToArray());
             }
             finally
             {
                 KMPRuntime.Auth.Users.LoggedUserDate = signedInDate;
-                KMPRuntime.Lang.External.UserFunctions.Remove("SydaTia.NAPRAWA_SMAG");
             }
+        }
+
+        [Fact]
+        public void IxvaraRepairAfterYesSetsTheDisposedQuantitiesFromTheUnpostedMovementsOfTheYearOn()
+        {
+            Movements();
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.FenviVo.SY_asortymentu_Z = "QQ000001";
+            card.IxvaRaP.ilosc = 99m;
+            card.IxvaRaR.ilosc = 99m;
+            card.Insert();
+            Repository.Register(typeof(EMat.Naprawa_IXVARA_SQL_Emat_U.Naprawa_IXVARA_SQL_Emat_U));
+            Fakes.Register(typeof(ICzyRunCSharp), typeof(IDaj_ROK_EMAT_PROC), typeof(IiTN_decyzja), typeof(IiCentr));
+            Fakes.On<ICzyRunCSharp>("Run", (p, a) => p.RET_Czy_C_SHARP_ = true);
+            Fakes.On<IDaj_ROK_EMAT_PROC>("Run", (p, a) => p.RET_Rok_EMAT.Rok = 2026);
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+            var program = (EMat.Naprawa_IXVARA_SQL_Emat_U.Naprawa_IXVARA_SQL_Emat_U)Repository.Provide<INaprawa_IXVARA_SQL_Emat_U>(null);
+            program.Run();
+
+            Assert.Equal("OK", program.v_Wynik);
+            var row = new DataEngine("EMATSQL", "SELECT IxvaRaP, IxvaRaR FROM fenrarix WHERE FenviVo = 'QQ000001'");
+            row.InitSource();
+            Assert.Equal(5m, Convert.ToDecimal(row.ReadRow(0)[0]));
+            Assert.Equal(3m, Convert.ToDecimal(row.ReadRow(0)[1]));
         }
 
         [Fact]
