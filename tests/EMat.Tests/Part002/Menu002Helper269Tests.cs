@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using EMat.AllPrograms;
 using EMat.Tests.Parts;
 using KMPRuntime.Database;
@@ -57,6 +58,53 @@ namespace EMat.Tests.Part002
             finally
             {
                 External.UserFunctions.Remove("SydaTia.KAMAEMATHelp");
+            }
+        }
+
+        [Fact]
+        public void StockCardLookupListsTheWarehousesCardsAndReturnsTheCardChosenWithOk()
+        {
+            new TableParEmat().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            new TableFenrarix().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM fenrarix").Execute();
+            foreach (var c in new[] { new object[] { 3, "ABC", 1, "G1", "SRUBA" }, new object[] { 3, "XYZ", 2, "G2", "NAKRETKA" }, new object[] { 4, "QQQ", 1, "G1", "PODKLADKA" } })
+            {
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 5;
+                card.SyMag.SY_magazynu_Z = (int)c[0];
+                card.FenviVo.SY_asortymentu_Z = (string)c[1];
+                card.WyrCen.wyroznik_ceny_Z = (int)c[2];
+                card.SyGrup.SY_GR_asortymentu_Z = (string)c[3];
+                card.NaMat.NZ_asortymentu = (string)c[4];
+                card.Insert();
+            }
+            Repository.Register(typeof(EMat.Kartoteka_magazynowa_F5_NEW.Kartoteka_magazynowa_F5_NEW));
+            Fakes.Register(typeof(I_1_Zaklad_PROC), typeof(I_1_Magazyn_PROC), typeof(IKartoteka_mag_F4_F5_PROC));
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => p.RET_SyZakl.SY_zakladu_Z = 5);
+            Fakes.On<I_1_Magazyn_PROC>("Run", (p, a) => { p.PAR_Zaklad.SY_zakladu_Z = (int)a[0]; p.RET_SyMag.SY_magazynu_Z = 3; });
+            var listed = new List<string>();
+            using (var operatorHand = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                // The operator moves to the second card of the list and takes it with OK.
+                operatorHand.Tick += (sender, e) =>
+                {
+                    var list = System.Windows.Forms.Application.OpenForms.OfType<SydaTia.KartotekaList>().FirstOrDefault(f => f.Visible);
+                    if (list == null) return;
+                    operatorHand.Stop();
+                    listed.AddRange(list.Cards.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => (string)r.Cells[0].Value));
+                    list.Cards.CurrentCell = list.Cards.Rows[1].Cells[0];
+                    list.Controls.OfType<System.Windows.Forms.FlowLayoutPanel>().Single().Controls.OfType<System.Windows.Forms.Button>().First(b => b.Text == "&OK").PerformClick();
+                };
+                operatorHand.Start();
+                var program = (EMat.Kartoteka_magazynowa_F5_NEW.Kartoteka_magazynowa_F5_NEW)Repository.Provide<IKartoteka_magazynowa_F5_NEW>(null);
+                program.Run();
+
+                Assert.Equal(new[] { "ABC", "XYZ" }, listed);
+                Assert.Equal("XYZ", program.RET_FenviVo.SY_asortymentu_Z.Trim());
+                Assert.Equal(2, program.RET_WyrCen_.wyroznik_ceny_Z);
+                Assert.Equal(3, program.RET_SyMag.SY_magazynu_Z);
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IKartoteka_mag_F4_F5_PROC"));
             }
         }
     }
