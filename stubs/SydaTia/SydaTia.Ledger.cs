@@ -1,7 +1,7 @@
 // Stand-in for the ledger program (the FK program that the settings name as Infra_Exe, not shipped with
 // the project): the SydaTia user functions that hand work to it. With no ledger program at hand, an
 // account is never confirmed ("TRUE" is the only yes the callers take), none is chosen, nothing is
-// posted and there is nothing to close.
+// posted, no partner is chosen in its dictionary (FKDIR2) and there is nothing to close.
 namespace SydaTia
 {
     public static partial class SydaTia
@@ -14,6 +14,12 @@ namespace SydaTia
 
         /// <summary>"EMAT|exe|user|password|period" - posts the period's entries in the ledger.</summary>
         public static string KsiegujKdek(string parameters) { return ""; }
+
+        /// <summary>"EMAT|FKDIR2|group|T|account|title" - the partner chosen in the ledger's dictionary window.</summary>
+        public static string SlAnalHelp(string parameters) { return ""; }
+
+        /// <summary>"EMAT|FKDIR2|group|account|title|T" - the same window of the new ledger.</summary>
+        public static string SlAnalHelpSQL(string parameters) { return ""; }
 
         /// <summary>"EMAT|exe" - closes the ledger program at the end of the session.</summary>
         public static string ZamknijInfraExe(string parameters) { return ""; }
