@@ -248,12 +248,12 @@ public partial class Edycja : System.Windows.Forms.Form
 							VE_SyStan.Konto_anal_ = (int)EditVE_SyStan_Konto_anal_.Value;
 						}
 						ProgStanowiska_kosz_konta_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStanowiska_kosz_konta_NEW_SL>(this);
-						ProgStanowiska_kosz_konta_NEW_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyStan.Konto_anal_, SyntAccount.Konto_synt_, SubsAccount.Konto_subs_, AnalAccount.Konto_anal_, true);
+						ProgStanowiska_kosz_konta_NEW_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyStan.Konto_anal_, VE_MPK1.Konto_synt_, VE_MPK2.Konto_subs_, VE_MPK3.Konto_anal_, true);
 						VE_SyZak.SY_zakladu_Z = ProgStanowiska_kosz_konta_NEW_SL.RET_SyZak.SY_zakladu_Z;
 						VE_SyStan.Konto_anal_ = ProgStanowiska_kosz_konta_NEW_SL.RET_SyStan.Konto_anal_;
-						SyntAccount.Konto_synt_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK1.Konto_synt_;
-						SubsAccount.Konto_subs_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK2.Konto_subs_;
-						AnalAccount.Konto_anal_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK3.Konto_anal_;
+						VE_MPK1.Konto_synt_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK1.Konto_synt_;
+						VE_MPK2.Konto_subs_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK2.Konto_subs_;
+						VE_MPK3.Konto_anal_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK3.Konto_anal_;
 						ProcessKeys(sendKeyBack: true);
 						ProcessKeys(sendKeyBack: true);
 						text = null;
@@ -265,7 +265,7 @@ public partial class Edycja : System.Windows.Forms.Form
 					{
 						if (executionControl.BindControls && EditVE_MPK1_Konto_synt_.Enabled && !EditVE_MPK1_Konto_synt_.ReadOnly && EditVE_MPK1_Konto_synt_.IsUserModified)
 						{
-							SyntAccount.Konto_synt_ = (int)EditVE_MPK1_Konto_synt_.Value;
+							VE_MPK1.Konto_synt_ = (int)EditVE_MPK1_Konto_synt_.Value;
 						}
 						// The StanKosz flag picks the lookup: off uses the three-level account
 						// list, on uses the workstation list, which also takes plant and
@@ -273,21 +273,21 @@ public partial class Edycja : System.Windows.Forms.Form
 						if (!tableParEmatLink249.StanKosz.Tak_Nie_P)
 						{
 							ProgKonta_MPK2_TPKNTPK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKonta_MPK2_TPKNTPK>(this);
-							ProgKonta_MPK2_TPKNTPK.Run(SyntAccount.Konto_synt_, SubsAccount.Konto_subs_, AnalAccount.Konto_anal_, true);
-							SyntAccount.Konto_synt_ = ProgKonta_MPK2_TPKNTPK.RET_MPK1.Konto_synt_;
-							SubsAccount.Konto_subs_ = ProgKonta_MPK2_TPKNTPK.RET_MPK2.Konto_subs_;
-							AnalAccount.Konto_anal_ = ProgKonta_MPK2_TPKNTPK.RET_MPK3.Konto_anal_;
+							ProgKonta_MPK2_TPKNTPK.Run(VE_MPK1.Konto_synt_, VE_MPK2.Konto_subs_, VE_MPK3.Konto_anal_, true);
+							VE_MPK1.Konto_synt_ = ProgKonta_MPK2_TPKNTPK.RET_MPK1.Konto_synt_;
+							VE_MPK2.Konto_subs_ = ProgKonta_MPK2_TPKNTPK.RET_MPK2.Konto_subs_;
+							VE_MPK3.Konto_anal_ = ProgKonta_MPK2_TPKNTPK.RET_MPK3.Konto_anal_;
 							ProcessKeys(sendKeyBack: true);
 						}
 						if (tableParEmatLink249.StanKosz.Tak_Nie_P)
 						{
 							ProgStanowiska_kosz_konta_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStanowiska_kosz_konta_NEW_SL>(this);
-							ProgStanowiska_kosz_konta_NEW_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyStan.Konto_anal_, SyntAccount.Konto_synt_, SubsAccount.Konto_subs_, AnalAccount.Konto_anal_, true);
+							ProgStanowiska_kosz_konta_NEW_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyStan.Konto_anal_, VE_MPK1.Konto_synt_, VE_MPK2.Konto_subs_, VE_MPK3.Konto_anal_, true);
 							// Only the three account levels are copied back here. Plant and
 							// workstation keep their values.
-							SyntAccount.Konto_synt_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK1.Konto_synt_;
-							SubsAccount.Konto_subs_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK2.Konto_subs_;
-							AnalAccount.Konto_anal_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK3.Konto_anal_;
+							VE_MPK1.Konto_synt_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK1.Konto_synt_;
+							VE_MPK2.Konto_subs_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK2.Konto_subs_;
+							VE_MPK3.Konto_anal_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK3.Konto_anal_;
 							ProcessKeys(sendKeyBack: true);
 						}
 						ProcessKeys(sendKeyBack: true);
@@ -301,24 +301,24 @@ public partial class Edycja : System.Windows.Forms.Form
 					{
 						if (executionControl.BindControls && EditVE_MPK2_Konto_subs_.Enabled && !EditVE_MPK2_Konto_subs_.ReadOnly && EditVE_MPK2_Konto_subs_.IsUserModified)
 						{
-							SubsAccount.Konto_subs_ = (int)EditVE_MPK2_Konto_subs_.Value;
+							VE_MPK2.Konto_subs_ = (int)EditVE_MPK2_Konto_subs_.Value;
 						}
 						if (!tableParEmatLink249.StanKosz.Tak_Nie_P)
 						{
 							ProgKonta_MPK2_TPKNTPK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKonta_MPK2_TPKNTPK>(this);
-							ProgKonta_MPK2_TPKNTPK.Run(SyntAccount.Konto_synt_, SubsAccount.Konto_subs_, AnalAccount.Konto_anal_, true);
-							SyntAccount.Konto_synt_ = ProgKonta_MPK2_TPKNTPK.RET_MPK1.Konto_synt_;
-							SubsAccount.Konto_subs_ = ProgKonta_MPK2_TPKNTPK.RET_MPK2.Konto_subs_;
-							AnalAccount.Konto_anal_ = ProgKonta_MPK2_TPKNTPK.RET_MPK3.Konto_anal_;
+							ProgKonta_MPK2_TPKNTPK.Run(VE_MPK1.Konto_synt_, VE_MPK2.Konto_subs_, VE_MPK3.Konto_anal_, true);
+							VE_MPK1.Konto_synt_ = ProgKonta_MPK2_TPKNTPK.RET_MPK1.Konto_synt_;
+							VE_MPK2.Konto_subs_ = ProgKonta_MPK2_TPKNTPK.RET_MPK2.Konto_subs_;
+							VE_MPK3.Konto_anal_ = ProgKonta_MPK2_TPKNTPK.RET_MPK3.Konto_anal_;
 							ProcessKeys(sendKeyBack: true);
 						}
 						// This workstation lookup runs whatever the StanKosz flag is, starting
 						// from the account levels the first lookup may have just changed.
 						ProgStanowiska_kosz_konta_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStanowiska_kosz_konta_NEW_SL>(this);
-						ProgStanowiska_kosz_konta_NEW_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyStan.Konto_anal_, SyntAccount.Konto_synt_, SubsAccount.Konto_subs_, AnalAccount.Konto_anal_, true);
-						SyntAccount.Konto_synt_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK1.Konto_synt_;
-						SubsAccount.Konto_subs_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK2.Konto_subs_;
-						AnalAccount.Konto_anal_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK3.Konto_anal_;
+						ProgStanowiska_kosz_konta_NEW_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyStan.Konto_anal_, VE_MPK1.Konto_synt_, VE_MPK2.Konto_subs_, VE_MPK3.Konto_anal_, true);
+						VE_MPK1.Konto_synt_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK1.Konto_synt_;
+						VE_MPK2.Konto_subs_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK2.Konto_subs_;
+						VE_MPK3.Konto_anal_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK3.Konto_anal_;
 						ProcessKeys(sendKeyBack: true);
 						ProcessKeys(sendKeyBack: true);
 						text = null;
@@ -330,21 +330,21 @@ public partial class Edycja : System.Windows.Forms.Form
 					{
 						if (executionControl.BindControls && EditVE_MPK3_Konto_anal_.Enabled && !EditVE_MPK3_Konto_anal_.ReadOnly && EditVE_MPK3_Konto_anal_.IsUserModified)
 						{
-							AnalAccount.Konto_anal_ = (int)EditVE_MPK3_Konto_anal_.Value;
+							VE_MPK3.Konto_anal_ = (int)EditVE_MPK3_Konto_anal_.Value;
 						}
 						// Two lookups in a row: the account list first, then the workstation list,
 						// which starts from the first one's result.
 						ProgKonta_MPK2_TPKNTPK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKonta_MPK2_TPKNTPK>(this);
-						ProgKonta_MPK2_TPKNTPK.Run(SyntAccount.Konto_synt_, SubsAccount.Konto_subs_, AnalAccount.Konto_anal_, true);
-						SyntAccount.Konto_synt_ = ProgKonta_MPK2_TPKNTPK.RET_MPK1.Konto_synt_;
-						SubsAccount.Konto_subs_ = ProgKonta_MPK2_TPKNTPK.RET_MPK2.Konto_subs_;
-						AnalAccount.Konto_anal_ = ProgKonta_MPK2_TPKNTPK.RET_MPK3.Konto_anal_;
+						ProgKonta_MPK2_TPKNTPK.Run(VE_MPK1.Konto_synt_, VE_MPK2.Konto_subs_, VE_MPK3.Konto_anal_, true);
+						VE_MPK1.Konto_synt_ = ProgKonta_MPK2_TPKNTPK.RET_MPK1.Konto_synt_;
+						VE_MPK2.Konto_subs_ = ProgKonta_MPK2_TPKNTPK.RET_MPK2.Konto_subs_;
+						VE_MPK3.Konto_anal_ = ProgKonta_MPK2_TPKNTPK.RET_MPK3.Konto_anal_;
 						ProcessKeys(sendKeyBack: true);
 						ProgStanowiska_kosz_konta_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IStanowiska_kosz_konta_NEW_SL>(this);
-						ProgStanowiska_kosz_konta_NEW_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyStan.Konto_anal_, SyntAccount.Konto_synt_, SubsAccount.Konto_subs_, AnalAccount.Konto_anal_, true);
-						SyntAccount.Konto_synt_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK1.Konto_synt_;
-						SubsAccount.Konto_subs_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK2.Konto_subs_;
-						AnalAccount.Konto_anal_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK3.Konto_anal_;
+						ProgStanowiska_kosz_konta_NEW_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyStan.Konto_anal_, VE_MPK1.Konto_synt_, VE_MPK2.Konto_subs_, VE_MPK3.Konto_anal_, true);
+						VE_MPK1.Konto_synt_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK1.Konto_synt_;
+						VE_MPK2.Konto_subs_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK2.Konto_subs_;
+						VE_MPK3.Konto_anal_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK3.Konto_anal_;
 						ProcessKeys(sendKeyBack: true);
 						ProcessKeys(sendKeyBack: true);
 						text = null;
@@ -356,11 +356,11 @@ public partial class Edycja : System.Windows.Forms.Form
 					{
 						if (executionControl.BindControls && EditVE_GRZ_MPK_Symb_GRZ.Enabled && !EditVE_GRZ_MPK_Symb_GRZ.ReadOnly && EditVE_GRZ_MPK_Symb_GRZ.IsUserModified)
 						{
-							GrzSymbol.Symb_GRZ = EditVE_GRZ_MPK_Symb_GRZ.Text;
+							VE_GRZ_MPK.Symb_GRZ = EditVE_GRZ_MPK_Symb_GRZ.Text;
 						}
 						ProgGrupy_Zdarzen_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IGrupy_Zdarzen_F5>(this);
-						ProgGrupy_Zdarzen_F5.Run(GrzSymbol.Symb_GRZ);
-						GrzSymbol.Symb_GRZ = ProgGrupy_Zdarzen_F5.RET_Symbol_GRZ.Symb_GRZ;
+						ProgGrupy_Zdarzen_F5.Run(VE_GRZ_MPK.Symb_GRZ);
+						VE_GRZ_MPK.Symb_GRZ = ProgGrupy_Zdarzen_F5.RET_Symbol_GRZ.Symb_GRZ;
 						ProcessKeys(sendKeyBack: true);
 						ProcessKeys(sendKeyBack: true);
 						text = null;
@@ -372,17 +372,17 @@ public partial class Edycja : System.Windows.Forms.Form
 					{
 						if (executionControl.BindControls && EditVE_Zdarz_MPK_SYMB_Zdarzenia.Enabled && !EditVE_Zdarz_MPK_SYMB_Zdarzenia.ReadOnly && EditVE_Zdarz_MPK_SYMB_Zdarzenia.IsUserModified)
 						{
-							EventSymbol.SYMB_Zdarzenia = EditVE_Zdarz_MPK_SYMB_Zdarzenia.Text;
+							VE_Zdarz_MPK.SYMB_Zdarzenia = EditVE_Zdarz_MPK_SYMB_Zdarzenia.Text;
 						}
 						// Same as "not v_zlec_du, or no records yet". The event lookup also needs
 						// the account to have events and ZD_ZlecMPK to be set.
-						if (!parent.parent.v_zlec_du || (parent.parent.v_zlec_du && RecordCount == 0))
+						if (!parent.parent.v_zlec_du || (parent.parent.v_zlec_du && v_ile_rek_ == 0))
 						{
 							if (v_konto_ma_zdarzenia && tableParEmatLink249.ZD_ZlecMPK.Tak_Nie_P)
 							{
 								ProgSL_Zdarzen_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISL_Zdarzen_F5>(this);
-								ProgSL_Zdarzen_F5.Run(GrzSymbol.Symb_GRZ, EventSymbol.SYMB_Zdarzenia);
-								EventSymbol.SYMB_Zdarzenia = ProgSL_Zdarzen_F5.RET_Symbol_ZD.SYMB_Zdarzenia;
+								ProgSL_Zdarzen_F5.Run(VE_GRZ_MPK.Symb_GRZ, VE_Zdarz_MPK.SYMB_Zdarzenia);
+								VE_Zdarz_MPK.SYMB_Zdarzenia = ProgSL_Zdarzen_F5.RET_Symbol_ZD.SYMB_Zdarzenia;
 								ProcessKeys(sendKeyBack: true);
 							}
 						}

@@ -27,7 +27,7 @@ namespace EMat.Slownik_ZlecMPK_SL
 					if (direction == true)
 					{
 						if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Podany zakład nie występuje w wykazie zakadów ...");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Podany zakład nie występuje w wykazie zakadów ...");
 Runtime.Focus(this.EditVE_SyZak_SY_zakladu_Z);
@@ -48,7 +48,7 @@ return false;}
 						if (direction == true)
 						{
 							if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Błędny rok otwarcia zlecenia !!!");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Błędny rok otwarcia zlecenia !!!");
 Runtime.Focus(this.Editv_Data_Otw_Data);
@@ -63,7 +63,7 @@ return false;}
 						if (direction == true)
 						{
 							if (direction) {ProgiKomunikat_Plus_zabezp_ 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);ProgiKomunikat_Plus_zabezp_
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);ProgiKomunikat_Plus_zabezp_
 .Run("Data otwarcia zlecenia u wykonawcy < od daty otwarcia&zlecenia w słowniku zleceń na poziomie zakładu");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("");
 Runtime.Focus(this.Editv_Data_Otw_Data);
@@ -89,7 +89,7 @@ return false;}
 						if ((!Strings.StrEquals(Keyboard.GetLastKey(),EventDefs.KeyEsc) && this.v_Data_Zamk.Data != System.DateTime.MinValue) && (this.v_Data_Zamk.Data.Year < parent.parent.v_Rok_EMAT.Rok || this.v_Data_Zamk.Data.Year > parent.parent.v_Rok_EMAT.Rok + 1) && direction == true)
 						{
 							if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Błędny rok zamknięcia zlecenia !!!");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Błędny rok zamknięcia zlecenia !!!");
 Runtime.Focus(this.Editv_Data_Zamk_Data);
@@ -98,7 +98,7 @@ return false;}
 						if (!Strings.StrEquals(Keyboard.GetLastKey(),EventDefs.KeyEsc) && this.v_Data_Zamk.Data < this.tableSZlecLink15.DzZam && this.v_Data_Zamk.Data != System.DateTime.MinValue && direction == true)
 						{
 							if (direction) {ProgiKomunikat_Plus_zabezp_ 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);ProgiKomunikat_Plus_zabezp_
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);ProgiKomunikat_Plus_zabezp_
 .Run("Data zamknięcia zlecenia u wykonawcy < od daty zamknięcia&zlecenia w słowniku zleceń na poziomie zakładu");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("");
 Runtime.Focus(this.Editv_Data_Zamk_Data);
@@ -108,7 +108,7 @@ return false;}
 						if (!Strings.StrEquals(Keyboard.GetLastKey(),EventDefs.KeyEsc) && this.v_Data_Otw.Data > this.v_Data_Zamk.Data && this.v_Data_Zamk.Data != System.DateTime.MinValue && direction == true)
 						{
 							if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Data zamknięcia < Daty otwarcia");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Data zamknięcia < Daty otwarcia");
 Runtime.Focus(this.Editv_Data_Zamk_Data);
@@ -140,7 +140,7 @@ return false;}
 					if (direction == true)
 					{
 						if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Zlecenie o podanym symbolu nie występuje w tym zakładzie ...");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Zlecenie o podanym symbolu nie występuje w tym zakładzie ...");
 Runtime.Focus(this.EditVE_SyZlec_Zlecenie_Z);
@@ -152,7 +152,7 @@ return false;}
 					if (direction == true)
 					{
 						if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Wprowadź symbol zlecenia ...");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Wprowadź symbol zlecenia ...");
 Runtime.Focus(this.EditVE_SyZlec_Zlecenie_Z);
@@ -172,7 +172,7 @@ return false;}
 					if (direction == true)
 					{
 						if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Wprowadź stanowisko kosztów ...");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Wprowadź stanowisko kosztów ...");
 Runtime.Focus(this.EditVE_SyStan_Konto_anal_);
@@ -184,7 +184,7 @@ return false;}
 					if (direction == true)
 					{
 						if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Podane stanowisko kosztów nie prowadzi zleceń ...");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Podane stanowisko kosztów nie prowadzi zleceń ...");
 Runtime.Focus(this.EditVE_SyStan_Konto_anal_);
@@ -196,7 +196,7 @@ return false;}
 					if (direction == true)
 					{
 						if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Podane stanowisko kosztów nie występuje w wybranym zakładzie ...");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Podane stanowisko kosztów nie występuje w wybranym zakładzie ...");
 Runtime.Focus(this.EditVE_SyStan_Konto_anal_);
@@ -234,7 +234,7 @@ return false;}
 					if (direction == true)
 					{
 						if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Konto " + Language.Str(this.VE_MPK1.Konto_synt_,"#3P0Z0") + "/" + Language.Str(this.VE_MPK2.Konto_subs_,"#4P0Z0") + "/" + Language.Str(this.VE_MPK3.Konto_anal_,"#7P0Z0") + " nie występuje wykazie MPK ...");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Konto " + Language.Str(this.VE_MPK1.Konto_synt_,"#3P0Z0") + "/" + Language.Str(this.VE_MPK2.Konto_subs_,"#4P0Z0") + "/" + Language.Str(this.VE_MPK3.Konto_anal_,"#7P0Z0") + " nie występuje wykazie MPK ...");
 Runtime.Focus(this.EditVE_MPK3_Konto_anal_);
@@ -246,7 +246,7 @@ return false;}
 					if (direction == true)
 					{
 						if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Konto " + Language.Str(this.VE_MPK1.Konto_synt_,"#3P0Z0") + "/" + Language.Str(this.VE_MPK2.Konto_subs_,"#4P0Z0") + "/" + Language.Str(this.VE_MPK3.Konto_anal_,"#7P0Z0") + " nie prowadzi zleceń ...");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Konto " + Language.Str(this.VE_MPK1.Konto_synt_,"#3P0Z0") + "/" + Language.Str(this.VE_MPK2.Konto_subs_,"#4P0Z0") + "/" + Language.Str(this.VE_MPK3.Konto_anal_,"#7P0Z0") + " nie prowadzi zleceń ...");
 Runtime.Focus(this.EditVE_MPK3_Konto_anal_);
@@ -261,7 +261,7 @@ return false;}
 					if (direction == true)
 					{
 						if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Konto " + Language.Str(this.VE_MPK1.Konto_synt_,"#3P0Z0") + "/" + Language.Str(this.VE_MPK2.Konto_subs_,"#4P0Z0") + "/" + Language.Str(this.VE_MPK3.Konto_anal_,"#7P0Z0") + " nie zdefiniowane dla stan.koszt." + Language.Str(this.VE_SyStan.Konto_anal_,"#7P0Z0"));
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Konto " + Language.Str(this.VE_MPK1.Konto_synt_,"#3P0Z0") + "/" + Language.Str(this.VE_MPK2.Konto_subs_,"#4P0Z0") + "/" + Language.Str(this.VE_MPK3.Konto_anal_,"#7P0Z0") + " nie zdefiniowane dla stan.koszt." + Language.Str(this.VE_SyStan.Konto_anal_,"#7P0Z0"));
 Runtime.Focus(this.EditVE_MPK3_Konto_anal_);
@@ -271,7 +271,7 @@ return false;}
 				}
 				if (keyboard == true)
 				{
-					{ProgCzy_konto_ma_urzadz_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.ICzy_konto_ma_urzadz_PROC>(this);
+					{ProgCzy_konto_ma_urzadz_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ICzy_konto_ma_urzadz_PROC>(this);
 					// The procedure may normalise the three account parts, so they are copied back
 					// along with whether the account has events and the link level.
 					ProgCzy_konto_ma_urzadz_PROC.Run(this.VE_MPK1.Konto_synt_, this.VE_MPK2.Konto_subs_, this.VE_MPK3.Konto_anal_, "3", this.v_konto_ma_zdarzenia, this.v_jak_linkowac.TP_Pola_TPK);
@@ -321,7 +321,7 @@ return false;}
 						if (direction == true)
 						{
 							if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Podana grupa zdarzeń nie występuje w FK");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Podana grupa zdarzeń nie występuje w FK");
 Runtime.Focus(this.EditVE_GRZ_MPK_Symb_GRZ);
@@ -343,7 +343,7 @@ return false;}
 						if (direction == true)
 						{
 							if (direction) {ProgiKomunikatVerify_PROC 
- = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
+ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);ProgiKomunikatVerify_PROC
 .Run("Podane zdarzenie nie występuje w FK");
 ProcessKeys(true);FormStack.Stack.MainHandlers.SetStatusMessage("Podane zdarzenie nie występuje w FK");
 Runtime.Focus(this.EditVE_Zdarz_MPK_SYMB_Zdarzenia);

@@ -7,7 +7,6 @@ using System.Resources;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System.Windows.Forms;
-using KMPRuntime.Data;
 using System.ComponentModel;
 
 using LannoDex;
@@ -25,7 +24,7 @@ public partial class Edycja : System.Windows.Forms.Form
 		{
 			// The record is updated before ExecuteFlow so the flow already sees the new account
 			// part.
-			this.SyntAccount.Konto_synt_ = (Int32)this.EditVE_MPK1_Konto_synt_.Value;
+			this.VE_MPK1.Konto_synt_ = (Int32)this.EditVE_MPK1_Konto_synt_.Value;
 		}
         // PreviousControl becomes the control being left and CurrentControl the one focus moved
         // to. ExecuteFlow receives both, so these assignments must stay ahead of it.
@@ -49,7 +48,7 @@ public partial class Edycja : System.Windows.Forms.Form
     {
 		if((this.executionControl.BindControls) && (((TextEditor)EditVE_MPK2_Konto_subs_).Enabled) && (!((TextEditor)EditVE_MPK2_Konto_subs_).ReadOnly) && (((TextEditor)EditVE_MPK2_Konto_subs_).IsUserModified))
 		{
-			this.SubsAccount.Konto_subs_ = (Int32)this.EditVE_MPK2_Konto_subs_.Value;
+			this.VE_MPK2.Konto_subs_ = (Int32)this.EditVE_MPK2_Konto_subs_.Value;
 		}
         executionControl.PreviousControl=EditVE_MPK2_Konto_subs_;
         executionControl.CurrentControl=ActiveControl;
@@ -68,7 +67,7 @@ public partial class Edycja : System.Windows.Forms.Form
     {
 		if((this.executionControl.BindControls) && (((TextEditor)EditVE_MPK3_Konto_anal_).Enabled) && (!((TextEditor)EditVE_MPK3_Konto_anal_).ReadOnly) && (((TextEditor)EditVE_MPK3_Konto_anal_).IsUserModified))
 		{
-			this.AnalAccount.Konto_anal_ = (Int32)this.EditVE_MPK3_Konto_anal_.Value;
+			this.VE_MPK3.Konto_anal_ = (Int32)this.EditVE_MPK3_Konto_anal_.Value;
 		}
         executionControl.PreviousControl=EditVE_MPK3_Konto_anal_;
         executionControl.CurrentControl=ActiveControl;
@@ -112,8 +111,8 @@ public partial class Edycja : System.Windows.Forms.Form
 			// The typed text, the currently stored string and the allowed range all go into
 			// FindRangedText. Its result is stored in the record and written back into the editor,
 			// so both hold the same text after leaving the field.
-			s = Common.FindRangedText(EditVE_Pod_Tak_Nie_P.Text, PodFlag.Tak_Nie_P_String, PodFlag.range_Tak_Nie_P); 
-			PodFlag.Tak_Nie_P_String = s;
+			s = Common.FindRangedText(EditVE_Pod_Tak_Nie_P.Text, VE_Pod.Tak_Nie_P_String, VE_Pod.range_Tak_Nie_P); 
+			VE_Pod.Tak_Nie_P_String = s;
 			EditVE_Pod_Tak_Nie_P.Text = s;
 		}
         executionControl.PreviousControl=EditVE_Pod_Tak_Nie_P;
@@ -134,8 +133,8 @@ public partial class Edycja : System.Windows.Forms.Form
 		if((this.executionControl.BindControls) && (EditVE_Pom_Tak_Nie_P.Enabled) && (!EditVE_Pom_Tak_Nie_P.ReadOnly) && (EditVE_Pom_Tak_Nie_P.IsUserModified))
 		{
 			string s;
-			s = Common.FindRangedText(EditVE_Pom_Tak_Nie_P.Text, PomFlag.Tak_Nie_P_String, PomFlag.range_Tak_Nie_P); 
-			PomFlag.Tak_Nie_P_String = s;
+			s = Common.FindRangedText(EditVE_Pom_Tak_Nie_P.Text, VE_Pom.Tak_Nie_P_String, VE_Pom.range_Tak_Nie_P); 
+			VE_Pom.Tak_Nie_P_String = s;
 			EditVE_Pom_Tak_Nie_P.Text = s;
 		}
         executionControl.PreviousControl=EditVE_Pom_Tak_Nie_P;
@@ -156,8 +155,8 @@ public partial class Edycja : System.Windows.Forms.Form
 		if((this.executionControl.BindControls) && (EditVE_Poz_Tak_Nie_P.Enabled) && (!EditVE_Poz_Tak_Nie_P.ReadOnly) && (EditVE_Poz_Tak_Nie_P.IsUserModified))
 		{
 			string s;
-			s = Common.FindRangedText(EditVE_Poz_Tak_Nie_P.Text, PozFlag.Tak_Nie_P_String, PozFlag.range_Tak_Nie_P); 
-			PozFlag.Tak_Nie_P_String = s;
+			s = Common.FindRangedText(EditVE_Poz_Tak_Nie_P.Text, VE_Poz.Tak_Nie_P_String, VE_Poz.range_Tak_Nie_P); 
+			VE_Poz.Tak_Nie_P_String = s;
 			EditVE_Poz_Tak_Nie_P.Text = s;
 		}
         executionControl.PreviousControl=EditVE_Poz_Tak_Nie_P;
@@ -177,7 +176,7 @@ public partial class Edycja : System.Windows.Forms.Form
     {
 		if((this.executionControl.BindControls) && (EditVE_GRZ_MPK_Symb_GRZ.Enabled) && (!EditVE_GRZ_MPK_Symb_GRZ.ReadOnly) && (EditVE_GRZ_MPK_Symb_GRZ.IsUserModified))
 		{
-			this.GrzSymbol.Symb_GRZ = this.EditVE_GRZ_MPK_Symb_GRZ.Text;
+			this.VE_GRZ_MPK.Symb_GRZ = this.EditVE_GRZ_MPK_Symb_GRZ.Text;
 		}
         executionControl.PreviousControl=EditVE_GRZ_MPK_Symb_GRZ;
         executionControl.CurrentControl=ActiveControl;
@@ -196,7 +195,7 @@ public partial class Edycja : System.Windows.Forms.Form
     {
 		if((this.executionControl.BindControls) && (EditVE_Zdarz_MPK_SYMB_Zdarzenia.Enabled) && (!EditVE_Zdarz_MPK_SYMB_Zdarzenia.ReadOnly) && (EditVE_Zdarz_MPK_SYMB_Zdarzenia.IsUserModified))
 		{
-			this.EventSymbol.SYMB_Zdarzenia = this.EditVE_Zdarz_MPK_SYMB_Zdarzenia.Text;
+			this.VE_Zdarz_MPK.SYMB_Zdarzenia = this.EditVE_Zdarz_MPK_SYMB_Zdarzenia.Text;
 		}
         executionControl.PreviousControl=EditVE_Zdarz_MPK_SYMB_Zdarzenia;
         executionControl.CurrentControl=ActiveControl;

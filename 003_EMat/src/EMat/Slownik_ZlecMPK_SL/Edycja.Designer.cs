@@ -120,8 +120,8 @@ namespace EMat.Slownik_ZlecMPK_SL {
                 }
             }
             if ((DataSource97viewMagicTPK != null)) {
-                DataSource97viewMagicTPK.AddQuery("SlSyntMin", viewMagicTPKLink97.PrepareSlSynt(SyntAccount.Konto_synt_));
-                DataSource97viewMagicTPK.AddQuery("SlSyntMax", viewMagicTPKLink97.PrepareSlSynt(SyntAccount.Konto_synt_));
+                DataSource97viewMagicTPK.AddQuery("SlSyntMin", viewMagicTPKLink97.PrepareSlSynt(VE_MPK1.Konto_synt_));
+                DataSource97viewMagicTPK.AddQuery("SlSyntMax", viewMagicTPKLink97.PrepareSlSynt(VE_MPK1.Konto_synt_));
                 DataSource97viewMagicTPK.ReinitSource();
             }
             if ((DataSource97viewMagicTPK != null)) {
@@ -144,10 +144,10 @@ namespace EMat.Slownik_ZlecMPK_SL {
                 }
             }
             if ((DataSource109viewMagicTPK != null)) {
-                DataSource109viewMagicTPK.AddQuery("SlSyntMin", viewMagicTPKLink109.PrepareSlSynt(SyntAccount.Konto_synt_));
-                DataSource109viewMagicTPK.AddQuery("SlSyntMax", viewMagicTPKLink109.PrepareSlSynt(SyntAccount.Konto_synt_));
-                DataSource109viewMagicTPK.AddQuery("SlSubsMin", viewMagicTPKLink109.PrepareSlSubs(SubsAccount.Konto_subs_));
-                DataSource109viewMagicTPK.AddQuery("SlSubsMax", viewMagicTPKLink109.PrepareSlSubs(SubsAccount.Konto_subs_));
+                DataSource109viewMagicTPK.AddQuery("SlSyntMin", viewMagicTPKLink109.PrepareSlSynt(VE_MPK1.Konto_synt_));
+                DataSource109viewMagicTPK.AddQuery("SlSyntMax", viewMagicTPKLink109.PrepareSlSynt(VE_MPK1.Konto_synt_));
+                DataSource109viewMagicTPK.AddQuery("SlSubsMin", viewMagicTPKLink109.PrepareSlSubs(VE_MPK2.Konto_subs_));
+                DataSource109viewMagicTPK.AddQuery("SlSubsMax", viewMagicTPKLink109.PrepareSlSubs(VE_MPK2.Konto_subs_));
                 DataSource109viewMagicTPK.ReinitSource();
             }
             if ((DataSource109viewMagicTPK != null)) {
@@ -172,12 +172,12 @@ namespace EMat.Slownik_ZlecMPK_SL {
                 }
             }
             if ((DataSource122viewMagicTPK != null)) {
-                DataSource122viewMagicTPK.AddQuery("SlSyntMin", viewMagicTPKLink122.PrepareSlSynt(SyntAccount.Konto_synt_));
-                DataSource122viewMagicTPK.AddQuery("SlSyntMax", viewMagicTPKLink122.PrepareSlSynt(SyntAccount.Konto_synt_));
-                DataSource122viewMagicTPK.AddQuery("SlSubsMin", viewMagicTPKLink122.PrepareSlSubs(SubsAccount.Konto_subs_));
-                DataSource122viewMagicTPK.AddQuery("SlSubsMax", viewMagicTPKLink122.PrepareSlSubs(SubsAccount.Konto_subs_));
-                DataSource122viewMagicTPK.AddQuery("SlAnalMin", viewMagicTPKLink122.PrepareSlAnal(AnalAccount.Konto_anal_));
-                DataSource122viewMagicTPK.AddQuery("SlAnalMax", viewMagicTPKLink122.PrepareSlAnal(AnalAccount.Konto_anal_));
+                DataSource122viewMagicTPK.AddQuery("SlSyntMin", viewMagicTPKLink122.PrepareSlSynt(VE_MPK1.Konto_synt_));
+                DataSource122viewMagicTPK.AddQuery("SlSyntMax", viewMagicTPKLink122.PrepareSlSynt(VE_MPK1.Konto_synt_));
+                DataSource122viewMagicTPK.AddQuery("SlSubsMin", viewMagicTPKLink122.PrepareSlSubs(VE_MPK2.Konto_subs_));
+                DataSource122viewMagicTPK.AddQuery("SlSubsMax", viewMagicTPKLink122.PrepareSlSubs(VE_MPK2.Konto_subs_));
+                DataSource122viewMagicTPK.AddQuery("SlAnalMin", viewMagicTPKLink122.PrepareSlAnal(VE_MPK3.Konto_anal_));
+                DataSource122viewMagicTPK.AddQuery("SlAnalMax", viewMagicTPKLink122.PrepareSlAnal(VE_MPK3.Konto_anal_));
                 DataSource122viewMagicTPK.ReinitSource();
             }
             if ((DataSource122viewMagicTPK != null)) {
@@ -204,8 +204,8 @@ namespace EMat.Slownik_ZlecMPK_SL {
                                     ? viewMagicTPKLink97.RodzAnal : viewMagicTPKLink109.RodzAnal)));
                 DataSource128viewMagicSlowKth.AddQuery("RdAnalitykMax", viewMagicSlowKthLink128.PrepareRdAnalityk(((viewMagicTPKLink97.SlowAnal == true) 
                                     ? viewMagicTPKLink97.RodzAnal : viewMagicTPKLink109.RodzAnal)));
-                DataSource128viewMagicSlowKth.AddQuery("AnalMin", viewMagicSlowKthLink128.PrepareAnal(AnalAccount.Konto_anal_));
-                DataSource128viewMagicSlowKth.AddQuery("AnalMax", viewMagicSlowKthLink128.PrepareAnal(AnalAccount.Konto_anal_));
+                DataSource128viewMagicSlowKth.AddQuery("AnalMin", viewMagicSlowKthLink128.PrepareAnal(VE_MPK3.Konto_anal_));
+                DataSource128viewMagicSlowKth.AddQuery("AnalMax", viewMagicSlowKthLink128.PrepareAnal(VE_MPK3.Konto_anal_));
                 DataSource128viewMagicSlowKth.ReinitSource();
             }
             if ((DataSource128viewMagicSlowKth != null)) {
@@ -226,12 +226,12 @@ namespace EMat.Slownik_ZlecMPK_SL {
                 }
             }
             if ((DataSource133tableSMPK2 != null)) {
-                DataSource133tableSMPK2.AddQuery("Link1Min", tableSMPK2Link133.PrepareLink1(SyntAccount.Konto_synt_));
-                DataSource133tableSMPK2.AddQuery("Link1Max", tableSMPK2Link133.PrepareLink1(SyntAccount.Konto_synt_));
-                DataSource133tableSMPK2.AddQuery("Link2Min", tableSMPK2Link133.PrepareLink2(SubsAccount.Konto_subs_));
-                DataSource133tableSMPK2.AddQuery("Link2Max", tableSMPK2Link133.PrepareLink2(SubsAccount.Konto_subs_));
-                DataSource133tableSMPK2.AddQuery("Link3Min", tableSMPK2Link133.PrepareLink3(AnalAccount.Konto_anal_));
-                DataSource133tableSMPK2.AddQuery("Link3Max", tableSMPK2Link133.PrepareLink3(AnalAccount.Konto_anal_));
+                DataSource133tableSMPK2.AddQuery("Link1Min", tableSMPK2Link133.PrepareLink1(VE_MPK1.Konto_synt_));
+                DataSource133tableSMPK2.AddQuery("Link1Max", tableSMPK2Link133.PrepareLink1(VE_MPK1.Konto_synt_));
+                DataSource133tableSMPK2.AddQuery("Link2Min", tableSMPK2Link133.PrepareLink2(VE_MPK2.Konto_subs_));
+                DataSource133tableSMPK2.AddQuery("Link2Max", tableSMPK2Link133.PrepareLink2(VE_MPK2.Konto_subs_));
+                DataSource133tableSMPK2.AddQuery("Link3Min", tableSMPK2Link133.PrepareLink3(VE_MPK3.Konto_anal_));
+                DataSource133tableSMPK2.AddQuery("Link3Max", tableSMPK2Link133.PrepareLink3(VE_MPK3.Konto_anal_));
                 DataSource133tableSMPK2.ReinitSource();
             }
             if ((DataSource133tableSMPK2 != null)) {
@@ -262,8 +262,8 @@ namespace EMat.Slownik_ZlecMPK_SL {
                 }
             }
             if ((DataSource181tableGR_zdarzen != null)) {
-                DataSource181tableGR_zdarzen.AddQuery("SymbGRZMin", tableGR_zdarzenLink181.PrepareSymb_GRZ(GrzSymbol.Symb_GRZ));
-                DataSource181tableGR_zdarzen.AddQuery("SymbGRZMax", tableGR_zdarzenLink181.PrepareSymb_GRZ(GrzSymbol.Symb_GRZ));
+                DataSource181tableGR_zdarzen.AddQuery("SymbGRZMin", tableGR_zdarzenLink181.PrepareSymb_GRZ(VE_GRZ_MPK.Symb_GRZ));
+                DataSource181tableGR_zdarzen.AddQuery("SymbGRZMax", tableGR_zdarzenLink181.PrepareSymb_GRZ(VE_GRZ_MPK.Symb_GRZ));
                 DataSource181tableGR_zdarzen.ReinitSource();
             }
             if ((DataSource181tableGR_zdarzen != null)) {
@@ -282,10 +282,10 @@ namespace EMat.Slownik_ZlecMPK_SL {
                 }
             }
             if ((DataSource192tableSL_zdarzen != null)) {
-                DataSource192tableSL_zdarzen.AddQuery("SymbGRZMin", tableSL_zdarzenLink192.PrepareSymb_GRZ(GrzSymbol.Symb_GRZ));
-                DataSource192tableSL_zdarzen.AddQuery("SymbGRZMax", tableSL_zdarzenLink192.PrepareSymb_GRZ(GrzSymbol.Symb_GRZ));
-                DataSource192tableSL_zdarzen.AddQuery("SymbZDMin", tableSL_zdarzenLink192.PrepareSymb_ZD(EventSymbol.SYMB_Zdarzenia));
-                DataSource192tableSL_zdarzen.AddQuery("SymbZDMax", tableSL_zdarzenLink192.PrepareSymb_ZD(EventSymbol.SYMB_Zdarzenia));
+                DataSource192tableSL_zdarzen.AddQuery("SymbGRZMin", tableSL_zdarzenLink192.PrepareSymb_GRZ(VE_GRZ_MPK.Symb_GRZ));
+                DataSource192tableSL_zdarzen.AddQuery("SymbGRZMax", tableSL_zdarzenLink192.PrepareSymb_GRZ(VE_GRZ_MPK.Symb_GRZ));
+                DataSource192tableSL_zdarzen.AddQuery("SymbZDMin", tableSL_zdarzenLink192.PrepareSymb_ZD(VE_Zdarz_MPK.SYMB_Zdarzenia));
+                DataSource192tableSL_zdarzen.AddQuery("SymbZDMax", tableSL_zdarzenLink192.PrepareSymb_ZD(VE_Zdarz_MPK.SYMB_Zdarzenia));
                 DataSource192tableSL_zdarzen.ReinitSource();
             }
             if ((DataSource192tableSL_zdarzen != null)) {
@@ -354,12 +354,12 @@ namespace EMat.Slownik_ZlecMPK_SL {
                 DataSource215tableDokoper.AddQuery("SyZakMax", tableDokoperLink215.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
                 DataSource215tableDokoper.AddQuery("SyZlecMin", tableDokoperLink215.PrepareSyZlec(VE_SyZlec.Zlecenie_Z));
                 DataSource215tableDokoper.AddQuery("SyZlecMax", tableDokoperLink215.PrepareSyZlec(VE_SyZlec.Zlecenie_Z));
-                DataSource215tableDokoper.AddQuery("MPK1Min", tableDokoperLink215.PrepareMPK1(SyntAccount.Konto_synt_));
-                DataSource215tableDokoper.AddQuery("MPK1Max", tableDokoperLink215.PrepareMPK1(SyntAccount.Konto_synt_));
-                DataSource215tableDokoper.AddQuery("MPK2Min", tableDokoperLink215.PrepareMPK2(SubsAccount.Konto_subs_));
-                DataSource215tableDokoper.AddQuery("MPK2Max", tableDokoperLink215.PrepareMPK2(SubsAccount.Konto_subs_));
-                DataSource215tableDokoper.AddQuery("MPK3Min", tableDokoperLink215.PrepareMPK3(AnalAccount.Konto_anal_));
-                DataSource215tableDokoper.AddQuery("MPK3Max", tableDokoperLink215.PrepareMPK3(AnalAccount.Konto_anal_));
+                DataSource215tableDokoper.AddQuery("MPK1Min", tableDokoperLink215.PrepareMPK1(VE_MPK1.Konto_synt_));
+                DataSource215tableDokoper.AddQuery("MPK1Max", tableDokoperLink215.PrepareMPK1(VE_MPK1.Konto_synt_));
+                DataSource215tableDokoper.AddQuery("MPK2Min", tableDokoperLink215.PrepareMPK2(VE_MPK2.Konto_subs_));
+                DataSource215tableDokoper.AddQuery("MPK2Max", tableDokoperLink215.PrepareMPK2(VE_MPK2.Konto_subs_));
+                DataSource215tableDokoper.AddQuery("MPK3Min", tableDokoperLink215.PrepareMPK3(VE_MPK3.Konto_anal_));
+                DataSource215tableDokoper.AddQuery("MPK3Max", tableDokoperLink215.PrepareMPK3(VE_MPK3.Konto_anal_));
                 DataSource215tableDokoper.ReinitSource();
             }
             if ((DataSource215tableDokoper != null)) {
@@ -442,12 +442,12 @@ namespace EMat.Slownik_ZlecMPK_SL {
                 DataSource256tableStanKoszMPK.AddQuery("SyZakMax", tableStanKoszMPKLink256.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
                 DataSource256tableStanKoszMPK.AddQuery("SyStanMin", tableStanKoszMPKLink256.PrepareSyStan(VE_SyStan.Konto_anal_));
                 DataSource256tableStanKoszMPK.AddQuery("SyStanMax", tableStanKoszMPKLink256.PrepareSyStan(VE_SyStan.Konto_anal_));
-                DataSource256tableStanKoszMPK.AddQuery("MPK1Min", tableStanKoszMPKLink256.PrepareMPK1(SyntAccount.Konto_synt_));
-                DataSource256tableStanKoszMPK.AddQuery("MPK1Max", tableStanKoszMPKLink256.PrepareMPK1(SyntAccount.Konto_synt_));
-                DataSource256tableStanKoszMPK.AddQuery("MPK2Min", tableStanKoszMPKLink256.PrepareMPK2(SubsAccount.Konto_subs_));
-                DataSource256tableStanKoszMPK.AddQuery("MPK2Max", tableStanKoszMPKLink256.PrepareMPK2(SubsAccount.Konto_subs_));
-                DataSource256tableStanKoszMPK.AddQuery("MPK3Min", tableStanKoszMPKLink256.PrepareMPK3(AnalAccount.Konto_anal_));
-                DataSource256tableStanKoszMPK.AddQuery("MPK3Max", tableStanKoszMPKLink256.PrepareMPK3(AnalAccount.Konto_anal_));
+                DataSource256tableStanKoszMPK.AddQuery("MPK1Min", tableStanKoszMPKLink256.PrepareMPK1(VE_MPK1.Konto_synt_));
+                DataSource256tableStanKoszMPK.AddQuery("MPK1Max", tableStanKoszMPKLink256.PrepareMPK1(VE_MPK1.Konto_synt_));
+                DataSource256tableStanKoszMPK.AddQuery("MPK2Min", tableStanKoszMPKLink256.PrepareMPK2(VE_MPK2.Konto_subs_));
+                DataSource256tableStanKoszMPK.AddQuery("MPK2Max", tableStanKoszMPKLink256.PrepareMPK2(VE_MPK2.Konto_subs_));
+                DataSource256tableStanKoszMPK.AddQuery("MPK3Min", tableStanKoszMPKLink256.PrepareMPK3(VE_MPK3.Konto_anal_));
+                DataSource256tableStanKoszMPK.AddQuery("MPK3Max", tableStanKoszMPKLink256.PrepareMPK3(VE_MPK3.Konto_anal_));
                 DataSource256tableStanKoszMPK.ReinitSource();
             }
             if ((DataSource256tableStanKoszMPK != null)) {

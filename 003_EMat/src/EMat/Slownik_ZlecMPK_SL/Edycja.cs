@@ -67,7 +67,7 @@ public partial class Edycja : Form
       get { return "X"; }
    }
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-   public virtual bool FirstDivisionFlag
+   public virtual bool v_1_Zakl
    {
       // Backed by field_v_1_Zakl; changes raise eventUpdate_v_1_Zakl, so subscribers must use that
       // event name.
@@ -86,8 +86,8 @@ public partial class Edycja : Form
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
    public virtual string v_1_Zakl_String
    {
-      get { return Language.Str( FirstDivisionFlag, "X" ); }
-      set { FirstDivisionFlag = Language.ValBool( value, "X", null, false ); }
+      get { return Language.Str( v_1_Zakl, "X" ); }
+      set { v_1_Zakl = Language.ValBool( value, "X", null, false ); }
    }
    public virtual string Formatv_jest_SMPK
    {
@@ -143,7 +143,7 @@ public partial class Edycja : Form
    }
    public virtual string Formatv_ile_rek_ { get { return format_v_ile_rek_; } }
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-   public virtual int RecordCount
+   public virtual int v_ile_rek_
    {
       // Backed by field_v_ile_rek_; changes raise eventUpdate_v_ile_rek_.
       get { return field_v_ile_rek_; }
@@ -163,8 +163,8 @@ public partial class Edycja : Form
    {
       // Uses format_v_ile_rek_ in both directions, so shown and parsed text follow the same
       // format.
-      get { return Language.Str( RecordCount, format_v_ile_rek_ ); }
-      set { RecordCount = Language.ValInt( value, format_v_ile_rek_, null, 0 ); }
+      get { return Language.Str( v_ile_rek_, format_v_ile_rek_ ); }
+      set { v_ile_rek_ = Language.ValInt( value, format_v_ile_rek_, null, 0 ); }
    }
    public virtual string Formatv_stacz
    {
@@ -214,7 +214,7 @@ public partial class Edycja : Form
    }
    public virtual string Formatv_kl_ok { get { return format_v_kl_ok; } }
    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-   public virtual string ClientOk
+   public virtual string v_kl_ok
    {
       get { return field_v_kl_ok; }
       set

@@ -186,14 +186,14 @@ namespace EMat.Slownik_ZlecMPK_SL
 		#region TASKS
 		private void TaskInitialize()
 		{
-			ProgCzy_moze_modyfikowac = ClassRepository.Repository.Provide<EMat.AllPrograms.ICzy_moze_modyfikowac>(this);
+			ProgCzy_moze_modyfikowac = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ICzy_moze_modyfikowac>(this);
 			ProgCzy_moze_modyfikowac.Run(Users.HasRight(Const.AccessRights.EM_SLZLMPK), V_Koniec.Tak_Nie_P);
 			// V_Koniec starts out as the "cannot modify" result. If it is true, the confirmation
 			// question is never asked, V_Odpowiedz stays false, and no row is loaded.
 			V_Koniec.Tak_Nie_P = ProgCzy_moze_modyfikowac.RET_Nie_moze_modyf_;
 
 			if (!V_Koniec.Tak_Nie_P) {
-				ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
+				ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
 				// The current V_Odpowiedz is passed in, and the answer read back from the dialog
 				// replaces it.
 				ProgiTN_decyzja.Run(@"Skasować ?", V_Odpowiedz);
@@ -218,7 +218,7 @@ namespace EMat.Slownik_ZlecMPK_SL
 			// The warning is shown only while V_Koniec is still false, so it appears at most once
 			// per run, before line 202 latches the flag.
 			if (!V_Koniec.Tak_Nie_P && V_Jest_dokum_) {
-				ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
+				ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 				ProgiKomunikat_Plus_zabezp_.Run(@"Wystawiono dokumenty na to zlecenie dla tych kont MPK ...");
 			}
 			// V_Koniec is sticky. Once a row with documents is seen it stays true, so the delete

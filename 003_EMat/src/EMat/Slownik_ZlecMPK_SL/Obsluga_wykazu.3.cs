@@ -3,7 +3,6 @@ namespace EMat.Slownik_ZlecMPK_SL
 	using System;
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
 	using LannoDex;
 	using AP = EMat.AllPrograms;
@@ -238,7 +237,7 @@ namespace EMat.Slownik_ZlecMPK_SL
 			{
 				V_Pierw_.Tak_Nie_P = true;
 
-				ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja >(this);
+				ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja >(this);
 				ProgiTN_decyzja.Run("Dopisać wykonawcę ?",  V_Sa_rekordy.Tak_Nie_P, true);
 				// The answer overwrites the record flag, so on no it stays false and no edit task
 				// is started.
@@ -333,7 +332,7 @@ namespace EMat.Slownik_ZlecMPK_SL
 		{
 			if(ProgSlownik_zlecen_WYDR_PROG != null) ProgSlownik_zlecen_WYDR_PROG.Terminate();
 
-			ProgSlownik_zlecen_WYDR_PROG = ClassRepository.Repository.Provide<EMat.AllPrograms.ISlownik_zlecen_WYDR_PROG >(this);
+			ProgSlownik_zlecen_WYDR_PROG = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ISlownik_zlecen_WYDR_PROG >(this);
 			ProgSlownik_zlecen_WYDR_PROG.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);

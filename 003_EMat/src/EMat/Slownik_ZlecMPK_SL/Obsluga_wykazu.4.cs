@@ -2,7 +2,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 namespace EMat.Slownik_ZlecMPK_SL
 {

@@ -244,7 +244,7 @@ public static Slownik_ZlecMPK_SL Provide(object parentControl) {
 private void TaskInitialize() {
     // The menu-start record is written before any parameter is copied, and TaskFinalize writes the
     // matching stop record.
-    ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide
+    ProgiZapisz_START_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide
         <IiZapisz_START_pozycja_menu_PR>(this);
     ProgiZapisz_START_pozycja_menu_PR.Run();
     // The working copies are taken from the RET values set by the parameterised Run. Reading them
@@ -254,7 +254,7 @@ private void TaskInitialize() {
     VP_MPK1.Konto_synt_ = RET_MPK1.Konto_synt_;
     VP_MPK2.Konto_subs_ = RET_MPK2.Konto_subs_;
     VP_MPK3.Konto_anal_ = RET_MPK3.Konto_anal_;
-    ProgCzy_MONITOR_EMAT_PROC = ClassRepository.Repository
+    ProgCzy_MONITOR_EMAT_PROC = KMPRuntime.Flow.ClassRepository.Repository
         .Provide<ICzy_MONITOR_EMAT_PROC>(this);
     // The current monitor value goes in, and the child's RET_Czy_monitor_ result replaces it.
     ProgCzy_MONITOR_EMAT_PROC.Run(VS_Czy_monitor.Tak_Nie_P, true);
@@ -264,7 +264,7 @@ private void TaskInitialize() {
     TaskParemat.Run();
 }
 private void TaskFinalize() {
-    ProgiZapisz_STOP_pozycja_menu_PR = ClassRepository.Repository.Provide
+    ProgiZapisz_STOP_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide
         <IiZapisz_STOP_pozycja_menu_PR>(this);
     ProgiZapisz_STOP_pozycja_menu_PR.Run();
 }

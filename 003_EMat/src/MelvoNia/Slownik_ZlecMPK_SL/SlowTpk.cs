@@ -1,4 +1,4 @@
-namespace MelvoNia.Slownik_ZlecMPK_SL {
+namespace EMat.Slownik_ZlecMPK_SL {
 	public class SlowTpk {
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
