@@ -38,7 +38,7 @@ namespace EMat.Slownik_zlecen_SL
     private void RowInitialize()
     {
 
-			ProgiPobranie_danych_PROC = ClassRepository.Repository.Provide<AllPrograms.IiPobranie_danych_PROC>(this);
+			ProgiPobranie_danych_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IiPobranie_danych_PROC>(this);
       // The current order number is passed as the starting value; the lookup's result replaces it
       // unconditionally.
       ProgiPobranie_danych_PROC.Run("FK-SLZL", "", parent.VE_SyZlec.Zlecenie_Z);

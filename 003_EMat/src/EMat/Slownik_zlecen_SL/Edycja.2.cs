@@ -19,7 +19,7 @@ namespace EMat.Slownik_zlecen_SL {
 			// Defaults are fetched only when creating a new entry; in modify mode the values are
 			// copied from the parent's current row further down.
 			if (!(P_Modyfikacja)) {
-				ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide < IWpiszDaj_domyslne_PROC >(this);
+				ProgWpiszDaj_domyslne_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide < IWpiszDaj_domyslne_PROC >(this);
 				ProgWpiszDaj_domyslne_PROC.Run("EMAT", (int?) 0, "RDAKTHZLEC", v_podp_RD_Anal_);
 				// Stores the yes/no default that RowInitialize later uses to decide whether to
 				// prefill the analytic account.
@@ -27,7 +27,7 @@ namespace EMat.Slownik_zlecen_SL {
 				ProcessKeys(true);
 			}
 			if (!(P_Modyfikacja)) {
-				ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide < IWpiszDaj_domyslne_PROC >(this);
+				ProgWpiszDaj_domyslne_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide < IWpiszDaj_domyslne_PROC >(this);
 				ProgWpiszDaj_domyslne_PROC.Run("EMAT", (int?) 0, "GRZLEC", false, (decimal) 0, VE_SyGrupZlec.SY_GR_asortymentu_Z);
 				VE_SyGrupZlec.SY_GR_asortymentu_Z = ProgWpiszDaj_domyslne_PROC.RET_ALFA.NazwaTresc_operacji;
 				ProcessKeys(true);
@@ -55,7 +55,7 @@ namespace EMat.Slownik_zlecen_SL {
 			// The plant resolution runs after the plant has been set from the parent, so a single
 			// available plant can replace or fill VE_SyZak; V_1_zakl records whether there is only
 			// one.
-			Prog_1_Zaklad_PROC = ClassRepository.Repository.Provide < I_1_Zaklad_PROC >(this);
+			Prog_1_Zaklad_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide < I_1_Zaklad_PROC >(this);
 			Prog_1_Zaklad_PROC.Run(V_1_zakl, VE_SyZak.SY_zakladu_Z);
 			V_1_zakl = Prog_1_Zaklad_PROC.RET_1_zaklad;
 			VE_SyZak.SY_zakladu_Z = Prog_1_Zaklad_PROC.RET_SyZakl.SY_zakladu_Z;
@@ -69,7 +69,7 @@ namespace EMat.Slownik_zlecen_SL {
 			ProcessKeys(true);
 			// The edit-right check turns EM_SLZLEC into V_Koniec; a true result stops RowLoadData
 			// from initializing the row.
-			ProgCzy_moze_modyfikowac = ClassRepository.Repository.Provide < ICzy_moze_modyfikowac >(this);
+			ProgCzy_moze_modyfikowac = KMPRuntime.Flow.ClassRepository.Repository.Provide < ICzy_moze_modyfikowac >(this);
 			ProgCzy_moze_modyfikowac.Run(KMPRuntime.Auth.Users.HasRight(EMat.Const.AccessRights.EM_SLZLEC), V_Koniec.Tak_Nie_P);
 			V_Koniec.Tak_Nie_P = ProgCzy_moze_modyfikowac.RET_Nie_moze_modyf_;
 			ProcessKeys(true);
@@ -111,12 +111,12 @@ namespace EMat.Slownik_zlecen_SL {
 				TaskZapisz = Zapisz.Provide(this);
 				TaskZapisz.Run();
 				ProcessKeys(true);
-				ProgiTN_decyzja = ClassRepository.Repository.Provide < IiTN_decyzja >(this);
+				ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide < IiTN_decyzja >(this);
 				ProgiTN_decyzja.Run("Czy wprowadzać wykonawców zlecenia  ?", V_Wykonaw_, true);
 				V_Wykonaw_ = ProgiTN_decyzja.Odpowiedz;
 				ProcessKeys(true);
 				if (V_Wykonaw_) {
-					ProgSlownik_ZlecMPK_NEW_SL = ClassRepository.Repository.Provide < ISlownik_ZlecMPK_NEW_SL >(this);
+					ProgSlownik_ZlecMPK_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide < ISlownik_ZlecMPK_NEW_SL >(this);
 					ProgSlownik_ZlecMPK_NEW_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyZlec.Zlecenie_Z);
 					// The executor dictionary can hand back a different plant and order, and these
 					// replace the dialog's key fields.
@@ -160,21 +160,21 @@ namespace EMat.Slownik_zlecen_SL {
 		/// between records in this dialog.
 		/// </summary>
 		public virtual void EventCustomKeyNext() {
-			ProgiNic = ClassRepository.Repository.Provide < IiNic >(this);
+			ProgiNic = KMPRuntime.Flow.ClassRepository.Repository.Provide < IiNic >(this);
 			ProgiNic.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}
 		
 		public virtual void EventCustomKeyPageUp() {
-			ProgiNic = ClassRepository.Repository.Provide < IiNic >(this);
+			ProgiNic = KMPRuntime.Flow.ClassRepository.Repository.Provide < IiNic >(this);
 			ProgiNic.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}
 		
 		public virtual void EventCustomKeyEnd() {
-			ProgiNic = ClassRepository.Repository.Provide < IiNic >(this);
+			ProgiNic = KMPRuntime.Flow.ClassRepository.Repository.Provide < IiNic >(this);
 			ProgiNic.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);
@@ -188,14 +188,14 @@ namespace EMat.Slownik_zlecen_SL {
 		}
 		
 		public virtual void EventCustomActivationUser_Action_2() {
-			ProgiNacisnij_klawisz = ClassRepository.Repository.Provide < IiNacisnij_klawisz >(this);
+			ProgiNacisnij_klawisz = KMPRuntime.Flow.ClassRepository.Repository.Provide < IiNacisnij_klawisz >(this);
 			ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}
 		
 		public virtual void EventCustomKeyHome() {
-			ProgiNic = ClassRepository.Repository.Provide < IiNic >(this);
+			ProgiNic = KMPRuntime.Flow.ClassRepository.Repository.Provide < IiNic >(this);
 			ProgiNic.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);

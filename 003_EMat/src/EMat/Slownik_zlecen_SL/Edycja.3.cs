@@ -454,7 +454,7 @@ namespace EMat.Slownik_zlecen_SL
                             {
                                 VE_SyZak.SY_zakladu_Z = (int)EditVE_SyZak_SY_zakladu_Z.Value;
                             }
-                            ProgZaklady_SL = ClassRepository.Repository.Provide<IZaklady_SL>(this);
+                            ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IZaklady_SL>(this);
                             ProgZaklady_SL.Run(VE_SyZak.SY_zakladu_Z, true);
                             // The symbol returned by the lookup replaces the one in VE_SyZak.
                             VE_SyZak.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
@@ -503,7 +503,7 @@ namespace EMat.Slownik_zlecen_SL
                             {
                                 VE_SyGrupZlec.SY_GR_asortymentu_Z = EditVE_SyGrupZlec_SY_GR_asortymentu_Z.Text;
                             }
-                            ProgGrupy_zlecen_SL = ClassRepository.Repository.Provide<IGrupy_zlecen_SL>(this); 
+                            ProgGrupy_zlecen_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IGrupy_zlecen_SL>(this); 
                             // Both symbol and name are passed in, and both are taken back from the
                             // lookup.
                             ProgGrupy_zlecen_SL.Run(VE_SyGrupZlec.SY_GR_asortymentu_Z, Ve_NazGrupZlec.nazwa, true);
@@ -525,7 +525,7 @@ namespace EMat.Slownik_zlecen_SL
                             {
                                 VE_RdDawca.RD_analityk_P = EditVE_RdDawca_RD_analityk_P.Text;
                             }
-                            ProgGrupy_analityk_F5 = ClassRepository.Repository.Provide<IGrupy_analityk_F5>(this);
+                            ProgGrupy_analityk_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<IGrupy_analityk_F5>(this);
                             // Only the analyst code is passed and taken back; no name is kept for
                             // it on this form.
                             ProgGrupy_analityk_F5.Run(VE_RdDawca.RD_analityk_P);
@@ -546,7 +546,7 @@ namespace EMat.Slownik_zlecen_SL
                             {
                                 VE_partner.SY_zakladu_Z = (int)EditVE_partner_SY_zakladu_Z.Value;
                             }
-                            ProgZaklady_SL = ClassRepository.Repository.Provide<IZaklady_SL>(this);
+                            ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IZaklady_SL>(this);
                             ProgZaklady_SL.Run(VE_partner.SY_zakladu_Z, true);
                             // Same plant lookup as above, but it reads and writes VE_partner,
                             // which keys the StanKosz lookup in DataInitialize.

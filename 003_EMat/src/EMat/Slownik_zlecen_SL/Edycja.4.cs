@@ -25,7 +25,7 @@ namespace EMat.Slownik_zlecen_SL
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
   							ProgiKomunikatVerify_PROC.Run("Podany zakład nie występuje w wykazie zakadów ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Podany zakład nie występuje w wykazie zakadów ...");
@@ -58,7 +58,7 @@ namespace EMat.Slownik_zlecen_SL
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
   							ProgiKomunikatVerify_PROC.Run("Zlecenie o podanym symbolu jużwystępuje w tym zakładzie ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Zlecenie o podanym symbolu jużwystępuje w tym zakładzie ...");
@@ -74,7 +74,7 @@ namespace EMat.Slownik_zlecen_SL
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
   							ProgiKomunikatVerify_PROC.Run("Wprowadź symbol zlecenia ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Wprowadź symbol zlecenia ...");
@@ -93,7 +93,7 @@ namespace EMat.Slownik_zlecen_SL
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
   							ProgiKomunikatVerify_PROC.Run("Wprowadź nazwę zlecenia ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Wprowadź nazwę zlecenia ...");
@@ -114,7 +114,7 @@ namespace EMat.Slownik_zlecen_SL
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
   							ProgiKomunikatVerify_PROC.Run("Podany symbol grupy zlecenia nie występuje w słowniku");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Podany symbol grupy zlecenia nie występuje w słowniku");
@@ -138,7 +138,7 @@ namespace EMat.Slownik_zlecen_SL
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
   							ProgiKomunikatVerify_PROC.Run("Wprowadź datę otwarcia zlecenia ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Wprowadź datę otwarcia zlecenia ...");
@@ -160,7 +160,7 @@ namespace EMat.Slownik_zlecen_SL
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
   							ProgiKomunikatVerify_PROC.Run("Data zamknięcia zlecenia nie może być wcześniejsza od daty otwarcia zlecenia ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Data zamknięcia zlecenia nie może być wcześniejsza od daty otwarcia zlecenia ...");
@@ -181,7 +181,7 @@ namespace EMat.Slownik_zlecen_SL
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
   							ProgiKomunikatVerify_PROC.Run("Podana grupa analityk nie istnieje ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Podana grupa analityk nie istnieje ...");
@@ -210,7 +210,7 @@ namespace EMat.Slownik_zlecen_SL
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
   							ProgiKomunikatVerify_PROC.Run("Zleceniodawca nie występuje w słowniku kontrahentów ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Zleceniodawca nie występuje w słowniku kontrahentów ...");
@@ -225,7 +225,7 @@ namespace EMat.Slownik_zlecen_SL
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
   							ProgiKomunikatVerify_PROC.Run("Zleceniodawca nie występuje w słowniku stanowisk kosztów ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Zleceniodawca nie występuje w słowniku stanowisk kosztów ...");
@@ -242,7 +242,7 @@ namespace EMat.Slownik_zlecen_SL
 					{
 						if (direction)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikatVerify_PROC>(this);
   							ProgiKomunikatVerify_PROC.Run("Wprowadź zleceniodawcę ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Wprowadź zleceniodawcę ...");
@@ -445,9 +445,9 @@ namespace EMat.Slownik_zlecen_SL
 			this.Text = (P_Modyfikacja)?("Zmiana"):("Nowy");
 			// The plant field is editable only for a new entry when the parent has no plant preset
 			// and V_1_zakl is false. In every other case it is shown in select look.
-			EditVE_SyZak_SY_zakladu_Z.Enabled = (! P_Modyfikacja && parent.parent.RET_SyZak.SY_zakladu_Z == 0 && ! V_1_zakl && ((P_Modyfikacja || parent.parent.RET_SyZak.SY_zakladu_Z != 0 || V_1_zakl)?(Executions.ExecutionModeConstants.executionModeSelect):(Executions.ExecutionModeConstants.executionModeQuery)) == Executions.ExecutionModeConstants.executionModeQuery);
-			EditVE_SyZak_SY_zakladu_Z.TabStop = (! P_Modyfikacja && parent.parent.RET_SyZak.SY_zakladu_Z == 0 && ! V_1_zakl && ((P_Modyfikacja || parent.parent.RET_SyZak.SY_zakladu_Z != 0 || V_1_zakl)?(Executions.ExecutionModeConstants.executionModeSelect):(Executions.ExecutionModeConstants.executionModeQuery)) == Executions.ExecutionModeConstants.executionModeQuery);
-			EditVE_SyZak_SY_zakladu_Z.EnabledLook = ((P_Modyfikacja || parent.parent.RET_SyZak.SY_zakladu_Z != 0 || V_1_zakl)?(Executions.ExecutionModeConstants.executionModeSelect):(Executions.ExecutionModeConstants.executionModeQuery)) == Executions.ExecutionModeConstants.executionModeQuery;
+			EditVE_SyZak_SY_zakladu_Z.Enabled = (! P_Modyfikacja && parent.parent.RET_SyZak.SY_zakladu_Z == 0 && ! V_1_zakl && ((P_Modyfikacja || parent.parent.RET_SyZak.SY_zakladu_Z != 0 || V_1_zakl)?(KMPRuntime.UI.BStatFieldAttribute.AUTO):(KMPRuntime.UI.BStatFieldAttribute.QR)) == KMPRuntime.UI.BStatFieldAttribute.QR);
+			EditVE_SyZak_SY_zakladu_Z.TabStop = (! P_Modyfikacja && parent.parent.RET_SyZak.SY_zakladu_Z == 0 && ! V_1_zakl && ((P_Modyfikacja || parent.parent.RET_SyZak.SY_zakladu_Z != 0 || V_1_zakl)?(KMPRuntime.UI.BStatFieldAttribute.AUTO):(KMPRuntime.UI.BStatFieldAttribute.QR)) == KMPRuntime.UI.BStatFieldAttribute.QR);
+			EditVE_SyZak_SY_zakladu_Z.EnabledLook = ((P_Modyfikacja || parent.parent.RET_SyZak.SY_zakladu_Z != 0 || V_1_zakl)?(KMPRuntime.UI.BStatFieldAttribute.AUTO):(KMPRuntime.UI.BStatFieldAttribute.QR)) == KMPRuntime.UI.BStatFieldAttribute.QR;
 			// In select mode every field is read-only, whatever its Enabled state.
 			EditVE_SyZak_SY_zakladu_Z.ReadOnly = executionControl.IsSelectMode;
 			decimal localVarPropLocal_1 = VE_SyZak.SY_zakladu_Z;
@@ -458,9 +458,9 @@ namespace EMat.Slownik_zlecen_SL
 			localVarSetStringPropString_1 = tableSZaklLink77.NaZak.nazwa;
 			EdittableSZaklLink77_NaZak_nazwa.SetTextIfDifferent(localVarSetStringPropString_1);
 			// The order symbol is a key and can be entered only when creating a new entry.
-			EditVE_SyZlec_Zlecenie_Z.Enabled = (! P_Modyfikacja && ((P_Modyfikacja)?(Executions.ExecutionModeConstants.executionModeSelect):(Executions.ExecutionModeConstants.executionModeQuery)) == Executions.ExecutionModeConstants.executionModeQuery);
-			EditVE_SyZlec_Zlecenie_Z.TabStop = (! P_Modyfikacja && ((P_Modyfikacja)?(Executions.ExecutionModeConstants.executionModeSelect):(Executions.ExecutionModeConstants.executionModeQuery)) == Executions.ExecutionModeConstants.executionModeQuery);
-			EditVE_SyZlec_Zlecenie_Z.EnabledLook = ((P_Modyfikacja)?(Executions.ExecutionModeConstants.executionModeSelect):(Executions.ExecutionModeConstants.executionModeQuery)) == Executions.ExecutionModeConstants.executionModeQuery;
+			EditVE_SyZlec_Zlecenie_Z.Enabled = (! P_Modyfikacja && ((P_Modyfikacja)?(KMPRuntime.UI.BStatFieldAttribute.AUTO):(KMPRuntime.UI.BStatFieldAttribute.QR)) == KMPRuntime.UI.BStatFieldAttribute.QR);
+			EditVE_SyZlec_Zlecenie_Z.TabStop = (! P_Modyfikacja && ((P_Modyfikacja)?(KMPRuntime.UI.BStatFieldAttribute.AUTO):(KMPRuntime.UI.BStatFieldAttribute.QR)) == KMPRuntime.UI.BStatFieldAttribute.QR);
+			EditVE_SyZlec_Zlecenie_Z.EnabledLook = ((P_Modyfikacja)?(KMPRuntime.UI.BStatFieldAttribute.AUTO):(KMPRuntime.UI.BStatFieldAttribute.QR)) == KMPRuntime.UI.BStatFieldAttribute.QR;
 			EditVE_SyZlec_Zlecenie_Z.ReadOnly = executionControl.IsSelectMode;
 			string localVarSetStringPropString_2;
 			localVarSetStringPropString_2 = VE_SyZlec.Zlecenie_Z;
@@ -470,9 +470,9 @@ namespace EMat.Slownik_zlecen_SL
 			localVarSetStringPropString_3 = VE_NaZlec.nazwa;
 			EditVE_NaZlec_nazwa.SetTextIfDifferent(localVarSetStringPropString_3);
 			// The group symbol is locked when vs_1_grupa_zlecen is set.
-			EditVE_SyGrupZlec_SY_GR_asortymentu_Z.Enabled = (! vs_1_grupa_zlecen && ((vs_1_grupa_zlecen)?(Executions.ExecutionModeConstants.executionModeSelect):(Executions.ExecutionModeConstants.executionModeQuery)) == Executions.ExecutionModeConstants.executionModeQuery);
-			EditVE_SyGrupZlec_SY_GR_asortymentu_Z.TabStop = (! vs_1_grupa_zlecen && ((vs_1_grupa_zlecen)?(Executions.ExecutionModeConstants.executionModeSelect):(Executions.ExecutionModeConstants.executionModeQuery)) == Executions.ExecutionModeConstants.executionModeQuery);
-			EditVE_SyGrupZlec_SY_GR_asortymentu_Z.EnabledLook = ((vs_1_grupa_zlecen)?(Executions.ExecutionModeConstants.executionModeSelect):(Executions.ExecutionModeConstants.executionModeQuery)) == Executions.ExecutionModeConstants.executionModeQuery;
+			EditVE_SyGrupZlec_SY_GR_asortymentu_Z.Enabled = (! vs_1_grupa_zlecen && ((vs_1_grupa_zlecen)?(KMPRuntime.UI.BStatFieldAttribute.AUTO):(KMPRuntime.UI.BStatFieldAttribute.QR)) == KMPRuntime.UI.BStatFieldAttribute.QR);
+			EditVE_SyGrupZlec_SY_GR_asortymentu_Z.TabStop = (! vs_1_grupa_zlecen && ((vs_1_grupa_zlecen)?(KMPRuntime.UI.BStatFieldAttribute.AUTO):(KMPRuntime.UI.BStatFieldAttribute.QR)) == KMPRuntime.UI.BStatFieldAttribute.QR);
+			EditVE_SyGrupZlec_SY_GR_asortymentu_Z.EnabledLook = ((vs_1_grupa_zlecen)?(KMPRuntime.UI.BStatFieldAttribute.AUTO):(KMPRuntime.UI.BStatFieldAttribute.QR)) == KMPRuntime.UI.BStatFieldAttribute.QR;
 			EditVE_SyGrupZlec_SY_GR_asortymentu_Z.ReadOnly = executionControl.IsSelectMode;
 			string localVarSetStringPropString_4;
 			localVarSetStringPropString_4 = VE_SyGrupZlec.SY_GR_asortymentu_Z;

@@ -297,7 +297,7 @@ namespace EMat.Slownik_zlecen_SL
 				{
 					tableStanKoszLink97.ResetIdentity();
 					tableStanKoszLink97.SyZak.SY_zakladu_Z = (int)0;
-					tableStanKoszLink97.SyStan.Konto_anal_ = (long)0;
+					tableStanKoszLink97.SyStan.Konto_anal_ = 0;
 					tableStanKoszLink97.NaStan.nazwa = "";
 					V_StanKosz_istn_ = (bool)false;
 				}

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 
 namespace EMat.Slownik_zlecen_SL
 {

@@ -392,7 +392,7 @@ namespace EMat.Slownik_zlecen_SL {
 
 		private void TaskInitialize()
 		{
-			ProgCzy_moze_modyfikowac = (ICzy_moze_modyfikowac)ClassRepository.Repository.Provide<ICzy_moze_modyfikowac>(this);
+			ProgCzy_moze_modyfikowac = (ICzy_moze_modyfikowac)KMPRuntime.Flow.ClassRepository.Repository.Provide<ICzy_moze_modyfikowac>(this);
 			// The helper gets the EM_SLZLEC right together with the current V_Koniec. The value it
 			// returns becomes V_Koniec, so true means modification is not allowed and the rest of
 			// the run is skipped.
@@ -401,7 +401,7 @@ namespace EMat.Slownik_zlecen_SL {
 			// Confirmation is asked only when modification is allowed. Otherwise V_Odpowiedz stays
 			// false, which also ends the row loop.
 			if (!(V_Koniec.Tak_Nie_P)) {
-				ProgiTN_decyzja = (IiTN_decyzja)ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+				ProgiTN_decyzja = (IiTN_decyzja)KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
 				ProgiTN_decyzja.Run("Skasować zlecenie ?", V_Odpowiedz);
 				V_Odpowiedz = ProgiTN_decyzja.Odpowiedz;
 			}
@@ -409,7 +409,7 @@ namespace EMat.Slownik_zlecen_SL {
 			// is terminated before a new one is provided, so at most one stays live.
 			if ((V_Odpowiedz && !(V_Koniec.Tak_Nie_P))) {
 				if ((ProgiCentr != null)) ProgiCentr.Terminate();
-				ProgiCentr = (IiCentr)ClassRepository.Repository.Provide<IiCentr>(this);
+				ProgiCentr = (IiCentr)KMPRuntime.Flow.ClassRepository.Repository.Provide<IiCentr>(this);
 				ProgiCentr.Run("Wystawiono dokumenty na to zlecenie.&Usunięcie niemożkiwe");
 			}
 			if ((V_Odpowiedz && !(V_Koniec.Tak_Nie_P))) {
@@ -433,7 +433,7 @@ namespace EMat.Slownik_zlecen_SL {
 		private void RowInitialize()
 		{
 			if ((parent.tableSZlec.DzZam == new DateTime(0))) {
-				ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+				ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_)KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
 				ProgiKomunikat_Plus_zabezp_.Run("Nie zamknięto zlecenia.&Usunięcie niemożliwe");
 			}
 			// A DzZam equal to DateTime(0) counts as an order that is not closed, and that alone
@@ -442,7 +442,7 @@ namespace EMat.Slownik_zlecen_SL {
 			// V_Koniec only ever moves from false to true through the OR steps below.
 			V_Koniec.Tak_Nie_P = (parent.tableSZlec.DzZam == new DateTime(0));
 			if ((!(V_Koniec.Tak_Nie_P) && V_Jest_dokum_)) {
-				ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+				ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_)KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
 				ProgiKomunikat_Plus_zabezp_.Run("Wystawiono dokumenty na to zlecenie.&Usunięcie niemożkiwe");
 			}
 			// Issued documents block the delete. V_Jest_dokum_ is true when at least one Dokoper
@@ -453,7 +453,7 @@ namespace EMat.Slownik_zlecen_SL {
 			// group symbol and the composed order symbol. If either row is missing, this condition
 			// does not block.
 			if ((!(V_Koniec.Tak_Nie_P) && (V_FK && V_Jest_zlec_w_FK))) {
-				ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_)ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+				ProgiKomunikat_Plus_zabezp_ = (IiKomunikat_Plus_zabezp_)KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
 				ProgiKomunikat_Plus_zabezp_.Run("Zlecenie występuje w systemie FK.&Usunięcie niemożliwe");
 			}
 			V_Koniec.Tak_Nie_P = (V_Koniec.Tak_Nie_P || (V_FK && V_Jest_zlec_w_FK));

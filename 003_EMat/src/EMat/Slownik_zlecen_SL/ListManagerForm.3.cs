@@ -50,7 +50,7 @@ namespace EMat.Slownik_zlecen_SL {
           if(key != null) {if(executionControl.BindControls && EdittableSZlec_RdDawca.Enabled && !EdittableSZlec_RdDawca.ReadOnly && EdittableSZlec_RdDawca.IsUserModified) {
               tableSZlec.RdDawca = EdittableSZlec_RdDawca.Text;
             }
-            ProgGrupy_analityk_WYDRUK = ClassRepository.Repository.Provide<IGrupy_analityk_WYDRUK>(this);
+            ProgGrupy_analityk_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<IGrupy_analityk_WYDRUK>(this);
             ProgGrupy_analityk_WYDRUK.Run(tableSZlec.RdDawca);
             // The field always takes whatever the lookup returns, replacing the typed value.
             tableSZlec.RdDawca = ProgGrupy_analityk_WYDRUK.v_EkrPrnPlik.EkrPrnPlikView;
@@ -63,7 +63,7 @@ namespace EMat.Slownik_zlecen_SL {
           if(key != null) {if(executionControl.BindControls && EdittableZlecMPKLink68_GRZ_MPK_Symb_GRZ.Enabled && !EdittableZlecMPKLink68_GRZ_MPK_Symb_GRZ.ReadOnly && EdittableZlecMPKLink68_GRZ_MPK_Symb_GRZ.IsUserModified) {
               tableZlecMPKLink68.GRZ_MPK.Symb_GRZ = EdittableZlecMPKLink68_GRZ_MPK_Symb_GRZ.Text;
             }
-            ProgGrupy_Zdarzen_F5 = ClassRepository.Repository.Provide<IGrupy_Zdarzen_F5>(this);
+            ProgGrupy_Zdarzen_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<IGrupy_Zdarzen_F5>(this);
             ProgGrupy_Zdarzen_F5.Run(tableZlecMPKLink68.GRZ_MPK.Symb_GRZ);
             // As with RdDawca, the lookup's result always replaces the current group symbol.
             tableZlecMPKLink68.GRZ_MPK.Symb_GRZ = ProgGrupy_Zdarzen_F5.RET_Symbol_GRZ.Symb_GRZ;

@@ -45,7 +45,7 @@ namespace EMat.Slownik_zlecen_SL
          if (!this.V_Sa_rekordy.Tak_Nie_P)
          {
             this.V_Pierw_.Tak_Nie_P = true;
-            this.ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+            this.ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
             this.ProgiTN_decyzja.Run("Dopisać zlecenie ?", this.V_Sa_rekordy.Tak_Nie_P, true);
             // The answer is stored back into V_Sa_rekordy, so a "yes" both opens the edit task
             // below and marks the list as having records.
@@ -176,7 +176,7 @@ namespace EMat.Slownik_zlecen_SL
          {
             this.ProgSlownik_zlecen_WYDR_PROG.Terminate();
          }
-         this.ProgSlownik_zlecen_WYDR_PROG = ClassRepository.Repository.Provide<ISlownik_zlecen_WYDR_PROG>(this);
+         this.ProgSlownik_zlecen_WYDR_PROG = KMPRuntime.Flow.ClassRepository.Repository.Provide<ISlownik_zlecen_WYDR_PROG>(this);
          this.ProgSlownik_zlecen_WYDR_PROG.Run();
          this.ProcessKeys(true);
          ProcessKeys(true);

@@ -505,7 +505,7 @@ namespace EMat.Slownik_zlecen_SL
             // to the cost-centre picker.
             if (Strings.SLength(Strings.STrim(parent.VE_RdDawca.RD_analityk_P)) > 0)
             {
-                ProgSL_Analityk_F5_NEW = ClassRepository.Repository.Provide<ISL_Analityk_F5_NEW>(this);
+                ProgSL_Analityk_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<ISL_Analityk_F5_NEW>(this);
                 ProgSL_Analityk_F5_NEW.Run(parent.VE_ZlecDawca.Konto_anal_, parent.VE_RdDawca.RD_analityk_P, true);
                 // The account and group are always overwritten with what the picker returns, so
                 // the picker decides both values.
@@ -514,7 +514,7 @@ namespace EMat.Slownik_zlecen_SL
             }
             if (Strings.SLength(Strings.STrim(parent.VE_RdDawca.RD_analityk_P)) == 0)
             {
-                ProgStanowiska_kosztow_NEW_SL = ClassRepository.Repository.Provide<IStanowiska_kosztow_NEW_SL>(this);
+                ProgStanowiska_kosztow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IStanowiska_kosztow_NEW_SL>(this);
                 // The cost-centre picker receives the partner plant and account, and returns the
                 // plant and the cost centre's account.
                 ProgStanowiska_kosztow_NEW_SL.Run(parent.VE_partner.SY_zakladu_Z, parent.VE_ZlecDawca.Konto_anal_, true);

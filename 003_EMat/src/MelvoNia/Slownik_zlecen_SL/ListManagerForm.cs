@@ -11,9 +11,9 @@ using System.Windows.Forms;
 using System.Windows.Forms.Layout;
 using System.Runtime.CompilerServices;
 
-namespace MelvoNia.Slownik_zlecen_SL
+namespace EMat.Slownik_zlecen_SL
 {
-	public partial class ListManagerForm : System.Windows.Forms.Form
+	public partial class Obsluga_wykazu : System.Windows.Forms.Form
 	{
 		[ParentProgram(false, true)]
 		public Slownik_zlecen_SL parent;
@@ -190,7 +190,7 @@ namespace MelvoNia.Slownik_zlecen_SL
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove { wyborChanged -= value; }
 		}
-		private static ListManagerForm singleton;
+		private static Obsluga_wykazu singleton;
 
 		/// <summary>
 		/// This literal must match format_V_Usun, which the setter uses. Keep the two in step here
@@ -342,7 +342,7 @@ namespace MelvoNia.Slownik_zlecen_SL
 			}
 		}
 		
-		public ListManagerForm() : base()
+		public Obsluga_wykazu() : base()
 		{
 			InitializeComponent();
 			RegisterFields();
@@ -351,7 +351,7 @@ namespace MelvoNia.Slownik_zlecen_SL
 			TableObsluga_wykazu.parentTask = this;
 		}
 
-		public ListManagerForm(Slownik_zlecen_SL parentControl) : base()
+		public Obsluga_wykazu(Slownik_zlecen_SL parentControl) : base()
 		{
 			InitializeComponent();
 			// parent is assigned before RegisterFields, so registration already sees the owning
