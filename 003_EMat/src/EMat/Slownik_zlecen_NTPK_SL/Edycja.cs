@@ -76,7 +76,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL
         public bool isDirty_v_bylo_ok;
 
         [ParentProgram(false, true)]
-        public ListHandlingForm parent;
+        public Obsluga_wykazu parent;
         /// <summary>
         /// Declared without initialisers, so these engines are null until they are assigned.
         /// </summary>
@@ -103,7 +103,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL
         public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
         public EMat.AllPrograms.ISlownik_ZlecMPK_NEW_SL ProgSlownik_ZlecMPK_NEW_SL;
         public EMat.AllPrograms.IiNic ProgiNic;
-        public EMat.AllPrograms.IKeyPressProgram ProgiNacisnij_klawisz;
+        public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
         public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
         public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
         public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
@@ -132,7 +132,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL
             RegisterFields();
         }
 
-        public Edycja(ListHandlingForm parentControl)
+        public Edycja(Obsluga_wykazu parentControl)
         {
             InitializeComponent();
             // parent is assigned before RegisterFields, so it is already in place when that call

@@ -318,7 +318,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL
 
     void TaskInitialize()
     {
-      this.ProgCzy_moze_modyfikowac = ClassRepository.Repository.Provide<ICzy_moze_modyfikowac>(this);
+      this.ProgCzy_moze_modyfikowac = KMPRuntime.Flow.ClassRepository.Repository.Provide<ICzy_moze_modyfikowac>(this);
       // The current V_Koniec is passed in, but it is then overwritten by RET_Nie_moze_modyf_.
       // Whatever V_Koniec held before this call is dropped.
       this.ProgCzy_moze_modyfikowac.Run(Users.HasRight(AccessRights.EM_SLZLEC), (bool?)this.V_Koniec.Tak_Nie_P);
@@ -327,7 +327,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL
       // and RowLoadData stops at once.
       if (! this.V_Koniec.Tak_Nie_P)
       {
-        this.ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+        this.ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
         this.ProgiTN_decyzja.Run("Skasować zlecenie ?", (bool?)this.V_Odpowiedz);
         this.V_Odpowiedz = this.ProgiTN_decyzja.Odpowiedz;
       }
@@ -339,7 +339,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL
         // one is open at a time.
         if (this.ProgiCentr != null)
           this.ProgiCentr.Terminate();
-        this.ProgiCentr = ClassRepository.Repository.Provide<IiCentr>(this);
+        this.ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiCentr>(this);
         this.ProgiCentr.Run("Wystawiono dokumenty na to zlecenie.&Usunięcie niemożkiwe");
       }
       if (this.V_Odpowiedz && ! this.V_Koniec.Tak_Nie_P)
@@ -370,7 +370,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL
       // as still open.
       if (this.parent.tableSZlec.DzZam == new DateTime(0))
       {
-        this.ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+        this.ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
         this.ProgiKomunikat_Plus_zabezp_.Run("Nie zamknięto zlecenia.&Usunięcie niemożliwe");
       }
       // V_Koniec is assigned here rather than OR-ed, so this first check also clears any value
@@ -378,7 +378,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL
       this.V_Koniec.Tak_Nie_P = this.parent.tableSZlec.DzZam == new DateTime(0);
       if (! this.V_Koniec.Tak_Nie_P && this.V_Jest_dokum_)
       {
-        this.ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+        this.ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
         this.ProgiKomunikat_Plus_zabezp_.Run("Wystawiono dokumenty na to zlecenie.&Usunięcie niemożkiwe");
       }
       // V_Jest_dokum_ comes from DataInitialize: it is true when at least one document row exists
@@ -389,7 +389,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL
       // order. When the settings row is missing, the order is never blocked by this check.
       if (! this.V_Koniec.Tak_Nie_P && this.V_FK && this.V_Jest_zlec_w_FK)
       {
-        this.ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+        this.ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
         this.ProgiKomunikat_Plus_zabezp_.Run("Zlecenie występuje w systemie FK.&Usunięcie niemożliwe");
       }
       this.V_Koniec.Tak_Nie_P = this.V_Koniec.Tak_Nie_P || (this.V_FK && this.V_Jest_zlec_w_FK);

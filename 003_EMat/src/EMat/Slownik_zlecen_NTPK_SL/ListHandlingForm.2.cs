@@ -11,7 +11,7 @@ using LannoDex;
 using EMat.AllPrograms;
 
 namespace EMat.Slownik_zlecen_NTPK_SL {
-public partial class ListHandlingForm : Form {
+public partial class Obsluga_wykazu : Form {
 
   /// <summary>
   /// Shuts down this list and everything it opened. Unsaved edits to the current row are written

@@ -12,13 +12,12 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
     using LannoDex;
 
 
-    public partial class ListHandlingForm : Form
+    public partial class Obsluga_wykazu : Form
     {
         /// <summary>
         /// Every handler dereferences executionControl without a null check. It must be assigned
         /// before the form can receive focus or keys.
         /// </summary>
-        public ExecutionControl executionControl;
         /// <summary>
         /// Only the designer container is disposed here. The records and executionControl are not
         /// released by this form.
@@ -29,8 +28,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             }
             base.Dispose(disposing);
         }
-        private IContainer components;
-        public NumberEditor EdittableZlecMPKLink21_SyZak_SY_zakladu_Z;
         private void EdittableZlecMPKLink21_SyZak_SY_zakladu_Z_Validated(object sender, System.EventArgs e) {
             // The value is copied into the record only while binding is on and the field is
             // enabled, editable and changed by the user. Tabbing through an untouched or locked
@@ -49,7 +46,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             // triggers the flow.
             executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, ActiveControl);
         }
-        public NumberEditor EdittableZlecMPKLink21_SyStan_Konto_anal_;
         private void EdittableZlecMPKLink21_SyStan_Konto_anal__Enter(object sender, System.EventArgs e) {
             // On entry the current control is recorded first, because HasControlChanged compares
             // against it.
@@ -68,7 +64,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             executionControl.CurrentControl = ActiveControl;
             executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, ActiveControl);
         }
-        public TextEditor EdittableStanKoszLink45_NaStan_nazwa;
         private void EdittableStanKoszLink45_NaStan_nazwa_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -83,7 +78,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             executionControl.CurrentControl = ActiveControl;
             executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, ActiveControl);
         }
-        public TextEditor EdittableNTpkKonwersjaLink32_Konto_NTPK_Konto;
         private void EdittableNTpkKonwersjaLink32_Konto_NTPK_Konto_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -98,7 +92,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             executionControl.CurrentControl = ActiveControl;
             executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, ActiveControl);
         }
-        public TextEditor EdittableNTpkKonwersjaLink32_Nazwa;
         private void EdittableNTpkKonwersjaLink32_Nazwa_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -113,7 +106,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             executionControl.CurrentControl = ActiveControl;
             executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, ActiveControl);
         }
-        public TextEditor EdittableZlecMPKLink21_Pod_Tak_Nie_P;
         private void EdittableZlecMPKLink21_Pod_Tak_Nie_P_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -138,7 +130,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             executionControl.CurrentControl = ActiveControl;
             executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, ActiveControl);
         }
-        public TextEditor EdittableZlecMPKLink21_Pom_Tak_Nie_P;
         private void EdittableZlecMPKLink21_Pom_Tak_Nie_P_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -155,7 +146,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             executionControl.CurrentControl = ActiveControl;
             executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, ActiveControl);
         }
-        public TextEditor EdittableZlecMPKLink21_Poz_Tak_Nie_P;
         private void EdittableZlecMPKLink21_Poz_Tak_Nie_P_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -172,7 +162,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             executionControl.CurrentControl = ActiveControl;
             executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, ActiveControl);
         }
-        public WideButton ButtonUsun;
         private void ButtonUsun_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -207,7 +196,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             // true makes the queued event run now rather than waiting for the next keystroke.
             ProcessKeys(true);
         }
-        public WideButton ButtonNowy;
         private void ButtonNowy_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -227,7 +215,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction4);
             ProcessKeys(true);
         }
-        public WideButton ButtonZmien;
         private void ButtonZmien_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -247,7 +234,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction5);
             ProcessKeys(true);
         }
-        public WideButton ButtonF7_Szukaj;
         private void ButtonF7_Szukaj_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -267,7 +253,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction7);
             ProcessKeys(true);
         }
-        public WideButton ButtonShiftPlusF7_Szukaj_2;
         private void ButtonShiftPlusF7_Szukaj_2_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -287,7 +272,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction17);
             ProcessKeys(true);
         }
-        public WideButton ButtonKlucz;
         private void ButtonKlucz_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -307,7 +291,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction8);
             ProcessKeys(true);
         }
-        public WideButton ButtonKoniec;
         private void ButtonKoniec_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -327,7 +310,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
             KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventClose);
             ProcessKeys(true);
         }
-        public WideButton ButtonOK_Wybor;
         private void ButtonOK_Wybor_Enter(object sender, System.EventArgs e) {
             executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if ( executionControl.HasControlChanged() ) {
@@ -351,9 +333,6 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
         /// The Validated handlers write the user's edits into these records, and each field names
         /// the record it writes.
         /// </summary>
-        public TableZlecMPK tableZlecMPKLink21;
-        public TableNTpkKonwersja tableNTpkKonwersjaLink32;
-        public TableStanKosz tableStanKoszLink45;
         /// <summary>
         /// Validation of the record-init control runs the flow with a null source, which marks a
         /// pass started by the record rather than by a field.

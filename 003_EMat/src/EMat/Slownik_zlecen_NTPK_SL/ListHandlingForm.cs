@@ -16,11 +16,11 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
     using LannoDex;
     using EMat.AllPrograms;
 
-    public partial class ListHandlingForm : System.Windows.Forms.Form {
+    public partial class Obsluga_wykazu : System.Windows.Forms.Form {
 
         #region Variables
 
-        static ListHandlingForm singleton;
+        static Obsluga_wykazu singleton;
 
         public ExecutionControl executionControl;
 
@@ -249,7 +249,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
 
         #region Construction
 
-        public ListHandlingForm() {
+        public Obsluga_wykazu() {
             InitializeComponent();
             RegisterFields();
             // Both constructors point the list table back at this form as its parentTask.
@@ -260,7 +260,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL {
         /// Only this overload sets parent; with the parameterless one it stays null. parent is
         /// assigned before RegisterFields runs.
         /// </summary>
-        public ListHandlingForm(Slownik_zlecen_NTPK_SL parentControl) {
+        public Obsluga_wykazu(Slownik_zlecen_NTPK_SL parentControl) {
             InitializeComponent();
             parent = parentControl;
             RegisterFields();

@@ -438,12 +438,12 @@ namespace EMat.Slownik_zlecen_NTPK_SL
     //Initialize objects needed for the task
     private void TaskInitialize()
     {
-      ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<global::EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
+      ProgiZapisz_START_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<global::EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
       // The menu entry is logged before anything else in the task runs.
       ProgiZapisz_START_pozycja_menu_PR.Run();
       // The key starts at 1 before the parameters are read.
       vs_Klucz = 1;
-      ProgCzy_MONITOR_EMAT_PROC = ClassRepository.Repository.Provide<global::EMat.AllPrograms.ICzy_MONITOR_EMAT_PROC>(this);
+      ProgCzy_MONITOR_EMAT_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<global::EMat.AllPrograms.ICzy_MONITOR_EMAT_PROC>(this);
       // The current monitor value is passed in, and the result returned by the procedure replaces
       // it.
       ProgCzy_MONITOR_EMAT_PROC.Run(VS_Czy_monitor.Tak_Nie_P, true);
@@ -455,7 +455,7 @@ namespace EMat.Slownik_zlecen_NTPK_SL
     //Deinitialize objects needed for the task
     private void TaskFinalize()
     {
-      ProgiZapisz_STOP_pozycja_menu_PR = ClassRepository.Repository.Provide<global::EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
+      ProgiZapisz_STOP_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<global::EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
       ProgiZapisz_STOP_pozycja_menu_PR.Run();
     }
 

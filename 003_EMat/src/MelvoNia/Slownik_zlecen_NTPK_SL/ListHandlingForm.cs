@@ -1,4 +1,4 @@
-namespace MelvoNia.Slownik_zlecen_NTPK_SL
+namespace EMat.Slownik_zlecen_NTPK_SL
 {
 #region Using Directives
 using System;
@@ -12,10 +12,10 @@ using KMPRuntime.Flow;
 
 
     /// <summary>
-    /// User implemented partial class of the form ListHandlingForm based on 
+    /// User implemented partial class of the form Obsluga_wykazu based on 
     /// a table managed view.
     /// </summary>
-    public partial class ListHandlingForm : Form
+    public partial class Obsluga_wykazu : Form
     {
         /// <summary>
         /// Event intercepting the keystrokes. 
@@ -145,7 +145,7 @@ using KMPRuntime.Flow;
 										tableSZlec.RdDawca = ((Control)EdittableSZlec_RdDawca).Text;
 
 							// Wykaz grup
-							ProgGrupy_analityk_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IGrupy_analityk_WYDRUK>(this);
+							ProgGrupy_analityk_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IGrupy_analityk_WYDRUK>(this);
 							// The picker gets the current RdDawca, and its chosen value then
 							// replaces it on the record.
 							ProgGrupy_analityk_WYDRUK.Run(tableSZlec.RdDawca);
