@@ -1,4 +1,4 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its row / table files Browse_ROB_TranDoWydrukuSQLTableRow.2.cs, Browse_ROB_TranDoWydrukuSQLTableRow.3.cs, Browse_ROB_TranDoWydrukuSQLTableRow.4.cs, Browse_ROB_TranDoWydrukuSQLTableRow.5.cs, Browse_ROB_TranDoWydrukuSQLTableRow.6.cs, Browse_ROB_TranDoWydrukuSQLTableRow.Designer.cs, Browse_ROB_TranDoWydrukuSQLTableRow.cs name the columns.
+// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_TranDoWydrukuSQLTableRow.2.cs, Browse_ROB_TranDoWydrukuSQLTableRow.3.cs, Browse_ROB_TranDoWydrukuSQLTableRow.4.cs, Browse_ROB_TranDoWydrukuSQLTableRow.5.cs, Browse_ROB_TranDoWydrukuSQLTableRow.6.cs, Browse_ROB_TranDoWydrukuSQLTableRow.Designer.cs, Browse_ROB_TranDoWydrukuSQLTableRow.cs).
 namespace EMat.iBrows_295_315 {
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its row / table files Browse_SMPK2TableRow.cs, Browse_SMPK2Table.cs name the columns.
+// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_SMPK2Table.cs, Browse_SMPK2TableRow.cs).
 namespace EMat.iBrows_295_315 {
 using System;
 using System.Data;
@@ -14,7 +14,8 @@ using LannoDex;
 
     /// <summary>
     /// Browse SMPK2: the rows of the table SMPK2 in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_18
+    /// (a new record), as the browse's own F4 did.
     /// </summary>
     public class Browse_SMPK2 : Form {
 
@@ -27,6 +28,8 @@ using LannoDex;
         public DataEngine DataSourcetableSMPK2;
 
         public DataGridView TableBrowse;
+
+        public LC_18 TaskLC_18;
 
         public Browse_SMPK2() : this(null) {
         }
@@ -135,6 +138,10 @@ using LannoDex;
             bool handled = false;
             for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
                 if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
+                    TaskLC_18 = LC_18.Provide(this);
+                    TaskLC_18.Run();
+                }
                 else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
                     CloseForm();
                     return true;

@@ -1,4 +1,4 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its row / table files Browse_XIDokDoDTableRow.2.cs, Browse_XIDokDoDTableRow.Designer.cs, Browse_XIDokDoDTableRow.cs, Browse_XIDokDoDTableRow_Logic.cs, Browse_XIDokDoDTable.Designer.cs, Browse_XIDokDoDTable.cs, Browse_XIDokDoDTableRow.cs, Browse_XIDokDoDTableRow.cs.cs name the columns.
+// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_XIDokDoDTable.Designer.cs, Browse_XIDokDoDTable.cs, Browse_XIDokDoDTableRow.2.cs, Browse_XIDokDoDTableRow.Designer.cs, Browse_XIDokDoDTableRow.cs, Browse_XIDokDoDTableRow.cs.cs, Browse_XIDokDoDTableRow_Logic.cs, Browse_XIDokDoD_TABLE_ROW.Logic.EMat.cs).
 namespace EMat.iBrows_295_315 {
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its row / table files Browse_XIPozDoDTableRow.cs, Browse_XIPozDoDTable.cs name the columns.
+// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_XIPozDoDTable.cs, Browse_XIPozDoDTableRow.cs).
 namespace EMat.iBrows_295_315 {
 using System;
 using System.Data;
@@ -14,7 +14,8 @@ using LannoDex;
 
     /// <summary>
     /// Browse XIPozDoD: the rows of the table XIPozDoD in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_9
+    /// (a new record), as the browse's own F4 did.
     /// </summary>
     public class Browse_XIPozDoD : Form {
 
@@ -27,6 +28,8 @@ using LannoDex;
         public DataEngine DataSourcetableXIPozDoD;
 
         public DataGridView TableBrowse;
+
+        public LC_9 TaskLC_9;
 
         public Browse_XIPozDoD() : this(null) {
         }
@@ -222,6 +225,10 @@ using LannoDex;
             bool handled = false;
             for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
                 if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
+                    TaskLC_9 = LC_9.Provide(this);
+                    TaskLC_9.Run();
+                }
                 else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
                     CloseForm();
                     return true;

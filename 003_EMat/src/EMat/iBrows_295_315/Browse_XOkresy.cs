@@ -1,4 +1,4 @@
-// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its row / table files Browse_XOkresyTableRow.cs, Browse_XOkresyTable.cs name the columns.
+// Written from its caller (iBrows_295_315 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_XOkresyTable.cs, Browse_XOkresyTableRow.cs).
 namespace EMat.iBrows_295_315 {
 using System;
 using System.Data;

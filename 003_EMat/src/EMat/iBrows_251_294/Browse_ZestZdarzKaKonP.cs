@@ -1,0 +1,155 @@
+// Written from its caller (iBrows_251_294 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableZestZdarzKaKonP.
+namespace EMat.iBrows_251_294 {
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+using LannoDex;
+
+    /// <summary>
+    /// Browse ZestZdarzKaKonP: the rows of the table ZestZdarzKaKonP in the order of its first key, one line each, in a grid
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// </summary>
+    public class Browse_ZestZdarzKaKonP : Form {
+
+        public ExecutionControl executionControl;
+
+        [ParentProgram(false, true)]
+        public iBrows_251_294 parent;
+
+        public TableZestZdarzKaKonP tableZestZdarzKaKonP = new TableZestZdarzKaKonP();
+        public DataEngine DataSourcetableZestZdarzKaKonP;
+
+        public DataGridView TableBrowse;
+
+        public Browse_ZestZdarzKaKonP() : this(null) {
+        }
+
+        public Browse_ZestZdarzKaKonP(iBrows_251_294 parentControl) {
+            parent = parentControl;
+            Text = "Browse ZestZdarzKaKonP";
+            ClientSize = new Size(760, 400);
+            StartPosition = FormStartPosition.CenterParent;
+            KeyPreview = true;
+            TableBrowse = new DataGridView {
+                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
+            };
+            TableBrowse.Columns.Add("Rok", "Rok");
+            TableBrowse.Columns.Add("Konto1", "Konto1");
+            TableBrowse.Columns.Add("Konto2", "Konto2");
+            TableBrowse.Columns.Add("Konto3", "Konto3");
+            TableBrowse.Columns.Add("NrZestawu", "NrZestawu");
+            TableBrowse.Columns.Add("GrZd", "GrZd");
+            TableBrowse.Columns.Add("Zdarz", "Zdarz");
+            Controls.Add(TableBrowse);
+            Shown += delegate { ProcessKeys(true); };
+        }
+
+        public static Browse_ZestZdarzKaKonP Provide(iBrows_251_294 parentControl) { return new Browse_ZestZdarzKaKonP(parentControl); }
+
+        void InitDatabase() {
+            tableZestZdarzKaKonP.SetFields("Rok,Konto1,Konto2,Konto3,NrZestawu,GrZd,Zdarz");
+            tableZestZdarzKaKonP.CreateTable();
+            tableZestZdarzKaKonP.SetWhereFilter("");
+            tableZestZdarzKaKonP.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableZestZdarzKaKonP.GetKey(1, true));
+            DataSourcetableZestZdarzKaKonP = tableZestZdarzKaKonP.GetSource();
+            if (DataSourcetableZestZdarzKaKonP != null)
+                DataSourcetableZestZdarzKaKonP.InitSource();
+        }
+
+        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
+        void ViewRefresh() {
+            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
+            TableBrowse.Rows.Clear();
+            if (DataSourcetableZestZdarzKaKonP == null)
+                return;
+            DataSourcetableZestZdarzKaKonP.ReinitSource();
+            for (int row = 0; DataInitialize(row); row++) {
+                TableBrowse.Rows.Add(
+                    tableZestZdarzKaKonP.Rok.Rok_String,
+                    tableZestZdarzKaKonP.Konto1.Konto_synt__String,
+                    tableZestZdarzKaKonP.Konto2.Konto_subs__String,
+                    tableZestZdarzKaKonP.Konto3.Konto_anal__String,
+                    tableZestZdarzKaKonP.NrZestawu_String,
+                    tableZestZdarzKaKonP.GrZd.Symb_GRZ,
+                    tableZestZdarzKaKonP.Zdarz.SYMB_Zdarzenia);
+            }
+            if (TableBrowse.Rows.Count > 0)
+                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        }
+
+        /// <summary>Loads row RowNumber into tableZestZdarzKaKonP; false when there is none.</summary>
+        bool DataInitialize(int RowNumber) {
+            if (DataSourcetableZestZdarzKaKonP == null || RowNumber < 0 || !DataSourcetableZestZdarzKaKonP.HasRow(RowNumber))
+                return false;
+            DataRowView row = DataSourcetableZestZdarzKaKonP.ReadRow(RowNumber);
+            tableZestZdarzKaKonP.ReadIdentity(row);
+            tableZestZdarzKaKonP.ReadRok(row);
+            tableZestZdarzKaKonP.ReadKonto1(row);
+            tableZestZdarzKaKonP.ReadKonto2(row);
+            tableZestZdarzKaKonP.ReadKonto3(row);
+            tableZestZdarzKaKonP.ReadNrZestawu(row);
+            tableZestZdarzKaKonP.ReadGrZd(row);
+            tableZestZdarzKaKonP.ReadZdarz(row);
+            executionControl.CurrentDataRow = RowNumber;
+            return true;
+        }
+
+        void InitializeForm() {
+            InitDatabase();
+            ViewRefresh();
+        }
+
+        public virtual void Run() {
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
+            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            executionControl.ShowDialog(this);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(true)) return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            if (executionControl == null || !Visible) return false;
+            bool handled = false;
+            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
+                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
+                    CloseForm();
+                    return true;
+                } else continue;
+                handled = true;
+                if (IsDisposed || !Visible) return true;
+            }
+            return handled;
+        }
+
+        public virtual void Terminate() {
+            if (executionControl == null || executionControl.IsTerminating) return;
+            executionControl.IsTerminating = true;
+            executionControl.IsActive = false;
+        }
+
+        protected override void OnClosed(EventArgs e) {
+            if (executionControl != null) executionControl.IsOnClosed = true;
+            Terminate();
+            base.OnClosed(e);
+        }
+
+        public virtual void CloseForm() {
+            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        }
+    }
+}
