@@ -38,7 +38,7 @@ namespace EMat.iBrows_180_250 {
         /// Null until F4 opens the edit task. Once it is set, Terminate, CloseForm and ProcessKeys
         /// pass their calls on to it.
         /// </summary>
-        public CSharpEditTask CSharpTask;
+        public LC_4 CSharpTask;
         private IContainer components;
         private Browse_DefPrzeglTable TableBrowse_DefPrzegl;
         /// <summary>
@@ -291,7 +291,7 @@ namespace EMat.iBrows_180_250 {
         /// </summary>
         public virtual Boolean EventCustomKeyF4_1() {
             if(parent.v_CSharp) {
-                CSharpTask = CSharpEditTask.Provide(this);
+                CSharpTask = LC_4.Provide(this);
                 CSharpTask.Run();
                 ProcessKeys(true);
                 ProcessKeys(true);

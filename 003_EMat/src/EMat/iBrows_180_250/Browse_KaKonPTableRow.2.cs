@@ -1,7 +1,6 @@
 namespace EMat.iBrows_180_250 {
   using KMPRuntime.UI;
   using KMPRuntime.Lang;
-  using global::EMat.Forms_180_250;
   using global::EMat;
   
   public partial class Browse_KaKonPTableRow : System.Windows.Forms.UserControl {

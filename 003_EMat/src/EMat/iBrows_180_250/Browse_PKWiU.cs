@@ -1,0 +1,143 @@
+// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TablePKWiU.
+namespace EMat.iBrows_180_250 {
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+using LannoDex;
+
+    /// <summary>
+    /// Browse PKWiU: the rows of the table PKWiU in the order of its first key, one line each, in a grid
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// </summary>
+    public class Browse_PKWiU : Form {
+
+        public ExecutionControl executionControl;
+
+        [ParentProgram(false, true)]
+        public iBrows_180_250 parent;
+
+        public TablePKWiU tablePKWiU = new TablePKWiU();
+        public DataEngine DataSourcetablePKWiU;
+
+        public DataGridView TableBrowse;
+
+        public Browse_PKWiU() : this(null) {
+        }
+
+        public Browse_PKWiU(iBrows_180_250 parentControl) {
+            parent = parentControl;
+            Text = "Browse PKWiU";
+            ClientSize = new Size(760, 400);
+            StartPosition = FormStartPosition.CenterParent;
+            KeyPreview = true;
+            TableBrowse = new DataGridView {
+                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
+            };
+            TableBrowse.Columns.Add("FenviVo", "FenviVo");
+            TableBrowse.Columns.Add("WyrCen", "WyrCen");
+            TableBrowse.Columns.Add("PKWiU", "PKWiU");
+            Controls.Add(TableBrowse);
+            Shown += delegate { ProcessKeys(true); };
+        }
+
+        public static Browse_PKWiU Provide(iBrows_180_250 parentControl) { return new Browse_PKWiU(parentControl); }
+
+        void InitDatabase() {
+            tablePKWiU.SetFields("FenviVo,WyrCen,PKWiU");
+            tablePKWiU.CreateTable();
+            tablePKWiU.SetWhereFilter("");
+            tablePKWiU.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePKWiU.GetKey(1, true));
+            DataSourcetablePKWiU = tablePKWiU.GetSource();
+            if (DataSourcetablePKWiU != null)
+                DataSourcetablePKWiU.InitSource();
+        }
+
+        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
+        void ViewRefresh() {
+            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
+            TableBrowse.Rows.Clear();
+            if (DataSourcetablePKWiU == null)
+                return;
+            DataSourcetablePKWiU.ReinitSource();
+            for (int row = 0; DataInitialize(row); row++) {
+                TableBrowse.Rows.Add(
+                    tablePKWiU.FenviVo.SY_asortymentu_Z,
+                    tablePKWiU.WyrCen.wyroznik_ceny_Z_String,
+                    tablePKWiU.PKWiU.SY_asortymentu_Z);
+            }
+            if (TableBrowse.Rows.Count > 0)
+                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        }
+
+        /// <summary>Loads row RowNumber into tablePKWiU; false when there is none.</summary>
+        bool DataInitialize(int RowNumber) {
+            if (DataSourcetablePKWiU == null || RowNumber < 0 || !DataSourcetablePKWiU.HasRow(RowNumber))
+                return false;
+            DataRowView row = DataSourcetablePKWiU.ReadRow(RowNumber);
+            tablePKWiU.ReadIdentity(row);
+            tablePKWiU.ReadFenviVo(row);
+            tablePKWiU.ReadWyrCen(row);
+            tablePKWiU.ReadPKWiU(row);
+            executionControl.CurrentDataRow = RowNumber;
+            return true;
+        }
+
+        void InitializeForm() {
+            InitDatabase();
+            ViewRefresh();
+        }
+
+        public virtual void Run() {
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
+            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            executionControl.ShowDialog(this);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(true)) return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            if (executionControl == null || !Visible) return false;
+            bool handled = false;
+            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
+                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
+                    CloseForm();
+                    return true;
+                } else continue;
+                handled = true;
+                if (IsDisposed || !Visible) return true;
+            }
+            return handled;
+        }
+
+        public virtual void Terminate() {
+            if (executionControl == null || executionControl.IsTerminating) return;
+            executionControl.IsTerminating = true;
+            executionControl.IsActive = false;
+        }
+
+        protected override void OnClosed(EventArgs e) {
+            if (executionControl != null) executionControl.IsOnClosed = true;
+            Terminate();
+            base.OnClosed(e);
+        }
+
+        public virtual void CloseForm() {
+            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        }
+    }
+}
