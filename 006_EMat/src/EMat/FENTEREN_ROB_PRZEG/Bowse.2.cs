@@ -134,12 +134,12 @@ namespace EMat.FENTEREN_ROB_PRZEG {
             tableW_Asortymenty.NaSort.eventUpdate_NZ_asortymentu += BindControls;
             tableW_Asortymenty.SyGrp.eventUpdate_SY_GR_asortymentu_Z += BindControls;
             tableW_Asortymenty.CPAPKWiU.eventUpdate_TAR_CEL_CPA_HSCN_Z += BindControls;
-            igw += BindControls;
+            Event_v_ZMIENNE_START += BindControls;
             // As with tableW_Asortymenty above, the symbol and price marker of tableFenterenLink10 use
             // dedicated handlers. Their removal must name the same methods.
             tableFenterenLink10.FenviVo.eventUpdate_SY_asortymentu_Z += Update_FenviVoTableFenterenLink10;
             tableFenterenLink10.WyrCen.eventUpdate_wyroznik_ceny_Z += Update_WyrCenTableFenterenLink10;
-            igx += BindControls;
+            Event_v_Asort += BindControls;
             tableFenterenLink10.SyGrup.eventUpdate_SY_GR_asortymentu_Z += BindControls;
             tableFenterenLink10.SyKth.eventUpdate_Konto_anal_ += BindControls;
             tableFenterenLink10.NaMat.eventUpdate_NZ_asortymentu += BindControls;
@@ -175,10 +175,10 @@ namespace EMat.FENTEREN_ROB_PRZEG {
             // removal list has to match them.
             tableFenterenLink10.Rabat.eventUpdate_Tak_Nie_P += Update_RabatTableFenterenLink10;
             tableFenterenLink10.Bylaoper.eventUpdate_Tak_Nie_P += Update_BylaoperTableFenterenLink10;
-            igy += BindControls;
-            igz += BindControls;
-            iha += BindControls;
-            ihb += BindControls;
+            Event_v_Rabat += BindControls;
+            Event_v_ZMIENNE_STOP += BindControls;
+            Event_v_Byla_Oper += BindControls;
+            Event_v_jest_warunek += BindControls;
             tableWarPrzeglLink54.eventUpdate_Baza += BindControls;
             tableWarPrzeglLink54.Symbol.eventUpdate_Operator += BindControls;
             tableWarPrzeglLink54.Pole1.eventUpdate_Nr_kolejny += BindControls;
@@ -190,23 +190,23 @@ namespace EMat.FENTEREN_ROB_PRZEG {
             tableWarPrzeglLink54.War2_do.eventUpdate_wartosc += BindControls;
             // Each of these fields has its own column handler. The removal list must name the same
             // handler for each field, or that subscription stays in place.
-            ihc += Update_v_kolumna_zamr;
-            ihd += Update_v_kolumna_1;
-            ihe += Update_v_kolumna_2;
-            ihf += Update_v_kolumna_3;
-            ihg += Update_v_kolumna_4;
-            ihh += Update_v_kolumna_5;
-            ihi += Update_v_kolumna_6;
-            ihj += BindControls;
-            ihk += BindControls;
-            ihl += BindControls;
-            ihm += BindControls;
-            ihn += BindControls;
-            iho += BindControls;
-            ihp += BindControls;
-            ihq += BindControls;
-            ihr += BindControls;
-            ihs += BindControls;
+            Event_v_kolumna_zamr += Update_v_kolumna_zamr;
+            Event_v_kolumna_1 += Update_v_kolumna_1;
+            Event_v_kolumna_2 += Update_v_kolumna_2;
+            Event_v_kolumna_3 += Update_v_kolumna_3;
+            Event_v_kolumna_4 += Update_v_kolumna_4;
+            Event_v_kolumna_5 += Update_v_kolumna_5;
+            Event_v_kolumna_6 += Update_v_kolumna_6;
+            Event_v_linia += BindControls;
+            Event_v_KL_F5_Definicja += BindControls;
+            Event_v_KL_Drukuj += BindControls;
+            Event_v_KL_F9_Klucz += BindControls;
+            Event_v_KL_F7_Szuk += BindControls;
+            Event_v_ += BindControls;
+            Event_v__1 += BindControls;
+            Event_vPlus += BindControls;
+            Event_v__2 += BindControls;
+            Event_vs_sa_rekordy += BindControls;
             // The parent's event holds a reference to this form until the handler is removed. A
             // form left subscribed stays reachable from the parent and keeps receiving its
             // updates.
@@ -226,10 +226,10 @@ namespace EMat.FENTEREN_ROB_PRZEG {
             tableW_Asortymenty.NaSort.eventUpdate_NZ_asortymentu -= BindControls;
             tableW_Asortymenty.SyGrp.eventUpdate_SY_GR_asortymentu_Z -= BindControls;
             tableW_Asortymenty.CPAPKWiU.eventUpdate_TAR_CEL_CPA_HSCN_Z -= BindControls;
-            igw -= BindControls;
+            Event_v_ZMIENNE_START -= BindControls;
             tableFenterenLink10.FenviVo.eventUpdate_SY_asortymentu_Z -= Update_FenviVoTableFenterenLink10;
             tableFenterenLink10.WyrCen.eventUpdate_wyroznik_ceny_Z -= Update_WyrCenTableFenterenLink10;
-            igx -= BindControls;
+            Event_v_Asort -= BindControls;
             tableFenterenLink10.SyGrup.eventUpdate_SY_GR_asortymentu_Z -= BindControls;
             tableFenterenLink10.SyKth.eventUpdate_Konto_anal_ -= BindControls;
             tableFenterenLink10.NaMat.eventUpdate_NZ_asortymentu -= BindControls;
@@ -263,10 +263,10 @@ namespace EMat.FENTEREN_ROB_PRZEG {
             tableFenterenLink10.SyBranz.eventUpdate_Konto_anal_ -= BindControls;
             tableFenterenLink10.Rabat.eventUpdate_Tak_Nie_P -= Update_RabatTableFenterenLink10;
             tableFenterenLink10.Bylaoper.eventUpdate_Tak_Nie_P -= Update_BylaoperTableFenterenLink10;
-            igy -= BindControls;
-            igz -= BindControls;
-            iha -= BindControls;
-            ihb -= BindControls;
+            Event_v_Rabat -= BindControls;
+            Event_v_ZMIENNE_STOP -= BindControls;
+            Event_v_Byla_Oper -= BindControls;
+            Event_v_jest_warunek -= BindControls;
             tableWarPrzeglLink54.eventUpdate_Baza -= BindControls;
             tableWarPrzeglLink54.Symbol.eventUpdate_Operator -= BindControls;
             tableWarPrzeglLink54.Pole1.eventUpdate_Nr_kolejny -= BindControls;
@@ -276,23 +276,23 @@ namespace EMat.FENTEREN_ROB_PRZEG {
             tableWarPrzeglLink54.Pole2.eventUpdate_Nr_kolejny -= BindControls;
             tableWarPrzeglLink54.War2_od.eventUpdate_wartosc -= BindControls;
             tableWarPrzeglLink54.War2_do.eventUpdate_wartosc -= BindControls;
-            ihc -= Update_v_kolumna_zamr;
-            ihd -= Update_v_kolumna_1;
-            ihe -= Update_v_kolumna_2;
-            ihf -= Update_v_kolumna_3;
-            ihg -= Update_v_kolumna_4;
-            ihh -= Update_v_kolumna_5;
-            ihi -= Update_v_kolumna_6;
-            ihj -= BindControls;
-            ihk -= BindControls;
-            ihl -= BindControls;
-            ihm -= BindControls;
-            ihn -= BindControls;
-            iho -= BindControls;
-            ihp -= BindControls;
-            ihq -= BindControls;
-            ihr -= BindControls;
-            ihs -= BindControls;
+            Event_v_kolumna_zamr -= Update_v_kolumna_zamr;
+            Event_v_kolumna_1 -= Update_v_kolumna_1;
+            Event_v_kolumna_2 -= Update_v_kolumna_2;
+            Event_v_kolumna_3 -= Update_v_kolumna_3;
+            Event_v_kolumna_4 -= Update_v_kolumna_4;
+            Event_v_kolumna_5 -= Update_v_kolumna_5;
+            Event_v_kolumna_6 -= Update_v_kolumna_6;
+            Event_v_linia -= BindControls;
+            Event_v_KL_F5_Definicja -= BindControls;
+            Event_v_KL_Drukuj -= BindControls;
+            Event_v_KL_F9_Klucz -= BindControls;
+            Event_v_KL_F7_Szuk -= BindControls;
+            Event_v_ -= BindControls;
+            Event_v__1 -= BindControls;
+            Event_vPlus -= BindControls;
+            Event_v__2 -= BindControls;
+            Event_vs_sa_rekordy -= BindControls;
             parent.eventUpdate_v_naglowek_TXT -= BindControls;
         }
 

@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using LannoDex;
 using EMat.AllPrograms;
-using Default;
 using KMPRuntime;
 
 namespace EMat.FENTEREN_ROB_PRZEG 

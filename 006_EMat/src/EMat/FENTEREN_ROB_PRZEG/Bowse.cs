@@ -45,11 +45,11 @@ namespace EMat.FENTEREN_ROB_PRZEG
 					// vs_sa_rekordy see the new value.
 					field_vs_sa_rekordy = value;
 					isDirty_vs_sa_rekordy = true;
-					if (ihs != null)
+					if (Event_vs_sa_rekordy != null)
 					{
 						// The event is raised with null EventArgs, so handlers must not
 						// dereference e.
-						ihs(this, null);
+						Event_vs_sa_rekordy(this, null);
 					}
 				}
 			}
@@ -80,12 +80,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				igw = (EventHandler)Delegate.Combine(igw, value);
+				Event_v_ZMIENNE_START = (EventHandler)Delegate.Combine(Event_v_ZMIENNE_START, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				igw = (EventHandler)Delegate.Remove(igw, value);
+				Event_v_ZMIENNE_START = (EventHandler)Delegate.Remove(Event_v_ZMIENNE_START, value);
 			}
 		}
 
@@ -94,12 +94,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				igx = (EventHandler)Delegate.Combine(igx, value);
+				Event_v_Asort = (EventHandler)Delegate.Combine(Event_v_Asort, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				igx = (EventHandler)Delegate.Remove(igx, value);
+				Event_v_Asort = (EventHandler)Delegate.Remove(Event_v_Asort, value);
 			}
 		}
 
@@ -108,12 +108,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				igy = (EventHandler)Delegate.Combine(igy, value);
+				Event_v_Rabat = (EventHandler)Delegate.Combine(Event_v_Rabat, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				igy = (EventHandler)Delegate.Remove(igy, value);
+				Event_v_Rabat = (EventHandler)Delegate.Remove(Event_v_Rabat, value);
 			}
 		}
 
@@ -122,12 +122,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				igz = (EventHandler)Delegate.Combine(igz, value);
+				Event_v_ZMIENNE_STOP = (EventHandler)Delegate.Combine(Event_v_ZMIENNE_STOP, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				igz = (EventHandler)Delegate.Remove(igz, value);
+				Event_v_ZMIENNE_STOP = (EventHandler)Delegate.Remove(Event_v_ZMIENNE_STOP, value);
 			}
 		}
 
@@ -136,12 +136,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				iha = (EventHandler)Delegate.Combine(iha, value);
+				Event_v_Byla_Oper = (EventHandler)Delegate.Combine(Event_v_Byla_Oper, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				iha = (EventHandler)Delegate.Remove(iha, value);
+				Event_v_Byla_Oper = (EventHandler)Delegate.Remove(Event_v_Byla_Oper, value);
 			}
 		}
 
@@ -150,12 +150,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihb = (EventHandler)Delegate.Combine(ihb, value);
+				Event_v_jest_warunek = (EventHandler)Delegate.Combine(Event_v_jest_warunek, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihb = (EventHandler)Delegate.Remove(ihb, value);
+				Event_v_jest_warunek = (EventHandler)Delegate.Remove(Event_v_jest_warunek, value);
 			}
 		}
 
@@ -164,12 +164,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihc = (EventHandler)Delegate.Combine(ihc, value);
+				Event_v_kolumna_zamr = (EventHandler)Delegate.Combine(Event_v_kolumna_zamr, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihc = (EventHandler)Delegate.Remove(ihc, value);
+				Event_v_kolumna_zamr = (EventHandler)Delegate.Remove(Event_v_kolumna_zamr, value);
 			}
 		}
 
@@ -178,12 +178,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihd = (EventHandler)Delegate.Combine(ihd, value);
+				Event_v_kolumna_1 = (EventHandler)Delegate.Combine(Event_v_kolumna_1, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihd = (EventHandler)Delegate.Remove(ihd, value);
+				Event_v_kolumna_1 = (EventHandler)Delegate.Remove(Event_v_kolumna_1, value);
 			}
 		}
 
@@ -192,12 +192,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihe = (EventHandler)Delegate.Combine(ihe, value);
+				Event_v_kolumna_2 = (EventHandler)Delegate.Combine(Event_v_kolumna_2, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihe = (EventHandler)Delegate.Remove(ihe, value);
+				Event_v_kolumna_2 = (EventHandler)Delegate.Remove(Event_v_kolumna_2, value);
 			}
 		}
 
@@ -206,12 +206,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihf = (EventHandler)Delegate.Combine(ihf, value);
+				Event_v_kolumna_3 = (EventHandler)Delegate.Combine(Event_v_kolumna_3, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihf = (EventHandler)Delegate.Remove(ihf, value);
+				Event_v_kolumna_3 = (EventHandler)Delegate.Remove(Event_v_kolumna_3, value);
 			}
 		}
 
@@ -220,12 +220,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihg = (EventHandler)Delegate.Combine(ihg, value);
+				Event_v_kolumna_4 = (EventHandler)Delegate.Combine(Event_v_kolumna_4, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihg = (EventHandler)Delegate.Remove(ihg, value);
+				Event_v_kolumna_4 = (EventHandler)Delegate.Remove(Event_v_kolumna_4, value);
 			}
 		}
 
@@ -234,12 +234,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihh = (EventHandler)Delegate.Combine(ihh, value);
+				Event_v_kolumna_5 = (EventHandler)Delegate.Combine(Event_v_kolumna_5, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihh = (EventHandler)Delegate.Remove(ihh, value);
+				Event_v_kolumna_5 = (EventHandler)Delegate.Remove(Event_v_kolumna_5, value);
 			}
 		}
 
@@ -248,12 +248,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihi = (EventHandler)Delegate.Combine(ihi, value);
+				Event_v_kolumna_6 = (EventHandler)Delegate.Combine(Event_v_kolumna_6, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihi = (EventHandler)Delegate.Remove(ihi, value);
+				Event_v_kolumna_6 = (EventHandler)Delegate.Remove(Event_v_kolumna_6, value);
 			}
 		}
 
@@ -262,12 +262,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihj = (EventHandler)Delegate.Combine(ihj, value);
+				Event_v_linia = (EventHandler)Delegate.Combine(Event_v_linia, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihj = (EventHandler)Delegate.Remove(ihj, value);
+				Event_v_linia = (EventHandler)Delegate.Remove(Event_v_linia, value);
 			}
 		}
 
@@ -276,12 +276,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihk = (EventHandler)Delegate.Combine(ihk, value);
+				Event_v_KL_F5_Definicja = (EventHandler)Delegate.Combine(Event_v_KL_F5_Definicja, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihk = (EventHandler)Delegate.Remove(ihk, value);
+				Event_v_KL_F5_Definicja = (EventHandler)Delegate.Remove(Event_v_KL_F5_Definicja, value);
 			}
 		}
 
@@ -290,12 +290,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihl = (EventHandler)Delegate.Combine(ihl, value);
+				Event_v_KL_Drukuj = (EventHandler)Delegate.Combine(Event_v_KL_Drukuj, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihl = (EventHandler)Delegate.Remove(ihl, value);
+				Event_v_KL_Drukuj = (EventHandler)Delegate.Remove(Event_v_KL_Drukuj, value);
 			}
 		}
 
@@ -304,12 +304,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihm = (EventHandler)Delegate.Combine(ihm, value);
+				Event_v_KL_F9_Klucz = (EventHandler)Delegate.Combine(Event_v_KL_F9_Klucz, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihm = (EventHandler)Delegate.Remove(ihm, value);
+				Event_v_KL_F9_Klucz = (EventHandler)Delegate.Remove(Event_v_KL_F9_Klucz, value);
 			}
 		}
 
@@ -318,12 +318,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihn = (EventHandler)Delegate.Combine(ihn, value);
+				Event_v_KL_F7_Szuk = (EventHandler)Delegate.Combine(Event_v_KL_F7_Szuk, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihn = (EventHandler)Delegate.Remove(ihn, value);
+				Event_v_KL_F7_Szuk = (EventHandler)Delegate.Remove(Event_v_KL_F7_Szuk, value);
 			}
 		}
 
@@ -332,12 +332,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				iho = (EventHandler)Delegate.Combine(iho, value);
+				Event_v_ = (EventHandler)Delegate.Combine(Event_v_, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				iho = (EventHandler)Delegate.Remove(iho, value);
+				Event_v_ = (EventHandler)Delegate.Remove(Event_v_, value);
 			}
 		}
 
@@ -346,12 +346,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihp = (EventHandler)Delegate.Combine(ihp, value);
+				Event_v__1 = (EventHandler)Delegate.Combine(Event_v__1, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihp = (EventHandler)Delegate.Remove(ihp, value);
+				Event_v__1 = (EventHandler)Delegate.Remove(Event_v__1, value);
 			}
 		}
 
@@ -360,12 +360,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihq = (EventHandler)Delegate.Combine(ihq, value);
+				Event_vPlus = (EventHandler)Delegate.Combine(Event_vPlus, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihq = (EventHandler)Delegate.Remove(ihq, value);
+				Event_vPlus = (EventHandler)Delegate.Remove(Event_vPlus, value);
 			}
 		}
 
@@ -374,12 +374,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihr = (EventHandler)Delegate.Combine(ihr, value);
+				Event_v__2 = (EventHandler)Delegate.Combine(Event_v__2, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihr = (EventHandler)Delegate.Remove(ihr, value);
+				Event_v__2 = (EventHandler)Delegate.Remove(Event_v__2, value);
 			}
 		}
 
@@ -388,12 +388,12 @@ namespace EMat.FENTEREN_ROB_PRZEG
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ihs = (EventHandler)Delegate.Combine(ihs, value);
+				Event_vs_sa_rekordy = (EventHandler)Delegate.Combine(Event_vs_sa_rekordy, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ihs = (EventHandler)Delegate.Remove(ihs, value);
+				Event_vs_sa_rekordy = (EventHandler)Delegate.Remove(Event_vs_sa_rekordy, value);
 			}
 		}
 

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using System;
 using System.Windows.Forms;
-using EMat.MSMeta;
 
 namespace EMat.FENTEREN_ROB_PRZEG {
     public partial class FENTEREN_ROB_PRZEG : EMat.AllPrograms.IKAIM_ROB_PRZEG {
@@ -16,88 +15,88 @@ namespace EMat.FENTEREN_ROB_PRZEG {
         public event System.EventHandler eventUpdate_v_klucz {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                ibx += value;
+                onUpdate_v_klucz += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                ibx -= value;
+                onUpdate_v_klucz -= value;
             }
         }
 
         public event System.EventHandler eventUpdate_v_modyfikacja {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                iby += value;
+                onUpdate_v_modyfikacja += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                iby -= value;
+                onUpdate_v_modyfikacja -= value;
             }
         }
 
         public event System.EventHandler eventUpdate_v_1_ {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                ibz += value;
+                onUpdate_v_1_ += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                ibz -= value;
+                onUpdate_v_1_ -= value;
             }
         }
 
         public event System.EventHandler eventUpdate_v_2_ {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                ica += value;
+                onUpdate_v_2_ += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                ica -= value;
+                onUpdate_v_2_ -= value;
             }
         }
 
         public event System.EventHandler eventUpdate_v_3_ {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                icb += value;
+                onUpdate_v_3_ += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                icb -= value;
+                onUpdate_v_3_ -= value;
             }
         }
 
         public event System.EventHandler eventUpdate_v_4_ {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                icc += value;
+                onUpdate_v_4_ += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                icc -= value;
+                onUpdate_v_4_ -= value;
             }
         }
 
         public event System.EventHandler eventUpdate_v_5_ {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                icd += value;
+                onUpdate_v_5_ += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                icd -= value;
+                onUpdate_v_5_ -= value;
             }
         }
 
         public event System.EventHandler eventUpdate_v_6_ {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                ice += value;
+                onUpdate_v_6_ += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                ice -= value;
+                onUpdate_v_6_ -= value;
             }
         }
 
@@ -108,22 +107,22 @@ namespace EMat.FENTEREN_ROB_PRZEG {
         public event System.EventHandler eventUpdate_v_zamr_ {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                icf += value;
+                onUpdate_v_zamr_ += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                icf -= value;
+                onUpdate_v_zamr_ -= value;
             }
         }
 
         public event System.EventHandler eventUpdate_v_Znak_ROZDZIEL {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                icg += value;
+                onUpdate_v_Znak_ROZDZIEL += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                icg -= value;
+                onUpdate_v_Znak_ROZDZIEL -= value;
             }
         }
 
@@ -134,11 +133,11 @@ namespace EMat.FENTEREN_ROB_PRZEG {
         public event System.EventHandler eventUpdate_v_naglowek_TXT {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                ich += value;
+                onUpdate_v_naglowek_TXT += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                ich -= value;
+                onUpdate_v_naglowek_TXT -= value;
             }
         }
 
@@ -150,55 +149,55 @@ namespace EMat.FENTEREN_ROB_PRZEG {
         public event System.EventHandler eventUpdate_v_kreska_Top {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                ici += value;
+                onUpdate_v_kreska_Top += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                ici -= value;
+                onUpdate_v_kreska_Top -= value;
             }
         }
 
         public event System.EventHandler eventUpdate_v_kreska_Mid {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                icj += value;
+                onUpdate_v_kreska_Mid += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                icj -= value;
+                onUpdate_v_kreska_Mid -= value;
             }
         }
 
         public event System.EventHandler eventUpdate_v_kreska_Bottom {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                ick += value;
+                onUpdate_v_kreska_Bottom += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                ick -= value;
+                onUpdate_v_kreska_Bottom -= value;
             }
         }
 
         public event System.EventHandler eventUpdate_v_kreski_I {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                icl += value;
+                onUpdate_v_kreski_I += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                icl -= value;
+                onUpdate_v_kreski_I -= value;
             }
         }
 
         public event System.EventHandler eventUpdate_v_opusc_warunek {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                icm += value;
+                onUpdate_v_opusc_warunek += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                icm -= value;
+                onUpdate_v_opusc_warunek -= value;
             }
         }
 

@@ -262,30 +262,30 @@ namespace EMat.FENTEREN_ROB_PRZEG
         {
             // Subscriptions to the parameters and to v_kol_od come first. A change to base,
             // operator or starting column affects every lookup key used by the loaders above.
-            this.ibr += new EventHandler(this.Update_P_Baza);
+            this.onUpdate_P_Baza += new EventHandler(this.Update_P_Baza);
             this.P_Ident.eventUpdate_Operator += new EventHandler(this.Update_P_Ident);
             this.v_kol_od.eventUpdate_Nr_kolejny += new EventHandler(this.Update_v_kol_od);
-            this.ibz += new EventHandler(this.Update_v_1_);
+            this.onUpdate_v_1_ += new EventHandler(this.Update_v_1_);
             // For each of the seven definition links, both the description and the width are
             // watched, so editing either one raises a notification on this form.
             this.tableDefPrzeglLink29.OpisKolumny.eventUpdate_NazwaTresc_operacji += new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink29);
             this.tableDefPrzeglLink29.SzerKolumny.eventUpdate_Nr_kolejny += new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink29);
-            this.ica += new EventHandler(this.Update_v_2_);
+            this.onUpdate_v_2_ += new EventHandler(this.Update_v_2_);
             this.tableDefPrzeglLink40.OpisKolumny.eventUpdate_NazwaTresc_operacji += new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink40);
             this.tableDefPrzeglLink40.SzerKolumny.eventUpdate_Nr_kolejny += new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink40);
-            this.icb += new EventHandler(this.Update_v_3_);
+            this.onUpdate_v_3_ += new EventHandler(this.Update_v_3_);
             this.tableDefPrzeglLink51.OpisKolumny.eventUpdate_NazwaTresc_operacji += new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink51);
             this.tableDefPrzeglLink51.SzerKolumny.eventUpdate_Nr_kolejny += new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink51);
-            this.icc += new EventHandler(this.Update_v_4_);
+            this.onUpdate_v_4_ += new EventHandler(this.Update_v_4_);
             this.tableDefPrzeglLink62.OpisKolumny.eventUpdate_NazwaTresc_operacji += new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink62);
             this.tableDefPrzeglLink62.SzerKolumny.eventUpdate_Nr_kolejny += new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink62);
-            this.icd += new EventHandler(this.Update_v_5_);
+            this.onUpdate_v_5_ += new EventHandler(this.Update_v_5_);
             this.tableDefPrzeglLink73.OpisKolumny.eventUpdate_NazwaTresc_operacji += new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink73);
             this.tableDefPrzeglLink73.SzerKolumny.eventUpdate_Nr_kolejny += new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink73);
-            this.ice += new EventHandler(this.Update_v_6_);
+            this.onUpdate_v_6_ += new EventHandler(this.Update_v_6_);
             this.tableDefPrzeglLink84.OpisKolumny.eventUpdate_NazwaTresc_operacji += new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink84);
             this.tableDefPrzeglLink84.SzerKolumny.eventUpdate_Nr_kolejny += new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink84);
-            this.icf += new EventHandler(this.Update_v_zamr_);
+            this.onUpdate_v_zamr_ += new EventHandler(this.Update_v_zamr_);
             this.tableDefPrzeglLink102.OpisKolumny.eventUpdate_NazwaTresc_operacji += new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink102);
             this.tableDefPrzeglLink102.SzerKolumny.eventUpdate_Nr_kolejny += new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink102);
         }
@@ -299,28 +299,28 @@ namespace EMat.FENTEREN_ROB_PRZEG
         {
             // The order mirrors RegisterUpdateHandlers line for line. This makes it easy to check
             // that both lists stay in step when a handler is added or removed.
-            this.ibr -= new EventHandler(this.Update_P_Baza);
+            this.onUpdate_P_Baza -= new EventHandler(this.Update_P_Baza);
             this.P_Ident.eventUpdate_Operator -= new EventHandler(this.Update_P_Ident);
             this.v_kol_od.eventUpdate_Nr_kolejny -= new EventHandler(this.Update_v_kol_od);
-            this.ibz -= new EventHandler(this.Update_v_1_);
+            this.onUpdate_v_1_ -= new EventHandler(this.Update_v_1_);
             this.tableDefPrzeglLink29.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink29);
             this.tableDefPrzeglLink29.SzerKolumny.eventUpdate_Nr_kolejny -= new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink29);
-            this.ica -= new EventHandler(this.Update_v_2_);
+            this.onUpdate_v_2_ -= new EventHandler(this.Update_v_2_);
             this.tableDefPrzeglLink40.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink40);
             this.tableDefPrzeglLink40.SzerKolumny.eventUpdate_Nr_kolejny -= new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink40);
-            this.icb -= new EventHandler(this.Update_v_3_);
+            this.onUpdate_v_3_ -= new EventHandler(this.Update_v_3_);
             this.tableDefPrzeglLink51.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink51);
             this.tableDefPrzeglLink51.SzerKolumny.eventUpdate_Nr_kolejny -= new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink51);
-            this.icc -= new EventHandler(this.Update_v_4_);
+            this.onUpdate_v_4_ -= new EventHandler(this.Update_v_4_);
             this.tableDefPrzeglLink62.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink62);
             this.tableDefPrzeglLink62.SzerKolumny.eventUpdate_Nr_kolejny -= new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink62);
-            this.icd -= new EventHandler(this.Update_v_5_);
+            this.onUpdate_v_5_ -= new EventHandler(this.Update_v_5_);
             this.tableDefPrzeglLink73.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink73);
             this.tableDefPrzeglLink73.SzerKolumny.eventUpdate_Nr_kolejny -= new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink73);
-            this.ice -= new EventHandler(this.Update_v_6_);
+            this.onUpdate_v_6_ -= new EventHandler(this.Update_v_6_);
             this.tableDefPrzeglLink84.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink84);
             this.tableDefPrzeglLink84.SzerKolumny.eventUpdate_Nr_kolejny -= new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink84);
-            this.icf -= new EventHandler(this.Update_v_zamr_);
+            this.onUpdate_v_zamr_ -= new EventHandler(this.Update_v_zamr_);
             this.tableDefPrzeglLink102.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink102);
             this.tableDefPrzeglLink102.SzerKolumny.eventUpdate_Nr_kolejny -= new EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink102);
         }

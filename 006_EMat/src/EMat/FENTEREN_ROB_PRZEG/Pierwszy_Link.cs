@@ -8,7 +8,6 @@ namespace EMat.FENTEREN_ROB_PRZEG
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
 	using EMat.AllPrograms;
-	using EMat.AllDataTables;
 	using KMPRuntime.Lang;
 	using LannoDex;
 

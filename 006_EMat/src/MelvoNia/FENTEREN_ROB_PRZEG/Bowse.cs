@@ -3,9 +3,8 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
-using MelvoNia.FENTEREN_ROB_PRZEG;
 
-namespace MelvoNia.FENTEREN_ROB_PRZEG
+namespace EMat.FENTEREN_ROB_PRZEG
 {
 public partial class Bowse : System.Windows.Forms.Form
 {
@@ -17,7 +16,7 @@ public partial class Bowse : System.Windows.Forms.Form
 		this.PanelEmpty_Name = new KMPRuntime.UI.ExtendedPanel();
 		this.PanelEmpty_Name_1 = new KMPRuntime.UI.ExtendedPanel();
 		this.Editparent_v_naglowek_TXT = new KMPRuntime.UI.TextEditor();
-		this.TableBowse = new MelvoNia.FENTEREN_ROB_PRZEG.BowseTable();
+		this.TableBowse = new EMat.FENTEREN_ROB_PRZEG.BowseTable();
 		this.ButtonDefinicja = new KMPRuntime.UI.WideButton();
 		this.ButtonDrukuj = new KMPRuntime.UI.WideButton();
 		this.ButtonF8_Usun = new KMPRuntime.UI.WideButton();

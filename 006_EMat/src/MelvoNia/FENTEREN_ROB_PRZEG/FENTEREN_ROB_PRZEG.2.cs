@@ -2,7 +2,7 @@ using System;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 
-namespace MelvoNia.FENTEREN_ROB_PRZEG
+namespace EMat.FENTEREN_ROB_PRZEG
 {
     public partial class FENTEREN_ROB_PRZEG : IKAIM_ROB_PRZEG
     {

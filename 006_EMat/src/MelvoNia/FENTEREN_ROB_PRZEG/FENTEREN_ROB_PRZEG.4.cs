@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using LannoDex;
 
-namespace MelvoNia.FENTEREN_ROB_PRZEG
+namespace EMat.FENTEREN_ROB_PRZEG
 {
 	public partial class FENTEREN_ROB_PRZEG : EMat.AllPrograms.IKAIM_ROB_PRZEG
 	{

@@ -4,7 +4,7 @@ using EMat.AllPrograms;
 using LannoDex;
 
 
-namespace MelvoNia.FENTEREN_ROB_PRZEG
+namespace EMat.FENTEREN_ROB_PRZEG
 {
     public partial class FENTEREN_ROB_PRZEG : IKAIM_ROB_PRZEG
     {
