@@ -15,242 +15,242 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR {
             // that is not in the list leaves the list unchanged.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nuc = ((System.EventHandler)(System.Delegate.Combine(nuc, value)));
+                changed_P_Tryb = ((System.EventHandler)(System.Delegate.Combine(changed_P_Tryb, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nuc = ((System.EventHandler)(System.Delegate.Remove(nuc, value)));
+                changed_P_Tryb = ((System.EventHandler)(System.Delegate.Remove(changed_P_Tryb, value)));
             }
         }
         
         public event System.EventHandler eventUpdate_v_Program {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nud = ((System.EventHandler)(System.Delegate.Combine(nud, value)));
+                changed_v_Program = ((System.EventHandler)(System.Delegate.Combine(changed_v_Program, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nud = ((System.EventHandler)(System.Delegate.Remove(nud, value)));
+                changed_v_Program = ((System.EventHandler)(System.Delegate.Remove(changed_v_Program, value)));
             }
         }
         
         public event System.EventHandler eventUpdate_v_Typ {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nue = ((System.EventHandler)(System.Delegate.Combine(nue, value)));
+                changed_v_Typ = ((System.EventHandler)(System.Delegate.Combine(changed_v_Typ, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nue = ((System.EventHandler)(System.Delegate.Remove(nue, value)));
+                changed_v_Typ = ((System.EventHandler)(System.Delegate.Remove(changed_v_Typ, value)));
             }
         }
         
         public event System.EventHandler eventUpdate_v_Kategoria {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nuf = ((System.EventHandler)(System.Delegate.Combine(nuf, value)));
+                changed_v_Kategoria = ((System.EventHandler)(System.Delegate.Combine(changed_v_Kategoria, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nuf = ((System.EventHandler)(System.Delegate.Remove(nuf, value)));
+                changed_v_Kategoria = ((System.EventHandler)(System.Delegate.Remove(changed_v_Kategoria, value)));
             }
         }
         
         public event System.EventHandler eventUpdate_v_Symbol {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nug = ((System.EventHandler)(System.Delegate.Combine(nug, value)));
+                changed_v_Symbol = ((System.EventHandler)(System.Delegate.Combine(changed_v_Symbol, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nug = ((System.EventHandler)(System.Delegate.Remove(nug, value)));
+                changed_v_Symbol = ((System.EventHandler)(System.Delegate.Remove(changed_v_Symbol, value)));
             }
         }
         
         public event System.EventHandler eventUpdate_v_Typ_POLA {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nuh = ((System.EventHandler)(System.Delegate.Combine(nuh, value)));
+                changed_v_Typ_POLA = ((System.EventHandler)(System.Delegate.Combine(changed_v_Typ_POLA, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nuh = ((System.EventHandler)(System.Delegate.Remove(nuh, value)));
+                changed_v_Typ_POLA = ((System.EventHandler)(System.Delegate.Remove(changed_v_Typ_POLA, value)));
             }
         }
 
         public event System.EventHandler eventUpdate_v_Opis {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nui = ((System.EventHandler)(System.Delegate.Combine(nui, value)));
+                changed_v_Opis = ((System.EventHandler)(System.Delegate.Combine(changed_v_Opis, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nui = ((System.EventHandler)(System.Delegate.Remove(nui, value)));
+                changed_v_Opis = ((System.EventHandler)(System.Delegate.Remove(changed_v_Opis, value)));
             }
         }
 
         public event System.EventHandler eventUpdate_v_Kolor {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nuj = ((System.EventHandler)(System.Delegate.Combine(nuj, value)));
+                changed_v_Kolor = ((System.EventHandler)(System.Delegate.Combine(changed_v_Kolor, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nuj = ((System.EventHandler)(System.Delegate.Remove(nuj, value)));
+                changed_v_Kolor = ((System.EventHandler)(System.Delegate.Remove(changed_v_Kolor, value)));
             }
         }
         
         public event System.EventHandler eventUpdate_v_Wartosc {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nuk = ((System.EventHandler)(System.Delegate.Combine(nuk, value)));
+                changed_v_Wartosc = ((System.EventHandler)(System.Delegate.Combine(changed_v_Wartosc, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nuk = ((System.EventHandler)(System.Delegate.Remove(nuk, value)));
+                changed_v_Wartosc = ((System.EventHandler)(System.Delegate.Remove(changed_v_Wartosc, value)));
             }
         }
 
         public event System.EventHandler eventUpdate_v_IF {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nul = ((System.EventHandler)(System.Delegate.Combine(nul, value)));
+                changed_v_IF = ((System.EventHandler)(System.Delegate.Combine(changed_v_IF, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nul = ((System.EventHandler)(System.Delegate.Remove(nul, value)));
+                changed_v_IF = ((System.EventHandler)(System.Delegate.Remove(changed_v_IF, value)));
             }
         }
         
         public event System.EventHandler eventUpdate_v_TO {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                num = ((System.EventHandler)(System.Delegate.Combine(num, value)));
+                changed_v_TO = ((System.EventHandler)(System.Delegate.Combine(changed_v_TO, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                num = ((System.EventHandler)(System.Delegate.Remove(num, value)));
+                changed_v_TO = ((System.EventHandler)(System.Delegate.Remove(changed_v_TO, value)));
             }
         }
         
         public event System.EventHandler eventUpdate_v_ELSE {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nun = ((System.EventHandler)(System.Delegate.Combine(nun, value)));
+                changed_v_ELSE = ((System.EventHandler)(System.Delegate.Combine(changed_v_ELSE, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nun = ((System.EventHandler)(System.Delegate.Remove(nun, value)));
+                changed_v_ELSE = ((System.EventHandler)(System.Delegate.Remove(changed_v_ELSE, value)));
             }
         }
 
         public event System.EventHandler eventUpdate_v_PICTURE {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nuo = ((System.EventHandler)(System.Delegate.Combine(nuo, value)));
+                changed_v_PICTURE = ((System.EventHandler)(System.Delegate.Combine(changed_v_PICTURE, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nuo = ((System.EventHandler)(System.Delegate.Remove(nuo, value)));
+                changed_v_PICTURE = ((System.EventHandler)(System.Delegate.Remove(changed_v_PICTURE, value)));
             }
         }
 
         public event System.EventHandler eventUpdate_v_Trim {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nup = ((System.EventHandler)(System.Delegate.Combine(nup, value)));
+                changed_v_Trim = ((System.EventHandler)(System.Delegate.Combine(changed_v_Trim, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nup = ((System.EventHandler)(System.Delegate.Remove(nup, value)));
+                changed_v_Trim = ((System.EventHandler)(System.Delegate.Remove(changed_v_Trim, value)));
             }
         }
 
         public event System.EventHandler eventUpdate_v_RTrim {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nuq = ((System.EventHandler)(System.Delegate.Combine(nuq, value)));
+                changed_v_RTrim = ((System.EventHandler)(System.Delegate.Combine(changed_v_RTrim, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nuq = ((System.EventHandler)(System.Delegate.Remove(nuq, value)));
+                changed_v_RTrim = ((System.EventHandler)(System.Delegate.Remove(changed_v_RTrim, value)));
             }
         }
         
         public event System.EventHandler eventUpdate_v_Center {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nur = ((System.EventHandler)(System.Delegate.Combine(nur, value)));
+                changed_v_Center = ((System.EventHandler)(System.Delegate.Combine(changed_v_Center, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nur = ((System.EventHandler)(System.Delegate.Remove(nur, value)));
+                changed_v_Center = ((System.EventHandler)(System.Delegate.Remove(changed_v_Center, value)));
             }
         }
         
         public event System.EventHandler eventUpdate_v_Upper {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nus = ((System.EventHandler)(System.Delegate.Combine(nus, value)));
+                changed_v_Upper = ((System.EventHandler)(System.Delegate.Combine(changed_v_Upper, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nus = ((System.EventHandler)(System.Delegate.Remove(nus, value)));
+                changed_v_Upper = ((System.EventHandler)(System.Delegate.Remove(changed_v_Upper, value)));
             }
         }
 
         public event System.EventHandler eventUpdate_v_Lower {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nut = ((System.EventHandler)(System.Delegate.Combine(nut, value)));
+                changed_v_Lower = ((System.EventHandler)(System.Delegate.Combine(changed_v_Lower, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nut = ((System.EventHandler)(System.Delegate.Remove(nut, value)));
+                changed_v_Lower = ((System.EventHandler)(System.Delegate.Remove(changed_v_Lower, value)));
             }
         }
 
         public event System.EventHandler eventUpdate_V_CZY_NIE_PYTAC_O_AT {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nuu = ((System.EventHandler)(System.Delegate.Combine(nuu, value)));
+                changed_V_CZY_NIE_PYTAC_O_AT = ((System.EventHandler)(System.Delegate.Combine(changed_V_CZY_NIE_PYTAC_O_AT, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nuu = ((System.EventHandler)(System.Delegate.Remove(nuu, value)));
+                changed_V_CZY_NIE_PYTAC_O_AT = ((System.EventHandler)(System.Delegate.Remove(changed_V_CZY_NIE_PYTAC_O_AT, value)));
             }
         }
 
         public event System.EventHandler eventUpdate_v_Dlugosc {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nuv = ((System.EventHandler)(System.Delegate.Combine(nuv, value)));
+                changed_v_Dlugosc = ((System.EventHandler)(System.Delegate.Combine(changed_v_Dlugosc, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nuv = ((System.EventHandler)(System.Delegate.Remove(nuv, value)));
+                changed_v_Dlugosc = ((System.EventHandler)(System.Delegate.Remove(changed_v_Dlugosc, value)));
             }
         }
 
         public event System.EventHandler eventUpdate_v_Podglad_PIC {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nuw = ((System.EventHandler)(System.Delegate.Combine(nuw, value)));
+                changed_v_Podglad_PIC = ((System.EventHandler)(System.Delegate.Combine(changed_v_Podglad_PIC, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nuw = ((System.EventHandler)(System.Delegate.Remove(nuw, value)));
+                changed_v_Podglad_PIC = ((System.EventHandler)(System.Delegate.Remove(changed_v_Podglad_PIC, value)));
             }
         }
         
         public event System.EventHandler eventUpdate_v_NR_KOLEJNY {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nux = ((System.EventHandler)(System.Delegate.Combine(nux, value)));
+                changed_v_NR_KOLEJNY = ((System.EventHandler)(System.Delegate.Combine(changed_v_NR_KOLEJNY, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nux = ((System.EventHandler)(System.Delegate.Remove(nux, value)));
+                changed_v_NR_KOLEJNY = ((System.EventHandler)(System.Delegate.Remove(changed_v_NR_KOLEJNY, value)));
             }
         }
         
@@ -273,10 +273,10 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR {
                     // The dirty flag is only ever set to true in this setter and is never reset
                     // here.
                     this.isDirty_v_Jest_taki_symbol = true;
-                    if ((this.nuy != null)) {
+                    if ((this.changed_v_Jest_taki_symbol != null)) {
                         // The event is raised with null EventArgs, so handlers must not
                         // dereference e. The null check skips the call when nothing is subscribed.
-                        this.nuy(this, null);
+                        this.changed_v_Jest_taki_symbol(this, null);
                     }
                 }
             }
@@ -304,11 +304,11 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR {
         public event System.EventHandler eventUpdate_v_Jest_taki_symbol {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nuy = ((System.EventHandler)(System.Delegate.Combine(nuy, value)));
+                changed_v_Jest_taki_symbol = ((System.EventHandler)(System.Delegate.Combine(changed_v_Jest_taki_symbol, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nuy = ((System.EventHandler)(System.Delegate.Remove(nuy, value)));
+                changed_v_Jest_taki_symbol = ((System.EventHandler)(System.Delegate.Remove(changed_v_Jest_taki_symbol, value)));
             }
         }
         
@@ -337,8 +337,8 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR {
                 if ((this.field_v_Jest_IF != value)) {
                     this.field_v_Jest_IF = value;
                     this.isDirty_v_Jest_IF = true;
-                    if ((this.nuz != null)) {
-                        this.nuz(this, null);
+                    if ((this.changed_v_Jest_IF != null)) {
+                        this.changed_v_Jest_IF(this, null);
                     }
                 }
             }
@@ -365,11 +365,11 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR {
         public event System.EventHandler eventUpdate_v_Jest_IF {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nuz = ((System.EventHandler)(System.Delegate.Combine(nuz, value)));
+                changed_v_Jest_IF = ((System.EventHandler)(System.Delegate.Combine(changed_v_Jest_IF, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nuz = ((System.EventHandler)(System.Delegate.Remove(nuz, value)));
+                changed_v_Jest_IF = ((System.EventHandler)(System.Delegate.Remove(changed_v_Jest_IF, value)));
             }
         }
         
@@ -396,8 +396,8 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR {
                 if ((this.field_v_Jest_TO != value)) {
                     this.field_v_Jest_TO = value;
                     this.isDirty_v_Jest_TO = true;
-                    if ((this.nva != null)) {
-                        this.nva(this, null);
+                    if ((this.changed_v_Jest_TO != null)) {
+                        this.changed_v_Jest_TO(this, null);
                     }
                 }
             }
@@ -424,11 +424,11 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR {
         public event System.EventHandler eventUpdate_v_Jest_TO {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nva = ((System.EventHandler)(System.Delegate.Combine(nva, value)));
+                changed_v_Jest_TO = ((System.EventHandler)(System.Delegate.Combine(changed_v_Jest_TO, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nva = ((System.EventHandler)(System.Delegate.Remove(nva, value)));
+                changed_v_Jest_TO = ((System.EventHandler)(System.Delegate.Remove(changed_v_Jest_TO, value)));
             }
         }
         
@@ -455,8 +455,8 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR {
                 if ((this.field_v_Jest_ELSE != value)) {
                     this.field_v_Jest_ELSE = value;
                     this.isDirty_v_Jest_ELSE = true;
-                    if ((this.nvb != null)) {
-                        this.nvb(this, null);
+                    if ((this.changed_v_Jest_ELSE != null)) {
+                        this.changed_v_Jest_ELSE(this, null);
                     }
                 }
             }
@@ -483,11 +483,11 @@ namespace EMat.iDefinicja_ATRYBOTOW_PR {
         public event System.EventHandler eventUpdate_v_Jest_ELSE {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                nvb = ((System.EventHandler)(System.Delegate.Combine(nvb, value)));
+                changed_v_Jest_ELSE = ((System.EventHandler)(System.Delegate.Combine(changed_v_Jest_ELSE, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                nvb = ((System.EventHandler)(System.Delegate.Remove(nvb, value)));
+                changed_v_Jest_ELSE = ((System.EventHandler)(System.Delegate.Remove(changed_v_Jest_ELSE, value)));
             }
         }
         

@@ -17,7 +17,7 @@ using EMat.Const;
 using LannoDex;
 #endregion
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
+namespace EMat.iDefinicja_ATRYBOTOW_PR
 {
 	public class Atrybuty : Form
 	{

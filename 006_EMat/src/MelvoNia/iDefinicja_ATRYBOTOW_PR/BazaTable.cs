@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
+namespace EMat.iDefinicja_ATRYBOTOW_PR
 {
 	public class BazaTable : UserControl
 	{

@@ -5,25 +5,12 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
+namespace EMat.iDefinicja_ATRYBOTOW_PR {
 public partial class DodajModyfik_ : UserControl {
 /// <summary>
 /// Each editor below feeds a matching panel value. Text and number boxes copy on Validated, and
 /// check boxes copy on CheckedChanged.
 /// </summary>
-public KMPRuntime.UI.TextEditor EditEmpty_Name_4;
-public KMPRuntime.UI.TextEditor Editv_TO;
-public KMPRuntime.UI.TextEditor EditEmpty_Name_5;
-public KMPRuntime.UI.TextEditor Editv_ELSE;
-public KMPRuntime.UI.TextEditor Editv_PICTURE;
-public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_Trim;
-public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_RTrim;
-public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_Center;
-public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_Upper;
-public KMPRuntime.UI.ExtendedCheckBox CheckBoxv_Lower;
-public KMPRuntime.UI.ExtendedCheckBox CheckBoxV_CZY_NIE_PYTAC_O_AT;
-public KMPRuntime.UI.NumberEditor Editv_Dlugosc;
-public KMPRuntime.UI.TextEditor Editv_Podglad_PIC;
 
 private void EditEmpty_Name_4_Validated( object sender, EventArgs e )
 {

@@ -7,10 +7,8 @@ using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using EMat.AllPrograms;
-using MelvoNia.iDefinicja_ATRYBOTOW_PR;
-using MelvoNia.iEdycja_PR;
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
+namespace EMat.iDefinicja_ATRYBOTOW_PR
 {
 	public partial class DodajModyfik_ : System.Windows.Forms.UserControl
 	{

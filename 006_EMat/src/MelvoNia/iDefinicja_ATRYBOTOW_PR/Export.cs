@@ -11,7 +11,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
+namespace EMat.iDefinicja_ATRYBOTOW_PR {
 	public class Export : Form {
 		public ExecutionControl executionControl;
 		public FieldStack reflect;

@@ -1,5 +1,5 @@
 #pragma warning disable 109
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
+namespace EMat.iDefinicja_ATRYBOTOW_PR
 {
 	using LannoDex;
 	using KMPRuntime.UI;

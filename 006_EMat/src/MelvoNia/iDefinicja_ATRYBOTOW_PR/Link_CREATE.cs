@@ -7,7 +7,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
+namespace EMat.iDefinicja_ATRYBOTOW_PR {
     /// <summary>
     /// Automatically generated class for type "Link" in /proj/Link/ROB/Wybor/bazypola/CREATE
     /// Do not edit.

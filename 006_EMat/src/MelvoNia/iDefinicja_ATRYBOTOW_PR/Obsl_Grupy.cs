@@ -11,7 +11,7 @@ using KMPRuntime.UI;
 using LannoDex;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
+namespace EMat.iDefinicja_ATRYBOTOW_PR
 {
     public class Obsl_Grupy : Form
     {
@@ -34,7 +34,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
         public bool isDirty_v_ZNAK_PUSTY;
 
         [ParentProgram(false, true)]
-        public MelvoNia.iDefinicja_ATRYBOTOW_PR.iDefinicja_ATRYBOTOW_PR parent;
+        public EMat.iDefinicja_ATRYBOTOW_PR.iDefinicja_ATRYBOTOW_PR parent;
 
         public DataEngine DataSourcetableDef_pol_DRUK;
 
@@ -436,7 +436,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
             TableObsl_Grupy.parentTask = this;
         }
 
-        public Obsl_Grupy(MelvoNia.iDefinicja_ATRYBOTOW_PR.iDefinicja_ATRYBOTOW_PR parentControl)
+        public Obsl_Grupy(EMat.iDefinicja_ATRYBOTOW_PR.iDefinicja_ATRYBOTOW_PR parentControl)
         {
             InitializeComponent();
             this.parent = parentControl;
@@ -446,7 +446,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 
         private static Obsl_Grupy singleton;
 
-        public static Obsl_Grupy Provide(MelvoNia.iDefinicja_ATRYBOTOW_PR.iDefinicja_ATRYBOTOW_PR parentControl)
+        public static Obsl_Grupy Provide(EMat.iDefinicja_ATRYBOTOW_PR.iDefinicja_ATRYBOTOW_PR parentControl)
         {
             // A new form is built when none exists, when CheckParent reports a parent mismatch, or
             // when the existing one is hidden. A visible instance is closed first. Otherwise the
@@ -1501,7 +1501,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
         public KMPRuntime.UI.WideLabel LabelSymbol;
         public KMPRuntime.UI.WideLabel LabelOpcja_systemu;
         public KMPRuntime.UI.TextEditor EditEmpty_Name;
-        private MelvoNia.iDefinicja_ATRYBOTOW_PR.Obsl_GrupyTable_4 TableObsl_Grupy;
+        private EMat.iDefinicja_ATRYBOTOW_PR.Obsl_GrupyTable_4 TableObsl_Grupy;
         public KMPRuntime.UI.WideLabel LabelDl_;
         public KMPRuntime.UI.TextEditor EditEmpty_Name_1;
         public KMPRuntime.UI.WideButton Button_13;
@@ -1514,7 +1514,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
             this.LabelSymbol = new KMPRuntime.UI.WideLabel();
             this.LabelOpcja_systemu = new KMPRuntime.UI.WideLabel();
             this.EditEmpty_Name = new KMPRuntime.UI.TextEditor();
-            this.TableObsl_Grupy = new MelvoNia.iDefinicja_ATRYBOTOW_PR.Obsl_GrupyTable_4();
+            this.TableObsl_Grupy = new EMat.iDefinicja_ATRYBOTOW_PR.Obsl_GrupyTable_4();
             this.LabelDl_ = new KMPRuntime.UI.WideLabel();
             this.EditEmpty_Name_1 = new KMPRuntime.UI.TextEditor();
             this.Button_13 = new KMPRuntime.UI.WideButton();

@@ -11,7 +11,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR 
+namespace EMat.iDefinicja_ATRYBOTOW_PR 
 { 
 	public class Def_gl_DRUK
 	{ 

@@ -8,7 +8,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
+namespace EMat.iDefinicja_ATRYBOTOW_PR
 {   
 	/// <summary>
 	/// Pick-list form listing the catalogue rows of one table. The rows are limited to Typ "P" and
@@ -20,11 +20,11 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
 		[KMPRuntime.Attribute.ParentProgram(false,true)]
-		public MelvoNia.iDefinicja_ATRYBOTOW_PR.Baza_1 parent;
+		public EMat.iDefinicja_ATRYBOTOW_PR.Baza_1 parent;
 		public KMPRuntime.Database.DataEngine DataSourcetableROB_Wybor_bazypola;
-		public MelvoNia.iDefinicja_ATRYBOTOW_PR.Kas_SPACJE TaskKas_SPACJE;
+		public EMat.iDefinicja_ATRYBOTOW_PR.Kas_SPACJE TaskKas_SPACJE;
 		private System.ComponentModel.IContainer components;
-		private MelvoNia.iDefinicja_ATRYBOTOW_PR.POLETable TablePOLE;
+		private EMat.iDefinicja_ATRYBOTOW_PR.POLETable TablePOLE;
 
 		public KMPRuntime.UI.CursorParkControl recordInitControl;
 
@@ -172,7 +172,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 				POM_Symbol.Linia_wydruku = Strings.STrim(tableROB_Wybor_bazypola.Baza).ToUpper() + "->" + Strings.STrim(tableROB_Wybor_bazypola.Pole.ToUpper());
 				parent.parent.v_PICTURE = tableROB_Wybor_bazypola.Picture;
 				parent.parent.v_Typ_POLA = tableROB_Wybor_bazypola.Attr;
-				TaskKas_SPACJE = MelvoNia.iDefinicja_ATRYBOTOW_PR.Kas_SPACJE.Provide(this);
+				TaskKas_SPACJE = EMat.iDefinicja_ATRYBOTOW_PR.Kas_SPACJE.Provide(this);
 				// Kas_SPACJE rewrites the symbol, so v_Symbol must be assigned only after its
 				// result is read back.
 				TaskKas_SPACJE.Run(POM_Symbol.Linia_wydruku);
@@ -672,7 +672,7 @@ namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
 		
 		private void InitializeComponent()
 		{
-		   this.TablePOLE = new MelvoNia.iDefinicja_ATRYBOTOW_PR.POLETable();
+		   this.TablePOLE = new EMat.iDefinicja_ATRYBOTOW_PR.POLETable();
 		   this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
 		   this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
 		   this.SuspendLayout();

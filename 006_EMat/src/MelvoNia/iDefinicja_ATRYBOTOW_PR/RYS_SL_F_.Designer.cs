@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
+namespace EMat.iDefinicja_ATRYBOTOW_PR {
     partial class RYS_SL_F_ {
         /// <summary> 
         /// Required designer variable.

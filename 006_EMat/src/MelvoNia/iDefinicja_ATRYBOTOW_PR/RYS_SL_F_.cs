@@ -4,7 +4,7 @@ using KMPRuntime.UI;
 using System;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
+namespace EMat.iDefinicja_ATRYBOTOW_PR {
     #pragma warning disable 612, 618
     #pragma warning disable 1591
 

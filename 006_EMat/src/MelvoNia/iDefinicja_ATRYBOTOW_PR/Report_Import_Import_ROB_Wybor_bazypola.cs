@@ -5,7 +5,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR {
+namespace EMat.iDefinicja_ATRYBOTOW_PR {
     /// <summary>
     /// Automatically generated class for type "Report" in /proj/Report/Import/Import_ROB/Wybor/bazypola
     /// Do not edit.

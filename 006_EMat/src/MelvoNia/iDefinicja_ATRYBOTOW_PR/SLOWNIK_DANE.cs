@@ -1,4 +1,4 @@
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
+namespace EMat.iDefinicja_ATRYBOTOW_PR
 {
 	using System;
 	using System.Drawing;

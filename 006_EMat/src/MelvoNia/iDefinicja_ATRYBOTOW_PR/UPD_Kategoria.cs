@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 
 using LannoDex;
 
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
+namespace EMat.iDefinicja_ATRYBOTOW_PR
 {
 	public class UPD_Kategoria
 	{

@@ -2,7 +2,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using LannoDex;
-namespace MelvoNia.iDefinicja_ATRYBOTOW_PR
+namespace EMat.iDefinicja_ATRYBOTOW_PR
 {
     /// <summary>
     /// Finds the highest sequence number stored for the parent's program and category, and hands
