@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace MelvoNia.iView_dr_DR_PROC
+namespace EMat.iView_dr_DR_PROC
 {
     public partial class EDTableRow
     {
