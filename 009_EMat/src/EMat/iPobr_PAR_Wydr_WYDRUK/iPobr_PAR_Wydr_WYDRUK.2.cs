@@ -111,7 +111,7 @@ namespace EMat.iPobr_PAR_Wydr_WYDRUK
 		[KMPRuntime.Attributes.Literal("constantUID", @"Queryist.Const.Literal→03F58787-EB86-47F0-80BF-4372A688836C")]
 		[KMPRuntime.Attributes.Type("name", @"DataPelny_plik→Queryist.BaseType.FieldType", "kind", @"string")]
 		[KMPRuntime.Attributes.Format("constantUID", @"Queryist.Const.Format→BCED3DED-A051-48C8-8ED9-CBAA8BC30148")]
-		public virtual LannoDex.DataPelny_plik RET_Plik_LOS { get; }
+		public virtual LannoDex.DataPelny_plik RET_Plik_LOS { get { return data_RET_Plik_LOS; } }
 		[KMPRuntime.Attributes.AssignmentInhibited(true)]
 		[KMPRuntime.Attributes.VariableScope(KMPRuntime.Attributes.VariableScopes.Defined)]
 		[KMPRuntime.Attributes.VariableEventAssignment("iPobr_PAR_Wydr_WYDRUK.EventFieldAssignment")]
@@ -119,7 +119,7 @@ namespace EMat.iPobr_PAR_Wydr_WYDRUK
 		[KMPRuntime.Attributes.Literal("constantUID", @"Queryist.Const.Literal→8120880D-673B-49C9-9080-F21C3449EBC6")]
 		[KMPRuntime.Attributes.Type("name", @"DataGestosc_wydruku→Queryist.BaseType.FieldType", "kind", @"enumeration", "enumeri", @"1", "value", @"Kompresja", "enumeri", @"2", "value", @"Mała∤", "enumeri", @"3", "value", @"Normalna", "enumeri", @"4", "value", @"Duża")]
 		[KMPRuntime.Attributes.Format("constantUID", @"Queryist.Const.Format→E8960BF9-461F-4148-9901-B06849D5AC79")]
-		public virtual LannoDex.DataGestosc_wydruku RET_gestosc_wydruku { get; }
+		public virtual LannoDex.DataGestosc_wydruku RET_gestosc_wydruku { get { return data_RET_gestosc_wydruku; } }
 		/// <summary>
 		/// The declared range is 0 to 24.
 		/// </summary>
@@ -129,7 +129,7 @@ namespace EMat.iPobr_PAR_Wydr_WYDRUK
 		[KMPRuntime.Attributes.DatabaseDataSource("databaseName", @"sampledb1", "sourceBlockLink", @"Start_řr / Pobierz_parametry_wydruku / _Hak.", "sourceName", @"PAR-Wydr / WYDRUK", "tableName", @"MAGICTABLE/MAGIC.ADM→PARAMETR", "transactionGroup", @"Queryist.BaseGroup.Undefined", "definedIn", @"Syste_wydruk/Querystart/Start0.flow→Start_řr→Pobierz_parametry_wydruku→_Hak")]
 		[KMPRuntime.Attributes.Literal("constantUID", @"Queryist.Const.Literal→258BF8B8-0AF0-4166-9113-691557DA6201")]
 		[KMPRuntime.Attributes.Type("name", @"DataDL_strony_wydruku→Queryist.BaseType.FieldType", "kind", @"integer", "size", @"2", "min", @"0", "max", @"24")]
-		public virtual LannoDex.DataDL_strony_wydruku RET_dlugosc_strony { get; }
+		public virtual LannoDex.DataDL_strony_wydruku RET_dlugosc_strony { get { return data_RET_dlugosc_strony; } }
 		/// <summary>
 		/// The declared enumeration is E, P and O; TaskFinalize also tests for "D".
 		/// </summary>
@@ -140,7 +140,7 @@ namespace EMat.iPobr_PAR_Wydr_WYDRUK
 		[KMPRuntime.Attributes.Literal("constantUID", @"Queryist.Const.Literal→F11EB881-A072-450C-B018-07B1557E9DC8")]
 		[KMPRuntime.Attributes.Type("name", @"DataEkrPrnPlikView→Queryist.BaseType.FieldType", "kind", @"enumeration", "enumeri", @"E", "value", @"Ekran", "enumeri", @"P", "value", @"Plik", "enumeri", @"O", "value", @"Okno")]
 		[KMPRuntime.Attributes.Format("constantUID", @"Queryist.Const.Format→35D99443-4FFF-4E55-999C-109FC09F4A66")]
-		public virtual LannoDex.DataEkrPrnPlikView RET_gdzie_druk_EDP { get; }
+		public virtual LannoDex.DataEkrPrnPlikView RET_gdzie_druk_EDP { get { return data_RET_gdzie_druk_EDP; } }
 		/// <summary>
 		/// Printer control codes, at most 21 characters.
 		/// </summary>
@@ -150,7 +150,7 @@ namespace EMat.iPobr_PAR_Wydr_WYDRUK
 		[KMPRuntime.Attributes.DatabaseDataSource("databaseName", @"sampledb1", "sourceBlockLink", @"Start_řr / Pobierz_parametry_wydruku / _Hak.", "sourceName", @"PAR-Wydr / WYDRUK", "tableName", @"MAGICTABLE/MAGIC.ADM→PARAMETR", "transactionGroup", @"Queryist.BaseGroup.Undefined", "definedIn", @"Syste_wydruk/Querystart/Start0.flow→Start_řr→Pobierz_parametry_wydruku→_Hak")]
 		[KMPRuntime.Attributes.Literal("constantUID", @"Queryist.Const.Literal→5D969903-61E4-48F4-9B01-464D98E36720")]
 		[KMPRuntime.Attributes.Type("name", @"DataKody_ster_drukarki→Queryist.BaseType.FieldType", "kind", @"alphanumeric", "size", @"21")]
-		public virtual LannoDex.DataKody_ster_drukarki R_kody_dla_drukarki { get; }
+		public virtual LannoDex.DataKody_ster_drukarki R_kody_dla_drukarki { get { return data_R_kody_dla_drukarki; } }
 		[KMPRuntime.Attributes.AssignmentInhibited(true)]
 		[KMPRuntime.Attributes.VariableScope(KMPRuntime.Attributes.VariableScopes.Instance)]
 		[KMPRuntime.Attributes.VariableEventAssignment("iPobr_PAR_Wydr_WYDRUK.EventFieldAssignment")]
@@ -158,7 +158,7 @@ namespace EMat.iPobr_PAR_Wydr_WYDRUK
 		[KMPRuntime.Attributes.Literal("constantUID", @"Queryist.Const.Literal→A51DAF62-0D44-4745-97F9-EEAE29128A39")]
 		[KMPRuntime.Attributes.Type("name", @"DataR_szerokosc_wydruku→Queryist.BaseType.FieldType", "kind", @"integer", "size", @"3", "min", @"0", "max", @"0")]
 		[KMPRuntime.Attributes.External("fieldLink", @"R_szerokosc_wydruku")]
-		public virtual int R_szerokosc_wydruku { get; set; }
+		public virtual int R_szerokosc_wydruku { get { return field_R_szerokosc_wydruku; } set { if (field_R_szerokosc_wydruku != value) { field_R_szerokosc_wydruku = value; isDirty_R_szerokosc_wydruku = true; if (cp != null) cp(this, null); } } }
 		[KMPRuntime.Attributes.AssignmentInhibited(true)]
 		[KMPRuntime.Attributes.VariableScope(KMPRuntime.Attributes.VariableScopes.Instance)]
 		[KMPRuntime.Attributes.VariableEventAssignment("iPobr_PAR_Wydr_WYDRUK.EventFieldAssignment")]
@@ -166,7 +166,7 @@ namespace EMat.iPobr_PAR_Wydr_WYDRUK
 		[KMPRuntime.Attributes.Literal("constantUID", @"Queryist.Const.Literal→8CC306E3-037D-485F-B349-EC4AD1077B47")]
 		[KMPRuntime.Attributes.Type("name", @"DataR_Czy_naci_ESC→Queryist.BaseType.FieldType", "kind", @"boolean")]
 		[KMPRuntime.Attributes.External("fieldLink", @"R_Czy_naci_ESC")]
-		public virtual bool R_Czy_naci_ESC { get; set; }
+		public virtual bool R_Czy_naci_ESC { get { return field_R_Czy_naci_ESC; } set { if (field_R_Czy_naci_ESC != value) { field_R_Czy_naci_ESC = value; isDirty_R_Czy_naci_ESC = true; if (cq != null) cq(this, null); } } }
 		[KMPRuntime.Attributes.AssignmentInhibited(true)]
 		[KMPRuntime.Attributes.VariableScope(KMPRuntime.Attributes.VariableScopes.Instance)]
 		[KMPRuntime.Attributes.VariableEventAssignment("iPobr_PAR_Wydr_WYDRUK.EventFieldAssignment")]
@@ -174,28 +174,28 @@ namespace EMat.iPobr_PAR_Wydr_WYDRUK
 		[KMPRuntime.Attributes.Literal("constantUID", @"Queryist.Const.Literal→B55861CB-27B7-46C5-AE75-6D8ED7D58385")]
 		[KMPRuntime.Attributes.Type("name", @"DataP_Czy_bez_OKNO→Queryist.BaseType.FieldType", "kind", @"boolean")]
 		[KMPRuntime.Attributes.External("fieldLink", @"P_Czy_bez_OKNO")]
-		public virtual bool P_Czy_bez_OKNO { get; set; }
-		public virtual bool RET_Czy_DrukarkaWIN { get; set; }
-		public virtual string v_drukarka_WinInne { get; set; }
-		public virtual string v_drukarka_Win { get; set; }
-		public virtual bool v_PrintPreview { get; set; }
-		public virtual string v_Symb_drukarki { get; set; }
-		public virtual LannoDex.DataGestosc_wydruku v_Gestosc_wydruku { get; }
-		public virtual LannoDex.DataDL_strony_wydruku v_DL_strony_wydruku { get; }
-		public virtual string v_PrnPlikView { get; set; }
-		public virtual LannoDex.DataKrotki_plik Krotki_plik_wydruku { get; }
-		public virtual string v_domyslna_drukarka { get; set; }
-		public virtual LannoDex.DataPelny_plik v_Kart_wydrukow { get; }
-		public virtual string v_POM_Kom_druk { get; set; }
-		public virtual bool v_WARUNEK_PRN { get; set; }
+		public virtual bool P_Czy_bez_OKNO { get { return field_P_Czy_bez_OKNO; } set { if (field_P_Czy_bez_OKNO != value) { field_P_Czy_bez_OKNO = value; isDirty_P_Czy_bez_OKNO = true; if (cr != null) cr(this, null); } } }
+		public virtual bool RET_Czy_DrukarkaWIN { get { return field_RET_Czy_DrukarkaWIN; } set { if (field_RET_Czy_DrukarkaWIN != value) { field_RET_Czy_DrukarkaWIN = value; isDirty_RET_Czy_DrukarkaWIN = true; if (ct != null) ct(this, null); } } }
+		public virtual string v_drukarka_WinInne { get { return field_v_drukarka_WinInne; } set { if (field_v_drukarka_WinInne != KMPRuntime.Lang.Language.ZeroStr(value, format_v_drukarka_WinInne)) { field_v_drukarka_WinInne = KMPRuntime.Lang.Language.ZeroStr(value, format_v_drukarka_WinInne); isDirty_v_drukarka_WinInne = true; if (cv != null) cv(this, null); } } }
+		public virtual string v_drukarka_Win { get { return field_v_drukarka_Win; } set { if (field_v_drukarka_Win != KMPRuntime.Lang.Language.ZeroStr(value, format_v_drukarka_Win)) { field_v_drukarka_Win = KMPRuntime.Lang.Language.ZeroStr(value, format_v_drukarka_Win); isDirty_v_drukarka_Win = true; if (cw != null) cw(this, null); } } }
+		public virtual bool v_PrintPreview { get { return field_v_PrintPreview; } set { if (field_v_PrintPreview != value) { field_v_PrintPreview = value; isDirty_v_PrintPreview = true; if (cy != null) cy(this, null); } } }
+		public virtual string v_Symb_drukarki { get { return field_v_Symb_drukarki; } set { if (field_v_Symb_drukarki != KMPRuntime.Lang.Language.ZeroStr(value, format_v_Symb_drukarki)) { field_v_Symb_drukarki = KMPRuntime.Lang.Language.ZeroStr(value, format_v_Symb_drukarki); isDirty_v_Symb_drukarki = true; if (cz != null) cz(this, null); } } }
+		public virtual LannoDex.DataGestosc_wydruku v_Gestosc_wydruku { get { return data_v_Gestosc_wydruku; } }
+		public virtual LannoDex.DataDL_strony_wydruku v_DL_strony_wydruku { get { return data_v_DL_strony_wydruku; } }
+		public virtual string v_PrnPlikView { get { return field_v_PrnPlikView; } set { if (field_v_PrnPlikView != KMPRuntime.Lang.Language.ZeroStr(value, format_v_PrnPlikView)) { field_v_PrnPlikView = KMPRuntime.Lang.Language.ZeroStr(value, format_v_PrnPlikView); isDirty_v_PrnPlikView = true; if (da != null) da(this, null); } } }
+		public virtual LannoDex.DataKrotki_plik Krotki_plik_wydruku { get { return data_Krotki_plik_wydruku; } }
+		public virtual string v_domyslna_drukarka { get { return field_v_domyslna_drukarka; } set { if (field_v_domyslna_drukarka != KMPRuntime.Lang.Language.ZeroStr(value, format_v_domyslna_drukarka)) { field_v_domyslna_drukarka = KMPRuntime.Lang.Language.ZeroStr(value, format_v_domyslna_drukarka); isDirty_v_domyslna_drukarka = true; if (dc != null) dc(this, null); } } }
+		public virtual LannoDex.DataPelny_plik v_Kart_wydrukow { get { return data_v_Kart_wydrukow; } }
+		public virtual string v_POM_Kom_druk { get { return field_v_POM_Kom_druk; } set { if (field_v_POM_Kom_druk != KMPRuntime.Lang.Language.ZeroStr(value, format_v_POM_Kom_druk)) { field_v_POM_Kom_druk = KMPRuntime.Lang.Language.ZeroStr(value, format_v_POM_Kom_druk); isDirty_v_POM_Kom_druk = true; if (dj != null) dj(this, null); } } }
+		public virtual bool v_WARUNEK_PRN { get { return field_v_WARUNEK_PRN; } set { if (field_v_WARUNEK_PRN != value) { field_v_WARUNEK_PRN = value; isDirty_v_WARUNEK_PRN = true; if (dk != null) dk(this, null); } } }
 		/// <summary>
 		/// This holds the generated working file name so that it can be restored when the printer
 		/// command names PRN:.
 		/// </summary>
 		[KMPRuntime.Attributes.Format("constantUID", @"Queryist.Const.Format→BCED3DED-A051-48C8-8ED9-CBAA8BC30148")]
-		public virtual LannoDex.DataPelny_plik PAM_Plik_los { get; }
-		public virtual string v_Start_PROGRAM { get; set; }
-		public virtual string v_POM { get; set; }
+		public virtual LannoDex.DataPelny_plik PAM_Plik_los { get { return data_PAM_Plik_los; } }
+		public virtual string v_Start_PROGRAM { get { return field_v_Start_PROGRAM; } set { if (field_v_Start_PROGRAM != KMPRuntime.Lang.Language.ZeroStr(value, format_v_Start_PROGRAM)) { field_v_Start_PROGRAM = KMPRuntime.Lang.Language.ZeroStr(value, format_v_Start_PROGRAM); isDirty_v_Start_PROGRAM = true; if (dl != null) dl(this, null); } } }
+		public virtual string v_POM { get { return field_v_POM; } set { if (field_v_POM != KMPRuntime.Lang.Language.ZeroStr(value, format_v_POM)) { field_v_POM = KMPRuntime.Lang.Language.ZeroStr(value, format_v_POM); isDirty_v_POM = true; if (dm != null) dm(this, null); } } }
 		#endregion
 
 		#region Rules
