@@ -375,6 +375,9 @@ namespace CalneLor_dok_zrodl_II_PROG
   }
 }
 
+// A copy of EMat.Dysponowanie_dokumentow_PROG_2.Dysponowanie_dokumentow_PROG_2 (it stands in
+// src/EMat/Dysponowanie_dokumentow_PROG_2/Dysponowanie_dokumentow_PROG_2.cs, whose form is not in the build): left out.
+#if DYSPONOWANIE_DOKUMENTOW_PROG_2_COPY
 namespace EMat.Dysponowanie_dokumentow_PROG_2
 {
   /// <summary>
@@ -625,3 +628,4 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
     }
   }
 }
+#endif

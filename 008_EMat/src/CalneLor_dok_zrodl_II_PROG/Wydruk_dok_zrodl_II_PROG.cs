@@ -56,15 +56,15 @@ namespace CalneLor_dok_zrodl_II_PROG
         public Drukuj TaskDrukuj;
         public Drukuj_2 TaskDrukuj_2;
         public Druk_dok_part TaskDruk_dok_part;
-        public AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
-        public AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
-        public AllPrograms.IWpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC;
-        public AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-        public AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
-        public AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
-        public AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-        public AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-        public AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
+        public EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
+        public EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
+        public EMat.AllPrograms.IWpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC;
+        public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
+        public EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK ProgiPobr_PAR_Wydr_WYDRUK;
+        public EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK ProgiObsluga_wydrukow_WYDRUK;
+        public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
+        public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
+        public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
 
         private System.EventHandler qcj;
         private System.EventHandler qck;
@@ -855,13 +855,13 @@ namespace CalneLor_dok_zrodl_II_PROG
         /// </summary>
         private void TaskInitialize()
         {
-            ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
+            ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR>(this);
             ProgiZapisz_START_pozycja_menu_PR.Run();
         }
 
         private void TaskFinalize()
         {
-            ProgiZapisz_STOP_pozycja_menu_PR = ClassRepository.Repository.Provide<AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
+            ProgiZapisz_STOP_pozycja_menu_PR = ClassRepository.Repository.Provide<EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR>(this);
             ProgiZapisz_STOP_pozycja_menu_PR.Run();
         }
 
@@ -873,25 +873,25 @@ namespace CalneLor_dok_zrodl_II_PROG
         /// </summary>
         private void RowInitialize()
         {
-            ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<AllPrograms.IWpiszDaj_domyslne_PROC>( this );
+            ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IWpiszDaj_domyslne_PROC>( this );
             ProgWpiszDaj_domyslne_PROC.Run( "EMAT", tableParEmatLink8.Rok.Rok, "POTWWYDOK",v_potwwydok );
             v_potwwydok = ProgWpiszDaj_domyslne_PROC.RET_LOG.Tak_Nie_P;
 
-            ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<AllPrograms.IWpiszDaj_domyslne_PROC>( this );
+            ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IWpiszDaj_domyslne_PROC>( this );
             // WERSJADOK is the numeric default, so the result is read from RET_NUM and truncated
             // to int. The layout choice below depends on it.
             ProgWpiszDaj_domyslne_PROC.Run( "EMAT", tableParEmatLink8.Rok.Rok, "WERSJADOK", false, v_wersja_wydr_ );
             v_wersja_wydr_ = (int)ProgWpiszDaj_domyslne_PROC.RET_NUM;
 
-            ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<AllPrograms.IWpiszDaj_domyslne_PROC>( this );
+            ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IWpiszDaj_domyslne_PROC>( this );
             ProgWpiszDaj_domyslne_PROC.Run( "EMAT", tableParEmatLink8.Rok.Rok, "RRWNRDOK", v_rrwnrdok );
             v_rrwnrdok = ProgWpiszDaj_domyslne_PROC.RET_LOG.Tak_Nie_P;
 
-            ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<AllPrograms.IWpiszDaj_domyslne_PROC>( this );
+            ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IWpiszDaj_domyslne_PROC>( this );
             ProgWpiszDaj_domyslne_PROC.Run( "EMAT", tableParEmatLink8.Rok.Rok, "MMWNRDOK", v_mmw_nrdok );
             v_mmw_nrdok = ProgWpiszDaj_domyslne_PROC.RET_LOG.Tak_Nie_P;
 
-            ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<AllPrograms.IWpiszDaj_domyslne_PROC>( this );
+            ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IWpiszDaj_domyslne_PROC>( this );
             ProgWpiszDaj_domyslne_PROC.Run( "EMAT", tableParEmatLink8.Rok.Rok, "WYDRDOKPAR", v_wydr_dok_part_ );
             v_wydr_dok_part_ = ProgWpiszDaj_domyslne_PROC.RET_LOG.Tak_Nie_P;
             // A missing year, month, plant, station or blank document symbol sends the user to the
@@ -930,7 +930,7 @@ namespace CalneLor_dok_zrodl_II_PROG
 
                 // A fresh randomly named work file is requested for each print, so runs do not
                 // overwrite each other's output.
-                ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<AllPrograms.IiNazwa_ROB_losowy>(this);
+                ProgiNazwa_ROB_losowy = ClassRepository.Repository.Provide<EMat.AllPrograms.IiNazwa_ROB_losowy>(this);
                 ProgiNazwa_ROB_losowy.Run( vs_Plik_ROB_WYDR.Pelny_plik );
                 vs_Plik_ROB_WYDR.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
 
@@ -939,7 +939,7 @@ namespace CalneLor_dok_zrodl_II_PROG
                 if (ProgiPobr_PAR_Wydr_WYDRUK != null)
                     ProgiPobr_PAR_Wydr_WYDRUK.Terminate();
 
-                this.ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
+                this.ProgiPobr_PAR_Wydr_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>(this);
                 ProgiPobr_PAR_Wydr_WYDRUK.Run( vs_Plik_ROB_WYDR.Pelny_plik,vs_Gestosc_wydruku.Gestosc_wydruku,vs_DL_strony_wydruku.DL_strony_wydruku,vs_EkrPrnPlikView.EkrPrnPlikView,vs_Kody_ster_druk_.Kody_ster_drukarki,vs_Szer_wydruku,vs_Esc );
                 vs_Plik_ROB_WYDR.Pelny_plik = ProgiPobr_PAR_Wydr_WYDRUK.RET_Plik_LOS.Pelny_plik;
                 vs_Gestosc_wydruku.Gestosc_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_gestosc_wydruku.Gestosc_wydruku;
@@ -977,7 +977,7 @@ namespace CalneLor_dok_zrodl_II_PROG
                 // is repeated because a print task may have set it.
                 if (!vs_Esc)
                 {
-                    ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
+                    ProgiObsluga_wydrukow_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>(this);
                     ProgiObsluga_wydrukow_WYDRUK.Run( vs_Plik_ROB_WYDR.Pelny_plik,vs_EkrPrnPlikView.EkrPrnPlikView,vs_Gestosc_wydruku.Gestosc_wydruku );
                     vs_Plik_ROB_WYDR.Pelny_plik = ProgiObsluga_wydrukow_WYDRUK.P_plik_los.Pelny_plik;
                     vs_EkrPrnPlikView.EkrPrnPlikView = ProgiObsluga_wydrukow_WYDRUK.P_gdzie_wydruk.EkrPrnPlikView;

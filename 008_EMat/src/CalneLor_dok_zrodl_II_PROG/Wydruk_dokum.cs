@@ -949,11 +949,11 @@ namespace CalneLor_dok_zrodl_II_PROG {
 				tableFenterenLink32.ResetIdentity();
 				tableTranWyp.Rok.Rok = (int) 0;
 				tableTranWyp.Mies = (int) 0;
-				tableTranWyp.SyZak.SY_zakladu_Z = (long) 0;
-				tableTranWyp.SyStan.Konto_anal_ = (long) 0;
-				tableTranWyp.SyMOd.Konto_anal_ = (long) 0;
+				tableTranWyp.SyZak.SY_zakladu_Z = 0;
+				tableTranWyp.SyStan.Konto_anal_ = 0;
+				tableTranWyp.SyMOd.Konto_anal_ = 0;
 				tableTranWyp.SyDok.SY_dokumentu_Z = "";
-				tableTranWyp.NrDok.NR_dokumentu = (long) 0;
+				tableTranWyp.NrDok.NR_dokumentu = 0;
 				tableTranWyp.Ilo.ilosc = (decimal) 0;
 				tableTranWyp.CenaEw.Cena = (decimal) 0;
 				tableTranWyp.WarEw.wartosc = (decimal) 0;

@@ -547,8 +547,8 @@ namespace CalneLor_dok_zrodl_II_PROG
 				Language.Str(parent.parent.tableDokOperWyp.Rok.Rok,"#4P0Z0") :""),"XXXXXXXX"),
 				Language.Str(parent.parent.tableDokOperWyp.SyMOd.Konto_anal_,"#######P0Z0"),
 				Language.Str(parent.parent.tableSModLink45.NaMOd.nazwa,"UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
-				Language.Str(Auth.Users.User(0).ToUpper(),"XXXXXXXXXX"),
-				Language.Str(Auth.Users.User(1),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
+				Language.Str(KMPRuntime.Auth.Users.User(0).ToUpper(),"XXXXXXXXXX"),
+				Language.Str(KMPRuntime.Auth.Users.User(1),"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
 				Language.Str(parent.parent.tableSDokWLink52.ZakupKr.Tak_Nie_P ||
 					parent.parent.tableSDokWLink52.ZakupIm.Tak_Nie_P ? "Dostawca:" : (parent.parent.tableSDokWLink52.MM.Tak_Nie_P && 
 					!Strings.StrEquals(parent.parent.tableSDokWLink52.Przych.Plus_minus_P," ")) ?
