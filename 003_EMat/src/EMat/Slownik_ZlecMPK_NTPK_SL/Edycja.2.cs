@@ -29,7 +29,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 				// exists in ZlecMPK, and only when the CzytajMPK parameter is off.
 				if(jest_w_ZlecMPK.Tak_Nie_P && !P_Modyfikacja && !tableParEmatLink178.CzytajMPK.Tak_Nie_P)
 				{
-					ProgiKomunikat_Plus_zabezp_=ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+					ProgiKomunikat_Plus_zabezp_=KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
 					ProgiKomunikat_Plus_zabezp_.Run("Wykonawca jest już założony",true);
 					ProcessKeys(true);
 				}
@@ -96,7 +96,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 		/// </summary>
 		public virtual void EventCustomKeyNext()
 		{
-			ProgiNic=ClassRepository.Repository.Provide<IiNic>(this);
+			ProgiNic=KMPRuntime.Flow.ClassRepository.Repository.Provide<IiNic>(this);
 			ProgiNic.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);
@@ -114,14 +114,14 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_2()
 		{
-			ProgiNacisnij_klawisz=ClassRepository.Repository.Provide<IiNacisnij_klawisz>(this);
+			ProgiNacisnij_klawisz=KMPRuntime.Flow.ClassRepository.Repository.Provide<IiNacisnij_klawisz>(this);
 			ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}
 		public virtual void EventCustomKeyPageUp()
 		{
-			ProgiNic=ClassRepository.Repository.Provide<IiNic>(this);
+			ProgiNic=KMPRuntime.Flow.ClassRepository.Repository.Provide<IiNic>(this);
 			ProgiNic.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);

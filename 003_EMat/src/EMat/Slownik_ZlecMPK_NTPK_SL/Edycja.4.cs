@@ -276,7 +276,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
             EditEmpty_Name.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (238)));
             EditEmpty_Name.ForeColor = System.Drawing.SystemColors.WindowText;
             EditEmpty_Name.Location = new System.Drawing.Point(29,182);
-            EditEmpty_Name.Mask = this.format_v_MPK_NaMAT;
+            EditEmpty_Name.Mask = format_v_MPK_NaMAT;
             EditEmpty_Name.Name = "EditEmpty_Name";
             EditEmpty_Name.ReadOnly = true;
             EditEmpty_Name.Size = new System.Drawing.Size(269,21);
@@ -366,7 +366,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
             Editv_MPK_NaMAT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (238)));
             Editv_MPK_NaMAT.ForeColor = System.Drawing.SystemColors.WindowText;
             Editv_MPK_NaMAT.Location = new System.Drawing.Point(61,286);
-            Editv_MPK_NaMAT.Mask = this.format_v_MPK_NaMAT;
+            Editv_MPK_NaMAT.Mask = format_v_MPK_NaMAT;
             Editv_MPK_NaMAT.Name = "Editv_MPK_NaMAT";
             Editv_MPK_NaMAT.Size = new System.Drawing.Size(269,21);
             Editv_MPK_NaMAT.TabIndex = 105;
@@ -382,7 +382,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
             Editv_Opis_MPK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (238)));
             Editv_Opis_MPK.ForeColor = System.Drawing.SystemColors.WindowText;
             Editv_Opis_MPK.Location = new System.Drawing.Point(60,309);
-            Editv_Opis_MPK.Mask = this.format_v_Opis_MPK;
+            Editv_Opis_MPK.Mask = format_v_Opis_MPK;
             Editv_Opis_MPK.Name = "Editv_Opis_MPK";
             Editv_Opis_MPK.Size = new System.Drawing.Size(269,21);
             Editv_Opis_MPK.TabIndex = 98;

@@ -273,14 +273,14 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 		/// </summary>
 		private void TaskInitialize()
 		{
-			ProgCzy_moze_modyfikowac = ClassRepository.Repository.Provide<ICzy_moze_modyfikowac>(this);
+			ProgCzy_moze_modyfikowac = KMPRuntime.Flow.ClassRepository.Repository.Provide<ICzy_moze_modyfikowac>(this);
 			// The right passed in is EM_SLZLMPK. The called program returns RET_Nie_moze_modyf_,
 			// which becomes the stop flag.
 			ProgCzy_moze_modyfikowac.Run(Users.HasRight(AccessRights.EM_SLZLMPK), V_Koniec.Tak_Nie_P);
 			V_Koniec.Tak_Nie_P = ProgCzy_moze_modyfikowac.RET_Nie_moze_modyf_;
 			if (!V_Koniec.Tak_Nie_P)
 			{
-				ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+				ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
 				ProgiTN_decyzja.Run("Skasować ?", V_Odpowiedz);
 				V_Odpowiedz = ProgiTN_decyzja.Odpowiedz;
 			}
@@ -303,7 +303,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			// without rights from also seeing the documents message.
 			if ((!V_Koniec.Tak_Nie_P) && V_Jest_dokum_)
 			{
-				ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+				ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
 				ProgiKomunikat_Plus_zabezp_.Run("Wystawiono dokumenty na to zlecenie dla tych kont MPK ...");
 			}
 			// V_Koniec is only ever switched on here, never back off. A row with issued documents

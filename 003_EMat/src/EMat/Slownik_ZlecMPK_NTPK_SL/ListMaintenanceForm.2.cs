@@ -7,7 +7,7 @@ using KMPRuntime.UI;
 using LannoDex;
 
 namespace EMat.Slownik_ZlecMPK_NTPK_SL {
-	public partial class ListMaintenanceForm : System.Windows.Forms.Form {
+	public partial class Obsluga_wykazu : System.Windows.Forms.Form {
 		/// <summary>
 		/// Runs after this Tak/Nie field passes validation and loses focus. It stores the matched
 		/// value, then drives the form's workflow.

@@ -13,7 +13,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL {
     using System.Windows.Forms;
     
     
-    public partial class ListMaintenanceForm : Form {
+    public partial class Obsluga_wykazu : Form {
         
         [ParentProgram(false, true)]
         public Slownik_ZlecMPK_NTPK_SL parent;
@@ -34,7 +34,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL {
 
         private DataEngine DataSource53tableParEmat;
         
-        public OrderEditForm TaskEdycja;
+        public Edycja TaskEdycja;
         
         public Kasuj TaskKasuj;
         
@@ -231,9 +231,9 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL {
         
         public CursorParkControl recordFinalizeControl;
         
-        private static ListMaintenanceForm singleton;
+        private static Obsluga_wykazu singleton;
         
-        public ListMaintenanceForm() {
+        public Obsluga_wykazu() {
             this.InitializeComponent();
             this.RegisterFields();
             // The table is given its parent task only after InitializeComponent and RegisterFields
@@ -245,7 +245,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL {
         /// parent is assigned before RegisterFields, so registration can already reach the parent
         /// program. The parameterless constructor leaves parent unset.
         /// </summary>
-        public ListMaintenanceForm(Slownik_ZlecMPK_NTPK_SL parentControl) {
+        public Obsluga_wykazu(Slownik_ZlecMPK_NTPK_SL parentControl) {
             this.InitializeComponent();
             this.parent = parentControl;
             this.RegisterFields();
@@ -290,12 +290,12 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL {
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string EditCaption {
+        public virtual string V_Modyfikuj {
             get {
                 return this.field_V_Modyfikuj;
             }
             set {
-                // EditCaption is stored in field_V_Modyfikuj and reports through
+                // V_Modyfikuj is stored in field_V_Modyfikuj and reports through
                 // isDirty_V_Modyfikuj and eventUpdate_V_Modyfikuj. The property name and the event
                 // name differ.
                 if ((this.field_V_Modyfikuj != Language.ZeroStr(value, format_V_Modyfikuj))) {
@@ -337,12 +337,12 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL {
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string ChangeCaption {
+        public virtual string V_Modyfikuj_1 {
             get {
                 return this.field_V_Modyfikuj_1;
             }
             set {
-                // ChangeCaption pairs with field_V_Modyfikuj_1 and eventUpdate_V_Modyfikuj_1.
+                // V_Modyfikuj_1 pairs with field_V_Modyfikuj_1 and eventUpdate_V_Modyfikuj_1.
                 if ((this.field_V_Modyfikuj_1 != Language.ZeroStr(value, format_V_Modyfikuj_1))) {
                     this.field_V_Modyfikuj_1 = Language.ZeroStr(value, format_V_Modyfikuj_1);
                     this.isDirty_V_Modyfikuj_1 = true;
@@ -360,12 +360,12 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL {
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string PrintCaption {
+        public virtual string V_Drukuj {
             get {
                 return this.field_V_Drukuj;
             }
             set {
-                // PrintCaption pairs with field_V_Drukuj and eventUpdate_V_Drukuj.
+                // V_Drukuj pairs with field_V_Drukuj and eventUpdate_V_Drukuj.
                 if ((this.field_V_Drukuj != Language.ZeroStr(value, format_V_Drukuj))) {
                     this.field_V_Drukuj = Language.ZeroStr(value, format_V_Drukuj);
                     this.isDirty_V_Drukuj = true;
@@ -383,12 +383,12 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL {
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string SearchCaption {
+        public virtual string vk_Szukaj {
             get {
                 return this.field_vk_Szukaj;
             }
             set {
-                // SearchCaption pairs with field_vk_Szukaj and eventUpdate_vk_Szukaj.
+                // vk_Szukaj pairs with field_vk_Szukaj and eventUpdate_vk_Szukaj.
                 if ((this.field_vk_Szukaj != Language.ZeroStr(value, format_vk_Szukaj))) {
                     this.field_vk_Szukaj = Language.ZeroStr(value, format_vk_Szukaj);
                     this.isDirty_vk_Szukaj = true;

@@ -5,47 +5,18 @@ using LannoDex;
 
 namespace EMat.Slownik_ZlecMPK_NTPK_SL
 {
-	public partial class OrderEditForm : Form
+	public partial class Edycja : Form
 	{
 		#region Logika_danych
-		DataEngine DataSource4tableSZakl;
-		DataEngine DataSource15tableSZlec;
-		DataEngine DataSource64tableStanKosz;
-		DataEngine DataSource86tableStanKosz;
-		DataEngine DataSource133tableStanKosz;
-		DataEngine DataSource139viewMagicSlowKth;
-		DataEngine DataSource145tableDokoper;
-		DataEngine DataSource153tableZlecMPK;
-		DataEngine DataSource178tableParEmat;
-		DataEngine DataSource185tableStanKoszMPK;
-
-		public TableSZakl tableSZaklLink4;
-		public TableSZlec tableSZlecLink15;
-		public TableStanKosz tableStanKoszLink64;
-		public TableStanKosz tableStanKoszLink86;
-		public TableStanKosz tableStanKoszLink133;
-		public ViewMagicSlowKth viewMagicSlowKthLink139;
-		public TableDokoper tableDokoperLink145;
-		public TableZlecMPK tableZlecMPKLink153;
-		public TableParEmat tableParEmatLink178;
-		public TableStanKoszMPK tableStanKoszMPKLink185;
 
 
-		public virtual DataSY_zakladu_Z CurrentSyZak { get { return EM_SyZak; } }
-		public virtual DataZlecenie_Z VE_SyZlec { get { return EM_SyZlec; } }
-		public virtual DataKonto_anal_ VE_SyStan { get { return EM_SyStan; } }
 
-		public virtual DataTak_Nie_P jest_systan_StanKosz { get { return EM_jest_systan_StanKosz; } }
-		public virtual DataKonto_synt_ CurrentMpk1 { get { return EM_v_Mpk1; } }
-		public virtual DataKonto_subs_ CurrentMpk2 { get { return EM_v_Mpk2; } }
-		public virtual DataKonto_anal_ AnalyticAccount { get { return EM_v_Mpk3; } }
 
-		public virtual bool V_Zakl_istn_ { get; set; }
-		public virtual bool V_Zlec_istn_ { get; set; }
+
 		public virtual bool V_StanKosz_istn_ { get; set; }
 		public virtual bool V_Dok_istn_ { get; set; }
 
-		public virtual DataTak_Nie_P jest_w_ZlecMPK { get { return EM_jest_w_ZlecMPK; } }
+		public virtual DataTak_Nie_P jest_w_ZlecMPK { get { return data_jest_w_ZlecMPK; } }
 
 		public virtual bool v_jest_stankoszmpk { get; set; }
 
@@ -77,8 +48,8 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			{
 				// The Min and Max bounds get the same value, so each key narrows the query to that
 				// one value rather than a range.
-				DataSource4tableSZakl.AddQuery( "SyZakMin", tableSZaklLink4.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
-				DataSource4tableSZakl.AddQuery( "SyZakMax", tableSZaklLink4.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
+				DataSource4tableSZakl.AddQuery( "SyZakMin", tableSZaklLink4.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
+				DataSource4tableSZakl.AddQuery( "SyZakMax", tableSZaklLink4.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
 
 				DataSource4tableSZakl.ReinitSource();
 			}
@@ -111,8 +82,8 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 
 			if( DataSource15tableSZlec != null )
 			{
-				DataSource15tableSZlec.AddQuery( "SyZakMin", tableSZlecLink15.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
-				DataSource15tableSZlec.AddQuery( "SyZakMax", tableSZlecLink15.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
+				DataSource15tableSZlec.AddQuery( "SyZakMin", tableSZlecLink15.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
+				DataSource15tableSZlec.AddQuery( "SyZakMax", tableSZlecLink15.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
 				DataSource15tableSZlec.AddQuery( "SyZlecMin", tableSZlecLink15.PrepareSyZlec( (string)VE_SyZlec.Zlecenie_Z ) );
 				DataSource15tableSZlec.AddQuery( "SyZlecMax", tableSZlecLink15.PrepareSyZlec( (string)VE_SyZlec.Zlecenie_Z ) );
 
@@ -158,8 +129,8 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			// refers to that one account.
 			if( DataSource64tableStanKosz != null )
 			{
-				DataSource64tableStanKosz.AddQuery( "SyZakMin", tableStanKoszLink64.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
-				DataSource64tableStanKosz.AddQuery( "SyZakMax", tableStanKoszLink64.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
+				DataSource64tableStanKosz.AddQuery( "SyZakMin", tableStanKoszLink64.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
+				DataSource64tableStanKosz.AddQuery( "SyZakMax", tableStanKoszLink64.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
 				DataSource64tableStanKosz.AddQuery( "SyStanMin", tableStanKoszLink64.PrepareSyStan( (decimal)VE_SyStan.Konto_anal_ ) );
 				DataSource64tableStanKosz.AddQuery( "SyStanMax", tableStanKoszLink64.PrepareSyStan( (decimal)VE_SyStan.Konto_anal_ ) );
 
@@ -198,8 +169,8 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			// account.
 			if( DataSource86tableStanKosz != null )
 			{
-				DataSource86tableStanKosz.AddQuery( "SyZakMin", tableStanKoszLink86.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
-				DataSource86tableStanKosz.AddQuery( "SyZakMax", tableStanKoszLink86.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
+				DataSource86tableStanKosz.AddQuery( "SyZakMin", tableStanKoszLink86.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
+				DataSource86tableStanKosz.AddQuery( "SyZakMax", tableStanKoszLink86.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
 
 				DataSource86tableStanKosz.ReinitSource();
 			}
@@ -231,8 +202,8 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 
 			if( DataSource133tableStanKosz != null )
 			{
-				DataSource133tableStanKosz.AddQuery( "SyZakMin", tableStanKoszLink133.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
-				DataSource133tableStanKosz.AddQuery( "SyZakMax", tableStanKoszLink133.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
+				DataSource133tableStanKosz.AddQuery( "SyZakMin", tableStanKoszLink133.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
+				DataSource133tableStanKosz.AddQuery( "SyZakMax", tableStanKoszLink133.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
 				// This must stay after the order is read from source 15, because the account comes
 				// from the order's ZlecDawca rather than from VE_SyStan.
 				DataSource133tableStanKosz.AddQuery( "SyStanMin", tableStanKoszLink133.PrepareSyStan( (decimal)tableSZlecLink15.ZlecDawca.Konto_anal_ ) );
@@ -300,19 +271,19 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 
 			if( DataSource145tableDokoper != null )
 			{
-				DataSource145tableDokoper.AddQuery( "SyZakMin", tableDokoperLink145.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
-				DataSource145tableDokoper.AddQuery( "SyZakMax", tableDokoperLink145.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
+				DataSource145tableDokoper.AddQuery( "SyZakMin", tableDokoperLink145.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
+				DataSource145tableDokoper.AddQuery( "SyZakMax", tableDokoperLink145.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
 				DataSource145tableDokoper.AddQuery( "SyZlecMin", tableDokoperLink145.PrepareSyZlec( (string)VE_SyZlec.Zlecenie_Z ) );
 				DataSource145tableDokoper.AddQuery( "SyZlecMax", tableDokoperLink145.PrepareSyZlec( (string)VE_SyZlec.Zlecenie_Z ) );
-				// The three MPK levels come from CurrentMpk1, CurrentMpk2 and AnalyticAccount.
+				// The three MPK levels come from v_Mpk1, v_Mpk2 and v_Mpk3.
 				// V_Dok_istn_ therefore refers to documents for this plant, order and exact
 				// cost-centre triple.
-				DataSource145tableDokoper.AddQuery( "MPK1Min", tableDokoperLink145.PrepareMPK1( (decimal)CurrentMpk1.Konto_synt_ ) );
-				DataSource145tableDokoper.AddQuery( "MPK1Max", tableDokoperLink145.PrepareMPK1( (decimal)CurrentMpk1.Konto_synt_ ) );
-				DataSource145tableDokoper.AddQuery( "MPK2Min", tableDokoperLink145.PrepareMPK2( (decimal)CurrentMpk2.Konto_subs_ ) );
-				DataSource145tableDokoper.AddQuery( "MPK2Max", tableDokoperLink145.PrepareMPK2( (decimal)CurrentMpk2.Konto_subs_ ) );
-				DataSource145tableDokoper.AddQuery( "MPK3Min", tableDokoperLink145.PrepareMPK3( (decimal)AnalyticAccount.Konto_anal_ ) );
-				DataSource145tableDokoper.AddQuery( "MPK3Max", tableDokoperLink145.PrepareMPK3( (decimal)AnalyticAccount.Konto_anal_ ) );
+				DataSource145tableDokoper.AddQuery( "MPK1Min", tableDokoperLink145.PrepareMPK1( (decimal)v_Mpk1.Konto_synt_ ) );
+				DataSource145tableDokoper.AddQuery( "MPK1Max", tableDokoperLink145.PrepareMPK1( (decimal)v_Mpk1.Konto_synt_ ) );
+				DataSource145tableDokoper.AddQuery( "MPK2Min", tableDokoperLink145.PrepareMPK2( (decimal)v_Mpk2.Konto_subs_ ) );
+				DataSource145tableDokoper.AddQuery( "MPK2Max", tableDokoperLink145.PrepareMPK2( (decimal)v_Mpk2.Konto_subs_ ) );
+				DataSource145tableDokoper.AddQuery( "MPK3Min", tableDokoperLink145.PrepareMPK3( (decimal)v_Mpk3.Konto_anal_ ) );
+				DataSource145tableDokoper.AddQuery( "MPK3Max", tableDokoperLink145.PrepareMPK3( (decimal)v_Mpk3.Konto_anal_ ) );
 
 				DataSource145tableDokoper.ReinitSource();
 			}
@@ -350,8 +321,8 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			// the stored row, not from the Current properties.
 			if( DataSource153tableZlecMPK != null )
 			{
-				DataSource153tableZlecMPK.AddQuery( "SyZakMin", tableZlecMPKLink153.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
-				DataSource153tableZlecMPK.AddQuery( "SyZakMax", tableZlecMPKLink153.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
+				DataSource153tableZlecMPK.AddQuery( "SyZakMin", tableZlecMPKLink153.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
+				DataSource153tableZlecMPK.AddQuery( "SyZakMax", tableZlecMPKLink153.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
 				DataSource153tableZlecMPK.AddQuery( "SyZlecMin", tableZlecMPKLink153.PrepareSyZlec( (string)VE_SyZlec.Zlecenie_Z ) );
 				DataSource153tableZlecMPK.AddQuery( "SyZlecMax", tableZlecMPKLink153.PrepareSyZlec( (string)VE_SyZlec.Zlecenie_Z ) );
 
@@ -429,16 +400,16 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			// difference in one level leaves v_jest_stankoszmpk false.
 			if( DataSource185tableStanKoszMPK != null )
 			{
-				DataSource185tableStanKoszMPK.AddQuery( "SyZakMin", tableStanKoszMPKLink185.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
-				DataSource185tableStanKoszMPK.AddQuery( "SyZakMax", tableStanKoszMPKLink185.PrepareSyZak( (decimal)CurrentSyZak.SY_zakladu_Z ) );
+				DataSource185tableStanKoszMPK.AddQuery( "SyZakMin", tableStanKoszMPKLink185.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
+				DataSource185tableStanKoszMPK.AddQuery( "SyZakMax", tableStanKoszMPKLink185.PrepareSyZak( (decimal)VE_SyZak.SY_zakladu_Z ) );
 				DataSource185tableStanKoszMPK.AddQuery( "SyStanMin", tableStanKoszMPKLink185.PrepareSyStan( (decimal)VE_SyStan.Konto_anal_ ) );
 				DataSource185tableStanKoszMPK.AddQuery( "SyStanMax", tableStanKoszMPKLink185.PrepareSyStan( (decimal)VE_SyStan.Konto_anal_ ) );
-				DataSource185tableStanKoszMPK.AddQuery( "MPK1Min", tableStanKoszMPKLink185.PrepareMPK1( (decimal)CurrentMpk1.Konto_synt_ ) );
-				DataSource185tableStanKoszMPK.AddQuery( "MPK1Max", tableStanKoszMPKLink185.PrepareMPK1( (decimal)CurrentMpk1.Konto_synt_ ) );
-				DataSource185tableStanKoszMPK.AddQuery( "MPK2Min", tableStanKoszMPKLink185.PrepareMPK2( (decimal)CurrentMpk2.Konto_subs_ ) );
-				DataSource185tableStanKoszMPK.AddQuery( "MPK2Max", tableStanKoszMPKLink185.PrepareMPK2( (decimal)CurrentMpk2.Konto_subs_ ) );
-				DataSource185tableStanKoszMPK.AddQuery( "MPK3Min", tableStanKoszMPKLink185.PrepareMPK3( (decimal)AnalyticAccount.Konto_anal_ ) );
-				DataSource185tableStanKoszMPK.AddQuery( "MPK3Max", tableStanKoszMPKLink185.PrepareMPK3( (decimal)AnalyticAccount.Konto_anal_ ) );
+				DataSource185tableStanKoszMPK.AddQuery( "MPK1Min", tableStanKoszMPKLink185.PrepareMPK1( (decimal)v_Mpk1.Konto_synt_ ) );
+				DataSource185tableStanKoszMPK.AddQuery( "MPK1Max", tableStanKoszMPKLink185.PrepareMPK1( (decimal)v_Mpk1.Konto_synt_ ) );
+				DataSource185tableStanKoszMPK.AddQuery( "MPK2Min", tableStanKoszMPKLink185.PrepareMPK2( (decimal)v_Mpk2.Konto_subs_ ) );
+				DataSource185tableStanKoszMPK.AddQuery( "MPK2Max", tableStanKoszMPKLink185.PrepareMPK2( (decimal)v_Mpk2.Konto_subs_ ) );
+				DataSource185tableStanKoszMPK.AddQuery( "MPK3Min", tableStanKoszMPKLink185.PrepareMPK3( (decimal)v_Mpk3.Konto_anal_ ) );
+				DataSource185tableStanKoszMPK.AddQuery( "MPK3Max", tableStanKoszMPKLink185.PrepareMPK3( (decimal)v_Mpk3.Konto_anal_ ) );
 
 				DataSource185tableStanKoszMPK.ReinitSource();
 			}

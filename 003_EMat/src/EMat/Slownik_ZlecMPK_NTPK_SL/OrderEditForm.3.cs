@@ -13,7 +13,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
     using System.Data.Common;
     using System.Windows.Forms;
 
-    public partial class OrderEditForm : Form
+    public partial class Edycja : Form
     {
         /// <summary>
         /// Forwards keys to every open child task or lookup program first, so that a picker opened
@@ -215,16 +215,16 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
                         {
                             if (executionControl.BindControls && EditVE_SyZak_SY_zakladu_Z.Enabled && !EditVE_SyZak_SY_zakladu_Z.ReadOnly && EditVE_SyZak_SY_zakladu_Z.IsUserModified)
                             {
-                                CurrentSyZak.SY_zakladu_Z = (int)EditVE_SyZak_SY_zakladu_Z.Value;
+                                VE_SyZak.SY_zakladu_Z = (int)EditVE_SyZak_SY_zakladu_Z.Value;
                             }
 
-                            ProgZaklady_SL = ClassRepository.Repository.Provide<IZaklady_SL>(this);
+                            ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IZaklady_SL>(this);
 
-                            ProgZaklady_SL.Run(CurrentSyZak.SY_zakladu_Z, true);
+                            ProgZaklady_SL.Run(VE_SyZak.SY_zakladu_Z, true);
 
                             // Pulls in keys queued while the picker was open before the zoom key
                             // is dropped.
-                            CurrentSyZak.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
+                            VE_SyZak.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
                             ProcessKeys(true);
                             ProcessKeys(true);
                             key = null;
@@ -245,13 +245,13 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
                             // lookup, but the buffer is still processed.
                             if (!IsModifying && Strings.SLength(Strings.STrim(parent.parent.RET_SyZlec.Zlecenie_Z)) == 0)
                             {
-                                ProgSlownik_zlecen_NEW_SL = ClassRepository.Repository.Provide<ISlownik_zlecen_NEW_SL>(this);
+                                ProgSlownik_zlecen_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<ISlownik_zlecen_NEW_SL>(this);
 
-                                ProgSlownik_zlecen_NEW_SL.Run(CurrentSyZak.SY_zakladu_Z, VE_SyZlec.Zlecenie_Z, true);
+                                ProgSlownik_zlecen_NEW_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyZlec.Zlecenie_Z, true);
 
                                 // The order picker can also change the plant, so both values are
                                 // copied back.
-                                CurrentSyZak.SY_zakladu_Z = ProgSlownik_zlecen_NEW_SL.RET_SyZak.SY_zakladu_Z;
+                                VE_SyZak.SY_zakladu_Z = ProgSlownik_zlecen_NEW_SL.RET_SyZak.SY_zakladu_Z;
 
                                 VE_SyZlec.Zlecenie_Z = ProgSlownik_zlecen_NEW_SL.RET_SyZlec.Zlecenie_Z;
                                 ProcessKeys(true);
@@ -270,7 +270,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
                                 tableSZlecLink15.RdDawca = EdittableSZlecLink15_RdDawca.Text;
                             }
 
-                            ProgGrupy_analityk_WYDRUK = ClassRepository.Repository.Provide<IGrupy_analityk_WYDRUK>(this);
+                            ProgGrupy_analityk_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<IGrupy_analityk_WYDRUK>(this);
 
                             ProgGrupy_analityk_WYDRUK.Run(tableSZlecLink15.RdDawca);
 
@@ -290,19 +290,19 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
                                 VE_SyStan.Konto_anal_ = (int)EditVE_SyStan_Konto_anal_.Value;
                             }
 
-                            ProgStanowiska_kosz_konta_NEW_SL = ClassRepository.Repository.Provide<IStanowiska_kosz_konta_NEW_SL>(this);
+                            ProgStanowiska_kosz_konta_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<IStanowiska_kosz_konta_NEW_SL>(this);
 
                             // The workstation picker receives the plant and all three cost-centre
                             // account parts, and it can change any of them. All of them are
                             // written back so they stay consistent.
-                            ProgStanowiska_kosz_konta_NEW_SL.Run(CurrentSyZak.SY_zakladu_Z, VE_SyStan.Konto_anal_, CurrentMpk1.Konto_synt_, CurrentMpk2.Konto_subs_, AnalyticAccount.Konto_anal_, true);
+                            ProgStanowiska_kosz_konta_NEW_SL.Run(VE_SyZak.SY_zakladu_Z, VE_SyStan.Konto_anal_, v_Mpk1.Konto_synt_, v_Mpk2.Konto_subs_, v_Mpk3.Konto_anal_, true);
 
-                            CurrentSyZak.SY_zakladu_Z = ProgStanowiska_kosz_konta_NEW_SL.RET_SyZak.SY_zakladu_Z;
+                            VE_SyZak.SY_zakladu_Z = ProgStanowiska_kosz_konta_NEW_SL.RET_SyZak.SY_zakladu_Z;
 
                             VE_SyStan.Konto_anal_ = ProgStanowiska_kosz_konta_NEW_SL.RET_SyStan.Konto_anal_;
-                            CurrentMpk1.Konto_synt_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK1.Konto_synt_;
-                            CurrentMpk2.Konto_subs_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK2.Konto_subs_;
-                            AnalyticAccount.Konto_anal_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK3.Konto_anal_;
+                            v_Mpk1.Konto_synt_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK1.Konto_synt_;
+                            v_Mpk2.Konto_subs_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK2.Konto_subs_;
+                            v_Mpk3.Konto_anal_ = ProgStanowiska_kosz_konta_NEW_SL.RET_MPK3.Konto_anal_;
                             ProcessKeys(true);
                             ProcessKeys(true);
                             key = null;
@@ -318,15 +318,15 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
                                 v_Konto_MPK.NTPK_Konto = Editv_Konto_MPK_NTPK_Konto.Text;
                             }
 
-                            ProgKonta_MPK2_TPKNTPK = ClassRepository.Repository.Provide<IKonta_MPK2_TPKNTPK>(this);
+                            ProgKonta_MPK2_TPKNTPK = KMPRuntime.Flow.ClassRepository.Repository.Provide<IKonta_MPK2_TPKNTPK>(this);
 
                             // v_Opis_MPK is passed in and then replaced by the description the
                             // picker returns.
-                            ProgKonta_MPK2_TPKNTPK.Run(CurrentMpk1.Konto_synt_, CurrentMpk2.Konto_subs_, AnalyticAccount.Konto_anal_, true, v_Konto_MPK.NTPK_Konto, v_Opis_MPK);
+                            ProgKonta_MPK2_TPKNTPK.Run(v_Mpk1.Konto_synt_, v_Mpk2.Konto_subs_, v_Mpk3.Konto_anal_, true, v_Konto_MPK.NTPK_Konto, v_Opis_MPK);
 
-                            CurrentMpk1.Konto_synt_ = ProgKonta_MPK2_TPKNTPK.RET_MPK1.Konto_synt_;
-                            CurrentMpk2.Konto_subs_ = ProgKonta_MPK2_TPKNTPK.RET_MPK2.Konto_subs_;
-                            AnalyticAccount.Konto_anal_ = ProgKonta_MPK2_TPKNTPK.RET_MPK3.Konto_anal_;
+                            v_Mpk1.Konto_synt_ = ProgKonta_MPK2_TPKNTPK.RET_MPK1.Konto_synt_;
+                            v_Mpk2.Konto_subs_ = ProgKonta_MPK2_TPKNTPK.RET_MPK2.Konto_subs_;
+                            v_Mpk3.Konto_anal_ = ProgKonta_MPK2_TPKNTPK.RET_MPK3.Konto_anal_;
 
                             v_Konto_MPK.NTPK_Konto = ProgKonta_MPK2_TPKNTPK.RET_Konto_NTPK.NTPK_Konto;
                             v_Opis_MPK = ProgKonta_MPK2_TPKNTPK.RET_Opis_NTPK;

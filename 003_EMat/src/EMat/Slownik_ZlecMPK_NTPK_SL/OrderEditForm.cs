@@ -13,7 +13,7 @@ using LannoDex;
 using EMat.AllPrograms;
 namespace EMat.Slownik_ZlecMPK_NTPK_SL
 {
-	public partial class OrderEditForm : Form
+	public partial class Edycja : Form
 	{
 		/// <summary>
 		/// Edit form for one entry linking a work order to a cost-centre account. Every edited
@@ -113,7 +113,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 		public bool field_v_Konto_NTPK_OK_;
 		public bool isDirty_v_Konto_NTPK_OK_;
 		[ParentProgram(false, true)]
-		public ListMaintenanceForm parent;
+		public Obsluga_wykazu parent;
 		private DataEngine DataSource4tableSZakl;
 		private DataEngine DataSource15tableSZlec;
 		private DataEngine DataSource64tableStanKosz;
@@ -125,9 +125,9 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 		private DataEngine DataSource178tableParEmat;
 		private DataEngine DataSource185tableStanKoszMPK;
 		public OK TaskOK;
-		public ReadEventTask TaskCzytac_zdarz;
-		public SaveTask TaskZapisz;
-		public CheckDocumentTask TaskSprawdz_dok;
+		public Czytac_zdarz TaskCzytac_zdarz;
+		public Zapisz TaskZapisz;
+		public Sprawdz_dok TaskSprawdz_dok;
 		public Uzup_DZlec TaskUzup_DZlec;
 		public ICzy_moze_modyfikowac ProgCzy_moze_modyfikowac;
 		public I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
@@ -140,7 +140,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 		public IVeryfikacja_NTPK_PROC ProgVeryfikacja_NTPK_PROC;
 		public ILink_SMPK2_PROC ProgLink_SMPK2_PROC;
 		public IiNic ProgiNic;
-		public IKeyPressProgram ProgiNacisnij_klawisz;
+		public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
 		public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
 		public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 		public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
@@ -247,7 +247,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 		private DataTak_Nie_P data_jest_w_ZlecMPK = new DataTak_Nie_P();
 		/// <summary>
 		/// These are separate instances from the current plant, order and account parts. Editing
-		/// through CurrentSyZak, VE_SyZlec, CurrentMpk1, CurrentMpk2 or AnalyticAccount does not
+		/// through VE_SyZak, VE_SyZlec, v_Mpk1, v_Mpk2 or v_Mpk3 does not
 		/// change them.
 		/// </summary>
 		private DataSY_zakladu_Z data_v_OLD_Zaklad = new DataSY_zakladu_Z();
@@ -257,14 +257,14 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 		private DataKonto_anal_ data_v_OLD_Mpk3 = new DataKonto_anal_();
 		public CursorParkControl recordInitControl;
 		public CursorParkControl recordFinalizeControl;
-		public OrderEditForm()
+		public Edycja()
 		{
 			// Controls are built before RegisterFields, so registration can reach them. This
 			// overload does not set parent.
 			InitializeComponent();
 			RegisterFields();
 		}
-		public OrderEditForm(ListMaintenanceForm parentControl)
+		public Edycja(Obsluga_wykazu parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -315,7 +315,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			}
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataSY_zakladu_Z CurrentSyZak { get { return data_VE_SyZak; } }
+		public virtual DataSY_zakladu_Z VE_SyZak { get { return data_VE_SyZak; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual DataZlecenie_Z VE_SyZlec { get { return data_VE_SyZlec; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -351,11 +351,11 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
 			}
 		}
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataKonto_synt_ CurrentMpk1 { get { return data_v_Mpk1; } }
+		public virtual DataKonto_synt_ v_Mpk1 { get { return data_v_Mpk1; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataKonto_subs_ CurrentMpk2 { get { return data_v_Mpk2; } }
+		public virtual DataKonto_subs_ v_Mpk2 { get { return data_v_Mpk2; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataKonto_anal_ AnalyticAccount { get { return data_v_Mpk3; } }
+		public virtual DataKonto_anal_ v_Mpk3 { get { return data_v_Mpk3; } }
 		public virtual string Formatv_MPK_NaMAT { get { return format_v_MPK_NaMAT; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_MPK_NaMAT {

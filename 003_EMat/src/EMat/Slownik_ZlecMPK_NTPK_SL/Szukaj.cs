@@ -10,7 +10,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using Constants = LannoDex.Constants;
 using EMat.AllPrograms;
 
 namespace EMat.Slownik_ZlecMPK_NTPK_SL
@@ -52,7 +51,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
         public bool field_v_bylo_ok;
         public bool isDirty_v_bylo_ok;
         [ParentProgram(false, true)]
-        public ListMaintenanceForm parent;
+        public Obsluga_wykazu parent;
 
         /// <summary>
         /// The data sources stay null until InitDatabase and are cleared again by Terminate. Every
@@ -98,7 +97,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
         /// The subprograms are created on first use. Terminate, CloseForm and ProcessKeys skip any
         /// that are still null.
         /// </summary>
-        public OkTask2 TaskOK_1;
+        public OK_1 TaskOK_1;
         public AllPrograms.IZaklady_SL ProgZaklady_SL;
         public AllPrograms.ISlownik_zlecen_NEW_SL ProgSlownik_zlecen_NEW_SL;
         public AllPrograms.IKonta_MPK2_TPKNTPK ProgKonta_MPK2_TPKNTPK;
@@ -144,7 +143,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
         /// parent must be the register's maintenance form. Its tableZlecMPK seeds the inputs, and
         /// its parent receives the result.
         /// </summary>
-        public Szukaj(ListMaintenanceForm parentControl)
+        public Szukaj(Obsluga_wykazu parentControl)
         {
             InitializeComponent();
             this.parent = parentControl;
@@ -1353,7 +1352,7 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
         /// This is a factory used in place of the constructor. It always builds a dialog tied to
         /// the given parent.
         /// </summary>
-        public static EMat.Slownik_ZlecMPK_NTPK_SL.Szukaj Provide(ListMaintenanceForm parentControl)
+        public static EMat.Slownik_ZlecMPK_NTPK_SL.Szukaj Provide(Obsluga_wykazu parentControl)
         {
             return new EMat.Slownik_ZlecMPK_NTPK_SL.Szukaj(parentControl);
         }
@@ -1469,12 +1468,12 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
         }
 
         /// <summary>
-        /// This is the OK path, handed over to OkTask2. The values reach the register only later,
+        /// This is the OK path, handed over to OK_1. The values reach the register only later,
         /// in RowFinalize, and only if v_bylo_ok is true by then.
         /// </summary>
         public virtual void EventCustomActivationUser_Action_1()
         {
-            this.TaskOK_1 = OkTask2.Provide(this);
+            this.TaskOK_1 = OK_1.Provide(this);
             this.TaskOK_1.Run();
             this.ProcessKeys(true);
             this.ProcessKeys(true);
@@ -2217,9 +2216,9 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
                 return;
             // The plant editor is enabled, reachable by Tab and drawn as enabled only while
             // parent.parent.RET_SyZak holds the zero value.
-            this.Editve_SyZak_SY_zakladu_Z.Enabled = (this.parent.parent.RET_SyZak.SY_zakladu_Z == Language.ZeroNum(null, 7) ? Constants.True : Constants.False) == Constants.True;
-            this.Editve_SyZak_SY_zakladu_Z.TabStop = (this.parent.parent.RET_SyZak.SY_zakladu_Z == Language.ZeroNum(null, 7) ? Constants.True : Constants.False) == Constants.True;
-            this.Editve_SyZak_SY_zakladu_Z.EnabledLook = (this.parent.parent.RET_SyZak.SY_zakladu_Z == Language.ZeroNum(null, 7) ? Constants.True : Constants.False) == Constants.True;
+            this.Editve_SyZak_SY_zakladu_Z.Enabled = (this.parent.parent.RET_SyZak.SY_zakladu_Z == Language.ZeroNum(null, 7) ? true : false) == true;
+            this.Editve_SyZak_SY_zakladu_Z.TabStop = (this.parent.parent.RET_SyZak.SY_zakladu_Z == Language.ZeroNum(null, 7) ? true : false) == true;
+            this.Editve_SyZak_SY_zakladu_Z.EnabledLook = (this.parent.parent.RET_SyZak.SY_zakladu_Z == Language.ZeroNum(null, 7) ? true : false) == true;
             this.Editve_SyZak_SY_zakladu_Z.ReadOnly = this.executionControl.IsSelectMode;
             {
                 decimal temp_0001 = (decimal)this.SyZakData.SY_zakladu_Z;
@@ -2228,9 +2227,9 @@ namespace EMat.Slownik_ZlecMPK_NTPK_SL
             // The order editor is enabled when the register's RET_SyZlec is blank after trimming
             // or PAR_Wszystkie_zlec_ is set. Both sides of the && test that same condition, so
             // Enabled and TabStop equal it.
-            this.Editve_SyZlec_Zlecenie_Z.Enabled = (Strings.StrEquals(Strings.STrim(this.parent.parent.RET_SyZlec.Zlecenie_Z), Language.ZeroStr()) || (this.parent.parent.PAR_Wszystkie_zlec_ ? Constants.True : Constants.False) == Constants.True) && ((Strings.StrEquals(Strings.STrim(this.parent.parent.RET_SyZlec.Zlecenie_Z), Language.ZeroStr()) || (this.parent.parent.PAR_Wszystkie_zlec_ ? Constants.True : Constants.False) == Constants.True ? Constants.True : Constants.False) == Constants.True);
-            this.Editve_SyZlec_Zlecenie_Z.TabStop = (Strings.StrEquals(Strings.STrim(this.parent.parent.RET_SyZlec.Zlecenie_Z), Language.ZeroStr()) || (this.parent.parent.PAR_Wszystkie_zlec_ ? Constants.True : Constants.False) == Constants.True) && ((Strings.StrEquals(Strings.STrim(this.parent.parent.RET_SyZlec.Zlecenie_Z), Language.ZeroStr()) || (this.parent.parent.PAR_Wszystkie_zlec_ ? Constants.True : Constants.False) == Constants.True ? Constants.True : Constants.False) == Constants.True);
-            this.Editve_SyZlec_Zlecenie_Z.EnabledLook = (Strings.StrEquals(Strings.STrim(this.parent.parent.RET_SyZlec.Zlecenie_Z), Language.ZeroStr()) || (this.parent.parent.PAR_Wszystkie_zlec_ ? Constants.True : Constants.False) == Constants.True ? Constants.True : Constants.False) == Constants.True;
+            this.Editve_SyZlec_Zlecenie_Z.Enabled = (Strings.StrEquals(Strings.STrim(this.parent.parent.RET_SyZlec.Zlecenie_Z), Language.ZeroStr()) || (this.parent.parent.PAR_Wszystkie_zlec_ ? true : false) == true) && ((Strings.StrEquals(Strings.STrim(this.parent.parent.RET_SyZlec.Zlecenie_Z), Language.ZeroStr()) || (this.parent.parent.PAR_Wszystkie_zlec_ ? true : false) == true ? true : false) == true);
+            this.Editve_SyZlec_Zlecenie_Z.TabStop = (Strings.StrEquals(Strings.STrim(this.parent.parent.RET_SyZlec.Zlecenie_Z), Language.ZeroStr()) || (this.parent.parent.PAR_Wszystkie_zlec_ ? true : false) == true) && ((Strings.StrEquals(Strings.STrim(this.parent.parent.RET_SyZlec.Zlecenie_Z), Language.ZeroStr()) || (this.parent.parent.PAR_Wszystkie_zlec_ ? true : false) == true ? true : false) == true);
+            this.Editve_SyZlec_Zlecenie_Z.EnabledLook = (Strings.StrEquals(Strings.STrim(this.parent.parent.RET_SyZlec.Zlecenie_Z), Language.ZeroStr()) || (this.parent.parent.PAR_Wszystkie_zlec_ ? true : false) == true ? true : false) == true;
             this.Editve_SyZlec_Zlecenie_Z.ReadOnly = this.executionControl.IsSelectMode;
             {
                 string temp_0002 = this.ve_SyZlec.Zlecenie_Z;

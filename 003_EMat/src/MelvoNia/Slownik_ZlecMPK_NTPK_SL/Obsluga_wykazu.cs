@@ -11,7 +11,7 @@ using EMat.AllPrograms;
 using EMat.Const;
 using EMat.Main_Program;
 
-namespace MelvoNia.Slownik_ZlecMPK_NTPK_SL 
+namespace EMat.Slownik_ZlecMPK_NTPK_SL 
 {
 	public partial class Obsluga_wykazu : Form
 	{
@@ -175,7 +175,7 @@ namespace MelvoNia.Slownik_ZlecMPK_NTPK_SL
 							}
 							
 							// Wywolanie programu do zdarzenia
-							ProgGrupy_analityk_WYDRUK = ClassRepository.Repository.Provide<IGrupy_analityk_WYDRUK>(this); 
+							ProgGrupy_analityk_WYDRUK = KMPRuntime.Flow.ClassRepository.Repository.Provide<IGrupy_analityk_WYDRUK>(this); 
 							ProgGrupy_analityk_WYDRUK.Run(tableSZlecLink25.RdDawca);
 							
 							// Ustawiam z powrotem parametry ekranowe ( i plikowe )

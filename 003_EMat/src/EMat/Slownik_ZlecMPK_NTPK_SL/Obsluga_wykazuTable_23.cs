@@ -1,0 +1,392 @@
+// Slownik_ZlecMPK_NTPK_SL's table control, written from its callers (the list Obsluga_wykazu and its row Obsluga_wykazuTable_23Row: parentTask, dbInit, DataInitialize, TaskRecordInitialize, tableZlecMPK, tableNTpkKonwersjaLink13, v_Jest_KONWERS_, the row moves) after Slownik_zlecen_SL's Obsluga_wykazuTable_22 (on the model of Rodz_asort_w_mag_NEW_SL's Obsluga_wykazuTable_5); no file held it: 17 rows over the list's ZlecMPK source with each row's NTPK account (link 13, keyed as Slownik_zlecen_NTPK_SL's list keys its NTpkKonwersja link 32).
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.ComponentModel;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using KMPRuntime.Database;
+using KMPRuntime.Attribute;
+using KMPRuntime.Data;
+using KMPRuntime.Flow;
+using LannoDex;
+
+namespace EMat.Slownik_ZlecMPK_NTPK_SL {
+  public class Obsluga_wykazuTable_23 : System.Windows.Forms.UserControl {
+    // Dynamic fields stack
+    public KMPRuntime.Lang.FieldStack reflect;
+    // Rows data filter
+    private KMPRuntime.Database.DataFilter dataFilter;
+    // Program with table
+    [ParentProgram(false, false)]
+    public Obsluga_wykazu parentTask;
+    // Table row fields
+    public TableZlecMPK tableZlecMPK = new TableZlecMPK();
+    // Database initialization for new connection
+    public bool dbInit = true;
+    // Rows data panel
+    private System.Windows.Forms.Panel DataPanel;
+    // Vertical scroll bar
+    private System.Windows.Forms.VScrollBar DataScroll;
+    // Table rows components
+    private Obsluga_wykazuTable_23Row[] Rows;
+    // Currently selected row
+    public Obsluga_wykazuTable_23Row SelectedRow;
+    // Current data row number
+    private int TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
+    // Table handler object
+    public KMPRuntime.Flow.TableHandler tableHandler;
+    // Data scroll position for rows initialization
+    private int dataScrollPosition = 0;
+    // The row's NTPK account (link 13: the conversion of its MPK2/MPK3 accounts) and whether one stands
+    public TableNTpkKonwersja tableNTpkKonwersjaLink13 = new TableNTpkKonwersja();
+    private KMPRuntime.Database.DataEngine DataSource13tableNTpkKonwersja;
+    public bool v_Jest_KONWERS_;
+    // Table data source (the task's own)
+    public KMPRuntime.Database.DataEngine DataSourcetableZlecMPK;
+
+    public Obsluga_wykazuTable_23() {
+      InitializeComponent();
+      if (LicenseManager.UsageMode == LicenseUsageMode.Designtime) {
+        Rows = new Obsluga_wykazuTable_23Row[0];
+        return;
+      }
+      this.SuspendLayout();
+      Rows = new Obsluga_wykazuTable_23Row[17];
+      for (int r = 0; r < Rows.Length; ++r) {
+        Rows[r] = new Obsluga_wykazuTable_23Row();
+        Rows[r].Table = this;
+        Rows[r].RowNumber = r;
+        Rows[r].Location = new System.Drawing.Point(0, r * 26);
+        Rows[r].Visible = r == 0;
+        DataPanel.Controls.Add(Rows[r]);
+      }
+      this.ResumeLayout(false);
+      this.PerformLayout();
+    }
+
+    // Reset all external event handlers
+    public virtual void UnregisterUpdateHandlers() {
+    }
+
+    // Create dynamic fields structure for rules to work on
+    private void RegisterFields() {
+      if (parentTask == null)
+        return;
+      reflect = new KMPRuntime.Lang.FieldStack(parentTask, true);
+      tableZlecMPK.RegisterSyZak(reflect);
+      tableZlecMPK.RegisterSyZlec(reflect);
+      tableZlecMPK.RegisterSyStan(reflect);
+      tableZlecMPK.RegisterMPK1(reflect);
+      tableZlecMPK.RegisterMPK2(reflect);
+      tableZlecMPK.RegisterMPK3(reflect);
+    }
+
+    // Loads data row RowNumber into the row fields; false when there is none.
+    public virtual bool DataInitialize(int RowNumber) {
+      if (RowNumber == TableDataRow)
+        return true;
+      TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
+      UnregisterUpdateHandlers();
+      if (!parentTask.executionControl.IsCreateMode || RowNumber != 0) {
+        tableZlecMPK.ResetIdentity();
+        if (DataSourcetableZlecMPK == null)
+          return false;
+        if (!DataSourcetableZlecMPK.HasRow(RowNumber))
+          return false;
+        System.Data.DataRowView row = DataSourcetableZlecMPK.ReadRow(RowNumber);
+        tableZlecMPK.ReadIdentity(row);
+        tableZlecMPK.ReadSyZak(row);
+        tableZlecMPK.ReadSyZlec(row);
+        tableZlecMPK.ReadSyStan(row);
+        tableZlecMPK.ReadMPK1(row);
+        tableZlecMPK.ReadMPK2(row);
+        tableZlecMPK.ReadMPK3(row);
+      }
+      else {
+        tableZlecMPK.ResetIdentity();
+        tableZlecMPK.SyZak.SY_zakladu_Z = 0;
+        tableZlecMPK.SyZlec.Zlecenie_Z = "";
+        tableZlecMPK.SyStan.Konto_anal_ = 0;
+        tableZlecMPK.MPK1.Konto_synt_ = 0;
+        tableZlecMPK.MPK2.Konto_subs_ = 0;
+        tableZlecMPK.MPK3.Konto_anal_ = 0;
+      }
+      LoadTableRow13tableNTpkKonwersja();
+      TableDataRow = RowNumber;
+      return true;
+    }
+
+    // Table data initialization
+    private void InitializeData() {
+      if (parentTask == null)
+        return;
+      if (dbInit) {
+        TableDataRow = KMPRuntime.Flow.TableHandler.TABLE_ROW_NOT_LOADED;
+        tableZlecMPK = new TableZlecMPK();
+        DataSourcetableZlecMPK = parentTask.DataSourcetableZlecMPK;
+        dbInit = false;
+      }
+      if (dataFilter == null && DataSourcetableZlecMPK != null)
+        dataFilter = new KMPRuntime.Database.DataFilter(DataSourcetableZlecMPK.RowCount());
+    }
+
+    // Loads and filters table data; true when there is at least one data row
+    public virtual bool FetchData() {
+      if (!SetupRowsPosition())
+        return false;
+      return dataFilter != null && dataFilter.IndexSize() > 0;
+    }
+
+    private bool Range() {
+      return true;
+    }
+
+    // The NTPK account of the row's MPK2/MPK3 accounts (keyed as the twin Slownik_zlecen_NTPK_SL's list keys its link 32).
+    private void LoadTableRow13tableNTpkKonwersja() {
+      if (DataSource13tableNTpkKonwersja == null) {
+        tableNTpkKonwersjaLink13.SetFields("Sbs,Anal,Konto,NNazwa");
+        tableNTpkKonwersjaLink13.CreateTable();
+        tableNTpkKonwersjaLink13.SetWhereFilter("(Sbs = @SbsMin) AND (Anal = @AnalMin)");
+        tableNTpkKonwersjaLink13.SetOrder(tableNTpkKonwersjaLink13.GetKey(1, true));
+        DataSource13tableNTpkKonwersja = tableNTpkKonwersjaLink13.GetSource();
+      }
+      tableNTpkKonwersjaLink13.ResetIdentity();
+      if (DataSource13tableNTpkKonwersja != null) {
+        DataSource13tableNTpkKonwersja.AddQuery("SbsMin", tableNTpkKonwersjaLink13.PrepareSubs(tableZlecMPK.MPK2.Konto_subs_));
+        DataSource13tableNTpkKonwersja.AddQuery("SbsMax", tableNTpkKonwersjaLink13.PrepareSubs(tableZlecMPK.MPK2.Konto_subs_));
+        DataSource13tableNTpkKonwersja.AddQuery("AnalMin", tableNTpkKonwersjaLink13.PrepareAnal(tableZlecMPK.MPK3.Konto_anal_));
+        DataSource13tableNTpkKonwersja.AddQuery("AnalMax", tableNTpkKonwersjaLink13.PrepareAnal(tableZlecMPK.MPK3.Konto_anal_));
+        DataSource13tableNTpkKonwersja.ReinitSource();
+        if (DataSource13tableNTpkKonwersja.HasRow(0)) {
+          System.Data.DataRowView dr = DataSource13tableNTpkKonwersja.ReadRow(0);
+          tableNTpkKonwersjaLink13.ReadIdentity(dr);
+          tableNTpkKonwersjaLink13.ReadSubs(dr);
+          tableNTpkKonwersjaLink13.ReadAnal(dr);
+          tableNTpkKonwersjaLink13.ReadKonto(dr);
+          tableNTpkKonwersjaLink13.ReadNazwa(dr);
+          v_Jest_KONWERS_ = true;
+          return;
+        }
+      }
+      tableNTpkKonwersjaLink13.Subs.Konto_subs_ = 0;
+      tableNTpkKonwersjaLink13.Anal.Konto_anal_ = 0;
+      tableNTpkKonwersjaLink13.Konto.NTPK_Konto = "";
+      tableNTpkKonwersjaLink13.Nazwa = "";
+      v_Jest_KONWERS_ = false;
+    }
+
+    private bool Locate() {
+      return true;
+    }
+
+    private void Obsluga_wykazuTable_23_Wheel(object sender, MouseEventArgs e) {
+      if ((parentTask.executionControl == null) || parentTask.executionControl.TableWheelLock)
+        return;
+      if (parentTask.executionControl.DisableKeys)
+        return;
+      parentTask.executionControl.TableWheelLock = true;
+      ChangeRow(e.Delta < 0 ? 1 : -1);
+      parentTask.executionControl.TableWheelLock = false;
+    }
+
+    // Initialize table and find requested row if needed
+    public virtual bool InitializeTable() {
+      return InitializeTable(true);
+    }
+
+    public virtual bool InitializeTable(bool findRow) {
+      InitializeData();
+      RegisterFields();
+      UnregisterUpdateHandlers();
+      RegisterSearchableControls();
+      bool result = true;
+      if (dataFilter != null) {
+        tableHandler = new KMPRuntime.Flow.TableHandler(
+          parentTask.executionControl,
+          DataScroll,
+          dataFilter,
+          DataSourcetableZlecMPK,
+          new KMPRuntime.Flow.TableHandler.BoolDelegate(Range),
+          new KMPRuntime.Flow.TableHandler.BoolDelegate(Locate),
+          new KMPRuntime.Flow.TableHandler.BoolDelegate(SetupRowsPosition),
+          new KMPRuntime.Flow.TableHandler.BoolDelegateInt(DataInitialize),
+          new KMPRuntime.Flow.TableHandler.DelegateIntInt(InitializeRow),
+          Rows.Length, dataScrollPosition);
+        result = tableHandler.InitializeView(findRow);
+        dataScrollPosition = tableHandler.dataScrollPosition;
+      }
+      return result;
+    }
+
+    public virtual void TerminateTable() {
+      UnregisterUpdateHandlers();
+    }
+
+    public virtual void InitializeRow(int row, int data) {
+      Rows[row].InitializeData(data);
+    }
+
+    private void DataScroll_Scroll(object sender, ScrollEventArgs e) {
+      InitializeData();
+      if (!SetupRowsPosition() && (parentTask != null))
+        parentTask.Terminate();
+    }
+
+    // Function to change row. Called from data initialization code
+    public virtual void TaskRecordInitialize(int row) {
+      if (dataFilter == null)
+        return;
+      if ((row + dataScrollPosition < dataFilter.IndexSize()) && (row + dataScrollPosition != DataScroll.Value)) {
+        DataScroll.Value = row + dataScrollPosition;
+        if (!SetupRowsPosition() && (parentTask != null))
+          parentTask.Terminate();
+      }
+    }
+
+    // Initialize all table rows
+    private bool SetupRowsPosition() {
+      if (dataFilter == null)
+        return true;
+      bool result = true;
+      int tmpScrollPosition = dataScrollPosition;
+      if (DataScroll.Value < dataScrollPosition)
+        dataScrollPosition = DataScroll.Value;
+      if (DataScroll.Value >= (dataScrollPosition + Rows.Length)) {
+        dataScrollPosition = DataScroll.Value - Rows.Length;
+        ++dataScrollPosition;
+      }
+      for (int r = 0; r < Rows.Length; ++r) {
+        if (r + dataScrollPosition == DataScroll.Value) {
+          Rows[r].SelectRow(true);
+          SelectedRow = Rows[r];
+        }
+        else {
+          Rows[r].SelectRow(false);
+        }
+      }
+      if ((parentTask != null) && (parentTask.executionControl.IsActive)) {
+        if ((DataScroll.Value >= 0) && (parentTask.executionControl.CurrentDataRow != dataFilter.Index(DataScroll.Value))) {
+          if (tableHandler != null)
+            tableHandler.CancelRowFind();
+          result = parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
+        }
+      }
+      if (tmpScrollPosition == dataScrollPosition) {
+        Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
+        for (int r = 0; r < Rows.Length; ++r)
+          if (dataFilter.Index(r + dataScrollPosition) == -1)
+            Rows[r].InitializeData(-1);
+      }
+      else {
+        for (int r = 0; r < Rows.Length; ++r)
+          Rows[r].InitializeData(dataFilter.Index(r + dataScrollPosition));
+      }
+      return result;
+    }
+
+    private void ChangeRow(int delta) {
+      if (Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum) != DataScroll.Value) {
+        DataScroll.Value = Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum);
+        if (!SetupRowsPosition() && (parentTask != null))
+          parentTask.Terminate();
+      }
+    }
+
+    public virtual void NextRow() {
+      ChangeRow(+1);
+    }
+
+    public virtual void PreviousRow() {
+      ChangeRow(-1);
+    }
+
+    public virtual void NextScreen() {
+      ChangeRow(Rows.Length);
+    }
+
+    public virtual void PreviousScreen() {
+      ChangeRow(-Rows.Length);
+    }
+
+    public virtual void LastRow() {
+      ChangeRow(DataScroll.Maximum - DataScroll.Value);
+    }
+
+    public virtual void FirstRow() {
+      ChangeRow(-DataScroll.Value);
+    }
+
+    // Load actual data from database (the task's source is read by the task itself)
+    public virtual void LoadData() {
+    }
+
+    // Reset data and perform a new query/filter
+    public virtual void ResetData() {
+      LoadData();
+      dataFilter = null;
+      dbInit = true;
+    }
+
+    // Refresh table data
+    public virtual bool ViewRefresh() {
+      ResetData();
+      InitializeTable(false);
+      parentTask.executionControl.CurrentDataRow = -1;
+      SetupRowsPosition();
+      return dataFilter != null && dataFilter.IndexSize() > 0;
+    }
+
+    // Register all searchable values with parent window
+    private void RegisterSearchableControls() {
+      if (parentTask == null)
+        return;
+      parentTask.executionControl.ClearSearchableValues();
+      parentTask.executionControl.AddSearchableValue(
+        new KMPRuntime.Flow.ExecutionControl.SearchValue(
+          delegate() {
+            return tableZlecMPK.SyZak.SY_zakladu_Z_String;
+          }
+        )
+      );
+      parentTask.executionControl.AddSearchableValue(
+        new KMPRuntime.Flow.ExecutionControl.SearchValue(
+          delegate() {
+            return tableZlecMPK.SyZlec.Zlecenie_Z;
+          }
+        )
+      );
+      parentTask.executionControl.AddSearchableValue(
+        new KMPRuntime.Flow.ExecutionControl.SearchValue(
+          delegate() {
+            return tableZlecMPK.SyStan.Konto_anal__String;
+          }
+        )
+      );
+    }
+
+    // Component initialization. The column headers stand on the task's form.
+    private void InitializeComponent() {
+      this.DataPanel = new System.Windows.Forms.Panel();
+      this.DataScroll = new System.Windows.Forms.VScrollBar();
+      this.SuspendLayout();
+      this.DataPanel.Name = "DataPanel";
+      this.DataPanel.Location = new System.Drawing.Point(0, 0);
+      this.DataPanel.Size = new System.Drawing.Size(568, 445);
+      this.DataScroll.Name = "DataScroll";
+      this.DataScroll.Minimum = 0;
+      this.DataScroll.Maximum = 1;
+      this.DataScroll.Size = new System.Drawing.Size(20, 50);
+      this.DataScroll.LargeChange = 1;
+      this.DataScroll.Dock = System.Windows.Forms.DockStyle.Right;
+      this.Controls.Add(this.DataPanel);
+      this.DataPanel.Controls.Add(this.DataScroll);
+      this.Size = new System.Drawing.Size(568, 445);
+      this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
+      this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Obsluga_wykazuTable_23_Wheel);
+      this.ResumeLayout(false);
+      this.PerformLayout();
+    }
+  }
+} // namespace EMat.Slownik_ZlecMPK_NTPK_SL
