@@ -3,7 +3,7 @@ namespace EMat.Def_polecen_ksieg_SL
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 
-public partial class AccountingOrderListForm : System.Windows.Forms.Form
+public partial class obsluga_wykazu : System.Windows.Forms.Form
 {
   
 #region [ DataInitialize ]
@@ -31,7 +31,7 @@ public partial class AccountingOrderListForm : System.Windows.Forms.Form
       tableSMagLink9.ResetIdentity();
       tableSZaklLink15.ResetIdentity();
       tableSDokLink20.ResetIdentity();
-      AssortmentTableLink.ResetIdentity();
+      tableSRoAsLink27.ResetIdentity();
       viewMagicTPKLink41.ResetIdentity();
       viewMagicTPKLink47.ResetIdentity();
       viewMagicTPKLink54.ResetIdentity();
@@ -135,38 +135,38 @@ public partial class AccountingOrderListForm : System.Windows.Forms.Form
       // The product-kind lookup loads the name and a set of Tak_Nie_P flags. When no row matches,
       // every flag is cleared to false.
       if( DataSource27tableSRoAs != null) {
-        DataSource27tableSRoAs.AddQuery("RoAsMin", AssortmentTableLink.PrepareRoAs(tableDefPk.RoAs.SY_RD_asortymentu_Z));
-        DataSource27tableSRoAs.AddQuery("RoAsMax", AssortmentTableLink.PrepareRoAs(tableDefPk.RoAs.SY_RD_asortymentu_Z));
+        DataSource27tableSRoAs.AddQuery("RoAsMin", tableSRoAsLink27.PrepareRoAs(tableDefPk.RoAs.SY_RD_asortymentu_Z));
+        DataSource27tableSRoAs.AddQuery("RoAsMax", tableSRoAsLink27.PrepareRoAs(tableDefPk.RoAs.SY_RD_asortymentu_Z));
         DataSource27tableSRoAs.ReinitSource();
       }
       if( DataSource27tableSRoAs != null) {
         if (DataSource27tableSRoAs.HasRow(0)) {
           System.Data.DataRowView row27tableSRoAs = DataSource27tableSRoAs.ReadRow(0);
-          AssortmentTableLink.ReadIdentity(row27tableSRoAs);
-          AssortmentTableLink.ReadRoAs(row27tableSRoAs);
-          AssortmentTableLink.ReadNaRoAs(row27tableSRoAs);
-          AssortmentTableLink.ReadTow(row27tableSRoAs);
-          AssortmentTableLink.ReadMat(row27tableSRoAs);
-          AssortmentTableLink.ReadWyr(row27tableSRoAs);
-          AssortmentTableLink.ReadPre(row27tableSRoAs);
-          AssortmentTableLink.ReadOpS(row27tableSRoAs);
-          AssortmentTableLink.ReadOpZ(row27tableSRoAs);
-          AssortmentTableLink.ReadWyp(row27tableSRoAs);
-          AssortmentTableLink.ReadUsl(row27tableSRoAs);
-          AssortmentTableLink.ReadInne(row27tableSRoAs);
+          tableSRoAsLink27.ReadIdentity(row27tableSRoAs);
+          tableSRoAsLink27.ReadRoAs(row27tableSRoAs);
+          tableSRoAsLink27.ReadNaRoAs(row27tableSRoAs);
+          tableSRoAsLink27.ReadTow(row27tableSRoAs);
+          tableSRoAsLink27.ReadMat(row27tableSRoAs);
+          tableSRoAsLink27.ReadWyr(row27tableSRoAs);
+          tableSRoAsLink27.ReadPre(row27tableSRoAs);
+          tableSRoAsLink27.ReadOpS(row27tableSRoAs);
+          tableSRoAsLink27.ReadOpZ(row27tableSRoAs);
+          tableSRoAsLink27.ReadWyp(row27tableSRoAs);
+          tableSRoAsLink27.ReadUsl(row27tableSRoAs);
+          tableSRoAsLink27.ReadInne(row27tableSRoAs);
         } else {
-          AssortmentTableLink.ResetIdentity();
-          AssortmentTableLink.RoAs.SY_RD_asortymentu_Z = "";
-          AssortmentTableLink.NaRoAs.Nazwa_1 = "";
-          AssortmentTableLink.Tow.Tak_Nie_P = false;
-          AssortmentTableLink.Mat.Tak_Nie_P = false;
-          AssortmentTableLink.Wyr.Tak_Nie_P = false;
-          AssortmentTableLink.Pre.Tak_Nie_P = false;
-          AssortmentTableLink.OpS.Tak_Nie_P = false;
-          AssortmentTableLink.OpZ.Tak_Nie_P = false;
-          AssortmentTableLink.Wyp.Tak_Nie_P = false;
-          AssortmentTableLink.Usl.Tak_Nie_P = false;
-          AssortmentTableLink.Inne.Tak_Nie_P = false;
+          tableSRoAsLink27.ResetIdentity();
+          tableSRoAsLink27.RoAs.SY_RD_asortymentu_Z = "";
+          tableSRoAsLink27.NaRoAs.Nazwa_1 = "";
+          tableSRoAsLink27.Tow.Tak_Nie_P = false;
+          tableSRoAsLink27.Mat.Tak_Nie_P = false;
+          tableSRoAsLink27.Wyr.Tak_Nie_P = false;
+          tableSRoAsLink27.Pre.Tak_Nie_P = false;
+          tableSRoAsLink27.OpS.Tak_Nie_P = false;
+          tableSRoAsLink27.OpZ.Tak_Nie_P = false;
+          tableSRoAsLink27.Wyp.Tak_Nie_P = false;
+          tableSRoAsLink27.Usl.Tak_Nie_P = false;
+          tableSRoAsLink27.Inne.Tak_Nie_P = false;
         }
       }      
       if( DataSource41viewMagicTPK != null) {
@@ -296,9 +296,9 @@ v_jest_Konto = false;
       // marks the following letter as the access key.
       vk_Usun = "&Usuń  ";
       vk_Dopisz = "&Nowy  ";
-      EditCaption = "&Zmień ";
-      PrintCaption = "&Drukuj";
-      SearchCaption = "F7 Szuk";
+      vk_Modyfikuj = "&Zmień ";
+      vk_Drukuj = "&Drukuj";
+      vk_Szukaj = "F7 Szuk";
       vk_Wybor = "<Ů Wybór";
       // The account number is shown as synthetic, subaccount and analytic parts joined with "/".
       // Each part is formatted by Language.Str with its own picture. For a new entry all three
@@ -317,7 +317,7 @@ v_jest_Konto = false;
       tableSMagLink9.ResetIdentity();
       tableSZaklLink15.ResetIdentity();
       tableSDokLink20.ResetIdentity();
-      AssortmentTableLink.ResetIdentity();
+      tableSRoAsLink27.ResetIdentity();
       viewMagicTPKLink41.ResetIdentity();
       viewMagicTPKLink47.ResetIdentity();
       viewMagicTPKLink54.ResetIdentity();
@@ -394,38 +394,38 @@ v_jest_Konto = false;
         }
       }      
       if( DataSource27tableSRoAs != null) {
-        DataSource27tableSRoAs.AddQuery("RoAsMin", AssortmentTableLink.PrepareRoAs(tableDefPk.RoAs.SY_RD_asortymentu_Z));
-        DataSource27tableSRoAs.AddQuery("RoAsMax", AssortmentTableLink.PrepareRoAs(tableDefPk.RoAs.SY_RD_asortymentu_Z));
+        DataSource27tableSRoAs.AddQuery("RoAsMin", tableSRoAsLink27.PrepareRoAs(tableDefPk.RoAs.SY_RD_asortymentu_Z));
+        DataSource27tableSRoAs.AddQuery("RoAsMax", tableSRoAsLink27.PrepareRoAs(tableDefPk.RoAs.SY_RD_asortymentu_Z));
         DataSource27tableSRoAs.ReinitSource();
       }
       if( DataSource27tableSRoAs != null) {
         if (DataSource27tableSRoAs.HasRow(0)) {
           System.Data.DataRowView row27tableSRoAs = DataSource27tableSRoAs.ReadRow(0);
-          AssortmentTableLink.ReadIdentity(row27tableSRoAs);
-          AssortmentTableLink.ReadRoAs(row27tableSRoAs);
-          AssortmentTableLink.ReadNaRoAs(row27tableSRoAs);
-          AssortmentTableLink.ReadTow(row27tableSRoAs);
-          AssortmentTableLink.ReadMat(row27tableSRoAs);
-          AssortmentTableLink.ReadWyr(row27tableSRoAs);
-          AssortmentTableLink.ReadPre(row27tableSRoAs);
-          AssortmentTableLink.ReadOpS(row27tableSRoAs);
-          AssortmentTableLink.ReadOpZ(row27tableSRoAs);
-          AssortmentTableLink.ReadWyp(row27tableSRoAs);
-          AssortmentTableLink.ReadUsl(row27tableSRoAs);
-          AssortmentTableLink.ReadInne(row27tableSRoAs);
+          tableSRoAsLink27.ReadIdentity(row27tableSRoAs);
+          tableSRoAsLink27.ReadRoAs(row27tableSRoAs);
+          tableSRoAsLink27.ReadNaRoAs(row27tableSRoAs);
+          tableSRoAsLink27.ReadTow(row27tableSRoAs);
+          tableSRoAsLink27.ReadMat(row27tableSRoAs);
+          tableSRoAsLink27.ReadWyr(row27tableSRoAs);
+          tableSRoAsLink27.ReadPre(row27tableSRoAs);
+          tableSRoAsLink27.ReadOpS(row27tableSRoAs);
+          tableSRoAsLink27.ReadOpZ(row27tableSRoAs);
+          tableSRoAsLink27.ReadWyp(row27tableSRoAs);
+          tableSRoAsLink27.ReadUsl(row27tableSRoAs);
+          tableSRoAsLink27.ReadInne(row27tableSRoAs);
         } else {
-          AssortmentTableLink.ResetIdentity();
-          AssortmentTableLink.RoAs.SY_RD_asortymentu_Z = "";
-          AssortmentTableLink.NaRoAs.Nazwa_1 = "";
-          AssortmentTableLink.Tow.Tak_Nie_P = false;
-          AssortmentTableLink.Mat.Tak_Nie_P = false;
-          AssortmentTableLink.Wyr.Tak_Nie_P = false;
-          AssortmentTableLink.Pre.Tak_Nie_P = false;
-          AssortmentTableLink.OpS.Tak_Nie_P = false;
-          AssortmentTableLink.OpZ.Tak_Nie_P = false;
-          AssortmentTableLink.Wyp.Tak_Nie_P = false;
-          AssortmentTableLink.Usl.Tak_Nie_P = false;
-          AssortmentTableLink.Inne.Tak_Nie_P = false;
+          tableSRoAsLink27.ResetIdentity();
+          tableSRoAsLink27.RoAs.SY_RD_asortymentu_Z = "";
+          tableSRoAsLink27.NaRoAs.Nazwa_1 = "";
+          tableSRoAsLink27.Tow.Tak_Nie_P = false;
+          tableSRoAsLink27.Mat.Tak_Nie_P = false;
+          tableSRoAsLink27.Wyr.Tak_Nie_P = false;
+          tableSRoAsLink27.Pre.Tak_Nie_P = false;
+          tableSRoAsLink27.OpS.Tak_Nie_P = false;
+          tableSRoAsLink27.OpZ.Tak_Nie_P = false;
+          tableSRoAsLink27.Wyp.Tak_Nie_P = false;
+          tableSRoAsLink27.Usl.Tak_Nie_P = false;
+          tableSRoAsLink27.Inne.Tak_Nie_P = false;
         }
       }      
       if( DataSource41viewMagicTPK != null) {
@@ -541,9 +541,9 @@ v_jest_Konto = false;
       }
       vk_Usun = "&Usuń  ";
       vk_Dopisz = "&Nowy  ";
-      EditCaption = "&Zmień ";
-      PrintCaption = "&Drukuj";
-      SearchCaption = "F7 Szuk";
+      vk_Modyfikuj = "&Zmień ";
+      vk_Drukuj = "&Drukuj";
+      vk_Szukaj = "F7 Szuk";
       vk_Wybor = "<Ů Wybór";
       v_Konto = (Language.Str(tableDefPk.Konto1.Konto_synt_,"#3P0Z0")) + ("/") + (Language.Str(tableDefPk.Konto2.Konto_subs_,"#4P0Z0")) + ("/") + (Language.Str(tableDefPk.Konto3.Konto_anal_,"#7P0Z0"));
       #endregion

@@ -11,7 +11,7 @@ using LannoDex;
 
 namespace EMat.Def_polecen_ksieg_SL
 {
-	public partial class AccountingOrderListForm : System.Windows.Forms.Form
+	public partial class obsluga_wykazu : System.Windows.Forms.Form
 	{
 #region  *** Component handling ***
  
@@ -32,7 +32,7 @@ namespace EMat.Def_polecen_ksieg_SL
 			// the same control keeps its message.
 			if (executionControl.HasControlChanged())
 				{
-					((IMainHandler)KMPRuntime.Flow.FormStack.Stack.MainHandlers).SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 				}
 		}
 
@@ -61,7 +61,7 @@ namespace EMat.Def_polecen_ksieg_SL
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 				{
-					((IMainHandler)KMPRuntime.Flow.FormStack.Stack.MainHandlers).SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 				}
 		}
 
@@ -102,7 +102,7 @@ namespace EMat.Def_polecen_ksieg_SL
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 				{
-					((IMainHandler)KMPRuntime.Flow.FormStack.Stack.MainHandlers).SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 				}
 		}
 
@@ -134,7 +134,7 @@ namespace EMat.Def_polecen_ksieg_SL
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 				{
-					((IMainHandler)KMPRuntime.Flow.FormStack.Stack.MainHandlers).SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 				}
 		}
 
@@ -164,7 +164,7 @@ namespace EMat.Def_polecen_ksieg_SL
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 				{
-					((IMainHandler)KMPRuntime.Flow.FormStack.Stack.MainHandlers).SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 				}
 		}
 
@@ -194,7 +194,7 @@ namespace EMat.Def_polecen_ksieg_SL
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 				{
-					((IMainHandler)KMPRuntime.Flow.FormStack.Stack.MainHandlers).SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 				}
 		}
 
@@ -224,7 +224,7 @@ namespace EMat.Def_polecen_ksieg_SL
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 				{
-					((IMainHandler)KMPRuntime.Flow.FormStack.Stack.MainHandlers).SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 				}
 		}
 
@@ -256,7 +256,7 @@ namespace EMat.Def_polecen_ksieg_SL
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 				{
-					((IMainHandler)KMPRuntime.Flow.FormStack.Stack.MainHandlers).SetStatusMessage("");
+					KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 				}
 		}
 

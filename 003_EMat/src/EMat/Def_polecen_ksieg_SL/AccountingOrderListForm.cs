@@ -5,7 +5,7 @@ using LannoDex;
 using EMat;
 
 namespace EMat.Def_polecen_ksieg_SL {
-	public partial class AccountingOrderListForm: Form
+	public partial class obsluga_wykazu: Form
 	{
 
 		/**
@@ -154,17 +154,17 @@ namespace EMat.Def_polecen_ksieg_SL {
 			tableSDokLink20.NaDok.eventUpdate_Nazwa_dokumentu += new EventHandler(BindControls);
 			tableSDokLink20.Przych.eventUpdate_Plus_minus_P += new EventHandler(BindControls);
 			tableSDokLink20.Rozch.eventUpdate_Plus_minus_P += new EventHandler(BindControls);
-			AssortmentTableLink.RoAs.eventUpdate_SY_RD_asortymentu_Z += new EventHandler(BindControls);
-			AssortmentTableLink.NaRoAs.eventUpdate_Nazwa_1 += new EventHandler(BindControls);
-			AssortmentTableLink.Tow.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
-			AssortmentTableLink.Mat.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
-			AssortmentTableLink.Wyr.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
-			AssortmentTableLink.Pre.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
-			AssortmentTableLink.OpS.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
-			AssortmentTableLink.OpZ.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
-			AssortmentTableLink.Wyp.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
-			AssortmentTableLink.Usl.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
-			AssortmentTableLink.Inne.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
+			tableSRoAsLink27.RoAs.eventUpdate_SY_RD_asortymentu_Z += new EventHandler(BindControls);
+			tableSRoAsLink27.NaRoAs.eventUpdate_Nazwa_1 += new EventHandler(BindControls);
+			tableSRoAsLink27.Tow.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
+			tableSRoAsLink27.Mat.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
+			tableSRoAsLink27.Wyr.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
+			tableSRoAsLink27.Pre.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
+			tableSRoAsLink27.OpS.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
+			tableSRoAsLink27.OpZ.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
+			tableSRoAsLink27.Wyp.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
+			tableSRoAsLink27.Usl.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
+			tableSRoAsLink27.Inne.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
 			viewMagicTPKLink41.eventUpdate_SlSynt += new EventHandler(BindControls);
 			viewMagicTPKLink41.eventUpdate_NzKonta += new EventHandler(BindControls);
 			viewMagicTPKLink41.eventUpdate_RodzAnal += new EventHandler(Update_RodzAnalViewMagicTPKLink41);
@@ -183,9 +183,9 @@ namespace EMat.Def_polecen_ksieg_SL {
 			table_5_RejestryLink67.eventUpdate_NZ_rejestru += new EventHandler(BindControls);
 			eventUpdate_vk_Usun += new EventHandler(BindControls);
 			eventUpdate_vk_Dopisz += new EventHandler(BindControls);
-			eventUpdate_EditCaption += new EventHandler(BindControls);
-			eventUpdate_PrintCaption += new EventHandler(BindControls);
-			eventUpdate_SearchCaption += new EventHandler(BindControls);
+			eventUpdate_vk_Modyfikuj += new EventHandler(BindControls);
+			eventUpdate_vk_Drukuj += new EventHandler(BindControls);
+			eventUpdate_vk_Szukaj += new EventHandler(BindControls);
 			eventUpdate_vk_Wybor += new EventHandler(BindControls);
 			vs_Sa_rekordy.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
 			vs_Pierw_.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
@@ -217,17 +217,17 @@ namespace EMat.Def_polecen_ksieg_SL {
 			tableSDokLink20.NaDok.eventUpdate_Nazwa_dokumentu -= new EventHandler(BindControls);
 			tableSDokLink20.Przych.eventUpdate_Plus_minus_P -= new EventHandler(BindControls);
 			tableSDokLink20.Rozch.eventUpdate_Plus_minus_P -= new EventHandler(BindControls);
-			AssortmentTableLink.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new EventHandler(BindControls);
-			AssortmentTableLink.NaRoAs.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
-			AssortmentTableLink.Tow.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-			AssortmentTableLink.Mat.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-			AssortmentTableLink.Wyr.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-			AssortmentTableLink.Pre.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-			AssortmentTableLink.OpS.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-			AssortmentTableLink.OpZ.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-			AssortmentTableLink.Wyp.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-			AssortmentTableLink.Usl.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-			AssortmentTableLink.Inne.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
+			tableSRoAsLink27.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new EventHandler(BindControls);
+			tableSRoAsLink27.NaRoAs.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
+			tableSRoAsLink27.Tow.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
+			tableSRoAsLink27.Mat.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
+			tableSRoAsLink27.Wyr.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
+			tableSRoAsLink27.Pre.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
+			tableSRoAsLink27.OpS.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
+			tableSRoAsLink27.OpZ.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
+			tableSRoAsLink27.Wyp.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
+			tableSRoAsLink27.Usl.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
+			tableSRoAsLink27.Inne.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
 			viewMagicTPKLink41.eventUpdate_SlSynt -= new EventHandler(BindControls);
 			viewMagicTPKLink41.eventUpdate_NzKonta -= new EventHandler(BindControls);
 			viewMagicTPKLink41.eventUpdate_RodzAnal -= new EventHandler(Update_RodzAnalViewMagicTPKLink41);
@@ -246,9 +246,9 @@ namespace EMat.Def_polecen_ksieg_SL {
 			table_5_RejestryLink67.eventUpdate_NZ_rejestru -= new EventHandler(BindControls);
 			eventUpdate_vk_Usun -= new EventHandler(BindControls);
 			eventUpdate_vk_Dopisz -= new EventHandler(BindControls);
-			eventUpdate_EditCaption -= new EventHandler(BindControls);
-			eventUpdate_PrintCaption -= new EventHandler(BindControls);
-			eventUpdate_SearchCaption -= new EventHandler(BindControls);
+			eventUpdate_vk_Modyfikuj -= new EventHandler(BindControls);
+			eventUpdate_vk_Drukuj -= new EventHandler(BindControls);
+			eventUpdate_vk_Szukaj -= new EventHandler(BindControls);
 			eventUpdate_vk_Wybor -= new EventHandler(BindControls);
 			vs_Sa_rekordy.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
 			vs_Pierw_.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
@@ -282,17 +282,17 @@ namespace EMat.Def_polecen_ksieg_SL {
 			tableSDokLink20.RegisterNaDok(reflect);
 			tableSDokLink20.RegisterPrzych(reflect);
 			tableSDokLink20.RegisterRozch(reflect);
-			AssortmentTableLink.RegisterRoAs(reflect);
-			AssortmentTableLink.RegisterNaRoAs(reflect);
-			AssortmentTableLink.RegisterTow(reflect);
-			AssortmentTableLink.RegisterMat(reflect);
-			AssortmentTableLink.RegisterWyr(reflect);
-			AssortmentTableLink.RegisterPre(reflect);
-			AssortmentTableLink.RegisterOpS(reflect);
-			AssortmentTableLink.RegisterOpZ(reflect);
-			AssortmentTableLink.RegisterWyp(reflect);
-			AssortmentTableLink.RegisterUsl(reflect);
-			AssortmentTableLink.RegisterInne(reflect);
+			tableSRoAsLink27.RegisterRoAs(reflect);
+			tableSRoAsLink27.RegisterNaRoAs(reflect);
+			tableSRoAsLink27.RegisterTow(reflect);
+			tableSRoAsLink27.RegisterMat(reflect);
+			tableSRoAsLink27.RegisterWyr(reflect);
+			tableSRoAsLink27.RegisterPre(reflect);
+			tableSRoAsLink27.RegisterOpS(reflect);
+			tableSRoAsLink27.RegisterOpZ(reflect);
+			tableSRoAsLink27.RegisterWyp(reflect);
+			tableSRoAsLink27.RegisterUsl(reflect);
+			tableSRoAsLink27.RegisterInne(reflect);
 			viewMagicTPKLink41.RegisterSlSynt(reflect);
 			viewMagicTPKLink41.RegisterNzKonta(reflect);
 			viewMagicTPKLink41.RegisterRodzAnal(reflect);
@@ -314,11 +314,11 @@ namespace EMat.Def_polecen_ksieg_SL {
 			// that ResetDirty clears.
 			reflect.Register("vk Usuń", null, typeof(string), delegate { return (object) vk_Usun; }, delegate(object val) { vk_Usun = (string)(val); }, delegate (object val) { field_vk_Usun = (string)(val); }, delegate { return isDirty_vk_Usun; });
 			reflect.Register("vk Dopisz", null, typeof(string), delegate { return (object) vk_Dopisz; }, delegate(object val) { vk_Dopisz = (string)(val); }, delegate (object val) { field_vk_Dopisz = (string)(val); }, delegate { return isDirty_vk_Dopisz; });
-			// The label names the field as "vk Modyfikuj", while the getter and setter go through
-			// EditCaption. The same split applies to PrintCaption and SearchCaption below.
-			reflect.Register("vk Modyfikuj", null, typeof(string), delegate { return (object) EditCaption; }, delegate(object val) { EditCaption = (string)(val); }, delegate (object val) { field_vk_Modyfikuj = (string)(val); }, delegate { return isDirty_vk_Modyfikuj; });
-			reflect.Register("vk Drukuj", null, typeof(string), delegate { return (object) PrintCaption; }, delegate(object val) { PrintCaption = (string)(val); }, delegate (object val) { field_vk_Drukuj = (string)(val); }, delegate { return isDirty_vk_Drukuj; });
-			reflect.Register("vk Szukaj", null, typeof(string), delegate { return (object) SearchCaption; }, delegate(object val) { SearchCaption = (string)(val); }, delegate (object val) { field_vk_Szukaj = (string)(val); }, delegate { return isDirty_vk_Szukaj; });
+			// The label names the field as "vk Modyfikuj"; the getter and setter go through vk_Modyfikuj,
+			// as vk_Drukuj and vk_Szukaj below go through theirs.
+			reflect.Register("vk Modyfikuj", null, typeof(string), delegate { return (object) vk_Modyfikuj; }, delegate(object val) { vk_Modyfikuj = (string)(val); }, delegate (object val) { field_vk_Modyfikuj = (string)(val); }, delegate { return isDirty_vk_Modyfikuj; });
+			reflect.Register("vk Drukuj", null, typeof(string), delegate { return (object) vk_Drukuj; }, delegate(object val) { vk_Drukuj = (string)(val); }, delegate (object val) { field_vk_Drukuj = (string)(val); }, delegate { return isDirty_vk_Drukuj; });
+			reflect.Register("vk Szukaj", null, typeof(string), delegate { return (object) vk_Szukaj; }, delegate(object val) { vk_Szukaj = (string)(val); }, delegate (object val) { field_vk_Szukaj = (string)(val); }, delegate { return isDirty_vk_Szukaj; });
 			reflect.Register("vk Wybór", null, typeof(string), delegate { return (object) vk_Wybor; }, delegate(object val) { vk_Wybor = (string)(val); }, delegate (object val) { field_vk_Wybor = (string)(val); }, delegate { return isDirty_vk_Wybor; });
 			data_vs_Sa_rekordy.Register(reflect, "vs Są rekordy");
 			data_vs_Pierw_.Register(reflect, "vs Pierw.");
@@ -348,7 +348,7 @@ namespace EMat.Def_polecen_ksieg_SL {
 			tableSMagLink9.ResetDirty();
 			tableSZaklLink15.ResetDirty();
 			tableSDokLink20.ResetDirty();
-			AssortmentTableLink.ResetDirty();
+			tableSRoAsLink27.ResetDirty();
 			viewMagicTPKLink41.ResetDirty();
 			viewMagicTPKLink47.ResetDirty();
 			viewMagicTPKLink54.ResetDirty();
@@ -357,7 +357,7 @@ namespace EMat.Def_polecen_ksieg_SL {
 		}
 
 		/** Interface Obsluga_wykazu.Provide */
-		public static AccountingOrderListForm Provide(Def_polecen_ksieg_SL parentControl)
+		public static obsluga_wykazu Provide(Def_polecen_ksieg_SL parentControl)
 		{
 			// An existing instance is reused only if it is still visible and CheckParent returns
 			// false. In every other case a new form is built, and a still-visible old one is
@@ -366,7 +366,7 @@ namespace EMat.Def_polecen_ksieg_SL {
 			{
 				if (singleton != null && singleton.Visible)
 					singleton.Close();
-				singleton = new AccountingOrderListForm(parentControl);
+				singleton = new obsluga_wykazu(parentControl);
 			}
 			else
 			{
@@ -392,7 +392,7 @@ namespace EMat.Def_polecen_ksieg_SL {
 			tableSMagLink9 = new global::LannoDex.TableSMag();
 			tableSZaklLink15 = new global::LannoDex.TableSZakl();
 			tableSDokLink20 = new global::LannoDex.TableSDok();
-			AssortmentTableLink = new global::LannoDex.TableSRoAs();
+			tableSRoAsLink27 = new global::LannoDex.TableSRoAs();
 			viewMagicTPKLink41 = new global::LannoDex.ViewMagicTPK();
 			viewMagicTPKLink47 = new global::LannoDex.ViewMagicTPK();
 			viewMagicTPKLink54 = new global::LannoDex.ViewMagicTPK();
@@ -442,9 +442,9 @@ namespace EMat.Def_polecen_ksieg_SL {
 			executionControl.BindControls = false;
 			vk_Usun = "&Usuń  ";
 			vk_Dopisz = "&Nowy  ";
-			EditCaption = "&Zmień ";
-			PrintCaption = "&Drukuj";
-			// SearchCaption is not assigned here, so it keeps the value ResetData gave it.
+			vk_Modyfikuj = "&Zmień ";
+			vk_Drukuj = "&Drukuj";
+			// vk_Szukaj is not assigned here, so it keeps the value ResetData gave it.
 			vk_Wybor = "<Ů Wybór";
 			executionControl.BindControls = true;
 		}
@@ -466,7 +466,7 @@ namespace EMat.Def_polecen_ksieg_SL {
 					TaskEdycja.Terminate();
 				// Provide may hand back a new or reused edit screen. ProcessKeys runs after it
 				// returns.
-				TaskEdycja = EditForm.Provide(this);
+				TaskEdycja = Edycja.Provide(this);
 				TaskEdycja.Run();
 				ProcessKeys(true);
 			}
@@ -514,7 +514,7 @@ namespace EMat.Def_polecen_ksieg_SL {
 				tableSMagLink9.Update();
 				tableSZaklLink15.Update();
 				tableSDokLink20.Update();
-				AssortmentTableLink.Update();
+				tableSRoAsLink27.Update();
 				viewMagicTPKLink41.Update();
 				viewMagicTPKLink47.Update();
 				viewMagicTPKLink54.Update();
@@ -529,7 +529,7 @@ namespace EMat.Def_polecen_ksieg_SL {
 				tableSMagLink9.Update();
 				tableSZaklLink15.Update();
 				tableSDokLink20.Update();
-				AssortmentTableLink.Update();
+				tableSRoAsLink27.Update();
 				viewMagicTPKLink41.Update();
 				viewMagicTPKLink47.Update();
 				viewMagicTPKLink54.Update();

@@ -312,8 +312,8 @@ namespace EMat.Def_polecen_ksieg_SL
             this.data_RET_Konto1.Register(this.reflect, "RET Konto1");
             this.data_RET_Konto2.Register(this.reflect, "RET Konto2");
             this.data_RET_Konto3.Register(this.reflect, "RET Konto3");
-            this.reflect.Register("PAR Czy slownik", null, typeof(bool), () => (object) this.PAR_Czy_slownik, val => (this.PAR_Czy_slownik = (bool) val), val => (this.field_PAR_Czy_slownik = (bool) val), () => this.isDirty_PAR_Czy_slownik);
-            this.reflect.Register("V Modyfikacja", null, typeof(bool), () => (object) this.V_Modyfikacja, val => (this.V_Modyfikacja = (bool) val), val => (this.field_V_Modyfikacja = (bool) val), () => this.isDirty_V_Modyfikacja);
+            this.reflect.Register("PAR Czy slownik", null, typeof(bool), () => (object) this.PAR_Czy_slownik, val => this.PAR_Czy_slownik = (bool) val, val => this.field_PAR_Czy_slownik = (bool) val, () => this.isDirty_PAR_Czy_slownik);
+            this.reflect.Register("V Modyfikacja", null, typeof(bool), () => (object) this.V_Modyfikacja, val => this.V_Modyfikacja = (bool) val, val => this.field_V_Modyfikacja = (bool) val, () => this.isDirty_V_Modyfikacja);
             this.data_vp_Zak.Register(this.reflect, "vp Zak");
             this.data_vp_Mag.Register(this.reflect, "vp Mag");
             this.data_vp_SyDok.Register(this.reflect, "vp SyDok");
@@ -360,7 +360,7 @@ namespace EMat.Def_polecen_ksieg_SL
         /// </summary>
         private void TaskInitialize()
         {
-            this.ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<IiZapisz_START_pozycja_menu_PR>(this);
+            this.ProgiZapisz_START_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiZapisz_START_pozycja_menu_PR>(this);
             this.ProgiZapisz_START_pozycja_menu_PR.Run();
             // Only plant, warehouse and the three account levels are copied into the working
             // values. Document type and assortment start empty in vp_.
@@ -369,7 +369,7 @@ namespace EMat.Def_polecen_ksieg_SL
             this.vp_Konto1.Konto_synt_ = this.RET_Konto1.Konto_synt_;
             this.vp_Konto2.Konto_subs_ = this.RET_Konto2.Konto_subs_;
             this.vp_Konto3.Konto_anal_ = this.RET_Konto3.Konto_anal_;
-            this.ProgCzy_MONITOR_EMAT_PROC = ClassRepository.Repository.Provide<ICzy_MONITOR_EMAT_PROC>(this);
+            this.ProgCzy_MONITOR_EMAT_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<ICzy_MONITOR_EMAT_PROC>(this);
             // The current monitor flag is passed in and the helper's result replaces it.
             // vs_Czy_monitor therefore holds the mode for the rest of the task.
             this.ProgCzy_MONITOR_EMAT_PROC.Run(new bool?(this.vs_Czy_monitor.Tak_Nie_P), true);
@@ -378,7 +378,7 @@ namespace EMat.Def_polecen_ksieg_SL
 
         private void TaskFinalize()
         {
-            this.ProgiZapisz_STOP_pozycja_menu_PR = ClassRepository.Repository.Provide<IiZapisz_STOP_pozycja_menu_PR>(this);
+            this.ProgiZapisz_STOP_pozycja_menu_PR = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiZapisz_STOP_pozycja_menu_PR>(this);
             this.ProgiZapisz_STOP_pozycja_menu_PR.Run();
         }
 

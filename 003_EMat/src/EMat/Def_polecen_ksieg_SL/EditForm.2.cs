@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 
 namespace EMat.Def_polecen_ksieg_SL
 {
-public partial class EditForm : Form
+public partial class Edycja : Form
   
     {
       
@@ -25,7 +25,7 @@ public partial class EditForm : Form
 
             // Reset table row identities
             tableSDokLink56.ResetIdentity();
-            RoAsTable.ResetIdentity();
+            tableSRoAsLink63.ResetIdentity();
             tableSZaklLink68.ResetIdentity();
             tableSMagLink74.ResetIdentity();
             viewMagicTPKLink80.ResetIdentity();
@@ -39,8 +39,8 @@ public partial class EditForm : Form
             {
                 // Min and Max get the same document symbol, so the bounds cover that one key only.
                 // Every source below uses the same pattern.
-                DataSource56tableSDok.AddQuery( "SyDokMin", tableSDokLink56.PrepareSyDok(SyDokEntry.SY_dokumentu_Z) );
-                DataSource56tableSDok.AddQuery( "SyDokMax", tableSDokLink56.PrepareSyDok(SyDokEntry.SY_dokumentu_Z) );
+                DataSource56tableSDok.AddQuery( "SyDokMin", tableSDokLink56.PrepareSyDok(ve_SyDok.SY_dokumentu_Z) );
+                DataSource56tableSDok.AddQuery( "SyDokMax", tableSDokLink56.PrepareSyDok(ve_SyDok.SY_dokumentu_Z) );
                 DataSource56tableSDok.ReinitSource();
             }
 
@@ -74,8 +74,8 @@ public partial class EditForm : Form
             // Construct source database view queries
             if (DataSource63tableSRoAs != null)
             {
-                DataSource63tableSRoAs.AddQuery( "RoAsMin", RoAsTable.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z) );
-                DataSource63tableSRoAs.AddQuery( "RoAsMax", RoAsTable.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z) );
+                DataSource63tableSRoAs.AddQuery( "RoAsMin", tableSRoAsLink63.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z) );
+                DataSource63tableSRoAs.AddQuery( "RoAsMax", tableSRoAsLink63.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z) );
                 DataSource63tableSRoAs.ReinitSource();
             }
 
@@ -85,16 +85,16 @@ public partial class EditForm : Form
                 if (DataSource63tableSRoAs.HasRow(0))
                 {
                     DataRowView row63 = DataSource63tableSRoAs.ReadRow(0);
-                    RoAsTable.ReadIdentity(row63);
-                    RoAsTable.ReadRoAs(row63);
-                    RoAsTable.ReadNaRoAs(row63);
+                    tableSRoAsLink63.ReadIdentity(row63);
+                    tableSRoAsLink63.ReadRoAs(row63);
+                    tableSRoAsLink63.ReadNaRoAs(row63);
                     v_jest_RoAs = true;
                 }
                 else
                 {
-                    RoAsTable.ResetIdentity();
-                    RoAsTable.RoAs.SY_RD_asortymentu_Z = "";
-                    RoAsTable.NaRoAs.Nazwa_1 = "";
+                    tableSRoAsLink63.ResetIdentity();
+                    tableSRoAsLink63.RoAs.SY_RD_asortymentu_Z = "";
+                    tableSRoAsLink63.NaRoAs.Nazwa_1 = "";
                     v_jest_RoAs = false;
                 }
             }
@@ -102,8 +102,8 @@ public partial class EditForm : Form
             // Construct source database view queries
             if (DataSource68tableSZakl != null)
             {
-                DataSource68tableSZakl.AddQuery( "SyZakMin", tableSZaklLink68.PrepareSyZak(ZakEntry.SY_zakladu_Z) );
-                DataSource68tableSZakl.AddQuery( "SyZakMax", tableSZaklLink68.PrepareSyZak(ZakEntry.SY_zakladu_Z) );
+                DataSource68tableSZakl.AddQuery( "SyZakMin", tableSZaklLink68.PrepareSyZak(ve_Zak.SY_zakladu_Z) );
+                DataSource68tableSZakl.AddQuery( "SyZakMax", tableSZaklLink68.PrepareSyZak(ve_Zak.SY_zakladu_Z) );
                 DataSource68tableSZakl.ReinitSource();
             }
 
@@ -134,10 +134,10 @@ public partial class EditForm : Form
             {
                 // A warehouse is looked up by both plant and warehouse symbols, so changing either
                 // one changes which row is found.
-                DataSource74tableSMag.AddQuery( "SyZakMin", tableSMagLink74.PrepareSyZak(ZakEntry.SY_zakladu_Z) );
-                DataSource74tableSMag.AddQuery( "SyZakMax", tableSMagLink74.PrepareSyZak(ZakEntry.SY_zakladu_Z) );
-                DataSource74tableSMag.AddQuery( "SyMagMin", tableSMagLink74.PrepareSyMag(MagEntry.SY_magazynu_Z) );
-                DataSource74tableSMag.AddQuery( "SyMagMax", tableSMagLink74.PrepareSyMag(MagEntry.SY_magazynu_Z) );
+                DataSource74tableSMag.AddQuery( "SyZakMin", tableSMagLink74.PrepareSyZak(ve_Zak.SY_zakladu_Z) );
+                DataSource74tableSMag.AddQuery( "SyZakMax", tableSMagLink74.PrepareSyZak(ve_Zak.SY_zakladu_Z) );
+                DataSource74tableSMag.AddQuery( "SyMagMin", tableSMagLink74.PrepareSyMag(ve_Mag.SY_magazynu_Z) );
+                DataSource74tableSMag.AddQuery( "SyMagMax", tableSMagLink74.PrepareSyMag(ve_Mag.SY_magazynu_Z) );
                 DataSource74tableSMag.ReinitSource();
             }
 
@@ -430,13 +430,13 @@ public partial class EditForm : Form
                     if (key != null)
                         {
                         // Make sure that any value in a control is stored in the table.
-                        if (executionControl.BindControls && Editve_SyDok_SY_dokumentu_Z.Enabled && !Editve_SyDok_SY_dokumentu_Z.ReadOnly && Editve_SyDok_SY_dokumentu_Z.IsUserModified) SyDokEntry.SY_dokumentu_Z = Editve_SyDok_SY_dokumentu_Z.Text;
+                        if (executionControl.BindControls && Editve_SyDok_SY_dokumentu_Z.Enabled && !Editve_SyDok_SY_dokumentu_Z.ReadOnly && Editve_SyDok_SY_dokumentu_Z.IsUserModified) ve_SyDok.SY_dokumentu_Z = Editve_SyDok_SY_dokumentu_Z.Text;
 
                         // The typed text was copied into the entry just above, so the lookup opens
                         // at the typed symbol. The chosen symbol then overwrites the entry.
-                        ProgDokumenty_zrodlowe_SL = ClassRepository.Repository.Provide<AllPrograms.IDokumenty_zrodlowe_SL>(this);
-                        ProgDokumenty_zrodlowe_SL.Run(SyDokEntry.SY_dokumentu_Z, true);
-                        SyDokEntry.SY_dokumentu_Z = ProgDokumenty_zrodlowe_SL.RET_Symbol.SY_dokumentu_Z;
+                        ProgDokumenty_zrodlowe_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IDokumenty_zrodlowe_SL>(this);
+                        ProgDokumenty_zrodlowe_SL.Run(ve_SyDok.SY_dokumentu_Z, true);
+                        ve_SyDok.SY_dokumentu_Z = ProgDokumenty_zrodlowe_SL.RET_Symbol.SY_dokumentu_Z;
                         // Keys queued while the lookup ran are processed here with sendKeyBack
                         // true, so any the form does not handle go back to the buffer.
                         ProcessKeys(true);
@@ -450,11 +450,11 @@ public partial class EditForm : Form
                     if (key != null)
                         {
                         // Make sure that any value in a control is stored in the table.
-                        if (executionControl.BindControls && Editve_RoAs_SY_RD_asortymentu_Z.Enabled && !Editve_RoAs_SY_RD_asortymentu_Z.ReadOnly && Editve_RoAs_SY_RD_asortymentu_Z.IsUserModified) RoAsEntry.SY_RD_asortymentu_Z = Editve_RoAs_SY_RD_asortymentu_Z.Text;
+                        if (executionControl.BindControls && Editve_RoAs_SY_RD_asortymentu_Z.Enabled && !Editve_RoAs_SY_RD_asortymentu_Z.ReadOnly && Editve_RoAs_SY_RD_asortymentu_Z.IsUserModified) ve_RoAs.SY_RD_asortymentu_Z = Editve_RoAs_SY_RD_asortymentu_Z.Text;
 
-                        ProgRodz_asortymentow_NEW_SL = ClassRepository.Repository.Provide<AllPrograms.IRodz_asortymentow_NEW_SL>(this);
-                        ProgRodz_asortymentow_NEW_SL.Run(RoAsEntry.SY_RD_asortymentu_Z, true);
-                        RoAsEntry.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
+                        ProgRodz_asortymentow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IRodz_asortymentow_NEW_SL>(this);
+                        ProgRodz_asortymentow_NEW_SL.Run(ve_RoAs.SY_RD_asortymentu_Z, true);
+                        ve_RoAs.SY_RD_asortymentu_Z = ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
                         ProcessKeys(true);
                         ProcessKeys(true);
 
@@ -466,11 +466,11 @@ public partial class EditForm : Form
                     if (key != null)
                         {
                         // Make sure that any value in a control is stored in the table.
-                        if (executionControl.BindControls && Editve_Zak_SY_zakladu_Z.Enabled && !Editve_Zak_SY_zakladu_Z.ReadOnly && Editve_Zak_SY_zakladu_Z.IsUserModified) ZakEntry.SY_zakladu_Z = (int) Editve_Zak_SY_zakladu_Z.Value;
+                        if (executionControl.BindControls && Editve_Zak_SY_zakladu_Z.Enabled && !Editve_Zak_SY_zakladu_Z.ReadOnly && Editve_Zak_SY_zakladu_Z.IsUserModified) ve_Zak.SY_zakladu_Z = (int) Editve_Zak_SY_zakladu_Z.Value;
 
-                        ProgZaklady_SL = ClassRepository.Repository.Provide<AllPrograms.IZaklady_SL>(this);
-                        ProgZaklady_SL.Run(ZakEntry.SY_zakladu_Z, true);
-                        ZakEntry.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
+                        ProgZaklady_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IZaklady_SL>(this);
+                        ProgZaklady_SL.Run(ve_Zak.SY_zakladu_Z, true);
+                        ve_Zak.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
                         ProcessKeys(true);
                         ProcessKeys(true);
 
@@ -482,14 +482,14 @@ public partial class EditForm : Form
                     if (key != null)
                         {
                         // Make sure that any value in a control is stored in the table.
-                        if (executionControl.BindControls && Editve_Mag_SY_magazynu_Z.Enabled && !Editve_Mag_SY_magazynu_Z.ReadOnly && Editve_Mag_SY_magazynu_Z.IsUserModified) MagEntry.SY_magazynu_Z = (int) Editve_Mag_SY_magazynu_Z.Value;
+                        if (executionControl.BindControls && Editve_Mag_SY_magazynu_Z.Enabled && !Editve_Mag_SY_magazynu_Z.ReadOnly && Editve_Mag_SY_magazynu_Z.IsUserModified) ve_Mag.SY_magazynu_Z = (int) Editve_Mag_SY_magazynu_Z.Value;
 
-                        ProgMagazyny_SL = ClassRepository.Repository.Provide<AllPrograms.IMagazyny_SL>(this);
+                        ProgMagazyny_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IMagazyny_SL>(this);
                         // The warehouse lookup takes and returns the plant as well, so picking a
                         // warehouse can also change the plant field.
-                        ProgMagazyny_SL.Run(ZakEntry.SY_zakladu_Z, MagEntry.SY_magazynu_Z, true);
-                        ZakEntry.SY_zakladu_Z = ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
-                        MagEntry.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
+                        ProgMagazyny_SL.Run(ve_Zak.SY_zakladu_Z, ve_Mag.SY_magazynu_Z, true);
+                        ve_Zak.SY_zakladu_Z = ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
+                        ve_Mag.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
                         ProcessKeys(true);
                         ProcessKeys(true);
 
@@ -503,7 +503,7 @@ public partial class EditForm : Form
                         // Make sure that any value in a control is stored in the table.
                         if (executionControl.BindControls && Editve_Konto1_Konto_synt_.Enabled && !Editve_Konto1_Konto_synt_.ReadOnly && Editve_Konto1_Konto_synt_.IsUserModified) ve_Konto1.Konto_synt_ = (int) Editve_Konto1_Konto_synt_.Value;
 
-                        ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
+                        ProgTpk_WYBOR_UNIVERS_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
                         // All three account fields open the same lookup with the full synthetic,
                         // subsidiary and analytic account. All three parts are overwritten with
                         // its result, whichever field had focus.
@@ -524,7 +524,7 @@ public partial class EditForm : Form
                         // Make sure that any value in a control is stored in the table.
                         if (executionControl.BindControls && Editve_Konto2_Konto_subs_.Enabled && !Editve_Konto2_Konto_subs_.ReadOnly && Editve_Konto2_Konto_subs_.IsUserModified) ve_Konto2.Konto_subs_ = (int) Editve_Konto2_Konto_subs_.Value;
 
-                        ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
+                        ProgTpk_WYBOR_UNIVERS_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
                         ProgTpk_WYBOR_UNIVERS_F5.Run(ve_Konto1.Konto_synt_, ve_Konto2.Konto_subs_, ve_Konto3.Konto_anal_, "A");
                         ve_Konto1.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
                         ve_Konto2.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
@@ -542,7 +542,7 @@ public partial class EditForm : Form
                         // Make sure that any value in a control is stored in the table.
                         if (executionControl.BindControls && Editve_Konto3_Konto_anal_.Enabled && !Editve_Konto3_Konto_anal_.ReadOnly && Editve_Konto3_Konto_anal_.IsUserModified) ve_Konto3.Konto_anal_ = (int) Editve_Konto3_Konto_anal_.Value;
 
-                        ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
+                        ProgTpk_WYBOR_UNIVERS_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.ITpk_WYBOR_UNIVERS_F5>(this);
                         ProgTpk_WYBOR_UNIVERS_F5.Run(ve_Konto1.Konto_synt_, ve_Konto2.Konto_subs_, ve_Konto3.Konto_anal_, "A");
                         ve_Konto1.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
                         ve_Konto2.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
@@ -564,7 +564,7 @@ public partial class EditForm : Form
                         // new one is provided.
                         if (ProgRejestry_F5 != null)
                             ProgRejestry_F5.Terminate();
-                        ProgRejestry_F5 = ClassRepository.Repository.Provide<AllPrograms.IRejestry_F5>(this);
+                        ProgRejestry_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.IRejestry_F5>(this);
                         ProgRejestry_F5.Run(ve_Rejestr.Rejestr);
                         ve_Rejestr.Rejestr = ProgRejestry_F5.PRET_Rejestr.Rejestr;
                         ProcessKeys(true);

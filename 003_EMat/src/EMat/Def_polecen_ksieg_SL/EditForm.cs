@@ -7,7 +7,7 @@ using KMPRuntime.Data;
 using LannoDex;
 
 namespace EMat.Def_polecen_ksieg_SL {
-	public partial class EditForm : Form {
+	public partial class Edycja : Form {
 		#region Actions
 		#region UpdateRecord Update_RodzAnalViewMagicTPKLink87
 		/// <summary>
@@ -25,8 +25,8 @@ namespace EMat.Def_polecen_ksieg_SL {
 			if (DataSource56tableSDok != null) {
 				// Min and Max get the same prepared value, so the range becomes an exact match on
 				// the entered document type.
-				DataSource56tableSDok.AddQuery("SyDokMin", tableSDokLink56.PrepareSyDok(SyDokEntry.SY_dokumentu_Z));
-				DataSource56tableSDok.AddQuery("SyDokMax", tableSDokLink56.PrepareSyDok(SyDokEntry.SY_dokumentu_Z));
+				DataSource56tableSDok.AddQuery("SyDokMin", tableSDokLink56.PrepareSyDok(ve_SyDok.SY_dokumentu_Z));
+				DataSource56tableSDok.AddQuery("SyDokMax", tableSDokLink56.PrepareSyDok(ve_SyDok.SY_dokumentu_Z));
 				DataSource56tableSDok.ReinitSource();
 			}
 			// If the data source is null, nothing below runs. The link fields and v_jest_SyDok
@@ -58,22 +58,22 @@ namespace EMat.Def_polecen_ksieg_SL {
 		#region LoadTableRow Load_63_2_tableSRoAs
 		private void LoadTableRow63tableSRoAs() {
 			if (DataSource63tableSRoAs != null) {
-				DataSource63tableSRoAs.AddQuery("RoAsMin", RoAsTable.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
-				DataSource63tableSRoAs.AddQuery("RoAsMax", RoAsTable.PrepareRoAs(RoAsEntry.SY_RD_asortymentu_Z));
+				DataSource63tableSRoAs.AddQuery("RoAsMin", tableSRoAsLink63.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
+				DataSource63tableSRoAs.AddQuery("RoAsMax", tableSRoAsLink63.PrepareRoAs(ve_RoAs.SY_RD_asortymentu_Z));
 				DataSource63tableSRoAs.ReinitSource();
 			}
 			if (DataSource63tableSRoAs != null) {
 				if (DataSource63tableSRoAs.HasRow(0)) {
 					DataRowView dR = DataSource63tableSRoAs.ReadRow(0);
-					RoAsTable.ReadIdentity(dR);
-					RoAsTable.ReadRoAs(dR);
-					RoAsTable.ReadNaRoAs(dR);
+					tableSRoAsLink63.ReadIdentity(dR);
+					tableSRoAsLink63.ReadRoAs(dR);
+					tableSRoAsLink63.ReadNaRoAs(dR);
 					v_jest_RoAs = true;
 				}
 				else {
-					RoAsTable.ResetIdentity();
-					RoAsTable.RoAs.SY_RD_asortymentu_Z = "";
-					RoAsTable.NaRoAs.Nazwa_1 = "";
+					tableSRoAsLink63.ResetIdentity();
+					tableSRoAsLink63.RoAs.SY_RD_asortymentu_Z = "";
+					tableSRoAsLink63.NaRoAs.Nazwa_1 = "";
 					v_jest_RoAs = false;
 				}
 			}
@@ -82,8 +82,8 @@ namespace EMat.Def_polecen_ksieg_SL {
 		#region LoadTableRow Load_68_3_tableSZakl
 		private void LoadTableRow68tableSZakl() {
 			if (DataSource68tableSZakl != null) {
-				DataSource68tableSZakl.AddQuery("SyZakMin", tableSZaklLink68.PrepareSyZak(ZakEntry.SY_zakladu_Z));
-				DataSource68tableSZakl.AddQuery("SyZakMax", tableSZaklLink68.PrepareSyZak(ZakEntry.SY_zakladu_Z));
+				DataSource68tableSZakl.AddQuery("SyZakMin", tableSZaklLink68.PrepareSyZak(ve_Zak.SY_zakladu_Z));
+				DataSource68tableSZakl.AddQuery("SyZakMax", tableSZaklLink68.PrepareSyZak(ve_Zak.SY_zakladu_Z));
 				DataSource68tableSZakl.ReinitSource();
 			}
 			if (DataSource68tableSZakl != null) {
@@ -113,10 +113,10 @@ namespace EMat.Def_polecen_ksieg_SL {
 		/// </summary>
 		private void LoadTableRow74tableSMag() {
 			if (DataSource74tableSMag != null) {
-				DataSource74tableSMag.AddQuery("SyZakMin", tableSMagLink74.PrepareSyZak(ZakEntry.SY_zakladu_Z));
-				DataSource74tableSMag.AddQuery("SyZakMax", tableSMagLink74.PrepareSyZak(ZakEntry.SY_zakladu_Z));
-				DataSource74tableSMag.AddQuery("SyMagMin", tableSMagLink74.PrepareSyMag(MagEntry.SY_magazynu_Z));
-				DataSource74tableSMag.AddQuery("SyMagMax", tableSMagLink74.PrepareSyMag(MagEntry.SY_magazynu_Z));
+				DataSource74tableSMag.AddQuery("SyZakMin", tableSMagLink74.PrepareSyZak(ve_Zak.SY_zakladu_Z));
+				DataSource74tableSMag.AddQuery("SyZakMax", tableSMagLink74.PrepareSyZak(ve_Zak.SY_zakladu_Z));
+				DataSource74tableSMag.AddQuery("SyMagMin", tableSMagLink74.PrepareSyMag(ve_Mag.SY_magazynu_Z));
+				DataSource74tableSMag.AddQuery("SyMagMax", tableSMagLink74.PrepareSyMag(ve_Mag.SY_magazynu_Z));
 				DataSource74tableSMag.ReinitSource();
 			}
 			if (DataSource74tableSMag != null) {
@@ -311,13 +311,13 @@ namespace EMat.Def_polecen_ksieg_SL {
 		/// </summary>
 		private void RegisterUpdateHandlers() { //Register UpdateHandlers for variables... 
 			#region Register action
-			bindHandler1 += new EventHandler(BindControls);
+			eventUpdate_P_Modyfikacja += new EventHandler(BindControls);
 			// Changes to the entered key values go to their own update handlers, not straight to
 			// BindControls.
-			SyDokEntry.eventUpdate_SY_dokumentu_Z += new EventHandler(Update_ve_SyDok);
-			RoAsEntry.eventUpdate_SY_RD_asortymentu_Z += new EventHandler(Update_ve_RoAs);
-			ZakEntry.eventUpdate_SY_zakladu_Z += new EventHandler(Update_ve_Zak);
-			MagEntry.eventUpdate_SY_magazynu_Z += new EventHandler(Update_ve_Mag);
+			ve_SyDok.eventUpdate_SY_dokumentu_Z += new EventHandler(Update_ve_SyDok);
+			ve_RoAs.eventUpdate_SY_RD_asortymentu_Z += new EventHandler(Update_ve_RoAs);
+			ve_Zak.eventUpdate_SY_zakladu_Z += new EventHandler(Update_ve_Zak);
+			ve_Mag.eventUpdate_SY_magazynu_Z += new EventHandler(Update_ve_Mag);
 			ve_Konto1.eventUpdate_Konto_synt_ += new EventHandler(Update_ve_Konto1);
 			ve_Konto2.eventUpdate_Konto_subs_ += new EventHandler(Update_ve_Konto2);
 			ve_Konto3.eventUpdate_Konto_anal_ += new EventHandler(Update_ve_Konto3);
@@ -332,8 +332,8 @@ namespace EMat.Def_polecen_ksieg_SL {
 			tableSDokLink56.Rozch.eventUpdate_Plus_minus_P += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			RoAsTable.RoAs.eventUpdate_SY_RD_asortymentu_Z += new EventHandler(BindControls);
-			RoAsTable.NaRoAs.eventUpdate_Nazwa_1 += new EventHandler(BindControls);
+			tableSRoAsLink63.RoAs.eventUpdate_SY_RD_asortymentu_Z += new EventHandler(BindControls);
+			tableSRoAsLink63.NaRoAs.eventUpdate_Nazwa_1 += new EventHandler(BindControls);
 			#endregion
 			#region Register action
 			tableSZaklLink68.SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
@@ -382,40 +382,40 @@ namespace EMat.Def_polecen_ksieg_SL {
 			v_Koniec.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			bindHandler2 += new EventHandler(BindControls);
+			eventUpdate_v_jest_SyDok += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			assortmentTypeChanged += new EventHandler(BindControls);
+			eventUpdate_v_jest_RoAs += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			ttl += new EventHandler(BindControls);
+			eventUpdate_v_jest_Zak += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			bindHandler5 += new EventHandler(BindControls);
+			eventUpdate_v_jest_Mag += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			bindHandler6 += new EventHandler(BindControls);
+			eventUpdate_v_jest_Tpk += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			bindHandler7 += new EventHandler(BindControls);
+			eventUpdate_v_jest_Slow += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			bindHandler8 += new EventHandler(BindControls);
+			eventUpdate_v_jest_Rej += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			bindHandler9 += new EventHandler(BindControls);
+			eventUpdate_v_1_Zak += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			bindHandler10 += new EventHandler(BindControls);
+			eventUpdate_v_1_Mag += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			bindHandler11 += new EventHandler(BindControls);
+			eventUpdate_v_Odp += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			bindHandler12 += new EventHandler(BindControls);
+			eventUpdate_v_kl_ok += new EventHandler(BindControls);
 			#endregion
 			#region Register action
-			bindHandler13 += new EventHandler(BindControls);
+			eventUpdate_v_bylo_ok += new EventHandler(BindControls);
 			#endregion
 			#region Register action
 			// These events belong to objects reached through the parent chain, which can outlive
@@ -434,11 +434,11 @@ namespace EMat.Def_polecen_ksieg_SL {
 		/// </summary>
 		private void UnregisterUpdateHandlers() { //Unregister UpdateHandlers for variables... 
 			#region Unregister action
-			bindHandler1 -= new EventHandler(BindControls);
-			SyDokEntry.eventUpdate_SY_dokumentu_Z -= new EventHandler(Update_ve_SyDok);
-			RoAsEntry.eventUpdate_SY_RD_asortymentu_Z -= new EventHandler(Update_ve_RoAs);
-			ZakEntry.eventUpdate_SY_zakladu_Z -= new EventHandler(Update_ve_Zak);
-			MagEntry.eventUpdate_SY_magazynu_Z -= new EventHandler(Update_ve_Mag);
+			eventUpdate_P_Modyfikacja -= new EventHandler(BindControls);
+			ve_SyDok.eventUpdate_SY_dokumentu_Z -= new EventHandler(Update_ve_SyDok);
+			ve_RoAs.eventUpdate_SY_RD_asortymentu_Z -= new EventHandler(Update_ve_RoAs);
+			ve_Zak.eventUpdate_SY_zakladu_Z -= new EventHandler(Update_ve_Zak);
+			ve_Mag.eventUpdate_SY_magazynu_Z -= new EventHandler(Update_ve_Mag);
 			ve_Konto1.eventUpdate_Konto_synt_ -= new EventHandler(Update_ve_Konto1);
 			ve_Konto2.eventUpdate_Konto_subs_ -= new EventHandler(Update_ve_Konto2);
 			ve_Konto3.eventUpdate_Konto_anal_ -= new EventHandler(Update_ve_Konto3);
@@ -451,8 +451,8 @@ namespace EMat.Def_polecen_ksieg_SL {
 			tableSDokLink56.Rozch.eventUpdate_Plus_minus_P -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			RoAsTable.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new EventHandler(BindControls);
-			RoAsTable.NaRoAs.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
+			tableSRoAsLink63.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new EventHandler(BindControls);
+			tableSRoAsLink63.NaRoAs.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
 			tableSZaklLink68.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
@@ -496,40 +496,40 @@ namespace EMat.Def_polecen_ksieg_SL {
 			v_Koniec.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			bindHandler2 -= new EventHandler(BindControls);
+			eventUpdate_v_jest_SyDok -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			assortmentTypeChanged -= new EventHandler(BindControls);
+			eventUpdate_v_jest_RoAs -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			ttl -= new EventHandler(BindControls);
+			eventUpdate_v_jest_Zak -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			bindHandler5 -= new EventHandler(BindControls);
+			eventUpdate_v_jest_Mag -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			bindHandler6 -= new EventHandler(BindControls);
+			eventUpdate_v_jest_Tpk -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			bindHandler7 -= new EventHandler(BindControls);
+			eventUpdate_v_jest_Slow -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			bindHandler8 -= new EventHandler(BindControls);
+			eventUpdate_v_jest_Rej -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			bindHandler9 -= new EventHandler(BindControls);
+			eventUpdate_v_1_Zak -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			bindHandler10 -= new EventHandler(BindControls);
+			eventUpdate_v_1_Mag -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			bindHandler11 -= new EventHandler(BindControls);
+			eventUpdate_v_Odp -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			bindHandler12 -= new EventHandler(BindControls);
+			eventUpdate_v_kl_ok -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
-			bindHandler13 -= new EventHandler(BindControls);
+			eventUpdate_v_bylo_ok -= new EventHandler(BindControls);
 			#endregion
 			#region Unregister action
 			// Removing these is needed for the same reason they are risky to keep: the parent

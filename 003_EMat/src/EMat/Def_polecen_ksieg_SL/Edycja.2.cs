@@ -36,7 +36,7 @@ namespace EMat.Def_polecen_ksieg_SL
 					{
 						if (direction == true)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Wybrany dokument nie występuje w słowniku ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Wybrany dokument nie występuje w słowniku ...");
@@ -62,7 +62,7 @@ namespace EMat.Def_polecen_ksieg_SL
 					{
 						if (direction == true)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Wybrany rodzaj asortymentu niewystępuje w słowniku ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Wybrany rodzaj asortymentu niewystępuje w słowniku ...");
@@ -88,7 +88,7 @@ namespace EMat.Def_polecen_ksieg_SL
 					{
 						if (direction == true)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Podany zakład nie występuje w wykazie zakadów ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Podany zakład nie występuje w wykazie zakadów ...");
@@ -106,7 +106,7 @@ namespace EMat.Def_polecen_ksieg_SL
 				// stays enabled.
 				if (keyboard)
 				{
-					Prog_1_Magazyn_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.I_1_Magazyn_PROC>(this);
+					Prog_1_Magazyn_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.I_1_Magazyn_PROC>(this);
 					// The plant id, the current v_1_Mag flag and the current warehouse id are
 					// passed in. The returned warehouse overwrites ve_Mag.SY_magazynu_Z.
 					Prog_1_Magazyn_PROC.Run(new int?(ve_Zak.SY_zakladu_Z), new bool?(v_1_Mag), new int?(ve_Mag.SY_magazynu_Z));
@@ -129,7 +129,7 @@ namespace EMat.Def_polecen_ksieg_SL
 					{
 						if (direction == true)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Podane magazyn nie występuje w wybranym zakładzie ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Podane magazyn nie występuje w wybranym zakładzie ...");
@@ -156,7 +156,7 @@ namespace EMat.Def_polecen_ksieg_SL
 					{
 						if (direction == true)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 							// The format strings pad the three parts of the account to 3, 4 and 7
 							// digits, separated by slashes, for the message.
 							ProgiKomunikatVerify_PROC.Run("Konto " + Language.Str(ve_Konto1.Konto_synt_, "#3P0Z0") + "/" + Language.Str(ve_Konto2.Konto_subs_, "#4P0Z0") + "/" + Language.Str(ve_Konto3.Konto_anal_, "#7P0Z0") + " nie występuje w planie kont TPK ...");
@@ -181,7 +181,7 @@ namespace EMat.Def_polecen_ksieg_SL
 						{
 							if (direction == true)
 							{
-								ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+								ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 								ProgiKomunikatVerify_PROC.Run("Analityka nie występuje w słowniku analityk ...");
 								ProcessKeys(true);
 								FormStack.Stack.MainHandlers.SetStatusMessage("Analityka nie występuje w słowniku analityk ...");
@@ -207,7 +207,7 @@ namespace EMat.Def_polecen_ksieg_SL
 					{
 						if (direction == true)
 						{
-							ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+							ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
 							ProgiKomunikatVerify_PROC.Run("Rejestr nie występuje w słowniku ...");
 							ProcessKeys(true);
 							FormStack.Stack.MainHandlers.SetStatusMessage("Rejestr nie występuje w słowniku ...");

@@ -53,7 +53,7 @@ namespace EMat.Def_polecen_ksieg_SL
 		public bool field_v_bylo_ok;
 		public bool isDirty_v_bylo_ok;
 		[ParentProgram(false, true)]
-		public AccountingOrderListForm parent;
+		public obsluga_wykazu parent;
 		//File declarations
         DataEngine DataSource22tableDefPk;
         DataEngine DataSource32tableDefPk;
@@ -1129,7 +1129,7 @@ namespace EMat.Def_polecen_ksieg_SL
 			RegisterFields();
 		}
 		
-		public static SearchForm Provide(AccountingOrderListForm parentControl)
+		public static SearchForm Provide(obsluga_wykazu parentControl)
 		{
 			return new SearchForm(parentControl);
 		}
@@ -1137,7 +1137,7 @@ namespace EMat.Def_polecen_ksieg_SL
 		/// <summary>
 		/// parent is set before RegisterFields, and before Run, which subscribes to parent.parent.
 		/// </summary>
-		public SearchForm(AccountingOrderListForm parentControl)
+		public SearchForm(obsluga_wykazu parentControl)
 		{
             InitializeComponent();
 			parent = parentControl;

@@ -64,7 +64,7 @@ namespace EMat.Def_polecen_ksieg_SL
         /// Reaches the task through Table, so Table must be set before any handler or
         /// InitializeData runs.
         /// </summary>
-        private AccountingOrderListForm parentTask
+        private obsluga_wykazu parentTask
         {
             get
             {

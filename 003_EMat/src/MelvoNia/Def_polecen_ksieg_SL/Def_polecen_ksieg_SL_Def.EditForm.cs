@@ -1,4 +1,4 @@
-namespace MelvoNia.Def_polecen_ksieg_SL
+namespace EMat.Def_polecen_ksieg_SL
 {
   using System;
   using System.Collections;
@@ -9,7 +9,7 @@ namespace MelvoNia.Def_polecen_ksieg_SL
   using KMPRuntime.Flow;
   using  LannoDex;
 
-  public partial class EditForm : Form
+  public partial class Edycja : Form
   {
 
     #region Window Events

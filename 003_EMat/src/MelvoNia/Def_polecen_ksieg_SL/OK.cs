@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System.Collections;
 
-namespace MelvoNia.Def_polecen_ksieg_SL
+namespace EMat.Def_polecen_ksieg_SL
 {
 /// <summary>
 /// Confirms an edit: flags the parent as accepted, then queues a close event so the parent form

@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using System.Collections;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Def_polecen_ksieg_SL
+namespace EMat.Def_polecen_ksieg_SL
 {
 /// <summary>
 /// Opens an account picker. Which one depends on whether either TPK view has SlowAnal set.
@@ -41,7 +41,7 @@ private void TaskInitialize()
 // form's three account levels.
 if (parent.viewMagicTPKLink80.SlowAnal == false && parent.viewMagicTPKLink87.SlowAnal == false)
 {
-ProgTpk_WYBOR_UNIVERS_F5 = ClassRepository.Repository.Provide<ITpk_WYBOR_UNIVERS_F5>(this);
+ProgTpk_WYBOR_UNIVERS_F5 = KMPRuntime.Flow.ClassRepository.Repository.Provide<ITpk_WYBOR_UNIVERS_F5>(this);
 ProgTpk_WYBOR_UNIVERS_F5.Run(parent.ve_Konto1.Konto_synt_,parent.ve_Konto2.Konto_subs_,parent.ve_Konto3.Konto_anal_,"A");
 parent.ve_Konto1.Konto_synt_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Synt.Konto_synt_;
 parent.ve_Konto2.Konto_subs_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Subs.Konto_subs_;
@@ -50,7 +50,7 @@ parent.ve_Konto3.Konto_anal_ = ProgTpk_WYBOR_UNIVERS_F5.RET_Anal.Konto_anal_;
 // This condition is the exact negation of the one above, so exactly one picker runs.
 if (parent.viewMagicTPKLink80.SlowAnal == true || parent.viewMagicTPKLink87.SlowAnal == true)
 {
-ProgSL_Analityk_F5_NEW = ClassRepository.Repository.Provide<ISL_Analityk_F5_NEW>(this);
+ProgSL_Analityk_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<ISL_Analityk_F5_NEW>(this);
 ProgSL_Analityk_F5_NEW.Run();
 }
 }

@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using System.Collections;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Def_polecen_ksieg_SL
+namespace EMat.Def_polecen_ksieg_SL
 {
 /// <summary>
 /// Walks every assortment-type row for the chosen plant, warehouse and optional type, and runs
@@ -59,7 +59,7 @@ return new Wybor_poz_(parentControl);
 private void TaskInitialize()
 {
 if (ProgiCentr != null) ProgiCentr.Terminate();
-ProgiCentr = ClassRepository.Repository.Provide<IiCentr>(this);
+ProgiCentr = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiCentr>(this);
 ProgiCentr.Run();
 }
 private void TaskFinalize()
@@ -68,7 +68,7 @@ private void TaskFinalize()
 // assortment types first.
 if (v_licz.Nr_kolejny == 0)
 {
-ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
 ProgiKomunikat_Plus_zabezp_.Run("Brak wskazanych rodzajów asort.w magazynie.&Najpierw zdefiniuj rodaje asortymentów w magazynie");
 }
 }

@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using System.Collections;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Def_polecen_ksieg_SL
+namespace EMat.Def_polecen_ksieg_SL
 {
 /// <summary>
 /// Saves one posting-rule row in the DefPk table for the current assortment row of Wybor_poz_. It
