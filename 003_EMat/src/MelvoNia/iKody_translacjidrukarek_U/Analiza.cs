@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Collections;
 using LannoDex;
-namespace MelvoNia.iKody_translacjidrukarek_U
+namespace EMat.iKody_translacjidrukarek_U
 {
 	/// <summary>
 	/// Parses a comma-separated list of hexadecimal codes, one code per row, and puts the character

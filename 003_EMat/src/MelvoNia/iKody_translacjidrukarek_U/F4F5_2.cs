@@ -2,7 +2,7 @@
 
 #pragma warning disable 612
 
-namespace MelvoNia.iKody_translacjidrukarek_U
+namespace EMat.iKody_translacjidrukarek_U
 {
     public partial class F4F5_2 : global::System.Windows.Forms.Form
     {

@@ -1,4 +1,4 @@
-namespace MelvoNia.iKody_translacjidrukarek_U {
+namespace EMat.iKody_translacjidrukarek_U {
 [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Compatibility", "CA1506", Justification="Specification mandated")]
 [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Re-Motion", "CA0001", Justification="Specification mandated")]
 public class FunctionKeyTask: System.Windows.Forms.Form {

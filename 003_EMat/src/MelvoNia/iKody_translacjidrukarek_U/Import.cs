@@ -12,7 +12,7 @@ using KMPRuntime.UI;
 
 using LannoDex;
 
-namespace MelvoNia.iKody_translacjidrukarek_U
+namespace EMat.iKody_translacjidrukarek_U
 {
 	public class Import : Form
 	{

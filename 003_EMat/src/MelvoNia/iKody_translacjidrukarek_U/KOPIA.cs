@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iKody_translacjidrukarek_U
+namespace EMat.iKody_translacjidrukarek_U
 {
 	/// <summary>
 	/// Dialog that copies one code-translation entry. Link1 is looked up by Code, the source

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 
 using LannoDex;
 
-namespace MelvoNia.iKody_translacjidrukarek_U
+namespace EMat.iKody_translacjidrukarek_U
 {
 	// Program Link;
 	//! @ingroup iKody_translacjidrukarek_U

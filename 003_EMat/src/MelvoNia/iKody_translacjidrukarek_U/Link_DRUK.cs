@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Collections;
 using LannoDex;
-namespace MelvoNia.iKody_translacjidrukarek_U
+namespace EMat.iKody_translacjidrukarek_U
 {
 	public class Link_DRUK
 	{

@@ -9,7 +9,7 @@ using KMPRuntime.Data;
 using KMPRuntime.UI;
 using Core = KMPRuntime.Lang;
 
-namespace MelvoNia.iKody_translacjidrukarek_U
+namespace EMat.iKody_translacjidrukarek_U
 {
     public partial class F4F5_2 : System.Windows.Forms.Form
     {

@@ -1,4 +1,4 @@
-namespace MelvoNia.iKody_translacjidrukarek_U {
+namespace EMat.iKody_translacjidrukarek_U {
 	using System;
 	using System.Collections;
 	using System.ComponentModel;

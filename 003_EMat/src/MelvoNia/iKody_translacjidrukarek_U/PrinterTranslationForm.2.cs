@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iKody_translacjidrukarek_U {
+namespace EMat.iKody_translacjidrukarek_U {
 public partial class PrinterTranslationForm
 {
     private void Editv_L_KODOW_START_Linia_wydruku_Enter(object sender, System.EventArgs e)

@@ -1,6 +1,6 @@
 #pragma warning disable 0108
 
-namespace MelvoNia.iKody_translacjidrukarek_U {
+namespace EMat.iKody_translacjidrukarek_U {
 public partial class PrinterTranslationForm
 {
     private System.ComponentModel.IContainer components;

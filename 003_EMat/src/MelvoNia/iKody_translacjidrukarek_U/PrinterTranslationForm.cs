@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iKody_translacjidrukarek_U {
+namespace EMat.iKody_translacjidrukarek_U {
 public partial class PrinterTranslationForm : Form
 {
     public ExecutionControl executionControl;

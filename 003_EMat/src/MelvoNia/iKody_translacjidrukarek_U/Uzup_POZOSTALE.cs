@@ -1,4 +1,4 @@
-namespace MelvoNia.iKody_translacjidrukarek_U
+namespace EMat.iKody_translacjidrukarek_U
 {
 	#pragma warning disable 219, 642
 	
