@@ -18,35 +18,35 @@ namespace EMat.Def_polecen_ksieg_SL
         private DataTak_Nie_P data_vs_Pierw_ = new DataTak_Nie_P();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual DataTak_Nie_P vs_Pierw_ { get { return data_vs_Pierw_; } }
-        private const string format_vk_Usun = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        private const string format_vk_Usun = "XXXXXXX";
         public string field_vk_Usun = Language.ZeroStr("", format_vk_Usun);
         public bool isDirty_vk_Usun;
         public event EventHandler eventUpdate_vk_Usun;
         public virtual string Formatvk_Usun { get { return format_vk_Usun; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string vk_Usun { get { return field_vk_Usun; } set { if (field_vk_Usun != Language.ZeroStr(value, format_vk_Usun)) { field_vk_Usun = Language.ZeroStr(value, format_vk_Usun); isDirty_vk_Usun = true; if (eventUpdate_vk_Usun != null) eventUpdate_vk_Usun(this, null); } } }
-        private const string format_vk_Dopisz = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        private const string format_vk_Dopisz = "XXXXXXX";
         public string field_vk_Dopisz = Language.ZeroStr("", format_vk_Dopisz);
         public bool isDirty_vk_Dopisz;
         public event EventHandler eventUpdate_vk_Dopisz;
         public virtual string Formatvk_Dopisz { get { return format_vk_Dopisz; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string vk_Dopisz { get { return field_vk_Dopisz; } set { if (field_vk_Dopisz != Language.ZeroStr(value, format_vk_Dopisz)) { field_vk_Dopisz = Language.ZeroStr(value, format_vk_Dopisz); isDirty_vk_Dopisz = true; if (eventUpdate_vk_Dopisz != null) eventUpdate_vk_Dopisz(this, null); } } }
-        private const string format_vk_Modyfikuj = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        private const string format_vk_Modyfikuj = "XXXXXXX";
         public string field_vk_Modyfikuj = Language.ZeroStr("", format_vk_Modyfikuj);
         public bool isDirty_vk_Modyfikuj;
         public event EventHandler eventUpdate_vk_Modyfikuj;
         public virtual string Formatvk_Modyfikuj { get { return format_vk_Modyfikuj; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string vk_Modyfikuj { get { return field_vk_Modyfikuj; } set { if (field_vk_Modyfikuj != Language.ZeroStr(value, format_vk_Modyfikuj)) { field_vk_Modyfikuj = Language.ZeroStr(value, format_vk_Modyfikuj); isDirty_vk_Modyfikuj = true; if (eventUpdate_vk_Modyfikuj != null) eventUpdate_vk_Modyfikuj(this, null); } } }
-        private const string format_vk_Drukuj = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        private const string format_vk_Drukuj = "XXXXXXX";
         public string field_vk_Drukuj = Language.ZeroStr("", format_vk_Drukuj);
         public bool isDirty_vk_Drukuj;
         public event EventHandler eventUpdate_vk_Drukuj;
         public virtual string Formatvk_Drukuj { get { return format_vk_Drukuj; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string vk_Drukuj { get { return field_vk_Drukuj; } set { if (field_vk_Drukuj != Language.ZeroStr(value, format_vk_Drukuj)) { field_vk_Drukuj = Language.ZeroStr(value, format_vk_Drukuj); isDirty_vk_Drukuj = true; if (eventUpdate_vk_Drukuj != null) eventUpdate_vk_Drukuj(this, null); } } }
-        private const string format_vk_Szukaj = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        private const string format_vk_Szukaj = "XXXXXXX";
         public string field_vk_Szukaj = Language.ZeroStr("", format_vk_Szukaj);
         public bool isDirty_vk_Szukaj;
         public event EventHandler eventUpdate_vk_Szukaj;
