@@ -1,7 +1,7 @@
 namespace EMat.iKody_translacjidrukarek_U {
 [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Compatibility", "CA1506", Justification="Specification mandated")]
 [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Re-Motion", "CA0001", Justification="Specification mandated")]
-public class FunctionKeyTask: System.Windows.Forms.Form {
+public class F4F5_1: System.Windows.Forms.Form {
 
   public KMPRuntime.Flow.ExecutionControl executionControl;
   public KMPRuntime.Lang.FieldStack reflect;
@@ -34,7 +34,7 @@ public class FunctionKeyTask: System.Windows.Forms.Form {
   public bool isDirty_v_Na_Chr;
   private const string format_v_Na_Chr = "X";
   [global::KMPRuntime.Attribute.ParentProgram(false, true)]
-  public PrinterTranslationForm2 parent;
+  public Obsluga_T parent;
   private KMPRuntime.Database.DataEngine DataSource9tableDef_druktransl_AK;
   public LannoDex.TableDef_druktransl_AK tableDef_druktransl_AKLink9 = new LannoDex.TableDef_druktransl_AK();
   public Uzup_POZOSTALE TaskUzup_POZOSTALE;
@@ -65,7 +65,7 @@ public class FunctionKeyTask: System.Windows.Forms.Form {
   public string field_v_Co_Chr = KMPRuntime.Lang.Language.ZeroStr("", format_v_Co_Chr);
   public string field_v_Na_Hex = KMPRuntime.Lang.Language.ZeroStr("", format_v_Na_Hex);
   public string field_v_Na_Chr = KMPRuntime.Lang.Language.ZeroStr("", format_v_Na_Chr);
-  public FunctionKeyTask() {
+  public F4F5_1() {
     InitializeComponent();
     RegisterFields();
   }
@@ -74,7 +74,7 @@ public class FunctionKeyTask: System.Windows.Forms.Form {
   /// parent must be set before Run, since the lookup and TaskInitialize read parent and
   /// parent.parent. The parameterless constructor leaves it null.
   /// </summary>
-  public FunctionKeyTask(PrinterTranslationForm2 parentControl) {
+  public F4F5_1(Obsluga_T parentControl) {
     InitializeComponent();
     parent = parentControl;
     RegisterFields();
@@ -503,9 +503,9 @@ public class FunctionKeyTask: System.Windows.Forms.Form {
     return Result;
   }
 
-  public static FunctionKeyTask Provide(PrinterTranslationForm2 parentControl) {
+  public static F4F5_1 Provide(Obsluga_T parentControl) {
     // Create a local new instance of the class
-    FunctionKeyTask TaskLocal = new FunctionKeyTask(parentControl);
+    F4F5_1 TaskLocal = new F4F5_1(parentControl);
     return TaskLocal;
   }
 

@@ -21,20 +21,20 @@ namespace EMat.iKody_translacjidrukarek_U
 	
 	using LannoDex;
 
-	public class PrinterTranslationForm2: Form
+	public class Obsluga_T: Form
 	{
 		#region statics
 		private const string format_P_Tryb_Przegladu = "U";
 		private const string format_v_Sa_rek_DEF = "X";
 		#endregion
 		#region singleton
-		private static PrinterTranslationForm2 singleton;
+		private static Obsluga_T singleton;
 		#endregion
 		#region parents
 		[ParentProgram(false, true)] public Obsluga_glowna parent;
 		#endregion
 		#region programs
-		public FunctionKeyTask TaskF4F5_1;
+		public F4F5_1 TaskF4F5_1;
 		public IKeyPressProgram ProgiNacisnij_klawisz;
 		#endregion
 		#region databaseSources
@@ -196,7 +196,7 @@ namespace EMat.iKody_translacjidrukarek_U
 			#endregion
 			return result;
 		}
-		public static PrinterTranslationForm2 Provide(Obsluga_glowna parentControl)
+		public static Obsluga_T Provide(Obsluga_glowna parentControl)
 		{
 			// A new instance is built when none exists, when Runtime.CheckParent returns true, or
 			// when the old one is hidden. A visible old instance is closed first. Otherwise the
@@ -204,7 +204,7 @@ namespace EMat.iKody_translacjidrukarek_U
 			if (singleton==null || Runtime.CheckParent(singleton, singleton.parent, parentControl) || !singleton.Visible)
 			{
 				if (singleton!=null && singleton.Visible) singleton.Close();
-				singleton = new PrinterTranslationForm2(parentControl);
+				singleton = new Obsluga_T(parentControl);
 			}
 			else
 			{
@@ -249,7 +249,7 @@ namespace EMat.iKody_translacjidrukarek_U
 			RegisterFields();
 		}
 		#region constructor
-		public PrinterTranslationForm2()
+		public Obsluga_T()
 		{
 			InitializeComponent();
 			RegisterFields();
@@ -258,7 +258,7 @@ namespace EMat.iKody_translacjidrukarek_U
 			TableObsluga_T.parentTask = this;
 			#endregion
 		}
-		public PrinterTranslationForm2(Obsluga_glowna parentControl)
+		public Obsluga_T(Obsluga_glowna parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -279,7 +279,7 @@ namespace EMat.iKody_translacjidrukarek_U
 				if (TaskF4F5_1!=null) TaskF4F5_1.Terminate();
  				// Any running function-key task is terminated before a new one is provided; the F4
  				// and F5 handlers do the same.
- 				TaskF4F5_1 = FunctionKeyTask.Provide(this);
+ 				TaskF4F5_1 = F4F5_1.Provide(this);
 				TaskF4F5_1.Run("C");
  				ProcessKeys(true);
 			}
@@ -325,7 +325,7 @@ namespace EMat.iKody_translacjidrukarek_U
 		public virtual void EventCustomKeyF5()
 		{
 			if (TaskF4F5_1!=null) TaskF4F5_1.Terminate();
- 			TaskF4F5_1 = FunctionKeyTask.Provide(this);
+ 			TaskF4F5_1 = F4F5_1.Provide(this);
 			TaskF4F5_1.Run("M");
 			ProcessKeys(true);
 			ProcessKeys(true);
@@ -333,7 +333,7 @@ namespace EMat.iKody_translacjidrukarek_U
 		public virtual void EventCustomKeyF4()
 		{
 			if (TaskF4F5_1!=null) TaskF4F5_1.Terminate();
- 			TaskF4F5_1 = FunctionKeyTask.Provide(this);
+ 			TaskF4F5_1 = F4F5_1.Provide(this);
 			TaskF4F5_1.Run("C");
 			ProcessKeys(true);
 			ProcessKeys(true);
@@ -857,7 +857,7 @@ namespace EMat.iKody_translacjidrukarek_U
 			recordInitControl.Size = new Size(10, 20);
 			recordInitControl.TabIndex = 0;
 			// 
-			// PrinterTranslationForm2
+			// Obsluga_T
 			// 
 			AutoScroll = true;
 			BackColor = SystemColors.ButtonFace;
