@@ -1,0 +1,143 @@
+// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableMakro.
+namespace EMat.iBrows_1_89_OK {
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+using LannoDex;
+
+    /// <summary>
+    /// Browse Makro: the rows of the table Makro in the order of its first key, one line each, in a grid
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// </summary>
+    public class Browse_Makro : Form {
+
+        public ExecutionControl executionControl;
+
+        [ParentProgram(false, true)]
+        public iBrows_1_89_OK parent;
+
+        public TableMakro tableMakro = new TableMakro();
+        public DataEngine DataSourcetableMakro;
+
+        public DataGridView TableBrowse;
+
+        public Browse_Makro() : this(null) {
+        }
+
+        public Browse_Makro(iBrows_1_89_OK parentControl) {
+            parent = parentControl;
+            Text = "Browse Makro";
+            ClientSize = new Size(760, 400);
+            StartPosition = FormStartPosition.CenterParent;
+            KeyPreview = true;
+            TableBrowse = new DataGridView {
+                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
+            };
+            TableBrowse.Columns.Add("Operator", "Operator");
+            TableBrowse.Columns.Add("Nr_kol", "Nr_kol");
+            TableBrowse.Columns.Add("AkcjaZnak", "AkcjaZnak");
+            Controls.Add(TableBrowse);
+            Shown += delegate { ProcessKeys(true); };
+        }
+
+        public static Browse_Makro Provide(iBrows_1_89_OK parentControl) { return new Browse_Makro(parentControl); }
+
+        void InitDatabase() {
+            tableMakro.SetFields("Operator,Nr_kol,AkcjaZnak");
+            tableMakro.CreateTable();
+            tableMakro.SetWhereFilter("");
+            tableMakro.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableMakro.GetKey(1, true));
+            DataSourcetableMakro = tableMakro.GetSource();
+            if (DataSourcetableMakro != null)
+                DataSourcetableMakro.InitSource();
+        }
+
+        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
+        void ViewRefresh() {
+            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
+            TableBrowse.Rows.Clear();
+            if (DataSourcetableMakro == null)
+                return;
+            DataSourcetableMakro.ReinitSource();
+            for (int row = 0; DataInitialize(row); row++) {
+                TableBrowse.Rows.Add(
+                    tableMakro.Operator.Operator,
+                    tableMakro.Nr_kol.Nr_kolejny_String,
+                    tableMakro.AkcjaZnak);
+            }
+            if (TableBrowse.Rows.Count > 0)
+                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        }
+
+        /// <summary>Loads row RowNumber into tableMakro; false when there is none.</summary>
+        bool DataInitialize(int RowNumber) {
+            if (DataSourcetableMakro == null || RowNumber < 0 || !DataSourcetableMakro.HasRow(RowNumber))
+                return false;
+            DataRowView row = DataSourcetableMakro.ReadRow(RowNumber);
+            tableMakro.ReadIdentity(row);
+            tableMakro.ReadOperator(row);
+            tableMakro.ReadNr_kol(row);
+            tableMakro.ReadAkcjaZnak(row);
+            executionControl.CurrentDataRow = RowNumber;
+            return true;
+        }
+
+        void InitializeForm() {
+            InitDatabase();
+            ViewRefresh();
+        }
+
+        public virtual void Run() {
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
+            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            executionControl.ShowDialog(this);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(true)) return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            if (executionControl == null || !Visible) return false;
+            bool handled = false;
+            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
+                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
+                    CloseForm();
+                    return true;
+                } else continue;
+                handled = true;
+                if (IsDisposed || !Visible) return true;
+            }
+            return handled;
+        }
+
+        public virtual void Terminate() {
+            if (executionControl == null || executionControl.IsTerminating) return;
+            executionControl.IsTerminating = true;
+            executionControl.IsActive = false;
+        }
+
+        protected override void OnClosed(EventArgs e) {
+            if (executionControl != null) executionControl.IsOnClosed = true;
+            Terminate();
+            base.OnClosed(e);
+        }
+
+        public virtual void CloseForm() {
+            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        }
+    }
+}

@@ -1,0 +1,146 @@
+// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Numery_dowodow.
+namespace EMat.iBrows_1_89_OK {
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+using LannoDex;
+
+    /// <summary>
+    /// Browse ROB_Numery_dowodow: the rows of the table ROB_Numery_dowodow in the order of its first key, one line each, in a grid
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// </summary>
+    public class Browse_ROB_Numery_dowodow : Form {
+
+        public ExecutionControl executionControl;
+
+        [ParentProgram(false, true)]
+        public iBrows_1_89_OK parent;
+
+        public TableROB_Numery_dowodow tableROB_Numery_dowodow = new TableROB_Numery_dowodow();
+        public DataEngine DataSourcetableROB_Numery_dowodow;
+
+        public DataGridView TableBrowse;
+
+        public Browse_ROB_Numery_dowodow() : this(null) {
+        }
+
+        public Browse_ROB_Numery_dowodow(iBrows_1_89_OK parentControl) {
+            parent = parentControl;
+            Text = "Browse ROB_Numery_dowodow";
+            ClientSize = new Size(760, 400);
+            StartPosition = FormStartPosition.CenterParent;
+            KeyPreview = true;
+            TableBrowse = new DataGridView {
+                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
+            };
+            TableBrowse.Columns.Add("Miesiac", "Miesiac");
+            TableBrowse.Columns.Add("Nr_dowodu", "Nr_dowodu");
+            TableBrowse.Columns.Add("Data_wystawienia", "Data_wystawienia");
+            TableBrowse.Columns.Add("Czy_ksiegowac_", "Czy_ksiegowac_");
+            Controls.Add(TableBrowse);
+            Shown += delegate { ProcessKeys(true); };
+        }
+
+        public static Browse_ROB_Numery_dowodow Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Numery_dowodow(parentControl); }
+
+        void InitDatabase() {
+            tableROB_Numery_dowodow.SetFields("Miesiac,Nr_dowodu,Data_wystawienia,Czy_ksiegowac_");
+            tableROB_Numery_dowodow.CreateTable();
+            tableROB_Numery_dowodow.SetWhereFilter("");
+            tableROB_Numery_dowodow.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Numery_dowodow.GetKey(1, true));
+            DataSourcetableROB_Numery_dowodow = tableROB_Numery_dowodow.GetSource();
+            if (DataSourcetableROB_Numery_dowodow != null)
+                DataSourcetableROB_Numery_dowodow.InitSource();
+        }
+
+        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
+        void ViewRefresh() {
+            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
+            TableBrowse.Rows.Clear();
+            if (DataSourcetableROB_Numery_dowodow == null)
+                return;
+            DataSourcetableROB_Numery_dowodow.ReinitSource();
+            for (int row = 0; DataInitialize(row); row++) {
+                TableBrowse.Rows.Add(
+                    tableROB_Numery_dowodow.Miesiac.Miesiac_String,
+                    tableROB_Numery_dowodow.Nr_dowodu.Dowod,
+                    tableROB_Numery_dowodow.Data_wystawienia.Data_String,
+                    tableROB_Numery_dowodow.Czy_ksiegowac__String);
+            }
+            if (TableBrowse.Rows.Count > 0)
+                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        }
+
+        /// <summary>Loads row RowNumber into tableROB_Numery_dowodow; false when there is none.</summary>
+        bool DataInitialize(int RowNumber) {
+            if (DataSourcetableROB_Numery_dowodow == null || RowNumber < 0 || !DataSourcetableROB_Numery_dowodow.HasRow(RowNumber))
+                return false;
+            DataRowView row = DataSourcetableROB_Numery_dowodow.ReadRow(RowNumber);
+            tableROB_Numery_dowodow.ReadIdentity(row);
+            tableROB_Numery_dowodow.ReadMiesiac(row);
+            tableROB_Numery_dowodow.ReadNr_dowodu(row);
+            tableROB_Numery_dowodow.ReadData_wystawienia(row);
+            tableROB_Numery_dowodow.ReadCzy_ksiegowac_(row);
+            executionControl.CurrentDataRow = RowNumber;
+            return true;
+        }
+
+        void InitializeForm() {
+            InitDatabase();
+            ViewRefresh();
+        }
+
+        public virtual void Run() {
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
+            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            executionControl.ShowDialog(this);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(true)) return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            if (executionControl == null || !Visible) return false;
+            bool handled = false;
+            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
+                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
+                    CloseForm();
+                    return true;
+                } else continue;
+                handled = true;
+                if (IsDisposed || !Visible) return true;
+            }
+            return handled;
+        }
+
+        public virtual void Terminate() {
+            if (executionControl == null || executionControl.IsTerminating) return;
+            executionControl.IsTerminating = true;
+            executionControl.IsActive = false;
+        }
+
+        protected override void OnClosed(EventArgs e) {
+            if (executionControl != null) executionControl.IsOnClosed = true;
+            Terminate();
+            base.OnClosed(e);
+        }
+
+        public virtual void CloseForm() {
+            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        }
+    }
+}

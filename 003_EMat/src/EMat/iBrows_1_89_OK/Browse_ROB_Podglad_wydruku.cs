@@ -1,0 +1,143 @@
+// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Podglad_wydruku.
+namespace EMat.iBrows_1_89_OK {
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+using LannoDex;
+
+    /// <summary>
+    /// Browse ROB_Podglad_wydruku: the rows of the table ROB_Podglad_wydruku in the order of its first key, one line each, in a grid
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// </summary>
+    public class Browse_ROB_Podglad_wydruku : Form {
+
+        public ExecutionControl executionControl;
+
+        [ParentProgram(false, true)]
+        public iBrows_1_89_OK parent;
+
+        public TableROB_Podglad_wydruku tableROB_Podglad_wydruku = new TableROB_Podglad_wydruku();
+        public DataEngine DataSourcetableROB_Podglad_wydruku;
+
+        public DataGridView TableBrowse;
+
+        public Browse_ROB_Podglad_wydruku() : this(null) {
+        }
+
+        public Browse_ROB_Podglad_wydruku(iBrows_1_89_OK parentControl) {
+            parent = parentControl;
+            Text = "Browse ROB_Podglad_wydruku";
+            ClientSize = new Size(760, 400);
+            StartPosition = FormStartPosition.CenterParent;
+            KeyPreview = true;
+            TableBrowse = new DataGridView {
+                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
+            };
+            TableBrowse.Columns.Add("NR_Lini", "NR_Lini");
+            TableBrowse.Columns.Add("Linia", "Linia");
+            TableBrowse.Columns.Add("Kolor", "Kolor");
+            Controls.Add(TableBrowse);
+            Shown += delegate { ProcessKeys(true); };
+        }
+
+        public static Browse_ROB_Podglad_wydruku Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Podglad_wydruku(parentControl); }
+
+        void InitDatabase() {
+            tableROB_Podglad_wydruku.SetFields("NR_Lini,Linia,Kolor");
+            tableROB_Podglad_wydruku.CreateTable();
+            tableROB_Podglad_wydruku.SetWhereFilter("");
+            tableROB_Podglad_wydruku.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Podglad_wydruku.GetKey(1, true));
+            DataSourcetableROB_Podglad_wydruku = tableROB_Podglad_wydruku.GetSource();
+            if (DataSourcetableROB_Podglad_wydruku != null)
+                DataSourcetableROB_Podglad_wydruku.InitSource();
+        }
+
+        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
+        void ViewRefresh() {
+            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
+            TableBrowse.Rows.Clear();
+            if (DataSourcetableROB_Podglad_wydruku == null)
+                return;
+            DataSourcetableROB_Podglad_wydruku.ReinitSource();
+            for (int row = 0; DataInitialize(row); row++) {
+                TableBrowse.Rows.Add(
+                    tableROB_Podglad_wydruku.NR_Lini_String,
+                    tableROB_Podglad_wydruku.Linia.Linia_wydruku,
+                    tableROB_Podglad_wydruku.Kolor.Linia_wydruku);
+            }
+            if (TableBrowse.Rows.Count > 0)
+                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        }
+
+        /// <summary>Loads row RowNumber into tableROB_Podglad_wydruku; false when there is none.</summary>
+        bool DataInitialize(int RowNumber) {
+            if (DataSourcetableROB_Podglad_wydruku == null || RowNumber < 0 || !DataSourcetableROB_Podglad_wydruku.HasRow(RowNumber))
+                return false;
+            DataRowView row = DataSourcetableROB_Podglad_wydruku.ReadRow(RowNumber);
+            tableROB_Podglad_wydruku.ReadIdentity(row);
+            tableROB_Podglad_wydruku.ReadNR_Lini(row);
+            tableROB_Podglad_wydruku.ReadLinia(row);
+            tableROB_Podglad_wydruku.ReadKolor(row);
+            executionControl.CurrentDataRow = RowNumber;
+            return true;
+        }
+
+        void InitializeForm() {
+            InitDatabase();
+            ViewRefresh();
+        }
+
+        public virtual void Run() {
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
+            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            executionControl.ShowDialog(this);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(true)) return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            if (executionControl == null || !Visible) return false;
+            bool handled = false;
+            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
+                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
+                    CloseForm();
+                    return true;
+                } else continue;
+                handled = true;
+                if (IsDisposed || !Visible) return true;
+            }
+            return handled;
+        }
+
+        public virtual void Terminate() {
+            if (executionControl == null || executionControl.IsTerminating) return;
+            executionControl.IsTerminating = true;
+            executionControl.IsActive = false;
+        }
+
+        protected override void OnClosed(EventArgs e) {
+            if (executionControl != null) executionControl.IsOnClosed = true;
+            Terminate();
+            base.OnClosed(e);
+        }
+
+        public virtual void CloseForm() {
+            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        }
+    }
+}

@@ -1,0 +1,137 @@
+// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableTabela_VAT.
+namespace EMat.iBrows_1_89_OK {
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+using LannoDex;
+
+    /// <summary>
+    /// Browse Tabela_VAT: the rows of the table Tabela_VAT in the order of its first key, one line each, in a grid
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// </summary>
+    public class Browse_Tabela_VAT : Form {
+
+        public ExecutionControl executionControl;
+
+        [ParentProgram(false, true)]
+        public iBrows_1_89_OK parent;
+
+        public TableTabela_VAT tableTabela_VAT = new TableTabela_VAT();
+        public DataEngine DataSourcetableTabela_VAT;
+
+        public DataGridView TableBrowse;
+
+        public Browse_Tabela_VAT() : this(null) {
+        }
+
+        public Browse_Tabela_VAT(iBrows_1_89_OK parentControl) {
+            parent = parentControl;
+            Text = "Browse Tabela_VAT";
+            ClientSize = new Size(760, 400);
+            StartPosition = FormStartPosition.CenterParent;
+            KeyPreview = true;
+            TableBrowse = new DataGridView {
+                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
+            };
+            TableBrowse.Columns.Add("Wartosc_VAT", "Wartosc_VAT");
+            Controls.Add(TableBrowse);
+            Shown += delegate { ProcessKeys(true); };
+        }
+
+        public static Browse_Tabela_VAT Provide(iBrows_1_89_OK parentControl) { return new Browse_Tabela_VAT(parentControl); }
+
+        void InitDatabase() {
+            tableTabela_VAT.SetFields("Wartosc_VAT");
+            tableTabela_VAT.CreateTable();
+            tableTabela_VAT.SetWhereFilter("");
+            tableTabela_VAT.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableTabela_VAT.GetKey(1, true));
+            DataSourcetableTabela_VAT = tableTabela_VAT.GetSource();
+            if (DataSourcetableTabela_VAT != null)
+                DataSourcetableTabela_VAT.InitSource();
+        }
+
+        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
+        void ViewRefresh() {
+            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
+            TableBrowse.Rows.Clear();
+            if (DataSourcetableTabela_VAT == null)
+                return;
+            DataSourcetableTabela_VAT.ReinitSource();
+            for (int row = 0; DataInitialize(row); row++) {
+                TableBrowse.Rows.Add(
+                    tableTabela_VAT.Wartosc_VAT_String);
+            }
+            if (TableBrowse.Rows.Count > 0)
+                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        }
+
+        /// <summary>Loads row RowNumber into tableTabela_VAT; false when there is none.</summary>
+        bool DataInitialize(int RowNumber) {
+            if (DataSourcetableTabela_VAT == null || RowNumber < 0 || !DataSourcetableTabela_VAT.HasRow(RowNumber))
+                return false;
+            DataRowView row = DataSourcetableTabela_VAT.ReadRow(RowNumber);
+            tableTabela_VAT.ReadIdentity(row);
+            tableTabela_VAT.ReadWartosc_VAT(row);
+            executionControl.CurrentDataRow = RowNumber;
+            return true;
+        }
+
+        void InitializeForm() {
+            InitDatabase();
+            ViewRefresh();
+        }
+
+        public virtual void Run() {
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
+            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            executionControl.ShowDialog(this);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(true)) return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            if (executionControl == null || !Visible) return false;
+            bool handled = false;
+            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
+                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
+                    CloseForm();
+                    return true;
+                } else continue;
+                handled = true;
+                if (IsDisposed || !Visible) return true;
+            }
+            return handled;
+        }
+
+        public virtual void Terminate() {
+            if (executionControl == null || executionControl.IsTerminating) return;
+            executionControl.IsTerminating = true;
+            executionControl.IsActive = false;
+        }
+
+        protected override void OnClosed(EventArgs e) {
+            if (executionControl != null) executionControl.IsOnClosed = true;
+            Terminate();
+            base.OnClosed(e);
+        }
+
+        public virtual void CloseForm() {
+            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        }
+    }
+}

@@ -1,0 +1,146 @@
+// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_KorektaLogTable.cs).
+namespace EMat.iBrows_90_174 {
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+using LannoDex;
+
+    /// <summary>
+    /// Browse KorektaLog: the rows of the table KorektaLog in the order of its first key, one line each, in a grid
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// </summary>
+    public class Browse_KorektaLog : Form {
+
+        public ExecutionControl executionControl;
+
+        [ParentProgram(false, true)]
+        public iBrows_90_174 parent;
+
+        public TableKorektaLog tableKorektaLog = new TableKorektaLog();
+        public DataEngine DataSourcetableKorektaLog;
+
+        public DataGridView TableBrowse;
+
+        public Browse_KorektaLog() : this(null) {
+        }
+
+        public Browse_KorektaLog(iBrows_90_174 parentControl) {
+            parent = parentControl;
+            Text = "Browse KorektaLog";
+            ClientSize = new Size(760, 400);
+            StartPosition = FormStartPosition.CenterParent;
+            KeyPreview = true;
+            TableBrowse = new DataGridView {
+                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
+            };
+            TableBrowse.Columns.Add("Program", "Program");
+            TableBrowse.Columns.Add("Menu", "Menu");
+            TableBrowse.Columns.Add("NazwaLog", "NazwaLog");
+            TableBrowse.Columns.Add("Sciezka", "Sciezka");
+            Controls.Add(TableBrowse);
+            Shown += delegate { ProcessKeys(true); };
+        }
+
+        public static Browse_KorektaLog Provide(iBrows_90_174 parentControl) { return new Browse_KorektaLog(parentControl); }
+
+        void InitDatabase() {
+            tableKorektaLog.SetFields("Program,Menu,NazwaLog,Sciezka");
+            tableKorektaLog.CreateTable();
+            tableKorektaLog.SetWhereFilter("");
+            tableKorektaLog.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKorektaLog.GetKey(1, true));
+            DataSourcetableKorektaLog = tableKorektaLog.GetSource();
+            if (DataSourcetableKorektaLog != null)
+                DataSourcetableKorektaLog.InitSource();
+        }
+
+        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
+        void ViewRefresh() {
+            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
+            TableBrowse.Rows.Clear();
+            if (DataSourcetableKorektaLog == null)
+                return;
+            DataSourcetableKorektaLog.ReinitSource();
+            for (int row = 0; DataInitialize(row); row++) {
+                TableBrowse.Rows.Add(
+                    tableKorektaLog.Program,
+                    tableKorektaLog.Menu,
+                    tableKorektaLog.NazwaLog,
+                    tableKorektaLog.Sciezka.Pelny_plik);
+            }
+            if (TableBrowse.Rows.Count > 0)
+                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        }
+
+        /// <summary>Loads row RowNumber into tableKorektaLog; false when there is none.</summary>
+        bool DataInitialize(int RowNumber) {
+            if (DataSourcetableKorektaLog == null || RowNumber < 0 || !DataSourcetableKorektaLog.HasRow(RowNumber))
+                return false;
+            DataRowView row = DataSourcetableKorektaLog.ReadRow(RowNumber);
+            tableKorektaLog.ReadIdentity(row);
+            tableKorektaLog.ReadProgram(row);
+            tableKorektaLog.ReadMenu(row);
+            tableKorektaLog.ReadNazwaLog(row);
+            tableKorektaLog.ReadSciezka(row);
+            executionControl.CurrentDataRow = RowNumber;
+            return true;
+        }
+
+        void InitializeForm() {
+            InitDatabase();
+            ViewRefresh();
+        }
+
+        public virtual void Run() {
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
+            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            executionControl.ShowDialog(this);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(true)) return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            if (executionControl == null || !Visible) return false;
+            bool handled = false;
+            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
+                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
+                    CloseForm();
+                    return true;
+                } else continue;
+                handled = true;
+                if (IsDisposed || !Visible) return true;
+            }
+            return handled;
+        }
+
+        public virtual void Terminate() {
+            if (executionControl == null || executionControl.IsTerminating) return;
+            executionControl.IsTerminating = true;
+            executionControl.IsActive = false;
+        }
+
+        protected override void OnClosed(EventArgs e) {
+            if (executionControl != null) executionControl.IsOnClosed = true;
+            Terminate();
+            base.OnClosed(e);
+        }
+
+        public virtual void CloseForm() {
+            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        }
+    }
+}

@@ -1,0 +1,146 @@
+// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_NaprSciezek.
+namespace EMat.iBrows_90_174 {
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+using LannoDex;
+
+    /// <summary>
+    /// Browse ROB_NaprSciezek: the rows of the table ROB_NaprSciezek in the order of its first key, one line each, in a grid
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// </summary>
+    public class Browse_ROB_NaprSciezek : Form {
+
+        public ExecutionControl executionControl;
+
+        [ParentProgram(false, true)]
+        public iBrows_90_174 parent;
+
+        public TableROB_NaprSciezek tableROB_NaprSciezek = new TableROB_NaprSciezek();
+        public DataEngine DataSourcetableROB_NaprSciezek;
+
+        public DataGridView TableBrowse;
+
+        public Browse_ROB_NaprSciezek() : this(null) {
+        }
+
+        public Browse_ROB_NaprSciezek(iBrows_90_174 parentControl) {
+            parent = parentControl;
+            Text = "Browse ROB_NaprSciezek";
+            ClientSize = new Size(760, 400);
+            StartPosition = FormStartPosition.CenterParent;
+            KeyPreview = true;
+            TableBrowse = new DataGridView {
+                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
+            };
+            TableBrowse.Columns.Add("NrKol", "NrKol");
+            TableBrowse.Columns.Add("Rok", "Rok");
+            TableBrowse.Columns.Add("Opis", "Opis");
+            TableBrowse.Columns.Add("Sciezka", "Sciezka");
+            Controls.Add(TableBrowse);
+            Shown += delegate { ProcessKeys(true); };
+        }
+
+        public static Browse_ROB_NaprSciezek Provide(iBrows_90_174 parentControl) { return new Browse_ROB_NaprSciezek(parentControl); }
+
+        void InitDatabase() {
+            tableROB_NaprSciezek.SetFields("NrKol,Rok,Opis,Sciezka");
+            tableROB_NaprSciezek.CreateTable();
+            tableROB_NaprSciezek.SetWhereFilter("");
+            tableROB_NaprSciezek.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_NaprSciezek.GetKey(1, true));
+            DataSourcetableROB_NaprSciezek = tableROB_NaprSciezek.GetSource();
+            if (DataSourcetableROB_NaprSciezek != null)
+                DataSourcetableROB_NaprSciezek.InitSource();
+        }
+
+        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
+        void ViewRefresh() {
+            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
+            TableBrowse.Rows.Clear();
+            if (DataSourcetableROB_NaprSciezek == null)
+                return;
+            DataSourcetableROB_NaprSciezek.ReinitSource();
+            for (int row = 0; DataInitialize(row); row++) {
+                TableBrowse.Rows.Add(
+                    tableROB_NaprSciezek.NrKol.Nr_kolejny_String,
+                    tableROB_NaprSciezek.Rok.Rok_String,
+                    tableROB_NaprSciezek.Opis,
+                    tableROB_NaprSciezek.Sciezka);
+            }
+            if (TableBrowse.Rows.Count > 0)
+                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        }
+
+        /// <summary>Loads row RowNumber into tableROB_NaprSciezek; false when there is none.</summary>
+        bool DataInitialize(int RowNumber) {
+            if (DataSourcetableROB_NaprSciezek == null || RowNumber < 0 || !DataSourcetableROB_NaprSciezek.HasRow(RowNumber))
+                return false;
+            DataRowView row = DataSourcetableROB_NaprSciezek.ReadRow(RowNumber);
+            tableROB_NaprSciezek.ReadIdentity(row);
+            tableROB_NaprSciezek.ReadNrKol(row);
+            tableROB_NaprSciezek.ReadRok(row);
+            tableROB_NaprSciezek.ReadOpis(row);
+            tableROB_NaprSciezek.ReadSciezka(row);
+            executionControl.CurrentDataRow = RowNumber;
+            return true;
+        }
+
+        void InitializeForm() {
+            InitDatabase();
+            ViewRefresh();
+        }
+
+        public virtual void Run() {
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
+            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            executionControl.ShowDialog(this);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(true)) return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            if (executionControl == null || !Visible) return false;
+            bool handled = false;
+            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
+                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
+                    CloseForm();
+                    return true;
+                } else continue;
+                handled = true;
+                if (IsDisposed || !Visible) return true;
+            }
+            return handled;
+        }
+
+        public virtual void Terminate() {
+            if (executionControl == null || executionControl.IsTerminating) return;
+            executionControl.IsTerminating = true;
+            executionControl.IsActive = false;
+        }
+
+        protected override void OnClosed(EventArgs e) {
+            if (executionControl != null) executionControl.IsOnClosed = true;
+            Terminate();
+            base.OnClosed(e);
+        }
+
+        public virtual void CloseForm() {
+            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        }
+    }
+}

@@ -1,0 +1,143 @@
+// Written from its caller (iBrows_90_174 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Sumy_wydruku.
+namespace EMat.iBrows_90_174 {
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
+using LannoDex;
+
+    /// <summary>
+    /// Browse ROB_Sumy_wydruku: the rows of the table ROB_Sumy_wydruku in the order of its first key, one line each, in a grid
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// </summary>
+    public class Browse_ROB_Sumy_wydruku : Form {
+
+        public ExecutionControl executionControl;
+
+        [ParentProgram(false, true)]
+        public iBrows_90_174 parent;
+
+        public TableROB_Sumy_wydruku tableROB_Sumy_wydruku = new TableROB_Sumy_wydruku();
+        public DataEngine DataSourcetableROB_Sumy_wydruku;
+
+        public DataGridView TableBrowse;
+
+        public Browse_ROB_Sumy_wydruku() : this(null) {
+        }
+
+        public Browse_ROB_Sumy_wydruku(iBrows_90_174 parentControl) {
+            parent = parentControl;
+            Text = "Browse ROB_Sumy_wydruku";
+            ClientSize = new Size(760, 400);
+            StartPosition = FormStartPosition.CenterParent;
+            KeyPreview = true;
+            TableBrowse = new DataGridView {
+                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
+            };
+            TableBrowse.Columns.Add("Nr_sumy", "Nr_sumy");
+            TableBrowse.Columns.Add("Znak_On_Change", "Znak_On_Change");
+            TableBrowse.Columns.Add("Wartosc", "Wartosc");
+            Controls.Add(TableBrowse);
+            Shown += delegate { ProcessKeys(true); };
+        }
+
+        public static Browse_ROB_Sumy_wydruku Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Sumy_wydruku(parentControl); }
+
+        void InitDatabase() {
+            tableROB_Sumy_wydruku.SetFields("Nr_sumy,Znak_On_Change,Wartosc");
+            tableROB_Sumy_wydruku.CreateTable();
+            tableROB_Sumy_wydruku.SetWhereFilter("");
+            tableROB_Sumy_wydruku.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Sumy_wydruku.GetKey(1, true));
+            DataSourcetableROB_Sumy_wydruku = tableROB_Sumy_wydruku.GetSource();
+            if (DataSourcetableROB_Sumy_wydruku != null)
+                DataSourcetableROB_Sumy_wydruku.InitSource();
+        }
+
+        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
+        void ViewRefresh() {
+            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
+            TableBrowse.Rows.Clear();
+            if (DataSourcetableROB_Sumy_wydruku == null)
+                return;
+            DataSourcetableROB_Sumy_wydruku.ReinitSource();
+            for (int row = 0; DataInitialize(row); row++) {
+                TableBrowse.Rows.Add(
+                    tableROB_Sumy_wydruku.Nr_sumy.Nr_kolejny_String,
+                    tableROB_Sumy_wydruku.Znak_On_Change,
+                    tableROB_Sumy_wydruku.Wartosc_String);
+            }
+            if (TableBrowse.Rows.Count > 0)
+                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
+        }
+
+        /// <summary>Loads row RowNumber into tableROB_Sumy_wydruku; false when there is none.</summary>
+        bool DataInitialize(int RowNumber) {
+            if (DataSourcetableROB_Sumy_wydruku == null || RowNumber < 0 || !DataSourcetableROB_Sumy_wydruku.HasRow(RowNumber))
+                return false;
+            DataRowView row = DataSourcetableROB_Sumy_wydruku.ReadRow(RowNumber);
+            tableROB_Sumy_wydruku.ReadIdentity(row);
+            tableROB_Sumy_wydruku.ReadNr_sumy(row);
+            tableROB_Sumy_wydruku.ReadZnak_On_Change(row);
+            tableROB_Sumy_wydruku.ReadWartosc(row);
+            executionControl.CurrentDataRow = RowNumber;
+            return true;
+        }
+
+        void InitializeForm() {
+            InitDatabase();
+            ViewRefresh();
+        }
+
+        public virtual void Run() {
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
+            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            executionControl.ShowDialog(this);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(true)) return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
+        public virtual bool ProcessKeys(bool sendKeyBack) {
+            if (executionControl == null || !Visible) return false;
+            bool handled = false;
+            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
+                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
+                    CloseForm();
+                    return true;
+                } else continue;
+                handled = true;
+                if (IsDisposed || !Visible) return true;
+            }
+            return handled;
+        }
+
+        public virtual void Terminate() {
+            if (executionControl == null || executionControl.IsTerminating) return;
+            executionControl.IsTerminating = true;
+            executionControl.IsActive = false;
+        }
+
+        protected override void OnClosed(EventArgs e) {
+            if (executionControl != null) executionControl.IsOnClosed = true;
+            Terminate();
+            base.OnClosed(e);
+        }
+
+        public virtual void CloseForm() {
+            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        }
+    }
+}
