@@ -93,7 +93,7 @@ using LannoDex;
         public static Browse_DokOperWyp Provide(iBrows_180_250 parentControl) { return new Browse_DokOperWyp(parentControl); }
 
         void InitDatabase() {
-            tableDokOperWyp.SetFields("SyZak,SyStan,SyMOd,SyDok,NrDok,DzSyst,DzWyst,DzReal,Potw,PrzeTran,Akcept,DowodFk,Konto1,Konto2,Konto3,GRZ,ZD,MPK1,MPK2,MPK3,GRZ_MPK,ZD_MPK,SyZlec,Tresc,RD_Analityki,Partner,PartSyStan,PartSyMod,DowodKth,Koment,SyBranz,Rok,Mies,Wedycji,Nrzam,PartSyDok,Data,Log1,Num1,Num2,Num3,Opis1,Log2,Log3,SyBranz_1");
+            tableDokOperWyp.SetFields("SyZak,SyStan,SyMOd,SyDok,NrDok,DzSyst,DzWyst,DzReal,Potw,PrzeTran,Akcept,DowodFk,Konto1,Konto2,Konto3,GRZ,ZD,MPK1,MPK2,MPK3,GRZ_MPK,ZD_MPK,SyZlec,Treść,RD_Analityki,Partner,PartSyStan,PartSyMod,DowodKth,Koment,SyBranż,Rok,Mies,Wedycji,Nrzam,PartSyDok,Data,Log1,Num1,Num2,Num3,Opis1,Log2,Log3,SyBranz");
             tableDokOperWyp.CreateTable();
             tableDokOperWyp.SetWhereFilter("");
             tableDokOperWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDokOperWyp.GetKey(1, true));

@@ -72,7 +72,7 @@ using LannoDex;
         public static Browse_Fenteren Provide(iBrows_180_250 parentControl) { return new Browse_Fenteren(parentControl); }
 
         void InitDatabase() {
-            tableFenteren.SetFields("FenviVo,WyrCen,SyGrup,SyKth,NaMat,Opis,Typ,RoAs,Katal,Jemi1,Jemi2,Jemi3,JeMiW,Przel2,Przel3,CenaEw,CenaUm1,CenaUm2,MarzaH,MarzaD,StoVAT,TarCel,CPA,HSCN");
+            tableFenteren.SetFields("FenviVo,WyrCen,SyGrup,SyKth,NaMat,Opis,Typ,RoAs,Katal,Jemi1,Jemi2,Jemi3,JeMiW,Przel2,Przel3,CenaEw,CenaUm1,CenaUm2,MarżaH,MarżaD,StoVAT,TarCel,CPA,HS/CN");
             tableFenteren.CreateTable();
             tableFenteren.SetWhereFilter("");
             tableFenteren.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFenteren.GetKey(1, true));

@@ -64,7 +64,7 @@ using LannoDex;
         public static Browse_InWyp Provide(iBrows_180_250 parentControl) { return new Browse_InWyp(parentControl); }
 
         void InitDatabase() {
-            tableInWyp.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,NaMat,SyGrup,NrArk,NrPoz,CenaEw,IloKs,IloIn,WarKs,PrzeTran,Sklad,WarRoz");
+            tableInWyp.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,NaMat,SyGrup,NrArk,NrPoz,CenaEw,IloKs,IloIn,WarKs,PrzeTran,Skład,WarRoz");
             tableInWyp.CreateTable();
             tableInWyp.SetWhereFilter("");
             tableInWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableInWyp.GetKey(1, true));

@@ -50,7 +50,7 @@ using LannoDex;
         public static Browse_KBranz Provide(iBrows_180_250 parentControl) { return new Browse_KBranz(parentControl); }
 
         void InitDatabase() {
-            tableKBranz.SetFields("SyBranz,NaBranz");
+            tableKBranz.SetFields("SyBranż,NaBranż");
             tableKBranz.CreateTable();
             tableKBranz.SetWhereFilter("");
             tableKBranz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKBranz.GetKey(1, true));

@@ -57,7 +57,7 @@ using LannoDex;
         public static Browse_Parametry Provide(iBrows_180_250 parentControl) { return new Browse_Parametry(parentControl); }
 
         void InitDatabase() {
-            tableParametry.SetFields("Program,Rok_S,Parametr,Typ,Logiczny,Numeryczny,Alfa,Opis,PICTURE");
+            tableParametry.SetFields("Program,Rok_S,Parametr,Typ,Logiczny,Numeryczny,Alfa,Opis,Picture");
             tableParametry.CreateTable();
             tableParametry.SetWhereFilter("");
             tableParametry.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableParametry.GetKey(1, true));

@@ -56,7 +56,7 @@ using LannoDex;
         public static Browse_Przegladarki Provide(iBrows_180_250 parentControl) { return new Browse_Przegladarki(parentControl); }
 
         void InitDatabase() {
-            tablePrzegladarki.SetFields("Baza,Symbol,Operator,Opis,Nowe_Pryw");
+            tablePrzegladarki.SetFields("Baza,Symbol,Operator,Opis,Nowe:_Pryw?");
             tablePrzegladarki.CreateTable();
             tablePrzegladarki.SetWhereFilter("");
             tablePrzegladarki.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePrzegladarki.GetKey(1, true));

@@ -58,7 +58,7 @@ using LannoDex;
         public static Browse_5_Dekret_Indeks Provide(iBrows_1_89_OK parentControl) { return new Browse_5_Dekret_Indeks(parentControl); }
 
         void InitDatabase() {
-            table_5_Dekret_Indeks.SetFields("Nr_dowodu,Lp_dziennika,Symbol_GRZ,Symbol_ZD,Miesiac,Rok,Synt,Subs,Anal,Nr_kol");
+            table_5_Dekret_Indeks.SetFields("Nrdowodu,Lpdziennika,SymbolGRZ,SymbolZD,Miesiac,Rok,Synt,Subs,Anal,Nrkol");
             table_5_Dekret_Indeks.CreateTable();
             table_5_Dekret_Indeks.SetWhereFilter("");
             table_5_Dekret_Indeks.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : table_5_Dekret_Indeks.GetKey(1, true));

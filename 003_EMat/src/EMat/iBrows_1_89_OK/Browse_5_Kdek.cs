@@ -100,7 +100,7 @@ using LannoDex;
         public static Browse_5_Kdek Provide(iBrows_1_89_OK parentControl) { return new Browse_5_Kdek(parentControl); }
 
         void InitDatabase() {
-            table_5_Kdek.SetFields("Rejestr,Nr_dowodu,Data_dowodu,Nr_kolejny,Synt_,Subs_,Anal_,Tresc,Data_wystawienia,Nr_dokumentu,Obroty_WN,Obroty_MA,RD_Analityk,RD_Dokumentu,SL_do_pary,Nr_pary,Termin_zaplaty,Data_zaplaty,WSK_noty,Zaplata,Nal_Zob_,Data_wplywu,Czy_VAT,Poz_VAT,Lp_DZ_,Data_ksiegowania,Miesiac,Rok,BzBo,Operator,AutoDek,Dodatkowa_informacja,Czego_BRAK,Symbol_Waluty,Kurs,JednostkaPrzelicz_,Waluta_WN,Waluta_MA,WskWyliczenia,Data_Granica,NrDok_2,DataRejestracji,CzasRejestracji,OperatorRejestracji,AutoRK,Klucz_IDOKDOD,Dekr,RkZrKwota,RkZrDowod,McDowRK,RokDowRk,RkZrN_rkol");
+            table_5_Kdek.SetFields("Rejestr,Nrdowodu,Datadowodu,Nrkolejny,Synt,Subs,Anal,Tresc,Datawystawienia,Nrdokumentu,ObrotyWN,ObrotyMA,RDAnalityk,RDDokumentu,SLdopary,Nrpary,Terminzaplaty,Datazaplaty,WSKnoty,Zaplata,NalZob,Datawplywu,CzyVAT,PozVAT,LpDZ,Dataksiegowania,Miesiac,Rok,BzBo,Operator,AutoDek,Dodatkowainformacja,CzegoBRAK,SymbolWaluty,Kurs,JednostkaPrzelicz,WalutaWN,WalutaMA,WskWyliczenia,DataGranica,NrDok2,DataRejestracji,CzasRejestracji,OperatorRejestracji,AutoRK,KluczIDOKDOD,Dekr,RkZrKwota,RkZrDowod,McDowRK,RokDowRk,RkZrNrkol");
             table_5_Kdek.CreateTable();
             table_5_Kdek.SetWhereFilter("");
             table_5_Kdek.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : table_5_Kdek.GetKey(1, true));

@@ -107,7 +107,7 @@ using LannoDex;
         public static Browse_5_RDekrety Provide(iBrows_1_89_OK parentControl) { return new Browse_5_RDekrety(parentControl); }
 
         void InitDatabase() {
-            table_5_RDekrety.SetFields("Rejestr,Nr_dowodu,Data_dowodu,Nr_kolejny,Synt_,Subs_,Anal_,Tresc,Data_wystawienia,Nr_dokumentu,Obroty_WN,Obroty_MA,RD_Analityk,RD_Dokumentu,SL_do_pary,Nr_pary,Termin_zaplaty,Data_zaplaty,WSK_noty,Zaplata,Nal_Zob_,Data_wplywu,Czy_VAT,Poz_VAT,Lp_DZ_,Data_ksiegowania,Miesiac,Rok,BzBo,Operator,AutoDek,Nr_Dekretu,Wsk_przelewu,Nr_przelewu,Data_przelewu,Poziom_UPOMNIENIA,Numer_NOTY_Odset_,Symbol_Waluty,Kurs,JednostkaPrzeliczeni,Waluta_WN,Waluta_MA,WskWyliczenia,Data_Granica,NrDok_2,DataRejestracji,CzasRejestracji,OperatorRejestracji,AutoRK,Dekr,Klucz_IDOKDOD,RkZr_Kwota,RkZr_Dowod,RkZr_NrKolejny,RkBl_Kwota,RkBl_Dowod,RkBl_NrKolejny,McDowRK,RokDowRk");
+            table_5_RDekrety.SetFields("Rejestr,Nrdowodu,Datadowodu,Nrkolejny,Synt,Subs,Anal,Tresc,Datawystawienia,Nrdokumentu,ObrotyWN,ObrotyMA,RDAnalityk,RDDokumentu,SLdopary,Nrpary,Terminzaplaty,Datazaplaty,WSKnoty,Zaplata,NalZob,Datawplywu,CzyVAT,PozVAT,LpDZ,Dataksiegowania,Miesiac,Rok,BzBo,Operator,AutoDek,NrDekretu,Wskprzelewu,Nrprzelewu,Dataprzelewu,PoziomUPOMNIENIA,NumerNOTYOdset,SymbolWaluty,Kurs,JednostkaPrzeliczeni,WalutaWN,WalutaMA,WskWyliczenia,DataGranica,NrDok2,DataRejestracji,CzasRejestracji,OperatorRejestracji,AutoRK,Dekr,KluczIDOKDOD,RkZrKwota,RkZrDowod,RkZrNrKolejny,RkBlKwota,RkBlDowod,RkBlNrKolejny,McDowRK,RokDowRk");
             table_5_RDekrety.CreateTable();
             table_5_RDekrety.SetWhereFilter("");
             table_5_RDekrety.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : table_5_RDekrety.GetKey(1, true));

@@ -66,7 +66,7 @@ using LannoDex;
         public static Browse_ADM_Operator_WYKAZ Provide(iBrows_1_89_OK parentControl) { return new Browse_ADM_Operator_WYKAZ(parentControl); }
 
         void InitDatabase() {
-            tableADM_Operator_WYKAZ.SetFields("Program,Operator,Nazwa_operatora,Data_ost_polaczenia,Czas_ost_polaczenia,Klucz_1,Klucz_2,Klucz_3,Pole_1,Pole_2,Pole_3,Pole_4,Pole_5,Pole_6,Pole_7,Pole_8,Pole_9,Pole_10");
+            tableADM_Operator_WYKAZ.SetFields("Program,Operator,Nazwaoperatora,Dataostpolaczenia,Czasostpolaczenia,Klucz1,Klucz2,Klucz3,Pole1,Pole2,Pole3,Pole4,Pole5,Pole6,Pole7,Pole8,Pole9,Pole10");
             tableADM_Operator_WYKAZ.CreateTable();
             tableADM_Operator_WYKAZ.SetWhereFilter("");
             tableADM_Operator_WYKAZ.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableADM_Operator_WYKAZ.GetKey(1, true));

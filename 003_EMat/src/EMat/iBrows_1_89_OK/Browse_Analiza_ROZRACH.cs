@@ -68,7 +68,7 @@ using LannoDex;
         public static Browse_Analiza_ROZRACH Provide(iBrows_1_89_OK parentControl) { return new Browse_Analiza_ROZRACH(parentControl); }
 
         void InitDatabase() {
-            tableAnaliza_ROZRACH.SetFields("TYP,RD_Analityk,Analityka,WN_Nieroz,MA_Nieroz,WN_Przeter,MA_Przeter,Obr,Obr_1,Obr_2,Obr_3,Obr_4,Obr_5,Obr_6,Obr_7,Obr_8,Obr_9,Klucz,Czy_pusty_POM,Wazne_do_DNIA");
+            tableAnaliza_ROZRACH.SetFields("TYP,RDAnalityk,Analityka,WNNieroz,MANieroz,WNPrzeter,MAPrzeter,Obr,Obr_1,Obr_2,Obr_3,Obr_4,Obr_5,Obr_6,Obr_7,Obr_8,Obr_9,Klucz,CzypustyPOM,WaznedoDNIA");
             tableAnaliza_ROZRACH.CreateTable();
             tableAnaliza_ROZRACH.SetWhereFilter("");
             tableAnaliza_ROZRACH.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableAnaliza_ROZRACH.GetKey(1, true));

@@ -50,7 +50,7 @@ using LannoDex;
         public static Browse_Baza_Odsetek Provide(iBrows_1_89_OK parentControl) { return new Browse_Baza_Odsetek(parentControl); }
 
         void InitDatabase() {
-            tableBaza_Odsetek.SetFields("Od_daty,_Odsetek");
+            tableBaza_Odsetek.SetFields("Oddaty,Odsetek");
             tableBaza_Odsetek.CreateTable();
             tableBaza_Odsetek.SetWhereFilter("");
             tableBaza_Odsetek.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableBaza_Odsetek.GetKey(1, true));

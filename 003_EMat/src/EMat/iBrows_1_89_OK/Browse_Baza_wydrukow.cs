@@ -70,7 +70,7 @@ using LannoDex;
         public static Browse_Baza_wydrukow Provide(iBrows_1_89_OK parentControl) { return new Browse_Baza_wydrukow(parentControl); }
 
         void InitDatabase() {
-            tableBaza_wydrukow.SetFields("Operator,Nazwa_pliku,Pelna_sciezka_pliku,Komentarz,Data_utworzenia,Godzina,Wielkosc_pliku,Czy_do_edycji,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Program,Tryb,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11");
+            tableBaza_wydrukow.SetFields("Operator,Nazwapliku,Pelnasciezkapliku,Komentarz,Datautworzenia,Godzina,Wielkoscpliku,Czydoedycji,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Program,Tryb,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11");
             tableBaza_wydrukow.CreateTable();
             tableBaza_wydrukow.SetWhereFilter("");
             tableBaza_wydrukow.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableBaza_wydrukow.GetKey(1, true));

@@ -52,7 +52,7 @@ using LannoDex;
         public static Browse_Chat Provide(iBrows_1_89_OK parentControl) { return new Browse_Chat(parentControl); }
 
         void InitDatabase() {
-            tableChat.SetFields("KTO,Nr_rekordu,Akcja,ZNAK");
+            tableChat.SetFields("KTO,Nrrekordu,Akcja,ZNAK");
             tableChat.CreateTable();
             tableChat.SetWhereFilter("");
             tableChat.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableChat.GetKey(1, true));

@@ -60,7 +60,7 @@ using LannoDex;
         public static Browse_DEF_Auto_Dek_ Provide(iBrows_1_89_OK parentControl) { return new Browse_DEF_Auto_Dek_(parentControl); }
 
         void InitDatabase() {
-            tableDEF_Auto_Dek_.SetFields("Symbol,NrDek,Synt,Subs,Anal,Czego_BRAK,Strona_ksiegowa,Znak,Z_NrDek,Stawka_Vat,Komentarz,Kod");
+            tableDEF_Auto_Dek_.SetFields("Symbol,NrDek,Synt,Subs,Anal,CzegoBRAK,Stronaksiegowa,Znak,ZNrDek,StawkaVat,Komentarz,Kod");
             tableDEF_Auto_Dek_.CreateTable();
             tableDEF_Auto_Dek_.SetWhereFilter("");
             tableDEF_Auto_Dek_.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDEF_Auto_Dek_.GetKey(1, true));

@@ -53,7 +53,7 @@ using LannoDex;
         public static Browse_Def_druktransl_AK Provide(iBrows_1_89_OK parentControl) { return new Browse_Def_druktransl_AK(parentControl); }
 
         void InitDatabase() {
-            tableDef_druktransl_AK.SetFields("Symbol,Lp,Startowe_Co,Koncowe_Na,Nazwa");
+            tableDef_druktransl_AK.SetFields("Symbol,Lp,StartoweCo,KoncoweNa,Nazwa");
             tableDef_druktransl_AK.CreateTable();
             tableDef_druktransl_AK.SetWhereFilter("");
             tableDef_druktransl_AK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDef_druktransl_AK.GetKey(1, true));

@@ -55,7 +55,7 @@ using LannoDex;
         public static Browse_Def_gl_DRUK Provide(iBrows_1_89_OK parentControl) { return new Browse_Def_gl_DRUK(parentControl); }
 
         void InitDatabase() {
-            tableDef_gl_DRUK.SetFields("Program,Typ,Symbol,Lp,Linia_DEFINICJA,Warunek,Empty_Name");
+            tableDef_gl_DRUK.SetFields("Program,Typ,Symbol,Lp,LiniaDEFINICJA,Warunek,Empty_Name");
             tableDef_gl_DRUK.CreateTable();
             tableDef_gl_DRUK.SetWhereFilter("");
             tableDef_gl_DRUK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDef_gl_DRUK.GetKey(1, true));

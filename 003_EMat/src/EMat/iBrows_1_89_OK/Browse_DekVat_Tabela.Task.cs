@@ -60,7 +60,7 @@ using LannoDex;
         public static Browse_DekVat_Tabela Provide(iBrows_1_89_OK parentControl) { return new Browse_DekVat_Tabela(parentControl); }
 
         void InitDatabase() {
-            tableDekVat_Tabela.SetFields("Nr_dowodu,Miesiac,Rok,Rejestr,Operator,_Vat,Netto,Vat,Z_Netto,Z_Vat,POLE_Dodatkowe,Czy_przekazane_");
+            tableDekVat_Tabela.SetFields("Nrdowodu,Miesiac,Rok,Rejestr,Operator,Vat,Netto,Vat_1,ZNetto,ZVat,POLEDodatkowe,Czyprzekazane");
             tableDekVat_Tabela.CreateTable();
             tableDekVat_Tabela.SetWhereFilter("");
             tableDekVat_Tabela.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDekVat_Tabela.GetKey(1, true));

@@ -77,7 +77,7 @@ using LannoDex;
         public static Browse_Drukarki Provide(iBrows_1_89_OK parentControl) { return new Browse_Drukarki(parentControl); }
 
         void InitDatabase() {
-            tableDrukarki.SetFields("Typ,OperatorSymbol_dr_,Opis_definicji,Sciezka_do_wydruku,Dl_strony,Domyslna_drukarka,Komenda_drukujaca,Plik_komend,Plik_translacja,Pica,Elite,Cond_Pica,Cond_Elite,Symbol,_1Typ_2_Czy_komenda,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Pr_STARTSTOP,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12");
+            tableDrukarki.SetFields("Typ,OperatorSymboldr,Opisdefinicji,Sciezkadowydruku,Dlstrony,Domyslnadrukarka,Komendadrukujaca,Plikkomend,Pliktranslacja,Pica,Elite,CondPica,CondElite,Symbol,_1Typ2Czykomenda,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,PrSTARTSTOP,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12");
             tableDrukarki.CreateTable();
             tableDrukarki.SetWhereFilter("");
             tableDrukarki.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDrukarki.GetKey(1, true));

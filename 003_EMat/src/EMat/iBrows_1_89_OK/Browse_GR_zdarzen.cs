@@ -81,7 +81,7 @@ using LannoDex;
         public static Browse_GR_zdarzen Provide(iBrows_1_89_OK parentControl) { return new Browse_GR_zdarzen(parentControl); }
 
         void InitDatabase() {
-            tableGR_zdarzen.SetFields("Symb_GRZ,Dl_symbolu_zdarzen,NZ_GRZ,Wsk_grupy_glownej,Wsk_grupy_dodatkowej,Czy_auto_dopisanie,Empty_Name,Empty_Name_1,Data,Data_1,Data_2,Data_3,Data_4,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21");
+            tableGR_zdarzen.SetFields("SymbGRZ,Dlsymboluzdarzen,NZGRZ,Wskgrupyglownej,Wskgrupydodatkowej,Czyautodopisanie,Empty_Name,Empty_Name_1,Data,Data_1,Data_2,Data_3,Data_4,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21");
             tableGR_zdarzen.CreateTable();
             tableGR_zdarzen.SetWhereFilter("");
             tableGR_zdarzen.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableGR_zdarzen.GetKey(1, true));

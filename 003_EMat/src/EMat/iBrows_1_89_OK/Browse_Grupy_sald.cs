@@ -51,7 +51,7 @@ using LannoDex;
         public static Browse_Grupy_sald Provide(iBrows_1_89_OK parentControl) { return new Browse_Grupy_sald(parentControl); }
 
         void InitDatabase() {
-            tableGrupy_sald.SetFields("Symbol,Nazwa,Nr_pomocniczy");
+            tableGrupy_sald.SetFields("Symbol,Nazwa,Nrpomocniczy");
             tableGrupy_sald.CreateTable();
             tableGrupy_sald.SetWhereFilter("");
             tableGrupy_sald.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableGrupy_sald.GetKey(1, true));

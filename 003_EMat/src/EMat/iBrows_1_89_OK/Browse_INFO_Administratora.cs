@@ -55,7 +55,7 @@ using LannoDex;
         public static Browse_INFO_Administratora Provide(iBrows_1_89_OK parentControl) { return new Browse_INFO_Administratora(parentControl); }
 
         void InitDatabase() {
-            tableINFO_Administratora.SetFields("Typ_operacji,Klucz_1,Klucz_2,Data_wykonania,Czas_wykonania,Operator,Informacja");
+            tableINFO_Administratora.SetFields("Typoperacji,Klucz1,Klucz2,Datawykonania,Czaswykonania,Operator,Informacja");
             tableINFO_Administratora.CreateTable();
             tableINFO_Administratora.SetWhereFilter("");
             tableINFO_Administratora.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableINFO_Administratora.GetKey(1, true));

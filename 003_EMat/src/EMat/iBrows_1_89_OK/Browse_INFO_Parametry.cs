@@ -52,7 +52,7 @@ using LannoDex;
         public static Browse_INFO_Parametry Provide(iBrows_1_89_OK parentControl) { return new Browse_INFO_Parametry(parentControl); }
 
         void InitDatabase() {
-            tableINFO_Parametry.SetFields("Typ_operacji,Licznik_rekordow,Max_il_rekordow,Po_uplywie_dni");
+            tableINFO_Parametry.SetFields("Typoperacji,Licznikrekordow,Maxilrekordow,Pouplywiedni");
             tableINFO_Parametry.CreateTable();
             tableINFO_Parametry.SetWhereFilter("");
             tableINFO_Parametry.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableINFO_Parametry.GetKey(1, true));

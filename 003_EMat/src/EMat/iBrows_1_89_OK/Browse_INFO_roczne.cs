@@ -57,7 +57,7 @@ using LannoDex;
         public static Browse_INFO_roczne Provide(iBrows_1_89_OK parentControl) { return new Browse_INFO_roczne(parentControl); }
 
         void InitDatabase() {
-            tableINFO_roczne.SetFields("Typ_operacji,Data,Czas,Operator,Klucz_1,Klucz_2,Stare_INFO,Nowe_INFO,Akcja");
+            tableINFO_roczne.SetFields("Typoperacji,Data,Czas,Operator,Klucz1,Klucz2,StareINFO,NoweINFO,Akcja");
             tableINFO_roczne.CreateTable();
             tableINFO_roczne.SetWhereFilter("");
             tableINFO_roczne.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableINFO_roczne.GetKey(1, true));

@@ -53,7 +53,7 @@ using LannoDex;
         public static Browse_KT_zdarzen Provide(iBrows_1_89_OK parentControl) { return new Browse_KT_zdarzen(parentControl); }
 
         void InitDatabase() {
-            tableKT_zdarzen.SetFields("Synt_,Subs_,Anal_,TP_Pola,Symb_GRZ");
+            tableKT_zdarzen.SetFields("Synt,Subs,Anal,TPPola,SymbGRZ");
             tableKT_zdarzen.CreateTable();
             tableKT_zdarzen.SetWhereFilter("");
             tableKT_zdarzen.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKT_zdarzen.GetKey(1, true));

@@ -55,7 +55,7 @@ using LannoDex;
         public static Browse_Kdek_Indeks Provide(iBrows_1_89_OK parentControl) { return new Browse_Kdek_Indeks(parentControl); }
 
         void InitDatabase() {
-            tableKdek_Indeks.SetFields("Nr_dowodu,Nr_kolejny,Operator,Symbol_GRZ,Symbol_ZD,Miesiac,Rok");
+            tableKdek_Indeks.SetFields("Nrdowodu,Nrkolejny,Operator,SymbolGRZ,SymbolZD,Miesiac,Rok");
             tableKdek_Indeks.CreateTable();
             tableKdek_Indeks.SetWhereFilter("");
             tableKdek_Indeks.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKdek_Indeks.GetKey(1, true));

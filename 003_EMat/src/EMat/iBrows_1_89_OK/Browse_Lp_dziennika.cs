@@ -62,7 +62,7 @@ using LannoDex;
         public static Browse_Lp_dziennika Provide(iBrows_1_89_OK parentControl) { return new Browse_Lp_dziennika(parentControl); }
 
         void InitDatabase() {
-            tableLp_dziennika.SetFields("Lp_0,Lp_1,Lp_2,Lp_3,Lp_4,Lp_5,Lp_6,Lp_7,Lp_8,Lp_9,Lp_10,Lp_11,Lp_12,Data_ost_mod_BO");
+            tableLp_dziennika.SetFields("Lp0,Lp1,Lp2,Lp3,Lp4,Lp5,Lp6,Lp7,Lp8,Lp9,Lp10,Lp11,Lp12,DataostmodBO");
             tableLp_dziennika.CreateTable();
             tableLp_dziennika.SetWhereFilter("");
             tableLp_dziennika.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableLp_dziennika.GetKey(1, true));

@@ -59,7 +59,7 @@ using LannoDex;
         public static Browse_Par_procedur_dla_S Provide(iBrows_1_89_OK parentControl) { return new Browse_Par_procedur_dla_S(parentControl); }
 
         void InitDatabase() {
-            tablePar_procedur_dla_S.SetFields("Symbol_procedury,Symbol_parametrow,NAZWA_ZMIENNEJ,Typ,Typ_pomocniczy,String,Numeryczny,Logiczny,Data,Time,Miesiac");
+            tablePar_procedur_dla_S.SetFields("Symbolprocedury,Symbolparametrow,NAZWAZMIENNEJ,Typ,Typpomocniczy,String,Numeryczny,Logiczny,Data,Time,Miesiac");
             tablePar_procedur_dla_S.CreateTable();
             tablePar_procedur_dla_S.SetWhereFilter("");
             tablePar_procedur_dla_S.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePar_procedur_dla_S.GetKey(1, true));

@@ -66,7 +66,7 @@ using LannoDex;
         public static Browse_Parametry_BAZA Provide(iBrows_1_89_OK parentControl) { return new Browse_Parametry_BAZA(parentControl); }
 
         void InitDatabase() {
-            tableParametry_BAZA.SetFields("Program,Symbol_parametru,Operator,Nr_dla_symb_1_2_3_,Nazwa_par_skr_,Nazwa_pelna,Logiczny,Numeryczny,Char,String,Synt,Subs,Anal,TP_Pola,GRZ,Zdarz,Typ_parametru,Picture");
+            tableParametry_BAZA.SetFields("Program,Symbolparametru,Operator,Nrdlasymb123,Nazwaparskr,Nazwapelna,Logiczny,Numeryczny,Char,String,Synt,Subs,Anal,TPPola,GRZ,Zdarz,Typparametru,Picture");
             tableParametry_BAZA.CreateTable();
             tableParametry_BAZA.SetWhereFilter("");
             tableParametry_BAZA.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableParametry_BAZA.GetKey(1, true));

@@ -54,7 +54,7 @@ using LannoDex;
         public static Browse_Poczta Provide(iBrows_1_89_OK parentControl) { return new Browse_Poczta(parentControl); }
 
         void InitDatabase() {
-            tablePoczta.SetFields("pakcjakomunikat,Od_czasu,Od_kogo,Do_kogo,Info,Czy_czytana");
+            tablePoczta.SetFields("pakcjakomunikat,Odczasu,Odkogo,Dokogo,Info,Czyczytana");
             tablePoczta.CreateTable();
             tablePoczta.SetWhereFilter("");
             tablePoczta.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePoczta.GetKey(1, true));

@@ -54,7 +54,7 @@ using LannoDex;
         public static Browse_ROB_2_Wyb_konta_WR Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_2_Wyb_konta_WR(parentControl); }
 
         void InitDatabase() {
-            tableROB_2_Wyb_konta_WR.SetFields("Synt,Subs,Anal,TP_Konta,NZ_Konta,SymbDok");
+            tableROB_2_Wyb_konta_WR.SetFields("Synt,Subs,Anal,TPKonta,NZKonta,SymbDok");
             tableROB_2_Wyb_konta_WR.CreateTable();
             tableROB_2_Wyb_konta_WR.SetWhereFilter("");
             tableROB_2_Wyb_konta_WR.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_2_Wyb_konta_WR.GetKey(1, true));

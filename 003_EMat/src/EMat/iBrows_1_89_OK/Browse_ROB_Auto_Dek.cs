@@ -51,7 +51,7 @@ using LannoDex;
         public static Browse_ROB_Auto_Dek Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Auto_Dek(parentControl); }
 
         void InitDatabase() {
-            tableROB_Auto_Dek.SetFields("Kod,Nazwa,Stawka_VAT");
+            tableROB_Auto_Dek.SetFields("Kod,Nazwa,StawkaVAT");
             tableROB_Auto_Dek.CreateTable();
             tableROB_Auto_Dek.SetWhereFilter("");
             tableROB_Auto_Dek.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Auto_Dek.GetKey(1, true));

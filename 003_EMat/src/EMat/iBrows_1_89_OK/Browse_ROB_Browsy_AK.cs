@@ -50,7 +50,7 @@ using LannoDex;
         public static Browse_ROB_Browsy_AK Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Browsy_AK(parentControl); }
 
         void InitDatabase() {
-            tableROB_Browsy_AK.SetFields("Nr_lini,LINIA");
+            tableROB_Browsy_AK.SetFields("Nrlini,LINIA");
             tableROB_Browsy_AK.CreateTable();
             tableROB_Browsy_AK.SetWhereFilter("");
             tableROB_Browsy_AK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Browsy_AK.GetKey(1, true));

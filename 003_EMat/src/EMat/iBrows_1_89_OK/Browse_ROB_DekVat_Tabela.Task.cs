@@ -60,7 +60,7 @@ using LannoDex;
         public static Browse_ROB_DekVat_Tabela Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_DekVat_Tabela(parentControl); }
 
         void InitDatabase() {
-            tableROB_DekVat_Tabela.SetFields("Nr_dowodu,Miesiac,Rok,Rejestr,Operator,_Vat,Netto,Vat,Z_Netto,Z_Vat,POLE_Dodatkowe,Czy_przekazane_");
+            tableROB_DekVat_Tabela.SetFields("Nrdowodu,Miesiac,Rok,Rejestr,Operator,Vat,Netto,Vat_1,ZNetto,ZVat,POLEDodatkowe,Czyprzekazane");
             tableROB_DekVat_Tabela.CreateTable();
             tableROB_DekVat_Tabela.SetWhereFilter("");
             tableROB_DekVat_Tabela.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_DekVat_Tabela.GetKey(1, true));

@@ -50,7 +50,7 @@ using LannoDex;
         public static Browse_ROB_Ed_AK Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Ed_AK(parentControl); }
 
         void InitDatabase() {
-            tableROB_Ed_AK.SetFields("LINIA,Nr_lini");
+            tableROB_Ed_AK.SetFields("LINIA,Nrlini");
             tableROB_Ed_AK.CreateTable();
             tableROB_Ed_AK.SetWhereFilter("");
             tableROB_Ed_AK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Ed_AK.GetKey(1, true));

@@ -52,7 +52,7 @@ using LannoDex;
         public static Browse_ROB_Numery_dowodow Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Numery_dowodow(parentControl); }
 
         void InitDatabase() {
-            tableROB_Numery_dowodow.SetFields("Miesiac,Nr_dowodu,Data_wystawienia,Czy_ksiegowac_");
+            tableROB_Numery_dowodow.SetFields("Miesiac,Nrdowodu,Datawystawienia,Czyksiegowac");
             tableROB_Numery_dowodow.CreateTable();
             tableROB_Numery_dowodow.SetWhereFilter("");
             tableROB_Numery_dowodow.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Numery_dowodow.GetKey(1, true));

@@ -53,7 +53,7 @@ using LannoDex;
         public static Browse_ROB_OpisWyborUstaw Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_OpisWyborUstaw(parentControl); }
 
         void InitDatabase() {
-            tableROB_OpisWyborUstaw.SetFields("Typ,Opis,Wartosc,Numer_POM,Grupa");
+            tableROB_OpisWyborUstaw.SetFields("Typ,Opis,Wartosc,NumerPOM,Grupa");
             tableROB_OpisWyborUstaw.CreateTable();
             tableROB_OpisWyborUstaw.SetWhereFilter("");
             tableROB_OpisWyborUstaw.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_OpisWyborUstaw.GetKey(1, true));

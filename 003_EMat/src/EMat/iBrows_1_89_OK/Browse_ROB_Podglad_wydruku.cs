@@ -51,7 +51,7 @@ using LannoDex;
         public static Browse_ROB_Podglad_wydruku Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Podglad_wydruku(parentControl); }
 
         void InitDatabase() {
-            tableROB_Podglad_wydruku.SetFields("NR_Lini,Linia,Kolor");
+            tableROB_Podglad_wydruku.SetFields("NRLini,Linia,Kolor");
             tableROB_Podglad_wydruku.CreateTable();
             tableROB_Podglad_wydruku.SetWhereFilter("");
             tableROB_Podglad_wydruku.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Podglad_wydruku.GetKey(1, true));

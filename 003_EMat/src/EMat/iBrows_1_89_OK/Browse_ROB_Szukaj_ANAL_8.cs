@@ -51,7 +51,7 @@ using LannoDex;
         public static Browse_ROB_Szukaj_ANAL_8 Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Szukaj_ANAL_8(parentControl); }
 
         void InitDatabase() {
-            tableROB_Szukaj_ANAL_8.SetFields("Anal,Nazwa_SKR,Miasto");
+            tableROB_Szukaj_ANAL_8.SetFields("Anal,NazwaSKR,Miasto");
             tableROB_Szukaj_ANAL_8.CreateTable();
             tableROB_Szukaj_ANAL_8.SetWhereFilter("");
             tableROB_Szukaj_ANAL_8.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Szukaj_ANAL_8.GetKey(1, true));

@@ -55,7 +55,7 @@ using LannoDex;
         public static Browse_ROB_Wyb_konta_WR Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Wyb_konta_WR(parentControl); }
 
         void InitDatabase() {
-            tableROB_Wyb_konta_WR.SetFields("Synt,Subs,Anal,TP_Konta,NZ_konta,Wskaznik,SyDok");
+            tableROB_Wyb_konta_WR.SetFields("Synt,Subs,Anal,TPKonta,NZkonta,Wskaznik,SyDok");
             tableROB_Wyb_konta_WR.CreateTable();
             tableROB_Wyb_konta_WR.SetWhereFilter("");
             tableROB_Wyb_konta_WR.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Wyb_konta_WR.GetKey(1, true));

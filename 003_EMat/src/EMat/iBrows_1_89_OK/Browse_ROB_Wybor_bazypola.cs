@@ -54,7 +54,7 @@ using LannoDex;
         public static Browse_ROB_Wybor_bazypola Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Wybor_bazypola(parentControl); }
 
         void InitDatabase() {
-            tableROB_Wybor_bazypola.SetFields("Typ,Baza,Pole,Attr,Picture,DL_POLA");
+            tableROB_Wybor_bazypola.SetFields("Typ,Baza,Pole,Attr,Picture,DLPOLA");
             tableROB_Wybor_bazypola.CreateTable();
             tableROB_Wybor_bazypola.SetWhereFilter("");
             tableROB_Wybor_bazypola.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Wybor_bazypola.GetKey(1, true));

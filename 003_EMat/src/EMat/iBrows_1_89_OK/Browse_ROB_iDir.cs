@@ -59,7 +59,7 @@ using LannoDex;
         public static Browse_ROB_iDir Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_iDir(parentControl); }
 
         void InitDatabase() {
-            tableROB_iDir.SetFields("TYP_12,Czy_sciezka_,ScPlik,Data,Czas,Uprawnienia,Wlasciciel,Grupa,Wielkosc_B,Czy_zaznaczony_,RECNO");
+            tableROB_iDir.SetFields("TYP12,Czysciezka,ScPlik,Data,Czas,Uprawnienia,Wlasciciel,Grupa,WielkoscB,Czyzaznaczony,RECNO");
             tableROB_iDir.CreateTable();
             tableROB_iDir.SetWhereFilter("");
             tableROB_iDir.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_iDir.GetKey(1, true));

@@ -53,7 +53,7 @@ using LannoDex;
         public static Browse_Rodzaj_dok_ Provide(iBrows_1_89_OK parentControl) { return new Browse_Rodzaj_dok_(parentControl); }
 
         void InitDatabase() {
-            tableRodzaj_dok_.SetFields("RD_Dokumentu,NZ_Dokumentu,Zaplata,Nal_Zob_,Ilosc_dni");
+            tableRodzaj_dok_.SetFields("RDDokumentu,NZDokumentu,Zaplata,NalZob,Iloscdni");
             tableRodzaj_dok_.CreateTable();
             tableRodzaj_dok_.SetWhereFilter("");
             tableRodzaj_dok_.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableRodzaj_dok_.GetKey(1, true));

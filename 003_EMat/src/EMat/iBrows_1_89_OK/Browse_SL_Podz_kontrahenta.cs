@@ -51,7 +51,7 @@ using LannoDex;
         public static Browse_SL_Podz_kontrahenta Provide(iBrows_1_89_OK parentControl) { return new Browse_SL_Podz_kontrahenta(parentControl); }
 
         void InitDatabase() {
-            tableSL_Podz_kontrahenta.SetFields("Symbol_GR,RD_Analityk,Analityka");
+            tableSL_Podz_kontrahenta.SetFields("SymbolGR,RDAnalityk,Analityka");
             tableSL_Podz_kontrahenta.CreateTable();
             tableSL_Podz_kontrahenta.SetWhereFilter("");
             tableSL_Podz_kontrahenta.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSL_Podz_kontrahenta.GetKey(1, true));

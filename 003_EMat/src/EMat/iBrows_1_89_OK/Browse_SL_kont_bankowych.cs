@@ -51,7 +51,7 @@ using LannoDex;
         public static Browse_SL_kont_bankowych Provide(iBrows_1_89_OK parentControl) { return new Browse_SL_kont_bankowych(parentControl); }
 
         void InitDatabase() {
-            tableSL_kont_bankowych.SetFields("Wsk_glownego_konta,Konto,Bank");
+            tableSL_kont_bankowych.SetFields("Wskglownegokonta,Konto,Bank");
             tableSL_kont_bankowych.CreateTable();
             tableSL_kont_bankowych.SetWhereFilter("");
             tableSL_kont_bankowych.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSL_kont_bankowych.GetKey(1, true));

@@ -60,7 +60,7 @@ using LannoDex;
         public static Browse_SL_masek Provide(iBrows_1_89_OK parentControl) { return new Browse_SL_masek(parentControl); }
 
         void InitDatabase() {
-            tableSL_masek.SetFields("Symbol,Nazwa,Ilosc_zakresow,Od_1,Do_1,Od_2,Do_2,Od_3,Do_3,Maska_1,Maska_2,Maska_3");
+            tableSL_masek.SetFields("Symbol,Nazwa,Ilosczakresow,Od1,Do1,Od2,Do2,Od3,Do3,Maska1,Maska2,Maska3");
             tableSL_masek.CreateTable();
             tableSL_masek.SetWhereFilter("");
             tableSL_masek.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSL_masek.GetKey(1, true));

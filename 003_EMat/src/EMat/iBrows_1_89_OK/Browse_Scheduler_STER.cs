@@ -98,7 +98,7 @@ using LannoDex;
         public static Browse_Scheduler_STER Provide(iBrows_1_89_OK parentControl) { return new Browse_Scheduler_STER(parentControl); }
 
         void InitDatabase() {
-            tableScheduler_STER.SetFields("Recno,Program,Operator,Opis,Symbol_kolejki,Czestotliwosc,Data,Data_Zakonczenia,Czas,MinutyDni,Poniedzialek,Wtorek,Sroda,Czwartek,Piatek,Sobota,Niedziela,Czas_Poniedzialek,Czas_Wtorek,Czas_Sroda,Czas_Czwartek,Czas_Piatek,Czas_Sobota,Czas_Niedziela,Start_melletec_DATA,Start_melletec_CZAS,Ostatnio_melletec_DATA,Ostatnio_melletec_CZAS,Czas_trwania,Czy_zakonczyc_EXIT,Plik_RAPORT,Czy_aktywna_kolejka,Czy_kasowac_kolejke,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,KLUCZ_DOD");
+            tableScheduler_STER.SetFields("Recno,Program,Operator,Opis,Symbolkolejki,Czestotliwosc,Data,DataZakonczenia,Czas,MinutyDni,Poniedzialek,Wtorek,Sroda,Czwartek,Piatek,Sobota,Niedziela,CzasPoniedzialek,CzasWtorek,CzasSroda,CzasCzwartek,CzasPiatek,CzasSobota,CzasNiedziela,StartwykDATA,StartwykCZAS,OstatniowykDATA,OstatniowykCZAS,Czastrwania,CzyzakonczycEXIT,PlikRAPORT,Czyaktywnakolejka,Czykasowackolejke,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,KLUCZDOD");
             tableScheduler_STER.CreateTable();
             tableScheduler_STER.SetWhereFilter("");
             tableScheduler_STER.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableScheduler_STER.GetKey(1, true));

@@ -76,7 +76,7 @@ using LannoDex;
         public static Browse_Scheduler_zadania Provide(iBrows_1_89_OK parentControl) { return new Browse_Scheduler_zadania(parentControl); }
 
         void InitDatabase() {
-            tableScheduler_zadania.SetFields("Program,Kolejka,Nr_w_kolejce,Procedura,Parametry,Linia_polecen,Start_melletec_DATA,Start_melletec_CZAS,Ost_melletec_DATA,Ost_melletec_CZAS,Czas_trwania,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16");
+            tableScheduler_zadania.SetFields("Program,Kolejka,Nrwkolejce,Procedura,Parametry,Liniapolecen,StartwykDATA,StartwykCZAS,OstwykDATA,OstwykCZAS,Czastrwania,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16");
             tableScheduler_zadania.CreateTable();
             tableScheduler_zadania.SetWhereFilter("");
             tableScheduler_zadania.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableScheduler_zadania.GetKey(1, true));

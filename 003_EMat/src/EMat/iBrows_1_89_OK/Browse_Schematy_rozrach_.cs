@@ -53,7 +53,7 @@ using LannoDex;
         public static Browse_Schematy_rozrach_ Provide(iBrows_1_89_OK parentControl) { return new Browse_Schematy_rozrach_(parentControl); }
 
         void InitDatabase() {
-            tableSchematy_rozrach_.SetFields("Synt,Subs,Rejestr,RD_Dokumentu,Symb_do_pary");
+            tableSchematy_rozrach_.SetFields("Synt,Subs,Rejestr,RDDokumentu,Symbdopary");
             tableSchematy_rozrach_.CreateTable();
             tableSchematy_rozrach_.SetWhereFilter("");
             tableSchematy_rozrach_.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSchematy_rozrach_.GetKey(1, true));

@@ -60,7 +60,7 @@ using LannoDex;
         public static Browse_Stan_kasy Provide(iBrows_1_89_OK parentControl) { return new Browse_Stan_kasy(parentControl); }
 
         void InitDatabase() {
-            tableStan_kasy.SetFields("Kasa,Numer_KP,Numer_KW,Numer_RK,Saldo,Nieuzywane,Nieuzywane_1,Nieuzywane_2,Rejestr,Symbol,Pozycja_symbolu,SYMB_Dok_zaplaty");
+            tableStan_kasy.SetFields("Kasa,NumerKP,NumerKW,NumerRK,Saldo,Nieuzywane,Nieuzywane_1,Nieuzywane_2,Rejestr,Symbol,Pozycjasymbolu,SYMBDokzaplaty");
             tableStan_kasy.CreateTable();
             tableStan_kasy.SetWhereFilter("");
             tableStan_kasy.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableStan_kasy.GetKey(1, true));

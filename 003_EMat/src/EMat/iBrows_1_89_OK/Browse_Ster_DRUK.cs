@@ -75,7 +75,7 @@ using LannoDex;
         public static Browse_Ster_DRUK Provide(iBrows_1_89_OK parentControl) { return new Browse_Ster_DRUK(parentControl); }
 
         void InitDatabase() {
-            tableSter_DRUK.SetFields("Program,Typ,Symbol,Opis,Wyliczona_SZEROKOSC,Czy_blok_modyfikacji,Lp_dokumentu,Czy_raport,Symbol_kopii,Ilosc_kopii,Ilosc_spacji,Znak_rozdzielajacy,Obroty,Obroty_1,Obroty_2,Obroty_3,Obroty_4,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9");
+            tableSter_DRUK.SetFields("Program,Typ,Symbol,Opis,WyliczonaSZEROKOSC,Czyblokmodyfikacji,Lpdokumentu,Czyraport,Symbolkopii,Ilosckopii,Iloscspacji,Znakrozdzielajacy,Obroty,Obroty_1,Obroty_2,Obroty_3,Obroty_4,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9");
             tableSter_DRUK.CreateTable();
             tableSter_DRUK.SetWhereFilter("");
             tableSter_DRUK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSter_DRUK.GetKey(1, true));

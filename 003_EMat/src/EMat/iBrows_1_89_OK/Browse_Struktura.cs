@@ -54,7 +54,7 @@ using LannoDex;
         public static Browse_Struktura Provide(iBrows_1_89_OK parentControl) { return new Browse_Struktura(parentControl); }
 
         void InitDatabase() {
-            tableStruktura.SetFields("Program,Wersja_Baz,Wersja_Programu,Data_zmiany,Czas,Operator");
+            tableStruktura.SetFields("Program,WersjaBaz,WersjaProgramu,Datazmiany,Czas,Operator");
             tableStruktura.CreateTable();
             tableStruktura.SetWhereFilter("");
             tableStruktura.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableStruktura.GetKey(1, true));

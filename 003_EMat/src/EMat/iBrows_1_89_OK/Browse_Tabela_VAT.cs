@@ -49,7 +49,7 @@ using LannoDex;
         public static Browse_Tabela_VAT Provide(iBrows_1_89_OK parentControl) { return new Browse_Tabela_VAT(parentControl); }
 
         void InitDatabase() {
-            tableTabela_VAT.SetFields("Wartosc_VAT");
+            tableTabela_VAT.SetFields("WartoscVAT");
             tableTabela_VAT.CreateTable();
             tableTabela_VAT.SetWhereFilter("");
             tableTabela_VAT.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableTabela_VAT.GetKey(1, true));

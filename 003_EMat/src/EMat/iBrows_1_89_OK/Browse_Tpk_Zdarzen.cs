@@ -83,7 +83,7 @@ using LannoDex;
         public static Browse_Tpk_Zdarzen Provide(iBrows_1_89_OK parentControl) { return new Browse_Tpk_Zdarzen(parentControl); }
 
         void InitDatabase() {
-            tableTpk_Zdarzen.SetFields("Synt_,Subs_,Anal_,TP_pola_TPK,BzBo,WN_0,MA_0,WN_1,MA_1,WN_2,MA_2,WN_3,MA_3,WN_4,MA_4,WN_5,MA_5,WN_6,MA_6,WN_7,MA_7,WN_8,MA_8,WN_9,MA_9,WN_10,MA_10,WN_11,MA_11,WN_12,MA_12,Obroty_WN,Obroty_MA,Suma_S_WN,Suma_S_MA");
+            tableTpk_Zdarzen.SetFields("Synt,Subs,Anal,TPpolaTPK,BzBo,WN0,MA0,WN1,MA1,WN2,MA2,WN3,MA3,WN4,MA4,WN5,MA5,WN6,MA6,WN7,MA7,WN8,MA8,WN9,MA9,WN10,MA10,WN11,MA11,WN12,MA12,ObrotyWN,ObrotyMA,SumaSWN,SumaSMA");
             tableTpk_Zdarzen.CreateTable();
             tableTpk_Zdarzen.SetWhereFilter("");
             tableTpk_Zdarzen.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableTpk_Zdarzen.GetKey(1, true));

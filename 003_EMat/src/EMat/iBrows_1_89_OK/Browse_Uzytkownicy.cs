@@ -97,7 +97,7 @@ using LannoDex;
         public static Browse_Uzytkownicy Provide(iBrows_1_89_OK parentControl) { return new Browse_Uzytkownicy(parentControl); }
 
         void InitDatabase() {
-            tableUzytkownicy.SetFields("Nazwa,POM_nie_MAGIC_indeks,Opis,Terminal,Druk_polecenie,Druk_atrybuty,Druk_translacja,Druk_ilosc_lini,DR_domyslna_druk_,DR_drukarka_kom,DR_pica,DR_elite,DR_cond_pica,DR_cond_elite,DR_sc_wydruk,DR_przeglad,Kolory,Program_1,Prefix_1,Program_2,Prefix_2,Program_3,Prefix_3,Program_4,Prefix_4,Program_5,Prefix_5,Program_6,Prefix_6,Program_7,Prefix_7,Program_8,Prefix_8,Program_9,Prefix_9,Program_10,Prefix_10,Archiwum_1_FK,MggenMgrntM_bat,FK_ks_zerowe,FK_ks_przelew,FK_ks_r_przelew,Program_startowy_uz_,Program_koncowy_uz_,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4");
+            tableUzytkownicy.SetFields("Nazwa,POMnieMAGICindeks,Opis,Terminal,Drukpolecenie,Drukatrybuty,Druktranslacja,Drukilosclini,DRdomyslnadruk,DRdrukarkakom,DRpica,DRelite,DRcond_pica,DRcond_elite,DRscwydruk,DRprzeglad,Kolory,Program1,Prefix1,Program2,Prefix2,Program3,Prefix3,Program4,Prefix4,Program5,Prefix5,Program6,Prefix6,Program7,Prefix7,Program8,Prefix8,Program9,Prefix9,Program10,Prefix10,Archiwum1FK,MggenMgrntMbat,FKks_zerowe,FKks_przelew,FKks_r_przelew,Programstartowyuz,Programkoncowyuz,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4");
             tableUzytkownicy.CreateTable();
             tableUzytkownicy.SetWhereFilter("");
             tableUzytkownicy.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableUzytkownicy.GetKey(1, true));

@@ -70,7 +70,7 @@ using LannoDex;
         public static Browse_Wzory_dokumentow Provide(iBrows_1_89_OK parentControl) { return new Browse_Wzory_dokumentow(parentControl); }
 
         void InitDatabase() {
-            tableWzory_dokumentow.SetFields("Typ,Symbol,Nazwa,_1_Tytul,_2_Tytul,_1_Przedlinia,_2_Przedlinia,_3_Przedlinia,_4_Przedlinia,_5_Przedlinia,_6_Przedlinia,_1_Polinia,_2_Polinia,_3_Polinia,_4_Polinia,_5_Polinia,_6_Polinia,_7_Polinia,_8_Polinia,_1_Podpis,_2_Podpis,_3_Podpis");
+            tableWzory_dokumentow.SetFields("Typ,Symbol,Nazwa,_1Tytul,_2Tytul,_1Przedlinia,_2Przedlinia,_3Przedlinia,_4Przedlinia,_5Przedlinia,_6Przedlinia,_1Polinia,_2Polinia,_3Polinia,_4Polinia,_5Polinia,_6Polinia,_7Polinia,_8Polinia,_1Podpis,_2Podpis,_3Podpis");
             tableWzory_dokumentow.CreateTable();
             tableWzory_dokumentow.SetWhereFilter("");
             tableWzory_dokumentow.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableWzory_dokumentow.GetKey(1, true));

@@ -94,7 +94,7 @@ using LannoDex;
         public static Browse_AFenteren Provide(iBrows_251_294 parentControl) { return new Browse_AFenteren(parentControl); }
 
         void InitDatabase() {
-            tableAFenteren.SetFields("ROK,FenviVo,WyrCen,SyGrup,SyKth,NaMat,Opis,Typ,RoAs,Katal,Jemi1,Jemi2,Jemi3,JeMiW,Przel2,Przel3,CenaEw,CenaUm1,CenaUm2,MarzaH,MarzaD,StoVAT,TarCel,CPA,HSCN,Min,Max,SWW,Operator,DzOtw,Rabat,ProcOdch,Norma,Gatunek,Bylaoper,KRST,DSP,Num1,Num2,Num3,Opis1,Opis2,ISO9000,Log2,Log3,SyBranz");
+            tableAFenteren.SetFields("ROK,FenviVo,WyrCen,SyGrup,SyKth,NaMat,Opis,Typ,RoAs,Katal,Jemi1,Jemi2,Jemi3,JeMiW,Przel2,Przel3,CenaEw,CenaUm1,CenaUm2,MarżaH,MarżaD,StoVAT,TarCel,CPA,HS/CN,Min,Max,SWW,Operator,DzOtw,Rabat,ProcOdch,Norma,Gatunek,Bylaoper,KRST,DSP,Num1,Num2,Num3,Opis1,Opis2,ISO9000,Log2,Log3,SyBranz");
             tableAFenteren.CreateTable();
             tableAFenteren.SetWhereFilter("");
             tableAFenteren.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableAFenteren.GetKey(1, true));

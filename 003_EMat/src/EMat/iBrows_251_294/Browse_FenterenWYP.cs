@@ -94,7 +94,7 @@ using LannoDex;
         public static Browse_FenterenWYP Provide(iBrows_251_294 parentControl) { return new Browse_FenterenWYP(parentControl); }
 
         void InitDatabase() {
-            tableFenterenWYP.SetFields("FenviVo,WyrCen,SyGrup,SyKth,NaMat,Opis,Typ,RoAs,Katal,Jemi1,Jemi2,Jemi3,JeMiW,Przel2,Przel3,CenaEw,CenaUm1,CenaUm2,MarzaH,MarzaD,StoVAT,TarCel,CPA,HSCN,Min,Max,SWW,Operator,DzOtw,Rabat,ProcOdch,Norma,Gatunek,Bylaoper,KRST,DSP,Num1,Num2,Num3,Opis1,Opis2,ISO9000,Log2,Log3,SyBranz,OpisDod");
+            tableFenterenWYP.SetFields("FenviVo,WyrCen,SyGrup,SyKth,NaMat,Opis,Typ,RoAs,Katal,Jemi1,Jemi2,Jemi3,JeMiW,Przel2,Przel3,CenaEw,CenaUm1,CenaUm2,MarżaH,MarżaD,StoVAT,TarCel,CPA,HS/CN,Min,Max,SWW,Operator,DzOtw,Rabat,ProcOdch,Norma,Gatunek,Bylaoper,KRST,DSP,Num1,Num2,Num3,Opis1,Opis2,ISO9000,Log2,Log3,SyBranz,OpisDod");
             tableFenterenWYP.CreateTable();
             tableFenterenWYP.SetWhereFilter("");
             tableFenterenWYP.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFenterenWYP.GetKey(1, true));

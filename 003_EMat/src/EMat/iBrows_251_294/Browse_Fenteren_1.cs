@@ -71,7 +71,7 @@ using LannoDex;
         public static Browse_Fenteren_1 Provide(iBrows_251_294 parentControl) { return new Browse_Fenteren_1(parentControl); }
 
         void InitDatabase() {
-            tableFenteren_1.SetFields("FenviVo,WyrCen,SyGrup,SyKth,NaMat,Opis,Typ,RoAs,Katal,Jemi1,Jemi2,Jemi3,JeMiW,Przel2,Przel3,CenaEw,CenaUm1,CenaUm2,MarzaH,MarzaD,StoVAT,TarCel,CPA");
+            tableFenteren_1.SetFields("FenviVo,WyrCen,SyGrup,SyKth,NaMat,Opis,Typ,RoAs,Katal,Jemi1,Jemi2,Jemi3,JeMiW,Przel2,Przel3,CenaEw,CenaUm1,CenaUm2,MarżaH,MarżaD,StoVAT,TarCel,CPA");
             tableFenteren_1.CreateTable();
             tableFenteren_1.SetWhereFilter("");
             tableFenteren_1.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFenteren_1.GetKey(1, true));

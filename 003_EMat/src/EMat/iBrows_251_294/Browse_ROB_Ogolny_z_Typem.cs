@@ -71,7 +71,7 @@ using LannoDex;
         public static Browse_ROB_Ogolny_z_Typem Provide(iBrows_251_294 parentControl) { return new Browse_ROB_Ogolny_z_Typem(parentControl); }
 
         void InitDatabase() {
-            tableROB_Ogolny_z_Typem.SetFields("A3,A4,A5,N1,N2,N3,N4,N5,N6,N7,N8,N9,N10,D1,Kl_3_1,Kl_3_2,Kl_3_3,Kl_3_4,Kl_3_5,Kl_3_6,Kl_3_7,A1,A2");
+            tableROB_Ogolny_z_Typem.SetFields("A3,A4,A5,N1,N2,N3,N4,N5,N6,N7,N8,N9,N10,D1,Kl31,Kl32,Kl33,Kl34,Kl35,Kl36,Kl37,A1,A2");
             tableROB_Ogolny_z_Typem.CreateTable();
             tableROB_Ogolny_z_Typem.SetWhereFilter("");
             tableROB_Ogolny_z_Typem.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Ogolny_z_Typem.GetKey(1, true));

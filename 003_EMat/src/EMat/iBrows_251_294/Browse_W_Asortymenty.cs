@@ -55,7 +55,7 @@ using LannoDex;
         public static Browse_W_Asortymenty Provide(iBrows_251_294 parentControl) { return new Browse_W_Asortymenty(parentControl); }
 
         void InitDatabase() {
-            tableW_Asortymenty.SetFields("Operator,Numer,SyAsort,WyrCen,NaSort,SyGrp,CPAPKWiU");
+            tableW_Asortymenty.SetFields("Operator,Numer,SyAsort,WyrCen,NaSort,SyGrp,CPA/PKWiU");
             tableW_Asortymenty.CreateTable();
             tableW_Asortymenty.SetWhereFilter("");
             tableW_Asortymenty.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableW_Asortymenty.GetKey(1, true));

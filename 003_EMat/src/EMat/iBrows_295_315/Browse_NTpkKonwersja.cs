@@ -83,7 +83,7 @@ using LannoDex;
         public static Browse_NTpkKonwersja Provide(iBrows_295_315 parentControl) { return new Browse_NTpkKonwersja(parentControl); }
 
         void InitDatabase() {
-            tableNTpkKonwersja.SetFields("Subs,Anal,Okres,Konto,Nazwa,A1,A2,A3,A4,A5,A5_1,A5_2,A5_3,A5_4,A5_5,L1,L2,L3,L4,L5,D1,D2,D3,D4,D5,N1,N2,N3,N4,N5,A30_1,A30_2,A50,Oper,DataCzas");
+            tableNTpkKonwersja.SetFields("Sbs,Anal,Data,Konto,NNazwa,A1,A2,A3,A4,A5,A5-1,A5-2,A5-3,A5-4,A5-5,L1,L2,L3,L4,L5,D1,D2,D3,D4,D5,N1,N2,N3,N4,N5,A30-1,A30-2,A50,Oper,DataCzas");
             tableNTpkKonwersja.CreateTable();
             tableNTpkKonwersja.SetWhereFilter("");
             tableNTpkKonwersja.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableNTpkKonwersja.GetKey(1, true));

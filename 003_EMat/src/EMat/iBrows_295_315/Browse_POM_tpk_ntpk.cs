@@ -56,7 +56,7 @@ using LannoDex;
         public static Browse_POM_tpk_ntpk Provide(iBrows_295_315 parentControl) { return new Browse_POM_tpk_ntpk(parentControl); }
 
         void InitDatabase() {
-            tablePOM_tpk_ntpk.SetFields("Synt,Subs,Anal,GRZ,Zdarzenie,NTPK,Info,Klucz_DOD");
+            tablePOM_tpk_ntpk.SetFields("Synt,Subs,Anal,GRZ,Zdarzenie,NTPK,Info,KluczDOD");
             tablePOM_tpk_ntpk.CreateTable();
             tablePOM_tpk_ntpk.SetWhereFilter("");
             tablePOM_tpk_ntpk.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePOM_tpk_ntpk.GetKey(1, true));

@@ -105,7 +105,7 @@ using LannoDex;
         public static Browse_ParFormularze Provide(iBrows_295_315 parentControl) { return new Browse_ParFormularze(parentControl); }
 
         void InitDatabase() {
-            tableParFormularze.SetFields("A4,A5,A6,A7,A5_1,A5_2,A5_3,A5_4,A5_5,A20_1,A20_2,A30_1,A30_2,A30_3,A30_4,A30_5,A30_6,A30_7,A30_8,A50,A100,N1,N2,N3,N4,D1,D2,D3,D4,Synt,Subs,Anal,Symbol,Nazwa_1,Nazwa_2,Nazwa_3,Regon,Kraj,Wojewodztwo,Powiat,Gmina,Kod_pocztowy,Poczta,Miejscowosc,Ulica,Nr_domu,NrLokalu,Nip_podatnika,Deklaracja_MK,UrzadSkarbowy,Rodzaj_podatnika,Sciezka,Standard_PL_w_bazach,Zaokraglenie,A1,A2,A3");
+            tableParFormularze.SetFields("A4,A5,A6,A7,A51,A52,A53,A54,A55,A201,A202,A301,A302,A303,A304,A305,A306,A307,A308,A50,A100,N1,N2,N3,N4,D1,D2,D3,D4,Synt,Subs,Anal,Symbol,Nazwa1,Nazwa2,Nazwa3,Regon,Kraj,Wojewodztwo,Powiat,Gmina,Kodpocztowy,Poczta,Miejscowosc,Ulica,Nrdomu,NrLokalu,Nippodatnika,DeklaracjaMK,UrzadSkarbowy,Rodzajpodatnika,Sciezka,StandardPLwbazach,Zaokraglenie,A1,A2,A3");
             tableParFormularze.CreateTable();
             tableParFormularze.SetWhereFilter("");
             tableParFormularze.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableParFormularze.GetKey(1, true));

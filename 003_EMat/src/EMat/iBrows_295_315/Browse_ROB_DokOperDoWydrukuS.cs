@@ -80,7 +80,7 @@ using LannoDex;
         public static Browse_ROB_DokOperDoWydrukuS Provide(iBrows_295_315 parentControl) { return new Browse_ROB_DokOperDoWydrukuS(parentControl); }
 
         void InitDatabase() {
-            tableROB_DokOperDoWydrukuSQL.SetFields("SyZak,SyMag,SyDok,NrDok,DzSyst,DzWyst,DzReal,Potw,PrzeTran,Akcept,DowodFk,Konto1,Konto2,Konto3,MPK1,MPK2,MPK3,SyStan,SyZlec,Tresc,RD_Analityki,Partner,DowodKth,Koment,SyBranz,Rok,Mies,Wedycji,Nrzam,SyMOd,PartSyDok,Konto");
+            tableROB_DokOperDoWydrukuSQL.SetFields("SyZak,SyMag,SyDok,NrDok,DzSyst,DzWyst,DzReal,Potw,PrzeTran,Akcept,DowodFk,Konto1,Konto2,Konto3,MPK1,MPK2,MPK3,SyStan,SyZlec,Tresc,RDAnalityki,Partner,DowodKth,Koment,SyBranz,Rok,Mies,Wedycji,Nrzam,SyMOd,PartSyDok,Konto");
             tableROB_DokOperDoWydrukuSQL.CreateTable();
             tableROB_DokOperDoWydrukuSQL.SetWhereFilter("");
             tableROB_DokOperDoWydrukuSQL.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_DokOperDoWydrukuSQL.GetKey(1, true));

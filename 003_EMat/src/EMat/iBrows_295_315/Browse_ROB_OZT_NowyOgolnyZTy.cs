@@ -64,7 +64,7 @@ using LannoDex;
         public static Browse_ROB_OZT_NowyOgolnyZTy Provide(iBrows_295_315 parentControl) { return new Browse_ROB_OZT_NowyOgolnyZTy(parentControl); }
 
         void InitDatabase() {
-            tableROB_OZT_NowyOgolnyZTypem.SetFields("Kl_3_2,Kl_3_3,Kl_3_4,A1,A2,A3,A4,A5,N1,N2,N3,N4,N5,N6,N7,N8");
+            tableROB_OZT_NowyOgolnyZTypem.SetFields("Kl32,Kl33,Kl34,A1,A2,A3,A4,A5,N1,N2,N3,N4,N5,N6,N7,N8");
             tableROB_OZT_NowyOgolnyZTypem.CreateTable();
             tableROB_OZT_NowyOgolnyZTypem.SetWhereFilter("");
             tableROB_OZT_NowyOgolnyZTypem.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_OZT_NowyOgolnyZTypem.GetKey(1, true));

@@ -113,7 +113,7 @@ using LannoDex;
         public static Browse_ROB_TranDoWydrukuSQL Provide(iBrows_295_315 parentControl) { return new Browse_ROB_TranDoWydrukuSQL(parentControl); }
 
         void InitDatabase() {
-            tableROB_TranDoWydrukuSQL.SetFields("SyZak,SyMag,SyDok,NrDok,DzWyst,DzReal,FenviVo,WyrCen,Ilo,CenaEw,CenaSp,CenaPrz,WarEw,WarSprz,WarPrz,WarRab,WarVAT,WMarD,WKoZak,ProRab,ProVat,ProMarH,ProMarD,StoVat,RoAs,PrzeTran,LpDz,Rok,Mies,Konto1,Konto2,Konto3,GRZ,ZD,LpDow,data1,BELMEVEL,FifoLifoPrzepisz,MPK_1,MPK_2,MPK_3,SyBranz,CenaPrzedUp,LpDowBHP,IloRzeczywPETROL,Opis,Log3,KRST,DSP,DzPartii,NrKolPartii,RoznKurs,SyWal,KursNab,OdchKurs,RozlKurs,OsobaUpowazniona,Gestosc15ST,GestoscTempNalewu,PrzeliczonoNa15ST,Empty_Name,Empty_Name_1,data_63,Empty_Name_2,Konto");
+            tableROB_TranDoWydrukuSQL.SetFields("SyZak,SyMag,SyDok,NrDok,DzWyst,DzReal,FenviVo,WyrCen,Ilo,CenaEw,CenaSp,CenaPrz,WarEw,WarSprz,WarPrz,WarRab,WarVAT,WMarD,WKoZak,ProRab,ProVat,ProMarH,ProMarD,StoVat,RoAs,PrzeTran,LpDz,Rok,Mies,Konto1,Konto2,Konto3,GRZ,ZD,LpDow,data1,BELMEVEL,FifoLifoPrzepisz,MPK1,MPK2,MPK3,SyBranz,CenaPrzedUp,LpDowBHP,IloRzeczywPETROL,Opis,Log3,KRST,DSP,DzPartii,NrKolPartii,RoznKurs,SyWal,KursNab,OdchKurs,RozlKurs,OsobaUpowazniona,Gestosc15ST,GestoscTempNalewu,PrzeliczonoNa15ST,Empty_Name,Empty_Name_1,data_63,Empty_Name_2,Konto");
             tableROB_TranDoWydrukuSQL.CreateTable();
             tableROB_TranDoWydrukuSQL.SetWhereFilter("");
             tableROB_TranDoWydrukuSQL.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_TranDoWydrukuSQL.GetKey(1, true));

@@ -68,7 +68,7 @@ using LannoDex;
         public static Browse_COMFORT_RET_MT_ILO Provide(iBrows_90_174 parentControl) { return new Browse_COMFORT_RET_MT_ILO(parentControl); }
 
         void InitDatabase() {
-            tableCOMFORT_RET_MT_ILO.SetFields("NRProtoWewen,Rok,Mc,SyZak_Old,SyStan_Old,SyMod_Old,SyDok_Old,NrDok_Old,LpDow_Old,DzWyst,FenviVo,Ilo,SyOper_Old,SyZak_New,SyStan_New,SyMod_New,SyDok_New,NrDok_New,LpDow_New,SyOper_New");
+            tableCOMFORT_RET_MT_ILO.SetFields("NRProtoWewen,Rok,Mc,SyZakOld,SyStanOld,SyModOld,SyDokOld,NrDokOld,LpDowOld,DzWyst,FenviVo,Ilo,SyOperOld,SyZakNew,SyStanNew,SyModNew,SyDokNew,NrDokNew,LpDowNew,SyOperNew");
             tableCOMFORT_RET_MT_ILO.CreateTable();
             tableCOMFORT_RET_MT_ILO.SetWhereFilter("");
             tableCOMFORT_RET_MT_ILO.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableCOMFORT_RET_MT_ILO.GetKey(1, true));

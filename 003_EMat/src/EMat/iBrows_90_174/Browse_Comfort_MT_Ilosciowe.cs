@@ -80,7 +80,7 @@ using LannoDex;
         public static Browse_Comfort_MT_Ilosciowe Provide(iBrows_90_174 parentControl) { return new Browse_Comfort_MT_Ilosciowe(parentControl); }
 
         void InitDatabase() {
-            tableComfort_MT_Ilosciowe.SetFields("NrProtWewnNiewid,Wydzial_Aktualny,StKosztAkktualny,DataProt,_1_NrInw,_1_nazwaZas,_1_Ilosc,_2_NrInw,_2_NazwaZas,_2_Ilosc,_3_NrInw,_3_nazwaZas,_3_Ilosc,_4_NrInw,_4_NazwaZas,_4_ILosc,_1_Charakterystyka,_2_Charakterystyka,_3_Charakterystyka,_4_Charakterystyka,Wydzial_nowy,StKoszt_Nowy,Sporzadzil,Sporzadzil_Nazwisko,SPorzadzil_Data,MT_Znacznik_Zaakc,MT_Zaakcept,MT_Zaakacept_Nazwisk,MT_Zaakacept_Data,MT_Przyjm_Zaakc,MT_Przyjm_Zaakc_Nazw,MT_Przyjm_Zaakc_Data");
+            tableComfort_MT_Ilosciowe.SetFields("NrProtWewnNiewid,WydzialAktualny,StKosztAkktualny,DataProt,_1_NrInw,_1_nazwaZas,_1_Ilosc,_2_NrInw,_2_NazwaZas,_2_Ilosc,_3_NrInw,_3_nazwaZas,_3_Ilosc,_4_NrInw,_4_NazwaZas,_4_ILosc,_1_Charakterystyka,_2_Charakterystyka,_3_Charakterystyka,_4_Charakterystyka,Wydzial_nowy,StKoszt_Nowy,Sporzadzil,Sporzadzil_Nazwisko,SPorzadzilData,MT_Znacznik_Zaakc,MT_Zaakcept,MT_Zaakacept_Nazwisk,MT_Zaakacept_Data,MT_Przyjm_Zaakc,MT_Przyjm_Zaakc_Nazw,MT_Przyjm_Zaakc_Data");
             tableComfort_MT_Ilosciowe.CreateTable();
             tableComfort_MT_Ilosciowe.SetWhereFilter("");
             tableComfort_MT_Ilosciowe.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableComfort_MT_Ilosciowe.GetKey(1, true));

@@ -89,7 +89,7 @@ using LannoDex;
         public static Browse_Dzienna_KP_korekty Provide(iBrows_90_174 parentControl) { return new Browse_Dzienna_KP_korekty(parentControl); }
 
         void InitDatabase() {
-            tableDzienna_KP_korekty.SetFields("LpKorekty,LpZapisuEKP,RokKorekty,McKorekty,MPKKomorka,NrZlecProdEKP,Data_Zlecenia_Zmiany,NrEwid,NrArch,DataPracy,NrUmowy,OldKontoMPK,OldZdarzMPK,OldZlecZaklad,OldNrZlecProd,OldIndesDU,NewKontoMPK,NewZdarzMPK,NewZlecZaklad,NewNrZlecProd,NewIndeksDU,KwalGodzPr,CzasPracyMinusPrzerw,Blokada,Oper_Blokuje_Osoba,Data_Blokowania,Typ_operacji,Operator,DataZapisu,A1_1,A1_2,A1_3,A30_1,A30_2,A30_3,D_1,D_2,D_3,L_1,L_2,L_3");
+            tableDzienna_KP_korekty.SetFields("LpKorekty,LpZapisuEKP,RokKorekty,McKorekty,MPKKomorka,NrZlecProdEKP,Data_Zlecenia_Zmiany,NrEwid,NrArch,DataPracy,NrUmowy,OldKontoMPK,OldZdarzMPK,OldZlecZaklad,OldNrZlecProd,OldIndesDU,NewKontoMPK,NewZdarzMPK,NewZlecZaklad,NewNrZlecProd,NewIndeksDU,KwalGodzPr,CzasPracyMinusPrzerw,Blokada,Oper_Blokuje_Osoba,Data_Blokowania,Typoperacji,Operator,DataZapisu,A1_1,A1_2,A1_3,A30_1,A30_2,A30_3,D_1,D_2,D_3,L_1,L_2,L_3");
             tableDzienna_KP_korekty.CreateTable();
             tableDzienna_KP_korekty.SetWhereFilter("");
             tableDzienna_KP_korekty.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDzienna_KP_korekty.GetKey(1, true));

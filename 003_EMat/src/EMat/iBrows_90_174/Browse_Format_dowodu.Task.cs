@@ -93,7 +93,7 @@ using LannoDex;
         public static Browse_Format_dowodu Provide(iBrows_90_174 parentControl) { return new Browse_Format_dowodu(parentControl); }
 
         void InitDatabase() {
-            tableFormat_dowodu.SetFields("Symbol,Wzor_formatu,Cz_1,Cz_2,Cz_3,Cz_4,Cz_5,Cz_6,Cz_7,Cz_8,Cz_9,Cz_10,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24,Empty_Name_25,Empty_Name_26,Empty_Name_27,Empty_Name_28,Empty_Name_29,Empty_Name_30,Empty_Name_31,Empty_Name_32");
+            tableFormat_dowodu.SetFields("Symbol,Wzorformatu,Cz1,Cz2,Cz3,Cz4,Cz5,Cz6,Cz7,Cz8,Cz9,Cz10,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24,Empty_Name_25,Empty_Name_26,Empty_Name_27,Empty_Name_28,Empty_Name_29,Empty_Name_30,Empty_Name_31,Empty_Name_32");
             tableFormat_dowodu.CreateTable();
             tableFormat_dowodu.SetWhereFilter("");
             tableFormat_dowodu.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFormat_dowodu.GetKey(1, true));

@@ -76,7 +76,7 @@ using LannoDex;
         public static Browse_Grupa_sl_wlasny Provide(iBrows_90_174 parentControl) { return new Browse_Grupa_sl_wlasny(parentControl); }
 
         void InitDatabase() {
-            tableGrupa_sl_wlasny.SetFields("Symbol_grupy_wlasnej,Dl_symbolu,NZ_GRWL,Data,Data_1,Data_2,Data_3,Data_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24");
+            tableGrupa_sl_wlasny.SetFields("Symbolgrupywlasnej,Dlsymbolu,NZGRWL,Data,Data_1,Data_2,Data_3,Data_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24");
             tableGrupa_sl_wlasny.CreateTable();
             tableGrupa_sl_wlasny.SetWhereFilter("");
             tableGrupa_sl_wlasny.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableGrupa_sl_wlasny.GetKey(1, true));

@@ -50,7 +50,7 @@ using LannoDex;
         public static Browse_Nazwy_plikow_robocz Provide(iBrows_90_174 parentControl) { return new Browse_Nazwy_plikow_robocz(parentControl); }
 
         void InitDatabase() {
-            tableNazwy_plikow_robocz.SetFields("Sciezka,Program_Menu");
+            tableNazwy_plikow_robocz.SetFields("Sciezka,ProgramMenu");
             tableNazwy_plikow_robocz.CreateTable();
             tableNazwy_plikow_robocz.SetWhereFilter("");
             tableNazwy_plikow_robocz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableNazwy_plikow_robocz.GetKey(1, true));

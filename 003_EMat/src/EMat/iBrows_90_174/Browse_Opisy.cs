@@ -52,7 +52,7 @@ using LannoDex;
         public static Browse_Opisy Provide(iBrows_90_174 parentControl) { return new Browse_Opisy(parentControl); }
 
         void InitDatabase() {
-            tableOpisy.SetFields("Indeks,Linia_Opisu,Indeks_Rodzica,Czy_w_edycji");
+            tableOpisy.SetFields("Indeks,LiniaOpisu,IndeksRodzica,Czywedycji");
             tableOpisy.CreateTable();
             tableOpisy.SetWhereFilter("");
             tableOpisy.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableOpisy.GetKey(1, true));

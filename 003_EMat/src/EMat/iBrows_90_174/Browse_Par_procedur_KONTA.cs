@@ -57,7 +57,7 @@ using LannoDex;
         public static Browse_Par_procedur_KONTA Provide(iBrows_90_174 parentControl) { return new Browse_Par_procedur_KONTA(parentControl); }
 
         void InitDatabase() {
-            tablePar_procedur_KONTA.SetFields("Symbol_procedury,Symbol_parametrow,Kod_pomocniczy_0,Synt,Subs,Anal,TP_Pola,Symb_GRZ,SYMB_Zdarzenia");
+            tablePar_procedur_KONTA.SetFields("Symbolprocedury,Symbolparametrow,Kodpomocniczy0,Synt,Subs,Anal,TPPola,SymbGRZ,SYMBZdarzenia");
             tablePar_procedur_KONTA.CreateTable();
             tablePar_procedur_KONTA.SetWhereFilter("");
             tablePar_procedur_KONTA.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePar_procedur_KONTA.GetKey(1, true));

@@ -64,7 +64,7 @@ using LannoDex;
         public static Browse_Parametry_NOWE Provide(iBrows_90_174 parentControl) { return new Browse_Parametry_NOWE(parentControl); }
 
         void InitDatabase() {
-            tableParametry_NOWE.SetFields("Program,Symbol,Opis_symbolu,Znak,String_100,Logiczne,Data,Liczba,Data_2,Data_3,Liczba_2,Liczba_3,Log_2,Log_3,Klucz_2,Klucz_3");
+            tableParametry_NOWE.SetFields("Program,Symbol,Opissymbolu,Znak,String100,Logiczne,Data,Liczba,Data2,Data3,Liczba2,Liczba3,Log2,Log3,Klucz2,Klucz3");
             tableParametry_NOWE.CreateTable();
             tableParametry_NOWE.SetWhereFilter("");
             tableParametry_NOWE.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableParametry_NOWE.GetKey(1, true));

@@ -52,7 +52,7 @@ using LannoDex;
         public static Browse_Podpunkty Provide(iBrows_90_174 parentControl) { return new Browse_Podpunkty(parentControl); }
 
         void InitDatabase() {
-            tablePodpunkty.SetFields("Indeks,Nazwa,Czy_Podpunkt,Indeks_Rodzica");
+            tablePodpunkty.SetFields("Indeks,Nazwa,CzyPodpunkt,IndeksRodzica");
             tablePodpunkty.CreateTable();
             tablePodpunkty.SetWhereFilter("");
             tablePodpunkty.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePodpunkty.GetKey(1, true));

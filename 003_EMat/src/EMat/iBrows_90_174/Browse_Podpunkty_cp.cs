@@ -57,7 +57,7 @@ using LannoDex;
         public static Browse_Podpunkty_cp Provide(iBrows_90_174 parentControl) { return new Browse_Podpunkty_cp(parentControl); }
 
         void InitDatabase() {
-            tablePodpunkty_cp.SetFields("Indeks,Nazwa,Czy_Podpunkt,Indeks_Rodzica,cp_Firma,cp_Nowy_Indeks,cp_Nowy_Rodzic,cp_Korzen,cp_lp");
+            tablePodpunkty_cp.SetFields("Indeks,Nazwa,CzyPodpunkt,IndeksRodzica,cpFirma,cpNowyIndeks,cpNowyRodzic,cpKorzen,cplp");
             tablePodpunkty_cp.CreateTable();
             tablePodpunkty_cp.SetWhereFilter("");
             tablePodpunkty_cp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePodpunkty_cp.GetKey(1, true));

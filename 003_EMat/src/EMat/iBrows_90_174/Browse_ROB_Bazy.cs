@@ -51,7 +51,7 @@ using LannoDex;
         public static Browse_ROB_Bazy Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Bazy(parentControl); }
 
         void InitDatabase() {
-            tableROB_Bazy.SetFields("Nr,Nazwa,Nazwa_Skr_");
+            tableROB_Bazy.SetFields("Nr,Nazwa,NazwaSkr");
             tableROB_Bazy.CreateTable();
             tableROB_Bazy.SetWhereFilter("");
             tableROB_Bazy.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Bazy.GetKey(1, true));

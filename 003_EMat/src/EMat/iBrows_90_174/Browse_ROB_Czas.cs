@@ -73,7 +73,7 @@ using LannoDex;
         public static Browse_ROB_Czas Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Czas(parentControl); }
 
         void InitDatabase() {
-            tableROB_Czas.SetFields("NrEw,Umowa,Nazwa,Imie_1,Imie_2,Nr_ID,Etat,S_Nomin_C,S_Pracy_C,S_50_C,S_100_C,S_Odprac_C,S_Nocne_C,S_Sw_C,S_2_zmiana_C,S_PB_C,S_Nieobecnosci_C,Zaklad,Pion,Komorka,Stanowisko,S_1,W1_C,W2_C,W3_C");
+            tableROB_Czas.SetFields("NrEw,Umowa,Nazwa,Imie1,Imie2,NrID,Etat,SNominC,SPracyC,S50C,S100C,SOdpracC,SNocneC,SSwC,S2zmianaC,SPBC,SNieobecnosciC,Zaklad,Pion,Komorka,Stanowisko,S1,W1C,W2C,W3C");
             tableROB_Czas.CreateTable();
             tableROB_Czas.SetWhereFilter("");
             tableROB_Czas.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Czas.GetKey(1, true));

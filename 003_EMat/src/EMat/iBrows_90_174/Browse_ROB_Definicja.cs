@@ -58,7 +58,7 @@ using LannoDex;
         public static Browse_ROB_Definicja Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Definicja(parentControl); }
 
         void InitDatabase() {
-            tableROB_Definicja.SetFields("Nr_kolejny,Nazwa,Picture,Szerokosc,Nr_z_bazy,Atrybut,Pomin,Sumuj_jako_czas,Czy_wyrazenie,Czy_stala");
+            tableROB_Definicja.SetFields("Nrkolejny,Nazwa,Picture,Szerokosc,Nrzbazy,Atrybut,Pomin,Sumujjakoczas,Czywyrazenie,Czystala");
             tableROB_Definicja.CreateTable();
             tableROB_Definicja.SetWhereFilter("");
             tableROB_Definicja.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Definicja.GetKey(1, true));

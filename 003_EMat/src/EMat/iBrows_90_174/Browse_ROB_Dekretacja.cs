@@ -55,7 +55,7 @@ using LannoDex;
         public static Browse_ROB_Dekretacja Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Dekretacja(parentControl); }
 
         void InitDatabase() {
-            tableROB_Dekretacja.SetFields("WNMA,_1,_2,_3,Kwota,Nr_kol_W,Nr_kol_M");
+            tableROB_Dekretacja.SetFields("WNMA,_1,_2,_3,Kwota,NrkolW,NrkolM");
             tableROB_Dekretacja.CreateTable();
             tableROB_Dekretacja.SetWhereFilter("");
             tableROB_Dekretacja.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Dekretacja.GetKey(1, true));

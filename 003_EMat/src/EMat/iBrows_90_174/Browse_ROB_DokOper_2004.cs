@@ -70,7 +70,7 @@ using LannoDex;
         public static Browse_ROB_DokOper_2004 Provide(iBrows_90_174 parentControl) { return new Browse_ROB_DokOper_2004(parentControl); }
 
         void InitDatabase() {
-            tableROB_DokOper_2004.SetFields("Symb_GRZ,SYMB_Zdarzenia,MPK1,MPK2,MPK3,GRZ_MPK,Zdarz_MPK,SyStan,SyZlec,Tresc,RD_Analityki,Partner,DowodKth,Koment,SyBranz,Rok,Mies,Wedycji,Nrzam,SyMOd,PartSyDok,Zap_Data");
+            tableROB_DokOper_2004.SetFields("SymbGRZ,SYMBZdarzenia,MPK1,MPK2,MPK3,GRZMPK,ZdarzMPK,SyStan,SyZlec,Tresc,RDAnalityki,Partner,DowodKth,Koment,SyBranz,Rok,Mies,Wedycji,Nrzam,SyMOd,PartSyDok,ZapData");
             tableROB_DokOper_2004.CreateTable();
             tableROB_DokOper_2004.SetWhereFilter("");
             tableROB_DokOper_2004.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_DokOper_2004.GetKey(1, true));

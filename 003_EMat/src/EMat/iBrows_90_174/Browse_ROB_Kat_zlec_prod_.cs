@@ -61,7 +61,7 @@ using LannoDex;
         public static Browse_ROB_Kat_zlec_prod_ Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Kat_zlec_prod_(parentControl); }
 
         void InitDatabase() {
-            tableROB_Kat_zlec_prod_.SetFields("Rok,Miesiac,Partner,SyZlec,FenviVo,WyrCen,BO_ILO,Od_pocz_r_ILO,Biezaca_ILO,BO_WAR,Od_pocz_r_WAR,Biezaca_WAR,SyGrup_Zlec_");
+            tableROB_Kat_zlec_prod_.SetFields("Rok,Miesiac,Partner,SyZlec,FenviVo,WyrCen,BOILO,OdpoczrILO,BiezacaILO,BOWAR,OdpoczrWAR,BiezacaWAR,SyGrupZlec");
             tableROB_Kat_zlec_prod_.CreateTable();
             tableROB_Kat_zlec_prod_.SetWhereFilter("");
             tableROB_Kat_zlec_prod_.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Kat_zlec_prod_.GetKey(1, true));

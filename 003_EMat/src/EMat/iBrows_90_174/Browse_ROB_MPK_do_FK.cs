@@ -57,7 +57,7 @@ using LannoDex;
         public static Browse_ROB_MPK_do_FK Provide(iBrows_90_174 parentControl) { return new Browse_ROB_MPK_do_FK(parentControl); }
 
         void InitDatabase() {
-            tableROB_MPK_do_FK.SetFields("SyZak,SyStan,MPK1,MPK2,MPK3,WAREW,RD_Analityk,Symb_GRZ,Symb_zdarz_");
+            tableROB_MPK_do_FK.SetFields("SyZak,SyStan,MPK1,MPK2,MPK3,WAREW,RDAnalityk,SymbGRZ,Symbzdarz");
             tableROB_MPK_do_FK.CreateTable();
             tableROB_MPK_do_FK.SetWhereFilter("");
             tableROB_MPK_do_FK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_MPK_do_FK.GetKey(1, true));

@@ -58,7 +58,7 @@ using LannoDex;
         public static Browse_ROB_Polec_ksieg Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Polec_ksieg(parentControl); }
 
         void InitDatabase() {
-            tableROB_Polec_ksieg.SetFields("SyZak,SyMagStan,Konto1,Konto2,Konto3,WN_OPR,WN_BIEZ,MA_OPR,MA_BIEZ,Poziom");
+            tableROB_Polec_ksieg.SetFields("SyZak,SyMagStan,Konto1,Konto2,Konto3,WNOPR,WNBIEZ,MAOPR,MABIEZ,Poziom");
             tableROB_Polec_ksieg.CreateTable();
             tableROB_Polec_ksieg.SetWhereFilter("");
             tableROB_Polec_ksieg.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Polec_ksieg.GetKey(1, true));

@@ -58,7 +58,7 @@ using LannoDex;
         public static Browse_ROB_Polec_ksieg_zlec Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Polec_ksieg_zlec(parentControl); }
 
         void InitDatabase() {
-            tableROB_Polec_ksieg_zlec.SetFields("SyZak,SyZlec,MPK1,MPK2,MPK3,WN_OPR,WN_BIEZ,MA_OPR,MA_BIEZ,Poziom");
+            tableROB_Polec_ksieg_zlec.SetFields("SyZak,SyZlec,MPK1,MPK2,MPK3,WNOPR,WNBIEZ,MAOPR,MABIEZ,Poziom");
             tableROB_Polec_ksieg_zlec.CreateTable();
             tableROB_Polec_ksieg_zlec.SetWhereFilter("");
             tableROB_Polec_ksieg_zlec.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Polec_ksieg_zlec.GetKey(1, true));

@@ -59,7 +59,7 @@ using LannoDex;
         public static Browse_ROB_Potwierdz Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Potwierdz(parentControl); }
 
         void InitDatabase() {
-            tableROB_Potwierdz.SetFields("SY_zakladu_Z,SY_magazynu_Z,SY_dokumentu_Z,NR_dokumentu,Data_realizacji,Skojarz_SyZak,Skojarz_SyMag,Skojarz_SyDok,Skojarz_NrDok,Skojarz_SyStan,Skojarz_SyMod");
+            tableROB_Potwierdz.SetFields("SYzakladuZ,SYmagazynuZ,SYdokumentuZ,NRdokumentu,Datarealizacji,SkojarzSyZak,SkojarzSyMag,SkojarzSyDok,SkojarzNrDok,SkojarzSyStan,SkojarzSyMod");
             tableROB_Potwierdz.CreateTable();
             tableROB_Potwierdz.SetWhereFilter("");
             tableROB_Potwierdz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Potwierdz.GetKey(1, true));

@@ -60,7 +60,7 @@ using LannoDex;
         public static Browse_ROB_PotwierdzWyp Provide(iBrows_90_174 parentControl) { return new Browse_ROB_PotwierdzWyp(parentControl); }
 
         void InitDatabase() {
-            tableROB_PotwierdzWyp.SetFields("SyZak,SyStan,SyMOd,SyDok,NrDok,DzReal,Skojarz_SyZak,Skojarz_SyStan,Skojarz_SyMod,Skojarz_SyDok,Skojarz_NrDok,Skojarz_SyMag");
+            tableROB_PotwierdzWyp.SetFields("SyZak,SyStan,SyMOd,SyDok,NrDok,DzReal,SkojarzSyZak,SkojarzSyStan,SkojarzSyMod,SkojarzSyDok,SkojarzNrDok,SkojarzSyMag");
             tableROB_PotwierdzWyp.CreateTable();
             tableROB_PotwierdzWyp.SetWhereFilter("");
             tableROB_PotwierdzWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_PotwierdzWyp.GetKey(1, true));

@@ -54,7 +54,7 @@ using LannoDex;
         public static Browse_ROB_Przecena Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Przecena(parentControl); }
 
         void InitDatabase() {
-            tableROB_Przecena.SetFields("ZAK,MAG,NR_DOK,Nr_kolejny,STAN,MATODP");
+            tableROB_Przecena.SetFields("ZAK,MAG,NRDOK,Nrkolejny,STAN,MATODP");
             tableROB_Przecena.CreateTable();
             tableROB_Przecena.SetWhereFilter("");
             tableROB_Przecena.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Przecena.GetKey(1, true));

@@ -56,7 +56,7 @@ using LannoDex;
         public static Browse_ROB_PrzekazROB Provide(iBrows_90_174 parentControl) { return new Browse_ROB_PrzekazROB(parentControl); }
 
         void InitDatabase() {
-            tableROB_PrzekazROB.SetFields("SyZak,SyStan,SyMOd,DzReal,SyDok,NrDok,Nr_Kolejny,Ma_Partnera_WW");
+            tableROB_PrzekazROB.SetFields("SyZak,SyStan,SyMOd,DzReal,SyDok,NrDok,NrKolejny,MaPartneraWW");
             tableROB_PrzekazROB.CreateTable();
             tableROB_PrzekazROB.SetWhereFilter("");
             tableROB_PrzekazROB.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_PrzekazROB.GetKey(1, true));

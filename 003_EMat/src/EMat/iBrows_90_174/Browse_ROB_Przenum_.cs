@@ -50,7 +50,7 @@ using LannoDex;
         public static Browse_ROB_Przenum_ Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Przenum_(parentControl); }
 
         void InitDatabase() {
-            tableROB_Przenum_.SetFields("NR_stary,NR_nowy");
+            tableROB_Przenum_.SetFields("NRstary,NRnowy");
             tableROB_Przenum_.CreateTable();
             tableROB_Przenum_.SetWhereFilter("");
             tableROB_Przenum_.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Przenum_.GetKey(1, true));

@@ -58,7 +58,7 @@ using LannoDex;
         public static Browse_ROB_Rozdzieln_koszt Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Rozdzieln_koszt(parentControl); }
 
         void InitDatabase() {
-            tableROB_Rozdzieln_koszt.SetFields("SyZak,MPK1,MPK2,MPK3,URK1,URK2,URK3,Zuz_OPR,Zuz_BIEZ,Poziom");
+            tableROB_Rozdzieln_koszt.SetFields("SyZak,MPK1,MPK2,MPK3,URK1,URK2,URK3,ZuzOPR,ZuzBIEZ,Poziom");
             tableROB_Rozdzieln_koszt.CreateTable();
             tableROB_Rozdzieln_koszt.SetWhereFilter("");
             tableROB_Rozdzieln_koszt.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Rozdzieln_koszt.GetKey(1, true));

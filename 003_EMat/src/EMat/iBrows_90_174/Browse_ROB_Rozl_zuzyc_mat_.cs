@@ -72,7 +72,7 @@ using LannoDex;
         public static Browse_ROB_Rozl_zuzyc_mat_ Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Rozl_zuzyc_mat_(parentControl); }
 
         void InitDatabase() {
-            tableROB_Rozl_zuzyc_mat_.SetFields("SyZak,SyMag,SyDok,NrDok,DzWyst,Konto1,Konto2,Konto3,MPK1,MPK2,MPK3,SyStan,SyZlec,Partner,FenviVo,WyrCen,Ilo,CenaEw,WarEw,Konto_MPK,Konto_URK,RoAs,GRZ_MPK,ZD_MPK");
+            tableROB_Rozl_zuzyc_mat_.SetFields("SyZak,SyMag,SyDok,NrDok,DzWyst,Konto1,Konto2,Konto3,MPK1,MPK2,MPK3,SyStan,SyZlec,Partner,FenviVo,WyrCen,Ilo,CenaEw,WarEw,KontoMPK,KontoURK,RoAs,GRZMPK,ZDMPK");
             tableROB_Rozl_zuzyc_mat_.CreateTable();
             tableROB_Rozl_zuzyc_mat_.SetWhereFilter("");
             tableROB_Rozl_zuzyc_mat_.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Rozl_zuzyc_mat_.GetKey(1, true));

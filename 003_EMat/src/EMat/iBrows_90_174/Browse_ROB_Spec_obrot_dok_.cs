@@ -55,7 +55,7 @@ using LannoDex;
         public static Browse_ROB_Spec_obrot_dok_ Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Spec_obrot_dok_(parentControl); }
 
         void InitDatabase() {
-            tableROB_Spec_obrot_dok_.SetFields("SyZak,SyMag,SyDok,Przychody_Rozchody,OPR,BIEZ,BO");
+            tableROB_Spec_obrot_dok_.SetFields("SyZak,SyMag,SyDok,PrzychodyRozchody,OPR,BIEZ,BO");
             tableROB_Spec_obrot_dok_.CreateTable();
             tableROB_Spec_obrot_dok_.SetWhereFilter("");
             tableROB_Spec_obrot_dok_.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Spec_obrot_dok_.GetKey(1, true));

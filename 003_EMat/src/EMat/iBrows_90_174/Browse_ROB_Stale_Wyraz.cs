@@ -54,7 +54,7 @@ using LannoDex;
         public static Browse_ROB_Stale_Wyraz Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Stale_Wyraz(parentControl); }
 
         void InitDatabase() {
-            tableROB_Stale_Wyraz.SetFields("Klucz,Stala_1_SN,Stala_2_SN,Wyraz_1_WC,Wyraz_2_WC,Wyraz_3_WC");
+            tableROB_Stale_Wyraz.SetFields("Klucz,Stala1SN,Stala2SN,Wyraz1WC,Wyraz2WC,Wyraz3WC");
             tableROB_Stale_Wyraz.CreateTable();
             tableROB_Stale_Wyraz.SetWhereFilter("");
             tableROB_Stale_Wyraz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Stale_Wyraz.GetKey(1, true));

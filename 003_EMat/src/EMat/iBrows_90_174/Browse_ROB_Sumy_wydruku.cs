@@ -51,7 +51,7 @@ using LannoDex;
         public static Browse_ROB_Sumy_wydruku Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Sumy_wydruku(parentControl); }
 
         void InitDatabase() {
-            tableROB_Sumy_wydruku.SetFields("Nr_sumy,Znak_On_Change,Wartosc");
+            tableROB_Sumy_wydruku.SetFields("Nrsumy,ZnakOnChange,Wartosc");
             tableROB_Sumy_wydruku.CreateTable();
             tableROB_Sumy_wydruku.SetWhereFilter("");
             tableROB_Sumy_wydruku.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Sumy_wydruku.GetKey(1, true));

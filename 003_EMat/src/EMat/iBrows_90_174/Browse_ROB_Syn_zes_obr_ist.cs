@@ -57,7 +57,7 @@ using LannoDex;
         public static Browse_ROB_Syn_zes_obr_ist Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Syn_zes_obr_ist(parentControl); }
 
         void InitDatabase() {
-            tableROB_Syn_zes_obr_ist.SetFields("SyZak,SyMag,ZAP_POCZ,ZAP_KONC,PRZYCH,ROZCH,ZAKUP,ZUZYC,SPRZED");
+            tableROB_Syn_zes_obr_ist.SetFields("SyZak,SyMag,ZAPPOCZ,ZAPKONC,PRZYCH,ROZCH,ZAKUP,ZUZYC,SPRZED");
             tableROB_Syn_zes_obr_ist.CreateTable();
             tableROB_Syn_zes_obr_ist.SetWhereFilter("");
             tableROB_Syn_zes_obr_ist.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Syn_zes_obr_ist.GetKey(1, true));

@@ -60,7 +60,7 @@ using LannoDex;
         public static Browse_ROB_Telefony Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Telefony(parentControl); }
 
         void InitDatabase() {
-            tableROB_Telefony.SetFields("Strona,Wiersz,Kolumna,RD_analityk,Anal,Nz_Skr_,Miasto,Ulica,Kod_pocztowy,Poczta,Telefon_C,Telefon_1");
+            tableROB_Telefony.SetFields("Strona,Wiersz,Kolumna,RDanalityk,Anal,NzSkr,Miasto,Ulica,Kodpocztowy,Poczta,TelefonC,Telefon1");
             tableROB_Telefony.CreateTable();
             tableROB_Telefony.SetWhereFilter("");
             tableROB_Telefony.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Telefony.GetKey(1, true));

@@ -50,7 +50,7 @@ using LannoDex;
         public static Browse_ROB_Wybrane_urzadze_ Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Wybrane_urzadze_(parentControl); }
 
         void InitDatabase() {
-            tableROB_Wybrane_urzadze_.SetFields("Zdarzenie,GRZ_DOD");
+            tableROB_Wybrane_urzadze_.SetFields("Zdarzenie,GRZDOD");
             tableROB_Wybrane_urzadze_.CreateTable();
             tableROB_Wybrane_urzadze_.SetWhereFilter("");
             tableROB_Wybrane_urzadze_.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Wybrane_urzadze_.GetKey(1, true));

@@ -73,7 +73,7 @@ using LannoDex;
         public static Browse_ROB_ZRK Provide(iBrows_90_174 parentControl) { return new Browse_ROB_ZRK(parentControl); }
 
         void InitDatabase() {
-            tableROB_ZRK.SetFields("Kth,NzKth,Mat,WyrCen,NaMat,DzOtw,DzEnd,IOBRU,WOBRU,IOBRB,WOBRB,TRRU,TRB,Klucz_Segm_1,Klucz_Segm_2,DzPierw_1,DzOst_1,DzPierw_2,DzOst_2,IOBRU_2,WOBRU_2,IOBRB_2,WOBRB_2,TRRU_2,TRB_2");
+            tableROB_ZRK.SetFields("Kth,NzKth,Mat,WyrCen,NaMat,DzOtw,DzEnd,IOBRU,WOBRU,IOBRB,WOBRB,TRRU,TRB,KluczSegm1,KluczSegm2,DzPierw1,DzOst1,DzPierw2,DzOst2,IOBRU2,WOBRU2,IOBRB2,WOBRB2,TRRU2,TRB2");
             tableROB_ZRK.CreateTable();
             tableROB_ZRK.SetWhereFilter("");
             tableROB_ZRK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_ZRK.GetKey(1, true));

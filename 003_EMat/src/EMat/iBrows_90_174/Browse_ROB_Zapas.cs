@@ -50,7 +50,7 @@ using LannoDex;
         public static Browse_ROB_Zapas Provide(iBrows_90_174 parentControl) { return new Browse_ROB_Zapas(parentControl); }
 
         void InitDatabase() {
-            tableROB_Zapas.SetFields("Symbol_KPL,Zapas");
+            tableROB_Zapas.SetFields("SymbolKPL,Zapas");
             tableROB_Zapas.CreateTable();
             tableROB_Zapas.SetWhereFilter("");
             tableROB_Zapas.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Zapas.GetKey(1, true));

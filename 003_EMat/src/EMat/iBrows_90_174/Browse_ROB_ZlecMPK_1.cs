@@ -86,7 +86,7 @@ using LannoDex;
         public static Browse_ROB_ZlecMPK_1 Provide(iBrows_90_174 parentControl) { return new Browse_ROB_ZlecMPK_1(parentControl); }
 
         void InitDatabase() {
-            tableROB_ZlecMPK_1.SetFields("SyZak,SyZlec,SyStan,MPK1,MPK2,MPK3,GRZ_MPK,Zdarz_MPK,Mod,Pod,Pom,Poz,KosztBO,PrzychBO,Koszt01,Koszt02,Koszt03,Koszt04,Koszt05,Koszt06,Koszt07,Koszt08,Koszt09,Koszt10,Koszt11,Koszt12,Przych01,Przych02,Przych03,Przych04,Przych05,Przych06,Przych07,Przych08,Przych09,Przych10,Przych11,Przych12");
+            tableROB_ZlecMPK_1.SetFields("SyZak,SyZlec,SyStan,MPK1,MPK2,MPK3,GRZMPK,ZdarzMPK,Mod,Pod,Pom,Poz,KosztBO,PrzychBO,Koszt01,Koszt02,Koszt03,Koszt04,Koszt05,Koszt06,Koszt07,Koszt08,Koszt09,Koszt10,Koszt11,Koszt12,Przych01,Przych02,Przych03,Przych04,Przych05,Przych06,Przych07,Przych08,Przych09,Przych10,Przych11,Przych12");
             tableROB_ZlecMPK_1.CreateTable();
             tableROB_ZlecMPK_1.SetWhereFilter("");
             tableROB_ZlecMPK_1.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_ZlecMPK_1.GetKey(1, true));

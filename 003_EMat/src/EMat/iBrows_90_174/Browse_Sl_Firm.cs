@@ -76,7 +76,7 @@ using LannoDex;
         public static Browse_Sl_Firm Provide(iBrows_90_174 parentControl) { return new Browse_Sl_Firm(parentControl); }
 
         void InitDatabase() {
-            tableSl_Firm.SetFields("Indeks,Nazwa_Firmy,Plik_Podpunktow,Plik_Opisow,Czy_FK,Data_FK,Uwagi_FK,Czy_ADM,Data_ADM,Uwagi_ADM,Czy_EMAT,Data_EMAT,Uwagi_EMAT,Czy_ST,Data_ST,Uwagi_ST,Czy_KP,Data_KP,Uwagi_KP,Czy_Modem,Uwagi_Modem,Odleglosc,Ulica,Miasto,Kod,Telefon1,Telefon2,Telefon3");
+            tableSl_Firm.SetFields("Indeks,NazwaFirmy,PlikPodpunktow,PlikOpisow,CzyFK,DataFK,UwagiFK,CzyADM,DataADM,UwagiADM,CzyEMAT,DataEMAT,UwagiEMAT,CzyST,DataST,UwagiST,CzyKP,DataKP,UwagiKP,CzyModem,UwagiModem,Odleglosc,Ulica,Miasto,Kod,Telefon1,Telefon2,Telefon3");
             tableSl_Firm.CreateTable();
             tableSl_Firm.SetWhereFilter("");
             tableSl_Firm.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSl_Firm.GetKey(1, true));

@@ -71,7 +71,7 @@ using LannoDex;
         public static Browse_Zmiana_StKosztowWydz Provide(iBrows_90_174 parentControl) { return new Browse_Zmiana_StKosztowWydz(parentControl); }
 
         void InitDatabase() {
-            tableZmiana_StKosztowWydz.SetFields("Rok,NrZleceniaProdukcyj_,Data_zlecenia_zmiany,WydzialWykonujacy,SyStan_Kosztow,Wydz_Akceptacja,Wydz_Data,Wydz_Czas,Wydz_Osoba,A5_1,A5_2,A5_4,A30_1,A30_2,A30_3,D_1,D_2,L_1,L_2,L_3,N_1,N_2,N_3");
+            tableZmiana_StKosztowWydz.SetFields("Rok,NrZleceniaProdukcyj,Data_zlecenia_zmiany,WydzialWykonujacy,SyStan_Kosztow,Wydz_Akceptacja,Wydz_Data,Wydz_Czas,Wydz_Osoba,A5_1,A5_2,A5_4,A30_1,A30_2,A30_3,D_1,D_2,L_1,L_2,L_3,N_1,N_2,N_3");
             tableZmiana_StKosztowWydz.CreateTable();
             tableZmiana_StKosztowWydz.SetWhereFilter("");
             tableZmiana_StKosztowWydz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableZmiana_StKosztowWydz.GetKey(1, true));
