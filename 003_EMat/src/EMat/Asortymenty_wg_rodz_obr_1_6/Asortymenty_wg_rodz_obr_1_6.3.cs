@@ -249,9 +249,9 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
                             }
                             // The from-symbol picker opens only when Key is "A", "G" or "R". The
                             // to-symbol picker below has no such check and always opens.
-                            if ((Strings.StrEquals(this.Key, "A") 
-                                        || (Strings.StrEquals(this.Key, "G") 
-                                        || Strings.StrEquals(this.Key, "R")))) {
+                            if ((Strings.StrEquals(this.ve_Klucz, "A") 
+                                        || (Strings.StrEquals(this.ve_Klucz, "G") 
+                                        || Strings.StrEquals(this.ve_Klucz, "R")))) {
                                 this.TaskPobierz_FENTEREN = Pobierz_FENTEREN.Provide(this);
                                 this.TaskPobierz_FENTEREN.Run(this.ve_fenvivo_od);
                                 this.ve_fenvivo_od = this.TaskPobierz_FENTEREN.P_FenviVo;
@@ -322,13 +322,13 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
                                         && ((Editve_NaMat_od_NZ_asortymentu.Enabled == true) 
                                         && ((Editve_NaMat_od_NZ_asortymentu.ReadOnly == false) 
                                         && (Editve_NaMat_od_NZ_asortymentu.IsUserModified == true))))) {
-                                this.MaterialFrom.NZ_asortymentu = Editve_NaMat_od_NZ_asortymentu.Text;
+                                this.ve_NaMat_od.NZ_asortymentu = Editve_NaMat_od_NZ_asortymentu.Text;
                             }
                             this.ProgKartoteka_magazynowa_PROG = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_magazynowa_PROG>(this);
                             // The material picker is given the "from" plant, warehouse, symbol and
                             // price values. Only the returned name is copied back here.
-                            this.ProgKartoteka_magazynowa_PROG.Run(((System.Nullable<int>)(this.ve_SyZak_od.SY_zakladu_Z)), ((System.Nullable<int>)(this.ve_SyMag_od.SY_magazynu_Z)), this.v_FenviVo_od, ((System.Nullable<int>)(this.v_WyrCen_od)), ((System.Nullable<bool>)(true)), this.MaterialFrom.NZ_asortymentu, ((System.Nullable<int>)(2)));
-                            this.MaterialFrom.NZ_asortymentu = this.ProgKartoteka_magazynowa_PROG.RET_NaMat.NZ_asortymentu;
+                            this.ProgKartoteka_magazynowa_PROG.Run(((System.Nullable<int>)(this.ve_SyZak_od.SY_zakladu_Z)), ((System.Nullable<int>)(this.ve_SyMag_od.SY_magazynu_Z)), this.v_FenviVo_od, ((System.Nullable<int>)(this.v_WyrCen_od)), ((System.Nullable<bool>)(true)), this.ve_NaMat_od.NZ_asortymentu, ((System.Nullable<int>)(2)));
+                            this.ve_NaMat_od.NZ_asortymentu = this.ProgKartoteka_magazynowa_PROG.RET_NaMat.NZ_asortymentu;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
                             key = null;
@@ -341,16 +341,16 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
                                         && ((Editve_NaMat_do_NZ_asortymentu.Enabled == true) 
                                         && ((Editve_NaMat_do_NZ_asortymentu.ReadOnly == false) 
                                         && (Editve_NaMat_do_NZ_asortymentu.IsUserModified == true))))) {
-                                this.MaterialTo.NZ_asortymentu = Editve_NaMat_do_NZ_asortymentu.Text;
+                                this.ve_NaMat_do.NZ_asortymentu = Editve_NaMat_do_NZ_asortymentu.Text;
                             }
                             this.ProgKartoteka_magazynowa_PROG = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_magazynowa_PROG>(this);
                             // This picker also receives the "from" plant, warehouse and symbol.
                             // The plant and warehouse it returns are written into the "from"
                             // fields, next to the "to" name.
-                            this.ProgKartoteka_magazynowa_PROG.Run(((System.Nullable<int>)(this.ve_SyZak_od.SY_zakladu_Z)), ((System.Nullable<int>)(this.ve_SyMag_od.SY_magazynu_Z)), this.v_FenviVo_od, ((System.Nullable<int>)(this.v_WyrCen_od)), ((System.Nullable<bool>)(true)), this.MaterialTo.NZ_asortymentu, ((System.Nullable<int>)(2)));
+                            this.ProgKartoteka_magazynowa_PROG.Run(((System.Nullable<int>)(this.ve_SyZak_od.SY_zakladu_Z)), ((System.Nullable<int>)(this.ve_SyMag_od.SY_magazynu_Z)), this.v_FenviVo_od, ((System.Nullable<int>)(this.v_WyrCen_od)), ((System.Nullable<bool>)(true)), this.ve_NaMat_do.NZ_asortymentu, ((System.Nullable<int>)(2)));
                             this.ve_SyZak_od.SY_zakladu_Z = ((int)(this.ProgKartoteka_magazynowa_PROG.P_SyZak.SY_zakladu_Z));
                             this.ve_SyMag_od.SY_magazynu_Z = ((int)(this.ProgKartoteka_magazynowa_PROG.P_SyMag.SY_magazynu_Z));
-                            this.MaterialTo.NZ_asortymentu = this.ProgKartoteka_magazynowa_PROG.RET_NaMat.NZ_asortymentu;
+                            this.ve_NaMat_do.NZ_asortymentu = this.ProgKartoteka_magazynowa_PROG.RET_NaMat.NZ_asortymentu;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
                             key = null;
@@ -363,11 +363,11 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
                                         && ((Editve_Rodz_od_SY_RD_asortymentu_Z.Enabled == true) 
                                         && ((Editve_Rodz_od_SY_RD_asortymentu_Z.ReadOnly == false) 
                                         && (Editve_Rodz_od_SY_RD_asortymentu_Z.IsUserModified == true))))) {
-                                this.KindFrom.SY_RD_asortymentu_Z = Editve_Rodz_od_SY_RD_asortymentu_Z.Text;
+                                this.ve_Rodz_od.SY_RD_asortymentu_Z = Editve_Rodz_od_SY_RD_asortymentu_Z.Text;
                             }
                             this.ProgRodz_asortymentow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IRodz_asortymentow_NEW_SL>(this);
-                            this.ProgRodz_asortymentow_NEW_SL.Run(this.KindFrom.SY_RD_asortymentu_Z, ((System.Nullable<bool>)(true)));
-                            this.KindFrom.SY_RD_asortymentu_Z = this.ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
+                            this.ProgRodz_asortymentow_NEW_SL.Run(this.ve_Rodz_od.SY_RD_asortymentu_Z, ((System.Nullable<bool>)(true)));
+                            this.ve_Rodz_od.SY_RD_asortymentu_Z = this.ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
                             key = null;
@@ -380,11 +380,11 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
                                         && ((Editve_Rodz_do_SY_RD_asortymentu_Z.Enabled == true) 
                                         && ((Editve_Rodz_do_SY_RD_asortymentu_Z.ReadOnly == false) 
                                         && (Editve_Rodz_do_SY_RD_asortymentu_Z.IsUserModified == true))))) {
-                                this.KindTo.SY_RD_asortymentu_Z = Editve_Rodz_do_SY_RD_asortymentu_Z.Text;
+                                this.ve_Rodz_do.SY_RD_asortymentu_Z = Editve_Rodz_do_SY_RD_asortymentu_Z.Text;
                             }
                             this.ProgRodz_asortymentow_NEW_SL = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IRodz_asortymentow_NEW_SL>(this);
-                            this.ProgRodz_asortymentow_NEW_SL.Run(this.KindTo.SY_RD_asortymentu_Z, ((System.Nullable<bool>)(true)));
-                            this.KindTo.SY_RD_asortymentu_Z = this.ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
+                            this.ProgRodz_asortymentow_NEW_SL.Run(this.ve_Rodz_do.SY_RD_asortymentu_Z, ((System.Nullable<bool>)(true)));
+                            this.ve_Rodz_do.SY_RD_asortymentu_Z = this.ProgRodz_asortymentow_NEW_SL.RET_SY_RD_asort_.SY_RD_asortymentu_Z;
                             this.ProcessKeys(true);
                             this.ProcessKeys(true);
                             key = null;

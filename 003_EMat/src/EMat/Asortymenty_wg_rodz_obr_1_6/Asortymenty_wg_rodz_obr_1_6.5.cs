@@ -51,7 +51,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			// Re-entering the same control keeps a message the flow has just shown.
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -74,7 +74,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -96,7 +96,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -120,7 +120,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -142,7 +142,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -164,7 +164,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -186,7 +186,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -215,7 +215,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -239,7 +239,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -261,7 +261,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -284,7 +284,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -306,7 +306,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -328,7 +328,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -346,7 +346,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -354,9 +354,9 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		{
 			if (executionControl.BindControls && Editve_NaMat_od_NZ_asortymentu.Enabled && !Editve_NaMat_od_NZ_asortymentu.ReadOnly && Editve_NaMat_od_NZ_asortymentu.IsUserModified)
 			{
-				// The name range is written into the NZ_asortymentu member of MaterialFrom and
-				// MaterialTo rather than into a ve_ variable.
-				MaterialFrom.NZ_asortymentu = ((Control)Editve_NaMat_od_NZ_asortymentu).Text;
+				// The name range is written into the NZ_asortymentu member of ve_NaMat_od and
+				// ve_NaMat_do rather than into a ve_ variable.
+				ve_NaMat_od.NZ_asortymentu = ((Control)Editve_NaMat_od_NZ_asortymentu).Text;
 			}
 			executionControl.PreviousControl = Editve_NaMat_od_NZ_asortymentu;
 			executionControl.CurrentControl = ActiveControl;
@@ -370,7 +370,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -378,7 +378,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		{
 			if (executionControl.BindControls && Editve_NaMat_do_NZ_asortymentu.Enabled && !Editve_NaMat_do_NZ_asortymentu.ReadOnly && Editve_NaMat_do_NZ_asortymentu.IsUserModified)
 			{
-				MaterialTo.NZ_asortymentu = ((Control)Editve_NaMat_do_NZ_asortymentu).Text;
+				ve_NaMat_do.NZ_asortymentu = ((Control)Editve_NaMat_do_NZ_asortymentu).Text;
 			}
 			executionControl.PreviousControl = Editve_NaMat_do_NZ_asortymentu;
 			executionControl.CurrentControl = ActiveControl;
@@ -392,7 +392,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -400,9 +400,9 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		{
 			if (executionControl.BindControls && Editve_Rodz_od_SY_RD_asortymentu_Z.Enabled && !Editve_Rodz_od_SY_RD_asortymentu_Z.ReadOnly && Editve_Rodz_od_SY_RD_asortymentu_Z.IsUserModified)
 			{
-				// The kind range bounds are text members of KindFrom and KindTo, written only on a
+				// The kind range bounds are text members of ve_Rodz_od and ve_Rodz_do, written only on a
 				// user edit, as with the other editors.
-				KindFrom.SY_RD_asortymentu_Z = ((Control)Editve_Rodz_od_SY_RD_asortymentu_Z).Text;
+				ve_Rodz_od.SY_RD_asortymentu_Z = ((Control)Editve_Rodz_od_SY_RD_asortymentu_Z).Text;
 			}
 			executionControl.PreviousControl = Editve_Rodz_od_SY_RD_asortymentu_Z;
 			executionControl.CurrentControl = ActiveControl;
@@ -416,7 +416,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -424,7 +424,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		{
 			if (executionControl.BindControls && Editve_Rodz_do_SY_RD_asortymentu_Z.Enabled && !Editve_Rodz_do_SY_RD_asortymentu_Z.ReadOnly && Editve_Rodz_do_SY_RD_asortymentu_Z.IsUserModified)
 			{
-				KindTo.SY_RD_asortymentu_Z = ((Control)Editve_Rodz_do_SY_RD_asortymentu_Z).Text;
+				ve_Rodz_do.SY_RD_asortymentu_Z = ((Control)Editve_Rodz_do_SY_RD_asortymentu_Z).Text;
 			}
 			executionControl.PreviousControl = Editve_Rodz_do_SY_RD_asortymentu_Z;
 			executionControl.CurrentControl = ActiveControl;
@@ -438,7 +438,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -470,7 +470,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -493,7 +493,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -532,7 +532,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -565,7 +565,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -588,7 +588,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -611,7 +611,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -640,7 +640,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -669,7 +669,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -692,7 +692,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -715,7 +715,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		
@@ -738,7 +738,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			executionControl.CurrentControl = (Control)sender;
 			if (executionControl.HasControlChanged())
 			{
-				MainHandlers.SetStatusMessage("");
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		

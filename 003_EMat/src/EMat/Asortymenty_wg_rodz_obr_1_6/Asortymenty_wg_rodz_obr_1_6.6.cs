@@ -51,7 +51,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_ZakKr_CheckedChanged(object sender, EventArgs e) 
-		{ ShowDomesticPurchase = ((System.Windows.Forms.CheckBox)CheckBoxve_ZakKr).Checked; }
+		{ ve_ZakKr = ((System.Windows.Forms.CheckBox)CheckBoxve_ZakKr).Checked; }
 
 		private void CheckBoxve_SprzKr_Enter(object sender, EventArgs e) 
 		{
@@ -68,7 +68,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_SprzKr_CheckedChanged(object sender, EventArgs e) 
-		{ ShowDomesticSales = ((System.Windows.Forms.CheckBox)CheckBoxve_SprzKr).Checked; }
+		{ ve_SprzKr = ((System.Windows.Forms.CheckBox)CheckBoxve_SprzKr).Checked; }
 
 		private void CheckBoxve_SpecDok_Enter(object sender, EventArgs e) 
 		{
@@ -104,7 +104,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_ZakIm_CheckedChanged(object sender, EventArgs e) 
-		{ ShowImportPurchase = ((System.Windows.Forms.CheckBox)CheckBoxve_ZakIm).Checked; }
+		{ ve_ZakIm = ((System.Windows.Forms.CheckBox)CheckBoxve_ZakIm).Checked; }
 
 		private void CheckBoxve_SprzEx_Enter(object sender, EventArgs e) 
 		{
@@ -121,7 +121,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_SprzEx_CheckedChanged(object sender, EventArgs e) 
-		{ ShowExportSales = ((System.Windows.Forms.CheckBox)CheckBoxve_SprzEx).Checked; }
+		{ ve_SprzEx = ((System.Windows.Forms.CheckBox)CheckBoxve_SprzEx).Checked; }
 
 		private void CheckBoxve_Prod_Enter(object sender, EventArgs e) 
 		{
@@ -155,7 +155,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_Zuz_CheckedChanged(object sender, EventArgs e) 
-		{ ShowConsumption = ((System.Windows.Forms.CheckBox)CheckBoxve_Zuz).Checked; }
+		{ ve_Zuz = ((System.Windows.Forms.CheckBox)CheckBoxve_Zuz).Checked; }
 
 		private void CheckBoxve_MFP_Enter(object sender, EventArgs e) 
 		{
@@ -172,7 +172,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_MFP_CheckedChanged(object sender, EventArgs e) 
-		{ ShowFinishedProduct = ((System.Windows.Forms.CheckBox)CheckBoxve_MFP).Checked; }
+		{ ve_MFP = ((System.Windows.Forms.CheckBox)CheckBoxve_MFP).Checked; }
 
 		private void CheckBoxve_MFR_Enter(object sender, EventArgs e) 
 		{
@@ -189,7 +189,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_MFR_CheckedChanged(object sender, EventArgs e) 
-		{ ShowFinishedReturn = ((System.Windows.Forms.CheckBox)CheckBoxve_MFR).Checked; }
+		{ ve_MFR = ((System.Windows.Forms.CheckBox)CheckBoxve_MFR).Checked; }
 
 		private void CheckBoxve_WydraneDokum_Tak_Nie_P_Enter(object sender, EventArgs e) 
 		{
@@ -224,7 +224,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_MMP_CheckedChanged(object sender, EventArgs e) 
-		{ ShowMaterialProduct = ((System.Windows.Forms.CheckBox)CheckBoxve_MMP).Checked; }
+		{ ve_MMP = ((System.Windows.Forms.CheckBox)CheckBoxve_MMP).Checked; }
 
 		private void CheckBoxve_MMR_Enter(object sender, EventArgs e) 
 		{
@@ -241,7 +241,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_MMR_CheckedChanged(object sender, EventArgs e) 
-		{ ShowMaterialReturn = ((System.Windows.Forms.CheckBox)CheckBoxve_MMR).Checked; }
+		{ ve_MMR = ((System.Windows.Forms.CheckBox)CheckBoxve_MMR).Checked; }
 
 		/// <summary>
 		/// Radio panels take part in the same Enter and Validated flow as the checkboxes.
@@ -316,7 +316,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_PRP_CheckedChanged(object sender, EventArgs e) 
-		{ ShowPrp = ((System.Windows.Forms.CheckBox)CheckBoxve_PRP).Checked; }
+		{ ve_PRP = ((System.Windows.Forms.CheckBox)CheckBoxve_PRP).Checked; }
 
 		private void CheckBoxve_PRR_Enter(object sender, EventArgs e) 
 		{
@@ -333,7 +333,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_PRR_CheckedChanged(object sender, EventArgs e) 
-		{ ShowPrr = ((System.Windows.Forms.CheckBox)CheckBoxve_PRR).Checked; }
+		{ ve_PRR = ((System.Windows.Forms.CheckBox)CheckBoxve_PRR).Checked; }
 
 		private void CheckBoxve_PPP_Enter(object sender, EventArgs e) 
 		{
@@ -350,7 +350,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_PPP_CheckedChanged(object sender, EventArgs e) 
-		{ ShowPpp = ((System.Windows.Forms.CheckBox)CheckBoxve_PPP).Checked; }
+		{ ve_PPP = ((System.Windows.Forms.CheckBox)CheckBoxve_PPP).Checked; }
 
 		private void CheckBoxve_PPR_Enter(object sender, EventArgs e) 
 		{
@@ -367,7 +367,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void CheckBoxve_PPR_CheckedChanged(object sender, EventArgs e) 
-		{ ShowPpr = ((System.Windows.Forms.CheckBox)CheckBoxve_PPR).Checked; }
+		{ ve_PPR = ((System.Windows.Forms.CheckBox)CheckBoxve_PPR).Checked; }
 
 		private void RadioPanelve_Klucz_Enter(object sender, EventArgs e) 
 		{
@@ -384,7 +384,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 		private void RadioPanelve_Klucz_CheckedChanged(object sender, EventArgs e) 
-		{ Key = RadioPanelve_Klucz.Value; }
+		{ ve_Klucz = RadioPanelve_Klucz.Value; }
 
 		private void ButtonEmpty_Name_4_Enter(object sender, EventArgs e) 
 		{

@@ -56,10 +56,10 @@ public partial class Asortymenty_wg_rodz_obr_1_6 : System.Windows.Forms.Form, In
 		this.ve_SyGrup_do.isDirty_SY_GR_asortymentu_Z = false;
 		this.isDirty_ve_fenvivo_od = false;
 		this.isDirty_ve_fenvivo_do = false;
-		this.MaterialFrom.isDirty_NZ_asortymentu = false;
-		this.MaterialTo.isDirty_NZ_asortymentu = false;
-		this.KindFrom.isDirty_SY_RD_asortymentu_Z = false;
-		this.KindTo.isDirty_SY_RD_asortymentu_Z = false;
+		this.ve_NaMat_od.isDirty_NZ_asortymentu = false;
+		this.ve_NaMat_do.isDirty_NZ_asortymentu = false;
+		this.ve_Rodz_od.isDirty_SY_RD_asortymentu_Z = false;
+		this.ve_Rodz_do.isDirty_SY_RD_asortymentu_Z = false;
 		this.isDirty_V_jest_zak = false;
 		this.isDirty_V_jest_mag = false;
 		this.isDirty_v_jest_SyGrup_od = false;
@@ -109,16 +109,16 @@ public partial class Asortymenty_wg_rodz_obr_1_6 : System.Windows.Forms.Form, In
 		Prog_1_Zaklad_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.I_1_Zaklad_PROC>(this);
 		// The plant program takes the current plant and may replace it. Its result must be stored
 		// before the warehouse step, which reads ve_SyZak_od.
-		this.Prog_1_Zaklad_PROC.Run(this.FirstPurchase, this.ve_SyZak_od.SY_zakladu_Z);
-		this.FirstPurchase = Prog_1_Zaklad_PROC.RET_1_zaklad;
+		this.Prog_1_Zaklad_PROC.Run(this.v_1_zak, this.ve_SyZak_od.SY_zakladu_Z);
+		this.v_1_zak = Prog_1_Zaklad_PROC.RET_1_zaklad;
 		this.ve_SyZak_od.SY_zakladu_Z = Prog_1_Zaklad_PROC.RET_SyZakl.SY_zakladu_Z;
 		this.ProcessKeys(true);
 
 		Prog_1_Magazyn_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<AllPrograms.I_1_Magazyn_PROC>(this);
-		this.Prog_1_Magazyn_PROC.Run(this.ve_SyZak_od.SY_zakladu_Z, this.FirstStock, this.ve_SyMag_od.SY_magazynu_Z);
+		this.Prog_1_Magazyn_PROC.Run(this.ve_SyZak_od.SY_zakladu_Z, this.v_1_mag, this.ve_SyMag_od.SY_magazynu_Z);
 		// The warehouse program can also change the plant.
 		this.ve_SyZak_od.SY_zakladu_Z = Prog_1_Magazyn_PROC.PAR_Zaklad.SY_zakladu_Z;
-		this.FirstStock = Prog_1_Magazyn_PROC.RET_1_Magazyn;
+		this.v_1_mag = Prog_1_Magazyn_PROC.RET_1_Magazyn;
 		this.ve_SyMag_od.SY_magazynu_Z = Prog_1_Magazyn_PROC.RET_SyMag.SY_magazynu_Z;
 		this.ProcessKeys(true);
 
@@ -137,14 +137,14 @@ public partial class Asortymenty_wg_rodz_obr_1_6 : System.Windows.Forms.Form, In
 		// The group, material name and kind ranges all start at "*".
 		this.ve_SyGrup_od.SY_GR_asortymentu_Z = "*";
 		this.ve_SyGrup_do.SY_GR_asortymentu_Z = "*";
-		this.MaterialFrom.NZ_asortymentu = "*";
-		this.MaterialTo.NZ_asortymentu = "*";
-		this.KindFrom.SY_RD_asortymentu_Z = "*";
-		this.KindTo.SY_RD_asortymentu_Z = "*";
+		this.ve_NaMat_od.NZ_asortymentu = "*";
+		this.ve_NaMat_do.NZ_asortymentu = "*";
+		this.ve_Rodz_od.SY_RD_asortymentu_Z = "*";
+		this.ve_Rodz_do.SY_RD_asortymentu_Z = "*";
 		this.ve_Sum_Czl_1 = true;
 		this.ve_Sum_Czl_2 = true;
 		this.ve_Sum_Czl_3 = true;
-		this.Key = "A";
+		this.ve_Klucz = "A";
 		this.ve_Dokumenty = "W";
 		// v_Frst makes the first RowInitialize fill the period and date defaults.
 		this.v_Frst = true;
@@ -238,7 +238,7 @@ public partial class Asortymenty_wg_rodz_obr_1_6 : System.Windows.Forms.Form, In
 				this.ProcessKeys(true);
 			}
 
-			TaskDrukuj = Drukuj2.Provide(this);
+			TaskDrukuj = Drukuj.Provide(this);
 			this.TaskDrukuj.Run();
 			this.ProcessKeys(true);
 

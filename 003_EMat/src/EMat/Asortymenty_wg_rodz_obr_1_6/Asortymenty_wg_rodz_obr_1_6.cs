@@ -158,13 +158,13 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    /// <summary>
-	    /// ShowDomesticPurchase stores its value in field_ve_ZakKr, sets isDirty_ve_ZakKr and
+	    /// ve_ZakKr stores its value in field_ve_ZakKr, sets isDirty_ve_ZakKr and
 	    /// raises ZakKrChangedHandler. Its public name differs from the backing names, so a rename
 	    /// or search has to follow the field, flag and handler names. The other Show* properties,
-	    /// FirstPurchase, FirstStock and Key are built the same way.
+	    /// v_1_zak, v_1_mag and Key are built the same way.
 	    /// </summary>
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowDomesticPurchase
+		public virtual bool ve_ZakKr
 		{
 			get{
 				return field_ve_ZakKr;
@@ -184,12 +184,12 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_ZakKr_String
 		{
 			get{
-				// Reads and writes go through ShowDomesticPurchase rather than field_ve_ZakKr, so
+				// Reads and writes go through ve_ZakKr rather than field_ve_ZakKr, so
 				// text input still marks the option dirty and raises ZakKrChangedHandler.
-				return Language.Str(ShowDomesticPurchase, "X");
+				return Language.Str(ve_ZakKr, "X");
 			}
 			set{
-				ShowDomesticPurchase = (Language.ValBool( value, "X"));
+				ve_ZakKr = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_ZakIm
@@ -200,7 +200,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowImportPurchase
+		public virtual bool ve_ZakIm
 		{
 			get{
 				return field_ve_ZakIm;
@@ -220,10 +220,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_ZakIm_String
 		{
 			get{
-				return Language.Str(ShowImportPurchase, "X");
+				return Language.Str(ve_ZakIm, "X");
 			}
 			set{
-				ShowImportPurchase = (Language.ValBool( value, "X"));
+				ve_ZakIm = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_Prod
@@ -268,10 +268,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    /// <summary>
-	    /// ShowFinishedProduct is stored in field_ve_MFP and raises MFPChangedHandler.
+	    /// ve_MFP is stored in field_ve_MFP and raises MFPChangedHandler.
 	    /// </summary>
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowFinishedProduct
+		public virtual bool ve_MFP
 		{
 			get{
 				return field_ve_MFP;
@@ -291,10 +291,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_MFP_String
 		{
 			get{
-				return Language.Str(ShowFinishedProduct, "X");
+				return Language.Str(ve_MFP, "X");
 			}
 			set{
-				ShowFinishedProduct = (Language.ValBool( value, "X"));
+				ve_MFP = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_MMP
@@ -305,7 +305,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowMaterialProduct
+		public virtual bool ve_MMP
 		{
 			get{
 				return field_ve_MMP;
@@ -325,10 +325,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_MMP_String
 		{
 			get{
-				return Language.Str(ShowMaterialProduct, "X");
+				return Language.Str(ve_MMP, "X");
 			}
 			set{
-				ShowMaterialProduct = (Language.ValBool( value, "X"));
+				ve_MMP = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_Nadw
@@ -373,7 +373,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowPrp
+		public virtual bool ve_PRP
 		{
 			get{
 				return field_ve_PRP;
@@ -393,10 +393,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_PRP_String
 		{
 			get{
-				return Language.Str(ShowPrp, "X");
+				return Language.Str(ve_PRP, "X");
 			}
 			set{
-				ShowPrp = (Language.ValBool( value, "X"));
+				ve_PRP = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_PPP
@@ -407,7 +407,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowPpp
+		public virtual bool ve_PPP
 		{
 			get{
 				return field_ve_PPP;
@@ -427,10 +427,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_PPP_String
 		{
 			get{
-				return Language.Str(ShowPpp, "X");
+				return Language.Str(ve_PPP, "X");
 			}
 			set{
-				ShowPpp = (Language.ValBool( value, "X"));
+				ve_PPP = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_SprzKr
@@ -441,7 +441,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowDomesticSales
+		public virtual bool ve_SprzKr
 		{
 			get{
 				return field_ve_SprzKr;
@@ -461,10 +461,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_SprzKr_String
 		{
 			get{
-				return Language.Str(ShowDomesticSales, "X");
+				return Language.Str(ve_SprzKr, "X");
 			}
 			set{
-				ShowDomesticSales = (Language.ValBool( value, "X"));
+				ve_SprzKr = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_SprzEx
@@ -475,7 +475,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowExportSales
+		public virtual bool ve_SprzEx
 		{
 			get{
 				return field_ve_SprzEx;
@@ -495,10 +495,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_SprzEx_String
 		{
 			get{
-				return Language.Str(ShowExportSales, "X");
+				return Language.Str(ve_SprzEx, "X");
 			}
 			set{
-				ShowExportSales = (Language.ValBool( value, "X"));
+				ve_SprzEx = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_Zuz
@@ -509,7 +509,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowConsumption
+		public virtual bool ve_Zuz
 		{
 			get{
 				return field_ve_Zuz;
@@ -529,10 +529,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_Zuz_String
 		{
 			get{
-				return Language.Str(ShowConsumption, "X");
+				return Language.Str(ve_Zuz, "X");
 			}
 			set{
-				ShowConsumption = (Language.ValBool( value, "X"));
+				ve_Zuz = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_MFR
@@ -543,10 +543,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    /// <summary>
-	    /// ShowFinishedReturn is stored in field_ve_MFR and raises MFRChangedHandler.
+	    /// ve_MFR is stored in field_ve_MFR and raises MFRChangedHandler.
 	    /// </summary>
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowFinishedReturn
+		public virtual bool ve_MFR
 		{
 			get{
 				return field_ve_MFR;
@@ -566,10 +566,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_MFR_String
 		{
 			get{
-				return Language.Str(ShowFinishedReturn, "X");
+				return Language.Str(ve_MFR, "X");
 			}
 			set{
-				ShowFinishedReturn = (Language.ValBool( value, "X"));
+				ve_MFR = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_MMR
@@ -580,7 +580,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowMaterialReturn
+		public virtual bool ve_MMR
 		{
 			get{
 				return field_ve_MMR;
@@ -600,10 +600,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_MMR_String
 		{
 			get{
-				return Language.Str(ShowMaterialReturn, "X");
+				return Language.Str(ve_MMR, "X");
 			}
 			set{
-				ShowMaterialReturn = (Language.ValBool( value, "X"));
+				ve_MMR = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_Nied
@@ -648,7 +648,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowPrr
+		public virtual bool ve_PRR
 		{
 			get{
 				return field_ve_PRR;
@@ -668,10 +668,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_PRR_String
 		{
 			get{
-				return Language.Str(ShowPrr, "X");
+				return Language.Str(ve_PRR, "X");
 			}
 			set{
-				ShowPrr = (Language.ValBool( value, "X"));
+				ve_PRR = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_PPR
@@ -682,7 +682,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool ShowPpr
+		public virtual bool ve_PPR
 		{
 			get{
 				return field_ve_PPR;
@@ -702,10 +702,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string ve_PPR_String
 		{
 			get{
-				return Language.Str(ShowPpr, "X");
+				return Language.Str(ve_PPR, "X");
 			}
 			set{
-				ShowPpr = (Language.ValBool( value, "X"));
+				ve_PPR = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatve_SpecDok
@@ -822,7 +822,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 	    /// item-code mask. Formatve_Klucz must match that "X".
 	    /// </summary>
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string Key
+		public virtual string ve_Klucz
 		{
 			get{
 				return field_ve_Klucz;
@@ -913,11 +913,11 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    /// <summary>
-	    /// MaterialFrom and MaterialTo expose the name range through the fields data_ve_NaMat_od
+	    /// ve_NaMat_od and ve_NaMat_do expose the name range through the fields data_ve_NaMat_od
 	    /// and data_ve_NaMat_do. Like the other range ends, they are get-only.
 	    /// </summary>
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataNZ_asortymentu MaterialFrom
+		public virtual DataNZ_asortymentu ve_NaMat_od
 		{
 			get{
 				return data_ve_NaMat_od;
@@ -925,7 +925,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataNZ_asortymentu MaterialTo
+		public virtual DataNZ_asortymentu ve_NaMat_do
 		{
 			get{
 				return data_ve_NaMat_do;
@@ -933,11 +933,11 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    /// <summary>
-	    /// KindFrom and KindTo expose the kind range through data_ve_Rodz_od and data_ve_Rodz_do.
+	    /// ve_Rodz_od and ve_Rodz_do expose the kind range through data_ve_Rodz_od and data_ve_Rodz_do.
 	    /// Changes made inside these objects raise nothing here.
 	    /// </summary>
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataSY_RD_asortymentu_Z KindFrom
+		public virtual DataSY_RD_asortymentu_Z ve_Rodz_od
 		{
 			get{
 				return data_ve_Rodz_od;
@@ -945,7 +945,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual DataSY_RD_asortymentu_Z KindTo
+		public virtual DataSY_RD_asortymentu_Z ve_Rodz_do
 		{
 			get{
 				return data_ve_Rodz_do;
@@ -1107,11 +1107,11 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    /// <summary>
-	    /// FirstPurchase is stored in field_v_1_zak and raises V1ZakChangedHandler. v_1_zak_String
+	    /// v_1_zak is stored in field_v_1_zak and raises V1ZakChangedHandler. v_1_zak_String
 	    /// reaches it through this property.
 	    /// </summary>
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool FirstPurchase
+		public virtual bool v_1_zak
 		{
 			get{
 				return field_v_1_zak;
@@ -1131,10 +1131,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string v_1_zak_String
 		{
 			get{
-				return Language.Str(FirstPurchase, "X");
+				return Language.Str(v_1_zak, "X");
 			}
 			set{
-				FirstPurchase = (Language.ValBool( value, "X"));
+				v_1_zak = (Language.ValBool( value, "X"));
 			}
 		}
 		public virtual string Formatv_1_mag
@@ -1145,11 +1145,11 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		}
 
 	    /// <summary>
-	    /// FirstStock is stored in field_v_1_mag and raises V1MagChangedHandler. v_1_mag_String
+	    /// v_1_mag is stored in field_v_1_mag and raises V1MagChangedHandler. v_1_mag_String
 	    /// reaches it through this property.
 	    /// </summary>
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool FirstStock
+		public virtual bool v_1_mag
 		{
 			get{
 				return field_v_1_mag;
@@ -1169,10 +1169,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		public virtual string v_1_mag_String
 		{
 			get{
-				return Language.Str(FirstStock, "X");
+				return Language.Str(v_1_mag, "X");
 			}
 			set{
-				FirstStock = (Language.ValBool( value, "X"));
+				v_1_mag = (Language.ValBool( value, "X"));
 			}
 		}
 	}

@@ -109,10 +109,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
             ve_SyGrup_do.eventUpdate_SY_GR_asortymentu_Z += BindControls;
             FenvivoOdChangedHandler += BindControls;
             FenvivoDoChangedHandler += BindControls;
-            MaterialFrom.eventUpdate_NZ_asortymentu += BindControls;
-            MaterialTo.eventUpdate_NZ_asortymentu += BindControls;
-            KindFrom.eventUpdate_SY_RD_asortymentu_Z += BindControls;
-            KindTo.eventUpdate_SY_RD_asortymentu_Z += BindControls;
+            ve_NaMat_od.eventUpdate_NZ_asortymentu += BindControls;
+            ve_NaMat_do.eventUpdate_NZ_asortymentu += BindControls;
+            ve_Rodz_od.eventUpdate_SY_RD_asortymentu_Z += BindControls;
+            ve_Rodz_do.eventUpdate_SY_RD_asortymentu_Z += BindControls;
             // The lookup results in tableSZaklLink133 and tableSMagLink138 are subscribed as well
             // as the user filters, so changes to a looked-up code or name also reach BindControls.
             tableSZaklLink133.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
@@ -209,10 +209,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
             ve_SyGrup_do.eventUpdate_SY_GR_asortymentu_Z -= BindControls;
             FenvivoOdChangedHandler -= BindControls;
             FenvivoDoChangedHandler -= BindControls;
-            MaterialFrom.eventUpdate_NZ_asortymentu -= BindControls;
-            MaterialTo.eventUpdate_NZ_asortymentu -= BindControls;
-            KindFrom.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
-            KindTo.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
+            ve_NaMat_od.eventUpdate_NZ_asortymentu -= BindControls;
+            ve_NaMat_do.eventUpdate_NZ_asortymentu -= BindControls;
+            ve_Rodz_od.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
+            ve_Rodz_do.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
             tableSZaklLink133.SyZak.eventUpdate_SY_zakladu_Z -= BindControls;
             tableSZaklLink133.NaZak.eventUpdate_nazwa -= BindControls;
             tableSMagLink138.SyZak.eventUpdate_SY_zakladu_Z -= BindControls;

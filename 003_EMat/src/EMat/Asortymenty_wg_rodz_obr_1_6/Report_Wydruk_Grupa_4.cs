@@ -13,7 +13,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		{
 		}
 
-		public Report_Wydruk_Grupa_4(Asortymenty_wg_rodz_obr_1_6.Wydruk parent)
+		public Report_Wydruk_Grupa_4(Wydruk parent)
 		{
 			this.parent = parent;
 		}

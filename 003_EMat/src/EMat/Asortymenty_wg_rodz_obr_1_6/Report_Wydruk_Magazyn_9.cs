@@ -17,7 +17,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		{
 		}
 
-		public Report_Wydruk_Magazyn_9(Asortymenty_wg_rodz_obr_1_6.Wydruk parent)
+		public Report_Wydruk_Magazyn_9(Wydruk parent)
 		{
 			this.parent = parent;
 		}

@@ -13,7 +13,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		{
 		}
 
-		public Report_Wydruk_Razem_CZ3_3(Asortymenty_wg_rodz_obr_1_6.Wydruk parent)
+		public Report_Wydruk_Razem_CZ3_3(Wydruk parent)
 		{
 			this.parent = parent;
 		}

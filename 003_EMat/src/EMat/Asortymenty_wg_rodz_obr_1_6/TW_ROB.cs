@@ -163,8 +163,8 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			v_2_POM_WA.eventUpdate_wartosc += this.BindControls;
 			vs_Data_od.eventUpdate_Data += this.BindControls;
 			vs_Data_do.eventUpdate_Data += this.BindControls;
-			parent.parent.parent.eventUpdate_ve_Klucz += this.BindControls;
-			parent.parent.parent.eventUpdate_v_FenviVo_pic += this.BindControls;
+			parent.parent.parent.KluczChangedHandler += this.BindControls;
+			parent.parent.parent.FenviVoPicChangedHandler += this.BindControls;
 		}
 		
 		private void UnregisterUpdateHandlers()
@@ -191,8 +191,8 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			v_2_POM_WA.eventUpdate_wartosc -= this.BindControls;
 			vs_Data_od.eventUpdate_Data -= this.BindControls;
 			vs_Data_do.eventUpdate_Data -= this.BindControls;
-			parent.parent.parent.eventUpdate_ve_Klucz -= this.BindControls;
-			parent.parent.parent.eventUpdate_v_FenviVo_pic -= this.BindControls;
+			parent.parent.parent.KluczChangedHandler -= this.BindControls;
+			parent.parent.parent.FenviVoPicChangedHandler -= this.BindControls;
 		}
 		
 		private void RegisterFields()

@@ -36,78 +36,78 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 					// Groups close innermost first, from assortment out to plant. A change in any
 					// outer key also closes every inner level, so each condition repeats the dirty
 					// flags of all levels above it.
-					if (isDirty_vs_asortyment || tableROB_FENRARIX.FenviVo.isDirty_SY_asortymentu_Z || isDirty_vs_czlon_2 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || WarehouseSymbol.isDirty_SY_magazynu_Z || PlantSymbol.isDirty_SY_zakladu_Z)
+					if (isDirty_vs_asortyment || tableROB_FENRARIX.FenviVo.isDirty_SY_asortymentu_Z || isDirty_vs_czlon_2 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || vs_SyMag.isDirty_SY_magazynu_Z || vs_SyZak.isDirty_SY_zakladu_Z)
 					{
 						ChangeFinalize_field_vs_asortymentSUFIX();
 					}
 				}
 				if (rowLoaded != 0)
 				{
-					if (tableROB_FENRARIX.FenviVo.isDirty_SY_asortymentu_Z || isDirty_vs_czlon_2 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || WarehouseSymbol.isDirty_SY_magazynu_Z || PlantSymbol.isDirty_SY_zakladu_Z)
+					if (tableROB_FENRARIX.FenviVo.isDirty_SY_asortymentu_Z || isDirty_vs_czlon_2 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || vs_SyMag.isDirty_SY_magazynu_Z || vs_SyZak.isDirty_SY_zakladu_Z)
 					{
 						ChangeFinalize_field_FenviVoSUFIX();
 					}
 				}
 				if (rowLoaded != 0)
 				{
-					if (isDirty_vs_czlon_2 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || WarehouseSymbol.isDirty_SY_magazynu_Z || PlantSymbol.isDirty_SY_zakladu_Z)
+					if (isDirty_vs_czlon_2 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || vs_SyMag.isDirty_SY_magazynu_Z || vs_SyZak.isDirty_SY_zakladu_Z)
 					{
 						ChangeFinalize_field_vs_czlon_2SUFIX();
 					}
 				}
 				if (rowLoaded != 0)
 				{
-					if (isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || WarehouseSymbol.isDirty_SY_magazynu_Z || PlantSymbol.isDirty_SY_zakladu_Z)
+					if (isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || vs_SyMag.isDirty_SY_magazynu_Z || vs_SyZak.isDirty_SY_zakladu_Z)
 					{
 						ChangeFinalize_field_vs_czlon_1SUFIX();
 					}
 				}
 				if (rowLoaded != 0)
 				{
-					if (vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || WarehouseSymbol.isDirty_SY_magazynu_Z || PlantSymbol.isDirty_SY_zakladu_Z)
+					if (vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || vs_SyMag.isDirty_SY_magazynu_Z || vs_SyZak.isDirty_SY_zakladu_Z)
 					{
 						ChangeFinalize_field_vs_GrupaRodzajSUFIX();
 					}
 				}
 				if (rowLoaded != 0)
 				{
-					if (WarehouseSymbol.isDirty_SY_magazynu_Z || PlantSymbol.isDirty_SY_zakladu_Z)
+					if (vs_SyMag.isDirty_SY_magazynu_Z || vs_SyZak.isDirty_SY_zakladu_Z)
 					{
 						ChangeFinalize_field_vs_SyMagSUFIX();
 					}
 				}
-				if (rowLoaded != 0 && PlantSymbol.isDirty_SY_zakladu_Z)
+				if (rowLoaded != 0 && vs_SyZak.isDirty_SY_zakladu_Z)
 				{
 					ChangeFinalize_field_vs_SyZakSUFIX();
 				}
 				reflect.RedoRecordData();
 				// Groups open outermost first, from plant in to assortment, the reverse of the
 				// closing order. On the first row every level opens regardless of the dirty flags.
-				if (rowLoaded == 0 || PlantSymbol.isDirty_SY_zakladu_Z)
+				if (rowLoaded == 0 || vs_SyZak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_vs_SyZakPREFIX();
 				}
-				if (rowLoaded == 0 || WarehouseSymbol.isDirty_SY_magazynu_Z || PlantSymbol.isDirty_SY_zakladu_Z)
+				if (rowLoaded == 0 || vs_SyMag.isDirty_SY_magazynu_Z || vs_SyZak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_vs_SyMagPREFIX();
 				}
-				if (rowLoaded == 0 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || WarehouseSymbol.isDirty_SY_magazynu_Z || PlantSymbol.isDirty_SY_zakladu_Z)
+				if (rowLoaded == 0 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || vs_SyMag.isDirty_SY_magazynu_Z || vs_SyZak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_vs_GrupaRodzajPREFIX();
 				}
-				if (rowLoaded == 0 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || WarehouseSymbol.isDirty_SY_magazynu_Z || PlantSymbol.isDirty_SY_zakladu_Z)
+				if (rowLoaded == 0 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || vs_SyMag.isDirty_SY_magazynu_Z || vs_SyZak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_vs_czlon_1PREFIX();
 				}
-				if (rowLoaded == 0 || isDirty_vs_czlon_2 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || WarehouseSymbol.isDirty_SY_magazynu_Z || PlantSymbol.isDirty_SY_zakladu_Z)
+				if (rowLoaded == 0 || isDirty_vs_czlon_2 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || vs_SyMag.isDirty_SY_magazynu_Z || vs_SyZak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_vs_czlon_2PREFIX();
 				}
-				if (rowLoaded == 0 || tableROB_FENRARIX.FenviVo.isDirty_SY_asortymentu_Z || isDirty_vs_czlon_2 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || WarehouseSymbol.isDirty_SY_magazynu_Z || PlantSymbol.isDirty_SY_zakladu_Z)
+				if (rowLoaded == 0 || tableROB_FENRARIX.FenviVo.isDirty_SY_asortymentu_Z || isDirty_vs_czlon_2 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || vs_SyMag.isDirty_SY_magazynu_Z || vs_SyZak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_FenviVoPREFIX();
 				}
-				if (rowLoaded == 0 || isDirty_vs_asortyment || tableROB_FENRARIX.FenviVo.isDirty_SY_asortymentu_Z || isDirty_vs_czlon_2 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || WarehouseSymbol.isDirty_SY_magazynu_Z || PlantSymbol.isDirty_SY_zakladu_Z)
+				if (rowLoaded == 0 || isDirty_vs_asortyment || tableROB_FENRARIX.FenviVo.isDirty_SY_asortymentu_Z || isDirty_vs_czlon_2 || isDirty_vs_czlon_1 || vs_GrupaRodzaj.isDirty_SY_GR_asortymentu_Z || vs_SyMag.isDirty_SY_magazynu_Z || vs_SyZak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_vs_asortymentPREFIX();
 				}
@@ -127,7 +127,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 					tableSZaklLink16.Update();
 					tableSMagLink21.Update();
 					tableSGrupLink27.Update();
-					KindLink.Update();
+					tableSRoAsLink32.Update();
 				}
 				if (executionControl.IsUpdateMode)
 				{
@@ -135,7 +135,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 					tableSZaklLink16.Update();
 					tableSMagLink21.Update();
 					tableSGrupLink27.Update();
-					KindLink.Update();
+					tableSRoAsLink32.Update();
 				}
 				if (executionControl.IsDeleteMode)
 				{
@@ -143,7 +143,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 					tableSZaklLink16.Update();
 					tableSMagLink21.Update();
 					tableSGrupLink27.Update();
-					KindLink.Update();
+					tableSRoAsLink32.Update();
 				}
 				// Called once per row so the form stays responsive during a long run.
 				executionControl.ApplicationEvents();
@@ -243,7 +243,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 		void Wydruk_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			Keyboard.KeyPut(e.KeyData);
-			ProcessKeys(cancel: false);
+			ProcessKeys(false);
 		}
 
 		public virtual void BindControls(object sender, System.EventArgs e)
@@ -370,7 +370,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
 			// Keys flagged to be ignored go straight to the default handling and skip ProcessKeys.
 			if (Keyboard.IgnoreNextKey(keyData)) return base.ProcessCmdKey(ref msg, keyData);
 			Keyboard.KeyPress(keyData);
-			if (ProcessKeys(cancel: false)) return true;
+			if (ProcessKeys(false)) return true;
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 

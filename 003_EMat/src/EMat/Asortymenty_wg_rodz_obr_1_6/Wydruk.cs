@@ -23,7 +23,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
          // When the parent's ve_Zbior flag is set, the printed plant symbol is forced to 0 and the
          // row's own plant symbol is ignored. The plant and warehouse names are still looked up
          // from the row.
-         PlantSymbol.SY_zakladu_Z = parent.parent.parent.ve_Zbior ? 0 : tableROB_FENRARIX.SyZak.SY_zakladu_Z;
+         vs_SyZak.SY_zakladu_Z = parent.parent.parent.ve_Zbior ? 0 : tableROB_FENRARIX.SyZak.SY_zakladu_Z;
          BindControls();
       }
       /// <summary>
@@ -33,7 +33,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
       private void Update_SyMagTableROB_FENRARIX_1( object sender, System.EventArgs e )
       {
          LoadTableRow21tableSMag();
-         WarehouseSymbol.SY_magazynu_Z = parent.parent.parent.ve_Zbior ? 0 : tableROB_FENRARIX.SyMag.SY_magazynu_Z;
+         vs_SyMag.SY_magazynu_Z = parent.parent.parent.ve_Zbior ? 0 : tableROB_FENRARIX.SyMag.SY_magazynu_Z;
          BindControls();
       }
       /// <summary>
@@ -172,14 +172,14 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
          }
       }
       /// <summary>
-      /// Loads the kind row that matches the current row's kind symbol into KindLink.
+      /// Loads the kind row that matches the current row's kind symbol into tableSRoAsLink32.
       /// </summary>
       private void LoadTableRow32tableSRoAs()
       {
          if ( DataSource32tableSRoAs != null )
          {
-            DataSource32tableSRoAs.AddQuery( "RoAsMin", KindLink.PrepareRoAs( tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z ) );
-            DataSource32tableSRoAs.AddQuery( "RoAsMax", KindLink.PrepareRoAs( tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z ) );
+            DataSource32tableSRoAs.AddQuery( "RoAsMin", tableSRoAsLink32.PrepareRoAs( tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z ) );
+            DataSource32tableSRoAs.AddQuery( "RoAsMax", tableSRoAsLink32.PrepareRoAs( tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z ) );
             DataSource32tableSRoAs.ReinitSource();
          }
          if ( DataSource32tableSRoAs != null )
@@ -187,17 +187,17 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
             if ( DataSource32tableSRoAs.HasRow( 0 ) )
             {
                var data = DataSource32tableSRoAs.ReadRow( 0 );
-               KindLink.ReadIdentity( data );
-               KindLink.ReadRoAs( data );
-               KindLink.ReadNaRoAs( data );
+               tableSRoAsLink32.ReadIdentity( data );
+               tableSRoAsLink32.ReadRoAs( data );
+               tableSRoAsLink32.ReadNaRoAs( data );
             }
             else
             {
                // When nothing matches, the kind symbol and name are cleared, so the previous kind
                // does not carry over.
-               KindLink.ResetIdentity();
-               KindLink.RoAs.SY_RD_asortymentu_Z = "";
-               KindLink.NaRoAs.Nazwa_1 = "";
+               tableSRoAsLink32.ResetIdentity();
+               tableSRoAsLink32.RoAs.SY_RD_asortymentu_Z = "";
+               tableSRoAsLink32.NaRoAs.Nazwa_1 = "";
             }
          }
       }
@@ -235,66 +235,66 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
          tableSMagLink21.NaMag.eventUpdate_nazwa += BindControls;
          tableSGrupLink27.SyGrup.eventUpdate_SY_GR_asortymentu_Z += BindControls;
          tableSGrupLink27.NaGrup.eventUpdate_nazwa += BindControls;
-         KindLink.RoAs.eventUpdate_SY_RD_asortymentu_Z += BindControls;
-         KindLink.NaRoAs.eventUpdate_Nazwa_1 += BindControls;
+         tableSRoAsLink32.RoAs.eventUpdate_SY_RD_asortymentu_Z += BindControls;
+         tableSRoAsLink32.NaRoAs.eventUpdate_Nazwa_1 += BindControls;
          // These quantity and value pairs at each level are all printed, so a change to any of
          // them triggers a redraw.
-         AssortmentFirstQuantity.eventUpdate_ilosc += BindControls;
-         AssortmentFirstValue.eventUpdate_wartosc += BindControls;
-         AssortmentSecondQuantity.eventUpdate_ilosc += BindControls;
-         AssortmentSecondValue.eventUpdate_wartosc += BindControls;
-         Level3FirstQuantity.eventUpdate_ilosc += BindControls;
-         Level3FirstValue.eventUpdate_wartosc += BindControls;
-         Level3SecondQuantity.eventUpdate_ilosc += BindControls;
-         Level3SecondValue.eventUpdate_wartosc += BindControls;
-         Level2FirstQuantity.eventUpdate_ilosc += BindControls;
-         Level2FirstValue.eventUpdate_wartosc += BindControls;
-         Level2SecondQuantity.eventUpdate_ilosc += BindControls;
-         Level2SecondValue.eventUpdate_wartosc += BindControls;
-         Level1FirstQuantity.eventUpdate_ilosc += BindControls;
-         Level1FirstValue.eventUpdate_wartosc += BindControls;
-         Level1SecondQuantity.eventUpdate_ilosc += BindControls;
-         Level1SecondValue.eventUpdate_wartosc += BindControls;
-         GroupFirstQuantity.eventUpdate_ilosc += BindControls;
-         GroupFirstValue.eventUpdate_wartosc += BindControls;
-         GroupSecondQuantity.eventUpdate_ilosc += BindControls;
-         GroupSecondValue.eventUpdate_wartosc += BindControls;
-         WarehouseFirstQuantity.eventUpdate_ilosc += BindControls;
-         WarehouseFirstValue.eventUpdate_wartosc += BindControls;
-         WarehouseSecondQuantity.eventUpdate_ilosc += BindControls;
-         WarehouseSecondValue.eventUpdate_wartosc += BindControls;
-         PlantFirstQuantity.eventUpdate_ilosc += BindControls;
-         PlantFirstValue.eventUpdate_wartosc += BindControls;
-         PlantSecondQuantity.eventUpdate_ilosc += BindControls;
-         PlantSecondValue.eventUpdate_wartosc += BindControls;
+         v_1_ASO_IL.eventUpdate_ilosc += BindControls;
+         v_1_ASO_WA.eventUpdate_wartosc += BindControls;
+         v_2_ASO_IL.eventUpdate_ilosc += BindControls;
+         v_2_ASO_WA.eventUpdate_wartosc += BindControls;
+         v_1_CZ3_IL.eventUpdate_ilosc += BindControls;
+         v_1_CZ3_WA.eventUpdate_wartosc += BindControls;
+         v_2_CZ3_IL.eventUpdate_ilosc += BindControls;
+         v_2_CZ3_WA.eventUpdate_wartosc += BindControls;
+         v_1_CZ2_IL.eventUpdate_ilosc += BindControls;
+         v_1_CZ2_WA.eventUpdate_wartosc += BindControls;
+         v_2_CZ2_IL.eventUpdate_ilosc += BindControls;
+         v_2_CZ2_WA.eventUpdate_wartosc += BindControls;
+         v_1_CZ1_IL.eventUpdate_ilosc += BindControls;
+         v_1_CZ1_WA.eventUpdate_wartosc += BindControls;
+         v_2_CZ1_IL.eventUpdate_ilosc += BindControls;
+         v_2_CZ1_WA.eventUpdate_wartosc += BindControls;
+         v_1_GRP_IL.eventUpdate_ilosc += BindControls;
+         v_1_GRP_WA.eventUpdate_wartosc += BindControls;
+         v_2_GRP_IL.eventUpdate_ilosc += BindControls;
+         v_2_GRP_WA.eventUpdate_wartosc += BindControls;
+         v_1_MAG_IL.eventUpdate_ilosc += BindControls;
+         v_1_MAG_WA.eventUpdate_wartosc += BindControls;
+         v_2_MAG_IL.eventUpdate_ilosc += BindControls;
+         v_2_MAG_WA.eventUpdate_wartosc += BindControls;
+         v_1_ZAK_IL.eventUpdate_ilosc += BindControls;
+         v_1_ZAK_WA.eventUpdate_wartosc += BindControls;
+         v_2_ZAK_IL.eventUpdate_ilosc += BindControls;
+         v_2_ZAK_WA.eventUpdate_wartosc += BindControls;
          v_1_STR_IL.eventUpdate_ilosc += BindControls;
          v_1_STR_WA.eventUpdate_wartosc += BindControls;
          v_2_STR_IL.eventUpdate_ilosc += BindControls;
          v_2_STR_WA.eventUpdate_wartosc += BindControls;
-         PrintoutFirstQuantity.eventUpdate_ilosc += BindControls;
-         PrintoutFirstValue.eventUpdate_wartosc += BindControls;
-         PrintoutSecondQuantity.eventUpdate_ilosc += BindControls;
-         PrintoutSecondValue.eventUpdate_wartosc += BindControls;
-         BindHandlerC += BindControls;
-         BindHandlerD += BindControls;
+         v_1_WYD_IL.eventUpdate_ilosc += BindControls;
+         v_1_WYD_WA.eventUpdate_wartosc += BindControls;
+         v_2_WYD_IL.eventUpdate_ilosc += BindControls;
+         v_2_WYD_WA.eventUpdate_wartosc += BindControls;
+         eventUpdate_v_il_poz += BindControls;
+         eventUpdate_v_L_p_ += BindControls;
          tableROB_FENRARIX._1_POM_IL.eventUpdate_ilosc += BindControls;
          tableROB_FENRARIX._1_POM_WAR.eventUpdate_wartosc += BindControls;
          tableROB_FENRARIX._2_POM_IL.eventUpdate_ilosc += BindControls;
          tableROB_FENRARIX._2_POM_WAR.eventUpdate_wartosc += BindControls;
-         BindHandlerE += BindControls;
-         BindHandlerF += BindControls;
-         BindHandlerG += BindControls;
+         eventUpdate_vs_asortyment += BindControls;
+         eventUpdate_vs_czlon_2 += BindControls;
+         eventUpdate_vs_czlon_1 += BindControls;
          vs_GrupaRodzaj.eventUpdate_SY_GR_asortymentu_Z += BindControls;
-         WarehouseSymbol.eventUpdate_SY_magazynu_Z += BindControls;
-         PlantSymbol.eventUpdate_SY_zakladu_Z += BindControls;
-         BindHandlerH += BindControls;
-         BindHandlerI += BindControls;
+         vs_SyMag.eventUpdate_SY_magazynu_Z += BindControls;
+         vs_SyZak.eventUpdate_SY_zakladu_Z += BindControls;
+         eventUpdate_vs_pocz_str += BindControls;
+         eventUpdate_vs_Poziom += BindControls;
          vs_Data_od.eventUpdate_Data += BindControls;
          vs_Data_do.eventUpdate_Data += BindControls;
          // These events belong to an object outside this form. They must be unhooked when the form
          // is done, or that object keeps a reference to the form.
-         parent.parent.parent.eventUpdate_ve_Klucz += BindControls;
-         parent.parent.parent.eventUpdate_v_FenviVo_pic += BindControls;
+         parent.parent.parent.KluczChangedHandler += BindControls;
+         parent.parent.parent.FenviVoPicChangedHandler += BindControls;
       }
       /// <summary>
       /// This mirrors RegisterUpdateHandlers line for line. Each handler must be removed from the
@@ -323,62 +323,62 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6
          tableSMagLink21.NaMag.eventUpdate_nazwa -= BindControls;
          tableSGrupLink27.SyGrup.eventUpdate_SY_GR_asortymentu_Z -= BindControls;
          tableSGrupLink27.NaGrup.eventUpdate_nazwa -= BindControls;
-         KindLink.RoAs.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
-         KindLink.NaRoAs.eventUpdate_Nazwa_1 -= BindControls;
-         AssortmentFirstQuantity.eventUpdate_ilosc -= BindControls;
-         AssortmentFirstValue.eventUpdate_wartosc -= BindControls;
-         AssortmentSecondQuantity.eventUpdate_ilosc -= BindControls;
-         AssortmentSecondValue.eventUpdate_wartosc -= BindControls;
-         Level3FirstQuantity.eventUpdate_ilosc -= BindControls;
-         Level3FirstValue.eventUpdate_wartosc -= BindControls;
-         Level3SecondQuantity.eventUpdate_ilosc -= BindControls;
-         Level3SecondValue.eventUpdate_wartosc -= BindControls;
-         Level2FirstQuantity.eventUpdate_ilosc -= BindControls;
-         Level2FirstValue.eventUpdate_wartosc -= BindControls;
-         Level2SecondQuantity.eventUpdate_ilosc -= BindControls;
-         Level2SecondValue.eventUpdate_wartosc -= BindControls;
-         Level1FirstQuantity.eventUpdate_ilosc -= BindControls;
-         Level1FirstValue.eventUpdate_wartosc -= BindControls;
-         Level1SecondQuantity.eventUpdate_ilosc -= BindControls;
-         Level1SecondValue.eventUpdate_wartosc -= BindControls;
-         GroupFirstQuantity.eventUpdate_ilosc -= BindControls;
-         GroupFirstValue.eventUpdate_wartosc -= BindControls;
-         GroupSecondQuantity.eventUpdate_ilosc -= BindControls;
-         GroupSecondValue.eventUpdate_wartosc -= BindControls;
-         WarehouseFirstQuantity.eventUpdate_ilosc -= BindControls;
-         WarehouseFirstValue.eventUpdate_wartosc -= BindControls;
-         WarehouseSecondQuantity.eventUpdate_ilosc -= BindControls;
-         WarehouseSecondValue.eventUpdate_wartosc -= BindControls;
-         PlantFirstQuantity.eventUpdate_ilosc -= BindControls;
-         PlantFirstValue.eventUpdate_wartosc -= BindControls;
-         PlantSecondQuantity.eventUpdate_ilosc -= BindControls;
-         PlantSecondValue.eventUpdate_wartosc -= BindControls;
+         tableSRoAsLink32.RoAs.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
+         tableSRoAsLink32.NaRoAs.eventUpdate_Nazwa_1 -= BindControls;
+         v_1_ASO_IL.eventUpdate_ilosc -= BindControls;
+         v_1_ASO_WA.eventUpdate_wartosc -= BindControls;
+         v_2_ASO_IL.eventUpdate_ilosc -= BindControls;
+         v_2_ASO_WA.eventUpdate_wartosc -= BindControls;
+         v_1_CZ3_IL.eventUpdate_ilosc -= BindControls;
+         v_1_CZ3_WA.eventUpdate_wartosc -= BindControls;
+         v_2_CZ3_IL.eventUpdate_ilosc -= BindControls;
+         v_2_CZ3_WA.eventUpdate_wartosc -= BindControls;
+         v_1_CZ2_IL.eventUpdate_ilosc -= BindControls;
+         v_1_CZ2_WA.eventUpdate_wartosc -= BindControls;
+         v_2_CZ2_IL.eventUpdate_ilosc -= BindControls;
+         v_2_CZ2_WA.eventUpdate_wartosc -= BindControls;
+         v_1_CZ1_IL.eventUpdate_ilosc -= BindControls;
+         v_1_CZ1_WA.eventUpdate_wartosc -= BindControls;
+         v_2_CZ1_IL.eventUpdate_ilosc -= BindControls;
+         v_2_CZ1_WA.eventUpdate_wartosc -= BindControls;
+         v_1_GRP_IL.eventUpdate_ilosc -= BindControls;
+         v_1_GRP_WA.eventUpdate_wartosc -= BindControls;
+         v_2_GRP_IL.eventUpdate_ilosc -= BindControls;
+         v_2_GRP_WA.eventUpdate_wartosc -= BindControls;
+         v_1_MAG_IL.eventUpdate_ilosc -= BindControls;
+         v_1_MAG_WA.eventUpdate_wartosc -= BindControls;
+         v_2_MAG_IL.eventUpdate_ilosc -= BindControls;
+         v_2_MAG_WA.eventUpdate_wartosc -= BindControls;
+         v_1_ZAK_IL.eventUpdate_ilosc -= BindControls;
+         v_1_ZAK_WA.eventUpdate_wartosc -= BindControls;
+         v_2_ZAK_IL.eventUpdate_ilosc -= BindControls;
+         v_2_ZAK_WA.eventUpdate_wartosc -= BindControls;
          v_1_STR_IL.eventUpdate_ilosc -= BindControls;
          v_1_STR_WA.eventUpdate_wartosc -= BindControls;
          v_2_STR_IL.eventUpdate_ilosc -= BindControls;
          v_2_STR_WA.eventUpdate_wartosc -= BindControls;
-         PrintoutFirstQuantity.eventUpdate_ilosc -= BindControls;
-         PrintoutFirstValue.eventUpdate_wartosc -= BindControls;
-         PrintoutSecondQuantity.eventUpdate_ilosc -= BindControls;
-         PrintoutSecondValue.eventUpdate_wartosc -= BindControls;
-         BindHandlerC -= BindControls;
-         BindHandlerD -= BindControls;
+         v_1_WYD_IL.eventUpdate_ilosc -= BindControls;
+         v_1_WYD_WA.eventUpdate_wartosc -= BindControls;
+         v_2_WYD_IL.eventUpdate_ilosc -= BindControls;
+         v_2_WYD_WA.eventUpdate_wartosc -= BindControls;
+         eventUpdate_v_il_poz -= BindControls;
+         eventUpdate_v_L_p_ -= BindControls;
          tableROB_FENRARIX._1_POM_IL.eventUpdate_ilosc -= BindControls;
          tableROB_FENRARIX._1_POM_WAR.eventUpdate_wartosc -= BindControls;
          tableROB_FENRARIX._2_POM_IL.eventUpdate_ilosc -= BindControls;
          tableROB_FENRARIX._2_POM_WAR.eventUpdate_wartosc -= BindControls;
-         BindHandlerE -= BindControls;
-         BindHandlerF -= BindControls;
-         BindHandlerG -= BindControls;
+         eventUpdate_vs_asortyment -= BindControls;
+         eventUpdate_vs_czlon_2 -= BindControls;
+         eventUpdate_vs_czlon_1 -= BindControls;
          vs_GrupaRodzaj.eventUpdate_SY_GR_asortymentu_Z -= BindControls;
-         WarehouseSymbol.eventUpdate_SY_magazynu_Z -= BindControls;
-         PlantSymbol.eventUpdate_SY_zakladu_Z -= BindControls;
-         BindHandlerH -= BindControls;
-         BindHandlerI -= BindControls;
+         vs_SyMag.eventUpdate_SY_magazynu_Z -= BindControls;
+         vs_SyZak.eventUpdate_SY_zakladu_Z -= BindControls;
+         eventUpdate_vs_pocz_str -= BindControls;
+         eventUpdate_vs_Poziom -= BindControls;
          vs_Data_od.eventUpdate_Data -= BindControls;
          vs_Data_do.eventUpdate_Data -= BindControls;
-         parent.parent.parent.eventUpdate_ve_Klucz -= BindControls;
-         parent.parent.parent.eventUpdate_v_FenviVo_pic -= BindControls;
+         parent.parent.parent.KluczChangedHandler -= BindControls;
+         parent.parent.parent.FenviVoPicChangedHandler -= BindControls;
       }
    }
 }

@@ -113,7 +113,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6 {
             this.DataSource27tableSGrup = null;
             this.tableSGrupLink27.ResetIdentity();
             this.DataSource32tableSRoAs = null;
-            this.KindLink.ResetIdentity();
+            this.tableSRoAsLink32.ResetIdentity();
             // The report file is written only here, after every task and form has finished adding
             // to it. Setting IOWydruk to null afterwards means it is never generated twice.
             if (this.IOWydruk != null) {
@@ -242,7 +242,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6 {
                 this.tableSZaklLink16.ResetIdentity();
                 this.tableSMagLink21.ResetIdentity();
                 this.tableSGrupLink27.ResetIdentity();
-                this.KindLink.ResetIdentity();
+                this.tableSRoAsLink32.ResetIdentity();
                 // A null source is what Terminate leaves behind. A missing row means the end of
                 // the data. Both report "no data", and RowLoadData passes that on as false.
                 if (this.DataSourcetableROB_FENRARIX == null) {
@@ -339,20 +339,20 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6 {
                     }
                 }
                 if (this.DataSource32tableSRoAs != null) {
-                    this.DataSource32tableSRoAs.AddQuery("RoAsMin", this.KindLink.PrepareRoAs(this.tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z));
-                    this.DataSource32tableSRoAs.AddQuery("RoAsMax", this.KindLink.PrepareRoAs(this.tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z));
+                    this.DataSource32tableSRoAs.AddQuery("RoAsMin", this.tableSRoAsLink32.PrepareRoAs(this.tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z));
+                    this.DataSource32tableSRoAs.AddQuery("RoAsMax", this.tableSRoAsLink32.PrepareRoAs(this.tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z));
                     this.DataSource32tableSRoAs.ReinitSource();
                 }
                 if (this.DataSource32tableSRoAs != null) {
                     if (this.DataSource32tableSRoAs.HasRow(0)) {
                         System.Data.DataRowView dataRow_tableSRoAs = this.DataSource32tableSRoAs.ReadRow(0);
-                        this.KindLink.ReadIdentity(dataRow_tableSRoAs);
-                        this.KindLink.ReadRoAs(dataRow_tableSRoAs);
-                        this.KindLink.ReadNaRoAs(dataRow_tableSRoAs);
+                        this.tableSRoAsLink32.ReadIdentity(dataRow_tableSRoAs);
+                        this.tableSRoAsLink32.ReadRoAs(dataRow_tableSRoAs);
+                        this.tableSRoAsLink32.ReadNaRoAs(dataRow_tableSRoAs);
                     } else {
-                        this.KindLink.ResetIdentity();
-                        this.KindLink.RoAs.SY_RD_asortymentu_Z = "";
-                        this.KindLink.NaRoAs.Nazwa_1 = "";
+                        this.tableSRoAsLink32.ResetIdentity();
+                        this.tableSRoAsLink32.RoAs.SY_RD_asortymentu_Z = "";
+                        this.tableSRoAsLink32.NaRoAs.Nazwa_1 = "";
                     }
                 }
 
@@ -373,14 +373,14 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6 {
                 this.vs_GrupaRodzaj.SY_GR_asortymentu_Z = (KMPRuntime.Lang.Strings.StrEquals(this.parent.parent.parent.ve_Klucz, "G")) ? this.tableROB_FENRARIX.SyGrup.SY_GR_asortymentu_Z : (KMPRuntime.Lang.Strings.StrEquals(this.parent.parent.parent.ve_Klucz, "R")) ? this.tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z : "";
                 // When ve_Zbior is set, warehouse and plant are forced to 0. Records from all
                 // warehouses and plants then share one key, giving a combined report.
-                this.WarehouseSymbol.SY_magazynu_Z = (this.parent.parent.parent.ve_Zbior) ? 0 : this.tableROB_FENRARIX.SyMag.SY_magazynu_Z;
-                this.PlantSymbol.SY_zakladu_Z = (this.parent.parent.parent.ve_Zbior) ? 0 : this.tableROB_FENRARIX.SyZak.SY_zakladu_Z;
+                this.vs_SyMag.SY_magazynu_Z = (this.parent.parent.parent.ve_Zbior) ? 0 : this.tableROB_FENRARIX.SyMag.SY_magazynu_Z;
+                this.vs_SyZak.SY_zakladu_Z = (this.parent.parent.parent.ve_Zbior) ? 0 : this.tableROB_FENRARIX.SyZak.SY_zakladu_Z;
             } else {
                 this.tableROB_FENRARIX.ResetIdentity();
                 this.tableSZaklLink16.ResetIdentity();
                 this.tableSMagLink21.ResetIdentity();
                 this.tableSGrupLink27.ResetIdentity();
-                this.KindLink.ResetIdentity();
+                this.tableSRoAsLink32.ResetIdentity();
                 this.tableROB_FENRARIX.SyZak.SY_zakladu_Z = 0;
                 this.tableROB_FENRARIX.SyMag.SY_magazynu_Z = 0;
                 this.tableROB_FENRARIX.FenviVo.SY_asortymentu_Z = "";
@@ -455,20 +455,20 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6 {
                     }
                 }
                 if (this.DataSource32tableSRoAs != null) {
-                    this.DataSource32tableSRoAs.AddQuery("RoAsMin", this.KindLink.PrepareRoAs(this.tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z));
-                    this.DataSource32tableSRoAs.AddQuery("RoAsMax", this.KindLink.PrepareRoAs(this.tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z));
+                    this.DataSource32tableSRoAs.AddQuery("RoAsMin", this.tableSRoAsLink32.PrepareRoAs(this.tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z));
+                    this.DataSource32tableSRoAs.AddQuery("RoAsMax", this.tableSRoAsLink32.PrepareRoAs(this.tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z));
                     this.DataSource32tableSRoAs.ReinitSource();
                 }
                 if (this.DataSource32tableSRoAs != null) {
                     if (this.DataSource32tableSRoAs.HasRow(0)) {
                         System.Data.DataRowView dataRow_tableSRoAs = this.DataSource32tableSRoAs.ReadRow(0);
-                        this.KindLink.ReadIdentity(dataRow_tableSRoAs);
-                        this.KindLink.ReadRoAs(dataRow_tableSRoAs);
-                        this.KindLink.ReadNaRoAs(dataRow_tableSRoAs);
+                        this.tableSRoAsLink32.ReadIdentity(dataRow_tableSRoAs);
+                        this.tableSRoAsLink32.ReadRoAs(dataRow_tableSRoAs);
+                        this.tableSRoAsLink32.ReadNaRoAs(dataRow_tableSRoAs);
                     } else {
-                        this.KindLink.ResetIdentity();
-                        this.KindLink.RoAs.SY_RD_asortymentu_Z = "";
-                        this.KindLink.NaRoAs.Nazwa_1 = "";
+                        this.tableSRoAsLink32.ResetIdentity();
+                        this.tableSRoAsLink32.RoAs.SY_RD_asortymentu_Z = "";
+                        this.tableSRoAsLink32.NaRoAs.Nazwa_1 = "";
                     }
                 }
 
@@ -476,8 +476,8 @@ namespace EMat.Asortymenty_wg_rodz_obr_1_6 {
                 this.vs_czlon_2 = KMPRuntime.Lang.Strings.LeftSubstring(this.tableROB_FENRARIX.FenviVo.SY_asortymentu_Z, this.parent.parent.parent.tableParEmatLink144.Dl1Czl + this.parent.parent.parent.tableParEmatLink144.Dl2Czl);
                 this.vs_czlon_1 = KMPRuntime.Lang.Strings.LeftSubstring(this.tableROB_FENRARIX.FenviVo.SY_asortymentu_Z, this.parent.parent.parent.tableParEmatLink144.Dl1Czl);
                 this.vs_GrupaRodzaj.SY_GR_asortymentu_Z = (KMPRuntime.Lang.Strings.StrEquals(this.parent.parent.parent.ve_Klucz, "G")) ? this.tableROB_FENRARIX.SyGrup.SY_GR_asortymentu_Z : (KMPRuntime.Lang.Strings.StrEquals(this.parent.parent.parent.ve_Klucz, "R")) ? this.tableROB_FENRARIX.RodzAs.SY_RD_asortymentu_Z : "";
-                this.WarehouseSymbol.SY_magazynu_Z = (this.parent.parent.parent.ve_Zbior) ? 0 : this.tableROB_FENRARIX.SyMag.SY_magazynu_Z;
-                this.PlantSymbol.SY_zakladu_Z = (this.parent.parent.parent.ve_Zbior) ? 0 : this.tableROB_FENRARIX.SyZak.SY_zakladu_Z;
+                this.vs_SyMag.SY_magazynu_Z = (this.parent.parent.parent.ve_Zbior) ? 0 : this.tableROB_FENRARIX.SyMag.SY_magazynu_Z;
+                this.vs_SyZak.SY_zakladu_Z = (this.parent.parent.parent.ve_Zbior) ? 0 : this.tableROB_FENRARIX.SyZak.SY_zakladu_Z;
             }
             this.RegisterUpdateHandlers();
             return true;
