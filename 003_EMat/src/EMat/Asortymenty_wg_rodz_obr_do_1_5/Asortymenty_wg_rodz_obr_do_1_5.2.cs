@@ -7,18 +7,18 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5 {
 		///</summary>
 		private void UnregisterUpdateHandlers() {
 			// Handlers attached to other objects' events keep this form reachable through them, so
-			// all are detached on close. BasicSymbolFrom and WarehouseFrom use their own handlers
+			// all are detached on close. ve_SyZak_od and ve_SyMag_od use their own handlers
 			// rather than BindControls, and removal must name the method that was added or the
 			// subscription silently stays. Each removal drops one registration, and removing one
 			// never added does nothing.
-			BasicSymbolFrom.eventUpdate_SY_zakladu_Z -= Update_ve_SyZak_od;
-			BasicSymbolTo.eventUpdate_SY_zakladu_Z -= BindControls;
-			WarehouseFrom.eventUpdate_SY_magazynu_Z -= Update_ve_SyMag_od;
-			WarehouseSymbolTo.eventUpdate_SY_magazynu_Z -= BindControls;
-			FirstDateFrom.eventUpdate_Data -= BindControls;
-			FirstDateTo.eventUpdate_Data -= BindControls;
-			SecondDateFrom.eventUpdate_Data -= BindControls;
-			SecondDateTo.eventUpdate_Data -= BindControls;
+			ve_SyZak_od.eventUpdate_SY_zakladu_Z -= Update_ve_SyZak_od;
+			ve_SyZak_do.eventUpdate_SY_zakladu_Z -= BindControls;
+			ve_SyMag_od.eventUpdate_SY_magazynu_Z -= Update_ve_SyMag_od;
+			ve_SyMag_do.eventUpdate_SY_magazynu_Z -= BindControls;
+			ve_D1_od.eventUpdate_Data -= BindControls;
+			ve_D1_do.eventUpdate_Data -= BindControls;
+			ve_D2_od.eventUpdate_Data -= BindControls;
+			ve_D2_do.eventUpdate_Data -= BindControls;
 			// The form's own change events are cleared too, so a value changed after this point no
 			// longer triggers BindControls.
 			BezWyroznChanged -= BindControls;
@@ -51,8 +51,8 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5 {
 			ve_SyGrup_do.eventUpdate_SY_GR_asortymentu_Z -= BindControls;
 			FenvivoOdChanged -= BindControls;
 			FenvivoDoChanged -= BindControls;
-			MaterialNameFrom.eventUpdate_NZ_asortymentu -= BindControls;
-			MaterialNameTo.eventUpdate_NZ_asortymentu -= BindControls;
+			ve_NaMat_od.eventUpdate_NZ_asortymentu -= BindControls;
+			ve_NaMat_do.eventUpdate_NZ_asortymentu -= BindControls;
 			// Every member in these chains is dereferenced, so each link object and its fields
 			// must still be non-null here; a null one throws NullReferenceException and skips
 			// every removal after it.
@@ -85,7 +85,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5 {
 			WyrCenDoChanged -= BindControls;
 			FrstChanged -= BindControls;
 			v_Miesiac.eventUpdate_Miesiac -= BindControls;
-			Year.eventUpdate_Rok -= BindControls;
+			v_Rok.eventUpdate_Rok -= BindControls;
 			vs_Plik_ROB_Wydr.eventUpdate_Pelny_plik -= BindControls;
 			vs_Gestosc_wydruku.eventUpdate_Gestosc_wydruku -= BindControls;
 			vs_DL_strony_wydruku.eventUpdate_DL_strony_wydruku -= BindControls;

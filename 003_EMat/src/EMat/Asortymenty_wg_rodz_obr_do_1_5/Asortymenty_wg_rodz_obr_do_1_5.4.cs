@@ -22,34 +22,34 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5 {
             ProgiZapisz_START_pozycja_menu_PR.Run();
             ProcessKeys(true);
             Prog_1_Zaklad_PROC=ClassRepository.Repository.Provide<I_1_Zaklad_PROC>(this);
-            Prog_1_Zaklad_PROC.Run(HasOrderOne,BasicSymbolFrom.SY_zakladu_Z);
-            HasOrderOne=Prog_1_Zaklad_PROC.RET_1_zaklad;
-            BasicSymbolFrom.SY_zakladu_Z=Prog_1_Zaklad_PROC.RET_SyZakl.SY_zakladu_Z;
+            Prog_1_Zaklad_PROC.Run(v_1_zak,ve_SyZak_od.SY_zakladu_Z);
+            v_1_zak=Prog_1_Zaklad_PROC.RET_1_zaklad;
+            ve_SyZak_od.SY_zakladu_Z=Prog_1_Zaklad_PROC.RET_SyZakl.SY_zakladu_Z;
             ProcessKeys(true);
             Prog_1_Magazyn_PROC=ClassRepository.Repository.Provide<I_1_Magazyn_PROC>(this);
             // The warehouse step needs the plant chosen in the step before, so the order matters.
             // It may hand back a different plant, which replaces the current one.
-            Prog_1_Magazyn_PROC.Run(BasicSymbolFrom.SY_zakladu_Z,HasWarehouseOne,WarehouseFrom.SY_magazynu_Z);
-            BasicSymbolFrom.SY_zakladu_Z=Prog_1_Magazyn_PROC.PAR_Zaklad.SY_zakladu_Z;
-            HasWarehouseOne=Prog_1_Magazyn_PROC.RET_1_Magazyn;
-            WarehouseFrom.SY_magazynu_Z=Prog_1_Magazyn_PROC.RET_SyMag.SY_magazynu_Z;
+            Prog_1_Magazyn_PROC.Run(ve_SyZak_od.SY_zakladu_Z,v_1_mag,ve_SyMag_od.SY_magazynu_Z);
+            ve_SyZak_od.SY_zakladu_Z=Prog_1_Magazyn_PROC.PAR_Zaklad.SY_zakladu_Z;
+            v_1_mag=Prog_1_Magazyn_PROC.RET_1_Magazyn;
+            ve_SyMag_od.SY_magazynu_Z=Prog_1_Magazyn_PROC.RET_SyMag.SY_magazynu_Z;
             ProcessKeys(true);
-            BasicSymbolTo.SY_zakladu_Z=999;
-            WarehouseSymbolTo.SY_magazynu_Z=99;
+            ve_SyZak_do.SY_zakladu_Z=999;
+            ve_SyMag_do.SY_magazynu_Z=99;
             ve_Zbior=true;
             ve_Przych=true;
             ve_fenvivo_od="*";
             ve_fenvivo_do="*";
             ve_SyGrup_od.SY_GR_asortymentu_Z="*";
             ve_SyGrup_do.SY_GR_asortymentu_Z="*";
-            MaterialNameFrom.NZ_asortymentu="*";
-            MaterialNameTo.NZ_asortymentu="*";
+            ve_NaMat_od.NZ_asortymentu="*";
+            ve_NaMat_do.NZ_asortymentu="*";
             ve_Sum_Czl_1=true;
             ve_Sum_Czl_2=true;
             ve_Sum_Czl_3=true;
-            Key="A";
+            ve_Klucz="A";
             ve_Dokumenty="W";
-            ShowFirst=true;
+            v_Frst=true;
             executionControl.BindControls=true;
         }
         
@@ -66,23 +66,23 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5 {
         
         public virtual void RowInitialize(){
             executionControl.FinalizeRecord=false;
-            MaterialSymbolPicture=Strings.STrim(tableParEmatLink118.WFenviVo)+(tableParEmatLink118.MetodyWyc==1?"/##":"");
+            v_FenviVo_pic=Strings.STrim(tableParEmatLink118.WFenviVo)+(tableParEmatLink118.MetodyWyc==1?"/##":"");
             recordInitControl.Visible=false;
             // Dates and month/year are filled only on the first row load. RowFinalize clears
-            // ShowFirst, so later reloads keep what the user entered.
-            if(ShowFirst){
+            // v_Frst, so later reloads keep what the user entered.
+            if(v_Frst){
                 v_Miesiac.Miesiac=tableParEmatLink118.Miesiac;
-                Year.Rok=tableParEmatLink118.Rok.Rok;
+                v_Rok.Rok=tableParEmatLink118.Rok.Rok;
                 // The first range starts on 1 January of the settings year. The year is formatted
                 // with four digits, and day and month with two, to match the DDMMYYYY pattern.
-                FirstDateFrom.Data=Language.DVal("0101"+Language.Str(tableParEmatLink118.Rok.Rok,"#4"),"DDMMYYYY");
+                ve_D1_od.Data=Language.DVal("0101"+Language.Str(tableParEmatLink118.Rok.Rok,"#4"),"DDMMYYYY");
                 // The end date takes its day and month from the logged user's date but its year
                 // from the settings. For settings year Y, it is that user day and month in year Y.
-                FirstDateTo.Data=Language.DVal(Language.Str(Dates.Day(Users.LoggedUserDate),"##")+Language.Str(Dates.Month(Users.LoggedUserDate),"##")+Language.Str(tableParEmatLink118.Rok.Rok,"#4"),"DDMMYYYY");
+                ve_D1_do.Data=Language.DVal(Language.Str(Dates.Day(Users.LoggedUserDate),"##")+Language.Str(Dates.Month(Users.LoggedUserDate),"##")+Language.Str(tableParEmatLink118.Rok.Rok,"#4"),"DDMMYYYY");
                 // The second range starts on day 1 of the settings month in the same year and
                 // shares the first range's end date.
-                SecondDateFrom.Data=Language.DVal("01"+Language.Str(tableParEmatLink118.Miesiac,"##")+Language.Str(tableParEmatLink118.Rok.Rok,"#4"),"DDMMYYYY");
-                SecondDateTo.Data=FirstDateTo.Data;
+                ve_D2_od.Data=Language.DVal("01"+Language.Str(tableParEmatLink118.Miesiac,"##")+Language.Str(tableParEmatLink118.Rok.Rok,"#4"),"DDMMYYYY");
+                ve_D2_do.Data=ve_D1_do.Data;
             }
             ProcessKeys(true);
         }
@@ -96,24 +96,24 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5 {
             // The material symbol prefix is as long as the three segment lengths added together.
             // With Dl1Czl=2, Dl2Czl=3 and Dl3Czl=4, the first 9 characters of each bound are kept
             // and then right-trimmed.
-            MaterialSymbolFromText=Strings.RightTrim(Strings.LeftSubstring(ve_fenvivo_od,tableParEmatLink118.Dl1Czl+tableParEmatLink118.Dl2Czl+tableParEmatLink118.Dl3Czl));
-            MaterialSymbolToText=Strings.RightTrim(Strings.LeftSubstring(ve_fenvivo_do,tableParEmatLink118.Dl1Czl+tableParEmatLink118.Dl2Czl+tableParEmatLink118.Dl3Czl));
+            v_FenviVo_od=Strings.RightTrim(Strings.LeftSubstring(ve_fenvivo_od,tableParEmatLink118.Dl1Czl+tableParEmatLink118.Dl2Czl+tableParEmatLink118.Dl3Czl));
+            v_FenviVo_do=Strings.RightTrim(Strings.LeftSubstring(ve_fenvivo_do,tableParEmatLink118.Dl1Czl+tableParEmatLink118.Dl2Czl+tableParEmatLink118.Dl3Czl));
             // The product centre is the two characters right after the prefix. With a 9-character
             // prefix, they are read from position 10.
-            ProductCenterFrom=(int)Language.Val(Strings.SSubstring(ve_fenvivo_od,tableParEmatLink118.Dl1Czl+tableParEmatLink118.Dl2Czl+tableParEmatLink118.Dl3Czl+1,2),"##");
+            v_WyrCen_od=(int)Language.Val(Strings.SSubstring(ve_fenvivo_od,tableParEmatLink118.Dl1Czl+tableParEmatLink118.Dl2Czl+tableParEmatLink118.Dl3Czl+1,2),"##");
             // When the trimmed upper symbol is no longer than the prefix, it has no centre part,
             // so the upper centre defaults to 99. The lower centre has no such fallback.
-            ProductCenterTo=(Strings.SLength(Strings.RightTrim(ve_fenvivo_do))<=tableParEmatLink118.Dl1Czl+tableParEmatLink118.Dl2Czl+tableParEmatLink118.Dl3Czl)?99:(int)Language.Val(Strings.SSubstring(ve_fenvivo_do,tableParEmatLink118.Dl1Czl+tableParEmatLink118.Dl2Czl+tableParEmatLink118.Dl3Czl+1,2),"##");
+            v_WyrCen_do=(Strings.SLength(Strings.RightTrim(ve_fenvivo_do))<=tableParEmatLink118.Dl1Czl+tableParEmatLink118.Dl2Czl+tableParEmatLink118.Dl3Czl)?99:(int)Language.Val(Strings.SSubstring(ve_fenvivo_do,tableParEmatLink118.Dl1Czl+tableParEmatLink118.Dl2Czl+tableParEmatLink118.Dl3Czl+1,2),"##");
             // The "/##" suffix is added only when MetodyWyc is 1 and ve_Bez_wyrozn is off. This
             // can differ from the picture set in RowInitialize, which checks MetodyWyc alone.
-            MaterialSymbolPicture=Strings.STrim(tableParEmatLink118.WFenviVo)+(!ve_Bez_wyrozn&&tableParEmatLink118.MetodyWyc==1?"/##":"");
+            v_FenviVo_pic=Strings.STrim(tableParEmatLink118.WFenviVo)+(!ve_Bez_wyrozn&&tableParEmatLink118.MetodyWyc==1?"/##":"");
             // The report is printed only when v_bylo_ok is set.
             if(v_bylo_ok){
-                TaskDrukuj=Drukuj2.Provide(this);
+                TaskDrukuj=Drukuj.Provide(this);
                 TaskDrukuj.Run();
                 ProcessKeys(true);
             }
-            ShowFirst=false;
+            v_Frst=false;
             ProcessKeys(true);
             // Update mode and create mode save the same three tables.
             if(executionControl.IsUpdateMode){
@@ -288,8 +288,8 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5 {
             if(DataSource107tableSZakl!=null){
                 // Min and Max get the same symbol, so the lookup is an exact match on one plant.
                 // The filter reads only SyZakMin.
-                DataSource107tableSZakl.AddQuery("SyZakMin",tableSZaklLink107.PrepareSyZak(BasicSymbolFrom.SY_zakladu_Z));
-                DataSource107tableSZakl.AddQuery("SyZakMax",tableSZaklLink107.PrepareSyZak(BasicSymbolFrom.SY_zakladu_Z));
+                DataSource107tableSZakl.AddQuery("SyZakMin",tableSZaklLink107.PrepareSyZak(ve_SyZak_od.SY_zakladu_Z));
+                DataSource107tableSZakl.AddQuery("SyZakMax",tableSZaklLink107.PrepareSyZak(ve_SyZak_od.SY_zakladu_Z));
                 DataSource107tableSZakl.ReinitSource();
             }
             if(DataSource107tableSZakl!=null)
@@ -307,10 +307,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5 {
                 V_jest_zak=false;
             }
             if(DataSource112tableSMag!=null){
-                DataSource112tableSMag.AddQuery("SyZakMin",tableSMagLink112.PrepareSyZak(BasicSymbolFrom.SY_zakladu_Z));
-                DataSource112tableSMag.AddQuery("SyZakMax",tableSMagLink112.PrepareSyZak(BasicSymbolFrom.SY_zakladu_Z));
-                DataSource112tableSMag.AddQuery("SyMagMin",tableSMagLink112.PrepareSyMag(WarehouseFrom.SY_magazynu_Z));
-                DataSource112tableSMag.AddQuery("SyMagMax",tableSMagLink112.PrepareSyMag(WarehouseFrom.SY_magazynu_Z));
+                DataSource112tableSMag.AddQuery("SyZakMin",tableSMagLink112.PrepareSyZak(ve_SyZak_od.SY_zakladu_Z));
+                DataSource112tableSMag.AddQuery("SyZakMax",tableSMagLink112.PrepareSyZak(ve_SyZak_od.SY_zakladu_Z));
+                DataSource112tableSMag.AddQuery("SyMagMin",tableSMagLink112.PrepareSyMag(ve_SyMag_od.SY_magazynu_Z));
+                DataSource112tableSMag.AddQuery("SyMagMax",tableSMagLink112.PrepareSyMag(ve_SyMag_od.SY_magazynu_Z));
                 DataSource112tableSMag.ReinitSource();
             }
             if(DataSource112tableSMag!=null)

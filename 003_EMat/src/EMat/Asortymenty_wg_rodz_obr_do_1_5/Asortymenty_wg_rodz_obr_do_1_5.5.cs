@@ -188,11 +188,11 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 						{
 							if ( executionControl.BindControls && Editve_SyZak_od_SY_zakladu_Z.Enabled && !Editve_SyZak_od_SY_zakladu_Z.ReadOnly && Editve_SyZak_od_SY_zakladu_Z.IsUserModified )
 							{
-								BasicSymbolFrom.SY_zakladu_Z = (int)Editve_SyZak_od_SY_zakladu_Z.Value;
+								ve_SyZak_od.SY_zakladu_Z = (int)Editve_SyZak_od_SY_zakladu_Z.Value;
 							}
 							ProgZaklady_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>( this );
-							ProgZaklady_SL.Run( BasicSymbolFrom.SY_zakladu_Z, true );
-							BasicSymbolFrom.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
+							ProgZaklady_SL.Run( ve_SyZak_od.SY_zakladu_Z, true );
+							ve_SyZak_od.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
 							ProcessKeys( true );
 							ProcessKeys( true );
 							key = null;
@@ -204,11 +204,11 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 						{
 							if ( executionControl.BindControls && Editve_SyZak_do_SY_zakladu_Z.Enabled && !Editve_SyZak_do_SY_zakladu_Z.ReadOnly && Editve_SyZak_do_SY_zakladu_Z.IsUserModified )
 							{
-								BasicSymbolTo.SY_zakladu_Z = (int)Editve_SyZak_do_SY_zakladu_Z.Value;
+								ve_SyZak_do.SY_zakladu_Z = (int)Editve_SyZak_do_SY_zakladu_Z.Value;
 							}
 							ProgZaklady_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IZaklady_SL>( this );
-							ProgZaklady_SL.Run( BasicSymbolTo.SY_zakladu_Z, true );
-							BasicSymbolTo.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
+							ProgZaklady_SL.Run( ve_SyZak_do.SY_zakladu_Z, true );
+							ve_SyZak_do.SY_zakladu_Z = ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
 							ProcessKeys( true );
 							ProcessKeys( true );
 							key = null;
@@ -220,14 +220,14 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 						{
 							if ( executionControl.BindControls && Editve_SyMag_od_SY_magazynu_Z.Enabled && !Editve_SyMag_od_SY_magazynu_Z.ReadOnly && Editve_SyMag_od_SY_magazynu_Z.IsUserModified )
 							{
-								WarehouseFrom.SY_magazynu_Z = (int)Editve_SyMag_od_SY_magazynu_Z.Value;
+								ve_SyMag_od.SY_magazynu_Z = (int)Editve_SyMag_od_SY_magazynu_Z.Value;
 							}
 							ProgMagazyny_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IMagazyny_SL>( this );
 							// The warehouse picker takes the plant from the same side of the range
 							// and can change it. Both plant and warehouse are written back.
-							ProgMagazyny_SL.Run( BasicSymbolFrom.SY_zakladu_Z, WarehouseFrom.SY_magazynu_Z, true );
-							BasicSymbolFrom.SY_zakladu_Z = ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
-							WarehouseFrom.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
+							ProgMagazyny_SL.Run( ve_SyZak_od.SY_zakladu_Z, ve_SyMag_od.SY_magazynu_Z, true );
+							ve_SyZak_od.SY_zakladu_Z = ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
+							ve_SyMag_od.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
 							ProcessKeys( true );
 							ProcessKeys( true );
 							key = null;
@@ -239,14 +239,14 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 						{
 							if ( executionControl.BindControls && Editve_SyMag_do_SY_magazynu_Z.Enabled && !Editve_SyMag_do_SY_magazynu_Z.ReadOnly && Editve_SyMag_do_SY_magazynu_Z.IsUserModified )
 							{
-								WarehouseSymbolTo.SY_magazynu_Z = (int)Editve_SyMag_do_SY_magazynu_Z.Value;
+								ve_SyMag_do.SY_magazynu_Z = (int)Editve_SyMag_do_SY_magazynu_Z.Value;
 							}
 							ProgMagazyny_SL = ClassRepository.Repository.Provide<EMat.AllPrograms.IMagazyny_SL>( this );
 							// The "to" warehouse uses the "to" plant, in the same way the "from"
 							// warehouse uses the "from" plant.
-							ProgMagazyny_SL.Run( BasicSymbolTo.SY_zakladu_Z, WarehouseSymbolTo.SY_magazynu_Z, true );
-							BasicSymbolTo.SY_zakladu_Z = ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
-							WarehouseSymbolTo.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
+							ProgMagazyny_SL.Run( ve_SyZak_do.SY_zakladu_Z, ve_SyMag_do.SY_magazynu_Z, true );
+							ve_SyZak_do.SY_zakladu_Z = ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
+							ve_SyMag_do.SY_magazynu_Z = ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
 							ProcessKeys( true );
 							ProcessKeys( true );
 							key = null;
@@ -322,15 +322,15 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 						{
 							if ( executionControl.BindControls && Editve_NaMat_do_NZ_asortymentu.Enabled && !Editve_NaMat_do_NZ_asortymentu.ReadOnly && Editve_NaMat_do_NZ_asortymentu.IsUserModified )
 							{
-								MaterialNameTo.NZ_asortymentu = Editve_NaMat_do_NZ_asortymentu.Text;
+								ve_NaMat_do.NZ_asortymentu = Editve_NaMat_do_NZ_asortymentu.Text;
 							}
 							ProgKartoteka_magazynowa_PROG = ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_magazynowa_PROG>( this );
 							// The picker's plant and warehouse results are written back into the
 							// "from" fields, together with the name.
-							ProgKartoteka_magazynowa_PROG.Run( BasicSymbolFrom.SY_zakladu_Z, WarehouseFrom.SY_magazynu_Z, MaterialSymbolFromText, ProductCenterFrom, true, MaterialNameTo.NZ_asortymentu, 2 );
-							BasicSymbolFrom.SY_zakladu_Z = ProgKartoteka_magazynowa_PROG.P_SyZak.SY_zakladu_Z;
-							WarehouseFrom.SY_magazynu_Z = ProgKartoteka_magazynowa_PROG.P_SyMag.SY_magazynu_Z;
-							MaterialNameTo.NZ_asortymentu = ProgKartoteka_magazynowa_PROG.RET_NaMat.NZ_asortymentu;
+							ProgKartoteka_magazynowa_PROG.Run( ve_SyZak_od.SY_zakladu_Z, ve_SyMag_od.SY_magazynu_Z, v_FenviVo_od, v_WyrCen_od, true, ve_NaMat_do.NZ_asortymentu, 2 );
+							ve_SyZak_od.SY_zakladu_Z = ProgKartoteka_magazynowa_PROG.P_SyZak.SY_zakladu_Z;
+							ve_SyMag_od.SY_magazynu_Z = ProgKartoteka_magazynowa_PROG.P_SyMag.SY_magazynu_Z;
+							ve_NaMat_do.NZ_asortymentu = ProgKartoteka_magazynowa_PROG.RET_NaMat.NZ_asortymentu;
 							ProcessKeys( true );
 							ProcessKeys( true );
 							key = null;
@@ -342,11 +342,11 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 						{
 							if ( executionControl.BindControls && Editve_NaMat_od_NZ_asortymentu.Enabled && !Editve_NaMat_od_NZ_asortymentu.ReadOnly && Editve_NaMat_od_NZ_asortymentu.IsUserModified )
 							{
-								MaterialNameFrom.NZ_asortymentu = Editve_NaMat_od_NZ_asortymentu.Text;
+								ve_NaMat_od.NZ_asortymentu = Editve_NaMat_od_NZ_asortymentu.Text;
 							}
 							ProgKartoteka_magazynowa_PROG = ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_magazynowa_PROG>( this );
-							ProgKartoteka_magazynowa_PROG.Run( BasicSymbolFrom.SY_zakladu_Z, WarehouseFrom.SY_magazynu_Z, MaterialSymbolFromText, ProductCenterFrom, true, MaterialNameFrom.NZ_asortymentu, 2 );
-							MaterialNameFrom.NZ_asortymentu = ProgKartoteka_magazynowa_PROG.RET_NaMat.NZ_asortymentu;
+							ProgKartoteka_magazynowa_PROG.Run( ve_SyZak_od.SY_zakladu_Z, ve_SyMag_od.SY_magazynu_Z, v_FenviVo_od, v_WyrCen_od, true, ve_NaMat_od.NZ_asortymentu, 2 );
+							ve_NaMat_od.NZ_asortymentu = ProgKartoteka_magazynowa_PROG.RET_NaMat.NZ_asortymentu;
 							ProcessKeys( true );
 							ProcessKeys( true );
 							key = null;

@@ -29,9 +29,9 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 			{
 				// A zero "from" leaves the "to" value as it was, so only a positive symbol is
 				// copied.
-				if (BasicSymbolFrom.SY_zakladu_Z > 0)
+				if (ve_SyZak_od.SY_zakladu_Z > 0)
 				{
-					BasicSymbolTo.SY_zakladu_Z = BasicSymbolFrom.SY_zakladu_Z;
+					ve_SyZak_do.SY_zakladu_Z = ve_SyZak_od.SY_zakladu_Z;
 				}
 				ProcessKeys(true);
 			}
@@ -39,7 +39,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 			{
 				// Pressing Esc skips the check, and a backward move (direction false) also skips
 				// it. A plant "from" of zero is never checked.
-				if (BasicSymbolFrom.SY_zakladu_Z > 0 && ! KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>") && ! V_jest_zak)
+				if (ve_SyZak_od.SY_zakladu_Z > 0 && ! KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>") && ! V_jest_zak)
 				{
 					if (direction)
 					{
@@ -60,27 +60,27 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 				if (keyboard)
 				{
 					// Only keyboard entry runs the warehouse lookup. Its results overwrite the
-					// plant "from", HasWarehouseOne and the warehouse "from".
+					// plant "from", v_1_mag and the warehouse "from".
 					Prog_1_Magazyn_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.I_1_Magazyn_PROC>(this);
-					Prog_1_Magazyn_PROC.Run(BasicSymbolFrom.SY_zakladu_Z, HasWarehouseOne, WarehouseFrom.SY_magazynu_Z);
-					BasicSymbolFrom.SY_zakladu_Z = Prog_1_Magazyn_PROC.PAR_Zaklad.SY_zakladu_Z;
-					HasWarehouseOne = Prog_1_Magazyn_PROC.RET_1_Magazyn;
-					WarehouseFrom.SY_magazynu_Z = Prog_1_Magazyn_PROC.RET_SyMag.SY_magazynu_Z;
+					Prog_1_Magazyn_PROC.Run(ve_SyZak_od.SY_zakladu_Z, v_1_mag, ve_SyMag_od.SY_magazynu_Z);
+					ve_SyZak_od.SY_zakladu_Z = Prog_1_Magazyn_PROC.PAR_Zaklad.SY_zakladu_Z;
+					v_1_mag = Prog_1_Magazyn_PROC.RET_1_Magazyn;
+					ve_SyMag_od.SY_magazynu_Z = Prog_1_Magazyn_PROC.RET_SyMag.SY_magazynu_Z;
 					ProcessKeys(true);
 				}
 				ProcessKeys(true);
 			}
 			if (tabIndex == Editve_SyMag_od_SY_magazynu_Z.TabIndex + 1)
 			{
-				if (WarehouseFrom.SY_magazynu_Z > 0)
+				if (ve_SyMag_od.SY_magazynu_Z > 0)
 				{
-					WarehouseSymbolTo.SY_magazynu_Z = WarehouseFrom.SY_magazynu_Z;
+					ve_SyMag_do.SY_magazynu_Z = ve_SyMag_od.SY_magazynu_Z;
 				}
 				ProcessKeys(true);
 			}
 			if (tabIndex == Editve_SyMag_do_SY_magazynu_Z.TabIndex + 1)
 			{
-				if (! KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>") && ! V_jest_mag && WarehouseFrom.SY_magazynu_Z > 0)
+				if (! KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>") && ! V_jest_mag && ve_SyMag_od.SY_magazynu_Z > 0)
 				{
 					if (direction)
 					{
@@ -101,7 +101,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 			{
 				// The group "to" value is copied only when Key is "G". For any other Key it keeps
 				// its value.
-				if (KMPRuntime.Lang.Strings.StrEquals(Key, "G"))
+				if (KMPRuntime.Lang.Strings.StrEquals(ve_Klucz, "G"))
 				{
 					ve_SyGrup_do.SY_GR_asortymentu_Z = ve_SyGrup_od.SY_GR_asortymentu_Z;
 				}
@@ -130,7 +130,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 			if (tabIndex == Editve_fenvivo_od.TabIndex + 1)
 			{
 				// The product code is copied for Key "A" or "G" only.
-				if (KMPRuntime.Lang.Strings.StrEquals(Key, "A") || KMPRuntime.Lang.Strings.StrEquals(Key, "G"))
+				if (KMPRuntime.Lang.Strings.StrEquals(ve_Klucz, "A") || KMPRuntime.Lang.Strings.StrEquals(ve_Klucz, "G"))
 				{
 					ve_fenvivo_do = ve_fenvivo_od;
 				}
@@ -157,7 +157,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 			}
 			if (tabIndex == Editve_NaMat_do_NZ_asortymentu.TabIndex + 1)
 			{
-				if (! KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>") && KMPRuntime.Lang.Language.ObjCompare(MaterialNameFrom.NZ_asortymentu, MaterialNameTo.NZ_asortymentu) > 0)
+				if (! KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>") && KMPRuntime.Lang.Language.ObjCompare(ve_NaMat_od.NZ_asortymentu, ve_NaMat_do.NZ_asortymentu) > 0)
 				{
 					if (direction)
 					{
@@ -178,7 +178,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 			{
 				// Unlike the symbol fields, the name "to" is overwritten every time, even with an
 				// empty "from".
-				MaterialNameTo.NZ_asortymentu = MaterialNameFrom.NZ_asortymentu;
+				ve_NaMat_do.NZ_asortymentu = ve_NaMat_od.NZ_asortymentu;
 				ProcessKeys(true);
 			}
 			if (tabIndex == CheckBoxve_Sum_Czl_1.TabIndex + 1)
@@ -218,7 +218,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 			{
 				// At least one turnover type must be checked. The check runs when leaving the last
 				// checkbox, and only when every flag is false.
-				if (! KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>") && ! PlantCredit && ! PlantImport && ! ve_Prod && ! FinishedGoodsIssue && ! MaterialsIssue && ! ve_Nadw && ! ProductionReceiptPlanned && ! PppChecked && ! DomesticSales && ! ExportSales && ! Consumption && ! FinishedGoodsReceipt && ! MaterialsReceipt && ! ve_Nied && ! ProductionReceipt && ! PprChecked)
+				if (! KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>") && ! ve_ZakKr && ! ve_ZakIm && ! ve_Prod && ! ve_MFP && ! ve_MMP && ! ve_Nadw && ! ve_PRP && ! ve_PPP && ! ve_SprzKr && ! ve_SprzEx && ! ve_Zuz && ! ve_MFR && ! ve_MMR && ! ve_Nied && ! ve_PRR && ! ve_PPR)
 				{
 					if (direction)
 					{

@@ -31,7 +31,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
         /// </summary>
         private void CheckBoxve_MMP_CheckedChanged(object sender, EventArgs e)
         {
-            this.MaterialsIssue = CheckBoxve_MMP.Checked;
+            this.ve_MMP = CheckBoxve_MMP.Checked;
         }
         
         /// <summary>
@@ -56,7 +56,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 
         private void CheckBoxve_MMR_CheckedChanged(object sender, EventArgs e)
         {
-            this.MaterialsReceipt = CheckBoxve_MMR.Checked;
+            this.ve_MMR = CheckBoxve_MMR.Checked;
         }
         
         private void CheckBoxve_Nadw_Enter(object sender, System.EventArgs e)
@@ -119,7 +119,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 
         private void CheckBoxve_PRP_CheckedChanged(object sender, EventArgs e)
         {
-            this.ProductionReceiptPlanned = CheckBoxve_PRP.Checked;
+            this.ve_PRP = CheckBoxve_PRP.Checked;
         }
         
         private void CheckBoxve_PRR_Enter(object sender, System.EventArgs e)
@@ -140,7 +140,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 
         private void CheckBoxve_PRR_CheckedChanged(object sender, EventArgs e)
         {
-            this.ProductionReceipt = CheckBoxve_PRR.Checked;
+            this.ve_PRR = CheckBoxve_PRR.Checked;
         }
         
         private void CheckBoxve_PPP_Enter(object sender, System.EventArgs e)
@@ -161,7 +161,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 
         private void CheckBoxve_PPP_CheckedChanged(object sender, EventArgs e)
         {
-            this.PppChecked = CheckBoxve_PPP.Checked;
+            this.ve_PPP = CheckBoxve_PPP.Checked;
         }
         
         private void CheckBoxve_PPR_Enter(object sender, System.EventArgs e)
@@ -182,7 +182,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 
         private void CheckBoxve_PPR_CheckedChanged(object sender, EventArgs e)
         {
-            this.PprChecked = CheckBoxve_PPR.Checked;
+            this.ve_PPR = CheckBoxve_PPR.Checked;
         }
         
         private void RadioPanelve_Klucz_Enter(object sender, System.EventArgs e)
@@ -207,7 +207,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
         /// </summary>
         private void RadioPanelve_Klucz_CheckedChanged(object sender, EventArgs e)
         {
-            this.Key = RadioPanelve_Klucz.Value;
+            this.ve_Klucz = RadioPanelve_Klucz.Value;
         }
         
         private void ButtonEmpty_Name_4_Enter(object sender, System.EventArgs e)

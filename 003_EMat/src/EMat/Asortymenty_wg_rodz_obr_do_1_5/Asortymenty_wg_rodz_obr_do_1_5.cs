@@ -10,11 +10,11 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
     /// <summary>
     /// The Hidden attribute keeps the Windows Forms designer from writing these values into
     /// generated initialisation code, so setters that mark dirty and raise events are not driven by
-    /// designer-loaded defaults. This wrapper formats and parses PlantCredit with the one-character
+    /// designer-loaded defaults. This wrapper formats and parses ve_ZakKr with the one-character
     /// "X" picture.
     /// </summary>
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_ZakKr_String { get { return Language.Str(PlantCredit,"X"); }set { PlantCredit = Language.ValBool(value,"X"); }}
+    public virtual string ve_ZakKr_String { get { return Language.Str(ve_ZakKr,"X"); }set { ve_ZakKr = Language.ValBool(value,"X"); }}
 
 
     /// <summary>
@@ -28,7 +28,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
     /// Hidden from designer serialization for the same reason as the other option properties.
     /// </summary>
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool PlantImport { get { return field_ve_ZakIm; }
+    public virtual bool ve_ZakIm { get { return field_ve_ZakIm; }
       // Assigning the value already held does nothing: no dirty flag and no event. The field is
       // written first and the dirty flag second, so a handler reads the new value and sees the
       // flag already raised.
@@ -38,7 +38,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
             // so handlers must not read e.
             if(ZakImChanged!=null) ZakImChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_ZakIm_String { get { return Language.Str(PlantImport,"X"); }set { PlantImport = Language.ValBool(value,"X"); }}
+    public virtual string ve_ZakIm_String { get { return Language.Str(ve_ZakIm,"X"); }set { ve_ZakIm = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatve_Prod { get { return "X"; }
@@ -46,7 +46,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
     public virtual bool ve_Prod { get { return field_ve_Prod; }
-      // Same change rule as PlantImport. The dirty flag is set before ProdChanged fires.
+      // Same change rule as ve_ZakIm. The dirty flag is set before ProdChanged fires.
       set { if(field_ve_Prod!=value) { field_ve_Prod=value; 
             isDirty_ve_Prod=true; 
             if(ProdChanged!=null) ProdChanged(this,null); }} }
@@ -58,26 +58,26 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool FinishedGoodsIssue { get { return field_ve_MFP; }
+    public virtual bool ve_MFP { get { return field_ve_MFP; }
       // Same change rule. Only a real change from false to true, or back, marks dirty and raises
       // MfpChanged.
       set { if(field_ve_MFP!=value) { field_ve_MFP=value; 
             isDirty_ve_MFP=true; 
             if(MfpChanged!=null) MfpChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_MFP_String { get { return Language.Str(FinishedGoodsIssue,"X"); }set { FinishedGoodsIssue = Language.ValBool(value,"X"); }}
+    public virtual string ve_MFP_String { get { return Language.Str(ve_MFP,"X"); }set { ve_MFP = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatve_MMP { get { return "X"; }
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool MaterialsIssue { get { return field_ve_MMP; }
+    public virtual bool ve_MMP { get { return field_ve_MMP; }
       set { if(field_ve_MMP!=value) { field_ve_MMP=value; 
             isDirty_ve_MMP=true; 
             if(MmpChanged!=null) MmpChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_MMP_String { get { return Language.Str(MaterialsIssue,"X"); }set { MaterialsIssue = Language.ValBool(value,"X"); }}
+    public virtual string ve_MMP_String { get { return Language.Str(ve_MMP,"X"); }set { ve_MMP = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatve_Nadw { get { return "X"; }
@@ -96,88 +96,88 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool ProductionReceiptPlanned { get { return field_ve_PRP; }
+    public virtual bool ve_PRP { get { return field_ve_PRP; }
       // Same change rule as the other document-kind flags. A repeated assignment of the same value
       // raises no PrpChanged.
       set { if(field_ve_PRP!=value) { field_ve_PRP=value; 
             isDirty_ve_PRP=true; 
             if(PrpChanged!=null) PrpChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_PRP_String { get { return Language.Str(ProductionReceiptPlanned,"X"); }set { ProductionReceiptPlanned = Language.ValBool(value,"X"); }}
+    public virtual string ve_PRP_String { get { return Language.Str(ve_PRP,"X"); }set { ve_PRP = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatve_PPP { get { return "X"; }
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool PppChecked { get { return field_ve_PPP; }
+    public virtual bool ve_PPP { get { return field_ve_PPP; }
       set { if(field_ve_PPP!=value) { field_ve_PPP=value; 
             isDirty_ve_PPP=true; 
             if(PppChanged!=null) PppChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_PPP_String { get { return Language.Str(PppChecked,"X"); }set { PppChecked = Language.ValBool(value,"X"); }}
+    public virtual string ve_PPP_String { get { return Language.Str(ve_PPP,"X"); }set { ve_PPP = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatve_SprzKr { get { return "X"; }
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool DomesticSales { get { return field_ve_SprzKr; }
+    public virtual bool ve_SprzKr { get { return field_ve_SprzKr; }
       // Same change rule. Writing DomesticSales_String with text that parses to the current value
       // is also a no-op.
       set { if(field_ve_SprzKr!=value) { field_ve_SprzKr=value; 
             isDirty_ve_SprzKr=true; 
             if(SprzKrChanged!=null) SprzKrChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_SprzKr_String { get { return Language.Str(DomesticSales,"X"); }set { DomesticSales = Language.ValBool(value,"X"); }}
+    public virtual string ve_SprzKr_String { get { return Language.Str(ve_SprzKr,"X"); }set { ve_SprzKr = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatve_SprzEx { get { return "X"; }
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool ExportSales { get { return field_ve_SprzEx; }
+    public virtual bool ve_SprzEx { get { return field_ve_SprzEx; }
       set { if(field_ve_SprzEx!=value) { field_ve_SprzEx=value; 
             isDirty_ve_SprzEx=true; 
             if(SprzExChanged!=null) SprzExChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_SprzEx_String { get { return Language.Str(ExportSales,"X"); }set { ExportSales = Language.ValBool(value,"X"); }}
+    public virtual string ve_SprzEx_String { get { return Language.Str(ve_SprzEx,"X"); }set { ve_SprzEx = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatve_Zuz { get { return "X"; }
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool Consumption { get { return field_ve_Zuz; }
+    public virtual bool ve_Zuz { get { return field_ve_Zuz; }
       set { if(field_ve_Zuz!=value) { field_ve_Zuz=value; 
             isDirty_ve_Zuz=true; 
             if(ZuzChanged!=null) ZuzChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_Zuz_String { get { return Language.Str(Consumption,"X"); }set { Consumption = Language.ValBool(value,"X"); }}
+    public virtual string ve_Zuz_String { get { return Language.Str(ve_Zuz,"X"); }set { ve_Zuz = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatve_MFR { get { return "X"; }
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool FinishedGoodsReceipt { get { return field_ve_MFR; }
+    public virtual bool ve_MFR { get { return field_ve_MFR; }
       set { if(field_ve_MFR!=value) { field_ve_MFR=value; 
             isDirty_ve_MFR=true; 
             if(MfrChanged!=null) MfrChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_MFR_String { get { return Language.Str(FinishedGoodsReceipt,"X"); }set { FinishedGoodsReceipt = Language.ValBool(value,"X"); }}
+    public virtual string ve_MFR_String { get { return Language.Str(ve_MFR,"X"); }set { ve_MFR = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatve_MMR { get { return "X"; }
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool MaterialsReceipt { get { return field_ve_MMR; }
+    public virtual bool ve_MMR { get { return field_ve_MMR; }
       set { if(field_ve_MMR!=value) { field_ve_MMR=value; 
             isDirty_ve_MMR=true; 
             if(MmrChanged!=null) MmrChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_MMR_String { get { return Language.Str(MaterialsReceipt,"X"); }set { MaterialsReceipt = Language.ValBool(value,"X"); }}
+    public virtual string ve_MMR_String { get { return Language.Str(ve_MMR,"X"); }set { ve_MMR = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatve_Nied { get { return "X"; }
@@ -196,24 +196,24 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool ProductionReceipt { get { return field_ve_PRR; }
+    public virtual bool ve_PRR { get { return field_ve_PRR; }
       set { if(field_ve_PRR!=value) { field_ve_PRR=value; 
             isDirty_ve_PRR=true; 
             if(PrrChanged!=null) PrrChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_PRR_String { get { return Language.Str(ProductionReceipt,"X"); }set { ProductionReceipt = Language.ValBool(value,"X"); }}
+    public virtual string ve_PRR_String { get { return Language.Str(ve_PRR,"X"); }set { ve_PRR = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatve_PPR { get { return "X"; }
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool PprChecked { get { return field_ve_PPR; }
+    public virtual bool ve_PPR { get { return field_ve_PPR; }
       set { if(field_ve_PPR!=value) { field_ve_PPR=value; 
             isDirty_ve_PPR=true; 
             if(PprChanged!=null) PprChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string ve_PPR_String { get { return Language.Str(PprChecked,"X"); }set { PprChecked = Language.ValBool(value,"X"); }}
+    public virtual string ve_PPR_String { get { return Language.Str(ve_PPR,"X"); }set { ve_PPR = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatve_Dokumenty { get { return "U"; }
@@ -233,7 +233,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string Key { get { return field_ve_Klucz; }
+    public virtual string ve_Klucz { get { return field_ve_Klucz; }
       // Key is a string even though its picture is "X", like the boolean flags. It is normalised
       // against that picture before the comparison and again for storage.
       set { if(field_ve_Klucz != Language.ZeroStr(value,"X")) { field_ve_Klucz = Language.ZeroStr(value,"X");
@@ -274,10 +274,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
             if(FenvivoDoChanged!=null) FenvivoDoChanged(this,null); }
 } }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual LannoDex.DataNZ_asortymentu MaterialNameFrom {get { return data_ve_NaMat_od; } }
+    public virtual LannoDex.DataNZ_asortymentu ve_NaMat_od {get { return data_ve_NaMat_od; } }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual LannoDex.DataNZ_asortymentu MaterialNameTo {get { return data_ve_NaMat_do; } }
+    public virtual LannoDex.DataNZ_asortymentu ve_NaMat_do {get { return data_ve_NaMat_do; } }
 
     public virtual string FormatV_jest_zak { get { return "X"; }
  }
@@ -334,26 +334,26 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool HasOrderOne { get { return field_v_1_zak; }
+    public virtual bool v_1_zak { get { return field_v_1_zak; }
       // Same change rule. Text written through v_1_zak_String is parsed with the "X" picture
       // before it reaches this setter.
       set { if(field_v_1_zak!=value) { field_v_1_zak=value; 
             isDirty_v_1_zak=true; 
             if(V1ZakChanged!=null) V1ZakChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string v_1_zak_String { get { return Language.Str(HasOrderOne,"X"); }set { HasOrderOne = Language.ValBool(value,"X"); }}
+    public virtual string v_1_zak_String { get { return Language.Str(v_1_zak,"X"); }set { v_1_zak = Language.ValBool(value,"X"); }}
 
 
     public virtual string Formatv_1_mag { get { return "X"; }
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool HasWarehouseOne { get { return field_v_1_mag; }
+    public virtual bool v_1_mag { get { return field_v_1_mag; }
       set { if(field_v_1_mag!=value) { field_v_1_mag=value; 
             isDirty_v_1_mag=true; 
             if(V1MagChanged!=null) V1MagChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string v_1_mag_String { get { return Language.Str(HasWarehouseOne,"X"); }set { HasWarehouseOne = Language.ValBool(value,"X"); }}
+    public virtual string v_1_mag_String { get { return Language.Str(v_1_mag,"X"); }set { v_1_mag = Language.ValBool(value,"X"); }}
 
 
     /// <summary>
@@ -377,7 +377,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string MaterialSymbolPicture { get { return field_v_FenviVo_pic; }
+    public virtual string v_FenviVo_pic { get { return field_v_FenviVo_pic; }
       // The value is normalised with whatever format_v_FenviVo_pic holds at the moment of
       // assignment. Text stored earlier is not re-normalised if the picture changes. Reassigning
       // the same raw text after such a change can then compare unequal and mark the property
@@ -390,7 +390,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string MaterialSymbolFromText { get { return field_v_FenviVo_od; }
+    public virtual string v_FenviVo_od { get { return field_v_FenviVo_od; }
       // This uses its own 22-character "X" picture, not the "U" picture of ve_fenvivo_od. Do not
       // assume the two properties store the same text for the same input.
       set { if(field_v_FenviVo_od != Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXX")) { field_v_FenviVo_od = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXX");
@@ -401,8 +401,8 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string MaterialSymbolToText { get { return field_v_FenviVo_do; }
-      // Same rule as MaterialSymbolFromText. The two endpoints are normalised independently.
+    public virtual string v_FenviVo_do { get { return field_v_FenviVo_do; }
+      // Same rule as v_FenviVo_od. The two endpoints are normalised independently.
       set { if(field_v_FenviVo_do != Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXX")) { field_v_FenviVo_do = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXX");
             isDirty_v_FenviVo_do=true; 
             if(FenviVoDoChanged!=null) FenviVoDoChanged(this,null); }
@@ -411,10 +411,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual int ProductCenterFrom { get { return field_v_WyrCen_od; }
+    public virtual int v_WyrCen_od { get { return field_v_WyrCen_od; }
       // Integer change rule. If the property holds 5, setting 5 again does nothing, while setting
       // 7 marks it dirty and raises WyrCenOdChanged once. Nothing here compares it with
-      // ProductCenterTo.
+      // v_WyrCen_do.
       set { if(field_v_WyrCen_od!=value) { field_v_WyrCen_od=value; 
             isDirty_v_WyrCen_od=true; 
             if(WyrCenOdChanged!=null) WyrCenOdChanged(this,null); }} }
@@ -423,33 +423,33 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
     /// above. Text that parses to the current number is therefore a no-op.
     /// </summary>
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string v_WyrCen_od_String { get { return Language.Str(ProductCenterFrom,"##"); }set { ProductCenterFrom = Language.ValInt(value,"##"); }}
+    public virtual string v_WyrCen_od_String { get { return Language.Str(v_WyrCen_od,"##"); }set { v_WyrCen_od = Language.ValInt(value,"##"); }}
 
 
     public virtual string Formatv_WyrCen_do { get { return "##"; }
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual int ProductCenterTo { get { return field_v_WyrCen_do; }
-      // Same integer change rule as ProductCenterFrom.
+    public virtual int v_WyrCen_do { get { return field_v_WyrCen_do; }
+      // Same integer change rule as v_WyrCen_od.
       set { if(field_v_WyrCen_do!=value) { field_v_WyrCen_do=value; 
             isDirty_v_WyrCen_do=true; 
             if(WyrCenDoChanged!=null) WyrCenDoChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string v_WyrCen_do_String { get { return Language.Str(ProductCenterTo,"##"); }set { ProductCenterTo = Language.ValInt(value,"##"); }}
+    public virtual string v_WyrCen_do_String { get { return Language.Str(v_WyrCen_do,"##"); }set { v_WyrCen_do = Language.ValInt(value,"##"); }}
 
 
     public virtual string Formatv_Frst { get { return "X"; }
  }
 
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual bool ShowFirst { get { return field_v_Frst; }
+    public virtual bool v_Frst { get { return field_v_Frst; }
       // Same change rule as the other display flags. FrstChanged receives null EventArgs.
       set { if(field_v_Frst!=value) { field_v_Frst=value; 
             isDirty_v_Frst=true; 
             if(FrstChanged!=null) FrstChanged(this,null); }} }
     [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public virtual string v_Frst_String { get { return Language.Str(ShowFirst,"X"); }set { ShowFirst = Language.ValBool(value,"X"); }}
+    public virtual string v_Frst_String { get { return Language.Str(v_Frst,"X"); }set { v_Frst = Language.ValBool(value,"X"); }}
 
 
     /// <summary>

@@ -15,7 +15,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 	public partial class Asortymenty_wg_rodz_obr_do_1_5 : System.Windows.Forms.Form, IAsortymenty_wg_rodz_obr_do_1_5
 	{
         /// <summary>
-        /// Leaving the first date-to field copies the typed date into FirstDateTo and then hands
+        /// Leaving the first date-to field copies the typed date into ve_D1_do and then hands
         /// control to the input flow. The flow step runs on every leave, even when nothing was
         /// stored.
         /// </summary>
@@ -34,7 +34,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
                Editve_D1_do_Data.IsUserModified
             )
             {
-                FirstDateTo.Data = Editve_D1_do_Data.Value;
+                ve_D1_do.Data = Editve_D1_do_Data.Value;
             }
             // The button Click handlers refocus PreviousControl and re-enter there, so it has to
             // name the field just left before the flow runs.
@@ -76,9 +76,9 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
                Editve_D2_od_Data.IsUserModified
             )
             {
-                // Reached only when the user typed into this field; otherwise SecondDateFrom keeps
+                // Reached only when the user typed into this field; otherwise ve_D2_od keeps
                 // its earlier value.
-                SecondDateFrom.Data = Editve_D2_od_Data.Value;
+                ve_D2_od.Data = Editve_D2_od_Data.Value;
             }
             executionControl.PreviousControl = Editve_D2_od_Data;
                 executionControl.CurrentControl = this.ActiveControl;
@@ -95,7 +95,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
         }
 
         /// <summary>
-        /// End of the second date range, stored into SecondDateTo under the same four conditions.
+        /// End of the second date range, stored into ve_D2_do under the same four conditions.
         /// </summary>
         void Editve_D2_do_Data_Validated(object sender, System.EventArgs e)
         {
@@ -109,7 +109,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
                Editve_D2_do_Data.IsUserModified
             )
             {
-                SecondDateTo.Data = Editve_D2_do_Data.Value;
+                ve_D2_do.Data = Editve_D2_do_Data.Value;
             }
             executionControl.PreviousControl = Editve_D2_do_Data;
                 executionControl.CurrentControl = this.ActiveControl;
@@ -291,7 +291,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
         }
 
         /// <summary>
-        /// The upper name bound goes into the NZ_asortymentu member of MaterialNameTo.
+        /// The upper name bound goes into the NZ_asortymentu member of ve_NaMat_do.
         /// </summary>
         void Editve_NaMat_do_NZ_asortymentu_Validated(object sender, System.EventArgs e)
         {
@@ -305,7 +305,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
                Editve_NaMat_do_NZ_asortymentu.IsUserModified
             )
             {
-                MaterialNameTo.NZ_asortymentu = Editve_NaMat_do_NZ_asortymentu.Text;
+                ve_NaMat_do.NZ_asortymentu = Editve_NaMat_do_NZ_asortymentu.Text;
             }
             executionControl.PreviousControl = Editve_NaMat_do_NZ_asortymentu;
                 executionControl.CurrentControl = this.ActiveControl;
@@ -322,7 +322,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
         }
 
         /// <summary>
-        /// The lower name bound goes into the NZ_asortymentu member of MaterialNameFrom, under the
+        /// The lower name bound goes into the NZ_asortymentu member of ve_NaMat_od, under the
         /// same four conditions.
         /// </summary>
         void Editve_NaMat_od_NZ_asortymentu_Validated(object sender, System.EventArgs e)
@@ -337,7 +337,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
                Editve_NaMat_od_NZ_asortymentu.IsUserModified
             )
             {
-                MaterialNameFrom.NZ_asortymentu = Editve_NaMat_od_NZ_asortymentu.Text;
+                ve_NaMat_od.NZ_asortymentu = Editve_NaMat_od_NZ_asortymentu.Text;
             }
             executionControl.PreviousControl = Editve_NaMat_od_NZ_asortymentu;
                 executionControl.CurrentControl = this.ActiveControl;
@@ -662,10 +662,10 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
         }
         void CheckBoxve_ZakKr_CheckedChanged(object sender, System.EventArgs e)
         {
-            // The ZakKr box is stored under PlantCredit rather than a ve_ name. SprzKr, ZakIm,
+            // The ZakKr box is stored under ve_ZakKr rather than a ve_ name. SprzKr, ZakIm,
             // SprzEx, Zuz, MFP and MFR below are mapped to descriptive property names in the same
             // way.
-            PlantCredit = CheckBoxve_ZakKr.Checked;
+            ve_ZakKr = CheckBoxve_ZakKr.Checked;
         }
         void CheckBoxve_SprzKr_Enter(object sender, System.EventArgs e)
         {
@@ -686,7 +686,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
         void CheckBoxve_SprzKr_CheckedChanged(object sender, System.EventArgs e)
         {
             // Domestic sales flag, taken from the SprzKr box.
-            DomesticSales = CheckBoxve_SprzKr.Checked;
+            ve_SprzKr = CheckBoxve_SprzKr.Checked;
         }
         void CheckBoxve_ZakIm_Enter(object sender, System.EventArgs e)
         {
@@ -707,7 +707,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
         void CheckBoxve_ZakIm_CheckedChanged(object sender, System.EventArgs e)
         {
             // Import purchase flag, taken from the ZakIm box.
-            PlantImport = CheckBoxve_ZakIm.Checked;
+            ve_ZakIm = CheckBoxve_ZakIm.Checked;
         }
         void CheckBoxve_SprzEx_Enter(object sender, System.EventArgs e)
         {
@@ -728,7 +728,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
         void CheckBoxve_SprzEx_CheckedChanged(object sender, System.EventArgs e)
         {
             // Export sales flag, taken from the SprzEx box.
-            ExportSales = CheckBoxve_SprzEx.Checked;
+            ve_SprzEx = CheckBoxve_SprzEx.Checked;
         }
         void CheckBoxve_Prod_Enter(object sender, System.EventArgs e)
         {
@@ -768,8 +768,8 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
         }
         void CheckBoxve_Zuz_CheckedChanged(object sender, System.EventArgs e)
         {
-            // Consumption flag, taken from the Zuz box.
-            Consumption = CheckBoxve_Zuz.Checked;
+            // ve_Zuz flag, taken from the Zuz box.
+            ve_Zuz = CheckBoxve_Zuz.Checked;
         }
         void RadioPanelve_Dokumenty_Enter(object sender, System.EventArgs e)
         {
@@ -818,7 +818,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
         void CheckBoxve_MFP_CheckedChanged(object sender, System.EventArgs e)
         {
             // Finished-goods issue flag, taken from the MFP box.
-            FinishedGoodsIssue = CheckBoxve_MFP.Checked;
+            ve_MFP = CheckBoxve_MFP.Checked;
         }
         void CheckBoxve_MFR_Enter(object sender, System.EventArgs e)
         {
@@ -839,7 +839,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
         void CheckBoxve_MFR_CheckedChanged(object sender, System.EventArgs e)
         {
             // Finished-goods receipt flag, taken from the MFR box.
-            FinishedGoodsReceipt = CheckBoxve_MFR.Checked;
+            ve_MFR = CheckBoxve_MFR.Checked;
         }
         /// <summary>
         /// Entering MMP follows the same pattern: register it as current and clear the status line

@@ -410,9 +410,9 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 				this.vs_Grupa.SY_GR_asortymentu_Z = Strings.StrEquals(this.parent.parent.parent.ve_Klucz, "G") ? this.tableFenrarix.SyGrup.SY_GR_asortymentu_Z : "";
 				// When ve_Zbior is set, every row gets warehouse 0, so rows from different
 				// warehouses share one value.
-				this.WarehouseData.SY_magazynu_Z = (this.parent.parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyMag.SY_magazynu_Z);
+				this.vs_SyMag.SY_magazynu_Z = (this.parent.parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyMag.SY_magazynu_Z);
 				// Plant follows the same rule as warehouse: 0 for every row when ve_Zbior is set.
-				this.PlantData.SY_zakladu_Z = (this.parent.parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyZak.SY_zakladu_Z);
+				this.vs_SyZak.SY_zakladu_Z = (this.parent.parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyZak.SY_zakladu_Z);
 			}
 			else
 			{
@@ -541,8 +541,8 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 				this.vs_czlon_2 = Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, this.parent.parent.parent.tableParEmatLink118.Dl1Czl + this.parent.parent.parent.tableParEmatLink118.Dl2Czl);
 				this.vs_czlon_1 = Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, this.parent.parent.parent.tableParEmatLink118.Dl1Czl);
 				this.vs_Grupa.SY_GR_asortymentu_Z = Strings.StrEquals(this.parent.parent.parent.ve_Klucz, "G") ? this.tableFenrarix.SyGrup.SY_GR_asortymentu_Z : "";
-				this.WarehouseData.SY_magazynu_Z = (this.parent.parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyMag.SY_magazynu_Z);
-				this.PlantData.SY_zakladu_Z = (this.parent.parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyZak.SY_zakladu_Z);
+				this.vs_SyMag.SY_magazynu_Z = (this.parent.parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyMag.SY_magazynu_Z);
+				this.vs_SyZak.SY_zakladu_Z = (this.parent.parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyZak.SY_zakladu_Z);
 			}
 			this.RegisterUpdateHandlers();
 			return true;

@@ -51,8 +51,8 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
                     if ((((((((this.isDirty_vs_asortyment || this.tableFenrarix.FenviVo.isDirty_SY_asortymentu_Z) || this.isDirty_vs_czlon_2) 
                                     || this.isDirty_vs_czlon_1) 
                                     || this.vs_Grupa.isDirty_SY_GR_asortymentu_Z) 
-                                    || this.WarehouseData.isDirty_SY_magazynu_Z) 
-                                    || this.PlantData.isDirty_SY_zakladu_Z)))
+                                    || this.vs_SyMag.isDirty_SY_magazynu_Z) 
+                                    || this.vs_SyZak.isDirty_SY_zakladu_Z)))
                     {
                         // Closings go innermost first, so inner totals are printed before the
                         // total that contains them. Reordering these blocks would nest the
@@ -65,8 +65,8 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
                     if (((((((this.tableFenrarix.FenviVo.isDirty_SY_asortymentu_Z || this.isDirty_vs_czlon_2) 
                                     || this.isDirty_vs_czlon_1) 
                                     || this.vs_Grupa.isDirty_SY_GR_asortymentu_Z) 
-                                    || this.WarehouseData.isDirty_SY_magazynu_Z) 
-                                    || this.PlantData.isDirty_SY_zakladu_Z)))
+                                    || this.vs_SyMag.isDirty_SY_magazynu_Z) 
+                                    || this.vs_SyZak.isDirty_SY_zakladu_Z)))
                     {
                         ChangeFinalize_field_FenviVoSUFIX();
                     }
@@ -75,8 +75,8 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
                 {
                     if ((((((this.isDirty_vs_czlon_2 || this.isDirty_vs_czlon_1) 
                                     || this.vs_Grupa.isDirty_SY_GR_asortymentu_Z) 
-                                    || this.WarehouseData.isDirty_SY_magazynu_Z) 
-                                    || this.PlantData.isDirty_SY_zakladu_Z)))
+                                    || this.vs_SyMag.isDirty_SY_magazynu_Z) 
+                                    || this.vs_SyZak.isDirty_SY_zakladu_Z)))
                     {
                         ChangeFinalize_field_vs_czlon_2SUFIX();
                     }
@@ -84,30 +84,30 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
                 if ((i != 0))
                 {
                     if (((((this.isDirty_vs_czlon_1 || this.vs_Grupa.isDirty_SY_GR_asortymentu_Z) 
-                                    || this.WarehouseData.isDirty_SY_magazynu_Z) 
-                                    || this.PlantData.isDirty_SY_zakladu_Z)))
+                                    || this.vs_SyMag.isDirty_SY_magazynu_Z) 
+                                    || this.vs_SyZak.isDirty_SY_zakladu_Z)))
                     {
                         ChangeFinalize_field_vs_czlon_1SUFIX();
                     }
                 }
                 if ((i != 0))
                 {
-                    if ((((this.vs_Grupa.isDirty_SY_GR_asortymentu_Z || this.WarehouseData.isDirty_SY_magazynu_Z) 
-                                    || this.PlantData.isDirty_SY_zakladu_Z)))
+                    if ((((this.vs_Grupa.isDirty_SY_GR_asortymentu_Z || this.vs_SyMag.isDirty_SY_magazynu_Z) 
+                                    || this.vs_SyZak.isDirty_SY_zakladu_Z)))
                     {
                         ChangeFinalize_field_vs_GrupaSUFIX();
                     }
                 }
                 if ((i != 0))
                 {
-                    if (((this.WarehouseData.isDirty_SY_magazynu_Z 
-                                || this.PlantData.isDirty_SY_zakladu_Z)))
+                    if (((this.vs_SyMag.isDirty_SY_magazynu_Z 
+                                || this.vs_SyZak.isDirty_SY_zakladu_Z)))
                     {
                         ChangeFinalize_field_vs_SyMagSUFIX();
                     }
                 }
                 if (((i != 0) 
-                            && this.PlantData.isDirty_SY_zakladu_Z))
+                            && this.vs_SyZak.isDirty_SY_zakladu_Z))
                 {
                     ChangeFinalize_field_vs_SyZakSUFIX();
                 }
@@ -115,52 +115,52 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
                 // Openings go outermost first, the reverse of the closings. On the first record (i
                 // == 0) every level opens regardless of the flags.
                 if (((i == 0) 
-                            || this.PlantData.isDirty_SY_zakladu_Z))
+                            || this.vs_SyZak.isDirty_SY_zakladu_Z))
                 {
                     ChangeInitialize_field_vs_SyZakPREFIX();
                 }
                 if ((((i == 0) 
-                            || this.WarehouseData.isDirty_SY_magazynu_Z) 
-                            || this.PlantData.isDirty_SY_zakladu_Z))
+                            || this.vs_SyMag.isDirty_SY_magazynu_Z) 
+                            || this.vs_SyZak.isDirty_SY_zakladu_Z))
                 {
                     ChangeInitialize_field_vs_SyMagPREFIX();
                 }
                 if ((((i == 0) 
                             || this.vs_Grupa.isDirty_SY_GR_asortymentu_Z) 
-                            || (this.WarehouseData.isDirty_SY_magazynu_Z 
-                                || this.PlantData.isDirty_SY_zakladu_Z)))
+                            || (this.vs_SyMag.isDirty_SY_magazynu_Z 
+                                || this.vs_SyZak.isDirty_SY_zakladu_Z)))
                 {
                     ChangeInitialize_field_vs_GrupaPREFIX();
                 }
                 if ((((i == 0) 
                             || this.isDirty_vs_czlon_1) 
                             || (this.vs_Grupa.isDirty_SY_GR_asortymentu_Z 
-                                || (this.WarehouseData.isDirty_SY_magazynu_Z 
-                                    || this.PlantData.isDirty_SY_zakladu_Z))))
+                                || (this.vs_SyMag.isDirty_SY_magazynu_Z 
+                                    || this.vs_SyZak.isDirty_SY_zakladu_Z))))
                 {
                     ChangeInitialize_field_vs_czlon_1PREFIX();
                 }
                 if ((((i == 0) 
                             || this.isDirty_vs_czlon_2) 
                             || (this.isDirty_vs_czlon_1 || (this.vs_Grupa.isDirty_SY_GR_asortymentu_Z 
-                                || (this.WarehouseData.isDirty_SY_magazynu_Z 
-                                    || this.PlantData.isDirty_SY_zakladu_Z)))))
+                                || (this.vs_SyMag.isDirty_SY_magazynu_Z 
+                                    || this.vs_SyZak.isDirty_SY_zakladu_Z)))))
                 {
                     ChangeInitialize_field_vs_czlon_2PREFIX();
                 }
                 if ((((i == 0) 
                             || this.tableFenrarix.FenviVo.isDirty_SY_asortymentu_Z) 
                             || (this.isDirty_vs_czlon_2 || (this.isDirty_vs_czlon_1 || (this.vs_Grupa.isDirty_SY_GR_asortymentu_Z 
-                                || (this.WarehouseData.isDirty_SY_magazynu_Z 
-                                    || this.PlantData.isDirty_SY_zakladu_Z))))))
+                                || (this.vs_SyMag.isDirty_SY_magazynu_Z 
+                                    || this.vs_SyZak.isDirty_SY_zakladu_Z))))))
                 {
                     ChangeInitialize_field_FenviVoPREFIX();
                 }
                 if (((i == 0) 
                             || (this.isDirty_vs_asortyment || (this.tableFenrarix.FenviVo.isDirty_SY_asortymentu_Z 
                                 || (this.isDirty_vs_czlon_2 || (this.isDirty_vs_czlon_1 || (this.vs_Grupa.isDirty_SY_GR_asortymentu_Z 
-                                    || (this.WarehouseData.isDirty_SY_magazynu_Z 
-                                        || this.PlantData.isDirty_SY_zakladu_Z))))))))
+                                    || (this.vs_SyMag.isDirty_SY_magazynu_Z 
+                                        || this.vs_SyZak.isDirty_SY_zakladu_Z))))))))
                 {
                     ChangeInitialize_field_vs_asortymentPREFIX();
                 }

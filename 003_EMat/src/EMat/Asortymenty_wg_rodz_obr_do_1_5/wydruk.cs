@@ -66,7 +66,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 			// would keep the warehouse of the previous plant.
 			LoadTableRow25tableSMag();
 			// When ve_Zbior is set, the plant filter is forced to 0 whatever plant is selected.
-			PlantData.SY_zakladu_Z = parent.parent.parent.ve_Zbior ? 0 : tableFenrarix.SyZak.SY_zakladu_Z;
+			vs_SyZak.SY_zakladu_Z = parent.parent.parent.ve_Zbior ? 0 : tableFenrarix.SyZak.SY_zakladu_Z;
 			// BindControls comes last in each handler, after all lookups and filter values are
 			// updated.
 			BindControls();
@@ -76,7 +76,7 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 		{
 			LoadTableRow25tableSMag();
 			// Same rule as for the plant: ve_Zbior forces the warehouse filter to 0.
-			WarehouseData.SY_magazynu_Z = parent.parent.parent.ve_Zbior ? 0 : tableFenrarix.SyMag.SY_magazynu_Z;
+			vs_SyMag.SY_magazynu_Z = parent.parent.parent.ve_Zbior ? 0 : tableFenrarix.SyMag.SY_magazynu_Z;
 			BindControls();
 		}
 		
@@ -271,63 +271,63 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 			tableSGrupLink31.SyGrup.eventUpdate_SY_GR_asortymentu_Z += BindControls;
 			tableSGrupLink31.NaGrup.eventUpdate_nazwa += BindControls;
 			
-			Assortment1Quantity.eventUpdate_ilosc += BindControls;
-			Assortment1Value.eventUpdate_wartosc += BindControls;
-			Assortment2Quantity.eventUpdate_ilosc += BindControls;
-			Assortment2Value.eventUpdate_wartosc += BindControls;
-			Component3Quantity1.eventUpdate_ilosc += BindControls;
-			Component3Value1.eventUpdate_wartosc += BindControls;
-			Component3Quantity2.eventUpdate_ilosc += BindControls;
-			Component3Value2.eventUpdate_wartosc += BindControls;
-			Component2Quantity1.eventUpdate_ilosc += BindControls;
-			Component2Value1.eventUpdate_wartosc += BindControls;
-			Component2Quantity2.eventUpdate_ilosc += BindControls;
-			Component2Value2.eventUpdate_wartosc += BindControls;
-			Component1Quantity1.eventUpdate_ilosc += BindControls;
-			Component1Value1.eventUpdate_wartosc += BindControls;
-			Component1Quantity2.eventUpdate_ilosc += BindControls;
-			Component1Value2.eventUpdate_wartosc += BindControls;
-			GroupQuantity1.eventUpdate_ilosc += BindControls;
-			GroupValue1.eventUpdate_wartosc += BindControls;
-			GroupQuantity2.eventUpdate_ilosc += BindControls;
-			GroupValue2.eventUpdate_wartosc += BindControls;
-			WarehouseQuantity1.eventUpdate_ilosc += BindControls;
-			WarehouseValue1.eventUpdate_wartosc += BindControls;
-			WarehouseQuantity2.eventUpdate_ilosc += BindControls;
-			WarehouseValue2.eventUpdate_wartosc += BindControls;
-			PlantQuantity1.eventUpdate_ilosc += BindControls;
-			PlantValue1.eventUpdate_wartosc += BindControls;
-			PlantQuantity2.eventUpdate_ilosc += BindControls;
-			PlantValue2.eventUpdate_wartosc += BindControls;
+			v_1_ASO_IL.eventUpdate_ilosc += BindControls;
+			v_1_ASO_WA.eventUpdate_wartosc += BindControls;
+			v_2_ASO_IL.eventUpdate_ilosc += BindControls;
+			v_2_ASO_WA.eventUpdate_wartosc += BindControls;
+			v_1_CZ3_IL.eventUpdate_ilosc += BindControls;
+			v_1_CZ3_WA.eventUpdate_wartosc += BindControls;
+			v_2_CZ3_IL.eventUpdate_ilosc += BindControls;
+			v_2_CZ3_WA.eventUpdate_wartosc += BindControls;
+			v_1_CZ2_IL.eventUpdate_ilosc += BindControls;
+			v_1_CZ2_WA.eventUpdate_wartosc += BindControls;
+			v_2_CZ2_IL.eventUpdate_ilosc += BindControls;
+			v_2_CZ2_WA.eventUpdate_wartosc += BindControls;
+			v_1_CZ1_IL.eventUpdate_ilosc += BindControls;
+			v_1_CZ1_WA.eventUpdate_wartosc += BindControls;
+			v_2_CZ1_IL.eventUpdate_ilosc += BindControls;
+			v_2_CZ1_WA.eventUpdate_wartosc += BindControls;
+			v_1_GRP_IL.eventUpdate_ilosc += BindControls;
+			v_1_GRP_WA.eventUpdate_wartosc += BindControls;
+			v_2_GRP_IL.eventUpdate_ilosc += BindControls;
+			v_2_GRP_WA.eventUpdate_wartosc += BindControls;
+			v_1_MAG_IL.eventUpdate_ilosc += BindControls;
+			v_1_MAG_WA.eventUpdate_wartosc += BindControls;
+			v_2_MAG_IL.eventUpdate_ilosc += BindControls;
+			v_2_MAG_WA.eventUpdate_wartosc += BindControls;
+			v_1_ZAK_IL.eventUpdate_ilosc += BindControls;
+			v_1_ZAK_WA.eventUpdate_wartosc += BindControls;
+			v_2_ZAK_IL.eventUpdate_ilosc += BindControls;
+			v_2_ZAK_WA.eventUpdate_wartosc += BindControls;
 			v_1_STR_IL.eventUpdate_ilosc += BindControls;
 			v_1_STR_WA.eventUpdate_wartosc += BindControls;
 			v_2_STR_IL.eventUpdate_ilosc += BindControls;
 			v_2_STR_WA.eventUpdate_wartosc += BindControls;
-			PrintoutQuantity1.eventUpdate_ilosc += BindControls;
-			PrintoutValue1.eventUpdate_wartosc += BindControls;
-			PrintoutQuantity2.eventUpdate_ilosc += BindControls;
-			PrintoutValue2.eventUpdate_wartosc += BindControls;
+			v_1_WYD_IL.eventUpdate_ilosc += BindControls;
+			v_1_WYD_WA.eventUpdate_wartosc += BindControls;
+			v_2_WYD_IL.eventUpdate_ilosc += BindControls;
+			v_2_WYD_WA.eventUpdate_wartosc += BindControls;
 			itemQuantityChanged += BindControls;
 			lineNumberChanged += BindControls;
-			AuxiliaryQuantity1.eventUpdate_ilosc += BindControls;
-			AuxiliaryValue1.eventUpdate_wartosc += BindControls;
-			AuxiliaryQuantity2.eventUpdate_ilosc += BindControls;
-			AuxiliaryValue2.eventUpdate_wartosc += BindControls;
+			v_1_POM_IL.eventUpdate_ilosc += BindControls;
+			v_1_POM_WA.eventUpdate_wartosc += BindControls;
+			v_2_POM_IL.eventUpdate_ilosc += BindControls;
+			v_2_POM_WA.eventUpdate_wartosc += BindControls;
 			
 			assortmentChangedHandler += BindControls;
 			componentTwoNameChanged += BindControls;
 			componentOneNameChanged += BindControls;
 			vs_Grupa.eventUpdate_SY_GR_asortymentu_Z += BindControls;
-			WarehouseData.eventUpdate_SY_magazynu_Z += BindControls;
-			PlantData.eventUpdate_SY_zakladu_Z += BindControls;
+			vs_SyMag.eventUpdate_SY_magazynu_Z += BindControls;
+			vs_SyZak.eventUpdate_SY_zakladu_Z += BindControls;
 			pocztStrChangedHandler += BindControls;
 			levelChanged += BindControls;
 			vs_Data_od.eventUpdate_Data += BindControls;
 			vs_Data_do.eventUpdate_Data += BindControls;
 			// These events belong to an object outside this form. Unregistering them is what lets
 			// the form be released.
-			parent.parent.parent.eventUpdate_ve_Klucz += BindControls;
-			parent.parent.parent.eventUpdate_v_FenviVo_pic += BindControls;
+			parent.parent.parent.KluczChanged += BindControls;
+			parent.parent.parent.FenviVoPicChanged += BindControls;
 		}
 		
 		/// <summary>
@@ -361,61 +361,61 @@ namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
 			tableSGrupLink31.SyGrup.eventUpdate_SY_GR_asortymentu_Z -= BindControls;
 			tableSGrupLink31.NaGrup.eventUpdate_nazwa -= BindControls;
 			
-			Assortment1Quantity.eventUpdate_ilosc -= BindControls;
-			Assortment1Value.eventUpdate_wartosc -= BindControls;
-			Assortment2Quantity.eventUpdate_ilosc -= BindControls;
-			Assortment2Value.eventUpdate_wartosc -= BindControls;
-			Component3Quantity1.eventUpdate_ilosc -= BindControls;
-			Component3Value1.eventUpdate_wartosc -= BindControls;
-			Component3Quantity2.eventUpdate_ilosc -= BindControls;
-			Component3Value2.eventUpdate_wartosc -= BindControls;
-			Component2Quantity1.eventUpdate_ilosc -= BindControls;
-			Component2Value1.eventUpdate_wartosc -= BindControls;
-			Component2Quantity2.eventUpdate_ilosc -= BindControls;
-			Component2Value2.eventUpdate_wartosc -= BindControls;
-			Component1Quantity1.eventUpdate_ilosc -= BindControls;
-			Component1Value1.eventUpdate_wartosc -= BindControls;
-			Component1Quantity2.eventUpdate_ilosc -= BindControls;
-			Component1Value2.eventUpdate_wartosc -= BindControls;
-			GroupQuantity1.eventUpdate_ilosc -= BindControls;
-			GroupValue1.eventUpdate_wartosc -= BindControls;
-			GroupQuantity2.eventUpdate_ilosc -= BindControls;
-			GroupValue2.eventUpdate_wartosc -= BindControls;
-			WarehouseQuantity1.eventUpdate_ilosc -= BindControls;
-			WarehouseValue1.eventUpdate_wartosc -= BindControls;
-			WarehouseQuantity2.eventUpdate_ilosc -= BindControls;
-			WarehouseValue2.eventUpdate_wartosc -= BindControls;
-			PlantQuantity1.eventUpdate_ilosc -= BindControls;
-			PlantValue1.eventUpdate_wartosc -= BindControls;
-			PlantQuantity2.eventUpdate_ilosc -= BindControls;
-			PlantValue2.eventUpdate_wartosc -= BindControls;
+			v_1_ASO_IL.eventUpdate_ilosc -= BindControls;
+			v_1_ASO_WA.eventUpdate_wartosc -= BindControls;
+			v_2_ASO_IL.eventUpdate_ilosc -= BindControls;
+			v_2_ASO_WA.eventUpdate_wartosc -= BindControls;
+			v_1_CZ3_IL.eventUpdate_ilosc -= BindControls;
+			v_1_CZ3_WA.eventUpdate_wartosc -= BindControls;
+			v_2_CZ3_IL.eventUpdate_ilosc -= BindControls;
+			v_2_CZ3_WA.eventUpdate_wartosc -= BindControls;
+			v_1_CZ2_IL.eventUpdate_ilosc -= BindControls;
+			v_1_CZ2_WA.eventUpdate_wartosc -= BindControls;
+			v_2_CZ2_IL.eventUpdate_ilosc -= BindControls;
+			v_2_CZ2_WA.eventUpdate_wartosc -= BindControls;
+			v_1_CZ1_IL.eventUpdate_ilosc -= BindControls;
+			v_1_CZ1_WA.eventUpdate_wartosc -= BindControls;
+			v_2_CZ1_IL.eventUpdate_ilosc -= BindControls;
+			v_2_CZ1_WA.eventUpdate_wartosc -= BindControls;
+			v_1_GRP_IL.eventUpdate_ilosc -= BindControls;
+			v_1_GRP_WA.eventUpdate_wartosc -= BindControls;
+			v_2_GRP_IL.eventUpdate_ilosc -= BindControls;
+			v_2_GRP_WA.eventUpdate_wartosc -= BindControls;
+			v_1_MAG_IL.eventUpdate_ilosc -= BindControls;
+			v_1_MAG_WA.eventUpdate_wartosc -= BindControls;
+			v_2_MAG_IL.eventUpdate_ilosc -= BindControls;
+			v_2_MAG_WA.eventUpdate_wartosc -= BindControls;
+			v_1_ZAK_IL.eventUpdate_ilosc -= BindControls;
+			v_1_ZAK_WA.eventUpdate_wartosc -= BindControls;
+			v_2_ZAK_IL.eventUpdate_ilosc -= BindControls;
+			v_2_ZAK_WA.eventUpdate_wartosc -= BindControls;
 			v_1_STR_IL.eventUpdate_ilosc -= BindControls;
 			v_1_STR_WA.eventUpdate_wartosc -= BindControls;
 			v_2_STR_IL.eventUpdate_ilosc -= BindControls;
 			v_2_STR_WA.eventUpdate_wartosc -= BindControls;
-			PrintoutQuantity1.eventUpdate_ilosc -= BindControls;
-			PrintoutValue1.eventUpdate_wartosc -= BindControls;
-			PrintoutQuantity2.eventUpdate_ilosc -= BindControls;
-			PrintoutValue2.eventUpdate_wartosc -= BindControls;
+			v_1_WYD_IL.eventUpdate_ilosc -= BindControls;
+			v_1_WYD_WA.eventUpdate_wartosc -= BindControls;
+			v_2_WYD_IL.eventUpdate_ilosc -= BindControls;
+			v_2_WYD_WA.eventUpdate_wartosc -= BindControls;
 			itemQuantityChanged -= BindControls;
 			lineNumberChanged -= BindControls;
-			AuxiliaryQuantity1.eventUpdate_ilosc -= BindControls;
-			AuxiliaryValue1.eventUpdate_wartosc -= BindControls;
-			AuxiliaryQuantity2.eventUpdate_ilosc -= BindControls;
-			AuxiliaryValue2.eventUpdate_wartosc -= BindControls;
+			v_1_POM_IL.eventUpdate_ilosc -= BindControls;
+			v_1_POM_WA.eventUpdate_wartosc -= BindControls;
+			v_2_POM_IL.eventUpdate_ilosc -= BindControls;
+			v_2_POM_WA.eventUpdate_wartosc -= BindControls;
 			
 			assortmentChangedHandler -= BindControls;
 			componentTwoNameChanged -= BindControls;
 			componentOneNameChanged -= BindControls;
 			vs_Grupa.eventUpdate_SY_GR_asortymentu_Z -= BindControls;
-			WarehouseData.eventUpdate_SY_magazynu_Z -= BindControls;
-			PlantData.eventUpdate_SY_zakladu_Z -= BindControls;
+			vs_SyMag.eventUpdate_SY_magazynu_Z -= BindControls;
+			vs_SyZak.eventUpdate_SY_zakladu_Z -= BindControls;
 			pocztStrChangedHandler -= BindControls;
 			levelChanged -= BindControls;
 			vs_Data_od.eventUpdate_Data -= BindControls;
 			vs_Data_do.eventUpdate_Data -= BindControls;
-			parent.parent.parent.eventUpdate_ve_Klucz -= BindControls;
-			parent.parent.parent.eventUpdate_v_FenviVo_pic -= BindControls;
+			parent.parent.parent.KluczChanged -= BindControls;
+			parent.parent.parent.FenviVoPicChanged -= BindControls;
 		}
 	}
 }

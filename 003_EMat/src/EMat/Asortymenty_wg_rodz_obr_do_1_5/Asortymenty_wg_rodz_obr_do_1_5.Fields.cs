@@ -1,0 +1,248 @@
+// Written from its callers (session 7): the declarations no file held - the interface members the other pieces and
+// the print read (plants, warehouses, the two date ranges, the options, print settings, ...), with their backing fields,
+// dirty flags and change events (the events under the names the existing setters raise), as the twin
+// Asortymenty_wg_rodz_obr_1_6's piece.
+using System;
+using System.ComponentModel;
+using KMPRuntime.Lang;
+using LannoDex;
+
+namespace EMat.Asortymenty_wg_rodz_obr_do_1_5
+{
+    public partial class Asortymenty_wg_rodz_obr_do_1_5
+    {
+        private const string format_v_FenviVo_pic = "XXXXXXXXXXXXXXXXXXXXXXXXX";
+        private const string format_v_operator = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        private const string format_v_kl_ok = "XXXXXXXXXX";
+        private LannoDex.DataSY_zakladu_Z data_ve_SyZak_od = new LannoDex.DataSY_zakladu_Z();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataSY_zakladu_Z ve_SyZak_od { get { return data_ve_SyZak_od; } }
+        private LannoDex.DataSY_zakladu_Z data_ve_SyZak_do = new LannoDex.DataSY_zakladu_Z();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataSY_zakladu_Z ve_SyZak_do { get { return data_ve_SyZak_do; } }
+        private LannoDex.DataSY_magazynu_Z data_ve_SyMag_od = new LannoDex.DataSY_magazynu_Z();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataSY_magazynu_Z ve_SyMag_od { get { return data_ve_SyMag_od; } }
+        private LannoDex.DataSY_magazynu_Z data_ve_SyMag_do = new LannoDex.DataSY_magazynu_Z();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataSY_magazynu_Z ve_SyMag_do { get { return data_ve_SyMag_do; } }
+        private LannoDex.DataData data_ve_D1_od = new LannoDex.DataData();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataData ve_D1_od { get { return data_ve_D1_od; } }
+        private LannoDex.DataData data_ve_D1_do = new LannoDex.DataData();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataData ve_D1_do { get { return data_ve_D1_do; } }
+        private LannoDex.DataData data_ve_D2_od = new LannoDex.DataData();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataData ve_D2_od { get { return data_ve_D2_od; } }
+        private LannoDex.DataData data_ve_D2_do = new LannoDex.DataData();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataData ve_D2_do { get { return data_ve_D2_do; } }
+        private bool field_ve_Bez_wyrozn = false;
+        private bool isDirty_ve_Bez_wyrozn;
+        public event EventHandler BezWyroznChanged;
+        public virtual string Formatve_Bez_wyrozn { get { return "X"; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_Bez_wyrozn { get { return field_ve_Bez_wyrozn; } set { if (field_ve_Bez_wyrozn != value) { field_ve_Bez_wyrozn = value; isDirty_ve_Bez_wyrozn = true; if (BezWyroznChanged != null) BezWyroznChanged(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_Bez_wyrozn_String { get { return Language.Str(ve_Bez_wyrozn, "X"); } set { ve_Bez_wyrozn = Language.ValBool(value, "X"); } }
+        private bool field_ve_Bez_jalbetow = false;
+        private bool isDirty_ve_Bez_jalbetow;
+        public event EventHandler BezJalbetowChanged;
+        public virtual string Formatve_Bez_jalbetow { get { return "X"; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_Bez_jalbetow { get { return field_ve_Bez_jalbetow; } set { if (field_ve_Bez_jalbetow != value) { field_ve_Bez_jalbetow = value; isDirty_ve_Bez_jalbetow = true; if (BezJalbetowChanged != null) BezJalbetowChanged(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_Bez_jalbetow_String { get { return Language.Str(ve_Bez_jalbetow, "X"); } set { ve_Bez_jalbetow = Language.ValBool(value, "X"); } }
+        private bool field_ve_Zbior = false;
+        private bool isDirty_ve_Zbior;
+        public event EventHandler ZbiorChanged;
+        public virtual string Formatve_Zbior { get { return "X"; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_Zbior { get { return field_ve_Zbior; } set { if (field_ve_Zbior != value) { field_ve_Zbior = value; isDirty_ve_Zbior = true; if (ZbiorChanged != null) ZbiorChanged(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_Zbior_String { get { return Language.Str(ve_Zbior, "X"); } set { ve_Zbior = Language.ValBool(value, "X"); } }
+        private bool field_ve_Sumuj_ilosci = false;
+        private bool isDirty_ve_Sumuj_ilosci;
+        public event EventHandler SumujIlosciChanged;
+        public virtual string Formatve_Sumuj_ilosci { get { return "X"; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_Sumuj_ilosci { get { return field_ve_Sumuj_ilosci; } set { if (field_ve_Sumuj_ilosci != value) { field_ve_Sumuj_ilosci = value; isDirty_ve_Sumuj_ilosci = true; if (SumujIlosciChanged != null) SumujIlosciChanged(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_Sumuj_ilosci_String { get { return Language.Str(ve_Sumuj_ilosci, "X"); } set { ve_Sumuj_ilosci = Language.ValBool(value, "X"); } }
+        private bool field_ve_Sum_Czl_1 = false;
+        private bool isDirty_ve_Sum_Czl_1;
+        public event EventHandler SumCzl1Changed;
+        public virtual string Formatve_Sum_Czl_1 { get { return "X"; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_Sum_Czl_1 { get { return field_ve_Sum_Czl_1; } set { if (field_ve_Sum_Czl_1 != value) { field_ve_Sum_Czl_1 = value; isDirty_ve_Sum_Czl_1 = true; if (SumCzl1Changed != null) SumCzl1Changed(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_Sum_Czl_1_String { get { return Language.Str(ve_Sum_Czl_1, "X"); } set { ve_Sum_Czl_1 = Language.ValBool(value, "X"); } }
+        private bool field_ve_Sum_Czl_2 = false;
+        private bool isDirty_ve_Sum_Czl_2;
+        public event EventHandler SumCzl2Changed;
+        public virtual string Formatve_Sum_Czl_2 { get { return "X"; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_Sum_Czl_2 { get { return field_ve_Sum_Czl_2; } set { if (field_ve_Sum_Czl_2 != value) { field_ve_Sum_Czl_2 = value; isDirty_ve_Sum_Czl_2 = true; if (SumCzl2Changed != null) SumCzl2Changed(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_Sum_Czl_2_String { get { return Language.Str(ve_Sum_Czl_2, "X"); } set { ve_Sum_Czl_2 = Language.ValBool(value, "X"); } }
+        private bool field_ve_Sum_Czl_3 = false;
+        private bool isDirty_ve_Sum_Czl_3;
+        public event EventHandler SumCzl3Changed;
+        public virtual string Formatve_Sum_Czl_3 { get { return "X"; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_Sum_Czl_3 { get { return field_ve_Sum_Czl_3; } set { if (field_ve_Sum_Czl_3 != value) { field_ve_Sum_Czl_3 = value; isDirty_ve_Sum_Czl_3 = true; if (SumCzl3Changed != null) SumCzl3Changed(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_Sum_Czl_3_String { get { return Language.Str(ve_Sum_Czl_3, "X"); } set { ve_Sum_Czl_3 = Language.ValBool(value, "X"); } }
+        private bool field_ve_Przych = false;
+        private bool isDirty_ve_Przych;
+        public event EventHandler PrzychChanged;
+        public virtual string Formatve_Przych { get { return "X"; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_Przych { get { return field_ve_Przych; } set { if (field_ve_Przych != value) { field_ve_Przych = value; isDirty_ve_Przych = true; if (PrzychChanged != null) PrzychChanged(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_Przych_String { get { return Language.Str(ve_Przych, "X"); } set { ve_Przych = Language.ValBool(value, "X"); } }
+        private bool field_ve_ZakKr = false;
+        private bool isDirty_ve_ZakKr;
+        public event EventHandler ZakKrChanged;
+        public virtual string Formatve_ZakKr { get { return "X"; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_ZakKr { get { return field_ve_ZakKr; } set { if (field_ve_ZakKr != value) { field_ve_ZakKr = value; isDirty_ve_ZakKr = true; if (ZakKrChanged != null) ZakKrChanged(this, null); } } }
+        private bool field_ve_ZakIm = false;
+        private bool isDirty_ve_ZakIm;
+        public event EventHandler ZakImChanged;
+        private bool field_ve_Prod = false;
+        private bool isDirty_ve_Prod;
+        public event EventHandler ProdChanged;
+        private bool field_ve_MFP = false;
+        private bool isDirty_ve_MFP;
+        public event EventHandler MfpChanged;
+        private bool field_ve_MMP = false;
+        private bool isDirty_ve_MMP;
+        public event EventHandler MmpChanged;
+        private bool field_ve_Nadw = false;
+        private bool isDirty_ve_Nadw;
+        public event EventHandler NadwChanged;
+        private bool field_ve_PRP = false;
+        private bool isDirty_ve_PRP;
+        public event EventHandler PrpChanged;
+        private bool field_ve_PPP = false;
+        private bool isDirty_ve_PPP;
+        public event EventHandler PppChanged;
+        private bool field_ve_SprzKr = false;
+        private bool isDirty_ve_SprzKr;
+        public event EventHandler SprzKrChanged;
+        private bool field_ve_SprzEx = false;
+        private bool isDirty_ve_SprzEx;
+        public event EventHandler SprzExChanged;
+        private bool field_ve_Zuz = false;
+        private bool isDirty_ve_Zuz;
+        public event EventHandler ZuzChanged;
+        private bool field_ve_MFR = false;
+        private bool isDirty_ve_MFR;
+        public event EventHandler MfrChanged;
+        private bool field_ve_MMR = false;
+        private bool isDirty_ve_MMR;
+        public event EventHandler MmrChanged;
+        private bool field_ve_Nied = false;
+        private bool isDirty_ve_Nied;
+        public event EventHandler NiedChanged;
+        private bool field_ve_PRR = false;
+        private bool isDirty_ve_PRR;
+        public event EventHandler PrrChanged;
+        private bool field_ve_PPR = false;
+        private bool isDirty_ve_PPR;
+        public event EventHandler PprChanged;
+        private string field_ve_Dokumenty = "";
+        private bool isDirty_ve_Dokumenty;
+        public event EventHandler DokumentyChanged;
+        private string field_ve_Klucz = "";
+        private bool isDirty_ve_Klucz;
+        public event EventHandler KluczChanged;
+        private LannoDex.DataSY_GR_asortymentu_Z data_ve_SyGrup_od = new LannoDex.DataSY_GR_asortymentu_Z();
+        private LannoDex.DataSY_GR_asortymentu_Z data_ve_SyGrup_do = new LannoDex.DataSY_GR_asortymentu_Z();
+        private string field_ve_fenvivo_od = "";
+        private bool isDirty_ve_fenvivo_od;
+        public event EventHandler FenvivoOdChanged;
+        private string field_ve_fenvivo_do = "";
+        private bool isDirty_ve_fenvivo_do;
+        public event EventHandler FenvivoDoChanged;
+        private LannoDex.DataNZ_asortymentu data_ve_NaMat_od = new LannoDex.DataNZ_asortymentu();
+        private LannoDex.DataNZ_asortymentu data_ve_NaMat_do = new LannoDex.DataNZ_asortymentu();
+        private bool field_V_jest_zak = false;
+        private bool isDirty_V_jest_zak;
+        public event EventHandler VJestZakChanged;
+        private bool field_V_jest_mag = false;
+        private bool isDirty_V_jest_mag;
+        public event EventHandler VJestMagChanged;
+        private bool field_v_jest_SyGrup_od = false;
+        private bool isDirty_v_jest_SyGrup_od;
+        public event EventHandler JestSyGrupOdChanged;
+        private bool field_v_jest_SyGrup_do = false;
+        private bool isDirty_v_jest_SyGrup_do;
+        public event EventHandler JestSyGrupDoChanged;
+        private bool field_v_1_zak = false;
+        private bool isDirty_v_1_zak;
+        public event EventHandler V1ZakChanged;
+        private bool field_v_1_mag = false;
+        private bool isDirty_v_1_mag;
+        public event EventHandler V1MagChanged;
+        private LannoDex.DataNazwa_miesiaca data_v_Naz_mies_obrot_ = new LannoDex.DataNazwa_miesiaca();
+        private LannoDex.DataNazwa_miesiaca data_v_Naz_mies_od = new LannoDex.DataNazwa_miesiaca();
+        private LannoDex.DataNazwa_miesiaca data_v_Naz_mies_do = new LannoDex.DataNazwa_miesiaca();
+        private string field_v_FenviVo_pic = "";
+        private bool isDirty_v_FenviVo_pic;
+        public event EventHandler FenviVoPicChanged;
+        private string field_v_FenviVo_od = "";
+        private bool isDirty_v_FenviVo_od;
+        public event EventHandler FenviVoOdChanged;
+        private string field_v_FenviVo_do = "";
+        private bool isDirty_v_FenviVo_do;
+        public event EventHandler FenviVoDoChanged;
+        private int field_v_WyrCen_od = 0;
+        private bool isDirty_v_WyrCen_od;
+        public event EventHandler WyrCenOdChanged;
+        private int field_v_WyrCen_do = 0;
+        private bool isDirty_v_WyrCen_do;
+        public event EventHandler WyrCenDoChanged;
+        private bool field_v_Frst = false;
+        private bool isDirty_v_Frst;
+        public event EventHandler FrstChanged;
+        private LannoDex.DataMiesiac data_v_Miesiac = new LannoDex.DataMiesiac();
+        private LannoDex.DataRok data_v_Rok = new LannoDex.DataRok();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataRok v_Rok { get { return data_v_Rok; } }
+        private LannoDex.DataPelny_plik data_vs_Plik_ROB_Wydr = new LannoDex.DataPelny_plik();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataPelny_plik vs_Plik_ROB_Wydr { get { return data_vs_Plik_ROB_Wydr; } }
+        private LannoDex.DataGestosc_wydruku data_vs_Gestosc_wydruku = new LannoDex.DataGestosc_wydruku();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataGestosc_wydruku vs_Gestosc_wydruku { get { return data_vs_Gestosc_wydruku; } }
+        private LannoDex.DataDL_strony_wydruku data_vs_DL_strony_wydruku = new LannoDex.DataDL_strony_wydruku();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataDL_strony_wydruku vs_DL_strony_wydruku { get { return data_vs_DL_strony_wydruku; } }
+        private LannoDex.DataEkrPrnPlikView data_vs_EkrPrnPlikView = new LannoDex.DataEkrPrnPlikView();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual LannoDex.DataEkrPrnPlikView vs_EkrPrnPlikView { get { return data_vs_EkrPrnPlikView; } }
+        private string field_v_operator = "";
+        private bool isDirty_v_operator;
+        public event EventHandler OperatorChanged;
+        public virtual string Formatv_operator { get { return format_v_operator; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string v_operator { get { return field_v_operator; } set { if (field_v_operator != Language.ZeroStr(value, format_v_operator)) { field_v_operator = Language.ZeroStr(value, format_v_operator); isDirty_v_operator = true; if (OperatorChanged != null) OperatorChanged(this, null); } } }
+        private string field_v_kl_ok = "";
+        private bool isDirty_v_kl_ok;
+        public event EventHandler KlOkChanged;
+        public virtual string Formatv_kl_ok { get { return format_v_kl_ok; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string v_kl_ok { get { return field_v_kl_ok; } set { if (field_v_kl_ok != Language.ZeroStr(value, format_v_kl_ok)) { field_v_kl_ok = Language.ZeroStr(value, format_v_kl_ok); isDirty_v_kl_ok = true; if (KlOkChanged != null) KlOkChanged(this, null); } } }
+        private bool field_v_bylo_ok = false;
+        private bool isDirty_v_bylo_ok;
+        public event EventHandler ByloOkChanged;
+        public virtual string Formatv_bylo_ok { get { return "X"; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool v_bylo_ok { get { return field_v_bylo_ok; } set { if (field_v_bylo_ok != value) { field_v_bylo_ok = value; isDirty_v_bylo_ok = true; if (ByloOkChanged != null) ByloOkChanged(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string v_bylo_ok_String { get { return Language.Str(v_bylo_ok, "X"); } set { v_bylo_ok = Language.ValBool(value, "X"); } }
+    }
+}
