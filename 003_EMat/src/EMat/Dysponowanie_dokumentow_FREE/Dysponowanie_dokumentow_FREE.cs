@@ -218,8 +218,8 @@ namespace EMat.Dysponowanie_dokumentow_FREE
 			ProgiZapisz_START_pozycja_menu_PR.Run();
 			ProcessKeys(true);
 			// The operator name is upper-cased, so later comparisons against it see a single case.
-			V0_Operatorbranzyst.Operator = Auth.Users.User(0).ToUpper();
-			V0_data_dok.Data = Auth.Users.LoggedUserDate;
+			V0_Operatorbranzyst.Operator = KMPRuntime.Auth.Users.User(0).ToUpper();
+			V0_data_dok.Data = KMPRuntime.Auth.Users.LoggedUserDate;
 			v_Poczatek.Tak_Nie_P = true;
 			V0_drukowac_dokument.Tak_Nie_P = false;
 			ProgWpiszDaj_domyslne_PROC = ClassRepository.Repository.Provide<IWpiszDaj_domyslne_PROC>(this);

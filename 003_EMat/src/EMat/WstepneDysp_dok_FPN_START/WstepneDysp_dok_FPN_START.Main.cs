@@ -144,8 +144,8 @@ namespace EMat.WstepneDysp_dok_FPN_START
             ProgCzy_nowa_NTPK_PROC.Run(false);
             ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<IiZapisz_START_pozycja_menu_PR>(this);
             ProgiZapisz_START_pozycja_menu_PR.Run();
-            V0_Operatorbranzyst.Operator = Auth.Users.User(0).ToUpper();
-            V0_data_dok.Data = Auth.Users.LoggedUserDate;
+            V0_Operatorbranzyst.Operator = KMPRuntime.Auth.Users.User(0).ToUpper();
+            V0_data_dok.Data = KMPRuntime.Auth.Users.LoggedUserDate;
             v_Poczatek.Tak_Nie_P = true;
             V0_drukowac_dokument.Tak_Nie_P = false;
             executionControl.BindControls = true;

@@ -5,7 +5,7 @@ using EMat.AllPrograms;
 using KMPRuntime.Flow;
 using LannoDex;
  
-namespace MelvoNia.Dysponowanie_dokumentow_FREE
+namespace EMat.Dysponowanie_dokumentow_FREE
 {
   public partial class Dysponowanie_dokumentow_FREE : Form, IDysponowanie_dokumentow_FREE
   {
