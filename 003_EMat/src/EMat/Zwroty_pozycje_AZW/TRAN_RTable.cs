@@ -620,93 +620,93 @@ namespace EMat.Zwroty_pozycje_AZW
 			tableFenterenLink26.RegisterRoAs( reflect );
 			v_loc_lp_dow_ZWR.Register( reflect, "v-loc lp.dow  ZWR" );
 			reflect.Register("v-asortyment", null, typeof(System.String), 
-				getValue : () => {
+				() => {
 					return v_asortyment;
 				}, 
-				setValue : (Object val) => {
+				(Object val) => {
 					v_asortyment = (System.String) val;
 				}, 
-				isDirty : () => { 
+				() => { 
 					return isDirty_v_asortyment; 
 				});
 			reflect.Register("v-kl ENTER", null, typeof(System.String), 
-				getValue : () => {
+				() => {
 					return v_kl_ENTER;
 				}, 
-				setValue : (Object val) => {
+				(Object val) => {
 					v_kl_ENTER = (System.String) val;
 				}, 
-				isDirty : () => { 
+				() => { 
 					return isDirty_v_kl_ENTER; 
 				});
 			reflect.Register("v-kl Usun", null, typeof(System.String), 
-				getValue : () => {
+				() => {
 					return v_kl_Usun;
 				}, 
-				setValue : (Object val) => {
+				(Object val) => {
 					v_kl_Usun = (System.String) val;
 				}, 
-				isDirty : () => { 
+				() => { 
 					return isDirty_v_kl_Usun; 
 				});
 			reflect.Register("v-kl usun dok", null, typeof(System.String), 
-				getValue : () => {
+				() => {
 					return v_kl_usun_dok;
 				}, 
-				setValue : (Object val) => {
+				(Object val) => {
 					v_kl_usun_dok = (System.String) val;
 				}, 
-				isDirty : () => { 
+				() => { 
 					return isDirty_v_kl_usun_dok; 
 				});
 			reflect.Register("v-kl ilosc", null, typeof(System.String), 
-				getValue : () => {
+				() => {
 					return v_kl_ilosc;
 				}, 
-				setValue : (Object val) => {
+				(Object val) => {
 					v_kl_ilosc = (System.String) val;
 				}, 
-				isDirty : () => { 
+				() => { 
 					return isDirty_v_kl_ilosc; 
 				});
 			reflect.Register("v-kl wszystkie", null, typeof(System.String), 
-				getValue : () => {
+				() => {
 					return v_kl_wszystkie;
 				}, 
-				setValue : (Object val) => {
+				(Object val) => {
 					v_kl_wszystkie = (System.String) val;
 				}, 
-				isDirty : () => { 
+				() => { 
 					return isDirty_v_kl_wszystkie; 
 				});
 			reflect.Register("v-kl glowka", null, typeof(System.String), 
-				getValue : () => {
+				() => {
 					return v_kl_glowka;
 				}, 
-				setValue : (Object val) => {
+				(Object val) => {
 					v_kl_glowka = (System.String) val;
 				}, 
-				isDirty : () => { 
+				() => { 
 					return isDirty_v_kl_glowka; 
 				});
 			reflect.Register("v-kl Druk", null, typeof(System.String), 
-				getValue : () => {
+				() => {
 					return v_kl_Druk;
 				}, 
-				setValue : (Object val) => {
+				(Object val) => {
 					v_kl_Druk = (System.String) val;
 				}, 
-				isDirty : () => { 
+				() => { 
 					return isDirty_v_kl_Druk; 
 				});
 			reflect.Register("v-kl TAB", null, typeof(System.String), 
-				getValue : () => {
+				() => {
 					return v_kl_TAB;
 				}, 
-				setValue : (Object val) => {
+				(Object val) => {
 					v_kl_TAB = (System.String) val;
 				}, 
-				isDirty : () => { 
+				() => { 
 					return isDirty_v_kl_TAB; 
 				});
 		}
