@@ -8,9 +8,6 @@ namespace EMat.iDefinicja_DR_PR {
     using System.Runtime.CompilerServices;
     using KMPRuntime.Report;
     using KMPRuntime.Attribute;
-    using Infragistics.Documents.Report;
-    using Infragistics.Documents.Report.Document;
-    using NUnit.Framework;
     using System.Data.SqlTypes;
     using Microsoft.Win32;
     using System.Net.NetworkInformation;

@@ -9,9 +9,6 @@ namespace EMat.iDefinicja_DR_PR {
     using System.Runtime.CompilerServices;
     using KMPRuntime.Report;
     using KMPRuntime.Attribute;
-    using Infragistics.Documents.Report;
-    using Infragistics.Documents.Report.Document;
-    using NUnit.Framework;
     using System.Data.SqlTypes;
     using Microsoft.Win32;
     using System.Net.NetworkInformation;
@@ -95,7 +92,7 @@ namespace EMat.iDefinicja_DR_PR {
         /// </summary>
         private bool Locate() {
             long tmp_gl_PoczatekLinia = parentTask.parent.v_POCZ_Lp;
-            if ((tableDef_gl_DRUK.Lp).ObjLess(tmp_gl_PoczatekLinia)) return false;
+            if (KMPRuntime.Lang.Language.ObjLess(tableDef_gl_DRUK.Lp, tmp_gl_PoczatekLinia)) return false;
             return true;
         }
         private void BROWSTable_24_Wheel(object sender, MouseEventArgs e) {

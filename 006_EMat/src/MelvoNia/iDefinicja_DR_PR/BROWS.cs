@@ -1,4 +1,4 @@
-namespace MelvoNia.iDefinicja_DR_PR {
+namespace EMat.iDefinicja_DR_PR {
 
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
 	using global::System;
 	using global::KMPRuntime.Lang;
@@ -1554,7 +1554,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		private void InitializeComponent()
 		{
 			this.EditEmpty_Name = new KMPRuntime.UI.TextEditor();
-			this.TableBROWS = new MelvoNia.iDefinicja_DR_PR.BROWSTable_24();
+			this.TableBROWS = new EMat.iDefinicja_DR_PR.BROWSTable_24();
 			this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
 			this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
 			this.SuspendLayout();

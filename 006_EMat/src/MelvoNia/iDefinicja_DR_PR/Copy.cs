@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
     /// <summary>
     /// Copies the definition line currently selected in BROWS_1 into COPY_Linia, kept three levels

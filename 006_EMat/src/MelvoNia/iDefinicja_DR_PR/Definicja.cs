@@ -13,7 +13,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
 	/// <summary>
 	/// Edit task for one print definition row, matched exactly on the calling program, type and
@@ -499,13 +499,13 @@ namespace MelvoNia.iDefinicja_DR_PR
 					Keyboard.KeyPut(EventDefs.KeyEsc);
 			}
 			// Linia_0 runs in both modes, after the optional report type choice.
-			TaskLinia_0 = MelvoNia.iDefinicja_DR_PR.Linia_0.Provide(this);
+			TaskLinia_0 = EMat.iDefinicja_DR_PR.Linia_0.Provide(this);
 			TaskLinia_0.Run();
 		}
 
 		private void TaskFinalize()
 		{
-			TaskKas_0 = MelvoNia.iDefinicja_DR_PR.Kas_0.Provide(this);
+			TaskKas_0 = EMat.iDefinicja_DR_PR.Kas_0.Provide(this);
 			TaskKas_0.Run();
 			// This overwrites the value set in TaskInitialize. The caller receives only
 			// PAM_Symbol_wydruku, without any report type suffix appended earlier.

@@ -10,11 +10,10 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using MelvoNia;
 using EMat.AllPrograms;
-using MelvoNia.Invoke;
 using LannoDex;
 using EMat.Main_Program;
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
     /// <summary>
     /// Panel that shows the maximum print width held on parent.parent.parent.v_MAX_Szerokosc_DR.

@@ -18,7 +18,7 @@ using Key = KMPRuntime.Lang.Keyboard;
 using Ev = KMPRuntime.Lang.EventDefs;
 using System.Runtime.CompilerServices;
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
   /// --------------------------------------------------
   /// <sumary>

@@ -13,7 +13,7 @@ using KMPRuntime.UI;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
     public class F9_Kopia : Form
     {

@@ -1,4 +1,4 @@
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
 	using System;
 	using KMPRuntime;
@@ -271,7 +271,7 @@ namespace MelvoNia.iDefinicja_DR_PR
         /// <summary>Return new instance of procedure</summary>
         public static Gorna_Plus_Dolna Provide(Ramka_naglowka parentControl)
         {
-            return new MelvoNia.iDefinicja_DR_PR.Gorna_Plus_Dolna(parentControl);
+            return new EMat.iDefinicja_DR_PR.Gorna_Plus_Dolna(parentControl);
         }
 		#region "Task - Initialize (30,11)"
         private void TaskInitialize()

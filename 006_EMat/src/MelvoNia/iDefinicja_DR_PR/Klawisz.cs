@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
 	public class Klawisz : UserControl
 	{

@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
 	public class Left_Right
 	{

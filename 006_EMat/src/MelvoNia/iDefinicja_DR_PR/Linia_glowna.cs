@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
     /// <summary>
     /// Lays out one header line. Each pass takes the text up to the next "|", ToOldChar(128) or

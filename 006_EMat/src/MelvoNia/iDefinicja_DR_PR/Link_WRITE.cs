@@ -12,7 +12,7 @@ using EMConst = EMat.Const;
 using LannoDex;
 using System.Runtime.CompilerServices;
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
   /// <summary>
   /// Stores one print-settings row for the template chosen in the parent. It loads the row matching

@@ -9,7 +9,7 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
     /// <summary>
     /// Renumbers the stored definition lines of one program, type and symbol by adding one to every

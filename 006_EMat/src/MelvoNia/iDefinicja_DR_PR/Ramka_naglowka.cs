@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-namespace MelvoNia.iDefinicja_DR_PR{
+namespace EMat.iDefinicja_DR_PR{
 public class Ramka_naglowka{
     public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUKLink6 = new LannoDex.TableDef_gl_DRUK();
     public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUKLink15 = new LannoDex.TableDef_gl_DRUK();

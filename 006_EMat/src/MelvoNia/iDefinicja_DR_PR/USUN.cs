@@ -9,7 +9,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
 	/// <summary>
 	/// Confirms and removes one print-definition control record, then its general definition
@@ -39,7 +39,7 @@ namespace MelvoNia.iDefinicja_DR_PR
 		public KMPRuntime.Database.DataEngine DataSourcetableSter_DRUK = null;
 
 		// Subtasks ---------------------------------------------------------------------------
-		public MelvoNia.iDefinicja_DR_PR.Usun_DEF TaskUsun_DEF;
+		public EMat.iDefinicja_DR_PR.Usun_DEF TaskUsun_DEF;
 		/// <summary>
 		/// Yes/no prompt; its answer becomes v_USUN and gates every deletion in this task.
 		/// </summary>
@@ -152,13 +152,13 @@ namespace MelvoNia.iDefinicja_DR_PR
 			{
 				// A fresh Usun_DEF is provided for each pass. The four passes remove the symbol
 				// with no suffix, then with "N", "R" and "S" appended.
-				TaskUsun_DEF = MelvoNia.iDefinicja_DR_PR.Usun_DEF.Provide(this);
+				TaskUsun_DEF = EMat.iDefinicja_DR_PR.Usun_DEF.Provide(this);
 				TaskUsun_DEF.Run();
-				TaskUsun_DEF = MelvoNia.iDefinicja_DR_PR.Usun_DEF.Provide(this);
+				TaskUsun_DEF = EMat.iDefinicja_DR_PR.Usun_DEF.Provide(this);
 				TaskUsun_DEF.Run("N");
-				TaskUsun_DEF = MelvoNia.iDefinicja_DR_PR.Usun_DEF.Provide(this);
+				TaskUsun_DEF = EMat.iDefinicja_DR_PR.Usun_DEF.Provide(this);
 				TaskUsun_DEF.Run("R");
-				TaskUsun_DEF = MelvoNia.iDefinicja_DR_PR.Usun_DEF.Provide(this);
+				TaskUsun_DEF = EMat.iDefinicja_DR_PR.Usun_DEF.Provide(this);
 				TaskUsun_DEF.Run("S");
 			}
 		}

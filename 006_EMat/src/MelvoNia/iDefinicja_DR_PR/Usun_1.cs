@@ -8,11 +8,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using MelvoNia;
 using EMat.AllPrograms;
-using MelvoNia.Invoke;
 using LannoDex;
 using EMat.Main_Program;
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
     /// <summary>
     /// Removes one print line: the gl_DRUK row matching program, type, symbol and Lp. It asks for

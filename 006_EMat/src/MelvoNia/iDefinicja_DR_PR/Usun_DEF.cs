@@ -9,7 +9,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
 	/// <summary>
 	/// Removes the general definition records whose symbol equals the grandparent's symbol plus

@@ -12,7 +12,7 @@ using EMConst = EMat.Const;
 using LannoDex;
 using System.Runtime.CompilerServices;
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
   /// <summary>
   /// Renames a template symbol. Every Def_gl_DRUK row for the parent's program and type that

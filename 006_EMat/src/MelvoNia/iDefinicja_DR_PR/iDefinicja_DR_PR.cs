@@ -1,7 +1,7 @@
 #pragma warning disable 109
 using System;
 
-namespace MelvoNia.iDefinicja_DR_PR
+namespace EMat.iDefinicja_DR_PR
 {
     using System;
     using KMPRuntime.Flow;
