@@ -6,24 +6,9 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMP.CustomControls;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 using LannoDex;
-using PTran_WZPL = EMat.AllPrograms.PTran_WZPL;
-using PKMPDEFIN__v_modcel1 = EMat.AllPrograms.PKMPDEFIN__v_modcel1;
-using PJVal_Lokalizacja = EMat.AllPrograms.PJVal_Lokalizacja;
-using PRap_WydrukUstawien = EMat.AllPrograms.PRap_WydrukUstawien;
-using PEMat_InicjujGlobalne = EMat.AllPrograms.PEMat_InicjujGlobalne;
-using PRap_Dodatek = EMat.AllPrograms.PRap_Dodatek;
-using PUstaw_stale_PROC = EMat.AllPrograms.PUstaw_stale_PROC;
-using PJVal_Wartosc = EMat.AllPrograms.PJVal_Wartosc;
-using PUpgrade_v_Tran_PRZEG = EMat.AllPrograms.PUpgrade_v_Tran_PRZEG;
-using PiKomunikat_Plus_zabezp_ = EMat.AllPrograms.PiKomunikat_Plus_zabezp_;
-using PTran_WYDR = EMat.AllPrograms.PTran_WYDR;
-using PDOBRY_WYDRUK_WZORCOWY_Slownika = EMat.AllPrograms.PDOBRY_WYDRUK_WZORCOWY_Slownika;
-using PGrupy_Zdarzen_F5 = EMat.AllPrograms.PGrupy_Zdarzen_F5;
-using PGrupy_analityk_WYDRUK = EMat.AllPrograms.PGrupy_analityk_WYDRUK;
 
 namespace EMat.Tran_PRZEG
 {

@@ -10,8 +10,6 @@ namespace EMat.Tran_PRZEG {
    using KMPRuntime.UI;
    using EMat.AllPrograms;
    using LannoDex;
-   using EMatCommonClasses;
-   using EMat.Support;
 
    public partial class Bowse : System.Windows.Forms.Form {
       public virtual bool ProcessKeys(bool sendKeyBack) {

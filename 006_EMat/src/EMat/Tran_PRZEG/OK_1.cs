@@ -7,10 +7,6 @@ using KMPRuntime.Flow;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.Common;
-using LannoDex.DBREF;
-using EMatTools;
-using LannoDex.EMat.Converters;
-using LannoDex.EMat.TableAdapters;
 using LannoDex;
 
 namespace EMat.Tran_PRZEG

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 
-using EMat.Program;
 
 namespace EMat.Tran_PRZEG
 {

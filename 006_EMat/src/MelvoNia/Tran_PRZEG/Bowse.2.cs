@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Tran_PRZEG
+namespace EMat.Tran_PRZEG
 {
     public partial class Bowse : System.Windows.Forms.Form
     {

@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 
-namespace MelvoNia.Tran_PRZEG
+namespace EMat.Tran_PRZEG
 {
     public partial class Bowse : System.Windows.Forms.Form
     {
@@ -118,7 +118,7 @@ namespace MelvoNia.Tran_PRZEG
 		/// constructor fills in.
 		/// </summary>
 		[global::KMPRuntime.Attribute.ParentProgram(false, true)]
-		public global::MelvoNia.Tran_PRZEG.Tran_PRZEG parent;
+		public global::EMat.Tran_PRZEG.Tran_PRZEG parent;
 
 		/// <summary>
 		/// Each form instance gets its own record buffers for the main table and the three linked
@@ -200,7 +200,7 @@ namespace MelvoNia.Tran_PRZEG
 
 		public KMPRuntime.UI.TextEditor Editparent_v_naglowek_TXT;
 
-		private global::MelvoNia.Tran_PRZEG.BowseTable_3 TableBowse;
+		private global::EMat.Tran_PRZEG.BowseTable_3 TableBowse;
 
 		public KMPRuntime.UI.WideButton ButtonDefinicja;
 
@@ -222,17 +222,17 @@ namespace MelvoNia.Tran_PRZEG
 
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 
-		public global::MelvoNia.Tran_PRZEG.Nazwy_definicja TaskNazwy_definicja;
+		public global::EMat.Tran_PRZEG.Nazwy_definicja TaskNazwy_definicja;
 
-		public global::MelvoNia.Tran_PRZEG.@_ Task_;
+		public global::EMat.Tran_PRZEG.@_ Task_;
 
-		public global::MelvoNia.Tran_PRZEG.Klucz TaskKlucz;
+		public global::EMat.Tran_PRZEG.Klucz TaskKlucz;
 
-		public global::MelvoNia.Tran_PRZEG.Szukaj TaskSzukaj;
+		public global::EMat.Tran_PRZEG.Szukaj TaskSzukaj;
 
-		public global::MelvoNia.Tran_PRZEG.X_Ekran_ik TaskX_Ekran_ik;
+		public global::EMat.Tran_PRZEG.X_Ekran_ik TaskX_Ekran_ik;
 
-		public global::MelvoNia.Tran_PRZEG.Filtr TaskFiltr;
+		public global::EMat.Tran_PRZEG.Filtr TaskFiltr;
 
 		public EMat.AllPrograms.IUstaw_stale_PROC ProgUstaw_stale_PROC;
 
@@ -312,7 +312,7 @@ namespace MelvoNia.Tran_PRZEG
 		/// Builds the browse window owned by a Tran_PRZEG program. The parameterless constructor
 		/// leaves parent null.
 		/// </summary>
-		public Bowse(global::MelvoNia.Tran_PRZEG.Tran_PRZEG parentControl)
+		public Bowse(global::EMat.Tran_PRZEG.Tran_PRZEG parentControl)
 		{
 			InitializeComponent();
 			// parent is assigned before RegisterFields runs, so it is already set during that

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.Tran_PRZEG {
+namespace EMat.Tran_PRZEG {
 	public partial class Tran_PRZEG : EMat.AllPrograms.ITran_PRZEG {
 		/// <summary>
 		/// Fires when a column width changes. It rebuilds the header and all four ruling lines,

@@ -18,7 +18,7 @@ using LannoDex;
 //==========================
 //==========================
 //==========================
-namespace MelvoNia.Tran_PRZEG
+namespace EMat.Tran_PRZEG
 {
 public partial class Tran_PRZEG : ITran_PRZEG
 {

@@ -2,7 +2,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.Tran_PRZEG
+namespace EMat.Tran_PRZEG
 {
 public partial class Tran_PRZEG : ITran_PRZEG
 {

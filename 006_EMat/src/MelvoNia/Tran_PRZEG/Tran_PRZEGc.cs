@@ -1,4 +1,4 @@
-namespace MelvoNia.Tran_PRZEG
+namespace EMat.Tran_PRZEG
 {
     using System;
     using EMat.AllPrograms;
