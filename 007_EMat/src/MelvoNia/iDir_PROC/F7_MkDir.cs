@@ -354,28 +354,28 @@ namespace EMat.iDir_PROC {
                 // A key the main program handled is dropped. Every check below then sees null and
                 // does nothing with it.
                 if (EMat.Main_Program.Main_Program.This.ProcessKeys(fldKey, this)) fldKey = null;
-                if (Keyboard.IsEventKey((String) fldKey, (EventDefs) EventDefs.EventClose)) {
+                if (Keyboard.IsEventKey((String) fldKey, EventDefs.EventClose)) {
                     Terminate(); fldKey = null;
                 }
-                if (Keyboard.IsEventKey((String) fldKey, (EventDefs) EventDefs.EventCancel)) {
+                if (Keyboard.IsEventKey((String) fldKey, EventDefs.EventCancel)) {
                     // Cancel and refresh reopen the source and call RowLoadData(0). While a row is
                     // current that call returns false, which leads to Terminate.
                     InitDatabase(); if (RowLoadData(0)) { BindControls(); } else { Terminate(); }
                     fldKey = null;
                 }
-                if (Keyboard.IsEventKey((String) fldKey, (EventDefs) EventDefs.EventExit)) {
+                if (Keyboard.IsEventKey((String) fldKey, EventDefs.EventExit)) {
                     Terminate(); fldKey = null;
                 }
-                if (Keyboard.IsEventKey((String) fldKey, (EventDefs) EventDefs.EventViewRefresh)) {
+                if (Keyboard.IsEventKey((String) fldKey, EventDefs.EventViewRefresh)) {
                     InitDatabase(); if (RowLoadData(0)) { BindControls(); } else { Terminate(); }
                     fldKey = null;
                 }
-                if (Keyboard.IsEventKey((String) fldKey, (EventDefs) EventDefs.EventPreviousField)) {
+                if (Keyboard.IsEventKey((String) fldKey, EventDefs.EventPreviousField)) {
                     if (!Keyboard.AcceptsKey((String) fldKey, this.ActiveControl))
                         Keyboard.SendShiftTabKey();
                     fldKey = null;
                 }
-                if (Keyboard.IsEventKey((String) fldKey, (EventDefs) EventDefs.EventNextField)) {
+                if (Keyboard.IsEventKey((String) fldKey, EventDefs.EventNextField)) {
                     if (!Keyboard.AcceptsKey((String) fldKey, this.ActiveControl))
                         if (this.SelectNextControl(this.ActiveControl, true, true, true, true) && !sendKeyBack)
                             return true;
