@@ -15,13 +15,13 @@ namespace EMat.TalreLioOG {
         public ExecutionControl executionControl;
         public FieldStack reflect;
         [ParentProgram(false, true)]
-public TalreLioOG.Parametry parent;
+public Parametry parent;
         public OK_4() { RegisterFields(); }
-        public OK_4(TalreLioOG.Parametry parentControl) { parent = parentControl; RegisterFields(); }
+        public OK_4(Parametry parentControl) { parent = parentControl; RegisterFields(); }
         private void RegisterFields() {
             reflect = new FieldStack(this, false);
         }
-        public static OK_4 Provide(TalreLioOG.Parametry parentControl) { return(new OK_4(parentControl)); }
+        public static OK_4 Provide(Parametry parentControl) { return(new OK_4(parentControl)); }
         /// <summary>
         /// Runs after the row loop, so the parent's flag is set only once the step has finished;
         /// the close event is queued for the current window.

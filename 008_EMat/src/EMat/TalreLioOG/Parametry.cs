@@ -495,25 +495,25 @@ private EventHandler handler_v_bylo_ok = null;
                     return false;
                 key = Keyboard.PoolKeyBuffer();
                 // Each handled branch sets key to null, so later branches, global handling and
-                // SendKeys skip it. IsEventKey is an extension call, so it can be made on a null
+                // SendKeys skip it. Keyboard.IsEventKey takes a null key as well (no event), so it can be called on a null
                 // key.
-                if (key.IsEventKey(EventDefs.EventUserAction2))
+                if (Keyboard.IsEventKey(key, EventDefs.EventUserAction2))
                 {
                     EventCustomActivationUser_Action_2();
                     key = null;
                 }
-                if (key.IsEventKey(EventDefs.EventUserAction1))
+                if (Keyboard.IsEventKey(key, EventDefs.EventUserAction1))
                 {
                     EventCustomActivationUser_Action_1();
                     key = null;
                 }
                 if (Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;
-                if (key.IsEventKey(EventDefs.EventClose))
+                if (Keyboard.IsEventKey(key, EventDefs.EventClose))
                 {
                     this.Terminate();
                     key = null;
                 }
-                if (key.IsEventKey(EventDefs.EventCancel))
+                if (Keyboard.IsEventKey(key, EventDefs.EventCancel))
                 {
                     if (RowLoadData(0))
                         this.BindControls();
@@ -521,12 +521,12 @@ private EventHandler handler_v_bylo_ok = null;
                         this.Terminate();
                     key = null;
                 }
-                if (key.IsEventKey(EventDefs.EventExit))
+                if (Keyboard.IsEventKey(key, EventDefs.EventExit))
                 {
                     this.Terminate();
                     key = null;
                 }
-                if (key.IsEventKey(EventDefs.EventViewRefresh))
+                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh))
                 {
                     if (RowLoadData(0))
                         this.BindControls();
@@ -534,16 +534,16 @@ private EventHandler handler_v_bylo_ok = null;
                         this.Terminate();
                     key = null;
                 }
-                if (key.IsEventKey(EventDefs.EventPreviousField))
+                if (Keyboard.IsEventKey(key, EventDefs.EventPreviousField))
                 {
-                    if (!key.AcceptsKey(this.ActiveControl)) Keyboard.SendShiftTabKey();
+                    if (!Keyboard.AcceptsKey(key, this.ActiveControl)) Keyboard.SendShiftTabKey();
                     key = null;
                 }
-                if (key.IsEventKey(EventDefs.EventNextField))
+                if (Keyboard.IsEventKey(key, EventDefs.EventNextField))
                 {
                     // Returning true only when focus moved and the key is not sent back lets
                     // ProcessCmdKey swallow the key.
-                    if (!key.AcceptsKey(this.ActiveControl) && this.SelectNextControl(this.ActiveControl, true, true, true, true) && !sendKeyBack)
+                    if (!Keyboard.AcceptsKey(key, this.ActiveControl) && this.SelectNextControl(this.ActiveControl, true, true, true, true) && !sendKeyBack)
                         return true;
                     key = null;
                 }
@@ -708,7 +708,7 @@ protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             // Keys marked to be ignored go straight to the base handler. The rest are buffered,
             // and the key is consumed only when ProcessKeys returns true.
-            if (keyData.IgnoreNextKey()) return base.ProcessCmdKey(ref msg, keyData);
+            if (Keyboard.IgnoreNextKey(keyData)) return base.ProcessCmdKey(ref msg, keyData);
             Keyboard.KeyPress(keyData);
             if (this.ProcessKeys(false)) return true;
             return base.ProcessCmdKey(ref msg, keyData);
