@@ -26,46 +26,14 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 		public WideButton ButtonEmpty_Name;
 		public WideButton ButtonOK;
 		public WideButton ButtonAnuluj;
-		public TableFenteren tableFenterenLink137;
+		public TableFenteren tableFenterenLink137 = new TableFenteren();
 
-		public virtual bool PAR_F5
-		{
-			get;
-			set;
-		}
 
-		public virtual string ve_Asort
-		{
-			get;
-			set;
-		}
 
-		public virtual Datailosc ve_Ilo
-		{
-			get;
-		}
 
-		public virtual DataCena ve_Cena
-		{
-			get;
-		}
 
-		public virtual Datawartosc ve_War
-		{
-			get;
-		}
 
-		public virtual bool vs_czytac_cene
-		{
-			get;
-			set;
-		}
 
-		public virtual string v_kl_ok
-		{
-			get;
-			set;
-		}
 
 		private void DopiszModyf_KeyDown(object sender, KeyEventArgs e)
 		{

@@ -16,72 +16,72 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 		/// instance so concurrent subscribe and unsubscribe calls do not lose handlers.
 		/// </summary>
 		public event EventHandler eventUpdate_ve_Asort {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bly += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bly -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_ve_Asort += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_ve_Asort -= value; }
 		}
 		public event EventHandler eventUpdate_v_blad_il_nar_ROZ {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { blz += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { blz -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_blad_il_nar_ROZ += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_blad_il_nar_ROZ -= value; }
 		}
 		public event EventHandler eventUpdate_v_blad_il_nar_PRZ {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bma += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bma -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_blad_il_nar_PRZ += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_blad_il_nar_PRZ -= value; }
 		}
 		public event EventHandler eventUpdate_v_blad_war_nar_ROZ {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bmb += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bmb -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_blad_war_nar_ROZ += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_blad_war_nar_ROZ -= value; }
 		}
 		public event EventHandler eventUpdate_v_blad_war_nar_PRZ {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bmc += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bmc -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_blad_war_nar_PRZ += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_blad_war_nar_PRZ -= value; }
 		}
 		public event EventHandler eventUpdate_v_jest_Fenrarix {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bmd += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bmd -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_jest_Fenrarix += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_jest_Fenrarix -= value; }
 		}
 		public event EventHandler eventUpdate_v_Odp {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bme += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bme -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_Odp += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_Odp -= value; }
 		}
 		public event EventHandler eventUpdate_vs_CzytWarW {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bmf += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bmf -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_vs_CzytWarW += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_vs_CzytWarW -= value; }
 		}
 		public event EventHandler eventUpdate_vs_CzytWarP {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bmg += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bmg -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_vs_CzytWarP += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_vs_CzytWarP -= value; }
 		}
 		public event EventHandler eventUpdate_vs_czytac_cene {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bmh += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bmh -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_vs_czytac_cene += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_vs_czytac_cene -= value; }
 		}
 		public event EventHandler eventUpdate_v_MW2_war0 {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bmi += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bmi -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_MW2_war0 += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_MW2_war0 -= value; }
 		}
 		public event EventHandler eventUpdate_v_MW2_ilo0 {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bmj += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bmj -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_MW2_ilo0 += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_MW2_ilo0 -= value; }
 		}
 		public event EventHandler eventUpdate_v_war_ok {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bmk += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bmk -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_war_ok += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_war_ok -= value; }
 		}
 		public event EventHandler eventUpdate_v_bledy {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bml += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bml -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_bledy += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_bledy -= value; }
 		}
 		public event EventHandler eventUpdate_v_bledy_kom {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bmm += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bmm -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_bledy_kom += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_bledy_kom -= value; }
 		}
 		public event EventHandler eventUpdate_v_kl_ok {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bmn += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bmn -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_kl_ok += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_kl_ok -= value; }
 		}
 		public event EventHandler eventUpdate_v_bylo_ok {
-			[MethodImpl(MethodImplOptions.Synchronized)] add { bmo += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove { bmo -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_bylo_ok += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_bylo_ok -= value; }
 		}
 
 		/// <summary>
@@ -210,7 +210,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 		/// calling BindControls after it closes.
 		/// </summary>
 		private void RegisterUpdateHandlers() {
-			blx += BindControls;
+			eventUpdate_PAR_F5 += BindControls;
 			eventUpdate_ve_Asort += BindControls;
 			
 			v_FenviVo.eventUpdate_SY_asortymentu_Z += Update_v_FenviVo;
@@ -277,7 +277,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 		/// nothing, but a missing removal leaves a live reference.
 		/// </summary>
 		private void UnregisterUpdateHandlers() {
-			blx -= BindControls;
+			eventUpdate_PAR_F5 -= BindControls;
 			eventUpdate_ve_Asort -= BindControls;
 			
 			v_FenviVo.eventUpdate_SY_asortymentu_Z -= Update_v_FenviVo;

@@ -176,7 +176,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 		/// <summary>
 		/// Starts from ZeroStr with the same 35-character pattern the setter uses. Assigning "" to
 		/// a fresh form therefore compares equal, and it neither marks the field dirty nor raises
-		/// aza. This field is public, so writing it directly skips normalization, the dirty flag
+		/// onUpdate_v_Opis_NTPK_1. This field is public, so writing it directly skips normalization, the dirty flag
 		/// and the event.
 		/// </summary>
 		public string field_v_Opis_NTPK_1 = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
@@ -210,8 +210,8 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 					isDirty_v_Opis_NTPK_1=true;
 					// The handler is raised only on a real change, with null event arguments.
 					// Handlers must not read the arguments.
-					if (aza!=null)
-						aza(this,null);
+					if (onUpdate_v_Opis_NTPK_1!=null)
+						onUpdate_v_Opis_NTPK_1(this,null);
 				}
 			}
 		}
@@ -231,13 +231,13 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			}
 			set
 			{
-				// Same rule for a bool: only a different value sets the dirty flag and raises azb.
+				// Same rule for a bool: only a different value sets the dirty flag and raises onUpdate_v_Visible_NTPK_1.
 				if (field_v_Visible_NTPK_1!=value)
 				{
 					field_v_Visible_NTPK_1=value;
 					isDirty_v_Visible_NTPK_1=true;
-					if (azb!=null)
-						azb(this,null);
+					if (onUpdate_v_Visible_NTPK_1!=null)
+						onUpdate_v_Visible_NTPK_1(this,null);
 				}
 			}
 		}
@@ -277,8 +277,8 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 				{
 					field_v_Enabled_NTPK_1=value;
 					isDirty_v_Enabled_NTPK_1=true;
-					if (azc!=null)
-						azc(this,null);
+					if (onUpdate_v_Enabled_NTPK_1!=null)
+						onUpdate_v_Enabled_NTPK_1(this,null);
 				}
 			}
 		}
@@ -291,7 +291,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			}
 			set
 			{
-				// Goes through v_Enabled_NTPK_1, so azc fires only when the parsed value differs.
+				// Goes through v_Enabled_NTPK_1, so onUpdate_v_Enabled_NTPK_1 fires only when the parsed value differs.
 				v_Enabled_NTPK_1 = Language.ValBool(value, "X", null, false);
 			}
 		}
@@ -395,7 +395,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			}
 		}
 		/// <summary>
-		/// Same rule as v_Opis_NTPK_1. The direct field write bypasses azd and the dirty flag.
+		/// Same rule as v_Opis_NTPK_1. The direct field write bypasses onUpdate_v_Opis_NTPK_2 and the dirty flag.
 		/// </summary>
 		public string field_v_Opis_NTPK_2 = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 		public virtual string Formatv_Opis_NTPK_2
@@ -415,13 +415,13 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			set
 			{
 				// Normalized with the same 35-character pattern before comparing. Equal text
-				// leaves isDirty_v_Opis_NTPK_2 and azd untouched.
+				// leaves isDirty_v_Opis_NTPK_2 and onUpdate_v_Opis_NTPK_2 untouched.
 				if (field_v_Opis_NTPK_2!=Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))
 				{
 					field_v_Opis_NTPK_2=Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_v_Opis_NTPK_2=true;
-					if (azd!=null)
-						azd(this,null);
+					if (onUpdate_v_Opis_NTPK_2!=null)
+						onUpdate_v_Opis_NTPK_2(this,null);
 				}
 			}
 		}
@@ -462,7 +462,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			}
 		}
 		/// <summary>
-		/// Same rule as v_Opis_NTPK_1. The direct field write bypasses aze and the dirty flag.
+		/// Same rule as v_Opis_NTPK_1. The direct field write bypasses onUpdate_v_Opis_NTPK_3 and the dirty flag.
 		/// </summary>
 		public string field_v_Opis_NTPK_3 = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 		public virtual string Formatv_Opis_NTPK_3
@@ -485,8 +485,8 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 				{
 					field_v_Opis_NTPK_3=Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_v_Opis_NTPK_3=true;
-					if (aze!=null)
-						aze(this,null);
+					if (onUpdate_v_Opis_NTPK_3!=null)
+						onUpdate_v_Opis_NTPK_3(this,null);
 				}
 			}
 		}
@@ -510,8 +510,8 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 				{
 					field_v_Visible_NTPK_3=value;
 					isDirty_v_Visible_NTPK_3=true;
-					if (azf!=null)
-						azf(this,null);
+					if (onUpdate_v_Visible_NTPK_3!=null)
+						onUpdate_v_Visible_NTPK_3(this,null);
 				}
 			}
 		}
@@ -547,8 +547,8 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 				{
 					field_v_Enabled_NTPK_3=value;
 					isDirty_v_Enabled_NTPK_3=true;
-					if (azg!=null)
-						azg(this,null);
+					if (onUpdate_v_Enabled_NTPK_3!=null)
+						onUpdate_v_Enabled_NTPK_3(this,null);
 				}
 			}
 		}
@@ -593,8 +593,8 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 				{
 					field_v_MPK_NaMAT=Language.ZeroStr(value, format_v_MPK_NaMAT);
 					isDirty_v_MPK_NaMAT=true;
-					if (azh!=null)
-						azh(this,null);
+					if (onUpdate_v_MPK_NaMAT!=null)
+						onUpdate_v_MPK_NaMAT(this,null);
 				}
 			}
 		}
@@ -614,13 +614,13 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			}
 			set
 			{
-				// Only a different value sets isDirty_v_MPK_Zlec and raises azi.
+				// Only a different value sets isDirty_v_MPK_Zlec and raises onUpdate_v_MPK_Zlec.
 				if (field_v_MPK_Zlec!=value)
 				{
 					field_v_MPK_Zlec=value;
 					isDirty_v_MPK_Zlec=true;
-					if (azi!=null)
-						azi(this,null);
+					if (onUpdate_v_MPK_Zlec!=null)
+						onUpdate_v_MPK_Zlec(this,null);
 				}
 			}
 		}
@@ -654,13 +654,13 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			}
 			set
 			{
-				// Only a different value sets isDirty_v_MPK_Jest_ and raises azj.
+				// Only a different value sets isDirty_v_MPK_Jest_ and raises onUpdate_v_MPK_Jest_.
 				if (field_v_MPK_Jest_!=value)
 				{
 					field_v_MPK_Jest_=value;
 					isDirty_v_MPK_Jest_=true;
-					if (azj!=null)
-						azj(this,null);
+					if (onUpdate_v_MPK_Jest_!=null)
+						onUpdate_v_MPK_Jest_(this,null);
 				}
 			}
 		}
@@ -710,13 +710,13 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			}
 			set
 			{
-				// Only a different value sets isDirty_v_kontoWma_urzadz_ and raises azk.
+				// Only a different value sets isDirty_v_kontoWma_urzadz_ and raises onUpdate_v_kontoWma_urzadz_.
 				if (field_v_kontoWma_urzadz_!=value)
 				{
 					field_v_kontoWma_urzadz_=value;
 					isDirty_v_kontoWma_urzadz_=true;
-					if (azk!=null)
-						azk(this,null);
+					if (onUpdate_v_kontoWma_urzadz_!=null)
+						onUpdate_v_kontoWma_urzadz_(this,null);
 				}
 			}
 		}
@@ -729,7 +729,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			}
 			set
 			{
-				// Goes through v_kontoWma_urzadz_, so azk fires only when the parsed value
+				// Goes through v_kontoWma_urzadz_, so onUpdate_v_kontoWma_urzadz_ fires only when the parsed value
 				// differs.
 				v_kontoWma_urzadz_ = Language.ValBool(value, "X", null, false);
 			}

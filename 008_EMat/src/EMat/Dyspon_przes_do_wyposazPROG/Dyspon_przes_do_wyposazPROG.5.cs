@@ -40,9 +40,9 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
             v_Konto_NTPK_1.eventUpdate_NTPK_Konto += new EventHandler(BindControls);
             // These unqualified events are members of this form and are subscribed with
             // `BindControls` only.
-            aza += new EventHandler(BindControls);
-            azb += new EventHandler(BindControls);
-            azc += new EventHandler(BindControls);
+            eventUpdate_v_Opis_NTPK_1 += new EventHandler(BindControls);
+            eventUpdate_v_Visible_NTPK_1 += new EventHandler(BindControls);
+            eventUpdate_v_Enabled_NTPK_1 += new EventHandler(BindControls);
             // Receiving-side plant, station, `MOd` and document symbol mirror the issuing side,
             // each with its own `Update_` handler. `ve_StnP` and `ve_MOdP` raise the
             // analytic-account event, so their handlers fire on that event name, not on a plant or
@@ -62,7 +62,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
             ve_Konto2P.eventUpdate_Konto_subs_ += new EventHandler(Update_ve_Konto2P);
             ve_Konto3P.eventUpdate_Konto_anal_ += new EventHandler(Update_ve_Konto3P);
             v_Konto_NTPK_2.eventUpdate_NTPK_Konto += new EventHandler(BindControls);
-            azd += new EventHandler(BindControls);
+            eventUpdate_v_Opis_NTPK_2 += new EventHandler(BindControls);
             // The MPK segments reuse the account-segment event names (`Konto_synt_`,
             // `Konto_subs_`, `Konto_anal_`). Keep each event matched to the handler for its own
             // field, since the event names alone do not tell MPK and account fields apart.
@@ -70,29 +70,29 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
             ve_MPK2W.eventUpdate_Konto_subs_ += new EventHandler(Update_ve_MPK2W);
             ve_MPK3W.eventUpdate_Konto_anal_ += new EventHandler(Update_ve_MPK3W);
             v_Konto_NTPK_3.eventUpdate_NTPK_Konto += new EventHandler(BindControls);
-            aze += new EventHandler(BindControls);
-            azf += new EventHandler(BindControls);
-            azg += new EventHandler(BindControls);
-            azh += new EventHandler(BindControls);
-            azi += new EventHandler(BindControls);
-            azj += new EventHandler(BindControls);
+            eventUpdate_v_Opis_NTPK_3 += new EventHandler(BindControls);
+            eventUpdate_v_Visible_NTPK_3 += new EventHandler(BindControls);
+            eventUpdate_v_Enabled_NTPK_3 += new EventHandler(BindControls);
+            eventUpdate_v_MPK_NaMAT += new EventHandler(BindControls);
+            eventUpdate_v_MPK_Zlec += new EventHandler(BindControls);
+            eventUpdate_v_MPK_Jest_ += new EventHandler(BindControls);
             // The order field has a dedicated handler. Its linked lookups (`tableSZlecLink390`,
             // `tableZlecMPKLink396`) below only rebind.
             ve_ZlecW.eventUpdate_Zlecenie_Z += new EventHandler(Update_ve_ZlecW);
             v_jak_linkowac.eventUpdate_TP_Pola_TPK += new EventHandler(BindControls);
-            azk += new EventHandler(BindControls);
+            eventUpdate_v_kontoWma_urzadz_ += new EventHandler(BindControls);
             // The event group and event symbol for MPK each run their own update. The group and
             // event lookup tables further down only redraw.
             ve_GRZ_MPK_W.eventUpdate_Symb_GRZ += new EventHandler(Update_ve_GRZ_MPK_W);
             ve_Zdarz_MPK_W.eventUpdate_SYMB_Zdarzenia += new EventHandler(Update_ve_Zdarz_MPK_W);
-            azl += new EventHandler(BindControls);
-            azm += new EventHandler(BindControls);
+            eventUpdate_vs_mod_zdarzenia += new EventHandler(BindControls);
+            eventUpdate_vs_jest_GRZ += new EventHandler(BindControls);
             // From here on, lookup-table columns are wired one by one, and each column change only
             // refreshes the bindings. Adding a column to one of these tables needs its own line
             // here if the form should redraw on it.
             tableGR_zdarzenLink311.Symb_GRZ.eventUpdate_Symb_GRZ += new EventHandler(BindControls);
             tableGR_zdarzenLink311.NZ_GRZ.eventUpdate_Nazwa_1 += new EventHandler(BindControls);
-            azn += new EventHandler(BindControls);
+            eventUpdate_vs_jest_zdarz += new EventHandler(BindControls);
             tableSL_zdarzenLink316.Symb_GRZ.eventUpdate_Symb_GRZ += new EventHandler(BindControls);
             tableSL_zdarzenLink316.Symb_ZD.eventUpdate_SYMB_Zdarzenia += new EventHandler(BindControls);
             tableSL_zdarzenLink316.NZ_Zdarzenia.eventUpdate_Nazwa_1 += new EventHandler(BindControls);
@@ -208,40 +208,40 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
             // Month-name fields for the processing period and the current period both only redraw.
             v_Naz_mc_obr.eventUpdate_Nazwa_miesiaca += new EventHandler(BindControls);
             v_Naz_mc_biez.eventUpdate_Nazwa_miesiaca += new EventHandler(BindControls);
-            azo += new EventHandler(BindControls);
-            azp += new EventHandler(BindControls);
-            azq += new EventHandler(BindControls);
-            azr += new EventHandler(BindControls);
-            azs += new EventHandler(BindControls);
-            azt += new EventHandler(BindControls);
-            azu += new EventHandler(BindControls);
-            azv += new EventHandler(BindControls);
-            azw += new EventHandler(BindControls);
-            azx += new EventHandler(BindControls);
-            azy += new EventHandler(BindControls);
-            azz += new EventHandler(BindControls);
-            baa += new EventHandler(BindControls);
-            bab += new EventHandler(BindControls);
-            bac += new EventHandler(BindControls);
-            bad += new EventHandler(BindControls);
+            eventUpdate_v_jestZakW += new EventHandler(BindControls);
+            eventUpdate_v_jestMagW += new EventHandler(BindControls);
+            eventUpdate_v_jestSyDokW += new EventHandler(BindControls);
+            eventUpdate_v_jestwMagW += new EventHandler(BindControls);
+            eventUpdate_v_jestDokW += new EventHandler(BindControls);
+            eventUpdate_v_jestDefPk += new EventHandler(BindControls);
+            eventUpdate_v_jestTPK += new EventHandler(BindControls);
+            eventUpdate_v_jestZlecW += new EventHandler(BindControls);
+            eventUpdate_v_jestStMPK += new EventHandler(BindControls);
+            eventUpdate_v_jestZlMPK += new EventHandler(BindControls);
+            eventUpdate_v_jestZakP += new EventHandler(BindControls);
+            eventUpdate_v_jestStnP += new EventHandler(BindControls);
+            eventUpdate_v_jestMOdP += new EventHandler(BindControls);
+            eventUpdate_v_jestSyDokP += new EventHandler(BindControls);
+            eventUpdate_v_jestwMagP += new EventHandler(BindControls);
+            eventUpdate_v_jest_stankoszmag += new EventHandler(BindControls);
             // The `v_pom_` fields hold intermediate values, and every one of them only triggers a
             // rebind. None of them runs field-specific logic, so writing to them from code
             // refreshes the display but does not cascade into the `Update_` handlers.
             v_pom_NrDok.eventUpdate_NR_dokumentu += new EventHandler(BindControls);
-            bae += new EventHandler(BindControls);
+            eventUpdate_v_Pic += new EventHandler(BindControls);
             v_Razem.eventUpdate_wartosc += new EventHandler(BindControls);
-            baf += new EventHandler(BindControls);
-            bag += new EventHandler(BindControls);
+            eventUpdate_v_IleZdefDok += new EventHandler(BindControls);
+            eventUpdate_v_1_stankoszmag += new EventHandler(BindControls);
             // Both running-number fields rebind on change. A burst of assignments to them causes
             // one full rebind per assignment.
             vs_LpDow.eventUpdate_Nr_kolejny += new EventHandler(BindControls);
             vs_LpDow_skok.eventUpdate_Nr_kolejny += new EventHandler(BindControls);
-            bah += new EventHandler(BindControls);
-            bai += new EventHandler(BindControls);
-            baj += new EventHandler(BindControls);
-            bak += new EventHandler(BindControls);
-            bal += new EventHandler(BindControls);
-            bam += new EventHandler(BindControls);
+            eventUpdate_vs_1_Zak += new EventHandler(BindControls);
+            eventUpdate_vs_1_MagW += new EventHandler(BindControls);
+            eventUpdate_vs_Odtworz += new EventHandler(BindControls);
+            eventUpdate_vs_Modyf += new EventHandler(BindControls);
+            eventUpdate_vs_Glowka += new EventHandler(BindControls);
+            eventUpdate_vs_Frst += new EventHandler(BindControls);
             v_pom_NrDok_1.eventUpdate_NR_dokumentu += new EventHandler(BindControls);
             v_pom_Wyst.eventUpdate_Data += new EventHandler(BindControls);
             v_pom_Potw.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
@@ -269,21 +269,21 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
             // The trailing unqualified form events also only rebind. Subscription order matters
             // only if several handlers share one event, and every event here has exactly one
             // handler.
-            ban += new EventHandler(BindControls);
-            bao += new EventHandler(BindControls);
-            bap += new EventHandler(BindControls);
-            baq += new EventHandler(BindControls);
-            bar += new EventHandler(BindControls);
-            bas += new EventHandler(BindControls);
-            bat += new EventHandler(BindControls);
-            bau += new EventHandler(BindControls);
-            bav += new EventHandler(BindControls);
-            baw += new EventHandler(BindControls);
-            bax += new EventHandler(BindControls);
-            bay += new EventHandler(BindControls);
-            baz += new EventHandler(BindControls);
-            bba += new EventHandler(BindControls);
-            bbb += new EventHandler(BindControls);
+            eventUpdate_vs_drukuj += new EventHandler(BindControls);
+            eventUpdate_vs_smodmag += new EventHandler(BindControls);
+            eventUpdate_v_jest_smodmag_Z += new EventHandler(BindControls);
+            eventUpdate_v_jest_smodmag_ZPlusM += new EventHandler(BindControls);
+            eventUpdate_vs_czytac_Zak += new EventHandler(BindControls);
+            eventUpdate_vs_czytac_magazyn += new EventHandler(BindControls);
+            eventUpdate_vs_stankoszmag += new EventHandler(BindControls);
+            eventUpdate_vs_stan0 += new EventHandler(BindControls);
+            eventUpdate_vs_stann0 += new EventHandler(BindControls);
+            eventUpdate_v_cenazero += new EventHandler(BindControls);
+            eventUpdate_v_cena_sug += new EventHandler(BindControls);
+            eventUpdate_v_kl_ok += new EventHandler(BindControls);
+            eventUpdate_v_bylo_ok += new EventHandler(BindControls);
+            eventUpdate_v_Konto_NTPK_OK_ += new EventHandler(BindControls);
+            eventUpdate_v_Nowa_NTPK += new EventHandler(BindControls);
         }
     }
 }

@@ -161,7 +161,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_vs_drukuj; }
 			set
 			{
-				if (field_vs_drukuj != value) { field_vs_drukuj = value; isDirty_vs_drukuj = true; if (onUpdate_vs_drukuj != null) onUpdate_vs_drukuj(this, null); }
+				if (field_vs_drukuj != value) { field_vs_drukuj = value; isDirty_vs_drukuj = true; if (eventUpdate_vs_drukuj != null) eventUpdate_vs_drukuj(this, null); }
 			}
 		}
 
@@ -195,7 +195,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_vs_smodmag; }
 			set
 			{
-				if (field_vs_smodmag != value) { field_vs_smodmag = value; isDirty_vs_smodmag = true; if (onUpdate_vs_smodmag != null) onUpdate_vs_smodmag(this, null); }
+				if (field_vs_smodmag != value) { field_vs_smodmag = value; isDirty_vs_smodmag = true; if (eventUpdate_vs_smodmag != null) eventUpdate_vs_smodmag(this, null); }
 			}
 		}
 
@@ -229,7 +229,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_v_jest_smodmag_Z; }
 			set
 			{
-				if (field_v_jest_smodmag_Z != value) { field_v_jest_smodmag_Z = value; isDirty_v_jest_smodmag_Z = true; if (onUpdate_v_jest_smodmag_Z != null) onUpdate_v_jest_smodmag_Z(this, null); }
+				if (field_v_jest_smodmag_Z != value) { field_v_jest_smodmag_Z = value; isDirty_v_jest_smodmag_Z = true; if (eventUpdate_v_jest_smodmag_Z != null) eventUpdate_v_jest_smodmag_Z(this, null); }
 			}
 		}
 
@@ -263,7 +263,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_v_jest_smodmag_ZPlusM; }
 			set
 			{
-				if (field_v_jest_smodmag_ZPlusM != value) { field_v_jest_smodmag_ZPlusM = value; isDirty_v_jest_smodmag_ZPlusM = true; if (onUpdate_v_jest_smodmag_ZPlusM != null) onUpdate_v_jest_smodmag_ZPlusM(this, null); }
+				if (field_v_jest_smodmag_ZPlusM != value) { field_v_jest_smodmag_ZPlusM = value; isDirty_v_jest_smodmag_ZPlusM = true; if (eventUpdate_v_jest_smodmag_ZPlusM != null) eventUpdate_v_jest_smodmag_ZPlusM(this, null); }
 			}
 		}
 
@@ -297,7 +297,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_vs_czytac_Zak; }
 			set
 			{
-				if (field_vs_czytac_Zak != value) { field_vs_czytac_Zak = value; isDirty_vs_czytac_Zak = true; if (onUpdate_vs_czytac_Zak != null) onUpdate_vs_czytac_Zak(this, null); }
+				if (field_vs_czytac_Zak != value) { field_vs_czytac_Zak = value; isDirty_vs_czytac_Zak = true; if (eventUpdate_vs_czytac_Zak != null) eventUpdate_vs_czytac_Zak(this, null); }
 			}
 		}
 
@@ -331,7 +331,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_vs_czytac_magazyn; }
 			set
 			{
-				if (field_vs_czytac_magazyn != value) { field_vs_czytac_magazyn = value; isDirty_vs_czytac_magazyn = true; if (onUpdate_vs_czytac_magazyn != null) onUpdate_vs_czytac_magazyn(this, null); }
+				if (field_vs_czytac_magazyn != value) { field_vs_czytac_magazyn = value; isDirty_vs_czytac_magazyn = true; if (eventUpdate_vs_czytac_magazyn != null) eventUpdate_vs_czytac_magazyn(this, null); }
 			}
 		}
 
@@ -365,7 +365,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_vs_stankoszmag; }
 			set
 			{
-				if (field_vs_stankoszmag != value) { field_vs_stankoszmag = value; isDirty_vs_stankoszmag = true; if (onUpdate_vs_stankoszmag != null) onUpdate_vs_stankoszmag(this, null); }
+				if (field_vs_stankoszmag != value) { field_vs_stankoszmag = value; isDirty_vs_stankoszmag = true; if (eventUpdate_vs_stankoszmag != null) eventUpdate_vs_stankoszmag(this, null); }
 			}
 		}
 
@@ -399,7 +399,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_vs_stan0; }
 			set
 			{
-				if (field_vs_stan0 != value) { field_vs_stan0 = value; isDirty_vs_stan0 = true; if (onUpdate_vs_stan0 != null) onUpdate_vs_stan0(this, null); }
+				if (field_vs_stan0 != value) { field_vs_stan0 = value; isDirty_vs_stan0 = true; if (eventUpdate_vs_stan0 != null) eventUpdate_vs_stan0(this, null); }
 			}
 		}
 
@@ -433,7 +433,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_vs_stann0; }
 			set
 			{
-				if (field_vs_stann0 != value) { field_vs_stann0 = value; isDirty_vs_stann0 = true; if (onUpdate_vs_stann0 != null) onUpdate_vs_stann0(this, null); }
+				if (field_vs_stann0 != value) { field_vs_stann0 = value; isDirty_vs_stann0 = true; if (eventUpdate_vs_stann0 != null) eventUpdate_vs_stann0(this, null); }
 			}
 		}
 
@@ -467,7 +467,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_v_cenazero; }
 			set
 			{
-				if (field_v_cenazero != value) { field_v_cenazero = value; isDirty_v_cenazero = true; if (onUpdate_v_cenazero != null) onUpdate_v_cenazero(this, null); }
+				if (field_v_cenazero != value) { field_v_cenazero = value; isDirty_v_cenazero = true; if (eventUpdate_v_cenazero != null) eventUpdate_v_cenazero(this, null); }
 			}
 		}
 
@@ -501,7 +501,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_v_cena_sug; }
 			set
 			{
-				if (field_v_cena_sug != value) { field_v_cena_sug = value; isDirty_v_cena_sug = true; if (onUpdate_v_cena_sug != null) onUpdate_v_cena_sug(this, null); }
+				if (field_v_cena_sug != value) { field_v_cena_sug = value; isDirty_v_cena_sug = true; if (eventUpdate_v_cena_sug != null) eventUpdate_v_cena_sug(this, null); }
 			}
 		}
 
@@ -535,7 +535,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_v_kl_ok; }
 			set
 			{
-				if (field_v_kl_ok != Language.ZeroStr(value, format_v_kl_ok)) { field_v_kl_ok = Language.ZeroStr(value, format_v_kl_ok); isDirty_v_kl_ok = true; if (onUpdate_v_kl_ok != null) onUpdate_v_kl_ok(this, null); }
+				if (field_v_kl_ok != Language.ZeroStr(value, format_v_kl_ok)) { field_v_kl_ok = Language.ZeroStr(value, format_v_kl_ok); isDirty_v_kl_ok = true; if (eventUpdate_v_kl_ok != null) eventUpdate_v_kl_ok(this, null); }
 			}
 		}
 		#endregion
@@ -556,7 +556,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_v_bylo_ok; }
 			set
 			{
-				if (field_v_bylo_ok != value) { field_v_bylo_ok = value; isDirty_v_bylo_ok = true; if (onUpdate_v_bylo_ok != null) onUpdate_v_bylo_ok(this, null); }
+				if (field_v_bylo_ok != value) { field_v_bylo_ok = value; isDirty_v_bylo_ok = true; if (eventUpdate_v_bylo_ok != null) eventUpdate_v_bylo_ok(this, null); }
 			}
 		}
 
@@ -590,7 +590,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_v_Konto_NTPK_OK_; }
 			set
 			{
-				if (field_v_Konto_NTPK_OK_ != value) { field_v_Konto_NTPK_OK_ = value; isDirty_v_Konto_NTPK_OK_ = true; if (onUpdate_v_Konto_NTPK_OK_ != null) onUpdate_v_Konto_NTPK_OK_(this, null); }
+				if (field_v_Konto_NTPK_OK_ != value) { field_v_Konto_NTPK_OK_ = value; isDirty_v_Konto_NTPK_OK_ = true; if (eventUpdate_v_Konto_NTPK_OK_ != null) eventUpdate_v_Konto_NTPK_OK_(this, null); }
 			}
 		}
 
@@ -624,7 +624,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 			get { return field_v_Nowa_NTPK; }
 			set
 			{
-				if (field_v_Nowa_NTPK != value) { field_v_Nowa_NTPK = value; isDirty_v_Nowa_NTPK = true; if (onUpdate_v_Nowa_NTPK != null) onUpdate_v_Nowa_NTPK(this, null); }
+				if (field_v_Nowa_NTPK != value) { field_v_Nowa_NTPK = value; isDirty_v_Nowa_NTPK = true; if (eventUpdate_v_Nowa_NTPK != null) eventUpdate_v_Nowa_NTPK(this, null); }
 			}
 		}
 
@@ -643,6 +643,37 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
 		#endregion
 
 		#region ' Dodatkowa obsluga modyfikacji '
+		// The delegates behind the events below (the pieces raise them as onUpdate_X; no file declared them).
+		private EventHandler onUpdate_v_Opis_NTPK_1;
+		private EventHandler onUpdate_v_Visible_NTPK_1;
+		private EventHandler onUpdate_v_Enabled_NTPK_1;
+		private EventHandler onUpdate_v_Opis_NTPK_2;
+		private EventHandler onUpdate_v_Opis_NTPK_3;
+		private EventHandler onUpdate_v_Visible_NTPK_3;
+		private EventHandler onUpdate_v_Enabled_NTPK_3;
+		private EventHandler onUpdate_v_MPK_NaMAT;
+		private EventHandler onUpdate_v_MPK_Zlec;
+		private EventHandler onUpdate_v_MPK_Jest_;
+		private EventHandler onUpdate_v_kontoWma_urzadz_;
+		private EventHandler onUpdate_vs_mod_zdarzenia;
+		private EventHandler onUpdate_vs_jest_GRZ;
+		private EventHandler onUpdate_vs_jest_zdarz;
+		private EventHandler onUpdate_v_jestZakW;
+		private EventHandler onUpdate_v_jestMagW;
+		private EventHandler onUpdate_v_jestSyDokW;
+		private EventHandler onUpdate_v_jestwMagW;
+		private EventHandler onUpdate_v_jestDokW;
+		private EventHandler onUpdate_v_jestDefPk;
+		private EventHandler onUpdate_v_jestTPK;
+		private EventHandler onUpdate_v_jestZlecW;
+		private EventHandler onUpdate_v_jestStMPK;
+		private EventHandler onUpdate_v_jestZlMPK;
+		private EventHandler onUpdate_v_jestZakP;
+		private EventHandler onUpdate_v_jestStnP;
+		private EventHandler onUpdate_v_jestMOdP;
+		private EventHandler onUpdate_v_jestSyDokP;
+		private EventHandler onUpdate_v_jestwMagP;
+		private EventHandler onUpdate_v_jest_stankoszmag;
 		public event EventHandler eventUpdate_v_Opis_NTPK_1
 		{
 			add

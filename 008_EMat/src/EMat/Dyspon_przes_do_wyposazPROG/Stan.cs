@@ -199,7 +199,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
         /// </summary>
         public static Stan Provide(Wydajacy_poz_ parentControl)
         {
-            if (singleton == null || Lang.Runtime.CheckParent(singleton, singleton.parent, parentControl) || !singleton.Visible)
+            if (singleton == null || KMPRuntime.Lang.Runtime.CheckParent(singleton, singleton.parent, parentControl) || !singleton.Visible)
             {
                 if (singleton != null && singleton.Visible)
                     singleton.Close();
@@ -744,7 +744,7 @@ namespace EMat.Dyspon_przes_do_wyposazPROG
             Editparent_tableKaWypLink64_IxvaRaR_ilosc.SetValueIfDifferent(Editparent_tableKaWypLink64_IxvaRaR_iloscCompare);
 
             // The operator name is shown upper-cased in a 10-character mask.
-            string EditEmpty_NameCompare = Auth.Users.User(0).ToUpper();
+            string EditEmpty_NameCompare = KMPRuntime.Auth.Users.User(0).ToUpper();
             EditEmpty_Name.SetTextIfDifferent(EditEmpty_NameCompare);
 
             // The resulting balance on the first card is stock plus incoming dispositions minus
