@@ -166,9 +166,9 @@ namespace EMat.Przecena_wlasciwa_PROG
 			#region DataSource setup
 			
 			tabletranLink0.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin) AND (NrDok = @NrDokMin) AND (LpDow = @LpDowMin)");
-			// Ordering by the non-unique key means that, if several entries share the filter
-			// values, row 0 is the first of them in key order, and only that one is updated.
-			tabletranLink0.SetOrder(tabletranLink0.GetKey(KeyType.NonUnique,true));
+			// Ordered by key 1, as the equipment twin Gen_TranW orders; if several entries share the
+			// filter values, row 0 is the first of them in key order, and only that one is updated.
+			tabletranLink0.SetOrder(tabletranLink0.GetKey(1,true));
 			DataSource0tabletran = tabletranLink0.GetSource();
 			#endregion
 			
