@@ -1,7 +1,8 @@
 // Slownik_zlecen_SL's key choice (F8 and the eighth user action of the list Obsluga_wykazu, whose button reads "F8 Klucz"): written
 // from its callers (Obsluga_wykazu: TaskKlucz = Klucz.Provide(this), Run, Terminate, CloseForm, ProcessKeys; the list orders the
 // orders by the program's vs_Klucz) on the model of PKWiU_SL's Klucz: the key number is asked for; on OK it becomes the program's
-// vs_Klucz and V_Modyfikacja is set, so the program opens the list anew in that order.
+// vs_Klucz (1 the order symbol, 2 the order name: the keys TableSZlec.GetKey knows) and V_Modyfikacja is set, so the
+// program opens the list anew in that order.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -53,8 +54,8 @@ namespace EMat.Slownik_zlecen_SL
 			StartPosition = FormStartPosition.CenterParent;
 			KeyPreview = true;
 			LabelText = new WideLabel { Location = new Point(12, 16), Size = new Size(150, 14) };
-			LabelText.Text = "Klucz";
-			Editve_Klucz = new NumberEditor { Location = new Point(170, 12), Size = new Size(30, 21), Minimum = 0m, Maximum = 9m };
+			LabelText.Text = "Klucz (1-2)";
+			Editve_Klucz = new NumberEditor { Location = new Point(170, 12), Size = new Size(30, 21), Minimum = 1m, Maximum = 2m };
 			ButtonOK = new WideButton { Text = "&OK", Location = new Point(150, 72), Size = new Size(90, 24) };
 			ButtonOK.Click += delegate { RunOK(); };
 			ButtonKoniec = new WideButton { Text = "&Koniec", Location = new Point(250, 72), Size = new Size(90, 24) };
@@ -86,7 +87,7 @@ namespace EMat.Slownik_zlecen_SL
 		{
 			ve_Klucz = (int)Editve_Klucz.Value;
 			v_bylo_ok = true;
-			if (parent != null && parent.parent != null && ve_Klucz >= 1 && ve_Klucz != parent.parent.vs_Klucz)
+			if (parent != null && parent.parent != null && ve_Klucz >= 1 && ve_Klucz <= 2 && ve_Klucz != parent.parent.vs_Klucz)
 			{
 				parent.parent.vs_Klucz = ve_Klucz;
 				parent.parent.V_Modyfikacja = true;
