@@ -7,7 +7,7 @@ public partial class PrinterTranslationForm
     /// <summary>
     /// The constructors and ResetData point this grid's parentTask back at the form.
     /// </summary>
-    private MelvoNia.iKody_translacjidrukarek_U.Obsluga_DTable TableObsluga_D;
+    private EMat.iKody_translacjidrukarek_U.Obsluga_DTable TableObsluga_D;
     public KMPRuntime.UI.WideLabel LabelS;
     public KMPRuntime.UI.TextEditor Editv_L_KODOW_START_Linia_wydruku;
     public KMPRuntime.UI.WideLabel LabelK;
@@ -38,7 +38,7 @@ public partial class PrinterTranslationForm
     /// the contents of this method with the code editor.
     /// </summary>
     private void InitializeComponent() {
-        this.TableObsluga_D = new MelvoNia.iKody_translacjidrukarek_U.Obsluga_DTable();
+        this.TableObsluga_D = new EMat.iKody_translacjidrukarek_U.Obsluga_DTable();
         this.LabelS = new KMPRuntime.UI.WideLabel();
         this.Editv_L_KODOW_START_Linia_wydruku = new KMPRuntime.UI.TextEditor();
         this.LabelK = new KMPRuntime.UI.WideLabel();
