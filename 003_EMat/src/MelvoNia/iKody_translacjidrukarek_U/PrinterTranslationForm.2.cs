@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
 namespace EMat.iKody_translacjidrukarek_U {
-public partial class PrinterTranslationForm
+public partial class Obsluga_D
 {
     private void Editv_L_KODOW_START_Linia_wydruku_Enter(object sender, System.EventArgs e)
     {

@@ -1,7 +1,7 @@
 #pragma warning disable 0108
 
 namespace EMat.iKody_translacjidrukarek_U {
-public partial class PrinterTranslationForm
+public partial class Obsluga_D
 {
     private System.ComponentModel.IContainer components;
     /// <summary>
@@ -179,7 +179,7 @@ public partial class PrinterTranslationForm
         this.recordInitControl.Size = new System.Drawing.Size(10, 20);
         this.recordInitControl.TabIndex = 0;
 
-        // PrinterTranslationForm
+        // Obsluga_D
 
         this.AutoScroll = true;
         this.BackColor = System.Drawing.SystemColors.ButtonFace;
@@ -200,13 +200,13 @@ public partial class PrinterTranslationForm
         this.KeyPreview = true;
         this.Location = new System.Drawing.Point(236, 2);
         this.MinimumSize = new System.Drawing.Size(1, 1);
-        this.Name = "PrinterTranslationForm";
+        this.Name = "Obsluga_D";
         this.ShowInTaskbar = false;
         this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
         this.Text = "Obsluga \'D\'";
-        this.Activated += new System.EventHandler(this.PrinterTranslationForm_Activated);
-        this.Click += new System.EventHandler(this.PrinterTranslationForm_Click);
-        this.Shown += new System.EventHandler(this.PrinterTranslationForm_Shown);
+        this.Activated += new System.EventHandler(this.Obsluga_D_Activated);
+        this.Click += new System.EventHandler(this.Obsluga_D_Click);
+        this.Shown += new System.EventHandler(this.Obsluga_D_Shown);
         this.ResumeLayout(false);
         this.PerformLayout();
     }

@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 namespace EMat.iKody_translacjidrukarek_U {
-public partial class PrinterTranslationForm : Form
+public partial class Obsluga_D : Form
 {
     public ExecutionControl executionControl;
     public FieldStack reflect;
@@ -48,15 +48,15 @@ public partial class PrinterTranslationForm : Form
 
     // Constructors and singleton implementation
 
-    private static PrinterTranslationForm singleton = null;
+    private static Obsluga_D singleton = null;
 
-    public PrinterTranslationForm() {
+    public Obsluga_D() {
         InitializeComponent();
         RegisterFields();
         TableObsluga_D.parentTask = this;
     }
 
-    public PrinterTranslationForm(Obsluga_glowna parentControl) {
+    public Obsluga_D(Obsluga_glowna parentControl) {
         InitializeComponent();
         this.parent = parentControl;
         RegisterFields();
@@ -238,7 +238,7 @@ public partial class PrinterTranslationForm : Form
 
 	// instance management
 
-    public static PrinterTranslationForm Provide(Obsluga_glowna parentControl)
+    public static Obsluga_D Provide(Obsluga_glowna parentControl)
     {
         // The existing form is reused only when it exists, is visible and CheckParent reports
         // false. In every other case a new form is built.
@@ -250,7 +250,7 @@ public partial class PrinterTranslationForm : Form
                 // it is replaced.
                 singleton.Close();
             }
-            singleton = new PrinterTranslationForm(parentControl);
+            singleton = new Obsluga_D(parentControl);
         }
         else
         {
@@ -487,7 +487,7 @@ public partial class PrinterTranslationForm : Form
 
 	// widgets' events
 
-    private void PrinterTranslationForm_Click(object sender, EventArgs e)
+    private void Obsluga_D_Click(object sender, EventArgs e)
     {
         if (executionControl.IsActive)
         {
@@ -495,7 +495,7 @@ public partial class PrinterTranslationForm : Form
         }
     }
 
-    private void PrinterTranslationForm_Activated(object sender, EventArgs e)
+    private void Obsluga_D_Activated(object sender, EventArgs e)
     {
         if (!executionControl.IsActive)
         {
@@ -768,7 +768,7 @@ public partial class PrinterTranslationForm : Form
         }
     }
 
-    private void PrinterTranslationForm_Shown(object sender, EventArgs e)
+    private void Obsluga_D_Shown(object sender, EventArgs e)
     {
     }
 
@@ -789,7 +789,7 @@ public partial class PrinterTranslationForm : Form
         return true;
     }
 
-    private void PrinterTranslationForm_KeyDown(object sender, KeyEventArgs e)
+    private void Obsluga_D_KeyDown(object sender, KeyEventArgs e)
     {
         // KeyPreview routes every key here first.
         Keyboard.KeyPut(e.KeyData);
