@@ -15,7 +15,7 @@ using System.Windows.Forms;
 
 namespace EMat.Konwersja_kont_na_NTPK_U
 {
-	public class AccountConversionForm : Form
+	public class _11_SUrk : Form
 	{
 		/// <summary>
 		/// Format passed to Language.Str and Language.ValBool for the flag's text form.
@@ -113,13 +113,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			}
 		}
 
-		public AccountConversionForm()
+		public _11_SUrk()
 		{
 			InitializeComponent();
 			RegisterFields();
 		}
 
-		public AccountConversionForm(Konwersja_tylko_UZUP parentControl)
+		public _11_SUrk(Konwersja_tylko_UZUP parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -251,9 +251,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			tablePOM_tpk_ntpkLink3.ResetDirty();
 		}
 
-		public static AccountConversionForm Provide(Konwersja_tylko_UZUP parentControl)
+		public static _11_SUrk Provide(Konwersja_tylko_UZUP parentControl)
 		{
-			return new AccountConversionForm(parentControl);
+			return new _11_SUrk(parentControl);
 		}
 
 		public virtual void TaskFinalize()
@@ -831,7 +831,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			base.MaximizeBox = false;
 			base.MinimizeBox = false;
 			MinimumSize = new Size(1, 1);
-			base.Name = "AccountConversionForm";
+			base.Name = "_11_SUrk";
 			base.ShowInTaskbar = false;
 			StartPosition = FormStartPosition.Manual;
 			Text = "11 SUrk";

@@ -12,7 +12,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-public class AccountConversionForm4 : System.Windows.Forms.Form
+public class _22_KaKonPFK : System.Windows.Forms.Form
 {
   public ExecutionControl executionControl;
   public FieldStack reflect;
@@ -54,14 +54,14 @@ public class AccountConversionForm4 : System.Windows.Forms.Form
     base.Dispose(disposing);
   }
 
-  public AccountConversionForm4() : base()
+  public _22_KaKonPFK() : base()
   {
     this.InitializeComponent();
 
     RegisterFields();
   }
 
-  public AccountConversionForm4(Konwersja_tylko_UZUP parentControl) : base()
+  public _22_KaKonPFK(Konwersja_tylko_UZUP parentControl) : base()
   {
     this.InitializeComponent();
 
@@ -110,7 +110,7 @@ public class AccountConversionForm4 : System.Windows.Forms.Form
     this.recordInitControl.Size = new System.Drawing.Size(10, 20);
     this.recordInitControl.TabIndex = 0;
     //
-    // AccountConversionForm4
+    // _22_KaKonPFK
     //
     this.AutoScroll = true;
     this.BackColor = System.Drawing.SystemColors.ButtonFace;
@@ -301,9 +301,9 @@ public class AccountConversionForm4 : System.Windows.Forms.Form
     tablePOM_tpk_ntpkLink3.ResetDirty();
   }
 
-  public static AccountConversionForm4 Provide(Konwersja_tylko_UZUP parentControl)
+  public static _22_KaKonPFK Provide(Konwersja_tylko_UZUP parentControl)
   {
-    return new AccountConversionForm4(parentControl);
+    return new _22_KaKonPFK(parentControl);
   }
 
   public virtual void TaskFinalize()

@@ -20,7 +20,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
   /// repair the key through the conversion procedure, asks on Escape whether to abort, and saves
   /// each row according to the current mode.
   /// </summary>
-  public class AccountConversionForm5 : Form
+  public class _7_DefPk_1 : Form
   {
     const string format_v_Jest_KONTO = "X";
     public NumberEditor EditEmpty_Name;
@@ -42,13 +42,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U
     public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
     private IContainer components;
 
-    public AccountConversionForm5()
+    public _7_DefPk_1()
     {
       InitializeComponent();
       RegisterFields();
     }
 
-    public AccountConversionForm5(Konwersja_BAZ parentControl)
+    public _7_DefPk_1(Konwersja_BAZ parentControl)
     {
       InitializeComponent();
       parent = parentControl;
@@ -201,9 +201,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
       tablePOM_tpk_ntpkLink3.ResetDirty();
     }
 
-    public static AccountConversionForm5 Provide(Konwersja_BAZ parentControl)
+    public static _7_DefPk_1 Provide(Konwersja_BAZ parentControl)
     {
-      return new AccountConversionForm5(parentControl);
+      return new _7_DefPk_1(parentControl);
     }
 
     public virtual void TaskFinalize()
@@ -726,7 +726,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
       this.recordInitControl.Size = new System.Drawing.Size(10, 20);
       this.recordInitControl.TabIndex = 0;
       // 
-      // AccountConversionForm5
+      // _7_DefPk_1
       // 
       this.AutoScroll = true;
       this.BackColor = System.Drawing.SystemColors.ButtonFace;

@@ -13,8 +13,8 @@ using EMat.Main_Program;
 using LannoDex;
 namespace EMat.Konwersja_kont_na_NTPK_U
 {
-	// Program:      AccountDefinitionForm
-	public class AccountDefinitionForm : Form
+	// Program:      _7_DefPk
+	public class _7_DefPk : Form
 	{
 		#region Members
 		public ExecutionControl executionControl;
@@ -39,14 +39,14 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 		#endregion
 		#region Constructors
 
-		public AccountDefinitionForm()
+		public _7_DefPk()
 		{
 			InitializeComponent();
 			RegisterFields();
 		}
 		#region Constructor
 
-		public AccountDefinitionForm(Konwersja_tylko_UZUP parentControl)
+		public _7_DefPk(Konwersja_tylko_UZUP parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -213,9 +213,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 
 		#region Provide
 
-		public static AccountDefinitionForm Provide(Konwersja_tylko_UZUP parentControl)
+		public static _7_DefPk Provide(Konwersja_tylko_UZUP parentControl)
 		{
-			return new AccountDefinitionForm(parentControl);
+			return new _7_DefPk(parentControl);
 		}
 		#endregion
 		#region TaskFinalize
@@ -804,7 +804,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			this.recordInitControl.Name = "recordInitControl";
 			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
 			this.recordInitControl.TabIndex = 0;
-			// AccountDefinitionForm
+			// _7_DefPk
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.ClientSize = new System.Drawing.Size(148, 52);
@@ -818,7 +818,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
 			this.MinimumSize = new System.Drawing.Size(1, 1);
-			this.Name = "AccountDefinitionForm";
+			this.Name = "_7_DefPk";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Text = "7 DefPk";

@@ -18,9 +18,9 @@ using LannoDex;
 
 namespace EMat.Konwersja_kont_na_NTPK_U
 {
-	// AccountTransferForm - EMat
+	// _25_ATran - EMat
 
-	public class AccountTransferForm : Form
+	public class _25_ATran : Form
 	{
 		// Control variable declaration
 		public ExecutionControl executionControl = null;
@@ -423,13 +423,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 
 		#region Constructors
 
-		public AccountTransferForm()
+		public _25_ATran()
 		{
 			InitializeComponent();
 			RegisterFields();
 		}
 
-		public AccountTransferForm(Konwersja_tylko_UZUP parentControl)
+		public _25_ATran(Konwersja_tylko_UZUP parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -440,9 +440,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 
 		#region Methods
 
-		public static AccountTransferForm Provide(Konwersja_tylko_UZUP parentControl)
+		public static _25_ATran Provide(Konwersja_tylko_UZUP parentControl)
 		{
-			return new AccountTransferForm(parentControl);
+			return new _25_ATran(parentControl);
 		}
 
 		// Execution task methods -- BEGIN
@@ -1153,7 +1153,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
 			this.recordInitControl.TabIndex = 0;
 
-			// AccountTransferForm
+			// _25_ATran
 
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;

@@ -11,7 +11,7 @@ using KMPRuntime.UI;
 
 namespace EMat.Konwersja_kont_na_NTPK_U
 {
-    public class KontoConversionForm : Form
+    public class _22_KaKonPFK_1 : Form
     {
         private const string format_v_Jest_KONTO = "X";
         public ExecutionControl executionControl;
@@ -34,13 +34,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U
         public TableKaKonPFK tableKaKonPFK = new TableKaKonPFK();
         public TablePOM_tpk_ntpk tablePOM_tpk_ntpkLink3 = new TablePOM_tpk_ntpk();
 
-        public KontoConversionForm()
+        public _22_KaKonPFK_1()
         {
             InitializeComponent();
             RegisterFields();
         }
 
-        public KontoConversionForm(Konwersja_BAZ parentControl)
+        public _22_KaKonPFK_1(Konwersja_BAZ parentControl)
         {
             InitializeComponent();
 
@@ -119,27 +119,27 @@ namespace EMat.Konwersja_kont_na_NTPK_U
         {
             if (DataSource3tablePOM_tpk_ntpk != null)
             {
-                //KontoConversionForm from, range
+                //_22_KaKonPFK_1 from, range
                 DataSource3tablePOM_tpk_ntpk.AddQuery("SyntMin",
                                                       tablePOM_tpk_ntpkLink3.PrepareSynt(
                                                           tableKaKonPFK.Konto1.Konto_synt_));
-                //KontoConversionForm to, range
+                //_22_KaKonPFK_1 to, range
                 DataSource3tablePOM_tpk_ntpk.AddQuery("SyntMax",
                                                       tablePOM_tpk_ntpkLink3.PrepareSynt(
                                                           tableKaKonPFK.Konto1.Konto_synt_));
-                //KontoConversionForm from, range
+                //_22_KaKonPFK_1 from, range
                 DataSource3tablePOM_tpk_ntpk.AddQuery("SubsMin",
                                                       tablePOM_tpk_ntpkLink3.PrepareSubs(
                                                           tableKaKonPFK.Konto2.Konto_subs_));
-                //KontoConversionForm to, range
+                //_22_KaKonPFK_1 to, range
                 DataSource3tablePOM_tpk_ntpk.AddQuery("SubsMax",
                                                       tablePOM_tpk_ntpkLink3.PrepareSubs(
                                                           tableKaKonPFK.Konto2.Konto_subs_));
-                //KontoConversionForm from, range
+                //_22_KaKonPFK_1 from, range
                 DataSource3tablePOM_tpk_ntpk.AddQuery("AnalMin",
                                                       tablePOM_tpk_ntpkLink3.PrepareAnal(
                                                           tableKaKonPFK.Konto3.Konto_anal_));
-                //KontoConversionForm to, range
+                //_22_KaKonPFK_1 to, range
                 DataSource3tablePOM_tpk_ntpk.AddQuery("AnalMax",
                                                       tablePOM_tpk_ntpkLink3.PrepareAnal(
                                                           tableKaKonPFK.Konto3.Konto_anal_));
@@ -231,9 +231,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
             tablePOM_tpk_ntpkLink3.ResetDirty();
         }
 
-        public static KontoConversionForm Provide(Konwersja_BAZ parentControl)
+        public static _22_KaKonPFK_1 Provide(Konwersja_BAZ parentControl)
         {
-            return new KontoConversionForm(parentControl);
+            return new _22_KaKonPFK_1(parentControl);
         }
 
         public virtual void TaskFinalize()
@@ -454,27 +454,27 @@ namespace EMat.Konwersja_kont_na_NTPK_U
                 tableKaKonPFK.Konto3.Konto_anal_ = 0;
                 if (DataSource3tablePOM_tpk_ntpk != null)
                 {
-                    //KontoConversionForm from, range
+                    //_22_KaKonPFK_1 from, range
                     DataSource3tablePOM_tpk_ntpk.AddQuery("SyntMin",
                                                           tablePOM_tpk_ntpkLink3.PrepareSynt(
                                                               tableKaKonPFK.Konto1.Konto_synt_));
-                    //KontoConversionForm to, range
+                    //_22_KaKonPFK_1 to, range
                     DataSource3tablePOM_tpk_ntpk.AddQuery("SyntMax",
                                                           tablePOM_tpk_ntpkLink3.PrepareSynt(
                                                               tableKaKonPFK.Konto1.Konto_synt_));
-                    //KontoConversionForm from, range
+                    //_22_KaKonPFK_1 from, range
                     DataSource3tablePOM_tpk_ntpk.AddQuery("SubsMin",
                                                           tablePOM_tpk_ntpkLink3.PrepareSubs(
                                                               tableKaKonPFK.Konto2.Konto_subs_));
-                    //KontoConversionForm to, range
+                    //_22_KaKonPFK_1 to, range
                     DataSource3tablePOM_tpk_ntpk.AddQuery("SubsMax",
                                                           tablePOM_tpk_ntpkLink3.PrepareSubs(
                                                               tableKaKonPFK.Konto2.Konto_subs_));
-                    //KontoConversionForm from, range
+                    //_22_KaKonPFK_1 from, range
                     DataSource3tablePOM_tpk_ntpk.AddQuery("AnalMin",
                                                           tablePOM_tpk_ntpkLink3.PrepareAnal(
                                                               tableKaKonPFK.Konto3.Konto_anal_));
-                    //KontoConversionForm to, range
+                    //_22_KaKonPFK_1 to, range
                     DataSource3tablePOM_tpk_ntpk.AddQuery("AnalMax",
                                                           tablePOM_tpk_ntpkLink3.PrepareAnal(
                                                               tableKaKonPFK.Konto3.Konto_anal_));
@@ -528,27 +528,27 @@ namespace EMat.Konwersja_kont_na_NTPK_U
                 tableKaKonPFK.ReadKonto3(mainDataRow);
                 if (DataSource3tablePOM_tpk_ntpk != null)
                 {
-                    //KontoConversionForm from, range
+                    //_22_KaKonPFK_1 from, range
                     DataSource3tablePOM_tpk_ntpk.AddQuery("SyntMin",
                                                           tablePOM_tpk_ntpkLink3.PrepareSynt(
                                                               tableKaKonPFK.Konto1.Konto_synt_));
-                    //KontoConversionForm to, range
+                    //_22_KaKonPFK_1 to, range
                     DataSource3tablePOM_tpk_ntpk.AddQuery("SyntMax",
                                                           tablePOM_tpk_ntpkLink3.PrepareSynt(
                                                               tableKaKonPFK.Konto1.Konto_synt_));
-                    //KontoConversionForm from, range
+                    //_22_KaKonPFK_1 from, range
                     DataSource3tablePOM_tpk_ntpk.AddQuery("SubsMin",
                                                           tablePOM_tpk_ntpkLink3.PrepareSubs(
                                                               tableKaKonPFK.Konto2.Konto_subs_));
-                    //KontoConversionForm to, range
+                    //_22_KaKonPFK_1 to, range
                     DataSource3tablePOM_tpk_ntpk.AddQuery("SubsMax",
                                                           tablePOM_tpk_ntpkLink3.PrepareSubs(
                                                               tableKaKonPFK.Konto2.Konto_subs_));
-                    //KontoConversionForm from, range
+                    //_22_KaKonPFK_1 from, range
                     DataSource3tablePOM_tpk_ntpk.AddQuery("AnalMin",
                                                           tablePOM_tpk_ntpkLink3.PrepareAnal(
                                                               tableKaKonPFK.Konto3.Konto_anal_));
-                    //KontoConversionForm to, range
+                    //_22_KaKonPFK_1 to, range
                     DataSource3tablePOM_tpk_ntpk.AddQuery("AnalMax",
                                                           tablePOM_tpk_ntpkLink3.PrepareAnal(
                                                               tableKaKonPFK.Konto3.Konto_anal_));
@@ -886,7 +886,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
             recordInitControl.Size = new System.Drawing.Size(10, 20);
             recordInitControl.TabIndex = 0;
             // 
-            // KontoConversionForm
+            // _22_KaKonPFK_1
             // 
             AutoScroll = true;
             BackColor = System.Drawing.SystemColors.ButtonFace;

@@ -45,7 +45,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                     if ((this.v_NR_BAZY == 0)) {
                         Databases.TableDrop(298, "");
                     }
-                    this.TaskKonwersja_tylko_UZUP = EMat.AllPrograms.Konwersja_tylko_UZUP.Provide(this);
+                    this.TaskKonwersja_tylko_UZUP = Konwersja_tylko_UZUP.Provide(this);
                     this.TaskKonwersja_tylko_UZUP.Run(false, this.v_NR_BAZY);
                     // The fill step may return a different table number; later steps, including
                     // the repair step, use the updated value.
@@ -98,7 +98,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                 // whereas the fill step above passes false; it also carries forward the table
                 // number returned by the fill step.
                 if (this.v_Czy_Naprawiac_) {
-                    this.TaskKonwersja_BAZ = EMat.AllPrograms.Konwersja_BAZ.Provide(this);
+                    this.TaskKonwersja_BAZ = Konwersja_BAZ.Provide(this);
                     this.TaskKonwersja_BAZ.Run(true, this.v_NR_BAZY);
                     this.v_NR_BAZY = this.TaskKonwersja_BAZ.P_NrTabeli;
                     this.ProcessKeys(true);
@@ -612,13 +612,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                         if (direction) {
                             if (direction) {
                                 if (this.v_Czy_Uzupelniac_) {
-                                    this.TaskKonwersja_tylko_UZUP = EMat.AllPrograms.Konwersja_tylko_UZUP.Provide(this);
+                                    this.TaskKonwersja_tylko_UZUP = Konwersja_tylko_UZUP.Provide(this);
                                     this.TaskKonwersja_tylko_UZUP.Run(false, this.v_NR_BAZY);
                                     this.v_NR_BAZY = this.TaskKonwersja_tylko_UZUP.P_NrTabeli;
                                     this.ProcessKeys(true);
                                 }
                                 if (this.v_Czy_Naprawiac_) {
-                                    this.TaskKonwersja_BAZ = EMat.AllPrograms.Konwersja_BAZ.Provide(this);
+                                    this.TaskKonwersja_BAZ = Konwersja_BAZ.Provide(this);
                                     this.TaskKonwersja_BAZ.Run(true, this.v_NR_BAZY);
                                     this.v_NR_BAZY = this.TaskKonwersja_BAZ.P_NrTabeli;
                                     this.ProcessKeys(true);

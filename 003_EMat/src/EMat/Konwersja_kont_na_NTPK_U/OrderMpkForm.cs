@@ -14,7 +14,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
 
-    public class OrderMpkForm : Form
+    public class _4_ZlecMPK : Form
     {
         /// <summary>Format to display the boolean value in the database.</summary>
         private const String format_v_Jest_KONTO = "X";
@@ -64,13 +64,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U
         /// This leaves parent null. RowLoadData and RowFinalize dereference parent.parent, so a
         /// parent must be set before Run.
         /// </summary>
-        public OrderMpkForm()
+        public _4_ZlecMPK()
         {
             InitializeComponent();
             RegisterFields();
         }
 
-        public OrderMpkForm(Konwersja_tylko_UZUP parentControl)
+        public _4_ZlecMPK(Konwersja_tylko_UZUP parentControl)
         {
             InitializeComponent();
             this.parent = parentControl;
@@ -318,9 +318,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
         }
 
         /// <summary>Runs the model initialization. Provides instance of a form to the caller.</summary>
-        public static OrderMpkForm Provide(Konwersja_tylko_UZUP parentControl)
+        public static _4_ZlecMPK Provide(Konwersja_tylko_UZUP parentControl)
         {
-            OrderMpkForm progInstance = new OrderMpkForm(parentControl);
+            _4_ZlecMPK progInstance = new _4_ZlecMPK(parentControl);
             return progInstance;
         }
 
@@ -977,7 +977,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
             this.recordInitControl.Size = new System.Drawing.Size(10, 20);
             this.recordInitControl.TabIndex = 0;
             // 
-            // OrderMpkForm
+            // _4_ZlecMPK
             // 
             this.AutoScroll = true;
             this.BackColor = System.Drawing.SystemColors.ButtonFace;

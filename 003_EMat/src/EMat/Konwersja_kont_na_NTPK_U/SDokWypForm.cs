@@ -22,7 +22,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 	/// the matching row of the old-to-new account mapping table and, in repair mode, converts the
 	/// account before saving.
 	/// </summary>
-	public class SDokWypForm : System.Windows.Forms.Form {
+	public class _27_SDokWyp_1 : System.Windows.Forms.Form {
 		#region Fields
 		private const string format_v_Jest_KONTO = "X";
 		public ExecutionControl executionControl;
@@ -47,13 +47,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 
 		#region Constructors
 		private IContainer components;
-		public SDokWypForm() {
+		public _27_SDokWyp_1() {
 			InitializeComponent();
 
 			RegisterFields();
 		}
 
-		public SDokWypForm(Konwersja_BAZ parentControl) {
+		public _27_SDokWyp_1(Konwersja_BAZ parentControl) {
 			InitializeComponent();
 
 			parent = parentControl;
@@ -248,8 +248,8 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 		#endregion
 
 		#region Main Methods
-		public static SDokWypForm Provide(Konwersja_BAZ parentControl) {
-			return new SDokWypForm(parentControl);
+		public static _27_SDokWyp_1 Provide(Konwersja_BAZ parentControl) {
+			return new _27_SDokWyp_1(parentControl);
 		}
 
 		public virtual void TaskFinalize() {
@@ -948,7 +948,7 @@ if (ProgGrupy_Zdarzen_F5 != null) {
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
 			this.MinimumSize = new System.Drawing.Size(1, 1);
-			this.Name = "SDokWypForm";
+			this.Name = "_27_SDokWyp_1";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Text = "27 SDokWyp";

@@ -21,7 +21,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
     using EMat.AllPrograms;
     using LannoDex;
 
-    public class SRoAsForm : Form {
+    public class _2_Sroas : Form {
         [ParentProgram(false, true)]
         public Konwersja_tylko_UZUP parent;
         public ExecutionControl executionControl = null;
@@ -34,12 +34,12 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
         private DataEngine DataSource3tablePOM_tpk_ntpk = null;
 
         /* ----------------- Program Constructors --------------- */
-        public SRoAsForm() {
+        public _2_Sroas() {
             InitializeComponent();
             RegisterFields();
         }
 
-        public SRoAsForm(Konwersja_tylko_UZUP parentControl) {
+        public _2_Sroas(Konwersja_tylko_UZUP parentControl) {
             InitializeComponent();
             this.parent = parentControl;
             RegisterFields();
@@ -190,7 +190,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
             this.tableSRoAs.ResetDirty();
             this.tablePOM_tpk_ntpkLink3.ResetDirty();
         }
-        public static SRoAsForm Provide(Konwersja_tylko_UZUP parentControl) { SRoAsForm form = new SRoAsForm(parentControl); return form; }
+        public static _2_Sroas Provide(Konwersja_tylko_UZUP parentControl) { _2_Sroas form = new _2_Sroas(parentControl); return form; }
         public virtual void TaskFinalize() {
             // TaskFinalize does its work once. A second call finds the form inactive and returns.
             if (!executionControl.IsActive) return;
@@ -655,7 +655,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
             this.recordInitControl.Size = new System.Drawing.Size(10, 20);
             this.recordInitControl.TabIndex = 0;
             // 
-            // SRoAsForm
+            // _2_Sroas
             // 
             this.AutoScroll = true;
             this.BackColor = System.Drawing.SystemColors.ButtonFace;

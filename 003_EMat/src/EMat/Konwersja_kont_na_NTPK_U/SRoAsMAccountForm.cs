@@ -17,7 +17,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 	/// This batch form walks every stored account record, looks up its code in the lookup table and
 	/// shows a row counter. The counter is the only visible control.
 	/// </summary>
-	public class SRoAsMAccountForm : System.Windows.Forms.Form {
+	public class _3_SRoAsM_1 : System.Windows.Forms.Form {
 		
 		// 'fields'
 		public TableSRoAsM tableSRoAsM = new TableSRoAsM();
@@ -48,11 +48,11 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 		/// </summary>
 		private System.ComponentModel.IContainer components;
 		// constructor
-		public SRoAsMAccountForm() {
+		public _3_SRoAsM_1() {
 			InitializeComponent();
 			RegisterFields();
 		}		
-		public SRoAsMAccountForm(Konwersja_BAZ parentControl) {
+		public _3_SRoAsM_1(Konwersja_BAZ parentControl) {
 			InitializeComponent();
 			parent = parentControl;
 			RegisterFields();
@@ -184,8 +184,8 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 			tablePOM_tpk_ntpkLink3.ResetDirty();
 		}
 		
-		public  static SRoAsMAccountForm Provide(Konwersja_BAZ parentControl) {
-			return new SRoAsMAccountForm(parentControl);
+		public  static _3_SRoAsM_1 Provide(Konwersja_BAZ parentControl) {
+			return new _3_SRoAsM_1(parentControl);
 		}
 		// task-related methods: 
 		public virtual void TaskFinalize() {
@@ -698,7 +698,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
 			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
 			this.recordInitControl.TabIndex = 0;
 			// 
-			// SRoAsMAccountForm
+			// _3_SRoAsM_1
 			// 
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;

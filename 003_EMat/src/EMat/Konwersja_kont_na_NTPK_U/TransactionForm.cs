@@ -14,7 +14,7 @@ using EMat.AllPrograms;
 namespace EMat.Konwersja_kont_na_NTPK_U
 {
 	/// <summary>Projekt w MODELU: Konwersja-kont-na-NTPK-U</summary>
-	public class TransactionForm : Form
+	public class _1_Tran_1 : Form
 	{
 		/// <summary>
 		/// Created in Run and null before that; BindControls checks for this.
@@ -374,17 +374,17 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			tablePOM_tpk_ntpkLink18.ResetDirty();
 		}
 
-		public static TransactionForm Provide(Konwersja_BAZ parentControl)
+		public static _1_Tran_1 Provide(Konwersja_BAZ parentControl)
 		{
-			TransactionForm transactionForm = new TransactionForm(parentControl);
+			_1_Tran_1 transactionForm = new _1_Tran_1(parentControl);
 			return transactionForm;
 		}
-		public TransactionForm()
+		public _1_Tran_1()
 		{
 			InitializeComponent();
 			RegisterFields();
 		}
-		public TransactionForm(Konwersja_BAZ parentControl)
+		public _1_Tran_1(Konwersja_BAZ parentControl)
 		{
 			InitializeComponent();
 			this.parent = parentControl;
@@ -1076,7 +1076,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			recordInitControl.Size = new System.Drawing.Size(10, 20);
 			recordInitControl.TabIndex = 0;
 			// 
-			// TransactionForm
+			// _1_Tran_1
 			// 
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
@@ -1091,7 +1091,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
 			this.MinimumSize = new System.Drawing.Size(1, 1);
-			this.Name = "TransactionForm";
+			this.Name = "_1_Tran_1";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Text = "1 Tran";

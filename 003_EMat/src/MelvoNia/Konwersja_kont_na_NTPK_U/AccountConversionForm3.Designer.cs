@@ -12,7 +12,7 @@ using LannoDex;
 using EMat.AllPrograms;
 using EMat.Main_Program;
 
-namespace MelvoNia.Konwersja_kont_na_NTPK_U
+namespace EMat.Konwersja_kont_na_NTPK_U
 {
 	public class AccountConversionForm3 : Form
 	{

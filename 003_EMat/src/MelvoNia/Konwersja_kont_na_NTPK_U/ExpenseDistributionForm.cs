@@ -1,4 +1,4 @@
-namespace MelvoNia.Konwersja_kont_na_NTPK_U
+namespace EMat.Konwersja_kont_na_NTPK_U
 {
   #region Directives
   using System;

@@ -15,7 +15,7 @@ using LannoDex;
 #endregion
 
 
-namespace MelvoNia.Konwersja_kont_na_NTPK_U
+namespace EMat.Konwersja_kont_na_NTPK_U
 {
     /// <summary>Obiekt programu: <c>Konwersja kont na NTPK</c>
     /// <para>Opis: 1:1 1:1 1:1 # odczyt NTPK</para>

@@ -12,7 +12,7 @@ using LannoDex;
 #endregion
 
 
-namespace MelvoNia.Konwersja_kont_na_NTPK_U
+namespace EMat.Konwersja_kont_na_NTPK_U
 {
     /// <summary>Wydruk dla programu: <c>Konwersja kont na NTPK</c>
     /// </summary>

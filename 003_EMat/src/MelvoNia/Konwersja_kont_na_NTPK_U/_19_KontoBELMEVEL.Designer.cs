@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace MelvoNia.Konwersja_kont_na_NTPK_U
+namespace EMat.Konwersja_kont_na_NTPK_U
 {
     partial class _19_KontoBELMEVEL
     {

@@ -15,7 +15,7 @@ using EMat.AllPrograms;
 using EMat.Main_Program;
 using LannoDex;
 
-namespace MelvoNia.Konwersja_kont_na_NTPK_U
+namespace EMat.Konwersja_kont_na_NTPK_U
 {
     /// <summary>
     /// Program _19_KontoBELMEVEL.

@@ -12,7 +12,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.Konwersja_kont_na_NTPK_U
+namespace EMat.Konwersja_kont_na_NTPK_U
 {
 	public class _21_ZestZdarzRoAs_1 : Form
 	{
