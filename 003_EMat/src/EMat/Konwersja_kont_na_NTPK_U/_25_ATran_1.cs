@@ -49,7 +49,7 @@ using EMat.AllPrograms;
         ///The parent program of the form.
         ///</summary>
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Konwersja_kont_na_NTPK_U.Konwersja_BAZ parent;
+        public Konwersja_BAZ parent;
         
         public KMPRuntime.Database.DataEngine DataSourcetableATran;
         
@@ -85,7 +85,7 @@ using EMat.AllPrograms;
         /// <summary>
         ///The parent window of the form.
         ///</summary>
-        public _25_ATran_1(Konwersja_kont_na_NTPK_U.Konwersja_BAZ parentControl) {
+        public _25_ATran_1(Konwersja_BAZ parentControl) {
             this.InitializeComponent();
             this.parent = parentControl;
             this.RegisterFields();
@@ -442,7 +442,7 @@ using EMat.AllPrograms;
             this.tablePOM_tpk_ntpkLink18.ResetDirty();
         }
 
-        public static _25_ATran_1 Provide(Konwersja_kont_na_NTPK_U.Konwersja_BAZ parentControl) {
+        public static _25_ATran_1 Provide(Konwersja_BAZ parentControl) {
             _25_ATran_1 _25_ATran_1Result = new _25_ATran_1(parentControl);
             return _25_ATran_1Result;
         }
