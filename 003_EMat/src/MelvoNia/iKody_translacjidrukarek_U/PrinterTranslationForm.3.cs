@@ -1,13 +1,13 @@
 #pragma warning disable 0108
 
 namespace EMat.iKody_translacjidrukarek_U {
-public partial class PrinterTranslationForm
+public partial class Obsluga_D
 {
     private System.ComponentModel.IContainer components;
     /// <summary>
     /// The constructors and ResetData point this grid's parentTask back at the form.
     /// </summary>
-    private MelvoNia.iKody_translacjidrukarek_U.Obsluga_DTable TableObsluga_D;
+    private EMat.iKody_translacjidrukarek_U.Obsluga_DTable TableObsluga_D;
     public KMPRuntime.UI.WideLabel LabelS;
     public KMPRuntime.UI.TextEditor Editv_L_KODOW_START_Linia_wydruku;
     public KMPRuntime.UI.WideLabel LabelK;
@@ -38,7 +38,7 @@ public partial class PrinterTranslationForm
     /// the contents of this method with the code editor.
     /// </summary>
     private void InitializeComponent() {
-        this.TableObsluga_D = new MelvoNia.iKody_translacjidrukarek_U.Obsluga_DTable();
+        this.TableObsluga_D = new EMat.iKody_translacjidrukarek_U.Obsluga_DTable();
         this.LabelS = new KMPRuntime.UI.WideLabel();
         this.Editv_L_KODOW_START_Linia_wydruku = new KMPRuntime.UI.TextEditor();
         this.LabelK = new KMPRuntime.UI.WideLabel();
@@ -179,7 +179,7 @@ public partial class PrinterTranslationForm
         this.recordInitControl.Size = new System.Drawing.Size(10, 20);
         this.recordInitControl.TabIndex = 0;
 
-        // PrinterTranslationForm
+        // Obsluga_D
 
         this.AutoScroll = true;
         this.BackColor = System.Drawing.SystemColors.ButtonFace;
@@ -200,13 +200,13 @@ public partial class PrinterTranslationForm
         this.KeyPreview = true;
         this.Location = new System.Drawing.Point(236, 2);
         this.MinimumSize = new System.Drawing.Size(1, 1);
-        this.Name = "PrinterTranslationForm";
+        this.Name = "Obsluga_D";
         this.ShowInTaskbar = false;
         this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
         this.Text = "Obsluga \'D\'";
-        this.Activated += new System.EventHandler(this.PrinterTranslationForm_Activated);
-        this.Click += new System.EventHandler(this.PrinterTranslationForm_Click);
-        this.Shown += new System.EventHandler(this.PrinterTranslationForm_Shown);
+        this.Activated += new System.EventHandler(this.Obsluga_D_Activated);
+        this.Click += new System.EventHandler(this.Obsluga_D_Click);
+        this.Shown += new System.EventHandler(this.Obsluga_D_Shown);
         this.ResumeLayout(false);
         this.PerformLayout();
     }
