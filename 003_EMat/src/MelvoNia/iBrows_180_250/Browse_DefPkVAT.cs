@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
   public partial class Browse_DefPkVAT : Form
   {
@@ -886,4 +886,4 @@ namespace MelvoNia.iBrows_180_250
     }//ProcessCmdKey
 
   }//Browse_DefPkVAT
-}//MelvoNia.iBrows_180_250
+}//EMat.iBrows_180_250

@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
 	public class Browse_DefPkVATTable : System.Windows.Forms.UserControl
 	{

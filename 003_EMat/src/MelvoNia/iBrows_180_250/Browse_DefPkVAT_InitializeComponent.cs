@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
   public partial class Browse_DefPkVAT : Form
   {
@@ -24,7 +24,7 @@ namespace MelvoNia.iBrows_180_250
     /// </summary>
     private void InitializeComponent()
     {
-      this.TableBrowse_DefPkVAT = new MelvoNia.iBrows_180_250.Browse_DefPkVATTable();
+      this.TableBrowse_DefPkVAT = new EMat.iBrows_180_250.Browse_DefPkVATTable();
       this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
       this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
       this.SuspendLayout();
