@@ -14,7 +14,8 @@ using LannoDex;
 
     /// <summary>
     /// Browse WarPrzegl: the rows of the table WarPrzegl in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_3
+    /// (a new record), as the browse's own F4 did.
     /// </summary>
     public class Browse_WarPrzegl : Form {
 
@@ -27,6 +28,8 @@ using LannoDex;
         public DataEngine DataSourcetableWarPrzegl;
 
         public DataGridView TableBrowse;
+
+        public LC_3 TaskLC_3;
 
         public Browse_WarPrzegl() : this(null) {
         }
@@ -132,6 +135,10 @@ using LannoDex;
             bool handled = false;
             for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
                 if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
+                    TaskLC_3 = LC_3.Provide(this);
+                    TaskLC_3.Run();
+                }
                 else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
                     CloseForm();
                     return true;

@@ -14,7 +14,8 @@ using LannoDex;
 
     /// <summary>
     /// Browse ROB_Auto_Dek: the rows of the table ROB_Auto_Dek in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_45
+    /// (a new record), as the browse's own F4 did.
     /// </summary>
     public class Browse_ROB_Auto_Dek : Form {
 
@@ -27,6 +28,8 @@ using LannoDex;
         public DataEngine DataSourcetableROB_Auto_Dek;
 
         public DataGridView TableBrowse;
+
+        public LC_45 TaskLC_45;
 
         public Browse_ROB_Auto_Dek() : this(null) {
         }
@@ -114,6 +117,10 @@ using LannoDex;
             bool handled = false;
             for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
                 if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
+                    TaskLC_45 = LC_45.Provide(this);
+                    TaskLC_45.Run();
+                }
                 else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
                     CloseForm();
                     return true;

@@ -14,7 +14,8 @@ using LannoDex;
 
     /// <summary>
     /// Browse FKDowNagPom: the rows of the table FKDowNagPom in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_11
+    /// (a new record), as the browse's own F4 did.
     /// </summary>
     public class Browse_FKDowNagPom : Form {
 
@@ -27,6 +28,8 @@ using LannoDex;
         public DataEngine DataSourcetableFKDowNagPom;
 
         public DataGridView TableBrowse;
+
+        public LC_11 TaskLC_11;
 
         public Browse_FKDowNagPom() : this(null) {
         }
@@ -216,6 +219,10 @@ using LannoDex;
             bool handled = false;
             for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
                 if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
+                    TaskLC_11 = LC_11.Provide(this);
+                    TaskLC_11.Run();
+                }
                 else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
                     CloseForm();
                     return true;

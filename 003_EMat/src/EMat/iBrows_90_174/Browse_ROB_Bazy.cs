@@ -14,7 +14,8 @@ using LannoDex;
 
     /// <summary>
     /// Browse ROB_Bazy: the rows of the table ROB_Bazy in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
+    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_44
+    /// (a new record), as the browse's own F4 did.
     /// </summary>
     public class Browse_ROB_Bazy : Form {
 
@@ -27,6 +28,8 @@ using LannoDex;
         public DataEngine DataSourcetableROB_Bazy;
 
         public DataGridView TableBrowse;
+
+        public LC_44 TaskLC_44;
 
         public Browse_ROB_Bazy() : this(null) {
         }
@@ -114,6 +117,10 @@ using LannoDex;
             bool handled = false;
             for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
                 if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
+                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
+                    TaskLC_44 = LC_44.Provide(this);
+                    TaskLC_44.Run();
+                }
                 else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
                     CloseForm();
                     return true;

@@ -7,7 +7,7 @@ using KMPRuntime.Database;
 using System.Windows.Forms;
 using LannoDex;
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
 	public class LC_3
 	{

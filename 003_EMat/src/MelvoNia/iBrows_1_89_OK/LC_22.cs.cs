@@ -7,7 +7,7 @@ using KMPRuntime.Report;
 using LannoDex;
 using System.Windows.Forms;
 
-namespace MelvoNia.iBrows_1_89_OK {
+namespace EMat.iBrows_1_89_OK {
 /// <summary>
 /// Batch step over the chat table. It prepares the table, writes each loaded record according to
 /// the mode, then queues a view refresh.

@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using LannoDex;
-namespace MelvoNia.iBrows_295_315
+namespace EMat.iBrows_295_315
 {
     public class LC_11
     {

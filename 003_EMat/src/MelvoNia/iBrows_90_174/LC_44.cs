@@ -9,7 +9,7 @@ using KMPRuntime.Attribute;
 
 using Model = LannoDex;
 
-namespace MelvoNia.iBrows_90_174
+namespace EMat.iBrows_90_174
 {
 	///<summary>
 	///LC domain routine for the 'General Logic' program. This code/class contains all of the
