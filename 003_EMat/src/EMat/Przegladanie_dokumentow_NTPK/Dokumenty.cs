@@ -65,7 +65,7 @@ namespace EMat.Przegladanie_dokumentow_NTPK
         /// <summary>The period's documents, narrowed by the PAR_ keys that are given.</summary>
         private void InitDatabase()
         {
-            tableDokoper.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,DzWyst,Partner,Tresc");
+            tableDokoper.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,DzWyst,Partner,Treść");
             tableDokoper.CreateTable();
             string filter = "(Rok = @RokMin) AND (Mies = @MiesMin)";
             if (parent.PAR_Zak.SY_zakladu_Z != 0) filter += " AND (SyZak = @SyZakMin)";
