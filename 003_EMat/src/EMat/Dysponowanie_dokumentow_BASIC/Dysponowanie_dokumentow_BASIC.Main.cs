@@ -27,6 +27,7 @@ namespace EMat.Dysponowanie_dokumentow_BASIC
         private DataEngine DataSourcetableParEmat;
         public LannoDex.TableParEmat tableParEmatLink126 = new LannoDex.TableParEmat();
         public CursorParkControl recordInitControl;
+        public ICzy_nowa_NTPK_PROC ProgCzy_nowa_NTPK_PROC;
         public IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
         public IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
 
@@ -68,9 +69,12 @@ namespace EMat.Dysponowanie_dokumentow_BASIC
             executionControl.ShowDialog(this);
         }
 
-        /// <summary>As the sibling FREE's: the menu START entry, the operator and the document date.</summary>
+        /// <summary>As the sibling FREE's: the NTPK switch, the menu START entry, the operator and the document date.</summary>
         private void TaskInitialize()
         {
+            ProgCzy_nowa_NTPK_PROC = ClassRepository.Repository.Provide<ICzy_nowa_NTPK_PROC>(this);
+            ProgCzy_nowa_NTPK_PROC.Run(v_Parametr_NoweTPK);
+            v_Parametr_NoweTPK = ProgCzy_nowa_NTPK_PROC.RET_Czy_nowe_TPK_;
             ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<IiZapisz_START_pozycja_menu_PR>(this);
             ProgiZapisz_START_pozycja_menu_PR.Run();
             V0_Operatorbranzyst.Operator = KMPRuntime.Auth.Users.User(0).ToUpper();
@@ -188,6 +192,7 @@ namespace EMat.Dysponowanie_dokumentow_BASIC
             executionControl.IsTerminating = true;
             if (executionControl.CurrentDataRow != -1) RowFinalize();
             TaskFinalize();
+            if (ProgCzy_nowa_NTPK_PROC != null) ProgCzy_nowa_NTPK_PROC.Terminate();
             if (ProgiZapisz_START_pozycja_menu_PR != null) ProgiZapisz_START_pozycja_menu_PR.Terminate();
             if (ProgiZapisz_STOP_pozycja_menu_PR != null) ProgiZapisz_STOP_pozycja_menu_PR.Terminate();
             DataSourcetableParEmat = null;

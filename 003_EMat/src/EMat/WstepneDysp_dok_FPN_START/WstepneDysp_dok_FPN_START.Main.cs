@@ -136,12 +136,13 @@ namespace EMat.WstepneDysp_dok_FPN_START
             executionControl.ShowDialog(this);
         }
 
-        /// <summary>As FREE's: the NTPK switch, the menu START entry, the operator and the document date.</summary>
+        /// <summary>As FREE's: the NTPK switch (v_Parametr_NoweTPK), the menu START entry, the operator and the document date.</summary>
         private void TaskInitialize()
         {
             executionControl.BindControls = false;
             ProgCzy_nowa_NTPK_PROC = ClassRepository.Repository.Provide<ICzy_nowa_NTPK_PROC>(this);
-            ProgCzy_nowa_NTPK_PROC.Run(false);
+            ProgCzy_nowa_NTPK_PROC.Run(v_Parametr_NoweTPK);
+            v_Parametr_NoweTPK = ProgCzy_nowa_NTPK_PROC.RET_Czy_nowe_TPK_;
             ProgiZapisz_START_pozycja_menu_PR = ClassRepository.Repository.Provide<IiZapisz_START_pozycja_menu_PR>(this);
             ProgiZapisz_START_pozycja_menu_PR.Run();
             V0_Operatorbranzyst.Operator = KMPRuntime.Auth.Users.User(0).ToUpper();
