@@ -291,5 +291,60 @@ namespace EMat.Tests.Part008
                 TableParEmat.ResetSource();
             }
         }
+
+        [Fact]
+        public void DysponPrzesMMagazOpensOnTheOperatorsPlantForBothSidesAndRecordsTheEnd()
+        {
+            string parEmat = "parem_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            TableParEmat.SetSource(parEmat);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 5;
+                par.DFenviVo = 20;
+                par.Insert();
+                new TableSDok().CreateTable();
+                new TableSDokW().CreateTable();
+                EMat.Const.EventMap.Initialize();
+                Fakes.Register(typeof(IDokumenty_zrodlowe_SL), typeof(INaprawa_Auto_MM_PROC), typeof(IRozchod_Przychod_Em_Em_PROC), typeof(ISZUKAJ_WOLNY_WYRCEN_KAMAPROC), typeof(ICzy_nowa_NTPK_PROC), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika), typeof(IDok_zrodlowe_w_magazynach_SL),
+                    typeof(IDokumenty_zrodlowe_wypos_SL), typeof(IEdycja_Konta_PROC), typeof(IGrupy_Zdarzen_F5), typeof(IHELP_n_row_dokumentow_PROC), typeof(IIle_Stanowisk_w_Magaz_N_PROC),
+                    typeof(IKartoteka_magazynowa_F5_NEW), typeof(IKonta_MPK2_TPKNTPK), typeof(IKonto_URK_NTPK_PROC), typeof(IKontrola_ujemna_EMAT), typeof(IKontrola_ujemna_WYP),
+                    typeof(IKonwersja_SSA_NKonto_PROC), typeof(ILink_SMPK2_PROC), typeof(IMagazyny_SL), typeof(IMaterialnie_odpowiedz_SL), typeof(INFK_NKonto_NEW_F5),
+                    typeof(IOddaj_nr_dok_na_stos_PROC), typeof(IOddaj_nr_dok_na_stos_PROC_1), typeof(IPobierz_nr_dok_ze_stosu_PROC), typeof(IPobierz_nr_dok_ze_stosu_PROC_1),
+                    typeof(IPodpowiedz_magazyn_PROC), typeof(IPodpowiedz_zaklad_PROC), typeof(IRozchod_Przychod_Em_Wy_PROC), typeof(ISL_Miesiac_do_typu_MC_F5), typeof(ISL_Zdarzen_F5),
+                    typeof(ISlownik_zlecen_NEW_SL), typeof(IStanowiska_Magazyny_N_PROG), typeof(IStanowiska_kosz_konta_NEW_SL), typeof(IStanowiska_kosztow_NEW_SL), typeof(IStanyISO_OK_PROC),
+                    typeof(ISzukaj_Emat2_ROZCH_PROC), typeof(ITest_FifoLifo_PROC), typeof(ITest_FifoLifo_PRZ_WYPOS_PROC), typeof(ITpk_WYBOR_UNIVERS_F5), typeof(IVeryfikacja_NTPK_PROC),
+                    typeof(IWpiszDaj_domyslne_PROC), typeof(IWydruk_dokumentow_zr_VELRORIX), typeof(IZaklady_SL), typeof(I_1_Magazyn_PROC), typeof(I_1_Zaklad_PROC), typeof(IiCentr),
+                    typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikatVerify_PROC), typeof(IiKomunikat_Plus_zabezp_), typeof(IiNacisnij_klawisz), typeof(IiTN_decyzja),
+                    typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR));
+                Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { if (a.Length > 0) { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 6; } });
+                // As the main window starts it.
+                Repository.Register(typeof(EMat.Dyspon_przes_m_magaz_PROG.Dyspon_przes_m_magaz_PROG));
+                var program = (EMat.Dyspon_przes_m_magaz_PROG.Dyspon_przes_m_magaz_PROG)Repository.Provide<IDyspon_przes_m_magaz_PROG>(null);
+                int issuing = -1, receiving = -1;
+                RunDriven(program.Run, () =>
+                {
+                    var open = Open<EMat.Dyspon_przes_m_magaz_PROG.Dyspon_przes_m_magaz_PROG>();
+                    if (open == null)
+                        return false;
+                    issuing = open.ve_ZakW.SY_zakladu_Z;
+                    receiving = open.ve_ZakP.SY_zakladu_Z;
+                    open.BeginInvoke((MethodInvoker)delegate { open.Close(); });
+                    return true;
+                });
+                // The operator's one plant is both the issuing and the receiving plant; leaving the form records the end of the menu job.
+                Assert.Equal(6, issuing);
+                Assert.Equal(6, receiving);
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiZapisz_START_pozycja_menu_PR.Run("));
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiZapisz_STOP_pozycja_menu_PR.Run("));
+            }
+            finally
+            {
+                new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(parEmat)).Execute();
+                TableParEmat.ResetSource();
+            }
+        }
     }
 }

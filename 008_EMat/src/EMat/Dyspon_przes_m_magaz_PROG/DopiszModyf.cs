@@ -23,7 +23,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
             // The event is raised only when the value actually changes, and the dirty mark is set
             // before it so handlers see it. Assigning the same value again neither marks the
             // property dirty nor refreshes the controls.
-            set { if (field_v_bylo_ok != value) { field_v_bylo_ok = value; isDirty_v_bylo_ok = true; if (aqh != null) aqh(this, null); } }
+            set { if (field_v_bylo_ok != value) { field_v_bylo_ok = value; isDirty_v_bylo_ok = true; if (onUpdate_v_bylo_ok != null) onUpdate_v_bylo_ok(this, null); } }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_bylo_ok_String
@@ -37,25 +37,25 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
         /// The Synchronized add and remove lock the form instance, so subscribing from another
         /// thread does not lose handlers.
         /// </summary>
-        public event EventHandler eventUpdate_PAR_F5 { [MethodImpl(MethodImplOptions.Synchronized)] add { app += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { app -= value; } }
-        public event EventHandler eventUpdate_ve_Asort { [MethodImpl(MethodImplOptions.Synchronized)] add { apq += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { apq -= value; } }
-        public event EventHandler eventUpdate_v_blad_il_nar_ROZ { [MethodImpl(MethodImplOptions.Synchronized)] add { apr += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { apr -= value; } }
-        public event EventHandler eventUpdate_v_blad_il_nar_PRZ { [MethodImpl(MethodImplOptions.Synchronized)] add { aps += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { aps -= value; } }
-        public event EventHandler eventUpdate_v_blad_war_nar_ROZ { [MethodImpl(MethodImplOptions.Synchronized)] add { apt += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { apt -= value; } }
-        public event EventHandler eventUpdate_v_blad_war_nar_PRZ { [MethodImpl(MethodImplOptions.Synchronized)] add { apu += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { apu -= value; } }
-        public event EventHandler eventUpdate_v_RoAsM_P { [MethodImpl(MethodImplOptions.Synchronized)] add { apv += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { apv -= value; } }
-        public event EventHandler eventUpdate_v_jest_Fenrarix { [MethodImpl(MethodImplOptions.Synchronized)] add { apw += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { apw -= value; } }
-        public event EventHandler eventUpdate_v_Odp { [MethodImpl(MethodImplOptions.Synchronized)] add { apx += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { apx -= value; } }
-        public event EventHandler eventUpdate_vs_CzytWarW { [MethodImpl(MethodImplOptions.Synchronized)] add { apy += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { apy -= value; } }
-        public event EventHandler eventUpdate_vs_CzytWarP { [MethodImpl(MethodImplOptions.Synchronized)] add { apz += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { apz -= value; } }
-        public event EventHandler eventUpdate_vs_czytac_cene { [MethodImpl(MethodImplOptions.Synchronized)] add { aqa += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { aqa -= value; } }
-        public event EventHandler eventUpdate_v_MW2_ilo0 { [MethodImpl(MethodImplOptions.Synchronized)] add { aqb += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { aqb -= value; } }
-        public event EventHandler eventUpdate_v_MW2_war0 { [MethodImpl(MethodImplOptions.Synchronized)] add { aqc += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { aqc -= value; } }
-        public event EventHandler eventUpdate_v_wart_ok { [MethodImpl(MethodImplOptions.Synchronized)] add { aqd += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { aqd -= value; } }
-        public event EventHandler eventUpdate_v_bledy { [MethodImpl(MethodImplOptions.Synchronized)] add { aqe += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { aqe -= value; } }
-        public event EventHandler eventUpdate_v_bledy_kom { [MethodImpl(MethodImplOptions.Synchronized)] add { aqf += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { aqf -= value; } }
-        public event EventHandler eventUpdate_v_kl_ok { [MethodImpl(MethodImplOptions.Synchronized)] add { aqg += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { aqg -= value; } }
-        public event EventHandler eventUpdate_v_bylo_ok { [MethodImpl(MethodImplOptions.Synchronized)] add { aqh += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { aqh -= value; } }
+        public event EventHandler eventUpdate_PAR_F5 { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_PAR_F5 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_PAR_F5 -= value; } }
+        public event EventHandler eventUpdate_ve_Asort { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_ve_Asort += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_ve_Asort -= value; } }
+        public event EventHandler eventUpdate_v_blad_il_nar_ROZ { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_blad_il_nar_ROZ += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_blad_il_nar_ROZ -= value; } }
+        public event EventHandler eventUpdate_v_blad_il_nar_PRZ { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_blad_il_nar_PRZ += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_blad_il_nar_PRZ -= value; } }
+        public event EventHandler eventUpdate_v_blad_war_nar_ROZ { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_blad_war_nar_ROZ += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_blad_war_nar_ROZ -= value; } }
+        public event EventHandler eventUpdate_v_blad_war_nar_PRZ { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_blad_war_nar_PRZ += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_blad_war_nar_PRZ -= value; } }
+        public event EventHandler eventUpdate_v_RoAsM_P { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_RoAsM_P += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_RoAsM_P -= value; } }
+        public event EventHandler eventUpdate_v_jest_Fenrarix { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_jest_Fenrarix += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_jest_Fenrarix -= value; } }
+        public event EventHandler eventUpdate_v_Odp { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_Odp += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_Odp -= value; } }
+        public event EventHandler eventUpdate_vs_CzytWarW { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_vs_CzytWarW += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_vs_CzytWarW -= value; } }
+        public event EventHandler eventUpdate_vs_CzytWarP { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_vs_CzytWarP += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_vs_CzytWarP -= value; } }
+        public event EventHandler eventUpdate_vs_czytac_cene { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_vs_czytac_cene += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_vs_czytac_cene -= value; } }
+        public event EventHandler eventUpdate_v_MW2_ilo0 { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_MW2_ilo0 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_MW2_ilo0 -= value; } }
+        public event EventHandler eventUpdate_v_MW2_war0 { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_MW2_war0 += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_MW2_war0 -= value; } }
+        public event EventHandler eventUpdate_v_wart_ok { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_wart_ok += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_wart_ok -= value; } }
+        public event EventHandler eventUpdate_v_bledy { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_bledy += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_bledy -= value; } }
+        public event EventHandler eventUpdate_v_bledy_kom { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_bledy_kom += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_bledy_kom -= value; } }
+        public event EventHandler eventUpdate_v_kl_ok { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_kl_ok += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_kl_ok -= value; } }
+        public event EventHandler eventUpdate_v_bylo_ok { [MethodImpl(MethodImplOptions.Synchronized)] add { onUpdate_v_bylo_ok += value; } [MethodImpl(MethodImplOptions.Synchronized)] remove { onUpdate_v_bylo_ok -= value; } }
         /// <summary>
         /// This starts the reload chain. A new material reloads the stock card. If that changes the
         /// card's material, the pricing row reloads, and a changed assortment group in that row

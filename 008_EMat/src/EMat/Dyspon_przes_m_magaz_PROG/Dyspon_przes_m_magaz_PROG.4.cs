@@ -81,24 +81,24 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
         public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK = null;
         public EMat.AllPrograms.IRejestry_F5 ProgRejestry_F5 = null;
         public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5 = null;
-        public LannoDex.TableSZakl tableSZaklLink197;
-        public LannoDex.TableSMag tableSMagLink202;
-        public LannoDex.TableSDok tableSDokLink209;
-        public LannoDex.TableSDokM tableSDokMLink219;
-        public LannoDex.TableDefPk tableDefPkLink227;
-        public LannoDex.ViewMagicTPK viewMagicTPKLink237;
-        public LannoDex.ViewMagicTPK viewMagicTPKLink242;
-        public LannoDex.ViewMagicTPK viewMagicTPKLink248;
-        public LannoDex.TableSZakl tableSZaklLink255;
-        public LannoDex.TableSMag tableSMagLink261;
-        public LannoDex.TableSDok tableSDokLink268;
-        public LannoDex.TableSDokM tableSDokMLink277;
-        public LannoDex.ViewMagicTPK viewMagicTPKLink285;
-        public LannoDex.ViewMagicTPK viewMagicTPKLink290;
-        public LannoDex.ViewMagicTPK viewMagicTPKLink296;
-        public LannoDex.TableParEmat tableParEmatLink303;
-        public LannoDex.TableSModMag tableSModMagLink315;
-        public LannoDex.TableSModMag tableSModMagLink322;
+        public LannoDex.TableSZakl tableSZaklLink197 = new LannoDex.TableSZakl();
+        public LannoDex.TableSMag tableSMagLink202 = new LannoDex.TableSMag();
+        public LannoDex.TableSDok tableSDokLink209 = new LannoDex.TableSDok();
+        public LannoDex.TableSDokM tableSDokMLink219 = new LannoDex.TableSDokM();
+        public LannoDex.TableDefPk tableDefPkLink227 = new LannoDex.TableDefPk();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink237 = new LannoDex.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink242 = new LannoDex.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink248 = new LannoDex.ViewMagicTPK();
+        public LannoDex.TableSZakl tableSZaklLink255 = new LannoDex.TableSZakl();
+        public LannoDex.TableSMag tableSMagLink261 = new LannoDex.TableSMag();
+        public LannoDex.TableSDok tableSDokLink268 = new LannoDex.TableSDok();
+        public LannoDex.TableSDokM tableSDokMLink277 = new LannoDex.TableSDokM();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink285 = new LannoDex.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink290 = new LannoDex.ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPKLink296 = new LannoDex.ViewMagicTPK();
+        public LannoDex.TableParEmat tableParEmatLink303 = new LannoDex.TableParEmat();
+        public LannoDex.TableSModMag tableSModMagLink315 = new LannoDex.TableSModMag();
+        public LannoDex.TableSModMag tableSModMagLink322 = new LannoDex.TableSModMag();
 
         /// <summary>
         /// Shuts this program down in order: current row and task, then every sub-task and called

@@ -558,8 +558,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 			if (DataSource315tableSModMag != null)
 			{
 				// Both bounds repeat the same user name, which makes this an exact match.
-				DataSource315tableSModMag.AddQuery("OperatorMin",tableSModMagLink315.PrepareOperator(Auth.Users.User(0).ToUpper()));
-				DataSource315tableSModMag.AddQuery("OperatorMax",tableSModMagLink315.PrepareOperator(Auth.Users.User(0).ToUpper()));
+				DataSource315tableSModMag.AddQuery("OperatorMin",tableSModMagLink315.PrepareOperator(KMPRuntime.Auth.Users.User(0).ToUpper()));
+				DataSource315tableSModMag.AddQuery("OperatorMax",tableSModMagLink315.PrepareOperator(KMPRuntime.Auth.Users.User(0).ToUpper()));
 				DataSource315tableSModMag.AddQuery("SyZakMin",tableSModMagLink315.PrepareSyZak(ve_ZakW.SY_zakladu_Z));
 				DataSource315tableSModMag.AddQuery("SyZakMax",tableSModMagLink315.PrepareSyZak(ve_ZakW.SY_zakladu_Z));
 				DataSource315tableSModMag.ReinitSource();
@@ -589,8 +589,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 			// made against the issuing side only, never the receiving side.
 			if (DataSource322tableSModMag != null)
 			{
-				DataSource322tableSModMag.AddQuery("OperatorMin",tableSModMagLink322.PrepareOperator(Auth.Users.User(0).ToUpper()));
-				DataSource322tableSModMag.AddQuery("OperatorMax",tableSModMagLink322.PrepareOperator(Auth.Users.User(0).ToUpper()));
+				DataSource322tableSModMag.AddQuery("OperatorMin",tableSModMagLink322.PrepareOperator(KMPRuntime.Auth.Users.User(0).ToUpper()));
+				DataSource322tableSModMag.AddQuery("OperatorMax",tableSModMagLink322.PrepareOperator(KMPRuntime.Auth.Users.User(0).ToUpper()));
 				DataSource322tableSModMag.AddQuery("SyZakMin",tableSModMagLink322.PrepareSyZak(ve_ZakW.SY_zakladu_Z));
 				DataSource322tableSModMag.AddQuery("SyZakMax",tableSModMagLink322.PrepareSyZak(ve_ZakW.SY_zakladu_Z));
 				DataSource322tableSModMag.AddQuery("SyMagMin",tableSModMagLink322.PrepareSyMag(ve_MagW.SY_magazynu_Z));

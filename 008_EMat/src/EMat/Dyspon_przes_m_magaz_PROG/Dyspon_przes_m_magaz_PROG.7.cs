@@ -9,7 +9,6 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 {
     public partial class Dyspon_przes_m_magaz_PROG : Form, IDyspon_przes_m_magaz_PROG
     {
-		public ExecutionControl executionControl;
 
 		private void InitializeForm()
         {

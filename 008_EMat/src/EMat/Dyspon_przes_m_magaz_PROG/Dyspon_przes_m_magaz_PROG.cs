@@ -61,12 +61,12 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 					// The dirty flag is set before the handler is invoked. A handler that reads
 					// the property or its dirty flag therefore already sees the new state.
 					isDirty_v_jest_SmagMod_Z = true;
-					if(_v_jest_SmagMod_Z != null) {
+					if(onUpdate_v_jest_SmagMod_Z != null) {
 						// The handler receives null in place of an EventArgs instance, so
 						// subscribers must not dereference their second argument. The null check
 						// on the delegate keeps a switch with no subscribers from throwing when it
 						// changes.
-						_v_jest_SmagMod_Z(this, null);
+						onUpdate_v_jest_SmagMod_Z(this, null);
 					}
 				}
 			}
@@ -103,8 +103,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_v_jest_SmagMod_ZPlusM != value) {
 					field_v_jest_SmagMod_ZPlusM = value;
 					isDirty_v_jest_SmagMod_ZPlusM = true;
-					if(_v_jest_SmagMod_ZPlusM != null) {
-						_v_jest_SmagMod_ZPlusM(this, null);
+					if(onUpdate_v_jest_SmagMod_ZPlusM != null) {
+						onUpdate_v_jest_SmagMod_ZPlusM(this, null);
 					}
 				}
 			}
@@ -151,13 +151,13 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 			}
 			set {
 				// Zero is an ordinary value here. Setting 0 while the counter already holds 0
-				// changes nothing, and any other value raises _v_IleZdefDok once per actual
+				// changes nothing, and any other value raises onUpdate_v_IleZdefDok once per actual
 				// change.
 				if(field_v_IleZdefDok != value) {
 					field_v_IleZdefDok = value;
 					isDirty_v_IleZdefDok = true;
-					if(_v_IleZdefDok != null) {
-						_v_IleZdefDok(this, null);
+					if(onUpdate_v_IleZdefDok != null) {
+						onUpdate_v_IleZdefDok(this, null);
 					}
 				}
 			}
@@ -194,8 +194,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_v_jest_ZakW != value) {
 					field_v_jest_ZakW = value;
 					isDirty_v_jest_ZakW = true;
-					if(_v_jest_ZakW != null) {
-						_v_jest_ZakW(this, null);
+					if(onUpdate_v_jest_ZakW != null) {
+						onUpdate_v_jest_ZakW(this, null);
 					}
 				}
 			}
@@ -226,8 +226,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_v_jest_MagW != value) {
 					field_v_jest_MagW = value;
 					isDirty_v_jest_MagW = true;
-					if(_v_jest_MagW != null) {
-						_v_jest_MagW(this, null);
+					if(onUpdate_v_jest_MagW != null) {
+						onUpdate_v_jest_MagW(this, null);
 					}
 				}
 			}
@@ -258,8 +258,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_v_jest_SyDokW != value) {
 					field_v_jest_SyDokW = value;
 					isDirty_v_jest_SyDokW = true;
-					if(_v_jest_SyDokW != null) {
-						_v_jest_SyDokW(this, null);
+					if(onUpdate_v_jest_SyDokW != null) {
+						onUpdate_v_jest_SyDokW(this, null);
 					}
 				}
 			}
@@ -290,8 +290,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_v_jest_wMagW != value) {
 					field_v_jest_wMagW = value;
 					isDirty_v_jest_wMagW = true;
-					if(_v_jest_wMagW != null) {
-						_v_jest_wMagW(this, null);
+					if(onUpdate_v_jest_wMagW != null) {
+						onUpdate_v_jest_wMagW(this, null);
 					}
 				}
 			}
@@ -322,8 +322,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_v_jest_DokW != value) {
 					field_v_jest_DokW = value;
 					isDirty_v_jest_DokW = true;
-					if(_v_jest_DokW != null) {
-						_v_jest_DokW(this, null);
+					if(onUpdate_v_jest_DokW != null) {
+						onUpdate_v_jest_DokW(this, null);
 					}
 				}
 			}
@@ -354,8 +354,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_v_jest_DefPk != value) {
 					field_v_jest_DefPk = value;
 					isDirty_v_jest_DefPk = true;
-					if(_v_jest_DefPk != null) {
-						_v_jest_DefPk(this, null);
+					if(onUpdate_v_jest_DefPk != null) {
+						onUpdate_v_jest_DefPk(this, null);
 					}
 				}
 			}
@@ -386,8 +386,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_v_jest_TPK != value) {
 					field_v_jest_TPK = value;
 					isDirty_v_jest_TPK = true;
-					if(_v_jest_TPK != null) {
-						_v_jest_TPK(this, null);
+					if(onUpdate_v_jest_TPK != null) {
+						onUpdate_v_jest_TPK(this, null);
 					}
 				}
 			}
@@ -418,8 +418,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_v_jest_ZakP != value) {
 					field_v_jest_ZakP = value;
 					isDirty_v_jest_ZakP = true;
-					if(_v_jest_ZakP != null) {
-						_v_jest_ZakP(this, null);
+					if(onUpdate_v_jest_ZakP != null) {
+						onUpdate_v_jest_ZakP(this, null);
 					}
 				}
 			}
@@ -450,8 +450,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_v_jest_MagP != value) {
 					field_v_jest_MagP = value;
 					isDirty_v_jest_MagP = true;
-					if(_v_jest_MagP != null) {
-						_v_jest_MagP(this, null);
+					if(onUpdate_v_jest_MagP != null) {
+						onUpdate_v_jest_MagP(this, null);
 					}
 				}
 			}
@@ -482,8 +482,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_v_jest_SyDokP != value) {
 					field_v_jest_SyDokP = value;
 					isDirty_v_jest_SyDokP = true;
-					if(_v_jest_SyDokP != null) {
-						_v_jest_SyDokP(this, null);
+					if(onUpdate_v_jest_SyDokP != null) {
+						onUpdate_v_jest_SyDokP(this, null);
 					}
 				}
 			}
@@ -514,8 +514,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_v_jest_wMagP != value) {
 					field_v_jest_wMagP = value;
 					isDirty_v_jest_wMagP = true;
-					if(_v_jest_wMagP != null) {
-						_v_jest_wMagP(this, null);
+					if(onUpdate_v_jest_wMagP != null) {
+						onUpdate_v_jest_wMagP(this, null);
 					}
 				}
 			}
@@ -554,13 +554,13 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 			set {
 				// The incoming text is first normalized by Language.ZeroStr with format_v_Pic, and
 				// only the normalized form is compared and stored. Two inputs that normalize to
-				// the same text count as no change, so the field is not marked dirty and _v_Pic is
+				// the same text count as no change, so the field is not marked dirty and onUpdate_v_Pic is
 				// not raised.
 				if(field_v_Pic != Language.ZeroStr(value, format_v_Pic)) {
 					field_v_Pic = Language.ZeroStr(value, format_v_Pic);
 					isDirty_v_Pic = true;
-					if(_v_Pic != null) {
-						_v_Pic(this, null);
+					if(onUpdate_v_Pic != null) {
+						onUpdate_v_Pic(this, null);
 					}
 				}
 			}
@@ -605,8 +605,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_vs_1_Zak != value) {
 					field_vs_1_Zak = value;
 					isDirty_vs_1_Zak = true;
-					if(_vs_1_Zak != null) {
-						_vs_1_Zak(this, null);
+					if(onUpdate_vs_1_Zak != null) {
+						onUpdate_vs_1_Zak(this, null);
 					}
 				}
 			}
@@ -637,8 +637,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_vs_1_MagW != value) {
 					field_vs_1_MagW = value;
 					isDirty_vs_1_MagW = true;
-					if(_vs_1_MagW != null) {
-						_vs_1_MagW(this, null);
+					if(onUpdate_vs_1_MagW != null) {
+						onUpdate_vs_1_MagW(this, null);
 					}
 				}
 			}
@@ -669,8 +669,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_vs_1_MagP != value) {
 					field_vs_1_MagP = value;
 					isDirty_vs_1_MagP = true;
-					if(_vs_1_MagP != null) {
-						_vs_1_MagP(this, null);
+					if(onUpdate_vs_1_MagP != null) {
+						onUpdate_vs_1_MagP(this, null);
 					}
 				}
 			}
@@ -701,8 +701,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_vs_Odtworz != value) {
 					field_vs_Odtworz = value;
 					isDirty_vs_Odtworz = true;
-					if(_vs_Odtworz != null) {
-						_vs_Odtworz(this, null);
+					if(onUpdate_vs_Odtworz != null) {
+						onUpdate_vs_Odtworz(this, null);
 					}
 				}
 			}
@@ -733,8 +733,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_vs_Modyf != value) {
 					field_vs_Modyf = value;
 					isDirty_vs_Modyf = true;
-					if(_vs_Modyf != null) {
-						_vs_Modyf(this, null);
+					if(onUpdate_vs_Modyf != null) {
+						onUpdate_vs_Modyf(this, null);
 					}
 				}
 			}
@@ -765,8 +765,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_vs_Glowka != value) {
 					field_vs_Glowka = value;
 					isDirty_vs_Glowka = true;
-					if(_vs_Glowka != null) {
-						_vs_Glowka(this, null);
+					if(onUpdate_vs_Glowka != null) {
+						onUpdate_vs_Glowka(this, null);
 					}
 				}
 			}
@@ -797,8 +797,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_vs_Frst != value) {
 					field_vs_Frst = value;
 					isDirty_vs_Frst = true;
-					if(_vs_Frst != null) {
-						_vs_Frst(this, null);
+					if(onUpdate_vs_Frst != null) {
+						onUpdate_vs_Frst(this, null);
 					}
 				}
 			}
@@ -829,8 +829,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_vs_drukuj != value) {
 					field_vs_drukuj = value;
 					isDirty_vs_drukuj = true;
-					if(_vs_drukuj != null) {
-						_vs_drukuj(this, null);
+					if(onUpdate_vs_drukuj != null) {
+						onUpdate_vs_drukuj(this, null);
 					}
 				}
 			}
@@ -991,8 +991,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_vs_smagmod != value) {
 					field_vs_smagmod = value;
 					isDirty_vs_smagmod = true;
-					if(_vs_smagmod != null) {
-						_vs_smagmod(this, null);
+					if(onUpdate_vs_smagmod != null) {
+						onUpdate_vs_smagmod(this, null);
 					}
 				}
 			}
@@ -1023,8 +1023,8 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 				if(field_vs_czytaj_SyZak != value) {
 					field_vs_czytaj_SyZak = value;
 					isDirty_vs_czytaj_SyZak = true;
-					if(_vs_czytaj_SyZak != null) {
-						_vs_czytaj_SyZak(this, null);
+					if(onUpdate_vs_czytaj_SyZak != null) {
+						onUpdate_vs_czytaj_SyZak(this, null);
 					}
 				}
 			}

@@ -46,7 +46,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
             this.ProgKartoteka_magazynowa_F5_NEW = ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_magazynowa_F5_NEW>(this);
             // The lookup opens on the current plant, warehouse, item and marker, so the user
             // starts from the row being edited.
-            this.ProgKartoteka_magazynowa_F5_NEW.Run(SY_zakladu_Z: new int?(this.parent.parent.parent.parent.ve_ZakW.SY_zakladu_Z), SY_magazynu_Z: new int?(this.parent.parent.parent.parent.ve_MagW.SY_magazynu_Z), SY_asortymentu_Z: this.parent.v_FenviVo.SY_asortymentu_Z, wyroznik_ceny_Z: new int?(this.parent.v_WyrCen.wyroznik_ceny_Z), check47: new bool?(true));
+            this.ProgKartoteka_magazynowa_F5_NEW.Run(new int?(this.parent.parent.parent.parent.ve_ZakW.SY_zakladu_Z), new int?(this.parent.parent.parent.parent.ve_MagW.SY_magazynu_Z), this.parent.v_FenviVo.SY_asortymentu_Z, new int?(this.parent.v_WyrCen.wyroznik_ceny_Z), new bool?(true));
             // Whatever the lookup returns overwrites the order's plant and warehouse as well as
             // the item, not only the item fields.
             this.parent.parent.parent.parent.ve_ZakW.SY_zakladu_Z = this.ProgKartoteka_magazynowa_F5_NEW.RET_SyZak.SY_zakladu_Z;

@@ -98,7 +98,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 		private void RowInitialize() {
 			// Each loaded line moves up one position: a line numbered 5 becomes 4. Run calls this
 			// before Update, so the decremented number is what gets written.
-			tabletran.LpDow.Nr_kolejny = (decimal)((tabletran.LpDow.Nr_kolejny) - (1));
+			tabletran.LpDow.Nr_kolejny = tabletran.LpDow.Nr_kolejny - 1;
 		}
 		/// <summary>Database Initialization</summary>
 		private void InitDatabase() {

@@ -170,7 +170,7 @@ namespace EMat.Dyspon_przes_m_magaz_PROG {
 			tableFenrarix.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND ((@FenviVoMinOption = 1) OR ((FenviVo = @FenviVoMin))) AND (WyrCen = @WyrCenMin)");
 			// A custom sort from the execution control wins. Otherwise rows follow the table's
 			// first key.
-			tableFenrarix.SetOrder((executionControl.IsCustomSort) ? executionControl.CustomSort : tableFenrarix.GetKey(1));
+			tableFenrarix.SetOrder((executionControl.IsCustomSort) ? executionControl.CustomSort : tableFenrarix.GetKey(1, true));
 			DataSourcetableFenrarix = tableFenrarix.GetSource();
 			// If no source is available, no parameters are bound, and DataInitialize then reports
 			// that there are no rows.

@@ -22,289 +22,289 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 		public event EventHandler eventUpdate_v_Opis_NTPK
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { afy += value; }
+			add { onUpdate_v_Opis_NTPK += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { afy -= value; }
+			remove { onUpdate_v_Opis_NTPK -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_SmagMod_Z
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { afz += value; }
+			add { onUpdate_v_jest_SmagMod_Z += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { afz -= value; }
+			remove { onUpdate_v_jest_SmagMod_Z -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_SmagMod_ZPlusM
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { aga += value; }
+			add { onUpdate_v_jest_SmagMod_ZPlusM += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { aga -= value; }
+			remove { onUpdate_v_jest_SmagMod_ZPlusM -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_IleZdefDok
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agb += value; }
+			add { onUpdate_v_IleZdefDok += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agb -= value; }
+			remove { onUpdate_v_IleZdefDok -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_ZakW
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agc += value; }
+			add { onUpdate_v_jest_ZakW += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agc -= value; }
+			remove { onUpdate_v_jest_ZakW -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_MagW
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agd += value; }
+			add { onUpdate_v_jest_MagW += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agd -= value; }
+			remove { onUpdate_v_jest_MagW -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_SyDokW
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { age += value; }
+			add { onUpdate_v_jest_SyDokW += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { age -= value; }
+			remove { onUpdate_v_jest_SyDokW -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_wMagW
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agf += value; }
+			add { onUpdate_v_jest_wMagW += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agf -= value; }
+			remove { onUpdate_v_jest_wMagW -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_DokW
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agg += value; }
+			add { onUpdate_v_jest_DokW += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agg -= value; }
+			remove { onUpdate_v_jest_DokW -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_DefPk
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agh += value; }
+			add { onUpdate_v_jest_DefPk += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agh -= value; }
+			remove { onUpdate_v_jest_DefPk -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_TPK
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agi += value; }
+			add { onUpdate_v_jest_TPK += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agi -= value; }
+			remove { onUpdate_v_jest_TPK -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_ZakP
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agj += value; }
+			add { onUpdate_v_jest_ZakP += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agj -= value; }
+			remove { onUpdate_v_jest_ZakP -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_MagP
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agk += value; }
+			add { onUpdate_v_jest_MagP += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agk -= value; }
+			remove { onUpdate_v_jest_MagP -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_SyDokP
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agl += value; }
+			add { onUpdate_v_jest_SyDokP += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agl -= value; }
+			remove { onUpdate_v_jest_SyDokP -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_jest_wMagP
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agm += value; }
+			add { onUpdate_v_jest_wMagP += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agm -= value; }
+			remove { onUpdate_v_jest_wMagP -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_Pic
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agn += value; }
+			add { onUpdate_v_Pic += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agn -= value; }
+			remove { onUpdate_v_Pic -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_1_Zak
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ago += value; }
+			add { onUpdate_vs_1_Zak += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ago -= value; }
+			remove { onUpdate_vs_1_Zak -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_1_MagW
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agp += value; }
+			add { onUpdate_vs_1_MagW += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agp -= value; }
+			remove { onUpdate_vs_1_MagW -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_1_MagP
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agq += value; }
+			add { onUpdate_vs_1_MagP += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agq -= value; }
+			remove { onUpdate_vs_1_MagP -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_Odtworz
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agr += value; }
+			add { onUpdate_vs_Odtworz += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agr -= value; }
+			remove { onUpdate_vs_Odtworz -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_Modyf
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ags += value; }
+			add { onUpdate_vs_Modyf += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ags -= value; }
+			remove { onUpdate_vs_Modyf -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_Glowka
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agt += value; }
+			add { onUpdate_vs_Glowka += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agt -= value; }
+			remove { onUpdate_vs_Glowka -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_Frst
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agu += value; }
+			add { onUpdate_vs_Frst += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agu -= value; }
+			remove { onUpdate_vs_Frst -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_drukuj
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agv += value; }
+			add { onUpdate_vs_drukuj += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agv -= value; }
+			remove { onUpdate_vs_drukuj -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_smagmod
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agw += value; }
+			add { onUpdate_vs_smagmod += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agw -= value; }
+			remove { onUpdate_vs_smagmod -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_czytaj_SyZak
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agx += value; }
+			add { onUpdate_vs_czytaj_SyZak += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agx -= value; }
+			remove { onUpdate_vs_czytaj_SyZak -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_czytaj_magazyn
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agy += value; }
+			add { onUpdate_vs_czytaj_magazyn += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agy -= value; }
+			remove { onUpdate_vs_czytaj_magazyn -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_stan0
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { agz += value; }
+			add { onUpdate_vs_stan0 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { agz -= value; }
+			remove { onUpdate_vs_stan0 -= value; }
 		}
 
 		public event EventHandler eventUpdate_vs_stann0
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { aha += value; }
+			add { onUpdate_vs_stann0 += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { aha -= value; }
+			remove { onUpdate_vs_stann0 -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_cenazero
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ahb += value; }
+			add { onUpdate_v_cenazero += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ahb -= value; }
+			remove { onUpdate_v_cenazero -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_cena_sug
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ahc += value; }
+			add { onUpdate_v_cena_sug += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ahc -= value; }
+			remove { onUpdate_v_cena_sug -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_kl_ok
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ahd += value; }
+			add { onUpdate_v_kl_ok += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ahd -= value; }
+			remove { onUpdate_v_kl_ok -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_bylo_ok
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ahe += value; }
+			add { onUpdate_v_bylo_ok += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ahe -= value; }
+			remove { onUpdate_v_bylo_ok -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_WAR_KontoW
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ahf += value; }
+			add { onUpdate_v_WAR_KontoW += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ahf -= value; }
+			remove { onUpdate_v_WAR_KontoW -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_Nowa_NTPK_
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ahg += value; }
+			add { onUpdate_v_Nowa_NTPK_ += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ahg -= value; }
+			remove { onUpdate_v_Nowa_NTPK_ -= value; }
 		}
 
 		public event EventHandler eventUpdate_v_Konto_NTPK_OK_
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ahh += value; }
+			add { onUpdate_v_Konto_NTPK_OK_ += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ahh -= value; }
+			remove { onUpdate_v_Konto_NTPK_OK_ -= value; }
 		}
 
 		/// <summary>
@@ -361,9 +361,9 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 					// The delegate may have no subscribers, so it is checked for null before the
 					// call. The event passes null for EventArgs, so handlers must not dereference
 					// e.
-					if (agy != null)
+					if (onUpdate_vs_czytaj_magazyn != null)
 					{
-						agy(this, null);
+						onUpdate_vs_czytaj_magazyn(this, null);
 					}
 				}
 			}
@@ -407,9 +407,9 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 				{
 					field_vs_stan0 = value;
 					isDirty_vs_stan0 = true;
-					if (agz != null)
+					if (onUpdate_vs_stan0 != null)
 					{
-						agz(this, null);
+						onUpdate_vs_stan0(this, null);
 					}
 				}
 			}
@@ -453,9 +453,9 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 				{
 					field_vs_stann0 = value;
 					isDirty_vs_stann0 = true;
-					if (aha != null)
+					if (onUpdate_vs_stann0 != null)
 					{
-						aha(this, null);
+						onUpdate_vs_stann0(this, null);
 					}
 				}
 			}
@@ -499,9 +499,9 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 				{
 					field_v_cenazero = value;
 					isDirty_v_cenazero = true;
-					if (ahb != null)
+					if (onUpdate_v_cenazero != null)
 					{
-						ahb(this, null);
+						onUpdate_v_cenazero(this, null);
 					}
 				}
 			}
@@ -545,9 +545,9 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 				{
 					field_v_cena_sug = value;
 					isDirty_v_cena_sug = true;
-					if (ahc != null)
+					if (onUpdate_v_cena_sug != null)
 					{
-						ahc(this, null);
+						onUpdate_v_cena_sug(this, null);
 					}
 				}
 			}
@@ -600,9 +600,9 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 					// value after ZeroStr, not the raw input.
 					field_v_kl_ok = Language.ZeroStr(value, format_v_kl_ok);
 					isDirty_v_kl_ok = true;
-					if (ahd != null)
+					if (onUpdate_v_kl_ok != null)
 					{
-						ahd(this, null);
+						onUpdate_v_kl_ok(this, null);
 					}
 				}
 			}
@@ -631,9 +631,9 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 				{
 					field_v_bylo_ok = value;
 					isDirty_v_bylo_ok = true;
-					if (ahe != null)
+					if (onUpdate_v_bylo_ok != null)
 					{
-						ahe(this, null);
+						onUpdate_v_bylo_ok(this, null);
 					}
 				}
 			}
@@ -677,9 +677,9 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 				{
 					field_v_WAR_KontoW = value;
 					isDirty_v_WAR_KontoW = true;
-					if (ahf != null)
+					if (onUpdate_v_WAR_KontoW != null)
 					{
-						ahf(this, null);
+						onUpdate_v_WAR_KontoW(this, null);
 					}
 				}
 			}
@@ -723,9 +723,9 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 				{
 					field_v_Nowa_NTPK_ = value;
 					isDirty_v_Nowa_NTPK_ = true;
-					if (ahg != null)
+					if (onUpdate_v_Nowa_NTPK_ != null)
 					{
-						ahg(this, null);
+						onUpdate_v_Nowa_NTPK_(this, null);
 					}
 				}
 			}
@@ -769,9 +769,9 @@ namespace EMat.Dyspon_przes_m_magaz_PROG
 				{
 					field_v_Konto_NTPK_OK_ = value;
 					isDirty_v_Konto_NTPK_OK_ = true;
-					if (ahh != null)
+					if (onUpdate_v_Konto_NTPK_OK_ != null)
 					{
-						ahh(this, null);
+						onUpdate_v_Konto_NTPK_OK_(this, null);
 					}
 				}
 			}
