@@ -266,7 +266,7 @@ tableFenterenLink133.JeMiW.Przel_jedn_miary = 0.0M;
 		/// </summary>
 		void RegisterUpdateHandlers()
 {
-		rel += BindControls;
+		eventUpdate_PAR_F5 += BindControls;
 		rem += BindControls;
 
 		v_FenviVo.eventUpdate_SY_asortymentu_Z += Update_v_FenviVo;
@@ -336,7 +336,7 @@ tableFenterenLink133.JeMiW.Przel_jedn_miary = 0.0M;
 		/// </summary>
 		void UnregisterUpdateHandlers()
 {
-		rel -= BindControls;
+		eventUpdate_PAR_F5 -= BindControls;
 		rem -= BindControls;
 
 		v_FenviVo.eventUpdate_SY_asortymentu_Z -= Update_v_FenviVo;

@@ -62,7 +62,7 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
 			{
 				// The cast needs Value to hold a Date. The store is skipped unless the user edited
 				// the field.
-				ve_DataP.Data = (Date) Editve_DataP_Data.Value;
+				ve_DataP.Data = Editve_DataP_Data.Value;
 			}
 			executionControl.PreviousControl = Editve_DataP_Data;
 			executionControl.CurrentControl = this.ActiveControl;

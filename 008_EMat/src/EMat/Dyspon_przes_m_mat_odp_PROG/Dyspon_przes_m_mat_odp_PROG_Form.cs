@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using KMPRuntime.UI;
 
 namespace EMat.Dyspon_przes_m_mat_odp_PROG
 {

@@ -427,7 +427,7 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
 
         // Order by
         this.tableTranWyp.SetOrder((this.executionControl.IsCustomSort) ? this.executionControl.CustomSort : 
-                                this.tableTranWyp.GetKey(1));
+                                this.tableTranWyp.GetKey(1, true));
 
         // Database Data Source
         this.DataSourcetableTranWyp = this.tableTranWyp.GetSource();

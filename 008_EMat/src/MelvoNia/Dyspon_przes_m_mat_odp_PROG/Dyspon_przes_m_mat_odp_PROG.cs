@@ -279,7 +279,7 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
                 // process the keys again.
                 if (Keyboard.IsEventKey(keyString, EventDefs.EventZoom))
                 {
-                    if (this.EdittableParMelvoniaLink312_Miesiac.ContainsFocus || this.ActiveControl == this.EdittableParMelvoniaLink312_Miesiac)
+                    if (this.EdittableParEmatLink312_Miesiac.ContainsFocus || this.ActiveControl == this.EdittableParEmatLink312_Miesiac)
                     {
                         // Only the first matching branch acts, because it sets keyString to null
                         // and every later branch checks for that.
@@ -289,14 +289,14 @@ namespace EMat.Dyspon_przes_m_mat_odp_PROG
                             // bound and the field is enabled, writable and changed by the user. In
                             // those cases the lookup starts from what was typed, not from the
                             // stale record value.
-                            if (this.executionControl.BindControls && this.EdittableParMelvoniaLink312_Miesiac.Enabled && !this.EdittableParMelvoniaLink312_Miesiac.ReadOnly && this.EdittableParMelvoniaLink312_Miesiac.IsUserModified)
+                            if (this.executionControl.BindControls && this.EdittableParEmatLink312_Miesiac.Enabled && !this.EdittableParEmatLink312_Miesiac.ReadOnly && this.EdittableParEmatLink312_Miesiac.IsUserModified)
                             {
-                                this.tableParMelvoniaLink312.Miesiac = (int)this.EdittableParMelvoniaLink312_Miesiac.Value;
+                                this.tableParEmatLink312.Miesiac = (int)this.EdittableParEmatLink312_Miesiac.Value;
                             }
 
                             this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika = ClassRepository.Repository.Provide<EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika>(this);
-                            this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Run(this.tableParMelvoniaLink312.Miesiac);
-                            this.tableParMelvoniaLink312.Miesiac = (int)this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.v_NR_Lini;
+                            this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.Run(this.tableParEmatLink312.Miesiac);
+                            this.tableParEmatLink312.Miesiac = (int)this.ProgDOBRY_WYDRUK_WZORCOWY_Slownika.v_NR_Lini;
                             // Runs the key loop again with sendKeyBack true. Keys queued while the
                             // lookup window was open are then handled or sent back to the
                             // keyboard, not left in the buffer.
