@@ -346,5 +346,53 @@ namespace EMat.Tests.Part008
                 TableParEmat.ResetSource();
             }
         }
+
+        [Fact]
+        public void DysponPrzesMMatOdpOpensOnTheOperatorsPlantForBothSidesAndRecordsTheEnd()
+        {
+            string parEmat = "parem_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            TableParEmat.SetSource(parEmat);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 5;
+                par.DFenviVo = 20;
+                par.Insert();
+                new TableSDok().CreateTable();
+                new TableSDokW().CreateTable();
+                EMat.Const.EventMap.Initialize();
+                Fakes.Register(typeof(ICzy_nowa_NTPK_PROC), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika), typeof(IDok_zrodl_na_stan_koszt_SL), typeof(IDokumenty_zrodlowe_wypos_SL), typeof(IGrupy_asortymentow_SL), typeof(IHELP_n_row_dokumentow_PROG_1), typeof(IKartoteka_magazynWYP_F5_NEW), typeof(IKontrola_ujemna_WYP), typeof(IKonwersja_SSA_NKonto_PROC), typeof(IMaterialnie_odpowiedz_SL), typeof(INFK_NKonto_NEW_F5), typeof(IOddaj_nr_dok_na_stos_PROC), typeof(IOddaj_nr_dok_na_stos_PROC_1), typeof(IPobierz_nr_dok_ze_stosu_PROC_1), typeof(IPrzegl_kart_wyposazenia_PROG), typeof(IRozchod_Przychod_Wy_Wy_PROC), typeof(ISL_Miesiac_do_typu_MC_F5), typeof(IStanowiska_kosztow_NEW_SL), typeof(ISzukaj_Wyp2_ROZCH_PROC), typeof(ITest_FifoLifo_PRZ_WYPOS_PROC), typeof(ITpk_WYBOR_UNIVERS_F5), typeof(IVeryfikacja_NTPK_PROC), typeof(IWpiszDaj_domyslne_PROC), typeof(IWydruk_dok_zrodl_II_PROG), typeof(IZaklady_SL), typeof(I_1_Zaklad_PROC), typeof(IiCentr), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikatVerify_PROC), typeof(IiKomunikat_Plus_zabezp_), typeof(IiNacisnij_klawisz), typeof(IiTN_decyzja), typeof(IiTN_decyzja_X_Y5_to_ok_2cm), typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR));
+                Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { if (a.Length > 0) { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 7; } });
+                // As the main window starts it.
+                Repository.Register(typeof(EMat.Dyspon_przes_m_mat_odp_PROG.Dyspon_przes_m_mat_odp_PROG));
+                var program = (EMat.Dyspon_przes_m_mat_odp_PROG.Dyspon_przes_m_mat_odp_PROG)Repository.Provide<IDyspon_przes_m_mat_odp_PROG>(null);
+                int issuing = -1, receiving = -1, month = -1;
+                RunDriven(program.Run, () =>
+                {
+                    var open = Open<EMat.Dyspon_przes_m_mat_odp_PROG.Dyspon_przes_m_mat_odp_PROG>();
+                    if (open == null)
+                        return false;
+                    issuing = open.ve_ZakW.SY_zakladu_Z;
+                    receiving = open.ve_ZakP.SY_zakladu_Z;
+                    month = open.ve_Mc.Miesiac;
+                    open.BeginInvoke((MethodInvoker)delegate { open.Close(); });
+                    return true;
+                });
+                // The operator's one plant is both the issuing and the receiving plant, the period comes from the parameters;
+                // leaving the form records the end of the menu job.
+                Assert.Equal(7, issuing);
+                Assert.Equal(7, receiving);
+                Assert.Equal(5, month);
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiZapisz_START_pozycja_menu_PR.Run("));
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiZapisz_STOP_pozycja_menu_PR.Run("));
+            }
+            finally
+            {
+                new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(parEmat)).Execute();
+                TableParEmat.ResetSource();
+            }
+        }
     }
 }
