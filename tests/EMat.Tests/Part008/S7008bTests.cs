@@ -249,5 +249,138 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(report);
             }
         }
+
+        [Fact]
+        public void WyksiegStanWyposazWritesOffTheCardsOfTheStationIntoOneDocument()
+        {
+            Repository.Register(typeof(EMat.Wyksieg_stan_wyposaz_PROG.Wyksieg_stan_wyposaz_PROG));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(IiDaj_nazwe_miesiaca_nr),
+                typeof(IiKomunikatVerify_PROC), typeof(IiKomunikat_Plus_zabezp_), typeof(IiNacisnij_klawisz), typeof(IiCentr), typeof(IiTN_decyzja),
+                typeof(IPobierz_nr_dok_ze_stosu_PROC_1), typeof(IJest_konto_PROC), typeof(IVeryfikacja_NTPK_PROC), typeof(ICzy_nowa_NTPK_PROC),
+                typeof(IKonwersja_SSA_NKonto_PROC), typeof(IGrupy_Zdarzen_F5), typeof(IGrupy_analityk_WYDRUK), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika));
+            string parEmat = Temp("parem_t"), cards = Temp("kawyp_t"), docs = Temp("dokw_t"), trans = Temp("tranw_t"), kinds = Temp("sdokw_t"),
+                kindsAt = Temp("sdwyp_t"), plants = Temp("szak_t"), posts = Temp("stank_t"), persons = Temp("smod_t"), items = Temp("fent_t");
+            // The operator's one plant is plant 1.
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.P_Numer_miesiaca.Miesiac = Convert.ToInt32(a[0]));
+            TableParEmat.SetSource(parEmat);
+            TableKaWyp.SetSource(cards);
+            TableDokOperWyp.SetSource(docs);
+            TableTranWyp.SetSource(trans);
+            TableSDokW.SetSource(kinds);
+            TableSDokWyp.SetSource(kindsAt);
+            TableSZakl.SetSource(plants);
+            TableStanKosz.SetSource(posts);
+            TableSMod.SetSource(persons);
+            TableFenteren.SetSource(items);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 3;
+                par.DFenviVo = 5;
+                par.Insert();
+                var card = new TableKaWyp();
+                card.CreateTable();
+                foreach (var c in new[] { Tuple.Create(10, "W0001", 2m, 500m), Tuple.Create(11, "W0002", 1m, 90m) })
+                {
+                    card.ResetIdentity();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyStan.Konto_anal_ = c.Item1;
+                    card.SyMOd.Konto_anal_ = 5;
+                    card.FenviVo.SY_asortymentu_Z = c.Item2;
+                    card.IBZOO.ilosc = c.Item3;
+                    card.WBZOO.wartosc = c.Item4;
+                    card.Insert();
+                }
+                new TableDokOperWyp().CreateTable();
+                new TableTranWyp().CreateTable();
+                var kind = new TableSDokW();
+                kind.CreateTable();
+                kind.SyDok.SY_dokumentu_Z = "LT";
+                kind.NaDok.Nazwa_dokumentu = "LIKWIDACJA";
+                kind.Rozch.Plus_minus_P = "+";
+                kind.Insert();
+                var kindAt = new TableSDokWyp();
+                kindAt.CreateTable();
+                kindAt.SyZak.SY_zakladu_Z = 1;
+                kindAt.SyStan.Konto_anal_ = 10;
+                kindAt.SyDok.SY_dokumentu_Z = "LT";
+                kindAt.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 1;
+                plant.NaZak.nazwa = "ZAKLAD GLOWNY";
+                plant.Insert();
+                var post = new TableStanKosz();
+                post.CreateTable();
+                post.SyZak.SY_zakladu_Z = 1;
+                post.SyStan.Konto_anal_ = 10;
+                post.NaStan.nazwa = "WYDZIAL NARZEDZIOWNIA";
+                post.Insert();
+                var person = new TableSMod();
+                person.CreateTable();
+                person.SyZak.SY_zakladu_Z = 1;
+                person.SyStan.Konto_anal_ = 10;
+                person.SyMOd.Konto_anal_ = 5;
+                person.NaMOd.nazwa = "JAN KOWALSKI";
+                person.Insert();
+                new TableFenteren().CreateTable();
+
+                var program = (EMat.Wyksieg_stan_wyposaz_PROG.Wyksieg_stan_wyposaz_PROG)Repository.Provide<IWyksieg_stan_wyposaz_PROG>(null);
+                int plantShown = 0;
+                WithOperator(program.Run,
+                    // The operator takes station 10, person 5, every item, document LT number 1, and presses OK.
+                    () =>
+                    {
+                        if (!program.Visible) return false;
+                        plantShown = program.v_SyZak.SY_zakladu_Z;
+                        program.v_SyStan.Konto_anal_ = 10;
+                        program.v_MatOdp.Konto_anal_ = 5;
+                        program.v_wszyst_asort_.Tak_Nie_P = true;
+                        program.v_SyDok.SY_dokumentu_Z = "LT";
+                        program.v_NrDok.NR_dokumentu = 1;
+                        Keyboard.KeyPut(EventDefs.EventUserAction1);
+                        program.ProcessKeys(true);
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (program.IsDisposed || !program.Visible) return true;
+                        program.Close();
+                        return true;
+                    });
+
+                Assert.Equal(1, plantShown);
+                Assert.True(program.v_bylo_ok);
+                // One document LT 1 of the station and person, and one position for the station's card (not station 11's).
+                var header = new DataEngine("EMATSQL", "SELECT SyDok, NrDok FROM " + DataEngine.MakeSafeName(docs));
+                header.InitSource();
+                Assert.True(header.HasRow(0));
+                Assert.Equal("LT", header.ReadRow(0)["SyDok"].ToString().Trim());
+                Assert.False(header.HasRow(1));
+                var lines = new DataEngine("EMATSQL", "SELECT FenviVo, Ilo FROM " + DataEngine.MakeSafeName(trans));
+                lines.InitSource();
+                Assert.True(lines.HasRow(0));
+                Assert.Equal("W0001", Convert.ToString(lines.ReadRow(0)["FenviVo"]).Trim());
+                Assert.False(lines.HasRow(1));
+            }
+            finally
+            {
+                foreach (var table in new[] { parEmat, cards, docs, trans, kinds, kindsAt, plants, posts, persons, items })
+                    Drop("EMATSQL", table);
+                TableParEmat.ResetSource();
+                TableKaWyp.ResetSource();
+                TableDokOperWyp.ResetSource();
+                TableTranWyp.ResetSource();
+                TableSDokW.ResetSource();
+                TableSDokWyp.ResetSource();
+                TableSZakl.ResetSource();
+                TableStanKosz.ResetSource();
+                TableSMod.ResetSource();
+                TableFenteren.ResetSource();
+            }
+        }
     }
 }
