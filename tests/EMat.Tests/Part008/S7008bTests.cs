@@ -263,6 +263,8 @@ namespace EMat.Tests.Part008
             // The operator's one plant is plant 1.
             Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
             Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.P_Numer_miesiaca.Miesiac = Convert.ToInt32(a[0]));
+            // The operator answers yes to "Wyksięgować stany wyposażenia?".
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
             TableParEmat.SetSource(parEmat);
             TableKaWyp.SetSource(cards);
             TableDokOperWyp.SetSource(docs);
@@ -354,6 +356,9 @@ namespace EMat.Tests.Part008
 
                 Assert.Equal(1, plantShown);
                 Assert.True(program.v_bylo_ok);
+                Assert.True(program.v_przekaz);
+                // The disposal date is the last day of the period's month.
+                Assert.Equal(new DateTime(2031, 3, 31), program.v_Data_Dysp.Data);
                 // One document LT 1 of the station and person, and one position for the station's card (not station 11's).
                 var header = new DataEngine("EMATSQL", "SELECT SyDok, NrDok FROM " + DataEngine.MakeSafeName(docs));
                 header.InitSource();

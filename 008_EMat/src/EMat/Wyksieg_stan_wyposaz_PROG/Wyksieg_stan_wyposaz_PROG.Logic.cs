@@ -1,10 +1,9 @@
-// The program's controller piece, written from its callers (no file holds it, nor the material twin's): RegisterFields, ResetDirty and
+// The program's controller piece, written from its callers and the material twin's (MelvoNia/Wyksiegowanie_stanow_magPROG): RegisterFields, ResetDirty and
 // IsDirty over the fields the other pieces declare; TaskInitialize / TaskFinalize / RowInitialize / RowFinalize called by InitializeForm,
 // RowLoadData and Terminate; ProcessKeys (the interface's; keys go to the open sub-programs first, then OK / Anuluj / close / fields, as
 // the sibling forms handle them); the Update_ handlers RegisterUpdateHandlers names, which rerun the lookups of DataInitialize that read
 // the changed key; eventUpdate_v_PicFenviVo (X_FENRARIX listens to it). The write-off itself is DokoperWyp's (the document with its
-// positions through X_FENRARIX): RowFinalize runs it once the operator confirmed with OK (v_bylo_ok), as OK's own comment says the
-// close after it is handled.
+// positions through X_FENRARIX): RowFinalize runs it once the operator confirmed with OK (v_bylo_ok) and said yes, as the twin's.
 namespace EMat.Wyksieg_stan_wyposaz_PROG
 {
     using System;
@@ -149,41 +148,67 @@ namespace EMat.Wyksieg_stan_wyposaz_PROG
                 || isDirty_v_kl_ok;
         }
 
+        public EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
+        public EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
+
         /// <summary>
-        /// Starting values, with binding off (InitializeForm runs it before the lookups are opened): the operator signed in, the
-        /// operator's plant when the operator has only one (1_Zaklad_PROC, as the sibling forms), today's date for the disposal.
+        /// Starting values, with binding off (InitializeForm runs it before the lookups are opened), as the material twin's
+        /// (MelvoNia/Wyksiegowanie_stanow_magPROG): the menu START entry, whether the new chart of accounts is in use, the
+        /// operator's plant when the operator has only one, the operator signed in (upper case), every item by default. The
+        /// twin's one-warehouse step has no counterpart here (the cost station is chosen on the form).
         /// </summary>
         private void TaskInitialize()
         {
             executionControl.BindControls = false;
-            v_operator.Operator = KMPRuntime.Auth.Users.User(0);
+            ProgiZapisz_START_pozycja_menu_PR = Repository.Provide<IiZapisz_START_pozycja_menu_PR>(this);
+            ProgiZapisz_START_pozycja_menu_PR.Run();
+            ProcessKeys(true);
+            ProgCzy_nowa_NTPK_PROC = Repository.Provide<ICzy_nowa_NTPK_PROC>(this);
+            ProgCzy_nowa_NTPK_PROC.Run(v_Nowa_NTPK);
+            v_Nowa_NTPK = ProgCzy_nowa_NTPK_PROC.RET_Czy_nowe_TPK_;
+            ProcessKeys(true);
             Prog_1_Zaklad_PROC = Repository.Provide<I_1_Zaklad_PROC>(this);
             Prog_1_Zaklad_PROC.Run(v_jeden_zaklad, v_SyZak.SY_zakladu_Z);
             v_jeden_zaklad = Prog_1_Zaklad_PROC.RET_1_zaklad;
             v_SyZak.SY_zakladu_Z = Prog_1_Zaklad_PROC.RET_SyZakl.SY_zakladu_Z;
-            if (v_Data_Dysp.Data == DateTime.MinValue)
-                v_Data_Dysp.Data = KMPRuntime.Auth.Users.LoggedUserDate;
+            ProcessKeys(true);
+            v_operator.Operator = KMPRuntime.Auth.Users.User(0).ToUpper();
+            v_wszyst_asort_.Tak_Nie_P = true;
             executionControl.BindControls = true;
         }
 
-        /// <summary>Later calls return at once, because IsActive is already false.</summary>
+        /// <summary>The menu STOP entry is written once (IsActive guard), as the twin's.</summary>
         private void TaskFinalize()
         {
             if (executionControl.IsActive == false)
                 return;
+            ProgiZapisz_STOP_pozycja_menu_PR = Repository.Provide<IiZapisz_STOP_pozycja_menu_PR>(this);
+            ProgiZapisz_STOP_pozycja_menu_PR.Run();
+            ProcessKeys(true);
             executionControl.IsActive = false;
         }
 
+        /// <summary>
+        /// As the twin's: the month's name, the item picture (the plant's picture, with "/##" for the price marker when
+        /// MetodyWyc is 1), the disposal date = the last day of the period's month.
+        /// </summary>
         private void RowInitialize()
         {
-            recordInitControl.Visible = false;
             executionControl.FinalizeRecord = false;
+            ProgiDaj_nazwe_miesiaca_nr = Repository.Provide<IiDaj_nazwe_miesiaca_nr>(this);
+            ProgiDaj_nazwe_miesiaca_nr.Run(tableParEmatLink1.Miesiac, v_nazwa_mies_obrot.Nazwa_miesiaca, true);
+            tableParEmatLink1.Miesiac = ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
+            v_nazwa_mies_obrot.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
+            ProcessKeys(true);
+            v_PicFenviVo = Strings.STrim(tableParEmatLink1.WFenviVo) + (tableParEmatLink1.MetodyWyc == 1 ? "/##" : "");
+            recordInitControl.Visible = false;
+            v_Data_Dysp.Data = Dates.EndOfMonth(Language.DVal("01." + Language.Str(tableParEmatLink1.Miesiac, "##") + "." + Language.Str(tableParEmatLink1.Rok.Rok, "####"), "DD.MM.YYYY"));
             ProcessKeys(true);
         }
 
         /// <summary>
-        /// Runs once per row (FinalizeRecord guards it). Only a row the operator confirmed with OK (v_bylo_ok) is written off:
-        /// DokoperWyp makes the document with the chosen key and its positions.
+        /// Runs once per row (FinalizeRecord guards it), as the twin's: a row confirmed with OK (v_bylo_ok) is written off after the
+        /// operator says yes to the question: DokoperWyp makes the document with the chosen key and its positions (X_FENRARIX).
         /// </summary>
         private void RowFinalize()
         {
@@ -192,11 +217,25 @@ namespace EMat.Wyksieg_stan_wyposaz_PROG
             executionControl.FinalizeRecord = true;
             if (v_bylo_ok)
             {
-                if (TaskDokoperWyp != null)
-                    TaskDokoperWyp.Terminate();
-                TaskDokoperWyp = DokoperWyp.Provide(this);
-                TaskDokoperWyp.Run();
+                ProgiTN_decyzja = Repository.Provide<IiTN_decyzja>(this);
+                ProgiTN_decyzja.Run("Wyksięgować stany wyposażenia?", v_przekaz);
+                v_przekaz = ProgiTN_decyzja.Odpowiedz;
+                ProcessKeys(true);
+                if (v_przekaz)
+                {
+                    if (ProgiCentr != null)
+                        ProgiCentr.Terminate();
+                    ProgiCentr = Repository.Provide<IiCentr>(this);
+                    ProgiCentr.Run("Proszę czekać trwa księgowanie");
+                    ProcessKeys(true);
+                    if (TaskDokoperWyp != null)
+                        TaskDokoperWyp.Terminate();
+                    TaskDokoperWyp = DokoperWyp.Provide(this);
+                    TaskDokoperWyp.Run();
+                    ProcessKeys(true);
+                }
             }
+            ProcessKeys(true);
         }
 
         /// <summary>OK: the OK task confirms (v_bylo_ok) and asks to close.</summary>
