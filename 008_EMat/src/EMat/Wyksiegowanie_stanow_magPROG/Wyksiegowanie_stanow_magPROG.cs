@@ -49,12 +49,12 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
 		
 		private bool field_v_jeden_zaklad;
 		private bool field_v_jeden_magazyn;
-		private decimal field_v_Asort_od;
-		private decimal field_v_Asort_do;
+		private string field_v_Asort_od = "";
+		private string field_v_Asort_do = "";
 		private bool field_v_sa_rekordy;
 		private bool field_v_konto_ok;
-		private decimal field_v_Opis_NTPK_1;
-		private ParModelString field_v_jest_SyDok = new ParModelString();
+		private string field_v_Opis_NTPK_1 = "";
+		private bool field_v_jest_SyDok;
 		private bool field_v_jest_syzak;
 		private bool field_v_jest_SyMag;
 		private bool field_v_jest_SDokM;
@@ -125,7 +125,7 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
 		}
 		
 		
-		public virtual decimal v_Asort_od
+		public virtual string v_Asort_od
 		{
 			get { return field_v_Asort_od; }
 			set
@@ -150,7 +150,7 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
 		}
 		
 		
-		public virtual decimal v_Asort_do
+		public virtual string v_Asort_do
 		{
 			get { return field_v_Asort_do; }
 			set
@@ -225,7 +225,7 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
 		}
 		
 		
-		public virtual decimal v_Opis_NTPK_1
+		public virtual string v_Opis_NTPK_1
 		{
 			get { return field_v_Opis_NTPK_1; }
 			set
@@ -251,10 +251,9 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
 		
 		
 		/// <summary>
-		/// v_jest_SyDok is compared by reference, so assigning a different ParModelString instance
-		/// with equal content still marks the value dirty and fires ddj.
+		/// v_jest_SyDok: whether the document kind exists (a flag, as the interface types it).
 		/// </summary>
-		public virtual ParModelString v_jest_SyDok
+		public virtual bool v_jest_SyDok
 		{
 			get { return field_v_jest_SyDok; }
 			set
