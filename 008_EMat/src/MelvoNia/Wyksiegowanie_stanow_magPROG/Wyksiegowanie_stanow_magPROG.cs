@@ -21,13 +21,13 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
         {
             reflect = new FieldStack(this, true);
             data_v_operator.Register(reflect, "v-operator");
-            tableParMelvoniaLink1.RegisterRok(reflect);
-            tableParMelvoniaLink1.RegisterMiesiac(reflect);
-            tableParMelvoniaLink1.RegisterDFenviVo(reflect);
-            tableParMelvoniaLink1.RegisterWFenviVo(reflect);
-            tableParMelvoniaLink1.RegisterWyrCenFenteren(reflect);
-            tableParMelvoniaLink1.RegisterMetodyWyc(reflect);
-            tableParMelvoniaLink1.RegisterROAKth(reflect);
+            tableParEmatLink1.RegisterRok(reflect);
+            tableParEmatLink1.RegisterMiesiac(reflect);
+            tableParEmatLink1.RegisterDFenviVo(reflect);
+            tableParEmatLink1.RegisterWFenviVo(reflect);
+            tableParEmatLink1.RegisterWyrCenFenteren(reflect);
+            tableParEmatLink1.RegisterMetodyWyc(reflect);
+            tableParEmatLink1.RegisterROAKth(reflect);
             data_v_nazwa_mies_obrot.Register(reflect, "v-nazwa mies.obrot");
             reflect.Register("v-jeden zaklad", null, typeof(bool), delegate ()
             { return v_jeden_zaklad; }
@@ -304,7 +304,7 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
             isDirty_v_bylo_ok = false;
             isDirty_v_Konto_NTPK_OK_ = false;
             isDirty_v_Nowa_NTPK = false;
-            tableParMelvoniaLink1.ResetDirty();
+            tableParEmatLink1.ResetDirty();
             tableSDokLink140.ResetDirty();
             tableSZaklLink151.ResetDirty();
             tableSMagLink157.ResetDirty();
@@ -360,7 +360,7 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
             result = result || isDirty_v_bylo_ok;
             result = result || isDirty_v_Konto_NTPK_OK_;
             result = result || isDirty_v_Nowa_NTPK;
-            result = result || tableParMelvoniaLink1.IsDirty();
+            result = result || tableParEmatLink1.IsDirty();
             result = result || tableSDokLink140.IsDirty();
             result = result || tableSZaklLink151.IsDirty();
             result = result || tableSMagLink157.IsDirty();
@@ -439,14 +439,14 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
             // The month number goes in and is also read back, because the called program may
             // normalise it. The month name comes back alongside it, so the row always shows the
             // name that belongs to the stored number.
-            ProgiDaj_nazwe_miesiaca_nr.Run(tableParMelvoniaLink1.Miesiac, v_nazwa_mies_obrot.Nazwa_miesiaca, true);
-            tableParMelvoniaLink1.Miesiac = ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
+            ProgiDaj_nazwe_miesiaca_nr.Run(tableParEmatLink1.Miesiac, v_nazwa_mies_obrot.Nazwa_miesiaca, true);
+            tableParEmatLink1.Miesiac = ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
             v_nazwa_mies_obrot.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
             ProcessKeys(true);
             // The material code picture is the trimmed ParMelvonia picture. When MetodyWyc is 1 it
             // also gets a "/##" suffix, so "AAA-999" becomes "AAA-999/##". Any other method value
             // leaves the picture exactly as stored.
-            v_PicFenviVo = Strings.STrim(tableParMelvoniaLink1.WFenviVo) + (tableParMelvoniaLink1.MetodyWyc == 1 ? "/##" : "");
+            v_PicFenviVo = Strings.STrim(tableParEmatLink1.WFenviVo) + (tableParEmatLink1.MetodyWyc == 1 ? "/##" : "");
             recordInitControl.Visible = false;
             // Builds the text "01.MM.YYYY" from the working month and year, parses it, and moves
             // it to the last day of that month. For example, month 4 and year 2023 give
@@ -454,7 +454,7 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
             // digits, which the "DD.MM.YYYY" mask needs. This must run after the month has been
             // read back on the lines above. Otherwise a changed month would give the wrong
             // disposal date.
-            v_Data_Dysp.Data = Dates.EndOfMonth(Language.DVal("01." + Language.Str(tableParMelvoniaLink1.Miesiac, "##") + "." + Language.Str(tableParMelvoniaLink1.Rok.Rok, "####"), "DD.MM.YYYY"));
+            v_Data_Dysp.Data = Dates.EndOfMonth(Language.DVal("01." + Language.Str(tableParEmatLink1.Miesiac, "##") + "." + Language.Str(tableParEmatLink1.Rok.Rok, "####"), "DD.MM.YYYY"));
             ProcessKeys(true);
         }
 
@@ -510,7 +510,7 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
             // one mode but not in the other.
             if (executionControl.IsUpdateMode)
             {
-                tableParMelvoniaLink1.Update();
+                tableParEmatLink1.Update();
                 tableSDokLink140.Update();
                 tableSZaklLink151.Update();
                 tableSMagLink157.Update();
@@ -524,7 +524,7 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
 
             if (executionControl.IsCreateMode)
             {
-                tableParMelvoniaLink1.Update();
+                tableParEmatLink1.Update();
                 tableSDokLink140.Update();
                 tableSZaklLink151.Update();
                 tableSMagLink157.Update();
