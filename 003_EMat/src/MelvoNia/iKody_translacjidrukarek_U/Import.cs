@@ -34,7 +34,7 @@ namespace EMat.iKody_translacjidrukarek_U
 		private KMPRuntime.Database.DataEngine DataSource2tableKody_dtran_STER_AK;
 
 		public Link TaskLink;
-		public ImportTask TaskDetail;
+		public Import_1 TaskDetail;
 		public TableKody_dtran_STER_AK tableKody_dtran_STER_AKLink2 = new TableKody_dtran_STER_AK ();
 		public string field_v_Typ = Language.ZeroStr ("", "U");
 		public string[] range_v_Typ = new string[] {"Druk", "Translacja"};
@@ -308,7 +308,7 @@ namespace EMat.iKody_translacjidrukarek_U
 				TaskLink = Link.Provide (this);
 				TaskLink.Run ();
 				ProcessKeys (true);
-				TaskDetail = ImportTask.Provide (this);
+				TaskDetail = Import_1.Provide (this);
 				TaskDetail.Run ();
 				ProcessKeys (true);
 			}

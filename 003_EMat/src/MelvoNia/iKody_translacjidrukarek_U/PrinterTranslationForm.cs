@@ -42,7 +42,7 @@ public partial class Obsluga_D : Form
 
     public  Linia_KODOW TaskLinia_KODOW;
 
-    public  PrinterCodeForm TaskPrinterCodeForm;
+    public  F4F5_2 TaskF4F5_2;
 
     public  EMat.AllPrograms.IKeyPressProgram ProgKeyPressProgram;
 
@@ -354,24 +354,24 @@ public partial class Obsluga_D : Form
     {
         // Only one code editor exists at a time. The previous one is terminated before F4 ("C") or
         // F5 ("M") opens another.
-        if (TaskPrinterCodeForm != null)
+        if (TaskF4F5_2 != null)
         {
-            TaskPrinterCodeForm.Terminate();
+            TaskF4F5_2.Terminate();
         }
-        TaskPrinterCodeForm = PrinterCodeForm.Provide(this);
-        TaskPrinterCodeForm.Run("C");
+        TaskF4F5_2 = F4F5_2.Provide(this);
+        TaskF4F5_2.Run("C");
         ProcessKeys(true);
         ProcessKeys(true);
     }
 
     public virtual void EventCustomKeyF5()
     {
-        if (TaskPrinterCodeForm != null)
+        if (TaskF4F5_2 != null)
         {
-            TaskPrinterCodeForm.Terminate();
+            TaskF4F5_2.Terminate();
         }
-        TaskPrinterCodeForm = PrinterCodeForm.Provide(this);
-        TaskPrinterCodeForm.Run("M");
+        TaskF4F5_2 = F4F5_2.Provide(this);
+        TaskF4F5_2.Run("M");
         ProcessKeys(true);
         ProcessKeys(true);
     }
@@ -441,9 +441,9 @@ public partial class Obsluga_D : Form
         {
             TaskLinia_KODOW.Terminate();
         }
-        if (TaskPrinterCodeForm != null)
+        if (TaskF4F5_2 != null)
         {
-            TaskPrinterCodeForm.Terminate();
+            TaskF4F5_2.Terminate();
         }
         if (ProgKeyPressProgram != null)
         {
@@ -470,9 +470,9 @@ public partial class Obsluga_D : Form
         {
             TaskLinia_KODOW.CloseForm();
         }
-        if (TaskPrinterCodeForm != null)
+        if (TaskF4F5_2 != null)
         {
-            TaskPrinterCodeForm.CloseForm();
+            TaskF4F5_2.CloseForm();
         }
         if (ProgKeyPressProgram != null)
         {
