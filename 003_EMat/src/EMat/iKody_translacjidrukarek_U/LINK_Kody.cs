@@ -154,7 +154,7 @@ public class LINK_Kody
 
         // The target code comes from the parent's v_Na, so the written record is keyed by the
         // destination set, not the source.
-        tableKody_dtran_STER_AKLink0.Symbol = parent!.v_Na; // read in master
+        tableKody_dtran_STER_AKLink0.Symbol = parent!.Name; // read in master
 
         // Typ is copied from the parent's loaded record; that record has to be read before Run, or
         // the type written is whatever the parent table holds.

@@ -84,8 +84,8 @@ public class Link_DEF
         if (DataSourcetableDef_druktransl_AK != null)
         {
             // Both bounds get the same source code, so the range covers a single symbol.
-            DataSourcetableDef_druktransl_AK.AddOption("SymbolMin", tableDef_druktransl_AK.PrepareSymbol(parent!.v_Co));
-            DataSourcetableDef_druktransl_AK.AddOption("SymbolMax", tableDef_druktransl_AK.PrepareSymbol(parent!.v_Co));
+            DataSourcetableDef_druktransl_AK.AddOption("SymbolMin", tableDef_druktransl_AK.PrepareSymbol(parent!.Code));
+            DataSourcetableDef_druktransl_AK.AddOption("SymbolMax", tableDef_druktransl_AK.PrepareSymbol(parent!.Code));
             // The source query runs only when a data source exists; with none, DataInitialize
             // returns false on the first row and nothing is copied.
             DataSourcetableDef_druktransl_AK.InitSource();
@@ -221,7 +221,7 @@ public class Link_DEF
 
             // Only Symbol changes; Lp and the rest keep their source values. For example, source
             // row (Symbol = v_Co, Lp = 3) becomes (Symbol = v_Na, Lp = 3).
-            tableDef_druktransl_AKLink6.Symbol = parent!.v_Na;
+            tableDef_druktransl_AKLink6.Symbol = parent!.Name;
 
             tableDef_druktransl_AKLink6.Lp = tableDef_druktransl_AK.Lp; // read in master
 
@@ -248,7 +248,7 @@ public class Link_DEF
             if (DataSource6tableDef_druktransl_AK != null)
                 DataSource6tableDef_druktransl_AK.ReinitSource();
 
-            tableDef_druktransl_AKLink6.Symbol = parent!.v_Na;
+            tableDef_druktransl_AKLink6.Symbol = parent!.Name;
 
             tableDef_druktransl_AKLink6.Lp = tableDef_druktransl_AK.Lp; // read in master
 

@@ -268,7 +268,7 @@ namespace EMat.iKody_translacjidrukarek_U
 			
 			// Set;
 			tableKody_dtran_STER_AKLink0.Symbol = parent.v_Symbol;
-			tableKody_dtran_STER_AKLink0.Typ = parent.v_Typ;
+			tableKody_dtran_STER_AKLink0.Typ = parent.Type;
 			
 			
 			

@@ -207,8 +207,8 @@ namespace EMat.iKody_translacjidrukarek_U
 			this.tableDef_druktransl_AKLink5.Lp = ((long) (this.tableDef_druktransl_AKLink0.Lp + 1L));
 			// The start and replacement codes are taken from the parent's character fields, so
 			// they must be filled before this runs.
-			this.tableDef_druktransl_AKLink5.Startowe_Co = ((string) (this.parent.v_Co_Chr));
-			this.tableDef_druktransl_AKLink5.Koncowe_Na = ((string) (this.parent.v_Na_Chr));
+			this.tableDef_druktransl_AKLink5.Startowe_Co = ((string) (this.parent.StartCodeChar));
+			this.tableDef_druktransl_AKLink5.Koncowe_Na = ((string) (this.parent.EndCodeChar));
 			return true;
 		}
 		

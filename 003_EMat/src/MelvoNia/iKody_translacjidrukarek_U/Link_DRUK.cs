@@ -297,7 +297,7 @@ namespace EMat.iKody_translacjidrukarek_U
 			tableDef_druktransl_AKLink0.SetFields("id_num,Symbol,Lp,StartoweCo,KoncoweNa,Nazwa");
 			tableDef_druktransl_AKLink0.CreateTable();
 			tableDef_druktransl_AKLink0.SetWhereFilter("");
-			tableDef_druktransl_AKLink0.SetOrder(tableDef_druktransl_AKLink0.GetKey(1));
+			tableDef_druktransl_AKLink0.SetOrder(tableDef_druktransl_AKLink0.GetKey(1, true));
 			DataSource0tableDef_druktransl_AK = tableDef_druktransl_AKLink0.GetSource();
 		}
 		public virtual void Run()

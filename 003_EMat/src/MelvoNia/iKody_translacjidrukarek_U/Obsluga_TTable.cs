@@ -633,7 +633,7 @@ namespace EMat.iKody_translacjidrukarek_U
       // Copies the task's values straight into the fields, bypassing the setters, so no dirty flag
       // is set and no update event is raised.
       field_P_Tryb_Przegladu = parentTask.P_Tryb_Przegladu;
-      field_v_Sa_rek_DEF = parentTask.v_Sa_rek_DEF;
+      field_v_Sa_rek_DEF = parentTask.RecordLoaded;
     }
 
     /** Refresh view after Screen Data changes (used for embedded tables). */

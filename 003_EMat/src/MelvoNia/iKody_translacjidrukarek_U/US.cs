@@ -195,7 +195,7 @@ namespace EMat.iKody_translacjidrukarek_U
 				
 				// Typ "T" and "D" are independent checks; any other Typ reads the line but stores
 				// nothing.
-				if (KMPRuntime.Lang.Strings.StrEquals(parent.v_Typ, "T"))
+				if (KMPRuntime.Lang.Strings.StrEquals(parent.Type, "T"))
 				{
 					// A new link object is built per line, replacing the previous one; only the
 					// last is terminated in Terminate.
@@ -203,7 +203,7 @@ namespace EMat.iKody_translacjidrukarek_U
 					TaskLink_TRANSLACJA.Run();
 				}
 				
-				if (KMPRuntime.Lang.Strings.StrEquals(parent.v_Typ, "D"))
+				if (KMPRuntime.Lang.Strings.StrEquals(parent.Type, "D"))
 				{
 					TaskLink_DRUK = Link_DRUK.Provide(this);
 					TaskLink_DRUK.Run();
@@ -221,7 +221,7 @@ namespace EMat.iKody_translacjidrukarek_U
 			executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
 			
 			// Output (define/initialize);
-			IOImport_ROB_Ed_AK = new KMPRuntime.Report.TextInputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.v_Sciezka.Pelny_plik));
+			IOImport_ROB_Ed_AK = new KMPRuntime.Report.TextInputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.Path.Pelny_plik));
 			
 			//
 			textDataImport_Import_LINIE = new Report_Import_Import_LINIE(this);
@@ -322,7 +322,7 @@ namespace EMat.iKody_translacjidrukarek_U
 			executionControl.CurrentDataRow = RowNumber;
 			
 			// Control for end of file;
-			bool outstanding = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool outstanding = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			
 			// Check if cursor is running (escaped);
 			outstanding = outstanding || KMPRuntime.Lang.Keyboard.PoolEscKey();
