@@ -411,8 +411,8 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
             {
                 // Min and Max get the same value, which makes this an exact-key lookup. The filter
                 // set in InitDatabase uses only @SyZakMin.
-                DataSource183tableSZakl.AddQuery("SyZakMin", tableSZaklLink183.PrepareSyZak((decimal)ZoneKeyData.SY_zakladu_Z));
-                DataSource183tableSZakl.AddQuery("SyZakMax", tableSZaklLink183.PrepareSyZak((decimal)ZoneKeyData.SY_zakladu_Z));
+                DataSource183tableSZakl.AddQuery("SyZakMin", tableSZaklLink183.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
+                DataSource183tableSZakl.AddQuery("SyZakMax", tableSZaklLink183.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
                 DataSource183tableSZakl.ReinitSource();
             }
             if (DataSource183tableSZakl != null)
@@ -441,10 +441,10 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
                 // A warehouse matches only together with its plant. When the plant key is valid
                 // but the warehouse belongs to another plant, nothing is found and V_jest_mag is
                 // false.
-                DataSource188tableSMag.AddQuery("SyZakMin", tableSMagLink188.PrepareSyZak((decimal)ZoneKeyData.SY_zakladu_Z));
-                DataSource188tableSMag.AddQuery("SyZakMax", tableSMagLink188.PrepareSyZak((decimal)ZoneKeyData.SY_zakladu_Z));
-                DataSource188tableSMag.AddQuery("SyMagMin", tableSMagLink188.PrepareSyMag((decimal)WarehouseKeyData.SY_magazynu_Z));
-                DataSource188tableSMag.AddQuery("SyMagMax", tableSMagLink188.PrepareSyMag((decimal)WarehouseKeyData.SY_magazynu_Z));
+                DataSource188tableSMag.AddQuery("SyZakMin", tableSMagLink188.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
+                DataSource188tableSMag.AddQuery("SyZakMax", tableSMagLink188.PrepareSyZak((decimal)VE_SyZak.SY_zakladu_Z));
+                DataSource188tableSMag.AddQuery("SyMagMin", tableSMagLink188.PrepareSyMag((decimal)VE_SyMag.SY_magazynu_Z));
+                DataSource188tableSMag.AddQuery("SyMagMax", tableSMagLink188.PrepareSyMag((decimal)VE_SyMag.SY_magazynu_Z));
                 DataSource188tableSMag.ReinitSource();
             }
             if (DataSource188tableSMag != null)

@@ -220,12 +220,12 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 							
 							if (this.executionControl.BindControls && this.EditVE_SyZak_SY_zakladu_Z.Enabled && !this.EditVE_SyZak_SY_zakladu_Z.ReadOnly && this.EditVE_SyZak_SY_zakladu_Z.IsUserModified)
 							{
-								ZoneKeyData.SY_zakladu_Z = (int) this.EditVE_SyZak_SY_zakladu_Z.Value;
+								VE_SyZak.SY_zakladu_Z = (int) this.EditVE_SyZak_SY_zakladu_Z.Value;
 							}
 							
 							this.ProgZaklady_SL = ClassRepository.Repository.Provide<IZaklady_SL>(this);
-							this.ProgZaklady_SL.Run(this.ZoneKeyData.SY_zakladu_Z, true);
-							ZoneKeyData.SY_zakladu_Z = this.ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
+							this.ProgZaklady_SL.Run(this.VE_SyZak.SY_zakladu_Z, true);
+							VE_SyZak.SY_zakladu_Z = this.ProgZaklady_SL.RET_Symbol.SY_zakladu_Z;
 							
 							this.ProcessKeys(true);
 							this.ProcessKeys(true);
@@ -240,15 +240,15 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 							
 							if (this.executionControl.BindControls && this.EditVE_SyMag_SY_magazynu_Z.Enabled && !this.EditVE_SyMag_SY_magazynu_Z.ReadOnly && this.EditVE_SyMag_SY_magazynu_Z.IsUserModified)
 							{
-								WarehouseKeyData.SY_magazynu_Z = (int) this.EditVE_SyMag_SY_magazynu_Z.Value;
+								VE_SyMag.SY_magazynu_Z = (int) this.EditVE_SyMag_SY_magazynu_Z.Value;
 							}
 							
 							// Besides the warehouse, this lookup may also change the plant filter,
-							// because the returned plant overwrites ZoneKeyData.
+							// because the returned plant overwrites VE_SyZak.
 							this.ProgMagazyny_SL = ClassRepository.Repository.Provide<IMagazyny_SL>(this);
-							this.ProgMagazyny_SL.Run(this.ZoneKeyData.SY_zakladu_Z, this.WarehouseKeyData.SY_magazynu_Z, true);
-							ZoneKeyData.SY_zakladu_Z = this.ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
-							WarehouseKeyData.SY_magazynu_Z = this.ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
+							this.ProgMagazyny_SL.Run(this.VE_SyZak.SY_zakladu_Z, this.VE_SyMag.SY_magazynu_Z, true);
+							VE_SyZak.SY_zakladu_Z = this.ProgMagazyny_SL.RET_Symb_zakl_.SY_zakladu_Z;
+							VE_SyMag.SY_magazynu_Z = this.ProgMagazyny_SL.RET_Symb_magaz_.SY_magazynu_Z;
 							
 							this.ProcessKeys(true);
 							this.ProcessKeys(true);
@@ -310,9 +310,9 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 							// Picking a material can change those shared filters for every other
 							// lookup.
 							this.ProgKartoteka_magazynowa_PROG = ClassRepository.Repository.Provide<IKartoteka_magazynowa_PROG>(this);
-							this.ProgKartoteka_magazynowa_PROG.Run(this.ZoneKeyData.SY_zakladu_Z, this.WarehouseKeyData.SY_magazynu_Z, this.VE_fenvivo_od.SY_asortymentu_Z, 0, true);
-							ZoneKeyData.SY_zakladu_Z = this.ProgKartoteka_magazynowa_PROG.P_SyZak.SY_zakladu_Z;
-							WarehouseKeyData.SY_magazynu_Z = this.ProgKartoteka_magazynowa_PROG.P_SyMag.SY_magazynu_Z;
+							this.ProgKartoteka_magazynowa_PROG.Run(this.VE_SyZak.SY_zakladu_Z, this.VE_SyMag.SY_magazynu_Z, this.VE_fenvivo_od.SY_asortymentu_Z, 0, true);
+							VE_SyZak.SY_zakladu_Z = this.ProgKartoteka_magazynowa_PROG.P_SyZak.SY_zakladu_Z;
+							VE_SyMag.SY_magazynu_Z = this.ProgKartoteka_magazynowa_PROG.P_SyMag.SY_magazynu_Z;
 							VE_fenvivo_od.SY_asortymentu_Z = this.ProgKartoteka_magazynowa_PROG.RET_FenviVo.SY_asortymentu_Z;
 							
 							this.ProcessKeys(true);
@@ -332,9 +332,9 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 							}
 							
 							this.ProgKartoteka_magazynowa_PROG = ClassRepository.Repository.Provide<IKartoteka_magazynowa_PROG>(this);
-							this.ProgKartoteka_magazynowa_PROG.Run(this.ZoneKeyData.SY_zakladu_Z, this.WarehouseKeyData.SY_magazynu_Z, this.VE_fenvivo_do.SY_asortymentu_Z, 0, true);
-							ZoneKeyData.SY_zakladu_Z = this.ProgKartoteka_magazynowa_PROG.P_SyZak.SY_zakladu_Z;
-							WarehouseKeyData.SY_magazynu_Z = this.ProgKartoteka_magazynowa_PROG.P_SyMag.SY_magazynu_Z;
+							this.ProgKartoteka_magazynowa_PROG.Run(this.VE_SyZak.SY_zakladu_Z, this.VE_SyMag.SY_magazynu_Z, this.VE_fenvivo_do.SY_asortymentu_Z, 0, true);
+							VE_SyZak.SY_zakladu_Z = this.ProgKartoteka_magazynowa_PROG.P_SyZak.SY_zakladu_Z;
+							VE_SyMag.SY_magazynu_Z = this.ProgKartoteka_magazynowa_PROG.P_SyMag.SY_magazynu_Z;
 							VE_fenvivo_do.SY_asortymentu_Z = this.ProgKartoteka_magazynowa_PROG.RET_FenviVo.SY_asortymentu_Z;
 							
 							this.ProcessKeys(true);
@@ -433,11 +433,11 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 							}  
 							
 							this.ProgKonta_MPK2_TPKNTPK = ClassRepository.Repository.Provide<IKonta_MPK2_TPKNTPK>(this);
-							this.ProgKonta_MPK2_TPKNTPK.Run(VE_MPK1_do.Konto_synt_ , VE_MPK2_do.Konto_subs_ , MpkAnalyticAccountTo.Konto_anal_, true , v_Konto_MPK_do.NTPK_Konto ,this.v_Opis_MPK_do);
+							this.ProgKonta_MPK2_TPKNTPK.Run(VE_MPK1_do.Konto_synt_ , VE_MPK2_do.Konto_subs_ , VE_MPK3_do.Konto_anal_, true , v_Konto_MPK_do.NTPK_Konto ,this.v_Opis_MPK_do);
 							
 							VE_MPK1_do.Konto_synt_ = this.ProgKonta_MPK2_TPKNTPK.RET_MPK1.Konto_synt_;
 							VE_MPK2_do.Konto_subs_ = this.ProgKonta_MPK2_TPKNTPK.RET_MPK2.Konto_subs_;
-							MpkAnalyticAccountTo.Konto_anal_ = this.ProgKonta_MPK2_TPKNTPK.RET_MPK3.Konto_anal_;
+							VE_MPK3_do.Konto_anal_ = this.ProgKonta_MPK2_TPKNTPK.RET_MPK3.Konto_anal_;
 							v_Konto_MPK_do.NTPK_Konto = this.ProgKonta_MPK2_TPKNTPK.RET_Konto_NTPK.NTPK_Konto;
 							this.v_Opis_MPK_do = this.ProgKonta_MPK2_TPKNTPK.RET_Opis_NTPK;
 							
@@ -460,8 +460,8 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 							// Choosing an order can also change the shared plant filter used by
 							// the warehouse and material lookups.
 							this.ProgSlownik_zlecen_NEW_SL = ClassRepository.Repository.Provide<ISlownik_zlecen_NEW_SL>(this);
-							this.ProgSlownik_zlecen_NEW_SL.Run( ZoneKeyData.SY_zakladu_Z , VE_Syzlec_od.Zlecenie_Z , true   );
-							ZoneKeyData.SY_zakladu_Z = this.ProgSlownik_zlecen_NEW_SL.RET_SyZak.SY_zakladu_Z ;
+							this.ProgSlownik_zlecen_NEW_SL.Run( VE_SyZak.SY_zakladu_Z , VE_Syzlec_od.Zlecenie_Z , true   );
+							VE_SyZak.SY_zakladu_Z = this.ProgSlownik_zlecen_NEW_SL.RET_SyZak.SY_zakladu_Z ;
 							VE_Syzlec_od.Zlecenie_Z = this.ProgSlownik_zlecen_NEW_SL.RET_SyZlec.Zlecenie_Z ;
 							
 							this.ProcessKeys(true);
@@ -481,8 +481,8 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 							}
 							
 							this.ProgSlownik_zlecen_NEW_SL = ClassRepository.Repository.Provide<ISlownik_zlecen_NEW_SL>(this);
-							this.ProgSlownik_zlecen_NEW_SL.Run( ZoneKeyData.SY_zakladu_Z , VE_SyZlec_do.Zlecenie_Z , true   );
-							ZoneKeyData.SY_zakladu_Z = this.ProgSlownik_zlecen_NEW_SL.RET_SyZak.SY_zakladu_Z ;
+							this.ProgSlownik_zlecen_NEW_SL.Run( VE_SyZak.SY_zakladu_Z , VE_SyZlec_do.Zlecenie_Z , true   );
+							VE_SyZak.SY_zakladu_Z = this.ProgSlownik_zlecen_NEW_SL.RET_SyZak.SY_zakladu_Z ;
 							VE_SyZlec_do.Zlecenie_Z = this.ProgSlownik_zlecen_NEW_SL.RET_SyZlec.Zlecenie_Z ;
 							
 							this.ProcessKeys(true);

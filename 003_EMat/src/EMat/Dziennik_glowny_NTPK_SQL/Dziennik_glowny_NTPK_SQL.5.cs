@@ -42,7 +42,7 @@ namespace EMat.Dziennik_glowny_NTPK_SQL {
         
         // A zero plant code skips the lookup check. V_jest_zak must already reflect the entered
         // code when the field is left.
-        if ((!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && ZoneKeyData.SY_zakladu_Z > 0 && !V_jest_zak)) {
+        if ((!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && VE_SyZak.SY_zakladu_Z > 0 && !V_jest_zak)) {
           
           if (direction) {
             if (direction) {
@@ -68,7 +68,7 @@ namespace EMat.Dziennik_glowny_NTPK_SQL {
         
         // A zero warehouse code skips the check. V_jest_mag must already reflect the entered code
         // for the chosen plant.
-        if ((!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && WarehouseKeyData.SY_magazynu_Z > 0 && !V_jest_mag)) {
+        if ((!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>") && VE_SyMag.SY_magazynu_Z > 0 && !V_jest_mag)) {
           
           if (direction) {
             if (direction) {
@@ -430,7 +430,7 @@ namespace EMat.Dziennik_glowny_NTPK_SQL {
             
             VE_MPK1_do.Konto_synt_ = VE_MPK1_od.Konto_synt_;
             VE_MPK2_do.Konto_subs_ = VE_MPK2_od.Konto_subs_;
-            MpkAnalyticAccountTo.Konto_anal_ = VE_MPK3_od.Konto_anal_;
+            VE_MPK3_do.Konto_anal_ = VE_MPK3_od.Konto_anal_;
           }
           
         }
@@ -460,12 +460,12 @@ namespace EMat.Dziennik_glowny_NTPK_SQL {
             if (direction) {
               
               ProgVeryfikacja_NTPK_PROC = (EMat.AllPrograms.IVeryfikacja_NTPK_PROC) Repository.Provide<EMat.AllPrograms.IVeryfikacja_NTPK_PROC>(this);
-              ProgVeryfikacja_NTPK_PROC.Run(  DateTime.MinValue,  v_Konto_MPK_do.NTPK_Konto,  v_Opis_MPK_do, VE_MPK1_do.Konto_synt_, VE_MPK2_do.Konto_subs_, MpkAnalyticAccountTo.Konto_anal_,  v_Konto_NTPK_OK_);
+              ProgVeryfikacja_NTPK_PROC.Run(  DateTime.MinValue,  v_Konto_MPK_do.NTPK_Konto,  v_Opis_MPK_do, VE_MPK1_do.Konto_synt_, VE_MPK2_do.Konto_subs_, VE_MPK3_do.Konto_anal_,  v_Konto_NTPK_OK_);
               v_Konto_MPK_do.NTPK_Konto = ProgVeryfikacja_NTPK_PROC.P_Konto_NTPK.NTPK_Konto;
               v_Opis_MPK_do = ProgVeryfikacja_NTPK_PROC.RET_Opis;
               VE_MPK1_do.Konto_synt_ = ProgVeryfikacja_NTPK_PROC.RET_Synt.Konto_synt_;
               VE_MPK2_do.Konto_subs_ = ProgVeryfikacja_NTPK_PROC.RET_Subs.Konto_subs_;
-              MpkAnalyticAccountTo.Konto_anal_ = ProgVeryfikacja_NTPK_PROC.RET_Anal.Konto_anal_;
+              VE_MPK3_do.Konto_anal_ = ProgVeryfikacja_NTPK_PROC.RET_Anal.Konto_anal_;
               v_Konto_NTPK_OK_ = ProgVeryfikacja_NTPK_PROC.RET_Czy_OK_;
     ProcessKeys(true);
               if ((!v_Konto_NTPK_OK_)) {
@@ -594,7 +594,7 @@ namespace EMat.Dziennik_glowny_NTPK_SQL {
           VE_MPK3_od.Konto_anal_ = 0;
           VE_MPK1_do.Konto_synt_ = 999;
           VE_MPK2_do.Konto_subs_ = 9999;
-          MpkAnalyticAccountTo.Konto_anal_ = 9999999;
+          VE_MPK3_do.Konto_anal_ = 9999999;
         }
         
         

@@ -183,8 +183,8 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 		private KMPRuntime.Database.DataEngine DataSource194tableSDok;
 		private KMPRuntime.Database.DataEngine DataSource198tableSDok;
 		private KMPRuntime.Database.DataEngine DataSource202tableParEmat;
-		public OkTask TaskOK;
-		public JournalPrintForm TaskDrukuj_NTPK;
+		public OK TaskOK;
+		public Drukuj_NTPK TaskDrukuj_NTPK;
 		[KMPRuntime.Attribute.ParentProgram(true, true)]
 		public object parent;
 		/// <summary>
@@ -383,18 +383,16 @@ public Dziennik_glowny_NTPK_SQL(object parentControl) : base() {
 		public virtual LannoDex.DataRok VE_Rok { get { return data_VE_Rok; } }
 
 		/// <summary>
-		/// This exposes data_VE_SyZak, the plant key, under a name that does not follow the VE_
-		/// pattern of the other wrappers. Search by the field name when tracing its use.
+		/// This exposes data_VE_SyZak, the plant key.
 		/// </summary>
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataSY_zakladu_Z ZoneKeyData { get { return data_VE_SyZak; } }
+		public virtual LannoDex.DataSY_zakladu_Z VE_SyZak { get { return data_VE_SyZak; } }
 
 		/// <summary>
-		/// This exposes data_VE_SyMag, the warehouse key, with the same naming difference as
-		/// ZoneKeyData.
+		/// This exposes data_VE_SyMag, the warehouse key.
 		/// </summary>
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.DataSY_magazynu_Z WarehouseKeyData { get { return data_VE_SyMag; } }
+		public virtual LannoDex.DataSY_magazynu_Z VE_SyMag { get { return data_VE_SyMag; } }
 
 		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
 		public virtual LannoDex.DataData VE_data_od { get { return data_VE_data_od; } }

@@ -14,7 +14,7 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
       /// InitializeComponent.
       /// </summary>
       [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-      public virtual DataKonto_anal_ MpkAnalyticAccountTo
+      public virtual DataKonto_anal_ VE_MPK3_do
       {
          get
          { return data_VE_MPK3_do; }
@@ -210,11 +210,11 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
          { return "X"; }
       }
       /// <summary>
-      /// FirstDepartment is backed by field_v_1_zak and raises ValueChangedHandler12, which is
+      /// v_1_zak is backed by field_v_1_zak and raises ValueChangedHandler12, which is
       /// exposed as eventUpdate_v_1_zak.
       /// </summary>
       [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-      public virtual bool FirstDepartment
+      public virtual bool v_1_zak
       {
          get
          { return field_v_1_zak; }
@@ -232,9 +232,9 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
       public virtual string v_1_zak_String
       {
          get
-         { return Language.Str(FirstDepartment, "X"); }
+         { return Language.Str(v_1_zak, "X"); }
          set
-         { FirstDepartment = Language.ValBool(value, "X"); }
+         { v_1_zak = Language.ValBool(value, "X"); }
       }
       public virtual string Formatv_1_mag
       {
@@ -242,11 +242,11 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
          { return "X"; }
       }
       /// <summary>
-      /// FirstWarehouse is backed by field_v_1_mag and raises ValueChangedHandler13, which is
+      /// v_1_mag is backed by field_v_1_mag and raises ValueChangedHandler13, which is
       /// exposed as eventUpdate_v_1_mag.
       /// </summary>
       [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-      public virtual bool FirstWarehouse
+      public virtual bool v_1_mag
       {
          get
          { return field_v_1_mag; }
@@ -264,9 +264,9 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
       public virtual string v_1_mag_String
       {
          get
-         { return Language.Str(FirstWarehouse, "X"); }
+         { return Language.Str(v_1_mag, "X"); }
          set
-         { FirstWarehouse = Language.ValBool(value, "X"); }
+         { v_1_mag = Language.ValBool(value, "X"); }
       }
       public virtual string Formatv_kl_ok
       {
@@ -274,11 +274,11 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
          { return format_v_kl_ok; }
       }
       /// <summary>
-      /// KeyOk is backed by field_v_kl_ok, normalises with format_v_kl_ok and raises
+      /// v_kl_ok is backed by field_v_kl_ok, normalises with format_v_kl_ok and raises
       /// ValueChangedHandler14, which is exposed as eventUpdate_v_kl_ok.
       /// </summary>
       [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-      public virtual string KeyOk
+      public virtual string v_kl_ok
       {
          get
          { return field_v_kl_ok; }
@@ -466,19 +466,19 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
          remove { ValueChangedHandler17-=value; }
       }
       /// <summary>
-      /// This runs when ZoneKeyData.SY_zakladu_Z changes.
+      /// This runs when VE_SyZak.SY_zakladu_Z changes.
       /// </summary>
       void Update_VE_SyZak(object sender, EventArgs e)
       {
          // The plant is reloaded before the warehouse because the warehouse lookup also filters on
-         // ZoneKeyData.SY_zakladu_Z. A plant change would leave the warehouse match stale unless
+         // VE_SyZak.SY_zakladu_Z. A plant change would leave the warehouse match stale unless
          // both run, and BindControls runs once after both.
          LoadTableRow183tableSZakl();
          LoadTableRow188tableSMag();
          BindControls();
       }
       /// <summary>
-      /// This runs when WarehouseKeyData.SY_magazynu_Z changes. Only the warehouse is reloaded,
+      /// This runs when VE_SyMag.SY_magazynu_Z changes. Only the warehouse is reloaded,
       /// since the plant match does not depend on the warehouse key.
       /// </summary>
       void Update_VE_SyMag(object sender, EventArgs e)
@@ -502,8 +502,8 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
          {
             // Min and max get the same key, so the query matches exactly one plant key, and row 0
             // is taken as the match.
-            DataSource183tableSZakl.AddQuery("SyZakMin", tableSZaklLink183.PrepareSyZak(ZoneKeyData.SY_zakladu_Z));
-            DataSource183tableSZakl.AddQuery("SyZakMax", tableSZaklLink183.PrepareSyZak(ZoneKeyData.SY_zakladu_Z));
+            DataSource183tableSZakl.AddQuery("SyZakMin", tableSZaklLink183.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
+            DataSource183tableSZakl.AddQuery("SyZakMax", tableSZaklLink183.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
             DataSource183tableSZakl.ReinitSource();
          }
          // When DataSource183tableSZakl is null neither branch runs, so the link fields and
@@ -539,10 +539,10 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
             // Warehouse keys are scoped by plant. Both the plant and the warehouse bounds are
             // pinned to the current keys, so the same warehouse key under another plant gives no
             // row.
-            DataSource188tableSMag.AddQuery("SyZakMin", tableSMagLink188.PrepareSyZak(ZoneKeyData.SY_zakladu_Z));
-            DataSource188tableSMag.AddQuery("SyZakMax", tableSMagLink188.PrepareSyZak(ZoneKeyData.SY_zakladu_Z));
-            DataSource188tableSMag.AddQuery("SyMagMin", tableSMagLink188.PrepareSyMag(WarehouseKeyData.SY_magazynu_Z));
-            DataSource188tableSMag.AddQuery("SyMagMax", tableSMagLink188.PrepareSyMag(WarehouseKeyData.SY_magazynu_Z));
+            DataSource188tableSMag.AddQuery("SyZakMin", tableSMagLink188.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
+            DataSource188tableSMag.AddQuery("SyZakMax", tableSMagLink188.PrepareSyZak(VE_SyZak.SY_zakladu_Z));
+            DataSource188tableSMag.AddQuery("SyMagMin", tableSMagLink188.PrepareSyMag(VE_SyMag.SY_magazynu_Z));
+            DataSource188tableSMag.AddQuery("SyMagMax", tableSMagLink188.PrepareSyMag(VE_SyMag.SY_magazynu_Z));
             DataSource188tableSMag.ReinitSource();
          }
          if ( DataSource188tableSMag != null )
@@ -635,8 +635,8 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
          VE_Miesiac.eventUpdate_Miesiac += BindControls;
          V_nazwa_mies.eventUpdate_Nazwa_miesiaca += BindControls;
          VE_Rok.eventUpdate_Rok += BindControls;
-         ZoneKeyData.eventUpdate_SY_zakladu_Z += Update_VE_SyZak;
-         WarehouseKeyData.eventUpdate_SY_magazynu_Z += Update_VE_SyMag;
+         VE_SyZak.eventUpdate_SY_zakladu_Z += Update_VE_SyZak;
+         VE_SyMag.eventUpdate_SY_magazynu_Z += Update_VE_SyMag;
          VE_data_od.eventUpdate_Data += BindControls;
          VE_data_do.eventUpdate_Data += BindControls;
          ve_Druk_NaMat.eventUpdate_Tak_Nie_P += BindControls;
@@ -672,9 +672,9 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
          OpisMpkOdChangedHandler += BindControls;
          VE_MPK1_do.eventUpdate_Konto_synt_ += BindControls;
          VE_MPK2_do.eventUpdate_Konto_subs_ += BindControls;
-         // MpkAnalyticAccountTo is the getter over data_VE_MPK3_do, the upper-bound counterpart of
+         // VE_MPK3_do is the getter over data_VE_MPK3_do, the upper-bound counterpart of
          // VE_MPK3_od.
-         MpkAnalyticAccountTo.eventUpdate_Konto_anal_ += BindControls;
+         VE_MPK3_do.eventUpdate_Konto_anal_ += BindControls;
          v_Konto_MPK_do.eventUpdate_NTPK_Konto += BindControls;
          ValueChangedHandler6 += BindControls;
          VE_Syzlec_od.eventUpdate_Zlecenie_Z += BindControls;

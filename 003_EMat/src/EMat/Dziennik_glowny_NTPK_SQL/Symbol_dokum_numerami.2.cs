@@ -140,7 +140,7 @@ executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Term
 
             // The output file path is trimmed before use. The report sections below must exist
             // before ShowDialog, since printing happens inside the dialog loop.
-            PrintOutput = new TextOutputEngine(this, Strings.STrim(parent.VS_Plik_ROB_wydr_.Pelny_plik), false, true);
+            IOWydruk = new TextOutputEngine(this, Strings.STrim(parent.VS_Plik_ROB_wydr_.Pelny_plik), false, true);
 textDataSymbol_dokum_numerami_Naglowek = new Report_Symbol_dokum_numerami_Naglowek(this);
 textDataSymbol_dokum_numerami_Naglowek_5 = new Report_Symbol_dokum_numerami_Naglowek_5(this);
 textDataSymbol_dokum_numerami_Naglowek_6 = new Report_Symbol_dokum_numerami_Naglowek_6(this);
@@ -240,11 +240,11 @@ DataSource69tableSMod = null;
 tableSModLink69.ResetIdentity();
 // The output file is generated only at termination, after the form and data sources are released.
 // This also happens when printing was stopped with Esc.
-if (PrintOutput != null)
+if (IOWydruk != null)
 {
-PrintOutput.Generate();
+IOWydruk.Generate();
 }
-PrintOutput = null;
+IOWydruk = null;
 textDataSymbol_dokum_numerami_Naglowek = null;
 textDataSymbol_dokum_numerami_Naglowek_5 = null;
 textDataSymbol_dokum_numerami_Naglowek_6 = null;

@@ -18,7 +18,7 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect; /* Local Reflection Stack */
-		public TextOutputEngine PrintOutput;
+		public TextOutputEngine IOWydruk;
 		public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
 		public LannoDex.TableDokoper tableDokoperLink17 = new LannoDex.TableDokoper();
 		public LannoDex.TableFenteren tableFenterenLink44 = new LannoDex.TableFenteren();
@@ -88,7 +88,7 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 		public virtual LannoDex.Datawartosc V_przych_STR { get { return data_V_przych_STR; } }
 		private LannoDex.Datawartosc data_V_przych_STR = new LannoDex.Datawartosc();
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual LannoDex.Datawartosc PrintIssueValue { get { return data_V_rozch_WYD; } }
+		public virtual LannoDex.Datawartosc V_rozch_WYD { get { return data_V_rozch_WYD; } }
 		private LannoDex.Datawartosc data_V_rozch_WYD = new LannoDex.Datawartosc();
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual LannoDex.Datawartosc V_przych_WYD { get { return data_V_przych_WYD; } }
@@ -112,7 +112,7 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 		public virtual LannoDex.Datailosc v_IloscMagazyn { get { return data_v_IloscMagazyn; } }
 		private LannoDex.Datailosc data_v_IloscMagazyn = new LannoDex.Datailosc();
 		[ParentProgram(false, true)]
-		public JournalPrintForm parent;
+		public Drukuj_NTPK parent;
 		public DataEngine DataSourcetabletran;
 		private DataEngine DataSource17tableDokoper;
 		private DataEngine DataSource44tableFenteren;
@@ -167,7 +167,7 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 			InitializeComponent();
 			RegisterFields();
 		}
-		public Symbol_dokum_numerami(JournalPrintForm parentControl)
+		public Symbol_dokum_numerami(Drukuj_NTPK parentControl)
 		{
 			InitializeComponent();
 			// parent is assigned before RegisterFields runs.

@@ -1,0 +1,36 @@
+// Written from its callers (Symbol_dokum_numerami's field; the Append is in the record logic, which stands only in the twins 008 Dziennik_glowny_PROG / 003 Dziennik_glowny_SELBEVEX_SQL) after its twin 008 Dziennik_glowny_PROG.Report_Symbol_dokum_numerami_Razem_symb_dokum_1.
+using System;
+using KMPRuntime;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+
+namespace EMat.Dziennik_glowny_NTPK_SQL
+{
+    public class Report_Symbol_dokum_numerami_Razem_symb_dokum :KMPRuntime.Report.TextOutputForm {
+        private Symbol_dokum_numerami parent;
+        public Report_Symbol_dokum_numerami_Razem_symb_dokum() {
+        }
+        public Report_Symbol_dokum_numerami_Razem_symb_dokum(Symbol_dokum_numerami parent) 
+        {
+            this.parent= parent;
+        }
+        protected override int[] GetSize() {
+              return new int[] {272, 1}  ; 
+        }
+        protected override void Generate(KMPRuntime.Report.OutputRecord record) {
+            TextField(113, 0, 15, 1, "Razem dokumenty");
+            TextField(129, 0, 3, 1, (string)((object[]) record.Data)[0]); // DowodKth.SyDok.SY_dokumentu_Z
+            TextField(133, 0, 10, 1, "przychody:");
+            // Incomes print at 144 to 162 and issues at 179 to 197. The warehouse, plant and grand
+            // total lines use the same two columns.
+            TextField(144, 0, 19, 1, (string)((object[]) record.Data)[1], HorizontalAlign.Right); // V_przych_DOK.wartosc_String
+            TextField(169, 0, 9, 1, "rozchody:");
+            TextField(179, 0, 19, 1, (string)((object[]) record.Data)[2], HorizontalAlign.Right); // V_rozchod_DOK.wartosc_String
+        }
+        public override void Read() {
+            parent.tableDokoperLink17.SyDok.SY_dokumentu_Z = Language.ValStr(TextRead(129, 0, 3, 1), parent.tableDokoperLink17.SyDok.FormatSY_dokumentu_Z);
+            parent.V_przych_DOK.wartosc_String = TextRead(144, 0, 19, 1);
+            parent.V_rozchod_DOK.wartosc_String = TextRead(179, 0, 19, 1);
+        }
+    } // class Report_Symbol_dokum_numerami_Razem_symb_dokum
+}
