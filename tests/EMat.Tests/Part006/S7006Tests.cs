@@ -65,16 +65,16 @@ namespace EMat.Tests.Part006
                             list.ProcessKeys(true);
                         });
                     }
-                    else if (step == 1 && form != null)
+                    else if (step == 1 && form != null && form.executionControl != null && form.executionControl.CurrentDataRow != -1)
                     {
-                        // Printer EPS1 "Epson biuro", the standard codes, then OK.
+                        // Printer EPS1 "Epson biuro", the standard codes (user action 4), then OK (user action 1).
                         step = 2;
                         form.v_Symbol.Operator = "EPS1";
                         form.v_Opis = "Epson biuro";
                         form.BeginInvoke((MethodInvoker)delegate
                         {
-                            form.ButtonStandard.PerformClick();
-                            form.ButtonOK.PerformClick();
+                            form.EventCustomActivationUser_Action_4();
+                            form.EventCustomActivationUser_Action_1_22();
                         });
                     }
                     else if (step == 2 && form == null && list != null)
