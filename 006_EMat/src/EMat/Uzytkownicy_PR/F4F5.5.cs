@@ -678,57 +678,6 @@ namespace EMat.Uzytkownicy_PR
 		#endregion
 
 		#region Properties
-		/// <summary>
-		/// Threshold and prefix values are kept as the raw text from their fields, with no parsing
-		/// or trimming. Pair n is v_Prog_n and v_Pref_n, for n from 1 to 10.
-		/// </summary>
-		public virtual System.String v_Prog_1 { get; set; }
-
-		public virtual System.String v_Pref_1 { get; set; }
-
-		public virtual System.String v_Prog_2 { get; set; }
-
-		public virtual System.String v_Pref_2 { get; set; }
-
-		public virtual System.String v_Prog_3 { get; set; }
-
-		public virtual System.String v_Pref_3 { get; set; }
-
-		public virtual System.String v_Prog_4 { get; set; }
-
-		public virtual System.String v_Pref_4 { get; set; }
-
-		public virtual System.String v_Prog_5 { get; set; }
-
-		public virtual System.String v_Pref_5 { get; set; }
-
-		public virtual System.String v_Prog_6 { get; set; }
-
-		public virtual System.String v_Pref_6 { get; set; }
-
-		public virtual System.String v_Prog_7 { get; set; }
-
-		public virtual System.String v_Pref_7 { get; set; }
-
-		public virtual System.String v_Prog_8 { get; set; }
-
-		public virtual System.String v_Pref_8 { get; set; }
-
-		public virtual System.String v_Prog_9 { get; set; }
-
-		public virtual System.String v_Pref_9 { get; set; }
-
-		public virtual System.String v_Prog_10 { get; set; }
-
-		public virtual System.String v_Pref_10 { get; set; }
-
-		/// <summary>
-		/// The start and end values are also stored as raw text. Nothing on this screen compares
-		/// them with each other or checks their order.
-		/// </summary>
-		public virtual System.String v_Startowy { get; set; }
-
-		public virtual System.String v_Koncowy { get; set; }
 		#endregion
 	}
 }

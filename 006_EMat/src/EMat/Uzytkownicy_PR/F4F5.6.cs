@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KMP;
 using KMPRuntime;
 using KMPRuntime.UI;
 

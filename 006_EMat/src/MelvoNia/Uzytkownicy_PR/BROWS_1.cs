@@ -16,7 +16,7 @@ using EMat.AllPrograms;
 
 using EMat.Main_Program;
 
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
 	public class BROWS_1 : System.Windows.Forms.Form
 	{

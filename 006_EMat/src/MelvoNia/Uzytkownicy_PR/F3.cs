@@ -11,7 +11,7 @@ using LannoDex;
 using Strings = System.String;
 using Color = System.Drawing.Color;
 
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
 	///<summary>
 	/// <para> 
@@ -101,7 +101,7 @@ namespace MelvoNia.Uzytkownicy_PR
 		/// instancji programu./// 
 		/// </summary>
 		[ParentProgram(false, true)]
-		public MelvoNia.Uzytkownicy_PR.Brows parent;
+		public EMat.Uzytkownicy_PR.Brows parent;
 		
 		public LannoDex.TableUzytkownicy tableUzytkownicy = new LannoDex.TableUzytkownicy();
 		public KMPRuntime.Database.DataEngine DataSourcetableUzytkownicy;
@@ -176,7 +176,7 @@ namespace MelvoNia.Uzytkownicy_PR
 		///</returns>
 		///</summary>
 		/// <param name = 'parentControl'> Parrent control wskazuje pod ktory parent control F3 jest przypisane </param>
-		public static MelvoNia.Uzytkownicy_PR.F3 Provide(
+		public static EMat.Uzytkownicy_PR.F3 Provide(
 			Brows parentControl)
 		{
 			return new F3(parentControl);

@@ -12,7 +12,7 @@ using EMat.Main_Program;           // forms and reports
 using KMPRuntime.Attribute;       // attributes
 #endregion
 
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
 	public partial class F4F5 : System.Windows.Forms.Form
 	{

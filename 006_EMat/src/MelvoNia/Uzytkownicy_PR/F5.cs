@@ -1,4 +1,4 @@
-namespace MelvoNia.Uzytkownicy_PR {
+namespace EMat.Uzytkownicy_PR {
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;

@@ -15,7 +15,7 @@ using EMat.Main_Program;
 using MelvoNia;
 using LannoDex;
 
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
 public class F9 : Form
 {

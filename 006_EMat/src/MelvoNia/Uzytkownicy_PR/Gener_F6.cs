@@ -1,4 +1,4 @@
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
 	using System.Data;
 	using System.Windows.Forms;

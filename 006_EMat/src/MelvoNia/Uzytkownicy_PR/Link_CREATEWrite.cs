@@ -3,7 +3,7 @@ using System.Collections;
 using System.Data;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
 /// <summary>
 /// Writes one user's settings record: looks the row up by the parent's v_Nazwa, copies the parent

@@ -4,10 +4,9 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System.Runtime.CompilerServices;
-using MelvoNia.Uzytkownicy_PR;
-using static MelvoNia.Uzytkownicy_PR.F4F5;
+using static EMat.Uzytkownicy_PR.F4F5;
 
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
 	public class Pob_Program
 	{

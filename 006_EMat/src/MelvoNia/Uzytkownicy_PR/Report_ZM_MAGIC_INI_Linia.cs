@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using MelvoNia.Widok;
 using LannoDex;
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
 	///<summary>
 	/// <para> 
@@ -15,12 +15,12 @@ namespace MelvoNia.Uzytkownicy_PR
 	///</summary>
 	public class Report_ZM_MAGIC_INI_Linia : KMPRuntime.Report.TextOutputForm
 	{
-		private MelvoNia.Uzytkownicy_PR.ZM_MAGIC_INI parent;
+		private EMat.Uzytkownicy_PR.ZM_MAGIC_INI parent;
 		
 		public Report_ZM_MAGIC_INI_Linia()
 		{
 		}
-		public Report_ZM_MAGIC_INI_Linia(MelvoNia.Uzytkownicy_PR.ZM_MAGIC_INI parent)
+		public Report_ZM_MAGIC_INI_Linia(EMat.Uzytkownicy_PR.ZM_MAGIC_INI parent)
 		{
 			this.parent = parent;
 		}

@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
 	/// <summary>
 	/// Modal list of terminal names. The selected name is returned through parent.v_Terminal.
@@ -660,7 +660,7 @@ namespace MelvoNia.Uzytkownicy_PR
 		private void InitializeComponent()
 		{
 			this.LabelNazwa_terminala = new KMPRuntime.UI.WideLabel();
-			this.TableTerminal = new MelvoNia.Uzytkownicy_PR.TerminalTable();
+			this.TableTerminal = new EMat.Uzytkownicy_PR.TerminalTable();
 			this.Button_11 = new KMPRuntime.UI.WideButton();
 			this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
 			this.recordInitControl = new KMPRuntime.UI.CursorParkControl();

@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Model = LannoDex;
  
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
     /// <summary>
     /// Scrollable list of terminal names. Twelve reusable row controls sit in DataPanel, and

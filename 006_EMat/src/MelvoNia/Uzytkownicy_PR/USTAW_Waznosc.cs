@@ -13,7 +13,7 @@ using EMat.AllPrograms;
 using MelvoNia;
 using LannoDex;
 
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
 /// <summary>
 /// Runs without a window. For each working-table row of the selected Typ, it sets Czy_istotne from

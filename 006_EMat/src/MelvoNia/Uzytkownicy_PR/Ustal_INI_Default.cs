@@ -4,9 +4,8 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System.Runtime.CompilerServices;
-using MelvoNia.Uzytkownicy_PR;
 
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
 	public class Ustal_INI_Default
 	{

@@ -10,7 +10,7 @@ using MelvoNia.Widok;
 using LannoDex;
 using Strings = System.String;
 using Color = System.Drawing.Color;
-namespace MelvoNia.Uzytkownicy_PR
+namespace EMat.Uzytkownicy_PR
 {
 	/// <summary>
 	/// Copies MAGIC.INI line by line into the file named by the parent's v_POM_Plik.Pelny_plik,
@@ -212,7 +212,7 @@ namespace MelvoNia.Uzytkownicy_PR
 		///</returns>
 		///</summary>
 		/// <param name = 'parentControl'> Parrent control wskazuje pod ktory parent control ZM_MAGIC_INI jest przypisane </param>
-		public static MelvoNia.Uzytkownicy_PR.ZM_MAGIC_INI Provide(
+		public static EMat.Uzytkownicy_PR.ZM_MAGIC_INI Provide(
 			MAGIC_INI parentControl)
 		{
 			return new ZM_MAGIC_INI(parentControl);
@@ -232,7 +232,7 @@ namespace MelvoNia.Uzytkownicy_PR
 			} //if
 			// Output line is formatted to the same 132-character width the
 			// Report_ZM_MAGIC_INI_Linia form uses.
-			IODo_pliku.Append(typeof(MelvoNia.Uzytkownicy_PR.Report_ZM_MAGIC_INI_Linia), new object[] { KMPRuntime.Lang.Language.Str(v_LINIA.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[] { KMPRuntime.Lang.Language.Str(v_LINIA.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0]);
+			IODo_pliku.Append(typeof(EMat.Uzytkownicy_PR.Report_ZM_MAGIC_INI_Linia), new object[] { KMPRuntime.Lang.Language.Str(v_LINIA.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[] { KMPRuntime.Lang.Language.Str(v_LINIA.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0]);
 		}
 		private void InitDatabase()
 		{
