@@ -5,11 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-using EMat.WYSAMAT.Zewnetrzne_FD.HDB;
-using EMat.ViewsSource;
-using EMat.AllTables;
 using EMat.AllPrograms;
-using EMat.AllClasses;
 using EMat;
 
 namespace EMat.Dysp_kompletacji_wersja_PR

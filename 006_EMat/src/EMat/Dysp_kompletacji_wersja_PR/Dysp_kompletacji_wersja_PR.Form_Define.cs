@@ -20,7 +20,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR
     using View_table_Link116;
     using View_table_Link117;
     using View_table_Link119;
-    using View_table;
     using View_table_Link29_Copy;
     using View_table_Link214_Copy;
     using View_table_Link116_Copy;

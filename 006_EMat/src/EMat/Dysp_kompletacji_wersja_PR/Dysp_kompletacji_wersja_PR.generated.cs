@@ -7,8 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using EMat.Dysp_kompletacji_wersja_PR;
-using EMat.Forms;
 #endregion
 
 namespace EMat.Dysp_kompletacji_wersja_PR

@@ -5,9 +5,6 @@ using System;
 
 namespace EMat.Slownik_analityk_PR
 {
-    using CellInt = CellI<int>;
-    using CellString = CellS<string>;
-    using CellDecimal = CellD<decimal>;
 
     /// <summary>
     /// Saves the counterparty record for the parent's analytic kind and account. It loads the

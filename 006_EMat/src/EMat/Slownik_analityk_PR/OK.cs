@@ -4,9 +4,6 @@ using KMPRuntime.Lang;
 
 namespace EMat.Slownik_analityk_PR
 {
-    using CellInt = CellI<int>;
-    using CellString = CellS<string>;
-    using CellDecimal = CellD<decimal>;
 
     public class OK
     {

@@ -1,5 +1,4 @@
 using EMat;
-using EMat.Slownik_analityk_PR;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;

@@ -5,9 +5,6 @@ using KMPRuntime.Lang;
 
 namespace EMat.Slownik_analityk_PR
 {
-    using CellInt = CellI<int>;
-    using CellString = CellS<string>;
-    using CellDecimal = CellD<decimal>;
 
     /// <summary>
     /// Fills NzKonta on the chart-of-accounts rows that match the parent's analytic kind and

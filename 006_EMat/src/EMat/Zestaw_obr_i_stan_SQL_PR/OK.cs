@@ -4,7 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat;
-using EMat.Zestaw_obr_i_stan_SQL_PR;
 
 namespace EMat.Zestaw_obr_i_stan_SQL_PR
 {

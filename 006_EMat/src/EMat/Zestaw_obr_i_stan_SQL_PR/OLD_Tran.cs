@@ -6,9 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 
-using EMat.Zestaw_obr_i_stan_SQL;
-using EMat.Zestaw_obr_i_stan_SQL_FLD;
-using EMat.Zestaw_obr_i_stan_SQL_KEY;
 using LannoDex;
 using EMat.AllPrograms;
 

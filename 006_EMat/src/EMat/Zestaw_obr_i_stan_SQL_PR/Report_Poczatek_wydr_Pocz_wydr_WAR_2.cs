@@ -4,9 +4,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 
-using EMat.Zestaw_obr_i_stan_SQL;
-using EMat.Zestaw_obr_i_stan_SQL_FLD;
-using EMat.Zestaw_obr_i_stan_SQL_KEY;
 using EMat.AllPrograms;
 
 namespace EMat.Zestaw_obr_i_stan_SQL_PR

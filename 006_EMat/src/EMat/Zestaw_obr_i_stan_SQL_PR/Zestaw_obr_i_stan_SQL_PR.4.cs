@@ -3,9 +3,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
 using EMat.AllPrograms;
-using EMat.Tables;
-using EMat.Domains;
-using EMat.XCom;
 
 namespace EMat.Zestaw_obr_i_stan_SQL_PR
 {

@@ -5,7 +5,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using LannoDex.ADO;
 
 namespace EMat.Zestaw_obr_i_stan_SQL_PR
 {

@@ -6,7 +6,6 @@ namespace EMat.ZlecA_PRZEG
    using KMPRuntime.Attribute;
    using EMat;
    using LannoDex;
-   using EMat.ZlecA_PRZEG;
 
    public partial class Bowse : Form {
       /// <summary>

@@ -2,9 +2,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-using EMat.Data;
 using LannoDex;
-using EMat.Controls;
 
 namespace EMat.ZlecA_PRZEG
 {

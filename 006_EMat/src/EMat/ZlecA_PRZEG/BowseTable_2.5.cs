@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 
-using EMat.EMatResourceManager;
 using LannoDex;
 namespace EMat.ZlecA_PRZEG
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using EMat;
 using LannoDex;
-using EMat.ZlecA_PRZEG;
 using System.ComponentModel;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;

@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using db = EMat.LannoDex;
 using stack = KMPRuntime.Lang.FieldStack;
-using EMat.LannoDex;
 
 namespace EMat.ZlecA_PRZEG {
   public class OK {

@@ -4,7 +4,6 @@ using KMPRuntime;
 using System.Windows.Forms;
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.AllCode;
 
 namespace EMat.ZlecA_PRZEG
 {

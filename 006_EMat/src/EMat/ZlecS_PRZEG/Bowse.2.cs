@@ -6,7 +6,6 @@ namespace EMat.ZlecS_PRZEG {
     using EMat;
     using LannoDex;
     using EMat.AllPrograms;
-    using EMat.ZlecS_PRZEG;
     
     public partial class Bowse: Form
     {

@@ -4,7 +4,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using System.Collections;
 using LannoDex;
-using EMat.ZlecS_PRZEG.Wydruk_zapisPrzegl.Global;
 namespace EMat.ZlecS_PRZEG
 {
     /// <summary>
@@ -22,7 +21,7 @@ namespace EMat.ZlecS_PRZEG
         public ExecutionControl executionControl;
         public FieldStack reflect;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Generuj_kolumny_EMat_Pr_Generuj_kolumny_EMat_Pr.Code.Zlecenia.Generuj_kolumny.Generuj_kolumny parent;
+        public Generuj_kolumny parent;
         /// <summary>
         /// One data source per link, filled by InitDatabase from GetSource. DataInitialize skips a
         /// link whose source is null, so that link keeps whatever values it already held.
@@ -46,7 +45,7 @@ namespace EMat.ZlecS_PRZEG
         {
             RegisterFields();
         }
-        public Definicja(Generuj_kolumny_EMat_Pr_Generuj_kolumny_EMat_Pr.Code.Zlecenia.Generuj_kolumny.Generuj_kolumny parentControl)
+        public Definicja(Generuj_kolumny parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -356,7 +355,7 @@ namespace EMat.ZlecS_PRZEG
         /// Factory used by the parent program. It is the same as calling the constructor that takes
         /// a parent.
         /// </summary>
-        public static EMat.ZlecS_PRZEG.Definicja Provide(Generuj_kolumny_EMat_Pr_Generuj_kolumny_EMat_Pr.Code.Zlecenia.Generuj_kolumny.Generuj_kolumny parentControl)
+        public static EMat.ZlecS_PRZEG.Definicja Provide(Generuj_kolumny parentControl)
         {
             return new Definicja(parentControl);
         }

@@ -3,8 +3,6 @@ using KMPRuntime;
 using EMat.AllPrograms;
 using LannoDex;
 using Model = LannoDex;
-using EMat.Formularze;
-using EMat.Library;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
 

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using LannoDex;
-using EMat.Globals;
 
 
 namespace EMat.ZlecS_PRZEG

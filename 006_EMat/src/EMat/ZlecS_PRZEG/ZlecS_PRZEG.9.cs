@@ -2,13 +2,7 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using QtApp;
-using QtApp.Form;
-using QtApp.Print;
-using QtApp.Task;
 using LannoDex;
-using LannoDex.Lib;
-using LannoDex.Rec;
 using EMat.AllPrograms;
 // referencje do innych programów - tylko dla uniknięcia błędów w edytorze
 using EMat;

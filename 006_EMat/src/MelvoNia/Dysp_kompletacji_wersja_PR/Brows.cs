@@ -12,7 +12,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 
-namespace MelvoNia.Dysp_kompletacji_wersja_PR {
+namespace EMat.Dysp_kompletacji_wersja_PR {
     public class Brows : Form {
         private const string format_v_Koniec = "XXXXXXXXXXXXXXXXXXXX";
 

@@ -11,7 +11,7 @@ using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.Dysp_kompletacji_wersja_PR
+namespace EMat.Dysp_kompletacji_wersja_PR
 {
     public class Link_P_DOKOPER
     {

@@ -1,10 +1,10 @@
-namespace MelvoNia.Dysp_kompletacji_wersja_PR {
+namespace EMat.Dysp_kompletacji_wersja_PR {
 public class Link_R_DOKOPER
 {
     public KMPRuntime.Flow.ExecutionControl executionControl;
     public KMPRuntime.Lang.FieldStack reflect;
     [KMPRuntime.Attribute.ParentProgram(false, true)]
-    public MelvoNia.Dysp_kompletacji_wersja_PR.Dysp_kompletacji_wersja_PR parent;
+    public EMat.Dysp_kompletacji_wersja_PR.Dysp_kompletacji_wersja_PR parent;
     private KMPRuntime.Database.DataEngine DataSource0tableDokoper = null;
     public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5 = null;
     public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK = null;
@@ -18,7 +18,7 @@ public class Link_R_DOKOPER
     {
         RegisterFields();
     }
-    public Link_R_DOKOPER(MelvoNia.Dysp_kompletacji_wersja_PR.Dysp_kompletacji_wersja_PR parentControl)
+    public Link_R_DOKOPER(EMat.Dysp_kompletacji_wersja_PR.Dysp_kompletacji_wersja_PR parentControl)
     {
         parent = parentControl;
         RegisterFields();
@@ -76,9 +76,9 @@ public class Link_R_DOKOPER
     {
         tableDokoperLink0.ResetDirty();
     }
-    public static MelvoNia.Dysp_kompletacji_wersja_PR.Link_R_DOKOPER Provide(MelvoNia.Dysp_kompletacji_wersja_PR.Dysp_kompletacji_wersja_PR parentControl)
+    public static EMat.Dysp_kompletacji_wersja_PR.Link_R_DOKOPER Provide(EMat.Dysp_kompletacji_wersja_PR.Dysp_kompletacji_wersja_PR parentControl)
     {
-        return new MelvoNia.Dysp_kompletacji_wersja_PR.Link_R_DOKOPER(parentControl);
+        return new EMat.Dysp_kompletacji_wersja_PR.Link_R_DOKOPER(parentControl);
     }
     /// <summary>
     /// Runs after load and before every Write, so these values overwrite what was read from an

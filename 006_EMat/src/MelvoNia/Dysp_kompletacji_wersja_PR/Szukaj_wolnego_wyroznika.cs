@@ -8,9 +8,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using EMat.AllPrograms;
 using LannoDex;
-using MelvoNia.Dysp_kompletacji_wersja_PR;
 
-namespace MelvoNia.Dysp_kompletacji_wersja_PR
+namespace EMat.Dysp_kompletacji_wersja_PR
 {
     /// <summary>
     /// Looks for the lowest unused price code among the price list rows for the current plant,

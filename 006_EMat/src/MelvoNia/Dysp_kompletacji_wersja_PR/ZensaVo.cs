@@ -11,7 +11,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
 using LannoDex;
-namespace MelvoNia.Dysp_kompletacji_wersja_PR
+namespace EMat.Dysp_kompletacji_wersja_PR
 {
 	///<summary> Wymagaj eliminacji wszystkich dotychczasowych rezerwacji</summary>
 	public class OK_1

@@ -7,7 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.Slownik_analityk_PR
+namespace EMat.Slownik_analityk_PR
 {
 /// <summary>
 /// Saves the counterparty record: loads the one row for the current analytic kind and number,

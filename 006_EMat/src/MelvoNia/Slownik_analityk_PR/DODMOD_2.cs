@@ -1,11 +1,10 @@
-namespace MelvoNia.Slownik_analityk_PR {
+namespace EMat.Slownik_analityk_PR {
 	using KMPRuntime;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using EMat.AllPrograms;
-	using MelvoNia.DataTypes;
 	using System.Data;
 	using LannoDex;
 	

@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.Slownik_analityk_PR
+namespace EMat.Slownik_analityk_PR
 {
 /// <summary>
 /// Records yearly change notes when the name, address or bank data of the counterparty differ from

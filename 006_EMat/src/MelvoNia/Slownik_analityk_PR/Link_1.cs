@@ -1,4 +1,4 @@
-namespace MelvoNia.Slownik_analityk_PR
+namespace EMat.Slownik_analityk_PR
 {
 
 using KMPRuntime;
@@ -223,4 +223,4 @@ public class Link_1
 
 } // class Link_1
 
-} // namespace MelvoNia.Slownik_analityk_PR
+} // namespace EMat.Slownik_analityk_PR

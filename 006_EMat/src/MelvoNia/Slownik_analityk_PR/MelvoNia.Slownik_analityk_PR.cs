@@ -4,7 +4,7 @@ using KMPRuntime.Lang;
 using System.Collections;
 using System.Windows.Forms;
 
-namespace MelvoNia.Slownik_analityk_PR
+namespace EMat.Slownik_analityk_PR
 {
     public class OK_15
     {

@@ -1,10 +1,9 @@
-namespace MelvoNia.Slownik_analityk_PR {
+namespace EMat.Slownik_analityk_PR {
 	using KMPRuntime;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using MelvoNia.DataTypes;
 	using System.Data;
 	using LannoDex;
 	

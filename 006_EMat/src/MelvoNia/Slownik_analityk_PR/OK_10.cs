@@ -1,4 +1,4 @@
-namespace MelvoNia.Slownik_analityk_PR
+namespace EMat.Slownik_analityk_PR
 {
 
 using KMPRuntime;
@@ -101,4 +101,4 @@ public class OK_10
 
 } // class OK_10
 
-} // namespace MelvoNia.Slownik_analityk_PR
+} // namespace EMat.Slownik_analityk_PR

@@ -7,7 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.Slownik_analityk_PR
+namespace EMat.Slownik_analityk_PR
 {
 /// <summary>
 /// Confirms the edit: runs a single pass with no data, then sets the parent's v_bylo_ok flag and

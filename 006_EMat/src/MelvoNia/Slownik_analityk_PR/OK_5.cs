@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using LannoDex;
 
-namespace MelvoNia.Slownik_analityk_PR
+namespace EMat.Slownik_analityk_PR
 {
 	public class OK_5 
 	{

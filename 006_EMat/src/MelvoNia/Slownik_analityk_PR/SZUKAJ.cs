@@ -1,4 +1,4 @@
-namespace MelvoNia.Slownik_analityk_PR
+namespace EMat.Slownik_analityk_PR
 {
 
 using KMPRuntime;
@@ -263,4 +263,4 @@ public class SZUKAJ
 
 } // class SZUKAJ
 
-} // namespace MelvoNia.Slownik_analityk_PR
+} // namespace EMat.Slownik_analityk_PR

@@ -1,4 +1,4 @@
-namespace MelvoNia.Slownik_analityk_PR {
+namespace EMat.Slownik_analityk_PR {
 	using KMPRuntime;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;

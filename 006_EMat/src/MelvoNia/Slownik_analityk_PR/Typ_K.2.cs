@@ -9,11 +9,10 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using EMat.Main_Program;
 using EMat.AllPrograms;
-using MelvoNia.Empty_Programs;
 using LannoDex;
 
 
-namespace MelvoNia.Slownik_analityk_PR
+namespace EMat.Slownik_analityk_PR
 {
 	public partial class Typ_K : UserControl
 		{

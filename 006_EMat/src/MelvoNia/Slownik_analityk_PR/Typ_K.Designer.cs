@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using LannoDex;
 
-namespace MelvoNia.Slownik_analityk_PR
+namespace EMat.Slownik_analityk_PR
 {
 	public partial class Typ_K : System.Windows.Forms.UserControl
 	{

@@ -12,7 +12,7 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using GlobalEventHandler = KMPRuntime.Flow.GlobalEventHandler;
 
-namespace MelvoNia.Slownik_analityk_PR
+namespace EMat.Slownik_analityk_PR
 {
   public class User_11 : Form
   {

@@ -7,7 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using EMat.AllPrograms;
 using LannoDex;
-namespace MelvoNia.Slownik_analityk_PR
+namespace EMat.Slownik_analityk_PR
 {
 /// <summary>
 /// Writes the counterparty's short name into NzKonta of each linked account row of type "3" for the

@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Zestaw_obr_i_stan_SQL_PR
+namespace EMat.Zestaw_obr_i_stan_SQL_PR
 {	
 	/// <summary>
 	/// form class

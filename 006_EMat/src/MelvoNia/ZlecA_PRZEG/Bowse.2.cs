@@ -1,4 +1,4 @@
-namespace MelvoNia.ZlecA_PRZEG
+namespace EMat.ZlecA_PRZEG
 {
 public partial class Bowse : System.Windows.Forms.Form
 {

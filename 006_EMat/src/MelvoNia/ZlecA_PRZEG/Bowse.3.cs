@@ -3,9 +3,8 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using MelvoNia;
 using LannoDex;
-using MelvoNia.Business;
 
-namespace MelvoNia.ZlecA_PRZEG
+namespace EMat.ZlecA_PRZEG
 {
 	public partial class Bowse: System.Windows.Forms.Form
 	{

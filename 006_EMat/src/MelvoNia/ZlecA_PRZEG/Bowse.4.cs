@@ -1,5 +1,5 @@
 #pragma warning disable 108, 1591
-namespace MelvoNia.ZlecA_PRZEG
+namespace EMat.ZlecA_PRZEG
 {
   using EMat.AllPrograms;
   using KMPRuntime.Attribute;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-namespace MelvoNia.ZlecA_PRZEG
+namespace EMat.ZlecA_PRZEG
 {
   public partial class Bowse : System.Windows.Forms.Form
   {
@@ -20,18 +20,18 @@ namespace MelvoNia.ZlecA_PRZEG
           
 
     [KMPRuntime.Attribute.ParentProgram(false, true)]
-    public MelvoNia.ZlecA_PRZEG.ZlecA_PRZEG parent;
+    public EMat.ZlecA_PRZEG.ZlecA_PRZEG parent;
     
     public KMPRuntime.Database.DataEngine DataSourcetableROB_KaZlec;
     private KMPRuntime.Database.DataEngine DataSource65tableSZlec;
     private KMPRuntime.Database.DataEngine DataSource77tableFenteren;
     private KMPRuntime.Database.DataEngine DataSource110tableParMelvonia;
     private KMPRuntime.Database.DataEngine DataSource120tableWarPrzegl;
-    public MelvoNia.ZlecA_PRZEG.Nazwy_definicja TaskNazwy_definicja;
-    public MelvoNia.ZlecA_PRZEG._ Task_;
-    public MelvoNia.ZlecA_PRZEG.Klucz TaskKlucz;
-    public MelvoNia.ZlecA_PRZEG.Szukaj TaskSzukaj;
-    public MelvoNia.ZlecA_PRZEG.X_Ekran_ik TaskX_Ekran_ik;
+    public EMat.ZlecA_PRZEG.Nazwy_definicja TaskNazwy_definicja;
+    public EMat.ZlecA_PRZEG._ Task_;
+    public EMat.ZlecA_PRZEG.Klucz TaskKlucz;
+    public EMat.ZlecA_PRZEG.Szukaj TaskSzukaj;
+    public EMat.ZlecA_PRZEG.X_Ekran_ik TaskX_Ekran_ik;
     public EMat.AllPrograms.IUstaw_stale_PROC ProgUstaw_stale_PROC;
     public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
     public EMat.AllPrograms.IEtykieta_zlecenia_A_PROC ProgEtykieta_zlecenia_A_PROC;
@@ -112,7 +112,7 @@ namespace MelvoNia.ZlecA_PRZEG
     /// Runtime constructor. parent is assigned before RegisterFields, so registration can already
     /// reach the parent program.
     /// </summary>
-    public Bowse(MelvoNia.ZlecA_PRZEG.ZlecA_PRZEG parentControl)
+    public Bowse(EMat.ZlecA_PRZEG.ZlecA_PRZEG parentControl)
     {
       InitializeComponent();
       parent = parentControl;

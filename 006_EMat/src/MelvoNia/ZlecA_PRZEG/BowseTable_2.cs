@@ -3,7 +3,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.ZlecA_PRZEG {
+namespace EMat.ZlecA_PRZEG {
 public partial class BowseTable_2 {
 	/// <summary>
 	/// First-half revenue value subtotal: the opening balance plus months 01 to 06, each taken only

@@ -7,7 +7,7 @@ using System.Collections;
 using System.Data;
 using LannoDex;
 
-namespace MelvoNia.ZlecA_PRZEG
+namespace EMat.ZlecA_PRZEG
 {
 	/// <summary>
 	/// Writes the default four-column layout of the order overview, one table row per column, for

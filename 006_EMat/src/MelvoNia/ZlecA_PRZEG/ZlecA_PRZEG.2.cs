@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using MelvoNia.View;
-using MelvoNia.Controller;
 using LannoDex;
-using MelvoNia.DBase;
 using EMat.AllPrograms;
-namespace MelvoNia.ZlecA_PRZEG
+namespace EMat.ZlecA_PRZEG
 {
 public partial class ZlecA_PRZEG : EMat.AllPrograms.IZlecA_PRZEG
 {

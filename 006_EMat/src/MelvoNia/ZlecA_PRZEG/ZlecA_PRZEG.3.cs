@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Database;
 using LannoDex;
-namespace MelvoNia.ZlecA_PRZEG
+namespace EMat.ZlecA_PRZEG
 {
 	public partial class ZlecA_PRZEG: EMat.AllPrograms.IZlecA_PRZEG
 	{

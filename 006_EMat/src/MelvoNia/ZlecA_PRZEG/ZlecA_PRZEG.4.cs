@@ -1,15 +1,10 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using MelvoNia.Types;
 using EMat.AllPrograms;
-using ComponentManager.Interfaces;
 using System.Windows.Forms;
-using ComponentManager;
-using DatabaseManager;
-using ComponentManager.Enums;
 using System.Data;
 
-namespace MelvoNia.ZlecA_PRZEG
+namespace EMat.ZlecA_PRZEG
 {
 	public partial class ZlecA_PRZEG:EMat.AllPrograms.IZlecA_PRZEG
 	{

@@ -1,7 +1,7 @@
 using System;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.ZlecA_PRZEG
+namespace EMat.ZlecA_PRZEG
 {
 	public partial class ZlecA_PRZEG : EMat.AllPrograms.IZlecA_PRZEG
 	{

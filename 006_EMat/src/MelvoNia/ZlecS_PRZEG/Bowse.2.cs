@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.ZlecS_PRZEG
+namespace EMat.ZlecS_PRZEG
 {
     public partial class Bowse : System.Windows.Forms.Form
     {

@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.ZlecS_PRZEG
+namespace EMat.ZlecS_PRZEG
 {
 	public partial class Bowse : Form
 	{

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 
-namespace MelvoNia.ZlecS_PRZEG
+namespace EMat.ZlecS_PRZEG
 {
     public partial class Bowse : Form
     {

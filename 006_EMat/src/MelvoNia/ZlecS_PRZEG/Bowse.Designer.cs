@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
-namespace  MelvoNia.ZlecS_PRZEG
+namespace  EMat.ZlecS_PRZEG
 {
     public partial class Bowse : Form
     {

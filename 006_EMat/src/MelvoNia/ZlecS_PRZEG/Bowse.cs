@@ -1,4 +1,4 @@
-namespace MelvoNia.ZlecS_PRZEG
+namespace EMat.ZlecS_PRZEG
 {
 using System;
 using System.Windows.Forms;

@@ -1,5 +1,5 @@
 #pragma warning disable 114
-namespace MelvoNia.ZlecS_PRZEG {
+namespace EMat.ZlecS_PRZEG {
 	using System;
 	using KMPRuntime.Lang;
 	

@@ -11,7 +11,7 @@ using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.ZlecS_PRZEG
+namespace EMat.ZlecS_PRZEG
 {
 	/// <summary>
 	/// Searches a plant, work-order and cost-centre link table six ways and copies the first hit of

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.ZlecS_PRZEG
+namespace EMat.ZlecS_PRZEG
 {
     public partial class ZlecS_PRZEG :IZlecS_PRZEG
     {

@@ -1,4 +1,4 @@
-namespace MelvoNia.ZlecS_PRZEG {
+namespace EMat.ZlecS_PRZEG {
 	public partial class ZlecS_PRZEG : EMat.AllPrograms.IZlecS_PRZEG {
 		
 		/// <summary>

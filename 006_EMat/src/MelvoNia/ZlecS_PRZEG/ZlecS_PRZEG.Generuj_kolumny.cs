@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-namespace MelvoNia.ZlecS_PRZEG {
+namespace EMat.ZlecS_PRZEG {
 	public class Generuj_kolumny {
 		private const string format_v_jest_definicja = "X";
 		public KMPRuntime.Flow.ExecutionControl executionControl;

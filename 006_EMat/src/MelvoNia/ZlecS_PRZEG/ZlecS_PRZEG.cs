@@ -3,7 +3,7 @@ using LannoDex;
 using static KMPRuntime.Lang.Strings;
 using static KMPRuntime.Lang.Language;
 
-namespace MelvoNia.ZlecS_PRZEG
+namespace EMat.ZlecS_PRZEG
 {
   public partial class ZlecS_PRZEG : EMat.AllPrograms.IZlecS_PRZEG
   {

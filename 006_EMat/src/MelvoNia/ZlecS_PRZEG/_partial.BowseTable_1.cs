@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using LannoDex;
 
-namespace MelvoNia.ZlecS_PRZEG
+namespace EMat.ZlecS_PRZEG
 {
 	#region Composite of Table
 	public partial class BowseTable_1 : System.Windows.Forms.UserControl
