@@ -125,6 +125,8 @@ namespace EMat.iDefinicja_DR_PR
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
+            if (Keyboard.IgnoreNextKey(keyData))
+                return base.ProcessCmdKey(ref msg, keyData);
             Keyboard.KeyPress(keyData);
             if (ProcessKeys(false)) return true;
             return base.ProcessCmdKey(ref msg, keyData);
@@ -150,8 +152,10 @@ namespace EMat.iDefinicja_DR_PR
                 if (key == EventDefs.KeyDown) { TaskDown = Down.Provide(this); TaskDown.Run(); continue; }
                 if (key == EventDefs.KeyF5) { TaskF5 = F5.Provide(this); TaskF5.Run(); continue; }
                 if (key == EventDefs.KeyShiftF5) { TaskShiftPlusF5 = ShiftPlusF5.Provide(this); TaskShiftPlusF5.Run(); continue; }
-                if (sendKeyBack) Keyboard.SendKeys(key);
-                else return false;
+                if (!sendKeyBack) return false;
+                // Text put in the buffer (F5 / Shift+F5's symbol) goes into the line at the cursor; a key goes back to the control.
+                if (!key.StartsWith("<") && !key.StartsWith("{")) EditLINIA.SelectedText = key;
+                else Keyboard.SendKeys(key);
             }
             return false;
         }

@@ -64,11 +64,10 @@ namespace EMat.iDefinicja_DR_PR
             executionControl = new ExecutionControl('D', true, true, true, true);
             FormStack.Stack.Add(executionControl);
             DataEngine source = Linie_0();
-            while (source != null && source.HasRow(0))
+            for (int row = 0; source != null && source.HasRow(row); row++)
             {
-                tableDef_gl_DRUK.ReadIdentity(source.ReadRow(0));
+                tableDef_gl_DRUK.ReadIdentity(source.ReadRow(row));
                 tableDef_gl_DRUK.Delete();
-                source.ReinitSource();
             }
             FormStack.Stack.Remove(executionControl);
         }
