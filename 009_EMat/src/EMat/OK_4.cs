@@ -8,7 +8,6 @@ using LannoDex;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using DBModel = LannoDex.EMat;
 namespace EMat
 {
 	namespace Slownik_analityk_WYDRUK

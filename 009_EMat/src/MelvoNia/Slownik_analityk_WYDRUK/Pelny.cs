@@ -7,7 +7,7 @@ using EMat.AllPrograms;
 using LannoDex;
 using KMPRuntime.Report;
 
-namespace MelvoNia.Slownik_analityk_WYDRUK
+namespace EMat.Slownik_analityk_WYDRUK
 {
  public partial class Pelny
  {

@@ -1,7 +1,7 @@
 using System;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Slownik_analityk_WYDRUK
+namespace EMat.Slownik_analityk_WYDRUK
 {
     public class Selekcja
     {
@@ -19,7 +19,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
         // END data members
 
         [KMPRuntime.Attribute.ParentProgram(false,true)]
-        public MelvoNia.Slownik_analityk_WYDRUK.Slownik_analityk_WYDRUK parent;
+        public EMat.Slownik_analityk_WYDRUK.Slownik_analityk_WYDRUK parent;
 
         // START data sources
 
@@ -27,9 +27,9 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
         // END data sources
 
         // START task links
-        public MelvoNia.Slownik_analityk_WYDRUK.Pelny TaskPelny;
-        public MelvoNia.Slownik_analityk_WYDRUK.Uproszczony TaskUproszczony;
-        public MelvoNia.Slownik_analityk_WYDRUK.Upr_INNY TaskUpr_INNY;
+        public EMat.Slownik_analityk_WYDRUK.Pelny TaskPelny;
+        public EMat.Slownik_analityk_WYDRUK.Uproszczony TaskUproszczony;
+        public EMat.Slownik_analityk_WYDRUK.Upr_INNY TaskUpr_INNY;
         // END task links
 
 
@@ -46,7 +46,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
             RegisterFields();
         }
 
-        public Selekcja(MelvoNia.Slownik_analityk_WYDRUK.Slownik_analityk_WYDRUK parentControl)
+        public Selekcja(EMat.Slownik_analityk_WYDRUK.Slownik_analityk_WYDRUK parentControl)
         {
             parent=parentControl;
             RegisterFields();
@@ -118,7 +118,7 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
 
         // START task/i initialize
 
-        public static Selekcja Provide(MelvoNia.Slownik_analityk_WYDRUK.Slownik_analityk_WYDRUK parentControl)
+        public static Selekcja Provide(EMat.Slownik_analityk_WYDRUK.Slownik_analityk_WYDRUK parentControl)
         {
             return new Selekcja(parentControl);
         }
@@ -150,17 +150,17 @@ namespace MelvoNia.Slownik_analityk_WYDRUK
          // than P or U runs none.
          if(KMPRuntime.Lang.Strings.StrEquals(parent.v_rodzaj_druku,"P"))
          {
-             TaskPelny = MelvoNia.Slownik_analityk_WYDRUK.Pelny.Provide(this);
+             TaskPelny = EMat.Slownik_analityk_WYDRUK.Pelny.Provide(this);
 TaskPelny.Run();
          }
          if(KMPRuntime.Lang.Strings.StrEquals(parent.v_rodzaj_druku,"U") && !KMPRuntime.Lang.Strings.StrEquals(parent.P_Typ_grupy.TP_Grupy_P,"I"))
          {
-             TaskUproszczony = MelvoNia.Slownik_analityk_WYDRUK.Uproszczony.Provide(this);
+             TaskUproszczony = EMat.Slownik_analityk_WYDRUK.Uproszczony.Provide(this);
 TaskUproszczony.Run();
          }
          if(KMPRuntime.Lang.Strings.StrEquals(parent.v_rodzaj_druku,"U") && KMPRuntime.Lang.Strings.StrEquals(parent.P_Typ_grupy.TP_Grupy_P,"I"))
          {
-             TaskUpr_INNY = MelvoNia.Slownik_analityk_WYDRUK.Upr_INNY.Provide(this);
+             TaskUpr_INNY = EMat.Slownik_analityk_WYDRUK.Upr_INNY.Provide(this);
 TaskUpr_INNY.Run();
          }
         }

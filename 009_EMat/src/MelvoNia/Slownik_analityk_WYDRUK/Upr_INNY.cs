@@ -1,4 +1,4 @@
-namespace MelvoNia.Slownik_analityk_WYDRUK
+namespace EMat.Slownik_analityk_WYDRUK
 {
   public class Upr_INNY
   {

@@ -8,9 +8,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
-using MelvoNia.Interface;
 
-namespace MelvoNia.Slownik_analityk_WYDRUK
+namespace EMat.Slownik_analityk_WYDRUK
 {
 	public class Uproszczony
 	{
