@@ -15,7 +15,7 @@ namespace EMat.iED_AK_PROC
     /// <summary>
     /// The printout's lines (the work file ROB_Ed_AK that TW_Rob filled) from the program's v_POCZ_Nr_lini on, from column
     /// v_X, with the two sliders. A key with a step (WYSWIETL.Klawisz) runs it; the step ends the screen with Esc and ED
-    /// shows it again at the new place. Esc pressed by the user ends the viewer (Koniec).
+    /// shows it again at the new place. An Esc with no step before it (the user's) ends the viewer (Koniec).
     /// </summary>
     public class ED_Nowy_CSharp : Form
     {
@@ -33,6 +33,8 @@ namespace EMat.iED_AK_PROC
         private VScrollBar SliderY;
         private Label LabelPomoc;
         private bool zrodloUstawione;
+        /// <summary>A step ran since the user's last key: the Esc it queues ends only this showing.</summary>
+        private bool poKroku;
 
         public string field_v_LINIA_EKR = Language.ZeroStr("", format_v_LINIA_EKR);
         public bool isDirty_v_LINIA_EKR;
@@ -188,6 +190,12 @@ namespace EMat.iED_AK_PROC
                     string key = Keyboard.PoolKeyBuffer();
                     if (key == EventDefs.KeyEsc)
                     {
+                        if (!poKroku && !parent.parent.v_Czy_nacisnieto_KONIEC_)
+                        {
+                            // The user's Esc ends the viewer (Koniec queues the close event).
+                            parent.Zakoncz();
+                            continue;
+                        }
                         parent.v_Pokaz_ponownie = !parent.parent.v_Czy_nacisnieto_KONIEC_;
                         Terminate();
                         break;
@@ -200,6 +208,7 @@ namespace EMat.iED_AK_PROC
                     }
                     if (parent.Klawisz(key))
                     {
+                        poKroku = true;
                         continue;
                     }
                     if (key != null && Main_Program.Main_Program.This.ProcessKeys(key, this))
@@ -228,15 +237,8 @@ namespace EMat.iED_AK_PROC
         {
             e.Handled = true;
             e.SuppressKeyPress = true;
-            if (e.KeyCode == Keys.Escape && e.Modifiers == Keys.None)
-            {
-                // The user's Esc ends the viewer; the Esc a step queues only ends this showing.
-                parent.Zakoncz();
-            }
-            else
-            {
-                Keyboard.KeyPut(e.KeyData);
-            }
+            poKroku = false;
+            Keyboard.KeyPut(e.KeyData);
             ProcessKeys(false);
         }
 
@@ -247,6 +249,7 @@ namespace EMat.iED_AK_PROC
                 return;
             }
             parent.Suwak_Y(e.NewValue);
+            poKroku = true;
             ProcessKeys(false);
         }
 
@@ -276,6 +279,8 @@ namespace EMat.iED_AK_PROC
             if (executionControl != null && executionControl.IsActive)
             {
                 parent.Rozmiar();
+                poKroku = true;
+                ProcessKeys(false);
             }
         }
 
