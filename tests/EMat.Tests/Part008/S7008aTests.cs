@@ -272,7 +272,8 @@ namespace EMat.Tests.Part008
                 RunDriven(program.Run, () =>
                 {
                     var open = Open<EMat.Dyspon_przes_do_wyposazPROG.Dyspon_przes_do_wyposazPROG>();
-                    if (open == null)
+                    // Read once the form has taken its plants and month (it may be seen before its first row is loaded).
+                    if (open == null || open.ve_ZakW.SY_zakladu_Z == 0 || open.ve_ZakP.SY_zakladu_Z == 0 || open.ve_Mc.Miesiac == 0)
                         return false;
                     issuing = open.ve_ZakW.SY_zakladu_Z;
                     receiving = open.ve_ZakP.SY_zakladu_Z;
@@ -327,7 +328,8 @@ namespace EMat.Tests.Part008
                 RunDriven(program.Run, () =>
                 {
                     var open = Open<EMat.Dyspon_przes_m_magaz_PROG.Dyspon_przes_m_magaz_PROG>();
-                    if (open == null)
+                    // Read once the form has taken its plants and month (it may be seen before its first row is loaded).
+                    if (open == null || open.ve_ZakW.SY_zakladu_Z == 0 || open.ve_ZakP.SY_zakladu_Z == 0 || open.ve_Mc.Miesiac == 0)
                         return false;
                     issuing = open.ve_ZakW.SY_zakladu_Z;
                     receiving = open.ve_ZakP.SY_zakladu_Z;
@@ -372,7 +374,8 @@ namespace EMat.Tests.Part008
                 RunDriven(program.Run, () =>
                 {
                     var open = Open<EMat.Dyspon_przes_m_mat_odp_PROG.Dyspon_przes_m_mat_odp_PROG>();
-                    if (open == null)
+                    // Read once the form has taken its plants and month (it may be seen before its first row is loaded).
+                    if (open == null || open.ve_ZakW.SY_zakladu_Z == 0 || open.ve_ZakP.SY_zakladu_Z == 0 || open.ve_Mc.Miesiac == 0)
                         return false;
                     issuing = open.ve_ZakW.SY_zakladu_Z;
                     receiving = open.ve_ZakP.SY_zakladu_Z;
