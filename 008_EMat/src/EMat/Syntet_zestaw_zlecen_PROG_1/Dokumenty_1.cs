@@ -123,7 +123,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 		private void RowFinalize()
 		{
 			// --- IF ACTKEY()  =  '<Esc>'   PROC   IiTN_decyzja ---
-			if( Lang.Strings.StrEquals( Lang.Keyboard.GetLastKey(), "<Esc>" ) )
+			if( KMPRuntime.Lang.Strings.StrEquals( KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>" ) )
 			{
 				ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>( this );
 				ProgiTN_decyzja.Run( "Przerwać drukowanie ?", parent.parent.vs_Nacisnieto_ESC.Tak_Nie_P, false, true );

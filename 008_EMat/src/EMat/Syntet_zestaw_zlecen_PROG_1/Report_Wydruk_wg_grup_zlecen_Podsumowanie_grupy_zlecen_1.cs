@@ -54,13 +54,13 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 		public override void Read()
 		{
 			// Table field #1 SyGrupZlec\SY_GR_asortymentu_Z
-			parent.tableROB_ZLECMPK.SyGrupZlec.SY_GR_asortymentu_Z = Lang.Language.ValStr( TextRead(29, 0, 6, 1), parent.tableROB_ZLECMPK.SyGrupZlec.FormatSY_GR_asortymentu_Z );
+			parent.tableROB_ZLECMPK.SyGrupZlec.SY_GR_asortymentu_Z = KMPRuntime.Lang.Language.ValStr( TextRead(29, 0, 6, 1), parent.tableROB_ZLECMPK.SyGrupZlec.FormatSY_GR_asortymentu_Z );
 			// Table field #2 NaGrup\nazwa
-			parent.tableSGrupZlecLink43.NaGrup.nazwa = Lang.Language.ValStr( TextRead(40, 0, 30, 1), parent.tableSGrupZlecLink43.NaGrup.Formatnazwa );
+			parent.tableSGrupZlecLink43.NaGrup.nazwa = KMPRuntime.Lang.Language.ValStr( TextRead(40, 0, 30, 1), parent.tableSGrupZlecLink43.NaGrup.Formatnazwa );
 			// Variable #1342 v_Koszt_GrZlec_BO
 			parent.v_Koszt_GrZlec_BO.wartosc_String = TextRead(102, 0, 19, 1);
 			// Variable #1457 V_Koszt_GrZlec_OPR
-			parent.V_Koszt_GrZlec_OPR.wartosc_String = TextRead(142, 0, 19, 1);
+			parent.v_Koszt_GrZlec_OPR.wartosc_String = TextRead(142, 0, 19, 1);
 			// Variable #1563 v_Koszt_GrZlec_BIEZ
 			parent.v_Koszt_GrZlec_BIEZ.wartosc_String = TextRead(162, 0, 19, 1);
 		}

@@ -25,7 +25,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 			// Update status message if control has different message.
 			if (executionControl.HasControlChanged() == true )
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void ButtonEmpty_Name_6_Validated(object sender, System.EventArgs e)
@@ -65,7 +65,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 			// Update status message if control has different message.
 			if (executionControl.HasControlChanged() == true )
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void ButtonEmpty_Name_7_Validated(object sender, System.EventArgs e)
@@ -101,7 +101,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 			// Update status message if control has different message.
 			if (executionControl.HasControlChanged() == true )
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void ButtonEmpty_Name_8_Validated(object sender, System.EventArgs e)
@@ -136,7 +136,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 			// Update status message if control has different message.
 			if (executionControl.HasControlChanged() == true )
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void ButtonEmpty_Name_9_Validated(object sender, System.EventArgs e)
@@ -173,7 +173,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 			{
 				// This check box is the only control that sets a non-empty status text. Every
 				// other control passes an empty one.
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
 			}
 		}
 		private void CheckBoxve_Czy_wg_grup_zlec_Tak_Nie_P_Validated(object sender, System.EventArgs e)
@@ -195,7 +195,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 			// Update status message if control has different message.
 			if (executionControl.HasControlChanged() == true )
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void RadioPanelve_Dokumenty_Validated(object sender, System.EventArgs e)
@@ -217,7 +217,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 			// Update status message if control has different message.
 			if (executionControl.HasControlChanged() == true )
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void CheckBoxve_Druk_puste_Validated(object sender, System.EventArgs e)
@@ -237,7 +237,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 			// Update status message if control has different message.
 			if (executionControl.HasControlChanged() == true )
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void RadioPanelve_Daty_zamkotw_Validated(object sender, System.EventArgs e)
@@ -257,7 +257,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 			// Update status message if control has different message.
 			if (executionControl.HasControlChanged() == true )
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void RadioPanelve_Dzialalnosc_Validated(object sender, System.EventArgs e)
@@ -277,7 +277,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 			// Update status message if control has different message.
 			if (executionControl.HasControlChanged() == true )
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void ButtonOK_Validated(object sender, System.EventArgs e)
@@ -306,7 +306,7 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 			// Update status message if control has different message.
 			if (executionControl.HasControlChanged() == true )
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		private void ButtonAnuluj_Validated(object sender, System.EventArgs e)

@@ -61,10 +61,10 @@ namespace EMat.Syntet_zestaw_zlecen_PROG_1
 	
 		public virtual string v_i_String
 		{
-			get { return Lang.Language.Str( v_i, format_v_i ); }
+			get { return KMPRuntime.Lang.Language.Str( v_i, format_v_i ); }
 			// Parsing uses the two-digit format "##", which limits the value this text form can
 			// carry.
-			set { v_i = Lang.Language.ValInt( value, format_v_i, null, 0 ); }
+			set { v_i = KMPRuntime.Lang.Language.ValInt( value, format_v_i, null, 0 ); }
 		}
 	
 		public event EventHandler eventUpdate_v_i
