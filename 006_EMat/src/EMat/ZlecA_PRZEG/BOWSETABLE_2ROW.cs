@@ -133,7 +133,7 @@ namespace EMat.ZlecA_PRZEG
 		{
 			parentTask.executionControl.CurrentControl=(Control) sender;
 			if (parentTask.executionControl.HasControlChanged())
-				FormStack.Stack.MainHandlers.SetStatusMessage(PrimeStaticMessages.Text(7200));
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 		}
 		/// <summary>
 		/// Control Validated handling.

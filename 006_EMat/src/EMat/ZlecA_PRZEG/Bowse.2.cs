@@ -35,10 +35,10 @@ namespace EMat.ZlecA_PRZEG
            // BindControls is attached to many separate events, and each line detaches it from one
            // source only. If one source added it twice, a single removal takes off just the last
            // copy, and the other copy keeps firing.
-           lam -= new EventHandler(BindControls);
+           changed_v_ZMIENNE_START -= new EventHandler(BindControls);
            tableROB_KaZlec.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(Update_SyZakTableROB_KaZlec);
            tableROB_KaZlec.SyZlec.eventUpdate_Zlecenie_Z -= new EventHandler(Update_SyZlecTableROB_KaZlec);
-           lan -= new EventHandler(BindControls);
+           changed_v_Asortyment -= new EventHandler(BindControls);
            tableROB_KaZlec.IBORRK.eventUpdate_ilosc -= new EventHandler(Update_IBORRKTableROB_KaZlec);
            // Each numbered cost quantity column has its own handler, as do the value and revenue
            // sets below. Each needs its own removal, and dropping one line leaves only that column
@@ -105,7 +105,7 @@ namespace EMat.ZlecA_PRZEG
            tableSZlecLink65.eventUpdate_RdDawca -= new EventHandler(Update_RdDawcaTableSZlecLink65);
            tableSZlecLink65.Partner.eventUpdate_SY_zakladu_Z -= new EventHandler(Update_PartnerTableSZlecLink65);
            tableSZlecLink65.ZlecDawca.eventUpdate_Konto_anal_ -= new EventHandler(Update_ZlecDawcaTableSZlecLink65);
-           lao -= new EventHandler(BindControls);
+           changed_v_zleceniodawca -= new EventHandler(BindControls);
            tableFenterenLink77.FenviVo.eventUpdate_SY_asortymentu_Z -= new EventHandler(BindControls);
            tableFenterenLink77.WyrCen.eventUpdate_wyroznik_ceny_Z -= new EventHandler(BindControls);
            tableFenterenLink77.NaMat.eventUpdate_NZ_asortymentu -= new EventHandler(BindControls);
@@ -130,16 +130,16 @@ namespace EMat.ZlecA_PRZEG
            v_Suma_Kosztow_W.eventUpdate_wartosc -= new EventHandler(BindControls);
            v_Suma_Przych_I.eventUpdate_ilosc -= new EventHandler(BindControls);
            v_Suam_Przych_W.eventUpdate_wartosc -= new EventHandler(BindControls);
-           lap -= new EventHandler(Update_v_Stala_od);
-           laq -= new EventHandler(Update_v_stala_do);
-           lar -= new EventHandler(BindControls);
+           changed_v_Stala_od -= new EventHandler(Update_v_Stala_od);
+           changed_v_stala_do -= new EventHandler(Update_v_stala_do);
+           changed_v_ZMIENNE_STOP -= new EventHandler(BindControls);
            tableParEmatLink110.eventUpdate_Dl1Czl -= new EventHandler(Update_Dl1CzlTableParEmatLink110);
            tableParEmatLink110.eventUpdate_Dl2Czl -= new EventHandler(Update_Dl2CzlTableParEmatLink110);
            tableParEmatLink110.eventUpdate_Dl3Czl -= new EventHandler(Update_Dl3CzlTableParEmatLink110);
            tableParEmatLink110.eventUpdate_WFenviVo -= new EventHandler(BindControls);
            tableParEmatLink110.WyrCenFenteren.eventUpdate_Tak_Nie_P -= new EventHandler(Update_WyrCenFenterenTableParEmatLink110);
            tableParEmatLink110.WyrCenKaZlec.eventUpdate_Tak_Nie_P -= new EventHandler(Update_WyrCenKaZlecTableParEmatLink110);
-           las -= new EventHandler(BindControls);
+           changed_v_jest_warunek -= new EventHandler(BindControls);
            tableWarPrzeglLink120.eventUpdate_Baza -= new EventHandler(BindControls);
            tableWarPrzeglLink120.Symbol.eventUpdate_Operator -= new EventHandler(BindControls);
            tableWarPrzeglLink120.Pole1.eventUpdate_Nr_kolejny -= new EventHandler(BindControls);
@@ -149,22 +149,22 @@ namespace EMat.ZlecA_PRZEG
            tableWarPrzeglLink120.Pole2.eventUpdate_Nr_kolejny -= new EventHandler(BindControls);
            tableWarPrzeglLink120.War2_od.eventUpdate_wartosc -= new EventHandler(BindControls);
            tableWarPrzeglLink120.War2_do.eventUpdate_wartosc -= new EventHandler(BindControls);
-           lat -= new EventHandler(Update_v_kolumna_zamr);
-           lau -= new EventHandler(Update_v_kolumna_1);
-           lav -= new EventHandler(Update_v_kolumna_2);
-           law -= new EventHandler(Update_v_kolumna_3);
-           lax -= new EventHandler(Update_v_kolumna_4);
-           lay -= new EventHandler(Update_v_kolumna_5);
-           laz -= new EventHandler(Update_v_kolumna_6);
-           lba -= new EventHandler(BindControls);
-           lbb -= new EventHandler(BindControls);
-           lbc -= new EventHandler(BindControls);
-           lbd -= new EventHandler(BindControls);
-           lbe -= new EventHandler(BindControls);
-           lbf -= new EventHandler(BindControls);
-           lbg -= new EventHandler(BindControls);
-           lbh -= new EventHandler(BindControls);
-           lbi -= new EventHandler(BindControls);
+           changed_v_kolumna_zamr -= new EventHandler(Update_v_kolumna_zamr);
+           changed_v_kolumna_1 -= new EventHandler(Update_v_kolumna_1);
+           changed_v_kolumna_2 -= new EventHandler(Update_v_kolumna_2);
+           changed_v_kolumna_3 -= new EventHandler(Update_v_kolumna_3);
+           changed_v_kolumna_4 -= new EventHandler(Update_v_kolumna_4);
+           changed_v_kolumna_5 -= new EventHandler(Update_v_kolumna_5);
+           changed_v_kolumna_6 -= new EventHandler(Update_v_kolumna_6);
+           changed_v_linia -= new EventHandler(BindControls);
+           changed_v_KL_F5_Definicja -= new EventHandler(BindControls);
+           changed_v_KL_Drukuj -= new EventHandler(BindControls);
+           changed_v_KL_F9_Klucz -= new EventHandler(BindControls);
+           changed_v_KL_F8_Opis -= new EventHandler(BindControls);
+           changed_v_KL_F7_Szuk -= new EventHandler(BindControls);
+           changed_v_ -= new EventHandler(BindControls);
+           changed_v__1 -= new EventHandler(BindControls);
+           changed_vs_sa_rekordy -= new EventHandler(BindControls);
            // As long as parent holds this handler, parent's event keeps this form reachable,
            // however long parent itself lives.
            parent.eventUpdate_v_naglowek_TXT -= new EventHandler(BindControls);

@@ -31,8 +31,8 @@ public partial class Bowse : System.Windows.Forms.Form
 				field_v_KL_Drukuj = Language.ZeroStr(value, "XXXXXXX");
 				isDirty_v_KL_Drukuj = true;
 				// The handler gets a null EventArgs, so listeners must not read e.
-				if (lbc != null)/* if something is connected */
-				    lbc(this, null);
+				if (changed_v_KL_Drukuj != null)/* if something is connected */
+				    changed_v_KL_Drukuj(this, null);
 			}
 		}
 	}
@@ -61,8 +61,8 @@ public partial class Bowse : System.Windows.Forms.Form
 			{
 				field_v_KL_F9_Klucz = Language.ZeroStr(value, format_v_KL_F9_Klucz);
 				isDirty_v_KL_F9_Klucz = true;
-				if (lbd != null)/* if something is connected */
-				    lbd(this, null);
+				if (changed_v_KL_F9_Klucz != null)/* if something is connected */
+				    changed_v_KL_F9_Klucz(this, null);
 			}
 		}
 	}
@@ -88,8 +88,8 @@ public partial class Bowse : System.Windows.Forms.Form
 			{
 				field_v_KL_F8_Opis = Language.ZeroStr(value, "XXXXXXX");
 				isDirty_v_KL_F8_Opis = true;
-				if (lbe != null)/* if something is connected */
-				    lbe(this, null);
+				if (changed_v_KL_F8_Opis != null)/* if something is connected */
+				    changed_v_KL_F8_Opis(this, null);
 			}
 		}
 	}
@@ -115,8 +115,8 @@ public partial class Bowse : System.Windows.Forms.Form
 			{
 				field_v_KL_F7_Szuk = Language.ZeroStr(value, "XXXXXXX");
 				isDirty_v_KL_F7_Szuk = true;
-				if (lbf != null)/* if something is connected */
-				    lbf(this, null);
+				if (changed_v_KL_F7_Szuk != null)/* if something is connected */
+				    changed_v_KL_F7_Szuk(this, null);
 			}
 		}
 	}
@@ -142,8 +142,8 @@ public partial class Bowse : System.Windows.Forms.Form
 			{
 				field_v_ = Language.ZeroStr(value, "X");
 				isDirty_v_ = true;
-				if (lbg != null)/* if something is connected */
-				    lbg(this, null);
+				if (changed_v_ != null)/* if something is connected */
+				    changed_v_(this, null);
 			}
 		}
 	}
@@ -169,8 +169,8 @@ public partial class Bowse : System.Windows.Forms.Form
 			{
 				field_v__1 = Language.ZeroStr(value, "X");
 				isDirty_v__1 = true;
-				if (lbh != null)/* if something is connected */
-				    lbh(this, null);
+				if (changed_v__1 != null)/* if something is connected */
+				    changed_v__1(this, null);
 			}
 		}
 	}
@@ -193,13 +193,13 @@ public partial class Bowse : System.Windows.Forms.Form
 		set 
 		{
 			// The bool is compared directly with no formatting. Setting the same value again
-			// leaves isDirty_vs_sa_rekordy and the lbi listeners untouched.
+			// leaves isDirty_vs_sa_rekordy and the changed_vs_sa_rekordy listeners untouched.
 			if (field_vs_sa_rekordy != value)
 			{
 				field_vs_sa_rekordy = value;
 				isDirty_vs_sa_rekordy = true;
-				if (lbi != null)/* if something is connected */
-				    lbi(this, null);
+				if (changed_vs_sa_rekordy != null)/* if something is connected */
+				    changed_vs_sa_rekordy(this, null);
 			}
 		}
 	}
@@ -222,166 +222,166 @@ public partial class Bowse : System.Windows.Forms.Form
 	public event System.EventHandler eventUpdate_v_ZMIENNE_START
 	{
 		// The add and remove accessors are synchronized on the instance, so subscribing from
-		// another thread cannot lose a delegate combination. Raising the event reads lbc and the
+		// another thread cannot lose a delegate combination. Raising the event reads changed_v_KL_Drukuj and the
 		// other fields without this lock.
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lam += value; }
+		add { changed_v_ZMIENNE_START += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lam -= value; }
+		remove { changed_v_ZMIENNE_START -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_Asortyment
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lan += value; }
+		add { changed_v_Asortyment += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lan -= value; }
+		remove { changed_v_Asortyment -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_zleceniodawca
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lao += value; }
+		add { changed_v_zleceniodawca += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lao -= value; }
+		remove { changed_v_zleceniodawca -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_Stala_od
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lap += value; }
+		add { changed_v_Stala_od += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lap -= value; }
+		remove { changed_v_Stala_od -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_stala_do
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { laq += value; }
+		add { changed_v_stala_do += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { laq -= value; }
+		remove { changed_v_stala_do -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_ZMIENNE_STOP
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lar += value; }
+		add { changed_v_ZMIENNE_STOP += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lar -= value; }
+		remove { changed_v_ZMIENNE_STOP -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_jest_warunek
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { las += value; }
+		add { changed_v_jest_warunek += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { las -= value; }
+		remove { changed_v_jest_warunek -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_kolumna_zamr
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lat += value; }
+		add { changed_v_kolumna_zamr += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lat -= value; }
+		remove { changed_v_kolumna_zamr -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_kolumna_1
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lau += value; }
+		add { changed_v_kolumna_1 += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lau -= value; }
+		remove { changed_v_kolumna_1 -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_kolumna_2
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lav += value; }
+		add { changed_v_kolumna_2 += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lav -= value; }
+		remove { changed_v_kolumna_2 -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_kolumna_3
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { law += value; }
+		add { changed_v_kolumna_3 += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { law -= value; }
+		remove { changed_v_kolumna_3 -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_kolumna_4
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lax += value; }
+		add { changed_v_kolumna_4 += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lax -= value; }
+		remove { changed_v_kolumna_4 -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_kolumna_5
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lay += value; }
+		add { changed_v_kolumna_5 += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lay -= value; }
+		remove { changed_v_kolumna_5 -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_kolumna_6
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { laz += value; }
+		add { changed_v_kolumna_6 += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { laz -= value; }
+		remove { changed_v_kolumna_6 -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_linia
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lba += value; }
+		add { changed_v_linia += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lba -= value; }
+		remove { changed_v_linia -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_KL_F5_Definicja
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lbb += value; }
+		add { changed_v_KL_F5_Definicja += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lbb -= value; }
+		remove { changed_v_KL_F5_Definicja -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_KL_Drukuj
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lbc += value; }
+		add { changed_v_KL_Drukuj += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lbc -= value; }
+		remove { changed_v_KL_Drukuj -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_KL_F9_Klucz
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lbd += value; }
+		add { changed_v_KL_F9_Klucz += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lbd -= value; }
+		remove { changed_v_KL_F9_Klucz -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_KL_F8_Opis
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lbe += value; }
+		add { changed_v_KL_F8_Opis += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lbe -= value; }
+		remove { changed_v_KL_F8_Opis -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_KL_F7_Szuk
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lbf += value; }
+		add { changed_v_KL_F7_Szuk += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lbf -= value; }
+		remove { changed_v_KL_F7_Szuk -= value; }
 	}
 	public event System.EventHandler eventUpdate_v_
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lbg += value; }
+		add { changed_v_ += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lbg -= value; }
+		remove { changed_v_ -= value; }
 	}
 	public event System.EventHandler eventUpdate_v__1
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lbh += value; }
+		add { changed_v__1 += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lbh -= value; }
+		remove { changed_v__1 -= value; }
 	}
 	public event System.EventHandler eventUpdate_vs_sa_rekordy
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		add { lbi += value; }
+		add { changed_vs_sa_rekordy += value; }
 		[MethodImpl(MethodImplOptions.Synchronized)]
-		remove { lbi -= value; }
+		remove { changed_vs_sa_rekordy -= value; }
 	}
 	#endregion
 

@@ -28,9 +28,9 @@ public partial class BowseTable_2 : UserControl
             if (field_v_KL_F9_Klucz != Language.ZeroStr(value, format_v_KL_F9_Klucz)) {
                 field_v_KL_F9_Klucz = Language.ZeroStr(value, format_v_KL_F9_Klucz);
                 isDirty_v_KL_F9_Klucz = true;
-                if (handlerUpdate_v_KL_F9_Klucz != null) {
+                if (changed_v_KL_F9_Klucz != null) {
                     // Handlers get null for the EventArgs, so subscribers must not read it.
-                    handlerUpdate_v_KL_F9_Klucz.Invoke(this, null);
+                    changed_v_KL_F9_Klucz.Invoke(this, null);
                 }
             }
         }
@@ -56,8 +56,8 @@ public partial class BowseTable_2 : UserControl
             if (field_v_KL_F8_Opis != Language.ZeroStr(value, "XXXXXXX")) {
                 field_v_KL_F8_Opis = Language.ZeroStr(value, "XXXXXXX");
                 isDirty_v_KL_F8_Opis = true;
-                if (handlerUpdate_v_KL_F8_Opis != null) {
-                    handlerUpdate_v_KL_F8_Opis.Invoke(this, null);
+                if (changed_v_KL_F8_Opis != null) {
+                    changed_v_KL_F8_Opis.Invoke(this, null);
                 }
             }
         }
@@ -82,8 +82,8 @@ public partial class BowseTable_2 : UserControl
             if (field_v_KL_F7_Szuk != Language.ZeroStr(value, "XXXXXXX")) {
                 field_v_KL_F7_Szuk = Language.ZeroStr(value, "XXXXXXX");
                 isDirty_v_KL_F7_Szuk = true;
-                if (handlerUpdate_v_KL_F7_Szuk != null) {
-                    handlerUpdate_v_KL_F7_Szuk.Invoke(this, null);
+                if (changed_v_KL_F7_Szuk != null) {
+                    changed_v_KL_F7_Szuk.Invoke(this, null);
                 }
             }
         }
@@ -108,8 +108,8 @@ public partial class BowseTable_2 : UserControl
             if (field_v_ != Language.ZeroStr(value, "X")) {
                 field_v_ = Language.ZeroStr(value, "X");
                 isDirty_v_ = true;
-                if (handlerUpdate_v_ != null) {
-                    handlerUpdate_v_.Invoke(this, null);
+                if (changed_v_ != null) {
+                    changed_v_.Invoke(this, null);
                 }
             }
         }
@@ -133,8 +133,8 @@ public partial class BowseTable_2 : UserControl
             if (field_v__1 != Language.ZeroStr(value, "X")) {
                 field_v__1 = Language.ZeroStr(value, "X");
                 isDirty_v__1 = true;
-                if (handlerUpdate_v__1 != null) {
-                    handlerUpdate_v__1.Invoke(this, null);
+                if (changed_v__1 != null) {
+                    changed_v__1.Invoke(this, null);
                 }
             }
         }
@@ -158,8 +158,8 @@ public partial class BowseTable_2 : UserControl
             if (field_vs_sa_rekordy != value) {
                 field_vs_sa_rekordy = value;
                 isDirty_vs_sa_rekordy = true;
-                if (handlerUpdate_vs_sa_rekordy != null) {
-                    handlerUpdate_vs_sa_rekordy.Invoke(this, null);
+                if (changed_vs_sa_rekordy != null) {
+                    changed_vs_sa_rekordy.Invoke(this, null);
                 }
             }
         }
@@ -187,163 +187,163 @@ public partial class BowseTable_2 : UserControl
     /// </summary>
     public event EventHandler eventUpdate_v_ZMIENNE_START {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_ZMIENNE_START += value; }
+        add { changed_v_ZMIENNE_START += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_ZMIENNE_START -= value; }
+        remove { changed_v_ZMIENNE_START -= value; }
     }
 
     public event EventHandler eventUpdate_v_Asortyment {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_Asortyment += value; }
+        add { changed_v_Asortyment += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_Asortyment -= value; }
+        remove { changed_v_Asortyment -= value; }
     }
 
     public event EventHandler eventUpdate_v_zleceniodawca {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_zleceniodawca += value; }
+        add { changed_v_zleceniodawca += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_zleceniodawca -= value; }
+        remove { changed_v_zleceniodawca -= value; }
     }
 
     public event EventHandler eventUpdate_v_Stala_od {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_Stala_od += value; }
+        add { changed_v_Stala_od += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_Stala_od -= value; }
+        remove { changed_v_Stala_od -= value; }
     }
 
     public event EventHandler eventUpdate_v_stala_do {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_stala_do += value; }
+        add { changed_v_stala_do += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_stala_do -= value; }
+        remove { changed_v_stala_do -= value; }
     }
 
     public event EventHandler eventUpdate_v_ZMIENNE_STOP {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_ZMIENNE_STOP += value; }
+        add { changed_v_ZMIENNE_STOP += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_ZMIENNE_STOP -= value; }
+        remove { changed_v_ZMIENNE_STOP -= value; }
     }
 
     public event EventHandler eventUpdate_v_jest_warunek {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_jest_warunek += value; }
+        add { changed_v_jest_warunek += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_jest_warunek -= value; }
+        remove { changed_v_jest_warunek -= value; }
     }
 
     public event EventHandler eventUpdate_v_kolumna_zamr {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_kolumna_zamr += value; }
+        add { changed_v_kolumna_zamr += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_kolumna_zamr -= value; }
+        remove { changed_v_kolumna_zamr -= value; }
     }
 
     public event EventHandler eventUpdate_v_kolumna_1 {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_kolumna_1 += value; }
+        add { changed_v_kolumna_1 += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_kolumna_1 -= value; }
+        remove { changed_v_kolumna_1 -= value; }
     }
 
     public event EventHandler eventUpdate_v_kolumna_2 {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_kolumna_2 += value; }
+        add { changed_v_kolumna_2 += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_kolumna_2 -= value; }
+        remove { changed_v_kolumna_2 -= value; }
     }
 
     public event EventHandler eventUpdate_v_kolumna_3 {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_kolumna_3 += value; }
+        add { changed_v_kolumna_3 += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_kolumna_3 -= value; }
+        remove { changed_v_kolumna_3 -= value; }
     }
 
     public event EventHandler eventUpdate_v_kolumna_4 {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_kolumna_4 += value; }
+        add { changed_v_kolumna_4 += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_kolumna_4 -= value; }
+        remove { changed_v_kolumna_4 -= value; }
     }
 
     public event EventHandler eventUpdate_v_kolumna_5 {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_kolumna_5 += value; }
+        add { changed_v_kolumna_5 += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_kolumna_5 -= value; }
+        remove { changed_v_kolumna_5 -= value; }
     }
 
     public event EventHandler eventUpdate_v_kolumna_6 {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_kolumna_6 += value; }
+        add { changed_v_kolumna_6 += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_kolumna_6 -= value; }
+        remove { changed_v_kolumna_6 -= value; }
     }
 
     public event EventHandler eventUpdate_v_linia {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_linia += value; }
+        add { changed_v_linia += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_linia -= value; }
+        remove { changed_v_linia -= value; }
     }
 
     public event EventHandler eventUpdate_v_KL_F5_Definicja {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_KL_F5_Definicja += value; }
+        add { changed_v_KL_F5_Definicja += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_KL_F5_Definicja -= value; }
+        remove { changed_v_KL_F5_Definicja -= value; }
     }
 
     public event EventHandler eventUpdate_v_KL_Drukuj {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_KL_Drukuj += value; }
+        add { changed_v_KL_Drukuj += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_KL_Drukuj -= value; }
+        remove { changed_v_KL_Drukuj -= value; }
     }
 
     public event EventHandler eventUpdate_v_KL_F9_Klucz {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_KL_F9_Klucz += value; }
+        add { changed_v_KL_F9_Klucz += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_KL_F9_Klucz -= value; }
+        remove { changed_v_KL_F9_Klucz -= value; }
     }
 
     public event EventHandler eventUpdate_v_KL_F8_Opis {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_KL_F8_Opis += value; }
+        add { changed_v_KL_F8_Opis += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_KL_F8_Opis -= value; }
+        remove { changed_v_KL_F8_Opis -= value; }
     }
 
     public event EventHandler eventUpdate_v_KL_F7_Szuk {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_KL_F7_Szuk += value; }
+        add { changed_v_KL_F7_Szuk += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_KL_F7_Szuk -= value; }
+        remove { changed_v_KL_F7_Szuk -= value; }
     }
 
     public event EventHandler eventUpdate_v_ {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v_ += value; }
+        add { changed_v_ += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v_ -= value; }
+        remove { changed_v_ -= value; }
     }
 
     public event EventHandler eventUpdate_v__1 {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_v__1 += value; }
+        add { changed_v__1 += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_v__1 -= value; }
+        remove { changed_v__1 -= value; }
     }
 
     public event EventHandler eventUpdate_vs_sa_rekordy {
         [MethodImpl(MethodImplOptions.Synchronized)]
-        add { handlerUpdate_vs_sa_rekordy += value; }
+        add { changed_vs_sa_rekordy += value; }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        remove { handlerUpdate_vs_sa_rekordy -= value; }
+        remove { changed_vs_sa_rekordy -= value; }
     }
 
     /// <summary>

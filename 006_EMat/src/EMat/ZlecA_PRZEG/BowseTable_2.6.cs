@@ -224,8 +224,8 @@ namespace EMat.ZlecA_PRZEG
  			tableSZlecLink65.eventUpdate_RdDawca+=new EventHandler(this.Update_RdDawcaTableSZlecLink65);
  			tableSZlecLink65.Partner.eventUpdate_SY_zakladu_Z+=new EventHandler(this.Update_PartnerTableSZlecLink65);
  			tableSZlecLink65.ZlecDawca.eventUpdate_Konto_anal_+=new EventHandler(this.Update_ZlecDawcaTableSZlecLink65);
- 			lfb+=new EventHandler(this.Update_v_Stala_od);
- 			lfc+=new EventHandler(this.Update_v_stala_do);
+ 			changed_v_Stala_od+=new EventHandler(this.Update_v_Stala_od);
+ 			changed_v_stala_do+=new EventHandler(this.Update_v_stala_do);
  			// The ParEmat parameter fields are watched too; both price-marker switches decide
  			// whether the marker filters the catalogue lookup.
  			tableParEmatLink110.eventUpdate_Dl1Czl+=new EventHandler(this.Update_Dl1CzlTableParEmatLink110);
@@ -233,13 +233,13 @@ namespace EMat.ZlecA_PRZEG
  			tableParEmatLink110.eventUpdate_Dl3Czl+=new EventHandler(this.Update_Dl3CzlTableParEmatLink110);
  			tableParEmatLink110.WyrCenFenteren.eventUpdate_Tak_Nie_P+=new EventHandler(this.Update_WyrCenFenterenTableParEmatLink110);
  			tableParEmatLink110.WyrCenKaZlec.eventUpdate_Tak_Nie_P+=new EventHandler(this.Update_WyrCenKaZlecTableParEmatLink110);
- 			lff+=new EventHandler(this.Update_v_kolumna_zamr);
- 			lfg+=new EventHandler(this.Update_v_kolumna_1);
- 			lfh+=new EventHandler(this.Update_v_kolumna_2);
- 			lfi+=new EventHandler(this.Update_v_kolumna_3);
- 			lfj+=new EventHandler(this.Update_v_kolumna_4);
- 			lfk+=new EventHandler(this.Update_v_kolumna_5);
- 			lfl+=new EventHandler(this.Update_v_kolumna_6);
+ 			changed_v_kolumna_zamr+=new EventHandler(this.Update_v_kolumna_zamr);
+ 			changed_v_kolumna_1+=new EventHandler(this.Update_v_kolumna_1);
+ 			changed_v_kolumna_2+=new EventHandler(this.Update_v_kolumna_2);
+ 			changed_v_kolumna_3+=new EventHandler(this.Update_v_kolumna_3);
+ 			changed_v_kolumna_4+=new EventHandler(this.Update_v_kolumna_4);
+ 			changed_v_kolumna_5+=new EventHandler(this.Update_v_kolumna_5);
+ 			changed_v_kolumna_6+=new EventHandler(this.Update_v_kolumna_6);
 		}
 
  		/// <summary>
@@ -313,20 +313,20 @@ namespace EMat.ZlecA_PRZEG
  			tableSZlecLink65.eventUpdate_RdDawca-=new EventHandler(this.Update_RdDawcaTableSZlecLink65);
  			tableSZlecLink65.Partner.eventUpdate_SY_zakladu_Z-=new EventHandler(this.Update_PartnerTableSZlecLink65);
  			tableSZlecLink65.ZlecDawca.eventUpdate_Konto_anal_-=new EventHandler(this.Update_ZlecDawcaTableSZlecLink65);
- 			lfb-=new EventHandler(this.Update_v_Stala_od);
- 			lfc-=new EventHandler(this.Update_v_stala_do);
+ 			changed_v_Stala_od-=new EventHandler(this.Update_v_Stala_od);
+ 			changed_v_stala_do-=new EventHandler(this.Update_v_stala_do);
  			tableParEmatLink110.eventUpdate_Dl1Czl-=new EventHandler(this.Update_Dl1CzlTableParEmatLink110);
  			tableParEmatLink110.eventUpdate_Dl2Czl-=new EventHandler(this.Update_Dl2CzlTableParEmatLink110);
  			tableParEmatLink110.eventUpdate_Dl3Czl-=new EventHandler(this.Update_Dl3CzlTableParEmatLink110);
  			tableParEmatLink110.WyrCenFenteren.eventUpdate_Tak_Nie_P-=new EventHandler(this.Update_WyrCenFenterenTableParEmatLink110);
  			tableParEmatLink110.WyrCenKaZlec.eventUpdate_Tak_Nie_P-=new EventHandler(this.Update_WyrCenKaZlecTableParEmatLink110);
- 			lff-=new EventHandler(this.Update_v_kolumna_zamr);
- 			lfg-=new EventHandler(this.Update_v_kolumna_1);
- 			lfh-=new EventHandler(this.Update_v_kolumna_2);
- 			lfi-=new EventHandler(this.Update_v_kolumna_3);
- 			lfj-=new EventHandler(this.Update_v_kolumna_4);
- 			lfk-=new EventHandler(this.Update_v_kolumna_5);
- 			lfl-=new EventHandler(this.Update_v_kolumna_6);
+ 			changed_v_kolumna_zamr-=new EventHandler(this.Update_v_kolumna_zamr);
+ 			changed_v_kolumna_1-=new EventHandler(this.Update_v_kolumna_1);
+ 			changed_v_kolumna_2-=new EventHandler(this.Update_v_kolumna_2);
+ 			changed_v_kolumna_3-=new EventHandler(this.Update_v_kolumna_3);
+ 			changed_v_kolumna_4-=new EventHandler(this.Update_v_kolumna_4);
+ 			changed_v_kolumna_5-=new EventHandler(this.Update_v_kolumna_5);
+ 			changed_v_kolumna_6-=new EventHandler(this.Update_v_kolumna_6);
 		}
 
 	}

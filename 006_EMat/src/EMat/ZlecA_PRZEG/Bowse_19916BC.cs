@@ -164,12 +164,12 @@ namespace EMat.ZlecA_PRZEG
             // instead of a plain refresh, since these values key the material lookup above.
             tableROB_KaZlec.FenviVo.eventUpdate_SY_asortymentu_Z += Update_FenviVoTableROB_KaZlec;
             tableROB_KaZlec.WyrCen.eventUpdate_wyroznik_ceny_Z += Update_WyrCenTableROB_KaZlec;
-            lam += BindControls;
+            changed_v_ZMIENNE_START += BindControls;
             // The plant and order number likewise drive the order-header lookup, so they also get
             // dedicated handlers.
             tableROB_KaZlec.SyZak.eventUpdate_SY_zakladu_Z += Update_SyZakTableROB_KaZlec;
             tableROB_KaZlec.SyZlec.eventUpdate_Zlecenie_Z += Update_SyZlecTableROB_KaZlec;
-            lan += BindControls;
+            changed_v_Asortyment += BindControls;
             // Cost quantities and values, whether the total or one of the twelve periods, each
             // have their own handler, not a plain refresh.
             tableROB_KaZlec.IBORRK.eventUpdate_ilosc += Update_IBORRKTableROB_KaZlec;
@@ -236,7 +236,7 @@ namespace EMat.ZlecA_PRZEG
             tableSZlecLink65.eventUpdate_RdDawca += Update_RdDawcaTableSZlecLink65;
             tableSZlecLink65.Partner.eventUpdate_SY_zakladu_Z += Update_PartnerTableSZlecLink65;
             tableSZlecLink65.ZlecDawca.eventUpdate_Konto_anal_ += Update_ZlecDawcaTableSZlecLink65;
-            lao += BindControls;
+            changed_v_zleceniodawca += BindControls;
             // Every field of the loaded material record just triggers a redraw. The reset branch
             // above assigns each of these fields, which is why a blank record also shows up on
             // screen.
@@ -265,9 +265,9 @@ namespace EMat.ZlecA_PRZEG
             v_Suma_Przych_I.eventUpdate_ilosc += BindControls;
             // The spelling v_Suam_Przych_W is the field's real name.
             v_Suam_Przych_W.eventUpdate_wartosc += BindControls;
-            lap += Update_v_Stala_od;
-            laq += Update_v_stala_do;
-            lar += BindControls;
+            changed_v_Stala_od += Update_v_Stala_od;
+            changed_v_stala_do += Update_v_stala_do;
+            changed_v_ZMIENNE_STOP += BindControls;
             // The three Dl*Czl settings have dedicated handlers, while WFenviVo only triggers a
             // redraw.
             tableParEmatLink110.eventUpdate_Dl1Czl += Update_Dl1CzlTableParEmatLink110;
@@ -278,7 +278,7 @@ namespace EMat.ZlecA_PRZEG
             // changes to them go through dedicated handlers.
             tableParEmatLink110.WyrCenFenteren.eventUpdate_Tak_Nie_P += Update_WyrCenFenterenTableParEmatLink110;
             tableParEmatLink110.WyrCenKaZlec.eventUpdate_Tak_Nie_P += Update_WyrCenKaZlecTableParEmatLink110;
-            las += BindControls;
+            changed_v_jest_warunek += BindControls;
             tableWarPrzeglLink120.eventUpdate_Baza += BindControls;
             tableWarPrzeglLink120.Symbol.eventUpdate_Operator += BindControls;
             tableWarPrzeglLink120.Pole1.eventUpdate_Nr_kolejny += BindControls;
@@ -289,22 +289,22 @@ namespace EMat.ZlecA_PRZEG
             tableWarPrzeglLink120.War2_od.eventUpdate_wartosc += BindControls;
             tableWarPrzeglLink120.War2_do.eventUpdate_wartosc += BindControls;
             // Each column setting has its own update handler.
-            lat += Update_v_kolumna_zamr;
-            lau += Update_v_kolumna_1;
-            lav += Update_v_kolumna_2;
-            law += Update_v_kolumna_3;
-            lax += Update_v_kolumna_4;
-            lay += Update_v_kolumna_5;
-            laz += Update_v_kolumna_6;
-            lba += BindControls;
-            lbb += BindControls;
-            lbc += BindControls;
-            lbd += BindControls;
-            lbe += BindControls;
-            lbf += BindControls;
-            lbg += BindControls;
-            lbh += BindControls;
-            lbi += BindControls;
+            changed_v_kolumna_zamr += Update_v_kolumna_zamr;
+            changed_v_kolumna_1 += Update_v_kolumna_1;
+            changed_v_kolumna_2 += Update_v_kolumna_2;
+            changed_v_kolumna_3 += Update_v_kolumna_3;
+            changed_v_kolumna_4 += Update_v_kolumna_4;
+            changed_v_kolumna_5 += Update_v_kolumna_5;
+            changed_v_kolumna_6 += Update_v_kolumna_6;
+            changed_v_linia += BindControls;
+            changed_v_KL_F5_Definicja += BindControls;
+            changed_v_KL_Drukuj += BindControls;
+            changed_v_KL_F9_Klucz += BindControls;
+            changed_v_KL_F8_Opis += BindControls;
+            changed_v_KL_F7_Szuk += BindControls;
+            changed_v_ += BindControls;
+            changed_v__1 += BindControls;
+            changed_vs_sa_rekordy += BindControls;
             // A change to the parent's header text also redraws this screen.
             parent.eventUpdate_v_naglowek_TXT += BindControls;
         }

@@ -126,7 +126,7 @@ namespace EMat.ZlecA_PRZEG
       // Starts at column 1, so a row with a column number of 0 or below does not count as an
       // existing definition.
       tableDefPrzeglLink1.SetWhereFilter("(BAZA = @BAZAMin) AND (Symbol = @SymbolMin) AND (NrKolumny >= @NrKolumnyMin)");
-      tableDefPrzeglLink1.SetOrder(tableDefPrzeglLink1.GetKey(1));
+      tableDefPrzeglLink1.SetOrder(tableDefPrzeglLink1.GetKey(1, true));
       DataSource1tableDefPrzegl = tableDefPrzeglLink1.GetSource();
     }
     //-------- task section

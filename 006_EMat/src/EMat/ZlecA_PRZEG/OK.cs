@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using db = EMat.LannoDex;
 using stack = KMPRuntime.Lang.FieldStack;
 
 namespace EMat.ZlecA_PRZEG {

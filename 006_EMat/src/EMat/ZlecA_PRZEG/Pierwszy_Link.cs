@@ -240,14 +240,14 @@ Keyboard.KeyPut( EventDefs.KeyEnd );
       // This lookup requires the same plant and an order at or after P_Zlec, so the first row in
       // key order is the nearest order.
       tableROB_KaZlecLink1.SetWhereFilter("(SyZak = @SyZakMin) AND (SyZlec >= @SyZlecMin)");
-      tableROB_KaZlecLink1.SetOrder(tableROB_KaZlecLink1.GetKey(1));
+      tableROB_KaZlecLink1.SetOrder(tableROB_KaZlecLink1.GetKey(1, true));
       DataSource1tableROB_KaZlec = tableROB_KaZlecLink1.GetSource();
       tableROB_KaZlecLink9.SetFields("id_num,SyZak,SyZlec,FenviVo,WyrCen");
       tableROB_KaZlecLink9.CreateTable();
       // Any plant at or after the requested one matches, so a missing plant falls through to the
       // next plant in key order.
       tableROB_KaZlecLink9.SetWhereFilter("(SyZak >= @SyZakMin)");
-      tableROB_KaZlecLink9.SetOrder(tableROB_KaZlecLink9.GetKey(1));
+      tableROB_KaZlecLink9.SetOrder(tableROB_KaZlecLink9.GetKey(1, true));
       DataSource9tableROB_KaZlec = tableROB_KaZlecLink9.GetSource();
       tableROB_KaZlecLink17.SetFields("id_num,SyZak,SyZlec,FenviVo,WyrCen");
       tableROB_KaZlecLink17.CreateTable();

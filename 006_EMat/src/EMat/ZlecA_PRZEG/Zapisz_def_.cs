@@ -77,7 +77,7 @@ namespace EMat.ZlecA_PRZEG
       // Only the Min parameters appear in the filter, so the BazaMax and SymbolMax values added in
       // DataInitialize do not narrow the result.
       tablePrzegladarkiLink0.SetWhereFilter("(Baza = @BazaMin) AND (Symbol = @SymbolMin)");
-      tablePrzegladarkiLink0.SetOrder(tablePrzegladarkiLink0.GetKey(1));
+      tablePrzegladarkiLink0.SetOrder(tablePrzegladarkiLink0.GetKey(1, true));
       DataSource0tablePrzegladarki = tablePrzegladarkiLink0.GetSource();
     }
     //-------- task section

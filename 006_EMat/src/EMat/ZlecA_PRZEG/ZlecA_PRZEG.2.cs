@@ -18,72 +18,72 @@ namespace EMat.ZlecA_PRZEG
         public event EventHandler eventUpdate_v_4_
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { kwc += value; }
+            add { handlerUpdate_v_4_ += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { kwc -= value; }
+            remove { handlerUpdate_v_4_ -= value; }
         }
         public event EventHandler eventUpdate_v_5_
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { kwd += value; }
+            add { handlerUpdate_v_5_ += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { kwd -= value; }
+            remove { handlerUpdate_v_5_ -= value; }
         }
         public event EventHandler eventUpdate_v_6_
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { kwe += value; }
+            add { handlerUpdate_v_6_ += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { kwe -= value; }
+            remove { handlerUpdate_v_6_ -= value; }
         }
         public event EventHandler eventUpdate_v_zamr_
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { kwf += value; }
+            add { handlerUpdate_v_zamr_ += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { kwf -= value; }
+            remove { handlerUpdate_v_zamr_ -= value; }
         }
         public event EventHandler eventUpdate_v_Znak_roz_
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { kwg += value; }
+            add { handlerUpdate_v_Znak_roz_ += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { kwg -= value; }
+            remove { handlerUpdate_v_Znak_roz_ -= value; }
         }
         public event EventHandler eventUpdate_v_naglowek_TXT
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { kwh += value; }
+            add { handlerUpdate_v_naglowek_TXT += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { kwh -= value; }
+            remove { handlerUpdate_v_naglowek_TXT -= value; }
         }
         public event EventHandler eventUpdate_v_kreska_Top
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { kwi += value; }
+            add { handlerUpdate_v_kreska_Top += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { kwi -= value; }
+            remove { handlerUpdate_v_kreska_Top -= value; }
         }
         public event EventHandler eventUpdate_v_kreska_Mid
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { kwj += value; }
+            add { handlerUpdate_v_kreska_Mid += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { kwj -= value; }
+            remove { handlerUpdate_v_kreska_Mid -= value; }
         }
         public event EventHandler eventUpdate_v_kreska_Bottom
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { kwk += value; }
+            add { handlerUpdate_v_kreska_Bottom += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { kwk -= value; }
+            remove { handlerUpdate_v_kreska_Bottom -= value; }
         }
         public event EventHandler eventUpdate_v_kreski_I
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { kwl += value; }
+            add { handlerUpdate_v_kreski_I += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { kwl -= value; }
+            remove { handlerUpdate_v_kreski_I -= value; }
         }
 
         /// <summary>

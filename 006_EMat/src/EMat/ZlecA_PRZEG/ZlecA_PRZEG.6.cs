@@ -43,7 +43,7 @@ namespace EMat.ZlecA_PRZEG
 					this.tableDefPrzeglLink61.ReadOpisKolumny(currRow);
 					this.tableDefPrzeglLink61.ReadSzerKolumny(currRow);
 					// v_4_ records whether a definition for this column exists. Setting it raises
-					// the change path wired to kwc in RegisterUpdateHandlers.
+					// the change path wired to handlerUpdate_v_4_ in RegisterUpdateHandlers.
 					v_4_ = true;
 				}
 				else
@@ -242,31 +242,31 @@ namespace EMat.ZlecA_PRZEG
 			// These handlers reload the rows when the record key changes: base, operator or
 			// starting column. Update_v_kol_od matters most, because all the offset lookups depend
 			// on it.
-			this.kvr += new System.EventHandler(this.Update_P_Baza);
+			this.handlerUpdate_P_Baza += new System.EventHandler(this.Update_P_Baza);
 			this.P_Ident.eventUpdate_Operator += new System.EventHandler(this.Update_P_Ident);
 			this.v_kol_od.eventUpdate_Nr_kolejny += new System.EventHandler(this.Update_v_kol_od);
-			this.kvz += new System.EventHandler(this.Update_v_1_);
+			this.handlerUpdate_v_1_ += new System.EventHandler(this.Update_v_1_);
 			// The caption and width events of each link drive the column header refresh. Each link
 			// has its own pair, so a new column slot needs both lines added here and removed
 			// below.
 			tableDefPrzeglLink28.OpisKolumny.eventUpdate_NazwaTresc_operacji += new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink28);
 			tableDefPrzeglLink28.SzerKolumny.eventUpdate_Nr_kolejny += new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink28);
-			this.kwa += new System.EventHandler(this.Update_v_2_);
+			this.handlerUpdate_v_2_ += new System.EventHandler(this.Update_v_2_);
 			tableDefPrzeglLink39.OpisKolumny.eventUpdate_NazwaTresc_operacji += new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink39);
 			tableDefPrzeglLink39.SzerKolumny.eventUpdate_Nr_kolejny += new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink39);
-			this.kwb += new System.EventHandler(this.Update_v_3_);
+			this.handlerUpdate_v_3_ += new System.EventHandler(this.Update_v_3_);
 			tableDefPrzeglLink50.OpisKolumny.eventUpdate_NazwaTresc_operacji += new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink50);
 			tableDefPrzeglLink50.SzerKolumny.eventUpdate_Nr_kolejny += new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink50);
-			this.kwc += new System.EventHandler(this.Update_v_4_);
+			this.handlerUpdate_v_4_ += new System.EventHandler(this.Update_v_4_);
 			tableDefPrzeglLink61.OpisKolumny.eventUpdate_NazwaTresc_operacji += new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink61);
 			tableDefPrzeglLink61.SzerKolumny.eventUpdate_Nr_kolejny += new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink61);
-			this.kwd += new System.EventHandler(this.Update_v_5_);
+			this.handlerUpdate_v_5_ += new System.EventHandler(this.Update_v_5_);
 			tableDefPrzeglLink72.OpisKolumny.eventUpdate_NazwaTresc_operacji += new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink72);
 			tableDefPrzeglLink72.SzerKolumny.eventUpdate_Nr_kolejny += new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink72);
-			this.kwe += new System.EventHandler(this.Update_v_6_);
+			this.handlerUpdate_v_6_ += new System.EventHandler(this.Update_v_6_);
 			tableDefPrzeglLink83.OpisKolumny.eventUpdate_NazwaTresc_operacji += new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink83);
 			tableDefPrzeglLink83.SzerKolumny.eventUpdate_Nr_kolejny += new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink83);
-			this.kwf += new System.EventHandler(this.Update_v_zamr_);
+			this.handlerUpdate_v_zamr_ += new System.EventHandler(this.Update_v_zamr_);
 			tableDefPrzeglLink101.OpisKolumny.eventUpdate_NazwaTresc_operacji += new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink101);
 			tableDefPrzeglLink101.SzerKolumny.eventUpdate_Nr_kolejny += new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink101);
 		}
@@ -278,28 +278,28 @@ namespace EMat.ZlecA_PRZEG
 		/// </summary>
 		private void UnregisterUpdateHandlers()
 		{
-			this.kvr -= new System.EventHandler(this.Update_P_Baza);
+			this.handlerUpdate_P_Baza -= new System.EventHandler(this.Update_P_Baza);
 			this.P_Ident.eventUpdate_Operator -= new System.EventHandler(this.Update_P_Ident);
 			this.v_kol_od.eventUpdate_Nr_kolejny -= new System.EventHandler(this.Update_v_kol_od);
-			this.kvz -= new System.EventHandler(this.Update_v_1_);
+			this.handlerUpdate_v_1_ -= new System.EventHandler(this.Update_v_1_);
 			tableDefPrzeglLink28.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink28);
 			tableDefPrzeglLink28.SzerKolumny.eventUpdate_Nr_kolejny -= new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink28);
-			this.kwa -= new System.EventHandler(this.Update_v_2_);
+			this.handlerUpdate_v_2_ -= new System.EventHandler(this.Update_v_2_);
 			tableDefPrzeglLink39.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink39);
 			tableDefPrzeglLink39.SzerKolumny.eventUpdate_Nr_kolejny -= new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink39);
-			this.kwb -= new System.EventHandler(this.Update_v_3_);
+			this.handlerUpdate_v_3_ -= new System.EventHandler(this.Update_v_3_);
 			tableDefPrzeglLink50.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink50);
 			tableDefPrzeglLink50.SzerKolumny.eventUpdate_Nr_kolejny -= new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink50);
-			this.kwc -= new System.EventHandler(this.Update_v_4_);
+			this.handlerUpdate_v_4_ -= new System.EventHandler(this.Update_v_4_);
 			tableDefPrzeglLink61.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink61);
 			tableDefPrzeglLink61.SzerKolumny.eventUpdate_Nr_kolejny -= new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink61);
-			this.kwd -= new System.EventHandler(this.Update_v_5_);
+			this.handlerUpdate_v_5_ -= new System.EventHandler(this.Update_v_5_);
 			tableDefPrzeglLink72.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink72);
 			tableDefPrzeglLink72.SzerKolumny.eventUpdate_Nr_kolejny -= new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink72);
-			this.kwe -= new System.EventHandler(this.Update_v_6_);
+			this.handlerUpdate_v_6_ -= new System.EventHandler(this.Update_v_6_);
 			tableDefPrzeglLink83.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink83);
 			tableDefPrzeglLink83.SzerKolumny.eventUpdate_Nr_kolejny -= new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink83);
-			this.kwf -= new System.EventHandler(this.Update_v_zamr_);
+			this.handlerUpdate_v_zamr_ -= new System.EventHandler(this.Update_v_zamr_);
 			tableDefPrzeglLink101.OpisKolumny.eventUpdate_NazwaTresc_operacji -= new System.EventHandler(this.Update_OpisKolumnyTableDefPrzeglLink101);
 			tableDefPrzeglLink101.SzerKolumny.eventUpdate_Nr_kolejny -= new System.EventHandler(this.Update_SzerKolumnyTableDefPrzeglLink101);
 		}

@@ -13,54 +13,6 @@ namespace EMat.ZlecA_PRZEG
   public partial class Bowse : Form
   {
     
-    public ExecutionControl executionControl;
-    
-    [ParentProgram(false, true)]
-    public ZlecA_PRZEG parent;
-    
-    public Nazwy_definicja TaskNazwy_definicja;
-    
-    public _ Task_;
-
-    public IUstaw_stale_PROC ProgUstaw_stale_PROC;
-
-    public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-
-    public IZlecA_WYDR ProgZlecA_WYDR;
-
-    public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-
-    public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-    
-    private IContainer components;
-    
-    public TextEditor Editparent_v_naglowek_TXT;
-
-    private BowseTable_2 TableBowse;
-
-    public WideButton ButtonDefinicja;
-
-    public WideButton ButtonDrukuj;
-
-    public WideButton ButtonF8_Opis;
-
-    public WideButton ButtonSzukaj;
-
-    public WideButton ButtonF9_Klucz;
-
-    public WideButton ButtonKoniec;
-
-    public WideButton Button_;
-
-    public WideButton Button__1;
-
-    public CursorParkControl recordInitControl;
-
-    public CursorParkControl recordFinalizeControl;
-
-    public LannoDex.TableROB_KaZlec tableROB_KaZlec;
-    
-    public virtual string v_linia { get; set; }
     
     public virtual bool ProcessKeys(bool sendKeyBack)
     {

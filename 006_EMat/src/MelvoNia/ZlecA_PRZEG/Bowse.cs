@@ -25,7 +25,7 @@ namespace EMat.ZlecA_PRZEG
     public KMPRuntime.Database.DataEngine DataSourcetableROB_KaZlec;
     private KMPRuntime.Database.DataEngine DataSource65tableSZlec;
     private KMPRuntime.Database.DataEngine DataSource77tableFenteren;
-    private KMPRuntime.Database.DataEngine DataSource110tableParMelvonia;
+    private KMPRuntime.Database.DataEngine DataSource110tableParEmat;
     private KMPRuntime.Database.DataEngine DataSource120tableWarPrzegl;
     public EMat.ZlecA_PRZEG.Nazwy_definicja TaskNazwy_definicja;
     public EMat.ZlecA_PRZEG._ Task_;
@@ -87,8 +87,8 @@ namespace EMat.ZlecA_PRZEG
     // table tableFenteren
     public LannoDex.TableFenteren tableFenterenLink77 = new LannoDex.TableFenteren();
 
-    // table tableParMelvonia
-    public LannoDex.TableParMelvonia tableParMelvoniaLink110 = new LannoDex.TableParMelvonia();
+    // table tableParEmat
+    public LannoDex.TableParEmat tableParEmatLink110 = new LannoDex.TableParEmat();
 
     // table tableWarPrzegl
     public LannoDex.TableWarPrzegl tableWarPrzeglLink120 = new LannoDex.TableWarPrzegl();

@@ -108,6 +108,15 @@ namespace EMat.ZlecA_PRZEG
             ProcessKeys(true);
         }
         
+        // The form's start (missing in this file; as FENTEREN_ROB_PRZEG's X_Ekran_ik): the first row, the flow, the binding.
+        private void InitializeForm()
+        {
+            bool loaded = RowLoadData(0);
+            executionControl.ExecuteFlow(this, null, ActiveControl);
+            BindControls();
+            if (!loaded) Terminate();
+        }
+        
         public virtual void RowFinalize()
         {
             // FinalizeRecord lets this run once per record; RowInitialize clears it.
