@@ -56,7 +56,7 @@ namespace EMat.Wyksiegowanie_stanow_magPROG {
 		            ProgiCentr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiCentr>(this);
 		            // The wait message is shown before the query so it stays on screen while the
 		            // check runs.
-		            ProgiCentr.Run(KomunikatPrepare:"Proszę czekać sprawdzam kartotekę");
+		            ProgiCentr.Run(ParamP_tekst:"Proszę czekać sprawdzam kartotekę");
 		            // Queues a key so the next single-key prompt returns at once instead of
 		            // waiting for the user.
 		            Keyboard.KeyPut("A");

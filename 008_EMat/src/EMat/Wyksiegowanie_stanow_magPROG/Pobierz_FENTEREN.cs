@@ -124,8 +124,8 @@ namespace EMat.Wyksiegowanie_stanow_magPROG {
 		         // The catalogue is opened at the current symbol and marker, and its returned
 		         // values overwrite both fields, even when the user leaves with Esc.
 		         ProgKartoteka_asortymentowa_F5_NEW = ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_asortymentowa_F5_NEW>(this);
-		         ProgKartoteka_asortymentowa_F5_NEW.Run(PARAmod: "",PARAm_SY_asortymentu_Z: v_SY_asortymentu.SY_asortymentu_Z,PARAm_wyroznik_ceny_Z:
-		 v_wyroznik_ceny.wyroznik_ceny_Z,PARAm_czy_pobrac_cene: true);
+		         ProgKartoteka_asortymentowa_F5_NEW.Run(ParamRET_SyGrup: "",ParamRET_FenviVo: v_SY_asortymentu.SY_asortymentu_Z,ParamRET_WyrCen_:
+		 v_wyroznik_ceny.wyroznik_ceny_Z,ParamP_Czy_slownik: true);
 		         v_SY_asortymentu.SY_asortymentu_Z = ProgKartoteka_asortymentowa_F5_NEW.RET_FenviVo.SY_asortymentu_Z;
 		         v_wyroznik_ceny.wyroznik_ceny_Z = ProgKartoteka_asortymentowa_F5_NEW.RET_WyrCen_.wyroznik_ceny_Z;
 		        	

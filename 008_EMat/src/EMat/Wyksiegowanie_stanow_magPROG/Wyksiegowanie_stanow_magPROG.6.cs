@@ -317,7 +317,7 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
             // Funajca:v_nazwa_mies_obrot_Nazwa_miesiaca
             if (executionControl.BindControls && Editv_nazwa_mies_obrot_Nazwa_miesiaca.Enabled && !Editv_nazwa_mies_obrot_Nazwa_miesiaca.ReadOnly && Editv_nazwa_mies_obrot_Nazwa_miesiaca.IsUserModified) {
                 string newValue_Nazwa_miesiaca;
-                newValue_Nazwa_miesiaca = Lang.Common.FindRangedText(Editv_nazwa_mies_obrot_Nazwa_miesiaca.Text, v_nazwa_mies_obrot.Nazwa_miesiaca, v_nazwa_mies_obrot.range_Nazwa_miesiaca); 
+                newValue_Nazwa_miesiaca = KMPRuntime.Lang.Common.FindRangedText(Editv_nazwa_mies_obrot_Nazwa_miesiaca.Text, v_nazwa_mies_obrot.Nazwa_miesiaca, v_nazwa_mies_obrot.range_Nazwa_miesiaca); 
                 v_nazwa_mies_obrot.Nazwa_miesiaca = newValue_Nazwa_miesiaca; 
                 // The resolved name is written back to the box, so the screen shows the stored
                 // value rather than the partial text the user typed.

@@ -1,4 +1,4 @@
-// (prepared, NOT in the build; first pass of the generator, unchecked) Wyksiegowanie_stanow_magPROG's declaration piece: the members its other pieces use and no file declared, written from them: the model fields (types as
+// (first pass of the generator, mended by hand) Wyksiegowanie_stanow_magPROG's declaration piece: the members its other pieces use and no file declared, written from them: the model fields (types as
 // ResetDirty clears them), the scalar fields RegisterFields registers, the tables and data sources InitDatabase / DataInitialize use,
 // the called programs and sub-tasks (types from their Provide calls), the controls and layouts their creators name, the constructors.
 namespace EMat.Wyksiegowanie_stanow_magPROG
@@ -13,6 +13,8 @@ namespace EMat.Wyksiegowanie_stanow_magPROG
 
     public partial class Wyksiegowanie_stanow_magPROG
     {
+        // The program's caller (the menu or another program), kept as the twin Wyksieg_stan_wyposaz_PROG keeps it.
+        public object parent;
         private const string format_v_jeden_zaklad = "X";
         public bool isDirty_v_jeden_zaklad;
         private const string format_v_jeden_magazyn = "X";
