@@ -68,21 +68,21 @@ namespace EMat.Tests.Part008
         }
 
         [Fact]
-        public void WyksiegowanieStanowMagOpensOnTheOperatorsWarehouseAndPostsNothingAfterNo()
+        public void WyksiegowanieStanowMagWritesOffTheOperatorsWarehouseIntoOneDocument()
         {
             Repository.Register(typeof(EMat.Wyksiegowanie_stanow_magPROG.Wyksiegowanie_stanow_magPROG));
             Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(ICzy_nowa_NTPK_PROC), typeof(I_1_Zaklad_PROC),
                 typeof(I_1_Magazyn_PROC), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikatVerify_PROC), typeof(IiKomunikat_Plus_zabezp_), typeof(IiNacisnij_klawisz),
-                typeof(IiCentr), typeof(IiTN_decyzja), typeof(IPobierz_nr_dok_ze_stosu_PROC), typeof(IJest_konto_PROC), typeof(IVeryfikacja_NTPK_PROC));
+                typeof(IiCentr), typeof(IiTN_decyzja), typeof(IPobierz_nr_dok_ze_stosu_PROC), typeof(IJest_konto_PROC), typeof(IVeryfikacja_NTPK_PROC),
+                typeof(IGrupy_Zdarzen_F5), typeof(IGrupy_analityk_WYDRUK), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika));
             string parEmat = Temp("parem_t"), kinds = Temp("sdok_t"), plants = Temp("szak_t"), stores = Temp("smag_t"), kindsAt = Temp("sdokm_t"),
-                docs = Temp("dokop_t"), slowKth = Temp("vskth_t"), tpk = Temp("vtpk_t");
-            // The operator's one plant is plant 1, and its one warehouse there is warehouse 3.
+                docs = Temp("dokop_t"), slowKth = Temp("vskth_t"), tpk = Temp("vtpk_t"), stock = Temp("fenr_t"), items = Temp("fent_t"), trans = Temp("tran_t");
             Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
             Fakes.On<I_1_Magazyn_PROC>("Run", (p, a) => { p.PAR_Zaklad.SY_zakladu_Z = 1; p.RET_1_Magazyn = true; p.RET_SyMag.SY_magazynu_Z = 3; });
             Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.P_Numer_miesiaca.Miesiac = Convert.ToInt32(a[0]));
-            // The operator answers no to the question.
+            // The operator's one plant is plant 1, its one warehouse there warehouse 3; the operator answers yes to the question.
             string asked = null;
-            Fakes.On<IiTN_decyzja>("Run", (p, a) => { asked = Convert.ToString(a[0]); p.Odpowiedz = false; });
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => { asked = Convert.ToString(a[0]); p.Odpowiedz = true; });
             TableParEmat.SetSource(parEmat);
             TableSDok.SetSource(kinds);
             TableSZakl.SetSource(plants);
@@ -91,14 +91,16 @@ namespace EMat.Tests.Part008
             TableDokoper.SetSource(docs);
             ViewMagicSlowKth.SetSource(slowKth);
             ViewMagicTPK.SetSource(tpk);
+            TableFenrarix.SetSource(stock);
+            TableFenteren.SetSource(items);
+            Tabletran.SetSource(trans);
             try
             {
                 var par = new TableParEmat();
                 par.CreateTable();
                 par.Rok.Rok = 2031;
                 par.Miesiac = 2;
-                par.WFenviVo = "AAA-999";
-                par.MetodyWyc = 1;
+                par.DFenviVo = 5;
                 par.Insert();
                 new TableSDok().CreateTable();
                 new TableSZakl().CreateTable();
@@ -107,22 +109,34 @@ namespace EMat.Tests.Part008
                 new TableDokoper().CreateTable();
                 new ViewMagicSlowKth().CreateTable();
                 new ViewMagicTPK().CreateTable();
+                new TableFenteren().CreateTable();
+                new Tabletran().CreateTable();
+                var row = new TableFenrarix();
+                row.CreateTable();
+                foreach (var r in new[] { Tuple.Create(3, "AAA01", 2m, 50m), Tuple.Create(4, "BBB02", 1m, 9m) })
+                {
+                    row.ResetIdentity();
+                    row.SyZak.SY_zakladu_Z = 1;
+                    row.SyMag.SY_magazynu_Z = r.Item1;
+                    row.FenviVo.SY_asortymentu_Z = r.Item2;
+                    row.IBZOO.ilosc = r.Item3;
+                    row.WBZOO.wartosc = r.Item4;
+                    row.Insert();
+                }
 
                 var program = (EMat.Wyksiegowanie_stanow_magPROG.Wyksiegowanie_stanow_magPROG)Repository.Provide<IWyksiegowanie_stanow_magPROG>(null);
                 int plantShown = 0, storeShown = 0;
-                bool everyItem = false;
-                string picture = null;
                 DateTime disposal = DateTime.MinValue;
                 WithOperator(program.Run,
-                    // The operator reads the form's defaults and presses OK.
+                    // The operator reads the form's defaults, takes document RW number 1 and presses OK.
                     () =>
                     {
                         if (!program.Visible) return false;
                         plantShown = program.v_SyZak.SY_zakladu_Z;
                         storeShown = program.v_SyMag.SY_magazynu_Z;
-                        everyItem = program.v_wszyst_asort_.Tak_Nie_P;
-                        picture = program.v_PicFenviVo;
                         disposal = program.v_Data_Dysp.Data;
+                        program.v_SyDok.SY_dokumentu_Z = "RW";
+                        program.v_NrDok.NR_dokumentu = 1;
                         Keyboard.KeyPut(EventDefs.EventUserAction1);
                         program.ProcessKeys(true);
                         return true;
@@ -136,22 +150,28 @@ namespace EMat.Tests.Part008
 
                 Assert.Equal(1, plantShown);
                 Assert.Equal(3, storeShown);
-                Assert.True(everyItem);
-                // The item picture of ParEmat, with the price marker when the method is 1.
-                Assert.Equal("AAA-999/##", picture.TrimEnd());  // the field keeps its picture width
                 // The disposal date is the last day of the period's month (February 2031).
                 Assert.Equal(new DateTime(2031, 2, 28), disposal);
                 Assert.True(program.v_bylo_ok);
                 Assert.Equal("Wyksięgować stany magazynowe?", asked);
-                Assert.False(program.v_przekaz);
-                // After no, no document is written.
-                var header = new DataEngine("EMATSQL", "SELECT SyDok FROM " + DataEngine.MakeSafeName(docs));
+                Assert.True(program.v_przekaz);
+                // One document RW 1 of warehouse 3 and one position: warehouse 3's stock (not warehouse 4's).
+                var header = new DataEngine("EMATSQL", "SELECT SyDok, NrDok, SyMag FROM " + DataEngine.MakeSafeName(docs));
                 header.InitSource();
-                Assert.False(header.HasRow(0));
+                Assert.True(header.HasRow(0));
+                Assert.Equal("RW", header.ReadRow(0)["SyDok"].ToString().Trim());
+                Assert.Equal(3, Convert.ToInt32(header.ReadRow(0)["SyMag"]));
+                Assert.False(header.HasRow(1));
+                var lines = new DataEngine("EMATSQL", "SELECT FenviVo, Ilo FROM " + DataEngine.MakeSafeName(trans));
+                lines.InitSource();
+                Assert.True(lines.HasRow(0));
+                Assert.Equal("AAA01", Convert.ToString(lines.ReadRow(0)["FenviVo"]).Trim());
+                Assert.Equal(2m, Convert.ToDecimal(lines.ReadRow(0)["Ilo"]));
+                Assert.False(lines.HasRow(1));
             }
             finally
             {
-                foreach (var table in new[] { parEmat, kinds, plants, stores, kindsAt, docs, slowKth, tpk })
+                foreach (var table in new[] { parEmat, kinds, plants, stores, kindsAt, docs, slowKth, tpk, stock, items, trans })
                     new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
                 TableParEmat.ResetSource();
                 TableSDok.ResetSource();
@@ -161,6 +181,9 @@ namespace EMat.Tests.Part008
                 TableDokoper.ResetSource();
                 ViewMagicSlowKth.ResetSource();
                 ViewMagicTPK.ResetSource();
+                TableFenrarix.ResetSource();
+                TableFenteren.ResetSource();
+                Tabletran.ResetSource();
             }
         }
     }
