@@ -236,7 +236,7 @@ namespace EMat.Tran_PRZEG
          // while definition mode opens the definition-name task instead.
          if (!parent.P_DEFINICJA)
          {
-            ProgUstaw_stale_PROC = ClassRepository.Repository.Provide<IUstaw_stale_PROC>(this);
+            ProgUstaw_stale_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IUstaw_stale_PROC>(this);
             // Field 111 in the FieldStack order is passed in; its meaning depends on the
             // registration order in RegisterFields.
             ProgUstaw_stale_PROC.Run(parent.P_Baza, parent.P_Ident.Operator, reflect.FieldNum(111));
@@ -267,7 +267,7 @@ namespace EMat.Tran_PRZEG
          // user gets the empty-month message; definition mode never shows it.
          if (!vs_sa_rekordy && !parent.P_DEFINICJA)
          {
-            ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+            ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
             ProgiKomunikat_Plus_zabezp_.Run("Brak rekordów w wybranym miesiącu");
             ProcessKeys(true);
          }
@@ -359,7 +359,7 @@ namespace EMat.Tran_PRZEG
          // Passes the current filter ranges (years, months, plants, stores, document symbols and
          // numbers, flags, assortment) to the report program, then copies every value back, so
          // changes made in the report dialog become the browse filter.
-         ProgTran_WYDR = ClassRepository.Repository.Provide<ITran_WYDR>(this);
+         ProgTran_WYDR = KMPRuntime.Flow.ClassRepository.Repository.Provide<ITran_WYDR>(this);
          ProgTran_WYDR.Run(parent.P_Baza, parent.P_Ident.Operator, parent.v_F_Rok_od.Rok, parent.v_F_Rok_do.Rok, parent.v_F_Mc_od.Miesiac, parent.v_F_Mc_do.Miesiac, parent.v_F_Zak_od.SY_zakladu_Z, parent.v_F_Zak_do.SY_zakladu_Z, parent.v_F_Mag_od.SY_magazynu_Z, parent.v_F_Mag_do.SY_magazynu_Z, parent.v_F_SyDok_od.SY_dokumentu_Z, parent.v_F_SyDok_do.SY_dokumentu_Z, parent.v_F_NrDok_od.NR_dokumentu, parent.v_F_NrDok_do.NR_dokumentu, parent.v_F_Potw, parent.v_F_Akc, parent.v_F_Przek, parent.v_Asort_od, parent.v_Asort_do);
          parent.P_Baza = ProgTran_WYDR.PAR_Baza;
          parent.P_Ident.Operator = ProgTran_WYDR.PAR_Ident_.Operator;
@@ -393,7 +393,7 @@ namespace EMat.Tran_PRZEG
             // record.
             if (!Strings.StrEquals(Strings.STrim(parent.tablePrzegladarkiLink93.Operator.Operator.ToUpper()), Strings.STrim(Auth.Users.User(0).ToUpper())))
             {
-               ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+               ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
                ProgiKomunikat_Plus_zabezp_.Run("Przeglądarka należy do innego operatora.&Tylko on może ją modyfikować.");
                ProcessKeys(true);
                ProcessKeys(true);

@@ -168,7 +168,7 @@ namespace EMat.Tran_PRZEG
 			// and Rok, Mies, SyZak, SyMag, SyDok and NrDok for the header) get dedicated handlers
 			// instead of BindControls.
 			tabletran.FenviVo.eventUpdate_SY_asortymentu_Z+=new System.EventHandler(Update_FenviVoTabletran);
-			lqf+=new System.EventHandler(BindControls);
+			handler_v_ZMIENNE_START+=new System.EventHandler(BindControls);
 			tabletran.Rok.eventUpdate_Rok+=new System.EventHandler(Update_RokTabletran);
 			tabletran.eventUpdate_Mies+=new System.EventHandler(Update_MiesTabletran);
 			tabletran.SyZak.eventUpdate_SY_zakladu_Z+=new System.EventHandler(Update_SyZakTabletran);
@@ -178,7 +178,7 @@ namespace EMat.Tran_PRZEG
 			tabletran.LpDow.eventUpdate_Nr_kolejny+=new System.EventHandler(BindControls);
 			tabletran.eventUpdate_DzWyst+=new System.EventHandler(BindControls);
 			tabletran.eventUpdate_DzReal+=new System.EventHandler(BindControls);
-			lqg+=new System.EventHandler(BindControls);
+			handler_v_Asortyment+=new System.EventHandler(BindControls);
 			tabletran.WyrCen.eventUpdate_wyroznik_ceny_Z+=new System.EventHandler(Update_WyrCenTabletran);
 			tabletran.RoAs.eventUpdate_SY_RD_asortymentu_Z+=new System.EventHandler(BindControls);
 			tabletran.Ilo.eventUpdate_ilosc+=new System.EventHandler(BindControls);
@@ -226,10 +226,10 @@ namespace EMat.Tran_PRZEG
 			tableDokoperLink35.PartSyDok.eventUpdate_SY_dokumentu_Z+=new System.EventHandler(BindControls);
 			tableDokoperLink35.SyBranz_1.eventUpdate_Konto_anal_+=new System.EventHandler(BindControls);
 			tableDokoperLink35.Tresc.eventUpdate_Tresc+=new System.EventHandler(BindControls);
-			lqh+=new System.EventHandler(BindControls);
-			lqi+=new System.EventHandler(BindControls);
-			lqj+=new System.EventHandler(BindControls);
-			lqk+=new System.EventHandler(BindControls);
+			handler_v_ZMIENNE_STOP+=new System.EventHandler(BindControls);
+			handler_v_warunek_akceptacja+=new System.EventHandler(BindControls);
+			handler_v_asort_rng+=new System.EventHandler(BindControls);
+			handler_v_jest_warunek+=new System.EventHandler(BindControls);
 			tableWarPrzeglLink67.eventUpdate_Baza+=new System.EventHandler(BindControls);
 			tableWarPrzeglLink67.Symbol.eventUpdate_Operator+=new System.EventHandler(BindControls);
 			tableWarPrzeglLink67.Pole1.eventUpdate_Nr_kolejny+=new System.EventHandler(BindControls);
@@ -240,22 +240,22 @@ namespace EMat.Tran_PRZEG
 			tableWarPrzeglLink67.War2_od.eventUpdate_wartosc+=new System.EventHandler(BindControls);
 			tableWarPrzeglLink67.War2_do.eventUpdate_wartosc+=new System.EventHandler(BindControls);
 			// Each of these column events has its own handler, one per column.
-			lql+=new System.EventHandler(Update_v_kolumna_zamr);
-			lqm+=new System.EventHandler(Update_v_kolumna_1);
-			lqn+=new System.EventHandler(Update_v_kolumna_2);
-			lqo+=new System.EventHandler(Update_v_kolumna_3);
-			lqp+=new System.EventHandler(Update_v_kolumna_4);
-			lqq+=new System.EventHandler(Update_v_kolumna_5);
-			lqr+=new System.EventHandler(Update_v_kolumna_6);
-			lqs+=new System.EventHandler(BindControls);
-			lqt+=new System.EventHandler(BindControls);
-			lqu+=new System.EventHandler(BindControls);
-			lqv+=new System.EventHandler(BindControls);
-			lqw+=new System.EventHandler(BindControls);
-			lqx+=new System.EventHandler(BindControls);
-			lqy+=new System.EventHandler(BindControls);
-			lqz+=new System.EventHandler(BindControls);
-			lra+=new System.EventHandler(BindControls);
+			handler_v_kolumna_zamr+=new System.EventHandler(Update_v_kolumna_zamr);
+			handler_v_kolumna_1+=new System.EventHandler(Update_v_kolumna_1);
+			handler_v_kolumna_2+=new System.EventHandler(Update_v_kolumna_2);
+			handler_v_kolumna_3+=new System.EventHandler(Update_v_kolumna_3);
+			handler_v_kolumna_4+=new System.EventHandler(Update_v_kolumna_4);
+			handler_v_kolumna_5+=new System.EventHandler(Update_v_kolumna_5);
+			handler_v_kolumna_6+=new System.EventHandler(Update_v_kolumna_6);
+			handler_v_linia+=new System.EventHandler(BindControls);
+			handler_v_KL_F5_Definicja+=new System.EventHandler(BindControls);
+			handler_v_KL_Drukuj+=new System.EventHandler(BindControls);
+			handler_v_KL_F9_Klucz+=new System.EventHandler(BindControls);
+			handler_v_KL_F9_Filtr+=new System.EventHandler(BindControls);
+			handler_v_KL_F7_Szuk+=new System.EventHandler(BindControls);
+			handler_v_+=new System.EventHandler(BindControls);
+			handler_v__1+=new System.EventHandler(BindControls);
+			handler_vs_sa_rekordy+=new System.EventHandler(BindControls);
 			// The parent's event holds a reference to this form for as long as the handler stays
 			// subscribed.
 			parent.eventUpdate_v_naglowek_TXT+=new System.EventHandler(BindControls);
@@ -272,7 +272,7 @@ namespace EMat.Tran_PRZEG
 		    // If a subscription added in RegisterUpdateHandlers has no matching line here, it
 		    // stays attached after this call.
 		    tabletran.FenviVo.eventUpdate_SY_asortymentu_Z-=new System.EventHandler(Update_FenviVoTabletran);
-			lqf-=new System.EventHandler(BindControls);
+			handler_v_ZMIENNE_START-=new System.EventHandler(BindControls);
 			tabletran.Rok.eventUpdate_Rok-=new System.EventHandler(Update_RokTabletran);
 			tabletran.eventUpdate_Mies-=new System.EventHandler(Update_MiesTabletran);
 			tabletran.SyZak.eventUpdate_SY_zakladu_Z-=new System.EventHandler(Update_SyZakTabletran);
@@ -282,7 +282,7 @@ namespace EMat.Tran_PRZEG
 			tabletran.LpDow.eventUpdate_Nr_kolejny-=new System.EventHandler(BindControls);
 			tabletran.eventUpdate_DzWyst-=new System.EventHandler(BindControls);
 			tabletran.eventUpdate_DzReal-=new System.EventHandler(BindControls);
-			lqg-=new System.EventHandler(BindControls);
+			handler_v_Asortyment-=new System.EventHandler(BindControls);
 			tabletran.WyrCen.eventUpdate_wyroznik_ceny_Z-=new System.EventHandler(Update_WyrCenTabletran);
 			tabletran.RoAs.eventUpdate_SY_RD_asortymentu_Z-=new System.EventHandler(BindControls);
 			tabletran.Ilo.eventUpdate_ilosc-=new System.EventHandler(BindControls);
@@ -326,10 +326,10 @@ namespace EMat.Tran_PRZEG
 			tableDokoperLink35.PartSyDok.eventUpdate_SY_dokumentu_Z-=new System.EventHandler(BindControls);
 			tableDokoperLink35.SyBranz_1.eventUpdate_Konto_anal_-=new System.EventHandler(BindControls);
 			tableDokoperLink35.Tresc.eventUpdate_Tresc-=new System.EventHandler(BindControls);
-			lqh-=new System.EventHandler(BindControls);
-			lqi-=new System.EventHandler(BindControls);
-			lqj-=new System.EventHandler(BindControls);
-			lqk-=new System.EventHandler(BindControls);
+			handler_v_ZMIENNE_STOP-=new System.EventHandler(BindControls);
+			handler_v_warunek_akceptacja-=new System.EventHandler(BindControls);
+			handler_v_asort_rng-=new System.EventHandler(BindControls);
+			handler_v_jest_warunek-=new System.EventHandler(BindControls);
 			tableWarPrzeglLink67.eventUpdate_Baza-=new System.EventHandler(BindControls);
 			tableWarPrzeglLink67.Symbol.eventUpdate_Operator-=new System.EventHandler(BindControls);
 			tableWarPrzeglLink67.Pole1.eventUpdate_Nr_kolejny-=new System.EventHandler(BindControls);
@@ -339,22 +339,22 @@ namespace EMat.Tran_PRZEG
 			tableWarPrzeglLink67.Pole2.eventUpdate_Nr_kolejny-=new System.EventHandler(BindControls);
 			tableWarPrzeglLink67.War2_od.eventUpdate_wartosc-=new System.EventHandler(BindControls);
 			tableWarPrzeglLink67.War2_do.eventUpdate_wartosc-=new System.EventHandler(BindControls);
-			lql-=new System.EventHandler(Update_v_kolumna_zamr);
-			lqm-=new System.EventHandler(Update_v_kolumna_1);
-			lqn-=new System.EventHandler(Update_v_kolumna_2);
-			lqo-=new System.EventHandler(Update_v_kolumna_3);
-			lqp-=new System.EventHandler(Update_v_kolumna_4);
-			lqq-=new System.EventHandler(Update_v_kolumna_5);
-			lqr-=new System.EventHandler(Update_v_kolumna_6);
-			lqs-=new System.EventHandler(BindControls);
-			lqt-=new System.EventHandler(BindControls);
-			lqu-=new System.EventHandler(BindControls);
-			lqv-=new System.EventHandler(BindControls);
-			lqw-=new System.EventHandler(BindControls);
-			lqx-=new System.EventHandler(BindControls);
-			lqy-=new System.EventHandler(BindControls);
-			lqz-=new System.EventHandler(BindControls);
-			lra-=new System.EventHandler(BindControls);
+			handler_v_kolumna_zamr-=new System.EventHandler(Update_v_kolumna_zamr);
+			handler_v_kolumna_1-=new System.EventHandler(Update_v_kolumna_1);
+			handler_v_kolumna_2-=new System.EventHandler(Update_v_kolumna_2);
+			handler_v_kolumna_3-=new System.EventHandler(Update_v_kolumna_3);
+			handler_v_kolumna_4-=new System.EventHandler(Update_v_kolumna_4);
+			handler_v_kolumna_5-=new System.EventHandler(Update_v_kolumna_5);
+			handler_v_kolumna_6-=new System.EventHandler(Update_v_kolumna_6);
+			handler_v_linia-=new System.EventHandler(BindControls);
+			handler_v_KL_F5_Definicja-=new System.EventHandler(BindControls);
+			handler_v_KL_Drukuj-=new System.EventHandler(BindControls);
+			handler_v_KL_F9_Klucz-=new System.EventHandler(BindControls);
+			handler_v_KL_F9_Filtr-=new System.EventHandler(BindControls);
+			handler_v_KL_F7_Szuk-=new System.EventHandler(BindControls);
+			handler_v_-=new System.EventHandler(BindControls);
+			handler_v__1-=new System.EventHandler(BindControls);
+			handler_vs_sa_rekordy-=new System.EventHandler(BindControls);
 			parent.eventUpdate_v_naglowek_TXT-=new System.EventHandler(BindControls);
 		}
     }

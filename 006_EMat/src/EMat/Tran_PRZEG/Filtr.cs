@@ -88,7 +88,7 @@ namespace EMat.Tran_PRZEG
 			}
 			// Any earlier instance is terminated before a new one is provided, so only one range
 			// sub-program is live and ProcessKeys and CloseForm reach the current one.
-			ProgZakres_PROC = ClassRepository.Repository.Provide<IZakres_PROC>(this);
+			ProgZakres_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IZakres_PROC>(this);
 			ProgZakres_PROC.Run(false,
 				parent.parent.v_F_Rok_od.Rok, parent.parent.v_F_Rok_do.Rok,
 				parent.parent.v_F_Mc_od.Miesiac, parent.parent.v_F_Mc_do.Miesiac,

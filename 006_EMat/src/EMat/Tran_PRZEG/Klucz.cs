@@ -218,7 +218,7 @@ namespace EMat.Tran_PRZEG
 		public virtual void EventCustomActivationUser_Action_2()
 		{
 			
-			ProgiNacisnij_klawisz = (EMat.AllPrograms.IiNacisnij_klawisz)ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
+			ProgiNacisnij_klawisz = (EMat.AllPrograms.IiNacisnij_klawisz)KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiNacisnij_klawisz>(this);
 			ProgiNacisnij_klawisz.Run(EventDefs.KeyEsc);
 			ProcessKeys(true);
 			ProcessKeys(true);

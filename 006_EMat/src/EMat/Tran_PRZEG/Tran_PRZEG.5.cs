@@ -360,7 +360,7 @@ namespace EMat.Tran_PRZEG
             // without EM_PRZGDOK get the access-denied message and no browser.
             if (!Users.HasRight(Const.AccessRights.EM_PRZGDOK))
             {
-                ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
+                ProgiKomunikat_Plus_zabezp_ = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
                 ProgiKomunikat_Plus_zabezp_.Run("Brak uprawnienia do przeglądania dokumentów");
             }
         }

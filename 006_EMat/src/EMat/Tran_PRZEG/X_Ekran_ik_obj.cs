@@ -191,6 +191,16 @@ namespace EMat.Tran_PRZEG
     #endregion
 
     #region Data binding
+    // The form's start (named by Run, in no piece; as FENTEREN_ROB_PRZEG's / ZlecA_PRZEG's X_Ekran_ik): the first row, the
+    // flow, the binding.
+    private void InitializeForm()
+    {
+      bool loaded = RowLoadData(0);
+      executionControl.ExecuteFlow(this, null, ActiveControl);
+      BindControls();
+      if (!loaded) Terminate();
+    }
+
     /// <summary>
     /// <para>
     /// Assigns the values of program variables to corresponding control widgets.  

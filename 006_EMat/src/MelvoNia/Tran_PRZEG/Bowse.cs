@@ -1022,5 +1022,36 @@ namespace EMat.Tran_PRZEG
 			}
 		}
 
+
+		// vs_sa_rekordy: written after v_warunek_akceptacja (its field, dirty flag and handler are declared above; no piece held
+		// the property).
+		public virtual string Formatvs_sa_rekordy
+		{
+			get
+			{
+				return "X";
+			}
+		}
+
+		[System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+		public virtual bool vs_sa_rekordy
+		{
+			get
+			{
+				return field_vs_sa_rekordy;
+			}
+			set
+			{
+				if (field_vs_sa_rekordy != value)
+				{
+					field_vs_sa_rekordy = value;
+					isDirty_vs_sa_rekordy = true;
+					if (handler_vs_sa_rekordy != null)
+					{
+						handler_vs_sa_rekordy(this, (System.EventArgs)null);
+					}
+				}
+			}
+		}
 	}
 }
