@@ -77,8 +77,9 @@ namespace EMat.Tests.Part006
                             form.EventCustomActivationUser_Action_1_22();
                         });
                     }
-                    else if (step == 2 && form == null && list != null)
+                    else if (step == 2 && form == null && list != null && list.TableBROWS.Rows.Count == 2 && list.tableDrukarki.OperatorSymbol_dr_.Operator.Trim() == "EPS1")
                     {
+                        // Read once the list has been read again after the form closed (the watchdog ends a list that never shows it).
                         step = 3;
                         timer.Stop();
                         shownAfter = list.TableBROWS.Rows.Count + " " + list.tableDrukarki.OperatorSymbol_dr_.Operator.Trim() + " " + list.tableDrukarki.Opis_definicji.Trim();
