@@ -33,15 +33,10 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
         public CursorParkControl recordFinalizeControl;
         public LannoDex.TableParEmat tableParEmatLink112;
 
-        public virtual DataSY_zakladu_Z ve_Zak {get;  }
 
-        public virtual DataKonto_anal_ ve_Stan {get;  }
 
-        public virtual DataKonto_anal_ ve_MOd {get;  }
 
-        public virtual DataMiesiac ve_Mc_od {get;  }
 
-        public virtual DataMiesiac ve_Mc_do {get;  }
 
         public virtual bool ve_SumC1 {get; set; }
 
@@ -51,17 +46,13 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
 
         public virtual string ve_Klucz {get; set; }
 
-        public virtual DataSY_GR_asortymentu_Z ve_Grup_od {get;  }
 
-        public virtual DataSY_GR_asortymentu_Z ve_Grup_do {get;  }
 
         public virtual string ve_Mat_od {get; set; }
 
         public virtual string ve_Mat_do {get; set; }
 
-        public virtual DataNZ_asortymentu ve_Naz_od {get;  }
 
-        public virtual DataNZ_asortymentu ve_Naz_do {get;  }
 
         public virtual bool V_jest_zak {get; set; }
 
@@ -69,11 +60,8 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
 
         public virtual bool v_jest_mod {get; set; }
 
-        public virtual DataNazwa_miesiaca v_Naz_mies_obrot_ {get;  }
 
-        public virtual DataNazwa_miesiaca v_Naz_mies_od {get;  }
 
-        public virtual DataNazwa_miesiaca v_Naz_mies_do {get;  }
         /// <summary>
         /// Called per tab stop; tabIndex is the stop just reached, so each field's checks run when
         /// focus moves one past its editor. Returning false keeps focus on the offending field and
