@@ -38,27 +38,18 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
 
 
 
-        public virtual bool ve_SumC1 {get; set; }
-
-        public virtual bool ve_SumC2 {get; set; }
-
-        public virtual bool ve_SumC3 {get; set; }
-
-        public virtual string ve_Klucz {get; set; }
 
 
 
-        public virtual string ve_Mat_od {get; set; }
-
-        public virtual string ve_Mat_do {get; set; }
 
 
 
-        public virtual bool V_jest_zak {get; set; }
 
-        public virtual bool V_jest_mag {get; set; }
 
-        public virtual bool v_jest_mod {get; set; }
+
+
+
+
 
 
 

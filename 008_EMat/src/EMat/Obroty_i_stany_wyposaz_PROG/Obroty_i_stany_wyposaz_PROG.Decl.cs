@@ -15,6 +15,395 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
 
     public partial class Obroty_i_stany_wyposaz_PROG
     {
+        // The scalar fields in RegisterFields order; their update events are held in the short-named
+        // delegates that RegisterUpdateHandlers subscribes (tqr.. in the same order).
+        private const string format_ve_ILO = "X";
+        public bool field_ve_ILO = false;
+        public bool isDirty_ve_ILO;
+        private EventHandler tqr;
+        public event EventHandler eventUpdate_ve_ILO { add { tqr += value; } remove { tqr -= value; } }
+        public virtual string Formatve_ILO { get { return format_ve_ILO; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_ILO { get { return field_ve_ILO; } set { if (field_ve_ILO != value) { field_ve_ILO = value; isDirty_ve_ILO = true; if (tqr != null) tqr(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_ILO_String { get { return Language.Str(ve_ILO, format_ve_ILO); } set { ve_ILO = Language.ValBool(value, format_ve_ILO); }}
+        private const string format_ve_WAR = "X";
+        public bool field_ve_WAR = false;
+        public bool isDirty_ve_WAR;
+        private EventHandler tqs;
+        public event EventHandler eventUpdate_ve_WAR { add { tqs += value; } remove { tqs -= value; } }
+        public virtual string Formatve_WAR { get { return format_ve_WAR; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_WAR { get { return field_ve_WAR; } set { if (field_ve_WAR != value) { field_ve_WAR = value; isDirty_ve_WAR = true; if (tqs != null) tqs(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_WAR_String { get { return Language.Str(ve_WAR, format_ve_WAR); } set { ve_WAR = Language.ValBool(value, format_ve_WAR); }}
+        private const string format_ve_bezWYR = "X";
+        public bool field_ve_bezWYR = false;
+        public bool isDirty_ve_bezWYR;
+        private EventHandler tqt;
+        public event EventHandler eventUpdate_ve_bezWYR { add { tqt += value; } remove { tqt -= value; } }
+        public virtual string Formatve_bezWYR { get { return format_ve_bezWYR; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_bezWYR { get { return field_ve_bezWYR; } set { if (field_ve_bezWYR != value) { field_ve_bezWYR = value; isDirty_ve_bezWYR = true; if (tqt != null) tqt(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_bezWYR_String { get { return Language.Str(ve_bezWYR, format_ve_bezWYR); } set { ve_bezWYR = Language.ValBool(value, format_ve_bezWYR); }}
+        private const string format_ve_bezOBR = "X";
+        public bool field_ve_bezOBR = false;
+        public bool isDirty_ve_bezOBR;
+        private EventHandler tqu;
+        public event EventHandler eventUpdate_ve_bezOBR { add { tqu += value; } remove { tqu -= value; } }
+        public virtual string Formatve_bezOBR { get { return format_ve_bezOBR; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_bezOBR { get { return field_ve_bezOBR; } set { if (field_ve_bezOBR != value) { field_ve_bezOBR = value; isDirty_ve_bezOBR = true; if (tqu != null) tqu(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_bezOBR_String { get { return Language.Str(ve_bezOBR, format_ve_bezOBR); } set { ve_bezOBR = Language.ValBool(value, format_ve_bezOBR); }}
+        private const string format_ve_bezSTA = "X";
+        public bool field_ve_bezSTA = false;
+        public bool isDirty_ve_bezSTA;
+        private EventHandler tqv;
+        public event EventHandler eventUpdate_ve_bezSTA { add { tqv += value; } remove { tqv -= value; } }
+        public virtual string Formatve_bezSTA { get { return format_ve_bezSTA; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_bezSTA { get { return field_ve_bezSTA; } set { if (field_ve_bezSTA != value) { field_ve_bezSTA = value; isDirty_ve_bezSTA = true; if (tqv != null) tqv(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_bezSTA_String { get { return Language.Str(ve_bezSTA, format_ve_bezSTA); } set { ve_bezSTA = Language.ValBool(value, format_ve_bezSTA); }}
+        private const string format_ve_bezOBRSTA = "X";
+        public bool field_ve_bezOBRSTA = false;
+        public bool isDirty_ve_bezOBRSTA;
+        private EventHandler tqw;
+        public event EventHandler eventUpdate_ve_bezOBRSTA { add { tqw += value; } remove { tqw -= value; } }
+        public virtual string Formatve_bezOBRSTA { get { return format_ve_bezOBRSTA; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_bezOBRSTA { get { return field_ve_bezOBRSTA; } set { if (field_ve_bezOBRSTA != value) { field_ve_bezOBRSTA = value; isDirty_ve_bezOBRSTA = true; if (tqw != null) tqw(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_bezOBRSTA_String { get { return Language.Str(ve_bezOBRSTA, format_ve_bezOBRSTA); } set { ve_bezOBRSTA = Language.ValBool(value, format_ve_bezOBRSTA); }}
+        private const string format_ve_SumC1 = "X";
+        public bool field_ve_SumC1 = false;
+        public bool isDirty_ve_SumC1;
+        private EventHandler tqx;
+        public event EventHandler eventUpdate_ve_SumC1 { add { tqx += value; } remove { tqx -= value; } }
+        public virtual string Formatve_SumC1 { get { return format_ve_SumC1; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_SumC1 { get { return field_ve_SumC1; } set { if (field_ve_SumC1 != value) { field_ve_SumC1 = value; isDirty_ve_SumC1 = true; if (tqx != null) tqx(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_SumC1_String { get { return Language.Str(ve_SumC1, format_ve_SumC1); } set { ve_SumC1 = Language.ValBool(value, format_ve_SumC1); }}
+        private const string format_ve_SumC2 = "X";
+        public bool field_ve_SumC2 = false;
+        public bool isDirty_ve_SumC2;
+        private EventHandler tqy;
+        public event EventHandler eventUpdate_ve_SumC2 { add { tqy += value; } remove { tqy -= value; } }
+        public virtual string Formatve_SumC2 { get { return format_ve_SumC2; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_SumC2 { get { return field_ve_SumC2; } set { if (field_ve_SumC2 != value) { field_ve_SumC2 = value; isDirty_ve_SumC2 = true; if (tqy != null) tqy(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_SumC2_String { get { return Language.Str(ve_SumC2, format_ve_SumC2); } set { ve_SumC2 = Language.ValBool(value, format_ve_SumC2); }}
+        private const string format_ve_SumC3 = "X";
+        public bool field_ve_SumC3 = false;
+        public bool isDirty_ve_SumC3;
+        private EventHandler tqz;
+        public event EventHandler eventUpdate_ve_SumC3 { add { tqz += value; } remove { tqz -= value; } }
+        public virtual string Formatve_SumC3 { get { return format_ve_SumC3; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_SumC3 { get { return field_ve_SumC3; } set { if (field_ve_SumC3 != value) { field_ve_SumC3 = value; isDirty_ve_SumC3 = true; if (tqz != null) tqz(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_SumC3_String { get { return Language.Str(ve_SumC3, format_ve_SumC3); } set { ve_SumC3 = Language.ValBool(value, format_ve_SumC3); }}
+        private const string format_ve_SumILO = "X";
+        public bool field_ve_SumILO = false;
+        public bool isDirty_ve_SumILO;
+        private EventHandler tra;
+        public event EventHandler eventUpdate_ve_SumILO { add { tra += value; } remove { tra -= value; } }
+        public virtual string Formatve_SumILO { get { return format_ve_SumILO; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_SumILO { get { return field_ve_SumILO; } set { if (field_ve_SumILO != value) { field_ve_SumILO = value; isDirty_ve_SumILO = true; if (tra != null) tra(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_SumILO_String { get { return Language.Str(ve_SumILO, format_ve_SumILO); } set { ve_SumILO = Language.ValBool(value, format_ve_SumILO); }}
+        private const string format_ve_Zbior = "X";
+        public bool field_ve_Zbior = false;
+        public bool isDirty_ve_Zbior;
+        private EventHandler trb;
+        public event EventHandler eventUpdate_ve_Zbior { add { trb += value; } remove { trb -= value; } }
+        public virtual string Formatve_Zbior { get { return format_ve_Zbior; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ve_Zbior { get { return field_ve_Zbior; } set { if (field_ve_Zbior != value) { field_ve_Zbior = value; isDirty_ve_Zbior = true; if (trb != null) trb(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_Zbior_String { get { return Language.Str(ve_Zbior, format_ve_Zbior); } set { ve_Zbior = Language.ValBool(value, format_ve_Zbior); }}
+        private const string format_ve_Dok = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        public string field_ve_Dok = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+        public bool isDirty_ve_Dok;
+        private EventHandler trc;
+        public event EventHandler eventUpdate_ve_Dok { add { trc += value; } remove { trc -= value; } }
+        public virtual string Formatve_Dok { get { return format_ve_Dok; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_Dok { get { return field_ve_Dok; } set { if (field_ve_Dok != Language.ZeroStr(value, format_ve_Dok)) { field_ve_Dok = Language.ZeroStr(value, format_ve_Dok); isDirty_ve_Dok = true; if (trc != null) trc(this, null); } } }
+        private const string format_ve_Klucz = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        public string field_ve_Klucz = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+        public bool isDirty_ve_Klucz;
+        private EventHandler trd;
+        public event EventHandler eventUpdate_ve_Klucz { add { trd += value; } remove { trd -= value; } }
+        public virtual string Formatve_Klucz { get { return format_ve_Klucz; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_Klucz { get { return field_ve_Klucz; } set { if (field_ve_Klucz != Language.ZeroStr(value, format_ve_Klucz)) { field_ve_Klucz = Language.ZeroStr(value, format_ve_Klucz); isDirty_ve_Klucz = true; if (trd != null) trd(this, null); } } }
+        private const string format_ve_Mat_od = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        public string field_ve_Mat_od = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+        public bool isDirty_ve_Mat_od;
+        private EventHandler tre;
+        public event EventHandler eventUpdate_ve_Mat_od { add { tre += value; } remove { tre -= value; } }
+        public virtual string Formatve_Mat_od { get { return format_ve_Mat_od; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_Mat_od { get { return field_ve_Mat_od; } set { if (field_ve_Mat_od != Language.ZeroStr(value, format_ve_Mat_od)) { field_ve_Mat_od = Language.ZeroStr(value, format_ve_Mat_od); isDirty_ve_Mat_od = true; if (tre != null) tre(this, null); } } }
+        private const string format_ve_Mat_do = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        public string field_ve_Mat_do = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+        public bool isDirty_ve_Mat_do;
+        private EventHandler trf;
+        public event EventHandler eventUpdate_ve_Mat_do { add { trf += value; } remove { trf -= value; } }
+        public virtual string Formatve_Mat_do { get { return format_ve_Mat_do; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_Mat_do { get { return field_ve_Mat_do; } set { if (field_ve_Mat_do != Language.ZeroStr(value, format_ve_Mat_do)) { field_ve_Mat_do = Language.ZeroStr(value, format_ve_Mat_do); isDirty_ve_Mat_do = true; if (trf != null) trf(this, null); } } }
+        private const string format_ve_MatMaska = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        public string field_ve_MatMaska = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+        public bool isDirty_ve_MatMaska;
+        private EventHandler trg;
+        public event EventHandler eventUpdate_ve_MatMaska { add { trg += value; } remove { trg -= value; } }
+        public virtual string Formatve_MatMaska { get { return format_ve_MatMaska; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string ve_MatMaska { get { return field_ve_MatMaska; } set { if (field_ve_MatMaska != Language.ZeroStr(value, format_ve_MatMaska)) { field_ve_MatMaska = Language.ZeroStr(value, format_ve_MatMaska); isDirty_ve_MatMaska = true; if (trg != null) trg(this, null); } } }
+        private const string format_v_Wyp = "#########";
+        public int field_v_Wyp = 0;
+        public bool isDirty_v_Wyp;
+        private EventHandler trh;
+        public event EventHandler eventUpdate_v_Wyp { add { trh += value; } remove { trh -= value; } }
+        public virtual string Formatv_Wyp { get { return format_v_Wyp; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int v_Wyp { get { return field_v_Wyp; } set { if (field_v_Wyp != value) { field_v_Wyp = value; isDirty_v_Wyp = true; if (trh != null) trh(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_Wyp_String { get { return Language.Str(v_Wyp, format_v_Wyp); } set { v_Wyp = Language.ValInt(value, format_v_Wyp); }}
+        private const string format_vs_ILO = "X";
+        public bool field_vs_ILO = false;
+        public bool isDirty_vs_ILO;
+        private EventHandler tri;
+        public event EventHandler eventUpdate_vs_ILO { add { tri += value; } remove { tri -= value; } }
+        public virtual string Formatvs_ILO { get { return format_vs_ILO; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool vs_ILO { get { return field_vs_ILO; } set { if (field_vs_ILO != value) { field_vs_ILO = value; isDirty_vs_ILO = true; if (tri != null) tri(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vs_ILO_String { get { return Language.Str(vs_ILO, format_vs_ILO); } set { vs_ILO = Language.ValBool(value, format_vs_ILO); }}
+        private const string format_V_jest_zak = "X";
+        public bool field_V_jest_zak = false;
+        public bool isDirty_V_jest_zak;
+        private EventHandler trj;
+        public event EventHandler eventUpdate_V_jest_zak { add { trj += value; } remove { trj -= value; } }
+        public virtual string FormatV_jest_zak { get { return format_V_jest_zak; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool V_jest_zak { get { return field_V_jest_zak; } set { if (field_V_jest_zak != value) { field_V_jest_zak = value; isDirty_V_jest_zak = true; if (trj != null) trj(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string V_jest_zak_String { get { return Language.Str(V_jest_zak, format_V_jest_zak); } set { V_jest_zak = Language.ValBool(value, format_V_jest_zak); }}
+        private const string format_V_jest_mag = "X";
+        public bool field_V_jest_mag = false;
+        public bool isDirty_V_jest_mag;
+        private EventHandler trk;
+        public event EventHandler eventUpdate_V_jest_mag { add { trk += value; } remove { trk -= value; } }
+        public virtual string FormatV_jest_mag { get { return format_V_jest_mag; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool V_jest_mag { get { return field_V_jest_mag; } set { if (field_V_jest_mag != value) { field_V_jest_mag = value; isDirty_V_jest_mag = true; if (trk != null) trk(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string V_jest_mag_String { get { return Language.Str(V_jest_mag, format_V_jest_mag); } set { V_jest_mag = Language.ValBool(value, format_V_jest_mag); }}
+        private const string format_v_jest_mod = "X";
+        public bool field_v_jest_mod = false;
+        public bool isDirty_v_jest_mod;
+        private EventHandler trl;
+        public event EventHandler eventUpdate_v_jest_mod { add { trl += value; } remove { trl -= value; } }
+        public virtual string Formatv_jest_mod { get { return format_v_jest_mod; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool v_jest_mod { get { return field_v_jest_mod; } set { if (field_v_jest_mod != value) { field_v_jest_mod = value; isDirty_v_jest_mod = true; if (trl != null) trl(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_jest_mod_String { get { return Language.Str(v_jest_mod, format_v_jest_mod); } set { v_jest_mod = Language.ValBool(value, format_v_jest_mod); }}
+        private const string format_v_jest_SyGrup_od = "X";
+        public bool field_v_jest_SyGrup_od = false;
+        public bool isDirty_v_jest_SyGrup_od;
+        private EventHandler trm;
+        public event EventHandler eventUpdate_v_jest_SyGrup_od { add { trm += value; } remove { trm -= value; } }
+        public virtual string Formatv_jest_SyGrup_od { get { return format_v_jest_SyGrup_od; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool v_jest_SyGrup_od { get { return field_v_jest_SyGrup_od; } set { if (field_v_jest_SyGrup_od != value) { field_v_jest_SyGrup_od = value; isDirty_v_jest_SyGrup_od = true; if (trm != null) trm(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_jest_SyGrup_od_String { get { return Language.Str(v_jest_SyGrup_od, format_v_jest_SyGrup_od); } set { v_jest_SyGrup_od = Language.ValBool(value, format_v_jest_SyGrup_od); }}
+        private const string format_v_jest_SyGrup_do = "X";
+        public bool field_v_jest_SyGrup_do = false;
+        public bool isDirty_v_jest_SyGrup_do;
+        private EventHandler trn;
+        public event EventHandler eventUpdate_v_jest_SyGrup_do { add { trn += value; } remove { trn -= value; } }
+        public virtual string Formatv_jest_SyGrup_do { get { return format_v_jest_SyGrup_do; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool v_jest_SyGrup_do { get { return field_v_jest_SyGrup_do; } set { if (field_v_jest_SyGrup_do != value) { field_v_jest_SyGrup_do = value; isDirty_v_jest_SyGrup_do = true; if (trn != null) trn(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_jest_SyGrup_do_String { get { return Language.Str(v_jest_SyGrup_do, format_v_jest_SyGrup_do); } set { v_jest_SyGrup_do = Language.ValBool(value, format_v_jest_SyGrup_do); }}
+        private const string format_v_1_zak = "X";
+        public bool field_v_1_zak = false;
+        public bool isDirty_v_1_zak;
+        private EventHandler tro;
+        public event EventHandler eventUpdate_v_1_zak { add { tro += value; } remove { tro -= value; } }
+        public virtual string Formatv_1_zak { get { return format_v_1_zak; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool v_1_zak { get { return field_v_1_zak; } set { if (field_v_1_zak != value) { field_v_1_zak = value; isDirty_v_1_zak = true; if (tro != null) tro(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_1_zak_String { get { return Language.Str(v_1_zak, format_v_1_zak); } set { v_1_zak = Language.ValBool(value, format_v_1_zak); }}
+        private const string format_v_1_mag = "X";
+        public bool field_v_1_mag = false;
+        public bool isDirty_v_1_mag;
+        private EventHandler trp;
+        public event EventHandler eventUpdate_v_1_mag { add { trp += value; } remove { trp -= value; } }
+        public virtual string Formatv_1_mag { get { return format_v_1_mag; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool v_1_mag { get { return field_v_1_mag; } set { if (field_v_1_mag != value) { field_v_1_mag = value; isDirty_v_1_mag = true; if (trp != null) trp(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_1_mag_String { get { return Language.Str(v_1_mag, format_v_1_mag); } set { v_1_mag = Language.ValBool(value, format_v_1_mag); }}
+        private const string format_v_FenviVo_pic = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        public string field_v_FenviVo_pic = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+        public bool isDirty_v_FenviVo_pic;
+        private EventHandler trq;
+        public event EventHandler eventUpdate_v_FenviVo_pic { add { trq += value; } remove { trq -= value; } }
+        public virtual string Formatv_FenviVo_pic { get { return format_v_FenviVo_pic; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string v_FenviVo_pic { get { return field_v_FenviVo_pic; } set { if (field_v_FenviVo_pic != Language.ZeroStr(value, format_v_FenviVo_pic)) { field_v_FenviVo_pic = Language.ZeroStr(value, format_v_FenviVo_pic); isDirty_v_FenviVo_pic = true; if (trq != null) trq(this, null); } } }
+        private const string format_v_FenviVo_od = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        public string field_v_FenviVo_od = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+        public bool isDirty_v_FenviVo_od;
+        private EventHandler trr;
+        public event EventHandler eventUpdate_v_FenviVo_od { add { trr += value; } remove { trr -= value; } }
+        public virtual string Formatv_FenviVo_od { get { return format_v_FenviVo_od; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string v_FenviVo_od { get { return field_v_FenviVo_od; } set { if (field_v_FenviVo_od != Language.ZeroStr(value, format_v_FenviVo_od)) { field_v_FenviVo_od = Language.ZeroStr(value, format_v_FenviVo_od); isDirty_v_FenviVo_od = true; if (trr != null) trr(this, null); } } }
+        private const string format_v_FenviVo_do = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        public string field_v_FenviVo_do = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+        public bool isDirty_v_FenviVo_do;
+        private EventHandler trs;
+        public event EventHandler eventUpdate_v_FenviVo_do { add { trs += value; } remove { trs -= value; } }
+        public virtual string Formatv_FenviVo_do { get { return format_v_FenviVo_do; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string v_FenviVo_do { get { return field_v_FenviVo_do; } set { if (field_v_FenviVo_do != Language.ZeroStr(value, format_v_FenviVo_do)) { field_v_FenviVo_do = Language.ZeroStr(value, format_v_FenviVo_do); isDirty_v_FenviVo_do = true; if (trs != null) trs(this, null); } } }
+        private const string format_v_WyrCen_od = "#########";
+        public int field_v_WyrCen_od = 0;
+        public bool isDirty_v_WyrCen_od;
+        private EventHandler trt;
+        public event EventHandler eventUpdate_v_WyrCen_od { add { trt += value; } remove { trt -= value; } }
+        public virtual string Formatv_WyrCen_od { get { return format_v_WyrCen_od; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int v_WyrCen_od { get { return field_v_WyrCen_od; } set { if (field_v_WyrCen_od != value) { field_v_WyrCen_od = value; isDirty_v_WyrCen_od = true; if (trt != null) trt(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_WyrCen_od_String { get { return Language.Str(v_WyrCen_od, format_v_WyrCen_od); } set { v_WyrCen_od = Language.ValInt(value, format_v_WyrCen_od); }}
+        private const string format_v_WyrCen_do = "#########";
+        public int field_v_WyrCen_do = 0;
+        public bool isDirty_v_WyrCen_do;
+        private EventHandler tru;
+        public event EventHandler eventUpdate_v_WyrCen_do { add { tru += value; } remove { tru -= value; } }
+        public virtual string Formatv_WyrCen_do { get { return format_v_WyrCen_do; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int v_WyrCen_do { get { return field_v_WyrCen_do; } set { if (field_v_WyrCen_do != value) { field_v_WyrCen_do = value; isDirty_v_WyrCen_do = true; if (tru != null) tru(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_WyrCen_do_String { get { return Language.Str(v_WyrCen_do, format_v_WyrCen_do); } set { v_WyrCen_do = Language.ValInt(value, format_v_WyrCen_do); }}
+        private const string format_v_Frst = "X";
+        public bool field_v_Frst = false;
+        public bool isDirty_v_Frst;
+        private EventHandler trv;
+        public event EventHandler eventUpdate_v_Frst { add { trv += value; } remove { trv -= value; } }
+        public virtual string Formatv_Frst { get { return format_v_Frst; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool v_Frst { get { return field_v_Frst; } set { if (field_v_Frst != value) { field_v_Frst = value; isDirty_v_Frst = true; if (trv != null) trv(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_Frst_String { get { return Language.Str(v_Frst, format_v_Frst); } set { v_Frst = Language.ValBool(value, format_v_Frst); }}
+        private const string format_vS_poz0 = "#########";
+        public int field_vS_poz0 = 0;
+        public bool isDirty_vS_poz0;
+        private EventHandler trw;
+        public event EventHandler eventUpdate_vS_poz0 { add { trw += value; } remove { trw -= value; } }
+        public virtual string FormatvS_poz0 { get { return format_vS_poz0; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int vS_poz0 { get { return field_vS_poz0; } set { if (field_vS_poz0 != value) { field_vS_poz0 = value; isDirty_vS_poz0 = true; if (trw != null) trw(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_poz0_String { get { return Language.Str(vS_poz0, format_vS_poz0); } set { vS_poz0 = Language.ValInt(value, format_vS_poz0); }}
+        private const string format_vS_poz1 = "#########";
+        public int field_vS_poz1 = 0;
+        public bool isDirty_vS_poz1;
+        private EventHandler trx;
+        public event EventHandler eventUpdate_vS_poz1 { add { trx += value; } remove { trx -= value; } }
+        public virtual string FormatvS_poz1 { get { return format_vS_poz1; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int vS_poz1 { get { return field_vS_poz1; } set { if (field_vS_poz1 != value) { field_vS_poz1 = value; isDirty_vS_poz1 = true; if (trx != null) trx(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_poz1_String { get { return Language.Str(vS_poz1, format_vS_poz1); } set { vS_poz1 = Language.ValInt(value, format_vS_poz1); }}
+        private const string format_vS_poz2 = "#########";
+        public int field_vS_poz2 = 0;
+        public bool isDirty_vS_poz2;
+        private EventHandler trz;
+        public event EventHandler eventUpdate_vS_poz2 { add { trz += value; } remove { trz -= value; } }
+        public virtual string FormatvS_poz2 { get { return format_vS_poz2; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int vS_poz2 { get { return field_vS_poz2; } set { if (field_vS_poz2 != value) { field_vS_poz2 = value; isDirty_vS_poz2 = true; if (trz != null) trz(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_poz2_String { get { return Language.Str(vS_poz2, format_vS_poz2); } set { vS_poz2 = Language.ValInt(value, format_vS_poz2); }}
+        private const string format_vS_poz3 = "#########";
+        public int field_vS_poz3 = 0;
+        public bool isDirty_vS_poz3;
+        private EventHandler tsa;
+        public event EventHandler eventUpdate_vS_poz3 { add { tsa += value; } remove { tsa -= value; } }
+        public virtual string FormatvS_poz3 { get { return format_vS_poz3; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int vS_poz3 { get { return field_vS_poz3; } set { if (field_vS_poz3 != value) { field_vS_poz3 = value; isDirty_vS_poz3 = true; if (tsa != null) tsa(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_poz3_String { get { return Language.Str(vS_poz3, format_vS_poz3); } set { vS_poz3 = Language.ValInt(value, format_vS_poz3); }}
+        private const string format_vS_poz4 = "#########";
+        public int field_vS_poz4 = 0;
+        public bool isDirty_vS_poz4;
+        private EventHandler tsb;
+        public event EventHandler eventUpdate_vS_poz4 { add { tsb += value; } remove { tsb -= value; } }
+        public virtual string FormatvS_poz4 { get { return format_vS_poz4; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual int vS_poz4 { get { return field_vS_poz4; } set { if (field_vS_poz4 != value) { field_vS_poz4 = value; isDirty_vS_poz4 = true; if (tsb != null) tsb(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_poz4_String { get { return Language.Str(vS_poz4, format_vS_poz4); } set { vS_poz4 = Language.ValInt(value, format_vS_poz4); }}
+        private const string format_vS_0 = "X";
+        public bool field_vS_0 = false;
+        public bool isDirty_vS_0;
+        private EventHandler tsc;
+        public event EventHandler eventUpdate_vS_0 { add { tsc += value; } remove { tsc -= value; } }
+        public virtual string FormatvS_0 { get { return format_vS_0; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool vS_0 { get { return field_vS_0; } set { if (field_vS_0 != value) { field_vS_0 = value; isDirty_vS_0 = true; if (tsc != null) tsc(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_0_String { get { return Language.Str(vS_0, format_vS_0); } set { vS_0 = Language.ValBool(value, format_vS_0); }}
+        private const string format_vS_1 = "X";
+        public bool field_vS_1 = false;
+        public bool isDirty_vS_1;
+        private EventHandler tsd;
+        public event EventHandler eventUpdate_vS_1 { add { tsd += value; } remove { tsd -= value; } }
+        public virtual string FormatvS_1 { get { return format_vS_1; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool vS_1 { get { return field_vS_1; } set { if (field_vS_1 != value) { field_vS_1 = value; isDirty_vS_1 = true; if (tsd != null) tsd(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_1_String { get { return Language.Str(vS_1, format_vS_1); } set { vS_1 = Language.ValBool(value, format_vS_1); }}
+        private const string format_vS_2 = "X";
+        public bool field_vS_2 = false;
+        public bool isDirty_vS_2;
+        private EventHandler tse;
+        public event EventHandler eventUpdate_vS_2 { add { tse += value; } remove { tse -= value; } }
+        public virtual string FormatvS_2 { get { return format_vS_2; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool vS_2 { get { return field_vS_2; } set { if (field_vS_2 != value) { field_vS_2 = value; isDirty_vS_2 = true; if (tse != null) tse(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_2_String { get { return Language.Str(vS_2, format_vS_2); } set { vS_2 = Language.ValBool(value, format_vS_2); }}
+        private const string format_vS_3 = "X";
+        public bool field_vS_3 = false;
+        public bool isDirty_vS_3;
+        private EventHandler tsf;
+        public event EventHandler eventUpdate_vS_3 { add { tsf += value; } remove { tsf -= value; } }
+        public virtual string FormatvS_3 { get { return format_vS_3; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool vS_3 { get { return field_vS_3; } set { if (field_vS_3 != value) { field_vS_3 = value; isDirty_vS_3 = true; if (tsf != null) tsf(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_3_String { get { return Language.Str(vS_3, format_vS_3); } set { vS_3 = Language.ValBool(value, format_vS_3); }}
+        private const string format_vS_4 = "X";
+        public bool field_vS_4 = false;
+        public bool isDirty_vS_4;
+        private EventHandler tsg;
+        public event EventHandler eventUpdate_vS_4 { add { tsg += value; } remove { tsg -= value; } }
+        public virtual string FormatvS_4 { get { return format_vS_4; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool vS_4 { get { return field_vS_4; } set { if (field_vS_4 != value) { field_vS_4 = value; isDirty_vS_4 = true; if (tsg != null) tsg(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_4_String { get { return Language.Str(vS_4, format_vS_4); } set { vS_4 = Language.ValBool(value, format_vS_4); }}
+        private const string format_v_operator = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        public string field_v_operator = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+        public bool isDirty_v_operator;
+        private EventHandler tsh;
+        public event EventHandler eventUpdate_v_operator { add { tsh += value; } remove { tsh -= value; } }
+        public virtual string Formatv_operator { get { return format_v_operator; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string v_operator { get { return field_v_operator; } set { if (field_v_operator != Language.ZeroStr(value, format_v_operator)) { field_v_operator = Language.ZeroStr(value, format_v_operator); isDirty_v_operator = true; if (tsh != null) tsh(this, null); } } }
+        private const string format_v_kl_ok = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        public string field_v_kl_ok = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
+        public bool isDirty_v_kl_ok;
+        private EventHandler tsi;
+        public event EventHandler eventUpdate_v_kl_ok { add { tsi += value; } remove { tsi -= value; } }
+        public virtual string Formatv_kl_ok { get { return format_v_kl_ok; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual string v_kl_ok { get { return field_v_kl_ok; } set { if (field_v_kl_ok != Language.ZeroStr(value, format_v_kl_ok)) { field_v_kl_ok = Language.ZeroStr(value, format_v_kl_ok); isDirty_v_kl_ok = true; if (tsi != null) tsi(this, null); } } }
+        private const string format_v_bylo_ok = "X";
+        public bool field_v_bylo_ok = false;
+        public bool isDirty_v_bylo_ok;
+        private EventHandler tsj;
+        public event EventHandler eventUpdate_v_bylo_ok { add { tsj += value; } remove { tsj -= value; } }
+        public virtual string Formatv_bylo_ok { get { return format_v_bylo_ok; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool v_bylo_ok { get { return field_v_bylo_ok; } set { if (field_v_bylo_ok != value) { field_v_bylo_ok = value; isDirty_v_bylo_ok = true; if (tsj != null) tsj(this, null); } } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_bylo_ok_String { get { return Language.Str(v_bylo_ok, format_v_bylo_ok); } set { v_bylo_ok = Language.ValBool(value, format_v_bylo_ok); }}
+
         private DataSY_zakladu_Z data_ve_Zak = new DataSY_zakladu_Z();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual DataSY_zakladu_Z ve_Zak { get { return data_ve_Zak; } }
@@ -99,242 +488,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
         private DataNZ_asortymentu data_vS_Mas4 = new DataNZ_asortymentu();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual DataNZ_asortymentu vS_Mas4 { get { return data_vS_Mas4; } }
-        private const string format_ve_ILO = "X";
-        public bool isDirty_ve_ILO;
-        public virtual string Formatve_ILO { get { return format_ve_ILO; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool ve_ILO { get { return field_ve_ILO; } set { if (field_ve_ILO != value) { field_ve_ILO = value; isDirty_ve_ILO = true; if (eventUpdate_ve_ILO != null) eventUpdate_ve_ILO(this, null); } } }
-        private const string format_ve_WAR = "X";
-        public bool field_ve_WAR = false;
-        public bool isDirty_ve_WAR;
-        public virtual string Formatve_WAR { get { return format_ve_WAR; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool ve_WAR { get { return field_ve_WAR; } set { if (field_ve_WAR != value) { field_ve_WAR = value; isDirty_ve_WAR = true; if (eventUpdate_ve_WAR != null) eventUpdate_ve_WAR(this, null); } } }
-        private const string format_ve_bezWYR = "X";
-        public bool field_ve_bezWYR = false;
-        public bool isDirty_ve_bezWYR;
-        public virtual string Formatve_bezWYR { get { return format_ve_bezWYR; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool ve_bezWYR { get { return field_ve_bezWYR; } set { if (field_ve_bezWYR != value) { field_ve_bezWYR = value; isDirty_ve_bezWYR = true; if (eventUpdate_ve_bezWYR != null) eventUpdate_ve_bezWYR(this, null); } } }
-        private const string format_ve_bezOBR = "X";
-        public bool field_ve_bezOBR = false;
-        public bool isDirty_ve_bezOBR;
-        public virtual string Formatve_bezOBR { get { return format_ve_bezOBR; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool ve_bezOBR { get { return field_ve_bezOBR; } set { if (field_ve_bezOBR != value) { field_ve_bezOBR = value; isDirty_ve_bezOBR = true; if (eventUpdate_ve_bezOBR != null) eventUpdate_ve_bezOBR(this, null); } } }
-        private const string format_ve_bezSTA = "X";
-        public bool field_ve_bezSTA = false;
-        public bool isDirty_ve_bezSTA;
-        public virtual string Formatve_bezSTA { get { return format_ve_bezSTA; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool ve_bezSTA { get { return field_ve_bezSTA; } set { if (field_ve_bezSTA != value) { field_ve_bezSTA = value; isDirty_ve_bezSTA = true; if (eventUpdate_ve_bezSTA != null) eventUpdate_ve_bezSTA(this, null); } } }
-        private const string format_ve_bezOBRSTA = "X";
-        public bool field_ve_bezOBRSTA = false;
-        public bool isDirty_ve_bezOBRSTA;
-        public virtual string Formatve_bezOBRSTA { get { return format_ve_bezOBRSTA; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool ve_bezOBRSTA { get { return field_ve_bezOBRSTA; } set { if (field_ve_bezOBRSTA != value) { field_ve_bezOBRSTA = value; isDirty_ve_bezOBRSTA = true; if (eventUpdate_ve_bezOBRSTA != null) eventUpdate_ve_bezOBRSTA(this, null); } } }
-        private const string format_ve_SumC1 = "X";
-        public bool field_ve_SumC1 = false;
-        public bool isDirty_ve_SumC1;
-        private const string format_ve_SumC2 = "X";
-        public bool field_ve_SumC2 = false;
-        public bool isDirty_ve_SumC2;
-        private const string format_ve_SumC3 = "X";
-        public bool field_ve_SumC3 = false;
-        public bool isDirty_ve_SumC3;
-        private const string format_ve_SumILO = "X";
-        public bool field_ve_SumILO = false;
-        public bool isDirty_ve_SumILO;
-        public virtual string Formatve_SumILO { get { return format_ve_SumILO; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool ve_SumILO { get { return field_ve_SumILO; } set { if (field_ve_SumILO != value) { field_ve_SumILO = value; isDirty_ve_SumILO = true; if (eventUpdate_ve_SumILO != null) eventUpdate_ve_SumILO(this, null); } } }
-        private const string format_ve_Zbior = "X";
-        public bool field_ve_Zbior = false;
-        public bool isDirty_ve_Zbior;
-        public virtual string Formatve_Zbior { get { return format_ve_Zbior; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool ve_Zbior { get { return field_ve_Zbior; } set { if (field_ve_Zbior != value) { field_ve_Zbior = value; isDirty_ve_Zbior = true; if (eventUpdate_ve_Zbior != null) eventUpdate_ve_Zbior(this, null); } } }
-        private const string format_ve_Dok = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-        public string field_ve_Dok = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-        public bool isDirty_ve_Dok;
-        public virtual string Formatve_Dok { get { return format_ve_Dok; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string ve_Dok { get { return field_ve_Dok; } set { if (field_ve_Dok != Language.ZeroStr(value, format_ve_Dok)) { field_ve_Dok = Language.ZeroStr(value, format_ve_Dok); isDirty_ve_Dok = true; if (eventUpdate_ve_Dok != null) eventUpdate_ve_Dok(this, null); } } }
-        private const string format_ve_Klucz = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-        public string field_ve_Klucz = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-        public bool isDirty_ve_Klucz;
-        private const string format_ve_Mat_od = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-        public string field_ve_Mat_od = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-        public bool isDirty_ve_Mat_od;
-        private const string format_ve_Mat_do = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-        public string field_ve_Mat_do = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-        public bool isDirty_ve_Mat_do;
-        private const string format_ve_MatMaska = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-        public string field_ve_MatMaska = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-        public bool isDirty_ve_MatMaska;
-        public virtual string Formatve_MatMaska { get { return format_ve_MatMaska; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string ve_MatMaska { get { return field_ve_MatMaska; } set { if (field_ve_MatMaska != Language.ZeroStr(value, format_ve_MatMaska)) { field_ve_MatMaska = Language.ZeroStr(value, format_ve_MatMaska); isDirty_ve_MatMaska = true; if (eventUpdate_ve_MatMaska != null) eventUpdate_ve_MatMaska(this, null); } } }
-        private const string format_v_Wyp = "#########";
-        public int field_v_Wyp = 0;
-        public bool isDirty_v_Wyp;
-        public virtual string Formatv_Wyp { get { return format_v_Wyp; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int v_Wyp { get { return field_v_Wyp; } set { if (field_v_Wyp != value) { field_v_Wyp = value; isDirty_v_Wyp = true; if (eventUpdate_v_Wyp != null) eventUpdate_v_Wyp(this, null); } } }
-        private const string format_vs_ILO = "X";
-        public bool field_vs_ILO = false;
-        public bool isDirty_vs_ILO;
-        public virtual string Formatvs_ILO { get { return format_vs_ILO; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool vs_ILO { get { return field_vs_ILO; } set { if (field_vs_ILO != value) { field_vs_ILO = value; isDirty_vs_ILO = true; if (eventUpdate_vs_ILO != null) eventUpdate_vs_ILO(this, null); } } }
-        private const string format_V_jest_zak = "X";
-        public bool field_V_jest_zak = false;
-        public bool isDirty_V_jest_zak;
-        private const string format_V_jest_mag = "X";
-        public bool field_V_jest_mag = false;
-        public bool isDirty_V_jest_mag;
-        private const string format_v_jest_mod = "X";
-        public bool field_v_jest_mod = false;
-        public bool isDirty_v_jest_mod;
-        private const string format_v_jest_SyGrup_od = "X";
-        public bool field_v_jest_SyGrup_od = false;
-        public bool isDirty_v_jest_SyGrup_od;
-        public virtual string Formatv_jest_SyGrup_od { get { return format_v_jest_SyGrup_od; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool v_jest_SyGrup_od { get { return field_v_jest_SyGrup_od; } set { if (field_v_jest_SyGrup_od != value) { field_v_jest_SyGrup_od = value; isDirty_v_jest_SyGrup_od = true; if (eventUpdate_v_jest_SyGrup_od != null) eventUpdate_v_jest_SyGrup_od(this, null); } } }
-        private const string format_v_jest_SyGrup_do = "X";
-        public bool field_v_jest_SyGrup_do = false;
-        public bool isDirty_v_jest_SyGrup_do;
-        public virtual string Formatv_jest_SyGrup_do { get { return format_v_jest_SyGrup_do; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool v_jest_SyGrup_do { get { return field_v_jest_SyGrup_do; } set { if (field_v_jest_SyGrup_do != value) { field_v_jest_SyGrup_do = value; isDirty_v_jest_SyGrup_do = true; if (eventUpdate_v_jest_SyGrup_do != null) eventUpdate_v_jest_SyGrup_do(this, null); } } }
-        private const string format_v_1_zak = "X";
-        public bool field_v_1_zak = false;
-        public bool isDirty_v_1_zak;
-        public virtual string Formatv_1_zak { get { return format_v_1_zak; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool v_1_zak { get { return field_v_1_zak; } set { if (field_v_1_zak != value) { field_v_1_zak = value; isDirty_v_1_zak = true; if (eventUpdate_v_1_zak != null) eventUpdate_v_1_zak(this, null); } } }
-        private const string format_v_1_mag = "X";
-        public bool field_v_1_mag = false;
-        public bool isDirty_v_1_mag;
-        public virtual string Formatv_1_mag { get { return format_v_1_mag; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool v_1_mag { get { return field_v_1_mag; } set { if (field_v_1_mag != value) { field_v_1_mag = value; isDirty_v_1_mag = true; if (eventUpdate_v_1_mag != null) eventUpdate_v_1_mag(this, null); } } }
-        private const string format_v_FenviVo_pic = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-        public string field_v_FenviVo_pic = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-        public bool isDirty_v_FenviVo_pic;
-        public virtual string Formatv_FenviVo_pic { get { return format_v_FenviVo_pic; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_FenviVo_pic { get { return field_v_FenviVo_pic; } set { if (field_v_FenviVo_pic != Language.ZeroStr(value, format_v_FenviVo_pic)) { field_v_FenviVo_pic = Language.ZeroStr(value, format_v_FenviVo_pic); isDirty_v_FenviVo_pic = true; if (eventUpdate_v_FenviVo_pic != null) eventUpdate_v_FenviVo_pic(this, null); } } }
-        private const string format_v_FenviVo_od = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-        public string field_v_FenviVo_od = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-        public bool isDirty_v_FenviVo_od;
-        public virtual string Formatv_FenviVo_od { get { return format_v_FenviVo_od; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_FenviVo_od { get { return field_v_FenviVo_od; } set { if (field_v_FenviVo_od != Language.ZeroStr(value, format_v_FenviVo_od)) { field_v_FenviVo_od = Language.ZeroStr(value, format_v_FenviVo_od); isDirty_v_FenviVo_od = true; if (eventUpdate_v_FenviVo_od != null) eventUpdate_v_FenviVo_od(this, null); } } }
-        private const string format_v_FenviVo_do = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-        public string field_v_FenviVo_do = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-        public bool isDirty_v_FenviVo_do;
-        public virtual string Formatv_FenviVo_do { get { return format_v_FenviVo_do; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_FenviVo_do { get { return field_v_FenviVo_do; } set { if (field_v_FenviVo_do != Language.ZeroStr(value, format_v_FenviVo_do)) { field_v_FenviVo_do = Language.ZeroStr(value, format_v_FenviVo_do); isDirty_v_FenviVo_do = true; if (eventUpdate_v_FenviVo_do != null) eventUpdate_v_FenviVo_do(this, null); } } }
-        private const string format_v_WyrCen_od = "#########";
-        public int field_v_WyrCen_od = 0;
-        public bool isDirty_v_WyrCen_od;
-        public virtual string Formatv_WyrCen_od { get { return format_v_WyrCen_od; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int v_WyrCen_od { get { return field_v_WyrCen_od; } set { if (field_v_WyrCen_od != value) { field_v_WyrCen_od = value; isDirty_v_WyrCen_od = true; if (eventUpdate_v_WyrCen_od != null) eventUpdate_v_WyrCen_od(this, null); } } }
-        private const string format_v_WyrCen_do = "#########";
-        public int field_v_WyrCen_do = 0;
-        public bool isDirty_v_WyrCen_do;
-        public virtual string Formatv_WyrCen_do { get { return format_v_WyrCen_do; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int v_WyrCen_do { get { return field_v_WyrCen_do; } set { if (field_v_WyrCen_do != value) { field_v_WyrCen_do = value; isDirty_v_WyrCen_do = true; if (eventUpdate_v_WyrCen_do != null) eventUpdate_v_WyrCen_do(this, null); } } }
-        private const string format_v_Frst = "X";
-        public bool field_v_Frst = false;
-        public bool isDirty_v_Frst;
-        public virtual string Formatv_Frst { get { return format_v_Frst; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool v_Frst { get { return field_v_Frst; } set { if (field_v_Frst != value) { field_v_Frst = value; isDirty_v_Frst = true; if (eventUpdate_v_Frst != null) eventUpdate_v_Frst(this, null); } } }
-        private const string format_vS_poz0 = "#########";
-        public int field_vS_poz0 = 0;
-        public bool isDirty_vS_poz0;
-        public virtual string FormatvS_poz0 { get { return format_vS_poz0; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int vS_poz0 { get { return field_vS_poz0; } set { if (field_vS_poz0 != value) { field_vS_poz0 = value; isDirty_vS_poz0 = true; if (eventUpdate_vS_poz0 != null) eventUpdate_vS_poz0(this, null); } } }
-        private const string format_vS_poz1 = "#########";
-        public int field_vS_poz1 = 0;
-        public bool isDirty_vS_poz1;
-        public virtual string FormatvS_poz1 { get { return format_vS_poz1; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int vS_poz1 { get { return field_vS_poz1; } set { if (field_vS_poz1 != value) { field_vS_poz1 = value; isDirty_vS_poz1 = true; if (eventUpdate_vS_poz1 != null) eventUpdate_vS_poz1(this, null); } } }
-        private const string format_vS_poz2 = "#########";
-        public int field_vS_poz2 = 0;
-        public bool isDirty_vS_poz2;
-        public virtual string FormatvS_poz2 { get { return format_vS_poz2; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int vS_poz2 { get { return field_vS_poz2; } set { if (field_vS_poz2 != value) { field_vS_poz2 = value; isDirty_vS_poz2 = true; if (eventUpdate_vS_poz2 != null) eventUpdate_vS_poz2(this, null); } } }
-        private const string format_vS_poz3 = "#########";
-        public int field_vS_poz3 = 0;
-        public bool isDirty_vS_poz3;
-        public virtual string FormatvS_poz3 { get { return format_vS_poz3; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int vS_poz3 { get { return field_vS_poz3; } set { if (field_vS_poz3 != value) { field_vS_poz3 = value; isDirty_vS_poz3 = true; if (eventUpdate_vS_poz3 != null) eventUpdate_vS_poz3(this, null); } } }
-        private const string format_vS_poz4 = "#########";
-        public int field_vS_poz4 = 0;
-        public bool isDirty_vS_poz4;
-        public virtual string FormatvS_poz4 { get { return format_vS_poz4; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int vS_poz4 { get { return field_vS_poz4; } set { if (field_vS_poz4 != value) { field_vS_poz4 = value; isDirty_vS_poz4 = true; if (eventUpdate_vS_poz4 != null) eventUpdate_vS_poz4(this, null); } } }
-        private const string format_vS_0 = "X";
-        public bool field_vS_0 = false;
-        public bool isDirty_vS_0;
-        public virtual string FormatvS_0 { get { return format_vS_0; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool vS_0 { get { return field_vS_0; } set { if (field_vS_0 != value) { field_vS_0 = value; isDirty_vS_0 = true; if (eventUpdate_vS_0 != null) eventUpdate_vS_0(this, null); } } }
-        private const string format_vS_1 = "X";
-        public bool field_vS_1 = false;
-        public bool isDirty_vS_1;
-        public virtual string FormatvS_1 { get { return format_vS_1; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool vS_1 { get { return field_vS_1; } set { if (field_vS_1 != value) { field_vS_1 = value; isDirty_vS_1 = true; if (eventUpdate_vS_1 != null) eventUpdate_vS_1(this, null); } } }
-        private const string format_vS_2 = "X";
-        public bool field_vS_2 = false;
-        public bool isDirty_vS_2;
-        public virtual string FormatvS_2 { get { return format_vS_2; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool vS_2 { get { return field_vS_2; } set { if (field_vS_2 != value) { field_vS_2 = value; isDirty_vS_2 = true; if (eventUpdate_vS_2 != null) eventUpdate_vS_2(this, null); } } }
-        private const string format_vS_3 = "X";
-        public bool field_vS_3 = false;
-        public bool isDirty_vS_3;
-        public virtual string FormatvS_3 { get { return format_vS_3; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool vS_3 { get { return field_vS_3; } set { if (field_vS_3 != value) { field_vS_3 = value; isDirty_vS_3 = true; if (eventUpdate_vS_3 != null) eventUpdate_vS_3(this, null); } } }
-        private const string format_vS_4 = "X";
-        public bool field_vS_4 = false;
-        public bool isDirty_vS_4;
-        public virtual string FormatvS_4 { get { return format_vS_4; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool vS_4 { get { return field_vS_4; } set { if (field_vS_4 != value) { field_vS_4 = value; isDirty_vS_4 = true; if (eventUpdate_vS_4 != null) eventUpdate_vS_4(this, null); } } }
-        private const string format_v_operator = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-        public string field_v_operator = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-        public bool isDirty_v_operator;
-        public virtual string Formatv_operator { get { return format_v_operator; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_operator { get { return field_v_operator; } set { if (field_v_operator != Language.ZeroStr(value, format_v_operator)) { field_v_operator = Language.ZeroStr(value, format_v_operator); isDirty_v_operator = true; if (eventUpdate_v_operator != null) eventUpdate_v_operator(this, null); } } }
-        private const string format_v_kl_ok = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-        public string field_v_kl_ok = Language.ZeroStr("", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-        public bool isDirty_v_kl_ok;
-        public virtual string Formatv_kl_ok { get { return format_v_kl_ok; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string v_kl_ok { get { return field_v_kl_ok; } set { if (field_v_kl_ok != Language.ZeroStr(value, format_v_kl_ok)) { field_v_kl_ok = Language.ZeroStr(value, format_v_kl_ok); isDirty_v_kl_ok = true; if (eventUpdate_v_kl_ok != null) eventUpdate_v_kl_ok(this, null); } } }
-        private const string format_v_bylo_ok = "X";
-        public bool field_v_bylo_ok = false;
-        public bool isDirty_v_bylo_ok;
-        public virtual string Formatv_bylo_ok { get { return format_v_bylo_ok; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool v_bylo_ok { get { return field_v_bylo_ok; } set { if (field_v_bylo_ok != value) { field_v_bylo_ok = value; isDirty_v_bylo_ok = true; if (eventUpdate_v_bylo_ok != null) eventUpdate_v_bylo_ok(this, null); } } }
         public KMPRuntime.UI.WideButton ButtonAnuluj;
         public KMPRuntime.UI.WideButton ButtonEmpty_Name;
         public KMPRuntime.UI.WideButton ButtonEmpty_Name_1;
@@ -433,39 +587,5 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
             parent = parentControl;
             RegisterFields();
         }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string V_jest_mag_String { get { return Language.Str(V_jest_mag, format_V_jest_mag); } set { V_jest_mag = Language.ValBool(value, format_V_jest_mag); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string V_jest_zak_String { get { return Language.Str(V_jest_zak, format_V_jest_zak); } set { V_jest_zak = Language.ValBool(value, format_V_jest_zak); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_0_String { get { return Language.Str(vS_0, format_vS_0); } set { vS_0 = Language.ValBool(value, format_vS_0); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_1_String { get { return Language.Str(vS_1, format_vS_1); } set { vS_1 = Language.ValBool(value, format_vS_1); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_2_String { get { return Language.Str(vS_2, format_vS_2); } set { vS_2 = Language.ValBool(value, format_vS_2); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_3_String { get { return Language.Str(vS_3, format_vS_3); } set { vS_3 = Language.ValBool(value, format_vS_3); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_4_String { get { return Language.Str(vS_4, format_vS_4); } set { vS_4 = Language.ValBool(value, format_vS_4); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_poz0_String { get { return Language.Str(vS_poz0, format_vS_poz0); } set { vS_poz0 = Language.ValInt(value, format_vS_poz0); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_poz1_String { get { return Language.Str(vS_poz1, format_vS_poz1); } set { vS_poz1 = Language.ValInt(value, format_vS_poz1); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_poz2_String { get { return Language.Str(vS_poz2, format_vS_poz2); } set { vS_poz2 = Language.ValInt(value, format_vS_poz2); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_poz3_String { get { return Language.Str(vS_poz3, format_vS_poz3); } set { vS_poz3 = Language.ValInt(value, format_vS_poz3); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vS_poz4_String { get { return Language.Str(vS_poz4, format_vS_poz4); } set { vS_poz4 = Language.ValInt(value, format_vS_poz4); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_1_mag_String { get { return Language.Str(v_1_mag, format_v_1_mag); } set { v_1_mag = Language.ValBool(value, format_v_1_mag); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_1_zak_String { get { return Language.Str(v_1_zak, format_v_1_zak); } set { v_1_zak = Language.ValBool(value, format_v_1_zak); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_Frst_String { get { return Language.Str(v_Frst, format_v_Frst); } set { v_Frst = Language.ValBool(value, format_v_Frst); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_Wyp_String { get { return Language.Str(v_Wyp, format_v_Wyp); } set { v_Wyp = Language.ValInt(value, format_v_Wyp); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_WyrCen_do_String { get { return Language.Str(v_WyrCen_do, format_v_WyrCen_do); } set { v_WyrCen_do = Language.ValInt(value, format_v_WyrCen_do); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_WyrCen_od_String { get { return Language.Str(v_WyrCen_od, format_v_WyrCen_od); } set { v_WyrCen_od = Language.ValInt(value, format_v_WyrCen_od); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_bylo_ok_String { get { return Language.Str(v_bylo_ok, format_v_bylo_ok); } set { v_bylo_ok = Language.ValBool(value, format_v_bylo_ok); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_jest_SyGrup_do_String { get { return Language.Str(v_jest_SyGrup_do, format_v_jest_SyGrup_do); } set { v_jest_SyGrup_do = Language.ValBool(value, format_v_jest_SyGrup_do); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_jest_SyGrup_od_String { get { return Language.Str(v_jest_SyGrup_od, format_v_jest_SyGrup_od); } set { v_jest_SyGrup_od = Language.ValBool(value, format_v_jest_SyGrup_od); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string v_jest_mod_String { get { return Language.Str(v_jest_mod, format_v_jest_mod); } set { v_jest_mod = Language.ValBool(value, format_v_jest_mod); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_ILO_String { get { return Language.Str(ve_ILO, format_ve_ILO); } set { ve_ILO = Language.ValBool(value, format_ve_ILO); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_SumC1_String { get { return Language.Str(ve_SumC1, format_ve_SumC1); } set { ve_SumC1 = Language.ValBool(value, format_ve_SumC1); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_SumC2_String { get { return Language.Str(ve_SumC2, format_ve_SumC2); } set { ve_SumC2 = Language.ValBool(value, format_ve_SumC2); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_SumC3_String { get { return Language.Str(ve_SumC3, format_ve_SumC3); } set { ve_SumC3 = Language.ValBool(value, format_ve_SumC3); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_SumILO_String { get { return Language.Str(ve_SumILO, format_ve_SumILO); } set { ve_SumILO = Language.ValBool(value, format_ve_SumILO); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_WAR_String { get { return Language.Str(ve_WAR, format_ve_WAR); } set { ve_WAR = Language.ValBool(value, format_ve_WAR); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_Zbior_String { get { return Language.Str(ve_Zbior, format_ve_Zbior); } set { ve_Zbior = Language.ValBool(value, format_ve_Zbior); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_bezOBRSTA_String { get { return Language.Str(ve_bezOBRSTA, format_ve_bezOBRSTA); } set { ve_bezOBRSTA = Language.ValBool(value, format_ve_bezOBRSTA); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_bezOBR_String { get { return Language.Str(ve_bezOBR, format_ve_bezOBR); } set { ve_bezOBR = Language.ValBool(value, format_ve_bezOBR); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_bezSTA_String { get { return Language.Str(ve_bezSTA, format_ve_bezSTA); } set { ve_bezSTA = Language.ValBool(value, format_ve_bezSTA); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string ve_bezWYR_String { get { return Language.Str(ve_bezWYR, format_ve_bezWYR); } set { ve_bezWYR = Language.ValBool(value, format_ve_bezWYR); }}
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] public virtual string vs_ILO_String { get { return Language.Str(vs_ILO, format_vs_ILO); } set { vs_ILO = Language.ValBool(value, format_vs_ILO); }}
     }
 }

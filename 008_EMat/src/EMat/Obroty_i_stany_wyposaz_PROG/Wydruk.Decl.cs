@@ -267,7 +267,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
         private System.ComponentModel.IContainer components;
         public ExecutionControl executionControl;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Obroty_i_stany_wyposaz_PROG parent;
+        public Drukuj parent;
         public FieldStack reflect;
         public TableFenteren tableFenterenLink60 = new TableFenteren();
         public TableKaWyp tableKaWyp = new TableKaWyp();
@@ -307,7 +307,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
             RegisterFields();
         }
 
-        public Wydruk(Obroty_i_stany_wyposaz_PROG parentControl)
+        public Wydruk(Drukuj parentControl)
         {
             InitializeComponent();
             parent = parentControl;
