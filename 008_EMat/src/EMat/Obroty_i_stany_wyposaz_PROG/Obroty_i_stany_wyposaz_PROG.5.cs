@@ -63,7 +63,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
             if(tabIndex == 0){
                 if(keyboard)
                 {
-                    ProgiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+                    ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
                     ProgiDaj_nazwe_miesiaca_nr.Run(tableParEmatLink112.Miesiac, v_Naz_mies_obrot_.Nazwa_miesiaca, new bool?(true));
                     tableParEmatLink112.Miesiac = ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
                     v_Naz_mies_obrot_.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
@@ -80,7 +80,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                     // moving back through the form never blocks on a bad value.
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             // The message is shown in the dialog and also left in the status bar,
                             // so it stays visible after the dialog closes.
                             ProgiKomunikatVerify_PROC.Run("Podany zak\x0142ad nie wyst\x0119puje w s\x0142owniku zak\x0142ad\x00F3w ...");
@@ -100,7 +100,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 {
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("Dla wybranego zak\x0142adu nie istnieje takie stanowisko koszt\x00F3w");
                             this.ProcessKeys(true);
                             FormStack.Stack.MainHandlers.SetStatusMessage("Dla wybranego zak\x0142adu nie istnieje takie stanowisko koszt\x00F3w");
@@ -121,7 +121,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 {
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("Nieprawid\x0142owy przedzia\x0142 miesi\u0119cy ...");
                             this.ProcessKeys(true);
                             FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawid\x0142owy przedzia\x0142 miesi\u0119cy ...");
@@ -134,7 +134,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 // numbers are written back too, because the lookup may normalise them.
                 if(keyboard)
                 {
-                    ProgiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+                    ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
                     // The "from" month is resolved before the "to" month. Both run after the range
                     // check, so they see the values that passed it.
                     ProgiDaj_nazwe_miesiaca_nr.Run(ve_Mc_od.Miesiac, v_Naz_mies_od.Nazwa_miesiaca, new bool?(true));
@@ -144,7 +144,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 }
                 if(keyboard)
                 {
-                    ProgiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+                    ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
                     ProgiDaj_nazwe_miesiaca_nr.Run(ve_Mc_do.Miesiac, v_Naz_mies_do.Nazwa_miesiaca, new bool?(true));
                     ve_Mc_do.Miesiac = ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
                     v_Naz_mies_do.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
@@ -160,7 +160,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 {
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("W danym zak\x0142adzie i stanowisku nie ma takiego materialnie odpowiedzialnego");
                             this.ProcessKeys(true);
                             FormStack.Stack.MainHandlers.SetStatusMessage("W danym zak\x0142adzie i stanowisku nie ma takiego materialnie odpowiedzialnego");
@@ -196,7 +196,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 {
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("Nieprawid\x0142owy przedzia\x0142 symboli grup asortyment\x00F3w ...");
                             this.ProcessKeys(true);
                             FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawid\x0142owy przedzia\x0142 symboli grup asortyment\x00F3w ...");
@@ -227,7 +227,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 {
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("Nieprawid\x0142owy przedzia\x0142 symboli asortyment\x00F3w ...");
                             this.ProcessKeys(true);
                             FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawid\x0142owy przedzia\x0142 symboli asortyment\x00F3w ...");
@@ -257,7 +257,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 {
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("Nieprawid\x0142owy przedzia\x0142 kont nazw asortyment\x00F3w ...");
                             this.ProcessKeys(true);
                             FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawid\x0142owy przedzia\x0142 kont nazw asortyment\x00F3w ...");

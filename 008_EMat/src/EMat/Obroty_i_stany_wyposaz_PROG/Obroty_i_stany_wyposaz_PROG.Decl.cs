@@ -584,7 +584,6 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
         public Obroty_i_stany_wyposaz_PROG(object parentControl)
         {
             InitializeComponent();
-            parent = parentControl;
             RegisterFields();
         }
     }

@@ -114,7 +114,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
 			// characters 1–12 and the marker is characters 13–14.
 			v_FenviVo.SY_asortymentu_Z = Strings.LeftSubstring(P_FenviVo, parent.tableParEmatLink112.Dl1Czl + parent.tableParEmatLink112.Dl2Czl + parent.tableParEmatLink112.Dl3Czl);
 			v_WyrCen.wyroznik_ceny_Z =(int)Language.Val(Strings.SSubstring(P_FenviVo, (parent.tableParEmatLink112.Dl1Czl + parent.tableParEmatLink112.Dl2Czl + parent.tableParEmatLink112.Dl3Czl) + 1, 2), "##");
-			ProgKartoteka_asortymentowa_F5_NEW = ClassRepository.Repository.Provide<IKartoteka_asortymentowa_F5_NEW>(this);
+			ProgKartoteka_asortymentowa_F5_NEW = KMPRuntime.Flow.ClassRepository.Repository.Provide<IKartoteka_asortymentowa_F5_NEW>(this);
 			// Opens the catalogue with the current code and marker as the starting point. The last
 			// argument is passed as true.
 			ProgKartoteka_asortymentowa_F5_NEW.Run("", v_FenviVo.SY_asortymentu_Z, v_WyrCen.wyroznik_ceny_Z, true);

@@ -52,7 +52,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG {
   // The page number is raised before the header procedure runs, so the header and the "c.d. str."
   // field both show the new page.
   parent.parent.vs_Nr_strony = (parent.parent.vs_Nr_strony + 1);
-  ProgiNagl_strony_linia_2_PROC = ClassRepository.Repository.Provide<IiNagl_strony_linia_2_PROC>(this);
+  ProgiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiNagl_strony_linia_2_PROC>(this);
   // The title suffix follows the ILO/WAR flags: both set gives "ilościowo-wartościowe", only ILO
   // gives "ilościowe", otherwise "wartościowe".
   ProgiNagl_strony_linia_2_PROC.Run(parent.parent.vs_Szer_wydr, ("Zestawienie obrotów i stanów " + ((parent.parent.parent.ve_ILO & parent.parent.parent.ve_WAR) ? "ilościowo-wartościowe" : (parent.parent.parent.ve_ILO ? "ilościowe" : "wartościowe"))), parent.parent.vs_Nr_strony, parent.parent.v_Nagl6.Linia_wydruku);

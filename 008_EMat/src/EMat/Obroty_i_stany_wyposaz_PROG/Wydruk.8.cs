@@ -120,8 +120,8 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                     // The price distinguisher is passed through CondValue. Its condition is
                     // MetodyWyc equal to 1 together with the WyrCenFenteren flag, so whether it
                     // narrows the unit lookup depends on those parameters.
-                    this.DataSource60tableFenteren.AddOption("WyrCenMin", this.tableFenterenLink60.PrepareWyrCen(Lang.Language.CondValue(this.parent.parent.tableParEmatLink112.MetodyWyc == 1 && this.parent.parent.tableParEmatLink112.WyrCenFenteren.Tak_Nie_P, this.tableKaWyp.WyrCen.wyroznik_ceny_Z)));
-                    this.DataSource60tableFenteren.AddOption("WyrCenMax", this.tableFenterenLink60.PrepareWyrCen(Lang.Language.CondValue(this.parent.parent.tableParEmatLink112.MetodyWyc == 1 && this.parent.parent.tableParEmatLink112.WyrCenFenteren.Tak_Nie_P, this.tableKaWyp.WyrCen.wyroznik_ceny_Z)));
+                    this.DataSource60tableFenteren.AddOption("WyrCenMin", this.tableFenterenLink60.PrepareWyrCen(KMPRuntime.Lang.Language.CondValue(this.parent.parent.tableParEmatLink112.MetodyWyc == 1 && this.parent.parent.tableParEmatLink112.WyrCenFenteren.Tak_Nie_P, this.tableKaWyp.WyrCen.wyroznik_ceny_Z)));
+                    this.DataSource60tableFenteren.AddOption("WyrCenMax", this.tableFenterenLink60.PrepareWyrCen(KMPRuntime.Lang.Language.CondValue(this.parent.parent.tableParEmatLink112.MetodyWyc == 1 && this.parent.parent.tableParEmatLink112.WyrCenFenteren.Tak_Nie_P, this.tableKaWyp.WyrCen.wyroznik_ceny_Z)));
 
                     this.DataSource60tableFenteren.ReinitSource();
                 }
@@ -276,14 +276,14 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                 // Builds the item key from the first Dl1Czl+Dl2Czl+Dl3Czl characters of the item
                 // code, followed by the price distinguisher formatted with "2P0Z0". For example,
                 // with lengths 2, 3 and 1 and code "ABCDEFGH", the prefix is "ABCDEF".
-                this.vs_Asort = Lang.Strings.LeftSubstring(this.tableKaWyp.FenviVo.SY_asortymentu_Z, this.parent.parent.tableParEmatLink112.Dl1Czl + this.parent.parent.tableParEmatLink112.Dl2Czl + this.parent.parent.tableParEmatLink112.Dl3Czl) + Lang.Language.Str(this.tableKaWyp.WyrCen.wyroznik_ceny_Z, "2P0Z0");
+                this.vs_Asort = KMPRuntime.Lang.Strings.LeftSubstring(this.tableKaWyp.FenviVo.SY_asortymentu_Z, this.parent.parent.tableParEmatLink112.Dl1Czl + this.parent.parent.tableParEmatLink112.Dl2Czl + this.parent.parent.tableParEmatLink112.Dl3Czl) + KMPRuntime.Lang.Language.Str(this.tableKaWyp.WyrCen.wyroznik_ceny_Z, "2P0Z0");
                 // These are the shorter prefixes for the first two code levels. With the same
                 // lengths, vs_Czl2 is "ABCDE" and vs_Czl1 is "AB".
-                this.vs_Czl2 = Lang.Strings.LeftSubstring(this.tableKaWyp.FenviVo.SY_asortymentu_Z, this.parent.parent.tableParEmatLink112.Dl1Czl + this.parent.parent.tableParEmatLink112.Dl2Czl);
-                this.vs_Czl1 = Lang.Strings.LeftSubstring(this.tableKaWyp.FenviVo.SY_asortymentu_Z, this.parent.parent.tableParEmatLink112.Dl1Czl);
+                this.vs_Czl2 = KMPRuntime.Lang.Strings.LeftSubstring(this.tableKaWyp.FenviVo.SY_asortymentu_Z, this.parent.parent.tableParEmatLink112.Dl1Czl + this.parent.parent.tableParEmatLink112.Dl2Czl);
+                this.vs_Czl1 = KMPRuntime.Lang.Strings.LeftSubstring(this.tableKaWyp.FenviVo.SY_asortymentu_Z, this.parent.parent.tableParEmatLink112.Dl1Czl);
                 // The group key is filled only when ve_Klucz equals "G". Otherwise it stays empty,
                 // so every row shares one group value.
-                this.vs_Grupa.SY_GR_asortymentu_Z = Lang.Strings.StrEquals(this.parent.parent.ve_Klucz, "G") ? this.tableKaWyp.SyGrup.SY_GR_asortymentu_Z : "";
+                this.vs_Grupa.SY_GR_asortymentu_Z = KMPRuntime.Lang.Strings.StrEquals(this.parent.parent.ve_Klucz, "G") ? this.tableKaWyp.SyGrup.SY_GR_asortymentu_Z : "";
                 // When ve_Zbior is set, the account, location and plant keys are forced to 0, so
                 // rows that differ only in these fields fall into the same group.
                 this.vs_MOd.Konto_anal_ = this.parent.parent.ve_Zbior ? 0 : this.tableKaWyp.SyMOd.Konto_anal_;
@@ -369,8 +369,8 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                 {
                     this.DataSource60tableFenteren.AddQuery("FenviVoMin", this.tableFenterenLink60.PrepareFenviVo(this.tableKaWyp.FenviVo.SY_asortymentu_Z));
                     this.DataSource60tableFenteren.AddQuery("FenviVoMax", this.tableFenterenLink60.PrepareFenviVo(this.tableKaWyp.FenviVo.SY_asortymentu_Z));
-                    this.DataSource60tableFenteren.AddOption("WyrCenMin", this.tableFenterenLink60.PrepareWyrCen(Lang.Language.CondValue(this.parent.parent.tableParEmatLink112.MetodyWyc == 1 && this.parent.parent.tableParEmatLink112.WyrCenFenteren.Tak_Nie_P, this.tableKaWyp.WyrCen.wyroznik_ceny_Z)));
-                    this.DataSource60tableFenteren.AddOption("WyrCenMax", this.tableFenterenLink60.PrepareWyrCen(Lang.Language.CondValue(this.parent.parent.tableParEmatLink112.MetodyWyc == 1 && this.parent.parent.tableParEmatLink112.WyrCenFenteren.Tak_Nie_P, this.tableKaWyp.WyrCen.wyroznik_ceny_Z)));
+                    this.DataSource60tableFenteren.AddOption("WyrCenMin", this.tableFenterenLink60.PrepareWyrCen(KMPRuntime.Lang.Language.CondValue(this.parent.parent.tableParEmatLink112.MetodyWyc == 1 && this.parent.parent.tableParEmatLink112.WyrCenFenteren.Tak_Nie_P, this.tableKaWyp.WyrCen.wyroznik_ceny_Z)));
+                    this.DataSource60tableFenteren.AddOption("WyrCenMax", this.tableFenterenLink60.PrepareWyrCen(KMPRuntime.Lang.Language.CondValue(this.parent.parent.tableParEmatLink112.MetodyWyc == 1 && this.parent.parent.tableParEmatLink112.WyrCenFenteren.Tak_Nie_P, this.tableKaWyp.WyrCen.wyroznik_ceny_Z)));
 
                     this.DataSource60tableFenteren.ReinitSource();
                 }
@@ -508,10 +508,10 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
 
                 // The keys are built from the blank fields. With an empty item code, all three
                 // prefixes are empty.
-                this.vs_Asort = Lang.Strings.LeftSubstring(this.tableKaWyp.FenviVo.SY_asortymentu_Z, this.parent.parent.tableParEmatLink112.Dl1Czl + this.parent.parent.tableParEmatLink112.Dl2Czl + this.parent.parent.tableParEmatLink112.Dl3Czl) + Lang.Language.Str(this.tableKaWyp.WyrCen.wyroznik_ceny_Z, "2P0Z0");
-                this.vs_Czl2 = Lang.Strings.LeftSubstring(this.tableKaWyp.FenviVo.SY_asortymentu_Z, this.parent.parent.tableParEmatLink112.Dl1Czl + this.parent.parent.tableParEmatLink112.Dl2Czl);
-                this.vs_Czl1 = Lang.Strings.LeftSubstring(this.tableKaWyp.FenviVo.SY_asortymentu_Z, this.parent.parent.tableParEmatLink112.Dl1Czl);
-                this.vs_Grupa.SY_GR_asortymentu_Z = Lang.Strings.StrEquals(this.parent.parent.ve_Klucz, "G") ? this.tableKaWyp.SyGrup.SY_GR_asortymentu_Z : "";
+                this.vs_Asort = KMPRuntime.Lang.Strings.LeftSubstring(this.tableKaWyp.FenviVo.SY_asortymentu_Z, this.parent.parent.tableParEmatLink112.Dl1Czl + this.parent.parent.tableParEmatLink112.Dl2Czl + this.parent.parent.tableParEmatLink112.Dl3Czl) + KMPRuntime.Lang.Language.Str(this.tableKaWyp.WyrCen.wyroznik_ceny_Z, "2P0Z0");
+                this.vs_Czl2 = KMPRuntime.Lang.Strings.LeftSubstring(this.tableKaWyp.FenviVo.SY_asortymentu_Z, this.parent.parent.tableParEmatLink112.Dl1Czl + this.parent.parent.tableParEmatLink112.Dl2Czl);
+                this.vs_Czl1 = KMPRuntime.Lang.Strings.LeftSubstring(this.tableKaWyp.FenviVo.SY_asortymentu_Z, this.parent.parent.tableParEmatLink112.Dl1Czl);
+                this.vs_Grupa.SY_GR_asortymentu_Z = KMPRuntime.Lang.Strings.StrEquals(this.parent.parent.ve_Klucz, "G") ? this.tableKaWyp.SyGrup.SY_GR_asortymentu_Z : "";
                 this.vs_MOd.Konto_anal_ = this.parent.parent.ve_Zbior ? 0 : this.tableKaWyp.SyMOd.Konto_anal_;
                 this.vs_Stan.Konto_anal_ = this.parent.parent.ve_Zbior ? 0 : this.tableKaWyp.SyStan.Konto_anal_;
                 this.vs_Zak.SY_zakladu_Z = this.parent.parent.ve_Zbior ? 0 : this.tableKaWyp.SyZak.SY_zakladu_Z;
@@ -602,7 +602,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                 // not kept for later.
                 if (!executionControl.CanAcceptKeys(this, this.recordInitControl))
                 {
-                    Lang.Keyboard.KeyClear();
+                    KMPRuntime.Lang.Keyboard.KeyClear();
                     return false;
                 }
 
@@ -612,12 +612,12 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
 
                 // The buffer is peeked first, so an empty buffer ends processing without removing
                 // anything. PoolKeyBuffer then takes the key.
-                string CurrentKey = Lang.Keyboard.PeekKeyBuffer();
+                string CurrentKey = KMPRuntime.Lang.Keyboard.PeekKeyBuffer();
                 if (string.IsNullOrEmpty(CurrentKey))
                 {
                     return false;
                 }
-                CurrentKey = Lang.Keyboard.PoolKeyBuffer();
+                CurrentKey = KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
 
                 // The main program sees the key before this form. If it consumes the key, the key
                 // is set to null, and every check below ignores it.
@@ -628,13 +628,13 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
 
                 // Each handler sets CurrentKey to null once it acts. At most one handler runs per
                 // key, and a consumed key is never sent back.
-                if (Lang.Keyboard.IsEventKey(CurrentKey, Lang.EventDefs.EventClose))
+                if (KMPRuntime.Lang.Keyboard.IsEventKey(CurrentKey, KMPRuntime.Lang.EventDefs.EventClose))
                 {
                     this.Terminate();
                     CurrentKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(CurrentKey, Lang.EventDefs.EventCancel))
+                if (KMPRuntime.Lang.Keyboard.IsEventKey(CurrentKey, KMPRuntime.Lang.EventDefs.EventCancel))
                 {
                     // Cancel and refresh both rebuild the data and reload row 0. If no row can be
                     // loaded, the form closes instead of showing empty bindings.
@@ -650,13 +650,13 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                     CurrentKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(CurrentKey, Lang.EventDefs.EventExit))
+                if (KMPRuntime.Lang.Keyboard.IsEventKey(CurrentKey, KMPRuntime.Lang.EventDefs.EventExit))
                 {
                     this.Terminate();
                     CurrentKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(CurrentKey, Lang.EventDefs.EventViewRefresh))
+                if (KMPRuntime.Lang.Keyboard.IsEventKey(CurrentKey, KMPRuntime.Lang.EventDefs.EventViewRefresh))
                 {
                     this.InitDatabase();
                     if (this.RowLoadData(0))
@@ -670,20 +670,20 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                     CurrentKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(CurrentKey, Lang.EventDefs.EventPreviousField))
+                if (KMPRuntime.Lang.Keyboard.IsEventKey(CurrentKey, KMPRuntime.Lang.EventDefs.EventPreviousField))
                 {
                     // If the focused control uses this key itself, the key is not turned into
                     // focus movement.
-                    if (!Lang.Keyboard.AcceptsKey(CurrentKey, this.ActiveControl))
+                    if (!KMPRuntime.Lang.Keyboard.AcceptsKey(CurrentKey, this.ActiveControl))
                     {
-                        Lang.Keyboard.SendShiftTabKey();
+                        KMPRuntime.Lang.Keyboard.SendShiftTabKey();
                     }
                     CurrentKey = null;
                 }
 
-                if (Lang.Keyboard.IsEventKey(CurrentKey, Lang.EventDefs.EventNextField))
+                if (KMPRuntime.Lang.Keyboard.IsEventKey(CurrentKey, KMPRuntime.Lang.EventDefs.EventNextField))
                 {
-                    if (!Lang.Keyboard.AcceptsKey(CurrentKey, this.ActiveControl))
+                    if (!KMPRuntime.Lang.Keyboard.AcceptsKey(CurrentKey, this.ActiveControl))
                     {
                         // Focus moves with wrapping and includes nested controls. A move that
                         // fails still consumes the key.
@@ -701,7 +701,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
 
                 // Keys that no local handler used go to the global handlers, which may consume
                 // them by returning null.
-                CurrentKey = Flow.GlobalEventHandler.HandleGlobalEvents(CurrentKey);
+                CurrentKey = KMPRuntime.Flow.GlobalEventHandler.HandleGlobalEvents(CurrentKey);
 
                 // With sendKeyBack, a key nobody consumed is queued again so another receiver can
                 // handle it.
@@ -709,7 +709,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                 {
                     if (CurrentKey != null)
                     {
-                        Lang.Keyboard.SendKeys(CurrentKey);
+                        KMPRuntime.Lang.Keyboard.SendKeys(CurrentKey);
                     }
                 }
 

@@ -236,7 +236,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
 		private void Wydruk_KeyDown(object sender, KeyEventArgs e)
 		{
 			Keyboard.KeyPut(e.KeyData);
-			ProcessKeys(liveOnly: false);
+			ProcessKeys(false);
 		}
 
 		public virtual void BindControls(object sender, EventArgs e)
@@ -406,7 +406,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
 			Keyboard.KeyPress(keyData);
 			// Returning true marks the key as handled, so Windows Forms does not process it
 			// further.
-			if (ProcessKeys(liveOnly: false))
+			if (ProcessKeys(false))
 			{
 				return true;
 			}

@@ -231,7 +231,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
       // vs_Nacisnieto_ESC, which RowLoadData reads to end the loop.
       if (Strings.StrEquals(Keyboard.GetLastKey(),"<Esc>") == true)
       {
-        ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+        ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiTN_decyzja>(this);
         // The current value of the Esc flag is passed as the starting answer.
         ProgiTN_decyzja.Run("Przerwać drukowanie ?",parent.parent.vs_Nacisnieto_ESC.Tak_Nie_P,false,true);
         parent.parent.vs_Nacisnieto_ESC.Tak_Nie_P = ProgiTN_decyzja.Odpowiedz;

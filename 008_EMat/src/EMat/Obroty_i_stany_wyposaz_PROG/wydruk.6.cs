@@ -98,7 +98,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                                 }
                                 // Each border line is two corner characters around Szer_wydr - 2
                                 // fill characters, so it is exactly the print width.
-                                this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_DRUK.Report_Wydruk_Zaklad_10), new object[] {
+                                this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_PROG.Report_Wydruk_Zaklad_10), new object[] {
                                                 Language.Str(((Language.ToOldChar(173) + Strings.Repeat(Language.ToOldChar(147), (parent.vs_Szer_wydr - 2))) + Language.ToOldChar(177)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
                                                 Language.Str(((((((("€ Zakład " + Language.Str(this.tableKaWyp.SyZak.SY_zakladu_Z, "3P0Z0"))
                                                             + " ") + this.tableSZaklLink78.NaZak.nazwa)
@@ -118,7 +118,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                                 // with a separator.
                                 if (((!this.vs_pocz_str && ((parent.vs_Nr_linii + 3) <= parent.parent.vs_DL_strony_wydruku.DL_strony_wydruku))))
                                 {
-                                    this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_DRUK.Report_Wydruk_Rozdziel_8), new object[] {
+                                    this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_PROG.Report_Wydruk_Rozdziel_8), new object[] {
                                                     Language.Str(Strings.Repeat("“", parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}
                                                 , new object[0], new object[0]);
                                 }
@@ -137,7 +137,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                                     this.TaskPocz_str_2.Run();
                                     this.ProcessKeys(true);
                                 }
-                                this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_DRUK.Report_Wydruk_Stanowisko), new object[] {
+                                this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_PROG.Report_Wydruk_Stanowisko), new object[] {
                                                 Language.Str(this.tableStanKoszLink72.SyStan.Konto_anal_, "#######P0Z0"),
                                                 Language.Str(this.tableStanKoszLink72.NaStan.nazwa, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}
                                             , new object[0], new object[0]);
@@ -154,7 +154,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                                     this.TaskPocz_str_2.Run();
                                     this.ProcessKeys(true);
                                 }
-                                this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_DRUK.Report_Wydruk_Pracownik), new object[] {
+                                this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_PROG.Report_Wydruk_Pracownik), new object[] {
                                                 Language.Str(this.tableKaWyp.SyMOd.Konto_anal_, "#######P0Z0"),
                                                 Language.Str(this.viewMagicSlowKthLink84.NzSkr, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}
                                             , new object[0], new object[0]);
@@ -172,7 +172,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                                 this.TaskPocz_str_2.Run();
                                 this.ProcessKeys(true);
                             }
-                            this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_DRUK.Report_Wydruk_Grupa_5), new object[] {
+                            this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_PROG.Report_Wydruk_Grupa_5), new object[] {
                                             Language.Str(this.tableSGrupLink67.SyGrup.SY_GR_asortymentu_Z, "UUUUUU"),
                                             Language.Str(this.tableSGrupLink67.NaGrup.nazwa, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}
                                         , new object[0], new object[0]);
@@ -189,7 +189,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                                 // already holds printed lines and three lines still fit.
                                 if (((this.vs_Poziom == 3) && parent.parent.ve_SumC2))
                                 {
-                                    this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_DRUK.Report_Wydruk_Rozdziel__28), new object[] {
+                                    this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_PROG.Report_Wydruk_Rozdziel__28), new object[] {
                                                     Language.Str(Strings.Repeat(".", parent.vs_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}
                                                     , new object[0], new object[0]);
                                 }
@@ -202,7 +202,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                                     // Repeating the two-character " -" Szer_wydr/2 times gives
                                     // about the full print width. For example, a width of 136
                                     // gives 68 pairs, which is 136 characters.
-                                    this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_DRUK.Report_Wydruk_Rozdziel__29), new object[] {
+                                    this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_PROG.Report_Wydruk_Rozdziel__29), new object[] {
                                                     Language.Str(Strings.Repeat(" -", ((int)(Numbers.div(parent.vs_Szer_wydr, 2)))), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")}
                                                     , new object[0], new object[0]);
                                 }
@@ -267,7 +267,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
                         // The symbol column takes the leading Dl1Czl+Dl2Czl+Dl3Czl characters of
                         // the item symbol. When MetodyWyc is 1, the price marker is appended to
                         // it.
-                        this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_DRUK.Report_Wydruk_Pozycja_16), new object[] {
+                        this.IOWydruk.Append(typeof(EMat.Obroty_i_stany_wyposaz_PROG.Report_Wydruk_Pozycja_16), new object[] {
                                         Language.Str(this.v_L_p_, "######"),
                                         Language.Str(tableKaWyp.SyZak.SY_zakladu_Z, "###P0Z0"),
                                         Language.Str(tableKaWyp.SyStan.Konto_anal_, "#######P0Z0"),
@@ -395,7 +395,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG
             // to ProcessKeys.
             if (Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
             {
-                this.ProgiTN_decyzja = ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
+                this.ProgiTN_decyzja = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiTN_decyzja>(this);
                 // The current answer in vs_Nacisnieto_ESC is passed in as the starting choice.
                 // Whatever the user picks is stored back in the parent, which decides whether
                 // printing stops.
