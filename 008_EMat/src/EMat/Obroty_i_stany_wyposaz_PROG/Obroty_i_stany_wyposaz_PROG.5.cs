@@ -31,7 +31,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
         public ExtendedCheckBox CheckBoxve_bezOBRSTA ;
         public CursorParkControl recordInitControl;
         public CursorParkControl recordFinalizeControl;
-        public LannoDex.TableParEmat tableParEmatLink112;
+        public LannoDex.TableParEmat tableParEmatLink112 = new LannoDex.TableParEmat();
 
 
 
