@@ -31,49 +31,28 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
         public ExtendedCheckBox CheckBoxve_bezOBRSTA ;
         public CursorParkControl recordInitControl;
         public CursorParkControl recordFinalizeControl;
-        public LannoDex.TableParEmat tableParEmatLink112;
+        public LannoDex.TableParEmat tableParEmatLink112 = new LannoDex.TableParEmat();
 
-        public virtual DataSY_zakladu_Z ve_Zak {get;  }
 
-        public virtual DataKonto_anal_ ve_Stan {get;  }
 
-        public virtual DataKonto_anal_ ve_MOd {get;  }
 
-        public virtual DataMiesiac ve_Mc_od {get;  }
 
-        public virtual DataMiesiac ve_Mc_do {get;  }
 
-        public virtual bool ve_SumC1 {get; set; }
 
-        public virtual bool ve_SumC2 {get; set; }
 
-        public virtual bool ve_SumC3 {get; set; }
 
-        public virtual string ve_Klucz {get; set; }
 
-        public virtual DataSY_GR_asortymentu_Z ve_Grup_od {get;  }
 
-        public virtual DataSY_GR_asortymentu_Z ve_Grup_do {get;  }
 
-        public virtual string ve_Mat_od {get; set; }
 
-        public virtual string ve_Mat_do {get; set; }
 
-        public virtual DataNZ_asortymentu ve_Naz_od {get;  }
 
-        public virtual DataNZ_asortymentu ve_Naz_do {get;  }
 
-        public virtual bool V_jest_zak {get; set; }
 
-        public virtual bool V_jest_mag {get; set; }
 
-        public virtual bool v_jest_mod {get; set; }
 
-        public virtual DataNazwa_miesiaca v_Naz_mies_obrot_ {get;  }
 
-        public virtual DataNazwa_miesiaca v_Naz_mies_od {get;  }
 
-        public virtual DataNazwa_miesiaca v_Naz_mies_do {get;  }
         /// <summary>
         /// Called per tab stop; tabIndex is the stop just reached, so each field's checks run when
         /// focus moves one past its editor. Returning false keeps focus on the offending field and
@@ -84,7 +63,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
             if(tabIndex == 0){
                 if(keyboard)
                 {
-                    ProgiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+                    ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
                     ProgiDaj_nazwe_miesiaca_nr.Run(tableParEmatLink112.Miesiac, v_Naz_mies_obrot_.Nazwa_miesiaca, new bool?(true));
                     tableParEmatLink112.Miesiac = ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
                     v_Naz_mies_obrot_.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
@@ -101,7 +80,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                     // moving back through the form never blocks on a bad value.
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             // The message is shown in the dialog and also left in the status bar,
                             // so it stays visible after the dialog closes.
                             ProgiKomunikatVerify_PROC.Run("Podany zak\x0142ad nie wyst\x0119puje w s\x0142owniku zak\x0142ad\x00F3w ...");
@@ -121,7 +100,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 {
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("Dla wybranego zak\x0142adu nie istnieje takie stanowisko koszt\x00F3w");
                             this.ProcessKeys(true);
                             FormStack.Stack.MainHandlers.SetStatusMessage("Dla wybranego zak\x0142adu nie istnieje takie stanowisko koszt\x00F3w");
@@ -142,7 +121,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 {
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("Nieprawid\x0142owy przedzia\x0142 miesi\u0119cy ...");
                             this.ProcessKeys(true);
                             FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawid\x0142owy przedzia\x0142 miesi\u0119cy ...");
@@ -155,7 +134,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 // numbers are written back too, because the lookup may normalise them.
                 if(keyboard)
                 {
-                    ProgiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+                    ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
                     // The "from" month is resolved before the "to" month. Both run after the range
                     // check, so they see the values that passed it.
                     ProgiDaj_nazwe_miesiaca_nr.Run(ve_Mc_od.Miesiac, v_Naz_mies_od.Nazwa_miesiaca, new bool?(true));
@@ -165,7 +144,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 }
                 if(keyboard)
                 {
-                    ProgiDaj_nazwe_miesiaca_nr = ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
+                    ProgiDaj_nazwe_miesiaca_nr = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr>(this);
                     ProgiDaj_nazwe_miesiaca_nr.Run(ve_Mc_do.Miesiac, v_Naz_mies_do.Nazwa_miesiaca, new bool?(true));
                     ve_Mc_do.Miesiac = ProgiDaj_nazwe_miesiaca_nr.P_Numer_miesiaca.Miesiac;
                     v_Naz_mies_do.Nazwa_miesiaca = ProgiDaj_nazwe_miesiaca_nr.RET_nazwa.Nazwa_miesiaca;
@@ -181,7 +160,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 {
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("W danym zak\x0142adzie i stanowisku nie ma takiego materialnie odpowiedzialnego");
                             this.ProcessKeys(true);
                             FormStack.Stack.MainHandlers.SetStatusMessage("W danym zak\x0142adzie i stanowisku nie ma takiego materialnie odpowiedzialnego");
@@ -217,7 +196,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 {
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("Nieprawid\x0142owy przedzia\x0142 symboli grup asortyment\x00F3w ...");
                             this.ProcessKeys(true);
                             FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawid\x0142owy przedzia\x0142 symboli grup asortyment\x00F3w ...");
@@ -248,7 +227,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 {
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("Nieprawid\x0142owy przedzia\x0142 symboli asortyment\x00F3w ...");
                             this.ProcessKeys(true);
                             FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawid\x0142owy przedzia\x0142 symboli asortyment\x00F3w ...");
@@ -278,7 +257,7 @@ namespace EMat.Obroty_i_stany_wyposaz_PROG{
                 {
                     if(direction){
                         if(direction){
-                            ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+                            ProgiKomunikatVerify_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
                             ProgiKomunikatVerify_PROC.Run("Nieprawid\x0142owy przedzia\x0142 kont nazw asortyment\x00F3w ...");
                             this.ProcessKeys(true);
                             FormStack.Stack.MainHandlers.SetStatusMessage("Nieprawid\x0142owy przedzia\x0142 kont nazw asortyment\x00F3w ...");
