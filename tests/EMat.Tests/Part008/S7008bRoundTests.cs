@@ -68,6 +68,7 @@ namespace EMat.Tests.Part008
                     operatorTimer.Stop();
                     KMPRuntime.Flow.FormStack.Stack.MainForm = null;
                     KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    TableParEmat.ResetSource();
                 }
             }
             Assert.Equal(4, zakOd);
