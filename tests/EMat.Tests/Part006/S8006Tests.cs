@@ -1,0 +1,149 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow.ClassRepository;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part006
+{
+    /// <summary>Menu entries of 006_EMat brought in by helper 006 in session 8, each run through its program as the main window starts it.</summary>
+    [Collection("Parts")]
+    public class S8006Tests
+    {
+        public S8006Tests()
+        {
+            KMPRuntime.Lang.Keyboard.KeyClear();
+            Fakes.Reset();
+        }
+
+        private static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+        }
+
+        private static TableUzytkownicy User(string nazwa, string opis, string terminal)
+        {
+            var user = new TableUzytkownicy();
+            user.Nazwa = nazwa;
+            user.Opis = opis;
+            user.Terminal = terminal;
+            user.Kolory = "clr_std.eng";
+            return user;
+        }
+
+        [Fact]
+        public void UsersF5ChangesTheUserUnderTheCursorAndTheListOpensAgainOnIt()
+        {
+            new TableUzytkownicy().CreateTable();
+            new DataEngine("INFRA", "DELETE FROM uzytkown").Execute();
+            User("ADAM", "Adam", "vt100.tdf").Insert();
+            User("MAGIC", "Standardowa konfiguracja", "ansic.tdf").Insert();
+            // The runtime's parameters: Windows ("W"), the administrator directory with one terminal driver.
+            string adm = Path.Combine(Path.GetTempPath(), "s8006adm");
+            Directory.CreateDirectory(Path.Combine(adm, "terminals"));
+            File.WriteAllText(Path.Combine(adm, "terminals", "vt100.tdf"), "");
+            new ViewMagicAdmParam().CreateTable();
+            new DataEngine("FKDIR", "DELETE FROM MagicAdmParam").Execute();
+            var param = new ViewMagicAdmParam();
+            param._System = "W";
+            param.KAdministrator = adm + "/";
+            param.Insert();
+            EMat.Const.EventMap.Initialize();
+            Fakes.Register(typeof(IiCentr), typeof(ITW_Grupe_INI_PROC));
+            Repository.Register(typeof(EMat.iNazwa_ROB_losowy.iNazwa_ROB_losowy));
+            Repository.Register(typeof(EMat.iKasuj_ROB.iKasuj_ROB));
+            Repository.Register(typeof(EMat.Uzytkownicy_PR.Uzytkownicy_PR));
+            var program = (EMat.Uzytkownicy_PR.Uzytkownicy_PR)Repository.Provide<IUzytkownicy_PR>(null);
+
+            int step = 0;
+            string shownFirst = null, inForm = null, shownAfter = null;
+            EMat.Uzytkownicy_PR.Brows first = null;
+            System.Exception failure = null;
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                try
+                {
+                    var list = Open<EMat.Uzytkownicy_PR.Brows>();
+                    var form = Open<EMat.Uzytkownicy_PR.F4F5>();
+                    if (step == 0 && list != null && form == null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                    {
+                        step = 1;
+                        first = list;
+                        shownFirst = list.DataSourcetableUzytkownicy.RowCount() + " " + list.tableUzytkownicy.Nazwa.Trim() + " " + list.v_Sa_rekordy;
+                        list.BeginInvoke((MethodInvoker)delegate
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF5);
+                            list.ProcessKeys(true);
+                        });
+                    }
+                    else if (step == 1 && form != null && form.executionControl != null && form.executionControl.CurrentDataRow != -1)
+                    {
+                        // F5: the user's values in the form; the description changed, then the form ends (not by Esc).
+                        step = 2;
+                        inForm = form.P_Tryb_pracy + " " + form.v_Nazwa.Trim() + " " + form.v_Opis.Trim() + " " + form.v_Terminal.Trim();
+                        form.v_Opis = "Adam Nowak";
+                        form.BeginInvoke((MethodInvoker)delegate { form.Terminate(); });
+                    }
+                    else if (step == 2 && form == null && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                    {
+                        step = 3;
+                        timer.Stop();
+                        shownAfter = list.tableUzytkownicy.Nazwa.Trim() + " " + list.tableUzytkownicy.Opis.Trim();
+                        list.BeginInvoke((MethodInvoker)delegate
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
+                            list.ProcessKeys(true);
+                        });
+                    }
+                }
+                catch (System.Exception x)
+                {
+                    failure = x;
+                    timer.Stop();
+                }
+            };
+            timer.Start();
+            bool leftOpen = false;
+            var watchdog = new Timer { Interval = 20000 };
+            watchdog.Tick += (s, e) =>
+            {
+                watchdog.Stop();
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Uzytkownicy_PR.Brows || f is EMat.Uzytkownicy_PR.F4F5).ToList())
+                {
+                    leftOpen = true;
+                    f.Close();
+                }
+            };
+            watchdog.Start();
+            var main = new Form();
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                program.Run();
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                timer.Stop();
+                watchdog.Stop();
+            }
+
+            Assert.Null(failure);
+            Assert.False(leftOpen);
+            Assert.Equal("2 ADAM True", shownFirst);
+            Assert.Equal("M ADAM Adam vt100.tdf", inForm);
+            Assert.Equal("ADAM Adam Nowak", shownAfter);
+            var users = new DataEngine("INFRA", "SELECT Nazwa, Opis FROM uzytkown ORDER BY Nazwa");
+            users.InitSource();
+            Assert.Equal(2, users.RowCount());
+            Assert.Equal("ADAM Adam Nowak", ((string)users.ReadRow(0)["Nazwa"]).Trim() + " " + ((string)users.ReadRow(0)["Opis"]).Trim());
+        }
+    }
+}
