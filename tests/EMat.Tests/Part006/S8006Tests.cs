@@ -145,5 +145,117 @@ namespace EMat.Tests.Part006
             Assert.Equal(2, users.RowCount());
             Assert.Equal("ADAM Adam Nowak", ((string)users.ReadRow(0)["Nazwa"]).Trim() + " " + ((string)users.ReadRow(0)["Opis"]).Trim());
         }
+
+        [Fact]
+        public void AnalyticsDictionaryOpensOnTheKindChosenAndTheNameSearchOpensItAgainOnTheName()
+        {
+            new ViewMagicMelletecAnal().CreateTable();
+            new ViewMagicSlowKth().CreateTable();
+            new DataEngine("FKDIR2", "DELETE FROM MagicMelletecAnal WHERE RdAnalityk = 'Q'").Execute();
+            new DataEngine("FKDIR2", "DELETE FROM MagicSlowKth WHERE RdAnalityk = 'Q'").Execute();
+            var kind = new ViewMagicMelletecAnal();
+            kind.RdAnalityk = "Q";
+            kind.NzGrupy = "Kontrahenci testowi";
+            kind.TpGrupy = "K";
+            kind.KgDl2Ks4J5 = " ";
+            kind.Insert();
+            string[] names = { "ALFA", "BETA", "GAMMA" };
+            for (int i = 0; i < names.Length; i++)
+            {
+                var entry = new ViewMagicSlowKth();
+                entry.RdAnalityk = "Q";
+                entry.Anal = i + 1;
+                entry.NzSkr = names[i];
+                entry.Miasto = "RADOM";
+                entry.Insert();
+            }
+            EMat.Const.EventMap.Initialize();
+            // The menu's list: not C#, the old ledger, so the classic dictionary; no kind is passed, the kind Q is chosen.
+            Fakes.Register(typeof(ICzyRunCSharp), typeof(ICzy_nowa_NTPK_PROC), typeof(IGrupy_analityk_F5));
+            Fakes.On<IGrupy_analityk_F5>("Run", (p, a) => p.RET_RD_Anal.RD_analityk_P = "Q");
+            Repository.Register(typeof(EMat.SL_Analityk_F5_NEW.SL_Analityk_F5_NEW));
+            Repository.Register(typeof(EMat.Slownik_analityk_PR.Slownik_analityk_PR));
+            var program = (EMat.SL_Analityk_F5_NEW.SL_Analityk_F5_NEW)Repository.Provide<ISL_Analityk_F5_NEW>(null);
+
+            int step = 0;
+            string shownFirst = null, shownAfter = null;
+            EMat.Slownik_analityk_PR.Ob_alityk first = null;
+            System.Exception failure = null;
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                try
+                {
+                    var list = Open<EMat.Slownik_analityk_PR.Ob_alityk>();
+                    var search = Open<EMat.Slownik_analityk_PR.Nazwa>();
+                    if (step == 0 && list != null && search == null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                    {
+                        step = 1;
+                        first = list;
+                        shownFirst = list.DataSourceviewMagicSlowKth.RowCount() + " " + list.viewMagicSlowKth.NzSkr.Trim() + " " + list.Text;
+                        list.BeginInvoke((MethodInvoker)delegate
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF8);
+                            list.ProcessKeys(true);
+                        });
+                    }
+                    else if (step == 1 && search != null && search.executionControl != null)
+                    {
+                        step = 2;
+                        search.edits[0].Text = "BE";
+                        search.BeginInvoke((MethodInvoker)delegate { search.Zatwierdz(); });
+                    }
+                    else if (step == 2 && search == null && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                    {
+                        step = 3;
+                        timer.Stop();
+                        shownAfter = list.viewMagicSlowKth.NzSkr.Trim() + " " + list.parent.POCZ_indeks + " " + list.parent.POCZ_nazwa.NZ_konta.Trim();
+                        list.BeginInvoke((MethodInvoker)delegate
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
+                            list.ProcessKeys(true);
+                        });
+                    }
+                }
+                catch (System.Exception x)
+                {
+                    failure = x;
+                    timer.Stop();
+                }
+            };
+            timer.Start();
+            bool leftOpen = false;
+            var watchdog = new Timer { Interval = 20000 };
+            watchdog.Tick += (s, e) =>
+            {
+                watchdog.Stop();
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Slownik_analityk_PR.Ob_alityk || f is EMat.Slownik_analityk_PR.Nazwa).ToList())
+                {
+                    leftOpen = true;
+                    f.Close();
+                }
+            };
+            watchdog.Start();
+            var main = new Form();
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                program.Run();
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                timer.Stop();
+                watchdog.Stop();
+            }
+
+            Assert.Null(failure);
+            Assert.False(leftOpen);
+            Assert.Equal("3 ALFA Słownik kontrahentów", shownFirst);
+            Assert.Equal("BETA 2 BE", shownAfter);
+            Assert.Contains(Fakes.Calls, c => c.StartsWith("IGrupy_analityk_F5.Run("));
+        }
     }
 }
