@@ -367,5 +367,115 @@ namespace EMat.Tests.Part006
             Assert.Equal(1, rows.RowCount());
             Assert.Equal("DELTA RADOM", ((string)rows.ReadRow(0)["NzSkr"]).Trim() + " " + ((string)rows.ReadRow(0)["Miasto"]).Trim());
         }
+
+        [Fact]
+        public void AnalyticsDictionaryF4WritesAnotherAnalyticOfAKindOfTypeI()
+        {
+            new ViewMagicMelletecAnal().CreateTable();
+            new ViewMagicSlowKth().CreateTable();
+            new DataEngine("FKDIR2", "DELETE FROM MagicMelletecAnal WHERE RdAnalityk = 'Q'").Execute();
+            new DataEngine("FKDIR2", "DELETE FROM MagicSlowKth WHERE RdAnalityk = 'Q'").Execute();
+            var kind = new ViewMagicMelletecAnal();
+            kind.RdAnalityk = "Q";
+            kind.NzGrupy = "Inne analityki";
+            kind.TpGrupy = "I";
+            kind.KgDl2Ks4J5 = " ";
+            kind.Insert();
+            var entry = new ViewMagicSlowKth();
+            entry.RdAnalityk = "Q";
+            entry.Anal = 1;
+            entry.NzSkr = "ALFA";
+            entry.Insert();
+            EMat.Const.EventMap.Initialize();
+            Fakes.Register(typeof(IBlokada_KASOWANIE_S_PROC), typeof(ICzy_jest_blokada_SPlusDPlusRPROC), typeof(IiInfo_roczne_PROC), typeof(IiCentr));
+            Repository.Register(typeof(EMat.Slownik_analityk_PR.Slownik_analityk_PR));
+            var program = (EMat.Slownik_analityk_PR.Slownik_analityk_PR)Repository.Provide<ISlownik_analityk_PR>(null);
+
+            int step = 0;
+            string shownAfter = null;
+            EMat.Slownik_analityk_PR.Ob_alityk first = null;
+            System.Exception failure = null;
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                try
+                {
+                    var list = Open<EMat.Slownik_analityk_PR.Ob_alityk>();
+                    var panel = list == null ? null : list.Controls.OfType<EMat.Slownik_analityk_PR.Typ_I>().FirstOrDefault(p => p.Visible);
+                    if (step == 0 && list != null && panel == null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                    {
+                        step = 1;
+                        first = list;
+                        list.BeginInvoke((MethodInvoker)delegate
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF4);
+                            list.ProcessKeys(true);
+                        });
+                    }
+                    else if (step == 1 && panel != null && panel.executionControl != null)
+                    {
+                        // Symbol 5, short name "OMEGA", name "Projekt Omega"; then OK.
+                        step = 2;
+                        var boxes = panel.Controls.OfType<TextBox>().ToList();
+                        boxes[0].Text = "5";
+                        boxes[1].Text = "OMEGA";
+                        boxes[2].Text = "Projekt Omega";
+                        panel.BeginInvoke((MethodInvoker)delegate { panel.EventCustomActivationUser_Action_1(); });
+                    }
+                    else if (step == 2 && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                    {
+                        step = 3;
+                        timer.Stop();
+                        shownAfter = list.DataSourceviewMagicSlowKth.RowCount() + " " + list.viewMagicSlowKth.Anal + " " + list.viewMagicSlowKth.NzSkr.Trim();
+                        list.BeginInvoke((MethodInvoker)delegate
+                        {
+                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
+                            list.ProcessKeys(true);
+                        });
+                    }
+                }
+                catch (System.Exception x)
+                {
+                    failure = x;
+                    timer.Stop();
+                }
+            };
+            timer.Start();
+            bool leftOpen = false;
+            var watchdog = new Timer { Interval = 20000 };
+            watchdog.Tick += (s, e) =>
+            {
+                watchdog.Stop();
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Slownik_analityk_PR.Ob_alityk).ToList())
+                {
+                    leftOpen = true;
+                    f.Close();
+                }
+            };
+            watchdog.Start();
+            var main = new Form();
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                program.Run(0, "Q", false, "");
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                timer.Stop();
+                watchdog.Stop();
+            }
+
+            Assert.Null(failure);
+            Assert.Equal(3, step);
+            Assert.False(leftOpen);
+            Assert.Equal("2 5 OMEGA", shownAfter);
+            var rows = new DataEngine("FKDIR2", "SELECT NzSkr, Nz1 FROM MagicSlowKth WHERE RdAnalityk = 'Q' AND Anal = 5");
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            Assert.Equal("OMEGA Projekt Omega", ((string)rows.ReadRow(0)["NzSkr"]).Trim() + " " + ((string)rows.ReadRow(0)["Nz1"]).Trim());
+        }
     }
 }
