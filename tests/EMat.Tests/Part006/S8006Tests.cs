@@ -20,6 +20,11 @@ namespace EMat.Tests.Part006
             Fakes.Reset();
         }
 
+        private static string Temp(string prefix)
+        {
+            return prefix + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
         private static T Open<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
@@ -38,444 +43,480 @@ namespace EMat.Tests.Part006
         [Fact]
         public void UsersF5ChangesTheUserUnderTheCursorAndTheListOpensAgainOnIt()
         {
-            new TableUzytkownicy().CreateTable();
-            new DataEngine("INFRA", "DELETE FROM uzytkown").Execute();
-            User("ADAM", "Adam", "vt100.tdf").Insert();
-            User("MAGIC", "Standardowa konfiguracja", "ansic.tdf").Insert();
-            // The runtime's parameters: Windows ("W"), the administrator directory with one terminal driver.
-            string adm = Path.Combine(Path.GetTempPath(), "s8006adm");
-            Directory.CreateDirectory(Path.Combine(adm, "terminals"));
-            File.WriteAllText(Path.Combine(adm, "terminals", "vt100.tdf"), "");
-            new ViewMagicAdmParam().CreateTable();
-            new DataEngine("FKDIR", "DELETE FROM MagicAdmParam").Execute();
-            var param = new ViewMagicAdmParam();
-            param._System = "W";
-            param.KAdministrator = adm + "/";
-            param.Insert();
-            EMat.Const.EventMap.Initialize();
-            Fakes.Register(typeof(IiCentr), typeof(ITW_Grupe_INI_PROC));
-            Repository.Register(typeof(EMat.iNazwa_ROB_losowy.iNazwa_ROB_losowy));
-            Repository.Register(typeof(EMat.iKasuj_ROB.iKasuj_ROB));
-            Repository.Register(typeof(EMat.Uzytkownicy_PR.Uzytkownicy_PR));
-            var program = (EMat.Uzytkownicy_PR.Uzytkownicy_PR)Repository.Provide<IUzytkownicy_PR>(null);
-
-            int step = 0;
-            string shownFirst = null, inForm = null, shownAfter = null;
-            EMat.Uzytkownicy_PR.Brows first = null;
-            System.Exception failure = null;
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                try
-                {
-                    var list = Open<EMat.Uzytkownicy_PR.Brows>();
-                    var form = Open<EMat.Uzytkownicy_PR.F4F5>();
-                    if (step == 0 && list != null && form == null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
-                    {
-                        step = 1;
-                        first = list;
-                        shownFirst = list.DataSourcetableUzytkownicy.RowCount() + " " + list.tableUzytkownicy.Nazwa.Trim() + " " + list.v_Sa_rekordy;
-                        list.BeginInvoke((MethodInvoker)delegate
-                        {
-                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF5);
-                            list.ProcessKeys(true);
-                        });
-                    }
-                    else if (step == 1 && form != null && form.executionControl != null && form.executionControl.CurrentDataRow != -1)
-                    {
-                        // F5: the user's values in the form; the description changed, then the form ends (not by Esc).
-                        step = 2;
-                        inForm = form.P_Tryb_pracy + " " + form.v_Nazwa.Trim() + " " + form.v_Opis.Trim() + " " + form.v_Terminal.Trim();
-                        form.v_Opis = "Adam Nowak";
-                        form.BeginInvoke((MethodInvoker)delegate { form.Terminate(); });
-                    }
-                    else if (step == 2 && form == null && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
-                    {
-                        step = 3;
-                        timer.Stop();
-                        shownAfter = list.tableUzytkownicy.Nazwa.Trim() + " " + list.tableUzytkownicy.Opis.Trim();
-                        list.BeginInvoke((MethodInvoker)delegate
-                        {
-                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
-                            list.ProcessKeys(true);
-                        });
-                    }
-                }
-                catch (System.Exception x)
-                {
-                    failure = x;
-                    timer.Stop();
-                }
-            };
-            timer.Start();
-            bool leftOpen = false;
-            var watchdog = new Timer { Interval = 20000 };
-            watchdog.Tick += (s, e) =>
-            {
-                watchdog.Stop();
-                timer.Stop();
-                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Uzytkownicy_PR.Brows || f is EMat.Uzytkownicy_PR.F4F5).ToList())
-                {
-                    leftOpen = true;
-                    f.Close();
-                }
-            };
-            watchdog.Start();
-            var main = new Form();
-            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            string usersTable = Temp("uzyt_t");
+            TableUzytkownicy.SetSource(usersTable);
+            ViewMagicAdmParam.SetSource(Temp("admpar_t"));
             try
             {
-                program.Run();
+                new TableUzytkownicy().CreateTable();
+                User("ADAM", "Adam", "vt100.tdf").Insert();
+                User("MAGIC", "Standardowa konfiguracja", "ansic.tdf").Insert();
+                // The runtime's parameters: Windows ("W"), the administrator directory with one terminal driver.
+                string adm = Path.Combine(Path.GetTempPath(), "s8006adm");
+                Directory.CreateDirectory(Path.Combine(adm, "terminals"));
+                File.WriteAllText(Path.Combine(adm, "terminals", "vt100.tdf"), "");
+                new ViewMagicAdmParam().CreateTable();
+                var param = new ViewMagicAdmParam();
+                param._System = "W";
+                param.KAdministrator = adm + "/";
+                param.Insert();
+                EMat.Const.EventMap.Initialize();
+                Fakes.Register(typeof(IiCentr), typeof(ITW_Grupe_INI_PROC));
+                Repository.Register(typeof(EMat.iNazwa_ROB_losowy.iNazwa_ROB_losowy));
+                Repository.Register(typeof(EMat.iKasuj_ROB.iKasuj_ROB));
+                Repository.Register(typeof(EMat.Uzytkownicy_PR.Uzytkownicy_PR));
+                var program = (EMat.Uzytkownicy_PR.Uzytkownicy_PR)Repository.Provide<IUzytkownicy_PR>(null);
+
+                int step = 0;
+                string shownFirst = null, inForm = null, shownAfter = null;
+                EMat.Uzytkownicy_PR.Brows first = null;
+                System.Exception failure = null;
+                var timer = new Timer { Interval = 150 };
+                timer.Tick += (s, e) =>
+                {
+                    try
+                    {
+                        var list = Open<EMat.Uzytkownicy_PR.Brows>();
+                        var form = Open<EMat.Uzytkownicy_PR.F4F5>();
+                        if (step == 0 && list != null && form == null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                        {
+                            step = 1;
+                            first = list;
+                            shownFirst = list.DataSourcetableUzytkownicy.RowCount() + " " + list.tableUzytkownicy.Nazwa.Trim() + " " + list.v_Sa_rekordy;
+                            list.BeginInvoke((MethodInvoker)delegate
+                            {
+                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF5);
+                                list.ProcessKeys(true);
+                            });
+                        }
+                        else if (step == 1 && form != null && form.executionControl != null && form.executionControl.CurrentDataRow != -1)
+                        {
+                            // F5: the user's values in the form; the description changed, then the form ends (not by Esc).
+                            step = 2;
+                            inForm = form.P_Tryb_pracy + " " + form.v_Nazwa.Trim() + " " + form.v_Opis.Trim() + " " + form.v_Terminal.Trim();
+                            form.v_Opis = "Adam Nowak";
+                            form.BeginInvoke((MethodInvoker)delegate { form.Terminate(); });
+                        }
+                        else if (step == 2 && form == null && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                        {
+                            step = 3;
+                            timer.Stop();
+                            shownAfter = list.tableUzytkownicy.Nazwa.Trim() + " " + list.tableUzytkownicy.Opis.Trim();
+                            list.BeginInvoke((MethodInvoker)delegate
+                            {
+                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
+                                list.ProcessKeys(true);
+                            });
+                        }
+                    }
+                    catch (System.Exception x)
+                    {
+                        failure = x;
+                        timer.Stop();
+                    }
+                };
+                timer.Start();
+                bool leftOpen = false;
+                var watchdog = new Timer { Interval = 20000 };
+                watchdog.Tick += (s, e) =>
+                {
+                    watchdog.Stop();
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Uzytkownicy_PR.Brows || f is EMat.Uzytkownicy_PR.F4F5).ToList())
+                    {
+                        leftOpen = true;
+                        f.Close();
+                    }
+                };
+                watchdog.Start();
+                var main = new Form();
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                try
+                {
+                    program.Run();
+                }
+                finally
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    main.Dispose();
+                    timer.Stop();
+                    watchdog.Stop();
+                }
+
+                Assert.Null(failure);
+                Assert.False(leftOpen);
+                Assert.Equal("2 ADAM True", shownFirst);
+                Assert.Equal("M ADAM Adam vt100.tdf", inForm);
+                Assert.Equal("ADAM Adam Nowak", shownAfter);
+                var users = new DataEngine("INFRA", "SELECT Nazwa, Opis FROM " + usersTable + " ORDER BY Nazwa");
+                users.InitSource();
+                Assert.Equal(2, users.RowCount());
+                Assert.Equal("ADAM Adam Nowak", ((string)users.ReadRow(0)["Nazwa"]).Trim() + " " + ((string)users.ReadRow(0)["Opis"]).Trim());
             }
             finally
             {
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
-                main.Dispose();
-                timer.Stop();
-                watchdog.Stop();
+                TableUzytkownicy.ResetSource();
+                ViewMagicAdmParam.ResetSource();
             }
-
-            Assert.Null(failure);
-            Assert.False(leftOpen);
-            Assert.Equal("2 ADAM True", shownFirst);
-            Assert.Equal("M ADAM Adam vt100.tdf", inForm);
-            Assert.Equal("ADAM Adam Nowak", shownAfter);
-            var users = new DataEngine("INFRA", "SELECT Nazwa, Opis FROM uzytkown ORDER BY Nazwa");
-            users.InitSource();
-            Assert.Equal(2, users.RowCount());
-            Assert.Equal("ADAM Adam Nowak", ((string)users.ReadRow(0)["Nazwa"]).Trim() + " " + ((string)users.ReadRow(0)["Opis"]).Trim());
         }
 
         [Fact]
         public void AnalyticsDictionaryOpensOnTheKindChosenAndTheNameSearchOpensItAgainOnTheName()
         {
-            new ViewMagicMelletecAnal().CreateTable();
-            new ViewMagicSlowKth().CreateTable();
-            new DataEngine("FKDIR2", "DELETE FROM MagicMelletecAnal WHERE RdAnalityk = 'Q'").Execute();
-            new DataEngine("FKDIR2", "DELETE FROM MagicSlowKth WHERE RdAnalityk = 'Q'").Execute();
-            var kind = new ViewMagicMelletecAnal();
-            kind.RdAnalityk = "Q";
-            kind.NzGrupy = "Kontrahenci testowi";
-            kind.TpGrupy = "K";
-            kind.KgDl2Ks4J5 = " ";
-            kind.Insert();
-            string[] names = { "ALFA", "BETA", "GAMMA" };
-            for (int i = 0; i < names.Length; i++)
-            {
-                var entry = new ViewMagicSlowKth();
-                entry.RdAnalityk = "Q";
-                entry.Anal = i + 1;
-                entry.NzSkr = names[i];
-                entry.Miasto = "RADOM";
-                entry.Insert();
-            }
-            EMat.Const.EventMap.Initialize();
-            // The menu's list: not C#, the old ledger, so the classic dictionary; no kind is passed, the kind Q is chosen.
-            Fakes.Register(typeof(ICzyRunCSharp), typeof(ICzy_nowa_NTPK_PROC), typeof(IGrupy_analityk_F5));
-            Fakes.On<IGrupy_analityk_F5>("Run", (p, a) => p.RET_RD_Anal.RD_analityk_P = "Q");
-            Repository.Register(typeof(EMat.SL_Analityk_F5_NEW.SL_Analityk_F5_NEW));
-            Repository.Register(typeof(EMat.Slownik_analityk_PR.Slownik_analityk_PR));
-            var program = (EMat.SL_Analityk_F5_NEW.SL_Analityk_F5_NEW)Repository.Provide<ISL_Analityk_F5_NEW>(null);
-
-            int step = 0;
-            string shownFirst = null, shownAfter = null;
-            EMat.Slownik_analityk_PR.Ob_alityk first = null;
-            System.Exception failure = null;
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                try
-                {
-                    var list = Open<EMat.Slownik_analityk_PR.Ob_alityk>();
-                    var search = Open<EMat.Slownik_analityk_PR.Nazwa>();
-                    if (step == 0 && list != null && search == null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
-                    {
-                        step = 1;
-                        first = list;
-                        shownFirst = list.DataSourceviewMagicSlowKth.RowCount() + " " + list.viewMagicSlowKth.NzSkr.Trim() + " " + list.Text;
-                        list.BeginInvoke((MethodInvoker)delegate
-                        {
-                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF8);
-                            list.ProcessKeys(true);
-                        });
-                    }
-                    else if (step == 1 && search != null && search.executionControl != null)
-                    {
-                        step = 2;
-                        search.edits[0].Text = "BE";
-                        search.BeginInvoke((MethodInvoker)delegate { search.Zatwierdz(); });
-                    }
-                    else if (step == 2 && search == null && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
-                    {
-                        step = 3;
-                        timer.Stop();
-                        shownAfter = list.viewMagicSlowKth.NzSkr.Trim() + " " + list.parent.POCZ_indeks + " " + list.parent.POCZ_nazwa.NZ_konta.Trim();
-                        list.BeginInvoke((MethodInvoker)delegate
-                        {
-                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
-                            list.ProcessKeys(true);
-                        });
-                    }
-                }
-                catch (System.Exception x)
-                {
-                    failure = x;
-                    timer.Stop();
-                }
-            };
-            timer.Start();
-            bool leftOpen = false;
-            var watchdog = new Timer { Interval = 20000 };
-            watchdog.Tick += (s, e) =>
-            {
-                watchdog.Stop();
-                timer.Stop();
-                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Slownik_analityk_PR.Ob_alityk || f is EMat.Slownik_analityk_PR.Nazwa).ToList())
-                {
-                    leftOpen = true;
-                    f.Close();
-                }
-            };
-            watchdog.Start();
-            var main = new Form();
-            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            string kinds = Temp("melan_t"), entries = Temp("slkth_t");
+            ViewMagicMelletecAnal.SetSource(kinds);
+            ViewMagicSlowKth.SetSource(entries);
             try
             {
-                program.Run();
+                new ViewMagicMelletecAnal().CreateTable();
+                new ViewMagicSlowKth().CreateTable();
+                var kind = new ViewMagicMelletecAnal();
+                kind.RdAnalityk = "Q";
+                kind.NzGrupy = "Kontrahenci testowi";
+                kind.TpGrupy = "K";
+                kind.KgDl2Ks4J5 = " ";
+                kind.Insert();
+                string[] names = { "ALFA", "BETA", "GAMMA" };
+                for (int i = 0; i < names.Length; i++)
+                {
+                    var entry = new ViewMagicSlowKth();
+                    entry.RdAnalityk = "Q";
+                    entry.Anal = i + 1;
+                    entry.NzSkr = names[i];
+                    entry.Miasto = "RADOM";
+                    entry.Insert();
+                }
+                EMat.Const.EventMap.Initialize();
+                // The menu's list: not C#, the old ledger, so the classic dictionary; no kind is passed, the kind Q is chosen.
+                Fakes.Register(typeof(ICzyRunCSharp), typeof(ICzy_nowa_NTPK_PROC), typeof(IGrupy_analityk_F5));
+                Fakes.On<IGrupy_analityk_F5>("Run", (p, a) => p.RET_RD_Anal.RD_analityk_P = "Q");
+                Repository.Register(typeof(EMat.SL_Analityk_F5_NEW.SL_Analityk_F5_NEW));
+                Repository.Register(typeof(EMat.Slownik_analityk_PR.Slownik_analityk_PR));
+                var program = (EMat.SL_Analityk_F5_NEW.SL_Analityk_F5_NEW)Repository.Provide<ISL_Analityk_F5_NEW>(null);
+
+                int step = 0;
+                string shownFirst = null, shownAfter = null;
+                EMat.Slownik_analityk_PR.Ob_alityk first = null;
+                System.Exception failure = null;
+                var timer = new Timer { Interval = 150 };
+                timer.Tick += (s, e) =>
+                {
+                    try
+                    {
+                        var list = Open<EMat.Slownik_analityk_PR.Ob_alityk>();
+                        var search = Open<EMat.Slownik_analityk_PR.Nazwa>();
+                        if (step == 0 && list != null && search == null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                        {
+                            step = 1;
+                            first = list;
+                            shownFirst = list.DataSourceviewMagicSlowKth.RowCount() + " " + list.viewMagicSlowKth.NzSkr.Trim() + " " + list.Text;
+                            list.BeginInvoke((MethodInvoker)delegate
+                            {
+                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF8);
+                                list.ProcessKeys(true);
+                            });
+                        }
+                        else if (step == 1 && search != null && search.executionControl != null)
+                        {
+                            step = 2;
+                            search.edits[0].Text = "BE";
+                            search.BeginInvoke((MethodInvoker)delegate { search.Zatwierdz(); });
+                        }
+                        else if (step == 2 && search == null && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                        {
+                            step = 3;
+                            timer.Stop();
+                            shownAfter = list.viewMagicSlowKth.NzSkr.Trim() + " " + list.parent.POCZ_indeks + " " + list.parent.POCZ_nazwa.NZ_konta.Trim();
+                            list.BeginInvoke((MethodInvoker)delegate
+                            {
+                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
+                                list.ProcessKeys(true);
+                            });
+                        }
+                    }
+                    catch (System.Exception x)
+                    {
+                        failure = x;
+                        timer.Stop();
+                    }
+                };
+                timer.Start();
+                bool leftOpen = false;
+                var watchdog = new Timer { Interval = 20000 };
+                watchdog.Tick += (s, e) =>
+                {
+                    watchdog.Stop();
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Slownik_analityk_PR.Ob_alityk || f is EMat.Slownik_analityk_PR.Nazwa).ToList())
+                    {
+                        leftOpen = true;
+                        f.Close();
+                    }
+                };
+                watchdog.Start();
+                var main = new Form();
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                try
+                {
+                    program.Run();
+                }
+                finally
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    main.Dispose();
+                    timer.Stop();
+                    watchdog.Stop();
+                }
+
+                Assert.Null(failure);
+                Assert.False(leftOpen);
+                Assert.Equal("3 ALFA Słownik kontrahentów", shownFirst);
+                Assert.Equal("BETA 2 BE", shownAfter);
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IGrupy_analityk_F5.Run("));
             }
             finally
             {
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
-                main.Dispose();
-                timer.Stop();
-                watchdog.Stop();
+                ViewMagicMelletecAnal.ResetSource();
+                ViewMagicSlowKth.ResetSource();
             }
-
-            Assert.Null(failure);
-            Assert.False(leftOpen);
-            Assert.Equal("3 ALFA Słownik kontrahentów", shownFirst);
-            Assert.Equal("BETA 2 BE", shownAfter);
-            Assert.Contains(Fakes.Calls, c => c.StartsWith("IGrupy_analityk_F5.Run("));
         }
 
         [Fact]
         public void AnalyticsDictionaryF4WritesANewContractorAndTheListOpensAgainOnIt()
         {
-            new ViewMagicMelletecAnal().CreateTable();
-            new ViewMagicSlowKth().CreateTable();
-            new DataEngine("FKDIR2", "DELETE FROM MagicMelletecAnal WHERE RdAnalityk = 'Q'").Execute();
-            new DataEngine("FKDIR2", "DELETE FROM MagicSlowKth WHERE RdAnalityk = 'Q'").Execute();
-            var kind = new ViewMagicMelletecAnal();
-            kind.RdAnalityk = "Q";
-            kind.NzGrupy = "Kontrahenci testowi";
-            kind.TpGrupy = "K";
-            kind.KgDl2Ks4J5 = " ";
-            kind.Insert();
-            var entry = new ViewMagicSlowKth();
-            entry.RdAnalityk = "Q";
-            entry.Anal = 1;
-            entry.NzSkr = "ALFA";
-            entry.Insert();
-            EMat.Const.EventMap.Initialize();
-            Fakes.Register(typeof(IBlokada_KASOWANIE_S_PROC), typeof(ICzy_jest_blokada_SPlusDPlusRPROC), typeof(IBlokada_WRITE_SPlusD_PROC),
-                typeof(IiInfo_roczne_PROC), typeof(IiKomunikatVerify_PROC), typeof(IiNacisnij_klawisz), typeof(IiCentr));
-            Repository.Register(typeof(EMat.Slownik_analityk_PR.Slownik_analityk_PR));
-            var program = (EMat.Slownik_analityk_PR.Slownik_analityk_PR)Repository.Provide<ISlownik_analityk_PR>(null);
-
-            int step = 0;
-            string shownAfter = null;
-            EMat.Slownik_analityk_PR.Ob_alityk first = null;
-            System.Exception failure = null;
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                try
-                {
-                    var list = Open<EMat.Slownik_analityk_PR.Ob_alityk>();
-                    var panel = list == null ? null : list.Controls.OfType<EMat.Slownik_analityk_PR.Typ_K>().FirstOrDefault(p => p.Visible);
-                    if (step == 0 && list != null && panel == null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
-                    {
-                        step = 1;
-                        first = list;
-                        list.BeginInvoke((MethodInvoker)delegate
-                        {
-                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF4);
-                            list.ProcessKeys(true);
-                        });
-                    }
-                    else if (step == 1 && panel != null && panel.executionControl != null)
-                    {
-                        // A new contractor 7 "DELTA" from RADOM, then OK (user action 1).
-                        step = 2;
-                        panel.v_Anal.Konto_anal_ = 7;
-                        panel.v_NZ_Skr.Nazwa_1 = "DELTA";
-                        panel.v_Miasto.Miasto = "RADOM";
-                        panel.BeginInvoke((MethodInvoker)delegate { panel.EventCustomActivationUser_Action_1(); });
-                    }
-                    else if (step == 2 && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
-                    {
-                        step = 3;
-                        timer.Stop();
-                        shownAfter = list.DataSourceviewMagicSlowKth.RowCount() + " " + list.viewMagicSlowKth.Anal + " " + list.viewMagicSlowKth.NzSkr.Trim();
-                        list.BeginInvoke((MethodInvoker)delegate
-                        {
-                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
-                            list.ProcessKeys(true);
-                        });
-                    }
-                }
-                catch (System.Exception x)
-                {
-                    failure = x;
-                    timer.Stop();
-                }
-            };
-            timer.Start();
-            bool leftOpen = false;
-            var watchdog = new Timer { Interval = 20000 };
-            watchdog.Tick += (s, e) =>
-            {
-                watchdog.Stop();
-                timer.Stop();
-                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Slownik_analityk_PR.Ob_alityk).ToList())
-                {
-                    leftOpen = true;
-                    f.Close();
-                }
-            };
-            watchdog.Start();
-            var main = new Form();
-            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            string kinds = Temp("melan_t"), entries = Temp("slkth_t");
+            ViewMagicMelletecAnal.SetSource(kinds);
+            ViewMagicSlowKth.SetSource(entries);
             try
             {
-                program.Run(0, "Q", false, "");
+                new ViewMagicMelletecAnal().CreateTable();
+                new ViewMagicSlowKth().CreateTable();
+                var kind = new ViewMagicMelletecAnal();
+                kind.RdAnalityk = "Q";
+                kind.NzGrupy = "Kontrahenci testowi";
+                kind.TpGrupy = "K";
+                kind.KgDl2Ks4J5 = " ";
+                kind.Insert();
+                var entry = new ViewMagicSlowKth();
+                entry.RdAnalityk = "Q";
+                entry.Anal = 1;
+                entry.NzSkr = "ALFA";
+                entry.Insert();
+                EMat.Const.EventMap.Initialize();
+                Fakes.Register(typeof(IBlokada_KASOWANIE_S_PROC), typeof(ICzy_jest_blokada_SPlusDPlusRPROC), typeof(IBlokada_WRITE_SPlusD_PROC),
+                    typeof(IiInfo_roczne_PROC), typeof(IiKomunikatVerify_PROC), typeof(IiNacisnij_klawisz), typeof(IiCentr));
+                Repository.Register(typeof(EMat.Slownik_analityk_PR.Slownik_analityk_PR));
+                var program = (EMat.Slownik_analityk_PR.Slownik_analityk_PR)Repository.Provide<ISlownik_analityk_PR>(null);
+
+                int step = 0;
+                string shownAfter = null;
+                EMat.Slownik_analityk_PR.Ob_alityk first = null;
+                System.Exception failure = null;
+                var timer = new Timer { Interval = 150 };
+                timer.Tick += (s, e) =>
+                {
+                    try
+                    {
+                        var list = Open<EMat.Slownik_analityk_PR.Ob_alityk>();
+                        var panel = list == null ? null : list.Controls.OfType<EMat.Slownik_analityk_PR.Typ_K>().FirstOrDefault(p => p.Visible);
+                        if (step == 0 && list != null && panel == null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                        {
+                            step = 1;
+                            first = list;
+                            list.BeginInvoke((MethodInvoker)delegate
+                            {
+                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF4);
+                                list.ProcessKeys(true);
+                            });
+                        }
+                        else if (step == 1 && panel != null && panel.executionControl != null)
+                        {
+                            // A new contractor 7 "DELTA" from RADOM, then OK (user action 1).
+                            step = 2;
+                            panel.v_Anal.Konto_anal_ = 7;
+                            panel.v_NZ_Skr.Nazwa_1 = "DELTA";
+                            panel.v_Miasto.Miasto = "RADOM";
+                            panel.BeginInvoke((MethodInvoker)delegate { panel.EventCustomActivationUser_Action_1(); });
+                        }
+                        else if (step == 2 && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                        {
+                            step = 3;
+                            timer.Stop();
+                            shownAfter = list.DataSourceviewMagicSlowKth.RowCount() + " " + list.viewMagicSlowKth.Anal + " " + list.viewMagicSlowKth.NzSkr.Trim();
+                            list.BeginInvoke((MethodInvoker)delegate
+                            {
+                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
+                                list.ProcessKeys(true);
+                            });
+                        }
+                    }
+                    catch (System.Exception x)
+                    {
+                        failure = x;
+                        timer.Stop();
+                    }
+                };
+                timer.Start();
+                bool leftOpen = false;
+                var watchdog = new Timer { Interval = 20000 };
+                watchdog.Tick += (s, e) =>
+                {
+                    watchdog.Stop();
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Slownik_analityk_PR.Ob_alityk).ToList())
+                    {
+                        leftOpen = true;
+                        f.Close();
+                    }
+                };
+                watchdog.Start();
+                var main = new Form();
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                try
+                {
+                    program.Run(0, "Q", false, "");
+                }
+                finally
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    main.Dispose();
+                    timer.Stop();
+                    watchdog.Stop();
+                }
+
+                Assert.Null(failure);
+                Assert.Equal(3, step);
+                Assert.False(leftOpen);
+                Assert.Equal("2 7 DELTA", shownAfter);
+                var rows = new DataEngine("FKDIR2", "SELECT Anal, NzSkr, Miasto FROM " + entries + " WHERE RdAnalityk = 'Q' AND Anal = 7");
+                rows.InitSource();
+                Assert.Equal(1, rows.RowCount());
+                Assert.Equal("DELTA RADOM", ((string)rows.ReadRow(0)["NzSkr"]).Trim() + " " + ((string)rows.ReadRow(0)["Miasto"]).Trim());
             }
             finally
             {
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
-                main.Dispose();
-                timer.Stop();
-                watchdog.Stop();
+                ViewMagicMelletecAnal.ResetSource();
+                ViewMagicSlowKth.ResetSource();
             }
-
-            Assert.Null(failure);
-            Assert.Equal(3, step);
-            Assert.False(leftOpen);
-            Assert.Equal("2 7 DELTA", shownAfter);
-            var rows = new DataEngine("FKDIR2", "SELECT Anal, NzSkr, Miasto FROM MagicSlowKth WHERE RdAnalityk = 'Q' AND Anal = 7");
-            rows.InitSource();
-            Assert.Equal(1, rows.RowCount());
-            Assert.Equal("DELTA RADOM", ((string)rows.ReadRow(0)["NzSkr"]).Trim() + " " + ((string)rows.ReadRow(0)["Miasto"]).Trim());
         }
 
         [Fact]
         public void AnalyticsDictionaryF4WritesAnotherAnalyticOfAKindOfTypeI()
         {
-            new ViewMagicMelletecAnal().CreateTable();
-            new ViewMagicSlowKth().CreateTable();
-            new DataEngine("FKDIR2", "DELETE FROM MagicMelletecAnal WHERE RdAnalityk = 'Q'").Execute();
-            new DataEngine("FKDIR2", "DELETE FROM MagicSlowKth WHERE RdAnalityk = 'Q'").Execute();
-            var kind = new ViewMagicMelletecAnal();
-            kind.RdAnalityk = "Q";
-            kind.NzGrupy = "Inne analityki";
-            kind.TpGrupy = "I";
-            kind.KgDl2Ks4J5 = " ";
-            kind.Insert();
-            var entry = new ViewMagicSlowKth();
-            entry.RdAnalityk = "Q";
-            entry.Anal = 1;
-            entry.NzSkr = "ALFA";
-            entry.Insert();
-            EMat.Const.EventMap.Initialize();
-            Fakes.Register(typeof(IBlokada_KASOWANIE_S_PROC), typeof(ICzy_jest_blokada_SPlusDPlusRPROC), typeof(IiInfo_roczne_PROC), typeof(IiCentr));
-            Repository.Register(typeof(EMat.Slownik_analityk_PR.Slownik_analityk_PR));
-            var program = (EMat.Slownik_analityk_PR.Slownik_analityk_PR)Repository.Provide<ISlownik_analityk_PR>(null);
-
-            int step = 0;
-            string shownAfter = null;
-            EMat.Slownik_analityk_PR.Ob_alityk first = null;
-            System.Exception failure = null;
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                try
-                {
-                    var list = Open<EMat.Slownik_analityk_PR.Ob_alityk>();
-                    var panel = list == null ? null : list.Controls.OfType<EMat.Slownik_analityk_PR.Typ_I>().FirstOrDefault(p => p.Visible);
-                    if (step == 0 && list != null && panel == null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
-                    {
-                        step = 1;
-                        first = list;
-                        list.BeginInvoke((MethodInvoker)delegate
-                        {
-                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF4);
-                            list.ProcessKeys(true);
-                        });
-                    }
-                    else if (step == 1 && panel != null && panel.executionControl != null)
-                    {
-                        // Symbol 5, short name "OMEGA", name "Projekt Omega"; then OK.
-                        step = 2;
-                        var boxes = panel.Controls.OfType<TextBox>().ToList();
-                        boxes[0].Text = "5";
-                        boxes[1].Text = "OMEGA";
-                        boxes[2].Text = "Projekt Omega";
-                        panel.BeginInvoke((MethodInvoker)delegate { panel.EventCustomActivationUser_Action_1(); });
-                    }
-                    else if (step == 2 && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
-                    {
-                        step = 3;
-                        timer.Stop();
-                        shownAfter = list.DataSourceviewMagicSlowKth.RowCount() + " " + list.viewMagicSlowKth.Anal + " " + list.viewMagicSlowKth.NzSkr.Trim();
-                        list.BeginInvoke((MethodInvoker)delegate
-                        {
-                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
-                            list.ProcessKeys(true);
-                        });
-                    }
-                }
-                catch (System.Exception x)
-                {
-                    failure = x;
-                    timer.Stop();
-                }
-            };
-            timer.Start();
-            bool leftOpen = false;
-            var watchdog = new Timer { Interval = 20000 };
-            watchdog.Tick += (s, e) =>
-            {
-                watchdog.Stop();
-                timer.Stop();
-                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Slownik_analityk_PR.Ob_alityk).ToList())
-                {
-                    leftOpen = true;
-                    f.Close();
-                }
-            };
-            watchdog.Start();
-            var main = new Form();
-            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            string kinds = Temp("melan_t"), entries = Temp("slkth_t");
+            ViewMagicMelletecAnal.SetSource(kinds);
+            ViewMagicSlowKth.SetSource(entries);
             try
             {
-                program.Run(0, "Q", false, "");
+                new ViewMagicMelletecAnal().CreateTable();
+                new ViewMagicSlowKth().CreateTable();
+                var kind = new ViewMagicMelletecAnal();
+                kind.RdAnalityk = "Q";
+                kind.NzGrupy = "Inne analityki";
+                kind.TpGrupy = "I";
+                kind.KgDl2Ks4J5 = " ";
+                kind.Insert();
+                var entry = new ViewMagicSlowKth();
+                entry.RdAnalityk = "Q";
+                entry.Anal = 1;
+                entry.NzSkr = "ALFA";
+                entry.Insert();
+                EMat.Const.EventMap.Initialize();
+                Fakes.Register(typeof(IBlokada_KASOWANIE_S_PROC), typeof(ICzy_jest_blokada_SPlusDPlusRPROC), typeof(IiInfo_roczne_PROC), typeof(IiCentr));
+                Repository.Register(typeof(EMat.Slownik_analityk_PR.Slownik_analityk_PR));
+                var program = (EMat.Slownik_analityk_PR.Slownik_analityk_PR)Repository.Provide<ISlownik_analityk_PR>(null);
+
+                int step = 0;
+                string shownAfter = null;
+                EMat.Slownik_analityk_PR.Ob_alityk first = null;
+                System.Exception failure = null;
+                var timer = new Timer { Interval = 150 };
+                timer.Tick += (s, e) =>
+                {
+                    try
+                    {
+                        var list = Open<EMat.Slownik_analityk_PR.Ob_alityk>();
+                        var panel = list == null ? null : list.Controls.OfType<EMat.Slownik_analityk_PR.Typ_I>().FirstOrDefault(p => p.Visible);
+                        if (step == 0 && list != null && panel == null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                        {
+                            step = 1;
+                            first = list;
+                            list.BeginInvoke((MethodInvoker)delegate
+                            {
+                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyF4);
+                                list.ProcessKeys(true);
+                            });
+                        }
+                        else if (step == 1 && panel != null && panel.executionControl != null)
+                        {
+                            // Symbol 5, short name "OMEGA", name "Projekt Omega"; then OK.
+                            step = 2;
+                            var boxes = panel.Controls.OfType<TextBox>().ToList();
+                            boxes[0].Text = "5";
+                            boxes[1].Text = "OMEGA";
+                            boxes[2].Text = "Projekt Omega";
+                            panel.BeginInvoke((MethodInvoker)delegate { panel.EventCustomActivationUser_Action_1(); });
+                        }
+                        else if (step == 2 && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                        {
+                            step = 3;
+                            timer.Stop();
+                            shownAfter = list.DataSourceviewMagicSlowKth.RowCount() + " " + list.viewMagicSlowKth.Anal + " " + list.viewMagicSlowKth.NzSkr.Trim();
+                            list.BeginInvoke((MethodInvoker)delegate
+                            {
+                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
+                                list.ProcessKeys(true);
+                            });
+                        }
+                    }
+                    catch (System.Exception x)
+                    {
+                        failure = x;
+                        timer.Stop();
+                    }
+                };
+                timer.Start();
+                bool leftOpen = false;
+                var watchdog = new Timer { Interval = 20000 };
+                watchdog.Tick += (s, e) =>
+                {
+                    watchdog.Stop();
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.Slownik_analityk_PR.Ob_alityk).ToList())
+                    {
+                        leftOpen = true;
+                        f.Close();
+                    }
+                };
+                watchdog.Start();
+                var main = new Form();
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                try
+                {
+                    program.Run(0, "Q", false, "");
+                }
+                finally
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    main.Dispose();
+                    timer.Stop();
+                    watchdog.Stop();
+                }
+
+                Assert.Null(failure);
+                Assert.Equal(3, step);
+                Assert.False(leftOpen);
+                Assert.Equal("2 5 OMEGA", shownAfter);
+                var rows = new DataEngine("FKDIR2", "SELECT NzSkr, Nz1 FROM " + entries + " WHERE RdAnalityk = 'Q' AND Anal = 5");
+                rows.InitSource();
+                Assert.Equal(1, rows.RowCount());
+                Assert.Equal("OMEGA Projekt Omega", ((string)rows.ReadRow(0)["NzSkr"]).Trim() + " " + ((string)rows.ReadRow(0)["Nz1"]).Trim());
             }
             finally
             {
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
-                main.Dispose();
-                timer.Stop();
-                watchdog.Stop();
+                ViewMagicMelletecAnal.ResetSource();
+                ViewMagicSlowKth.ResetSource();
             }
-
-            Assert.Null(failure);
-            Assert.Equal(3, step);
-            Assert.False(leftOpen);
-            Assert.Equal("2 5 OMEGA", shownAfter);
-            var rows = new DataEngine("FKDIR2", "SELECT NzSkr, Nz1 FROM MagicSlowKth WHERE RdAnalityk = 'Q' AND Anal = 5");
-            rows.InitSource();
-            Assert.Equal(1, rows.RowCount());
-            Assert.Equal("OMEGA Projekt Omega", ((string)rows.ReadRow(0)["NzSkr"]).Trim() + " " + ((string)rows.ReadRow(0)["Nz1"]).Trim());
         }
     }
 }
