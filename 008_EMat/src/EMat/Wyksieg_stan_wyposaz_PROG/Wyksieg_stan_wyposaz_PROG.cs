@@ -303,6 +303,10 @@ namespace EMat.Wyksieg_stan_wyposaz_PROG {
       RegisterFields();
     } //Main.public Wyksieg_stan_wyposaz_PROG
 
+    public static Wyksieg_stan_wyposaz_PROG Provide(object parentControl) {
+      return new Wyksieg_stan_wyposaz_PROG(parentControl);
+    }
+
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public virtual LannoDex.DataOperator v_operator {
       get {
