@@ -13,43 +13,13 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 public partial class Asortymenty : System.Windows.Forms.Form
 {
     public KMPRuntime.Flow.ExecutionControl executionControl;
-    [ParentProgram(false, true)]
-    public DokOper parent;
     public KMPRuntime.Database.DataEngine DataSourcetabletran;
     private KMPRuntime.Database.DataEngine DataSource25tableFenteren;
     private KMPRuntime.Database.DataEngine DataSource41tableFenrarix;
-    public F3_F4_F5 TaskF3_F4_F5;
-    public F8_Glowka TaskF8_Glowka;
-    public F7 TaskF7;
-    public F6 TaskF6;
-    public TAB TaskTAB;
-    public Usun_Petrol TaskUsun_Petrol;
-    public Wyw_Prz_Roz TaskWyw_Prz_Roz;
-    public Tran_InfoPZ TaskTran_InfoPZ;
     public EMat.AllPrograms.IPrzegladarka_kolejki_PROC ProgPrzegladarka_kolejki_PROC;
     public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
     public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
     private AsortymentyTable TableAsortymenty;
-    public LannoDex.Tabletran tabletran;
-    public LannoDex.TableFenteren tableFenterenLink25;
-    public LannoDex.TableFenrarix tableFenrarixLink41;
-    public virtual LannoDex.DataTak_Nie_P PAR_zaczac_od_dopis_
-    {
-        get;
-    }
-    public virtual string V_fenvivo
-    {
-        get;
-        set;
-    }
-    public virtual LannoDex.DataTak_Nie_P jest_w_FENTEREN
-    {
-        get;
-    }
-    public virtual LannoDex.DataTak_Nie_P jest_w_FENRARIX
-    {
-        get;
-    }
     private void InitDatabase()
     {
         tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,FenviVo,WyrCen,Ilo,CenaEw,WarEw,LpDow,LpDz,DzWyst,DzPartii,NrKolPartii,Numeric_57");

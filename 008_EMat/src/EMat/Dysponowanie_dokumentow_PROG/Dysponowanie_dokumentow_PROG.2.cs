@@ -119,11 +119,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
 		public string field_v_kl_ok = Language.ZeroStr("","XXXXXXXXXX");
 		DataNr_kolejny data_vs_LpDow = new DataNr_kolejny();
 		public string field_v_SyDok_BHP = Language.ZeroStr("","XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
-		DataTak_Nie_P data_v_Jeden_zaklad = new DataTak_Nie_P();
-		DataTak_Nie_P data_v_Jeden_magazyn = new DataTak_Nie_P();
-		DataRD_analityk_P data_v_SLP_Dostawcow = new DataRD_analityk_P();
-		DataRD_analityk_P data_v_ZAP_Grupa = new DataRD_analityk_P();
-		DataKonto_anal_ data_v_ZAP_Dostawca = new DataKonto_anal_();
 		/// <summary>
 		/// This field's mask is "U", unlike the X masks of the other strings, so keep it in step
 		/// with any code that formats or compares it.

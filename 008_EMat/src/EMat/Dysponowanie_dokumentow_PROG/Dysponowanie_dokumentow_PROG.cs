@@ -8,11 +8,6 @@ using KMPRuntime.UI;
 using EMat.AllPrograms;
 namespace EMat.Dysponowanie_dokumentow_PROG {
     public partial class Dysponowanie_dokumentow_PROG : System.Windows.Forms.Form, EMat.AllPrograms.IDysponowanie_dokumentow_PROG {
-        /// <summary>
-        /// Shared run state for this form. The field_ and isDirty_ members below use it together
-        /// with their format_ constants.
-        /// </summary>
-        public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
         /// <summary>
         /// Each form variable is a field_ value paired with an isDirty_ flag. Setting a value
@@ -88,61 +83,33 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
         public bool isDirty_v_Czy_PETROL;
         public bool field_v_czy_iso;
         public bool isDirty_v_czy_iso;
-        public bool field_v_POM_Log;
         public bool isDirty_v_POM_Log;
-        public bool field_v_DZlecMpk;
         public bool isDirty_v_DZlecMpk;
-        public bool field_v_CBZ_Czy_Monitorow_;
         public bool isDirty_v_CBZ_Czy_Monitorow_;
-        public bool field_v_CBZ_Czy_ZleZdarz;
         public bool isDirty_v_CBZ_Czy_ZleZdarz;
-        public bool field_v_Jest_zaklad_;
         public bool isDirty_v_Jest_zaklad_;
-        public bool field_v_Jest_magazyn_;
         public bool isDirty_v_Jest_magazyn_;
-        public bool field_v_Jest_uprawniony_magazyn_;
         public bool isDirty_v_Jest_uprawniony_magazyn_;
-        public bool field_v_Jest_GR_Kontrahent;
         public bool isDirty_v_Jest_GR_Kontrahent;
-        public bool field_v_Jest_Kontrah;
         public bool isDirty_v_Jest_Kontrah;
-        public bool field_v_Jest_Filia;
         public bool isDirty_v_Jest_Filia;
-        public bool field_v_Jest_S_Zaklad;
         public bool isDirty_v_Jest_S_Zaklad;
-        public bool field_v_Jest_S_Magazyn;
         public bool isDirty_v_Jest_S_Magazyn;
-        public bool field_v_WAR_Partner_zakup;
         public bool isDirty_v_WAR_Partner_zakup;
-        public bool field_v_WAR_Partner_sprzedaz;
         public bool isDirty_v_WAR_Partner_sprzedaz;
-        public bool field_v_WAR_Partner_POZ;
         public bool isDirty_v_WAR_Partner_POZ;
-        public bool field_v_WAR_Filia;
         public bool isDirty_v_WAR_Filia;
-        public bool field_v_WAR_Partner_MM;
         public bool isDirty_v_WAR_Partner_MM;
-        public bool field_v_WAR_Parnter_ZUZ;
         public bool isDirty_v_WAR_Parnter_ZUZ;
-        public bool field_v_WAR_Parnter_ZLEC;
         public bool isDirty_v_WAR_Parnter_ZLEC;
-        public bool field_v_WAR_DOKUMENTU;
         public bool isDirty_v_WAR_DOKUMENTU;
-        public bool field_v_bylo_ok;
         public bool isDirty_v_bylo_ok;
-        public bool field_v_CzyKontrolaOsUpowaznionych;
         public bool isDirty_v_CzyKontrolaOsUpowaznionych;
-        public bool field_v_WarZapotAK;
         public bool isDirty_v_WarZapotAK;
-        public bool field_v_WAR_CzyKontrolaKontrah;
         public bool isDirty_v_WAR_CzyKontrolaKontrah;
-        public bool field_v_WystepujeW_Analiz_;
         public bool isDirty_v_WystepujeW_Analiz_;
-        public bool field_v_Jest_W_Analiz;
         public bool isDirty_v_Jest_W_Analiz;
-        public bool field_v_ParIloscZero_;
         public bool isDirty_v_ParIloscZero_;
-        public bool field_v_Jest_GEN_REZERWACJA;
         public bool isDirty_v_Jest_GEN_REZERWACJA;
         public bool field_v_Jest_GEN_NRZAMOWIENIA;
         public bool isDirty_v_Jest_GEN_NRZAMOWIENIA;
@@ -303,83 +270,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
         private DataEngine DataSource726viewMagicSlowKth;
         private DataEngine DataSource744tableUzytkownicy_material;
         private DataEngine DataSource773tableKontoBELMEVEL;
-        /// <summary>
-        /// Sub-tasks of this form start as null. Code that reaches them must allow for a task not
-        /// yet assigned.
-        /// </summary>
-        public OK TaskOK = null;
-        public Daj_numer TaskDaj_numer = null;
-        public Oddaj_numer TaskOddaj_numer = null;
-        public Uzupelnij_stos TaskUzupelnij_stos = null;
-        public Sprawdz_stat_dok_ TaskSprawdz_stat_dok_ = null;
-        public DokOper TaskDokOper = null;
-        public X_N_ry_dowodow_help TaskX_N_ry_dowodow_help = null;
-        public Sprawdz_dokoper_i_tran TaskSprawdz_dokoper_i_tran = null;
-        public Dom_zdarzenia TaskDom_zdarzenia = null;
-        public Dopisz_StanKoszMPK TaskDopisz_StanKoszMPK = null;
-        public Czy_PETROL TaskCzy_PETROL = null;
-        public OLD_TW_ROB TaskOLD_TW_ROB = null;
-        public SET_ID_UZYT TaskSET_ID_UZYT = null;
-        public SPRW_ZmStKoszt TaskSPRW_ZmStKoszt = null;
-        public TPK_Pom TaskTPK_Pom = null;
-        public WydrukAK TaskWydrukAK = null;
-        /// <summary>
-        /// Called programs are held only through their EMat.AllPrograms interfaces, so this form
-        /// depends on those contracts and not on concrete classes.
-        /// </summary>
-        public EMat.AllPrograms.ICzy_nowa_NTPK_PROC ProgCzy_nowa_NTPK_PROC;
-        public EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
-        public EMat.AllPrograms.IWpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC;
-        public EMat.AllPrograms.IDaj_CBZ_MONITOR_EKP_PROC ProgDaj_CBZ_MONITOR_EKP_PROC;
-        public EMat.AllPrograms.I_1_Zaklad_PROC Prog_1_Zaklad_PROC;
-        public EMat.AllPrograms.I_1_Magazyn_PROC Prog_1_Magazyn_PROC;
-        public EMat.AllPrograms.IOdczyt_RD_DSLPolaczony ProgOdczyt_RD_DSLPolaczony;
-        public EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR ProgiZapisz_STOP_pozycja_menu_PR;
-        public EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr ProgiDaj_nazwe_miesiaca_nr;
-        public EMat.AllPrograms.IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
-        public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-        public EMat.AllPrograms.IZaklady_SL ProgZaklady_SL;
-        public EMat.AllPrograms.IMagazyny_SL ProgMagazyny_SL;
-        public EMat.AllPrograms.IDok_zrodlowe_w_magazynach_SL ProgDok_zrodlowe_w_magazynach_SL;
-        public EMat.AllPrograms.IDaj_CzyKontrola_Os_upow_PROC ProgDaj_CzyKontrola_Os_upow_PROC;
-        public EMat.AllPrograms.IPobierz_nr_dok_ze_stosu_PROC ProgPobierz_nr_dok_ze_stosu_PROC;
-        public EMat.AllPrograms.IHELP_n_row_dokumentow_PROC ProgHELP_n_row_dokumentow_PROC;
-        public EMat.AllPrograms.IOddaj_nr_dok_na_stos_PROC ProgOddaj_nr_dok_na_stos_PROC;
-        public EMat.AllPrograms.ISL_Analityk_F5_NEW ProgSL_Analityk_F5_NEW;
-        public EMat.AllPrograms.IFilie_SL ProgFilie_SL;
-        public EMat.AllPrograms.IDostawca_Emat_Zapotrz_N_PROC ProgDostawca_Emat_Zapotrz_N_PROC;
-        public EMat.AllPrograms.IAnaliza_Czy_wystepuje_PROC ProgAnaliza_Czy_wystepuje_PROC;
-        public EMat.AllPrograms.INumerZam_Analizy_F5 ProgNumerZam_Analizy_F5;
-        public EMat.AllPrograms.IAnalizy_NrZam_SprwJest_PROC ProgAnalizy_NrZam_SprwJest_PROC;
-        public EMat.AllPrograms.IIle_Stanowisk_w_Magaz_N_PROC ProgIle_Stanowisk_w_Magaz_N_PROC;
-        public EMat.AllPrograms.IStanowiska_kosztow_NEW_SL ProgStanowiska_kosztow_NEW_SL;
-        public EMat.AllPrograms.IStanowiska_Magazyny_N_PROG ProgStanowiska_Magazyny_N_PROG;
-        public EMat.AllPrograms.IKonwersja_SSA_NKonto_PROC ProgKonwersja_SSA_NKonto_PROC;
-        public EMat.AllPrograms.IKonto_URK_NTPK_PROC ProgKonto_URK_NTPK_PROC;
-        public EMat.AllPrograms.ITpk_WYBOR_UNIVERS_F5 ProgTpk_WYBOR_UNIVERS_F5;
-        public EMat.AllPrograms.IJest_konto_PROC ProgJest_konto_PROC;
-        public EMat.AllPrograms.IEdycja_Konta_PROC ProgEdycja_Konta_PROC;
-        public EMat.AllPrograms.IKonta_MPK2_TPKNTPK ProgKonta_MPK2_TPKNTPK;
-        public EMat.AllPrograms.IStanowiska_kosz_konta_NEW_SL ProgStanowiska_kosz_konta_NEW_SL;
-        public EMat.AllPrograms.ILink_SMPK2_PROC ProgLink_SMPK2_PROC;
-        public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
-        public EMat.AllPrograms.INFK_NKonto_NEW_F5 ProgNFK_NKonto_NEW_F5;
-        public EMat.AllPrograms.IVeryfikacja_NTPK_PROC ProgVeryfikacja_NTPK_PROC;
-        public EMat.AllPrograms.IAutomatDopisz_SMPK2 ProgAutomatDopisz_SMPK2;
-        public EMat.AllPrograms.ISlownik_zlecen_NEW_SL ProgSlownik_zlecen_NEW_SL;
-        public EMat.AllPrograms.ICzy_konto_ma_urzadz_PROC ProgCzy_konto_ma_urzadz_PROC;
-        public EMat.AllPrograms.ISL_Zdarzen_F5 ProgSL_Zdarzen_F5;
-        public EMat.AllPrograms.IMaterialnie_odpowiedz_SL ProgMaterialnie_odpowiedz_SL;
-        public EMat.AllPrograms.IUzytkownicy_materialni_F5 ProgUzytkownicy_materialni_F5;
-        public EMat.AllPrograms.IWydruk_dokumentow_zr_VELRORIX ProgWydruk_dokumentow_zr_VELRORIX;
-        public EMat.AllPrograms.IRezerwacjaKolejka_PROC ProgRezerwacjaKolejka_PROC;
-        public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
-        public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-        public EMat.AllPrograms.IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-        public EMat.AllPrograms.IRejestry_F5 ProgRejestry_F5;
-        public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-        public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
-        public EMat.AllPrograms.IGrupy_analityk_F5 ProgGrupy_analityk_F5;
         /// <summary>
         /// Handler slots are numbered, not named. Find each one's event where it is hooked up
         /// before reusing or removing it.

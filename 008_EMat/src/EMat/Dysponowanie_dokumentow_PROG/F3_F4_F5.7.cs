@@ -16,8 +16,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG
     public partial class F3_F4_F5 : Form
     {
         public ExecutionControl executionControl;
-        [ParentProgram(false, true)]
-        public Asortymenty parent;
         private KMPRuntime.Database.DataEngine DataSource9tableParEmat = null;
         private KMPRuntime.Database.DataEngine DataSource19tableOsobyUpowDoAsortym = null;
         private KMPRuntime.Database.DataEngine DataSource37tableFenteren = null;
@@ -43,64 +41,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG
         public PETROL_Daj_Ilowart TaskPETROL_Daj_Ilowart;
         public Odkrec_REZERWAC TaskOdkrec_REZERWAC;
         public Nacisnij_TAB TaskNacisnij_TAB;
-        public IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-        public IDaj_picture_asortymentu_PROC ProgDaj_picture_asortymentu_PROC;
-        public IZapisz_Sug_FENRARIX_PROC ProgZapisz_Sug_FENRARIX_PROC;
-        public IStanyISO_OK_PROC ProgStanyISO_OK_PROC;
-        public IBlokada_KASOWANIE_S_PROC ProgBlokada_KASOWANIE_S_PROC;
-        public IiKasuj_ROB ProgiKasuj_ROB;
-        public IOsoby_upowaznione_F5 ProgOsoby_upowaznione_F5;
-        public IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
-        public ISzukaj_Emat2_ROZCH_PROC ProgSzukaj_Emat2_ROZCH_PROC;
-        public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-        public ICzy_jest_blokada_SPlusDPlusRPROC ProgCzy_jest_blokada_SPlusDPlusRPROC;
-        public IBlokada_WRITE_SPlusD_PROC ProgBlokada_WRITE_SPlusD_PROC;
-        public IiTN_decyzja ProgiTN_decyzja;
-        public IKontrola_ujemna_EMAT ProgKontrola_ujemna_EMAT;
-        public IPROC_TEST_PROC ProgPROC_TEST_PROC;
-        public IUBYTKI_PROC ProgUBYTKI_PROC;
-        public ITest_FifoLifo_PROC ProgTest_FifoLifo_PROC;
-        public IKasuj_UBYTKI_PROC ProgKasuj_UBYTKI_PROC;
-        public IDaj_na_stos_Sug_PROC ProgDaj_na_stos_Sug_PROC;
-        public IUsun_z_stos_Sug_PROC ProgUsun_z_stos_Sug_PROC;
-        public IiNacisnij_klawisz ProgiNacisnij_klawisz;
-        public IPrzegladarka_kolejki_PROC ProgPrzegladarka_kolejki_PROC;
-        public IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-        public IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
-        public IGrupy_analityk_WYDRUK ProgGrupy_analityk_WYDRUK;
-        public TableParEmat tableParEmatLink9;
-        public TableOsobyUpowDoAsortym tableOsobyUpowDoAsortymLink19;
-        public TableFenteren tableFenterenLink37;
-        public TableSGrup tableSGrupLink42;
-        public TableFenrarix tableFenrarixLink281;
-        public TableFenteren tableFenterenLink369;
-        public Tabletran tabletranLink383;
-        public TableSRoAsM tableSRoAsMLink402;
-        public TableSRoAsM tableSRoAsMLink409;
-        public TableSRoAs tableSRoAsLink415;
-        public virtual DataTak_Nie_P PAR_dopisanie
-        {
-            get
-            {
-                // Parameter slots: 0 is the add flag, 1 is the delete flag, 2 is the item symbol.
-                // Run overloads and these properties must use the same indices.
-                return executionControl.GetDataItem<DataTak_Nie_P>(0);
-            }
-        }
-        public virtual DataTak_Nie_P PAR_Usuwanie
-        {
-            get
-            {
-                return executionControl.GetDataItem<DataTak_Nie_P>(1);
-            }
-        }
-        public virtual DataSY_asortymentu_Z V_fenvivo
-        {
-            get
-            {
-                return executionControl.GetDataItem<DataSY_asortymentu_Z>(2);
-            }
-        }
         public virtual void EventCustomActivationUser_Action_1()
         {
             // The OK subtask runs to completion before the pending keys are processed.

@@ -10,11 +10,6 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 
 public partial class F3_F4_F5 : Form {
-    /// <summary>
-    /// The runtime flow controller for this dialog; the form holds it but does not create it in the
-    /// code shown.
-    /// </summary>
-    public ExecutionControl executionControl;
     public FieldStack reflect;
 
 
@@ -164,54 +159,24 @@ public partial class F3_F4_F5 : Form {
     /// record position does not move the other.
     /// </summary>
     public LannoDex.TableParEmat tableParEmatLink9 = new LannoDex.TableParEmat();
-    private DataEngine DataSource9tableParEmat;
 
     public LannoDex.TableOsobyUpowDoAsortym tableOsobyUpowDoAsortymLink19 = new LannoDex.TableOsobyUpowDoAsortym();
-    private DataEngine DataSource19tableOsobyUpowDoAsortym;
 
     public LannoDex.TableFenteren tableFenterenLink37 = new LannoDex.TableFenteren();
-    private DataEngine DataSource37tableFenteren;
 
     public LannoDex.TableSGrup tableSGrupLink42 = new LannoDex.TableSGrup();
-    private DataEngine DataSource42tableSGrup;
 
     public LannoDex.TableFenrarix tableFenrarixLink281 = new LannoDex.TableFenrarix();
-    private DataEngine DataSource281tableFenrarix;
 
     public LannoDex.TableFenteren tableFenterenLink369 = new LannoDex.TableFenteren();
-    private DataEngine DataSource369tableFenteren;
 
     public LannoDex.Tabletran tabletranLink383 = new LannoDex.Tabletran();
-    private DataEngine DataSource383tabletran;
 
     public LannoDex.TableSRoAsM tableSRoAsMLink402 = new LannoDex.TableSRoAsM();
-    private DataEngine DataSource402tableSRoAsM;
 
     public LannoDex.TableSRoAsM tableSRoAsMLink409 = new LannoDex.TableSRoAsM();
-    private DataEngine DataSource409tableSRoAsM;
 
     public LannoDex.TableSRoAs tableSRoAsLink415 = new LannoDex.TableSRoAs();
-    private DataEngine DataSource415tableSRoAs;
-
-    /// <summary>
-    /// These are task and program handles the dialog calls during its flow. None of them is set in
-    /// the code shown, so they stay null until something outside these constructors assigns them.
-    /// </summary>
-    public OK_1 TaskOK_1;
-    public Tran TaskTran;
-    public Tran_2_PETROL TaskTran_2_PETROL;
-    public Help_asort_ TaskHelp_asort_;
-    public Popraw_ixvara_w_FENRARIX TaskPopraw_ixvara_w_FENRARIX;
-    public Tran_F5 TaskTran_F5;
-    public Tran_F5_PETROL TaskTran_F5_PETROL;
-    public Cena_Melnerix_PRZ TaskCena_Melnerix_PRZ;
-    public Cena_Melnerix_ROZ TaskCena_Melnerix_ROZ;
-    public Zmienne_do_ceny_980717 TaskZmienne_do_ceny_980717;
-    public OstCena TaskOstCena;
-    public PETROL_Wczytaj_ubytek TaskPETROL_Wczytaj_ubytek;
-    public PETROL_Daj_Ilowart TaskPETROL_Daj_Ilowart;
-    public Odkrec_REZERWAC TaskOdkrec_REZERWAC;
-    public Nacisnij_TAB TaskNacisnij_TAB;
     public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
     public EMat.AllPrograms.IDaj_picture_asortymentu_PROC ProgDaj_picture_asortymentu_PROC;
     public EMat.AllPrograms.IZapisz_Sug_FENRARIX_PROC ProgZapisz_Sug_FENRARIX_PROC;
@@ -322,69 +287,6 @@ public partial class F3_F4_F5 : Form {
     private EventHandler changed_v_CzySztuczka_FifoL_Metoda_4i5;
 
     private IContainer components;
-    public ExtendedPanel PanelEmpty_Name;
-    public ExtendedPanel PanelEmpty_Name_1;
-    public ExtendedPanel PanelEmpty_Name_2;
-    public ExtendedPanel PanelEmpty_Name_3;
-    public ExtendedPanel PanelEmpty_Name_4;
-    public ExtendedPanel PanelEmpty_Name_5;
-    public WideLabel LabelAsortyment;
-    public WideLabel LabelMiara;
-    public WideLabel LabelIlosc;
-    public WideLabel LabelCena;
-    public WideLabel LabelWartosc;
-    public TextEditor EditPOM_fenvivo;
-    public TextEditor EdittableFenterenLink369_Jemi1_Jednostka_miary;
-    public NumberEditor EditV_ilo_ilosc;
-    public NumberEditor EditV_cenaew;
-    public NumberEditor EditV_warew_wartosc;
-    public TextEditor Editv_POM_Pole;
-    public ExtendedPanel PanelEmpty_Name_6;
-    public WideLabel LabelNazwa;
-    public TextEditor EditEmpty_Name;
-    public WideLabel LabelGrupa;
-    public TextEditor EditEmpty_Name_1;
-    public WideLabel LabelRodzaj_asortymen_;
-    public TextEditor EditEmpty_Name_2;
-    public WideLabel LabelJm2;
-    public TextEditor EditEmpty_Name_3;
-    public WideLabel LabelEmpty_Name;
-    public NumberEditor EditEmpty_Name_4;
-    public TextEditor EditEmpty_Name_5;
-    public WideLabel LabelEmpty_Name_1;
-    public NumberEditor EditEmpty_Name_6;
-    public WideLabel LabelStan_na_kartot_magaz_;
-    public NumberEditor EdittableFenrarixLink281_IBZOO_ilosc;
-    public WideLabel LabelJm3;
-    public TextEditor EditEmpty_Name_7;
-    public WideLabel LabelEmpty_Name_2;
-    public NumberEditor EditEmpty_Name_8;
-    public TextEditor EditEmpty_Name_9;
-    public WideLabel LabelEmpty_Name_3;
-    public NumberEditor EditEmpty_Name_10;
-    public WideLabel LabelDyspozycje_przychodow;
-    public NumberEditor EdittableFenrarixLink281_IxvaRaP_ilosc;
-    public WideLabel LabelJednostka_wyceny;
-    public TextEditor EditEmpty_Name_11;
-    public WideLabel LabelEmpty_Name_4;
-    public NumberEditor EditEmpty_Name_12;
-    public WideLabel LabelDyspozycje_rozchodow;
-    public NumberEditor EdittableFenrarixLink281_IxvaRaR_ilosc;
-    public WideLabel LabelCena_ksiegowa;
-    public TextEditor EditEmpty_Name_13;
-    public WideLabel LabelEmpty_Name_5;
-    public NumberEditor EditEmpty_Name_14;
-    public WideLabel LabelZapas_do_dyspozycji;
-    public NumberEditor EditEmpty_Name_15;
-    public WideLabel LabelOsoba_upowazniona;
-    public NumberEditor Editv_OsobaUpowazniona_Konto_anal_;
-    public TextEditor EditEmpty_Name_16;
-    public WideButton ButtonEmpty_Name;
-    public WideButton ButtonEmpty_Name_1;
-    public WideButton ButtonOK;
-    public WideButton ButtonAnuluj;
-    public CursorParkControl recordInitControl;
-    public CursorParkControl recordFinalizeControl;
 
 /// <summary>
 /// The parameterless constructor leaves parent null. Any code that reaches into parent must

@@ -9,7 +9,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 {
     public partial class Asortymenty : Form
     {
-        public   ExecutionControl            executionControl;
         public   FieldStack                  reflect;
         public   LannoDex.Tabletran        tabletran       = new LannoDex.Tabletran();
         public   LannoDex.TableFenteren        tableFenterenLink25 = new LannoDex.TableFenteren();
@@ -72,8 +71,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG
         {
             get{ return data_jest_w_FENRARIX; }
         }
-        private  DataEngine                  DataSource25tableFenteren;
-        private  DataEngine                  DataSource41tableFenrarix;
         public   EMat.Dysponowanie_dokumentow_PROG.F3_F4_F5     TaskF3_F4_F5;
         private const string format_F4_Dopisz = "XXXXXXXXX";
         public   string                      field_F4_Dopisz = Language.ZeroStr("", format_F4_Dopisz);
@@ -159,15 +156,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG
         }
         public   bool                        isDirty_F6_Drukuj;
         public   EMat.Dysponowanie_dokumentow_PROG.TAB     TaskTAB;
-        public   DataEngine                  DataSourcetabletran;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public   DokOper                     parent;
         public   EMat.Dysponowanie_dokumentow_PROG.Usun_Petrol     TaskUsun_Petrol;
         public   EMat.Dysponowanie_dokumentow_PROG.Wyw_Prz_Roz     TaskWyw_Prz_Roz;
         public   EMat.Dysponowanie_dokumentow_PROG.Tran_InfoPZ     TaskTran_InfoPZ;
-        public   EMat.AllPrograms.IPrzegladarka_kolejki_PROC     ProgPrzegladarka_kolejki_PROC;
-        public   EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika     ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-        public   EMat.AllPrograms.IGrupy_Zdarzen_F5     ProgGrupy_Zdarzen_F5;
         public   event   System.EventHandler                     eventUpdate_V_fenvivo;
         public   event   System.EventHandler                     eventUpdate_V_pic_fenvivo;
         public   event   System.EventHandler                     eventUpdate_F4_Dopisz;
@@ -355,7 +348,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG
         public   TextEditor                      Editparent_parent_V0_zlecenie_Zlecenie_Z;
         public   TextEditor                      EditEmpty_Name_7;
         public   TextEditor                      Editparent_tableDokoperLink4_Nrzam_Nr_dokumentu_1;
-        private  AsortymentyTable                TableAsortymenty;
         public   WideLabel                       LabelAsortyment;
         public   WideLabel                       LabelMiara;
         public   WideLabel                       LabelIlosc;
