@@ -72,7 +72,7 @@ namespace EMat
 						// handlers that read the property see the new value. The EventArgs
 						// argument is null, so handlers must not use it. With no subscribers, the
 						// null-conditional call does nothing.
-						v_MPK_NaMATChanged?.Invoke ( this, null );
+						eventUpdate_v_MPK_NaMAT?.Invoke ( this, null );
 					}
 				}
 			}
@@ -99,7 +99,7 @@ namespace EMat
 					{
 						field_v_MPK_Zlec = value;
 						isDirty_v_MPK_Zlec = true;
-						v_MPK_ZlecChanged?.Invoke ( this, null );
+						eventUpdate_v_MPK_Zlec?.Invoke ( this, null );
 					}
 				}
 			}
@@ -137,7 +137,7 @@ namespace EMat
 					{
 						field_v_dopisz = value;
 						isDirty_v_dopisz = true;
-						v_dopiszChanged?.Invoke ( this, null );
+						eventUpdate_v_dopisz?.Invoke ( this, null );
 					}
 				}
 			}
@@ -163,7 +163,7 @@ namespace EMat
 					{
 						field_v_jest_stankoszMPK = value;
 						isDirty_v_jest_stankoszMPK = true;
-						v_jest_stankoszMPKChanged?.Invoke ( this, null );
+						eventUpdate_v_jest_stankoszMPK?.Invoke ( this, null );
 					}
 				}
 			}
@@ -216,7 +216,7 @@ namespace EMat
 							value,
 							"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" );
 						isDirty_v_OPIS_Konto = true;
-						v_OPIS_KontoChanged?.Invoke ( this, null );
+						eventUpdate_v_OPIS_Konto?.Invoke ( this, null );
 					}
 				}
 			}
@@ -242,7 +242,7 @@ namespace EMat
 							value,
 							"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX" );
 						isDirty_v_OPIS_Mpk = true;
-						v_OPIS_MpkChanged?.Invoke ( this, null );
+						eventUpdate_v_OPIS_Mpk?.Invoke ( this, null );
 					}
 				}
 			}
@@ -283,7 +283,7 @@ namespace EMat
 					{
 						field_v_k_to_ma_urzadzenie = value;
 						isDirty_v_k_to_ma_urzadzenie = true;
-						v_k_to_ma_urzadzenieChanged?.Invoke ( this, null );
+						eventUpdate_v_k_to_ma_urzadzenie?.Invoke ( this, null );
 					}
 				}
 			}
@@ -323,7 +323,7 @@ namespace EMat
 					{
 						field_v_Jest_Blokada_ZLEC = value;
 						isDirty_v_Jest_Blokada_ZLEC = true;
-						v_Jest_Blokada_ZLECChanged?.Invoke ( this, null );
+						eventUpdate_v_Jest_Blokada_ZLEC?.Invoke ( this, null );
 					}
 				}
 			}
@@ -356,7 +356,7 @@ namespace EMat
 					{
 						field_v_jest_GRZ_MPK = value;
 						isDirty_v_jest_GRZ_MPK = true;
-						v_jest_GRZ_MPKChanged?.Invoke ( this, null );
+						eventUpdate_v_jest_GRZ_MPK?.Invoke ( this, null );
 					}
 				}
 			}
@@ -382,7 +382,7 @@ namespace EMat
 					{
 						field_v_jest_Zd_MPK = value;
 						isDirty_v_jest_Zd_MPK = true;
-						v_jest_Zd_MPKChanged?.Invoke ( this, null );
+						eventUpdate_v_jest_Zd_MPK?.Invoke ( this, null );
 					}
 				}
 			}
@@ -408,7 +408,7 @@ namespace EMat
 					{
 						field_vs_mod_zdarz = value;
 						isDirty_vs_mod_zdarz = true;
-						vs_mod_zdarzChanged?.Invoke ( this, null );
+						eventUpdate_vs_mod_zdarz?.Invoke ( this, null );
 					}
 				}
 			}
@@ -457,7 +457,7 @@ namespace EMat
 					{
 						field_v_Warunek_KOLEJKA = value;
 						isDirty_v_Warunek_KOLEJKA = true;
-						v_Warunek_KOLEJKAChanged?.Invoke ( this, null );
+						eventUpdate_v_Warunek_KOLEJKA?.Invoke ( this, null );
 					}
 				}
 			}
@@ -483,7 +483,7 @@ namespace EMat
 					{
 						field_VP_DysZapot = value;
 						isDirty_VP_DysZapot = true;
-						VP_DysZapotChanged?.Invoke ( this, null );
+						eventUpdate_VP_DysZapot?.Invoke ( this, null );
 					}
 				}
 			}
@@ -509,7 +509,7 @@ namespace EMat
 					{
 						field_VP_DyZapDec = value;
 						isDirty_VP_DyZapDec = true;
-						VP_DyZapDecChanged?.Invoke ( this, null );
+						eventUpdate_VP_DyZapDec?.Invoke ( this, null );
 					}
 				}
 			}
@@ -547,7 +547,7 @@ namespace EMat
 						// what was assigned.
 						field_VP_DyZapTer = Language.ZeroStr( value, "XXXXXXXXXX" );
 						isDirty_VP_DyZapTer = true;
-						VP_DyZapTerChanged?.Invoke ( this, null );
+						eventUpdate_VP_DyZapTer?.Invoke ( this, null );
 					}
 				}
 			}
@@ -572,7 +572,7 @@ namespace EMat
 					{
 						field_v_kl_ok = Language.ZeroStr( value, "XXXXXXXXXX" );
 						isDirty_v_kl_ok = true;
-						v_kl_okChanged?.Invoke ( this, null );
+						eventUpdate_v_kl_ok?.Invoke ( this, null );
 					}
 				}
 			}
@@ -592,7 +592,7 @@ namespace EMat
 					{
 						field_v_jest_w_BELMEVEL = value;
 						isDirty_v_jest_w_BELMEVEL = true;
-						v_jest_w_BELMEVELChanged?.Invoke ( this, null );
+						eventUpdate_v_jest_w_BELMEVEL?.Invoke ( this, null );
 					}
 				}
 			}
@@ -627,7 +627,7 @@ namespace EMat
 					{
 						field_v_smodmag = value;
 						isDirty_v_smodmag = true;
-						v_smodmagChanged?.Invoke ( this, null );
+						eventUpdate_v_smodmag?.Invoke ( this, null );
 					}
 				}
 			}
@@ -653,7 +653,7 @@ namespace EMat
 					{
 						field_v_potwauto = value;
 						isDirty_v_potwauto = true;
-						v_potwautoChanged?.Invoke ( this, null );
+						eventUpdate_v_potwauto?.Invoke ( this, null );
 					}
 				}
 			}
@@ -679,7 +679,7 @@ namespace EMat
 					{
 						field_v_stkoszmag = value;
 						isDirty_v_stkoszmag = true;
-						v_stkoszmagChanged?.Invoke ( this, null );
+						eventUpdate_v_stkoszmag?.Invoke ( this, null );
 					}
 				}
 			}
@@ -705,7 +705,7 @@ namespace EMat
 					{
 						field_v_stan0 = value;
 						isDirty_v_stan0 = true;
-						v_stan0Changed?.Invoke ( this, null );
+						eventUpdate_v_stan0?.Invoke ( this, null );
 					}
 				}
 			}
@@ -731,7 +731,7 @@ namespace EMat
 					{
 						field_v_stann0 = value;
 						isDirty_v_stann0 = true;
-						v_stann0Changed?.Invoke ( this, null );
+						eventUpdate_v_stann0?.Invoke ( this, null );
 					}
 				}
 			}
@@ -757,7 +757,7 @@ namespace EMat
 					{
 						field_v_cenazero = value;
 						isDirty_v_cenazero = true;
-						v_cenazeroChanged?.Invoke ( this, null );
+						eventUpdate_v_cenazero?.Invoke ( this, null );
 					}
 				}
 			}
@@ -783,7 +783,7 @@ namespace EMat
 					{
 						field_v_cena_sug = value;
 						isDirty_v_cena_sug = true;
-						v_cena_sugChanged?.Invoke ( this, null );
+						eventUpdate_v_cena_sug?.Invoke ( this, null );
 					}
 				}
 			}
@@ -809,7 +809,7 @@ namespace EMat
 					{
 						field_v_czy_BHP = value;
 						isDirty_v_czy_BHP = true;
-						v_czy_BHPChanged?.Invoke ( this, null );
+						eventUpdate_v_czy_BHP?.Invoke ( this, null );
 					}
 				}
 			}
@@ -850,7 +850,7 @@ namespace EMat
 						isDirty_v_SyDok_BHP = true;
 						// Fires after the field and dirty flag are set, with null EventArgs, like
 						// every setter here.
-						v_SyDok_BHPChanged?.Invoke ( this, null );
+						eventUpdate_v_SyDok_BHP?.Invoke ( this, null );
 					}
 				}
 			}
@@ -870,7 +870,7 @@ namespace EMat
 					{
 						field_v_Czy_PETROL = value;
 						isDirty_v_Czy_PETROL = true;
-						v_Czy_PETROLChanged?.Invoke ( this, null );
+						eventUpdate_v_Czy_PETROL?.Invoke ( this, null );
 					}
 				}
 			}
@@ -896,7 +896,7 @@ namespace EMat
 					{
 						field_v_czy_iso = value;
 						isDirty_v_czy_iso = true;
-						v_czy_isoChanged?.Invoke ( this, null );
+						eventUpdate_v_czy_iso?.Invoke ( this, null );
 					}
 				}
 			}

@@ -16,7 +16,7 @@ using KMPRuntime.Database;
 
 
 
-public partial class Asortymenty: System.Windows.Forms.Form,System.Windows.Forms.IMessageFilter
+public partial class Asortymenty: System.Windows.Forms.Form
 {
 	/// <summary>
 	/// Leaving the month-name editor stores the ranged text and then hands control to the form

@@ -172,8 +172,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
                     field_P_Roz_Z_Przych = value;
                     isDirty_P_Roz_Z_Przych = true;
                     // With no handler attached, the change is still stored and marked dirty.
-                    if (c != null) {
-                        c(this, null);
+                    if (eventUpdate_P_Roz_Z_Przych != null) {
+                        eventUpdate_P_Roz_Z_Przych(this, null);
                     }
                 }
             }
@@ -348,8 +348,8 @@ public virtual string Formatv_Filia {
                 if (field_v_Filia != value) {
                     field_v_Filia = value;
                     isDirty_v_Filia = true;
-                    if (d != null) {
-                        d(this, null);
+                    if (eventUpdate_v_Filia != null) {
+                        eventUpdate_v_Filia(this, null);
                     }
                 }
             }
@@ -419,8 +419,8 @@ public virtual string Formatv_Filia {
                     // lines stay identical.
                     field_V0_tresc = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_V0_tresc = true;
-                    if (f != null) {
-                        f(this, null);
+                    if (eventUpdate_V0_tresc != null) {
+                        eventUpdate_V0_tresc(this, null);
                     }
                 }
             }
@@ -441,8 +441,8 @@ public virtual string Formatv_Filia {
                 if (field_V0_Opis != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
                     field_V0_Opis = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_V0_Opis = true;
-                    if (g != null) {
-                        g(this, null);
+                    if (eventUpdate_V0_Opis != null) {
+                        eventUpdate_V0_Opis(this, null);
                     }
                 }
             }
@@ -483,8 +483,8 @@ public virtual string Formatv_jeden_systanmag {
                 if (field_v_jeden_systanmag != value) {
                     field_v_jeden_systanmag = value;
                     isDirty_v_jeden_systanmag = true;
-                    if (h != null) {
-                        h(this, null);
+                    if (eventUpdate_v_jeden_systanmag != null) {
+                        eventUpdate_v_jeden_systanmag(this, null);
                     }
                 }
             }
@@ -515,8 +515,8 @@ public virtual string Formatv_jest_systanmag {
                 if (field_v_jest_systanmag != value) {
                     field_v_jest_systanmag = value;
                     isDirty_v_jest_systanmag = true;
-                    if (i != null) {
-                        i(this, null);
+                    if (eventUpdate_v_jest_systanmag != null) {
+                        eventUpdate_v_jest_systanmag(this, null);
                     }
                 }
             }
@@ -584,8 +584,8 @@ public virtual string Formatv_jest_nazwa_1 {
                 if (field_v_jest_nazwa_1 != value) {
                     field_v_jest_nazwa_1 = value;
                     isDirty_v_jest_nazwa_1 = true;
-                    if (j != null) {
-                        j(this, null);
+                    if (eventUpdate_v_jest_nazwa_1 != null) {
+                        eventUpdate_v_jest_nazwa_1(this, null);
                     }
                 }
             }
@@ -613,8 +613,8 @@ public virtual string Formatv_jest_nazwa_2 {
                 if (field_v_jest_nazwa_2 != value) {
                     field_v_jest_nazwa_2 = value;
                     isDirty_v_jest_nazwa_2 = true;
-                    if (k != null) {
-                        k(this, null);
+                    if (eventUpdate_v_jest_nazwa_2 != null) {
+                        eventUpdate_v_jest_nazwa_2(this, null);
                     }
                 }
             }
@@ -642,8 +642,8 @@ public virtual string Formatv_jest_nazwa_3 {
                 if (field_v_jest_nazwa_3 != value) {
                     field_v_jest_nazwa_3 = value;
                     isDirty_v_jest_nazwa_3 = true;
-                    if (l != null) {
-                        l(this, null);
+                    if (eventUpdate_v_jest_nazwa_3 != null) {
+                        eventUpdate_v_jest_nazwa_3(this, null);
                     }
                 }
             }

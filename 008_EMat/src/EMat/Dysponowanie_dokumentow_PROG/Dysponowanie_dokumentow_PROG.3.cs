@@ -41,9 +41,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                     isDirty_v_POM_Log = true;
                     // The null check skips the call when nobody has subscribed. Listeners get null
                     // event arguments, so they must not read them.
-                    if (v_POM_LogChanged != null)
+                    if (eventUpdate_v_POM_Log != null)
                     {
-                        v_POM_LogChanged(this, null);
+                        eventUpdate_v_POM_Log(this, null);
                     }
                 }
             }
@@ -96,9 +96,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_DZlecMpk = value;
                     isDirty_v_DZlecMpk = true;
-                    if (v_DZlecMpkChanged != null)
+                    if (eventUpdate_v_DZlecMpk != null)
                     {
-                        v_DZlecMpkChanged(this, null);
+                        eventUpdate_v_DZlecMpk(this, null);
                     }
                 }
             }
@@ -141,9 +141,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_CBZ_Czy_Monitorow_ = value;
                     isDirty_v_CBZ_Czy_Monitorow_ = true;
-                    if (v_CBZ_Czy_Monitorow_Changed != null)
+                    if (eventUpdate_v_CBZ_Czy_Monitorow_ != null)
                     {
-                        v_CBZ_Czy_Monitorow_Changed(this, null);
+                        eventUpdate_v_CBZ_Czy_Monitorow_(this, null);
                     }
                 }
             }
@@ -186,9 +186,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_CBZ_Czy_ZleZdarz = value;
                     isDirty_v_CBZ_Czy_ZleZdarz = true;
-                    if (v_CBZ_Czy_ZleZdarzChanged != null)
+                    if (eventUpdate_v_CBZ_Czy_ZleZdarz != null)
                     {
-                        v_CBZ_Czy_ZleZdarzChanged(this, null);
+                        eventUpdate_v_CBZ_Czy_ZleZdarz(this, null);
                     }
                 }
             }
@@ -261,9 +261,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_Jest_zaklad_ = value;
                     isDirty_v_Jest_zaklad_ = true;
-                    if (v_Jest_zaklad_Changed != null)
+                    if (eventUpdate_v_Jest_zaklad_ != null)
                     {
-                        v_Jest_zaklad_Changed(this, null);
+                        eventUpdate_v_Jest_zaklad_(this, null);
                     }
                 }
             }
@@ -306,9 +306,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_Jest_magazyn_ = value;
                     isDirty_v_Jest_magazyn_ = true;
-                    if (v_Jest_magazyn_Changed != null)
+                    if (eventUpdate_v_Jest_magazyn_ != null)
                     {
-                        v_Jest_magazyn_Changed(this, null);
+                        eventUpdate_v_Jest_magazyn_(this, null);
                     }
                 }
             }
@@ -350,9 +350,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_Jest_uprawniony_magazyn_ = value;
                     isDirty_v_Jest_uprawniony_magazyn_ = true;
-                    if (v_Jest_uprawniony_magazyn_Changed != null)
+                    if (eventUpdate_v_Jest_uprawniony_magazyn_ != null)
                     {
-                        v_Jest_uprawniony_magazyn_Changed(this, null);
+                        eventUpdate_v_Jest_uprawniony_magazyn_(this, null);
                     }
                 }
             }
@@ -394,9 +394,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_Jest_GR_Kontrahent = value;
                     isDirty_v_Jest_GR_Kontrahent = true;
-                    if (v_Jest_GR_KontrahentChanged != null)
+                    if (eventUpdate_v_Jest_GR_Kontrahent != null)
                     {
-                        v_Jest_GR_KontrahentChanged(this, null);
+                        eventUpdate_v_Jest_GR_Kontrahent(this, null);
                     }
                 }
             }
@@ -438,9 +438,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_Jest_Kontrah = value;
                     isDirty_v_Jest_Kontrah = true;
-                    if (v_Jest_KontrahChanged != null)
+                    if (eventUpdate_v_Jest_Kontrah != null)
                     {
-                        v_Jest_KontrahChanged(this, null);
+                        eventUpdate_v_Jest_Kontrah(this, null);
                     }
                 }
             }
@@ -482,9 +482,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_Jest_Filia = value;
                     isDirty_v_Jest_Filia = true;
-                    if (v_Jest_FiliaChanged != null)
+                    if (eventUpdate_v_Jest_Filia != null)
                     {
-                        v_Jest_FiliaChanged(this, null);
+                        eventUpdate_v_Jest_Filia(this, null);
                     }
                 }
             }
@@ -526,9 +526,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_Jest_S_Zaklad = value;
                     isDirty_v_Jest_S_Zaklad = true;
-                    if (v_Jest_S_ZakladChanged != null)
+                    if (eventUpdate_v_Jest_S_Zaklad != null)
                     {
-                        v_Jest_S_ZakladChanged(this, null);
+                        eventUpdate_v_Jest_S_Zaklad(this, null);
                     }
                 }
             }
@@ -570,9 +570,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_Jest_S_Magazyn = value;
                     isDirty_v_Jest_S_Magazyn = true;
-                    if (v_Jest_S_MagazynChanged != null)
+                    if (ba != null)
                     {
-                        v_Jest_S_MagazynChanged(this, null);
+                        ba(this, null);
                     }
                 }
             }
@@ -614,9 +614,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_WAR_Partner_zakup = value;
                     isDirty_v_WAR_Partner_zakup = true;
-                    if (v_WAR_Partner_zakupChanged != null)
+                    if (bb != null)
                     {
-                        v_WAR_Partner_zakupChanged(this, null);
+                        bb(this, null);
                     }
                 }
             }
@@ -658,9 +658,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_WAR_Partner_sprzedaz = value;
                     isDirty_v_WAR_Partner_sprzedaz = true;
-                    if (v_WAR_Partner_sprzedazChanged != null)
+                    if (bc != null)
                     {
-                        v_WAR_Partner_sprzedazChanged(this, null);
+                        bc(this, null);
                     }
                 }
             }
@@ -702,9 +702,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_WAR_Partner_POZ = value;
                     isDirty_v_WAR_Partner_POZ = true;
-                    if (v_WAR_Partner_POZChanged != null)
+                    if (bd != null)
                     {
-                        v_WAR_Partner_POZChanged(this, null);
+                        bd(this, null);
                     }
                 }
             }
@@ -746,9 +746,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_WAR_Filia = value;
                     isDirty_v_WAR_Filia = true;
-                    if (v_WAR_FiliaChanged != null)
+                    if (be != null)
                     {
-                        v_WAR_FiliaChanged(this, null);
+                        be(this, null);
                     }
                 }
             }
@@ -790,9 +790,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_WAR_Partner_MM = value;
                     isDirty_v_WAR_Partner_MM = true;
-                    if (v_WAR_Partner_MMChanged != null)
+                    if (bf != null)
                     {
-                        v_WAR_Partner_MMChanged(this, null);
+                        bf(this, null);
                     }
                 }
             }
@@ -834,9 +834,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_WAR_Parnter_ZUZ = value;
                     isDirty_v_WAR_Parnter_ZUZ = true;
-                    if (v_WAR_Parnter_ZUZChanged != null)
+                    if (bg != null)
                     {
-                        v_WAR_Parnter_ZUZChanged(this, null);
+                        bg(this, null);
                     }
                 }
             }
@@ -878,9 +878,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_WAR_Parnter_ZLEC = value;
                     isDirty_v_WAR_Parnter_ZLEC = true;
-                    if (v_WAR_Parnter_ZLECChanged != null)
+                    if (bh != null)
                     {
-                        v_WAR_Parnter_ZLECChanged(this, null);
+                        bh(this, null);
                     }
                 }
             }
@@ -922,9 +922,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_WAR_DOKUMENTU = value;
                     isDirty_v_WAR_DOKUMENTU = true;
-                    if (v_WAR_DOKUMENTUChanged != null)
+                    if (bi != null)
                     {
-                        v_WAR_DOKUMENTUChanged(this, null);
+                        bi(this, null);
                     }
                 }
             }
@@ -966,9 +966,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_bylo_ok = value;
                     isDirty_v_bylo_ok = true;
-                    if (v_bylo_okChanged != null)
+                    if (bj != null)
                     {
-                        v_bylo_okChanged(this, null);
+                        bj(this, null);
                     }
                 }
             }
@@ -1010,9 +1010,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_CzyKontrolaOsUpowaznionych = value;
                     isDirty_v_CzyKontrolaOsUpowaznionych = true;
-                    if (v_CzyKontrolaOsUpowaznionychChanged != null)
+                    if (bk != null)
                     {
-                        v_CzyKontrolaOsUpowaznionychChanged(this, null);
+                        bk(this, null);
                     }
                 }
             }
@@ -1068,9 +1068,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_WarZapotAK = value;
                     isDirty_v_WarZapotAK = true;
-                    if (v_WarZapotAKChanged != null)
+                    if (bl != null)
                     {
-                        v_WarZapotAKChanged(this, null);
+                        bl(this, null);
                     }
                 }
             }
@@ -1112,9 +1112,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_WAR_CzyKontrolaKontrah = value;
                     isDirty_v_WAR_CzyKontrolaKontrah = true;
-                    if (v_WAR_CzyKontrolaKontrahChanged != null)
+                    if (bm != null)
                     {
-                        v_WAR_CzyKontrolaKontrahChanged(this, null);
+                        bm(this, null);
                     }
                 }
             }
@@ -1156,9 +1156,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_WystepujeW_Analiz_ = value;
                     isDirty_v_WystepujeW_Analiz_ = true;
-                    if (v_WystepujeW_Analiz_Changed != null)
+                    if (bn != null)
                     {
-                        v_WystepujeW_Analiz_Changed(this, null);
+                        bn(this, null);
                     }
                 }
             }
@@ -1200,9 +1200,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_Jest_W_Analiz = value;
                     isDirty_v_Jest_W_Analiz = true;
-                    if (v_Jest_W_AnalizChanged != null)
+                    if (bo != null)
                     {
-                        v_Jest_W_AnalizChanged(this, null);
+                        bo(this, null);
                     }
                 }
             }
@@ -1272,9 +1272,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_ParIloscZero_ = value;
                     isDirty_v_ParIloscZero_ = true;
-                    if (v_ParIloscZero_Changed != null)
+                    if (bp != null)
                     {
-                        v_ParIloscZero_Changed(this, null);
+                        bp(this, null);
                     }
                 }
             }
@@ -1321,9 +1321,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     field_v_Jest_GEN_REZERWACJA = value;
                     isDirty_v_Jest_GEN_REZERWACJA = true;
-                    if (v_Jest_GEN_REZERWACJAChanged != null)
+                    if (bq != null)
                     {
-                        v_Jest_GEN_REZERWACJAChanged(this, null);
+                        bq(this, null);
                     }
                 }
             }

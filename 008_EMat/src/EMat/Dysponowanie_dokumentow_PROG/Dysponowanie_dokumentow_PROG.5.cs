@@ -489,6 +489,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			this.BindControls();
 		}
 
+		private EventHandler ba, bb, bc, bd, be, bf, bg, bh, bi, bj, bk, bl, bm, bn, bo, bp, bq, br, bs, bt, bu, bv, bw, bx, bz, ca, cb;
+
 		/// <summary>
 		/// Custom accessors keep handlers in a delegate field. Delegate.Remove leaves the list
 		/// unchanged for a handler that was never added. Removing the last handler sets the field

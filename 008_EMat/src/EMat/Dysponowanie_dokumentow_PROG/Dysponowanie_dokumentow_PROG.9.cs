@@ -24,7 +24,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
       // Most fields route straight to BindControls, which rebinds the controls. Fields that route
       // to a named Update_ method instead must be removed with that same method here; removing
       // BindControls for them would leave their own handler attached.
-      fieldUpdated01  -= new EventHandler(BindControls);
+      eventUpdate_P_Roz_Z_Przych  -= new EventHandler(BindControls);
       Cykl_RECORD_MAIN.eventUpdate_Tak_Nie_P  -= new EventHandler(BindControls);
       Razem_dowod.eventUpdate_Obroty  -= new EventHandler(BindControls);
       v_Poczatek.eventUpdate_Tak_Nie_P  -= new EventHandler(BindControls);
@@ -130,7 +130,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
       viewMagicSlowKthLink222.eventUpdate_NzSkr  -= new EventHandler(BindControls);
       // Events named with an Updated suffix are raised by the form itself, not by a linked field,
       // yet they are detached here in the same way.
-      v_FiliaUpdated  -= new EventHandler(Update_v_Filia);
+      eventUpdate_v_Filia  -= new EventHandler(Update_v_Filia);
       tableSFilLink239.SyFi.eventUpdate_SY_magazynu_Z  -= new EventHandler(BindControls);
       tableSFilLink239.NaFi.eventUpdate_nazwa  -= new EventHandler(BindControls);
       v_S_Zaklad.eventUpdate_SY_zakladu_Z  -= new EventHandler(Update_v_S_Zaklad);
@@ -147,14 +147,14 @@ namespace EMat.Dysponowanie_dokumentow_PROG
       // rebinds, unlike the other plant links, which send both to BindControls.
       tableSZaklLink306.SyZak.eventUpdate_SY_zakladu_Z  -= new EventHandler(Update_SyZakTableSZaklLink306);
       tableSZaklLink306.NaZak.eventUpdate_nazwa  -= new EventHandler(BindControls);
-      fieldUpdated02  -= new EventHandler(BindControls);
-      fieldUpdated03  -= new EventHandler(BindControls);
+      eventUpdate_V0_tresc  -= new EventHandler(BindControls);
+      eventUpdate_V0_Opis  -= new EventHandler(BindControls);
       V0_nrzam.eventUpdate_Nr_dokumentu_1  -= new EventHandler(BindControls);
       tableStanKoszLink345.SyZak.eventUpdate_SY_zakladu_Z  -= new EventHandler(BindControls);
       tableStanKoszLink345.SyStan.eventUpdate_Konto_anal_  -= new EventHandler(BindControls);
       V0_systan_koszt.eventUpdate_Konto_anal_  -= new EventHandler(Update_V0_systan_koszt);
-      fieldUpdated04  -= new EventHandler(BindControls);
-      fieldUpdated05  -= new EventHandler(BindControls);
+      eventUpdate_v_jeden_systanmag  -= new EventHandler(BindControls);
+      eventUpdate_v_jest_systanmag  -= new EventHandler(BindControls);
       tableStanKoszMag_IILink369.SyZak_M.eventUpdate_SY_zakladu_Z  -= new EventHandler(BindControls);
       tableStanKoszMag_IILink369.SyMag.eventUpdate_SY_magazynu_Z  -= new EventHandler(BindControls);
       tableStanKoszMag_IILink369.SyZak_S.eventUpdate_SY_zakladu_Z  -= new EventHandler(BindControls);
@@ -185,19 +185,19 @@ namespace EMat.Dysponowanie_dokumentow_PROG
       viewMagicTPKLink464.eventUpdate_SlSynt  -= new EventHandler(BindControls);
       viewMagicTPKLink464.eventUpdate_SlSubs  -= new EventHandler(BindControls);
       viewMagicTPKLink464.eventUpdate_SlAnal  -= new EventHandler(BindControls);
-      fieldUpdated06  -= new EventHandler(BindControls);
+      eventUpdate_v_jest_nazwa_1  -= new EventHandler(BindControls);
       viewMagicTPKLink471.eventUpdate_SlSynt  -= new EventHandler(BindControls);
       viewMagicTPKLink471.eventUpdate_SlSubs  -= new EventHandler(BindControls);
       viewMagicTPKLink471.eventUpdate_SlAnal  -= new EventHandler(BindControls);
       viewMagicTPKLink471.eventUpdate_SlowAnal  -= new EventHandler(BindControls);
       viewMagicTPKLink471.eventUpdate_NzKonta  -= new EventHandler(BindControls);
-      fieldUpdated07  -= new EventHandler(BindControls);
+      eventUpdate_v_jest_nazwa_2  -= new EventHandler(BindControls);
       viewMagicTPKLink479.eventUpdate_SlSynt  -= new EventHandler(BindControls);
       viewMagicTPKLink479.eventUpdate_SlSubs  -= new EventHandler(BindControls);
       viewMagicTPKLink479.eventUpdate_SlAnal  -= new EventHandler(BindControls);
       viewMagicTPKLink479.eventUpdate_NzKonta  -= new EventHandler(BindControls);
       viewMagicTPKLink479.eventUpdate_SlowAnal  -= new EventHandler(BindControls);
-      fieldUpdated08  -= new EventHandler(BindControls);
+      eventUpdate_v_jest_nazwa_3  -= new EventHandler(BindControls);
       viewMagicTPKLink487.eventUpdate_SlSynt  -= new EventHandler(BindControls);
       viewMagicTPKLink487.eventUpdate_SlSubs  -= new EventHandler(BindControls);
       viewMagicTPKLink487.eventUpdate_SlAnal  -= new EventHandler(BindControls);
@@ -207,11 +207,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG
       V0_MPK1.eventUpdate_Konto_synt_  -= new EventHandler(Update_V0_MPK1);
       V0_MPK2.eventUpdate_Konto_subs_  -= new EventHandler(Update_V0_MPK2);
       V0_MPK3.eventUpdate_Konto_anal_  -= new EventHandler(Update_V0_MPK3);
-      fieldUpdated09  -= new EventHandler(BindControls);
-      fieldUpdated10  -= new EventHandler(BindControls);
+      eventUpdate_v_MPK_NaMAT  -= new EventHandler(BindControls);
+      eventUpdate_v_MPK_Zlec  -= new EventHandler(BindControls);
       v_MPK_Jest_.eventUpdate_Tak_Nie_P  -= new EventHandler(BindControls);
-      fieldUpdated11  -= new EventHandler(BindControls);
-      fieldUpdated12  -= new EventHandler(BindControls);
+      eventUpdate_v_dopisz  -= new EventHandler(BindControls);
+      eventUpdate_v_jest_stankoszMPK  -= new EventHandler(BindControls);
       tableStanKoszMPKLink545.SyZak.eventUpdate_SY_zakladu_Z  -= new EventHandler(BindControls);
       tableStanKoszMPKLink545.SyStan.eventUpdate_Konto_anal_  -= new EventHandler(BindControls);
       tableStanKoszMPKLink545.MPK1.eventUpdate_Konto_synt_  -= new EventHandler(BindControls);
@@ -219,8 +219,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG
       tableStanKoszMPKLink545.MPK3.eventUpdate_Konto_anal_  -= new EventHandler(BindControls);
       v_Konto_NTPK.eventUpdate_NTPK_Konto  -= new EventHandler(BindControls);
       v_Mpk_NTPK.eventUpdate_NTPK_Konto  -= new EventHandler(BindControls);
-      fieldUpdated13  -= new EventHandler(BindControls);
-      fieldUpdated14  -= new EventHandler(BindControls);
+      eventUpdate_v_OPIS_Konto  -= new EventHandler(BindControls);
+      eventUpdate_v_OPIS_Mpk  -= new EventHandler(BindControls);
       // The order field goes to its own handler, while the links that look up the order and its
       // cost centre only rebind controls.
       V0_zlecenie.eventUpdate_Zlecenie_Z  -= new EventHandler(Update_V0_zlecenie);
@@ -242,19 +242,19 @@ namespace EMat.Dysponowanie_dokumentow_PROG
       tableZlecMPKLink635.MPK1.eventUpdate_Konto_synt_  -= new EventHandler(BindControls);
       tableZlecMPKLink635.MPK2.eventUpdate_Konto_subs_  -= new EventHandler(BindControls);
       tableZlecMPKLink635.MPK3.eventUpdate_Konto_anal_  -= new EventHandler(BindControls);
-      fieldUpdated15  -= new EventHandler(BindControls);
+      eventUpdate_v_k_to_ma_urzadzenie  -= new EventHandler(BindControls);
       v_jak_linkowac.eventUpdate_TP_Pola_TPK  -= new EventHandler(BindControls);
       V0_GRZ_MPK.eventUpdate_Symb_GRZ  -= new EventHandler(Update_V0_GRZ_MPK);
-      fieldUpdated16  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_Blokada_ZLEC  -= new EventHandler(BindControls);
       V0_Zdarz_MPK.eventUpdate_SYMB_Zdarzenia  -= new EventHandler(Update_V0_Zdarz_MPK);
-      fieldUpdated17  -= new EventHandler(BindControls);
+      eventUpdate_v_jest_GRZ_MPK  -= new EventHandler(BindControls);
       tableGR_zdarzenLink678.Symb_GRZ.eventUpdate_Symb_GRZ  -= new EventHandler(BindControls);
       tableGR_zdarzenLink678.NZ_GRZ.eventUpdate_Nazwa_1  -= new EventHandler(BindControls);
-      fieldUpdated18  -= new EventHandler(BindControls);
+      eventUpdate_v_jest_Zd_MPK  -= new EventHandler(BindControls);
       tableSL_zdarzenLink683.Symb_GRZ.eventUpdate_Symb_GRZ  -= new EventHandler(BindControls);
       tableSL_zdarzenLink683.Symb_ZD.eventUpdate_SYMB_Zdarzenia  -= new EventHandler(BindControls);
       tableSL_zdarzenLink683.NZ_Zdarzenia.eventUpdate_Nazwa_1  -= new EventHandler(BindControls);
-      fieldUpdated19  -= new EventHandler(BindControls);
+      eventUpdate_vs_mod_zdarz  -= new EventHandler(BindControls);
       // The order-block link raises its events on the link object itself, one event per column, so
       // each column is detached separately.
       tableBlokadaZlecEmatLink695.eventUpdate_Rok  -= new EventHandler(BindControls);
@@ -275,79 +275,79 @@ namespace EMat.Dysponowanie_dokumentow_PROG
       tableUzytkownicy_materialLink744.IDUzytkownika.eventUpdate_Operator  -= new EventHandler(BindControls);
       tableUzytkownicy_materialLink744.eventUpdate_Rok  -= new EventHandler(BindControls);
       tableUzytkownicy_materialLink744.eventUpdate_Nazwisko_i_imie  -= new EventHandler(BindControls);
-      fieldUpdated20  -= new EventHandler(BindControls);
-      fieldUpdated21  -= new EventHandler(BindControls);
-      fieldUpdated22  -= new EventHandler(BindControls);
-      fieldUpdated23  -= new EventHandler(BindControls);
-      fieldUpdated24  -= new EventHandler(BindControls);
-      fieldUpdated25  -= new EventHandler(BindControls);
+      eventUpdate_v_Warunek_KOLEJKA  -= new EventHandler(BindControls);
+      eventUpdate_VP_DysZapot  -= new EventHandler(BindControls);
+      eventUpdate_VP_DyZapDec  -= new EventHandler(BindControls);
+      eventUpdate_VP_DyZapTer  -= new EventHandler(BindControls);
+      eventUpdate_v_kl_ok  -= new EventHandler(BindControls);
+      eventUpdate_v_jest_w_BELMEVEL  -= new EventHandler(BindControls);
       tableKontoBELMEVELLink773.SyZak.eventUpdate_SY_zakladu_Z  -= new EventHandler(BindControls);
       tableKontoBELMEVELLink773.SyMag.eventUpdate_SY_magazynu_Z  -= new EventHandler(BindControls);
       tableKontoBELMEVELLink773.SyDok.eventUpdate_SY_dokumentu_Z  -= new EventHandler(BindControls);
       vs_LpDow.eventUpdate_Nr_kolejny  -= new EventHandler(BindControls);
-      fieldUpdated26  -= new EventHandler(BindControls);
-      fieldUpdated27  -= new EventHandler(BindControls);
-      fieldUpdated28  -= new EventHandler(BindControls);
-      fieldUpdated29  -= new EventHandler(BindControls);
-      fieldUpdated30  -= new EventHandler(BindControls);
-      fieldUpdated31  -= new EventHandler(BindControls);
-      fieldUpdated32  -= new EventHandler(BindControls);
-      fieldUpdated33  -= new EventHandler(BindControls);
-      fieldUpdated34  -= new EventHandler(BindControls);
-      fieldUpdated35  -= new EventHandler(BindControls);
-      fieldUpdated36  -= new EventHandler(BindControls);
-      fieldUpdated37  -= new EventHandler(BindControls);
-      fieldUpdated38  -= new EventHandler(BindControls);
-      fieldUpdated39  -= new EventHandler(BindControls);
-      fieldUpdated40  -= new EventHandler(BindControls);
+      eventUpdate_v_smodmag  -= new EventHandler(BindControls);
+      eventUpdate_v_potwauto  -= new EventHandler(BindControls);
+      eventUpdate_v_stkoszmag  -= new EventHandler(BindControls);
+      eventUpdate_v_stan0  -= new EventHandler(BindControls);
+      eventUpdate_v_stann0  -= new EventHandler(BindControls);
+      eventUpdate_v_cenazero  -= new EventHandler(BindControls);
+      eventUpdate_v_cena_sug  -= new EventHandler(BindControls);
+      eventUpdate_v_czy_BHP  -= new EventHandler(BindControls);
+      eventUpdate_v_SyDok_BHP  -= new EventHandler(BindControls);
+      eventUpdate_v_Czy_PETROL  -= new EventHandler(BindControls);
+      eventUpdate_v_czy_iso  -= new EventHandler(BindControls);
+      eventUpdate_v_POM_Log  -= new EventHandler(BindControls);
+      eventUpdate_v_DZlecMpk  -= new EventHandler(BindControls);
+      eventUpdate_v_CBZ_Czy_Monitorow_  -= new EventHandler(BindControls);
+      eventUpdate_v_CBZ_Czy_ZleZdarz  -= new EventHandler(BindControls);
       v_Jeden_zaklad.eventUpdate_Tak_Nie_P  -= new EventHandler(BindControls);
       v_Jeden_magazyn.eventUpdate_Tak_Nie_P  -= new EventHandler(BindControls);
-      fieldUpdated41  -= new EventHandler(BindControls);
-      fieldUpdated42  -= new EventHandler(BindControls);
-      fieldUpdated43  -= new EventHandler(BindControls);
-      fieldUpdated44  -= new EventHandler(BindControls);
-      fieldUpdated45  -= new EventHandler(BindControls);
-      fieldUpdated46  -= new EventHandler(BindControls);
-      fieldUpdated47  -= new EventHandler(BindControls);
-      fieldUpdated48  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_zaklad_  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_magazyn_  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_uprawniony_magazyn_  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_GR_Kontrahent  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_Kontrah  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_Filia  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_S_Zaklad  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_S_Magazyn  -= new EventHandler(BindControls);
       // The partner-condition events for purchase, sale, branch, transfer, consumption and order
       // each have their own handler. These partner conditions are told apart only by the suffix in
       // the handler name, so a new partner condition needs its own matching removal line.
-      v_WAR_Partner_zakupUpdated  -= new EventHandler(Update_v_WAR_Partner_zakup);
-      v_WAR_Partner_sprzedazUpdated  -= new EventHandler(Update_v_WAR_Partner_sprzedaz);
-      fieldUpdated49  -= new EventHandler(BindControls);
-      v_WAR_FiliaUpdated  -= new EventHandler(Update_v_WAR_Filia);
-      v_WAR_Partner_MMUpdated  -= new EventHandler(Update_v_WAR_Partner_MM);
+      eventUpdate_v_WAR_Partner_zakup  -= new EventHandler(Update_v_WAR_Partner_zakup);
+      eventUpdate_v_WAR_Partner_sprzedaz  -= new EventHandler(Update_v_WAR_Partner_sprzedaz);
+      eventUpdate_v_WAR_Partner_POZ  -= new EventHandler(BindControls);
+      eventUpdate_v_WAR_Filia  -= new EventHandler(Update_v_WAR_Filia);
+      eventUpdate_v_WAR_Partner_MM  -= new EventHandler(Update_v_WAR_Partner_MM);
       // The spelling Parnter in the event and handler names is left as it stands. It must match
       // the declared member exactly, or this line will not compile.
-      v_WAR_Parnter_ZUZUpdated  -= new EventHandler(Update_v_WAR_Parnter_ZUZ);
-      v_WAR_Parnter_ZLECUpdated  -= new EventHandler(Update_v_WAR_Parnter_ZLEC);
-      fieldUpdated50  -= new EventHandler(BindControls);
-      fieldUpdated51  -= new EventHandler(BindControls);
-      fieldUpdated52  -= new EventHandler(BindControls);
+      eventUpdate_v_WAR_Parnter_ZUZ  -= new EventHandler(Update_v_WAR_Parnter_ZUZ);
+      eventUpdate_v_WAR_Parnter_ZLEC  -= new EventHandler(Update_v_WAR_Parnter_ZLEC);
+      eventUpdate_v_WAR_DOKUMENTU  -= new EventHandler(BindControls);
+      eventUpdate_v_bylo_ok  -= new EventHandler(BindControls);
+      eventUpdate_v_CzyKontrolaOsUpowaznionych  -= new EventHandler(BindControls);
       v_SLP_Dostawcow.eventUpdate_RD_analityk_P  -= new EventHandler(BindControls);
-      fieldUpdated53  -= new EventHandler(BindControls);
-      fieldUpdated54  -= new EventHandler(BindControls);
-      fieldUpdated55  -= new EventHandler(BindControls);
-      fieldUpdated56  -= new EventHandler(BindControls);
+      eventUpdate_v_WarZapotAK  -= new EventHandler(BindControls);
+      eventUpdate_v_WAR_CzyKontrolaKontrah  -= new EventHandler(BindControls);
+      eventUpdate_v_WystepujeW_Analiz_  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_W_Analiz  -= new EventHandler(BindControls);
       v_ZAP_Grupa.eventUpdate_RD_analityk_P  -= new EventHandler(BindControls);
       v_ZAP_Dostawca.eventUpdate_Konto_anal_  -= new EventHandler(BindControls);
-      fieldUpdated57  -= new EventHandler(BindControls);
-      fieldUpdated58  -= new EventHandler(BindControls);
-      fieldUpdated59  -= new EventHandler(BindControls);
-      fieldUpdated60  -= new EventHandler(BindControls);
-      fieldUpdated61  -= new EventHandler(BindControls);
+      eventUpdate_v_ParIloscZero_  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_GEN_REZERWACJA  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_GEN_NRZAMOWIENIA  -= new EventHandler(BindControls);
+      eventUpdate_v_Jest_GEN_KOLEJKI  -= new EventHandler(BindControls);
+      eventUpdate_v_Wyb_RezerwKolejkaZamowi  -= new EventHandler(BindControls);
       v_ROB_Rezerwacja_OTZ.eventUpdate_Pelny_plik  -= new EventHandler(BindControls);
-      fieldUpdated62  -= new EventHandler(BindControls);
-      fieldUpdated63  -= new EventHandler(BindControls);
-      fieldUpdated64  -= new EventHandler(BindControls);
-      fieldUpdated65  -= new EventHandler(BindControls);
-      fieldUpdated66  -= new EventHandler(BindControls);
-      fieldUpdated67  -= new EventHandler(BindControls);
+      eventUpdate_v_ROB_Typ_OTZ  -= new EventHandler(BindControls);
+      eventUpdate_v_Wygenerowal_OTZ  -= new EventHandler(BindControls);
+      eventUpdate_v_WAR_Konto1  -= new EventHandler(BindControls);
+      eventUpdate_v_WAR_Konto_MPK  -= new EventHandler(BindControls);
+      eventUpdate_v_Parametr_NoweTPK  -= new EventHandler(BindControls);
+      eventUpdate_v_Konto_NTPK_OK_  -= new EventHandler(BindControls);
       // The numbered fieldUpdated events run from 01 to 68 here, all sent to BindControls. A field
       // added to the form with a new subscription needs its removal added in this method as well;
       // if it is left out, that field keeps calling BindControls after the form closes.
-      fieldUpdated68  -= new EventHandler(BindControls);
+      eventUpdate_vParametrAutoDopiszMPK  -= new EventHandler(BindControls);
     }
   }
 }
