@@ -181,7 +181,7 @@ public class Daj_numer
 		tableStosy.CreateTable();
 		tableStosy.SetWhereFilter( "" );
 		// A custom sort on the execution control replaces the key order.
-		tableStosy.SetOrder( executionControl.IsCustomSort ? executionControl.CustomSort : tableStosy.GetKey( 1 ) );
+		tableStosy.SetOrder( executionControl.IsCustomSort ? executionControl.CustomSort : tableStosy.GetKey( 1, true ) );
 		DataSourcetableStosy = tableStosy.GetSource();
 
 		if ( DataSourcetableStosy != null ) { DataSourcetableStosy.InitSource(); }

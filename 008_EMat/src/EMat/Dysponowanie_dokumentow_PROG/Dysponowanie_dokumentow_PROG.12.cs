@@ -292,7 +292,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
         public virtual void Run()
         {
            executionControl = new ExecutionControl( 'M', true, true, true, true );
-           executionControl.Flow = new GUIFlowControl( new GUIFlowControl.PerformGUI( PerformGUI ) );
+           executionControl.Flow = new GUIFlowControl( PerformGUI );
 		   executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
            RegisterUpdateHandlers();

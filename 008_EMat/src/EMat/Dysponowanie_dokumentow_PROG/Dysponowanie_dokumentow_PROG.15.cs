@@ -10,7 +10,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
 		/// The method returns true only when field navigation moved focus and the key is not to be
 		/// sent back; every other path returns false.
 		/// </summary>
-		public virtual bool ProcessKeys(bool sendKeyBack) {
+		public virtual bool ProcessKeys(bool sendKeyBack = true) {
 			try {
 				// Nested tasks and programs see the keys before this form does, in this fixed
 				// order. Any of these fields left null is skipped.

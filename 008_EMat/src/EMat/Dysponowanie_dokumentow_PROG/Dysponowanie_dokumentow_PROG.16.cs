@@ -174,7 +174,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			// in. The date then always falls in the chosen period before the date field is
 			// checked. Day and month are formatted with format_v_Filia and the year is padded to
 			// four digits.
-			V0_data_dok.Data = Language.DVal(V0_data_dok.Data.Day().Str(format_v_Filia)
+			V0_data_dok.Data = Language.DVal(Dates.Day(V0_data_dok.Data).Str(format_v_Filia)
 			                                 + "." + V0_miesiac_jalbetowy.Miesiac.Str(format_v_Filia)
 			                                 + "." + V0_rok_jalbetowy.Rok.Str("####P0Z0"), "DD.MM.YYYY");
 			// Clearing v_Poczatek closes the period, plant and warehouse section. The guarded
@@ -582,7 +582,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 				// date in the same month of another year passes this test only if it is not later
 				// than data_rob.
 				if (V0_data_dok.Data > data_rob.Data
-				    || V0_data_dok.Data.Month() != V0_miesiac_jalbetowy.Miesiac)
+				    || Dates.Month(V0_data_dok.Data) != V0_miesiac_jalbetowy.Miesiac)
 				{
 					if (direction)
 					{
@@ -905,7 +905,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 				// documents use the whole analytic as the plant. When the plant is known,
 				// V0_zaklad is used instead.
 				v_S_Zaklad.SY_zakladu_Z = v_Jest_zaklad_ ? V0_zaklad.SY_zakladu_Z : 
-					                      v_WAR_Partner_MM ? (int)V0_partner.Konto_anal_.div(100) : V0_partner.Konto_anal_;
+					                      v_WAR_Partner_MM ? (int)Numbers.div(V0_partner.Konto_anal_, 100) : V0_partner.Konto_anal_;
 			}
 			ProcessKeys(true);
 		}

@@ -417,7 +417,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
 			this.Editv_Konto_NTPK_NTPK_Konto.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
 			this.Editv_Konto_NTPK_NTPK_Konto.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.Editv_Konto_NTPK_NTPK_Konto.Location = new System.Drawing.Point(425, 176);
-			this.Editv_Konto_NTPK_NTPK_Konto.Mask = this.format_v_SyDok_BHP;
+			this.Editv_Konto_NTPK_NTPK_Konto.Mask = format_v_SyDok_BHP;
 			this.Editv_Konto_NTPK_NTPK_Konto.Name = "Editv_Konto_NTPK_NTPK_Konto";
 			this.Editv_Konto_NTPK_NTPK_Konto.Size = new System.Drawing.Size(29, 13);
 			this.Editv_Konto_NTPK_NTPK_Konto.TabIndex = 562;
@@ -499,7 +499,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
 			this.Editv_Mpk_NTPK_NTPK_Konto.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
 			this.Editv_Mpk_NTPK_NTPK_Konto.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.Editv_Mpk_NTPK_NTPK_Konto.Location = new System.Drawing.Point(425, 188);
-			this.Editv_Mpk_NTPK_NTPK_Konto.Mask = this.format_v_SyDok_BHP;
+			this.Editv_Mpk_NTPK_NTPK_Konto.Mask = format_v_SyDok_BHP;
 			this.Editv_Mpk_NTPK_NTPK_Konto.Name = "Editv_Mpk_NTPK_NTPK_Konto";
 			this.Editv_Mpk_NTPK_NTPK_Konto.Size = new System.Drawing.Size(29, 13);
 			this.Editv_Mpk_NTPK_NTPK_Konto.TabIndex = 569;

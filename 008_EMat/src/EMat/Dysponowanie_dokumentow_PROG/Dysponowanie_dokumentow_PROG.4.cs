@@ -100,7 +100,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
                     // removed between the check and the call cannot cause a
                     // NullReferenceException. Handlers receive null as EventArgs, not
                     // EventArgs.Empty, so they must not read e.
-                    EventHandler evn = this.eventUpdate_v_Jest_GEN_NRZAMOWIENIA;
+                    EventHandler evn = this.br;
                     if (evn != null) evn(this, null);
                 }
             }
@@ -133,7 +133,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
                 {
                     this.field_v_Jest_GEN_KOLEJKI = value;
                     this.isDirty_v_Jest_GEN_KOLEJKI = true;
-                    EventHandler evn = this.eventUpdate_v_Jest_GEN_KOLEJKI;
+                    EventHandler evn = this.bs;
                     if (evn != null) evn(this, null);
                 }
             }
@@ -174,7 +174,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
                     // next comparison treats as different.
                     this.field_v_Wyb_RezerwKolejkaZamowi = Language.ZeroStr(value, "U");
                     this.isDirty_v_Wyb_RezerwKolejkaZamowi = true;
-                    EventHandler evn = this.eventUpdate_v_Wyb_RezerwKolejkaZamowi;
+                    EventHandler evn = this.bt;
                     if (evn != null) evn(this, null);
                 }
             }
@@ -196,7 +196,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
         #region Pole "v_ROB_Typ_OTZ"
         public virtual string Formatv_ROB_Typ_OTZ {
             get {
-                return this.format_v_ROB_Typ_OTZ;
+                return format_v_ROB_Typ_OTZ;
             }
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -209,7 +209,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
                 {
                     this.field_v_ROB_Typ_OTZ = value;
                     this.isDirty_v_ROB_Typ_OTZ = true;
-                    EventHandler evn = this.eventUpdate_v_ROB_Typ_OTZ;
+                    EventHandler evn = this.bu;
                     if (evn != null) evn(this, null);
                 }
             }
@@ -220,12 +220,12 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
                 // Both directions use the instance field format_v_ROB_Typ_OTZ, so text only
                 // round-trips while that format stays the same. Changing the format between a
                 // write and a read changes the text produced.
-                return Language.Str(this.v_ROB_Typ_OTZ, this.format_v_ROB_Typ_OTZ);
+                return Language.Str(this.v_ROB_Typ_OTZ, format_v_ROB_Typ_OTZ);
             }
             set {
                 // This goes through the typed property, so a parse that yields the current number
                 // raises nothing and marks nothing dirty.
-                this.v_ROB_Typ_OTZ = KMPRuntime.Lang.Language.ValLong(value, this.format_v_ROB_Typ_OTZ);
+                this.v_ROB_Typ_OTZ = KMPRuntime.Lang.Language.ValLong(value, format_v_ROB_Typ_OTZ);
             }
         }
         #endregion
@@ -245,7 +245,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
                 {
                     this.field_v_Wygenerowal_OTZ = value;
                     this.isDirty_v_Wygenerowal_OTZ = true;
-                    EventHandler evn = this.eventUpdate_v_Wygenerowal_OTZ;
+                    EventHandler evn = this.bv;
                     if (evn != null) evn(this, null);
                 }
             }
@@ -276,7 +276,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
                 {
                     this.field_v_WAR_Konto1 = value;
                     this.isDirty_v_WAR_Konto1 = true;
-                    EventHandler evn = this.eventUpdate_v_WAR_Konto1;
+                    EventHandler evn = this.bw;
                     if (evn != null) evn(this, null);
                 }
             }
@@ -307,7 +307,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
                 {
                     this.field_v_WAR_Konto_MPK = value;
                     this.isDirty_v_WAR_Konto_MPK = true;
-                    EventHandler evn = this.eventUpdate_v_WAR_Konto_MPK;
+                    EventHandler evn = this.bx;
                     if (evn != null) evn(this, null);
                 }
             }
@@ -338,7 +338,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
                 {
                     this.field_v_Parametr_NoweTPK = value;
                     this.isDirty_v_Parametr_NoweTPK = true;
-                    EventHandler evn = this.eventUpdate_v_Parametr_NoweTPK;
+                    EventHandler evn = this.bz;
                     if (evn != null) evn(this, null);
                 }
             }
@@ -369,7 +369,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
                 {
                     this.field_v_Konto_NTPK_OK_ = value;
                     this.isDirty_v_Konto_NTPK_OK_ = true;
-                    EventHandler evn = this.eventUpdate_v_Konto_NTPK_OK_;
+                    EventHandler evn = this.ca;
                     if (evn != null) evn(this, null);
                 }
             }
@@ -400,7 +400,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
                 {
                     this.field_vParametrAutoDopiszMPK = value;
                     this.isDirty_vParametrAutoDopiszMPK = true;
-                    EventHandler evn = this.eventUpdate_vParametrAutoDopiszMPK;
+                    EventHandler evn = this.cb;
                     if (evn != null) evn(this, null);
                 }
             }

@@ -274,8 +274,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             tableFenterenLink13.RegisterFenviVo(this.reflect);
             tableFenterenLink13.RegisterWyrCen(this.reflect);
             tableFenterenLink13.RegisterStoVAT(this.reflect);
-            tableDostawyBruttoLink19.RegisterGrKthEmat(this.reflect);
-            tableDostawyBruttoLink19.RegisterDostawcaEmat(this.reflect);
+            tableDostawyBruttoLink19.RegisterGrKthMelvonia(this.reflect);
+            tableDostawyBruttoLink19.RegisterDostawcaMelvonia(this.reflect);
             tableDostawyBruttoLink19.RegisterNrFakturyDost(this.reflect);
             tableDostawyBruttoLink19.RegisterFenvivo(this.reflect);
             tableDostawyBruttoLink19.RegisterDostawca(this.reflect);

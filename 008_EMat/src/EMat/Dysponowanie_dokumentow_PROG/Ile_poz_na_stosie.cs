@@ -103,7 +103,7 @@ public class Ile_poz_na_stosie
 		// The document-type condition drops out when @SyDokMinOption is 1. Whether that happens is
 		// decided by the option added for SyDokMin below.
 		tableStosy.SetWhereFilter( "(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND ((@SyDokMinOption = 1) OR ((SyDok = @SyDokMin)))" );
-		tableStosy.SetOrder( executionControl.IsCustomSort ? executionControl.CustomSort : tableStosy.GetKey( 1 ) );
+		tableStosy.SetOrder( executionControl.IsCustomSort ? executionControl.CustomSort : tableStosy.GetKey( 1, true ) );
 		DataSourcetableStosy = tableStosy.GetSource();
 
 		// Parameter values come from the grandparent program's current year, plant, warehouse and

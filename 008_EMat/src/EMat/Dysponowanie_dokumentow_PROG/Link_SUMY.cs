@@ -41,8 +41,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             this.reflect = new FieldStack(this, false);
             // Every column named in SetFields must be registered here so that its Read and Write
             // calls map to a field.
-            tableDostawyBruttoLink0.RegisterGrKthEmat(reflect);
-            tableDostawyBruttoLink0.RegisterDostawcaEmat(reflect);
+            tableDostawyBruttoLink0.RegisterGrKthMelvonia(reflect);
+            tableDostawyBruttoLink0.RegisterDostawcaMelvonia(reflect);
             tableDostawyBruttoLink0.RegisterNrFakturyDost(reflect);
             tableDostawyBruttoLink0.RegisterFenvivo(reflect);
             tableDostawyBruttoLink0.RegisterDostawca(reflect);

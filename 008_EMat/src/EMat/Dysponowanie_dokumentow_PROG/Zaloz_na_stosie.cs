@@ -93,7 +93,7 @@ public class Zaloz_na_stosie
 		tableStosyLink2.CreateTable();
 		// Unlike the count in Ile_poz_na_stosie, the document type here must match exactly.
 		tableStosyLink2.SetWhereFilter( "(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin)" );
-		tableStosyLink2.SetOrder( tableStosyLink2.GetKey( 1 ) );
+		tableStosyLink2.SetOrder( tableStosyLink2.GetKey( 1, true ) );
 		// The source is only built here. Parameters are added and the source is reinitialized in
 		// DataInitialize.
 		DataSource2tableStosy = tableStosyLink2.GetSource();

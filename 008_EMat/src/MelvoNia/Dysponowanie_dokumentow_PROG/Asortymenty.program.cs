@@ -429,5 +429,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             RegisterFields();
             TableAsortymenty.parentTask = this;
        }
+
+        public static Asortymenty Provide(DokOper parentControl)
+        {
+            return new Asortymenty(parentControl);
+        }
     }
 }
