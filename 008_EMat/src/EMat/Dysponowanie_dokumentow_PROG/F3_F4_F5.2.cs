@@ -24,11 +24,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 		{
 		 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		 add {
-		  sf += value;
+		  changed_v_kl_ok += value;
 		  }
 		 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		 remove {
-		  sf -= value;
+		  changed_v_kl_ok -= value;
 		  }
 		}
 
@@ -39,11 +39,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 		{
 		 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		 add {
-		  sg += value;
+		  changed_v_bylo_ok += value;
 		  }
 		 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		 remove {
-		  sg -= value;
+		  changed_v_bylo_ok -= value;
 		  }
 		}
 
@@ -54,11 +54,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 		{
 		 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		 add {
-		  sh += value;
+		  changed_v_AK_IloscZero_ += value;
 		  }
 		 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		 remove {
-		  sh -= value;
+		  changed_v_AK_IloscZero_ -= value;
 		  }
 		}
 
@@ -69,11 +69,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 		{
 		 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		 add {
-		  si += value;
+		  changed_v_CzySztuczka_FifoL_Metoda_4i5 += value;
 		  }
 		 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		 remove {
-		  si -= value;
+		  changed_v_CzySztuczka_FifoL_Metoda_4i5 -= value;
 		  }
 		}
 

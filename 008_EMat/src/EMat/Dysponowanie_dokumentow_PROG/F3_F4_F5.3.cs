@@ -146,7 +146,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			(PAR_Usuwanie).eventUpdate_Tak_Nie_P+=new System.EventHandler(BindControls);
 			// These are the form's own events and are wired to the same refresh as the field
 			// events.
-			this.rl+=new EventHandler(BindControls);
+			this.changed_POM_fenvivo+=new EventHandler(BindControls);
 			(tableParEmatLink9.WyrCenFenteren).eventUpdate_Tak_Nie_P+=new System.EventHandler(BindControls);
 			(V_fenvivo).eventUpdate_SY_asortymentu_Z+=new System.EventHandler(Update_V_fenvivo);
 			(V_wyrcen).eventUpdate_wyroznik_ceny_Z+=new System.EventHandler(Update_V_wyrcen);
@@ -156,7 +156,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			(tableOsobyUpowDoAsortymLink19.FenviVo).eventUpdate_SY_asortymentu_Z+=new System.EventHandler(BindControls);
 			(tableOsobyUpowDoAsortymLink19.OsobaUpowazniona).eventUpdate_Konto_anal_+=new System.EventHandler(BindControls);
 			(tableOsobyUpowDoAsortymLink19).eventUpdate_A50+=new System.EventHandler(BindControls);
-			this.rm+=new EventHandler(BindControls);
+			this.changed_v_Jest_OK_os_Upowazniona+=new EventHandler(BindControls);
 			(tableFenterenLink37.FenviVo).eventUpdate_SY_asortymentu_Z+=new System.EventHandler(BindControls);
 			(tableFenterenLink37.WyrCen).eventUpdate_wyroznik_ceny_Z+=new System.EventHandler(BindControls);
 			// A change of the item group code goes to its own handler rather than straight to
@@ -164,23 +164,23 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			tableFenterenLink37.SyGrup.eventUpdate_SY_GR_asortymentu_Z+=new System.EventHandler(Update_SyGrupTableFenterenLink37);
 			(tableSGrupLink42.SyGrup).eventUpdate_SY_GR_asortymentu_Z+=new System.EventHandler(BindControls);
 			(tableSGrupLink42.Logical_9).eventUpdate_Tak_Nie_P+=new System.EventHandler(BindControls);
-			this.rn+=new EventHandler(BindControls);
+			this.changed_v_Jest_w_FENTEREN_BEZ+=new EventHandler(BindControls);
 			(czytac_cene).eventUpdate_Tak_Nie_P+=new System.EventHandler(BindControls);
 			(czytac_wart_).eventUpdate_Tak_Nie_P+=new System.EventHandler(BindControls);
 			(v_War_licznik_MW2).eventUpdate_wartosc+=new System.EventHandler(BindControls);
 			(v_ILO_mianown_MW2).eventUpdate_ilosc+=new System.EventHandler(BindControls);
 			(V_ilo).eventUpdate_ilosc+=new System.EventHandler(BindControls);
-			this.ro+=new EventHandler(BindControls);
+			this.changed_v_mw2_ilo0+=new EventHandler(BindControls);
 			(ilosc_ok).eventUpdate_Tak_Nie_P+=new System.EventHandler(BindControls);
-			this.rp+=new EventHandler(BindControls);
+			this.changed_v_bl_ilo_nar_+=new EventHandler(BindControls);
 			(v_iloS).eventUpdate_ilosc+=new System.EventHandler(BindControls);
-			this.rq+=new EventHandler(BindControls);
-			this.rr+=new EventHandler(BindControls);
-			this.rs+=new EventHandler(BindControls);
+			this.changed_v_POM_Pole+=new EventHandler(BindControls);
+			this.changed_V_cenaew+=new EventHandler(BindControls);
+			this.changed_v_cena_ok+=new EventHandler(BindControls);
 			(V_warew).eventUpdate_wartosc+=new System.EventHandler(BindControls);
-			this.rt+=new EventHandler(BindControls);
-			this.ru+=new EventHandler(BindControls);
-			this.rv+=new EventHandler(BindControls);
+			this.changed_v_mw2_wart0+=new EventHandler(BindControls);
+			this.changed_v_wartosc_ok+=new EventHandler(BindControls);
+			this.changed_v_bl_war_nar_+=new EventHandler(BindControls);
 			(v_warS).eventUpdate_wartosc+=new System.EventHandler(BindControls);
 			(v_Ilo_Przed_Ub).eventUpdate_ilosc+=new System.EventHandler(BindControls);
 			(v_Wart_Przed_Ub).eventUpdate_wartosc+=new System.EventHandler(BindControls);
@@ -188,9 +188,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			(v_Wart_Po_Ub).eventUpdate_wartosc+=new System.EventHandler(BindControls);
 			(v_Ilo_2ubytek).eventUpdate_ilosc+=new System.EventHandler(BindControls);
 			(v_Wart_2ubytek).eventUpdate_ilosc+=new System.EventHandler(BindControls);
-			this.rw+=new EventHandler(BindControls);
-			this.rx+=new EventHandler(BindControls);
-			this.ry+=new EventHandler(BindControls);
+			this.changed_v_bledy_ubytki+=new EventHandler(BindControls);
+			this.changed_v_FifiLifo_bledy+=new EventHandler(BindControls);
+			this.changed_v_FifoLifo_kom_+=new EventHandler(BindControls);
 			(v_ilosc_przed_mod).eventUpdate_ilosc+=new System.EventHandler(BindControls);
 			(v_wart_przed_mod).eventUpdate_wartosc+=new System.EventHandler(BindControls);
 			(jest_w_fenrarix).eventUpdate_Tak_Nie_P+=new System.EventHandler(BindControls);
@@ -305,12 +305,12 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			(v_ilosc_przed_zmiana).eventUpdate_ilosc+=new System.EventHandler(BindControls);
 			// The fields filled by the stock-group lookups are subscribed as well, so a reload
 			// that changes them refreshes the display.
-			this.rz+=new EventHandler(BindControls);
+			this.changed_PIC_fenvivo+=new EventHandler(BindControls);
 			(jest_w_SROASM_partnr).eventUpdate_Tak_Nie_P+=new System.EventHandler(BindControls);
 			(tableSRoAsMLink402.SyZak).eventUpdate_SY_zakladu_Z+=new System.EventHandler(BindControls);
 			(tableSRoAsMLink402.SyMag).eventUpdate_SY_magazynu_Z+=new System.EventHandler(BindControls);
 			(tableSRoAsMLink402.RoAs).eventUpdate_SY_RD_asortymentu_Z+=new System.EventHandler(BindControls);
-			this.sa+=new EventHandler(BindControls);
+			this.changed_v_jest_SROASM+=new EventHandler(BindControls);
 			(tableSRoAsMLink409.SyZak).eventUpdate_SY_zakladu_Z+=new System.EventHandler(BindControls);
 			(tableSRoAsMLink409.SyMag).eventUpdate_SY_magazynu_Z+=new System.EventHandler(BindControls);
 			(tableSRoAsMLink409.RoAs).eventUpdate_SY_RD_asortymentu_Z+=new System.EventHandler(BindControls);
@@ -328,15 +328,15 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			(v_VStanZapKol).eventUpdate_ilosc+=new System.EventHandler(BindControls);
 			(v_VStanMagDod).eventUpdate_ilosc+=new System.EventHandler(BindControls);
 			(v_VStanDysp).eventUpdate_ilosc+=new System.EventHandler(BindControls);
-			this.sb+=new EventHandler(BindControls);
-			this.sc+=new EventHandler(BindControls);
+			this.changed_v_BLOKADA_SYMBOL+=new EventHandler(BindControls);
+			this.changed_v_Czy_jest_blokada_+=new EventHandler(BindControls);
 			(v_Plik_ROB).eventUpdate_Pelny_plik+=new System.EventHandler(BindControls);
-			this.sd+=new EventHandler(BindControls);
-			this.se+=new EventHandler(BindControls);
-			this.sf+=new EventHandler(BindControls);
-			this.sg+=new EventHandler(BindControls);
-			this.sh+=new EventHandler(BindControls);
-			this.si+=new EventHandler(BindControls);
+			this.changed_v_WAR_POM_MOGE+=new EventHandler(BindControls);
+			this.changed_v_POM_Log+=new EventHandler(BindControls);
+			this.changed_v_kl_ok+=new EventHandler(BindControls);
+			this.changed_v_bylo_ok+=new EventHandler(BindControls);
+			this.changed_v_AK_IloscZero_+=new EventHandler(BindControls);
+			this.changed_v_CzySztuczka_FifoL_Metoda_4i5+=new EventHandler(BindControls);
 			// These events are raised on the form three levels up, so that form must exist when
 			// this runs.
 			parent.parent.parent.eventUpdate_v_cena_sug+=new System.EventHandler(BindControls);

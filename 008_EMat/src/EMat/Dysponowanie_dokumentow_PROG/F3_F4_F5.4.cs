@@ -17,7 +17,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
             // copy and still refreshes the form. Removing a handler that was never attached leaves
             // a plain delegate list unchanged and does not throw.
             PAR_Usuwanie.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
-            rl -= new System.EventHandler(BindControls);
+            changed_POM_fenvivo -= new System.EventHandler(BindControls);
             // Every nested member reached through a table object, such as WyrCenFenteren here, must
             // still be non-null when this runs. A null one throws NullReferenceException, and
             // every removal after it is skipped, leaving those subscriptions in place.
@@ -33,7 +33,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
             tableOsobyUpowDoAsortymLink19.FenviVo.eventUpdate_SY_asortymentu_Z -= new System.EventHandler(BindControls);
             tableOsobyUpowDoAsortymLink19.OsobaUpowazniona.eventUpdate_Konto_anal_ -= new System.EventHandler(BindControls);
             tableOsobyUpowDoAsortymLink19.eventUpdate_A50 -= new System.EventHandler(BindControls);
-            rm -= new System.EventHandler(BindControls);
+            changed_v_Jest_OK_os_Upowazniona -= new System.EventHandler(BindControls);
             tableFenterenLink37.FenviVo.eventUpdate_SY_asortymentu_Z -= new System.EventHandler(BindControls);
             tableFenterenLink37.WyrCen.eventUpdate_wyroznik_ceny_Z -= new System.EventHandler(BindControls);
             // SyGrup of this table keeps its dedicated handler, while SyGrup of tableSGrupLink42
@@ -42,23 +42,23 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
             tableFenterenLink37.SyGrup.eventUpdate_SY_GR_asortymentu_Z -= new System.EventHandler(Update_SyGrupTableFenterenLink37);
             tableSGrupLink42.SyGrup.eventUpdate_SY_GR_asortymentu_Z -= new System.EventHandler(BindControls);
             tableSGrupLink42.Logical_9.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
-            rn -= new System.EventHandler(BindControls);
+            changed_v_Jest_w_FENTEREN_BEZ -= new System.EventHandler(BindControls);
             czytac_cene.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
             czytac_wart_.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
             v_War_licznik_MW2.eventUpdate_wartosc -= new System.EventHandler(BindControls);
             v_ILO_mianown_MW2.eventUpdate_ilosc -= new System.EventHandler(BindControls);
             V_ilo.eventUpdate_ilosc -= new System.EventHandler(BindControls);
-            ro -= new System.EventHandler(BindControls);
+            changed_v_mw2_ilo0 -= new System.EventHandler(BindControls);
             ilosc_ok.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
-            rp -= new System.EventHandler(BindControls);
+            changed_v_bl_ilo_nar_ -= new System.EventHandler(BindControls);
             v_iloS.eventUpdate_ilosc -= new System.EventHandler(BindControls);
-            rq -= new System.EventHandler(BindControls);
-            rr -= new System.EventHandler(BindControls);
-            rs -= new System.EventHandler(BindControls);
+            changed_v_POM_Pole -= new System.EventHandler(BindControls);
+            changed_V_cenaew -= new System.EventHandler(BindControls);
+            changed_v_cena_ok -= new System.EventHandler(BindControls);
             V_warew.eventUpdate_wartosc -= new System.EventHandler(BindControls);
-            rt -= new System.EventHandler(BindControls);
-            ru -= new System.EventHandler(BindControls);
-            rv -= new System.EventHandler(BindControls);
+            changed_v_mw2_wart0 -= new System.EventHandler(BindControls);
+            changed_v_wartosc_ok -= new System.EventHandler(BindControls);
+            changed_v_bl_war_nar_ -= new System.EventHandler(BindControls);
             v_warS.eventUpdate_wartosc -= new System.EventHandler(BindControls);
             v_Ilo_Przed_Ub.eventUpdate_ilosc -= new System.EventHandler(BindControls);
             v_Wart_Przed_Ub.eventUpdate_wartosc -= new System.EventHandler(BindControls);
@@ -66,9 +66,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
             v_Wart_Po_Ub.eventUpdate_wartosc -= new System.EventHandler(BindControls);
             v_Ilo_2ubytek.eventUpdate_ilosc -= new System.EventHandler(BindControls);
             v_Wart_2ubytek.eventUpdate_ilosc -= new System.EventHandler(BindControls);
-            rw -= new System.EventHandler(BindControls);
-            rx -= new System.EventHandler(BindControls);
-            ry -= new System.EventHandler(BindControls);
+            changed_v_bledy_ubytki -= new System.EventHandler(BindControls);
+            changed_v_FifiLifo_bledy -= new System.EventHandler(BindControls);
+            changed_v_FifoLifo_kom_ -= new System.EventHandler(BindControls);
             v_ilosc_przed_mod.eventUpdate_ilosc -= new System.EventHandler(BindControls);
             v_wart_przed_mod.eventUpdate_wartosc -= new System.EventHandler(BindControls);
             jest_w_fenrarix.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
@@ -188,12 +188,12 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
             tabletranLink383.CenaEw.eventUpdate_Cena -= new System.EventHandler(BindControls);
             tabletranLink383.WarEw.eventUpdate_wartosc -= new System.EventHandler(BindControls);
             v_ilosc_przed_zmiana.eventUpdate_ilosc -= new System.EventHandler(BindControls);
-            rz -= new System.EventHandler(BindControls);
+            changed_PIC_fenvivo -= new System.EventHandler(BindControls);
             jest_w_SROASM_partnr.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
             tableSRoAsMLink402.SyZak.eventUpdate_SY_zakladu_Z -= new System.EventHandler(BindControls);
             tableSRoAsMLink402.SyMag.eventUpdate_SY_magazynu_Z -= new System.EventHandler(BindControls);
             tableSRoAsMLink402.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(BindControls);
-            sa -= new System.EventHandler(BindControls);
+            changed_v_jest_SROASM -= new System.EventHandler(BindControls);
             tableSRoAsMLink409.SyZak.eventUpdate_SY_zakladu_Z -= new System.EventHandler(BindControls);
             tableSRoAsMLink409.SyMag.eventUpdate_SY_magazynu_Z -= new System.EventHandler(BindControls);
             tableSRoAsMLink409.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new System.EventHandler(BindControls);
@@ -211,15 +211,15 @@ namespace EMat.Dysponowanie_dokumentow_PROG {
             v_VStanZapKol.eventUpdate_ilosc -= new System.EventHandler(BindControls);
             v_VStanMagDod.eventUpdate_ilosc -= new System.EventHandler(BindControls);
             v_VStanDysp.eventUpdate_ilosc -= new System.EventHandler(BindControls);
-            sb -= new System.EventHandler(BindControls);
-            sc -= new System.EventHandler(BindControls);
+            changed_v_BLOKADA_SYMBOL -= new System.EventHandler(BindControls);
+            changed_v_Czy_jest_blokada_ -= new System.EventHandler(BindControls);
             v_Plik_ROB.eventUpdate_Pelny_plik -= new System.EventHandler(BindControls);
-            sd -= new System.EventHandler(BindControls);
-            se -= new System.EventHandler(BindControls);
-            sf -= new System.EventHandler(BindControls);
-            sg -= new System.EventHandler(BindControls);
-            sh -= new System.EventHandler(BindControls);
-            si -= new System.EventHandler(BindControls);
+            changed_v_WAR_POM_MOGE -= new System.EventHandler(BindControls);
+            changed_v_POM_Log -= new System.EventHandler(BindControls);
+            changed_v_kl_ok -= new System.EventHandler(BindControls);
+            changed_v_bylo_ok -= new System.EventHandler(BindControls);
+            changed_v_AK_IloscZero_ -= new System.EventHandler(BindControls);
+            changed_v_CzySztuczka_FifoL_Metoda_4i5 -= new System.EventHandler(BindControls);
             // The parent chain is walked at call time, so parent and each of its parents must be
             // non-null here. Because these two removals come last, a null link throws
             // NullReferenceException only after every removal above has run.
