@@ -160,7 +160,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			this.Editparent_parent_V0_nazwa_mies_obrot_Nazwa_miesiaca.Font = new Font("Microsoft Sans Serif", 8f, FontStyle.Regular, GraphicsUnit.Point, 238);
 			this.Editparent_parent_V0_nazwa_mies_obrot_Nazwa_miesiaca.ForeColor = SystemColors.WindowText;
 			this.Editparent_parent_V0_nazwa_mies_obrot_Nazwa_miesiaca.Location = new Point(194, 16);
-			this.Editparent_parent_V0_nazwa_mies_obrot_Nazwa_miesiaca.Mask = this.format_F7_Usun_dowod;
+			this.Editparent_parent_V0_nazwa_mies_obrot_Nazwa_miesiaca.Mask = format_F7_Usun_dowod;
 			this.Editparent_parent_V0_nazwa_mies_obrot_Nazwa_miesiaca.Name = "Editparent_parent_V0_nazwa_mies_obrot_Nazwa_miesiaca";
 			this.Editparent_parent_V0_nazwa_mies_obrot_Nazwa_miesiaca.Size = new Size(102, 21);
 			this.Editparent_parent_V0_nazwa_mies_obrot_Nazwa_miesiaca.TabStop = false;

@@ -181,7 +181,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 				
 				if (parent.parent.parent.parent.v_Warunek_KOLEJKA)
 				{
-					ProgPrzenumerujRezerwacje_PROC = (EMat.AllPrograms.IPrzenumerujRezerwacje_PROC) ClassRepository.Repository.Provide(typeof(EMat.AllPrograms.IPrzenumerujRezerwacje_PROC), this);
+					ProgPrzenumerujRezerwacje_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IPrzenumerujRezerwacje_PROC>(this);
 					ProgPrzenumerujRezerwacje_PROC.Run((parent.parent.parent.parent.V0_zaklad.SY_zakladu_Z), (parent.parent.parent.parent.V0_magazyn.SY_magazynu_Z), parent.parent.parent.parent.V0_dokument.SY_dokumentu_Z, (parent.parent.parent.parent.V0_nr_dok.NR_dokumentu), (parent.parent.tabletran.LpDow.Nr_kolejny));
 					// The reservation procedure returns its parameters, so the document keys and
 					// the starting line number are copied back here; they may differ from what was
@@ -296,12 +296,12 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 							: 0m) < 0m
 						&& parent.parent.parent.parent.tableParEmatLink126.MetodyWyc == 2)
 					{
-						ProgiKomunikat_Plus_zabezp_ = (EMat.AllPrograms.IiKomunikat_Plus_zabezp_) ClassRepository.Repository.Provide(typeof(EMat.AllPrograms.IiKomunikat_Plus_zabezp_), this);
+						ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikat_Plus_zabezp_>(this);
 						ProgiKomunikat_Plus_zabezp_.Run("Operacja powoduje stan ujemny");
 					}
 				}
 				
-				ProgiInfo_roczne_PROC = (EMat.AllPrograms.IiInfo_roczne_PROC) ClassRepository.Repository.Provide(typeof(EMat.AllPrograms.IiInfo_roczne_PROC), this);
+				ProgiInfo_roczne_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiInfo_roczne_PROC>(this);
 				// The log record uses fixed-width formatted fields taken from the grandparent's
 				// line and a document key made from year, month, plant, store, document type and
 				// number. Changing any format string changes the layout of the logged text.

@@ -174,7 +174,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             // V_fenvivo is rebuilt from the current line: the trimmed item symbol, with the price
             // distinguisher appended only when the pricing method setting on the grandparent
             // equals 1. Any other method value leaves the bare symbol.
-            V_fenvivo = Strings.STrim(tabletran.FenviVo.SY_asortymentu_Z) + ((parent.parent.tableParMelvoniaLink126.MetodyWyc == 1) ? Language.Str(tabletran.WyrCen.wyroznik_ceny_Z, "##Z0P0") : "");
+            V_fenvivo = Strings.STrim(tabletran.FenviVo.SY_asortymentu_Z) + ((parent.parent.tableParEmatLink126.MetodyWyc == 1) ? Language.Str(tabletran.WyrCen.wyroznik_ceny_Z, "##Z0P0") : "");
             // The item lookup must run before BindControls so the bound editors show the row found
             // for the new symbol, or the reset values when none exists.
             LoadTableRow25tableFenteren();
@@ -188,7 +188,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             // This handler repeats the symbol change handler, because the stock row key includes
             // the distinguisher and the displayed symbol may include it too. A change to either
             // field must redo both lookups.
-            V_fenvivo = Strings.STrim(tabletran.FenviVo.SY_asortymentu_Z) + ((parent.parent.tableParMelvoniaLink126.MetodyWyc == 1) ? Language.Str(tabletran.WyrCen.wyroznik_ceny_Z, "##Z0P0") : "");
+            V_fenvivo = Strings.STrim(tabletran.FenviVo.SY_asortymentu_Z) + ((parent.parent.tableParEmatLink126.MetodyWyc == 1) ? Language.Str(tabletran.WyrCen.wyroznik_ceny_Z, "##Z0P0") : "");
             LoadTableRow25tableFenteren();
             LoadTableRow41tableFenrarix();
             BindControls();
@@ -208,7 +208,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             // When the WyrCenFenteren setting is off, the item card is looked up with distinguisher 0,
             // so every price variant of an item shares one card. When it is on, each distinguisher
             // has its own card.
-            bool wyrCenFenteren = parent.parent.tableParMelvoniaLink126.WyrCenFenteren.Tak_Nie_P;
+            bool wyrCenFenteren = parent.parent.tableParEmatLink126.WyrCenFenteren.Tak_Nie_P;
             DataSource25tableFenteren.AddQuery("FenviVoMin", tableFenterenLink25.PrepareFenviVo(tabletran.FenviVo.SY_asortymentu_Z));
             DataSource25tableFenteren.AddQuery("FenviVoMax", tableFenterenLink25.PrepareFenviVo(tabletran.FenviVo.SY_asortymentu_Z));
             DataSource25tableFenteren.AddQuery("WyrCenMin", tableFenterenLink25.PrepareWyrCen(wyrCenFenteren ? tabletran.WyrCen.wyroznik_ceny_Z : 0));

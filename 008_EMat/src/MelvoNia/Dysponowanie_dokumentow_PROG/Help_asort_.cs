@@ -281,8 +281,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			// Splits the incoming PAR_fenvivo: characters 1 to DFenviVo give the item code, and the
 			// next two give the price marker; with DFenviVo 10, "ABCDEFGHIJ07" yields code
 			// "ABCDEFGHIJ" and marker 7.
-			POM_fenvivo.SY_asortymentu_Z = Strings.SSubstring(PAR_fenvivo, 1, parent.parent.parent.parent.tableParMelvoniaLink126.DFenviVo);
-			POM_wyrcen.wyroznik_ceny_Z = (int)Language.Val(Strings.SSubstring(PAR_fenvivo, parent.parent.parent.parent.tableParMelvoniaLink126.DFenviVo + 1, 2), "##");
+			POM_fenvivo.SY_asortymentu_Z = Strings.SSubstring(PAR_fenvivo, 1, parent.parent.parent.parent.tableParEmatLink126.DFenviVo);
+			POM_wyrcen.wyroznik_ceny_Z = (int)Language.Val(Strings.SSubstring(PAR_fenvivo, parent.parent.parent.parent.tableParEmatLink126.DFenviVo + 1, 2), "##");
 			// The demand-analysis path is used only when v_WarZapotAK is set; otherwise the stock
 			// card is opened directly.
 			if (parent.parent.parent.parent.v_WarZapotAK)
@@ -329,7 +329,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			}
 			// Packs the result back in the same layout, with the marker in two-digit form, so the
 			// caller reads it the same way it was split on entry.
-			PAR_fenvivo = Strings.SSubstring(POM_fenvivo.SY_asortymentu_Z, 1, parent.parent.parent.parent.tableParMelvoniaLink126.DFenviVo) + Language.Str(POM_wyrcen.wyroznik_ceny_Z, "##P0Z0");
+			PAR_fenvivo = Strings.SSubstring(POM_fenvivo.SY_asortymentu_Z, 1, parent.parent.parent.parent.tableParEmatLink126.DFenviVo) + Language.Str(POM_wyrcen.wyroznik_ceny_Z, "##P0Z0");
 		}
 		public virtual void Run()
 		{

@@ -110,7 +110,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             //
             executionControl.RestoreCurrentMode();
             // RokZam and NrZam are loaded but never read in this class.
-            tableDostawyBrutto.SetFields("GrKthMelvonia,DostawcaMelvonia,NrFakturyDost,NrPZ,RokPZ,McPZ,Fenvivo,SumaInneOplatyPLN,DataWystFa,RokZam,NrZam");
+            tableDostawyBrutto.SetFields("GrKthEmat,DostawcaEmat,NrFakturyDost,NrPZ,RokPZ,McPZ,Fenvivo,SumaInneOplatyPLN,DataWystFa,RokZam,NrZam");
 
             //
             // Create database query
@@ -119,17 +119,17 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             // Supplier, goods-receipt number, year and month must always match. The group and
             // supplier-invoice number are added as options, so when an option's flag equals 1 that
             // condition is dropped and the filter widens.
-            tableDostawyBrutto.SetWhereFilter("((@GrKthMelvoniaMinOption = 1) OR ((GrKthMelvonia = @GrKthMelvoniaMin))) AND (DostawcaMelvonia = @DostawcaMelvoniaMin) AND ((@NrFakturyDostMinOption = 1) OR ((NrFakturyDost = @NrFakturyDostMin))) AND (NrPZ = @NrPZMin) AND (RokPZ = @RokPZMin) AND (McPZ = @McPZMin)");
+            tableDostawyBrutto.SetWhereFilter("((@GrKthEmatMinOption = 1) OR ((GrKthEmat = @GrKthEmatMin))) AND (DostawcaEmat = @DostawcaEmatMin) AND ((@NrFakturyDostMinOption = 1) OR ((NrFakturyDost = @NrFakturyDostMin))) AND (NrPZ = @NrPZMin) AND (RokPZ = @RokPZMin) AND (McPZ = @McPZMin)");
             // A custom sort set on the execution control overrides key 7.
             tableDostawyBrutto.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDostawyBrutto.GetKey(((int)(7)), true));
             DataSourcetableDostawyBrutto = tableDostawyBrutto.GetSource();
             if (DataSourcetableDostawyBrutto != null)
             {
                 // Min and Max receive the same value, so each range collapses to one exact match.
-                DataSourcetableDostawyBrutto.AddOption("GrKthMelvoniaMin", tableDostawyBrutto.PrepareGrKthMelvonia(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-                DataSourcetableDostawyBrutto.AddOption("GrKthMelvoniaMax", tableDostawyBrutto.PrepareGrKthMelvonia(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-                DataSourcetableDostawyBrutto.AddQuery("DostawcaMelvoniaMin", tableDostawyBrutto.PrepareDostawcaMelvonia(((decimal)(parent.parent.parent.V0_partner.Konto_anal_))));
-                DataSourcetableDostawyBrutto.AddQuery("DostawcaMelvoniaMax", tableDostawyBrutto.PrepareDostawcaMelvonia(((decimal)(parent.parent.parent.V0_partner.Konto_anal_))));
+                DataSourcetableDostawyBrutto.AddOption("GrKthEmatMin", tableDostawyBrutto.PrepareGrKthEmat(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+                DataSourcetableDostawyBrutto.AddOption("GrKthEmatMax", tableDostawyBrutto.PrepareGrKthEmat(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+                DataSourcetableDostawyBrutto.AddQuery("DostawcaEmatMin", tableDostawyBrutto.PrepareDostawcaEmat(((decimal)(parent.parent.parent.V0_partner.Konto_anal_))));
+                DataSourcetableDostawyBrutto.AddQuery("DostawcaEmatMax", tableDostawyBrutto.PrepareDostawcaEmat(((decimal)(parent.parent.parent.V0_partner.Konto_anal_))));
                 DataSourcetableDostawyBrutto.AddOption("NrFakturyDostMin", tableDostawyBrutto.PrepareNrFakturyDost(parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
                 DataSourcetableDostawyBrutto.AddOption("NrFakturyDostMax", tableDostawyBrutto.PrepareNrFakturyDost(parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
                 DataSourcetableDostawyBrutto.AddQuery("NrPZMin", tableDostawyBrutto.PrepareNrPZ(((decimal)(parent.parent.parent.V0_nr_dok.NR_dokumentu))));
@@ -241,8 +241,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 }
                 DataRowView Row = DataSourcetableDostawyBrutto.ReadRow(RowNumber);
                 tableDostawyBrutto.ReadIdentity(Row);
-                tableDostawyBrutto.ReadGrKthMelvonia(Row);
-                tableDostawyBrutto.ReadDostawcaMelvonia(Row);
+                tableDostawyBrutto.ReadGrKthEmat(Row);
+                tableDostawyBrutto.ReadDostawcaEmat(Row);
                 tableDostawyBrutto.ReadNrFakturyDost(Row);
                 tableDostawyBrutto.ReadNrPZ(Row);
                 tableDostawyBrutto.ReadRokPZ(Row);
@@ -254,8 +254,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             else
             {
                 tableDostawyBrutto.ResetIdentity();
-                tableDostawyBrutto.GrKthMelvonia = "";
-                tableDostawyBrutto.DostawcaMelvonia.Konto_anal_ = 0;
+                tableDostawyBrutto.GrKthEmat = "";
+                tableDostawyBrutto.DostawcaEmat.Konto_anal_ = 0;
                 tableDostawyBrutto.NrFakturyDost.Nr_dokumentu_1 = "";
                 tableDostawyBrutto.NrPZ.NR_dokumentu = 0;
                 tableDostawyBrutto.RokPZ.Rok = 0;

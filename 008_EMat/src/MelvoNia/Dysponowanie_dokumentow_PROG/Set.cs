@@ -161,7 +161,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             //
             // Load table fields
             //
-            tableDostawyBruttoLink0.SetFields("GrKthMelvonia,DostawcaMelvonia,NrFakturyDost,NrFakturyNasz,RokZam,NrZam,Fenvivo");
+            tableDostawyBruttoLink0.SetFields("GrKthEmat,DostawcaEmat,NrFakturyDost,NrFakturyNasz,RokZam,NrZam,Fenvivo");
 
             //
             // Create database query
@@ -169,7 +169,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             tableDostawyBruttoLink0.CreateTable();
             // Group, supplier account and supplier-invoice number together identify the invoice.
             // All three must match, and none is optional.
-            tableDostawyBruttoLink0.SetWhereFilter("(GrKthMelvonia = @GrKthMelvoniaMin) AND (DostawcaMelvonia = @DostawcaMelvoniaMin) AND (NrFakturyDost = @NrFakturyDostMin)");
+            tableDostawyBruttoLink0.SetWhereFilter("(GrKthEmat = @GrKthEmatMin) AND (DostawcaEmat = @DostawcaEmatMin) AND (NrFakturyDost = @NrFakturyDostMin)");
             // Only row 0 is read in DataInitialize, so when several rows match, the first in key-7
             // order decides.
             tableDostawyBruttoLink0.SetOrder(tableDostawyBruttoLink0.GetKey(((int)(7)), true));
@@ -271,10 +271,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             // uses the invoice values current at this moment.
             if (DataSource0tableDostawyBrutto != null)
             {
-                DataSource0tableDostawyBrutto.AddQuery("GrKthMelvoniaMin", tableDostawyBruttoLink0.PrepareGrKthMelvonia(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-                DataSource0tableDostawyBrutto.AddQuery("GrKthMelvoniaMax", tableDostawyBruttoLink0.PrepareGrKthMelvonia(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-                DataSource0tableDostawyBrutto.AddQuery("DostawcaMelvoniaMin", tableDostawyBruttoLink0.PrepareDostawcaMelvonia(((decimal)(parent.parent.parent.V0_partner.Konto_anal_))));
-                DataSource0tableDostawyBrutto.AddQuery("DostawcaMelvoniaMax", tableDostawyBruttoLink0.PrepareDostawcaMelvonia(((decimal)(parent.parent.parent.V0_partner.Konto_anal_))));
+                DataSource0tableDostawyBrutto.AddQuery("GrKthEmatMin", tableDostawyBruttoLink0.PrepareGrKthEmat(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+                DataSource0tableDostawyBrutto.AddQuery("GrKthEmatMax", tableDostawyBruttoLink0.PrepareGrKthEmat(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+                DataSource0tableDostawyBrutto.AddQuery("DostawcaEmatMin", tableDostawyBruttoLink0.PrepareDostawcaEmat(((decimal)(parent.parent.parent.V0_partner.Konto_anal_))));
+                DataSource0tableDostawyBrutto.AddQuery("DostawcaEmatMax", tableDostawyBruttoLink0.PrepareDostawcaEmat(((decimal)(parent.parent.parent.V0_partner.Konto_anal_))));
                 DataSource0tableDostawyBrutto.AddQuery("NrFakturyDostMin", tableDostawyBruttoLink0.PrepareNrFakturyDost(parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
                 DataSource0tableDostawyBrutto.AddQuery("NrFakturyDostMax", tableDostawyBruttoLink0.PrepareNrFakturyDost(parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
                 DataSource0tableDostawyBrutto.ReinitSource();
@@ -287,8 +287,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 {
                     DataRowView Row = DataSource0tableDostawyBrutto.ReadRow(0);
                     tableDostawyBruttoLink0.ReadIdentity(Row);
-                    tableDostawyBruttoLink0.ReadGrKthMelvonia(Row);
-                    tableDostawyBruttoLink0.ReadDostawcaMelvonia(Row);
+                    tableDostawyBruttoLink0.ReadGrKthEmat(Row);
+                    tableDostawyBruttoLink0.ReadDostawcaEmat(Row);
                     tableDostawyBruttoLink0.ReadNrFakturyDost(Row);
                     tableDostawyBruttoLink0.ReadNrFakturyNasz(Row);
                     // v_Jest_ is set after the row's fields are read, so RowInitialize sees the
@@ -298,8 +298,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG
                 else
                 {
                     tableDostawyBruttoLink0.ResetIdentity();
-                    tableDostawyBruttoLink0.GrKthMelvonia = "";
-                    tableDostawyBruttoLink0.DostawcaMelvonia.Konto_anal_ = 0;
+                    tableDostawyBruttoLink0.GrKthEmat = "";
+                    tableDostawyBruttoLink0.DostawcaEmat.Konto_anal_ = 0;
                     tableDostawyBruttoLink0.NrFakturyDost.Nr_dokumentu_1 = "";
                     // With no match, the number is blanked and v_Jest_ is false, which makes
                     // RowInitialize assign a new number.
