@@ -228,7 +228,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 			{
 				TaskF8_Glowka.Terminate();
 			}
-			TaskF8_Glowka = F8_Glowka.Provide(this);
+			TaskF8_Glowka = EMat.Dysponowanie_dokumentow_PROG.F8_Glowka.Provide(this);
 			TaskF8_Glowka.Run();
 		}
 
