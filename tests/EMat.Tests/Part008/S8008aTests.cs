@@ -40,7 +40,7 @@ namespace EMat.Tests.Part008
             Repository.Register(typeof(EMat.Dysponowanie_dokumentow_PROG.Dysponowanie_dokumentow_PROG));
             var program = (EMat.Dysponowanie_dokumentow_PROG.Dysponowanie_dokumentow_PROG)Repository.Provide<IDysponowanie_dokumentow_PROG>(null);
 
-            string shown = null;
+            string shown = null, onScreen = null;
             Exception failure = null;
             bool leftOpen = false;
             var timer = new Timer { Interval = 150 };
@@ -52,6 +52,7 @@ namespace EMat.Tests.Part008
                     {
                         timer.Stop();
                         shown = program.V0_rok_jalbetowy.Rok + "/" + program.V0_miesiac_jalbetowy.Miesiac + " " + program.V0_Operatorbranzyst.Operator.Trim();
+                        onScreen = program.EditV0_rok_jalbetowy_Rok.Value + "/" + program.EditV0_miesiac_jalbetowy_Miesiac.Value;
                         program.BeginInvoke((MethodInvoker)delegate
                         {
                             Keyboard.KeyPut(EventDefs.KeyEsc);
@@ -95,6 +96,8 @@ namespace EMat.Tests.Part008
             Assert.False(leftOpen, "the window stayed open");
             // The booking year and month come from the settings; the operator is the signed-in user in capitals.
             Assert.Equal("2026/5 " + KMPRuntime.Auth.Users.User(0).ToUpper().Trim(), shown);
+            // The booking period is on the screen.
+            Assert.Equal("2026/5", onScreen);
             // The row's defaults are read for the settings' year, and leaving writes the menu position's end.
             Assert.Contains("IWpiszDaj_domyslne_PROC.Run(EMAT, 2026, SMODMAG, False)", Fakes.Calls);
             Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
