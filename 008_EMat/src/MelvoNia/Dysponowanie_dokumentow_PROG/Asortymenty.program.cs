@@ -9,7 +9,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG
 {
     public partial class Asortymenty : Form
     {
-        public   ExecutionControl            executionControl;
         public   FieldStack                  reflect;
         public   LannoDex.Tabletran        tabletran       = new LannoDex.Tabletran();
         public   LannoDex.TableFenteren        tableFenterenLink25 = new LannoDex.TableFenteren();
@@ -72,8 +71,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG
         {
             get{ return data_jest_w_FENRARIX; }
         }
-        private  DataEngine                  DataSource25tableFenteren;
-        private  DataEngine                  DataSource41tableFenrarix;
         public   EMat.Dysponowanie_dokumentow_PROG.F3_F4_F5     TaskF3_F4_F5;
         private const string format_F4_Dopisz = "XXXXXXXXX";
         public   string                      field_F4_Dopisz = Language.ZeroStr("", format_F4_Dopisz);
@@ -159,15 +156,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG
         }
         public   bool                        isDirty_F6_Drukuj;
         public   EMat.Dysponowanie_dokumentow_PROG.TAB     TaskTAB;
-        public   DataEngine                  DataSourcetabletran;
         [KMPRuntime.Attribute.ParentProgram(false, true)]
         public   DokOper                     parent;
         public   EMat.Dysponowanie_dokumentow_PROG.Usun_Petrol     TaskUsun_Petrol;
         public   EMat.Dysponowanie_dokumentow_PROG.Wyw_Prz_Roz     TaskWyw_Prz_Roz;
         public   EMat.Dysponowanie_dokumentow_PROG.Tran_InfoPZ     TaskTran_InfoPZ;
-        public   EMat.AllPrograms.IPrzegladarka_kolejki_PROC     ProgPrzegladarka_kolejki_PROC;
-        public   EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika     ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
-        public   EMat.AllPrograms.IGrupy_Zdarzen_F5     ProgGrupy_Zdarzen_F5;
         public   event   System.EventHandler                     eventUpdate_V_fenvivo;
         public   event   System.EventHandler                     eventUpdate_V_pic_fenvivo;
         public   event   System.EventHandler                     eventUpdate_F4_Dopisz;
@@ -181,7 +174,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             // V_fenvivo is rebuilt from the current line: the trimmed item symbol, with the price
             // distinguisher appended only when the pricing method setting on the grandparent
             // equals 1. Any other method value leaves the bare symbol.
-            V_fenvivo = Strings.STrim(tabletran.FenviVo.SY_asortymentu_Z) + ((parent.parent.tableParMelvoniaLink126.MetodyWyc == 1) ? Language.Str(tabletran.WyrCen.wyroznik_ceny_Z, "##Z0P0") : "");
+            V_fenvivo = Strings.STrim(tabletran.FenviVo.SY_asortymentu_Z) + ((parent.parent.tableParEmatLink126.MetodyWyc == 1) ? Language.Str(tabletran.WyrCen.wyroznik_ceny_Z, "##Z0P0") : "");
             // The item lookup must run before BindControls so the bound editors show the row found
             // for the new symbol, or the reset values when none exists.
             LoadTableRow25tableFenteren();
@@ -195,7 +188,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             // This handler repeats the symbol change handler, because the stock row key includes
             // the distinguisher and the displayed symbol may include it too. A change to either
             // field must redo both lookups.
-            V_fenvivo = Strings.STrim(tabletran.FenviVo.SY_asortymentu_Z) + ((parent.parent.tableParMelvoniaLink126.MetodyWyc == 1) ? Language.Str(tabletran.WyrCen.wyroznik_ceny_Z, "##Z0P0") : "");
+            V_fenvivo = Strings.STrim(tabletran.FenviVo.SY_asortymentu_Z) + ((parent.parent.tableParEmatLink126.MetodyWyc == 1) ? Language.Str(tabletran.WyrCen.wyroznik_ceny_Z, "##Z0P0") : "");
             LoadTableRow25tableFenteren();
             LoadTableRow41tableFenrarix();
             BindControls();
@@ -215,7 +208,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             // When the WyrCenFenteren setting is off, the item card is looked up with distinguisher 0,
             // so every price variant of an item shares one card. When it is on, each distinguisher
             // has its own card.
-            bool wyrCenFenteren = parent.parent.tableParMelvoniaLink126.WyrCenFenteren.Tak_Nie_P;
+            bool wyrCenFenteren = parent.parent.tableParEmatLink126.WyrCenFenteren.Tak_Nie_P;
             DataSource25tableFenteren.AddQuery("FenviVoMin", tableFenterenLink25.PrepareFenviVo(tabletran.FenviVo.SY_asortymentu_Z));
             DataSource25tableFenteren.AddQuery("FenviVoMax", tableFenterenLink25.PrepareFenviVo(tabletran.FenviVo.SY_asortymentu_Z));
             DataSource25tableFenteren.AddQuery("WyrCenMin", tableFenterenLink25.PrepareWyrCen(wyrCenFenteren ? tabletran.WyrCen.wyroznik_ceny_Z : 0));
@@ -355,7 +348,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG
         public   TextEditor                      Editparent_parent_V0_zlecenie_Zlecenie_Z;
         public   TextEditor                      EditEmpty_Name_7;
         public   TextEditor                      Editparent_tableDokoperLink4_Nrzam_Nr_dokumentu_1;
-        private  AsortymentyTable                TableAsortymenty;
         public   WideLabel                       LabelAsortyment;
         public   WideLabel                       LabelMiara;
         public   WideLabel                       LabelIlosc;
@@ -437,5 +429,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG
             RegisterFields();
             TableAsortymenty.parentTask = this;
        }
+
+        public static Asortymenty Provide(DokOper parentControl)
+        {
+            return new Asortymenty(parentControl);
+        }
     }
 }
