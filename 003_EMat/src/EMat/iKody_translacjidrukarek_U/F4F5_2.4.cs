@@ -34,7 +34,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			// Programmatic focus changes and backward moves leave it as it is.
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -64,7 +64,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			// the value just chosen. Swapping the order would build it from the old code.
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -83,7 +83,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -102,7 +102,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -121,7 +121,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -140,7 +140,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -159,7 +159,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -178,7 +178,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -197,7 +197,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -216,7 +216,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -235,7 +235,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -254,7 +254,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -273,7 +273,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -292,7 +292,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -311,7 +311,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -330,7 +330,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -349,7 +349,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -368,7 +368,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -387,7 +387,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Start = DL_Start.Provide(this);
+    					TaskDL_Start = EMat.iKody_translacjidrukarek_U.DL_Start.Provide(this);
     					TaskDL_Start.Run();
     					ProcessKeys(true);
     				}
@@ -397,7 +397,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			// next.
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -418,7 +418,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -437,7 +437,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -456,7 +456,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -475,7 +475,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -494,7 +494,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -513,7 +513,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -532,7 +532,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -551,7 +551,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -570,7 +570,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -589,7 +589,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -608,7 +608,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -627,7 +627,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -646,7 +646,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -665,7 +665,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -684,7 +684,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -703,7 +703,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -722,7 +722,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}
@@ -741,7 +741,7 @@ namespace EMat.iKody_translacjidrukarek_U {
     			}
     			if (direction) {
     				if (keyboard) {
-    					TaskDL_Koniec = DL_Koniec.Provide(this);
+    					TaskDL_Koniec = EMat.iKody_translacjidrukarek_U.DL_Koniec.Provide(this);
     					TaskDL_Koniec.Run();
     					ProcessKeys(true);
     				}

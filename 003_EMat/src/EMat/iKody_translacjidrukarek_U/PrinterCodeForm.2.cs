@@ -6,7 +6,7 @@ namespace EMat.iKody_translacjidrukarek_U
 
 	using KMPRuntime.UI;
 
-	public partial class PrinterCodeForm : Form
+	public partial class F4F5_2 : Form
 	{
 		/// <summary>
 		/// Code cells repeat every 30 pixels; editable codes stay within 0–999.
@@ -779,18 +779,18 @@ namespace EMat.iKody_translacjidrukarek_U
 			this.Editk18.Enter += new System.EventHandler(this.Editk18_Enter);
 			this.Editk18.Validated += new System.EventHandler(this.Editk18_Validated);
 			// 
-			// HexLabel2
+			// LabelHEX_1
 			// 
-			this.HexLabel2.AllowBreak = true;
-			this.HexLabel2.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.HexLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-			this.HexLabel2.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.HexLabel2.Location = new System.Drawing.Point(15, 214);
-			this.HexLabel2.Name = "LabelHEX_1";
-			this.HexLabel2.Size = new System.Drawing.Size(30, 18);
-			this.HexLabel2.TabIndex = 0;
-			this.HexLabel2.TabStop = false;
-			this.HexLabel2.Text = "HEX:";
+			this.LabelHEX_1.AllowBreak = true;
+			this.LabelHEX_1.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelHEX_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.LabelHEX_1.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelHEX_1.Location = new System.Drawing.Point(15, 214);
+			this.LabelHEX_1.Name = "LabelHEX_1";
+			this.LabelHEX_1.Size = new System.Drawing.Size(30, 18);
+			this.LabelHEX_1.TabIndex = 0;
+			this.LabelHEX_1.TabStop = false;
+			this.LabelHEX_1.Text = "HEX:";
 			// 
 			// EditEmpty_Name_20
 			// 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace EMat.iKody_translacjidrukarek_U
 {
- public partial class PrinterCodeForm : System.Windows.Forms.Form
+ public partial class F4F5_2 : System.Windows.Forms.Form
  {
   /// <summary>
   /// Record marker controls sit off-screen at -500,-500, so they stay invisible.
@@ -608,7 +608,7 @@ namespace EMat.iKody_translacjidrukarek_U
    this.Controls.Add(this.EditEmpty_Name_21);
    this.Controls.Add(this.Label__85);
    this.Controls.Add(this.EditEmpty_Name_20);
-   this.Controls.Add(this.HexLabel2);
+   this.Controls.Add(this.LabelHEX_1);
    this.Controls.Add(this.Editk18);
    this.Controls.Add(this.Label__84);
    this.Controls.Add(this.Editk17);

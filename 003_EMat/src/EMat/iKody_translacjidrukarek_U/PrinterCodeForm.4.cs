@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 namespace EMat.iKody_translacjidrukarek_U
 {
-	public partial class PrinterCodeForm : Form
+	public partial class F4F5_2 : Form
 	{
 
 		/// <summary>
@@ -76,7 +76,7 @@ namespace EMat.iKody_translacjidrukarek_U
 			this.Controls.Add(Editv_K2);
 			this.Controls.Add(Label__51);
 			this.Controls.Add(Editv_K1);
-			this.Controls.Add(DecimalLabel2);
+			this.Controls.Add(LabelDEC_1);
 			this.Controls.Add(LabelKON);
 			this.Controls.Add(EditEmpty_Name_18);
 			this.Controls.Add(Editv_S18);
@@ -189,24 +189,24 @@ namespace EMat.iKody_translacjidrukarek_U
 			this.Controls.Add(Edits2);
 			this.Controls.Add(Label_);
 			this.Controls.Add(Edits1);
-			this.Controls.Add(ColumnNumberLabel18);
-			this.Controls.Add(ColumnNumberLabel17);
-			this.Controls.Add(ColumnNumberLabel16);
-			this.Controls.Add(ColumnNumberLabel15);
-			this.Controls.Add(ColumnNumberLabel14);
-			this.Controls.Add(ColumnNumberLabel13);
-			this.Controls.Add(ColumnNumberLabel12);
-			this.Controls.Add(ColumnNumberLabel11);
-			this.Controls.Add(ColumnNumberLabel10);
-			this.Controls.Add(ColumnNumberLabel9);
-			this.Controls.Add(ColumnNumberLabel8);
-			this.Controls.Add(ColumnNumberLabel7);
-			this.Controls.Add(ColumnNumberLabel6);
-			this.Controls.Add(ColumnNumberLabel5);
-			this.Controls.Add(ColumnNumberLabel4);
-			this.Controls.Add(ColumnNumberLabel3);
-			this.Controls.Add(ColumnNumberLabel2);
-			this.Controls.Add(ColumnNumberLabel1);
+			this.Controls.Add(Label_18);
+			this.Controls.Add(Label_17);
+			this.Controls.Add(Label_16);
+			this.Controls.Add(Label_15);
+			this.Controls.Add(Label_14);
+			this.Controls.Add(Label_13);
+			this.Controls.Add(Label_12);
+			this.Controls.Add(Label_11);
+			this.Controls.Add(Label_10);
+			this.Controls.Add(Label_9);
+			this.Controls.Add(Label_8);
+			this.Controls.Add(Label_7);
+			this.Controls.Add(Label_6);
+			this.Controls.Add(Label_5);
+			this.Controls.Add(Label_4);
+			this.Controls.Add(Label_3);
+			this.Controls.Add(Label_2);
+			this.Controls.Add(Label_1);
 			this.Controls.Add(Editv_NAZWA);
 			this.Controls.Add(LabelNazwa);
 			this.Controls.Add(recordFinalizeControl);

@@ -1,29 +1,29 @@
 namespace EMat.iKody_translacjidrukarek_U
 {
-    public partial class PrinterCodeForm : System.Windows.Forms.Form
+    public partial class F4F5_2 : System.Windows.Forms.Form
     {
         private void InitializeComponent()
         {
             LabelNazwa = new KMPRuntime.UI.WideLabel();
             Editv_NAZWA = new KMPRuntime.UI.TextEditor();
-            ColumnNumberLabel1 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel2 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel3 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel4 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel5 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel6 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel7 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel8 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel9 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel10 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel11 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel12 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel13 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel14 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel15 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel16 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel17 = new KMPRuntime.UI.WideLabel();
-            ColumnNumberLabel18 = new KMPRuntime.UI.WideLabel();
+            Label_1 = new KMPRuntime.UI.WideLabel();
+            Label_2 = new KMPRuntime.UI.WideLabel();
+            Label_3 = new KMPRuntime.UI.WideLabel();
+            Label_4 = new KMPRuntime.UI.WideLabel();
+            Label_5 = new KMPRuntime.UI.WideLabel();
+            Label_6 = new KMPRuntime.UI.WideLabel();
+            Label_7 = new KMPRuntime.UI.WideLabel();
+            Label_8 = new KMPRuntime.UI.WideLabel();
+            Label_9 = new KMPRuntime.UI.WideLabel();
+            Label_10 = new KMPRuntime.UI.WideLabel();
+            Label_11 = new KMPRuntime.UI.WideLabel();
+            Label_12 = new KMPRuntime.UI.WideLabel();
+            Label_13 = new KMPRuntime.UI.WideLabel();
+            Label_14 = new KMPRuntime.UI.WideLabel();
+            Label_15 = new KMPRuntime.UI.WideLabel();
+            Label_16 = new KMPRuntime.UI.WideLabel();
+            Label_17 = new KMPRuntime.UI.WideLabel();
+            Label_18 = new KMPRuntime.UI.WideLabel();
             Edits1 = new KMPRuntime.UI.TextEditor();
             Label_ = new KMPRuntime.UI.WideLabel();
             Edits2 = new KMPRuntime.UI.TextEditor();
@@ -136,7 +136,7 @@ namespace EMat.iKody_translacjidrukarek_U
             Editv_S18 = new KMPRuntime.UI.NumberEditor();
             EditEmpty_Name_18 = new KMPRuntime.UI.TextEditor();
             LabelKON = new KMPRuntime.UI.WideLabel();
-            DecimalLabel2 = new KMPRuntime.UI.WideLabel();
+            LabelDEC_1 = new KMPRuntime.UI.WideLabel();
             Editv_K1 = new KMPRuntime.UI.NumberEditor();
             Label__51 = new KMPRuntime.UI.WideLabel();
             Editv_K2 = new KMPRuntime.UI.NumberEditor();
@@ -208,7 +208,7 @@ namespace EMat.iKody_translacjidrukarek_U
             Editk17 = new KMPRuntime.UI.TextEditor();
             Label__84 = new KMPRuntime.UI.WideLabel();
             Editk18 = new KMPRuntime.UI.TextEditor();
-            HexLabel2 = new KMPRuntime.UI.WideLabel();
+            LabelHEX_1 = new KMPRuntime.UI.WideLabel();
             EditEmpty_Name_20 = new KMPRuntime.UI.TextEditor();
             Label__85 = new KMPRuntime.UI.WideLabel();
             EditEmpty_Name_21 = new KMPRuntime.UI.TextEditor();
@@ -293,242 +293,242 @@ namespace EMat.iKody_translacjidrukarek_U
             Editv_NAZWA.Enter += new System.EventHandler(Editv_NAZWA_Enter);
             Editv_NAZWA.Validated += new System.EventHandler(Editv_NAZWA_Validated);
             //
-            // ColumnNumberLabel1
+            // Label_1
             //
-            ColumnNumberLabel1.AllowBreak = true;
-            ColumnNumberLabel1.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel1.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel1.Location = new System.Drawing.Point(60, 36);
-            ColumnNumberLabel1.Name = "Label_1";
-            ColumnNumberLabel1.Size = new System.Drawing.Size(10, 18);
-            ColumnNumberLabel1.TabIndex = 0;
-            ColumnNumberLabel1.TabStop = false;
-            ColumnNumberLabel1.Text = "1";
+            Label_1.AllowBreak = true;
+            Label_1.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_1.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_1.Location = new System.Drawing.Point(60, 36);
+            Label_1.Name = "Label_1";
+            Label_1.Size = new System.Drawing.Size(10, 18);
+            Label_1.TabIndex = 0;
+            Label_1.TabStop = false;
+            Label_1.Text = "1";
             //
-            // ColumnNumberLabel2
+            // Label_2
             //
-            ColumnNumberLabel2.AllowBreak = true;
-            ColumnNumberLabel2.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel2.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel2.Location = new System.Drawing.Point(90, 36);
-            ColumnNumberLabel2.Name = "Label_2";
-            ColumnNumberLabel2.Size = new System.Drawing.Size(10, 18);
-            ColumnNumberLabel2.TabIndex = 0;
-            ColumnNumberLabel2.TabStop = false;
-            ColumnNumberLabel2.Text = "2";
+            Label_2.AllowBreak = true;
+            Label_2.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_2.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_2.Location = new System.Drawing.Point(90, 36);
+            Label_2.Name = "Label_2";
+            Label_2.Size = new System.Drawing.Size(10, 18);
+            Label_2.TabIndex = 0;
+            Label_2.TabStop = false;
+            Label_2.Text = "2";
             //
-            // ColumnNumberLabel3
+            // Label_3
             //
-            ColumnNumberLabel3.AllowBreak = true;
-            ColumnNumberLabel3.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel3.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel3.Location = new System.Drawing.Point(120, 36);
-            ColumnNumberLabel3.Name = "Label_3";
-            ColumnNumberLabel3.Size = new System.Drawing.Size(10, 18);
-            ColumnNumberLabel3.TabIndex = 0;
-            ColumnNumberLabel3.TabStop = false;
-            ColumnNumberLabel3.Text = "3";
+            Label_3.AllowBreak = true;
+            Label_3.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_3.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_3.Location = new System.Drawing.Point(120, 36);
+            Label_3.Name = "Label_3";
+            Label_3.Size = new System.Drawing.Size(10, 18);
+            Label_3.TabIndex = 0;
+            Label_3.TabStop = false;
+            Label_3.Text = "3";
             //
-            // ColumnNumberLabel4
+            // Label_4
             //
-            ColumnNumberLabel4.AllowBreak = true;
+            Label_4.AllowBreak = true;
 
-            ColumnNumberLabel4.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel4.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel4.Location = new System.Drawing.Point(150, 36);
-            ColumnNumberLabel4.Name = "Label_4";
-            ColumnNumberLabel4.Size = new System.Drawing.Size(10, 18);
-            ColumnNumberLabel4.TabIndex = 0;
-            ColumnNumberLabel4.TabStop = false;
-            ColumnNumberLabel4.Text = "4";
+            Label_4.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_4.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_4.Location = new System.Drawing.Point(150, 36);
+            Label_4.Name = "Label_4";
+            Label_4.Size = new System.Drawing.Size(10, 18);
+            Label_4.TabIndex = 0;
+            Label_4.TabStop = false;
+            Label_4.Text = "4";
             //
-            // ColumnNumberLabel5
+            // Label_5
             //
-            ColumnNumberLabel5.AllowBreak = true;
-            ColumnNumberLabel5.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel5.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel5.Location = new System.Drawing.Point(180, 36);
-            ColumnNumberLabel5.Name = "Label_5";
-            ColumnNumberLabel5.Size = new System.Drawing.Size(10, 18);
-            ColumnNumberLabel5.TabIndex = 0;
-            ColumnNumberLabel5.TabStop = false;
-            ColumnNumberLabel5.Text = "5";
+            Label_5.AllowBreak = true;
+            Label_5.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_5.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_5.Location = new System.Drawing.Point(180, 36);
+            Label_5.Name = "Label_5";
+            Label_5.Size = new System.Drawing.Size(10, 18);
+            Label_5.TabIndex = 0;
+            Label_5.TabStop = false;
+            Label_5.Text = "5";
             //
-            // ColumnNumberLabel6
+            // Label_6
             //
-            ColumnNumberLabel6.AllowBreak = true;
-            ColumnNumberLabel6.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel6.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_6.AllowBreak = true;
+            Label_6.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_6.ForeColor = System.Drawing.SystemColors.WindowText;
 
-            ColumnNumberLabel6.Location = new System.Drawing.Point(210, 36);
-            ColumnNumberLabel6.Name = "Label_6";
-            ColumnNumberLabel6.Size = new System.Drawing.Size(10, 18);
-            ColumnNumberLabel6.TabIndex = 0;
-            ColumnNumberLabel6.TabStop = false;
-            ColumnNumberLabel6.Text = "6";
+            Label_6.Location = new System.Drawing.Point(210, 36);
+            Label_6.Name = "Label_6";
+            Label_6.Size = new System.Drawing.Size(10, 18);
+            Label_6.TabIndex = 0;
+            Label_6.TabStop = false;
+            Label_6.Text = "6";
             //
-            // ColumnNumberLabel7
+            // Label_7
             //
-            ColumnNumberLabel7.AllowBreak = true;
-            ColumnNumberLabel7.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel7.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel7.Location = new System.Drawing.Point(240, 36);
-            ColumnNumberLabel7.Name = "Label_7";
-            ColumnNumberLabel7.Size = new System.Drawing.Size(10, 18);
-            ColumnNumberLabel7.TabIndex = 0;
-            ColumnNumberLabel7.TabStop = false;
-            ColumnNumberLabel7.Text = "7";
+            Label_7.AllowBreak = true;
+            Label_7.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_7.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_7.Location = new System.Drawing.Point(240, 36);
+            Label_7.Name = "Label_7";
+            Label_7.Size = new System.Drawing.Size(10, 18);
+            Label_7.TabIndex = 0;
+            Label_7.TabStop = false;
+            Label_7.Text = "7";
             //
-            // ColumnNumberLabel8
+            // Label_8
             //
-            ColumnNumberLabel8.AllowBreak = true;
-            ColumnNumberLabel8.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel8.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel8.Location = new System.Drawing.Point(270, 36);
-            ColumnNumberLabel8.Name = "Label_8";
-            ColumnNumberLabel8.Size = new System.Drawing.Size(10, 18);
-            ColumnNumberLabel8.TabIndex = 0;
-            ColumnNumberLabel8.TabStop = false;
-            ColumnNumberLabel8.Text = "8";
+            Label_8.AllowBreak = true;
+            Label_8.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_8.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_8.Location = new System.Drawing.Point(270, 36);
+            Label_8.Name = "Label_8";
+            Label_8.Size = new System.Drawing.Size(10, 18);
+            Label_8.TabIndex = 0;
+            Label_8.TabStop = false;
+            Label_8.Text = "8";
             //
-            // ColumnNumberLabel9
+            // Label_9
             //
-            ColumnNumberLabel9.AllowBreak = true;
-            ColumnNumberLabel9.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel9.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel9.Location = new System.Drawing.Point(300, 36);
-            ColumnNumberLabel9.Name = "Label_9";
-            ColumnNumberLabel9.Size = new System.Drawing.Size(10, 18);
-            ColumnNumberLabel9.TabIndex = 0;
-            ColumnNumberLabel9.TabStop = false;
-            ColumnNumberLabel9.Text = "9";
+            Label_9.AllowBreak = true;
+            Label_9.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_9.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_9.Location = new System.Drawing.Point(300, 36);
+            Label_9.Name = "Label_9";
+            Label_9.Size = new System.Drawing.Size(10, 18);
+            Label_9.TabIndex = 0;
+            Label_9.TabStop = false;
+            Label_9.Text = "9";
             //
-            // ColumnNumberLabel10
+            // Label_10
             //
-            ColumnNumberLabel10.AllowBreak = true;
-            ColumnNumberLabel10.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel10.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel10.Location = new System.Drawing.Point(322, 36);
-            ColumnNumberLabel10.Name = "Label_10";
-            ColumnNumberLabel10.Size = new System.Drawing.Size(16, 18);
-            ColumnNumberLabel10.TabIndex = 0;
-            ColumnNumberLabel10.TabStop = false;
-            ColumnNumberLabel10.Text = "10";
+            Label_10.AllowBreak = true;
+            Label_10.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_10.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_10.Location = new System.Drawing.Point(322, 36);
+            Label_10.Name = "Label_10";
+            Label_10.Size = new System.Drawing.Size(16, 18);
+            Label_10.TabIndex = 0;
+            Label_10.TabStop = false;
+            Label_10.Text = "10";
             //
-            // ColumnNumberLabel11
+            // Label_11
             //
-            ColumnNumberLabel11.AllowBreak = true;
-            ColumnNumberLabel11.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel11.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel11.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_11.AllowBreak = true;
+            Label_11.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_11.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_11.ForeColor = System.Drawing.SystemColors.WindowText;
 
-            ColumnNumberLabel11.Location = new System.Drawing.Point(352, 36);
-            ColumnNumberLabel11.Name = "Label_11";
-            ColumnNumberLabel11.Size = new System.Drawing.Size(16, 18);
-            ColumnNumberLabel11.TabIndex = 0;
-            ColumnNumberLabel11.TabStop = false;
-            ColumnNumberLabel11.Text = "11";
+            Label_11.Location = new System.Drawing.Point(352, 36);
+            Label_11.Name = "Label_11";
+            Label_11.Size = new System.Drawing.Size(16, 18);
+            Label_11.TabIndex = 0;
+            Label_11.TabStop = false;
+            Label_11.Text = "11";
             //
-            // ColumnNumberLabel12
+            // Label_12
             //
-            ColumnNumberLabel12.AllowBreak = true;
-            ColumnNumberLabel12.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel12.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel12.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel12.Location = new System.Drawing.Point(382, 36);
-            ColumnNumberLabel12.Name = "Label_12";
-            ColumnNumberLabel12.Size = new System.Drawing.Size(16, 18);
-            ColumnNumberLabel12.TabIndex = 0;
-            ColumnNumberLabel12.TabStop = false;
-            ColumnNumberLabel12.Text = "12";
+            Label_12.AllowBreak = true;
+            Label_12.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_12.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_12.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_12.Location = new System.Drawing.Point(382, 36);
+            Label_12.Name = "Label_12";
+            Label_12.Size = new System.Drawing.Size(16, 18);
+            Label_12.TabIndex = 0;
+            Label_12.TabStop = false;
+            Label_12.Text = "12";
             //
-            // ColumnNumberLabel13
+            // Label_13
             //
-            ColumnNumberLabel13.AllowBreak = true;
-            ColumnNumberLabel13.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel13.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel13.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel13.Location = new System.Drawing.Point(412, 36);
-            ColumnNumberLabel13.Name = "Label_13";
-            ColumnNumberLabel13.Size = new System.Drawing.Size(16, 18);
-            ColumnNumberLabel13.TabIndex = 0;
-            ColumnNumberLabel13.TabStop = false;
-            ColumnNumberLabel13.Text = "13";
+            Label_13.AllowBreak = true;
+            Label_13.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_13.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_13.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_13.Location = new System.Drawing.Point(412, 36);
+            Label_13.Name = "Label_13";
+            Label_13.Size = new System.Drawing.Size(16, 18);
+            Label_13.TabIndex = 0;
+            Label_13.TabStop = false;
+            Label_13.Text = "13";
             //
-            // ColumnNumberLabel14
+            // Label_14
             //
-            ColumnNumberLabel14.AllowBreak = true;
-            ColumnNumberLabel14.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel14.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel14.Location = new System.Drawing.Point(442, 36);
-            ColumnNumberLabel14.Name = "Label_14";
-            ColumnNumberLabel14.Size = new System.Drawing.Size(16, 18);
-            ColumnNumberLabel14.TabIndex = 0;
-            ColumnNumberLabel14.TabStop = false;
-            ColumnNumberLabel14.Text = "14";
+            Label_14.AllowBreak = true;
+            Label_14.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_14.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_14.Location = new System.Drawing.Point(442, 36);
+            Label_14.Name = "Label_14";
+            Label_14.Size = new System.Drawing.Size(16, 18);
+            Label_14.TabIndex = 0;
+            Label_14.TabStop = false;
+            Label_14.Text = "14";
             //
-            // ColumnNumberLabel15
+            // Label_15
             //
-            ColumnNumberLabel15.AllowBreak = true;
-            ColumnNumberLabel15.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel15.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel15.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel15.Location = new System.Drawing.Point(472, 36);
-            ColumnNumberLabel15.Name = "Label_15";
-            ColumnNumberLabel15.Size = new System.Drawing.Size(16, 18);
-            ColumnNumberLabel15.TabIndex = 0;
-            ColumnNumberLabel15.TabStop = false;
-            ColumnNumberLabel15.Text = "15";
+            Label_15.AllowBreak = true;
+            Label_15.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_15.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_15.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_15.Location = new System.Drawing.Point(472, 36);
+            Label_15.Name = "Label_15";
+            Label_15.Size = new System.Drawing.Size(16, 18);
+            Label_15.TabIndex = 0;
+            Label_15.TabStop = false;
+            Label_15.Text = "15";
             //
-            // ColumnNumberLabel16
+            // Label_16
             //
-            ColumnNumberLabel16.AllowBreak = true;
-            ColumnNumberLabel16.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel16.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel16.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel16.Location = new System.Drawing.Point(502, 36);
-            ColumnNumberLabel16.Name = "Label_16";
-            ColumnNumberLabel16.Size = new System.Drawing.Size(16, 18);
-            ColumnNumberLabel16.TabIndex = 0;
-            ColumnNumberLabel16.TabStop = false;
-            ColumnNumberLabel16.Text = "16";
+            Label_16.AllowBreak = true;
+            Label_16.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_16.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_16.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_16.Location = new System.Drawing.Point(502, 36);
+            Label_16.Name = "Label_16";
+            Label_16.Size = new System.Drawing.Size(16, 18);
+            Label_16.TabIndex = 0;
+            Label_16.TabStop = false;
+            Label_16.Text = "16";
             //
-            // ColumnNumberLabel17
+            // Label_17
             //
-            ColumnNumberLabel17.AllowBreak = true;
-            ColumnNumberLabel17.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel17.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel17.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel17.Location = new System.Drawing.Point(532, 36);
-            ColumnNumberLabel17.Name = "Label_17";
-            ColumnNumberLabel17.Size = new System.Drawing.Size(16, 18);
-            ColumnNumberLabel17.TabIndex = 0;
-            ColumnNumberLabel17.TabStop = false;
-            ColumnNumberLabel17.Text = "17";
+            Label_17.AllowBreak = true;
+            Label_17.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_17.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_17.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_17.Location = new System.Drawing.Point(532, 36);
+            Label_17.Name = "Label_17";
+            Label_17.Size = new System.Drawing.Size(16, 18);
+            Label_17.TabIndex = 0;
+            Label_17.TabStop = false;
+            Label_17.Text = "17";
             //
-            // ColumnNumberLabel18
+            // Label_18
             //
-            ColumnNumberLabel18.AllowBreak = true;
-            ColumnNumberLabel18.BackColor = System.Drawing.SystemColors.ButtonFace;
-            ColumnNumberLabel18.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
-            ColumnNumberLabel18.ForeColor = System.Drawing.SystemColors.WindowText;
-            ColumnNumberLabel18.Location = new System.Drawing.Point(562, 36);
-            ColumnNumberLabel18.Name = "Label_18";
-            ColumnNumberLabel18.Size = new System.Drawing.Size(16, 18);
-            ColumnNumberLabel18.TabIndex = 0;
-            ColumnNumberLabel18.TabStop = false;
-            ColumnNumberLabel18.Text = "18";
+            Label_18.AllowBreak = true;
+            Label_18.BackColor = System.Drawing.SystemColors.ButtonFace;
+            Label_18.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+            Label_18.ForeColor = System.Drawing.SystemColors.WindowText;
+            Label_18.Location = new System.Drawing.Point(562, 36);
+            Label_18.Name = "Label_18";
+            Label_18.Size = new System.Drawing.Size(16, 18);
+            Label_18.TabIndex = 0;
+            Label_18.TabStop = false;
+            Label_18.Text = "18";
             //
             // Edits1
             //

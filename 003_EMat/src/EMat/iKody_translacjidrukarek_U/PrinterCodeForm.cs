@@ -7,7 +7,7 @@ using LannoDex;
 
 namespace EMat.iKody_translacjidrukarek_U
 {
-	public partial class PrinterCodeForm : Form
+	public partial class F4F5_2 : Form
 	{
 		/// <summary>
 		/// Controls must already be constructed; this only sets properties and wires handlers.

@@ -6,7 +6,7 @@ using KMPRuntime.UI;
 
 namespace EMat.iKody_translacjidrukarek_U;
 
-public partial class PrinterCodeForm : Form
+public partial class F4F5_2 : Form
 {
 	/// <summary>
 	/// Fields step 30 px apart; a decimal built from low word 999 equals 999.
@@ -389,16 +389,16 @@ public partial class PrinterCodeForm : Form
 		((Control)LabelKON).TabIndex = 0;
 		((Label)LabelKON).TabStop = false;
 		((Control)LabelKON).Text = "KON:";
-		DecimalLabel2.AllowBreak = true;
-		((Control)DecimalLabel2).BackColor = SystemColors.ButtonFace;
-		((Control)DecimalLabel2).Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 177);
-		((Control)DecimalLabel2).ForeColor = SystemColors.WindowText;
-		((Control)DecimalLabel2).Location = new Point(15, 166);
-		((Control)DecimalLabel2).Name = "LabelDEC_1";
-		((Control)DecimalLabel2).Size = new Size(30, 18);
-		((Control)DecimalLabel2).TabIndex = 0;
-		((Label)DecimalLabel2).TabStop = false;
-		((Control)DecimalLabel2).Text = "DEC:";
+		LabelDEC_1.AllowBreak = true;
+		((Control)LabelDEC_1).BackColor = SystemColors.ButtonFace;
+		((Control)LabelDEC_1).Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 177);
+		((Control)LabelDEC_1).ForeColor = SystemColors.WindowText;
+		((Control)LabelDEC_1).Location = new Point(15, 166);
+		((Control)LabelDEC_1).Name = "LabelDEC_1";
+		((Control)LabelDEC_1).Size = new Size(30, 18);
+		((Control)LabelDEC_1).TabIndex = 0;
+		((Label)LabelDEC_1).TabStop = false;
+		((Control)LabelDEC_1).Text = "DEC:";
 		((TextEditor)Editv_K1).BackColor = SystemColors.ButtonFace;
 		((TextEditor)Editv_K1).Border3DStyle = Border3DStyle.SunkenOuter;
 		((TextEditor)Editv_K1).Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 177);
