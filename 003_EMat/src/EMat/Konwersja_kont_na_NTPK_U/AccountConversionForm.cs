@@ -304,7 +304,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			tableSUrk.CreateTable();
 			tableSUrk.SetWhereFilter("");
 			// Uses the custom sort when one is set, otherwise key 1 ascending.
-			tableSUrk.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSUrk.GetKey(1, forward: true));
+			tableSUrk.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSUrk.GetKey(1, true));
 			DataSourcetableSUrk = tableSUrk.GetSource();
 			if (DataSourcetableSUrk != null)
 			{
@@ -313,7 +313,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			tablePOM_tpk_ntpkLink3.SetFields("Synt,Subs,Anal,NTPK,Info,GRZ,Zdarzenie");
 			tablePOM_tpk_ntpkLink3.CreateTable();
 			tablePOM_tpk_ntpkLink3.SetWhereFilter("(Synt = @SyntMin) AND (Subs = @SubsMin) AND (Anal = @AnalMin)");
-			tablePOM_tpk_ntpkLink3.SetOrder(tablePOM_tpk_ntpkLink3.GetKey(1, forward: true));
+			tablePOM_tpk_ntpkLink3.SetOrder(tablePOM_tpk_ntpkLink3.GetKey(1, true));
 			// This source is not initialised here. It is reinitialised per record once the query
 			// parameters are set.
 			DataSource3tablePOM_tpk_ntpk = tablePOM_tpk_ntpkLink3.GetSource();
@@ -321,7 +321,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 
 		public virtual void Run()
 		{
-			executionControl = new KMPRuntime.Flow.ExecutionControl('M', isCreateAllowed: true, isSelectAllowed: true, isUpdateAllowed: true, isDeleteAllowed: true);
+			executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -871,7 +871,7 @@ public class _22_KaKonPFK : System.Windows.Forms.Form
     {
       executionControl.PreviousControl = (Control) sender;
       executionControl.CurrentControl = this.ActiveControl;
-      executionControl.ExecuteFlow(this, JustClause.NullControl, executionControl.CurrentControl);
+      executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
     }
   }
 

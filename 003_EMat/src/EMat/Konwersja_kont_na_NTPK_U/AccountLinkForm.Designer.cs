@@ -14,7 +14,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
 
-	public partial class AccountLinkForm : Form
+	public partial class _12_KaKonP : Form
 	{
 		private const string format_v_Jest_KONTO = "X";
 
@@ -39,14 +39,14 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 
 		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 
-		public AccountLinkForm ()
+		public _12_KaKonP ()
 		{
 			InitializeComponent ();
 
             RegisterFields();
 		}
 
-		public AccountLinkForm (Konwersja_tylko_UZUP parentControl)
+		public _12_KaKonP (Konwersja_tylko_UZUP parentControl)
 		{
 			InitializeComponent ();
 
@@ -235,9 +235,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			tablePOM_tpk_ntpkLink3.ResetDirty ();
 		}
 
-		public static AccountLinkForm Provide (Konwersja_tylko_UZUP parentControl)
+		public static _12_KaKonP Provide (Konwersja_tylko_UZUP parentControl)
 		{
-			return new AccountLinkForm (parentControl);
+			return new _12_KaKonP (parentControl);
 		}
 
 		public virtual void TaskFinalize ()

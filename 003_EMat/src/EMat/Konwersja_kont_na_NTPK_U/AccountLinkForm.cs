@@ -8,7 +8,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 
 	using KMPRuntime.UI;
 
-	public partial class AccountLinkForm : Form
+	public partial class _12_KaKonP : Form
 	{
 		public NumberEditor EditEmpty_Name;
 
@@ -83,7 +83,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			// This control is the one passed to CanAcceptKeys in ProcessKeys.
 			recordInitControl.TabIndex = 0;
 			// 
-			// AccountLinkForm
+			// _12_KaKonP
 			// 
 			AutoScroll = true;
 			BackColor = SystemColors.ButtonFace;

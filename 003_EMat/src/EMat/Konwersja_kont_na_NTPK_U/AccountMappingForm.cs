@@ -19,7 +19,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 	/// tablePOM_tpk_ntpkLink3 by synthetic, sub and analytic account. v_Jest_KONTO records whether
 	/// one was found.
 	/// </summary>
-	public class AccountMappingForm : Form
+	public class _27_SDokWyp : Form
 	{
 		/// <summary>
 		/// One format string serves both the display and the parsing of v_Jest_KONTO.
@@ -55,7 +55,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 		public CursorParkControl recordInitControl;
 		public CursorParkControl recordFinalizeControl;
 		
-		public AccountMappingForm()
+		public _27_SDokWyp()
 		{
 			InitializeComponent();
 			RegisterFields();
@@ -64,7 +64,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 		/// The parameterless constructor leaves parent null. RowFinalize and RowLoadData read
 		/// parent.parent, so Run needs a parent.
 		/// </summary>
-		public AccountMappingForm(Konwersja_tylko_UZUP parentControl)
+		public _27_SDokWyp(Konwersja_tylko_UZUP parentControl)
 		{
 			InitializeComponent();
 			this.parent=parentControl;
@@ -252,9 +252,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			tableSDokWyp.ResetDirty();
 			tablePOM_tpk_ntpkLink3.ResetDirty();
 		}
-		public static AccountMappingForm Provide(Konwersja_tylko_UZUP parentControl)
+		public static _27_SDokWyp Provide(Konwersja_tylko_UZUP parentControl)
 		{
-			return new AccountMappingForm(parentControl);
+			return new _27_SDokWyp(parentControl);
 		}
 		
 		public virtual void TaskFinalize()

@@ -16,7 +16,7 @@ using EMat.AllPrograms;
 
 namespace EMat.Konwersja_kont_na_NTPK_U
 {
-    public partial class CostSettlementForm : System.Windows.Forms.Form
+    public partial class _17_RozKoszFKZdarz_1 : System.Windows.Forms.Form
 	{
 		[ParentProgram(false, true)]
 		public Konwersja_BAZ parent;
@@ -99,7 +99,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 		}
 		
 		
-		public LannoDex.ExpenseSplitTable tableRozKoszFKZdarz = new LannoDex.ExpenseSplitTable();
+		public LannoDex.TableRozKoszFKZdarz tableRozKoszFKZdarz = new LannoDex.TableRozKoszFKZdarz();
 		private DataEngine DataSource3tablePOM_tpk_ntpk;  
 		public LannoDex.TablePOM_tpk_ntpk tablePOM_tpk_ntpkLink3 = new LannoDex.TablePOM_tpk_ntpk();
 		
@@ -214,13 +214,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 		/// The designer constructor leaves parent null. RowInitialize and RowLoadData dereference
 		/// it, so only the other constructor suits a run.
 		/// </summary>
-		public CostSettlementForm() // Designer
+		public _17_RozKoszFKZdarz_1() // Designer
 		{
 			InitializeComponent();
 			RegisterFields();
 		}
 		
-		public CostSettlementForm(Konwersja_BAZ parentControl) // Create instance
+		public _17_RozKoszFKZdarz_1(Konwersja_BAZ parentControl) // Create instance
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -235,9 +235,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			tablePOM_tpk_ntpkLink3.ResetDirty();
 		}
 		
-		public static CostSettlementForm Provide(Konwersja_BAZ parentControl)
+		public static _17_RozKoszFKZdarz_1 Provide(Konwersja_BAZ parentControl)
 		{
-         return new CostSettlementForm(parentControl);
+         return new _17_RozKoszFKZdarz_1(parentControl);
 		}
 
 		public virtual void TaskFinalize()
@@ -868,7 +868,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			this.recordInitControl.Name = "recordInitControl";
 			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
 			this.recordInitControl.TabIndex = 0;
-			// CostSettlementForm
+			// _17_RozKoszFKZdarz_1
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.ClientSize = new System.Drawing.Size(148, 52);

@@ -149,7 +149,7 @@ public class  Import_NTPK :Form
 
     [DesignerSerializationVisibility (DesignerSerializationVisibility.Hidden)]
 
-    public virtual DataSymb_GRZ FirstSymbolData
+    public virtual DataSymb_GRZ v_1_GRZ
     {
         get { return data_v_1_GRZ; }
     }
@@ -163,7 +163,7 @@ public class  Import_NTPK :Form
 
     [DesignerSerializationVisibility (DesignerSerializationVisibility.Hidden)]
 
-    public virtual DataSymb_GRZ SecondSymbolData
+    public virtual DataSymb_GRZ v_2_GRZ
     {
         get { return data_v_2_GRZ; }
     }
@@ -182,7 +182,7 @@ public class  Import_NTPK :Form
 
     [DesignerSerializationVisibility (DesignerSerializationVisibility.Hidden)]
 
-    public virtual  string NtpkValue
+    public virtual  string v_NTPK
     {
         get { return field_v_NTPK; }
         set {
@@ -224,9 +224,9 @@ public class  Import_NTPK :Form
         v_Synt.eventUpdate_Konto_synt_ += BindControls;
         v_Subs.eventUpdate_Konto_subs_ += BindControls;
         v_Anal.eventUpdate_Konto_anal_ += BindControls;
-        FirstSymbolData.eventUpdate_Symb_GRZ += BindControls;
+        v_1_GRZ.eventUpdate_Symb_GRZ += BindControls;
         v_1_Zdarzenie.eventUpdate_SYMB_Zdarzenia += BindControls;
-        SecondSymbolData.eventUpdate_Symb_GRZ += BindControls;
+        v_2_GRZ.eventUpdate_Symb_GRZ += BindControls;
         v_2_Zdarzenie.eventUpdate_SYMB_Zdarzenia += BindControls;
         eventUpdate_v_NTPK += BindControls;
         eventUpdate_v_Uzup_Licz += BindControls;
@@ -239,9 +239,9 @@ public class  Import_NTPK :Form
         v_Synt.eventUpdate_Konto_synt_ -= BindControls;
         v_Subs.eventUpdate_Konto_subs_ -= BindControls;
         v_Anal.eventUpdate_Konto_anal_ -= BindControls;
-        FirstSymbolData.eventUpdate_Symb_GRZ -= BindControls;
+        v_1_GRZ.eventUpdate_Symb_GRZ -= BindControls;
         v_1_Zdarzenie.eventUpdate_SYMB_Zdarzenia -= BindControls;
-        SecondSymbolData.eventUpdate_Symb_GRZ -= BindControls;
+        v_2_GRZ.eventUpdate_Symb_GRZ -= BindControls;
         v_2_Zdarzenie.eventUpdate_SYMB_Zdarzenia -= BindControls;
         eventUpdate_v_NTPK -= BindControls;
         eventUpdate_v_Uzup_Licz -= BindControls;
@@ -262,8 +262,8 @@ public class  Import_NTPK :Form
         // The silent setters write the backing field directly and skip both the dirty flag and the
         // update event.
         reflect.Register ("v-NTPK", null, typeof (string),
-            () => NtpkValue,
-            /*set:*/ val => NtpkValue = (string)val,
+            () => v_NTPK,
+            /*set:*/ val => v_NTPK = (string)val,
             /*set-silent:*/ val => field_v_NTPK = (string)val,
             () => isDirty_v_NTPK);
         reflect.Register ("v-Uzup Licz", null, typeof (long),
@@ -279,9 +279,9 @@ public class  Import_NTPK :Form
         v_Synt.isDirty_Konto_synt_ = false;
         v_Subs.isDirty_Konto_subs_ = false;
         v_Anal.isDirty_Konto_anal_ = false;
-        FirstSymbolData.isDirty_Symb_GRZ = false;
+        v_1_GRZ.isDirty_Symb_GRZ = false;
         v_1_Zdarzenie.isDirty_SYMB_Zdarzenia = false;
-        SecondSymbolData.isDirty_Symb_GRZ = false;
+        v_2_GRZ.isDirty_Symb_GRZ = false;
         v_2_Zdarzenie.isDirty_SYMB_Zdarzenia = false;
         isDirty_v_NTPK = false;
        isDirty_v_Uzup_Licz = false;
@@ -362,7 +362,7 @@ public virtual void RowFinalize()
 
     // The field length is the position of the next ";" minus one. For example, for
     // "G1;E1;G2;E2;ABC" the ";" is at 3, so 2 characters "G1" are read.
-    FirstSymbolData.Symb_GRZ = T.SSubstring (v_Linia.Linia_wydruku, 1, T.SIndexOf (v_Linia.Linia_wydruku, ";") - 1);
+    v_1_GRZ.Symb_GRZ = T.SSubstring (v_Linia.Linia_wydruku, 1, T.SIndexOf (v_Linia.Linia_wydruku, ";") - 1);
 
     v_Linia.Linia_wydruku = T.SSubstring (v_Linia.Linia_wydruku, T.SIndexOf (v_Linia.Linia_wydruku, ";") + 1, 300);
 
@@ -370,7 +370,7 @@ public virtual void RowFinalize()
 
     v_Linia.Linia_wydruku = T.SSubstring (v_Linia.Linia_wydruku, T.SIndexOf (v_Linia.Linia_wydruku, ";") + 1, 300);
 
-    SecondSymbolData.Symb_GRZ = T.SSubstring (v_Linia.Linia_wydruku, 1, T.SIndexOf (v_Linia.Linia_wydruku, ";") - 1);
+    v_2_GRZ.Symb_GRZ = T.SSubstring (v_Linia.Linia_wydruku, 1, T.SIndexOf (v_Linia.Linia_wydruku, ";") - 1);
 
     v_Linia.Linia_wydruku = T.SSubstring (v_Linia.Linia_wydruku, T.SIndexOf (v_Linia.Linia_wydruku, ";") + 1, 300);
 
@@ -380,7 +380,7 @@ public virtual void RowFinalize()
 
     // After the fifth ";" only the target code is left. It is trimmed here and then normalised by
     // the setter to format_v_NTPK.
-    NtpkValue = T.STrim (v_Linia.Linia_wydruku);
+    v_NTPK = T.STrim (v_Linia.Linia_wydruku);
 
     // A fresh link is provided for every row, and it runs after all fields of the row are set.
     TaskLink = Link.Provide (this);
@@ -505,7 +505,7 @@ public virtual bool RowLoadData(int  RowNumber)
     executionControl.CurrentDataRow = RowNumber;
 
     // Both the end of the input file and a confirmed Escape end the row loop.
-    bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1) || parent.v_ESC;
+    bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1) || parent.v_ESC;
 
     executionControl.BindControls = true;
 

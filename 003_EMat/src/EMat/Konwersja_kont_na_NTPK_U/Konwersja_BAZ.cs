@@ -1,7 +1,8 @@
 // Konwersja_kont_na_NTPK_U's base conversion task Konwersja_BAZ, which no file held (53 step forms name it as parent; the program's
 // Logic piece runs it as Run(true, v_NR_BAZY) and reads P_NrTabeli back): written after its twin Konwersja_tylko_UZUP
 // (_translated_logic.cs), running the base family's steps (the _N_X_1 forms, NEW_10_SMPK2 for table 10) table by table; the
-// tables whose base step no file holds are left out of the sequence (see the report).
+// tables whose base step no file holds are left out of the sequence (see the report). The steps of tables 2, 12 and 17 stood
+// under other names (SroasConversionForm, AccountConversionForm3, CostSettlementForm) and run since they were joined (session 8).
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
@@ -203,6 +204,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 		
 		// Referencja do programu
 		public _3_SRoAsM_1 Task_3_SRoAsM_1;
+		public _17_RozKoszFKZdarz_1 Task_17_RozKoszFKZdarz_1;
+		public _12_KaKonP_1 Task_12_KaKonP_1;
+		public _2_Sroas_1 Task_2_Sroas_1;
 		
 		// Referencja do programu
 		public _4_ZlecMPK_1 Task_4_ZlecMPK_1;
@@ -411,6 +415,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
             if ((P_NrTabeli==0)||(P_NrTabeli==2)) {
 
                 // przegrupuj drzewo obiektów
+				if (Task_2_Sroas_1!=null) { Task_2_Sroas_1.Terminate(); }
+				Task_2_Sroas_1 = _2_Sroas_1.Provide(this);
+				Task_2_Sroas_1.Run();
 
             }
 
@@ -598,6 +605,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
             if ((P_NrTabeli==0)||(P_NrTabeli==12)) {
 
                 // przegrupuj drzewo obiektów
+				if (Task_12_KaKonP_1!=null) { Task_12_KaKonP_1.Terminate(); }
+				Task_12_KaKonP_1 = _12_KaKonP_1.Provide(this);
+				Task_12_KaKonP_1.Run();
 
             }
 
@@ -702,6 +712,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
             if ((P_NrTabeli==0)||(P_NrTabeli==17)) {
 
                 // przegrupuj drzewo obiektów
+				if (Task_17_RozKoszFKZdarz_1!=null) { Task_17_RozKoszFKZdarz_1.Terminate(); }
+				Task_17_RozKoszFKZdarz_1 = _17_RozKoszFKZdarz_1.Provide(this);
+				Task_17_RozKoszFKZdarz_1.Run();
 
             }
 
@@ -1044,6 +1057,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			// Blok IF
 
 			if (Task_3_SRoAsM_1!=null) { Task_3_SRoAsM_1.Terminate(); }
+			if (Task_17_RozKoszFKZdarz_1!=null) { Task_17_RozKoszFKZdarz_1.Terminate(); }
+			if (Task_12_KaKonP_1!=null) { Task_12_KaKonP_1.Terminate(); }
+			if (Task_2_Sroas_1!=null) { Task_2_Sroas_1.Terminate(); }
 				
 			// Blok IF
 
@@ -1163,6 +1179,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 				
 			// Blok IF
 			if (Task_3_SRoAsM_1!=null) { Task_3_SRoAsM_1.CloseForm(); }
+			if (Task_17_RozKoszFKZdarz_1!=null) { Task_17_RozKoszFKZdarz_1.CloseForm(); }
+			if (Task_12_KaKonP_1!=null) { Task_12_KaKonP_1.CloseForm(); }
+			if (Task_2_Sroas_1!=null) { Task_2_Sroas_1.CloseForm(); }
 				
 			// Blok IF
 			if (Task_4_ZlecMPK_1!=null) { Task_4_ZlecMPK_1.CloseForm(); }

@@ -23,7 +23,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
             // deactivates without touching table 298 or the new-scheme parameters.
             if (this.v_bylo_ok) {
                 if (this.v_Czy_kasowac_POM_PLIK_) {
-                    this.TaskSprw_DbDel = EMat.AllPrograms.Sprw_DbDel.Provide(this);
+                    this.TaskSprw_DbDel = Sprw_DbDel.Provide(this);
                     this.TaskSprw_DbDel.Run();
                     this.ProcessKeys(true);
                     this.v_POM_Log = true;
@@ -53,7 +53,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                     this.ProcessKeys(true);
                     // Zero entries are removed right after filling, before the code clearing,
                     // import and mapping steps read the table.
-                    this.TaskKasuj_ZEROWE = EMat.AllPrograms.Kasuj_ZEROWE.Provide(this);
+                    this.TaskKasuj_ZEROWE = Kasuj_ZEROWE.Provide(this);
                     this.TaskKasuj_ZEROWE.Run();
                     this.ProcessKeys(true);
                 }
@@ -66,7 +66,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                     if ((this.TaskCzysc_NTPK != null)) {
                         this.TaskCzysc_NTPK.Terminate();
                     }
-                    this.TaskCzysc_NTPK = EMat.AllPrograms.Czysc_NTPK.Provide(this);
+                    this.TaskCzysc_NTPK = Czysc_NTPK.Provide(this);
                     this.TaskCzysc_NTPK.Run();
                     this.ProcessKeys(true);
                 }
@@ -74,7 +74,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                     if ((this.TaskImport_NTPK != null)) {
                         this.TaskImport_NTPK.Terminate();
                     }
-                    this.TaskImport_NTPK = EMat.AllPrograms.Import_NTPK.Provide(this);
+                    this.TaskImport_NTPK = Import_NTPK.Provide(this);
                     this.TaskImport_NTPK.Run();
                     this.ProcessKeys(true);
                 }
@@ -82,7 +82,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                     if ((this.TaskKonwesja_NEC != null)) {
                         this.TaskKonwesja_NEC.Terminate();
                     }
-                    this.TaskKonwesja_NEC = EMat.AllPrograms.Konwesja_NEC.Provide(this);
+                    this.TaskKonwesja_NEC = Konwesja_NEC.Provide(this);
                     this.TaskKonwesja_NEC.Run();
                     this.ProcessKeys(true);
                 }
@@ -90,7 +90,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                     if ((this.TaskWpisz_1_do_1_do_POM != null)) {
                         this.TaskWpisz_1_do_1_do_POM.Terminate();
                     }
-                    this.TaskWpisz_1_do_1_do_POM = EMat.AllPrograms.Wpisz_1_do_1_do_POM.Provide(this);
+                    this.TaskWpisz_1_do_1_do_POM = Wpisz_1_do_1_do_POM.Provide(this);
                     this.TaskWpisz_1_do_1_do_POM.Run();
                     this.ProcessKeys(true);
                 }
@@ -156,7 +156,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
         /// Metoda obs&#322;uguj&#261;ca przycisk OK.
         /// </summary>
         public virtual void EventCustomActivationUser_Action_1() {
-            this.TaskOK = EMat.AllPrograms.OK.Provide(this);
+            this.TaskOK = OK.Provide(this);
             this.TaskOK.Run();
             this.ProcessKeys(true);
             this.ProcessKeys(true);
@@ -576,7 +576,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
                         if (direction) {
                             this.ProgiKomunikatVerify_PROC = ((EMat.AllPrograms.IiKomunikatVerify_PROC)(ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this)));
                             this.ProgiKomunikatVerify_PROC.Run(((("Tabela (" 
-                                            + Strings.STrim(Language.Str(this.v_Brows, this.format_v_Brows))) 
+                                            + Strings.STrim(Language.Str(this.v_Brows, format_v_Brows))) 
                                             + ")  rek= ") 
                                             + Strings.STrim(Language.Str(Databases.TableRows(this.v_Brows, ""), "#########"))), true);
                             this.ProcessKeys(true);

@@ -139,7 +139,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
         public Sprw_DbDel TaskSprw_DbDel;
         public Czysc_NTPK TaskCzysc_NTPK;
         public Import_NTPK TaskImport_NTPK;
-        public ConversionForm TaskKonwesja_NEC;
+        public Konwesja_NEC TaskKonwesja_NEC;
         public Wpisz_1_do_1_do_POM TaskWpisz_1_do_1_do_POM;
         public EMat.AllPrograms.IWpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC;
         public EMat.AllPrograms.IiTN_decyzja ProgiTN_decyzja;
@@ -147,7 +147,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
         public EMat.AllPrograms.IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
         public EMat.AllPrograms.IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
         public EMat.AllPrograms.IiBrows ProgiBrows;
-        public EMat.AllPrograms.IKeyPressProgram ProgiNacisnij_klawisz;
+        public EMat.AllPrograms.IiNacisnij_klawisz ProgiNacisnij_klawisz;
 
 
         // Konstruktory

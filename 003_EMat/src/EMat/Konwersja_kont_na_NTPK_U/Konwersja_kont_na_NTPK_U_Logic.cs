@@ -14,9 +14,6 @@ namespace EMat.Konwersja_kont_na_NTPK_U
     {
         #region Declarations
 
-        #region Local data
-        private FieldStack reflect;
-        #endregion
 
         #region Actions
         public event EventHandler eventUpdate_v_Czy_kasowac_POM_PLIK_;

@@ -805,7 +805,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U {
         ((System.Windows.Forms.Control)(sender));
       if (executionControl.HasControlChanged())
         FormStack.Stack.MainHandlers.SetStatusMessage
-        (global::EMat.Lang.Dict.STM000001TRF);
+        ("");
     }
 
     private void EditEmpty_Name_Validated(object sender, System.EventArgs e) {

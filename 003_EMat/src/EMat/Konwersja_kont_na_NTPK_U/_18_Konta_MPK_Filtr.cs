@@ -266,7 +266,7 @@ public class _18_Konta_MPK_Filtr : Form
         tableKonta_MPK_Filtr.SetFields("Synt,Subs,Anal");
         tableKonta_MPK_Filtr.CreateTable();
         tableKonta_MPK_Filtr.SetWhereFilter("");
-        tableKonta_MPK_Filtr.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKonta_MPK_Filtr.GetKey(1));
+        tableKonta_MPK_Filtr.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKonta_MPK_Filtr.GetKey(1, true));
         DataSourcetableKonta_MPK_Filtr = tableKonta_MPK_Filtr.GetSource();
         if (DataSourcetableKonta_MPK_Filtr != null)
         {
@@ -277,7 +277,7 @@ public class _18_Konta_MPK_Filtr : Form
         tablePOM_tpk_ntpkLink3.SetFields("Synt,Subs,Anal,NTPK,Info,GRZ,Zdarzenie");
         tablePOM_tpk_ntpkLink3.CreateTable();
         tablePOM_tpk_ntpkLink3.SetWhereFilter("(Synt = @SyntMin) AND (Subs = @SubsMin) AND (Anal = @AnalMin)");
-        tablePOM_tpk_ntpkLink3.SetOrder(tablePOM_tpk_ntpkLink3.GetKey(1));
+        tablePOM_tpk_ntpkLink3.SetOrder(tablePOM_tpk_ntpkLink3.GetKey(1, true));
         DataSource3tablePOM_tpk_ntpk = tablePOM_tpk_ntpkLink3.GetSource();
     }
     public virtual void Run()

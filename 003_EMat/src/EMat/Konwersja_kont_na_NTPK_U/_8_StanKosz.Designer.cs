@@ -623,11 +623,11 @@ return false;
 key = Keyboard.PoolKeyBuffer();
 if (EMat.Main_Program.Main_Program.This.ProcessKeys(key, this))
 key = null;
-if (key.IsEventKey(EventDefs.EventClose)) {
+if (Keyboard.IsEventKey(key, EventDefs.EventClose)) {
 Terminate();
 key = null;
 }
-if (key.IsEventKey(EventDefs.EventCancel)) {
+if (Keyboard.IsEventKey(key, EventDefs.EventCancel)) {
 InitDatabase();
 if (RowLoadData(0)) {
 BindControls();
@@ -636,11 +636,11 @@ Terminate();
 }
 key = null;
 }
-if (key.IsEventKey(EventDefs.EventExit)) {
+if (Keyboard.IsEventKey(key, EventDefs.EventExit)) {
 Terminate();
 key = null;
 }
-if (key.IsEventKey(EventDefs.EventViewRefresh)) {
+if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) {
 InitDatabase();
 if (RowLoadData(0)) {
 BindControls();
@@ -649,13 +649,13 @@ Terminate();
 }
 key = null;
 }
-if (key.IsEventKey(EventDefs.EventPreviousField)) {
-if (!key.AcceptsKey(this.ActiveControl))
+if (Keyboard.IsEventKey(key, EventDefs.EventPreviousField)) {
+if (!Keyboard.AcceptsKey(key, this.ActiveControl))
 Keyboard.SendShiftTabKey();
 key = null;
 }
-if (key.IsEventKey(EventDefs.EventNextField)) {
-if (!key.AcceptsKey(this.ActiveControl) && this.SelectNextControl(this.ActiveControl, true, true, true, true) && !sendKeyBack)
+if (Keyboard.IsEventKey(key, EventDefs.EventNextField)) {
+if (!Keyboard.AcceptsKey(key, this.ActiveControl) && this.SelectNextControl(this.ActiveControl, true, true, true, true) && !sendKeyBack)
 return true;
  key = null;
 }

@@ -14,7 +14,7 @@ using EMat.Main_Program;
 
 namespace EMat.Konwersja_kont_na_NTPK_U
 {
-	public class AccountConversionForm3 : Form
+	public class _12_KaKonP_1 : Form
 	{
 		private const string format_v_Jest_KONTO = "X";
 
@@ -45,12 +45,12 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 		public CursorParkControl recordInitControl;
 		public CursorParkControl recordFinalizeControl;
 
-		public AccountConversionForm3()
+		public _12_KaKonP_1()
 		{
 			InitializeComponent();
 			RegisterFields();
 		}
-		public AccountConversionForm3(Konwersja_BAZ parentControl)
+		public _12_KaKonP_1(Konwersja_BAZ parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -63,7 +63,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
         {
             get
             {
-                return AccountConversionForm3.format_v_Jest_KONTO;
+                return _12_KaKonP_1.format_v_Jest_KONTO;
             }
         }
 
@@ -89,11 +89,11 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 		{
 			get
 			{
-				return Language.Str(v_Jest_KONTO, AccountConversionForm3.format_v_Jest_KONTO);
+				return Language.Str(v_Jest_KONTO, _12_KaKonP_1.format_v_Jest_KONTO);
 			}
 			set
 			{
-				v_Jest_KONTO = Language.ValBool(value, AccountConversionForm3.format_v_Jest_KONTO, null, false);
+				v_Jest_KONTO = Language.ValBool(value, _12_KaKonP_1.format_v_Jest_KONTO, null, false);
 			}
 		}
 		public event EventHandler eventUpdate_v_Jest_KONTO
@@ -230,9 +230,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 
 		#region process
 
-		public static AccountConversionForm3 Provide(Konwersja_BAZ parentControl)
+		public static _12_KaKonP_1 Provide(Konwersja_BAZ parentControl)
 		{
-			return new AccountConversionForm3(parentControl);
+			return new _12_KaKonP_1(parentControl);
 		}
 
 		public virtual void TaskFinalize()
@@ -712,7 +712,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			this.recordInitControl.Name = "recordInitControl";
 			this.recordInitControl.Size = new System.Drawing.Size(10, 20);
 			this.recordInitControl.TabIndex = 0;
-			// AccountConversionForm3
+			// _12_KaKonP_1
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.ClientSize = new System.Drawing.Size(148, 52);

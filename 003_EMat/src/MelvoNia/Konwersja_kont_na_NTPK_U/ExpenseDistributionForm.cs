@@ -17,11 +17,11 @@ namespace EMat.Konwersja_kont_na_NTPK_U
   using EMat.AllPrograms;
   #endregion
 
-  #region ExpenseDistributionForm
+  #region _14_RozKoszFK
   /// <remarks>
-  /// The <c>ExpenseDistributionForm</c> class defines the form class.
+  /// The <c>_14_RozKoszFK</c> class defines the form class.
   /// </remarks>
-  public class ExpenseDistributionForm : Form
+  public class _14_RozKoszFK : Form
   {
     #region State
     /// <summary>
@@ -57,12 +57,12 @@ namespace EMat.Konwersja_kont_na_NTPK_U
     /// Leaves parent null. RowLoadData and RowFinalize read parent.parent, so a run needs the
     /// constructor that takes the parent.
     /// </summary>
-    public ExpenseDistributionForm()
+    public _14_RozKoszFK()
     {
       InitializeComponent();
       RegisterFields();
     }
-    public ExpenseDistributionForm(Konwersja_tylko_UZUP parentControl)
+    public _14_RozKoszFK(Konwersja_tylko_UZUP parentControl)
     {
       InitializeComponent();
       this.parent = parentControl;
@@ -309,9 +309,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
     #endregion
 
     #region Open form method.
-    public static ExpenseDistributionForm Provide(Konwersja_tylko_UZUP parentControl)
+    public static _14_RozKoszFK Provide(Konwersja_tylko_UZUP parentControl)
     {
-      return new ExpenseDistributionForm(parentControl);
+      return new _14_RozKoszFK(parentControl);
     }
 
     #endregion
@@ -1092,7 +1092,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
       this.recordInitControl.Size = new System.Drawing.Size(10, 20);
       this.recordInitControl.TabIndex = 0;
       // 
-      // ExpenseDistributionForm
+      // _14_RozKoszFK
       // 
       this.AutoScroll = true;
       this.BackColor = System.Drawing.SystemColors.ButtonFace;
@@ -1107,7 +1107,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
       this.MaximizeBox = false;
       this.MinimizeBox = false;
       this.MinimumSize = new System.Drawing.Size(1, 1);
-      this.Name = "ExpenseDistributionForm";
+      this.Name = "_14_RozKoszFK";
       this.ShowInTaskbar = false;
       this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
       this.Text = "14 RozKoszFK";

@@ -25,7 +25,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 	/// TablePOM_tpk_ntpk by the three key parts, and sets v_Jest_KONTO to show whether a match
 	/// exists.
 	/// </summary>
-	public class SroasConversionForm : Form
+	public class _2_Sroas_1 : Form
 	{
 		private const string format_v_Jest_KONTO = "X";
 
@@ -64,13 +64,13 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 		/// Leaves parent null, and RowInitialize, RowFinalize and RowLoadData all dereference
 		/// parent.parent, so the form cannot run records when built this way.
 		/// </summary>
-		public SroasConversionForm()
+		public _2_Sroas_1()
 		{
 			InitializeComponent();
 			RegisterFields();
 		}
 
-		public SroasConversionForm(Konwersja_BAZ parentControl)
+		public _2_Sroas_1(Konwersja_BAZ parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -256,9 +256,9 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			tablePOM_tpk_ntpkLink3.ResetDirty();
 		}
 
-		public static SroasConversionForm Provide(Konwersja_BAZ parentControl)
+		public static _2_Sroas_1 Provide(Konwersja_BAZ parentControl)
 		{
-			return new SroasConversionForm(parentControl);
+			return new _2_Sroas_1(parentControl);
 		}
 
 		public virtual void TaskFinalize()
@@ -330,7 +330,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			tableSRoAs.CreateTable();
 			tableSRoAs.SetWhereFilter("");
 			// A custom sort, when one is active, replaces the ascending order on key 1.
-			tableSRoAs.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSRoAs.GetKey(1, ascending: true));
+			tableSRoAs.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSRoAs.GetKey(1, true));
 			// The source may be null. DataInitialize then returns false, so no records are
 			// processed.
 			DataSourcetableSRoAs = tableSRoAs.GetSource(); if (DataSourcetableSRoAs != null)  DataSourcetableSRoAs.InitSource();
@@ -338,7 +338,7 @@ namespace EMat.Konwersja_kont_na_NTPK_U
 			tablePOM_tpk_ntpkLink3.CreateTable();
 			// Only the Min parameters take part in the match. All three key parts must be equal.
 			tablePOM_tpk_ntpkLink3.SetWhereFilter("(Synt = @SyntMin) AND (Subs = @SubsMin) AND (Anal = @AnalMin)");
-			tablePOM_tpk_ntpkLink3.SetOrder(tablePOM_tpk_ntpkLink3.GetKey(1, ascending: true));
+			tablePOM_tpk_ntpkLink3.SetOrder(tablePOM_tpk_ntpkLink3.GetKey(1, true));
 			// Not initialised here. LoadTableRow3tablePOM_tpk_ntpk and DataInitialize fill the
 			// parameters and call ReinitSource for each record.
 			DataSource3tablePOM_tpk_ntpk = tablePOM_tpk_ntpkLink3.GetSource();
