@@ -179,5 +179,112 @@ namespace EMat.Tests.Part003
                 TableDef_druktransl_AK.ResetSource();
             }
         }
+
+        [Fact]
+        public void KonwersjaKontNaNtpkFillsTheConversionTableFromOneTableAndClearsItsNtpkAccounts()
+        {
+            Repository.Register(typeof(EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U));
+            Fakes.Register(typeof(IWpiszDaj_domyslne_PROC), typeof(IWpisz_parametr_PROC), typeof(IiTN_decyzja));
+            string pom = Temp("pomtn_t"), costs = Temp("stkmp_t");
+            TablePOM_tpk_ntpk.SetSource(pom);
+            TableStanKoszMPK.SetSource(costs);
+            // The form counts the rows of the conversion table by its repository number, 298.
+            Databases.Define(298, "EMATSQL", pom);
+            try
+            {
+                new TablePOM_tpk_ntpk().CreateTable();
+                new TableStanKoszMPK().CreateTable();
+                var known = new TablePOM_tpk_ntpk();
+                known.Synt.Konto_synt_ = 400;
+                known.Subs.Konto_subs_ = 1;
+                known.Anal.Konto_anal_ = 2;
+                known.NTPK.NTPK_Konto = "400-01-2";
+                known.Info = "Tran";
+                known.Insert();
+                var station = new TableStanKoszMPK();
+                station.SyZak.SY_zakladu_Z = 1;
+                station.SyStan.Konto_anal_ = 3;
+                station.MPK1.Konto_synt_ = 501;
+                station.MPK2.Konto_subs_ = 10;
+                station.MPK3.Konto_anal_ = 7;
+                station.Insert();
+
+                var program = (EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U)Repository.Provide<IKonwersja_kont_na_NTPK_U>(null);
+                bool started = false;
+                Exception failure = null;
+                var timer = new Timer { Interval = 150 };
+                timer.Tick += (s, e) =>
+                {
+                    try
+                    {
+                        if (!started && program.Visible && program.executionControl != null && program.executionControl.CurrentDataRow != -1)
+                        {
+                            // Step 1 (fill the POM file) for table 9 only, and clear the NTPK field; then OK.
+                            started = true;
+                            timer.Stop();
+                            program.BeginInvoke((MethodInvoker)delegate
+                            {
+                                program.v_Czy_Uzupelniac_ = true;
+                                program.v_NR_BAZY = 9;
+                                program.v_Usun_pole_NTPK = true;
+                                program.EventCustomActivationUser_Action_1();
+                            });
+                        }
+                    }
+                    catch (Exception x)
+                    {
+                        failure = x;
+                        timer.Stop();
+                    }
+                };
+                bool leftOpen = false;
+                var watchdog = new Timer { Interval = 30000 };
+                watchdog.Tick += (s, e) =>
+                {
+                    watchdog.Stop();
+                    foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f.GetType().Namespace == "EMat.Konwersja_kont_na_NTPK_U").ToList())
+                    {
+                        leftOpen = true;
+                        f.Close();
+                    }
+                };
+                var window = new Form();
+                FormStack.Stack.MainHandlers = new MainFormHandlers(window);
+                timer.Start();
+                watchdog.Start();
+                try
+                {
+                    program.Run();
+                }
+                finally
+                {
+                    timer.Stop();
+                    watchdog.Stop();
+                    FormStack.Stack.MainHandlers = null;
+                    window.Dispose();
+                }
+
+                Assert.Null(failure);
+                Assert.True(started);
+                Assert.False(leftOpen);
+                Assert.True(program.v_bylo_ok);
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IWpisz_parametr_PROC.Run(EMAT, 0, NOWETPK,"));
+                var rows = new DataEngine("EMATSQL", "SELECT Synt, Subs, Anal, NTPK, Info FROM " + DataEngine.MakeSafeName(pom) + " ORDER BY Synt");
+                rows.InitSource();
+                Assert.Equal(2, rows.RowCount());
+                string Row(int i) => Convert.ToString(rows.ReadRow(i)["Synt"]) + "/" + Convert.ToString(rows.ReadRow(i)["Subs"]) + "/" + Convert.ToString(rows.ReadRow(i)["Anal"]) + " [" + ((string)rows.ReadRow(i)["NTPK"]).Trim() + "] " + ((string)rows.ReadRow(i)["Info"]).Trim();
+                // The cost station's account came in as a new, empty conversion row named after its table; every NTPK account was cleared.
+                Assert.Equal("400/1/2 [] Tran", Row(0));
+                Assert.Equal("501/10/7 [] StanKoszMPK", Row(1));
+            }
+            finally
+            {
+                Drop("EMATSQL", pom);
+                Drop("EMATSQL", costs);
+                TablePOM_tpk_ntpk.ResetSource();
+                TableStanKoszMPK.ResetSource();
+                Databases.Define(298, "EMATSQL", new TablePOM_tpk_ntpk().GetName());
+            }
+        }
     }
 }
