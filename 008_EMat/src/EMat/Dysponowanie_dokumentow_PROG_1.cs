@@ -108,12 +108,6 @@ namespace EMat
 			private   const string format_v_WAR_Konto_MPK = "X";
 			private   const string format_v_Parametr_NoweTPK = "X";
 			private   const string format_v_Konto_NTPK_OK_ = "X";
-
-			/// <summary>
-			/// Shared flow-control object passed into the runtime. The Task and Prog members below
-			/// are driven through it, so it has to be set before any of them runs.
-			/// </summary>
-			public KMPRuntime.Flow.ExecutionControl executionControl;
 			/// <summary>
 			/// Field stack used by the runtime to reach the variables of this form by name, so
 			/// renaming a field_ or isDirty_ member can break lookups made through it.

@@ -17,8 +17,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 	public partial class F3_F4_F5: System.Windows.Forms.Form {
 
 		#region Instance variables
-
-		public ExecutionControl executionControl;
 		public bool isDirty_POM_fenvivo;
 		public bool isDirty_v_Jest_OK_os_Upowazniona;
 		public bool isDirty_v_Jest_w_FENTEREN_BEZ;
@@ -43,8 +41,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 		public bool isDirty_v_bylo_ok;
 		public bool isDirty_v_AK_IloscZero_;
 		public bool isDirty_v_CzySztuczka_FifoL_Metoda_4i5;
-		[ParentProgram(false, true)]
-		public Asortymenty parent;
 
 		public PETROL_Daj_Ilowart TaskPETROL_Daj_Ilowart;
 		public EMat.AllPrograms.IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
@@ -72,169 +68,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 		#endregion
 
 		#region Data declarations
-
-		public virtual LannoDex.DataTak_Nie_P PAR_dopisanie {
-			get { return this.parent.parent.parent.v_dopisanie_reka; }
-		}
-
-		public virtual LannoDex.DataTak_Nie_P PAR_Usuwanie {
-			get { return this.parent.parent.parent.v_czy_usuniecie; }
-		}
-
-		public virtual LannoDex.DataSY_asortymentu_Z V_fenvivo {
-			get { return this.parent.tabletran.FenviVo; }
-		}
-
-		public virtual LannoDex.Datawyroznik_ceny_Z V_wyrcen {
-			get { return this.parent.tabletran.WyrCen; }
-		}
-
-		public virtual LannoDex.DataKonto_anal_ v_OsobaUpowazniona {
-			get { return this.parent.tabletran.Numeric_57; }
-		}
-
-		public virtual LannoDex.DataTak_Nie_P czytac_cene {
-			get { return this.parent.parent.parent.v_czytac_cene; }
-		}
-
-		public virtual LannoDex.DataTak_Nie_P czytac_wart_ {
-			get { return this.parent.parent.parent.v_czytac_wart_; }
-		}
-
-		public virtual LannoDex.Datawartosc v_War_licznik_MW2 {
-			get { return this.parent.parent.parent.v_War_licznik_MW2; }
-		}
-
-		public virtual LannoDex.Datailosc v_ILO_mianown_MW2 {
-			get { return this.parent.parent.parent.v_ILO_mianown_MW2; }
-		}
-
-		public virtual LannoDex.Datailosc V_ilo {
-			get { return this.parent.tabletran.Ilo; }
-		}
-
-		public virtual LannoDex.DataTak_Nie_P ilosc_ok {
-			get { return this.parent.parent.parent.V_ilosc_OK; }
-		}
-
-		public virtual LannoDex.Datailosc v_iloS {
-			get { return this.parent.parent.parent.v_iloS; }
-		}
-
-		public virtual decimal V_cenaew {
-			get { return Convert.ToDecimal(this.parent.tabletran.CenaEw.Cena); }
-			set { this.parent.tabletran.CenaEw.Cena = value; }
-		}
-
-		public virtual LannoDex.Datawartosc V_warew {
-			get { return this.parent.tabletran.WarEw; }
-		}
-
-		public virtual LannoDex.Datawartosc v_warS {
-			get { return this.parent.parent.parent.v_warS; }
-		}
-
-		public virtual LannoDex.Datailosc v_Ilo_Przed_Ub {
-			get { return this.parent.tabletran.Numeric_7; }
-		}
-
-		public virtual LannoDex.Datawartosc v_Wart_Przed_Ub {
-			get { return this.parent.tabletran.Numeric_8; }
-		}
-
-		public virtual LannoDex.Datailosc v_Ilo_Po_Ub {
-			get { return this.parent.tabletran.Numeric_9; }
-		}
-
-		public virtual LannoDex.Datawartosc v_Wart_Po_Ub {
-			get { return this.parent.tabletran.Numeric_10; }
-		}
-
-		public virtual LannoDex.Datailosc v_Ilo_2ubytek {
-			get { return this.parent.tabletran.Numeric_11; }
-		}
-
-		public virtual LannoDex.Datailosc v_Wart_2ubytek {
-			get { return this.parent.tabletran.Numeric_12; }
-		}
-
-		public virtual LannoDex.Datailosc v_ilosc_przed_mod {
-			get { return this.parent.parent.parent.v_ilosc_przed_mod; }
-		}
-
-		public virtual LannoDex.Datawartosc v_wart_przed_mod {
-			get { return this.parent.parent.parent.v_wart_przed_mod; }
-		}
-
-		public virtual LannoDex.DataTak_Nie_P jest_w_fenrarix {
-			get { return this.parent.parent.parent.v_jest_w_fenrarix; }
-		}
-
-		public virtual LannoDex.DataTak_Nie_P jest_w_FENTEREN {
-			get { return this.parent.parent.parent.v_jest_w_FENTEREN; }
-		}
-
-		public virtual LannoDex.DataTak_Nie_P jest_w_TRAN {
-			get { return this.parent.parent.parent.v_w_TRAN; }
-		}
-
-		public virtual LannoDex.Datailosc v_ilosc_przed_zmiana {
-			get { return this.parent.parent.parent.v_ilosc_przed_zmiana; }
-		}
-
-		public virtual string PIC_fenvivo {
-			get { return this.parent.parent.parent.v_PIC_fenvivo; }
-			set { this.parent.parent.parent.v_PIC_fenvivo = value; }
-		}
-
-		public virtual LannoDex.DataTak_Nie_P jest_w_SROASM_partnr {
-			get { return this.parent.parent.parent.v_jest_w_SROASM_partnr; }
-		}
-
-		public virtual LannoDex.DataLp_dziennika v_LpDz {
-			get { return this.parent.tabletran.LpDz; }
-		}
-
-		public virtual LannoDex.DataData v_fifolifo_DzPartii {
-			get { return this.parent.tabletran.DzPartii; }
-		}
-
-		public virtual LannoDex.DataNr_kolejny v_fifolifo_NrKol {
-			get { return this.parent.tabletran.NrKolPartii; }
-		}
-
-		public virtual LannoDex.Datailosc v_VStanMag {
-			get { return this.parent.parent.parent.v_VStanMag; }
-		}
-
-		public virtual LannoDex.Datailosc v_VStanOg {
-			get { return this.parent.tabletran.StanOg; }
-		}
-
-		public virtual LannoDex.Datailosc v_VStanZapUzytkow {
-			get { return this.parent.parent.parent.v_VStanZapUzytkow; }
-		}
-
-		public virtual LannoDex.Datailosc v_VStanZapKol {
-			get { return this.parent.parent.parent.v_VStanZapKol; }
-		}
-
-		public virtual LannoDex.Datailosc v_VStanMagDod {
-			get { return this.parent.parent.parent.v_VStanMagDod; }
-		}
-
-		public virtual LannoDex.Datailosc v_VStanDysp {
-			get { return this.parent.tabletran.StanKol; }
-		}
-
-		public virtual string v_BLOKADA_SYMBOL {
-			get { return this.parent.parent.parent.cz_blokady; }
-			set { this.parent.parent.parent.cz_blokady = value; }
-		}
-
-		public virtual LannoDex.DataPelny_plik v_Plik_ROB {
-			get { return this.parent.parent.parent.v_Plik_ROB; }
-		}
 
 		#endregion
 

@@ -19,98 +19,56 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
         /// empty string is not counted as a change.
         /// </summary>
         public string field_POM_fenvivo = KMPRuntime.Lang.Language.ZeroStr("", format_POM_fenvivo);
-        public bool isDirty_POM_fenvivo;
         /// <summary>
         /// Read by the field initialiser above; a const is a compile-time constant, so using it
         /// before its own declaration is valid.
         /// </summary>
         const string format_POM_fenvivo = "XXXXXXXXXXXXXXXXXXXXXXXXXX";
         public bool field_v_Jest_OK_os_Upowazniona;
-        
-        public bool isDirty_v_Jest_OK_os_Upowazniona;
         const string format_v_Jest_OK_os_Upowazniona = "X";
         public bool field_v_Jest_w_FENTEREN_BEZ;
-        
-        public bool isDirty_v_Jest_w_FENTEREN_BEZ;
         const string format_v_Jest_w_FENTEREN_BEZ = "X";
         public bool field_v_mw2_ilo0;
-        
-        public bool isDirty_v_mw2_ilo0;
         const string format_v_mw2_ilo0 = "X";
         public bool field_v_bl_ilo_nar_;
-        
-        public bool isDirty_v_bl_ilo_nar_;
         const string format_v_bl_ilo_nar_ = "X";
         public string field_v_POM_Pole = KMPRuntime.Lang.Language.ZeroStr("", format_v_POM_Pole);
-        public bool isDirty_v_POM_Pole;
         const string format_v_POM_Pole = "UA";
         public decimal field_V_cenaew;
-        
-        public bool isDirty_V_cenaew;
         const string format_V_cenaew = "#########.###C";
         public bool field_v_cena_ok;
-        
-        public bool isDirty_v_cena_ok;
         const string format_v_cena_ok = "X";
         public bool field_v_mw2_wart0;
-        
-        public bool isDirty_v_mw2_wart0;
         const string format_v_mw2_wart0 = "X";
         public bool field_v_wartosc_ok;
-        
-        public bool isDirty_v_wartosc_ok;
         const string format_v_wartosc_ok = "X";
         public bool field_v_bl_war_nar_;
-        
-        public bool isDirty_v_bl_war_nar_;
         const string format_v_bl_war_nar_ = "X";
         public bool field_v_bledy_ubytki;
-        
-        public bool isDirty_v_bledy_ubytki;
         const string format_v_bledy_ubytki = "X";
         public bool field_v_FifiLifo_bledy;
-        
-        public bool isDirty_v_FifiLifo_bledy;
         const string format_v_FifiLifo_bledy = "X";
         public string field_v_FifoLifo_kom_ = KMPRuntime.Lang.Language.ZeroStr("", format_v_FifoLifo_kom_);
-        public bool isDirty_v_FifoLifo_kom_;
         const string format_v_FifoLifo_kom_ = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         public string field_PIC_fenvivo = KMPRuntime.Lang.Language.ZeroStr("", format_PIC_fenvivo);
-        public bool isDirty_PIC_fenvivo;
         const string format_PIC_fenvivo = "XXXXXXXXXXXXXXXXXXXXXXXXXX";
         public bool field_v_jest_SROASM;
-        
-        public bool isDirty_v_jest_SROASM;
         const string format_v_jest_SROASM = "X";
         public string field_v_BLOKADA_SYMBOL = KMPRuntime.Lang.Language.ZeroStr("", format_v_BLOKADA_SYMBOL);
-        public bool isDirty_v_BLOKADA_SYMBOL;
         const string format_v_BLOKADA_SYMBOL = "XXXXXXXXXXXXXXX";
         public bool field_v_Czy_jest_blokada_;
-        
-        public bool isDirty_v_Czy_jest_blokada_;
         const string format_v_Czy_jest_blokada_ = "X";
         public bool field_v_WAR_POM_MOGE;
-        
-        public bool isDirty_v_WAR_POM_MOGE;
         const string format_v_WAR_POM_MOGE = "X";
         public bool field_v_POM_Log;
-        
-        public bool isDirty_v_POM_Log;
         const string format_v_POM_Log = "X";
         public string field_v_kl_ok = KMPRuntime.Lang.Language.ZeroStr("", format_v_kl_ok);
-        public bool isDirty_v_kl_ok;
         const string format_v_kl_ok = "XXXXXXXXXX";
         public bool field_v_bylo_ok;
-        
-        public bool isDirty_v_bylo_ok;
         const string format_v_bylo_ok = "X";
         public bool field_v_AK_IloscZero_;
-        
-        public bool isDirty_v_AK_IloscZero_;
         const string format_v_AK_IloscZero_ = "X";
         public bool field_v_CzySztuczka_FifoL_Metoda_4i5;
-        
-        public bool isDirty_v_CzySztuczka_FifoL_Metoda_4i5;
         const string format_v_CzySztuczka_FifoL_Metoda_4i5 = "X";
     
         /// <summary>
@@ -125,37 +83,26 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
         /// own state independently of the other.
         /// </summary>
         private DataEngine DataSource9tableParEmat;
-        public TableParEmat tableParEmatLink9 = new TableParEmat();
         
         private DataEngine DataSource19tableOsobyUpowDoAsortym;
-        public TableOsobyUpowDoAsortym tableOsobyUpowDoAsortymLink19 = new TableOsobyUpowDoAsortym();
         
         private DataEngine DataSource25viewMagicSlowKth;
-        public ViewMagicSlowKth viewMagicSlowKthLink25 = new ViewMagicSlowKth();
         
         private DataEngine DataSource41tableFenteren;
-        public TableFenteren tableFenterenLink41 = new TableFenteren();
         
         private DataEngine DataSource46tableSGrup;
-        public TableSGrup tableSGrupLink46 = new TableSGrup();
         
         private DataEngine DataSource284tableFenrarix;
-        public TableFenrarix tableFenrarixLink284 = new TableFenrarix();
         
         private DataEngine DataSource372tableFenteren;
-        public TableFenteren tableFenterenLink372 = new TableFenteren();
         
         private DataEngine DataSource386tabletran;
-        public Tabletran tabletranLink386 = new Tabletran();
         
         private DataEngine DataSource405tableSRoAsM;
-        public TableSRoAsM tableSRoAsMLink405 = new TableSRoAsM();
         
         private DataEngine DataSource412tableSRoAsM;
-        public TableSRoAsM tableSRoAsMLink412 = new TableSRoAsM();
         
         private DataEngine DataSource418tableSRoAs;
-        public TableSRoAs tableSRoAsLink418 = new TableSRoAs();
 
         public OK_1 TaskOK_1;
         public Tran TaskTran;
@@ -169,16 +116,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
         public Zmienne_do_ceny_980717 TaskZmienne_do_ceny_980717;
         public OstCena TaskOstCena;
         public PETROL_Wczytaj_ubytek TaskPETROL_Wczytaj_ubytek;
-        public PETROL_Daj_Ilowart TaskPETROL_Daj_Ilowart;
         public Odkrec_REZERWAC TaskOdkrec_REZERWAC;
         public Nacisnij_TAB TaskNacisnij_TAB;
-
-        public IiNazwa_ROB_losowy ProgiNazwa_ROB_losowy;
-        public IDaj_picture_asortymentu_PROC ProgDaj_picture_asortymentu_PROC;
-        public IZapisz_Sug_FENRARIX_PROC ProgZapisz_Sug_FENRARIX_PROC;
-        public IStanyISO_OK_PROC ProgStanyISO_OK_PROC;
-        public IBlokada_KASOWANIE_S_PROC ProgBlokada_KASOWANIE_S_PROC;
-        public IiKasuj_ROB ProgiKasuj_ROB;
         public IOsoby_upowaznione_F5 ProgOsoby_upowaznione_F5;
         public IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
         public ISzukaj_Emat2_ROZCH_PROC ProgSzukaj_Emat2_ROZCH_PROC;
@@ -291,7 +230,6 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
         public WideButton ButtonEmpty_Name_1;
         public WideButton ButtonOK;
         public WideButton ButtonAnuluj;
-        public CursorParkControl recordInitControl;
         public CursorParkControl recordFinalizeControl;
 
         /// <summary>

@@ -359,8 +359,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			// PAR_fenvivo holds the item symbol in its first DFenviVo characters and a two-digit price
 			// variant right after it; for example, if DFenviVo is 10, characters 11 and 12 are the
 			// variant.
-			POM_fenvivo.SY_asortymentu_Z = Strings.SSubstring(PAR_fenvivo, 1, parent.parent.parent.parent.tableParMelvoniaLink126.DFenviVo);
-			POM_wyrcen.wyroznik_ceny_Z = (int) Language.Val(Strings.SSubstring(PAR_fenvivo, parent.parent.parent.parent.tableParMelvoniaLink126.DFenviVo+1, 2), "##");
+			POM_fenvivo.SY_asortymentu_Z = Strings.SSubstring(PAR_fenvivo, 1, parent.parent.parent.parent.tableParEmatLink126.DFenviVo);
+			POM_wyrcen.wyroznik_ceny_Z = (int) Language.Val(Strings.SSubstring(PAR_fenvivo, parent.parent.parent.parent.tableParEmatLink126.DFenviVo+1, 2), "##");
 			// The demand-analysis path is used only when v_WarZapotAK is set; otherwise the stock
 			// card list is opened straight away.
 			if (parent.parent.parent.parent.v_WarZapotAK)
@@ -413,7 +413,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			}
 			// The result is rebuilt in the same layout as the input: the item symbol cut to DFenviVo
 			// characters, followed by the price variant as two digits.
-			PAR_fenvivo = Strings.SSubstring(POM_fenvivo.SY_asortymentu_Z, 1, parent.parent.parent.parent.tableParMelvoniaLink126.DFenviVo)+Language.Str(POM_wyrcen.wyroznik_ceny_Z, "##P0Z0");
+			PAR_fenvivo = Strings.SSubstring(POM_fenvivo.SY_asortymentu_Z, 1, parent.parent.parent.parent.tableParEmatLink126.DFenviVo)+Language.Str(POM_wyrcen.wyroznik_ceny_Z, "##P0Z0");
 		}
 
 		public virtual void Run()
