@@ -5,6 +5,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
+using Flow = KMPRuntime.Flow;
 using LannoDex;
 
 

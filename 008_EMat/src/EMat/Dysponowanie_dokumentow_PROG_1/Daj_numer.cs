@@ -158,7 +158,7 @@ public class Daj_numer
 		tableStosy.SetWhereFilter("");
 		// The filter is empty, so the order decides which entry is row 0, and only row 0 is ever
 		// processed.
-		tableStosy.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableStosy.GetKey(1, descending: true)));
+		tableStosy.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableStosy.GetKey(1, false)));
 		DataSourcetableStosy = tableStosy.GetSource();
 		DataSourcetableStosy?.InitSource();
 	}

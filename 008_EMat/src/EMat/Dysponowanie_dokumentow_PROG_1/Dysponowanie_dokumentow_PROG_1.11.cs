@@ -676,7 +676,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                             ProgLink_SMPK2_PROC.Run(v_Mpk_NTPK.NTPK_Konto, v_MPK_Jest_.Tak_Nie_P, v_MPK_NaMAT, v_MPK_Zlec);
                             v_Mpk_NTPK.NTPK_Konto = ProgLink_SMPK2_PROC.P_MPK.NTPK_Konto;
                             v_MPK_Jest_.Tak_Nie_P = (bool)ProgLink_SMPK2_PROC.RET_Jest_link_;
-                            v_MPK_NaMAT = (bool)ProgLink_SMPK2_PROC.RET_NaMPK;
+                            v_MPK_NaMAT = ProgLink_SMPK2_PROC.RET_NaMPK;
                             v_MPK_Zlec = (bool)ProgLink_SMPK2_PROC.RET_Zlecenie;
                             ProcessKeys(true);
                             if (!Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>"))
@@ -1321,14 +1321,14 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                             {
                                 if (!jest_stankoszmpk.Tak_Nie_P)
                                 {
-                                    if (KMPRuntime.Auth.Users.HasRight(EMat.Const.AccessRights.FK_SOLROFEN))
+                                    if (KMPRuntime.Auth.Users.HasRight(EMat.Const.AccessRights.FK_WPECOP))
                                     {
                                         if (!Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), EventDefs.KeyEsc))
                                         {
                                             ProgiKomunikatVerify_PROC = Repository.Provide<IiKomunikatVerify_PROC>(this);
                                             // The plant in this message is cut from the formatted
                                             // partner analytic account, not taken from V0_zaklad.
-                                            // Without the FK_SOLROFEN right, the missing
+                                            // Without the FK_WPECOP right, the missing
                                             // station-MPK link is not reported and the pass
                                             // continues.
                                             ProgiKomunikatVerify_PROC.Run(("Zdefiniuj konto MPK dla zakładu " + Strings.SSubstring(Language.Str(V0_partner.Konto_anal_, "#7P0Z0"), 5, 3) + " i stanowiska " + Language.Str(V0_systan_koszt.Konto_anal_, "#7P0Z0")));
@@ -1658,7 +1658,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                                             // format strings.
                                             @set.Run(Language.Str(V0_MPK1.Konto_synt_, "###P0Z0") + "-" + Language.Str(V0_MPK2.Konto_subs_, "####P0Z0") + "-" + Language.Str(V0_MPK3.Konto_anal_, "#######P0Z0"), v_MPK_Jest_.Tak_Nie_P, v_MPK_NaMAT, v_MPK_Zlec);
                                             v_MPK_Jest_.Tak_Nie_P = (bool)ProgLink_SMPK2_PROC.RET_Jest_link_;
-                                            v_MPK_NaMAT = (bool)ProgLink_SMPK2_PROC.RET_NaMPK;
+                                            v_MPK_NaMAT = ProgLink_SMPK2_PROC.RET_NaMPK;
                                             v_MPK_Zlec = (bool)ProgLink_SMPK2_PROC.RET_Zlecenie;
                                             ProcessKeys(true);
                                             if (!Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>"))

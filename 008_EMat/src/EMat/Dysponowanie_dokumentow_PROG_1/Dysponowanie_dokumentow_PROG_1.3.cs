@@ -67,11 +67,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                     // This stops values from an earlier selection from showing up as if they
                     // belonged to the current one.
                     tableBlokadaZlecEmatLink691.ResetIdentity();
-                    tableBlokadaZlecEmatLink691.Rok = 0L;
-                    tableBlokadaZlecEmatLink691.SyZak = 0L;
+                    tableBlokadaZlecEmatLink691.Rok = 0;
+                    tableBlokadaZlecEmatLink691.SyZak = 0;
                     tableBlokadaZlecEmatLink691.SyZlec = "";
                     tableBlokadaZlecEmatLink691.ZdarzMPK = "";
-                    tableBlokadaZlecEmatLink691.Systan_Wydzial = 0L;
+                    tableBlokadaZlecEmatLink691.Systan_Wydzial = 0;
                     tableBlokadaZlecEmatLink691.Blokada_Emat = false;
                     tableBlokadaZlecEmatLink691.Blokuje_Osoba = "";
                     tableBlokadaZlecEmatLink691.Operator = "";
@@ -116,7 +116,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                     // This resets only the Operator part of IDUzytkownika, not the whole key
                     // object.
                     tableUzytkownicy_materialLink740.IDUzytkownika.Operator = "";
-                    tableUzytkownicy_materialLink740.Rok = 0L;
+                    tableUzytkownicy_materialLink740.Rok = 0;
                     tableUzytkownicy_materialLink740.Nazwisko_i_imie = "";
                 }
             }
@@ -152,7 +152,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                     tableSZaklLink29.ResetIdentity();
                     // Resets the nested field, not the SyZak object itself, so any references
                     // other code holds to SyZak stay valid.
-                    tableSZaklLink29.SyZak.SY_zakladu_Z = 0L;
+                    tableSZaklLink29.SyZak.SY_zakladu_Z = 0;
                     tableSZaklLink29.NaZak.nazwa = "";
 
                     v_Jest_zaklad_ = false;
@@ -192,8 +192,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                 else
                 {
                     tableSMagLink40.ResetIdentity();
-                    tableSMagLink40.SyZak.SY_zakladu_Z = 0L;
-                    tableSMagLink40.SyMag.SY_magazynu_Z = 0L;
+                    tableSMagLink40.SyZak.SY_zakladu_Z = 0;
+                    tableSMagLink40.SyMag.SY_magazynu_Z = 0;
                     tableSMagLink40.NaMag.nazwa = "";
                     // Etapy falls back to false, so a missing warehouse reads as one without
                     // stages.
@@ -240,8 +240,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                 else
                 {
                     tableSDokMLink95.ResetIdentity();
-                    tableSDokMLink95.SyZak.SY_zakladu_Z = 0L;
-                    tableSDokMLink95.SyMag.SY_magazynu_Z = 0L;
+                    tableSDokMLink95.SyZak.SY_zakladu_Z = 0;
+                    tableSDokMLink95.SyMag.SY_magazynu_Z = 0;
                     tableSDokMLink95.SyDok.SY_dokumentu_Z = "";
 
                     jest_sdok.Tak_Nie_P = false;
@@ -282,13 +282,13 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                 else
                 {
                     tableSDokMLink171.ResetIdentity();
-                    tableSDokMLink171.SyZak.SY_zakladu_Z = 0L;
-                    tableSDokMLink171.SyMag.SY_magazynu_Z = 0L;
+                    tableSDokMLink171.SyZak.SY_zakladu_Z = 0;
+                    tableSDokMLink171.SyMag.SY_magazynu_Z = 0;
                     tableSDokMLink171.SyDok.SY_dokumentu_Z = "";
                     tableSDokMLink171.Numeruj.Tak_Nie_P = false;
                     // A start number of 0 together with Numeruj false is what a missing row looks
                     // like.
-                    tableSDokMLink171.NrStart.NR_dokumentu = 0L;
+                    tableSDokMLink171.NrStart.NR_dokumentu = 0;
                 }
             }
         }
@@ -330,10 +330,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                 else
                 {
                     tableStanKoszMag_IILink370.ResetIdentity();
-                    tableStanKoszMag_IILink370.SyZak_M.SY_zakladu_Z = 0L;
-                    tableStanKoszMag_IILink370.SyMag.SY_magazynu_Z = 0L;
-                    tableStanKoszMag_IILink370.SyZak_S.SY_zakladu_Z = 0L;
-                    tableStanKoszMag_IILink370.SyStan.Konto_anal_ = 0L;
+                    tableStanKoszMag_IILink370.SyZak_M.SY_zakladu_Z = 0;
+                    tableStanKoszMag_IILink370.SyMag.SY_magazynu_Z = 0;
+                    tableStanKoszMag_IILink370.SyZak_S.SY_zakladu_Z = 0;
+                    tableStanKoszMag_IILink370.SyStan.Konto_anal_ = 0;
 
                     v_jest_systanmag = false;
                 }
@@ -376,12 +376,12 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                 else
                 {
                     tableDefPkLink413.ResetIdentity();
-                    tableDefPkLink413.SyZak.SY_zakladu_Z = 0L;
-                    tableDefPkLink413.SyMag.SY_magazynu_Z = 0L;
+                    tableDefPkLink413.SyZak.SY_zakladu_Z = 0;
+                    tableDefPkLink413.SyMag.SY_magazynu_Z = 0;
                     tableDefPkLink413.SyDok.SY_dokumentu_Z = "";
-                    tableDefPkLink413.Konto1.Konto_synt_ = 0L;
-                    tableDefPkLink413.Konto2.Konto_subs_ = 0L;
-                    tableDefPkLink413.Konto3.Konto_anal_ = 0L;
+                    tableDefPkLink413.Konto1.Konto_synt_ = 0;
+                    tableDefPkLink413.Konto2.Konto_subs_ = 0;
+                    tableDefPkLink413.Konto3.Konto_anal_ = 0;
                     tableDefPkLink413.RoAs.SY_RD_asortymentu_Z = "";
                 }
             }
@@ -420,8 +420,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                 else
                 {
                     tableKontoBELMEVELLink765.ResetIdentity();
-                    tableKontoBELMEVELLink765.SyZak.SY_zakladu_Z = 0L;
-                    tableKontoBELMEVELLink765.SyMag.SY_magazynu_Z = 0L;
+                    tableKontoBELMEVELLink765.SyZak.SY_zakladu_Z = 0;
+                    tableKontoBELMEVELLink765.SyMag.SY_magazynu_Z = 0;
                     tableKontoBELMEVELLink765.SyDok.SY_dokumentu_Z = "";
 
                     v_jest_w_BELMEVEL = false;
@@ -545,7 +545,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                 else
                 {
                     tableSZlecLink615.ResetIdentity();
-                    tableSZlecLink615.SyZak.SY_zakladu_Z = 0L;
+                    tableSZlecLink615.SyZak.SY_zakladu_Z = 0;
                     tableSZlecLink615.SyZlec.Zlecenie_Z = "";
                     tableSZlecLink615.NaZlec.nazwa = "";
                     // The order date is reset to Dates.InitialDate rather than left unset, so that

@@ -15,6 +15,19 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 {
     public partial class Dysponowanie_dokumentow_PROG_1
     {
+        public Dysponowanie_dokumentow_PROG_1()
+        {
+            InitializeComponent();
+            RegisterFields();
+        }
+
+        public Dysponowanie_dokumentow_PROG_1(object parentControl)
+        {
+            InitializeComponent();
+            this.parent = parentControl;
+            RegisterFields();
+        }
+
         public TableSDok tableSDokLink100 = new TableSDok();
         public TableParEmat tableParEmatLink126 = new TableParEmat();
         private DataSY_zakladu_Z data_V0_zaklad = new DataSY_zakladu_Z();
@@ -84,7 +97,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
         public virtual DataNr_dokumentu_1 V0_nr_dok_partnera { get { return data_V0_nr_dok_partnera; } }
         private DataObroty data_Razem_dowod = new DataObroty();
         public virtual DataObroty Razem_dowod { get { return data_Razem_dowod; } }
-        public virtual bool v_k_to_ma_urzadzenie { get { return field_v_k_to_ma_urzadzenie; } set { if (field_v_k_to_ma_urzadzenie != value) { field_v_k_to_ma_urzadzenie = value; isDirty_v_k_to_ma_urzadzenie = true; if (eventUpdate_v_k_to_ma_urzadzenie != null) eventUpdate_v_k_to_ma_urzadzenie(this, null); } } }
+        public virtual bool v_k_to_ma_urzadzenie { get { return field_v_k_to_ma_urzadzenie; } set { if (field_v_k_to_ma_urzadzenie != value) { field_v_k_to_ma_urzadzenie = value; isDirty_v_k_to_ma_urzadzenie = true; if (msi != null) msi(this, null); } } }
         public virtual string v_k_to_ma_urzadzenie_String { get { return Language.Str(v_k_to_ma_urzadzenie, "X"); } set { v_k_to_ma_urzadzenie = Language.ValBool(value, "X", null, false); } }
         private DataSYMB_Zdarzenia data_V0_Zdarz_MPK = new DataSYMB_Zdarzenia();
         public virtual DataSYMB_Zdarzenia V0_Zdarz_MPK { get { return data_V0_Zdarz_MPK; } }
@@ -99,11 +112,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
         public virtual DataNr_dokumentu_1 V0_nrzam { get { return data_V0_nrzam; } }
         private DataSY_zakladu_Z data_V0_parsyzak = new DataSY_zakladu_Z();
         public virtual DataSY_zakladu_Z V0_parsyzak { get { return data_V0_parsyzak; } }
-        public virtual bool v_stann0 { get { return field_v_stann0; } set { if (field_v_stann0 != value) { field_v_stann0 = value; isDirty_v_stann0 = true; if (eventUpdate_v_stann0 != null) eventUpdate_v_stann0(this, null); } } }
+        public virtual bool v_stann0 { get { return field_v_stann0; } set { if (field_v_stann0 != value) { field_v_stann0 = value; isDirty_v_stann0 = true; if (msx != null) msx(this, null); } } }
         public virtual string v_stann0_String { get { return Language.Str(v_stann0, "X"); } set { v_stann0 = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_Warunek_KOLEJKA { get { return field_v_Warunek_KOLEJKA; } set { if (field_v_Warunek_KOLEJKA != value) { field_v_Warunek_KOLEJKA = value; isDirty_v_Warunek_KOLEJKA = true; if (eventUpdate_v_Warunek_KOLEJKA != null) eventUpdate_v_Warunek_KOLEJKA(this, null); } } }
+        public virtual bool v_Warunek_KOLEJKA { get { return field_v_Warunek_KOLEJKA; } set { if (field_v_Warunek_KOLEJKA != value) { field_v_Warunek_KOLEJKA = value; isDirty_v_Warunek_KOLEJKA = true; if (msn != null) msn(this, null); } } }
         public virtual string v_Warunek_KOLEJKA_String { get { return Language.Str(v_Warunek_KOLEJKA, "X"); } set { v_Warunek_KOLEJKA = Language.ValBool(value, "X", null, false); } }
-        public virtual bool vs_mod_zdarz { get { return field_vs_mod_zdarz; } set { if (field_vs_mod_zdarz != value) { field_vs_mod_zdarz = value; isDirty_vs_mod_zdarz = true; if (eventUpdate_vs_mod_zdarz != null) eventUpdate_vs_mod_zdarz(this, null); } } }
+        public virtual bool vs_mod_zdarz { get { return field_vs_mod_zdarz; } set { if (field_vs_mod_zdarz != value) { field_vs_mod_zdarz = value; isDirty_vs_mod_zdarz = true; if (msm != null) msm(this, null); } } }
         public virtual string vs_mod_zdarz_String { get { return Language.Str(vs_mod_zdarz, "X"); } set { vs_mod_zdarz = Language.ValBool(value, "X", null, false); } }
         private DataSY_zakladu_Z data_v_S_Zaklad = new DataSY_zakladu_Z();
         public virtual DataSY_zakladu_Z v_S_Zaklad { get { return data_v_S_Zaklad; } }
@@ -111,29 +124,29 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
         public virtual DataTak_Nie_P o_k_ { get { return data_o_k_; } }
         private DataTak_Nie_P data_modyfikacja = new DataTak_Nie_P();
         public virtual DataTak_Nie_P modyfikacja { get { return data_modyfikacja; } }
-        public virtual bool v_jest_Zd_MPK { get { return field_v_jest_Zd_MPK; } set { if (field_v_jest_Zd_MPK != value) { field_v_jest_Zd_MPK = value; isDirty_v_jest_Zd_MPK = true; if (eventUpdate_v_jest_Zd_MPK != null) eventUpdate_v_jest_Zd_MPK(this, null); } } }
+        public virtual bool v_jest_Zd_MPK { get { return field_v_jest_Zd_MPK; } set { if (field_v_jest_Zd_MPK != value) { field_v_jest_Zd_MPK = value; isDirty_v_jest_Zd_MPK = true; if (msl != null) msl(this, null); } } }
         public virtual string v_jest_Zd_MPK_String { get { return Language.Str(v_jest_Zd_MPK, "X"); } set { v_jest_Zd_MPK = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_jest_GRZ_MPK { get { return field_v_jest_GRZ_MPK; } set { if (field_v_jest_GRZ_MPK != value) { field_v_jest_GRZ_MPK = value; isDirty_v_jest_GRZ_MPK = true; if (eventUpdate_v_jest_GRZ_MPK != null) eventUpdate_v_jest_GRZ_MPK(this, null); } } }
+        public virtual bool v_jest_GRZ_MPK { get { return field_v_jest_GRZ_MPK; } set { if (field_v_jest_GRZ_MPK != value) { field_v_jest_GRZ_MPK = value; isDirty_v_jest_GRZ_MPK = true; if (msk != null) msk(this, null); } } }
         public virtual string v_jest_GRZ_MPK_String { get { return Language.Str(v_jest_GRZ_MPK, "X"); } set { v_jest_GRZ_MPK = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_Czy_PETROL { get { return field_v_Czy_PETROL; } set { if (field_v_Czy_PETROL != value) { field_v_Czy_PETROL = value; isDirty_v_Czy_PETROL = true; if (eventUpdate_v_Czy_PETROL != null) eventUpdate_v_Czy_PETROL(this, null); } } }
+        public virtual bool v_Czy_PETROL { get { return field_v_Czy_PETROL; } set { if (field_v_Czy_PETROL != value) { field_v_Czy_PETROL = value; isDirty_v_Czy_PETROL = true; if (mtc != null) mtc(this, null); } } }
         public virtual string v_Czy_PETROL_String { get { return Language.Str(v_Czy_PETROL, "X"); } set { v_Czy_PETROL = Language.ValBool(value, "X", null, false); } }
         private DataNTPK_Konto data_v_Konto_NTPK = new DataNTPK_Konto();
         public virtual DataNTPK_Konto v_Konto_NTPK { get { return data_v_Konto_NTPK; } }
-        public virtual bool v_stkoszmag { get { return field_v_stkoszmag; } set { if (field_v_stkoszmag != value) { field_v_stkoszmag = value; isDirty_v_stkoszmag = true; if (eventUpdate_v_stkoszmag != null) eventUpdate_v_stkoszmag(this, null); } } }
+        public virtual bool v_stkoszmag { get { return field_v_stkoszmag; } set { if (field_v_stkoszmag != value) { field_v_stkoszmag = value; isDirty_v_stkoszmag = true; if (msv != null) msv(this, null); } } }
         public virtual string v_stkoszmag_String { get { return Language.Str(v_stkoszmag, "X"); } set { v_stkoszmag = Language.ValBool(value, "X", null, false); } }
         private DataNTPK_Konto data_v_Mpk_NTPK = new DataNTPK_Konto();
         public virtual DataNTPK_Konto v_Mpk_NTPK { get { return data_v_Mpk_NTPK; } }
-        public virtual bool v_cena_sug { get { return field_v_cena_sug; } set { if (field_v_cena_sug != value) { field_v_cena_sug = value; isDirty_v_cena_sug = true; if (eventUpdate_v_cena_sug != null) eventUpdate_v_cena_sug(this, null); } } }
+        public virtual bool v_cena_sug { get { return field_v_cena_sug; } set { if (field_v_cena_sug != value) { field_v_cena_sug = value; isDirty_v_cena_sug = true; if (msz != null) msz(this, null); } } }
         public virtual string v_cena_sug_String { get { return Language.Str(v_cena_sug, "X"); } set { v_cena_sug = Language.ValBool(value, "X", null, false); } }
         private DataOperator data_v_IdUzytkownika = new DataOperator();
         public virtual DataOperator v_IdUzytkownika { get { return data_v_IdUzytkownika; } }
         private DataSY_magazynu_Z data_v_S_Magazyn = new DataSY_magazynu_Z();
         public virtual DataSY_magazynu_Z v_S_Magazyn { get { return data_v_S_Magazyn; } }
-        public virtual bool v_MPK_Zlec { get { return field_v_MPK_Zlec; } set { if (field_v_MPK_Zlec != value) { field_v_MPK_Zlec = value; isDirty_v_MPK_Zlec = true; if (eventUpdate_v_MPK_Zlec != null) eventUpdate_v_MPK_Zlec(this, null); } } }
+        public virtual bool v_MPK_Zlec { get { return field_v_MPK_Zlec; } set { if (field_v_MPK_Zlec != value) { field_v_MPK_Zlec = value; isDirty_v_MPK_Zlec = true; if (msc != null) msc(this, null); } } }
         public virtual string v_MPK_Zlec_String { get { return Language.Str(v_MPK_Zlec, "X"); } set { v_MPK_Zlec = Language.ValBool(value, "X", null, false); } }
         private DataNazwa_miesiaca data_V0_nazwa_mies_obrot_ = new DataNazwa_miesiaca();
         public virtual DataNazwa_miesiaca V0_nazwa_mies_obrot_ { get { return data_V0_nazwa_mies_obrot_; } }
-        public virtual int v_Filia { get { return field_v_Filia; } set { if (field_v_Filia != value) { field_v_Filia = value; isDirty_v_Filia = true; if (eventUpdate_v_Filia != null) eventUpdate_v_Filia(this, null); } } }
+        public virtual int v_Filia { get { return field_v_Filia; } set { if (field_v_Filia != value) { field_v_Filia = value; isDirty_v_Filia = true; if (mrv != null) mrv(this, null); } } }
         public virtual string v_Filia_String { get { return Language.Str(v_Filia, "##P0Z0"); } set { v_Filia = Language.ValInt(value, "##P0Z0", null, 0); } }
         private DataOperator data_V0_Operatorbranzyst = new DataOperator();
         public virtual DataOperator V0_Operatorbranzyst { get { return data_V0_Operatorbranzyst; } }
@@ -147,17 +160,17 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
         public virtual DataNR_dokumentu rob_nr_dok { get { return data_rob_nr_dok; } }
         private DataTresc data_V0_tresc = new DataTresc();
         public virtual DataTresc V0_tresc { get { return data_V0_tresc; } }
-        public virtual bool v_jeden_systanmag { get { return field_v_jeden_systanmag; } set { if (field_v_jeden_systanmag != value) { field_v_jeden_systanmag = value; isDirty_v_jeden_systanmag = true; if (eventUpdate_v_jeden_systanmag != null) eventUpdate_v_jeden_systanmag(this, null); } } }
+        public virtual bool v_jeden_systanmag { get { return field_v_jeden_systanmag; } set { if (field_v_jeden_systanmag != value) { field_v_jeden_systanmag = value; isDirty_v_jeden_systanmag = true; if (mrw != null) mrw(this, null); } } }
         public virtual string v_jeden_systanmag_String { get { return Language.Str(v_jeden_systanmag, "X"); } set { v_jeden_systanmag = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_dopisz { get { return field_v_dopisz; } set { if (field_v_dopisz != value) { field_v_dopisz = value; isDirty_v_dopisz = true; if (eventUpdate_v_dopisz != null) eventUpdate_v_dopisz(this, null); } } }
+        public virtual bool v_dopisz { get { return field_v_dopisz; } set { if (field_v_dopisz != value) { field_v_dopisz = value; isDirty_v_dopisz = true; if (msd != null) msd(this, null); } } }
         public virtual string v_dopisz_String { get { return Language.Str(v_dopisz, "X"); } set { v_dopisz = Language.ValBool(value, "X", null, false); } }
         private DataTak_Nie_P data_v_MPK_Jest_ = new DataTak_Nie_P();
         public virtual DataTak_Nie_P v_MPK_Jest_ { get { return data_v_MPK_Jest_; } }
         private DataTak_Nie_P data_jest_zlecenie = new DataTak_Nie_P();
         public virtual DataTak_Nie_P jest_zlecenie { get { return data_jest_zlecenie; } }
-        public virtual bool v_stan0 { get { return field_v_stan0; } set { if (field_v_stan0 != value) { field_v_stan0 = value; isDirty_v_stan0 = true; if (eventUpdate_v_stan0 != null) eventUpdate_v_stan0(this, null); } } }
+        public virtual bool v_stan0 { get { return field_v_stan0; } set { if (field_v_stan0 != value) { field_v_stan0 = value; isDirty_v_stan0 = true; if (msw != null) msw(this, null); } } }
         public virtual string v_stan0_String { get { return Language.Str(v_stan0, "X"); } set { v_stan0 = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_jest_stankoszMPK { get { return field_v_jest_stankoszMPK; } set { if (field_v_jest_stankoszMPK != value) { field_v_jest_stankoszMPK = value; isDirty_v_jest_stankoszMPK = true; if (eventUpdate_v_jest_stankoszMPK != null) eventUpdate_v_jest_stankoszMPK(this, null); } } }
+        public virtual bool v_jest_stankoszMPK { get { return field_v_jest_stankoszMPK; } set { if (field_v_jest_stankoszMPK != value) { field_v_jest_stankoszMPK = value; isDirty_v_jest_stankoszMPK = true; if (mse != null) mse(this, null); } } }
         public virtual string v_jest_stankoszMPK_String { get { return Language.Str(v_jest_stankoszMPK, "X"); } set { v_jest_stankoszMPK = Language.ValBool(value, "X", null, false); } }
         private DataTak_Nie_P data_jest_zlecPlusmpk = new DataTak_Nie_P();
         public virtual DataTak_Nie_P jest_zlecPlusmpk { get { return data_jest_zlecPlusmpk; } }
@@ -173,44 +186,44 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
         public virtual DataTak_Nie_P jest_mat_odpow_ { get { return data_jest_mat_odpow_; } }
         private DataTak_Nie_P data_V0_drukowac_dokument = new DataTak_Nie_P();
         public virtual DataTak_Nie_P V0_drukowac_dokument { get { return data_V0_drukowac_dokument; } }
-        public virtual bool v_jest_w_BELMEVEL { get { return field_v_jest_w_BELMEVEL; } set { if (field_v_jest_w_BELMEVEL != value) { field_v_jest_w_BELMEVEL = value; isDirty_v_jest_w_BELMEVEL = true; if (eventUpdate_v_jest_w_BELMEVEL != null) eventUpdate_v_jest_w_BELMEVEL(this, null); } } }
+        public virtual bool v_jest_w_BELMEVEL { get { return field_v_jest_w_BELMEVEL; } set { if (field_v_jest_w_BELMEVEL != value) { field_v_jest_w_BELMEVEL = value; isDirty_v_jest_w_BELMEVEL = true; if (mss != null) mss(this, null); } } }
         public virtual string v_jest_w_BELMEVEL_String { get { return Language.Str(v_jest_w_BELMEVEL, "X"); } set { v_jest_w_BELMEVEL = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_jest_systanmag { get { return field_v_jest_systanmag; } set { if (field_v_jest_systanmag != value) { field_v_jest_systanmag = value; isDirty_v_jest_systanmag = true; if (eventUpdate_v_jest_systanmag != null) eventUpdate_v_jest_systanmag(this, null); } } }
+        public virtual bool v_jest_systanmag { get { return field_v_jest_systanmag; } set { if (field_v_jest_systanmag != value) { field_v_jest_systanmag = value; isDirty_v_jest_systanmag = true; if (mrx != null) mrx(this, null); } } }
         public virtual string v_jest_systanmag_String { get { return Language.Str(v_jest_systanmag, "X"); } set { v_jest_systanmag = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_jest_nazwa_3 { get { return field_v_jest_nazwa_3; } set { if (field_v_jest_nazwa_3 != value) { field_v_jest_nazwa_3 = value; isDirty_v_jest_nazwa_3 = true; if (eventUpdate_v_jest_nazwa_3 != null) eventUpdate_v_jest_nazwa_3(this, null); } } }
+        public virtual bool v_jest_nazwa_3 { get { return field_v_jest_nazwa_3; } set { if (field_v_jest_nazwa_3 != value) { field_v_jest_nazwa_3 = value; isDirty_v_jest_nazwa_3 = true; if (msa != null) msa(this, null); } } }
         public virtual string v_jest_nazwa_3_String { get { return Language.Str(v_jest_nazwa_3, "X"); } set { v_jest_nazwa_3 = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_jest_nazwa_2 { get { return field_v_jest_nazwa_2; } set { if (field_v_jest_nazwa_2 != value) { field_v_jest_nazwa_2 = value; isDirty_v_jest_nazwa_2 = true; if (eventUpdate_v_jest_nazwa_2 != null) eventUpdate_v_jest_nazwa_2(this, null); } } }
+        public virtual bool v_jest_nazwa_2 { get { return field_v_jest_nazwa_2; } set { if (field_v_jest_nazwa_2 != value) { field_v_jest_nazwa_2 = value; isDirty_v_jest_nazwa_2 = true; if (mrz != null) mrz(this, null); } } }
         public virtual string v_jest_nazwa_2_String { get { return Language.Str(v_jest_nazwa_2, "X"); } set { v_jest_nazwa_2 = Language.ValBool(value, "X", null, false); } }
         private DataTP_Pola_TPK data_v_jak_linkowac = new DataTP_Pola_TPK();
         public virtual DataTP_Pola_TPK v_jak_linkowac { get { return data_v_jak_linkowac; } }
-        public virtual bool v_Jest_Blokada_ZLEC { get { return field_v_Jest_Blokada_ZLEC; } set { if (field_v_Jest_Blokada_ZLEC != value) { field_v_Jest_Blokada_ZLEC = value; isDirty_v_Jest_Blokada_ZLEC = true; if (eventUpdate_v_Jest_Blokada_ZLEC != null) eventUpdate_v_Jest_Blokada_ZLEC(this, null); } } }
+        public virtual bool v_Jest_Blokada_ZLEC { get { return field_v_Jest_Blokada_ZLEC; } set { if (field_v_Jest_Blokada_ZLEC != value) { field_v_Jest_Blokada_ZLEC = value; isDirty_v_Jest_Blokada_ZLEC = true; if (msj != null) msj(this, null); } } }
         public virtual string v_Jest_Blokada_ZLEC_String { get { return Language.Str(v_Jest_Blokada_ZLEC, "X"); } set { v_Jest_Blokada_ZLEC = Language.ValBool(value, "X", null, false); } }
         private DataTak_Nie_P data_pobr_nr_ze_stosu = new DataTak_Nie_P();
         public virtual DataTak_Nie_P pobr_nr_ze_stosu { get { return data_pobr_nr_ze_stosu; } }
-        public virtual bool v_potwauto { get { return field_v_potwauto; } set { if (field_v_potwauto != value) { field_v_potwauto = value; isDirty_v_potwauto = true; if (eventUpdate_v_potwauto != null) eventUpdate_v_potwauto(this, null); } } }
+        public virtual bool v_potwauto { get { return field_v_potwauto; } set { if (field_v_potwauto != value) { field_v_potwauto = value; isDirty_v_potwauto = true; if (msu != null) msu(this, null); } } }
         public virtual string v_potwauto_String { get { return Language.Str(v_potwauto, "X"); } set { v_potwauto = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_jest_nazwa_1 { get { return field_v_jest_nazwa_1; } set { if (field_v_jest_nazwa_1 != value) { field_v_jest_nazwa_1 = value; isDirty_v_jest_nazwa_1 = true; if (eventUpdate_v_jest_nazwa_1 != null) eventUpdate_v_jest_nazwa_1(this, null); } } }
+        public virtual bool v_jest_nazwa_1 { get { return field_v_jest_nazwa_1; } set { if (field_v_jest_nazwa_1 != value) { field_v_jest_nazwa_1 = value; isDirty_v_jest_nazwa_1 = true; if (mry != null) mry(this, null); } } }
         public virtual string v_jest_nazwa_1_String { get { return Language.Str(v_jest_nazwa_1, "X"); } set { v_jest_nazwa_1 = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_cenazero { get { return field_v_cenazero; } set { if (field_v_cenazero != value) { field_v_cenazero = value; isDirty_v_cenazero = true; if (eventUpdate_v_cenazero != null) eventUpdate_v_cenazero(this, null); } } }
+        public virtual bool v_cenazero { get { return field_v_cenazero; } set { if (field_v_cenazero != value) { field_v_cenazero = value; isDirty_v_cenazero = true; if (msy != null) msy(this, null); } } }
         public virtual string v_cenazero_String { get { return Language.Str(v_cenazero, "X"); } set { v_cenazero = Language.ValBool(value, "X", null, false); } }
         private DataTak_Nie_P data_jest_konto_przeciwst = new DataTak_Nie_P();
         public virtual DataTak_Nie_P jest_konto_przeciwst { get { return data_jest_konto_przeciwst; } }
-        public virtual bool VP_DysZapot { get { return field_VP_DysZapot; } set { if (field_VP_DysZapot != value) { field_VP_DysZapot = value; isDirty_VP_DysZapot = true; if (eventUpdate_VP_DysZapot != null) eventUpdate_VP_DysZapot(this, null); } } }
+        public virtual bool VP_DysZapot { get { return field_VP_DysZapot; } set { if (field_VP_DysZapot != value) { field_VP_DysZapot = value; isDirty_VP_DysZapot = true; if (mso != null) mso(this, null); } } }
         public virtual string VP_DysZapot_String { get { return Language.Str(VP_DysZapot, "X"); } set { VP_DysZapot = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_smodmag { get { return field_v_smodmag; } set { if (field_v_smodmag != value) { field_v_smodmag = value; isDirty_v_smodmag = true; if (eventUpdate_v_smodmag != null) eventUpdate_v_smodmag(this, null); } } }
+        public virtual bool v_smodmag { get { return field_v_smodmag; } set { if (field_v_smodmag != value) { field_v_smodmag = value; isDirty_v_smodmag = true; if (mst != null) mst(this, null); } } }
         public virtual string v_smodmag_String { get { return Language.Str(v_smodmag, "X"); } set { v_smodmag = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_czy_iso { get { return field_v_czy_iso; } set { if (field_v_czy_iso != value) { field_v_czy_iso = value; isDirty_v_czy_iso = true; if (eventUpdate_v_czy_iso != null) eventUpdate_v_czy_iso(this, null); } } }
+        public virtual bool v_czy_iso { get { return field_v_czy_iso; } set { if (field_v_czy_iso != value) { field_v_czy_iso = value; isDirty_v_czy_iso = true; if (mtd != null) mtd(this, null); } } }
         public virtual string v_czy_iso_String { get { return Language.Str(v_czy_iso, "X"); } set { v_czy_iso = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_czy_BHP { get { return field_v_czy_BHP; } set { if (field_v_czy_BHP != value) { field_v_czy_BHP = value; isDirty_v_czy_BHP = true; if (eventUpdate_v_czy_BHP != null) eventUpdate_v_czy_BHP(this, null); } } }
+        public virtual bool v_czy_BHP { get { return field_v_czy_BHP; } set { if (field_v_czy_BHP != value) { field_v_czy_BHP = value; isDirty_v_czy_BHP = true; if (mta != null) mta(this, null); } } }
         public virtual string v_czy_BHP_String { get { return Language.Str(v_czy_BHP, "X"); } set { v_czy_BHP = Language.ValBool(value, "X", null, false); } }
-        public virtual bool v_POM_Log { get { return field_v_POM_Log; } set { if (field_v_POM_Log != value) { field_v_POM_Log = value; isDirty_v_POM_Log = true; if (eventUpdate_v_POM_Log != null) eventUpdate_v_POM_Log(this, null); } } }
+        public virtual bool v_POM_Log { get { return field_v_POM_Log; } set { if (field_v_POM_Log != value) { field_v_POM_Log = value; isDirty_v_POM_Log = true; if (mte != null) mte(this, null); } } }
         public virtual string v_POM_Log_String { get { return Language.Str(v_POM_Log, "X"); } set { v_POM_Log = Language.ValBool(value, "X", null, false); } }
         public string field_v_Wyb_RezerwKolejkaZamowi = "";
-        public virtual bool VP_DyZapDec { get { return field_VP_DyZapDec; } set { if (field_VP_DyZapDec != value) { field_VP_DyZapDec = value; isDirty_VP_DyZapDec = true; if (eventUpdate_VP_DyZapDec != null) eventUpdate_VP_DyZapDec(this, null); } } }
+        public virtual bool VP_DyZapDec { get { return field_VP_DyZapDec; } set { if (field_VP_DyZapDec != value) { field_VP_DyZapDec = value; isDirty_VP_DyZapDec = true; if (msp != null) msp(this, null); } } }
         public virtual string VP_DyZapDec_String { get { return Language.Str(VP_DyZapDec, "X"); } set { VP_DyZapDec = Language.ValBool(value, "X", null, false); } }
         private DataTak_Nie_P data_Dokument_istnieje = new DataTak_Nie_P();
         public virtual DataTak_Nie_P Dokument_istnieje { get { return data_Dokument_istnieje; } }
-        public virtual bool P_Roz_Z_Przych { get { return field_P_Roz_Z_Przych; } set { if (field_P_Roz_Z_Przych != value) { field_P_Roz_Z_Przych = value; isDirty_P_Roz_Z_Przych = true; if (eventUpdate_P_Roz_Z_Przych != null) eventUpdate_P_Roz_Z_Przych(this, null); } } }
+        public virtual bool P_Roz_Z_Przych { get { return field_P_Roz_Z_Przych; } set { if (field_P_Roz_Z_Przych != value) { field_P_Roz_Z_Przych = value; isDirty_P_Roz_Z_Przych = true; if (mru != null) mru(this, null); } } }
         public virtual string P_Roz_Z_Przych_String { get { return Language.Str(P_Roz_Z_Przych, "X"); } set { P_Roz_Z_Przych = Language.ValBool(value, "X", null, false); } }
         private DataRD_analityk_P data_v_ZAP_Grupa = new DataRD_analityk_P();
         private DataKonto_anal_ data_v_ZAP_Dostawca = new DataKonto_anal_();
@@ -219,17 +232,17 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
         private DataTak_Nie_P data_v_Jeden_zaklad = new DataTak_Nie_P();
         private DataTak_Nie_P data_v_Jeden_magazyn = new DataTak_Nie_P();
         public string field_v_kl_ok = "";
-        public virtual string v_kl_ok { get { return field_v_kl_ok; } set { if (field_v_kl_ok != value) { field_v_kl_ok = value; isDirty_v_kl_ok = true; if (eventUpdate_v_kl_ok != null) eventUpdate_v_kl_ok(this, null); } } }
+        public virtual string v_kl_ok { get { return field_v_kl_ok; } set { if (field_v_kl_ok != value) { field_v_kl_ok = value; isDirty_v_kl_ok = true; if (msr != null) msr(this, null); } } }
         public string field_v_SyDok_BHP = "";
-        public virtual string v_SyDok_BHP { get { return field_v_SyDok_BHP; } set { if (field_v_SyDok_BHP != value) { field_v_SyDok_BHP = value; isDirty_v_SyDok_BHP = true; if (eventUpdate_v_SyDok_BHP != null) eventUpdate_v_SyDok_BHP(this, null); } } }
+        public virtual string v_SyDok_BHP { get { return field_v_SyDok_BHP; } set { if (field_v_SyDok_BHP != value) { field_v_SyDok_BHP = value; isDirty_v_SyDok_BHP = true; if (mtb != null) mtb(this, null); } } }
         public string field_v_OPIS_Mpk = "";
-        public virtual string v_OPIS_Mpk { get { return field_v_OPIS_Mpk; } set { if (field_v_OPIS_Mpk != value) { field_v_OPIS_Mpk = value; isDirty_v_OPIS_Mpk = true; if (eventUpdate_v_OPIS_Mpk != null) eventUpdate_v_OPIS_Mpk(this, null); } } }
+        public virtual string v_OPIS_Mpk { get { return field_v_OPIS_Mpk; } set { if (field_v_OPIS_Mpk != value) { field_v_OPIS_Mpk = value; isDirty_v_OPIS_Mpk = true; if (msh != null) msh(this, null); } } }
         public string field_v_OPIS_Konto = "";
-        public virtual string v_OPIS_Konto { get { return field_v_OPIS_Konto; } set { if (field_v_OPIS_Konto != value) { field_v_OPIS_Konto = value; isDirty_v_OPIS_Konto = true; if (eventUpdate_v_OPIS_Konto != null) eventUpdate_v_OPIS_Konto(this, null); } } }
+        public virtual string v_OPIS_Konto { get { return field_v_OPIS_Konto; } set { if (field_v_OPIS_Konto != value) { field_v_OPIS_Konto = value; isDirty_v_OPIS_Konto = true; if (msf != null) msf(this, null); } } }
         public string field_v_MPK_NaMAT = "";
-        public virtual string v_MPK_NaMAT { get { return field_v_MPK_NaMAT; } set { if (field_v_MPK_NaMAT != value) { field_v_MPK_NaMAT = value; isDirty_v_MPK_NaMAT = true; if (eventUpdate_v_MPK_NaMAT != null) eventUpdate_v_MPK_NaMAT(this, null); } } }
+        public virtual string v_MPK_NaMAT { get { return field_v_MPK_NaMAT; } set { if (field_v_MPK_NaMAT != value) { field_v_MPK_NaMAT = value; isDirty_v_MPK_NaMAT = true; if (msb != null) msb(this, null); } } }
         public string field_VP_DyZapTer = "";
-        public virtual string VP_DyZapTer { get { return field_VP_DyZapTer; } set { if (field_VP_DyZapTer != value) { field_VP_DyZapTer = value; isDirty_VP_DyZapTer = true; if (eventUpdate_VP_DyZapTer != null) eventUpdate_VP_DyZapTer(this, null); } } }
+        public virtual string VP_DyZapTer { get { return field_VP_DyZapTer; } set { if (field_VP_DyZapTer != value) { field_VP_DyZapTer = value; isDirty_VP_DyZapTer = true; if (msq != null) msq(this, null); } } }
         public event EventHandler eventUpdate_v_mpk3_tpk;
         public event EventHandler eventUpdate_v_konto2_tpk;
         public event EventHandler eventUpdate_v_konto1_tpk;
@@ -634,6 +647,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 		executionControl.PreviousControl = EditviewMagicSlowKthLink722_NzSkr;
 		executionControl.CurrentControl = (System.Windows.Forms.Control)(ActiveControl);
 		executionControl.ExecuteFlow(this, (System.Windows.Forms.Control)sender, ActiveControl);
+	}
+
+	private void recordFinalizeControl_Enter(object sender, System.EventArgs e)
+	{
 	}
     }
 }

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
+using Lang = KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 

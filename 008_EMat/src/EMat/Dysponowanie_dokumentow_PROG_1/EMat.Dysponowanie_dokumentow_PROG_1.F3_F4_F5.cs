@@ -97,7 +97,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                         // The procedure can renumber the journal position, so the returned value
                         // replaces v_LpDz.
                         v_LpDz.Lp_dziennika = ProgDaj_na_stos_Sug_PROC.PAR_LpDow.Lp_dziennika;
-                        V_fenvivo.SY_asortymentu_Z = (int)ProgDaj_na_stos_Sug_PROC.PAR_Asort.SY_asortymentu_Z;
+                        V_fenvivo.SY_asortymentu_Z = ProgDaj_na_stos_Sug_PROC.PAR_Asort.SY_asortymentu_Z;
                         parent.parent.parent.V0_data_dok.Data = (DateTime)ProgDaj_na_stos_Sug_PROC.PAR_DzWyst.Data;
                         V_cenaew = ProgDaj_na_stos_Sug_PROC.PAR_Cena.Cena;
                         ProcessKeys(true);
@@ -141,7 +141,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                         parent.parent.parent.V0_dokument.SY_dokumentu_Z = (string)ProgUsun_z_stos_Sug_PROC.PAR_SyDok.SY_dokumentu_Z;
                         parent.parent.parent.V0_nr_dok.NR_dokumentu = (int)ProgUsun_z_stos_Sug_PROC.PAR_NrDok.NR_dokumentu;
                         parent.tabletran.LpDz.Lp_dziennika = ProgUsun_z_stos_Sug_PROC.PAR_LpDz.Lp_dziennika;
-                        V_fenvivo.SY_asortymentu_Z = (int)ProgUsun_z_stos_Sug_PROC.PAR_Asort.SY_asortymentu_Z;
+                        V_fenvivo.SY_asortymentu_Z = ProgUsun_z_stos_Sug_PROC.PAR_Asort.SY_asortymentu_Z;
                         parent.parent.parent.V0_data_dok.Data = (DateTime)ProgUsun_z_stos_Sug_PROC.PAR_DzWyst.Data;
                         ProcessKeys(true);
                     }
@@ -156,7 +156,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                         parent.parent.parent.V0_dokument.SY_dokumentu_Z = (string)ProgDaj_na_stos_Sug_PROC.PAR_SyDok.SY_dokumentu_Z;
                         parent.parent.parent.V0_nr_dok.NR_dokumentu = (int)ProgDaj_na_stos_Sug_PROC.PAR_NrDok.NR_dokumentu;
                         parent.tabletran.LpDz.Lp_dziennika = ProgDaj_na_stos_Sug_PROC.PAR_LpDow.Lp_dziennika;
-                        V_fenvivo.SY_asortymentu_Z = (int)ProgDaj_na_stos_Sug_PROC.PAR_Asort.SY_asortymentu_Z;
+                        V_fenvivo.SY_asortymentu_Z = ProgDaj_na_stos_Sug_PROC.PAR_Asort.SY_asortymentu_Z;
                         parent.parent.parent.V0_data_dok.Data = (DateTime)ProgDaj_na_stos_Sug_PROC.PAR_DzWyst.Data;
                         V_cenaew = ProgDaj_na_stos_Sug_PROC.PAR_Cena.Cena;
                         ProcessKeys(true);
@@ -209,7 +209,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                 parent.parent.parent.tableSDokLink100.Rozch.Plus_minus_P = ProgKontrola_ujemna_EMAT.PAR_Rozch;
                 parent.parent.parent.V0_zaklad.SY_zakladu_Z = (int)ProgKontrola_ujemna_EMAT.PAR_Zaklad.SY_zakladu_Z;
                 parent.parent.parent.V0_magazyn.SY_magazynu_Z = (int)ProgKontrola_ujemna_EMAT.PAR_Magazyn.SY_magazynu_Z;
-                V_fenvivo.SY_asortymentu_Z = (int)ProgKontrola_ujemna_EMAT.PAR_Mat.SY_asortymentu_Z;
+                V_fenvivo.SY_asortymentu_Z = ProgKontrola_ujemna_EMAT.PAR_Mat.SY_asortymentu_Z;
                 V_wyrcen.wyroznik_ceny_Z = (int)ProgKontrola_ujemna_EMAT.PAR_WyrCen.wyroznik_ceny_Z;
                 v_bl_ilo_nar_ = ProgKontrola_ujemna_EMAT.RET_Blad_ilosc;
                 v_iloS.ilosc = ProgKontrola_ujemna_EMAT.RET_IloS.ilosc;
@@ -261,7 +261,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                         parent.parent.parent.V0_magazyn.SY_magazynu_Z = (int)ProgTest_FifoLifo_PROC.PAR_SyMag.SY_magazynu_Z;
                         parent.parent.parent.V0_dokument.SY_dokumentu_Z = (string)ProgTest_FifoLifo_PROC.PAR_SyDok.SY_dokumentu_Z;
                         parent.parent.parent.V0_nr_dok.NR_dokumentu = (int)ProgTest_FifoLifo_PROC.PAr_NrDok.NR_dokumentu;
-                        parent.tabletran.FenviVo.SY_asortymentu_Z = (int)ProgTest_FifoLifo_PROC.PAR_FenviVo.SY_asortymentu_Z;
+                        parent.tabletran.FenviVo.SY_asortymentu_Z = ProgTest_FifoLifo_PROC.PAR_FenviVo.SY_asortymentu_Z;
                         parent.parent.parent.V0_data_dok.Data = (DateTime)ProgTest_FifoLifo_PROC.PAR_DzWyst.Data;
                         parent.tabletran.CenaEw.Cena = ProgTest_FifoLifo_PROC.PAR_Cena.Cena;
                         parent.parent.parent.tableSDokLink100.Przych.Plus_minus_P = ProgTest_FifoLifo_PROC.PAR_Przych;
@@ -335,7 +335,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
                             parent.parent.parent.V0_dokument.SY_dokumentu_Z = (string)ProgUsun_z_stos_Sug_PROC.PAR_SyDok.SY_dokumentu_Z;
                             parent.parent.parent.V0_nr_dok.NR_dokumentu = (int)ProgUsun_z_stos_Sug_PROC.PAR_NrDok.NR_dokumentu;
                             parent.tabletran.LpDz.Lp_dziennika = ProgUsun_z_stos_Sug_PROC.PAR_LpDz.Lp_dziennika;
-                            V_fenvivo.SY_asortymentu_Z = (int)ProgUsun_z_stos_Sug_PROC.PAR_Asort.SY_asortymentu_Z;
+                            V_fenvivo.SY_asortymentu_Z = ProgUsun_z_stos_Sug_PROC.PAR_Asort.SY_asortymentu_Z;
                             parent.parent.parent.V0_data_dok.Data = (DateTime)ProgUsun_z_stos_Sug_PROC.PAR_DzWyst.Data;
                             ProcessKeys(true);
                         }

@@ -141,7 +141,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
             // flag on the next line.
             PAR_dopisanie.eventUpdate_Tak_Nie_P += new System.EventHandler(Update_PAR_dopisanie);
             PAR_Usuwanie.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
-            this.njg += new System.EventHandler(BindControls);
+            this.field_POM_fenvivo_updated += new System.EventHandler(BindControls);
             this.tableParEmatLink9.WyrCenFenteren.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
             // The item, price marker and authorised-person fields have dedicated handlers. A
             // change to them needs more than a plain rebind.
@@ -155,7 +155,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
             this.viewMagicSlowKthLink25.eventUpdate_RdAnalityk += new System.EventHandler(BindControls);
             this.viewMagicSlowKthLink25.eventUpdate_Anal += new System.EventHandler(BindControls);
             this.viewMagicSlowKthLink25.eventUpdate_NzSkr += new System.EventHandler(BindControls);
-            this.njh += new System.EventHandler(BindControls);
+            this.field_v_Jest_OK_os_Upowazniona_updated += new System.EventHandler(BindControls);
             this.tableFenterenLink41.FenviVo.eventUpdate_SY_asortymentu_Z += new System.EventHandler(BindControls);
             this.tableFenterenLink41.WyrCen.eventUpdate_wyroznik_ceny_Z += new System.EventHandler(BindControls);
             // A change to the group code on tableFenterenLink41 goes to its own handler. The same
@@ -163,23 +163,23 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
             this.tableFenterenLink41.SyGrup.eventUpdate_SY_GR_asortymentu_Z += new System.EventHandler(Update_SyGrupTableFenterenLink41);
             this.tableSGrupLink46.SyGrup.eventUpdate_SY_GR_asortymentu_Z += new System.EventHandler(BindControls);
             this.tableSGrupLink46.Logical_9.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
-            this.nji += new System.EventHandler(BindControls);
+            this.field_v_Jest_w_FENTEREN_BEZ_updated += new System.EventHandler(BindControls);
             czytac_cene.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
             czytac_wart_.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
             v_War_licznik_MW2.eventUpdate_wartosc += new System.EventHandler(BindControls);
             v_ILO_mianown_MW2.eventUpdate_ilosc += new System.EventHandler(BindControls);
             V_ilo.eventUpdate_ilosc += new System.EventHandler(BindControls);
-            this.njj += new System.EventHandler(BindControls);
+            this.field_v_mw2_ilo0_updated += new System.EventHandler(BindControls);
             ilosc_ok.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
-            this.njk += new System.EventHandler(BindControls);
+            this.field_v_bl_ilo_nar__updated += new System.EventHandler(BindControls);
             v_iloS.eventUpdate_ilosc += new System.EventHandler(BindControls);
-            this.njl += new System.EventHandler(BindControls);
-            this.njm += new System.EventHandler(BindControls);
-            this.njn += new System.EventHandler(BindControls);
+            this.field_v_POM_Pole_updated += new System.EventHandler(BindControls);
+            this.field_V_cenaew_updated += new System.EventHandler(BindControls);
+            this.field_v_cena_ok_updated += new System.EventHandler(BindControls);
             V_warew.eventUpdate_wartosc += new System.EventHandler(BindControls);
-            this.njo += new System.EventHandler(BindControls);
-            this.njp += new System.EventHandler(BindControls);
-            this.njq += new System.EventHandler(BindControls);
+            this.field_v_mw2_wart0_updated += new System.EventHandler(BindControls);
+            this.field_v_wartosc_ok_updated += new System.EventHandler(BindControls);
+            this.field_v_bl_war_nar__updated += new System.EventHandler(BindControls);
             v_warS.eventUpdate_wartosc += new System.EventHandler(BindControls);
             v_Ilo_Przed_Ub.eventUpdate_ilosc += new System.EventHandler(BindControls);
             v_Wart_Przed_Ub.eventUpdate_wartosc += new System.EventHandler(BindControls);
@@ -189,9 +189,9 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
             // Here the value-type variable is wired to its eventUpdate_ilosc event. This is the
             // event name the v_Wart_2ubytek field exposes in this wiring.
             v_Wart_2ubytek.eventUpdate_ilosc += new System.EventHandler(BindControls);
-            this.njr += new System.EventHandler(BindControls);
-            this.njs += new System.EventHandler(BindControls);
-            this.njt += new System.EventHandler(BindControls);
+            this.field_v_bledy_ubytki_updated += new System.EventHandler(BindControls);
+            this.field_v_FifiLifo_bledy_updated += new System.EventHandler(BindControls);
+            this.field_v_FifoLifo_kom__updated += new System.EventHandler(BindControls);
             v_ilosc_przed_mod.eventUpdate_ilosc += new System.EventHandler(BindControls);
             v_wart_przed_mod.eventUpdate_wartosc += new System.EventHandler(BindControls);
             jest_w_fenrarix.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
@@ -309,7 +309,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
             this.tabletranLink386.CenaEw.eventUpdate_Cena += new System.EventHandler(BindControls);
             this.tabletranLink386.WarEw.eventUpdate_wartosc += new System.EventHandler(BindControls);
             v_ilosc_przed_zmiana.eventUpdate_ilosc += new System.EventHandler(BindControls);
-            this.nju += new System.EventHandler(BindControls);
+            this.field_PIC_fenvivo_updated += new System.EventHandler(BindControls);
             // The results of the three lookups, the flag and the key fields, are wired to
             // BindControls. Whatever a lookup loads or clears is therefore shown without any extra
             // call.
@@ -317,7 +317,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
             this.tableSRoAsMLink405.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             this.tableSRoAsMLink405.SyMag.eventUpdate_SY_magazynu_Z += new System.EventHandler(BindControls);
             this.tableSRoAsMLink405.RoAs.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(BindControls);
-            this.njv += new System.EventHandler(BindControls);
+            this.field_v_jest_SROASM_updated += new System.EventHandler(BindControls);
             this.tableSRoAsMLink412.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             this.tableSRoAsMLink412.SyMag.eventUpdate_SY_magazynu_Z += new System.EventHandler(BindControls);
             this.tableSRoAsMLink412.RoAs.eventUpdate_SY_RD_asortymentu_Z += new System.EventHandler(BindControls);
@@ -335,15 +335,15 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
             v_VStanZapKol.eventUpdate_ilosc += new System.EventHandler(BindControls);
             v_VStanMagDod.eventUpdate_ilosc += new System.EventHandler(BindControls);
             v_VStanDysp.eventUpdate_ilosc += new System.EventHandler(BindControls);
-            this.njw += new System.EventHandler(BindControls);
-            this.njx += new System.EventHandler(BindControls);
+            this.field_v_BLOKADA_SYMBOL_updated += new System.EventHandler(BindControls);
+            this.field_v_Czy_jest_blokada__updated += new System.EventHandler(BindControls);
             v_Plik_ROB.eventUpdate_Pelny_plik += new System.EventHandler(BindControls);
-            this.njy += new System.EventHandler(BindControls);
-            this.njz += new System.EventHandler(BindControls);
-            this.nka += new System.EventHandler(BindControls);
-            this.nkb += new System.EventHandler(BindControls);
-            this.nkc += new System.EventHandler(BindControls);
-            this.nkd += new System.EventHandler(BindControls);
+            this.field_v_WAR_POM_MOGE_updated += new System.EventHandler(BindControls);
+            this.field_v_POM_Log_updated += new System.EventHandler(BindControls);
+            this.field_v_kl_ok_updated += new System.EventHandler(BindControls);
+            this.field_v_bylo_ok_updated += new System.EventHandler(BindControls);
+            this.field_v_AK_IloscZero__updated += new System.EventHandler(BindControls);
+            this.field_v_CzySztuczka_FifoL_Metoda_4i5_updated += new System.EventHandler(BindControls);
             // These subscriptions are attached to the form three parents up. That form must
             // already exist when this runs, and it keeps this form's handler referenced for as
             // long as the subscription remains.

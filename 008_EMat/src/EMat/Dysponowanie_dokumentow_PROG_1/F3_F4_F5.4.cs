@@ -27,7 +27,7 @@ public partial class F3_F4_F5 : Form
 		// Entries with no member after the name are removed from this form's own field, not from a
 		// linked record. Removing from a field that holds no handler leaves it empty and does not
 		// throw, unlike the dotted entries.
-		njg -= BindControls;
+		field_POM_fenvivo_updated -= BindControls;
 		tableParEmatLink9.WyrCenFenteren.eventUpdate_Tak_Nie_P -= BindControls;
 		V_fenvivo.eventUpdate_SY_asortymentu_Z -= Update_V_fenvivo;
 		V_wyrcen.eventUpdate_wyroznik_ceny_Z -= Update_V_wyrcen;
@@ -39,7 +39,7 @@ public partial class F3_F4_F5 : Form
 		viewMagicSlowKthLink25.eventUpdate_RdAnalityk -= BindControls;
 		viewMagicSlowKthLink25.eventUpdate_Anal -= BindControls;
 		viewMagicSlowKthLink25.eventUpdate_NzSkr -= BindControls;
-		njh -= BindControls;
+		field_v_Jest_OK_os_Upowazniona_updated -= BindControls;
 		tableFenterenLink41.FenviVo.eventUpdate_SY_asortymentu_Z -= BindControls;
 		tableFenterenLink41.WyrCen.eventUpdate_wyroznik_ceny_Z -= BindControls;
 		// The same group event is bound to BindControls on other links but to a dedicated handler
@@ -47,23 +47,23 @@ public partial class F3_F4_F5 : Form
 		tableFenterenLink41.SyGrup.eventUpdate_SY_GR_asortymentu_Z -= Update_SyGrupTableFenterenLink41;
 		tableSGrupLink46.SyGrup.eventUpdate_SY_GR_asortymentu_Z -= BindControls;
 		tableSGrupLink46.Logical_9.eventUpdate_Tak_Nie_P -= BindControls;
-		nji -= BindControls;
+		field_v_Jest_w_FENTEREN_BEZ_updated -= BindControls;
 		czytac_cene.eventUpdate_Tak_Nie_P -= BindControls;
 		czytac_wart_.eventUpdate_Tak_Nie_P -= BindControls;
 		v_War_licznik_MW2.eventUpdate_wartosc -= BindControls;
 		v_ILO_mianown_MW2.eventUpdate_ilosc -= BindControls;
 		V_ilo.eventUpdate_ilosc -= BindControls;
-		njj -= BindControls;
+		field_v_mw2_ilo0_updated -= BindControls;
 		ilosc_ok.eventUpdate_Tak_Nie_P -= BindControls;
-		njk -= BindControls;
+		field_v_bl_ilo_nar__updated -= BindControls;
 		v_iloS.eventUpdate_ilosc -= BindControls;
-		njl -= BindControls;
-		njm -= BindControls;
-		njn -= BindControls;
+		field_v_POM_Pole_updated -= BindControls;
+		field_V_cenaew_updated -= BindControls;
+		field_v_cena_ok_updated -= BindControls;
 		V_warew.eventUpdate_wartosc -= BindControls;
-		njo -= BindControls;
-		njp -= BindControls;
-		njq -= BindControls;
+		field_v_mw2_wart0_updated -= BindControls;
+		field_v_wartosc_ok_updated -= BindControls;
+		field_v_bl_war_nar__updated -= BindControls;
 		v_warS.eventUpdate_wartosc -= BindControls;
 		v_Ilo_Przed_Ub.eventUpdate_ilosc -= BindControls;
 		v_Wart_Przed_Ub.eventUpdate_wartosc -= BindControls;
@@ -71,9 +71,9 @@ public partial class F3_F4_F5 : Form
 		v_Wart_Po_Ub.eventUpdate_wartosc -= BindControls;
 		v_Ilo_2ubytek.eventUpdate_ilosc -= BindControls;
 		v_Wart_2ubytek.eventUpdate_ilosc -= BindControls;
-		njr -= BindControls;
-		njs -= BindControls;
-		njt -= BindControls;
+		field_v_bledy_ubytki_updated -= BindControls;
+		field_v_FifiLifo_bledy_updated -= BindControls;
+		field_v_FifoLifo_kom__updated -= BindControls;
 		v_ilosc_przed_mod.eventUpdate_ilosc -= BindControls;
 		v_wart_przed_mod.eventUpdate_wartosc -= BindControls;
 		jest_w_fenrarix.eventUpdate_Tak_Nie_P -= BindControls;
@@ -190,12 +190,12 @@ public partial class F3_F4_F5 : Form
 		tabletranLink386.CenaEw.eventUpdate_Cena -= BindControls;
 		tabletranLink386.WarEw.eventUpdate_wartosc -= BindControls;
 		v_ilosc_przed_zmiana.eventUpdate_ilosc -= BindControls;
-		nju -= BindControls;
+		field_PIC_fenvivo_updated -= BindControls;
 		jest_w_SROASM_partnr.eventUpdate_Tak_Nie_P -= BindControls;
 		tableSRoAsMLink405.SyZak.eventUpdate_SY_zakladu_Z -= BindControls;
 		tableSRoAsMLink405.SyMag.eventUpdate_SY_magazynu_Z -= BindControls;
 		tableSRoAsMLink405.RoAs.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
-		njv -= BindControls;
+		field_v_jest_SROASM_updated -= BindControls;
 		tableSRoAsMLink412.SyZak.eventUpdate_SY_zakladu_Z -= BindControls;
 		tableSRoAsMLink412.SyMag.eventUpdate_SY_magazynu_Z -= BindControls;
 		tableSRoAsMLink412.RoAs.eventUpdate_SY_RD_asortymentu_Z -= BindControls;
@@ -213,15 +213,15 @@ public partial class F3_F4_F5 : Form
 		v_VStanZapKol.eventUpdate_ilosc -= BindControls;
 		v_VStanMagDod.eventUpdate_ilosc -= BindControls;
 		v_VStanDysp.eventUpdate_ilosc -= BindControls;
-		njw -= BindControls;
-		njx -= BindControls;
+		field_v_BLOKADA_SYMBOL_updated -= BindControls;
+		field_v_Czy_jest_blokada__updated -= BindControls;
 		v_Plik_ROB.eventUpdate_Pelny_plik -= BindControls;
-		njy -= BindControls;
-		njz -= BindControls;
-		nka -= BindControls;
-		nkb -= BindControls;
-		nkc -= BindControls;
-		nkd -= BindControls;
+		field_v_WAR_POM_MOGE_updated -= BindControls;
+		field_v_POM_Log_updated -= BindControls;
+		field_v_kl_ok_updated -= BindControls;
+		field_v_bylo_ok_updated -= BindControls;
+		field_v_AK_IloscZero__updated -= BindControls;
+		field_v_CzySztuczka_FifoL_Metoda_4i5_updated -= BindControls;
 		// The owner three parents up is not closed together with this form, so these two
 		// subscriptions would otherwise outlive it. Each step of the parent chain must be set when
 		// this runs, or the access throws before either removal.

@@ -178,7 +178,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 			this.v_BLOKADA_SYMBOL = "KOLEJKAZAP";
 
 			// POMOCNICZA
-			this.v_ilosc_przed_zmiana.ilosc = new decimal?(0);
+			this.v_ilosc_przed_zmiana.ilosc = 0;
 
 			// DZIAŁANIE
 			this.TaskPETROL_Daj_Ilowart = PETROL_Daj_Ilowart.Provide(this);

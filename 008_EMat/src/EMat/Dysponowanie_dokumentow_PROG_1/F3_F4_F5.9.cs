@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
+using Lang = KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 /// <summary>

@@ -75,7 +75,7 @@ public class Ile_poz_na_stosie
 		// Only the Min parameters are used here. The Max values added below are bound but nothing
 		// in the filter refers to them.
 		tableStosy.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND ((@SyDokMinOption = 1) OR ((SyDok = @SyDokMin)))");
-		tableStosy.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableStosy.GetKey(1, descending: true)));
+		tableStosy.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableStosy.GetKey(1, false)));
 		DataSourcetableStosy = tableStosy.GetSource();
 		if (DataSourcetableStosy != null)
 		{

@@ -106,7 +106,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
       this.tableKolejkaZap.SetWhereFilter("((@FenviVoMinOption = 1) OR ((FenviVo = @FenviVoMin))) AND (RokZap >= @RokZapMin) AND (RokZap <= @RokZapMax)");
       // Key 2 sets the order in which reservations consume the received quantity, so changing it
       // changes which reservations get recorded first.
-      this.tableKolejkaZap.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKolejkaZap.GetKey(2));
+      this.tableKolejkaZap.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKolejkaZap.GetKey(2, true));
 
       DataSourcetableKolejkaZap = tableKolejkaZap.GetSource();
       if (DataSourcetableKolejkaZap != null) {

@@ -87,7 +87,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
       tableInfoPZLink0.SetFields("id_num,FenviVo,DzTermin,RokZap,NrZap,LpZap,NrPZ,DataPZ,IdUzytkownika,NrMagazynu,NrKolejny,Ilosc");
       tableInfoPZLink0.CreateTable();
       tableInfoPZLink0.SetWhereFilter("(FenviVo = @FenviVoMin) AND (DzTermin = @DzTerminMin) AND (RokZap = @RokZapMin) AND (NrZap = @NrZapMin) AND (LpZap = @LpZapMin)");
-      tableInfoPZLink0.SetOrder(tableInfoPZLink0.GetKey(1));
+      tableInfoPZLink0.SetOrder(tableInfoPZLink0.GetKey(1, true));
 
       DataSource0tableInfoPZ = tableInfoPZLink0.GetSource();
     }

@@ -106,8 +106,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 	    private void RegisterFields()
 		{
 			reflect = new KMPRuntime.Lang.FieldStack(this, false);
-			tableDostawyBruttoLink0.RegisterGrKthEmat(reflect);
-			tableDostawyBruttoLink0.RegisterDostawcaEmat(reflect);
+			tableDostawyBruttoLink0.RegisterGrKthMelvonia(reflect);
+			tableDostawyBruttoLink0.RegisterDostawcaMelvonia(reflect);
 			tableDostawyBruttoLink0.RegisterNrFakturyDost(reflect);
 			tableDostawyBruttoLink0.RegisterFenvivo(reflect);
 			tableDostawyBruttoLink0.RegisterDostawca(reflect);

@@ -131,7 +131,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
       // SyDok is an option: when @SyDokMinOption is 1 the line is matched by year, month, plant,
       // warehouse and number alone.
       tabletran.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND ((@SyDokMinOption = 1) OR ((SyDok = @SyDokMin))) AND (NrDok = @NrDokMin)");
-      tabletran.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tabletran.GetKey(1));
+      tabletran.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tabletran.GetKey(1, true));
 
       DataSourcetabletran = tabletran.GetSource();
       if (DataSourcetabletran != null) {

@@ -311,7 +311,7 @@ public partial class Us_TRANRezerwa
 			tabletran.Ilo.ilosc.Str("N#10.3C") +
 			tabletran.LpDz.Lp_dziennika.Str("#7") +
 			tabletran.LpDow.Nr_kolejny.Str("#4") +
-			tabletran.DzWyst.DateToString("DD/MM/YYYY"),
+			Dates.DateToString(tabletran.DzWyst, "DD/MM/YYYY"),
 			"",
 			parent.parent.parent.parent.tableDokoperLink4.Rok.Rok.Str("#4P0Z0") +
 			parent.parent.parent.parent.tableDokoperLink4.Mies.Str("#2P0Z0") +

@@ -67,7 +67,7 @@ public class Zaloz_na_stosie
 		// Unlike the count step, this filter always requires SyDok, so the entry it finds or
 		// creates belongs to exactly one document type.
 		tableStosyLink2.SetWhereFilter("(Rok = @RokMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin)");
-		tableStosyLink2.SetOrder(tableStosyLink2.GetKey(1, descending: true));
+		tableStosyLink2.SetOrder(tableStosyLink2.GetKey(1, false));
 		DataSource2tableStosy = tableStosyLink2.GetSource();
 	}
 

@@ -86,10 +86,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
         /// </summary>
         private void LoadTableRow19tableDostawyBrutto () {
             if (DataSource19tableDostawyBrutto != null) {
-                DataSource19tableDostawyBrutto.AddQuery ("GrKthMelvoniaMin", tableDostawyBruttoLink19.PrepareGrKthMelvonia (parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-                DataSource19tableDostawyBrutto.AddQuery ("GrKthMelvoniaMax", tableDostawyBruttoLink19.PrepareGrKthMelvonia (parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-                DataSource19tableDostawyBrutto.AddQuery ("DostawcaMelvoniaMin", tableDostawyBruttoLink19.PrepareDostawcaMelvonia ((decimal) (parent.parent.parent.V0_partner.Konto_anal_)));
-                DataSource19tableDostawyBrutto.AddQuery ("DostawcaMelvoniaMax", tableDostawyBruttoLink19.PrepareDostawcaMelvonia ((decimal) (parent.parent.parent.V0_partner.Konto_anal_)));
+                DataSource19tableDostawyBrutto.AddQuery ("GrKthMelvoniaMin", tableDostawyBruttoLink19.PrepareGrKthEmat (parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+                DataSource19tableDostawyBrutto.AddQuery ("GrKthMelvoniaMax", tableDostawyBruttoLink19.PrepareGrKthEmat (parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+                DataSource19tableDostawyBrutto.AddQuery ("DostawcaMelvoniaMin", tableDostawyBruttoLink19.PrepareDostawcaEmat ((decimal) (parent.parent.parent.V0_partner.Konto_anal_)));
+                DataSource19tableDostawyBrutto.AddQuery ("DostawcaMelvoniaMax", tableDostawyBruttoLink19.PrepareDostawcaEmat ((decimal) (parent.parent.parent.V0_partner.Konto_anal_)));
                 DataSource19tableDostawyBrutto.AddQuery ("NrFakturyDostMin", tableDostawyBruttoLink19.PrepareNrFakturyDost (parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
                 DataSource19tableDostawyBrutto.AddQuery ("NrFakturyDostMax", tableDostawyBruttoLink19.PrepareNrFakturyDost (parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
                 DataSource19tableDostawyBrutto.AddQuery ("FenvivoMin", tableDostawyBruttoLink19.PrepareFenvivo (tabletran.FenviVo.SY_asortymentu_Z));
@@ -102,8 +102,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
                 if (DataSource19tableDostawyBrutto.HasRow (0)) {
                     var DataRow = DataSource19tableDostawyBrutto.ReadRow (0);
                     tableDostawyBruttoLink19.ReadIdentity (DataRow);
-                    tableDostawyBruttoLink19.ReadGrKthMelvonia (DataRow);
-                    tableDostawyBruttoLink19.ReadDostawcaMelvonia (DataRow);
+                    tableDostawyBruttoLink19.ReadGrKthEmat (DataRow);
+                    tableDostawyBruttoLink19.ReadDostawcaEmat (DataRow);
                     tableDostawyBruttoLink19.ReadNrFakturyDost (DataRow);
                     tableDostawyBruttoLink19.ReadFenvivo (DataRow);
                     tableDostawyBruttoLink19.ReadDostawca (DataRow);
@@ -130,8 +130,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
                     // get the current user and the current time. A record that already exists
                     // keeps the operator and time stored in it.
                     tableDostawyBruttoLink19.ResetIdentity ();
-                    tableDostawyBruttoLink19.GrKthMelvonia = parent.parent.parent.V0_RD_anal_part.RD_analityk_P;
-                    tableDostawyBruttoLink19.DostawcaMelvonia.Konto_anal_ = parent.parent.parent.V0_partner.Konto_anal_;
+                    tableDostawyBruttoLink19.GrKthEmat = parent.parent.parent.V0_RD_anal_part.RD_analityk_P;
+                    tableDostawyBruttoLink19.DostawcaEmat.Konto_anal_ = parent.parent.parent.V0_partner.Konto_anal_;
                     tableDostawyBruttoLink19.NrFakturyDost.Nr_dokumentu_1 = parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1;
                     tableDostawyBruttoLink19.Fenvivo.SY_asortymentu_Z = tabletran.FenviVo.SY_asortymentu_Z;
                     tableDostawyBruttoLink19.Dostawca.Konto_anal_ = parent.parent.parent.v_ZAP_Dostawca.Konto_anal_;
@@ -272,11 +272,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 			tableFenterenLink13.SetWhereFilter ("(FenviVo = @FenviVoMin) AND (WyrCen = @WyrCenMin)");
 			tableFenterenLink13.SetOrder (tableFenterenLink13.GetKey (2, true));
 			DataSource13tableFenteren = tableFenterenLink13.GetSource ();
-			tableDostawyBruttoLink19.SetFields ("GrKthMelvonia,DostawcaMelvonia,NrFakturyDost,Fenvivo,Dostawca,RokZam,NrZam,NrFakturyNasz,NrPZ,RokPZ,McPZ,Ilosc,CenaNettoPLN,WartoscNettoPLN,CenaBruttoPLN,WartoscBruttoPLN,SyZakMagazyn,SyMagazyn,OperMag,GrKth,Operator,DataCzas");
+			tableDostawyBruttoLink19.SetFields ("GrKthEmat,DostawcaEmat,NrFakturyDost,Fenvivo,Dostawca,RokZam,NrZam,NrFakturyNasz,NrPZ,RokPZ,McPZ,Ilosc,CenaNettoPLN,WartoscNettoPLN,CenaBruttoPLN,WartoscBruttoPLN,SyZakMagazyn,SyMagazyn,OperMag,GrKth,Operator,DataCzas");
 			tableDostawyBruttoLink19.CreateTable ();
 			// The delivery record is keyed by the header group, the supplier account, the supplier
 			// invoice number and the item code. The price marker is not part of this key.
-			tableDostawyBruttoLink19.SetWhereFilter ("(GrKthMelvonia = @GrKthMelvoniaMin) AND (DostawcaMelvonia = @DostawcaMelvoniaMin) AND (NrFakturyDost = @NrFakturyDostMin) AND (Fenvivo = @FenvivoMin)");
+			tableDostawyBruttoLink19.SetWhereFilter ("(GrKthEmat = @GrKthMelvoniaMin) AND (DostawcaEmat = @DostawcaMelvoniaMin) AND (NrFakturyDost = @NrFakturyDostMin) AND (Fenvivo = @FenvivoMin)");
 			tableDostawyBruttoLink19.SetOrder (tableDostawyBruttoLink19.GetKey (7, true));
 			DataSource19tableDostawyBrutto = tableDostawyBruttoLink19.GetSource ();
 		}
@@ -440,10 +440,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 					}
 				}
 				if (DataSource19tableDostawyBrutto != null) {
-					DataSource19tableDostawyBrutto.AddQuery ("GrKthMelvoniaMin", tableDostawyBruttoLink19.PrepareGrKthMelvonia (parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-					DataSource19tableDostawyBrutto.AddQuery ("GrKthMelvoniaMax", tableDostawyBruttoLink19.PrepareGrKthMelvonia (parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-					DataSource19tableDostawyBrutto.AddQuery ("DostawcaMelvoniaMin", tableDostawyBruttoLink19.PrepareDostawcaMelvonia ((decimal) (parent.parent.parent.V0_partner.Konto_anal_)));
-					DataSource19tableDostawyBrutto.AddQuery ("DostawcaMelvoniaMax", tableDostawyBruttoLink19.PrepareDostawcaMelvonia ((decimal) (parent.parent.parent.V0_partner.Konto_anal_)));
+					DataSource19tableDostawyBrutto.AddQuery ("GrKthMelvoniaMin", tableDostawyBruttoLink19.PrepareGrKthEmat (parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+					DataSource19tableDostawyBrutto.AddQuery ("GrKthMelvoniaMax", tableDostawyBruttoLink19.PrepareGrKthEmat (parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+					DataSource19tableDostawyBrutto.AddQuery ("DostawcaMelvoniaMin", tableDostawyBruttoLink19.PrepareDostawcaEmat ((decimal) (parent.parent.parent.V0_partner.Konto_anal_)));
+					DataSource19tableDostawyBrutto.AddQuery ("DostawcaMelvoniaMax", tableDostawyBruttoLink19.PrepareDostawcaEmat ((decimal) (parent.parent.parent.V0_partner.Konto_anal_)));
 					DataSource19tableDostawyBrutto.AddQuery ("NrFakturyDostMin", tableDostawyBruttoLink19.PrepareNrFakturyDost (parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
 					DataSource19tableDostawyBrutto.AddQuery ("NrFakturyDostMax", tableDostawyBruttoLink19.PrepareNrFakturyDost (parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
 					DataSource19tableDostawyBrutto.AddQuery ("FenvivoMin", tableDostawyBruttoLink19.PrepareFenvivo (tabletran.FenviVo.SY_asortymentu_Z));
@@ -454,8 +454,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 					if (DataSource19tableDostawyBrutto.HasRow (0)) {
 						var DataRow = DataSource19tableDostawyBrutto.ReadRow (0);
 						tableDostawyBruttoLink19.ReadIdentity (DataRow);
-						tableDostawyBruttoLink19.ReadGrKthMelvonia (DataRow);
-						tableDostawyBruttoLink19.ReadDostawcaMelvonia (DataRow);
+						tableDostawyBruttoLink19.ReadGrKthEmat (DataRow);
+						tableDostawyBruttoLink19.ReadDostawcaEmat (DataRow);
 						tableDostawyBruttoLink19.ReadNrFakturyDost (DataRow);
 						tableDostawyBruttoLink19.ReadFenvivo (DataRow);
 						tableDostawyBruttoLink19.ReadDostawca (DataRow);
@@ -478,8 +478,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 						tableDostawyBruttoLink19.ReadDataCzas (DataRow);
 					} else {
 						tableDostawyBruttoLink19.ResetIdentity ();
-						tableDostawyBruttoLink19.GrKthMelvonia = parent.parent.parent.V0_RD_anal_part.RD_analityk_P;
-						tableDostawyBruttoLink19.DostawcaMelvonia.Konto_anal_ = parent.parent.parent.V0_partner.Konto_anal_;
+						tableDostawyBruttoLink19.GrKthEmat = parent.parent.parent.V0_RD_anal_part.RD_analityk_P;
+						tableDostawyBruttoLink19.DostawcaEmat.Konto_anal_ = parent.parent.parent.V0_partner.Konto_anal_;
 						tableDostawyBruttoLink19.NrFakturyDost.Nr_dokumentu_1 = parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1;
 						tableDostawyBruttoLink19.Fenvivo.SY_asortymentu_Z = tabletran.FenviVo.SY_asortymentu_Z;
 						tableDostawyBruttoLink19.Dostawca.Konto_anal_ = parent.parent.parent.v_ZAP_Dostawca.Konto_anal_;
@@ -539,10 +539,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 					}
 				}
 				if (DataSource19tableDostawyBrutto != null) {
-					DataSource19tableDostawyBrutto.AddQuery ("GrKthMelvoniaMin", tableDostawyBruttoLink19.PrepareGrKthMelvonia (parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-					DataSource19tableDostawyBrutto.AddQuery ("GrKthMelvoniaMax", tableDostawyBruttoLink19.PrepareGrKthMelvonia (parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-					DataSource19tableDostawyBrutto.AddQuery ("DostawcaMelvoniaMin", tableDostawyBruttoLink19.PrepareDostawcaMelvonia ((decimal) (parent.parent.parent.V0_partner.Konto_anal_)));
-					DataSource19tableDostawyBrutto.AddQuery ("DostawcaMelvoniaMax", tableDostawyBruttoLink19.PrepareDostawcaMelvonia ((decimal) (parent.parent.parent.V0_partner.Konto_anal_)));
+					DataSource19tableDostawyBrutto.AddQuery ("GrKthMelvoniaMin", tableDostawyBruttoLink19.PrepareGrKthEmat (parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+					DataSource19tableDostawyBrutto.AddQuery ("GrKthMelvoniaMax", tableDostawyBruttoLink19.PrepareGrKthEmat (parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+					DataSource19tableDostawyBrutto.AddQuery ("DostawcaMelvoniaMin", tableDostawyBruttoLink19.PrepareDostawcaEmat ((decimal) (parent.parent.parent.V0_partner.Konto_anal_)));
+					DataSource19tableDostawyBrutto.AddQuery ("DostawcaMelvoniaMax", tableDostawyBruttoLink19.PrepareDostawcaEmat ((decimal) (parent.parent.parent.V0_partner.Konto_anal_)));
 					DataSource19tableDostawyBrutto.AddQuery ("NrFakturyDostMin", tableDostawyBruttoLink19.PrepareNrFakturyDost (parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
 					DataSource19tableDostawyBrutto.AddQuery ("NrFakturyDostMax", tableDostawyBruttoLink19.PrepareNrFakturyDost (parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
 					DataSource19tableDostawyBrutto.AddQuery ("FenvivoMin", tableDostawyBruttoLink19.PrepareFenvivo (tabletran.FenviVo.SY_asortymentu_Z));
@@ -553,8 +553,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 					if (DataSource19tableDostawyBrutto.HasRow (0)) {
 						var DataRow = DataSource19tableDostawyBrutto.ReadRow (0);
 						tableDostawyBruttoLink19.ReadIdentity (DataRow);
-						tableDostawyBruttoLink19.ReadGrKthMelvonia (DataRow);
-						tableDostawyBruttoLink19.ReadDostawcaMelvonia (DataRow);
+						tableDostawyBruttoLink19.ReadGrKthEmat (DataRow);
+						tableDostawyBruttoLink19.ReadDostawcaEmat (DataRow);
 						tableDostawyBruttoLink19.ReadNrFakturyDost (DataRow);
 						tableDostawyBruttoLink19.ReadFenvivo (DataRow);
 						tableDostawyBruttoLink19.ReadDostawca (DataRow);
@@ -577,8 +577,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1 {
 						tableDostawyBruttoLink19.ReadDataCzas (DataRow);
 					} else {
 						tableDostawyBruttoLink19.ResetIdentity ();
-						tableDostawyBruttoLink19.GrKthMelvonia = parent.parent.parent.V0_RD_anal_part.RD_analityk_P;
-						tableDostawyBruttoLink19.DostawcaMelvonia.Konto_anal_ = parent.parent.parent.V0_partner.Konto_anal_;
+						tableDostawyBruttoLink19.GrKthEmat = parent.parent.parent.V0_RD_anal_part.RD_analityk_P;
+						tableDostawyBruttoLink19.DostawcaEmat.Konto_anal_ = parent.parent.parent.V0_partner.Konto_anal_;
 						tableDostawyBruttoLink19.NrFakturyDost.Nr_dokumentu_1 = parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1;
 						tableDostawyBruttoLink19.Fenvivo.SY_asortymentu_Z = tabletran.FenviVo.SY_asortymentu_Z;
 						tableDostawyBruttoLink19.Dostawca.Konto_anal_ = parent.parent.parent.v_ZAP_Dostawca.Konto_anal_;

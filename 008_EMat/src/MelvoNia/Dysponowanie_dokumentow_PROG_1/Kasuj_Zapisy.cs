@@ -89,12 +89,12 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 		{
 			executionControl.RestoreCurrentMode();
 
-			tableDostawyBrutto.SetFields("GrKthMelvonia,DostawcaMelvonia,NrFakturyDost,NrPZ,RokPZ,McPZ,Fenvivo,SumaInneOplatyPLN,DataWystFa,RokZam,NrZam");
+			tableDostawyBrutto.SetFields("GrKthEmat,DostawcaEmat,NrFakturyDost,NrPZ,RokPZ,McPZ,Fenvivo,SumaInneOplatyPLN,DataWystFa,RokZam,NrZam");
 			tableDostawyBrutto.CreateTable();
 			// The group and supplier invoice number conditions are switched by their Option
 			// parameters: when the option equals 1 that condition matches every row. Supplier,
 			// receipt number, year and month always restrict.
-			tableDostawyBrutto.SetWhereFilter("((@GrKthMelvoniaMinOption = 1) OR ((GrKthMelvonia = @GrKthMelvoniaMin))) AND (DostawcaMelvonia = @DostawcaMelvoniaMin) AND ((@NrFakturyDostMinOption = 1) OR ((NrFakturyDost = @NrFakturyDostMin))) AND (NrPZ = @NrPZMin) AND (RokPZ = @RokPZMin) AND (McPZ = @McPZMin)");
+			tableDostawyBrutto.SetWhereFilter("((@GrKthMelvoniaMinOption = 1) OR ((GrKthEmat = @GrKthMelvoniaMin))) AND (DostawcaEmat = @DostawcaMelvoniaMin) AND ((@NrFakturyDostMinOption = 1) OR ((NrFakturyDost = @NrFakturyDostMin))) AND (NrPZ = @NrPZMin) AND (RokPZ = @RokPZMin) AND (McPZ = @McPZMin)");
 			// A custom sort chosen at run time takes precedence over key 7 of the table.
 			tableDostawyBrutto.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDostawyBrutto.GetKey(7, true));
 			DataSourcetableDostawyBrutto = tableDostawyBrutto.GetSource();
@@ -103,10 +103,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 				// Group and invoice number are registered as options, supplier, receipt number,
 				// year and month as query values; this split decides which conditions the Option
 				// switches in the filter can turn off.
-				DataSourcetableDostawyBrutto.AddOption("GrKthMelvoniaMin", tableDostawyBrutto.PrepareGrKthMelvonia(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-				DataSourcetableDostawyBrutto.AddOption("GrKthMelvoniaMax", tableDostawyBrutto.PrepareGrKthMelvonia(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-				DataSourcetableDostawyBrutto.AddQuery("DostawcaMelvoniaMin", tableDostawyBrutto.PrepareDostawcaMelvonia(parent.parent.parent.V0_partner.Konto_anal_));
-				DataSourcetableDostawyBrutto.AddQuery("DostawcaMelvoniaMax", tableDostawyBrutto.PrepareDostawcaMelvonia(parent.parent.parent.V0_partner.Konto_anal_));
+				DataSourcetableDostawyBrutto.AddOption("GrKthMelvoniaMin", tableDostawyBrutto.PrepareGrKthEmat(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+				DataSourcetableDostawyBrutto.AddOption("GrKthMelvoniaMax", tableDostawyBrutto.PrepareGrKthEmat(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+				DataSourcetableDostawyBrutto.AddQuery("DostawcaMelvoniaMin", tableDostawyBrutto.PrepareDostawcaEmat(parent.parent.parent.V0_partner.Konto_anal_));
+				DataSourcetableDostawyBrutto.AddQuery("DostawcaMelvoniaMax", tableDostawyBrutto.PrepareDostawcaEmat(parent.parent.parent.V0_partner.Konto_anal_));
 				DataSourcetableDostawyBrutto.AddOption("NrFakturyDostMin", tableDostawyBrutto.PrepareNrFakturyDost(parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
 				DataSourcetableDostawyBrutto.AddOption("NrFakturyDostMax", tableDostawyBrutto.PrepareNrFakturyDost(parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
 				DataSourcetableDostawyBrutto.AddQuery("NrPZMin", tableDostawyBrutto.PrepareNrPZ(parent.parent.parent.V0_nr_dok.NR_dokumentu));
@@ -225,8 +225,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 
 				DataRowView dataRow = DataSourcetableDostawyBrutto.ReadRow(RowNumber);
 				tableDostawyBrutto.ReadIdentity(dataRow);
-				tableDostawyBrutto.ReadGrKthMelvonia(dataRow);
-				tableDostawyBrutto.ReadDostawcaMelvonia(dataRow);
+				tableDostawyBrutto.ReadGrKthEmat(dataRow);
+				tableDostawyBrutto.ReadDostawcaEmat(dataRow);
 				tableDostawyBrutto.ReadNrFakturyDost(dataRow);
 				tableDostawyBrutto.ReadNrPZ(dataRow);
 				tableDostawyBrutto.ReadRokPZ(dataRow);
@@ -240,8 +240,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 				// In create mode no row is read; every field is blanked so the insert starts from
 				// empty values.
 				tableDostawyBrutto.ResetIdentity();
-				tableDostawyBrutto.GrKthMelvonia = "";
-				tableDostawyBrutto.DostawcaMelvonia.Konto_anal_ = 0;
+				tableDostawyBrutto.GrKthEmat = "";
+				tableDostawyBrutto.DostawcaEmat.Konto_anal_ = 0;
 				tableDostawyBrutto.NrFakturyDost.Nr_dokumentu_1 = "";
 				tableDostawyBrutto.NrPZ.NR_dokumentu = 0;
 				tableDostawyBrutto.RokPZ.Rok = 0;

@@ -170,11 +170,11 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 
 		private void InitDatabase()
 		{
-			tableDostawyBruttoLink0.SetFields("GrKthMelvonia,DostawcaMelvonia,NrFakturyDost,NrFakturyNasz,RokZam,NrZam,Fenvivo");
+			tableDostawyBruttoLink0.SetFields("GrKthEmat,DostawcaEmat,NrFakturyDost,NrFakturyNasz,RokZam,NrZam,Fenvivo");
 			tableDostawyBruttoLink0.CreateTable();
 			// All three conditions are exact matches, unlike the delete task where group and
 			// invoice number can be switched off.
-			tableDostawyBruttoLink0.SetWhereFilter("(GrKthMelvonia = @GrKthMelvoniaMin) AND (DostawcaMelvonia = @DostawcaMelvoniaMin) AND (NrFakturyDost = @NrFakturyDostMin)");
+			tableDostawyBruttoLink0.SetWhereFilter("(GrKthEmat = @GrKthMelvoniaMin) AND (DostawcaEmat = @DostawcaMelvoniaMin) AND (NrFakturyDost = @NrFakturyDostMin)");
 			tableDostawyBruttoLink0.SetOrder(tableDostawyBruttoLink0.GetKey(7, true));
 			DataSource0tableDostawyBrutto = tableDostawyBruttoLink0.GetSource();
 		}
@@ -289,10 +289,10 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			tableDostawyBruttoLink0.ResetIdentity();
 			if (DataSource0tableDostawyBrutto != null)
 			{
-				DataSource0tableDostawyBrutto.AddQuery("GrKthMelvoniaMin", tableDostawyBruttoLink0.PrepareGrKthMelvonia(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-				DataSource0tableDostawyBrutto.AddQuery("GrKthMelvoniaMax", tableDostawyBruttoLink0.PrepareGrKthMelvonia(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
-				DataSource0tableDostawyBrutto.AddQuery("DostawcaMelvoniaMin", tableDostawyBruttoLink0.PrepareDostawcaMelvonia(parent.parent.parent.V0_partner.Konto_anal_));
-				DataSource0tableDostawyBrutto.AddQuery("DostawcaMelvoniaMax", tableDostawyBruttoLink0.PrepareDostawcaMelvonia(parent.parent.parent.V0_partner.Konto_anal_));
+				DataSource0tableDostawyBrutto.AddQuery("GrKthMelvoniaMin", tableDostawyBruttoLink0.PrepareGrKthEmat(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+				DataSource0tableDostawyBrutto.AddQuery("GrKthMelvoniaMax", tableDostawyBruttoLink0.PrepareGrKthEmat(parent.parent.parent.V0_RD_anal_part.RD_analityk_P));
+				DataSource0tableDostawyBrutto.AddQuery("DostawcaMelvoniaMin", tableDostawyBruttoLink0.PrepareDostawcaEmat(parent.parent.parent.V0_partner.Konto_anal_));
+				DataSource0tableDostawyBrutto.AddQuery("DostawcaMelvoniaMax", tableDostawyBruttoLink0.PrepareDostawcaEmat(parent.parent.parent.V0_partner.Konto_anal_));
 				DataSource0tableDostawyBrutto.AddQuery("NrFakturyDostMin", tableDostawyBruttoLink0.PrepareNrFakturyDost(parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
 				DataSource0tableDostawyBrutto.AddQuery("NrFakturyDostMax", tableDostawyBruttoLink0.PrepareNrFakturyDost(parent.parent.parent.V0_nr_dok_partnera.Nr_dokumentu_1));
 				DataSource0tableDostawyBrutto.ReinitSource();
@@ -306,8 +306,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 				{
 					DataRowView dataRow = DataSource0tableDostawyBrutto.ReadRow(0);
 					tableDostawyBruttoLink0.ReadIdentity(dataRow);
-					tableDostawyBruttoLink0.ReadGrKthMelvonia(dataRow);
-					tableDostawyBruttoLink0.ReadDostawcaMelvonia(dataRow);
+					tableDostawyBruttoLink0.ReadGrKthEmat(dataRow);
+					tableDostawyBruttoLink0.ReadDostawcaEmat(dataRow);
 					tableDostawyBruttoLink0.ReadNrFakturyDost(dataRow);
 					tableDostawyBruttoLink0.ReadNrFakturyNasz(dataRow);
 					v_Jest_ = true;
@@ -315,8 +315,8 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 				else
 				{
 					tableDostawyBruttoLink0.ResetIdentity();
-					tableDostawyBruttoLink0.GrKthMelvonia = "";
-					tableDostawyBruttoLink0.DostawcaMelvonia.Konto_anal_ = 0;
+					tableDostawyBruttoLink0.GrKthEmat = "";
+					tableDostawyBruttoLink0.DostawcaEmat.Konto_anal_ = 0;
 					tableDostawyBruttoLink0.NrFakturyDost.Nr_dokumentu_1 = "";
 					tableDostawyBruttoLink0.NrFakturyNasz = "";
 					// Setting false here is what makes RowInitialize call the numbering task.
