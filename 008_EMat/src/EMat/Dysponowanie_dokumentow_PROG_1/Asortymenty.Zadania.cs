@@ -244,7 +244,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			{
 				TaskF8_Glowka.Terminate();
 			}
-			TaskF8_Glowka = F8_Glowka.Provide(this);
+			TaskF8_Glowka = EMat.Dysponowanie_dokumentow_PROG_1.F8_Glowka.Provide(this);
 			TaskF8_Glowka.Run();
 		}
 

@@ -28,6 +28,27 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
             RegisterFields();
         }
 
+        // The members of the contract IDysponowanie_dokumentow_PROG_1 that no piece held: the stand and
+        // person parameters, the end flag and the Run that takes the stand (a null keeps it).
+        private DataKonto_anal_ data_PAM_StanKosz = new DataKonto_anal_();
+        public virtual DataKonto_anal_ PAM_StanKosz { get { return data_PAM_StanKosz; } }
+        private DataKonto_anal_ data_PAM_MatOdp = new DataKonto_anal_();
+        public virtual DataKonto_anal_ PAM_MatOdp { get { return data_PAM_MatOdp; } }
+        public bool field_v_KONIEC = false;
+        public bool isDirty_v_KONIEC;
+        public event EventHandler eventUpdate_v_KONIEC;
+        public virtual bool v_KONIEC { get { return field_v_KONIEC; } set { if (field_v_KONIEC != value) { field_v_KONIEC = value; isDirty_v_KONIEC = true; if (eventUpdate_v_KONIEC != null) eventUpdate_v_KONIEC(this, null); } } }
+        public virtual string v_KONIEC_String { get { return Language.Str(v_KONIEC, "X"); } set { v_KONIEC = Language.ValBool(value, "X", null, false); } }
+
+        public virtual void Run(int? ParamPAM_StanKosz)
+        {
+            if (ParamPAM_StanKosz != null)
+            {
+                PAM_StanKosz.field_Konto_anal_ = ParamPAM_StanKosz.Value;
+            }
+            Run();
+        }
+
         public TableSDok tableSDokLink100 = new TableSDok();
         public TableParEmat tableParEmatLink126 = new TableParEmat();
         private DataSY_zakladu_Z data_V0_zaklad = new DataSY_zakladu_Z();
