@@ -2004,6 +2004,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_1
 			this.Text = "Dysponowanie dokumentow";
 			this.Click += new System.EventHandler(this.Dysponowanie_dokumentow_PROG_1_Click);
 			this.Shown += new System.EventHandler(this.Dysponowanie_dokumentow_PROG_1_Shown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Dysponowanie_dokumentow_PROG_1_KeyDown);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
