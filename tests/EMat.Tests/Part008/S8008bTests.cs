@@ -116,7 +116,7 @@ namespace EMat.Tests.Part008
                 {
                     shown = form.V0_zaklad.SY_zakladu_Z + " " + form.tableSZaklLink29.NaZak.nazwa.Trim() + " / " + form.V0_magazyn.SY_magazynu_Z + " "
                         + form.tableSMagLink40.NaMag.nazwa.Trim() + " / " + form.V0_dokument.SY_dokumentu_Z.Trim();
-                    form.BeginInvoke((MethodInvoker)delegate { form.Close(); });
+                    form.BeginInvoke((MethodInvoker)delegate { Keyboard.KeyPut(EventDefs.KeyEsc); form.ProcessKeys(true); });
                     return true;
                 }
                 return false;
