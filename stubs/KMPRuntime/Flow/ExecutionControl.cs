@@ -60,6 +60,8 @@ namespace KMPRuntime.Flow
         /// <summary>The row loaded last, -1 before the first.</summary>
         public int CurrentDataRow { get; set; }
         public bool DisableKeys { get; set; }
+        /// <summary>The key the task handles now: the one last taken from the key buffer (Keys.None for an event).</summary>
+        public Keys currentKeyCode { get { return Keyboard.KeyCode(Keyboard.GetLastKey()); } }
         public bool BindControls { get; set; }
         public bool FinalizeRecord { get; set; }
         /// <summary>Whether the task runs; a task shown by ShowDialog that ends closes its window.</summary>
