@@ -1,7 +1,7 @@
 // The properties of the form's fields that its interface IDysp_kompletacji_wersja_PR and its pieces read, which no file held
 // (Dysp_kompletacji_wersja_PR.cs declares their fields, formats and change handlers; the piece that repeated the link
 // declarations gave a few of them as bare auto-properties, now dropped with the repeats): on the pattern of the form's other
-// properties (the value through its format, the dirty flag, the change handler).
+// properties (the value through its format, the dirty flag, the change handler), and the two change events Pozycje follows.
 namespace EMat.Dysp_kompletacji_wersja_PR
 {
     using System.ComponentModel;
@@ -323,5 +323,8 @@ namespace EMat.Dysp_kompletacji_wersja_PR
             get { return Language.Str(v_OZT_Typ, format_v_OZT_Typ); }
             set { v_OZT_Typ = Language.ValLong(value, format_v_OZT_Typ, null, 0); }
         }
+        /// <summary>The changes of v_Opis_NTPK_1 and v_Nowa_NTPK, which Pozycje follows (over the form's changed_ handlers).</summary>
+        public event System.EventHandler eventUpdate_v_Opis_NTPK_1 { add { changed_v_Opis_NTPK_1 += value; } remove { changed_v_Opis_NTPK_1 -= value; } }
+        public event System.EventHandler eventUpdate_v_Nowa_NTPK { add { changed_v_Nowa_NTPK += value; } remove { changed_v_Nowa_NTPK -= value; } }
     }
 }
