@@ -43,14 +43,14 @@ namespace EMat
 				// of using an else, so its result reflects any change made by the task above.
 				if (System.Convert.ToBoolean(!tableDokoperLink24.Akcept.Tak_Nie_P))
 				{ 
-					TaskAuto_MMPlus_odakceptuj = EMat.AllPrograms.Auto_MMPlus_odakceptuj.Provide(this);
+					TaskAuto_MMPlus_odakceptuj = Auto_MMPlus_odakceptuj.Provide(this);
 					TaskAuto_MMPlus_odakceptuj.Run();
 					ProcessKeys(true);
 				}
 
 				if (System.Convert.ToBoolean(tableDokoperLink24.Akcept.Tak_Nie_P))
 				{ 
-					TaskSprawdz_dokument = EMat.AllPrograms.Sprawdz_dokument.Provide(this);
+					TaskSprawdz_dokument = Sprawdz_dokument.Provide(this);
 					TaskSprawdz_dokument.Run(new bool? (true), new bool? (dokument_o_k_.Tak_Nie_P));
 					dokument_o_k_.Tak_Nie_P = TaskSprawdz_dokument.PAR_wynik.Tak_Nie_P;
 					ProcessKeys(true);
@@ -59,7 +59,7 @@ namespace EMat
 					// including blank, skips this step.
 					if (System.Convert.ToBoolean(dokument_o_k_.Tak_Nie_P && Convert.ToBoolean(Strings.StrEquals(tableSDokLink271.Rozch.Plus_minus_P, "+") && tableSDokLink271.MM.Tak_Nie_P && tableSDokLink271.AutoMM.Tak_Nie_P)))
 					{ 
-						TaskAuto_MMPlus = EMat.AllPrograms.Auto_MMPlus.Provide(this);
+						TaskAuto_MMPlus = Auto_MMPlus.Provide(this);
 						TaskAuto_MMPlus.Run(new bool? (dokument_o_k_.Tak_Nie_P));
 						// Auto_MMPlus can clear the validity flag, and that blocks Wpis_konto_MM
 						// below.
@@ -71,7 +71,7 @@ namespace EMat
 					// transfers have succeeded.
 					if (System.Convert.ToBoolean(dokument_o_k_.Tak_Nie_P))
 					{ 
-						TaskWpis_konto_MM = EMat.AllPrograms.Wpis_konto_MM.Provide(this);
+						TaskWpis_konto_MM = Wpis_konto_MM.Provide(this);
 						TaskWpis_konto_MM.Run(new bool? (true));
 						ProcessKeys(true);
 					}
@@ -142,7 +142,7 @@ namespace EMat
 				// The order is trimmed first, so an order made only of spaces counts as empty.
 				if (Convert.ToBoolean(parent.v_PAM_Konto_1.Konto_synt_ != 0 || parent.v_PAM_KontoM_1.Konto_synt_ != 0 || !Strings.StrEquals(Strings.STrim(parent.v_PAM_Zlecenie.Zlecenie_Z), "")))
 				{ 
-					TaskF9_Pop = EMat.AllPrograms.F9_Pop.Provide(this);
+					TaskF9_Pop = F9_Pop.Provide(this);
 					TaskF9_Pop.Run();
 					ProcessKeys(true);
 					ProcessKeys(true);
@@ -192,7 +192,7 @@ namespace EMat
 
 			public virtual void EventCustomKeyF4()
 			{ 
-				TaskAkceptodwolaj = EMat.AllPrograms.Akceptodwolaj.Provide(this);
+				TaskAkceptodwolaj = Akceptodwolaj.Provide(this);
 				TaskAkceptodwolaj.Run();
 				ProcessKeys(true);
 				ProcessKeys(true);
@@ -214,7 +214,7 @@ namespace EMat
 						TaskTRAN_bez_URK.Terminate();
 					}
 
-					TaskTRAN_bez_URK = EMat.AllPrograms.TRAN_bez_URK.Provide(this);
+					TaskTRAN_bez_URK = TRAN_bez_URK.Provide(this);
 					TaskTRAN_bez_URK.Run();
 					ProcessKeys(true);
 					ProcessKeys(true);
@@ -237,7 +237,7 @@ namespace EMat
 							TaskTRAN_URK_NTPK.Terminate();
 						}
 
-						TaskTRAN_URK_NTPK = EMat.AllPrograms.TRAN_URK_NTPK.Provide(this);
+						TaskTRAN_URK_NTPK = TRAN_URK_NTPK.Provide(this);
 						TaskTRAN_URK_NTPK.Run();
 						ProcessKeys(true);
 						ProcessKeys(true);
@@ -259,7 +259,7 @@ namespace EMat
 							TaskTRAN_URK_TPK.Terminate();
 						}
 
-						TaskTRAN_URK_TPK = EMat.AllPrograms.TRAN_URK_TPK.Provide(this);
+						TaskTRAN_URK_TPK = TRAN_URK_TPK.Provide(this);
 						TaskTRAN_URK_TPK.Run();
 						ProcessKeys(true);
 						ProcessKeys(true);

@@ -419,7 +419,7 @@ namespace EMat.Akcept_1_dok_PROC
         {
             get
             {
-                return this.format_V_pis_fenvivo;
+                return format_V_pis_fenvivo;
             }
         }
 
@@ -434,11 +434,11 @@ namespace EMat.Akcept_1_dok_PROC
             {
                 // Values are compared after normalizing with the stored format, so two inputs that
                 // normalize to the same text count as unchanged and raise no event.
-                if (this.field_V_pis_fenvivo != Language.ZeroStr(value, this.format_V_pis_fenvivo))
+                if (this.field_V_pis_fenvivo != Language.ZeroStr(value, format_V_pis_fenvivo))
                 {
                     // The normalized form is what gets stored, so the getter returns the
                     // normalized text rather than the raw assignment.
-                    this.field_V_pis_fenvivo = Language.ZeroStr(value, this.format_V_pis_fenvivo);
+                    this.field_V_pis_fenvivo = Language.ZeroStr(value, format_V_pis_fenvivo);
                     this.isDirty_V_pis_fenvivo = true;
                     if (this.eventUpdate_V_pis_fenvivo != null)
                     {

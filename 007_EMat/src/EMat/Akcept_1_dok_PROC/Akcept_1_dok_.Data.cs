@@ -94,7 +94,7 @@ namespace EMat.Akcept_1_dok_PROC
 					tableDokoperLink24.ReadKonto3(rowDataSource24tableDokoper);
 					// ile_kont_MPK is set to 1 on both branches, whether or not the document is
 					// found.
-					ile_kont_MPK = System.Convert.ToInt64(1);
+					ile_kont_MPK = System.Convert.ToInt32(1);
 					tableDokoperLink24.ReadMPK1(rowDataSource24tableDokoper);
 					tableDokoperLink24.ReadMPK2(rowDataSource24tableDokoper);
 					tableDokoperLink24.ReadMPK3(rowDataSource24tableDokoper);
@@ -120,33 +120,33 @@ namespace EMat.Akcept_1_dok_PROC
 					// On a miss, the fields fall back to zero, empty string or the initial date.
 					// These values then become the keys of the later lookups, which will normally
 					// find nothing as well.
-					tableDokoperLink24.SyZak.SY_zakladu_Z = (long)(0);
-					tableDokoperLink24.SyMag.SY_magazynu_Z = (long)(0);
+					tableDokoperLink24.SyZak.SY_zakladu_Z = (int)(0);
+					tableDokoperLink24.SyMag.SY_magazynu_Z = (int)(0);
 					tableDokoperLink24.SyDok.SY_dokumentu_Z = ((System.String)(""));
-					tableDokoperLink24.NrDok.NR_dokumentu = (long)(0);
+					tableDokoperLink24.NrDok.NR_dokumentu = (int)(0);
 					tableDokoperLink24.DzWyst = KMPRuntime.Lang.Dates.InitialDate;
 					tableDokoperLink24.DzReal = KMPRuntime.Lang.Dates.InitialDate;
 					tableDokoperLink24.RD_Analityki = ((System.String)(""));
-					tableDokoperLink24.Partner.Konto_anal_ = (long)(0);
+					tableDokoperLink24.Partner.Konto_anal_ = (int)(0);
 					tableDokoperLink24.DowodKth.Nr_dokumentu_1 = ((System.String)(""));
 					tableDokoperLink24.PartSyDok.SY_dokumentu_Z = ((System.String)(""));
-					tableDokoperLink24.SyStan.Konto_anal_ = (long)(0);
-					tableDokoperLink24.SyMOd.Konto_anal_ = (long)(0);
-					tableDokoperLink24.Konto1.Konto_synt_ = (long)(0);
-					tableDokoperLink24.Konto2.Konto_subs_ = (long)(0);
-					tableDokoperLink24.Konto3.Konto_anal_ = (long)(0);
-					ile_kont_MPK = System.Convert.ToInt64(1);
-					tableDokoperLink24.MPK1.Konto_synt_ = (long)(0);
-					tableDokoperLink24.MPK2.Konto_subs_ = (long)(0);
-					tableDokoperLink24.MPK3.Konto_anal_ = (long)(0);
+					tableDokoperLink24.SyStan.Konto_anal_ = (int)(0);
+					tableDokoperLink24.SyMOd.Konto_anal_ = (int)(0);
+					tableDokoperLink24.Konto1.Konto_synt_ = (int)(0);
+					tableDokoperLink24.Konto2.Konto_subs_ = (int)(0);
+					tableDokoperLink24.Konto3.Konto_anal_ = (int)(0);
+					ile_kont_MPK = System.Convert.ToInt32(1);
+					tableDokoperLink24.MPK1.Konto_synt_ = (int)(0);
+					tableDokoperLink24.MPK2.Konto_subs_ = (int)(0);
+					tableDokoperLink24.MPK3.Konto_anal_ = (int)(0);
 					v_MPK_Zlec = (bool)(true);
 					tableDokoperLink24.SyZlec.Zlecenie_Z = ((System.String)(""));
 					tableDokoperLink24.GRZ_MPK.Symb_GRZ = ((System.String)(""));
 					tableDokoperLink24.Zdarz_MPK.SYMB_Zdarzenia = ((System.String)(""));
 					tableDokoperLink24.Tresc.Tresc = ((System.String)(""));
 					tableDokoperLink24.Akcept.Tak_Nie_P = (bool)(false);
-					tableDokoperLink24.Rok.Rok = (long)(0);
-					tableDokoperLink24.Mies = (long)(0);
+					tableDokoperLink24.Rok.Rok = (int)(0);
+					tableDokoperLink24.Mies = (int)(0);
 					tableDokoperLink24.Nrzam.Nr_dokumentu_1 = ((System.String)(""));
 					jest_dokument.Tak_Nie_P = (bool)(false);
 				} // else (DataSource24tableDokoper.HasRow
@@ -257,13 +257,13 @@ namespace EMat.Akcept_1_dok_PROC
 					tableParEmatLink289.CzytajMPK.Tak_Nie_P = (bool)(false);
 					tableParEmatLink289.TranURK.Tak_Nie_P = (bool)(false);
 					tableParEmatLink289.WFenviVo = ((System.String)(""));
-					tableParEmatLink289.DFenviVo = (long)(0);
+					tableParEmatLink289.DFenviVo = (int)(0);
 					tableParEmatLink289.czytajzlecpz.Tak_Nie_P = (bool)(false);
 					tableParEmatLink289.WyrCenFenteren.Tak_Nie_P = (bool)(false);
 					tableParEmatLink289.Czytaj_Konto_MM.Tak_Nie_P = (bool)(false);
-					tableParEmatLink289.KontoMM1.Konto_synt_ = (long)(0);
-					tableParEmatLink289.KontoMM2.Konto_subs_ = (long)(0);
-					tableParEmatLink289.KontoMM3.Konto_anal_ = (long)(0);
+					tableParEmatLink289.KontoMM1.Konto_synt_ = (int)(0);
+					tableParEmatLink289.KontoMM2.Konto_subs_ = (int)(0);
+					tableParEmatLink289.KontoMM3.Konto_anal_ = (int)(0);
 					tableParEmatLink289.ZD_StanKosz_MPK.Tak_Nie_P = (bool)(false);
 					tableParEmatLink289.ZD_ZlecMPK.Tak_Nie_P = (bool)(false);
 					tableParEmatLink289.ZD_Dowolne.Tak_Nie_P = (bool)(false);
@@ -300,8 +300,8 @@ namespace EMat.Akcept_1_dok_PROC
 				{
 					// If there is no such record, the databuffer is reset
 					tableStanKoszLink310.ResetIdentity();
-					tableStanKoszLink310.SyZak.SY_zakladu_Z = (long)(0);
-					tableStanKoszLink310.SyStan.Konto_anal_ = (long)(0);
+					tableStanKoszLink310.SyZak.SY_zakladu_Z = (int)(0);
+					tableStanKoszLink310.SyStan.Konto_anal_ = (int)(0);
 					tableStanKoszLink310.NaStan.nazwa = ((System.String)(""));
 				} // else (DataSource310tableStanKosz.HasRow
 			} // if (DataSource310tableStanKosz!=null)
@@ -338,11 +338,11 @@ namespace EMat.Akcept_1_dok_PROC
 				{
 					// If there is no such record, the databuffer is reset
 					tableStanKoszMPKLink316.ResetIdentity();
-					tableStanKoszMPKLink316.SyZak.SY_zakladu_Z = (long)(0);
-					tableStanKoszMPKLink316.SyStan.Konto_anal_ = (long)(0);
-					tableStanKoszMPKLink316.MPK1.Konto_synt_ = (long)(0);
-					tableStanKoszMPKLink316.MPK2.Konto_subs_ = (long)(0);
-					tableStanKoszMPKLink316.MPK3.Konto_anal_ = (long)(0);
+					tableStanKoszMPKLink316.SyZak.SY_zakladu_Z = (int)(0);
+					tableStanKoszMPKLink316.SyStan.Konto_anal_ = (int)(0);
+					tableStanKoszMPKLink316.MPK1.Konto_synt_ = (int)(0);
+					tableStanKoszMPKLink316.MPK2.Konto_subs_ = (int)(0);
+					tableStanKoszMPKLink316.MPK3.Konto_anal_ = (int)(0);
 					v_jest_syzakPlusstan1 = (bool)(false);
 				} // else (DataSource316tableStanKoszMPK.HasRow
 			} // if (DataSource316tableStanKoszMPK!=null)
@@ -396,11 +396,11 @@ namespace EMat.Akcept_1_dok_PROC
 				{
 					// If there is no such record, the databuffer is reset
 					tableStanKoszMPKLink325.ResetIdentity();
-					tableStanKoszMPKLink325.SyZak.SY_zakladu_Z = (long)(0);
-					tableStanKoszMPKLink325.SyStan.Konto_anal_ = (long)(0);
-					tableStanKoszMPKLink325.MPK1.Konto_synt_ = (long)(0);
-					tableStanKoszMPKLink325.MPK2.Konto_subs_ = (long)(0);
-					tableStanKoszMPKLink325.MPK3.Konto_anal_ = (long)(0);
+					tableStanKoszMPKLink325.SyZak.SY_zakladu_Z = (int)(0);
+					tableStanKoszMPKLink325.SyStan.Konto_anal_ = (int)(0);
+					tableStanKoszMPKLink325.MPK1.Konto_synt_ = (int)(0);
+					tableStanKoszMPKLink325.MPK2.Konto_subs_ = (int)(0);
+					tableStanKoszMPKLink325.MPK3.Konto_anal_ = (int)(0);
 					tableStanKoszMPKLink325.GRZ_MPK.Symb_GRZ = ((System.String)(""));
 					tableStanKoszMPKLink325.Zdarz_MPK.SYMB_Zdarzenia = ((System.String)(""));
 					tableStanKoszMPKLink325.Mod.Tak_Nie_P = (bool)(false);
@@ -517,7 +517,7 @@ namespace EMat.Akcept_1_dok_PROC
 				{
 					// If there is no such record, the databuffer is reset
 					tableSZlecLink353.ResetIdentity();
-					tableSZlecLink353.SyZak.SY_zakladu_Z = (long)(0);
+					tableSZlecLink353.SyZak.SY_zakladu_Z = (int)(0);
 					tableSZlecLink353.SyZlec.Zlecenie_Z = ((System.String)(""));
 					tableSZlecLink353.NaZlec.nazwa = ((System.String)(""));
 					tableSZlecLink353.DzZam = KMPRuntime.Lang.Dates.InitialDate;
@@ -568,11 +568,11 @@ namespace EMat.Akcept_1_dok_PROC
 				{
 					// If there is no such record, the databuffer is reset
 					tableZlecMPKLink361.ResetIdentity();
-					tableZlecMPKLink361.SyZak.SY_zakladu_Z = (long)(0);
+					tableZlecMPKLink361.SyZak.SY_zakladu_Z = (int)(0);
 					tableZlecMPKLink361.SyZlec.Zlecenie_Z = ((System.String)(""));
-					tableZlecMPKLink361.MPK1.Konto_synt_ = (long)(0);
-					tableZlecMPKLink361.MPK2.Konto_subs_ = (long)(0);
-					tableZlecMPKLink361.MPK3.Konto_anal_ = (long)(0);
+					tableZlecMPKLink361.MPK1.Konto_synt_ = (int)(0);
+					tableZlecMPKLink361.MPK2.Konto_subs_ = (int)(0);
+					tableZlecMPKLink361.MPK3.Konto_anal_ = (int)(0);
 					tableZlecMPKLink361.GRZ_MPK.Symb_GRZ = ((System.String)(""));
 					tableZlecMPKLink361.Zdarz_MPK.SYMB_Zdarzenia = ((System.String)(""));
 					tableZlecMPKLink361.Mod.Tak_Nie_P = (bool)(false);
@@ -611,11 +611,11 @@ namespace EMat.Akcept_1_dok_PROC
 				{
 					// If there is no such record, the databuffer is reset
 					tableZlecMPKLink373.ResetIdentity();
-					tableZlecMPKLink373.SyZak.SY_zakladu_Z = (long)(0);
+					tableZlecMPKLink373.SyZak.SY_zakladu_Z = (int)(0);
 					tableZlecMPKLink373.SyZlec.Zlecenie_Z = ((System.String)(""));
-					tableZlecMPKLink373.MPK1.Konto_synt_ = (long)(0);
-					tableZlecMPKLink373.MPK2.Konto_subs_ = (long)(0);
-					tableZlecMPKLink373.MPK3.Konto_anal_ = (long)(0);
+					tableZlecMPKLink373.MPK1.Konto_synt_ = (int)(0);
+					tableZlecMPKLink373.MPK2.Konto_subs_ = (int)(0);
+					tableZlecMPKLink373.MPK3.Konto_anal_ = (int)(0);
 					jest_zlecPlusMPK_bez_MP.Tak_Nie_P = (bool)(false);
 				} // else (DataSource373tableZlecMPK.HasRow
 			} // if (DataSource373tableZlecMPK!=null)
@@ -655,12 +655,12 @@ namespace EMat.Akcept_1_dok_PROC
 				{
 					// If there is no such record, the databuffer is reset
 					tableDefPkLink381.ResetIdentity();
-					tableDefPkLink381.SyZak.SY_zakladu_Z = (long)(0);
-					tableDefPkLink381.SyMag.SY_magazynu_Z = (long)(0);
+					tableDefPkLink381.SyZak.SY_zakladu_Z = (int)(0);
+					tableDefPkLink381.SyMag.SY_magazynu_Z = (int)(0);
 					tableDefPkLink381.SyDok.SY_dokumentu_Z = ((System.String)(""));
-					tableDefPkLink381.Konto1.Konto_synt_ = (long)(0);
-					tableDefPkLink381.Konto2.Konto_subs_ = (long)(0);
-					tableDefPkLink381.Konto3.Konto_anal_ = (long)(0);
+					tableDefPkLink381.Konto1.Konto_synt_ = (int)(0);
+					tableDefPkLink381.Konto2.Konto_subs_ = (int)(0);
+					tableDefPkLink381.Konto3.Konto_anal_ = (int)(0);
 					tableDefPkLink381.RoAs.SY_RD_asortymentu_Z = ((System.String)(""));
 					jest_DEFPK.Tak_Nie_P = (bool)(false);
 				} // else (DataSource381tableDefPk.HasRow
@@ -698,9 +698,9 @@ namespace EMat.Akcept_1_dok_PROC
 				{
 					// If there is no such record, the databuffer is reset
 					tableSModLink392.ResetIdentity();
-					tableSModLink392.SyZak.SY_zakladu_Z = (long)(0);
-					tableSModLink392.SyStan.Konto_anal_ = (long)(0);
-					tableSModLink392.SyMOd.Konto_anal_ = (long)(0);
+					tableSModLink392.SyZak.SY_zakladu_Z = (int)(0);
+					tableSModLink392.SyStan.Konto_anal_ = (int)(0);
+					tableSModLink392.SyMOd.Konto_anal_ = (int)(0);
 					tableSModLink392.NaMOd.nazwa = ((System.String)(""));
 					v_jest_matOdp = (bool)(false);
 				} // else (DataSource392tableSMod.HasRow

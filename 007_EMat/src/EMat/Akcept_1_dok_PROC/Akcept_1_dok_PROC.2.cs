@@ -29,9 +29,9 @@ namespace EMat.Akcept_1_dok_PROC
 			V0_nazwa_mag.eventUpdate_nazwa -= new EventHandler(BindControls);
 			V0_dok.eventUpdate_SY_dokumentu_Z -= new EventHandler(Update_V0_dok);
 			V0_nr_dokum.eventUpdate_NR_dokumentu -= new EventHandler(Update_V0_nr_dokum);
-			// byo and the other short names are plain events on this form, not members of a
-			// watched object, so they are detached in the same way as the nested events.
-			byo -= new EventHandler(BindControls);
+			// The form's own change events (V0_niezaakcwszystChanged and the others) are plain
+			// events on this form, not members of a watched object, so they are detached in the same way.
+			V0_niezaakcwszystChanged -= new EventHandler(BindControls);
 			partner_ok.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
 			jest_dokument.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
 			// The document row's own fields (plant, warehouse, document symbol and number) only
@@ -43,7 +43,7 @@ namespace EMat.Akcept_1_dok_PROC
 			tableDokoperLink24.NrDok.eventUpdate_NR_dokumentu -= new EventHandler(BindControls);
 			tableDokoperLink24.eventUpdate_DzWyst -= new EventHandler(BindControls);
 			tableDokoperLink24.eventUpdate_DzReal -= new EventHandler(BindControls);
-			byp -= new EventHandler(BindControls);
+			v_Daty_MODIFYChanged -= new EventHandler(BindControls);
 			tableDokoperLink24.eventUpdate_RD_Analityki -= new EventHandler(BindControls);
 			// Partner, cost-state, account and cost-centre parts of the document row use dedicated
 			// handlers, presumably because a change there has to do more than redraw. Swapping one
@@ -59,28 +59,28 @@ namespace EMat.Akcept_1_dok_PROC
 			tableDokoperLink24.Konto1.eventUpdate_Konto_synt_ -= new EventHandler(Update_Konto1TableDokoperLink24);
 			tableDokoperLink24.Konto2.eventUpdate_Konto_subs_ -= new EventHandler(Update_Konto2TableDokoperLink24);
 			tableDokoperLink24.Konto3.eventUpdate_Konto_anal_ -= new EventHandler(Update_Konto3TableDokoperLink24);
-			byq -= new EventHandler(BindControls);
+			ile_kont_MPKChanged -= new EventHandler(BindControls);
 			tableDokoperLink24.MPK1.eventUpdate_Konto_synt_ -= new EventHandler(Update_MPK1TableDokoperLink24);
 			tableDokoperLink24.MPK2.eventUpdate_Konto_subs_ -= new EventHandler(Update_MPK2TableDokoperLink24);
 			tableDokoperLink24.MPK3.eventUpdate_Konto_anal_ -= new EventHandler(Update_MPK3TableDokoperLink24);
-			byr -= new EventHandler(BindControls);
-			bys -= new EventHandler(BindControls);
+			v_MPK_NaMATChanged -= new EventHandler(BindControls);
+			v_MPK_ZlecChanged -= new EventHandler(BindControls);
 			v_MPK_jest_.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
 			v_Konto_NTPK.eventUpdate_NTPK_Konto -= new EventHandler(BindControls);
 			v_Mpk_NTPK.eventUpdate_NTPK_Konto -= new EventHandler(BindControls);
-			byt -= new EventHandler(BindControls);
-			byu -= new EventHandler(BindControls);
-			byv -= new EventHandler(BindControls);
-			byw -= new EventHandler(BindControls);
+			v_OPIS_KontoChanged -= new EventHandler(BindControls);
+			v_OPIS_MpkChanged -= new EventHandler(BindControls);
+			v_WAR_KontoChanged -= new EventHandler(BindControls);
+			eventUpdate_v_WAR_Mpk -= new EventHandler(BindControls);
 			// The order, event-group and event fields of the document row have their own handlers,
 			// and each is followed by a form-level event that rebinds.
 			tableDokoperLink24.SyZlec.eventUpdate_Zlecenie_Z -= new EventHandler(Update_SyZlecTableDokoperLink24);
-			byx -= new EventHandler(BindControls);
+			eventUpdate_vs_konto_ma_urzadzen -= new EventHandler(BindControls);
 			tableDokoperLink24.GRZ_MPK.eventUpdate_Symb_GRZ -= new EventHandler(Update_GRZ_MPKTableDokoperLink24);
-			byy -= new EventHandler(BindControls);
+			eventUpdate_vs_jest_GRZ_MPK -= new EventHandler(BindControls);
 			tableDokoperLink24.Zdarz_MPK.eventUpdate_SYMB_Zdarzenia -= new EventHandler(Update_Zdarz_MPKTableDokoperLink24);
-			byz -= new EventHandler(BindControls);
-			bza -= new EventHandler(BindControls);
+			eventUpdate_vs_jest_Zdarz_MPK -= new EventHandler(BindControls);
+			eventUpdate_vs_czytac_konto -= new EventHandler(BindControls);
 			tableDokoperLink24.Tresc.eventUpdate_Tresc -= new EventHandler(BindControls);
 			tableDokoperLink24.Akcept.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
 			tableDokoperLink24.Rok.eventUpdate_Rok -= new EventHandler(BindControls);
@@ -130,7 +130,7 @@ namespace EMat.Akcept_1_dok_PROC
 			tableStanKoszLink310.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
 			tableStanKoszLink310.SyStan.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
 			tableStanKoszLink310.NaStan.eventUpdate_nazwa -= new EventHandler(BindControls);
-			bzb -= new EventHandler(BindControls);
+			eventUpdate_v_jest_syzakPlusstan1 -= new EventHandler(BindControls);
 			tableStanKoszMPKLink316.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
 			tableStanKoszMPKLink316.SyStan.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
 			tableStanKoszMPKLink316.MPK1.eventUpdate_Konto_synt_ -= new EventHandler(BindControls);
@@ -184,7 +184,7 @@ namespace EMat.Akcept_1_dok_PROC
 			tableDefPkLink381.Konto2.eventUpdate_Konto_subs_ -= new EventHandler(BindControls);
 			tableDefPkLink381.Konto3.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
 			tableDefPkLink381.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new EventHandler(BindControls);
-			bzc -= new EventHandler(BindControls);
+			eventUpdate_v_jest_matOdp -= new EventHandler(BindControls);
 			tableSModLink392.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
 			tableSModLink392.SyStan.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
 			tableSModLink392.SyMOd.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
@@ -195,11 +195,11 @@ namespace EMat.Akcept_1_dok_PROC
 			tableSL_zdarzenLink404.Symb_ZD.eventUpdate_SYMB_Zdarzenia -= new EventHandler(BindControls);
 			tableSL_zdarzenLink404.NZ_Zdarzenia.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
 			koniec.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-			bzd -= new EventHandler(BindControls);
+			eventUpdate_V_pis_fenvivo -= new EventHandler(BindControls);
 			V_suma_TRAN.eventUpdate_Obroty -= new EventHandler(BindControls);
 			dokument_o_k_.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-			bze -= new EventHandler(BindControls);
-			bzf -= new EventHandler(BindControls);
+			eventUpdate_v_Zmiana_OKNA -= new EventHandler(BindControls);
+			eventUpdate_v_Konto_NTPK_OK_ -= new EventHandler(BindControls);
 			// The parent form outlives this one. Its events hold references to this form until
 			// they are detached here, so these lines are the ones that keep a closed form from
 			// staying reachable through the parent.

@@ -61,7 +61,7 @@ namespace EMat.Akcept_1_dok_PROC {
             V0_nazwa_mag.eventUpdate_nazwa += BindControls;
             V0_dok.eventUpdate_SY_dokumentu_Z += Update_V0_dok;
             V0_nr_dokum.eventUpdate_NR_dokumentu += Update_V0_nr_dokum;
-            byo += BindControls;
+            V0_niezaakcwszystChanged += BindControls;
             partner_ok.eventUpdate_Tak_Nie_P += BindControls;
             jest_dokument.eventUpdate_Tak_Nie_P += BindControls;
             tableDokoperLink24.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
@@ -70,7 +70,7 @@ namespace EMat.Akcept_1_dok_PROC {
             tableDokoperLink24.NrDok.eventUpdate_NR_dokumentu += BindControls;
             tableDokoperLink24.eventUpdate_DzWyst += BindControls;
             tableDokoperLink24.eventUpdate_DzReal += BindControls;
-            byp += BindControls;
+            v_Daty_MODIFYChanged += BindControls;
             tableDokoperLink24.eventUpdate_RD_Analityki += BindControls;
             // Partner, cost-centre, module and account fields of the document have their own
             // handlers. A change here may affect more than the displayed values.
@@ -82,30 +82,30 @@ namespace EMat.Akcept_1_dok_PROC {
             tableDokoperLink24.Konto1.eventUpdate_Konto_synt_ += Update_Konto1TableDokoperLink24;
             tableDokoperLink24.Konto2.eventUpdate_Konto_subs_ += Update_Konto2TableDokoperLink24;
             tableDokoperLink24.Konto3.eventUpdate_Konto_anal_ += Update_Konto3TableDokoperLink24;
-            byq += BindControls;
+            ile_kont_MPKChanged += BindControls;
             // The three parts of the document's cost-centre account each have a separate handler,
             // one per segment.
             tableDokoperLink24.MPK1.eventUpdate_Konto_synt_ += Update_MPK1TableDokoperLink24;
             tableDokoperLink24.MPK2.eventUpdate_Konto_subs_ += Update_MPK2TableDokoperLink24;
             tableDokoperLink24.MPK3.eventUpdate_Konto_anal_ += Update_MPK3TableDokoperLink24;
-            byr += BindControls;
-            bys += BindControls;
+            v_MPK_NaMATChanged += BindControls;
+            v_MPK_ZlecChanged += BindControls;
             v_MPK_jest_.eventUpdate_Tak_Nie_P += BindControls;
             v_Konto_NTPK.eventUpdate_NTPK_Konto += BindControls;
             v_Mpk_NTPK.eventUpdate_NTPK_Konto += BindControls;
-            byt += BindControls;
-            byu += BindControls;
-            byv += BindControls;
-            byw += BindControls;
+            v_OPIS_KontoChanged += BindControls;
+            v_OPIS_MpkChanged += BindControls;
+            v_WAR_KontoChanged += BindControls;
+            eventUpdate_v_WAR_Mpk += BindControls;
             // Order, event group and event symbol changes go to dedicated handlers. The last two
             // are the keys LoadTableRow404tableSL_zdarzen uses for its lookup.
             tableDokoperLink24.SyZlec.eventUpdate_Zlecenie_Z += Update_SyZlecTableDokoperLink24;
-            byx += BindControls;
+            eventUpdate_vs_konto_ma_urzadzen += BindControls;
             tableDokoperLink24.GRZ_MPK.eventUpdate_Symb_GRZ += Update_GRZ_MPKTableDokoperLink24;
-            byy += BindControls;
+            eventUpdate_vs_jest_GRZ_MPK += BindControls;
             tableDokoperLink24.Zdarz_MPK.eventUpdate_SYMB_Zdarzenia += Update_Zdarz_MPKTableDokoperLink24;
-            byz += BindControls;
-            bza += BindControls;
+            eventUpdate_vs_jest_Zdarz_MPK += BindControls;
+            eventUpdate_vs_czytac_konto += BindControls;
             tableDokoperLink24.Tresc.eventUpdate_Tresc += BindControls;
             tableDokoperLink24.Akcept.eventUpdate_Tak_Nie_P += BindControls;
             tableDokoperLink24.Rok.eventUpdate_Rok += BindControls;
@@ -150,7 +150,7 @@ namespace EMat.Akcept_1_dok_PROC {
             tableStanKoszLink310.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
             tableStanKoszLink310.SyStan.eventUpdate_Konto_anal_ += BindControls;
             tableStanKoszLink310.NaStan.eventUpdate_nazwa += BindControls;
-            bzb += BindControls;
+            eventUpdate_v_jest_syzakPlusstan1 += BindControls;
             tableStanKoszMPKLink316.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
             tableStanKoszMPKLink316.SyStan.eventUpdate_Konto_anal_ += BindControls;
             tableStanKoszMPKLink316.MPK1.eventUpdate_Konto_synt_ += BindControls;
@@ -203,7 +203,7 @@ namespace EMat.Akcept_1_dok_PROC {
             tableDefPkLink381.Konto2.eventUpdate_Konto_subs_ += BindControls;
             tableDefPkLink381.Konto3.eventUpdate_Konto_anal_ += BindControls;
             tableDefPkLink381.RoAs.eventUpdate_SY_RD_asortymentu_Z += BindControls;
-            bzc += BindControls;
+            eventUpdate_v_jest_matOdp += BindControls;
             tableSModLink392.SyZak.eventUpdate_SY_zakladu_Z += BindControls;
             tableSModLink392.SyStan.eventUpdate_Konto_anal_ += BindControls;
             tableSModLink392.SyMOd.eventUpdate_Konto_anal_ += BindControls;
@@ -216,11 +216,11 @@ namespace EMat.Akcept_1_dok_PROC {
             tableSL_zdarzenLink404.Symb_ZD.eventUpdate_SYMB_Zdarzenia += BindControls;
             tableSL_zdarzenLink404.NZ_Zdarzenia.eventUpdate_Nazwa_1 += BindControls;
             koniec.eventUpdate_Tak_Nie_P += BindControls;
-            bzd += BindControls;
+            eventUpdate_V_pis_fenvivo += BindControls;
             V_suma_TRAN.eventUpdate_Obroty += BindControls;
             dokument_o_k_.eventUpdate_Tak_Nie_P += BindControls;
-            bze += BindControls;
-            bzf += BindControls;
+            eventUpdate_v_Zmiana_OKNA += BindControls;
+            eventUpdate_v_Konto_NTPK_OK_ += BindControls;
             // Subscribing to the parent's events makes the parent hold delegates that reference
             // this form. The form stays reachable from the parent for as long as these handlers
             // remain attached.

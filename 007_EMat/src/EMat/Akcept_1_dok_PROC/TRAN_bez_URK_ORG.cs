@@ -25,8 +25,6 @@ namespace EMat.Akcept_1_dok_PROC
     using static KMPRuntime.Lang.Strings;
     using Runtime = KMPRuntime.Lang.Runtime;
     using Keyboard = KMPRuntime.Lang.Keyboard;
-    using static EMat.Akcept_1_dok_PROC.SystemLogic;
-    using static EMat.AllPrograms.AllPrograms;
 
     /// <summary>
     /// TRAN-bez URK ORG
@@ -812,9 +810,9 @@ namespace EMat.Akcept_1_dok_PROC
                 tabletran.CenaEw.Cena = 0;
                 tabletran.WarEw.wartosc = 0;
                 tabletran.RoAs.SY_RD_asortymentu_Z = "";
-                tabletran.Rok.Rok = (decimal)0;
-                tabletran.Mies = (decimal)0;
-                tabletran.LpDow.Nr_kolejny = (decimal)0;
+                tabletran.Rok.Rok = 0;
+                tabletran.Mies = 0;
+                tabletran.LpDow.Nr_kolejny = 0;
                 V_fenvivo = SSubstring(tabletran.FenviVo.SY_asortymentu_Z, 1, parent.tableParEmatLink289.DFenviVo) + Language.Str(tabletran.WyrCen.wyroznik_ceny_Z, "##P0Z0");
                 if (DataSource17tableFenteren != null)
                 {
