@@ -1,5 +1,5 @@
 // Akcept_1_dok_PROC's Partner_filia, which no file held: written from its caller Akcept_1_dok_ (for MF documents: partner,
-// partner's document, PAR partner o.k.) on the model of its sibling Partner_filia; the partner of such a document is
+// partner's document, PAR partner o.k.) on the model of its sibling Partner_zakupsprzedaz; the partner of such a document is
 // a branch (Sprawdz_dokument: "Błędny symbol filii"), looked up in SFil, F5 Filie_SL.
 namespace EMat.Akcept_1_dok_PROC
 {

@@ -1,5 +1,5 @@
 // Akcept_1_dok_PROC's Partner_produkcja, which no file held: written from its caller Akcept_1_dok_ (for production and
-// consumption documents: partner, partner's document, PAR partner o.k.) on the model of its sibling Partner_produkcja;
+// consumption documents: partner, partner's document, PAR partner o.k.) on the model of its sibling Partner_zakupsprzedaz;
 // the partner of such a document is a plant (Sprawdz_dokument: "Brak partnera-zakładu"), looked up in SZakl, F5 Zaklady_SL.
 namespace EMat.Akcept_1_dok_PROC
 {

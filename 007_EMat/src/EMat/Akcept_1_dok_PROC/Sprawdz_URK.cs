@@ -42,7 +42,7 @@ namespace EMat.Akcept_1_dok_PROC
 		private void InitDatabase()
 		{
 			Akcept_1_dok_ dok = parent.parent;
-			tabletran.SetFields("SyZak,SyMag,SyDok,NrDok,Rok,Mies,Konto1");
+			tabletran.SetFields("SyZak,SyMag,SyDok,NrDok,Rok,Mies,LpDow,Konto1");
 			tabletran.CreateTable();
 			tabletran.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin) AND (NrDok = @NrDokMin) AND (Rok = @RokMin) AND (Mies = @MiesMin)");
 			tabletran.SetOrder(tabletran.GetKey(1, true));

@@ -1,7 +1,8 @@
 // Akcept_1_dok_PROC's Sprawdz_konta_2, which no file held: written from its caller TRAN_bez_URK (TaskFinalize runs it
 // when the screen closes without P Czy wracac ?) on the model of Ksiegow_roznic_inwent_PROG's
-// Sprawdz_konta: it walks the document's tran lines and checks that the account each line is posted to
-// stands in the chart of accounts (viewMagicTPK), telling the operator of the first line without one.
+// Sprawdz_konta: a document without URK posts its lines by the posting definitions (DefPk: plant, warehouse,
+// document and assortment type, as Akcept_1_dok_ reads them), so it walks the document's tran lines and checks that
+// a definition with an account stands for each line's assortment type, telling the operator of the first without.
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
@@ -20,17 +21,15 @@ namespace EMat.Akcept_1_dok_PROC
 		public TRAN_bez_URK parent;
 		public IiKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 		public Tabletran tabletran = new Tabletran();
-		public ViewMagicTPK viewMagicTPK = new ViewMagicTPK();
+		public TableDefPk tableDefPk = new TableDefPk();
 		private DataEngine DataSourcetabletran;
-		private DataEngine DataSourceviewMagicTPK;
+		private DataEngine DataSourcetableDefPk;
 
 		public Sprawdz_konta_2(TRAN_bez_URK parentControl)
 		{
 			parent = parentControl;
 			reflect = new FieldStack(this, false);
-			tabletran.RegisterKonto1(reflect);
-			tabletran.RegisterKonto2(reflect);
-			tabletran.RegisterKonto3(reflect);
+			tabletran.RegisterRoAs(reflect);
 		}
 
 		public static Sprawdz_konta_2 Provide(TRAN_bez_URK parentControl)
@@ -41,7 +40,7 @@ namespace EMat.Akcept_1_dok_PROC
 		private void InitDatabase()
 		{
 			Akcept_1_dok_ dok = parent.parent;
-			tabletran.SetFields("SyZak,SyMag,SyDok,NrDok,Rok,Mies,LpDow,Konto1,Konto2,Konto3");
+			tabletran.SetFields("SyZak,SyMag,SyDok,NrDok,Rok,Mies,LpDow,RoAs");
 			tabletran.CreateTable();
 			tabletran.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin) AND (NrDok = @NrDokMin) AND (Rok = @RokMin) AND (Mies = @MiesMin)");
 			tabletran.SetOrder(tabletran.GetKey(1, true));
@@ -56,24 +55,28 @@ namespace EMat.Akcept_1_dok_PROC
 				DataSourcetabletran.AddQuery("MiesMin", tabletran.PrepareMies(dok.V0_mies.Miesiac));
 				DataSourcetabletran.InitSource();
 			}
-			viewMagicTPK.SetFields("SlSynt,SlSubs,SlAnal");
-			viewMagicTPK.CreateTable();
-			viewMagicTPK.SetWhereFilter("(SlSynt = @SlSyntMin) AND (SlSubs = @SlSubsMin) AND (SlAnal = @SlAnalMin)");
-			viewMagicTPK.SetOrder(viewMagicTPK.GetKey(1, true));
-			DataSourceviewMagicTPK = viewMagicTPK.GetSource();
+			tableDefPk.SetFields("SyZak,SyMag,SyDok,RoAs,Konto1");
+			tableDefPk.CreateTable();
+			tableDefPk.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin) AND (RoAs = @RoAsMin)");
+			tableDefPk.SetOrder(tableDefPk.GetKey(1, true));
+			DataSourcetableDefPk = tableDefPk.GetSource();
 		}
 
 		/// <summary>
-		/// True when the line's account is found in the chart of accounts.
+		/// True when a posting definition with an account stands for the line's assortment type.
 		/// </summary>
 		private bool JestKonto()
 		{
-			if (DataSourceviewMagicTPK == null) return false;
-			DataSourceviewMagicTPK.AddQuery("SlSyntMin", viewMagicTPK.PrepareSlSynt(tabletran.Konto1.Konto_synt_));
-			DataSourceviewMagicTPK.AddQuery("SlSubsMin", viewMagicTPK.PrepareSlSubs(tabletran.Konto2.Konto_subs_));
-			DataSourceviewMagicTPK.AddQuery("SlAnalMin", viewMagicTPK.PrepareSlAnal(tabletran.Konto3.Konto_anal_));
-			DataSourceviewMagicTPK.ReinitSource();
-			return DataSourceviewMagicTPK.HasRow(0);
+			if (DataSourcetableDefPk == null) return false;
+			Akcept_1_dok_ dok = parent.parent;
+			DataSourcetableDefPk.AddQuery("SyZakMin", tableDefPk.PrepareSyZak((decimal)dok.V0_zaklad.SY_zakladu_Z));
+			DataSourcetableDefPk.AddQuery("SyMagMin", tableDefPk.PrepareSyMag((decimal)dok.V0_magazyn.SY_magazynu_Z));
+			DataSourcetableDefPk.AddQuery("SyDokMin", tableDefPk.PrepareSyDok(dok.V0_dok.SY_dokumentu_Z));
+			DataSourcetableDefPk.AddQuery("RoAsMin", tableDefPk.PrepareRoAs(tabletran.RoAs.SY_RD_asortymentu_Z));
+			DataSourcetableDefPk.ReinitSource();
+			if (!DataSourcetableDefPk.HasRow(0)) return false;
+			tableDefPk.ReadKonto1(DataSourcetableDefPk.ReadRow(0));
+			return tableDefPk.Konto1.Konto_synt_ != 0;
 		}
 
 		public virtual void Run()
@@ -86,7 +89,7 @@ namespace EMat.Akcept_1_dok_PROC
 				if (!JestKonto())
 				{
 					ProgiKomunikat_Plus_zabezp_ = ClassRepository.Repository.Provide<IiKomunikat_Plus_zabezp_>(this);
-					ProgiKomunikat_Plus_zabezp_.Run("Brak konta pozycji " + Language.Str(tabletran.LpDow.Nr_kolejny, "####") + " w planie kont");
+					ProgiKomunikat_Plus_zabezp_.Run("Brak konta w definicji księgowania dla pozycji " + Language.Str(tabletran.LpDow.Nr_kolejny, "####"));
 					break;
 				}
 				executionControl.ApplicationEvents();
@@ -102,9 +105,7 @@ namespace EMat.Akcept_1_dok_PROC
 			DataRowView row = DataSourcetabletran.ReadRow(RowNumber);
 			tabletran.ReadIdentity(row);
 			tabletran.ReadLpDow(row);
-			tabletran.ReadKonto1(row);
-			tabletran.ReadKonto2(row);
-			tabletran.ReadKonto3(row);
+			tabletran.ReadRoAs(row);
 			return true;
 		}
 

@@ -110,9 +110,13 @@ namespace EMat.Akcept_1_dok_PROC
 			tabletran.ReadIlo(row);
 			tabletran.ReadCenaEw(row);
 			tabletran.ReadWarEw(row);
-			tabletran.ReadKonto1(row);
-			tabletran.ReadKonto2(row);
-			tabletran.ReadKonto3(row);
+			// The account is read only by the grids that show it; the others' tasks do not select it.
+			if (Rows.Length > 0 && Rows[0].Edittabletran_Konto1_Konto_synt_ != null)
+			{
+				tabletran.ReadKonto1(row);
+				tabletran.ReadKonto2(row);
+				tabletran.ReadKonto3(row);
+			}
 			if (DataSourcetableFenteren != null)
 			{
 				// The item is keyed on the price marker only where the settings say so, as in the tasks'

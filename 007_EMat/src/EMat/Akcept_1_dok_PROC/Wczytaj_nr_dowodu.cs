@@ -2,7 +2,7 @@
 // "the current document symbol and number go in, and the values the user chose come back through PAR_symb_dok and
 // PAR_nr_dow"; the form shows both read-only) on the model of the panels beside it (Partner_MM,
 // Partner_zakupsprzedaz): the operator enters the document symbol, checked against the document types (SDok), and
-// the document number.
+// the document number; Esc there ends the acceptance (koniec / v0 koniec, which no other file sets).
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -188,8 +188,24 @@ namespace EMat.Akcept_1_dok_PROC
 		{
 			if (executionControl.IsTerminating) return;
 			executionControl.IsTerminating = true;
+			TaskFinalize();
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
+		}
+
+		/// <summary>
+		/// Leaving with Esc means the operator has no further document to accept: the form's koniec and
+		/// the program's v0 koniec are set, which nothing else sets and which end their record loops.
+		/// </summary>
+		public virtual void TaskFinalize()
+		{
+			if (!executionControl.IsActive) return;
+			if (Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
+			{
+				parent.koniec.Tak_Nie_P = true;
+				parent.parent.v0_koniec.Tak_Nie_P = true;
+			}
+			executionControl.IsActive = false;
 		}
 
 		protected override void OnParentChanged(EventArgs e)

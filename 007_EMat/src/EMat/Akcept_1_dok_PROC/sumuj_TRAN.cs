@@ -38,7 +38,7 @@ namespace EMat.Akcept_1_dok_PROC
 		private void InitDatabase()
 		{
 			Akcept_1_dok_ dok = parent.parent;
-			tabletran.SetFields("SyZak,SyMag,SyDok,NrDok,WarEw,Rok,Mies");
+			tabletran.SetFields("SyZak,SyMag,SyDok,NrDok,WarEw,Rok,Mies,LpDow");
 			tabletran.CreateTable();
 			tabletran.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin) AND (NrDok = @NrDokMin) AND (Rok = @RokMin) AND (Mies = @MiesMin)");
 			tabletran.SetOrder(tabletran.GetKey(1, true));
