@@ -30,6 +30,38 @@ namespace EMat.Tests.Part007
         [Fact]
         public void AcceptingADocumentTotalsItsLinesAndWritesTheAcceptanceOnClose()
         {
+            decimal total = Accept(false, 401);
+
+            Assert.Equal(150m, total);
+            Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run"));
+            Assert.True(Accepted());
+        }
+
+        [Fact]
+        public void AConsumptionLineWithoutItsUrkAccountWithdrawsTheAcceptance()
+        {
+            decimal total = Accept(true, 0);
+
+            Assert.Equal(150m, total);
+            Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Brak konta URK)", Fakes.Calls);
+            Assert.False(Accepted());
+        }
+
+        private static bool Accepted()
+        {
+            var accepted = new DataEngine("EMATSQL", "SELECT Akcept FROM dokoper WHERE NrDok = 7");
+            accepted.InitSource();
+            return Convert.ToBoolean(accepted.ReadRow(0)["Akcept"]);
+        }
+
+        /// <summary>
+        /// Document RW 7 of plant 1, warehouse 2, 03/2026 with lines of 100 and 50 (and document 8 beside it),
+        /// opened in the program, named in its number dialog, accepted with F4 and closed; returns the total the
+        /// form showed. With urk the type is a consumption posted through URK (TRAN_URK_TPK), the second line
+        /// carrying the URK account given.
+        /// </summary>
+        private static decimal Accept(bool urk, int secondLineAccount)
+        {
             new TableDokoper().CreateTable();
             new TableSDok().CreateTable();
             new TableParEmat().CreateTable();
@@ -40,24 +72,31 @@ namespace EMat.Tests.Part007
             new TableStanKoszMPK().CreateTable();
             new ViewMagicTPK().CreateTable();
             new ViewMagicSlowKth().CreateTable();
+            new TableSZakl().CreateTable();
             new TableSZlec().CreateTable();
             new TableZlecMPK().CreateTable();
             new TableDefPk().CreateTable();
             new TableSMod().CreateTable();
             new TableGR_zdarzen().CreateTable();
             new TableSL_zdarzen().CreateTable();
-            foreach (string t in new[] { "dokoper", "sdok", "paremat", "tran" })
+            foreach (string t in new[] { "dokoper", "sdok", "paremat", "tran", "szakl" })
                 Empty("EMATSQL", t);
             var par = new TableParEmat();
             par.WFenviVo = "XXXXX";
             par.DFenviVo = 5;
+            par.TranURK.Tak_Nie_P = urk;
             par.Insert();
-            // An internal issue posted by its own rules: no partner, no cost centre, no URK.
+            // An internal issue posted by its own rules (no partner, no cost centre), or a consumption whose
+            // partner is plant 5.
             var type = new TableSDok();
             type.SyDok.SY_dokumentu_Z = "RW";
             type.Rozch.Plus_minus_P = " ";
             type.AutoFK.Tak_Nie_P = true;
+            type.Zuz.Tak_Nie_P = urk;
             type.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 5;
+            plant.Insert();
             var document = new TableDokoper();
             document.Rok.Rok = 2026;
             document.Mies = 3;
@@ -67,8 +106,9 @@ namespace EMat.Tests.Part007
             document.NrDok.NR_dokumentu = 7;
             document.DzWyst = new DateTime(2026, 3, 5);
             document.DzReal = new DateTime(2026, 3, 6);
+            document.Partner.Konto_anal_ = 5;
             document.Insert();
-            foreach (var l in new[] { new { Nr = 7, Lp = 1, War = 100m }, new { Nr = 7, Lp = 2, War = 50m }, new { Nr = 8, Lp = 1, War = 900m } })
+            foreach (var l in new[] { new { Nr = 7, Lp = 1, War = 100m, Konto = 401 }, new { Nr = 7, Lp = 2, War = 50m, Konto = secondLineAccount }, new { Nr = 8, Lp = 1, War = 900m, Konto = 401 } })
             {
                 var line = new Tabletran();
                 line.Rok.Rok = 2026;
@@ -80,6 +120,7 @@ namespace EMat.Tests.Part007
                 line.LpDow.Nr_kolejny = l.Lp;
                 line.FenviVo.SY_asortymentu_Z = "A-100";
                 line.WarEw.wartosc = l.War;
+                line.Konto1.Konto_synt_ = l.Konto;
                 line.Insert();
             }
             EMat.Const.EventMap.Initialize();
@@ -119,9 +160,7 @@ namespace EMat.Tests.Part007
                             ask.Terminate();
                         });
                     }
-                    else if (step == 1 && (ask == null || !ask.executionControl.IsActive) && form.TaskTRAN_bez_URK != null
-                        && form.TaskTRAN_bez_URK.executionControl != null && !form.TaskTRAN_bez_URK.executionControl.IsActive
-                        && form.jest_dokument.Tak_Nie_P)
+                    else if (step == 1 && (ask == null || !ask.executionControl.IsActive) && form.jest_dokument.Tak_Nie_P && LinesDone(form, urk))
                     {
                         // The lines screen has totalled the document and closed; F4 accepts, the form closes.
                         step = 2;
@@ -159,11 +198,15 @@ namespace EMat.Tests.Part007
 
             Assert.Null(failure);
             Assert.Equal(2, step);
-            Assert.Equal(150m, total);
-            Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run"));
-            var accepted = new DataEngine("EMATSQL", "SELECT Akcept FROM dokoper WHERE NrDok = 7");
-            accepted.InitSource();
-            Assert.True(Convert.ToBoolean(accepted.ReadRow(0)["Akcept"]));
+            return total;
+        }
+
+        private static bool LinesDone(EMat.Akcept_1_dok_PROC.Akcept_1_dok_ form, bool urk)
+        {
+            ExecutionControl lines = urk
+                ? (form.TaskTRAN_URK_TPK == null ? null : form.TaskTRAN_URK_TPK.executionControl)
+                : (form.TaskTRAN_bez_URK == null ? null : form.TaskTRAN_bez_URK.executionControl);
+            return lines != null && !lines.IsActive;
         }
     }
 }
