@@ -915,7 +915,7 @@ public class Partner_produkcja:
 		LabelZaklad.Size = new System.Drawing.Size(69, 21);
 		LabelZaklad.TabIndex = 0;
 		LabelZaklad.TabStop = false;
-		LabelZaklad.Text = "Zaklad";
+		LabelZaklad.Text = "Zakład";
 		EditPAR_partner_Konto_anal_.BackColor = System.Drawing.SystemColors.ButtonFace;
 		EditPAR_partner_Konto_anal_.Border3DStyle = System.Windows.Forms.Border3DStyle.Sunken;
 		EditPAR_partner_Konto_anal_.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
