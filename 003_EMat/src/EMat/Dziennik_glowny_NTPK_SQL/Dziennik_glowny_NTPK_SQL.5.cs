@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Collections.Generic; 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
+using KMPRuntime.Flow.ClassRepository;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 

@@ -103,11 +103,11 @@ tableFenterenLink44.SetWhereFilter("(FenviVo = @FenviVoMin) AND (WyrCen <= @WyrC
 tableFenterenLink44.SetOrder(tableFenterenLink44.GetKey(2, false));
 DataSource44tableFenteren = tableFenterenLink44.GetSource();
 
-            ResourceAssortmentLink.SetFields("SyZak,SyMag,RoAs,Konto1,Konto2,Konto3");
-ResourceAssortmentLink.CreateTable();
-ResourceAssortmentLink.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (RoAs = @RoAsMin)");
-ResourceAssortmentLink.SetOrder(ResourceAssortmentLink.GetKey(1, true));
-DataSource52tableSRoAsM = ResourceAssortmentLink.GetSource();
+            tableSRoAsMLink52.SetFields("SyZak,SyMag,RoAs,Konto1,Konto2,Konto3");
+tableSRoAsMLink52.CreateTable();
+tableSRoAsMLink52.SetWhereFilter("(SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (RoAs = @RoAsMin)");
+tableSRoAsMLink52.SetOrder(tableSRoAsMLink52.GetKey(1, true));
+DataSource52tableSRoAsM = tableSRoAsMLink52.GetSource();
 
             tableSDokLink61.SetFields("SyDok,NaDok,Przych,Rozch,AutoWyp");
 tableSDokLink61.CreateTable();
@@ -233,7 +233,7 @@ tableDokoperLink17.ResetIdentity();
 DataSource44tableFenteren = null;
 tableFenterenLink44.ResetIdentity();
 DataSource52tableSRoAsM = null;
-ResourceAssortmentLink.ResetIdentity();
+tableSRoAsMLink52.ResetIdentity();
 DataSource61tableSDok = null;
 tableSDokLink61.ResetIdentity();
 DataSource69tableSMod = null;

@@ -22,7 +22,7 @@ namespace EMat.Dziennik_glowny_NTPK_SQL
 		public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
 		public LannoDex.TableDokoper tableDokoperLink17 = new LannoDex.TableDokoper();
 		public LannoDex.TableFenteren tableFenterenLink44 = new LannoDex.TableFenteren();
-		public LannoDex.TableSRoAsM ResourceAssortmentLink = new LannoDex.TableSRoAsM();
+		public LannoDex.TableSRoAsM tableSRoAsMLink52 = new LannoDex.TableSRoAsM();
 		public LannoDex.TableSDok tableSDokLink61 = new LannoDex.TableSDok();
 		public LannoDex.TableSMod tableSModLink69 = new LannoDex.TableSMod();
 		public virtual string FormatV_Nr_linii { get { return Symbol_dokum_numerami.format_V_Nr_linii; } }

@@ -5,7 +5,7 @@ using System.Data.OleDb;
 using KMPRuntime.Database;
 using System.Runtime.CompilerServices;
 using LannoDex;
-namespace MelvoNia.Dziennik_glowny_NTPK_SQL
+namespace EMat.Dziennik_glowny_NTPK_SQL
 {
 	public partial class _Konta_przeciw_ : Form
 	{
@@ -55,9 +55,9 @@ namespace MelvoNia.Dziennik_glowny_NTPK_SQL
 					this.tableSRoAsMLink61.SyZak.SY_zakladu_Z = 0;
 					this.tableSRoAsMLink61.SyMag.SY_magazynu_Z = 0;
 					this.tableSRoAsMLink61.RoAs.SY_RD_asortymentu_Z = "";
-					this.tableSRoAsMLink61.Konto1.Konto_synt_ = 0L;
-					this.tableSRoAsMLink61.Konto2.Konto_subs_ = 0L;
-					this.tableSRoAsMLink61.Konto3.Konto_anal_ = 0L;
+					this.tableSRoAsMLink61.Konto1.Konto_synt_ = 0;
+					this.tableSRoAsMLink61.Konto2.Konto_subs_ = 0;
+					this.tableSRoAsMLink61.Konto3.Konto_anal_ = 0;
 				}
 			}
 		}
@@ -100,8 +100,8 @@ namespace MelvoNia.Dziennik_glowny_NTPK_SQL
 					// description stays on screen.
 					this.tableSModLink95.ResetIdentity();
 					this.tableSModLink95.SyZak.SY_zakladu_Z = 0;
-					this.tableSModLink95.SyStan.Konto_anal_ = 0L;
-					this.tableSModLink95.SyMOd.Konto_anal_ = 0L;
+					this.tableSModLink95.SyStan.Konto_anal_ = 0;
+					this.tableSModLink95.SyMOd.Konto_anal_ = 0;
 					this.tableSModLink95.NaMOd.nazwa = "";
 				}
 			}
@@ -317,8 +317,8 @@ namespace MelvoNia.Dziennik_glowny_NTPK_SQL
 				{
 					// With no conversion row, the converted account becomes an empty string.
 					this.tableNTpkKonwersjaLink18.ResetIdentity();
-					this.tableNTpkKonwersjaLink18.Subs.Konto_subs_ = 0L;
-					this.tableNTpkKonwersjaLink18.Anal.Konto_anal_ = 0L;
+					this.tableNTpkKonwersjaLink18.Subs.Konto_subs_ = 0;
+					this.tableNTpkKonwersjaLink18.Anal.Konto_anal_ = 0;
 					this.tableNTpkKonwersjaLink18.Konto.NTPK_Konto = "";
 				}
 			}
