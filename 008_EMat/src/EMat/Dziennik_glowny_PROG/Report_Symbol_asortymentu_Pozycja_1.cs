@@ -76,8 +76,8 @@ public class Report_Symbol_asortymentu_Pozycja_1 : TextOutputForm
 	parent.tableDokoperLink17.DowodKth.Tresc = Language.ValStr(TextRead(44, 0, 15, 1), parent.tableDokoperLink17.DowodKth.FormatTresc);
 	parent.tableDokoperLink17.Partner.Konto_anal__String = TextRead(61, 0, 7, 1);
 	parent.tabletran.RoAs.SY_RD_asortymentu_Z = Language.ValStr(TextRead(131, 0, 3, 1), parent.tabletran.RoAs.FormatSY_RD_asortymentu_Z);
-	parent.tableFenterenLink43.Jemi1.Jednostka_miary = Language.ValStr(TextRead(135, 0, 5, 1), parent.tableFenterenLink43.Jemi1.FormatJednostka_miary);
-	parent.tableFenterenLink43.JeMiW.Przel_jedn_miary_String = TextRead(141, 0, 8, 1);
+	parent.tableFenterenLink44.Jemi1.Jednostka_miary = Language.ValStr(TextRead(135, 0, 5, 1), parent.tableFenterenLink44.Jemi1.FormatJednostka_miary);
+	parent.tableFenterenLink44.JeMiW.Przel_jedn_miary_String = TextRead(141, 0, 8, 1);
 	// Quantity gets 18 columns and price 14. Longer formatted numbers do not fit their cells.
 	parent.tabletran.Ilo.ilosc_String = TextRead(150, 0, 18, 1);
 	parent.tabletran.CenaEw.Cena_String = TextRead(169, 0, 14, 1);

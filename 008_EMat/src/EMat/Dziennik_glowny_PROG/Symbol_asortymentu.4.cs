@@ -16,7 +16,7 @@ public partial class Symbol_asortymentu : Form
     // length, Poczatek_str__2 starts a new page first, so the total is never split across pages.
     if (V_Nr_linii+4 >= parent.VS_Dl_strony.DL_strony_wydruku)
     {
-      TaskPoczatek_str__2 = Poczatek_str__2.Provide((object)this);
+      TaskPoczatek_str__2 = Poczatek_str__2.Provide(this);
       TaskPoczatek_str__2.Run();
       ProcessKeys(true);
     }
@@ -31,11 +31,11 @@ public partial class Symbol_asortymentu : Form
     // number in P_Nr_Linii, so it may use several lines.
     if (V_Nr_linii+8 >= parent.VS_Dl_strony.DL_strony_wydruku)
     {
-      TaskPoczatek_str__2 = Poczatek_str__2.Provide((object)this);
+      TaskPoczatek_str__2 = Poczatek_str__2.Provide(this);
       TaskPoczatek_str__2.Run();
       ProcessKeys(true);
     }
-    TaskZakMag_3 = ZakMag_3.Provide((object)this);
+    TaskZakMag_3 = ZakMag_3.Provide(this);
     TaskZakMag_3.Run(new System.Nullable<int>(tabletran.SyZak.SY_zakladu_Z), new System.Nullable<int>(tabletran.SyMag.SY_magazynu_Z), new System.Nullable<int>(parent.VS_Szer_wydr), new System.Nullable<int>(V_Nr_linii));
     // ZakMag_3 gets the plant, warehouse, print width and line number, and returns its own values
     // for all four. They are copied back before anything else uses them, so later page-break
@@ -56,7 +56,7 @@ public partial class Symbol_asortymentu : Form
   {
     if (V_Nr_linii+4 >= parent.VS_Dl_strony.DL_strony_wydruku)
     {
-      TaskPoczatek_str__2 = Poczatek_str__2.Provide((object)this);
+      TaskPoczatek_str__2 = Poczatek_str__2.Provide(this);
       TaskPoczatek_str__2.Run();
       ProcessKeys(true);
     }
@@ -71,7 +71,7 @@ public partial class Symbol_asortymentu : Form
     // last lines of a page, away from its first row.
     if (V_Nr_linii+4 >= parent.VS_Dl_strony.DL_strony_wydruku)
     {
-      TaskPoczatek_str__2 = Poczatek_str__2.Provide((object)this);
+      TaskPoczatek_str__2 = Poczatek_str__2.Provide(this);
       TaskPoczatek_str__2.Run();
       ProcessKeys(true);
     }
@@ -94,7 +94,7 @@ public partial class Symbol_asortymentu : Form
     {
       if (V_Nr_linii+4 >= parent.VS_Dl_strony.DL_strony_wydruku)
       {
-        TaskPoczatek_str__2 = Poczatek_str__2.Provide((object)this);
+        TaskPoczatek_str__2 = Poczatek_str__2.Provide(this);
         TaskPoczatek_str__2.Run();
         ProcessKeys(true);
       }
@@ -119,7 +119,7 @@ public partial class Symbol_asortymentu : Form
     // by up to two below.
     if (V_Nr_linii+4 >= parent.VS_Dl_strony.DL_strony_wydruku)
     {
-      TaskPoczatek_str__2 = Poczatek_str__2.Provide((object)this);
+      TaskPoczatek_str__2 = Poczatek_str__2.Provide(this);
       TaskPoczatek_str__2.Run();
       ProcessKeys(true);
     }
