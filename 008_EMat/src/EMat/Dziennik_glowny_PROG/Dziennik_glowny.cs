@@ -62,7 +62,7 @@ namespace EMat.Dziennik_glowny_PROG {
             parent.tableDokoperLink17.DzReal_String = TextRead(19, 0, 10, 1);
             // Non-string fields go through Language.ValStr with that field's own format, so the
             // text must parse under that format.
-            parent.tableDokoperLink17.DowodKth.Nr_dokumentu_1 = Language.ValStr(TextRead(43, 0, 15, 1), parent.tableDokoperLink17.DowodKth.FormatNr_dokumentu_1);
+            parent.tableDokoperLink17.DowodKth.Nr_dokumentu_1 = Language.ValStr(TextRead(43, 0, 15, 1), parent.tableDokoperLink17.DowodKth.FormatTresc);
             parent.tableDokoperLink17.Partner.Konto_anal__String = TextRead(58, 0, 7, 1);
             parent.tabletran.RoAs.SY_RD_asortymentu_Z = Language.ValStr(TextRead(126, 0, 3, 1), parent.tabletran.RoAs.FormatSY_RD_asortymentu_Z);
             parent.tableFenterenLink44.Jemi1.Jednostka_miary = Language.ValStr(TextRead(130, 0, 5, 1), parent.tableFenterenLink44.Jemi1.FormatJednostka_miary);

@@ -67,7 +67,7 @@ namespace EMat.Dziennik_glowny_PROG
             // number goes to the parent's own tabletran.
             this.parent.parent.tableDokoper.NrDok.NR_dokumentu_String = TextRead(12, 0, 6, 1);
             this.parent.parent.tableDokoper.DzReal_String = TextRead(19, 0, 10, 1);
-            this.parent.parent.tableDokoper.DowodKth.Nr_dokumentu_1 = Language.ValStr(TextRead(43, 0, 15, 1), this.parent.parent.tableDokoper.DowodKth.FormatNr_dokumentu_1);
+            this.parent.parent.tableDokoper.DowodKth.Nr_dokumentu_1 = Language.ValStr(TextRead(43, 0, 15, 1), this.parent.parent.tableDokoper.DowodKth.FormatTresc);
             this.parent.parent.tableDokoper.Partner.Konto_anal__String = TextRead(58, 0, 7, 1);
             this.parent.tabletran.RoAs.SY_RD_asortymentu_Z = Language.ValStr(TextRead(126, 0, 3, 1), this.parent.tabletran.RoAs.FormatSY_RD_asortymentu_Z);
             this.parent.tableFenterenLink18.Jemi1.Jednostka_miary = Language.ValStr(TextRead(130, 0, 5, 1), this.parent.tableFenterenLink18.Jemi1.FormatJednostka_miary);

@@ -130,7 +130,7 @@ namespace EMat.Dziennik_glowny_PROG
 			parent.tabletran.LpDz.Lp_dziennika_String = TextRead(0, 0, 7, 1);
 			parent.tableDokoperLink18.NrDok.NR_dokumentu_String = TextRead(12, 0, 6, 1);
 			parent.tableDokoperLink18.DzReal_String = TextRead(19, 0, 10, 1);
-			parent.tableDokoperLink18.DowodKth.Nr_dokumentu_1 = Language.ValStr(TextRead(43, 0, 15, 1), parent.tableDokoperLink18.DowodKth.FormatNr_dokumentu_1);
+			parent.tableDokoperLink18.DowodKth.Nr_dokumentu_1 = Language.ValStr(TextRead(43, 0, 15, 1), parent.tableDokoperLink18.DowodKth.FormatTresc);
 			parent.tableDokoperLink18.Partner.Konto_anal__String = TextRead(58, 0, 7, 1);
 			parent.tabletran.RoAs.SY_RD_asortymentu_Z = Language.ValStr(TextRead(126, 0, 3, 1), parent.tabletran.RoAs.FormatSY_RD_asortymentu_Z);
 			parent.tableFenterenLink45.Jemi1.Jednostka_miary = Language.ValStr(TextRead(130, 0, 5, 1), parent.tableFenterenLink45.Jemi1.FormatJednostka_miary);

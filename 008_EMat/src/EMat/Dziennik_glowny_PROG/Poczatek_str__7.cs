@@ -63,7 +63,7 @@ namespace EMat.Dziennik_glowny_PROG
 			parent.tabletran.LpDz.Lp_dziennika_String = TextRead(0,0,7,1);
 			parent.parent.tableDokoper.NrDok.NR_dokumentu_String = TextRead(12,0,6,1);
 			parent.parent.tableDokoper.DzReal_String = TextRead(19,0,10,1);
-			parent.parent.tableDokoper.DowodKth.Nr_dokumentu_1 = Language.ValStr(TextRead(43,0,15,1), parent.parent.tableDokoper.DowodKth.FormatNr_dokumentu_1);
+			parent.parent.tableDokoper.DowodKth.Nr_dokumentu_1 = Language.ValStr(TextRead(43,0,15,1), parent.parent.tableDokoper.DowodKth.FormatTresc);
 			parent.parent.tableDokoper.Partner.Konto_anal__String = TextRead(58,0,7,1);
 			parent.tabletran.RoAs.SY_RD_asortymentu_Z = Language.ValStr(TextRead(126,0,3,1), parent.tabletran.RoAs.FormatSY_RD_asortymentu_Z);
 			parent.tableFenterenLink18.Jemi1.Jednostka_miary = Language.ValStr(TextRead(130,0,5,1), parent.tableFenterenLink18.Jemi1.FormatJednostka_miary);
@@ -152,7 +152,7 @@ namespace EMat.Dziennik_glowny_PROG
 			// Advance the page number before the header procedure runs, so the header is built
 			// with the new page number.
 			parent.parent.V_Nr_strony = parent.parent.V_Nr_strony + 1;
-			ProgiNagl_strony_linia_2_PROC = (KMPRuntime.Flow.ClassRepository.Repository).Provide<IiNagl_strony_linia_2_PROC>(this);
+			ProgiNagl_strony_linia_2_PROC = KMPRuntime.Flow.ClassRepository.Repository.Provide<IiNagl_strony_linia_2_PROC>(this);
 			// The title names the month and year when VS_okr_mc_ is set, otherwise "n/w okres".
 			// For example, month 3 and year 2024 give "miesiąc 03 rok 2024", assuming the 2P0Z0
 			// format zero-pads. The current page number and header line are passed in, and the

@@ -26,6 +26,12 @@ public bool isDirty_V_Nr_strony;
 public bool isDirty_V_Klucz;
 public bool field_V_Frs;
 public bool isDirty_V_Frs;
+// The update events that RegisterUpdateHandlers subscribes next to these fields; no piece names their fields.
+public event EventHandler zdg;
+public event EventHandler zdh;
+public event EventHandler zdi;
+public event EventHandler zdj;
+public event EventHandler zdk;
 /// <summary>
 /// Receipt and issue totals are kept in pairs at document, warehouse, plant, page and
 /// whole-printout level; the property getters hand out these same instances, so callers change the

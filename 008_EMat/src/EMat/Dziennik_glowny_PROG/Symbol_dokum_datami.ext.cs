@@ -55,7 +55,7 @@ namespace EMat.Dziennik_glowny_PROG
 			parent.tableDokoperLink18.DzReal_String = TextRead(19, 0, 10, 1);
 			// Text fields go through Language.ValStr with the target's own format. Numeric and
 			// flag fields are assigned through their _String setters.
-			parent.tableDokoperLink18.DowodKth.Nr_dokumentu_1 = KMPRuntime.Lang.Language.ValStr(TextRead(43, 0, 15, 1), parent.tableDokoperLink18.DowodKth.FormatNr_dokumentu_1);
+			parent.tableDokoperLink18.DowodKth.Nr_dokumentu_1 = KMPRuntime.Lang.Language.ValStr(TextRead(43, 0, 15, 1), parent.tableDokoperLink18.DowodKth.FormatTresc);
 			parent.tableDokoperLink18.Partner.Konto_anal__String = TextRead(58, 0, 7, 1);
 			parent.tabletran.RoAs.SY_RD_asortymentu_Z = KMPRuntime.Lang.Language.ValStr(TextRead(126, 0, 3, 1), parent.tabletran.RoAs.FormatSY_RD_asortymentu_Z);
 			parent.tableFenterenLink45.Jemi1.Jednostka_miary = KMPRuntime.Lang.Language.ValStr(TextRead(130, 0, 5, 1), parent.tableFenterenLink45.Jemi1.FormatJednostka_miary);
