@@ -177,7 +177,7 @@ namespace EMat.Dziennik_glowny_PROG
                 TextRead(19, 0, 10, 1);
             parent.tableDokoperLink19.DowodKth.Nr_dokumentu_1 = Language.ValStr(
                 TextRead(43, 0, 15, 1),
-                parent.tableDokoperLink19.DowodKth.FormatNr_dokumentu_1);
+                parent.tableDokoperLink19.DowodKth.FormatTresc);
             parent.tableDokoperLink19.Partner.Konto_anal__String =
                 TextRead(58, 0, 7, 1);
             parent.tabletran.RoAs.SY_RD_asortymentu_Z = Language.ValStr(
