@@ -217,7 +217,7 @@ namespace EMat.Dziennik_glowny_wypos_NTPK {
 			// The printout starts only when v_bylo_ok is true. When it is false, finishing the row
 			// still updates the tables but prints nothing.
 			if (v_bylo_ok) {
-				TaskDrukuj = Drukuj2.Provide(this);
+				TaskDrukuj = Drukuj.Provide(this);
 				TaskDrukuj.Run();
 				ProcessKeys(true);
 			}

@@ -6,7 +6,7 @@ using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using LannoDex;
 
-namespace MelvoNia.Dziennik_glowny_wypos_NTPK
+namespace EMat.Dziennik_glowny_wypos_NTPK
 {
 	public partial class Konta_przeciw_ : Form
 	{
