@@ -241,14 +241,14 @@ namespace EMat.Dziennik_glowny_wypos_NTPK {
 			}
 		}
 		public virtual void EventCustomActivationUser_Action_2() {
-			ProgiNacisnij_klawisz = (AllPrograms.IKeyPressProgram)ClassRepository.Repository.Provide<AllPrograms.IKeyPressProgram>(this);
+			ProgiNacisnij_klawisz = ClassRepository.Repository.Provide<AllPrograms.IiNacisnij_klawisz>(this);
 			// Action 2 cancels by simulating an Esc key press.
 			ProgiNacisnij_klawisz.Run(KMPRuntime.Lang.EventDefs.KeyEsc);
 			ProcessKeys(true);
 			ProcessKeys(true);
 		}
 		public virtual void EventCustomActivationUser_Action_1() {
-			TaskOK = OkTask.Provide(this);
+			TaskOK = OK.Provide(this);
 			TaskOK.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);

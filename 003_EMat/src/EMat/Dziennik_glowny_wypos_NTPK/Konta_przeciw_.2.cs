@@ -50,11 +50,11 @@ ProcessKeys(true);
                     // the same Escape flag and nothing between them changes it. The normal ending
                     // is a full-width rule, the income and expense totals, a second rule and the
                     // footer line returned by the footer program.
-                    PrintOutput.Append(typeof(Report_Konta_przeciw__Koniec_wydruku)
+                    IOWydruk.Append(typeof(Report_Konta_przeciw__Koniec_wydruku)
                                             , new object[] { 
                                                   ((string)Language.Str(Strings.Repeat("ť", parent.VS_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))//poz: 0
-                                               , ((string)Language.Str(PrintIncomeValue.wartosc, "N############.##C"))//poz: 16
- , ((string)Language.Str(PrintExpenseValue.wartosc, "N############.##C"))//poz: 16
+                                               , ((string)Language.Str(v_Prz_WYDR.wartosc, "N############.##C"))//poz: 16
+ , ((string)Language.Str(v_Roz_WYDR.wartosc, "N############.##C"))//poz: 16
  , ((string)Language.Str(Strings.Repeat("ť", parent.VS_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))//poz: 0
  , ((string)Language.Str(parent.v_Nagl_6.Linia_wydruku, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))//poz: 0
  }, new object[0], new object[0]);
@@ -70,7 +70,7 @@ ProcessKeys(true);
                     // The middle line is "!!!", then width/2 - 11 spaces, the 16-character text,
                     // width/2 - 10 spaces, and "!!!". For a width of 80 that gives 29 spaces
                     // before the text and 30 after.
-                    PrintOutput.Append(typeof(Report_Konta_przeciw__Przerawanie_wydruku)
+                    IOWydruk.Append(typeof(Report_Konta_przeciw__Przerawanie_wydruku)
                                             , new object[] { 
                                                   ((string)Language.Str(Strings.Repeat("!", parent.VS_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))//poz: 0
                                                , ((string)Language.Str(("!!!" + Strings.Repeat(" ", (int)Numbers.div(parent.VS_Szer_wydr, 2) - 11) + "Wydruk przerwano" + Strings.Repeat(" ", (int)Numbers.div(parent.VS_Szer_wydr, 2) - 10) + "!!!"), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))//poz: 1
@@ -108,9 +108,9 @@ public virtual void ChangeInitialize_field_SyZakPREFIX()/*ChangeInitialize*/
 {/*Access: PUBLIC*/
 /*LogicNode:5184*//*BLOCK Podsekcja44900109*/
             /*LogicNode:5186*//*v_Roz_ZAK INPUT ASSIGN Record 84279341*/
-            ContractExpenseValue.wartosc = new decimal(0);
+            v_Roz_ZAK.wartosc = new decimal(0);
             /*LogicNode:5187*//*v_Prz_ZAK INPUT ASSIGN Record 84279344*/
-            ContractIncomeValue.wartosc = new decimal(0);
+            v_Prz_ZAK.wartosc = new decimal(0);
 ProcessKeys(true);        }
 /// <summary>
 /// The page check comes before the plant total, so the total line lands on the page where it is
@@ -129,11 +129,11 @@ ProcessKeys(true);
 
             /*LogicNode:5182*//*TEXTPRINT Report_Konta_przeciw__Razem_zakl NOPRINTERCODE.SITUATION*/
             {
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Razem_zakl)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Razem_zakl)
                                         , new object[] { 
                                               ((string)Language.Str(tabletran.SyZak.SY_zakladu_Z, "###P0Z0"))//poz: 0
- , ((string)Language.Str(ContractIncomeValue.wartosc, "N############.##C"))//poz: 16
- , ((string)Language.Str(ContractExpenseValue.wartosc, "N############.##C"))//poz: 16
+ , ((string)Language.Str(v_Prz_ZAK.wartosc, "N############.##C"))//poz: 16
+ , ((string)Language.Str(v_Roz_ZAK.wartosc, "N############.##C"))//poz: 16
  }, new object[0], new object[0]);
             
             }/*LogicNode:5183*/
@@ -143,7 +143,7 @@ ProcessKeys(true);
 ProcessKeys(true);        }
 
 /// <summary>
-/// A warehouse opens with a heading printed by ContractWarehouseTask. Up to 8 lines are reserved
+/// A warehouse opens with a heading printed by TaskZakMag_3. Up to 8 lines are reserved
 /// first, so a heading is not left alone at the bottom of a page.
 /// </summary>
 public virtual void ChangeInitialize_field_SyMagPREFIX()/*ChangeInitialize*/
@@ -158,26 +158,26 @@ ProcessKeys(true);
             }/*LogicNode:5113*//*END Podsekcja44227282*/
 
             /*LogicNode:5119*//*TASK ZakMag_3 INPUT PARAM P_SyZak.SY_zakladu_FROM = tabletran.SyZak.SY_zakladu_Z P_SyMag.SY_magazynu_FROM = tabletran.SyMag.SY_magazynu_Z P_Szer = parent.VS_Szer_wydr P_Nr_Linii = V_Nr_linii OUTPUT PARAM P_SyZak.SY_zakladu_Z = tabletran.SyZak.SY_zakladu_Z P_SyMag.SY_magazynu_Z = tabletran.SyMag.SY_magazynu_Z P_Szer = parent.VS_Szer_wydr P_Nr_Linii = V_Nr_linii OWNER KMPApp EXECUTIONMODE BLOCKING FLOW 4476399*/
-ContractWarehouseTask = ContractWarehouseTask.Provide(this);
+TaskZakMag_3 = ZakMag_3.Provide(this);
 // The task gets the plant and warehouse numbers, the report width and the current line counter,
 // and returns all four.
-ContractWarehouseTask.Run(tabletran.SyZak.SY_zakladu_Z
+TaskZakMag_3.Run(tabletran.SyZak.SY_zakladu_Z
                                                , tabletran.SyMag.SY_magazynu_Z
                                                , parent.VS_Szer_wydr
                                                , V_Nr_linii
                                                );
 // The returned values replace this form's copies. The task prints lines itself, and without taking
 // back V_Nr_linii the page checks here would count too few lines.
-tabletran.SyZak.SY_zakladu_Z = ContractWarehouseTask.P_SyZak.SY_zakladu_Z;
-tabletran.SyMag.SY_magazynu_Z = ContractWarehouseTask.P_SyMag.SY_magazynu_Z;
-parent.VS_Szer_wydr = ContractWarehouseTask.P_Szer;
+tabletran.SyZak.SY_zakladu_Z = TaskZakMag_3.P_SyZak.SY_zakladu_Z;
+tabletran.SyMag.SY_magazynu_Z = TaskZakMag_3.P_SyMag.SY_magazynu_Z;
+parent.VS_Szer_wydr = TaskZakMag_3.P_Szer;
 // From here on, the line counter includes whatever the warehouse task printed.
-V_Nr_linii = ContractWarehouseTask.P_Nr_Linii;
+V_Nr_linii = TaskZakMag_3.P_Nr_Linii;
 ProcessKeys(true);            /*LogicNode:5117*//*PROC UPDATE_OUT*/
             /*LogicNode:5122*//*v_Roz_MAG INPUT ASSIGN Record 84279360*/
-            WarehouseExpenseValue.wartosc = new decimal(0);
+            v_Roz_MAG.wartosc = new decimal(0);
             /*LogicNode:5123*//*v_Prz_MAG INPUT ASSIGN Record 84279363*/
-            WarehouseIncomeValue.wartosc = new decimal(0);
+            v_Prz_MAG.wartosc = new decimal(0);
 // The warehouse totals are zeroed only after the heading task has run. The warehouse suffix prints
 // them.
 ProcessKeys(true);        }
@@ -197,11 +197,11 @@ ProcessKeys(true);
 
             /*LogicNode:5098*//*TEXTPRINT Report_Konta_przeciw__Razem_magaz NOPRINTERCODE.SITUATION*/
             {
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Razem_magaz)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Razem_magaz)
                                         , new object[] { 
                                               ((string)Language.Str(tabletran.SyMag.SY_magazynu_Z, "##P0Z0"))//poz: 0
- , ((string)Language.Str(WarehouseIncomeValue.wartosc, "N############.##C"))//poz: 16
- , ((string)Language.Str(WarehouseExpenseValue.wartosc, "N############.##C"))//poz: 16
+ , ((string)Language.Str(v_Prz_MAG.wartosc, "N############.##C"))//poz: 16
+ , ((string)Language.Str(v_Roz_MAG.wartosc, "N############.##C"))//poz: 16
  }, new object[0], new object[0]);
             
             }/*LogicNode:5099*/
@@ -226,7 +226,7 @@ ProcessKeys(true);
 
             /*LogicNode:4814*//*PROC UPDATE_OUT*//*LogicNode:4815*//*TEXTPRINT Report_Konta_przeciw__Rozdziel*/
             {
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Rozdziel)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Rozdziel)
                                         , new object[] { 
                                               ((string)Language.Str(Strings.Repeat(Language.ToOldChar(147), parent.VS_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))//poz: 1
  }, new object[0], new object[0]);
@@ -235,7 +235,7 @@ ProcessKeys(true);
             /*LogicNode:4840*//*TEXTPRINT Report_Konta_przeciw__Syntetyka*/
             {
                 // The heading shows the account number and the name from viewMagicTPKLink67.
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Syntetyka)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Syntetyka)
                                         , new object[] { 
                                               ((string)Language.Str(tabletran.Konto1.Konto_synt_, "###P0Z0"))//poz: 0
  , ((string)Language.Str(viewMagicTPKLink67.NzKonta, "UXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))//poz: 0
@@ -273,7 +273,7 @@ CAPTION:sekcja podsumowania anal - przy jednej analityce nie ma sensu podsumowac
             {
                 // With a single analytic account the extra separator is skipped, as the caption
                 // above says.
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Rozdziel)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Rozdziel)
                                         , new object[] { 
                                               ((string)Language.Str(Strings.Repeat(Language.ToOldChar(147), parent.VS_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))//poz: 1
  }, new object[0], new object[0]);
@@ -284,7 +284,7 @@ CAPTION:sekcja podsumowania anal - przy jednej analityce nie ma sensu podsumowac
             /*LogicNode:4792*//*TEXTPRINT Report_Konta_przeciw__Razem_synt*/
             {
                 // The synthetic total always prints, whatever v_Il_anal is.
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Razem_synt)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Razem_synt)
                                         , new object[] { 
                                               ((string)Language.Str(tabletran.Konto1.Konto_synt_, "###P0Z0"))//poz: 0
  , ((string)Language.Str(v_Prz_SYNT.wartosc, "N############.##C"))//poz: 16
@@ -320,7 +320,7 @@ ProcessKeys(true);
 
             /*LogicNode:4706*//*PROC UPDATE_OUT*//*LogicNode:4724*//*TEXTPRINT Report_Konta_przeciw__Subsyntetyka*/
             {
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Subsyntetyka)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Subsyntetyka)
                                         , new object[] { 
                                               ((string)Language.Str(tabletran.Konto1.Konto_synt_, "###P0Z0"))//poz: 0
  , ((string)Language.Str(tabletran.Konto2.Konto_subs_, "####P0Z0"))//poz: 0
@@ -330,7 +330,7 @@ ProcessKeys(true);
             }/*LogicNode:4731*/
             /*LogicNode:4733*//*TEXTPRINT Report_Konta_przeciw__Rozdziel*/
             {
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Rozdziel)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Rozdziel)
                                         , new object[] { 
                                               ((string)Language.Str(Strings.Repeat(Language.ToOldChar(147), parent.VS_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))//poz: 1
  }, new object[0], new object[0]);
@@ -370,7 +370,7 @@ CAPTION:sekcja podsumowania anal - przy jednej analityce nie ma sensu podsumowac
                 // " -" repeated width/2 times gives a dashed rule of the report width when the
                 // width is even. For example, a width of 80 gives 40 pairs, which is 80
                 // characters.
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Rozdziel_2)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Rozdziel_2)
                                         , new object[] { 
                                               ((string)Language.Str(Strings.Repeat(" -", (int)Numbers.div(parent.VS_Szer_wydr, 2)), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))//poz: 1
  }, new object[0], new object[0]);
@@ -378,7 +378,7 @@ CAPTION:sekcja podsumowania anal - przy jednej analityce nie ma sensu podsumowac
             }/*LogicNode:4889*/
             /*LogicNode:4879*//*TEXTPRINT Report_Konta_przeciw__Razem_subs*/
             {
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Razem_subs)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Razem_subs)
                                         , new object[] { 
                                               ((string)Language.Str(tabletran.Konto1.Konto_synt_, "###P0Z0"))//poz: 0
  , ((string)Language.Str(tabletran.Konto2.Konto_subs_, "####P0Z0"))//poz: 0
@@ -392,7 +392,7 @@ CAPTION:sekcja podsumowania anal - przy jednej analityce nie ma sensu podsumowac
             /*LogicNode:4869*//*TEXTPRINT Report_Konta_przeciw__Rozdziel*/
             {
                 // This closing separator prints whether or not the subtotal block above printed.
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Rozdziel)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Rozdziel)
                                         , new object[] { 
                                               ((string)Language.Str(Strings.Repeat(Language.ToOldChar(147), parent.VS_Szer_wydr), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"))//poz: 1
  }, new object[0], new object[0]);
@@ -426,7 +426,7 @@ ProcessKeys(true);
 
             /*LogicNode:4895*//*PROC UPDATE_OUT*//*LogicNode:4687*//*TEXTPRINT Report_Konta_przeciw__Analityka*/
             {
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Analityka)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Analityka)
                                         , new object[] { 
                                               ((string)Language.Str(tabletran.Konto1.Konto_synt_, "###P0Z0"))//poz: 0
  , ((string)Language.Str(tabletran.Konto2.Konto_subs_, "####P0Z0"))//poz: 0
@@ -438,30 +438,30 @@ ProcessKeys(true);
             /*LogicNode:4702*//*v_nr_linii INPUT EXPRESSION*/
             V_Nr_linii = (this.V_Nr_linii + 1);
             /*LogicNode:4718*//*v_il_poz INPUT NONPARAM ASSIGN CONST_DEC*/
-            ItemPosition = 0;
+            v_il_poz = 0;
             /*LogicNode:4730*//*v_il_anal INPUT NONPARAM ASSIGN (INC v_il_anal)*/
             v_Il_anal = (this.v_Il_anal + 1);
             /*LogicNode:4738*//*v_Roz_ANAL INPUT ASSIGN Record 84344881*/
             v_Roz_ANAL.wartosc = new decimal(0);
             /*LogicNode:4743*//*v_Prz_ANAL INPUT ASSIGN Record 84344877*/
             v_Prz_ANAL.wartosc = new decimal(0);
-// ItemPosition restarts at zero for each analytic account, and v_Il_anal counts this account
+// v_il_poz restarts at zero for each analytic account, and v_Il_anal counts this account
 // toward the subsynthetic group. The analytic totals start at zero and are printed by the Konto3
 // suffix.
 ProcessKeys(true);        }
 /// <summary>
-/// The analytic total prints only when ItemPosition is above 1 by the end of the account.
+/// The analytic total prints only when v_il_poz is above 1 by the end of the account.
 /// </summary>
 public virtual void ChangeFinalize_field_Konto3SUFIX()/*ChangeFinalize*/
 {/*Access: PUBLIC*/
 /*LogicNode:4690*//*BLOCK Sekcja_PODSUMOWANIA_KONTA_3*/
             /*LogicNode:4865*//*IF v_il_poz > 1 THEN Podsekcja44500580*/
-            if ((this.ItemPosition > 1)) {
+            if ((this.v_il_poz > 1)) {
             /*LogicNode:4857*//*IF V_Nr_linii + 4 >= parent.VS_Dl_strony.DL_strony_wydruku THEN Podsekcja29968472*/
             if (((this.V_Nr_linii + 4) >= parent.VS_Dl_strony.DL_strony_wydruku)) {
             /*LogicNode:4859*//*TASK Poczatek_str__4 INPUT NONPARAM OUTPUT NONPARAM OWNER KMPApp EXECUTIONMODE BLOCKING FLOW 4476150*/
 TaskPoczatek_str__4 = Poczatek_str__4.Provide(this);
-// The page check sits inside the ItemPosition test, so no new page is started when no total is
+// The page check sits inside the v_il_poz test, so no new page is started when no total is
 // printed.
 TaskPoczatek_str__4.Run();
 ProcessKeys(true);
@@ -469,7 +469,7 @@ ProcessKeys(true);
 
             /*LogicNode:4894*//*TEXTPRINT Report_Konta_przeciw__Razem_anal*/
             {
-                PrintOutput.Append(typeof(Report_Konta_przeciw__Razem_anal)
+                IOWydruk.Append(typeof(Report_Konta_przeciw__Razem_anal)
                                         , new object[] { 
                                               ((string)Language.Str(tabletran.Konto1.Konto_synt_, "###P0Z0"))//poz: 0
  , ((string)Language.Str(tabletran.Konto2.Konto_subs_, "####P0Z0"))//poz: 0

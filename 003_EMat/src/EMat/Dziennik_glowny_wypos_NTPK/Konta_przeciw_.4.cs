@@ -27,7 +27,7 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 				tabletran.ResetIdentity();
 				tableDokoperLink18.ResetIdentity();
 				tableFenterenLink44.ResetIdentity();
-				resourceAssignRecord.ResetIdentity();
+				tableSRoAsMLink52.ResetIdentity();
 				tableSDokLink61.ResetIdentity();
 				viewMagicTPKLink67.ResetIdentity();
 				viewMagicTPKLink72.ResetIdentity();
@@ -187,12 +187,12 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 				// SyMag and RoAs.
 				if(DataSource52tableSRoAsM != null)
 				{
-					DataSource52tableSRoAsM.AddQuery("SyZakMin",resourceAssignRecord.PrepareSyZak(Convert.ToDecimal(this.tabletran.SyZak.SY_zakladu_Z)));
-					DataSource52tableSRoAsM.AddQuery("SyZakMax",resourceAssignRecord.PrepareSyZak(Convert.ToDecimal(this.tabletran.SyZak.SY_zakladu_Z)));
-					DataSource52tableSRoAsM.AddQuery("SyMagMin",resourceAssignRecord.PrepareSyMag(Convert.ToDecimal(this.tabletran.SyMag.SY_magazynu_Z)));
-					DataSource52tableSRoAsM.AddQuery("SyMagMax",resourceAssignRecord.PrepareSyMag(Convert.ToDecimal(this.tabletran.SyMag.SY_magazynu_Z)));
-					DataSource52tableSRoAsM.AddQuery("RoAsMin",resourceAssignRecord.PrepareRoAs(this.tabletran.RoAs.SY_RD_asortymentu_Z));
-					DataSource52tableSRoAsM.AddQuery("RoAsMax",resourceAssignRecord.PrepareRoAs(this.tabletran.RoAs.SY_RD_asortymentu_Z));
+					DataSource52tableSRoAsM.AddQuery("SyZakMin",tableSRoAsMLink52.PrepareSyZak(Convert.ToDecimal(this.tabletran.SyZak.SY_zakladu_Z)));
+					DataSource52tableSRoAsM.AddQuery("SyZakMax",tableSRoAsMLink52.PrepareSyZak(Convert.ToDecimal(this.tabletran.SyZak.SY_zakladu_Z)));
+					DataSource52tableSRoAsM.AddQuery("SyMagMin",tableSRoAsMLink52.PrepareSyMag(Convert.ToDecimal(this.tabletran.SyMag.SY_magazynu_Z)));
+					DataSource52tableSRoAsM.AddQuery("SyMagMax",tableSRoAsMLink52.PrepareSyMag(Convert.ToDecimal(this.tabletran.SyMag.SY_magazynu_Z)));
+					DataSource52tableSRoAsM.AddQuery("RoAsMin",tableSRoAsMLink52.PrepareRoAs(this.tabletran.RoAs.SY_RD_asortymentu_Z));
+					DataSource52tableSRoAsM.AddQuery("RoAsMax",tableSRoAsMLink52.PrepareRoAs(this.tabletran.RoAs.SY_RD_asortymentu_Z));
 					DataSource52tableSRoAsM.ReinitSource();
 				}
 				if(DataSource52tableSRoAsM != null)
@@ -200,24 +200,24 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 					if(DataSource52tableSRoAsM.HasRow(0))
 					{
 						DataRowView row52 = DataSource52tableSRoAsM.ReadRow(0);
-						this.resourceAssignRecord.ReadIdentity(row52);
-						this.resourceAssignRecord.ReadSyZak(row52);
-						this.resourceAssignRecord.ReadSyMag(row52);
-						this.resourceAssignRecord.ReadRoAs(row52);
-						this.resourceAssignRecord.ReadKonto1(row52);
-						this.resourceAssignRecord.ReadKonto2(row52);
-						this.resourceAssignRecord.ReadKonto3(row52);
+						this.tableSRoAsMLink52.ReadIdentity(row52);
+						this.tableSRoAsMLink52.ReadSyZak(row52);
+						this.tableSRoAsMLink52.ReadSyMag(row52);
+						this.tableSRoAsMLink52.ReadRoAs(row52);
+						this.tableSRoAsMLink52.ReadKonto1(row52);
+						this.tableSRoAsMLink52.ReadKonto2(row52);
+						this.tableSRoAsMLink52.ReadKonto3(row52);
 					}
 					else
 					{
 						// No assignment found: all three account parts fall back to 0.
-						this.resourceAssignRecord.ResetIdentity();
-						this.resourceAssignRecord.SyZak.SY_zakladu_Z = 0;
-						this.resourceAssignRecord.SyMag.SY_magazynu_Z = 0;
-						this.resourceAssignRecord.RoAs.SY_RD_asortymentu_Z = @"";
-						this.resourceAssignRecord.Konto1.Konto_synt_ = 0;
-						this.resourceAssignRecord.Konto2.Konto_subs_ = 0;
-						this.resourceAssignRecord.Konto3.Konto_anal_ = 0;
+						this.tableSRoAsMLink52.ResetIdentity();
+						this.tableSRoAsMLink52.SyZak.SY_zakladu_Z = 0;
+						this.tableSRoAsMLink52.SyMag.SY_magazynu_Z = 0;
+						this.tableSRoAsMLink52.RoAs.SY_RD_asortymentu_Z = @"";
+						this.tableSRoAsMLink52.Konto1.Konto_synt_ = 0;
+						this.tableSRoAsMLink52.Konto2.Konto_subs_ = 0;
+						this.tableSRoAsMLink52.Konto3.Konto_anal_ = 0;
 					}
 				}
 				// The document type is matched on SyDok alone. Its Przych and Rozch flags drive
@@ -251,7 +251,7 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 				}
 				// Three account-name lookups run at growing depth. Lookup 67 keys on Konto1, 72
 				// adds Konto2, and 78 adds Konto3. All three use the line's own account parts, not
-				// those from resourceAssignRecord.
+				// those from tableSRoAsMLink52.
 				if(DataSource67viewMagicTPK != null)
 				{
 					DataSource67viewMagicTPK.AddQuery("SlSyntMin",viewMagicTPKLink67.PrepareSlSynt(Convert.ToDecimal(this.tabletran.Konto1.Konto_synt_)));
@@ -338,7 +338,7 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 				// Rozch is evaluated on its own in the same way, so a type flagged on both sides
 				// yields non-zero income and expense together. With WarEw 150 and Rozch "-", the
 				// expense is -150.
-				this.ExpenseTotal.wartosc = Strings.StrEquals(this.tableSDokLink61.Rozch.Plus_minus_P, "+") ? this.tabletran.WarEw.wartosc : Strings.StrEquals(this.tableSDokLink61.Rozch.Plus_minus_P, "-") ? -this.tabletran.WarEw.wartosc : 0;
+				this.v_pom_rozch.wartosc = Strings.StrEquals(this.tableSDokLink61.Rozch.Plus_minus_P, "+") ? this.tabletran.WarEw.wartosc : Strings.StrEquals(this.tableSDokLink61.Rozch.Plus_minus_P, "-") ? -this.tabletran.WarEw.wartosc : 0;
 			}
 			else
 			{
@@ -347,7 +347,7 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 				tabletran.ResetIdentity();
 				tableDokoperLink18.ResetIdentity();
 				tableFenterenLink44.ResetIdentity();
-				resourceAssignRecord.ResetIdentity();
+				tableSRoAsMLink52.ResetIdentity();
 				tableSDokLink61.ResetIdentity();
 				viewMagicTPKLink67.ResetIdentity();
 				viewMagicTPKLink72.ResetIdentity();
@@ -478,12 +478,12 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 				}
 				if(DataSource52tableSRoAsM != null)
 				{
-					DataSource52tableSRoAsM.AddQuery("SyZakMin",resourceAssignRecord.PrepareSyZak(Convert.ToDecimal(this.tabletran.SyZak.SY_zakladu_Z)));
-					DataSource52tableSRoAsM.AddQuery("SyZakMax",resourceAssignRecord.PrepareSyZak(Convert.ToDecimal(this.tabletran.SyZak.SY_zakladu_Z)));
-					DataSource52tableSRoAsM.AddQuery("SyMagMin",resourceAssignRecord.PrepareSyMag(Convert.ToDecimal(this.tabletran.SyMag.SY_magazynu_Z)));
-					DataSource52tableSRoAsM.AddQuery("SyMagMax",resourceAssignRecord.PrepareSyMag(Convert.ToDecimal(this.tabletran.SyMag.SY_magazynu_Z)));
-					DataSource52tableSRoAsM.AddQuery("RoAsMin",resourceAssignRecord.PrepareRoAs(this.tabletran.RoAs.SY_RD_asortymentu_Z));
-					DataSource52tableSRoAsM.AddQuery("RoAsMax",resourceAssignRecord.PrepareRoAs(this.tabletran.RoAs.SY_RD_asortymentu_Z));
+					DataSource52tableSRoAsM.AddQuery("SyZakMin",tableSRoAsMLink52.PrepareSyZak(Convert.ToDecimal(this.tabletran.SyZak.SY_zakladu_Z)));
+					DataSource52tableSRoAsM.AddQuery("SyZakMax",tableSRoAsMLink52.PrepareSyZak(Convert.ToDecimal(this.tabletran.SyZak.SY_zakladu_Z)));
+					DataSource52tableSRoAsM.AddQuery("SyMagMin",tableSRoAsMLink52.PrepareSyMag(Convert.ToDecimal(this.tabletran.SyMag.SY_magazynu_Z)));
+					DataSource52tableSRoAsM.AddQuery("SyMagMax",tableSRoAsMLink52.PrepareSyMag(Convert.ToDecimal(this.tabletran.SyMag.SY_magazynu_Z)));
+					DataSource52tableSRoAsM.AddQuery("RoAsMin",tableSRoAsMLink52.PrepareRoAs(this.tabletran.RoAs.SY_RD_asortymentu_Z));
+					DataSource52tableSRoAsM.AddQuery("RoAsMax",tableSRoAsMLink52.PrepareRoAs(this.tabletran.RoAs.SY_RD_asortymentu_Z));
 					DataSource52tableSRoAsM.ReinitSource();
 				}
 				if(DataSource52tableSRoAsM != null)
@@ -491,23 +491,23 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 					if(DataSource52tableSRoAsM.HasRow(0))
 					{
 						DataRowView row52 = DataSource52tableSRoAsM.ReadRow(0);
-						this.resourceAssignRecord.ReadIdentity(row52);
-						this.resourceAssignRecord.ReadSyZak(row52);
-						this.resourceAssignRecord.ReadSyMag(row52);
-						this.resourceAssignRecord.ReadRoAs(row52);
-						this.resourceAssignRecord.ReadKonto1(row52);
-						this.resourceAssignRecord.ReadKonto2(row52);
-						this.resourceAssignRecord.ReadKonto3(row52);
+						this.tableSRoAsMLink52.ReadIdentity(row52);
+						this.tableSRoAsMLink52.ReadSyZak(row52);
+						this.tableSRoAsMLink52.ReadSyMag(row52);
+						this.tableSRoAsMLink52.ReadRoAs(row52);
+						this.tableSRoAsMLink52.ReadKonto1(row52);
+						this.tableSRoAsMLink52.ReadKonto2(row52);
+						this.tableSRoAsMLink52.ReadKonto3(row52);
 					}
 					else
 					{
-						this.resourceAssignRecord.ResetIdentity();
-						this.resourceAssignRecord.SyZak.SY_zakladu_Z = 0;
-						this.resourceAssignRecord.SyMag.SY_magazynu_Z = 0;
-						this.resourceAssignRecord.RoAs.SY_RD_asortymentu_Z = @"";
-						this.resourceAssignRecord.Konto1.Konto_synt_ = 0;
-						this.resourceAssignRecord.Konto2.Konto_subs_ = 0;
-						this.resourceAssignRecord.Konto3.Konto_anal_ = 0;
+						this.tableSRoAsMLink52.ResetIdentity();
+						this.tableSRoAsMLink52.SyZak.SY_zakladu_Z = 0;
+						this.tableSRoAsMLink52.SyMag.SY_magazynu_Z = 0;
+						this.tableSRoAsMLink52.RoAs.SY_RD_asortymentu_Z = @"";
+						this.tableSRoAsMLink52.Konto1.Konto_synt_ = 0;
+						this.tableSRoAsMLink52.Konto2.Konto_subs_ = 0;
+						this.tableSRoAsMLink52.Konto3.Konto_anal_ = 0;
 					}
 				}
 				// The type lookup is keyed on the empty SyDok, so its flags are normally empty
@@ -617,7 +617,7 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
 				// WarEw was zeroed above, so both signed values come out as 0 whatever flags the
 				// type lookup returned.
 				this.v_pom_przych.wartosc = Strings.StrEquals(this.tableSDokLink61.Przych.Plus_minus_P, "+") ? this.tabletran.WarEw.wartosc : Strings.StrEquals(this.tableSDokLink61.Przych.Plus_minus_P, "-") ? -this.tabletran.WarEw.wartosc : 0;
-				this.ExpenseTotal.wartosc = Strings.StrEquals(this.tableSDokLink61.Rozch.Plus_minus_P, "+") ? this.tabletran.WarEw.wartosc : Strings.StrEquals(this.tableSDokLink61.Rozch.Plus_minus_P, "-") ? -this.tabletran.WarEw.wartosc : 0;
+				this.v_pom_rozch.wartosc = Strings.StrEquals(this.tableSDokLink61.Rozch.Plus_minus_P, "+") ? this.tabletran.WarEw.wartosc : Strings.StrEquals(this.tableSDokLink61.Rozch.Plus_minus_P, "-") ? -this.tabletran.WarEw.wartosc : 0;
 			}
 			// This point is reached even when some or all lookups found nothing. Callers cannot
 			// tell from the result whether the linked records were filled.

@@ -45,9 +45,9 @@ public partial class Konta_przeciw_ : System.Windows.Forms.Form
             {
                 TaskPoczatek_str__4.ProcessKeys(sendKeyBack);
                 }
-            if (ContractWarehouseTask != null)
+            if (TaskZakMag_3 != null)
             {
-                ContractWarehouseTask.ProcessKeys(sendKeyBack);
+                TaskZakMag_3.ProcessKeys(sendKeyBack);
                 }
             if (ProgiNaglowek_wydruku_WYDRUK != null)
             {
@@ -281,7 +281,7 @@ public partial class Konta_przeciw_ : System.Windows.Forms.Form
                     tabletran.Insert();
                     tableDokoperLink18.Update();
                     tableFenterenLink44.Update();
-                    resourceAssignRecord.Update();
+                    tableSRoAsMLink52.Update();
                     tableSDokLink61.Update();
                     viewMagicTPKLink67.Update();
                     viewMagicTPKLink72.Update();
@@ -292,7 +292,7 @@ public partial class Konta_przeciw_ : System.Windows.Forms.Form
                     tabletran.Update();
                     tableDokoperLink18.Update();
                     tableFenterenLink44.Update();
-                    resourceAssignRecord.Update();
+                    tableSRoAsMLink52.Update();
                     tableSDokLink61.Update();
                     viewMagicTPKLink67.Update();
                     viewMagicTPKLink72.Update();
@@ -303,7 +303,7 @@ public partial class Konta_przeciw_ : System.Windows.Forms.Form
                     tabletran.Delete();
                     tableDokoperLink18.Update();
                     tableFenterenLink44.Update();
-                    resourceAssignRecord.Update();
+                    tableSRoAsMLink52.Update();
                     tableSDokLink61.Update();
                     viewMagicTPKLink67.Update();
                     viewMagicTPKLink72.Update();
@@ -340,13 +340,13 @@ public partial class Konta_przeciw_ : System.Windows.Forms.Form
             }
         Terminate();
         FormStack.Stack.Remove(executionControl);
-        // PrintOutput is generated once and then set to null, so the later null check stops a
+        // IOWydruk is generated once and then set to null, so the later null check stops a
         // second generation.
-        if (PrintOutput != null)
+        if (IOWydruk != null)
         {
-            PrintOutput.Generate();
+            IOWydruk.Generate();
         }
-        PrintOutput = null;
+        IOWydruk = null;
         textDataKonta_przeciw__Naglowek = null;
         textDataKonta_przeciw__Naglowek_5 = null;
         textDataKonta_przeciw__Naglowek_6 = null;

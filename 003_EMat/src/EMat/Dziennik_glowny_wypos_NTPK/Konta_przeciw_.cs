@@ -232,12 +232,12 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
             tableFenterenLink44.NaMat.eventUpdate_NZ_asortymentu += new EventHandler(BindControls);
             tableFenterenLink44.Jemi1.eventUpdate_Jednostka_miary += new EventHandler(BindControls);
             tableFenterenLink44.JeMiW.eventUpdate_Przel_jedn_miary += new EventHandler(BindControls);
-            resourceAssignRecord.SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
-            resourceAssignRecord.SyMag.eventUpdate_SY_magazynu_Z += new EventHandler(BindControls);
-            resourceAssignRecord.RoAs.eventUpdate_SY_RD_asortymentu_Z += new EventHandler(BindControls);
-            resourceAssignRecord.Konto1.eventUpdate_Konto_synt_ += new EventHandler(BindControls);
-            resourceAssignRecord.Konto2.eventUpdate_Konto_subs_ += new EventHandler(BindControls);
-            resourceAssignRecord.Konto3.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
+            tableSRoAsMLink52.SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
+            tableSRoAsMLink52.SyMag.eventUpdate_SY_magazynu_Z += new EventHandler(BindControls);
+            tableSRoAsMLink52.RoAs.eventUpdate_SY_RD_asortymentu_Z += new EventHandler(BindControls);
+            tableSRoAsMLink52.Konto1.eventUpdate_Konto_synt_ += new EventHandler(BindControls);
+            tableSRoAsMLink52.Konto2.eventUpdate_Konto_subs_ += new EventHandler(BindControls);
+            tableSRoAsMLink52.Konto3.eventUpdate_Konto_anal_ += new EventHandler(BindControls);
             tableSDokLink61.SyDok.eventUpdate_SY_dokumentu_Z += new EventHandler(BindControls);
             // Only Przych and Rozch of tableSDokLink61 get dedicated handlers. Its SyDok just
             // rebinds.
@@ -264,18 +264,18 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
             v_Prz_SUBS.eventUpdate_wartosc += new EventHandler(BindControls);
             v_Roz_SYNT.eventUpdate_wartosc += new EventHandler(BindControls);
             v_Prz_SYNT.eventUpdate_wartosc += new EventHandler(BindControls);
-            WarehouseExpenseValue.eventUpdate_wartosc += new EventHandler(BindControls);
-            WarehouseIncomeValue.eventUpdate_wartosc += new EventHandler(BindControls);
-            ContractExpenseValue.eventUpdate_wartosc += new EventHandler(BindControls);
-            ContractIncomeValue.eventUpdate_wartosc += new EventHandler(BindControls);
+            v_Roz_MAG.eventUpdate_wartosc += new EventHandler(BindControls);
+            v_Prz_MAG.eventUpdate_wartosc += new EventHandler(BindControls);
+            v_Roz_ZAK.eventUpdate_wartosc += new EventHandler(BindControls);
+            v_Prz_ZAK.eventUpdate_wartosc += new EventHandler(BindControls);
             v_Roz_STR.eventUpdate_wartosc += new EventHandler(BindControls);
             v_Prz_STR.eventUpdate_wartosc += new EventHandler(BindControls);
-            PrintExpenseValue.eventUpdate_wartosc += new EventHandler(BindControls);
-            PrintIncomeValue.eventUpdate_wartosc += new EventHandler(BindControls);
+            v_Roz_WYDR.eventUpdate_wartosc += new EventHandler(BindControls);
+            v_Prz_WYDR.eventUpdate_wartosc += new EventHandler(BindControls);
             positionCountChanged += new EventHandler(BindControls);
             analyticCountChanged += new EventHandler(BindControls);
             v_pom_przych.eventUpdate_wartosc += new EventHandler(BindControls);
-            ExpenseTotal.eventUpdate_wartosc += new EventHandler(BindControls);
+            v_pom_rozch.eventUpdate_wartosc += new EventHandler(BindControls);
             tabletran.LpDow.eventUpdate_Nr_kolejny += new EventHandler(BindControls);
         }
 
@@ -336,12 +336,12 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
             tableFenterenLink44.NaMat.eventUpdate_NZ_asortymentu -= new EventHandler(BindControls);
             tableFenterenLink44.Jemi1.eventUpdate_Jednostka_miary -= new EventHandler(BindControls);
             tableFenterenLink44.JeMiW.eventUpdate_Przel_jedn_miary -= new EventHandler(BindControls);
-            resourceAssignRecord.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
-            resourceAssignRecord.SyMag.eventUpdate_SY_magazynu_Z -= new EventHandler(BindControls);
-            resourceAssignRecord.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new EventHandler(BindControls);
-            resourceAssignRecord.Konto1.eventUpdate_Konto_synt_ -= new EventHandler(BindControls);
-            resourceAssignRecord.Konto2.eventUpdate_Konto_subs_ -= new EventHandler(BindControls);
-            resourceAssignRecord.Konto3.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
+            tableSRoAsMLink52.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
+            tableSRoAsMLink52.SyMag.eventUpdate_SY_magazynu_Z -= new EventHandler(BindControls);
+            tableSRoAsMLink52.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new EventHandler(BindControls);
+            tableSRoAsMLink52.Konto1.eventUpdate_Konto_synt_ -= new EventHandler(BindControls);
+            tableSRoAsMLink52.Konto2.eventUpdate_Konto_subs_ -= new EventHandler(BindControls);
+            tableSRoAsMLink52.Konto3.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
             tableSDokLink61.SyDok.eventUpdate_SY_dokumentu_Z -= new EventHandler(BindControls);
             tableSDokLink61.Przych.eventUpdate_Plus_minus_P -= new EventHandler(Update_PrzychTableSDokLink61);
             tableSDokLink61.Rozch.eventUpdate_Plus_minus_P -= new EventHandler(Update_RozchTableSDokLink61);
@@ -362,18 +362,18 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
             v_Prz_SUBS.eventUpdate_wartosc -= new EventHandler(BindControls);
             v_Roz_SYNT.eventUpdate_wartosc -= new EventHandler(BindControls);
             v_Prz_SYNT.eventUpdate_wartosc -= new EventHandler(BindControls);
-            WarehouseExpenseValue.eventUpdate_wartosc -= new EventHandler(BindControls);
-            WarehouseIncomeValue.eventUpdate_wartosc -= new EventHandler(BindControls);
-            ContractExpenseValue.eventUpdate_wartosc -= new EventHandler(BindControls);
-            ContractIncomeValue.eventUpdate_wartosc -= new EventHandler(BindControls);
+            v_Roz_MAG.eventUpdate_wartosc -= new EventHandler(BindControls);
+            v_Prz_MAG.eventUpdate_wartosc -= new EventHandler(BindControls);
+            v_Roz_ZAK.eventUpdate_wartosc -= new EventHandler(BindControls);
+            v_Prz_ZAK.eventUpdate_wartosc -= new EventHandler(BindControls);
             v_Roz_STR.eventUpdate_wartosc -= new EventHandler(BindControls);
             v_Prz_STR.eventUpdate_wartosc -= new EventHandler(BindControls);
-            PrintExpenseValue.eventUpdate_wartosc -= new EventHandler(BindControls);
-            PrintIncomeValue.eventUpdate_wartosc -= new EventHandler(BindControls);
+            v_Roz_WYDR.eventUpdate_wartosc -= new EventHandler(BindControls);
+            v_Prz_WYDR.eventUpdate_wartosc -= new EventHandler(BindControls);
             positionCountChanged -= new EventHandler(BindControls);
             analyticCountChanged -= new EventHandler(BindControls);
             v_pom_przych.eventUpdate_wartosc -= new EventHandler(BindControls);
-            ExpenseTotal.eventUpdate_wartosc -= new EventHandler(BindControls);
+            v_pom_rozch.eventUpdate_wartosc -= new EventHandler(BindControls);
             tabletran.LpDow.eventUpdate_Nr_kolejny -= new EventHandler(BindControls);
         }
 
@@ -439,7 +439,7 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
             table3.RegisterNaMat(reflect);
             table3.RegisterJemi1(reflect);
             table3.RegisterJeMiW(reflect);
-            var table4 = resourceAssignRecord;
+            var table4 = tableSRoAsMLink52;
             table4.RegisterSyZak(reflect);
             table4.RegisterSyMag(reflect);
             table4.RegisterRoAs(reflect);
@@ -484,10 +484,10 @@ namespace EMat.Dziennik_glowny_wypos_NTPK
             data_v_Prz_STR.Register(reflect, "v Prz STR");
             data_v_Roz_WYDR.Register(reflect, "v Roz WYDR");
             data_v_Prz_WYDR.Register(reflect, "v Prz WYDR");
-            // The key "v il. poz" is bound to ItemPosition and field_v_il_poz, so the string given
+            // The key "v il. poz" is bound to v_il_poz and field_v_il_poz, so the string given
             // here is what names the field, not the member. The int-only unboxing rule applies
             // here and on the next line.
-            reflect.Register("v il. poz", null, typeof(int), (FieldStack.GetValue)(() =>  { return this.ItemPosition; }) , (FieldStack.SetValue)((val) =>  { this.ItemPosition = (int) val; }) , (FieldStack.SetValue)((val) =>  { this.field_v_il_poz = (int) val; }) , (FieldStack.IsDirty)(() =>  { return this.isDirty_v_il_poz;})  );
+            reflect.Register("v il. poz", null, typeof(int), (FieldStack.GetValue)(() =>  { return this.v_il_poz; }) , (FieldStack.SetValue)((val) =>  { this.v_il_poz = (int) val; }) , (FieldStack.SetValue)((val) =>  { this.field_v_il_poz = (int) val; }) , (FieldStack.IsDirty)(() =>  { return this.isDirty_v_il_poz;})  );
             reflect.Register("v Il. anal", null, typeof(int), (FieldStack.GetValue)(() =>  { return this.v_Il_anal; }) , (FieldStack.SetValue)((val) =>  { this.v_Il_anal = (int) val; }) , (FieldStack.SetValue)((val) =>  { this.field_v_Il_anal = (int) val; }) , (FieldStack.IsDirty)(() =>  { return this.isDirty_v_Il_anal;})  );
             data_v_pom_przych.Register(reflect, "v pom przych");
             data_v_pom_rozch.Register(reflect, "v pom rozch");
