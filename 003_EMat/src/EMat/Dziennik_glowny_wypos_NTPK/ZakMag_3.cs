@@ -1,6 +1,6 @@
 // Written from its caller (Konta_przeciw_'s ChangeInitialize_field_SyMagPREFIX: ZakMag_3.Provide(this), Run(plant,
 // warehouse, width, line) and P_SyZak/P_SyMag/P_Szer/P_Nr_Linii read back) after this program's ZakMag_5, the same
-// plant and warehouse heading task of Symbol_Zlec, printed with the same layout.
+// plant and warehouse heading task of Symbol_Zlec, printed with its own layout after that task's.
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;
@@ -59,7 +59,7 @@ public class ZakMag_3
 
 
 	// Report components
-	private Report_ZakMag_ZakladMagazyn_19 textDataZakMag_ZakladMagazyn_19;
+	private Report_ZakMag_3_ZakladMagazyn textDataZakMag_3_ZakladMagazyn;
 
 
 
@@ -368,7 +368,7 @@ public class ZakMag_3
 		// fills the rest up to P_Szer. For example, with P_Szer=80 and names of 10 and 8
 		// characters, 35 spaces are added. The plant name is trimmed both in the text and in its
 		// length.
-		r.Append(typeof(Report_ZakMag_ZakladMagazyn_19), new object[]
+		r.Append(typeof(Report_ZakMag_3_ZakladMagazyn), new object[]
 				{ Language.Str( "ă" + Strings.Repeat( "ť", P_Szer-2) + "\u0088", format_Wiersz),
 				  Language.Str( "‡ Zakład " + Language.Str(tableSZaklLink5.SyZak.SY_zakladu_Z, "3P0Z0") + " " + Strings.STrim(tableSZaklLink5.NaZak.nazwa)
 						+ ", magazyn " + Language.Str(tableSMagLink10.SyMag.SY_magazynu_Z, "2P0Z0") + " " + tableSMagLink10.NaMag.nazwa
@@ -408,7 +408,7 @@ public class ZakMag_3
 	{
 		executionControl = new ExecutionControl('Q', true, true, true, true);
 		RegisterUpdateHandlers();
-		textDataZakMag_ZakladMagazyn_19 = new Report_ZakMag_ZakladMagazyn_19();
+		textDataZakMag_3_ZakladMagazyn = new Report_ZakMag_3_ZakladMagazyn(this);
 		FormStack.Stack.Add(executionControl);
 
 		InitDatabase();
@@ -446,7 +446,7 @@ public class ZakMag_3
 		}
 		Terminate();
 		FormStack.Stack.Remove(executionControl);
-		textDataZakMag_ZakladMagazyn_19 = null;
+		textDataZakMag_3_ZakladMagazyn = null;
 	}
 
 	/// <summary>

@@ -1,7 +1,7 @@
 // Written from its caller (Symbol_dokum_numerami's ChangeInitialize_field_SyStanPREFIX: ZakStan.Provide(this),
 // Run(plant, store, width, line) and P_SyZak/P_SyMag/P_Szer/P_Nr_Linii read back) after this program's ZakMag_5, the
 // same plant heading task of Symbol_Zlec with the same parameters: the store number comes in as P_SyMag and its
-// heading is printed with the same layout.
+// heading is printed with its own layout after that task's.
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;
@@ -60,7 +60,7 @@ public class ZakStan
 
 
 	// Report components
-	private Report_ZakMag_ZakladMagazyn_19 textDataZakMag_ZakladMagazyn_19;
+	private Report_ZakStan_ZakladMagazyn textDataZakStan_ZakladMagazyn;
 
 
 
@@ -369,7 +369,7 @@ public class ZakStan
 		// fills the rest up to P_Szer. For example, with P_Szer=80 and names of 10 and 8
 		// characters, 35 spaces are added. The plant name is trimmed both in the text and in its
 		// length.
-		r.Append(typeof(Report_ZakMag_ZakladMagazyn_19), new object[]
+		r.Append(typeof(Report_ZakStan_ZakladMagazyn), new object[]
 				{ Language.Str( "ă" + Strings.Repeat( "ť", P_Szer-2) + "\u0088", format_Wiersz),
 				  Language.Str( "‡ Zakład " + Language.Str(tableSZaklLink5.SyZak.SY_zakladu_Z, "3P0Z0") + " " + Strings.STrim(tableSZaklLink5.NaZak.nazwa)
 						+ ", magazyn " + Language.Str(tableSMagLink10.SyMag.SY_magazynu_Z, "2P0Z0") + " " + tableSMagLink10.NaMag.nazwa
@@ -409,7 +409,7 @@ public class ZakStan
 	{
 		executionControl = new ExecutionControl('Q', true, true, true, true);
 		RegisterUpdateHandlers();
-		textDataZakMag_ZakladMagazyn_19 = new Report_ZakMag_ZakladMagazyn_19();
+		textDataZakStan_ZakladMagazyn = new Report_ZakStan_ZakladMagazyn(this);
 		FormStack.Stack.Add(executionControl);
 
 		InitDatabase();
@@ -447,7 +447,7 @@ public class ZakStan
 		}
 		Terminate();
 		FormStack.Stack.Remove(executionControl);
-		textDataZakMag_ZakladMagazyn_19 = null;
+		textDataZakStan_ZakladMagazyn = null;
 	}
 
 	/// <summary>

@@ -1,0 +1,53 @@
+// The heading layout of ZakStan (plant and warehouse names, three lines), written after Report_ZakStan_ZakladMagazyn,
+// the same layout of this program's ZakStan, whose model ZakStan follows.
+
+using System;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;                    
+using KMPRuntime.Database;                     
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;                         
+using KMPRuntime.Report;                       
+
+namespace EMat.Dziennik_glowny_wypos_NTPK
+{
+/// <summary>
+/// Hands open form call and initialization code
+/// for Report
+/// </summary>
+public class Report_ZakStan_ZakladMagazyn : TextOutputForm
+{
+   private ZakStan parent;
+
+	public Report_ZakStan_ZakladMagazyn()
+	{
+	}
+
+	public Report_ZakStan_ZakladMagazyn(ZakStan parent)
+	{
+		this.parent = parent;
+	}
+
+	/// <summary>
+	/// The form is 272 columns wide and 3 rows high, one row for each header line.
+	/// </summary>
+	protected override int[] GetSize()
+	{
+		return new int[] {272,3};
+	}
+
+	/// <summary>
+	/// generate display of one row in report
+	/// </summary>
+	/// <param name="record">Object containing data and parameters of the report.</param>
+	protected override void Generate(OutputRecord record)
+	{
+      TextField(0,0,272,1,(string)(((object[])record.Data)[0]));
+      TextField(0,1,272,1,(string)(((object[])record.Data)[1]));
+      TextField(0,2,272,1,(string)(((object[])record.Data)[2]));
+      
+	}
+
+	public override void Read() {}
+}
+}
