@@ -453,7 +453,12 @@ namespace EMat.Dziennik_glowny_PROG
                  Language.Str(tableDokoperLink19.SyDok.SY_dokumentu_Z, "UUU"), Language.Str(tabletran.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(tabletran.SyMag.SY_magazynu_Z, "##P0Z0"),   // Nagłówek dokumentu
                  Language.Str((object)tableDokoperLink19.DzWyst, "DD/MM/YYYYZ"), Language.Str(tableDokoperLink19.Mies, format_V_Nr_linii), Language.Str(tableDokoperLink19.Tresc.Tresc, "XXXXXXXXXXXXXXXXXXXX"),
                  Language.Str(tableDokoperLink19.SyStan.Konto_anal_, "#######P0Z0"), Language.Str(tableDokoperLink19.MPK1.Konto_synt_, "###P0Z0"), Language.Str(tableDokoperLink19.MPK2.Konto_subs_, "####P0Z0"), Language.Str(tableDokoperLink19.MPK3.Konto_anal_, "#######P0Z0"),
-                 Language.Str(tableDokoperLink19.SyZlec.Zlecenie_Z, "UUUUUUUUUUUUUUU"), Language.Str(tableDokoperLink19.SyBranz.Operator, "UUUUUUUUUU") },
+                 Language.Str(tableDokoperLink19.SyZlec.Zlecenie_Z, "UUUUUUUUUUUUUUU"), Language.Str(tableDokoperLink19.SyBranz.Operator, "UUUUUUUUUU"),
+                 // This program's document line also carries the responsible-material note and, when positions are not
+                 // printed, the document's receipt and issue (as its Symbol_asortymentu prints them).
+                 Language.Str(tableSDokLink63.AutoWyp.Tak_Nie_P ? "Do mater. odpow.  " + Language.Str(tableDokoperLink19.SyMOd.Konto_anal_, "#######Z0P0") + " " + tableSModLink88.NaMOd.nazwa : "", "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),
+                 Language.Str(!parent.parent.ve_Drukowac_pozycje.Tak_Nie_P ? Language.Str(v_pom_przych.wartosc, "N#12.2C") : "", "XXXXXXXXXXXXXXXXXXX"),
+                 Language.Str(!parent.parent.ve_Drukowac_pozycje.Tak_Nie_P ? Language.Str(v_pom_rozch.wartosc, "N#12.2C") : "", "XXXXXXXXXXXXXXXXXXX") },
                  new object[0], new object[0]);
                 IOWydruk.Append(
                  typeof(Report_Konta_przeciwstawne_Pozycja),
