@@ -20,7 +20,7 @@ public partial class Symbol_asortymentu : Form
       TaskPoczatek_str__2.Run();
       ProcessKeys(true);
     }
-    IOWydruk.Append(typeof(Report_Symbol_asortymentu_Razem_zaklad_1), new object[] {KMPRuntime.Lang.Language.Str(tabletran.SyZak.SY_zakladu_Z, "###P0Z0"), KMPRuntime.Lang.Language.Str(V_przych_MAT.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(V_rozchod_MAT.wartosc, "N############.##C")}, new object[] { }, new object[] { });
+    IOWydruk.Append(typeof(Report_Symbol_asortymentu_Razem_zaklad_1), new object[] {KMPRuntime.Lang.Language.Str(tabletran.SyZak.SY_zakladu_Z, "###P0Z0"), KMPRuntime.Lang.Language.Str(V_przych_ZAK.wartosc, "N############.##C"), KMPRuntime.Lang.Language.Str(V_rozchod_ZAK.wartosc, "N############.##C")}, new object[] { }, new object[] { });
     V_Nr_linii = V_Nr_linii+1;
     ProcessKeys(true);
   }
