@@ -31,7 +31,7 @@ namespace EMat.Zestaw_obr_i_stan_SQL_PR
 			// When the last key was Esc, the operator is asked whether to stop, and the answer
 			// goes into the shared Tak_Nie_P flag. RowLoadData reads that flag and refuses further
 			// rows once it is true.
-			if (Lang.Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
+			if (Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
 			{
 				ProgiTN_decyzja = (IiTN_decyzja) ClassRepository.Repository.Provide<IiTN_decyzja>(this);
 				// The current flag value is passed in as the default answer, so a second Esc
@@ -50,7 +50,7 @@ namespace EMat.Zestaw_obr_i_stan_SQL_PR
 			// The helper table is pointed at the file named in Pelny_plik, trimmed. Run resets
 			// this source after the dialog returns.
 			TableROB_ZestawObrIStanowSQL.SetSource(
-				Lang.Strings.STrim(parent.v_ROB_Pomocniczy.Pelny_plik));
+				Strings.STrim(parent.v_ROB_Pomocniczy.Pelny_plik));
 		}
 		
 		private void InitDatabase()
@@ -85,12 +85,12 @@ namespace EMat.Zestaw_obr_i_stan_SQL_PR
 				// Group bounds apply only under key "G" and only when the trimmed group code is
 				// not blank. Otherwise the option stays open and that side of the range is
 				// unbounded.
-				DataSourcetableFenrarix.AddOption("SyGrupMin", tableFenrarix.PrepareSyGrup(Language.CondValue(Lang.Strings.StrEquals(parent.parent.VE_Klucz, "G") && !Lang.Strings.StrEquals(Lang.Strings.STrim(parent.parent.ve_GrpOd.SY_GR_asortymentu_Z), ""), parent.parent.ve_GrpOd.SY_GR_asortymentu_Z)));
-				DataSourcetableFenrarix.AddOption("SyGrupMax", tableFenrarix.PrepareSyGrup(Language.CondValue(Lang.Strings.StrEquals(parent.parent.VE_Klucz, "G") && !Lang.Strings.StrEquals(Lang.Strings.STrim(parent.parent.ve_GrpDo.SY_GR_asortymentu_Z), ""), parent.parent.ve_GrpDo.SY_GR_asortymentu_Z)));
+				DataSourcetableFenrarix.AddOption("SyGrupMin", tableFenrarix.PrepareSyGrup(Language.CondValue(Strings.StrEquals(parent.parent.VE_Klucz, "G") && !Strings.StrEquals(Strings.STrim(parent.parent.ve_GrpOd.SY_GR_asortymentu_Z), ""), parent.parent.ve_GrpOd.SY_GR_asortymentu_Z)));
+				DataSourcetableFenrarix.AddOption("SyGrupMax", tableFenrarix.PrepareSyGrup(Language.CondValue(Strings.StrEquals(parent.parent.VE_Klucz, "G") && !Strings.StrEquals(Strings.STrim(parent.parent.ve_GrpDo.SY_GR_asortymentu_Z), ""), parent.parent.ve_GrpDo.SY_GR_asortymentu_Z)));
 				// Name bounds apply under keys "N" or "M". Trailing blanks are removed so
 				// fixed-width names compare by their text alone.
-				DataSourcetableFenrarix.AddOption("NaMatMin", tableFenrarix.PrepareNaMat(Language.CondValue(Lang.Strings.StrEquals(parent.parent.VE_Klucz, "N") || Lang.Strings.StrEquals(parent.parent.VE_Klucz, "M"), Lang.Strings.RightTrim(parent.parent.ve_NazOd.NZ_asortymentu))));
-				DataSourcetableFenrarix.AddOption("NaMatMax", tableFenrarix.PrepareNaMat(Language.CondValue(Lang.Strings.StrEquals(parent.parent.VE_Klucz, "N") || Lang.Strings.StrEquals(parent.parent.VE_Klucz, "M"), Lang.Strings.RightTrim(parent.parent.ve_NazDo.NZ_asortymentu))));
+				DataSourcetableFenrarix.AddOption("NaMatMin", tableFenrarix.PrepareNaMat(Language.CondValue(Strings.StrEquals(parent.parent.VE_Klucz, "N") || Strings.StrEquals(parent.parent.VE_Klucz, "M"), Strings.RightTrim(parent.parent.ve_NazOd.NZ_asortymentu))));
+				DataSourcetableFenrarix.AddOption("NaMatMax", tableFenrarix.PrepareNaMat(Language.CondValue(Strings.StrEquals(parent.parent.VE_Klucz, "N") || Strings.StrEquals(parent.parent.VE_Klucz, "M"), Strings.RightTrim(parent.parent.ve_NazDo.NZ_asortymentu))));
 				DataSourcetableFenrarix.InitSource();
 			}
 			

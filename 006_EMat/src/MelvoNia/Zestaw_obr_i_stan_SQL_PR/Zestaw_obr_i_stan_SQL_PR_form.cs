@@ -39,16 +39,6 @@ namespace EMat.Zestaw_obr_i_stan_SQL_PR
 		public WideButton ButtonAnuluj;
 		//--- control definition end ---
 
-		public virtual bool ve_WAR { get; set; }
-		public virtual bool ve_bezWYR { get; set; }
-		public virtual bool ve_bezSTA { get; set; }
-		public virtual bool ve_bezOBRSTA { get; set; }
-		public virtual bool ve_SumC2 { get; set; }
-		public virtual bool ve_SumC3 { get; set; }
-		public virtual bool ve_SumILO { get; set; }
-		public virtual bool ve_Zbior { get; set; }
-		public virtual bool ve_analitycznie { get; set; }
-		public virtual bool ve_przel2 { get; set; }
 
 		//--- support for executionControl start ---
 		private void CheckBoxve_SumILO_Enter(object sender, EventArgs e) 
