@@ -236,17 +236,17 @@ namespace EMat.Zestaw_jalbetow_OLD
                 this.vs_Asort = Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.DFenviVo) + (parent.parent.tableParEmatLink124.MetodyWyc == 1 ? Language.Str(this.tableFenrarix.WyrCen.wyroznik_ceny_Z, "2P0Z0") : "");
                 // Both component keys are cut from the same item code, this one with length Dl1Czl
                 // + Dl2Czl and the next with Dl1Czl. With Dl1Czl 2 and Dl2Czl 3, the code
-                // "ABCDEFG" gives "ABCDE" here and "AB" below, so ComponentCode1 is the shorter
+                // "ABCDEFG" gives "ABCDE" here and "AB" below, so vs_Czl1 is the shorter
                 // cut of the two.
-                this.ComponentCode2 = Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl + parent.parent.tableParEmatLink124.Dl2Czl);
-                this.ComponentCode1 = Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl);
+                this.vs_Czl2 = Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl + parent.parent.tableParEmatLink124.Dl2Czl);
+                this.vs_Czl1 = Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl);
                 // The group becomes part of the grouping key only when VE_Klucz is "G". Otherwise
                 // it is blank for every row, so all rows share one group value.
                 this.vs_Grupa.SY_GR_asortymentu_Z = Strings.StrEquals(parent.parent.VE_Klucz, "G") ? this.tableFenrarix.SyGrup.SY_GR_asortymentu_Z : "";
                 // When ve_Zbior is set, warehouse and plant are zero for every row, so rows from
                 // different warehouses and plants fall under the same key.
-                this.Warehouse.SY_magazynu_Z = parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyMag.SY_magazynu_Z;
-                this.Plant.SY_zakladu_Z = parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyZak.SY_zakladu_Z;
+                this.vs_Mag.SY_magazynu_Z = parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyMag.SY_magazynu_Z;
+                this.vs_Zak.SY_zakladu_Z = parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyZak.SY_zakladu_Z;
             }
             else
             {
@@ -434,11 +434,11 @@ namespace EMat.Zestaw_jalbetow_OLD
                 // These derivations repeat the ones in the read branch and have to change together
                 // with them.
                 this.vs_Asort = Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.DFenviVo) + (parent.parent.tableParEmatLink124.MetodyWyc == 1 ? Language.Str(this.tableFenrarix.WyrCen.wyroznik_ceny_Z, "2P0Z0") : "");
-                this.ComponentCode2 = Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl + parent.parent.tableParEmatLink124.Dl2Czl);
-                this.ComponentCode1 = Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl);
+                this.vs_Czl2 = Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl + parent.parent.tableParEmatLink124.Dl2Czl);
+                this.vs_Czl1 = Strings.LeftSubstring(this.tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl);
                 this.vs_Grupa.SY_GR_asortymentu_Z = Strings.StrEquals(parent.parent.VE_Klucz, "G") ? this.tableFenrarix.SyGrup.SY_GR_asortymentu_Z : "";
-                this.Warehouse.SY_magazynu_Z = parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyMag.SY_magazynu_Z;
-                this.Plant.SY_zakladu_Z = parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyZak.SY_zakladu_Z;
+                this.vs_Mag.SY_magazynu_Z = parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyMag.SY_magazynu_Z;
+                this.vs_Zak.SY_zakladu_Z = parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyZak.SY_zakladu_Z;
             }
 
             this.RegisterUpdateHandlers();

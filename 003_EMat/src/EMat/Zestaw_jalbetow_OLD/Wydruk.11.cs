@@ -12,59 +12,6 @@ namespace EMat.Zestaw_jalbetow_OLD
 
 	public partial class Wydruk : Form
 	{
-		public ExecutionControl executionControl;
-		public FieldStack reflect;
-		public TextOutputEngine IOWydruk;
-		Report_Wydruk_Naglowek_23 textDataWydruk_Naglowek_23;
-		Report_Wydruk_Naglowek_5_25 textDataWydruk_Naglowek_5_25;
-		Report_Wydruk_Naglowek_6_25 textDataWydruk_Naglowek_6_25;
-		Report_Wydruk_Tytul_3 textDataWydruk_Tytul_3;
-		Report_Wydruk_Pocz_str_1 textDataWydruk_Pocz_str_1;
-		Report_Wydruk_Magazyn_7 textDataWydruk_Magazyn_7;
-		Report_Wydruk_Grupa_2 textDataWydruk_Grupa_2;
-		Report_Wydruk_Pozycja_11 textDataWydruk_Pozycja_11;
-		Report_Wydruk__2_Pozycja_1 textDataWydruk__2_Pozycja_1;
-		Report_Wydruk_Pozycja_bez_WyrCen_1 textDataWydruk_Pozycja_bez_WyrCen_1;
-		Report_Wydruk__2_Pozycja_bez_WyrCen_1 textDataWydruk__2_Pozycja_bez_WyrCen_1;
-		Report_Wydruk_Razem_ASO_1 textDataWydruk_Razem_ASO_1;
-		Report_Wydruk__2_Razem_ASO_1 textDataWydruk__2_Razem_ASO_1;
-		Report_Wydruk_Razem_CZ3_1 textDataWydruk_Razem_CZ3_1;
-		Report_Wydruk__2_Razem_CZ3_1 textDataWydruk__2_Razem_CZ3_1;
-		Report_Wydruk_Razem_CZ2_1 textDataWydruk_Razem_CZ2_1;
-		Report_Wydruk__2_Razem_CZ2_1 textDataWydruk__2_Razem_CZ2_1;
-		Report_Wydruk_Razem_CZ1_1 textDataWydruk_Razem_CZ1_1;
-		Report_Wydruk__2_Razem_CZ1_1 textDataWydruk__2_Razem_CZ1_1;
-		Report_Wydruk_Razem_GRP_1 textDataWydruk_Razem_GRP_1;
-		Report_Wydruk_Razem_MAG_1 textDataWydruk_Razem_MAG_1;
-		Report_Wydruk_Razem_ZAK_2 textDataWydruk_Razem_ZAK_2;
-		Report_Wydruk_Rozdziel__15 textDataWydruk_Rozdziel__15;
-		Report_Wydruk_Rozdziel__16 textDataWydruk_Rozdziel__16;
-		Report_Wydruk_Rozdziel__17 textDataWydruk_Rozdziel__17;
-		Report_Wydruk_Rozdziel__18 textDataWydruk_Rozdziel__18;
-		Report_Wydruk_Rozdziel__19 textDataWydruk_Rozdziel__19;
-		Report_Wydruk_Rozdziel__20 textDataWydruk_Rozdziel__20;
-		Report_Wydruk_Ogolem_wydruku_1 textDataWydruk_Ogolem_wydruku_1;
-		Report_Wydruk__2_Ogolem_wydruku_1 textDataWydruk__2_Ogolem_wydruku_1;
-		Report_Wydruk_Koniec_wydruku_24 textDataWydruk_Koniec_wydruku_24;
-		Report_Wydruk_Przerawanie_wydruku_22 textDataWydruk_Przerawanie_wydruku_22;
-		public NumberEditor EdittableFenrarix_SyZak_SY_zakladu_Z;
-		public NumberEditor EdittableFenrarix_SyMag_SY_magazynu_Z;
-		public NumberEditor EditEmpty_Name;
-		public TextEditor EdittableFenrarix_SyGrup_SY_GR_asortymentu_Z;
-		public bool isDirty_vs_Asort;
-		public bool isDirty_vs_Czl2;
-		public bool isDirty_vs_Czl1;
-		public CursorParkControl recordInitControl;
-		public CursorParkControl recordFinalizeControl;
-		public TableFenrarix tableFenrarix;
-		public TableFenteren tableFenterenLink64;
-		public TableSGrup tableSGrupLink74;
-		public TableSMag tableSMagLink79;
-		public TableSZakl tableSZaklLink85;
-		public virtual DataSY_GR_asortymentu_Z vs_Grupa { get; }
-		public virtual DataSY_magazynu_Z Warehouse { get; }
-		public virtual DataSY_zakladu_Z Plant { get; }
-		IContainer components;
 
 		void InitializeForm()
 		{
@@ -94,8 +41,8 @@ namespace EMat.Zestaw_jalbetow_OLD
 							|| isDirty_vs_Czl2
 							|| isDirty_vs_Czl1
 							|| vs_Grupa.isDirty_SY_GR_asortymentu_Z
-							|| Warehouse.isDirty_SY_magazynu_Z
-							|| Plant.isDirty_SY_zakladu_Z)
+							|| vs_Mag.isDirty_SY_magazynu_Z
+							|| vs_Zak.isDirty_SY_zakladu_Z)
 					{
 						ChangeFinalize_field_vs_AsortSUFIX();
 					}
@@ -107,8 +54,8 @@ namespace EMat.Zestaw_jalbetow_OLD
 							|| isDirty_vs_Czl2
 							|| isDirty_vs_Czl1
 							|| vs_Grupa.isDirty_SY_GR_asortymentu_Z
-							|| Warehouse.isDirty_SY_magazynu_Z
-							|| Plant.isDirty_SY_zakladu_Z)
+							|| vs_Mag.isDirty_SY_magazynu_Z
+							|| vs_Zak.isDirty_SY_zakladu_Z)
 					{
 						ChangeFinalize_field_FenviVoSUFIX();
 					}
@@ -119,8 +66,8 @@ namespace EMat.Zestaw_jalbetow_OLD
 					if(isDirty_vs_Czl2
 							|| isDirty_vs_Czl1
 							|| vs_Grupa.isDirty_SY_GR_asortymentu_Z
-							|| Warehouse.isDirty_SY_magazynu_Z
-							|| Plant.isDirty_SY_zakladu_Z)
+							|| vs_Mag.isDirty_SY_magazynu_Z
+							|| vs_Zak.isDirty_SY_zakladu_Z)
 					{
 						ChangeFinalize_field_vs_Czl2SUFIX();
 					}
@@ -130,8 +77,8 @@ namespace EMat.Zestaw_jalbetow_OLD
 				{
 					if(isDirty_vs_Czl1
 							|| vs_Grupa.isDirty_SY_GR_asortymentu_Z
-							|| Warehouse.isDirty_SY_magazynu_Z
-							|| Plant.isDirty_SY_zakladu_Z)
+							|| vs_Mag.isDirty_SY_magazynu_Z
+							|| vs_Zak.isDirty_SY_zakladu_Z)
 					{
 						ChangeFinalize_field_vs_Czl1SUFIX();
 					}
@@ -140,8 +87,8 @@ namespace EMat.Zestaw_jalbetow_OLD
 				if(dataRow != 0)
 				{
 					if(vs_Grupa.isDirty_SY_GR_asortymentu_Z
-							|| Warehouse.isDirty_SY_magazynu_Z
-							|| Plant.isDirty_SY_zakladu_Z)
+							|| vs_Mag.isDirty_SY_magazynu_Z
+							|| vs_Zak.isDirty_SY_zakladu_Z)
 					{
 						ChangeFinalize_field_vs_GrupaSUFIX();
 					}
@@ -149,15 +96,15 @@ namespace EMat.Zestaw_jalbetow_OLD
 
 				if(dataRow != 0)
 				{
-					if(Warehouse.isDirty_SY_magazynu_Z
-							|| Plant.isDirty_SY_zakladu_Z)
+					if(vs_Mag.isDirty_SY_magazynu_Z
+							|| vs_Zak.isDirty_SY_zakladu_Z)
 					{
 						ChangeFinalize_field_vs_MagSUFIX();
 					}
 				}
 
 				if(dataRow != 0
-						&& Plant.isDirty_SY_zakladu_Z)
+						&& vs_Zak.isDirty_SY_zakladu_Z)
 				{
 					ChangeFinalize_field_vs_ZakSUFIX();
 				}
@@ -167,22 +114,22 @@ namespace EMat.Zestaw_jalbetow_OLD
 				// on the first record. In the warehouse example, headers for Mag through vs_Asort
 				// fire and Zak does not.
 				if(dataRow == 0
-						|| Plant.isDirty_SY_zakladu_Z)
+						|| vs_Zak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_vs_ZakPREFIX();
 				}
 
 				if(dataRow == 0
-						|| Warehouse.isDirty_SY_magazynu_Z
-						|| Plant.isDirty_SY_zakladu_Z)
+						|| vs_Mag.isDirty_SY_magazynu_Z
+						|| vs_Zak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_vs_MagPREFIX();
 				}
 
 				if(dataRow == 0
 						|| vs_Grupa.isDirty_SY_GR_asortymentu_Z
-						|| Warehouse.isDirty_SY_magazynu_Z
-						|| Plant.isDirty_SY_zakladu_Z)
+						|| vs_Mag.isDirty_SY_magazynu_Z
+						|| vs_Zak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_vs_GrupaPREFIX();
 				}
@@ -190,8 +137,8 @@ namespace EMat.Zestaw_jalbetow_OLD
 				if(dataRow == 0
 						|| isDirty_vs_Czl1
 						|| vs_Grupa.isDirty_SY_GR_asortymentu_Z
-						|| Warehouse.isDirty_SY_magazynu_Z
-						|| Plant.isDirty_SY_zakladu_Z)
+						|| vs_Mag.isDirty_SY_magazynu_Z
+						|| vs_Zak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_vs_Czl1PREFIX();
 				}
@@ -200,8 +147,8 @@ namespace EMat.Zestaw_jalbetow_OLD
 						|| isDirty_vs_Czl2
 						|| isDirty_vs_Czl1
 						|| vs_Grupa.isDirty_SY_GR_asortymentu_Z
-						|| Warehouse.isDirty_SY_magazynu_Z
-						|| Plant.isDirty_SY_zakladu_Z)
+						|| vs_Mag.isDirty_SY_magazynu_Z
+						|| vs_Zak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_vs_Czl2PREFIX();
 				}
@@ -211,8 +158,8 @@ namespace EMat.Zestaw_jalbetow_OLD
 						|| isDirty_vs_Czl2
 						|| isDirty_vs_Czl1
 						|| vs_Grupa.isDirty_SY_GR_asortymentu_Z
-						|| Warehouse.isDirty_SY_magazynu_Z
-						|| Plant.isDirty_SY_zakladu_Z)
+						|| vs_Mag.isDirty_SY_magazynu_Z
+						|| vs_Zak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_FenviVoPREFIX();
 				}
@@ -223,8 +170,8 @@ namespace EMat.Zestaw_jalbetow_OLD
 						|| isDirty_vs_Czl2
 						|| isDirty_vs_Czl1
 						|| vs_Grupa.isDirty_SY_GR_asortymentu_Z
-						|| Warehouse.isDirty_SY_magazynu_Z
-						|| Plant.isDirty_SY_zakladu_Z)
+						|| vs_Mag.isDirty_SY_magazynu_Z
+						|| vs_Zak.isDirty_SY_zakladu_Z)
 				{
 					ChangeInitialize_field_vs_AsortPREFIX();
 				}

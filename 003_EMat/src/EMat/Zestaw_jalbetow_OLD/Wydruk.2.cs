@@ -18,17 +18,17 @@ namespace EMat.Zestaw_jalbetow_OLD
         
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc PlantReceiptQuantity
+        public virtual Datailosc v_PrZakIL
         {
             // Getter-only: the holder object itself is returned and callers change its members in
-            // place, as the handlers do with Plant and Warehouse. Hidden keeps the Windows Forms
+            // place, as the handlers do with vs_Zak and vs_Mag. Hidden keeps the Windows Forms
             // designer from writing the property into generated code.
             get { return this.data_v_PrZakIL; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc PlantIssueQuantity
+        public virtual Datailosc v_RoZakIL
         {
             get { return this.data_v_RoZakIL; }
         }
@@ -56,21 +56,21 @@ namespace EMat.Zestaw_jalbetow_OLD
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc OutputOpeningQuantity
+        public virtual Datailosc v_BOWydIL
         {
             get { return this.data_v_BOWydIL; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc OutputReceiptQuantity
+        public virtual Datailosc v_PrWydIL
         {
             get { return this.data_v_PrWydIL; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc OutputIssueQuantity
+        public virtual Datailosc v_RoWydIL
         {
             get { return this.data_v_RoWydIL; }
         }
@@ -83,7 +83,7 @@ namespace EMat.Zestaw_jalbetow_OLD
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int PositionCount
+        public virtual int v_il_poz
         { 
             get
             { 
@@ -114,10 +114,10 @@ namespace EMat.Zestaw_jalbetow_OLD
         {
             // Display and parsing both use "#####", which is repeated from Formatv_il_poz; keep
             // all three in step.
-            get { return Language.Str(this.PositionCount, "#####"); }
-            // Parsed text goes through PositionCount, so it gets the same change check, dirty flag
+            get { return Language.Str(this.v_il_poz, "#####"); }
+            // Parsed text goes through v_il_poz, so it gets the same change check, dirty flag
             // and BindRefresh1 notification as a typed assignment.
-            set { this.PositionCount = Language.ValInt(value, "#####", null, default(int)); }
+            set { this.v_il_poz = Language.ValInt(value, "#####", null, default(int)); }
         }
 
         //#generic
@@ -128,7 +128,7 @@ namespace EMat.Zestaw_jalbetow_OLD
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int RowNumber
+        public virtual int v_L_p_
         { 
             get
             { 
@@ -152,50 +152,50 @@ namespace EMat.Zestaw_jalbetow_OLD
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string v_L_p__String
         {
-            get { return Language.Str(this.RowNumber, "#####"); }
-            // Routed through RowNumber so the equality guard and BindRefresh2 apply to parsed text
+            get { return Language.Str(this.v_L_p_, "#####"); }
+            // Routed through v_L_p_ so the equality guard and BindRefresh2 apply to parsed text
             // as well.
-            set { this.RowNumber = Language.ValInt(value, "#####", null, default(int)); }
+            set { this.v_L_p_ = Language.ValInt(value, "#####", null, default(int)); }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AuxOpeningValue
+        public virtual Datawartosc v_BOPomWA
         {
             get { return this.data_v_BOPomWA; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AuxReceiptValue
+        public virtual Datawartosc v_PrPomWA
         {
             get { return this.data_v_PrPomWA; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AuxIssueValue
+        public virtual Datawartosc v_RoPomWA
         {
             get { return this.data_v_RoPomWA; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AuxOpeningQuantity
+        public virtual Datailosc v_BOPomIL
         {
             get { return this.data_v_BOPomIL; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AuxReceiptQuantity
+        public virtual Datailosc v_PrPomIL
         {
             get { return this.data_v_PrPomIL; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AuxIssueQuantity
+        public virtual Datailosc v_RoPomIL
         {
             get { return this.data_v_RoPomIL; }
         }
@@ -208,7 +208,7 @@ namespace EMat.Zestaw_jalbetow_OLD
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool QuantityFlag
+        public virtual bool vs_ILO
         { 
             get
             { 
@@ -235,19 +235,19 @@ namespace EMat.Zestaw_jalbetow_OLD
             // The bool flags round-trip through Language.Str and Language.ValBool with the "X"
             // format that Formatvs_ILO also returns. The literal is repeated, so change it in
             // every place.
-            get { return Language.Str(this.QuantityFlag, "X"); }
-            set { this.QuantityFlag = Language.ValBool(value, "X", null, default(bool)); }
+            get { return Language.Str(this.vs_ILO, "X"); }
+            set { this.vs_ILO = Language.ValBool(value, "X", null, default(bool)); }
         }
 
         //#generic
         public virtual string Formatv_Dl
         {
-            get { return this.format_v_Dl; }
+            get { return format_v_Dl; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual int Length
+        public virtual int v_Dl
         { 
             get
             { 
@@ -274,8 +274,8 @@ namespace EMat.Zestaw_jalbetow_OLD
             // Unlike the other numeric fields, the format here comes from format_v_Dl rather than
             // a literal. Formatv_Dl, display and parsing therefore always use the same format,
             // even if that field changes.
-            get { return Language.Str(this.Length, this.format_v_Dl); }
-            set { this.Length = Language.ValInt(value, this.format_v_Dl, null, default(int)); }
+            get { return Language.Str(this.v_Dl, format_v_Dl); }
+            set { this.v_Dl = Language.ValInt(value, format_v_Dl, null, default(int)); }
         }
 
         //#generic
@@ -283,7 +283,7 @@ namespace EMat.Zestaw_jalbetow_OLD
         {
             // Returns the same field the vs_Asort setter normalises with, so the advertised format
             // and the stored form always agree.
-            get { return this.format_vs_Asort; }
+            get { return format_vs_Asort; }
         }
 
         //#generic
@@ -300,9 +300,9 @@ namespace EMat.Zestaw_jalbetow_OLD
                 // before the comparison. A value that normalises to the stored one sets no dirty
                 // flag and raises no event, and what gets stored is always the normalised form,
                 // never the raw input.
-                if ((this.field_vs_Asort != Language.ZeroStr(value, this.format_vs_Asort)))
+                if ((this.field_vs_Asort != Language.ZeroStr(value, format_vs_Asort)))
                 {
-                    this.field_vs_Asort = Language.ZeroStr(value, this.format_vs_Asort);
+                    this.field_vs_Asort = Language.ZeroStr(value, format_vs_Asort);
                     this.isDirty_vs_Asort = true;
                     if ((this.BindRefresh5 != null))
                     { 
@@ -320,7 +320,7 @@ namespace EMat.Zestaw_jalbetow_OLD
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string ComponentCode2
+        public virtual string vs_Czl2
         { 
             get
             { 
@@ -351,7 +351,7 @@ namespace EMat.Zestaw_jalbetow_OLD
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual string ComponentCode1
+        public virtual string vs_Czl1
         { 
             get
             { 
@@ -359,7 +359,7 @@ namespace EMat.Zestaw_jalbetow_OLD
             }
             set
             {
-                // Same normalise-then-compare rule as ComponentCode2. The literal must stay
+                // Same normalise-then-compare rule as vs_Czl2. The literal must stay
                 // identical to the one returned by Formatvs_Czl1.
                 if ((this.field_vs_Czl1 != Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX")))
                 {
@@ -382,7 +382,7 @@ namespace EMat.Zestaw_jalbetow_OLD
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual DataSY_magazynu_Z Warehouse
+        public virtual DataSY_magazynu_Z vs_Mag
         {
             // The key inside this holder is written by Update_SyMagTableFenrarix, never through a
             // setter here.
@@ -391,7 +391,7 @@ namespace EMat.Zestaw_jalbetow_OLD
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual DataSY_zakladu_Z Plant
+        public virtual DataSY_zakladu_Z vs_Zak
         {
             // The key inside this holder is written by Update_SyZakTableFenrarix.
             get { return this.data_vs_Zak; }
@@ -516,7 +516,7 @@ namespace EMat.Zestaw_jalbetow_OLD
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool ProcessingOk
+        public virtual bool vs_Obr_OK
         { 
             get
             { 
@@ -540,10 +540,10 @@ namespace EMat.Zestaw_jalbetow_OLD
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string vs_Obr_OK_String
         {
-            get { return Language.Str(this.ProcessingOk, "X"); }
-            // Routed through ProcessingOk, so BindRefresh11 fires only when the parsed flag
+            get { return Language.Str(this.vs_Obr_OK, "X"); }
+            // Routed through vs_Obr_OK, so BindRefresh11 fires only when the parsed flag
             // differs from the stored one.
-            set { this.ProcessingOk = Language.ValBool(value, "X", null, default(bool)); }
+            set { this.vs_Obr_OK = Language.ValBool(value, "X", null, default(bool)); }
         }
 
         //#generic
@@ -554,7 +554,7 @@ namespace EMat.Zestaw_jalbetow_OLD
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual bool StatusOk
+        public virtual bool vs_Sta_OK
         { 
             get
             { 
@@ -578,8 +578,8 @@ namespace EMat.Zestaw_jalbetow_OLD
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string vs_Sta_OK_String
         {
-            get { return Language.Str(this.StatusOk, "X"); }
-            set { this.StatusOk = Language.ValBool(value, "X", null, default(bool)); }
+            get { return Language.Str(this.vs_Sta_OK, "X"); }
+            set { this.vs_Sta_OK = Language.ValBool(value, "X", null, default(bool)); }
         }
 
         //#generic
@@ -629,203 +629,203 @@ namespace EMat.Zestaw_jalbetow_OLD
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltAssortmentReceiptValue
+        public virtual Datawartosc v_PrAsoWA_2
         {
             get { return this.data_v_PrAsoWA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltAssortmentIssueValue
+        public virtual Datawartosc v_RoAsoWA_2
         {
             get { return this.data_v_RoAsoWA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltComponent3OpeningValue
+        public virtual Datawartosc v_BOCz3WA_2
         {
             get { return this.data_v_BOCz3WA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltComponent3ReceiptValue
+        public virtual Datawartosc v_PrCz3WA_2
         {
             get { return this.data_v_PrCz3WA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltComponent3IssueValue
+        public virtual Datawartosc v_RoCz3WA_2
         {
             get { return this.data_v_RoCz3WA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltComponent2OpeningValue
+        public virtual Datawartosc v_BOCz2WA_2
         {
             get { return this.data_v_BOCz2WA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltComponent2ReceiptValue
+        public virtual Datawartosc v_PrCz2WA_2
         {
             get { return this.data_v_PrCz2WA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltComponent2IssueValue
+        public virtual Datawartosc v_RoCz2WA_2
         {
             get { return this.data_v_RoCz2WA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltComponent1OpeningValue
+        public virtual Datawartosc v_BOCz1WA_2
         {
             get { return this.data_v_BOCz1WA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltComponent1ReceiptValue
+        public virtual Datawartosc v_PrCz1WA_2
         {
             get { return this.data_v_PrCz1WA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltComponent1IssueValue
+        public virtual Datawartosc v_RoCz1WA_2
         {
             get { return this.data_v_RoCz1WA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltOutputOpeningValue
+        public virtual Datawartosc v_BOWydWA_2
         {
             get { return this.data_v_BOWydWA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltOutputReceiptValue
+        public virtual Datawartosc v_PrWydWA_2
         {
             get { return this.data_v_PrWydWA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datawartosc AltOutputIssueValue
+        public virtual Datawartosc v_RoWydWA_2
         {
             get { return this.data_v_RoWydWA_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltAssortmentOpeningQuantity
+        public virtual Datailosc v_BOAsoIL_2
         {
             get { return this.data_v_BOAsoIL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltAssortmentReceiptQuantity
+        public virtual Datailosc v_PrAsoIL_2
         {
             get { return this.data_v_PrAsoIL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltAssortmentIssueQuantity
+        public virtual Datailosc v_RoAsoIL_2
         {
             get { return this.data_v_RoAsoIL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltComponent3OpeningQuantity
+        public virtual Datailosc v_BOCz3IL_2
         {
             get { return this.data_v_BOCz3IL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltComponent3ReceiptQuantity
+        public virtual Datailosc v_PrCz3IL_2
         {
             get { return this.data_v_PrCz3IL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltComponent3IssueQuantity
+        public virtual Datailosc v_RoCz3IL_2
         {
             get { return this.data_v_RoCz3IL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltComponent2OpeningQuantity
+        public virtual Datailosc v_BOCz2IL_2
         {
             get { return this.data_v_BOCz2IL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltComponent2ReceiptQuantity
+        public virtual Datailosc v_PrCz2IL_2
         {
             get { return this.data_v_PrCz2IL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltComponent2IssueQuantity
+        public virtual Datailosc v_RoCz2IL_2
         {
             get { return this.data_v_RoCz2IL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltComponent1OpeningQuantity
+        public virtual Datailosc v_BOCz1IL_2
         {
             get { return this.data_v_BOCz1IL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltComponent1ReceiptQuantity
+        public virtual Datailosc v_PrCz1IL_2
         {
             get { return this.data_v_PrCz1IL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltComponent1IssueQuantity
+        public virtual Datailosc v_RoCz1IL_2
         {
             get { return this.data_v_RoCz1IL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltOutputOpeningQuantity
+        public virtual Datailosc v_BOWydIL_2
         {
             get { return this.data_v_BOWydIL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltOutputReceiptQuantity
+        public virtual Datailosc v_PrWydIL_2
         {
             get { return this.data_v_PrWydIL_2; }
         }
 
         //#generic
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Datailosc AltOutputIssueQuantity
+        public virtual Datailosc v_RoWydIL_2
         {
             get { return this.data_v_RoWydIL_2; }
         }
@@ -842,7 +842,7 @@ namespace EMat.Zestaw_jalbetow_OLD
             // copied from tableFenrarix.SyZak. Both lookup rows are reloaded before the key is
             // written, and BindControls runs last so the controls bind against the key just
             // assigned.
-            this.Plant.SY_zakladu_Z = this.parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyZak.SY_zakladu_Z;
+            this.vs_Zak.SY_zakladu_Z = this.parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyZak.SY_zakladu_Z;
             this.BindControls();
         }
         
@@ -852,7 +852,7 @@ namespace EMat.Zestaw_jalbetow_OLD
             this.LoadTableRow79tableSMag(); 
             // Same rule as for the plant: with parent.parent.ve_Zbior set the warehouse key
             // becomes 0, otherwise it is taken from tableFenrarix.SyMag.
-            this.Warehouse.SY_magazynu_Z = this.parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyMag.SY_magazynu_Z;
+            this.vs_Mag.SY_magazynu_Z = this.parent.parent.ve_Zbior ? 0 : this.tableFenrarix.SyMag.SY_magazynu_Z;
             // Controls are rebound only after the key is written; moving this call above the
             // assignment would bind the previous warehouse.
             this.BindControls();
@@ -866,7 +866,7 @@ namespace EMat.Zestaw_jalbetow_OLD
         {
             // Synchronized locks the form instance around add and remove, so two subscriptions
             // made at once cannot lose a handler while the delegate is combined. Raising the event
-            // in the PositionCount setter takes no such lock.
+            // in the v_il_poz setter takes no such lock.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { this.BindRefresh1 = (EventHandler)Delegate.Combine(this.BindRefresh1, value); }
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -876,7 +876,7 @@ namespace EMat.Zestaw_jalbetow_OLD
         //#generic
         public event EventHandler eventUpdate_v_L_p_
         {
-            // Raised by the RowNumber setter. Each accessor pair must use the same BindRefresh
+            // Raised by the v_L_p_ setter. Each accessor pair must use the same BindRefresh
             // field as its property setter, or subscribers end up listening to the wrong property.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { this.BindRefresh2 = (EventHandler)Delegate.Combine(this.BindRefresh2, value); }
@@ -887,7 +887,7 @@ namespace EMat.Zestaw_jalbetow_OLD
         //#generic
         public event EventHandler eventUpdate_vs_ILO
         {
-            // Raised by QuantityFlag through BindRefresh3.
+            // Raised by vs_ILO through BindRefresh3.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { this.BindRefresh3 = (EventHandler)Delegate.Combine(this.BindRefresh3, value); }
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -917,7 +917,7 @@ namespace EMat.Zestaw_jalbetow_OLD
         //#generic
         public event EventHandler eventUpdate_vs_Czl2
         {
-            // Raised by ComponentCode2 through BindRefresh6.
+            // Raised by vs_Czl2 through BindRefresh6.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { this.BindRefresh6 = (EventHandler)Delegate.Combine(this.BindRefresh6, value); }
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -927,7 +927,7 @@ namespace EMat.Zestaw_jalbetow_OLD
         //#generic
         public event EventHandler eventUpdate_vs_Czl1
         {
-            // Raised by ComponentCode1 through BindRefresh7.
+            // Raised by vs_Czl1 through BindRefresh7.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { this.BindRefresh7 = (EventHandler)Delegate.Combine(this.BindRefresh7, value); }
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -967,7 +967,7 @@ namespace EMat.Zestaw_jalbetow_OLD
         //#generic
         public event EventHandler eventUpdate_vs_Obr_OK
         {
-            // Raised by ProcessingOk through BindRefresh11.
+            // Raised by vs_Obr_OK through BindRefresh11.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { this.BindRefresh11 = (EventHandler)Delegate.Combine(this.BindRefresh11, value); }
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -977,7 +977,7 @@ namespace EMat.Zestaw_jalbetow_OLD
         //#generic
         public event EventHandler eventUpdate_vs_Sta_OK
         {
-            // Raised by StatusOk through BindRefresh12.
+            // Raised by vs_Sta_OK through BindRefresh12.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { this.BindRefresh12 = (EventHandler)Delegate.Combine(this.BindRefresh12, value); }
             [MethodImpl(MethodImplOptions.Synchronized)]

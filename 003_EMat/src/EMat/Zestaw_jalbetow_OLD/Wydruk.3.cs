@@ -22,10 +22,10 @@ namespace EMat.Zestaw_jalbetow_OLD {
 			// the variant text only under method 1.
 			vs_Asort = Strings.LeftSubstring(tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.DFenviVo) + (parent.parent.tableParEmatLink124.MetodyWyc == 1 ? Language.Str(tableFenrarix.WyrCen.wyroznik_ceny_Z, "2P0Z0") : "");
 			// Component codes are prefixes of the item code at the configured level lengths. With
-			// Dl1Czl = 2, Dl2Czl = 3 and item "ABCDEFGH", ComponentCode2 is "ABCDE" and
-			// ComponentCode1 is "AB".
-			ComponentCode2 = Strings.LeftSubstring(tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl + parent.parent.tableParEmatLink124.Dl2Czl);
-			ComponentCode1 = Strings.LeftSubstring(tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl);
+			// Dl1Czl = 2, Dl2Czl = 3 and item "ABCDEFGH", vs_Czl2 is "ABCDE" and
+			// vs_Czl1 is "AB".
+			vs_Czl2 = Strings.LeftSubstring(tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl + parent.parent.tableParEmatLink124.Dl2Czl);
+			vs_Czl1 = Strings.LeftSubstring(tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl);
 			// Runs last so the refresh sees the reloaded record and all rebuilt codes together.
 			BindControls();
 		}
@@ -308,24 +308,24 @@ namespace EMat.Zestaw_jalbetow_OLD {
 			InflowWarehouseQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
 			OutflowWarehouseQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
 			OpeningPlantQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			PlantReceiptQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			PlantIssueQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_PrZakIL.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_RoZakIL.eventUpdate_ilosc += new EventHandler(BindControls);
 			v_BOStrIL.eventUpdate_ilosc += new EventHandler(BindControls);
 			v_PrStrIL.eventUpdate_ilosc += new EventHandler(BindControls);
 			v_RoStrIL.eventUpdate_ilosc += new EventHandler(BindControls);
-			OutputOpeningQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			OutputReceiptQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			OutputIssueQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_BOWydIL.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_PrWydIL.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_RoWydIL.eventUpdate_ilosc += new EventHandler(BindControls);
 			// The BindRefresh events carry no field of their own. Raising one is a way to force a
 			// refresh after values that are not wired here have changed.
 			BindRefresh1 += new EventHandler(BindControls);
 			BindRefresh2 += new EventHandler(BindControls);
-			AuxOpeningValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AuxReceiptValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AuxIssueValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AuxOpeningQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AuxReceiptQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AuxIssueQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_BOPomWA.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_PrPomWA.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_RoPomWA.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_BOPomIL.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_PrPomIL.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_RoPomIL.eventUpdate_ilosc += new EventHandler(BindControls);
 			BindRefresh3 += new EventHandler(BindControls);
 			BindRefresh4 += new EventHandler(BindControls);
 			BindRefresh5 += new EventHandler(BindControls);
@@ -334,8 +334,8 @@ namespace EMat.Zestaw_jalbetow_OLD {
 			// vs_Grupa is set in Update_SyGrupTableFenrarix. This subscription makes that assignment
 			// refresh the controls as well.
 			vs_Grupa.eventUpdate_SY_GR_asortymentu_Z += new EventHandler(BindControls);
-			Warehouse.eventUpdate_SY_magazynu_Z += new EventHandler(BindControls);
-			Plant.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
+			vs_Mag.eventUpdate_SY_magazynu_Z += new EventHandler(BindControls);
+			vs_Zak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
 			BindRefresh8 += new EventHandler(BindControls);
 			BindRefresh9 += new EventHandler(BindControls);
 			BindRefresh10 += new EventHandler(BindControls);
@@ -343,35 +343,35 @@ namespace EMat.Zestaw_jalbetow_OLD {
 			BindRefresh12 += new EventHandler(BindControls);
 			BindRefresh13 += new EventHandler(BindControls);
 			AltAssortmentOpeningValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltAssortmentReceiptValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltAssortmentIssueValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltComponent3OpeningValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltComponent3ReceiptValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltComponent3IssueValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltComponent2OpeningValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltComponent2ReceiptValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltComponent2IssueValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltComponent1OpeningValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltComponent1ReceiptValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltComponent1IssueValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltOutputOpeningValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltOutputReceiptValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltOutputIssueValue.eventUpdate_wartosc += new EventHandler(BindControls);
-			AltAssortmentOpeningQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltAssortmentReceiptQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltAssortmentIssueQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltComponent3OpeningQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltComponent3ReceiptQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltComponent3IssueQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltComponent2OpeningQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltComponent2ReceiptQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltComponent2IssueQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltComponent1OpeningQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltComponent1ReceiptQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltComponent1IssueQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltOutputOpeningQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltOutputReceiptQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
-			AltOutputIssueQuantity.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_PrAsoWA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_RoAsoWA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_BOCz3WA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_PrCz3WA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_RoCz3WA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_BOCz2WA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_PrCz2WA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_RoCz2WA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_BOCz1WA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_PrCz1WA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_RoCz1WA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_BOWydWA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_PrWydWA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_RoWydWA_2.eventUpdate_wartosc += new EventHandler(BindControls);
+			v_BOAsoIL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_PrAsoIL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_RoAsoIL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_BOCz3IL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_PrCz3IL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_RoCz3IL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_BOCz2IL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_PrCz2IL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_RoCz2IL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_BOCz1IL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_PrCz1IL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_RoCz1IL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_BOWydIL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_PrWydIL_2.eventUpdate_ilosc += new EventHandler(BindControls);
+			v_RoWydIL_2.eventUpdate_ilosc += new EventHandler(BindControls);
 		}
 	}
 }

@@ -172,10 +172,10 @@ namespace EMat.Zestaw_jalbetow_OLD
 			this.v_BOWydIL.eventUpdate_ilosc -= new EventHandler(this.BindControls);
 			this.v_PrWydIL.eventUpdate_ilosc -= new EventHandler(this.BindControls);
 			this.v_RoWydIL.eventUpdate_ilosc -= new EventHandler(this.BindControls);
-			// fgo and fgp are unsubscribed directly rather than through an eventUpdate_ member.
+			// BindRefresh1 and BindRefresh2 are unsubscribed directly rather than through an eventUpdate_ member.
 			// They still need a BindControls handler to match, like every other line.
-			this.fgo -= new EventHandler(this.BindControls);
-			this.fgp -= new EventHandler(this.BindControls);
+			this.BindRefresh1 -= new EventHandler(this.BindControls);
+			this.BindRefresh2 -= new EventHandler(this.BindControls);
 			// The Pom triples sit apart from the main block but follow the same BO, Pr, Ro pattern
 			// for both value and quantity.
 			this.v_BOPomWA.eventUpdate_wartosc -= new EventHandler(this.BindControls);
@@ -184,26 +184,26 @@ namespace EMat.Zestaw_jalbetow_OLD
 			this.v_BOPomIL.eventUpdate_ilosc -= new EventHandler(this.BindControls);
 			this.v_PrPomIL.eventUpdate_ilosc -= new EventHandler(this.BindControls);
 			this.v_RoPomIL.eventUpdate_ilosc -= new EventHandler(this.BindControls);
-			// fgq through fgu are removed directly from this form, just like fgo and fgp.
-			this.fgq -= new EventHandler(this.BindControls);
-			this.fgr -= new EventHandler(this.BindControls);
-			this.fgs -= new EventHandler(this.BindControls);
-			this.fgt -= new EventHandler(this.BindControls);
-			this.fgu -= new EventHandler(this.BindControls);
+			// BindRefresh3 through BindRefresh7 are removed directly from this form, just like BindRefresh1 and 2.
+			this.BindRefresh3 -= new EventHandler(this.BindControls);
+			this.BindRefresh4 -= new EventHandler(this.BindControls);
+			this.BindRefresh5 -= new EventHandler(this.BindControls);
+			this.BindRefresh6 -= new EventHandler(this.BindControls);
+			this.BindRefresh7 -= new EventHandler(this.BindControls);
 			// vs_Grupa, vs_Mag and vs_Zak hold the group, warehouse and plant codes. They also
 			// feed BindControls, unlike the same keys on tableFenrarix, which go to the Update_
 			// handlers above.
 			this.vs_Grupa.eventUpdate_SY_GR_asortymentu_Z -= new EventHandler(this.BindControls);
 			this.vs_Mag.eventUpdate_SY_magazynu_Z -= new EventHandler(this.BindControls);
 			this.vs_Zak.eventUpdate_SY_zakladu_Z -= new EventHandler(this.BindControls);
-			// fgv through fha are likewise removed directly. Any of these dropped from the list
+			// BindRefresh8 through BindRefresh13 are likewise removed directly. Any of these dropped from the list
 			// keeps the form subscribed to that source.
-			this.fgv -= new EventHandler(this.BindControls);
-			this.fgw -= new EventHandler(this.BindControls);
-			this.fgx -= new EventHandler(this.BindControls);
-			this.fgy -= new EventHandler(this.BindControls);
-			this.fgz -= new EventHandler(this.BindControls);
-			this.fha -= new EventHandler(this.BindControls);
+			this.BindRefresh8 -= new EventHandler(this.BindControls);
+			this.BindRefresh9 -= new EventHandler(this.BindControls);
+			this.BindRefresh10 -= new EventHandler(this.BindControls);
+			this.BindRefresh11 -= new EventHandler(this.BindControls);
+			this.BindRefresh12 -= new EventHandler(this.BindControls);
+			this.BindRefresh13 -= new EventHandler(this.BindControls);
 			// The _2 set covers only the Aso, Cz3, Cz2, Cz1 and Wyd levels, with no Grp, Mag, Zak
 			// or Str levels. That gives five levels times three, which is 15 value fields plus 15
 			// quantity fields.

@@ -161,27 +161,27 @@ namespace EMat.Zestaw_jalbetow_OLD {
             // property does, and a getter for the field's dirty flag. The casts unbox exactly, so
             // a boxed long, short or null given for an int entry throws. The same holds for the
             // bool entries below, and only the string entries accept null.
-            reflect.Register("v il poz", null, typeof(int), () => PositionCount, val => PositionCount = (int)val, val => field_v_il_poz = (int)val, () => isDirty_v_il_poz);
-            reflect.Register("v L.p.", null, typeof(int), () => RowNumber, val => RowNumber = (int)val, val => field_v_L_p_ = (int)val, () => isDirty_v_L_p_);
+            reflect.Register("v il poz", null, typeof(int), () => v_il_poz, val => v_il_poz = (int)val, val => field_v_il_poz = (int)val, () => isDirty_v_il_poz);
+            reflect.Register("v L.p.", null, typeof(int), () => v_L_p_, val => v_L_p_ = (int)val, val => field_v_L_p_ = (int)val, () => isDirty_v_L_p_);
             data_v_BOPomWA.Register(reflect, "v BOPomWA");
             data_v_PrPomWA.Register(reflect, "v PrPomWA");
             data_v_RoPomWA.Register(reflect, "v RoPomWA");
             data_v_BOPomIL.Register(reflect, "v BOPomIL");
             data_v_PrPomIL.Register(reflect, "v PrPomIL");
             data_v_RoPomIL.Register(reflect, "v RoPomIL");
-            reflect.Register("vs ILO", null, typeof(bool), () => QuantityFlag, val => QuantityFlag = (bool)val, val => field_vs_ILO = (bool)val, () => isDirty_vs_ILO);
-            reflect.Register("v Dl", null, typeof(int), () => Length, val => Length = (int)val, val => field_v_Dl = (int)val, () => isDirty_v_Dl);
+            reflect.Register("vs ILO", null, typeof(bool), () => vs_ILO, val => vs_ILO = (bool)val, val => field_vs_ILO = (bool)val, () => isDirty_vs_ILO);
+            reflect.Register("v Dl", null, typeof(int), () => v_Dl, val => v_Dl = (int)val, val => field_v_Dl = (int)val, () => isDirty_v_Dl);
             reflect.Register("vs Asort", null, typeof(string), () => vs_Asort, val => vs_Asort = (string)val, val => field_vs_Asort = (string)val, () => isDirty_vs_Asort);
-            reflect.Register("vs Czl2", null, typeof(string), () => ComponentCode2, val => ComponentCode2 = (string)val, val => field_vs_Czl2 = (string)val, () => isDirty_vs_Czl2);
-            reflect.Register("vs Czl1", null, typeof(string), () => ComponentCode1, val => ComponentCode1 = (string)val, val => field_vs_Czl1 = (string)val, () => isDirty_vs_Czl1);
+            reflect.Register("vs Czl2", null, typeof(string), () => vs_Czl2, val => vs_Czl2 = (string)val, val => field_vs_Czl2 = (string)val, () => isDirty_vs_Czl2);
+            reflect.Register("vs Czl1", null, typeof(string), () => vs_Czl1, val => vs_Czl1 = (string)val, val => field_vs_Czl1 = (string)val, () => isDirty_vs_Czl1);
             data_vs_Grupa.Register(reflect, "vs Grupa");
             data_vs_Mag.Register(reflect, "vs Mag");
             data_vs_Zak.Register(reflect, "vs Zak");
             reflect.Register("vs pocz str", null, typeof(bool), () => vs_pocz_str, val => vs_pocz_str = (bool)val, val => field_vs_pocz_str = (bool)val, () => isDirty_vs_pocz_str);
             reflect.Register("vs Poziom", null, typeof(int), () => vs_Poziom, val => vs_Poziom = (int)val, val => field_vs_Poziom = (int)val, () => isDirty_vs_Poziom);
             reflect.Register("vs Maska Ok", null, typeof(bool), () => vs_Maska_Ok, val => vs_Maska_Ok = (bool)val, val => field_vs_Maska_Ok = (bool)val, () => isDirty_vs_Maska_Ok);
-            reflect.Register("vs Obr OK", null, typeof(bool), () => ProcessingOk, val => ProcessingOk = (bool)val, val => field_vs_Obr_OK = (bool)val, () => isDirty_vs_Obr_OK);
-            reflect.Register("vs Sta OK", null, typeof(bool), () => StatusOk, val => StatusOk = (bool)val, val => field_vs_Sta_OK = (bool)val, () => isDirty_vs_Sta_OK);
+            reflect.Register("vs Obr OK", null, typeof(bool), () => vs_Obr_OK, val => vs_Obr_OK = (bool)val, val => field_vs_Obr_OK = (bool)val, () => isDirty_vs_Obr_OK);
+            reflect.Register("vs Sta OK", null, typeof(bool), () => vs_Sta_OK, val => vs_Sta_OK = (bool)val, val => field_vs_Sta_OK = (bool)val, () => isDirty_vs_Sta_OK);
             reflect.Register("vs jest Tran", null, typeof(bool), () => vs_jest_Tran, val => vs_jest_Tran = (bool)val, val => field_vs_jest_Tran = (bool)val, () => isDirty_vs_jest_Tran);
             // The second set, whose names end in " 2", covers only the Aso, Cz3, Cz2, Cz1 and Wyd
             // levels. Grp, Mag, Zak, Str and Pom have no second copy, and ResetDirty clears this
@@ -271,24 +271,24 @@ namespace EMat.Zestaw_jalbetow_OLD {
             InflowWarehouseQuantity.isDirty_ilosc = false;
             OutflowWarehouseQuantity.isDirty_ilosc = false;
             OpeningPlantQuantity.isDirty_ilosc = false;
-            PlantReceiptQuantity.isDirty_ilosc = false;
-            PlantIssueQuantity.isDirty_ilosc = false;
+            v_PrZakIL.isDirty_ilosc = false;
+            v_RoZakIL.isDirty_ilosc = false;
             v_BOStrIL.isDirty_ilosc = false;
             v_PrStrIL.isDirty_ilosc = false;
             v_RoStrIL.isDirty_ilosc = false;
-            OutputOpeningQuantity.isDirty_ilosc = false;
-            OutputReceiptQuantity.isDirty_ilosc = false;
-            OutputIssueQuantity.isDirty_ilosc = false;
+            v_BOWydIL.isDirty_ilosc = false;
+            v_PrWydIL.isDirty_ilosc = false;
+            v_RoWydIL.isDirty_ilosc = false;
             // These flags are fields of the form itself rather than of a holder; they are the same
             // fields the dirty getters passed to reflect.Register read.
             isDirty_v_il_poz = false;
             isDirty_v_L_p_ = false;
-            AuxOpeningValue.isDirty_wartosc = false;
-            AuxReceiptValue.isDirty_wartosc = false;
-            AuxIssueValue.isDirty_wartosc = false;
-            AuxOpeningQuantity.isDirty_ilosc = false;
-            AuxReceiptQuantity.isDirty_ilosc = false;
-            AuxIssueQuantity.isDirty_ilosc = false;
+            v_BOPomWA.isDirty_wartosc = false;
+            v_PrPomWA.isDirty_wartosc = false;
+            v_RoPomWA.isDirty_wartosc = false;
+            v_BOPomIL.isDirty_ilosc = false;
+            v_PrPomIL.isDirty_ilosc = false;
+            v_RoPomIL.isDirty_ilosc = false;
             isDirty_vs_ILO = false;
             isDirty_v_Dl = false;
             isDirty_vs_Asort = false;
@@ -297,8 +297,8 @@ namespace EMat.Zestaw_jalbetow_OLD {
             // The group, warehouse and plant selections carry flags named after their key columns
             // rather than isDirty_wartosc or isDirty_ilosc.
             vs_Grupa.isDirty_SY_GR_asortymentu_Z = false;
-            Warehouse.isDirty_SY_magazynu_Z = false;
-            Plant.isDirty_SY_zakladu_Z = false;
+            vs_Mag.isDirty_SY_magazynu_Z = false;
+            vs_Zak.isDirty_SY_zakladu_Z = false;
             isDirty_vs_pocz_str = false;
             isDirty_vs_Poziom = false;
             isDirty_vs_Maska_Ok = false;
@@ -306,35 +306,35 @@ namespace EMat.Zestaw_jalbetow_OLD {
             isDirty_vs_Sta_OK = false;
             isDirty_vs_jest_Tran = false;
             AltAssortmentOpeningValue.isDirty_wartosc = false;
-            AltAssortmentReceiptValue.isDirty_wartosc = false;
-            AltAssortmentIssueValue.isDirty_wartosc = false;
-            AltComponent3OpeningValue.isDirty_wartosc = false;
-            AltComponent3ReceiptValue.isDirty_wartosc = false;
-            AltComponent3IssueValue.isDirty_wartosc = false;
-            AltComponent2OpeningValue.isDirty_wartosc = false;
-            AltComponent2ReceiptValue.isDirty_wartosc = false;
-            AltComponent2IssueValue.isDirty_wartosc = false;
-            AltComponent1OpeningValue.isDirty_wartosc = false;
-            AltComponent1ReceiptValue.isDirty_wartosc = false;
-            AltComponent1IssueValue.isDirty_wartosc = false;
-            AltOutputOpeningValue.isDirty_wartosc = false;
-            AltOutputReceiptValue.isDirty_wartosc = false;
-            AltOutputIssueValue.isDirty_wartosc = false;
-            AltAssortmentOpeningQuantity.isDirty_ilosc = false;
-            AltAssortmentReceiptQuantity.isDirty_ilosc = false;
-            AltAssortmentIssueQuantity.isDirty_ilosc = false;
-            AltComponent3OpeningQuantity.isDirty_ilosc = false;
-            AltComponent3ReceiptQuantity.isDirty_ilosc = false;
-            AltComponent3IssueQuantity.isDirty_ilosc = false;
-            AltComponent2OpeningQuantity.isDirty_ilosc = false;
-            AltComponent2ReceiptQuantity.isDirty_ilosc = false;
-            AltComponent2IssueQuantity.isDirty_ilosc = false;
-            AltComponent1OpeningQuantity.isDirty_ilosc = false;
-            AltComponent1ReceiptQuantity.isDirty_ilosc = false;
-            AltComponent1IssueQuantity.isDirty_ilosc = false;
-            AltOutputOpeningQuantity.isDirty_ilosc = false;
-            AltOutputReceiptQuantity.isDirty_ilosc = false;
-            AltOutputIssueQuantity.isDirty_ilosc = false;
+            v_PrAsoWA_2.isDirty_wartosc = false;
+            v_RoAsoWA_2.isDirty_wartosc = false;
+            v_BOCz3WA_2.isDirty_wartosc = false;
+            v_PrCz3WA_2.isDirty_wartosc = false;
+            v_RoCz3WA_2.isDirty_wartosc = false;
+            v_BOCz2WA_2.isDirty_wartosc = false;
+            v_PrCz2WA_2.isDirty_wartosc = false;
+            v_RoCz2WA_2.isDirty_wartosc = false;
+            v_BOCz1WA_2.isDirty_wartosc = false;
+            v_PrCz1WA_2.isDirty_wartosc = false;
+            v_RoCz1WA_2.isDirty_wartosc = false;
+            v_BOWydWA_2.isDirty_wartosc = false;
+            v_PrWydWA_2.isDirty_wartosc = false;
+            v_RoWydWA_2.isDirty_wartosc = false;
+            v_BOAsoIL_2.isDirty_ilosc = false;
+            v_PrAsoIL_2.isDirty_ilosc = false;
+            v_RoAsoIL_2.isDirty_ilosc = false;
+            v_BOCz3IL_2.isDirty_ilosc = false;
+            v_PrCz3IL_2.isDirty_ilosc = false;
+            v_RoCz3IL_2.isDirty_ilosc = false;
+            v_BOCz2IL_2.isDirty_ilosc = false;
+            v_PrCz2IL_2.isDirty_ilosc = false;
+            v_RoCz2IL_2.isDirty_ilosc = false;
+            v_BOCz1IL_2.isDirty_ilosc = false;
+            v_PrCz1IL_2.isDirty_ilosc = false;
+            v_RoCz1IL_2.isDirty_ilosc = false;
+            v_BOWydIL_2.isDirty_ilosc = false;
+            v_PrWydIL_2.isDirty_ilosc = false;
+            v_RoWydIL_2.isDirty_ilosc = false;
             // Table flags are cleared after the form's own, each by that table's ResetDirty.
             tableFenrarix.ResetDirty();
             tableFenterenLink64.ResetDirty();

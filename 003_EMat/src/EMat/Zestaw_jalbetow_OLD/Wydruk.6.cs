@@ -152,7 +152,7 @@ namespace EMat.Zestaw_jalbetow_OLD
 			executionControl.IsActive = false;
 		}
 		/// <summary>
-		/// Plant subtotals are reset when the plant changes, unless ve_Zbior is set, in which case
+		/// vs_Zak subtotals are reset when the plant changes, unless ve_Zbior is set, in which case
 		/// they keep adding up.
 		/// </summary>
 		public virtual void ChangeInitialize_field_vs_ZakPREFIX()

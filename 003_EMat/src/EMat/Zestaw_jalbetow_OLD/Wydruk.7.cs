@@ -14,7 +14,7 @@ namespace EMat.Zestaw_jalbetow_OLD
   {
     public virtual void ChangeFinalize_field_vs_MagSUFIX()
     {
-      // Warehouse subtotal is skipped entirely when ve_Zbior is set, and then v_il_poz and
+      // vs_Mag subtotal is skipped entirely when ve_Zbior is set, and then v_il_poz and
       // vs_Poziom are left untouched as well.
       if (!(parent.parent.ve_Zbior))
       {

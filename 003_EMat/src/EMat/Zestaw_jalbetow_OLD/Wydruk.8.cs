@@ -87,7 +87,7 @@ public partial class Wydruk : Form
 							KMPRuntime.Lang.Language.Str((parent.parent.ve_ILO ? KMPRuntime.Lang.Language.Str(v_BOCz3IL.ilosc, "N10.3C") : "") + (parent.parent.ve_WAR ? KMPRuntime.Lang.Language.Str(v_BOCz3WA.wartosc, "N12.2C") : "") + (parent.parent.ve_ILO ? KMPRuntime.Lang.Language.Str(v_PrCz3IL.ilosc, "N10.3C") : "") + (parent.parent.ve_WAR ? KMPRuntime.Lang.Language.Str(v_PrCz3WA.wartosc, "N12.2C") : "") + (parent.parent.ve_ILO ? KMPRuntime.Lang.Language.Str(v_RoCz3IL.ilosc, "N10.3C") : "") + (parent.parent.ve_WAR ? KMPRuntime.Lang.Language.Str(v_RoCz3WA.wartosc, "N12.2C") : "") + (parent.parent.ve_ILO ? KMPRuntime.Lang.Language.Str(v_BOCz3IL.ilosc + v_PrCz3IL.ilosc - v_RoCz3IL.ilosc, "N10.3C") : "") + (parent.parent.ve_WAR ? KMPRuntime.Lang.Language.Str(v_BOCz3WA.wartosc + v_PrCz3WA.wartosc - v_RoCz3WA.wartosc, "N12.2C") : ""), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
 						}, new object[0], new object[0]);
 					}
-					Drukuj drukuj = parent;
+					Drukuj2 drukuj = parent;
 					int liniaJm2Druk;
 					if (!parent.parent.ve_przel2 || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(tableFenterenLink64.Jemi2.Jednostka_miary), ""))
 					{
@@ -186,7 +186,7 @@ public partial class Wydruk : Form
 						KMPRuntime.Lang.Language.Str((vs_ILO ? KMPRuntime.Lang.Language.Str(v_BOAsoIL_2.ilosc, "N10.3C") : KMPRuntime.Lang.Strings.Repeat(" ", v_Dl)) + (parent.parent.ve_WAR ? KMPRuntime.Lang.Language.Str(v_BOAsoWA_2.wartosc, "N12.2C") : "") + (vs_ILO ? KMPRuntime.Lang.Language.Str(v_PrAsoIL_2.ilosc, "N10.3C") : KMPRuntime.Lang.Strings.Repeat(" ", v_Dl)) + (parent.parent.ve_WAR ? KMPRuntime.Lang.Language.Str(v_PrAsoWA_2.wartosc, "N12.2C") : "") + (vs_ILO ? KMPRuntime.Lang.Language.Str(v_RoAsoIL_2.ilosc, "N10.3C") : KMPRuntime.Lang.Strings.Repeat(" ", v_Dl)) + (parent.parent.ve_WAR ? KMPRuntime.Lang.Language.Str(v_RoAsoWA_2.wartosc, "N12.2C") : "") + (vs_ILO ? KMPRuntime.Lang.Language.Str(v_BOAsoIL_2.ilosc + v_PrAsoIL_2.ilosc - v_RoAsoIL_2.ilosc, "N10.3C") : KMPRuntime.Lang.Strings.Repeat(" ", v_Dl)) + (parent.parent.ve_WAR ? KMPRuntime.Lang.Language.Str(v_BOAsoWA_2.wartosc + v_PrAsoWA_2.wartosc - v_RoAsoWA_2.wartosc, "N12.2C") : ""), "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")
 					}, new object[0], new object[0]);
 				}
-				Drukuj drukuj = parent;
+				Drukuj2 drukuj = parent;
 				int liniaJm2Druk;
 				if (!parent.parent.ve_przel2 || KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(tableFenterenLink64.Jemi2.Jednostka_miary), ""))
 				{

@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using System;

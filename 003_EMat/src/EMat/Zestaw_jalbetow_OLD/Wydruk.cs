@@ -434,7 +434,7 @@ namespace EMat.Zestaw_jalbetow_OLD
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual LannoDex.Datailosc OutflowWarehouseQuantity { get { return data_v_RoMagIL; } }
 		/// <summary>
-		/// Of the plant quantities, only the opening one has a property. Plant inflow and outflow
+		/// Of the plant quantities, only the opening one has a property. vs_Zak inflow and outflow
 		/// quantities, and the Str and Wyd quantities, are reached through their fields.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

@@ -5,7 +5,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using LannoDex;
 
-namespace MelvoNia.Zestaw_jalbetow_OLD {
+namespace EMat.Zestaw_jalbetow_OLD {
   /// <summary>
   /// Source code for program 'OK'
   /// </summary>
