@@ -52,67 +52,109 @@ namespace EMat.Tests.Part003
         }
 
         [Fact]
-        public void StatementNTakesTheTurnoverMonthAndCutsTheItemRangeToTheSymbolLength()
+        public void StatementNPrintsAnItemsOpeningTurnoverAndClosingStock()
         {
             Settings(2026, 7, 6);
-            Repository.Register(typeof(EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR));
-            Repository.Register(typeof(EMat.Zestaw_obr_i_stan_N.Zestaw_obr_i_stan_N));
-            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC),
-                typeof(I_1_Magazyn_PROC), typeof(IDefault_Fenvivo_OD_DOPic_PROC));
-            Fakes.On<IDefault_Fenvivo_OD_DOPic_PROC>("Run", (p, a) => { p.RET_Fenvivo_OD = "12345607"; p.RET_Fenvivo_DO = "999999"; });
-
-            var program = Repository.Provide<IZestaw_obr_i_stan_N>(null);
-            program.P_Czy_NOWY_ = true;
-            // Closed as the operator closes it once it shows (the watchdog ends a dialog that never closes).
-            bool leftOpen = false;
-            var timer = new Timer { Interval = 150 };
-            int ticks = 0;
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR>().FirstOrDefault(f => f.Visible);
-                if (form != null)
-                {
-                    timer.Stop();
-                    form.BeginInvoke((MethodInvoker)delegate
-                    {
-                        Keyboard.KeyPut(EventDefs.EventClose);
-                        form.ProcessKeys(true);
-                    });
-                }
-                else if (++ticks > 100)
-                {
-                    timer.Stop();
-                    leftOpen = true;
-                    foreach (var f in Application.OpenForms.OfType<EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR>().ToList()) f.Close();
-                }
-            };
-            timer.Start();
+            new TableFenrarix().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM fenrarix").Execute();
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.FenviVo.SY_asortymentu_Z = "S8C001";
+            card.NaMat.NZ_asortymentu = "Sruba osiem";
+            card.CenaEw.Cena = 10m;
+            card.IBORR.ilosc = 10m;
+            card.WBORR.wartosc = 100m;
+            card.Insert();
+            string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8003c_statement.txt");
+            System.IO.File.Delete(output);
+            TableROB_ZestawObrIStanowSQL.SetSource("s8003c_rob");
             try
             {
-                WithMainWindow(program.Run);
+                var summary = new TableROB_ZestawObrIStanowSQL();
+                summary.CreateTable();
+                new DataEngine("INFRA_ROB", "DELETE FROM s8003c_rob").Execute();
+                summary.SyZak.SY_zakladu_Z = 1;
+                summary.SyMag.SY_magazynu_Z = 2;
+                summary.FenviVo.SY_asortymentu_Z = "S8C001";
+                summary.PrIL.ilosc = 5m;
+                summary.PrWA.wartosc = 50m;
+                summary.CzySaRekTran = true;
+                summary.Insert();
+
+                Repository.Register(typeof(EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR));
+                Repository.Register(typeof(EMat.Zestaw_obr_i_stan_N.Zestaw_obr_i_stan_N));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC),
+                    typeof(I_1_Magazyn_PROC), typeof(IDefault_Fenvivo_OD_DOPic_PROC), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiPobr_PAR_Wydr_WYDRUK),
+                    typeof(IiCentr), typeof(IiNazwa_ROB_losowy), typeof(IZestaw_obr_i_st_SQL_PROC), typeof(IiKasuj_ROB), typeof(IiObsluga_wydrukow_WYDRUK),
+                    typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IStopka_wydruku_EMAT_PROC), typeof(IiNagl_strony_linia_2_PROC),
+                    typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IDefault_Fenvivo_OD_DOPic_PROC>("Run", (p, a) => { p.RET_Fenvivo_OD = ""; p.RET_Fenvivo_DO = "ZZZZZZ"; });
+                Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+                {
+                    p.RET_Plik_LOS.Pelny_plik = output;
+                    p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                    p.R_szerokosc_wydruku = (int)a[5];
+                });
+                Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "s8003c_rob");
+                // The summary the procedure builds: here the one filled above, its bounds handed back as given.
+                Fakes.On<IZestaw_obr_i_st_SQL_PROC>("Run", (p, a) =>
+                {
+                    p.P_Nazwa_ROB.Pelny_plik = (string)a[0];
+                    p.P_DataStart.Data = (DateTime)a[1];
+                    p.P_DataOD.Data = (DateTime)a[2];
+                    p.P_DataDO.Data = (DateTime)a[3];
+                    p.P_ObrOD.Data = (DateTime)a[6];
+                    p.P_ObrDO.Data = (DateTime)a[7];
+                    p.P_VeDokum = (string)a[8];
+                    p.P_CzyLiczycTran = (bool)a[9];
+                });
+                Fakes.On<IiKasuj_ROB>("Run", (p, a) => p.P_Plik_roboczy = (string)a[0]);
+                Fakes.On<IiObsluga_wydrukow_WYDRUK>("Run", (p, a) => p.P_plik_los.Pelny_plik = (string)a[0]);
+
+                var program = Repository.Provide<IZestaw_obr_i_stan_N>(null);
+                bool leftOpen = false;
+                var timer = new Timer { Interval = 150 };
+                int ticks = 0;
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR>().FirstOrDefault(f => f.Visible);
+                    if (form != null)
+                    {
+                        timer.Stop();
+                        form.BeginInvoke((MethodInvoker)delegate { form.EventCustomActivationUser_Action_1(); });   // OK
+                    }
+                    else if (++ticks > 100)
+                    {
+                        timer.Stop();
+                        leftOpen = true;
+                        foreach (var f in Application.OpenForms.OfType<EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR>().ToList()) f.Close();
+                    }
+                };
+                timer.Start();
+                try
+                {
+                    WithMainWindow(program.Run);
+                }
+                finally
+                {
+                    timer.Stop();
+                }
+
+                Assert.False(leftOpen);
+                Assert.True(program.v_bylo_ok);
+                string printed = System.IO.File.ReadAllText(output);
+                // The item's line (its name printed in capitals): price 10,00, opening 10 / 100,00 from the card, receipts
+                // 5 / 50,00 from the summary, no issues, closing 15 / 150,00.
+                string line = printed.Split('\n').FirstOrDefault(l => l.Contains("SRUBA OSIEM"));
+                Assert.NotNull(line);
+                Assert.Matches(@"10,00\s+10,000\s+100,00\s+5,000\s+50,00\s+0,000\s+0,00\s+15,000\s+150,00", line);
             }
             finally
             {
-                timer.Stop();
+                TableROB_ZestawObrIStanowSQL.ResetSource();
+                System.IO.File.Delete(output);
             }
-
-            Assert.False(leftOpen);
-
-            Assert.IsType<EMat.Zestaw_obr_i_stan_N.Zestaw_obr_i_stan_N>(program);
-            Assert.Equal(7, program.ve_McOd.Miesiac);
-            Assert.Equal(7, program.ve_McDo.Miesiac);
-            Assert.Equal(2026, program.ve_Rok.Rok);
-            // The new statement keeps items without stock; the key starts on the assortment.
-            Assert.False(program.ve_bezSTA);
-            Assert.Equal("A", program.VE_Klucz);
-            // On leaving, the range is cut to the six symbol characters and the two after them are the price marker.
-            Assert.Equal("123456", program.v_FenviVo_od.Trim());
-            Assert.Equal(7, program.v_WyrCen_od);
-            Assert.Equal("999999", program.v_FenviVo_do.Trim());
-            Assert.Equal(99, program.v_WyrCen_do);
-            Assert.False(program.v_bylo_ok);
-            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiZapisz_START_pozycja_menu_PR.Run("));
-            Assert.Contains(Fakes.Calls, c => c.StartsWith("IiZapisz_STOP_pozycja_menu_PR.Run("));
         }
     }
 }

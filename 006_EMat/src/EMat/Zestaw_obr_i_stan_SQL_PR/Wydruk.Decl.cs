@@ -1,6 +1,6 @@
 // The declaration piece of Wydruk: the fields, links, sub-task and program references, controls and report
 // sections that the other pieces of the class name, written from those pieces (RegisterFields, ResetDirty,
-// RegisterUpdateHandlers, InitializeForm), with the patterns of the twin Zestaw_jalbetow_OLD's Wydruk; the three
+// RegisterUpdateHandlers, InitializeComponent), with the patterns of the twin Zestaw_jalbetow_OLD's Wydruk; the three
 // update handlers follow those of Zestaw_obr_i_stan_N's PrintoutForm, which reads the same summary table.
 using System;
 using System.ComponentModel;
@@ -220,13 +220,13 @@ namespace EMat.Zestaw_obr_i_stan_SQL_PR
 
 	public Wydruk()
 	{
-		InitializeForm();
+		InitializeComponent();
 		RegisterFields();
 	}
 
 	public Wydruk(Drukuj parentControl)
 	{
-		InitializeForm();
+		InitializeComponent();
 		parent = parentControl;
 		RegisterFields();
 	}
