@@ -156,5 +156,109 @@ namespace EMat.Tests.Part003
                 System.IO.File.Delete(output);
             }
         }
+
+        [Fact]
+        public void StatementOldPrintsAnItemsOpeningTheMonthsReceiptAndClosingStockFromTheCards()
+        {
+            Settings(2026, 7, 6);
+            new TableFenrarix().CreateTable();
+            new TableFenteren().CreateTable();
+            new Tabletran().CreateTable();
+            new TableSDok().CreateTable();
+            foreach (string table in new[] { "fenrarix", "fenteren", "tran", "sdok" })
+                new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.FenviVo.SY_asortymentu_Z = "S8C002";
+            card.NaMat.NZ_asortymentu = "Nakretka";
+            card.CenaEw.Cena = 10m;
+            card.IBORR.ilosc = 10m;
+            card.WBORR.wartosc = 100m;
+            card.Insert();
+            var item = new TableFenteren();
+            item.FenviVo.SY_asortymentu_Z = "S8C002";
+            item.Jemi1.Jednostka_miary = "szt";
+            item.Insert();
+            var receipt = new TableSDok();
+            receipt.SyDok.SY_dokumentu_Z = "PZ";
+            receipt.Przych.Plus_minus_P = "+";
+            receipt.Insert();
+            // A receipt of the open month, not yet on the card: Tran adds it.
+            var line = new Tabletran();
+            line.Rok.Rok = 2026;
+            line.Mies = 7;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyMag.SY_magazynu_Z = 2;
+            line.SyDok.SY_dokumentu_Z = "PZ";
+            line.NrDok.NR_dokumentu = 1;
+            line.LpDz.Lp_dziennika = 1;
+            line.DzWyst = new DateTime(2026, 7, 3);
+            line.DzReal = new DateTime(2026, 7, 3);
+            line.FenviVo.SY_asortymentu_Z = "S8C002";
+            line.Ilo.ilosc = 5m;
+            line.WarEw.wartosc = 50m;
+            line.Insert();
+            string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8003c_old.txt");
+            System.IO.File.Delete(output);
+            try
+            {
+                Repository.Register(typeof(EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR));
+                Repository.Register(typeof(EMat.Zestaw_jalbetow_OLD.Zestaw_jalbetow_OLD));
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC),
+                    typeof(I_1_Magazyn_PROC), typeof(IDefault_Fenvivo_OD_DOPic_PROC), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiPobr_PAR_Wydr_WYDRUK),
+                    typeof(IiCentr), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC),
+                    typeof(IStopka_wydruku_EMAT_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IDefault_Fenvivo_OD_DOPic_PROC>("Run", (p, a) => { p.RET_Fenvivo_OD = ""; p.RET_Fenvivo_DO = "ZZZZZZ"; });
+                Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+                {
+                    p.RET_Plik_LOS.Pelny_plik = output;
+                    p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                    p.R_szerokosc_wydruku = (int)a[5];
+                });
+                Fakes.On<IiObsluga_wydrukow_WYDRUK>("Run", (p, a) => p.P_plik_los.Pelny_plik = (string)a[0]);
+
+                var program = Repository.Provide<IZestaw_jalbetow_OLD>(null);
+                bool leftOpen = false;
+                var timer = new Timer { Interval = 150 };
+                int ticks = 0;
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<EMat.Zestaw_jalbetow_OLD.Zestaw_jalbetow_OLD_dialog>().FirstOrDefault(f => f.Visible);
+                    if (form != null)
+                    {
+                        timer.Stop();
+                        form.BeginInvoke((MethodInvoker)delegate { form.EventCustomActivationUser_Action_1(); });   // OK
+                    }
+                    else if (++ticks > 100)
+                    {
+                        timer.Stop();
+                        leftOpen = true;
+                        foreach (var f in Application.OpenForms.OfType<EMat.Zestaw_jalbetow_OLD.Zestaw_jalbetow_OLD_dialog>().ToList()) f.Close();
+                    }
+                };
+                timer.Start();
+                try
+                {
+                    WithMainWindow(program.Run);
+                }
+                finally
+                {
+                    timer.Stop();
+                }
+
+                Assert.False(leftOpen);
+                Assert.True(program.v_bylo_ok);
+                string printed = System.IO.File.ReadAllText(output);
+                // Price 10,00, opening 10 / 100,00 from the card, the month's receipt 5 / 50,00 from its line, closing 15 / 150,00.
+                string row = printed.Split('\n').FirstOrDefault(l => l.Contains("NAKRETKA"));
+                Assert.NotNull(row);
+                Assert.Matches(@"10,00\s+10,000\s+100,00\s+5,000\s+50,00\s+0,000\s+0,00\s+15,000\s+150,00", row);
+            }
+            finally
+            {
+                System.IO.File.Delete(output);
+            }
+        }
     }
 }
