@@ -66,6 +66,10 @@ namespace EMat.Tests.Part003
             card.IBORR.ilosc = 10m;
             card.WBORR.wartosc = 100m;
             card.Insert();
+            // A second card that the symbol mask leaves out.
+            card.FenviVo.SY_asortymentu_Z = "S8C002";
+            card.NaMat.NZ_asortymentu = "Podkladka";
+            card.Insert();
             string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8003c_statement.txt");
             System.IO.File.Delete(output);
             TableROB_ZestawObrIStanowSQL.SetSource("s8003c_rob");
@@ -80,6 +84,8 @@ namespace EMat.Tests.Part003
                 summary.PrIL.ilosc = 5m;
                 summary.PrWA.wartosc = 50m;
                 summary.CzySaRekTran = true;
+                summary.Insert();
+                summary.FenviVo.SY_asortymentu_Z = "S8C002";
                 summary.Insert();
 
                 Repository.Register(typeof(EMat.Zestaw_obr_i_stan_SQL_PR.Zestaw_obr_i_stan_SQL_PR));
@@ -122,7 +128,13 @@ namespace EMat.Tests.Part003
                     if (form != null)
                     {
                         timer.Stop();
-                        form.BeginInvoke((MethodInvoker)delegate { form.EventCustomActivationUser_Action_1(); });   // OK
+                        form.BeginInvoke((MethodInvoker)delegate
+                        {
+                            // Items by symbol mask: "S8", then a "1" anywhere after it.
+                            form.VE_Klucz = "S";
+                            form.ve_MatMaska = "S8*1";
+                            form.EventCustomActivationUser_Action_1();   // OK
+                        });
                     }
                     else if (++ticks > 100)
                     {
@@ -149,6 +161,7 @@ namespace EMat.Tests.Part003
                 string line = printed.Split('\n').FirstOrDefault(l => l.Contains("SRUBA OSIEM"));
                 Assert.NotNull(line);
                 Assert.Matches(@"10,00\s+10,000\s+100,00\s+5,000\s+50,00\s+0,000\s+0,00\s+15,000\s+150,00", line);
+                Assert.DoesNotContain("PODKLADKA", printed);
             }
             finally
             {
