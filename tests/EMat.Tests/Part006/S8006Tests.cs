@@ -518,5 +518,132 @@ namespace EMat.Tests.Part006
                 ViewMagicSlowKth.ResetSource();
             }
         }
+            [Fact]
+        public void ZlecsBrowserListsTheWorkTableOfOrdersAndEndsOnEsc()
+        {
+            // ZlecS_PRZEG is no menu entry (004's Przegladarki_MENU and 007's ZlecS_wywolanie_PROC start it):
+            // a signed-in operator with the right to the files, one order in the work table, the browser's
+            // header row; Ustaw_stale_PROC (which fills the work table) stands as a fake.
+            string directory = Path.Combine(Path.GetTempPath(), Temp("users_"));
+            string before = KMPRuntime.Auth.Users.StoreDirectory;
+            Directory.CreateDirectory(directory);
+            TableROB_ZlecMPK_1.SetSource(Temp("robzl_t"));
+            TableDefPrzegl.SetSource(Temp("defprz_t"));
+            TablePrzegladarki.SetSource(Temp("przegl_t"));
+            TableSZlec.SetSource(Temp("szlec_t"));
+            TableWarPrzegl.SetSource(Temp("warprz_t"));
+            try
+            {
+                var users = new User_Group.DSUsers();
+                var op = users.DTUsers.NewDTUsersRow();
+                op.Login = "jan";
+                op.Password = "tajne";
+                op.Name = "Jan Kowalski";
+                users.DTUsers.AddDTUsersRow(op);
+                var right = users.DTUserRights.NewDTUserRightsRow();
+                right.Login = "jan";
+                right.Right = EMat.Const.AccessRights.EM_OBSLZBR;
+                users.DTUserRights.AddDTUserRightsRow(right);
+                User_Group.UserData.ZapiszDoXML(users, directory);
+                KMPRuntime.Auth.Users.StoreDirectory = directory;
+                Assert.True(KMPRuntime.Auth.Login.PerformApplicationLogin(false, "jan", "tajne", System.DateTime.Today));
+
+                new TableROB_ZlecMPK_1().CreateTable();
+                var order = new TableROB_ZlecMPK_1();
+                order.SyZak.SY_zakladu_Z = 1;
+                order.SyZlec.Zlecenie_Z = "Z-0001";
+                order.Koszt01.wartosc = 125.5m;
+                order.Insert();
+                new TablePrzegladarki().CreateTable();
+                var header = new TablePrzegladarki();
+                header.Baza = "ZLECS";
+                header.Symbol.Operator = "TEST";
+                header.Operator.Operator = "JAN";
+                header.Opis = "Zlecenia testowe";
+                header.Insert();
+
+                EMat.Const.EventMap.Initialize();
+                Fakes.Register(typeof(ICzy_nowa_NTPK_PROC), typeof(IUstaw_stale_PROC), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IUstaw_stale_PROC>("Run", (p, a) =>
+                {
+                    if (a.Length == 3)
+                    {
+                        p.PAR_Baza = (string)a[0];
+                        p.PAR_Ident.Operator = (string)a[1];
+                    }
+                });
+                Repository.Register(typeof(EMat.ZlecS_PRZEG.ZlecS_PRZEG));
+                var program = (EMat.ZlecS_PRZEG.ZlecS_PRZEG)Repository.Provide<IZlecS_PRZEG>(null);
+
+                string shown = null;
+                System.Exception failure = null;
+                var timer = new Timer { Interval = 150 };
+                timer.Tick += (s, e) =>
+                {
+                    try
+                    {
+                        var list = Open<EMat.ZlecS_PRZEG.Bowse>();
+                        if (list != null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                        {
+                            timer.Stop();
+                            shown = list.DataSourcetableROB_ZlecMPK.RowCount() + " " + list.tableROB_ZlecMPK.SyZlec.Zlecenie_Z.Trim() + " " + list.vs_sa_rekordy + " " + program.v_naglowek.Trim();
+                            list.BeginInvoke((MethodInvoker)delegate
+                            {
+                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
+                                list.ProcessKeys(true);
+                            });
+                        }
+                    }
+                    catch (System.Exception x)
+                    {
+                        failure = x;
+                        timer.Stop();
+                    }
+                };
+                timer.Start();
+                bool leftOpen = false;
+                var watchdog = new Timer { Interval = 20000 };
+                watchdog.Tick += (s, e) =>
+                {
+                    watchdog.Stop();
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.OfType<EMat.ZlecS_PRZEG.Bowse>().ToList())
+                    {
+                        leftOpen = true;
+                        f.Close();
+                    }
+                };
+                watchdog.Start();
+                var main = new Form();
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                try
+                {
+                    program.Run("ZLECS", "TEST", "", 0, "", 0, 0, 0, false, false);
+                }
+                finally
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    timer.Stop();
+                    watchdog.Stop();
+                    main.Dispose();
+                }
+                Assert.Null(failure);
+                Assert.False(leftOpen);
+                Assert.Equal("1 Z-0001 True Zlecenia testowe", shown);
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IUstaw_stale_PROC.Run("));
+                Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IiKomunikat_Plus_zabezp_.Run("));
+            }
+            finally
+            {
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                KMPRuntime.Auth.Users.StoreDirectory = before;
+                TableROB_ZlecMPK_1.ResetSource();
+                TableDefPrzegl.ResetSource();
+                TablePrzegladarki.ResetSource();
+                TableSZlec.ResetSource();
+                TableWarPrzegl.ResetSource();
+                Directory.Delete(directory, true);
+            }
+        }
     }
 }
