@@ -193,7 +193,7 @@ namespace EMat.ZlecS_PRZEG
 			if (v_bylo_ok)
 			{
 				// The chosen key orders the list when the program opens it again (V_Modyfikacja keeps the
-				// program's loop going; the Esc closes the present list).
+				// program's loop going; the Esc that Run puts once the dialog is closed ends the present list).
 				int klucz = Language.ValInt(ve_Klucz, "#");
 				parent.parent.v_klucz = klucz >= 1 && klucz <= 3 ? klucz : 1;
 				parent.parent.v_modyfikacja = true;
@@ -203,8 +203,6 @@ namespace EMat.ZlecS_PRZEG
 				parent.parent.v_MPK1.Konto_synt_ = parent.tableROB_ZlecMPK.MPK1.Konto_synt_;
 				parent.parent.v_MPK2.Konto_subs_ = parent.tableROB_ZlecMPK.MPK2.Konto_subs_;
 				parent.parent.v_MPK3.Konto_anal_ = parent.tableROB_ZlecMPK.MPK3.Konto_anal_;
-				Keyboard.KeyPut(EventDefs.KeyEsc);
-
 			}
 			ProcessKeys(true);
 		}
@@ -234,6 +232,13 @@ namespace EMat.ZlecS_PRZEG
 			executionControl.TerminateMethod = Terminate;
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
+			// After the dialog is closed (not in RowFinalize, where the dialog's own key handling would
+			// take it): the Esc is left for the list (Bowse's ProcessKeys after Run), which closes, and
+			// the program's loop opens it again in the chosen order, as after Nazwy_definicja.
+			if (v_bylo_ok && parent.parent.v_modyfikacja)
+			{
+				Keyboard.KeyPut(EventDefs.KeyEsc);
+			}
 		}
 		public virtual void Terminate()
 		{
