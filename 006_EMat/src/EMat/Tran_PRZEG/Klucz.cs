@@ -193,7 +193,7 @@ namespace EMat.Tran_PRZEG
 			if (v_bylo_ok)
 			{
 				// The chosen key orders the list when the program opens it again (V_Modyfikacja keeps the
-				// program's loop going; the Esc closes the present list).
+				// program's loop going; the Esc that Run puts once the dialog is closed ends the present list).
 				int klucz = Language.ValInt(ve_Klucz, "#");
 				parent.parent.v_klucz = klucz >= 1 && klucz <= 4 ? klucz : 1;
 				parent.parent.v_modyfikacja = true;
@@ -209,8 +209,6 @@ namespace EMat.Tran_PRZEG
 				parent.parent.v_WyrCen.wyroznik_ceny_Z = parent.tabletran.WyrCen.wyroznik_ceny_Z;
 				parent.parent.v_DzReal.Data = parent.tabletran.DzReal;
 				parent.parent.v_DzWyst.Data = parent.tabletran.DzWyst;
-				Keyboard.KeyPut(EventDefs.KeyEsc);
-
 			}
 			ProcessKeys(true);
 		}
@@ -240,6 +238,13 @@ namespace EMat.Tran_PRZEG
 			executionControl.TerminateMethod = Terminate;
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
+			// After the dialog is closed (not in RowFinalize, where the dialog's own key handling would
+			// take it): the Esc is left for the list (Bowse's ProcessKeys after Run), which closes, and
+			// the program's loop opens it again in the chosen order.
+			if (v_bylo_ok && parent.parent.v_modyfikacja)
+			{
+				Keyboard.KeyPut(EventDefs.KeyEsc);
+			}
 		}
 		public virtual void Terminate()
 		{
