@@ -800,5 +800,164 @@ namespace EMat.Tests.Part006
                 Directory.Delete(directory, true);
             }
         }
+
+        [Fact]
+        public void ZlecaBrowserF9ChosenKeyReopensTheListInThatOrder()
+        {
+            // ZlecA_PRZEG (the sibling, its Klucz written the same way): two orders of the work table; F9 and the
+            // second key (assortment) open the list again in assortment order.
+            string directory = Path.Combine(Path.GetTempPath(), Temp("users_"));
+            string before = KMPRuntime.Auth.Users.StoreDirectory;
+            Directory.CreateDirectory(directory);
+            TableROB_KaZlec.SetSource(Temp("robka_t"));
+            TableFenteren.SetSource(Temp("fent_t"));
+            TableParEmat.SetSource(Temp("parem_t"));
+            TableDefPrzegl.SetSource(Temp("defprz_t"));
+            TablePrzegladarki.SetSource(Temp("przegl_t"));
+            TableSZlec.SetSource(Temp("szlec_t"));
+            TableWarPrzegl.SetSource(Temp("warprz_t"));
+            try
+            {
+                var users = new User_Group.DSUsers();
+                var op = users.DTUsers.NewDTUsersRow();
+                op.Login = "jan";
+                op.Password = "tajne";
+                op.Name = "Jan Kowalski";
+                users.DTUsers.AddDTUsersRow(op);
+                var right = users.DTUserRights.NewDTUserRightsRow();
+                right.Login = "jan";
+                right.Right = EMat.Const.AccessRights.EM_OBSLZBR;
+                users.DTUserRights.AddDTUserRightsRow(right);
+                User_Group.UserData.ZapiszDoXML(users, directory);
+                KMPRuntime.Auth.Users.StoreDirectory = directory;
+                Assert.True(KMPRuntime.Auth.Login.PerformApplicationLogin(false, "jan", "tajne", System.DateTime.Today));
+
+                new TableROB_KaZlec().CreateTable();
+                var order = new TableROB_KaZlec();
+                order.SyZak.SY_zakladu_Z = 1;
+                order.SyZlec.Zlecenie_Z = "Z-0001";
+                order.FenviVo.SY_asortymentu_Z = "B";
+                order.Insert();
+                var second = new TableROB_KaZlec();
+                second.SyZak.SY_zakladu_Z = 1;
+                second.SyZlec.Zlecenie_Z = "Z-0002";
+                second.FenviVo.SY_asortymentu_Z = "A";
+                second.Insert();
+                new TablePrzegladarki().CreateTable();
+                var header = new TablePrzegladarki();
+                header.Baza = "ZLECA";
+                header.Symbol.Operator = "TEST";
+                header.Operator.Operator = "JAN";
+                header.Opis = "Zlecenia testowe";
+                header.Insert();
+
+                EMat.Const.EventMap.Initialize();
+                Fakes.Register(typeof(IUstaw_stale_PROC), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IUstaw_stale_PROC>("Run", (p, a) =>
+                {
+                    if (a.Length == 3)
+                    {
+                        p.PAR_Baza = (string)a[0];
+                        p.PAR_Ident.Operator = (string)a[1];
+                    }
+                });
+                Repository.Register(typeof(EMat.ZlecA_PRZEG.ZlecA_PRZEG));
+                var program = (EMat.ZlecA_PRZEG.ZlecA_PRZEG)Repository.Provide<IZlecA_PRZEG>(null);
+
+                int step = 0;
+                string shownFirst = null, shownAfter = null;
+                EMat.ZlecA_PRZEG.Bowse first = null;
+                System.Exception failure = null;
+                var timer = new Timer { Interval = 150 };
+                timer.Tick += (s, e) =>
+                {
+                    try
+                    {
+                        var list = Open<EMat.ZlecA_PRZEG.Bowse>();
+                        var keys = Open<EMat.ZlecA_PRZEG.Klucz>();
+                        if (step == 0 && keys == null && list != null && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                        {
+                            step = 1;
+                            first = list;
+                            shownFirst = program.v_klucz + " " + list.DataSourcetableROB_KaZlec.RowCount() + " " + list.tableROB_KaZlec.SyZlec.Zlecenie_Z.Trim();
+                            list.BeginInvoke((MethodInvoker)delegate { list.EventCustomKeyF9(); });
+                        }
+                        else if (step == 1 && keys != null && keys.executionControl != null && keys.executionControl.CurrentDataRow != -1)
+                        {
+                            // F9: the second key (assortment), then OK.
+                            step = 2;
+                            keys.BeginInvoke((MethodInvoker)delegate
+                            {
+                                keys.RadioPanelve_Klucz.Value = "2";
+                                keys.ve_Klucz = "2";
+                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
+                                keys.ProcessKeys(true);
+                            });
+                        }
+                        else if (step == 2 && keys == null && list != null && list != first && list.executionControl != null && list.executionControl.CurrentDataRow != -1)
+                        {
+                            step = 3;
+                            timer.Stop();
+                            var top = list.DataSourcetableROB_KaZlec.ReadRow(0);
+                            shownAfter = program.v_klucz + " " + list.DataSourcetableROB_KaZlec.RowCount() + " " + System.Convert.ToString(top["SyZlec"]).Trim();
+                            list.BeginInvoke((MethodInvoker)delegate
+                            {
+                                KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.KeyEsc);
+                                list.ProcessKeys(true);
+                            });
+                        }
+                    }
+                    catch (System.Exception x)
+                    {
+                        failure = x;
+                        timer.Stop();
+                    }
+                };
+                timer.Start();
+                bool leftOpen = false;
+                var watchdog = new Timer { Interval = 20000 };
+                watchdog.Tick += (s, e) =>
+                {
+                    watchdog.Stop();
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f is EMat.ZlecA_PRZEG.Bowse || f is EMat.ZlecA_PRZEG.Klucz).ToList())
+                    {
+                        leftOpen = true;
+                        f.Close();
+                    }
+                };
+                watchdog.Start();
+                var main = new Form();
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                try
+                {
+                    program.Run("ZLECA", "TEST", "", "", 0, "", "", 0, false, false);
+                }
+                finally
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                    timer.Stop();
+                    watchdog.Stop();
+                    main.Dispose();
+                }
+                Assert.Null(failure);
+                Assert.False(leftOpen);
+                Assert.Equal("1 2 Z-0001", shownFirst);
+                Assert.Equal("2 2 Z-0002", shownAfter);
+            }
+            finally
+            {
+                KMPRuntime.Lang.Keyboard.KeyClear();
+                KMPRuntime.Auth.Users.StoreDirectory = before;
+                TableROB_KaZlec.ResetSource();
+                TableFenteren.ResetSource();
+                TableParEmat.ResetSource();
+                TableDefPrzegl.ResetSource();
+                TablePrzegladarki.ResetSource();
+                TableSZlec.ResetSource();
+                TableWarPrzegl.ResetSource();
+                Directory.Delete(directory, true);
+            }
+        }
     }
 }
