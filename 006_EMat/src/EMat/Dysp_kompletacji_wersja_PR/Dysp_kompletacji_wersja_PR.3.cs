@@ -49,11 +49,11 @@ namespace EMat.Dysp_kompletacji_wersja_PR
             tableSDokMLink35.NrStart.eventUpdate_NR_dokumentu += new System.EventHandler(this.BindControls);
             v_pom_NrDok_P.eventUpdate_NR_dokumentu += new System.EventHandler(this.BindControls);
             v_P_NrDok.eventUpdate_NR_dokumentu += new System.EventHandler(Update_v_P_NrDok);
-            n += new System.EventHandler(this.BindControls);
-            o += new System.EventHandler(this.BindControls);
-            p += new System.EventHandler(this.BindControls);
-            q += new System.EventHandler(this.BindControls);
-            r += new System.EventHandler(this.BindControls);
+            changed_v_jest_dok_P += new System.EventHandler(this.BindControls);
+            changed_v_potw += new System.EventHandler(this.BindControls);
+            changed_v_akc += new System.EventHandler(this.BindControls);
+            changed_v_przetran += new System.EventHandler(this.BindControls);
+            changed_v_modyfikuj += new System.EventHandler(this.BindControls);
             // tableDokoperLink82 feeds ten events into BindControls. If one record change raises
             // all ten, BindControls runs ten times in a row. Each run may see fields that the
             // later events have not yet updated.
@@ -84,7 +84,7 @@ namespace EMat.Dysp_kompletacji_wersja_PR
             tableSDokMLink118.NrStart.eventUpdate_NR_dokumentu += new System.EventHandler(this.BindControls);
             v_pom_NrDok_R.eventUpdate_NR_dokumentu += new System.EventHandler(this.BindControls);
             v_R_NrDok.eventUpdate_NR_dokumentu += new System.EventHandler(Update_v_R_NrDok);
-            s += new System.EventHandler(this.BindControls);
+            changed_v_jest_dok_R += new System.EventHandler(this.BindControls);
             // tableDokoperLink144 subscribes six of the ten events taken from tableDokoperLink82.
             // It has no Partner, DzWyst, PartSyDok or DowodKth subscriptions.
             tableDokoperLink144.Rok.eventUpdate_Rok += new System.EventHandler(this.BindControls);
@@ -113,7 +113,7 @@ namespace EMat.Dysp_kompletacji_wersja_PR
             tableSL_zdarzenLink189.Symb_ZD.eventUpdate_SYMB_Zdarzenia += new System.EventHandler(this.BindControls);
             tableSL_zdarzenLink189.NZ_Zdarzenia.eventUpdate_Nazwa_1 += new System.EventHandler(this.BindControls);
             v_Konto_NTPK_1.eventUpdate_NTPK_Konto += new System.EventHandler(this.BindControls);
-            t += new System.EventHandler(this.BindControls);
+            changed_v_Opis_NTPK_1 += new System.EventHandler(this.BindControls);
             // tableParEmatLink212 exposes Miesiac and WFenviVo as events on the table itself rather
             // than on a column object. Removal below must use the same member, not a column's
             // event.
@@ -121,14 +121,14 @@ namespace EMat.Dysp_kompletacji_wersja_PR
             tableParEmatLink212.eventUpdate_Miesiac += new System.EventHandler(this.BindControls);
             tableParEmatLink212.eventUpdate_WFenviVo += new System.EventHandler(this.BindControls);
             tableParEmatLink212.WyrCenFenteren.eventUpdate_Tak_Nie_P += new System.EventHandler(this.BindControls);
-            u += new System.EventHandler(this.BindControls);
-            v += new System.EventHandler(this.BindControls);
-            w += new System.EventHandler(this.BindControls);
-            x += new System.EventHandler(this.BindControls);
-            y += new System.EventHandler(this.BindControls);
-            z += new System.EventHandler(this.BindControls);
-            aa += new System.EventHandler(this.BindControls);
-            ab += new System.EventHandler(this.BindControls);
+            changed_v_POM_Alpha += new System.EventHandler(this.BindControls);
+            changed_v_Czy_sa_zdarzenia_ += new System.EventHandler(this.BindControls);
+            changed_v_Jest_KONTO += new System.EventHandler(this.BindControls);
+            changed_v_Jest_GRZ += new System.EventHandler(this.BindControls);
+            changed_v_Jest_ZDARZENIE += new System.EventHandler(this.BindControls);
+            changed_v_Jest_SYDok_P += new System.EventHandler(this.BindControls);
+            changed_v_Jest_P_DokOper += new System.EventHandler(this.BindControls);
+            changed_v_POM_Log_ += new System.EventHandler(this.BindControls);
             // Quantity, price and value are subscribed separately. A change that sets all three,
             // for example quantity 4 and price 2.50 giving value 10.00, calls BindControls three
             // times.
@@ -137,14 +137,14 @@ namespace EMat.Dysp_kompletacji_wersja_PR
             v_pom_ilosc_P.eventUpdate_ilosc += new System.EventHandler(this.BindControls);
             v_pom_cena_P.eventUpdate_Cena += new System.EventHandler(this.BindControls);
             v_pom_wartosc_p.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
-            ac += new System.EventHandler(this.BindControls);
-            ad += new System.EventHandler(this.BindControls);
-            ae += new System.EventHandler(this.BindControls);
+            changed_v_frst += new System.EventHandler(this.BindControls);
+            changed_v_kl_ok += new System.EventHandler(this.BindControls);
+            changed_v_bylo_ok += new System.EventHandler(this.BindControls);
             v_OZT_Chemia.eventUpdate_Pelny_plik += new System.EventHandler(this.BindControls);
-            af += new System.EventHandler(this.BindControls);
+            changed_v_OZT_Typ += new System.EventHandler(this.BindControls);
             v_PAM_Symbol_kompletu.eventUpdate_SY_asortymentu_Z += new System.EventHandler(this.BindControls);
-            ag += new System.EventHandler(this.BindControls);
-            ah += new System.EventHandler(this.BindControls);
+            changed_v_Konto_NTPK_OK_ += new System.EventHandler(this.BindControls);
+            changed_v_Nowa_NTPK += new System.EventHandler(this.BindControls);
         }
         
         /// <summary>
@@ -182,11 +182,11 @@ namespace EMat.Dysp_kompletacji_wersja_PR
             tableSDokMLink35.NrStart.eventUpdate_NR_dokumentu -= new System.EventHandler(this.BindControls);
             v_pom_NrDok_P.eventUpdate_NR_dokumentu -= new System.EventHandler(this.BindControls);
             v_P_NrDok.eventUpdate_NR_dokumentu -= new System.EventHandler(Update_v_P_NrDok);
-            n -= new System.EventHandler(this.BindControls);
-            o -= new System.EventHandler(this.BindControls);
-            p -= new System.EventHandler(this.BindControls);
-            q -= new System.EventHandler(this.BindControls);
-            r -= new System.EventHandler(this.BindControls);
+            changed_v_jest_dok_P -= new System.EventHandler(this.BindControls);
+            changed_v_potw -= new System.EventHandler(this.BindControls);
+            changed_v_akc -= new System.EventHandler(this.BindControls);
+            changed_v_przetran -= new System.EventHandler(this.BindControls);
+            changed_v_modyfikuj -= new System.EventHandler(this.BindControls);
             // These ten removals must match the ten tableDokoperLink82 subscriptions. Dropping one
             // leaves BindControls attached to that source after close.
             tableDokoperLink82.Rok.eventUpdate_Rok -= new System.EventHandler(this.BindControls);
@@ -215,7 +215,7 @@ namespace EMat.Dysp_kompletacji_wersja_PR
             tableSDokMLink118.NrStart.eventUpdate_NR_dokumentu -= new System.EventHandler(this.BindControls);
             v_pom_NrDok_R.eventUpdate_NR_dokumentu -= new System.EventHandler(this.BindControls);
             v_R_NrDok.eventUpdate_NR_dokumentu -= new System.EventHandler(Update_v_R_NrDok);
-            s -= new System.EventHandler(this.BindControls);
+            changed_v_jest_dok_R -= new System.EventHandler(this.BindControls);
             tableDokoperLink144.Rok.eventUpdate_Rok -= new System.EventHandler(this.BindControls);
             tableDokoperLink144.eventUpdate_Mies -= new System.EventHandler(this.BindControls);
             tableDokoperLink144.SyZak.eventUpdate_SY_zakladu_Z -= new System.EventHandler(this.BindControls);
@@ -242,19 +242,19 @@ namespace EMat.Dysp_kompletacji_wersja_PR
             tableSL_zdarzenLink189.Symb_ZD.eventUpdate_SYMB_Zdarzenia -= new System.EventHandler(this.BindControls);
             tableSL_zdarzenLink189.NZ_Zdarzenia.eventUpdate_Nazwa_1 -= new System.EventHandler(this.BindControls);
             v_Konto_NTPK_1.eventUpdate_NTPK_Konto -= new System.EventHandler(this.BindControls);
-            t -= new System.EventHandler(this.BindControls);
+            changed_v_Opis_NTPK_1 -= new System.EventHandler(this.BindControls);
             tableParEmatLink212.Rok.eventUpdate_Rok -= new System.EventHandler(this.BindControls);
             tableParEmatLink212.eventUpdate_Miesiac -= new System.EventHandler(this.BindControls);
             tableParEmatLink212.eventUpdate_WFenviVo -= new System.EventHandler(this.BindControls);
             tableParEmatLink212.WyrCenFenteren.eventUpdate_Tak_Nie_P -= new System.EventHandler(this.BindControls);
-            u -= new System.EventHandler(this.BindControls);
-            v -= new System.EventHandler(this.BindControls);
-            w -= new System.EventHandler(this.BindControls);
-            x -= new System.EventHandler(this.BindControls);
-            y -= new System.EventHandler(this.BindControls);
-            z -= new System.EventHandler(this.BindControls);
-            aa -= new System.EventHandler(this.BindControls);
-            ab -= new System.EventHandler(this.BindControls);
+            changed_v_POM_Alpha -= new System.EventHandler(this.BindControls);
+            changed_v_Czy_sa_zdarzenia_ -= new System.EventHandler(this.BindControls);
+            changed_v_Jest_KONTO -= new System.EventHandler(this.BindControls);
+            changed_v_Jest_GRZ -= new System.EventHandler(this.BindControls);
+            changed_v_Jest_ZDARZENIE -= new System.EventHandler(this.BindControls);
+            changed_v_Jest_SYDok_P -= new System.EventHandler(this.BindControls);
+            changed_v_Jest_P_DokOper -= new System.EventHandler(this.BindControls);
+            changed_v_POM_Log_ -= new System.EventHandler(this.BindControls);
             // These price-data removals pair one for one with the subscriptions. A missing line
             // here leaves that source holding a reference to this form.
             v_pom_FenviVo_P.eventUpdate_SY_asortymentu_Z -= new System.EventHandler(this.BindControls);
@@ -262,14 +262,14 @@ namespace EMat.Dysp_kompletacji_wersja_PR
             v_pom_ilosc_P.eventUpdate_ilosc -= new System.EventHandler(this.BindControls);
             v_pom_cena_P.eventUpdate_Cena -= new System.EventHandler(this.BindControls);
             v_pom_wartosc_p.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
-            ac -= new System.EventHandler(this.BindControls);
-            ad -= new System.EventHandler(this.BindControls);
-            ae -= new System.EventHandler(this.BindControls);
+            changed_v_frst -= new System.EventHandler(this.BindControls);
+            changed_v_kl_ok -= new System.EventHandler(this.BindControls);
+            changed_v_bylo_ok -= new System.EventHandler(this.BindControls);
             v_OZT_Chemia.eventUpdate_Pelny_plik -= new System.EventHandler(this.BindControls);
-            af -= new System.EventHandler(this.BindControls);
+            changed_v_OZT_Typ -= new System.EventHandler(this.BindControls);
             v_PAM_Symbol_kompletu.eventUpdate_SY_asortymentu_Z -= new System.EventHandler(this.BindControls);
-            ag -= new System.EventHandler(this.BindControls);
-            ah -= new System.EventHandler(this.BindControls);
+            changed_v_Konto_NTPK_OK_ -= new System.EventHandler(this.BindControls);
+            changed_v_Nowa_NTPK -= new System.EventHandler(this.BindControls);
         }
     }
 }

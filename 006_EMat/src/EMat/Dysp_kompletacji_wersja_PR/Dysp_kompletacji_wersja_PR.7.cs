@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.UI;
 using System;
-using Res = EMat.Resources.EMat_POM_RES;
 using LannoDex;
 
 namespace EMat.Dysp_kompletacji_wersja_PR
@@ -9,15 +8,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR
 	public partial class Dysp_kompletacji_wersja_PR: System.Windows.Forms.Form, EMat.AllPrograms.IDysp_kompletacji_wersja_PR
 	{
 	
-		/// <summary>
-		/// Builds the month-scoped dispatch form for assembly receipt and component issue
-		/// documents; all controls come from InitializeComponent.
-		/// </summary>
-		public Dysp_kompletacji_wersja_PR()
-		{
-			InitializeComponent();
-		}
-
 		/// <summary>
 		/// Layout and event wiring only; Controls.Add order sets z-order, so panels added last stay
 		/// behind fields.

@@ -6,7 +6,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
    using KMPRuntime.UI;
 
    using EMat.AllPrograms;
-   using TAARelationInfoDef=LannoDex.TAARelationInfoDef<LannoDex.SSDMain.OptimizingDataAccess>;
 public partial class Dysp_kompletacji_wersja_PR: System.Windows.Forms.Form, IDysp_kompletacji_wersja_PR
 {
 

@@ -8,24 +8,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR
     using KMPRuntime.Lang;
     using KMPRuntime.Attributes;
     using KMPRuntime;
-    using View_table_Link16;
-    using View_table_Link163;
-    using View_table_Link29;
-    using View_table_Link210;
-    using View_table_Link211;
-    using View_table_Link214;
-    using View_table_Link26;
-    using View_table_Link19;
-    using View_table_Link112;
-    using View_table_Link116;
-    using View_table_Link117;
-    using View_table_Link119;
-    using View_table_Link29_Copy;
-    using View_table_Link214_Copy;
-    using View_table_Link116_Copy;
-    using View_table_Link210_Copy;
-    using View_table_Link163_Copy;
-    using View_table_Link211_Copy;
 
     public partial class Dysp_kompletacji_wersja_PR : Form, AllPrograms.IDysp_kompletacji_wersja_PR
     {

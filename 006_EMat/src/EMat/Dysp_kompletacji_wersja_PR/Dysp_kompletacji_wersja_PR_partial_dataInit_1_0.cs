@@ -10,52 +10,6 @@ using LannoDex;
 namespace EMat.Dysp_kompletacji_wersja_PR {
   public partial class Dysp_kompletacji_wersja_PR : Form, IDysp_kompletacji_wersja_PR
   {
-  // Existing source components
-  private DataEngine DataSource15tableSZakl;
-  private DataEngine DataSource21tableSMag;
-  private DataEngine DataSource28tableSDok;
-  private DataEngine DataSource35tableSDokM;
-  private DataEngine DataSource82tableDokoper;
-  private DataEngine DataSource112tableSDok;
-  private DataEngine DataSource118tableSDokM;
-  private DataEngine DataSource144tableDokoper;
-  private DataEngine DataSource164viewMagicTPK;
-  private DataEngine DataSource179tableGR_zdarzen;
-  private DataEngine DataSource189tableSL_zdarzen;
-  private DataEngine DataSource212tableParEmat;
-  // Source components in foreign key links
-  public TableSZakl tableSZaklLink15;
-  public TableSMag tableSMagLink21;
-  public TableSDok tableSDokLink28;
-  public TableSDokM tableSDokMLink35;
-  public TableDokoper tableDokoperLink82;
-  public TableSDok tableSDokLink112;
-  public TableSDokM tableSDokMLink118;
-  public TableDokoper tableDokoperLink144;
-  public ViewMagicTPK viewMagicTPKLink164;
-  public TableGR_zdarzen tableGR_zdarzenLink179;
-  public TableSL_zdarzen tableSL_zdarzenLink189;
-  public TableParEmat tableParEmatLink212;
-  // Data invariant in relation to rows
-  public virtual DataMiesiac v_Mc { get { return tableParEmatLink212. Miesiac; } }
-  public virtual DataRok v_Rok { get { return tableParEmatLink212. Rok; } }
-  public virtual DataSY_zakladu_Z v_P_SyZak { get { return tableSMagLink21. SyZak; } }
-  public virtual DataSY_magazynu_Z v_P_SyMag { get { return tableSMagLink21. SyMag; } }
-  public virtual DataSY_dokumentu_Z v_P_SyDok { get { return tableSDokMLink35. SyDok; } }
-  public virtual DataNR_dokumentu v_P_NrDok { get { return tableSDokLink28. NrDok; } }
-  public virtual DataSY_dokumentu_Z v_R_SyDok { get { return tableSDokMLink118. SyDok; } }
-  public virtual DataNR_dokumentu v_R_NrDok { get { return tableSDokLink112. NrDok; } }
-  public virtual Boolean v_jest_dok_R { get; set; }
-  public virtual DataKonto_synt_ v_Synt { get { return tableSL_zdarzenLink189. Konto_synt_; } }
-  public virtual DataKonto_subs_ v_Subs { get { return tableSL_zdarzenLink189. Konto_subs_; } }
-  public virtual DataKonto_anal_ v_Anal { get { return tableSL_zdarzenLink189. Konto_anal_; } }
-  public virtual DataSymb_GRZ v_Grz { get { return tableSL_zdarzenLink189. Symb_GRZ; } }
-  public virtual DataSYMB_Zdarzenia v_Zdarzenie { get { return tableSL_zdarzenLink189. Symb_ZD; } }
-  public virtual Boolean v_Jest_KONTO { get; set; }
-  public virtual Boolean v_Jest_GRZ { get; set; }
-  public virtual Boolean v_Jest_ZDARZENIE { get; set; }
-  public virtual Boolean v_Jest_SYDok_P { get; set; }
-  public virtual Boolean v_Jest_P_DokOper { get; set; }
   /// <summary>
   /// Refreshes each link object from its source in a fixed order and sets the existence flags. Each
   /// lookup's key comes from v_ properties that read fields of other link objects. A lookup
