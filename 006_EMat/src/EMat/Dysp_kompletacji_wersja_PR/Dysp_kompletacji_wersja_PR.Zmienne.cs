@@ -1,6 +1,7 @@
 // Written where no file held them: the accessors of the program's variables from "v-Konto NTPK 1" on, whose
 // fields, formats, dirty flags and change events stand in Dysp_kompletacji_wersja_PR.cs (RegisterFields and the
-// interface read them), after the pattern of the accessors there.
+// interface read them), after the pattern of the accessors there; the update handlers of the key variables, which
+// RegisterUpdateHandlers names; the events Pozycje subscribes to.
 using System;
 
 namespace EMat.Dysp_kompletacji_wersja_PR
@@ -462,6 +463,84 @@ namespace EMat.Dysp_kompletacji_wersja_PR
 			set {
 				v_OZT_Typ = KMPRuntime.Lang.Language.ValLong(value, format_v_OZT_Typ);
 			}
+		}
+		// The update handlers RegisterUpdateHandlers wires to the key variables: each reloads the links that
+		// LoadTableRowNN (.2.cs) look up by that variable.
+		private void Update_v_Mc(object sender, System.EventArgs e)
+		{
+			LoadTableRow82tableDokoper();
+			LoadTableRow144tableDokoper();
+		}
+		private void Update_v_Rok(object sender, System.EventArgs e)
+		{
+			LoadTableRow82tableDokoper();
+			LoadTableRow144tableDokoper();
+		}
+		private void Update_v_P_SyZak(object sender, System.EventArgs e)
+		{
+			LoadTableRow15tableSZakl();
+			LoadTableRow21tableSMag();
+			LoadTableRow35tableSDokM();
+			LoadTableRow118tableSDokM();
+			LoadTableRow82tableDokoper();
+			LoadTableRow144tableDokoper();
+		}
+		private void Update_v_P_SyMag(object sender, System.EventArgs e)
+		{
+			LoadTableRow21tableSMag();
+			LoadTableRow35tableSDokM();
+			LoadTableRow118tableSDokM();
+			LoadTableRow82tableDokoper();
+			LoadTableRow144tableDokoper();
+		}
+		private void Update_v_P_SyDok(object sender, System.EventArgs e)
+		{
+			LoadTableRow28tableSDok();
+			LoadTableRow35tableSDokM();
+			LoadTableRow82tableDokoper();
+		}
+		private void Update_v_P_NrDok(object sender, System.EventArgs e)
+		{
+			LoadTableRow82tableDokoper();
+		}
+		private void Update_v_R_SyDok(object sender, System.EventArgs e)
+		{
+			LoadTableRow112tableSDok();
+			LoadTableRow118tableSDokM();
+			LoadTableRow144tableDokoper();
+		}
+		private void Update_v_R_NrDok(object sender, System.EventArgs e)
+		{
+			LoadTableRow144tableDokoper();
+		}
+		private void Update_v_Synt(object sender, System.EventArgs e)
+		{
+			LoadTableRow164viewMagicTPK();
+		}
+		private void Update_v_Subs(object sender, System.EventArgs e)
+		{
+			LoadTableRow164viewMagicTPK();
+		}
+		private void Update_v_Anal(object sender, System.EventArgs e)
+		{
+			LoadTableRow164viewMagicTPK();
+		}
+		private void Update_v_Grz(object sender, System.EventArgs e)
+		{
+			LoadTableRow179tableGR_zdarzen();
+			LoadTableRow189tableSL_zdarzen();
+		}
+		private void Update_v_Zdarzenie(object sender, System.EventArgs e)
+		{
+			LoadTableRow189tableSL_zdarzen();
+		}
+		public event System.EventHandler eventUpdate_v_Opis_NTPK_1 {
+			add { changed_v_Opis_NTPK_1 += value; }
+			remove { changed_v_Opis_NTPK_1 -= value; }
+		}
+		public event System.EventHandler eventUpdate_v_Nowa_NTPK {
+			add { changed_v_Nowa_NTPK += value; }
+			remove { changed_v_Nowa_NTPK -= value; }
 		}
 	}
 }

@@ -192,7 +192,7 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
         tableDokoperLink82.SyMag.SY_magazynu_Z = (Int32)0;
         tableDokoperLink82.SyDok.SY_dokumentu_Z = "";
         tableDokoperLink82.NrDok.NR_dokumentu = (Int32)0;
-        tableDokoperLink82.Partner.Konto_anal_ = (Int64)0;
+        tableDokoperLink82.Partner.Konto_anal_ = (Int32)0;
         // A missing document gets Dates.InitialDate as its issue date rather than a null.
         tableDokoperLink82.DzWyst = Dates.InitialDate;
         tableDokoperLink82.PartSyDok.SY_dokumentu_Z = "";
