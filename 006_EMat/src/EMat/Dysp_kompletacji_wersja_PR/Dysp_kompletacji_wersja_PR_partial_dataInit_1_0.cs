@@ -11,10 +11,8 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
   public partial class Dysp_kompletacji_wersja_PR : Form, IDysp_kompletacji_wersja_PR
   {
   /// <summary>
-  /// Refreshes each link object from its source in a fixed order and sets the existence flags. Each
-  /// lookup's key comes from v_ properties that read fields of other link objects. A lookup
-  /// therefore sees values from before this call when the owning block runs later, and fresh or
-  /// blanked values when it runs earlier. Always returns true.
+  /// Refreshes each link object from its source in a fixed order, keyed by the header's variables,
+  /// and sets the existence flags. Always returns true.
   /// </summary>
   private Boolean DataInitialize( int RowNumber )
   {
@@ -39,8 +37,7 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
   // Access existing parent rows
   if( DataSource15tableSZakl!=null ) {
     // Min and Max get the same value, so each lookup is an exact match, and only row 0 is read if
-    // several rows match. The plant is looked up with the warehouse row's SyZak before that row is
-    // refreshed in the next block.
+    // several rows match.
     DataSource15tableSZakl.AddQuery( "SyZakMin", tableSZaklLink15.PrepareSyZak( v_P_SyZak.SY_zakladu_Z ) );
     DataSource15tableSZakl.AddQuery( "SyZakMax", tableSZaklLink15.PrepareSyZak( v_P_SyZak.SY_zakladu_Z ) );
     DataSource15tableSZakl.ReinitSource();
@@ -60,8 +57,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
 
   // Access existing parent rows
   if( DataSource21tableSMag!=null ) {
-    // The warehouse row is looked up by its own current SyZak and SyMag, so it can only re-read
-    // the key it already holds.
     DataSource21tableSMag.AddQuery( "SyZakMin", tableSMagLink21.PrepareSyZak( v_P_SyZak.SY_zakladu_Z ) );
     DataSource21tableSMag.AddQuery( "SyZakMax", tableSMagLink21.PrepareSyZak( v_P_SyZak.SY_zakladu_Z ) );
     DataSource21tableSMag.AddQuery( "SyMagMin", tableSMagLink21.PrepareSyMag( v_P_SyMag.SY_magazynu_Z ) );
@@ -77,10 +72,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
         tableSMagLink21.ReadNaMag( row );
         tableSMagLink21.ReadEtapy( row );
       } else {
-        // On a miss the fields behind v_P_SyZak and v_P_SyMag are zeroed. Every later lookup in
-        // this call then searches for plant 0 and warehouse 0, for example SyZak 0..0 and SyMag
-        // 0..0 for both numbering rows and both documents. The plant lookup on the next call does
-        // the same.
         tableSMagLink21.ResetIdentity();
         tableSMagLink21.SyZak.SY_zakladu_Z = (Int32)0;
         tableSMagLink21.SyMag.SY_magazynu_Z = (Int32)0;
@@ -91,8 +82,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
 
   // Access existing parent rows
   if( DataSource28tableSDok!=null ) {
-    // v_P_SyDok reads tableSDokMLink35, which is refreshed only in the next block. This type
-    // lookup therefore uses the symbol that row held before this call.
     DataSource28tableSDok.AddQuery( "SyDokMin", tableSDokLink28.PrepareSyDok( v_P_SyDok.SY_dokumentu_Z ) );
     DataSource28tableSDok.AddQuery( "SyDokMax", tableSDokLink28.PrepareSyDok( v_P_SyDok.SY_dokumentu_Z ) );
     DataSource28tableSDok.ReinitSource();
@@ -118,8 +107,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
 
   // Access existing parent rows
   if( DataSource35tableSDokM!=null ) {
-    // SyZak and SyMag come from the warehouse row refreshed above, or 0 if it was missing. SyDok
-    // is this row's own symbol from before the call.
     DataSource35tableSDokM.AddQuery( "SyZakMin", tableSDokMLink35.PrepareSyZak( v_P_SyZak.SY_zakladu_Z ) );
     DataSource35tableSDokM.AddQuery( "SyZakMax", tableSDokMLink35.PrepareSyZak( v_P_SyZak.SY_zakladu_Z ) );
     DataSource35tableSDokM.AddQuery( "SyMagMin", tableSDokMLink35.PrepareSyMag( v_P_SyMag.SY_magazynu_Z ) );
@@ -138,8 +125,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
         tableSDokMLink35.ReadNumeruj( row );
         tableSDokMLink35.ReadNrStart( row );
       } else {
-        // On a miss SyDok becomes "", which v_P_SyDok then returns. The document lookup in the
-        // next block searches for an empty symbol, and so does the type lookup on the next call.
         tableSDokMLink35.ResetIdentity();
         tableSDokMLink35.SyZak.SY_zakladu_Z = (Int32)0;
         tableSDokMLink35.SyMag.SY_magazynu_Z = (Int32)0;
@@ -151,9 +136,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
 
   // Access existing parent rows
   if( DataSource82tableDokoper!=null ) {
-    // v_Rok and v_Mc read tableParEmatLink212, which is refreshed only in the last block. This
-    // lookup therefore uses the year and month held before this call, and only a document of that
-    // period matches.
     DataSource82tableDokoper.AddQuery( "RokMin", tableDokoperLink82.PrepareRok( v_Rok.Rok ) );
     DataSource82tableDokoper.AddQuery( "RokMax", tableDokoperLink82.PrepareRok( v_Rok.Rok ) );
     DataSource82tableDokoper.AddQuery( "MiesMin", tableDokoperLink82.PrepareMies( v_Mc.Miesiac ) );
@@ -164,7 +146,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
     DataSource82tableDokoper.AddQuery( "SyMagMax", tableDokoperLink82.PrepareSyMag( v_P_SyMag.SY_magazynu_Z ) );
     DataSource82tableDokoper.AddQuery( "SyDokMin", tableDokoperLink82.PrepareSyDok( v_P_SyDok.SY_dokumentu_Z ) );
     DataSource82tableDokoper.AddQuery( "SyDokMax", tableDokoperLink82.PrepareSyDok( v_P_SyDok.SY_dokumentu_Z ) );
-    // v_P_NrDok reads tableSDokLink28.NrDok, which no Read or assignment in this method sets.
     DataSource82tableDokoper.AddQuery( "NrDokMin", tableDokoperLink82.PrepareNrDok( v_P_NrDok.NR_dokumentu ) );
     DataSource82tableDokoper.AddQuery( "NrDokMax", tableDokoperLink82.PrepareNrDok( v_P_NrDok.NR_dokumentu ) );
     DataSource82tableDokoper.ReinitSource();
@@ -203,8 +184,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
 
   // Access existing parent rows
   if( DataSource112tableSDok!=null ) {
-    // The second document's type comes from tableSDokMLink118, which is refreshed only in the next
-    // block, so this lookup uses its value from before this call.
     DataSource112tableSDok.AddQuery( "SyDokMin", tableSDokLink112.PrepareSyDok( v_R_SyDok.SY_dokumentu_Z ) );
     DataSource112tableSDok.AddQuery( "SyDokMax", tableSDokLink112.PrepareSyDok( v_R_SyDok.SY_dokumentu_Z ) );
     DataSource112tableSDok.ReinitSource();
@@ -267,8 +246,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
     DataSource144tableDokoper.AddQuery( "SyMagMax", tableDokoperLink144.PrepareSyMag( v_P_SyMag.SY_magazynu_Z ) );
     DataSource144tableDokoper.AddQuery( "SyDokMin", tableDokoperLink144.PrepareSyDok( v_R_SyDok.SY_dokumentu_Z ) );
     DataSource144tableDokoper.AddQuery( "SyDokMax", tableDokoperLink144.PrepareSyDok( v_R_SyDok.SY_dokumentu_Z ) );
-    // v_R_NrDok reads tableSDokLink112.NrDok, which this method never sets. The period comes from
-    // the parameters row as it stood before this call.
     DataSource144tableDokoper.AddQuery( "NrDokMin", tableDokoperLink144.PrepareNrDok( v_R_NrDok.NR_dokumentu ) );
     DataSource144tableDokoper.AddQuery( "NrDokMax", tableDokoperLink144.PrepareNrDok( v_R_NrDok.NR_dokumentu ) );
     DataSource144tableDokoper.ReinitSource();
@@ -300,8 +277,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
 
   // Access existing parent rows
   if( DataSource164viewMagicTPK!=null ) {
-    // v_Synt, v_Subs and v_Anal read account fields of tableSL_zdarzenLink189 that no Read or
-    // assignment in this method sets. The account key therefore comes from outside this method.
     DataSource164viewMagicTPK.AddQuery( "SlSyntMin", viewMagicTPKLink164.PrepareSlSynt( v_Synt.Konto_synt_ ) );
     DataSource164viewMagicTPK.AddQuery( "SlSyntMax", viewMagicTPKLink164.PrepareSlSynt( v_Synt.Konto_synt_ ) );
     DataSource164viewMagicTPK.AddQuery( "SlSubsMin", viewMagicTPKLink164.PrepareSlSubs( v_Subs.Konto_subs_ ) );
@@ -336,8 +311,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
 
   // Access existing parent rows
   if( DataSource179tableGR_zdarzen!=null ) {
-    // The group is looked up with the event row's Symb_GRZ before that row is refreshed in the
-    // next block.
     DataSource179tableGR_zdarzen.AddQuery( "SymbGRZMin", tableGR_zdarzenLink179.PrepareSymb_GRZ( v_Grz.Symb_GRZ ) );
     DataSource179tableGR_zdarzen.AddQuery( "SymbGRZMax", tableGR_zdarzenLink179.PrepareSymb_GRZ( v_Grz.Symb_GRZ ) );
     DataSource179tableGR_zdarzen.ReinitSource();
@@ -359,8 +332,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
 
   // Access existing parent rows
   if( DataSource189tableSL_zdarzen!=null ) {
-    // The event row is looked up by its own current group and event symbols. A miss blanks both,
-    // so on the next call the group and event lookups search for "".
     DataSource189tableSL_zdarzen.AddQuery( "SymbGRZMin", tableSL_zdarzenLink189.PrepareSymb_GRZ( v_Grz.Symb_GRZ ) );
     DataSource189tableSL_zdarzen.AddQuery( "SymbGRZMax", tableSL_zdarzenLink189.PrepareSymb_GRZ( v_Grz.Symb_GRZ ) );
     DataSource189tableSL_zdarzen.AddQuery( "SymbZDMin", tableSL_zdarzenLink189.PrepareSymb_ZD( v_Zdarzenie.SYMB_Zdarzenia ) );
@@ -386,8 +357,7 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
 
   // Access existing parent rows
   if( DataSource212tableParEmat!=null ) {
-    // No filter is added, so the parameters row is simply row 0 of the source. Its Rok and Miesiac
-    // become the period for both document lookups on the next call.
+    // No filter is added, so the parameters row is simply row 0 of the source.
     DataSource212tableParEmat.ReinitSource();
   } // of select access type
     if( DataSource212tableParEmat!=null ) {
@@ -400,8 +370,6 @@ namespace EMat.Dysp_kompletacji_wersja_PR {
         tableParEmatLink212.ReadWyrCenFenteren( row );
       } else {
         tableParEmatLink212.ResetIdentity();
-        // On a miss the period is zeroed, so on the next call both document lookups search for Rok
-        // 0, Mies 0.
         tableParEmatLink212.Rok.Rok = (Int32)0;
         tableParEmatLink212.Miesiac = (Int32)0;
         tableParEmatLink212.WFenviVo = "";
