@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using KMPRuntime.UI;
 
 namespace EMat.Rozlicz_zuzycia_material_NTPK {
-	public partial class Rozlicz_zuzycia_material_NTPK_1 : System.Windows.Forms.Form {
+	public partial class Rozlicz_zuzycia_material_NTPK : System.Windows.Forms.Form {
 		/// <summary>
 		/// Builds the dialog's controls; the two record controls sit off-screen at -500 so they
 		/// never show.
