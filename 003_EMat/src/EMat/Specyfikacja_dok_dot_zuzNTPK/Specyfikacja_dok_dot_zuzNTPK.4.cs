@@ -1,0 +1,120 @@
+// Written for Specyfikacja_dok_dot_zuzNTPK (registered; its program, form, OK and Drukuj in no file of the first commit) on
+// the model of 008 Specyfikacja_dok_dot_zuzPROG_1's Specyfikacja_dok_dot_zuzPROG_1.4.cs, with the cost-centre range as the NTPK accounts v_MPK_Od/v_MPK_Do
+// of ISpecyfikacja_dok_dot_zuzNTPK (one text editor each, F5 by Konta_MPK2_TPKNTPK as in Rozdzielnik_kosztow_zuz_NTPK).
+using System;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.UI;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using EMat.AllPrograms;
+using LannoDex;
+
+namespace EMat.Specyfikacja_dok_dot_zuzNTPK {
+  public partial class Specyfikacja_dok_dot_zuzNTPK : Form, ISpecyfikacja_dok_dot_zuzNTPK {
+
+    private void CheckBoxve_suma_ilosci_Tak_Nie_P_CheckedChanged(object sender, EventArgs e) {
+      ve_suma_ilosci.Tak_Nie_P = ((CheckBox)CheckBoxve_suma_ilosci_Tak_Nie_P).Checked;
+    }
+
+    private void ButtonOK_Enter(object sender, EventArgs e) {
+
+      executionControl.CurrentControl = (Control)sender;
+      
+      if (executionControl.HasControlChanged()) {
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
+      }
+    }
+
+    private void ButtonOK_Validated(object sender, EventArgs e) {
+
+      executionControl.PreviousControl = ButtonOK;
+      // During Validated, ActiveControl is already the control receiving focus.
+      executionControl.CurrentControl  = ActiveControl;
+
+      executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
+    }
+
+    private void ButtonOK_Click(object sender, EventArgs e) {
+
+      // Ignore the click unless Enter has made this button the runtime's current control, so a
+      // click that did not bring focus here posts no action.
+      if(executionControl.CurrentControl != sender)
+        return;
+
+      Keyboard.KeyPut(EventDefs.EventUserAction1);
+
+      ProcessKeys(true);
+    }
+
+    private void ButtonAnuluj_Enter(object sender, EventArgs e) {
+
+      executionControl.CurrentControl = (Control)sender;
+      
+      if (executionControl.HasControlChanged()) {
+        FormStack.Stack.MainHandlers.SetStatusMessage("");
+      }
+    }
+
+    private void ButtonAnuluj_Validated(object sender, EventArgs e) {
+
+      executionControl.PreviousControl = ButtonAnuluj;
+      executionControl.CurrentControl  = ActiveControl;
+
+      executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
+    }
+
+    private void ButtonAnuluj_Click(object sender, EventArgs e) {
+
+      // Focus goes back to the control left before Cancel, when there is one, before the action is
+      // posted.
+      if (executionControl.PreviousControl != null)
+        Runtime.Focus(executionControl.PreviousControl);
+
+      executionControl.SetReentryToPreviousControl();
+      Keyboard.KeyPut(EventDefs.EventUserAction2);
+
+      ProcessKeys(true);
+    }
+
+    private void recordInitControl_Validated(object sender, EventArgs e) {
+      // Runs the flow only once per arrival; a repeat Validated from the same control does
+      // nothing.
+      if (executionControl.PreviousControl != sender) {
+
+        executionControl.PreviousControl = (Control)sender;
+        executionControl.CurrentControl  = ActiveControl;
+
+        executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
+      }
+    }
+
+    private void recordFinalizeControl_Enter(object sender, EventArgs e) {
+    }
+
+    protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+
+      // Keys marked to be skipped bypass the runtime queue entirely.
+      if (Keyboard.IgnoreNextKey(keyData)) {
+        return base.ProcessCmdKey(ref msg, keyData);
+      }
+
+      Keyboard.KeyPress(keyData);
+
+      // True means the runtime consumed the key, so default dialog handling must not see it.
+      if(ProcessKeys(false))
+        return true;
+
+      return base.ProcessCmdKey(ref msg, keyData);
+    }
+
+    protected  override void Dispose(Boolean disposing) {
+
+      if (disposing && (components != null)) {
+        components.Dispose();
+      }
+      
+      base.Dispose(disposing);
+    }
+  }  
+}
