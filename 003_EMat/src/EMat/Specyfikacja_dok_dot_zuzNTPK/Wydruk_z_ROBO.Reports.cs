@@ -50,10 +50,10 @@ namespace EMat.Specyfikacja_dok_dot_zuzNTPK
 		protected static readonly int[] wZlec = { 24, 3, 7, 12, 30 };
 		// Document part: document, plant, warehouse, number, date, material, its name, kind, unit,
 		// conversion, price, quantity, value, "*".
-		internal static readonly int[] xDok10 = { 0, 4, 8, 11, 18, 27, 53, 94, 98, 104, 114, 127, 142, 157 };
-		protected static readonly int[] wDok10 = { 3, 3, 2, 6, 8, 25, 40, 3, 5, 9, 12, 14, 14, 1 };
-		internal static readonly int[] xDok15 = { 81, 85, 89, 92, 99, 108, 134, 165, 169, 175, 185, 198, 213, 228 };
-		protected static readonly int[] wDok15 = { 3, 3, 2, 6, 8, 25, 30, 3, 5, 9, 12, 14, 14, 1 };
+		internal static readonly int[] xDok10 = { 0, 4, 8, 11, 18, 27, 53, 91, 95, 101, 111, 125, 141, 157 };
+		protected static readonly int[] wDok10 = { 3, 3, 2, 6, 8, 25, 37, 3, 5, 9, 13, 15, 15, 1 };
+		internal static readonly int[] xDok15 = { 81, 85, 89, 92, 99, 108, 134, 163, 167, 173, 183, 197, 213, 229 };
+		protected static readonly int[] wDok15 = { 3, 3, 2, 6, 8, 25, 28, 3, 5, 9, 13, 15, 15, 1 };
 		protected static readonly bool[] prawoDok = { false, true, true, true, false, false, false, false, false, true, true, true, true, false };
 
 		protected void Dokument(object[] d, int od, int[] x, int[] w)
@@ -108,11 +108,11 @@ namespace EMat.Specyfikacja_dok_dot_zuzNTPK
 		protected override void Generate(OutputRecord record)
 		{
 			object[] d = (object[])record.Data;
-			int x = (bool)d[4] ? 127 : 198;
+			int x = (bool)d[4] ? 125 : 197;
 			TextField(0, 0, x - 1, 1, (string)d[0]);
-			TextField(x, 0, 14, 1, (string)d[1], HorizontalAlign.Right);
-			TextField(x + 15, 0, 14, 1, (string)d[2], HorizontalAlign.Right);
-			TextField(x + 30, 0, 1, 1, (string)d[3]);
+			TextField(x, 0, 15, 1, (string)d[1], HorizontalAlign.Right);
+			TextField(x + 16, 0, 15, 1, (string)d[2], HorizontalAlign.Right);
+			TextField(x + 32, 0, 1, 1, (string)d[3]);
 		}
 	}
 
