@@ -5,7 +5,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 
-namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
+namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 {
     public class OK
     {
@@ -13,14 +13,14 @@ namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
         public FieldStack reflect;
         
         [ParentProgram(false,true)]
-        public Rozdzielnik_kosztow_zuz_SELBEVEX parent;
+        public Rozdzielnik_kosztow_zuz_NTPK parent;
         
         public OK() 
         {
             RegisterFields();
         }
         
-        public OK(Rozdzielnik_kosztow_zuz_SELBEVEX parentControl) 
+        public OK(Rozdzielnik_kosztow_zuz_NTPK parentControl) 
         {
             parent = parentControl;
             RegisterFields();
@@ -33,7 +33,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
         }
         
         /// <summary>Zdarzenie tworzenia okna aplikacji</summary>
-        public static OK Provide(Rozdzielnik_kosztow_zuz_SELBEVEX parentControl)
+        public static OK Provide(Rozdzielnik_kosztow_zuz_NTPK parentControl)
         {
             return new OK(parentControl);
         }

@@ -1,4 +1,4 @@
-namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
+namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 {
     using System;
     using KMPRuntime.Report;

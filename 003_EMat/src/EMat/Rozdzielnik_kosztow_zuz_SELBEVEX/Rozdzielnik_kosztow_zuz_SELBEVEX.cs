@@ -9,14 +9,14 @@ using EMat;
 using KMPRuntime;
 using KMPRuntime.UI;
 
-namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
+namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 {
 #region  Prototypes 
 #endregion
 
 #region  Data 
 
-	public partial class Rozdzielnik_kosztow_zuz_SELBEVEX: Form, IRozdzielnik_kosztow_zuz_SELBEVEX
+	public partial class Rozdzielnik_kosztow_zuz_NTPK: Form, IRozdzielnik_kosztow_zuz_NTPK
 	{
 		/// <summary>
 		/// Builds the parameter form. The two cursor-park controls sit off-screen at (-500,-500);
@@ -46,11 +46,11 @@ namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
 			this.Editve_SyZak_od_SY_zakladu_Z=new NumberEditor();
 			this.Editve_SyZak_do_SY_zakladu_Z=new NumberEditor();
 			this.LabelKonto_URK=new WideLabel();
-			this.Editv_URK_Od_SELBEVEX_Konto=new TextEditor();
-			this.Editv_URK_Do_SELBEVEX_Konto=new TextEditor();
+			this.Editv_URK_Od_NTPK_Konto=new TextEditor();
+			this.Editv_URK_Do_NTPK_Konto=new TextEditor();
 			this.LabelKonto_MPK=new WideLabel();
-			this.Editv_MPK_Od_SELBEVEX_Konto=new TextEditor();
-			this.Editv_MPK_Do_SELBEVEX_Konto=new TextEditor();
+			this.Editv_MPK_Od_NTPK_Konto=new TextEditor();
+			this.Editv_MPK_Do_NTPK_Konto=new TextEditor();
 			this.PanelEmpty_Name_5=new ExtendedPanel();
 			this.Label_=new WideLabel();
 			this.ButtonEmpty_Name=new WideButton();
@@ -428,35 +428,35 @@ namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
 			this.LabelKonto_URK.TabStop=false;
 			this.LabelKonto_URK.Text="Konto URK";
 			// 
-			// Editv_URK_Od_SELBEVEX_Konto
+			// Editv_URK_Od_NTPK_Konto
 			// 
-			this.Editv_URK_Od_SELBEVEX_Konto.BackColor=System.Drawing.SystemColors.ButtonFace;
-			this.Editv_URK_Od_SELBEVEX_Konto.Border3DStyle=System.Windows.Forms.Border3DStyle.Sunken;
-			this.Editv_URK_Od_SELBEVEX_Konto.Font=new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-			this.Editv_URK_Od_SELBEVEX_Konto.ForeColor=System.Drawing.SystemColors.WindowText;
-			this.Editv_URK_Od_SELBEVEX_Konto.Location=new System.Drawing.Point(241, 143);
-			this.Editv_URK_Od_SELBEVEX_Konto.Mask="XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-			this.Editv_URK_Od_SELBEVEX_Konto.Name="Editv_URK_Od_SELBEVEX_Konto";
-			this.Editv_URK_Od_SELBEVEX_Konto.Size=new System.Drawing.Size(206, 21);
-			this.Editv_URK_Od_SELBEVEX_Konto.TabIndex=26;
-			this.Editv_URK_Od_SELBEVEX_Konto.TabStop=true;
-			this.Editv_URK_Od_SELBEVEX_Konto.Enter+=new System.EventHandler(this.Editv_URK_Od_SELBEVEX_Konto_Enter);
-			this.Editv_URK_Od_SELBEVEX_Konto.Validated+=new System.EventHandler(this.Editv_URK_Od_SELBEVEX_Konto_Validated);
+			this.Editv_URK_Od_NTPK_Konto.BackColor=System.Drawing.SystemColors.ButtonFace;
+			this.Editv_URK_Od_NTPK_Konto.Border3DStyle=System.Windows.Forms.Border3DStyle.Sunken;
+			this.Editv_URK_Od_NTPK_Konto.Font=new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.Editv_URK_Od_NTPK_Konto.ForeColor=System.Drawing.SystemColors.WindowText;
+			this.Editv_URK_Od_NTPK_Konto.Location=new System.Drawing.Point(241, 143);
+			this.Editv_URK_Od_NTPK_Konto.Mask="XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.Editv_URK_Od_NTPK_Konto.Name="Editv_URK_Od_NTPK_Konto";
+			this.Editv_URK_Od_NTPK_Konto.Size=new System.Drawing.Size(206, 21);
+			this.Editv_URK_Od_NTPK_Konto.TabIndex=26;
+			this.Editv_URK_Od_NTPK_Konto.TabStop=true;
+			this.Editv_URK_Od_NTPK_Konto.Enter+=new System.EventHandler(this.Editv_URK_Od_NTPK_Konto_Enter);
+			this.Editv_URK_Od_NTPK_Konto.Validated+=new System.EventHandler(this.Editv_URK_Od_NTPK_Konto_Validated);
 			// 
-			// Editv_URK_Do_SELBEVEX_Konto
+			// Editv_URK_Do_NTPK_Konto
 			// 
-			this.Editv_URK_Do_SELBEVEX_Konto.BackColor=System.Drawing.SystemColors.ButtonFace;
-			this.Editv_URK_Do_SELBEVEX_Konto.Border3DStyle=System.Windows.Forms.Border3DStyle.Sunken;
-			this.Editv_URK_Do_SELBEVEX_Konto.Font=new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-			this.Editv_URK_Do_SELBEVEX_Konto.ForeColor=System.Drawing.SystemColors.WindowText;
-			this.Editv_URK_Do_SELBEVEX_Konto.Location=new System.Drawing.Point(484, 143);
-			this.Editv_URK_Do_SELBEVEX_Konto.Mask="XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-			this.Editv_URK_Do_SELBEVEX_Konto.Name="Editv_URK_Do_SELBEVEX_Konto";
-			this.Editv_URK_Do_SELBEVEX_Konto.Size=new System.Drawing.Size(206, 21);
-			this.Editv_URK_Do_SELBEVEX_Konto.TabIndex=30;
-			this.Editv_URK_Do_SELBEVEX_Konto.TabStop=true;
-			this.Editv_URK_Do_SELBEVEX_Konto.Enter+=new System.EventHandler(this.Editv_URK_Do_SELBEVEX_Konto_Enter);
-			this.Editv_URK_Do_SELBEVEX_Konto.Validated+=new System.EventHandler(this.Editv_URK_Do_SELBEVEX_Konto_Validated);
+			this.Editv_URK_Do_NTPK_Konto.BackColor=System.Drawing.SystemColors.ButtonFace;
+			this.Editv_URK_Do_NTPK_Konto.Border3DStyle=System.Windows.Forms.Border3DStyle.Sunken;
+			this.Editv_URK_Do_NTPK_Konto.Font=new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.Editv_URK_Do_NTPK_Konto.ForeColor=System.Drawing.SystemColors.WindowText;
+			this.Editv_URK_Do_NTPK_Konto.Location=new System.Drawing.Point(484, 143);
+			this.Editv_URK_Do_NTPK_Konto.Mask="XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.Editv_URK_Do_NTPK_Konto.Name="Editv_URK_Do_NTPK_Konto";
+			this.Editv_URK_Do_NTPK_Konto.Size=new System.Drawing.Size(206, 21);
+			this.Editv_URK_Do_NTPK_Konto.TabIndex=30;
+			this.Editv_URK_Do_NTPK_Konto.TabStop=true;
+			this.Editv_URK_Do_NTPK_Konto.Enter+=new System.EventHandler(this.Editv_URK_Do_NTPK_Konto_Enter);
+			this.Editv_URK_Do_NTPK_Konto.Validated+=new System.EventHandler(this.Editv_URK_Do_NTPK_Konto_Validated);
 			// 
 			// LabelKonto_MPK
 			// 
@@ -471,35 +471,35 @@ namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
 			this.LabelKonto_MPK.TabStop=false;
 			this.LabelKonto_MPK.Text="Konto MPK";
 			// 
-			// Editv_MPK_Od_SELBEVEX_Konto
+			// Editv_MPK_Od_NTPK_Konto
 			// 
-			this.Editv_MPK_Od_SELBEVEX_Konto.BackColor=System.Drawing.SystemColors.ButtonFace;
-			this.Editv_MPK_Od_SELBEVEX_Konto.Border3DStyle=System.Windows.Forms.Border3DStyle.Sunken;
-			this.Editv_MPK_Od_SELBEVEX_Konto.Font=new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-			this.Editv_MPK_Od_SELBEVEX_Konto.ForeColor=System.Drawing.SystemColors.WindowText;
-			this.Editv_MPK_Od_SELBEVEX_Konto.Location=new System.Drawing.Point(241, 166);
-			this.Editv_MPK_Od_SELBEVEX_Konto.Mask="XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-			this.Editv_MPK_Od_SELBEVEX_Konto.Name="Editv_MPK_Od_SELBEVEX_Konto";
-			this.Editv_MPK_Od_SELBEVEX_Konto.Size=new System.Drawing.Size(206, 21);
-			this.Editv_MPK_Od_SELBEVEX_Konto.TabIndex=33;
-			this.Editv_MPK_Od_SELBEVEX_Konto.TabStop=true;
-			this.Editv_MPK_Od_SELBEVEX_Konto.Enter+=new System.EventHandler(this.Editv_MPK_Od_SELBEVEX_Konto_Enter);
-			this.Editv_MPK_Od_SELBEVEX_Konto.Validated+=new System.EventHandler(this.Editv_MPK_Od_SELBEVEX_Konto_Validated);
+			this.Editv_MPK_Od_NTPK_Konto.BackColor=System.Drawing.SystemColors.ButtonFace;
+			this.Editv_MPK_Od_NTPK_Konto.Border3DStyle=System.Windows.Forms.Border3DStyle.Sunken;
+			this.Editv_MPK_Od_NTPK_Konto.Font=new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.Editv_MPK_Od_NTPK_Konto.ForeColor=System.Drawing.SystemColors.WindowText;
+			this.Editv_MPK_Od_NTPK_Konto.Location=new System.Drawing.Point(241, 166);
+			this.Editv_MPK_Od_NTPK_Konto.Mask="XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.Editv_MPK_Od_NTPK_Konto.Name="Editv_MPK_Od_NTPK_Konto";
+			this.Editv_MPK_Od_NTPK_Konto.Size=new System.Drawing.Size(206, 21);
+			this.Editv_MPK_Od_NTPK_Konto.TabIndex=33;
+			this.Editv_MPK_Od_NTPK_Konto.TabStop=true;
+			this.Editv_MPK_Od_NTPK_Konto.Enter+=new System.EventHandler(this.Editv_MPK_Od_NTPK_Konto_Enter);
+			this.Editv_MPK_Od_NTPK_Konto.Validated+=new System.EventHandler(this.Editv_MPK_Od_NTPK_Konto_Validated);
 			// 
-			// Editv_MPK_Do_SELBEVEX_Konto
+			// Editv_MPK_Do_NTPK_Konto
 			// 
-			this.Editv_MPK_Do_SELBEVEX_Konto.BackColor=System.Drawing.SystemColors.ButtonFace;
-			this.Editv_MPK_Do_SELBEVEX_Konto.Border3DStyle=System.Windows.Forms.Border3DStyle.Sunken;
-			this.Editv_MPK_Do_SELBEVEX_Konto.Font=new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-			this.Editv_MPK_Do_SELBEVEX_Konto.ForeColor=System.Drawing.SystemColors.WindowText;
-			this.Editv_MPK_Do_SELBEVEX_Konto.Location=new System.Drawing.Point(484, 166);
-			this.Editv_MPK_Do_SELBEVEX_Konto.Mask="XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-			this.Editv_MPK_Do_SELBEVEX_Konto.Name="Editv_MPK_Do_SELBEVEX_Konto";
-			this.Editv_MPK_Do_SELBEVEX_Konto.Size=new System.Drawing.Size(206, 21);
-			this.Editv_MPK_Do_SELBEVEX_Konto.TabIndex=37;
-			this.Editv_MPK_Do_SELBEVEX_Konto.TabStop=true;
-			this.Editv_MPK_Do_SELBEVEX_Konto.Enter+=new System.EventHandler(this.Editv_MPK_Do_SELBEVEX_Konto_Enter);
-			this.Editv_MPK_Do_SELBEVEX_Konto.Validated+=new System.EventHandler(this.Editv_MPK_Do_SELBEVEX_Konto_Validated);
+			this.Editv_MPK_Do_NTPK_Konto.BackColor=System.Drawing.SystemColors.ButtonFace;
+			this.Editv_MPK_Do_NTPK_Konto.Border3DStyle=System.Windows.Forms.Border3DStyle.Sunken;
+			this.Editv_MPK_Do_NTPK_Konto.Font=new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+			this.Editv_MPK_Do_NTPK_Konto.ForeColor=System.Drawing.SystemColors.WindowText;
+			this.Editv_MPK_Do_NTPK_Konto.Location=new System.Drawing.Point(484, 166);
+			this.Editv_MPK_Do_NTPK_Konto.Mask="XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.Editv_MPK_Do_NTPK_Konto.Name="Editv_MPK_Do_NTPK_Konto";
+			this.Editv_MPK_Do_NTPK_Konto.Size=new System.Drawing.Size(206, 21);
+			this.Editv_MPK_Do_NTPK_Konto.TabIndex=37;
+			this.Editv_MPK_Do_NTPK_Konto.TabStop=true;
+			this.Editv_MPK_Do_NTPK_Konto.Enter+=new System.EventHandler(this.Editv_MPK_Do_NTPK_Konto_Enter);
+			this.Editv_MPK_Do_NTPK_Konto.Validated+=new System.EventHandler(this.Editv_MPK_Do_NTPK_Konto_Validated);
 			// 
 			// PanelEmpty_Name_5
 			// 
@@ -735,7 +735,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
 			this.recordInitControl.Size=new System.Drawing.Size(10, 20);
 			this.recordInitControl.TabIndex=0;
 			// 
-			// Rozdzielnik_kosztow_zuz_SELBEVEX
+			// Rozdzielnik_kosztow_zuz_NTPK
 			// 
 			this.AutoScroll=true;
 			this.BackColor=System.Drawing.SystemColors.ButtonFace;
@@ -756,11 +756,11 @@ namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
 			this.Controls.Add(this.ButtonEmpty_Name);
 			this.Controls.Add(this.Label_);
 			this.Controls.Add(this.PanelEmpty_Name_5);
-			this.Controls.Add(this.Editv_MPK_Do_SELBEVEX_Konto);
-			this.Controls.Add(this.Editv_MPK_Od_SELBEVEX_Konto);
+			this.Controls.Add(this.Editv_MPK_Do_NTPK_Konto);
+			this.Controls.Add(this.Editv_MPK_Od_NTPK_Konto);
 			this.Controls.Add(this.LabelKonto_MPK);
-			this.Controls.Add(this.Editv_URK_Do_SELBEVEX_Konto);
-			this.Controls.Add(this.Editv_URK_Od_SELBEVEX_Konto);
+			this.Controls.Add(this.Editv_URK_Do_NTPK_Konto);
+			this.Controls.Add(this.Editv_URK_Od_NTPK_Konto);
 			this.Controls.Add(this.LabelKonto_URK);
 			this.Controls.Add(this.Editve_SyZak_do_SY_zakladu_Z);
 			this.Controls.Add(this.Editve_SyZak_od_SY_zakladu_Z);
@@ -791,12 +791,12 @@ namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
 			this.MaximizeBox=false;
 			this.MinimizeBox=false;
 			this.MinimumSize=new System.Drawing.Size(1, 1);
-			this.Name="Rozdzielnik_kosztow_zuz_SELBEVEX";
+			this.Name="Rozdzielnik_kosztow_zuz_NTPK";
 			this.ShowInTaskbar=false;
 			this.StartPosition=System.Windows.Forms.FormStartPosition.Manual;
 			this.Text="ROZDZIELNIK KOSZTÓW ZUŻYCIA";
-			this.Click+=new System.EventHandler(this.Rozdzielnik_kosztow_zuz_SELBEVEX_Click);
-			this.Shown+=new System.EventHandler(this.Rozdzielnik_kosztow_zuz_SELBEVEX_Shown);
+			this.Click+=new System.EventHandler(this.Rozdzielnik_kosztow_zuz_NTPK_Click);
+			this.Shown+=new System.EventHandler(this.Rozdzielnik_kosztow_zuz_NTPK_Shown);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using LannoDex;
-namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX  {
+namespace EMat.Rozdzielnik_kosztow_zuz_NTPK  {
 public class Wart_Tran {
 public ExecutionControl executionControl;
 public FieldStack reflect;

@@ -4,7 +4,7 @@ using System.Data;
 using KMPRuntime;
 using LannoDex;
 
-namespace EMat.Rozdzielnik_kosztow_zuz_SELBEVEX
+namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 {
 	/// <summary>
 	/// Below is the automatically genereted logic for the Zapisz_ROB process.
@@ -148,10 +148,10 @@ LoadTableRow34tableROB_Rozdzieln_koszt();
 					this.tableROB_Rozdzieln_kosztLink17.Zuz_OPR.wartosc = 0;
 					this.tableROB_Rozdzieln_kosztLink17.Zuz_BIEZ.wartosc = 0;
 					this.tableROB_Rozdzieln_kosztLink17.Poziom = 0;
-					this.tableROB_Rozdzieln_kosztLink17.MPK.SELBEVEX_Konto = parent.tableSelbeVexKonwersjaLink7.Konto.SELBEVEX_Konto;
-					this.tableROB_Rozdzieln_kosztLink17.MPK_Opis = parent.tableSelbeVexKonwersjaLink7.Nazwa;
-					this.tableROB_Rozdzieln_kosztLink17.URK.SELBEVEX_Konto = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK.SELBEVEX_Konto : parent.tableSelbeVexKonwersjaLink13.Konto.SELBEVEX_Konto;
-					this.tableROB_Rozdzieln_kosztLink17.URK_Opis = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK_Opis : parent.tableSelbeVexKonwersjaLink13.Nazwa;
+					this.tableROB_Rozdzieln_kosztLink17.MPK.NTPK_Konto = parent.tableNTpkKonwersjaLink7.Konto.NTPK_Konto;
+					this.tableROB_Rozdzieln_kosztLink17.MPK_Opis = parent.tableNTpkKonwersjaLink7.Nazwa;
+					this.tableROB_Rozdzieln_kosztLink17.URK.NTPK_Konto = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK.NTPK_Konto : parent.tableNTpkKonwersjaLink13.Konto.NTPK_Konto;
+					this.tableROB_Rozdzieln_kosztLink17.URK_Opis = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK_Opis : parent.tableNTpkKonwersjaLink13.Nazwa;
 					vs_jest = false;
 				}
 			}
@@ -209,10 +209,10 @@ LoadTableRow34tableROB_Rozdzieln_koszt();
 					this.tableROB_Rozdzieln_kosztLink34.Zuz_OPR.wartosc = 0;
 					this.tableROB_Rozdzieln_kosztLink34.Zuz_BIEZ.wartosc = 0;
 					this.tableROB_Rozdzieln_kosztLink34.Poziom = 2;
-					this.tableROB_Rozdzieln_kosztLink34.MPK.SELBEVEX_Konto = parent.tableSelbeVexKonwersjaLink7.Konto.SELBEVEX_Konto;
-					this.tableROB_Rozdzieln_kosztLink34.MPK_Opis = parent.tableSelbeVexKonwersjaLink7.Nazwa;
-					this.tableROB_Rozdzieln_kosztLink34.URK.SELBEVEX_Konto = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK.SELBEVEX_Konto : parent.tableSelbeVexKonwersjaLink13.Konto.SELBEVEX_Konto;
-					this.tableROB_Rozdzieln_kosztLink34.URK_Opis = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK_Opis : parent.tableSelbeVexKonwersjaLink13.Nazwa;
+					this.tableROB_Rozdzieln_kosztLink34.MPK.NTPK_Konto = parent.tableNTpkKonwersjaLink7.Konto.NTPK_Konto;
+					this.tableROB_Rozdzieln_kosztLink34.MPK_Opis = parent.tableNTpkKonwersjaLink7.Nazwa;
+					this.tableROB_Rozdzieln_kosztLink34.URK.NTPK_Konto = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK.NTPK_Konto : parent.tableNTpkKonwersjaLink13.Konto.NTPK_Konto;
+					this.tableROB_Rozdzieln_kosztLink34.URK_Opis = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK_Opis : parent.tableNTpkKonwersjaLink13.Nazwa;
 					vs_prz_ANAL = false;
 				}
 			}
@@ -612,7 +612,7 @@ LoadTableRow34tableROB_Rozdzieln_koszt();
 					this.tableROB_Rozdzieln_kosztLink8.URK1.Konto_synt_ = 0;
 					this.tableROB_Rozdzieln_kosztLink8.URK2.Konto_subs_ = 0;
 					this.tableROB_Rozdzieln_kosztLink8.URK3.Konto_anal_ = 0;
-					this.tableROB_Rozdzieln_kosztLink8.URK.SELBEVEX_Konto = "";
+					this.tableROB_Rozdzieln_kosztLink8.URK.NTPK_Konto = "";
 					this.tableROB_Rozdzieln_kosztLink8.URK_Opis = "";
 					vJestCosWRob = false;
 				}
@@ -669,10 +669,10 @@ LoadTableRow34tableROB_Rozdzieln_koszt();
 					this.tableROB_Rozdzieln_kosztLink17.Zuz_OPR.wartosc = 0;
 					this.tableROB_Rozdzieln_kosztLink17.Zuz_BIEZ.wartosc = 0;
 					this.tableROB_Rozdzieln_kosztLink17.Poziom = 0;
-					this.tableROB_Rozdzieln_kosztLink17.MPK.SELBEVEX_Konto = parent.tableSelbeVexKonwersjaLink7.Konto.SELBEVEX_Konto;
-					this.tableROB_Rozdzieln_kosztLink17.MPK_Opis = parent.tableSelbeVexKonwersjaLink7.Nazwa;
-					this.tableROB_Rozdzieln_kosztLink17.URK.SELBEVEX_Konto = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK.SELBEVEX_Konto : parent.tableSelbeVexKonwersjaLink13.Konto.SELBEVEX_Konto;
-					this.tableROB_Rozdzieln_kosztLink17.URK_Opis = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK_Opis : parent.tableSelbeVexKonwersjaLink13.Nazwa;
+					this.tableROB_Rozdzieln_kosztLink17.MPK.NTPK_Konto = parent.tableNTpkKonwersjaLink7.Konto.NTPK_Konto;
+					this.tableROB_Rozdzieln_kosztLink17.MPK_Opis = parent.tableNTpkKonwersjaLink7.Nazwa;
+					this.tableROB_Rozdzieln_kosztLink17.URK.NTPK_Konto = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK.NTPK_Konto : parent.tableNTpkKonwersjaLink13.Konto.NTPK_Konto;
+					this.tableROB_Rozdzieln_kosztLink17.URK_Opis = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK_Opis : parent.tableNTpkKonwersjaLink13.Nazwa;
 					vs_jest = false;
 				}
 			}
@@ -729,10 +729,10 @@ LoadTableRow34tableROB_Rozdzieln_koszt();
 					this.tableROB_Rozdzieln_kosztLink34.Zuz_OPR.wartosc = 0;
 					this.tableROB_Rozdzieln_kosztLink34.Zuz_BIEZ.wartosc = 0;
 					this.tableROB_Rozdzieln_kosztLink34.Poziom = 2;
-					this.tableROB_Rozdzieln_kosztLink34.MPK.SELBEVEX_Konto = parent.tableSelbeVexKonwersjaLink7.Konto.SELBEVEX_Konto;
-					this.tableROB_Rozdzieln_kosztLink34.MPK_Opis = parent.tableSelbeVexKonwersjaLink7.Nazwa;
-					this.tableROB_Rozdzieln_kosztLink34.URK.SELBEVEX_Konto = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK.SELBEVEX_Konto : parent.tableSelbeVexKonwersjaLink13.Konto.SELBEVEX_Konto;
-					this.tableROB_Rozdzieln_kosztLink34.URK_Opis = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK_Opis : parent.tableSelbeVexKonwersjaLink13.Nazwa;
+					this.tableROB_Rozdzieln_kosztLink34.MPK.NTPK_Konto = parent.tableNTpkKonwersjaLink7.Konto.NTPK_Konto;
+					this.tableROB_Rozdzieln_kosztLink34.MPK_Opis = parent.tableNTpkKonwersjaLink7.Nazwa;
+					this.tableROB_Rozdzieln_kosztLink34.URK.NTPK_Konto = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK.NTPK_Konto : parent.tableNTpkKonwersjaLink13.Konto.NTPK_Konto;
+					this.tableROB_Rozdzieln_kosztLink34.URK_Opis = vJestCosWRob && parent.parent.parent.parent.parent.vPomijacKontaURK ? tableROB_Rozdzieln_kosztLink8.URK_Opis : parent.tableNTpkKonwersjaLink13.Nazwa;
 					vs_prz_ANAL = false;
 				}
 			}
