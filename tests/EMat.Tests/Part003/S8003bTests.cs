@@ -68,16 +68,16 @@ namespace EMat.Tests.Part003
                 program.ve_SyZak_do.SY_zakladu_Z = 999;
                 var druk = EMat.Rozlicz_zuzycia_material_NTPK.Drukuj.Provide(program);
                 druk.vs_Plik_rob_wydr.Pelny_plik = file;
-                druk.vs_Szer_wydr = 271;
+                druk.vs_Szer_wydr = 243;
                 druk.vs_Dlug_strony.DL_strony_wydruku = 60;
                 var wait = EMat.Rozlicz_zuzycia_material_NTPK.Prosze_czekac_.Provide(druk);
                 EMat.Rozlicz_zuzycia_material_NTPK.Wydruk.Provide(wait).Run();
 
                 string[] lines = File.ReadAllLines(file);
-                Assert.Contains(lines, l => l.StartsWith("Zlecenie Z1 razem") && l.TrimEnd().EndsWith("30,00"));
-                Assert.DoesNotContain(lines, l => l.StartsWith("Zlecenie Z2 razem"));
-                Assert.DoesNotContain(lines, l => l.StartsWith("MPK 501-01 razem"));
-                Assert.Contains(lines, l => l.StartsWith("URK 401 razem") && l.TrimEnd().EndsWith("35,00"));
+                Assert.Contains(lines, l => l.Contains("Z1") && l.Contains("razem zlecenie") && l.TrimEnd().EndsWith("30,00"));
+                Assert.DoesNotContain(lines, l => l.Contains("Z2") && l.Contains("razem zlecenie"));
+                Assert.DoesNotContain(lines, l => l.Contains("razem w zakładzie"));
+                Assert.Contains(lines, l => l.StartsWith("401") && l.Contains("razem URK") && l.TrimEnd().EndsWith("35,00"));
                 Assert.Contains(lines, l => l.StartsWith("Ogółem przedsiębiorstwo") && l.TrimEnd().EndsWith("35,00"));
                 Assert.Equal(3, lines.Count(l => l.Contains(" RW ")));
             }

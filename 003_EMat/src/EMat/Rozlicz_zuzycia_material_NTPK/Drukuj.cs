@@ -379,10 +379,11 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK {
 			// already formatted line back in.
 			ProgiNazwa_operatora_w_nagl_PROC.Run(parent.v_operator);
 			parent.v_operator = ProgiNazwa_operatora_w_nagl_PROC.RET_Linia.Linia_wydruku;
-			// Analytic mode ("A") needs the wide landscape layout, so the report width is 271
-			// columns; any other value of ve_AnalitSyntet gets 134. The settings dialog below may
-			// still replace this width.
-			vs_Szer_wydr = Strings.StrEquals(parent.ve_AnalitSyntet, "A") ? 271 : 134;
+			// Analytic mode ("A") needs the wide landscape layout, so the report width is 243
+			// columns (the frame of its layouts in Rozlicz_zuzycia_material_SELBEVEX/Report.cs);
+			// any other value of ve_AnalitSyntet gets 134. The settings dialog below may still
+			// replace this width.
+			vs_Szer_wydr = Strings.StrEquals(parent.ve_AnalitSyntet, "A") ? 243 : 134;
 			// Default print density, set before the settings dialog so it shows as the starting
 			// value. In export mode nothing overrides it.
 			vs_Gest_wydruku.Gestosc_wydruku = "3";
@@ -402,7 +403,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK {
 				vs_Dlug_strony.DL_strony_wydruku = ProgiPobr_PAR_Wydr_WYDRUK.RET_dlugosc_strony.DL_strony_wydruku;
 				vs_EkrPrnPlik.EkrPrnPlikView = ProgiPobr_PAR_Wydr_WYDRUK.RET_gdzie_druk_EDP.EkrPrnPlikView;
 				vs_Kody_ster_druk.Kody_ster_drukarki = ProgiPobr_PAR_Wydr_WYDRUK.R_kody_dla_drukarki.Kody_ster_drukarki;
-				// The width chosen by the user replaces the 271/134 default.
+				// The width chosen by the user replaces the 243/134 default.
 				vs_Szer_wydr = ProgiPobr_PAR_Wydr_WYDRUK.R_szerokosc_wydruku;
 				// This ESC flag is what later blocks report generation, separate from the last key
 				// read below.

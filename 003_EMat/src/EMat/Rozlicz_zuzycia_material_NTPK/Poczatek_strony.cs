@@ -58,7 +58,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 			object[] dane = new object[] { Language.Str(druk.vs_Nr_strony, "#####"), Language.Str(Language.ToOldChar(12), "X"), "EMWU-053" + Strings.Repeat(" ", druk.vs_Szer_wydr - 25) + druk.vs_CzasDatawydruk.CzasData_wydruk, druk.v_Nagl6.Linia_wydruku };
 			if (wydruk != null)
 			{
-				wydruk.IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_2), dane, new object[0], new object[0]);
+				wydruk.IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_2__32), dane, new object[0], new object[0]);
 				wydruk.vs_pocz_str = true;
 			}
 			else
@@ -137,13 +137,13 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 		/// The title block, lines 1, 3, 2, 4, 5, 7, 6 in this order, each right-trimmed between the
 		/// printer's wide-print on and off codes.
 		/// </summary>
-		internal static void Drukuj(TextOutputEngine io, Drukuj druk)
+		internal static void Drukuj(TextOutputEngine io, Drukuj druk, Type uklad)
 		{
 			string[] linie = { druk.v_Nagl1.Linia_wydruku, druk.v_Nagl3.Linia_wydruku, druk.v_Nagl2.Linia_wydruku, druk.v_Nagl4.Linia_wydruku, druk.v_Nagl5.Linia_wydruku, druk.v_Nagl7.Linia_wydruku, druk.v_Nagl6.Linia_wydruku };
 			object[] dane = new object[linie.Length];
 			for (int i = 0; i < linie.Length; i++)
 				dane[i] = Language.ToOldChar(27) + Language.ToOldChar(87) + Language.ToOldChar(1) + Strings.RightTrim(linie[i]) + Language.ToOldChar(27) + Language.ToOldChar(87) + Language.ToOldChar(0);
-			io.Append(typeof(Report_Wydruk_Tytul), dane, new object[0], new object[0]);
+			io.Append(uklad, dane, new object[0], new object[0]);
 		}
 
 		/// <summary>

@@ -1,7 +1,9 @@
 // Written from its callers (Prosze_czekac_ runs it for ve_AnalitSyntet "A"; the work table that Tran_ROB fills holds the
 // NTPK accounts KontoURK and KontoMPK, and its key 1 orders by KontoURK, KontoMPK, Partner, SyStan, SyZlec) on the model
 // of 008 Rozlicz_zuzycia_materialPROG's Wydruk: the same header, page start, order/station/partner subtotals and ending,
-// with one URK and one MPK level (the NTPK accounts) in place of the three account parts of each.
+// with one URK and one MPK level (the NTPK accounts) in place of the three account parts of each. Its layouts are the
+// ones of Rozlicz_zuzycia_material_SELBEVEX/Report.cs (header, title, page starts, rows, the order, station, partner and
+// MPK subtotals); the URK subtotal, the separators and the ending, which that file lacks, are in Wydruk.Reports.cs.
 namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 	using System;
@@ -28,10 +30,10 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 		public TextOutputEngine IOWydruk;
 		public TableROB_Rozl_zuzyc_mat_ tableROB_Rozl_zuzyc_mat_ = new TableROB_Rozl_zuzyc_mat_();
 		public TableSZlec tableSZlecLink28 = new TableSZlec();
-		public TableFenteren tableFenterenLink34 = new TableFenteren();
+		public TableFenteren tableFenterenLink32 = new TableFenteren();
 		private DataEngine DataSourcetableROB_Rozl_zuzyc_mat_;
 		private DataEngine DataSource28tableSZlec;
-		private DataEngine DataSource34tableFenteren;
+		private DataEngine DataSource32tableFenteren;
 		public Poczatek_strony TaskPoczatek_strony;
 		public IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK;
 		public ICentruj_tekst_PROC ProgCentruj_tekst_PROC;
@@ -41,7 +43,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 		public Datawartosc v_war_ZLEC = new Datawartosc();
 		public Datawartosc v_war_STAN = new Datawartosc();
 		public Datawartosc v_war_PART = new Datawartosc();
-		public Datawartosc v_war_MPK = new Datawartosc();
+		public Datawartosc v_war_ANAL_MPK = new Datawartosc();
 		public Datawartosc v_war_URK = new Datawartosc();
 		public Datawartosc v_war_WYDR = new Datawartosc();
 		// Rows and groups counted inside the enclosing group: a subtotal prints only over more than one.
@@ -63,6 +65,9 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 		private int prev_Partner;
 		private int prev_SyStan;
 		private string prev_SyZlec;
+		private int prev_MPK1;
+		private int prev_MPK2;
+		private int prev_MPK3;
 
 		public Wydruk()
 		{
@@ -114,18 +119,18 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 			vs_poziom = 9;
 			if (!Eksport)
 			{
-				IOWydruk.Append(typeof(Report_Wydruk_Naglowek), new object[] { Druk.v_Nagl1.Linia_wydruku, Druk.v_Nagl2.Linia_wydruku, Druk.v_Nagl3.Linia_wydruku, Druk.v_Nagl4.Linia_wydruku }, new object[0], new object[0]);
+				IOWydruk.Append(typeof(Report_Wydruk_Naglowek_39), new object[] { Druk.v_Nagl1.Linia_wydruku, Druk.v_Nagl2.Linia_wydruku, Druk.v_Nagl3.Linia_wydruku, Druk.v_Nagl4.Linia_wydruku }, new object[0], new object[0]);
 				if (Druk.vs_Dl_nagl_wydr > 4)
-					IOWydruk.Append(typeof(Report_Wydruk_Linia), new object[] { Druk.v_Nagl5.Linia_wydruku }, new object[0], new object[0]);
+					IOWydruk.Append(typeof(Report_Wydruk_Naglowek_5_41), new object[] { Druk.v_Nagl5.Linia_wydruku }, new object[0], new object[0]);
 				if (Druk.vs_Dl_nagl_wydr > 5)
-					IOWydruk.Append(typeof(Report_Wydruk_Linia), new object[] { Druk.v_Nagl6.Linia_wydruku }, new object[0], new object[0]);
+					IOWydruk.Append(typeof(Report_Wydruk_Naglowek_6_41), new object[] { Druk.v_Nagl6.Linia_wydruku }, new object[0], new object[0]);
 			}
 			Druk.v_Nagl1.Linia_wydruku = "ANALITYCZNE WARTOŚCIOWE ZESTAWIENIE ZUŻYCIA MATERIAŁOWEGO";
 			Tytul.Naglowki(this, Druk, Program);
 			if (!Eksport)
 			{
-				Tytul.Drukuj(IOWydruk, Druk);
-				IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_1), new object[] { Language.Str(Program.v_operator, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
+				Tytul.Drukuj(IOWydruk, Druk, typeof(Report_Wydruk_Tytul_7));
+				IOWydruk.Append(typeof(Report_Wydruk_Pocz_str_1_34), new object[] { Language.Str(Program.v_operator, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 			}
 		}
 
@@ -171,13 +176,19 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 			}
 		}
 
-		/// <summary>A group's subtotal, on paper only and only over more than one inner group.</summary>
-		private void Razem(int il, string opis, decimal wartosc)
+		/// <summary>
+		/// A group's subtotal by its layout (the group's key fields, then the value), on paper only
+		/// and only over more than one inner group.
+		/// </summary>
+		private void Razem(int il, Type uklad, decimal wartosc, params string[] klucz)
 		{
 			if (!Eksport && il > 1)
 			{
 				NowaStrona(2);
-				IOWydruk.Append(typeof(Report_Wydruk_Razem), new object[] { opis, Language.Str(wartosc, "N############.##C") }, new object[0], new object[0]);
+				object[] dane = new object[klucz.Length + 1];
+				klucz.CopyTo(dane, 0);
+				dane[klucz.Length] = Language.Str(wartosc, "N############.##C");
+				IOWydruk.Append(uklad, dane, new object[0], new object[0]);
 				Druk.vs_Nr_linii = Druk.vs_Nr_linii + 1;
 				vs_pocz_str = false;
 			}
@@ -193,7 +204,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 
 		public virtual void ChangeFinalize_field_Konto_URKSUFIX()
 		{
-			Razem(v_il_MPK, "URK " + Strings.STrim(prev_URK) + " razem", v_war_URK.wartosc);
+			Razem(v_il_MPK, typeof(Report_Wydruk_Razem_URK), v_war_URK.wartosc, Strings.STrim(prev_URK));
 			vs_poziom = 9;
 			ProcessKeys(true);
 		}
@@ -203,13 +214,13 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 			Rozdziel(6, Strings.Repeat("-", Druk.vs_Szer_wydr - 17));
 			v_il_part = 0;
 			v_il_MPK = v_il_MPK + 1;
-			v_war_MPK.wartosc = 0;
+			v_war_ANAL_MPK.wartosc = 0;
 			ProcessKeys(true);
 		}
 
 		public virtual void ChangeFinalize_field_Konto_MPKSUFIX()
 		{
-			Razem(v_il_part, "MPK " + Strings.STrim(prev_MPK) + " razem", v_war_MPK.wartosc);
+			Razem(v_il_part, typeof(Report_Wydruk_Razem_MPK1), v_war_ANAL_MPK.wartosc, Language.Str(prev_MPK1, "###P0Z0"), Language.Str(prev_MPK2, "####P0Z0"), Language.Str(prev_MPK3, "#######P0Z0"));
 			vs_poziom = 6;
 			ProcessKeys(true);
 		}
@@ -225,7 +236,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 
 		public virtual void ChangeFinalize_field_PartnerSUFIX()
 		{
-			Razem(v_il_stan, "Zakład " + Language.Str(prev_Partner, "###P0Z0") + " razem", v_war_PART.wartosc);
+			Razem(v_il_stan, typeof(Report_Wydruk_Razem_partner), v_war_PART.wartosc, Language.Str(prev_Partner, "###P0Z0"));
 			vs_poziom = 3;
 			ProcessKeys(true);
 		}
@@ -241,7 +252,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 
 		public virtual void ChangeFinalize_field_SyStanSUFIX()
 		{
-			Razem(v_il_zlec, "Stanowisko " + Language.Str(prev_SyStan, "#######P0Z0") + " razem", v_war_STAN.wartosc);
+			Razem(v_il_zlec, typeof(Report_Wydruk_Razem_stanowisko_3), v_war_STAN.wartosc, Language.Str(prev_SyStan, "#######P0Z0"));
 			vs_poziom = 2;
 			ProcessKeys(true);
 		}
@@ -262,7 +273,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 
 		public virtual void ChangeFinalize_field_SyZlecSUFIX()
 		{
-			Razem(v_il_poz, "Zlecenie " + Strings.STrim(prev_SyZlec) + " razem", v_war_ZLEC.wartosc);
+			Razem(v_il_poz, typeof(Report_Wydruk_Razem_zlecenie_3), v_war_ZLEC.wartosc, Language.Str(prev_SyZlec, "UUUUUUUUUUUUUUU"));
 			vs_poziom = 1;
 			ProcessKeys(true);
 		}
@@ -277,14 +288,14 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 			TableROB_Rozl_zuzyc_mat_ r = tableROB_Rozl_zuzyc_mat_;
 			if (Eksport)
 			{
-				IOWydruk.Append(typeof(Report_Wydruk_Pozycja_text), new object[] { Language.Str(r.Partner.SY_zakladu_Z, "3P0Z0"), Language.Str(r.SyZlec.Zlecenie_Z, "UUUUUUUUUUUUUUU"), Language.Str(r.SyDok.SY_dokumentu_Z, "UUU"), Language.Str(r.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(r.SyMag.SY_magazynu_Z, "##P0Z0"), Language.Str(r.NrDok.NR_dokumentu, "######"), Language.Str(v_asort, Program.v_Fenvivo_Pic), Language.Str(tableFenterenLink34.NaMat.NZ_asortymentu, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU"), Language.Str(tableFenterenLink34.Jemi1.Jednostka_miary, "UUUUU"), Language.Str(tableFenterenLink34.JeMiW.Przel_jedn_miary, "####.###"), Language.Str(r.CenaEw.Cena, "#######.##C"), Language.Str(r.Ilo.ilosc, "N########.###C"), Language.Str(r.WarEw.wartosc, "N#########.##C") }, new object[0], new object[0]);
+				IOWydruk.Append(typeof(Report_Wydruk_Pozycja_text), new object[] { Language.Str(r.Partner.SY_zakladu_Z, "3P0Z0"), Language.Str(r.SyZlec.Zlecenie_Z, "UUUUUUUUUUUUUUU"), Language.Str(r.SyDok.SY_dokumentu_Z, "UUU"), Language.Str(r.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(r.SyMag.SY_magazynu_Z, "##P0Z0"), Language.Str(r.NrDok.NR_dokumentu, "######"), Language.Str(v_asort, Program.v_Fenvivo_Pic), Language.Str(tableFenterenLink32.NaMat.NZ_asortymentu, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU"), Language.Str(tableFenterenLink32.Jemi1.Jednostka_miary, "UUUUU"), Language.Str(tableFenterenLink32.JeMiW.Przel_jedn_miary, "####.###"), Language.Str(r.CenaEw.Cena, "#######.##C"), Language.Str(r.Ilo.ilosc, "N########.###C"), Language.Str(r.WarEw.wartosc, "N#########.##C") }, new object[0], new object[0]);
 			}
 			else
 			{
 				NowaStrona(2);
 				// The last column is "*" when quantity times price, rounded to 2 decimals, differs
 				// from the stored value.
-				IOWydruk.Append(typeof(Report_Wydruk_Pozycja), new object[] { (vs_poziom < 7) ? "" : Strings.STrim(r.Konto_URK), (vs_poziom < 2) ? "" : Strings.STrim(r.Konto_MPK), (vs_poziom >= 2) ? Language.Str(r.Partner.SY_zakladu_Z, "3P0Z0") : "", (vs_poziom >= 2) ? Language.Str(r.SyStan.Konto_anal_, "7P0Z0") : "", (vs_poziom >= 1) ? r.SyZlec.Zlecenie_Z : "", (vs_poziom >= 1) ? tableSZlecLink28.NaZlec.nazwa : "", Language.Str(r.SyDok.SY_dokumentu_Z, "UUU"), Language.Str(r.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(r.SyMag.SY_magazynu_Z, "##P0Z0"), Language.Str(r.NrDok.NR_dokumentu, "######"), Language.Str(r.DzWyst.Data, "DD/MM/YYYYZ"), Language.Str(v_asort, Program.v_Fenvivo_Pic), Language.Str(tableFenterenLink34.NaMat.NZ_asortymentu, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUUU"), Language.Str(tableFenterenLink34.RoAs.SY_RD_asortymentu_Z, "UUU"), Language.Str(tableFenterenLink34.Jemi1.Jednostka_miary, "UUUUU"), Language.Str(tableFenterenLink34.JeMiW.Przel_jedn_miary, "####.###"), Language.Str(r.CenaEw.Cena, "#######.##C"), Language.Str(r.Ilo.ilosc, "N########.###C"), Language.Str(r.WarEw.wartosc, "N#########.##C"), ((decimal)Numbers.Round(r.Ilo.ilosc * r.CenaEw.Cena, 12, 2) - r.WarEw.wartosc == 0) ? "" : "*" }, new object[0], new object[0]);
+				IOWydruk.Append(typeof(Report_Wydruk_Pozycja_25), new object[] { (vs_poziom < 7) ? "" : Language.Str(r.Konto1.Konto_synt_, "3P0Z0") + "/" + Language.Str(r.Konto2.Konto_subs_, "4P0Z0") + "/" + Language.Str(r.Konto3.Konto_anal_, "7P0Z0"), (vs_poziom < 2) ? "" : Language.Str(r.MPK1.Konto_synt_, "3P0Z0") + "/" + Language.Str(r.MPK2.Konto_subs_, "4P0Z0") + "/" + Language.Str(r.MPK3.Konto_anal_, "7P0Z0"), (vs_poziom >= 2) ? Language.Str(r.Partner.SY_zakladu_Z, "3P0Z0") : "", (vs_poziom >= 2) ? Language.Str(r.SyStan.Konto_anal_, "7P0Z0") : "", (vs_poziom >= 1) ? r.SyZlec.Zlecenie_Z : "", (vs_poziom >= 1) ? tableSZlecLink28.NaZlec.nazwa : "", Language.Str(r.SyDok.SY_dokumentu_Z, "UUU"), Language.Str(r.SyZak.SY_zakladu_Z, "###P0Z0"), Language.Str(r.SyMag.SY_magazynu_Z, "##P0Z0"), Language.Str(r.NrDok.NR_dokumentu, "######"), Language.Str(r.DzWyst.Data, "DD/MM/YYYYZ"), Language.Str(v_asort, Program.v_Fenvivo_Pic), Language.Str(tableFenterenLink32.NaMat.NZ_asortymentu, "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUU"), Language.Str(tableFenterenLink32.RoAs.SY_RD_asortymentu_Z, "UUU"), Language.Str(tableFenterenLink32.Jemi1.Jednostka_miary, "UUUUU"), Language.Str(tableFenterenLink32.JeMiW.Przel_jedn_miary, "####.###"), Language.Str(r.CenaEw.Cena, "#######.##C"), Language.Str(r.Ilo.ilosc, "N########.###C"), Language.Str(r.WarEw.wartosc, "N#########.##C"), ((decimal)Numbers.Round(r.Ilo.ilosc * r.CenaEw.Cena, 12, 2) - r.WarEw.wartosc == 0) ? "" : "*" }, new object[0], new object[0]);
 			}
 			vs_pocz_str = false;
 			Druk.vs_Nr_linii = Druk.vs_Nr_linii + 1;
@@ -293,7 +304,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 			v_war_ZLEC.wartosc = v_war_ZLEC.wartosc + r.WarEw.wartosc;
 			v_war_STAN.wartosc = v_war_STAN.wartosc + r.WarEw.wartosc;
 			v_war_PART.wartosc = v_war_PART.wartosc + r.WarEw.wartosc;
-			v_war_MPK.wartosc = v_war_MPK.wartosc + r.WarEw.wartosc;
+			v_war_ANAL_MPK.wartosc = v_war_ANAL_MPK.wartosc + r.WarEw.wartosc;
 			v_war_URK.wartosc = v_war_URK.wartosc + r.WarEw.wartosc;
 			v_war_WYDR.wartosc = v_war_WYDR.wartosc + r.WarEw.wartosc;
 			ProcessKeys(true);
@@ -322,7 +333,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 
 		private void InitDatabase()
 		{
-			tableROB_Rozl_zuzyc_mat_.SetFields("id_num,SyZak,SyMag,SyDok,NrDok,DzWyst,SyStan,SyZlec,Partner,FenviVo,WyrCen,Ilo,CenaEw,WarEw,KontoMPK,KontoURK");
+			tableROB_Rozl_zuzyc_mat_.SetFields("id_num,SyZak,SyMag,SyDok,NrDok,DzWyst,Konto1,Konto2,Konto3,MPK1,MPK2,MPK3,SyStan,SyZlec,Partner,FenviVo,WyrCen,Ilo,CenaEw,WarEw,KontoMPK,KontoURK");
 			tableROB_Rozl_zuzyc_mat_.CreateTable();
 			// Only rows whose Partner lies in the chosen plant range are read, in key 1 order
 			// (KontoURK, KontoMPK, Partner, SyStan, SyZlec, ...), which the group breaks follow.
@@ -340,11 +351,11 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 			tableSZlecLink28.SetWhereFilter("(SyZak = @SyZakMin) AND (SyZlec = @SyZlecMin)");
 			tableSZlecLink28.SetOrder(tableSZlecLink28.GetKey(1, true));
 			DataSource28tableSZlec = tableSZlecLink28.GetSource();
-			tableFenterenLink34.SetFields("FenviVo,WyrCen,NaMat,RoAs,Jemi1,JeMiW");
-			tableFenterenLink34.CreateTable();
-			tableFenterenLink34.SetWhereFilter("(FenviVo = @FenviVoMin) AND (WyrCen >= @WyrCenMin) AND (WyrCen <= @WyrCenMax)");
-			tableFenterenLink34.SetOrder(tableFenterenLink34.GetKey(2, true));
-			DataSource34tableFenteren = tableFenterenLink34.GetSource();
+			tableFenterenLink32.SetFields("FenviVo,WyrCen,NaMat,RoAs,Jemi1,JeMiW");
+			tableFenterenLink32.CreateTable();
+			tableFenterenLink32.SetWhereFilter("(FenviVo = @FenviVoMin) AND (WyrCen >= @WyrCenMin) AND (WyrCen <= @WyrCenMax)");
+			tableFenterenLink32.SetOrder(tableFenterenLink32.GetKey(2, true));
+			DataSource32tableFenteren = tableFenterenLink32.GetSource();
 		}
 
 		/// <summary>
@@ -373,8 +384,14 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 			r.ReadCenaEw(row);
 			r.ReadWarEw(row);
 			r.ReadKonto_MPK(row);
+			r.ReadKonto1(row);
+			r.ReadKonto2(row);
+			r.ReadKonto3(row);
+			r.ReadMPK1(row);
+			r.ReadMPK2(row);
+			r.ReadMPK3(row);
 			r.ReadKonto_URK(row);
-			Czytaj_SZlec_Fenteren(this, tableSZlecLink28, DataSource28tableSZlec, tableFenterenLink34, DataSource34tableFenteren, r, Program);
+			Czytaj_SZlec_Fenteren(this, tableSZlecLink28, DataSource28tableSZlec, tableFenterenLink32, DataSource32tableFenteren, r, Program);
 			v_asort = Asortyment(r, Program);
 			return true;
 		}
@@ -489,6 +506,9 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 				prev_Partner = r.Partner.SY_zakladu_Z;
 				prev_SyStan = r.SyStan.Konto_anal_;
 				prev_SyZlec = r.SyZlec.Zlecenie_Z;
+				prev_MPK1 = r.MPK1.Konto_synt_;
+				prev_MPK2 = r.MPK2.Konto_subs_;
+				prev_MPK3 = r.MPK3.Konto_anal_;
 				executionControl.ApplicationEvents();
 			}
 			if (RowNumber > 0)
@@ -522,7 +542,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 			CloseForm();
 			DataSourcetableROB_Rozl_zuzyc_mat_ = null;
 			DataSource28tableSZlec = null;
-			DataSource34tableFenteren = null;
+			DataSource32tableFenteren = null;
 		}
 
 		public virtual void CloseForm()

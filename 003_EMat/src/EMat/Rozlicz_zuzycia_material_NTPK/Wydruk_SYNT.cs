@@ -114,7 +114,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 				IOWydruk.Append(typeof(Report_Wydruk_Linia), new object[] { Druk.v_Nagl6.Linia_wydruku }, new object[0], new object[0]);
 			Druk.v_Nagl1.Linia_wydruku = "SYNTETYCZNE WARTOŚCIOWE ZESTAWIENIE ZUŻYCIA MATERIAŁOWEGO";
 			Tytul.Naglowki(this, Druk, Program);
-			Tytul.Drukuj(IOWydruk, Druk);
+			Tytul.Drukuj(IOWydruk, Druk, typeof(Report_Wydruk_Tytul));
 			IOWydruk.Append(typeof(Report_Wydruk_SYNT_Pocz_str_1), new object[] { Language.Str(Program.v_operator, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX") }, new object[0], new object[0]);
 		}
 

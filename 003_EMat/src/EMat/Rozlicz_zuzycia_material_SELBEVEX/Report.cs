@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 
 using KMPRuntime.Report;
 
-namespace EMat.Rozlicz_zuzycia_material_SELBEVEX
+namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 public class Report_Wydruk_Naglowek_39: TextOutputForm
 {
@@ -43,7 +43,7 @@ public override void Read()
 }
 }
 }
-namespace EMat.Rozlicz_zuzycia_material_SELBEVEX
+namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 public class Report_Wydruk_Naglowek_5_41: TextOutputForm
 {
@@ -69,7 +69,7 @@ public override void Read()
 }
 }
 }
-namespace EMat.Rozlicz_zuzycia_material_SELBEVEX
+namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 public class Report_Wydruk_Naglowek_6_41: TextOutputForm
 {
@@ -95,7 +95,7 @@ public override void Read()
 }
 }
 }
-namespace EMat.Rozlicz_zuzycia_material_SELBEVEX
+namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 public class Report_Wydruk_Tytul_7: TextOutputForm
 {
@@ -131,7 +131,7 @@ public override void Read()
 }
 }
 }
-namespace EMat.Rozlicz_zuzycia_material_SELBEVEX
+namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 public class Report_Wydruk_Pocz_str_1_34: TextOutputForm
 {
@@ -248,7 +248,7 @@ public override void Read()
 }
 }
 }
-namespace EMat.Rozlicz_zuzycia_material_SELBEVEX
+namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 public class Report_Wydruk_Pocz_str_2__32: TextOutputForm
 {
@@ -319,7 +319,7 @@ public override void Read()
 }
 }
 }
-namespace EMat.Rozlicz_zuzycia_material_SELBEVEX
+namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 public class Report_Wydruk_Pozycja_25: TextOutputForm
 {
@@ -386,7 +386,7 @@ public override void Read()
 }
 }
 }
-namespace EMat.Rozlicz_zuzycia_material_SELBEVEX
+namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 public class Report_Wydruk_Pozycja_text: TextOutputForm
 {
@@ -439,7 +439,7 @@ public override void Read()
 }
 }
 }
-namespace EMat.Rozlicz_zuzycia_material_SELBEVEX
+namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 public class Report_Wydruk_Razem_zlecenie_3: TextOutputForm
 {
@@ -475,7 +475,7 @@ public override void Read()
 }
 }
 }
-namespace EMat.Rozlicz_zuzycia_material_SELBEVEX
+namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 public class Report_Wydruk_Razem_stanowisko_3: TextOutputForm
 {
@@ -506,7 +506,7 @@ public override void Read()
 }
 }
 }
-namespace EMat.Rozlicz_zuzycia_material_SELBEVEX
+namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 public class Report_Wydruk_Razem_partner: TextOutputForm
 {
@@ -536,7 +536,7 @@ public override void Read()
 }
 }
 }
-namespace EMat.Rozlicz_zuzycia_material_SELBEVEX
+namespace EMat.Rozlicz_zuzycia_material_NTPK
 {
 public class Report_Wydruk_Razem_MPK1: TextOutputForm
 {
