@@ -560,6 +560,7 @@ namespace EMat.Specyfikacja_dok_dot_zuzNTPK
 			FormStack.Stack.Remove(executionControl);
 			IOWydruk.Generate();
 			IOWydruk = null;
+			TableROB_Rozl_zuzyc_mat_.ResetSource();
 		}
 
 		public virtual void Terminate()
