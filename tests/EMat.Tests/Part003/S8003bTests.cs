@@ -276,6 +276,129 @@ namespace EMat.Tests.Part003
             }
         }
 
+        [Fact]
+        public void ConsumptionSpecificationOkReadsTheDocumentsRealisedInTheMonthAndPrintsThemByNtpkCostCentre()
+        {
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Specyfikacja_dok_dot_zuzNTPK.Specyfikacja_dok_dot_zuzNTPK));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(IiDaj_nazwe_miesiaca_nr),
+                typeof(IDefault_Fenvivo_OD_DOPic_PROC), typeof(IDaj_Ostatnie_Konto_NTPK_PROC), typeof(IiZapisz_STOP_pozycja_menu_PR),
+                typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB), typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiPobr_PAR_Wydr_WYDRUK),
+                typeof(IiCentr), typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IStopka_wydruku_EMAT_PROC),
+                typeof(IiNagl_strony_linia_2_PROC), typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_),
+                typeof(IiNacisnij_klawisz));
+            string file = Path.GetTempFileName();
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => p.RET_SyZakl.SY_zakladu_Z = (int)a[1]);
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.P_Numer_miesiaca.Miesiac = (int)a[0]);
+            Fakes.On<IDefault_Fenvivo_OD_DOPic_PROC>("Run", (p, a) => { p.RET_Fenvivo_OD = ""; p.RET_Fenvivo_DO = "ZZZZZZZZZZ"; p.RET_PicFenvivoEkranPlusWyrCen = "XXXXXXXXXX"; });
+            Fakes.On<IDaj_Ostatnie_Konto_NTPK_PROC>("Run", (p, a) => p.RET_OstKonto.NTPK_Konto = "999");
+            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "rob_s8003b_spec");
+            Fakes.On<IiNazwa_operatora_w_nagl_PROC>("Run", (p, a) => p.RET_Linia.Linia_wydruku = "Operator TEST");
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) => { p.RET_Plik_LOS.Pelny_plik = file; p.RET_dlugosc_strony.DL_strony_wydruku = 60; p.R_szerokosc_wydruku = (int)a[5]; });
+            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => { p.P_szer_wydruku = (int)a[0]; p.RET_ilosc_wierszy = 4; });
+            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
+            Fakes.On<IStopka_wydruku_EMAT_PROC>("Run", (p, a) => p.P_szer_wydruku = (int)a[0]);
+            Fakes.On<IiObsluga_wydrukow_WYDRUK>("Run", (p, a) => p.P_plik_los.Pelny_plik = (string)a[0]);
+            try
+            {
+                new TableParEmat().CreateTable();
+                new TableDokoper().CreateTable();
+                new TableSDok().CreateTable();
+                new TableNTpkKonwersja().CreateTable();
+                new Tabletran().CreateTable();
+                new TableSZakl().CreateTable();
+                new TableSZlec().CreateTable();
+                new TableFenteren().CreateTable();
+                foreach (string t in new[] { "paremat", "dokoper", "sdok", "ntpkkon", "tran" })
+                    new KMPRuntime.Database.DataEngine("EMATSQL", "DELETE FROM " + t).Execute();
+                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS rob_s8003b_spec").Execute();
+                var par = new TableParEmat();
+                par.Rok.Rok = 2026;
+                par.Miesiac = 5;
+                par.DFenviVo = 10;
+                par.Insert();
+                var sdok = new TableSDok();
+                sdok.SyDok.SY_dokumentu_Z = "RW";
+                sdok.Rozch.Plus_minus_P = "+";
+                sdok.Zuz.Tak_Nie_P = true;
+                sdok.Insert();
+                var konw = new TableNTpkKonwersja();
+                konw.Subs.Konto_subs_ = 10;
+                konw.Anal.Konto_anal_ = 20;
+                konw.Konto.NTPK_Konto = "501-01";
+                konw.Insert();
+                // A usage document realised on 10 May 2026 and one realised in April, left out.
+                foreach (int mies in new[] { 5, 4 })
+                {
+                    var dok = new TableDokoper();
+                    dok.Rok.Rok = 2026;
+                    dok.Mies = mies;
+                    dok.DzReal = new DateTime(2026, mies, 10);
+                    dok.SyZak.SY_zakladu_Z = 1;
+                    dok.SyMag.SY_magazynu_Z = 2;
+                    dok.SyDok.SY_dokumentu_Z = "RW";
+                    dok.NrDok.NR_dokumentu = mies;
+                    dok.MPK2.Konto_subs_ = 10;
+                    dok.MPK3.Konto_anal_ = 20;
+                    dok.Partner.Konto_anal_ = 1;
+                    dok.SyStan.Konto_anal_ = 10;
+                    dok.SyZlec.Zlecenie_Z = "Z1";
+                    dok.Insert();
+                    var tran = new Tabletran();
+                    tran.Rok.Rok = 2026;
+                    tran.Mies = mies;
+                    tran.SyZak.SY_zakladu_Z = 1;
+                    tran.SyMag.SY_magazynu_Z = 2;
+                    tran.SyDok.SY_dokumentu_Z = "RW";
+                    tran.NrDok.NR_dokumentu = mies;
+                    tran.LpDow.Nr_kolejny = 1;
+                    tran.FenviVo.SY_asortymentu_Z = "M-1";
+                    tran.Ilo.ilosc = 2;
+                    tran.CenaEw.Cena = 6.25m;
+                    tran.WarEw.wartosc = mies == 5 ? 12.5m : 99m;
+                    tran.Insert();
+                }
+
+                var program = (EMat.Specyfikacja_dok_dot_zuzNTPK.Specyfikacja_dok_dot_zuzNTPK)Repository.Provide<ISpecyfikacja_dok_dot_zuzNTPK>(null);
+                bool pressed = false;
+                using (var main = new System.Windows.Forms.Form())
+                using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                    timer.Tick += delegate
+                    {
+                        if (pressed || !program.Visible || program.executionControl == null || program.executionControl.CurrentDataRow == -1)
+                            return;
+                        pressed = true;
+                        timer.Stop();
+                        program.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate { program.EventCustomActivationUser_Action_1(); });
+                    };
+                    timer.Start();
+                    try
+                    {
+                        program.Run();
+                    }
+                    finally
+                    {
+                        timer.Stop();
+                        KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                        Keyboard.KeyClear();
+                    }
+                }
+
+                Assert.True(pressed);
+                Assert.Equal(new DateTime(2026, 5, 31), program.ve_data_real_do.Data.Date);
+                string[] lines = File.ReadAllLines(file);
+                Assert.Equal(1, lines.Count(l => l.Contains(" RW ")));
+                Assert.Contains(lines, l => l.StartsWith("501-01") && l.Contains("M-1") && l.TrimEnd().EndsWith("12,50"));
+                Assert.Contains(lines, l => l.StartsWith("Ogółem przedsiębiorstwo") && l.TrimEnd().EndsWith("12,50"));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         private sealed class OwnRegistrations : IDisposable
         {
             private static readonly System.Reflection.FieldInfo Registered = typeof(Repository).GetField("registered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
