@@ -405,7 +405,7 @@ namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
         ProgiNazwa_ROB_losowy.Run(vs_Plik_ster_ROB.Pelny_plik);
         vs_Plik_ster_ROB.Pelny_plik = ProgiNazwa_ROB_losowy.RET_Plik_roboczy.Pelny_plik;
         ProcessKeys(true);
-        TaskDrukuj = Drukuj.Provide(this);
+        TaskDrukuj = Drukuj2.Provide(this);
         TaskDrukuj.Run();
         ProcessKeys(true);
         ProgiKasuj_ROB = ClassRepository.Repository.Provide<IiKasuj_ROB>(this);

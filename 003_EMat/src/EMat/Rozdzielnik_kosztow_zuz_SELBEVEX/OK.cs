@@ -2,7 +2,6 @@ using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 
 namespace EMat.Rozdzielnik_kosztow_zuz_NTPK

@@ -12,7 +12,7 @@ using KMPRuntime.UI;
 // ReSharper disable ArrangeThisQualifier
 // ReSharper disable RedundantExplicitArraySize
 
-namespace MelvoNia.Rozdzielnik_kosztow_zuz_NTPK 
+namespace EMat.Rozdzielnik_kosztow_zuz_NTPK
 {
   public partial class Rozdzielnik_kosztow_zuz_NTPK : Form, EMat.AllPrograms.IRozdzielnik_kosztow_zuz_NTPK
   {
