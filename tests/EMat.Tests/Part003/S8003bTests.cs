@@ -399,6 +399,129 @@ namespace EMat.Tests.Part003
             }
         }
 
+        [Fact]
+        public void CostDistributionOkSumsTheYearsUsageDocumentsByNtpkAccountsAndPrintsThePlantTotal()
+        {
+            using var registry = new OwnRegistrations();
+            Repository.Register(typeof(EMat.Rozdzielnik_kosztow_zuz_NTPK.Rozdzielnik_kosztow_zuz_NTPK));
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(IiDaj_nazwe_miesiaca_nr),
+                typeof(IDaj_Ostatnie_Konto_NTPK_PROC), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB),
+                typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IDaj_okresO_dla_daty_NFK_PROC), typeof(IiCentr),
+                typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IStopka_wydruku_EMAT_PROC), typeof(IiNagl_strony_linia_2_PROC),
+                typeof(IiObsluga_wydrukow_WYDRUK), typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_), typeof(IiNacisnij_klawisz));
+            string file = Path.GetTempFileName();
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => p.RET_SyZakl.SY_zakladu_Z = (int)a[1]);
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.P_Numer_miesiaca.Miesiac = (int)a[0]);
+            Fakes.On<IDaj_Ostatnie_Konto_NTPK_PROC>("Run", (p, a) => p.RET_OstKonto.NTPK_Konto = "999");
+            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "rob_s8003b_rk");
+            Fakes.On<IiNazwa_operatora_w_nagl_PROC>("Run", (p, a) => p.RET_Linia.Linia_wydruku = "Operator TEST");
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) => { p.RET_Plik_LOS.Pelny_plik = file; p.RET_dlugosc_strony.DL_strony_wydruku = 60; p.R_szerokosc_wydruku = (int)a[5]; });
+            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => { p.P_szer_wydruku = (int)a[0]; p.RET_ilosc_wierszy = 4; });
+            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
+            Fakes.On<IStopka_wydruku_EMAT_PROC>("Run", (p, a) => p.P_szer_wydruku = (int)a[0]);
+            Fakes.On<IiObsluga_wydrukow_WYDRUK>("Run", (p, a) => p.P_plik_los.Pelny_plik = (string)a[0]);
+            try
+            {
+                new TableParEmat().CreateTable();
+                new TableParametry().CreateTable();
+                new TableDokoper().CreateTable();
+                new TableSDok().CreateTable();
+                new TableNTpkKonwersja().CreateTable();
+                new Tabletran().CreateTable();
+                new TableRozKosz().CreateTable();
+                new TableSZakl().CreateTable();
+                new TableXTPKOpis().CreateTable();
+                foreach (string t in new[] { "paremat", "dokoper", "sdok", "ntpkkon", "tran", "rozkosz" })
+                    new KMPRuntime.Database.DataEngine("EMATSQL", "DELETE FROM " + t).Execute();
+                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS rob_s8003b_rk").Execute();
+                var par = new TableParEmat();
+                par.Rok.Rok = 2026;
+                par.Miesiac = 5;
+                par.Insert();
+                var sdok = new TableSDok();
+                sdok.SyDok.SY_dokumentu_Z = "RW";
+                sdok.Rozch.Plus_minus_P = "+";
+                sdok.Zuz.Tak_Nie_P = true;
+                sdok.Insert();
+                foreach (var k in new[] { new[] { "10", "20", "501-01" }, new[] { "30", "40", "401" } })
+                {
+                    var konw = new TableNTpkKonwersja();
+                    konw.Subs.Konto_subs_ = int.Parse(k[0]);
+                    konw.Anal.Konto_anal_ = int.Parse(k[1]);
+                    konw.Konto.NTPK_Konto = k[2];
+                    konw.Insert();
+                }
+                // Usage documents of March and May 2026 and one of June, after the chosen months, left out.
+                foreach (int mies in new[] { 3, 5, 6 })
+                {
+                    var dok = new TableDokoper();
+                    dok.Rok.Rok = 2026;
+                    dok.Mies = mies;
+                    dok.SyZak.SY_zakladu_Z = 1;
+                    dok.SyMag.SY_magazynu_Z = 2;
+                    dok.SyDok.SY_dokumentu_Z = "RW";
+                    dok.NrDok.NR_dokumentu = mies;
+                    dok.MPK2.Konto_subs_ = 10;
+                    dok.MPK3.Konto_anal_ = 20;
+                    dok.Konto2.Konto_subs_ = 30;
+                    dok.Konto3.Konto_anal_ = 40;
+                    dok.Partner.Konto_anal_ = 1;
+                    dok.Insert();
+                    var tran = new Tabletran();
+                    tran.Rok.Rok = 2026;
+                    tran.Mies = mies;
+                    tran.SyZak.SY_zakladu_Z = 1;
+                    tran.SyMag.SY_magazynu_Z = 2;
+                    tran.SyDok.SY_dokumentu_Z = "RW";
+                    tran.NrDok.NR_dokumentu = mies;
+                    tran.LpDow.Nr_kolejny = 1;
+                    tran.FenviVo.SY_asortymentu_Z = "M-1";
+                    tran.WarEw.wartosc = mies == 3 ? 7.5m : mies == 5 ? 12.5m : 99m;
+                    tran.Insert();
+                }
+
+                var program = (EMat.Rozdzielnik_kosztow_zuz_NTPK.Rozdzielnik_kosztow_zuz_NTPK)Repository.Provide<IRozdzielnik_kosztow_zuz_NTPK>(null);
+                bool pressed = false;
+                using (var main = new System.Windows.Forms.Form())
+                using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+                    timer.Tick += delegate
+                    {
+                        if (pressed || !program.Visible || program.executionControl == null || program.executionControl.CurrentDataRow == -1)
+                            return;
+                        pressed = true;
+                        timer.Stop();
+                        program.ve_miesiac_od.Miesiac = 5;
+                        program.ve_miesiac_do.Miesiac = 5;
+                        program.BeginInvoke((System.Windows.Forms.MethodInvoker)delegate { program.EventCustomActivationUser_Action_1(); });
+                    };
+                    timer.Start();
+                    try
+                    {
+                        program.Run();
+                    }
+                    finally
+                    {
+                        timer.Stop();
+                        KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                        Keyboard.KeyClear();
+                    }
+                }
+
+                Assert.True(pressed);
+                string[] lines = File.ReadAllLines(file);
+                // From the year's start to May: March's 7,50 and May's 12,50; in May alone 12,50; June left out.
+                Assert.Contains(lines, l => l.StartsWith("000/0030/0000040") && l.Contains("000/0010/0000020") && l.Contains("20,00") && l.TrimEnd().EndsWith("12,50"));
+                Assert.Contains(lines, l => l.Contains("Ogółem zakład 001") && l.Contains("20,00") && l.Contains("12,50"));
+                Assert.DoesNotContain(lines, l => l.Contains("99,00"));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         private sealed class OwnRegistrations : IDisposable
         {
             private static readonly System.Reflection.FieldInfo Registered = typeof(Repository).GetField("registered", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
