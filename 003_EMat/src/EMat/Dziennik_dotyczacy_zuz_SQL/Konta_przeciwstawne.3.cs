@@ -402,7 +402,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
         /// Factory for the form. Every call builds a new instance and nothing is cached, so two
         /// calls with the same parent give two separate forms.
         /// </summary>
-        public static Konta_przeciwstawne Provide(Drukuj2 parentControl)
+        public static Konta_przeciwstawne Provide(Drukuj parentControl)
         {
             return new Konta_przeciwstawne(parentControl);
         }

@@ -84,7 +84,7 @@ private EMat.Dziennik_dotyczacy_zuz_SQL.Report_Symbol_Zlec_Koniec_wydruku_2 text
 private EMat.Dziennik_dotyczacy_zuz_SQL.Report_Symbol_Zlec_Przerawanie_wydruku_2 textDataSymbol_Zlec_Przerawanie_wydruku_2 = null;
 
 // helper classes selection
-[ParentProgram(false, true)] public Drukuj2 parent = null;
+[ParentProgram(false, true)] public Drukuj parent = null;
 public Poczatek_str__7 TaskPoczatek_str__7 = null;
 public Dowod_z_Tran_1 TaskDowod_z_Tran_1 = null;
 public AllPrograms.IiNaglowek_wydruku_WYDRUK ProgiNaglowek_wydruku_WYDRUK = null;
@@ -107,7 +107,7 @@ public Symbol_Zlec() {
     RegisterFields();
 }
 
-public Symbol_Zlec(Drukuj2 parentControl) {
+public Symbol_Zlec(Drukuj parentControl) {
     InitializeComponent();
     this.parent = parentControl;
     RegisterFields();
@@ -564,7 +564,7 @@ private void ResetDirty() {
 
 #region Procedure interface
 
-public static Symbol_Zlec Provide(Drukuj2 parentControl) {
+public static Symbol_Zlec Provide(Drukuj parentControl) {
     return new Symbol_Zlec(parentControl);
     }
 

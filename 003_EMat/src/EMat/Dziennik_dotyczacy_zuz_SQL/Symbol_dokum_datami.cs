@@ -85,7 +85,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 		/// created with a parent. The parameterless constructor leaves parent null.
 		/// </summary>
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public Drukuj2 parent = null;
+		public Drukuj parent = null;
 
 		public Symbol_dokum_datami()
 		{
@@ -93,7 +93,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			RegisterFields();
 		}
 
-		public Symbol_dokum_datami(Drukuj2 parentControl)
+		public Symbol_dokum_datami(Drukuj parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -946,7 +946,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			tableSDokLink70.ResetDirty();
 		}
 
-		public static Symbol_dokum_datami Provide(Drukuj2 parentControl)
+		public static Symbol_dokum_datami Provide(Drukuj parentControl)
 		{
 			return new Symbol_dokum_datami(parentControl);
 		}

@@ -118,7 +118,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 		private const string format_v_il_poz = "#####";
 		
 		[ParentProgram(false, true)]
-		public Drukuj2 parent;
+		public Drukuj parent;
 		
 		public Database.DataEngine DataSourcetabletran;
 		private Database.DataEngine DataSource20tableDokoper;
@@ -145,7 +145,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			return;
 		}
 		
-		public Symbol_dokum_numerami(Drukuj2 parentControl)
+		public Symbol_dokum_numerami(Drukuj parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -1163,7 +1163,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			return;
 		}
 		
-		public static Symbol_dokum_numerami Provide(Drukuj2 parentControl)
+		public static Symbol_dokum_numerami Provide(Drukuj parentControl)
 		{
 			return new Symbol_dokum_numerami(parentControl);
 		}

@@ -40,7 +40,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 		public TableNTpkKonwersja tableNTpkKonwersjaLink31 = new TableNTpkKonwersja();
 		public TableSMPK2 tableSMPK2Link38 = new TableSMPK2();
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public EMat.Dziennik_dotyczacy_zuz_SQL.Drukuj2 parent;
+		public EMat.Dziennik_dotyczacy_zuz_SQL.Drukuj parent;
 		public string[] range_vJest1 = new [] {
 "Tak",
 "Nie"
@@ -79,7 +79,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			InitializeComponent();
 			RegisterFields();
 		}
-		public Szybkie_MPK(EMat.Dziennik_dotyczacy_zuz_SQL.Drukuj2 parentControl)
+		public Szybkie_MPK(EMat.Dziennik_dotyczacy_zuz_SQL.Drukuj parentControl)
 		{
 			InitializeComponent();
 			parent = parentControl;
@@ -480,7 +480,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			
 		}
 
-		public static Szybkie_MPK Provide(EMat.Dziennik_dotyczacy_zuz_SQL.Drukuj2 parentControl)
+		public static Szybkie_MPK Provide(EMat.Dziennik_dotyczacy_zuz_SQL.Drukuj parentControl)
 		{
 			return new Szybkie_MPK(parentControl);
 			

@@ -7,7 +7,7 @@ using KMPRuntime.Report;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Dziennik_dotyczacy_zuz_SQL
+namespace EMat.Dziennik_dotyczacy_zuz_SQL
 {
 	public partial class Konta_przeciwstawne : Form
 	{
