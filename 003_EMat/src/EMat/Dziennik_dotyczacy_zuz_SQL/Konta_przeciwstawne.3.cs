@@ -71,12 +71,12 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
             tableFenterenLink45.NaMat.eventUpdate_NZ_asortymentu += new EventHandler(this.BindControls);
             tableFenterenLink45.Jemi1.eventUpdate_Jednostka_miary += new EventHandler(this.BindControls);
             tableFenterenLink45.JeMiW.eventUpdate_Przel_jedn_miary += new EventHandler(this.BindControls);
-            SRoAsMTable.SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(this.BindControls);
-            SRoAsMTable.SyMag.eventUpdate_SY_magazynu_Z += new EventHandler(this.BindControls);
-            SRoAsMTable.RoAs.eventUpdate_SY_RD_asortymentu_Z += new EventHandler(this.BindControls);
-            SRoAsMTable.Konto1.eventUpdate_Konto_synt_ += new EventHandler(this.BindControls);
-            SRoAsMTable.Konto2.eventUpdate_Konto_subs_ += new EventHandler(this.BindControls);
-            SRoAsMTable.Konto3.eventUpdate_Konto_anal_ += new EventHandler(this.BindControls);
+            tableSRoAsMLink53.SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(this.BindControls);
+            tableSRoAsMLink53.SyMag.eventUpdate_SY_magazynu_Z += new EventHandler(this.BindControls);
+            tableSRoAsMLink53.RoAs.eventUpdate_SY_RD_asortymentu_Z += new EventHandler(this.BindControls);
+            tableSRoAsMLink53.Konto1.eventUpdate_Konto_synt_ += new EventHandler(this.BindControls);
+            tableSRoAsMLink53.Konto2.eventUpdate_Konto_subs_ += new EventHandler(this.BindControls);
+            tableSRoAsMLink53.Konto3.eventUpdate_Konto_anal_ += new EventHandler(this.BindControls);
             tableSDokLink62.SyDok.eventUpdate_SY_dokumentu_Z += new EventHandler(this.BindControls);
             // Przych and Rozch are the only fields of this table with their own handlers; Zuz and
             // SprzKr only rebind.
@@ -90,10 +90,10 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
             tableNTpkKonwersjaLink76.Subs.eventUpdate_Konto_subs_ += new EventHandler(this.BindControls);
             tableNTpkKonwersjaLink76.Anal.eventUpdate_Konto_anal_ += new EventHandler(this.BindControls);
             tableNTpkKonwersjaLink76.eventUpdate_Nazwa += new EventHandler(this.BindControls);
-            // bindHandlerOne and bindHandlerTwo are wired to BindControls like the value events,
+            // eventUpdate_V_Nr_linii and eventUpdate_V_Nr_strony are wired to BindControls like the value events,
             // so anything that raises them causes a rebind.
-            bindHandlerOne += new EventHandler(this.BindControls);
-            bindHandlerTwo += new EventHandler(this.BindControls);
+            eventUpdate_V_Nr_linii += new EventHandler(this.BindControls);
+            eventUpdate_V_Nr_strony += new EventHandler(this.BindControls);
             // Each total raises its own eventUpdate_wartosc. When several totals change in one
             // step, the form rebinds once per total: updating analytic, sub-account and account
             // totals for one receipt gives three rebinds.
@@ -107,8 +107,8 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
             v_przych_strona.eventUpdate_wartosc += new EventHandler(this.BindControls);
             v_rozch_wydr.eventUpdate_wartosc += new EventHandler(this.BindControls);
             v_przych_wydr.eventUpdate_wartosc += new EventHandler(this.BindControls);
-            bindHandlerThree += new EventHandler(this.BindControls);
-            bindHandlerFour += new EventHandler(this.BindControls);
+            eventUpdate_v_il_poz += new EventHandler(this.BindControls);
+            eventUpdate_v_Il_anal += new EventHandler(this.BindControls);
             v_pom_przych.eventUpdate_wartosc += new EventHandler(this.BindControls);
             v_pom_rozch.eventUpdate_wartosc += new EventHandler(this.BindControls);
             // LpDow sits after the form's own totals here, apart from the other print-table
@@ -116,8 +116,8 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
             // Keep the three lists in the same order when adding a field so they can be checked
             // against one another.
             tableROB_TranDoWydrukuSQL.LpDow.eventUpdate_Nr_kolejny += new EventHandler(this.BindControls);
-            bindHandlerFive += new EventHandler(this.BindControls);
-            bindHandlerSix += new EventHandler(this.BindControls);
+            eventUpdate_v_DOK += new EventHandler(this.BindControls);
+            eventUpdate_v_PAM_DOK += new EventHandler(this.BindControls);
         }
         /// <summary>
         /// Mirror of RegisterUpdateHandlers. Removal works because two EventHandler delegates
@@ -177,12 +177,12 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
             tableFenterenLink45.NaMat.eventUpdate_NZ_asortymentu -= new EventHandler(this.BindControls);
             tableFenterenLink45.Jemi1.eventUpdate_Jednostka_miary -= new EventHandler(this.BindControls);
             tableFenterenLink45.JeMiW.eventUpdate_Przel_jedn_miary -= new EventHandler(this.BindControls);
-            SRoAsMTable.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(this.BindControls);
-            SRoAsMTable.SyMag.eventUpdate_SY_magazynu_Z -= new EventHandler(this.BindControls);
-            SRoAsMTable.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new EventHandler(this.BindControls);
-            SRoAsMTable.Konto1.eventUpdate_Konto_synt_ -= new EventHandler(this.BindControls);
-            SRoAsMTable.Konto2.eventUpdate_Konto_subs_ -= new EventHandler(this.BindControls);
-            SRoAsMTable.Konto3.eventUpdate_Konto_anal_ -= new EventHandler(this.BindControls);
+            tableSRoAsMLink53.SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(this.BindControls);
+            tableSRoAsMLink53.SyMag.eventUpdate_SY_magazynu_Z -= new EventHandler(this.BindControls);
+            tableSRoAsMLink53.RoAs.eventUpdate_SY_RD_asortymentu_Z -= new EventHandler(this.BindControls);
+            tableSRoAsMLink53.Konto1.eventUpdate_Konto_synt_ -= new EventHandler(this.BindControls);
+            tableSRoAsMLink53.Konto2.eventUpdate_Konto_subs_ -= new EventHandler(this.BindControls);
+            tableSRoAsMLink53.Konto3.eventUpdate_Konto_anal_ -= new EventHandler(this.BindControls);
             tableSDokLink62.SyDok.eventUpdate_SY_dokumentu_Z -= new EventHandler(this.BindControls);
             tableSDokLink62.Przych.eventUpdate_Plus_minus_P -= new EventHandler(this.Update_PrzychTableSDokLink62);
             tableSDokLink62.Rozch.eventUpdate_Plus_minus_P -= new EventHandler(this.Update_RozchTableSDokLink62);
@@ -194,8 +194,8 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
             tableNTpkKonwersjaLink76.Subs.eventUpdate_Konto_subs_ -= new EventHandler(this.BindControls);
             tableNTpkKonwersjaLink76.Anal.eventUpdate_Konto_anal_ -= new EventHandler(this.BindControls);
             tableNTpkKonwersjaLink76.eventUpdate_Nazwa -= new EventHandler(this.BindControls);
-            bindHandlerOne -= new EventHandler(this.BindControls);
-            bindHandlerTwo -= new EventHandler(this.BindControls);
+            eventUpdate_V_Nr_linii -= new EventHandler(this.BindControls);
+            eventUpdate_V_Nr_strony -= new EventHandler(this.BindControls);
             v_Rozch_anal.eventUpdate_wartosc -= new EventHandler(this.BindControls);
             v_Przych_anal.eventUpdate_wartosc -= new EventHandler(this.BindControls);
             v_rozch_subsynt.eventUpdate_wartosc -= new EventHandler(this.BindControls);
@@ -206,13 +206,13 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
             v_przych_strona.eventUpdate_wartosc -= new EventHandler(this.BindControls);
             v_rozch_wydr.eventUpdate_wartosc -= new EventHandler(this.BindControls);
             v_przych_wydr.eventUpdate_wartosc -= new EventHandler(this.BindControls);
-            bindHandlerThree -= new EventHandler(this.BindControls);
-            bindHandlerFour -= new EventHandler(this.BindControls);
+            eventUpdate_v_il_poz -= new EventHandler(this.BindControls);
+            eventUpdate_v_Il_anal -= new EventHandler(this.BindControls);
             v_pom_przych.eventUpdate_wartosc -= new EventHandler(this.BindControls);
             v_pom_rozch.eventUpdate_wartosc -= new EventHandler(this.BindControls);
             tableROB_TranDoWydrukuSQL.LpDow.eventUpdate_Nr_kolejny -= new EventHandler(this.BindControls);
-            bindHandlerFive -= new EventHandler(this.BindControls);
-            bindHandlerSix -= new EventHandler(this.BindControls);
+            eventUpdate_v_DOK -= new EventHandler(this.BindControls);
+            eventUpdate_v_PAM_DOK -= new EventHandler(this.BindControls);
         }
         /// <summary>
         /// Builds a fresh FieldStack and registers every value the form exposes under a display
@@ -268,12 +268,12 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
             tableFenterenLink45.RegisterNaMat(this.reflect);
             tableFenterenLink45.RegisterJemi1(this.reflect);
             tableFenterenLink45.RegisterJeMiW(this.reflect);
-            SRoAsMTable.RegisterSyZak(this.reflect);
-            SRoAsMTable.RegisterSyMag(this.reflect);
-            SRoAsMTable.RegisterRoAs(this.reflect);
-            SRoAsMTable.RegisterKonto1(this.reflect);
-            SRoAsMTable.RegisterKonto2(this.reflect);
-            SRoAsMTable.RegisterKonto3(this.reflect);
+            tableSRoAsMLink53.RegisterSyZak(this.reflect);
+            tableSRoAsMLink53.RegisterSyMag(this.reflect);
+            tableSRoAsMLink53.RegisterRoAs(this.reflect);
+            tableSRoAsMLink53.RegisterKonto1(this.reflect);
+            tableSRoAsMLink53.RegisterKonto2(this.reflect);
+            tableSRoAsMLink53.RegisterKonto3(this.reflect);
             tableSDokLink62.RegisterSyDok(this.reflect);
             tableSDokLink62.RegisterPrzych(this.reflect);
             tableSDokLink62.RegisterRozch(this.reflect);
@@ -393,7 +393,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
             tableROB_TranDoWydrukuSQL.ResetDirty();
             tableDokoperLink19.ResetDirty();
             tableFenterenLink45.ResetDirty();
-            SRoAsMTable.ResetDirty();
+            tableSRoAsMLink53.ResetDirty();
             tableSDokLink62.ResetDirty();
             tableXTPKOpisLink70.ResetDirty();
             tableNTpkKonwersjaLink76.ResetDirty();

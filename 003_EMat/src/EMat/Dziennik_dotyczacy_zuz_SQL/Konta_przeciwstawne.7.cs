@@ -291,7 +291,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 						tableROB_TranDoWydrukuSQL.Insert();
 						tableDokoperLink19.Update();
 						tableFenterenLink45.Update();
-						SRoAsMTable.Update();
+						tableSRoAsMLink53.Update();
 						tableSDokLink62.Update();
 						tableXTPKOpisLink70.Update();
 						tableNTpkKonwersjaLink76.Update();
@@ -302,7 +302,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 						tableROB_TranDoWydrukuSQL.Update();
 						tableDokoperLink19.Update();
 						tableFenterenLink45.Update();
-						SRoAsMTable.Update();
+						tableSRoAsMLink53.Update();
 						tableSDokLink62.Update();
 						tableXTPKOpisLink70.Update();
 						tableNTpkKonwersjaLink76.Update();
@@ -313,7 +313,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 						tableROB_TranDoWydrukuSQL.Delete();
 						tableDokoperLink19.Update();
 						tableFenterenLink45.Update();
-						SRoAsMTable.Update();
+						tableSRoAsMLink53.Update();
 						tableSDokLink62.Update();
 						tableXTPKOpisLink70.Update();
 						tableNTpkKonwersjaLink76.Update();
@@ -362,15 +362,15 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			}
 
 			Terminate();
-			// The report is generated only after the form leaves the stack. PrintOutput is then
+			// The report is generated only after the form leaves the stack. IOWydruk is then
 			// cleared so it cannot be generated again.
 			FormStack.Stack.Remove(executionControl);
 
 			// Remaining generation of report.
-			if (PrintOutput != null) {
-				PrintOutput.Generate();
+			if (IOWydruk != null) {
+				IOWydruk.Generate();
 			}
-			PrintOutput = null;
+			IOWydruk = null;
 
 			textDataKonta_przeciwstawne_Naglowek_1 = null;
 			textDataKonta_przeciwstawne_Naglowek_5_1 = null;

@@ -21,7 +21,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			this.TaskFinalize();
 			if (this.TaskPoczatek_str__4 != null) this.TaskPoczatek_str__4.Terminate();
 			if (this.ProgiNaglowek_wydruku_WYDRUK != null) this.ProgiNaglowek_wydruku_WYDRUK.Terminate();
-			if (this.ProgStopka_wydruku_MELVONIA_PROC != null) this.ProgStopka_wydruku_MELVONIA_PROC.Terminate();
+			if (this.ProgStopka_wydruku_EMAT_PROC != null) this.ProgStopka_wydruku_EMAT_PROC.Terminate();
 			if (this.ProgiTN_decyzja != null) this.ProgiTN_decyzja.Terminate();
 			if (this.ProgGrupy_Zdarzen_F5 != null) this.ProgGrupy_Zdarzen_F5.Terminate();
 			if (this.ProgGrupy_analityk_WYDRUK != null) this.ProgGrupy_analityk_WYDRUK.Terminate();
@@ -37,16 +37,16 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			DataSource45tableFenteren = null;
 			tableFenterenLink45.ResetIdentity();
 			DataSource53tableSRoAsM = null;
-			SRoAsMTable.ResetIdentity();
+			tableSRoAsMLink53.ResetIdentity();
 			DataSource62tableSDok = null;
 			tableSDokLink62.ResetIdentity();
 			DataSource70tableXTPKOpis = null;
 			tableXTPKOpisLink70.ResetIdentity();
 			DataSource76tableNTpkKonwersja = null;
 			tableNTpkKonwersjaLink76.ResetIdentity();
-			// PrintOutput is null when no printout was started, and then nothing is written.
-			if (this.PrintOutput != null) this.PrintOutput.Generate();
-			this.PrintOutput = null;
+			// IOWydruk is null when no printout was started, and then nothing is written.
+			if (this.IOWydruk != null) this.IOWydruk.Generate();
+			this.IOWydruk = null;
 			textDataKonta_przeciwstawne_Naglowek_1 = null;
 			textDataKonta_przeciwstawne_Naglowek_5_1 = null;
 			textDataKonta_przeciwstawne_Naglowek_6_1 = null;
@@ -80,7 +80,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 		{
 			if (this.TaskPoczatek_str__4 != null) this.TaskPoczatek_str__4.CloseForm();
 			if (this.ProgiNaglowek_wydruku_WYDRUK != null) this.ProgiNaglowek_wydruku_WYDRUK.CloseForm();
-			if (this.ProgStopka_wydruku_MELVONIA_PROC != null) this.ProgStopka_wydruku_MELVONIA_PROC.CloseForm();
+			if (this.ProgStopka_wydruku_EMAT_PROC != null) this.ProgStopka_wydruku_EMAT_PROC.CloseForm();
 			if (this.ProgiTN_decyzja != null) this.ProgiTN_decyzja.CloseForm();
 			if (this.ProgGrupy_Zdarzen_F5 != null) this.ProgGrupy_Zdarzen_F5.CloseForm();
 			if (this.ProgGrupy_analityk_WYDRUK != null) this.ProgGrupy_analityk_WYDRUK.CloseForm();
