@@ -6,17 +6,16 @@ using KMPRuntime.Report;
 namespace EMat.Dziennik_dotyczacy_zuz_SQL
 {
 	// The print layouts of Symbol_dokum_numerami, written after the same layouts of its twin programs
-	// (Dziennik_glowny_PROG, Dziennik_glowny_NTPK_SQL) where those take the same data.
+	// (Dziennik_glowny_PROG, Dziennik_glowny_NTPK_SQL) where those take the same data;
+	// page headers without the store fields this journal does not print, totals lines in the
+	// style of the twins' totals (values under the value columns 179 and 199).
 	/// <summary>
 /// End-of-printout section of four rows with the grand total. Data needs 5 strings.
 /// </summary>
 public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
 {
-	private Symbol_dokum_numerami parent;		// parent form class object
+	private Symbol_dokum_numerami parent;
 
-//--------
-// constructor
-//--------
 	public Report_Symbol_dokum_numerami_Koniec_wydruku_2()
 	{
 	}
@@ -26,9 +25,6 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
 		this.parent = parent;
 	}
 
-//--------
-// report size
-//--------
 	protected override int[] GetSize()
 	{
 
@@ -37,29 +33,18 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
 		return reportSize;
 	}
 
-//--------
-// generate output record
-//--------
 	protected override void Generate(OutputRecord record)
 	{
 		TextField(0, 0, 272, 1, (string)((Object[])record.Data)[0]);
 		TextField(164, 1, 14, 1, "Ogółem wydruk:");
-		// Grand total uses the 179/199 slots of the subtotal lines, not 184/204.
 		TextField(179, 1, 19, 1, (string)((Object[])record.Data)[1], HorizontalAlign.Right);
 		TextField(199, 1, 19, 1, (string)((Object[])record.Data)[2], HorizontalAlign.Right);
 		TextField(0, 2, 272, 1, (string)((Object[])record.Data)[3]);
 		TextField(0, 3, 272, 1, (string)((Object[])record.Data)[4]);
 	}
 
-//--------
-// read input fields
-//--------
 }
 
-	/// <summary>
-	/// Four free header lines, each a full 272-column row; record.Data must be an object array of
-	/// at least four strings.
-	/// </summary>
 	public class Report_Symbol_dokum_numerami_Naglowek_2:TextOutputForm
 	{
 		private Symbol_dokum_numerami parent;
@@ -70,9 +55,6 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
 		{
 			this.parent=parent;
 		}
-		/// <summary>
-		/// Layout is 272 columns by 4 rows; Generate and Read must address the same grid.
-		/// </summary>
 		protected override int[] GetSize()
 		{
 			int[] size=new int[2];
@@ -82,18 +64,13 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
 		}
 		protected override void Generate(OutputRecord record)
 		{
-			//---------- NAGLOWEK ----------//
 			this.TextField(0,0,272,1,(string)((object[])record.Data)[0]);
-			// Row index matches array index, so line n of the header comes from element n.
 			this.TextField(0,1,272,1,(string)((object[])record.Data)[1]);
 			this.TextField(0,2,272,1,(string)((object[])record.Data)[2]);
 			this.TextField(0,3,272,1,(string)((object[])record.Data)[3]);
 		}
 	}
 
-	/// <summary>
-	/// One free header line spanning the full 272-column width.
-	/// </summary>
 	public class Report_Symbol_dokum_numerami_Naglowek_5_2:TextOutputForm
 	{
 		private Symbol_dokum_numerami parent;
@@ -104,9 +81,6 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
 		{
 			this.parent=parent;
 		}
-		/// <summary>
-		/// A single row of 272 columns; the field in Generate and Read must keep this width.
-		/// </summary>
 		protected override int[] GetSize()
 		{
 			int[] size=new int[2];
@@ -114,19 +88,12 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
 			size[1]=1;
 			return size;
 		}
-		/// <summary>
-		/// record.Data must be an object array whose first element is a string, or the cast fails.
-		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			//---------- NAGLOWEK 5 ----------//
 			this.TextField(0,0,272,1,(string)((object[])record.Data)[0]);
 		}
 	}
 
-	/// <summary>
-	/// One free header line spanning the full 272-column width.
-	/// </summary>
 	public class Report_Symbol_dokum_numerami_Naglowek_6_2:TextOutputForm
 	{
 		private Symbol_dokum_numerami parent;
@@ -137,9 +104,6 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
 		{
 			this.parent=parent;
 		}
-		/// <summary>
-		/// A single row of 272 columns; the field in Generate and Read must keep this width.
-		/// </summary>
 		protected override int[] GetSize()
 		{
 			int[] size=new int[2];
@@ -147,42 +111,21 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
 			size[1]=1;
 			return size;
 		}
-		/// <summary>
-		/// record.Data must be an object array whose first element is a string, or the cast fails.
-		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			//---------- NAGLOWEK 6 ----------//
 			this.TextField(0,0,272,1,(string)((object[])record.Data)[0]);
 		}
 	}
 
-	/// <summary>
-	/// This is the continuation-page header without the column captions. It shows the carried
-	/// totals, the page number and the numbered column ruler. It is 272 wide by 10 rows, and the
-	/// ruler and frame span 205 columns.
-	/// </summary>
 	public class Report_Symbol_dokum_numerami_Pocz_str_2__2 : TextOutputForm {
 		Symbol_dokum_numerami parent;
-		/// <summary>
-		/// The parameterless constructor leaves parent null. Read then throws
-		/// NullReferenceException, so only Generate works on an instance built this way.
-		/// </summary>
 		public Report_Symbol_dokum_numerami_Pocz_str_2__2() : base() { }
 		public Report_Symbol_dokum_numerami_Pocz_str_2__2(Symbol_dokum_numerami parent) : base() {
 			this.parent = parent;
 		}
-		/// <summary>
-		/// The width is 272 and the height is in text rows. Every field in Generate must fall
-		/// inside these 10 rows, rows 0–9.
-		/// </summary>
 		protected override int[] GetSize() { return new int[] { 272, 10 }; }
 		protected override void Generate(OutputRecord record) {
 			TextField(109, 0, 34, 1, "Do przeniesienia strona przychody:");
-			// record.Data must be an object[] of at least 12 strings, in this order: 0–3
-			// carried-out totals, 4 page number, 5 a one-character suffix, 6–7 two full-width
-			// lines, 8–11 carried-in totals. A shorter array throws IndexOutOfRangeException. An
-			// element that is not a string throws InvalidCastException.
 			TextField(144, 0, 19, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
 			TextField(169, 0, 9, 1, "rozchody:");
 			TextField(179, 0, 19, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
@@ -204,8 +147,6 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
 			TextField(144, 6, 19, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
 			TextField(169, 6, 9, 1, "rozchody:");
 			TextField(179, 6, 19, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
-			// The frame strings are passed through unchanged. Their character count must equal the
-			// field width of 205, or the frame will be cut short or padded.
 			TextField(0, 7, 205, 1, "ăťťťťťťčťťťčťťťťťťčťťťťťťťťťťčťťčťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťčťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťčťčťčť\u0088");
 			TextField(0, 8, 1, 1, "‡");
 			TextField(4, 8, 1, 1, "1");
@@ -247,24 +188,12 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
             this.parent = parent;
         }
 
-        /// <summary>
-        /// The page is 272 columns by 10 rows. Every field in Generate must stay inside this grid,
-        /// with x plus width at most 272 and y below 10.
-        /// </summary>
         protected override int[] GetSize() {
             return new int[] { 272, 10 };
         }
 
-        /// <summary>
-        /// record.Data must be an object[] of at least 12 strings. Slots 0-3 are the
-        /// carried-forward totals for the page and for the printout. Slots 4-5 are the page number
-        /// and its suffix, slots 6-7 are two full-width lines, and slots 8-11 are the
-        /// brought-forward totals. A shorter array throws here.
-        /// </summary>
         protected override void Generate(OutputRecord record) {
             TextField(109, 0, 34, 1, "Do przeniesienia strona przychody:");
-            // Each amount is right-aligned in 19 columns starting at column 144 for income and 179
-            // for expenses. Read uses the same rectangles, so both sides must change together.
             TextField(144, 0, 19, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.Right);
             TextField(169, 0, 9, 1, "rozchody:");
             TextField(179, 0, 19, 1, (string)(((object[])record.Data)[1]), HorizontalAlign.Right);
@@ -273,8 +202,6 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
             TextField(169, 1, 9, 1, "rozchody:");
             TextField(179, 1, 19, 1, (string)(((object[])record.Data)[3]), HorizontalAlign.Right);
             TextField(0, 2, 13, 1, "... c.d. str.");
-            // The page number occupies columns 14-17. Column 18 holds a single extra character
-            // from slot 5.
             TextField(14, 2, 4, 1, (string)(((object[])record.Data)[4]), HorizontalAlign.Right);
             TextField(18, 2, 1, 1, (string)(((object[])record.Data)[5]));
             TextField(0, 3, 272, 1, (string)(((object[])record.Data)[6]));
@@ -288,12 +215,7 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
             TextField(144, 6, 19, 1, (string)(((object[])record.Data)[10]), HorizontalAlign.Right);
             TextField(169, 6, 9, 1, "rozchody:");
             TextField(179, 6, 19, 1, (string)(((object[])record.Data)[11]), HorizontalAlign.Right);
-            // The rule lines are 245 columns wide, narrower than the 272-column page. The column
-            // numbers on row 8 line up with the separators in this rule and in the one on row 9,
-            // so a column can only be moved by editing all three rows.
             TextField(0, 7, 245, 1, "ăťťťťťťčťťťčťťťťťťčťťťťťťťťťťčťťčťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťčťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťčťčťčťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťť\u0088");
-            // Row 8 numbers the report columns from 1 to 20. Each label sits between the separator
-            // positions of the rules above and below it.
             TextField(0, 8, 1, 1, "‡");
             TextField(4, 8, 1, 1, "1");
             TextField(7, 8, 5, 1, "€ 2 €");
@@ -327,17 +249,10 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
 
     }
 
-	    /// <summary>
-    /// One line per item: 272 columns wide and 1 row high. The parent's fields are filled on Read.
-    /// </summary>
     public class Report_Symbol_dokum_numerami_Pozycja_2 :TextOutputForm {
         private Symbol_dokum_numerami parent;
         public Report_Symbol_dokum_numerami_Pozycja_2() {
         }
-        /// <summary>
-        /// Read dereferences parent. Only instances made with this constructor can be read back;
-        /// the parameterless constructor leaves parent null.
-        /// </summary>
         public Report_Symbol_dokum_numerami_Pozycja_2(Symbol_dokum_numerami parent) 
         {
             this.parent= parent;
@@ -345,48 +260,33 @@ public class Report_Symbol_dokum_numerami_Koniec_wydruku_2 : TextOutputForm
         protected override int[] GetSize() {
               return new int[] {272, 1}  ; 
         }
-        /// <summary>
-        /// record.Data must be an object[] of at least 19 strings, in column order. A non-string
-        /// element throws on the cast. A null element passes the cast and is handed to TextField as
-        /// null.
-        /// </summary>
         protected override void Generate(OutputRecord record) {
-            // Arguments are start column, row, width and height. This field covers columns 0 to 6.
-            // Columns 7 to 11 stay blank before the document number at 12.
-            TextField(0, 0, 7, 1, (string)((object[]) record.Data)[0], HorizontalAlign.Right); // tabletran.LpDz.Lp_dziennika_String
-            TextField(12, 0, 6, 1, (string)((object[]) record.Data)[1], HorizontalAlign.Right); // DowodKth.NR_dokumentu_String
-            TextField(19, 0, 10, 1, (string)((object[]) record.Data)[2]); // DowodKth.DzReal_String
+            TextField(0, 0, 7, 1, (string)((object[]) record.Data)[0], HorizontalAlign.Right);
+            TextField(12, 0, 6, 1, (string)((object[]) record.Data)[1], HorizontalAlign.Right);
+            TextField(19, 0, 10, 1, (string)((object[]) record.Data)[2]);
             TextField(32, 0, 10, 1, (string)((object[]) record.Data)[3]);
-            TextField(43, 0, 15, 1, (string)((object[]) record.Data)[4]); // DowodKth.DowodKth.Nr_dokumentu_1
-            TextField(58, 0, 7, 1, (string)((object[]) record.Data)[5], HorizontalAlign.Right); // DowodKth.Partner.Konto_anal__String
+            TextField(43, 0, 15, 1, (string)((object[]) record.Data)[4]);
+            TextField(58, 0, 7, 1, (string)((object[]) record.Data)[5], HorizontalAlign.Right);
             TextField(66, 0, 16, 1, (string)((object[]) record.Data)[6]);
             TextField(83, 0, 16, 1, (string)((object[]) record.Data)[7]);
             TextField(100, 0, 25, 1, (string)((object[]) record.Data)[8]);
-            TextField(126, 0, 3, 1, (string)((object[]) record.Data)[9]); // tabletran.RoAs.SY_RD_asortymentu_Z
-            TextField(130, 0, 5, 1, (string)((object[]) record.Data)[10]); // tableFenterenLink44.Jemi1.Jednostka_miary
-            TextField(136, 0, 8, 1, (string)((object[]) record.Data)[11], HorizontalAlign.Right); // tableFenterenLink44.JeMiW.Przel_jedn_miary_String
-            TextField(145, 0, 18, 1, (string)((object[]) record.Data)[12], HorizontalAlign.Right); // tabletran.Ilo.ilosc_String
-            TextField(164, 0, 14, 1, (string)((object[]) record.Data)[13], HorizontalAlign.Right); // tabletran.CenaEw.Cena_String
-            // Columns 179 to 197 (width 19) are the value column. The document total line prints
-            // its sum at the same place.
+            TextField(126, 0, 3, 1, (string)((object[]) record.Data)[9]);
+            TextField(130, 0, 5, 1, (string)((object[]) record.Data)[10]);
+            TextField(136, 0, 8, 1, (string)((object[]) record.Data)[11], HorizontalAlign.Right);
+            TextField(145, 0, 18, 1, (string)((object[]) record.Data)[12], HorizontalAlign.Right);
+            TextField(164, 0, 14, 1, (string)((object[]) record.Data)[13], HorizontalAlign.Right);
             TextField(179, 0, 19, 1, (string)((object[]) record.Data)[14], HorizontalAlign.Right);
-            TextField(199, 0, 1, 1, (string)((object[]) record.Data)[15]); // DowodKth.Potw.Tak_Nie_P_String
-            TextField(201, 0, 1, 1, (string)((object[]) record.Data)[16]); // DowodKth.Akcept.Tak_Nie_P_String
-            TextField(203, 0, 1, 1, (string)((object[]) record.Data)[17]); // DowodKth.PrzeTran.Tak_Nie_P_String
+            TextField(199, 0, 1, 1, (string)((object[]) record.Data)[15]);
+            TextField(201, 0, 1, 1, (string)((object[]) record.Data)[16]);
+            TextField(203, 0, 1, 1, (string)((object[]) record.Data)[17]);
             TextField(205, 0, 40, 1, (string)((object[]) record.Data)[18]);
         }
     }
 
-	/// <summary>
-/// Interruption notice of three full-width rows. Data needs 3 strings.
-/// </summary>
 public class Report_Symbol_dokum_numerami_Przerawanie_wydruku_2 : TextOutputForm
 {
-	private Symbol_dokum_numerami parent;		// parent form class object
+	private Symbol_dokum_numerami parent;
 
-//--------
-// constructor
-//--------
 	public Report_Symbol_dokum_numerami_Przerawanie_wydruku_2()
 	{
 	}
@@ -396,9 +296,6 @@ public class Report_Symbol_dokum_numerami_Przerawanie_wydruku_2 : TextOutputForm
 		this.parent = parent;
 	}
 
-//--------
-// report size
-//--------
 	protected override int[] GetSize()
 	{
 
@@ -407,26 +304,15 @@ public class Report_Symbol_dokum_numerami_Przerawanie_wydruku_2 : TextOutputForm
 		return reportSize;
 	}
 
-//--------
-// generate output record
-//--------
 	protected override void Generate(OutputRecord record)
 	{
-		// Each row is 272 wide. Nothing is read back, so Read is empty.
 		TextField(0, 0, 272, 1, (string)((Object[])record.Data)[0]);
 		TextField(0, 1, 272, 1, (string)((Object[])record.Data)[1]);
 		TextField(0, 2, 272, 1, (string)((Object[])record.Data)[2]);
 	}
 
-//--------
-// read input fields
-//--------
 }
 
-	    /// <summary>
-    /// This prints three full-width lines taken from slots 0-2 of record.Data. Its Read is empty,
-    /// so edits to these lines are discarded.
-    /// </summary>
     public class Report_Symbol_dokum_numerami_Symb_dokumentu_2 : TextOutputForm {
         private Symbol_dokum_numerami parent;
 
@@ -448,5 +334,338 @@ public class Report_Symbol_dokum_numerami_Przerawanie_wydruku_2 : TextOutputForm
         }
 
     }
+
+	public class Report_Symbol_dokum_numerami_Pocz_str_1_2: TextOutputForm
+	{
+		private Symbol_dokum_numerami parent;
+		
+		public Report_Symbol_dokum_numerami_Pocz_str_1_2()
+		{
+		}
+		
+		public Report_Symbol_dokum_numerami_Pocz_str_1_2(Symbol_dokum_numerami parent)
+		{
+			this.parent = parent;
+		}
+		
+		protected override int[] GetSize()
+		{
+			int[] __ret = {272, 13};
+			return __ret;
+		}
+		
+		protected override void Generate(OutputRecord record)
+		{
+			TextField(150, 0, 55, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 3, 272, 1, (string)((object[])record.Data)[3]);
+			TextField(0, 4, 8, 1, "EMWU-022");
+			TextField(12, 4, 7, 1, "Zakład:");
+			TextField(20, 4, 3, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
+			TextField(24, 4, 30, 1, (string)((object[])record.Data)[5]);
+			TextField(0, 5, 205, 1, "ăťťťťťťčťťťťťťťťťťťťťťťťťťťťťčťťčťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťčťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťčťčťčť\u0088");
+			TextField(0, 6, 8, 1, "‡ L.p. €");
+			TextField(10, 6, 17, 1, "Dokument operacji");
+			TextField(29, 6, 4, 1, "€Mi€");
+			TextField(41, 6, 5, 1, "Treść");
+			TextField(54, 6, 12, 1, "€Stanowisko€");
+			TextField(69, 6, 9, 1, "K o n t o");
+			TextField(81, 6, 15, 1, "k s i ę g o w e");
+			TextField(99, 6, 1, 1, "€");
+			TextField(109, 6, 8, 1, "Operator");
+			TextField(125, 6, 5, 1, "€Rod€");
+			TextField(135, 6, 1, 1, "€");
+			TextField(144, 6, 1, 1, "€");
+			TextField(163, 6, 1, 1, "€");
+			TextField(178, 6, 1, 1, "€");
+			TextField(198, 6, 7, 1, "€P€A€Z‡");
+			TextField(0, 7, 33, 1, "‡dzien-á“““ŕ““““““ŕ““““““““““\u0081es€");
+			TextField(39, 7, 8, 1, "operacji");
+			TextField(54, 7, 9, 1, "€ kosztów");
+			TextField(65, 7, 71, 1, "á““““““““““““““““ŕ““““““““““““““““”“““““““““““““““““““““““““\u0081zaj€Miara€");
+			TextField(138, 7, 4, 1, "Jed-");
+			TextField(144, 7, 1, 1, "€");
+			TextField(151, 7, 5, 1, "Ilość");
+			TextField(163, 7, 1, 1, "€");
+			TextField(169, 7, 4, 1, "Cena");
+			TextField(178, 7, 1, 1, "€");
+			TextField(184, 7, 7, 1, "Wartość");
+			TextField(198, 7, 7, 1, "€o€k€a‡");
+			TextField(0, 8, 66, 1, "‡-nika €Sym€ Numer€Data wyst.€iąá“““““““““““““““““““““”““““““““““\u0081");
+			TextField(72, 8, 3, 1, "MPK");
+			TextField(82, 8, 18, 1, "€Symbol zlecenia €");
+			TextField(110, 8, 6, 1, "Symbol");
+			TextField(125, 8, 5, 1, "€Aso€");
+			TextField(135, 8, 10, 1, "€ nostka €");
+			TextField(163, 8, 1, 1, "€");
+			TextField(178, 8, 1, 1, "€");
+			TextField(198, 8, 7, 1, "€t€c€k‡");
+			TextField(0, 9, 1, 1, "‡");
+			TextField(7, 9, 5, 1, "€bol€");
+			TextField(18, 9, 15, 1, "€Data real.€c €");
+			TextField(35, 9, 17, 1, "Nr dokum.partnera");
+			TextField(54, 9, 1, 1, "€");
+			TextField(57, 9, 9, 1, "Partner €");
+			TextField(72, 9, 2, 1, "WN");
+			TextField(82, 9, 1, 1, "€");
+			TextField(90, 9, 2, 1, "MA");
+			TextField(99, 9, 1, 1, "€");
+			TextField(108, 9, 11, 1, "asortymentu");
+			TextField(125, 9, 5, 1, "€rt.€");
+			TextField(135, 9, 10, 1, "€ wyceny €");
+			TextField(163, 9, 1, 1, "€");
+			TextField(178, 9, 1, 1, "€");
+			TextField(198, 9, 7, 1, "€w€ €s‡");
+			TextField(0, 10, 205, 1, "–““““““”“““”““““““”““““““““““”““”“““““““““““““““““““““”““““““““““”““““““““““““““““”““““““““““““““““”“““““““““““““““““““““““““”“““”“““““”““““““““”““““““““““““““““““”““““““““““““““”“““““““““““““““““““”“”“”“\u0083");
+			TextField(0, 11, 1, 1, "‡");
+			TextField(4, 11, 1, 1, "1");
+			TextField(7, 11, 5, 1, "€ 2 €");
+			TextField(15, 11, 1, 1, "3");
+			TextField(18, 11, 1, 1, "€");
+			TextField(23, 11, 1, 1, "4");
+			TextField(29, 11, 4, 1, "€ 5€");
+			TextField(43, 11, 1, 1, "6");
+			TextField(54, 11, 1, 1, "€");
+			TextField(60, 11, 1, 1, "7");
+			TextField(65, 11, 1, 1, "€");
+			TextField(73, 11, 1, 1, "8");
+			TextField(82, 11, 1, 1, "€");
+			TextField(91, 11, 1, 1, "9");
+			TextField(99, 11, 1, 1, "€");
+			TextField(111, 11, 2, 1, "10");
+			TextField(125, 11, 5, 1, "€ 11€");
+			TextField(132, 11, 4, 1, "12 €");
+			TextField(139, 11, 2, 1, "13");
+			TextField(144, 11, 1, 1, "€");
+			TextField(153, 11, 2, 1, "14");
+			TextField(163, 11, 1, 1, "€");
+			TextField(170, 11, 2, 1, "15");
+			TextField(178, 11, 1, 1, "€");
+			TextField(187, 11, 2, 1, "16");
+			TextField(198, 11, 7, 1, "€7€8€9‡");
+			TextField(0, 12, 205, 1, "—ťťťťťťĺťťťĺťťťťťťĺťťťťťťťťťťĺťťĺťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťĺťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťĺťťťťťĺťťťťťťťťĺťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťĺťĺťĺť‰");
+		}
+		
+	}
+	public class Report_Symbol_dokum_numerami_Pocz_str_1_z_NaMat_2 : TextOutputForm {
+		Symbol_dokum_numerami parent;
+		public Report_Symbol_dokum_numerami_Pocz_str_1_z_NaMat_2() : base() { }
+		public Report_Symbol_dokum_numerami_Pocz_str_1_z_NaMat_2(Symbol_dokum_numerami parent) : base() {
+			this.parent = parent;
+		}
+		protected override int[] GetSize() { return new int[] { 272, 13 }; }
+		protected override void Generate(OutputRecord record) {
+			TextField(150, 0, 55, 1, (string)((object[])record.Data)[0]);
+			TextField(0, 1, 272, 1, (string)((object[])record.Data)[1]);
+			TextField(0, 2, 272, 1, (string)((object[])record.Data)[2]);
+			TextField(0, 3, 272, 1, (string)((object[])record.Data)[3]);
+			TextField(0, 4, 8, 1, "EMWU-022");
+			TextField(12, 4, 7, 1, "Zakład:");
+			TextField(20, 4, 3, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
+			TextField(24, 4, 30, 1, (string)((object[])record.Data)[5]);
+			TextField(0, 5, 245, 1, "ăťťťťťťčťťťťťťťťťťťťťťťťťťťťťčťťčťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťťťťťťťčťťťčťťťťťčťťťťťťťťčťťťťťťťťťťťťťťťťťťčťťťťťťťťťťťťťťčťťťťťťťťťťťťťťťťťťťčťčťčťčťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťť\u0088");
+			TextField(0, 6, 8, 1, "‡ L.p. €");
+			TextField(10, 6, 17, 1, "Dokument operacji");
+			TextField(29, 6, 4, 1, "€Mi€");
+			TextField(41, 6, 5, 1, "Treść");
+			TextField(54, 6, 12, 1, "€Stanowisko€");
+			TextField(69, 6, 9, 1, "K o n t o");
+			TextField(81, 6, 15, 1, "k s i ę g o w e");
+			TextField(99, 6, 1, 1, "€");
+			TextField(109, 6, 8, 1, "Operator");
+			TextField(125, 6, 5, 1, "€Rod€");
+			TextField(135, 6, 1, 1, "€");
+			TextField(144, 6, 1, 1, "€");
+			TextField(163, 6, 1, 1, "€");
+			TextField(178, 6, 1, 1, "€");
+			TextField(198, 6, 7, 1, "€P€A€Z€");
+			TextField(244, 6, 1, 1, "‡");
+			TextField(0, 7, 33, 1, "‡dzien-á“““ŕ““““““ŕ““““““““““\u0081es€");
+			TextField(39, 7, 8, 1, "operacji");
+			TextField(54, 7, 9, 1, "€ kosztów");
+			TextField(65, 7, 71, 1, "á““““““““““““““““ŕ““““““““““““““““”“““““““““““““““““““““““““\u0081zaj€Miara€");
+			TextField(138, 7, 4, 1, "Jed-");
+			TextField(144, 7, 1, 1, "€");
+			TextField(151, 7, 5, 1, "Ilość");
+			TextField(163, 7, 1, 1, "€");
+			TextField(169, 7, 4, 1, "Cena");
+			TextField(178, 7, 1, 1, "€");
+			TextField(184, 7, 7, 1, "Wartość");
+			TextField(198, 7, 7, 1, "€o€k€a€");
+			TextField(208, 7, 9, 1, "N a z w a");
+			TextField(220, 7, 21, 1, "a s o r t y m e n t u");
+			TextField(244, 7, 1, 1, "‡");
+			TextField(0, 8, 66, 1, "‡-nika €Sym€ Numer€Data wyst.€iąá“““““““““““““““““““““”““““““““““\u0081");
+			TextField(72, 8, 3, 1, "MPK");
+			TextField(82, 8, 18, 1, "€Symbol zlecenia €");
+			TextField(110, 8, 6, 1, "Symbol");
+			TextField(125, 8, 5, 1, "€Aso€");
+			TextField(135, 8, 10, 1, "€ nostka €");
+			TextField(163, 8, 1, 1, "€");
+			TextField(178, 8, 1, 1, "€");
+			TextField(198, 8, 7, 1, "€t€c€k€");
+			TextField(244, 8, 1, 1, "‡");
+			TextField(0, 9, 1, 1, "‡");
+			TextField(7, 9, 5, 1, "€bol€");
+			TextField(18, 9, 15, 1, "€Data real.€c €");
+			TextField(35, 9, 17, 1, "Nr dokum.partnera");
+			TextField(54, 9, 1, 1, "€");
+			TextField(57, 9, 9, 1, "Partner €");
+			TextField(72, 9, 2, 1, "WN");
+			TextField(82, 9, 1, 1, "€");
+			TextField(90, 9, 2, 1, "MA");
+			TextField(99, 9, 1, 1, "€");
+			TextField(108, 9, 11, 1, "asortymentu");
+			TextField(125, 9, 5, 1, "€rt.€");
+			TextField(135, 9, 10, 1, "€ wyceny €");
+			TextField(163, 9, 1, 1, "€");
+			TextField(178, 9, 1, 1, "€");
+			TextField(198, 9, 7, 1, "€w€ €s€");
+			TextField(244, 9, 1, 1, "‡");
+			TextField(0, 10, 245, 1, "–““““““”“““”““““““”““““““““““”““”“““““““““““““““““““““”““““““““““”““““““““““““““““”““““““““““““““““”“““““““““““““““““““““““““”“““”“““““”““““““““”““““““““““““““““““”““““““““““““““”“““““““““““““““““““”“”“”“”“““““““““““““““““““““““““““““““““““““““\u0083");
+			TextField(0, 11, 1, 1, "‡");
+			TextField(4, 11, 1, 1, "1");
+			TextField(7, 11, 5, 1, "€ 2 €");
+			TextField(15, 11, 1, 1, "3");
+			TextField(18, 11, 1, 1, "€");
+			TextField(23, 11, 1, 1, "4");
+			TextField(29, 11, 4, 1, "€ 5€");
+			TextField(43, 11, 1, 1, "6");
+			TextField(54, 11, 1, 1, "€");
+			TextField(60, 11, 1, 1, "7");
+			TextField(65, 11, 1, 1, "€");
+			TextField(73, 11, 1, 1, "8");
+			TextField(82, 11, 1, 1, "€");
+			TextField(91, 11, 1, 1, "9");
+			TextField(99, 11, 1, 1, "€");
+			TextField(111, 11, 2, 1, "10");
+			TextField(125, 11, 5, 1, "€ 11€");
+			TextField(132, 11, 4, 1, "12 €");
+			TextField(139, 11, 2, 1, "13");
+			TextField(144, 11, 1, 1, "€");
+			TextField(153, 11, 2, 1, "14");
+			TextField(163, 11, 1, 1, "€");
+			TextField(170, 11, 2, 1, "15");
+			TextField(178, 11, 1, 1, "€");
+			TextField(187, 11, 2, 1, "16");
+			TextField(198, 11, 7, 1, "€7€8€9€");
+			TextField(223, 11, 2, 1, "20");
+			TextField(244, 11, 1, 1, "‡");
+			TextField(0, 12, 245, 1, "—ťťťťťťĺťťťĺťťťťťťĺťťťťťťťťťťĺťťĺťťťťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťĺťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťťťťťťťĺťťťĺťťťťťĺťťťťťťťťĺťťťťťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťĺťťťťťťťťťťťťťťťťťťťĺťĺťĺťĺťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťťť‰");
+		}
+	}
+    public class Report_Symbol_dokum_numerami_Dokument_2 : KMPRuntime.Report.TextOutputForm {
+        private Symbol_dokum_numerami parent;
+
+        public Report_Symbol_dokum_numerami_Dokument_2() : base() {
+        }
+
+        public Report_Symbol_dokum_numerami_Dokument_2(Symbol_dokum_numerami parent) : base() {
+            this.parent = parent;
+        }
+
+        protected override int[] GetSize() {
+            return new int[] { 272, 1 };
+        }
+
+        protected override void Generate(OutputRecord record) {
+            TextField(8, 0, 3, 1, (string)(((object[])record.Data)[0]));
+            TextField(12, 0, 3, 1, (string)(((object[])record.Data)[1]), HorizontalAlign.Right);
+            TextField(15, 0, 1, 1, "/");
+            TextField(16, 0, 2, 1, (string)(((object[])record.Data)[2]), HorizontalAlign.Right);
+            TextField(19, 0, 10, 1, (string)(((object[])record.Data)[3]));
+            TextField(30, 0, 2, 1, (string)(((object[])record.Data)[4]), HorizontalAlign.Right);
+            TextField(33, 0, 20, 1, (string)(((object[])record.Data)[5]));
+            TextField(58, 0, 7, 1, (string)(((object[])record.Data)[6]), HorizontalAlign.Right);
+            TextField(66, 0, 3, 1, (string)(((object[])record.Data)[7]), HorizontalAlign.Right);
+            TextField(69, 0, 1, 1, "/");
+            TextField(70, 0, 4, 1, (string)(((object[])record.Data)[8]), HorizontalAlign.Right);
+            TextField(74, 0, 1, 1, "/");
+            TextField(75, 0, 7, 1, (string)(((object[])record.Data)[9]), HorizontalAlign.Right);
+            TextField(83, 0, 15, 1, (string)(((object[])record.Data)[10]));
+            TextField(107, 0, 10, 1, (string)(((object[])record.Data)[11]));
+        }
+
+    }
+	/// <summary>
+	/// Separator line across the page, drawn by the caller.
+	/// </summary>
+	public class Report_Symbol_dokum_numerami_Rozdziel : TextOutputForm
+	{
+		private Symbol_dokum_numerami parent;
+
+		public Report_Symbol_dokum_numerami_Rozdziel()
+		{
+		}
+
+		public Report_Symbol_dokum_numerami_Rozdziel(Symbol_dokum_numerami parent)
+		{
+			this.parent = parent;
+		}
+
+		protected override int[] GetSize()
+		{
+			return new int[] { 272, 1 };
+		}
+
+		protected override void Generate(OutputRecord record)
+		{
+			TextField(0, 0, 272, 1, (string)((object[])record.Data)[0]);
+		}
+	}
+
+	/// <summary>
+	/// Totals of one document symbol: the symbol, receipts and issues.
+	/// </summary>
+	public class Report_Symbol_dokum_numerami_Koniec_symb_dokum : TextOutputForm
+	{
+		private Symbol_dokum_numerami parent;
+
+		public Report_Symbol_dokum_numerami_Koniec_symb_dokum()
+		{
+		}
+
+		public Report_Symbol_dokum_numerami_Koniec_symb_dokum(Symbol_dokum_numerami parent)
+		{
+			this.parent = parent;
+		}
+
+		protected override int[] GetSize()
+		{
+			return new int[] { 272, 1 };
+		}
+
+		protected override void Generate(OutputRecord record)
+		{
+			TextField(146, 0, 22, 1, "Razem symbol dokumentu");
+			TextField(169, 0, 3, 1, (string)((object[])record.Data)[0]);
+			TextField(172, 0, 1, 1, ":");
+			TextField(179, 0, 19, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+			TextField(199, 0, 19, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
+		}
+	}
+
+	public class Report_Symbol_dokum_numerami_Koniec_dokumentu: TextOutputForm
+	{
+		private Symbol_dokum_numerami parent;
+		public Report_Symbol_dokum_numerami_Koniec_dokumentu() : base() {}
+		public Report_Symbol_dokum_numerami_Koniec_dokumentu(Symbol_dokum_numerami parent): base()
+		{
+			this.parent = parent;
+		}
+		protected override int[] GetSize()
+		{
+			return new int[] {272, 1};
+		}
+		protected override void Generate(OutputRecord record)
+		{
+			TextField(151, 0, 14, 1, "Razem dokument");
+			TextField(166, 0, 3, 1, (string)((object[])record.Data)[0]);
+			TextField(170, 0, 6, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+			TextField(177, 0, 1, 1, ":");
+			TextField(179, 0, 19, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
+		}
+	}
 
 }
