@@ -90,6 +90,64 @@ namespace EMat.Tests.Part003
             }
         }
         [Fact]
+        public void ConsumptionSettlementSyntheticPrintGivesOneLinePerOrderAndSubtotalsOnlyOverMoreThanOneInnerGroup()
+        {
+            using var registry = new OwnRegistrations();
+            string saved = null;
+            Fakes.Register(typeof(IiNaglowek_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IStopka_wydruku_EMAT_PROC),
+                typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
+            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => { p.P_szer_wydruku = (int)a[0]; p.RET_ilosc_wierszy = 4; });
+            Fakes.On<ICentruj_tekst_PROC>("Run", (p, a) => p.RET_Tekst = (string)a[0]);
+            Fakes.On<IStopka_wydruku_EMAT_PROC>("Run", (p, a) => p.P_szer_wydruku = (int)a[0]);
+            string file = Path.GetTempFileName();
+            try
+            {
+                new TableSZlec().CreateTable();
+                new TableFenteren().CreateTable();
+                TableROB_Rozl_zuzyc_mat_.SetSource("rob_s8003b");
+                saved = "rob_s8003b";
+                new TableROB_Rozl_zuzyc_mat_().CreateTable();
+                new KMPRuntime.Database.DataEngine("INFRA_ROB", "DELETE FROM rob_s8003b").Execute();
+                // URK 401: cost centre 501-01 with two orders on one cost position (Z1 of two rows), 501-02 with one order.
+                Row("401", "501-01", 10, "Z1", 10m).Insert();
+                Row("401", "501-01", 10, "Z1", 20m).Insert();
+                Row("401", "501-01", 10, "Z2", 5m).Insert();
+                Row("401", "501-02", 10, "Z3", 7m).Insert();
+                TableROB_Rozl_zuzyc_mat_.ResetSource();
+                saved = null;
+
+                var program = new EMat.Rozlicz_zuzycia_material_NTPK.Rozlicz_zuzycia_material_NTPK();
+                program.vs_Plik_ster_ROB.Pelny_plik = "rob_s8003b";
+                program.ve_SyZak_od.SY_zakladu_Z = 0;
+                program.ve_SyZak_do.SY_zakladu_Z = 999;
+                var druk = EMat.Rozlicz_zuzycia_material_NTPK.Drukuj.Provide(program);
+                druk.vs_Plik_rob_wydr.Pelny_plik = file;
+                druk.vs_Szer_wydr = 134;
+                druk.vs_Dlug_strony.DL_strony_wydruku = 60;
+                var wait = EMat.Rozlicz_zuzycia_material_NTPK.Prosze_czekac_.Provide(druk);
+                EMat.Rozlicz_zuzycia_material_NTPK.Wydruk_SYNT.Provide(wait).Run();
+
+                string[] lines = File.ReadAllLines(file);
+                // One line per order, with the order's value (Z1 sums its two rows); no document rows.
+                Assert.Contains(lines, l => l.Contains("Z1") && l.TrimEnd().EndsWith("30,00"));
+                Assert.Contains(lines, l => l.Contains("Z2") && l.TrimEnd().EndsWith("5,00"));
+                Assert.Contains(lines, l => l.Contains("Z3") && l.TrimEnd().EndsWith("7,00"));
+                Assert.DoesNotContain(lines, l => l.Contains(" RW "));
+                // The cost position holds two orders: its subtotal; each cost centre holds one plant: none; the URK account two cost centres.
+                Assert.Contains(lines, l => l.StartsWith("Stanowisko") && l.Contains("razem") && l.TrimEnd().EndsWith("35,00"));
+                Assert.DoesNotContain(lines, l => l.StartsWith("MPK") && l.Contains("razem"));
+                Assert.DoesNotContain(lines, l => l.StartsWith("Zakład") && l.Contains("razem"));
+                Assert.Contains(lines, l => l.StartsWith("URK 401 razem") && l.TrimEnd().EndsWith("42,00"));
+                Assert.Contains(lines, l => l.StartsWith("Ogółem przedsiębiorstwo") && l.TrimEnd().EndsWith("42,00"));
+            }
+            finally
+            {
+                if (saved != null)
+                    TableROB_Rozl_zuzyc_mat_.ResetSource();
+                File.Delete(file);
+            }
+        }
+        [Fact]
         public void ConsumptionSpecificationByCostCentreRollsMaterialsUpIntoOrdersPartnersAndTheNtpkCostCentre()
         {
             using var registry = new OwnRegistrations();

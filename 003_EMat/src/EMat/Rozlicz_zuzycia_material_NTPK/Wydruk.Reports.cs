@@ -87,7 +87,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 
 		internal void Kolumny(int y)
 		{
-			TextField(0, y, 122, 1, new string('-', 122));
+			TextField(0, y, 134, 1, new string('-', 134));
 			TextField(0, y + 1, 9, 1, "Konto URK");
 			TextField(21, y + 1, 9, 1, "Konto MPK");
 			TextField(42, y + 1, 3, 1, "Zak");
@@ -95,7 +95,7 @@ namespace EMat.Rozlicz_zuzycia_material_NTPK
 			TextField(54, y + 1, 15, 1, "Zlecenie");
 			TextField(70, y + 1, 14, 1, "Nazwa zlecenia");
 			TextField(101, y + 1, 19, 1, "W a r t o ś ć", HorizontalAlign.Right);
-			TextField(0, y + 2, 122, 1, new string('-', 122));
+			TextField(0, y + 2, 134, 1, new string('-', 134));
 		}
 	}
 
