@@ -17,7 +17,7 @@ namespace EMat.Uzytkownicy_PR
 		/// Row index within the parent table, passed to the table when this row gains focus.
 		/// </summary>
 		public int RowNumber;
-		private BrowsTable_8 parentTable;
+		private BrowsTable_7 parentTable;
 		public TextEditor EdittableUzytkownicy_Nazwa;
 		public TextEditor EdittableUzytkownicy_Terminal;
 		private Label borderLabelTop;
@@ -31,7 +31,7 @@ namespace EMat.Uzytkownicy_PR
 		}
 		
 		/// <summary>Table control.</summary>
-		public virtual BrowsTable_8 Table
+		public virtual BrowsTable_7 Table
 		{
 			get
 			{

@@ -10,38 +10,38 @@ public partial class F4F5: Form {
 	/// Each public event only forwards subscriptions to a private delegate field. The class raises
 	/// the event by invoking that field, so the field names must stay paired with these events.
 	/// </summary>
-	public event EventHandler eventUpdate_v_DR_polecenie { add { dci += value; } remove { dci -= value; } }
-	public event EventHandler eventUpdate_v_DR_atrybuty { add { dcj += value; } remove { dcj -= value; } }
-	public event EventHandler eventUpdate_v_DR_translacja { add { dck += value; } remove { dck -= value; } }
-	public event EventHandler eventUpdate_v_DR_ilosc_linii { add { dcl += value; } remove { dcl -= value; } }
-	public event EventHandler eventUpdate_v_Prog_1 { add { dcm += value; } remove { dcm -= value; } }
-	public event EventHandler eventUpdate_v_Pref_1 { add { dcn += value; } remove { dcn -= value; } }
-	public event EventHandler eventUpdate_v_Prog_2 { add { dco += value; } remove { dco -= value; } }
-	public event EventHandler eventUpdate_v_Pref_2 { add { dcp += value; } remove { dcp -= value; } }
-	public event EventHandler eventUpdate_v_Prog_3 { add { dcq += value; } remove { dcq -= value; } }
-	public event EventHandler eventUpdate_v_Pref_3 { add { dcr += value; } remove { dcr -= value; } }
-	public event EventHandler eventUpdate_v_Prog_4 { add { dcs += value; } remove { dcs -= value; } }
-	public event EventHandler eventUpdate_v_Pref_4 { add { dct += value; } remove { dct -= value; } }
-	public event EventHandler eventUpdate_v_Prog_5 { add { dcu += value; } remove { dcu -= value; } }
-	public event EventHandler eventUpdate_v_Pref_5 { add { dcv += value; } remove { dcv -= value; } }
-	public event EventHandler eventUpdate_v_Prog_6 { add { dcw += value; } remove { dcw -= value; } }
-	public event EventHandler eventUpdate_v_Pref_6 { add { dcx += value; } remove { dcx -= value; } }
-	public event EventHandler eventUpdate_v_Prog_7 { add { dcy += value; } remove { dcy -= value; } }
-	public event EventHandler eventUpdate_v_Pref_7 { add { dcz += value; } remove { dcz -= value; } }
-	public event EventHandler eventUpdate_v_Prog_8 { add { dda += value; } remove { dda -= value; } }
-	public event EventHandler eventUpdate_v_Pref_8 { add { ddb += value; } remove { ddb -= value; } }
-	public event EventHandler eventUpdate_v_Prog_9 { add { ddc += value; } remove { ddc -= value; } }
-	public event EventHandler eventUpdate_v_Pref_9 { add { ddd += value; } remove { ddd -= value; } }
-	public event EventHandler eventUpdate_v_Prog_10 { add { dde += value; } remove { dde -= value; } }
-	public event EventHandler eventUpdate_v_Pref_10 { add { ddf += value; } remove { ddf -= value; } }
-	public event EventHandler eventUpdate_v_Startowy { add { ddg += value; } remove { ddg -= value; } }
-	public event EventHandler eventUpdate_v_Koncowy { add { ddh += value; } remove { ddh -= value; } }
-	public event EventHandler eventUpdate_v_Ks_zerowe { add { ddi += value; } remove { ddi -= value; } }
-	public event EventHandler eventUpdate_v_Ks_przelew { add { ddj += value; } remove { ddj -= value; } }
-	public event EventHandler eventUpdate_v_KS_rej_przelew { add { ddk += value; } remove { ddk -= value; } }
+	public event EventHandler eventUpdate_v_DR_polecenie { add { updateHandler_v_DR_polecenie += value; } remove { updateHandler_v_DR_polecenie -= value; } }
+	public event EventHandler eventUpdate_v_DR_atrybuty { add { updateHandler_v_DR_atrybuty += value; } remove { updateHandler_v_DR_atrybuty -= value; } }
+	public event EventHandler eventUpdate_v_DR_translacja { add { updateHandler_v_DR_translacja += value; } remove { updateHandler_v_DR_translacja -= value; } }
+	public event EventHandler eventUpdate_v_DR_ilosc_linii { add { updateHandler_v_DR_ilosc_linii += value; } remove { updateHandler_v_DR_ilosc_linii -= value; } }
+	public event EventHandler eventUpdate_v_Prog_1 { add { updateHandler_v_Prog_1 += value; } remove { updateHandler_v_Prog_1 -= value; } }
+	public event EventHandler eventUpdate_v_Pref_1 { add { updateHandler_v_Pref_1 += value; } remove { updateHandler_v_Pref_1 -= value; } }
+	public event EventHandler eventUpdate_v_Prog_2 { add { updateHandler_v_Prog_2 += value; } remove { updateHandler_v_Prog_2 -= value; } }
+	public event EventHandler eventUpdate_v_Pref_2 { add { updateHandler_v_Pref_2 += value; } remove { updateHandler_v_Pref_2 -= value; } }
+	public event EventHandler eventUpdate_v_Prog_3 { add { updateHandler_v_Prog_3 += value; } remove { updateHandler_v_Prog_3 -= value; } }
+	public event EventHandler eventUpdate_v_Pref_3 { add { updateHandler_v_Pref_3 += value; } remove { updateHandler_v_Pref_3 -= value; } }
+	public event EventHandler eventUpdate_v_Prog_4 { add { updateHandler_v_Prog_4 += value; } remove { updateHandler_v_Prog_4 -= value; } }
+	public event EventHandler eventUpdate_v_Pref_4 { add { updateHandler_v_Pref_4 += value; } remove { updateHandler_v_Pref_4 -= value; } }
+	public event EventHandler eventUpdate_v_Prog_5 { add { updateHandler_v_Prog_5 += value; } remove { updateHandler_v_Prog_5 -= value; } }
+	public event EventHandler eventUpdate_v_Pref_5 { add { updateHandler_v_Pref_5 += value; } remove { updateHandler_v_Pref_5 -= value; } }
+	public event EventHandler eventUpdate_v_Prog_6 { add { updateHandler_v_Prog_6 += value; } remove { updateHandler_v_Prog_6 -= value; } }
+	public event EventHandler eventUpdate_v_Pref_6 { add { updateHandler_v_Pref_6 += value; } remove { updateHandler_v_Pref_6 -= value; } }
+	public event EventHandler eventUpdate_v_Prog_7 { add { updateHandler_v_Prog_7 += value; } remove { updateHandler_v_Prog_7 -= value; } }
+	public event EventHandler eventUpdate_v_Pref_7 { add { updateHandler_v_Pref_7 += value; } remove { updateHandler_v_Pref_7 -= value; } }
+	public event EventHandler eventUpdate_v_Prog_8 { add { updateHandler_v_Prog_8 += value; } remove { updateHandler_v_Prog_8 -= value; } }
+	public event EventHandler eventUpdate_v_Pref_8 { add { updateHandler_v_Pref_8 += value; } remove { updateHandler_v_Pref_8 -= value; } }
+	public event EventHandler eventUpdate_v_Prog_9 { add { updateHandler_v_Prog_9 += value; } remove { updateHandler_v_Prog_9 -= value; } }
+	public event EventHandler eventUpdate_v_Pref_9 { add { updateHandler_v_Pref_9 += value; } remove { updateHandler_v_Pref_9 -= value; } }
+	public event EventHandler eventUpdate_v_Prog_10 { add { updateHandler_v_Prog_10 += value; } remove { updateHandler_v_Prog_10 -= value; } }
+	public event EventHandler eventUpdate_v_Pref_10 { add { updateHandler_v_Pref_10 += value; } remove { updateHandler_v_Pref_10 -= value; } }
+	public event EventHandler eventUpdate_v_Startowy { add { updateHandler_v_Startowy += value; } remove { updateHandler_v_Startowy -= value; } }
+	public event EventHandler eventUpdate_v_Koncowy { add { updateHandler_v_Koncowy += value; } remove { updateHandler_v_Koncowy -= value; } }
+	public event EventHandler eventUpdate_v_Ks_zerowe { add { updateHandler_v_Ks_zerowe += value; } remove { updateHandler_v_Ks_zerowe -= value; } }
+	public event EventHandler eventUpdate_v_Ks_przelew { add { updateHandler_v_Ks_przelew += value; } remove { updateHandler_v_Ks_przelew -= value; } }
+	public event EventHandler eventUpdate_v_KS_rej_przelew { add { updateHandler_v_KS_rej_przelew += value; } remove { updateHandler_v_KS_rej_przelew -= value; } }
 
 	/// <summary>
-	/// Raised through dcb when the entered name changes. The record must be reloaded before
+	/// Raised through updateHandler_v_Nazwa when the entered name changes. The record must be reloaded before
 	/// BindControls so the controls show the newly found user.
 	/// </summary>
 	private void Update_v_Nazwa(Object sender, EventArgs e) {
@@ -75,24 +75,24 @@ public partial class F4F5: Form {
 		}
 	}
 	/// <summary>
-	/// Every source below is wired to BindControls except dcb, which first reloads the user record.
+	/// Every source below is wired to BindControls except updateHandler_v_Nazwa, which first reloads the user record.
 	/// Calling this twice attaches each handler twice, so every change would refresh the controls
 	/// twice. Keep each line matched by a line in UnregisterUpdateHandlers.
 	/// </summary>
 	private void RegisterUpdateHandlers() {
-		dbz += new EventHandler(BindControls);
-		dca += new EventHandler(BindControls);
-		dcb += new EventHandler(Update_v_Nazwa);
+		updateHandler_P_Tryb_pracy += new EventHandler(BindControls);
+		updateHandler_K_F9 += new EventHandler(BindControls);
+		updateHandler_v_Nazwa += new EventHandler(Update_v_Nazwa);
 		tableUzytkownicyLink6.eventUpdate_Nazwa += new EventHandler(BindControls);
-		dcc += new EventHandler(BindControls);
+		updateHandler_Jest_nazwa += new EventHandler(BindControls);
 		v_nazwa_programu.eventUpdate_Krotki_plik += new EventHandler(BindControls);
-		dcd += new EventHandler(BindControls);
-		dce += new EventHandler(BindControls);
-		dcf += new EventHandler(BindControls);
+		updateHandler_v_Opis += new EventHandler(BindControls);
+		updateHandler_v_Terminal += new EventHandler(BindControls);
+		updateHandler_v_Kolory += new EventHandler(BindControls);
 		v_Czy_ARCHIWUM.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
-		dcg += new EventHandler(BindControls);
+		updateHandler_v_Archiwum += new EventHandler(BindControls);
 		v_Czy_attr_druk_.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
-		dch += new EventHandler(BindControls);
+		updateHandler_v_D_Szer_Druk += new EventHandler(BindControls);
 		v_D_Drukarka.eventUpdate_Pelny_plik += new EventHandler(BindControls);
 		v_D_Pica.eventUpdate_Kody_ster_drukarki += new EventHandler(BindControls);
 		v_D_Elite.eventUpdate_Kody_ster_drukarki += new EventHandler(BindControls);
@@ -140,21 +140,21 @@ public partial class F4F5: Form {
 	/// lives.
 	/// </summary>
 	private void UnregisterUpdateHandlers() {
-		dbz -= new EventHandler(BindControls);
-		dca -= new EventHandler(BindControls);
+		updateHandler_P_Tryb_pracy -= new EventHandler(BindControls);
+		updateHandler_K_F9 -= new EventHandler(BindControls);
 		// Must remove Update_v_Nazwa, not BindControls, to match the registration. Otherwise the
 		// name handler stays attached.
-		dcb -= new EventHandler(Update_v_Nazwa);
+		updateHandler_v_Nazwa -= new EventHandler(Update_v_Nazwa);
 		tableUzytkownicyLink6.eventUpdate_Nazwa -= new EventHandler(BindControls);
-		dcc -= new EventHandler(BindControls);
+		updateHandler_Jest_nazwa -= new EventHandler(BindControls);
 		v_nazwa_programu.eventUpdate_Krotki_plik -= new EventHandler(BindControls);
-		dcd -= new EventHandler(BindControls);
-		dce -= new EventHandler(BindControls);
-		dcf -= new EventHandler(BindControls);
+		updateHandler_v_Opis -= new EventHandler(BindControls);
+		updateHandler_v_Terminal -= new EventHandler(BindControls);
+		updateHandler_v_Kolory -= new EventHandler(BindControls);
 		v_Czy_ARCHIWUM.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-		dcg -= new EventHandler(BindControls);
+		updateHandler_v_Archiwum -= new EventHandler(BindControls);
 		v_Czy_attr_druk_.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
-		dch -= new EventHandler(BindControls);
+		updateHandler_v_D_Szer_Druk -= new EventHandler(BindControls);
 		v_D_Drukarka.eventUpdate_Pelny_plik -= new EventHandler(BindControls);
 		v_D_Pica.eventUpdate_Kody_ster_drukarki -= new EventHandler(BindControls);
 		v_D_Elite.eventUpdate_Kody_ster_drukarki -= new EventHandler(BindControls);

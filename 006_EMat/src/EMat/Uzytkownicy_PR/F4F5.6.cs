@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
 
-using EMat.All;
 
 namespace EMat.Uzytkownicy_PR
 {

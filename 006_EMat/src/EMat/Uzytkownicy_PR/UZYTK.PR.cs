@@ -10,9 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using EMat.Helpers;
 using LannoDex;
-using LannoDex.Functions;
 
 namespace EMat.Uzytkownicy_PR {
     public class BrowsTable_7 : System.Windows.Forms.UserControl {
@@ -52,8 +50,8 @@ namespace EMat.Uzytkownicy_PR {
 	private Panel DataPanel;
 	private VScrollBar DataScroll;
 	private int dataScrollPosition;
-	private BrowsTable_7Row[] Rows;
-	public  BrowsTable_7Row SelectedRow;
+	private BrowsTable_8Row[] Rows;
+	public  BrowsTable_8Row SelectedRow;
 
 	// obsluga tabel
 	public  TableHandler tableHandler;
@@ -70,12 +68,12 @@ namespace EMat.Uzytkownicy_PR {
 		InitializeComponent();
 
 		if (System.ComponentModel.LicenseManager.UsageMode == System.ComponentModel.LicenseUsageMode.Designtime) {
-			Rows = new BrowsTable_7Row[0];
+			Rows = new BrowsTable_8Row[0];
 		} else {
 			this.SuspendLayout();
-			Rows = new BrowsTable_7Row[10];
+			Rows = new BrowsTable_8Row[10];
 			for (int i = 0; i < Rows.Length; i++) {
-				Rows[i] = new BrowsTable_7Row();
+				Rows[i] = new BrowsTable_8Row();
 				Rows[i].Table = this;
 				Rows[i].RowNumber = i;
 				Rows[i].Location = new Point(0, i * 16);

@@ -4,7 +4,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using MelvoNia.Widok;
 using LannoDex;
 namespace EMat.Uzytkownicy_PR
 {

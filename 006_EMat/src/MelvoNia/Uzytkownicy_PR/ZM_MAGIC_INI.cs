@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using MelvoNia.Widok;
 using LannoDex;
 using Strings = System.String;
 using Color = System.Drawing.Color;
