@@ -82,7 +82,7 @@ namespace EMat.Uzytkownicy_PR
 
         private void InitDatabase()
         {
-            tableUzytkownicy.SetFields("id_num,Nazwa,Opis,Terminal,Druk_polecenie,Druk_atrybuty,Druk_translacja,Druk_ilosc_lini,DR_domyslna_druk_,DR_drukarka_kom,DR_pica,DR_elite,DR_cond_pica,DR_cond_elite,DR_sc_wydruk,DR_przeglad,Kolory,Program_1,Prefix_1,Program_2,Prefix_2,Program_3,Prefix_3,Program_4,Prefix_4,Program_5,Prefix_5,Program_6,Prefix_6,Program_7,Prefix_7,Program_8,Prefix_8,Program_9,Prefix_9,Program_10,Prefix_10,Archiwum_1_FK,MggenMgrntM_bat,FK_ks_zerowe,FK_ks_przelew,FK_ks_r_przelew,Program_startowy_uz_,Program_koncowy_uz_");
+            tableUzytkownicy.SetFields("id_num,Nazwa,Opis,Terminal,Drukpolecenie,Drukatrybuty,Druktranslacja,Drukilosclini,DRdomyslnadruk,DRdrukarkakom,DRpica,DRelite,DRcond_pica,DRcond_elite,DRscwydruk,DRprzeglad,Kolory,Program1,Prefix1,Program2,Prefix2,Program3,Prefix3,Program4,Prefix4,Program5,Prefix5,Program6,Prefix6,Program7,Prefix7,Program8,Prefix8,Program9,Prefix9,Program10,Prefix10,Archiwum1FK,MggenMgrntMbat,FKks_zerowe,FKks_przelew,FKks_r_przelew,Programstartowyuz,Programkoncowyuz");
             tableUzytkownicy.CreateTable();
             tableUzytkownicy.SetWhereFilter("");
             tableUzytkownicy.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableUzytkownicy.GetKey(1, true));
@@ -126,13 +126,49 @@ namespace EMat.Uzytkownicy_PR
                 return false;
             DataRowView row = DataSourcetableUzytkownicy.ReadRow(RowNumber);
             tableUzytkownicy.ReadIdentity(row);
-            foreach (string column in new[] { "Nazwa", "Opis", "Terminal", "Druk_polecenie", "Druk_atrybuty", "Druk_translacja", "Druk_ilosc_lini", "DR_domyslna_druk_", "DR_drukarka_kom", "DR_pica", "DR_elite", "DR_cond_pica", "DR_cond_elite", "DR_sc_wydruk", "DR_przeglad", "Kolory", "Archiwum_1_FK", "MggenMgrntM_bat", "FK_ks_zerowe", "FK_ks_przelew", "FK_ks_r_przelew", "Program_startowy_uz_", "Program_koncowy_uz_" })
-                typeof(TableUzytkownicy).GetMethod("Read" + column).Invoke(tableUzytkownicy, new object[] { row });
-            for (int i = 1; i <= 10; i++)
-            {
-                typeof(TableUzytkownicy).GetMethod("ReadProgram_" + i).Invoke(tableUzytkownicy, new object[] { row });
-                typeof(TableUzytkownicy).GetMethod("ReadPrefix_" + i).Invoke(tableUzytkownicy, new object[] { row });
-            }
+            tableUzytkownicy.ReadNazwa(row);
+            tableUzytkownicy.ReadOpis(row);
+            tableUzytkownicy.ReadTerminal(row);
+            tableUzytkownicy.ReadDruk_polecenie(row);
+            tableUzytkownicy.ReadDruk_atrybuty(row);
+            tableUzytkownicy.ReadDruk_translacja(row);
+            tableUzytkownicy.ReadDruk_ilosc_lini(row);
+            tableUzytkownicy.ReadDR_domyslna_druk_(row);
+            tableUzytkownicy.ReadDR_drukarka_kom(row);
+            tableUzytkownicy.ReadDR_pica(row);
+            tableUzytkownicy.ReadDR_elite(row);
+            tableUzytkownicy.ReadDR_cond_pica(row);
+            tableUzytkownicy.ReadDR_cond_elite(row);
+            tableUzytkownicy.ReadDR_sc_wydruk(row);
+            tableUzytkownicy.ReadDR_przeglad(row);
+            tableUzytkownicy.ReadKolory(row);
+            tableUzytkownicy.ReadProgram_1(row);
+            tableUzytkownicy.ReadPrefix_1(row);
+            tableUzytkownicy.ReadProgram_2(row);
+            tableUzytkownicy.ReadPrefix_2(row);
+            tableUzytkownicy.ReadProgram_3(row);
+            tableUzytkownicy.ReadPrefix_3(row);
+            tableUzytkownicy.ReadProgram_4(row);
+            tableUzytkownicy.ReadPrefix_4(row);
+            tableUzytkownicy.ReadProgram_5(row);
+            tableUzytkownicy.ReadPrefix_5(row);
+            tableUzytkownicy.ReadProgram_6(row);
+            tableUzytkownicy.ReadPrefix_6(row);
+            tableUzytkownicy.ReadProgram_7(row);
+            tableUzytkownicy.ReadPrefix_7(row);
+            tableUzytkownicy.ReadProgram_8(row);
+            tableUzytkownicy.ReadPrefix_8(row);
+            tableUzytkownicy.ReadProgram_9(row);
+            tableUzytkownicy.ReadPrefix_9(row);
+            tableUzytkownicy.ReadProgram_10(row);
+            tableUzytkownicy.ReadPrefix_10(row);
+            tableUzytkownicy.ReadArchiwum_1_FK(row);
+            tableUzytkownicy.ReadMggenMgrntM_bat(row);
+            tableUzytkownicy.ReadFK_ks_zerowe(row);
+            tableUzytkownicy.ReadFK_ks_przelew(row);
+            tableUzytkownicy.ReadFK_ks_r_przelew(row);
+            tableUzytkownicy.ReadProgram_startowy_uz_(row);
+            tableUzytkownicy.ReadProgram_koncowy_uz_(row);
             return true;
         }
 
