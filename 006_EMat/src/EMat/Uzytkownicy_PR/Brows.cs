@@ -18,7 +18,7 @@ namespace EMat.Uzytkownicy_PR
 {
     /// <summary>
     /// The list of the users (uzytkown) by name, opened on parent.v_POCZ_Uzytkownik. F3 deletes the user under the
-    /// cursor (F3), F4 adds one and F5 / Enter changes it (F4F5 in mode "C" / "M"), F6 generates the users' start
+    /// cursor (F3), F4 adds one and F5 changes it (F4F5 in mode "C" / "M"), F6 generates the users' start
     /// scripts (Gener_F6), F9 sets a MAGIC.INI entry for every user (F9), Esc closes.
     /// </summary>
     public class Brows : Form
@@ -241,7 +241,7 @@ namespace EMat.Uzytkownicy_PR
             {
                 if (key == EventDefs.KeyF3) EventF3();
                 else if (key == EventDefs.KeyF4) EventF4F5("C");
-                else if (key == EventDefs.KeyF5 || key == EventDefs.KeyEnter) EventF4F5("M");
+                else if (key == EventDefs.KeyF5) EventF4F5("M");
                 else if (key == EventDefs.KeyF6) EventF6();
                 else if (key == EventDefs.KeyF9) EventF9();
                 else if (Keyboard.IsEventKey(key, EventDefs.EventNextRow)) TableBrows.NextRow();
