@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using LannoDex;
 using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using EMat.AllPrograms;
 
 namespace EMat.ZlecS_PRZEG {

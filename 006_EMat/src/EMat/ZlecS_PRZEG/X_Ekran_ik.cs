@@ -109,6 +109,15 @@ namespace EMat.ZlecS_PRZEG
 			ProcessKeys(true);
 		}
 		
+		// The form's start (missing in this file; as ZlecA_PRZEG's X_Ekran_ik): the first row, the flow, the binding.
+		private void InitializeForm()
+		{
+			bool loaded = RowLoadData(0);
+			executionControl.ExecuteFlow(this, null, ActiveControl);
+			BindControls();
+			if (!loaded) Terminate();
+		}
+		
 		public virtual void RowFinalize()
 		{ 
 			if (executionControl.FinalizeRecord) 

@@ -23,11 +23,11 @@ public event EventHandler eventUpdate_v_4_ {
   // instance member of this object, including the other events' accessors.
   [MethodImpl(MethodImplOptions.Synchronized)]
   add {
-    kge += value;
+    updateHandler_v_4_ += value;
   }
   [MethodImpl(MethodImplOptions.Synchronized)]
   remove {
-    kge -= value;
+    updateHandler_v_4_ -= value;
   }
 }
 
@@ -37,11 +37,11 @@ public event EventHandler eventUpdate_v_4_ {
 public event EventHandler eventUpdate_v_5_ {
   [MethodImpl(MethodImplOptions.Synchronized)]
   add {
-    kgf += value;
+    updateHandler_v_5_ += value;
   }
   [MethodImpl(MethodImplOptions.Synchronized)]
   remove {
-    kgf -= value;
+    updateHandler_v_5_ -= value;
   }
 }
 
@@ -51,11 +51,11 @@ public event EventHandler eventUpdate_v_5_ {
 public event EventHandler eventUpdate_v_6_ {
   [MethodImpl(MethodImplOptions.Synchronized)]
   add {
-    kgg += value;
+    updateHandler_v_6_ += value;
   }
   [MethodImpl(MethodImplOptions.Synchronized)]
   remove {
-    kgg -= value;
+    updateHandler_v_6_ -= value;
   }
 }
 
@@ -65,11 +65,11 @@ public event EventHandler eventUpdate_v_6_ {
 public event EventHandler eventUpdate_v_zamr_ {
   [MethodImpl(MethodImplOptions.Synchronized)]
   add {
-    kgh += value;
+    updateHandler_v_zamr_ += value;
   }
   [MethodImpl(MethodImplOptions.Synchronized)]
   remove {
-    kgh -= value;
+    updateHandler_v_zamr_ -= value;
   }
 }
 
@@ -79,11 +79,11 @@ public event EventHandler eventUpdate_v_zamr_ {
 public event EventHandler eventUpdate_v_Znak_ROZDZIEL {
   [MethodImpl(MethodImplOptions.Synchronized)]
   add {
-    kgi += value;
+    updateHandler_v_Znak_ROZDZIEL += value;
   }
   [MethodImpl(MethodImplOptions.Synchronized)]
   remove {
-    kgi -= value;
+    updateHandler_v_Znak_ROZDZIEL -= value;
   }
 }
 
@@ -93,11 +93,11 @@ public event EventHandler eventUpdate_v_Znak_ROZDZIEL {
 public event EventHandler eventUpdate_v_naglowek_TXT {
   [MethodImpl(MethodImplOptions.Synchronized)]
   add {
-    kgj += value;
+    updateHandler_v_naglowek_TXT += value;
   }
   [MethodImpl(MethodImplOptions.Synchronized)]
   remove {
-    kgj -= value;
+    updateHandler_v_naglowek_TXT -= value;
   }
 }
 
@@ -107,11 +107,11 @@ public event EventHandler eventUpdate_v_naglowek_TXT {
 public event EventHandler eventUpdate_v_kreska_Top {
   [MethodImpl(MethodImplOptions.Synchronized)]
   add {
-    kgk += value;
+    updateHandler_v_kreska_Top += value;
   }
   [MethodImpl(MethodImplOptions.Synchronized)]
   remove {
-    kgk -= value;
+    updateHandler_v_kreska_Top -= value;
   }
 }
 
@@ -121,11 +121,11 @@ public event EventHandler eventUpdate_v_kreska_Top {
 public event EventHandler eventUpdate_v_kreska_Mid {
   [MethodImpl(MethodImplOptions.Synchronized)]
   add {
-    kgl += value;
+    updateHandler_v_kreska_Mid += value;
   }
   [MethodImpl(MethodImplOptions.Synchronized)]
   remove {
-    kgl -= value;
+    updateHandler_v_kreska_Mid -= value;
   }
 }
 
@@ -135,11 +135,11 @@ public event EventHandler eventUpdate_v_kreska_Mid {
 public event EventHandler eventUpdate_v_kreska_Bottom {
   [MethodImpl(MethodImplOptions.Synchronized)]
   add {
-    kgm += value;
+    updateHandler_v_kreska_Bottom += value;
   }
   [MethodImpl(MethodImplOptions.Synchronized)]
   remove {
-    kgm -= value;
+    updateHandler_v_kreska_Bottom -= value;
   }
 }
 
@@ -149,11 +149,11 @@ public event EventHandler eventUpdate_v_kreska_Bottom {
 public event EventHandler eventUpdate_v_kreski_I {
   [MethodImpl(MethodImplOptions.Synchronized)]
   add {
-    kgn += value;
+    updateHandler_v_kreski_I += value;
   }
   [MethodImpl(MethodImplOptions.Synchronized)]
   remove {
-    kgn -= value;
+    updateHandler_v_kreski_I -= value;
   }
 }
 
@@ -163,11 +163,11 @@ public event EventHandler eventUpdate_v_kreski_I {
 public event EventHandler eventUpdate_v_Nowa_NTPK {
   [MethodImpl(MethodImplOptions.Synchronized)]
   add {
-    kgo += value;
+    updateHandler_v_Nowa_NTPK += value;
   }
   [MethodImpl(MethodImplOptions.Synchronized)]
   remove {
-    kgo -= value;
+    updateHandler_v_Nowa_NTPK -= value;
   }
 }
 

@@ -38,7 +38,7 @@ namespace EMat.ZlecS_PRZEG {
 					tableDefPrzeglLink51.ReadOpisKolumny(row);
 					tableDefPrzeglLink51.ReadSzerKolumny(row);
 					// v_3_ records that a definition exists for this column slot; it is the value
-					// watched through the kgd handler.
+					// watched through the updateHandler_v_3_ handler.
 					v_3_ = true;
 				}else {
 					// When no definition matches, every field is cleared to an empty or zero value
@@ -254,33 +254,33 @@ namespace EMat.ZlecS_PRZEG {
 		{
 			// P_Baza, the operator and v_kol_od are the keys of every query above, so changes to
 			// them are watched to allow the column definitions to be reloaded.
-			this.kfu += Update_P_Baza;
+			this.updateHandler_P_Baza += Update_P_Baza;
 			this.P_Ident.eventUpdate_Operator += Update_P_Ident;
 			this.v_kol_od.eventUpdate_Nr_kolejny += Update_v_kol_od;
-			this.kgb += Update_v_1_;
+			this.updateHandler_v_1_ += Update_v_1_;
 			// For each column slot only the caption and width are watched; changes to the format
 			// or source field raise no notification through these subscriptions.
 			tableDefPrzeglLink29.OpisKolumny.eventUpdate_NazwaTresc_operacji += Update_OpisKolumnyTableDefPrzeglLink29;
 			tableDefPrzeglLink29.SzerKolumny.eventUpdate_Nr_kolejny += Update_SzerKolumnyTableDefPrzeglLink29;
-			this.kgc += Update_v_2_;
+			this.updateHandler_v_2_ += Update_v_2_;
 			tableDefPrzeglLink40.OpisKolumny.eventUpdate_NazwaTresc_operacji += Update_OpisKolumnyTableDefPrzeglLink40;
 			tableDefPrzeglLink40.SzerKolumny.eventUpdate_Nr_kolejny += Update_SzerKolumnyTableDefPrzeglLink40;
-			this.kgd += Update_v_3_;
+			this.updateHandler_v_3_ += Update_v_3_;
 			tableDefPrzeglLink51.OpisKolumny.eventUpdate_NazwaTresc_operacji += Update_OpisKolumnyTableDefPrzeglLink51;
 			tableDefPrzeglLink51.SzerKolumny.eventUpdate_Nr_kolejny += Update_SzerKolumnyTableDefPrzeglLink51;
-			this.kge += Update_v_4_;
+			this.updateHandler_v_4_ += Update_v_4_;
 			tableDefPrzeglLink62.OpisKolumny.eventUpdate_NazwaTresc_operacji += Update_OpisKolumnyTableDefPrzeglLink62;
 			tableDefPrzeglLink62.SzerKolumny.eventUpdate_Nr_kolejny += Update_SzerKolumnyTableDefPrzeglLink62;
-			this.kgf += Update_v_5_;
+			this.updateHandler_v_5_ += Update_v_5_;
 			tableDefPrzeglLink73.OpisKolumny.eventUpdate_NazwaTresc_operacji += Update_OpisKolumnyTableDefPrzeglLink73;
 			tableDefPrzeglLink73.SzerKolumny.eventUpdate_Nr_kolejny += Update_SzerKolumnyTableDefPrzeglLink73;
-			this.kgg += Update_v_6_;
+			this.updateHandler_v_6_ += Update_v_6_;
 			tableDefPrzeglLink84.OpisKolumny.eventUpdate_NazwaTresc_operacji += Update_OpisKolumnyTableDefPrzeglLink84;
 			tableDefPrzeglLink84.SzerKolumny.eventUpdate_Nr_kolejny += Update_SzerKolumnyTableDefPrzeglLink84;
-			this.kgh += Update_v_zamr_;
+			this.updateHandler_v_zamr_ += Update_v_zamr_;
 			tableDefPrzeglLink102.OpisKolumny.eventUpdate_NazwaTresc_operacji += Update_OpisKolumnyTableDefPrzeglLink102;
 			tableDefPrzeglLink102.SzerKolumny.eventUpdate_Nr_kolejny += Update_SzerKolumnyTableDefPrzeglLink102;
-			this.kgi += Update_v_Znak_ROZDZIEL;
+			this.updateHandler_v_Znak_ROZDZIEL += Update_v_Znak_ROZDZIEL;
 		}
 		/// <summary>
 		/// This must remove exactly the set added in RegisterUpdateHandlers. Any handler left
@@ -288,31 +288,31 @@ namespace EMat.ZlecS_PRZEG {
 		/// </summary>
 		private void UnregisterUpdateHandlers()
 		{
-			this.kfu -= Update_P_Baza;
+			this.updateHandler_P_Baza -= Update_P_Baza;
 			this.P_Ident.eventUpdate_Operator -= Update_P_Ident;
 			this.v_kol_od.eventUpdate_Nr_kolejny -= Update_v_kol_od;
-			this.kgb -= Update_v_1_;
+			this.updateHandler_v_1_ -= Update_v_1_;
 			tableDefPrzeglLink29.OpisKolumny.eventUpdate_NazwaTresc_operacji -= Update_OpisKolumnyTableDefPrzeglLink29;
 			tableDefPrzeglLink29.SzerKolumny.eventUpdate_Nr_kolejny -= Update_SzerKolumnyTableDefPrzeglLink29;
-			this.kgc -= Update_v_2_;
+			this.updateHandler_v_2_ -= Update_v_2_;
 			tableDefPrzeglLink40.OpisKolumny.eventUpdate_NazwaTresc_operacji -= Update_OpisKolumnyTableDefPrzeglLink40;
 			tableDefPrzeglLink40.SzerKolumny.eventUpdate_Nr_kolejny -= Update_SzerKolumnyTableDefPrzeglLink40;
-			this.kgd -= Update_v_3_;
+			this.updateHandler_v_3_ -= Update_v_3_;
 			tableDefPrzeglLink51.OpisKolumny.eventUpdate_NazwaTresc_operacji -= Update_OpisKolumnyTableDefPrzeglLink51;
 			tableDefPrzeglLink51.SzerKolumny.eventUpdate_Nr_kolejny -= Update_SzerKolumnyTableDefPrzeglLink51;
-			this.kge -= Update_v_4_;
+			this.updateHandler_v_4_ -= Update_v_4_;
 			tableDefPrzeglLink62.OpisKolumny.eventUpdate_NazwaTresc_operacji -= Update_OpisKolumnyTableDefPrzeglLink62;
 			tableDefPrzeglLink62.SzerKolumny.eventUpdate_Nr_kolejny -= Update_SzerKolumnyTableDefPrzeglLink62;
-			this.kgf -= Update_v_5_;
+			this.updateHandler_v_5_ -= Update_v_5_;
 			tableDefPrzeglLink73.OpisKolumny.eventUpdate_NazwaTresc_operacji -= Update_OpisKolumnyTableDefPrzeglLink73;
 			tableDefPrzeglLink73.SzerKolumny.eventUpdate_Nr_kolejny -= Update_SzerKolumnyTableDefPrzeglLink73;
-			this.kgg -= Update_v_6_;
+			this.updateHandler_v_6_ -= Update_v_6_;
 			tableDefPrzeglLink84.OpisKolumny.eventUpdate_NazwaTresc_operacji -= Update_OpisKolumnyTableDefPrzeglLink84;
 			tableDefPrzeglLink84.SzerKolumny.eventUpdate_Nr_kolejny -= Update_SzerKolumnyTableDefPrzeglLink84;
-			this.kgh -= Update_v_zamr_;
+			this.updateHandler_v_zamr_ -= Update_v_zamr_;
 			tableDefPrzeglLink102.OpisKolumny.eventUpdate_NazwaTresc_operacji -= Update_OpisKolumnyTableDefPrzeglLink102;
 			tableDefPrzeglLink102.SzerKolumny.eventUpdate_Nr_kolejny -= Update_SzerKolumnyTableDefPrzeglLink102;
-			this.kgi -= Update_v_Znak_ROZDZIEL;
+			this.updateHandler_v_Znak_ROZDZIEL -= Update_v_Znak_ROZDZIEL;
 		}
 	}
 }
