@@ -19,7 +19,7 @@ public ExecutionControl executionControl;
 public FieldStack reflect;
 //Parent
 [ParentProgram(false, true)]
-public Slownik_analityk_PR.Typ_P parent;
+public Typ_P parent;
 
 private DataEngine DataSource0viewMagicSlowKth;
 
@@ -34,7 +34,7 @@ public DODMOD_1()
 {
 	RegisterFields();
 }
-public DODMOD_1(Slownik_analityk_PR.Typ_P parentControl)
+public DODMOD_1(Typ_P parentControl)
 {
 	this.parent=parentControl;
 	RegisterFields();
@@ -65,7 +65,7 @@ private void ResetDirty()
 {
 	viewMagicSlowKthLink0.ResetDirty();
 }
-public static DODMOD_1 Provide(Slownik_analityk_PR.Typ_P parentControl)
+public static DODMOD_1 Provide(Typ_P parentControl)
 {
 	return new DODMOD_1(parentControl);
 }

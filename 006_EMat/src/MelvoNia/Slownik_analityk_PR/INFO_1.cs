@@ -28,7 +28,7 @@ private DataLinia_wydruku data_WAR_Info_S = new DataLinia_wydruku();
 private DataLinia_wydruku data_WAR_Info_N = new DataLinia_wydruku();
 //Parent
 [ParentProgram(false, true)]
-public Slownik_analityk_PR.DODMOD_1 parent;
+public DODMOD_1 parent;
 /// <summary>
 /// Remote task IiInfo_roczne_PROC
 /// </summary>
@@ -38,7 +38,7 @@ public INFO_1()
 {
 	RegisterFields();
 }
-public INFO_1(Slownik_analityk_PR.DODMOD_1 parentControl)
+public INFO_1(DODMOD_1 parentControl)
 {
 	this.parent=parentControl;
 	RegisterFields();
@@ -102,7 +102,7 @@ private void ResetDirty()
 	WAR_Info_S.isDirty_Linia_wydruku = false;
 	WAR_Info_N.isDirty_Linia_wydruku = false;
 }
-public static INFO_1 Provide(Slownik_analityk_PR.DODMOD_1 parentControl)
+public static INFO_1 Provide(DODMOD_1 parentControl)
 {
 	return new INFO_1(parentControl);
 }

@@ -19,13 +19,13 @@ public ExecutionControl executionControl;
 public FieldStack reflect;
 //Parent
 [ParentProgram(false, true)]
-public Slownik_analityk_PR.Typ_P parent;
+public Typ_P parent;
 
 public OK_2()
 {
 	RegisterFields();
 }
-public OK_2(Slownik_analityk_PR.Typ_P parentControl)
+public OK_2(Typ_P parentControl)
 {
 	this.parent=parentControl;
 	RegisterFields();
@@ -34,7 +34,7 @@ private void RegisterFields()
 {
 	reflect= new FieldStack(this);
 }
-public static OK_2 Provide(Slownik_analityk_PR.Typ_P parentControl)
+public static OK_2 Provide(Typ_P parentControl)
 {
 	return new OK_2(parentControl);
 }

@@ -19,7 +19,7 @@ public ExecutionControl executionControl;
 public FieldStack reflect;
 //Parent
 [ParentProgram(false, true)]
-public Slownik_analityk_PR.Typ_P parent;
+public Typ_P parent;
 public ViewMagicTPK viewMagicTPK = new ViewMagicTPK();
 
 public DataEngine DataSourceviewMagicTPK;
@@ -32,7 +32,7 @@ public Uzup_TPK_1()
 {
 	RegisterFields();
 }
-public Uzup_TPK_1(Slownik_analityk_PR.Typ_P parentControl)
+public Uzup_TPK_1(Typ_P parentControl)
 {
 	this.parent=parentControl;
 	RegisterFields();
@@ -49,7 +49,7 @@ private void ResetDirty()
 {
 	viewMagicTPK.ResetDirty();
 }
-public static Uzup_TPK_1 Provide(Slownik_analityk_PR.Typ_P parentControl)
+public static Uzup_TPK_1 Provide(Typ_P parentControl)
 {
 	return new Uzup_TPK_1(parentControl);
 }
