@@ -129,5 +129,158 @@ namespace EMat.Tests.Part003
             Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
             Assert.False(launcher.ProgDziennik_dotyczacy_zuz_SQL is EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL form2 && form2.TaskDrukuj != null);
         }
+            [Fact]
+        public void DziennikDotyczacyZuzyciaByItemPrintsTheConsumptionLinesOfTheItemRangeWithTheItemsTotals()
+        {
+            new TableParEmat().CreateTable();
+            new TableSZakl().CreateTable();
+            new TableDokoper().CreateTable();
+            new Tabletran().CreateTable();
+            new TableSDok().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableSRoAsM().CreateTable();
+            foreach (string table in new[] { "paremat", "szakl", "dokoper", "tran", "sdok", "fenteren", "sroasm" })
+                new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 3;
+            settings.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
+            settings.Dl1Czl = 3;
+            settings.Dl2Czl = 2;
+            settings.Insert();
+            var plant = new TableSZakl();
+            plant.SyZak.SY_zakladu_Z = 1;
+            plant.NaZak.nazwa = "ZAKLAD S8E";
+            plant.Insert();
+            var symbol = new TableSDok();
+            symbol.SyDok.SY_dokumentu_Z = "RW";
+            symbol.Rozch.Plus_minus_P = "+";
+            symbol.Zuz.Tak_Nie_P = true;
+            symbol.Insert();
+            var other = new TableSDok();
+            other.SyDok.SY_dokumentu_Z = "PZ";
+            other.Przych.Plus_minus_P = "+";
+            other.Insert();
+            foreach (var d in new[] { "RW", "PZ" })
+            {
+                var head = new TableDokoper();
+                head.Rok.Rok = 2026;
+                head.Mies = 3;
+                head.SyZak.SY_zakladu_Z = 1;
+                head.SyMag.SY_magazynu_Z = 2;
+                head.SyDok.SY_dokumentu_Z = d;
+                head.NrDok.NR_dokumentu = 7;
+                head.DzWyst = new DateTime(2026, 3, 10);
+                head.DzReal = new DateTime(2026, 3, 10);
+                head.Partner.Konto_anal_ = 1;
+                head.Insert();
+            }
+            int lp = 0;
+            foreach (var l in new[] { Tuple.Create("RW", "S8E-1", 2m), Tuple.Create("RW", "S8E-1", 3m), Tuple.Create("RW", "S8E-2", 4m), Tuple.Create("PZ", "S8E-1", 9m) })
+            {
+                var line = new Tabletran();
+                line.Rok.Rok = 2026;
+                line.Mies = 3;
+                line.SyZak.SY_zakladu_Z = 1;
+                line.SyMag.SY_magazynu_Z = 2;
+                line.SyDok.SY_dokumentu_Z = l.Item1;
+                line.NrDok.NR_dokumentu = 7;
+                line.LpDow.Nr_kolejny = ++lp;
+                line.LpDz.Lp_dziennika = lp;
+                line.FenviVo.SY_asortymentu_Z = l.Item2;
+                line.Ilo.ilosc = 1;
+                line.CenaEw.Cena = l.Item3;
+                line.WarEw.wartosc = l.Item3;
+                line.Insert();
+            }
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8e_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
+            string printed = null;
+            EMat.Const.EventMap.Initialize();
+            Fakes.Register(typeof(ICzy_nowa_NTPK_PROC), typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR),
+                typeof(I_1_Zaklad_PROC), typeof(IDaj_Ostatnie_Konto_NTPK_PROC), typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiKomunikatVerify_PROC),
+                typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiNazwa_ROB_losowy), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IDaj_okresO_dla_daty_NFK_PROC),
+                typeof(IDaj_picture_asortymentu_PROC), typeof(IiCentr), typeof(IWymianaKontWydruk_NTPK_PROC), typeof(IiObsluga_wydrukow_WYDRUK),
+                typeof(IiKasuj_ROB), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IStopka_wydruku_EMAT_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
+            Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
+            // The printout goes to a file of 66 lines a page, 205 wide; the printing program reads it.
+            Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) => { p.RET_Plik_LOS.Pelny_plik = file; p.RET_dlugosc_strony.DL_strony_wydruku = 66; p.R_szerokosc_wydruku = 205; });
+            Fakes.On<IDaj_picture_asortymentu_PROC>("Run", (p, a) => p.PAR_ret_picture = "XXXXXXXXXXXXXXXXXXXXXXXXX");
+            Fakes.On<IiNaglowek_wydruku_WYDRUK>("Run", (p, a) => { p.P_szer_wydruku = 205; p.RET_ilosc_wierszy = 4; });
+            Fakes.On<IStopka_wydruku_EMAT_PROC>("Run", (p, a) => p.P_szer_wydruku = 205);
+            Fakes.On<IWymianaKontWydruk_NTPK_PROC>("Run", (p, a) => p.P_Plik_wydruku.Pelny_plik = (string)a[0]);
+            Fakes.On<IiObsluga_wydrukow_WYDRUK>("Run", (p, a) => { p.P_plik_los.Pelny_plik = (string)a[0]; printed = System.IO.File.ReadAllText(((string)a[0]).Trim()); });
+            Repository.Register(typeof(EMat.Dziennik_dotyczacy_zuz_PROG.Dziennik_dotyczacy_zuz_PROG));
+            Repository.Register(typeof(EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL));
+            var launcher = EMat.Dziennik_dotyczacy_zuz_PROG.Dziennik_dotyczacy_zuz_PROG.Provide(null);
+
+            Exception failure = null;
+            bool leftOpen = false;
+            int step = 0;
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL>().FirstOrDefault(f => f.Visible);
+                if (step == 0 && form != null && form.executionControl != null && form.executionControl.CurrentDataRow == 0)
+                {
+                    // All documents, by item, every item; then OK.
+                    step = 1;
+                    timer.Stop();
+                    form.BeginInvoke((MethodInvoker)delegate
+                    {
+                        try
+                        {
+                            form.VE_Opcja = "W";
+                            form.VE_Klucz = "A";
+                            form.EventCustomActivationUser_Action_1();
+                        }
+                        catch (Exception x)
+                        {
+                            failure = x;
+                        }
+                    });
+                }
+            };
+            var watchdog = new Timer { Interval = 20000 };
+            watchdog.Tick += (s, e) =>
+            {
+                watchdog.Stop();
+                foreach (Form f in Application.OpenForms.OfType<EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL>().ToList())
+                {
+                    leftOpen = true;
+                    f.Close();
+                }
+            };
+            timer.Start();
+            watchdog.Start();
+            var main = new Form();
+            KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
+            try
+            {
+                launcher.Run();
+            }
+            finally
+            {
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                timer.Stop();
+                watchdog.Stop();
+                if (System.IO.File.Exists(file))
+                    System.IO.File.Delete(file);
+            }
+
+            Assert.Null(failure);
+            Assert.False(leftOpen);
+            Assert.NotNull(printed);
+            var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
+            Assert.Contains(lines, l => l.Contains("WYDRUK DZIENNIKA WG SYMBOLI ASORTYMENTÓW ZA MIESIĄC 03 ROK 2026"));
+            // The three consumption lines (RW) of the two items; the receipt (PZ, no consumption) is left out.
+            Assert.Equal(3, lines.Count(l => l.Contains("000007 10/03/2026")));
+            Assert.Contains(lines, l => l.Contains("Asortyment S8E-100"));
+            Assert.Contains(lines, l => l.Contains("Asortyment S8E-200"));
+            // The item with two lines gets its total (issues 2 + 3); the printout's issues are 9.
+            Assert.Contains(lines, l => l.Contains("Razem asortyment S8E-100") && l.EndsWith("5,00"));
+            Assert.Contains(lines, l => l.Contains("Ogółem wydruk:") && l.EndsWith("9,00"));
+        }
     }
 }

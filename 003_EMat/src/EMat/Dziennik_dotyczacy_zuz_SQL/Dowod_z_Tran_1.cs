@@ -113,7 +113,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 		private void InitDatabase()
 		{
 			executionControl.RestoreCurrentMode();
-			tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,FenviVo,WyrCen,Ilo,CenaEw,WarEw,RoAs,LpDz,Konto1,Konto2,Konto3");
+			tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,FenviVo,WyrCen,Ilo,CenaEw,WarEw,RoAs,LpDz,Konto1,Konto2,Konto3,LpDow");
 			tabletran.CreateTable();
 			tabletran.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin) AND (NrDok = @NrDokMin)");
 			tabletran.SetOrder(tabletran.GetKey(1, true));
@@ -386,6 +386,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			tabletran.ReadKonto1(row);
 			tabletran.ReadKonto2(row);
 			tabletran.ReadKonto3(row);
+			tabletran.ReadLpDow(row);
 			LoadTableRow18tableFenteren();
 			LoadTableRow27tableSRoAsM();
 			Values();

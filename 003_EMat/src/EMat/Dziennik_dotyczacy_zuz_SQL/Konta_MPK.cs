@@ -109,7 +109,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			tableSDokLink21.SetWhereFilter("(SyDok = @SyDokMin)");
 			tableSDokLink21.SetOrder(tableSDokLink21.GetKey(1, true));
 			DataSource21tableSDok = tableSDokLink21.GetSource();
-			tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,FenviVo,WyrCen,Ilo,CenaEw,WarEw,RoAs,LpDz,Konto1,Konto2,Konto3");
+			tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,FenviVo,WyrCen,Ilo,CenaEw,WarEw,RoAs,LpDz,Konto1,Konto2,Konto3,LpDow");
 			tabletran.CreateTable();
 			tabletran.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin) AND (NrDok = @NrDokMin)");
 			tabletran.SetOrder(tabletran.GetKey(1, true));
@@ -357,6 +357,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 				tabletran.ReadKonto1(row);
 				tabletran.ReadKonto2(row);
 				tabletran.ReadKonto3(row);
+				tabletran.ReadLpDow(row);
 				LoadTableRow18tableFenteren();
 				LoadTableRow27tableSRoAsM();
 				decimal przych = Strings.StrEquals(tableSDokLink21.Przych.Plus_minus_P, "+") ? tabletran.WarEw.wartosc : (Strings.StrEquals(tableSDokLink21.Przych.Plus_minus_P, "-") ? -tabletran.WarEw.wartosc : 0);

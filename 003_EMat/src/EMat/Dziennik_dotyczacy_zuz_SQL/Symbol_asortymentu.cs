@@ -98,7 +98,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 		{
 			executionControl.RestoreCurrentMode();
 			Dziennik_dotyczacy_zuz_SQL form = parent.parent;
-			tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,FenviVo,WyrCen,Ilo,CenaEw,WarEw,RoAs,LpDz,Konto1,Konto2,Konto3");
+			tabletran.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,FenviVo,WyrCen,Ilo,CenaEw,WarEw,RoAs,LpDz,Konto1,Konto2,Konto3,LpDow");
 			tabletran.CreateTable();
 			tabletran.SetWhereFilter("(Rok = @RokMin) AND (Mies >= @MiesMin) AND (Mies <= @MiesMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax)))");
 			tabletran.SetOrder(tabletran.GetKey(2, true));
@@ -566,6 +566,7 @@ namespace EMat.Dziennik_dotyczacy_zuz_SQL
 			tabletran.ReadKonto1(row);
 			tabletran.ReadKonto2(row);
 			tabletran.ReadKonto3(row);
+			tabletran.ReadLpDow(row);
 			LoadTableRow20tableDokoper();
 			LoadTableRow63tableSDok();
 			LoadTableRow46tableFenteren();
