@@ -129,8 +129,12 @@ namespace EMat.Tests.Part003
             Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
             Assert.False(launcher.ProgDziennik_dotyczacy_zuz_SQL is EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL form2 && form2.TaskDrukuj != null);
         }
-            [Fact]
-        public void DziennikDotyczacyZuzyciaByItemPrintsTheConsumptionLinesOfTheItemRangeWithTheItemsTotals()
+            /// <summary>
+        /// Two documents of order ZL-S8E in March 2026: RW 7 (a consumption symbol, issues) with lines of
+        /// items S8E-1 (2.00, 3.00) and S8E-2 (4.00), PZ 7 (not a consumption symbol) with a line of S8E-1;
+        /// the journal opened as the main window starts it, all documents, the key given, OK; the printout.
+        /// </summary>
+        private static string PrintJournal(string key)
         {
             new TableParEmat().CreateTable();
             new TableSZakl().CreateTable();
@@ -173,6 +177,7 @@ namespace EMat.Tests.Part003
                 head.DzWyst = new DateTime(2026, 3, 10);
                 head.DzReal = new DateTime(2026, 3, 10);
                 head.Partner.Konto_anal_ = 1;
+                head.SyZlec.Zlecenie_Z = "ZL-S8E";
                 head.Insert();
             }
             int lp = 0;
@@ -194,7 +199,7 @@ namespace EMat.Tests.Part003
                 line.Insert();
             }
 
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8e_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8z_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
             string printed = null;
             EMat.Const.EventMap.Initialize();
             Fakes.Register(typeof(ICzy_nowa_NTPK_PROC), typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR),
@@ -210,6 +215,9 @@ namespace EMat.Tests.Part003
             Fakes.On<IStopka_wydruku_EMAT_PROC>("Run", (p, a) => p.P_szer_wydruku = 205);
             Fakes.On<IWymianaKontWydruk_NTPK_PROC>("Run", (p, a) => p.P_Plik_wydruku.Pelny_plik = (string)a[0]);
             Fakes.On<IiObsluga_wydrukow_WYDRUK>("Run", (p, a) => { p.P_plik_los.Pelny_plik = (string)a[0]; printed = System.IO.File.ReadAllText(((string)a[0]).Trim()); });
+            // Each working table gets its own name, dropped at the end (as iKasuj_ROB does).
+            var working = new System.Collections.Generic.List<string>();
+            Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => { string n = "rob_s8z_" + Guid.NewGuid().ToString("N").Substring(0, 8); working.Add(n); p.RET_Plik_roboczy.Pelny_plik = n; });
             Repository.Register(typeof(EMat.Dziennik_dotyczacy_zuz_PROG.Dziennik_dotyczacy_zuz_PROG));
             Repository.Register(typeof(EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL));
             var launcher = EMat.Dziennik_dotyczacy_zuz_PROG.Dziennik_dotyczacy_zuz_PROG.Provide(null);
@@ -231,7 +239,7 @@ namespace EMat.Tests.Part003
                         try
                         {
                             form.VE_Opcja = "W";
-                            form.VE_Klucz = "A";
+                            form.VE_Klucz = key;
                             form.EventCustomActivationUser_Action_1();
                         }
                         catch (Exception x)
@@ -265,6 +273,8 @@ namespace EMat.Tests.Part003
                 main.Dispose();
                 timer.Stop();
                 watchdog.Stop();
+                foreach (string n in working)
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(n)).Execute();
                 if (System.IO.File.Exists(file))
                     System.IO.File.Delete(file);
             }
@@ -272,6 +282,13 @@ namespace EMat.Tests.Part003
             Assert.Null(failure);
             Assert.False(leftOpen);
             Assert.NotNull(printed);
+            return printed;
+        }
+
+        [Fact]
+        public void DziennikDotyczacyZuzyciaByItemPrintsTheConsumptionLinesOfTheItemRangeWithTheItemsTotals()
+        {
+            string printed = PrintJournal("A");
             var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
             Assert.Contains(lines, l => l.Contains("WYDRUK DZIENNIKA WG SYMBOLI ASORTYMENTÓW ZA MIESIĄC 03 ROK 2026"));
             // The three consumption lines (RW) of the two items; the receipt (PZ, no consumption) is left out.
@@ -281,6 +298,21 @@ namespace EMat.Tests.Part003
             // The item with two lines gets its total (issues 2 + 3); the printout's issues are 9.
             Assert.Contains(lines, l => l.Contains("Razem asortyment S8E-100") && l.EndsWith("5,00"));
             Assert.Contains(lines, l => l.Contains("Ogółem wydruk:") && l.EndsWith("9,00"));
+        }
+
+        [Fact]
+        public void DziennikDotyczacyZuzyciaByOrderPrintsTheConsumptionDocumentsOfTheOrderRangeWithTheirLines()
+        {
+            string printed = PrintJournal("Z");
+            var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
+            Assert.Contains(lines, l => l.Contains("WYDRUK DZIENNIKA WG SYMBOLI ZLECEŃ ZA MIESIĄC 03 ROK 2026"));
+            Assert.Contains(lines, l => l.Contains("Zlecenie ZL-S8E"));
+            // Only the consumption document (RW) of the order is taken into the working table and
+            // printed, with its three lines (the values on the issue side).
+            Assert.Equal(1, lines.Count(l => l.Contains("RW  001/02 10/03/2026")));
+            Assert.DoesNotContain(lines, l => l.Contains("PZ  001/02"));
+            Assert.Equal(3, lines.Count(l => l.Contains("     7 10/03/2026")));
+            Assert.Contains(lines, l => l.Contains("wydruk:") && l.EndsWith("9,00"));
         }
     }
 }
