@@ -196,6 +196,7 @@ namespace EMat.Tests.Part003
                 line.Ilo.ilosc = 1;
                 line.CenaEw.Cena = l.Item3;
                 line.WarEw.wartosc = l.Item3;
+                line.DzWyst = new DateTime(2026, 3, 10);
                 line.Insert();
             }
 
@@ -218,6 +219,7 @@ namespace EMat.Tests.Part003
             // Each working table gets its own name, dropped at the end (as iKasuj_ROB does).
             var working = new System.Collections.Generic.List<string>();
             Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => { string n = "rob_s8z_" + Guid.NewGuid().ToString("N").Substring(0, 8); working.Add(n); p.RET_Plik_roboczy.Pelny_plik = n; });
+            Repository.Register(typeof(EMat.Tran_ROB_LpDz_SQL2.Tran_ROB_LpDz_SQL2));
             Repository.Register(typeof(EMat.Dziennik_dotyczacy_zuz_PROG.Dziennik_dotyczacy_zuz_PROG));
             Repository.Register(typeof(EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL));
             var launcher = EMat.Dziennik_dotyczacy_zuz_PROG.Dziennik_dotyczacy_zuz_PROG.Provide(null);
@@ -313,6 +315,19 @@ namespace EMat.Tests.Part003
             Assert.DoesNotContain(lines, l => l.Contains("PZ  001/02"));
             Assert.Equal(3, lines.Count(l => l.Contains("     7 10/03/2026")));
             Assert.Contains(lines, l => l.Contains("wydruk:") && l.EndsWith("9,00"));
+        }
+    
+        [Fact]
+        public void DziennikDotyczacyZuzyciaByJournalNumberPrintsTheConsumptionLinesInJournalNumberOrder()
+        {
+            string printed = PrintJournal("L");
+            var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
+            Assert.Contains(lines, l => l.Contains("WYDRUK DZIENNIKA WG LICZBY PORZĄDKOWEJ ZA MIESIĄC 03 ROK 2026"));
+            // The working table of the month (Tran_ROB_LpDz_SQL2) in journal-number order; the receipt
+            // (journal number 4, PZ, no consumption) is left out.
+            var numbers = lines.Where(l => l.Contains("000007 10/03/2026")).Select(l => l.Trim().Split(' ')[0]).ToList();
+            Assert.Equal(new[] { "1", "2", "3" }, numbers);
+            Assert.Contains(lines, l => l.Contains("Ogółem wydruk") && l.EndsWith("9,00"));
         }
     }
 }
