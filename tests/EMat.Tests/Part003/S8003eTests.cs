@@ -219,6 +219,8 @@ namespace EMat.Tests.Part003
             // Each working table gets its own name, dropped at the end (as iKasuj_ROB does).
             var working = new System.Collections.Generic.List<string>();
             Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => { string n = "rob_s8z_" + Guid.NewGuid().ToString("N").Substring(0, 8); working.Add(n); p.RET_Plik_roboczy.Pelny_plik = n; });
+            Repository.Register(typeof(EMat.Tran_ROB_KontaPrzeciw_NTPK.Tran_ROB_KontaPrzeciw_NTPK));
+            Fakes.On<IDaj_Ostatnie_Konto_NTPK_PROC>("Run", (p, a) => p.RET_OstKonto.NTPK_Konto = "ZZZ");
             Repository.Register(typeof(EMat.Tran_ROB_LpDz_SQL2.Tran_ROB_LpDz_SQL2));
             Repository.Register(typeof(EMat.Dziennik_dotyczacy_zuz_PROG.Dziennik_dotyczacy_zuz_PROG));
             Repository.Register(typeof(EMat.Dziennik_dotyczacy_zuz_SQL.Dziennik_dotyczacy_zuz_SQL));
@@ -328,6 +330,20 @@ namespace EMat.Tests.Part003
             var numbers = lines.Where(l => l.Contains("000007 10/03/2026")).Select(l => l.Trim().Split(' ')[0]).ToList();
             Assert.Equal(new[] { "1", "2", "3" }, numbers);
             Assert.Contains(lines, l => l.Contains("Ogółem wydruk") && l.EndsWith("9,00"));
+        }
+
+        [Fact]
+        public void DziennikDotyczacyZuzyciaByCostCentrePrintsTheConsumptionDocumentsByAccountWithTheirLines()
+        {
+            string printed = PrintJournal("M");
+            var lines = printed.Split('\n').Select(l => l.TrimEnd()).ToList();
+            Assert.Contains(lines, l => l.Contains("WYDRUK DZIENNIKA WG MPK ZA MIESIĄC 03 ROK 2026"));
+            // Szybkie_MPK takes the consumption document (its cost centre converts to no NTPK account,
+            // inside the range up to the last account); it is printed under its account with its lines.
+            Assert.Contains(lines, l => l.Contains("Konto MPK"));
+            Assert.Equal(1, lines.Count(l => l.Contains("RW  001/02 10/03/2026")));
+            Assert.Equal(3, lines.Count(l => l.Contains("     7 10/03/2026")));
+            Assert.Contains(lines, l => l.Contains("wydruk:") && l.EndsWith("9,00"));
         }
     }
 }
