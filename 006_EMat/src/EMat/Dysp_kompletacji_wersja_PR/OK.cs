@@ -1,55 +1,66 @@
-// The form's OK step, which no file held: written from its caller (user action 1, "it runs the OK task, which drives the finish
-// path in RowFinalize": RowFinalize takes v_bylo_ok for the generation and review, without it the reserved number is given
-// back), as the program's other OK steps (ZensaVo.cs's OK_1) and those of the project: v_bylo_ok set, then the form closed.
+// Written where no file held it: the header screen's OK (user action 1, EventCustomActivationUser_Action_1), after
+// Dokumenty_Gen's OK_1 (ZensaVo.cs): it marks the header accepted (v_bylo_ok, which RowFinalize reads to link the two
+// documents and generate them) and closes the screen.
 namespace EMat.Dysp_kompletacji_wersja_PR
 {
-    using KMPRuntime.Attribute;
-    using KMPRuntime.Flow;
-    using KMPRuntime.Lang;
+	using KMPRuntime.Attribute;
+	using KMPRuntime.Flow;
+	using KMPRuntime.Lang;
 
-    public class OK
-    {
-        public ExecutionControl executionControl;
-        public FieldStack reflect;
-        [ParentProgram(false, true)]
-        public Dysp_kompletacji_wersja_PR parent;
-
-        public OK()
-        {
-            reflect = new FieldStack(this, false);
-        }
-
-        public OK(Dysp_kompletacji_wersja_PR parentControl) : this()
-        {
-            parent = parentControl;
-        }
-
-        public static OK Provide(Dysp_kompletacji_wersja_PR parentControl)
-        {
-            return new OK(parentControl);
-        }
-
-        public virtual void Run()
-        {
-            executionControl = new ExecutionControl('M', true, true, true, true);
-            FormStack.Stack.Add(executionControl);
-            parent.v_bylo_ok = true;
-            Keyboard.KeyPut(EventDefs.EventClose);
-            Terminate();
-            FormStack.Stack.Remove(executionControl);
-        }
-
-        public virtual void Terminate()
-        {
-        }
-
-        public virtual void CloseForm()
-        {
-        }
-
-        public virtual bool ProcessKeys(bool sendKeyBack)
-        {
-            return false;
-        }
-    }
+	public class OK
+	{
+		public ExecutionControl executionControl;
+		public FieldStack reflect;
+		[ParentProgram(false, true)]
+		public Dysp_kompletacji_wersja_PR parent;
+		public OK()
+		{
+			RegisterFields();
+		}
+		public OK(Dysp_kompletacji_wersja_PR parentControl) {
+			parent = parentControl;
+			RegisterFields();
+		}
+		private void RegisterFields()
+		{
+			reflect = new FieldStack(this, false);
+		}
+		public static OK Provide(Dysp_kompletacji_wersja_PR parentControl)
+		{
+			return new OK(parentControl);
+		}
+		private void TaskFinalize()
+		{
+			parent.v_bylo_ok = true;
+			Keyboard.KeyPut(EventDefs.EventClose);
+		}
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('M', true, true, true, true);
+			FormStack.Stack.Add(executionControl);
+			for (int o = 0; RowLoadData(o); o++)
+			{
+				executionControl.ApplicationEvents();
+			}
+			TaskFinalize();
+			Terminate();
+			FormStack.Stack.Remove(executionControl);
+		}
+		public virtual void Terminate() {
+		}
+		public virtual void CloseForm() {
+		}
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys = true;
+			if (executionControl.CurrentDataRow != -1) { executionControl.DisableKeys = false; return false; }
+			executionControl.CurrentDataRow = RowNumber;
+			executionControl.DisableKeys = false;
+			return true;
+		}
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			return false;
+		}
+	}
 }

@@ -1,419 +1,327 @@
-// The table of Pozycje (the positions of a kit's issue document) and its row, which no file held: written from Pozycje
-// (TablePozycje: InitializeTable, FetchData, LoadData, ViewRefresh, the row moves, UnregisterUpdateHandlers, SelectedRow's
-// editors Edittabletran_LpDow_Nr_kolejny, EditEmpty_Name_1 (the part's symbol and price marker),
-// EdittableFenterenLink11_Jemi1_Jednostka_miary, Edittabletran_Ilo_ilosc, Edittabletran_CenaEw_Cena, Edittabletran_WarEw_wartosc),
-// on the model of Tran_PRZEG's BowseTable_3: rows read through the task's own DataInitialize, the task's record read back after
-// painting. Shown read-only (Pozycje's BindControls sets ReadOnly by its mode).
+// Written from its callers (Pozycje, which lists the lines of the issue document of the components: number, item with its price mark, unit, quantity, price, value) on the model of PozycjeTable of Przegladarka_kolejki_PROC_1: no file of the first commit holds it.
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
 namespace EMat.Dysp_kompletacji_wersja_PR
 {
-  using System;
-  using System.Drawing;
-  using System.Windows.Forms;
-  using KMPRuntime.Attribute;
-  using KMPRuntime.Database;
-  using KMPRuntime.Flow;
-  using KMPRuntime.Lang;
-  using KMPRuntime.UI;
-
-  public class PozycjeTable : UserControl
-  {
-    private DataFilter dataFilter;
-    [ParentProgram(false,false)]
-    public Pozycje parentTask;
-    private Panel DataPanel;
-    private VScrollBar DataScroll;
-    private PozycjeTableRow[] Rows;
-    public PozycjeTableRow SelectedRow;
-    public TableHandler tableHandler;
-    private int dataScrollPosition;
-    public bool dbInit = true;
-
-    public PozycjeTable()
+    public class PozycjeTable : UserControl
     {
-      InitializeComponent();
-      if (System.ComponentModel.LicenseManager.UsageMode == System.ComponentModel.LicenseUsageMode.Designtime)
-      {
-        Rows = new PozycjeTableRow[0];
-        return;
-      }
-      SuspendLayout();
-      Rows = new PozycjeTableRow[10];
-      for (int i = 0; i < Rows.Length; i++)
-      {
-        Rows[i] = new PozycjeTableRow();
-        Rows[i].Table = this;
-        Rows[i].RowNumber = i;
-        Rows[i].Location = new Point(0, i * 17);
-        Rows[i].Visible = i == 0;
-        DataPanel.Controls.Add(Rows[i]);
-      }
-      ResumeLayout(false);
-      PerformLayout();
-    }
+        public LannoDex.Tabletran tabletran = new LannoDex.Tabletran();
 
-    /// <summary>Reads data row RowNumber through the task's DataInitialize (its fields then hold the row).</summary>
-    public virtual bool DataInitialize(int RowNumber)
-    {
-      if (parentTask == null || RowNumber < 0)
-      {
-        return false;
-      }
-      return parentTask.DataInitialize(RowNumber);
-    }
+        public FieldStack reflect;
+        private DataFilter dataFilter = null;
+        [ParentProgram(false, false)]
+        public Pozycje parentTask = null;
+        private Panel DataPanel;
+        private VScrollBar DataScroll;
+        public PozycjeTableRow SelectedRow;
+        public TableHandler tableHandler;
+        public DataEngine DataSourcetabletran;
+        private PozycjeTableRow[] Rows;
+        private int dataScrollPosition = 0;
+        private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+        public bool dbInit = true;
+        public LannoDex.TableFenteren tableFenterenLink11 = new LannoDex.TableFenteren();
+        private DataEngine DataSource11tableFenteren;
 
-    /// <summary>The task's current record is read back into its fields after rows were painted through them.</summary>
-    private void RestoreTaskRecord()
-    {
-      if (parentTask != null && parentTask.executionControl != null && parentTask.executionControl.CurrentDataRow >= 0)
-      {
-        parentTask.DataInitialize(parentTask.executionControl.CurrentDataRow);
-      }
-    }
-
-    private void InitializeData()
-    {
-      if (parentTask == null)
-      {
-        return;
-      }
-      dbInit = false;
-      if (dataFilter == null && parentTask.DataSourcetabletran != null)
-      {
-        dataFilter = new DataFilter(parentTask.DataSourcetabletran.RowCount());
-      }
-    }
-
-    public virtual bool FetchData()
-    {
-      if (SetupRowsPosition() == false)
-      {
-        return false;
-      }
-      return dataFilter != null && dataFilter.IndexSize() > 0;
-    }
-
-    private bool Range()
-    {
-      return true;
-    }
-
-    private bool Locate()
-    {
-      return true;
-    }
-
-    private void Table_Wheel(object sender, MouseEventArgs e)
-    {
-      if (parentTask.executionControl == null || parentTask.executionControl.TableWheelLock || parentTask.executionControl.DisableKeys)
-      {
-        return;
-      }
-      parentTask.executionControl.TableWheelLock = true;
-      ChangeRow(e.Delta < 0 ? 1 : -1);
-      parentTask.executionControl.TableWheelLock = false;
-    }
-
-    public virtual bool InitializeTable(bool findRow)
-    {
-      InitializeData();
-      RegisterSearchableControls();
-      bool Result = true;
-      if (dataFilter != null)
-      {
-        tableHandler = new TableHandler(parentTask.executionControl, DataScroll, dataFilter, parentTask.DataSourcetabletran, new TableHandler.BoolDelegate(Range), new TableHandler.BoolDelegate(Locate), new TableHandler.BoolDelegate(SetupRowsPosition), new TableHandler.BoolDelegateInt(DataInitialize), new TableHandler.DelegateIntInt(InitializeRow), Rows.Length, dataScrollPosition);
-        Result = tableHandler.InitializeView(findRow);
-        dataScrollPosition = tableHandler.dataScrollPosition;
-        RestoreTaskRecord();
-      }
-      return Result;
-    }
-
-    public virtual void UnregisterUpdateHandlers()
-    {
-    }
-
-    public virtual void InitializeRow(int row, int data)
-    {
-      Rows[row].InitializeData(data);
-    }
-
-    private void DataScroll_Scroll(object sender, ScrollEventArgs e)
-    {
-      InitializeData();
-      if (SetupRowsPosition() == false && parentTask != null)
-      {
-        parentTask.Terminate();
-      }
-    }
-
-    public virtual void TaskRecordInitialize(int row)
-    {
-      if (row + dataScrollPosition < dataFilter.IndexSize() && row + dataScrollPosition != DataScroll.Value)
-      {
-        DataScroll.Value = row + dataScrollPosition;
-        if (SetupRowsPosition() == false && parentTask != null)
+        public virtual void UnregisterUpdateHandlers()
         {
-          parentTask.Terminate();
         }
-      }
-    }
 
-    private bool SetupRowsPosition()
-    {
-      if (dataFilter == null)
-      {
-        return true;
-      }
-      bool Result = true;
-      int dps = dataScrollPosition;
-      if (DataScroll.Value < dataScrollPosition)
-      {
-        dataScrollPosition = DataScroll.Value;
-      }
-      if (DataScroll.Value >= dataScrollPosition + Rows.Length)
-      {
-        dataScrollPosition = DataScroll.Value - Rows.Length;
-        dataScrollPosition++;
-      }
-      for (int i = 0; i < Rows.Length; i++)
-      {
-        if (i + dataScrollPosition == DataScroll.Value)
+        private void RegisterFields()
         {
-          Rows[i].SelectRow(true);
-          SelectedRow = Rows[i];
+            if (this.parentTask == null) return;
+            this.reflect = new FieldStack(this.parentTask, false);
+            this.tabletran.RegisterLpDow(this.reflect);
+            this.tabletran.RegisterFenviVo(this.reflect);
+            this.tabletran.RegisterWyrCen(this.reflect);
+            this.tabletran.RegisterIlo(this.reflect);
+            this.tabletran.RegisterCenaEw(this.reflect);
+            this.tabletran.RegisterWarEw(this.reflect);
         }
-        else
+
+        public virtual bool DataInitialize(int RowNumber)
         {
-          Rows[i].SelectRow(false);
+            if (RowNumber == TableDataRow)
+            {
+                return true;
+            }
+            TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+            this.tabletran.ResetIdentity();
+            if (this.DataSourcetabletran == null || !this.DataSourcetabletran.HasRow(RowNumber))
+            {
+                return false;
+            }
+            DataRowView dataRow = this.DataSourcetabletran.ReadRow(RowNumber);
+            this.tabletran.ReadIdentity(dataRow);
+            this.tabletran.ReadLpDow(dataRow);
+            this.tabletran.ReadFenviVo(dataRow);
+            this.tabletran.ReadWyrCen(dataRow);
+            this.tabletran.ReadIlo(dataRow);
+            this.tabletran.ReadCenaEw(dataRow);
+            this.tabletran.ReadWarEw(dataRow);
+            // The unit of measure of the line's item, looked up as Pozycje looks it up for the current line.
+            this.tableFenterenLink11.ResetIdentity();
+            this.tableFenterenLink11.Jemi1.Jednostka_miary = "";
+            if (this.DataSource11tableFenteren != null)
+            {
+                bool wyrCen = this.parentTask.parent.parent.tableParEmatLink212.WyrCenFenteren.Tak_Nie_P;
+                this.DataSource11tableFenteren.AddQuery("FenviVoMin", this.tableFenterenLink11.PrepareFenviVo(this.tabletran.FenviVo.SY_asortymentu_Z));
+                this.DataSource11tableFenteren.AddQuery("WyrCenMin", this.tableFenterenLink11.PrepareWyrCen(wyrCen ? this.tabletran.WyrCen.wyroznik_ceny_Z : 0));
+                this.DataSource11tableFenteren.AddQuery("WyrCenMax", this.tableFenterenLink11.PrepareWyrCen(wyrCen ? this.tabletran.WyrCen.wyroznik_ceny_Z : 99));
+                this.DataSource11tableFenteren.ReinitSource();
+                if (this.DataSource11tableFenteren.HasRow(0))
+                {
+                    this.tableFenterenLink11.ReadJemi1(this.DataSource11tableFenteren.ReadRow(0));
+                }
+            }
+
+            TableDataRow = RowNumber;
+            return true;
         }
-      }
-      if (parentTask != null && parentTask.executionControl.IsActive && DataScroll.Value >= 0 && parentTask.executionControl.CurrentDataRow != dataFilter.Index(DataScroll.Value))
-      {
-        if (tableHandler != null)
+
+        private void InitializeData()
         {
-          tableHandler.CancelRowFind();
+            if (this.parentTask == null) return;
+            if (this.dbInit)
+            {
+                TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+                this.tabletran = new LannoDex.Tabletran();
+                this.DataSourcetabletran = this.parentTask.DataSourcetabletran;
+
+                this.tableFenterenLink11 = new LannoDex.TableFenteren();
+                this.tableFenterenLink11.SetFields("FenviVo,WyrCen,Jemi1");
+                this.tableFenterenLink11.CreateTable();
+                this.tableFenterenLink11.SetWhereFilter("(FenviVo = @FenviVoMin) AND (WyrCen >= @WyrCenMin) AND (WyrCen <= @WyrCenMax)");
+                this.tableFenterenLink11.SetOrder(this.tableFenterenLink11.GetKey(2, true));
+                this.DataSource11tableFenteren = this.tableFenterenLink11.GetSource();
+                dbInit = false;
+            }
+            if (this.dataFilter == null && this.DataSourcetabletran != null)
+            {
+                this.dataFilter = new DataFilter(this.DataSourcetabletran.RowCount());
+            }
         }
-        Result = parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
-      }
-      if (dps == dataScrollPosition)
-      {
-        Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
-        for (int i = 0; i < Rows.Length; i++)
+
+        public virtual bool FetchData()
         {
-          if (dataFilter.Index(i + dataScrollPosition) == -1)
-          {
-            Rows[i].InitializeData(-1);
-          }
+            if (!this.SetupRowsPosition()) return false;
+            return this.dataFilter != null && this.dataFilter.IndexSize() > 0;
         }
-      }
-      else
-      {
-        for (int i = 0; i < Rows.Length; i++)
+
+        private bool Range() { return true; }
+
+        private bool Locate() { return true; }
+
+        private void Table_Wheel(object sender, MouseEventArgs e)
         {
-          Rows[i].InitializeData(dataFilter.Index(i + dataScrollPosition));
+            if (this.parentTask.executionControl == null || this.parentTask.executionControl.TableWheelLock || this.parentTask.executionControl.DisableKeys) { return; }
+            this.parentTask.executionControl.TableWheelLock = true;
+            this.ChangeRow((e.Delta < 0) ? 1 : -1);
+            this.parentTask.executionControl.TableWheelLock = false;
         }
-      }
-      RestoreTaskRecord();
-      return Result;
-    }
 
-    private void ChangeRow(int delta)
-    {
-      if (Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum) != DataScroll.Value)
-      {
-        DataScroll.Value = Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum);
-        if (SetupRowsPosition() == false && parentTask != null)
+        public virtual bool InitializeTable(bool findRow)
         {
-          parentTask.Terminate();
+            this.InitializeData();
+            this.RegisterFields();
+            this.RegisterSearchableControls();
+            bool result = true;
+            if (this.dataFilter != null)
+            {
+                this.tableHandler = new TableHandler(this.parentTask.executionControl, DataScroll, dataFilter, this.DataSourcetabletran, new TableHandler.BoolDelegate(Range), new TableHandler.BoolDelegate(Locate), new TableHandler.BoolDelegate(SetupRowsPosition), new TableHandler.BoolDelegateInt(DataInitialize), new TableHandler.DelegateIntInt(InitializeRow), this.Rows.Length, this.dataScrollPosition);
+                result = this.tableHandler.InitializeView(findRow);
+                this.dataScrollPosition = this.tableHandler.dataScrollPosition;
+            }
+            return result;
         }
-      }
+
+        public virtual void TerminateTable()
+        {
+            this.UnregisterUpdateHandlers();
+        }
+
+        public virtual void InitializeRow(int row, int data)
+        {
+            this.Rows[row].InitializeData(data);
+        }
+
+        private void DataScroll_Scroll(object sender, ScrollEventArgs e)
+        {
+            this.InitializeData();
+            if (!SetupRowsPosition())
+                if (this.parentTask != null)
+                    this.parentTask.Terminate();
+        }
+
+        public virtual void TaskRecordInitialize(int row)
+        {
+            if (row + dataScrollPosition < dataFilter.IndexSize() && row + dataScrollPosition != DataScroll.Value)
+            {
+                DataScroll.Value = row + dataScrollPosition;
+                if (!SetupRowsPosition()) { if (this.parentTask != null) this.parentTask.Terminate(); }
+            }
+        }
+
+        private bool SetupRowsPosition()
+        {
+            if (dataFilter == null) return true;
+            bool result = true;
+            int oldScrollPosition = this.dataScrollPosition;
+            if (this.DataScroll.Value < this.dataScrollPosition)
+            {
+                this.dataScrollPosition = this.DataScroll.Value;
+            }
+            if (this.DataScroll.Value >= this.dataScrollPosition + this.Rows.Length)
+            {
+                this.dataScrollPosition = this.DataScroll.Value - this.Rows.Length;
+                this.dataScrollPosition++;
+            }
+            for (int i = 0; i < this.Rows.Length; i++)
+            {
+                if (i + this.dataScrollPosition == this.DataScroll.Value)
+                {
+                    this.Rows[i].SelectRow(true);
+                    SelectedRow = Rows[i];
+                }
+                else this.Rows[i].SelectRow(false);
+            }
+            if (this.parentTask != null && this.parentTask.executionControl.IsActive && this.DataScroll.Value >= 0 && this.parentTask.executionControl.CurrentDataRow != this.dataFilter.Index(this.DataScroll.Value))
+            {
+                if (this.tableHandler != null)
+                {
+                    this.tableHandler.CancelRowFind();
+                }
+                result = this.parentTask.RowLoadData(this.dataFilter.Index(this.DataScroll.Value));
+            }
+            if (oldScrollPosition == this.dataScrollPosition)
+            {
+                this.Rows[this.DataScroll.Value - this.dataScrollPosition].InitializeData(this.dataFilter.Index(this.DataScroll.Value));
+                for (int i = 0; i < this.Rows.Length; i++)
+                {
+                    if (this.dataFilter.Index(i + this.dataScrollPosition) == -1)
+                    {
+                        this.Rows[i].InitializeData(-1);
+                    }
+                }
+            }
+            else
+            {
+                for (int i = 0; i < this.Rows.Length; i++)
+                {
+                    this.Rows[i].InitializeData(this.dataFilter.Index(i + this.dataScrollPosition));
+                }
+            }
+            return result;
+        }
+
+        private void ChangeRow(int delta)
+        {
+            if (Common.TableRowChange(this.DataScroll.Value, delta, DataScroll.Maximum) != this.DataScroll.Value)
+            {
+                this.DataScroll.Value = Common.TableRowChange(this.DataScroll.Value, delta, DataScroll.Maximum);
+                if (!SetupRowsPosition())
+                    if (this.parentTask != null)
+                        this.parentTask.Terminate();
+            }
+        }
+
+        public virtual void NextRow() { this.ChangeRow(1); }
+
+        public virtual void PreviousRow() { this.ChangeRow(-1); }
+
+        public virtual void NextScreen() { this.ChangeRow(this.Rows.Length); }
+
+        public virtual void PreviousScreen() { this.ChangeRow(-this.Rows.Length); }
+
+        public virtual void LastRow() { this.ChangeRow(this.DataScroll.Maximum - this.DataScroll.Value); }
+
+        public virtual void FirstRow() { this.ChangeRow(-this.DataScroll.Value); }
+
+        public virtual void LoadData()
+        {
+        }
+
+        public virtual void ResetData()
+        {
+            LoadData();
+            this.dataFilter = null;
+            this.dbInit = true;
+        }
+
+        public virtual bool ViewRefresh()
+        {
+            ResetData();
+            InitializeTable(false);
+            this.parentTask.executionControl.CurrentDataRow = -1;
+            SetupRowsPosition();
+            return this.dataFilter != null && this.dataFilter.IndexSize() > 0;
+        }
+
+        private void RegisterSearchableControls()
+        {
+            if (parentTask == null) return;
+            parentTask.executionControl.ClearSearchableValues();
+            parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return this.tabletran.LpDow.Nr_kolejny_String; }));
+            parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return this.tabletran.FenviVo.SY_asortymentu_Z; }));
+            parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return this.tableFenterenLink11.Jemi1.Jednostka_miary; }));
+            parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return this.tabletran.Ilo.ilosc_String; }));
+            parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return this.tabletran.CenaEw.Cena_String; }));
+            parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return this.tabletran.WarEw.wartosc_String; }));
+        }
+
+        public PozycjeTable()
+        {
+            this.InitializeComponent();
+            if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
+            {
+                this.Rows = new PozycjeTableRow[0];
+                return;
+            }
+            this.SuspendLayout();
+            this.Rows = new PozycjeTableRow[14];
+            for (int i = 0; i < this.Rows.Length; i++)
+            {
+                this.Rows[i] = new PozycjeTableRow();
+                this.Rows[i].Table = this;
+                this.Rows[i].RowNumber = i;
+                this.Rows[i].Location = new Point(0, (i * 26));
+                this.Rows[i].Visible = (i == 0);
+                this.DataPanel.Controls.Add(this.Rows[i]);
+            }
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private void InitializeComponent()
+        {
+            this.DataPanel = new System.Windows.Forms.Panel();
+            this.DataScroll = new System.Windows.Forms.VScrollBar();
+            this.SuspendLayout();
+            this.DataPanel.Name = "DataPanel";
+            this.DataPanel.Location = new System.Drawing.Point(0, 26);
+            this.DataPanel.Size = new System.Drawing.Size(416, 364);
+            this.DataScroll.Name = "DataScroll";
+            this.DataScroll.Minimum = 0;
+            this.DataScroll.Maximum = 1;
+            this.DataScroll.Size = new System.Drawing.Size(20, 50);
+            this.DataScroll.LargeChange = 1;
+            this.DataScroll.Dock = DockStyle.Right;
+            this.Controls.Add(this.DataPanel);
+            this.DataPanel.Controls.Add(this.DataScroll);
+            this.Location = new System.Drawing.Point(12, 12);
+            this.Size = new System.Drawing.Size(420, 394);
+            this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
+            this.MouseWheel += new MouseEventHandler(this.Table_Wheel);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
     }
-
-    public virtual void NextRow() { ChangeRow(1); }
-    public virtual void PreviousRow() { ChangeRow(-1); }
-    public virtual void NextScreen() { ChangeRow(Rows.Length); }
-    public virtual void PreviousScreen() { ChangeRow(-Rows.Length); }
-    public virtual void LastRow() { ChangeRow(DataScroll.Maximum - DataScroll.Value); }
-    public virtual void FirstRow() { ChangeRow(-DataScroll.Value); }
-
-    // The table keeps no copies of the task's fields (its rows are read through the task): nothing to load.
-    public virtual void LoadData()
-    {
-    }
-
-    public virtual void ResetData()
-    {
-      LoadData();
-      dataFilter = null;
-      dbInit = true;
-    }
-
-    public virtual bool ViewRefresh()
-    {
-      ResetData();
-      InitializeTable(false);
-      parentTask.executionControl.CurrentDataRow = -1;
-      SetupRowsPosition();
-      return dataFilter != null && dataFilter.IndexSize() > 0;
-    }
-
-    private void RegisterSearchableControls()
-    {
-      if (parentTask == null)
-      {
-        return;
-      }
-      parentTask.executionControl.ClearSearchableValues();
-      parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(() => { return parentTask.tabletran.FenviVo.SY_asortymentu_Z; }));
-    }
-
-    private void InitializeComponent()
-    {
-      DataPanel = new Panel();
-      DataScroll = new VScrollBar();
-      SuspendLayout();
-      DataPanel.Name = "DataPanel";
-      DataPanel.Location = new Point(0, 0);
-      DataPanel.Size = new Size(742, 181);
-      DataScroll.Name = "DataScroll";
-      DataScroll.Minimum = 0;
-      DataScroll.Maximum = 1;
-      DataScroll.Size = new Size(20, 50);
-      DataScroll.LargeChange = 1;
-      DataScroll.Dock = DockStyle.Right;
-      Controls.Add(DataPanel);
-      DataPanel.Controls.Add(DataScroll);
-      Location = new Point(1, 2);
-      Size = new Size(746, 185);
-      DataScroll.Scroll += new ScrollEventHandler(DataScroll_Scroll);
-      MouseWheel += new MouseEventHandler(Table_Wheel);
-      ResumeLayout(false);
-      PerformLayout();
-    }
-  }
-
-  public class PozycjeTableRow : UserControl
-  {
-    public int RowNumber;
-    private PozycjeTable parentTable;
-    public NumberEditor Edittabletran_LpDow_Nr_kolejny;
-    public TextEditor EditEmpty_Name_1;
-    public TextEditor EdittableFenterenLink11_Jemi1_Jednostka_miary;
-    public NumberEditor Edittabletran_Ilo_ilosc;
-    public NumberEditor Edittabletran_CenaEw_Cena;
-    public NumberEditor Edittabletran_WarEw_wartosc;
-    private Label borderLabelTop;
-    private Label borderLabelBottom;
-
-    public PozycjeTableRow()
-    {
-      InitializeComponent();
-    }
-
-    public virtual PozycjeTable Table
-    {
-      get { return parentTable; }
-      set { parentTable = value; }
-    }
-
-    private Pozycje parentTask { get { return Table.parentTask; } }
-
-    private void Row_Enter(object sender, EventArgs e)
-    {
-      if (!Table.dbInit && parentTask.ContainsFocus)
-      {
-        Table.TaskRecordInitialize(RowNumber);
-      }
-    }
-
-    public virtual void InitializeData(int RowNumber)
-    {
-      if (Table.DataInitialize(RowNumber))
-      {
-        Edittabletran_LpDow_Nr_kolejny.SetValueIfDifferent(parentTask.tabletran.LpDow.Nr_kolejny);
-        EditEmpty_Name_1.SetTextIfDifferent(Strings.STrim(parentTask.tabletran.FenviVo.SY_asortymentu_Z) + Language.Str(parentTask.tabletran.WyrCen.wyroznik_ceny_Z, "#2P0Z0"));
-        EdittableFenterenLink11_Jemi1_Jednostka_miary.SetTextIfDifferent(parentTask.tableFenterenLink11.Jemi1.Jednostka_miary);
-        Edittabletran_Ilo_ilosc.SetValueIfDifferent(parentTask.tabletran.Ilo.ilosc);
-        Edittabletran_CenaEw_Cena.SetValueIfDifferent(parentTask.tabletran.CenaEw.Cena);
-        Edittabletran_WarEw_wartosc.SetValueIfDifferent(parentTask.tabletran.WarEw.wartosc);
-        Visible = true;
-      }
-      else
-      {
-        Visible = false;
-      }
-    }
-
-    public virtual void SelectRow(bool selected)
-    {
-      if (selected && parentTask.ContainsFocus)
-      {
-        Visible = true;
-        Runtime.Focus(this);
-      }
-      borderLabelTop.BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.Fixed3D;
-      borderLabelBottom.BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.Fixed3D;
-    }
-
-    private void InitializeComponent()
-    {
-      SuspendLayout();
-      Edittabletran_LpDow_Nr_kolejny = new NumberEditor();
-      Edittabletran_LpDow_Nr_kolejny.BackColor = SystemColors.ButtonFace;
-      Edittabletran_LpDow_Nr_kolejny.Border3DStyle = Border3DStyle.Flat;
-      Edittabletran_LpDow_Nr_kolejny.Location = new Point(4, 2);
-      Edittabletran_LpDow_Nr_kolejny.Size = new Size(40, 13);
-      Edittabletran_LpDow_Nr_kolejny.ReadOnly = true;
-      Edittabletran_LpDow_Nr_kolejny.TabStop = false;
-      Controls.Add(Edittabletran_LpDow_Nr_kolejny);
-      EditEmpty_Name_1 = new TextEditor();
-      EditEmpty_Name_1.BackColor = SystemColors.ButtonFace;
-      EditEmpty_Name_1.Border3DStyle = Border3DStyle.Flat;
-      EditEmpty_Name_1.Location = new Point(50, 2);
-      EditEmpty_Name_1.Size = new Size(170, 13);
-      EditEmpty_Name_1.ReadOnly = true;
-      EditEmpty_Name_1.TabStop = false;
-      Controls.Add(EditEmpty_Name_1);
-      EdittableFenterenLink11_Jemi1_Jednostka_miary = new TextEditor();
-      EdittableFenterenLink11_Jemi1_Jednostka_miary.BackColor = SystemColors.ButtonFace;
-      EdittableFenterenLink11_Jemi1_Jednostka_miary.Border3DStyle = Border3DStyle.Flat;
-      EdittableFenterenLink11_Jemi1_Jednostka_miary.Location = new Point(226, 2);
-      EdittableFenterenLink11_Jemi1_Jednostka_miary.Size = new Size(50, 13);
-      EdittableFenterenLink11_Jemi1_Jednostka_miary.ReadOnly = true;
-      EdittableFenterenLink11_Jemi1_Jednostka_miary.TabStop = false;
-      Controls.Add(EdittableFenterenLink11_Jemi1_Jednostka_miary);
-      Edittabletran_Ilo_ilosc = new NumberEditor();
-      Edittabletran_Ilo_ilosc.BackColor = SystemColors.ButtonFace;
-      Edittabletran_Ilo_ilosc.Border3DStyle = Border3DStyle.Flat;
-      Edittabletran_Ilo_ilosc.Location = new Point(282, 2);
-      Edittabletran_Ilo_ilosc.Size = new Size(120, 13);
-      Edittabletran_Ilo_ilosc.ReadOnly = true;
-      Edittabletran_Ilo_ilosc.TabStop = false;
-      Controls.Add(Edittabletran_Ilo_ilosc);
-      Edittabletran_CenaEw_Cena = new NumberEditor();
-      Edittabletran_CenaEw_Cena.BackColor = SystemColors.ButtonFace;
-      Edittabletran_CenaEw_Cena.Border3DStyle = Border3DStyle.Flat;
-      Edittabletran_CenaEw_Cena.Location = new Point(408, 2);
-      Edittabletran_CenaEw_Cena.Size = new Size(120, 13);
-      Edittabletran_CenaEw_Cena.ReadOnly = true;
-      Edittabletran_CenaEw_Cena.TabStop = false;
-      Controls.Add(Edittabletran_CenaEw_Cena);
-      Edittabletran_WarEw_wartosc = new NumberEditor();
-      Edittabletran_WarEw_wartosc.BackColor = SystemColors.ButtonFace;
-      Edittabletran_WarEw_wartosc.Border3DStyle = Border3DStyle.Flat;
-      Edittabletran_WarEw_wartosc.Location = new Point(534, 2);
-      Edittabletran_WarEw_wartosc.Size = new Size(140, 13);
-      Edittabletran_WarEw_wartosc.ReadOnly = true;
-      Edittabletran_WarEw_wartosc.TabStop = false;
-      Controls.Add(Edittabletran_WarEw_wartosc);
-      borderLabelTop = new Label { Location = new Point(0, -1), Size = new Size(746, 2), BorderStyle = BorderStyle.Fixed3D, Text = "" };
-      borderLabelBottom = new Label { Location = new Point(0, 16), Size = new Size(746, 2), BorderStyle = BorderStyle.Fixed3D, Text = "" };
-      Controls.Add(borderLabelTop);
-      Controls.Add(borderLabelBottom);
-      Size = new Size(746, 17);
-      Enter += Row_Enter;
-      ResumeLayout(false);
-      PerformLayout();
-    }
-  }
 }

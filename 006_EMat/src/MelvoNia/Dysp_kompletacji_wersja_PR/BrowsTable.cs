@@ -1,399 +1,295 @@
-// The table of Chemia's list Brows (the processing-order entries of a kit's parts) and its row, which no file held: written
-// from Brows (MelvoNia/Brows.cs: TableBrows, InitializeTable, FetchData, LoadData, ResetData, ViewRefresh, the row moves,
-// SelectedRow's editors EdittableROB_OZT_NowyOgolnyZTypem_Kl_3_2, _Num_1_Obroty (edited, number) and _String_1), on the model of
-// Tran_PRZEG's BowseTable_3: rows read through the task's own DataInitialize, the task's record read back after painting.
+// Written from its callers (Brows, which lists the kit's components in the working table ROB_OZT_NowyOgolnyZTypem: quantity Num_1, symbol Kl_3_2, name String_1) on the model of BrowsTable of Przegladarka_kolejki_PROC_1: no file of the first commit holds it.
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+
 namespace EMat.Dysp_kompletacji_wersja_PR
 {
-  using System;
-  using System.Drawing;
-  using System.Windows.Forms;
-  using KMPRuntime.Attribute;
-  using KMPRuntime.Database;
-  using KMPRuntime.Flow;
-  using KMPRuntime.Lang;
-  using KMPRuntime.UI;
-
-  public class BrowsTable : UserControl
-  {
-    private DataFilter dataFilter;
-    [ParentProgram(false,false)]
-    public Brows parentTask;
-    private Panel DataPanel;
-    private VScrollBar DataScroll;
-    private BrowsTableRow[] Rows;
-    public BrowsTableRow SelectedRow;
-    public TableHandler tableHandler;
-    private int dataScrollPosition;
-    public bool dbInit = true;
-
-    public BrowsTable()
+    public class BrowsTable : UserControl
     {
-      InitializeComponent();
-      if (System.ComponentModel.LicenseManager.UsageMode == System.ComponentModel.LicenseUsageMode.Designtime)
-      {
-        Rows = new BrowsTableRow[0];
-        return;
-      }
-      SuspendLayout();
-      Rows = new BrowsTableRow[13];
-      for (int i = 0; i < Rows.Length; i++)
-      {
-        Rows[i] = new BrowsTableRow();
-        Rows[i].Table = this;
-        Rows[i].RowNumber = i;
-        Rows[i].Location = new Point(0, i * 17);
-        Rows[i].Visible = i == 0;
-        DataPanel.Controls.Add(Rows[i]);
-      }
-      ResumeLayout(false);
-      PerformLayout();
-    }
+        public LannoDex.TableROB_OZT_NowyOgolnyZTypem tableROB_OZT_NowyOgolnyZTypem = new LannoDex.TableROB_OZT_NowyOgolnyZTypem();
 
-    /// <summary>Reads data row RowNumber through the task's DataInitialize (its fields then hold the row).</summary>
-    public virtual bool DataInitialize(int RowNumber)
-    {
-      if (parentTask == null || RowNumber < 0)
-      {
-        return false;
-      }
-      return parentTask.DataInitialize(RowNumber);
-    }
+        public FieldStack reflect;
+        private DataFilter dataFilter = null;
+        [ParentProgram(false, false)]
+        public Brows parentTask = null;
+        private Panel DataPanel;
+        private VScrollBar DataScroll;
+        public BrowsTableRow SelectedRow;
+        public TableHandler tableHandler;
+        public DataEngine DataSourcetableROB_OZT_NowyOgolnyZTypem;
+        private BrowsTableRow[] Rows;
+        private int dataScrollPosition = 0;
+        private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+        public bool dbInit = true;
 
-    /// <summary>The task's current record is read back into its fields after rows were painted through them.</summary>
-    private void RestoreTaskRecord()
-    {
-      if (parentTask != null && parentTask.executionControl != null && parentTask.executionControl.CurrentDataRow >= 0)
-      {
-        parentTask.DataInitialize(parentTask.executionControl.CurrentDataRow);
-      }
-    }
-
-    private void InitializeData()
-    {
-      if (parentTask == null)
-      {
-        return;
-      }
-      dbInit = false;
-      if (dataFilter == null && parentTask.DataSourcetableROB_OZT_NowyOgolnyZTypem != null)
-      {
-        dataFilter = new DataFilter(parentTask.DataSourcetableROB_OZT_NowyOgolnyZTypem.RowCount());
-      }
-    }
-
-    public virtual bool FetchData()
-    {
-      if (SetupRowsPosition() == false)
-      {
-        return false;
-      }
-      return dataFilter != null && dataFilter.IndexSize() > 0;
-    }
-
-    private bool Range()
-    {
-      return true;
-    }
-
-    private bool Locate()
-    {
-      return true;
-    }
-
-    private void Table_Wheel(object sender, MouseEventArgs e)
-    {
-      if (parentTask.executionControl == null || parentTask.executionControl.TableWheelLock || parentTask.executionControl.DisableKeys)
-      {
-        return;
-      }
-      parentTask.executionControl.TableWheelLock = true;
-      ChangeRow(e.Delta < 0 ? 1 : -1);
-      parentTask.executionControl.TableWheelLock = false;
-    }
-
-    public virtual bool InitializeTable(bool findRow)
-    {
-      InitializeData();
-      RegisterSearchableControls();
-      bool Result = true;
-      if (dataFilter != null)
-      {
-        tableHandler = new TableHandler(parentTask.executionControl, DataScroll, dataFilter, parentTask.DataSourcetableROB_OZT_NowyOgolnyZTypem, new TableHandler.BoolDelegate(Range), new TableHandler.BoolDelegate(Locate), new TableHandler.BoolDelegate(SetupRowsPosition), new TableHandler.BoolDelegateInt(DataInitialize), new TableHandler.DelegateIntInt(InitializeRow), Rows.Length, dataScrollPosition);
-        Result = tableHandler.InitializeView(findRow);
-        dataScrollPosition = tableHandler.dataScrollPosition;
-        RestoreTaskRecord();
-      }
-      return Result;
-    }
-
-    public virtual void UnregisterUpdateHandlers()
-    {
-    }
-
-    public virtual void InitializeRow(int row, int data)
-    {
-      Rows[row].InitializeData(data);
-    }
-
-    private void DataScroll_Scroll(object sender, ScrollEventArgs e)
-    {
-      InitializeData();
-      if (SetupRowsPosition() == false && parentTask != null)
-      {
-        parentTask.Terminate();
-      }
-    }
-
-    public virtual void TaskRecordInitialize(int row)
-    {
-      if (row + dataScrollPosition < dataFilter.IndexSize() && row + dataScrollPosition != DataScroll.Value)
-      {
-        DataScroll.Value = row + dataScrollPosition;
-        if (SetupRowsPosition() == false && parentTask != null)
+        public virtual void UnregisterUpdateHandlers()
         {
-          parentTask.Terminate();
         }
-      }
-    }
 
-    private bool SetupRowsPosition()
-    {
-      if (dataFilter == null)
-      {
-        return true;
-      }
-      bool Result = true;
-      int dps = dataScrollPosition;
-      if (DataScroll.Value < dataScrollPosition)
-      {
-        dataScrollPosition = DataScroll.Value;
-      }
-      if (DataScroll.Value >= dataScrollPosition + Rows.Length)
-      {
-        dataScrollPosition = DataScroll.Value - Rows.Length;
-        dataScrollPosition++;
-      }
-      for (int i = 0; i < Rows.Length; i++)
-      {
-        if (i + dataScrollPosition == DataScroll.Value)
+        private void RegisterFields()
         {
-          Rows[i].SelectRow(true);
-          SelectedRow = Rows[i];
+            if (this.parentTask == null) return;
+            this.reflect = new FieldStack(this.parentTask, false);
+            this.tableROB_OZT_NowyOgolnyZTypem.RegisterNum_1(this.reflect);
+            this.tableROB_OZT_NowyOgolnyZTypem.RegisterKl_3_2(this.reflect);
+            this.tableROB_OZT_NowyOgolnyZTypem.RegisterString_1(this.reflect);
         }
-        else
+
+        public virtual bool DataInitialize(int RowNumber)
         {
-          Rows[i].SelectRow(false);
+            if (RowNumber == TableDataRow)
+            {
+                return true;
+            }
+            TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+            this.tableROB_OZT_NowyOgolnyZTypem.ResetIdentity();
+            if (this.DataSourcetableROB_OZT_NowyOgolnyZTypem == null || !this.DataSourcetableROB_OZT_NowyOgolnyZTypem.HasRow(RowNumber))
+            {
+                return false;
+            }
+            DataRowView dataRow = this.DataSourcetableROB_OZT_NowyOgolnyZTypem.ReadRow(RowNumber);
+            this.tableROB_OZT_NowyOgolnyZTypem.ReadIdentity(dataRow);
+            this.tableROB_OZT_NowyOgolnyZTypem.ReadNum_1(dataRow);
+            this.tableROB_OZT_NowyOgolnyZTypem.ReadKl_3_2(dataRow);
+            this.tableROB_OZT_NowyOgolnyZTypem.ReadString_1(dataRow);
+
+            TableDataRow = RowNumber;
+            return true;
         }
-      }
-      if (parentTask != null && parentTask.executionControl.IsActive && DataScroll.Value >= 0 && parentTask.executionControl.CurrentDataRow != dataFilter.Index(DataScroll.Value))
-      {
-        if (tableHandler != null)
+
+        private void InitializeData()
         {
-          tableHandler.CancelRowFind();
+            if (this.parentTask == null) return;
+            if (this.dbInit)
+            {
+                TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+                this.tableROB_OZT_NowyOgolnyZTypem = new LannoDex.TableROB_OZT_NowyOgolnyZTypem();
+                this.DataSourcetableROB_OZT_NowyOgolnyZTypem = this.parentTask.DataSourcetableROB_OZT_NowyOgolnyZTypem;
+
+                dbInit = false;
+            }
+            if (this.dataFilter == null && this.DataSourcetableROB_OZT_NowyOgolnyZTypem != null)
+            {
+                this.dataFilter = new DataFilter(this.DataSourcetableROB_OZT_NowyOgolnyZTypem.RowCount());
+            }
         }
-        Result = parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
-      }
-      if (dps == dataScrollPosition)
-      {
-        Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
-        for (int i = 0; i < Rows.Length; i++)
+
+        public virtual bool FetchData()
         {
-          if (dataFilter.Index(i + dataScrollPosition) == -1)
-          {
-            Rows[i].InitializeData(-1);
-          }
+            if (!this.SetupRowsPosition()) return false;
+            return this.dataFilter != null && this.dataFilter.IndexSize() > 0;
         }
-      }
-      else
-      {
-        for (int i = 0; i < Rows.Length; i++)
+
+        private bool Range() { return true; }
+
+        private bool Locate() { return true; }
+
+        private void Table_Wheel(object sender, MouseEventArgs e)
         {
-          Rows[i].InitializeData(dataFilter.Index(i + dataScrollPosition));
+            if (this.parentTask.executionControl == null || this.parentTask.executionControl.TableWheelLock || this.parentTask.executionControl.DisableKeys) { return; }
+            this.parentTask.executionControl.TableWheelLock = true;
+            this.ChangeRow((e.Delta < 0) ? 1 : -1);
+            this.parentTask.executionControl.TableWheelLock = false;
         }
-      }
-      RestoreTaskRecord();
-      return Result;
-    }
 
-    private void ChangeRow(int delta)
-    {
-      if (Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum) != DataScroll.Value)
-      {
-        DataScroll.Value = Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum);
-        if (SetupRowsPosition() == false && parentTask != null)
+        public virtual bool InitializeTable(bool findRow)
         {
-          parentTask.Terminate();
+            this.InitializeData();
+            this.RegisterFields();
+            this.RegisterSearchableControls();
+            bool result = true;
+            if (this.dataFilter != null)
+            {
+                this.tableHandler = new TableHandler(this.parentTask.executionControl, DataScroll, dataFilter, this.DataSourcetableROB_OZT_NowyOgolnyZTypem, new TableHandler.BoolDelegate(Range), new TableHandler.BoolDelegate(Locate), new TableHandler.BoolDelegate(SetupRowsPosition), new TableHandler.BoolDelegateInt(DataInitialize), new TableHandler.DelegateIntInt(InitializeRow), this.Rows.Length, this.dataScrollPosition);
+                result = this.tableHandler.InitializeView(findRow);
+                this.dataScrollPosition = this.tableHandler.dataScrollPosition;
+            }
+            return result;
         }
-      }
+
+        public virtual void TerminateTable()
+        {
+            this.UnregisterUpdateHandlers();
+        }
+
+        public virtual void InitializeRow(int row, int data)
+        {
+            this.Rows[row].InitializeData(data);
+        }
+
+        private void DataScroll_Scroll(object sender, ScrollEventArgs e)
+        {
+            this.InitializeData();
+            if (!SetupRowsPosition())
+                if (this.parentTask != null)
+                    this.parentTask.Terminate();
+        }
+
+        public virtual void TaskRecordInitialize(int row)
+        {
+            if (row + dataScrollPosition < dataFilter.IndexSize() && row + dataScrollPosition != DataScroll.Value)
+            {
+                DataScroll.Value = row + dataScrollPosition;
+                if (!SetupRowsPosition()) { if (this.parentTask != null) this.parentTask.Terminate(); }
+            }
+        }
+
+        private bool SetupRowsPosition()
+        {
+            if (dataFilter == null) return true;
+            bool result = true;
+            int oldScrollPosition = this.dataScrollPosition;
+            if (this.DataScroll.Value < this.dataScrollPosition)
+            {
+                this.dataScrollPosition = this.DataScroll.Value;
+            }
+            if (this.DataScroll.Value >= this.dataScrollPosition + this.Rows.Length)
+            {
+                this.dataScrollPosition = this.DataScroll.Value - this.Rows.Length;
+                this.dataScrollPosition++;
+            }
+            for (int i = 0; i < this.Rows.Length; i++)
+            {
+                if (i + this.dataScrollPosition == this.DataScroll.Value)
+                {
+                    this.Rows[i].SelectRow(true);
+                    SelectedRow = Rows[i];
+                }
+                else this.Rows[i].SelectRow(false);
+            }
+            if (this.parentTask != null && this.parentTask.executionControl.IsActive && this.DataScroll.Value >= 0 && this.parentTask.executionControl.CurrentDataRow != this.dataFilter.Index(this.DataScroll.Value))
+            {
+                if (this.tableHandler != null)
+                {
+                    this.tableHandler.CancelRowFind();
+                }
+                result = this.parentTask.RowLoadData(this.dataFilter.Index(this.DataScroll.Value));
+            }
+            if (oldScrollPosition == this.dataScrollPosition)
+            {
+                this.Rows[this.DataScroll.Value - this.dataScrollPosition].InitializeData(this.dataFilter.Index(this.DataScroll.Value));
+                for (int i = 0; i < this.Rows.Length; i++)
+                {
+                    if (this.dataFilter.Index(i + this.dataScrollPosition) == -1)
+                    {
+                        this.Rows[i].InitializeData(-1);
+                    }
+                }
+            }
+            else
+            {
+                for (int i = 0; i < this.Rows.Length; i++)
+                {
+                    this.Rows[i].InitializeData(this.dataFilter.Index(i + this.dataScrollPosition));
+                }
+            }
+            return result;
+        }
+
+        private void ChangeRow(int delta)
+        {
+            if (Common.TableRowChange(this.DataScroll.Value, delta, DataScroll.Maximum) != this.DataScroll.Value)
+            {
+                this.DataScroll.Value = Common.TableRowChange(this.DataScroll.Value, delta, DataScroll.Maximum);
+                if (!SetupRowsPosition())
+                    if (this.parentTask != null)
+                        this.parentTask.Terminate();
+            }
+        }
+
+        public virtual void NextRow() { this.ChangeRow(1); }
+
+        public virtual void PreviousRow() { this.ChangeRow(-1); }
+
+        public virtual void NextScreen() { this.ChangeRow(this.Rows.Length); }
+
+        public virtual void PreviousScreen() { this.ChangeRow(-this.Rows.Length); }
+
+        public virtual void LastRow() { this.ChangeRow(this.DataScroll.Maximum - this.DataScroll.Value); }
+
+        public virtual void FirstRow() { this.ChangeRow(-this.DataScroll.Value); }
+
+        public virtual void LoadData()
+        {
+        }
+
+        public virtual void ResetData()
+        {
+            LoadData();
+            this.dataFilter = null;
+            this.dbInit = true;
+        }
+
+        public virtual bool ViewRefresh()
+        {
+            ResetData();
+            InitializeTable(false);
+            this.parentTask.executionControl.CurrentDataRow = -1;
+            SetupRowsPosition();
+            return this.dataFilter != null && this.dataFilter.IndexSize() > 0;
+        }
+
+        private void RegisterSearchableControls()
+        {
+            if (parentTask == null) return;
+            parentTask.executionControl.ClearSearchableValues();
+            parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return this.tableROB_OZT_NowyOgolnyZTypem.Num_1.Obroty_String; }));
+            parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return this.tableROB_OZT_NowyOgolnyZTypem.Kl_3_2; }));
+            parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return this.tableROB_OZT_NowyOgolnyZTypem.String_1; }));
+        }
+
+        public BrowsTable()
+        {
+            this.InitializeComponent();
+            if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
+            {
+                this.Rows = new BrowsTableRow[0];
+                return;
+            }
+            this.SuspendLayout();
+            this.Rows = new BrowsTableRow[14];
+            for (int i = 0; i < this.Rows.Length; i++)
+            {
+                this.Rows[i] = new BrowsTableRow();
+                this.Rows[i].Table = this;
+                this.Rows[i].RowNumber = i;
+                this.Rows[i].Location = new Point(0, (i * 26));
+                this.Rows[i].Visible = (i == 0);
+                this.DataPanel.Controls.Add(this.Rows[i]);
+            }
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private void InitializeComponent()
+        {
+            this.DataPanel = new System.Windows.Forms.Panel();
+            this.DataScroll = new System.Windows.Forms.VScrollBar();
+            this.SuspendLayout();
+            this.DataPanel.Name = "DataPanel";
+            this.DataPanel.Location = new System.Drawing.Point(0, 26);
+            this.DataPanel.Size = new System.Drawing.Size(416, 364);
+            this.DataScroll.Name = "DataScroll";
+            this.DataScroll.Minimum = 0;
+            this.DataScroll.Maximum = 1;
+            this.DataScroll.Size = new System.Drawing.Size(20, 50);
+            this.DataScroll.LargeChange = 1;
+            this.DataScroll.Dock = DockStyle.Right;
+            this.Controls.Add(this.DataPanel);
+            this.DataPanel.Controls.Add(this.DataScroll);
+            this.Location = new System.Drawing.Point(12, 12);
+            this.Size = new System.Drawing.Size(420, 394);
+            this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
+            this.MouseWheel += new MouseEventHandler(this.Table_Wheel);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
     }
-
-    public virtual void NextRow() { ChangeRow(1); }
-    public virtual void PreviousRow() { ChangeRow(-1); }
-    public virtual void NextScreen() { ChangeRow(Rows.Length); }
-    public virtual void PreviousScreen() { ChangeRow(-Rows.Length); }
-    public virtual void LastRow() { ChangeRow(DataScroll.Maximum - DataScroll.Value); }
-    public virtual void FirstRow() { ChangeRow(-DataScroll.Value); }
-
-    // The table keeps no copies of the task's fields (its rows are read through the task): nothing to load.
-    public virtual void LoadData()
-    {
-    }
-
-    public virtual void ResetData()
-    {
-      LoadData();
-      dataFilter = null;
-      dbInit = true;
-    }
-
-    public virtual bool ViewRefresh()
-    {
-      ResetData();
-      InitializeTable(false);
-      parentTask.executionControl.CurrentDataRow = -1;
-      SetupRowsPosition();
-      return dataFilter != null && dataFilter.IndexSize() > 0;
-    }
-
-    private void RegisterSearchableControls()
-    {
-      if (parentTask == null)
-      {
-        return;
-      }
-      parentTask.executionControl.ClearSearchableValues();
-      parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(() => { return parentTask.tableROB_OZT_NowyOgolnyZTypem.Kl_3_2; }));
-    }
-
-    private void InitializeComponent()
-    {
-      DataPanel = new Panel();
-      DataScroll = new VScrollBar();
-      SuspendLayout();
-      DataPanel.Name = "DataPanel";
-      DataPanel.Location = new Point(0, 0);
-      DataPanel.Size = new Size(647, 227);
-      DataScroll.Name = "DataScroll";
-      DataScroll.Minimum = 0;
-      DataScroll.Maximum = 1;
-      DataScroll.Size = new Size(20, 50);
-      DataScroll.LargeChange = 1;
-      DataScroll.Dock = DockStyle.Right;
-      Controls.Add(DataPanel);
-      DataPanel.Controls.Add(DataScroll);
-      Location = new Point(20, 20);
-      Size = new Size(651, 231);
-      DataScroll.Scroll += new ScrollEventHandler(DataScroll_Scroll);
-      MouseWheel += new MouseEventHandler(Table_Wheel);
-      ResumeLayout(false);
-      PerformLayout();
-    }
-  }
-
-  public class BrowsTableRow : UserControl
-  {
-    public int RowNumber;
-    private BrowsTable parentTable;
-    public TextEditor EdittableROB_OZT_NowyOgolnyZTypem_Kl_3_2;
-    public NumberEditor EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty;
-    public TextEditor EdittableROB_OZT_NowyOgolnyZTypem_String_1;
-    private Label borderLabelTop;
-    private Label borderLabelBottom;
-
-    public BrowsTableRow()
-    {
-      InitializeComponent();
-    }
-
-    public virtual BrowsTable Table
-    {
-      get { return parentTable; }
-      set { parentTable = value; }
-    }
-
-    private Brows parentTask { get { return Table.parentTask; } }
-
-    private void Row_Enter(object sender, EventArgs e)
-    {
-      if (!Table.dbInit && parentTask.ContainsFocus)
-      {
-        Table.TaskRecordInitialize(RowNumber);
-      }
-    }
-
-    public virtual void InitializeData(int RowNumber)
-    {
-      if (Table.DataInitialize(RowNumber))
-      {
-        EdittableROB_OZT_NowyOgolnyZTypem_Kl_3_2.SetTextIfDifferent(parentTask.tableROB_OZT_NowyOgolnyZTypem.Kl_3_2);
-        EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty.SetValueIfDifferent(parentTask.tableROB_OZT_NowyOgolnyZTypem.Num_1.Obroty);
-        EdittableROB_OZT_NowyOgolnyZTypem_String_1.SetTextIfDifferent(parentTask.tableROB_OZT_NowyOgolnyZTypem.String_1);
-        Visible = true;
-      }
-      else
-      {
-        Visible = false;
-      }
-    }
-
-    public virtual void SelectRow(bool selected)
-    {
-      if (selected && parentTask.ContainsFocus)
-      {
-        Visible = true;
-        Runtime.Focus(this);
-      }
-      borderLabelTop.BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.Fixed3D;
-      borderLabelBottom.BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.Fixed3D;
-    }
-
-    private void EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty_Validated(object sender, EventArgs e)
-    {
-      if (parentTask.executionControl.BindControls && EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty.Enabled && !EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty.ReadOnly && EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty.IsUserModified)
-      {
-        parentTask.tableROB_OZT_NowyOgolnyZTypem.Num_1.Obroty = EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty.Value;
-      }
-      parentTask.executionControl.PreviousControl = EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty;
-      parentTask.executionControl.CurrentControl = ActiveControl;
-      parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
-    }
-
-    private void InitializeComponent()
-    {
-      SuspendLayout();
-      EdittableROB_OZT_NowyOgolnyZTypem_Kl_3_2 = new TextEditor();
-      EdittableROB_OZT_NowyOgolnyZTypem_Kl_3_2.BackColor = SystemColors.ButtonFace;
-      EdittableROB_OZT_NowyOgolnyZTypem_Kl_3_2.Border3DStyle = Border3DStyle.Flat;
-      EdittableROB_OZT_NowyOgolnyZTypem_Kl_3_2.Location = new Point(4, 2);
-      EdittableROB_OZT_NowyOgolnyZTypem_Kl_3_2.Size = new Size(230, 13);
-      EdittableROB_OZT_NowyOgolnyZTypem_Kl_3_2.ReadOnly = true;
-      EdittableROB_OZT_NowyOgolnyZTypem_Kl_3_2.TabStop = false;
-      Controls.Add(EdittableROB_OZT_NowyOgolnyZTypem_Kl_3_2);
-      EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty = new NumberEditor();
-      EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty.BackColor = SystemColors.ButtonFace;
-      EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty.Border3DStyle = Border3DStyle.Flat;
-      EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty.Location = new Point(240, 2);
-      EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty.Size = new Size(110, 13);
-      EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty.ReadOnly = false;
-      EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty.TabStop = true;
-      Controls.Add(EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty);
-      EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty.Validated += new EventHandler(EdittableROB_OZT_NowyOgolnyZTypem_Num_1_Obroty_Validated);
-      EdittableROB_OZT_NowyOgolnyZTypem_String_1 = new TextEditor();
-      EdittableROB_OZT_NowyOgolnyZTypem_String_1.BackColor = SystemColors.ButtonFace;
-      EdittableROB_OZT_NowyOgolnyZTypem_String_1.Border3DStyle = Border3DStyle.Flat;
-      EdittableROB_OZT_NowyOgolnyZTypem_String_1.Location = new Point(356, 2);
-      EdittableROB_OZT_NowyOgolnyZTypem_String_1.Size = new Size(270, 13);
-      EdittableROB_OZT_NowyOgolnyZTypem_String_1.ReadOnly = true;
-      EdittableROB_OZT_NowyOgolnyZTypem_String_1.TabStop = false;
-      Controls.Add(EdittableROB_OZT_NowyOgolnyZTypem_String_1);
-      borderLabelTop = new Label { Location = new Point(0, -1), Size = new Size(651, 2), BorderStyle = BorderStyle.Fixed3D, Text = "" };
-      borderLabelBottom = new Label { Location = new Point(0, 16), Size = new Size(651, 2), BorderStyle = BorderStyle.Fixed3D, Text = "" };
-      Controls.Add(borderLabelTop);
-      Controls.Add(borderLabelBottom);
-      Size = new Size(651, 17);
-      Enter += Row_Enter;
-      ResumeLayout(false);
-      PerformLayout();
-    }
-  }
 }
