@@ -218,7 +218,45 @@ namespace KMPRuntime.Flow
         public void ApplicationEvents()
         {
             if (Application.OpenForms.Count > 0)
-                Application.DoEvents();
+                DoEvents();
+        }
+
+        private static int handlingEvents;
+
+        /// <summary>Lets the windows handle their messages from within a task (a batch loop, a wait).</summary>
+        public static void DoEvents()
+        {
+            handlingEvents++;
+            try { Application.DoEvents(); }
+            finally { handlingEvents--; }
+        }
+
+        /// <summary>
+        /// Closes the main window from its own message loop: once no other window is open and no task
+        /// is handling messages. (Closed from within another loop, under Mono, its message loop would
+        /// not learn of it and would not end.)
+        /// </summary>
+        public static void CloseMainWindow()
+        {
+            Form main = FormStack.Stack.MainForm;
+            if (main == null)
+                return;
+            if (!main.IsHandleCreated)
+            {
+                main.Close();
+                return;
+            }
+            Timer timer = new Timer { Interval = 10 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (handlingEvents > 0 || (!ReferenceEquals(form, main) && form.Visible))
+                        return;
+                timer.Dispose();
+                if (!main.IsDisposed)
+                    main.Close();
+            };
+            timer.Start();
         }
 
         /// <summary>
@@ -292,7 +330,7 @@ namespace KMPRuntime.Flow
                     FormInitMethod();
                 while (IsActive && !IsTerminating && task.Parent != null && !task.IsDisposed && Application.OpenForms.Count > 0)
                 {
-                    Application.DoEvents();
+                    DoEvents();
                     System.Threading.Thread.Sleep(10);
                 }
             }

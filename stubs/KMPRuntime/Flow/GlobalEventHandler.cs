@@ -28,8 +28,7 @@ namespace KMPRuntime.Flow
                 Users.PerformLogin = true;
             if (FormStack.Stack.MainHandlers != null)
                 FormStack.Stack.MainHandlers.CloseAllWindows();
-            if (FormStack.Stack.MainForm != null)
-                FormStack.Stack.MainForm.Close();
+            ExecutionControl.CloseMainWindow();
             return null;
         }
     }

@@ -88,7 +88,7 @@ namespace KMPRuntime.Lang
         public static bool PoolEscKey()
         {
             if (Application.OpenForms.Count > 0)
-                Application.DoEvents();
+                KMPRuntime.Flow.ExecutionControl.DoEvents();
             for (LinkedListNode<string> node = buffer.First; node != null; node = node.Next)
             {
                 if (node.Value == EventDefs.KeyEsc || IsEventKey(node.Value, EventDefs.EventExit))

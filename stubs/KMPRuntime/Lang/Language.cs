@@ -478,7 +478,7 @@ namespace KMPRuntime.Lang
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
             while (DateTime.Now < end)
             {
-                System.Windows.Forms.Application.DoEvents();
+                KMPRuntime.Flow.ExecutionControl.DoEvents();
                 System.Threading.Thread.Sleep(Math.Min(50, Math.Max(1, (int)(end - DateTime.Now).TotalMilliseconds)));
             }
             return true;
