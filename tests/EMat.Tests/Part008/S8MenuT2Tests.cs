@@ -64,36 +64,29 @@ namespace EMat.Tests.Part008
         [Fact]
         public void EksportDanychDoKosztRunsTheExportThatTheNewTemplateCheckChooses()
         {
-            try
-            {
-                Fakes.Register(typeof(ICzy_nowa_NTPK_PROC), typeof(IEksport_danych_do_koszt_NTPK), typeof(IEksport_danych_do_koszt_PROG_1));
-                bool fresh = true;
-                Fakes.On<ICzy_nowa_NTPK_PROC>("Run", (p, a) => p.RET_Czy_nowe_TPK_ = fresh);
+            using var registry = new OwnRegistrations();
+            Fakes.Register(typeof(ICzy_nowa_NTPK_PROC), typeof(IEksport_danych_do_koszt_NTPK), typeof(IEksport_danych_do_koszt_PROG_1));
+            bool fresh = true;
+            Fakes.On<ICzy_nowa_NTPK_PROC>("Run", (p, a) => p.RET_Czy_nowe_TPK_ = fresh);
 
-                Assert.False(Click("mainMenuEntryEMAT_Administrator_systemu_Export_danych_Eksport_danych_do_koszt", null));
-                // New templates: only the NTPK export runs, once.
-                Assert.Equal(1, Fakes.Calls.Count(c => c == "IEksport_danych_do_koszt_NTPK.Run()"));
-                Assert.DoesNotContain("IEksport_danych_do_koszt_PROG_1.Run()", Fakes.Calls);
+            Assert.False(Click("mainMenuEntryEMAT_Administrator_systemu_Export_danych_Eksport_danych_do_koszt", null));
+            // New templates: only the NTPK export runs, once.
+            Assert.Equal(1, Fakes.Calls.Count(c => c == "IEksport_danych_do_koszt_NTPK.Run()"));
+            Assert.DoesNotContain("IEksport_danych_do_koszt_PROG_1.Run()", Fakes.Calls);
 
-                Fakes.Calls.Clear();
-                fresh = false;
-                Assert.False(Click("mainMenuEntryEMAT_Administrator_systemu_Export_danych_Eksport_danych_do_koszt", null));
-                // Old templates: only the older export runs, once.
-                Assert.Equal(1, Fakes.Calls.Count(c => c == "IEksport_danych_do_koszt_PROG_1.Run()"));
-                Assert.DoesNotContain("IEksport_danych_do_koszt_NTPK.Run()", Fakes.Calls);
-                Assert.Empty(FormStack.Stack.Tasks);
-            }
-            finally
-            {
-                Repository.Register(typeof(EMat.Czy_nowa_NTPK_PROC.Czy_nowa_NTPK_PROC));
-                Repository.Register(typeof(EMat.Eksport_danych_do_koszt_NTPK.Eksport_danych_do_koszt_NTPK));
-                Repository.Register(typeof(EMat.Eksport_danych_do_koszt_PROG_1.Eksport_danych_do_koszt_PROG_1));
-            }
+            Fakes.Calls.Clear();
+            fresh = false;
+            Assert.False(Click("mainMenuEntryEMAT_Administrator_systemu_Export_danych_Eksport_danych_do_koszt", null));
+            // Old templates: only the older export runs, once.
+            Assert.Equal(1, Fakes.Calls.Count(c => c == "IEksport_danych_do_koszt_PROG_1.Run()"));
+            Assert.DoesNotContain("IEksport_danych_do_koszt_NTPK.Run()", Fakes.Calls);
+            Assert.Empty(FormStack.Stack.Tasks);
         }
 
         [Fact]
         public void PoleceniaKsiegowaniaOpensOnTheParameterPeriodAndTheOperatorsOnePlantAndWarehouse()
         {
+            using var registry = new OwnRegistrations();
             string parEmat = "parem_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
             TableParEmat.SetSource(parEmat);
             try
@@ -135,10 +128,67 @@ namespace EMat.Tests.Part008
             {
                 TableParEmat.ResetSource();
                 new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(parEmat)).Execute();
-                Repository.Register(typeof(EMat.Czy_nowa_NTPK_PROC.Czy_nowa_NTPK_PROC));
             }
         }
-            private static void Item(string symbol, int variant, string unit, string name)
+            [Fact]
+        public void KartotekaZlecenNarastajacoOpensOnTheParameterPeriodAndTheOperatorsPlantWithItsName()
+        {
+            using var registry = new OwnRegistrations();
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string parEmat = "parem_t2" + suffix, plants = "szakl_t2" + suffix;
+            TableParEmat.SetSource(parEmat);
+            TableSZakl.SetSource(plants);
+            try
+            {
+                var par = new TableParEmat();
+                par.CreateTable();
+                par.Rok.Rok = 2031;
+                par.Miesiac = 6;
+                par.Insert();
+                var plant = new TableSZakl();
+                plant.CreateTable();
+                plant.SyZak.SY_zakladu_Z = 7;
+                plant.NaZak.nazwa = "ZAKLAD S8T2";
+                plant.Insert();
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC), typeof(I_1_Grupa_Zlec_PROC),
+                    typeof(IiDaj_nazwe_miesiaca_nr), typeof(IiNacisnij_klawisz), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB), typeof(IDOBRY_WYDRUK_WZORCOWY_Slownika),
+                    typeof(IGrupy_zlecen_SL), typeof(ISL_Miesiac_do_typu_MC_F5), typeof(ISlownik_zlecen_NEW_SL), typeof(IZaklady_SL), typeof(IiKomunikatVerify_PROC),
+                    typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => { if (a.Length > 0 && a[0] != null) p.P_Numer_miesiaca.Miesiac = (int)a[0]; });
+                Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { if (a.Length > 0) { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 7; } });
+                EMat.Kartoteka_zlecen_DalnoZo_PROG.Kartoteka_zlecen_DalnoZo_PROG open = null;
+                string seen = null;
+                bool leftOpen = Click("mainMenuEntryCalneLori_ksiegowe_Zlecenia_Kartoteka_zlecen_Narastaj_", timer =>
+                {
+                    open = Application.OpenForms.OfType<EMat.Kartoteka_zlecen_DalnoZo_PROG.Kartoteka_zlecen_DalnoZo_PROG>().FirstOrDefault(f => f.Visible);
+                    if (open == null || open.ve_Mc_do.Miesiac == 0)
+                        return;
+                    timer.Stop();
+                    seen = open.ve_Rok.Rok + " " + open.ve_Mc_od.Miesiac + "-" + open.ve_Mc_do.Miesiac + " Z" + open.ve_Zak.SY_zakladu_Z + " " + open.tableSZaklLink77.NaZak.nazwa.Trim()
+                        + " " + open.ve_Zlec_od.Zlecenie_Z.Trim() + open.ve_Zlec_do.Zlecenie_Z.Trim() + " " + open.ve_Kartoteka + open.ve_Dokumenty + open.ve_Daty_zamkotw
+                        + " " + open.ve_Mat_od.Trim() + open.ve_Mat_do.Trim() + " " + open.ve_BezObrot + open.ve_Niezdef_Zlec;
+                    Keyboard.KeyPut(EventDefs.EventClose);
+                    Runtime.ProcessKeys();
+                });
+
+                Assert.False(leftOpen);
+                // The period is the EMAT parameters' month; the operator's one plant, with its name from the plants table; all orders and
+                // materials, card kind A, documents W, all dates, with orders without turnover and undefined orders.
+                Assert.Equal("2031 6-6 Z7 ZAKLAD S8T2 ** AWA ** TrueTrue", seen);
+                Assert.False(open.v_bylo_ok);
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiZapisz_STOP_pozycja_menu_PR.Run("));
+                Assert.Empty(FormStack.Stack.Tasks);
+            }
+            finally
+            {
+                TableParEmat.ResetSource();
+                TableSZakl.ResetSource();
+                foreach (string table in new[] { parEmat, plants })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
+            }
+        }
+
+        private static void Item(string symbol, int variant, string unit, string name)
         {
             var item = new TableFenteren();
             item.FenviVo.SY_asortymentu_Z = symbol;
