@@ -1,0 +1,228 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EMat.AllPrograms;
+using EMat.Tests.Parts;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Part008
+{
+    /// <summary>Repair jobs of 008 run from the main window's menu (helper t4, session 8).</summary>
+    [Collection("Parts")]
+    public class S8MenuT4Tests : IDisposable
+    {
+        private readonly string parameters = InitData.FileName;
+        private readonly Func<int, Tuple<string, string>> resolve = Databases.Resolve;
+
+        public S8MenuT4Tests()
+        {
+            Keyboard.KeyClear();
+            Fakes.Reset();
+        }
+
+        /// <summary>The parameters file and the table numbers' answer as they were before the test.</summary>
+        public void Dispose()
+        {
+            InitData.FileName = parameters;
+            Databases.Resolve = resolve;
+            Keyboard.KeyClear();
+        }
+
+        /// <summary>
+        /// Clicks the menu entry of the main window; step is called on each tick with the open windows but the main
+        /// one until it returns true (done). A guard closes every window but the main one after 15 s.
+        /// </summary>
+        private static string RunFromMenu(string entryName, Func<Form[], bool> step)
+        {
+            string failure = null;
+            var main = new EMat.App.MainForm();
+            var timer = new Timer { Interval = 150 };
+            var guard = new Timer { Interval = 15000 };
+            try
+            {
+                var entry = (ToolStripMenuItem)typeof(EMat.App.MainForm)
+                    .GetField(entryName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+                timer.Tick += (s, e) =>
+                {
+                    try
+                    {
+                        if (step(Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible).ToArray()))
+                            timer.Stop();
+                    }
+                    catch (Exception x)
+                    {
+                        timer.Stop();
+                        failure = x.ToString();
+                    }
+                };
+                guard.Tick += (s, e) =>
+                {
+                    guard.Stop();
+                    timer.Stop();
+                    failure = failure ?? "the job's windows stayed open";
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList())
+                        f.Close();
+                };
+                timer.Start();
+                guard.Start();
+                entry.PerformClick();
+            }
+            finally
+            {
+                timer.Stop();
+                guard.Stop();
+                Keyboard.KeyClear();
+                FormStack.Stack.MainForm = null;
+                FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+            }
+            return failure;
+        }
+
+        /// <summary>
+        /// The settings' period 2026/5, the record count's table (197, RozKosz, resolved as the program's preparation does
+        /// it) and the steps the repair asks of others: the month's name, Yes to "run the repair?", the final message.
+        /// </summary>
+        private static void Prepare()
+        {
+            new TableParEmat().CreateTable();
+            new TableRozKosz().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 5;
+            settings.Insert();
+            EMat.Const.GlobalInit.ConfigureParameters();
+            Repository.Register(typeof(EMat.Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
+            EMat.Const.EventMap.Initialize();
+            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiDaj_nazwe_miesiaca_nr),
+                typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
+            Fakes.On<IiDaj_nazwe_miesiaca_nr>("Run", (p, a) => p.P_Numer_miesiaca.Miesiac = Convert.ToInt32(a[0]));
+            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+        }
+
+        /// <summary>Once the repair's window shows the settings' row, closing it finishes the row (the repair runs).</summary>
+        private static Func<Form[], bool> CloseWhenShown<T>(Func<T, ExecutionControl> control) where T : Form
+        {
+            int step = 0;
+            return forms =>
+            {
+                var program = forms.OfType<T>().FirstOrDefault();
+                if (step == 0 && program != null && control(program) != null && control(program).CurrentDataRow == 0)
+                {
+                    step = 1;
+                    program.BeginInvoke((MethodInvoker)delegate
+                    {
+                        Keyboard.KeyPut(EventDefs.EventClose);
+                        program.GetType().GetMethod("ProcessKeys").Invoke(program, new object[] { true });
+                    });
+                }
+                return step == 1 && program == null;
+            };
+        }
+
+        private static void Document(int number, int month, bool transferred, bool inEditing)
+        {
+            var head = new TableDokoper();
+            head.Rok.Rok = 2026;
+            head.Mies = month;
+            head.SyZak.SY_zakladu_Z = 1;
+            head.SyMag.SY_magazynu_Z = 2;
+            head.SyDok.SY_dokumentu_Z = "RW";
+            head.NrDok.NR_dokumentu = number;
+            head.PrzeTran.Tak_Nie_P = transferred;
+            head.Wedycji.Tak_Nie_P = inEditing;
+            head.Insert();
+        }
+
+        [Fact]
+        public void WEdycjiNonExclusiveFreesTheDocumentsOfTheSettingsMonth()
+        {
+            new TableDokoper().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM dokoper").Execute();
+            try
+            {
+                Prepare();
+                Document(1, 5, true, true);
+                Document(2, 7, false, true);
+
+                string failure = RunFromMenu("mainMenuEntryEMAT_Administrator_systemu_Naprawcze_W_Edycji_non_exclusive",
+                    CloseWhenShown<EMat.X_Edycji_non_exclusive_PROG.X_Edycji_non_exclusive_PROG>(p => p.executionControl));
+
+                Assert.Null(failure);
+                Assert.Contains("IiTN_decyzja.Run(Uruchomić funkcję naprawczą ?, False, False, True)", Fakes.Calls);
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona., True)", Fakes.Calls);
+                var rows = new DataEngine("EMATSQL", "SELECT NrDok, Wedycji, Akcept, Potw FROM dokoper ORDER BY NrDok");
+                rows.InitSource();
+                Assert.Equal(2, rows.RowCount());
+                // The May document (months from/to default to the settings' 5) is no longer in editing and, being
+                // transferred, is accepted and confirmed; July's is out of the range and stays as it was.
+                Assert.Equal("1 False True True", Flags(rows.ReadRow(0)));
+                Assert.Equal("2 True False False", Flags(rows.ReadRow(1)));
+            }
+            finally
+            {
+                foreach (string table in new[] { "paremat", "dokoper" })
+                    new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            }
+        }
+
+        private static string Flags(System.Data.DataRowView row)
+        {
+            return row["NrDok"] + " " + Storage.DbBoolToBoolean(row["Wedycji"]) + " " + Storage.DbBoolToBoolean(row["Akcept"]) + " "
+                + Storage.DbBoolToBoolean(row["Potw"]);
+        }
+
+        private static void CostCentre(int stanowisko, decimal may, decimal july)
+        {
+            var row = new TableStanKoszMPK();
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyStan.Konto_anal_ = stanowisko;
+            row.MPK1.Konto_synt_ = 500;
+            row.Koszt05.wartosc = may;
+            row.Koszt07.wartosc = july;
+            row.Insert();
+        }
+
+        [Fact]
+        public void StanowiskaKosztowZeroesTheSettingsMonthAndDropsCentresLeftEmpty()
+        {
+            var centres = new TableStanKoszMPK();
+            centres.CreateTable();
+            new TableDokoper().CreateTable();
+            foreach (string table in new[] { centres.GetName(), "dokoper" })
+                new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            try
+            {
+                Prepare();
+                // No document of May: step II (costs again from the documents) adds nothing.
+                CostCentre(11, 100m, 30m);
+                CostCentre(12, 50m, 0m);
+
+                string failure = RunFromMenu("mainMenuEntryEMAT_Administrator_INFRA_Programy_naprawcze_Stanowiska_kosztow",
+                    CloseWhenShown<EMat.X_anowiska_kosztow_PROG.X_anowiska_kosztow_PROG>(p => p.executionControl));
+
+                Assert.Null(failure);
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona., True)", Fakes.Calls);
+                var rows = new DataEngine("EMATSQL", "SELECT SyStan, Koszt05, Koszt07 FROM " + centres.GetName() + " ORDER BY SyStan");
+                rows.InitSource();
+                // Centre 11 keeps July's cost with May's zeroed; centre 12, left with nothing, is deleted.
+                Assert.Equal(1, rows.RowCount());
+                var row = rows.ReadRow(0);
+                Assert.Equal("11 0 30", Convert.ToInt32(row["SyStan"]) + " " + Convert.ToDecimal(row["Koszt05"]).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)
+                    + " " + Convert.ToDecimal(row["Koszt07"]).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture));
+            }
+            finally
+            {
+                foreach (string table in new[] { centres.GetName(), "paremat", "dokoper" })
+                    new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            }
+        }
+    }
+}
