@@ -179,12 +179,13 @@ namespace EMat.Tests.Part008
                 + Storage.DbBoolToBoolean(row["Potw"]);
         }
 
-        private static void CostCentre(int stanowisko, decimal may, decimal july)
+        private static void CostCentre(int stanowisko, decimal march, decimal may, decimal july)
         {
             var row = new TableStanKoszMPK();
             row.SyZak.SY_zakladu_Z = 1;
             row.SyStan.Konto_anal_ = stanowisko;
             row.MPK1.Konto_synt_ = 500;
+            row.Koszt03.wartosc = march;
             row.Koszt05.wartosc = may;
             row.Koszt07.wartosc = july;
             row.Insert();
@@ -202,25 +203,74 @@ namespace EMat.Tests.Part008
             {
                 Prepare();
                 // No document of May: step II (costs again from the documents) adds nothing.
-                CostCentre(11, 100m, 30m);
-                CostCentre(12, 50m, 0m);
+                CostCentre(11, 0m, 100m, 30m);
+                CostCentre(12, 0m, 50m, 0m);
+                CostCentre(13, 40m, 10m, 0m);
 
                 string failure = RunFromMenu("mainMenuEntryEMAT_Administrator_INFRA_Programy_naprawcze_Stanowiska_kosztow",
                     CloseWhenShown<EMat.X_anowiska_kosztow_PROG.X_anowiska_kosztow_PROG>(p => p.executionControl));
 
                 Assert.Null(failure);
                 Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona., True)", Fakes.Calls);
-                var rows = new DataEngine("EMATSQL", "SELECT SyStan, Koszt05, Koszt07 FROM " + centres.GetName() + " ORDER BY SyStan");
+                var rows = new DataEngine("EMATSQL", "SELECT SyStan, Koszt03, Koszt05, Koszt07 FROM " + centres.GetName() + " ORDER BY SyStan");
                 rows.InitSource();
-                // Centre 11 keeps July's cost with May's zeroed; centre 12, left with nothing, is deleted.
-                Assert.Equal(1, rows.RowCount());
-                var row = rows.ReadRow(0);
-                Assert.Equal("11 0 30", Convert.ToInt32(row["SyStan"]) + " " + Convert.ToDecimal(row["Koszt05"]).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)
-                    + " " + Convert.ToDecimal(row["Koszt07"]).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture));
+                // May's costs are zeroed; centre 12, left with nothing, is deleted; 11 keeps July's and 13 March's cost.
+                Assert.Equal(2, rows.RowCount());
+                Assert.Equal("11 0 0 30", Amounts(rows.ReadRow(0), "SyStan", "Koszt03", "Koszt05", "Koszt07"));
+                Assert.Equal("13 40 0 0", Amounts(rows.ReadRow(1), "SyStan", "Koszt03", "Koszt05", "Koszt07"));
             }
             finally
             {
                 foreach (string table in new[] { centres.GetName(), "paremat", "dokoper" })
+                    new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            }
+        }
+
+        private static string Amounts(System.Data.DataRowView row, params string[] columns)
+        {
+            return string.Join(" ", columns.Select(c => Convert.ToDecimal(row[c]).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)));
+        }
+
+        private static void Split(int urk, decimal may, decimal july)
+        {
+            var row = new TableRozKosz();
+            row.SyZak.SY_zakladu_Z = 1;
+            row.MPK1.Konto_synt_ = 500;
+            row.URK1.Konto_synt_ = urk;
+            row.WZuz05.wartosc = may;
+            row.WZuz07.wartosc = july;
+            row.Insert();
+        }
+
+        [Fact]
+        public void RozdzielnikKosztowZeroesTheSettingsMonthAndDropsSplitsLeftEmpty()
+        {
+            new TableRozKosz().CreateTable();
+            new TableDokoper().CreateTable();
+            foreach (string table in new[] { "rozkosz", "dokoper" })
+                new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            try
+            {
+                Prepare();
+                // No document of May: step II (usage again from the documents) adds nothing.
+                Split(401, 100m, 30m);
+                Split(402, 50m, 0m);
+
+                string failure = RunFromMenu("mainMenuEntryEMAT_Administrator_INFRA_Programy_naprawcze_Rozdzielnik_kosztow",
+                    CloseWhenShown<EMat.X_ozdzielnik_kosztow_PROG.X_ozdzielnik_kosztow_PROG>(p => p.executionControl));
+
+                Assert.Null(failure);
+                Assert.Contains("IiTN_decyzja.Run(Naliczyć rozdzielnik kosztów?, False, False, True)", Fakes.Calls);
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona., True)", Fakes.Calls);
+                var rows = new DataEngine("EMATSQL", "SELECT URK1, WZuz05, WZuz07 FROM rozkosz ORDER BY URK1");
+                rows.InitSource();
+                // May's usage is zeroed; 401 keeps July's, 402, left with nothing, is deleted.
+                Assert.Equal(1, rows.RowCount());
+                Assert.Equal("401 0 30", Amounts(rows.ReadRow(0), "URK1", "WZuz05", "WZuz07"));
+            }
+            finally
+            {
+                foreach (string table in new[] { "rozkosz", "paremat", "dokoper" })
                     new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
             }
         }

@@ -597,9 +597,9 @@ namespace EMat.X_anowiska_kosztow_PROG
 				}
 				if (executionControl.IsUpdateMode) {
 					tableStanKoszMPK.Update();
-					// After the update, the record is deleted only when every amount tested in
-					// this condition is 0.
-					if (tableStanKoszMPK.Koszt01.wartosc == 0 && tableStanKoszMPK.Koszt02.wartosc == 0 && tableStanKoszMPK.Koszt05.wartosc == 0 && tableStanKoszMPK.Koszt06.wartosc == 0 && tableStanKoszMPK.Koszt07.wartosc == 0 && tableStanKoszMPK.Koszt08.wartosc == 0 && tableStanKoszMPK.Koszt09.wartosc == 0 && tableStanKoszMPK.Koszt10.wartosc == 0 && tableStanKoszMPK.Koszt11.wartosc == 0 && tableStanKoszMPK.Koszt12.wartosc == 0 && tableStanKoszMPK.Przych01.wartosc == 0 && tableStanKoszMPK.Przych02.wartosc == 0) {
+					// After the update, the record is deleted only when all its twelve costs and
+					// twelve incomes are 0.
+					if (tableStanKoszMPK.Koszt01.wartosc == 0 && tableStanKoszMPK.Koszt02.wartosc == 0 && tableStanKoszMPK.Koszt03.wartosc == 0 && tableStanKoszMPK.Koszt04.wartosc == 0 && tableStanKoszMPK.Koszt05.wartosc == 0 && tableStanKoszMPK.Koszt06.wartosc == 0 && tableStanKoszMPK.Koszt07.wartosc == 0 && tableStanKoszMPK.Koszt08.wartosc == 0 && tableStanKoszMPK.Koszt09.wartosc == 0 && tableStanKoszMPK.Koszt10.wartosc == 0 && tableStanKoszMPK.Koszt11.wartosc == 0 && tableStanKoszMPK.Koszt12.wartosc == 0 && tableStanKoszMPK.Przych01.wartosc == 0 && tableStanKoszMPK.Przych02.wartosc == 0 && tableStanKoszMPK.Przych03.wartosc == 0 && tableStanKoszMPK.Przych04.wartosc == 0 && tableStanKoszMPK.Przych05.wartosc == 0 && tableStanKoszMPK.Przych06.wartosc == 0 && tableStanKoszMPK.Przych07.wartosc == 0 && tableStanKoszMPK.Przych08.wartosc == 0 && tableStanKoszMPK.Przych09.wartosc == 0 && tableStanKoszMPK.Przych10.wartosc == 0 && tableStanKoszMPK.Przych11.wartosc == 0 && tableStanKoszMPK.Przych12.wartosc == 0) {
 						tableStanKoszMPK.Delete();
 					}
 				}
