@@ -97,6 +97,7 @@ namespace EMat.Tests.Part008
             var settings = new TableParEmat();
             settings.Rok.Rok = 2026;
             settings.Miesiac = 5;
+            settings.DFenviVo = 20;
             settings.Insert();
             EMat.Const.GlobalInit.ConfigureParameters();
             Repository.Register(typeof(EMat.Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
@@ -271,6 +272,79 @@ namespace EMat.Tests.Part008
             finally
             {
                 foreach (string table in new[] { "rozkosz", "paremat", "dokoper" })
+                    new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            }
+        }
+
+        private static void Line(int lp, string sydok, decimal quantity, bool transferred)
+        {
+            var line = new Tabletran();
+            line.Rok.Rok = 2026;
+            line.Mies = 5;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyMag.SY_magazynu_Z = 2;
+            line.SyDok.SY_dokumentu_Z = sydok;
+            line.NrDok.NR_dokumentu = lp;
+            line.LpDow.Nr_kolejny = lp;
+            line.FenviVo.SY_asortymentu_Z = "S8-A";
+            line.Ilo.ilosc = quantity;
+            line.PrzeTran.Tak_Nie_P = transferred;
+            line.Insert();
+        }
+
+        private static void Kind(string sydok, string przych, string rozch)
+        {
+            var kind = new TableSDok();
+            kind.SyDok.SY_dokumentu_Z = sydok;
+            kind.Przych.Plus_minus_P = przych;
+            kind.Rozch.Plus_minus_P = rozch;
+            kind.Insert();
+        }
+
+        [Fact]
+        public void ZadysponowaneIlosciOldCountsTheCardsQuantitiesAgainFromTheLinesNotTransferred()
+        {
+            var cards = new TableFenrarix();
+            cards.CreateTable();
+            new Tabletran().CreateTable();
+            new TableSDok().CreateTable();
+            new TableSZakl().CreateTable();
+            foreach (string table in new[] { cards.GetName(), "tran", "sdok" })
+                new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            try
+            {
+                Prepare();
+                Fakes.Register(typeof(IDefault_Fenvivo_OD_DOPic_PROC), typeof(I_1_Zaklad_PROC), typeof(I_1_Magazyn_PROC), typeof(IiCentr));
+                Fakes.On<IDefault_Fenvivo_OD_DOPic_PROC>("Run", (p, a) => { p.RET_Fenvivo_OD = ""; p.RET_Fenvivo_DO = "ZZZZZZ"; });
+                Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
+                Fakes.On<I_1_Magazyn_PROC>("Run", (p, a) => { p.PAR_Zaklad.SY_zakladu_Z = 1; p.RET_1_Magazyn = true; p.RET_SyMag.SY_magazynu_Z = 2; });
+                // Stale quantities on the card of plant 1, warehouse 2.
+                cards.SyZak.SY_zakladu_Z = 1;
+                cards.SyMag.SY_magazynu_Z = 2;
+                cards.FenviVo.SY_asortymentu_Z = "S8-A";
+                cards.IxvaRaP.ilosc = 99;
+                cards.IxvaRaR.ilosc = 88;
+                cards.Insert();
+                Kind("PZ", "+", "");
+                Kind("RW", "", "+");
+                Line(1, "PZ", 10, false);
+                Line(2, "RW", 3, false);
+                Line(3, "RW", 100, true);
+
+                string failure = RunFromMenu("mainMenuEntryEMAT_Administrator_systemu_Naprawcze_Zadysponowane_ilosci_OLD",
+                    CloseWhenShown<EMat.X_le_IXVARA_EMAT_PROG.X_le_IXVARA_EMAT_PROG>(p => p.executionControl));
+
+                Assert.Null(failure);
+                Assert.Contains("IiTN_decyzja.Run(Wykonać funkcję, False)", Fakes.Calls);
+                var rows = new DataEngine("EMATSQL", "SELECT IxvaRaP, IxvaRaR FROM " + cards.GetName());
+                rows.InitSource();
+                // Receipt 10 (PZ) and issue 3 (RW) not yet transferred; the transferred RW of 100 does not count.
+                Assert.Equal(1, rows.RowCount());
+                Assert.Equal("10 3", Amounts(rows.ReadRow(0), "IxvaRaP", "IxvaRaR"));
+            }
+            finally
+            {
+                foreach (string table in new[] { cards.GetName(), "tran", "sdok", "paremat" })
                     new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
             }
         }
