@@ -348,5 +348,85 @@ namespace EMat.Tests.Part008
                     new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
             }
         }
+
+        private static void Card(int plant, decimal receipts, decimal issues)
+        {
+            var card = new TableKaWyp();
+            card.SyZak.SY_zakladu_Z = plant;
+            card.SyStan.Konto_anal_ = 11;
+            card.SyMOd.Konto_anal_ = 21;
+            card.FenviVo.SY_asortymentu_Z = "S8-W";
+            card.IxvaRaP.ilosc = receipts;
+            card.IxvaRaR.ilosc = issues;
+            card.Insert();
+        }
+
+        private static void EquipmentLine(int lp, string sydok, decimal quantity, bool transferred)
+        {
+            var line = new TableTranWyp();
+            line.Rok.Rok = 2026;
+            line.Mies = 5;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyStan.Konto_anal_ = 11;
+            line.SyMOd.Konto_anal_ = 21;
+            line.SyDok.SY_dokumentu_Z = sydok;
+            line.NrDok.NR_dokumentu = lp;
+            line.LpDow.Nr_kolejny = lp;
+            line.FenviVo.SY_asortymentu_Z = "S8-W";
+            line.Ilo.ilosc = quantity;
+            line.PrzeTran.Tak_Nie_P = transferred;
+            line.Insert();
+        }
+
+        private static void EquipmentKind(string sydok, string przych, string rozch)
+        {
+            var kind = new TableSDokW();
+            kind.SyDok.SY_dokumentu_Z = sydok;
+            kind.Przych.Plus_minus_P = przych;
+            kind.Rozch.Plus_minus_P = rozch;
+            kind.Insert();
+        }
+
+        [Fact]
+        public void ZadysponowaneIlosciWyposazeniaCountsThePlantsCardsAgainFromTheLinesNotTransferred()
+        {
+            new TableKaWyp().CreateTable();
+            new TableTranWyp().CreateTable();
+            new TableSDokW().CreateTable();
+            new TableSZakl().CreateTable();
+            foreach (string table in new[] { "kawyp", "tranwyp", "sdokw" })
+                new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            try
+            {
+                Prepare();
+                Fakes.Register(typeof(I_1_Zaklad_PROC), typeof(IiCentr));
+                Fakes.On<I_1_Zaklad_PROC>("Run", (p, a) => { p.RET_1_zaklad = true; p.RET_SyZakl.SY_zakladu_Z = 1; });
+                // Stale quantities on a card of plant 1, and on one of plant 2 that the job does not reach.
+                Card(1, 99, 88);
+                Card(2, 77, 66);
+                EquipmentKind("PZ", "+", "");
+                EquipmentKind("RW", "", "+");
+                EquipmentLine(1, "PZ", 4, false);
+                EquipmentLine(2, "RW", 1, false);
+                EquipmentLine(3, "RW", 50, true);
+
+                string failure = RunFromMenu("mainMenuEntryWyposazenie_Administrator_systemu_Naprawcze_Zadysponowane_ilosci",
+                    CloseWhenShown<EMat.X_le_IXVARA_WYP_PROG.X_le_IXVARA_WYP_PROG>(p => p.executionControl));
+
+                Assert.Null(failure);
+                Assert.Contains("IiTN_decyzja.Run(Wykonać funkcję, False)", Fakes.Calls);
+                var rows = new DataEngine("EMATSQL", "SELECT SyZak, IxvaRaP, IxvaRaR FROM kawyp ORDER BY SyZak");
+                rows.InitSource();
+                // Receipt 4 (PZ) and issue 1 (RW) not yet transferred; the transferred RW of 50 does not count.
+                Assert.Equal(2, rows.RowCount());
+                Assert.Equal("1 4 1", Amounts(rows.ReadRow(0), "SyZak", "IxvaRaP", "IxvaRaR"));
+                Assert.Equal("2 77 66", Amounts(rows.ReadRow(1), "SyZak", "IxvaRaP", "IxvaRaR"));
+            }
+            finally
+            {
+                foreach (string table in new[] { "kawyp", "tranwyp", "sdokw", "paremat" })
+                    new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            }
+        }
     }
 }
