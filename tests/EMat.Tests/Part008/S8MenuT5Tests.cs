@@ -182,5 +182,78 @@ namespace EMat.Tests.Part008
                 TableOperator.ResetSource();
             }
         }
+
+        private static string Read(string database, string sql)
+        {
+            var rows = new DataEngine(database, sql);
+            rows.InitSource();
+            return string.Join(";", Enumerable.Range(0, rows.RowCount()).Select(i =>
+                string.Join(" ", rows.ReadRow(i).Row.ItemArray.Select(v => v is decimal ? ((decimal)v).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) : Convert.ToString(v).Trim()))));
+        }
+
+        [Fact]
+        public void ZerowanieZlecenZeroesTheCardsAndCostCentresOfTheOrdersOnYes()
+        {
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string szlec = "szlec_t" + suffix, kazlec = "kazlec_t" + suffix, mpk = "zlecmpk_t" + suffix, par = "paremat_t" + suffix;
+            TableSZlec.SetSource(szlec);
+            TableKaZlec.SetSource(kazlec);
+            TableZlecMPK.SetSource(mpk);
+            TableParEmat.SetSource(par);
+            try
+            {
+                var settings = new TableParEmat();
+                settings.CreateTable();
+                settings.Rok.Rok = 2026;
+                settings.Miesiac = 5;
+                settings.Insert();
+                var order = new TableSZlec();
+                order.CreateTable();
+                order.SyZak.SY_zakladu_Z = 1;
+                order.SyZlec.Zlecenie_Z = "S8T5";
+                order.Insert();
+                new TableKaZlec().CreateTable();
+                // The card of order S8T5, and one of an order that the orders table does not hold.
+                foreach (string zlec in new[] { "S8T5", "S8T5X" })
+                {
+                    var card = new TableKaZlec();
+                    card.SyZak.SY_zakladu_Z = 1;
+                    card.SyZlec.Zlecenie_Z = zlec;
+                    card.IBORRK.ilosc = 5;
+                    card.WKoszt03.wartosc = 7.5m;
+                    card.INorma.ilosc = 2;
+                    card.Insert();
+                }
+                var centre = new TableZlecMPK();
+                centre.CreateTable();
+                centre.SyZak.SY_zakladu_Z = 1;
+                centre.SyZlec.Zlecenie_Z = "S8T5";
+                centre.KosztBO.wartosc = 4;
+                centre.Koszt01.wartosc = 3;
+                centre.Przych12.wartosc = 6;
+                centre.Insert();
+                Fakes.Register(typeof(EMat.AllPrograms.IiDaj_nazwe_miesiaca_nr), typeof(EMat.AllPrograms.IiTN_decyzja), typeof(EMat.AllPrograms.IiCentr));
+                // The operator answers yes to "Zerować zlecenia?".
+                Fakes.On<EMat.AllPrograms.IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+                Repository.Register(typeof(EMat.Zerowanie_zlecen_PROG.Zerowanie_zlecen_PROG));
+
+                bool guarded = RunEntry("mainMenuEntryEMAT_Administrator_INFRA_Tools_Zerowanie_zlecen", null);
+
+                Assert.False(guarded, "the job did not end by itself");
+                Assert.Contains("IiTN_decyzja.Run(Zerować zlecenia?, False)", Fakes.Calls);
+                string sql = "SELECT SyZlec, IBORRK, WKoszt03, INorma FROM {0} ORDER BY SyZlec";
+                Assert.Equal("S8T5 0 0 0;S8T5X 5 7.5 2", Read("EMATSQL", string.Format(sql, DataEngine.MakeSafeName(kazlec))));
+                Assert.Equal("S8T5 0 0 0", Read("EMATSQL", "SELECT SyZlec, KosztBO, Koszt01, Przych12 FROM " + DataEngine.MakeSafeName(mpk)));
+            }
+            finally
+            {
+                foreach (string t in new[] { szlec, kazlec, mpk, par })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(t)).Execute();
+                TableSZlec.ResetSource();
+                TableKaZlec.ResetSource();
+                TableZlecMPK.ResetSource();
+                TableParEmat.ResetSource();
+            }
+        }
     }
 }
