@@ -255,5 +255,96 @@ namespace EMat.Tests.Part008
                 TableParEmat.ResetSource();
             }
         }
+
+        private static void Document(int month, int number, bool inEditing, bool posted)
+        {
+            var head = new TableDokoper();
+            head.Rok.Rok = 2026;
+            head.Mies = month;
+            head.SyZak.SY_zakladu_Z = 1;
+            head.SyMag.SY_magazynu_Z = 2;
+            head.SyDok.SY_dokumentu_Z = "RW";
+            head.NrDok.NR_dokumentu = number;
+            head.Wedycji.Tak_Nie_P = inEditing;
+            head.PrzeTran.Tak_Nie_P = posted;
+            head.Insert();
+        }
+
+        [Fact]
+        public void WEdycjiClearsTheEditingMarkOfTheDocumentsOfTheMonthsAndConfirmsThePostedOnes()
+        {
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string dokoper = "dokoper_t" + suffix, par = "paremat_t" + suffix;
+            string lastKey = Keyboard.GetLastKey(), parameters = InitData.FileName;
+            var resolve = Databases.Resolve;
+            Keyboard.SetLastKey("");
+            TableDokoper.SetSource(dokoper);
+            TableParEmat.SetSource(par);
+            try
+            {
+                var settings = new TableParEmat();
+                settings.CreateTable();
+                settings.Rok.Rok = 2026;
+                settings.Miesiac = 5;
+                settings.Insert();
+                new TableDokoper().CreateTable();
+                Document(5, 1, true, true);
+                Document(5, 2, true, false);
+                Document(4, 3, true, true);
+                Fakes.Register(typeof(EMat.AllPrograms.IiZapisz_START_pozycja_menu_PR), typeof(EMat.AllPrograms.IiZapisz_STOP_pozycja_menu_PR),
+                    typeof(EMat.AllPrograms.IiTN_decyzja), typeof(EMat.AllPrograms.IiKomunikat_Plus_zabezp_));
+                // The operator answers yes to "Uruchomić funkcję naprawczą ?".
+                Fakes.On<EMat.AllPrograms.IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+                Repository.Register(typeof(EMat.iDaj_nazwe_miesiaca_nr.iDaj_nazwe_miesiaca_nr));
+                // The job counts a table by its number (Databases.TableRows(197)), named as the program starts it.
+                EMat.Const.GlobalInit.ConfigureParameters();
+                Repository.Register(typeof(EMat.Nazwy_Tabel_Magic_a_PROC.Nazwy_Tabel_Magic_a_PROC));
+                new TableRozKosz().CreateTable();
+                Repository.Register(typeof(EMat.X_Edycji_PROG.X_Edycji_PROG));
+
+                int step = 0;
+                string months = null;
+                Exception failure = null;
+                bool guarded = RunEntry("mainMenuEntryEMAT_Administrator_systemu_Naprawcze_W_Edycji", timer =>
+                {
+                    try
+                    {
+                        var form = Application.OpenForms.OfType<EMat.X_Edycji_PROG.X_Edycji_PROG>().FirstOrDefault(f => f.Visible);
+                        if (step != 0 || form == null || form.executionControl == null || form.executionControl.CurrentDataRow != 0)
+                            return;
+                        // The months from and to are the settings' month; the operator leaves the screen past its last field.
+                        step = 1;
+                        timer.Stop();
+                        months = form.ve_miesiac_od.Miesiac + "-" + form.ve_miesiac_do.Miesiac;
+                        form.BeginInvoke((MethodInvoker)delegate
+                        {
+                            try { form.PerformGUI(form.recordFinalizeControl.TabIndex, true, true); } catch (Exception x) { failure = x; }
+                        });
+                    }
+                    catch (Exception x)
+                    {
+                        timer.Stop();
+                        failure = x;
+                    }
+                });
+
+                Assert.Null(failure);
+                Assert.False(guarded, "the window stayed open (step " + step + ")");
+                Assert.Equal("5-5", months);
+                // Month 5's documents leave editing; a posted one is accepted and confirmed. Month 4 is not touched.
+                Assert.Equal("1 False True True True;2 False False False False;3 True True False False", Read("EMATSQL", "SELECT NrDok, Wedycji, PrzeTran, Akcept, Potw FROM " + DataEngine.MakeSafeName(dokoper) + " ORDER BY NrDok"));
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona., True)", Fakes.Calls);
+            }
+            finally
+            {
+                foreach (string t in new[] { dokoper, par })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(t)).Execute();
+                TableDokoper.ResetSource();
+                TableParEmat.ResetSource();
+                Keyboard.SetLastKey(lastKey);
+                InitData.FileName = parameters;
+                Databases.Resolve = resolve;
+            }
+        }
     }
 }
