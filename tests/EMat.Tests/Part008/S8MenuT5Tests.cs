@@ -346,5 +346,112 @@ namespace EMat.Tests.Part008
                 Databases.Resolve = resolve;
             }
         }
+
+        private static void Order(string zlec)
+        {
+            var order = new TableSZlec();
+            order.SyZak.SY_zakladu_Z = 1;
+            order.SyZlec.Zlecenie_Z = zlec;
+            order.DzOtw = new DateTime(2026, 1, 10);
+            order.Insert();
+        }
+
+        [Fact]
+        public void ZamykanieZlecenClosesAtTheMonthsEndTheOrdersWithNoOpenDocument()
+        {
+            string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string szlec = "szlec_t" + suffix, dokoper = "dokoper_t" + suffix, par = "paremat_t" + suffix;
+            string output = Path.Combine(Path.GetTempPath(), "s8t5_zamk_" + suffix + ".txt");
+            string lastKey = Keyboard.GetLastKey();
+            Keyboard.SetLastKey("");
+            TableSZlec.SetSource(szlec);
+            TableDokoper.SetSource(dokoper);
+            TableParEmat.SetSource(par);
+            try
+            {
+                var settings = new TableParEmat();
+                settings.CreateTable();
+                settings.Rok.Rok = 2026;
+                settings.Miesiac = 5;
+                settings.Insert();
+                new TableSZlec().CreateTable();
+                Order("S8T5A");
+                Order("S8T5B");
+                // Order B has a document not yet posted.
+                var head = new TableDokoper();
+                head.CreateTable();
+                head.Rok.Rok = 2026;
+                head.Mies = 5;
+                head.SyZak.SY_zakladu_Z = 1;
+                head.SyZlec.Zlecenie_Z = "S8T5B";
+                head.SyDok.SY_dokumentu_Z = "RW";
+                head.NrDok.NR_dokumentu = 1;
+                head.DzWyst = new DateTime(2026, 5, 3);
+                head.Insert();
+                Fakes.Register(typeof(EMat.AllPrograms.I_1_Zaklad_PROC), typeof(EMat.AllPrograms.IiTN_decyzja), typeof(EMat.AllPrograms.IZlec_PODPOMPOZ_PROC),
+                    typeof(EMat.AllPrograms.IiNazwa_ROB_losowy), typeof(EMat.AllPrograms.IiKasuj_ROB), typeof(EMat.AllPrograms.IiCentr),
+                    typeof(EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK), typeof(EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK), typeof(EMat.AllPrograms.IiNaglowek_wydruku_WYDRUK),
+                    typeof(EMat.AllPrograms.IiNazwa_operatora_w_nagl_PROC), typeof(EMat.AllPrograms.IStopka_wydruku_EMAT_PROC), typeof(EMat.AllPrograms.IiNagl_strony_linia_2_PROC),
+                    typeof(EMat.AllPrograms.IiKomunikatVerify_PROC));
+                Repository.Register(typeof(EMat.iDaj_nazwe_miesiaca_nr.iDaj_nazwe_miesiaca_nr));
+                // The operator answers yes to "Zamykać zlecenia?"; every order fits the chosen kinds.
+                Fakes.On<EMat.AllPrograms.IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+                Fakes.On<EMat.AllPrograms.IZlec_PODPOMPOZ_PROC>("Run", (p, a) =>
+                {
+                    p.PAR_Zak.SY_zakladu_Z = (int)a[0];
+                    p.PAR_Zlec.Zlecenie_Z = (string)a[1];
+                    p.PAR_Pod = (bool)a[2];
+                    p.PAR_Pom = (bool)a[3];
+                    p.PAR_Poz = (bool)a[4];
+                    p.RET_Pasuje = true;
+                });
+                Fakes.On<EMat.AllPrograms.IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = "s8t5_rob_" + suffix);
+                Fakes.On<EMat.AllPrograms.IiKasuj_ROB>("Run", (p, a) => p.P_Plik_roboczy = (string)a[0]);
+                Fakes.On<EMat.AllPrograms.IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+                {
+                    p.RET_Plik_LOS.Pelny_plik = output;
+                    p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                    p.R_szerokosc_wydruku = (int)a[5];
+                });
+                Fakes.On<EMat.AllPrograms.IiObsluga_wydrukow_WYDRUK>("Run", (p, a) => p.P_plik_los.Pelny_plik = (string)a[0]);
+                Repository.Register(typeof(EMat.Zamykanie_zlecen_PROG.Zamykanie_zlecen_PROG));
+
+                int step = 0;
+                Exception failure = null;
+                bool guarded = RunEntry("mainMenuEntryEMAT_Administrator_systemu_Porzadkowanie_zbiorow_Zlecenia_Zamykanie_zlecen", timer =>
+                {
+                    var form = Application.OpenForms.OfType<EMat.Zamykanie_zlecen_PROG.Zamykanie_zlecen_PROG>().FirstOrDefault(f => f.Visible);
+                    if (step != 0 || form == null || form.executionControl == null || form.executionControl.CurrentDataRow != 0)
+                        return;
+                    // All plants, groups and orders (the screen's defaults): OK.
+                    step = 1;
+                    timer.Stop();
+                    form.BeginInvoke((MethodInvoker)delegate
+                    {
+                        try { form.EventCustomActivationUser_Action_1(); } catch (Exception x) { failure = x; }
+                    });
+                });
+
+                Assert.Null(failure);
+                Assert.False(guarded, "the window stayed open (step " + step + ")");
+                // Order A gets the settings month's last day as its closing date; B, with a document not posted, stays open.
+                Assert.Equal("S8T5A 20260531;S8T5B 00000000", Read("EMATSQL", "SELECT SyZlec, DzZam FROM " + DataEngine.MakeSafeName(szlec) + " ORDER BY SyZlec"));
+                // The report lists the orders it closed, under the closing date.
+                string printed = File.ReadAllText(output);
+                Assert.Contains("datę zamknięcia 31/05/2026", printed);
+                Assert.Matches(@"001\s+S8T5A", printed);
+                Assert.DoesNotContain("S8T5B", printed);
+            }
+            finally
+            {
+                foreach (string t in new[] { szlec, dokoper, par, "s8t5_rob_" + suffix })
+                    new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(t)).Execute();
+                TableSZlec.ResetSource();
+                TableDokoper.ResetSource();
+                TableParEmat.ResetSource();
+                Keyboard.SetLastKey(lastKey);
+                File.Delete(output);
+            }
+        }
     }
 }
