@@ -444,8 +444,9 @@ namespace EMat.Tests.Part008
             }
             finally
             {
-                foreach (string t in new[] { szlec, dokoper, par, "s8t5_rob_" + suffix })
+                foreach (string t in new[] { szlec, dokoper, par })
                     new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(t)).Execute();
+                new DataEngine("INFRA_ROB", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName("s8t5_rob_" + suffix)).Execute();
                 TableSZlec.ResetSource();
                 TableDokoper.ResetSource();
                 TableParEmat.ResetSource();
