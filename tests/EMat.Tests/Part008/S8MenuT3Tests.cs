@@ -164,5 +164,59 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(output);
             }
         }
+            private static void EquipmentCard(string item, string name)
+        {
+            var card = new TableKaWyp();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyStan.Konto_anal_ = 20;
+            card.SyMOd.Konto_anal_ = 30;
+            card.FenviVo.SY_asortymentu_Z = item;
+            card.NaMat.NZ_asortymentu = name;
+            card.Insert();
+        }
+
+        [Fact]
+        public void WielokrotneKartotekiWyposazPrintsTheEquipmentCardsWhoseShortSymbolRepeats()
+        {
+            // As for the stores: S8W0A stands alone, S8W1A and S8W1B are one item (first 4 characters) twice.
+            Settings(4);
+            new TableKaWyp().CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM kawyp").Execute();
+            Databases.Define(225, "EMATSQL", "kawyp");
+            EquipmentCard("S8W0A", "Samotny stol");
+            EquipmentCard("S8W1A", "Pierwsze krzeslo");
+            EquipmentCard("S8W1B", "Drugie krzeslo");
+            string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8t3_wielokr_wyp.txt");
+            System.IO.File.Delete(output);
+            try
+            {
+                PrintFakes(output);
+                Fakes.Register(typeof(IiStopka_wydruku_WYDRUK), typeof(IiKomunikat_Plus_zabezp_));
+                Repository.Register(typeof(EMat.Wielokr_kartot_wyposaz_PROG.Wielokr_kartot_wyposaz_PROG));
+                bool started = false;
+                string failure = RunMenu("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Wielokrotne_kartoteki_wyposaz", () =>
+                {
+                    var form = Application.OpenForms.OfType<EMat.Wielokr_kartot_wyposaz_PROG.Wielokr_kartot_wyposaz_PROG>().FirstOrDefault(f => f.Visible);
+                    if (form == null || started)
+                        return started && form == null;
+                    started = true;
+                    form.BeginInvoke((MethodInvoker)(() => Guard(() => form.PerformGUI(form.recordFinalizeControl.TabIndex, true, true))));
+                    return false;
+                });
+
+                Assert.Null(thrown);
+                Assert.Null(failure);
+                string printed = System.IO.File.ReadAllText(output);
+                Assert.Contains("DRUGIE KRZESLO", printed);
+                Assert.DoesNotContain("SAMOTNY STOL", printed);
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona poprawnie ..., True)", Fakes.Calls);
+            }
+            finally
+            {
+                new DataEngine("EMATSQL", "DELETE FROM kawyp").Execute();
+                new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+                System.IO.File.Delete(output);
+            }
+        }
     }
 }
