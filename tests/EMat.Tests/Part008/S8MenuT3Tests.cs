@@ -25,7 +25,7 @@ namespace EMat.Tests.Part008
         }
 
         /// <summary>
-        /// Clicks the main window's entry; on each tick `step` drives the open windows and answers true when done.
+        /// Clicks the main window's entry; on each tick `step` drives the open windows and answers true once it has acted.
         /// A guard closes every window but the main one after ~20 s. Returns null, or what went wrong.
         /// </summary>
         private static string RunMenu(string entryName, Func<bool> step)
@@ -61,6 +61,8 @@ namespace EMat.Tests.Part008
                     .GetField(entryName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
                 timer.Start();
                 entry.PerformClick();
+                if (!done && failure == null)
+                    failure = "the entry did not run its job (enabled: " + entry.Enabled + ")";
             }
             finally
             {
@@ -79,6 +81,37 @@ namespace EMat.Tests.Part008
         private static void Guard(Action action)
         {
             try { action(); } catch (Exception x) { thrown = thrown ?? x.ToString(); }
+        }
+
+        /// <summary>
+        /// Signs in an operator who holds this right (the main window enables the entry by it), from a users store in
+        /// a folder of the test's own; the returned action signs him out and puts the store folder back.
+        /// </summary>
+        private static Action SignInWith(string right)
+        {
+            string directory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8t3_users");
+            string before = KMPRuntime.Auth.Users.StoreDirectory;
+            System.IO.Directory.CreateDirectory(directory);
+            var users = new User_Group.DSUsers();
+            var op = users.DTUsers.NewDTUsersRow();
+            op.Login = "s8t3";
+            op.Password = "tajne";
+            op.Name = "Operator t3";
+            users.DTUsers.AddDTUsersRow(op);
+            var granted = users.DTUserRights.NewDTUserRightsRow();
+            granted.Login = "s8t3";
+            granted.Right = right;
+            users.DTUserRights.AddDTUserRightsRow(granted);
+            User_Group.UserData.ZapiszDoXML(users, directory);
+            KMPRuntime.Auth.Users.StoreDirectory = directory;
+            Assert.True(KMPRuntime.Auth.Login.PerformApplicationLogin(false, "s8t3", "tajne", DateTime.Today));
+            return () =>
+            {
+                // A sign-in that fails signs the operator out.
+                KMPRuntime.Auth.Login.PerformApplicationLogin(false, "-", "-", DateTime.Today);
+                KMPRuntime.Auth.Users.StoreDirectory = before;
+                System.IO.Directory.Delete(directory, true);
+            };
         }
 
         private static void Settings(int dFenviVo)
@@ -137,16 +170,14 @@ namespace EMat.Tests.Part008
             {
                 PrintFakes(output);
                 Repository.Register(typeof(EMat.Wielokr_kartot_magazyn_PROG.Wielokr_kartot_magazyn_PROG));
-                bool started = false;
                 string failure = RunMenu("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Wielokrotne_kartoteki_magazyn", () =>
                 {
                     var form = Application.OpenForms.OfType<EMat.Wielokr_kartot_magazyn_PROG.Wielokr_kartot_magazyn_PROG>().FirstOrDefault(f => f.Visible);
-                    if (form == null || started)
-                        return started && form == null;
-                    started = true;
+                    if (form == null)
+                        return false;
                     // The ranges stay as the job opens them (all plants, warehouses, items); the operator leaves the last field.
                     form.BeginInvoke((MethodInvoker)(() => Guard(() => form.PerformGUI(form.recordFinalizeControl.TabIndex, true, true))));
-                    return false;
+                    return true;
                 });
 
                 Assert.Null(thrown);
@@ -193,15 +224,13 @@ namespace EMat.Tests.Part008
                 PrintFakes(output);
                 Fakes.Register(typeof(IiStopka_wydruku_WYDRUK), typeof(IiKomunikat_Plus_zabezp_));
                 Repository.Register(typeof(EMat.Wielokr_kartot_wyposaz_PROG.Wielokr_kartot_wyposaz_PROG));
-                bool started = false;
                 string failure = RunMenu("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Wielokrotne_kartoteki_wyposaz", () =>
                 {
                     var form = Application.OpenForms.OfType<EMat.Wielokr_kartot_wyposaz_PROG.Wielokr_kartot_wyposaz_PROG>().FirstOrDefault(f => f.Visible);
-                    if (form == null || started)
-                        return started && form == null;
-                    started = true;
+                    if (form == null)
+                        return false;
                     form.BeginInvoke((MethodInvoker)(() => Guard(() => form.PerformGUI(form.recordFinalizeControl.TabIndex, true, true))));
-                    return false;
+                    return true;
                 });
 
                 Assert.Null(thrown);
@@ -215,6 +244,76 @@ namespace EMat.Tests.Part008
             {
                 new DataEngine("EMATSQL", "DELETE FROM kawyp").Execute();
                 new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+                System.IO.File.Delete(output);
+            }
+        }
+            [Fact]
+        public void UsuwanieKartotekMagazynuOWartosciDeletesTheCardsWithValueButNoQuantityNorDocuments()
+        {
+            Settings(20);
+            new TableFenrarix().CreateTable();
+            new Tabletran().CreateTable();
+            foreach (string table in new[] { "fenrarix", "tran" })
+                new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            Databases.Define(183, "EMATSQL", "fenrarix");
+            // S8U1: no quantity, a value left, no document line: removed. S8U2: the same, but a document line
+            // names it: kept. S8U3: quantity on hand: kept.
+            foreach (var c in new[] { Tuple.Create("S8U1", 0m), Tuple.Create("S8U2", 0m), Tuple.Create("S8U3", 4m) })
+            {
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = c.Item1;
+                card.NaMat.NZ_asortymentu = "Karta " + c.Item1;
+                card.IBORR.ilosc = c.Item2;
+                card.WBORR.wartosc = 12.50m;
+                card.Insert();
+            }
+            var line = new Tabletran();
+            line.Rok.Rok = 2026;
+            line.Mies = 5;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyMag.SY_magazynu_Z = 2;
+            line.SyDok.SY_dokumentu_Z = "RW";
+            line.NrDok.NR_dokumentu = 8;
+            line.LpDow.Nr_kolejny = 1;
+            line.FenviVo.SY_asortymentu_Z = "S8U2";
+            line.Insert();
+            string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8t3_usuw_mag.txt");
+            System.IO.File.Delete(output);
+            Action signOut = SignInWith(EMat.Const.AccessRights.EM_DELKAMA);
+            try
+            {
+                PrintFakes(output);
+                Fakes.Register(typeof(IiStopka_wydruku_WYDRUK), typeof(IiKomunikat_Plus_zabezp_));
+                // The operator answers yes to the removal question.
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+                Repository.Register(typeof(EMat.Usuw_kartot_mag_o_wart0PROG.Usuw_kartot_mag_o_wart0PROG));
+                string failure = RunMenu("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuw_kartot_magaz_o_wart0", () =>
+                {
+                    var form = Application.OpenForms.OfType<EMat.Usuw_kartot_mag_o_wart0PROG.Usuw_kartot_mag_o_wart0PROG>().FirstOrDefault(f => f.Visible);
+                    if (form == null)
+                        return false;
+                    form.BeginInvoke((MethodInvoker)(() => Guard(() => form.PerformGUI(form.recordFinalizeControl.TabIndex, true, true))));
+                    return true;
+                });
+
+                Assert.Null(thrown);
+                Assert.Null(failure);
+                var left = new DataEngine("EMATSQL", "SELECT FenviVo FROM fenrarix ORDER BY FenviVo");
+                left.InitSource();
+                var symbols = Enumerable.Range(0, 5).TakeWhile(left.HasRow).Select(i => left.ReadRow(i)[0].ToString().Trim()).ToList();
+                Assert.Equal(new[] { "S8U2", "S8U3" }, symbols);
+                string printed = System.IO.File.ReadAllText(output);
+                Assert.Contains("KARTA S8U1", printed);
+                Assert.DoesNotContain("KARTA S8U2", printed);
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona poprawnie ..., True)", Fakes.Calls);
+            }
+            finally
+            {
+                signOut();
+                foreach (string table in new[] { "fenrarix", "tran", "paremat" })
+                    new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
                 System.IO.File.Delete(output);
             }
         }
