@@ -317,5 +317,73 @@ namespace EMat.Tests.Part008
                 System.IO.File.Delete(output);
             }
         }
+            [Fact]
+        public void UsuwanieKartotekWyposazeniaDeletesTheEmptyCardsWithoutDocuments()
+        {
+            Settings(20);
+            new TableKaWyp().CreateTable();
+            new TableTranWyp().CreateTable();
+            foreach (string table in new[] { "kawyp", "tranwyp" })
+                new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            Databases.Define(225, "EMATSQL", "kawyp");
+            // S8V1: nothing on it, no document line: removed. S8V2: empty too, but a document line names it: kept.
+            // S8V3: one piece on hand: kept.
+            EquipmentCard("S8V1", "Pusta karta");
+            EquipmentCard("S8V2", "Karta z dokumentem");
+            var held = new TableKaWyp();
+            held.SyZak.SY_zakladu_Z = 1;
+            held.SyStan.Konto_anal_ = 20;
+            held.SyMOd.Konto_anal_ = 30;
+            held.FenviVo.SY_asortymentu_Z = "S8V3";
+            held.NaMat.NZ_asortymentu = "Karta ze stanem";
+            held.IBORR.ilosc = 1;
+            held.Insert();
+            var line = new TableTranWyp();
+            line.Rok.Rok = 2026;
+            line.Mies = 5;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyStan.Konto_anal_ = 20;
+            line.SyMOd.Konto_anal_ = 30;
+            line.SyDok.SY_dokumentu_Z = "PW";
+            line.NrDok.NR_dokumentu = 3;
+            line.LpDow.Nr_kolejny = 1;
+            line.FenviVo.SY_asortymentu_Z = "S8V2";
+            line.Insert();
+            string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8t3_usuw_wyp.txt");
+            System.IO.File.Delete(output);
+            Action signOut = SignInWith(EMat.Const.AccessRights.EM_DELKAMA);
+            try
+            {
+                PrintFakes(output);
+                Fakes.Register(typeof(IiStopka_wydruku_WYDRUK), typeof(IiKomunikat_Plus_zabezp_));
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+                Repository.Register(typeof(EMat.Usuwanie_kartotek_wypos_PROG.Usuwanie_kartotek_wypos_PROG));
+                string failure = RunMenu("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_kartotek_wyposazenia", () =>
+                {
+                    var form = Application.OpenForms.OfType<EMat.Usuwanie_kartotek_wypos_PROG.Usuwanie_kartotek_wypos_PROG>().FirstOrDefault(f => f.Visible);
+                    if (form == null)
+                        return false;
+                    form.BeginInvoke((MethodInvoker)(() => Guard(() => form.PerformGUI(form.recordFinalizeControl.TabIndex, true, true))));
+                    return true;
+                });
+
+                Assert.Null(thrown);
+                Assert.Null(failure);
+                var left = new DataEngine("EMATSQL", "SELECT FenviVo FROM kawyp ORDER BY FenviVo");
+                left.InitSource();
+                var symbols = Enumerable.Range(0, 5).TakeWhile(left.HasRow).Select(i => left.ReadRow(i)[0].ToString().Trim()).ToList();
+                Assert.Equal(new[] { "S8V2", "S8V3" }, symbols);
+                string printed = System.IO.File.ReadAllText(output);
+                Assert.Contains("PUSTA KARTA", printed);
+                Assert.DoesNotContain("KARTA Z DOKUMENTEM", printed);
+            }
+            finally
+            {
+                signOut();
+                foreach (string table in new[] { "kawyp", "tranwyp", "paremat" })
+                    new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+                System.IO.File.Delete(output);
+            }
+        }
     }
 }
