@@ -84,10 +84,10 @@ namespace EMat.Tests.Part008
         }
 
         /// <summary>
-        /// Signs in an operator who holds this right (the main window enables the entry by it), from a users store in
+        /// Signs in an operator who holds these rights (the main window enables the entry and its menus by them), from a users store in
         /// a folder of the test's own; the returned action signs him out and puts the store folder back.
         /// </summary>
-        private static Action SignInWith(string right)
+        private static Action SignInWith(params string[] rights)
         {
             string directory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8t3_users");
             string before = KMPRuntime.Auth.Users.StoreDirectory;
@@ -98,10 +98,13 @@ namespace EMat.Tests.Part008
             op.Password = "tajne";
             op.Name = "Operator t3";
             users.DTUsers.AddDTUsersRow(op);
-            var granted = users.DTUserRights.NewDTUserRightsRow();
-            granted.Login = "s8t3";
-            granted.Right = right;
-            users.DTUserRights.AddDTUserRightsRow(granted);
+            foreach (string right in rights)
+            {
+                var granted = users.DTUserRights.NewDTUserRightsRow();
+                granted.Login = "s8t3";
+                granted.Right = right;
+                users.DTUserRights.AddDTUserRightsRow(granted);
+            }
             User_Group.UserData.ZapiszDoXML(users, directory);
             KMPRuntime.Auth.Users.StoreDirectory = directory;
             Assert.True(KMPRuntime.Auth.Login.PerformApplicationLogin(false, "s8t3", "tajne", DateTime.Today));
@@ -383,6 +386,85 @@ namespace EMat.Tests.Part008
                 foreach (string table in new[] { "kawyp", "tranwyp", "paremat" })
                     new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
                 System.IO.File.Delete(output);
+            }
+        }
+            private static void Sheet(int station, int position, string item)
+        {
+            var line = new TableInWyp();
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyStan.Konto_anal_ = station;
+            line.SyMOd.Konto_anal_ = 30;
+            line.NrArk.SY_zakladu_Z = 1;
+            line.NrPoz.NR_dokumentu = position;
+            line.FenviVo.SY_asortymentu_Z = item;
+            line.IloKs.ilosc = 2;
+            line.IloIn.ilosc = 2;
+            line.Insert();
+        }
+
+        private static int Count(string sql)
+        {
+            var count = new DataEngine("EMATSQL", sql);
+            count.InitSource();
+            return Convert.ToInt32(count.ReadRow(0)[0]);
+        }
+
+        [Fact]
+        public void UsuwanieArkuszySpisowychDeletesTheSheetOfTheChosenStationAndPerson()
+        {
+            Settings(20);
+            new TableInWyp().CreateTable();
+            new TableNagInWyp().CreateTable();
+            foreach (string table in new[] { "inwyp", "nginwyp" })
+                new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
+            // The sheet of plant 1, station 20, person 30 (two lines, no differences), and the sheet of station 21.
+            foreach (int station in new[] { 20, 21 })
+            {
+                var head = new TableNagInWyp();
+                head.SyZak.SY_zakladu_Z = 1;
+                head.SyStan.Konto_anal_ = station;
+                head.SyMOd.Konto_anal_ = 30;
+                head.Insert();
+                Sheet(station, 1, "S8A" + station);
+                if (station == 20)
+                    Sheet(station, 2, "S8B" + station);
+            }
+            Action signOut = SignInWith("EM: Wyposażenie", "EM: Inwentaryzacja");
+            try
+            {
+                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(I_1_Zaklad_PROC),
+                    typeof(IiTN_decyzja), typeof(IiNacisnij_klawisz), typeof(IiKomunikatVerify_PROC), typeof(IiDaj_nazwe_miesiaca_nr));
+                // The operator answers yes to "Kasować arkusz spisowy ?".
+                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
+                Repository.Register(typeof(EMat.Usuwanie_arkuszy_spis_PROG_1.Usuwanie_arkuszy_spis_PROG_1));
+                string failure = RunMenu("mainMenuEntryWyposazenie_Inwentaryzacja_Usuwanie_arkuszy_spisowych", () =>
+                {
+                    var form = Application.OpenForms.OfType<EMat.Usuwanie_arkuszy_spis_PROG_1.Usuwanie_arkuszy_spis_PROG_1>().FirstOrDefault(f => f.Visible);
+                    if (form == null)
+                        return false;
+                    form.BeginInvoke((MethodInvoker)(() => Guard(() =>
+                    {
+                        form.ve_SyZak.SY_zakladu_Z = 1;
+                        form.ve_SyStan.Konto_anal_ = 20;
+                        form.ve_SyMOd.Konto_anal_ = 30;
+                        form.EventCustomActivationUser_Action_1();   // OK
+                    })));
+                    return true;
+                });
+
+                Assert.Null(thrown);
+                Assert.Null(failure);
+                Assert.Contains("IiTN_decyzja.Run(Kasować arkusz spisowy ?, True)", Fakes.Calls);
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM inwyp WHERE SyStan = 20"));
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM nginwyp WHERE SyStan = 20"));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM inwyp WHERE SyStan = 21"));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM nginwyp WHERE SyStan = 21"));
+            }
+            finally
+            {
+                signOut();
+                foreach (string table in new[] { "inwyp", "nginwyp", "paremat" })
+                    new DataEngine("EMATSQL", "DELETE FROM " + table).Execute();
             }
         }
     }
