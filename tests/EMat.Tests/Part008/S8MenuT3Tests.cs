@@ -19,7 +19,9 @@ namespace EMat.Tests.Part008
     {
         public S8MenuT3Tests()
         {
+            // The jobs skip their work when the last key taken was Esc, as a test before may leave it.
             Keyboard.KeyClear();
+            Keyboard.SetLastKey("");
             Fakes.Reset();
             thrown = null;
         }
@@ -68,6 +70,7 @@ namespace EMat.Tests.Part008
             {
                 timer.Stop();
                 Keyboard.KeyClear();
+                Keyboard.SetLastKey("");
                 FormStack.Stack.MainForm = null;
                 FormStack.Stack.MainHandlers = null;
                 main.Dispose();
