@@ -213,12 +213,15 @@ namespace KMPRuntime.Lang
 
         /// <summary>
         /// Brings back the record that UndoRecordData set aside, through the setters: a field whose
-        /// value differs from the previous record's is marked dirty.
+        /// value differs from the previous record's is marked dirty. A field that the group break
+        /// changed meanwhile (a counter it reset) keeps the break's value.
         /// </summary>
         public void RedoRecordData()
         {
             if (current == null) return;
-            for (int i = 0; i < fields.Count && i < current.Length; i++) fields[i].Set(current[i]);
+            for (int i = 0; i < fields.Count && i < current.Length; i++)
+                if (memorized == null || i >= memorized.Length || Equals(fields[i].Get(), memorized[i]))
+                    fields[i].Set(current[i]);
             current = null;
         }
 

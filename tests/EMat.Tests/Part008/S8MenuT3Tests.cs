@@ -159,9 +159,7 @@ namespace EMat.Tests.Part008
         [Fact]
         public void WielokrotneKartotekiMagazynPrintsTheCardsWhoseShortSymbolRepeats()
         {
-            // Symbols count by their first 4 characters: S8T0A stands alone, S8T1A and S8T1B are one item twice.
-            // (A lone card after a group is printed too while the stand-in's RedoRecordData undoes the group end's
-            // counters: requests-t3.md.)
+            // Symbols count by their first 4 characters: S8T0A and S8T2A (after a group) stand alone, S8T1A and S8T1B are one item twice.
             Settings(4);
             new TableFenrarix().CreateTable();
             new DataEngine("EMATSQL", "DELETE FROM fenrarix").Execute();
@@ -170,6 +168,7 @@ namespace EMat.Tests.Part008
             Card("S8T0A", "Samotna karta");
             Card("S8T1A", "Pierwsza karta");
             Card("S8T1B", "Druga karta");
+            Card("S8T2A", "Ostatnia karta");
             string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8t3_wielokr_mag.txt");
             System.IO.File.Delete(output);
             try
@@ -192,6 +191,7 @@ namespace EMat.Tests.Part008
                 // The group is listed by the symbol of its last card; the lone card is not listed.
                 Assert.Contains("DRUGA KARTA", printed);
                 Assert.DoesNotContain("SAMOTNA KARTA", printed);
+                Assert.DoesNotContain("OSTATNIA KARTA", printed);
                 Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
             }
             finally
