@@ -196,5 +196,102 @@ namespace EMat.Tests.Part003
                 Drop(table);
             }
         }
+            [Fact]
+        public void PkwiuWydrukPrintsTheConversionsOfTheSettingsYearWithTheMaterialUnderThePkwiuSymbol()
+        {
+            Repository.Register(typeof(EMat.PKWIU_Wydruk.PKWIU_Wydruk));
+            Fakes.Register(typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
+                typeof(IiNaglowek_wydruku_WYDRUK), typeof(IStopka_wydruku_EMAT_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
+            string parEmat = TempTable("par"), konw = TempTable("konw"), fenteren = TempTable("fen");
+            string output = System.IO.Path.GetTempFileName();
+            TableParEmat.SetSource(parEmat);
+            TableKonwFenviVoPKWIU.SetSource(konw);
+            TableFenteren.SetSource(fenteren);
+            try
+            {
+                new TableParEmat().CreateTable();
+                new TableKonwFenviVoPKWIU().CreateTable();
+                new TableFenteren().CreateTable();
+                var settings = new TableParEmat();
+                settings.Rok.Rok = 2026;
+                settings.WFenviVo = "XXXXXXXXXX";
+                settings.Insert();
+                foreach (var c in new[] { Tuple.Create(2026, "S8T1-OLD1", "S8T1-PK1"), Tuple.Create(2025, "S8T1-OLD2", "S8T1-PK2") })
+                {
+                    var row = new TableKonwFenviVoPKWIU();
+                    row.Rok.Rok = c.Item1;
+                    row.FenviVo.SY_asortymentu_Z = c.Item2;
+                    row.PKWIU.SY_asortymentu_Z = c.Item3;
+                    row.Insert();
+                }
+                var material = new TableFenteren();
+                material.FenviVo.SY_asortymentu_Z = "S8T1-PK1";
+                material.NaMat.NZ_asortymentu = "Rura stalowa";
+                material.Jemi1.Jednostka_miary = "mb";
+                material.Insert();
+                Fakes.On<IiPobr_PAR_Wydr_WYDRUK>("Run", (p, a) =>
+                {
+                    p.RET_Plik_LOS.Pelny_plik = output;
+                    p.RET_dlugosc_strony.DL_strony_wydruku = 60;
+                    p.R_szerokosc_wydruku = Convert.ToInt32(a[5]);
+                    p.R_Czy_naci_ESC = false;
+                });
+                Fakes.On<IiObsluga_wydrukow_WYDRUK>("Run", (p, a) => p.P_plik_los.Pelny_plik = (string)a[0]);
+
+                Assert.False(Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_PKWIU_Wydruk"));
+
+                string[] lines = System.IO.File.ReadAllLines(output);
+                Assert.Contains(lines, l => l.Contains("Raport z zamiany symb.asort. na PKWiU"));
+                // Only the settings year is printed: its line numbered 1, with the material's name and unit under the PKWiU symbol.
+                Assert.Contains(lines, l => l.Contains("S8T1-OLD1") && l.Contains("S8T1-PK1") && l.Contains("RURA STALOWA") && l.Contains("MB")
+                    && l.TrimStart().StartsWith("1"));
+                Assert.DoesNotContain(lines, l => l.Contains("S8T1-OLD2"));
+                Assert.Contains(Fakes.Calls, c => c.StartsWith("IiObsluga_wydrukow_WYDRUK.Run(" + output));
+                Assert.Empty(FormStack.Stack.Tasks);
+            }
+            finally
+            {
+                TableParEmat.ResetSource();
+                TableKonwFenviVoPKWIU.ResetSource();
+                TableFenteren.ResetSource();
+                Drop(parEmat);
+                Drop(konw);
+                Drop(fenteren);
+                System.IO.File.Delete(output);
+            }
+        }
+            [Fact]
+        public void UruchomienieBelmevelRunsTheImportOnceAtTheStartAndCountsFifteenMinutesToTheNext()
+        {
+            Repository.Register(typeof(EMat.Uruchomienie_BELMEVEL.Uruchomienie_BELMEVEL));
+            Fakes.Register(typeof(ITPP), typeof(IKeyPressProgram));
+            EMat.Const.EventMap.Initialize();
+            int runs = -1;
+            TimeSpan left = TimeSpan.Zero;
+            bool closed = false;
+            int step = 0;
+            Assert.False(Click("mainMenuEntryEMAT_Administrator_systemu_Pobranie_dokumentow_z_BELMEVEL", () =>
+            {
+                var form = Application.OpenForms.OfType<EMat.Uruchomienie_BELMEVEL.Uruchomienie_BELMEVEL>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return closed;
+                if (step++ == 0)
+                {
+                    runs = Fakes.Calls.Count(c => c == "ITPP.Run()");
+                    left = form.v_pozostalo;
+                    // Esc leaves the window.
+                    form.BeginInvoke((MethodInvoker)delegate
+                    {
+                        Keyboard.KeyPut(EventDefs.KeyEsc);
+                        form.ProcessKeys(true);
+                    });
+                    closed = true;
+                }
+                return false;
+            }));
+            Assert.Equal(1, runs);
+            Assert.InRange(left, new TimeSpan(0, 14, 55), new TimeSpan(0, 15, 0));
+            Assert.Empty(FormStack.Stack.Tasks);
+        }
     }
 }
