@@ -293,5 +293,94 @@ namespace EMat.Tests.Part003
             Assert.InRange(left, new TimeSpan(0, 14, 55), new TimeSpan(0, 15, 0));
             Assert.Empty(FormStack.Stack.Tasks);
         }
+            private static void Posted(string fenviVo, int nrDok, decimal ilo, decimal war, bool posted = true)
+        {
+            var row = new Tabletran();
+            row.Rok.Rok = 2026;
+            row.Mies = 3;
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = 2;
+            row.SyDok.SY_dokumentu_Z = "PZ";
+            row.NrDok.NR_dokumentu = nrDok;
+            row.LpDow.Nr_kolejny = 1;
+            row.FenviVo.SY_asortymentu_Z = fenviVo;
+            row.Ilo.ilosc = ilo;
+            row.WarEw.wartosc = war;
+            row.PrzeTran.Tak_Nie_P = posted;
+            row.Insert();
+        }
+
+        private static void Card(string fenviVo, decimal ilo, decimal war)
+        {
+            var card = new TableFenrarix();
+            card.FenviVo.SY_asortymentu_Z = fenviVo;
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.IPrz03.ilosc = ilo;
+            card.WPrz03.wartosc = war;
+            card.Insert();
+        }
+
+        [Fact]
+        public void SprawdzenieTranFenrarixMiesCountsAndReportsTheItemsWhoseMonthReceiptsDifferFromTheStockCard()
+        {
+            Repository.Register(typeof(EMat.Sprawdzenie_TRAN_FENRARIX_Mies_U.Sprawdzenie_TRAN_FENRARIX_Mies_U));
+            Fakes.Register(typeof(IDaj_ROK_EMAT_PROC), typeof(IiKomunikat_Plus_zabezp_), typeof(IiTN_decyzja), typeof(IKeyPressProgram),
+                typeof(ISL_Miesiac_do_typu_MC_F5));
+            EMat.Const.EventMap.Initialize();
+            Fakes.On<IDaj_ROK_EMAT_PROC>("Run", (p, a) => { p.RET_Rok_EMAT.Rok = 2026; p.RET_Mc_EMAT.Miesiac = 3; });
+            string tran = TempTable("tran"), sdok = TempTable("sdok"), fenrarix = TempTable("fenr");
+            string report = System.IO.Path.GetFullPath(@"c:\temp\raport03.txt");
+            Tabletran.SetSource(tran);
+            TableSDok.SetSource(sdok);
+            TableFenrarix.SetSource(fenrarix);
+            try
+            {
+                new Tabletran().CreateTable();
+                new TableSDok().CreateTable();
+                new TableFenrarix().CreateTable();
+                var receipt = new TableSDok();
+                receipt.SyDok.SY_dokumentu_Z = "PZ";
+                receipt.Przych.Plus_minus_P = "+";
+                receipt.Insert();
+                // S8T1-ZGODNY: 2 + 3 received, the card holds 5 / 50,00; S8T1-ROZNY: 4 received, the card holds 1.
+                Posted("S8T1-ZGODNY", 1, 2, 20);
+                Posted("S8T1-ZGODNY", 2, 3, 30);
+                Posted("S8T1-ROZNY", 3, 4, 40);
+                Posted("S8T1-NIEPRZE", 4, 9, 90, false);
+                Card("S8T1-ZGODNY", 5, 50);
+                Card("S8T1-ROZNY", 1, 40);
+                int step = 0;
+                Assert.False(Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Sprawdzenie_TRAN_FENRARIX_Mies_U", () =>
+                {
+                    var form = Application.OpenForms.OfType<EMat.Sprawdzenie_TRAN_FENRARIX_Mies_U.Sprawdzenie_TRAN_FENRARIX_Mies_U>().FirstOrDefault(f => f.Visible);
+                    if (form == null)
+                        return step > 0;
+                    if (step++ == 0)
+                        form.BeginInvoke((MethodInvoker)delegate
+                        {
+                            // OK
+                            Keyboard.KeyPut(EventDefs.EventUserAction1);
+                            form.ProcessKeys(true);
+                        });
+                    return false;
+                }));
+                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Ilość błędów: 1)", Fakes.Calls);
+                string[] lines = System.IO.File.ReadAllLines(report);
+                Assert.Contains(lines, l => l.Contains("S8T1-ROZNY"));
+                Assert.DoesNotContain(lines, l => l.Contains("S8T1-ZGODNY") || l.Contains("S8T1-NIEPRZE"));
+                Assert.Empty(FormStack.Stack.Tasks);
+            }
+            finally
+            {
+                Tabletran.ResetSource();
+                TableSDok.ResetSource();
+                TableFenrarix.ResetSource();
+                Drop(tran);
+                Drop(sdok);
+                Drop(fenrarix);
+                System.IO.File.Delete(report);
+            }
+        }
     }
 }
