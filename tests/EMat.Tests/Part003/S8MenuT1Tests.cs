@@ -382,5 +382,79 @@ namespace EMat.Tests.Part003
                 System.IO.File.Delete(report);
             }
         }
+            private static void Stock(int syMag, string fenviVo, decimal ibzoo, decimal wbzoo)
+        {
+            var row = new TableROB_FENRARIX_do_testow();
+            row.SyZak.SY_zakladu_Z = 1;
+            row.SyMag.SY_magazynu_Z = syMag;
+            row.FenviVo.SY_asortymentu_Z = fenviVo;
+            row.IBZOO.ilosc = ibzoo;
+            row.WBZOO.wartosc = wbzoo;
+            row.Insert();
+        }
+
+        private static string[] Rows(string table, string fields, string order)
+        {
+            var rows = new DataEngine("EMATSQL", "SELECT " + fields + " FROM " + DataEngine.MakeSafeName(table) + " ORDER BY " + order);
+            rows.InitSource();
+            return Enumerable.Range(0, rows.RowCount()).Select(rows.ReadRow)
+                .Select(r => string.Join(" ", fields.Split(',').Select(f => r[f.Trim()] is decimal d ? N(d) : r[f.Trim()].ToString().Trim()))).ToArray();
+        }
+
+        [Fact]
+        public void GenerujZTestFenrarixWritesAZzDocumentLineForEachStockValueWithoutQuantity()
+        {
+            Repository.Register(typeof(EMat.Generuj_z_TestFENRARIX.Generuj_z_TestFENRARIX));
+            Fakes.Register(typeof(IKeyPressProgram));
+            EMat.Const.EventMap.Initialize();
+            string rob = TempTable("robf"), fenteren = TempTable("fen"), dokoper = TempTable("dok"), tran = TempTable("tran");
+            TableROB_FENRARIX_do_testow.SetSource(rob);
+            TableFenteren.SetSource(fenteren);
+            TableDokoper.SetSource(dokoper);
+            Tabletran.SetSource(tran);
+            try
+            {
+                new TableROB_FENRARIX_do_testow().CreateTable();
+                new TableFenteren().CreateTable();
+                new TableDokoper().CreateTable();
+                new Tabletran().CreateTable();
+                Stock(2, "S8T1-A", 0, 12.5m);
+                Stock(2, "S8T1-B", 0, -3m);
+                Stock(2, "S8T1-ILOSC", 4, 8m);
+                Stock(5, "S8T1-MAG5", 0, 7m);
+                int step = 0;
+                Assert.False(Click("mainMenuEntryEMAT_Administrator_systemu_Generuj_z_TestFENRARIX", () =>
+                {
+                    var form = Application.OpenForms.OfType<EMat.Generuj_z_TestFENRARIX.Generuj_z_TestFENRARIX>().FirstOrDefault(f => f.Visible);
+                    if (form == null)
+                        return step > 0;
+                    if (step++ == 0)
+                        form.BeginInvoke((MethodInvoker)delegate
+                        {
+                            // Generate ticked, the defaults (11/2021, document 1) kept, the window closed.
+                            form.GenerateFlag = true;
+                            Keyboard.KeyPut(EventDefs.EventClose);
+                            form.ProcessKeys(true);
+                        });
+                    return false;
+                }));
+                // Warehouse 2 takes account 320; warehouse 5 is none of the six; a stock row with a quantity is skipped.
+                Assert.Equal(new[] { "2021 11 1 2 ZZ- 1 320" }, Rows(dokoper, "Rok, Mies, SyZak, SyMag, SyDok, NrDok, Konto1", "SyMag"));
+                Assert.Equal(new[] { "2 ZZ- 1 S8T1-A 0 12.5 320", "2 ZZ- 1 S8T1-B 0 -3 320" },
+                    Rows(tran, "SyMag, SyDok, NrDok, FenviVo, Ilo, WarEw, Konto1", "FenviVo"));
+                Assert.Empty(FormStack.Stack.Tasks);
+            }
+            finally
+            {
+                TableROB_FENRARIX_do_testow.ResetSource();
+                TableFenteren.ResetSource();
+                TableDokoper.ResetSource();
+                Tabletran.ResetSource();
+                Drop(rob);
+                Drop(fenteren);
+                Drop(dokoper);
+                Drop(tran);
+            }
+        }
     }
 }
