@@ -85,6 +85,7 @@ namespace EMat.Tests.Part003
         [Fact]
         public void EksportDanychDoTekstuRunsTheExportOfTheChartOfAccountsInUse()
         {
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Eksport_danych_do_tekstuNTPK.Eksport_danych_do_tekstuNTPK));
             Fakes.Register(typeof(ICzy_nowa_NTPK_PROC), typeof(IEksport_danych_do_tekstuNTPK_1), typeof(IEksport_danych_do_tekstuNTPK_2));
             foreach (bool ntpk in new[] { true, false })
@@ -125,6 +126,7 @@ namespace EMat.Tests.Part003
         [Fact]
         public void ZmianaPzKonto1300SetsAccount300OnEveryPzLineAfterAYes()
         {
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Zmiana_PZ_Konto1300_U.Zmiana_PZ_Konto1300_U));
             Fakes.Register(typeof(IiTN_decyzja));
             string table = TempTable("tran");
@@ -155,6 +157,7 @@ namespace EMat.Tests.Part003
             [Fact]
         public void PokazTranFifoLifoRebuildsOnAYesAndBrowsesTheCheckTable()
         {
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Pokaz_TRAN_FIFOLIFO.Pokaz_TRAN_FIFOLIFO));
             Fakes.Register(typeof(IiTN_decyzja), typeof(ITworz_TRAN_FIFOLIFO), typeof(IDrukuj_TRAN_FIFOLIFO));
             string table = TempTable("spr");
@@ -199,6 +202,7 @@ namespace EMat.Tests.Part003
             [Fact]
         public void PkwiuWydrukPrintsTheConversionsOfTheSettingsYearWithTheMaterialUnderThePkwiuSymbol()
         {
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.PKWIU_Wydruk.PKWIU_Wydruk));
             Fakes.Register(typeof(IiNazwa_operatora_w_nagl_PROC), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
                 typeof(IiNaglowek_wydruku_WYDRUK), typeof(IStopka_wydruku_EMAT_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
@@ -263,6 +267,7 @@ namespace EMat.Tests.Part003
             [Fact]
         public void UruchomienieBelmevelRunsTheImportOnceAtTheStartAndCountsFifteenMinutesToTheNext()
         {
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Uruchomienie_BELMEVEL.Uruchomienie_BELMEVEL));
             Fakes.Register(typeof(ITPP), typeof(IKeyPressProgram));
             EMat.Const.EventMap.Initialize();
@@ -324,6 +329,7 @@ namespace EMat.Tests.Part003
         [Fact]
         public void SprawdzenieTranFenrarixMiesCountsAndReportsTheItemsWhoseMonthReceiptsDifferFromTheStockCard()
         {
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Sprawdzenie_TRAN_FENRARIX_Mies_U.Sprawdzenie_TRAN_FENRARIX_Mies_U));
             Fakes.Register(typeof(IDaj_ROK_EMAT_PROC), typeof(IiKomunikat_Plus_zabezp_), typeof(IiTN_decyzja), typeof(IKeyPressProgram),
                 typeof(ISL_Miesiac_do_typu_MC_F5));
@@ -404,6 +410,7 @@ namespace EMat.Tests.Part003
         [Fact]
         public void GenerujZTestFenrarixWritesAZzDocumentLineForEachStockValueWithoutQuantity()
         {
+            using var registry = new OwnRegistrations();
             Repository.Register(typeof(EMat.Generuj_z_TestFENRARIX.Generuj_z_TestFENRARIX));
             Fakes.Register(typeof(IKeyPressProgram));
             EMat.Const.EventMap.Initialize();
@@ -454,6 +461,29 @@ namespace EMat.Tests.Part003
                 Drop(fenteren);
                 Drop(dokoper);
                 Drop(tran);
+            }
+        }
+            /// <summary>Keeps the registrations of the tests before; the test's own (its program, the fakes) go at the end.</summary>
+        private sealed class OwnRegistrations : IDisposable
+        {
+            private static readonly FieldInfo Registered = typeof(Repository).GetField("registered", BindingFlags.NonPublic | BindingFlags.Static);
+            private static readonly FieldInfo Cache = typeof(Repository).GetField("implementations", BindingFlags.NonPublic | BindingFlags.Static);
+            private readonly System.Collections.Generic.List<Type> saved;
+
+            public OwnRegistrations()
+            {
+                var list = (System.Collections.Generic.List<Type>)Registered.GetValue(null);
+                saved = new System.Collections.Generic.List<Type>(list);
+                list.Clear();
+                ((System.Collections.IDictionary)Cache.GetValue(null)).Clear();
+            }
+
+            public void Dispose()
+            {
+                var list = (System.Collections.Generic.List<Type>)Registered.GetValue(null);
+                list.Clear();
+                list.AddRange(saved);
+                ((System.Collections.IDictionary)Cache.GetValue(null)).Clear();
             }
         }
     }
