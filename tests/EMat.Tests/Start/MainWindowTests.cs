@@ -1,11 +1,6 @@
-using System;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using EMat.Tests.Parts;
+using EMat.Tests.Menu;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.ClassRepository;
-using KMPRuntime.Lang;
 using LannoDex;
 using Xunit;
 
@@ -18,42 +13,22 @@ namespace EMat.Tests.Start
         [Fact]
         public void AMenuEntryOfTheMainWindowRunsItsProgramInItsWindow()
         {
-            Keyboard.KeyClear();
-            Fakes.Reset();
             new TableKody_dtran_STER_AK().CreateTable();
             new TableDef_druktransl_AK().CreateTable();
-            Repository.Register(typeof(EMat.iKody_translacjidrukarek_U.iKody_translacjidrukarek_U));
-            var main = new EMat.App.MainForm();
-            try
+            bool opened = false;
+            bool guarded = MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Kody_translacjidrukarek", () =>
             {
-                var entry = (ToolStripMenuItem)typeof(EMat.App.MainForm)
-                    .GetField("mainMenuEntryEMAT_Administrator_INFRA_Tools_Kody_translacjidrukarek", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .GetValue(main);
-                bool opened = false;
-                var timer = new Timer { Interval = 150 };
-                timer.Tick += (s, e) =>
-                {
-                    var list = Application.OpenForms.OfType<EMat.iKody_translacjidrukarek_U.Obsluga_glowna>().FirstOrDefault(f => f.Visible);
-                    if (list == null)
-                        return;
-                    timer.Stop();
-                    opened = true;
-                    list.Close();
-                };
-                timer.Start();
+                var list = MenuJob.Window<EMat.iKody_translacjidrukarek_U.Obsluga_glowna>();
+                if (list == null)
+                    return false;
+                opened = true;
+                list.Close();
+                return true;
+            });
 
-                entry.PerformClick();
-                timer.Stop();
-
-                Assert.True(opened);
-                Assert.Empty(FormStack.Stack.Tasks);
-            }
-            finally
-            {
-                FormStack.Stack.MainForm = null;
-                FormStack.Stack.MainHandlers = null;
-                main.Dispose();
-            }
+            Assert.True(opened);
+            Assert.False(guarded);
+            Assert.Empty(FormStack.Stack.Tasks);
         }
     }
 }

@@ -1,0 +1,79 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using KMPRuntime.Flow;
+using KMPRuntime.Flow.ClassRepository;
+using KMPRuntime.Lang;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>
+    /// Runs a menu job as the operator starts it: the programs registered as Program.Main registers them, and the
+    /// main window's own entry clicked. The job's windows are read and answered from drive, called on each tick of
+    /// the job's message loop.
+    /// </summary>
+    public static class MenuJob
+    {
+        /// <summary>Registers the programs as Program.Main does, and only them.</summary>
+        public static void RegisterPrograms()
+        {
+            var registered = (List<Type>)typeof(Repository).GetField("registered", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            registered.Clear();
+            ((IDictionary)typeof(Repository).GetField("implementations", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+            typeof(EMat.App.Program).GetMethod("RegisterPrograms", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+        }
+
+        /// <summary>
+        /// Clicks the main window's entry (its field's name, the handler's without "_Click") with the programs
+        /// registered as Program.Main registers them; drive runs on each tick until it returns true. A guard closes
+        /// every window but the main one after guardSeconds. Returns whether the guard had to act.
+        /// </summary>
+        public static bool Click(string entryName, Func<bool> drive = null, int guardSeconds = 30)
+        {
+            RegisterPrograms();
+            Keyboard.KeyClear();
+            var main = new EMat.App.MainForm();
+            bool guarded = false;
+            var timer = new Timer { Interval = 150 };
+            var guard = new Timer { Interval = guardSeconds * 1000 };
+            timer.Tick += (s, e) => { if (drive == null || drive()) timer.Stop(); };
+            guard.Tick += (s, e) =>
+            {
+                guard.Stop();
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList())
+                {
+                    guarded = true;
+                    f.Close();
+                }
+            };
+            try
+            {
+                var entry = (ToolStripItem)typeof(EMat.App.MainForm)
+                    .GetField(entryName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+                timer.Start();
+                guard.Start();
+                entry.PerformClick();
+            }
+            finally
+            {
+                timer.Stop();
+                guard.Stop();
+                FormStack.Stack.MainForm = null;
+                FormStack.Stack.MainHandlers = null;
+                main.Dispose();
+                Keyboard.KeyClear();
+            }
+            return guarded;
+        }
+
+        /// <summary>The visible window of this type, or null.</summary>
+        public static T Window<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+        }
+    }
+}
