@@ -10,7 +10,8 @@ namespace KMPAutoTest
     /// Runs scripts against the main window: opens it, and from its message loop takes one step at
     /// a time (keys go to the window that has the focus, modal ones included); a script stops at
     /// its first failing step. Each script's outcome is written to the console; the window closes
-    /// when the queue is done.
+    /// when the queue is done. Where the program ends first (the start closes the main window), the
+    /// scripts left say so.
     /// </summary>
     public class TestEngine
     {
@@ -52,6 +53,10 @@ namespace KMPAutoTest
             mainForm.Shown += delegate { timer.Start(); };
             Application.Run(mainForm);
             timer.Dispose();
+            if (script != null && step < script.Steps.Count)
+                Console.WriteLine(script.Name + ": not finished, the program ended at step " + script.Steps[step]);
+            while (scripts.Count > 0)
+                Console.WriteLine(scripts.Dequeue().Name + ": not run, the program ended");
         }
 
         private void Report(TestScript script, TestStep failed)

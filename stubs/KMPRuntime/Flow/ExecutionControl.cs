@@ -221,7 +221,7 @@ namespace KMPRuntime.Flow
                 DoEvents();
         }
 
-        private static int handlingEvents;
+        private static int handlingEvents, modalWindows;
 
         /// <summary>Lets the windows handle their messages from within a task (a batch loop, a wait).</summary>
         public static void DoEvents()
@@ -232,9 +232,10 @@ namespace KMPRuntime.Flow
         }
 
         /// <summary>
-        /// Closes the main window from its own message loop: once no other window is open and no task
-        /// is handling messages. (Closed from within another loop, under Mono, its message loop would
-        /// not learn of it and would not end.)
+        /// Closes the main window from its own message loop: once no other window is open, no task's
+        /// window is in its modal loop (closing, maybe hidden) and no task is handling messages.
+        /// (Closed from within another loop, under Mono, that loop takes the main loop's end, which
+        /// then never ends.)
         /// </summary>
         public static void CloseMainWindow()
         {
@@ -250,7 +251,7 @@ namespace KMPRuntime.Flow
             timer.Tick += delegate
             {
                 foreach (Form form in Application.OpenForms)
-                    if (handlingEvents > 0 || (!ReferenceEquals(form, main) && form.Visible))
+                    if (handlingEvents > 0 || modalWindows > 0 || (!ReferenceEquals(form, main) && form.Visible))
                         return;
                 timer.Dispose();
                 if (!main.IsDisposed)
@@ -287,6 +288,7 @@ namespace KMPRuntime.Flow
             };
             form.Load += load;
             dialog = form;
+            modalWindows++;
             try
             {
                 Form main = FormStack.Stack.MainForm;
@@ -302,6 +304,7 @@ namespace KMPRuntime.Flow
             }
             finally
             {
+                modalWindows--;
                 dialog = null;
                 IsActive = false;
                 FormStack.Stack.Remove(this);
