@@ -5,32 +5,41 @@ using System.Reflection;
 
 namespace KMPRuntime.Lang
 {
-    /// <summary>The 4GL's file functions.</summary>
+    /// <summary>The 4GL's file functions; a path may name logical names (%EmDir%, InitData.Translate).</summary>
     public static class Files
     {
+        /// <summary>Whether the file or the folder exists.</summary>
         public static bool Exists(string path)
         {
+            path = InitData.Translate(path);
+            return !string.IsNullOrEmpty(path) && (File.Exists(path) || Directory.Exists(path));
+        }
+
+        private static bool FileExists(ref string path)
+        {
+            path = InitData.Translate(path);
             return !string.IsNullOrEmpty(path) && File.Exists(path);
         }
 
         public static bool Delete(string path)
         {
-            if (!Exists(path)) return false;
+            if (!FileExists(ref path)) return false;
             File.Delete(path);
             return true;
         }
 
         public static bool Copy(string from, string to)
         {
-            if (!Exists(from)) return false;
-            File.Copy(from, to, true);
+            if (!FileExists(ref from)) return false;
+            File.Copy(from, InitData.Translate(to), true);
             return true;
         }
 
         /// <summary>Moves (renames) a file, replacing a file of the new name.</summary>
         public static bool Move(string from, string to)
         {
-            if (!Exists(from)) return false;
+            if (!FileExists(ref from)) return false;
+            to = InitData.Translate(to);
             if (File.Exists(to)) File.Delete(to);
             File.Move(from, to);
             return true;
@@ -39,7 +48,7 @@ namespace KMPRuntime.Lang
         /// <summary>The file's size in bytes, 0 where there is no such file.</summary>
         public static long Size(string path)
         {
-            return Exists(path) ? new FileInfo(path).Length : 0;
+            return FileExists(ref path) ? new FileInfo(path).Length : 0;
         }
 
         /// <summary>

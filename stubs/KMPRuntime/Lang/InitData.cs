@@ -8,7 +8,8 @@ namespace KMPRuntime.Lang
 {
     /// <summary>
     /// The program's settings file (MAGIC.INI in the working folder): "[SECTION]key" entries;
-    /// a key without a section is one of [MAGIC_ENV].
+    /// a key without a section is one of [MAGIC_ENV]. A value written "*value" is taken literally: the
+    /// '*' marks it and is not part of it.
     /// </summary>
     public static class InitData
     {
@@ -41,9 +42,22 @@ namespace KMPRuntime.Lang
                 int eq = line.IndexOf('=');
                 if (eq > 0 && string.Equals(current, section, StringComparison.OrdinalIgnoreCase)
                     && string.Equals(line.Substring(0, eq).Trim(), key, StringComparison.OrdinalIgnoreCase))
-                    return line.Substring(eq + 1).Trim();
+                    return line.Substring(eq + 1).Trim().TrimStart('*');
             }
             return "";
+        }
+
+        /// <summary>
+        /// A path with each logical name (%EmDir%) replaced by its value in [MAGIC_LOGICAL_NAMES];
+        /// a name that the file does not hold stays as written.
+        /// </summary>
+        public static string Translate(string path)
+        {
+            return path == null ? null : System.Text.RegularExpressions.Regex.Replace(path, "%([^%]+)%", m =>
+            {
+                string value = ConfigGet("[MAGIC_LOGICAL_NAMES]" + m.Groups[1].Value);
+                return value.Length > 0 ? value : m.Value;
+            });
         }
 
         /// <summary>Writes "[SECTION]key=value" into the file (the entry replaced or added).</summary>

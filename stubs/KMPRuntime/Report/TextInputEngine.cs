@@ -14,9 +14,10 @@ namespace KMPRuntime.Report
 
         public TextInputEngine(object owner, string path)
         {
-            if (!string.IsNullOrWhiteSpace(path) && File.Exists(path.Trim()))
+            path = KMPRuntime.Lang.InitData.Translate((path ?? "").Trim());
+            if (path.Length > 0 && File.Exists(path))
             {
-                reader = new StreamReader(path.Trim());
+                reader = new StreamReader(path);
             }
         }
 

@@ -32,7 +32,7 @@ namespace KMPRuntime.Report
         public TextOutputEngine(object owner, string path, bool append = false, bool toFile = true)
         {
             this.owner = owner;
-            this.path = string.IsNullOrWhiteSpace(path) ? null : path.Trim();
+            this.path = string.IsNullOrWhiteSpace(path) ? null : InitData.Translate(path.Trim());
             if (this.path != null)
             {
                 // The folder the program names (c:\temp ...) is made where this machine lacks it.
