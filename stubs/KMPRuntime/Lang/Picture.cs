@@ -230,6 +230,8 @@ namespace KMPRuntime.Lang
             value = value ?? "";
             int width = Mask.Length;
             if (width == 0) return value;
+            // A picture with no place for a character and an access key (&) is a button's caption: it shows as written.
+            if (Literal.ToString().IndexOf('0') < 0 && Mask.ToString().IndexOf('&') >= 0) return Mask.ToString();
             if (HasZero && value.Trim().Length == 0) return new string(' ', width);
             char[] chars = (value.Length >= width ? value.Substring(0, width) : value.PadRight(width)).ToCharArray();
             for (int i = 0; i < width; i++)

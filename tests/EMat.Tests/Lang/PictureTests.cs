@@ -64,5 +64,14 @@ namespace EMat.Tests.Lang
             Assert.Equal(0, Language.ObjCompare(currency.Waluta, "PL"));
             Assert.True(Language.ObjLess(currency.Waluta, "PLN"));
         }
+
+        [Fact]
+        public void AButtonCaptionPictureShowsAsWrittenWhateverTheButtonsField()
+        {
+            // The yes/no question's button (iTN_decyzja) and an OK button whose field holds "X".
+            Assert.Equal("&Tak", Language.Str("", "&Tak"));
+            Assert.Equal("&OK", Language.Str("X", "&OK"));
+            Assert.Equal("AB ", Language.Str("AB", "XXX"));
+        }
     }
 }
