@@ -18,6 +18,8 @@ namespace KMPRuntime.Lang
                 { "infra.MkDir", a => { Directory.CreateDirectory(Arg(a, 0).Trim()); return true; } },
                 { "infra.GetTempUser", a => Path.GetTempPath() },
                 { "infra.GetDrive", a => Path.GetPathRoot(Path.GetFullPath(Arg(a, 0).Trim().Length > 0 ? Arg(a, 0).Trim() : ".")) },
+                // A print line as the screen shows it: the reports are written in the screen's own characters here.
+                { "infra.translacja_przenumerowany", a => Arg(a, 0) },
             };
 
         private static string Arg(object[] args, int i)
