@@ -142,11 +142,22 @@ namespace EMat.Tests.Part003
                 Card("QQB00002", "NAKRETKA PUSTA", 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m);
 
                 var program = (EMat.Skrocone_zest_stanow_Graficzn.Skrocone_zest_stanow_Graficzn)Repository.Provide<ISkrocone_zest_stanow_Graficzn>(null);
-                WithTypist(program.Run, () => program.Visible, EventDefs.EventUserAction1);
-
-                preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Podgląd wydruku");
-                Assert.NotNull(preview);
-                string text = preview.Controls.OfType<TextBox>().Single().Text;
+                string text = null;
+                // The preview waits for the operator: its text is read, and Esc closes it.
+                using (var reader = new Timer { Interval = 200 })
+                {
+                    reader.Tick += delegate
+                    {
+                        preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Podgląd wydruku" && f.Visible);
+                        if (preview == null || text != null) return;
+                        text = preview.Controls.OfType<TextBox>().Single().Text;
+                        typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(preview, new object[] { new KeyEventArgs(Keys.Escape) });
+                    };
+                    reader.Start();
+                    WithTypist(program.Run, () => program.Visible, EventDefs.EventUserAction1);
+                }
+                Assert.NotNull(text);
                 Assert.True(program.v_bylo_ok);
                 Assert.Equal(new DateTime(2026, 3, 15), program.ve_Dzien.Data);
                 Assert.Contains("Na dzień 15/03/2026", text);
@@ -159,7 +170,7 @@ namespace EMat.Tests.Part003
             }
             finally
             {
-                if (preview != null)
+                if (preview != null && !preview.IsDisposed)
                     preview.Close();
                 Users.LoggedUserDate = userDate;
                 Drop("EMATSQL", parEmat);
