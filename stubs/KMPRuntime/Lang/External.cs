@@ -25,16 +25,20 @@ namespace KMPRuntime.Lang
             return args != null && args.Length > i && args[i] != null ? args[i].ToString() : "";
         }
 
-        /// <summary>Runs a command line of the operating system's shell; its exit code (waiting), else 0.</summary>
+        /// <summary>
+        /// Runs a command line of the operating system's shell; its exit code (waiting), else 0. A
+        /// command that is only a program file (.exe) is started as it stands: outside Windows, Mono
+        /// runs it, where the shell could not.
+        /// </summary>
         public static int ExternalProgramCall(string command, bool wait)
         {
             bool windows = Environment.OSVersion.Platform == PlatformID.Win32NT;
-            var info = new ProcessStartInfo(windows ? "cmd.exe" : "/bin/sh",
-                windows ? "/c " + command : "-c \"" + (command ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"")
-            {
-                UseShellExecute = false,
-                CreateNoWindow = true,
-            };
+            string program = (command ?? "").Trim().Trim('"');
+            var info = program.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) && File.Exists(program) ? new ProcessStartInfo(program)
+                : new ProcessStartInfo(windows ? "cmd.exe" : "/bin/sh",
+                windows ? "/c " + command : "-c \"" + (command ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"");
+            info.UseShellExecute = false;
+            info.CreateNoWindow = true;
             using (Process process = Process.Start(info))
             {
                 if (!wait) return 0;
