@@ -23,6 +23,10 @@ namespace User_Group
             DTGroupRights = new DTGroupRightsDataTable();
             DTAllRights = new DTAllRightsDataTable();
             Tables.AddRange(new DataTable[] { DTUsers, DTUserRights, DTUserGroups, DTAllGroups, DTGroupRights, DTAllRights });
+            // A user or a group deleted takes his rights and groups (its rights) with him.
+            Relations.Add("UserRights", DTUsers.Columns["Login"], DTUserRights.Columns["Login"]);
+            Relations.Add("UserGroups", DTUsers.Columns["Login"], DTUserGroups.Columns["Login"]);
+            Relations.Add("GroupRights", DTAllGroups.Columns["Name"], DTGroupRights.Columns["Name"]);
         }
 
         public DTUsersDataTable DTUsers { get; private set; }

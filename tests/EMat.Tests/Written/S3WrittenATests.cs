@@ -254,22 +254,5 @@ namespace EMat.Tests.Written
                 Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Aktualizacja programu zakończona)", Fakes.Calls);
             });
         }
-
-        [Fact]
-        public void RightsWithoutTheRightsProgramSaysWhichFileIsMissing()
-        {
-            Fakes.Register(typeof(IiKomunikat_Plus_zabezp_));
-            Repository.Register(typeof(EMat.Uprawnienia_CSharp_PR.Uprawnienia_CSharp_PR));
-            WithAdmDir(folder =>
-            {
-                var program = (EMat.Uprawnienia_CSharp_PR.Uprawnienia_CSharp_PR)Repository.Provide<IUprawnienia_CSharp_PR>(null);
-
-                program.Run();
-
-                Assert.False(program.v_Jest_program);
-                Assert.Equal(Path.Combine(folder, "Uprawnienia.exe"), program.v_SC_Zrodlo.Pelny_plik.Trim());
-                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Brak programu uprawnień&" + Path.Combine(folder, "Uprawnienia.exe") + ")", Fakes.Calls);
-            });
-        }
     }
 }

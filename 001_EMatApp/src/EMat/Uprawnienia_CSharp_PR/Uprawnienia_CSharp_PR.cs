@@ -1,4 +1,4 @@
-// Written from its callers (menus System > Uprawnienia, Wyposażenie > Administrator systemu > Uprawnienia), its interface and its name: the first commit holds no file of it, nor the rights program's name (Uprawnienia.exe here).
+// Written from its callers (menus System > Uprawnienia, Wyposażenie > Administrator systemu > Uprawnienia), its interface and its name: the first commit holds no file of it; the rights program is 012_Loguj's Loguj.exe.
 using System;
 using LannoDex;
 using KMPRuntime.Attribute;
@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 namespace EMat.Uprawnienia_CSharp_PR
 {
     /// <summary>
-    /// System > Uprawnienia: starts the operators' rights program of the C# edition. Its source copy
+    /// System > Uprawnienia: starts the operators' rights program of the C# edition, Loguj.exe. Its source copy
     /// v_SC_Zrodlo is kept in the administrator's folder (the logical name AdmDir), the program run,
     /// v_Program, in the program's own folder: a source copy newer than the program (or no program)
     /// is copied over it first; v_Jest_program tells whether the program is then there. Where it is,
@@ -17,8 +17,6 @@ namespace EMat.Uprawnienia_CSharp_PR
     /// </summary>
     public class Uprawnienia_CSharp_PR : EMat.AllPrograms.IUprawnienia_CSharp_PR
     {
-        /// <summary>The rights program's file name.</summary>
-        public const string PlikProgramu = "Uprawnienia.exe";
         public ExecutionControl executionControl;
         public FieldStack reflect;
         [ParentProgram(true, true)]
@@ -78,8 +76,8 @@ namespace EMat.Uprawnienia_CSharp_PR
         /// <summary>The source copy over the program where it is newer or the program is missing.</summary>
         private void TaskInitialize()
         {
-            v_SC_Zrodlo.Pelny_plik = EMat.Aktualizacja_programu_PR.Aktualizacja_programu_PR.Folder("AdmDir") + PlikProgramu;
-            v_Program.Pelny_plik = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, PlikProgramu);
+            v_SC_Zrodlo.Pelny_plik = EMat.Aktualizacja_programu_PR.Aktualizacja_programu_PR.Folder("AdmDir") + "Loguj.exe";
+            v_Program.Pelny_plik = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Loguj.exe");
             string zrodlo = Strings.STrim(v_SC_Zrodlo.Pelny_plik);
             string program = Strings.STrim(v_Program.Pelny_plik);
             if (Files.Exists(zrodlo) && !string.Equals(System.IO.Path.GetFullPath(zrodlo), System.IO.Path.GetFullPath(program), StringComparison.OrdinalIgnoreCase)
