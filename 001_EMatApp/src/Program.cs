@@ -251,6 +251,7 @@ namespace EMat.App
             Repository.Register(typeof(EMat.PKWiU_SL.PKWiU_SL));
             Repository.Register(typeof(EMat.PKWIU_WYDR_PROG.PKWIU_WYDR_PROG));
             Repository.Register(typeof(EMat.Kartoteka_asortymentowa_F5_NEW.Kartoteka_asortymentowa_F5_NEW));
+            Repository.Register(typeof(EMat.Kartoteka_asortymentowa_PROG.Kartoteka_asortymentowa_PROG));
             Repository.Register(typeof(EMat.Kartoteka_asort_F4_F5_PROC.Kartoteka_asort_F4_F5_PROC));
             Repository.Register(typeof(EMat.Kartoteka_asort_WYDR_PROG.Kartoteka_asort_WYDR_PROG));
             Repository.Register(typeof(EMat.Przegl_kartoteki_asort_PROG.Przegl_kartoteki_asort_PROG));

@@ -2,7 +2,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Kartoteka_asortymentowa_AK_F5
+namespace EMat.Kartoteka_asortymentowa_PROG
 {
     public class OK
     {

@@ -5,20 +5,20 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.Kartoteka_asortymentowa_AK_F5 {
+namespace EMat.Kartoteka_asortymentowa_PROG {
 	public class OK_1 {
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 
 		public KMPRuntime.Lang.FieldStack reflect;
 		
 	[ParentProgram(false, true)]
-		public MelvoNia.Kartoteka_asortymentowa_AK_F5.Szukaj parent;
+		public EMat.Kartoteka_asortymentowa_PROG.Szukaj parent;
 
 		 public OK_1() {
 			RegisterFields();
 		} 
 
-		 public OK_1(MelvoNia.Kartoteka_asortymentowa_AK_F5.Szukaj parentControl) {
+		 public OK_1(EMat.Kartoteka_asortymentowa_PROG.Szukaj parentControl) {
 			parent = parentControl;
 			
 			RegisterFields();
@@ -28,7 +28,7 @@ namespace MelvoNia.Kartoteka_asortymentowa_AK_F5 {
 			this.reflect = new KMPRuntime.Lang.FieldStack(this, false);
 		}
 		
-		public static OK_1 Provide (MelvoNia.Kartoteka_asortymentowa_AK_F5.Szukaj parentControl) {
+		public static OK_1 Provide (EMat.Kartoteka_asortymentowa_PROG.Szukaj parentControl) {
 			return new OK_1(parentControl);
 		}
 

@@ -224,7 +224,7 @@ namespace EMat.Kartoteka_asortymentowa_PROG {
 			viewMagicSlowKthLink38.eventUpdate_Anal += BindControls;
 			viewMagicSlowKthLink38.eventUpdate_NzSkr += BindControls;
 			// MetodyWyc and WyrCenFenteren recompute V_Obsl_WyrCen_. Any change to that flag then
-			// rebuilds the key through the handler attached to aaxk.
+			// rebuilds the key through the handler attached to eventUpdate_V_Obsl_WyrCen_.
 			tableParEmatLink44.eventUpdate_MetodyWyc += Update_MetodyWycTableParEmatLink44;
 			tableParEmatLink44.eventUpdate_DFenviVo += BindControls;
 			tableParEmatLink44.eventUpdate_WFenviVo += BindControls;
@@ -246,19 +246,19 @@ namespace EMat.Kartoteka_asortymentowa_PROG {
 			tableParEmatLink44.eventUpdate_RDAKth += BindControls;
 			tableZP_DopiszFENTERENLink64.eventUpdate_Dopisany += BindControls;
 			tableZP_DopiszFENTERENLink64.NazwaAsortymentu.eventUpdate_NZ_asortymentu += BindControls;
-			aaxj += BindControls;
-			aaxk += Update_V_Obsl_WyrCen_;
-			aaxl += BindControls;
-			aaxm += BindControls;
-			aaxn += BindControls;
-			aaxo += BindControls;
-			aaxp += BindControls;
-			aaxq += BindControls;
-			aaxr += BindControls;
-			aaxs += BindControls;
+			eventUpdate_V_Klucz += BindControls;
+			eventUpdate_V_Obsl_WyrCen_ += Update_V_Obsl_WyrCen_;
+			eventUpdate_V_Pomocn_ += BindControls;
+			eventUpdate_V_Usun += BindControls;
+			eventUpdate_V_Dopisz += BindControls;
+			eventUpdate_V_Modyfikuj += BindControls;
+			eventUpdate_V_Drukuj += BindControls;
+			eventUpdate_V_Szuk_ += BindControls;
+			eventUpdate_V_Wybor += BindControls;
+			eventUpdate_v_ciag += BindControls;
 			V_Sa_rekordy.eventUpdate_Tak_Nie_P += BindControls;
 			V_Pierw_.eventUpdate_Tak_Nie_P += BindControls;
-			aaxt += BindControls;
+			eventUpdate_v_Jest_Wniosek_ZP += BindControls;
 			parent.eventUpdate_P_Czy_slownik += BindControls;
 			// A change of sort order here only rebinds the controls. It does not call a handler
 			// that rebuilds V_Pomocn_.

@@ -1,4 +1,4 @@
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
+namespace EMat.Dysponowanie_dokumentow_PROG_2
 {
     /// <summary>
     /// Ekran programu Dysponowanie_dokumentow_PROG_2

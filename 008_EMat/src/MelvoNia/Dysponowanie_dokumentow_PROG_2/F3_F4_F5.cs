@@ -6,7 +6,7 @@ using KMPRuntime.UI;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
+namespace EMat.Dysponowanie_dokumentow_PROG_2
 {
 	/// <program>
 	/// program F3_F4_F5

@@ -6,7 +6,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
+namespace EMat.Dysponowanie_dokumentow_PROG_2
 {
 /// <summary>
 /// One 409×26 row of the help table. It shows five document fields, hides itself when there is no

@@ -10,7 +10,7 @@ using KMPRuntime.UI;
 
 using LannoDex;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
+namespace EMat.Dysponowanie_dokumentow_PROG_2
 {
     public class OK
     {

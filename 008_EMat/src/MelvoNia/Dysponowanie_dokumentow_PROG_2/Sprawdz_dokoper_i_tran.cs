@@ -10,7 +10,7 @@ using System.Collections.Generic;
 // Name:	     TalvoNex
 // MainProgram:	 Dysponowanie_dokumentow_PROG
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
+namespace EMat.Dysponowanie_dokumentow_PROG_2
 {
 using KMPRuntime;
 using KMPRuntime.Lang;
@@ -319,4 +319,4 @@ public class Sprawdz_dokoper_i_tran
 	#endregion ProcessKeys
 
 } // Sprawdz_dokoper_i_tran{}
-} // MelvoNia.Dysponowanie_dokumentow_PROG_2
+} // EMat.Dysponowanie_dokumentow_PROG_2

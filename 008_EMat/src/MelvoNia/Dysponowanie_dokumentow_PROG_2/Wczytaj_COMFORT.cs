@@ -12,7 +12,7 @@ using KMPRuntime.UI;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Dysponowanie_dokumentow_PROG_2
+namespace EMat.Dysponowanie_dokumentow_PROG_2
 {
     public class Wczytaj_COMFORT
     {

@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
 // ReSharper disable once CheckNamespace
-namespace MelvoNia.Kartoteka_asortymentowa_PROG
+namespace EMat.Kartoteka_asortymentowa_PROG
 {
     public class OK_2
     {

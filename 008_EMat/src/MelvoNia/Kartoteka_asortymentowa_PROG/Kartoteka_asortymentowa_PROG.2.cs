@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime;
 using Runtime_Model = LannoDex;
-namespace MelvoNia.Kartoteka_asortymentowa_PROG
+namespace EMat.Kartoteka_asortymentowa_PROG
 {
     using EMat.AllPrograms;
     /// <summary>

@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime;
 using Runtime_Model = LannoDex;
 
-namespace MelvoNia.Kartoteka_asortymentowa_PROG
+namespace EMat.Kartoteka_asortymentowa_PROG
 {
     using EMat.AllPrograms;
 
@@ -28,7 +28,7 @@ namespace MelvoNia.Kartoteka_asortymentowa_PROG
         /// <summary>
         /// Called program Czy_MONITOR_MELVONIA
         /// </summary>
-        public global::EMat.AllPrograms.ICzy_MONITOR_MELVONIA_PROC ProgCzy_MONITOR_MELVONIA_PROC;
+        public global::EMat.AllPrograms.ICzy_MONITOR_EMAT_PROC ProgCzy_MONITOR_MELVONIA_PROC;
 
         /// <summary>
         /// Called program zapisz_STOP_pozycja_menu
@@ -119,7 +119,7 @@ namespace MelvoNia.Kartoteka_asortymentowa_PROG
 
             #region Call_Czy_MONITOR_TALVONEX:/[kod:_!E_F]
             // Call program as written on frame
-            ProgCzy_MONITOR_MELVONIA_PROC = (EMat.AllPrograms.ICzy_MONITOR_MELVONIA_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ICzy_MONITOR_MELVONIA_PROC>(this));
+            ProgCzy_MONITOR_MELVONIA_PROC = (EMat.AllPrograms.ICzy_MONITOR_EMAT_PROC)(KMPRuntime.Flow.ClassRepository.Repository.Provide<EMat.AllPrograms.ICzy_MONITOR_EMAT_PROC>(this));
             // Runs the monitor check after the keys are settled; its answer is stored in
             // VS_Czy_monitor on the next step.
             this.ProgCzy_MONITOR_MELVONIA_PROC.Run(this.VS_Czy_monitor.Tak_Nie_P, true);
@@ -248,7 +248,7 @@ namespace MelvoNia.Kartoteka_asortymentowa_PROG
                 this.ProgWpiszDaj_domyslne_PROC.Terminate();
             #endregion Call/kod:_!5_F
 
-            #region Call_ICzy_MONITOR_MELVONIA_PROC:/kod:_!E_F
+            #region Call_ICzy_MONITOR_EMAT_PROC:/kod:_!E_F
             if (this.ProgCzy_MONITOR_MELVONIA_PROC != null)
                 this.ProgCzy_MONITOR_MELVONIA_PROC.Terminate();
             #endregion Call/kod:_!E_F
@@ -297,7 +297,7 @@ namespace MelvoNia.Kartoteka_asortymentowa_PROG
                 this.ProgWpiszDaj_domyslne_PROC.CloseForm();
             #endregion Call/kod:_!5_F
 
-            #region Call_ICzy_MONITOR_MELVONIA_PROC:/kod:_!E_F
+            #region Call_ICzy_MONITOR_EMAT_PROC:/kod:_!E_F
             if (this.ProgCzy_MONITOR_MELVONIA_PROC != null)
                 this.ProgCzy_MONITOR_MELVONIA_PROC.CloseForm();
             #endregion Call/kod:_!E_F

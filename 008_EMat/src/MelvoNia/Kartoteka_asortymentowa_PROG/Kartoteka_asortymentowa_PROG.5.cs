@@ -6,7 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime;
 
-namespace MelvoNia.Kartoteka_asortymentowa_PROG
+namespace EMat.Kartoteka_asortymentowa_PROG
 {
     using EMat.AllPrograms;
 

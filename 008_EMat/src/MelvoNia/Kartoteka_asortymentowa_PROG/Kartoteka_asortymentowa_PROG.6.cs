@@ -5,7 +5,7 @@ using EMat.AllPrograms;
 using KMPRuntime.Lang;
 using KMPRuntime;
 
-namespace MelvoNia.Kartoteka_asortymentowa_PROG
+namespace EMat.Kartoteka_asortymentowa_PROG
 {
     using EMat.AllPrograms;
 

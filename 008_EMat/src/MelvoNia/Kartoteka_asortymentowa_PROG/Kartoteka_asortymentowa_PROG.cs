@@ -7,7 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime;
 using Runtime_Model = LannoDex;
-namespace MelvoNia.Kartoteka_asortymentowa_PROG
+namespace EMat.Kartoteka_asortymentowa_PROG
 {
     using EMat.AllPrograms;
 

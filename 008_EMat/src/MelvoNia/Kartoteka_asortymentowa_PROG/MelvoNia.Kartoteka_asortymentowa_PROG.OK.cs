@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using System.Runtime.CompilerServices;
 
-namespace MelvoNia.Kartoteka_asortymentowa_PROG
+namespace EMat.Kartoteka_asortymentowa_PROG
 {
 	/// <summary>
 	/// Confirmation step of the key-change dialog. It loads one row, then sets the parent's
@@ -19,12 +19,12 @@ namespace MelvoNia.Kartoteka_asortymentowa_PROG
 		public KMPRuntime.Lang.FieldStack reflect;
 		
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public MelvoNia.Kartoteka_asortymentowa_PROG._Zmiana_klucza parent;
+		public EMat.Kartoteka_asortymentowa_PROG._Zmiana_klucza parent;
 		public OK()                                                                        {RegisterFields();}
-		public OK(MelvoNia.Kartoteka_asortymentowa_PROG._Zmiana_klucza parentControl)                       {parent=parentControl; RegisterFields();}
+		public OK(EMat.Kartoteka_asortymentowa_PROG._Zmiana_klucza parentControl)                       {parent=parentControl; RegisterFields();}
 		
 		private void RegisterFields()                                                                                             {reflect=new KMPRuntime.Lang.FieldStack(this, false);}
-		public static MelvoNia.Kartoteka_asortymentowa_PROG.OK Provide(MelvoNia.Kartoteka_asortymentowa_PROG._Zmiana_klucza parentControl)     {return new MelvoNia.Kartoteka_asortymentowa_PROG.OK(parentControl);}
+		public static EMat.Kartoteka_asortymentowa_PROG.OK Provide(EMat.Kartoteka_asortymentowa_PROG._Zmiana_klucza parentControl)     {return new EMat.Kartoteka_asortymentowa_PROG.OK(parentControl);}
 
 		/// <summary>
 		/// Runs after the row loop, so the parent sees v_bylo_ok only after the row has loaded.

@@ -9,7 +9,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime;
 
-namespace MelvoNia.Kartoteka_asortymentowa_PROG {
+namespace EMat.Kartoteka_asortymentowa_PROG {
 	public class Obsluga_wykazuTable_22Row : System.Windows.Forms.UserControl 	{
 		public int RowNumber;
 		Obsluga_wykazuTable_22 parentTable;	

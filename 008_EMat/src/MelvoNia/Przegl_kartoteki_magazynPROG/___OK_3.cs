@@ -4,7 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Przegl_kartoteki_magazynPROG
+namespace EMat.Przegl_kartoteki_magazynPROG
 {
   public class OK_3 {
     public ExecutionControl executionControl;

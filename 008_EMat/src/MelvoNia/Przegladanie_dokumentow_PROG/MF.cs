@@ -9,7 +9,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.Przegladanie_dokumentow_PROG
+namespace EMat.Przegladanie_dokumentow_PROG
 {
 	public class MF : System.Windows.Forms.Form
 	{

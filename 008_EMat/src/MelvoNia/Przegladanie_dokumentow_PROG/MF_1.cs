@@ -11,7 +11,7 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
 using System.Diagnostics.CodeAnalysis;
 
-namespace MelvoNia.Przegladanie_dokumentow_PROG
+namespace EMat.Przegladanie_dokumentow_PROG
 {
     /// <summary>
     /// A read-only window showing the partner's branch account, the branch name and the branch

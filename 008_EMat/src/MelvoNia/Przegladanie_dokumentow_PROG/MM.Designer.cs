@@ -3,7 +3,7 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using StrOps = System.String;
 
-namespace MelvoNia.Przegladanie_dokumentow_PROG
+namespace EMat.Przegladanie_dokumentow_PROG
 {
 public partial class MM : Form
 {

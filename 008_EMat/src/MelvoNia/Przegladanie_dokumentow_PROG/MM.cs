@@ -15,7 +15,7 @@ using ModelDictionary = System.Collections.Generic.Dictionary<System.String, Sys
 
 
 
-namespace MelvoNia.Przegladanie_dokumentow_PROG
+namespace EMat.Przegladanie_dokumentow_PROG
 {
 public partial class MM : Form
 {
@@ -23,7 +23,7 @@ public partial class MM : Form
   public ExecutionControl executionControl;
   public FieldStack reflect;
   [ParentProgram(false, true)]
-  public MelvoNia.Przegladanie_dokumentow_PROG.Naglowek_dokumentu parent;
+  public EMat.Przegladanie_dokumentow_PROG.Naglowek_dokumentu parent;
 
 
 
@@ -36,7 +36,7 @@ public partial class MM : Form
 
 
 
-  public MM(MelvoNia.Przegladanie_dokumentow_PROG.Naglowek_dokumentu parentControl)
+  public MM(EMat.Przegladanie_dokumentow_PROG.Naglowek_dokumentu parentControl)
   {
     InitializeComponent();
 
@@ -71,7 +71,7 @@ public partial class MM : Form
 
 
 
-  public static MM Provide(MelvoNia.Przegladanie_dokumentow_PROG.Naglowek_dokumentu parentControl)
+  public static MM Provide(EMat.Przegladanie_dokumentow_PROG.Naglowek_dokumentu parentControl)
   {
     // A new form is built when none exists, when CheckParent reports true, or when the old one is
     // hidden. A visible old instance is closed first. Otherwise the open form is re-enabled and

@@ -10,10 +10,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using EMat.Main_Program;
-using MelvoNia.Przegladanie_dokumentow_PROG;
+using EMat.Przegladanie_dokumentow_PROG;
 using static KMPRuntime.Lang.Numbers;
 
-namespace MelvoNia.Przegladanie_dokumentow_PROG
+namespace EMat.Przegladanie_dokumentow_PROG
 {
 /// <summary>
 /// Read-only partner panel that shows plant and warehouse codes split from the analytic account,

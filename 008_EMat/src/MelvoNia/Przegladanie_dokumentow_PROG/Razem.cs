@@ -5,7 +5,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-namespace MelvoNia.Przegladanie_dokumentow_PROG {
+namespace EMat.Przegladanie_dokumentow_PROG {
     /// <summary>
     /// Adds up the WarEw value of every line of the document currently selected two levels up and
     /// stores the total in parent.v_razem.

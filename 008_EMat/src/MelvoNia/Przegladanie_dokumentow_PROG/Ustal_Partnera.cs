@@ -4,7 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-namespace MelvoNia.Przegladanie_dokumentow_PROG {
+namespace EMat.Przegladanie_dokumentow_PROG {
     /// <summary>
     /// Chooses the partner name to display for the parent's current document. The choice depends on
     /// the document-type flags in tableSDokLink50: the trading partner, a branch, another warehouse

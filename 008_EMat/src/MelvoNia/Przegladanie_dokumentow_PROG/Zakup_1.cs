@@ -15,7 +15,7 @@ using KMPRuntime.Attribute;
 using EMat.Main_Program;
 
 
-namespace MelvoNia.Przegladanie_dokumentow_PROG
+namespace EMat.Przegladanie_dokumentow_PROG
 {
 	public class Zakup_1 : System.Windows.Forms.Form
 	{

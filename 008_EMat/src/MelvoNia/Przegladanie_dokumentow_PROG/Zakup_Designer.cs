@@ -6,7 +6,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.Przegladanie_dokumentow_PROG
+namespace EMat.Przegladanie_dokumentow_PROG
 {
 	public partial class Zakup : Form
 	{

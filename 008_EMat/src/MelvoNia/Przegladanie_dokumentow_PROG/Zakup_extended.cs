@@ -7,7 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using LannoDex;
 
-namespace MelvoNia.Przegladanie_dokumentow_PROG
+namespace EMat.Przegladanie_dokumentow_PROG
 {
 	public partial class Zakup
     {

@@ -4,7 +4,7 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.Przegladanie_dokumentow_PROG
+namespace EMat.Przegladanie_dokumentow_PROG
 {
   /// <summary>
   /// Contains the definition of form Naglowek_dokumentu.
