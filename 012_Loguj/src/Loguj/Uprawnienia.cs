@@ -18,7 +18,7 @@ namespace Loguj
         public readonly DSUsers Dane;
         public DataGridView Uzytkownicy = Lista("Login", "Login", "Name", "Nazwa", "Password", "Hasło");
         public DataGridView Grupy = Lista("Name", "Grupa");
-        public TextBox NowyLogin = Pole(90, "Login"), NowaNazwa = Pole(150, "Nazwa"), NoweHaslo = Pole(90, "Hasło"), NowaGrupa = Pole(150, "Grupa");
+        public TextBox NowyLogin = Pole(90, "Login"), NowaNazwa = Pole(140, "Nazwa"), NoweHaslo = Pole(90, "Hasło"), NowaGrupa = Pole(150, "Grupa");
         public Button DodajUzytkownika = new Button { Text = "&Dodaj", AutoSize = true }, DodajGrupe = new Button { Text = "&Dodaj", AutoSize = true };
         public CheckedListBox PrawaUzytkownika = Wybor(), GrupyUzytkownika = Wybor(), PrawaGrupy = Wybor();
         public TabControl Zakladki = new TabControl { Dock = DockStyle.Fill };
@@ -31,7 +31,7 @@ namespace Loguj
         {
             Dane = dane;
             Text = "Loguj - użytkownicy, grupy i uprawnienia";
-            ClientSize = new Size(900, 560);
+            ClientSize = new Size(1000, 600);
             StartPosition = FormStartPosition.CenterScreen;
             foreach (DSUsers.DTAllRightsRow prawo in dane.DTAllRights)
             {
@@ -140,7 +140,7 @@ namespace Loguj
                 tabela.Rows.Remove(jest);
         }
 
-        /// <summary>The key (login or group name) of the row chosen in the list; null for the new row not yet added.</summary>
+        /// <summary>The key (login or group name) of the row chosen in the list; null where none is.</summary>
         private static string Wybrany(DataGridView lista)
         {
             DataRowView wiersz = lista.CurrentRow == null ? null : lista.CurrentRow.DataBoundItem as DataRowView;
@@ -163,10 +163,10 @@ namespace Loguj
             return new TextBox { Width = szerokosc, AccessibleName = nazwa };
         }
 
-        /// <summary>The fields of a new row, each under its name, and the button that adds it.</summary>
+        /// <summary>The fields of a new row, each after its name, and the button that adds it.</summary>
         private static FlowLayoutPanel Wiersz(params Control[] pola)
         {
-            FlowLayoutPanel wiersz = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 48 };
+            FlowLayoutPanel wiersz = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
             foreach (Control pole in pola)
             {
                 if (pole is TextBox)
@@ -195,8 +195,9 @@ namespace Loguj
             lewa.Controls.Add(lista);
             lewa.Controls.Add(nowy);
             TableLayoutPanel uklad = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = ramki.Length + 1, RowCount = 1 };
-            for (int i = 0; i <= ramki.Length; i++)
-                uklad.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / (ramki.Length + 1)));
+            uklad.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 40f));
+            foreach (GroupBox ramka in ramki)
+                uklad.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 60f / ramki.Length));
             uklad.Controls.Add(lewa, 0, 0);
             for (int i = 0; i < ramki.Length; i++)
                 uklad.Controls.Add(ramki[i], i + 1, 0);
