@@ -590,6 +590,7 @@ namespace EMat.App
             Repository.Register(typeof(EMat.RezerwacjaUsunNiePowiaza_START.RezerwacjaUsunNiePowiaza_START));
             Repository.Register(typeof(EMat.SprwDopiszBrakFenrarixRez_PROC.SprwDopiszBrakFenrarixRez_PROC));
             Repository.Register(typeof(EMat.Kartoteka_magazynowa_F5_NEW.Kartoteka_magazynowa_F5_NEW));
+            Repository.Register(typeof(EMat.Przegl_kartoteki_magazynPROG.Przegl_kartoteki_magazynPROG));
             Repository.Register(typeof(EMat.StanyMagazynoweNaKoniecMiesiac.StanyMagazynoweNaKoniecMiesiac));
             Repository.Register(typeof(EMat.WYPOSStanyMagazNaKoniecMiesiac.WYPOSStanyMagazNaKoniecMiesiac));
             Repository.Register(typeof(EMat.Dokumenty_rochodu_do_Excela.Dokumenty_rochodu_do_Excela));

@@ -13,7 +13,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 		public int field_ile_poz_na_stosie;
 		public bool isDirty_ile_poz_na_stosie;
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public EMat.Dysponowanie_dokumentow_PROG parent;
+		public Dysponowanie_dokumentow_PROG parent;
 		public KMPRuntime.Database.DataEngine DataSourcetableStosyWyp;
 		private LannoDex.DataNR_dokumentu data_PAR_nr_start = new LannoDex.DataNR_dokumentu();
 		public virtual LannoDex.DataNR_dokumentu PAR_nr_start
@@ -71,7 +71,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			RegisterFields();
 		}
 
-		public Daj_numer(EMat.Dysponowanie_dokumentow_PROG parentControl)
+		public Daj_numer(Dysponowanie_dokumentow_PROG parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -101,7 +101,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			tableStosyWyp.ResetDirty();
 		} // ResetDirty
 
-		public static EMat.Dysponowanie_dokumentow_PROG_2.Daj_numer Provide(EMat.Dysponowanie_dokumentow_PROG parentControl)
+		public static EMat.Dysponowanie_dokumentow_PROG_2.Daj_numer Provide(Dysponowanie_dokumentow_PROG parentControl)
 		{
 			EMat.Dysponowanie_dokumentow_PROG_2.Daj_numer program = new EMat.Dysponowanie_dokumentow_PROG_2.Daj_numer(parentControl);
 			return program;
@@ -660,14 +660,14 @@ public class Oddaj_numer
 		public KMPRuntime.Lang.FieldStack reflect;
 		public LannoDex.TableStosyWyp tableStosyWypLink0 = new LannoDex.TableStosyWyp();
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public EMat.Dysponowanie_dokumentow_PROG parent;
+		public Dysponowanie_dokumentow_PROG parent;
 		private KMPRuntime.Database.DataEngine DataSource0tableStosyWyp;
 		public Oddaj_numer()
 		{
 			RegisterFields();
 		}
 
-		public Oddaj_numer(EMat.Dysponowanie_dokumentow_PROG parentControl)
+		public Oddaj_numer(Dysponowanie_dokumentow_PROG parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -688,7 +688,7 @@ public class Oddaj_numer
 			tableStosyWypLink0.ResetDirty();
 		} // ResetDirty
 
-		public static EMat.Dysponowanie_dokumentow_PROG_2.Oddaj_numer Provide(EMat.Dysponowanie_dokumentow_PROG parentControl)
+		public static EMat.Dysponowanie_dokumentow_PROG_2.Oddaj_numer Provide(Dysponowanie_dokumentow_PROG parentControl)
 		{
 			EMat.Dysponowanie_dokumentow_PROG_2.Oddaj_numer program = new EMat.Dysponowanie_dokumentow_PROG_2.Oddaj_numer(parentControl);
 			return program;

@@ -152,6 +152,9 @@ namespace EMat.Przegl_kartoteki_magazynPROG
 			} // set
 		}
 	
+		// The fields behind the events below, in their order.
+		private System.EventHandler znb, znc, znd, zne, znf, zng, znh, zni, znj, znk, znl, znm, znn, zno, znp, znq, znr, zns;
+
 		/// <summary>
 		/// Each add and remove runs under MethodImplOptions.Synchronized, which locks on this
 		/// instance, so subscribing from more than one thread cannot lose a handler.

@@ -268,8 +268,8 @@ namespace EMat.Przegl_kartoteki_magazynPROG
             // Dirty flags are cleared after the initial values are written straight to the backing
             // fields, so those defaults do not count as user changes.
             ResetDirty();
-            Przegl_kartoteki_magazynPROG.Obsluga_wykazu.TableObsluga_wykazu.parentTask = this;
-            Przegl_kartoteki_magazynPROG.Obsluga_wykazu.TableObsluga_wykazu.ResetData();
+            TableObsluga_wykazu.parentTask = this;
+            TableObsluga_wykazu.ResetData();
             RegisterUpdateHandlers();
             // Fields are registered last, after the tables are recreated, because the
             // registrations capture the current table instances.
@@ -359,7 +359,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
         public virtual void EventCustomActivationUser_Action_8()
         {
             if (TaskF8_Maska != null) TaskF8_Maska.Terminate();
-            TaskF8_Maska = EMat.Przegl_kartoteki_magazynPROG.Obsluga_wykazu.F8_Maska.Provide(this);
+            TaskF8_Maska = F8_Maska.Provide(this);
             TaskF8_Maska.Run();
             ProcessKeys(true);
             ProcessKeys(true);
@@ -368,7 +368,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
         public virtual void EventCustomKeyF8()
         {
             if (TaskF8_Maska != null) TaskF8_Maska.Terminate();
-            TaskF8_Maska = EMat.Przegl_kartoteki_magazynPROG.Obsluga_wykazu.F8_Maska.Provide(this);
+            TaskF8_Maska = F8_Maska.Provide(this);
             TaskF8_Maska.Run();
             ProcessKeys(true);
             ProcessKeys(true);
@@ -392,7 +392,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
         public virtual void EventCustomKeyF5()
         {
             // F5 runs the shared add/edit subtask with true and F4 runs it without an argument.
-            TaskF4_F5 = EMat.Przegl_kartoteki_magazynPROG.Obsluga_wykazu.F4_F5.Provide(this);
+            TaskF4_F5 = F4_F5.Provide(this);
             TaskF4_F5.Run(true);
             ProcessKeys(true);
             ProcessKeys(true);
@@ -400,7 +400,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
 
         public virtual void EventCustomKeyF4()
         {
-            TaskF4_F5 = EMat.Przegl_kartoteki_magazynPROG.Obsluga_wykazu.F4_F5.Provide(this);
+            TaskF4_F5 = F4_F5.Provide(this);
             TaskF4_F5.Run();
             ProcessKeys(true);
             ProcessKeys(true);
@@ -409,7 +409,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
         public virtual void EventCustomActivationUser_Action_9()
         {
             if (Task_Klucz != null) Task_Klucz.Terminate();
-            Task_Klucz = EMat.Przegl_kartoteki_magazynPROG.Obsluga_wykazu._Klucz.Provide(this);
+            Task_Klucz = _Klucz.Provide(this);
             Task_Klucz.Run();
             ProcessKeys(true);
             ProcessKeys(true);
@@ -418,7 +418,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
         public virtual void EventCustomKeyF9()
         {
             if (Task_Klucz != null) Task_Klucz.Terminate();
-            Task_Klucz = EMat.Przegl_kartoteki_magazynPROG.Obsluga_wykazu._Klucz.Provide(this);
+            Task_Klucz = _Klucz.Provide(this);
             Task_Klucz.Run();
             ProcessKeys(true);
             ProcessKeys(true);
@@ -427,7 +427,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
         public virtual void EventCustomActivationUser_Action_7()
         {
             if (Task_Szukaj != null) Task_Szukaj.Terminate();
-            Task_Szukaj = EMat.Przegl_kartoteki_magazynPROG.Obsluga_wykazu._Szukaj.Provide(this);
+            Task_Szukaj = _Szukaj.Provide(this);
             Task_Szukaj.Run();
             ProcessKeys(true);
             ProcessKeys(true);
@@ -436,7 +436,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
         public virtual void EventCustomKeyF7()
         {
             if (Task_Szukaj != null) Task_Szukaj.Terminate();
-            Task_Szukaj = EMat.Przegl_kartoteki_magazynPROG.Obsluga_wykazu._Szukaj.Provide(this);
+            Task_Szukaj = _Szukaj.Provide(this);
             Task_Szukaj.Run();
             ProcessKeys(true);
             ProcessKeys(true);
@@ -446,7 +446,7 @@ namespace EMat.Przegl_kartoteki_magazynPROG
         {
             // The Shift+F7 search subtask is provided anew without terminating a previous
             // instance, unlike the F7 search.
-            TaskSzukaj_PKWiU = EMat.Przegl_kartoteki_magazynPROG.Obsluga_wykazu.Szukaj_PKWiU.Provide(this);
+            TaskSzukaj_PKWiU = Szukaj_PKWiU.Provide(this);
             TaskSzukaj_PKWiU.Run();
             ProcessKeys(true);
             ProcessKeys(true);

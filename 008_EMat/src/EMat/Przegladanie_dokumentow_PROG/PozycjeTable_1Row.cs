@@ -48,7 +48,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
     /// <summary>
     /// A shortcut to the data source.
     /// </summary>
-    private Przegladanie_dokumentow_PROG.Pozycje parentTask {
+    private Pozycje parentTask {
       // Table must be set before any handler or InitializeData runs, or this throws
       // NullReferenceException.
       get { return this.Table.parentTask; }

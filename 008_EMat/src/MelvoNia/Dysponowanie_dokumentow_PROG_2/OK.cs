@@ -17,14 +17,14 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
         public ExecutionControl executionControl;
         public FieldStack reflect;
         [ParentProgram(false,true)]
-        public MelvoNia.Dysponowanie_dokumentow_PROG parent;
+        public Dysponowanie_dokumentow_PROG parent;
 
         public OK()
         {
             RegisterFields();
         }
 
-        public OK(MelvoNia.Dysponowanie_dokumentow_PROG parentControl)
+        public OK(Dysponowanie_dokumentow_PROG parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -35,7 +35,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
             reflect = new FieldStack(this, false);
         }
 
-        public static OK Provide(MelvoNia.Dysponowanie_dokumentow_PROG parentControl)
+        public static OK Provide(Dysponowanie_dokumentow_PROG parentControl)
         {
             return new OK(parentControl);
         }

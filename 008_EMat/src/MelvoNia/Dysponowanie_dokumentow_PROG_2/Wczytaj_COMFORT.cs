@@ -19,7 +19,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
         public ExecutionControl executionControl;
         public FieldStack reflect;
         [ParentProgram(false,true)]
-        public MelvoNia.Dysponowanie_dokumentow_PROG parent;
+        public Dysponowanie_dokumentow_PROG parent;
         private DataEngine DataSource0tableCOMFORT_RET_LT_NISKO;
         public EMat.AllPrograms.ISL_Miesiac_do_typu_MC_F5 ProgSL_Miesiac_do_typu_MC_F5;
         public TableCOMFORT_RET_LT_NISKO tableCOMFORT_RET_LT_NISKOLink0 = new TableCOMFORT_RET_LT_NISKO();
@@ -29,7 +29,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
             RegisterFields();
         }
 
-        public Wczytaj_COMFORT(MelvoNia.Dysponowanie_dokumentow_PROG parentControl)
+        public Wczytaj_COMFORT(Dysponowanie_dokumentow_PROG parentControl)
         {
             parent = parentControl;
             RegisterFields();
@@ -53,7 +53,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
         {
             tableCOMFORT_RET_LT_NISKOLink0.ResetDirty();
         }
-        public static Wczytaj_COMFORT Provide(MelvoNia.Dysponowanie_dokumentow_PROG parentControl)
+        public static Wczytaj_COMFORT Provide(Dysponowanie_dokumentow_PROG parentControl)
         {
             return new Wczytaj_COMFORT(parentControl);
         }

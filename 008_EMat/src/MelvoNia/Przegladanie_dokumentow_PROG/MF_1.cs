@@ -24,7 +24,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
         public ExecutionControl executionControl;
         public FieldStack reflect;
         [ParentProgram(false, true)]
-        public MelvoNia.Przegladanie_dokumentow_MODEL.Naglowek_dokumentu_1 parent;
+        public Naglowek_dokumentu_1 parent;
         public ExtendedPanel PanelEmpty_Name;
         public WideLabel LabelFilia;
         public NumberEditor Editparent_parent_parent_tableDokoper_Partner_Konto_an;
@@ -39,7 +39,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
             RegisterFields();
         }
 
-        public MF_1(MelvoNia.Przegladanie_dokumentow_MODEL.Naglowek_dokumentu_1 parentControl)
+        public MF_1(Naglowek_dokumentu_1 parentControl)
         {
             InitializeComponent();
             parent = parentControl;
@@ -62,7 +62,7 @@ namespace EMat.Przegladanie_dokumentow_PROG
             this.reflect = new FieldStack(this, false);
         }        
 
-        public static MF_1 Provide(MelvoNia.Przegladanie_dokumentow_MODEL.Naglowek_dokumentu_1 parentControl)
+        public static MF_1 Provide(Naglowek_dokumentu_1 parentControl)
         {
             // A new window is built when there is none, when the current one is hidden, or when
             // Runtime.CheckParent returns true for the new parent. A visible old window is closed
