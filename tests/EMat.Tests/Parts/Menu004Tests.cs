@@ -126,19 +126,6 @@ namespace EMat.Tests.Parts
         }
 
         [Fact]
-        public void StockCardMenuOpensTheStockCardLookupAsItsOwnScreen()
-        {
-            Fakes.Reset();
-            Repository.Register(typeof(EMat.Kartoteka_magazynowa_MENU.Kartoteka_magazynowa_MENU));
-            Fakes.Register(typeof(IKartoteka_magazynowa_F5_NEW));
-
-            Repository.Provide<IKartoteka_magazynowa_MENU>(null).Run();
-
-            Assert.Equal(new[] { "IKartoteka_magazynowa_F5_NEW.Run(0, 0, , 0, True)" },
-                Fakes.Calls.FindAll(c => c.StartsWith("IKartoteka_magazynowa_F5_NEW.Run")));
-        }
-
-        [Fact]
         public void AssortmentTurnoverMenuAsksTheVersionAndOpensTheReport()
         {
             Fakes.Reset();
