@@ -1,4 +1,4 @@
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     /// <summary>
     /// Contract of the assortment register screen; callers pass filters through the parameterized

@@ -1,5 +1,5 @@
 using MelvoNia.Rozlicz_zuzycia_materialPROG;
-namespace MelvoNia.AllPrograms
+namespace EMat.AllPrograms
 {
     public interface IRozlicz_zuzycia_materialPROG
     {

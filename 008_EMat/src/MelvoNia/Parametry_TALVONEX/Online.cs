@@ -1,4 +1,4 @@
-namespace MelvoNia.Parametry_TALVONEX
+namespace EMat.Parametry_EMAT_PROG
 {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;

@@ -1,4 +1,4 @@
-namespace MelvoNia.Przekazanie_do_FK_II_SELBEVEX_PROG {
+namespace EMat.Przekazanie_do_FK_II_NTPK_PROG {
     #pragma warning disable 1591
 
     using System.Collections;
@@ -12,13 +12,13 @@ namespace MelvoNia.Przekazanie_do_FK_II_SELBEVEX_PROG {
         public ExecutionControl executionControl;
         public FieldStack reflect;
         [ParentProgram(false, true)]
-        public Przekazanie_do_FK_II_SELBEVEX_PROG parent;
+        public Przekazanie_do_FK_II_NTPK_PROG parent;
 
         public OK() {
             RegisterFields();
         }
         
-        public OK(Przekazanie_do_FK_II_SELBEVEX_PROG parentControl) {
+        public OK(Przekazanie_do_FK_II_NTPK_PROG parentControl) {
             parent = parentControl;
             RegisterFields();
         }
@@ -27,7 +27,7 @@ namespace MelvoNia.Przekazanie_do_FK_II_SELBEVEX_PROG {
             this.reflect = new FieldStack(this, false);
         }
 
-        public static OK Provide(Przekazanie_do_FK_II_SELBEVEX_PROG parentControl) {
+        public static OK Provide(Przekazanie_do_FK_II_NTPK_PROG parentControl) {
             return new OK(parentControl);
         }
         
