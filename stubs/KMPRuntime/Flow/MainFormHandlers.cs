@@ -30,14 +30,14 @@ namespace KMPRuntime.Flow
             get { return mainForm; }
         }
 
-        public void SetStatusMessage(string message)
+        public void SetStatusMessage(string statusMessage)
         {
             ToolStripItem item = MessageDisplayControl as ToolStripItem;
             Control control = MessageDisplayControl as Control;
             if (item != null)
-                item.Text = message ?? "";
+                item.Text = statusMessage ?? "";
             else if (control != null)
-                control.Text = message ?? "";
+                control.Text = statusMessage ?? "";
         }
 
         public void SetInvokedMenuItem(object sender)
