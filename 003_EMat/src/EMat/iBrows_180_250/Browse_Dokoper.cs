@@ -1,98 +1,94 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableDokoper.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Dokoper: the rows of the table Dokoper in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Dokoper : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_Dokoper : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableDokoper tableDokoper = new TableDokoper();
+        public LannoDex.TableDokoper tableDokoper = new LannoDex.TableDokoper();
         public DataEngine DataSourcetableDokoper;
+        private Browse_DokoperTable TableBrowse_Dokoper;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Dokoper() : this(null) {
-        }
-
-        public Browse_Dokoper(iBrows_180_250 parentControl) {
+        public Browse_Dokoper(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Dokoper";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("DzSyst", "DzSyst");
-            TableBrowse.Columns.Add("DzWyst", "DzWyst");
-            TableBrowse.Columns.Add("DzReal", "DzReal");
-            TableBrowse.Columns.Add("Potw", "Potw");
-            TableBrowse.Columns.Add("PrzeTran", "PrzeTran");
-            TableBrowse.Columns.Add("Akcept", "Akcept");
-            TableBrowse.Columns.Add("DowodFk", "DowodFk");
-            TableBrowse.Columns.Add("Konto1", "Konto1");
-            TableBrowse.Columns.Add("Konto2", "Konto2");
-            TableBrowse.Columns.Add("Konto3", "Konto3");
-            TableBrowse.Columns.Add("Symb_GRZ", "Symb_GRZ");
-            TableBrowse.Columns.Add("SYMB_Zdarzenia", "SYMB_Zdarzenia");
-            TableBrowse.Columns.Add("MPK1", "MPK1");
-            TableBrowse.Columns.Add("MPK2", "MPK2");
-            TableBrowse.Columns.Add("MPK3", "MPK3");
-            TableBrowse.Columns.Add("GRZ_MPK", "GRZ_MPK");
-            TableBrowse.Columns.Add("Zdarz_MPK", "Zdarz_MPK");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("SyZlec", "SyZlec");
-            TableBrowse.Columns.Add("Tresc", "Tresc");
-            TableBrowse.Columns.Add("RD_Analityki", "RD_Analityki");
-            TableBrowse.Columns.Add("Partner", "Partner");
-            TableBrowse.Columns.Add("DowodKth", "DowodKth");
-            TableBrowse.Columns.Add("Koment", "Koment");
-            TableBrowse.Columns.Add("SyBranz", "SyBranz");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("Wedycji", "Wedycji");
-            TableBrowse.Columns.Add("Nrzam", "Nrzam");
-            TableBrowse.Columns.Add("SyMOd", "SyMOd");
-            TableBrowse.Columns.Add("PartSyDok", "PartSyDok");
-            TableBrowse.Columns.Add("Zap_Data", "Zap_Data");
-            TableBrowse.Columns.Add("BylaFaktura", "BylaFaktura");
-            TableBrowse.Columns.Add("IloPrzekIDokDod", "IloPrzekIDokDod");
-            TableBrowse.Columns.Add("GdyTPPto1", "GdyTPPto1");
-            TableBrowse.Columns.Add("Temperatura", "Temperatura");
-            TableBrowse.Columns.Add("Opis1", "Opis1");
-            TableBrowse.Columns.Add("SystemFakt", "SystemFakt");
-            TableBrowse.Columns.Add("Auto_Zwrot", "Auto_Zwrot");
-            TableBrowse.Columns.Add("SyBranz_1", "SyBranz_1");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableDokoper.RegisterSyZak(reflect);
+            tableDokoper.RegisterSyMag(reflect);
+            tableDokoper.RegisterSyDok(reflect);
+            tableDokoper.RegisterNrDok(reflect);
+            tableDokoper.RegisterDzSyst(reflect);
+            tableDokoper.RegisterDzWyst(reflect);
+            tableDokoper.RegisterDzReal(reflect);
+            tableDokoper.RegisterPotw(reflect);
+            tableDokoper.RegisterPrzeTran(reflect);
+            tableDokoper.RegisterAkcept(reflect);
+            tableDokoper.RegisterDowodFk(reflect);
+            tableDokoper.RegisterKonto1(reflect);
+            tableDokoper.RegisterKonto2(reflect);
+            tableDokoper.RegisterKonto3(reflect);
+            tableDokoper.RegisterSymb_GRZ(reflect);
+            tableDokoper.RegisterSYMB_Zdarzenia(reflect);
+            tableDokoper.RegisterMPK1(reflect);
+            tableDokoper.RegisterMPK2(reflect);
+            tableDokoper.RegisterMPK3(reflect);
+            tableDokoper.RegisterGRZ_MPK(reflect);
+            tableDokoper.RegisterZdarz_MPK(reflect);
+            tableDokoper.RegisterSyStan(reflect);
+            tableDokoper.RegisterSyZlec(reflect);
+            tableDokoper.RegisterTresc(reflect);
+            tableDokoper.RegisterRD_Analityki(reflect);
+            tableDokoper.RegisterPartner(reflect);
+            tableDokoper.RegisterDowodKth(reflect);
+            tableDokoper.RegisterKoment(reflect);
+            tableDokoper.RegisterSyBranz(reflect);
+            tableDokoper.RegisterRok(reflect);
+            tableDokoper.RegisterMies(reflect);
+            tableDokoper.RegisterWedycji(reflect);
+            tableDokoper.RegisterNrzam(reflect);
+            tableDokoper.RegisterSyMOd(reflect);
+            tableDokoper.RegisterPartSyDok(reflect);
+            tableDokoper.RegisterZap_Data(reflect);
+            tableDokoper.RegisterBylaFaktura(reflect);
+            tableDokoper.RegisterIloPrzekIDokDod(reflect);
+            tableDokoper.RegisterGdyTPPto1(reflect);
+            tableDokoper.RegisterTemperatura(reflect);
+            tableDokoper.RegisterOpis1(reflect);
+            tableDokoper.RegisterSystemFakt(reflect);
+            tableDokoper.RegisterAuto_Zwrot(reflect);
+            tableDokoper.RegisterSyBranz_1(reflect);
+            TableBrowse_Dokoper.parentTask = this;
         }
 
-        public static Browse_Dokoper Provide(iBrows_180_250 parentControl) { return new Browse_Dokoper(parentControl); }
+        public static Browse_Dokoper Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_Dokoper(parentControl);
+        }
 
-        void InitDatabase() {
-            tableDokoper.SetFields("SyZak,SyMag,SyDok,NrDok,DzSyst,DzWyst,DzReal,Potw,PrzeTran,Akcept,DowodFk,Konto1,Konto2,Konto3,Symb_GRZ,SYMB_Zdarzenia,MPK1,MPK2,MPK3,GRZ_MPK,Zdarz_MPK,SyStan,SyZlec,Tresc,RD_Analityki,Partner,DowodKth,Koment,SyBranz,Rok,Mies,Wedycji,Nrzam,SyMOd,PartSyDok,Zap_Data,BylaFaktura,IloPrzekIDokDod,GdyTPPto1,Temperatura,Opis1,SystemFakt,Auto_Zwrot,SyBranz_1");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Dokoper; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableDokoper; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableDokoper.SetFields("Rok,Mies,SyZak,SyMag,SyDok,NrDok,DzSyst,DzWyst,DzReal,Potw,PrzeTran,Akcept,DowodFk,Konto1,Konto2,Konto3,Symb._GRZ,SYMB._Zdarzenia,MPK1,MPK2,MPK3,GRZ_MPK,Zdarz_MPK,SyStan,SyZlec,Treść,RD_Analityki,Partner,DowodKth,Koment,SyBranż,Wedycji,Nrzam,SyMOd,PartSyDok,Zap.Data,BylaFaktura,IloPrzekIDokDod,GdyTPPto1,Temperatura,Opis1,SystemFakt,Auto_Zwrot,SyBranz");
             tableDokoper.CreateTable();
             tableDokoper.SetWhereFilter("");
             tableDokoper.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDokoper.GetKey(1, true));
@@ -101,166 +97,159 @@ using LannoDex;
                 DataSourcetableDokoper.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableDokoper == null)
-                return;
-            DataSourcetableDokoper.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableDokoper.SyZak.SY_zakladu_Z_String,
-                    tableDokoper.SyMag.SY_magazynu_Z_String,
-                    tableDokoper.SyDok.SY_dokumentu_Z,
-                    tableDokoper.NrDok.NR_dokumentu_String,
-                    tableDokoper.DzSyst_String,
-                    tableDokoper.DzWyst_String,
-                    tableDokoper.DzReal_String,
-                    tableDokoper.Potw.Tak_Nie_P_String,
-                    tableDokoper.PrzeTran.Tak_Nie_P_String,
-                    tableDokoper.Akcept.Tak_Nie_P_String,
-                    tableDokoper.DowodFk.Dowod,
-                    tableDokoper.Konto1.Konto_synt__String,
-                    tableDokoper.Konto2.Konto_subs__String,
-                    tableDokoper.Konto3.Konto_anal__String,
-                    tableDokoper.Symb_GRZ.Symb_GRZ,
-                    tableDokoper.SYMB_Zdarzenia.SYMB_Zdarzenia,
-                    tableDokoper.MPK1.Konto_synt__String,
-                    tableDokoper.MPK2.Konto_subs__String,
-                    tableDokoper.MPK3.Konto_anal__String,
-                    tableDokoper.GRZ_MPK.Symb_GRZ,
-                    tableDokoper.Zdarz_MPK.SYMB_Zdarzenia,
-                    tableDokoper.SyStan.Konto_anal__String,
-                    tableDokoper.SyZlec.Zlecenie_Z,
-                    tableDokoper.Tresc.Tresc,
-                    tableDokoper.RD_Analityki,
-                    tableDokoper.Partner.Konto_anal__String,
-                    tableDokoper.DowodKth.Tresc,
-                    tableDokoper.Koment.Komentarz,
-                    tableDokoper.SyBranz.Operator,
-                    tableDokoper.Rok.Rok_String,
-                    tableDokoper.Mies_String,
-                    tableDokoper.Wedycji.Tak_Nie_P_String,
-                    tableDokoper.Nrzam.Nr_dokumentu_1,
-                    tableDokoper.SyMOd.Konto_anal__String,
-                    tableDokoper.PartSyDok.SY_dokumentu_Z,
-                    tableDokoper.Zap_Data_String,
-                    tableDokoper.BylaFaktura.Tak_Nie_P_String,
-                    tableDokoper.IloPrzekIDokDod.Cena_String,
-                    tableDokoper.GdyTPPto1.Cena_String,
-                    tableDokoper.Temperatura.Cena_String,
-                    tableDokoper.Opis1,
-                    tableDokoper.SystemFakt.Tak_Nie_P_String,
-                    tableDokoper.Auto_Zwrot.Tak_Nie_P_String,
-                    tableDokoper.SyBranz_1.Konto_anal__String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableDokoper.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableDokoper == null || !DataSourcetableDokoper.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableDokoper.ReadRow(RowNumber);
+                tableDokoper.ReadIdentity(rowView);
+                tableDokoper.ReadSyZak(rowView);
+                tableDokoper.ReadSyMag(rowView);
+                tableDokoper.ReadSyDok(rowView);
+                tableDokoper.ReadNrDok(rowView);
+                tableDokoper.ReadDzSyst(rowView);
+                tableDokoper.ReadDzWyst(rowView);
+                tableDokoper.ReadDzReal(rowView);
+                tableDokoper.ReadPotw(rowView);
+                tableDokoper.ReadPrzeTran(rowView);
+                tableDokoper.ReadAkcept(rowView);
+                tableDokoper.ReadDowodFk(rowView);
+                tableDokoper.ReadKonto1(rowView);
+                tableDokoper.ReadKonto2(rowView);
+                tableDokoper.ReadKonto3(rowView);
+                tableDokoper.ReadSymb_GRZ(rowView);
+                tableDokoper.ReadSYMB_Zdarzenia(rowView);
+                tableDokoper.ReadMPK1(rowView);
+                tableDokoper.ReadMPK2(rowView);
+                tableDokoper.ReadMPK3(rowView);
+                tableDokoper.ReadGRZ_MPK(rowView);
+                tableDokoper.ReadZdarz_MPK(rowView);
+                tableDokoper.ReadSyStan(rowView);
+                tableDokoper.ReadSyZlec(rowView);
+                tableDokoper.ReadTresc(rowView);
+                tableDokoper.ReadRD_Analityki(rowView);
+                tableDokoper.ReadPartner(rowView);
+                tableDokoper.ReadDowodKth(rowView);
+                tableDokoper.ReadKoment(rowView);
+                tableDokoper.ReadSyBranz(rowView);
+                tableDokoper.ReadRok(rowView);
+                tableDokoper.ReadMies(rowView);
+                tableDokoper.ReadWedycji(rowView);
+                tableDokoper.ReadNrzam(rowView);
+                tableDokoper.ReadSyMOd(rowView);
+                tableDokoper.ReadPartSyDok(rowView);
+                tableDokoper.ReadZap_Data(rowView);
+                tableDokoper.ReadBylaFaktura(rowView);
+                tableDokoper.ReadIloPrzekIDokDod(rowView);
+                tableDokoper.ReadGdyTPPto1(rowView);
+                tableDokoper.ReadTemperatura(rowView);
+                tableDokoper.ReadOpis1(rowView);
+                tableDokoper.ReadSystemFakt(rowView);
+                tableDokoper.ReadAuto_Zwrot(rowView);
+                tableDokoper.ReadSyBranz_1(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableDokoper; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableDokoper == null || RowNumber < 0 || !DataSourcetableDokoper.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableDokoper.ReadRow(RowNumber);
-            tableDokoper.ReadIdentity(row);
-            tableDokoper.ReadSyZak(row);
-            tableDokoper.ReadSyMag(row);
-            tableDokoper.ReadSyDok(row);
-            tableDokoper.ReadNrDok(row);
-            tableDokoper.ReadDzSyst(row);
-            tableDokoper.ReadDzWyst(row);
-            tableDokoper.ReadDzReal(row);
-            tableDokoper.ReadPotw(row);
-            tableDokoper.ReadPrzeTran(row);
-            tableDokoper.ReadAkcept(row);
-            tableDokoper.ReadDowodFk(row);
-            tableDokoper.ReadKonto1(row);
-            tableDokoper.ReadKonto2(row);
-            tableDokoper.ReadKonto3(row);
-            tableDokoper.ReadSymb_GRZ(row);
-            tableDokoper.ReadSYMB_Zdarzenia(row);
-            tableDokoper.ReadMPK1(row);
-            tableDokoper.ReadMPK2(row);
-            tableDokoper.ReadMPK3(row);
-            tableDokoper.ReadGRZ_MPK(row);
-            tableDokoper.ReadZdarz_MPK(row);
-            tableDokoper.ReadSyStan(row);
-            tableDokoper.ReadSyZlec(row);
-            tableDokoper.ReadTresc(row);
-            tableDokoper.ReadRD_Analityki(row);
-            tableDokoper.ReadPartner(row);
-            tableDokoper.ReadDowodKth(row);
-            tableDokoper.ReadKoment(row);
-            tableDokoper.ReadSyBranz(row);
-            tableDokoper.ReadRok(row);
-            tableDokoper.ReadMies(row);
-            tableDokoper.ReadWedycji(row);
-            tableDokoper.ReadNrzam(row);
-            tableDokoper.ReadSyMOd(row);
-            tableDokoper.ReadPartSyDok(row);
-            tableDokoper.ReadZap_Data(row);
-            tableDokoper.ReadBylaFaktura(row);
-            tableDokoper.ReadIloPrzekIDokDod(row);
-            tableDokoper.ReadGdyTPPto1(row);
-            tableDokoper.ReadTemperatura(row);
-            tableDokoper.ReadOpis1(row);
-            tableDokoper.ReadSystemFakt(row);
-            tableDokoper.ReadAuto_Zwrot(row);
-            tableDokoper.ReadSyBranz_1(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableDokoper.SyZak.SY_zakladu_Z = 0;
+                tableDokoper.SyMag.SY_magazynu_Z = 0;
+                tableDokoper.SyDok.SY_dokumentu_Z = "";
+                tableDokoper.NrDok.NR_dokumentu = 0;
+                tableDokoper.DzSyst = Dates.InitialDate;
+                tableDokoper.DzWyst = Dates.InitialDate;
+                tableDokoper.DzReal = Dates.InitialDate;
+                tableDokoper.Potw.Tak_Nie_P = false;
+                tableDokoper.PrzeTran.Tak_Nie_P = false;
+                tableDokoper.Akcept.Tak_Nie_P = false;
+                tableDokoper.DowodFk.Dowod = "";
+                tableDokoper.Konto1.Konto_synt_ = 0;
+                tableDokoper.Konto2.Konto_subs_ = 0;
+                tableDokoper.Konto3.Konto_anal_ = 0;
+                tableDokoper.Symb_GRZ.Symb_GRZ = "";
+                tableDokoper.SYMB_Zdarzenia.SYMB_Zdarzenia = "";
+                tableDokoper.MPK1.Konto_synt_ = 0;
+                tableDokoper.MPK2.Konto_subs_ = 0;
+                tableDokoper.MPK3.Konto_anal_ = 0;
+                tableDokoper.GRZ_MPK.Symb_GRZ = "";
+                tableDokoper.Zdarz_MPK.SYMB_Zdarzenia = "";
+                tableDokoper.SyStan.Konto_anal_ = 0;
+                tableDokoper.SyZlec.Zlecenie_Z = "";
+                tableDokoper.Tresc.Tresc = "";
+                tableDokoper.RD_Analityki = "";
+                tableDokoper.Partner.Konto_anal_ = 0;
+                tableDokoper.DowodKth.Tresc = "";
+                tableDokoper.Koment.Komentarz = "";
+                tableDokoper.SyBranz.Operator = "";
+                tableDokoper.Rok.Rok = 0;
+                tableDokoper.Mies = 0;
+                tableDokoper.Wedycji.Tak_Nie_P = false;
+                tableDokoper.Nrzam.Nr_dokumentu_1 = "";
+                tableDokoper.SyMOd.Konto_anal_ = 0;
+                tableDokoper.PartSyDok.SY_dokumentu_Z = "";
+                tableDokoper.Zap_Data = Dates.InitialDate;
+                tableDokoper.BylaFaktura.Tak_Nie_P = false;
+                tableDokoper.IloPrzekIDokDod.Cena = 0;
+                tableDokoper.GdyTPPto1.Cena = 0;
+                tableDokoper.Temperatura.Cena = 0;
+                tableDokoper.Opis1 = "";
+                tableDokoper.SystemFakt.Tak_Nie_P = false;
+                tableDokoper.Auto_Zwrot.Tak_Nie_P = false;
+                tableDokoper.SyBranz_1.Konto_anal_ = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableDokoper.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableDokoper.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableDokoper.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableDokoper.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableDokoper.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableDokoper = null;
+            tableDokoper.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Dokoper = new Browse_DokoperTable();
+            SuspendLayout();
+            TableBrowse_Dokoper.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Dokoper.Name = "TableBrowse_Dokoper";
+            Controls.Add(TableBrowse_Dokoper);
+            AddParkControls(46);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Dokoper.Width + 10, 1000), TableBrowse_Dokoper.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Dokoper";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Dokoper";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 
 namespace EMat.iBrows_180_250
 {
-    public partial class Browse_FenrarixTable : UserControl
+    public partial class Browse_FenrarixTable
     {
         /// <summary>
         /// Registers one search accessor for each displayed column of tableFenrarix with the parent

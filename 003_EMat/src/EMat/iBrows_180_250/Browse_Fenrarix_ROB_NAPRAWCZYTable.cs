@@ -5,7 +5,7 @@ using LannoDex;
 
 namespace EMat.iBrows_180_250
 {
-    public partial class Browse_Fenrarix_ROB_NAPRAWCZYTable : System.Windows.Forms.UserControl
+    public partial class Browse_Fenrarix_ROB_NAPRAWCZYTable
     {
         /// <summary>
         /// Registers one lazily read value per displayed column with the parent task's search, so a

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using KMPLogic;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;

@@ -1,70 +1,66 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableInWyp.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse InWyp: the rows of the table InWyp in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_InWyp : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_InWyp : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableInWyp tableInWyp = new TableInWyp();
+        public LannoDex.TableInWyp tableInWyp = new LannoDex.TableInWyp();
         public DataEngine DataSourcetableInWyp;
+        private Browse_InWypTable TableBrowse_InWyp;
 
-        public DataGridView TableBrowse;
-
-        public Browse_InWyp() : this(null) {
-        }
-
-        public Browse_InWyp(iBrows_180_250 parentControl) {
+        public Browse_InWyp(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse InWyp";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("SyMOd", "SyMOd");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("WyrCen", "WyrCen");
-            TableBrowse.Columns.Add("NaMat", "NaMat");
-            TableBrowse.Columns.Add("SyGrup", "SyGrup");
-            TableBrowse.Columns.Add("NrArk", "NrArk");
-            TableBrowse.Columns.Add("NrPoz", "NrPoz");
-            TableBrowse.Columns.Add("CenaEw", "CenaEw");
-            TableBrowse.Columns.Add("IloKs", "IloKs");
-            TableBrowse.Columns.Add("IloIn", "IloIn");
-            TableBrowse.Columns.Add("WarKs", "WarKs");
-            TableBrowse.Columns.Add("PrzeTran", "PrzeTran");
-            TableBrowse.Columns.Add("Sklad", "Sklad");
-            TableBrowse.Columns.Add("WarRoz", "WarRoz");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableInWyp.RegisterSyZak(reflect);
+            tableInWyp.RegisterSyStan(reflect);
+            tableInWyp.RegisterSyMOd(reflect);
+            tableInWyp.RegisterFenviVo(reflect);
+            tableInWyp.RegisterWyrCen(reflect);
+            tableInWyp.RegisterNaMat(reflect);
+            tableInWyp.RegisterSyGrup(reflect);
+            tableInWyp.RegisterNrArk(reflect);
+            tableInWyp.RegisterNrPoz(reflect);
+            tableInWyp.RegisterCenaEw(reflect);
+            tableInWyp.RegisterIloKs(reflect);
+            tableInWyp.RegisterIloIn(reflect);
+            tableInWyp.RegisterWarKs(reflect);
+            tableInWyp.RegisterPrzeTran(reflect);
+            tableInWyp.RegisterSklad(reflect);
+            tableInWyp.RegisterWarRoz(reflect);
+            TableBrowse_InWyp.parentTask = this;
         }
 
-        public static Browse_InWyp Provide(iBrows_180_250 parentControl) { return new Browse_InWyp(parentControl); }
+        public static Browse_InWyp Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_InWyp(parentControl);
+        }
 
-        void InitDatabase() {
-            tableInWyp.SetFields("SyZak,SyStan,SyMOd,FenviVo,WyrCen,NaMat,SyGrup,NrArk,NrPoz,CenaEw,IloKs,IloIn,WarKs,PrzeTran,Skład,WarRoz");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_InWyp; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableInWyp; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableInWyp.SetFields("SyZak,SyStan,SyMOd,NrArk,NrPoz,FenviVo,WyrCen,NaMat,SyGrup,CenaEw,IloKs,IloIn,WarKs,PrzeTran,Skład,WarRoz");
             tableInWyp.CreateTable();
             tableInWyp.SetWhereFilter("");
             tableInWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableInWyp.GetKey(1, true));
@@ -73,110 +69,103 @@ using LannoDex;
                 DataSourcetableInWyp.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableInWyp == null)
-                return;
-            DataSourcetableInWyp.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableInWyp.SyZak.SY_zakladu_Z_String,
-                    tableInWyp.SyStan.Konto_anal__String,
-                    tableInWyp.SyMOd.Konto_anal__String,
-                    tableInWyp.FenviVo.SY_asortymentu_Z,
-                    tableInWyp.WyrCen.wyroznik_ceny_Z_String,
-                    tableInWyp.NaMat.NZ_asortymentu,
-                    tableInWyp.SyGrup.SY_GR_asortymentu_Z,
-                    tableInWyp.NrArk.SY_zakladu_Z_String,
-                    tableInWyp.NrPoz.NR_dokumentu_String,
-                    tableInWyp.CenaEw.Cena_String,
-                    tableInWyp.IloKs.ilosc_String,
-                    tableInWyp.IloIn.ilosc_String,
-                    tableInWyp.WarKs.wartosc_String,
-                    tableInWyp.PrzeTran.Tak_Nie_P_String,
-                    tableInWyp.Sklad.NR_katalog_asortym,
-                    tableInWyp.WarRoz.wartosc_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableInWyp.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableInWyp == null || !DataSourcetableInWyp.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableInWyp.ReadRow(RowNumber);
+                tableInWyp.ReadIdentity(rowView);
+                tableInWyp.ReadSyZak(rowView);
+                tableInWyp.ReadSyStan(rowView);
+                tableInWyp.ReadSyMOd(rowView);
+                tableInWyp.ReadFenviVo(rowView);
+                tableInWyp.ReadWyrCen(rowView);
+                tableInWyp.ReadNaMat(rowView);
+                tableInWyp.ReadSyGrup(rowView);
+                tableInWyp.ReadNrArk(rowView);
+                tableInWyp.ReadNrPoz(rowView);
+                tableInWyp.ReadCenaEw(rowView);
+                tableInWyp.ReadIloKs(rowView);
+                tableInWyp.ReadIloIn(rowView);
+                tableInWyp.ReadWarKs(rowView);
+                tableInWyp.ReadPrzeTran(rowView);
+                tableInWyp.ReadSklad(rowView);
+                tableInWyp.ReadWarRoz(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableInWyp; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableInWyp == null || RowNumber < 0 || !DataSourcetableInWyp.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableInWyp.ReadRow(RowNumber);
-            tableInWyp.ReadIdentity(row);
-            tableInWyp.ReadSyZak(row);
-            tableInWyp.ReadSyStan(row);
-            tableInWyp.ReadSyMOd(row);
-            tableInWyp.ReadFenviVo(row);
-            tableInWyp.ReadWyrCen(row);
-            tableInWyp.ReadNaMat(row);
-            tableInWyp.ReadSyGrup(row);
-            tableInWyp.ReadNrArk(row);
-            tableInWyp.ReadNrPoz(row);
-            tableInWyp.ReadCenaEw(row);
-            tableInWyp.ReadIloKs(row);
-            tableInWyp.ReadIloIn(row);
-            tableInWyp.ReadWarKs(row);
-            tableInWyp.ReadPrzeTran(row);
-            tableInWyp.ReadSklad(row);
-            tableInWyp.ReadWarRoz(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableInWyp.SyZak.SY_zakladu_Z = 0;
+                tableInWyp.SyStan.Konto_anal_ = 0;
+                tableInWyp.SyMOd.Konto_anal_ = 0;
+                tableInWyp.FenviVo.SY_asortymentu_Z = "";
+                tableInWyp.WyrCen.wyroznik_ceny_Z = 0;
+                tableInWyp.NaMat.NZ_asortymentu = "";
+                tableInWyp.SyGrup.SY_GR_asortymentu_Z = "";
+                tableInWyp.NrArk.SY_zakladu_Z = 0;
+                tableInWyp.NrPoz.NR_dokumentu = 0;
+                tableInWyp.CenaEw.Cena = 0;
+                tableInWyp.IloKs.ilosc = 0;
+                tableInWyp.IloIn.ilosc = 0;
+                tableInWyp.WarKs.wartosc = 0;
+                tableInWyp.PrzeTran.Tak_Nie_P = false;
+                tableInWyp.Sklad.NR_katalog_asortym = "";
+                tableInWyp.WarRoz.wartosc = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableInWyp.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableInWyp.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableInWyp.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableInWyp.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableInWyp.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableInWyp = null;
+            tableInWyp.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_InWyp = new Browse_InWypTable();
+            SuspendLayout();
+            TableBrowse_InWyp.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_InWyp.Name = "TableBrowse_InWyp";
+            Controls.Add(TableBrowse_InWyp);
+            AddParkControls(18);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_InWyp.Width + 10, 1000), TableBrowse_InWyp.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_InWyp";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - InWyp";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

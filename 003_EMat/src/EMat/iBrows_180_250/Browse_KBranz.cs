@@ -1,55 +1,51 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableKBranz.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse KBranz: the rows of the table KBranz in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_KBranz : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_KBranz : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableKBranz tableKBranz = new TableKBranz();
+        public LannoDex.TableKBranz tableKBranz = new LannoDex.TableKBranz();
         public DataEngine DataSourcetableKBranz;
+        private Browse_KBranzTable TableBrowse_KBranz;
 
-        public DataGridView TableBrowse;
-
-        public Browse_KBranz() : this(null) {
-        }
-
-        public Browse_KBranz(iBrows_180_250 parentControl) {
+        public Browse_KBranz(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse KBranz";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyBranz", "SyBranz");
-            TableBrowse.Columns.Add("NaBranz", "NaBranz");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableKBranz.RegisterSyBranz(reflect);
+            tableKBranz.RegisterNaBranz(reflect);
+            TableBrowse_KBranz.parentTask = this;
         }
 
-        public static Browse_KBranz Provide(iBrows_180_250 parentControl) { return new Browse_KBranz(parentControl); }
+        public static Browse_KBranz Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_KBranz(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_KBranz; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableKBranz; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableKBranz.SetFields("SyBranż,NaBranż");
             tableKBranz.CreateTable();
             tableKBranz.SetWhereFilter("");
@@ -59,82 +55,75 @@ using LannoDex;
                 DataSourcetableKBranz.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableKBranz == null)
-                return;
-            DataSourcetableKBranz.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableKBranz.SyBranz.Operator,
-                    tableKBranz.NaBranz.Nazwisko_i_Imie);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableKBranz.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableKBranz == null || !DataSourcetableKBranz.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableKBranz.ReadRow(RowNumber);
+                tableKBranz.ReadIdentity(rowView);
+                tableKBranz.ReadSyBranz(rowView);
+                tableKBranz.ReadNaBranz(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableKBranz; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableKBranz == null || RowNumber < 0 || !DataSourcetableKBranz.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableKBranz.ReadRow(RowNumber);
-            tableKBranz.ReadIdentity(row);
-            tableKBranz.ReadSyBranz(row);
-            tableKBranz.ReadNaBranz(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableKBranz.SyBranz.Operator = "";
+                tableKBranz.NaBranz.Nazwisko_i_Imie = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableKBranz.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableKBranz.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableKBranz.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableKBranz.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableKBranz.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableKBranz = null;
+            tableKBranz.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_KBranz = new Browse_KBranzTable();
+            SuspendLayout();
+            TableBrowse_KBranz.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_KBranz.Name = "TableBrowse_KBranz";
+            Controls.Add(TableBrowse_KBranz);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_KBranz.Width + 10, 1000), TableBrowse_KBranz.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_KBranz";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - KBranz";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

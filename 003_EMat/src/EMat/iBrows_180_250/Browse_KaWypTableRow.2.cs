@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
+using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using EMat.App;
 namespace EMat.iBrows_180_250 {

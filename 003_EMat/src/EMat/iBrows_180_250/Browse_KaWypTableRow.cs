@@ -51,7 +51,7 @@ namespace EMat.iBrows_180_250{
                 // Re-entering the same field keeps a message the flow may have just shown.
                 if (this.parentTask.executionControl.HasControlChanged()) {
                     // An empty string clears the message; it does not hide the status area.
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -81,7 +81,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_DzPrz_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -107,7 +107,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_DzRoz_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -134,7 +134,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_DzZak_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -160,7 +160,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IBORRUB_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -186,7 +186,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_WBORRUB_wartosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -212,7 +212,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IBORR_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -237,7 +237,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IBZOO_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -262,7 +262,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_WBORR_wartosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -287,7 +287,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_WBZOO_wartosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -313,7 +313,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IPrz01_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -339,7 +339,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IPrz02_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -364,7 +364,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IPrz03_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -389,7 +389,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IPrz04_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -414,7 +414,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IPrz05_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -439,7 +439,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IPrz06_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -464,7 +464,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IPrz07_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -489,7 +489,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IPrz08_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -514,7 +514,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IPrz09_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -539,7 +539,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IPrz10_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -564,7 +564,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IPrz11_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -589,7 +589,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IPrz12_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -616,7 +616,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IRoz01_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
 
@@ -643,7 +643,7 @@ namespace EMat.iBrows_180_250{
         private void EdittableKaWyp_IRoz02_ilosc_Enter(object sender, System.EventArgs e) {
             this.parentTask.executionControl.CurrentControl = (Control)sender;
                 if (this.parentTask.executionControl.HasControlChanged()) {
-                    Stack.MainHandlers.SetStatusMessage("");
+                    FormStack.Stack.MainHandlers.SetStatusMessage("");
                 }
         }
     }; 

@@ -1,57 +1,53 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableOpis_G01.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Opis_G01: the rows of the table Opis_G01 in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Opis_G01 : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_Opis_G01 : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableOpis_G01 tableOpis_G01 = new TableOpis_G01();
+        public LannoDex.TableOpis_G01 tableOpis_G01 = new LannoDex.TableOpis_G01();
         public DataEngine DataSourcetableOpis_G01;
+        private Browse_Opis_G01Table TableBrowse_Opis_G01;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Opis_G01() : this(null) {
-        }
-
-        public Browse_Opis_G01(iBrows_180_250 parentControl) {
+        public Browse_Opis_G01(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Opis_G01";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("NR_wiersza", "NR_wiersza");
-            TableBrowse.Columns.Add("SWW", "SWW");
-            TableBrowse.Columns.Add("NZ_wiersza", "NZ_wiersza");
-            TableBrowse.Columns.Add("DoSumy", "DoSumy");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableOpis_G01.RegisterNR_wiersza(reflect);
+            tableOpis_G01.RegisterSWW(reflect);
+            tableOpis_G01.RegisterNZ_wiersza(reflect);
+            tableOpis_G01.RegisterDoSumy(reflect);
+            TableBrowse_Opis_G01.parentTask = this;
         }
 
-        public static Browse_Opis_G01 Provide(iBrows_180_250 parentControl) { return new Browse_Opis_G01(parentControl); }
+        public static Browse_Opis_G01 Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_Opis_G01(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Opis_G01; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableOpis_G01; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableOpis_G01.SetFields("NR_wiersza,SWW,NZ_wiersza,DoSumy");
             tableOpis_G01.CreateTable();
             tableOpis_G01.SetWhereFilter("");
@@ -61,86 +57,79 @@ using LannoDex;
                 DataSourcetableOpis_G01.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableOpis_G01 == null)
-                return;
-            DataSourcetableOpis_G01.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableOpis_G01.NR_wiersza.Il_poz_raport_String,
-                    tableOpis_G01.SWW.SWW,
-                    tableOpis_G01.NZ_wiersza.Komentarz,
-                    tableOpis_G01.DoSumy.Tak_Nie_P_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableOpis_G01.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableOpis_G01 == null || !DataSourcetableOpis_G01.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableOpis_G01.ReadRow(RowNumber);
+                tableOpis_G01.ReadIdentity(rowView);
+                tableOpis_G01.ReadNR_wiersza(rowView);
+                tableOpis_G01.ReadSWW(rowView);
+                tableOpis_G01.ReadNZ_wiersza(rowView);
+                tableOpis_G01.ReadDoSumy(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableOpis_G01; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableOpis_G01 == null || RowNumber < 0 || !DataSourcetableOpis_G01.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableOpis_G01.ReadRow(RowNumber);
-            tableOpis_G01.ReadIdentity(row);
-            tableOpis_G01.ReadNR_wiersza(row);
-            tableOpis_G01.ReadSWW(row);
-            tableOpis_G01.ReadNZ_wiersza(row);
-            tableOpis_G01.ReadDoSumy(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableOpis_G01.NR_wiersza.Il_poz_raport = 0;
+                tableOpis_G01.SWW.SWW = "";
+                tableOpis_G01.NZ_wiersza.Komentarz = "";
+                tableOpis_G01.DoSumy.Tak_Nie_P = false;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableOpis_G01.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableOpis_G01.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableOpis_G01.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableOpis_G01.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableOpis_G01.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableOpis_G01 = null;
+            tableOpis_G01.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Opis_G01 = new Browse_Opis_G01Table();
+            SuspendLayout();
+            TableBrowse_Opis_G01.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Opis_G01.Name = "TableBrowse_Opis_G01";
+            Controls.Add(TableBrowse_Opis_G01);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Opis_G01.Width + 10, 1000), TableBrowse_Opis_G01.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Opis_G01";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Opis_G01";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,56 +1,52 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TablePKWiU.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse PKWiU: the rows of the table PKWiU in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_PKWiU : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_PKWiU : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TablePKWiU tablePKWiU = new TablePKWiU();
+        public LannoDex.TablePKWiU tablePKWiU = new LannoDex.TablePKWiU();
         public DataEngine DataSourcetablePKWiU;
+        private Browse_PKWiUTable TableBrowse_PKWiU;
 
-        public DataGridView TableBrowse;
-
-        public Browse_PKWiU() : this(null) {
-        }
-
-        public Browse_PKWiU(iBrows_180_250 parentControl) {
+        public Browse_PKWiU(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse PKWiU";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("WyrCen", "WyrCen");
-            TableBrowse.Columns.Add("PKWiU", "PKWiU");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tablePKWiU.RegisterFenviVo(reflect);
+            tablePKWiU.RegisterWyrCen(reflect);
+            tablePKWiU.RegisterPKWiU(reflect);
+            TableBrowse_PKWiU.parentTask = this;
         }
 
-        public static Browse_PKWiU Provide(iBrows_180_250 parentControl) { return new Browse_PKWiU(parentControl); }
+        public static Browse_PKWiU Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_PKWiU(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_PKWiU; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetablePKWiU; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tablePKWiU.SetFields("FenviVo,WyrCen,PKWiU");
             tablePKWiU.CreateTable();
             tablePKWiU.SetWhereFilter("");
@@ -60,84 +56,77 @@ using LannoDex;
                 DataSourcetablePKWiU.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetablePKWiU == null)
-                return;
-            DataSourcetablePKWiU.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tablePKWiU.FenviVo.SY_asortymentu_Z,
-                    tablePKWiU.WyrCen.wyroznik_ceny_Z_String,
-                    tablePKWiU.PKWiU.SY_asortymentu_Z);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tablePKWiU.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetablePKWiU == null || !DataSourcetablePKWiU.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetablePKWiU.ReadRow(RowNumber);
+                tablePKWiU.ReadIdentity(rowView);
+                tablePKWiU.ReadFenviVo(rowView);
+                tablePKWiU.ReadWyrCen(rowView);
+                tablePKWiU.ReadPKWiU(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tablePKWiU; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetablePKWiU == null || RowNumber < 0 || !DataSourcetablePKWiU.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetablePKWiU.ReadRow(RowNumber);
-            tablePKWiU.ReadIdentity(row);
-            tablePKWiU.ReadFenviVo(row);
-            tablePKWiU.ReadWyrCen(row);
-            tablePKWiU.ReadPKWiU(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tablePKWiU.FenviVo.SY_asortymentu_Z = "";
+                tablePKWiU.WyrCen.wyroznik_ceny_Z = 0;
+                tablePKWiU.PKWiU.SY_asortymentu_Z = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tablePKWiU.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tablePKWiU.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tablePKWiU.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tablePKWiU.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tablePKWiU.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetablePKWiU = null;
+            tablePKWiU.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_PKWiU = new Browse_PKWiUTable();
+            SuspendLayout();
+            TableBrowse_PKWiU.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_PKWiU.Name = "TableBrowse_PKWiU";
+            Controls.Add(TableBrowse_PKWiU);
+            AddParkControls(5);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_PKWiU.Width + 10, 1000), TableBrowse_PKWiU.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_PKWiU";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - PKWiU";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,61 +1,57 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableSBranz.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SBranz: the rows of the table SBranz in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_SBranz : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_SBranz : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableSBranz tableSBranz = new TableSBranz();
+        public LannoDex.TableSBranz tableSBranz = new LannoDex.TableSBranz();
         public DataEngine DataSourcetableSBranz;
+        private Browse_SBranzTable TableBrowse_SBranz;
 
-        public DataGridView TableBrowse;
-
-        public Browse_SBranz() : this(null) {
-        }
-
-        public Browse_SBranz(iBrows_180_250 parentControl) {
+        public Browse_SBranz(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SBranz";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyBranz", "SyBranz");
-            TableBrowse.Columns.Add("Nazwa", "Nazwa");
-            TableBrowse.Columns.Add("Opis1", "Opis1");
-            TableBrowse.Columns.Add("Opis2", "Opis2");
-            TableBrowse.Columns.Add("Opis3", "Opis3");
-            TableBrowse.Columns.Add("Log1", "Log1");
-            TableBrowse.Columns.Add("Log2", "Log2");
-            TableBrowse.Columns.Add("Log3", "Log3");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSBranz.RegisterSyBranz(reflect);
+            tableSBranz.RegisterNazwa(reflect);
+            tableSBranz.RegisterOpis1(reflect);
+            tableSBranz.RegisterOpis2(reflect);
+            tableSBranz.RegisterOpis3(reflect);
+            tableSBranz.RegisterLog1(reflect);
+            tableSBranz.RegisterLog2(reflect);
+            tableSBranz.RegisterLog3(reflect);
+            TableBrowse_SBranz.parentTask = this;
         }
 
-        public static Browse_SBranz Provide(iBrows_180_250 parentControl) { return new Browse_SBranz(parentControl); }
+        public static Browse_SBranz Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_SBranz(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_SBranz; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSBranz; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableSBranz.SetFields("SyBranz,Nazwa,Opis1,Opis2,Opis3,Log1,Log2,Log3");
             tableSBranz.CreateTable();
             tableSBranz.SetWhereFilter("");
@@ -65,94 +61,87 @@ using LannoDex;
                 DataSourcetableSBranz.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSBranz == null)
-                return;
-            DataSourcetableSBranz.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSBranz.SyBranz.Konto_anal__String,
-                    tableSBranz.Nazwa.nazwa,
-                    tableSBranz.Opis1,
-                    tableSBranz.Opis2,
-                    tableSBranz.Opis3,
-                    tableSBranz.Log1_String,
-                    tableSBranz.Log2_String,
-                    tableSBranz.Log3_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableSBranz.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableSBranz == null || !DataSourcetableSBranz.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableSBranz.ReadRow(RowNumber);
+                tableSBranz.ReadIdentity(rowView);
+                tableSBranz.ReadSyBranz(rowView);
+                tableSBranz.ReadNazwa(rowView);
+                tableSBranz.ReadOpis1(rowView);
+                tableSBranz.ReadOpis2(rowView);
+                tableSBranz.ReadOpis3(rowView);
+                tableSBranz.ReadLog1(rowView);
+                tableSBranz.ReadLog2(rowView);
+                tableSBranz.ReadLog3(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableSBranz; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSBranz == null || RowNumber < 0 || !DataSourcetableSBranz.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSBranz.ReadRow(RowNumber);
-            tableSBranz.ReadIdentity(row);
-            tableSBranz.ReadSyBranz(row);
-            tableSBranz.ReadNazwa(row);
-            tableSBranz.ReadOpis1(row);
-            tableSBranz.ReadOpis2(row);
-            tableSBranz.ReadOpis3(row);
-            tableSBranz.ReadLog1(row);
-            tableSBranz.ReadLog2(row);
-            tableSBranz.ReadLog3(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableSBranz.SyBranz.Konto_anal_ = 0;
+                tableSBranz.Nazwa.nazwa = "";
+                tableSBranz.Opis1 = "";
+                tableSBranz.Opis2 = "";
+                tableSBranz.Opis3 = "";
+                tableSBranz.Log1 = false;
+                tableSBranz.Log2 = false;
+                tableSBranz.Log3 = false;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableSBranz.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableSBranz.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableSBranz.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableSBranz.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableSBranz.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSBranz = null;
+            tableSBranz.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_SBranz = new Browse_SBranzTable();
+            SuspendLayout();
+            TableBrowse_SBranz.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SBranz.Name = "TableBrowse_SBranz";
+            Controls.Add(TableBrowse_SBranz);
+            AddParkControls(10);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SBranz.Width + 10, 1000), TableBrowse_SBranz.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SBranz";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SBranz";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,80 +1,76 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableSDok.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SDok: the rows of the table SDok in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_SDok : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_SDok : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableSDok tableSDok = new TableSDok();
+        public LannoDex.TableSDok tableSDok = new LannoDex.TableSDok();
         public DataEngine DataSourcetableSDok;
+        private Browse_SDokTable TableBrowse_SDok;
 
-        public DataGridView TableBrowse;
-
-        public Browse_SDok() : this(null) {
-        }
-
-        public Browse_SDok(iBrows_180_250 parentControl) {
+        public Browse_SDok(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SDok";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NaDok", "NaDok");
-            TableBrowse.Columns.Add("Przych", "Przych");
-            TableBrowse.Columns.Add("Rozch", "Rozch");
-            TableBrowse.Columns.Add("ZakupKr", "ZakupKr");
-            TableBrowse.Columns.Add("ZakupIm", "ZakupIm");
-            TableBrowse.Columns.Add("Prod", "Prod");
-            TableBrowse.Columns.Add("SprzKr", "SprzKr");
-            TableBrowse.Columns.Add("SprzEx", "SprzEx");
-            TableBrowse.Columns.Add("Zuz", "Zuz");
-            TableBrowse.Columns.Add("MF", "MF");
-            TableBrowse.Columns.Add("MM", "MM");
-            TableBrowse.Columns.Add("Nied", "Nied");
-            TableBrowse.Columns.Add("Nadw", "Nadw");
-            TableBrowse.Columns.Add("Pr", "Pr");
-            TableBrowse.Columns.Add("Poz", "Poz");
-            TableBrowse.Columns.Add("AutoFK", "AutoFK");
-            TableBrowse.Columns.Add("Zlec", "Zlec");
-            TableBrowse.Columns.Add("AutoMM", "AutoMM");
-            TableBrowse.Columns.Add("BylaOper", "BylaOper");
-            TableBrowse.Columns.Add("AutoWyp", "AutoWyp");
-            TableBrowse.Columns.Add("PartSyDok", "PartSyDok");
-            TableBrowse.Columns.Add("Prz", "Prz");
-            TableBrowse.Columns.Add("Korekta", "Korekta");
-            TableBrowse.Columns.Add("Wyr", "Wyr");
-            TableBrowse.Columns.Add("Logical_26", "Logical_26");
-            TableBrowse.Columns.Add("Logical_27", "Logical_27");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSDok.RegisterSyDok(reflect);
+            tableSDok.RegisterNaDok(reflect);
+            tableSDok.RegisterPrzych(reflect);
+            tableSDok.RegisterRozch(reflect);
+            tableSDok.RegisterZakupKr(reflect);
+            tableSDok.RegisterZakupIm(reflect);
+            tableSDok.RegisterProd(reflect);
+            tableSDok.RegisterSprzKr(reflect);
+            tableSDok.RegisterSprzEx(reflect);
+            tableSDok.RegisterZuz(reflect);
+            tableSDok.RegisterMF(reflect);
+            tableSDok.RegisterMM(reflect);
+            tableSDok.RegisterNied(reflect);
+            tableSDok.RegisterNadw(reflect);
+            tableSDok.RegisterPr(reflect);
+            tableSDok.RegisterPoz(reflect);
+            tableSDok.RegisterAutoFK(reflect);
+            tableSDok.RegisterZlec(reflect);
+            tableSDok.RegisterAutoMM(reflect);
+            tableSDok.RegisterBylaOper(reflect);
+            tableSDok.RegisterAutoWyp(reflect);
+            tableSDok.RegisterPartSyDok(reflect);
+            tableSDok.RegisterPrz(reflect);
+            tableSDok.RegisterKorekta(reflect);
+            tableSDok.RegisterWyr(reflect);
+            tableSDok.RegisterLogical_26(reflect);
+            tableSDok.RegisterLogical_27(reflect);
+            TableBrowse_SDok.parentTask = this;
         }
 
-        public static Browse_SDok Provide(iBrows_180_250 parentControl) { return new Browse_SDok(parentControl); }
+        public static Browse_SDok Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_SDok(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_SDok; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSDok; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableSDok.SetFields("SyDok,NaDok,Przych,Rozch,ZakupKr,ZakupIm,Prod,SprzKr,SprzEx,Zuz,MF,MM,Nied,Nadw,Pr,Poz,AutoFK,Zlec,AutoMM,BylaOper,AutoWyp,PartSyDok,Prz,Korekta,Wyr,Logical_26,Logical_27");
             tableSDok.CreateTable();
             tableSDok.SetWhereFilter("");
@@ -84,132 +80,125 @@ using LannoDex;
                 DataSourcetableSDok.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSDok == null)
-                return;
-            DataSourcetableSDok.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSDok.SyDok.SY_dokumentu_Z,
-                    tableSDok.NaDok.Nazwa_dokumentu,
-                    tableSDok.Przych.Plus_minus_P,
-                    tableSDok.Rozch.Plus_minus_P,
-                    tableSDok.ZakupKr.Tak_Nie_P_String,
-                    tableSDok.ZakupIm.Tak_Nie_P_String,
-                    tableSDok.Prod.Tak_Nie_P_String,
-                    tableSDok.SprzKr.Tak_Nie_P_String,
-                    tableSDok.SprzEx.Tak_Nie_P_String,
-                    tableSDok.Zuz.Tak_Nie_P_String,
-                    tableSDok.MF.Tak_Nie_P_String,
-                    tableSDok.MM.Tak_Nie_P_String,
-                    tableSDok.Nied.Tak_Nie_P_String,
-                    tableSDok.Nadw.Tak_Nie_P_String,
-                    tableSDok.Pr.Tak_Nie_P_String,
-                    tableSDok.Poz.Tak_Nie_P_String,
-                    tableSDok.AutoFK.Tak_Nie_P_String,
-                    tableSDok.Zlec.Tak_Nie_P_String,
-                    tableSDok.AutoMM.Tak_Nie_P_String,
-                    tableSDok.BylaOper.Tak_Nie_P_String,
-                    tableSDok.AutoWyp.Tak_Nie_P_String,
-                    tableSDok.PartSyDok.SY_dokumentu_Z,
-                    tableSDok.Prz.Tak_Nie_P_String,
-                    tableSDok.Korekta.Tak_Nie_P_String,
-                    tableSDok.Wyr.Tak_Nie_P_String,
-                    tableSDok.Logical_26.Tak_Nie_P_String,
-                    tableSDok.Logical_27.Tak_Nie_P_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableSDok.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableSDok == null || !DataSourcetableSDok.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableSDok.ReadRow(RowNumber);
+                tableSDok.ReadIdentity(rowView);
+                tableSDok.ReadSyDok(rowView);
+                tableSDok.ReadNaDok(rowView);
+                tableSDok.ReadPrzych(rowView);
+                tableSDok.ReadRozch(rowView);
+                tableSDok.ReadZakupKr(rowView);
+                tableSDok.ReadZakupIm(rowView);
+                tableSDok.ReadProd(rowView);
+                tableSDok.ReadSprzKr(rowView);
+                tableSDok.ReadSprzEx(rowView);
+                tableSDok.ReadZuz(rowView);
+                tableSDok.ReadMF(rowView);
+                tableSDok.ReadMM(rowView);
+                tableSDok.ReadNied(rowView);
+                tableSDok.ReadNadw(rowView);
+                tableSDok.ReadPr(rowView);
+                tableSDok.ReadPoz(rowView);
+                tableSDok.ReadAutoFK(rowView);
+                tableSDok.ReadZlec(rowView);
+                tableSDok.ReadAutoMM(rowView);
+                tableSDok.ReadBylaOper(rowView);
+                tableSDok.ReadAutoWyp(rowView);
+                tableSDok.ReadPartSyDok(rowView);
+                tableSDok.ReadPrz(rowView);
+                tableSDok.ReadKorekta(rowView);
+                tableSDok.ReadWyr(rowView);
+                tableSDok.ReadLogical_26(rowView);
+                tableSDok.ReadLogical_27(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableSDok; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSDok == null || RowNumber < 0 || !DataSourcetableSDok.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSDok.ReadRow(RowNumber);
-            tableSDok.ReadIdentity(row);
-            tableSDok.ReadSyDok(row);
-            tableSDok.ReadNaDok(row);
-            tableSDok.ReadPrzych(row);
-            tableSDok.ReadRozch(row);
-            tableSDok.ReadZakupKr(row);
-            tableSDok.ReadZakupIm(row);
-            tableSDok.ReadProd(row);
-            tableSDok.ReadSprzKr(row);
-            tableSDok.ReadSprzEx(row);
-            tableSDok.ReadZuz(row);
-            tableSDok.ReadMF(row);
-            tableSDok.ReadMM(row);
-            tableSDok.ReadNied(row);
-            tableSDok.ReadNadw(row);
-            tableSDok.ReadPr(row);
-            tableSDok.ReadPoz(row);
-            tableSDok.ReadAutoFK(row);
-            tableSDok.ReadZlec(row);
-            tableSDok.ReadAutoMM(row);
-            tableSDok.ReadBylaOper(row);
-            tableSDok.ReadAutoWyp(row);
-            tableSDok.ReadPartSyDok(row);
-            tableSDok.ReadPrz(row);
-            tableSDok.ReadKorekta(row);
-            tableSDok.ReadWyr(row);
-            tableSDok.ReadLogical_26(row);
-            tableSDok.ReadLogical_27(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableSDok.SyDok.SY_dokumentu_Z = "";
+                tableSDok.NaDok.Nazwa_dokumentu = "";
+                tableSDok.Przych.Plus_minus_P = "";
+                tableSDok.Rozch.Plus_minus_P = "";
+                tableSDok.ZakupKr.Tak_Nie_P = false;
+                tableSDok.ZakupIm.Tak_Nie_P = false;
+                tableSDok.Prod.Tak_Nie_P = false;
+                tableSDok.SprzKr.Tak_Nie_P = false;
+                tableSDok.SprzEx.Tak_Nie_P = false;
+                tableSDok.Zuz.Tak_Nie_P = false;
+                tableSDok.MF.Tak_Nie_P = false;
+                tableSDok.MM.Tak_Nie_P = false;
+                tableSDok.Nied.Tak_Nie_P = false;
+                tableSDok.Nadw.Tak_Nie_P = false;
+                tableSDok.Pr.Tak_Nie_P = false;
+                tableSDok.Poz.Tak_Nie_P = false;
+                tableSDok.AutoFK.Tak_Nie_P = false;
+                tableSDok.Zlec.Tak_Nie_P = false;
+                tableSDok.AutoMM.Tak_Nie_P = false;
+                tableSDok.BylaOper.Tak_Nie_P = false;
+                tableSDok.AutoWyp.Tak_Nie_P = false;
+                tableSDok.PartSyDok.SY_dokumentu_Z = "";
+                tableSDok.Prz.Tak_Nie_P = false;
+                tableSDok.Korekta.Tak_Nie_P = false;
+                tableSDok.Wyr.Tak_Nie_P = false;
+                tableSDok.Logical_26.Tak_Nie_P = false;
+                tableSDok.Logical_27.Tak_Nie_P = false;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableSDok.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableSDok.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableSDok.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableSDok.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableSDok.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSDok = null;
+            tableSDok.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_SDok = new Browse_SDokTable();
+            SuspendLayout();
+            TableBrowse_SDok.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SDok.Name = "TableBrowse_SDok";
+            Controls.Add(TableBrowse_SDok);
+            AddParkControls(29);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SDok.Width + 10, 1000), TableBrowse_SDok.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SDok";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SDok";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,77 +1,73 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableSGrup.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SGrup: the rows of the table SGrup in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_SGrup : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_SGrup : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableSGrup tableSGrup = new TableSGrup();
+        public LannoDex.TableSGrup tableSGrup = new LannoDex.TableSGrup();
         public DataEngine DataSourcetableSGrup;
+        private Browse_SGrupTable TableBrowse_SGrup;
 
-        public DataGridView TableBrowse;
-
-        public Browse_SGrup() : this(null) {
-        }
-
-        public Browse_SGrup(iBrows_180_250 parentControl) {
+        public Browse_SGrup(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SGrup";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyGrup", "SyGrup");
-            TableBrowse.Columns.Add("NaGrup", "NaGrup");
-            TableBrowse.Columns.Add("Numeric_3", "Numeric_3");
-            TableBrowse.Columns.Add("Numeric_4", "Numeric_4");
-            TableBrowse.Columns.Add("Numeric_5", "Numeric_5");
-            TableBrowse.Columns.Add("Date_6", "Date_6");
-            TableBrowse.Columns.Add("Date_7", "Date_7");
-            TableBrowse.Columns.Add("Date_8", "Date_8");
-            TableBrowse.Columns.Add("Logical_9", "Logical_9");
-            TableBrowse.Columns.Add("Logical_10", "Logical_10");
-            TableBrowse.Columns.Add("Logical_11", "Logical_11");
-            TableBrowse.Columns.Add("Alpha_12", "Alpha_12");
-            TableBrowse.Columns.Add("Alpha_13", "Alpha_13");
-            TableBrowse.Columns.Add("Alpha_14", "Alpha_14");
-            TableBrowse.Columns.Add("Alpha_15", "Alpha_15");
-            TableBrowse.Columns.Add("Alpha_16", "Alpha_16");
-            TableBrowse.Columns.Add("Alpha_17", "Alpha_17");
-            TableBrowse.Columns.Add("Alpha_18", "Alpha_18");
-            TableBrowse.Columns.Add("Alpha_19", "Alpha_19");
-            TableBrowse.Columns.Add("Alpha_20", "Alpha_20");
-            TableBrowse.Columns.Add("Alpha_21", "Alpha_21");
-            TableBrowse.Columns.Add("Alpha_22", "Alpha_22");
-            TableBrowse.Columns.Add("Alpha_23", "Alpha_23");
-            TableBrowse.Columns.Add("Alpha_24", "Alpha_24");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSGrup.RegisterSyGrup(reflect);
+            tableSGrup.RegisterNaGrup(reflect);
+            tableSGrup.RegisterNumeric_3(reflect);
+            tableSGrup.RegisterNumeric_4(reflect);
+            tableSGrup.RegisterNumeric_5(reflect);
+            tableSGrup.RegisterDate_6(reflect);
+            tableSGrup.RegisterDate_7(reflect);
+            tableSGrup.RegisterDate_8(reflect);
+            tableSGrup.RegisterLogical_9(reflect);
+            tableSGrup.RegisterLogical_10(reflect);
+            tableSGrup.RegisterLogical_11(reflect);
+            tableSGrup.RegisterAlpha_12(reflect);
+            tableSGrup.RegisterAlpha_13(reflect);
+            tableSGrup.RegisterAlpha_14(reflect);
+            tableSGrup.RegisterAlpha_15(reflect);
+            tableSGrup.RegisterAlpha_16(reflect);
+            tableSGrup.RegisterAlpha_17(reflect);
+            tableSGrup.RegisterAlpha_18(reflect);
+            tableSGrup.RegisterAlpha_19(reflect);
+            tableSGrup.RegisterAlpha_20(reflect);
+            tableSGrup.RegisterAlpha_21(reflect);
+            tableSGrup.RegisterAlpha_22(reflect);
+            tableSGrup.RegisterAlpha_23(reflect);
+            tableSGrup.RegisterAlpha_24(reflect);
+            TableBrowse_SGrup.parentTask = this;
         }
 
-        public static Browse_SGrup Provide(iBrows_180_250 parentControl) { return new Browse_SGrup(parentControl); }
+        public static Browse_SGrup Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_SGrup(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_SGrup; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSGrup; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableSGrup.SetFields("SyGrup,NaGrup,Numeric_3,Numeric_4,Numeric_5,Date_6,Date_7,Date_8,Logical_9,Logical_10,Logical_11,Alpha_12,Alpha_13,Alpha_14,Alpha_15,Alpha_16,Alpha_17,Alpha_18,Alpha_19,Alpha_20,Alpha_21,Alpha_22,Alpha_23,Alpha_24");
             tableSGrup.CreateTable();
             tableSGrup.SetWhereFilter("");
@@ -81,126 +77,119 @@ using LannoDex;
                 DataSourcetableSGrup.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSGrup == null)
-                return;
-            DataSourcetableSGrup.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSGrup.SyGrup.SY_GR_asortymentu_Z,
-                    tableSGrup.NaGrup.nazwa,
-                    tableSGrup.Numeric_3.Obroty_String,
-                    tableSGrup.Numeric_4.Obroty_String,
-                    tableSGrup.Numeric_5.Obroty_String,
-                    tableSGrup.Date_6_String,
-                    tableSGrup.Date_7_String,
-                    tableSGrup.Date_8_String,
-                    tableSGrup.Logical_9.Tak_Nie_P_String,
-                    tableSGrup.Logical_10.Tak_Nie_P_String,
-                    tableSGrup.Logical_11.Tak_Nie_P_String,
-                    tableSGrup.Alpha_12,
-                    tableSGrup.Alpha_13,
-                    tableSGrup.Alpha_14,
-                    tableSGrup.Alpha_15,
-                    tableSGrup.Alpha_16,
-                    tableSGrup.Alpha_17,
-                    tableSGrup.Alpha_18,
-                    tableSGrup.Alpha_19,
-                    tableSGrup.Alpha_20,
-                    tableSGrup.Alpha_21,
-                    tableSGrup.Alpha_22,
-                    tableSGrup.Alpha_23,
-                    tableSGrup.Alpha_24);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableSGrup.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableSGrup == null || !DataSourcetableSGrup.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableSGrup.ReadRow(RowNumber);
+                tableSGrup.ReadIdentity(rowView);
+                tableSGrup.ReadSyGrup(rowView);
+                tableSGrup.ReadNaGrup(rowView);
+                tableSGrup.ReadNumeric_3(rowView);
+                tableSGrup.ReadNumeric_4(rowView);
+                tableSGrup.ReadNumeric_5(rowView);
+                tableSGrup.ReadDate_6(rowView);
+                tableSGrup.ReadDate_7(rowView);
+                tableSGrup.ReadDate_8(rowView);
+                tableSGrup.ReadLogical_9(rowView);
+                tableSGrup.ReadLogical_10(rowView);
+                tableSGrup.ReadLogical_11(rowView);
+                tableSGrup.ReadAlpha_12(rowView);
+                tableSGrup.ReadAlpha_13(rowView);
+                tableSGrup.ReadAlpha_14(rowView);
+                tableSGrup.ReadAlpha_15(rowView);
+                tableSGrup.ReadAlpha_16(rowView);
+                tableSGrup.ReadAlpha_17(rowView);
+                tableSGrup.ReadAlpha_18(rowView);
+                tableSGrup.ReadAlpha_19(rowView);
+                tableSGrup.ReadAlpha_20(rowView);
+                tableSGrup.ReadAlpha_21(rowView);
+                tableSGrup.ReadAlpha_22(rowView);
+                tableSGrup.ReadAlpha_23(rowView);
+                tableSGrup.ReadAlpha_24(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableSGrup; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSGrup == null || RowNumber < 0 || !DataSourcetableSGrup.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSGrup.ReadRow(RowNumber);
-            tableSGrup.ReadIdentity(row);
-            tableSGrup.ReadSyGrup(row);
-            tableSGrup.ReadNaGrup(row);
-            tableSGrup.ReadNumeric_3(row);
-            tableSGrup.ReadNumeric_4(row);
-            tableSGrup.ReadNumeric_5(row);
-            tableSGrup.ReadDate_6(row);
-            tableSGrup.ReadDate_7(row);
-            tableSGrup.ReadDate_8(row);
-            tableSGrup.ReadLogical_9(row);
-            tableSGrup.ReadLogical_10(row);
-            tableSGrup.ReadLogical_11(row);
-            tableSGrup.ReadAlpha_12(row);
-            tableSGrup.ReadAlpha_13(row);
-            tableSGrup.ReadAlpha_14(row);
-            tableSGrup.ReadAlpha_15(row);
-            tableSGrup.ReadAlpha_16(row);
-            tableSGrup.ReadAlpha_17(row);
-            tableSGrup.ReadAlpha_18(row);
-            tableSGrup.ReadAlpha_19(row);
-            tableSGrup.ReadAlpha_20(row);
-            tableSGrup.ReadAlpha_21(row);
-            tableSGrup.ReadAlpha_22(row);
-            tableSGrup.ReadAlpha_23(row);
-            tableSGrup.ReadAlpha_24(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableSGrup.SyGrup.SY_GR_asortymentu_Z = "";
+                tableSGrup.NaGrup.nazwa = "";
+                tableSGrup.Numeric_3.Obroty = 0;
+                tableSGrup.Numeric_4.Obroty = 0;
+                tableSGrup.Numeric_5.Obroty = 0;
+                tableSGrup.Date_6 = Dates.InitialDate;
+                tableSGrup.Date_7 = Dates.InitialDate;
+                tableSGrup.Date_8 = Dates.InitialDate;
+                tableSGrup.Logical_9.Tak_Nie_P = false;
+                tableSGrup.Logical_10.Tak_Nie_P = false;
+                tableSGrup.Logical_11.Tak_Nie_P = false;
+                tableSGrup.Alpha_12 = "";
+                tableSGrup.Alpha_13 = "";
+                tableSGrup.Alpha_14 = "";
+                tableSGrup.Alpha_15 = "";
+                tableSGrup.Alpha_16 = "";
+                tableSGrup.Alpha_17 = "";
+                tableSGrup.Alpha_18 = "";
+                tableSGrup.Alpha_19 = "";
+                tableSGrup.Alpha_20 = "";
+                tableSGrup.Alpha_21 = "";
+                tableSGrup.Alpha_22 = "";
+                tableSGrup.Alpha_23 = "";
+                tableSGrup.Alpha_24 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableSGrup.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableSGrup.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableSGrup.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableSGrup.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableSGrup.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSGrup = null;
+            tableSGrup.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_SGrup = new Browse_SGrupTable();
+            SuspendLayout();
+            TableBrowse_SGrup.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SGrup.Name = "TableBrowse_SGrup";
+            Controls.Add(TableBrowse_SGrup);
+            AddParkControls(26);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SGrup.Width + 10, 1000), TableBrowse_SGrup.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SGrup";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SGrup";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

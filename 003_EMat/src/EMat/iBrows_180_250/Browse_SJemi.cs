@@ -1,78 +1,74 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableSJemi.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SJemi: the rows of the table SJemi in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_SJemi : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_SJemi : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableSJemi tableSJemi = new TableSJemi();
+        public LannoDex.TableSJemi tableSJemi = new LannoDex.TableSJemi();
         public DataEngine DataSourcetableSJemi;
+        private Browse_SJemiTable TableBrowse_SJemi;
 
-        public DataGridView TableBrowse;
-
-        public Browse_SJemi() : this(null) {
-        }
-
-        public Browse_SJemi(iBrows_180_250 parentControl) {
+        public Browse_SJemi(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SJemi";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyJemi", "SyJemi");
-            TableBrowse.Columns.Add("NaJemi", "NaJemi");
-            TableBrowse.Columns.Add("KodGUS", "KodGUS");
-            TableBrowse.Columns.Add("Numeric_4", "Numeric_4");
-            TableBrowse.Columns.Add("Numeric_5", "Numeric_5");
-            TableBrowse.Columns.Add("Numeric_6", "Numeric_6");
-            TableBrowse.Columns.Add("Date_7", "Date_7");
-            TableBrowse.Columns.Add("Date_8", "Date_8");
-            TableBrowse.Columns.Add("Date_9", "Date_9");
-            TableBrowse.Columns.Add("Logical_10", "Logical_10");
-            TableBrowse.Columns.Add("Logical_11", "Logical_11");
-            TableBrowse.Columns.Add("Logical_12", "Logical_12");
-            TableBrowse.Columns.Add("Alpha_13", "Alpha_13");
-            TableBrowse.Columns.Add("Alpha_14", "Alpha_14");
-            TableBrowse.Columns.Add("Alpha_15", "Alpha_15");
-            TableBrowse.Columns.Add("Alpha_16", "Alpha_16");
-            TableBrowse.Columns.Add("Alpha_17", "Alpha_17");
-            TableBrowse.Columns.Add("Alpha_18", "Alpha_18");
-            TableBrowse.Columns.Add("Alpha_19", "Alpha_19");
-            TableBrowse.Columns.Add("Alpha_20", "Alpha_20");
-            TableBrowse.Columns.Add("Alpha_21", "Alpha_21");
-            TableBrowse.Columns.Add("Alpha_22", "Alpha_22");
-            TableBrowse.Columns.Add("Alpha_23", "Alpha_23");
-            TableBrowse.Columns.Add("Alpha_24", "Alpha_24");
-            TableBrowse.Columns.Add("Alpha_25", "Alpha_25");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSJemi.RegisterSyJemi(reflect);
+            tableSJemi.RegisterNaJemi(reflect);
+            tableSJemi.RegisterKodGUS(reflect);
+            tableSJemi.RegisterNumeric_4(reflect);
+            tableSJemi.RegisterNumeric_5(reflect);
+            tableSJemi.RegisterNumeric_6(reflect);
+            tableSJemi.RegisterDate_7(reflect);
+            tableSJemi.RegisterDate_8(reflect);
+            tableSJemi.RegisterDate_9(reflect);
+            tableSJemi.RegisterLogical_10(reflect);
+            tableSJemi.RegisterLogical_11(reflect);
+            tableSJemi.RegisterLogical_12(reflect);
+            tableSJemi.RegisterAlpha_13(reflect);
+            tableSJemi.RegisterAlpha_14(reflect);
+            tableSJemi.RegisterAlpha_15(reflect);
+            tableSJemi.RegisterAlpha_16(reflect);
+            tableSJemi.RegisterAlpha_17(reflect);
+            tableSJemi.RegisterAlpha_18(reflect);
+            tableSJemi.RegisterAlpha_19(reflect);
+            tableSJemi.RegisterAlpha_20(reflect);
+            tableSJemi.RegisterAlpha_21(reflect);
+            tableSJemi.RegisterAlpha_22(reflect);
+            tableSJemi.RegisterAlpha_23(reflect);
+            tableSJemi.RegisterAlpha_24(reflect);
+            tableSJemi.RegisterAlpha_25(reflect);
+            TableBrowse_SJemi.parentTask = this;
         }
 
-        public static Browse_SJemi Provide(iBrows_180_250 parentControl) { return new Browse_SJemi(parentControl); }
+        public static Browse_SJemi Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_SJemi(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_SJemi; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSJemi; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableSJemi.SetFields("SyJemi,NaJemi,KodGUS,Numeric_4,Numeric_5,Numeric_6,Date_7,Date_8,Date_9,Logical_10,Logical_11,Logical_12,Alpha_13,Alpha_14,Alpha_15,Alpha_16,Alpha_17,Alpha_18,Alpha_19,Alpha_20,Alpha_21,Alpha_22,Alpha_23,Alpha_24,Alpha_25");
             tableSJemi.CreateTable();
             tableSJemi.SetWhereFilter("");
@@ -82,128 +78,121 @@ using LannoDex;
                 DataSourcetableSJemi.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSJemi == null)
-                return;
-            DataSourcetableSJemi.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSJemi.SyJemi.Jednostka_miary,
-                    tableSJemi.NaJemi.Nazwa_1,
-                    tableSJemi.KodGUS.Il_poz_raport_String,
-                    tableSJemi.Numeric_4.Obroty_String,
-                    tableSJemi.Numeric_5.Obroty_String,
-                    tableSJemi.Numeric_6.Obroty_String,
-                    tableSJemi.Date_7_String,
-                    tableSJemi.Date_8_String,
-                    tableSJemi.Date_9_String,
-                    tableSJemi.Logical_10.Tak_Nie_P_String,
-                    tableSJemi.Logical_11.Tak_Nie_P_String,
-                    tableSJemi.Logical_12.Tak_Nie_P_String,
-                    tableSJemi.Alpha_13,
-                    tableSJemi.Alpha_14,
-                    tableSJemi.Alpha_15,
-                    tableSJemi.Alpha_16,
-                    tableSJemi.Alpha_17,
-                    tableSJemi.Alpha_18,
-                    tableSJemi.Alpha_19,
-                    tableSJemi.Alpha_20,
-                    tableSJemi.Alpha_21,
-                    tableSJemi.Alpha_22,
-                    tableSJemi.Alpha_23,
-                    tableSJemi.Alpha_24,
-                    tableSJemi.Alpha_25);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableSJemi.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableSJemi == null || !DataSourcetableSJemi.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableSJemi.ReadRow(RowNumber);
+                tableSJemi.ReadIdentity(rowView);
+                tableSJemi.ReadSyJemi(rowView);
+                tableSJemi.ReadNaJemi(rowView);
+                tableSJemi.ReadKodGUS(rowView);
+                tableSJemi.ReadNumeric_4(rowView);
+                tableSJemi.ReadNumeric_5(rowView);
+                tableSJemi.ReadNumeric_6(rowView);
+                tableSJemi.ReadDate_7(rowView);
+                tableSJemi.ReadDate_8(rowView);
+                tableSJemi.ReadDate_9(rowView);
+                tableSJemi.ReadLogical_10(rowView);
+                tableSJemi.ReadLogical_11(rowView);
+                tableSJemi.ReadLogical_12(rowView);
+                tableSJemi.ReadAlpha_13(rowView);
+                tableSJemi.ReadAlpha_14(rowView);
+                tableSJemi.ReadAlpha_15(rowView);
+                tableSJemi.ReadAlpha_16(rowView);
+                tableSJemi.ReadAlpha_17(rowView);
+                tableSJemi.ReadAlpha_18(rowView);
+                tableSJemi.ReadAlpha_19(rowView);
+                tableSJemi.ReadAlpha_20(rowView);
+                tableSJemi.ReadAlpha_21(rowView);
+                tableSJemi.ReadAlpha_22(rowView);
+                tableSJemi.ReadAlpha_23(rowView);
+                tableSJemi.ReadAlpha_24(rowView);
+                tableSJemi.ReadAlpha_25(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableSJemi; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSJemi == null || RowNumber < 0 || !DataSourcetableSJemi.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSJemi.ReadRow(RowNumber);
-            tableSJemi.ReadIdentity(row);
-            tableSJemi.ReadSyJemi(row);
-            tableSJemi.ReadNaJemi(row);
-            tableSJemi.ReadKodGUS(row);
-            tableSJemi.ReadNumeric_4(row);
-            tableSJemi.ReadNumeric_5(row);
-            tableSJemi.ReadNumeric_6(row);
-            tableSJemi.ReadDate_7(row);
-            tableSJemi.ReadDate_8(row);
-            tableSJemi.ReadDate_9(row);
-            tableSJemi.ReadLogical_10(row);
-            tableSJemi.ReadLogical_11(row);
-            tableSJemi.ReadLogical_12(row);
-            tableSJemi.ReadAlpha_13(row);
-            tableSJemi.ReadAlpha_14(row);
-            tableSJemi.ReadAlpha_15(row);
-            tableSJemi.ReadAlpha_16(row);
-            tableSJemi.ReadAlpha_17(row);
-            tableSJemi.ReadAlpha_18(row);
-            tableSJemi.ReadAlpha_19(row);
-            tableSJemi.ReadAlpha_20(row);
-            tableSJemi.ReadAlpha_21(row);
-            tableSJemi.ReadAlpha_22(row);
-            tableSJemi.ReadAlpha_23(row);
-            tableSJemi.ReadAlpha_24(row);
-            tableSJemi.ReadAlpha_25(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableSJemi.SyJemi.Jednostka_miary = "";
+                tableSJemi.NaJemi.Nazwa_1 = "";
+                tableSJemi.KodGUS.Il_poz_raport = 0;
+                tableSJemi.Numeric_4.Obroty = 0;
+                tableSJemi.Numeric_5.Obroty = 0;
+                tableSJemi.Numeric_6.Obroty = 0;
+                tableSJemi.Date_7 = Dates.InitialDate;
+                tableSJemi.Date_8 = Dates.InitialDate;
+                tableSJemi.Date_9 = Dates.InitialDate;
+                tableSJemi.Logical_10.Tak_Nie_P = false;
+                tableSJemi.Logical_11.Tak_Nie_P = false;
+                tableSJemi.Logical_12.Tak_Nie_P = false;
+                tableSJemi.Alpha_13 = "";
+                tableSJemi.Alpha_14 = "";
+                tableSJemi.Alpha_15 = "";
+                tableSJemi.Alpha_16 = "";
+                tableSJemi.Alpha_17 = "";
+                tableSJemi.Alpha_18 = "";
+                tableSJemi.Alpha_19 = "";
+                tableSJemi.Alpha_20 = "";
+                tableSJemi.Alpha_21 = "";
+                tableSJemi.Alpha_22 = "";
+                tableSJemi.Alpha_23 = "";
+                tableSJemi.Alpha_24 = "";
+                tableSJemi.Alpha_25 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableSJemi.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableSJemi.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableSJemi.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableSJemi.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableSJemi.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSJemi = null;
+            tableSJemi.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_SJemi = new Browse_SJemiTable();
+            SuspendLayout();
+            TableBrowse_SJemi.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SJemi.Name = "TableBrowse_SJemi";
+            Controls.Add(TableBrowse_SJemi);
+            AddParkControls(27);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SJemi.Width + 10, 1000), TableBrowse_SJemi.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SJemi";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SJemi";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,83 +1,79 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableSMPK.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SMPK: the rows of the table SMPK in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_SMPK : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_SMPK : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableSMPK tableSMPK = new TableSMPK();
+        public LannoDex.TableSMPK tableSMPK = new LannoDex.TableSMPK();
         public DataEngine DataSourcetableSMPK;
+        private Browse_SMPKTable TableBrowse_SMPK;
 
-        public DataGridView TableBrowse;
-
-        public Browse_SMPK() : this(null) {
-        }
-
-        public Browse_SMPK(iBrows_180_250 parentControl) {
+        public Browse_SMPK(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SMPK";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("MPK1", "MPK1");
-            TableBrowse.Columns.Add("MPK2", "MPK2");
-            TableBrowse.Columns.Add("MPK3", "MPK3");
-            TableBrowse.Columns.Add("NaMPK", "NaMPK");
-            TableBrowse.Columns.Add("Zlecenia", "Zlecenia");
-            TableBrowse.Columns.Add("Pod", "Pod");
-            TableBrowse.Columns.Add("Pom", "Pom");
-            TableBrowse.Columns.Add("Poz", "Poz");
-            TableBrowse.Columns.Add("Numeric_9", "Numeric_9");
-            TableBrowse.Columns.Add("Numeric_10", "Numeric_10");
-            TableBrowse.Columns.Add("Numeric_11", "Numeric_11");
-            TableBrowse.Columns.Add("Date_12", "Date_12");
-            TableBrowse.Columns.Add("Date_13", "Date_13");
-            TableBrowse.Columns.Add("Date_14", "Date_14");
-            TableBrowse.Columns.Add("Logical_15", "Logical_15");
-            TableBrowse.Columns.Add("Logical_16", "Logical_16");
-            TableBrowse.Columns.Add("Logical_17", "Logical_17");
-            TableBrowse.Columns.Add("Alpha_18", "Alpha_18");
-            TableBrowse.Columns.Add("Alpha_19", "Alpha_19");
-            TableBrowse.Columns.Add("Alpha_20", "Alpha_20");
-            TableBrowse.Columns.Add("Alpha_21", "Alpha_21");
-            TableBrowse.Columns.Add("Alpha_22", "Alpha_22");
-            TableBrowse.Columns.Add("Alpha_23", "Alpha_23");
-            TableBrowse.Columns.Add("Alpha_24", "Alpha_24");
-            TableBrowse.Columns.Add("Alpha_25", "Alpha_25");
-            TableBrowse.Columns.Add("Alpha_26", "Alpha_26");
-            TableBrowse.Columns.Add("Alpha_27", "Alpha_27");
-            TableBrowse.Columns.Add("Alpha_28", "Alpha_28");
-            TableBrowse.Columns.Add("Alpha_29", "Alpha_29");
-            TableBrowse.Columns.Add("Alpha_30", "Alpha_30");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSMPK.RegisterMPK1(reflect);
+            tableSMPK.RegisterMPK2(reflect);
+            tableSMPK.RegisterMPK3(reflect);
+            tableSMPK.RegisterNaMPK(reflect);
+            tableSMPK.RegisterZlecenia(reflect);
+            tableSMPK.RegisterPod(reflect);
+            tableSMPK.RegisterPom(reflect);
+            tableSMPK.RegisterPoz(reflect);
+            tableSMPK.RegisterNumeric_9(reflect);
+            tableSMPK.RegisterNumeric_10(reflect);
+            tableSMPK.RegisterNumeric_11(reflect);
+            tableSMPK.RegisterDate_12(reflect);
+            tableSMPK.RegisterDate_13(reflect);
+            tableSMPK.RegisterDate_14(reflect);
+            tableSMPK.RegisterLogical_15(reflect);
+            tableSMPK.RegisterLogical_16(reflect);
+            tableSMPK.RegisterLogical_17(reflect);
+            tableSMPK.RegisterAlpha_18(reflect);
+            tableSMPK.RegisterAlpha_19(reflect);
+            tableSMPK.RegisterAlpha_20(reflect);
+            tableSMPK.RegisterAlpha_21(reflect);
+            tableSMPK.RegisterAlpha_22(reflect);
+            tableSMPK.RegisterAlpha_23(reflect);
+            tableSMPK.RegisterAlpha_24(reflect);
+            tableSMPK.RegisterAlpha_25(reflect);
+            tableSMPK.RegisterAlpha_26(reflect);
+            tableSMPK.RegisterAlpha_27(reflect);
+            tableSMPK.RegisterAlpha_28(reflect);
+            tableSMPK.RegisterAlpha_29(reflect);
+            tableSMPK.RegisterAlpha_30(reflect);
+            TableBrowse_SMPK.parentTask = this;
         }
 
-        public static Browse_SMPK Provide(iBrows_180_250 parentControl) { return new Browse_SMPK(parentControl); }
+        public static Browse_SMPK Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_SMPK(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_SMPK; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSMPK; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableSMPK.SetFields("MPK1,MPK2,MPK3,NaMPK,Zlecenia,Pod,Pom,Poz,Numeric_9,Numeric_10,Numeric_11,Date_12,Date_13,Date_14,Logical_15,Logical_16,Logical_17,Alpha_18,Alpha_19,Alpha_20,Alpha_21,Alpha_22,Alpha_23,Alpha_24,Alpha_25,Alpha_26,Alpha_27,Alpha_28,Alpha_29,Alpha_30");
             tableSMPK.CreateTable();
             tableSMPK.SetWhereFilter("");
@@ -87,138 +83,131 @@ using LannoDex;
                 DataSourcetableSMPK.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSMPK == null)
-                return;
-            DataSourcetableSMPK.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSMPK.MPK1.Konto_synt__String,
-                    tableSMPK.MPK2.Konto_subs__String,
-                    tableSMPK.MPK3.Konto_anal__String,
-                    tableSMPK.NaMPK.nazwa,
-                    tableSMPK.Zlecenia.Tak_Nie_P_String,
-                    tableSMPK.Pod.Tak_Nie_P_String,
-                    tableSMPK.Pom.Tak_Nie_P_String,
-                    tableSMPK.Poz.Tak_Nie_P_String,
-                    tableSMPK.Numeric_9.Obroty_String,
-                    tableSMPK.Numeric_10.Obroty_String,
-                    tableSMPK.Numeric_11.Obroty_String,
-                    tableSMPK.Date_12_String,
-                    tableSMPK.Date_13_String,
-                    tableSMPK.Date_14_String,
-                    tableSMPK.Logical_15.Tak_Nie_P_String,
-                    tableSMPK.Logical_16.Tak_Nie_P_String,
-                    tableSMPK.Logical_17.Tak_Nie_P_String,
-                    tableSMPK.Alpha_18,
-                    tableSMPK.Alpha_19,
-                    tableSMPK.Alpha_20,
-                    tableSMPK.Alpha_21,
-                    tableSMPK.Alpha_22,
-                    tableSMPK.Alpha_23,
-                    tableSMPK.Alpha_24,
-                    tableSMPK.Alpha_25,
-                    tableSMPK.Alpha_26,
-                    tableSMPK.Alpha_27,
-                    tableSMPK.Alpha_28,
-                    tableSMPK.Alpha_29,
-                    tableSMPK.Alpha_30);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableSMPK.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableSMPK == null || !DataSourcetableSMPK.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableSMPK.ReadRow(RowNumber);
+                tableSMPK.ReadIdentity(rowView);
+                tableSMPK.ReadMPK1(rowView);
+                tableSMPK.ReadMPK2(rowView);
+                tableSMPK.ReadMPK3(rowView);
+                tableSMPK.ReadNaMPK(rowView);
+                tableSMPK.ReadZlecenia(rowView);
+                tableSMPK.ReadPod(rowView);
+                tableSMPK.ReadPom(rowView);
+                tableSMPK.ReadPoz(rowView);
+                tableSMPK.ReadNumeric_9(rowView);
+                tableSMPK.ReadNumeric_10(rowView);
+                tableSMPK.ReadNumeric_11(rowView);
+                tableSMPK.ReadDate_12(rowView);
+                tableSMPK.ReadDate_13(rowView);
+                tableSMPK.ReadDate_14(rowView);
+                tableSMPK.ReadLogical_15(rowView);
+                tableSMPK.ReadLogical_16(rowView);
+                tableSMPK.ReadLogical_17(rowView);
+                tableSMPK.ReadAlpha_18(rowView);
+                tableSMPK.ReadAlpha_19(rowView);
+                tableSMPK.ReadAlpha_20(rowView);
+                tableSMPK.ReadAlpha_21(rowView);
+                tableSMPK.ReadAlpha_22(rowView);
+                tableSMPK.ReadAlpha_23(rowView);
+                tableSMPK.ReadAlpha_24(rowView);
+                tableSMPK.ReadAlpha_25(rowView);
+                tableSMPK.ReadAlpha_26(rowView);
+                tableSMPK.ReadAlpha_27(rowView);
+                tableSMPK.ReadAlpha_28(rowView);
+                tableSMPK.ReadAlpha_29(rowView);
+                tableSMPK.ReadAlpha_30(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableSMPK; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSMPK == null || RowNumber < 0 || !DataSourcetableSMPK.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSMPK.ReadRow(RowNumber);
-            tableSMPK.ReadIdentity(row);
-            tableSMPK.ReadMPK1(row);
-            tableSMPK.ReadMPK2(row);
-            tableSMPK.ReadMPK3(row);
-            tableSMPK.ReadNaMPK(row);
-            tableSMPK.ReadZlecenia(row);
-            tableSMPK.ReadPod(row);
-            tableSMPK.ReadPom(row);
-            tableSMPK.ReadPoz(row);
-            tableSMPK.ReadNumeric_9(row);
-            tableSMPK.ReadNumeric_10(row);
-            tableSMPK.ReadNumeric_11(row);
-            tableSMPK.ReadDate_12(row);
-            tableSMPK.ReadDate_13(row);
-            tableSMPK.ReadDate_14(row);
-            tableSMPK.ReadLogical_15(row);
-            tableSMPK.ReadLogical_16(row);
-            tableSMPK.ReadLogical_17(row);
-            tableSMPK.ReadAlpha_18(row);
-            tableSMPK.ReadAlpha_19(row);
-            tableSMPK.ReadAlpha_20(row);
-            tableSMPK.ReadAlpha_21(row);
-            tableSMPK.ReadAlpha_22(row);
-            tableSMPK.ReadAlpha_23(row);
-            tableSMPK.ReadAlpha_24(row);
-            tableSMPK.ReadAlpha_25(row);
-            tableSMPK.ReadAlpha_26(row);
-            tableSMPK.ReadAlpha_27(row);
-            tableSMPK.ReadAlpha_28(row);
-            tableSMPK.ReadAlpha_29(row);
-            tableSMPK.ReadAlpha_30(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableSMPK.MPK1.Konto_synt_ = 0;
+                tableSMPK.MPK2.Konto_subs_ = 0;
+                tableSMPK.MPK3.Konto_anal_ = 0;
+                tableSMPK.NaMPK.nazwa = "";
+                tableSMPK.Zlecenia.Tak_Nie_P = false;
+                tableSMPK.Pod.Tak_Nie_P = false;
+                tableSMPK.Pom.Tak_Nie_P = false;
+                tableSMPK.Poz.Tak_Nie_P = false;
+                tableSMPK.Numeric_9.Obroty = 0;
+                tableSMPK.Numeric_10.Obroty = 0;
+                tableSMPK.Numeric_11.Obroty = 0;
+                tableSMPK.Date_12 = Dates.InitialDate;
+                tableSMPK.Date_13 = Dates.InitialDate;
+                tableSMPK.Date_14 = Dates.InitialDate;
+                tableSMPK.Logical_15.Tak_Nie_P = false;
+                tableSMPK.Logical_16.Tak_Nie_P = false;
+                tableSMPK.Logical_17.Tak_Nie_P = false;
+                tableSMPK.Alpha_18 = "";
+                tableSMPK.Alpha_19 = "";
+                tableSMPK.Alpha_20 = "";
+                tableSMPK.Alpha_21 = "";
+                tableSMPK.Alpha_22 = "";
+                tableSMPK.Alpha_23 = "";
+                tableSMPK.Alpha_24 = "";
+                tableSMPK.Alpha_25 = "";
+                tableSMPK.Alpha_26 = "";
+                tableSMPK.Alpha_27 = "";
+                tableSMPK.Alpha_28 = "";
+                tableSMPK.Alpha_29 = "";
+                tableSMPK.Alpha_30 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableSMPK.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableSMPK.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableSMPK.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableSMPK.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableSMPK.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSMPK = null;
+            tableSMPK.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_SMPK = new Browse_SMPKTable();
+            SuspendLayout();
+            TableBrowse_SMPK.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SMPK.Name = "TableBrowse_SMPK";
+            Controls.Add(TableBrowse_SMPK);
+            AddParkControls(32);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SMPK.Width + 10, 1000), TableBrowse_SMPK.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SMPK";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SMPK";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

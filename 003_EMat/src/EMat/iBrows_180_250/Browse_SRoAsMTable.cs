@@ -1,6 +1,6 @@
 namespace EMat.iBrows_180_250
 {
-	public partial class Browse_SRoAsMTable : System.Windows.Forms.UserControl
+	public partial class Browse_SRoAsMTable
 	{		
 				/// <summary>
 				/// Rebuilds the whole set of values the task's search runs against, one per column

@@ -1,55 +1,51 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableSWW_G01.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SWW_G01: the rows of the table SWW_G01 in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_SWW_G01 : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_SWW_G01 : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableSWW_G01 tableSWW_G01 = new TableSWW_G01();
+        public LannoDex.TableSWW_G01 tableSWW_G01 = new LannoDex.TableSWW_G01();
         public DataEngine DataSourcetableSWW_G01;
+        private Browse_SWW_G01Table TableBrowse_SWW_G01;
 
-        public DataGridView TableBrowse;
-
-        public Browse_SWW_G01() : this(null) {
-        }
-
-        public Browse_SWW_G01(iBrows_180_250 parentControl) {
+        public Browse_SWW_G01(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SWW_G01";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("NR_wiersz", "NR_wiersz");
-            TableBrowse.Columns.Add("SWW", "SWW");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSWW_G01.RegisterNR_wiersz(reflect);
+            tableSWW_G01.RegisterSWW(reflect);
+            TableBrowse_SWW_G01.parentTask = this;
         }
 
-        public static Browse_SWW_G01 Provide(iBrows_180_250 parentControl) { return new Browse_SWW_G01(parentControl); }
+        public static Browse_SWW_G01 Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_SWW_G01(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_SWW_G01; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSWW_G01; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableSWW_G01.SetFields("NR_wiersz,SWW");
             tableSWW_G01.CreateTable();
             tableSWW_G01.SetWhereFilter("");
@@ -59,82 +55,75 @@ using LannoDex;
                 DataSourcetableSWW_G01.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSWW_G01 == null)
-                return;
-            DataSourcetableSWW_G01.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSWW_G01.NR_wiersz.Il_poz_raport_String,
-                    tableSWW_G01.SWW.SWW);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableSWW_G01.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableSWW_G01 == null || !DataSourcetableSWW_G01.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableSWW_G01.ReadRow(RowNumber);
+                tableSWW_G01.ReadIdentity(rowView);
+                tableSWW_G01.ReadNR_wiersz(rowView);
+                tableSWW_G01.ReadSWW(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableSWW_G01; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSWW_G01 == null || RowNumber < 0 || !DataSourcetableSWW_G01.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSWW_G01.ReadRow(RowNumber);
-            tableSWW_G01.ReadIdentity(row);
-            tableSWW_G01.ReadNR_wiersz(row);
-            tableSWW_G01.ReadSWW(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableSWW_G01.NR_wiersz.Il_poz_raport = 0;
+                tableSWW_G01.SWW.SWW = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableSWW_G01.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableSWW_G01.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableSWW_G01.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableSWW_G01.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableSWW_G01.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSWW_G01 = null;
+            tableSWW_G01.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_SWW_G01 = new Browse_SWW_G01Table();
+            SuspendLayout();
+            TableBrowse_SWW_G01.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SWW_G01.Name = "TableBrowse_SWW_G01";
+            Controls.Add(TableBrowse_SWW_G01);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SWW_G01.Width + 10, 1000), TableBrowse_SWW_G01.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SWW_G01";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SWW_G01";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

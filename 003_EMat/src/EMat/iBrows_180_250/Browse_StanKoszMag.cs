@@ -1,65 +1,61 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableStanKoszMag.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse StanKoszMag: the rows of the table StanKoszMag in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_StanKoszMag : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_StanKoszMag : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableStanKoszMag tableStanKoszMag = new TableStanKoszMag();
+        public LannoDex.TableStanKoszMag tableStanKoszMag = new LannoDex.TableStanKoszMag();
         public DataEngine DataSourcetableStanKoszMag;
+        private Browse_StanKoszMagTable TableBrowse_StanKoszMag;
 
-        public DataGridView TableBrowse;
-
-        public Browse_StanKoszMag() : this(null) {
-        }
-
-        public Browse_StanKoszMag(iBrows_180_250 parentControl) {
+        public Browse_StanKoszMag(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse StanKoszMag";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("Opis_1", "Opis_1");
-            TableBrowse.Columns.Add("Opis_2", "Opis_2");
-            TableBrowse.Columns.Add("Opis_3", "Opis_3");
-            TableBrowse.Columns.Add("Log_1", "Log_1");
-            TableBrowse.Columns.Add("Log_2", "Log_2");
-            TableBrowse.Columns.Add("Log_3", "Log_3");
-            TableBrowse.Columns.Add("Num_1", "Num_1");
-            TableBrowse.Columns.Add("Num_2", "Num_2");
-            TableBrowse.Columns.Add("Num_3", "Num_3");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableStanKoszMag.RegisterSyZak(reflect);
+            tableStanKoszMag.RegisterSyMag(reflect);
+            tableStanKoszMag.RegisterSyStan(reflect);
+            tableStanKoszMag.RegisterOpis_1(reflect);
+            tableStanKoszMag.RegisterOpis_2(reflect);
+            tableStanKoszMag.RegisterOpis_3(reflect);
+            tableStanKoszMag.RegisterLog_1(reflect);
+            tableStanKoszMag.RegisterLog_2(reflect);
+            tableStanKoszMag.RegisterLog_3(reflect);
+            tableStanKoszMag.RegisterNum_1(reflect);
+            tableStanKoszMag.RegisterNum_2(reflect);
+            tableStanKoszMag.RegisterNum_3(reflect);
+            TableBrowse_StanKoszMag.parentTask = this;
         }
 
-        public static Browse_StanKoszMag Provide(iBrows_180_250 parentControl) { return new Browse_StanKoszMag(parentControl); }
+        public static Browse_StanKoszMag Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_StanKoszMag(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_StanKoszMag; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableStanKoszMag; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableStanKoszMag.SetFields("SyZak,SyMag,SyStan,Opis_1,Opis_2,Opis_3,Log_1,Log_2,Log_3,Num_1,Num_2,Num_3");
             tableStanKoszMag.CreateTable();
             tableStanKoszMag.SetWhereFilter("");
@@ -69,102 +65,95 @@ using LannoDex;
                 DataSourcetableStanKoszMag.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableStanKoszMag == null)
-                return;
-            DataSourcetableStanKoszMag.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableStanKoszMag.SyZak.SY_zakladu_Z_String,
-                    tableStanKoszMag.SyMag.SY_magazynu_Z_String,
-                    tableStanKoszMag.SyStan.Konto_anal__String,
-                    tableStanKoszMag.Opis_1.Komentarz,
-                    tableStanKoszMag.Opis_2.Komentarz,
-                    tableStanKoszMag.Opis_3.Komentarz,
-                    tableStanKoszMag.Log_1.Tak_Nie_P_String,
-                    tableStanKoszMag.Log_2.Tak_Nie_P_String,
-                    tableStanKoszMag.Log_3.Tak_Nie_P_String,
-                    tableStanKoszMag.Num_1.wartosc_String,
-                    tableStanKoszMag.Num_2.wartosc_String,
-                    tableStanKoszMag.Num_3.wartosc_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableStanKoszMag.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableStanKoszMag == null || !DataSourcetableStanKoszMag.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableStanKoszMag.ReadRow(RowNumber);
+                tableStanKoszMag.ReadIdentity(rowView);
+                tableStanKoszMag.ReadSyZak(rowView);
+                tableStanKoszMag.ReadSyMag(rowView);
+                tableStanKoszMag.ReadSyStan(rowView);
+                tableStanKoszMag.ReadOpis_1(rowView);
+                tableStanKoszMag.ReadOpis_2(rowView);
+                tableStanKoszMag.ReadOpis_3(rowView);
+                tableStanKoszMag.ReadLog_1(rowView);
+                tableStanKoszMag.ReadLog_2(rowView);
+                tableStanKoszMag.ReadLog_3(rowView);
+                tableStanKoszMag.ReadNum_1(rowView);
+                tableStanKoszMag.ReadNum_2(rowView);
+                tableStanKoszMag.ReadNum_3(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableStanKoszMag; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableStanKoszMag == null || RowNumber < 0 || !DataSourcetableStanKoszMag.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableStanKoszMag.ReadRow(RowNumber);
-            tableStanKoszMag.ReadIdentity(row);
-            tableStanKoszMag.ReadSyZak(row);
-            tableStanKoszMag.ReadSyMag(row);
-            tableStanKoszMag.ReadSyStan(row);
-            tableStanKoszMag.ReadOpis_1(row);
-            tableStanKoszMag.ReadOpis_2(row);
-            tableStanKoszMag.ReadOpis_3(row);
-            tableStanKoszMag.ReadLog_1(row);
-            tableStanKoszMag.ReadLog_2(row);
-            tableStanKoszMag.ReadLog_3(row);
-            tableStanKoszMag.ReadNum_1(row);
-            tableStanKoszMag.ReadNum_2(row);
-            tableStanKoszMag.ReadNum_3(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableStanKoszMag.SyZak.SY_zakladu_Z = 0;
+                tableStanKoszMag.SyMag.SY_magazynu_Z = 0;
+                tableStanKoszMag.SyStan.Konto_anal_ = 0;
+                tableStanKoszMag.Opis_1.Komentarz = "";
+                tableStanKoszMag.Opis_2.Komentarz = "";
+                tableStanKoszMag.Opis_3.Komentarz = "";
+                tableStanKoszMag.Log_1.Tak_Nie_P = false;
+                tableStanKoszMag.Log_2.Tak_Nie_P = false;
+                tableStanKoszMag.Log_3.Tak_Nie_P = false;
+                tableStanKoszMag.Num_1.wartosc = 0;
+                tableStanKoszMag.Num_2.wartosc = 0;
+                tableStanKoszMag.Num_3.wartosc = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableStanKoszMag.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableStanKoszMag.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableStanKoszMag.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableStanKoszMag.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableStanKoszMag.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableStanKoszMag = null;
+            tableStanKoszMag.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_StanKoszMag = new Browse_StanKoszMagTable();
+            SuspendLayout();
+            TableBrowse_StanKoszMag.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_StanKoszMag.Name = "TableBrowse_StanKoszMag";
+            Controls.Add(TableBrowse_StanKoszMag);
+            AddParkControls(14);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_StanKoszMag.Width + 10, 1000), TableBrowse_StanKoszMag.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_StanKoszMag";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - StanKoszMag";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -13,7 +13,7 @@ using LangEventDefs = KMPRuntime.Lang.EventDefs;
 
 namespace EMat.iBrows_180_250
 {
-	public class Browse_StanKoszMag_II : Form
+	public partial class Browse_StanKoszMag_II : Form
 	{
 		public ExecutionControl executionControl;
 		public FieldStack reflect;

@@ -1,57 +1,53 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableStosBlokada.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse StosBlokada: the rows of the table StosBlokada in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_StosBlokada : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_StosBlokada : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableStosBlokada tableStosBlokada = new TableStosBlokada();
+        public LannoDex.TableStosBlokada tableStosBlokada = new LannoDex.TableStosBlokada();
         public DataEngine DataSourcetableStosBlokada;
+        private Browse_StosBlokadaTable TableBrowse_StosBlokada;
 
-        public DataGridView TableBrowse;
-
-        public Browse_StosBlokada() : this(null) {
-        }
-
-        public Browse_StosBlokada(iBrows_180_250 parentControl) {
+        public Browse_StosBlokada(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse StosBlokada";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SymbolBlokady", "SymbolBlokady");
-            TableBrowse.Columns.Add("Oper", "Oper");
-            TableBrowse.Columns.Add("Data", "Data");
-            TableBrowse.Columns.Add("Czas", "Czas");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableStosBlokada.RegisterSymbolBlokady(reflect);
+            tableStosBlokada.RegisterOper(reflect);
+            tableStosBlokada.RegisterData(reflect);
+            tableStosBlokada.RegisterCzas(reflect);
+            TableBrowse_StosBlokada.parentTask = this;
         }
 
-        public static Browse_StosBlokada Provide(iBrows_180_250 parentControl) { return new Browse_StosBlokada(parentControl); }
+        public static Browse_StosBlokada Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_StosBlokada(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_StosBlokada; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableStosBlokada; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableStosBlokada.SetFields("SymbolBlokady,Oper,Data,Czas");
             tableStosBlokada.CreateTable();
             tableStosBlokada.SetWhereFilter("");
@@ -61,86 +57,79 @@ using LannoDex;
                 DataSourcetableStosBlokada.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableStosBlokada == null)
-                return;
-            DataSourcetableStosBlokada.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableStosBlokada.SymbolBlokady,
-                    tableStosBlokada.Oper.Operator,
-                    tableStosBlokada.Data_String,
-                    tableStosBlokada.Czas_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableStosBlokada.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableStosBlokada == null || !DataSourcetableStosBlokada.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableStosBlokada.ReadRow(RowNumber);
+                tableStosBlokada.ReadIdentity(rowView);
+                tableStosBlokada.ReadSymbolBlokady(rowView);
+                tableStosBlokada.ReadOper(rowView);
+                tableStosBlokada.ReadData(rowView);
+                tableStosBlokada.ReadCzas(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableStosBlokada; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableStosBlokada == null || RowNumber < 0 || !DataSourcetableStosBlokada.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableStosBlokada.ReadRow(RowNumber);
-            tableStosBlokada.ReadIdentity(row);
-            tableStosBlokada.ReadSymbolBlokady(row);
-            tableStosBlokada.ReadOper(row);
-            tableStosBlokada.ReadData(row);
-            tableStosBlokada.ReadCzas(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableStosBlokada.SymbolBlokady = "";
+                tableStosBlokada.Oper.Operator = "";
+                tableStosBlokada.Data = Dates.InitialDate;
+                tableStosBlokada.Czas = TimeSpan.Zero;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableStosBlokada.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableStosBlokada.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableStosBlokada.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableStosBlokada.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableStosBlokada.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableStosBlokada = null;
+            tableStosBlokada.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_StosBlokada = new Browse_StosBlokadaTable();
+            SuspendLayout();
+            TableBrowse_StosBlokada.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_StosBlokada.Name = "TableBrowse_StosBlokada";
+            Controls.Add(TableBrowse_StosBlokada);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_StosBlokada.Width + 10, 1000), TableBrowse_StosBlokada.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_StosBlokada";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - StosBlokada";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -19,7 +19,7 @@ namespace EMat.iBrows_180_250
             {
                 // The editor value is cast to a nullable decimal, so an empty editor can be stored
                 // as null rather than zero, keeping "not entered" distinct from an entered 0.
-                parentTask.tableZlecMPK.PrzychBO.wartosc = (decimal?)(EdittableZlecMPK_PrzychBO_wartosc.Value);
+                parentTask.tableZlecMPK.PrzychBO.wartosc = (decimal)(EdittableZlecMPK_PrzychBO_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -63,7 +63,7 @@ namespace EMat.iBrows_180_250
             {
                 // Only the wartosc member of the month's entry is assigned; the entry object
                 // itself is not replaced.
-                parentTask.tableZlecMPK.Koszt01.wartosc = (decimal?)(EdittableZlecMPK_Koszt01_wartosc.Value);
+                parentTask.tableZlecMPK.Koszt01.wartosc = (decimal)(EdittableZlecMPK_Koszt01_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -98,7 +98,7 @@ namespace EMat.iBrows_180_250
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Koszt02_wartosc.Enabled && !EdittableZlecMPK_Koszt02_wartosc.ReadOnly && EdittableZlecMPK_Koszt02_wartosc.IsUserModified)
             {
                 // A null from the editor is kept as null in the record.
-                parentTask.tableZlecMPK.Koszt02.wartosc = (decimal?)(EdittableZlecMPK_Koszt02_wartosc.Value);
+                parentTask.tableZlecMPK.Koszt02.wartosc = (decimal)(EdittableZlecMPK_Koszt02_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -124,7 +124,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Koszt03_wartosc.Enabled && !EdittableZlecMPK_Koszt03_wartosc.ReadOnly && EdittableZlecMPK_Koszt03_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Koszt03.wartosc = (decimal?)(EdittableZlecMPK_Koszt03_wartosc.Value);
+                parentTask.tableZlecMPK.Koszt03.wartosc = (decimal)(EdittableZlecMPK_Koszt03_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -149,7 +149,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Koszt04_wartosc.Enabled && !EdittableZlecMPK_Koszt04_wartosc.ReadOnly && EdittableZlecMPK_Koszt04_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Koszt04.wartosc = (decimal?)(EdittableZlecMPK_Koszt04_wartosc.Value);
+                parentTask.tableZlecMPK.Koszt04.wartosc = (decimal)(EdittableZlecMPK_Koszt04_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -174,7 +174,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Koszt05_wartosc.Enabled && !EdittableZlecMPK_Koszt05_wartosc.ReadOnly && EdittableZlecMPK_Koszt05_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Koszt05.wartosc = (decimal?)(EdittableZlecMPK_Koszt05_wartosc.Value);
+                parentTask.tableZlecMPK.Koszt05.wartosc = (decimal)(EdittableZlecMPK_Koszt05_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -199,7 +199,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Koszt06_wartosc.Enabled && !EdittableZlecMPK_Koszt06_wartosc.ReadOnly && EdittableZlecMPK_Koszt06_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Koszt06.wartosc = (decimal?)(EdittableZlecMPK_Koszt06_wartosc.Value);
+                parentTask.tableZlecMPK.Koszt06.wartosc = (decimal)(EdittableZlecMPK_Koszt06_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -224,7 +224,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Koszt07_wartosc.Enabled && !EdittableZlecMPK_Koszt07_wartosc.ReadOnly && EdittableZlecMPK_Koszt07_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Koszt07.wartosc = (decimal?)(EdittableZlecMPK_Koszt07_wartosc.Value);
+                parentTask.tableZlecMPK.Koszt07.wartosc = (decimal)(EdittableZlecMPK_Koszt07_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -249,7 +249,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Koszt08_wartosc.Enabled && !EdittableZlecMPK_Koszt08_wartosc.ReadOnly && EdittableZlecMPK_Koszt08_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Koszt08.wartosc = (decimal?)(EdittableZlecMPK_Koszt08_wartosc.Value);
+                parentTask.tableZlecMPK.Koszt08.wartosc = (decimal)(EdittableZlecMPK_Koszt08_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -274,7 +274,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Koszt09_wartosc.Enabled && !EdittableZlecMPK_Koszt09_wartosc.ReadOnly && EdittableZlecMPK_Koszt09_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Koszt09.wartosc = (decimal?)(EdittableZlecMPK_Koszt09_wartosc.Value);
+                parentTask.tableZlecMPK.Koszt09.wartosc = (decimal)(EdittableZlecMPK_Koszt09_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -299,7 +299,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Koszt10_wartosc.Enabled && !EdittableZlecMPK_Koszt10_wartosc.ReadOnly && EdittableZlecMPK_Koszt10_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Koszt10.wartosc = (decimal?)(EdittableZlecMPK_Koszt10_wartosc.Value);
+                parentTask.tableZlecMPK.Koszt10.wartosc = (decimal)(EdittableZlecMPK_Koszt10_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -324,7 +324,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Koszt11_wartosc.Enabled && !EdittableZlecMPK_Koszt11_wartosc.ReadOnly && EdittableZlecMPK_Koszt11_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Koszt11.wartosc = (decimal?)(EdittableZlecMPK_Koszt11_wartosc.Value);
+                parentTask.tableZlecMPK.Koszt11.wartosc = (decimal)(EdittableZlecMPK_Koszt11_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -350,7 +350,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Koszt12_wartosc.Enabled && !EdittableZlecMPK_Koszt12_wartosc.ReadOnly && EdittableZlecMPK_Koszt12_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Koszt12.wartosc = (decimal?)(EdittableZlecMPK_Koszt12_wartosc.Value);
+                parentTask.tableZlecMPK.Koszt12.wartosc = (decimal)(EdittableZlecMPK_Koszt12_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -383,7 +383,7 @@ namespace EMat.iBrows_180_250
             {
                 // Only user edits reach the record, so revenues loaded from storage are never
                 // re-written just by tabbing through.
-                parentTask.tableZlecMPK.Przych01.wartosc = (decimal?)(EdittableZlecMPK_Przych01_wartosc.Value);
+                parentTask.tableZlecMPK.Przych01.wartosc = (decimal)(EdittableZlecMPK_Przych01_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -409,7 +409,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Przych02_wartosc.Enabled && !EdittableZlecMPK_Przych02_wartosc.ReadOnly && EdittableZlecMPK_Przych02_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Przych02.wartosc = (decimal?)(EdittableZlecMPK_Przych02_wartosc.Value);
+                parentTask.tableZlecMPK.Przych02.wartosc = (decimal)(EdittableZlecMPK_Przych02_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -434,7 +434,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Przych03_wartosc.Enabled && !EdittableZlecMPK_Przych03_wartosc.ReadOnly && EdittableZlecMPK_Przych03_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Przych03.wartosc = (decimal?)(EdittableZlecMPK_Przych03_wartosc.Value);
+                parentTask.tableZlecMPK.Przych03.wartosc = (decimal)(EdittableZlecMPK_Przych03_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -459,7 +459,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Przych04_wartosc.Enabled && !EdittableZlecMPK_Przych04_wartosc.ReadOnly && EdittableZlecMPK_Przych04_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Przych04.wartosc = (decimal?)(EdittableZlecMPK_Przych04_wartosc.Value);
+                parentTask.tableZlecMPK.Przych04.wartosc = (decimal)(EdittableZlecMPK_Przych04_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -484,7 +484,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Przych05_wartosc.Enabled && !EdittableZlecMPK_Przych05_wartosc.ReadOnly && EdittableZlecMPK_Przych05_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Przych05.wartosc = (decimal?)(EdittableZlecMPK_Przych05_wartosc.Value);
+                parentTask.tableZlecMPK.Przych05.wartosc = (decimal)(EdittableZlecMPK_Przych05_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -509,7 +509,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Przych06_wartosc.Enabled && !EdittableZlecMPK_Przych06_wartosc.ReadOnly && EdittableZlecMPK_Przych06_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Przych06.wartosc = (decimal?)(EdittableZlecMPK_Przych06_wartosc.Value);
+                parentTask.tableZlecMPK.Przych06.wartosc = (decimal)(EdittableZlecMPK_Przych06_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -534,7 +534,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Przych07_wartosc.Enabled && !EdittableZlecMPK_Przych07_wartosc.ReadOnly && EdittableZlecMPK_Przych07_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Przych07.wartosc = (decimal?)(EdittableZlecMPK_Przych07_wartosc.Value);
+                parentTask.tableZlecMPK.Przych07.wartosc = (decimal)(EdittableZlecMPK_Przych07_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -559,7 +559,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Przych08_wartosc.Enabled && !EdittableZlecMPK_Przych08_wartosc.ReadOnly && EdittableZlecMPK_Przych08_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Przych08.wartosc = (decimal?)(EdittableZlecMPK_Przych08_wartosc.Value);
+                parentTask.tableZlecMPK.Przych08.wartosc = (decimal)(EdittableZlecMPK_Przych08_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -584,7 +584,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Przych09_wartosc.Enabled && !EdittableZlecMPK_Przych09_wartosc.ReadOnly && EdittableZlecMPK_Przych09_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Przych09.wartosc = (decimal?)(EdittableZlecMPK_Przych09_wartosc.Value);
+                parentTask.tableZlecMPK.Przych09.wartosc = (decimal)(EdittableZlecMPK_Przych09_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.
@@ -609,7 +609,7 @@ namespace EMat.iBrows_180_250
         {
             if (parentTask.executionControl.BindControls && EdittableZlecMPK_Przych10_wartosc.Enabled && !EdittableZlecMPK_Przych10_wartosc.ReadOnly && EdittableZlecMPK_Przych10_wartosc.IsUserModified)
             {
-                parentTask.tableZlecMPK.Przych10.wartosc = (decimal?)(EdittableZlecMPK_Przych10_wartosc.Value);
+                parentTask.tableZlecMPK.Przych10.wartosc = (decimal)(EdittableZlecMPK_Przych10_wartosc.Value);
             }
 
             // Normal transition for standard control put in flow.

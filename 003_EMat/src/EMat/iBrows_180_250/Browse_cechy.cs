@@ -1,58 +1,54 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of Tablecechy.
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse cechy: the rows of the table cechy in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_cechy : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_cechy : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public Tablecechy tablecechy = new Tablecechy();
+        public LannoDex.Tablecechy tablecechy = new LannoDex.Tablecechy();
         public DataEngine DataSourcetablecechy;
+        private Browse_cechyTable TableBrowse_cechy;
 
-        public DataGridView TableBrowse;
-
-        public Browse_cechy() : this(null) {
-        }
-
-        public Browse_cechy(iBrows_180_250 parentControl) {
+        public Browse_cechy(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse cechy";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Apl", "Apl");
-            TableBrowse.Columns.Add("SyCech", "SyCech");
-            TableBrowse.Columns.Add("NaCech", "NaCech");
-            TableBrowse.Columns.Add("KeyCech", "KeyCech");
-            TableBrowse.Columns.Add("Wystepuje", "Wystepuje");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tablecechy.RegisterApl(reflect);
+            tablecechy.RegisterSyCech(reflect);
+            tablecechy.RegisterNaCech(reflect);
+            tablecechy.RegisterKeyCech(reflect);
+            tablecechy.RegisterWystepuje(reflect);
+            TableBrowse_cechy.parentTask = this;
         }
 
-        public static Browse_cechy Provide(iBrows_180_250 parentControl) { return new Browse_cechy(parentControl); }
+        public static Browse_cechy Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_cechy(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_cechy; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetablecechy; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tablecechy.SetFields("Apl,SyCech,NaCech,KeyCech,Wystepuje");
             tablecechy.CreateTable();
             tablecechy.SetWhereFilter("");
@@ -62,88 +58,81 @@ using LannoDex;
                 DataSourcetablecechy.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetablecechy == null)
-                return;
-            DataSourcetablecechy.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tablecechy.Apl,
-                    tablecechy.SyCech.Nr_VAT,
-                    tablecechy.NaCech.NazwaTresc_operacji,
-                    tablecechy.KeyCech.Symb_GRZ,
-                    tablecechy.Wystepuje.Tak_Nie_P_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tablecechy.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetablecechy == null || !DataSourcetablecechy.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetablecechy.ReadRow(RowNumber);
+                tablecechy.ReadIdentity(rowView);
+                tablecechy.ReadApl(rowView);
+                tablecechy.ReadSyCech(rowView);
+                tablecechy.ReadNaCech(rowView);
+                tablecechy.ReadKeyCech(rowView);
+                tablecechy.ReadWystepuje(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tablecechy; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetablecechy == null || RowNumber < 0 || !DataSourcetablecechy.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetablecechy.ReadRow(RowNumber);
-            tablecechy.ReadIdentity(row);
-            tablecechy.ReadApl(row);
-            tablecechy.ReadSyCech(row);
-            tablecechy.ReadNaCech(row);
-            tablecechy.ReadKeyCech(row);
-            tablecechy.ReadWystepuje(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tablecechy.Apl = "";
+                tablecechy.SyCech.Nr_VAT = "";
+                tablecechy.NaCech.NazwaTresc_operacji = "";
+                tablecechy.KeyCech.Symb_GRZ = "";
+                tablecechy.Wystepuje.Tak_Nie_P = false;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tablecechy.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tablecechy.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tablecechy.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tablecechy.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tablecechy.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetablecechy = null;
+            tablecechy.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_cechy = new Browse_cechyTable();
+            SuspendLayout();
+            TableBrowse_cechy.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_cechy.Name = "TableBrowse_cechy";
+            Controls.Add(TableBrowse_cechy);
+            AddParkControls(7);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_cechy.Width + 10, 1000), TableBrowse_cechy.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_cechy";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - cechy";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

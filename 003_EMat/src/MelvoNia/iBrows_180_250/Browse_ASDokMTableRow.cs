@@ -8,7 +8,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
 	/// <summary>
 	/// One row of the browse grid. It loads its sixteen editors from the table's current record,

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
     public partial class Browse_ASRoAsMTableRow : System.Windows.Forms.UserControl
     {

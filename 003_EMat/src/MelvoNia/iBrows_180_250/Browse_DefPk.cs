@@ -8,7 +8,7 @@ using KMPRuntime.Database;
 using EMat.AllPrograms;
 using LannoDex;
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
     public class Browse_DefPk : Form
     {
@@ -1121,11 +1121,11 @@ namespace MelvoNia.iBrows_180_250
         /// </summary>
         public KMPRuntime.UI.CursorParkControl recordInitControl;
         public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
-        private MelvoNia.iBrows_180_250.Browse_DefPkTable TableBrowse_DefPk;
+        private EMat.iBrows_180_250.Browse_DefPkTable TableBrowse_DefPk;
 
         private void InitializeComponent()
         {
-            this.TableBrowse_DefPk = new MelvoNia.iBrows_180_250.Browse_DefPkTable();
+            this.TableBrowse_DefPk = new EMat.iBrows_180_250.Browse_DefPkTable();
             this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
             this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
             this.SuspendLayout();

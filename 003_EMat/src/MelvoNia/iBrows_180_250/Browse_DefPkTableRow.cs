@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
     using System;
     using System.Collections;

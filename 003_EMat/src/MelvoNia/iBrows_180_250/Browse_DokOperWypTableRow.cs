@@ -7,7 +7,7 @@ using KMPRuntime.Lang;
 using System.Security;
 
 
-namespace MelvoNia.iBrows_180_250{
+namespace EMat.iBrows_180_250{
 public partial class Browse_DokOperWypTableRow : System.Windows.Forms.UserControl
 {
   /// <summary>

@@ -1,4 +1,4 @@
-namespace MelvoNia.iBrows_180_250 {
+namespace EMat.iBrows_180_250 {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

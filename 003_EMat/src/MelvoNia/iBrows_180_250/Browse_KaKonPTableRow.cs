@@ -7,7 +7,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using UI = KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
     public partial class Browse_KaKonPTableRow
     {

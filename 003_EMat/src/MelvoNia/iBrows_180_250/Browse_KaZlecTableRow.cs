@@ -9,7 +9,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
 	public partial class Browse_KaZlecTableRow : System.Windows.Forms.UserControl
 	{

@@ -6,9 +6,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using MelvoNia.iBrows_180_250;
+using EMat.iBrows_180_250;
 
-namespace MelvoNia.iBrows_180_250 {
+namespace EMat.iBrows_180_250 {
 	public partial class Browse_OdbiorTableRow : UserControl {
 		/// <summary>
 		/// Runs after the first yes/no field has passed validation. The record is written only when

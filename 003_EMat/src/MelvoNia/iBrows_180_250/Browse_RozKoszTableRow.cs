@@ -4,7 +4,7 @@ using KMPRuntime.UI;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
 	public partial class Browse_RozKoszTableRow : UserControl
 	{

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace MelvoNia.iBrows_180_250 {
+namespace EMat.iBrows_180_250 {
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;

@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 
-namespace MelvoNia.iBrows_180_250 {
+namespace EMat.iBrows_180_250 {
 public class Browse_SMod : Form {
     public ExecutionControl             executionControl;
     public FieldStack                   reflect; 
@@ -18,7 +18,7 @@ public class Browse_SMod : Form {
     public iBrows_180_250               parent;
     public TableSMod                    tableSMod = new TableSMod();
     public DataEngine                   DataSourcetableSMod;
-    public  LookupTask                  Lookup;
+    public  LC_18                       Lookup;
     private System.ComponentModel.IContainer components;
     private Browse_SModTable TableBrowse_SMod;
     public CursorParkControl            recordInitControl;
@@ -106,7 +106,7 @@ public class Browse_SMod : Form {
         // The lookup opens only when parent.v_CSharp is set. Returning true marks F4 as handled.
         if(parent.v_CSharp) {
             {
-                Lookup                  = LookupTask.Provide(this);
+                Lookup                  = LC_18.Provide(this);
                 Lookup.Run();
             }
             // Dispatches keys left in the buffer once the lookup has finished.
@@ -527,7 +527,7 @@ public class Browse_SMod : Form {
     /// row and 6 closes it.
     /// </summary>
     private void InitializeComponent() {
-        this.TableBrowse_SMod = new MelvoNia.iBrows_180_250.Browse_SModTable();
+        this.TableBrowse_SMod = new EMat.iBrows_180_250.Browse_SModTable();
         this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
         this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
         this.SuspendLayout();
@@ -579,4 +579,4 @@ public class Browse_SMod : Form {
         this.PerformLayout();
 
     }
-  }} //end of namespace MelvoNia.iBrows_180_250
+  }} //end of namespace EMat.iBrows_180_250

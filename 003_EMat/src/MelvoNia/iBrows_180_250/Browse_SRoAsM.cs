@@ -13,7 +13,7 @@ using KMPRuntime.UI;
 
 using LannoDex;
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
   /// <summary>
   /// Grid form over tableSRoAsM that edits one row at a time in select, update or create mode, all
@@ -1767,7 +1767,7 @@ namespace MelvoNia.iBrows_180_250
     /// </summary>
     private void InitializeComponent()
     {
-      this.TableBrowse_SRoAsM = new MelvoNia.iBrows_180_250.Browse_SRoAsMTable();
+      this.TableBrowse_SRoAsM = new EMat.iBrows_180_250.Browse_SRoAsMTable();
       this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
       this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
       this.SuspendLayout();

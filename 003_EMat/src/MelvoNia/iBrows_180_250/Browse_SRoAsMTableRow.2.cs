@@ -6,7 +6,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-namespace MelvoNia.iBrows_180_250 {
+namespace EMat.iBrows_180_250 {
 	public partial class Browse_SRoAsMTableRow : System.Windows.Forms.UserControl {
 
 		private void EdittableSRoAsM_WSprS12_wartosc_Validated(object sender, System.EventArgs e) {

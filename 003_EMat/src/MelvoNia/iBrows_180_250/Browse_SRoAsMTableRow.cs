@@ -11,7 +11,7 @@ using LannoDex;
 
 
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
 	public partial class Browse_SRoAsMTableRow: UserControl
 	{

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
     public partial class Browse_SUrk
     {
@@ -31,7 +31,7 @@ namespace MelvoNia.iBrows_180_250
         /// </summary>
         private void InitializeComponent()
         {
-            this.TableBrowse_SUrk = new MelvoNia.iBrows_180_250.Browse_SUrkTable();
+            this.TableBrowse_SUrk = new EMat.iBrows_180_250.Browse_SUrkTable();
             this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
             this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
             this.SuspendLayout();
@@ -85,7 +85,7 @@ namespace MelvoNia.iBrows_180_250
 
         #endregion
 
-        private MelvoNia.iBrows_180_250.Browse_SUrkTable TableBrowse_SUrk;
+        private EMat.iBrows_180_250.Browse_SUrkTable TableBrowse_SUrk;
         public KMPRuntime.UI.CursorParkControl recordInitControl;
         public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
     }

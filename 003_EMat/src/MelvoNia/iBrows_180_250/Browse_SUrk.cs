@@ -1,4 +1,4 @@
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
     public partial class Browse_SUrk : System.Windows.Forms.Form
     {

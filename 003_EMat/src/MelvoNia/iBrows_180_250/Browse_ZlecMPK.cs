@@ -9,12 +9,12 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 
-using MelvoNia.iBrows_180_250;
+using EMat.iBrows_180_250;
 using EMat.AllPrograms;
 using LannoDex;
 using EMat.Main_Program;
 
-namespace MelvoNia.iBrows_180_250
+namespace EMat.iBrows_180_250
 {
     /// <summary>
     /// Browse form over the ZlecMPK table. One grid row is edited at a time, and edits are saved
@@ -1408,7 +1408,7 @@ namespace MelvoNia.iBrows_180_250
         /// </summary>
         void InitializeComponent()
         {
-            this.TableBrowse_ZlecMPK = new MelvoNia.iBrows_180_250.Browse_ZlecMPKTable();
+            this.TableBrowse_ZlecMPK = new EMat.iBrows_180_250.Browse_ZlecMPKTable();
             this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
             this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
             this.SuspendLayout();

@@ -1,0 +1,84 @@
+// Written from its callers (its rows Browse_SBranzTableRow and its form Browse_SBranz) on the model of the complete table controls of the collection.
+using System;
+using System.Data;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+
+namespace EMat.iBrows_180_250
+{
+    public class Browse_SBranzTable : BrowseTable<Browse_SBranz, Browse_SBranzTableRow>
+    {
+        public LannoDex.TableSBranz tableSBranz = new LannoDex.TableSBranz();
+
+        public Browse_SBranzTable()
+            : base(20, "EdittableSBranz_")
+        {
+        }
+
+        protected override Browse_SBranzTableRow CreateRow(int i)
+        {
+            return new Browse_SBranzTableRow { Table = this, RowNumber = i };
+        }
+
+        protected override void InitializeRow(Browse_SBranzTableRow row, int data)
+        {
+            row.InitializeData(data);
+        }
+
+        protected override void SelectRow(Browse_SBranzTableRow row, bool selected)
+        {
+            row.SelectRow(selected);
+        }
+
+        protected override void NewBuffer()
+        {
+            tableSBranz = new LannoDex.TableSBranz();
+        }
+
+        protected override void ResetIdentity()
+        {
+            tableSBranz.ResetIdentity();
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableSBranz.ReadIdentity(cr);
+            tableSBranz.ReadSyBranz(cr);
+            tableSBranz.ReadNazwa(cr);
+            tableSBranz.ReadOpis1(cr);
+            tableSBranz.ReadOpis2(cr);
+            tableSBranz.ReadOpis3(cr);
+            tableSBranz.ReadLog1(cr);
+            tableSBranz.ReadLog2(cr);
+            tableSBranz.ReadLog3(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableSBranz.SyBranz.Konto_anal_ = 0;
+            tableSBranz.Nazwa.nazwa = "";
+            tableSBranz.Opis1 = "";
+            tableSBranz.Opis2 = "";
+            tableSBranz.Opis3 = "";
+            tableSBranz.Log1 = false;
+            tableSBranz.Log2 = false;
+            tableSBranz.Log3 = false;
+        }
+
+        protected override void RegisterSearchableValues()
+        {
+            TaskControl.AddSearchableValue(() => tableSBranz.SyBranz.Konto_anal__String);
+            TaskControl.AddSearchableValue(() => tableSBranz.Nazwa.nazwa);
+            TaskControl.AddSearchableValue(() => tableSBranz.Opis1);
+            TaskControl.AddSearchableValue(() => tableSBranz.Opis2);
+            TaskControl.AddSearchableValue(() => tableSBranz.Opis3);
+            TaskControl.AddSearchableValue(() => tableSBranz.Log1_String);
+            TaskControl.AddSearchableValue(() => tableSBranz.Log2_String);
+            TaskControl.AddSearchableValue(() => tableSBranz.Log3_String);
+        }
+    }
+}
