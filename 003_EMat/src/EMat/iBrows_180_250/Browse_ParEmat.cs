@@ -94,7 +94,7 @@ namespace EMat.iBrows_180_250
         protected override void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tableParEmat.SetFields("Rok,System/wersja,Miesiac,Sprzedaz,MetodyWyc,DFenviVo,NFenviVo,WFenviVo,Dl1Czl,Dl2Czl,Dl3Czl,SWW,Min,Max,WyrCenFenteren,WyrCenKaZlec,CPA,HS/CN,FenterenBranz,Norma,Gatunek,Sklad,TranURK,KodKosz,StanKosz,RDAKth,ROAKth,RPAKth,CzytajMPK,czytajzlecpz,czytajzlecwz,KontoMM1,KontoMM2,KontoMM3,Czytaj_Konto_MM,ZD_StanKosz_MPK,ZD_ZlecMPK,ZD_Dowolne,ZD_Puste,RozKoszDoFK,Przecena,DokBezCen,WieleZdarzen,CzyPodstDomyslSWW,Logical_45,Logical_46,Data_1,Data_2,Data_3,Koment.");
+            tableParEmat.SetFields("Rok,[System/wersja],Miesiac,Sprzedaz,MetodyWyc,DFenviVo,NFenviVo,WFenviVo,Dl1Czl,Dl2Czl,Dl3Czl,SWW,Min,Max,WyrCenFenteren,WyrCenKaZlec,CPA,[HS/CN],FenterenBranz,Norma,Gatunek,Sklad,TranURK,KodKosz,StanKosz,RDAKth,ROAKth,RPAKth,CzytajMPK,czytajzlecpz,czytajzlecwz,KontoMM1,KontoMM2,KontoMM3,Czytaj_Konto_MM,ZD_StanKosz_MPK,ZD_ZlecMPK,ZD_Dowolne,ZD_Puste,RozKoszDoFK,Przecena,DokBezCen,WieleZdarzen,CzyPodstDomyslSWW,Logical_45,Logical_46,Data_1,Data_2,Data_3,[Koment.]");
             tableParEmat.CreateTable();
             tableParEmat.SetWhereFilter("");
             tableParEmat.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableParEmat.GetKey(1, true));

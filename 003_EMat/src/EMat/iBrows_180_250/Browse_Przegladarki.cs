@@ -53,7 +53,7 @@ namespace EMat.iBrows_180_250
         protected override void InitDatabase()
         {
             executionControl.RestoreCurrentMode();
-            tablePrzegladarki.SetFields("Baza,Symbol,Operator,Opis,Nowe:_Pryw?");
+            tablePrzegladarki.SetFields("Baza,Symbol,Operator,Opis,[Nowe:_Pryw?]");
             tablePrzegladarki.CreateTable();
             tablePrzegladarki.SetWhereFilter("");
             tablePrzegladarki.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePrzegladarki.GetKey(1, true));
