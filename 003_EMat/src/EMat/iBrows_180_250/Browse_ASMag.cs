@@ -1,130 +1,126 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ASMagTableRow.2.cs, Browse_ASMagTableRow.3.cs, Browse_ASMagTableRow.4.cs, Browse_ASMagTableRow.5.cs, Browse_ASMagTableRow.Controller.cs, Browse_ASMagTableRow.Designer.cs, Browse_ASMagTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ASMag: the rows of the table ASMag in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ASMag : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_ASMag : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableASMag tableASMag = new TableASMag();
+        public LannoDex.TableASMag tableASMag = new LannoDex.TableASMag();
         public DataEngine DataSourcetableASMag;
+        private Browse_ASMagTable TableBrowse_ASMag;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ASMag() : this(null) {
-        }
-
-        public Browse_ASMag(iBrows_180_250 parentControl) {
+        public Browse_ASMag(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ASMag";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("WPrz01", "WPrz01");
-            TableBrowse.Columns.Add("WPrz02", "WPrz02");
-            TableBrowse.Columns.Add("WPrz03", "WPrz03");
-            TableBrowse.Columns.Add("WPrz04", "WPrz04");
-            TableBrowse.Columns.Add("WPrz05", "WPrz05");
-            TableBrowse.Columns.Add("WPrz06", "WPrz06");
-            TableBrowse.Columns.Add("WPrz07", "WPrz07");
-            TableBrowse.Columns.Add("WPrz08", "WPrz08");
-            TableBrowse.Columns.Add("WPrz09", "WPrz09");
-            TableBrowse.Columns.Add("WPrz10", "WPrz10");
-            TableBrowse.Columns.Add("WPrz11", "WPrz11");
-            TableBrowse.Columns.Add("WPrz12", "WPrz12");
-            TableBrowse.Columns.Add("WRoz01", "WRoz01");
-            TableBrowse.Columns.Add("WRoz02", "WRoz02");
-            TableBrowse.Columns.Add("WRoz03", "WRoz03");
-            TableBrowse.Columns.Add("WRoz04", "WRoz04");
-            TableBrowse.Columns.Add("WRoz05", "WRoz05");
-            TableBrowse.Columns.Add("WRoz06", "WRoz06");
-            TableBrowse.Columns.Add("WRoz07", "WRoz07");
-            TableBrowse.Columns.Add("WRoz08", "WRoz08");
-            TableBrowse.Columns.Add("WRoz09", "WRoz09");
-            TableBrowse.Columns.Add("WRoz10", "WRoz10");
-            TableBrowse.Columns.Add("WRoz11", "WRoz11");
-            TableBrowse.Columns.Add("WRoz12", "WRoz12");
-            TableBrowse.Columns.Add("WZak01", "WZak01");
-            TableBrowse.Columns.Add("WZak02", "WZak02");
-            TableBrowse.Columns.Add("WZak03", "WZak03");
-            TableBrowse.Columns.Add("WZak04", "WZak04");
-            TableBrowse.Columns.Add("WZak05", "WZak05");
-            TableBrowse.Columns.Add("WZak06", "WZak06");
-            TableBrowse.Columns.Add("WZak07", "WZak07");
-            TableBrowse.Columns.Add("WZak08", "WZak08");
-            TableBrowse.Columns.Add("WZak09", "WZak09");
-            TableBrowse.Columns.Add("WZak10", "WZak10");
-            TableBrowse.Columns.Add("WZak11", "WZak11");
-            TableBrowse.Columns.Add("WZak12", "WZak12");
-            TableBrowse.Columns.Add("WSprz01", "WSprz01");
-            TableBrowse.Columns.Add("WSprz02", "WSprz02");
-            TableBrowse.Columns.Add("WSprz03", "WSprz03");
-            TableBrowse.Columns.Add("WSprz04", "WSprz04");
-            TableBrowse.Columns.Add("WSprz05", "WSprz05");
-            TableBrowse.Columns.Add("WSprz06", "WSprz06");
-            TableBrowse.Columns.Add("WSprz07", "WSprz07");
-            TableBrowse.Columns.Add("WSprz08", "WSprz08");
-            TableBrowse.Columns.Add("WSprz09", "WSprz09");
-            TableBrowse.Columns.Add("WSprz10", "WSprz10");
-            TableBrowse.Columns.Add("WSprz11", "WSprz11");
-            TableBrowse.Columns.Add("WSprz12", "WSprz12");
-            TableBrowse.Columns.Add("WZuz01", "WZuz01");
-            TableBrowse.Columns.Add("WZuz02", "WZuz02");
-            TableBrowse.Columns.Add("WZuz03", "WZuz03");
-            TableBrowse.Columns.Add("WZuz04", "WZuz04");
-            TableBrowse.Columns.Add("WZuz05", "WZuz05");
-            TableBrowse.Columns.Add("WZuz06", "WZuz06");
-            TableBrowse.Columns.Add("WZuz07", "WZuz07");
-            TableBrowse.Columns.Add("WZuz08", "WZuz08");
-            TableBrowse.Columns.Add("WZuz09", "WZuz09");
-            TableBrowse.Columns.Add("WZuz10", "WZuz10");
-            TableBrowse.Columns.Add("WZuz11", "WZuz11");
-            TableBrowse.Columns.Add("WZuz12", "WZuz12");
-            TableBrowse.Columns.Add("WBORR", "WBORR");
-            TableBrowse.Columns.Add("WBZOO", "WBZOO");
-            TableBrowse.Columns.Add("WSprS01", "WSprS01");
-            TableBrowse.Columns.Add("WSprS02", "WSprS02");
-            TableBrowse.Columns.Add("WSprS03", "WSprS03");
-            TableBrowse.Columns.Add("WSprS04", "WSprS04");
-            TableBrowse.Columns.Add("WSprS05", "WSprS05");
-            TableBrowse.Columns.Add("WSprS06", "WSprS06");
-            TableBrowse.Columns.Add("WSprS07", "WSprS07");
-            TableBrowse.Columns.Add("WSprS08", "WSprS08");
-            TableBrowse.Columns.Add("WSprS09", "WSprS09");
-            TableBrowse.Columns.Add("WSprS10", "WSprS10");
-            TableBrowse.Columns.Add("WSprS11", "WSprS11");
-            TableBrowse.Columns.Add("WSprS12", "WSprS12");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableASMag.RegisterSyZak(reflect);
+            tableASMag.RegisterSyMag(reflect);
+            tableASMag.RegisterRok(reflect);
+            tableASMag.RegisterWPrz01(reflect);
+            tableASMag.RegisterWPrz02(reflect);
+            tableASMag.RegisterWPrz03(reflect);
+            tableASMag.RegisterWPrz04(reflect);
+            tableASMag.RegisterWPrz05(reflect);
+            tableASMag.RegisterWPrz06(reflect);
+            tableASMag.RegisterWPrz07(reflect);
+            tableASMag.RegisterWPrz08(reflect);
+            tableASMag.RegisterWPrz09(reflect);
+            tableASMag.RegisterWPrz10(reflect);
+            tableASMag.RegisterWPrz11(reflect);
+            tableASMag.RegisterWPrz12(reflect);
+            tableASMag.RegisterWRoz01(reflect);
+            tableASMag.RegisterWRoz02(reflect);
+            tableASMag.RegisterWRoz03(reflect);
+            tableASMag.RegisterWRoz04(reflect);
+            tableASMag.RegisterWRoz05(reflect);
+            tableASMag.RegisterWRoz06(reflect);
+            tableASMag.RegisterWRoz07(reflect);
+            tableASMag.RegisterWRoz08(reflect);
+            tableASMag.RegisterWRoz09(reflect);
+            tableASMag.RegisterWRoz10(reflect);
+            tableASMag.RegisterWRoz11(reflect);
+            tableASMag.RegisterWRoz12(reflect);
+            tableASMag.RegisterWZak01(reflect);
+            tableASMag.RegisterWZak02(reflect);
+            tableASMag.RegisterWZak03(reflect);
+            tableASMag.RegisterWZak04(reflect);
+            tableASMag.RegisterWZak05(reflect);
+            tableASMag.RegisterWZak06(reflect);
+            tableASMag.RegisterWZak07(reflect);
+            tableASMag.RegisterWZak08(reflect);
+            tableASMag.RegisterWZak09(reflect);
+            tableASMag.RegisterWZak10(reflect);
+            tableASMag.RegisterWZak11(reflect);
+            tableASMag.RegisterWZak12(reflect);
+            tableASMag.RegisterWSprz01(reflect);
+            tableASMag.RegisterWSprz02(reflect);
+            tableASMag.RegisterWSprz03(reflect);
+            tableASMag.RegisterWSprz04(reflect);
+            tableASMag.RegisterWSprz05(reflect);
+            tableASMag.RegisterWSprz06(reflect);
+            tableASMag.RegisterWSprz07(reflect);
+            tableASMag.RegisterWSprz08(reflect);
+            tableASMag.RegisterWSprz09(reflect);
+            tableASMag.RegisterWSprz10(reflect);
+            tableASMag.RegisterWSprz11(reflect);
+            tableASMag.RegisterWSprz12(reflect);
+            tableASMag.RegisterWZuz01(reflect);
+            tableASMag.RegisterWZuz02(reflect);
+            tableASMag.RegisterWZuz03(reflect);
+            tableASMag.RegisterWZuz04(reflect);
+            tableASMag.RegisterWZuz05(reflect);
+            tableASMag.RegisterWZuz06(reflect);
+            tableASMag.RegisterWZuz07(reflect);
+            tableASMag.RegisterWZuz08(reflect);
+            tableASMag.RegisterWZuz09(reflect);
+            tableASMag.RegisterWZuz10(reflect);
+            tableASMag.RegisterWZuz11(reflect);
+            tableASMag.RegisterWZuz12(reflect);
+            tableASMag.RegisterWBORR(reflect);
+            tableASMag.RegisterWBZOO(reflect);
+            tableASMag.RegisterWSprS01(reflect);
+            tableASMag.RegisterWSprS02(reflect);
+            tableASMag.RegisterWSprS03(reflect);
+            tableASMag.RegisterWSprS04(reflect);
+            tableASMag.RegisterWSprS05(reflect);
+            tableASMag.RegisterWSprS06(reflect);
+            tableASMag.RegisterWSprS07(reflect);
+            tableASMag.RegisterWSprS08(reflect);
+            tableASMag.RegisterWSprS09(reflect);
+            tableASMag.RegisterWSprS10(reflect);
+            tableASMag.RegisterWSprS11(reflect);
+            tableASMag.RegisterWSprS12(reflect);
+            TableBrowse_ASMag.parentTask = this;
         }
 
-        public static Browse_ASMag Provide(iBrows_180_250 parentControl) { return new Browse_ASMag(parentControl); }
+        public static Browse_ASMag Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_ASMag(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ASMag; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableASMag; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableASMag.SetFields("SyZak,SyMag,Rok,WPrz01,WPrz02,WPrz03,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,WZak01,WZak02,WZak03,WZak04,WZak05,WZak06,WZak07,WZak08,WZak09,WZak10,WZak11,WZak12,WSprz01,WSprz02,WSprz03,WSprz04,WSprz05,WSprz06,WSprz07,WSprz08,WSprz09,WSprz10,WSprz11,WSprz12,WZuz01,WZuz02,WZuz03,WZuz04,WZuz05,WZuz06,WZuz07,WZuz08,WZuz09,WZuz10,WZuz11,WZuz12,WBORR,WBZOO,WSprS01,WSprS02,WSprS03,WSprS04,WSprS05,WSprS06,WSprS07,WSprS08,WSprS09,WSprS10,WSprS11,WSprS12");
             tableASMag.CreateTable();
             tableASMag.SetWhereFilter("");
@@ -134,232 +130,225 @@ using LannoDex;
                 DataSourcetableASMag.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableASMag == null)
-                return;
-            DataSourcetableASMag.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableASMag.SyZak.SY_zakladu_Z_String,
-                    tableASMag.SyMag.SY_magazynu_Z_String,
-                    tableASMag.Rok.Rok_String,
-                    tableASMag.WPrz01.wartosc_String,
-                    tableASMag.WPrz02.wartosc_String,
-                    tableASMag.WPrz03.wartosc_String,
-                    tableASMag.WPrz04.wartosc_String,
-                    tableASMag.WPrz05.wartosc_String,
-                    tableASMag.WPrz06.wartosc_String,
-                    tableASMag.WPrz07.wartosc_String,
-                    tableASMag.WPrz08.wartosc_String,
-                    tableASMag.WPrz09.wartosc_String,
-                    tableASMag.WPrz10.wartosc_String,
-                    tableASMag.WPrz11.wartosc_String,
-                    tableASMag.WPrz12.wartosc_String,
-                    tableASMag.WRoz01.wartosc_String,
-                    tableASMag.WRoz02.wartosc_String,
-                    tableASMag.WRoz03.wartosc_String,
-                    tableASMag.WRoz04.wartosc_String,
-                    tableASMag.WRoz05.wartosc_String,
-                    tableASMag.WRoz06.wartosc_String,
-                    tableASMag.WRoz07.wartosc_String,
-                    tableASMag.WRoz08.wartosc_String,
-                    tableASMag.WRoz09.wartosc_String,
-                    tableASMag.WRoz10.wartosc_String,
-                    tableASMag.WRoz11.wartosc_String,
-                    tableASMag.WRoz12.wartosc_String,
-                    tableASMag.WZak01.wartosc_String,
-                    tableASMag.WZak02.wartosc_String,
-                    tableASMag.WZak03.wartosc_String,
-                    tableASMag.WZak04.wartosc_String,
-                    tableASMag.WZak05.wartosc_String,
-                    tableASMag.WZak06.wartosc_String,
-                    tableASMag.WZak07.wartosc_String,
-                    tableASMag.WZak08.wartosc_String,
-                    tableASMag.WZak09.wartosc_String,
-                    tableASMag.WZak10.wartosc_String,
-                    tableASMag.WZak11.wartosc_String,
-                    tableASMag.WZak12.wartosc_String,
-                    tableASMag.WSprz01.wartosc_String,
-                    tableASMag.WSprz02.wartosc_String,
-                    tableASMag.WSprz03.wartosc_String,
-                    tableASMag.WSprz04.wartosc_String,
-                    tableASMag.WSprz05.wartosc_String,
-                    tableASMag.WSprz06.wartosc_String,
-                    tableASMag.WSprz07.wartosc_String,
-                    tableASMag.WSprz08.wartosc_String,
-                    tableASMag.WSprz09.wartosc_String,
-                    tableASMag.WSprz10.wartosc_String,
-                    tableASMag.WSprz11.wartosc_String,
-                    tableASMag.WSprz12.wartosc_String,
-                    tableASMag.WZuz01.wartosc_String,
-                    tableASMag.WZuz02.wartosc_String,
-                    tableASMag.WZuz03.wartosc_String,
-                    tableASMag.WZuz04.wartosc_String,
-                    tableASMag.WZuz05.wartosc_String,
-                    tableASMag.WZuz06.wartosc_String,
-                    tableASMag.WZuz07.wartosc_String,
-                    tableASMag.WZuz08.wartosc_String,
-                    tableASMag.WZuz09.wartosc_String,
-                    tableASMag.WZuz10.wartosc_String,
-                    tableASMag.WZuz11.wartosc_String,
-                    tableASMag.WZuz12.wartosc_String,
-                    tableASMag.WBORR.wartosc_String,
-                    tableASMag.WBZOO.wartosc_String,
-                    tableASMag.WSprS01.wartosc_String,
-                    tableASMag.WSprS02.wartosc_String,
-                    tableASMag.WSprS03.wartosc_String,
-                    tableASMag.WSprS04.wartosc_String,
-                    tableASMag.WSprS05.wartosc_String,
-                    tableASMag.WSprS06.wartosc_String,
-                    tableASMag.WSprS07.wartosc_String,
-                    tableASMag.WSprS08.wartosc_String,
-                    tableASMag.WSprS09.wartosc_String,
-                    tableASMag.WSprS10.wartosc_String,
-                    tableASMag.WSprS11.wartosc_String,
-                    tableASMag.WSprS12.wartosc_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableASMag.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableASMag == null || !DataSourcetableASMag.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableASMag.ReadRow(RowNumber);
+                tableASMag.ReadIdentity(rowView);
+                tableASMag.ReadSyZak(rowView);
+                tableASMag.ReadSyMag(rowView);
+                tableASMag.ReadRok(rowView);
+                tableASMag.ReadWPrz01(rowView);
+                tableASMag.ReadWPrz02(rowView);
+                tableASMag.ReadWPrz03(rowView);
+                tableASMag.ReadWPrz04(rowView);
+                tableASMag.ReadWPrz05(rowView);
+                tableASMag.ReadWPrz06(rowView);
+                tableASMag.ReadWPrz07(rowView);
+                tableASMag.ReadWPrz08(rowView);
+                tableASMag.ReadWPrz09(rowView);
+                tableASMag.ReadWPrz10(rowView);
+                tableASMag.ReadWPrz11(rowView);
+                tableASMag.ReadWPrz12(rowView);
+                tableASMag.ReadWRoz01(rowView);
+                tableASMag.ReadWRoz02(rowView);
+                tableASMag.ReadWRoz03(rowView);
+                tableASMag.ReadWRoz04(rowView);
+                tableASMag.ReadWRoz05(rowView);
+                tableASMag.ReadWRoz06(rowView);
+                tableASMag.ReadWRoz07(rowView);
+                tableASMag.ReadWRoz08(rowView);
+                tableASMag.ReadWRoz09(rowView);
+                tableASMag.ReadWRoz10(rowView);
+                tableASMag.ReadWRoz11(rowView);
+                tableASMag.ReadWRoz12(rowView);
+                tableASMag.ReadWZak01(rowView);
+                tableASMag.ReadWZak02(rowView);
+                tableASMag.ReadWZak03(rowView);
+                tableASMag.ReadWZak04(rowView);
+                tableASMag.ReadWZak05(rowView);
+                tableASMag.ReadWZak06(rowView);
+                tableASMag.ReadWZak07(rowView);
+                tableASMag.ReadWZak08(rowView);
+                tableASMag.ReadWZak09(rowView);
+                tableASMag.ReadWZak10(rowView);
+                tableASMag.ReadWZak11(rowView);
+                tableASMag.ReadWZak12(rowView);
+                tableASMag.ReadWSprz01(rowView);
+                tableASMag.ReadWSprz02(rowView);
+                tableASMag.ReadWSprz03(rowView);
+                tableASMag.ReadWSprz04(rowView);
+                tableASMag.ReadWSprz05(rowView);
+                tableASMag.ReadWSprz06(rowView);
+                tableASMag.ReadWSprz07(rowView);
+                tableASMag.ReadWSprz08(rowView);
+                tableASMag.ReadWSprz09(rowView);
+                tableASMag.ReadWSprz10(rowView);
+                tableASMag.ReadWSprz11(rowView);
+                tableASMag.ReadWSprz12(rowView);
+                tableASMag.ReadWZuz01(rowView);
+                tableASMag.ReadWZuz02(rowView);
+                tableASMag.ReadWZuz03(rowView);
+                tableASMag.ReadWZuz04(rowView);
+                tableASMag.ReadWZuz05(rowView);
+                tableASMag.ReadWZuz06(rowView);
+                tableASMag.ReadWZuz07(rowView);
+                tableASMag.ReadWZuz08(rowView);
+                tableASMag.ReadWZuz09(rowView);
+                tableASMag.ReadWZuz10(rowView);
+                tableASMag.ReadWZuz11(rowView);
+                tableASMag.ReadWZuz12(rowView);
+                tableASMag.ReadWBORR(rowView);
+                tableASMag.ReadWBZOO(rowView);
+                tableASMag.ReadWSprS01(rowView);
+                tableASMag.ReadWSprS02(rowView);
+                tableASMag.ReadWSprS03(rowView);
+                tableASMag.ReadWSprS04(rowView);
+                tableASMag.ReadWSprS05(rowView);
+                tableASMag.ReadWSprS06(rowView);
+                tableASMag.ReadWSprS07(rowView);
+                tableASMag.ReadWSprS08(rowView);
+                tableASMag.ReadWSprS09(rowView);
+                tableASMag.ReadWSprS10(rowView);
+                tableASMag.ReadWSprS11(rowView);
+                tableASMag.ReadWSprS12(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableASMag; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableASMag == null || RowNumber < 0 || !DataSourcetableASMag.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableASMag.ReadRow(RowNumber);
-            tableASMag.ReadIdentity(row);
-            tableASMag.ReadSyZak(row);
-            tableASMag.ReadSyMag(row);
-            tableASMag.ReadRok(row);
-            tableASMag.ReadWPrz01(row);
-            tableASMag.ReadWPrz02(row);
-            tableASMag.ReadWPrz03(row);
-            tableASMag.ReadWPrz04(row);
-            tableASMag.ReadWPrz05(row);
-            tableASMag.ReadWPrz06(row);
-            tableASMag.ReadWPrz07(row);
-            tableASMag.ReadWPrz08(row);
-            tableASMag.ReadWPrz09(row);
-            tableASMag.ReadWPrz10(row);
-            tableASMag.ReadWPrz11(row);
-            tableASMag.ReadWPrz12(row);
-            tableASMag.ReadWRoz01(row);
-            tableASMag.ReadWRoz02(row);
-            tableASMag.ReadWRoz03(row);
-            tableASMag.ReadWRoz04(row);
-            tableASMag.ReadWRoz05(row);
-            tableASMag.ReadWRoz06(row);
-            tableASMag.ReadWRoz07(row);
-            tableASMag.ReadWRoz08(row);
-            tableASMag.ReadWRoz09(row);
-            tableASMag.ReadWRoz10(row);
-            tableASMag.ReadWRoz11(row);
-            tableASMag.ReadWRoz12(row);
-            tableASMag.ReadWZak01(row);
-            tableASMag.ReadWZak02(row);
-            tableASMag.ReadWZak03(row);
-            tableASMag.ReadWZak04(row);
-            tableASMag.ReadWZak05(row);
-            tableASMag.ReadWZak06(row);
-            tableASMag.ReadWZak07(row);
-            tableASMag.ReadWZak08(row);
-            tableASMag.ReadWZak09(row);
-            tableASMag.ReadWZak10(row);
-            tableASMag.ReadWZak11(row);
-            tableASMag.ReadWZak12(row);
-            tableASMag.ReadWSprz01(row);
-            tableASMag.ReadWSprz02(row);
-            tableASMag.ReadWSprz03(row);
-            tableASMag.ReadWSprz04(row);
-            tableASMag.ReadWSprz05(row);
-            tableASMag.ReadWSprz06(row);
-            tableASMag.ReadWSprz07(row);
-            tableASMag.ReadWSprz08(row);
-            tableASMag.ReadWSprz09(row);
-            tableASMag.ReadWSprz10(row);
-            tableASMag.ReadWSprz11(row);
-            tableASMag.ReadWSprz12(row);
-            tableASMag.ReadWZuz01(row);
-            tableASMag.ReadWZuz02(row);
-            tableASMag.ReadWZuz03(row);
-            tableASMag.ReadWZuz04(row);
-            tableASMag.ReadWZuz05(row);
-            tableASMag.ReadWZuz06(row);
-            tableASMag.ReadWZuz07(row);
-            tableASMag.ReadWZuz08(row);
-            tableASMag.ReadWZuz09(row);
-            tableASMag.ReadWZuz10(row);
-            tableASMag.ReadWZuz11(row);
-            tableASMag.ReadWZuz12(row);
-            tableASMag.ReadWBORR(row);
-            tableASMag.ReadWBZOO(row);
-            tableASMag.ReadWSprS01(row);
-            tableASMag.ReadWSprS02(row);
-            tableASMag.ReadWSprS03(row);
-            tableASMag.ReadWSprS04(row);
-            tableASMag.ReadWSprS05(row);
-            tableASMag.ReadWSprS06(row);
-            tableASMag.ReadWSprS07(row);
-            tableASMag.ReadWSprS08(row);
-            tableASMag.ReadWSprS09(row);
-            tableASMag.ReadWSprS10(row);
-            tableASMag.ReadWSprS11(row);
-            tableASMag.ReadWSprS12(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableASMag.SyZak.SY_zakladu_Z = 0;
+                tableASMag.SyMag.SY_magazynu_Z = 0;
+                tableASMag.Rok.Rok = 0;
+                tableASMag.WPrz01.wartosc = 0;
+                tableASMag.WPrz02.wartosc = 0;
+                tableASMag.WPrz03.wartosc = 0;
+                tableASMag.WPrz04.wartosc = 0;
+                tableASMag.WPrz05.wartosc = 0;
+                tableASMag.WPrz06.wartosc = 0;
+                tableASMag.WPrz07.wartosc = 0;
+                tableASMag.WPrz08.wartosc = 0;
+                tableASMag.WPrz09.wartosc = 0;
+                tableASMag.WPrz10.wartosc = 0;
+                tableASMag.WPrz11.wartosc = 0;
+                tableASMag.WPrz12.wartosc = 0;
+                tableASMag.WRoz01.wartosc = 0;
+                tableASMag.WRoz02.wartosc = 0;
+                tableASMag.WRoz03.wartosc = 0;
+                tableASMag.WRoz04.wartosc = 0;
+                tableASMag.WRoz05.wartosc = 0;
+                tableASMag.WRoz06.wartosc = 0;
+                tableASMag.WRoz07.wartosc = 0;
+                tableASMag.WRoz08.wartosc = 0;
+                tableASMag.WRoz09.wartosc = 0;
+                tableASMag.WRoz10.wartosc = 0;
+                tableASMag.WRoz11.wartosc = 0;
+                tableASMag.WRoz12.wartosc = 0;
+                tableASMag.WZak01.wartosc = 0;
+                tableASMag.WZak02.wartosc = 0;
+                tableASMag.WZak03.wartosc = 0;
+                tableASMag.WZak04.wartosc = 0;
+                tableASMag.WZak05.wartosc = 0;
+                tableASMag.WZak06.wartosc = 0;
+                tableASMag.WZak07.wartosc = 0;
+                tableASMag.WZak08.wartosc = 0;
+                tableASMag.WZak09.wartosc = 0;
+                tableASMag.WZak10.wartosc = 0;
+                tableASMag.WZak11.wartosc = 0;
+                tableASMag.WZak12.wartosc = 0;
+                tableASMag.WSprz01.wartosc = 0;
+                tableASMag.WSprz02.wartosc = 0;
+                tableASMag.WSprz03.wartosc = 0;
+                tableASMag.WSprz04.wartosc = 0;
+                tableASMag.WSprz05.wartosc = 0;
+                tableASMag.WSprz06.wartosc = 0;
+                tableASMag.WSprz07.wartosc = 0;
+                tableASMag.WSprz08.wartosc = 0;
+                tableASMag.WSprz09.wartosc = 0;
+                tableASMag.WSprz10.wartosc = 0;
+                tableASMag.WSprz11.wartosc = 0;
+                tableASMag.WSprz12.wartosc = 0;
+                tableASMag.WZuz01.wartosc = 0;
+                tableASMag.WZuz02.wartosc = 0;
+                tableASMag.WZuz03.wartosc = 0;
+                tableASMag.WZuz04.wartosc = 0;
+                tableASMag.WZuz05.wartosc = 0;
+                tableASMag.WZuz06.wartosc = 0;
+                tableASMag.WZuz07.wartosc = 0;
+                tableASMag.WZuz08.wartosc = 0;
+                tableASMag.WZuz09.wartosc = 0;
+                tableASMag.WZuz10.wartosc = 0;
+                tableASMag.WZuz11.wartosc = 0;
+                tableASMag.WZuz12.wartosc = 0;
+                tableASMag.WBORR.wartosc = 0;
+                tableASMag.WBZOO.wartosc = 0;
+                tableASMag.WSprS01.wartosc = 0;
+                tableASMag.WSprS02.wartosc = 0;
+                tableASMag.WSprS03.wartosc = 0;
+                tableASMag.WSprS04.wartosc = 0;
+                tableASMag.WSprS05.wartosc = 0;
+                tableASMag.WSprS06.wartosc = 0;
+                tableASMag.WSprS07.wartosc = 0;
+                tableASMag.WSprS08.wartosc = 0;
+                tableASMag.WSprS09.wartosc = 0;
+                tableASMag.WSprS10.wartosc = 0;
+                tableASMag.WSprS11.wartosc = 0;
+                tableASMag.WSprS12.wartosc = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableASMag.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableASMag.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableASMag.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableASMag.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableASMag.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableASMag = null;
+            tableASMag.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ASMag = new Browse_ASMagTable();
+            SuspendLayout();
+            TableBrowse_ASMag.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ASMag.Name = "TableBrowse_ASMag";
+            Controls.Add(TableBrowse_ASMag);
+            AddParkControls(79);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ASMag.Width + 10, 1000), TableBrowse_ASMag.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ASMag";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ASMag";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,92 +1,88 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_InwTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Inw: the rows of the table Inw in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Inw : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_Inw : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableInw tableInw = new TableInw();
+        public LannoDex.TableInw tableInw = new LannoDex.TableInw();
         public DataEngine DataSourcetableInw;
+        private Browse_InwTable TableBrowse_Inw;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Inw() : this(null) {
-        }
-
-        public Browse_Inw(iBrows_180_250 parentControl) {
+        public Browse_Inw(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Inw";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("WyrCen", "WyrCen");
-            TableBrowse.Columns.Add("NaMat", "NaMat");
-            TableBrowse.Columns.Add("SyGrup", "SyGrup");
-            TableBrowse.Columns.Add("NrArk", "NrArk");
-            TableBrowse.Columns.Add("NrPoz", "NrPoz");
-            TableBrowse.Columns.Add("CenaEw", "CenaEw");
-            TableBrowse.Columns.Add("IloKs", "IloKs");
-            TableBrowse.Columns.Add("IloIn", "IloIn");
-            TableBrowse.Columns.Add("WarKs", "WarKs");
-            TableBrowse.Columns.Add("PrzeTran", "PrzeTran");
-            TableBrowse.Columns.Add("Sklad", "Sklad");
-            TableBrowse.Columns.Add("Wyroznik", "Wyroznik");
-            TableBrowse.Columns.Add("WarRoz", "WarRoz");
-            TableBrowse.Columns.Add("Numeric_17", "Numeric_17");
-            TableBrowse.Columns.Add("Numeric_18", "Numeric_18");
-            TableBrowse.Columns.Add("Numeric_19", "Numeric_19");
-            TableBrowse.Columns.Add("Date_20", "Date_20");
-            TableBrowse.Columns.Add("Date_21", "Date_21");
-            TableBrowse.Columns.Add("Date_22", "Date_22");
-            TableBrowse.Columns.Add("Logical_23", "Logical_23");
-            TableBrowse.Columns.Add("Logical_24", "Logical_24");
-            TableBrowse.Columns.Add("Logical_25", "Logical_25");
-            TableBrowse.Columns.Add("Alpha_26", "Alpha_26");
-            TableBrowse.Columns.Add("Alpha_27", "Alpha_27");
-            TableBrowse.Columns.Add("Alpha_28", "Alpha_28");
-            TableBrowse.Columns.Add("Alpha_29", "Alpha_29");
-            TableBrowse.Columns.Add("Alpha_30", "Alpha_30");
-            TableBrowse.Columns.Add("Alpha_31", "Alpha_31");
-            TableBrowse.Columns.Add("Alpha_32", "Alpha_32");
-            TableBrowse.Columns.Add("Alpha_33", "Alpha_33");
-            TableBrowse.Columns.Add("Alpha_34", "Alpha_34");
-            TableBrowse.Columns.Add("Alpha_35", "Alpha_35");
-            TableBrowse.Columns.Add("Alpha_36", "Alpha_36");
-            TableBrowse.Columns.Add("Alpha_37", "Alpha_37");
-            TableBrowse.Columns.Add("Alpha_38", "Alpha_38");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableInw.RegisterSyZak(reflect);
+            tableInw.RegisterSyMag(reflect);
+            tableInw.RegisterFenviVo(reflect);
+            tableInw.RegisterWyrCen(reflect);
+            tableInw.RegisterNaMat(reflect);
+            tableInw.RegisterSyGrup(reflect);
+            tableInw.RegisterNrArk(reflect);
+            tableInw.RegisterNrPoz(reflect);
+            tableInw.RegisterCenaEw(reflect);
+            tableInw.RegisterIloKs(reflect);
+            tableInw.RegisterIloIn(reflect);
+            tableInw.RegisterWarKs(reflect);
+            tableInw.RegisterPrzeTran(reflect);
+            tableInw.RegisterSklad(reflect);
+            tableInw.RegisterWyroznik(reflect);
+            tableInw.RegisterWarRoz(reflect);
+            tableInw.RegisterNumeric_17(reflect);
+            tableInw.RegisterNumeric_18(reflect);
+            tableInw.RegisterNumeric_19(reflect);
+            tableInw.RegisterDate_20(reflect);
+            tableInw.RegisterDate_21(reflect);
+            tableInw.RegisterDate_22(reflect);
+            tableInw.RegisterLogical_23(reflect);
+            tableInw.RegisterLogical_24(reflect);
+            tableInw.RegisterLogical_25(reflect);
+            tableInw.RegisterAlpha_26(reflect);
+            tableInw.RegisterAlpha_27(reflect);
+            tableInw.RegisterAlpha_28(reflect);
+            tableInw.RegisterAlpha_29(reflect);
+            tableInw.RegisterAlpha_30(reflect);
+            tableInw.RegisterAlpha_31(reflect);
+            tableInw.RegisterAlpha_32(reflect);
+            tableInw.RegisterAlpha_33(reflect);
+            tableInw.RegisterAlpha_34(reflect);
+            tableInw.RegisterAlpha_35(reflect);
+            tableInw.RegisterAlpha_36(reflect);
+            tableInw.RegisterAlpha_37(reflect);
+            tableInw.RegisterAlpha_38(reflect);
+            TableBrowse_Inw.parentTask = this;
         }
 
-        public static Browse_Inw Provide(iBrows_180_250 parentControl) { return new Browse_Inw(parentControl); }
+        public static Browse_Inw Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_Inw(parentControl);
+        }
 
-        void InitDatabase() {
-            tableInw.SetFields("SyZak,SyMag,FenviVo,WyrCen,NaMat,SyGrup,NrArk,NrPoz,CenaEw,IloKs,IloIn,WarKs,PrzeTran,Skład,Wyrożnik,WarRoz,Numeric_17,Numeric_18,Numeric_19,Date_20,Date_21,Date_22,Logical_23,Logical_24,Logical_25,Alpha_26,Alpha_27,Alpha_28,Alpha_29,Alpha_30,Alpha_31,Alpha_32,Alpha_33,Alpha_34,Alpha_35,Alpha_36,Alpha_37,Alpha_38");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Inw; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableInw; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableInw.SetFields("SyZak,SyMag,NrArk,NrPoz,FenviVo,WyrCen,NaMat,SyGrup,CenaEw,IloKs,IloIn,WarKs,PrzeTran,Skład,Wyrożnik,WarRoz,Numeric_17,Numeric_18,Numeric_19,Date_20,Date_21,Date_22,Logical_23,Logical_24,Logical_25,Alpha_26,Alpha_27,Alpha_28,Alpha_29,Alpha_30,Alpha_31,Alpha_32,Alpha_33,Alpha_34,Alpha_35,Alpha_36,Alpha_37,Alpha_38");
             tableInw.CreateTable();
             tableInw.SetWhereFilter("");
             tableInw.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableInw.GetKey(1, true));
@@ -95,154 +91,147 @@ using LannoDex;
                 DataSourcetableInw.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableInw == null)
-                return;
-            DataSourcetableInw.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableInw.SyZak.SY_zakladu_Z_String,
-                    tableInw.SyMag.SY_magazynu_Z_String,
-                    tableInw.FenviVo.SY_asortymentu_Z,
-                    tableInw.WyrCen.wyroznik_ceny_Z_String,
-                    tableInw.NaMat.NZ_asortymentu,
-                    tableInw.SyGrup.SY_GR_asortymentu_Z,
-                    tableInw.NrArk.SY_zakladu_Z_String,
-                    tableInw.NrPoz.NR_dokumentu_String,
-                    tableInw.CenaEw.Cena_String,
-                    tableInw.IloKs.ilosc_String,
-                    tableInw.IloIn.ilosc_String,
-                    tableInw.WarKs.wartosc_String,
-                    tableInw.PrzeTran.Tak_Nie_P_String,
-                    tableInw.Sklad.NR_katalog_asortym,
-                    tableInw.Wyroznik.Tak_Nie_P_String,
-                    tableInw.WarRoz.wartosc_String,
-                    tableInw.Numeric_17.Obroty_String,
-                    tableInw.Numeric_18.Obroty_String,
-                    tableInw.Numeric_19.Obroty_String,
-                    tableInw.Date_20_String,
-                    tableInw.Date_21_String,
-                    tableInw.Date_22_String,
-                    tableInw.Logical_23.Tak_Nie_P_String,
-                    tableInw.Logical_24.Tak_Nie_P_String,
-                    tableInw.Logical_25.Tak_Nie_P_String,
-                    tableInw.Alpha_26,
-                    tableInw.Alpha_27,
-                    tableInw.Alpha_28,
-                    tableInw.Alpha_29,
-                    tableInw.Alpha_30,
-                    tableInw.Alpha_31,
-                    tableInw.Alpha_32,
-                    tableInw.Alpha_33,
-                    tableInw.Alpha_34,
-                    tableInw.Alpha_35,
-                    tableInw.Alpha_36,
-                    tableInw.Alpha_37,
-                    tableInw.Alpha_38);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableInw.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableInw == null || !DataSourcetableInw.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableInw.ReadRow(RowNumber);
+                tableInw.ReadIdentity(rowView);
+                tableInw.ReadSyZak(rowView);
+                tableInw.ReadSyMag(rowView);
+                tableInw.ReadFenviVo(rowView);
+                tableInw.ReadWyrCen(rowView);
+                tableInw.ReadNaMat(rowView);
+                tableInw.ReadSyGrup(rowView);
+                tableInw.ReadNrArk(rowView);
+                tableInw.ReadNrPoz(rowView);
+                tableInw.ReadCenaEw(rowView);
+                tableInw.ReadIloKs(rowView);
+                tableInw.ReadIloIn(rowView);
+                tableInw.ReadWarKs(rowView);
+                tableInw.ReadPrzeTran(rowView);
+                tableInw.ReadSklad(rowView);
+                tableInw.ReadWyroznik(rowView);
+                tableInw.ReadWarRoz(rowView);
+                tableInw.ReadNumeric_17(rowView);
+                tableInw.ReadNumeric_18(rowView);
+                tableInw.ReadNumeric_19(rowView);
+                tableInw.ReadDate_20(rowView);
+                tableInw.ReadDate_21(rowView);
+                tableInw.ReadDate_22(rowView);
+                tableInw.ReadLogical_23(rowView);
+                tableInw.ReadLogical_24(rowView);
+                tableInw.ReadLogical_25(rowView);
+                tableInw.ReadAlpha_26(rowView);
+                tableInw.ReadAlpha_27(rowView);
+                tableInw.ReadAlpha_28(rowView);
+                tableInw.ReadAlpha_29(rowView);
+                tableInw.ReadAlpha_30(rowView);
+                tableInw.ReadAlpha_31(rowView);
+                tableInw.ReadAlpha_32(rowView);
+                tableInw.ReadAlpha_33(rowView);
+                tableInw.ReadAlpha_34(rowView);
+                tableInw.ReadAlpha_35(rowView);
+                tableInw.ReadAlpha_36(rowView);
+                tableInw.ReadAlpha_37(rowView);
+                tableInw.ReadAlpha_38(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableInw; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableInw == null || RowNumber < 0 || !DataSourcetableInw.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableInw.ReadRow(RowNumber);
-            tableInw.ReadIdentity(row);
-            tableInw.ReadSyZak(row);
-            tableInw.ReadSyMag(row);
-            tableInw.ReadFenviVo(row);
-            tableInw.ReadWyrCen(row);
-            tableInw.ReadNaMat(row);
-            tableInw.ReadSyGrup(row);
-            tableInw.ReadNrArk(row);
-            tableInw.ReadNrPoz(row);
-            tableInw.ReadCenaEw(row);
-            tableInw.ReadIloKs(row);
-            tableInw.ReadIloIn(row);
-            tableInw.ReadWarKs(row);
-            tableInw.ReadPrzeTran(row);
-            tableInw.ReadSklad(row);
-            tableInw.ReadWyroznik(row);
-            tableInw.ReadWarRoz(row);
-            tableInw.ReadNumeric_17(row);
-            tableInw.ReadNumeric_18(row);
-            tableInw.ReadNumeric_19(row);
-            tableInw.ReadDate_20(row);
-            tableInw.ReadDate_21(row);
-            tableInw.ReadDate_22(row);
-            tableInw.ReadLogical_23(row);
-            tableInw.ReadLogical_24(row);
-            tableInw.ReadLogical_25(row);
-            tableInw.ReadAlpha_26(row);
-            tableInw.ReadAlpha_27(row);
-            tableInw.ReadAlpha_28(row);
-            tableInw.ReadAlpha_29(row);
-            tableInw.ReadAlpha_30(row);
-            tableInw.ReadAlpha_31(row);
-            tableInw.ReadAlpha_32(row);
-            tableInw.ReadAlpha_33(row);
-            tableInw.ReadAlpha_34(row);
-            tableInw.ReadAlpha_35(row);
-            tableInw.ReadAlpha_36(row);
-            tableInw.ReadAlpha_37(row);
-            tableInw.ReadAlpha_38(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableInw.SyZak.SY_zakladu_Z = 0;
+                tableInw.SyMag.SY_magazynu_Z = 0;
+                tableInw.FenviVo.SY_asortymentu_Z = "";
+                tableInw.WyrCen.wyroznik_ceny_Z = 0;
+                tableInw.NaMat.NZ_asortymentu = "";
+                tableInw.SyGrup.SY_GR_asortymentu_Z = "";
+                tableInw.NrArk.SY_zakladu_Z = 0;
+                tableInw.NrPoz.NR_dokumentu = 0;
+                tableInw.CenaEw.Cena = 0;
+                tableInw.IloKs.ilosc = 0;
+                tableInw.IloIn.ilosc = 0;
+                tableInw.WarKs.wartosc = 0;
+                tableInw.PrzeTran.Tak_Nie_P = false;
+                tableInw.Sklad.NR_katalog_asortym = "";
+                tableInw.Wyroznik.Tak_Nie_P = false;
+                tableInw.WarRoz.wartosc = 0;
+                tableInw.Numeric_17.Obroty = 0;
+                tableInw.Numeric_18.Obroty = 0;
+                tableInw.Numeric_19.Obroty = 0;
+                tableInw.Date_20 = Dates.InitialDate;
+                tableInw.Date_21 = Dates.InitialDate;
+                tableInw.Date_22 = Dates.InitialDate;
+                tableInw.Logical_23.Tak_Nie_P = false;
+                tableInw.Logical_24.Tak_Nie_P = false;
+                tableInw.Logical_25.Tak_Nie_P = false;
+                tableInw.Alpha_26 = "";
+                tableInw.Alpha_27 = "";
+                tableInw.Alpha_28 = "";
+                tableInw.Alpha_29 = "";
+                tableInw.Alpha_30 = "";
+                tableInw.Alpha_31 = "";
+                tableInw.Alpha_32 = "";
+                tableInw.Alpha_33 = "";
+                tableInw.Alpha_34 = "";
+                tableInw.Alpha_35 = "";
+                tableInw.Alpha_36 = "";
+                tableInw.Alpha_37 = "";
+                tableInw.Alpha_38 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableInw.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableInw.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableInw.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableInw.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableInw.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableInw = null;
+            tableInw.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Inw = new Browse_InwTable();
+            SuspendLayout();
+            TableBrowse_Inw.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Inw.Name = "TableBrowse_Inw";
+            Controls.Add(TableBrowse_Inw);
+            AddParkControls(40);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Inw.Width + 10, 1000), TableBrowse_Inw.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Inw";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Inw";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

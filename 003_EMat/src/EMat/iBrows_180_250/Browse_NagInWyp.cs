@@ -1,82 +1,81 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_NagInWypTable.cs, Browse_NagInWypTableRow.Designer.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse NagInWyp: the rows of the table NagInWyp in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_NagInWyp : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_NagInWyp : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableNagInWyp tableNagInWyp = new TableNagInWyp();
+        public LannoDex.TableNagInWyp tableNagInWyp = new LannoDex.TableNagInWyp();
         public DataEngine DataSourcetableNagInWyp;
+        private Browse_NagInWypTable TableBrowse_NagInWyp;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_NagInWyp() : this(null) {
-        }
-
-        public Browse_NagInWyp(iBrows_180_250 parentControl) {
+        public Browse_NagInWyp(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse NagInWyp";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("SyMOd", "SyMOd");
-            TableBrowse.Columns.Add("DzInwR", "DzInwR");
-            TableBrowse.Columns.Add("DzInwZ", "DzInwZ");
-            TableBrowse.Columns.Add("Wyroznik", "Wyroznik");
-            TableBrowse.Columns.Add("MatOdp", "MatOdp");
-            TableBrowse.Columns.Add("_1Ark", "_1Ark");
-            TableBrowse.Columns.Add("NrOd1", "NrOd1");
-            TableBrowse.Columns.Add("IlPozArk", "IlPozArk");
-            TableBrowse.Columns.Add("RodzInw", "RodzInw");
-            TableBrowse.Columns.Add("SposInw", "SposInw");
-            TableBrowse.Columns.Add("PrzewKom", "PrzewKom");
-            TableBrowse.Columns.Add("Czlon1", "Czlon1");
-            TableBrowse.Columns.Add("Czlon2", "Czlon2");
-            TableBrowse.Columns.Add("Czlon3", "Czlon3");
-            TableBrowse.Columns.Add("Czlon4", "Czlon4");
-            TableBrowse.Columns.Add("Czlon5", "Czlon5");
-            TableBrowse.Columns.Add("Wycenil", "Wycenil");
-            TableBrowse.Columns.Add("Sprawdzil", "Sprawdzil");
-            TableBrowse.Columns.Add("GodzR", "GodzR");
-            TableBrowse.Columns.Add("GodzZ", "GodzZ");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("SyDok_ND", "SyDok_ND");
-            TableBrowse.Columns.Add("NrDok_ND", "NrDok_ND");
-            TableBrowse.Columns.Add("SyDok_NW", "SyDok_NW");
-            TableBrowse.Columns.Add("NrDok_NW", "NrDok_NW");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableNagInWyp.RegisterSyZak(reflect);
+            tableNagInWyp.RegisterSyStan(reflect);
+            tableNagInWyp.RegisterSyMOd(reflect);
+            tableNagInWyp.RegisterDzInwR(reflect);
+            tableNagInWyp.RegisterDzInwZ(reflect);
+            tableNagInWyp.RegisterWyroznik(reflect);
+            tableNagInWyp.RegisterMatOdp(reflect);
+            tableNagInWyp.Register_1Ark(reflect);
+            tableNagInWyp.RegisterNrOd1(reflect);
+            tableNagInWyp.RegisterIlPozArk(reflect);
+            tableNagInWyp.RegisterRodzInw(reflect);
+            tableNagInWyp.RegisterSposInw(reflect);
+            tableNagInWyp.RegisterPrzewKom(reflect);
+            tableNagInWyp.RegisterCzlon1(reflect);
+            tableNagInWyp.RegisterCzlon2(reflect);
+            tableNagInWyp.RegisterCzlon3(reflect);
+            tableNagInWyp.RegisterCzlon4(reflect);
+            tableNagInWyp.RegisterCzlon5(reflect);
+            tableNagInWyp.RegisterWycenil(reflect);
+            tableNagInWyp.RegisterSprawdzil(reflect);
+            tableNagInWyp.RegisterGodzR(reflect);
+            tableNagInWyp.RegisterGodzZ(reflect);
+            tableNagInWyp.RegisterRok(reflect);
+            tableNagInWyp.RegisterMies(reflect);
+            tableNagInWyp.RegisterSyDok_ND(reflect);
+            tableNagInWyp.RegisterNrDok_ND(reflect);
+            tableNagInWyp.RegisterSyDok_NW(reflect);
+            tableNagInWyp.RegisterNrDok_NW(reflect);
+            TableBrowse_NagInWyp.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_NagInWyp.LoadData, TableBrowse_NagInWyp.InitializeTable, TableBrowse_NagInWyp.FetchData, TableBrowse_NagInWyp.ViewRefresh, TableBrowse_NagInWyp.NextRow, TableBrowse_NagInWyp.PreviousRow,
+                TableBrowse_NagInWyp.NextScreen, TableBrowse_NagInWyp.PreviousScreen, TableBrowse_NagInWyp.FirstRow, TableBrowse_NagInWyp.LastRow, TableBrowse_NagInWyp.UnregisterUpdateHandlers);
         }
 
-        public static Browse_NagInWyp Provide(iBrows_180_250 parentControl) { return new Browse_NagInWyp(parentControl); }
+        public static Browse_NagInWyp Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_NagInWyp(parentControl);
+        }
 
-        void InitDatabase() {
-            tableNagInWyp.SetFields("SyZak,SyStan,SyMOd,DzInwR,DzInwZ,Wyroznik,MatOdp,_1Ark,NrOd1,IlPozArk,RodzInw,SposInw,PrzewKom,Czlon1,Czlon2,Czlon3,Czlon4,Czlon5,Wycenil,Sprawdzil,GodzR,GodzZ,Rok,Mies,SyDok_ND,NrDok_ND,SyDok_NW,NrDok_NW");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableNagInWyp; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableNagInWyp.SetFields("SyZak,SyStan,SyMOd,DzInwR,DzInwZ,Wyroznik,MatOdp,1Ark,NrOd1,IlPozArk,RodzInw,SposInw,PrzewKom,Czlon1,Czlon2,Czlon3,Czlon4,Czlon5,Wycenil,Sprawdzil,GodzR,GodzZ,Rok,Mies,SyDok_ND,NrDok_ND,SyDok_NW,NrDok_NW");
             tableNagInWyp.CreateTable();
             tableNagInWyp.SetWhereFilter("");
             tableNagInWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableNagInWyp.GetKey(1, true));
@@ -85,134 +84,127 @@ using LannoDex;
                 DataSourcetableNagInWyp.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableNagInWyp == null)
-                return;
-            DataSourcetableNagInWyp.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableNagInWyp.SyZak.SY_zakladu_Z_String,
-                    tableNagInWyp.SyStan.Konto_anal__String,
-                    tableNagInWyp.SyMOd.Konto_anal__String,
-                    tableNagInWyp.DzInwR_String,
-                    tableNagInWyp.DzInwZ_String,
-                    tableNagInWyp.Wyroznik.Tak_Nie_P_String,
-                    tableNagInWyp.MatOdp.Tak_Nie_P_String,
-                    tableNagInWyp._1Ark.Tak_Nie_P_String,
-                    tableNagInWyp.NrOd1.Tak_Nie_P_String,
-                    tableNagInWyp.IlPozArk.NR_dokumentu_String,
-                    tableNagInWyp.RodzInw.Nazwa_dokumentu,
-                    tableNagInWyp.SposInw.Nazwa_dokumentu,
-                    tableNagInWyp.PrzewKom.Nazwisko_i_Imie,
-                    tableNagInWyp.Czlon1.Nazwisko_i_Imie,
-                    tableNagInWyp.Czlon2.Nazwisko_i_Imie,
-                    tableNagInWyp.Czlon3.Nazwisko_i_Imie,
-                    tableNagInWyp.Czlon4.Nazwisko_i_Imie,
-                    tableNagInWyp.Czlon5.Nazwisko_i_Imie,
-                    tableNagInWyp.Wycenil.Nazwisko_i_Imie,
-                    tableNagInWyp.Sprawdzil.Nazwisko_i_Imie,
-                    tableNagInWyp.GodzR_String,
-                    tableNagInWyp.GodzZ_String,
-                    tableNagInWyp.Rok.Rok_String,
-                    tableNagInWyp.Mies_String,
-                    tableNagInWyp.SyDok_ND.SY_dokumentu_Z,
-                    tableNagInWyp.NrDok_ND.NR_dokumentu_String,
-                    tableNagInWyp.SyDok_NW.SY_dokumentu_Z,
-                    tableNagInWyp.NrDok_NW.NR_dokumentu_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableNagInWyp.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableNagInWyp == null || !DataSourcetableNagInWyp.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableNagInWyp.ReadRow(RowNumber);
+                tableNagInWyp.ReadIdentity(rowView);
+                tableNagInWyp.ReadSyZak(rowView);
+                tableNagInWyp.ReadSyStan(rowView);
+                tableNagInWyp.ReadSyMOd(rowView);
+                tableNagInWyp.ReadDzInwR(rowView);
+                tableNagInWyp.ReadDzInwZ(rowView);
+                tableNagInWyp.ReadWyroznik(rowView);
+                tableNagInWyp.ReadMatOdp(rowView);
+                tableNagInWyp.Read_1Ark(rowView);
+                tableNagInWyp.ReadNrOd1(rowView);
+                tableNagInWyp.ReadIlPozArk(rowView);
+                tableNagInWyp.ReadRodzInw(rowView);
+                tableNagInWyp.ReadSposInw(rowView);
+                tableNagInWyp.ReadPrzewKom(rowView);
+                tableNagInWyp.ReadCzlon1(rowView);
+                tableNagInWyp.ReadCzlon2(rowView);
+                tableNagInWyp.ReadCzlon3(rowView);
+                tableNagInWyp.ReadCzlon4(rowView);
+                tableNagInWyp.ReadCzlon5(rowView);
+                tableNagInWyp.ReadWycenil(rowView);
+                tableNagInWyp.ReadSprawdzil(rowView);
+                tableNagInWyp.ReadGodzR(rowView);
+                tableNagInWyp.ReadGodzZ(rowView);
+                tableNagInWyp.ReadRok(rowView);
+                tableNagInWyp.ReadMies(rowView);
+                tableNagInWyp.ReadSyDok_ND(rowView);
+                tableNagInWyp.ReadNrDok_ND(rowView);
+                tableNagInWyp.ReadSyDok_NW(rowView);
+                tableNagInWyp.ReadNrDok_NW(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableNagInWyp; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableNagInWyp == null || RowNumber < 0 || !DataSourcetableNagInWyp.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableNagInWyp.ReadRow(RowNumber);
-            tableNagInWyp.ReadIdentity(row);
-            tableNagInWyp.ReadSyZak(row);
-            tableNagInWyp.ReadSyStan(row);
-            tableNagInWyp.ReadSyMOd(row);
-            tableNagInWyp.ReadDzInwR(row);
-            tableNagInWyp.ReadDzInwZ(row);
-            tableNagInWyp.ReadWyroznik(row);
-            tableNagInWyp.ReadMatOdp(row);
-            tableNagInWyp.Read_1Ark(row);
-            tableNagInWyp.ReadNrOd1(row);
-            tableNagInWyp.ReadIlPozArk(row);
-            tableNagInWyp.ReadRodzInw(row);
-            tableNagInWyp.ReadSposInw(row);
-            tableNagInWyp.ReadPrzewKom(row);
-            tableNagInWyp.ReadCzlon1(row);
-            tableNagInWyp.ReadCzlon2(row);
-            tableNagInWyp.ReadCzlon3(row);
-            tableNagInWyp.ReadCzlon4(row);
-            tableNagInWyp.ReadCzlon5(row);
-            tableNagInWyp.ReadWycenil(row);
-            tableNagInWyp.ReadSprawdzil(row);
-            tableNagInWyp.ReadGodzR(row);
-            tableNagInWyp.ReadGodzZ(row);
-            tableNagInWyp.ReadRok(row);
-            tableNagInWyp.ReadMies(row);
-            tableNagInWyp.ReadSyDok_ND(row);
-            tableNagInWyp.ReadNrDok_ND(row);
-            tableNagInWyp.ReadSyDok_NW(row);
-            tableNagInWyp.ReadNrDok_NW(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableNagInWyp.SyZak.SY_zakladu_Z = 0;
+                tableNagInWyp.SyStan.Konto_anal_ = 0;
+                tableNagInWyp.SyMOd.Konto_anal_ = 0;
+                tableNagInWyp.DzInwR = Dates.InitialDate;
+                tableNagInWyp.DzInwZ = Dates.InitialDate;
+                tableNagInWyp.Wyroznik.Tak_Nie_P = false;
+                tableNagInWyp.MatOdp.Tak_Nie_P = false;
+                tableNagInWyp._1Ark.Tak_Nie_P = false;
+                tableNagInWyp.NrOd1.Tak_Nie_P = false;
+                tableNagInWyp.IlPozArk.NR_dokumentu = 0;
+                tableNagInWyp.RodzInw.Nazwa_dokumentu = "";
+                tableNagInWyp.SposInw.Nazwa_dokumentu = "";
+                tableNagInWyp.PrzewKom.Nazwisko_i_Imie = "";
+                tableNagInWyp.Czlon1.Nazwisko_i_Imie = "";
+                tableNagInWyp.Czlon2.Nazwisko_i_Imie = "";
+                tableNagInWyp.Czlon3.Nazwisko_i_Imie = "";
+                tableNagInWyp.Czlon4.Nazwisko_i_Imie = "";
+                tableNagInWyp.Czlon5.Nazwisko_i_Imie = "";
+                tableNagInWyp.Wycenil.Nazwisko_i_Imie = "";
+                tableNagInWyp.Sprawdzil.Nazwisko_i_Imie = "";
+                tableNagInWyp.GodzR = TimeSpan.Zero;
+                tableNagInWyp.GodzZ = TimeSpan.Zero;
+                tableNagInWyp.Rok.Rok = 0;
+                tableNagInWyp.Mies = 0;
+                tableNagInWyp.SyDok_ND.SY_dokumentu_Z = "";
+                tableNagInWyp.NrDok_ND.NR_dokumentu = 0;
+                tableNagInWyp.SyDok_NW.SY_dokumentu_Z = "";
+                tableNagInWyp.NrDok_NW.NR_dokumentu = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableNagInWyp.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableNagInWyp.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableNagInWyp.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableNagInWyp.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableNagInWyp.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableNagInWyp = null;
+            tableNagInWyp.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_NagInWyp = new Browse_NagInWypTable();
+            SuspendLayout();
+            TableBrowse_NagInWyp.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_NagInWyp.Name = "TableBrowse_NagInWyp";
+            Controls.Add(TableBrowse_NagInWyp);
+            AddParkControls(30);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_NagInWyp.Width + 10, 1000), TableBrowse_NagInWyp.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_NagInWyp";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - NagInWyp";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,96 +1,92 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_OdbiorTableRow.2.cs, Browse_OdbiorTableRow.cs, Browse_OdbiorTableRow.tlist.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Odbior: the rows of the table Odbior in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Odbior : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_Odbior : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableOdbior tableOdbior = new TableOdbior();
+        public LannoDex.TableOdbior tableOdbior = new LannoDex.TableOdbior();
         public DataEngine DataSourcetableOdbior;
+        private Browse_OdbiorTable TableBrowse_Odbior;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Odbior() : this(null) {
-        }
-
-        public Browse_Odbior(iBrows_180_250 parentControl) {
+        public Browse_Odbior(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Odbior";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyKth", "SyKth");
-            TableBrowse.Columns.Add("NazwaKth", "NazwaKth");
-            TableBrowse.Columns.Add("DzOtw", "DzOtw");
-            TableBrowse.Columns.Add("DzEnd", "DzEnd");
-            TableBrowse.Columns.Add("WObRU", "WObRU");
-            TableBrowse.Columns.Add("WObr01", "WObr01");
-            TableBrowse.Columns.Add("WObr02", "WObr02");
-            TableBrowse.Columns.Add("WObr03", "WObr03");
-            TableBrowse.Columns.Add("WObr04", "WObr04");
-            TableBrowse.Columns.Add("WObr05", "WObr05");
-            TableBrowse.Columns.Add("WObr06", "WObr06");
-            TableBrowse.Columns.Add("WObr07", "WObr07");
-            TableBrowse.Columns.Add("WObr08", "WObr08");
-            TableBrowse.Columns.Add("WObr09", "WObr09");
-            TableBrowse.Columns.Add("WObr10", "WObr10");
-            TableBrowse.Columns.Add("WObr11", "WObr11");
-            TableBrowse.Columns.Add("WObr12", "WObr12");
-            TableBrowse.Columns.Add("TRRU", "TRRU");
-            TableBrowse.Columns.Add("TRRR", "TRRR");
-            TableBrowse.Columns.Add("RD_analityk_P", "RD_analityk_P");
-            TableBrowse.Columns.Add("Numeric_21", "Numeric_21");
-            TableBrowse.Columns.Add("Numeric_22", "Numeric_22");
-            TableBrowse.Columns.Add("Numeric_23", "Numeric_23");
-            TableBrowse.Columns.Add("Date_24", "Date_24");
-            TableBrowse.Columns.Add("Date_25", "Date_25");
-            TableBrowse.Columns.Add("Date_26", "Date_26");
-            TableBrowse.Columns.Add("Logical_27", "Logical_27");
-            TableBrowse.Columns.Add("Logical_28", "Logical_28");
-            TableBrowse.Columns.Add("Logical_29", "Logical_29");
-            TableBrowse.Columns.Add("Alpha_30", "Alpha_30");
-            TableBrowse.Columns.Add("Alpha_31", "Alpha_31");
-            TableBrowse.Columns.Add("Alpha_32", "Alpha_32");
-            TableBrowse.Columns.Add("Alpha_33", "Alpha_33");
-            TableBrowse.Columns.Add("Alpha_34", "Alpha_34");
-            TableBrowse.Columns.Add("Alpha_35", "Alpha_35");
-            TableBrowse.Columns.Add("Alpha_36", "Alpha_36");
-            TableBrowse.Columns.Add("Alpha_37", "Alpha_37");
-            TableBrowse.Columns.Add("Alpha_38", "Alpha_38");
-            TableBrowse.Columns.Add("Alpha_39", "Alpha_39");
-            TableBrowse.Columns.Add("Alpha_40", "Alpha_40");
-            TableBrowse.Columns.Add("Alpha_41", "Alpha_41");
-            TableBrowse.Columns.Add("Alpha_42", "Alpha_42");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableOdbior.RegisterSyKth(reflect);
+            tableOdbior.RegisterNazwaKth(reflect);
+            tableOdbior.RegisterDzOtw(reflect);
+            tableOdbior.RegisterDzEnd(reflect);
+            tableOdbior.RegisterWObRU(reflect);
+            tableOdbior.RegisterWObr01(reflect);
+            tableOdbior.RegisterWObr02(reflect);
+            tableOdbior.RegisterWObr03(reflect);
+            tableOdbior.RegisterWObr04(reflect);
+            tableOdbior.RegisterWObr05(reflect);
+            tableOdbior.RegisterWObr06(reflect);
+            tableOdbior.RegisterWObr07(reflect);
+            tableOdbior.RegisterWObr08(reflect);
+            tableOdbior.RegisterWObr09(reflect);
+            tableOdbior.RegisterWObr10(reflect);
+            tableOdbior.RegisterWObr11(reflect);
+            tableOdbior.RegisterWObr12(reflect);
+            tableOdbior.RegisterTRRU(reflect);
+            tableOdbior.RegisterTRRR(reflect);
+            tableOdbior.RegisterRD_analityk_P(reflect);
+            tableOdbior.RegisterNumeric_21(reflect);
+            tableOdbior.RegisterNumeric_22(reflect);
+            tableOdbior.RegisterNumeric_23(reflect);
+            tableOdbior.RegisterDate_24(reflect);
+            tableOdbior.RegisterDate_25(reflect);
+            tableOdbior.RegisterDate_26(reflect);
+            tableOdbior.RegisterLogical_27(reflect);
+            tableOdbior.RegisterLogical_28(reflect);
+            tableOdbior.RegisterLogical_29(reflect);
+            tableOdbior.RegisterAlpha_30(reflect);
+            tableOdbior.RegisterAlpha_31(reflect);
+            tableOdbior.RegisterAlpha_32(reflect);
+            tableOdbior.RegisterAlpha_33(reflect);
+            tableOdbior.RegisterAlpha_34(reflect);
+            tableOdbior.RegisterAlpha_35(reflect);
+            tableOdbior.RegisterAlpha_36(reflect);
+            tableOdbior.RegisterAlpha_37(reflect);
+            tableOdbior.RegisterAlpha_38(reflect);
+            tableOdbior.RegisterAlpha_39(reflect);
+            tableOdbior.RegisterAlpha_40(reflect);
+            tableOdbior.RegisterAlpha_41(reflect);
+            tableOdbior.RegisterAlpha_42(reflect);
+            TableBrowse_Odbior.parentTask = this;
         }
 
-        public static Browse_Odbior Provide(iBrows_180_250 parentControl) { return new Browse_Odbior(parentControl); }
+        public static Browse_Odbior Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_Odbior(parentControl);
+        }
 
-        void InitDatabase() {
-            tableOdbior.SetFields("SyKth,NazwaKth,DzOtw,DzEnd,WObRU,WObr01,WObr02,WObr03,WObr04,WObr05,WObr06,WObr07,WObr08,WObr09,WObr10,WObr11,WObr12,TRRU,TRRR,RD_analityk________P,Numeric_21,Numeric_22,Numeric_23,Date_24,Date_25,Date_26,Logical_27,Logical_28,Logical_29,Alpha_30,Alpha_31,Alpha_32,Alpha_33,Alpha_34,Alpha_35,Alpha_36,Alpha_37,Alpha_38,Alpha_39,Alpha_40,Alpha_41,Alpha_42");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Odbior; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableOdbior; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableOdbior.SetFields("RD_analityk________P,SyKth,NazwaKth,DzOtw,DzEnd,WObRU,WObr01,WObr02,WObr03,WObr04,WObr05,WObr06,WObr07,WObr08,WObr09,WObr10,WObr11,WObr12,TRRU,TRRR,Numeric_21,Numeric_22,Numeric_23,Date_24,Date_25,Date_26,Logical_27,Logical_28,Logical_29,Alpha_30,Alpha_31,Alpha_32,Alpha_33,Alpha_34,Alpha_35,Alpha_36,Alpha_37,Alpha_38,Alpha_39,Alpha_40,Alpha_41,Alpha_42");
             tableOdbior.CreateTable();
             tableOdbior.SetWhereFilter("");
             tableOdbior.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableOdbior.GetKey(1, true));
@@ -99,162 +95,155 @@ using LannoDex;
                 DataSourcetableOdbior.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableOdbior == null)
-                return;
-            DataSourcetableOdbior.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableOdbior.SyKth.Konto_anal__String,
-                    tableOdbior.NazwaKth.NZ_konta,
-                    tableOdbior.DzOtw_String,
-                    tableOdbior.DzEnd_String,
-                    tableOdbior.WObRU.wartosc_String,
-                    tableOdbior.WObr01.wartosc_String,
-                    tableOdbior.WObr02.wartosc_String,
-                    tableOdbior.WObr03.wartosc_String,
-                    tableOdbior.WObr04.wartosc_String,
-                    tableOdbior.WObr05.wartosc_String,
-                    tableOdbior.WObr06.wartosc_String,
-                    tableOdbior.WObr07.wartosc_String,
-                    tableOdbior.WObr08.wartosc_String,
-                    tableOdbior.WObr09.wartosc_String,
-                    tableOdbior.WObr10.wartosc_String,
-                    tableOdbior.WObr11.wartosc_String,
-                    tableOdbior.WObr12.wartosc_String,
-                    tableOdbior.TRRU.Nr_kolejny_String,
-                    tableOdbior.TRRR.Nr_kolejny_String,
-                    tableOdbior.RD_analityk_P,
-                    tableOdbior.Numeric_21.Obroty_String,
-                    tableOdbior.Numeric_22.Obroty_String,
-                    tableOdbior.Numeric_23.Obroty_String,
-                    tableOdbior.Date_24_String,
-                    tableOdbior.Date_25_String,
-                    tableOdbior.Date_26_String,
-                    tableOdbior.Logical_27.Tak_Nie_P_String,
-                    tableOdbior.Logical_28.Tak_Nie_P_String,
-                    tableOdbior.Logical_29.Tak_Nie_P_String,
-                    tableOdbior.Alpha_30,
-                    tableOdbior.Alpha_31,
-                    tableOdbior.Alpha_32,
-                    tableOdbior.Alpha_33,
-                    tableOdbior.Alpha_34,
-                    tableOdbior.Alpha_35,
-                    tableOdbior.Alpha_36,
-                    tableOdbior.Alpha_37,
-                    tableOdbior.Alpha_38,
-                    tableOdbior.Alpha_39,
-                    tableOdbior.Alpha_40,
-                    tableOdbior.Alpha_41,
-                    tableOdbior.Alpha_42);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableOdbior.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableOdbior == null || !DataSourcetableOdbior.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableOdbior.ReadRow(RowNumber);
+                tableOdbior.ReadIdentity(rowView);
+                tableOdbior.ReadSyKth(rowView);
+                tableOdbior.ReadNazwaKth(rowView);
+                tableOdbior.ReadDzOtw(rowView);
+                tableOdbior.ReadDzEnd(rowView);
+                tableOdbior.ReadWObRU(rowView);
+                tableOdbior.ReadWObr01(rowView);
+                tableOdbior.ReadWObr02(rowView);
+                tableOdbior.ReadWObr03(rowView);
+                tableOdbior.ReadWObr04(rowView);
+                tableOdbior.ReadWObr05(rowView);
+                tableOdbior.ReadWObr06(rowView);
+                tableOdbior.ReadWObr07(rowView);
+                tableOdbior.ReadWObr08(rowView);
+                tableOdbior.ReadWObr09(rowView);
+                tableOdbior.ReadWObr10(rowView);
+                tableOdbior.ReadWObr11(rowView);
+                tableOdbior.ReadWObr12(rowView);
+                tableOdbior.ReadTRRU(rowView);
+                tableOdbior.ReadTRRR(rowView);
+                tableOdbior.ReadRD_analityk_P(rowView);
+                tableOdbior.ReadNumeric_21(rowView);
+                tableOdbior.ReadNumeric_22(rowView);
+                tableOdbior.ReadNumeric_23(rowView);
+                tableOdbior.ReadDate_24(rowView);
+                tableOdbior.ReadDate_25(rowView);
+                tableOdbior.ReadDate_26(rowView);
+                tableOdbior.ReadLogical_27(rowView);
+                tableOdbior.ReadLogical_28(rowView);
+                tableOdbior.ReadLogical_29(rowView);
+                tableOdbior.ReadAlpha_30(rowView);
+                tableOdbior.ReadAlpha_31(rowView);
+                tableOdbior.ReadAlpha_32(rowView);
+                tableOdbior.ReadAlpha_33(rowView);
+                tableOdbior.ReadAlpha_34(rowView);
+                tableOdbior.ReadAlpha_35(rowView);
+                tableOdbior.ReadAlpha_36(rowView);
+                tableOdbior.ReadAlpha_37(rowView);
+                tableOdbior.ReadAlpha_38(rowView);
+                tableOdbior.ReadAlpha_39(rowView);
+                tableOdbior.ReadAlpha_40(rowView);
+                tableOdbior.ReadAlpha_41(rowView);
+                tableOdbior.ReadAlpha_42(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableOdbior; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableOdbior == null || RowNumber < 0 || !DataSourcetableOdbior.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableOdbior.ReadRow(RowNumber);
-            tableOdbior.ReadIdentity(row);
-            tableOdbior.ReadSyKth(row);
-            tableOdbior.ReadNazwaKth(row);
-            tableOdbior.ReadDzOtw(row);
-            tableOdbior.ReadDzEnd(row);
-            tableOdbior.ReadWObRU(row);
-            tableOdbior.ReadWObr01(row);
-            tableOdbior.ReadWObr02(row);
-            tableOdbior.ReadWObr03(row);
-            tableOdbior.ReadWObr04(row);
-            tableOdbior.ReadWObr05(row);
-            tableOdbior.ReadWObr06(row);
-            tableOdbior.ReadWObr07(row);
-            tableOdbior.ReadWObr08(row);
-            tableOdbior.ReadWObr09(row);
-            tableOdbior.ReadWObr10(row);
-            tableOdbior.ReadWObr11(row);
-            tableOdbior.ReadWObr12(row);
-            tableOdbior.ReadTRRU(row);
-            tableOdbior.ReadTRRR(row);
-            tableOdbior.ReadRD_analityk_P(row);
-            tableOdbior.ReadNumeric_21(row);
-            tableOdbior.ReadNumeric_22(row);
-            tableOdbior.ReadNumeric_23(row);
-            tableOdbior.ReadDate_24(row);
-            tableOdbior.ReadDate_25(row);
-            tableOdbior.ReadDate_26(row);
-            tableOdbior.ReadLogical_27(row);
-            tableOdbior.ReadLogical_28(row);
-            tableOdbior.ReadLogical_29(row);
-            tableOdbior.ReadAlpha_30(row);
-            tableOdbior.ReadAlpha_31(row);
-            tableOdbior.ReadAlpha_32(row);
-            tableOdbior.ReadAlpha_33(row);
-            tableOdbior.ReadAlpha_34(row);
-            tableOdbior.ReadAlpha_35(row);
-            tableOdbior.ReadAlpha_36(row);
-            tableOdbior.ReadAlpha_37(row);
-            tableOdbior.ReadAlpha_38(row);
-            tableOdbior.ReadAlpha_39(row);
-            tableOdbior.ReadAlpha_40(row);
-            tableOdbior.ReadAlpha_41(row);
-            tableOdbior.ReadAlpha_42(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableOdbior.SyKth.Konto_anal_ = 0;
+                tableOdbior.NazwaKth.NZ_konta = "";
+                tableOdbior.DzOtw = Dates.InitialDate;
+                tableOdbior.DzEnd = Dates.InitialDate;
+                tableOdbior.WObRU.wartosc = 0;
+                tableOdbior.WObr01.wartosc = 0;
+                tableOdbior.WObr02.wartosc = 0;
+                tableOdbior.WObr03.wartosc = 0;
+                tableOdbior.WObr04.wartosc = 0;
+                tableOdbior.WObr05.wartosc = 0;
+                tableOdbior.WObr06.wartosc = 0;
+                tableOdbior.WObr07.wartosc = 0;
+                tableOdbior.WObr08.wartosc = 0;
+                tableOdbior.WObr09.wartosc = 0;
+                tableOdbior.WObr10.wartosc = 0;
+                tableOdbior.WObr11.wartosc = 0;
+                tableOdbior.WObr12.wartosc = 0;
+                tableOdbior.TRRU.Nr_kolejny = 0;
+                tableOdbior.TRRR.Nr_kolejny = 0;
+                tableOdbior.RD_analityk_P = "";
+                tableOdbior.Numeric_21.Obroty = 0;
+                tableOdbior.Numeric_22.Obroty = 0;
+                tableOdbior.Numeric_23.Obroty = 0;
+                tableOdbior.Date_24 = Dates.InitialDate;
+                tableOdbior.Date_25 = Dates.InitialDate;
+                tableOdbior.Date_26 = Dates.InitialDate;
+                tableOdbior.Logical_27.Tak_Nie_P = false;
+                tableOdbior.Logical_28.Tak_Nie_P = false;
+                tableOdbior.Logical_29.Tak_Nie_P = false;
+                tableOdbior.Alpha_30 = "";
+                tableOdbior.Alpha_31 = "";
+                tableOdbior.Alpha_32 = "";
+                tableOdbior.Alpha_33 = "";
+                tableOdbior.Alpha_34 = "";
+                tableOdbior.Alpha_35 = "";
+                tableOdbior.Alpha_36 = "";
+                tableOdbior.Alpha_37 = "";
+                tableOdbior.Alpha_38 = "";
+                tableOdbior.Alpha_39 = "";
+                tableOdbior.Alpha_40 = "";
+                tableOdbior.Alpha_41 = "";
+                tableOdbior.Alpha_42 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableOdbior.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableOdbior.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableOdbior.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableOdbior.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableOdbior.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableOdbior = null;
+            tableOdbior.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Odbior = new Browse_OdbiorTable();
+            SuspendLayout();
+            TableBrowse_Odbior.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Odbior.Name = "TableBrowse_Odbior";
+            Controls.Add(TableBrowse_Odbior);
+            AddParkControls(44);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Odbior.Width + 10, 1000), TableBrowse_Odbior.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Odbior";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Odbior";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,62 +1,59 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_PrzegladarkiTable.Designer.cs, Browse_PrzegladarkiTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows, and its F4 task) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Przegladarki: the rows of the table Przegladarki in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_5
-    /// (a new record), as the browse's own F4 did.
-    /// </summary>
-    public class Browse_Przegladarki : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_Przegladarki : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TablePrzegladarki tablePrzegladarki = new TablePrzegladarki();
+        public LannoDex.TablePrzegladarki tablePrzegladarki = new LannoDex.TablePrzegladarki();
         public DataEngine DataSourcetablePrzegladarki;
+        public LC_5 F4Task;
+        private Browse_PrzegladarkiTable TableBrowse_Przegladarki;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public LC_5 TaskLC_5;
-
-        public Browse_Przegladarki() : this(null) {
-        }
-
-        public Browse_Przegladarki(iBrows_180_250 parentControl) {
+        public Browse_Przegladarki(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Przegladarki";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Baza", "Baza");
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            TableBrowse.Columns.Add("Nowe_Pryw", "Nowe_Pryw");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tablePrzegladarki.RegisterBaza(reflect);
+            tablePrzegladarki.RegisterSymbol(reflect);
+            tablePrzegladarki.RegisterOperator(reflect);
+            tablePrzegladarki.RegisterOpis(reflect);
+            tablePrzegladarki.RegisterNowe_Pryw(reflect);
+            TableBrowse_Przegladarki.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Przegladarki.LoadData, TableBrowse_Przegladarki.InitializeTable, TableBrowse_Przegladarki.FetchData, TableBrowse_Przegladarki.ViewRefresh, TableBrowse_Przegladarki.NextRow, TableBrowse_Przegladarki.PreviousRow,
+                TableBrowse_Przegladarki.NextScreen, TableBrowse_Przegladarki.PreviousScreen, TableBrowse_Przegladarki.FirstRow, TableBrowse_Przegladarki.LastRow, TableBrowse_Przegladarki.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Przegladarki Provide(iBrows_180_250 parentControl) { return new Browse_Przegladarki(parentControl); }
+        public static Browse_Przegladarki Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_Przegladarki(parentControl);
+        }
 
-        void InitDatabase() {
-            tablePrzegladarki.SetFields("Baza,Symbol,Operator,Opis,Nowe:_Pryw?");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetablePrzegladarki; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tablePrzegladarki.SetFields("Baza,Symbol,Operator,Opis,[Nowe:_Pryw?]");
             tablePrzegladarki.CreateTable();
             tablePrzegladarki.SetWhereFilter("");
             tablePrzegladarki.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePrzegladarki.GetKey(1, true));
@@ -65,92 +62,103 @@ using LannoDex;
                 DataSourcetablePrzegladarki.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetablePrzegladarki == null)
-                return;
-            DataSourcetablePrzegladarki.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tablePrzegladarki.Baza,
-                    tablePrzegladarki.Symbol.Operator,
-                    tablePrzegladarki.Operator.Operator,
-                    tablePrzegladarki.Opis,
-                    tablePrzegladarki.Nowe_Pryw.Tak_Nie_P_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tablePrzegladarki.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetablePrzegladarki == null || !DataSourcetablePrzegladarki.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetablePrzegladarki.ReadRow(RowNumber);
+                tablePrzegladarki.ReadIdentity(rowView);
+                tablePrzegladarki.ReadBaza(rowView);
+                tablePrzegladarki.ReadSymbol(rowView);
+                tablePrzegladarki.ReadOperator(rowView);
+                tablePrzegladarki.ReadOpis(rowView);
+                tablePrzegladarki.ReadNowe_Pryw(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tablePrzegladarki; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetablePrzegladarki == null || RowNumber < 0 || !DataSourcetablePrzegladarki.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetablePrzegladarki.ReadRow(RowNumber);
-            tablePrzegladarki.ReadIdentity(row);
-            tablePrzegladarki.ReadBaza(row);
-            tablePrzegladarki.ReadSymbol(row);
-            tablePrzegladarki.ReadOperator(row);
-            tablePrzegladarki.ReadOpis(row);
-            tablePrzegladarki.ReadNowe_Pryw(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tablePrzegladarki.Baza = "";
+                tablePrzegladarki.Symbol.Operator = "";
+                tablePrzegladarki.Operator.Operator = "";
+                tablePrzegladarki.Opis = "";
+                tablePrzegladarki.Nowe_Pryw.Tak_Nie_P = false;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tablePrzegladarki.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tablePrzegladarki.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tablePrzegladarki.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
-                    TaskLC_5 = LC_5.Provide(this);
-                    TaskLC_5.Run();
-                }
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tablePrzegladarki.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tablePrzegladarki.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetablePrzegladarki = null;
+            tablePrzegladarki.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override bool EventCustomKeyF4()
+        {
+            if (!parent.v_CSharp)
+                return false;
+            F4Task = LC_5.Provide(this);
+            F4Task.Run();
+            ProcessKeys(true);
+            return true;
+        }
+
+        protected override void SubtasksProcessKeys(bool sendKeyBack)
+        {
+            if (F4Task != null)
+                F4Task.ProcessKeys(sendKeyBack);
+        }
+
+        protected override void TerminateSubtasks()
+        {
+            if (F4Task != null)
+                F4Task.Terminate();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_Przegladarki = new Browse_PrzegladarkiTable();
+            SuspendLayout();
+            TableBrowse_Przegladarki.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Przegladarki.Name = "TableBrowse_Przegladarki";
+            Controls.Add(TableBrowse_Przegladarki);
+            AddParkControls(7);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Przegladarki.Width + 10, 1000), TableBrowse_Przegladarki.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Przegladarki";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Przegladarki";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

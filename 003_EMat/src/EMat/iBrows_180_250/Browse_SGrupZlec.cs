@@ -1,77 +1,73 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_SGrupZlecTableRow.designer.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SGrupZlec: the rows of the table SGrupZlec in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_SGrupZlec : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_SGrupZlec : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableSGrupZlec tableSGrupZlec = new TableSGrupZlec();
+        public LannoDex.TableSGrupZlec tableSGrupZlec = new LannoDex.TableSGrupZlec();
         public DataEngine DataSourcetableSGrupZlec;
+        private Browse_SGrupZlecTable TableBrowse_SGrupZlec;
 
-        public DataGridView TableBrowse;
-
-        public Browse_SGrupZlec() : this(null) {
-        }
-
-        public Browse_SGrupZlec(iBrows_180_250 parentControl) {
+        public Browse_SGrupZlec(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SGrupZlec";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyGrup", "SyGrup");
-            TableBrowse.Columns.Add("NaGrup", "NaGrup");
-            TableBrowse.Columns.Add("Numeric_3", "Numeric_3");
-            TableBrowse.Columns.Add("Numeric_4", "Numeric_4");
-            TableBrowse.Columns.Add("Numeric_5", "Numeric_5");
-            TableBrowse.Columns.Add("Date_6", "Date_6");
-            TableBrowse.Columns.Add("Date_7", "Date_7");
-            TableBrowse.Columns.Add("Date_8", "Date_8");
-            TableBrowse.Columns.Add("Logical_9", "Logical_9");
-            TableBrowse.Columns.Add("Logical_10", "Logical_10");
-            TableBrowse.Columns.Add("Logical_11", "Logical_11");
-            TableBrowse.Columns.Add("Alpha_12", "Alpha_12");
-            TableBrowse.Columns.Add("Alpha_13", "Alpha_13");
-            TableBrowse.Columns.Add("Alpha_14", "Alpha_14");
-            TableBrowse.Columns.Add("Alpha_15", "Alpha_15");
-            TableBrowse.Columns.Add("Alpha_16", "Alpha_16");
-            TableBrowse.Columns.Add("Alpha_17", "Alpha_17");
-            TableBrowse.Columns.Add("Alpha_18", "Alpha_18");
-            TableBrowse.Columns.Add("Alpha_19", "Alpha_19");
-            TableBrowse.Columns.Add("Alpha_20", "Alpha_20");
-            TableBrowse.Columns.Add("Alpha_21", "Alpha_21");
-            TableBrowse.Columns.Add("Alpha_22", "Alpha_22");
-            TableBrowse.Columns.Add("Alpha_23", "Alpha_23");
-            TableBrowse.Columns.Add("Alpha_24", "Alpha_24");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSGrupZlec.RegisterSyGrup(reflect);
+            tableSGrupZlec.RegisterNaGrup(reflect);
+            tableSGrupZlec.RegisterNumeric_3(reflect);
+            tableSGrupZlec.RegisterNumeric_4(reflect);
+            tableSGrupZlec.RegisterNumeric_5(reflect);
+            tableSGrupZlec.RegisterDate_6(reflect);
+            tableSGrupZlec.RegisterDate_7(reflect);
+            tableSGrupZlec.RegisterDate_8(reflect);
+            tableSGrupZlec.RegisterLogical_9(reflect);
+            tableSGrupZlec.RegisterLogical_10(reflect);
+            tableSGrupZlec.RegisterLogical_11(reflect);
+            tableSGrupZlec.RegisterAlpha_12(reflect);
+            tableSGrupZlec.RegisterAlpha_13(reflect);
+            tableSGrupZlec.RegisterAlpha_14(reflect);
+            tableSGrupZlec.RegisterAlpha_15(reflect);
+            tableSGrupZlec.RegisterAlpha_16(reflect);
+            tableSGrupZlec.RegisterAlpha_17(reflect);
+            tableSGrupZlec.RegisterAlpha_18(reflect);
+            tableSGrupZlec.RegisterAlpha_19(reflect);
+            tableSGrupZlec.RegisterAlpha_20(reflect);
+            tableSGrupZlec.RegisterAlpha_21(reflect);
+            tableSGrupZlec.RegisterAlpha_22(reflect);
+            tableSGrupZlec.RegisterAlpha_23(reflect);
+            tableSGrupZlec.RegisterAlpha_24(reflect);
+            TableBrowse_SGrupZlec.parentTask = this;
         }
 
-        public static Browse_SGrupZlec Provide(iBrows_180_250 parentControl) { return new Browse_SGrupZlec(parentControl); }
+        public static Browse_SGrupZlec Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_SGrupZlec(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_SGrupZlec; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSGrupZlec; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableSGrupZlec.SetFields("SyGrup,NaGrup,Numeric_3,Numeric_4,Numeric_5,Date_6,Date_7,Date_8,Logical_9,Logical_10,Logical_11,Alpha_12,Alpha_13,Alpha_14,Alpha_15,Alpha_16,Alpha_17,Alpha_18,Alpha_19,Alpha_20,Alpha_21,Alpha_22,Alpha_23,Alpha_24");
             tableSGrupZlec.CreateTable();
             tableSGrupZlec.SetWhereFilter("");
@@ -81,126 +77,119 @@ using LannoDex;
                 DataSourcetableSGrupZlec.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSGrupZlec == null)
-                return;
-            DataSourcetableSGrupZlec.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSGrupZlec.SyGrup.SY_GR_asortymentu_Z,
-                    tableSGrupZlec.NaGrup.nazwa,
-                    tableSGrupZlec.Numeric_3.Obroty_String,
-                    tableSGrupZlec.Numeric_4.Obroty_String,
-                    tableSGrupZlec.Numeric_5.Obroty_String,
-                    tableSGrupZlec.Date_6_String,
-                    tableSGrupZlec.Date_7_String,
-                    tableSGrupZlec.Date_8_String,
-                    tableSGrupZlec.Logical_9.Tak_Nie_P_String,
-                    tableSGrupZlec.Logical_10.Tak_Nie_P_String,
-                    tableSGrupZlec.Logical_11.Tak_Nie_P_String,
-                    tableSGrupZlec.Alpha_12,
-                    tableSGrupZlec.Alpha_13,
-                    tableSGrupZlec.Alpha_14,
-                    tableSGrupZlec.Alpha_15,
-                    tableSGrupZlec.Alpha_16,
-                    tableSGrupZlec.Alpha_17,
-                    tableSGrupZlec.Alpha_18,
-                    tableSGrupZlec.Alpha_19,
-                    tableSGrupZlec.Alpha_20,
-                    tableSGrupZlec.Alpha_21,
-                    tableSGrupZlec.Alpha_22,
-                    tableSGrupZlec.Alpha_23,
-                    tableSGrupZlec.Alpha_24);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableSGrupZlec.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableSGrupZlec == null || !DataSourcetableSGrupZlec.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableSGrupZlec.ReadRow(RowNumber);
+                tableSGrupZlec.ReadIdentity(rowView);
+                tableSGrupZlec.ReadSyGrup(rowView);
+                tableSGrupZlec.ReadNaGrup(rowView);
+                tableSGrupZlec.ReadNumeric_3(rowView);
+                tableSGrupZlec.ReadNumeric_4(rowView);
+                tableSGrupZlec.ReadNumeric_5(rowView);
+                tableSGrupZlec.ReadDate_6(rowView);
+                tableSGrupZlec.ReadDate_7(rowView);
+                tableSGrupZlec.ReadDate_8(rowView);
+                tableSGrupZlec.ReadLogical_9(rowView);
+                tableSGrupZlec.ReadLogical_10(rowView);
+                tableSGrupZlec.ReadLogical_11(rowView);
+                tableSGrupZlec.ReadAlpha_12(rowView);
+                tableSGrupZlec.ReadAlpha_13(rowView);
+                tableSGrupZlec.ReadAlpha_14(rowView);
+                tableSGrupZlec.ReadAlpha_15(rowView);
+                tableSGrupZlec.ReadAlpha_16(rowView);
+                tableSGrupZlec.ReadAlpha_17(rowView);
+                tableSGrupZlec.ReadAlpha_18(rowView);
+                tableSGrupZlec.ReadAlpha_19(rowView);
+                tableSGrupZlec.ReadAlpha_20(rowView);
+                tableSGrupZlec.ReadAlpha_21(rowView);
+                tableSGrupZlec.ReadAlpha_22(rowView);
+                tableSGrupZlec.ReadAlpha_23(rowView);
+                tableSGrupZlec.ReadAlpha_24(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableSGrupZlec; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSGrupZlec == null || RowNumber < 0 || !DataSourcetableSGrupZlec.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSGrupZlec.ReadRow(RowNumber);
-            tableSGrupZlec.ReadIdentity(row);
-            tableSGrupZlec.ReadSyGrup(row);
-            tableSGrupZlec.ReadNaGrup(row);
-            tableSGrupZlec.ReadNumeric_3(row);
-            tableSGrupZlec.ReadNumeric_4(row);
-            tableSGrupZlec.ReadNumeric_5(row);
-            tableSGrupZlec.ReadDate_6(row);
-            tableSGrupZlec.ReadDate_7(row);
-            tableSGrupZlec.ReadDate_8(row);
-            tableSGrupZlec.ReadLogical_9(row);
-            tableSGrupZlec.ReadLogical_10(row);
-            tableSGrupZlec.ReadLogical_11(row);
-            tableSGrupZlec.ReadAlpha_12(row);
-            tableSGrupZlec.ReadAlpha_13(row);
-            tableSGrupZlec.ReadAlpha_14(row);
-            tableSGrupZlec.ReadAlpha_15(row);
-            tableSGrupZlec.ReadAlpha_16(row);
-            tableSGrupZlec.ReadAlpha_17(row);
-            tableSGrupZlec.ReadAlpha_18(row);
-            tableSGrupZlec.ReadAlpha_19(row);
-            tableSGrupZlec.ReadAlpha_20(row);
-            tableSGrupZlec.ReadAlpha_21(row);
-            tableSGrupZlec.ReadAlpha_22(row);
-            tableSGrupZlec.ReadAlpha_23(row);
-            tableSGrupZlec.ReadAlpha_24(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableSGrupZlec.SyGrup.SY_GR_asortymentu_Z = "";
+                tableSGrupZlec.NaGrup.nazwa = "";
+                tableSGrupZlec.Numeric_3.Obroty = 0;
+                tableSGrupZlec.Numeric_4.Obroty = 0;
+                tableSGrupZlec.Numeric_5.Obroty = 0;
+                tableSGrupZlec.Date_6 = Dates.InitialDate;
+                tableSGrupZlec.Date_7 = Dates.InitialDate;
+                tableSGrupZlec.Date_8 = Dates.InitialDate;
+                tableSGrupZlec.Logical_9.Tak_Nie_P = false;
+                tableSGrupZlec.Logical_10.Tak_Nie_P = false;
+                tableSGrupZlec.Logical_11.Tak_Nie_P = false;
+                tableSGrupZlec.Alpha_12 = "";
+                tableSGrupZlec.Alpha_13 = "";
+                tableSGrupZlec.Alpha_14 = "";
+                tableSGrupZlec.Alpha_15 = "";
+                tableSGrupZlec.Alpha_16 = "";
+                tableSGrupZlec.Alpha_17 = "";
+                tableSGrupZlec.Alpha_18 = "";
+                tableSGrupZlec.Alpha_19 = "";
+                tableSGrupZlec.Alpha_20 = "";
+                tableSGrupZlec.Alpha_21 = "";
+                tableSGrupZlec.Alpha_22 = "";
+                tableSGrupZlec.Alpha_23 = "";
+                tableSGrupZlec.Alpha_24 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableSGrupZlec.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableSGrupZlec.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableSGrupZlec.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableSGrupZlec.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableSGrupZlec.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSGrupZlec = null;
+            tableSGrupZlec.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_SGrupZlec = new Browse_SGrupZlecTable();
+            SuspendLayout();
+            TableBrowse_SGrupZlec.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SGrupZlec.Name = "TableBrowse_SGrupZlec";
+            Controls.Add(TableBrowse_SGrupZlec);
+            AddParkControls(26);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SGrupZlec.Width + 10, 1000), TableBrowse_SGrupZlec.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SGrupZlec";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SGrupZlec";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

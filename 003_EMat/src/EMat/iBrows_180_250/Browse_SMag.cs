@@ -1,126 +1,122 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_SMagTableRow.2.cs, Browse_SMagTableRow.3.cs, Browse_SMagTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SMag: the rows of the table SMag in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_SMag : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_SMag : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableSMag tableSMag = new TableSMag();
+        public LannoDex.TableSMag tableSMag = new LannoDex.TableSMag();
         public DataEngine DataSourcetableSMag;
+        private Browse_SMagTable TableBrowse_SMag;
 
-        public DataGridView TableBrowse;
-
-        public Browse_SMag() : this(null) {
-        }
-
-        public Browse_SMag(iBrows_180_250 parentControl) {
+        public Browse_SMag(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SMag";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("WPrz04", "WPrz04");
-            TableBrowse.Columns.Add("WPrz05", "WPrz05");
-            TableBrowse.Columns.Add("WPrz06", "WPrz06");
-            TableBrowse.Columns.Add("WPrz07", "WPrz07");
-            TableBrowse.Columns.Add("WPrz08", "WPrz08");
-            TableBrowse.Columns.Add("WPrz09", "WPrz09");
-            TableBrowse.Columns.Add("WPrz10", "WPrz10");
-            TableBrowse.Columns.Add("WPrz11", "WPrz11");
-            TableBrowse.Columns.Add("WPrz12", "WPrz12");
-            TableBrowse.Columns.Add("WRoz01", "WRoz01");
-            TableBrowse.Columns.Add("WRoz02", "WRoz02");
-            TableBrowse.Columns.Add("WRoz03", "WRoz03");
-            TableBrowse.Columns.Add("WRoz04", "WRoz04");
-            TableBrowse.Columns.Add("WRoz05", "WRoz05");
-            TableBrowse.Columns.Add("WRoz06", "WRoz06");
-            TableBrowse.Columns.Add("WRoz07", "WRoz07");
-            TableBrowse.Columns.Add("WRoz08", "WRoz08");
-            TableBrowse.Columns.Add("WRoz09", "WRoz09");
-            TableBrowse.Columns.Add("WRoz10", "WRoz10");
-            TableBrowse.Columns.Add("WRoz11", "WRoz11");
-            TableBrowse.Columns.Add("WRoz12", "WRoz12");
-            TableBrowse.Columns.Add("WZak01", "WZak01");
-            TableBrowse.Columns.Add("WZak02", "WZak02");
-            TableBrowse.Columns.Add("WZak03", "WZak03");
-            TableBrowse.Columns.Add("WZak04", "WZak04");
-            TableBrowse.Columns.Add("WZak05", "WZak05");
-            TableBrowse.Columns.Add("WZak06", "WZak06");
-            TableBrowse.Columns.Add("WZak07", "WZak07");
-            TableBrowse.Columns.Add("WZak08", "WZak08");
-            TableBrowse.Columns.Add("WZak09", "WZak09");
-            TableBrowse.Columns.Add("WZak10", "WZak10");
-            TableBrowse.Columns.Add("WZak11", "WZak11");
-            TableBrowse.Columns.Add("WZak12", "WZak12");
-            TableBrowse.Columns.Add("WSprz01", "WSprz01");
-            TableBrowse.Columns.Add("WSprz02", "WSprz02");
-            TableBrowse.Columns.Add("WSprz03", "WSprz03");
-            TableBrowse.Columns.Add("WSprz04", "WSprz04");
-            TableBrowse.Columns.Add("WSprz05", "WSprz05");
-            TableBrowse.Columns.Add("WSprz06", "WSprz06");
-            TableBrowse.Columns.Add("WSprz07", "WSprz07");
-            TableBrowse.Columns.Add("WSprz08", "WSprz08");
-            TableBrowse.Columns.Add("WSprz09", "WSprz09");
-            TableBrowse.Columns.Add("WSprz10", "WSprz10");
-            TableBrowse.Columns.Add("WSprz11", "WSprz11");
-            TableBrowse.Columns.Add("WSprz12", "WSprz12");
-            TableBrowse.Columns.Add("WZuz01", "WZuz01");
-            TableBrowse.Columns.Add("WZuz02", "WZuz02");
-            TableBrowse.Columns.Add("WZuz03", "WZuz03");
-            TableBrowse.Columns.Add("WZuz04", "WZuz04");
-            TableBrowse.Columns.Add("WZuz05", "WZuz05");
-            TableBrowse.Columns.Add("WZuz06", "WZuz06");
-            TableBrowse.Columns.Add("WZuz07", "WZuz07");
-            TableBrowse.Columns.Add("WZuz08", "WZuz08");
-            TableBrowse.Columns.Add("WZuz09", "WZuz09");
-            TableBrowse.Columns.Add("WZuz10", "WZuz10");
-            TableBrowse.Columns.Add("WZuz11", "WZuz11");
-            TableBrowse.Columns.Add("WZuz12", "WZuz12");
-            TableBrowse.Columns.Add("WBORRUB", "WBORRUB");
-            TableBrowse.Columns.Add("WBORR", "WBORR");
-            TableBrowse.Columns.Add("WBZOO", "WBZOO");
-            TableBrowse.Columns.Add("WSprS01", "WSprS01");
-            TableBrowse.Columns.Add("WSprS02", "WSprS02");
-            TableBrowse.Columns.Add("WSprS03", "WSprS03");
-            TableBrowse.Columns.Add("WSprS04", "WSprS04");
-            TableBrowse.Columns.Add("WSprS05", "WSprS05");
-            TableBrowse.Columns.Add("WSprS06", "WSprS06");
-            TableBrowse.Columns.Add("WSprS07", "WSprS07");
-            TableBrowse.Columns.Add("WSprS08", "WSprS08");
-            TableBrowse.Columns.Add("WSprS09", "WSprS09");
-            TableBrowse.Columns.Add("WSprS10", "WSprS10");
-            TableBrowse.Columns.Add("WSprS11", "WSprS11");
-            TableBrowse.Columns.Add("WSprS12", "WSprS12");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSMag.RegisterWPrz04(reflect);
+            tableSMag.RegisterWPrz05(reflect);
+            tableSMag.RegisterWPrz06(reflect);
+            tableSMag.RegisterWPrz07(reflect);
+            tableSMag.RegisterWPrz08(reflect);
+            tableSMag.RegisterWPrz09(reflect);
+            tableSMag.RegisterWPrz10(reflect);
+            tableSMag.RegisterWPrz11(reflect);
+            tableSMag.RegisterWPrz12(reflect);
+            tableSMag.RegisterWRoz01(reflect);
+            tableSMag.RegisterWRoz02(reflect);
+            tableSMag.RegisterWRoz03(reflect);
+            tableSMag.RegisterWRoz04(reflect);
+            tableSMag.RegisterWRoz05(reflect);
+            tableSMag.RegisterWRoz06(reflect);
+            tableSMag.RegisterWRoz07(reflect);
+            tableSMag.RegisterWRoz08(reflect);
+            tableSMag.RegisterWRoz09(reflect);
+            tableSMag.RegisterWRoz10(reflect);
+            tableSMag.RegisterWRoz11(reflect);
+            tableSMag.RegisterWRoz12(reflect);
+            tableSMag.RegisterWZak01(reflect);
+            tableSMag.RegisterWZak02(reflect);
+            tableSMag.RegisterWZak03(reflect);
+            tableSMag.RegisterWZak04(reflect);
+            tableSMag.RegisterWZak05(reflect);
+            tableSMag.RegisterWZak06(reflect);
+            tableSMag.RegisterWZak07(reflect);
+            tableSMag.RegisterWZak08(reflect);
+            tableSMag.RegisterWZak09(reflect);
+            tableSMag.RegisterWZak10(reflect);
+            tableSMag.RegisterWZak11(reflect);
+            tableSMag.RegisterWZak12(reflect);
+            tableSMag.RegisterWSprz01(reflect);
+            tableSMag.RegisterWSprz02(reflect);
+            tableSMag.RegisterWSprz03(reflect);
+            tableSMag.RegisterWSprz04(reflect);
+            tableSMag.RegisterWSprz05(reflect);
+            tableSMag.RegisterWSprz06(reflect);
+            tableSMag.RegisterWSprz07(reflect);
+            tableSMag.RegisterWSprz08(reflect);
+            tableSMag.RegisterWSprz09(reflect);
+            tableSMag.RegisterWSprz10(reflect);
+            tableSMag.RegisterWSprz11(reflect);
+            tableSMag.RegisterWSprz12(reflect);
+            tableSMag.RegisterWZuz01(reflect);
+            tableSMag.RegisterWZuz02(reflect);
+            tableSMag.RegisterWZuz03(reflect);
+            tableSMag.RegisterWZuz04(reflect);
+            tableSMag.RegisterWZuz05(reflect);
+            tableSMag.RegisterWZuz06(reflect);
+            tableSMag.RegisterWZuz07(reflect);
+            tableSMag.RegisterWZuz08(reflect);
+            tableSMag.RegisterWZuz09(reflect);
+            tableSMag.RegisterWZuz10(reflect);
+            tableSMag.RegisterWZuz11(reflect);
+            tableSMag.RegisterWZuz12(reflect);
+            tableSMag.RegisterWBORRUB(reflect);
+            tableSMag.RegisterWBORR(reflect);
+            tableSMag.RegisterWBZOO(reflect);
+            tableSMag.RegisterWSprS01(reflect);
+            tableSMag.RegisterWSprS02(reflect);
+            tableSMag.RegisterWSprS03(reflect);
+            tableSMag.RegisterWSprS04(reflect);
+            tableSMag.RegisterWSprS05(reflect);
+            tableSMag.RegisterWSprS06(reflect);
+            tableSMag.RegisterWSprS07(reflect);
+            tableSMag.RegisterWSprS08(reflect);
+            tableSMag.RegisterWSprS09(reflect);
+            tableSMag.RegisterWSprS10(reflect);
+            tableSMag.RegisterWSprS11(reflect);
+            tableSMag.RegisterWSprS12(reflect);
+            TableBrowse_SMag.parentTask = this;
         }
 
-        public static Browse_SMag Provide(iBrows_180_250 parentControl) { return new Browse_SMag(parentControl); }
+        public static Browse_SMag Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_SMag(parentControl);
+        }
 
-        void InitDatabase() {
-            tableSMag.SetFields("WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,WZak01,WZak02,WZak03,WZak04,WZak05,WZak06,WZak07,WZak08,WZak09,WZak10,WZak11,WZak12,WSprz01,WSprz02,WSprz03,WSprz04,WSprz05,WSprz06,WSprz07,WSprz08,WSprz09,WSprz10,WSprz11,WSprz12,WZuz01,WZuz02,WZuz03,WZuz04,WZuz05,WZuz06,WZuz07,WZuz08,WZuz09,WZuz10,WZuz11,WZuz12,WBORRUB,WBORR,WBZOO,WSprS01,WSprS02,WSprS03,WSprS04,WSprS05,WSprS06,WSprS07,WSprS08,WSprS09,WSprS10,WSprS11,WSprS12");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_SMag; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSMag; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableSMag.SetFields("SyZak,SyMag,WPrz04,WPrz05,WPrz06,WPrz07,WPrz08,WPrz09,WPrz10,WPrz11,WPrz12,WRoz01,WRoz02,WRoz03,WRoz04,WRoz05,WRoz06,WRoz07,WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,WZak01,WZak02,WZak03,WZak04,WZak05,WZak06,WZak07,WZak08,WZak09,WZak10,WZak11,WZak12,WSprz01,WSprz02,WSprz03,WSprz04,WSprz05,WSprz06,WSprz07,WSprz08,WSprz09,WSprz10,WSprz11,WSprz12,WZuz01,WZuz02,WZuz03,WZuz04,WZuz05,WZuz06,WZuz07,WZuz08,WZuz09,WZuz10,WZuz11,WZuz12,WBORRUB,WBORR,WBZOO,WSprS01,WSprS02,WSprS03,WSprS04,WSprS05,WSprS06,WSprS07,WSprS08,WSprS09,WSprS10,WSprS11,WSprS12");
             tableSMag.CreateTable();
             tableSMag.SetWhereFilter("");
             tableSMag.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSMag.GetKey(1, true));
@@ -129,222 +125,215 @@ using LannoDex;
                 DataSourcetableSMag.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSMag == null)
-                return;
-            DataSourcetableSMag.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSMag.WPrz04.wartosc_String,
-                    tableSMag.WPrz05.wartosc_String,
-                    tableSMag.WPrz06.wartosc_String,
-                    tableSMag.WPrz07.wartosc_String,
-                    tableSMag.WPrz08.wartosc_String,
-                    tableSMag.WPrz09.wartosc_String,
-                    tableSMag.WPrz10.wartosc_String,
-                    tableSMag.WPrz11.wartosc_String,
-                    tableSMag.WPrz12.wartosc_String,
-                    tableSMag.WRoz01.wartosc_String,
-                    tableSMag.WRoz02.wartosc_String,
-                    tableSMag.WRoz03.wartosc_String,
-                    tableSMag.WRoz04.wartosc_String,
-                    tableSMag.WRoz05.wartosc_String,
-                    tableSMag.WRoz06.wartosc_String,
-                    tableSMag.WRoz07.wartosc_String,
-                    tableSMag.WRoz08.wartosc_String,
-                    tableSMag.WRoz09.wartosc_String,
-                    tableSMag.WRoz10.wartosc_String,
-                    tableSMag.WRoz11.wartosc_String,
-                    tableSMag.WRoz12.wartosc_String,
-                    tableSMag.WZak01.wartosc_String,
-                    tableSMag.WZak02.wartosc_String,
-                    tableSMag.WZak03.wartosc_String,
-                    tableSMag.WZak04.wartosc_String,
-                    tableSMag.WZak05.wartosc_String,
-                    tableSMag.WZak06.wartosc_String,
-                    tableSMag.WZak07.wartosc_String,
-                    tableSMag.WZak08.wartosc_String,
-                    tableSMag.WZak09.wartosc_String,
-                    tableSMag.WZak10.wartosc_String,
-                    tableSMag.WZak11.wartosc_String,
-                    tableSMag.WZak12.wartosc_String,
-                    tableSMag.WSprz01.wartosc_String,
-                    tableSMag.WSprz02.wartosc_String,
-                    tableSMag.WSprz03.wartosc_String,
-                    tableSMag.WSprz04.wartosc_String,
-                    tableSMag.WSprz05.wartosc_String,
-                    tableSMag.WSprz06.wartosc_String,
-                    tableSMag.WSprz07.wartosc_String,
-                    tableSMag.WSprz08.wartosc_String,
-                    tableSMag.WSprz09.wartosc_String,
-                    tableSMag.WSprz10.wartosc_String,
-                    tableSMag.WSprz11.wartosc_String,
-                    tableSMag.WSprz12.wartosc_String,
-                    tableSMag.WZuz01.wartosc_String,
-                    tableSMag.WZuz02.wartosc_String,
-                    tableSMag.WZuz03.wartosc_String,
-                    tableSMag.WZuz04.wartosc_String,
-                    tableSMag.WZuz05.wartosc_String,
-                    tableSMag.WZuz06.wartosc_String,
-                    tableSMag.WZuz07.wartosc_String,
-                    tableSMag.WZuz08.wartosc_String,
-                    tableSMag.WZuz09.wartosc_String,
-                    tableSMag.WZuz10.wartosc_String,
-                    tableSMag.WZuz11.wartosc_String,
-                    tableSMag.WZuz12.wartosc_String,
-                    tableSMag.WBORRUB.wartosc_String,
-                    tableSMag.WBORR.wartosc_String,
-                    tableSMag.WBZOO.wartosc_String,
-                    tableSMag.WSprS01.wartosc_String,
-                    tableSMag.WSprS02.wartosc_String,
-                    tableSMag.WSprS03.wartosc_String,
-                    tableSMag.WSprS04.wartosc_String,
-                    tableSMag.WSprS05.wartosc_String,
-                    tableSMag.WSprS06.wartosc_String,
-                    tableSMag.WSprS07.wartosc_String,
-                    tableSMag.WSprS08.wartosc_String,
-                    tableSMag.WSprS09.wartosc_String,
-                    tableSMag.WSprS10.wartosc_String,
-                    tableSMag.WSprS11.wartosc_String,
-                    tableSMag.WSprS12.wartosc_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableSMag.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableSMag == null || !DataSourcetableSMag.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableSMag.ReadRow(RowNumber);
+                tableSMag.ReadIdentity(rowView);
+                tableSMag.ReadWPrz04(rowView);
+                tableSMag.ReadWPrz05(rowView);
+                tableSMag.ReadWPrz06(rowView);
+                tableSMag.ReadWPrz07(rowView);
+                tableSMag.ReadWPrz08(rowView);
+                tableSMag.ReadWPrz09(rowView);
+                tableSMag.ReadWPrz10(rowView);
+                tableSMag.ReadWPrz11(rowView);
+                tableSMag.ReadWPrz12(rowView);
+                tableSMag.ReadWRoz01(rowView);
+                tableSMag.ReadWRoz02(rowView);
+                tableSMag.ReadWRoz03(rowView);
+                tableSMag.ReadWRoz04(rowView);
+                tableSMag.ReadWRoz05(rowView);
+                tableSMag.ReadWRoz06(rowView);
+                tableSMag.ReadWRoz07(rowView);
+                tableSMag.ReadWRoz08(rowView);
+                tableSMag.ReadWRoz09(rowView);
+                tableSMag.ReadWRoz10(rowView);
+                tableSMag.ReadWRoz11(rowView);
+                tableSMag.ReadWRoz12(rowView);
+                tableSMag.ReadWZak01(rowView);
+                tableSMag.ReadWZak02(rowView);
+                tableSMag.ReadWZak03(rowView);
+                tableSMag.ReadWZak04(rowView);
+                tableSMag.ReadWZak05(rowView);
+                tableSMag.ReadWZak06(rowView);
+                tableSMag.ReadWZak07(rowView);
+                tableSMag.ReadWZak08(rowView);
+                tableSMag.ReadWZak09(rowView);
+                tableSMag.ReadWZak10(rowView);
+                tableSMag.ReadWZak11(rowView);
+                tableSMag.ReadWZak12(rowView);
+                tableSMag.ReadWSprz01(rowView);
+                tableSMag.ReadWSprz02(rowView);
+                tableSMag.ReadWSprz03(rowView);
+                tableSMag.ReadWSprz04(rowView);
+                tableSMag.ReadWSprz05(rowView);
+                tableSMag.ReadWSprz06(rowView);
+                tableSMag.ReadWSprz07(rowView);
+                tableSMag.ReadWSprz08(rowView);
+                tableSMag.ReadWSprz09(rowView);
+                tableSMag.ReadWSprz10(rowView);
+                tableSMag.ReadWSprz11(rowView);
+                tableSMag.ReadWSprz12(rowView);
+                tableSMag.ReadWZuz01(rowView);
+                tableSMag.ReadWZuz02(rowView);
+                tableSMag.ReadWZuz03(rowView);
+                tableSMag.ReadWZuz04(rowView);
+                tableSMag.ReadWZuz05(rowView);
+                tableSMag.ReadWZuz06(rowView);
+                tableSMag.ReadWZuz07(rowView);
+                tableSMag.ReadWZuz08(rowView);
+                tableSMag.ReadWZuz09(rowView);
+                tableSMag.ReadWZuz10(rowView);
+                tableSMag.ReadWZuz11(rowView);
+                tableSMag.ReadWZuz12(rowView);
+                tableSMag.ReadWBORRUB(rowView);
+                tableSMag.ReadWBORR(rowView);
+                tableSMag.ReadWBZOO(rowView);
+                tableSMag.ReadWSprS01(rowView);
+                tableSMag.ReadWSprS02(rowView);
+                tableSMag.ReadWSprS03(rowView);
+                tableSMag.ReadWSprS04(rowView);
+                tableSMag.ReadWSprS05(rowView);
+                tableSMag.ReadWSprS06(rowView);
+                tableSMag.ReadWSprS07(rowView);
+                tableSMag.ReadWSprS08(rowView);
+                tableSMag.ReadWSprS09(rowView);
+                tableSMag.ReadWSprS10(rowView);
+                tableSMag.ReadWSprS11(rowView);
+                tableSMag.ReadWSprS12(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableSMag; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSMag == null || RowNumber < 0 || !DataSourcetableSMag.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSMag.ReadRow(RowNumber);
-            tableSMag.ReadIdentity(row);
-            tableSMag.ReadWPrz04(row);
-            tableSMag.ReadWPrz05(row);
-            tableSMag.ReadWPrz06(row);
-            tableSMag.ReadWPrz07(row);
-            tableSMag.ReadWPrz08(row);
-            tableSMag.ReadWPrz09(row);
-            tableSMag.ReadWPrz10(row);
-            tableSMag.ReadWPrz11(row);
-            tableSMag.ReadWPrz12(row);
-            tableSMag.ReadWRoz01(row);
-            tableSMag.ReadWRoz02(row);
-            tableSMag.ReadWRoz03(row);
-            tableSMag.ReadWRoz04(row);
-            tableSMag.ReadWRoz05(row);
-            tableSMag.ReadWRoz06(row);
-            tableSMag.ReadWRoz07(row);
-            tableSMag.ReadWRoz08(row);
-            tableSMag.ReadWRoz09(row);
-            tableSMag.ReadWRoz10(row);
-            tableSMag.ReadWRoz11(row);
-            tableSMag.ReadWRoz12(row);
-            tableSMag.ReadWZak01(row);
-            tableSMag.ReadWZak02(row);
-            tableSMag.ReadWZak03(row);
-            tableSMag.ReadWZak04(row);
-            tableSMag.ReadWZak05(row);
-            tableSMag.ReadWZak06(row);
-            tableSMag.ReadWZak07(row);
-            tableSMag.ReadWZak08(row);
-            tableSMag.ReadWZak09(row);
-            tableSMag.ReadWZak10(row);
-            tableSMag.ReadWZak11(row);
-            tableSMag.ReadWZak12(row);
-            tableSMag.ReadWSprz01(row);
-            tableSMag.ReadWSprz02(row);
-            tableSMag.ReadWSprz03(row);
-            tableSMag.ReadWSprz04(row);
-            tableSMag.ReadWSprz05(row);
-            tableSMag.ReadWSprz06(row);
-            tableSMag.ReadWSprz07(row);
-            tableSMag.ReadWSprz08(row);
-            tableSMag.ReadWSprz09(row);
-            tableSMag.ReadWSprz10(row);
-            tableSMag.ReadWSprz11(row);
-            tableSMag.ReadWSprz12(row);
-            tableSMag.ReadWZuz01(row);
-            tableSMag.ReadWZuz02(row);
-            tableSMag.ReadWZuz03(row);
-            tableSMag.ReadWZuz04(row);
-            tableSMag.ReadWZuz05(row);
-            tableSMag.ReadWZuz06(row);
-            tableSMag.ReadWZuz07(row);
-            tableSMag.ReadWZuz08(row);
-            tableSMag.ReadWZuz09(row);
-            tableSMag.ReadWZuz10(row);
-            tableSMag.ReadWZuz11(row);
-            tableSMag.ReadWZuz12(row);
-            tableSMag.ReadWBORRUB(row);
-            tableSMag.ReadWBORR(row);
-            tableSMag.ReadWBZOO(row);
-            tableSMag.ReadWSprS01(row);
-            tableSMag.ReadWSprS02(row);
-            tableSMag.ReadWSprS03(row);
-            tableSMag.ReadWSprS04(row);
-            tableSMag.ReadWSprS05(row);
-            tableSMag.ReadWSprS06(row);
-            tableSMag.ReadWSprS07(row);
-            tableSMag.ReadWSprS08(row);
-            tableSMag.ReadWSprS09(row);
-            tableSMag.ReadWSprS10(row);
-            tableSMag.ReadWSprS11(row);
-            tableSMag.ReadWSprS12(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableSMag.WPrz04.wartosc = 0;
+                tableSMag.WPrz05.wartosc = 0;
+                tableSMag.WPrz06.wartosc = 0;
+                tableSMag.WPrz07.wartosc = 0;
+                tableSMag.WPrz08.wartosc = 0;
+                tableSMag.WPrz09.wartosc = 0;
+                tableSMag.WPrz10.wartosc = 0;
+                tableSMag.WPrz11.wartosc = 0;
+                tableSMag.WPrz12.wartosc = 0;
+                tableSMag.WRoz01.wartosc = 0;
+                tableSMag.WRoz02.wartosc = 0;
+                tableSMag.WRoz03.wartosc = 0;
+                tableSMag.WRoz04.wartosc = 0;
+                tableSMag.WRoz05.wartosc = 0;
+                tableSMag.WRoz06.wartosc = 0;
+                tableSMag.WRoz07.wartosc = 0;
+                tableSMag.WRoz08.wartosc = 0;
+                tableSMag.WRoz09.wartosc = 0;
+                tableSMag.WRoz10.wartosc = 0;
+                tableSMag.WRoz11.wartosc = 0;
+                tableSMag.WRoz12.wartosc = 0;
+                tableSMag.WZak01.wartosc = 0;
+                tableSMag.WZak02.wartosc = 0;
+                tableSMag.WZak03.wartosc = 0;
+                tableSMag.WZak04.wartosc = 0;
+                tableSMag.WZak05.wartosc = 0;
+                tableSMag.WZak06.wartosc = 0;
+                tableSMag.WZak07.wartosc = 0;
+                tableSMag.WZak08.wartosc = 0;
+                tableSMag.WZak09.wartosc = 0;
+                tableSMag.WZak10.wartosc = 0;
+                tableSMag.WZak11.wartosc = 0;
+                tableSMag.WZak12.wartosc = 0;
+                tableSMag.WSprz01.wartosc = 0;
+                tableSMag.WSprz02.wartosc = 0;
+                tableSMag.WSprz03.wartosc = 0;
+                tableSMag.WSprz04.wartosc = 0;
+                tableSMag.WSprz05.wartosc = 0;
+                tableSMag.WSprz06.wartosc = 0;
+                tableSMag.WSprz07.wartosc = 0;
+                tableSMag.WSprz08.wartosc = 0;
+                tableSMag.WSprz09.wartosc = 0;
+                tableSMag.WSprz10.wartosc = 0;
+                tableSMag.WSprz11.wartosc = 0;
+                tableSMag.WSprz12.wartosc = 0;
+                tableSMag.WZuz01.wartosc = 0;
+                tableSMag.WZuz02.wartosc = 0;
+                tableSMag.WZuz03.wartosc = 0;
+                tableSMag.WZuz04.wartosc = 0;
+                tableSMag.WZuz05.wartosc = 0;
+                tableSMag.WZuz06.wartosc = 0;
+                tableSMag.WZuz07.wartosc = 0;
+                tableSMag.WZuz08.wartosc = 0;
+                tableSMag.WZuz09.wartosc = 0;
+                tableSMag.WZuz10.wartosc = 0;
+                tableSMag.WZuz11.wartosc = 0;
+                tableSMag.WZuz12.wartosc = 0;
+                tableSMag.WBORRUB.wartosc = 0;
+                tableSMag.WBORR.wartosc = 0;
+                tableSMag.WBZOO.wartosc = 0;
+                tableSMag.WSprS01.wartosc = 0;
+                tableSMag.WSprS02.wartosc = 0;
+                tableSMag.WSprS03.wartosc = 0;
+                tableSMag.WSprS04.wartosc = 0;
+                tableSMag.WSprS05.wartosc = 0;
+                tableSMag.WSprS06.wartosc = 0;
+                tableSMag.WSprS07.wartosc = 0;
+                tableSMag.WSprS08.wartosc = 0;
+                tableSMag.WSprS09.wartosc = 0;
+                tableSMag.WSprS10.wartosc = 0;
+                tableSMag.WSprS11.wartosc = 0;
+                tableSMag.WSprS12.wartosc = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableSMag.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableSMag.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableSMag.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableSMag.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableSMag.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSMag = null;
+            tableSMag.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_SMag = new Browse_SMagTable();
+            SuspendLayout();
+            TableBrowse_SMag.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SMag.Name = "TableBrowse_SMag";
+            Controls.Add(TableBrowse_SMag);
+            AddParkControls(74);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SMag.Width + 10, 1000), TableBrowse_SMag.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SMag";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SMag";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,77 +1,74 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_StanKoszMPKTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse StanKoszMPK: the rows of the table StanKoszMPK in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_StanKoszMPK : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_StanKoszMPK : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableStanKoszMPK tableStanKoszMPK = new TableStanKoszMPK();
+        public LannoDex.TableStanKoszMPK tableStanKoszMPK = new LannoDex.TableStanKoszMPK();
         public DataEngine DataSourcetableStanKoszMPK;
+        private Browse_StanKoszMPKTable TableBrowse_StanKoszMPK;
 
-        public DataGridView TableBrowse;
-
-        public Browse_StanKoszMPK() : this(null) {
-        }
-
-        public Browse_StanKoszMPK(iBrows_180_250 parentControl) {
+        public Browse_StanKoszMPK(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse StanKoszMPK";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Koszt07", "Koszt07");
-            TableBrowse.Columns.Add("Koszt08", "Koszt08");
-            TableBrowse.Columns.Add("Koszt09", "Koszt09");
-            TableBrowse.Columns.Add("Koszt10", "Koszt10");
-            TableBrowse.Columns.Add("Koszt11", "Koszt11");
-            TableBrowse.Columns.Add("Koszt12", "Koszt12");
-            TableBrowse.Columns.Add("Przych01", "Przych01");
-            TableBrowse.Columns.Add("Przych02", "Przych02");
-            TableBrowse.Columns.Add("Przych03", "Przych03");
-            TableBrowse.Columns.Add("Przych04", "Przych04");
-            TableBrowse.Columns.Add("Przych05", "Przych05");
-            TableBrowse.Columns.Add("Przych06", "Przych06");
-            TableBrowse.Columns.Add("Przych07", "Przych07");
-            TableBrowse.Columns.Add("Przych08", "Przych08");
-            TableBrowse.Columns.Add("Przych09", "Przych09");
-            TableBrowse.Columns.Add("Przych10", "Przych10");
-            TableBrowse.Columns.Add("Przych11", "Przych11");
-            TableBrowse.Columns.Add("Przych12", "Przych12");
-            TableBrowse.Columns.Add("Numeric_33", "Numeric_33");
-            TableBrowse.Columns.Add("Numeric_34", "Numeric_34");
-            TableBrowse.Columns.Add("Numeric_35", "Numeric_35");
-            TableBrowse.Columns.Add("Date_36", "Date_36");
-            TableBrowse.Columns.Add("Date_37", "Date_37");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableStanKoszMPK.RegisterKoszt07(reflect);
+            tableStanKoszMPK.RegisterKoszt08(reflect);
+            tableStanKoszMPK.RegisterKoszt09(reflect);
+            tableStanKoszMPK.RegisterKoszt10(reflect);
+            tableStanKoszMPK.RegisterKoszt11(reflect);
+            tableStanKoszMPK.RegisterKoszt12(reflect);
+            tableStanKoszMPK.RegisterPrzych01(reflect);
+            tableStanKoszMPK.RegisterPrzych02(reflect);
+            tableStanKoszMPK.RegisterPrzych03(reflect);
+            tableStanKoszMPK.RegisterPrzych04(reflect);
+            tableStanKoszMPK.RegisterPrzych05(reflect);
+            tableStanKoszMPK.RegisterPrzych06(reflect);
+            tableStanKoszMPK.RegisterPrzych07(reflect);
+            tableStanKoszMPK.RegisterPrzych08(reflect);
+            tableStanKoszMPK.RegisterPrzych09(reflect);
+            tableStanKoszMPK.RegisterPrzych10(reflect);
+            tableStanKoszMPK.RegisterPrzych11(reflect);
+            tableStanKoszMPK.RegisterPrzych12(reflect);
+            tableStanKoszMPK.RegisterNumeric_33(reflect);
+            tableStanKoszMPK.RegisterNumeric_34(reflect);
+            tableStanKoszMPK.RegisterNumeric_35(reflect);
+            tableStanKoszMPK.RegisterDate_36(reflect);
+            tableStanKoszMPK.RegisterDate_37(reflect);
+            tableStanKoszMPK.RegisterDate_38(reflect);
+            TableBrowse_StanKoszMPK.parentTask = this;
         }
 
-        public static Browse_StanKoszMPK Provide(iBrows_180_250 parentControl) { return new Browse_StanKoszMPK(parentControl); }
+        public static Browse_StanKoszMPK Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_StanKoszMPK(parentControl);
+        }
 
-        void InitDatabase() {
-            tableStanKoszMPK.SetFields("Koszt07,Koszt08,Koszt09,Koszt10,Koszt11,Koszt12,Przych01,Przych02,Przych03,Przych04,Przych05,Przych06,Przych07,Przych08,Przych09,Przych10,Przych11,Przych12,Numeric_33,Numeric_34,Numeric_35,Date_36,Date_37");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_StanKoszMPK; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableStanKoszMPK; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableStanKoszMPK.SetFields("SyZak,SyStan,MPK1,MPK2,MPK3,GRZ_MPK,Zdarz_MPK,Koszt07,Koszt08,Koszt09,Koszt10,Koszt11,Koszt12,Przych01,Przych02,Przych03,Przych04,Przych05,Przych06,Przych07,Przych08,Przych09,Przych10,Przych11,Przych12,Numeric_33,Numeric_34,Numeric_35,Date_36,Date_37,Date_38");
             tableStanKoszMPK.CreateTable();
             tableStanKoszMPK.SetWhereFilter("");
             tableStanKoszMPK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableStanKoszMPK.GetKey(1, true));
@@ -80,124 +77,119 @@ using LannoDex;
                 DataSourcetableStanKoszMPK.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableStanKoszMPK == null)
-                return;
-            DataSourcetableStanKoszMPK.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableStanKoszMPK.Koszt07.wartosc_String,
-                    tableStanKoszMPK.Koszt08.wartosc_String,
-                    tableStanKoszMPK.Koszt09.wartosc_String,
-                    tableStanKoszMPK.Koszt10.wartosc_String,
-                    tableStanKoszMPK.Koszt11.wartosc_String,
-                    tableStanKoszMPK.Koszt12.wartosc_String,
-                    tableStanKoszMPK.Przych01.wartosc_String,
-                    tableStanKoszMPK.Przych02.wartosc_String,
-                    tableStanKoszMPK.Przych03.wartosc_String,
-                    tableStanKoszMPK.Przych04.wartosc_String,
-                    tableStanKoszMPK.Przych05.wartosc_String,
-                    tableStanKoszMPK.Przych06.wartosc_String,
-                    tableStanKoszMPK.Przych07.wartosc_String,
-                    tableStanKoszMPK.Przych08.wartosc_String,
-                    tableStanKoszMPK.Przych09.wartosc_String,
-                    tableStanKoszMPK.Przych10.wartosc_String,
-                    tableStanKoszMPK.Przych11.wartosc_String,
-                    tableStanKoszMPK.Przych12.wartosc_String,
-                    tableStanKoszMPK.Numeric_33.Obroty_String,
-                    tableStanKoszMPK.Numeric_34.Obroty_String,
-                    tableStanKoszMPK.Numeric_35.Obroty_String,
-                    tableStanKoszMPK.Date_36_String,
-                    tableStanKoszMPK.Date_37_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableStanKoszMPK.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableStanKoszMPK == null || !DataSourcetableStanKoszMPK.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableStanKoszMPK.ReadRow(RowNumber);
+                tableStanKoszMPK.ReadIdentity(rowView);
+                tableStanKoszMPK.ReadKoszt07(rowView);
+                tableStanKoszMPK.ReadKoszt08(rowView);
+                tableStanKoszMPK.ReadKoszt09(rowView);
+                tableStanKoszMPK.ReadKoszt10(rowView);
+                tableStanKoszMPK.ReadKoszt11(rowView);
+                tableStanKoszMPK.ReadKoszt12(rowView);
+                tableStanKoszMPK.ReadPrzych01(rowView);
+                tableStanKoszMPK.ReadPrzych02(rowView);
+                tableStanKoszMPK.ReadPrzych03(rowView);
+                tableStanKoszMPK.ReadPrzych04(rowView);
+                tableStanKoszMPK.ReadPrzych05(rowView);
+                tableStanKoszMPK.ReadPrzych06(rowView);
+                tableStanKoszMPK.ReadPrzych07(rowView);
+                tableStanKoszMPK.ReadPrzych08(rowView);
+                tableStanKoszMPK.ReadPrzych09(rowView);
+                tableStanKoszMPK.ReadPrzych10(rowView);
+                tableStanKoszMPK.ReadPrzych11(rowView);
+                tableStanKoszMPK.ReadPrzych12(rowView);
+                tableStanKoszMPK.ReadNumeric_33(rowView);
+                tableStanKoszMPK.ReadNumeric_34(rowView);
+                tableStanKoszMPK.ReadNumeric_35(rowView);
+                tableStanKoszMPK.ReadDate_36(rowView);
+                tableStanKoszMPK.ReadDate_37(rowView);
+                tableStanKoszMPK.ReadDate_38(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableStanKoszMPK; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableStanKoszMPK == null || RowNumber < 0 || !DataSourcetableStanKoszMPK.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableStanKoszMPK.ReadRow(RowNumber);
-            tableStanKoszMPK.ReadIdentity(row);
-            tableStanKoszMPK.ReadKoszt07(row);
-            tableStanKoszMPK.ReadKoszt08(row);
-            tableStanKoszMPK.ReadKoszt09(row);
-            tableStanKoszMPK.ReadKoszt10(row);
-            tableStanKoszMPK.ReadKoszt11(row);
-            tableStanKoszMPK.ReadKoszt12(row);
-            tableStanKoszMPK.ReadPrzych01(row);
-            tableStanKoszMPK.ReadPrzych02(row);
-            tableStanKoszMPK.ReadPrzych03(row);
-            tableStanKoszMPK.ReadPrzych04(row);
-            tableStanKoszMPK.ReadPrzych05(row);
-            tableStanKoszMPK.ReadPrzych06(row);
-            tableStanKoszMPK.ReadPrzych07(row);
-            tableStanKoszMPK.ReadPrzych08(row);
-            tableStanKoszMPK.ReadPrzych09(row);
-            tableStanKoszMPK.ReadPrzych10(row);
-            tableStanKoszMPK.ReadPrzych11(row);
-            tableStanKoszMPK.ReadPrzych12(row);
-            tableStanKoszMPK.ReadNumeric_33(row);
-            tableStanKoszMPK.ReadNumeric_34(row);
-            tableStanKoszMPK.ReadNumeric_35(row);
-            tableStanKoszMPK.ReadDate_36(row);
-            tableStanKoszMPK.ReadDate_37(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableStanKoszMPK.Koszt07.wartosc = 0;
+                tableStanKoszMPK.Koszt08.wartosc = 0;
+                tableStanKoszMPK.Koszt09.wartosc = 0;
+                tableStanKoszMPK.Koszt10.wartosc = 0;
+                tableStanKoszMPK.Koszt11.wartosc = 0;
+                tableStanKoszMPK.Koszt12.wartosc = 0;
+                tableStanKoszMPK.Przych01.wartosc = 0;
+                tableStanKoszMPK.Przych02.wartosc = 0;
+                tableStanKoszMPK.Przych03.wartosc = 0;
+                tableStanKoszMPK.Przych04.wartosc = 0;
+                tableStanKoszMPK.Przych05.wartosc = 0;
+                tableStanKoszMPK.Przych06.wartosc = 0;
+                tableStanKoszMPK.Przych07.wartosc = 0;
+                tableStanKoszMPK.Przych08.wartosc = 0;
+                tableStanKoszMPK.Przych09.wartosc = 0;
+                tableStanKoszMPK.Przych10.wartosc = 0;
+                tableStanKoszMPK.Przych11.wartosc = 0;
+                tableStanKoszMPK.Przych12.wartosc = 0;
+                tableStanKoszMPK.Numeric_33.Obroty = 0;
+                tableStanKoszMPK.Numeric_34.Obroty = 0;
+                tableStanKoszMPK.Numeric_35.Obroty = 0;
+                tableStanKoszMPK.Date_36 = Dates.InitialDate;
+                tableStanKoszMPK.Date_37 = Dates.InitialDate;
+                tableStanKoszMPK.Date_38 = Dates.InitialDate;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableStanKoszMPK.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableStanKoszMPK.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableStanKoszMPK.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableStanKoszMPK.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableStanKoszMPK.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableStanKoszMPK = null;
+            tableStanKoszMPK.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_StanKoszMPK = new Browse_StanKoszMPKTable();
+            SuspendLayout();
+            TableBrowse_StanKoszMPK.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_StanKoszMPK.Name = "TableBrowse_StanKoszMPK";
+            Controls.Add(TableBrowse_StanKoszMPK);
+            AddParkControls(26);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_StanKoszMPK.Width + 10, 1000), TableBrowse_StanKoszMPK.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_StanKoszMPK";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - StanKoszMPK";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,58 +1,54 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_StosyTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Stosy: the rows of the table Stosy in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Stosy : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_Stosy : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableStosy tableStosy = new TableStosy();
+        public LannoDex.TableStosy tableStosy = new LannoDex.TableStosy();
         public DataEngine DataSourcetableStosy;
+        private Browse_StosyTable TableBrowse_Stosy;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Stosy() : this(null) {
-        }
-
-        public Browse_Stosy(iBrows_180_250 parentControl) {
+        public Browse_Stosy(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Stosy";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableStosy.RegisterRok(reflect);
+            tableStosy.RegisterSyZak(reflect);
+            tableStosy.RegisterSyMag(reflect);
+            tableStosy.RegisterSyDok(reflect);
+            tableStosy.RegisterNrDok(reflect);
+            TableBrowse_Stosy.parentTask = this;
         }
 
-        public static Browse_Stosy Provide(iBrows_180_250 parentControl) { return new Browse_Stosy(parentControl); }
+        public static Browse_Stosy Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_Stosy(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Stosy; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableStosy; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableStosy.SetFields("Rok,SyZak,SyMag,SyDok,NrDok");
             tableStosy.CreateTable();
             tableStosy.SetWhereFilter("");
@@ -62,88 +58,81 @@ using LannoDex;
                 DataSourcetableStosy.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableStosy == null)
-                return;
-            DataSourcetableStosy.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableStosy.Rok.Rok_String,
-                    tableStosy.SyZak.SY_zakladu_Z_String,
-                    tableStosy.SyMag.SY_magazynu_Z_String,
-                    tableStosy.SyDok.SY_dokumentu_Z,
-                    tableStosy.NrDok.NR_dokumentu_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableStosy.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableStosy == null || !DataSourcetableStosy.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableStosy.ReadRow(RowNumber);
+                tableStosy.ReadIdentity(rowView);
+                tableStosy.ReadRok(rowView);
+                tableStosy.ReadSyZak(rowView);
+                tableStosy.ReadSyMag(rowView);
+                tableStosy.ReadSyDok(rowView);
+                tableStosy.ReadNrDok(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableStosy; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableStosy == null || RowNumber < 0 || !DataSourcetableStosy.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableStosy.ReadRow(RowNumber);
-            tableStosy.ReadIdentity(row);
-            tableStosy.ReadRok(row);
-            tableStosy.ReadSyZak(row);
-            tableStosy.ReadSyMag(row);
-            tableStosy.ReadSyDok(row);
-            tableStosy.ReadNrDok(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableStosy.Rok.Rok = 0;
+                tableStosy.SyZak.SY_zakladu_Z = 0;
+                tableStosy.SyMag.SY_magazynu_Z = 0;
+                tableStosy.SyDok.SY_dokumentu_Z = "";
+                tableStosy.NrDok.NR_dokumentu = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableStosy.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableStosy.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableStosy.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableStosy.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableStosy.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableStosy = null;
+            tableStosy.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Stosy = new Browse_StosyTable();
+            SuspendLayout();
+            TableBrowse_Stosy.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Stosy.Name = "TableBrowse_Stosy";
+            Controls.Add(TableBrowse_Stosy);
+            AddParkControls(7);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Stosy.Width + 10, 1000), TableBrowse_Stosy.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Stosy";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Stosy";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,58 +1,54 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_StosyWypTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse StosyWyp: the rows of the table StosyWyp in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_StosyWyp : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_StosyWyp : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableStosyWyp tableStosyWyp = new TableStosyWyp();
+        public LannoDex.TableStosyWyp tableStosyWyp = new LannoDex.TableStosyWyp();
         public DataEngine DataSourcetableStosyWyp;
+        private Browse_StosyWypTable TableBrowse_StosyWyp;
 
-        public DataGridView TableBrowse;
-
-        public Browse_StosyWyp() : this(null) {
-        }
-
-        public Browse_StosyWyp(iBrows_180_250 parentControl) {
+        public Browse_StosyWyp(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse StosyWyp";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableStosyWyp.RegisterRok(reflect);
+            tableStosyWyp.RegisterSyZak(reflect);
+            tableStosyWyp.RegisterSyStan(reflect);
+            tableStosyWyp.RegisterSyDok(reflect);
+            tableStosyWyp.RegisterNrDok(reflect);
+            TableBrowse_StosyWyp.parentTask = this;
         }
 
-        public static Browse_StosyWyp Provide(iBrows_180_250 parentControl) { return new Browse_StosyWyp(parentControl); }
+        public static Browse_StosyWyp Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_StosyWyp(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_StosyWyp; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableStosyWyp; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableStosyWyp.SetFields("Rok,SyZak,SyStan,SyDok,NrDok");
             tableStosyWyp.CreateTable();
             tableStosyWyp.SetWhereFilter("");
@@ -62,88 +58,81 @@ using LannoDex;
                 DataSourcetableStosyWyp.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableStosyWyp == null)
-                return;
-            DataSourcetableStosyWyp.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableStosyWyp.Rok.Rok_String,
-                    tableStosyWyp.SyZak.SY_zakladu_Z_String,
-                    tableStosyWyp.SyStan.Konto_anal__String,
-                    tableStosyWyp.SyDok.SY_dokumentu_Z,
-                    tableStosyWyp.NrDok.NR_dokumentu_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableStosyWyp.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableStosyWyp == null || !DataSourcetableStosyWyp.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableStosyWyp.ReadRow(RowNumber);
+                tableStosyWyp.ReadIdentity(rowView);
+                tableStosyWyp.ReadRok(rowView);
+                tableStosyWyp.ReadSyZak(rowView);
+                tableStosyWyp.ReadSyStan(rowView);
+                tableStosyWyp.ReadSyDok(rowView);
+                tableStosyWyp.ReadNrDok(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableStosyWyp; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableStosyWyp == null || RowNumber < 0 || !DataSourcetableStosyWyp.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableStosyWyp.ReadRow(RowNumber);
-            tableStosyWyp.ReadIdentity(row);
-            tableStosyWyp.ReadRok(row);
-            tableStosyWyp.ReadSyZak(row);
-            tableStosyWyp.ReadSyStan(row);
-            tableStosyWyp.ReadSyDok(row);
-            tableStosyWyp.ReadNrDok(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableStosyWyp.Rok.Rok = 0;
+                tableStosyWyp.SyZak.SY_zakladu_Z = 0;
+                tableStosyWyp.SyStan.Konto_anal_ = 0;
+                tableStosyWyp.SyDok.SY_dokumentu_Z = "";
+                tableStosyWyp.NrDok.NR_dokumentu = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableStosyWyp.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableStosyWyp.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableStosyWyp.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableStosyWyp.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableStosyWyp.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableStosyWyp = null;
+            tableStosyWyp.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_StosyWyp = new Browse_StosyWypTable();
+            SuspendLayout();
+            TableBrowse_StosyWyp.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_StosyWyp.Name = "TableBrowse_StosyWyp";
+            Controls.Add(TableBrowse_StosyWyp);
+            AddParkControls(7);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_StosyWyp.Width + 10, 1000), TableBrowse_StosyWyp.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_StosyWyp";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - StosyWyp";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }
