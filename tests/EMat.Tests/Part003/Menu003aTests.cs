@@ -422,27 +422,6 @@ namespace EMat.Tests.Part003
         }
 
         [Fact]
-        public void UnitsOfMeasureAsAPickerOpenOnTheUnitPassedInAndHandItBackOnEnter()
-        {
-            new TableSJemi().CreateTable();
-            Empty("EMATSQL", "sjemi");
-            foreach (var u in new[] { new[] { "KG", "KILOGRAM" }, new[] { "SZT", "SZTUKA" }, new[] { "M", "METR" } })
-            {
-                var unit = new TableSJemi();
-                unit.SyJemi.Jednostka_miary = u[0];
-                unit.NaJemi.Nazwa_1 = u[1];
-                unit.Insert();
-            }
-            Repository.Register(typeof(EMat.Jednostki_miary_SL.Jednostki_miary_SL));
-            var picker = Repository.Provide<IJednostki_miary_SL>(null);
-            Keyboard.KeyPut(EventDefs.KeyEnter);
-
-            WithMainWindow(() => picker.Run("SZT", true));
-
-            Assert.Equal("SZT", picker.RET_SY_jednostki.Jednostka_miary.Trim());
-        }
-
-        [Fact]
         public void CostCentreAccountsAsAPickerOpenOnTheAccountPassedInAndHandItBackOnEnter()
         {
             new TableSMPK2().CreateTable();

@@ -39,6 +39,7 @@ namespace EMat.Tests.Part003
                 Plant(1, "zaklad glowny", "Polna 1");
                 Plant(2, "zaklad drugi", "Lesna 2");
                 Plant(3, "zaklad trzeci", "Wodna 3");
+                EMat.Const.EventMap.Initialize();
                 Repository.Register(typeof(EMat.Zaklady_SL.Zaklady_SL));
                 var picker = (EMat.Zaklady_SL.Zaklady_SL)Repository.Provide<IZaklady_SL>(null);
                 Keyboard.KeyPut(EventDefs.KeyEnter);

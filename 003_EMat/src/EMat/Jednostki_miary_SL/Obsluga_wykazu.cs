@@ -1,210 +1,605 @@
-// Written from its callers (Jednostki_miary_SL runs it; Edycja and Kasuj name it as parent and read tableSJemi and V_Pierw_); no file held it. Modelled on Jednostki_miary_SL.Obsluga_wykazu (the same list for the groups).
-namespace EMat.Jednostki_miary_SL {
+// Written from its callers (Jednostki_miary_SL runs it; its table control and row Obsluga_wykazuTable/Obsluga_wykazuTableRow,
+// Edycja, Kasuj and Drukuj name it as parent and read tableSJemi, V_Pierw_ and parent); no file held it. Modelled on the
+// sibling dictionary's list Zaklady_SL.Obsluga_wykazu.
+#pragma warning disable 108,162
 using System;
-using System.Data;
+using System.ComponentModel;
 using System.Drawing;
+using System.Data;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
-using KMPRuntime.Database;
-using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-
+using KMPRuntime.UI;
+using KMPRuntime.Flow;
+using KMPRuntime.Database;
+using MainProgram = EMat.Main_Program.Main_Program;
 using LannoDex;
+using EMat.AllPrograms;
 
+namespace EMat.Jednostki_miary_SL
+{
     /// <summary>
     /// The list of units of measure (SJemi) in symbol order; tableSJemi holds the unit under the
-    /// cursor. Keys: F4 new unit, F5 change it, F3 delete it (Kasuj), Enter picks it when the
-    /// program is a picker (P_Czy_slownik: RET_SY_jednostki), Esc closes. With no unit at all
-    /// (V_Pierw_) the list opens the new-unit form at once. After a save (parent.V_Modyfikacja) the
-    /// list closes, and the program shows it again positioned on the saved unit (VP_SY_jednostki).
+    /// cursor. Keys: F4 new unit, F5 change it, F3 delete it (Kasuj), F6 print the list (Drukuj); in
+    /// picker mode (the parent's P_Czy_slownik) Enter hands the unit back in RET_SY_jednostki. After a
+    /// save (parent.V_Modyfikacja) the list closes and the program shows it again, standing on the
+    /// saved unit (VP_SY_jednostki).
     /// </summary>
-    public class Obsluga_wykazu : Form {
-
+    public class Obsluga_wykazu: Form
+    {
         public ExecutionControl executionControl;
-
+        public FieldStack reflect;
         [ParentProgram(false, true)]
         public Jednostki_miary_SL parent;
-
-        public TableSJemi tableSJemi = new TableSJemi();
-
         public DataEngine DataSourcetableSJemi;
-
+        public TableSJemi tableSJemi = new TableSJemi();
         private DataTak_Nie_P data_V_Pierw_ = new DataTak_Nie_P();
-
         public Edycja TaskEdycja;
         public Kasuj TaskKasuj;
+        public Drukuj TaskDrukuj;
+        private System.ComponentModel.IContainer components;
+        public Obsluga_wykazuTable TableObsluga_wykazu;
+        public WideLabel LabelJednostka;
+        public WideLabel LabelNazwa;
+        public WideLabel LabelKod_GUS;
+        public WideButton ButtonUsun;
+        public WideButton ButtonNowy;
+        public WideButton ButtonZmien;
+        public WideButton ButtonDrukuj;
+        public WideButton ButtonKoniec;
+        public WideButton ButtonOK_Wybor;
+        public CursorParkControl recordInitControl;
+        public CursorParkControl recordFinalizeControl;
 
-        public DataGridView TableObsluga_wykazu;
+        public Obsluga_wykazu()
+        {
+            InitializeComponent();
+            RegisterFields();
+            TableObsluga_wykazu.parentTask = this;
+        } //Obsluga_wykazu
 
-        public Obsluga_wykazu() : this(null) {
-        }
-
-        public Obsluga_wykazu(Jednostki_miary_SL parentControl) {
+        public Obsluga_wykazu(Jednostki_miary_SL parentControl)
+        {
+            InitializeComponent();
             parent = parentControl;
-            Text = "Jednostki miary   F4-Nowa  F5-Zmiana  F3-Usuń  Enter-Wybór  Esc-Koniec";
-            ClientSize = new Size(520, 360);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableObsluga_wykazu = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableObsluga_wykazu.Columns.Add("SyJemi", "Jednostka");
-            TableObsluga_wykazu.Columns.Add("NaJemi", "Nazwa");
-            TableObsluga_wykazu.Columns.Add("KodGUS", "Kod GUS");
-            TableObsluga_wykazu.Columns["NaJemi"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            TableObsluga_wykazu.CurrentCellChanged += delegate { if (TableObsluga_wykazu.CurrentRow != null) DataInitialize(TableObsluga_wykazu.CurrentRow.Index); };
-            Controls.Add(TableObsluga_wykazu);
-            // Keys put in the buffer before the list opened are handled once it shows.
-            Shown += delegate { ProcessKeys(true); };
-        }
+            RegisterFields();
+            TableObsluga_wykazu.parentTask = this;
+        } //Obsluga_wykazu
 
-        public static Obsluga_wykazu Provide(Jednostki_miary_SL parentControl) { return new Obsluga_wykazu(parentControl); }
+        public static Obsluga_wykazu Provide(Jednostki_miary_SL parentControl)
+        {
+            return new Obsluga_wykazu(parentControl);
+        } //Provide
 
         /// <summary>True while the list holds no unit yet (the first one is being entered).</summary>
-        public virtual DataTak_Nie_P V_Pierw_ { get { return data_V_Pierw_; } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual DataTak_Nie_P V_Pierw_
+        {
+            get
+            {
+                return data_V_Pierw_;
+            }
+        } //V_Pierw_
 
-        void InitDatabase() {
-            tableSJemi.SetFields("SyJemi,NaJemi,KodGUS");
+        private void RegisterFields()
+        {
+            reflect = new FieldStack(this, false);
+            tableSJemi.RegisterSyJemi(reflect);
+            tableSJemi.RegisterNaJemi(reflect);
+            tableSJemi.RegisterKodGUS(reflect);
+            data_V_Pierw_.Register(reflect, @"V Pierw.");
+        } //RegisterFields
+
+        private void ResetDirty()
+        {
+            tableSJemi.ResetDirty();
+        } //ResetDirty
+
+        public virtual void TaskFinalize()
+        {
+            if (!executionControl.IsActive)
+                return;
+            executionControl.IsActive = false;
+        } //TaskFinalize
+
+        public virtual void RowInitialize()
+        {
+            executionControl.FinalizeRecord = false;
+            recordInitControl.Visible = false;
+            V_Pierw_.Tak_Nie_P = false;
+            ProcessKeys(true);
+        } //RowInitialize
+
+        /// <summary>In picker mode the unit goes back to the program unless the last key was Esc.</summary>
+        public virtual void RowFinalize()
+        {
+            if (executionControl.FinalizeRecord)
+                return;
+            executionControl.FinalizeRecord = true;
+            if (parent.P_Czy_slownik && (!Strings.StrEquals(Keyboard.GetLastKey(), @"<Esc>")))
+            {
+                parent.RET_SY_jednostki.Jednostka_miary = tableSJemi.SyJemi.Jednostka_miary;
+            } //if
+            ProcessKeys(true);
+        } //RowFinalize
+
+        public virtual void EventCustomKeyF6()
+        {
+            TaskDrukuj = Drukuj.Provide(this);
+            TaskDrukuj.Run();
+            ProcessKeys(true);
+        } //EventCustomKeyF6
+
+        /// <summary>Kasuj deletes the unit under the cursor and asks for the list to be read again (F2).</summary>
+        public virtual void EventCustomKeyF3()
+        {
+            if (V_Pierw_.Tak_Nie_P)
+                return;
+            TaskKasuj = Kasuj.Provide(this);
+            TaskKasuj.Run();
+            ProcessKeys(true);
+        } //EventCustomKeyF3
+
+        public virtual void EventCustomKeyF5()
+        {
+            if (V_Pierw_.Tak_Nie_P)
+                return;
+            if (TaskEdycja != null)
+                TaskEdycja.Terminate();
+            TaskEdycja = Edycja.Provide(this);
+            TaskEdycja.Run(true);
+            // A saved record ends the list: the program shows it again, standing on that record.
+            if (parent.V_Modyfikacja)
+                Terminate();
+            ProcessKeys(true);
+        } //EventCustomKeyF5
+
+        public virtual void EventCustomKeyF4()
+        {
+            if (TaskEdycja != null)
+                TaskEdycja.Terminate();
+            TaskEdycja = Edycja.Provide(this);
+            TaskEdycja.Run(false);
+            // A saved record ends the list: the program shows it again, standing on that record.
+            if (parent.V_Modyfikacja)
+                Terminate();
+            ProcessKeys(true);
+        } //EventCustomKeyF4
+
+        private void InitDatabase()
+        {
+            tableSJemi.SetFields(@"SyJemi,NaJemi,KodGUS");
             tableSJemi.CreateTable();
-            tableSJemi.SetWhereFilter("");
-            tableSJemi.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSJemi.GetKey(1, true));
+            tableSJemi.SetWhereFilter(@"");
+            tableSJemi.SetOrder(((executionControl.IsCustomSort)) ? (executionControl.CustomSort) : (tableSJemi.GetKey(1, true)));
             DataSourcetableSJemi = tableSJemi.GetSource();
             if (DataSourcetableSJemi != null)
                 DataSourcetableSJemi.InitSource();
-        }
+        } //InitDatabase
 
-        /// <summary>Reads the groups again and shows them, the cursor on the group VP_Symbol names when there is one.</summary>
-        void ViewRefresh() {
-            int current = TableObsluga_wykazu.CurrentRow == null ? 0 : TableObsluga_wykazu.CurrentRow.Index;
-            TableObsluga_wykazu.Rows.Clear();
-            if (DataSourcetableSJemi == null)
+        public virtual void Run()
+        {
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.Flow = PerformGUI;
+            executionControl.FormInitMethod = InitializeForm;
+            executionControl.TerminateMethod = Terminate;
+            executionControl.ShowDialog(this);
+        } //Run
+
+        public virtual void Terminate()
+        {
+            if (executionControl.IsTerminating)
                 return;
-            DataSourcetableSJemi.ReinitSource();
-            string wanted = parent == null ? "" : parent.VP_SY_jednostki.Jednostka_miary.Trim();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableObsluga_wykazu.Rows.Add(tableSJemi.SyJemi.Jednostka_miary, tableSJemi.NaJemi.Nazwa_1, tableSJemi.KodGUS.Il_poz_raport);
-                if (wanted.Length > 0 && tableSJemi.SyJemi.Jednostka_miary.Trim() == wanted)
-                    current = row;
-            }
-            V_Pierw_.Tak_Nie_P = TableObsluga_wykazu.Rows.Count == 0;
-            if (TableObsluga_wykazu.Rows.Count > 0)
-                TableObsluga_wykazu.CurrentCell = TableObsluga_wykazu.Rows[Math.Min(current, TableObsluga_wykazu.Rows.Count - 1)].Cells[0];
-            DataInitialize(TableObsluga_wykazu.CurrentRow == null ? -1 : TableObsluga_wykazu.CurrentRow.Index);
-        }
+            executionControl.IsTerminating = true;
+            TaskFinalize();
+            if (TaskEdycja != null)
+                TaskEdycja.Terminate();
+            if (TaskKasuj != null)
+                TaskKasuj.Terminate();
+            if (TaskDrukuj != null)
+                TaskDrukuj.Terminate();
+            TableObsluga_wykazu.UnregisterUpdateHandlers();
+            executionControl.IsActive = false;
+        } //Terminate
 
-        /// <summary>Loads group RowNumber of the list into tableSJemi; false (and an empty record) when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            tableSJemi.ResetIdentity();
-            if (DataSourcetableSJemi == null || RowNumber < 0 || !DataSourcetableSJemi.HasRow(RowNumber)) {
-                tableSJemi.SyJemi.Jednostka_miary = "";
-                tableSJemi.NaJemi.Nazwa_1 = "";
-                tableSJemi.KodGUS.Il_poz_raport = 0;
+        protected override void OnClosed(EventArgs e)
+        {
+            executionControl.IsOnClosed = true;
+            Terminate();
+            Runtime.FocusParent(this);
+            base.OnClosed(e);
+        } //OnClosed
+
+        public virtual void CloseForm()
+        {
+            if (TaskEdycja != null)
+                TaskEdycja.CloseForm();
+            if (TaskKasuj != null)
+                TaskKasuj.CloseForm();
+            if (TaskDrukuj != null)
+                TaskDrukuj.CloseForm();
+            if (Visible && (!executionControl.IsOnClosed))
+                Close();
+        } //CloseForm
+
+        private void Obsluga_wykazu_Click(Object sender, System.EventArgs e)
+        {
+            if (executionControl.IsActive)
+                executionControl.FocusCurrent();
+        } //Obsluga_wykazu_Click
+
+        /// <summary>
+        /// Moves the list to row RowNumber. Once a unit was saved (the parent's V_Modyfikacja) the
+        /// list keeps its row and answers false, so it ends and the program shows it again.
+        /// </summary>
+        public virtual bool RowLoadData(int RowNumber)
+        {
+            executionControl.DisableKeys = true;
+            if (executionControl.CurrentDataRow != -1 && parent.V_Modyfikacja)
+            {
+                executionControl.DisableKeys = false;
                 return false;
-            }
-            DataRowView row = DataSourcetableSJemi.ReadRow(RowNumber);
+            } //if
+            executionControl.BindControls = false;
+            bool result = DataInitialize(RowNumber);
+            executionControl.CurrentDataRow = RowNumber;
+            executionControl.BindControls = true;
+            ResetDirty();
+            executionControl.DisableKeys = false;
+            if (result)
+            {
+                RowInitialize();
+                BindControls();
+            } //if
+            return result;
+        } //RowLoadData
+
+        public virtual bool DataInitialize(int RowNumber)
+        {
+            tableSJemi.ResetIdentity();
+            if (DataSourcetableSJemi == null)
+                return false;
+            if (!DataSourcetableSJemi.HasRow(RowNumber))
+                return false;
+            System.Data.DataRowView row = DataSourcetableSJemi.ReadRow(RowNumber);
             tableSJemi.ReadIdentity(row);
             tableSJemi.ReadSyJemi(row);
             tableSJemi.ReadNaJemi(row);
             tableSJemi.ReadKodGUS(row);
-            executionControl.CurrentDataRow = RowNumber;
             return true;
-        }
+        } //DataInitialize
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
-            if (V_Pierw_.Tak_Nie_P)
-                RunEdycja(false);
-        }
-
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
-        }
-
-        /// <summary>The form of one unit: false a new one, true the unit under the cursor.</summary>
-        void RunEdycja(bool modyfikacja) {
-            if (TaskEdycja != null) TaskEdycja.Terminate();
-            TaskEdycja = Edycja.Provide(this);
-            TaskEdycja.Run(modyfikacja);
-            if (parent != null && parent.V_Modyfikacja)
-                CloseForm();
-            else
-                ViewRefresh();
-        }
-
-        public virtual void EventCustomKeyF4() {
-            RunEdycja(false);
-        }
-
-        public virtual void EventCustomKeyF5() {
-            if (V_Pierw_.Tak_Nie_P) return;
-            RunEdycja(true);
-        }
-
-        public virtual void EventCustomKeyF3() {
-            if (V_Pierw_.Tak_Nie_P) return;
-            if (TaskKasuj != null) TaskKasuj.Terminate();
-            TaskKasuj = Kasuj.Provide(this);
-            TaskKasuj.Run();
-            ViewRefresh();
-        }
-
-        /// <summary>Enter: a picker hands the group under the cursor back and closes.</summary>
-        public virtual void EventCustomKeyEnter() {
-            if (parent == null || !parent.P_Czy_slownik || V_Pierw_.Tak_Nie_P) return;
-            parent.RET_SY_jednostki.Jednostka_miary = tableSJemi.SyJemi.Jednostka_miary;
-            CloseForm();
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
-        }
-
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (key == EventDefs.KeyF4) EventCustomKeyF4();
-                else if (key == EventDefs.KeyF5) EventCustomKeyF5();
-                else if (key == EventDefs.KeyF3) EventCustomKeyF3();
-                else if (key == EventDefs.KeyEnter) EventCustomKeyEnter();
-                else if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
+        /// <summary>
+        /// Takes the keys waiting in the buffer, one after another: the print's first, then this
+        /// list's function keys, the main program's keys, the moves through the table and the
+        /// global events. Kasuj has ended when its keys (a refresh) come here, so they are not
+        /// handed to it. Returns true only when a next-field key moved to the next row.
+        /// </summary>
+        public virtual bool ProcessKeys(bool sendKeyBack)
+        {
+            try
+            {
+                if (TaskDrukuj != null)
+                    TaskDrukuj.ProcessKeys(sendKeyBack);
+                if (!executionControl.CanAcceptKeys(this, recordInitControl))
+                {
+                    Keyboard.KeyClear();
+                    return false;
+                } //if
+                executionControl.DisableKeys = true;
+                string eventKey = Keyboard.PeekKeyBuffer();
+                if (String.IsNullOrEmpty(eventKey))
+                    return false;
+                eventKey = Keyboard.PoolKeyBuffer();
+                if (eventKey == EventDefs.KeyF6)
+                {
+                    EventCustomKeyF6();
+                    eventKey = null;
+                } //if
+                if (eventKey == EventDefs.KeyF3)
+                {
+                    EventCustomKeyF3();
+                    eventKey = null;
+                } //if
+                if (eventKey == EventDefs.KeyF5)
+                {
+                    EventCustomKeyF5();
+                    eventKey = null;
+                } //if
+                if (eventKey == EventDefs.KeyF4)
+                {
+                    EventCustomKeyF4();
+                    eventKey = null;
+                } //if
+                if (MainProgram.This.ProcessKeys(eventKey, this))
+                    eventKey = null;
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventClose))
+                {
+                    Terminate();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventExit))
+                {
+                    Terminate();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventNextRow))
+                {
+                    TableObsluga_wykazu.NextRow();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventNextScreen))
+                {
+                    TableObsluga_wykazu.NextScreen();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventEndTable))
+                {
+                    TableObsluga_wykazu.LastRow();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventPreviousRow))
+                {
+                    TableObsluga_wykazu.PreviousRow();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventPreviousScreen))
+                {
+                    TableObsluga_wykazu.PreviousScreen();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventBeginTable))
+                {
+                    TableObsluga_wykazu.FirstRow();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventLocateaRecord))
+                {
+                    if (executionControl.SearchRecord())
+                    {
+                        Keyboard.KeyPut(EventDefs.EventViewRefresh);
+                        Runtime.ProcessKeys();
+                    } //if
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventLocateNext))
+                {
+                    if (executionControl.SearchNextRecord())
+                    {
+                        Keyboard.KeyPut(EventDefs.EventViewRefresh);
+                        Runtime.ProcessKeys();
+                    } //if
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventCancel))
+                {
+                    InitDatabase();
+                    if (!TableObsluga_wykazu.ViewRefresh())
+                        Terminate();
+                    eventKey = null;
+                } //if
+                // A refresh reads the units again; a list left with none ends.
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventViewRefresh))
+                {
+                    InitDatabase();
+                    if (!TableObsluga_wykazu.ViewRefresh())
+                        Terminate();
+                    eventKey = null;
+                } //if
+                if (parent.P_Czy_slownik && Keyboard.IsEventKey(eventKey, EventDefs.EventSelect))
+                {
+                    RowFinalize();
+                    Terminate();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventPreviousField))
+                {
+                    if (!Keyboard.AcceptsKey(eventKey, ActiveControl))
+                        Keyboard.SendShiftTabKey();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventNextField))
+                {
+                    if (!Keyboard.AcceptsKey(eventKey, ActiveControl))
+                    {
+                        TableObsluga_wykazu.NextRow();
+                        return true;
+                    } //if
+                    eventKey = null;
+                } //if
+                eventKey = GlobalEventHandler.HandleGlobalEvents(eventKey);
+                if (sendKeyBack && (eventKey != null))
+                    Keyboard.SendKeys(eventKey);
             }
-            return handled;
-        }
+            finally
+            {
+                executionControl.DisableKeys = false;
+            }
+            ProcessKeys(sendKeyBack);
+            return false;
+        } //ProcessKeys
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            if (TaskEdycja != null) TaskEdycja.Terminate();
-            if (TaskKasuj != null) TaskKasuj.Terminate();
-            executionControl.IsActive = false;
-        }
+        /// <summary>
+        /// The data source first, then the table. With no unit at all (V_Pierw_) the form of a new
+        /// one opens at once, and the list ends after it.
+        /// </summary>
+        private void InitializeForm()
+        {
+            bool result = true;
+            InitDatabase();
+            result = result && TableObsluga_wykazu.InitializeTable(true);
+            result = result && TableObsluga_wykazu.FetchData();
+            executionControl.ExecuteFlow(this, null, ActiveControl);
+            BindControls();
+            if (!result)
+            {
+                V_Pierw_.Tak_Nie_P = true;
+                EventCustomKeyF4();
+                Terminate();
+            } //if
+        } //InitializeForm
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
-        }
+        public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
+        {
+            if (tabIndex == recordFinalizeControl.TabIndex)
+            {
+                PerformGUI(0, true, true);
+                SelectNextControl(this, true, true, true, true);
+            } //if
+            return true;
+        } //PerformGUI
 
-        public virtual void CloseForm() {
-            if (TaskEdycja != null) TaskEdycja.CloseForm();
-            if (TaskKasuj != null) TaskKasuj.CloseForm();
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
-        }
+        /// <summary>Exactly one of Koniec and OK Wybór shows: OK Wybór in picker mode.</summary>
+        private void BindControls()
+        {
+            if ((executionControl == null) || (!executionControl.BindControls))
+                return;
+            ButtonKoniec.Visible = !parent.P_Czy_slownik;
+            ButtonOK_Wybor.Visible = parent.P_Czy_slownik;
+            Runtime.UpdateActiveControl(this);
+        } //BindControls
+
+        /// <summary>A button puts the key it stands for, as the operator would press it.</summary>
+        private void Button_Click(Object sender, System.EventArgs e)
+        {
+            if (executionControl.PreviousControl != null)
+                Runtime.Focus(executionControl.PreviousControl);
+            executionControl.SetReentryToPreviousControl();
+            Keyboard.KeyPut((string)((Control)sender).Tag);
+            ProcessKeys(true);
+        } //Button_Click
+
+        private void recordInitControl_Validated(Object sender, System.EventArgs e)
+        {
+            if (executionControl.PreviousControl != sender)
+            {
+                executionControl.PreviousControl = (Control) sender;
+                executionControl.CurrentControl = ActiveControl;
+                executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
+            } //if
+        } //recordInitControl_Validated
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (Keyboard.IgnoreNextKey(keyData))
+                return base.ProcessCmdKey(ref msg, keyData);
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(false))
+                return true;
+            else
+                return base.ProcessCmdKey(ref msg, keyData);
+        } //ProcessCmdKey
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        } //Dispose
+
+        private static WideLabel HeaderLabel(string name, string text, int x, int width)
+        {
+            var label = new KMPRuntime.UI.WideLabel();
+            label.AllowBreak = true;
+            label.BackColor = System.Drawing.SystemColors.ButtonFace;
+            label.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            label.ForeColor = System.Drawing.SystemColors.WindowText;
+            label.Location = new System.Drawing.Point(x, 23);
+            label.Name = name;
+            label.Size = new System.Drawing.Size(width, 21);
+            label.TabIndex = 0;
+            label.TabStop = false;
+            label.Text = text;
+            return label;
+        } //HeaderLabel
+
+        private WideButton KeyButton(string name, string text, string key, int x)
+        {
+            var button = new KMPRuntime.UI.WideButton();
+            button.BackColor = System.Drawing.SystemColors.Control;
+            button.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            button.ForeColor = System.Drawing.SystemColors.ControlText;
+            button.Location = new System.Drawing.Point(x, 470);
+            button.Name = name;
+            button.Size = new System.Drawing.Size(85, 23);
+            button.TabIndex = 0;
+            button.TabStop = false;
+            button.Text = text;
+            button.Tag = key;
+            button.Click += new System.EventHandler(this.Button_Click);
+            return button;
+        } //KeyButton
+
+        private void InitializeComponent()
+        {
+            this.TableObsluga_wykazu = new Obsluga_wykazuTable();
+            this.LabelJednostka = HeaderLabel("LabelJednostka", "Jednostka", 22, 60);
+            this.LabelNazwa = HeaderLabel("LabelNazwa", "Nazwa", 87, 200);
+            this.LabelKod_GUS = HeaderLabel("LabelKod_GUS", "Kod GUS", 362, 50);
+            this.ButtonUsun = KeyButton("ButtonUsun", "&Usuń", EventDefs.KeyF3, 35);
+            this.ButtonNowy = KeyButton("ButtonNowy", "&Nowy", EventDefs.KeyF4, 135);
+            this.ButtonZmien = KeyButton("ButtonZmien", "&Zmień", EventDefs.KeyF5, 235);
+            this.ButtonDrukuj = KeyButton("ButtonDrukuj", "&Drukuj", EventDefs.KeyF6, 335);
+            this.ButtonKoniec = KeyButton("ButtonKoniec", "&Koniec", EventDefs.EventClose, 575);
+            this.ButtonOK_Wybor = KeyButton("ButtonOK_Wybor", "&OK Wybór", EventDefs.EventSelect, 575);
+            this.ButtonOK_Wybor.Visible = false;
+            this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+            this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
+            this.SuspendLayout();
+            // 
+            // TableObsluga_wykazu
+            // 
+            this.TableObsluga_wykazu.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.TableObsluga_wykazu.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.TableObsluga_wykazu.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.TableObsluga_wykazu.Location = new System.Drawing.Point(19, 46);
+            this.TableObsluga_wykazu.Name = "TableObsluga_wykazu";
+            this.TableObsluga_wykazu.Size = new System.Drawing.Size(416, 420);
+            this.TableObsluga_wykazu.TabIndex = 1;
+            // 
+            // recordFinalizeControl
+            // 
+            this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordFinalizeControl.Name = "recordFinalizeControl";
+            this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+            this.recordFinalizeControl.TabIndex = 2;
+            // 
+            // recordInitControl
+            // 
+            this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordInitControl.Name = "recordInitControl";
+            this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+            this.recordInitControl.TabIndex = 0;
+            this.recordInitControl.Validated += new System.EventHandler(this.recordInitControl_Validated);
+            // 
+            // Obsluga_wykazu
+            // 
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.ClientSize = new System.Drawing.Size(460, 506);
+            this.Controls.Add(this.recordInitControl);
+            this.Controls.Add(this.LabelJednostka);
+            this.Controls.Add(this.LabelNazwa);
+            this.Controls.Add(this.LabelKod_GUS);
+            this.Controls.Add(this.TableObsluga_wykazu);
+            this.Controls.Add(this.ButtonUsun);
+            this.Controls.Add(this.ButtonNowy);
+            this.Controls.Add(this.ButtonZmien);
+            this.Controls.Add(this.ButtonDrukuj);
+            this.Controls.Add(this.ButtonKoniec);
+            this.Controls.Add(this.ButtonOK_Wybor);
+            this.Controls.Add(this.recordFinalizeControl);
+            this.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Obsluga_wykazu";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "WYKAZ JEDNOSTEK MIARY";
+            this.Click += new System.EventHandler(this.Obsluga_wykazu_Click);
+            this.ResumeLayout(false);
+        } //InitializeComponent
     }
 }

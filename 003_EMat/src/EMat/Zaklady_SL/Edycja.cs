@@ -1,4 +1,4 @@
-// Written from its callers (Obsluga_wykazu runs it on F4/F5; OK sets v_bylo_ok; Zapisz reads V_Symbol, V_Nazwa, V_Adres and parent.parent); no file held it. Modelled on the sibling form Grupy_asortymentow_SL.Edycja.
+// Written from its callers (Obsluga_wykazu runs it on F4/F5; OK sets v_bylo_ok; Zapisz reads V_Symbol, V_Nazwa, V_Adres and parent.parent); no file held it. Modelled on the sibling form Grupy_asortymentow_SL.Edycja; its checks on Magazyny_SL.Edycja.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -28,6 +28,8 @@ namespace EMat.Zaklady_SL
 		private DataUlica data_V_Adres = new DataUlica();
 		public OK TaskOK;
 		public Zapisz TaskZapisz;
+		public EMat.AllPrograms.IiKomunikatVerify_PROC ProgiKomunikatVerify_PROC;
+		public TableSZakl tableSZaklLink4 = new TableSZakl();
 		public TextBox EditV_Symbol_SY_zakladu_Z, EditV_Nazwa_nazwa, EditV_Adres_Ulica;
 		public Button ButtonOK;
 
@@ -124,9 +126,49 @@ namespace EMat.Zaklady_SL
 			}
 		}
 
+		/// <summary>Whether a plant of code V_Symbol stands in the list already.</summary>
+		private bool V_Jest_zaklad()
+		{
+			tableSZaklLink4.SetFields("SyZak");
+			tableSZaklLink4.CreateTable();
+			tableSZaklLink4.SetWhereFilter("(SyZak = @SyZakMin)");
+			tableSZaklLink4.SetOrder(tableSZaklLink4.GetKey(1, true));
+			KMPRuntime.Database.DataEngine source = tableSZaklLink4.GetSource();
+			source.AddQuery("SyZakMin", tableSZaklLink4.PrepareSyZak(V_Symbol.SY_zakladu_Z));
+			source.AddQuery("SyZakMax", tableSZaklLink4.PrepareSyZak(V_Symbol.SY_zakladu_Z));
+			source.InitSource();
+			return source.HasRow(0);
+		}
+
+		/// <summary>The message of a refused entry; the box that holds it gets the focus.</summary>
+		private bool Refuse(string message, Control box)
+		{
+			ProgiKomunikatVerify_PROC = ClassRepository.Repository.Provide<EMat.AllPrograms.IiKomunikatVerify_PROC>(this);
+			ProgiKomunikatVerify_PROC.Run(message);
+			FormStack.Stack.MainHandlers.SetStatusMessage(message);
+			KMPRuntime.Lang.Runtime.Focus(box);
+			return false;
+		}
+
+		/// <summary>The checks of the plant's form, in the order of its boxes.</summary>
+		private bool Verify()
+		{
+			if (V_Symbol.SY_zakladu_Z == 0)
+				return Refuse("Błędny symbol zakładu ...", EditV_Symbol_SY_zakladu_Z);
+			if (!P_Modyfikacja && V_Jest_zaklad())
+				return Refuse("Zakład " + Language.Str(V_Symbol.SY_zakladu_Z, "#3P0Z0") + " już występuje w wykazie zakładów ...", EditV_Symbol_SY_zakladu_Z);
+			if (Strings.SLength(Strings.STrim(V_Nazwa.nazwa)) == 0)
+				return Refuse("Wprowadź nazwę zakładu ...", EditV_Nazwa_nazwa);
+			if (Strings.SLength(Strings.STrim(V_Adres.Ulica)) == 0)
+				return Refuse("Wprowadź adres zakładu ...", EditV_Adres_Ulica);
+			return true;
+		}
+
 		public virtual void EventCustomActivationUser_Action_1()
 		{
 			ReadControls();
+			if (!Verify())
+				return;
 			TaskOK = OK.Provide(this);
 			TaskOK.Run();
 			ProcessKeys(true);
@@ -181,6 +223,7 @@ namespace EMat.Zaklady_SL
 			RowFinalize();
 			if (TaskOK != null) TaskOK.Terminate();
 			if (TaskZapisz != null) TaskZapisz.Terminate();
+			if (ProgiKomunikatVerify_PROC != null) ProgiKomunikatVerify_PROC.Terminate();
 			executionControl.IsActive = false;
 		}
 

@@ -1,211 +1,633 @@
-// Written from its callers (Zaklady_SL runs it; Edycja names it as parent, Report_Wydruk_Linia reads tableSZakl); no file held it. Modelled on the sibling list Zaklady_SL.Obsluga_wykazu.
-namespace EMat.Zaklady_SL {
+// Written from its callers (Zaklady_SL runs it; its table control and row Obsluga_wykazuTable/Obsluga_wykazuTableRow,
+// Edycja, Kasuj and Drukuj name it as parent and read tableSZakl, V_Sa_rekordy and parent); no file held it. Modelled on
+// the sibling list Magazyny_SL.Obsluga_wykazu (the same dictionary of the stores).
+#pragma warning disable 108,162
 using System;
-using System.Data;
+using System.ComponentModel;
 using System.Drawing;
+using System.Data;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
-using KMPRuntime.Database;
-using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-
+using KMPRuntime.UI;
+using KMPRuntime.Flow;
+using KMPRuntime.Database;
+using MainProgram = EMat.Main_Program.Main_Program;
 using LannoDex;
+using EMat.AllPrograms;
 
+namespace EMat.Zaklady_SL
+{
     /// <summary>
     /// The list of plants (SZakl) in symbol order; tableSZakl holds the plant under the cursor.
-    /// Keys: F4 new plant, F5 change the plant, F3 delete it (Kasuj), Enter picks it when the
-    /// program is a picker (P_Czy_slownik: RET_Symbol, RET_NAZWA), Esc closes. With no plant at all
-    /// the list opens the new-plant form at once. After a save (parent.V_Modyfikacja) the list
-    /// closes, and the program shows it again positioned on the saved plant (VP_Symbol).
+    /// Keys: F4 new plant, F5 change it, F3 delete it (Kasuj), F6 print the list (Drukuj); in picker
+    /// mode (the parent's P_Czy_slownik) Enter hands the plant back in RET_Symbol and RET_NAZWA.
+    /// With no plant at all the operator is asked whether to add one. After a save
+    /// (parent.V_Modyfikacja) the list closes and the program shows it again, standing on the saved
+    /// plant (VP_Symbol).
     /// </summary>
-    public class Obsluga_wykazu : Form {
-
+    public class Obsluga_wykazu: Form
+    {
         public ExecutionControl executionControl;
-
+        public FieldStack reflect;
         [ParentProgram(false, true)]
         public Zaklady_SL parent;
-
-        public TableSZakl tableSZakl = new TableSZakl();
-
         public DataEngine DataSourcetableSZakl;
-
+        public TableSZakl tableSZakl = new TableSZakl();
         private DataTak_Nie_P data_V_Sa_rekordy = new DataTak_Nie_P();
-
         public Edycja TaskEdycja;
         public Kasuj TaskKasuj;
+        public Drukuj TaskDrukuj;
+        public IiTN_decyzja ProgiTN_decyzja;
+        private System.ComponentModel.IContainer components;
+        public Obsluga_wykazuTable TableObsluga_wykazu;
+        public WideLabel LabelSymbol;
+        public WideLabel LabelNazwa_zakladu;
+        public WideLabel LabelAdres;
+        public WideLabel LabelMag;
+        public WideButton ButtonUsun;
+        public WideButton ButtonNowy;
+        public WideButton ButtonZmien;
+        public WideButton ButtonDrukuj;
+        public WideButton ButtonKoniec;
+        public WideButton ButtonOK_Wybor;
+        public CursorParkControl recordInitControl;
+        public CursorParkControl recordFinalizeControl;
 
-        public DataGridView TableObsluga_wykazu;
+        public Obsluga_wykazu()
+        {
+            InitializeComponent();
+            RegisterFields();
+            TableObsluga_wykazu.parentTask = this;
+        } //Obsluga_wykazu
 
-        public Obsluga_wykazu() : this(null) {
-        }
-
-        public Obsluga_wykazu(Zaklady_SL parentControl) {
+        public Obsluga_wykazu(Zaklady_SL parentControl)
+        {
+            InitializeComponent();
             parent = parentControl;
-            Text = "WYKAZ ZAKŁADÓW";
-            ClientSize = new Size(520, 360);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableObsluga_wykazu = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableObsluga_wykazu.Columns.Add("SyZak", "Symbol");
-            TableObsluga_wykazu.Columns.Add("NaZak", "Nazwa zakładu");
-            TableObsluga_wykazu.Columns.Add("AdZak", "Adres");
-            TableObsluga_wykazu.Columns["NaZak"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            TableObsluga_wykazu.CurrentCellChanged += delegate { if (TableObsluga_wykazu.CurrentRow != null) DataInitialize(TableObsluga_wykazu.CurrentRow.Index); };
-            Controls.Add(TableObsluga_wykazu);
-            // Keys put in the buffer before the list opened are handled once it shows.
-            Shown += delegate { ProcessKeys(true); };
-        }
+            RegisterFields();
+            TableObsluga_wykazu.parentTask = this;
+        } //Obsluga_wykazu
 
-        public static Obsluga_wykazu Provide(Zaklady_SL parentControl) { return new Obsluga_wykazu(parentControl); }
+        public static Obsluga_wykazu Provide(Zaklady_SL parentControl)
+        {
+            return new Obsluga_wykazu(parentControl);
+        } //Provide
 
-        /// <summary>True while the list holds at least one plant.</summary>
-        public virtual DataTak_Nie_P V_Sa_rekordy { get { return data_V_Sa_rekordy; } }
+        /// <summary>True once the list has shown a plant.</summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual DataTak_Nie_P V_Sa_rekordy
+        {
+            get
+            {
+                return data_V_Sa_rekordy;
+            }
+        } //V_Sa_rekordy
 
-        void InitDatabase() {
-            tableSZakl.SetFields("SyZak,NaZak,AdZak");
+        private void RegisterFields()
+        {
+            reflect = new FieldStack(this, false);
+            tableSZakl.RegisterSyZak(reflect);
+            tableSZakl.RegisterNaZak(reflect);
+            tableSZakl.RegisterAdZak(reflect);
+            tableSZakl.RegisterIlMag(reflect);
+            data_V_Sa_rekordy.Register(reflect, @"V Są rekordy");
+        } //RegisterFields
+
+        private void ResetDirty()
+        {
+            tableSZakl.ResetDirty();
+        } //ResetDirty
+
+        /// <summary>
+        /// Runs once per activation. V_Sa_rekordy is set only when a row is shown, so it stays false
+        /// when the list showed no plant: the operator is then asked whether to add one, and a yes
+        /// opens Edycja for a new plant.
+        /// </summary>
+        public virtual void TaskFinalize()
+        {
+            if (!executionControl.IsActive)
+                return;
+            if (!V_Sa_rekordy.Tak_Nie_P)
+            {
+                ProgiTN_decyzja = ClassRepository.Repository.Provide<IiTN_decyzja>(this);
+                ProgiTN_decyzja.Run(@"Dopisać zakład ?", V_Sa_rekordy.Tak_Nie_P, true);
+                V_Sa_rekordy.Tak_Nie_P = ProgiTN_decyzja.Odpowiedz;
+                ProcessKeys(true);
+                if (V_Sa_rekordy.Tak_Nie_P)
+                {
+                    if (TaskEdycja != null)
+                        TaskEdycja.Terminate();
+                    TaskEdycja = Edycja.Provide(this);
+                    TaskEdycja.Run(false);
+                    ProcessKeys(true);
+                } //if
+            } //if
+            executionControl.IsActive = false;
+        } //TaskFinalize
+
+        public virtual void RowInitialize()
+        {
+            executionControl.FinalizeRecord = false;
+            recordInitControl.Visible = false;
+            V_Sa_rekordy.Tak_Nie_P = true;
+            ProcessKeys(true);
+        } //RowInitialize
+
+        /// <summary>In picker mode the plant goes back to the program unless the last key was Esc.</summary>
+        public virtual void RowFinalize()
+        {
+            if (executionControl.FinalizeRecord)
+                return;
+            executionControl.FinalizeRecord = true;
+            if (parent.P_Czy_slownik && (!Strings.StrEquals(Keyboard.GetLastKey(), @"<Esc>")))
+            {
+                parent.RET_Symbol.SY_zakladu_Z = tableSZakl.SyZak.SY_zakladu_Z;
+                parent.RET_NAZWA.nazwa = tableSZakl.NaZak.nazwa;
+            } //if
+            ProcessKeys(true);
+        } //RowFinalize
+
+        public virtual void EventCustomKeyF6()
+        {
+            TaskDrukuj = Drukuj.Provide(this);
+            TaskDrukuj.Run();
+            ProcessKeys(true);
+        } //EventCustomKeyF6
+
+        /// <summary>Kasuj deletes the plant under the cursor; the list is read again after it.</summary>
+        public virtual void EventCustomKeyF3()
+        {
+            if (!V_Sa_rekordy.Tak_Nie_P)
+                return;
+            TaskKasuj = Kasuj.Provide(this);
+            TaskKasuj.Run();
+            Keyboard.KeyPut(EventDefs.EventViewRefresh);
+            ProcessKeys(true);
+        } //EventCustomKeyF3
+
+        public virtual void EventCustomKeyF5()
+        {
+            if (!V_Sa_rekordy.Tak_Nie_P)
+                return;
+            if (TaskEdycja != null)
+                TaskEdycja.Terminate();
+            TaskEdycja = Edycja.Provide(this);
+            TaskEdycja.Run(true);
+            // A saved record ends the list: the program shows it again, standing on that record.
+            if (parent.V_Modyfikacja)
+                Terminate();
+            ProcessKeys(true);
+        } //EventCustomKeyF5
+
+        public virtual void EventCustomKeyF4()
+        {
+            if (TaskEdycja != null)
+                TaskEdycja.Terminate();
+            TaskEdycja = Edycja.Provide(this);
+            TaskEdycja.Run(false);
+            // A saved record ends the list: the program shows it again, standing on that record.
+            if (parent.V_Modyfikacja)
+                Terminate();
+            ProcessKeys(true);
+        } //EventCustomKeyF4
+
+        private void InitDatabase()
+        {
+            tableSZakl.SetFields(@"SyZak,NaZak,AdZak,IlMag");
             tableSZakl.CreateTable();
-            tableSZakl.SetWhereFilter("");
-            tableSZakl.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSZakl.GetKey(1, true));
+            tableSZakl.SetWhereFilter(@"");
+            tableSZakl.SetOrder(((executionControl.IsCustomSort)) ? (executionControl.CustomSort) : (tableSZakl.GetKey(1, true)));
             DataSourcetableSZakl = tableSZakl.GetSource();
             if (DataSourcetableSZakl != null)
                 DataSourcetableSZakl.InitSource();
-        }
+        } //InitDatabase
 
-        /// <summary>Reads the plants again and shows them, the cursor on the plant VP_Symbol names when there is one.</summary>
-        void ViewRefresh() {
-            int current = TableObsluga_wykazu.CurrentRow == null ? 0 : TableObsluga_wykazu.CurrentRow.Index;
-            TableObsluga_wykazu.Rows.Clear();
-            if (DataSourcetableSZakl == null)
+        public virtual void Run()
+        {
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.Flow = PerformGUI;
+            executionControl.FormInitMethod = InitializeForm;
+            executionControl.TerminateMethod = Terminate;
+            executionControl.ShowDialog(this);
+        } //Run
+
+        public virtual void Terminate()
+        {
+            if (executionControl.IsTerminating)
                 return;
-            DataSourcetableSZakl.ReinitSource();
-            int wanted = parent == null ? -1 : parent.VP_Symbol.SY_zakladu_Z;
-            for (int row = 0; DataInitialize(row); row++) {
-                TableObsluga_wykazu.Rows.Add(tableSZakl.SyZak.SY_zakladu_Z_String, tableSZakl.NaZak.nazwa, tableSZakl.AdZak.Ulica);
-                if (tableSZakl.SyZak.SY_zakladu_Z == wanted)
-                    current = row;
-            }
-            V_Sa_rekordy.Tak_Nie_P = TableObsluga_wykazu.Rows.Count > 0;
-            if (TableObsluga_wykazu.Rows.Count > 0)
-                TableObsluga_wykazu.CurrentCell = TableObsluga_wykazu.Rows[Math.Min(current, TableObsluga_wykazu.Rows.Count - 1)].Cells[0];
-            DataInitialize(TableObsluga_wykazu.CurrentRow == null ? -1 : TableObsluga_wykazu.CurrentRow.Index);
-        }
+            executionControl.IsTerminating = true;
+            TaskFinalize();
+            if (TaskEdycja != null)
+                TaskEdycja.Terminate();
+            if (TaskKasuj != null)
+                TaskKasuj.Terminate();
+            if (TaskDrukuj != null)
+                TaskDrukuj.Terminate();
+            if (ProgiTN_decyzja != null)
+                ProgiTN_decyzja.Terminate();
+            TableObsluga_wykazu.UnregisterUpdateHandlers();
+            executionControl.IsActive = false;
+        } //Terminate
 
-        /// <summary>Loads plant RowNumber of the list into tableSZakl; false (and an empty record) when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            tableSZakl.ResetIdentity();
-            if (DataSourcetableSZakl == null || RowNumber < 0 || !DataSourcetableSZakl.HasRow(RowNumber)) {
-                tableSZakl.SyZak.SY_zakladu_Z = 0;
-                tableSZakl.NaZak.nazwa = "";
-                tableSZakl.AdZak.Ulica = "";
+        protected override void OnClosed(EventArgs e)
+        {
+            executionControl.IsOnClosed = true;
+            Terminate();
+            Runtime.FocusParent(this);
+            base.OnClosed(e);
+        } //OnClosed
+
+        public virtual void CloseForm()
+        {
+            if (TaskEdycja != null)
+                TaskEdycja.CloseForm();
+            if (TaskKasuj != null)
+                TaskKasuj.CloseForm();
+            if (TaskDrukuj != null)
+                TaskDrukuj.CloseForm();
+            if (ProgiTN_decyzja != null)
+                ProgiTN_decyzja.CloseForm();
+            if (Visible && (!executionControl.IsOnClosed))
+                Close();
+        } //CloseForm
+
+        private void Obsluga_wykazu_Click(Object sender, System.EventArgs e)
+        {
+            if (executionControl.IsActive)
+                executionControl.FocusCurrent();
+        } //Obsluga_wykazu_Click
+
+        /// <summary>
+        /// Moves the list to row RowNumber. Once a plant was saved (the parent's V_Modyfikacja) the
+        /// list keeps its row and answers false, so it ends and the program shows it again.
+        /// </summary>
+        public virtual bool RowLoadData(int RowNumber)
+        {
+            executionControl.DisableKeys = true;
+            if (executionControl.CurrentDataRow != -1 && parent.V_Modyfikacja)
+            {
+                executionControl.DisableKeys = false;
                 return false;
-            }
-            DataRowView row = DataSourcetableSZakl.ReadRow(RowNumber);
+            } //if
+            executionControl.BindControls = false;
+            bool result = DataInitialize(RowNumber);
+            executionControl.CurrentDataRow = RowNumber;
+            executionControl.BindControls = true;
+            ResetDirty();
+            executionControl.DisableKeys = false;
+            if (result)
+            {
+                RowInitialize();
+                BindControls();
+            } //if
+            return result;
+        } //RowLoadData
+
+        public virtual bool DataInitialize(int RowNumber)
+        {
+            tableSZakl.ResetIdentity();
+            if (DataSourcetableSZakl == null)
+                return false;
+            if (!DataSourcetableSZakl.HasRow(RowNumber))
+                return false;
+            System.Data.DataRowView row = DataSourcetableSZakl.ReadRow(RowNumber);
             tableSZakl.ReadIdentity(row);
             tableSZakl.ReadSyZak(row);
             tableSZakl.ReadNaZak(row);
             tableSZakl.ReadAdZak(row);
-            executionControl.CurrentDataRow = RowNumber;
+            tableSZakl.ReadIlMag(row);
             return true;
-        }
+        } //DataInitialize
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
-            if (!V_Sa_rekordy.Tak_Nie_P)
-                RunEdycja(false);
-        }
-
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
-        }
-
-        /// <summary>The form of one plant: false a new one, true the plant under the cursor.</summary>
-        void RunEdycja(bool modyfikacja) {
-            if (TaskEdycja != null) TaskEdycja.Terminate();
-            TaskEdycja = Edycja.Provide(this);
-            TaskEdycja.Run(modyfikacja);
-            if (parent != null && parent.V_Modyfikacja)
-                CloseForm();
-            else
-                ViewRefresh();
-        }
-
-        public virtual void EventCustomKeyF4() {
-            RunEdycja(false);
-        }
-
-        public virtual void EventCustomKeyF5() {
-            if (!V_Sa_rekordy.Tak_Nie_P) return;
-            RunEdycja(true);
-        }
-
-        public virtual void EventCustomKeyF3() {
-            if (!V_Sa_rekordy.Tak_Nie_P) return;
-            if (TaskKasuj != null) TaskKasuj.Terminate();
-            TaskKasuj = Kasuj.Provide(this);
-            TaskKasuj.Run();
-            ViewRefresh();
-        }
-
-        /// <summary>Enter: a picker hands the plant under the cursor back and closes.</summary>
-        public virtual void EventCustomKeyEnter() {
-            if (parent == null || !parent.P_Czy_slownik || !V_Sa_rekordy.Tak_Nie_P) return;
-            parent.RET_Symbol.SY_zakladu_Z = tableSZakl.SyZak.SY_zakladu_Z;
-            parent.RET_NAZWA.nazwa = tableSZakl.NaZak.nazwa;
-            CloseForm();
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
-        }
-
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (key == EventDefs.KeyF4) EventCustomKeyF4();
-                else if (key == EventDefs.KeyF5) EventCustomKeyF5();
-                else if (key == EventDefs.KeyF3) EventCustomKeyF3();
-                else if (key == EventDefs.KeyEnter) EventCustomKeyEnter();
-                else if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
+        /// <summary>
+        /// Takes the keys waiting in the buffer, one after another: the print's first, then this
+        /// list's function keys, the main program's keys, the moves through the table and the
+        /// global events. Kasuj has ended when its keys (a refresh) come here, so they are not
+        /// handed to it. Returns true only when a next-field key moved to the next row.
+        /// </summary>
+        public virtual bool ProcessKeys(bool sendKeyBack)
+        {
+            try
+            {
+                if (TaskDrukuj != null)
+                    TaskDrukuj.ProcessKeys(sendKeyBack);
+                if (ProgiTN_decyzja != null)
+                    ProgiTN_decyzja.ProcessKeys(sendKeyBack);
+                if (!executionControl.CanAcceptKeys(this, recordInitControl))
+                {
+                    Keyboard.KeyClear();
+                    return false;
+                } //if
+                executionControl.DisableKeys = true;
+                string eventKey = Keyboard.PeekKeyBuffer();
+                if (String.IsNullOrEmpty(eventKey))
+                    return false;
+                eventKey = Keyboard.PoolKeyBuffer();
+                if (eventKey == EventDefs.KeyF6)
+                {
+                    EventCustomKeyF6();
+                    eventKey = null;
+                } //if
+                if (eventKey == EventDefs.KeyF3)
+                {
+                    EventCustomKeyF3();
+                    eventKey = null;
+                } //if
+                if (eventKey == EventDefs.KeyF5)
+                {
+                    EventCustomKeyF5();
+                    eventKey = null;
+                } //if
+                if (eventKey == EventDefs.KeyF4)
+                {
+                    EventCustomKeyF4();
+                    eventKey = null;
+                } //if
+                if (MainProgram.This.ProcessKeys(eventKey, this))
+                    eventKey = null;
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventClose))
+                {
+                    Terminate();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventExit))
+                {
+                    Terminate();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventNextRow))
+                {
+                    TableObsluga_wykazu.NextRow();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventNextScreen))
+                {
+                    TableObsluga_wykazu.NextScreen();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventEndTable))
+                {
+                    TableObsluga_wykazu.LastRow();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventPreviousRow))
+                {
+                    TableObsluga_wykazu.PreviousRow();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventPreviousScreen))
+                {
+                    TableObsluga_wykazu.PreviousScreen();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventBeginTable))
+                {
+                    TableObsluga_wykazu.FirstRow();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventLocateaRecord))
+                {
+                    if (executionControl.SearchRecord())
+                    {
+                        Keyboard.KeyPut(EventDefs.EventViewRefresh);
+                        Runtime.ProcessKeys();
+                    } //if
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventLocateNext))
+                {
+                    if (executionControl.SearchNextRecord())
+                    {
+                        Keyboard.KeyPut(EventDefs.EventViewRefresh);
+                        Runtime.ProcessKeys();
+                    } //if
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventCancel))
+                {
+                    InitDatabase();
+                    if (!TableObsluga_wykazu.ViewRefresh())
+                        Terminate();
+                    eventKey = null;
+                } //if
+                // A refresh reads the plants again; a list left with none ends.
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventViewRefresh))
+                {
+                    InitDatabase();
+                    if (!TableObsluga_wykazu.ViewRefresh())
+                        Terminate();
+                    eventKey = null;
+                } //if
+                if (parent.P_Czy_slownik && Keyboard.IsEventKey(eventKey, EventDefs.EventSelect))
+                {
+                    RowFinalize();
+                    Terminate();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventPreviousField))
+                {
+                    if (!Keyboard.AcceptsKey(eventKey, ActiveControl))
+                        Keyboard.SendShiftTabKey();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventNextField))
+                {
+                    if (!Keyboard.AcceptsKey(eventKey, ActiveControl))
+                    {
+                        TableObsluga_wykazu.NextRow();
+                        return true;
+                    } //if
+                    eventKey = null;
+                } //if
+                eventKey = GlobalEventHandler.HandleGlobalEvents(eventKey);
+                if (sendKeyBack && (eventKey != null))
+                    Keyboard.SendKeys(eventKey);
             }
-            return handled;
-        }
+            finally
+            {
+                executionControl.DisableKeys = false;
+            }
+            ProcessKeys(sendKeyBack);
+            return false;
+        } //ProcessKeys
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            if (TaskEdycja != null) TaskEdycja.Terminate();
-            if (TaskKasuj != null) TaskKasuj.Terminate();
-            executionControl.IsActive = false;
-        }
+        /// <summary>The data source first, then the table; a list with no plant ends at once.</summary>
+        private void InitializeForm()
+        {
+            bool result = true;
+            InitDatabase();
+            result = result && TableObsluga_wykazu.InitializeTable(true);
+            result = result && TableObsluga_wykazu.FetchData();
+            executionControl.ExecuteFlow(this, null, ActiveControl);
+            BindControls();
+            if (!result)
+                Terminate();
+        } //InitializeForm
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
-        }
+        public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
+        {
+            if (tabIndex == recordFinalizeControl.TabIndex)
+            {
+                PerformGUI(0, true, true);
+                SelectNextControl(this, true, true, true, true);
+            } //if
+            return true;
+        } //PerformGUI
 
-        public virtual void CloseForm() {
-            if (TaskEdycja != null) TaskEdycja.CloseForm();
-            if (TaskKasuj != null) TaskKasuj.CloseForm();
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
-        }
+        /// <summary>Exactly one of Koniec and OK Wybór shows: OK Wybór in picker mode.</summary>
+        private void BindControls()
+        {
+            if ((executionControl == null) || (!executionControl.BindControls))
+                return;
+            ButtonKoniec.Visible = !parent.P_Czy_slownik;
+            ButtonOK_Wybor.Visible = parent.P_Czy_slownik;
+            Runtime.UpdateActiveControl(this);
+        } //BindControls
+
+        /// <summary>A button puts the key it stands for, as the operator would press it.</summary>
+        private void Button_Click(Object sender, System.EventArgs e)
+        {
+            if (executionControl.PreviousControl != null)
+                Runtime.Focus(executionControl.PreviousControl);
+            executionControl.SetReentryToPreviousControl();
+            Keyboard.KeyPut((string)((Control)sender).Tag);
+            ProcessKeys(true);
+        } //Button_Click
+
+        private void recordInitControl_Validated(Object sender, System.EventArgs e)
+        {
+            if (executionControl.PreviousControl != sender)
+            {
+                executionControl.PreviousControl = (Control) sender;
+                executionControl.CurrentControl = ActiveControl;
+                executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
+            } //if
+        } //recordInitControl_Validated
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (Keyboard.IgnoreNextKey(keyData))
+                return base.ProcessCmdKey(ref msg, keyData);
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(false))
+                return true;
+            else
+                return base.ProcessCmdKey(ref msg, keyData);
+        } //ProcessCmdKey
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        } //Dispose
+
+        private static WideLabel HeaderLabel(string name, string text, int x, int width)
+        {
+            var label = new KMPRuntime.UI.WideLabel();
+            label.AllowBreak = true;
+            label.BackColor = System.Drawing.SystemColors.ButtonFace;
+            label.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            label.ForeColor = System.Drawing.SystemColors.WindowText;
+            label.Location = new System.Drawing.Point(x, 23);
+            label.Name = name;
+            label.Size = new System.Drawing.Size(width, 21);
+            label.TabIndex = 0;
+            label.TabStop = false;
+            label.Text = text;
+            return label;
+        } //HeaderLabel
+
+        private WideButton KeyButton(string name, string text, string key, int x)
+        {
+            var button = new KMPRuntime.UI.WideButton();
+            button.BackColor = System.Drawing.SystemColors.Control;
+            button.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            button.ForeColor = System.Drawing.SystemColors.ControlText;
+            button.Location = new System.Drawing.Point(x, 470);
+            button.Name = name;
+            button.Size = new System.Drawing.Size(85, 23);
+            button.TabIndex = 0;
+            button.TabStop = false;
+            button.Text = text;
+            button.Tag = key;
+            button.Click += new System.EventHandler(this.Button_Click);
+            return button;
+        } //KeyButton
+
+        private void InitializeComponent()
+        {
+            this.TableObsluga_wykazu = new Obsluga_wykazuTable();
+            this.LabelSymbol = HeaderLabel("LabelSymbol", "Symbol", 22, 46);
+            this.LabelNazwa_zakladu = HeaderLabel("LabelNazwa_zakladu", "Nazwa zakładu", 72, 200);
+            this.LabelAdres = HeaderLabel("LabelAdres", "Adres", 349, 200);
+            this.LabelMag = HeaderLabel("LabelMag", "Mag.", 624, 36);
+            this.ButtonUsun = KeyButton("ButtonUsun", "&Usuń", EventDefs.KeyF3, 35);
+            this.ButtonNowy = KeyButton("ButtonNowy", "&Nowy", EventDefs.KeyF4, 135);
+            this.ButtonZmien = KeyButton("ButtonZmien", "&Zmień", EventDefs.KeyF5, 235);
+            this.ButtonDrukuj = KeyButton("ButtonDrukuj", "&Drukuj", EventDefs.KeyF6, 335);
+            this.ButtonKoniec = KeyButton("ButtonKoniec", "&Koniec", EventDefs.EventClose, 575);
+            this.ButtonOK_Wybor = KeyButton("ButtonOK_Wybor", "&OK Wybór", EventDefs.EventSelect, 575);
+            this.ButtonOK_Wybor.Visible = false;
+            this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+            this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
+            this.SuspendLayout();
+            // 
+            // TableObsluga_wykazu
+            // 
+            this.TableObsluga_wykazu.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.TableObsluga_wykazu.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.TableObsluga_wykazu.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.TableObsluga_wykazu.Location = new System.Drawing.Point(19, 46);
+            this.TableObsluga_wykazu.Name = "TableObsluga_wykazu";
+            this.TableObsluga_wykazu.Size = new System.Drawing.Size(673, 420);
+            this.TableObsluga_wykazu.TabIndex = 1;
+            // 
+            // recordFinalizeControl
+            // 
+            this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordFinalizeControl.Name = "recordFinalizeControl";
+            this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+            this.recordFinalizeControl.TabIndex = 2;
+            // 
+            // recordInitControl
+            // 
+            this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordInitControl.Name = "recordInitControl";
+            this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+            this.recordInitControl.TabIndex = 0;
+            this.recordInitControl.Validated += new System.EventHandler(this.recordInitControl_Validated);
+            // 
+            // Obsluga_wykazu
+            // 
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.ClientSize = new System.Drawing.Size(712, 506);
+            this.Controls.Add(this.recordInitControl);
+            this.Controls.Add(this.LabelSymbol);
+            this.Controls.Add(this.LabelNazwa_zakladu);
+            this.Controls.Add(this.LabelAdres);
+            this.Controls.Add(this.LabelMag);
+            this.Controls.Add(this.TableObsluga_wykazu);
+            this.Controls.Add(this.ButtonUsun);
+            this.Controls.Add(this.ButtonNowy);
+            this.Controls.Add(this.ButtonZmien);
+            this.Controls.Add(this.ButtonDrukuj);
+            this.Controls.Add(this.ButtonKoniec);
+            this.Controls.Add(this.ButtonOK_Wybor);
+            this.Controls.Add(this.recordFinalizeControl);
+            this.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Obsluga_wykazu";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "WYKAZ ZAKŁADÓW";
+            this.Click += new System.EventHandler(this.Obsluga_wykazu_Click);
+            this.ResumeLayout(false);
+        } //InitializeComponent
     }
 }
