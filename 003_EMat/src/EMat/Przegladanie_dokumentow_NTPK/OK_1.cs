@@ -2,7 +2,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace EMat.Przegladanie_dokumentow_NTPK
+namespace EMat.Przegladanie_dokumentow_PROG
 {
 	public class OK_1
 	{

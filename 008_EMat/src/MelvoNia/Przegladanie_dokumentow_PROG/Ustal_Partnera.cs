@@ -174,8 +174,8 @@ namespace EMat.Przegladanie_dokumentow_PROG {
             if (DataSource0viewMagicSlowKth != null) {
                 // The document's own RD_Analityki is used unless it equals a single space. In that
                 // case the default ROAKth from the parameter record further up is used.
-                DataSource0viewMagicSlowKth.AddQuery("RdAnalitykMin", viewMagicSlowKthLink0.PrepareRdAnalityk((!Strings.StrEquals(parent.tableDokoper.RD_Analityki, " "))? parent.tableDokoper.RD_Analityki : parent.parent.tableParMelvoniaLink6.ROAKth));
-                DataSource0viewMagicSlowKth.AddQuery("RdAnalitykMax", viewMagicSlowKthLink0.PrepareRdAnalityk((!Strings.StrEquals(parent.tableDokoper.RD_Analityki, " "))? parent.tableDokoper.RD_Analityki : parent.parent.tableParMelvoniaLink6.ROAKth));
+                DataSource0viewMagicSlowKth.AddQuery("RdAnalitykMin", viewMagicSlowKthLink0.PrepareRdAnalityk((!Strings.StrEquals(parent.tableDokoper.RD_Analityki, " "))? parent.tableDokoper.RD_Analityki : parent.parent.tableParEmatLink6.ROAKth));
+                DataSource0viewMagicSlowKth.AddQuery("RdAnalitykMax", viewMagicSlowKthLink0.PrepareRdAnalityk((!Strings.StrEquals(parent.tableDokoper.RD_Analityki, " "))? parent.tableDokoper.RD_Analityki : parent.parent.tableParEmatLink6.ROAKth));
                 // The partner's Konto_anal_ number is the account key for trading partners. The
                 // branch, warehouse and plant lookups below reuse this same number as their key.
                 DataSource0viewMagicSlowKth.AddQuery("AnalMin", viewMagicSlowKthLink0.PrepareAnal(parent.tableDokoper.Partner.Konto_anal_));
