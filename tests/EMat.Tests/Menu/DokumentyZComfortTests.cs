@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Auth;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using LannoDex;
+using User_Group;
+using Xunit;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>
+    /// Wyposażenie > Dysponowanie > Dokumenty z Comfort: LT Ilosciowe (COMFORT_LT_Ilosciowe_PROC) and MT Ilosciowe
+    /// (COMFORT_MT_Ilosciowe_PROC), the protocols from COMFORT, run by an operator who holds the right "EM: Dokumenty COMFORT".
+    /// </summary>
+    [Collection("Parts")]
+    public class DokumentyZComfortTests
+    {
+        /// <summary>Signs in an operator with the COMFORT right (a users store of his own) for the job.</summary>
+        private static void SignedIn(Action job)
+        {
+            string directory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "emat-comfort-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(directory);
+            var users = new DSUsers();
+            var op = users.DTUsers.NewDTUsersRow();
+            op.Login = "comfort";
+            op.Password = "haslo";
+            op.Name = "Operator COMFORT";
+            users.DTUsers.AddDTUsersRow(op);
+            var right = users.DTUserRights.NewDTUserRightsRow();
+            right.Login = "comfort";
+            right.Right = EMat.Const.AccessRights.EM_COMFORT;
+            users.DTUserRights.AddDTUserRightsRow(right);
+            UserData.ZapiszDoXML(users, directory);
+            string store = Users.StoreDirectory;
+            try
+            {
+                Users.StoreDirectory = directory;
+                Assert.True(Login.PerformApplicationLogin(false, new[] { "comfort", "haslo", "2026-05-20" }));
+                job();
+            }
+            finally
+            {
+                Users.StoreDirectory = store;
+                System.IO.Directory.Delete(directory, true);
+            }
+        }
+
+        private static IEnumerable<T> All<T>(Control parent) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is T found)
+                    yield return found;
+                foreach (T inner in All<T>(c))
+                    yield return inner;
+            }
+        }
+
+        [Fact]
+        public void LtListsTheAcceptedProtocolsWithTheirPeriodAndWhetherADocumentWasIssued()
+        {
+            new TableParEmat().CreateTable();
+            new TableComfort_LTIlo().CreateTable();
+            new TableCOMFORT_RET_LT_NISKO().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            new DataEngine("INFRA", "DELETE FROM lt_ilos").Execute();
+            new DataEngine("INFRA", "DELETE FROM cf_ltilo").Execute();
+            foreach (var p in new[] { new object[] { 1, "P/1", "T" }, new object[] { 2, "P/2", "T" }, new object[] { 3, "P/3", "N" } })
+            {
+                var protocol = new TableComfort_LTIlo();
+                protocol.NrProtokoluWewn = (int)p[0];
+                protocol.NrProtokolu = (string)p[1];
+                protocol.Wydzial = "W1";
+                protocol.StanKOszt = "S1";
+                protocol.DataProtokolu = new DateTime(2026, 4, 15);
+                protocol.LikwZnacznikZaakcept = (string)p[2];
+                protocol.Insert();
+            }
+            // A document was already issued for the second protocol.
+            var issued = new TableCOMFORT_RET_LT_NISKO();
+            issued.NRProtoWewen = 2;
+            issued.Rok.Rok = 2026;
+            issued.Mc.Miesiac = 4;
+            issued.Insert();
+            var shown = new List<string>();
+            bool guarded = false;
+
+            SignedIn(() => guarded = MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dokumenty_z_Comfort_LT_Ilosciowe", () =>
+            {
+                var browse = MenuJob.Window<EMat.COMFORT_LT_Ilosciowe_PROC.BROWSE>();
+                if (browse == null)
+                    return false;
+                foreach (var row in All<EMat.COMFORT_LT_Ilosciowe_PROC.BROWSETable_4Row>(browse).Where(r => r.Visible).OrderBy(r => r.Top))
+                    shown.Add(row.EdittableComfort_LTIlo_NrProtokolu.Text.Trim() + " " + row.Editv_rok_Rok.Text.Trim() + "/" + row.Editv_mc_Miesiac.Text.Trim() + " " + row.EditEmpty_Name.Text.Trim());
+                Keyboard.KeyPut(EventDefs.EventExit);
+                browse.ProcessKeys(true);
+                return true;
+            }));
+
+            Assert.False(guarded);
+            // Only the accepted protocols, in the order of their internal number; "T" where a document exists.
+            Assert.Equal(new[] { "P/1 2026/4 N", "P/2 2026/4 T" }, shown);
+            Assert.Empty(FormStack.Stack.Tasks);
+        }
+
+        [Fact]
+        public void MtListsTheAcceptedProtocolsWithTheOldAndNewCostPosts()
+        {
+            var parameters = new TableParEmat();
+            parameters.CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            parameters.Rok.Rok = 2026;
+            parameters.Miesiac = 5;
+            parameters.Insert();
+            new TableComfort_MT_Ilosciowe().CreateTable();
+            new TableComfort_MT_IloPoz().CreateTable();
+            new TableCOMFORT_RET_MT_ILO().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            new DataEngine("INFRA", "DELETE FROM mt_ilo").Execute();
+            new DataEngine("INFRA", "DELETE FROM mt_ilo_po").Execute();
+            new DataEngine("INFRA", "DELETE FROM cf_mtilo").Execute();
+            foreach (var p in new[] { new object[] { 7, "T", "S1", "S2" }, new object[] { 8, "N", "S3", "S4" } })
+            {
+                var protocol = new TableComfort_MT_Ilosciowe();
+                protocol.NrProtWewnNiewid = (int)p[0];
+                protocol.DataProt = new DateTime(2026, 5, 10);
+                protocol.MT_Znacznik_Zaakc = (string)p[1];
+                protocol.StKosztAkktualny = (string)p[2];
+                protocol.StKoszt_Nowy = (string)p[3];
+                protocol.Insert();
+            }
+            var shown = new List<string>();
+            bool guarded = false;
+
+            SignedIn(() => guarded = MenuJob.Click("mainMenuEntryWyposazenie_Dysponowanie_Dokumenty_z_Comfort_MT_Ilosciowe", () =>
+            {
+                var browse = MenuJob.Window<EMat.COMFORT_MT_Ilosciowe_PROC.Browse>();
+                if (browse == null)
+                    return false;
+                foreach (var row in All<EMat.COMFORT_MT_Ilosciowe_PROC.BrowseTable_5Row>(browse).Where(r => r.Visible).OrderBy(r => r.Top))
+                    shown.Add(row.EdittableComfort_MT_Ilosciowe_StKosztAkktualny.Text.Trim() + ">" + row.EdittableComfort_MT_Ilosciowe_StKoszt_Nowy.Text.Trim());
+                Keyboard.KeyPut(EventDefs.EventExit);
+                browse.ProcessKeys(true);
+                return true;
+            }));
+
+            Assert.False(guarded);
+            // Only the accepted protocol.
+            Assert.Equal(new[] { "S1>S2" }, shown);
+            Assert.Empty(FormStack.Stack.Tasks);
+        }
+    }
+}
