@@ -32,7 +32,7 @@ namespace KMPRuntime.Report
         public TextOutputEngine(object owner, string path, bool append = false, bool toFile = true)
         {
             this.owner = owner;
-            this.path = string.IsNullOrWhiteSpace(path) ? null : path.Trim();
+            this.path = string.IsNullOrWhiteSpace(path) ? null : LogicalNames(path.Trim());
             if (this.path != null)
             {
                 // The folder the program names (c:\temp ...) is made where this machine lacks it.
@@ -42,6 +42,19 @@ namespace KMPRuntime.Report
             }
             number = TaskFiles.Open(owner, this);
             Language.SetReportPage(0, number, page);
+        }
+
+        /// <summary>
+        /// A logical name in the file's name ("%EmDir%uzgodn/...") stands for the folder that the settings give it
+        /// ("[MAGIC_LOGICAL_NAMES]EmDir=*folder"); a name that they do not hold stays as written.
+        /// </summary>
+        private static string LogicalNames(string path)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(path, "%([^%]+)%", name =>
+            {
+                string folder = InitData.ConfigGet("[MAGIC_LOGICAL_NAMES]" + name.Groups[1].Value).TrimStart('*');
+                return folder.Length > 0 ? folder : name.Value;
+            });
         }
 
         /// <summary>
