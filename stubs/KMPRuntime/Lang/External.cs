@@ -18,6 +18,8 @@ namespace KMPRuntime.Lang
                 { "infra.MkDir", a => { Directory.CreateDirectory(Arg(a, 0).Trim()); return true; } },
                 { "infra.GetTempUser", a => Path.GetTempPath() },
                 { "infra.GetDrive", a => Path.GetPathRoot(Path.GetFullPath(Arg(a, 0).Trim().Length > 0 ? Arg(a, 0).Trim() : ".")) },
+                // A print line as the screen shows it: the reports are written in the screen's own characters here.
+                { "infra.translacja_przenumerowany", a => Arg(a, 0) },
             };
 
         private static string Arg(object[] args, int i)
@@ -25,16 +27,20 @@ namespace KMPRuntime.Lang
             return args != null && args.Length > i && args[i] != null ? args[i].ToString() : "";
         }
 
-        /// <summary>Runs a command line of the operating system's shell; its exit code (waiting), else 0.</summary>
+        /// <summary>
+        /// Runs a command line of the operating system's shell; its exit code (waiting), else 0. A
+        /// command that is only a program file (.exe) is started as it stands: outside Windows, Mono
+        /// runs it, where the shell could not.
+        /// </summary>
         public static int ExternalProgramCall(string command, bool wait)
         {
             bool windows = Environment.OSVersion.Platform == PlatformID.Win32NT;
-            var info = new ProcessStartInfo(windows ? "cmd.exe" : "/bin/sh",
-                windows ? "/c " + command : "-c \"" + (command ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"")
-            {
-                UseShellExecute = false,
-                CreateNoWindow = true,
-            };
+            string program = (command ?? "").Trim().Trim('"');
+            var info = program.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) && File.Exists(program) ? new ProcessStartInfo(program)
+                : new ProcessStartInfo(windows ? "cmd.exe" : "/bin/sh",
+                windows ? "/c " + command : "-c \"" + (command ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"");
+            info.UseShellExecute = false;
+            info.CreateNoWindow = true;
             using (Process process = Process.Start(info))
             {
                 if (!wait) return 0;
