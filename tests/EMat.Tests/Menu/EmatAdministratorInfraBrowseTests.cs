@@ -96,6 +96,44 @@ namespace EMat.Tests.Menu
             Assert.Equal(0m, Convert.ToDecimal(rows.ReadRow(1)["IloIn"]));
         }
 
+        [Fact]
+        public void TheMaskDictionaryBrowseOfTheFirstCollectionShowsItsMasksMovesAndClosesOnEsc()
+        {
+            var table = new TableSL_masek();
+            new DataEngine(table.GetDatabase(), "DROP TABLE IF EXISTS " + table.GetName()).Execute();
+            table.CreateTable();
+            string[] symbols = { "KONTO", "NIP", "REGON" };
+            foreach (string symbol in symbols)
+            {
+                var mask = new TableSL_masek();
+                mask.Symbol.Symbol_MASKI = symbol;
+                mask.Nazwa.Nazwa_1 = "MASKA " + symbol;
+                mask.Ilosc_zakresow = 1;
+                mask.Insert();
+            }
+            var seen = new List<string>();
+            string[] shown = null;
+            string afterDown = null;
+            bool guarded = Browse<EMat.iBrows_1_89_OK.Browse_SL_masek>(31, seen, browse =>
+            {
+                if (shown == null)
+                {
+                    shown = Column(browse, "EdittableSL_masek_Symbol_Symbol_MASKI");
+                    Keys(browse, EventDefs.KeyDown);
+                    return false;
+                }
+                afterDown = browse.tableSL_masek.Symbol.Symbol_MASKI.Trim();
+                Keys(browse, EventDefs.KeyEsc);
+                return true;
+            });
+
+            Assert.False(guarded);
+            Assert.Equal(new[] { "Tabela (31)  rek= 3" }, seen);
+            Assert.Equal(symbols, shown);
+            Assert.Equal("NIP", afterDown);
+            Assert.Empty(FormStack.Stack.Tasks);
+        }
+
         /// <summary>A stocktaking sheet of plant 94, store 1: three lines.</summary>
         private static void WriteSheet()
         {

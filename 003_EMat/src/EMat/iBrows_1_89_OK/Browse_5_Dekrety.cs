@@ -1,107 +1,104 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of Table_5_Dekrety.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse 5_Dekrety: the rows of the table _5_Dekrety in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_5_Dekrety : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_5_Dekrety : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public Table_5_Dekrety table_5_Dekrety = new Table_5_Dekrety();
+        public LannoDex.Table_5_Dekrety table_5_Dekrety = new LannoDex.Table_5_Dekrety();
         public DataEngine DataSourcetable_5_Dekrety;
+        private Browse_5_DekretyTable TableBrowse_5_Dekrety;
 
-        public DataGridView TableBrowse;
-
-        public Browse_5_Dekrety() : this(null) {
-        }
-
-        public Browse_5_Dekrety(iBrows_1_89_OK parentControl) {
+        public Browse_5_Dekrety(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse 5_Dekrety";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rejestr", "Rejestr");
-            TableBrowse.Columns.Add("Nr_dowodu", "Nr_dowodu");
-            TableBrowse.Columns.Add("Data_dowodu", "Data_dowodu");
-            TableBrowse.Columns.Add("Nr_kolejny", "Nr_kolejny");
-            TableBrowse.Columns.Add("Synt_", "Synt_");
-            TableBrowse.Columns.Add("Subs_", "Subs_");
-            TableBrowse.Columns.Add("Anal_", "Anal_");
-            TableBrowse.Columns.Add("Tresc", "Tresc");
-            TableBrowse.Columns.Add("Data_wystawienia", "Data_wystawienia");
-            TableBrowse.Columns.Add("Nr_dokumentu", "Nr_dokumentu");
-            TableBrowse.Columns.Add("Obroty_WN", "Obroty_WN");
-            TableBrowse.Columns.Add("Obroty_MA", "Obroty_MA");
-            TableBrowse.Columns.Add("RD_Analityk", "RD_Analityk");
-            TableBrowse.Columns.Add("RD_Dokumentu", "RD_Dokumentu");
-            TableBrowse.Columns.Add("SL_do_pary", "SL_do_pary");
-            TableBrowse.Columns.Add("Nr_pary", "Nr_pary");
-            TableBrowse.Columns.Add("Termin_zaplaty", "Termin_zaplaty");
-            TableBrowse.Columns.Add("Data_zaplaty", "Data_zaplaty");
-            TableBrowse.Columns.Add("WSK_noty", "WSK_noty");
-            TableBrowse.Columns.Add("Zaplata", "Zaplata");
-            TableBrowse.Columns.Add("Nal_Zob_", "Nal_Zob_");
-            TableBrowse.Columns.Add("Data_wplywu", "Data_wplywu");
-            TableBrowse.Columns.Add("Czy_VAT", "Czy_VAT");
-            TableBrowse.Columns.Add("Poz_VAT", "Poz_VAT");
-            TableBrowse.Columns.Add("Lp_DZ_", "Lp_DZ_");
-            TableBrowse.Columns.Add("Data_ksiegowania", "Data_ksiegowania");
-            TableBrowse.Columns.Add("Miesiac", "Miesiac");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("BzBo", "BzBo");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("AutoDek", "AutoDek");
-            TableBrowse.Columns.Add("Nr_dekretu", "Nr_dekretu");
-            TableBrowse.Columns.Add("Symbol_Waluty", "Symbol_Waluty");
-            TableBrowse.Columns.Add("Kurs", "Kurs");
-            TableBrowse.Columns.Add("JednostkaPrzeliczeni", "JednostkaPrzeliczeni");
-            TableBrowse.Columns.Add("Waluta_WN", "Waluta_WN");
-            TableBrowse.Columns.Add("Waluta_MA", "Waluta_MA");
-            TableBrowse.Columns.Add("WskWyliczenia", "WskWyliczenia");
-            TableBrowse.Columns.Add("Data_Granica", "Data_Granica");
-            TableBrowse.Columns.Add("NrDok_2", "NrDok_2");
-            TableBrowse.Columns.Add("DataRejestracji", "DataRejestracji");
-            TableBrowse.Columns.Add("CzasRejestracji", "CzasRejestracji");
-            TableBrowse.Columns.Add("OperatorRejestracji", "OperatorRejestracji");
-            TableBrowse.Columns.Add("AutoRK", "AutoRK");
-            TableBrowse.Columns.Add("Dekr", "Dekr");
-            TableBrowse.Columns.Add("Klucz_IDOKDOD", "Klucz_IDOKDOD");
-            TableBrowse.Columns.Add("RkZr_Kwota", "RkZr_Kwota");
-            TableBrowse.Columns.Add("RkZr_Dowod", "RkZr_Dowod");
-            TableBrowse.Columns.Add("RkZr_NrKolejny", "RkZr_NrKolejny");
-            TableBrowse.Columns.Add("RkBl_Kwota", "RkBl_Kwota");
-            TableBrowse.Columns.Add("RkBl_Dowod", "RkBl_Dowod");
-            TableBrowse.Columns.Add("RkBl_NrKolejny", "RkBl_NrKolejny");
-            TableBrowse.Columns.Add("McDowRK", "McDowRK");
-            TableBrowse.Columns.Add("RokDowRk", "RokDowRk");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            table_5_Dekrety.RegisterRejestr(reflect);
+            table_5_Dekrety.RegisterNr_dowodu(reflect);
+            table_5_Dekrety.RegisterData_dowodu(reflect);
+            table_5_Dekrety.RegisterNr_kolejny(reflect);
+            table_5_Dekrety.RegisterSynt_(reflect);
+            table_5_Dekrety.RegisterSubs_(reflect);
+            table_5_Dekrety.RegisterAnal_(reflect);
+            table_5_Dekrety.RegisterTresc(reflect);
+            table_5_Dekrety.RegisterData_wystawienia(reflect);
+            table_5_Dekrety.RegisterNr_dokumentu(reflect);
+            table_5_Dekrety.RegisterObroty_WN(reflect);
+            table_5_Dekrety.RegisterObroty_MA(reflect);
+            table_5_Dekrety.RegisterRD_Analityk(reflect);
+            table_5_Dekrety.RegisterRD_Dokumentu(reflect);
+            table_5_Dekrety.RegisterSL_do_pary(reflect);
+            table_5_Dekrety.RegisterNr_pary(reflect);
+            table_5_Dekrety.RegisterTermin_zaplaty(reflect);
+            table_5_Dekrety.RegisterData_zaplaty(reflect);
+            table_5_Dekrety.RegisterWSK_noty(reflect);
+            table_5_Dekrety.RegisterZaplata(reflect);
+            table_5_Dekrety.RegisterNal_Zob_(reflect);
+            table_5_Dekrety.RegisterData_wplywu(reflect);
+            table_5_Dekrety.RegisterCzy_VAT(reflect);
+            table_5_Dekrety.RegisterPoz_VAT(reflect);
+            table_5_Dekrety.RegisterLp_DZ_(reflect);
+            table_5_Dekrety.RegisterData_ksiegowania(reflect);
+            table_5_Dekrety.RegisterMiesiac(reflect);
+            table_5_Dekrety.RegisterRok(reflect);
+            table_5_Dekrety.RegisterBzBo(reflect);
+            table_5_Dekrety.RegisterOperator(reflect);
+            table_5_Dekrety.RegisterAutoDek(reflect);
+            table_5_Dekrety.RegisterNr_dekretu(reflect);
+            table_5_Dekrety.RegisterSymbol_Waluty(reflect);
+            table_5_Dekrety.RegisterKurs(reflect);
+            table_5_Dekrety.RegisterJednostkaPrzeliczeni(reflect);
+            table_5_Dekrety.RegisterWaluta_WN(reflect);
+            table_5_Dekrety.RegisterWaluta_MA(reflect);
+            table_5_Dekrety.RegisterWskWyliczenia(reflect);
+            table_5_Dekrety.RegisterData_Granica(reflect);
+            table_5_Dekrety.RegisterNrDok_2(reflect);
+            table_5_Dekrety.RegisterDataRejestracji(reflect);
+            table_5_Dekrety.RegisterCzasRejestracji(reflect);
+            table_5_Dekrety.RegisterOperatorRejestracji(reflect);
+            table_5_Dekrety.RegisterAutoRK(reflect);
+            table_5_Dekrety.RegisterDekr(reflect);
+            table_5_Dekrety.RegisterKlucz_IDOKDOD(reflect);
+            table_5_Dekrety.RegisterRkZr_Kwota(reflect);
+            table_5_Dekrety.RegisterRkZr_Dowod(reflect);
+            table_5_Dekrety.RegisterRkZr_NrKolejny(reflect);
+            table_5_Dekrety.RegisterRkBl_Kwota(reflect);
+            table_5_Dekrety.RegisterRkBl_Dowod(reflect);
+            table_5_Dekrety.RegisterRkBl_NrKolejny(reflect);
+            table_5_Dekrety.RegisterMcDowRK(reflect);
+            table_5_Dekrety.RegisterRokDowRk(reflect);
+            TableBrowse_5_Dekrety.parentTask = this;
         }
 
-        public static Browse_5_Dekrety Provide(iBrows_1_89_OK parentControl) { return new Browse_5_Dekrety(parentControl); }
+        public static Browse_5_Dekrety Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_5_Dekrety(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_5_Dekrety; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetable_5_Dekrety; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             table_5_Dekrety.SetFields("Rejestr,Nrdowodu,Datadowodu,Nrkolejny,Synt,Subs,Anal,Tresc,Datawystawienia,Nrdokumentu,ObrotyWN,ObrotyMA,RDAnalityk,RDDokumentu,SLdopary,Nrpary,Terminzaplaty,Datazaplaty,WSKnoty,Zaplata,NalZob,Datawplywu,CzyVAT,PozVAT,LpDZ,Dataksiegowania,Miesiac,Rok,BzBo,Operator,AutoDek,Nrdekretu,SymbolWaluty,Kurs,JednostkaPrzeliczeni,WalutaWN,WalutaMA,WskWyliczenia,DataGranica,NrDok2,DataRejestracji,CzasRejestracji,OperatorRejestracji,AutoRK,Dekr,KluczIDOKDOD,RkZrKwota,RkZrDowod,RkZrNrKolejny,RkBlKwota,RkBlDowod,RkBlNrKolejny,McDowRK,RokDowRk");
             table_5_Dekrety.CreateTable();
             table_5_Dekrety.SetWhereFilter("");
@@ -111,186 +108,179 @@ using LannoDex;
                 DataSourcetable_5_Dekrety.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetable_5_Dekrety == null)
-                return;
-            DataSourcetable_5_Dekrety.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    table_5_Dekrety.Rejestr.Rejestr,
-                    table_5_Dekrety.Nr_dowodu.Dowod,
-                    table_5_Dekrety.Data_dowodu.Data_String,
-                    table_5_Dekrety.Nr_kolejny_String,
-                    table_5_Dekrety.Synt_.Konto_synt__String,
-                    table_5_Dekrety.Subs_.Konto_subs__String,
-                    table_5_Dekrety.Anal_.Konto_anal__String,
-                    table_5_Dekrety.Tresc.Tresc,
-                    table_5_Dekrety.Data_wystawienia.Data_String,
-                    table_5_Dekrety.Nr_dokumentu.Nr_dokumentu_1,
-                    table_5_Dekrety.Obroty_WN.Obroty_String,
-                    table_5_Dekrety.Obroty_MA.Obroty_String,
-                    table_5_Dekrety.RD_Analityk.RD_analityk_P,
-                    table_5_Dekrety.RD_Dokumentu.Symb_pary,
-                    table_5_Dekrety.SL_do_pary.Symb_pary,
-                    table_5_Dekrety.Nr_pary.Nr_pary,
-                    table_5_Dekrety.Termin_zaplaty.Data_String,
-                    table_5_Dekrety.Data_zaplaty.Data_String,
-                    table_5_Dekrety.WSK_noty.Tak_Nie_P_String,
-                    table_5_Dekrety.Zaplata.Tak_Nie_P_String,
-                    table_5_Dekrety.Nal_Zob_.Nal_Zob_,
-                    table_5_Dekrety.Data_wplywu.Data_String,
-                    table_5_Dekrety.Czy_VAT.Tak_Nie_P_String,
-                    table_5_Dekrety.Poz_VAT.Nr_VAT,
-                    table_5_Dekrety.Lp_DZ_.Lp_dziennika_String,
-                    table_5_Dekrety.Data_ksiegowania.Data_String,
-                    table_5_Dekrety.Miesiac_String,
-                    table_5_Dekrety.Rok.Rok_String,
-                    table_5_Dekrety.BzBo_String,
-                    table_5_Dekrety.Operator.Operator,
-                    table_5_Dekrety.AutoDek.Symbol_AUTODEK,
-                    table_5_Dekrety.Nr_dekretu.Nr_kolejny_String,
-                    table_5_Dekrety.Symbol_Waluty,
-                    table_5_Dekrety.Kurs_String,
-                    table_5_Dekrety.JednostkaPrzeliczeni_String,
-                    table_5_Dekrety.Waluta_WN.Obroty_String,
-                    table_5_Dekrety.Waluta_MA.Obroty_String,
-                    table_5_Dekrety.WskWyliczenia,
-                    table_5_Dekrety.Data_Granica.Data_String,
-                    table_5_Dekrety.NrDok_2.Nr_dokumentu_1,
-                    table_5_Dekrety.DataRejestracji.Data_String,
-                    table_5_Dekrety.CzasRejestracji_String,
-                    table_5_Dekrety.OperatorRejestracji.Operator,
-                    table_5_Dekrety.AutoRK,
-                    table_5_Dekrety.Dekr.Tak_Nie_P_String,
-                    table_5_Dekrety.Klucz_IDOKDOD,
-                    table_5_Dekrety.RkZr_Kwota.Obroty_String,
-                    table_5_Dekrety.RkZr_Dowod.Dowod,
-                    table_5_Dekrety.RkZr_NrKolejny_String,
-                    table_5_Dekrety.RkBl_Kwota.Obroty_String,
-                    table_5_Dekrety.RkBl_Dowod.Dowod,
-                    table_5_Dekrety.RkBl_NrKolejny_String,
-                    table_5_Dekrety.McDowRK.Miesiac_String,
-                    table_5_Dekrety.RokDowRk.Rok_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            table_5_Dekrety.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetable_5_Dekrety == null || !DataSourcetable_5_Dekrety.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetable_5_Dekrety.ReadRow(RowNumber);
+                table_5_Dekrety.ReadIdentity(rowView);
+                table_5_Dekrety.ReadRejestr(rowView);
+                table_5_Dekrety.ReadNr_dowodu(rowView);
+                table_5_Dekrety.ReadData_dowodu(rowView);
+                table_5_Dekrety.ReadNr_kolejny(rowView);
+                table_5_Dekrety.ReadSynt_(rowView);
+                table_5_Dekrety.ReadSubs_(rowView);
+                table_5_Dekrety.ReadAnal_(rowView);
+                table_5_Dekrety.ReadTresc(rowView);
+                table_5_Dekrety.ReadData_wystawienia(rowView);
+                table_5_Dekrety.ReadNr_dokumentu(rowView);
+                table_5_Dekrety.ReadObroty_WN(rowView);
+                table_5_Dekrety.ReadObroty_MA(rowView);
+                table_5_Dekrety.ReadRD_Analityk(rowView);
+                table_5_Dekrety.ReadRD_Dokumentu(rowView);
+                table_5_Dekrety.ReadSL_do_pary(rowView);
+                table_5_Dekrety.ReadNr_pary(rowView);
+                table_5_Dekrety.ReadTermin_zaplaty(rowView);
+                table_5_Dekrety.ReadData_zaplaty(rowView);
+                table_5_Dekrety.ReadWSK_noty(rowView);
+                table_5_Dekrety.ReadZaplata(rowView);
+                table_5_Dekrety.ReadNal_Zob_(rowView);
+                table_5_Dekrety.ReadData_wplywu(rowView);
+                table_5_Dekrety.ReadCzy_VAT(rowView);
+                table_5_Dekrety.ReadPoz_VAT(rowView);
+                table_5_Dekrety.ReadLp_DZ_(rowView);
+                table_5_Dekrety.ReadData_ksiegowania(rowView);
+                table_5_Dekrety.ReadMiesiac(rowView);
+                table_5_Dekrety.ReadRok(rowView);
+                table_5_Dekrety.ReadBzBo(rowView);
+                table_5_Dekrety.ReadOperator(rowView);
+                table_5_Dekrety.ReadAutoDek(rowView);
+                table_5_Dekrety.ReadNr_dekretu(rowView);
+                table_5_Dekrety.ReadSymbol_Waluty(rowView);
+                table_5_Dekrety.ReadKurs(rowView);
+                table_5_Dekrety.ReadJednostkaPrzeliczeni(rowView);
+                table_5_Dekrety.ReadWaluta_WN(rowView);
+                table_5_Dekrety.ReadWaluta_MA(rowView);
+                table_5_Dekrety.ReadWskWyliczenia(rowView);
+                table_5_Dekrety.ReadData_Granica(rowView);
+                table_5_Dekrety.ReadNrDok_2(rowView);
+                table_5_Dekrety.ReadDataRejestracji(rowView);
+                table_5_Dekrety.ReadCzasRejestracji(rowView);
+                table_5_Dekrety.ReadOperatorRejestracji(rowView);
+                table_5_Dekrety.ReadAutoRK(rowView);
+                table_5_Dekrety.ReadDekr(rowView);
+                table_5_Dekrety.ReadKlucz_IDOKDOD(rowView);
+                table_5_Dekrety.ReadRkZr_Kwota(rowView);
+                table_5_Dekrety.ReadRkZr_Dowod(rowView);
+                table_5_Dekrety.ReadRkZr_NrKolejny(rowView);
+                table_5_Dekrety.ReadRkBl_Kwota(rowView);
+                table_5_Dekrety.ReadRkBl_Dowod(rowView);
+                table_5_Dekrety.ReadRkBl_NrKolejny(rowView);
+                table_5_Dekrety.ReadMcDowRK(rowView);
+                table_5_Dekrety.ReadRokDowRk(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into table_5_Dekrety; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetable_5_Dekrety == null || RowNumber < 0 || !DataSourcetable_5_Dekrety.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetable_5_Dekrety.ReadRow(RowNumber);
-            table_5_Dekrety.ReadIdentity(row);
-            table_5_Dekrety.ReadRejestr(row);
-            table_5_Dekrety.ReadNr_dowodu(row);
-            table_5_Dekrety.ReadData_dowodu(row);
-            table_5_Dekrety.ReadNr_kolejny(row);
-            table_5_Dekrety.ReadSynt_(row);
-            table_5_Dekrety.ReadSubs_(row);
-            table_5_Dekrety.ReadAnal_(row);
-            table_5_Dekrety.ReadTresc(row);
-            table_5_Dekrety.ReadData_wystawienia(row);
-            table_5_Dekrety.ReadNr_dokumentu(row);
-            table_5_Dekrety.ReadObroty_WN(row);
-            table_5_Dekrety.ReadObroty_MA(row);
-            table_5_Dekrety.ReadRD_Analityk(row);
-            table_5_Dekrety.ReadRD_Dokumentu(row);
-            table_5_Dekrety.ReadSL_do_pary(row);
-            table_5_Dekrety.ReadNr_pary(row);
-            table_5_Dekrety.ReadTermin_zaplaty(row);
-            table_5_Dekrety.ReadData_zaplaty(row);
-            table_5_Dekrety.ReadWSK_noty(row);
-            table_5_Dekrety.ReadZaplata(row);
-            table_5_Dekrety.ReadNal_Zob_(row);
-            table_5_Dekrety.ReadData_wplywu(row);
-            table_5_Dekrety.ReadCzy_VAT(row);
-            table_5_Dekrety.ReadPoz_VAT(row);
-            table_5_Dekrety.ReadLp_DZ_(row);
-            table_5_Dekrety.ReadData_ksiegowania(row);
-            table_5_Dekrety.ReadMiesiac(row);
-            table_5_Dekrety.ReadRok(row);
-            table_5_Dekrety.ReadBzBo(row);
-            table_5_Dekrety.ReadOperator(row);
-            table_5_Dekrety.ReadAutoDek(row);
-            table_5_Dekrety.ReadNr_dekretu(row);
-            table_5_Dekrety.ReadSymbol_Waluty(row);
-            table_5_Dekrety.ReadKurs(row);
-            table_5_Dekrety.ReadJednostkaPrzeliczeni(row);
-            table_5_Dekrety.ReadWaluta_WN(row);
-            table_5_Dekrety.ReadWaluta_MA(row);
-            table_5_Dekrety.ReadWskWyliczenia(row);
-            table_5_Dekrety.ReadData_Granica(row);
-            table_5_Dekrety.ReadNrDok_2(row);
-            table_5_Dekrety.ReadDataRejestracji(row);
-            table_5_Dekrety.ReadCzasRejestracji(row);
-            table_5_Dekrety.ReadOperatorRejestracji(row);
-            table_5_Dekrety.ReadAutoRK(row);
-            table_5_Dekrety.ReadDekr(row);
-            table_5_Dekrety.ReadKlucz_IDOKDOD(row);
-            table_5_Dekrety.ReadRkZr_Kwota(row);
-            table_5_Dekrety.ReadRkZr_Dowod(row);
-            table_5_Dekrety.ReadRkZr_NrKolejny(row);
-            table_5_Dekrety.ReadRkBl_Kwota(row);
-            table_5_Dekrety.ReadRkBl_Dowod(row);
-            table_5_Dekrety.ReadRkBl_NrKolejny(row);
-            table_5_Dekrety.ReadMcDowRK(row);
-            table_5_Dekrety.ReadRokDowRk(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                table_5_Dekrety.Rejestr.Rejestr = "";
+                table_5_Dekrety.Nr_dowodu.Dowod = "";
+                table_5_Dekrety.Data_dowodu.Data = Dates.InitialDate;
+                table_5_Dekrety.Nr_kolejny = 0;
+                table_5_Dekrety.Synt_.Konto_synt_ = 0;
+                table_5_Dekrety.Subs_.Konto_subs_ = 0;
+                table_5_Dekrety.Anal_.Konto_anal_ = 0;
+                table_5_Dekrety.Tresc.Tresc = "";
+                table_5_Dekrety.Data_wystawienia.Data = Dates.InitialDate;
+                table_5_Dekrety.Nr_dokumentu.Nr_dokumentu_1 = "";
+                table_5_Dekrety.Obroty_WN.Obroty = 0;
+                table_5_Dekrety.Obroty_MA.Obroty = 0;
+                table_5_Dekrety.RD_Analityk.RD_analityk_P = "";
+                table_5_Dekrety.RD_Dokumentu.Symb_pary = "";
+                table_5_Dekrety.SL_do_pary.Symb_pary = "";
+                table_5_Dekrety.Nr_pary.Nr_pary = "";
+                table_5_Dekrety.Termin_zaplaty.Data = Dates.InitialDate;
+                table_5_Dekrety.Data_zaplaty.Data = Dates.InitialDate;
+                table_5_Dekrety.WSK_noty.Tak_Nie_P = false;
+                table_5_Dekrety.Zaplata.Tak_Nie_P = false;
+                table_5_Dekrety.Nal_Zob_.Nal_Zob_ = "";
+                table_5_Dekrety.Data_wplywu.Data = Dates.InitialDate;
+                table_5_Dekrety.Czy_VAT.Tak_Nie_P = false;
+                table_5_Dekrety.Poz_VAT.Nr_VAT = "";
+                table_5_Dekrety.Lp_DZ_.Lp_dziennika = 0;
+                table_5_Dekrety.Data_ksiegowania.Data = Dates.InitialDate;
+                table_5_Dekrety.Miesiac = 0;
+                table_5_Dekrety.Rok.Rok = 0;
+                table_5_Dekrety.BzBo = false;
+                table_5_Dekrety.Operator.Operator = "";
+                table_5_Dekrety.AutoDek.Symbol_AUTODEK = "";
+                table_5_Dekrety.Nr_dekretu.Nr_kolejny = 0;
+                table_5_Dekrety.Symbol_Waluty = "";
+                table_5_Dekrety.Kurs = 0;
+                table_5_Dekrety.JednostkaPrzeliczeni = 0;
+                table_5_Dekrety.Waluta_WN.Obroty = 0;
+                table_5_Dekrety.Waluta_MA.Obroty = 0;
+                table_5_Dekrety.WskWyliczenia = "";
+                table_5_Dekrety.Data_Granica.Data = Dates.InitialDate;
+                table_5_Dekrety.NrDok_2.Nr_dokumentu_1 = "";
+                table_5_Dekrety.DataRejestracji.Data = Dates.InitialDate;
+                table_5_Dekrety.CzasRejestracji = TimeSpan.Zero;
+                table_5_Dekrety.OperatorRejestracji.Operator = "";
+                table_5_Dekrety.AutoRK = "";
+                table_5_Dekrety.Dekr.Tak_Nie_P = false;
+                table_5_Dekrety.Klucz_IDOKDOD = "";
+                table_5_Dekrety.RkZr_Kwota.Obroty = 0;
+                table_5_Dekrety.RkZr_Dowod.Dowod = "";
+                table_5_Dekrety.RkZr_NrKolejny = 0;
+                table_5_Dekrety.RkBl_Kwota.Obroty = 0;
+                table_5_Dekrety.RkBl_Dowod.Dowod = "";
+                table_5_Dekrety.RkBl_NrKolejny = 0;
+                table_5_Dekrety.McDowRK.Miesiac = 0;
+                table_5_Dekrety.RokDowRk.Rok = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return table_5_Dekrety.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            table_5_Dekrety.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            table_5_Dekrety.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            table_5_Dekrety.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            table_5_Dekrety.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetable_5_Dekrety = null;
+            table_5_Dekrety.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_5_Dekrety = new Browse_5_DekretyTable();
+            SuspendLayout();
+            TableBrowse_5_Dekrety.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_5_Dekrety.Name = "TableBrowse_5_Dekrety";
+            Controls.Add(TableBrowse_5_Dekrety);
+            AddParkControls(56);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_5_Dekrety.Width + 10, 1000), TableBrowse_5_Dekrety.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_5_Dekrety";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - 5_Dekrety";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,105 +1,102 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of Table_5_Kdek.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse 5_Kdek: the rows of the table _5_Kdek in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_5_Kdek : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_5_Kdek : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public Table_5_Kdek table_5_Kdek = new Table_5_Kdek();
+        public LannoDex.Table_5_Kdek table_5_Kdek = new LannoDex.Table_5_Kdek();
         public DataEngine DataSourcetable_5_Kdek;
+        private Browse_5_KdekTable TableBrowse_5_Kdek;
 
-        public DataGridView TableBrowse;
-
-        public Browse_5_Kdek() : this(null) {
-        }
-
-        public Browse_5_Kdek(iBrows_1_89_OK parentControl) {
+        public Browse_5_Kdek(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse 5_Kdek";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rejestr", "Rejestr");
-            TableBrowse.Columns.Add("Nr_dowodu", "Nr_dowodu");
-            TableBrowse.Columns.Add("Data_dowodu", "Data_dowodu");
-            TableBrowse.Columns.Add("Nr_kolejny", "Nr_kolejny");
-            TableBrowse.Columns.Add("Synt_", "Synt_");
-            TableBrowse.Columns.Add("Subs_", "Subs_");
-            TableBrowse.Columns.Add("Anal_", "Anal_");
-            TableBrowse.Columns.Add("Tresc", "Tresc");
-            TableBrowse.Columns.Add("Data_wystawienia", "Data_wystawienia");
-            TableBrowse.Columns.Add("Nr_dokumentu", "Nr_dokumentu");
-            TableBrowse.Columns.Add("Obroty_WN", "Obroty_WN");
-            TableBrowse.Columns.Add("Obroty_MA", "Obroty_MA");
-            TableBrowse.Columns.Add("RD_Analityk", "RD_Analityk");
-            TableBrowse.Columns.Add("RD_Dokumentu", "RD_Dokumentu");
-            TableBrowse.Columns.Add("SL_do_pary", "SL_do_pary");
-            TableBrowse.Columns.Add("Nr_pary", "Nr_pary");
-            TableBrowse.Columns.Add("Termin_zaplaty", "Termin_zaplaty");
-            TableBrowse.Columns.Add("Data_zaplaty", "Data_zaplaty");
-            TableBrowse.Columns.Add("WSK_noty", "WSK_noty");
-            TableBrowse.Columns.Add("Zaplata", "Zaplata");
-            TableBrowse.Columns.Add("Nal_Zob_", "Nal_Zob_");
-            TableBrowse.Columns.Add("Data_wplywu", "Data_wplywu");
-            TableBrowse.Columns.Add("Czy_VAT", "Czy_VAT");
-            TableBrowse.Columns.Add("Poz_VAT", "Poz_VAT");
-            TableBrowse.Columns.Add("Lp_DZ_", "Lp_DZ_");
-            TableBrowse.Columns.Add("Data_ksiegowania", "Data_ksiegowania");
-            TableBrowse.Columns.Add("Miesiac", "Miesiac");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("BzBo", "BzBo");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("AutoDek", "AutoDek");
-            TableBrowse.Columns.Add("Dodatkowa_informacja", "Dodatkowa_informacja");
-            TableBrowse.Columns.Add("Czego_BRAK", "Czego_BRAK");
-            TableBrowse.Columns.Add("Symbol_Waluty", "Symbol_Waluty");
-            TableBrowse.Columns.Add("Kurs", "Kurs");
-            TableBrowse.Columns.Add("JednostkaPrzelicz_", "JednostkaPrzelicz_");
-            TableBrowse.Columns.Add("Waluta_WN", "Waluta_WN");
-            TableBrowse.Columns.Add("Waluta_MA", "Waluta_MA");
-            TableBrowse.Columns.Add("WskWyliczenia", "WskWyliczenia");
-            TableBrowse.Columns.Add("Data_Granica", "Data_Granica");
-            TableBrowse.Columns.Add("NrDok_2", "NrDok_2");
-            TableBrowse.Columns.Add("DataRejestracji", "DataRejestracji");
-            TableBrowse.Columns.Add("CzasRejestracji", "CzasRejestracji");
-            TableBrowse.Columns.Add("OperatorRejestracji", "OperatorRejestracji");
-            TableBrowse.Columns.Add("AutoRK", "AutoRK");
-            TableBrowse.Columns.Add("Klucz_IDOKDOD", "Klucz_IDOKDOD");
-            TableBrowse.Columns.Add("Dekr", "Dekr");
-            TableBrowse.Columns.Add("RkZrKwota", "RkZrKwota");
-            TableBrowse.Columns.Add("RkZrDowod", "RkZrDowod");
-            TableBrowse.Columns.Add("McDowRK", "McDowRK");
-            TableBrowse.Columns.Add("RokDowRk", "RokDowRk");
-            TableBrowse.Columns.Add("RkZrN_rkol", "RkZrN_rkol");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            table_5_Kdek.RegisterRejestr(reflect);
+            table_5_Kdek.RegisterNr_dowodu(reflect);
+            table_5_Kdek.RegisterData_dowodu(reflect);
+            table_5_Kdek.RegisterNr_kolejny(reflect);
+            table_5_Kdek.RegisterSynt_(reflect);
+            table_5_Kdek.RegisterSubs_(reflect);
+            table_5_Kdek.RegisterAnal_(reflect);
+            table_5_Kdek.RegisterTresc(reflect);
+            table_5_Kdek.RegisterData_wystawienia(reflect);
+            table_5_Kdek.RegisterNr_dokumentu(reflect);
+            table_5_Kdek.RegisterObroty_WN(reflect);
+            table_5_Kdek.RegisterObroty_MA(reflect);
+            table_5_Kdek.RegisterRD_Analityk(reflect);
+            table_5_Kdek.RegisterRD_Dokumentu(reflect);
+            table_5_Kdek.RegisterSL_do_pary(reflect);
+            table_5_Kdek.RegisterNr_pary(reflect);
+            table_5_Kdek.RegisterTermin_zaplaty(reflect);
+            table_5_Kdek.RegisterData_zaplaty(reflect);
+            table_5_Kdek.RegisterWSK_noty(reflect);
+            table_5_Kdek.RegisterZaplata(reflect);
+            table_5_Kdek.RegisterNal_Zob_(reflect);
+            table_5_Kdek.RegisterData_wplywu(reflect);
+            table_5_Kdek.RegisterCzy_VAT(reflect);
+            table_5_Kdek.RegisterPoz_VAT(reflect);
+            table_5_Kdek.RegisterLp_DZ_(reflect);
+            table_5_Kdek.RegisterData_ksiegowania(reflect);
+            table_5_Kdek.RegisterMiesiac(reflect);
+            table_5_Kdek.RegisterRok(reflect);
+            table_5_Kdek.RegisterBzBo(reflect);
+            table_5_Kdek.RegisterOperator(reflect);
+            table_5_Kdek.RegisterAutoDek(reflect);
+            table_5_Kdek.RegisterDodatkowa_informacja(reflect);
+            table_5_Kdek.RegisterCzego_BRAK(reflect);
+            table_5_Kdek.RegisterSymbol_Waluty(reflect);
+            table_5_Kdek.RegisterKurs(reflect);
+            table_5_Kdek.RegisterJednostkaPrzelicz_(reflect);
+            table_5_Kdek.RegisterWaluta_WN(reflect);
+            table_5_Kdek.RegisterWaluta_MA(reflect);
+            table_5_Kdek.RegisterWskWyliczenia(reflect);
+            table_5_Kdek.RegisterData_Granica(reflect);
+            table_5_Kdek.RegisterNrDok_2(reflect);
+            table_5_Kdek.RegisterDataRejestracji(reflect);
+            table_5_Kdek.RegisterCzasRejestracji(reflect);
+            table_5_Kdek.RegisterOperatorRejestracji(reflect);
+            table_5_Kdek.RegisterAutoRK(reflect);
+            table_5_Kdek.RegisterKlucz_IDOKDOD(reflect);
+            table_5_Kdek.RegisterDekr(reflect);
+            table_5_Kdek.RegisterRkZrKwota(reflect);
+            table_5_Kdek.RegisterRkZrDowod(reflect);
+            table_5_Kdek.RegisterMcDowRK(reflect);
+            table_5_Kdek.RegisterRokDowRk(reflect);
+            table_5_Kdek.RegisterRkZrN_rkol(reflect);
+            TableBrowse_5_Kdek.parentTask = this;
         }
 
-        public static Browse_5_Kdek Provide(iBrows_1_89_OK parentControl) { return new Browse_5_Kdek(parentControl); }
+        public static Browse_5_Kdek Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_5_Kdek(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_5_Kdek; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetable_5_Kdek; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             table_5_Kdek.SetFields("Rejestr,Nrdowodu,Datadowodu,Nrkolejny,Synt,Subs,Anal,Tresc,Datawystawienia,Nrdokumentu,ObrotyWN,ObrotyMA,RDAnalityk,RDDokumentu,SLdopary,Nrpary,Terminzaplaty,Datazaplaty,WSKnoty,Zaplata,NalZob,Datawplywu,CzyVAT,PozVAT,LpDZ,Dataksiegowania,Miesiac,Rok,BzBo,Operator,AutoDek,Dodatkowainformacja,CzegoBRAK,SymbolWaluty,Kurs,JednostkaPrzelicz,WalutaWN,WalutaMA,WskWyliczenia,DataGranica,NrDok2,DataRejestracji,CzasRejestracji,OperatorRejestracji,AutoRK,KluczIDOKDOD,Dekr,RkZrKwota,RkZrDowod,McDowRK,RokDowRk,RkZrNrkol");
             table_5_Kdek.CreateTable();
             table_5_Kdek.SetWhereFilter("");
@@ -109,182 +106,175 @@ using LannoDex;
                 DataSourcetable_5_Kdek.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetable_5_Kdek == null)
-                return;
-            DataSourcetable_5_Kdek.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    table_5_Kdek.Rejestr.Rejestr,
-                    table_5_Kdek.Nr_dowodu.Dowod,
-                    table_5_Kdek.Data_dowodu.Data_String,
-                    table_5_Kdek.Nr_kolejny_String,
-                    table_5_Kdek.Synt_.Konto_synt__String,
-                    table_5_Kdek.Subs_.Konto_subs__String,
-                    table_5_Kdek.Anal_.Konto_anal__String,
-                    table_5_Kdek.Tresc.Tresc,
-                    table_5_Kdek.Data_wystawienia.Data_String,
-                    table_5_Kdek.Nr_dokumentu.Nr_dokumentu_1,
-                    table_5_Kdek.Obroty_WN.Obroty_String,
-                    table_5_Kdek.Obroty_MA.Obroty_String,
-                    table_5_Kdek.RD_Analityk.RD_analityk_P,
-                    table_5_Kdek.RD_Dokumentu.Symb_pary,
-                    table_5_Kdek.SL_do_pary.Symb_pary,
-                    table_5_Kdek.Nr_pary.Nr_pary,
-                    table_5_Kdek.Termin_zaplaty.Data_String,
-                    table_5_Kdek.Data_zaplaty.Data_String,
-                    table_5_Kdek.WSK_noty.Tak_Nie_P_String,
-                    table_5_Kdek.Zaplata.Tak_Nie_P_String,
-                    table_5_Kdek.Nal_Zob_.Nal_Zob_,
-                    table_5_Kdek.Data_wplywu.Data_String,
-                    table_5_Kdek.Czy_VAT.Tak_Nie_P_String,
-                    table_5_Kdek.Poz_VAT.Nr_VAT,
-                    table_5_Kdek.Lp_DZ_.Lp_dziennika_String,
-                    table_5_Kdek.Data_ksiegowania.Data_String,
-                    table_5_Kdek.Miesiac_String,
-                    table_5_Kdek.Rok.Rok_String,
-                    table_5_Kdek.BzBo_String,
-                    table_5_Kdek.Operator.Operator,
-                    table_5_Kdek.AutoDek.Symbol_AUTODEK,
-                    table_5_Kdek.Dodatkowa_informacja.Nr_kolejny_String,
-                    table_5_Kdek.Czego_BRAK.Czego_BRAK_String,
-                    table_5_Kdek.Symbol_Waluty,
-                    table_5_Kdek.Kurs_String,
-                    table_5_Kdek.JednostkaPrzelicz__String,
-                    table_5_Kdek.Waluta_WN.Obroty_String,
-                    table_5_Kdek.Waluta_MA.Obroty_String,
-                    table_5_Kdek.WskWyliczenia,
-                    table_5_Kdek.Data_Granica.Data_String,
-                    table_5_Kdek.NrDok_2.Nr_dokumentu_1,
-                    table_5_Kdek.DataRejestracji.Data_String,
-                    table_5_Kdek.CzasRejestracji_String,
-                    table_5_Kdek.OperatorRejestracji.Operator,
-                    table_5_Kdek.AutoRK,
-                    table_5_Kdek.Klucz_IDOKDOD,
-                    table_5_Kdek.Dekr.Tak_Nie_P_String,
-                    table_5_Kdek.RkZrKwota.Obroty_String,
-                    table_5_Kdek.RkZrDowod.Dowod,
-                    table_5_Kdek.McDowRK.Miesiac_String,
-                    table_5_Kdek.RokDowRk.Rok_String,
-                    table_5_Kdek.RkZrN_rkol_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            table_5_Kdek.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetable_5_Kdek == null || !DataSourcetable_5_Kdek.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetable_5_Kdek.ReadRow(RowNumber);
+                table_5_Kdek.ReadIdentity(rowView);
+                table_5_Kdek.ReadRejestr(rowView);
+                table_5_Kdek.ReadNr_dowodu(rowView);
+                table_5_Kdek.ReadData_dowodu(rowView);
+                table_5_Kdek.ReadNr_kolejny(rowView);
+                table_5_Kdek.ReadSynt_(rowView);
+                table_5_Kdek.ReadSubs_(rowView);
+                table_5_Kdek.ReadAnal_(rowView);
+                table_5_Kdek.ReadTresc(rowView);
+                table_5_Kdek.ReadData_wystawienia(rowView);
+                table_5_Kdek.ReadNr_dokumentu(rowView);
+                table_5_Kdek.ReadObroty_WN(rowView);
+                table_5_Kdek.ReadObroty_MA(rowView);
+                table_5_Kdek.ReadRD_Analityk(rowView);
+                table_5_Kdek.ReadRD_Dokumentu(rowView);
+                table_5_Kdek.ReadSL_do_pary(rowView);
+                table_5_Kdek.ReadNr_pary(rowView);
+                table_5_Kdek.ReadTermin_zaplaty(rowView);
+                table_5_Kdek.ReadData_zaplaty(rowView);
+                table_5_Kdek.ReadWSK_noty(rowView);
+                table_5_Kdek.ReadZaplata(rowView);
+                table_5_Kdek.ReadNal_Zob_(rowView);
+                table_5_Kdek.ReadData_wplywu(rowView);
+                table_5_Kdek.ReadCzy_VAT(rowView);
+                table_5_Kdek.ReadPoz_VAT(rowView);
+                table_5_Kdek.ReadLp_DZ_(rowView);
+                table_5_Kdek.ReadData_ksiegowania(rowView);
+                table_5_Kdek.ReadMiesiac(rowView);
+                table_5_Kdek.ReadRok(rowView);
+                table_5_Kdek.ReadBzBo(rowView);
+                table_5_Kdek.ReadOperator(rowView);
+                table_5_Kdek.ReadAutoDek(rowView);
+                table_5_Kdek.ReadDodatkowa_informacja(rowView);
+                table_5_Kdek.ReadCzego_BRAK(rowView);
+                table_5_Kdek.ReadSymbol_Waluty(rowView);
+                table_5_Kdek.ReadKurs(rowView);
+                table_5_Kdek.ReadJednostkaPrzelicz_(rowView);
+                table_5_Kdek.ReadWaluta_WN(rowView);
+                table_5_Kdek.ReadWaluta_MA(rowView);
+                table_5_Kdek.ReadWskWyliczenia(rowView);
+                table_5_Kdek.ReadData_Granica(rowView);
+                table_5_Kdek.ReadNrDok_2(rowView);
+                table_5_Kdek.ReadDataRejestracji(rowView);
+                table_5_Kdek.ReadCzasRejestracji(rowView);
+                table_5_Kdek.ReadOperatorRejestracji(rowView);
+                table_5_Kdek.ReadAutoRK(rowView);
+                table_5_Kdek.ReadKlucz_IDOKDOD(rowView);
+                table_5_Kdek.ReadDekr(rowView);
+                table_5_Kdek.ReadRkZrKwota(rowView);
+                table_5_Kdek.ReadRkZrDowod(rowView);
+                table_5_Kdek.ReadMcDowRK(rowView);
+                table_5_Kdek.ReadRokDowRk(rowView);
+                table_5_Kdek.ReadRkZrN_rkol(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into table_5_Kdek; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetable_5_Kdek == null || RowNumber < 0 || !DataSourcetable_5_Kdek.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetable_5_Kdek.ReadRow(RowNumber);
-            table_5_Kdek.ReadIdentity(row);
-            table_5_Kdek.ReadRejestr(row);
-            table_5_Kdek.ReadNr_dowodu(row);
-            table_5_Kdek.ReadData_dowodu(row);
-            table_5_Kdek.ReadNr_kolejny(row);
-            table_5_Kdek.ReadSynt_(row);
-            table_5_Kdek.ReadSubs_(row);
-            table_5_Kdek.ReadAnal_(row);
-            table_5_Kdek.ReadTresc(row);
-            table_5_Kdek.ReadData_wystawienia(row);
-            table_5_Kdek.ReadNr_dokumentu(row);
-            table_5_Kdek.ReadObroty_WN(row);
-            table_5_Kdek.ReadObroty_MA(row);
-            table_5_Kdek.ReadRD_Analityk(row);
-            table_5_Kdek.ReadRD_Dokumentu(row);
-            table_5_Kdek.ReadSL_do_pary(row);
-            table_5_Kdek.ReadNr_pary(row);
-            table_5_Kdek.ReadTermin_zaplaty(row);
-            table_5_Kdek.ReadData_zaplaty(row);
-            table_5_Kdek.ReadWSK_noty(row);
-            table_5_Kdek.ReadZaplata(row);
-            table_5_Kdek.ReadNal_Zob_(row);
-            table_5_Kdek.ReadData_wplywu(row);
-            table_5_Kdek.ReadCzy_VAT(row);
-            table_5_Kdek.ReadPoz_VAT(row);
-            table_5_Kdek.ReadLp_DZ_(row);
-            table_5_Kdek.ReadData_ksiegowania(row);
-            table_5_Kdek.ReadMiesiac(row);
-            table_5_Kdek.ReadRok(row);
-            table_5_Kdek.ReadBzBo(row);
-            table_5_Kdek.ReadOperator(row);
-            table_5_Kdek.ReadAutoDek(row);
-            table_5_Kdek.ReadDodatkowa_informacja(row);
-            table_5_Kdek.ReadCzego_BRAK(row);
-            table_5_Kdek.ReadSymbol_Waluty(row);
-            table_5_Kdek.ReadKurs(row);
-            table_5_Kdek.ReadJednostkaPrzelicz_(row);
-            table_5_Kdek.ReadWaluta_WN(row);
-            table_5_Kdek.ReadWaluta_MA(row);
-            table_5_Kdek.ReadWskWyliczenia(row);
-            table_5_Kdek.ReadData_Granica(row);
-            table_5_Kdek.ReadNrDok_2(row);
-            table_5_Kdek.ReadDataRejestracji(row);
-            table_5_Kdek.ReadCzasRejestracji(row);
-            table_5_Kdek.ReadOperatorRejestracji(row);
-            table_5_Kdek.ReadAutoRK(row);
-            table_5_Kdek.ReadKlucz_IDOKDOD(row);
-            table_5_Kdek.ReadDekr(row);
-            table_5_Kdek.ReadRkZrKwota(row);
-            table_5_Kdek.ReadRkZrDowod(row);
-            table_5_Kdek.ReadMcDowRK(row);
-            table_5_Kdek.ReadRokDowRk(row);
-            table_5_Kdek.ReadRkZrN_rkol(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                table_5_Kdek.Rejestr.Rejestr = "";
+                table_5_Kdek.Nr_dowodu.Dowod = "";
+                table_5_Kdek.Data_dowodu.Data = Dates.InitialDate;
+                table_5_Kdek.Nr_kolejny = 0;
+                table_5_Kdek.Synt_.Konto_synt_ = 0;
+                table_5_Kdek.Subs_.Konto_subs_ = 0;
+                table_5_Kdek.Anal_.Konto_anal_ = 0;
+                table_5_Kdek.Tresc.Tresc = "";
+                table_5_Kdek.Data_wystawienia.Data = Dates.InitialDate;
+                table_5_Kdek.Nr_dokumentu.Nr_dokumentu_1 = "";
+                table_5_Kdek.Obroty_WN.Obroty = 0;
+                table_5_Kdek.Obroty_MA.Obroty = 0;
+                table_5_Kdek.RD_Analityk.RD_analityk_P = "";
+                table_5_Kdek.RD_Dokumentu.Symb_pary = "";
+                table_5_Kdek.SL_do_pary.Symb_pary = "";
+                table_5_Kdek.Nr_pary.Nr_pary = "";
+                table_5_Kdek.Termin_zaplaty.Data = Dates.InitialDate;
+                table_5_Kdek.Data_zaplaty.Data = Dates.InitialDate;
+                table_5_Kdek.WSK_noty.Tak_Nie_P = false;
+                table_5_Kdek.Zaplata.Tak_Nie_P = false;
+                table_5_Kdek.Nal_Zob_.Nal_Zob_ = "";
+                table_5_Kdek.Data_wplywu.Data = Dates.InitialDate;
+                table_5_Kdek.Czy_VAT.Tak_Nie_P = false;
+                table_5_Kdek.Poz_VAT.Nr_VAT = "";
+                table_5_Kdek.Lp_DZ_.Lp_dziennika = 0;
+                table_5_Kdek.Data_ksiegowania.Data = Dates.InitialDate;
+                table_5_Kdek.Miesiac = 0;
+                table_5_Kdek.Rok.Rok = 0;
+                table_5_Kdek.BzBo = false;
+                table_5_Kdek.Operator.Operator = "";
+                table_5_Kdek.AutoDek.Symbol_AUTODEK = "";
+                table_5_Kdek.Dodatkowa_informacja.Nr_kolejny = 0;
+                table_5_Kdek.Czego_BRAK.Czego_BRAK = 0;
+                table_5_Kdek.Symbol_Waluty = "";
+                table_5_Kdek.Kurs = 0;
+                table_5_Kdek.JednostkaPrzelicz_ = 0;
+                table_5_Kdek.Waluta_WN.Obroty = 0;
+                table_5_Kdek.Waluta_MA.Obroty = 0;
+                table_5_Kdek.WskWyliczenia = "";
+                table_5_Kdek.Data_Granica.Data = Dates.InitialDate;
+                table_5_Kdek.NrDok_2.Nr_dokumentu_1 = "";
+                table_5_Kdek.DataRejestracji.Data = Dates.InitialDate;
+                table_5_Kdek.CzasRejestracji = TimeSpan.Zero;
+                table_5_Kdek.OperatorRejestracji.Operator = "";
+                table_5_Kdek.AutoRK = "";
+                table_5_Kdek.Klucz_IDOKDOD = "";
+                table_5_Kdek.Dekr.Tak_Nie_P = false;
+                table_5_Kdek.RkZrKwota.Obroty = 0;
+                table_5_Kdek.RkZrDowod.Dowod = "";
+                table_5_Kdek.McDowRK.Miesiac = 0;
+                table_5_Kdek.RokDowRk.Rok = 0;
+                table_5_Kdek.RkZrN_rkol = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return table_5_Kdek.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            table_5_Kdek.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            table_5_Kdek.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            table_5_Kdek.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            table_5_Kdek.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetable_5_Kdek = null;
+            table_5_Kdek.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_5_Kdek = new Browse_5_KdekTable();
+            SuspendLayout();
+            TableBrowse_5_Kdek.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_5_Kdek.Name = "TableBrowse_5_Kdek";
+            Controls.Add(TableBrowse_5_Kdek);
+            AddParkControls(54);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_5_Kdek.Width + 10, 1000), TableBrowse_5_Kdek.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_5_Kdek";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - 5_Kdek";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

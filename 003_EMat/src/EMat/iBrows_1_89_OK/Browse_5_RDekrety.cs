@@ -1,112 +1,109 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of Table_5_RDekrety.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse 5_RDekrety: the rows of the table _5_RDekrety in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_5_RDekrety : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_5_RDekrety : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public Table_5_RDekrety table_5_RDekrety = new Table_5_RDekrety();
+        public LannoDex.Table_5_RDekrety table_5_RDekrety = new LannoDex.Table_5_RDekrety();
         public DataEngine DataSourcetable_5_RDekrety;
+        private Browse_5_RDekretyTable TableBrowse_5_RDekrety;
 
-        public DataGridView TableBrowse;
-
-        public Browse_5_RDekrety() : this(null) {
-        }
-
-        public Browse_5_RDekrety(iBrows_1_89_OK parentControl) {
+        public Browse_5_RDekrety(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse 5_RDekrety";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rejestr", "Rejestr");
-            TableBrowse.Columns.Add("Nr_dowodu", "Nr_dowodu");
-            TableBrowse.Columns.Add("Data_dowodu", "Data_dowodu");
-            TableBrowse.Columns.Add("Nr_kolejny", "Nr_kolejny");
-            TableBrowse.Columns.Add("Synt_", "Synt_");
-            TableBrowse.Columns.Add("Subs_", "Subs_");
-            TableBrowse.Columns.Add("Anal_", "Anal_");
-            TableBrowse.Columns.Add("Tresc", "Tresc");
-            TableBrowse.Columns.Add("Data_wystawienia", "Data_wystawienia");
-            TableBrowse.Columns.Add("Nr_dokumentu", "Nr_dokumentu");
-            TableBrowse.Columns.Add("Obroty_WN", "Obroty_WN");
-            TableBrowse.Columns.Add("Obroty_MA", "Obroty_MA");
-            TableBrowse.Columns.Add("RD_Analityk", "RD_Analityk");
-            TableBrowse.Columns.Add("RD_Dokumentu", "RD_Dokumentu");
-            TableBrowse.Columns.Add("SL_do_pary", "SL_do_pary");
-            TableBrowse.Columns.Add("Nr_pary", "Nr_pary");
-            TableBrowse.Columns.Add("Termin_zaplaty", "Termin_zaplaty");
-            TableBrowse.Columns.Add("Data_zaplaty", "Data_zaplaty");
-            TableBrowse.Columns.Add("WSK_noty", "WSK_noty");
-            TableBrowse.Columns.Add("Zaplata", "Zaplata");
-            TableBrowse.Columns.Add("Nal_Zob_", "Nal_Zob_");
-            TableBrowse.Columns.Add("Data_wplywu", "Data_wplywu");
-            TableBrowse.Columns.Add("Czy_VAT", "Czy_VAT");
-            TableBrowse.Columns.Add("Poz_VAT", "Poz_VAT");
-            TableBrowse.Columns.Add("Lp_DZ_", "Lp_DZ_");
-            TableBrowse.Columns.Add("Data_ksiegowania", "Data_ksiegowania");
-            TableBrowse.Columns.Add("Miesiac", "Miesiac");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("BzBo", "BzBo");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("AutoDek", "AutoDek");
-            TableBrowse.Columns.Add("Nr_Dekretu", "Nr_Dekretu");
-            TableBrowse.Columns.Add("Wsk_przelewu", "Wsk_przelewu");
-            TableBrowse.Columns.Add("Nr_przelewu", "Nr_przelewu");
-            TableBrowse.Columns.Add("Data_przelewu", "Data_przelewu");
-            TableBrowse.Columns.Add("Poziom_UPOMNIENIA", "Poziom_UPOMNIENIA");
-            TableBrowse.Columns.Add("Numer_NOTY_Odset_", "Numer_NOTY_Odset_");
-            TableBrowse.Columns.Add("Symbol_Waluty", "Symbol_Waluty");
-            TableBrowse.Columns.Add("Kurs", "Kurs");
-            TableBrowse.Columns.Add("JednostkaPrzeliczeni", "JednostkaPrzeliczeni");
-            TableBrowse.Columns.Add("Waluta_WN", "Waluta_WN");
-            TableBrowse.Columns.Add("Waluta_MA", "Waluta_MA");
-            TableBrowse.Columns.Add("WskWyliczenia", "WskWyliczenia");
-            TableBrowse.Columns.Add("Data_Granica", "Data_Granica");
-            TableBrowse.Columns.Add("NrDok_2", "NrDok_2");
-            TableBrowse.Columns.Add("DataRejestracji", "DataRejestracji");
-            TableBrowse.Columns.Add("CzasRejestracji", "CzasRejestracji");
-            TableBrowse.Columns.Add("OperatorRejestracji", "OperatorRejestracji");
-            TableBrowse.Columns.Add("AutoRK", "AutoRK");
-            TableBrowse.Columns.Add("Dekr", "Dekr");
-            TableBrowse.Columns.Add("Klucz_IDOKDOD", "Klucz_IDOKDOD");
-            TableBrowse.Columns.Add("RkZr_Kwota", "RkZr_Kwota");
-            TableBrowse.Columns.Add("RkZr_Dowod", "RkZr_Dowod");
-            TableBrowse.Columns.Add("RkZr_NrKolejny", "RkZr_NrKolejny");
-            TableBrowse.Columns.Add("RkBl_Kwota", "RkBl_Kwota");
-            TableBrowse.Columns.Add("RkBl_Dowod", "RkBl_Dowod");
-            TableBrowse.Columns.Add("RkBl_NrKolejny", "RkBl_NrKolejny");
-            TableBrowse.Columns.Add("McDowRK", "McDowRK");
-            TableBrowse.Columns.Add("RokDowRk", "RokDowRk");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            table_5_RDekrety.RegisterRejestr(reflect);
+            table_5_RDekrety.RegisterNr_dowodu(reflect);
+            table_5_RDekrety.RegisterData_dowodu(reflect);
+            table_5_RDekrety.RegisterNr_kolejny(reflect);
+            table_5_RDekrety.RegisterSynt_(reflect);
+            table_5_RDekrety.RegisterSubs_(reflect);
+            table_5_RDekrety.RegisterAnal_(reflect);
+            table_5_RDekrety.RegisterTresc(reflect);
+            table_5_RDekrety.RegisterData_wystawienia(reflect);
+            table_5_RDekrety.RegisterNr_dokumentu(reflect);
+            table_5_RDekrety.RegisterObroty_WN(reflect);
+            table_5_RDekrety.RegisterObroty_MA(reflect);
+            table_5_RDekrety.RegisterRD_Analityk(reflect);
+            table_5_RDekrety.RegisterRD_Dokumentu(reflect);
+            table_5_RDekrety.RegisterSL_do_pary(reflect);
+            table_5_RDekrety.RegisterNr_pary(reflect);
+            table_5_RDekrety.RegisterTermin_zaplaty(reflect);
+            table_5_RDekrety.RegisterData_zaplaty(reflect);
+            table_5_RDekrety.RegisterWSK_noty(reflect);
+            table_5_RDekrety.RegisterZaplata(reflect);
+            table_5_RDekrety.RegisterNal_Zob_(reflect);
+            table_5_RDekrety.RegisterData_wplywu(reflect);
+            table_5_RDekrety.RegisterCzy_VAT(reflect);
+            table_5_RDekrety.RegisterPoz_VAT(reflect);
+            table_5_RDekrety.RegisterLp_DZ_(reflect);
+            table_5_RDekrety.RegisterData_ksiegowania(reflect);
+            table_5_RDekrety.RegisterMiesiac(reflect);
+            table_5_RDekrety.RegisterRok(reflect);
+            table_5_RDekrety.RegisterBzBo(reflect);
+            table_5_RDekrety.RegisterOperator(reflect);
+            table_5_RDekrety.RegisterAutoDek(reflect);
+            table_5_RDekrety.RegisterNr_Dekretu(reflect);
+            table_5_RDekrety.RegisterWsk_przelewu(reflect);
+            table_5_RDekrety.RegisterNr_przelewu(reflect);
+            table_5_RDekrety.RegisterData_przelewu(reflect);
+            table_5_RDekrety.RegisterPoziom_UPOMNIENIA(reflect);
+            table_5_RDekrety.RegisterNumer_NOTY_Odset_(reflect);
+            table_5_RDekrety.RegisterSymbol_Waluty(reflect);
+            table_5_RDekrety.RegisterKurs(reflect);
+            table_5_RDekrety.RegisterJednostkaPrzeliczeni(reflect);
+            table_5_RDekrety.RegisterWaluta_WN(reflect);
+            table_5_RDekrety.RegisterWaluta_MA(reflect);
+            table_5_RDekrety.RegisterWskWyliczenia(reflect);
+            table_5_RDekrety.RegisterData_Granica(reflect);
+            table_5_RDekrety.RegisterNrDok_2(reflect);
+            table_5_RDekrety.RegisterDataRejestracji(reflect);
+            table_5_RDekrety.RegisterCzasRejestracji(reflect);
+            table_5_RDekrety.RegisterOperatorRejestracji(reflect);
+            table_5_RDekrety.RegisterAutoRK(reflect);
+            table_5_RDekrety.RegisterDekr(reflect);
+            table_5_RDekrety.RegisterKlucz_IDOKDOD(reflect);
+            table_5_RDekrety.RegisterRkZr_Kwota(reflect);
+            table_5_RDekrety.RegisterRkZr_Dowod(reflect);
+            table_5_RDekrety.RegisterRkZr_NrKolejny(reflect);
+            table_5_RDekrety.RegisterRkBl_Kwota(reflect);
+            table_5_RDekrety.RegisterRkBl_Dowod(reflect);
+            table_5_RDekrety.RegisterRkBl_NrKolejny(reflect);
+            table_5_RDekrety.RegisterMcDowRK(reflect);
+            table_5_RDekrety.RegisterRokDowRk(reflect);
+            TableBrowse_5_RDekrety.parentTask = this;
         }
 
-        public static Browse_5_RDekrety Provide(iBrows_1_89_OK parentControl) { return new Browse_5_RDekrety(parentControl); }
+        public static Browse_5_RDekrety Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_5_RDekrety(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_5_RDekrety; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetable_5_RDekrety; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             table_5_RDekrety.SetFields("Rejestr,Nrdowodu,Datadowodu,Nrkolejny,Synt,Subs,Anal,Tresc,Datawystawienia,Nrdokumentu,ObrotyWN,ObrotyMA,RDAnalityk,RDDokumentu,SLdopary,Nrpary,Terminzaplaty,Datazaplaty,WSKnoty,Zaplata,NalZob,Datawplywu,CzyVAT,PozVAT,LpDZ,Dataksiegowania,Miesiac,Rok,BzBo,Operator,AutoDek,NrDekretu,Wskprzelewu,Nrprzelewu,Dataprzelewu,PoziomUPOMNIENIA,NumerNOTYOdset,SymbolWaluty,Kurs,JednostkaPrzeliczeni,WalutaWN,WalutaMA,WskWyliczenia,DataGranica,NrDok2,DataRejestracji,CzasRejestracji,OperatorRejestracji,AutoRK,Dekr,KluczIDOKDOD,RkZrKwota,RkZrDowod,RkZrNrKolejny,RkBlKwota,RkBlDowod,RkBlNrKolejny,McDowRK,RokDowRk");
             table_5_RDekrety.CreateTable();
             table_5_RDekrety.SetWhereFilter("");
@@ -116,196 +113,189 @@ using LannoDex;
                 DataSourcetable_5_RDekrety.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetable_5_RDekrety == null)
-                return;
-            DataSourcetable_5_RDekrety.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    table_5_RDekrety.Rejestr,
-                    table_5_RDekrety.Nr_dowodu,
-                    table_5_RDekrety.Data_dowodu_String,
-                    table_5_RDekrety.Nr_kolejny_String,
-                    table_5_RDekrety.Synt__String,
-                    table_5_RDekrety.Subs__String,
-                    table_5_RDekrety.Anal__String,
-                    table_5_RDekrety.Tresc,
-                    table_5_RDekrety.Data_wystawienia_String,
-                    table_5_RDekrety.Nr_dokumentu,
-                    table_5_RDekrety.Obroty_WN_String,
-                    table_5_RDekrety.Obroty_MA_String,
-                    table_5_RDekrety.RD_Analityk,
-                    table_5_RDekrety.RD_Dokumentu,
-                    table_5_RDekrety.SL_do_pary,
-                    table_5_RDekrety.Nr_pary,
-                    table_5_RDekrety.Termin_zaplaty_String,
-                    table_5_RDekrety.Data_zaplaty_String,
-                    table_5_RDekrety.WSK_noty_String,
-                    table_5_RDekrety.Zaplata_String,
-                    table_5_RDekrety.Nal_Zob_,
-                    table_5_RDekrety.Data_wplywu_String,
-                    table_5_RDekrety.Czy_VAT_String,
-                    table_5_RDekrety.Poz_VAT,
-                    table_5_RDekrety.Lp_DZ__String,
-                    table_5_RDekrety.Data_ksiegowania_String,
-                    table_5_RDekrety.Miesiac_String,
-                    table_5_RDekrety.Rok_String,
-                    table_5_RDekrety.BzBo,
-                    table_5_RDekrety.Operator,
-                    table_5_RDekrety.AutoDek,
-                    table_5_RDekrety.Nr_Dekretu_String,
-                    table_5_RDekrety.Wsk_przelewu_String,
-                    table_5_RDekrety.Nr_przelewu_String,
-                    table_5_RDekrety.Data_przelewu_String,
-                    table_5_RDekrety.Poziom_UPOMNIENIA_String,
-                    table_5_RDekrety.Numer_NOTY_Odset__String,
-                    table_5_RDekrety.Symbol_Waluty,
-                    table_5_RDekrety.Kurs_String,
-                    table_5_RDekrety.JednostkaPrzeliczeni_String,
-                    table_5_RDekrety.Waluta_WN.Obroty_String,
-                    table_5_RDekrety.Waluta_MA.Obroty_String,
-                    table_5_RDekrety.WskWyliczenia,
-                    table_5_RDekrety.Data_Granica.Data_String,
-                    table_5_RDekrety.NrDok_2.Nr_dokumentu_1,
-                    table_5_RDekrety.DataRejestracji.Data_String,
-                    table_5_RDekrety.CzasRejestracji_String,
-                    table_5_RDekrety.OperatorRejestracji.Operator,
-                    table_5_RDekrety.AutoRK,
-                    table_5_RDekrety.Dekr.Tak_Nie_P_String,
-                    table_5_RDekrety.Klucz_IDOKDOD,
-                    table_5_RDekrety.RkZr_Kwota.Obroty_String,
-                    table_5_RDekrety.RkZr_Dowod.Dowod,
-                    table_5_RDekrety.RkZr_NrKolejny_String,
-                    table_5_RDekrety.RkBl_Kwota.Obroty_String,
-                    table_5_RDekrety.RkBl_Dowod.Dowod,
-                    table_5_RDekrety.RkBl_NrKolejny_String,
-                    table_5_RDekrety.McDowRK.Miesiac_String,
-                    table_5_RDekrety.RokDowRk.Rok_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            table_5_RDekrety.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetable_5_RDekrety == null || !DataSourcetable_5_RDekrety.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetable_5_RDekrety.ReadRow(RowNumber);
+                table_5_RDekrety.ReadIdentity(rowView);
+                table_5_RDekrety.ReadRejestr(rowView);
+                table_5_RDekrety.ReadNr_dowodu(rowView);
+                table_5_RDekrety.ReadData_dowodu(rowView);
+                table_5_RDekrety.ReadNr_kolejny(rowView);
+                table_5_RDekrety.ReadSynt_(rowView);
+                table_5_RDekrety.ReadSubs_(rowView);
+                table_5_RDekrety.ReadAnal_(rowView);
+                table_5_RDekrety.ReadTresc(rowView);
+                table_5_RDekrety.ReadData_wystawienia(rowView);
+                table_5_RDekrety.ReadNr_dokumentu(rowView);
+                table_5_RDekrety.ReadObroty_WN(rowView);
+                table_5_RDekrety.ReadObroty_MA(rowView);
+                table_5_RDekrety.ReadRD_Analityk(rowView);
+                table_5_RDekrety.ReadRD_Dokumentu(rowView);
+                table_5_RDekrety.ReadSL_do_pary(rowView);
+                table_5_RDekrety.ReadNr_pary(rowView);
+                table_5_RDekrety.ReadTermin_zaplaty(rowView);
+                table_5_RDekrety.ReadData_zaplaty(rowView);
+                table_5_RDekrety.ReadWSK_noty(rowView);
+                table_5_RDekrety.ReadZaplata(rowView);
+                table_5_RDekrety.ReadNal_Zob_(rowView);
+                table_5_RDekrety.ReadData_wplywu(rowView);
+                table_5_RDekrety.ReadCzy_VAT(rowView);
+                table_5_RDekrety.ReadPoz_VAT(rowView);
+                table_5_RDekrety.ReadLp_DZ_(rowView);
+                table_5_RDekrety.ReadData_ksiegowania(rowView);
+                table_5_RDekrety.ReadMiesiac(rowView);
+                table_5_RDekrety.ReadRok(rowView);
+                table_5_RDekrety.ReadBzBo(rowView);
+                table_5_RDekrety.ReadOperator(rowView);
+                table_5_RDekrety.ReadAutoDek(rowView);
+                table_5_RDekrety.ReadNr_Dekretu(rowView);
+                table_5_RDekrety.ReadWsk_przelewu(rowView);
+                table_5_RDekrety.ReadNr_przelewu(rowView);
+                table_5_RDekrety.ReadData_przelewu(rowView);
+                table_5_RDekrety.ReadPoziom_UPOMNIENIA(rowView);
+                table_5_RDekrety.ReadNumer_NOTY_Odset_(rowView);
+                table_5_RDekrety.ReadSymbol_Waluty(rowView);
+                table_5_RDekrety.ReadKurs(rowView);
+                table_5_RDekrety.ReadJednostkaPrzeliczeni(rowView);
+                table_5_RDekrety.ReadWaluta_WN(rowView);
+                table_5_RDekrety.ReadWaluta_MA(rowView);
+                table_5_RDekrety.ReadWskWyliczenia(rowView);
+                table_5_RDekrety.ReadData_Granica(rowView);
+                table_5_RDekrety.ReadNrDok_2(rowView);
+                table_5_RDekrety.ReadDataRejestracji(rowView);
+                table_5_RDekrety.ReadCzasRejestracji(rowView);
+                table_5_RDekrety.ReadOperatorRejestracji(rowView);
+                table_5_RDekrety.ReadAutoRK(rowView);
+                table_5_RDekrety.ReadDekr(rowView);
+                table_5_RDekrety.ReadKlucz_IDOKDOD(rowView);
+                table_5_RDekrety.ReadRkZr_Kwota(rowView);
+                table_5_RDekrety.ReadRkZr_Dowod(rowView);
+                table_5_RDekrety.ReadRkZr_NrKolejny(rowView);
+                table_5_RDekrety.ReadRkBl_Kwota(rowView);
+                table_5_RDekrety.ReadRkBl_Dowod(rowView);
+                table_5_RDekrety.ReadRkBl_NrKolejny(rowView);
+                table_5_RDekrety.ReadMcDowRK(rowView);
+                table_5_RDekrety.ReadRokDowRk(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into table_5_RDekrety; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetable_5_RDekrety == null || RowNumber < 0 || !DataSourcetable_5_RDekrety.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetable_5_RDekrety.ReadRow(RowNumber);
-            table_5_RDekrety.ReadIdentity(row);
-            table_5_RDekrety.ReadRejestr(row);
-            table_5_RDekrety.ReadNr_dowodu(row);
-            table_5_RDekrety.ReadData_dowodu(row);
-            table_5_RDekrety.ReadNr_kolejny(row);
-            table_5_RDekrety.ReadSynt_(row);
-            table_5_RDekrety.ReadSubs_(row);
-            table_5_RDekrety.ReadAnal_(row);
-            table_5_RDekrety.ReadTresc(row);
-            table_5_RDekrety.ReadData_wystawienia(row);
-            table_5_RDekrety.ReadNr_dokumentu(row);
-            table_5_RDekrety.ReadObroty_WN(row);
-            table_5_RDekrety.ReadObroty_MA(row);
-            table_5_RDekrety.ReadRD_Analityk(row);
-            table_5_RDekrety.ReadRD_Dokumentu(row);
-            table_5_RDekrety.ReadSL_do_pary(row);
-            table_5_RDekrety.ReadNr_pary(row);
-            table_5_RDekrety.ReadTermin_zaplaty(row);
-            table_5_RDekrety.ReadData_zaplaty(row);
-            table_5_RDekrety.ReadWSK_noty(row);
-            table_5_RDekrety.ReadZaplata(row);
-            table_5_RDekrety.ReadNal_Zob_(row);
-            table_5_RDekrety.ReadData_wplywu(row);
-            table_5_RDekrety.ReadCzy_VAT(row);
-            table_5_RDekrety.ReadPoz_VAT(row);
-            table_5_RDekrety.ReadLp_DZ_(row);
-            table_5_RDekrety.ReadData_ksiegowania(row);
-            table_5_RDekrety.ReadMiesiac(row);
-            table_5_RDekrety.ReadRok(row);
-            table_5_RDekrety.ReadBzBo(row);
-            table_5_RDekrety.ReadOperator(row);
-            table_5_RDekrety.ReadAutoDek(row);
-            table_5_RDekrety.ReadNr_Dekretu(row);
-            table_5_RDekrety.ReadWsk_przelewu(row);
-            table_5_RDekrety.ReadNr_przelewu(row);
-            table_5_RDekrety.ReadData_przelewu(row);
-            table_5_RDekrety.ReadPoziom_UPOMNIENIA(row);
-            table_5_RDekrety.ReadNumer_NOTY_Odset_(row);
-            table_5_RDekrety.ReadSymbol_Waluty(row);
-            table_5_RDekrety.ReadKurs(row);
-            table_5_RDekrety.ReadJednostkaPrzeliczeni(row);
-            table_5_RDekrety.ReadWaluta_WN(row);
-            table_5_RDekrety.ReadWaluta_MA(row);
-            table_5_RDekrety.ReadWskWyliczenia(row);
-            table_5_RDekrety.ReadData_Granica(row);
-            table_5_RDekrety.ReadNrDok_2(row);
-            table_5_RDekrety.ReadDataRejestracji(row);
-            table_5_RDekrety.ReadCzasRejestracji(row);
-            table_5_RDekrety.ReadOperatorRejestracji(row);
-            table_5_RDekrety.ReadAutoRK(row);
-            table_5_RDekrety.ReadDekr(row);
-            table_5_RDekrety.ReadKlucz_IDOKDOD(row);
-            table_5_RDekrety.ReadRkZr_Kwota(row);
-            table_5_RDekrety.ReadRkZr_Dowod(row);
-            table_5_RDekrety.ReadRkZr_NrKolejny(row);
-            table_5_RDekrety.ReadRkBl_Kwota(row);
-            table_5_RDekrety.ReadRkBl_Dowod(row);
-            table_5_RDekrety.ReadRkBl_NrKolejny(row);
-            table_5_RDekrety.ReadMcDowRK(row);
-            table_5_RDekrety.ReadRokDowRk(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                table_5_RDekrety.Rejestr = "";
+                table_5_RDekrety.Nr_dowodu = "";
+                table_5_RDekrety.Data_dowodu = Dates.InitialDate;
+                table_5_RDekrety.Nr_kolejny = 0;
+                table_5_RDekrety.Synt_ = 0;
+                table_5_RDekrety.Subs_ = 0;
+                table_5_RDekrety.Anal_ = 0;
+                table_5_RDekrety.Tresc = "";
+                table_5_RDekrety.Data_wystawienia = Dates.InitialDate;
+                table_5_RDekrety.Nr_dokumentu = "";
+                table_5_RDekrety.Obroty_WN = 0;
+                table_5_RDekrety.Obroty_MA = 0;
+                table_5_RDekrety.RD_Analityk = "";
+                table_5_RDekrety.RD_Dokumentu = "";
+                table_5_RDekrety.SL_do_pary = "";
+                table_5_RDekrety.Nr_pary = "";
+                table_5_RDekrety.Termin_zaplaty = Dates.InitialDate;
+                table_5_RDekrety.Data_zaplaty = Dates.InitialDate;
+                table_5_RDekrety.WSK_noty = false;
+                table_5_RDekrety.Zaplata = false;
+                table_5_RDekrety.Nal_Zob_ = "";
+                table_5_RDekrety.Data_wplywu = Dates.InitialDate;
+                table_5_RDekrety.Czy_VAT = false;
+                table_5_RDekrety.Poz_VAT = "";
+                table_5_RDekrety.Lp_DZ_ = 0;
+                table_5_RDekrety.Data_ksiegowania = Dates.InitialDate;
+                table_5_RDekrety.Miesiac = 0;
+                table_5_RDekrety.Rok = 0;
+                table_5_RDekrety.BzBo = "";
+                table_5_RDekrety.Operator = "";
+                table_5_RDekrety.AutoDek = "";
+                table_5_RDekrety.Nr_Dekretu = 0;
+                table_5_RDekrety.Wsk_przelewu = false;
+                table_5_RDekrety.Nr_przelewu = 0;
+                table_5_RDekrety.Data_przelewu = Dates.InitialDate;
+                table_5_RDekrety.Poziom_UPOMNIENIA = 0;
+                table_5_RDekrety.Numer_NOTY_Odset_ = 0;
+                table_5_RDekrety.Symbol_Waluty = "";
+                table_5_RDekrety.Kurs = 0;
+                table_5_RDekrety.JednostkaPrzeliczeni = 0;
+                table_5_RDekrety.Waluta_WN.Obroty = 0;
+                table_5_RDekrety.Waluta_MA.Obroty = 0;
+                table_5_RDekrety.WskWyliczenia = "";
+                table_5_RDekrety.Data_Granica.Data = Dates.InitialDate;
+                table_5_RDekrety.NrDok_2.Nr_dokumentu_1 = "";
+                table_5_RDekrety.DataRejestracji.Data = Dates.InitialDate;
+                table_5_RDekrety.CzasRejestracji = TimeSpan.Zero;
+                table_5_RDekrety.OperatorRejestracji.Operator = "";
+                table_5_RDekrety.AutoRK = "";
+                table_5_RDekrety.Dekr.Tak_Nie_P = false;
+                table_5_RDekrety.Klucz_IDOKDOD = "";
+                table_5_RDekrety.RkZr_Kwota.Obroty = 0;
+                table_5_RDekrety.RkZr_Dowod.Dowod = "";
+                table_5_RDekrety.RkZr_NrKolejny = 0;
+                table_5_RDekrety.RkBl_Kwota.Obroty = 0;
+                table_5_RDekrety.RkBl_Dowod.Dowod = "";
+                table_5_RDekrety.RkBl_NrKolejny = 0;
+                table_5_RDekrety.McDowRK.Miesiac = 0;
+                table_5_RDekrety.RokDowRk.Rok = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return table_5_RDekrety.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            table_5_RDekrety.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            table_5_RDekrety.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            table_5_RDekrety.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            table_5_RDekrety.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetable_5_RDekrety = null;
+            table_5_RDekrety.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_5_RDekrety = new Browse_5_RDekretyTable();
+            SuspendLayout();
+            TableBrowse_5_RDekrety.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_5_RDekrety.Name = "TableBrowse_5_RDekrety";
+            Controls.Add(TableBrowse_5_RDekrety);
+            AddParkControls(61);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_5_RDekrety.Width + 10, 1000), TableBrowse_5_RDekrety.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_5_RDekrety";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - 5_RDekrety";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Collections;
 using KMPRuntime.Lang;
 using System.Windows.Forms;
 using KMPRuntime.Database;
+using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
 
@@ -47,7 +48,7 @@ namespace EMat.iBrows_1_89_OK
       {
 				// This must be set before HasControlChanged is asked, since that check compares
 				// against the current control.
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				// When focus comes back to the same control, for example after a failed
 				// validation, any message shown for it stays on screen.
 				if (parentTask.executionControl.HasControlChanged())
@@ -66,7 +67,7 @@ namespace EMat.iBrows_1_89_OK
 				{
 					// A numeric field: its Value is copied as it stands, with no text parsing in
 					// this handler.
-					parentTask.viewMagicSlowKth.TermZaplDni = EditviewMagicSlowKth_TermZaplDni.Value;
+					parentTask.viewMagicSlowKth.TermZaplDni = (long)EditviewMagicSlowKth_TermZaplDni.Value;
 				}
 				parentTask.executionControl.PreviousControl = EditviewMagicSlowKth_TermZaplDni;
 				parentTask.executionControl.CurrentControl = ActiveControl;
@@ -77,7 +78,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_CzyLiczycOdsetki_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -103,7 +104,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_IndywProcOdsetek_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -117,7 +118,7 @@ namespace EMat.iBrows_1_89_OK
 				if (parentTask.executionControl.BindControls && EditviewMagicSlowKth_IndywProcOdsetek.Enabled && !EditviewMagicSlowKth_IndywProcOdsetek.ReadOnly && EditviewMagicSlowKth_IndywProcOdsetek.IsUserModified)
 				{
 					// A numeric rate field, copied from Value like the other numeric fields.
-					parentTask.viewMagicSlowKth.IndywProcOdsetek = EditviewMagicSlowKth_IndywProcOdsetek.Value;
+					parentTask.viewMagicSlowKth.IndywProcOdsetek = (long)EditviewMagicSlowKth_IndywProcOdsetek.Value;
 				}
 				parentTask.executionControl.PreviousControl = EditviewMagicSlowKth_IndywProcOdsetek;
 				parentTask.executionControl.CurrentControl = ActiveControl;
@@ -128,7 +129,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_NIP_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -154,7 +155,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_WskNIP_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -180,7 +181,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_CzyZbiorczy_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -204,7 +205,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_DataOswiadczVAT_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -232,7 +233,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_Nazwisko_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -258,7 +259,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_Imie_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -282,7 +283,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_KluczDod_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -306,7 +307,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_EMail_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -331,7 +332,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_OsKont1Imie_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -355,7 +356,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_OsKont1Nazwisko_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -379,7 +380,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_OsKont2Imie_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -403,7 +404,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_OsKont2Nazwisko_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -427,7 +428,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_ByloLaczenie_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -452,7 +453,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_OsobaPrawnaFirma_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -478,7 +479,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_Pusty36_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -505,7 +506,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_Pusty37_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -529,7 +530,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_Pusty38_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -553,7 +554,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_Pusty39_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -579,7 +580,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_Pusty40_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -603,7 +604,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_Pusty41_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -627,7 +628,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_Pusty42_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -654,7 +655,7 @@ namespace EMat.iBrows_1_89_OK
     private void EditviewMagicSlowKth_Pusty43_Enter(object sender, System.EventArgs e)
     {
       {
-				parentTask.executionControl.CurrentControl = sender;
+				parentTask.executionControl.CurrentControl = (Control)sender;
 				if (parentTask.executionControl.HasControlChanged())
 				{
 					FormStack.Stack.MainHandlers.SetStatusMessage("");

@@ -1,75 +1,78 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_5_TPKTableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse 5_TPK: the rows of the view MagicTPK in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_5_TPK : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_5_TPK : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public ViewMagicTPK viewMagicTPK = new ViewMagicTPK();
+        public LannoDex.ViewMagicTPK viewMagicTPK = new LannoDex.ViewMagicTPK();
         public DataEngine DataSourceviewMagicTPK;
+        private Browse_5_TPKTable TableBrowse_5_TPK;
 
-        public DataGridView TableBrowse;
-
-        public Browse_5_TPK() : this(null) {
-        }
-
-        public Browse_5_TPK(iBrows_1_89_OK parentControl) {
+        public Browse_5_TPK(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse 5_TPK";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SlSubs", "SlSubs");
-            TableBrowse.Columns.Add("SlAnal", "SlAnal");
-            TableBrowse.Columns.Add("TypKontaTPK", "TypKontaTPK");
-            TableBrowse.Columns.Add("NzKonta", "NzKonta");
-            TableBrowse.Columns.Add("RdKonta", "RdKonta");
-            TableBrowse.Columns.Add("TpKonta", "TpKonta");
-            TableBrowse.Columns.Add("RodzAnal", "RodzAnal");
-            TableBrowse.Columns.Add("BZBO", "BZBO");
-            TableBrowse.Columns.Add("WN0", "WN0");
-            TableBrowse.Columns.Add("MA0", "MA0");
-            TableBrowse.Columns.Add("WN1", "WN1");
-            TableBrowse.Columns.Add("MA1", "MA1");
-            TableBrowse.Columns.Add("WN2", "WN2");
-            TableBrowse.Columns.Add("MA2", "MA2");
-            TableBrowse.Columns.Add("WN3", "WN3");
-            TableBrowse.Columns.Add("MA3", "MA3");
-            TableBrowse.Columns.Add("WN4", "WN4");
-            TableBrowse.Columns.Add("MA4", "MA4");
-            TableBrowse.Columns.Add("WN5", "WN5");
-            TableBrowse.Columns.Add("MA5", "MA5");
-            TableBrowse.Columns.Add("WN6", "WN6");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            viewMagicTPK.RegisterSlSubs(reflect);
+            viewMagicTPK.RegisterSlAnal(reflect);
+            viewMagicTPK.RegisterTypKontaTPK(reflect);
+            viewMagicTPK.RegisterNzKonta(reflect);
+            viewMagicTPK.RegisterRdKonta(reflect);
+            viewMagicTPK.RegisterTpKonta(reflect);
+            viewMagicTPK.RegisterRozrach(reflect);
+            viewMagicTPK.RegisterSlowAnal(reflect);
+            viewMagicTPK.RegisterRodzAnal(reflect);
+            viewMagicTPK.RegisterCzynne(reflect);
+            viewMagicTPK.RegisterRozwSald(reflect);
+            viewMagicTPK.RegisterBZBO(reflect);
+            viewMagicTPK.RegisterCzyDopisanaAnal(reflect);
+            viewMagicTPK.RegisterWN0(reflect);
+            viewMagicTPK.RegisterMA0(reflect);
+            viewMagicTPK.RegisterWN1(reflect);
+            viewMagicTPK.RegisterMA1(reflect);
+            viewMagicTPK.RegisterWN2(reflect);
+            viewMagicTPK.RegisterMA2(reflect);
+            viewMagicTPK.RegisterWN3(reflect);
+            viewMagicTPK.RegisterMA3(reflect);
+            viewMagicTPK.RegisterWN4(reflect);
+            viewMagicTPK.RegisterMA4(reflect);
+            viewMagicTPK.RegisterWN5(reflect);
+            viewMagicTPK.RegisterMA5(reflect);
+            viewMagicTPK.RegisterWN6(reflect);
+            viewMagicTPK.RegisterMA6(reflect);
+            TableBrowse_5_TPK.parentTask = this;
         }
 
-        public static Browse_5_TPK Provide(iBrows_1_89_OK parentControl) { return new Browse_5_TPK(parentControl); }
+        public static Browse_5_TPK Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_5_TPK(parentControl);
+        }
 
-        void InitDatabase() {
-            viewMagicTPK.SetFields("SlSubs,SlAnal,TypKontaTPK,NzKonta,RdKonta,TpKonta,RodzAnal,BZBO,WN0,MA0,WN1,MA1,WN2,MA2,WN3,MA3,WN4,MA4,WN5,MA5,WN6");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_5_TPK; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourceviewMagicTPK; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            viewMagicTPK.SetFields("SlSynt,SlSubs,SlAnal,TypKontaTPK,Waluta,NzKonta,RdKonta,TpKonta,Rozrach,SlowAnal,RodzAnal,Czynne,RozwSald,BZBO,CzyDopisanaAnal,WN0,MA0,WN1,MA1,WN2,MA2,WN3,MA3,WN4,MA4,WN5,MA5,WN6,MA6");
             viewMagicTPK.CreateTable();
             viewMagicTPK.SetWhereFilter("");
             viewMagicTPK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : viewMagicTPK.GetKey(1, true));
@@ -78,120 +81,125 @@ using LannoDex;
                 DataSourceviewMagicTPK.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourceviewMagicTPK == null)
-                return;
-            DataSourceviewMagicTPK.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    viewMagicTPK.SlSubs_String,
-                    viewMagicTPK.SlAnal_String,
-                    viewMagicTPK.TypKontaTPK,
-                    viewMagicTPK.NzKonta,
-                    viewMagicTPK.RdKonta,
-                    viewMagicTPK.TpKonta,
-                    viewMagicTPK.RodzAnal,
-                    viewMagicTPK.BZBO,
-                    viewMagicTPK.WN0_String,
-                    viewMagicTPK.MA0_String,
-                    viewMagicTPK.WN1_String,
-                    viewMagicTPK.MA1_String,
-                    viewMagicTPK.WN2_String,
-                    viewMagicTPK.MA2_String,
-                    viewMagicTPK.WN3_String,
-                    viewMagicTPK.MA3_String,
-                    viewMagicTPK.WN4_String,
-                    viewMagicTPK.MA4_String,
-                    viewMagicTPK.WN5_String,
-                    viewMagicTPK.MA5_String,
-                    viewMagicTPK.WN6_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            viewMagicTPK.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourceviewMagicTPK == null || !DataSourceviewMagicTPK.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourceviewMagicTPK.ReadRow(RowNumber);
+                viewMagicTPK.ReadIdentity(rowView);
+                viewMagicTPK.ReadSlSubs(rowView);
+                viewMagicTPK.ReadSlAnal(rowView);
+                viewMagicTPK.ReadTypKontaTPK(rowView);
+                viewMagicTPK.ReadNzKonta(rowView);
+                viewMagicTPK.ReadRdKonta(rowView);
+                viewMagicTPK.ReadTpKonta(rowView);
+                viewMagicTPK.ReadRozrach(rowView);
+                viewMagicTPK.ReadSlowAnal(rowView);
+                viewMagicTPK.ReadRodzAnal(rowView);
+                viewMagicTPK.ReadCzynne(rowView);
+                viewMagicTPK.ReadRozwSald(rowView);
+                viewMagicTPK.ReadBZBO(rowView);
+                viewMagicTPK.ReadCzyDopisanaAnal(rowView);
+                viewMagicTPK.ReadWN0(rowView);
+                viewMagicTPK.ReadMA0(rowView);
+                viewMagicTPK.ReadWN1(rowView);
+                viewMagicTPK.ReadMA1(rowView);
+                viewMagicTPK.ReadWN2(rowView);
+                viewMagicTPK.ReadMA2(rowView);
+                viewMagicTPK.ReadWN3(rowView);
+                viewMagicTPK.ReadMA3(rowView);
+                viewMagicTPK.ReadWN4(rowView);
+                viewMagicTPK.ReadMA4(rowView);
+                viewMagicTPK.ReadWN5(rowView);
+                viewMagicTPK.ReadMA5(rowView);
+                viewMagicTPK.ReadWN6(rowView);
+                viewMagicTPK.ReadMA6(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into viewMagicTPK; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourceviewMagicTPK == null || RowNumber < 0 || !DataSourceviewMagicTPK.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourceviewMagicTPK.ReadRow(RowNumber);
-            viewMagicTPK.ReadIdentity(row);
-            viewMagicTPK.ReadSlSubs(row);
-            viewMagicTPK.ReadSlAnal(row);
-            viewMagicTPK.ReadTypKontaTPK(row);
-            viewMagicTPK.ReadNzKonta(row);
-            viewMagicTPK.ReadRdKonta(row);
-            viewMagicTPK.ReadTpKonta(row);
-            viewMagicTPK.ReadRodzAnal(row);
-            viewMagicTPK.ReadBZBO(row);
-            viewMagicTPK.ReadWN0(row);
-            viewMagicTPK.ReadMA0(row);
-            viewMagicTPK.ReadWN1(row);
-            viewMagicTPK.ReadMA1(row);
-            viewMagicTPK.ReadWN2(row);
-            viewMagicTPK.ReadMA2(row);
-            viewMagicTPK.ReadWN3(row);
-            viewMagicTPK.ReadMA3(row);
-            viewMagicTPK.ReadWN4(row);
-            viewMagicTPK.ReadMA4(row);
-            viewMagicTPK.ReadWN5(row);
-            viewMagicTPK.ReadMA5(row);
-            viewMagicTPK.ReadWN6(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                viewMagicTPK.SlSubs = 0;
+                viewMagicTPK.SlAnal = 0;
+                viewMagicTPK.TypKontaTPK = "";
+                viewMagicTPK.NzKonta = "";
+                viewMagicTPK.RdKonta = "";
+                viewMagicTPK.TpKonta = "";
+                viewMagicTPK.Rozrach = false;
+                viewMagicTPK.SlowAnal = false;
+                viewMagicTPK.RodzAnal = "";
+                viewMagicTPK.Czynne = false;
+                viewMagicTPK.RozwSald = false;
+                viewMagicTPK.BZBO = "";
+                viewMagicTPK.CzyDopisanaAnal = false;
+                viewMagicTPK.WN0 = 0;
+                viewMagicTPK.MA0 = 0;
+                viewMagicTPK.WN1 = 0;
+                viewMagicTPK.MA1 = 0;
+                viewMagicTPK.WN2 = 0;
+                viewMagicTPK.MA2 = 0;
+                viewMagicTPK.WN3 = 0;
+                viewMagicTPK.MA3 = 0;
+                viewMagicTPK.WN4 = 0;
+                viewMagicTPK.MA4 = 0;
+                viewMagicTPK.WN5 = 0;
+                viewMagicTPK.MA5 = 0;
+                viewMagicTPK.WN6 = 0;
+                viewMagicTPK.MA6 = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return viewMagicTPK.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            viewMagicTPK.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            viewMagicTPK.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            viewMagicTPK.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            viewMagicTPK.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourceviewMagicTPK = null;
+            viewMagicTPK.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_5_TPK = new Browse_5_TPKTable();
+            SuspendLayout();
+            TableBrowse_5_TPK.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_5_TPK.Name = "TableBrowse_5_TPK";
+            Controls.Add(TableBrowse_5_TPK);
+            AddParkControls(29);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_5_TPK.Width + 10, 1000), TableBrowse_5_TPK.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_5_TPK";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - 5_TPK";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

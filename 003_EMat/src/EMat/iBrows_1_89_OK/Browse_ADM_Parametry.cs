@@ -1,95 +1,92 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of ViewMagicAdmParam.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ADM_Parametry: the rows of the view MagicAdmParam in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ADM_Parametry : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ADM_Parametry : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public ViewMagicAdmParam viewMagicAdmParam = new ViewMagicAdmParam();
+        public LannoDex.ViewMagicAdmParam viewMagicAdmParam = new LannoDex.ViewMagicAdmParam();
         public DataEngine DataSourceviewMagicAdmParam;
+        private Browse_ADM_ParametryTable TableBrowse_ADM_Parametry;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ADM_Parametry() : this(null) {
-        }
-
-        public Browse_ADM_Parametry(iBrows_1_89_OK parentControl) {
+        public Browse_ADM_Parametry(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ADM_Parametry";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("KTemp", "KTemp");
-            TableBrowse.Columns.Add("KWydruki", "KWydruki");
-            TableBrowse.Columns.Add("KView", "KView");
-            TableBrowse.Columns.Add("KAdministrator", "KAdministrator");
-            TableBrowse.Columns.Add("_System", "_System");
-            TableBrowse.Columns.Add("Infra", "Infra");
-            TableBrowse.Columns.Add("Firma1", "Firma1");
-            TableBrowse.Columns.Add("Firma2", "Firma2");
-            TableBrowse.Columns.Add("Firma3", "Firma3");
-            TableBrowse.Columns.Add("Miasto", "Miasto");
-            TableBrowse.Columns.Add("Poczta", "Poczta");
-            TableBrowse.Columns.Add("Ulica", "Ulica");
-            TableBrowse.Columns.Add("Infra1", "Infra1");
-            TableBrowse.Columns.Add("DlStrony", "DlStrony");
-            TableBrowse.Columns.Add("CzyDrukNrStrNa1Str", "CzyDrukNrStrNa1Str");
-            TableBrowse.Columns.Add("DomyslanaDruk", "DomyslanaDruk");
-            TableBrowse.Columns.Add("KomendaDrukujaca", "KomendaDrukujaca");
-            TableBrowse.Columns.Add("Pica", "Pica");
-            TableBrowse.Columns.Add("Elite", "Elite");
-            TableBrowse.Columns.Add("CondensedPica", "CondensedPica");
-            TableBrowse.Columns.Add("CondensedElite", "CondensedElite");
-            TableBrowse.Columns.Add("DefSzerPica", "DefSzerPica");
-            TableBrowse.Columns.Add("DefSzerElite", "DefSzerElite");
-            TableBrowse.Columns.Add("DefSzerCPica", "DefSzerCPica");
-            TableBrowse.Columns.Add("DefSzerCElite", "DefSzerCElite");
-            TableBrowse.Columns.Add("Program1", "Program1");
-            TableBrowse.Columns.Add("Program2", "Program2");
-            TableBrowse.Columns.Add("Program3", "Program3");
-            TableBrowse.Columns.Add("Program4", "Program4");
-            TableBrowse.Columns.Add("Program5", "Program5");
-            TableBrowse.Columns.Add("Program6", "Program6");
-            TableBrowse.Columns.Add("Program7", "Program7");
-            TableBrowse.Columns.Add("Program8", "Program8");
-            TableBrowse.Columns.Add("Program9", "Program9");
-            TableBrowse.Columns.Add("Program10", "Program10");
-            TableBrowse.Columns.Add("Program11", "Program11");
-            TableBrowse.Columns.Add("Program12", "Program12");
-            TableBrowse.Columns.Add("Program13", "Program13");
-            TableBrowse.Columns.Add("Program14", "Program14");
-            TableBrowse.Columns.Add("Program15", "Program15");
-            TableBrowse.Columns.Add("KluczUniq", "KluczUniq");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            viewMagicAdmParam.RegisterKTemp(reflect);
+            viewMagicAdmParam.RegisterKWydruki(reflect);
+            viewMagicAdmParam.RegisterKView(reflect);
+            viewMagicAdmParam.RegisterKAdministrator(reflect);
+            viewMagicAdmParam.Register_System(reflect);
+            viewMagicAdmParam.RegisterInfra(reflect);
+            viewMagicAdmParam.RegisterFirma1(reflect);
+            viewMagicAdmParam.RegisterFirma2(reflect);
+            viewMagicAdmParam.RegisterFirma3(reflect);
+            viewMagicAdmParam.RegisterMiasto(reflect);
+            viewMagicAdmParam.RegisterPoczta(reflect);
+            viewMagicAdmParam.RegisterUlica(reflect);
+            viewMagicAdmParam.RegisterInfra1(reflect);
+            viewMagicAdmParam.RegisterDlStrony(reflect);
+            viewMagicAdmParam.RegisterCzyDrukNrStrNa1Str(reflect);
+            viewMagicAdmParam.RegisterDomyslanaDruk(reflect);
+            viewMagicAdmParam.RegisterKomendaDrukujaca(reflect);
+            viewMagicAdmParam.RegisterPica(reflect);
+            viewMagicAdmParam.RegisterElite(reflect);
+            viewMagicAdmParam.RegisterCondensedPica(reflect);
+            viewMagicAdmParam.RegisterCondensedElite(reflect);
+            viewMagicAdmParam.RegisterDefSzerPica(reflect);
+            viewMagicAdmParam.RegisterDefSzerElite(reflect);
+            viewMagicAdmParam.RegisterDefSzerCPica(reflect);
+            viewMagicAdmParam.RegisterDefSzerCElite(reflect);
+            viewMagicAdmParam.RegisterProgram1(reflect);
+            viewMagicAdmParam.RegisterProgram2(reflect);
+            viewMagicAdmParam.RegisterProgram3(reflect);
+            viewMagicAdmParam.RegisterProgram4(reflect);
+            viewMagicAdmParam.RegisterProgram5(reflect);
+            viewMagicAdmParam.RegisterProgram6(reflect);
+            viewMagicAdmParam.RegisterProgram7(reflect);
+            viewMagicAdmParam.RegisterProgram8(reflect);
+            viewMagicAdmParam.RegisterProgram9(reflect);
+            viewMagicAdmParam.RegisterProgram10(reflect);
+            viewMagicAdmParam.RegisterProgram11(reflect);
+            viewMagicAdmParam.RegisterProgram12(reflect);
+            viewMagicAdmParam.RegisterProgram13(reflect);
+            viewMagicAdmParam.RegisterProgram14(reflect);
+            viewMagicAdmParam.RegisterProgram15(reflect);
+            viewMagicAdmParam.RegisterKluczUniq(reflect);
+            TableBrowse_ADM_Parametry.parentTask = this;
         }
 
-        public static Browse_ADM_Parametry Provide(iBrows_1_89_OK parentControl) { return new Browse_ADM_Parametry(parentControl); }
+        public static Browse_ADM_Parametry Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ADM_Parametry(parentControl);
+        }
 
-        void InitDatabase() {
-            viewMagicAdmParam.SetFields("KTemp,KWydruki,KView,KAdministrator,System,Infra,Firma1,Firma2,Firma3,Miasto,Poczta,Ulica,Infra1,DlStrony,CzyDrukNrStrNa1Str,DomyslanaDruk,KomendaDrukujaca,Pica,Elite,CondensedPica,CondensedElite,DefSzerPica,DefSzerElite,DefSzerCPica,DefSzerCElite,Program1,Program2,Program3,Program4,Program5,Program6,Program7,Program8,Program9,Program10,Program11,Program12,Program13,Program14,Program15,KluczUniq");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ADM_Parametry; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourceviewMagicAdmParam; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            viewMagicAdmParam.SetFields("KluczUniq,KTemp,KWydruki,KView,KAdministrator,System,Infra,Firma1,Firma2,Firma3,Miasto,Poczta,Ulica,Infra1,DlStrony,CzyDrukNrStrNa1Str,DomyslanaDruk,KomendaDrukujaca,Pica,Elite,CondensedPica,CondensedElite,DefSzerPica,DefSzerElite,DefSzerCPica,DefSzerCElite,Program1,Program2,Program3,Program4,Program5,Program6,Program7,Program8,Program9,Program10,Program11,Program12,Program13,Program14,Program15");
             viewMagicAdmParam.CreateTable();
             viewMagicAdmParam.SetWhereFilter("");
             viewMagicAdmParam.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : viewMagicAdmParam.GetKey(1, true));
@@ -98,160 +95,153 @@ using LannoDex;
                 DataSourceviewMagicAdmParam.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourceviewMagicAdmParam == null)
-                return;
-            DataSourceviewMagicAdmParam.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    viewMagicAdmParam.KTemp,
-                    viewMagicAdmParam.KWydruki,
-                    viewMagicAdmParam.KView,
-                    viewMagicAdmParam.KAdministrator,
-                    viewMagicAdmParam._System,
-                    viewMagicAdmParam.Infra,
-                    viewMagicAdmParam.Firma1,
-                    viewMagicAdmParam.Firma2,
-                    viewMagicAdmParam.Firma3,
-                    viewMagicAdmParam.Miasto,
-                    viewMagicAdmParam.Poczta,
-                    viewMagicAdmParam.Ulica,
-                    viewMagicAdmParam.Infra1,
-                    viewMagicAdmParam.DlStrony_String,
-                    viewMagicAdmParam.CzyDrukNrStrNa1Str_String,
-                    viewMagicAdmParam.DomyslanaDruk,
-                    viewMagicAdmParam.KomendaDrukujaca,
-                    viewMagicAdmParam.Pica,
-                    viewMagicAdmParam.Elite,
-                    viewMagicAdmParam.CondensedPica,
-                    viewMagicAdmParam.CondensedElite,
-                    viewMagicAdmParam.DefSzerPica_String,
-                    viewMagicAdmParam.DefSzerElite_String,
-                    viewMagicAdmParam.DefSzerCPica_String,
-                    viewMagicAdmParam.DefSzerCElite_String,
-                    viewMagicAdmParam.Program1,
-                    viewMagicAdmParam.Program2,
-                    viewMagicAdmParam.Program3,
-                    viewMagicAdmParam.Program4,
-                    viewMagicAdmParam.Program5,
-                    viewMagicAdmParam.Program6,
-                    viewMagicAdmParam.Program7,
-                    viewMagicAdmParam.Program8,
-                    viewMagicAdmParam.Program9,
-                    viewMagicAdmParam.Program10,
-                    viewMagicAdmParam.Program11,
-                    viewMagicAdmParam.Program12,
-                    viewMagicAdmParam.Program13,
-                    viewMagicAdmParam.Program14,
-                    viewMagicAdmParam.Program15,
-                    viewMagicAdmParam.KluczUniq_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            viewMagicAdmParam.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourceviewMagicAdmParam == null || !DataSourceviewMagicAdmParam.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourceviewMagicAdmParam.ReadRow(RowNumber);
+                viewMagicAdmParam.ReadIdentity(rowView);
+                viewMagicAdmParam.ReadKTemp(rowView);
+                viewMagicAdmParam.ReadKWydruki(rowView);
+                viewMagicAdmParam.ReadKView(rowView);
+                viewMagicAdmParam.ReadKAdministrator(rowView);
+                viewMagicAdmParam.Read_System(rowView);
+                viewMagicAdmParam.ReadInfra(rowView);
+                viewMagicAdmParam.ReadFirma1(rowView);
+                viewMagicAdmParam.ReadFirma2(rowView);
+                viewMagicAdmParam.ReadFirma3(rowView);
+                viewMagicAdmParam.ReadMiasto(rowView);
+                viewMagicAdmParam.ReadPoczta(rowView);
+                viewMagicAdmParam.ReadUlica(rowView);
+                viewMagicAdmParam.ReadInfra1(rowView);
+                viewMagicAdmParam.ReadDlStrony(rowView);
+                viewMagicAdmParam.ReadCzyDrukNrStrNa1Str(rowView);
+                viewMagicAdmParam.ReadDomyslanaDruk(rowView);
+                viewMagicAdmParam.ReadKomendaDrukujaca(rowView);
+                viewMagicAdmParam.ReadPica(rowView);
+                viewMagicAdmParam.ReadElite(rowView);
+                viewMagicAdmParam.ReadCondensedPica(rowView);
+                viewMagicAdmParam.ReadCondensedElite(rowView);
+                viewMagicAdmParam.ReadDefSzerPica(rowView);
+                viewMagicAdmParam.ReadDefSzerElite(rowView);
+                viewMagicAdmParam.ReadDefSzerCPica(rowView);
+                viewMagicAdmParam.ReadDefSzerCElite(rowView);
+                viewMagicAdmParam.ReadProgram1(rowView);
+                viewMagicAdmParam.ReadProgram2(rowView);
+                viewMagicAdmParam.ReadProgram3(rowView);
+                viewMagicAdmParam.ReadProgram4(rowView);
+                viewMagicAdmParam.ReadProgram5(rowView);
+                viewMagicAdmParam.ReadProgram6(rowView);
+                viewMagicAdmParam.ReadProgram7(rowView);
+                viewMagicAdmParam.ReadProgram8(rowView);
+                viewMagicAdmParam.ReadProgram9(rowView);
+                viewMagicAdmParam.ReadProgram10(rowView);
+                viewMagicAdmParam.ReadProgram11(rowView);
+                viewMagicAdmParam.ReadProgram12(rowView);
+                viewMagicAdmParam.ReadProgram13(rowView);
+                viewMagicAdmParam.ReadProgram14(rowView);
+                viewMagicAdmParam.ReadProgram15(rowView);
+                viewMagicAdmParam.ReadKluczUniq(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into viewMagicAdmParam; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourceviewMagicAdmParam == null || RowNumber < 0 || !DataSourceviewMagicAdmParam.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourceviewMagicAdmParam.ReadRow(RowNumber);
-            viewMagicAdmParam.ReadIdentity(row);
-            viewMagicAdmParam.ReadKTemp(row);
-            viewMagicAdmParam.ReadKWydruki(row);
-            viewMagicAdmParam.ReadKView(row);
-            viewMagicAdmParam.ReadKAdministrator(row);
-            viewMagicAdmParam.Read_System(row);
-            viewMagicAdmParam.ReadInfra(row);
-            viewMagicAdmParam.ReadFirma1(row);
-            viewMagicAdmParam.ReadFirma2(row);
-            viewMagicAdmParam.ReadFirma3(row);
-            viewMagicAdmParam.ReadMiasto(row);
-            viewMagicAdmParam.ReadPoczta(row);
-            viewMagicAdmParam.ReadUlica(row);
-            viewMagicAdmParam.ReadInfra1(row);
-            viewMagicAdmParam.ReadDlStrony(row);
-            viewMagicAdmParam.ReadCzyDrukNrStrNa1Str(row);
-            viewMagicAdmParam.ReadDomyslanaDruk(row);
-            viewMagicAdmParam.ReadKomendaDrukujaca(row);
-            viewMagicAdmParam.ReadPica(row);
-            viewMagicAdmParam.ReadElite(row);
-            viewMagicAdmParam.ReadCondensedPica(row);
-            viewMagicAdmParam.ReadCondensedElite(row);
-            viewMagicAdmParam.ReadDefSzerPica(row);
-            viewMagicAdmParam.ReadDefSzerElite(row);
-            viewMagicAdmParam.ReadDefSzerCPica(row);
-            viewMagicAdmParam.ReadDefSzerCElite(row);
-            viewMagicAdmParam.ReadProgram1(row);
-            viewMagicAdmParam.ReadProgram2(row);
-            viewMagicAdmParam.ReadProgram3(row);
-            viewMagicAdmParam.ReadProgram4(row);
-            viewMagicAdmParam.ReadProgram5(row);
-            viewMagicAdmParam.ReadProgram6(row);
-            viewMagicAdmParam.ReadProgram7(row);
-            viewMagicAdmParam.ReadProgram8(row);
-            viewMagicAdmParam.ReadProgram9(row);
-            viewMagicAdmParam.ReadProgram10(row);
-            viewMagicAdmParam.ReadProgram11(row);
-            viewMagicAdmParam.ReadProgram12(row);
-            viewMagicAdmParam.ReadProgram13(row);
-            viewMagicAdmParam.ReadProgram14(row);
-            viewMagicAdmParam.ReadProgram15(row);
-            viewMagicAdmParam.ReadKluczUniq(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                viewMagicAdmParam.KTemp = "";
+                viewMagicAdmParam.KWydruki = "";
+                viewMagicAdmParam.KView = "";
+                viewMagicAdmParam.KAdministrator = "";
+                viewMagicAdmParam._System = "";
+                viewMagicAdmParam.Infra = "";
+                viewMagicAdmParam.Firma1 = "";
+                viewMagicAdmParam.Firma2 = "";
+                viewMagicAdmParam.Firma3 = "";
+                viewMagicAdmParam.Miasto = "";
+                viewMagicAdmParam.Poczta = "";
+                viewMagicAdmParam.Ulica = "";
+                viewMagicAdmParam.Infra1 = "";
+                viewMagicAdmParam.DlStrony = 0;
+                viewMagicAdmParam.CzyDrukNrStrNa1Str = false;
+                viewMagicAdmParam.DomyslanaDruk = "";
+                viewMagicAdmParam.KomendaDrukujaca = "";
+                viewMagicAdmParam.Pica = "";
+                viewMagicAdmParam.Elite = "";
+                viewMagicAdmParam.CondensedPica = "";
+                viewMagicAdmParam.CondensedElite = "";
+                viewMagicAdmParam.DefSzerPica = 0;
+                viewMagicAdmParam.DefSzerElite = 0;
+                viewMagicAdmParam.DefSzerCPica = 0;
+                viewMagicAdmParam.DefSzerCElite = 0;
+                viewMagicAdmParam.Program1 = "";
+                viewMagicAdmParam.Program2 = "";
+                viewMagicAdmParam.Program3 = "";
+                viewMagicAdmParam.Program4 = "";
+                viewMagicAdmParam.Program5 = "";
+                viewMagicAdmParam.Program6 = "";
+                viewMagicAdmParam.Program7 = "";
+                viewMagicAdmParam.Program8 = "";
+                viewMagicAdmParam.Program9 = "";
+                viewMagicAdmParam.Program10 = "";
+                viewMagicAdmParam.Program11 = "";
+                viewMagicAdmParam.Program12 = "";
+                viewMagicAdmParam.Program13 = "";
+                viewMagicAdmParam.Program14 = "";
+                viewMagicAdmParam.Program15 = "";
+                viewMagicAdmParam.KluczUniq = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return viewMagicAdmParam.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            viewMagicAdmParam.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            viewMagicAdmParam.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            viewMagicAdmParam.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            viewMagicAdmParam.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourceviewMagicAdmParam = null;
+            viewMagicAdmParam.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ADM_Parametry = new Browse_ADM_ParametryTable();
+            SuspendLayout();
+            TableBrowse_ADM_Parametry.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ADM_Parametry.Name = "TableBrowse_ADM_Parametry";
+            Controls.Add(TableBrowse_ADM_Parametry);
+            AddParkControls(43);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ADM_Parametry.Width + 10, 1000), TableBrowse_ADM_Parametry.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ADM_Parametry";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ADM_Parametry";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

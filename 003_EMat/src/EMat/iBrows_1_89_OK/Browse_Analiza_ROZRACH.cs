@@ -1,73 +1,73 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_Analiza_ROZRACHTable.cs, Browse_Analiza_ROZRACHTableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Analiza_ROZRACH: the rows of the table Analiza_ROZRACH in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Analiza_ROZRACH : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Analiza_ROZRACH : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableAnaliza_ROZRACH tableAnaliza_ROZRACH = new TableAnaliza_ROZRACH();
+        public LannoDex.TableAnaliza_ROZRACH tableAnaliza_ROZRACH = new LannoDex.TableAnaliza_ROZRACH();
         public DataEngine DataSourcetableAnaliza_ROZRACH;
+        private Browse_Analiza_ROZRACHTable TableBrowse_Analiza_ROZRACH;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Analiza_ROZRACH() : this(null) {
-        }
-
-        public Browse_Analiza_ROZRACH(iBrows_1_89_OK parentControl) {
+        public Browse_Analiza_ROZRACH(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Analiza_ROZRACH";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("TYP", "TYP");
-            TableBrowse.Columns.Add("RD_Analityk", "RD_Analityk");
-            TableBrowse.Columns.Add("Analityka", "Analityka");
-            TableBrowse.Columns.Add("WN_Nieroz", "WN_Nieroz");
-            TableBrowse.Columns.Add("MA_Nieroz", "MA_Nieroz");
-            TableBrowse.Columns.Add("WN_Przeter", "WN_Przeter");
-            TableBrowse.Columns.Add("MA_Przeter", "MA_Przeter");
-            TableBrowse.Columns.Add("Obr", "Obr");
-            TableBrowse.Columns.Add("Obr_1", "Obr_1");
-            TableBrowse.Columns.Add("Obr_2", "Obr_2");
-            TableBrowse.Columns.Add("Obr_3", "Obr_3");
-            TableBrowse.Columns.Add("Obr_4", "Obr_4");
-            TableBrowse.Columns.Add("Obr_5", "Obr_5");
-            TableBrowse.Columns.Add("Obr_6", "Obr_6");
-            TableBrowse.Columns.Add("Obr_7", "Obr_7");
-            TableBrowse.Columns.Add("Obr_8", "Obr_8");
-            TableBrowse.Columns.Add("Obr_9", "Obr_9");
-            TableBrowse.Columns.Add("Klucz", "Klucz");
-            TableBrowse.Columns.Add("Czy_pusty_POM", "Czy_pusty_POM");
-            TableBrowse.Columns.Add("Wazne_do_DNIA", "Wazne_do_DNIA");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableAnaliza_ROZRACH.RegisterTYP(reflect);
+            tableAnaliza_ROZRACH.RegisterRD_Analityk(reflect);
+            tableAnaliza_ROZRACH.RegisterAnalityka(reflect);
+            tableAnaliza_ROZRACH.RegisterWN_Nieroz(reflect);
+            tableAnaliza_ROZRACH.RegisterMA_Nieroz(reflect);
+            tableAnaliza_ROZRACH.RegisterWN_Przeter(reflect);
+            tableAnaliza_ROZRACH.RegisterMA_Przeter(reflect);
+            tableAnaliza_ROZRACH.RegisterObr(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_1(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_2(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_3(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_4(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_5(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_6(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_7(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_8(reflect);
+            tableAnaliza_ROZRACH.RegisterObr_9(reflect);
+            tableAnaliza_ROZRACH.RegisterKlucz(reflect);
+            tableAnaliza_ROZRACH.RegisterCzy_pusty_POM(reflect);
+            tableAnaliza_ROZRACH.RegisterWazne_do_DNIA(reflect);
+            TableBrowse_Analiza_ROZRACH.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Analiza_ROZRACH.LoadData, TableBrowse_Analiza_ROZRACH.InitializeTable, TableBrowse_Analiza_ROZRACH.FetchData, TableBrowse_Analiza_ROZRACH.ViewRefresh, TableBrowse_Analiza_ROZRACH.NextRow, TableBrowse_Analiza_ROZRACH.PreviousRow,
+                TableBrowse_Analiza_ROZRACH.NextScreen, TableBrowse_Analiza_ROZRACH.PreviousScreen, TableBrowse_Analiza_ROZRACH.FirstRow, TableBrowse_Analiza_ROZRACH.LastRow, TableBrowse_Analiza_ROZRACH.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Analiza_ROZRACH Provide(iBrows_1_89_OK parentControl) { return new Browse_Analiza_ROZRACH(parentControl); }
+        public static Browse_Analiza_ROZRACH Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Analiza_ROZRACH(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableAnaliza_ROZRACH; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableAnaliza_ROZRACH.SetFields("TYP,RDAnalityk,Analityka,WNNieroz,MANieroz,WNPrzeter,MAPrzeter,Obr,Obr_1,Obr_2,Obr_3,Obr_4,Obr_5,Obr_6,Obr_7,Obr_8,Obr_9,Klucz,CzypustyPOM,WaznedoDNIA");
             tableAnaliza_ROZRACH.CreateTable();
             tableAnaliza_ROZRACH.SetWhereFilter("");
@@ -77,118 +77,111 @@ using LannoDex;
                 DataSourcetableAnaliza_ROZRACH.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableAnaliza_ROZRACH == null)
-                return;
-            DataSourcetableAnaliza_ROZRACH.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableAnaliza_ROZRACH.TYP,
-                    tableAnaliza_ROZRACH.RD_Analityk.RD_analityk_P,
-                    tableAnaliza_ROZRACH.Analityka.Konto_anal__String,
-                    tableAnaliza_ROZRACH.WN_Nieroz.Obroty_String,
-                    tableAnaliza_ROZRACH.MA_Nieroz.Obroty_String,
-                    tableAnaliza_ROZRACH.WN_Przeter.Obroty_String,
-                    tableAnaliza_ROZRACH.MA_Przeter.Obroty_String,
-                    tableAnaliza_ROZRACH.Obr.Obroty_String,
-                    tableAnaliza_ROZRACH.Obr_1.Obroty_String,
-                    tableAnaliza_ROZRACH.Obr_2.Obroty_String,
-                    tableAnaliza_ROZRACH.Obr_3.Obroty_String,
-                    tableAnaliza_ROZRACH.Obr_4.Obroty_String,
-                    tableAnaliza_ROZRACH.Obr_5.Obroty_String,
-                    tableAnaliza_ROZRACH.Obr_6.Obroty_String,
-                    tableAnaliza_ROZRACH.Obr_7.Obroty_String,
-                    tableAnaliza_ROZRACH.Obr_8.Obroty_String,
-                    tableAnaliza_ROZRACH.Obr_9.Obroty_String,
-                    tableAnaliza_ROZRACH.Klucz,
-                    tableAnaliza_ROZRACH.Czy_pusty_POM_String,
-                    tableAnaliza_ROZRACH.Wazne_do_DNIA.Data_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableAnaliza_ROZRACH.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableAnaliza_ROZRACH == null || !DataSourcetableAnaliza_ROZRACH.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableAnaliza_ROZRACH.ReadRow(RowNumber);
+                tableAnaliza_ROZRACH.ReadIdentity(rowView);
+                tableAnaliza_ROZRACH.ReadTYP(rowView);
+                tableAnaliza_ROZRACH.ReadRD_Analityk(rowView);
+                tableAnaliza_ROZRACH.ReadAnalityka(rowView);
+                tableAnaliza_ROZRACH.ReadWN_Nieroz(rowView);
+                tableAnaliza_ROZRACH.ReadMA_Nieroz(rowView);
+                tableAnaliza_ROZRACH.ReadWN_Przeter(rowView);
+                tableAnaliza_ROZRACH.ReadMA_Przeter(rowView);
+                tableAnaliza_ROZRACH.ReadObr(rowView);
+                tableAnaliza_ROZRACH.ReadObr_1(rowView);
+                tableAnaliza_ROZRACH.ReadObr_2(rowView);
+                tableAnaliza_ROZRACH.ReadObr_3(rowView);
+                tableAnaliza_ROZRACH.ReadObr_4(rowView);
+                tableAnaliza_ROZRACH.ReadObr_5(rowView);
+                tableAnaliza_ROZRACH.ReadObr_6(rowView);
+                tableAnaliza_ROZRACH.ReadObr_7(rowView);
+                tableAnaliza_ROZRACH.ReadObr_8(rowView);
+                tableAnaliza_ROZRACH.ReadObr_9(rowView);
+                tableAnaliza_ROZRACH.ReadKlucz(rowView);
+                tableAnaliza_ROZRACH.ReadCzy_pusty_POM(rowView);
+                tableAnaliza_ROZRACH.ReadWazne_do_DNIA(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableAnaliza_ROZRACH; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableAnaliza_ROZRACH == null || RowNumber < 0 || !DataSourcetableAnaliza_ROZRACH.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableAnaliza_ROZRACH.ReadRow(RowNumber);
-            tableAnaliza_ROZRACH.ReadIdentity(row);
-            tableAnaliza_ROZRACH.ReadTYP(row);
-            tableAnaliza_ROZRACH.ReadRD_Analityk(row);
-            tableAnaliza_ROZRACH.ReadAnalityka(row);
-            tableAnaliza_ROZRACH.ReadWN_Nieroz(row);
-            tableAnaliza_ROZRACH.ReadMA_Nieroz(row);
-            tableAnaliza_ROZRACH.ReadWN_Przeter(row);
-            tableAnaliza_ROZRACH.ReadMA_Przeter(row);
-            tableAnaliza_ROZRACH.ReadObr(row);
-            tableAnaliza_ROZRACH.ReadObr_1(row);
-            tableAnaliza_ROZRACH.ReadObr_2(row);
-            tableAnaliza_ROZRACH.ReadObr_3(row);
-            tableAnaliza_ROZRACH.ReadObr_4(row);
-            tableAnaliza_ROZRACH.ReadObr_5(row);
-            tableAnaliza_ROZRACH.ReadObr_6(row);
-            tableAnaliza_ROZRACH.ReadObr_7(row);
-            tableAnaliza_ROZRACH.ReadObr_8(row);
-            tableAnaliza_ROZRACH.ReadObr_9(row);
-            tableAnaliza_ROZRACH.ReadKlucz(row);
-            tableAnaliza_ROZRACH.ReadCzy_pusty_POM(row);
-            tableAnaliza_ROZRACH.ReadWazne_do_DNIA(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableAnaliza_ROZRACH.TYP = "";
+                tableAnaliza_ROZRACH.RD_Analityk.RD_analityk_P = "";
+                tableAnaliza_ROZRACH.Analityka.Konto_anal_ = 0;
+                tableAnaliza_ROZRACH.WN_Nieroz.Obroty = 0;
+                tableAnaliza_ROZRACH.MA_Nieroz.Obroty = 0;
+                tableAnaliza_ROZRACH.WN_Przeter.Obroty = 0;
+                tableAnaliza_ROZRACH.MA_Przeter.Obroty = 0;
+                tableAnaliza_ROZRACH.Obr.Obroty = 0;
+                tableAnaliza_ROZRACH.Obr_1.Obroty = 0;
+                tableAnaliza_ROZRACH.Obr_2.Obroty = 0;
+                tableAnaliza_ROZRACH.Obr_3.Obroty = 0;
+                tableAnaliza_ROZRACH.Obr_4.Obroty = 0;
+                tableAnaliza_ROZRACH.Obr_5.Obroty = 0;
+                tableAnaliza_ROZRACH.Obr_6.Obroty = 0;
+                tableAnaliza_ROZRACH.Obr_7.Obroty = 0;
+                tableAnaliza_ROZRACH.Obr_8.Obroty = 0;
+                tableAnaliza_ROZRACH.Obr_9.Obroty = 0;
+                tableAnaliza_ROZRACH.Klucz = "";
+                tableAnaliza_ROZRACH.Czy_pusty_POM = false;
+                tableAnaliza_ROZRACH.Wazne_do_DNIA.Data = Dates.InitialDate;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableAnaliza_ROZRACH.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableAnaliza_ROZRACH.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableAnaliza_ROZRACH.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableAnaliza_ROZRACH.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableAnaliza_ROZRACH.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableAnaliza_ROZRACH = null;
+            tableAnaliza_ROZRACH.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Analiza_ROZRACH = new Browse_Analiza_ROZRACHTable();
+            SuspendLayout();
+            TableBrowse_Analiza_ROZRACH.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Analiza_ROZRACH.Name = "TableBrowse_Analiza_ROZRACH";
+            Controls.Add(TableBrowse_Analiza_ROZRACH);
+            AddParkControls(22);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Analiza_ROZRACH.Width + 10, 1000), TableBrowse_Analiza_ROZRACH.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Analiza_ROZRACH";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Analiza_ROZRACH";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,54 +1,51 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableBAZA_NR_Losowych.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse BAZA_NR_Losowych: the rows of the table BAZA_NR_Losowych in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_BAZA_NR_Losowych : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_BAZA_NR_Losowych : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableBAZA_NR_Losowych tableBAZA_NR_Losowych = new TableBAZA_NR_Losowych();
+        public LannoDex.TableBAZA_NR_Losowych tableBAZA_NR_Losowych = new LannoDex.TableBAZA_NR_Losowych();
         public DataEngine DataSourcetableBAZA_NR_Losowych;
+        private Browse_BAZA_NR_LosowychTable TableBrowse_BAZA_NR_Losowych;
 
-        public DataGridView TableBrowse;
-
-        public Browse_BAZA_NR_Losowych() : this(null) {
-        }
-
-        public Browse_BAZA_NR_Losowych(iBrows_1_89_OK parentControl) {
+        public Browse_BAZA_NR_Losowych(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse BAZA_NR_Losowych";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("NR", "NR");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableBAZA_NR_Losowych.RegisterNR(reflect);
+            TableBrowse_BAZA_NR_Losowych.parentTask = this;
         }
 
-        public static Browse_BAZA_NR_Losowych Provide(iBrows_1_89_OK parentControl) { return new Browse_BAZA_NR_Losowych(parentControl); }
+        public static Browse_BAZA_NR_Losowych Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_BAZA_NR_Losowych(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_BAZA_NR_Losowych; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableBAZA_NR_Losowych; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableBAZA_NR_Losowych.SetFields("NR");
             tableBAZA_NR_Losowych.CreateTable();
             tableBAZA_NR_Losowych.SetWhereFilter("");
@@ -58,80 +55,73 @@ using LannoDex;
                 DataSourcetableBAZA_NR_Losowych.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableBAZA_NR_Losowych == null)
-                return;
-            DataSourcetableBAZA_NR_Losowych.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableBAZA_NR_Losowych.NR_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableBAZA_NR_Losowych.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableBAZA_NR_Losowych == null || !DataSourcetableBAZA_NR_Losowych.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableBAZA_NR_Losowych.ReadRow(RowNumber);
+                tableBAZA_NR_Losowych.ReadIdentity(rowView);
+                tableBAZA_NR_Losowych.ReadNR(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableBAZA_NR_Losowych; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableBAZA_NR_Losowych == null || RowNumber < 0 || !DataSourcetableBAZA_NR_Losowych.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableBAZA_NR_Losowych.ReadRow(RowNumber);
-            tableBAZA_NR_Losowych.ReadIdentity(row);
-            tableBAZA_NR_Losowych.ReadNR(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableBAZA_NR_Losowych.NR = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableBAZA_NR_Losowych.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableBAZA_NR_Losowych.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableBAZA_NR_Losowych.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableBAZA_NR_Losowych.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableBAZA_NR_Losowych.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableBAZA_NR_Losowych = null;
+            tableBAZA_NR_Losowych.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_BAZA_NR_Losowych = new Browse_BAZA_NR_LosowychTable();
+            SuspendLayout();
+            TableBrowse_BAZA_NR_Losowych.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_BAZA_NR_Losowych.Name = "TableBrowse_BAZA_NR_Losowych";
+            Controls.Add(TableBrowse_BAZA_NR_Losowych);
+            AddParkControls(3);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_BAZA_NR_Losowych.Width + 10, 1000), TableBrowse_BAZA_NR_Losowych.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_BAZA_NR_Losowych";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - BAZA_NR_Losowych";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -25,7 +25,7 @@ public KMPRuntime.Lang.FieldStack reflect;
 public iBrows_1_89_OK parent;
 public KMPRuntime.Database.DataEngine DataSourcetableChat;
 public LannoDex.TableChat tableChat = new LannoDex.TableChat();
-public ChatDetailTask DetailTask;
+public LC_22 DetailTask;
 private System.ComponentModel.IContainer components;
 private Browse_ChatTable TableBrowse_Chat;
 public KMPRuntime.UI.CursorParkControl recordInitControl;
@@ -137,7 +137,7 @@ public virtual bool EventCustomKeyF4_1()
 	// the handlers that follow.
 	if (parent.v_CSharp)
 	{
-		DetailTask = ChatDetailTask.Provide(this);
+		DetailTask = LC_22.Provide(this);
 		DetailTask.Run();
 		ProcessKeys(true);
 		ProcessKeys(true);

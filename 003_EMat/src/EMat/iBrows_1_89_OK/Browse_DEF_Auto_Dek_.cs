@@ -1,65 +1,65 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_DEF_Auto_Dek_Table.cs, Browse_DEF_Auto_Dek_TableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse DEF_Auto_Dek_: the rows of the table DEF_Auto_Dek_ in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_DEF_Auto_Dek_ : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_DEF_Auto_Dek_ : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableDEF_Auto_Dek_ tableDEF_Auto_Dek_ = new TableDEF_Auto_Dek_();
+        public LannoDex.TableDEF_Auto_Dek_ tableDEF_Auto_Dek_ = new LannoDex.TableDEF_Auto_Dek_();
         public DataEngine DataSourcetableDEF_Auto_Dek_;
+        private Browse_DEF_Auto_Dek_Table TableBrowse_DEF_Auto_Dek_;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_DEF_Auto_Dek_() : this(null) {
-        }
-
-        public Browse_DEF_Auto_Dek_(iBrows_1_89_OK parentControl) {
+        public Browse_DEF_Auto_Dek_(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse DEF_Auto_Dek_";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            TableBrowse.Columns.Add("NrDek", "NrDek");
-            TableBrowse.Columns.Add("Synt", "Synt");
-            TableBrowse.Columns.Add("Subs", "Subs");
-            TableBrowse.Columns.Add("Anal", "Anal");
-            TableBrowse.Columns.Add("Czego_BRAK", "Czego_BRAK");
-            TableBrowse.Columns.Add("Strona_ksiegowa", "Strona_ksiegowa");
-            TableBrowse.Columns.Add("Znak", "Znak");
-            TableBrowse.Columns.Add("Z_NrDek", "Z_NrDek");
-            TableBrowse.Columns.Add("Stawka_Vat", "Stawka_Vat");
-            TableBrowse.Columns.Add("Komentarz", "Komentarz");
-            TableBrowse.Columns.Add("Kod", "Kod");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableDEF_Auto_Dek_.RegisterSymbol(reflect);
+            tableDEF_Auto_Dek_.RegisterNrDek(reflect);
+            tableDEF_Auto_Dek_.RegisterSynt(reflect);
+            tableDEF_Auto_Dek_.RegisterSubs(reflect);
+            tableDEF_Auto_Dek_.RegisterAnal(reflect);
+            tableDEF_Auto_Dek_.RegisterCzego_BRAK(reflect);
+            tableDEF_Auto_Dek_.RegisterStrona_ksiegowa(reflect);
+            tableDEF_Auto_Dek_.RegisterZnak(reflect);
+            tableDEF_Auto_Dek_.RegisterZ_NrDek(reflect);
+            tableDEF_Auto_Dek_.RegisterStawka_Vat(reflect);
+            tableDEF_Auto_Dek_.RegisterKomentarz(reflect);
+            tableDEF_Auto_Dek_.RegisterKod(reflect);
+            TableBrowse_DEF_Auto_Dek_.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_DEF_Auto_Dek_.LoadData, TableBrowse_DEF_Auto_Dek_.InitializeTable, TableBrowse_DEF_Auto_Dek_.FetchData, TableBrowse_DEF_Auto_Dek_.ViewRefresh, TableBrowse_DEF_Auto_Dek_.NextRow, TableBrowse_DEF_Auto_Dek_.PreviousRow,
+                TableBrowse_DEF_Auto_Dek_.NextScreen, TableBrowse_DEF_Auto_Dek_.PreviousScreen, TableBrowse_DEF_Auto_Dek_.FirstRow, TableBrowse_DEF_Auto_Dek_.LastRow, TableBrowse_DEF_Auto_Dek_.UnregisterUpdateHandlers);
         }
 
-        public static Browse_DEF_Auto_Dek_ Provide(iBrows_1_89_OK parentControl) { return new Browse_DEF_Auto_Dek_(parentControl); }
+        public static Browse_DEF_Auto_Dek_ Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_DEF_Auto_Dek_(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableDEF_Auto_Dek_; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableDEF_Auto_Dek_.SetFields("Symbol,NrDek,Synt,Subs,Anal,CzegoBRAK,Stronaksiegowa,Znak,ZNrDek,StawkaVat,Komentarz,Kod");
             tableDEF_Auto_Dek_.CreateTable();
             tableDEF_Auto_Dek_.SetWhereFilter("");
@@ -69,102 +69,95 @@ using LannoDex;
                 DataSourcetableDEF_Auto_Dek_.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableDEF_Auto_Dek_ == null)
-                return;
-            DataSourcetableDEF_Auto_Dek_.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableDEF_Auto_Dek_.Symbol,
-                    tableDEF_Auto_Dek_.NrDek.Nr_kolejny_String,
-                    tableDEF_Auto_Dek_.Synt.Konto_synt__String,
-                    tableDEF_Auto_Dek_.Subs.Konto_subs__String,
-                    tableDEF_Auto_Dek_.Anal.Konto_anal__String,
-                    tableDEF_Auto_Dek_.Czego_BRAK.Czego_BRAK_String,
-                    tableDEF_Auto_Dek_.Strona_ksiegowa.Strona_Ksiegowa,
-                    tableDEF_Auto_Dek_.Znak.ZNAK_Ksiegowy,
-                    tableDEF_Auto_Dek_.Z_NrDek.Nr_kolejny_String,
-                    tableDEF_Auto_Dek_.Stawka_Vat_String,
-                    tableDEF_Auto_Dek_.Komentarz,
-                    tableDEF_Auto_Dek_.Kod_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableDEF_Auto_Dek_.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableDEF_Auto_Dek_ == null || !DataSourcetableDEF_Auto_Dek_.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableDEF_Auto_Dek_.ReadRow(RowNumber);
+                tableDEF_Auto_Dek_.ReadIdentity(rowView);
+                tableDEF_Auto_Dek_.ReadSymbol(rowView);
+                tableDEF_Auto_Dek_.ReadNrDek(rowView);
+                tableDEF_Auto_Dek_.ReadSynt(rowView);
+                tableDEF_Auto_Dek_.ReadSubs(rowView);
+                tableDEF_Auto_Dek_.ReadAnal(rowView);
+                tableDEF_Auto_Dek_.ReadCzego_BRAK(rowView);
+                tableDEF_Auto_Dek_.ReadStrona_ksiegowa(rowView);
+                tableDEF_Auto_Dek_.ReadZnak(rowView);
+                tableDEF_Auto_Dek_.ReadZ_NrDek(rowView);
+                tableDEF_Auto_Dek_.ReadStawka_Vat(rowView);
+                tableDEF_Auto_Dek_.ReadKomentarz(rowView);
+                tableDEF_Auto_Dek_.ReadKod(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableDEF_Auto_Dek_; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableDEF_Auto_Dek_ == null || RowNumber < 0 || !DataSourcetableDEF_Auto_Dek_.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableDEF_Auto_Dek_.ReadRow(RowNumber);
-            tableDEF_Auto_Dek_.ReadIdentity(row);
-            tableDEF_Auto_Dek_.ReadSymbol(row);
-            tableDEF_Auto_Dek_.ReadNrDek(row);
-            tableDEF_Auto_Dek_.ReadSynt(row);
-            tableDEF_Auto_Dek_.ReadSubs(row);
-            tableDEF_Auto_Dek_.ReadAnal(row);
-            tableDEF_Auto_Dek_.ReadCzego_BRAK(row);
-            tableDEF_Auto_Dek_.ReadStrona_ksiegowa(row);
-            tableDEF_Auto_Dek_.ReadZnak(row);
-            tableDEF_Auto_Dek_.ReadZ_NrDek(row);
-            tableDEF_Auto_Dek_.ReadStawka_Vat(row);
-            tableDEF_Auto_Dek_.ReadKomentarz(row);
-            tableDEF_Auto_Dek_.ReadKod(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableDEF_Auto_Dek_.Symbol = "";
+                tableDEF_Auto_Dek_.NrDek.Nr_kolejny = 0;
+                tableDEF_Auto_Dek_.Synt.Konto_synt_ = 0;
+                tableDEF_Auto_Dek_.Subs.Konto_subs_ = 0;
+                tableDEF_Auto_Dek_.Anal.Konto_anal_ = 0;
+                tableDEF_Auto_Dek_.Czego_BRAK.Czego_BRAK = 0;
+                tableDEF_Auto_Dek_.Strona_ksiegowa.Strona_Ksiegowa = "";
+                tableDEF_Auto_Dek_.Znak.ZNAK_Ksiegowy = "";
+                tableDEF_Auto_Dek_.Z_NrDek.Nr_kolejny = 0;
+                tableDEF_Auto_Dek_.Stawka_Vat = 0;
+                tableDEF_Auto_Dek_.Komentarz = "";
+                tableDEF_Auto_Dek_.Kod = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableDEF_Auto_Dek_.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableDEF_Auto_Dek_.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableDEF_Auto_Dek_.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableDEF_Auto_Dek_.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableDEF_Auto_Dek_.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableDEF_Auto_Dek_ = null;
+            tableDEF_Auto_Dek_.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_DEF_Auto_Dek_ = new Browse_DEF_Auto_Dek_Table();
+            SuspendLayout();
+            TableBrowse_DEF_Auto_Dek_.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_DEF_Auto_Dek_.Name = "TableBrowse_DEF_Auto_Dek_";
+            Controls.Add(TableBrowse_DEF_Auto_Dek_);
+            AddParkControls(14);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_DEF_Auto_Dek_.Width + 10, 1000), TableBrowse_DEF_Auto_Dek_.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_DEF_Auto_Dek_";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - DEF_Auto_Dek_";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

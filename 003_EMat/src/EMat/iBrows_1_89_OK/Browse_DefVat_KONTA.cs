@@ -1,65 +1,65 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_DefVat_KONTATable.cs, Browse_DefVat_KONTATableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse DefVat_KONTA: the rows of the table DefVat_KONTA in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_DefVat_KONTA : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_DefVat_KONTA : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableDefVat_KONTA tableDefVat_KONTA = new TableDefVat_KONTA();
+        public LannoDex.TableDefVat_KONTA tableDefVat_KONTA = new LannoDex.TableDefVat_KONTA();
         public DataEngine DataSourcetableDefVat_KONTA;
+        private Browse_DefVat_KONTATable TableBrowse_DefVat_KONTA;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_DefVat_KONTA() : this(null) {
-        }
-
-        public Browse_DefVat_KONTA(iBrows_1_89_OK parentControl) {
+        public Browse_DefVat_KONTA(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse DefVat_KONTA";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            TableBrowse.Columns.Add("RD_Rejestru", "RD_Rejestru");
-            TableBrowse.Columns.Add("Nr_kolumny", "Nr_kolumny");
-            TableBrowse.Columns.Add("Lp", "Lp");
-            TableBrowse.Columns.Add("Synt", "Synt");
-            TableBrowse.Columns.Add("Subs", "Subs");
-            TableBrowse.Columns.Add("Anal", "Anal");
-            TableBrowse.Columns.Add("Czego_BRAK", "Czego_BRAK");
-            TableBrowse.Columns.Add("Strona", "Strona");
-            TableBrowse.Columns.Add("Wartosc", "Wartosc");
-            TableBrowse.Columns.Add("Wartosc_NARASTAJACA", "Wartosc_NARASTAJACA");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableDefVat_KONTA.RegisterSymbol(reflect);
+            tableDefVat_KONTA.RegisterRD_Rejestru(reflect);
+            tableDefVat_KONTA.RegisterNr_kolumny(reflect);
+            tableDefVat_KONTA.RegisterLp(reflect);
+            tableDefVat_KONTA.RegisterSynt(reflect);
+            tableDefVat_KONTA.RegisterSubs(reflect);
+            tableDefVat_KONTA.RegisterAnal(reflect);
+            tableDefVat_KONTA.RegisterCzego_BRAK(reflect);
+            tableDefVat_KONTA.RegisterStrona(reflect);
+            tableDefVat_KONTA.RegisterWartosc(reflect);
+            tableDefVat_KONTA.RegisterWartosc_NARASTAJACA(reflect);
+            TableBrowse_DefVat_KONTA.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_DefVat_KONTA.LoadData, TableBrowse_DefVat_KONTA.InitializeTable, TableBrowse_DefVat_KONTA.FetchData, TableBrowse_DefVat_KONTA.ViewRefresh, TableBrowse_DefVat_KONTA.NextRow, TableBrowse_DefVat_KONTA.PreviousRow,
+                TableBrowse_DefVat_KONTA.NextScreen, TableBrowse_DefVat_KONTA.PreviousScreen, TableBrowse_DefVat_KONTA.FirstRow, TableBrowse_DefVat_KONTA.LastRow, TableBrowse_DefVat_KONTA.UnregisterUpdateHandlers);
         }
 
-        public static Browse_DefVat_KONTA Provide(iBrows_1_89_OK parentControl) { return new Browse_DefVat_KONTA(parentControl); }
+        public static Browse_DefVat_KONTA Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_DefVat_KONTA(parentControl);
+        }
 
-        void InitDatabase() {
-            tableDefVat_KONTA.SetFields("Symbol,RD_Rejestru,Nr_kolumny,Lp,Synt,Subs,Anal,Czego_BRAK,Strona,Wartosc,Wartosc_NARASTAJACA");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableDefVat_KONTA; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableDefVat_KONTA.SetFields("Symbol,RDRejestru,Nrkolumny,Lp,Synt,Subs,Anal,CzegoBRAK,Strona,Wartosc,WartoscNARASTAJACA");
             tableDefVat_KONTA.CreateTable();
             tableDefVat_KONTA.SetWhereFilter("");
             tableDefVat_KONTA.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDefVat_KONTA.GetKey(1, true));
@@ -68,100 +68,93 @@ using LannoDex;
                 DataSourcetableDefVat_KONTA.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableDefVat_KONTA == null)
-                return;
-            DataSourcetableDefVat_KONTA.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableDefVat_KONTA.Symbol.Dowod,
-                    tableDefVat_KONTA.RD_Rejestru.RD_Faktury,
-                    tableDefVat_KONTA.Nr_kolumny_String,
-                    tableDefVat_KONTA.Lp_String,
-                    tableDefVat_KONTA.Synt.Konto_synt__String,
-                    tableDefVat_KONTA.Subs.Konto_subs__String,
-                    tableDefVat_KONTA.Anal.Konto_anal__String,
-                    tableDefVat_KONTA.Czego_BRAK.Czego_BRAK_String,
-                    tableDefVat_KONTA.Strona.Strona_Ksiegowa,
-                    tableDefVat_KONTA.Wartosc.Obroty_String,
-                    tableDefVat_KONTA.Wartosc_NARASTAJACA.Obroty_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableDefVat_KONTA.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableDefVat_KONTA == null || !DataSourcetableDefVat_KONTA.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableDefVat_KONTA.ReadRow(RowNumber);
+                tableDefVat_KONTA.ReadIdentity(rowView);
+                tableDefVat_KONTA.ReadSymbol(rowView);
+                tableDefVat_KONTA.ReadRD_Rejestru(rowView);
+                tableDefVat_KONTA.ReadNr_kolumny(rowView);
+                tableDefVat_KONTA.ReadLp(rowView);
+                tableDefVat_KONTA.ReadSynt(rowView);
+                tableDefVat_KONTA.ReadSubs(rowView);
+                tableDefVat_KONTA.ReadAnal(rowView);
+                tableDefVat_KONTA.ReadCzego_BRAK(rowView);
+                tableDefVat_KONTA.ReadStrona(rowView);
+                tableDefVat_KONTA.ReadWartosc(rowView);
+                tableDefVat_KONTA.ReadWartosc_NARASTAJACA(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableDefVat_KONTA; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableDefVat_KONTA == null || RowNumber < 0 || !DataSourcetableDefVat_KONTA.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableDefVat_KONTA.ReadRow(RowNumber);
-            tableDefVat_KONTA.ReadIdentity(row);
-            tableDefVat_KONTA.ReadSymbol(row);
-            tableDefVat_KONTA.ReadRD_Rejestru(row);
-            tableDefVat_KONTA.ReadNr_kolumny(row);
-            tableDefVat_KONTA.ReadLp(row);
-            tableDefVat_KONTA.ReadSynt(row);
-            tableDefVat_KONTA.ReadSubs(row);
-            tableDefVat_KONTA.ReadAnal(row);
-            tableDefVat_KONTA.ReadCzego_BRAK(row);
-            tableDefVat_KONTA.ReadStrona(row);
-            tableDefVat_KONTA.ReadWartosc(row);
-            tableDefVat_KONTA.ReadWartosc_NARASTAJACA(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableDefVat_KONTA.Symbol.Dowod = "";
+                tableDefVat_KONTA.RD_Rejestru.RD_Faktury = "";
+                tableDefVat_KONTA.Nr_kolumny = 0;
+                tableDefVat_KONTA.Lp = 0;
+                tableDefVat_KONTA.Synt.Konto_synt_ = 0;
+                tableDefVat_KONTA.Subs.Konto_subs_ = 0;
+                tableDefVat_KONTA.Anal.Konto_anal_ = 0;
+                tableDefVat_KONTA.Czego_BRAK.Czego_BRAK = 0;
+                tableDefVat_KONTA.Strona.Strona_Ksiegowa = "";
+                tableDefVat_KONTA.Wartosc.Obroty = 0;
+                tableDefVat_KONTA.Wartosc_NARASTAJACA.Obroty = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableDefVat_KONTA.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableDefVat_KONTA.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableDefVat_KONTA.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableDefVat_KONTA.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableDefVat_KONTA.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableDefVat_KONTA = null;
+            tableDefVat_KONTA.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_DefVat_KONTA = new Browse_DefVat_KONTATable();
+            SuspendLayout();
+            TableBrowse_DefVat_KONTA.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_DefVat_KONTA.Name = "TableBrowse_DefVat_KONTA";
+            Controls.Add(TableBrowse_DefVat_KONTA);
+            AddParkControls(13);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_DefVat_KONTA.Width + 10, 1000), TableBrowse_DefVat_KONTA.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_DefVat_KONTA";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - DefVat_KONTA";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,58 +1,55 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableDef_druktransl_AK.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Def_druktransl_AK: the rows of the table Def_druktransl_AK in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Def_druktransl_AK : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Def_druktransl_AK : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableDef_druktransl_AK tableDef_druktransl_AK = new TableDef_druktransl_AK();
+        public LannoDex.TableDef_druktransl_AK tableDef_druktransl_AK = new LannoDex.TableDef_druktransl_AK();
         public DataEngine DataSourcetableDef_druktransl_AK;
+        private Browse_Def_druktransl_AKTable TableBrowse_Def_druktransl_AK;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Def_druktransl_AK() : this(null) {
-        }
-
-        public Browse_Def_druktransl_AK(iBrows_1_89_OK parentControl) {
+        public Browse_Def_druktransl_AK(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Def_druktransl_AK";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            TableBrowse.Columns.Add("Lp", "Lp");
-            TableBrowse.Columns.Add("Startowe_Co", "Startowe_Co");
-            TableBrowse.Columns.Add("Koncowe_Na", "Koncowe_Na");
-            TableBrowse.Columns.Add("Nazwa", "Nazwa");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableDef_druktransl_AK.RegisterSymbol(reflect);
+            tableDef_druktransl_AK.RegisterLp(reflect);
+            tableDef_druktransl_AK.RegisterStartowe_Co(reflect);
+            tableDef_druktransl_AK.RegisterKoncowe_Na(reflect);
+            tableDef_druktransl_AK.RegisterNazwa(reflect);
+            TableBrowse_Def_druktransl_AK.parentTask = this;
         }
 
-        public static Browse_Def_druktransl_AK Provide(iBrows_1_89_OK parentControl) { return new Browse_Def_druktransl_AK(parentControl); }
+        public static Browse_Def_druktransl_AK Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Def_druktransl_AK(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Def_druktransl_AK; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableDef_druktransl_AK; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableDef_druktransl_AK.SetFields("Symbol,Lp,StartoweCo,KoncoweNa,Nazwa");
             tableDef_druktransl_AK.CreateTable();
             tableDef_druktransl_AK.SetWhereFilter("");
@@ -62,88 +59,81 @@ using LannoDex;
                 DataSourcetableDef_druktransl_AK.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableDef_druktransl_AK == null)
-                return;
-            DataSourcetableDef_druktransl_AK.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableDef_druktransl_AK.Symbol,
-                    tableDef_druktransl_AK.Lp_String,
-                    tableDef_druktransl_AK.Startowe_Co,
-                    tableDef_druktransl_AK.Koncowe_Na,
-                    tableDef_druktransl_AK.Nazwa);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableDef_druktransl_AK.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableDef_druktransl_AK == null || !DataSourcetableDef_druktransl_AK.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableDef_druktransl_AK.ReadRow(RowNumber);
+                tableDef_druktransl_AK.ReadIdentity(rowView);
+                tableDef_druktransl_AK.ReadSymbol(rowView);
+                tableDef_druktransl_AK.ReadLp(rowView);
+                tableDef_druktransl_AK.ReadStartowe_Co(rowView);
+                tableDef_druktransl_AK.ReadKoncowe_Na(rowView);
+                tableDef_druktransl_AK.ReadNazwa(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableDef_druktransl_AK; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableDef_druktransl_AK == null || RowNumber < 0 || !DataSourcetableDef_druktransl_AK.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableDef_druktransl_AK.ReadRow(RowNumber);
-            tableDef_druktransl_AK.ReadIdentity(row);
-            tableDef_druktransl_AK.ReadSymbol(row);
-            tableDef_druktransl_AK.ReadLp(row);
-            tableDef_druktransl_AK.ReadStartowe_Co(row);
-            tableDef_druktransl_AK.ReadKoncowe_Na(row);
-            tableDef_druktransl_AK.ReadNazwa(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableDef_druktransl_AK.Symbol = "";
+                tableDef_druktransl_AK.Lp = 0;
+                tableDef_druktransl_AK.Startowe_Co = "";
+                tableDef_druktransl_AK.Koncowe_Na = "";
+                tableDef_druktransl_AK.Nazwa = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableDef_druktransl_AK.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableDef_druktransl_AK.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableDef_druktransl_AK.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableDef_druktransl_AK.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableDef_druktransl_AK.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableDef_druktransl_AK = null;
+            tableDef_druktransl_AK.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Def_druktransl_AK = new Browse_Def_druktransl_AKTable();
+            SuspendLayout();
+            TableBrowse_Def_druktransl_AK.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Def_druktransl_AK.Name = "TableBrowse_Def_druktransl_AK";
+            Controls.Add(TableBrowse_Def_druktransl_AK);
+            AddParkControls(7);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Def_druktransl_AK.Width + 10, 1000), TableBrowse_Def_druktransl_AK.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Def_druktransl_AK";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Def_druktransl_AK";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

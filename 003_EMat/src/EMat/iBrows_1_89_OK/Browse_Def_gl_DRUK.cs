@@ -1,60 +1,57 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableDef_gl_DRUK.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Def_gl_DRUK: the rows of the table Def_gl_DRUK in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Def_gl_DRUK : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Def_gl_DRUK : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableDef_gl_DRUK tableDef_gl_DRUK = new TableDef_gl_DRUK();
+        public LannoDex.TableDef_gl_DRUK tableDef_gl_DRUK = new LannoDex.TableDef_gl_DRUK();
         public DataEngine DataSourcetableDef_gl_DRUK;
+        private Browse_Def_gl_DRUKTable TableBrowse_Def_gl_DRUK;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Def_gl_DRUK() : this(null) {
-        }
-
-        public Browse_Def_gl_DRUK(iBrows_1_89_OK parentControl) {
+        public Browse_Def_gl_DRUK(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Def_gl_DRUK";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Program", "Program");
-            TableBrowse.Columns.Add("Typ", "Typ");
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            TableBrowse.Columns.Add("Lp", "Lp");
-            TableBrowse.Columns.Add("Linia_DEFINICJA", "Linia_DEFINICJA");
-            TableBrowse.Columns.Add("Warunek", "Warunek");
-            TableBrowse.Columns.Add("Empty_Name", "Empty_Name");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableDef_gl_DRUK.RegisterProgram(reflect);
+            tableDef_gl_DRUK.RegisterTyp(reflect);
+            tableDef_gl_DRUK.RegisterSymbol(reflect);
+            tableDef_gl_DRUK.RegisterLp(reflect);
+            tableDef_gl_DRUK.RegisterLinia_DEFINICJA(reflect);
+            tableDef_gl_DRUK.RegisterWarunek(reflect);
+            tableDef_gl_DRUK.RegisterEmpty_Name(reflect);
+            TableBrowse_Def_gl_DRUK.parentTask = this;
         }
 
-        public static Browse_Def_gl_DRUK Provide(iBrows_1_89_OK parentControl) { return new Browse_Def_gl_DRUK(parentControl); }
+        public static Browse_Def_gl_DRUK Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Def_gl_DRUK(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Def_gl_DRUK; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableDef_gl_DRUK; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableDef_gl_DRUK.SetFields("Program,Typ,Symbol,Lp,LiniaDEFINICJA,Warunek,Empty_Name");
             tableDef_gl_DRUK.CreateTable();
             tableDef_gl_DRUK.SetWhereFilter("");
@@ -64,92 +61,85 @@ using LannoDex;
                 DataSourcetableDef_gl_DRUK.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableDef_gl_DRUK == null)
-                return;
-            DataSourcetableDef_gl_DRUK.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableDef_gl_DRUK.Program,
-                    tableDef_gl_DRUK.Typ,
-                    tableDef_gl_DRUK.Symbol,
-                    tableDef_gl_DRUK.Lp_String,
-                    tableDef_gl_DRUK.Linia_DEFINICJA,
-                    tableDef_gl_DRUK.Warunek,
-                    tableDef_gl_DRUK.Empty_Name);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableDef_gl_DRUK.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableDef_gl_DRUK == null || !DataSourcetableDef_gl_DRUK.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableDef_gl_DRUK.ReadRow(RowNumber);
+                tableDef_gl_DRUK.ReadIdentity(rowView);
+                tableDef_gl_DRUK.ReadProgram(rowView);
+                tableDef_gl_DRUK.ReadTyp(rowView);
+                tableDef_gl_DRUK.ReadSymbol(rowView);
+                tableDef_gl_DRUK.ReadLp(rowView);
+                tableDef_gl_DRUK.ReadLinia_DEFINICJA(rowView);
+                tableDef_gl_DRUK.ReadWarunek(rowView);
+                tableDef_gl_DRUK.ReadEmpty_Name(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableDef_gl_DRUK; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableDef_gl_DRUK == null || RowNumber < 0 || !DataSourcetableDef_gl_DRUK.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableDef_gl_DRUK.ReadRow(RowNumber);
-            tableDef_gl_DRUK.ReadIdentity(row);
-            tableDef_gl_DRUK.ReadProgram(row);
-            tableDef_gl_DRUK.ReadTyp(row);
-            tableDef_gl_DRUK.ReadSymbol(row);
-            tableDef_gl_DRUK.ReadLp(row);
-            tableDef_gl_DRUK.ReadLinia_DEFINICJA(row);
-            tableDef_gl_DRUK.ReadWarunek(row);
-            tableDef_gl_DRUK.ReadEmpty_Name(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableDef_gl_DRUK.Program = "";
+                tableDef_gl_DRUK.Typ = "";
+                tableDef_gl_DRUK.Symbol = "";
+                tableDef_gl_DRUK.Lp = 0;
+                tableDef_gl_DRUK.Linia_DEFINICJA = "";
+                tableDef_gl_DRUK.Warunek = "";
+                tableDef_gl_DRUK.Empty_Name = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableDef_gl_DRUK.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableDef_gl_DRUK.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableDef_gl_DRUK.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableDef_gl_DRUK.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableDef_gl_DRUK.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableDef_gl_DRUK = null;
+            tableDef_gl_DRUK.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Def_gl_DRUK = new Browse_Def_gl_DRUKTable();
+            SuspendLayout();
+            TableBrowse_Def_gl_DRUK.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Def_gl_DRUK.Name = "TableBrowse_Def_gl_DRUK";
+            Controls.Add(TableBrowse_Def_gl_DRUK);
+            AddParkControls(9);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Def_gl_DRUK.Width + 10, 1000), TableBrowse_Def_gl_DRUK.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Def_gl_DRUK";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Def_gl_DRUK";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -842,43 +842,43 @@ namespace EMat.iBrows_1_89_OK
             // Nothing is bound without a selected row. In select mode every editor is read-only.
             if (TableBrowse_DekVat_Tabela.SelectedRow != null)
             {
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Nr_dowodu_Dowod.ReadOnly = executionControl.IsSelectMode; 
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Nr_dowodu_Dowod.ReadOnly = executionControl.IsSelectMode; 
                 string __value_Nrdowodu_tableDekVat_Tabela_Nr_dowodu_Dowod = tableDekVat_Tabela.Nr_dowodu.Dowod;
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Nr_dowodu_Dowod.SetTextIfDifferent(__value_Nrdowodu_tableDekVat_Tabela_Nr_dowodu_Dowod);
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Miesiac_Miesiac.ReadOnly = executionControl.IsSelectMode; 
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Nr_dowodu_Dowod.SetTextIfDifferent(__value_Nrdowodu_tableDekVat_Tabela_Nr_dowodu_Dowod);
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Miesiac_Miesiac.ReadOnly = executionControl.IsSelectMode; 
                 decimal __value_Miesiac_tableDekVat_Tabela_Miesiac_Miesiac = tableDekVat_Tabela.Miesiac.Miesiac;
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Miesiac_Miesiac.SetValueIfDifferent(__value_Miesiac_tableDekVat_Tabela_Miesiac_Miesiac);
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Rok_Rok.ReadOnly = executionControl.IsSelectMode; 
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Miesiac_Miesiac.SetValueIfDifferent(__value_Miesiac_tableDekVat_Tabela_Miesiac_Miesiac);
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Rok_Rok.ReadOnly = executionControl.IsSelectMode; 
                 decimal __value_Rok_tableDekVat_Tabela_Rok_Rok = tableDekVat_Tabela.Rok.Rok;
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Rok_Rok.SetValueIfDifferent(__value_Rok_tableDekVat_Tabela_Rok_Rok);
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Rejestr_Rejestr.ReadOnly = executionControl.IsSelectMode; 
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Rok_Rok.SetValueIfDifferent(__value_Rok_tableDekVat_Tabela_Rok_Rok);
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Rejestr_Rejestr.ReadOnly = executionControl.IsSelectMode; 
                 string __value_Rejestr_tableDekVat_Tabela_Rejestr_Rejestr = tableDekVat_Tabela.Rejestr.Rejestr;
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Rejestr_Rejestr.SetTextIfDifferent(__value_Rejestr_tableDekVat_Tabela_Rejestr_Rejestr);
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Operator_Operator.ReadOnly = executionControl.IsSelectMode; 
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Rejestr_Rejestr.SetTextIfDifferent(__value_Rejestr_tableDekVat_Tabela_Rejestr_Rejestr);
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Operator_Operator.ReadOnly = executionControl.IsSelectMode; 
                 string __value_Operator_tableDekVat_Tabela_Operator_Operator = tableDekVat_Tabela.Operator.Operator;
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Operator_Operator.SetTextIfDifferent(__value_Operator_tableDekVat_Tabela_Operator_Operator);
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Vat.ReadOnly = executionControl.IsSelectMode; 
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Operator_Operator.SetTextIfDifferent(__value_Operator_tableDekVat_Tabela_Operator_Operator);
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Vat.ReadOnly = executionControl.IsSelectMode; 
                 decimal __value__Vat_tableDekVat_Tabela___Vat = tableDekVat_Tabela._Vat;
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Vat.SetValueIfDifferent(__value__Vat_tableDekVat_Tabela___Vat);
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Netto_Obroty.ReadOnly = executionControl.IsSelectMode; 
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Vat.SetValueIfDifferent(__value__Vat_tableDekVat_Tabela___Vat);
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Netto_Obroty.ReadOnly = executionControl.IsSelectMode; 
                 decimal __value_Netto_tableDekVat_Tabela_Netto_Obroty = tableDekVat_Tabela.Netto.Obroty;
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Netto_Obroty.SetValueIfDifferent(__value_Netto_tableDekVat_Tabela_Netto_Obroty);
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Vat_Obroty.ReadOnly = executionControl.IsSelectMode; 
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Netto_Obroty.SetValueIfDifferent(__value_Netto_tableDekVat_Tabela_Netto_Obroty);
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Vat_Obroty.ReadOnly = executionControl.IsSelectMode; 
                 decimal __value_Vat_tableDekVat_Tabela_Vat_Obroty = tableDekVat_Tabela.Vat.Obroty;
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Vat_Obroty.SetValueIfDifferent(__value_Vat_tableDekVat_Tabela_Vat_Obroty);
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Z_Netto_Obroty.ReadOnly = executionControl.IsSelectMode; 
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Vat_Obroty.SetValueIfDifferent(__value_Vat_tableDekVat_Tabela_Vat_Obroty);
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Z_Netto_Obroty.ReadOnly = executionControl.IsSelectMode; 
                 decimal __value_ZNetto_tableDekVat_Tabela_Z_Netto_Obroty = tableDekVat_Tabela.Z_Netto.Obroty;
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Z_Netto_Obroty.SetValueIfDifferent(__value_ZNetto_tableDekVat_Tabela_Z_Netto_Obroty);
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Z_Vat_Obroty.ReadOnly = executionControl.IsSelectMode; 
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Z_Netto_Obroty.SetValueIfDifferent(__value_ZNetto_tableDekVat_Tabela_Z_Netto_Obroty);
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Z_Vat_Obroty.ReadOnly = executionControl.IsSelectMode; 
                 decimal __value_ZVat_tableDekVat_Tabela_Z_Vat_Obroty = tableDekVat_Tabela.Z_Vat.Obroty;
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Z_Vat_Obroty.SetValueIfDifferent(__value_ZVat_tableDekVat_Tabela_Z_Vat_Obroty);
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_POLE_Dodatkowe_POLE_Dodat_DekVa.ReadOnly = executionControl.IsSelectMode; 
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Z_Vat_Obroty.SetValueIfDifferent(__value_ZVat_tableDekVat_Tabela_Z_Vat_Obroty);
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_POLE_Dodatkowe_POLE_Dodat_DekVa.ReadOnly = executionControl.IsSelectMode; 
                 decimal __value_POLEDodatkowe_tableDekVat_Tabela_POLE_Dodatkowe_POLE_Dodat_DekVat = tableDekVat_Tabela.POLE_Dodatkowe.POLE_Dodat_DekVat;
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_POLE_Dodatkowe_POLE_Dodat_DekVa.SetValueIfDifferent(__value_POLEDodatkowe_tableDekVat_Tabela_POLE_Dodatkowe_POLE_Dodat_DekVat);
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Czy_przekazane_.ReadOnly = executionControl.IsSelectMode; 
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_POLE_Dodatkowe_POLE_Dodat_DekVa.SetValueIfDifferent(__value_POLEDodatkowe_tableDekVat_Tabela_POLE_Dodatkowe_POLE_Dodat_DekVat);
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Czy_przekazane_.ReadOnly = executionControl.IsSelectMode; 
                 // The transferred flag is shown through its string form.
                 string __value_Czyprzekazane_tableDekVat_Tabela_Czy_przekazane__String = tableDekVat_Tabela.Czy_przekazane__String;
-                ((EMat.iBrows_1_89_OK.Browse_DekVat_TabelaTable.Browse_DekVat_TabelaRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Czy_przekazane_.SetTextIfDifferent(__value_Czyprzekazane_tableDekVat_Tabela_Czy_przekazane__String);
+                ((Browse_DekVat_TabelaTableRow)TableBrowse_DekVat_Tabela.SelectedRow).EdittableDekVat_Tabela_Czy_przekazane_.SetTextIfDifferent(__value_Czyprzekazane_tableDekVat_Tabela_Czy_przekazane__String);
             }
         Runtime.UpdateActiveControl(this);
         }

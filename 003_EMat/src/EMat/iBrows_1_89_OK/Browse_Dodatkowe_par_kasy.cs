@@ -1,105 +1,102 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_Dodatkowe_par_kasy.RowHandlers.cs, Browse_Dodatkowe_par_kasyTableRow.Designer.cs, Browse_Dodatkowe_par_kasyTableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Dodatkowe_par_kasy: the rows of the table Dodatkowe_par_kasy in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Dodatkowe_par_kasy : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Dodatkowe_par_kasy : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableDodatkowe_par_kasy tableDodatkowe_par_kasy = new TableDodatkowe_par_kasy();
+        public LannoDex.TableDodatkowe_par_kasy tableDodatkowe_par_kasy = new LannoDex.TableDodatkowe_par_kasy();
         public DataEngine DataSourcetableDodatkowe_par_kasy;
+        private Browse_Dodatkowe_par_kasyTable TableBrowse_Dodatkowe_par_kasy;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Dodatkowe_par_kasy() : this(null) {
-        }
-
-        public Browse_Dodatkowe_par_kasy(iBrows_1_89_OK parentControl) {
+        public Browse_Dodatkowe_par_kasy(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Dodatkowe_par_kasy";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Kasa", "Kasa");
-            TableBrowse.Columns.Add("Synt", "Synt");
-            TableBrowse.Columns.Add("Subs", "Subs");
-            TableBrowse.Columns.Add("Anal", "Anal");
-            TableBrowse.Columns.Add("Symb_GRZ", "Symb_GRZ");
-            TableBrowse.Columns.Add("SYMB_Zdarzenia", "SYMB_Zdarzenia");
-            TableBrowse.Columns.Add("Klucz_1", "Klucz_1");
-            TableBrowse.Columns.Add("Klucz_2", "Klucz_2");
-            TableBrowse.Columns.Add("Czy_AUTO_Z_URZADZEN_", "Czy_AUTO_Z_URZADZEN_");
-            TableBrowse.Columns.Add("Empty_Name", "Empty_Name");
-            TableBrowse.Columns.Add("Empty_Name_1", "Empty_Name_1");
-            TableBrowse.Columns.Add("Empty_Name_2", "Empty_Name_2");
-            TableBrowse.Columns.Add("Empty_Name_3", "Empty_Name_3");
-            TableBrowse.Columns.Add("Empty_Name_4", "Empty_Name_4");
-            TableBrowse.Columns.Add("Empty_Name_5", "Empty_Name_5");
-            TableBrowse.Columns.Add("Empty_Name_6", "Empty_Name_6");
-            TableBrowse.Columns.Add("Empty_Name_7", "Empty_Name_7");
-            TableBrowse.Columns.Add("Empty_Name_8", "Empty_Name_8");
-            TableBrowse.Columns.Add("Wal_3_subs", "Wal_3_subs");
-            TableBrowse.Columns.Add("Empty_Name_9", "Empty_Name_9");
-            TableBrowse.Columns.Add("Empty_Name_10", "Empty_Name_10");
-            TableBrowse.Columns.Add("Empty_Name_11", "Empty_Name_11");
-            TableBrowse.Columns.Add("Empty_Name_12", "Empty_Name_12");
-            TableBrowse.Columns.Add("Empty_Name_13", "Empty_Name_13");
-            TableBrowse.Columns.Add("Empty_Name_14", "Empty_Name_14");
-            TableBrowse.Columns.Add("Empty_Name_15", "Empty_Name_15");
-            TableBrowse.Columns.Add("Empty_Name_16", "Empty_Name_16");
-            TableBrowse.Columns.Add("Empty_Name_17", "Empty_Name_17");
-            TableBrowse.Columns.Add("Empty_Name_18", "Empty_Name_18");
-            TableBrowse.Columns.Add("Empty_Name_19", "Empty_Name_19");
-            TableBrowse.Columns.Add("Empty_Name_20", "Empty_Name_20");
-            TableBrowse.Columns.Add("Empty_Name_21", "Empty_Name_21");
-            TableBrowse.Columns.Add("Empty_Name_22", "Empty_Name_22");
-            TableBrowse.Columns.Add("Empty_Name_23", "Empty_Name_23");
-            TableBrowse.Columns.Add("Empty_Name_24", "Empty_Name_24");
-            TableBrowse.Columns.Add("Empty_Name_25", "Empty_Name_25");
-            TableBrowse.Columns.Add("Empty_Name_26", "Empty_Name_26");
-            TableBrowse.Columns.Add("Empty_Name_27", "Empty_Name_27");
-            TableBrowse.Columns.Add("Empty_Name_28", "Empty_Name_28");
-            TableBrowse.Columns.Add("Empty_Name_29", "Empty_Name_29");
-            TableBrowse.Columns.Add("Empty_Name_30", "Empty_Name_30");
-            TableBrowse.Columns.Add("Empty_Name_31", "Empty_Name_31");
-            TableBrowse.Columns.Add("Empty_Name_32", "Empty_Name_32");
-            TableBrowse.Columns.Add("Empty_Name_33", "Empty_Name_33");
-            TableBrowse.Columns.Add("Empty_Name_34", "Empty_Name_34");
-            TableBrowse.Columns.Add("Empty_Name_35", "Empty_Name_35");
-            TableBrowse.Columns.Add("Empty_Name_36", "Empty_Name_36");
-            TableBrowse.Columns.Add("Empty_Name_37", "Empty_Name_37");
-            TableBrowse.Columns.Add("Empty_Name_38", "Empty_Name_38");
-            TableBrowse.Columns.Add("Empty_Name_39", "Empty_Name_39");
-            TableBrowse.Columns.Add("Empty_Name_40", "Empty_Name_40");
-            TableBrowse.Columns.Add("Empty_Name_41", "Empty_Name_41");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableDodatkowe_par_kasy.RegisterKasa(reflect);
+            tableDodatkowe_par_kasy.RegisterSynt(reflect);
+            tableDodatkowe_par_kasy.RegisterSubs(reflect);
+            tableDodatkowe_par_kasy.RegisterAnal(reflect);
+            tableDodatkowe_par_kasy.RegisterSymb_GRZ(reflect);
+            tableDodatkowe_par_kasy.RegisterSYMB_Zdarzenia(reflect);
+            tableDodatkowe_par_kasy.RegisterKlucz_1(reflect);
+            tableDodatkowe_par_kasy.RegisterKlucz_2(reflect);
+            tableDodatkowe_par_kasy.RegisterCzy_AUTO_Z_URZADZEN_(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_1(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_2(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_3(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_4(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_5(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_6(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_7(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_8(reflect);
+            tableDodatkowe_par_kasy.RegisterWal_3_subs(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_9(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_10(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_11(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_12(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_13(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_14(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_15(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_16(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_17(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_18(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_19(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_20(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_21(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_22(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_23(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_24(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_25(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_26(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_27(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_28(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_29(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_30(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_31(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_32(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_33(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_34(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_35(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_36(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_37(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_38(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_39(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_40(reflect);
+            tableDodatkowe_par_kasy.RegisterEmpty_Name_41(reflect);
+            TableBrowse_Dodatkowe_par_kasy.parentTask = this;
         }
 
-        public static Browse_Dodatkowe_par_kasy Provide(iBrows_1_89_OK parentControl) { return new Browse_Dodatkowe_par_kasy(parentControl); }
+        public static Browse_Dodatkowe_par_kasy Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Dodatkowe_par_kasy(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Dodatkowe_par_kasy; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableDodatkowe_par_kasy; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableDodatkowe_par_kasy.SetFields("Kasa,Synt,Subs,Anal,SymbGRZ,SYMBZdarzenia,Klucz1,Klucz2,CzyAUTOZURZADZEN,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Wal3subs,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24,Empty_Name_25,Empty_Name_26,Empty_Name_27,Empty_Name_28,Empty_Name_29,Empty_Name_30,Empty_Name_31,Empty_Name_32,Empty_Name_33,Empty_Name_34,Empty_Name_35,Empty_Name_36,Empty_Name_37,Empty_Name_38,Empty_Name_39,Empty_Name_40,Empty_Name_41");
             tableDodatkowe_par_kasy.CreateTable();
             tableDodatkowe_par_kasy.SetWhereFilter("");
@@ -109,182 +106,175 @@ using LannoDex;
                 DataSourcetableDodatkowe_par_kasy.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableDodatkowe_par_kasy == null)
-                return;
-            DataSourcetableDodatkowe_par_kasy.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableDodatkowe_par_kasy.Kasa.Operator,
-                    tableDodatkowe_par_kasy.Synt.Konto_synt__String,
-                    tableDodatkowe_par_kasy.Subs.Konto_subs__String,
-                    tableDodatkowe_par_kasy.Anal.Konto_anal__String,
-                    tableDodatkowe_par_kasy.Symb_GRZ.Symb_GRZ,
-                    tableDodatkowe_par_kasy.SYMB_Zdarzenia.SYMB_Zdarzenia,
-                    tableDodatkowe_par_kasy.Klucz_1,
-                    tableDodatkowe_par_kasy.Klucz_2,
-                    tableDodatkowe_par_kasy.Czy_AUTO_Z_URZADZEN_,
-                    tableDodatkowe_par_kasy.Empty_Name,
-                    tableDodatkowe_par_kasy.Empty_Name_1,
-                    tableDodatkowe_par_kasy.Empty_Name_2,
-                    tableDodatkowe_par_kasy.Empty_Name_3,
-                    tableDodatkowe_par_kasy.Empty_Name_4,
-                    tableDodatkowe_par_kasy.Empty_Name_5,
-                    tableDodatkowe_par_kasy.Empty_Name_6,
-                    tableDodatkowe_par_kasy.Empty_Name_7,
-                    tableDodatkowe_par_kasy.Empty_Name_8,
-                    tableDodatkowe_par_kasy.Wal_3_subs,
-                    tableDodatkowe_par_kasy.Empty_Name_9,
-                    tableDodatkowe_par_kasy.Empty_Name_10,
-                    tableDodatkowe_par_kasy.Empty_Name_11,
-                    tableDodatkowe_par_kasy.Empty_Name_12,
-                    tableDodatkowe_par_kasy.Empty_Name_13,
-                    tableDodatkowe_par_kasy.Empty_Name_14,
-                    tableDodatkowe_par_kasy.Empty_Name_15,
-                    tableDodatkowe_par_kasy.Empty_Name_16,
-                    tableDodatkowe_par_kasy.Empty_Name_17,
-                    tableDodatkowe_par_kasy.Empty_Name_18,
-                    tableDodatkowe_par_kasy.Empty_Name_19,
-                    tableDodatkowe_par_kasy.Empty_Name_20,
-                    tableDodatkowe_par_kasy.Empty_Name_21,
-                    tableDodatkowe_par_kasy.Empty_Name_22,
-                    tableDodatkowe_par_kasy.Empty_Name_23,
-                    tableDodatkowe_par_kasy.Empty_Name_24,
-                    tableDodatkowe_par_kasy.Empty_Name_25,
-                    tableDodatkowe_par_kasy.Empty_Name_26,
-                    tableDodatkowe_par_kasy.Empty_Name_27,
-                    tableDodatkowe_par_kasy.Empty_Name_28,
-                    tableDodatkowe_par_kasy.Empty_Name_29,
-                    tableDodatkowe_par_kasy.Empty_Name_30,
-                    tableDodatkowe_par_kasy.Empty_Name_31,
-                    tableDodatkowe_par_kasy.Empty_Name_32,
-                    tableDodatkowe_par_kasy.Empty_Name_33,
-                    tableDodatkowe_par_kasy.Empty_Name_34,
-                    tableDodatkowe_par_kasy.Empty_Name_35,
-                    tableDodatkowe_par_kasy.Empty_Name_36,
-                    tableDodatkowe_par_kasy.Empty_Name_37,
-                    tableDodatkowe_par_kasy.Empty_Name_38,
-                    tableDodatkowe_par_kasy.Empty_Name_39,
-                    tableDodatkowe_par_kasy.Empty_Name_40,
-                    tableDodatkowe_par_kasy.Empty_Name_41);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableDodatkowe_par_kasy.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableDodatkowe_par_kasy == null || !DataSourcetableDodatkowe_par_kasy.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableDodatkowe_par_kasy.ReadRow(RowNumber);
+                tableDodatkowe_par_kasy.ReadIdentity(rowView);
+                tableDodatkowe_par_kasy.ReadKasa(rowView);
+                tableDodatkowe_par_kasy.ReadSynt(rowView);
+                tableDodatkowe_par_kasy.ReadSubs(rowView);
+                tableDodatkowe_par_kasy.ReadAnal(rowView);
+                tableDodatkowe_par_kasy.ReadSymb_GRZ(rowView);
+                tableDodatkowe_par_kasy.ReadSYMB_Zdarzenia(rowView);
+                tableDodatkowe_par_kasy.ReadKlucz_1(rowView);
+                tableDodatkowe_par_kasy.ReadKlucz_2(rowView);
+                tableDodatkowe_par_kasy.ReadCzy_AUTO_Z_URZADZEN_(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_1(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_2(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_3(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_4(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_5(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_6(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_7(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_8(rowView);
+                tableDodatkowe_par_kasy.ReadWal_3_subs(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_9(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_10(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_11(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_12(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_13(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_14(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_15(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_16(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_17(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_18(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_19(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_20(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_21(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_22(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_23(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_24(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_25(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_26(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_27(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_28(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_29(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_30(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_31(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_32(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_33(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_34(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_35(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_36(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_37(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_38(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_39(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_40(rowView);
+                tableDodatkowe_par_kasy.ReadEmpty_Name_41(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableDodatkowe_par_kasy; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableDodatkowe_par_kasy == null || RowNumber < 0 || !DataSourcetableDodatkowe_par_kasy.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableDodatkowe_par_kasy.ReadRow(RowNumber);
-            tableDodatkowe_par_kasy.ReadIdentity(row);
-            tableDodatkowe_par_kasy.ReadKasa(row);
-            tableDodatkowe_par_kasy.ReadSynt(row);
-            tableDodatkowe_par_kasy.ReadSubs(row);
-            tableDodatkowe_par_kasy.ReadAnal(row);
-            tableDodatkowe_par_kasy.ReadSymb_GRZ(row);
-            tableDodatkowe_par_kasy.ReadSYMB_Zdarzenia(row);
-            tableDodatkowe_par_kasy.ReadKlucz_1(row);
-            tableDodatkowe_par_kasy.ReadKlucz_2(row);
-            tableDodatkowe_par_kasy.ReadCzy_AUTO_Z_URZADZEN_(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_1(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_2(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_3(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_4(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_5(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_6(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_7(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_8(row);
-            tableDodatkowe_par_kasy.ReadWal_3_subs(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_9(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_10(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_11(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_12(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_13(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_14(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_15(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_16(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_17(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_18(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_19(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_20(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_21(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_22(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_23(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_24(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_25(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_26(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_27(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_28(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_29(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_30(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_31(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_32(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_33(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_34(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_35(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_36(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_37(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_38(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_39(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_40(row);
-            tableDodatkowe_par_kasy.ReadEmpty_Name_41(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableDodatkowe_par_kasy.Kasa.Operator = "";
+                tableDodatkowe_par_kasy.Synt.Konto_synt_ = 0;
+                tableDodatkowe_par_kasy.Subs.Konto_subs_ = 0;
+                tableDodatkowe_par_kasy.Anal.Konto_anal_ = 0;
+                tableDodatkowe_par_kasy.Symb_GRZ.Symb_GRZ = "";
+                tableDodatkowe_par_kasy.SYMB_Zdarzenia.SYMB_Zdarzenia = "";
+                tableDodatkowe_par_kasy.Klucz_1 = "";
+                tableDodatkowe_par_kasy.Klucz_2 = "";
+                tableDodatkowe_par_kasy.Czy_AUTO_Z_URZADZEN_ = "";
+                tableDodatkowe_par_kasy.Empty_Name = "";
+                tableDodatkowe_par_kasy.Empty_Name_1 = "";
+                tableDodatkowe_par_kasy.Empty_Name_2 = "";
+                tableDodatkowe_par_kasy.Empty_Name_3 = "";
+                tableDodatkowe_par_kasy.Empty_Name_4 = "";
+                tableDodatkowe_par_kasy.Empty_Name_5 = "";
+                tableDodatkowe_par_kasy.Empty_Name_6 = "";
+                tableDodatkowe_par_kasy.Empty_Name_7 = "";
+                tableDodatkowe_par_kasy.Empty_Name_8 = "";
+                tableDodatkowe_par_kasy.Wal_3_subs = "";
+                tableDodatkowe_par_kasy.Empty_Name_9 = "";
+                tableDodatkowe_par_kasy.Empty_Name_10 = "";
+                tableDodatkowe_par_kasy.Empty_Name_11 = "";
+                tableDodatkowe_par_kasy.Empty_Name_12 = "";
+                tableDodatkowe_par_kasy.Empty_Name_13 = "";
+                tableDodatkowe_par_kasy.Empty_Name_14 = "";
+                tableDodatkowe_par_kasy.Empty_Name_15 = "";
+                tableDodatkowe_par_kasy.Empty_Name_16 = "";
+                tableDodatkowe_par_kasy.Empty_Name_17 = "";
+                tableDodatkowe_par_kasy.Empty_Name_18 = "";
+                tableDodatkowe_par_kasy.Empty_Name_19 = "";
+                tableDodatkowe_par_kasy.Empty_Name_20 = "";
+                tableDodatkowe_par_kasy.Empty_Name_21 = "";
+                tableDodatkowe_par_kasy.Empty_Name_22 = "";
+                tableDodatkowe_par_kasy.Empty_Name_23 = "";
+                tableDodatkowe_par_kasy.Empty_Name_24 = "";
+                tableDodatkowe_par_kasy.Empty_Name_25 = "";
+                tableDodatkowe_par_kasy.Empty_Name_26 = "";
+                tableDodatkowe_par_kasy.Empty_Name_27 = "";
+                tableDodatkowe_par_kasy.Empty_Name_28 = "";
+                tableDodatkowe_par_kasy.Empty_Name_29 = "";
+                tableDodatkowe_par_kasy.Empty_Name_30 = "";
+                tableDodatkowe_par_kasy.Empty_Name_31 = "";
+                tableDodatkowe_par_kasy.Empty_Name_32 = "";
+                tableDodatkowe_par_kasy.Empty_Name_33 = "";
+                tableDodatkowe_par_kasy.Empty_Name_34 = "";
+                tableDodatkowe_par_kasy.Empty_Name_35 = "";
+                tableDodatkowe_par_kasy.Empty_Name_36 = "";
+                tableDodatkowe_par_kasy.Empty_Name_37 = "";
+                tableDodatkowe_par_kasy.Empty_Name_38 = "";
+                tableDodatkowe_par_kasy.Empty_Name_39 = "";
+                tableDodatkowe_par_kasy.Empty_Name_40 = "";
+                tableDodatkowe_par_kasy.Empty_Name_41 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableDodatkowe_par_kasy.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableDodatkowe_par_kasy.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableDodatkowe_par_kasy.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableDodatkowe_par_kasy.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableDodatkowe_par_kasy.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableDodatkowe_par_kasy = null;
+            tableDodatkowe_par_kasy.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Dodatkowe_par_kasy = new Browse_Dodatkowe_par_kasyTable();
+            SuspendLayout();
+            TableBrowse_Dodatkowe_par_kasy.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Dodatkowe_par_kasy.Name = "TableBrowse_Dodatkowe_par_kasy";
+            Controls.Add(TableBrowse_Dodatkowe_par_kasy);
+            AddParkControls(54);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Dodatkowe_par_kasy.Width + 10, 1000), TableBrowse_Dodatkowe_par_kasy.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Dodatkowe_par_kasy";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Dodatkowe_par_kasy";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

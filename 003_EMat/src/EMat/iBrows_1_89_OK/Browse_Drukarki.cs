@@ -1,82 +1,79 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableDrukarki.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Drukarki: the rows of the table Drukarki in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Drukarki : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Drukarki : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableDrukarki tableDrukarki = new TableDrukarki();
+        public LannoDex.TableDrukarki tableDrukarki = new LannoDex.TableDrukarki();
         public DataEngine DataSourcetableDrukarki;
+        private Browse_DrukarkiTable TableBrowse_Drukarki;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Drukarki() : this(null) {
-        }
-
-        public Browse_Drukarki(iBrows_1_89_OK parentControl) {
+        public Browse_Drukarki(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Drukarki";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Typ", "Typ");
-            TableBrowse.Columns.Add("OperatorSymbol_dr_", "OperatorSymbol_dr_");
-            TableBrowse.Columns.Add("Opis_definicji", "Opis_definicji");
-            TableBrowse.Columns.Add("Sciezka_do_wydruku", "Sciezka_do_wydruku");
-            TableBrowse.Columns.Add("Dl_strony", "Dl_strony");
-            TableBrowse.Columns.Add("Domyslna_drukarka", "Domyslna_drukarka");
-            TableBrowse.Columns.Add("Komenda_drukujaca", "Komenda_drukujaca");
-            TableBrowse.Columns.Add("Plik_komend", "Plik_komend");
-            TableBrowse.Columns.Add("Plik_translacja", "Plik_translacja");
-            TableBrowse.Columns.Add("Pica", "Pica");
-            TableBrowse.Columns.Add("Elite", "Elite");
-            TableBrowse.Columns.Add("Cond_Pica", "Cond_Pica");
-            TableBrowse.Columns.Add("Cond_Elite", "Cond_Elite");
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            TableBrowse.Columns.Add("_1Typ_2_Czy_komenda", "_1Typ_2_Czy_komenda");
-            TableBrowse.Columns.Add("Empty_Name", "Empty_Name");
-            TableBrowse.Columns.Add("Empty_Name_1", "Empty_Name_1");
-            TableBrowse.Columns.Add("Empty_Name_2", "Empty_Name_2");
-            TableBrowse.Columns.Add("Empty_Name_3", "Empty_Name_3");
-            TableBrowse.Columns.Add("Empty_Name_4", "Empty_Name_4");
-            TableBrowse.Columns.Add("Empty_Name_5", "Empty_Name_5");
-            TableBrowse.Columns.Add("Empty_Name_6", "Empty_Name_6");
-            TableBrowse.Columns.Add("Empty_Name_7", "Empty_Name_7");
-            TableBrowse.Columns.Add("Empty_Name_8", "Empty_Name_8");
-            TableBrowse.Columns.Add("Pr_STARTSTOP", "Pr_STARTSTOP");
-            TableBrowse.Columns.Add("Empty_Name_9", "Empty_Name_9");
-            TableBrowse.Columns.Add("Empty_Name_10", "Empty_Name_10");
-            TableBrowse.Columns.Add("Empty_Name_11", "Empty_Name_11");
-            TableBrowse.Columns.Add("Empty_Name_12", "Empty_Name_12");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableDrukarki.RegisterTyp(reflect);
+            tableDrukarki.RegisterOperatorSymbol_dr_(reflect);
+            tableDrukarki.RegisterOpis_definicji(reflect);
+            tableDrukarki.RegisterSciezka_do_wydruku(reflect);
+            tableDrukarki.RegisterDl_strony(reflect);
+            tableDrukarki.RegisterDomyslna_drukarka(reflect);
+            tableDrukarki.RegisterKomenda_drukujaca(reflect);
+            tableDrukarki.RegisterPlik_komend(reflect);
+            tableDrukarki.RegisterPlik_translacja(reflect);
+            tableDrukarki.RegisterPica(reflect);
+            tableDrukarki.RegisterElite(reflect);
+            tableDrukarki.RegisterCond_Pica(reflect);
+            tableDrukarki.RegisterCond_Elite(reflect);
+            tableDrukarki.RegisterSymbol(reflect);
+            tableDrukarki.Register_1Typ_2_Czy_komenda(reflect);
+            tableDrukarki.RegisterEmpty_Name(reflect);
+            tableDrukarki.RegisterEmpty_Name_1(reflect);
+            tableDrukarki.RegisterEmpty_Name_2(reflect);
+            tableDrukarki.RegisterEmpty_Name_3(reflect);
+            tableDrukarki.RegisterEmpty_Name_4(reflect);
+            tableDrukarki.RegisterEmpty_Name_5(reflect);
+            tableDrukarki.RegisterEmpty_Name_6(reflect);
+            tableDrukarki.RegisterEmpty_Name_7(reflect);
+            tableDrukarki.RegisterEmpty_Name_8(reflect);
+            tableDrukarki.RegisterPr_STARTSTOP(reflect);
+            tableDrukarki.RegisterEmpty_Name_9(reflect);
+            tableDrukarki.RegisterEmpty_Name_10(reflect);
+            tableDrukarki.RegisterEmpty_Name_11(reflect);
+            tableDrukarki.RegisterEmpty_Name_12(reflect);
+            TableBrowse_Drukarki.parentTask = this;
         }
 
-        public static Browse_Drukarki Provide(iBrows_1_89_OK parentControl) { return new Browse_Drukarki(parentControl); }
+        public static Browse_Drukarki Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Drukarki(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Drukarki; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableDrukarki; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableDrukarki.SetFields("Typ,OperatorSymboldr,Opisdefinicji,Sciezkadowydruku,Dlstrony,Domyslnadrukarka,Komendadrukujaca,Plikkomend,Pliktranslacja,Pica,Elite,CondPica,CondElite,Symbol,_1Typ2Czykomenda,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,PrSTARTSTOP,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12");
             tableDrukarki.CreateTable();
             tableDrukarki.SetWhereFilter("");
@@ -86,136 +83,129 @@ using LannoDex;
                 DataSourcetableDrukarki.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableDrukarki == null)
-                return;
-            DataSourcetableDrukarki.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableDrukarki.Typ,
-                    tableDrukarki.OperatorSymbol_dr_.Operator,
-                    tableDrukarki.Opis_definicji,
-                    tableDrukarki.Sciezka_do_wydruku,
-                    tableDrukarki.Dl_strony.DL_strony_wydruku_String,
-                    tableDrukarki.Domyslna_drukarka,
-                    tableDrukarki.Komenda_drukujaca,
-                    tableDrukarki.Plik_komend,
-                    tableDrukarki.Plik_translacja,
-                    tableDrukarki.Pica.Kody_ster_drukarki,
-                    tableDrukarki.Elite.Kody_ster_drukarki,
-                    tableDrukarki.Cond_Pica.Kody_ster_drukarki,
-                    tableDrukarki.Cond_Elite.Kody_ster_drukarki,
-                    tableDrukarki.Symbol.Operator,
-                    tableDrukarki._1Typ_2_Czy_komenda,
-                    tableDrukarki.Empty_Name,
-                    tableDrukarki.Empty_Name_1,
-                    tableDrukarki.Empty_Name_2,
-                    tableDrukarki.Empty_Name_3,
-                    tableDrukarki.Empty_Name_4,
-                    tableDrukarki.Empty_Name_5,
-                    tableDrukarki.Empty_Name_6,
-                    tableDrukarki.Empty_Name_7,
-                    tableDrukarki.Empty_Name_8,
-                    tableDrukarki.Pr_STARTSTOP,
-                    tableDrukarki.Empty_Name_9,
-                    tableDrukarki.Empty_Name_10,
-                    tableDrukarki.Empty_Name_11,
-                    tableDrukarki.Empty_Name_12);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableDrukarki.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableDrukarki == null || !DataSourcetableDrukarki.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableDrukarki.ReadRow(RowNumber);
+                tableDrukarki.ReadIdentity(rowView);
+                tableDrukarki.ReadTyp(rowView);
+                tableDrukarki.ReadOperatorSymbol_dr_(rowView);
+                tableDrukarki.ReadOpis_definicji(rowView);
+                tableDrukarki.ReadSciezka_do_wydruku(rowView);
+                tableDrukarki.ReadDl_strony(rowView);
+                tableDrukarki.ReadDomyslna_drukarka(rowView);
+                tableDrukarki.ReadKomenda_drukujaca(rowView);
+                tableDrukarki.ReadPlik_komend(rowView);
+                tableDrukarki.ReadPlik_translacja(rowView);
+                tableDrukarki.ReadPica(rowView);
+                tableDrukarki.ReadElite(rowView);
+                tableDrukarki.ReadCond_Pica(rowView);
+                tableDrukarki.ReadCond_Elite(rowView);
+                tableDrukarki.ReadSymbol(rowView);
+                tableDrukarki.Read_1Typ_2_Czy_komenda(rowView);
+                tableDrukarki.ReadEmpty_Name(rowView);
+                tableDrukarki.ReadEmpty_Name_1(rowView);
+                tableDrukarki.ReadEmpty_Name_2(rowView);
+                tableDrukarki.ReadEmpty_Name_3(rowView);
+                tableDrukarki.ReadEmpty_Name_4(rowView);
+                tableDrukarki.ReadEmpty_Name_5(rowView);
+                tableDrukarki.ReadEmpty_Name_6(rowView);
+                tableDrukarki.ReadEmpty_Name_7(rowView);
+                tableDrukarki.ReadEmpty_Name_8(rowView);
+                tableDrukarki.ReadPr_STARTSTOP(rowView);
+                tableDrukarki.ReadEmpty_Name_9(rowView);
+                tableDrukarki.ReadEmpty_Name_10(rowView);
+                tableDrukarki.ReadEmpty_Name_11(rowView);
+                tableDrukarki.ReadEmpty_Name_12(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableDrukarki; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableDrukarki == null || RowNumber < 0 || !DataSourcetableDrukarki.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableDrukarki.ReadRow(RowNumber);
-            tableDrukarki.ReadIdentity(row);
-            tableDrukarki.ReadTyp(row);
-            tableDrukarki.ReadOperatorSymbol_dr_(row);
-            tableDrukarki.ReadOpis_definicji(row);
-            tableDrukarki.ReadSciezka_do_wydruku(row);
-            tableDrukarki.ReadDl_strony(row);
-            tableDrukarki.ReadDomyslna_drukarka(row);
-            tableDrukarki.ReadKomenda_drukujaca(row);
-            tableDrukarki.ReadPlik_komend(row);
-            tableDrukarki.ReadPlik_translacja(row);
-            tableDrukarki.ReadPica(row);
-            tableDrukarki.ReadElite(row);
-            tableDrukarki.ReadCond_Pica(row);
-            tableDrukarki.ReadCond_Elite(row);
-            tableDrukarki.ReadSymbol(row);
-            tableDrukarki.Read_1Typ_2_Czy_komenda(row);
-            tableDrukarki.ReadEmpty_Name(row);
-            tableDrukarki.ReadEmpty_Name_1(row);
-            tableDrukarki.ReadEmpty_Name_2(row);
-            tableDrukarki.ReadEmpty_Name_3(row);
-            tableDrukarki.ReadEmpty_Name_4(row);
-            tableDrukarki.ReadEmpty_Name_5(row);
-            tableDrukarki.ReadEmpty_Name_6(row);
-            tableDrukarki.ReadEmpty_Name_7(row);
-            tableDrukarki.ReadEmpty_Name_8(row);
-            tableDrukarki.ReadPr_STARTSTOP(row);
-            tableDrukarki.ReadEmpty_Name_9(row);
-            tableDrukarki.ReadEmpty_Name_10(row);
-            tableDrukarki.ReadEmpty_Name_11(row);
-            tableDrukarki.ReadEmpty_Name_12(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableDrukarki.Typ = "";
+                tableDrukarki.OperatorSymbol_dr_.Operator = "";
+                tableDrukarki.Opis_definicji = "";
+                tableDrukarki.Sciezka_do_wydruku = "";
+                tableDrukarki.Dl_strony.DL_strony_wydruku = 0;
+                tableDrukarki.Domyslna_drukarka = "";
+                tableDrukarki.Komenda_drukujaca = "";
+                tableDrukarki.Plik_komend = "";
+                tableDrukarki.Plik_translacja = "";
+                tableDrukarki.Pica.Kody_ster_drukarki = "";
+                tableDrukarki.Elite.Kody_ster_drukarki = "";
+                tableDrukarki.Cond_Pica.Kody_ster_drukarki = "";
+                tableDrukarki.Cond_Elite.Kody_ster_drukarki = "";
+                tableDrukarki.Symbol.Operator = "";
+                tableDrukarki._1Typ_2_Czy_komenda = "";
+                tableDrukarki.Empty_Name = "";
+                tableDrukarki.Empty_Name_1 = "";
+                tableDrukarki.Empty_Name_2 = "";
+                tableDrukarki.Empty_Name_3 = "";
+                tableDrukarki.Empty_Name_4 = "";
+                tableDrukarki.Empty_Name_5 = "";
+                tableDrukarki.Empty_Name_6 = "";
+                tableDrukarki.Empty_Name_7 = "";
+                tableDrukarki.Empty_Name_8 = "";
+                tableDrukarki.Pr_STARTSTOP = "";
+                tableDrukarki.Empty_Name_9 = "";
+                tableDrukarki.Empty_Name_10 = "";
+                tableDrukarki.Empty_Name_11 = "";
+                tableDrukarki.Empty_Name_12 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableDrukarki.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableDrukarki.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableDrukarki.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableDrukarki.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableDrukarki.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableDrukarki = null;
+            tableDrukarki.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Drukarki = new Browse_DrukarkiTable();
+            SuspendLayout();
+            TableBrowse_Drukarki.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Drukarki.Name = "TableBrowse_Drukarki";
+            Controls.Add(TableBrowse_Drukarki);
+            AddParkControls(31);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Drukarki.Width + 10, 1000), TableBrowse_Drukarki.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Drukarki";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Drukarki";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,55 +1,52 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableGR_Podz_kontrahenta.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse GR_Podz_kontrahenta: the rows of the table GR_Podz_kontrahenta in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_GR_Podz_kontrahenta : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_GR_Podz_kontrahenta : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableGR_Podz_kontrahenta tableGR_Podz_kontrahenta = new TableGR_Podz_kontrahenta();
+        public LannoDex.TableGR_Podz_kontrahenta tableGR_Podz_kontrahenta = new LannoDex.TableGR_Podz_kontrahenta();
         public DataEngine DataSourcetableGR_Podz_kontrahenta;
+        private Browse_GR_Podz_kontrahentaTable TableBrowse_GR_Podz_kontrahenta;
 
-        public DataGridView TableBrowse;
-
-        public Browse_GR_Podz_kontrahenta() : this(null) {
-        }
-
-        public Browse_GR_Podz_kontrahenta(iBrows_1_89_OK parentControl) {
+        public Browse_GR_Podz_kontrahenta(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse GR_Podz_kontrahenta";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            TableBrowse.Columns.Add("Nazwa", "Nazwa");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableGR_Podz_kontrahenta.RegisterSymbol(reflect);
+            tableGR_Podz_kontrahenta.RegisterNazwa(reflect);
+            TableBrowse_GR_Podz_kontrahenta.parentTask = this;
         }
 
-        public static Browse_GR_Podz_kontrahenta Provide(iBrows_1_89_OK parentControl) { return new Browse_GR_Podz_kontrahenta(parentControl); }
+        public static Browse_GR_Podz_kontrahenta Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_GR_Podz_kontrahenta(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_GR_Podz_kontrahenta; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableGR_Podz_kontrahenta; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableGR_Podz_kontrahenta.SetFields("Symbol,Nazwa");
             tableGR_Podz_kontrahenta.CreateTable();
             tableGR_Podz_kontrahenta.SetWhereFilter("");
@@ -59,82 +56,75 @@ using LannoDex;
                 DataSourcetableGR_Podz_kontrahenta.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableGR_Podz_kontrahenta == null)
-                return;
-            DataSourcetableGR_Podz_kontrahenta.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableGR_Podz_kontrahenta.Symbol.Symb_GR_podz_kontrah,
-                    tableGR_Podz_kontrahenta.Nazwa.Nazwa_1);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableGR_Podz_kontrahenta.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableGR_Podz_kontrahenta == null || !DataSourcetableGR_Podz_kontrahenta.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableGR_Podz_kontrahenta.ReadRow(RowNumber);
+                tableGR_Podz_kontrahenta.ReadIdentity(rowView);
+                tableGR_Podz_kontrahenta.ReadSymbol(rowView);
+                tableGR_Podz_kontrahenta.ReadNazwa(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableGR_Podz_kontrahenta; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableGR_Podz_kontrahenta == null || RowNumber < 0 || !DataSourcetableGR_Podz_kontrahenta.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableGR_Podz_kontrahenta.ReadRow(RowNumber);
-            tableGR_Podz_kontrahenta.ReadIdentity(row);
-            tableGR_Podz_kontrahenta.ReadSymbol(row);
-            tableGR_Podz_kontrahenta.ReadNazwa(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableGR_Podz_kontrahenta.Symbol.Symb_GR_podz_kontrah = "";
+                tableGR_Podz_kontrahenta.Nazwa.Nazwa_1 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableGR_Podz_kontrahenta.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableGR_Podz_kontrahenta.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableGR_Podz_kontrahenta.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableGR_Podz_kontrahenta.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableGR_Podz_kontrahenta.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableGR_Podz_kontrahenta = null;
+            tableGR_Podz_kontrahenta.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_GR_Podz_kontrahenta = new Browse_GR_Podz_kontrahentaTable();
+            SuspendLayout();
+            TableBrowse_GR_Podz_kontrahenta.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_GR_Podz_kontrahenta.Name = "TableBrowse_GR_Podz_kontrahenta";
+            Controls.Add(TableBrowse_GR_Podz_kontrahenta);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_GR_Podz_kontrahenta.Width + 10, 1000), TableBrowse_GR_Podz_kontrahenta.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_GR_Podz_kontrahenta";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - GR_Podz_kontrahenta";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,86 +1,83 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableGR_zdarzen.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse GR_zdarzen: the rows of the table GR_zdarzen in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_GR_zdarzen : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_GR_zdarzen : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableGR_zdarzen tableGR_zdarzen = new TableGR_zdarzen();
+        public LannoDex.TableGR_zdarzen tableGR_zdarzen = new LannoDex.TableGR_zdarzen();
         public DataEngine DataSourcetableGR_zdarzen;
+        private Browse_GR_zdarzenTable TableBrowse_GR_zdarzen;
 
-        public DataGridView TableBrowse;
-
-        public Browse_GR_zdarzen() : this(null) {
-        }
-
-        public Browse_GR_zdarzen(iBrows_1_89_OK parentControl) {
+        public Browse_GR_zdarzen(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse GR_zdarzen";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Symb_GRZ", "Symb_GRZ");
-            TableBrowse.Columns.Add("Dl_symbolu_zdarzen", "Dl_symbolu_zdarzen");
-            TableBrowse.Columns.Add("NZ_GRZ", "NZ_GRZ");
-            TableBrowse.Columns.Add("Wsk_grupy_glownej", "Wsk_grupy_glownej");
-            TableBrowse.Columns.Add("Wsk_grupy_dodatkowej", "Wsk_grupy_dodatkowej");
-            TableBrowse.Columns.Add("Czy_auto_dopisanie", "Czy_auto_dopisanie");
-            TableBrowse.Columns.Add("Empty_Name", "Empty_Name");
-            TableBrowse.Columns.Add("Empty_Name_1", "Empty_Name_1");
-            TableBrowse.Columns.Add("Data", "Data");
-            TableBrowse.Columns.Add("Data_1", "Data_1");
-            TableBrowse.Columns.Add("Data_2", "Data_2");
-            TableBrowse.Columns.Add("Data_3", "Data_3");
-            TableBrowse.Columns.Add("Data_4", "Data_4");
-            TableBrowse.Columns.Add("Empty_Name_2", "Empty_Name_2");
-            TableBrowse.Columns.Add("Empty_Name_3", "Empty_Name_3");
-            TableBrowse.Columns.Add("Empty_Name_4", "Empty_Name_4");
-            TableBrowse.Columns.Add("Empty_Name_5", "Empty_Name_5");
-            TableBrowse.Columns.Add("Empty_Name_6", "Empty_Name_6");
-            TableBrowse.Columns.Add("Empty_Name_7", "Empty_Name_7");
-            TableBrowse.Columns.Add("Empty_Name_8", "Empty_Name_8");
-            TableBrowse.Columns.Add("Empty_Name_9", "Empty_Name_9");
-            TableBrowse.Columns.Add("Empty_Name_10", "Empty_Name_10");
-            TableBrowse.Columns.Add("Empty_Name_11", "Empty_Name_11");
-            TableBrowse.Columns.Add("Empty_Name_12", "Empty_Name_12");
-            TableBrowse.Columns.Add("Empty_Name_13", "Empty_Name_13");
-            TableBrowse.Columns.Add("Empty_Name_14", "Empty_Name_14");
-            TableBrowse.Columns.Add("Empty_Name_15", "Empty_Name_15");
-            TableBrowse.Columns.Add("Empty_Name_16", "Empty_Name_16");
-            TableBrowse.Columns.Add("Empty_Name_17", "Empty_Name_17");
-            TableBrowse.Columns.Add("Empty_Name_18", "Empty_Name_18");
-            TableBrowse.Columns.Add("Empty_Name_19", "Empty_Name_19");
-            TableBrowse.Columns.Add("Empty_Name_20", "Empty_Name_20");
-            TableBrowse.Columns.Add("Empty_Name_21", "Empty_Name_21");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableGR_zdarzen.RegisterSymb_GRZ(reflect);
+            tableGR_zdarzen.RegisterDl_symbolu_zdarzen(reflect);
+            tableGR_zdarzen.RegisterNZ_GRZ(reflect);
+            tableGR_zdarzen.RegisterWsk_grupy_glownej(reflect);
+            tableGR_zdarzen.RegisterWsk_grupy_dodatkowej(reflect);
+            tableGR_zdarzen.RegisterCzy_auto_dopisanie(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_1(reflect);
+            tableGR_zdarzen.RegisterData(reflect);
+            tableGR_zdarzen.RegisterData_1(reflect);
+            tableGR_zdarzen.RegisterData_2(reflect);
+            tableGR_zdarzen.RegisterData_3(reflect);
+            tableGR_zdarzen.RegisterData_4(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_2(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_3(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_4(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_5(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_6(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_7(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_8(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_9(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_10(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_11(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_12(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_13(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_14(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_15(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_16(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_17(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_18(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_19(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_20(reflect);
+            tableGR_zdarzen.RegisterEmpty_Name_21(reflect);
+            TableBrowse_GR_zdarzen.parentTask = this;
         }
 
-        public static Browse_GR_zdarzen Provide(iBrows_1_89_OK parentControl) { return new Browse_GR_zdarzen(parentControl); }
+        public static Browse_GR_zdarzen Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_GR_zdarzen(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_GR_zdarzen; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableGR_zdarzen; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableGR_zdarzen.SetFields("SymbGRZ,Dlsymboluzdarzen,NZGRZ,Wskgrupyglownej,Wskgrupydodatkowej,Czyautodopisanie,Empty_Name,Empty_Name_1,Data,Data_1,Data_2,Data_3,Data_4,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21");
             tableGR_zdarzen.CreateTable();
             tableGR_zdarzen.SetWhereFilter("");
@@ -90,144 +87,137 @@ using LannoDex;
                 DataSourcetableGR_zdarzen.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableGR_zdarzen == null)
-                return;
-            DataSourcetableGR_zdarzen.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableGR_zdarzen.Symb_GRZ.Symb_GRZ,
-                    tableGR_zdarzen.Dl_symbolu_zdarzen_String,
-                    tableGR_zdarzen.NZ_GRZ.Nazwa_1,
-                    tableGR_zdarzen.Wsk_grupy_glownej_String,
-                    tableGR_zdarzen.Wsk_grupy_dodatkowej_String,
-                    tableGR_zdarzen.Czy_auto_dopisanie_String,
-                    tableGR_zdarzen.Empty_Name_String,
-                    tableGR_zdarzen.Empty_Name_1_String,
-                    tableGR_zdarzen.Data.Data_String,
-                    tableGR_zdarzen.Data_1.Data_String,
-                    tableGR_zdarzen.Data_2.Data_String,
-                    tableGR_zdarzen.Data_3.Data_String,
-                    tableGR_zdarzen.Data_4.Data_String,
-                    tableGR_zdarzen.Empty_Name_2,
-                    tableGR_zdarzen.Empty_Name_3,
-                    tableGR_zdarzen.Empty_Name_4,
-                    tableGR_zdarzen.Empty_Name_5,
-                    tableGR_zdarzen.Empty_Name_6,
-                    tableGR_zdarzen.Empty_Name_7,
-                    tableGR_zdarzen.Empty_Name_8,
-                    tableGR_zdarzen.Empty_Name_9,
-                    tableGR_zdarzen.Empty_Name_10,
-                    tableGR_zdarzen.Empty_Name_11,
-                    tableGR_zdarzen.Empty_Name_12,
-                    tableGR_zdarzen.Empty_Name_13,
-                    tableGR_zdarzen.Empty_Name_14,
-                    tableGR_zdarzen.Empty_Name_15,
-                    tableGR_zdarzen.Empty_Name_16,
-                    tableGR_zdarzen.Empty_Name_17,
-                    tableGR_zdarzen.Empty_Name_18,
-                    tableGR_zdarzen.Empty_Name_19,
-                    tableGR_zdarzen.Empty_Name_20,
-                    tableGR_zdarzen.Empty_Name_21);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableGR_zdarzen.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableGR_zdarzen == null || !DataSourcetableGR_zdarzen.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableGR_zdarzen.ReadRow(RowNumber);
+                tableGR_zdarzen.ReadIdentity(rowView);
+                tableGR_zdarzen.ReadSymb_GRZ(rowView);
+                tableGR_zdarzen.ReadDl_symbolu_zdarzen(rowView);
+                tableGR_zdarzen.ReadNZ_GRZ(rowView);
+                tableGR_zdarzen.ReadWsk_grupy_glownej(rowView);
+                tableGR_zdarzen.ReadWsk_grupy_dodatkowej(rowView);
+                tableGR_zdarzen.ReadCzy_auto_dopisanie(rowView);
+                tableGR_zdarzen.ReadEmpty_Name(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_1(rowView);
+                tableGR_zdarzen.ReadData(rowView);
+                tableGR_zdarzen.ReadData_1(rowView);
+                tableGR_zdarzen.ReadData_2(rowView);
+                tableGR_zdarzen.ReadData_3(rowView);
+                tableGR_zdarzen.ReadData_4(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_2(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_3(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_4(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_5(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_6(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_7(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_8(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_9(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_10(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_11(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_12(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_13(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_14(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_15(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_16(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_17(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_18(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_19(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_20(rowView);
+                tableGR_zdarzen.ReadEmpty_Name_21(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableGR_zdarzen; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableGR_zdarzen == null || RowNumber < 0 || !DataSourcetableGR_zdarzen.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableGR_zdarzen.ReadRow(RowNumber);
-            tableGR_zdarzen.ReadIdentity(row);
-            tableGR_zdarzen.ReadSymb_GRZ(row);
-            tableGR_zdarzen.ReadDl_symbolu_zdarzen(row);
-            tableGR_zdarzen.ReadNZ_GRZ(row);
-            tableGR_zdarzen.ReadWsk_grupy_glownej(row);
-            tableGR_zdarzen.ReadWsk_grupy_dodatkowej(row);
-            tableGR_zdarzen.ReadCzy_auto_dopisanie(row);
-            tableGR_zdarzen.ReadEmpty_Name(row);
-            tableGR_zdarzen.ReadEmpty_Name_1(row);
-            tableGR_zdarzen.ReadData(row);
-            tableGR_zdarzen.ReadData_1(row);
-            tableGR_zdarzen.ReadData_2(row);
-            tableGR_zdarzen.ReadData_3(row);
-            tableGR_zdarzen.ReadData_4(row);
-            tableGR_zdarzen.ReadEmpty_Name_2(row);
-            tableGR_zdarzen.ReadEmpty_Name_3(row);
-            tableGR_zdarzen.ReadEmpty_Name_4(row);
-            tableGR_zdarzen.ReadEmpty_Name_5(row);
-            tableGR_zdarzen.ReadEmpty_Name_6(row);
-            tableGR_zdarzen.ReadEmpty_Name_7(row);
-            tableGR_zdarzen.ReadEmpty_Name_8(row);
-            tableGR_zdarzen.ReadEmpty_Name_9(row);
-            tableGR_zdarzen.ReadEmpty_Name_10(row);
-            tableGR_zdarzen.ReadEmpty_Name_11(row);
-            tableGR_zdarzen.ReadEmpty_Name_12(row);
-            tableGR_zdarzen.ReadEmpty_Name_13(row);
-            tableGR_zdarzen.ReadEmpty_Name_14(row);
-            tableGR_zdarzen.ReadEmpty_Name_15(row);
-            tableGR_zdarzen.ReadEmpty_Name_16(row);
-            tableGR_zdarzen.ReadEmpty_Name_17(row);
-            tableGR_zdarzen.ReadEmpty_Name_18(row);
-            tableGR_zdarzen.ReadEmpty_Name_19(row);
-            tableGR_zdarzen.ReadEmpty_Name_20(row);
-            tableGR_zdarzen.ReadEmpty_Name_21(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableGR_zdarzen.Symb_GRZ.Symb_GRZ = "";
+                tableGR_zdarzen.Dl_symbolu_zdarzen = 0;
+                tableGR_zdarzen.NZ_GRZ.Nazwa_1 = "";
+                tableGR_zdarzen.Wsk_grupy_glownej = false;
+                tableGR_zdarzen.Wsk_grupy_dodatkowej = false;
+                tableGR_zdarzen.Czy_auto_dopisanie = false;
+                tableGR_zdarzen.Empty_Name = false;
+                tableGR_zdarzen.Empty_Name_1 = false;
+                tableGR_zdarzen.Data.Data = Dates.InitialDate;
+                tableGR_zdarzen.Data_1.Data = Dates.InitialDate;
+                tableGR_zdarzen.Data_2.Data = Dates.InitialDate;
+                tableGR_zdarzen.Data_3.Data = Dates.InitialDate;
+                tableGR_zdarzen.Data_4.Data = Dates.InitialDate;
+                tableGR_zdarzen.Empty_Name_2 = "";
+                tableGR_zdarzen.Empty_Name_3 = "";
+                tableGR_zdarzen.Empty_Name_4 = "";
+                tableGR_zdarzen.Empty_Name_5 = "";
+                tableGR_zdarzen.Empty_Name_6 = "";
+                tableGR_zdarzen.Empty_Name_7 = "";
+                tableGR_zdarzen.Empty_Name_8 = "";
+                tableGR_zdarzen.Empty_Name_9 = "";
+                tableGR_zdarzen.Empty_Name_10 = "";
+                tableGR_zdarzen.Empty_Name_11 = "";
+                tableGR_zdarzen.Empty_Name_12 = "";
+                tableGR_zdarzen.Empty_Name_13 = "";
+                tableGR_zdarzen.Empty_Name_14 = "";
+                tableGR_zdarzen.Empty_Name_15 = "";
+                tableGR_zdarzen.Empty_Name_16 = "";
+                tableGR_zdarzen.Empty_Name_17 = "";
+                tableGR_zdarzen.Empty_Name_18 = "";
+                tableGR_zdarzen.Empty_Name_19 = "";
+                tableGR_zdarzen.Empty_Name_20 = "";
+                tableGR_zdarzen.Empty_Name_21 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableGR_zdarzen.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableGR_zdarzen.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableGR_zdarzen.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableGR_zdarzen.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableGR_zdarzen.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableGR_zdarzen = null;
+            tableGR_zdarzen.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_GR_zdarzen = new Browse_GR_zdarzenTable();
+            SuspendLayout();
+            TableBrowse_GR_zdarzen.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_GR_zdarzen.Name = "TableBrowse_GR_zdarzen";
+            Controls.Add(TableBrowse_GR_zdarzen);
+            AddParkControls(35);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_GR_zdarzen.Width + 10, 1000), TableBrowse_GR_zdarzen.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_GR_zdarzen";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - GR_zdarzen";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,60 +1,57 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableINFO_Administratora.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse INFO_Administratora: the rows of the table INFO_Administratora in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_INFO_Administratora : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_INFO_Administratora : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableINFO_Administratora tableINFO_Administratora = new TableINFO_Administratora();
+        public LannoDex.TableINFO_Administratora tableINFO_Administratora = new LannoDex.TableINFO_Administratora();
         public DataEngine DataSourcetableINFO_Administratora;
+        private Browse_INFO_AdministratoraTable TableBrowse_INFO_Administratora;
 
-        public DataGridView TableBrowse;
-
-        public Browse_INFO_Administratora() : this(null) {
-        }
-
-        public Browse_INFO_Administratora(iBrows_1_89_OK parentControl) {
+        public Browse_INFO_Administratora(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse INFO_Administratora";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Typ_operacji", "Typ_operacji");
-            TableBrowse.Columns.Add("Klucz_1", "Klucz_1");
-            TableBrowse.Columns.Add("Klucz_2", "Klucz_2");
-            TableBrowse.Columns.Add("Data_wykonania", "Data_wykonania");
-            TableBrowse.Columns.Add("Czas_wykonania", "Czas_wykonania");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("Informacja", "Informacja");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableINFO_Administratora.RegisterTyp_operacji(reflect);
+            tableINFO_Administratora.RegisterKlucz_1(reflect);
+            tableINFO_Administratora.RegisterKlucz_2(reflect);
+            tableINFO_Administratora.RegisterData_wykonania(reflect);
+            tableINFO_Administratora.RegisterCzas_wykonania(reflect);
+            tableINFO_Administratora.RegisterOperator(reflect);
+            tableINFO_Administratora.RegisterInformacja(reflect);
+            TableBrowse_INFO_Administratora.parentTask = this;
         }
 
-        public static Browse_INFO_Administratora Provide(iBrows_1_89_OK parentControl) { return new Browse_INFO_Administratora(parentControl); }
+        public static Browse_INFO_Administratora Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_INFO_Administratora(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_INFO_Administratora; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableINFO_Administratora; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableINFO_Administratora.SetFields("Typoperacji,Klucz1,Klucz2,Datawykonania,Czaswykonania,Operator,Informacja");
             tableINFO_Administratora.CreateTable();
             tableINFO_Administratora.SetWhereFilter("");
@@ -64,92 +61,85 @@ using LannoDex;
                 DataSourcetableINFO_Administratora.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableINFO_Administratora == null)
-                return;
-            DataSourcetableINFO_Administratora.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableINFO_Administratora.Typ_operacji,
-                    tableINFO_Administratora.Klucz_1,
-                    tableINFO_Administratora.Klucz_2,
-                    tableINFO_Administratora.Data_wykonania.Data_String,
-                    tableINFO_Administratora.Czas_wykonania_String,
-                    tableINFO_Administratora.Operator.Operator,
-                    tableINFO_Administratora.Informacja);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableINFO_Administratora.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableINFO_Administratora == null || !DataSourcetableINFO_Administratora.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableINFO_Administratora.ReadRow(RowNumber);
+                tableINFO_Administratora.ReadIdentity(rowView);
+                tableINFO_Administratora.ReadTyp_operacji(rowView);
+                tableINFO_Administratora.ReadKlucz_1(rowView);
+                tableINFO_Administratora.ReadKlucz_2(rowView);
+                tableINFO_Administratora.ReadData_wykonania(rowView);
+                tableINFO_Administratora.ReadCzas_wykonania(rowView);
+                tableINFO_Administratora.ReadOperator(rowView);
+                tableINFO_Administratora.ReadInformacja(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableINFO_Administratora; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableINFO_Administratora == null || RowNumber < 0 || !DataSourcetableINFO_Administratora.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableINFO_Administratora.ReadRow(RowNumber);
-            tableINFO_Administratora.ReadIdentity(row);
-            tableINFO_Administratora.ReadTyp_operacji(row);
-            tableINFO_Administratora.ReadKlucz_1(row);
-            tableINFO_Administratora.ReadKlucz_2(row);
-            tableINFO_Administratora.ReadData_wykonania(row);
-            tableINFO_Administratora.ReadCzas_wykonania(row);
-            tableINFO_Administratora.ReadOperator(row);
-            tableINFO_Administratora.ReadInformacja(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableINFO_Administratora.Typ_operacji = "";
+                tableINFO_Administratora.Klucz_1 = "";
+                tableINFO_Administratora.Klucz_2 = "";
+                tableINFO_Administratora.Data_wykonania.Data = Dates.InitialDate;
+                tableINFO_Administratora.Czas_wykonania = TimeSpan.Zero;
+                tableINFO_Administratora.Operator.Operator = "";
+                tableINFO_Administratora.Informacja = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableINFO_Administratora.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableINFO_Administratora.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableINFO_Administratora.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableINFO_Administratora.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableINFO_Administratora.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableINFO_Administratora = null;
+            tableINFO_Administratora.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_INFO_Administratora = new Browse_INFO_AdministratoraTable();
+            SuspendLayout();
+            TableBrowse_INFO_Administratora.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_INFO_Administratora.Name = "TableBrowse_INFO_Administratora";
+            Controls.Add(TableBrowse_INFO_Administratora);
+            AddParkControls(9);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_INFO_Administratora.Width + 10, 1000), TableBrowse_INFO_Administratora.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_INFO_Administratora";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - INFO_Administratora";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

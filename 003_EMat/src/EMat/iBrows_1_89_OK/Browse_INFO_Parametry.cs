@@ -1,57 +1,54 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableINFO_Parametry.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse INFO_Parametry: the rows of the table INFO_Parametry in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_INFO_Parametry : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_INFO_Parametry : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableINFO_Parametry tableINFO_Parametry = new TableINFO_Parametry();
+        public LannoDex.TableINFO_Parametry tableINFO_Parametry = new LannoDex.TableINFO_Parametry();
         public DataEngine DataSourcetableINFO_Parametry;
+        private Browse_INFO_ParametryTable TableBrowse_INFO_Parametry;
 
-        public DataGridView TableBrowse;
-
-        public Browse_INFO_Parametry() : this(null) {
-        }
-
-        public Browse_INFO_Parametry(iBrows_1_89_OK parentControl) {
+        public Browse_INFO_Parametry(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse INFO_Parametry";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Typ_operacji", "Typ_operacji");
-            TableBrowse.Columns.Add("Licznik_rekordow", "Licznik_rekordow");
-            TableBrowse.Columns.Add("Max_il_rekordow", "Max_il_rekordow");
-            TableBrowse.Columns.Add("Po_uplywie_dni", "Po_uplywie_dni");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableINFO_Parametry.RegisterTyp_operacji(reflect);
+            tableINFO_Parametry.RegisterLicznik_rekordow(reflect);
+            tableINFO_Parametry.RegisterMax_il_rekordow(reflect);
+            tableINFO_Parametry.RegisterPo_uplywie_dni(reflect);
+            TableBrowse_INFO_Parametry.parentTask = this;
         }
 
-        public static Browse_INFO_Parametry Provide(iBrows_1_89_OK parentControl) { return new Browse_INFO_Parametry(parentControl); }
+        public static Browse_INFO_Parametry Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_INFO_Parametry(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_INFO_Parametry; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableINFO_Parametry; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableINFO_Parametry.SetFields("Typoperacji,Licznikrekordow,Maxilrekordow,Pouplywiedni");
             tableINFO_Parametry.CreateTable();
             tableINFO_Parametry.SetWhereFilter("");
@@ -61,86 +58,79 @@ using LannoDex;
                 DataSourcetableINFO_Parametry.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableINFO_Parametry == null)
-                return;
-            DataSourcetableINFO_Parametry.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableINFO_Parametry.Typ_operacji,
-                    tableINFO_Parametry.Licznik_rekordow_String,
-                    tableINFO_Parametry.Max_il_rekordow_String,
-                    tableINFO_Parametry.Po_uplywie_dni_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableINFO_Parametry.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableINFO_Parametry == null || !DataSourcetableINFO_Parametry.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableINFO_Parametry.ReadRow(RowNumber);
+                tableINFO_Parametry.ReadIdentity(rowView);
+                tableINFO_Parametry.ReadTyp_operacji(rowView);
+                tableINFO_Parametry.ReadLicznik_rekordow(rowView);
+                tableINFO_Parametry.ReadMax_il_rekordow(rowView);
+                tableINFO_Parametry.ReadPo_uplywie_dni(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableINFO_Parametry; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableINFO_Parametry == null || RowNumber < 0 || !DataSourcetableINFO_Parametry.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableINFO_Parametry.ReadRow(RowNumber);
-            tableINFO_Parametry.ReadIdentity(row);
-            tableINFO_Parametry.ReadTyp_operacji(row);
-            tableINFO_Parametry.ReadLicznik_rekordow(row);
-            tableINFO_Parametry.ReadMax_il_rekordow(row);
-            tableINFO_Parametry.ReadPo_uplywie_dni(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableINFO_Parametry.Typ_operacji = "";
+                tableINFO_Parametry.Licznik_rekordow = 0;
+                tableINFO_Parametry.Max_il_rekordow = 0;
+                tableINFO_Parametry.Po_uplywie_dni = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableINFO_Parametry.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableINFO_Parametry.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableINFO_Parametry.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableINFO_Parametry.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableINFO_Parametry.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableINFO_Parametry = null;
+            tableINFO_Parametry.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_INFO_Parametry = new Browse_INFO_ParametryTable();
+            SuspendLayout();
+            TableBrowse_INFO_Parametry.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_INFO_Parametry.Name = "TableBrowse_INFO_Parametry";
+            Controls.Add(TableBrowse_INFO_Parametry);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_INFO_Parametry.Width + 10, 1000), TableBrowse_INFO_Parametry.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_INFO_Parametry";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - INFO_Parametry";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,62 +1,59 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableINFO_roczne.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse INFO_roczne: the rows of the table INFO_roczne in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_INFO_roczne : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_INFO_roczne : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableINFO_roczne tableINFO_roczne = new TableINFO_roczne();
+        public LannoDex.TableINFO_roczne tableINFO_roczne = new LannoDex.TableINFO_roczne();
         public DataEngine DataSourcetableINFO_roczne;
+        private Browse_INFO_roczneTable TableBrowse_INFO_roczne;
 
-        public DataGridView TableBrowse;
-
-        public Browse_INFO_roczne() : this(null) {
-        }
-
-        public Browse_INFO_roczne(iBrows_1_89_OK parentControl) {
+        public Browse_INFO_roczne(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse INFO_roczne";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Typ_operacji", "Typ_operacji");
-            TableBrowse.Columns.Add("Data", "Data");
-            TableBrowse.Columns.Add("Czas", "Czas");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("Klucz_1", "Klucz_1");
-            TableBrowse.Columns.Add("Klucz_2", "Klucz_2");
-            TableBrowse.Columns.Add("Stare_INFO", "Stare_INFO");
-            TableBrowse.Columns.Add("Nowe_INFO", "Nowe_INFO");
-            TableBrowse.Columns.Add("Akcja", "Akcja");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableINFO_roczne.RegisterTyp_operacji(reflect);
+            tableINFO_roczne.RegisterData(reflect);
+            tableINFO_roczne.RegisterCzas(reflect);
+            tableINFO_roczne.RegisterOperator(reflect);
+            tableINFO_roczne.RegisterKlucz_1(reflect);
+            tableINFO_roczne.RegisterKlucz_2(reflect);
+            tableINFO_roczne.RegisterStare_INFO(reflect);
+            tableINFO_roczne.RegisterNowe_INFO(reflect);
+            tableINFO_roczne.RegisterAkcja(reflect);
+            TableBrowse_INFO_roczne.parentTask = this;
         }
 
-        public static Browse_INFO_roczne Provide(iBrows_1_89_OK parentControl) { return new Browse_INFO_roczne(parentControl); }
+        public static Browse_INFO_roczne Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_INFO_roczne(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_INFO_roczne; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableINFO_roczne; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableINFO_roczne.SetFields("Typoperacji,Data,Czas,Operator,Klucz1,Klucz2,StareINFO,NoweINFO,Akcja");
             tableINFO_roczne.CreateTable();
             tableINFO_roczne.SetWhereFilter("");
@@ -66,96 +63,89 @@ using LannoDex;
                 DataSourcetableINFO_roczne.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableINFO_roczne == null)
-                return;
-            DataSourcetableINFO_roczne.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableINFO_roczne.Typ_operacji,
-                    tableINFO_roczne.Data.Data_String,
-                    tableINFO_roczne.Czas_String,
-                    tableINFO_roczne.Operator.Operator,
-                    tableINFO_roczne.Klucz_1,
-                    tableINFO_roczne.Klucz_2,
-                    tableINFO_roczne.Stare_INFO,
-                    tableINFO_roczne.Nowe_INFO,
-                    tableINFO_roczne.Akcja);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableINFO_roczne.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableINFO_roczne == null || !DataSourcetableINFO_roczne.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableINFO_roczne.ReadRow(RowNumber);
+                tableINFO_roczne.ReadIdentity(rowView);
+                tableINFO_roczne.ReadTyp_operacji(rowView);
+                tableINFO_roczne.ReadData(rowView);
+                tableINFO_roczne.ReadCzas(rowView);
+                tableINFO_roczne.ReadOperator(rowView);
+                tableINFO_roczne.ReadKlucz_1(rowView);
+                tableINFO_roczne.ReadKlucz_2(rowView);
+                tableINFO_roczne.ReadStare_INFO(rowView);
+                tableINFO_roczne.ReadNowe_INFO(rowView);
+                tableINFO_roczne.ReadAkcja(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableINFO_roczne; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableINFO_roczne == null || RowNumber < 0 || !DataSourcetableINFO_roczne.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableINFO_roczne.ReadRow(RowNumber);
-            tableINFO_roczne.ReadIdentity(row);
-            tableINFO_roczne.ReadTyp_operacji(row);
-            tableINFO_roczne.ReadData(row);
-            tableINFO_roczne.ReadCzas(row);
-            tableINFO_roczne.ReadOperator(row);
-            tableINFO_roczne.ReadKlucz_1(row);
-            tableINFO_roczne.ReadKlucz_2(row);
-            tableINFO_roczne.ReadStare_INFO(row);
-            tableINFO_roczne.ReadNowe_INFO(row);
-            tableINFO_roczne.ReadAkcja(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableINFO_roczne.Typ_operacji = "";
+                tableINFO_roczne.Data.Data = Dates.InitialDate;
+                tableINFO_roczne.Czas = TimeSpan.Zero;
+                tableINFO_roczne.Operator.Operator = "";
+                tableINFO_roczne.Klucz_1 = "";
+                tableINFO_roczne.Klucz_2 = "";
+                tableINFO_roczne.Stare_INFO = "";
+                tableINFO_roczne.Nowe_INFO = "";
+                tableINFO_roczne.Akcja = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableINFO_roczne.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableINFO_roczne.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableINFO_roczne.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableINFO_roczne.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableINFO_roczne.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableINFO_roczne = null;
+            tableINFO_roczne.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_INFO_roczne = new Browse_INFO_roczneTable();
+            SuspendLayout();
+            TableBrowse_INFO_roczne.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_INFO_roczne.Name = "TableBrowse_INFO_roczne";
+            Controls.Add(TableBrowse_INFO_roczne);
+            AddParkControls(11);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_INFO_roczne.Width + 10, 1000), TableBrowse_INFO_roczne.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_INFO_roczne";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - INFO_roczne";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,58 +1,55 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableKT_zdarzen.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse KT_zdarzen: the rows of the table KT_zdarzen in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_KT_zdarzen : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_KT_zdarzen : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableKT_zdarzen tableKT_zdarzen = new TableKT_zdarzen();
+        public LannoDex.TableKT_zdarzen tableKT_zdarzen = new LannoDex.TableKT_zdarzen();
         public DataEngine DataSourcetableKT_zdarzen;
+        private Browse_KT_zdarzenTable TableBrowse_KT_zdarzen;
 
-        public DataGridView TableBrowse;
-
-        public Browse_KT_zdarzen() : this(null) {
-        }
-
-        public Browse_KT_zdarzen(iBrows_1_89_OK parentControl) {
+        public Browse_KT_zdarzen(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse KT_zdarzen";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Synt_", "Synt_");
-            TableBrowse.Columns.Add("Subs_", "Subs_");
-            TableBrowse.Columns.Add("Anal_", "Anal_");
-            TableBrowse.Columns.Add("TP_Pola", "TP_Pola");
-            TableBrowse.Columns.Add("Symb_GRZ", "Symb_GRZ");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableKT_zdarzen.RegisterSynt_(reflect);
+            tableKT_zdarzen.RegisterSubs_(reflect);
+            tableKT_zdarzen.RegisterAnal_(reflect);
+            tableKT_zdarzen.RegisterTP_Pola(reflect);
+            tableKT_zdarzen.RegisterSymb_GRZ(reflect);
+            TableBrowse_KT_zdarzen.parentTask = this;
         }
 
-        public static Browse_KT_zdarzen Provide(iBrows_1_89_OK parentControl) { return new Browse_KT_zdarzen(parentControl); }
+        public static Browse_KT_zdarzen Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_KT_zdarzen(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_KT_zdarzen; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableKT_zdarzen; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableKT_zdarzen.SetFields("Synt,Subs,Anal,TPPola,SymbGRZ");
             tableKT_zdarzen.CreateTable();
             tableKT_zdarzen.SetWhereFilter("");
@@ -62,88 +59,81 @@ using LannoDex;
                 DataSourcetableKT_zdarzen.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableKT_zdarzen == null)
-                return;
-            DataSourcetableKT_zdarzen.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableKT_zdarzen.Synt_.Konto_synt__String,
-                    tableKT_zdarzen.Subs_.Konto_subs__String,
-                    tableKT_zdarzen.Anal_.Konto_anal__String,
-                    tableKT_zdarzen.TP_Pola.TP_Pola_TPK,
-                    tableKT_zdarzen.Symb_GRZ.Symb_GRZ);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableKT_zdarzen.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableKT_zdarzen == null || !DataSourcetableKT_zdarzen.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableKT_zdarzen.ReadRow(RowNumber);
+                tableKT_zdarzen.ReadIdentity(rowView);
+                tableKT_zdarzen.ReadSynt_(rowView);
+                tableKT_zdarzen.ReadSubs_(rowView);
+                tableKT_zdarzen.ReadAnal_(rowView);
+                tableKT_zdarzen.ReadTP_Pola(rowView);
+                tableKT_zdarzen.ReadSymb_GRZ(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableKT_zdarzen; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableKT_zdarzen == null || RowNumber < 0 || !DataSourcetableKT_zdarzen.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableKT_zdarzen.ReadRow(RowNumber);
-            tableKT_zdarzen.ReadIdentity(row);
-            tableKT_zdarzen.ReadSynt_(row);
-            tableKT_zdarzen.ReadSubs_(row);
-            tableKT_zdarzen.ReadAnal_(row);
-            tableKT_zdarzen.ReadTP_Pola(row);
-            tableKT_zdarzen.ReadSymb_GRZ(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableKT_zdarzen.Synt_.Konto_synt_ = 0;
+                tableKT_zdarzen.Subs_.Konto_subs_ = 0;
+                tableKT_zdarzen.Anal_.Konto_anal_ = 0;
+                tableKT_zdarzen.TP_Pola.TP_Pola_TPK = "";
+                tableKT_zdarzen.Symb_GRZ.Symb_GRZ = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableKT_zdarzen.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableKT_zdarzen.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableKT_zdarzen.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableKT_zdarzen.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableKT_zdarzen.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableKT_zdarzen = null;
+            tableKT_zdarzen.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_KT_zdarzen = new Browse_KT_zdarzenTable();
+            SuspendLayout();
+            TableBrowse_KT_zdarzen.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_KT_zdarzen.Name = "TableBrowse_KT_zdarzen";
+            Controls.Add(TableBrowse_KT_zdarzen);
+            AddParkControls(7);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_KT_zdarzen.Width + 10, 1000), TableBrowse_KT_zdarzen.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_KT_zdarzen";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - KT_zdarzen";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,55 +1,52 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableKody_dtran_STER_AK.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Kody_dtran_STER_AK: the rows of the table Kody_dtran_STER_AK in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Kody_dtran_STER_AK : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Kody_dtran_STER_AK : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableKody_dtran_STER_AK tableKody_dtran_STER_AK = new TableKody_dtran_STER_AK();
+        public LannoDex.TableKody_dtran_STER_AK tableKody_dtran_STER_AK = new LannoDex.TableKody_dtran_STER_AK();
         public DataEngine DataSourcetableKody_dtran_STER_AK;
+        private Browse_Kody_dtran_STER_AKTable TableBrowse_Kody_dtran_STER_AK;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Kody_dtran_STER_AK() : this(null) {
-        }
-
-        public Browse_Kody_dtran_STER_AK(iBrows_1_89_OK parentControl) {
+        public Browse_Kody_dtran_STER_AK(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Kody_dtran_STER_AK";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            TableBrowse.Columns.Add("Typ", "Typ");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableKody_dtran_STER_AK.RegisterSymbol(reflect);
+            tableKody_dtran_STER_AK.RegisterTyp(reflect);
+            TableBrowse_Kody_dtran_STER_AK.parentTask = this;
         }
 
-        public static Browse_Kody_dtran_STER_AK Provide(iBrows_1_89_OK parentControl) { return new Browse_Kody_dtran_STER_AK(parentControl); }
+        public static Browse_Kody_dtran_STER_AK Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Kody_dtran_STER_AK(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Kody_dtran_STER_AK; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableKody_dtran_STER_AK; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableKody_dtran_STER_AK.SetFields("Symbol,Typ");
             tableKody_dtran_STER_AK.CreateTable();
             tableKody_dtran_STER_AK.SetWhereFilter("");
@@ -59,82 +56,75 @@ using LannoDex;
                 DataSourcetableKody_dtran_STER_AK.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableKody_dtran_STER_AK == null)
-                return;
-            DataSourcetableKody_dtran_STER_AK.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableKody_dtran_STER_AK.Symbol,
-                    tableKody_dtran_STER_AK.Typ);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableKody_dtran_STER_AK.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableKody_dtran_STER_AK == null || !DataSourcetableKody_dtran_STER_AK.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableKody_dtran_STER_AK.ReadRow(RowNumber);
+                tableKody_dtran_STER_AK.ReadIdentity(rowView);
+                tableKody_dtran_STER_AK.ReadSymbol(rowView);
+                tableKody_dtran_STER_AK.ReadTyp(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableKody_dtran_STER_AK; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableKody_dtran_STER_AK == null || RowNumber < 0 || !DataSourcetableKody_dtran_STER_AK.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableKody_dtran_STER_AK.ReadRow(RowNumber);
-            tableKody_dtran_STER_AK.ReadIdentity(row);
-            tableKody_dtran_STER_AK.ReadSymbol(row);
-            tableKody_dtran_STER_AK.ReadTyp(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableKody_dtran_STER_AK.Symbol = "";
+                tableKody_dtran_STER_AK.Typ = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableKody_dtran_STER_AK.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableKody_dtran_STER_AK.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableKody_dtran_STER_AK.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableKody_dtran_STER_AK.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableKody_dtran_STER_AK.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableKody_dtran_STER_AK = null;
+            tableKody_dtran_STER_AK.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Kody_dtran_STER_AK = new Browse_Kody_dtran_STER_AKTable();
+            SuspendLayout();
+            TableBrowse_Kody_dtran_STER_AK.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Kody_dtran_STER_AK.Name = "TableBrowse_Kody_dtran_STER_AK";
+            Controls.Add(TableBrowse_Kody_dtran_STER_AK);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Kody_dtran_STER_AK.Width + 10, 1000), TableBrowse_Kody_dtran_STER_AK.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Kody_dtran_STER_AK";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Kody_dtran_STER_AK";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -24,7 +24,7 @@ namespace EMat.iBrows_1_89_OK
         
         public DataEngine DataSourcetableLib;
         
-        public CSharpEditTask ChildTask;
+        public LC_4 ChildTask;
         
         private IContainer components;
         
@@ -285,7 +285,7 @@ namespace EMat.iBrows_1_89_OK
             if (parent.v_CSharp) {
                 // ChildTask holds the last child started. ProcessKeys, CloseForm and Terminate
                 // forward to it while it is set.
-                ChildTask = CSharpEditTask.Provide(this);
+                ChildTask = LC_4.Provide(this);
                 ChildTask.Run();
                 ProcessKeys(true);
                 ProcessKeys(true);

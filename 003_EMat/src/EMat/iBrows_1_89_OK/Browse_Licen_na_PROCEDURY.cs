@@ -1,66 +1,63 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableLicen_na_PROCEDURY.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Licen_na_PROCEDURY: the rows of the table Licen_na_PROCEDURY in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Licen_na_PROCEDURY : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Licen_na_PROCEDURY : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableLicen_na_PROCEDURY tableLicen_na_PROCEDURY = new TableLicen_na_PROCEDURY();
+        public LannoDex.TableLicen_na_PROCEDURY tableLicen_na_PROCEDURY = new LannoDex.TableLicen_na_PROCEDURY();
         public DataEngine DataSourcetableLicen_na_PROCEDURY;
+        private Browse_Licen_na_PROCEDURYTable TableBrowse_Licen_na_PROCEDURY;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Licen_na_PROCEDURY() : this(null) {
-        }
-
-        public Browse_Licen_na_PROCEDURY(iBrows_1_89_OK parentControl) {
+        public Browse_Licen_na_PROCEDURY(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Licen_na_PROCEDURY";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Program", "Program");
-            TableBrowse.Columns.Add("Nr_KLUCZA", "Nr_KLUCZA");
-            TableBrowse.Columns.Add("OPIS_Klucza", "OPIS_Klucza");
-            TableBrowse.Columns.Add("Kod_AKTYWACJI", "Kod_AKTYWACJI");
-            TableBrowse.Columns.Add("Data_aktywacji", "Data_aktywacji");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("Czy_aktywacja_BROWS", "Czy_aktywacja_BROWS");
-            TableBrowse.Columns.Add("Czy_dod_inf_", "Czy_dod_inf_");
-            TableBrowse.Columns.Add("Dl_kl", "Dl_kl");
-            TableBrowse.Columns.Add("Aktywacja_Czas", "Aktywacja_Czas");
-            TableBrowse.Columns.Add("Empty_Name", "Empty_Name");
-            TableBrowse.Columns.Add("KLUCZ_DOD", "KLUCZ_DOD");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableLicen_na_PROCEDURY.RegisterProgram(reflect);
+            tableLicen_na_PROCEDURY.RegisterNr_KLUCZA(reflect);
+            tableLicen_na_PROCEDURY.RegisterOPIS_Klucza(reflect);
+            tableLicen_na_PROCEDURY.RegisterKod_AKTYWACJI(reflect);
+            tableLicen_na_PROCEDURY.RegisterData_aktywacji(reflect);
+            tableLicen_na_PROCEDURY.RegisterOperator(reflect);
+            tableLicen_na_PROCEDURY.RegisterCzy_aktywacja_BROWS(reflect);
+            tableLicen_na_PROCEDURY.RegisterCzy_dod_inf_(reflect);
+            tableLicen_na_PROCEDURY.RegisterDl_kl(reflect);
+            tableLicen_na_PROCEDURY.RegisterAktywacja_Czas(reflect);
+            tableLicen_na_PROCEDURY.RegisterEmpty_Name(reflect);
+            tableLicen_na_PROCEDURY.RegisterKLUCZ_DOD(reflect);
+            TableBrowse_Licen_na_PROCEDURY.parentTask = this;
         }
 
-        public static Browse_Licen_na_PROCEDURY Provide(iBrows_1_89_OK parentControl) { return new Browse_Licen_na_PROCEDURY(parentControl); }
+        public static Browse_Licen_na_PROCEDURY Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Licen_na_PROCEDURY(parentControl);
+        }
 
-        void InitDatabase() {
-            tableLicen_na_PROCEDURY.SetFields("Program,Nr_KLUCZA,OPIS_Klucza,Kod_AKTYWACJI,Data_aktywacji,Operator,Czy_aktywacja_BROWS,Czy_dod_inf_,Dl_kl,Aktywacja_Czas,Empty_Name,KLUCZ_DOD");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Licen_na_PROCEDURY; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableLicen_na_PROCEDURY; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableLicen_na_PROCEDURY.SetFields("Program,NrKLUCZA,OPISKlucza,KodAKTYWACJI,Dataaktywacji,Operator,CzyaktywacjaBROWS,Czydodinf,Dlkl,AktywacjaCzas,Empty_Name,KLUCZDOD");
             tableLicen_na_PROCEDURY.CreateTable();
             tableLicen_na_PROCEDURY.SetWhereFilter("");
             tableLicen_na_PROCEDURY.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableLicen_na_PROCEDURY.GetKey(1, true));
@@ -69,102 +66,95 @@ using LannoDex;
                 DataSourcetableLicen_na_PROCEDURY.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableLicen_na_PROCEDURY == null)
-                return;
-            DataSourcetableLicen_na_PROCEDURY.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableLicen_na_PROCEDURY.Program,
-                    tableLicen_na_PROCEDURY.Nr_KLUCZA_String,
-                    tableLicen_na_PROCEDURY.OPIS_Klucza,
-                    tableLicen_na_PROCEDURY.Kod_AKTYWACJI,
-                    tableLicen_na_PROCEDURY.Data_aktywacji.Data_String,
-                    tableLicen_na_PROCEDURY.Operator.Operator,
-                    tableLicen_na_PROCEDURY.Czy_aktywacja_BROWS_String,
-                    tableLicen_na_PROCEDURY.Czy_dod_inf__String,
-                    tableLicen_na_PROCEDURY.Dl_kl_String,
-                    tableLicen_na_PROCEDURY.Aktywacja_Czas,
-                    tableLicen_na_PROCEDURY.Empty_Name,
-                    tableLicen_na_PROCEDURY.KLUCZ_DOD);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableLicen_na_PROCEDURY.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableLicen_na_PROCEDURY == null || !DataSourcetableLicen_na_PROCEDURY.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableLicen_na_PROCEDURY.ReadRow(RowNumber);
+                tableLicen_na_PROCEDURY.ReadIdentity(rowView);
+                tableLicen_na_PROCEDURY.ReadProgram(rowView);
+                tableLicen_na_PROCEDURY.ReadNr_KLUCZA(rowView);
+                tableLicen_na_PROCEDURY.ReadOPIS_Klucza(rowView);
+                tableLicen_na_PROCEDURY.ReadKod_AKTYWACJI(rowView);
+                tableLicen_na_PROCEDURY.ReadData_aktywacji(rowView);
+                tableLicen_na_PROCEDURY.ReadOperator(rowView);
+                tableLicen_na_PROCEDURY.ReadCzy_aktywacja_BROWS(rowView);
+                tableLicen_na_PROCEDURY.ReadCzy_dod_inf_(rowView);
+                tableLicen_na_PROCEDURY.ReadDl_kl(rowView);
+                tableLicen_na_PROCEDURY.ReadAktywacja_Czas(rowView);
+                tableLicen_na_PROCEDURY.ReadEmpty_Name(rowView);
+                tableLicen_na_PROCEDURY.ReadKLUCZ_DOD(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableLicen_na_PROCEDURY; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableLicen_na_PROCEDURY == null || RowNumber < 0 || !DataSourcetableLicen_na_PROCEDURY.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableLicen_na_PROCEDURY.ReadRow(RowNumber);
-            tableLicen_na_PROCEDURY.ReadIdentity(row);
-            tableLicen_na_PROCEDURY.ReadProgram(row);
-            tableLicen_na_PROCEDURY.ReadNr_KLUCZA(row);
-            tableLicen_na_PROCEDURY.ReadOPIS_Klucza(row);
-            tableLicen_na_PROCEDURY.ReadKod_AKTYWACJI(row);
-            tableLicen_na_PROCEDURY.ReadData_aktywacji(row);
-            tableLicen_na_PROCEDURY.ReadOperator(row);
-            tableLicen_na_PROCEDURY.ReadCzy_aktywacja_BROWS(row);
-            tableLicen_na_PROCEDURY.ReadCzy_dod_inf_(row);
-            tableLicen_na_PROCEDURY.ReadDl_kl(row);
-            tableLicen_na_PROCEDURY.ReadAktywacja_Czas(row);
-            tableLicen_na_PROCEDURY.ReadEmpty_Name(row);
-            tableLicen_na_PROCEDURY.ReadKLUCZ_DOD(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableLicen_na_PROCEDURY.Program = "";
+                tableLicen_na_PROCEDURY.Nr_KLUCZA = 0;
+                tableLicen_na_PROCEDURY.OPIS_Klucza = "";
+                tableLicen_na_PROCEDURY.Kod_AKTYWACJI = "";
+                tableLicen_na_PROCEDURY.Data_aktywacji.Data = Dates.InitialDate;
+                tableLicen_na_PROCEDURY.Operator.Operator = "";
+                tableLicen_na_PROCEDURY.Czy_aktywacja_BROWS = false;
+                tableLicen_na_PROCEDURY.Czy_dod_inf_ = false;
+                tableLicen_na_PROCEDURY.Dl_kl = 0;
+                tableLicen_na_PROCEDURY.Aktywacja_Czas = "";
+                tableLicen_na_PROCEDURY.Empty_Name = "";
+                tableLicen_na_PROCEDURY.KLUCZ_DOD = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableLicen_na_PROCEDURY.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableLicen_na_PROCEDURY.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableLicen_na_PROCEDURY.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableLicen_na_PROCEDURY.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableLicen_na_PROCEDURY.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableLicen_na_PROCEDURY = null;
+            tableLicen_na_PROCEDURY.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Licen_na_PROCEDURY = new Browse_Licen_na_PROCEDURYTable();
+            SuspendLayout();
+            TableBrowse_Licen_na_PROCEDURY.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Licen_na_PROCEDURY.Name = "TableBrowse_Licen_na_PROCEDURY";
+            Controls.Add(TableBrowse_Licen_na_PROCEDURY);
+            AddParkControls(14);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Licen_na_PROCEDURY.Width + 10, 1000), TableBrowse_Licen_na_PROCEDURY.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Licen_na_PROCEDURY";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Licen_na_PROCEDURY";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,118 +1,115 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableLicencja_PAR.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Licencja_PAR: the rows of the table Licencja_PAR in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Licencja_PAR : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Licencja_PAR : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableLicencja_PAR tableLicencja_PAR = new TableLicencja_PAR();
+        public LannoDex.TableLicencja_PAR tableLicencja_PAR = new LannoDex.TableLicencja_PAR();
         public DataEngine DataSourcetableLicencja_PAR;
+        private Browse_Licencja_PARTable TableBrowse_Licencja_PAR;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Licencja_PAR() : this(null) {
-        }
-
-        public Browse_Licencja_PAR(iBrows_1_89_OK parentControl) {
+        public Browse_Licencja_PAR(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Licencja_PAR";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Empty_Name_27", "Empty_Name_27");
-            TableBrowse.Columns.Add("Empty_Name_28", "Empty_Name_28");
-            TableBrowse.Columns.Add("Empty_Name_29", "Empty_Name_29");
-            TableBrowse.Columns.Add("Empty_Name_30", "Empty_Name_30");
-            TableBrowse.Columns.Add("Empty_Name_31", "Empty_Name_31");
-            TableBrowse.Columns.Add("Empty_Name_32", "Empty_Name_32");
-            TableBrowse.Columns.Add("Empty_Name_33", "Empty_Name_33");
-            TableBrowse.Columns.Add("Empty_Name_34", "Empty_Name_34");
-            TableBrowse.Columns.Add("Empty_Name_35", "Empty_Name_35");
-            TableBrowse.Columns.Add("Empty_Name_36", "Empty_Name_36");
-            TableBrowse.Columns.Add("Empty_Name_37", "Empty_Name_37");
-            TableBrowse.Columns.Add("Empty_Name_38", "Empty_Name_38");
-            TableBrowse.Columns.Add("Empty_Name_39", "Empty_Name_39");
-            TableBrowse.Columns.Add("Empty_Name_40", "Empty_Name_40");
-            TableBrowse.Columns.Add("Empty_Name_41", "Empty_Name_41");
-            TableBrowse.Columns.Add("Empty_Name_42", "Empty_Name_42");
-            TableBrowse.Columns.Add("Empty_Name_43", "Empty_Name_43");
-            TableBrowse.Columns.Add("Empty_Name_44", "Empty_Name_44");
-            TableBrowse.Columns.Add("Empty_Name_45", "Empty_Name_45");
-            TableBrowse.Columns.Add("Empty_Name_46", "Empty_Name_46");
-            TableBrowse.Columns.Add("Empty_Name_47", "Empty_Name_47");
-            TableBrowse.Columns.Add("Empty_Name_48", "Empty_Name_48");
-            TableBrowse.Columns.Add("Empty_Name_49", "Empty_Name_49");
-            TableBrowse.Columns.Add("Empty_Name_50", "Empty_Name_50");
-            TableBrowse.Columns.Add("Empty_Name_51", "Empty_Name_51");
-            TableBrowse.Columns.Add("Empty_Name_52", "Empty_Name_52");
-            TableBrowse.Columns.Add("Empty_Name_53", "Empty_Name_53");
-            TableBrowse.Columns.Add("Empty_Name_54", "Empty_Name_54");
-            TableBrowse.Columns.Add("Empty_Name_55", "Empty_Name_55");
-            TableBrowse.Columns.Add("Empty_Name_56", "Empty_Name_56");
-            TableBrowse.Columns.Add("Empty_Name_57", "Empty_Name_57");
-            TableBrowse.Columns.Add("Empty_Name_58", "Empty_Name_58");
-            TableBrowse.Columns.Add("Empty_Name_59", "Empty_Name_59");
-            TableBrowse.Columns.Add("PROGRAM_IniGet", "PROGRAM_IniGet");
-            TableBrowse.Columns.Add("Ilosc_uzytkownikow", "Ilosc_uzytkownikow");
-            TableBrowse.Columns.Add("Nr_licencji", "Nr_licencji");
-            TableBrowse.Columns.Add("Klucz_Licencji", "Klucz_Licencji");
-            TableBrowse.Columns.Add("Empty_Name", "Empty_Name");
-            TableBrowse.Columns.Add("Empty_Name_1", "Empty_Name_1");
-            TableBrowse.Columns.Add("Empty_Name_2", "Empty_Name_2");
-            TableBrowse.Columns.Add("Empty_Name_3", "Empty_Name_3");
-            TableBrowse.Columns.Add("Empty_Name_4", "Empty_Name_4");
-            TableBrowse.Columns.Add("Empty_Name_5", "Empty_Name_5");
-            TableBrowse.Columns.Add("Empty_Name_6", "Empty_Name_6");
-            TableBrowse.Columns.Add("Empty_Name_7", "Empty_Name_7");
-            TableBrowse.Columns.Add("Empty_Name_8", "Empty_Name_8");
-            TableBrowse.Columns.Add("Empty_Name_9", "Empty_Name_9");
-            TableBrowse.Columns.Add("Empty_Name_10", "Empty_Name_10");
-            TableBrowse.Columns.Add("Empty_Name_11", "Empty_Name_11");
-            TableBrowse.Columns.Add("Empty_Name_12", "Empty_Name_12");
-            TableBrowse.Columns.Add("Empty_Name_13", "Empty_Name_13");
-            TableBrowse.Columns.Add("Empty_Name_14", "Empty_Name_14");
-            TableBrowse.Columns.Add("Empty_Name_15", "Empty_Name_15");
-            TableBrowse.Columns.Add("Empty_Name_16", "Empty_Name_16");
-            TableBrowse.Columns.Add("Empty_Name_17", "Empty_Name_17");
-            TableBrowse.Columns.Add("Empty_Name_18", "Empty_Name_18");
-            TableBrowse.Columns.Add("Empty_Name_19", "Empty_Name_19");
-            TableBrowse.Columns.Add("Empty_Name_20", "Empty_Name_20");
-            TableBrowse.Columns.Add("Empty_Name_21", "Empty_Name_21");
-            TableBrowse.Columns.Add("Empty_Name_22", "Empty_Name_22");
-            TableBrowse.Columns.Add("Empty_Name_23", "Empty_Name_23");
-            TableBrowse.Columns.Add("Empty_Name_24", "Empty_Name_24");
-            TableBrowse.Columns.Add("Empty_Name_25", "Empty_Name_25");
-            TableBrowse.Columns.Add("Empty_Name_26", "Empty_Name_26");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableLicencja_PAR.RegisterEmpty_Name_27(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_28(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_29(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_30(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_31(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_32(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_33(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_34(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_35(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_36(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_37(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_38(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_39(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_40(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_41(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_42(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_43(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_44(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_45(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_46(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_47(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_48(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_49(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_50(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_51(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_52(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_53(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_54(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_55(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_56(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_57(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_58(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_59(reflect);
+            tableLicencja_PAR.RegisterPROGRAM_IniGet(reflect);
+            tableLicencja_PAR.RegisterIlosc_uzytkownikow(reflect);
+            tableLicencja_PAR.RegisterNr_licencji(reflect);
+            tableLicencja_PAR.RegisterKlucz_Licencji(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_1(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_2(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_3(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_4(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_5(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_6(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_7(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_8(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_9(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_10(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_11(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_12(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_13(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_14(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_15(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_16(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_17(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_18(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_19(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_20(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_21(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_22(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_23(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_24(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_25(reflect);
+            tableLicencja_PAR.RegisterEmpty_Name_26(reflect);
+            TableBrowse_Licencja_PAR.parentTask = this;
         }
 
-        public static Browse_Licencja_PAR Provide(iBrows_1_89_OK parentControl) { return new Browse_Licencja_PAR(parentControl); }
+        public static Browse_Licencja_PAR Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Licencja_PAR(parentControl);
+        }
 
-        void InitDatabase() {
-            tableLicencja_PAR.SetFields("Empty_Name_27,Empty_Name_28,Empty_Name_29,Empty_Name_30,Empty_Name_31,Empty_Name_32,Empty_Name_33,Empty_Name_34,Empty_Name_35,Empty_Name_36,Empty_Name_37,Empty_Name_38,Empty_Name_39,Empty_Name_40,Empty_Name_41,Empty_Name_42,Empty_Name_43,Empty_Name_44,Empty_Name_45,Empty_Name_46,Empty_Name_47,Empty_Name_48,Empty_Name_49,Empty_Name_50,Empty_Name_51,Empty_Name_52,Empty_Name_53,Empty_Name_54,Empty_Name_55,Empty_Name_56,Empty_Name_57,Empty_Name_58,Empty_Name_59,PROGRAM_IniGet,Ilosc_uzytkownikow,Nr_licencji,Klucz_Licencji,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24,Empty_Name_25,Empty_Name_26");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Licencja_PAR; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableLicencja_PAR; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableLicencja_PAR.SetFields("Empty_Name_27,Empty_Name_28,Empty_Name_29,Empty_Name_30,Empty_Name_31,Empty_Name_32,Empty_Name_33,Empty_Name_34,Empty_Name_35,Empty_Name_36,Empty_Name_37,Empty_Name_38,Empty_Name_39,Empty_Name_40,Empty_Name_41,Empty_Name_42,Empty_Name_43,Empty_Name_44,Empty_Name_45,Empty_Name_46,Empty_Name_47,Empty_Name_48,Empty_Name_49,Empty_Name_50,Empty_Name_51,Empty_Name_52,Empty_Name_53,Empty_Name_54,Empty_Name_55,Empty_Name_56,Empty_Name_57,Empty_Name_58,Empty_Name_59,PROGRAMIniGet,Iloscuzytkownikow,Nrlicencji,KluczLicencji,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,Empty_Name_16,Empty_Name_17,Empty_Name_18,Empty_Name_19,Empty_Name_20,Empty_Name_21,Empty_Name_22,Empty_Name_23,Empty_Name_24,Empty_Name_25,Empty_Name_26");
             tableLicencja_PAR.CreateTable();
             tableLicencja_PAR.SetWhereFilter("");
             tableLicencja_PAR.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableLicencja_PAR.GetKey(1, true));
@@ -121,206 +118,199 @@ using LannoDex;
                 DataSourcetableLicencja_PAR.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableLicencja_PAR == null)
-                return;
-            DataSourcetableLicencja_PAR.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableLicencja_PAR.Empty_Name_27,
-                    tableLicencja_PAR.Empty_Name_28,
-                    tableLicencja_PAR.Empty_Name_29,
-                    tableLicencja_PAR.Empty_Name_30,
-                    tableLicencja_PAR.Empty_Name_31,
-                    tableLicencja_PAR.Empty_Name_32,
-                    tableLicencja_PAR.Empty_Name_33,
-                    tableLicencja_PAR.Empty_Name_34,
-                    tableLicencja_PAR.Empty_Name_35,
-                    tableLicencja_PAR.Empty_Name_36,
-                    tableLicencja_PAR.Empty_Name_37,
-                    tableLicencja_PAR.Empty_Name_38,
-                    tableLicencja_PAR.Empty_Name_39,
-                    tableLicencja_PAR.Empty_Name_40,
-                    tableLicencja_PAR.Empty_Name_41,
-                    tableLicencja_PAR.Empty_Name_42,
-                    tableLicencja_PAR.Empty_Name_43,
-                    tableLicencja_PAR.Empty_Name_44,
-                    tableLicencja_PAR.Empty_Name_45,
-                    tableLicencja_PAR.Empty_Name_46,
-                    tableLicencja_PAR.Empty_Name_47,
-                    tableLicencja_PAR.Empty_Name_48,
-                    tableLicencja_PAR.Empty_Name_49,
-                    tableLicencja_PAR.Empty_Name_50,
-                    tableLicencja_PAR.Empty_Name_51,
-                    tableLicencja_PAR.Empty_Name_52,
-                    tableLicencja_PAR.Empty_Name_53,
-                    tableLicencja_PAR.Empty_Name_54,
-                    tableLicencja_PAR.Empty_Name_55,
-                    tableLicencja_PAR.Empty_Name_56,
-                    tableLicencja_PAR.Empty_Name_57,
-                    tableLicencja_PAR.Empty_Name_58,
-                    tableLicencja_PAR.Empty_Name_59,
-                    tableLicencja_PAR.PROGRAM_IniGet,
-                    tableLicencja_PAR.Ilosc_uzytkownikow,
-                    tableLicencja_PAR.Nr_licencji,
-                    tableLicencja_PAR.Klucz_Licencji,
-                    tableLicencja_PAR.Empty_Name,
-                    tableLicencja_PAR.Empty_Name_1,
-                    tableLicencja_PAR.Empty_Name_2,
-                    tableLicencja_PAR.Empty_Name_3,
-                    tableLicencja_PAR.Empty_Name_4,
-                    tableLicencja_PAR.Empty_Name_5,
-                    tableLicencja_PAR.Empty_Name_6,
-                    tableLicencja_PAR.Empty_Name_7,
-                    tableLicencja_PAR.Empty_Name_8,
-                    tableLicencja_PAR.Empty_Name_9,
-                    tableLicencja_PAR.Empty_Name_10,
-                    tableLicencja_PAR.Empty_Name_11,
-                    tableLicencja_PAR.Empty_Name_12,
-                    tableLicencja_PAR.Empty_Name_13,
-                    tableLicencja_PAR.Empty_Name_14,
-                    tableLicencja_PAR.Empty_Name_15,
-                    tableLicencja_PAR.Empty_Name_16,
-                    tableLicencja_PAR.Empty_Name_17,
-                    tableLicencja_PAR.Empty_Name_18,
-                    tableLicencja_PAR.Empty_Name_19,
-                    tableLicencja_PAR.Empty_Name_20,
-                    tableLicencja_PAR.Empty_Name_21,
-                    tableLicencja_PAR.Empty_Name_22,
-                    tableLicencja_PAR.Empty_Name_23,
-                    tableLicencja_PAR.Empty_Name_24,
-                    tableLicencja_PAR.Empty_Name_25,
-                    tableLicencja_PAR.Empty_Name_26);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableLicencja_PAR.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableLicencja_PAR == null || !DataSourcetableLicencja_PAR.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableLicencja_PAR.ReadRow(RowNumber);
+                tableLicencja_PAR.ReadIdentity(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_27(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_28(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_29(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_30(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_31(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_32(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_33(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_34(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_35(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_36(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_37(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_38(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_39(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_40(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_41(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_42(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_43(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_44(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_45(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_46(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_47(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_48(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_49(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_50(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_51(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_52(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_53(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_54(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_55(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_56(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_57(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_58(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_59(rowView);
+                tableLicencja_PAR.ReadPROGRAM_IniGet(rowView);
+                tableLicencja_PAR.ReadIlosc_uzytkownikow(rowView);
+                tableLicencja_PAR.ReadNr_licencji(rowView);
+                tableLicencja_PAR.ReadKlucz_Licencji(rowView);
+                tableLicencja_PAR.ReadEmpty_Name(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_1(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_2(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_3(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_4(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_5(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_6(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_7(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_8(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_9(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_10(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_11(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_12(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_13(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_14(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_15(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_16(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_17(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_18(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_19(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_20(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_21(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_22(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_23(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_24(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_25(rowView);
+                tableLicencja_PAR.ReadEmpty_Name_26(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableLicencja_PAR; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableLicencja_PAR == null || RowNumber < 0 || !DataSourcetableLicencja_PAR.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableLicencja_PAR.ReadRow(RowNumber);
-            tableLicencja_PAR.ReadIdentity(row);
-            tableLicencja_PAR.ReadEmpty_Name_27(row);
-            tableLicencja_PAR.ReadEmpty_Name_28(row);
-            tableLicencja_PAR.ReadEmpty_Name_29(row);
-            tableLicencja_PAR.ReadEmpty_Name_30(row);
-            tableLicencja_PAR.ReadEmpty_Name_31(row);
-            tableLicencja_PAR.ReadEmpty_Name_32(row);
-            tableLicencja_PAR.ReadEmpty_Name_33(row);
-            tableLicencja_PAR.ReadEmpty_Name_34(row);
-            tableLicencja_PAR.ReadEmpty_Name_35(row);
-            tableLicencja_PAR.ReadEmpty_Name_36(row);
-            tableLicencja_PAR.ReadEmpty_Name_37(row);
-            tableLicencja_PAR.ReadEmpty_Name_38(row);
-            tableLicencja_PAR.ReadEmpty_Name_39(row);
-            tableLicencja_PAR.ReadEmpty_Name_40(row);
-            tableLicencja_PAR.ReadEmpty_Name_41(row);
-            tableLicencja_PAR.ReadEmpty_Name_42(row);
-            tableLicencja_PAR.ReadEmpty_Name_43(row);
-            tableLicencja_PAR.ReadEmpty_Name_44(row);
-            tableLicencja_PAR.ReadEmpty_Name_45(row);
-            tableLicencja_PAR.ReadEmpty_Name_46(row);
-            tableLicencja_PAR.ReadEmpty_Name_47(row);
-            tableLicencja_PAR.ReadEmpty_Name_48(row);
-            tableLicencja_PAR.ReadEmpty_Name_49(row);
-            tableLicencja_PAR.ReadEmpty_Name_50(row);
-            tableLicencja_PAR.ReadEmpty_Name_51(row);
-            tableLicencja_PAR.ReadEmpty_Name_52(row);
-            tableLicencja_PAR.ReadEmpty_Name_53(row);
-            tableLicencja_PAR.ReadEmpty_Name_54(row);
-            tableLicencja_PAR.ReadEmpty_Name_55(row);
-            tableLicencja_PAR.ReadEmpty_Name_56(row);
-            tableLicencja_PAR.ReadEmpty_Name_57(row);
-            tableLicencja_PAR.ReadEmpty_Name_58(row);
-            tableLicencja_PAR.ReadEmpty_Name_59(row);
-            tableLicencja_PAR.ReadPROGRAM_IniGet(row);
-            tableLicencja_PAR.ReadIlosc_uzytkownikow(row);
-            tableLicencja_PAR.ReadNr_licencji(row);
-            tableLicencja_PAR.ReadKlucz_Licencji(row);
-            tableLicencja_PAR.ReadEmpty_Name(row);
-            tableLicencja_PAR.ReadEmpty_Name_1(row);
-            tableLicencja_PAR.ReadEmpty_Name_2(row);
-            tableLicencja_PAR.ReadEmpty_Name_3(row);
-            tableLicencja_PAR.ReadEmpty_Name_4(row);
-            tableLicencja_PAR.ReadEmpty_Name_5(row);
-            tableLicencja_PAR.ReadEmpty_Name_6(row);
-            tableLicencja_PAR.ReadEmpty_Name_7(row);
-            tableLicencja_PAR.ReadEmpty_Name_8(row);
-            tableLicencja_PAR.ReadEmpty_Name_9(row);
-            tableLicencja_PAR.ReadEmpty_Name_10(row);
-            tableLicencja_PAR.ReadEmpty_Name_11(row);
-            tableLicencja_PAR.ReadEmpty_Name_12(row);
-            tableLicencja_PAR.ReadEmpty_Name_13(row);
-            tableLicencja_PAR.ReadEmpty_Name_14(row);
-            tableLicencja_PAR.ReadEmpty_Name_15(row);
-            tableLicencja_PAR.ReadEmpty_Name_16(row);
-            tableLicencja_PAR.ReadEmpty_Name_17(row);
-            tableLicencja_PAR.ReadEmpty_Name_18(row);
-            tableLicencja_PAR.ReadEmpty_Name_19(row);
-            tableLicencja_PAR.ReadEmpty_Name_20(row);
-            tableLicencja_PAR.ReadEmpty_Name_21(row);
-            tableLicencja_PAR.ReadEmpty_Name_22(row);
-            tableLicencja_PAR.ReadEmpty_Name_23(row);
-            tableLicencja_PAR.ReadEmpty_Name_24(row);
-            tableLicencja_PAR.ReadEmpty_Name_25(row);
-            tableLicencja_PAR.ReadEmpty_Name_26(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableLicencja_PAR.Empty_Name_27 = "";
+                tableLicencja_PAR.Empty_Name_28 = "";
+                tableLicencja_PAR.Empty_Name_29 = "";
+                tableLicencja_PAR.Empty_Name_30 = "";
+                tableLicencja_PAR.Empty_Name_31 = "";
+                tableLicencja_PAR.Empty_Name_32 = "";
+                tableLicencja_PAR.Empty_Name_33 = "";
+                tableLicencja_PAR.Empty_Name_34 = "";
+                tableLicencja_PAR.Empty_Name_35 = "";
+                tableLicencja_PAR.Empty_Name_36 = "";
+                tableLicencja_PAR.Empty_Name_37 = "";
+                tableLicencja_PAR.Empty_Name_38 = "";
+                tableLicencja_PAR.Empty_Name_39 = "";
+                tableLicencja_PAR.Empty_Name_40 = "";
+                tableLicencja_PAR.Empty_Name_41 = "";
+                tableLicencja_PAR.Empty_Name_42 = "";
+                tableLicencja_PAR.Empty_Name_43 = "";
+                tableLicencja_PAR.Empty_Name_44 = "";
+                tableLicencja_PAR.Empty_Name_45 = "";
+                tableLicencja_PAR.Empty_Name_46 = "";
+                tableLicencja_PAR.Empty_Name_47 = "";
+                tableLicencja_PAR.Empty_Name_48 = "";
+                tableLicencja_PAR.Empty_Name_49 = "";
+                tableLicencja_PAR.Empty_Name_50 = "";
+                tableLicencja_PAR.Empty_Name_51 = "";
+                tableLicencja_PAR.Empty_Name_52 = "";
+                tableLicencja_PAR.Empty_Name_53 = "";
+                tableLicencja_PAR.Empty_Name_54 = "";
+                tableLicencja_PAR.Empty_Name_55 = "";
+                tableLicencja_PAR.Empty_Name_56 = "";
+                tableLicencja_PAR.Empty_Name_57 = "";
+                tableLicencja_PAR.Empty_Name_58 = "";
+                tableLicencja_PAR.Empty_Name_59 = "";
+                tableLicencja_PAR.PROGRAM_IniGet = "";
+                tableLicencja_PAR.Ilosc_uzytkownikow = "";
+                tableLicencja_PAR.Nr_licencji = "";
+                tableLicencja_PAR.Klucz_Licencji = "";
+                tableLicencja_PAR.Empty_Name = "";
+                tableLicencja_PAR.Empty_Name_1 = "";
+                tableLicencja_PAR.Empty_Name_2 = "";
+                tableLicencja_PAR.Empty_Name_3 = "";
+                tableLicencja_PAR.Empty_Name_4 = "";
+                tableLicencja_PAR.Empty_Name_5 = "";
+                tableLicencja_PAR.Empty_Name_6 = "";
+                tableLicencja_PAR.Empty_Name_7 = "";
+                tableLicencja_PAR.Empty_Name_8 = "";
+                tableLicencja_PAR.Empty_Name_9 = "";
+                tableLicencja_PAR.Empty_Name_10 = "";
+                tableLicencja_PAR.Empty_Name_11 = "";
+                tableLicencja_PAR.Empty_Name_12 = "";
+                tableLicencja_PAR.Empty_Name_13 = "";
+                tableLicencja_PAR.Empty_Name_14 = "";
+                tableLicencja_PAR.Empty_Name_15 = "";
+                tableLicencja_PAR.Empty_Name_16 = "";
+                tableLicencja_PAR.Empty_Name_17 = "";
+                tableLicencja_PAR.Empty_Name_18 = "";
+                tableLicencja_PAR.Empty_Name_19 = "";
+                tableLicencja_PAR.Empty_Name_20 = "";
+                tableLicencja_PAR.Empty_Name_21 = "";
+                tableLicencja_PAR.Empty_Name_22 = "";
+                tableLicencja_PAR.Empty_Name_23 = "";
+                tableLicencja_PAR.Empty_Name_24 = "";
+                tableLicencja_PAR.Empty_Name_25 = "";
+                tableLicencja_PAR.Empty_Name_26 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableLicencja_PAR.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableLicencja_PAR.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableLicencja_PAR.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableLicencja_PAR.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableLicencja_PAR.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableLicencja_PAR = null;
+            tableLicencja_PAR.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Licencja_PAR = new Browse_Licencja_PARTable();
+            SuspendLayout();
+            TableBrowse_Licencja_PAR.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Licencja_PAR.Name = "TableBrowse_Licencja_PAR";
+            Controls.Add(TableBrowse_Licencja_PAR);
+            AddParkControls(66);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Licencja_PAR.Width + 10, 1000), TableBrowse_Licencja_PAR.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Licencja_PAR";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Licencja_PAR";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

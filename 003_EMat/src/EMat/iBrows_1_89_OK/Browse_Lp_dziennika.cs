@@ -1,67 +1,64 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableLp_dziennika.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Lp_dziennika: the rows of the table Lp_dziennika in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Lp_dziennika : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Lp_dziennika : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableLp_dziennika tableLp_dziennika = new TableLp_dziennika();
+        public LannoDex.TableLp_dziennika tableLp_dziennika = new LannoDex.TableLp_dziennika();
         public DataEngine DataSourcetableLp_dziennika;
+        private Browse_Lp_dziennikaTable TableBrowse_Lp_dziennika;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Lp_dziennika() : this(null) {
-        }
-
-        public Browse_Lp_dziennika(iBrows_1_89_OK parentControl) {
+        public Browse_Lp_dziennika(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Lp_dziennika";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Lp_0", "Lp_0");
-            TableBrowse.Columns.Add("Lp_1", "Lp_1");
-            TableBrowse.Columns.Add("Lp_2", "Lp_2");
-            TableBrowse.Columns.Add("Lp_3", "Lp_3");
-            TableBrowse.Columns.Add("Lp_4", "Lp_4");
-            TableBrowse.Columns.Add("Lp_5", "Lp_5");
-            TableBrowse.Columns.Add("Lp_6", "Lp_6");
-            TableBrowse.Columns.Add("Lp_7", "Lp_7");
-            TableBrowse.Columns.Add("Lp_8", "Lp_8");
-            TableBrowse.Columns.Add("Lp_9", "Lp_9");
-            TableBrowse.Columns.Add("Lp_10", "Lp_10");
-            TableBrowse.Columns.Add("Lp_11", "Lp_11");
-            TableBrowse.Columns.Add("Lp_12", "Lp_12");
-            TableBrowse.Columns.Add("Data_ost_mod_BO", "Data_ost_mod_BO");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableLp_dziennika.RegisterLp_0(reflect);
+            tableLp_dziennika.RegisterLp_1(reflect);
+            tableLp_dziennika.RegisterLp_2(reflect);
+            tableLp_dziennika.RegisterLp_3(reflect);
+            tableLp_dziennika.RegisterLp_4(reflect);
+            tableLp_dziennika.RegisterLp_5(reflect);
+            tableLp_dziennika.RegisterLp_6(reflect);
+            tableLp_dziennika.RegisterLp_7(reflect);
+            tableLp_dziennika.RegisterLp_8(reflect);
+            tableLp_dziennika.RegisterLp_9(reflect);
+            tableLp_dziennika.RegisterLp_10(reflect);
+            tableLp_dziennika.RegisterLp_11(reflect);
+            tableLp_dziennika.RegisterLp_12(reflect);
+            tableLp_dziennika.RegisterData_ost_mod_BO(reflect);
+            TableBrowse_Lp_dziennika.parentTask = this;
         }
 
-        public static Browse_Lp_dziennika Provide(iBrows_1_89_OK parentControl) { return new Browse_Lp_dziennika(parentControl); }
+        public static Browse_Lp_dziennika Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Lp_dziennika(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Lp_dziennika; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableLp_dziennika; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableLp_dziennika.SetFields("Lp0,Lp1,Lp2,Lp3,Lp4,Lp5,Lp6,Lp7,Lp8,Lp9,Lp10,Lp11,Lp12,DataostmodBO");
             tableLp_dziennika.CreateTable();
             tableLp_dziennika.SetWhereFilter("");
@@ -71,106 +68,99 @@ using LannoDex;
                 DataSourcetableLp_dziennika.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableLp_dziennika == null)
-                return;
-            DataSourcetableLp_dziennika.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableLp_dziennika.Lp_0.Lp_dziennika_String,
-                    tableLp_dziennika.Lp_1.Lp_dziennika_String,
-                    tableLp_dziennika.Lp_2.Lp_dziennika_String,
-                    tableLp_dziennika.Lp_3.Lp_dziennika_String,
-                    tableLp_dziennika.Lp_4.Lp_dziennika_String,
-                    tableLp_dziennika.Lp_5.Lp_dziennika_String,
-                    tableLp_dziennika.Lp_6.Lp_dziennika_String,
-                    tableLp_dziennika.Lp_7.Lp_dziennika_String,
-                    tableLp_dziennika.Lp_8.Lp_dziennika_String,
-                    tableLp_dziennika.Lp_9.Lp_dziennika_String,
-                    tableLp_dziennika.Lp_10.Lp_dziennika_String,
-                    tableLp_dziennika.Lp_11.Lp_dziennika_String,
-                    tableLp_dziennika.Lp_12.Lp_dziennika_String,
-                    tableLp_dziennika.Data_ost_mod_BO.Data_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableLp_dziennika.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableLp_dziennika == null || !DataSourcetableLp_dziennika.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableLp_dziennika.ReadRow(RowNumber);
+                tableLp_dziennika.ReadIdentity(rowView);
+                tableLp_dziennika.ReadLp_0(rowView);
+                tableLp_dziennika.ReadLp_1(rowView);
+                tableLp_dziennika.ReadLp_2(rowView);
+                tableLp_dziennika.ReadLp_3(rowView);
+                tableLp_dziennika.ReadLp_4(rowView);
+                tableLp_dziennika.ReadLp_5(rowView);
+                tableLp_dziennika.ReadLp_6(rowView);
+                tableLp_dziennika.ReadLp_7(rowView);
+                tableLp_dziennika.ReadLp_8(rowView);
+                tableLp_dziennika.ReadLp_9(rowView);
+                tableLp_dziennika.ReadLp_10(rowView);
+                tableLp_dziennika.ReadLp_11(rowView);
+                tableLp_dziennika.ReadLp_12(rowView);
+                tableLp_dziennika.ReadData_ost_mod_BO(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableLp_dziennika; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableLp_dziennika == null || RowNumber < 0 || !DataSourcetableLp_dziennika.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableLp_dziennika.ReadRow(RowNumber);
-            tableLp_dziennika.ReadIdentity(row);
-            tableLp_dziennika.ReadLp_0(row);
-            tableLp_dziennika.ReadLp_1(row);
-            tableLp_dziennika.ReadLp_2(row);
-            tableLp_dziennika.ReadLp_3(row);
-            tableLp_dziennika.ReadLp_4(row);
-            tableLp_dziennika.ReadLp_5(row);
-            tableLp_dziennika.ReadLp_6(row);
-            tableLp_dziennika.ReadLp_7(row);
-            tableLp_dziennika.ReadLp_8(row);
-            tableLp_dziennika.ReadLp_9(row);
-            tableLp_dziennika.ReadLp_10(row);
-            tableLp_dziennika.ReadLp_11(row);
-            tableLp_dziennika.ReadLp_12(row);
-            tableLp_dziennika.ReadData_ost_mod_BO(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableLp_dziennika.Lp_0.Lp_dziennika = 0;
+                tableLp_dziennika.Lp_1.Lp_dziennika = 0;
+                tableLp_dziennika.Lp_2.Lp_dziennika = 0;
+                tableLp_dziennika.Lp_3.Lp_dziennika = 0;
+                tableLp_dziennika.Lp_4.Lp_dziennika = 0;
+                tableLp_dziennika.Lp_5.Lp_dziennika = 0;
+                tableLp_dziennika.Lp_6.Lp_dziennika = 0;
+                tableLp_dziennika.Lp_7.Lp_dziennika = 0;
+                tableLp_dziennika.Lp_8.Lp_dziennika = 0;
+                tableLp_dziennika.Lp_9.Lp_dziennika = 0;
+                tableLp_dziennika.Lp_10.Lp_dziennika = 0;
+                tableLp_dziennika.Lp_11.Lp_dziennika = 0;
+                tableLp_dziennika.Lp_12.Lp_dziennika = 0;
+                tableLp_dziennika.Data_ost_mod_BO.Data = Dates.InitialDate;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableLp_dziennika.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableLp_dziennika.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableLp_dziennika.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableLp_dziennika.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableLp_dziennika.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableLp_dziennika = null;
+            tableLp_dziennika.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Lp_dziennika = new Browse_Lp_dziennikaTable();
+            SuspendLayout();
+            TableBrowse_Lp_dziennika.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Lp_dziennika.Name = "TableBrowse_Lp_dziennika";
+            Controls.Add(TableBrowse_Lp_dziennika);
+            AddParkControls(16);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Lp_dziennika.Width + 10, 1000), TableBrowse_Lp_dziennika.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Lp_dziennika";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Lp_dziennika";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

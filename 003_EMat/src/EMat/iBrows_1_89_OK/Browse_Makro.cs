@@ -1,57 +1,54 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableMakro.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Makro: the rows of the table Makro in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Makro : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Makro : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableMakro tableMakro = new TableMakro();
+        public LannoDex.TableMakro tableMakro = new LannoDex.TableMakro();
         public DataEngine DataSourcetableMakro;
+        private Browse_MakroTable TableBrowse_Makro;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Makro() : this(null) {
-        }
-
-        public Browse_Makro(iBrows_1_89_OK parentControl) {
+        public Browse_Makro(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Makro";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("Nr_kol", "Nr_kol");
-            TableBrowse.Columns.Add("AkcjaZnak", "AkcjaZnak");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableMakro.RegisterOperator(reflect);
+            tableMakro.RegisterNr_kol(reflect);
+            tableMakro.RegisterAkcjaZnak(reflect);
+            TableBrowse_Makro.parentTask = this;
         }
 
-        public static Browse_Makro Provide(iBrows_1_89_OK parentControl) { return new Browse_Makro(parentControl); }
+        public static Browse_Makro Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Makro(parentControl);
+        }
 
-        void InitDatabase() {
-            tableMakro.SetFields("Operator,Nr_kol,AkcjaZnak");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Makro; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableMakro; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableMakro.SetFields("Operator,Nrkol,AkcjaZnak");
             tableMakro.CreateTable();
             tableMakro.SetWhereFilter("");
             tableMakro.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableMakro.GetKey(1, true));
@@ -60,84 +57,77 @@ using LannoDex;
                 DataSourcetableMakro.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableMakro == null)
-                return;
-            DataSourcetableMakro.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableMakro.Operator.Operator,
-                    tableMakro.Nr_kol.Nr_kolejny_String,
-                    tableMakro.AkcjaZnak);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableMakro.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableMakro == null || !DataSourcetableMakro.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableMakro.ReadRow(RowNumber);
+                tableMakro.ReadIdentity(rowView);
+                tableMakro.ReadOperator(rowView);
+                tableMakro.ReadNr_kol(rowView);
+                tableMakro.ReadAkcjaZnak(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableMakro; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableMakro == null || RowNumber < 0 || !DataSourcetableMakro.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableMakro.ReadRow(RowNumber);
-            tableMakro.ReadIdentity(row);
-            tableMakro.ReadOperator(row);
-            tableMakro.ReadNr_kol(row);
-            tableMakro.ReadAkcjaZnak(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableMakro.Operator.Operator = "";
+                tableMakro.Nr_kol.Nr_kolejny = 0;
+                tableMakro.AkcjaZnak = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableMakro.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableMakro.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableMakro.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableMakro.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableMakro.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableMakro = null;
+            tableMakro.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Makro = new Browse_MakroTable();
+            SuspendLayout();
+            TableBrowse_Makro.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Makro.Name = "TableBrowse_Makro";
+            Controls.Add(TableBrowse_Makro);
+            AddParkControls(5);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Makro.Width + 10, 1000), TableBrowse_Makro.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Makro";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Makro";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,64 +1,64 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (_Browse_Par_procedur_dla_STable.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Par_procedur_dla_S: the rows of the table Par_procedur_dla_S in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Par_procedur_dla_S : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Par_procedur_dla_S : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TablePar_procedur_dla_S tablePar_procedur_dla_S = new TablePar_procedur_dla_S();
+        public LannoDex.TablePar_procedur_dla_S tablePar_procedur_dla_S = new LannoDex.TablePar_procedur_dla_S();
         public DataEngine DataSourcetablePar_procedur_dla_S;
+        private Browse_Par_procedur_dla_STable TableBrowse_Par_procedur_dla_S;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Par_procedur_dla_S() : this(null) {
-        }
-
-        public Browse_Par_procedur_dla_S(iBrows_1_89_OK parentControl) {
+        public Browse_Par_procedur_dla_S(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Par_procedur_dla_S";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Symbol_procedury", "Symbol_procedury");
-            TableBrowse.Columns.Add("Symbol_parametrow", "Symbol_parametrow");
-            TableBrowse.Columns.Add("NAZWA_ZMIENNEJ", "NAZWA_ZMIENNEJ");
-            TableBrowse.Columns.Add("Typ", "Typ");
-            TableBrowse.Columns.Add("Typ_pomocniczy", "Typ_pomocniczy");
-            TableBrowse.Columns.Add("String", "String");
-            TableBrowse.Columns.Add("Numeryczny", "Numeryczny");
-            TableBrowse.Columns.Add("Logiczny", "Logiczny");
-            TableBrowse.Columns.Add("Data", "Data");
-            TableBrowse.Columns.Add("Time", "Time");
-            TableBrowse.Columns.Add("Miesiac", "Miesiac");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tablePar_procedur_dla_S.RegisterSymbol_procedury(reflect);
+            tablePar_procedur_dla_S.RegisterSymbol_parametrow(reflect);
+            tablePar_procedur_dla_S.RegisterNAZWA_ZMIENNEJ(reflect);
+            tablePar_procedur_dla_S.RegisterTyp(reflect);
+            tablePar_procedur_dla_S.RegisterTyp_pomocniczy(reflect);
+            tablePar_procedur_dla_S.RegisterString(reflect);
+            tablePar_procedur_dla_S.RegisterNumeryczny(reflect);
+            tablePar_procedur_dla_S.RegisterLogiczny(reflect);
+            tablePar_procedur_dla_S.RegisterData(reflect);
+            tablePar_procedur_dla_S.RegisterTime(reflect);
+            tablePar_procedur_dla_S.RegisterMiesiac(reflect);
+            TableBrowse_Par_procedur_dla_S.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Par_procedur_dla_S.LoadData, TableBrowse_Par_procedur_dla_S.InitializeTable, TableBrowse_Par_procedur_dla_S.FetchData, TableBrowse_Par_procedur_dla_S.ViewRefresh, TableBrowse_Par_procedur_dla_S.NextRow, TableBrowse_Par_procedur_dla_S.PreviousRow,
+                TableBrowse_Par_procedur_dla_S.NextScreen, TableBrowse_Par_procedur_dla_S.PreviousScreen, TableBrowse_Par_procedur_dla_S.FirstRow, TableBrowse_Par_procedur_dla_S.LastRow, TableBrowse_Par_procedur_dla_S.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Par_procedur_dla_S Provide(iBrows_1_89_OK parentControl) { return new Browse_Par_procedur_dla_S(parentControl); }
+        public static Browse_Par_procedur_dla_S Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Par_procedur_dla_S(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetablePar_procedur_dla_S; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tablePar_procedur_dla_S.SetFields("Symbolprocedury,Symbolparametrow,NAZWAZMIENNEJ,Typ,Typpomocniczy,String,Numeryczny,Logiczny,Data,Time,Miesiac");
             tablePar_procedur_dla_S.CreateTable();
             tablePar_procedur_dla_S.SetWhereFilter("");
@@ -68,100 +68,93 @@ using LannoDex;
                 DataSourcetablePar_procedur_dla_S.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetablePar_procedur_dla_S == null)
-                return;
-            DataSourcetablePar_procedur_dla_S.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tablePar_procedur_dla_S.Symbol_procedury,
-                    tablePar_procedur_dla_S.Symbol_parametrow,
-                    tablePar_procedur_dla_S.NAZWA_ZMIENNEJ,
-                    tablePar_procedur_dla_S.Typ,
-                    tablePar_procedur_dla_S.Typ_pomocniczy,
-                    tablePar_procedur_dla_S.String,
-                    tablePar_procedur_dla_S.Numeryczny.Obroty_String,
-                    tablePar_procedur_dla_S.Logiczny_String,
-                    tablePar_procedur_dla_S.Data.Data_String,
-                    tablePar_procedur_dla_S.Time_String,
-                    tablePar_procedur_dla_S.Miesiac.Miesiac_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tablePar_procedur_dla_S.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetablePar_procedur_dla_S == null || !DataSourcetablePar_procedur_dla_S.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetablePar_procedur_dla_S.ReadRow(RowNumber);
+                tablePar_procedur_dla_S.ReadIdentity(rowView);
+                tablePar_procedur_dla_S.ReadSymbol_procedury(rowView);
+                tablePar_procedur_dla_S.ReadSymbol_parametrow(rowView);
+                tablePar_procedur_dla_S.ReadNAZWA_ZMIENNEJ(rowView);
+                tablePar_procedur_dla_S.ReadTyp(rowView);
+                tablePar_procedur_dla_S.ReadTyp_pomocniczy(rowView);
+                tablePar_procedur_dla_S.ReadString(rowView);
+                tablePar_procedur_dla_S.ReadNumeryczny(rowView);
+                tablePar_procedur_dla_S.ReadLogiczny(rowView);
+                tablePar_procedur_dla_S.ReadData(rowView);
+                tablePar_procedur_dla_S.ReadTime(rowView);
+                tablePar_procedur_dla_S.ReadMiesiac(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tablePar_procedur_dla_S; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetablePar_procedur_dla_S == null || RowNumber < 0 || !DataSourcetablePar_procedur_dla_S.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetablePar_procedur_dla_S.ReadRow(RowNumber);
-            tablePar_procedur_dla_S.ReadIdentity(row);
-            tablePar_procedur_dla_S.ReadSymbol_procedury(row);
-            tablePar_procedur_dla_S.ReadSymbol_parametrow(row);
-            tablePar_procedur_dla_S.ReadNAZWA_ZMIENNEJ(row);
-            tablePar_procedur_dla_S.ReadTyp(row);
-            tablePar_procedur_dla_S.ReadTyp_pomocniczy(row);
-            tablePar_procedur_dla_S.ReadString(row);
-            tablePar_procedur_dla_S.ReadNumeryczny(row);
-            tablePar_procedur_dla_S.ReadLogiczny(row);
-            tablePar_procedur_dla_S.ReadData(row);
-            tablePar_procedur_dla_S.ReadTime(row);
-            tablePar_procedur_dla_S.ReadMiesiac(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tablePar_procedur_dla_S.Symbol_procedury = "";
+                tablePar_procedur_dla_S.Symbol_parametrow = "";
+                tablePar_procedur_dla_S.NAZWA_ZMIENNEJ = "";
+                tablePar_procedur_dla_S.Typ = "";
+                tablePar_procedur_dla_S.Typ_pomocniczy = "";
+                tablePar_procedur_dla_S.String = "";
+                tablePar_procedur_dla_S.Numeryczny.Obroty = 0;
+                tablePar_procedur_dla_S.Logiczny = false;
+                tablePar_procedur_dla_S.Data.Data = Dates.InitialDate;
+                tablePar_procedur_dla_S.Time = TimeSpan.Zero;
+                tablePar_procedur_dla_S.Miesiac.Miesiac = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tablePar_procedur_dla_S.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tablePar_procedur_dla_S.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tablePar_procedur_dla_S.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tablePar_procedur_dla_S.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tablePar_procedur_dla_S.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetablePar_procedur_dla_S = null;
+            tablePar_procedur_dla_S.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Par_procedur_dla_S = new Browse_Par_procedur_dla_STable();
+            SuspendLayout();
+            TableBrowse_Par_procedur_dla_S.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Par_procedur_dla_S.Name = "TableBrowse_Par_procedur_dla_S";
+            Controls.Add(TableBrowse_Par_procedur_dla_S);
+            AddParkControls(13);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Par_procedur_dla_S.Width + 10, 1000), TableBrowse_Par_procedur_dla_S.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Par_procedur_dla_S";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Par_procedur_dla_S";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

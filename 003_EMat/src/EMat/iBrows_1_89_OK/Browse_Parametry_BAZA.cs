@@ -1,71 +1,68 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableParametry_BAZA.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Parametry_BAZA: the rows of the table Parametry_BAZA in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Parametry_BAZA : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Parametry_BAZA : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableParametry_BAZA tableParametry_BAZA = new TableParametry_BAZA();
+        public LannoDex.TableParametry_BAZA tableParametry_BAZA = new LannoDex.TableParametry_BAZA();
         public DataEngine DataSourcetableParametry_BAZA;
+        private Browse_Parametry_BAZATable TableBrowse_Parametry_BAZA;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Parametry_BAZA() : this(null) {
-        }
-
-        public Browse_Parametry_BAZA(iBrows_1_89_OK parentControl) {
+        public Browse_Parametry_BAZA(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Parametry_BAZA";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Program", "Program");
-            TableBrowse.Columns.Add("Symbol_parametru", "Symbol_parametru");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("Nr_dla_symb_1_2_3_", "Nr_dla_symb_1_2_3_");
-            TableBrowse.Columns.Add("Nazwa_par_skr_", "Nazwa_par_skr_");
-            TableBrowse.Columns.Add("Nazwa_pelna", "Nazwa_pelna");
-            TableBrowse.Columns.Add("Logiczny", "Logiczny");
-            TableBrowse.Columns.Add("Numeryczny", "Numeryczny");
-            TableBrowse.Columns.Add("Char", "Char");
-            TableBrowse.Columns.Add("String", "String");
-            TableBrowse.Columns.Add("Synt", "Synt");
-            TableBrowse.Columns.Add("Subs", "Subs");
-            TableBrowse.Columns.Add("Anal", "Anal");
-            TableBrowse.Columns.Add("TP_Pola", "TP_Pola");
-            TableBrowse.Columns.Add("GRZ", "GRZ");
-            TableBrowse.Columns.Add("Zdarz", "Zdarz");
-            TableBrowse.Columns.Add("Typ_parametru", "Typ_parametru");
-            TableBrowse.Columns.Add("Picture", "Picture");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableParametry_BAZA.RegisterProgram(reflect);
+            tableParametry_BAZA.RegisterSymbol_parametru(reflect);
+            tableParametry_BAZA.RegisterOperator(reflect);
+            tableParametry_BAZA.RegisterNr_dla_symb_1_2_3_(reflect);
+            tableParametry_BAZA.RegisterNazwa_par_skr_(reflect);
+            tableParametry_BAZA.RegisterNazwa_pelna(reflect);
+            tableParametry_BAZA.RegisterLogiczny(reflect);
+            tableParametry_BAZA.RegisterNumeryczny(reflect);
+            tableParametry_BAZA.RegisterChar(reflect);
+            tableParametry_BAZA.RegisterString(reflect);
+            tableParametry_BAZA.RegisterSynt(reflect);
+            tableParametry_BAZA.RegisterSubs(reflect);
+            tableParametry_BAZA.RegisterAnal(reflect);
+            tableParametry_BAZA.RegisterTP_Pola(reflect);
+            tableParametry_BAZA.RegisterGRZ(reflect);
+            tableParametry_BAZA.RegisterZdarz(reflect);
+            tableParametry_BAZA.RegisterTyp_parametru(reflect);
+            tableParametry_BAZA.RegisterPicture(reflect);
+            TableBrowse_Parametry_BAZA.parentTask = this;
         }
 
-        public static Browse_Parametry_BAZA Provide(iBrows_1_89_OK parentControl) { return new Browse_Parametry_BAZA(parentControl); }
+        public static Browse_Parametry_BAZA Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Parametry_BAZA(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Parametry_BAZA; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableParametry_BAZA; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableParametry_BAZA.SetFields("Program,Symbolparametru,Operator,Nrdlasymb123,Nazwaparskr,Nazwapelna,Logiczny,Numeryczny,Char,String,Synt,Subs,Anal,TPPola,GRZ,Zdarz,Typparametru,Picture");
             tableParametry_BAZA.CreateTable();
             tableParametry_BAZA.SetWhereFilter("");
@@ -75,114 +72,107 @@ using LannoDex;
                 DataSourcetableParametry_BAZA.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableParametry_BAZA == null)
-                return;
-            DataSourcetableParametry_BAZA.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableParametry_BAZA.Program,
-                    tableParametry_BAZA.Symbol_parametru,
-                    tableParametry_BAZA.Operator.Operator,
-                    tableParametry_BAZA.Nr_dla_symb_1_2_3__String,
-                    tableParametry_BAZA.Nazwa_par_skr_,
-                    tableParametry_BAZA.Nazwa_pelna,
-                    tableParametry_BAZA.Logiczny.Tak_Nie_P_String,
-                    tableParametry_BAZA.Numeryczny.Obroty_String,
-                    tableParametry_BAZA.Char,
-                    tableParametry_BAZA.String,
-                    tableParametry_BAZA.Synt.Konto_synt__String,
-                    tableParametry_BAZA.Subs.Konto_subs__String,
-                    tableParametry_BAZA.Anal.Konto_anal__String,
-                    tableParametry_BAZA.TP_Pola.TP_Pola_TPK,
-                    tableParametry_BAZA.GRZ.Symb_GRZ,
-                    tableParametry_BAZA.Zdarz.SYMB_Zdarzenia,
-                    tableParametry_BAZA.Typ_parametru,
-                    tableParametry_BAZA.Picture);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableParametry_BAZA.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableParametry_BAZA == null || !DataSourcetableParametry_BAZA.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableParametry_BAZA.ReadRow(RowNumber);
+                tableParametry_BAZA.ReadIdentity(rowView);
+                tableParametry_BAZA.ReadProgram(rowView);
+                tableParametry_BAZA.ReadSymbol_parametru(rowView);
+                tableParametry_BAZA.ReadOperator(rowView);
+                tableParametry_BAZA.ReadNr_dla_symb_1_2_3_(rowView);
+                tableParametry_BAZA.ReadNazwa_par_skr_(rowView);
+                tableParametry_BAZA.ReadNazwa_pelna(rowView);
+                tableParametry_BAZA.ReadLogiczny(rowView);
+                tableParametry_BAZA.ReadNumeryczny(rowView);
+                tableParametry_BAZA.ReadChar(rowView);
+                tableParametry_BAZA.ReadString(rowView);
+                tableParametry_BAZA.ReadSynt(rowView);
+                tableParametry_BAZA.ReadSubs(rowView);
+                tableParametry_BAZA.ReadAnal(rowView);
+                tableParametry_BAZA.ReadTP_Pola(rowView);
+                tableParametry_BAZA.ReadGRZ(rowView);
+                tableParametry_BAZA.ReadZdarz(rowView);
+                tableParametry_BAZA.ReadTyp_parametru(rowView);
+                tableParametry_BAZA.ReadPicture(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableParametry_BAZA; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableParametry_BAZA == null || RowNumber < 0 || !DataSourcetableParametry_BAZA.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableParametry_BAZA.ReadRow(RowNumber);
-            tableParametry_BAZA.ReadIdentity(row);
-            tableParametry_BAZA.ReadProgram(row);
-            tableParametry_BAZA.ReadSymbol_parametru(row);
-            tableParametry_BAZA.ReadOperator(row);
-            tableParametry_BAZA.ReadNr_dla_symb_1_2_3_(row);
-            tableParametry_BAZA.ReadNazwa_par_skr_(row);
-            tableParametry_BAZA.ReadNazwa_pelna(row);
-            tableParametry_BAZA.ReadLogiczny(row);
-            tableParametry_BAZA.ReadNumeryczny(row);
-            tableParametry_BAZA.ReadChar(row);
-            tableParametry_BAZA.ReadString(row);
-            tableParametry_BAZA.ReadSynt(row);
-            tableParametry_BAZA.ReadSubs(row);
-            tableParametry_BAZA.ReadAnal(row);
-            tableParametry_BAZA.ReadTP_Pola(row);
-            tableParametry_BAZA.ReadGRZ(row);
-            tableParametry_BAZA.ReadZdarz(row);
-            tableParametry_BAZA.ReadTyp_parametru(row);
-            tableParametry_BAZA.ReadPicture(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableParametry_BAZA.Program = "";
+                tableParametry_BAZA.Symbol_parametru = "";
+                tableParametry_BAZA.Operator.Operator = "";
+                tableParametry_BAZA.Nr_dla_symb_1_2_3_ = 0;
+                tableParametry_BAZA.Nazwa_par_skr_ = "";
+                tableParametry_BAZA.Nazwa_pelna = "";
+                tableParametry_BAZA.Logiczny.Tak_Nie_P = false;
+                tableParametry_BAZA.Numeryczny.Obroty = 0;
+                tableParametry_BAZA.Char = "";
+                tableParametry_BAZA.String = "";
+                tableParametry_BAZA.Synt.Konto_synt_ = 0;
+                tableParametry_BAZA.Subs.Konto_subs_ = 0;
+                tableParametry_BAZA.Anal.Konto_anal_ = 0;
+                tableParametry_BAZA.TP_Pola.TP_Pola_TPK = "";
+                tableParametry_BAZA.GRZ.Symb_GRZ = "";
+                tableParametry_BAZA.Zdarz.SYMB_Zdarzenia = "";
+                tableParametry_BAZA.Typ_parametru = "";
+                tableParametry_BAZA.Picture = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableParametry_BAZA.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableParametry_BAZA.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableParametry_BAZA.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableParametry_BAZA.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableParametry_BAZA.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableParametry_BAZA = null;
+            tableParametry_BAZA.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Parametry_BAZA = new Browse_Parametry_BAZATable();
+            SuspendLayout();
+            TableBrowse_Parametry_BAZA.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Parametry_BAZA.Name = "TableBrowse_Parametry_BAZA";
+            Controls.Add(TableBrowse_Parametry_BAZA);
+            AddParkControls(20);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Parametry_BAZA.Width + 10, 1000), TableBrowse_Parametry_BAZA.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Parametry_BAZA";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Parametry_BAZA";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,58 +1,55 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableParametry_BAZA_Ster.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Parametry_BAZA_Ster: the rows of the table Parametry_BAZA_Ster in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Parametry_BAZA_Ster : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Parametry_BAZA_Ster : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableParametry_BAZA_Ster tableParametry_BAZA_Ster = new TableParametry_BAZA_Ster();
+        public LannoDex.TableParametry_BAZA_Ster tableParametry_BAZA_Ster = new LannoDex.TableParametry_BAZA_Ster();
         public DataEngine DataSourcetableParametry_BAZA_Ster;
+        private Browse_Parametry_BAZA_SterTable TableBrowse_Parametry_BAZA_Ster;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Parametry_BAZA_Ster() : this(null) {
-        }
-
-        public Browse_Parametry_BAZA_Ster(iBrows_1_89_OK parentControl) {
+        public Browse_Parametry_BAZA_Ster(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Parametry_BAZA_Ster";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Program", "Program");
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            TableBrowse.Columns.Add("Uprawnienie", "Uprawnienie");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableParametry_BAZA_Ster.RegisterProgram(reflect);
+            tableParametry_BAZA_Ster.RegisterSymbol(reflect);
+            tableParametry_BAZA_Ster.RegisterOpis(reflect);
+            tableParametry_BAZA_Ster.RegisterUprawnienie(reflect);
+            TableBrowse_Parametry_BAZA_Ster.parentTask = this;
         }
 
-        public static Browse_Parametry_BAZA_Ster Provide(iBrows_1_89_OK parentControl) { return new Browse_Parametry_BAZA_Ster(parentControl); }
+        public static Browse_Parametry_BAZA_Ster Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Parametry_BAZA_Ster(parentControl);
+        }
 
-        void InitDatabase() {
-            tableParametry_BAZA_Ster.SetFields("Program,Symbol,Opis,Uprawnienie");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Parametry_BAZA_Ster; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableParametry_BAZA_Ster; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableParametry_BAZA_Ster.SetFields("");
             tableParametry_BAZA_Ster.CreateTable();
             tableParametry_BAZA_Ster.SetWhereFilter("");
             tableParametry_BAZA_Ster.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableParametry_BAZA_Ster.GetKey(1, true));
@@ -61,86 +58,79 @@ using LannoDex;
                 DataSourcetableParametry_BAZA_Ster.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableParametry_BAZA_Ster == null)
-                return;
-            DataSourcetableParametry_BAZA_Ster.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableParametry_BAZA_Ster.Program,
-                    tableParametry_BAZA_Ster.Symbol,
-                    tableParametry_BAZA_Ster.Opis,
-                    tableParametry_BAZA_Ster.Uprawnienie);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableParametry_BAZA_Ster.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableParametry_BAZA_Ster == null || !DataSourcetableParametry_BAZA_Ster.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableParametry_BAZA_Ster.ReadRow(RowNumber);
+                tableParametry_BAZA_Ster.ReadIdentity(rowView);
+                tableParametry_BAZA_Ster.ReadProgram(rowView);
+                tableParametry_BAZA_Ster.ReadSymbol(rowView);
+                tableParametry_BAZA_Ster.ReadOpis(rowView);
+                tableParametry_BAZA_Ster.ReadUprawnienie(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableParametry_BAZA_Ster; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableParametry_BAZA_Ster == null || RowNumber < 0 || !DataSourcetableParametry_BAZA_Ster.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableParametry_BAZA_Ster.ReadRow(RowNumber);
-            tableParametry_BAZA_Ster.ReadIdentity(row);
-            tableParametry_BAZA_Ster.ReadProgram(row);
-            tableParametry_BAZA_Ster.ReadSymbol(row);
-            tableParametry_BAZA_Ster.ReadOpis(row);
-            tableParametry_BAZA_Ster.ReadUprawnienie(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableParametry_BAZA_Ster.Program = "";
+                tableParametry_BAZA_Ster.Symbol = "";
+                tableParametry_BAZA_Ster.Opis = "";
+                tableParametry_BAZA_Ster.Uprawnienie = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableParametry_BAZA_Ster.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableParametry_BAZA_Ster.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableParametry_BAZA_Ster.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableParametry_BAZA_Ster.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableParametry_BAZA_Ster.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableParametry_BAZA_Ster = null;
+            tableParametry_BAZA_Ster.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Parametry_BAZA_Ster = new Browse_Parametry_BAZA_SterTable();
+            SuspendLayout();
+            TableBrowse_Parametry_BAZA_Ster.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Parametry_BAZA_Ster.Name = "TableBrowse_Parametry_BAZA_Ster";
+            Controls.Add(TableBrowse_Parametry_BAZA_Ster);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Parametry_BAZA_Ster.Width + 10, 1000), TableBrowse_Parametry_BAZA_Ster.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Parametry_BAZA_Ster";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Parametry_BAZA_Ster";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

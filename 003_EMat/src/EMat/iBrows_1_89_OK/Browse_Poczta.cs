@@ -1,59 +1,59 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_PocztaTable.cs, Browse_PocztaTableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Poczta: the rows of the table Poczta in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Poczta : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Poczta : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TablePoczta tablePoczta = new TablePoczta();
+        public LannoDex.TablePoczta tablePoczta = new LannoDex.TablePoczta();
         public DataEngine DataSourcetablePoczta;
+        private Browse_PocztaTable TableBrowse_Poczta;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Poczta() : this(null) {
-        }
-
-        public Browse_Poczta(iBrows_1_89_OK parentControl) {
+        public Browse_Poczta(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Poczta";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("pakcjakomunikat", "pakcjakomunikat");
-            TableBrowse.Columns.Add("Od_czasu", "Od_czasu");
-            TableBrowse.Columns.Add("Od_kogo", "Od_kogo");
-            TableBrowse.Columns.Add("Do_kogo", "Do_kogo");
-            TableBrowse.Columns.Add("Info", "Info");
-            TableBrowse.Columns.Add("Czy_czytana", "Czy_czytana");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tablePoczta.Registerpakcjakomunikat(reflect);
+            tablePoczta.RegisterOd_czasu(reflect);
+            tablePoczta.RegisterOd_kogo(reflect);
+            tablePoczta.RegisterDo_kogo(reflect);
+            tablePoczta.RegisterInfo(reflect);
+            tablePoczta.RegisterCzy_czytana(reflect);
+            TableBrowse_Poczta.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Poczta.LoadData, TableBrowse_Poczta.InitializeTable, TableBrowse_Poczta.FetchData, TableBrowse_Poczta.ViewRefresh, TableBrowse_Poczta.NextRow, TableBrowse_Poczta.PreviousRow,
+                TableBrowse_Poczta.NextScreen, TableBrowse_Poczta.PreviousScreen, TableBrowse_Poczta.FirstRow, TableBrowse_Poczta.LastRow, TableBrowse_Poczta.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Poczta Provide(iBrows_1_89_OK parentControl) { return new Browse_Poczta(parentControl); }
+        public static Browse_Poczta Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Poczta(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetablePoczta; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tablePoczta.SetFields("pakcjakomunikat,Odczasu,Odkogo,Dokogo,Info,Czyczytana");
             tablePoczta.CreateTable();
             tablePoczta.SetWhereFilter("");
@@ -63,90 +63,83 @@ using LannoDex;
                 DataSourcetablePoczta.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetablePoczta == null)
-                return;
-            DataSourcetablePoczta.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tablePoczta.pakcjakomunikat,
-                    tablePoczta.Od_czasu_String,
-                    tablePoczta.Od_kogo.Operator,
-                    tablePoczta.Do_kogo.Operator,
-                    tablePoczta.Info,
-                    tablePoczta.Czy_czytana_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tablePoczta.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetablePoczta == null || !DataSourcetablePoczta.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetablePoczta.ReadRow(RowNumber);
+                tablePoczta.ReadIdentity(rowView);
+                tablePoczta.Readpakcjakomunikat(rowView);
+                tablePoczta.ReadOd_czasu(rowView);
+                tablePoczta.ReadOd_kogo(rowView);
+                tablePoczta.ReadDo_kogo(rowView);
+                tablePoczta.ReadInfo(rowView);
+                tablePoczta.ReadCzy_czytana(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tablePoczta; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetablePoczta == null || RowNumber < 0 || !DataSourcetablePoczta.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetablePoczta.ReadRow(RowNumber);
-            tablePoczta.ReadIdentity(row);
-            tablePoczta.Readpakcjakomunikat(row);
-            tablePoczta.ReadOd_czasu(row);
-            tablePoczta.ReadOd_kogo(row);
-            tablePoczta.ReadDo_kogo(row);
-            tablePoczta.ReadInfo(row);
-            tablePoczta.ReadCzy_czytana(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tablePoczta.pakcjakomunikat = "";
+                tablePoczta.Od_czasu = TimeSpan.Zero;
+                tablePoczta.Od_kogo.Operator = "";
+                tablePoczta.Do_kogo.Operator = "";
+                tablePoczta.Info = "";
+                tablePoczta.Czy_czytana = false;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tablePoczta.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tablePoczta.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tablePoczta.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tablePoczta.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tablePoczta.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetablePoczta = null;
+            tablePoczta.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Poczta = new Browse_PocztaTable();
+            SuspendLayout();
+            TableBrowse_Poczta.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Poczta.Name = "TableBrowse_Poczta";
+            Controls.Add(TableBrowse_Poczta);
+            AddParkControls(8);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Poczta.Width + 10, 1000), TableBrowse_Poczta.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Poczta";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Poczta";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,59 +1,56 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_2_Wyb_konta_WRTableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_2_Wyb_konta_WR: the rows of the table ROB_2_Wyb_konta_WR in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_2_Wyb_konta_WR : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_2_Wyb_konta_WR : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_2_Wyb_konta_WR tableROB_2_Wyb_konta_WR = new TableROB_2_Wyb_konta_WR();
+        public LannoDex.TableROB_2_Wyb_konta_WR tableROB_2_Wyb_konta_WR = new LannoDex.TableROB_2_Wyb_konta_WR();
         public DataEngine DataSourcetableROB_2_Wyb_konta_WR;
+        private Browse_ROB_2_Wyb_konta_WRTable TableBrowse_ROB_2_Wyb_konta_WR;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_2_Wyb_konta_WR() : this(null) {
-        }
-
-        public Browse_ROB_2_Wyb_konta_WR(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_2_Wyb_konta_WR(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_2_Wyb_konta_WR";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Synt", "Synt");
-            TableBrowse.Columns.Add("Subs", "Subs");
-            TableBrowse.Columns.Add("Anal", "Anal");
-            TableBrowse.Columns.Add("TP_Konta", "TP_Konta");
-            TableBrowse.Columns.Add("NZ_Konta", "NZ_Konta");
-            TableBrowse.Columns.Add("SymbDok", "SymbDok");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_2_Wyb_konta_WR.RegisterSynt(reflect);
+            tableROB_2_Wyb_konta_WR.RegisterSubs(reflect);
+            tableROB_2_Wyb_konta_WR.RegisterAnal(reflect);
+            tableROB_2_Wyb_konta_WR.RegisterTP_Konta(reflect);
+            tableROB_2_Wyb_konta_WR.RegisterNZ_Konta(reflect);
+            tableROB_2_Wyb_konta_WR.RegisterSymbDok(reflect);
+            TableBrowse_ROB_2_Wyb_konta_WR.parentTask = this;
         }
 
-        public static Browse_ROB_2_Wyb_konta_WR Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_2_Wyb_konta_WR(parentControl); }
+        public static Browse_ROB_2_Wyb_konta_WR Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_2_Wyb_konta_WR(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_2_Wyb_konta_WR; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_2_Wyb_konta_WR; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_2_Wyb_konta_WR.SetFields("Synt,Subs,Anal,TPKonta,NZKonta,SymbDok");
             tableROB_2_Wyb_konta_WR.CreateTable();
             tableROB_2_Wyb_konta_WR.SetWhereFilter("");
@@ -63,90 +60,83 @@ using LannoDex;
                 DataSourcetableROB_2_Wyb_konta_WR.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_2_Wyb_konta_WR == null)
-                return;
-            DataSourcetableROB_2_Wyb_konta_WR.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_2_Wyb_konta_WR.Synt.Konto_synt__String,
-                    tableROB_2_Wyb_konta_WR.Subs.Konto_subs__String,
-                    tableROB_2_Wyb_konta_WR.Anal.Konto_anal__String,
-                    tableROB_2_Wyb_konta_WR.TP_Konta.TP_Pola_TPK,
-                    tableROB_2_Wyb_konta_WR.NZ_Konta.NZ_konta,
-                    tableROB_2_Wyb_konta_WR.SymbDok);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_2_Wyb_konta_WR.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_2_Wyb_konta_WR == null || !DataSourcetableROB_2_Wyb_konta_WR.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_2_Wyb_konta_WR.ReadRow(RowNumber);
+                tableROB_2_Wyb_konta_WR.ReadIdentity(rowView);
+                tableROB_2_Wyb_konta_WR.ReadSynt(rowView);
+                tableROB_2_Wyb_konta_WR.ReadSubs(rowView);
+                tableROB_2_Wyb_konta_WR.ReadAnal(rowView);
+                tableROB_2_Wyb_konta_WR.ReadTP_Konta(rowView);
+                tableROB_2_Wyb_konta_WR.ReadNZ_Konta(rowView);
+                tableROB_2_Wyb_konta_WR.ReadSymbDok(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_2_Wyb_konta_WR; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_2_Wyb_konta_WR == null || RowNumber < 0 || !DataSourcetableROB_2_Wyb_konta_WR.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_2_Wyb_konta_WR.ReadRow(RowNumber);
-            tableROB_2_Wyb_konta_WR.ReadIdentity(row);
-            tableROB_2_Wyb_konta_WR.ReadSynt(row);
-            tableROB_2_Wyb_konta_WR.ReadSubs(row);
-            tableROB_2_Wyb_konta_WR.ReadAnal(row);
-            tableROB_2_Wyb_konta_WR.ReadTP_Konta(row);
-            tableROB_2_Wyb_konta_WR.ReadNZ_Konta(row);
-            tableROB_2_Wyb_konta_WR.ReadSymbDok(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_2_Wyb_konta_WR.Synt.Konto_synt_ = 0;
+                tableROB_2_Wyb_konta_WR.Subs.Konto_subs_ = 0;
+                tableROB_2_Wyb_konta_WR.Anal.Konto_anal_ = 0;
+                tableROB_2_Wyb_konta_WR.TP_Konta.TP_Pola_TPK = "";
+                tableROB_2_Wyb_konta_WR.NZ_Konta.NZ_konta = "";
+                tableROB_2_Wyb_konta_WR.SymbDok = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_2_Wyb_konta_WR.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_2_Wyb_konta_WR.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_2_Wyb_konta_WR.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_2_Wyb_konta_WR.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_2_Wyb_konta_WR.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_2_Wyb_konta_WR = null;
+            tableROB_2_Wyb_konta_WR.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_2_Wyb_konta_WR = new Browse_ROB_2_Wyb_konta_WRTable();
+            SuspendLayout();
+            TableBrowse_ROB_2_Wyb_konta_WR.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_2_Wyb_konta_WR.Name = "TableBrowse_ROB_2_Wyb_konta_WR";
+            Controls.Add(TableBrowse_ROB_2_Wyb_konta_WR);
+            AddParkControls(8);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_2_Wyb_konta_WR.Width + 10, 1000), TableBrowse_ROB_2_Wyb_konta_WR.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_2_Wyb_konta_WR";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_2_Wyb_konta_WR";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,60 +1,56 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_Auto_DekTableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows, and its F4 task) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Auto_Dek: the rows of the table ROB_Auto_Dek in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_45
-    /// (a new record), as the browse's own F4 did.
-    /// </summary>
-    public class Browse_ROB_Auto_Dek : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_Auto_Dek : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_Auto_Dek tableROB_Auto_Dek = new TableROB_Auto_Dek();
+        public LannoDex.TableROB_Auto_Dek tableROB_Auto_Dek = new LannoDex.TableROB_Auto_Dek();
         public DataEngine DataSourcetableROB_Auto_Dek;
+        public LC_45 F4Task;
+        private Browse_ROB_Auto_DekTable TableBrowse_ROB_Auto_Dek;
 
-        public DataGridView TableBrowse;
-
-        public LC_45 TaskLC_45;
-
-        public Browse_ROB_Auto_Dek() : this(null) {
-        }
-
-        public Browse_ROB_Auto_Dek(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_Auto_Dek(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Auto_Dek";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Kod", "Kod");
-            TableBrowse.Columns.Add("Nazwa", "Nazwa");
-            TableBrowse.Columns.Add("Stawka_VAT", "Stawka_VAT");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Auto_Dek.RegisterKod(reflect);
+            tableROB_Auto_Dek.RegisterNazwa(reflect);
+            tableROB_Auto_Dek.RegisterStawka_VAT(reflect);
+            tableROB_Auto_Dek.RegisterCzy_komentarz_(reflect);
+            TableBrowse_ROB_Auto_Dek.parentTask = this;
         }
 
-        public static Browse_ROB_Auto_Dek Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Auto_Dek(parentControl); }
+        public static Browse_ROB_Auto_Dek Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_Auto_Dek(parentControl);
+        }
 
-        void InitDatabase() {
-            tableROB_Auto_Dek.SetFields("Kod,Nazwa,StawkaVAT");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Auto_Dek; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Auto_Dek; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableROB_Auto_Dek.SetFields("Kod,Nazwa,StawkaVAT,Czykomentarz");
             tableROB_Auto_Dek.CreateTable();
             tableROB_Auto_Dek.SetWhereFilter("");
             tableROB_Auto_Dek.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Auto_Dek.GetKey(1, true));
@@ -63,88 +59,101 @@ using LannoDex;
                 DataSourcetableROB_Auto_Dek.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Auto_Dek == null)
-                return;
-            DataSourcetableROB_Auto_Dek.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Auto_Dek.Kod_String,
-                    tableROB_Auto_Dek.Nazwa,
-                    tableROB_Auto_Dek.Stawka_VAT_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_Auto_Dek.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_Auto_Dek == null || !DataSourcetableROB_Auto_Dek.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_Auto_Dek.ReadRow(RowNumber);
+                tableROB_Auto_Dek.ReadIdentity(rowView);
+                tableROB_Auto_Dek.ReadKod(rowView);
+                tableROB_Auto_Dek.ReadNazwa(rowView);
+                tableROB_Auto_Dek.ReadStawka_VAT(rowView);
+                tableROB_Auto_Dek.ReadCzy_komentarz_(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_Auto_Dek; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Auto_Dek == null || RowNumber < 0 || !DataSourcetableROB_Auto_Dek.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Auto_Dek.ReadRow(RowNumber);
-            tableROB_Auto_Dek.ReadIdentity(row);
-            tableROB_Auto_Dek.ReadKod(row);
-            tableROB_Auto_Dek.ReadNazwa(row);
-            tableROB_Auto_Dek.ReadStawka_VAT(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_Auto_Dek.Kod = 0;
+                tableROB_Auto_Dek.Nazwa = "";
+                tableROB_Auto_Dek.Stawka_VAT = 0;
+                tableROB_Auto_Dek.Czy_komentarz_ = false;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_Auto_Dek.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_Auto_Dek.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_Auto_Dek.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
-                    TaskLC_45 = LC_45.Provide(this);
-                    TaskLC_45.Run();
-                }
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_Auto_Dek.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_Auto_Dek.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Auto_Dek = null;
+            tableROB_Auto_Dek.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override bool EventCustomKeyF4()
+        {
+            if (!parent.v_CSharp)
+                return false;
+            F4Task = LC_45.Provide(this);
+            F4Task.Run();
+            ProcessKeys(true);
+            return true;
+        }
+
+        protected override void SubtasksProcessKeys(bool sendKeyBack)
+        {
+            if (F4Task != null)
+                F4Task.ProcessKeys(sendKeyBack);
+        }
+
+        protected override void TerminateSubtasks()
+        {
+            if (F4Task != null)
+                F4Task.Terminate();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Auto_Dek = new Browse_ROB_Auto_DekTable();
+            SuspendLayout();
+            TableBrowse_ROB_Auto_Dek.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Auto_Dek.Name = "TableBrowse_ROB_Auto_Dek";
+            Controls.Add(TableBrowse_ROB_Auto_Dek);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Auto_Dek.Width + 10, 1000), TableBrowse_ROB_Auto_Dek.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Auto_Dek";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Auto_Dek";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

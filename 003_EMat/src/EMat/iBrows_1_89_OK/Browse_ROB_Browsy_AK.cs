@@ -1,55 +1,52 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Browsy_AK.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Browsy_AK: the rows of the table ROB_Browsy_AK in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Browsy_AK : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_Browsy_AK : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_Browsy_AK tableROB_Browsy_AK = new TableROB_Browsy_AK();
+        public LannoDex.TableROB_Browsy_AK tableROB_Browsy_AK = new LannoDex.TableROB_Browsy_AK();
         public DataEngine DataSourcetableROB_Browsy_AK;
+        private Browse_ROB_Browsy_AKTable TableBrowse_ROB_Browsy_AK;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Browsy_AK() : this(null) {
-        }
-
-        public Browse_ROB_Browsy_AK(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_Browsy_AK(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Browsy_AK";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Nr_lini", "Nr_lini");
-            TableBrowse.Columns.Add("LINIA", "LINIA");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Browsy_AK.RegisterNr_lini(reflect);
+            tableROB_Browsy_AK.RegisterLINIA(reflect);
+            TableBrowse_ROB_Browsy_AK.parentTask = this;
         }
 
-        public static Browse_ROB_Browsy_AK Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Browsy_AK(parentControl); }
+        public static Browse_ROB_Browsy_AK Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_Browsy_AK(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Browsy_AK; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Browsy_AK; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Browsy_AK.SetFields("Nrlini,LINIA");
             tableROB_Browsy_AK.CreateTable();
             tableROB_Browsy_AK.SetWhereFilter("");
@@ -59,82 +56,75 @@ using LannoDex;
                 DataSourcetableROB_Browsy_AK.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Browsy_AK == null)
-                return;
-            DataSourcetableROB_Browsy_AK.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Browsy_AK.Nr_lini_String,
-                    tableROB_Browsy_AK.LINIA.Linia_wydruku);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_Browsy_AK.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_Browsy_AK == null || !DataSourcetableROB_Browsy_AK.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_Browsy_AK.ReadRow(RowNumber);
+                tableROB_Browsy_AK.ReadIdentity(rowView);
+                tableROB_Browsy_AK.ReadNr_lini(rowView);
+                tableROB_Browsy_AK.ReadLINIA(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_Browsy_AK; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Browsy_AK == null || RowNumber < 0 || !DataSourcetableROB_Browsy_AK.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Browsy_AK.ReadRow(RowNumber);
-            tableROB_Browsy_AK.ReadIdentity(row);
-            tableROB_Browsy_AK.ReadNr_lini(row);
-            tableROB_Browsy_AK.ReadLINIA(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_Browsy_AK.Nr_lini = 0;
+                tableROB_Browsy_AK.LINIA.Linia_wydruku = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_Browsy_AK.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_Browsy_AK.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_Browsy_AK.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_Browsy_AK.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_Browsy_AK.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Browsy_AK = null;
+            tableROB_Browsy_AK.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Browsy_AK = new Browse_ROB_Browsy_AKTable();
+            SuspendLayout();
+            TableBrowse_ROB_Browsy_AK.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Browsy_AK.Name = "TableBrowse_ROB_Browsy_AK";
+            Controls.Add(TableBrowse_ROB_Browsy_AK);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Browsy_AK.Width + 10, 1000), TableBrowse_ROB_Browsy_AK.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Browsy_AK";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Browsy_AK";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,81 +1,81 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_DekVatTable.cs, Browse_ROB_DekVatTableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_DekVat: the rows of the table ROB_DekVat in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_DekVat : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_DekVat : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_DekVat tableROB_DekVat = new TableROB_DekVat();
+        public LannoDex.TableROB_DekVat tableROB_DekVat = new LannoDex.TableROB_DekVat();
         public DataEngine DataSourcetableROB_DekVat;
+        private Browse_ROB_DekVatTable TableBrowse_ROB_DekVat;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_DekVat() : this(null) {
-        }
-
-        public Browse_ROB_DekVat(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_DekVat(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_DekVat";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Nr_dowodu", "Nr_dowodu");
-            TableBrowse.Columns.Add("Data_wystawienia", "Data_wystawienia");
-            TableBrowse.Columns.Add("Data_sprzeddostawy", "Data_sprzeddostawy");
-            TableBrowse.Columns.Add("Data_wplywu", "Data_wplywu");
-            TableBrowse.Columns.Add("Miesiac", "Miesiac");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Rejestr", "Rejestr");
-            TableBrowse.Columns.Add("Rejestr_VAT", "Rejestr_VAT");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("RD_Analityk", "RD_Analityk");
-            TableBrowse.Columns.Add("Anal", "Anal");
-            TableBrowse.Columns.Add("NZ_Kontrahenta", "NZ_Kontrahenta");
-            TableBrowse.Columns.Add("Nip", "Nip");
-            TableBrowse.Columns.Add("Nr_dokumentu", "Nr_dokumentu");
-            TableBrowse.Columns.Add("Zaokraglenie", "Zaokraglenie");
-            TableBrowse.Columns.Add("Brutto", "Brutto");
-            TableBrowse.Columns.Add("POLE_Dodatkowe", "POLE_Dodatkowe");
-            TableBrowse.Columns.Add("Tresc", "Tresc");
-            TableBrowse.Columns.Add("Termin_zaplaty", "Termin_zaplaty");
-            TableBrowse.Columns.Add("Czy_przekazane_", "Czy_przekazane_");
-            TableBrowse.Columns.Add("Nr_Pary", "Nr_Pary");
-            TableBrowse.Columns.Add("Licznik_zmian", "Licznik_zmian");
-            TableBrowse.Columns.Add("Miesiac_podatkowy", "Miesiac_podatkowy");
-            TableBrowse.Columns.Add("Rok_podatkowy", "Rok_podatkowy");
-            TableBrowse.Columns.Add("data_robocza", "data_robocza");
-            TableBrowse.Columns.Add("poziom", "poziom");
-            TableBrowse.Columns.Add("Do_m_ca_Plus_2", "Do_m_ca_Plus_2");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_DekVat.RegisterNr_dowodu(reflect);
+            tableROB_DekVat.RegisterData_wystawienia(reflect);
+            tableROB_DekVat.RegisterData_sprzeddostawy(reflect);
+            tableROB_DekVat.RegisterData_wplywu(reflect);
+            tableROB_DekVat.RegisterMiesiac(reflect);
+            tableROB_DekVat.RegisterRok(reflect);
+            tableROB_DekVat.RegisterRejestr(reflect);
+            tableROB_DekVat.RegisterRejestr_VAT(reflect);
+            tableROB_DekVat.RegisterOperator(reflect);
+            tableROB_DekVat.RegisterRD_Analityk(reflect);
+            tableROB_DekVat.RegisterAnal(reflect);
+            tableROB_DekVat.RegisterNZ_Kontrahenta(reflect);
+            tableROB_DekVat.RegisterNip(reflect);
+            tableROB_DekVat.RegisterNr_dokumentu(reflect);
+            tableROB_DekVat.RegisterZaokraglenie(reflect);
+            tableROB_DekVat.RegisterBrutto(reflect);
+            tableROB_DekVat.RegisterPOLE_Dodatkowe(reflect);
+            tableROB_DekVat.RegisterTresc(reflect);
+            tableROB_DekVat.RegisterTermin_zaplaty(reflect);
+            tableROB_DekVat.RegisterCzy_przekazane_(reflect);
+            tableROB_DekVat.RegisterNr_Pary(reflect);
+            tableROB_DekVat.RegisterLicznik_zmian(reflect);
+            tableROB_DekVat.RegisterMiesiac_podatkowy(reflect);
+            tableROB_DekVat.RegisterRok_podatkowy(reflect);
+            tableROB_DekVat.Registerdata_robocza(reflect);
+            tableROB_DekVat.Registerpoziom(reflect);
+            tableROB_DekVat.RegisterDo_m_ca_Plus_2(reflect);
+            TableBrowse_ROB_DekVat.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_DekVat.LoadData, TableBrowse_ROB_DekVat.InitializeTable, TableBrowse_ROB_DekVat.FetchData, TableBrowse_ROB_DekVat.ViewRefresh, TableBrowse_ROB_DekVat.NextRow, TableBrowse_ROB_DekVat.PreviousRow,
+                TableBrowse_ROB_DekVat.NextScreen, TableBrowse_ROB_DekVat.PreviousScreen, TableBrowse_ROB_DekVat.FirstRow, TableBrowse_ROB_DekVat.LastRow, TableBrowse_ROB_DekVat.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_DekVat Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_DekVat(parentControl); }
+        public static Browse_ROB_DekVat Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_DekVat(parentControl);
+        }
 
-        void InitDatabase() {
-            tableROB_DekVat.SetFields("Nr_dowodu,Data_wystawienia,Data_sprzeddostawy,Data_wplywu,Miesiac,Rok,Rejestr,Rejestr_VAT,Operator,RD_Analityk,Anal,NZ_Kontrahenta,Nip,Nr_dokumentu,Zaokraglenie,Brutto,POLE_Dodatkowe,Tresc,Termin_zaplaty,Czy_przekazane_,Nr_Pary,Licznik_zmian,Miesiac_podatkowy,Rok_podatkowy,data_robocza,poziom,Do_m_ca_Plus_2");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_DekVat; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableROB_DekVat.SetFields("Rok,Miesiac,Nrdowodu,POLEDodatkowe,Czyprzekazane,Datawystawienia,Datasprzeddostawy,Datawplywu,Rejestr,RejestrVAT,Operator,RDAnalityk,Anal,NZKontrahenta,Nip,Nrdokumentu,Zaokraglenie,Brutto,Tresc,Terminzaplaty,NrPary,Licznikzmian,Miesiacpodatkowy,Rokpodatkowy,datarobocza,poziom,DomcaPlus2");
             tableROB_DekVat.CreateTable();
             tableROB_DekVat.SetWhereFilter("");
             tableROB_DekVat.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_DekVat.GetKey(1, true));
@@ -84,132 +84,125 @@ using LannoDex;
                 DataSourcetableROB_DekVat.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_DekVat == null)
-                return;
-            DataSourcetableROB_DekVat.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_DekVat.Nr_dowodu.Dowod,
-                    tableROB_DekVat.Data_wystawienia.Data_String,
-                    tableROB_DekVat.Data_sprzeddostawy.Data_String,
-                    tableROB_DekVat.Data_wplywu.Data_String,
-                    tableROB_DekVat.Miesiac.Miesiac_String,
-                    tableROB_DekVat.Rok.Rok_String,
-                    tableROB_DekVat.Rejestr.Rejestr,
-                    tableROB_DekVat.Rejestr_VAT.Rejestr,
-                    tableROB_DekVat.Operator.Operator,
-                    tableROB_DekVat.RD_Analityk.RD_analityk_P,
-                    tableROB_DekVat.Anal.Konto_anal__String,
-                    tableROB_DekVat.NZ_Kontrahenta.Nazwa_1,
-                    tableROB_DekVat.Nip.Nip,
-                    tableROB_DekVat.Nr_dokumentu.Nr_dokumentu_1,
-                    tableROB_DekVat.Zaokraglenie.Obroty_String,
-                    tableROB_DekVat.Brutto.Obroty_String,
-                    tableROB_DekVat.POLE_Dodatkowe.POLE_Dodat_DekVat_String,
-                    tableROB_DekVat.Tresc.Tresc,
-                    tableROB_DekVat.Termin_zaplaty.Data_String,
-                    tableROB_DekVat.Czy_przekazane__String,
-                    tableROB_DekVat.Nr_Pary.Nr_pary,
-                    tableROB_DekVat.Licznik_zmian_String,
-                    tableROB_DekVat.Miesiac_podatkowy.Miesiac_String,
-                    tableROB_DekVat.Rok_podatkowy.Rok_String,
-                    tableROB_DekVat.data_robocza.Data_String,
-                    tableROB_DekVat.poziom_String,
-                    tableROB_DekVat.Do_m_ca_Plus_2.Tak_Nie_P_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_DekVat.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_DekVat == null || !DataSourcetableROB_DekVat.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_DekVat.ReadRow(RowNumber);
+                tableROB_DekVat.ReadIdentity(rowView);
+                tableROB_DekVat.ReadNr_dowodu(rowView);
+                tableROB_DekVat.ReadData_wystawienia(rowView);
+                tableROB_DekVat.ReadData_sprzeddostawy(rowView);
+                tableROB_DekVat.ReadData_wplywu(rowView);
+                tableROB_DekVat.ReadMiesiac(rowView);
+                tableROB_DekVat.ReadRok(rowView);
+                tableROB_DekVat.ReadRejestr(rowView);
+                tableROB_DekVat.ReadRejestr_VAT(rowView);
+                tableROB_DekVat.ReadOperator(rowView);
+                tableROB_DekVat.ReadRD_Analityk(rowView);
+                tableROB_DekVat.ReadAnal(rowView);
+                tableROB_DekVat.ReadNZ_Kontrahenta(rowView);
+                tableROB_DekVat.ReadNip(rowView);
+                tableROB_DekVat.ReadNr_dokumentu(rowView);
+                tableROB_DekVat.ReadZaokraglenie(rowView);
+                tableROB_DekVat.ReadBrutto(rowView);
+                tableROB_DekVat.ReadPOLE_Dodatkowe(rowView);
+                tableROB_DekVat.ReadTresc(rowView);
+                tableROB_DekVat.ReadTermin_zaplaty(rowView);
+                tableROB_DekVat.ReadCzy_przekazane_(rowView);
+                tableROB_DekVat.ReadNr_Pary(rowView);
+                tableROB_DekVat.ReadLicznik_zmian(rowView);
+                tableROB_DekVat.ReadMiesiac_podatkowy(rowView);
+                tableROB_DekVat.ReadRok_podatkowy(rowView);
+                tableROB_DekVat.Readdata_robocza(rowView);
+                tableROB_DekVat.Readpoziom(rowView);
+                tableROB_DekVat.ReadDo_m_ca_Plus_2(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_DekVat; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_DekVat == null || RowNumber < 0 || !DataSourcetableROB_DekVat.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_DekVat.ReadRow(RowNumber);
-            tableROB_DekVat.ReadIdentity(row);
-            tableROB_DekVat.ReadNr_dowodu(row);
-            tableROB_DekVat.ReadData_wystawienia(row);
-            tableROB_DekVat.ReadData_sprzeddostawy(row);
-            tableROB_DekVat.ReadData_wplywu(row);
-            tableROB_DekVat.ReadMiesiac(row);
-            tableROB_DekVat.ReadRok(row);
-            tableROB_DekVat.ReadRejestr(row);
-            tableROB_DekVat.ReadRejestr_VAT(row);
-            tableROB_DekVat.ReadOperator(row);
-            tableROB_DekVat.ReadRD_Analityk(row);
-            tableROB_DekVat.ReadAnal(row);
-            tableROB_DekVat.ReadNZ_Kontrahenta(row);
-            tableROB_DekVat.ReadNip(row);
-            tableROB_DekVat.ReadNr_dokumentu(row);
-            tableROB_DekVat.ReadZaokraglenie(row);
-            tableROB_DekVat.ReadBrutto(row);
-            tableROB_DekVat.ReadPOLE_Dodatkowe(row);
-            tableROB_DekVat.ReadTresc(row);
-            tableROB_DekVat.ReadTermin_zaplaty(row);
-            tableROB_DekVat.ReadCzy_przekazane_(row);
-            tableROB_DekVat.ReadNr_Pary(row);
-            tableROB_DekVat.ReadLicznik_zmian(row);
-            tableROB_DekVat.ReadMiesiac_podatkowy(row);
-            tableROB_DekVat.ReadRok_podatkowy(row);
-            tableROB_DekVat.Readdata_robocza(row);
-            tableROB_DekVat.Readpoziom(row);
-            tableROB_DekVat.ReadDo_m_ca_Plus_2(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_DekVat.Nr_dowodu.Dowod = "";
+                tableROB_DekVat.Data_wystawienia.Data = Dates.InitialDate;
+                tableROB_DekVat.Data_sprzeddostawy.Data = Dates.InitialDate;
+                tableROB_DekVat.Data_wplywu.Data = Dates.InitialDate;
+                tableROB_DekVat.Miesiac.Miesiac = 0;
+                tableROB_DekVat.Rok.Rok = 0;
+                tableROB_DekVat.Rejestr.Rejestr = "";
+                tableROB_DekVat.Rejestr_VAT.Rejestr = "";
+                tableROB_DekVat.Operator.Operator = "";
+                tableROB_DekVat.RD_Analityk.RD_analityk_P = "";
+                tableROB_DekVat.Anal.Konto_anal_ = 0;
+                tableROB_DekVat.NZ_Kontrahenta.Nazwa_1 = "";
+                tableROB_DekVat.Nip.Nip = "";
+                tableROB_DekVat.Nr_dokumentu.Nr_dokumentu_1 = "";
+                tableROB_DekVat.Zaokraglenie.Obroty = 0;
+                tableROB_DekVat.Brutto.Obroty = 0;
+                tableROB_DekVat.POLE_Dodatkowe.POLE_Dodat_DekVat = 0;
+                tableROB_DekVat.Tresc.Tresc = "";
+                tableROB_DekVat.Termin_zaplaty.Data = Dates.InitialDate;
+                tableROB_DekVat.Czy_przekazane_ = false;
+                tableROB_DekVat.Nr_Pary.Nr_pary = "";
+                tableROB_DekVat.Licznik_zmian = 0;
+                tableROB_DekVat.Miesiac_podatkowy.Miesiac = 0;
+                tableROB_DekVat.Rok_podatkowy.Rok = 0;
+                tableROB_DekVat.data_robocza.Data = Dates.InitialDate;
+                tableROB_DekVat.poziom = 0;
+                tableROB_DekVat.Do_m_ca_Plus_2.Tak_Nie_P = false;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_DekVat.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_DekVat.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_DekVat.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_DekVat.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_DekVat.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_DekVat = null;
+            tableROB_DekVat.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_DekVat = new Browse_ROB_DekVatTable();
+            SuspendLayout();
+            TableBrowse_ROB_DekVat.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_DekVat.Name = "TableBrowse_ROB_DekVat";
+            Controls.Add(TableBrowse_ROB_DekVat);
+            AddParkControls(29);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_DekVat.Width + 10, 1000), TableBrowse_ROB_DekVat.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_DekVat";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_DekVat";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,92 +1,90 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_DekretyTableRow.2.cs, Browse_ROB_DekretyTableRow.3.cs, Browse_ROB_DekretyTableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Dekrety: the rows of the table ROB_Dekrety in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Dekrety : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_Dekrety : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_Dekrety tableROB_Dekrety = new TableROB_Dekrety();
+        public LannoDex.TableROB_Dekrety tableROB_Dekrety = new LannoDex.TableROB_Dekrety();
         public DataEngine DataSourcetableROB_Dekrety;
+        private Browse_ROB_DekretyTable TableBrowse_ROB_Dekrety;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Dekrety() : this(null) {
-        }
-
-        public Browse_ROB_Dekrety(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_Dekrety(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Dekrety";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rejestr", "Rejestr");
-            TableBrowse.Columns.Add("Nr_dowodu", "Nr_dowodu");
-            TableBrowse.Columns.Add("Data_dowodu", "Data_dowodu");
-            TableBrowse.Columns.Add("Nr_kolejny", "Nr_kolejny");
-            TableBrowse.Columns.Add("Synt_", "Synt_");
-            TableBrowse.Columns.Add("Subs_", "Subs_");
-            TableBrowse.Columns.Add("Anal_", "Anal_");
-            TableBrowse.Columns.Add("Tresc", "Tresc");
-            TableBrowse.Columns.Add("Data_wystawienia", "Data_wystawienia");
-            TableBrowse.Columns.Add("Nr_dokumentu", "Nr_dokumentu");
-            TableBrowse.Columns.Add("Obroty_WN", "Obroty_WN");
-            TableBrowse.Columns.Add("Obroty_MA", "Obroty_MA");
-            TableBrowse.Columns.Add("RD_Analityk", "RD_Analityk");
-            TableBrowse.Columns.Add("RD_Dokumentu", "RD_Dokumentu");
-            TableBrowse.Columns.Add("SL_do_pary", "SL_do_pary");
-            TableBrowse.Columns.Add("Nr_pary", "Nr_pary");
-            TableBrowse.Columns.Add("Termin_zaplaty", "Termin_zaplaty");
-            TableBrowse.Columns.Add("Data_zaplaty", "Data_zaplaty");
-            TableBrowse.Columns.Add("WSK_noty", "WSK_noty");
-            TableBrowse.Columns.Add("Zaplata", "Zaplata");
-            TableBrowse.Columns.Add("Nal_Zob_", "Nal_Zob_");
-            TableBrowse.Columns.Add("Data_wplywu", "Data_wplywu");
-            TableBrowse.Columns.Add("Czy_VAT", "Czy_VAT");
-            TableBrowse.Columns.Add("Poz_VAT", "Poz_VAT");
-            TableBrowse.Columns.Add("Lp_DZ_", "Lp_DZ_");
-            TableBrowse.Columns.Add("Data_ksiegowania", "Data_ksiegowania");
-            TableBrowse.Columns.Add("Miesiac", "Miesiac");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("AutoDek", "AutoDek");
-            TableBrowse.Columns.Add("Nr_dekretu", "Nr_dekretu");
-            TableBrowse.Columns.Add("suma_jalbetow", "suma_jalbetow");
-            TableBrowse.Columns.Add("czy_sa_dod_zdarz", "czy_sa_dod_zdarz");
-            TableBrowse.Columns.Add("nazwa_synt", "nazwa_synt");
-            TableBrowse.Columns.Add("nazwa_subs", "nazwa_subs");
-            TableBrowse.Columns.Add("nazwa_anal", "nazwa_anal");
-            TableBrowse.Columns.Add("Symbol_grupy_zdarzen", "Symbol_grupy_zdarzen");
-            TableBrowse.Columns.Add("Zdarzenie", "Zdarzenie");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Dekrety.RegisterRejestr(reflect);
+            tableROB_Dekrety.RegisterNr_dowodu(reflect);
+            tableROB_Dekrety.RegisterData_dowodu(reflect);
+            tableROB_Dekrety.RegisterNr_kolejny(reflect);
+            tableROB_Dekrety.RegisterSynt_(reflect);
+            tableROB_Dekrety.RegisterSubs_(reflect);
+            tableROB_Dekrety.RegisterAnal_(reflect);
+            tableROB_Dekrety.RegisterTresc(reflect);
+            tableROB_Dekrety.RegisterData_wystawienia(reflect);
+            tableROB_Dekrety.RegisterNr_dokumentu(reflect);
+            tableROB_Dekrety.RegisterObroty_WN(reflect);
+            tableROB_Dekrety.RegisterObroty_MA(reflect);
+            tableROB_Dekrety.RegisterRD_Analityk(reflect);
+            tableROB_Dekrety.RegisterRD_Dokumentu(reflect);
+            tableROB_Dekrety.RegisterSL_do_pary(reflect);
+            tableROB_Dekrety.RegisterNr_pary(reflect);
+            tableROB_Dekrety.RegisterTermin_zaplaty(reflect);
+            tableROB_Dekrety.RegisterData_zaplaty(reflect);
+            tableROB_Dekrety.RegisterWSK_noty(reflect);
+            tableROB_Dekrety.RegisterZaplata(reflect);
+            tableROB_Dekrety.RegisterNal_Zob_(reflect);
+            tableROB_Dekrety.RegisterData_wplywu(reflect);
+            tableROB_Dekrety.RegisterCzy_VAT(reflect);
+            tableROB_Dekrety.RegisterPoz_VAT(reflect);
+            tableROB_Dekrety.RegisterLp_DZ_(reflect);
+            tableROB_Dekrety.RegisterData_ksiegowania(reflect);
+            tableROB_Dekrety.RegisterMiesiac(reflect);
+            tableROB_Dekrety.RegisterRok(reflect);
+            tableROB_Dekrety.RegisterBzBo(reflect);
+            tableROB_Dekrety.RegisterOperator(reflect);
+            tableROB_Dekrety.RegisterAutoDek(reflect);
+            tableROB_Dekrety.RegisterNr_dekretu(reflect);
+            tableROB_Dekrety.Registersuma_jalbetow(reflect);
+            tableROB_Dekrety.Registerczy_sa_dod_zdarz(reflect);
+            tableROB_Dekrety.Registernazwa_synt(reflect);
+            tableROB_Dekrety.Registernazwa_subs(reflect);
+            tableROB_Dekrety.Registernazwa_anal(reflect);
+            tableROB_Dekrety.RegisterSymbol_grupy_zdarzen(reflect);
+            tableROB_Dekrety.RegisterZdarzenie(reflect);
+            TableBrowse_ROB_Dekrety.parentTask = this;
         }
 
-        public static Browse_ROB_Dekrety Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Dekrety(parentControl); }
+        public static Browse_ROB_Dekrety Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_Dekrety(parentControl);
+        }
 
-        void InitDatabase() {
-            tableROB_Dekrety.SetFields("Rejestr,Nr_dowodu,Data_dowodu,Nr_kolejny,Synt_,Subs_,Anal_,Tresc,Data_wystawienia,Nr_dokumentu,Obroty_WN,Obroty_MA,RD_Analityk,RD_Dokumentu,SL_do_pary,Nr_pary,Termin_zaplaty,Data_zaplaty,WSK_noty,Zaplata,Nal_Zob_,Data_wplywu,Czy_VAT,Poz_VAT,Lp_DZ_,Data_ksiegowania,Miesiac,Rok,Operator,AutoDek,Nr_dekretu,suma_jalbetow,czy_sa_dod_zdarz,nazwa_synt,nazwa_subs,nazwa_anal,Symbol_grupy_zdarzen,Zdarzenie");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Dekrety; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Dekrety; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableROB_Dekrety.SetFields("Rejestr,Nrdowodu,Datadowodu,Nrkolejny,Synt,Subs,Anal,Tresc,Datawystawienia,Nrdokumentu,ObrotyWN,ObrotyMA,RDAnalityk,RDDokumentu,SLdopary,Nrpary,Terminzaplaty,Datazaplaty,WSKnoty,Zaplata,NalZob,Datawplywu,CzyVAT,PozVAT,LpDZ,Dataksiegowania,Miesiac,Rok,BzBo,Operator,AutoDek,Nrdekretu,sumajalbetow,czysadodzdarz,nazwasynt,nazwasubs,nazwaanal,Symbolgrupyzdarzen,Zdarzenie");
             tableROB_Dekrety.CreateTable();
             tableROB_Dekrety.SetWhereFilter("");
             tableROB_Dekrety.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Dekrety.GetKey(1, true));
@@ -95,154 +93,149 @@ using LannoDex;
                 DataSourcetableROB_Dekrety.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Dekrety == null)
-                return;
-            DataSourcetableROB_Dekrety.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Dekrety.Rejestr.Rejestr,
-                    tableROB_Dekrety.Nr_dowodu.Dowod,
-                    tableROB_Dekrety.Data_dowodu.Data_String,
-                    tableROB_Dekrety.Nr_kolejny.Nr_kolejny_String,
-                    tableROB_Dekrety.Synt_.Konto_synt__String,
-                    tableROB_Dekrety.Subs_.Konto_subs__String,
-                    tableROB_Dekrety.Anal_.Konto_anal__String,
-                    tableROB_Dekrety.Tresc.Tresc,
-                    tableROB_Dekrety.Data_wystawienia.Data_String,
-                    tableROB_Dekrety.Nr_dokumentu.Nr_dokumentu_1,
-                    tableROB_Dekrety.Obroty_WN.Obroty_String,
-                    tableROB_Dekrety.Obroty_MA.Obroty_String,
-                    tableROB_Dekrety.RD_Analityk.RD_analityk_P,
-                    tableROB_Dekrety.RD_Dokumentu.Symb_pary,
-                    tableROB_Dekrety.SL_do_pary.Symb_pary,
-                    tableROB_Dekrety.Nr_pary.Nr_pary,
-                    tableROB_Dekrety.Termin_zaplaty.Data_String,
-                    tableROB_Dekrety.Data_zaplaty.Data_String,
-                    tableROB_Dekrety.WSK_noty.Tak_Nie_P_String,
-                    tableROB_Dekrety.Zaplata.Tak_Nie_P_String,
-                    tableROB_Dekrety.Nal_Zob_.Nal_Zob_,
-                    tableROB_Dekrety.Data_wplywu.Data_String,
-                    tableROB_Dekrety.Czy_VAT.Tak_Nie_P_String,
-                    tableROB_Dekrety.Poz_VAT.Nr_VAT,
-                    tableROB_Dekrety.Lp_DZ_.Lp_dziennika_String,
-                    tableROB_Dekrety.Data_ksiegowania.Data_String,
-                    tableROB_Dekrety.Miesiac.Miesiac_String,
-                    tableROB_Dekrety.Rok.Rok_String,
-                    tableROB_Dekrety.Operator.Operator,
-                    tableROB_Dekrety.AutoDek,
-                    tableROB_Dekrety.Nr_dekretu.Nr_kolejny_String,
-                    tableROB_Dekrety.suma_jalbetow.Obroty_String,
-                    tableROB_Dekrety.czy_sa_dod_zdarz.Tak_Nie_P_String,
-                    tableROB_Dekrety.nazwa_synt.NZ_konta,
-                    tableROB_Dekrety.nazwa_subs.NZ_konta,
-                    tableROB_Dekrety.nazwa_anal.NZ_konta,
-                    tableROB_Dekrety.Symbol_grupy_zdarzen.Symb_GRZ,
-                    tableROB_Dekrety.Zdarzenie.SYMB_Zdarzenia);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_Dekrety.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_Dekrety == null || !DataSourcetableROB_Dekrety.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_Dekrety.ReadRow(RowNumber);
+                tableROB_Dekrety.ReadIdentity(rowView);
+                tableROB_Dekrety.ReadRejestr(rowView);
+                tableROB_Dekrety.ReadNr_dowodu(rowView);
+                tableROB_Dekrety.ReadData_dowodu(rowView);
+                tableROB_Dekrety.ReadNr_kolejny(rowView);
+                tableROB_Dekrety.ReadSynt_(rowView);
+                tableROB_Dekrety.ReadSubs_(rowView);
+                tableROB_Dekrety.ReadAnal_(rowView);
+                tableROB_Dekrety.ReadTresc(rowView);
+                tableROB_Dekrety.ReadData_wystawienia(rowView);
+                tableROB_Dekrety.ReadNr_dokumentu(rowView);
+                tableROB_Dekrety.ReadObroty_WN(rowView);
+                tableROB_Dekrety.ReadObroty_MA(rowView);
+                tableROB_Dekrety.ReadRD_Analityk(rowView);
+                tableROB_Dekrety.ReadRD_Dokumentu(rowView);
+                tableROB_Dekrety.ReadSL_do_pary(rowView);
+                tableROB_Dekrety.ReadNr_pary(rowView);
+                tableROB_Dekrety.ReadTermin_zaplaty(rowView);
+                tableROB_Dekrety.ReadData_zaplaty(rowView);
+                tableROB_Dekrety.ReadWSK_noty(rowView);
+                tableROB_Dekrety.ReadZaplata(rowView);
+                tableROB_Dekrety.ReadNal_Zob_(rowView);
+                tableROB_Dekrety.ReadData_wplywu(rowView);
+                tableROB_Dekrety.ReadCzy_VAT(rowView);
+                tableROB_Dekrety.ReadPoz_VAT(rowView);
+                tableROB_Dekrety.ReadLp_DZ_(rowView);
+                tableROB_Dekrety.ReadData_ksiegowania(rowView);
+                tableROB_Dekrety.ReadMiesiac(rowView);
+                tableROB_Dekrety.ReadRok(rowView);
+                tableROB_Dekrety.ReadBzBo(rowView);
+                tableROB_Dekrety.ReadOperator(rowView);
+                tableROB_Dekrety.ReadAutoDek(rowView);
+                tableROB_Dekrety.ReadNr_dekretu(rowView);
+                tableROB_Dekrety.Readsuma_jalbetow(rowView);
+                tableROB_Dekrety.Readczy_sa_dod_zdarz(rowView);
+                tableROB_Dekrety.Readnazwa_synt(rowView);
+                tableROB_Dekrety.Readnazwa_subs(rowView);
+                tableROB_Dekrety.Readnazwa_anal(rowView);
+                tableROB_Dekrety.ReadSymbol_grupy_zdarzen(rowView);
+                tableROB_Dekrety.ReadZdarzenie(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_Dekrety; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Dekrety == null || RowNumber < 0 || !DataSourcetableROB_Dekrety.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Dekrety.ReadRow(RowNumber);
-            tableROB_Dekrety.ReadIdentity(row);
-            tableROB_Dekrety.ReadRejestr(row);
-            tableROB_Dekrety.ReadNr_dowodu(row);
-            tableROB_Dekrety.ReadData_dowodu(row);
-            tableROB_Dekrety.ReadNr_kolejny(row);
-            tableROB_Dekrety.ReadSynt_(row);
-            tableROB_Dekrety.ReadSubs_(row);
-            tableROB_Dekrety.ReadAnal_(row);
-            tableROB_Dekrety.ReadTresc(row);
-            tableROB_Dekrety.ReadData_wystawienia(row);
-            tableROB_Dekrety.ReadNr_dokumentu(row);
-            tableROB_Dekrety.ReadObroty_WN(row);
-            tableROB_Dekrety.ReadObroty_MA(row);
-            tableROB_Dekrety.ReadRD_Analityk(row);
-            tableROB_Dekrety.ReadRD_Dokumentu(row);
-            tableROB_Dekrety.ReadSL_do_pary(row);
-            tableROB_Dekrety.ReadNr_pary(row);
-            tableROB_Dekrety.ReadTermin_zaplaty(row);
-            tableROB_Dekrety.ReadData_zaplaty(row);
-            tableROB_Dekrety.ReadWSK_noty(row);
-            tableROB_Dekrety.ReadZaplata(row);
-            tableROB_Dekrety.ReadNal_Zob_(row);
-            tableROB_Dekrety.ReadData_wplywu(row);
-            tableROB_Dekrety.ReadCzy_VAT(row);
-            tableROB_Dekrety.ReadPoz_VAT(row);
-            tableROB_Dekrety.ReadLp_DZ_(row);
-            tableROB_Dekrety.ReadData_ksiegowania(row);
-            tableROB_Dekrety.ReadMiesiac(row);
-            tableROB_Dekrety.ReadRok(row);
-            tableROB_Dekrety.ReadOperator(row);
-            tableROB_Dekrety.ReadAutoDek(row);
-            tableROB_Dekrety.ReadNr_dekretu(row);
-            tableROB_Dekrety.Readsuma_jalbetow(row);
-            tableROB_Dekrety.Readczy_sa_dod_zdarz(row);
-            tableROB_Dekrety.Readnazwa_synt(row);
-            tableROB_Dekrety.Readnazwa_subs(row);
-            tableROB_Dekrety.Readnazwa_anal(row);
-            tableROB_Dekrety.ReadSymbol_grupy_zdarzen(row);
-            tableROB_Dekrety.ReadZdarzenie(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_Dekrety.Rejestr.Rejestr = "";
+                tableROB_Dekrety.Nr_dowodu.Dowod = "";
+                tableROB_Dekrety.Data_dowodu.Data = Dates.InitialDate;
+                tableROB_Dekrety.Nr_kolejny.Nr_kolejny = 0;
+                tableROB_Dekrety.Synt_.Konto_synt_ = 0;
+                tableROB_Dekrety.Subs_.Konto_subs_ = 0;
+                tableROB_Dekrety.Anal_.Konto_anal_ = 0;
+                tableROB_Dekrety.Tresc.Tresc = "";
+                tableROB_Dekrety.Data_wystawienia.Data = Dates.InitialDate;
+                tableROB_Dekrety.Nr_dokumentu.Nr_dokumentu_1 = "";
+                tableROB_Dekrety.Obroty_WN.Obroty = 0;
+                tableROB_Dekrety.Obroty_MA.Obroty = 0;
+                tableROB_Dekrety.RD_Analityk.RD_analityk_P = "";
+                tableROB_Dekrety.RD_Dokumentu.Symb_pary = "";
+                tableROB_Dekrety.SL_do_pary.Symb_pary = "";
+                tableROB_Dekrety.Nr_pary.Nr_pary = "";
+                tableROB_Dekrety.Termin_zaplaty.Data = Dates.InitialDate;
+                tableROB_Dekrety.Data_zaplaty.Data = Dates.InitialDate;
+                tableROB_Dekrety.WSK_noty.Tak_Nie_P = false;
+                tableROB_Dekrety.Zaplata.Tak_Nie_P = false;
+                tableROB_Dekrety.Nal_Zob_.Nal_Zob_ = "";
+                tableROB_Dekrety.Data_wplywu.Data = Dates.InitialDate;
+                tableROB_Dekrety.Czy_VAT.Tak_Nie_P = false;
+                tableROB_Dekrety.Poz_VAT.Nr_VAT = "";
+                tableROB_Dekrety.Lp_DZ_.Lp_dziennika = 0;
+                tableROB_Dekrety.Data_ksiegowania.Data = Dates.InitialDate;
+                tableROB_Dekrety.Miesiac.Miesiac = 0;
+                tableROB_Dekrety.Rok.Rok = 0;
+                tableROB_Dekrety.BzBo = false;
+                tableROB_Dekrety.Operator.Operator = "";
+                tableROB_Dekrety.AutoDek = "";
+                tableROB_Dekrety.Nr_dekretu.Nr_kolejny = 0;
+                tableROB_Dekrety.suma_jalbetow.Obroty = 0;
+                tableROB_Dekrety.czy_sa_dod_zdarz.Tak_Nie_P = false;
+                tableROB_Dekrety.nazwa_synt.NZ_konta = "";
+                tableROB_Dekrety.nazwa_subs.NZ_konta = "";
+                tableROB_Dekrety.nazwa_anal.NZ_konta = "";
+                tableROB_Dekrety.Symbol_grupy_zdarzen.Symb_GRZ = "";
+                tableROB_Dekrety.Zdarzenie.SYMB_Zdarzenia = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_Dekrety.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_Dekrety.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_Dekrety.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_Dekrety.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_Dekrety.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Dekrety = null;
+            tableROB_Dekrety.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Dekrety = new Browse_ROB_DekretyTable();
+            SuspendLayout();
+            TableBrowse_ROB_Dekrety.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Dekrety.Name = "TableBrowse_ROB_Dekrety";
+            Controls.Add(TableBrowse_ROB_Dekrety);
+            AddParkControls(41);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Dekrety.Width + 10, 1000), TableBrowse_ROB_Dekrety.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Dekrety";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Dekrety";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

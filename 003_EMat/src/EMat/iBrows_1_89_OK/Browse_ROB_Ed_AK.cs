@@ -1,55 +1,52 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Ed_AK.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Ed_AK: the rows of the table ROB_Ed_AK in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Ed_AK : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_Ed_AK : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_Ed_AK tableROB_Ed_AK = new TableROB_Ed_AK();
+        public LannoDex.TableROB_Ed_AK tableROB_Ed_AK = new LannoDex.TableROB_Ed_AK();
         public DataEngine DataSourcetableROB_Ed_AK;
+        private Browse_ROB_Ed_AKTable TableBrowse_ROB_Ed_AK;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Ed_AK() : this(null) {
-        }
-
-        public Browse_ROB_Ed_AK(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_Ed_AK(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Ed_AK";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("LINIA", "LINIA");
-            TableBrowse.Columns.Add("Nr_lini", "Nr_lini");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Ed_AK.RegisterLINIA(reflect);
+            tableROB_Ed_AK.RegisterNr_lini(reflect);
+            TableBrowse_ROB_Ed_AK.parentTask = this;
         }
 
-        public static Browse_ROB_Ed_AK Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Ed_AK(parentControl); }
+        public static Browse_ROB_Ed_AK Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_Ed_AK(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Ed_AK; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Ed_AK; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Ed_AK.SetFields("LINIA,Nrlini");
             tableROB_Ed_AK.CreateTable();
             tableROB_Ed_AK.SetWhereFilter("");
@@ -59,82 +56,75 @@ using LannoDex;
                 DataSourcetableROB_Ed_AK.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Ed_AK == null)
-                return;
-            DataSourcetableROB_Ed_AK.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Ed_AK.LINIA.Linia_wydruku,
-                    tableROB_Ed_AK.Nr_lini_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_Ed_AK.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_Ed_AK == null || !DataSourcetableROB_Ed_AK.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_Ed_AK.ReadRow(RowNumber);
+                tableROB_Ed_AK.ReadIdentity(rowView);
+                tableROB_Ed_AK.ReadLINIA(rowView);
+                tableROB_Ed_AK.ReadNr_lini(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_Ed_AK; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Ed_AK == null || RowNumber < 0 || !DataSourcetableROB_Ed_AK.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Ed_AK.ReadRow(RowNumber);
-            tableROB_Ed_AK.ReadIdentity(row);
-            tableROB_Ed_AK.ReadLINIA(row);
-            tableROB_Ed_AK.ReadNr_lini(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_Ed_AK.LINIA.Linia_wydruku = "";
+                tableROB_Ed_AK.Nr_lini = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_Ed_AK.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_Ed_AK.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_Ed_AK.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_Ed_AK.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_Ed_AK.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Ed_AK = null;
+            tableROB_Ed_AK.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Ed_AK = new Browse_ROB_Ed_AKTable();
+            SuspendLayout();
+            TableBrowse_ROB_Ed_AK.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Ed_AK.Name = "TableBrowse_ROB_Ed_AK";
+            Controls.Add(TableBrowse_ROB_Ed_AK);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Ed_AK.Width + 10, 1000), TableBrowse_ROB_Ed_AK.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Ed_AK";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Ed_AK";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,57 +1,54 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Numery_dowodow.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Numery_dowodow: the rows of the table ROB_Numery_dowodow in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Numery_dowodow : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_Numery_dowodow : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_Numery_dowodow tableROB_Numery_dowodow = new TableROB_Numery_dowodow();
+        public LannoDex.TableROB_Numery_dowodow tableROB_Numery_dowodow = new LannoDex.TableROB_Numery_dowodow();
         public DataEngine DataSourcetableROB_Numery_dowodow;
+        private Browse_ROB_Numery_dowodowTable TableBrowse_ROB_Numery_dowodow;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Numery_dowodow() : this(null) {
-        }
-
-        public Browse_ROB_Numery_dowodow(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_Numery_dowodow(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Numery_dowodow";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Miesiac", "Miesiac");
-            TableBrowse.Columns.Add("Nr_dowodu", "Nr_dowodu");
-            TableBrowse.Columns.Add("Data_wystawienia", "Data_wystawienia");
-            TableBrowse.Columns.Add("Czy_ksiegowac_", "Czy_ksiegowac_");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Numery_dowodow.RegisterMiesiac(reflect);
+            tableROB_Numery_dowodow.RegisterNr_dowodu(reflect);
+            tableROB_Numery_dowodow.RegisterData_wystawienia(reflect);
+            tableROB_Numery_dowodow.RegisterCzy_ksiegowac_(reflect);
+            TableBrowse_ROB_Numery_dowodow.parentTask = this;
         }
 
-        public static Browse_ROB_Numery_dowodow Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Numery_dowodow(parentControl); }
+        public static Browse_ROB_Numery_dowodow Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_Numery_dowodow(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Numery_dowodow; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Numery_dowodow; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Numery_dowodow.SetFields("Miesiac,Nrdowodu,Datawystawienia,Czyksiegowac");
             tableROB_Numery_dowodow.CreateTable();
             tableROB_Numery_dowodow.SetWhereFilter("");
@@ -61,86 +58,79 @@ using LannoDex;
                 DataSourcetableROB_Numery_dowodow.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Numery_dowodow == null)
-                return;
-            DataSourcetableROB_Numery_dowodow.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Numery_dowodow.Miesiac.Miesiac_String,
-                    tableROB_Numery_dowodow.Nr_dowodu.Dowod,
-                    tableROB_Numery_dowodow.Data_wystawienia.Data_String,
-                    tableROB_Numery_dowodow.Czy_ksiegowac__String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_Numery_dowodow.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_Numery_dowodow == null || !DataSourcetableROB_Numery_dowodow.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_Numery_dowodow.ReadRow(RowNumber);
+                tableROB_Numery_dowodow.ReadIdentity(rowView);
+                tableROB_Numery_dowodow.ReadMiesiac(rowView);
+                tableROB_Numery_dowodow.ReadNr_dowodu(rowView);
+                tableROB_Numery_dowodow.ReadData_wystawienia(rowView);
+                tableROB_Numery_dowodow.ReadCzy_ksiegowac_(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_Numery_dowodow; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Numery_dowodow == null || RowNumber < 0 || !DataSourcetableROB_Numery_dowodow.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Numery_dowodow.ReadRow(RowNumber);
-            tableROB_Numery_dowodow.ReadIdentity(row);
-            tableROB_Numery_dowodow.ReadMiesiac(row);
-            tableROB_Numery_dowodow.ReadNr_dowodu(row);
-            tableROB_Numery_dowodow.ReadData_wystawienia(row);
-            tableROB_Numery_dowodow.ReadCzy_ksiegowac_(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_Numery_dowodow.Miesiac.Miesiac = 0;
+                tableROB_Numery_dowodow.Nr_dowodu.Dowod = "";
+                tableROB_Numery_dowodow.Data_wystawienia.Data = Dates.InitialDate;
+                tableROB_Numery_dowodow.Czy_ksiegowac_ = false;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_Numery_dowodow.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_Numery_dowodow.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_Numery_dowodow.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_Numery_dowodow.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_Numery_dowodow.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Numery_dowodow = null;
+            tableROB_Numery_dowodow.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Numery_dowodow = new Browse_ROB_Numery_dowodowTable();
+            SuspendLayout();
+            TableBrowse_ROB_Numery_dowodow.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Numery_dowodow.Name = "TableBrowse_ROB_Numery_dowodow";
+            Controls.Add(TableBrowse_ROB_Numery_dowodow);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Numery_dowodow.Width + 10, 1000), TableBrowse_ROB_Numery_dowodow.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Numery_dowodow";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Numery_dowodow";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,57 +1,54 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Operatorzy.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Operatorzy: the rows of the table ROB_Operatorzy in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Operatorzy : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_Operatorzy : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_Operatorzy tableROB_Operatorzy = new TableROB_Operatorzy();
+        public LannoDex.TableROB_Operatorzy tableROB_Operatorzy = new LannoDex.TableROB_Operatorzy();
         public DataEngine DataSourcetableROB_Operatorzy;
+        private Browse_ROB_OperatorzyTable TableBrowse_ROB_Operatorzy;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Operatorzy() : this(null) {
-        }
-
-        public Browse_ROB_Operatorzy(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_Operatorzy(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Operatorzy";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Wsk", "Wsk");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("Nazwa", "Nazwa");
-            TableBrowse.Columns.Add("Ilosc", "Ilosc");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Operatorzy.RegisterWsk(reflect);
+            tableROB_Operatorzy.RegisterOperator(reflect);
+            tableROB_Operatorzy.RegisterNazwa(reflect);
+            tableROB_Operatorzy.RegisterIlosc(reflect);
+            TableBrowse_ROB_Operatorzy.parentTask = this;
         }
 
-        public static Browse_ROB_Operatorzy Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Operatorzy(parentControl); }
+        public static Browse_ROB_Operatorzy Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_Operatorzy(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Operatorzy; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Operatorzy; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Operatorzy.SetFields("Wsk,Operator,Nazwa,Ilosc");
             tableROB_Operatorzy.CreateTable();
             tableROB_Operatorzy.SetWhereFilter("");
@@ -61,86 +58,79 @@ using LannoDex;
                 DataSourcetableROB_Operatorzy.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Operatorzy == null)
-                return;
-            DataSourcetableROB_Operatorzy.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Operatorzy.Wsk_String,
-                    tableROB_Operatorzy.Operator.Operator,
-                    tableROB_Operatorzy.Nazwa,
-                    tableROB_Operatorzy.Ilosc.Obroty_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_Operatorzy.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_Operatorzy == null || !DataSourcetableROB_Operatorzy.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_Operatorzy.ReadRow(RowNumber);
+                tableROB_Operatorzy.ReadIdentity(rowView);
+                tableROB_Operatorzy.ReadWsk(rowView);
+                tableROB_Operatorzy.ReadOperator(rowView);
+                tableROB_Operatorzy.ReadNazwa(rowView);
+                tableROB_Operatorzy.ReadIlosc(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_Operatorzy; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Operatorzy == null || RowNumber < 0 || !DataSourcetableROB_Operatorzy.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Operatorzy.ReadRow(RowNumber);
-            tableROB_Operatorzy.ReadIdentity(row);
-            tableROB_Operatorzy.ReadWsk(row);
-            tableROB_Operatorzy.ReadOperator(row);
-            tableROB_Operatorzy.ReadNazwa(row);
-            tableROB_Operatorzy.ReadIlosc(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_Operatorzy.Wsk = false;
+                tableROB_Operatorzy.Operator.Operator = "";
+                tableROB_Operatorzy.Nazwa = "";
+                tableROB_Operatorzy.Ilosc.Obroty = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_Operatorzy.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_Operatorzy.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_Operatorzy.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_Operatorzy.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_Operatorzy.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Operatorzy = null;
+            tableROB_Operatorzy.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Operatorzy = new Browse_ROB_OperatorzyTable();
+            SuspendLayout();
+            TableBrowse_ROB_Operatorzy.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Operatorzy.Name = "TableBrowse_ROB_Operatorzy";
+            Controls.Add(TableBrowse_ROB_Operatorzy);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Operatorzy.Width + 10, 1000), TableBrowse_ROB_Operatorzy.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Operatorzy";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Operatorzy";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,57 +1,54 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_PlikRozmData.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_PlikRozmData: the rows of the table ROB_PlikRozmData in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_PlikRozmData : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_PlikRozmData : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_PlikRozmData tableROB_PlikRozmData = new TableROB_PlikRozmData();
+        public LannoDex.TableROB_PlikRozmData tableROB_PlikRozmData = new LannoDex.TableROB_PlikRozmData();
         public DataEngine DataSourcetableROB_PlikRozmData;
+        private Browse_ROB_PlikRozmDataTable TableBrowse_ROB_PlikRozmData;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_PlikRozmData() : this(null) {
-        }
-
-        public Browse_ROB_PlikRozmData(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_PlikRozmData(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_PlikRozmData";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Plik", "Plik");
-            TableBrowse.Columns.Add("Rozmiar", "Rozmiar");
-            TableBrowse.Columns.Add("Data", "Data");
-            TableBrowse.Columns.Add("Godzina", "Godzina");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_PlikRozmData.RegisterPlik(reflect);
+            tableROB_PlikRozmData.RegisterRozmiar(reflect);
+            tableROB_PlikRozmData.RegisterData(reflect);
+            tableROB_PlikRozmData.RegisterGodzina(reflect);
+            TableBrowse_ROB_PlikRozmData.parentTask = this;
         }
 
-        public static Browse_ROB_PlikRozmData Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_PlikRozmData(parentControl); }
+        public static Browse_ROB_PlikRozmData Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_PlikRozmData(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_PlikRozmData; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_PlikRozmData; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_PlikRozmData.SetFields("Plik,Rozmiar,Data,Godzina");
             tableROB_PlikRozmData.CreateTable();
             tableROB_PlikRozmData.SetWhereFilter("");
@@ -61,86 +58,79 @@ using LannoDex;
                 DataSourcetableROB_PlikRozmData.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_PlikRozmData == null)
-                return;
-            DataSourcetableROB_PlikRozmData.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_PlikRozmData.Plik.Krotki_plik,
-                    tableROB_PlikRozmData.Rozmiar_String,
-                    tableROB_PlikRozmData.Data.Data_String,
-                    tableROB_PlikRozmData.Godzina);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_PlikRozmData.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_PlikRozmData == null || !DataSourcetableROB_PlikRozmData.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_PlikRozmData.ReadRow(RowNumber);
+                tableROB_PlikRozmData.ReadIdentity(rowView);
+                tableROB_PlikRozmData.ReadPlik(rowView);
+                tableROB_PlikRozmData.ReadRozmiar(rowView);
+                tableROB_PlikRozmData.ReadData(rowView);
+                tableROB_PlikRozmData.ReadGodzina(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_PlikRozmData; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_PlikRozmData == null || RowNumber < 0 || !DataSourcetableROB_PlikRozmData.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_PlikRozmData.ReadRow(RowNumber);
-            tableROB_PlikRozmData.ReadIdentity(row);
-            tableROB_PlikRozmData.ReadPlik(row);
-            tableROB_PlikRozmData.ReadRozmiar(row);
-            tableROB_PlikRozmData.ReadData(row);
-            tableROB_PlikRozmData.ReadGodzina(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_PlikRozmData.Plik.Krotki_plik = "";
+                tableROB_PlikRozmData.Rozmiar = 0;
+                tableROB_PlikRozmData.Data.Data = Dates.InitialDate;
+                tableROB_PlikRozmData.Godzina = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_PlikRozmData.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_PlikRozmData.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_PlikRozmData.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_PlikRozmData.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_PlikRozmData.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_PlikRozmData = null;
+            tableROB_PlikRozmData.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_PlikRozmData = new Browse_ROB_PlikRozmDataTable();
+            SuspendLayout();
+            TableBrowse_ROB_PlikRozmData.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_PlikRozmData.Name = "TableBrowse_ROB_PlikRozmData";
+            Controls.Add(TableBrowse_ROB_PlikRozmData);
+            AddParkControls(6);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_PlikRozmData.Width + 10, 1000), TableBrowse_ROB_PlikRozmData.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_PlikRozmData";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_PlikRozmData";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,56 +1,53 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Podglad_wydruku.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Podglad_wydruku: the rows of the table ROB_Podglad_wydruku in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Podglad_wydruku : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_Podglad_wydruku : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_Podglad_wydruku tableROB_Podglad_wydruku = new TableROB_Podglad_wydruku();
+        public LannoDex.TableROB_Podglad_wydruku tableROB_Podglad_wydruku = new LannoDex.TableROB_Podglad_wydruku();
         public DataEngine DataSourcetableROB_Podglad_wydruku;
+        private Browse_ROB_Podglad_wydrukuTable TableBrowse_ROB_Podglad_wydruku;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Podglad_wydruku() : this(null) {
-        }
-
-        public Browse_ROB_Podglad_wydruku(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_Podglad_wydruku(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Podglad_wydruku";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("NR_Lini", "NR_Lini");
-            TableBrowse.Columns.Add("Linia", "Linia");
-            TableBrowse.Columns.Add("Kolor", "Kolor");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Podglad_wydruku.RegisterNR_Lini(reflect);
+            tableROB_Podglad_wydruku.RegisterLinia(reflect);
+            tableROB_Podglad_wydruku.RegisterKolor(reflect);
+            TableBrowse_ROB_Podglad_wydruku.parentTask = this;
         }
 
-        public static Browse_ROB_Podglad_wydruku Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Podglad_wydruku(parentControl); }
+        public static Browse_ROB_Podglad_wydruku Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_Podglad_wydruku(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Podglad_wydruku; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Podglad_wydruku; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Podglad_wydruku.SetFields("NRLini,Linia,Kolor");
             tableROB_Podglad_wydruku.CreateTable();
             tableROB_Podglad_wydruku.SetWhereFilter("");
@@ -60,84 +57,77 @@ using LannoDex;
                 DataSourcetableROB_Podglad_wydruku.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Podglad_wydruku == null)
-                return;
-            DataSourcetableROB_Podglad_wydruku.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Podglad_wydruku.NR_Lini_String,
-                    tableROB_Podglad_wydruku.Linia.Linia_wydruku,
-                    tableROB_Podglad_wydruku.Kolor.Linia_wydruku);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_Podglad_wydruku.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_Podglad_wydruku == null || !DataSourcetableROB_Podglad_wydruku.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_Podglad_wydruku.ReadRow(RowNumber);
+                tableROB_Podglad_wydruku.ReadIdentity(rowView);
+                tableROB_Podglad_wydruku.ReadNR_Lini(rowView);
+                tableROB_Podglad_wydruku.ReadLinia(rowView);
+                tableROB_Podglad_wydruku.ReadKolor(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_Podglad_wydruku; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Podglad_wydruku == null || RowNumber < 0 || !DataSourcetableROB_Podglad_wydruku.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Podglad_wydruku.ReadRow(RowNumber);
-            tableROB_Podglad_wydruku.ReadIdentity(row);
-            tableROB_Podglad_wydruku.ReadNR_Lini(row);
-            tableROB_Podglad_wydruku.ReadLinia(row);
-            tableROB_Podglad_wydruku.ReadKolor(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_Podglad_wydruku.NR_Lini = 0;
+                tableROB_Podglad_wydruku.Linia.Linia_wydruku = "";
+                tableROB_Podglad_wydruku.Kolor.Linia_wydruku = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_Podglad_wydruku.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_Podglad_wydruku.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_Podglad_wydruku.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_Podglad_wydruku.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_Podglad_wydruku.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Podglad_wydruku = null;
+            tableROB_Podglad_wydruku.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Podglad_wydruku = new Browse_ROB_Podglad_wydrukuTable();
+            SuspendLayout();
+            TableBrowse_ROB_Podglad_wydruku.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Podglad_wydruku.Name = "TableBrowse_ROB_Podglad_wydruku";
+            Controls.Add(TableBrowse_ROB_Podglad_wydruku);
+            AddParkControls(5);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Podglad_wydruku.Width + 10, 1000), TableBrowse_ROB_Podglad_wydruku.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Podglad_wydruku";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Podglad_wydruku";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

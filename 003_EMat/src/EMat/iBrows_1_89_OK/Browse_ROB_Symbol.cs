@@ -1,54 +1,51 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Symbol.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Symbol: the rows of the table ROB_Symbol in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Symbol : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_Symbol : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_Symbol tableROB_Symbol = new TableROB_Symbol();
+        public LannoDex.TableROB_Symbol tableROB_Symbol = new LannoDex.TableROB_Symbol();
         public DataEngine DataSourcetableROB_Symbol;
+        private Browse_ROB_SymbolTable TableBrowse_ROB_Symbol;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Symbol() : this(null) {
-        }
-
-        public Browse_ROB_Symbol(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_Symbol(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Symbol";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Symbol.RegisterSymbol(reflect);
+            TableBrowse_ROB_Symbol.parentTask = this;
         }
 
-        public static Browse_ROB_Symbol Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Symbol(parentControl); }
+        public static Browse_ROB_Symbol Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_Symbol(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Symbol; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Symbol; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Symbol.SetFields("Symbol");
             tableROB_Symbol.CreateTable();
             tableROB_Symbol.SetWhereFilter("");
@@ -58,80 +55,73 @@ using LannoDex;
                 DataSourcetableROB_Symbol.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Symbol == null)
-                return;
-            DataSourcetableROB_Symbol.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Symbol.Symbol);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_Symbol.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_Symbol == null || !DataSourcetableROB_Symbol.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_Symbol.ReadRow(RowNumber);
+                tableROB_Symbol.ReadIdentity(rowView);
+                tableROB_Symbol.ReadSymbol(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_Symbol; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Symbol == null || RowNumber < 0 || !DataSourcetableROB_Symbol.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Symbol.ReadRow(RowNumber);
-            tableROB_Symbol.ReadIdentity(row);
-            tableROB_Symbol.ReadSymbol(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_Symbol.Symbol = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_Symbol.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_Symbol.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_Symbol.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_Symbol.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_Symbol.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Symbol = null;
+            tableROB_Symbol.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Symbol = new Browse_ROB_SymbolTable();
+            SuspendLayout();
+            TableBrowse_ROB_Symbol.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Symbol.Name = "TableBrowse_ROB_Symbol";
+            Controls.Add(TableBrowse_ROB_Symbol);
+            AddParkControls(3);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Symbol.Width + 10, 1000), TableBrowse_ROB_Symbol.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Symbol";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Symbol";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

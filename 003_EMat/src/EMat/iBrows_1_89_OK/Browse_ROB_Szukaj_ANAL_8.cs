@@ -1,56 +1,53 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Szukaj_ANAL_8.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Szukaj_ANAL_8: the rows of the table ROB_Szukaj_ANAL_8 in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Szukaj_ANAL_8 : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_Szukaj_ANAL_8 : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_Szukaj_ANAL_8 tableROB_Szukaj_ANAL_8 = new TableROB_Szukaj_ANAL_8();
+        public LannoDex.TableROB_Szukaj_ANAL_8 tableROB_Szukaj_ANAL_8 = new LannoDex.TableROB_Szukaj_ANAL_8();
         public DataEngine DataSourcetableROB_Szukaj_ANAL_8;
+        private Browse_ROB_Szukaj_ANAL_8Table TableBrowse_ROB_Szukaj_ANAL_8;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Szukaj_ANAL_8() : this(null) {
-        }
-
-        public Browse_ROB_Szukaj_ANAL_8(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_Szukaj_ANAL_8(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Szukaj_ANAL_8";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Anal", "Anal");
-            TableBrowse.Columns.Add("Nazwa_SKR", "Nazwa_SKR");
-            TableBrowse.Columns.Add("Miasto", "Miasto");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Szukaj_ANAL_8.RegisterAnal(reflect);
+            tableROB_Szukaj_ANAL_8.RegisterNazwa_SKR(reflect);
+            tableROB_Szukaj_ANAL_8.RegisterMiasto(reflect);
+            TableBrowse_ROB_Szukaj_ANAL_8.parentTask = this;
         }
 
-        public static Browse_ROB_Szukaj_ANAL_8 Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Szukaj_ANAL_8(parentControl); }
+        public static Browse_ROB_Szukaj_ANAL_8 Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_Szukaj_ANAL_8(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Szukaj_ANAL_8; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Szukaj_ANAL_8; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Szukaj_ANAL_8.SetFields("Anal,NazwaSKR,Miasto");
             tableROB_Szukaj_ANAL_8.CreateTable();
             tableROB_Szukaj_ANAL_8.SetWhereFilter("");
@@ -60,84 +57,77 @@ using LannoDex;
                 DataSourcetableROB_Szukaj_ANAL_8.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Szukaj_ANAL_8 == null)
-                return;
-            DataSourcetableROB_Szukaj_ANAL_8.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Szukaj_ANAL_8.Anal.Konto_anal__String,
-                    tableROB_Szukaj_ANAL_8.Nazwa_SKR.Nazwa_1,
-                    tableROB_Szukaj_ANAL_8.Miasto.Miasto);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_Szukaj_ANAL_8.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_Szukaj_ANAL_8 == null || !DataSourcetableROB_Szukaj_ANAL_8.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_Szukaj_ANAL_8.ReadRow(RowNumber);
+                tableROB_Szukaj_ANAL_8.ReadIdentity(rowView);
+                tableROB_Szukaj_ANAL_8.ReadAnal(rowView);
+                tableROB_Szukaj_ANAL_8.ReadNazwa_SKR(rowView);
+                tableROB_Szukaj_ANAL_8.ReadMiasto(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_Szukaj_ANAL_8; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Szukaj_ANAL_8 == null || RowNumber < 0 || !DataSourcetableROB_Szukaj_ANAL_8.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Szukaj_ANAL_8.ReadRow(RowNumber);
-            tableROB_Szukaj_ANAL_8.ReadIdentity(row);
-            tableROB_Szukaj_ANAL_8.ReadAnal(row);
-            tableROB_Szukaj_ANAL_8.ReadNazwa_SKR(row);
-            tableROB_Szukaj_ANAL_8.ReadMiasto(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_Szukaj_ANAL_8.Anal.Konto_anal_ = 0;
+                tableROB_Szukaj_ANAL_8.Nazwa_SKR.Nazwa_1 = "";
+                tableROB_Szukaj_ANAL_8.Miasto.Miasto = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_Szukaj_ANAL_8.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_Szukaj_ANAL_8.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_Szukaj_ANAL_8.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_Szukaj_ANAL_8.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_Szukaj_ANAL_8.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Szukaj_ANAL_8 = null;
+            tableROB_Szukaj_ANAL_8.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Szukaj_ANAL_8 = new Browse_ROB_Szukaj_ANAL_8Table();
+            SuspendLayout();
+            TableBrowse_ROB_Szukaj_ANAL_8.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Szukaj_ANAL_8.Name = "TableBrowse_ROB_Szukaj_ANAL_8";
+            Controls.Add(TableBrowse_ROB_Szukaj_ANAL_8);
+            AddParkControls(5);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Szukaj_ANAL_8.Width + 10, 1000), TableBrowse_ROB_Szukaj_ANAL_8.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Szukaj_ANAL_8";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Szukaj_ANAL_8";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,59 +1,59 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ROB_Wybor_bazypolaTable.cs, Browse_ROB_Wybor_bazypolaTableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Wybor_bazypola: the rows of the table ROB_Wybor_bazypola in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Wybor_bazypola : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_Wybor_bazypola : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_Wybor_bazypola tableROB_Wybor_bazypola = new TableROB_Wybor_bazypola();
+        public LannoDex.TableROB_Wybor_bazypola tableROB_Wybor_bazypola = new LannoDex.TableROB_Wybor_bazypola();
         public DataEngine DataSourcetableROB_Wybor_bazypola;
+        private Browse_ROB_Wybor_bazypolaTable TableBrowse_ROB_Wybor_bazypola;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Wybor_bazypola() : this(null) {
-        }
-
-        public Browse_ROB_Wybor_bazypola(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_Wybor_bazypola(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Wybor_bazypola";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Typ", "Typ");
-            TableBrowse.Columns.Add("Baza", "Baza");
-            TableBrowse.Columns.Add("Pole", "Pole");
-            TableBrowse.Columns.Add("Attr", "Attr");
-            TableBrowse.Columns.Add("Picture", "Picture");
-            TableBrowse.Columns.Add("DL_POLA", "DL_POLA");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Wybor_bazypola.RegisterTyp(reflect);
+            tableROB_Wybor_bazypola.RegisterBaza(reflect);
+            tableROB_Wybor_bazypola.RegisterPole(reflect);
+            tableROB_Wybor_bazypola.RegisterAttr(reflect);
+            tableROB_Wybor_bazypola.RegisterPicture(reflect);
+            tableROB_Wybor_bazypola.RegisterDL_POLA(reflect);
+            TableBrowse_ROB_Wybor_bazypola.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ROB_Wybor_bazypola.LoadData, TableBrowse_ROB_Wybor_bazypola.InitializeTable, TableBrowse_ROB_Wybor_bazypola.FetchData, TableBrowse_ROB_Wybor_bazypola.ViewRefresh, TableBrowse_ROB_Wybor_bazypola.NextRow, TableBrowse_ROB_Wybor_bazypola.PreviousRow,
+                TableBrowse_ROB_Wybor_bazypola.NextScreen, TableBrowse_ROB_Wybor_bazypola.PreviousScreen, TableBrowse_ROB_Wybor_bazypola.FirstRow, TableBrowse_ROB_Wybor_bazypola.LastRow, TableBrowse_ROB_Wybor_bazypola.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ROB_Wybor_bazypola Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Wybor_bazypola(parentControl); }
+        public static Browse_ROB_Wybor_bazypola Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_Wybor_bazypola(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Wybor_bazypola; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Wybor_bazypola.SetFields("Typ,Baza,Pole,Attr,Picture,DLPOLA");
             tableROB_Wybor_bazypola.CreateTable();
             tableROB_Wybor_bazypola.SetWhereFilter("");
@@ -63,90 +63,83 @@ using LannoDex;
                 DataSourcetableROB_Wybor_bazypola.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Wybor_bazypola == null)
-                return;
-            DataSourcetableROB_Wybor_bazypola.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Wybor_bazypola.Typ,
-                    tableROB_Wybor_bazypola.Baza,
-                    tableROB_Wybor_bazypola.Pole,
-                    tableROB_Wybor_bazypola.Attr,
-                    tableROB_Wybor_bazypola.Picture,
-                    tableROB_Wybor_bazypola.DL_POLA_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_Wybor_bazypola.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_Wybor_bazypola == null || !DataSourcetableROB_Wybor_bazypola.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_Wybor_bazypola.ReadRow(RowNumber);
+                tableROB_Wybor_bazypola.ReadIdentity(rowView);
+                tableROB_Wybor_bazypola.ReadTyp(rowView);
+                tableROB_Wybor_bazypola.ReadBaza(rowView);
+                tableROB_Wybor_bazypola.ReadPole(rowView);
+                tableROB_Wybor_bazypola.ReadAttr(rowView);
+                tableROB_Wybor_bazypola.ReadPicture(rowView);
+                tableROB_Wybor_bazypola.ReadDL_POLA(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_Wybor_bazypola; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Wybor_bazypola == null || RowNumber < 0 || !DataSourcetableROB_Wybor_bazypola.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Wybor_bazypola.ReadRow(RowNumber);
-            tableROB_Wybor_bazypola.ReadIdentity(row);
-            tableROB_Wybor_bazypola.ReadTyp(row);
-            tableROB_Wybor_bazypola.ReadBaza(row);
-            tableROB_Wybor_bazypola.ReadPole(row);
-            tableROB_Wybor_bazypola.ReadAttr(row);
-            tableROB_Wybor_bazypola.ReadPicture(row);
-            tableROB_Wybor_bazypola.ReadDL_POLA(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_Wybor_bazypola.Typ = "";
+                tableROB_Wybor_bazypola.Baza = "";
+                tableROB_Wybor_bazypola.Pole = "";
+                tableROB_Wybor_bazypola.Attr = "";
+                tableROB_Wybor_bazypola.Picture = "";
+                tableROB_Wybor_bazypola.DL_POLA = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_Wybor_bazypola.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_Wybor_bazypola.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_Wybor_bazypola.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_Wybor_bazypola.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_Wybor_bazypola.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Wybor_bazypola = null;
+            tableROB_Wybor_bazypola.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Wybor_bazypola = new Browse_ROB_Wybor_bazypolaTable();
+            SuspendLayout();
+            TableBrowse_ROB_Wybor_bazypola.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Wybor_bazypola.Name = "TableBrowse_ROB_Wybor_bazypola";
+            Controls.Add(TableBrowse_ROB_Wybor_bazypola);
+            AddParkControls(8);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Wybor_bazypola.Width + 10, 1000), TableBrowse_ROB_Wybor_bazypola.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Wybor_bazypola";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Wybor_bazypola";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

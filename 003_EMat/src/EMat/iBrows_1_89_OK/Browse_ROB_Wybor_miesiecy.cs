@@ -1,56 +1,53 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Wybor_miesiecy.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Wybor_miesiecy: the rows of the table ROB_Wybor_miesiecy in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Wybor_miesiecy : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_Wybor_miesiecy : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_Wybor_miesiecy tableROB_Wybor_miesiecy = new TableROB_Wybor_miesiecy();
+        public LannoDex.TableROB_Wybor_miesiecy tableROB_Wybor_miesiecy = new LannoDex.TableROB_Wybor_miesiecy();
         public DataEngine DataSourcetableROB_Wybor_miesiecy;
+        private Browse_ROB_Wybor_miesiecyTable TableBrowse_ROB_Wybor_miesiecy;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Wybor_miesiecy() : this(null) {
-        }
-
-        public Browse_ROB_Wybor_miesiecy(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_Wybor_miesiecy(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Wybor_miesiecy";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Miesiac", "Miesiac");
-            TableBrowse.Columns.Add("Nazwa_miesiaca", "Nazwa_miesiaca");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Wybor_miesiecy.RegisterMiesiac(reflect);
+            tableROB_Wybor_miesiecy.RegisterNazwa_miesiaca(reflect);
+            TableBrowse_ROB_Wybor_miesiecy.parentTask = this;
         }
 
-        public static Browse_ROB_Wybor_miesiecy Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Wybor_miesiecy(parentControl); }
+        public static Browse_ROB_Wybor_miesiecy Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_Wybor_miesiecy(parentControl);
+        }
 
-        void InitDatabase() {
-            tableROB_Wybor_miesiecy.SetFields("Miesiac,Nazwa_miesiaca");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Wybor_miesiecy; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Wybor_miesiecy; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableROB_Wybor_miesiecy.SetFields("Miesiac,Nazwamiesiaca");
             tableROB_Wybor_miesiecy.CreateTable();
             tableROB_Wybor_miesiecy.SetWhereFilter("");
             tableROB_Wybor_miesiecy.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_Wybor_miesiecy.GetKey(1, true));
@@ -59,82 +56,75 @@ using LannoDex;
                 DataSourcetableROB_Wybor_miesiecy.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Wybor_miesiecy == null)
-                return;
-            DataSourcetableROB_Wybor_miesiecy.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Wybor_miesiecy.Miesiac.Miesiac_String,
-                    tableROB_Wybor_miesiecy.Nazwa_miesiaca.Nazwa_miesiaca);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_Wybor_miesiecy.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_Wybor_miesiecy == null || !DataSourcetableROB_Wybor_miesiecy.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_Wybor_miesiecy.ReadRow(RowNumber);
+                tableROB_Wybor_miesiecy.ReadIdentity(rowView);
+                tableROB_Wybor_miesiecy.ReadMiesiac(rowView);
+                tableROB_Wybor_miesiecy.ReadNazwa_miesiaca(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_Wybor_miesiecy; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Wybor_miesiecy == null || RowNumber < 0 || !DataSourcetableROB_Wybor_miesiecy.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Wybor_miesiecy.ReadRow(RowNumber);
-            tableROB_Wybor_miesiecy.ReadIdentity(row);
-            tableROB_Wybor_miesiecy.ReadMiesiac(row);
-            tableROB_Wybor_miesiecy.ReadNazwa_miesiaca(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_Wybor_miesiecy.Miesiac.Miesiac = 0;
+                tableROB_Wybor_miesiecy.Nazwa_miesiaca.Nazwa_miesiaca = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_Wybor_miesiecy.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_Wybor_miesiecy.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_Wybor_miesiecy.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_Wybor_miesiecy.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_Wybor_miesiecy.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Wybor_miesiecy = null;
+            tableROB_Wybor_miesiecy.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Wybor_miesiecy = new Browse_ROB_Wybor_miesiecyTable();
+            SuspendLayout();
+            TableBrowse_ROB_Wybor_miesiecy.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Wybor_miesiecy.Name = "TableBrowse_ROB_Wybor_miesiecy";
+            Controls.Add(TableBrowse_ROB_Wybor_miesiecy);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Wybor_miesiecy.Width + 10, 1000), TableBrowse_ROB_Wybor_miesiecy.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Wybor_miesiecy";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Wybor_miesiecy";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,55 +1,52 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_Wydruk.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_Wydruk: the rows of the table ROB_Wydruk in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_Wydruk : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_Wydruk : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_Wydruk tableROB_Wydruk = new TableROB_Wydruk();
+        public LannoDex.TableROB_Wydruk tableROB_Wydruk = new LannoDex.TableROB_Wydruk();
         public DataEngine DataSourcetableROB_Wydruk;
+        private Browse_ROB_WydrukTable TableBrowse_ROB_Wydruk;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_Wydruk() : this(null) {
-        }
-
-        public Browse_ROB_Wydruk(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_Wydruk(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_Wydruk";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Recno", "Recno");
-            TableBrowse.Columns.Add("Linia", "Linia");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_Wydruk.RegisterRecno(reflect);
+            tableROB_Wydruk.RegisterLinia(reflect);
+            TableBrowse_ROB_Wydruk.parentTask = this;
         }
 
-        public static Browse_ROB_Wydruk Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_Wydruk(parentControl); }
+        public static Browse_ROB_Wydruk Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_Wydruk(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_Wydruk; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_Wydruk; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_Wydruk.SetFields("Recno,Linia");
             tableROB_Wydruk.CreateTable();
             tableROB_Wydruk.SetWhereFilter("");
@@ -59,82 +56,75 @@ using LannoDex;
                 DataSourcetableROB_Wydruk.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_Wydruk == null)
-                return;
-            DataSourcetableROB_Wydruk.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_Wydruk.Recno_String,
-                    tableROB_Wydruk.Linia);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_Wydruk.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_Wydruk == null || !DataSourcetableROB_Wydruk.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_Wydruk.ReadRow(RowNumber);
+                tableROB_Wydruk.ReadIdentity(rowView);
+                tableROB_Wydruk.ReadRecno(rowView);
+                tableROB_Wydruk.ReadLinia(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_Wydruk; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_Wydruk == null || RowNumber < 0 || !DataSourcetableROB_Wydruk.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_Wydruk.ReadRow(RowNumber);
-            tableROB_Wydruk.ReadIdentity(row);
-            tableROB_Wydruk.ReadRecno(row);
-            tableROB_Wydruk.ReadLinia(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_Wydruk.Recno = 0;
+                tableROB_Wydruk.Linia = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_Wydruk.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_Wydruk.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_Wydruk.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_Wydruk.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_Wydruk.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_Wydruk = null;
+            tableROB_Wydruk.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_Wydruk = new Browse_ROB_WydrukTable();
+            SuspendLayout();
+            TableBrowse_ROB_Wydruk.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_Wydruk.Name = "TableBrowse_ROB_Wydruk";
+            Controls.Add(TableBrowse_ROB_Wydruk);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_Wydruk.Width + 10, 1000), TableBrowse_ROB_Wydruk.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_Wydruk";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_Wydruk";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

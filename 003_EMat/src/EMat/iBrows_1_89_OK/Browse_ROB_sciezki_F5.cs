@@ -1,54 +1,51 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableROB_sciezki_F5.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ROB_sciezki_F5: the rows of the table ROB_sciezki_F5 in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ROB_sciezki_F5 : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_ROB_sciezki_F5 : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableROB_sciezki_F5 tableROB_sciezki_F5 = new TableROB_sciezki_F5();
+        public LannoDex.TableROB_sciezki_F5 tableROB_sciezki_F5 = new LannoDex.TableROB_sciezki_F5();
         public DataEngine DataSourcetableROB_sciezki_F5;
+        private Browse_ROB_sciezki_F5Table TableBrowse_ROB_sciezki_F5;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ROB_sciezki_F5() : this(null) {
-        }
-
-        public Browse_ROB_sciezki_F5(iBrows_1_89_OK parentControl) {
+        public Browse_ROB_sciezki_F5(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ROB_sciezki_F5";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Nazwa", "Nazwa");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableROB_sciezki_F5.RegisterNazwa(reflect);
+            TableBrowse_ROB_sciezki_F5.parentTask = this;
         }
 
-        public static Browse_ROB_sciezki_F5 Provide(iBrows_1_89_OK parentControl) { return new Browse_ROB_sciezki_F5(parentControl); }
+        public static Browse_ROB_sciezki_F5 Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_ROB_sciezki_F5(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_ROB_sciezki_F5; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableROB_sciezki_F5; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableROB_sciezki_F5.SetFields("Nazwa");
             tableROB_sciezki_F5.CreateTable();
             tableROB_sciezki_F5.SetWhereFilter("");
@@ -58,80 +55,73 @@ using LannoDex;
                 DataSourcetableROB_sciezki_F5.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableROB_sciezki_F5 == null)
-                return;
-            DataSourcetableROB_sciezki_F5.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableROB_sciezki_F5.Nazwa.Krotki_plik);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableROB_sciezki_F5.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableROB_sciezki_F5 == null || !DataSourcetableROB_sciezki_F5.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableROB_sciezki_F5.ReadRow(RowNumber);
+                tableROB_sciezki_F5.ReadIdentity(rowView);
+                tableROB_sciezki_F5.ReadNazwa(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableROB_sciezki_F5; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableROB_sciezki_F5 == null || RowNumber < 0 || !DataSourcetableROB_sciezki_F5.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableROB_sciezki_F5.ReadRow(RowNumber);
-            tableROB_sciezki_F5.ReadIdentity(row);
-            tableROB_sciezki_F5.ReadNazwa(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableROB_sciezki_F5.Nazwa.Krotki_plik = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableROB_sciezki_F5.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableROB_sciezki_F5.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableROB_sciezki_F5.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableROB_sciezki_F5.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableROB_sciezki_F5.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableROB_sciezki_F5 = null;
+            tableROB_sciezki_F5.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ROB_sciezki_F5 = new Browse_ROB_sciezki_F5Table();
+            SuspendLayout();
+            TableBrowse_ROB_sciezki_F5.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ROB_sciezki_F5.Name = "TableBrowse_ROB_sciezki_F5";
+            Controls.Add(TableBrowse_ROB_sciezki_F5);
+            AddParkControls(3);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ROB_sciezki_F5.Width + 10, 1000), TableBrowse_ROB_sciezki_F5.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ROB_sciezki_F5";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ROB_sciezki_F5";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,103 +1,103 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_Scheduler_STERTable.cs, Browse_Scheduler_STERTableRow.2.cs, Browse_Scheduler_STERTableRow.3.cs, Browse_Scheduler_STERTableRow.cs, Browse_Scheduler_STERTableRow2.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Scheduler_STER: the rows of the table Scheduler_STER in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Scheduler_STER : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Scheduler_STER : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableScheduler_STER tableScheduler_STER = new TableScheduler_STER();
+        public LannoDex.TableScheduler_STER tableScheduler_STER = new LannoDex.TableScheduler_STER();
         public DataEngine DataSourcetableScheduler_STER;
+        private Browse_Scheduler_STERTable TableBrowse_Scheduler_STER;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Scheduler_STER() : this(null) {
-        }
-
-        public Browse_Scheduler_STER(iBrows_1_89_OK parentControl) {
+        public Browse_Scheduler_STER(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Scheduler_STER";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Recno", "Recno");
-            TableBrowse.Columns.Add("Program", "Program");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            TableBrowse.Columns.Add("Symbol_kolejki", "Symbol_kolejki");
-            TableBrowse.Columns.Add("Czestotliwosc", "Czestotliwosc");
-            TableBrowse.Columns.Add("Data", "Data");
-            TableBrowse.Columns.Add("Data_Zakonczenia", "Data_Zakonczenia");
-            TableBrowse.Columns.Add("Czas", "Czas");
-            TableBrowse.Columns.Add("MinutyDni", "MinutyDni");
-            TableBrowse.Columns.Add("Poniedzialek", "Poniedzialek");
-            TableBrowse.Columns.Add("Wtorek", "Wtorek");
-            TableBrowse.Columns.Add("Sroda", "Sroda");
-            TableBrowse.Columns.Add("Czwartek", "Czwartek");
-            TableBrowse.Columns.Add("Piatek", "Piatek");
-            TableBrowse.Columns.Add("Sobota", "Sobota");
-            TableBrowse.Columns.Add("Niedziela", "Niedziela");
-            TableBrowse.Columns.Add("Czas_Poniedzialek", "Czas_Poniedzialek");
-            TableBrowse.Columns.Add("Czas_Wtorek", "Czas_Wtorek");
-            TableBrowse.Columns.Add("Czas_Sroda", "Czas_Sroda");
-            TableBrowse.Columns.Add("Czas_Czwartek", "Czas_Czwartek");
-            TableBrowse.Columns.Add("Czas_Piatek", "Czas_Piatek");
-            TableBrowse.Columns.Add("Czas_Sobota", "Czas_Sobota");
-            TableBrowse.Columns.Add("Czas_Niedziela", "Czas_Niedziela");
-            TableBrowse.Columns.Add("Start_melletec_DATA", "Start_melletec_DATA");
-            TableBrowse.Columns.Add("Start_melletec_CZAS", "Start_melletec_CZAS");
-            TableBrowse.Columns.Add("Ostatnio_melletec_DATA", "Ostatnio_melletec_DATA");
-            TableBrowse.Columns.Add("Ostatnio_melletec_CZAS", "Ostatnio_melletec_CZAS");
-            TableBrowse.Columns.Add("Czas_trwania", "Czas_trwania");
-            TableBrowse.Columns.Add("Czy_zakonczyc_EXIT", "Czy_zakonczyc_EXIT");
-            TableBrowse.Columns.Add("Plik_RAPORT", "Plik_RAPORT");
-            TableBrowse.Columns.Add("Czy_aktywna_kolejka", "Czy_aktywna_kolejka");
-            TableBrowse.Columns.Add("Czy_kasowac_kolejke", "Czy_kasowac_kolejke");
-            TableBrowse.Columns.Add("Empty_Name", "Empty_Name");
-            TableBrowse.Columns.Add("Empty_Name_1", "Empty_Name_1");
-            TableBrowse.Columns.Add("Empty_Name_2", "Empty_Name_2");
-            TableBrowse.Columns.Add("Empty_Name_3", "Empty_Name_3");
-            TableBrowse.Columns.Add("Empty_Name_4", "Empty_Name_4");
-            TableBrowse.Columns.Add("Empty_Name_5", "Empty_Name_5");
-            TableBrowse.Columns.Add("Empty_Name_6", "Empty_Name_6");
-            TableBrowse.Columns.Add("Empty_Name_7", "Empty_Name_7");
-            TableBrowse.Columns.Add("Empty_Name_8", "Empty_Name_8");
-            TableBrowse.Columns.Add("Empty_Name_9", "Empty_Name_9");
-            TableBrowse.Columns.Add("Empty_Name_10", "Empty_Name_10");
-            TableBrowse.Columns.Add("Empty_Name_11", "Empty_Name_11");
-            TableBrowse.Columns.Add("Empty_Name_12", "Empty_Name_12");
-            TableBrowse.Columns.Add("Empty_Name_13", "Empty_Name_13");
-            TableBrowse.Columns.Add("Empty_Name_14", "Empty_Name_14");
-            TableBrowse.Columns.Add("Empty_Name_15", "Empty_Name_15");
-            TableBrowse.Columns.Add("KLUCZ_DOD", "KLUCZ_DOD");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableScheduler_STER.RegisterRecno(reflect);
+            tableScheduler_STER.RegisterProgram(reflect);
+            tableScheduler_STER.RegisterOperator(reflect);
+            tableScheduler_STER.RegisterOpis(reflect);
+            tableScheduler_STER.RegisterSymbol_kolejki(reflect);
+            tableScheduler_STER.RegisterCzestotliwosc(reflect);
+            tableScheduler_STER.RegisterData(reflect);
+            tableScheduler_STER.RegisterData_Zakonczenia(reflect);
+            tableScheduler_STER.RegisterCzas(reflect);
+            tableScheduler_STER.RegisterMinutyDni(reflect);
+            tableScheduler_STER.RegisterPoniedzialek(reflect);
+            tableScheduler_STER.RegisterWtorek(reflect);
+            tableScheduler_STER.RegisterSroda(reflect);
+            tableScheduler_STER.RegisterCzwartek(reflect);
+            tableScheduler_STER.RegisterPiatek(reflect);
+            tableScheduler_STER.RegisterSobota(reflect);
+            tableScheduler_STER.RegisterNiedziela(reflect);
+            tableScheduler_STER.RegisterCzas_Poniedzialek(reflect);
+            tableScheduler_STER.RegisterCzas_Wtorek(reflect);
+            tableScheduler_STER.RegisterCzas_Sroda(reflect);
+            tableScheduler_STER.RegisterCzas_Czwartek(reflect);
+            tableScheduler_STER.RegisterCzas_Piatek(reflect);
+            tableScheduler_STER.RegisterCzas_Sobota(reflect);
+            tableScheduler_STER.RegisterCzas_Niedziela(reflect);
+            tableScheduler_STER.RegisterStart_melletec_DATA(reflect);
+            tableScheduler_STER.RegisterStart_melletec_CZAS(reflect);
+            tableScheduler_STER.RegisterOstatnio_melletec_DATA(reflect);
+            tableScheduler_STER.RegisterOstatnio_melletec_CZAS(reflect);
+            tableScheduler_STER.RegisterCzas_trwania(reflect);
+            tableScheduler_STER.RegisterCzy_zakonczyc_EXIT(reflect);
+            tableScheduler_STER.RegisterPlik_RAPORT(reflect);
+            tableScheduler_STER.RegisterCzy_aktywna_kolejka(reflect);
+            tableScheduler_STER.RegisterCzy_kasowac_kolejke(reflect);
+            tableScheduler_STER.RegisterEmpty_Name(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_1(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_2(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_3(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_4(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_5(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_6(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_7(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_8(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_9(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_10(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_11(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_12(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_13(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_14(reflect);
+            tableScheduler_STER.RegisterEmpty_Name_15(reflect);
+            tableScheduler_STER.RegisterKLUCZ_DOD(reflect);
+            TableBrowse_Scheduler_STER.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Scheduler_STER.LoadData, TableBrowse_Scheduler_STER.InitializeTable, TableBrowse_Scheduler_STER.FetchData, TableBrowse_Scheduler_STER.ViewRefresh, TableBrowse_Scheduler_STER.NextRow, TableBrowse_Scheduler_STER.PreviousRow,
+                TableBrowse_Scheduler_STER.NextScreen, TableBrowse_Scheduler_STER.PreviousScreen, TableBrowse_Scheduler_STER.FirstRow, TableBrowse_Scheduler_STER.LastRow, TableBrowse_Scheduler_STER.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Scheduler_STER Provide(iBrows_1_89_OK parentControl) { return new Browse_Scheduler_STER(parentControl); }
+        public static Browse_Scheduler_STER Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Scheduler_STER(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableScheduler_STER; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableScheduler_STER.SetFields("Recno,Program,Operator,Opis,Symbolkolejki,Czestotliwosc,Data,DataZakonczenia,Czas,MinutyDni,Poniedzialek,Wtorek,Sroda,Czwartek,Piatek,Sobota,Niedziela,CzasPoniedzialek,CzasWtorek,CzasSroda,CzasCzwartek,CzasPiatek,CzasSobota,CzasNiedziela,StartwykDATA,StartwykCZAS,OstatniowykDATA,OstatniowykCZAS,Czastrwania,CzyzakonczycEXIT,PlikRAPORT,Czyaktywnakolejka,Czykasowackolejke,Empty_Name,Empty_Name_1,Empty_Name_2,Empty_Name_3,Empty_Name_4,Empty_Name_5,Empty_Name_6,Empty_Name_7,Empty_Name_8,Empty_Name_9,Empty_Name_10,Empty_Name_11,Empty_Name_12,Empty_Name_13,Empty_Name_14,Empty_Name_15,KLUCZDOD");
             tableScheduler_STER.CreateTable();
             tableScheduler_STER.SetWhereFilter("");
@@ -107,178 +107,171 @@ using LannoDex;
                 DataSourcetableScheduler_STER.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableScheduler_STER == null)
-                return;
-            DataSourcetableScheduler_STER.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableScheduler_STER.Recno_String,
-                    tableScheduler_STER.Program,
-                    tableScheduler_STER.Operator.Operator,
-                    tableScheduler_STER.Opis,
-                    tableScheduler_STER.Symbol_kolejki,
-                    tableScheduler_STER.Czestotliwosc,
-                    tableScheduler_STER.Data.Data_String,
-                    tableScheduler_STER.Data_Zakonczenia.Data_String,
-                    tableScheduler_STER.Czas_String,
-                    tableScheduler_STER.MinutyDni_String,
-                    tableScheduler_STER.Poniedzialek_String,
-                    tableScheduler_STER.Wtorek_String,
-                    tableScheduler_STER.Sroda_String,
-                    tableScheduler_STER.Czwartek_String,
-                    tableScheduler_STER.Piatek_String,
-                    tableScheduler_STER.Sobota_String,
-                    tableScheduler_STER.Niedziela_String,
-                    tableScheduler_STER.Czas_Poniedzialek_String,
-                    tableScheduler_STER.Czas_Wtorek_String,
-                    tableScheduler_STER.Czas_Sroda_String,
-                    tableScheduler_STER.Czas_Czwartek_String,
-                    tableScheduler_STER.Czas_Piatek_String,
-                    tableScheduler_STER.Czas_Sobota_String,
-                    tableScheduler_STER.Czas_Niedziela_String,
-                    tableScheduler_STER.Start_melletec_DATA.Data_String,
-                    tableScheduler_STER.Start_melletec_CZAS_String,
-                    tableScheduler_STER.Ostatnio_melletec_DATA.Data_String,
-                    tableScheduler_STER.Ostatnio_melletec_CZAS_String,
-                    tableScheduler_STER.Czas_trwania_String,
-                    tableScheduler_STER.Czy_zakonczyc_EXIT_String,
-                    tableScheduler_STER.Plik_RAPORT,
-                    tableScheduler_STER.Czy_aktywna_kolejka_String,
-                    tableScheduler_STER.Czy_kasowac_kolejke_String,
-                    tableScheduler_STER.Empty_Name_String,
-                    tableScheduler_STER.Empty_Name_1_String,
-                    tableScheduler_STER.Empty_Name_2_String,
-                    tableScheduler_STER.Empty_Name_3_String,
-                    tableScheduler_STER.Empty_Name_4,
-                    tableScheduler_STER.Empty_Name_5,
-                    tableScheduler_STER.Empty_Name_6,
-                    tableScheduler_STER.Empty_Name_7,
-                    tableScheduler_STER.Empty_Name_8,
-                    tableScheduler_STER.Empty_Name_9,
-                    tableScheduler_STER.Empty_Name_10,
-                    tableScheduler_STER.Empty_Name_11,
-                    tableScheduler_STER.Empty_Name_12,
-                    tableScheduler_STER.Empty_Name_13,
-                    tableScheduler_STER.Empty_Name_14,
-                    tableScheduler_STER.Empty_Name_15,
-                    tableScheduler_STER.KLUCZ_DOD);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableScheduler_STER.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableScheduler_STER == null || !DataSourcetableScheduler_STER.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableScheduler_STER.ReadRow(RowNumber);
+                tableScheduler_STER.ReadIdentity(rowView);
+                tableScheduler_STER.ReadRecno(rowView);
+                tableScheduler_STER.ReadProgram(rowView);
+                tableScheduler_STER.ReadOperator(rowView);
+                tableScheduler_STER.ReadOpis(rowView);
+                tableScheduler_STER.ReadSymbol_kolejki(rowView);
+                tableScheduler_STER.ReadCzestotliwosc(rowView);
+                tableScheduler_STER.ReadData(rowView);
+                tableScheduler_STER.ReadData_Zakonczenia(rowView);
+                tableScheduler_STER.ReadCzas(rowView);
+                tableScheduler_STER.ReadMinutyDni(rowView);
+                tableScheduler_STER.ReadPoniedzialek(rowView);
+                tableScheduler_STER.ReadWtorek(rowView);
+                tableScheduler_STER.ReadSroda(rowView);
+                tableScheduler_STER.ReadCzwartek(rowView);
+                tableScheduler_STER.ReadPiatek(rowView);
+                tableScheduler_STER.ReadSobota(rowView);
+                tableScheduler_STER.ReadNiedziela(rowView);
+                tableScheduler_STER.ReadCzas_Poniedzialek(rowView);
+                tableScheduler_STER.ReadCzas_Wtorek(rowView);
+                tableScheduler_STER.ReadCzas_Sroda(rowView);
+                tableScheduler_STER.ReadCzas_Czwartek(rowView);
+                tableScheduler_STER.ReadCzas_Piatek(rowView);
+                tableScheduler_STER.ReadCzas_Sobota(rowView);
+                tableScheduler_STER.ReadCzas_Niedziela(rowView);
+                tableScheduler_STER.ReadStart_melletec_DATA(rowView);
+                tableScheduler_STER.ReadStart_melletec_CZAS(rowView);
+                tableScheduler_STER.ReadOstatnio_melletec_DATA(rowView);
+                tableScheduler_STER.ReadOstatnio_melletec_CZAS(rowView);
+                tableScheduler_STER.ReadCzas_trwania(rowView);
+                tableScheduler_STER.ReadCzy_zakonczyc_EXIT(rowView);
+                tableScheduler_STER.ReadPlik_RAPORT(rowView);
+                tableScheduler_STER.ReadCzy_aktywna_kolejka(rowView);
+                tableScheduler_STER.ReadCzy_kasowac_kolejke(rowView);
+                tableScheduler_STER.ReadEmpty_Name(rowView);
+                tableScheduler_STER.ReadEmpty_Name_1(rowView);
+                tableScheduler_STER.ReadEmpty_Name_2(rowView);
+                tableScheduler_STER.ReadEmpty_Name_3(rowView);
+                tableScheduler_STER.ReadEmpty_Name_4(rowView);
+                tableScheduler_STER.ReadEmpty_Name_5(rowView);
+                tableScheduler_STER.ReadEmpty_Name_6(rowView);
+                tableScheduler_STER.ReadEmpty_Name_7(rowView);
+                tableScheduler_STER.ReadEmpty_Name_8(rowView);
+                tableScheduler_STER.ReadEmpty_Name_9(rowView);
+                tableScheduler_STER.ReadEmpty_Name_10(rowView);
+                tableScheduler_STER.ReadEmpty_Name_11(rowView);
+                tableScheduler_STER.ReadEmpty_Name_12(rowView);
+                tableScheduler_STER.ReadEmpty_Name_13(rowView);
+                tableScheduler_STER.ReadEmpty_Name_14(rowView);
+                tableScheduler_STER.ReadEmpty_Name_15(rowView);
+                tableScheduler_STER.ReadKLUCZ_DOD(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableScheduler_STER; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableScheduler_STER == null || RowNumber < 0 || !DataSourcetableScheduler_STER.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableScheduler_STER.ReadRow(RowNumber);
-            tableScheduler_STER.ReadIdentity(row);
-            tableScheduler_STER.ReadRecno(row);
-            tableScheduler_STER.ReadProgram(row);
-            tableScheduler_STER.ReadOperator(row);
-            tableScheduler_STER.ReadOpis(row);
-            tableScheduler_STER.ReadSymbol_kolejki(row);
-            tableScheduler_STER.ReadCzestotliwosc(row);
-            tableScheduler_STER.ReadData(row);
-            tableScheduler_STER.ReadData_Zakonczenia(row);
-            tableScheduler_STER.ReadCzas(row);
-            tableScheduler_STER.ReadMinutyDni(row);
-            tableScheduler_STER.ReadPoniedzialek(row);
-            tableScheduler_STER.ReadWtorek(row);
-            tableScheduler_STER.ReadSroda(row);
-            tableScheduler_STER.ReadCzwartek(row);
-            tableScheduler_STER.ReadPiatek(row);
-            tableScheduler_STER.ReadSobota(row);
-            tableScheduler_STER.ReadNiedziela(row);
-            tableScheduler_STER.ReadCzas_Poniedzialek(row);
-            tableScheduler_STER.ReadCzas_Wtorek(row);
-            tableScheduler_STER.ReadCzas_Sroda(row);
-            tableScheduler_STER.ReadCzas_Czwartek(row);
-            tableScheduler_STER.ReadCzas_Piatek(row);
-            tableScheduler_STER.ReadCzas_Sobota(row);
-            tableScheduler_STER.ReadCzas_Niedziela(row);
-            tableScheduler_STER.ReadStart_melletec_DATA(row);
-            tableScheduler_STER.ReadStart_melletec_CZAS(row);
-            tableScheduler_STER.ReadOstatnio_melletec_DATA(row);
-            tableScheduler_STER.ReadOstatnio_melletec_CZAS(row);
-            tableScheduler_STER.ReadCzas_trwania(row);
-            tableScheduler_STER.ReadCzy_zakonczyc_EXIT(row);
-            tableScheduler_STER.ReadPlik_RAPORT(row);
-            tableScheduler_STER.ReadCzy_aktywna_kolejka(row);
-            tableScheduler_STER.ReadCzy_kasowac_kolejke(row);
-            tableScheduler_STER.ReadEmpty_Name(row);
-            tableScheduler_STER.ReadEmpty_Name_1(row);
-            tableScheduler_STER.ReadEmpty_Name_2(row);
-            tableScheduler_STER.ReadEmpty_Name_3(row);
-            tableScheduler_STER.ReadEmpty_Name_4(row);
-            tableScheduler_STER.ReadEmpty_Name_5(row);
-            tableScheduler_STER.ReadEmpty_Name_6(row);
-            tableScheduler_STER.ReadEmpty_Name_7(row);
-            tableScheduler_STER.ReadEmpty_Name_8(row);
-            tableScheduler_STER.ReadEmpty_Name_9(row);
-            tableScheduler_STER.ReadEmpty_Name_10(row);
-            tableScheduler_STER.ReadEmpty_Name_11(row);
-            tableScheduler_STER.ReadEmpty_Name_12(row);
-            tableScheduler_STER.ReadEmpty_Name_13(row);
-            tableScheduler_STER.ReadEmpty_Name_14(row);
-            tableScheduler_STER.ReadEmpty_Name_15(row);
-            tableScheduler_STER.ReadKLUCZ_DOD(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableScheduler_STER.Recno = 0;
+                tableScheduler_STER.Program = "";
+                tableScheduler_STER.Operator.Operator = "";
+                tableScheduler_STER.Opis = "";
+                tableScheduler_STER.Symbol_kolejki = "";
+                tableScheduler_STER.Czestotliwosc = "";
+                tableScheduler_STER.Data.Data = Dates.InitialDate;
+                tableScheduler_STER.Data_Zakonczenia.Data = Dates.InitialDate;
+                tableScheduler_STER.Czas = TimeSpan.Zero;
+                tableScheduler_STER.MinutyDni = 0;
+                tableScheduler_STER.Poniedzialek = false;
+                tableScheduler_STER.Wtorek = false;
+                tableScheduler_STER.Sroda = false;
+                tableScheduler_STER.Czwartek = false;
+                tableScheduler_STER.Piatek = false;
+                tableScheduler_STER.Sobota = false;
+                tableScheduler_STER.Niedziela = false;
+                tableScheduler_STER.Czas_Poniedzialek = TimeSpan.Zero;
+                tableScheduler_STER.Czas_Wtorek = TimeSpan.Zero;
+                tableScheduler_STER.Czas_Sroda = TimeSpan.Zero;
+                tableScheduler_STER.Czas_Czwartek = TimeSpan.Zero;
+                tableScheduler_STER.Czas_Piatek = TimeSpan.Zero;
+                tableScheduler_STER.Czas_Sobota = TimeSpan.Zero;
+                tableScheduler_STER.Czas_Niedziela = TimeSpan.Zero;
+                tableScheduler_STER.Start_melletec_DATA.Data = Dates.InitialDate;
+                tableScheduler_STER.Start_melletec_CZAS = TimeSpan.Zero;
+                tableScheduler_STER.Ostatnio_melletec_DATA.Data = Dates.InitialDate;
+                tableScheduler_STER.Ostatnio_melletec_CZAS = TimeSpan.Zero;
+                tableScheduler_STER.Czas_trwania = TimeSpan.Zero;
+                tableScheduler_STER.Czy_zakonczyc_EXIT = false;
+                tableScheduler_STER.Plik_RAPORT = "";
+                tableScheduler_STER.Czy_aktywna_kolejka = false;
+                tableScheduler_STER.Czy_kasowac_kolejke = false;
+                tableScheduler_STER.Empty_Name = false;
+                tableScheduler_STER.Empty_Name_1 = false;
+                tableScheduler_STER.Empty_Name_2 = false;
+                tableScheduler_STER.Empty_Name_3 = false;
+                tableScheduler_STER.Empty_Name_4 = "";
+                tableScheduler_STER.Empty_Name_5 = "";
+                tableScheduler_STER.Empty_Name_6 = "";
+                tableScheduler_STER.Empty_Name_7 = "";
+                tableScheduler_STER.Empty_Name_8 = "";
+                tableScheduler_STER.Empty_Name_9 = "";
+                tableScheduler_STER.Empty_Name_10 = "";
+                tableScheduler_STER.Empty_Name_11 = "";
+                tableScheduler_STER.Empty_Name_12 = "";
+                tableScheduler_STER.Empty_Name_13 = "";
+                tableScheduler_STER.Empty_Name_14 = "";
+                tableScheduler_STER.Empty_Name_15 = "";
+                tableScheduler_STER.KLUCZ_DOD = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableScheduler_STER.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableScheduler_STER.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableScheduler_STER.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableScheduler_STER.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableScheduler_STER.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableScheduler_STER = null;
+            tableScheduler_STER.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Scheduler_STER = new Browse_Scheduler_STERTable();
+            SuspendLayout();
+            TableBrowse_Scheduler_STER.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Scheduler_STER.Name = "TableBrowse_Scheduler_STER";
+            Controls.Add(TableBrowse_Scheduler_STER);
+            AddParkControls(52);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Scheduler_STER.Width + 10, 1000), TableBrowse_Scheduler_STER.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Scheduler_STER";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Scheduler_STER";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

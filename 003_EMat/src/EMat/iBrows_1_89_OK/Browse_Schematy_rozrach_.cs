@@ -1,58 +1,55 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_Schematy_rozrach_TableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Schematy_rozrach_: the rows of the table Schematy_rozrach_ in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Schematy_rozrach_ : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Schematy_rozrach_ : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableSchematy_rozrach_ tableSchematy_rozrach_ = new TableSchematy_rozrach_();
+        public LannoDex.TableSchematy_rozrach_ tableSchematy_rozrach_ = new LannoDex.TableSchematy_rozrach_();
         public DataEngine DataSourcetableSchematy_rozrach_;
+        private Browse_Schematy_rozrach_Table TableBrowse_Schematy_rozrach_;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Schematy_rozrach_() : this(null) {
-        }
-
-        public Browse_Schematy_rozrach_(iBrows_1_89_OK parentControl) {
+        public Browse_Schematy_rozrach_(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Schematy_rozrach_";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Synt", "Synt");
-            TableBrowse.Columns.Add("Subs", "Subs");
-            TableBrowse.Columns.Add("Rejestr", "Rejestr");
-            TableBrowse.Columns.Add("RD_Dokumentu", "RD_Dokumentu");
-            TableBrowse.Columns.Add("Symb_do_pary", "Symb_do_pary");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSchematy_rozrach_.RegisterSynt(reflect);
+            tableSchematy_rozrach_.RegisterSubs(reflect);
+            tableSchematy_rozrach_.RegisterRejestr(reflect);
+            tableSchematy_rozrach_.RegisterRD_Dokumentu(reflect);
+            tableSchematy_rozrach_.RegisterSymb_do_pary(reflect);
+            TableBrowse_Schematy_rozrach_.parentTask = this;
         }
 
-        public static Browse_Schematy_rozrach_ Provide(iBrows_1_89_OK parentControl) { return new Browse_Schematy_rozrach_(parentControl); }
+        public static Browse_Schematy_rozrach_ Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Schematy_rozrach_(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Schematy_rozrach_; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSchematy_rozrach_; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableSchematy_rozrach_.SetFields("Synt,Subs,Rejestr,RDDokumentu,Symbdopary");
             tableSchematy_rozrach_.CreateTable();
             tableSchematy_rozrach_.SetWhereFilter("");
@@ -62,88 +59,81 @@ using LannoDex;
                 DataSourcetableSchematy_rozrach_.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSchematy_rozrach_ == null)
-                return;
-            DataSourcetableSchematy_rozrach_.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSchematy_rozrach_.Synt.Konto_synt__String,
-                    tableSchematy_rozrach_.Subs.Konto_subs__String,
-                    tableSchematy_rozrach_.Rejestr.Rejestr,
-                    tableSchematy_rozrach_.RD_Dokumentu.Symb_pary,
-                    tableSchematy_rozrach_.Symb_do_pary.Symb_pary);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableSchematy_rozrach_.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableSchematy_rozrach_ == null || !DataSourcetableSchematy_rozrach_.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableSchematy_rozrach_.ReadRow(RowNumber);
+                tableSchematy_rozrach_.ReadIdentity(rowView);
+                tableSchematy_rozrach_.ReadSynt(rowView);
+                tableSchematy_rozrach_.ReadSubs(rowView);
+                tableSchematy_rozrach_.ReadRejestr(rowView);
+                tableSchematy_rozrach_.ReadRD_Dokumentu(rowView);
+                tableSchematy_rozrach_.ReadSymb_do_pary(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableSchematy_rozrach_; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSchematy_rozrach_ == null || RowNumber < 0 || !DataSourcetableSchematy_rozrach_.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSchematy_rozrach_.ReadRow(RowNumber);
-            tableSchematy_rozrach_.ReadIdentity(row);
-            tableSchematy_rozrach_.ReadSynt(row);
-            tableSchematy_rozrach_.ReadSubs(row);
-            tableSchematy_rozrach_.ReadRejestr(row);
-            tableSchematy_rozrach_.ReadRD_Dokumentu(row);
-            tableSchematy_rozrach_.ReadSymb_do_pary(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableSchematy_rozrach_.Synt.Konto_synt_ = 0;
+                tableSchematy_rozrach_.Subs.Konto_subs_ = 0;
+                tableSchematy_rozrach_.Rejestr.Rejestr = "";
+                tableSchematy_rozrach_.RD_Dokumentu.Symb_pary = "";
+                tableSchematy_rozrach_.Symb_do_pary.Symb_pary = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableSchematy_rozrach_.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableSchematy_rozrach_.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableSchematy_rozrach_.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableSchematy_rozrach_.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableSchematy_rozrach_.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSchematy_rozrach_ = null;
+            tableSchematy_rozrach_.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Schematy_rozrach_ = new Browse_Schematy_rozrach_Table();
+            SuspendLayout();
+            TableBrowse_Schematy_rozrach_.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Schematy_rozrach_.Name = "TableBrowse_Schematy_rozrach_";
+            Controls.Add(TableBrowse_Schematy_rozrach_);
+            AddParkControls(7);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Schematy_rozrach_.Width + 10, 1000), TableBrowse_Schematy_rozrach_.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Schematy_rozrach_";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Schematy_rozrach_";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

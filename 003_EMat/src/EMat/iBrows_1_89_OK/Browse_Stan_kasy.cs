@@ -1,65 +1,65 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_Stan_kasyTable.cs, Browse_Stan_kasyTableRow.cs).
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Stan_kasy: the rows of the table Stan_kasy in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Stan_kasy : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Stan_kasy : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableStan_kasy tableStan_kasy = new TableStan_kasy();
+        public LannoDex.TableStan_kasy tableStan_kasy = new LannoDex.TableStan_kasy();
         public DataEngine DataSourcetableStan_kasy;
+        private Browse_Stan_kasyTable TableBrowse_Stan_kasy;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Stan_kasy() : this(null) {
-        }
-
-        public Browse_Stan_kasy(iBrows_1_89_OK parentControl) {
+        public Browse_Stan_kasy(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Stan_kasy";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Kasa", "Kasa");
-            TableBrowse.Columns.Add("Numer_KP", "Numer_KP");
-            TableBrowse.Columns.Add("Numer_KW", "Numer_KW");
-            TableBrowse.Columns.Add("Numer_RK", "Numer_RK");
-            TableBrowse.Columns.Add("Saldo", "Saldo");
-            TableBrowse.Columns.Add("Nieuzywane", "Nieuzywane");
-            TableBrowse.Columns.Add("Nieuzywane_1", "Nieuzywane_1");
-            TableBrowse.Columns.Add("Nieuzywane_2", "Nieuzywane_2");
-            TableBrowse.Columns.Add("Rejestr", "Rejestr");
-            TableBrowse.Columns.Add("Symbol", "Symbol");
-            TableBrowse.Columns.Add("Pozycja_symbolu", "Pozycja_symbolu");
-            TableBrowse.Columns.Add("SYMB_Dok_zaplaty", "SYMB_Dok_zaplaty");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableStan_kasy.RegisterKasa(reflect);
+            tableStan_kasy.RegisterNumer_KP(reflect);
+            tableStan_kasy.RegisterNumer_KW(reflect);
+            tableStan_kasy.RegisterNumer_RK(reflect);
+            tableStan_kasy.RegisterSaldo(reflect);
+            tableStan_kasy.RegisterNieuzywane(reflect);
+            tableStan_kasy.RegisterNieuzywane_1(reflect);
+            tableStan_kasy.RegisterNieuzywane_2(reflect);
+            tableStan_kasy.RegisterRejestr(reflect);
+            tableStan_kasy.RegisterSymbol(reflect);
+            tableStan_kasy.RegisterPozycja_symbolu(reflect);
+            tableStan_kasy.RegisterSYMB_Dok_zaplaty(reflect);
+            TableBrowse_Stan_kasy.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Stan_kasy.LoadData, TableBrowse_Stan_kasy.InitializeTable, TableBrowse_Stan_kasy.FetchData, TableBrowse_Stan_kasy.ViewRefresh, TableBrowse_Stan_kasy.NextRow, TableBrowse_Stan_kasy.PreviousRow,
+                TableBrowse_Stan_kasy.NextScreen, TableBrowse_Stan_kasy.PreviousScreen, TableBrowse_Stan_kasy.FirstRow, TableBrowse_Stan_kasy.LastRow, TableBrowse_Stan_kasy.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Stan_kasy Provide(iBrows_1_89_OK parentControl) { return new Browse_Stan_kasy(parentControl); }
+        public static Browse_Stan_kasy Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Stan_kasy(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableStan_kasy; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableStan_kasy.SetFields("Kasa,NumerKP,NumerKW,NumerRK,Saldo,Nieuzywane,Nieuzywane_1,Nieuzywane_2,Rejestr,Symbol,Pozycjasymbolu,SYMBDokzaplaty");
             tableStan_kasy.CreateTable();
             tableStan_kasy.SetWhereFilter("");
@@ -69,102 +69,95 @@ using LannoDex;
                 DataSourcetableStan_kasy.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableStan_kasy == null)
-                return;
-            DataSourcetableStan_kasy.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableStan_kasy.Kasa.Operator,
-                    tableStan_kasy.Numer_KP.Nr_dokumentu_KASA_String,
-                    tableStan_kasy.Numer_KW.Nr_dokumentu_KASA_String,
-                    tableStan_kasy.Numer_RK.Nr_raportu_KASA_String,
-                    tableStan_kasy.Saldo.Obroty_String,
-                    tableStan_kasy.Nieuzywane.Konto_synt__String,
-                    tableStan_kasy.Nieuzywane_1.Konto_subs__String,
-                    tableStan_kasy.Nieuzywane_2.Konto_anal__String,
-                    tableStan_kasy.Rejestr.Rejestr,
-                    tableStan_kasy.Symbol.Rejestr,
-                    tableStan_kasy.Pozycja_symbolu_String,
-                    tableStan_kasy.SYMB_Dok_zaplaty.Symb_pary);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableStan_kasy.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableStan_kasy == null || !DataSourcetableStan_kasy.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableStan_kasy.ReadRow(RowNumber);
+                tableStan_kasy.ReadIdentity(rowView);
+                tableStan_kasy.ReadKasa(rowView);
+                tableStan_kasy.ReadNumer_KP(rowView);
+                tableStan_kasy.ReadNumer_KW(rowView);
+                tableStan_kasy.ReadNumer_RK(rowView);
+                tableStan_kasy.ReadSaldo(rowView);
+                tableStan_kasy.ReadNieuzywane(rowView);
+                tableStan_kasy.ReadNieuzywane_1(rowView);
+                tableStan_kasy.ReadNieuzywane_2(rowView);
+                tableStan_kasy.ReadRejestr(rowView);
+                tableStan_kasy.ReadSymbol(rowView);
+                tableStan_kasy.ReadPozycja_symbolu(rowView);
+                tableStan_kasy.ReadSYMB_Dok_zaplaty(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableStan_kasy; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableStan_kasy == null || RowNumber < 0 || !DataSourcetableStan_kasy.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableStan_kasy.ReadRow(RowNumber);
-            tableStan_kasy.ReadIdentity(row);
-            tableStan_kasy.ReadKasa(row);
-            tableStan_kasy.ReadNumer_KP(row);
-            tableStan_kasy.ReadNumer_KW(row);
-            tableStan_kasy.ReadNumer_RK(row);
-            tableStan_kasy.ReadSaldo(row);
-            tableStan_kasy.ReadNieuzywane(row);
-            tableStan_kasy.ReadNieuzywane_1(row);
-            tableStan_kasy.ReadNieuzywane_2(row);
-            tableStan_kasy.ReadRejestr(row);
-            tableStan_kasy.ReadSymbol(row);
-            tableStan_kasy.ReadPozycja_symbolu(row);
-            tableStan_kasy.ReadSYMB_Dok_zaplaty(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableStan_kasy.Kasa.Operator = "";
+                tableStan_kasy.Numer_KP.Nr_dokumentu_KASA = 0;
+                tableStan_kasy.Numer_KW.Nr_dokumentu_KASA = 0;
+                tableStan_kasy.Numer_RK.Nr_raportu_KASA = 0;
+                tableStan_kasy.Saldo.Obroty = 0;
+                tableStan_kasy.Nieuzywane.Konto_synt_ = 0;
+                tableStan_kasy.Nieuzywane_1.Konto_subs_ = 0;
+                tableStan_kasy.Nieuzywane_2.Konto_anal_ = 0;
+                tableStan_kasy.Rejestr.Rejestr = "";
+                tableStan_kasy.Symbol.Rejestr = "";
+                tableStan_kasy.Pozycja_symbolu = 0;
+                tableStan_kasy.SYMB_Dok_zaplaty.Symb_pary = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableStan_kasy.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableStan_kasy.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableStan_kasy.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableStan_kasy.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableStan_kasy.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableStan_kasy = null;
+            tableStan_kasy.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Stan_kasy = new Browse_Stan_kasyTable();
+            SuspendLayout();
+            TableBrowse_Stan_kasy.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Stan_kasy.Name = "TableBrowse_Stan_kasy";
+            Controls.Add(TableBrowse_Stan_kasy);
+            AddParkControls(14);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Stan_kasy.Width + 10, 1000), TableBrowse_Stan_kasy.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Stan_kasy";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Stan_kasy";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

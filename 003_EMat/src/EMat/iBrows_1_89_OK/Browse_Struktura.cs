@@ -1,59 +1,56 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableStruktura.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Struktura: the rows of the table Struktura in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Struktura : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Struktura : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableStruktura tableStruktura = new TableStruktura();
+        public LannoDex.TableStruktura tableStruktura = new LannoDex.TableStruktura();
         public DataEngine DataSourcetableStruktura;
+        private Browse_StrukturaTable TableBrowse_Struktura;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Struktura() : this(null) {
-        }
-
-        public Browse_Struktura(iBrows_1_89_OK parentControl) {
+        public Browse_Struktura(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Struktura";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Program", "Program");
-            TableBrowse.Columns.Add("Wersja_Baz", "Wersja_Baz");
-            TableBrowse.Columns.Add("Wersja_Programu", "Wersja_Programu");
-            TableBrowse.Columns.Add("Data_zmiany", "Data_zmiany");
-            TableBrowse.Columns.Add("Czas", "Czas");
-            TableBrowse.Columns.Add("Operator", "Operator");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableStruktura.RegisterProgram(reflect);
+            tableStruktura.RegisterWersja_Baz(reflect);
+            tableStruktura.RegisterWersja_Programu(reflect);
+            tableStruktura.RegisterData_zmiany(reflect);
+            tableStruktura.RegisterCzas(reflect);
+            tableStruktura.RegisterOperator(reflect);
+            TableBrowse_Struktura.parentTask = this;
         }
 
-        public static Browse_Struktura Provide(iBrows_1_89_OK parentControl) { return new Browse_Struktura(parentControl); }
+        public static Browse_Struktura Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Struktura(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Struktura; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableStruktura; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableStruktura.SetFields("Program,WersjaBaz,WersjaProgramu,Datazmiany,Czas,Operator");
             tableStruktura.CreateTable();
             tableStruktura.SetWhereFilter("");
@@ -63,90 +60,83 @@ using LannoDex;
                 DataSourcetableStruktura.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableStruktura == null)
-                return;
-            DataSourcetableStruktura.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableStruktura.Program,
-                    tableStruktura.Wersja_Baz_String,
-                    tableStruktura.Wersja_Programu_String,
-                    tableStruktura.Data_zmiany_String,
-                    tableStruktura.Czas_String,
-                    tableStruktura.Operator);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableStruktura.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableStruktura == null || !DataSourcetableStruktura.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableStruktura.ReadRow(RowNumber);
+                tableStruktura.ReadIdentity(rowView);
+                tableStruktura.ReadProgram(rowView);
+                tableStruktura.ReadWersja_Baz(rowView);
+                tableStruktura.ReadWersja_Programu(rowView);
+                tableStruktura.ReadData_zmiany(rowView);
+                tableStruktura.ReadCzas(rowView);
+                tableStruktura.ReadOperator(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableStruktura; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableStruktura == null || RowNumber < 0 || !DataSourcetableStruktura.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableStruktura.ReadRow(RowNumber);
-            tableStruktura.ReadIdentity(row);
-            tableStruktura.ReadProgram(row);
-            tableStruktura.ReadWersja_Baz(row);
-            tableStruktura.ReadWersja_Programu(row);
-            tableStruktura.ReadData_zmiany(row);
-            tableStruktura.ReadCzas(row);
-            tableStruktura.ReadOperator(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableStruktura.Program = "";
+                tableStruktura.Wersja_Baz = 0;
+                tableStruktura.Wersja_Programu = 0;
+                tableStruktura.Data_zmiany = Dates.InitialDate;
+                tableStruktura.Czas = TimeSpan.Zero;
+                tableStruktura.Operator = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableStruktura.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableStruktura.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableStruktura.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableStruktura.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableStruktura.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableStruktura = null;
+            tableStruktura.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Struktura = new Browse_StrukturaTable();
+            SuspendLayout();
+            TableBrowse_Struktura.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Struktura.Name = "TableBrowse_Struktura";
+            Controls.Add(TableBrowse_Struktura);
+            AddParkControls(8);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Struktura.Width + 10, 1000), TableBrowse_Struktura.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Struktura";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Struktura";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

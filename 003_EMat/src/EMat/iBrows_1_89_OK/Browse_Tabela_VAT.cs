@@ -1,54 +1,51 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableTabela_VAT.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Tabela_VAT: the rows of the table Tabela_VAT in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Tabela_VAT : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Tabela_VAT : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableTabela_VAT tableTabela_VAT = new TableTabela_VAT();
+        public LannoDex.TableTabela_VAT tableTabela_VAT = new LannoDex.TableTabela_VAT();
         public DataEngine DataSourcetableTabela_VAT;
+        private Browse_Tabela_VATTable TableBrowse_Tabela_VAT;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Tabela_VAT() : this(null) {
-        }
-
-        public Browse_Tabela_VAT(iBrows_1_89_OK parentControl) {
+        public Browse_Tabela_VAT(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Tabela_VAT";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Wartosc_VAT", "Wartosc_VAT");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableTabela_VAT.RegisterWartosc_VAT(reflect);
+            TableBrowse_Tabela_VAT.parentTask = this;
         }
 
-        public static Browse_Tabela_VAT Provide(iBrows_1_89_OK parentControl) { return new Browse_Tabela_VAT(parentControl); }
+        public static Browse_Tabela_VAT Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Tabela_VAT(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Tabela_VAT; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableTabela_VAT; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableTabela_VAT.SetFields("WartoscVAT");
             tableTabela_VAT.CreateTable();
             tableTabela_VAT.SetWhereFilter("");
@@ -58,80 +55,73 @@ using LannoDex;
                 DataSourcetableTabela_VAT.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableTabela_VAT == null)
-                return;
-            DataSourcetableTabela_VAT.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableTabela_VAT.Wartosc_VAT_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableTabela_VAT.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableTabela_VAT == null || !DataSourcetableTabela_VAT.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableTabela_VAT.ReadRow(RowNumber);
+                tableTabela_VAT.ReadIdentity(rowView);
+                tableTabela_VAT.ReadWartosc_VAT(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableTabela_VAT; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableTabela_VAT == null || RowNumber < 0 || !DataSourcetableTabela_VAT.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableTabela_VAT.ReadRow(RowNumber);
-            tableTabela_VAT.ReadIdentity(row);
-            tableTabela_VAT.ReadWartosc_VAT(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableTabela_VAT.Wartosc_VAT = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableTabela_VAT.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableTabela_VAT.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableTabela_VAT.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableTabela_VAT.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableTabela_VAT.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableTabela_VAT = null;
+            tableTabela_VAT.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Tabela_VAT = new Browse_Tabela_VATTable();
+            SuspendLayout();
+            TableBrowse_Tabela_VAT.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Tabela_VAT.Name = "TableBrowse_Tabela_VAT";
+            Controls.Add(TableBrowse_Tabela_VAT);
+            AddParkControls(3);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Tabela_VAT.Width + 10, 1000), TableBrowse_Tabela_VAT.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Tabela_VAT";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Tabela_VAT";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,55 +1,52 @@
-// Written from its caller (iBrows_1_89_OK opens it for its number) and the model 003 Browse_tran_napraw_mepro; no row file stands: all columns of TableVariables.
-namespace EMat.iBrows_1_89_OK {
+// Written from its callers (iBrows_1_89_OK, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Variables: the rows of the table Variables in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Variables : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_Variables : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_1_89_OK parent;
-
-        public TableVariables tableVariables = new TableVariables();
+        public LannoDex.TableVariables tableVariables = new LannoDex.TableVariables();
         public DataEngine DataSourcetableVariables;
+        private Browse_VariablesTable TableBrowse_Variables;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Variables() : this(null) {
-        }
-
-        public Browse_Variables(iBrows_1_89_OK parentControl) {
+        public Browse_Variables(iBrows_1_89_OK parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Variables";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Variable_No", "Variable_No");
-            TableBrowse.Columns.Add("Watch", "Watch");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableVariables.RegisterVariable_No(reflect);
+            tableVariables.RegisterWatch(reflect);
+            TableBrowse_Variables.parentTask = this;
         }
 
-        public static Browse_Variables Provide(iBrows_1_89_OK parentControl) { return new Browse_Variables(parentControl); }
+        public static Browse_Variables Provide(iBrows_1_89_OK parentControl)
+        {
+            return new Browse_Variables(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Variables; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableVariables; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableVariables.SetFields("Variable_No,Watch");
             tableVariables.CreateTable();
             tableVariables.SetWhereFilter("");
@@ -59,82 +56,75 @@ using LannoDex;
                 DataSourcetableVariables.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableVariables == null)
-                return;
-            DataSourcetableVariables.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableVariables.Variable_No_String,
-                    tableVariables.Watch_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableVariables.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableVariables == null || !DataSourcetableVariables.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableVariables.ReadRow(RowNumber);
+                tableVariables.ReadIdentity(rowView);
+                tableVariables.ReadVariable_No(rowView);
+                tableVariables.ReadWatch(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableVariables; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableVariables == null || RowNumber < 0 || !DataSourcetableVariables.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableVariables.ReadRow(RowNumber);
-            tableVariables.ReadIdentity(row);
-            tableVariables.ReadVariable_No(row);
-            tableVariables.ReadWatch(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableVariables.Variable_No = 0;
+                tableVariables.Watch = false;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableVariables.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableVariables.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableVariables.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableVariables.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableVariables.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableVariables = null;
+            tableVariables.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Variables = new Browse_VariablesTable();
+            SuspendLayout();
+            TableBrowse_Variables.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Variables.Name = "TableBrowse_Variables";
+            Controls.Add(TableBrowse_Variables);
+            AddParkControls(4);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Variables.Width + 10, 1000), TableBrowse_Variables.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Variables";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Variables";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -121,6 +121,7 @@ namespace EMat.iBrows_1_89_OK {
 		public Browse_Operator TaskBrowse_Operator;
 		public Browse_Wykaz_analityk TaskBrowse_Wykaz_analityk;
 		public Browse_ADM_Parametry TaskBrowse_ADM_Parametry;
+		public Browse_5_SL_anal TaskBrowse_5_SL_anal;
 		public Browse_Variables TaskBrowse_Variables;
 		public ICzyRunCSharp ProgCzyRunCSharp;
 		/// <summary>
@@ -284,6 +285,14 @@ namespace EMat.iBrows_1_89_OK {
 				}
 				TaskBrowse_ADM_Parametry = Browse_ADM_Parametry.Provide(this);
 				TaskBrowse_ADM_Parametry.Run();
+			}
+			// 3, Browse 5_SL_anal (its row stands in the collection; the number is the repository's "5 SL anal")
+			if (P_Nr_Bazy == 3) {
+				if (TaskBrowse_5_SL_anal != null) {
+					TaskBrowse_5_SL_anal.Terminate();
+				}
+				TaskBrowse_5_SL_anal = Browse_5_SL_anal.Provide(this);
+				TaskBrowse_5_SL_anal.Run();
 			}
 			// 4, Browse Wykaz_analityk
 			if (P_Nr_Bazy == 4) {
@@ -1268,6 +1277,9 @@ namespace EMat.iBrows_1_89_OK {
 			if (TaskBrowse_Wykaz_analityk != null) {
 				TaskBrowse_Wykaz_analityk.Terminate();
 			}
+			if (TaskBrowse_5_SL_anal != null) {
+				TaskBrowse_5_SL_anal.Terminate();
+			}
 			if (TaskBrowse_ADM_Parametry != null) {
 				TaskBrowse_ADM_Parametry.Terminate();
 			}
@@ -1540,6 +1552,9 @@ namespace EMat.iBrows_1_89_OK {
 			}
 			if (TaskBrowse_Wykaz_analityk != null) {
 				TaskBrowse_Wykaz_analityk.CloseForm();
+			}
+			if (TaskBrowse_5_SL_anal != null) {
+				TaskBrowse_5_SL_anal.CloseForm();
 			}
 			if (TaskBrowse_ADM_Parametry != null) {
 				TaskBrowse_ADM_Parametry.CloseForm();

@@ -8,7 +8,7 @@ using LannoDex;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
     /// <summary>
     /// Browse form over the scheduler table. A single TableScheduler_zadania instance holds the
@@ -903,7 +903,7 @@ namespace MelvoNia.iBrows_1_89_OK
         }
         private void InitializeComponent()
         {
-            this.TableBrowse_Scheduler_zadania = new MelvoNia.iBrows_1_89_OK.Browse_Scheduler_zadaniaTable();
+            this.TableBrowse_Scheduler_zadania = new EMat.iBrows_1_89_OK.Browse_Scheduler_zadaniaTable();
             this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
             this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
             this.SuspendLayout();

@@ -12,7 +12,7 @@ using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 	/// <summary>
 	/// Browse window over the DekVat table. One record buffer is shared by all grid rows; the grid

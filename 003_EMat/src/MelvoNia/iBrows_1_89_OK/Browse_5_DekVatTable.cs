@@ -10,7 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using LannoDex;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 	/// <summary>
 	/// Browse_5_DekVatTable class provides source for the Browse_5_DekVat task .

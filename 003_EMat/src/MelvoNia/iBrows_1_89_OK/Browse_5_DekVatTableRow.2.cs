@@ -1,4 +1,4 @@
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 	using System;
 	using System.Data.SqlTypes;

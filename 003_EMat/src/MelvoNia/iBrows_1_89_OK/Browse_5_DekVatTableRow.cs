@@ -6,7 +6,7 @@ using MCurrent = KMPRuntime.Lang.Runtime.Current;
 using Strings = KMPRuntime.Lang.Strings;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_1_89_OK {
+namespace EMat.iBrows_1_89_OK {
     public partial class Browse_5_DekVatTableRow: UserControl {
         /// <summary>
         /// This is the index of this row within the list. The Enter handler passes it to

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 	// BROWSE: Browse_5_SL_analTableRow | TABLE to browse: MAGIC_SLOW_KTH
 	public partial class Browse_5_SL_analTableRow : System.Windows.Forms.UserControl

@@ -9,7 +9,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using LannoDex;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 	public class Browse_Analiza_ROZRACHTable : System.Windows.Forms.UserControl
 	{

@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 /// <summary>
 /// One row of the settlement analysis grid. It shows one record of the task table, copies user

@@ -8,7 +8,7 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace MelvoNia.iBrows_1_89_OK {
+namespace EMat.iBrows_1_89_OK {
 /// <summary>
 /// One row of the chat browse grid: it shows the current chat record in four editors and writes the
 /// user's edits back to the parent task's table.

@@ -8,7 +8,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 	/// <summary>
 	/// This control is one row of the browse table. Each editor maps to one field of

@@ -8,7 +8,7 @@ using KMPRuntime.Attribute;
 using System.Data;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iBrows_1_89_OK {
+namespace EMat.iBrows_1_89_OK {
   public class Browse_DefVat_KONTATable : UserControl {
     private Label borderLabel23;
     private Label borderLabel24;

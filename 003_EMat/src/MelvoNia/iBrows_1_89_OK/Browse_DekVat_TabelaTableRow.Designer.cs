@@ -3,7 +3,7 @@
 #pragma warning disable 0219
 #pragma warning disable 1591
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 
    public class Browse_DekVat_TabelaTableRow : System.Windows.Forms.UserControl

@@ -2,7 +2,7 @@ using KMPRuntime.Flow;
 using System;
 using System.Windows.Forms;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
     public partial class Browse_Dodatkowe_par_kasyTableRow : UserControl
     {

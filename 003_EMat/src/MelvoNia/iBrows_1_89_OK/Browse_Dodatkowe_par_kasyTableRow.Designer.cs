@@ -1,6 +1,6 @@
 using System;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
     public partial class Browse_Dodatkowe_par_kasyTableRow : System.Windows.Forms.UserControl
     {

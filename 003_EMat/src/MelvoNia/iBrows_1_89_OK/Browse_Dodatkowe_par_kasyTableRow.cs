@@ -9,7 +9,7 @@ using System.Data.SqlTypes;
 using System.Collections;
 
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
     public partial class Browse_Dodatkowe_par_kasyTableRow
     {

@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 
-namespace MelvoNia.iBrows_1_89_OK {
+namespace EMat.iBrows_1_89_OK {
 	public class Browse_LibTable : System.Windows.Forms.UserControl {
 		public FieldStack reflect = null;
 		private DataFilter dataFilter = null;

@@ -9,9 +9,9 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using LannoDex;
-using MelvoNia.iBrows_1_89_OK;
+using EMat.iBrows_1_89_OK;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 	public class Browse_PocztaTable : System.Windows.Forms.UserControl
 	{

@@ -7,7 +7,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 	/// <summary>
 	/// Row (template) in a browse table.

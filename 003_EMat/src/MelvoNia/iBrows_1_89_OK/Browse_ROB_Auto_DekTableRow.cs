@@ -1,9 +1,10 @@
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
     using System;
     using System.Collections;
     using System.Drawing;
     using System.Windows.Forms;
+    using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using LannoDex;
     using KMPRuntime.UI;

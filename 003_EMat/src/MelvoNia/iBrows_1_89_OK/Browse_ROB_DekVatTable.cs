@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
 using LannoDex;
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
   public class Browse_ROB_DekVatTable : UserControl
   {

@@ -5,7 +5,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
   	/// <summary>
   	/// A single grid row: 27 editors in one horizontal strip, separated by thin vertical labels. It

@@ -9,7 +9,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using LannoDex;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 public class Browse_Scheduler_STERTable : System.Windows.Forms.UserControl{
    private System.Windows.Forms.Label borderLabel101;

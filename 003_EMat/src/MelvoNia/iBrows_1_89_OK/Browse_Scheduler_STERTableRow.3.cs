@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace MelvoNia.iBrows_1_89_OK {
+namespace EMat.iBrows_1_89_OK {
 	public partial class Browse_Scheduler_STERTableRow : System.Windows.Forms.UserControl {
 		/// <summary>
 		/// Builds one read-only grid row; every editor reports Enter and Validated to handlers.

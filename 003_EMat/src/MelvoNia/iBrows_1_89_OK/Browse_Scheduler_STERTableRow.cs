@@ -1,8 +1,8 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using MelvoNia.iBrows_1_89_OK;
-namespace MelvoNia.iBrows_1_89_OK
+using EMat.iBrows_1_89_OK;
+namespace EMat.iBrows_1_89_OK
 {
 	public partial class Browse_Scheduler_STERTableRow : System.Windows.Forms.UserControl
 	{

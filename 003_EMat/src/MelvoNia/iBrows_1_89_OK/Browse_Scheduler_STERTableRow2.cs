@@ -1,4 +1,4 @@
-namespace MelvoNia.iBrows_1_89_OK {
+namespace EMat.iBrows_1_89_OK {
 
 public partial class Browse_Scheduler_STERTableRow : System.Windows.Forms.UserControl {
 	/// <summary>

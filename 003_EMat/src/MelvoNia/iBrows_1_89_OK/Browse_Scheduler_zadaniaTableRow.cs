@@ -8,7 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 	/// <summary>
 	/// One row of the scheduled-jobs browse grid. It holds one editor per record field, plus label

@@ -4,7 +4,7 @@ using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 	public partial class Browse_SciezkiTableRow : UserControl
 	{

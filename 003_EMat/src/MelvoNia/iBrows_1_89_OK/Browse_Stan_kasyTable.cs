@@ -7,7 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-namespace MelvoNia.iBrows_1_89_OK {
+namespace EMat.iBrows_1_89_OK {
 public class Browse_Stan_kasyTable : System.Windows.Forms.UserControl {
 
     public KMPRuntime.Lang.FieldStack reflect;

@@ -11,7 +11,7 @@ using KMPRuntime.UI;
 
 using System.Drawing.Printing;
 
-namespace MelvoNia.iBrows_1_89_OK {
+namespace EMat.iBrows_1_89_OK {
 	/// <summary>
 	/// One row of the cash-desk browse. The parent table supplies the record and the task, and the
 	/// row only copies values between its editors and that record.

@@ -10,7 +10,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using LannoDex;
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 	public class Browse_Wzory_dokumentowTable : System.Windows.Forms.UserControl
 	{

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-namespace MelvoNia.iBrows_1_89_OK
+namespace EMat.iBrows_1_89_OK
 {
 	/// <summary>
 	/// A single visible row of the template browse. The editors show fields of the record that the

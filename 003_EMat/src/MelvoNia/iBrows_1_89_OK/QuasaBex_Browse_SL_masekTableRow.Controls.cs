@@ -10,8 +10,8 @@ using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
-using MelvoNia.iBrows_1_89_OK;
-namespace MelvoNia.iBrows_1_89_OK
+using EMat.iBrows_1_89_OK;
+namespace EMat.iBrows_1_89_OK
 {
 	/// <summary>
 	/// Row of "Browse_SL_masekTable" table in "Browse_SL_masek" form.

@@ -1,0 +1,70 @@
+// Written from its callers (its rows Browse_SL_kont_bankowychTableRow and its form Browse_SL_kont_bankowych) on the model of the complete table controls of the collection.
+using System;
+using System.Data;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
+
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_SL_kont_bankowychTable : BrowseTable<Browse_SL_kont_bankowych, Browse_SL_kont_bankowychTableRow>
+    {
+        public LannoDex.TableSL_kont_bankowych tableSL_kont_bankowych = new LannoDex.TableSL_kont_bankowych();
+
+        public Browse_SL_kont_bankowychTable()
+            : base(20, "EdittableSL_kont_bankowych_")
+        {
+        }
+
+        protected override Browse_SL_kont_bankowychTableRow CreateRow(int i)
+        {
+            return new Browse_SL_kont_bankowychTableRow { Table = this, RowNumber = i };
+        }
+
+        protected override void InitializeRow(Browse_SL_kont_bankowychTableRow row, int data)
+        {
+            row.InitializeData(data);
+        }
+
+        protected override void SelectRow(Browse_SL_kont_bankowychTableRow row, bool selected)
+        {
+            row.SelectRow(selected);
+        }
+
+        protected override void NewBuffer()
+        {
+            tableSL_kont_bankowych = new LannoDex.TableSL_kont_bankowych();
+        }
+
+        protected override void ResetIdentity()
+        {
+            tableSL_kont_bankowych.ResetIdentity();
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableSL_kont_bankowych.ReadIdentity(cr);
+            tableSL_kont_bankowych.ReadWsk_glownego_konta(cr);
+            tableSL_kont_bankowych.ReadKonto(cr);
+            tableSL_kont_bankowych.ReadBank(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableSL_kont_bankowych.Wsk_glownego_konta.Tak_Nie_P = false;
+            tableSL_kont_bankowych.Konto.Konto = "";
+            tableSL_kont_bankowych.Bank.Bank = "";
+        }
+
+        protected override void RegisterSearchableValues()
+        {
+            TaskControl.AddSearchableValue(() => tableSL_kont_bankowych.Wsk_glownego_konta.Tak_Nie_P_String);
+            TaskControl.AddSearchableValue(() => tableSL_kont_bankowych.Konto.Konto);
+            TaskControl.AddSearchableValue(() => tableSL_kont_bankowych.Bank.Bank);
+        }
+    }
+}

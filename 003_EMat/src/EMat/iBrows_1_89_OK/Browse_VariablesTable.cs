@@ -1,0 +1,67 @@
+// Written from its callers (its rows Browse_VariablesTableRow and its form Browse_Variables) on the model of the complete table controls of the collection.
+using System;
+using System.Data;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using EMat.iBrows_180_250;
+
+namespace EMat.iBrows_1_89_OK
+{
+    public class Browse_VariablesTable : BrowseTable<Browse_Variables, Browse_VariablesTableRow>
+    {
+        public LannoDex.TableVariables tableVariables = new LannoDex.TableVariables();
+
+        public Browse_VariablesTable()
+            : base(20, "EdittableVariables_")
+        {
+        }
+
+        protected override Browse_VariablesTableRow CreateRow(int i)
+        {
+            return new Browse_VariablesTableRow { Table = this, RowNumber = i };
+        }
+
+        protected override void InitializeRow(Browse_VariablesTableRow row, int data)
+        {
+            row.InitializeData(data);
+        }
+
+        protected override void SelectRow(Browse_VariablesTableRow row, bool selected)
+        {
+            row.SelectRow(selected);
+        }
+
+        protected override void NewBuffer()
+        {
+            tableVariables = new LannoDex.TableVariables();
+        }
+
+        protected override void ResetIdentity()
+        {
+            tableVariables.ResetIdentity();
+        }
+
+        protected override void ReadRecord(DataRowView cr)
+        {
+            tableVariables.ReadIdentity(cr);
+            tableVariables.ReadVariable_No(cr);
+            tableVariables.ReadWatch(cr);
+        }
+
+        protected override void BlankRecord()
+        {
+            tableVariables.Variable_No = 0;
+            tableVariables.Watch = false;
+        }
+
+        protected override void RegisterSearchableValues()
+        {
+            TaskControl.AddSearchableValue(() => tableVariables.Variable_No_String);
+            TaskControl.AddSearchableValue(() => tableVariables.Watch_String);
+        }
+    }
+}
