@@ -134,6 +134,53 @@ namespace EMat.Tests.Menu
             Assert.Empty(FormStack.Stack.Tasks);
         }
 
+        /// <summary>
+        /// EMAT > Administrator INFRA > iBrows EMAT - SQL, iBrows Infra - SQL and iBrows ROBOCZE: each lists the numbered
+        /// tables of its range (the EMAT ones from 180, the INFRA ones below, the work tables ROB of all) and closes on Esc.
+        /// </summary>
+        [Fact]
+        public void TheIBrowsEntriesListTheTablesOfTheirRangeAndCloseOnEsc()
+        {
+            Assert.Equal(new[] { "181-309 124", "1-178 101", "42-315 0" }, new[]
+            {
+                Listed("mainMenuEntryEMAT_Administrator_INFRA_iBrows_EMAT_SQL"),
+                Listed("mainMenuEntryEMAT_Administrator_INFRA_iBrows_Infra_SQL"),
+                Listed("mainMenuEntryEMAT_Administrator_INFRA_iBrows_ROBOCZE"),
+            });
+        }
+
+        /// <summary>The first and last table numbers of the list that the entry shows, and how many of them name no work table (ROB).</summary>
+        private static string Listed(string entry)
+        {
+            string listed = null;
+            EMat.iBrows_STER_SQL_PROC.Wybor shown = null;
+            bool guarded = MenuJob.Click(entry, () =>
+            {
+                var list = MenuJob.Window<EMat.iBrows_STER_SQL_PROC.Wybor>();
+                if (list == null || !Ready(list))
+                    return false;
+                shown = list;
+                var lines = new DataEngine("INFRA_ROB", "SELECT Nrlini, LINIA FROM e_rob9_brows ORDER BY Nrlini");
+                lines.InitSource();
+                var numbers = new List<long>();
+                int matching = 0;
+                for (int i = 0; i < lines.RowCount(); i++)
+                {
+                    numbers.Add(Convert.ToInt64(lines.ReadRow(i)["Nrlini"]));
+                    if (!Convert.ToString(lines.ReadRow(i)["LINIA"]).Trim().StartsWith("ROB"))
+                        matching++;
+                }
+                listed = numbers.Min() + "-" + numbers.Max() + " " + matching;
+                Keys(list, EventDefs.KeyEsc);
+                return true;
+            });
+            if (shown != null)
+                shown.Dispose();
+            Assert.False(guarded);
+            Assert.Empty(FormStack.Stack.Tasks);
+            return listed;
+        }
+
         /// <summary>A stocktaking sheet of plant 94, store 1: three lines.</summary>
         private static void WriteSheet()
         {
@@ -163,7 +210,8 @@ namespace EMat.Tests.Menu
         private static bool Browse<T>(int number, List<string> seen, Func<T, bool> drive) where T : Form
         {
             bool asked = false, done = false;
-            return MenuJob.Click(Entry, () =>
+            var opened = new List<Form>();
+            bool guarded = MenuJob.Click(Entry, () =>
             {
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
                 if (box != null)
@@ -176,6 +224,8 @@ namespace EMat.Tests.Menu
                     return false;
                 }
                 T browse = MenuJob.Window<T>();
+                if (browse != null && !opened.Contains(browse))
+                    opened.Insert(0, browse);
                 if (browse != null)
                 {
                     if (!done && Ready(browse))
@@ -186,6 +236,8 @@ namespace EMat.Tests.Menu
                     return false;
                 }
                 var window = MenuJob.Window<EMat.Konwersja_kont_na_NTPK_U.Konwersja_kont_na_NTPK_U>();
+                if (window != null && !opened.Contains(window))
+                    opened.Add(window);
                 // The window takes the operator's fields once its first row is loaded.
                 if (window == null || window.executionControl == null || window.executionControl.CurrentDataRow == -1 || !Ready(window))
                     return false;
@@ -206,6 +258,15 @@ namespace EMat.Tests.Menu
                 Keys(window, EventDefs.KeyEsc);
                 return true;
             });
+            Dispose(opened);
+            return guarded;
+        }
+
+        /// <summary>The job's closed windows let go (a window left to the finalizer would lay itself out on its thread).</summary>
+        private static void Dispose(IEnumerable<Form> windows)
+        {
+            foreach (Form window in windows)
+                window.Dispose();
         }
 
         /// <summary>True on the tick after the one that first saw the window (its opening has ended).</summary>

@@ -78,24 +78,6 @@ namespace EMat.Tests.Part006
         }
 
         [Fact]
-        public void SqlBrowseEntriesOpenTheSharedBrowseWithTheirPresetViewAndCloseIt()
-        {
-            Repository.Register(typeof(EMat.iBrows_ALL_SQL_EMAT_PR.iBrows_ALL_SQL_EMAT_PR));
-            Repository.Register(typeof(EMat.iBrows_ALL_SQL_INFRA_CSharp_PR.iBrows_ALL_SQL_INFRA_CSharp_PR));
-            Repository.Register(typeof(EMat.iBrows_TYLKO_ROBOCZE_PR.iBrows_TYLKO_ROBOCZE_PR));
-            Fakes.Register(typeof(IiBrows_STER_SQL_PROC));
-
-            Repository.Provide<IiBrows_ALL_SQL_EMAT_PR>(null).Run();
-            Repository.Provide<IiBrows_ALL_SQL_INFRA_CSharp_PR>(null).Run();
-            Repository.Provide<IiBrows_TYLKO_ROBOCZE_PR>(null).Run();
-
-            Assert.Equal(new[] { "IiBrows_STER_SQL_PROC.Run(180, 309, 180)", "IiBrows_STER_SQL_PROC.Run(1, 179, 2)", "IiBrows_STER_SQL_PROC.Run(1, 316, 2, True)" },
-                Fakes.Calls.FindAll(c => c.Contains(".Run(")));
-            // Each entry ends its browse before it closes itself.
-            Assert.Equal(3, Fakes.Calls.FindAll(c => c == "IiBrows_STER_SQL_PROC.Terminate()").Count);
-        }
-
-        [Fact]
         public void CreatingTheInfraDatabasesCreatesTheTablesThatAreMissing()
         {
             foreach (string table in new[] { "uzytkown", "cf_mtilo" })
