@@ -331,6 +331,60 @@ namespace EMat.Tests.Menu
                 File.Delete(file);
             }
         }
+        [Fact]
+        public void CostCentreAccountsAreSearchedAndTheListStandsOnTheAccountFound()
+        {
+            EMat.Const.EventMap.Initialize();
+            string smpk2 = Temp("smpk2_t");
+            TableSMPK2.SetSource(smpk2);
+            try
+            {
+                new TableSMPK2().CreateTable();
+                foreach (var a in new[] { new object[] { 10, 1, 1, "400-10-1", "Biuro" }, new object[] { 20, 2, 2, "400-20-2", "Warsztat" },
+                    new object[] { 30, 3, 3, "400-30-3", "Magazyn" } })
+                {
+                    var account = new TableSMPK2();
+                    account.Link1.Konto_synt_ = (int)a[0];
+                    account.Link2.Konto_subs_ = (int)a[1];
+                    account.Link3.Konto_anal_ = (int)a[2];
+                    account.MPK.NTPK_Konto = (string)a[3];
+                    account.NazwaMPK.nazwa = (string)a[4];
+                    account.Insert();
+                }
+                int stage = 0;
+                string shown = null;
+                bool guarded = MenuJob.Click("mainMenuEntryWyposazenie_Obsluga_zbiorow_Konta_MPK", () =>
+                {
+                    var byNtpk = MenuJob.Window<EMat.Konta_MPK2_TPKNTPK.Szukaj_NTPK>();
+                    var byTpk = MenuJob.Window<EMat.Konta_MPK2_TPKNTPK.Szukaj_TPK>();
+                    var list = MenuJob.Window<EMat.Konta_MPK2_TPKNTPK.Obsluga_wykazu>();
+                    bool listReady = list != null && byNtpk == null && byTpk == null
+                        && list.executionControl.IsActive && !list.executionControl.IsTerminating;
+                    if (stage == 0 && listReady && list.tableSMPK2.Link1.Konto_synt_ == 10) { stage = 1; Operator.Press(list, Keys.F7); }
+                    else if (stage == 1 && byNtpk != null) { stage = 2; Operator.Fill(byNtpk.ButtonOK, (byNtpk.Editv_Konto, "400-30")); }
+                    else if (stage == 1 && byTpk != null)
+                    {
+                        stage = 2;
+                        Operator.Fill(byTpk.ButtonOK, (byTpk.Editv_MPK1, "30"), (byTpk.Editv_MPK2, "3"), (byTpk.Editv_MPK3, "3"));
+                    }
+                    else if (stage == 2 && listReady && list.tableSMPK2.Link1.Konto_synt_ != 10)
+                    {
+                        stage = 3;
+                        shown = list.tableSMPK2.MPK.NTPK_Konto.Trim() + " " + list.tableSMPK2.NazwaMPK.nazwa.Trim();
+                        Operator.Press(list, Keys.Escape);
+                    }
+                    return stage == 3 && list == null;
+                });
+
+                Assert.False(guarded);
+                Assert.Equal("400-30-3 Magazyn", shown);
+            }
+            finally
+            {
+                TableSMPK2.ResetSource();
+                Drop("EMATSQL", smpk2);
+            }
+        }
     }
 
     /// <summary>What the operator does at a menu job's windows: keys, typing, buttons, message boxes, the print dialog.</summary>

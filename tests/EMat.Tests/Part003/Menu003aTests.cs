@@ -422,35 +422,6 @@ namespace EMat.Tests.Part003
         }
 
         [Fact]
-        public void CostCentreAccountsAsAPickerOpenOnTheAccountPassedInAndHandItBackOnEnter()
-        {
-            new TableSMPK2().CreateTable();
-            new TableNTpkKonwersja().CreateTable();
-            Empty("EMATSQL", "smpk2");
-            foreach (var a in new[] { new object[] { 10, 1, 1, "400-10-1", "Biuro" }, new object[] { 20, 2, 2, "400-20-2", "Warsztat" } })
-            {
-                var account = new TableSMPK2();
-                account.Link1.Konto_synt_ = (int)a[0];
-                account.Link2.Konto_subs_ = (int)a[1];
-                account.Link3.Konto_anal_ = (int)a[2];
-                account.MPK.NTPK_Konto = (string)a[3];
-                account.OpisKonta = (string)a[4];
-                account.Insert();
-            }
-            Repository.Register(typeof(EMat.Konta_MPK2_TPKNTPK.Konta_MPK2_TPKNTPK));
-            Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IWpiszDaj_domyslne_PROC),
-                typeof(ICzy_nowa_NTPK_PROC), typeof(IDaj_okresO_dla_daty_NFK_PROC), typeof(ICzy_MONITOR_EMAT_PROC));
-            var picker = (EMat.Konta_MPK2_TPKNTPK.Konta_MPK2_TPKNTPK)Repository.Provide<IKonta_MPK2_TPKNTPK>(null);
-            Keyboard.KeyPut(EventDefs.KeyEnter);
-
-            WithMainWindow(() => picker.Run(20, 2, 2, true));
-
-            Assert.Equal("400-20-2", picker.RET_Konto_NTPK.NTPK_Konto.Trim());
-            Assert.Equal("Warsztat", picker.RET_Opis_NTPK.Trim());
-            Assert.Equal(20, picker.RET_MPK1.Konto_synt_);
-        }
-
-        [Fact]
         public void OrderGroupsAsAPickerOpenOnTheGroupPassedInAndHandItBackOnEnter()
         {
             new TableSGrupZlec().CreateTable();

@@ -1,117 +1,304 @@
-// Written from its callers (Konta_MPK2_TPKNTPK runs it; Edycja, Kasuj and Drukuj_TPK name it as parent and read tableSMPK2 and V_Sa_rekordy); no file held it. Modelled on Konta_MPK2_TPKNTPK.Obsluga_wykazu (the same list for the groups).
-namespace EMat.Konta_MPK2_TPKNTPK {
+// Written from its callers (Konta_MPK2_TPKNTPK runs it; its table control and row Obsluga_wykazuTable_8/Obsluga_wykazuTable_8Row,
+// Edycja, Kasuj, Drukuj_TPK and the searches Szukaj_NTPK/Szukaj_TPK name it as parent and read tableSMPK2, V_Sa_rekordy and
+// parent); no file held it. Modelled on the sibling dictionary's list Zaklady_SL.Obsluga_wykazu.
+#pragma warning disable 108,162
 using System;
-using System.Data;
+using System.ComponentModel;
 using System.Drawing;
+using System.Data;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
-using KMPRuntime.Database;
-using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-
+using KMPRuntime.UI;
+using KMPRuntime.Flow;
+using KMPRuntime.Database;
+using MainProgram = EMat.Main_Program.Main_Program;
 using LannoDex;
+using EMat.AllPrograms;
 
+namespace EMat.Konta_MPK2_TPKNTPK
+{
     /// <summary>
     /// The list of cost-centre accounts (SMPK2) in MPK1-2-3 order; tableSMPK2 holds the account under
-    /// the cursor. Keys: F4 new account, F5 change it, F3 delete it (Kasuj), F6 print (Drukuj_TPK),
-    /// Enter picks it when the program is a picker (P_Czy_slownik: RET_MPK1-3, RET_Konto_NTPK,
-    /// RET_Opis_NTPK), Esc closes. With no account at all the list opens the new-account form at
-    /// once. After a save (parent.V_Modyfikacja) the list closes, and the program shows it again
-    /// positioned on the account passed in RET_MPK1-3.
+    /// the cursor. Keys: F4 new account, F5 change it, F3 delete it (Kasuj), F6 print (Drukuj_TPK), F7
+    /// search (Szukaj_NTPK in the new chart of accounts, else Szukaj_TPK); in picker mode (the
+    /// parent's P_Czy_slownik) Enter hands the account back in RET_MPK1-3, RET_Konto_NTPK and
+    /// RET_Opis_NTPK. With no account at all the form of a new one opens at once. After a save
+    /// (parent.V_Modyfikacja) the list closes and the program shows it again, standing on the
+    /// account RET_MPK1-3 name.
     /// </summary>
-    public class Obsluga_wykazu : Form {
-
+    public class Obsluga_wykazu: Form
+    {
         public ExecutionControl executionControl;
-
+        public FieldStack reflect;
         [ParentProgram(false, true)]
         public Konta_MPK2_TPKNTPK parent;
-
-        public TableSMPK2 tableSMPK2 = new TableSMPK2();
-
         public DataEngine DataSourcetableSMPK2;
-
+        public TableSMPK2 tableSMPK2 = new TableSMPK2();
         private DataTak_Nie_P data_V_Sa_rekordy = new DataTak_Nie_P();
-
         public Edycja TaskEdycja;
         public Kasuj TaskKasuj;
-        public Drukuj_TPK TaskDrukuj_TPK;
+        public Drukuj_TPK TaskDrukuj;
+        public Szukaj_NTPK TaskSzukaj_NTPK;
+        public Szukaj_TPK TaskSzukaj_TPK;
+        private System.ComponentModel.IContainer components;
+        public Obsluga_wykazuTable_8 TableObsluga_wykazu;
+        public WideLabel LabelKonto_NTPK;
+        public WideLabel LabelNazwa;
+        public WideLabel LabelZlec;
+        public WideButton ButtonUsun;
+        public WideButton ButtonNowy;
+        public WideButton ButtonZmien;
+        public WideButton ButtonDrukuj;
+        public WideButton ButtonSzukaj;
+        public WideButton ButtonKoniec;
+        public WideButton ButtonOK_Wybor;
+        public CursorParkControl recordInitControl;
+        public CursorParkControl recordFinalizeControl;
 
-        public DataGridView TableObsluga_wykazu;
+        public Obsluga_wykazu()
+        {
+            InitializeComponent();
+            RegisterFields();
+            TableObsluga_wykazu.parentTask = this;
+        } //Obsluga_wykazu
 
-        public Obsluga_wykazu() : this(null) {
-        }
-
-        public Obsluga_wykazu(Konta_MPK2_TPKNTPK parentControl) {
+        public Obsluga_wykazu(Konta_MPK2_TPKNTPK parentControl)
+        {
+            InitializeComponent();
             parent = parentControl;
-            Text = "Konta MPK   F4-Nowe  F5-Zmiana  F3-Usuń  F6-Drukuj  Enter-Wybór  Esc-Koniec";
-            ClientSize = new Size(520, 360);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableObsluga_wykazu = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableObsluga_wykazu.Columns.Add("Link1", "MPK1");
-            TableObsluga_wykazu.Columns.Add("Link2", "MPK2");
-            TableObsluga_wykazu.Columns.Add("Link3", "MPK3");
-            TableObsluga_wykazu.Columns.Add("NazwaMPK", "Nazwa");
-            TableObsluga_wykazu.Columns.Add("MPK", "Konto NTPK");
-            TableObsluga_wykazu.Columns.Add("OpisKonta", "Opis konta");
-            TableObsluga_wykazu.Columns["NazwaMPK"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            TableObsluga_wykazu.CurrentCellChanged += delegate { if (TableObsluga_wykazu.CurrentRow != null) DataInitialize(TableObsluga_wykazu.CurrentRow.Index); };
-            Controls.Add(TableObsluga_wykazu);
-            // Keys put in the buffer before the list opened are handled once it shows.
-            Shown += delegate { ProcessKeys(true); };
-        }
+            RegisterFields();
+            TableObsluga_wykazu.parentTask = this;
+        } //Obsluga_wykazu
 
-        public static Obsluga_wykazu Provide(Konta_MPK2_TPKNTPK parentControl) { return new Obsluga_wykazu(parentControl); }
+        public static Obsluga_wykazu Provide(Konta_MPK2_TPKNTPK parentControl)
+        {
+            return new Obsluga_wykazu(parentControl);
+        } //Provide
 
-        /// <summary>True while the list holds at least one group.</summary>
-        public virtual DataTak_Nie_P V_Sa_rekordy { get { return data_V_Sa_rekordy; } }
+        /// <summary>True once the list has shown a account.</summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual DataTak_Nie_P V_Sa_rekordy
+        {
+            get
+            {
+                return data_V_Sa_rekordy;
+            }
+        } //V_Sa_rekordy
 
-        void InitDatabase() {
-            tableSMPK2.SetFields("MPK,OpisKonta,Link1,Link2,Link3,NazwaMPK,Zlecenia,Pod,Pom,Poz");
+        private void RegisterFields()
+        {
+            reflect = new FieldStack(this, false);
+            tableSMPK2.RegisterMPK(reflect);
+            tableSMPK2.RegisterNazwaMPK(reflect);
+            tableSMPK2.RegisterZlecenia(reflect);
+            data_V_Sa_rekordy.Register(reflect, @"V Są rekordy");
+        } //RegisterFields
+
+        private void ResetDirty()
+        {
+            tableSMPK2.ResetDirty();
+        } //ResetDirty
+
+        public virtual void TaskFinalize()
+        {
+            if (!executionControl.IsActive)
+                return;
+            executionControl.IsActive = false;
+        } //TaskFinalize
+
+        public virtual void RowInitialize()
+        {
+            executionControl.FinalizeRecord = false;
+            recordInitControl.Visible = false;
+            V_Sa_rekordy.Tak_Nie_P = true;
+            ProcessKeys(true);
+        } //RowInitialize
+
+        /// <summary>In picker mode the account goes back to the program unless the last key was Esc.</summary>
+        public virtual void RowFinalize()
+        {
+            if (executionControl.FinalizeRecord)
+                return;
+            executionControl.FinalizeRecord = true;
+            if (parent.P_Czy_slownik && (!Strings.StrEquals(Keyboard.GetLastKey(), @"<Esc>")))
+            {
+                parent.RET_MPK1.Konto_synt_ = tableSMPK2.Link1.Konto_synt_;
+                parent.RET_MPK2.Konto_subs_ = tableSMPK2.Link2.Konto_subs_;
+                parent.RET_MPK3.Konto_anal_ = tableSMPK2.Link3.Konto_anal_;
+                parent.RET_Konto_NTPK.NTPK_Konto = tableSMPK2.MPK.NTPK_Konto;
+                parent.RET_Opis_NTPK = tableSMPK2.OpisKonta;
+            } //if
+            ProcessKeys(true);
+        } //RowFinalize
+
+        public virtual void EventCustomKeyF6()
+        {
+            TaskDrukuj = Drukuj_TPK.Provide(this);
+            TaskDrukuj.Run();
+            ProcessKeys(true);
+        } //EventCustomKeyF6
+
+        /// <summary>Kasuj deletes the account under the cursor and asks for the list to be read again (F2).</summary>
+        public virtual void EventCustomKeyF3()
+        {
+            if (!V_Sa_rekordy.Tak_Nie_P)
+                return;
+            TaskKasuj = Kasuj.Provide(this);
+            TaskKasuj.Run();
+            ProcessKeys(true);
+        } //EventCustomKeyF3
+
+        /// <summary>The search: by the NTPK account in the new chart of accounts, else by the TPK one.</summary>
+        public virtual void EventCustomKeyF7()
+        {
+            if (!V_Sa_rekordy.Tak_Nie_P)
+                return;
+            if (parent.v_Nowa_NTPK)
+            {
+                TaskSzukaj_NTPK = Szukaj_NTPK.Provide(this);
+                TaskSzukaj_NTPK.Run();
+            }
+            else
+            {
+                TaskSzukaj_TPK = Szukaj_TPK.Provide(this);
+                TaskSzukaj_TPK.Run();
+            }
+            if (parent.V_Modyfikacja)
+                Terminate();
+            ProcessKeys(true);
+        } //EventCustomKeyF7
+
+        public virtual void EventCustomKeyF5()
+        {
+            if (!V_Sa_rekordy.Tak_Nie_P)
+                return;
+            if (TaskEdycja != null)
+                TaskEdycja.Terminate();
+            TaskEdycja = Edycja.Provide(this);
+            TaskEdycja.Run(true);
+            // A saved record ends the list: the program shows it again, standing on that record.
+            if (parent.V_Modyfikacja)
+                Terminate();
+            ProcessKeys(true);
+        } //EventCustomKeyF5
+
+        public virtual void EventCustomKeyF4()
+        {
+            if (TaskEdycja != null)
+                TaskEdycja.Terminate();
+            TaskEdycja = Edycja.Provide(this);
+            TaskEdycja.Run(false);
+            // A saved record ends the list: the program shows it again, standing on that record.
+            if (parent.V_Modyfikacja)
+                Terminate();
+            ProcessKeys(true);
+        } //EventCustomKeyF4
+
+        private void InitDatabase()
+        {
+            tableSMPK2.SetFields(@"MPK,OpisKonta,Link1,Link2,Link3,NazwaMPK,Zlecenia,Pod,Pom,Poz");
             tableSMPK2.CreateTable();
-            tableSMPK2.SetWhereFilter("");
-            tableSMPK2.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSMPK2.GetKey(2, true));
+            tableSMPK2.SetWhereFilter(@"");
+            tableSMPK2.SetOrder(((executionControl.IsCustomSort)) ? (executionControl.CustomSort) : (tableSMPK2.GetKey(2, true)));
             DataSourcetableSMPK2 = tableSMPK2.GetSource();
             if (DataSourcetableSMPK2 != null)
                 DataSourcetableSMPK2.InitSource();
-        }
+        } //InitDatabase
 
-        /// <summary>Reads the accounts again and shows them, the cursor on the account RET_MPK1-3 name when there is one.</summary>
-        void ViewRefresh() {
-            int current = TableObsluga_wykazu.CurrentRow == null ? 0 : TableObsluga_wykazu.CurrentRow.Index;
-            TableObsluga_wykazu.Rows.Clear();
-            if (DataSourcetableSMPK2 == null)
+        public virtual void Run()
+        {
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.Flow = PerformGUI;
+            executionControl.FormInitMethod = InitializeForm;
+            executionControl.TerminateMethod = Terminate;
+            executionControl.ShowDialog(this);
+        } //Run
+
+        public virtual void Terminate()
+        {
+            if (executionControl.IsTerminating)
                 return;
-            DataSourcetableSMPK2.ReinitSource();
-            bool wanted = parent != null && parent.RET_MPK1.Konto_synt_ + parent.RET_MPK2.Konto_subs_ + parent.RET_MPK3.Konto_anal_ != 0;
-            for (int row = 0; DataInitialize(row); row++) {
-                TableObsluga_wykazu.Rows.Add(tableSMPK2.Link1.Konto_synt_, tableSMPK2.Link2.Konto_subs_, tableSMPK2.Link3.Konto_anal_, tableSMPK2.NazwaMPK.nazwa, tableSMPK2.MPK.NTPK_Konto, tableSMPK2.OpisKonta);
-                if (wanted && tableSMPK2.Link1.Konto_synt_ == parent.RET_MPK1.Konto_synt_ && tableSMPK2.Link2.Konto_subs_ == parent.RET_MPK2.Konto_subs_ && tableSMPK2.Link3.Konto_anal_ == parent.RET_MPK3.Konto_anal_)
-                    current = row;
-            }
-            V_Sa_rekordy.Tak_Nie_P = TableObsluga_wykazu.Rows.Count > 0;
-            if (TableObsluga_wykazu.Rows.Count > 0)
-                TableObsluga_wykazu.CurrentCell = TableObsluga_wykazu.Rows[Math.Min(current, TableObsluga_wykazu.Rows.Count - 1)].Cells[0];
-            DataInitialize(TableObsluga_wykazu.CurrentRow == null ? -1 : TableObsluga_wykazu.CurrentRow.Index);
-        }
+            executionControl.IsTerminating = true;
+            TaskFinalize();
+            if (TaskEdycja != null)
+                TaskEdycja.Terminate();
+            if (TaskKasuj != null)
+                TaskKasuj.Terminate();
+            if (TaskDrukuj != null)
+                TaskDrukuj.Terminate();
+            if (TaskSzukaj_NTPK != null)
+                TaskSzukaj_NTPK.Terminate();
+            if (TaskSzukaj_TPK != null)
+                TaskSzukaj_TPK.Terminate();
+            TableObsluga_wykazu.UnregisterUpdateHandlers();
+            executionControl.IsActive = false;
+        } //Terminate
 
-        /// <summary>Loads group RowNumber of the list into tableSMPK2; false (and an empty record) when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            tableSMPK2.ResetIdentity();
-            if (DataSourcetableSMPK2 == null || RowNumber < 0 || !DataSourcetableSMPK2.HasRow(RowNumber)) {
-                tableSMPK2.MPK.NTPK_Konto = "";
-                tableSMPK2.OpisKonta = "";
-                tableSMPK2.Link1.Konto_synt_ = 0;
-                tableSMPK2.Link2.Konto_subs_ = 0;
-                tableSMPK2.Link3.Konto_anal_ = 0;
-                tableSMPK2.NazwaMPK.nazwa = "";
+        protected override void OnClosed(EventArgs e)
+        {
+            executionControl.IsOnClosed = true;
+            Terminate();
+            Runtime.FocusParent(this);
+            base.OnClosed(e);
+        } //OnClosed
+
+        public virtual void CloseForm()
+        {
+            if (TaskEdycja != null)
+                TaskEdycja.CloseForm();
+            if (TaskKasuj != null)
+                TaskKasuj.CloseForm();
+            if (TaskDrukuj != null)
+                TaskDrukuj.CloseForm();
+            if (TaskSzukaj_NTPK != null)
+                TaskSzukaj_NTPK.CloseForm();
+            if (TaskSzukaj_TPK != null)
+                TaskSzukaj_TPK.CloseForm();
+            if (Visible && (!executionControl.IsOnClosed))
+                Close();
+        } //CloseForm
+
+        private void Obsluga_wykazu_Click(Object sender, System.EventArgs e)
+        {
+            if (executionControl.IsActive)
+                executionControl.FocusCurrent();
+        } //Obsluga_wykazu_Click
+
+        /// <summary>
+        /// Moves the list to row RowNumber. Once a account was saved (the parent's V_Modyfikacja) the
+        /// list keeps its row and answers false, so it ends and the program shows it again.
+        /// </summary>
+        public virtual bool RowLoadData(int RowNumber)
+        {
+            executionControl.DisableKeys = true;
+            if (executionControl.CurrentDataRow != -1 && parent.V_Modyfikacja)
+            {
+                executionControl.DisableKeys = false;
                 return false;
-            }
-            DataRowView row = DataSourcetableSMPK2.ReadRow(RowNumber);
+            } //if
+            executionControl.BindControls = false;
+            bool result = DataInitialize(RowNumber);
+            executionControl.CurrentDataRow = RowNumber;
+            executionControl.BindControls = true;
+            ResetDirty();
+            executionControl.DisableKeys = false;
+            if (result)
+            {
+                RowInitialize();
+                BindControls();
+            } //if
+            return result;
+        } //RowLoadData
+
+        public virtual bool DataInitialize(int RowNumber)
+        {
+            tableSMPK2.ResetIdentity();
+            if (DataSourcetableSMPK2 == null)
+                return false;
+            if (!DataSourcetableSMPK2.HasRow(RowNumber))
+                return false;
+            System.Data.DataRowView row = DataSourcetableSMPK2.ReadRow(RowNumber);
             tableSMPK2.ReadIdentity(row);
             tableSMPK2.ReadMPK(row);
             tableSMPK2.ReadOpisKonta(row);
@@ -123,117 +310,346 @@ using LannoDex;
             tableSMPK2.ReadPod(row);
             tableSMPK2.ReadPom(row);
             tableSMPK2.ReadPoz(row);
-            executionControl.CurrentDataRow = RowNumber;
             return true;
-        }
+        } //DataInitialize
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
-            if (!V_Sa_rekordy.Tak_Nie_P)
-                RunEdycja(false);
-        }
-
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
-        }
-
-        /// <summary>The form of one account: false a new one, true the account under the cursor.</summary>
-        void RunEdycja(bool modyfikacja) {
-            if (TaskEdycja != null) TaskEdycja.Terminate();
-            TaskEdycja = Edycja.Provide(this);
-            TaskEdycja.Run(modyfikacja);
-            if (parent != null && parent.V_Modyfikacja)
-                CloseForm();
-            else
-                ViewRefresh();
-        }
-
-        public virtual void EventCustomKeyF4() {
-            RunEdycja(false);
-        }
-
-        public virtual void EventCustomKeyF5() {
-            if (!V_Sa_rekordy.Tak_Nie_P) return;
-            RunEdycja(true);
-        }
-
-        public virtual void EventCustomKeyF3() {
-            if (!V_Sa_rekordy.Tak_Nie_P) return;
-            if (TaskKasuj != null) TaskKasuj.Terminate();
-            TaskKasuj = Kasuj.Provide(this);
-            TaskKasuj.Run();
-            ViewRefresh();
-        }
-
-        /// <summary>F6: the print of the list.</summary>
-        public virtual void EventCustomKeyF6() {
-            if (TaskDrukuj_TPK != null) TaskDrukuj_TPK.Terminate();
-            TaskDrukuj_TPK = Drukuj_TPK.Provide(this);
-            TaskDrukuj_TPK.Run();
-        }
-
-        /// <summary>Enter: a picker hands the account under the cursor back and closes.</summary>
-        public virtual void EventCustomKeyEnter() {
-            if (parent == null || !parent.P_Czy_slownik || !V_Sa_rekordy.Tak_Nie_P) return;
-            parent.RET_MPK1.Konto_synt_ = tableSMPK2.Link1.Konto_synt_;
-            parent.RET_MPK2.Konto_subs_ = tableSMPK2.Link2.Konto_subs_;
-            parent.RET_MPK3.Konto_anal_ = tableSMPK2.Link3.Konto_anal_;
-            parent.RET_Konto_NTPK.NTPK_Konto = tableSMPK2.MPK.NTPK_Konto;
-            parent.RET_Opis_NTPK = tableSMPK2.OpisKonta;
-            CloseForm();
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
-        }
-
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (key == EventDefs.KeyF4) EventCustomKeyF4();
-                else if (key == EventDefs.KeyF5) EventCustomKeyF5();
-                else if (key == EventDefs.KeyF3) EventCustomKeyF3();
-                else if (key == EventDefs.KeyF6) EventCustomKeyF6();
-                else if (key == EventDefs.KeyEnter) EventCustomKeyEnter();
-                else if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
+        /// <summary>
+        /// Takes the keys waiting in the buffer, one after another: the print's first, then this
+        /// list's function keys, the main program's keys, the moves through the table and the
+        /// global events. Kasuj has ended when its keys (a refresh) come here, so they are not
+        /// handed to it. Returns true only when a next-field key moved to the next row.
+        /// </summary>
+        public virtual bool ProcessKeys(bool sendKeyBack)
+        {
+            try
+            {
+                if (TaskDrukuj != null)
+                    TaskDrukuj.ProcessKeys(sendKeyBack);
+                if (!executionControl.CanAcceptKeys(this, recordInitControl))
+                {
+                    Keyboard.KeyClear();
+                    return false;
+                } //if
+                executionControl.DisableKeys = true;
+                string eventKey = Keyboard.PeekKeyBuffer();
+                if (String.IsNullOrEmpty(eventKey))
+                    return false;
+                eventKey = Keyboard.PoolKeyBuffer();
+                if (eventKey == EventDefs.KeyF6)
+                {
+                    EventCustomKeyF6();
+                    eventKey = null;
+                } //if
+                if (eventKey == EventDefs.KeyF7)
+                {
+                    EventCustomKeyF7();
+                    eventKey = null;
+                } //if
+                if (eventKey == EventDefs.KeyF3)
+                {
+                    EventCustomKeyF3();
+                    eventKey = null;
+                } //if
+                if (eventKey == EventDefs.KeyF5)
+                {
+                    EventCustomKeyF5();
+                    eventKey = null;
+                } //if
+                if (eventKey == EventDefs.KeyF4)
+                {
+                    EventCustomKeyF4();
+                    eventKey = null;
+                } //if
+                if (MainProgram.This.ProcessKeys(eventKey, this))
+                    eventKey = null;
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventClose))
+                {
+                    Terminate();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventExit))
+                {
+                    Terminate();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventNextRow))
+                {
+                    TableObsluga_wykazu.NextRow();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventNextScreen))
+                {
+                    TableObsluga_wykazu.NextScreen();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventEndTable))
+                {
+                    TableObsluga_wykazu.LastRow();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventPreviousRow))
+                {
+                    TableObsluga_wykazu.PreviousRow();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventPreviousScreen))
+                {
+                    TableObsluga_wykazu.PreviousScreen();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventBeginTable))
+                {
+                    TableObsluga_wykazu.FirstRow();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventLocateaRecord))
+                {
+                    if (executionControl.SearchRecord())
+                    {
+                        Keyboard.KeyPut(EventDefs.EventViewRefresh);
+                        Runtime.ProcessKeys();
+                    } //if
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventLocateNext))
+                {
+                    if (executionControl.SearchNextRecord())
+                    {
+                        Keyboard.KeyPut(EventDefs.EventViewRefresh);
+                        Runtime.ProcessKeys();
+                    } //if
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventCancel))
+                {
+                    InitDatabase();
+                    if (!TableObsluga_wykazu.ViewRefresh())
+                        Terminate();
+                    eventKey = null;
+                } //if
+                // A refresh reads the accounts again; a list left with none ends.
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventViewRefresh))
+                {
+                    InitDatabase();
+                    if (!TableObsluga_wykazu.ViewRefresh())
+                        Terminate();
+                    eventKey = null;
+                } //if
+                if (parent.P_Czy_slownik && Keyboard.IsEventKey(eventKey, EventDefs.EventSelect))
+                {
+                    RowFinalize();
+                    Terminate();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventPreviousField))
+                {
+                    if (!Keyboard.AcceptsKey(eventKey, ActiveControl))
+                        Keyboard.SendShiftTabKey();
+                    eventKey = null;
+                } //if
+                if (Keyboard.IsEventKey(eventKey, EventDefs.EventNextField))
+                {
+                    if (!Keyboard.AcceptsKey(eventKey, ActiveControl))
+                    {
+                        TableObsluga_wykazu.NextRow();
+                        return true;
+                    } //if
+                    eventKey = null;
+                } //if
+                eventKey = GlobalEventHandler.HandleGlobalEvents(eventKey);
+                if (sendKeyBack && (eventKey != null))
+                    Keyboard.SendKeys(eventKey);
             }
-            return handled;
-        }
+            finally
+            {
+                executionControl.DisableKeys = false;
+            }
+            ProcessKeys(sendKeyBack);
+            return false;
+        } //ProcessKeys
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            if (TaskEdycja != null) TaskEdycja.Terminate();
-            if (TaskKasuj != null) TaskKasuj.Terminate();
-            if (TaskDrukuj_TPK != null) TaskDrukuj_TPK.Terminate();
-            executionControl.IsActive = false;
-        }
+        /// <summary>
+        /// The data source first, then the table. With no account at all the form of a new one opens
+        /// at once, and the list ends after it.
+        /// </summary>
+        private void InitializeForm()
+        {
+            bool result = true;
+            InitDatabase();
+            result = result && TableObsluga_wykazu.InitializeTable(true);
+            result = result && TableObsluga_wykazu.FetchData();
+            executionControl.ExecuteFlow(this, null, ActiveControl);
+            BindControls();
+            if (!result)
+            {
+                EventCustomKeyF4();
+                Terminate();
+            } //if
+        } //InitializeForm
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
-        }
+        public virtual bool PerformGUI(int tabIndex, bool direction, bool keyboard)
+        {
+            if (tabIndex == recordFinalizeControl.TabIndex)
+            {
+                PerformGUI(0, true, true);
+                SelectNextControl(this, true, true, true, true);
+            } //if
+            return true;
+        } //PerformGUI
 
-        public virtual void CloseForm() {
-            if (TaskEdycja != null) TaskEdycja.CloseForm();
-            if (TaskKasuj != null) TaskKasuj.CloseForm();
-            if (TaskDrukuj_TPK != null) TaskDrukuj_TPK.CloseForm();
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
-        }
+        /// <summary>Exactly one of Koniec and OK Wybór shows: OK Wybór in picker mode.</summary>
+        private void BindControls()
+        {
+            if ((executionControl == null) || (!executionControl.BindControls))
+                return;
+            ButtonKoniec.Visible = !parent.P_Czy_slownik;
+            ButtonOK_Wybor.Visible = parent.P_Czy_slownik;
+            Runtime.UpdateActiveControl(this);
+        } //BindControls
+
+        /// <summary>A button puts the key it stands for, as the operator would press it.</summary>
+        private void Button_Click(Object sender, System.EventArgs e)
+        {
+            if (executionControl.PreviousControl != null)
+                Runtime.Focus(executionControl.PreviousControl);
+            executionControl.SetReentryToPreviousControl();
+            Keyboard.KeyPut((string)((Control)sender).Tag);
+            ProcessKeys(true);
+        } //Button_Click
+
+        private void recordInitControl_Validated(Object sender, System.EventArgs e)
+        {
+            if (executionControl.PreviousControl != sender)
+            {
+                executionControl.PreviousControl = (Control) sender;
+                executionControl.CurrentControl = ActiveControl;
+                executionControl.ExecuteFlow(this, null, executionControl.CurrentControl);
+            } //if
+        } //recordInitControl_Validated
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (Keyboard.IgnoreNextKey(keyData))
+                return base.ProcessCmdKey(ref msg, keyData);
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(false))
+                return true;
+            else
+                return base.ProcessCmdKey(ref msg, keyData);
+        } //ProcessCmdKey
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            base.Dispose(disposing);
+        } //Dispose
+
+        private static WideLabel HeaderLabel(string name, string text, int x, int width)
+        {
+            var label = new KMPRuntime.UI.WideLabel();
+            label.AllowBreak = true;
+            label.BackColor = System.Drawing.SystemColors.ButtonFace;
+            label.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            label.ForeColor = System.Drawing.SystemColors.WindowText;
+            label.Location = new System.Drawing.Point(x, 23);
+            label.Name = name;
+            label.Size = new System.Drawing.Size(width, 21);
+            label.TabIndex = 0;
+            label.TabStop = false;
+            label.Text = text;
+            return label;
+        } //HeaderLabel
+
+        private WideButton KeyButton(string name, string text, string key, int x)
+        {
+            var button = new KMPRuntime.UI.WideButton();
+            button.BackColor = System.Drawing.SystemColors.Control;
+            button.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            button.ForeColor = System.Drawing.SystemColors.ControlText;
+            button.Location = new System.Drawing.Point(x, 502);
+            button.Name = name;
+            button.Size = new System.Drawing.Size(85, 23);
+            button.TabIndex = 0;
+            button.TabStop = false;
+            button.Text = text;
+            button.Tag = key;
+            button.Click += new System.EventHandler(this.Button_Click);
+            return button;
+        } //KeyButton
+
+        private void InitializeComponent()
+        {
+            this.TableObsluga_wykazu = new Obsluga_wykazuTable_8();
+            this.LabelKonto_NTPK = HeaderLabel("LabelKonto_NTPK", "Konto NTPK", 22, 120);
+            this.LabelNazwa = HeaderLabel("LabelNazwa", "Nazwa", 310, 200);
+            this.LabelZlec = HeaderLabel("LabelZlec", "Zlec.", 596, 40);
+            this.ButtonUsun = KeyButton("ButtonUsun", "&Usuń", EventDefs.KeyF3, 35);
+            this.ButtonNowy = KeyButton("ButtonNowy", "&Nowy", EventDefs.KeyF4, 135);
+            this.ButtonZmien = KeyButton("ButtonZmien", "&Zmień", EventDefs.KeyF5, 235);
+            this.ButtonDrukuj = KeyButton("ButtonDrukuj", "&Drukuj", EventDefs.KeyF6, 335);
+            this.ButtonSzukaj = KeyButton("ButtonSzukaj", "&Szukaj", EventDefs.KeyF7, 435);
+            this.ButtonKoniec = KeyButton("ButtonKoniec", "&Koniec", EventDefs.EventClose, 575);
+            this.ButtonOK_Wybor = KeyButton("ButtonOK_Wybor", "&OK Wybór", EventDefs.EventSelect, 575);
+            this.ButtonOK_Wybor.Visible = false;
+            this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+            this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
+            this.SuspendLayout();
+            // 
+            // TableObsluga_wykazu
+            // 
+            this.TableObsluga_wykazu.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.TableObsluga_wykazu.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.TableObsluga_wykazu.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.TableObsluga_wykazu.Location = new System.Drawing.Point(19, 46);
+            this.TableObsluga_wykazu.Name = "TableObsluga_wykazu";
+            this.TableObsluga_wykazu.Size = new System.Drawing.Size(670, 452);
+            this.TableObsluga_wykazu.TabIndex = 1;
+            // 
+            // recordFinalizeControl
+            // 
+            this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordFinalizeControl.Name = "recordFinalizeControl";
+            this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
+            this.recordFinalizeControl.TabIndex = 2;
+            // 
+            // recordInitControl
+            // 
+            this.recordInitControl.Location = new System.Drawing.Point(-500, -500);
+            this.recordInitControl.Name = "recordInitControl";
+            this.recordInitControl.Size = new System.Drawing.Size(10, 20);
+            this.recordInitControl.TabIndex = 0;
+            this.recordInitControl.Validated += new System.EventHandler(this.recordInitControl_Validated);
+            // 
+            // Obsluga_wykazu
+            // 
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.ClientSize = new System.Drawing.Size(712, 538);
+            this.Controls.Add(this.recordInitControl);
+            this.Controls.Add(this.LabelKonto_NTPK);
+            this.Controls.Add(this.LabelNazwa);
+            this.Controls.Add(this.LabelZlec);
+            this.Controls.Add(this.TableObsluga_wykazu);
+            this.Controls.Add(this.ButtonUsun);
+            this.Controls.Add(this.ButtonNowy);
+            this.Controls.Add(this.ButtonZmien);
+            this.Controls.Add(this.ButtonDrukuj);
+            this.Controls.Add(this.ButtonSzukaj);
+            this.Controls.Add(this.ButtonKoniec);
+            this.Controls.Add(this.ButtonOK_Wybor);
+            this.Controls.Add(this.recordFinalizeControl);
+            this.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Obsluga_wykazu";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "WYKAZ KONT MPK";
+            this.Click += new System.EventHandler(this.Obsluga_wykazu_Click);
+            this.ResumeLayout(false);
+        } //InitializeComponent
     }
 }
