@@ -269,6 +269,7 @@ namespace EMat.App
             Repository.Register(typeof(EMat.Zamkniecie_ROKU_PROG.Zamkniecie_ROKU_PROG));
             Repository.Register(typeof(EMat.Dziennik_glowny_NEW_PROG.Dziennik_glowny_NEW_PROG));
             Repository.Register(typeof(EMat.Zestaw_jalbetow_i_stanow_PRP.Zestaw_jalbetow_i_stanow_PRP));
+            Repository.Register(typeof(EMat.Zestaw_jalbetow_i_stanow_PRP_1.Zestaw_jalbetow_i_stanow_PRP_1));
             Repository.Register(typeof(EMat.Syntet_zestaw_zlecen_PROG.Syntet_zestaw_zlecen_PROG));
             Repository.Register(typeof(EMat.Kartoteka_zlecen_PROG.Kartoteka_zlecen_PROG));
             Repository.Register(typeof(EMat.Kartoteka_zlecen_DalnoZo_PROG.Kartoteka_zlecen_DalnoZo_PROG));

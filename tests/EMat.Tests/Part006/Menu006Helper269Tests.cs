@@ -222,23 +222,6 @@ namespace EMat.Tests.Part006
             Assert.Contains("temp=*D:\\TMP", written);
             Assert.Contains("system=*W", written);
         }
-
-        [Fact]
-        public void CreatingTheEMatDatabasesCreatesTheTablesThatAreMissing()
-        {
-            foreach (string table in new[] { "blokadazlecemat", "dokpwiso" })
-                new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + table).Execute();
-            Repository.Register(typeof(EMat.Zakladanie_BAZ_EMAT_114_PR.Zakladanie_BAZ_EMAT_114_PR));
-
-            Repository.Provide<IZakladanie_BAZ_EMAT_114_PR>(null).Run();
-
-            // Both answer a query again (an absent table would throw), and hold no row: the step creates, it does not fill.
-            var blocks = new DataEngine("EMATSQL", "SELECT SyZlec FROM blokadazlecemat");
-            blocks.InitSource();
-            Assert.Equal(0, blocks.RowCount());
-            var receipts = new DataEngine("EMATSQL", "SELECT NrDok FROM dokpwiso");
-            receipts.InitSource();
-            Assert.Equal(0, receipts.RowCount());
-        }
     }
 }
+

@@ -2,7 +2,6 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
 {
 	using KMPRuntime.Lang;
 	using System.Windows.Forms;
-	using EMat.AllTables;
 	using EMat.AllPrograms;
 	using EMat.Zestaw_jalbetow_i_stanow_PRP_1;
 

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 
-using KMPWinForm;
 using LannoDex;
 
 namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1

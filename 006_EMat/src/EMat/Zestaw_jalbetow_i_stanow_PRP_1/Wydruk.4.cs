@@ -363,7 +363,7 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1 {
         /// Factory used in place of the constructor. It returns a new form on every call and never
         /// reuses an instance. parentControl is passed on to the constructor unchanged.
         /// </summary>
-        public static Wydruk Provide(EMat.Drukuj parentControl) {
+        public static Wydruk Provide(Drukuj parentControl) {
             return new Wydruk(parentControl);
         }
 

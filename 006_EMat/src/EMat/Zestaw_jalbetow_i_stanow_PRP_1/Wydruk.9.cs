@@ -35,21 +35,11 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1 {
 		public EMat.AllPrograms.IDOBRY_WYDRUK_WZORCOWY_Slownika ProgDOBRY_WYDRUK_WZORCOWY_Slownika;
 		public EMat.AllPrograms.IGrupy_Zdarzen_F5 ProgGrupy_Zdarzen_F5;
 		public CursorParkControl recordInitControl;
-		public TableFenrarix tableFenrarix;
-		public TableFenteren tableFenterenLink64;
-		public TableSGrup tableSGrupLink74;
-		public TableSMag tableSMagLink79;
-		public TableSZakl tableSZaklLink85;
-		public virtual string vs_Asort {get; set;}
-		public virtual string vs_Czl2 {get; set;}
-		public virtual string vs_Czl1 {get; set;}
-		/// <summary>
-		/// These properties have only a getter. DataInitialize writes into the returned object, so
-		/// the underlying object must exist before the first row is loaded.
-		/// </summary>
-		public virtual DataSY_GR_asortymentu_Z vs_Grupa {get {return extInherited_vs_Grupa;}}
-		public virtual DataSY_magazynu_Z vs_Mag {get {return extInherited_vs_Mag;}}
-		public virtual DataSY_zakladu_Z vs_Zak {get {return extInherited_vs_Zak;}}
+		public TableFenrarix tableFenrarix = new TableFenrarix();
+		public TableFenteren tableFenterenLink64 = new TableFenteren();
+		public TableSGrup tableSGrupLink74 = new TableSGrup();
+		public TableSMag tableSMagLink79 = new TableSMag();
+		public TableSZakl tableSZaklLink85 = new TableSZakl();
 
 		/// <summary>
 		/// Loads row RowNumber and its linked unit, group, warehouse and plant rows, then rebuilds
@@ -246,8 +236,8 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1 {
 				vs_Grupa.SY_GR_asortymentu_Z = Strings.StrEquals(parent.parent.VE_Klucz, "G") ? tableFenrarix.SyGrup.SY_GR_asortymentu_Z : "";
 				// With ve_Zbior set, warehouse and plant become 0 for every record, so the report
 				// is not split by warehouse or plant.
-				vs_Mag.SY_magazynu_Z = parent.parent.ve_Zbior ? (decimal) 0 : tableFenrarix.SyMag.SY_magazynu_Z;
-				vs_Zak.SY_zakladu_Z = parent.parent.ve_Zbior ? (decimal) 0 : tableFenrarix.SyZak.SY_zakladu_Z;
+				vs_Mag.SY_magazynu_Z = parent.parent.ve_Zbior ? 0 : tableFenrarix.SyMag.SY_magazynu_Z;
+				vs_Zak.SY_zakladu_Z = parent.parent.ve_Zbior ? 0 : tableFenrarix.SyZak.SY_zakladu_Z;
 			}
 			else {
 				// In create mode nothing is read from the source. Every field is set to zero or
@@ -261,7 +251,7 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1 {
 				tableFenrarix.SyZak.SY_zakladu_Z = 0;
 				tableFenrarix.SyMag.SY_magazynu_Z = 0;
 				tableFenrarix.FenviVo.SY_asortymentu_Z = "";
-				tableFenrarix.WyrCen.wyroznik_ceny_Z = (decimal) 0;
+				tableFenrarix.WyrCen.wyroznik_ceny_Z = 0;
 				tableFenrarix.SyGrup.SY_GR_asortymentu_Z = "";
 				tableFenrarix.NaMat.NZ_asortymentu = "";
 				tableFenrarix.CenaEw.Cena = (decimal) 0;
@@ -410,8 +400,8 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1 {
 				vs_Czl2 = Strings.LeftSubstring(tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl + parent.parent.tableParEmatLink124.Dl2Czl);
 				vs_Czl1 = Strings.LeftSubstring(tableFenrarix.FenviVo.SY_asortymentu_Z, parent.parent.tableParEmatLink124.Dl1Czl);
 				vs_Grupa.SY_GR_asortymentu_Z = Strings.StrEquals(parent.parent.VE_Klucz, "G") ? tableFenrarix.SyGrup.SY_GR_asortymentu_Z : "";
-				vs_Mag.SY_magazynu_Z = parent.parent.ve_Zbior ? (decimal) 0 : tableFenrarix.SyMag.SY_magazynu_Z;
-				vs_Zak.SY_zakladu_Z = parent.parent.ve_Zbior ? (decimal) 0 : tableFenrarix.SyZak.SY_zakladu_Z;
+				vs_Mag.SY_magazynu_Z = parent.parent.ve_Zbior ? 0 : tableFenrarix.SyMag.SY_magazynu_Z;
+				vs_Zak.SY_zakladu_Z = parent.parent.ve_Zbior ? 0 : tableFenrarix.SyZak.SY_zakladu_Z;
 			}
 			RegisterUpdateHandlers();
 			return true;

@@ -244,7 +244,7 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
 			// skips it.
 			if (KMPRuntime.Lang.Strings.StrEquals(VE_Klucz, "S") || KMPRuntime.Lang.Strings.StrEquals(VE_Klucz, "M"))
 			{
-				TaskMaska = (EMat.AllPrograms.IMaska)(Maska.Provide(this));
+				TaskMaska = EMat.Zestaw_obr_i_stan_SQL_PR.Maska.Provide(this);
 				TaskMaska.Run(KMPRuntime.Lang.Strings.StrEquals(VE_Klucz, "S") ? ve_MatMaska : ve_NazMaska.NZ_asortymentu);
 				ProcessKeys(true);
 			}
@@ -252,7 +252,7 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
 			// masking step left.
 			if (v_bylo_ok)
 			{
-				TaskDrukuj = (EMat.AllPrograms.IDrukuj)(Drukuj.Provide(this));
+				TaskDrukuj = Drukuj.Provide(this);
 				TaskDrukuj.Run();
 				ProcessKeys(true);
 			}
@@ -286,7 +286,7 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
 		
 		public virtual void EventCustomActivationUser_Action_1()
 		{
-			TaskOK = (EMat.AllPrograms.IOK)(OK.Provide(this));
+			TaskOK = OK.Provide(this);
 			TaskOK.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);

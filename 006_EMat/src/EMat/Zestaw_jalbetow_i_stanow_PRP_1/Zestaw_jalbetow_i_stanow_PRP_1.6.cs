@@ -8,44 +8,6 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
 
 	public partial class Zestaw_jalbetow_i_stanow_PRP_1 : System.Windows.Forms.Form, EMat.AllPrograms.IZestaw_jalbetow_i_stanow_PRP_1
 	{
-		/// <summary>
-		/// This is the focus and flow tracker shared by every handler on the form. It must be
-		/// assigned before the form raises any focus or click events, because every handler uses it
-		/// without a null check.
-		/// </summary>
-		public KMPRuntime.Flow.ExecutionControl executionControl;
-
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxve_SumILO;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxve_Zbior;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxve_SumC2;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxve_WAR;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxve_bezSTA;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxve_analitycznie;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxve_przel2;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxve_SumC3;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxve_bezWYR;
-        public KMPRuntime.UI.ExtendedCheckBox CheckBoxve_bezOBRSTA;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_2;
-        public KMPRuntime.UI.WideButton ButtonEmpty_Name_3;
-        public KMPRuntime.UI.WideButton ButtonOK;
-        public KMPRuntime.UI.WideButton ButtonAnuluj;
-
-        //PARAMS
-        public virtual bool ve_WAR { get; set; }
-        public virtual bool ve_bezWYR { get; set; }
-        public virtual bool ve_bezSTA { get; set; }
-        public virtual bool ve_bezOBRSTA { get; set; }
-        public virtual bool ve_SumC2 { get; set; }
-        public virtual bool ve_SumC3 { get; set; }
-        public virtual bool ve_SumILO { get; set; }
-        public virtual bool ve_Zbior { get; set; }
-        public virtual bool ve_analitycznie { get; set; }
-        public virtual bool ve_przel2 { get; set; }
-
         private void CheckBoxve_SumILO_Enter(object sender, System.EventArgs e)
 		{
 			// CurrentControl is set before HasControlChanged, so the check looks at the control

@@ -243,7 +243,7 @@ public partial class Zestaw_jalbetow_i_stanow_PRP_1 : System.Windows.Forms.Form,
 	public OK TaskOK;
 	public Drukuj TaskDrukuj;
 	public Pobierz_FENTEREN TaskPobierz_FENTEREN;
-	public Maska TaskMaska;
+	public EMat.Zestaw_obr_i_stan_SQL_PR.Maska TaskMaska;
 	/// <summary>
 	/// These are references to the other programs this form can call, such as pickers, printouts
 	/// and menu start and stop logging. They are typed by interface only and are not created in the

@@ -7,8 +7,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using LannoDex;
 using EMat.AllPrograms;
-using EMat.ReportModel;
-using EMat.GUIComponents;
 using EMat.Zestaw_jalbetow_i_stanow_PRP_1;
 
 
@@ -93,16 +91,16 @@ namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
 		// Group bounds apply only when the sort key is "G" and the bound is not blank after
 		// trimming; otherwise null is passed so the option clause skips that bound.
 		DataSourcetableFenrarix.AddOption("SyGrupMin", tableFenrarix.PrepareSyGrup(Strings.StrEquals(parent.parent.VE_Klucz, "G") && !Strings.StrEquals(Strings.STrim(parent.parent.ve_GrpOd.SY_GR_asortymentu_Z), "") ? parent.parent.ve_GrpOd.SY_GR_asortymentu_Z : 
-			null));
+			(object)null));
 		DataSourcetableFenrarix.AddOption("SyGrupMax", tableFenrarix.PrepareSyGrup(Strings.StrEquals(parent.parent.VE_Klucz, "G") && !Strings.StrEquals(Strings.STrim(parent.parent.ve_GrpDo.SY_GR_asortymentu_Z), "") ? parent.parent.ve_GrpDo.SY_GR_asortymentu_Z : 
-			null));
+			(object)null));
 		// Name bounds apply for sort keys "N" and "M"; they are right-trimmed so trailing padding
 		// in the entered name does not narrow the range. Any other key passes null, leaving names
 		// unbounded.
 		DataSourcetableFenrarix.AddOption("NaMatMin", tableFenrarix.PrepareNaMat((Strings.StrEquals(parent.parent.VE_Klucz, "N") || Strings.StrEquals(parent.parent.VE_Klucz, "M")) ? 
-			Strings.RightTrim(parent.parent.ve_NazOd.NZ_asortymentu) : null));
+			Strings.RightTrim(parent.parent.ve_NazOd.NZ_asortymentu) : (object)null));
 		DataSourcetableFenrarix.AddOption("NaMatMax", tableFenrarix.PrepareNaMat((Strings.StrEquals(parent.parent.VE_Klucz, "N") || Strings.StrEquals(parent.parent.VE_Klucz, "M")) ? 
-			Strings.RightTrim(parent.parent.ve_NazDo.NZ_asortymentu) : null));
+			Strings.RightTrim(parent.parent.ve_NazDo.NZ_asortymentu) : (object)null));
 		DataSourcetableFenrarix.InitSource();
 	}
 

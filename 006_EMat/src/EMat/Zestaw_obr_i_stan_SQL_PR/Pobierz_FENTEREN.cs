@@ -1,7 +1,8 @@
 // Written from its callers (the F5 key on VE_MatOd / VE_MatDo: Provide(this), Run(symbol), P_FenviVo read back),
 // on the model of Tworzenie_arkuszy_spis_PROG's Pobierz_FENTEREN: it splits the symbol into the assortment and the
 // price marker, lets the operator pick from the assortment file (no plant or store chosen) or the store file, and
-// hands the chosen symbol back unless Esc ended the pick.
+// hands the chosen symbol back unless Esc ended the pick. The twin Zestaw_jalbetow_i_stanow_PRP_1 starts it with its
+// own parameters, plant and store.
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
@@ -17,7 +18,10 @@ namespace EMat.Zestaw_obr_i_stan_SQL_PR
 		public bool isDirty_P_FenviVo;
 
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public Zestaw_obr_i_stan_SQL_PR parent;
+		public object parent;
+		private LannoDex.TableParEmat parEmat;
+		private LannoDex.DataSY_zakladu_Z zak;
+		private LannoDex.DataSY_magazynu_Z mag;
 		public EMat.AllPrograms.IKartoteka_asortymentowa_F5_NEW ProgKartoteka_asortymentowa_F5_NEW;
 		public EMat.AllPrograms.IKartoteka_magazynowa_F5_NEW ProgKartoteka_magazynowa_F5_NEW;
 
@@ -31,8 +35,16 @@ namespace EMat.Zestaw_obr_i_stan_SQL_PR
 		}
 
 		public Pobierz_FENTEREN(Zestaw_obr_i_stan_SQL_PR parentControl)
+			: this(parentControl, parentControl.tableParEmatLink124, parentControl.ve_Zak, parentControl.ve_Mag)
+		{
+		}
+
+		public Pobierz_FENTEREN(object parentControl, LannoDex.TableParEmat parEmat, LannoDex.DataSY_zakladu_Z zak, LannoDex.DataSY_magazynu_Z mag)
 		{
 			parent = parentControl;
+			this.parEmat = parEmat;
+			this.zak = zak;
+			this.mag = mag;
 			RegisterFields();
 		}
 
@@ -89,28 +101,28 @@ namespace EMat.Zestaw_obr_i_stan_SQL_PR
 
 		private void TaskInitialize()
 		{
-			int dl = parent.tableParEmatLink124.Dl1Czl + parent.tableParEmatLink124.Dl2Czl + parent.tableParEmatLink124.Dl3Czl;
+			int dl = parEmat.Dl1Czl + parEmat.Dl2Czl + parEmat.Dl3Czl;
 			v_FenviVo.SY_asortymentu_Z = Strings.LeftSubstring(P_FenviVo, dl);
 			v_WyrCen.wyroznik_ceny_Z = (int)Language.Val(Strings.SSubstring(P_FenviVo, dl + 1, 2), "##");
-			if (parent.ve_Zak.SY_zakladu_Z == 0 || parent.ve_Mag.SY_magazynu_Z == 0)
+			if (zak.SY_zakladu_Z == 0 || mag.SY_magazynu_Z == 0)
 			{
 				ProgKartoteka_asortymentowa_F5_NEW = ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_asortymentowa_F5_NEW>(this);
 				ProgKartoteka_asortymentowa_F5_NEW.Run("", v_FenviVo.SY_asortymentu_Z, v_WyrCen.wyroznik_ceny_Z, true);
 				v_FenviVo.SY_asortymentu_Z = ProgKartoteka_asortymentowa_F5_NEW.RET_FenviVo.SY_asortymentu_Z;
 				v_WyrCen.wyroznik_ceny_Z = ProgKartoteka_asortymentowa_F5_NEW.RET_WyrCen_.wyroznik_ceny_Z;
 			}
-			if (parent.ve_Zak.SY_zakladu_Z > 0 && parent.ve_Mag.SY_magazynu_Z > 0)
+			if (zak.SY_zakladu_Z > 0 && mag.SY_magazynu_Z > 0)
 			{
 				ProgKartoteka_magazynowa_F5_NEW = ClassRepository.Repository.Provide<EMat.AllPrograms.IKartoteka_magazynowa_F5_NEW>(this);
-				ProgKartoteka_magazynowa_F5_NEW.Run(parent.ve_Zak.SY_zakladu_Z, parent.ve_Mag.SY_magazynu_Z, v_FenviVo.SY_asortymentu_Z, v_WyrCen.wyroznik_ceny_Z, true);
-				parent.ve_Zak.SY_zakladu_Z = ProgKartoteka_magazynowa_F5_NEW.RET_SyZak.SY_zakladu_Z;
-				parent.ve_Mag.SY_magazynu_Z = ProgKartoteka_magazynowa_F5_NEW.RET_SyMag.SY_magazynu_Z;
+				ProgKartoteka_magazynowa_F5_NEW.Run(zak.SY_zakladu_Z, mag.SY_magazynu_Z, v_FenviVo.SY_asortymentu_Z, v_WyrCen.wyroznik_ceny_Z, true);
+				zak.SY_zakladu_Z = ProgKartoteka_magazynowa_F5_NEW.RET_SyZak.SY_zakladu_Z;
+				mag.SY_magazynu_Z = ProgKartoteka_magazynowa_F5_NEW.RET_SyMag.SY_magazynu_Z;
 				v_FenviVo.SY_asortymentu_Z = ProgKartoteka_magazynowa_F5_NEW.RET_FenviVo.SY_asortymentu_Z;
 				v_WyrCen.wyroznik_ceny_Z = ProgKartoteka_magazynowa_F5_NEW.RET_WyrCen_.wyroznik_ceny_Z;
 			}
 			if (!Strings.StrEquals(Keyboard.GetLastKey(), "<Esc>"))
 			{
-				P_FenviVo = Strings.LeftSubstring(v_FenviVo.SY_asortymentu_Z, dl) + (parent.tableParEmatLink124.WyrCenFenteren.Tak_Nie_P && parent.tableParEmatLink124.MetodyWyc == 1 ? Language.Str(v_WyrCen.wyroznik_ceny_Z, "2P0Z0") : "");
+				P_FenviVo = Strings.LeftSubstring(v_FenviVo.SY_asortymentu_Z, dl) + (parEmat.WyrCenFenteren.Tak_Nie_P && parEmat.MetodyWyc == 1 ? Language.Str(v_WyrCen.wyroznik_ceny_Z, "2P0Z0") : "");
 			}
 		}
 

@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Zakladanie_BAZ_173_Infra_PR
+namespace EMat.Zakladanie_BAZ_173_Infra_PR
 {
     public partial class Bazy_od_1_do_365
     {

@@ -5,13 +5,13 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using EMat.AllPrograms;
 
-namespace MelvoNia.Zakladanie_BAZ_MELVONIA_114_PR
+namespace EMat.Zakladanie_BAZ_EMAT_114_PR
 {
     /// <summary>
     /// Asks whether to create databases 366 to 479. Only on a yes does it centre the screen, run
     /// the creation task and show the confirmation.
     /// </summary>
-    public class Zakladanie_BAZ_MELVONIA_114_PR : IZakladanie_BAZ_MELVONIA_114_PR
+    public class Zakladanie_BAZ_EMAT_114_PR : IZakladanie_BAZ_EMAT_114_PR
     {
         public ExecutionControl executionControl;
         public FieldStack reflect;
@@ -34,12 +34,12 @@ namespace MelvoNia.Zakladanie_BAZ_MELVONIA_114_PR
 
         private EventHandler dvs;
 
-        public Zakladanie_BAZ_MELVONIA_114_PR()
+        public Zakladanie_BAZ_EMAT_114_PR()
         {
             this.RegisterFields();
         }
 
-        public Zakladanie_BAZ_MELVONIA_114_PR(object parentControl)
+        public Zakladanie_BAZ_EMAT_114_PR(object parentControl)
         {
             this.parent = parentControl;
             this.RegisterFields();
@@ -110,9 +110,9 @@ namespace MelvoNia.Zakladanie_BAZ_MELVONIA_114_PR
 
         #endregion v-POM Log
 
-        public static Zakladanie_BAZ_MELVONIA_114_PR Provide(object parentControl)
+        public static Zakladanie_BAZ_EMAT_114_PR Provide(object parentControl)
         {
-            return new Zakladanie_BAZ_MELVONIA_114_PR(parentControl);
+            return new Zakladanie_BAZ_EMAT_114_PR(parentControl);
         }
 
         private void TaskInitialize()

@@ -3,9 +3,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using MelvoNia.Zestaw_jalbetow_i_stanow_PRP_1;
 
-namespace MelvoNia.Zestaw_jalbetow_i_stanow_PRP_1
+namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
 {
 	/// <summary>
 	/// Confirmation step of the turnover and balance report: runs one pass of its row loop, then

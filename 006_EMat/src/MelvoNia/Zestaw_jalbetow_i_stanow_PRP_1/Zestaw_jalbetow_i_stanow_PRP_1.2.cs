@@ -7,11 +7,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI; 
 using KMPRuntime.Flow; 
 using EMat.AllPrograms; 
-using MelvoNia.PagesWebControls; 
-using MelvoNia.Response;
 // pragma section UsingEnd 
 
-namespace MelvoNia.Zestaw_jalbetow_i_stanow_PRP_1
+namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1
 {
 	public partial class Zestaw_jalbetow_i_stanow_PRP_1: System.Windows.Forms.Form, IZestaw_jalbetow_i_stanow_PRP_1
 	{

@@ -1,4 +1,4 @@
-namespace MelvoNia.Zestaw_jalbetow_i_stanow_PRP_1 {
+namespace EMat.Zestaw_jalbetow_i_stanow_PRP_1 {
   public partial class Zestaw_jalbetow_i_stanow_PRP_1: System.Windows.Forms.Form, EMat.AllPrograms.IZestaw_jalbetow_i_stanow_PRP_1 {
     /// <summary>
     /// The four vs_Mas properties are read-only views of the data_vs_Mas1 to data_vs_Mas4 fields.

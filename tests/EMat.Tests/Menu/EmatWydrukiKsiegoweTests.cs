@@ -1,0 +1,291 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>EMAT > Wydruki księgowe > Obroty i stany: the turnover and stock statement of the stock cards.</summary>
+    [Collection("Parts")]
+    public class EmatWydrukiKsiegoweTests
+    {
+        /// <summary>The operator clicks the button (focused first, as the mouse does), after the tick.</summary>
+        internal static void Click(Button button)
+        {
+            button.BeginInvoke((Action)(() =>
+            {
+                button.FindForm().Activate();
+                button.Focus();
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+            }));
+        }
+
+        /// <summary>Whether the window waits for the operator: once, on the tick after the one that first saw it.</summary>
+        internal static bool Ready(Form window)
+        {
+            if (window == null || window.Tag as string == "done")
+                return false;
+            bool ready = window.Tag as string == "seen";
+            window.Tag = ready ? "done" : "seen";
+            return ready;
+        }
+
+        /// <summary>
+        /// Disposes the job's windows once it has ended (a dialog's window is not disposed when it closes, and under Mono one
+        /// left to the finalizer lays itself out on the finalizer's thread).
+        /// </summary>
+        internal static void Close(IEnumerable<Form> windows)
+        {
+            foreach (Form window in windows)
+                if (!window.IsDisposed)
+                    window.Dispose();
+        }
+
+        /// <summary>The message box on screen (the runtime shows the program's messages in it), or null.</summary>
+        internal static Form Message()
+        {
+            return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+        }
+
+        /// <summary>Reads the message on screen into seen and confirms it, after the tick.</summary>
+        internal static void Confirm(Form box, List<string> seen)
+        {
+            seen.Add(((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).Trim());
+            box.BeginInvoke((Action)(() => box.DialogResult = DialogResult.OK));
+        }
+
+        /// <summary>Signs in the operator of this login from a users store of the test's own; the action returned signs him out.</summary>
+        internal static Action SignIn(string login)
+        {
+            string directory = Path.Combine(Path.GetTempPath(), "wydruki_ksiegowe_users");
+            string before = KMPRuntime.Auth.Users.StoreDirectory;
+            Directory.CreateDirectory(directory);
+            var users = new User_Group.DSUsers();
+            var op = users.DTUsers.NewDTUsersRow();
+            op.Login = login;
+            op.Password = "tajne";
+            op.Name = login;
+            users.DTUsers.AddDTUsersRow(op);
+            User_Group.UserData.ZapiszDoXML(users, directory);
+            KMPRuntime.Auth.Users.StoreDirectory = directory;
+            Assert.True(KMPRuntime.Auth.Login.PerformApplicationLogin(false, login, "tajne", DateTime.Today));
+            return () =>
+            {
+                KMPRuntime.Auth.Login.PerformApplicationLogin(false, "-", "-", DateTime.Today);
+                KMPRuntime.Auth.Users.StoreDirectory = before;
+                Directory.Delete(directory, true);
+            };
+        }
+
+        private static readonly string[] Tables = { "paremat", "szakl", "smag", "fenteren", "fenrarix", "sdok", "tran" };
+
+        /// <summary>
+        /// The period of the parameters (2026, month 3 open) with an item code of ten characters, plant 933 with store 3,
+        /// and two stock cards: T33-A opened at 10 / 100,00, received 5 / 50,00 in January and 1 / 10,00 in March (that
+        /// receipt's line is transferred to the card), issued 3 / 30,00 in February, and a March receipt of 2 / 20,00
+        /// not yet transferred; T33-B received 4 / 80,00 in February. The tables are the test's own.
+        /// </summary>
+        private static void Cards(string suffix)
+        {
+            TableParEmat.SetSource("paremat" + suffix);
+            TableSZakl.SetSource("szakl" + suffix);
+            TableSMag.SetSource("smag" + suffix);
+            TableFenteren.SetSource("fenteren" + suffix);
+            TableFenrarix.SetSource("fenrarix" + suffix);
+            TableSDok.SetSource("sdok" + suffix);
+            Tabletran.SetSource("tran" + suffix);
+            ViewMagicAdmParam.SetSource("magicadmparam" + suffix);
+            TableDrukarki.SetSource("drukarki" + suffix);
+            var printing = new ViewMagicAdmParam();
+            printing.CreateTable();
+            printing.KWydruki = Path.GetTempPath();
+            printing.DlStrony = 60;
+            printing.Insert();
+            new TableDrukarki().CreateTable();
+            var settings = new TableParEmat();
+            settings.CreateTable();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 3;
+            settings.WFenviVo = "UUUUUUUUUU";
+            settings.DFenviVo = 10;
+            settings.Dl1Czl = 4;
+            settings.Dl2Czl = 3;
+            settings.Dl3Czl = 3;
+            settings.Insert();
+            var plant = new TableSZakl();
+            plant.CreateTable();
+            plant.SyZak.SY_zakladu_Z = 933;
+            plant.NaZak.nazwa = "T33 ZAKLAD";
+            plant.Insert();
+            var store = new TableSMag();
+            store.CreateTable();
+            store.SyZak.SY_zakladu_Z = 933;
+            store.SyMag.SY_magazynu_Z = 3;
+            store.NaMag.nazwa = "T33 MAGAZYN";
+            store.Insert();
+            new TableFenteren().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableSDok().CreateTable();
+            new Tabletran().CreateTable();
+            foreach (var type in new[] { new[] { "T3P", "+", " " }, new[] { "T3R", " ", "+" } })
+            {
+                var document = new TableSDok();
+                document.SyDok.SY_dokumentu_Z = type[0];
+                document.Przych.Plus_minus_P = type[1];
+                document.Rozch.Plus_minus_P = type[2];
+                document.Insert();
+            }
+            var a = Card("T33-A", "T33 SRUBA");
+            a.IBORR.ilosc = 10m;
+            a.WBORR.wartosc = 100m;
+            a.IPrz01.ilosc = 5m;
+            a.WPrz01.wartosc = 50m;
+            a.IPrz03.ilosc = 1m;
+            a.WPrz03.wartosc = 10m;
+            a.IRoz02.ilosc = 3m;
+            a.WRoz02.wartosc = 30m;
+            a.Insert();
+            var b = Card("T33-B", "T33 NAKRETKA");
+            b.IPrz02.ilosc = 4m;
+            b.WPrz02.wartosc = 80m;
+            b.Insert();
+            Line("T3P", 1, new DateTime(2026, 3, 4), "T33-A", 1m, 10m, true);
+            Line("T3P", 2, new DateTime(2026, 3, 5), "T33-A", 2m, 20m, false);
+        }
+
+        private static TableFenrarix Card(string item, string name)
+        {
+            var material = new TableFenteren();
+            material.FenviVo.SY_asortymentu_Z = item;
+            material.NaMat.NZ_asortymentu = name;
+            material.Jemi1.Jednostka_miary = "SZT";
+            material.Insert();
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 933;
+            card.SyMag.SY_magazynu_Z = 3;
+            card.FenviVo.SY_asortymentu_Z = item;
+            card.NaMat.NZ_asortymentu = name;
+            return card;
+        }
+
+        private static void Line(string sydok, int number, DateTime date, string item, decimal quantity, decimal value, bool transferred)
+        {
+            var tran = new Tabletran();
+            tran.SyZak.SY_zakladu_Z = 933;
+            tran.SyMag.SY_magazynu_Z = 3;
+            tran.SyDok.SY_dokumentu_Z = sydok;
+            tran.NrDok.NR_dokumentu = number;
+            tran.LpDow.Nr_kolejny = 1;
+            tran.DzWyst = date;
+            tran.DzReal = date;
+            tran.Rok.Rok = date.Year;
+            tran.Mies = date.Month;
+            tran.FenviVo.SY_asortymentu_Z = item;
+            tran.Ilo.ilosc = quantity;
+            tran.WarEw.wartosc = value;
+            tran.PrzeTran.Tak_Nie_P = transferred;
+            tran.Insert();
+        }
+
+        private static void DropCards(string suffix)
+        {
+            TableParEmat.ResetSource();
+            TableSZakl.ResetSource();
+            TableSMag.ResetSource();
+            TableFenteren.ResetSource();
+            TableFenrarix.ResetSource();
+            TableSDok.ResetSource();
+            Tabletran.ResetSource();
+            ViewMagicAdmParam.ResetSource();
+            TableDrukarki.ResetSource();
+            new DataEngine("FKDIR", "DROP TABLE IF EXISTS magicadmparam" + suffix).Execute();
+            new DataEngine("INFRA", "DROP TABLE IF EXISTS drukarki" + suffix).Execute();
+            foreach (string table in Tables)
+                new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + table + suffix).Execute();
+        }
+
+        /// <summary>
+        /// The operator INFRA is asked whether to run the C# statement and answers no; in the older statement he takes
+        /// plant 933, store 3 and the months 1 to 3 of 2026, prints to a file and finds each card's opening balance,
+        /// receipts, issues and closing state, quantities and values: the receipt not yet transferred to the card is
+        /// counted once, the transferred one only from the card.
+        /// </summary>
+        [Fact]
+        public void TurnoversAndStocksPrintTheCardsStatesOfThePeriod()
+        {
+            EMat.Const.EventMap.Initialize();
+            string suffix = "_t33" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string folder = Path.Combine(Path.GetTempPath(), "wydruki" + suffix) + "/";
+            Directory.CreateDirectory(folder);
+            string settingsBefore = InitData.FileName;
+            InitData.FileName = folder + "MAGIC.INI";
+            File.WriteAllLines(InitData.FileName, new[] { "[DRUKARKA]", "wydruk=" + folder });
+            Action signOut = SignIn("INFRA");
+            var asked = new List<string>();
+            var windows = new HashSet<Form>();
+            try
+            {
+                Cards(suffix);
+                bool guarded = MenuJob.Click("mainMenuEntryCalneLori_ksiegowe_Obroty_i_stany", () =>
+                {
+                    windows.UnionWith(Application.OpenForms.Cast<Form>());
+                    var question = MenuJob.Window<EMat.iTN_decyzja.Okienko_v_2>();
+                    if (Ready(question))
+                    {
+                        asked.Add(question.LabelPytanie.Text);
+                        Click(question.ButtonAnuluj);
+                    }
+                    var statement = MenuJob.Window<EMat.Zestaw_jalbetow_i_stanow_PRP_1.Zestaw_jalbetow_i_stanow_PRP_1>();
+                    if (Ready(statement))
+                    {
+                        statement.ve_Zak.SY_zakladu_Z = 933;
+                        statement.ve_Mag.SY_magazynu_Z = 3;
+                        statement.ve_McOd.Miesiac = 1;
+                        statement.ve_McDo.Miesiac = 3;
+                        Click(statement.ButtonOK);
+                    }
+                    var print = MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>();
+                    if (Ready(print))
+                    {
+                        print.v_PrnPlikView = "P";
+                        print.Krotki_plik_wydruku.Krotki_plik = "T33.TXT";
+                        Click(print.ButtonOK);
+                    }
+                    return false;
+                });
+
+                Assert.False(guarded);
+                Assert.Empty(FormStack.Stack.Tasks);
+                Assert.Equal(new[] { "Ustawić CSharp?" }, asked);
+                string[] lines = File.ReadAllLines(folder + "T33.TXT");
+                Assert.Contains(lines, l => l.Contains("OD 01(STYCZEŃ) DO 03(MARZEC) ROK 2026"));
+                Assert.Equal("10,000 100,00 8,000 80,00 3,000 30,00 15,000 150,00", Figures(lines, "T33-A"));
+                Assert.Equal("0,000 0,00 4,000 80,00 0,000 0,00 4,000 80,00", Figures(lines, "T33-B"));
+                Assert.Equal("100,00 160,00 30,00 230,00", Figures(lines, "O g ó ł e m"));
+            }
+            finally
+            {
+                Close(windows);
+                InitData.FileName = settingsBefore;
+                Directory.Delete(folder, true);
+                signOut();
+                DropCards(suffix);
+            }
+        }
+
+        /// <summary>The amounts of the printed line that holds the text: its last figures, after the card's price.</summary>
+        private static string Figures(string[] lines, string text)
+        {
+            string line = lines.Single(l => l.Contains(text));
+            string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Where(w => w.Contains(",")).ToArray();
+            return string.Join(" ", words.Skip(text.StartsWith("T33") ? 2 : 0));
+        }
+    }
+}
