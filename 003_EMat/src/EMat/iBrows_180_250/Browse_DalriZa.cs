@@ -1,86 +1,85 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_DalriZaTable.cs, Browse_DalriZaTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse DalriZa: the rows of the table DalriZa in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_DalriZa : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_DalriZa : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableDalriZa tableDalriZa = new TableDalriZa();
+        public LannoDex.TableDalriZa tableDalriZa = new LannoDex.TableDalriZa();
         public DataEngine DataSourcetableDalriZa;
+        private Browse_DalriZaTable TableBrowse_DalriZa;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_DalriZa() : this(null) {
-        }
-
-        public Browse_DalriZa(iBrows_180_250 parentControl) {
+        public Browse_DalriZa(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse DalriZa";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("IPrz", "IPrz");
-            TableBrowse.Columns.Add("IRoz", "IRoz");
-            TableBrowse.Columns.Add("IZak", "IZak");
-            TableBrowse.Columns.Add("IProd", "IProd");
-            TableBrowse.Columns.Add("IZuz", "IZuz");
-            TableBrowse.Columns.Add("ISprzKr", "ISprzKr");
-            TableBrowse.Columns.Add("ISprzEx", "ISprzEx");
-            TableBrowse.Columns.Add("Numeric_12", "Numeric_12");
-            TableBrowse.Columns.Add("Numeric_13", "Numeric_13");
-            TableBrowse.Columns.Add("Numeric_14", "Numeric_14");
-            TableBrowse.Columns.Add("Numeric_15", "Numeric_15");
-            TableBrowse.Columns.Add("INadw", "INadw");
-            TableBrowse.Columns.Add("INied", "INied");
-            TableBrowse.Columns.Add("WPrz", "WPrz");
-            TableBrowse.Columns.Add("WRoz", "WRoz");
-            TableBrowse.Columns.Add("WZak", "WZak");
-            TableBrowse.Columns.Add("WProd", "WProd");
-            TableBrowse.Columns.Add("WZuz", "WZuz");
-            TableBrowse.Columns.Add("WSprzKr", "WSprzKr");
-            TableBrowse.Columns.Add("WSprzEx", "WSprzEx");
-            TableBrowse.Columns.Add("Numeric_25", "Numeric_25");
-            TableBrowse.Columns.Add("Numeric_26", "Numeric_26");
-            TableBrowse.Columns.Add("Numeric_27", "Numeric_27");
-            TableBrowse.Columns.Add("Numeric_28", "Numeric_28");
-            TableBrowse.Columns.Add("WNadw", "WNadw");
-            TableBrowse.Columns.Add("WNied", "WNied");
-            TableBrowse.Columns.Add("KosztKr", "KosztKr");
-            TableBrowse.Columns.Add("KosztEx", "KosztEx");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableDalriZa.RegisterSyZak(reflect);
+            tableDalriZa.RegisterSyMag(reflect);
+            tableDalriZa.RegisterFenviVo(reflect);
+            tableDalriZa.RegisterMies(reflect);
+            tableDalriZa.RegisterIPrz(reflect);
+            tableDalriZa.RegisterIRoz(reflect);
+            tableDalriZa.RegisterIZak(reflect);
+            tableDalriZa.RegisterIProd(reflect);
+            tableDalriZa.RegisterIZuz(reflect);
+            tableDalriZa.RegisterISprzKr(reflect);
+            tableDalriZa.RegisterISprzEx(reflect);
+            tableDalriZa.RegisterNumeric_12(reflect);
+            tableDalriZa.RegisterNumeric_13(reflect);
+            tableDalriZa.RegisterNumeric_14(reflect);
+            tableDalriZa.RegisterNumeric_15(reflect);
+            tableDalriZa.RegisterINadw(reflect);
+            tableDalriZa.RegisterINied(reflect);
+            tableDalriZa.RegisterWPrz(reflect);
+            tableDalriZa.RegisterWRoz(reflect);
+            tableDalriZa.RegisterWZak(reflect);
+            tableDalriZa.RegisterWProd(reflect);
+            tableDalriZa.RegisterWZuz(reflect);
+            tableDalriZa.RegisterWSprzKr(reflect);
+            tableDalriZa.RegisterWSprzEx(reflect);
+            tableDalriZa.RegisterNumeric_25(reflect);
+            tableDalriZa.RegisterNumeric_26(reflect);
+            tableDalriZa.RegisterNumeric_27(reflect);
+            tableDalriZa.RegisterNumeric_28(reflect);
+            tableDalriZa.RegisterWNadw(reflect);
+            tableDalriZa.RegisterWNied(reflect);
+            tableDalriZa.RegisterKosztKr(reflect);
+            tableDalriZa.RegisterKosztEx(reflect);
+            TableBrowse_DalriZa.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_DalriZa.LoadData, TableBrowse_DalriZa.InitializeTable, TableBrowse_DalriZa.FetchData, TableBrowse_DalriZa.ViewRefresh, TableBrowse_DalriZa.NextRow, TableBrowse_DalriZa.PreviousRow,
+                TableBrowse_DalriZa.NextScreen, TableBrowse_DalriZa.PreviousScreen, TableBrowse_DalriZa.FirstRow, TableBrowse_DalriZa.LastRow, TableBrowse_DalriZa.UnregisterUpdateHandlers);
         }
 
-        public static Browse_DalriZa Provide(iBrows_180_250 parentControl) { return new Browse_DalriZa(parentControl); }
+        public static Browse_DalriZa Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_DalriZa(parentControl);
+        }
 
-        void InitDatabase() {
-            tableDalriZa.SetFields("SyZak,SyMag,FenviVo,Mies,IPrz,IRoz,IZak,IProd,IZuz,ISprzKr,ISprzEx,Numeric_12,Numeric_13,Numeric_14,Numeric_15,INadw,INied,WPrz,WRoz,WZak,WProd,WZuz,WSprzKr,WSprzEx,Numeric_25,Numeric_26,Numeric_27,Numeric_28,WNadw,WNied,KosztKr,KosztEx");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableDalriZa; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableDalriZa.SetFields("SyZak,SyMag,Mies,FenviVo,IPrz,IRoz,IZak,IProd,IZuz,ISprzKr,ISprzEx,Numeric_12,Numeric_13,Numeric_14,Numeric_15,INadw,INied,WPrz,WRoz,WZak,WProd,WZuz,WSprzKr,WSprzEx,Numeric_25,Numeric_26,Numeric_27,Numeric_28,WNadw,WNied,KosztKr,KosztEx");
             tableDalriZa.CreateTable();
             tableDalriZa.SetWhereFilter("");
             tableDalriZa.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDalriZa.GetKey(1, true));
@@ -89,142 +88,135 @@ using LannoDex;
                 DataSourcetableDalriZa.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableDalriZa == null)
-                return;
-            DataSourcetableDalriZa.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableDalriZa.SyZak.SY_zakladu_Z_String,
-                    tableDalriZa.SyMag.SY_magazynu_Z_String,
-                    tableDalriZa.FenviVo.SY_asortymentu_Z,
-                    tableDalriZa.Mies_String,
-                    tableDalriZa.IPrz.ilosc_String,
-                    tableDalriZa.IRoz.ilosc_String,
-                    tableDalriZa.IZak.ilosc_String,
-                    tableDalriZa.IProd.ilosc_String,
-                    tableDalriZa.IZuz.ilosc_String,
-                    tableDalriZa.ISprzKr.ilosc_String,
-                    tableDalriZa.ISprzEx.ilosc_String,
-                    tableDalriZa.Numeric_12.ilosc_String,
-                    tableDalriZa.Numeric_13.ilosc_String,
-                    tableDalriZa.Numeric_14.ilosc_String,
-                    tableDalriZa.Numeric_15.ilosc_String,
-                    tableDalriZa.INadw.ilosc_String,
-                    tableDalriZa.INied.ilosc_String,
-                    tableDalriZa.WPrz.wartosc_String,
-                    tableDalriZa.WRoz.wartosc_String,
-                    tableDalriZa.WZak.wartosc_String,
-                    tableDalriZa.WProd.wartosc_String,
-                    tableDalriZa.WZuz.wartosc_String,
-                    tableDalriZa.WSprzKr.wartosc_String,
-                    tableDalriZa.WSprzEx.wartosc_String,
-                    tableDalriZa.Numeric_25.wartosc_String,
-                    tableDalriZa.Numeric_26.wartosc_String,
-                    tableDalriZa.Numeric_27.wartosc_String,
-                    tableDalriZa.Numeric_28.wartosc_String,
-                    tableDalriZa.WNadw.wartosc_String,
-                    tableDalriZa.WNied.wartosc_String,
-                    tableDalriZa.KosztKr.wartosc_String,
-                    tableDalriZa.KosztEx.wartosc_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableDalriZa.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableDalriZa == null || !DataSourcetableDalriZa.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableDalriZa.ReadRow(RowNumber);
+                tableDalriZa.ReadIdentity(rowView);
+                tableDalriZa.ReadSyZak(rowView);
+                tableDalriZa.ReadSyMag(rowView);
+                tableDalriZa.ReadFenviVo(rowView);
+                tableDalriZa.ReadMies(rowView);
+                tableDalriZa.ReadIPrz(rowView);
+                tableDalriZa.ReadIRoz(rowView);
+                tableDalriZa.ReadIZak(rowView);
+                tableDalriZa.ReadIProd(rowView);
+                tableDalriZa.ReadIZuz(rowView);
+                tableDalriZa.ReadISprzKr(rowView);
+                tableDalriZa.ReadISprzEx(rowView);
+                tableDalriZa.ReadNumeric_12(rowView);
+                tableDalriZa.ReadNumeric_13(rowView);
+                tableDalriZa.ReadNumeric_14(rowView);
+                tableDalriZa.ReadNumeric_15(rowView);
+                tableDalriZa.ReadINadw(rowView);
+                tableDalriZa.ReadINied(rowView);
+                tableDalriZa.ReadWPrz(rowView);
+                tableDalriZa.ReadWRoz(rowView);
+                tableDalriZa.ReadWZak(rowView);
+                tableDalriZa.ReadWProd(rowView);
+                tableDalriZa.ReadWZuz(rowView);
+                tableDalriZa.ReadWSprzKr(rowView);
+                tableDalriZa.ReadWSprzEx(rowView);
+                tableDalriZa.ReadNumeric_25(rowView);
+                tableDalriZa.ReadNumeric_26(rowView);
+                tableDalriZa.ReadNumeric_27(rowView);
+                tableDalriZa.ReadNumeric_28(rowView);
+                tableDalriZa.ReadWNadw(rowView);
+                tableDalriZa.ReadWNied(rowView);
+                tableDalriZa.ReadKosztKr(rowView);
+                tableDalriZa.ReadKosztEx(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableDalriZa; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableDalriZa == null || RowNumber < 0 || !DataSourcetableDalriZa.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableDalriZa.ReadRow(RowNumber);
-            tableDalriZa.ReadIdentity(row);
-            tableDalriZa.ReadSyZak(row);
-            tableDalriZa.ReadSyMag(row);
-            tableDalriZa.ReadFenviVo(row);
-            tableDalriZa.ReadMies(row);
-            tableDalriZa.ReadIPrz(row);
-            tableDalriZa.ReadIRoz(row);
-            tableDalriZa.ReadIZak(row);
-            tableDalriZa.ReadIProd(row);
-            tableDalriZa.ReadIZuz(row);
-            tableDalriZa.ReadISprzKr(row);
-            tableDalriZa.ReadISprzEx(row);
-            tableDalriZa.ReadNumeric_12(row);
-            tableDalriZa.ReadNumeric_13(row);
-            tableDalriZa.ReadNumeric_14(row);
-            tableDalriZa.ReadNumeric_15(row);
-            tableDalriZa.ReadINadw(row);
-            tableDalriZa.ReadINied(row);
-            tableDalriZa.ReadWPrz(row);
-            tableDalriZa.ReadWRoz(row);
-            tableDalriZa.ReadWZak(row);
-            tableDalriZa.ReadWProd(row);
-            tableDalriZa.ReadWZuz(row);
-            tableDalriZa.ReadWSprzKr(row);
-            tableDalriZa.ReadWSprzEx(row);
-            tableDalriZa.ReadNumeric_25(row);
-            tableDalriZa.ReadNumeric_26(row);
-            tableDalriZa.ReadNumeric_27(row);
-            tableDalriZa.ReadNumeric_28(row);
-            tableDalriZa.ReadWNadw(row);
-            tableDalriZa.ReadWNied(row);
-            tableDalriZa.ReadKosztKr(row);
-            tableDalriZa.ReadKosztEx(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableDalriZa.SyZak.SY_zakladu_Z = 0;
+                tableDalriZa.SyMag.SY_magazynu_Z = 0;
+                tableDalriZa.FenviVo.SY_asortymentu_Z = "";
+                tableDalriZa.Mies = 0;
+                tableDalriZa.IPrz.ilosc = 0;
+                tableDalriZa.IRoz.ilosc = 0;
+                tableDalriZa.IZak.ilosc = 0;
+                tableDalriZa.IProd.ilosc = 0;
+                tableDalriZa.IZuz.ilosc = 0;
+                tableDalriZa.ISprzKr.ilosc = 0;
+                tableDalriZa.ISprzEx.ilosc = 0;
+                tableDalriZa.Numeric_12.ilosc = 0;
+                tableDalriZa.Numeric_13.ilosc = 0;
+                tableDalriZa.Numeric_14.ilosc = 0;
+                tableDalriZa.Numeric_15.ilosc = 0;
+                tableDalriZa.INadw.ilosc = 0;
+                tableDalriZa.INied.ilosc = 0;
+                tableDalriZa.WPrz.wartosc = 0;
+                tableDalriZa.WRoz.wartosc = 0;
+                tableDalriZa.WZak.wartosc = 0;
+                tableDalriZa.WProd.wartosc = 0;
+                tableDalriZa.WZuz.wartosc = 0;
+                tableDalriZa.WSprzKr.wartosc = 0;
+                tableDalriZa.WSprzEx.wartosc = 0;
+                tableDalriZa.Numeric_25.wartosc = 0;
+                tableDalriZa.Numeric_26.wartosc = 0;
+                tableDalriZa.Numeric_27.wartosc = 0;
+                tableDalriZa.Numeric_28.wartosc = 0;
+                tableDalriZa.WNadw.wartosc = 0;
+                tableDalriZa.WNied.wartosc = 0;
+                tableDalriZa.KosztKr.wartosc = 0;
+                tableDalriZa.KosztEx.wartosc = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableDalriZa.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableDalriZa.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableDalriZa.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableDalriZa.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableDalriZa.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableDalriZa = null;
+            tableDalriZa.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_DalriZa = new Browse_DalriZaTable();
+            SuspendLayout();
+            TableBrowse_DalriZa.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_DalriZa.Name = "TableBrowse_DalriZa";
+            Controls.Add(TableBrowse_DalriZa);
+            AddParkControls(34);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_DalriZa.Width + 10, 1000), TableBrowse_DalriZa.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_DalriZa";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - DalriZa";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

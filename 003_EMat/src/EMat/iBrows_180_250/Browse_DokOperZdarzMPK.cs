@@ -1,66 +1,62 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_DokOperZdarzMPKTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse DokOperZdarzMPK: the rows of the table DokOperZdarzMPK in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_DokOperZdarzMPK : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_DokOperZdarzMPK : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableDokOperZdarzMPK tableDokOperZdarzMPK = new TableDokOperZdarzMPK();
+        public LannoDex.TableDokOperZdarzMPK tableDokOperZdarzMPK = new LannoDex.TableDokOperZdarzMPK();
         public DataEngine DataSourcetableDokOperZdarzMPK;
+        private Browse_DokOperZdarzMPKTable TableBrowse_DokOperZdarzMPK;
 
-        public DataGridView TableBrowse;
-
-        public Browse_DokOperZdarzMPK() : this(null) {
-        }
-
-        public Browse_DokOperZdarzMPK(iBrows_180_250 parentControl) {
+        public Browse_DokOperZdarzMPK(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse DokOperZdarzMPK";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mc", "Mc");
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("MPK_1", "MPK_1");
-            TableBrowse.Columns.Add("MPK_2", "MPK_2");
-            TableBrowse.Columns.Add("MPK_3", "MPK_3");
-            TableBrowse.Columns.Add("GrZd", "GrZd");
-            TableBrowse.Columns.Add("Zdarz", "Zdarz");
-            TableBrowse.Columns.Add("Opis", "Opis");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableDokOperZdarzMPK.RegisterRok(reflect);
+            tableDokOperZdarzMPK.RegisterMc(reflect);
+            tableDokOperZdarzMPK.RegisterSyZak(reflect);
+            tableDokOperZdarzMPK.RegisterSyMag(reflect);
+            tableDokOperZdarzMPK.RegisterSyDok(reflect);
+            tableDokOperZdarzMPK.RegisterNrDok(reflect);
+            tableDokOperZdarzMPK.RegisterMPK_1(reflect);
+            tableDokOperZdarzMPK.RegisterMPK_2(reflect);
+            tableDokOperZdarzMPK.RegisterMPK_3(reflect);
+            tableDokOperZdarzMPK.RegisterGrZd(reflect);
+            tableDokOperZdarzMPK.RegisterZdarz(reflect);
+            tableDokOperZdarzMPK.RegisterOpis(reflect);
+            TableBrowse_DokOperZdarzMPK.parentTask = this;
         }
 
-        public static Browse_DokOperZdarzMPK Provide(iBrows_180_250 parentControl) { return new Browse_DokOperZdarzMPK(parentControl); }
+        public static Browse_DokOperZdarzMPK Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_DokOperZdarzMPK(parentControl);
+        }
 
-        void InitDatabase() {
-            tableDokOperZdarzMPK.SetFields("Rok,Mc,SyZak,SyMag,SyDok,NrDok,MPK_1,MPK_2,MPK_3,GrZd,Zdarz,Opis");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_DokOperZdarzMPK; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableDokOperZdarzMPK; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableDokOperZdarzMPK.SetFields("Rok,Mc,SyZak,SyMag,SyDok,NrDok,GrZd,Zdarz,MPK_1,MPK_2,MPK_3,Opis");
             tableDokOperZdarzMPK.CreateTable();
             tableDokOperZdarzMPK.SetWhereFilter("");
             tableDokOperZdarzMPK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDokOperZdarzMPK.GetKey(1, true));
@@ -69,102 +65,95 @@ using LannoDex;
                 DataSourcetableDokOperZdarzMPK.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableDokOperZdarzMPK == null)
-                return;
-            DataSourcetableDokOperZdarzMPK.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableDokOperZdarzMPK.Rok.Rok_String,
-                    tableDokOperZdarzMPK.Mc_String,
-                    tableDokOperZdarzMPK.SyZak.SY_zakladu_Z_String,
-                    tableDokOperZdarzMPK.SyMag.SY_magazynu_Z_String,
-                    tableDokOperZdarzMPK.SyDok.SY_dokumentu_Z,
-                    tableDokOperZdarzMPK.NrDok.NR_dokumentu_String,
-                    tableDokOperZdarzMPK.MPK_1.Konto_synt__String,
-                    tableDokOperZdarzMPK.MPK_2.Konto_subs__String,
-                    tableDokOperZdarzMPK.MPK_3.Konto_anal__String,
-                    tableDokOperZdarzMPK.GrZd.Symb_GRZ,
-                    tableDokOperZdarzMPK.Zdarz.SYMB_Zdarzenia,
-                    tableDokOperZdarzMPK.Opis);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableDokOperZdarzMPK.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableDokOperZdarzMPK == null || !DataSourcetableDokOperZdarzMPK.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableDokOperZdarzMPK.ReadRow(RowNumber);
+                tableDokOperZdarzMPK.ReadIdentity(rowView);
+                tableDokOperZdarzMPK.ReadRok(rowView);
+                tableDokOperZdarzMPK.ReadMc(rowView);
+                tableDokOperZdarzMPK.ReadSyZak(rowView);
+                tableDokOperZdarzMPK.ReadSyMag(rowView);
+                tableDokOperZdarzMPK.ReadSyDok(rowView);
+                tableDokOperZdarzMPK.ReadNrDok(rowView);
+                tableDokOperZdarzMPK.ReadMPK_1(rowView);
+                tableDokOperZdarzMPK.ReadMPK_2(rowView);
+                tableDokOperZdarzMPK.ReadMPK_3(rowView);
+                tableDokOperZdarzMPK.ReadGrZd(rowView);
+                tableDokOperZdarzMPK.ReadZdarz(rowView);
+                tableDokOperZdarzMPK.ReadOpis(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableDokOperZdarzMPK; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableDokOperZdarzMPK == null || RowNumber < 0 || !DataSourcetableDokOperZdarzMPK.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableDokOperZdarzMPK.ReadRow(RowNumber);
-            tableDokOperZdarzMPK.ReadIdentity(row);
-            tableDokOperZdarzMPK.ReadRok(row);
-            tableDokOperZdarzMPK.ReadMc(row);
-            tableDokOperZdarzMPK.ReadSyZak(row);
-            tableDokOperZdarzMPK.ReadSyMag(row);
-            tableDokOperZdarzMPK.ReadSyDok(row);
-            tableDokOperZdarzMPK.ReadNrDok(row);
-            tableDokOperZdarzMPK.ReadMPK_1(row);
-            tableDokOperZdarzMPK.ReadMPK_2(row);
-            tableDokOperZdarzMPK.ReadMPK_3(row);
-            tableDokOperZdarzMPK.ReadGrZd(row);
-            tableDokOperZdarzMPK.ReadZdarz(row);
-            tableDokOperZdarzMPK.ReadOpis(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableDokOperZdarzMPK.Rok.Rok = 0;
+                tableDokOperZdarzMPK.Mc = 0;
+                tableDokOperZdarzMPK.SyZak.SY_zakladu_Z = 0;
+                tableDokOperZdarzMPK.SyMag.SY_magazynu_Z = 0;
+                tableDokOperZdarzMPK.SyDok.SY_dokumentu_Z = "";
+                tableDokOperZdarzMPK.NrDok.NR_dokumentu = 0;
+                tableDokOperZdarzMPK.MPK_1.Konto_synt_ = 0;
+                tableDokOperZdarzMPK.MPK_2.Konto_subs_ = 0;
+                tableDokOperZdarzMPK.MPK_3.Konto_anal_ = 0;
+                tableDokOperZdarzMPK.GrZd.Symb_GRZ = "";
+                tableDokOperZdarzMPK.Zdarz.SYMB_Zdarzenia = "";
+                tableDokOperZdarzMPK.Opis = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableDokOperZdarzMPK.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableDokOperZdarzMPK.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableDokOperZdarzMPK.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableDokOperZdarzMPK.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableDokOperZdarzMPK.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableDokOperZdarzMPK = null;
+            tableDokOperZdarzMPK.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_DokOperZdarzMPK = new Browse_DokOperZdarzMPKTable();
+            SuspendLayout();
+            TableBrowse_DokOperZdarzMPK.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_DokOperZdarzMPK.Name = "TableBrowse_DokOperZdarzMPK";
+            Controls.Add(TableBrowse_DokOperZdarzMPK);
+            AddParkControls(14);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_DokOperZdarzMPK.Width + 10, 1000), TableBrowse_DokOperZdarzMPK.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_DokOperZdarzMPK";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - DokOperZdarzMPK";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,60 +1,56 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_PrzecenaTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Przecena: the rows of the table Przecena in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Przecena : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_Przecena : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TablePrzecena tablePrzecena = new TablePrzecena();
+        public LannoDex.TablePrzecena tablePrzecena = new LannoDex.TablePrzecena();
         public DataEngine DataSourcetablePrzecena;
+        private Browse_PrzecenaTable TableBrowse_Przecena;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Przecena() : this(null) {
-        }
-
-        public Browse_Przecena(iBrows_180_250 parentControl) {
+        public Browse_Przecena(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Przecena";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("FenviVo", "FenviVo");
-            TableBrowse.Columns.Add("WyrCen", "WyrCen");
-            TableBrowse.Columns.Add("Wartosc", "Wartosc");
-            TableBrowse.Columns.Add("Cena_Przed", "Cena_Przed");
-            TableBrowse.Columns.Add("Cena_Po", "Cena_Po");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tablePrzecena.RegisterSyZak(reflect);
+            tablePrzecena.RegisterSyMag(reflect);
+            tablePrzecena.RegisterFenviVo(reflect);
+            tablePrzecena.RegisterWyrCen(reflect);
+            tablePrzecena.RegisterWartosc(reflect);
+            tablePrzecena.RegisterCena_Przed(reflect);
+            tablePrzecena.RegisterCena_Po(reflect);
+            TableBrowse_Przecena.parentTask = this;
         }
 
-        public static Browse_Przecena Provide(iBrows_180_250 parentControl) { return new Browse_Przecena(parentControl); }
+        public static Browse_Przecena Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_Przecena(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Przecena; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetablePrzecena; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tablePrzecena.SetFields("SyZak,SyMag,FenviVo,WyrCen,Wartosc,Cena_Przed,Cena_Po");
             tablePrzecena.CreateTable();
             tablePrzecena.SetWhereFilter("");
@@ -64,92 +60,85 @@ using LannoDex;
                 DataSourcetablePrzecena.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetablePrzecena == null)
-                return;
-            DataSourcetablePrzecena.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tablePrzecena.SyZak.SY_zakladu_Z_String,
-                    tablePrzecena.SyMag.SY_magazynu_Z_String,
-                    tablePrzecena.FenviVo.SY_asortymentu_Z,
-                    tablePrzecena.WyrCen.wyroznik_ceny_Z_String,
-                    tablePrzecena.Wartosc.wartosc_String,
-                    tablePrzecena.Cena_Przed.Cena_String,
-                    tablePrzecena.Cena_Po.Cena_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tablePrzecena.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetablePrzecena == null || !DataSourcetablePrzecena.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetablePrzecena.ReadRow(RowNumber);
+                tablePrzecena.ReadIdentity(rowView);
+                tablePrzecena.ReadSyZak(rowView);
+                tablePrzecena.ReadSyMag(rowView);
+                tablePrzecena.ReadFenviVo(rowView);
+                tablePrzecena.ReadWyrCen(rowView);
+                tablePrzecena.ReadWartosc(rowView);
+                tablePrzecena.ReadCena_Przed(rowView);
+                tablePrzecena.ReadCena_Po(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tablePrzecena; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetablePrzecena == null || RowNumber < 0 || !DataSourcetablePrzecena.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetablePrzecena.ReadRow(RowNumber);
-            tablePrzecena.ReadIdentity(row);
-            tablePrzecena.ReadSyZak(row);
-            tablePrzecena.ReadSyMag(row);
-            tablePrzecena.ReadFenviVo(row);
-            tablePrzecena.ReadWyrCen(row);
-            tablePrzecena.ReadWartosc(row);
-            tablePrzecena.ReadCena_Przed(row);
-            tablePrzecena.ReadCena_Po(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tablePrzecena.SyZak.SY_zakladu_Z = 0;
+                tablePrzecena.SyMag.SY_magazynu_Z = 0;
+                tablePrzecena.FenviVo.SY_asortymentu_Z = "";
+                tablePrzecena.WyrCen.wyroznik_ceny_Z = 0;
+                tablePrzecena.Wartosc.wartosc = 0;
+                tablePrzecena.Cena_Przed.Cena = 0;
+                tablePrzecena.Cena_Po.Cena = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tablePrzecena.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tablePrzecena.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tablePrzecena.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tablePrzecena.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tablePrzecena.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetablePrzecena = null;
+            tablePrzecena.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Przecena = new Browse_PrzecenaTable();
+            SuspendLayout();
+            TableBrowse_Przecena.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Przecena.Name = "TableBrowse_Przecena";
+            Controls.Add(TableBrowse_Przecena);
+            AddParkControls(9);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Przecena.Width + 10, 1000), TableBrowse_Przecena.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Przecena";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Przecena";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,86 +1,85 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_SDokWypTable.cs, Browse_SDokWypTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SDokWyp: the rows of the table SDokWyp in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_SDokWyp : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_SDokWyp : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableSDokWyp tableSDokWyp = new TableSDokWyp();
+        public LannoDex.TableSDokWyp tableSDokWyp = new LannoDex.TableSDokWyp();
         public DataEngine DataSourcetableSDokWyp;
+        private Browse_SDokWypTable TableBrowse_SDokWyp;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_SDokWyp() : this(null) {
-        }
-
-        public Browse_SDokWyp(iBrows_180_250 parentControl) {
+        public Browse_SDokWyp(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SDokWyp";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrStart", "NrStart");
-            TableBrowse.Columns.Add("Numeruj", "Numeruj");
-            TableBrowse.Columns.Add("Drukuj", "Drukuj");
-            TableBrowse.Columns.Add("ObrB01", "ObrB01");
-            TableBrowse.Columns.Add("ObrB02", "ObrB02");
-            TableBrowse.Columns.Add("ObrB03", "ObrB03");
-            TableBrowse.Columns.Add("ObrB04", "ObrB04");
-            TableBrowse.Columns.Add("ObrB05", "ObrB05");
-            TableBrowse.Columns.Add("ObrB06", "ObrB06");
-            TableBrowse.Columns.Add("ObrB07", "ObrB07");
-            TableBrowse.Columns.Add("ObrB08", "ObrB08");
-            TableBrowse.Columns.Add("ObrB09", "ObrB09");
-            TableBrowse.Columns.Add("ObrB10", "ObrB10");
-            TableBrowse.Columns.Add("ObrB11", "ObrB11");
-            TableBrowse.Columns.Add("ObrB12", "ObrB12");
-            TableBrowse.Columns.Add("ObrU01", "ObrU01");
-            TableBrowse.Columns.Add("ObrU02", "ObrU02");
-            TableBrowse.Columns.Add("ObrU03", "ObrU03");
-            TableBrowse.Columns.Add("ObrU04", "ObrU04");
-            TableBrowse.Columns.Add("ObrU05", "ObrU05");
-            TableBrowse.Columns.Add("ObrU06", "ObrU06");
-            TableBrowse.Columns.Add("ObrU07", "ObrU07");
-            TableBrowse.Columns.Add("ObrU08", "ObrU08");
-            TableBrowse.Columns.Add("ObrU09", "ObrU09");
-            TableBrowse.Columns.Add("ObrU10", "ObrU10");
-            TableBrowse.Columns.Add("ObrU11", "ObrU11");
-            TableBrowse.Columns.Add("ObrU12", "ObrU12");
-            TableBrowse.Columns.Add("Konto1", "Konto1");
-            TableBrowse.Columns.Add("Konto2", "Konto2");
-            TableBrowse.Columns.Add("Konto3", "Konto3");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSDokWyp.RegisterSyZak(reflect);
+            tableSDokWyp.RegisterSyStan(reflect);
+            tableSDokWyp.RegisterSyDok(reflect);
+            tableSDokWyp.RegisterNrStart(reflect);
+            tableSDokWyp.RegisterNumeruj(reflect);
+            tableSDokWyp.RegisterDrukuj(reflect);
+            tableSDokWyp.RegisterObrB01(reflect);
+            tableSDokWyp.RegisterObrB02(reflect);
+            tableSDokWyp.RegisterObrB03(reflect);
+            tableSDokWyp.RegisterObrB04(reflect);
+            tableSDokWyp.RegisterObrB05(reflect);
+            tableSDokWyp.RegisterObrB06(reflect);
+            tableSDokWyp.RegisterObrB07(reflect);
+            tableSDokWyp.RegisterObrB08(reflect);
+            tableSDokWyp.RegisterObrB09(reflect);
+            tableSDokWyp.RegisterObrB10(reflect);
+            tableSDokWyp.RegisterObrB11(reflect);
+            tableSDokWyp.RegisterObrB12(reflect);
+            tableSDokWyp.RegisterObrU01(reflect);
+            tableSDokWyp.RegisterObrU02(reflect);
+            tableSDokWyp.RegisterObrU03(reflect);
+            tableSDokWyp.RegisterObrU04(reflect);
+            tableSDokWyp.RegisterObrU05(reflect);
+            tableSDokWyp.RegisterObrU06(reflect);
+            tableSDokWyp.RegisterObrU07(reflect);
+            tableSDokWyp.RegisterObrU08(reflect);
+            tableSDokWyp.RegisterObrU09(reflect);
+            tableSDokWyp.RegisterObrU10(reflect);
+            tableSDokWyp.RegisterObrU11(reflect);
+            tableSDokWyp.RegisterObrU12(reflect);
+            tableSDokWyp.RegisterKonto1(reflect);
+            tableSDokWyp.RegisterKonto2(reflect);
+            tableSDokWyp.RegisterKonto3(reflect);
+            TableBrowse_SDokWyp.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_SDokWyp.LoadData, TableBrowse_SDokWyp.InitializeTable, TableBrowse_SDokWyp.FetchData, TableBrowse_SDokWyp.ViewRefresh, TableBrowse_SDokWyp.NextRow, TableBrowse_SDokWyp.PreviousRow,
+                TableBrowse_SDokWyp.NextScreen, TableBrowse_SDokWyp.PreviousScreen, TableBrowse_SDokWyp.FirstRow, TableBrowse_SDokWyp.LastRow, TableBrowse_SDokWyp.UnregisterUpdateHandlers);
         }
 
-        public static Browse_SDokWyp Provide(iBrows_180_250 parentControl) { return new Browse_SDokWyp(parentControl); }
+        public static Browse_SDokWyp Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_SDokWyp(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSDokWyp; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableSDokWyp.SetFields("SyZak,SyStan,SyDok,NrStart,Numeruj,Drukuj,ObrB01,ObrB02,ObrB03,ObrB04,ObrB05,ObrB06,ObrB07,ObrB08,ObrB09,ObrB10,ObrB11,ObrB12,ObrU01,ObrU02,ObrU03,ObrU04,ObrU05,ObrU06,ObrU07,ObrU08,ObrU09,ObrU10,ObrU11,ObrU12,Konto1,Konto2,Konto3");
             tableSDokWyp.CreateTable();
             tableSDokWyp.SetWhereFilter("");
@@ -90,144 +89,137 @@ using LannoDex;
                 DataSourcetableSDokWyp.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSDokWyp == null)
-                return;
-            DataSourcetableSDokWyp.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSDokWyp.SyZak.SY_zakladu_Z_String,
-                    tableSDokWyp.SyStan.Konto_anal__String,
-                    tableSDokWyp.SyDok.SY_dokumentu_Z,
-                    tableSDokWyp.NrStart.NR_dokumentu_String,
-                    tableSDokWyp.Numeruj.Tak_Nie_P_String,
-                    tableSDokWyp.Drukuj.Tak_Nie_P_String,
-                    tableSDokWyp.ObrB01.wartosc_String,
-                    tableSDokWyp.ObrB02.wartosc_String,
-                    tableSDokWyp.ObrB03.wartosc_String,
-                    tableSDokWyp.ObrB04.wartosc_String,
-                    tableSDokWyp.ObrB05.wartosc_String,
-                    tableSDokWyp.ObrB06.wartosc_String,
-                    tableSDokWyp.ObrB07.wartosc_String,
-                    tableSDokWyp.ObrB08.wartosc_String,
-                    tableSDokWyp.ObrB09.wartosc_String,
-                    tableSDokWyp.ObrB10.wartosc_String,
-                    tableSDokWyp.ObrB11.wartosc_String,
-                    tableSDokWyp.ObrB12.wartosc_String,
-                    tableSDokWyp.ObrU01.wartosc_String,
-                    tableSDokWyp.ObrU02.wartosc_String,
-                    tableSDokWyp.ObrU03.wartosc_String,
-                    tableSDokWyp.ObrU04.wartosc_String,
-                    tableSDokWyp.ObrU05.wartosc_String,
-                    tableSDokWyp.ObrU06.wartosc_String,
-                    tableSDokWyp.ObrU07.wartosc_String,
-                    tableSDokWyp.ObrU08.wartosc_String,
-                    tableSDokWyp.ObrU09.wartosc_String,
-                    tableSDokWyp.ObrU10.wartosc_String,
-                    tableSDokWyp.ObrU11.wartosc_String,
-                    tableSDokWyp.ObrU12.wartosc_String,
-                    tableSDokWyp.Konto1.Konto_synt__String,
-                    tableSDokWyp.Konto2.Konto_subs__String,
-                    tableSDokWyp.Konto3.Konto_anal__String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableSDokWyp.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableSDokWyp == null || !DataSourcetableSDokWyp.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableSDokWyp.ReadRow(RowNumber);
+                tableSDokWyp.ReadIdentity(rowView);
+                tableSDokWyp.ReadSyZak(rowView);
+                tableSDokWyp.ReadSyStan(rowView);
+                tableSDokWyp.ReadSyDok(rowView);
+                tableSDokWyp.ReadNrStart(rowView);
+                tableSDokWyp.ReadNumeruj(rowView);
+                tableSDokWyp.ReadDrukuj(rowView);
+                tableSDokWyp.ReadObrB01(rowView);
+                tableSDokWyp.ReadObrB02(rowView);
+                tableSDokWyp.ReadObrB03(rowView);
+                tableSDokWyp.ReadObrB04(rowView);
+                tableSDokWyp.ReadObrB05(rowView);
+                tableSDokWyp.ReadObrB06(rowView);
+                tableSDokWyp.ReadObrB07(rowView);
+                tableSDokWyp.ReadObrB08(rowView);
+                tableSDokWyp.ReadObrB09(rowView);
+                tableSDokWyp.ReadObrB10(rowView);
+                tableSDokWyp.ReadObrB11(rowView);
+                tableSDokWyp.ReadObrB12(rowView);
+                tableSDokWyp.ReadObrU01(rowView);
+                tableSDokWyp.ReadObrU02(rowView);
+                tableSDokWyp.ReadObrU03(rowView);
+                tableSDokWyp.ReadObrU04(rowView);
+                tableSDokWyp.ReadObrU05(rowView);
+                tableSDokWyp.ReadObrU06(rowView);
+                tableSDokWyp.ReadObrU07(rowView);
+                tableSDokWyp.ReadObrU08(rowView);
+                tableSDokWyp.ReadObrU09(rowView);
+                tableSDokWyp.ReadObrU10(rowView);
+                tableSDokWyp.ReadObrU11(rowView);
+                tableSDokWyp.ReadObrU12(rowView);
+                tableSDokWyp.ReadKonto1(rowView);
+                tableSDokWyp.ReadKonto2(rowView);
+                tableSDokWyp.ReadKonto3(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableSDokWyp; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSDokWyp == null || RowNumber < 0 || !DataSourcetableSDokWyp.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSDokWyp.ReadRow(RowNumber);
-            tableSDokWyp.ReadIdentity(row);
-            tableSDokWyp.ReadSyZak(row);
-            tableSDokWyp.ReadSyStan(row);
-            tableSDokWyp.ReadSyDok(row);
-            tableSDokWyp.ReadNrStart(row);
-            tableSDokWyp.ReadNumeruj(row);
-            tableSDokWyp.ReadDrukuj(row);
-            tableSDokWyp.ReadObrB01(row);
-            tableSDokWyp.ReadObrB02(row);
-            tableSDokWyp.ReadObrB03(row);
-            tableSDokWyp.ReadObrB04(row);
-            tableSDokWyp.ReadObrB05(row);
-            tableSDokWyp.ReadObrB06(row);
-            tableSDokWyp.ReadObrB07(row);
-            tableSDokWyp.ReadObrB08(row);
-            tableSDokWyp.ReadObrB09(row);
-            tableSDokWyp.ReadObrB10(row);
-            tableSDokWyp.ReadObrB11(row);
-            tableSDokWyp.ReadObrB12(row);
-            tableSDokWyp.ReadObrU01(row);
-            tableSDokWyp.ReadObrU02(row);
-            tableSDokWyp.ReadObrU03(row);
-            tableSDokWyp.ReadObrU04(row);
-            tableSDokWyp.ReadObrU05(row);
-            tableSDokWyp.ReadObrU06(row);
-            tableSDokWyp.ReadObrU07(row);
-            tableSDokWyp.ReadObrU08(row);
-            tableSDokWyp.ReadObrU09(row);
-            tableSDokWyp.ReadObrU10(row);
-            tableSDokWyp.ReadObrU11(row);
-            tableSDokWyp.ReadObrU12(row);
-            tableSDokWyp.ReadKonto1(row);
-            tableSDokWyp.ReadKonto2(row);
-            tableSDokWyp.ReadKonto3(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableSDokWyp.SyZak.SY_zakladu_Z = 0;
+                tableSDokWyp.SyStan.Konto_anal_ = 0;
+                tableSDokWyp.SyDok.SY_dokumentu_Z = "";
+                tableSDokWyp.NrStart.NR_dokumentu = 0;
+                tableSDokWyp.Numeruj.Tak_Nie_P = false;
+                tableSDokWyp.Drukuj.Tak_Nie_P = false;
+                tableSDokWyp.ObrB01.wartosc = 0;
+                tableSDokWyp.ObrB02.wartosc = 0;
+                tableSDokWyp.ObrB03.wartosc = 0;
+                tableSDokWyp.ObrB04.wartosc = 0;
+                tableSDokWyp.ObrB05.wartosc = 0;
+                tableSDokWyp.ObrB06.wartosc = 0;
+                tableSDokWyp.ObrB07.wartosc = 0;
+                tableSDokWyp.ObrB08.wartosc = 0;
+                tableSDokWyp.ObrB09.wartosc = 0;
+                tableSDokWyp.ObrB10.wartosc = 0;
+                tableSDokWyp.ObrB11.wartosc = 0;
+                tableSDokWyp.ObrB12.wartosc = 0;
+                tableSDokWyp.ObrU01.wartosc = 0;
+                tableSDokWyp.ObrU02.wartosc = 0;
+                tableSDokWyp.ObrU03.wartosc = 0;
+                tableSDokWyp.ObrU04.wartosc = 0;
+                tableSDokWyp.ObrU05.wartosc = 0;
+                tableSDokWyp.ObrU06.wartosc = 0;
+                tableSDokWyp.ObrU07.wartosc = 0;
+                tableSDokWyp.ObrU08.wartosc = 0;
+                tableSDokWyp.ObrU09.wartosc = 0;
+                tableSDokWyp.ObrU10.wartosc = 0;
+                tableSDokWyp.ObrU11.wartosc = 0;
+                tableSDokWyp.ObrU12.wartosc = 0;
+                tableSDokWyp.Konto1.Konto_synt_ = 0;
+                tableSDokWyp.Konto2.Konto_subs_ = 0;
+                tableSDokWyp.Konto3.Konto_anal_ = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableSDokWyp.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableSDokWyp.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableSDokWyp.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableSDokWyp.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableSDokWyp.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSDokWyp = null;
+            tableSDokWyp.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_SDokWyp = new Browse_SDokWypTable();
+            SuspendLayout();
+            TableBrowse_SDokWyp.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SDokWyp.Name = "TableBrowse_SDokWyp";
+            Controls.Add(TableBrowse_SDokWyp);
+            AddParkControls(35);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SDokWyp.Width + 10, 1000), TableBrowse_SDokWyp.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SDokWyp";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SDokWyp";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

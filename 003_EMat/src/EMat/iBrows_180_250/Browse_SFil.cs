@@ -1,59 +1,53 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_SFilTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows, and its F4 task) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SFil: the rows of the table SFil in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes. F4 in the C# mode runs LC_35
-    /// (a new record), as the browse's own F4 did.
-    /// </summary>
-    public class Browse_SFil : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_SFil : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableSFil tableSFil = new TableSFil();
+        public LannoDex.TableSFil tableSFil = new LannoDex.TableSFil();
         public DataEngine DataSourcetableSFil;
+        public LC_35 F4Task;
+        private Browse_SFilTable TableBrowse_SFil;
 
-        public DataGridView TableBrowse;
-
-        public LC_35 TaskLC_35;
-
-        public Browse_SFil() : this(null) {
-        }
-
-        public Browse_SFil(iBrows_180_250 parentControl) {
+        public Browse_SFil(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SFil";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyFi", "SyFi");
-            TableBrowse.Columns.Add("NaFi", "NaFi");
-            TableBrowse.Columns.Add("Adfi", "Adfi");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSFil.RegisterSyFi(reflect);
+            tableSFil.RegisterNaFi(reflect);
+            tableSFil.RegisterAdfi(reflect);
+            TableBrowse_SFil.parentTask = this;
         }
 
-        public static Browse_SFil Provide(iBrows_180_250 parentControl) { return new Browse_SFil(parentControl); }
+        public static Browse_SFil Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_SFil(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_SFil; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSFil; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableSFil.SetFields("SyFi,NaFi,Adfi");
             tableSFil.CreateTable();
             tableSFil.SetWhereFilter("");
@@ -63,88 +57,99 @@ using LannoDex;
                 DataSourcetableSFil.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSFil == null)
-                return;
-            DataSourcetableSFil.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSFil.SyFi.SY_magazynu_Z_String,
-                    tableSFil.NaFi.nazwa,
-                    tableSFil.Adfi.nazwa);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableSFil.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableSFil == null || !DataSourcetableSFil.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableSFil.ReadRow(RowNumber);
+                tableSFil.ReadIdentity(rowView);
+                tableSFil.ReadSyFi(rowView);
+                tableSFil.ReadNaFi(rowView);
+                tableSFil.ReadAdfi(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableSFil; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSFil == null || RowNumber < 0 || !DataSourcetableSFil.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSFil.ReadRow(RowNumber);
-            tableSFil.ReadIdentity(row);
-            tableSFil.ReadSyFi(row);
-            tableSFil.ReadNaFi(row);
-            tableSFil.ReadAdfi(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableSFil.SyFi.SY_magazynu_Z = 0;
+                tableSFil.NaFi.nazwa = "";
+                tableSFil.Adfi.nazwa = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableSFil.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableSFil.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableSFil.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyF4 && parent != null && parent.v_CSharp) {
-                    TaskLC_35 = LC_35.Provide(this);
-                    TaskLC_35.Run();
-                }
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableSFil.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableSFil.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSFil = null;
+            tableSFil.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        protected override bool EventCustomKeyF4()
+        {
+            if (!parent.v_CSharp)
+                return false;
+            F4Task = LC_35.Provide(this);
+            F4Task.Run();
+            ProcessKeys(true);
+            return true;
+        }
+
+        protected override void SubtasksProcessKeys(bool sendKeyBack)
+        {
+            if (F4Task != null)
+                F4Task.ProcessKeys(sendKeyBack);
+        }
+
+        protected override void TerminateSubtasks()
+        {
+            if (F4Task != null)
+                F4Task.Terminate();
+        }
+
+        private void InitializeComponent()
+        {
+            TableBrowse_SFil = new Browse_SFilTable();
+            SuspendLayout();
+            TableBrowse_SFil.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SFil.Name = "TableBrowse_SFil";
+            Controls.Add(TableBrowse_SFil);
+            AddParkControls(5);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SFil.Width + 10, 1000), TableBrowse_SFil.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SFil";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SFil";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

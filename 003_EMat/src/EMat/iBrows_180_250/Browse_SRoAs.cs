@@ -1,101 +1,98 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_SRoAsTableRow.2.cs, Browse_SRoAsTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse SRoAs: the rows of the table SRoAs in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_SRoAs : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_SRoAs : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableSRoAs tableSRoAs = new TableSRoAs();
+        public LannoDex.TableSRoAs tableSRoAs = new LannoDex.TableSRoAs();
         public DataEngine DataSourcetableSRoAs;
+        private Browse_SRoAsTable TableBrowse_SRoAs;
 
-        public DataGridView TableBrowse;
-
-        public Browse_SRoAs() : this(null) {
-        }
-
-        public Browse_SRoAs(iBrows_180_250 parentControl) {
+        public Browse_SRoAs(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse SRoAs";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("WRoz08", "WRoz08");
-            TableBrowse.Columns.Add("WRoz09", "WRoz09");
-            TableBrowse.Columns.Add("WRoz10", "WRoz10");
-            TableBrowse.Columns.Add("WRoz11", "WRoz11");
-            TableBrowse.Columns.Add("WRoz12", "WRoz12");
-            TableBrowse.Columns.Add("WZak01", "WZak01");
-            TableBrowse.Columns.Add("WZak02", "WZak02");
-            TableBrowse.Columns.Add("WZak03", "WZak03");
-            TableBrowse.Columns.Add("WZak04", "WZak04");
-            TableBrowse.Columns.Add("WZak05", "WZak05");
-            TableBrowse.Columns.Add("WZak06", "WZak06");
-            TableBrowse.Columns.Add("WZak07", "WZak07");
-            TableBrowse.Columns.Add("WZak08", "WZak08");
-            TableBrowse.Columns.Add("WZak09", "WZak09");
-            TableBrowse.Columns.Add("WZak10", "WZak10");
-            TableBrowse.Columns.Add("WZak11", "WZak11");
-            TableBrowse.Columns.Add("WZak12", "WZak12");
-            TableBrowse.Columns.Add("WSprz01", "WSprz01");
-            TableBrowse.Columns.Add("WSprz02", "WSprz02");
-            TableBrowse.Columns.Add("WSprz03", "WSprz03");
-            TableBrowse.Columns.Add("WSprz04", "WSprz04");
-            TableBrowse.Columns.Add("WSprz05", "WSprz05");
-            TableBrowse.Columns.Add("WSprz06", "WSprz06");
-            TableBrowse.Columns.Add("WSprz07", "WSprz07");
-            TableBrowse.Columns.Add("WSprz08", "WSprz08");
-            TableBrowse.Columns.Add("WSprz09", "WSprz09");
-            TableBrowse.Columns.Add("WSprz10", "WSprz10");
-            TableBrowse.Columns.Add("WSprz11", "WSprz11");
-            TableBrowse.Columns.Add("WSprz12", "WSprz12");
-            TableBrowse.Columns.Add("WZuz01", "WZuz01");
-            TableBrowse.Columns.Add("WZuz02", "WZuz02");
-            TableBrowse.Columns.Add("WZuz03", "WZuz03");
-            TableBrowse.Columns.Add("WZuz04", "WZuz04");
-            TableBrowse.Columns.Add("WZuz05", "WZuz05");
-            TableBrowse.Columns.Add("WZuz06", "WZuz06");
-            TableBrowse.Columns.Add("WZuz07", "WZuz07");
-            TableBrowse.Columns.Add("WZuz08", "WZuz08");
-            TableBrowse.Columns.Add("WZuz09", "WZuz09");
-            TableBrowse.Columns.Add("WZuz10", "WZuz10");
-            TableBrowse.Columns.Add("WZuz11", "WZuz11");
-            TableBrowse.Columns.Add("WZuz12", "WZuz12");
-            TableBrowse.Columns.Add("URK1", "URK1");
-            TableBrowse.Columns.Add("URK2", "URK2");
-            TableBrowse.Columns.Add("URK3", "URK3");
-            TableBrowse.Columns.Add("WSprS01", "WSprS01");
-            TableBrowse.Columns.Add("WSprS02", "WSprS02");
-            TableBrowse.Columns.Add("WSprS03", "WSprS03");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableSRoAs.RegisterWRoz08(reflect);
+            tableSRoAs.RegisterWRoz09(reflect);
+            tableSRoAs.RegisterWRoz10(reflect);
+            tableSRoAs.RegisterWRoz11(reflect);
+            tableSRoAs.RegisterWRoz12(reflect);
+            tableSRoAs.RegisterWZak01(reflect);
+            tableSRoAs.RegisterWZak02(reflect);
+            tableSRoAs.RegisterWZak03(reflect);
+            tableSRoAs.RegisterWZak04(reflect);
+            tableSRoAs.RegisterWZak05(reflect);
+            tableSRoAs.RegisterWZak06(reflect);
+            tableSRoAs.RegisterWZak07(reflect);
+            tableSRoAs.RegisterWZak08(reflect);
+            tableSRoAs.RegisterWZak09(reflect);
+            tableSRoAs.RegisterWZak10(reflect);
+            tableSRoAs.RegisterWZak11(reflect);
+            tableSRoAs.RegisterWZak12(reflect);
+            tableSRoAs.RegisterWSprz01(reflect);
+            tableSRoAs.RegisterWSprz02(reflect);
+            tableSRoAs.RegisterWSprz03(reflect);
+            tableSRoAs.RegisterWSprz04(reflect);
+            tableSRoAs.RegisterWSprz05(reflect);
+            tableSRoAs.RegisterWSprz06(reflect);
+            tableSRoAs.RegisterWSprz07(reflect);
+            tableSRoAs.RegisterWSprz08(reflect);
+            tableSRoAs.RegisterWSprz09(reflect);
+            tableSRoAs.RegisterWSprz10(reflect);
+            tableSRoAs.RegisterWSprz11(reflect);
+            tableSRoAs.RegisterWSprz12(reflect);
+            tableSRoAs.RegisterWZuz01(reflect);
+            tableSRoAs.RegisterWZuz02(reflect);
+            tableSRoAs.RegisterWZuz03(reflect);
+            tableSRoAs.RegisterWZuz04(reflect);
+            tableSRoAs.RegisterWZuz05(reflect);
+            tableSRoAs.RegisterWZuz06(reflect);
+            tableSRoAs.RegisterWZuz07(reflect);
+            tableSRoAs.RegisterWZuz08(reflect);
+            tableSRoAs.RegisterWZuz09(reflect);
+            tableSRoAs.RegisterWZuz10(reflect);
+            tableSRoAs.RegisterWZuz11(reflect);
+            tableSRoAs.RegisterWZuz12(reflect);
+            tableSRoAs.RegisterURK1(reflect);
+            tableSRoAs.RegisterURK2(reflect);
+            tableSRoAs.RegisterURK3(reflect);
+            tableSRoAs.RegisterWSprS01(reflect);
+            tableSRoAs.RegisterWSprS02(reflect);
+            tableSRoAs.RegisterWSprS03(reflect);
+            tableSRoAs.RegisterWSprS04(reflect);
+            TableBrowse_SRoAs.parentTask = this;
         }
 
-        public static Browse_SRoAs Provide(iBrows_180_250 parentControl) { return new Browse_SRoAs(parentControl); }
+        public static Browse_SRoAs Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_SRoAs(parentControl);
+        }
 
-        void InitDatabase() {
-            tableSRoAs.SetFields("WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,WZak01,WZak02,WZak03,WZak04,WZak05,WZak06,WZak07,WZak08,WZak09,WZak10,WZak11,WZak12,WSprz01,WSprz02,WSprz03,WSprz04,WSprz05,WSprz06,WSprz07,WSprz08,WSprz09,WSprz10,WSprz11,WSprz12,WZuz01,WZuz02,WZuz03,WZuz04,WZuz05,WZuz06,WZuz07,WZuz08,WZuz09,WZuz10,WZuz11,WZuz12,URK1,URK2,URK3,WSprS01,WSprS02,WSprS03");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_SRoAs; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableSRoAs; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableSRoAs.SetFields("WRoz08,WRoz09,WRoz10,WRoz11,WRoz12,WZak01,WZak02,WZak03,WZak04,WZak05,WZak06,WZak07,WZak08,WZak09,WZak10,WZak11,WZak12,WSprz01,WSprz02,WSprz03,WSprz04,WSprz05,WSprz06,WSprz07,WSprz08,WSprz09,WSprz10,WSprz11,WSprz12,WZuz01,WZuz02,WZuz03,WZuz04,WZuz05,WZuz06,WZuz07,WZuz08,WZuz09,WZuz10,WZuz11,WZuz12,URK1,URK2,URK3,WSprS01,WSprS02,WSprS03,WSprS04");
             tableSRoAs.CreateTable();
             tableSRoAs.SetWhereFilter("");
             tableSRoAs.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableSRoAs.GetKey(1, true));
@@ -104,172 +101,167 @@ using LannoDex;
                 DataSourcetableSRoAs.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableSRoAs == null)
-                return;
-            DataSourcetableSRoAs.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableSRoAs.WRoz08.wartosc_String,
-                    tableSRoAs.WRoz09.wartosc_String,
-                    tableSRoAs.WRoz10.wartosc_String,
-                    tableSRoAs.WRoz11.wartosc_String,
-                    tableSRoAs.WRoz12.wartosc_String,
-                    tableSRoAs.WZak01.wartosc_String,
-                    tableSRoAs.WZak02.wartosc_String,
-                    tableSRoAs.WZak03.wartosc_String,
-                    tableSRoAs.WZak04.wartosc_String,
-                    tableSRoAs.WZak05.wartosc_String,
-                    tableSRoAs.WZak06.wartosc_String,
-                    tableSRoAs.WZak07.wartosc_String,
-                    tableSRoAs.WZak08.wartosc_String,
-                    tableSRoAs.WZak09.wartosc_String,
-                    tableSRoAs.WZak10.wartosc_String,
-                    tableSRoAs.WZak11.wartosc_String,
-                    tableSRoAs.WZak12.wartosc_String,
-                    tableSRoAs.WSprz01.wartosc_String,
-                    tableSRoAs.WSprz02.wartosc_String,
-                    tableSRoAs.WSprz03.wartosc_String,
-                    tableSRoAs.WSprz04.wartosc_String,
-                    tableSRoAs.WSprz05.wartosc_String,
-                    tableSRoAs.WSprz06.wartosc_String,
-                    tableSRoAs.WSprz07.wartosc_String,
-                    tableSRoAs.WSprz08.wartosc_String,
-                    tableSRoAs.WSprz09.wartosc_String,
-                    tableSRoAs.WSprz10.wartosc_String,
-                    tableSRoAs.WSprz11.wartosc_String,
-                    tableSRoAs.WSprz12.wartosc_String,
-                    tableSRoAs.WZuz01.wartosc_String,
-                    tableSRoAs.WZuz02.wartosc_String,
-                    tableSRoAs.WZuz03.wartosc_String,
-                    tableSRoAs.WZuz04.wartosc_String,
-                    tableSRoAs.WZuz05.wartosc_String,
-                    tableSRoAs.WZuz06.wartosc_String,
-                    tableSRoAs.WZuz07.wartosc_String,
-                    tableSRoAs.WZuz08.wartosc_String,
-                    tableSRoAs.WZuz09.wartosc_String,
-                    tableSRoAs.WZuz10.wartosc_String,
-                    tableSRoAs.WZuz11.wartosc_String,
-                    tableSRoAs.WZuz12.wartosc_String,
-                    tableSRoAs.URK1.Konto_synt__String,
-                    tableSRoAs.URK2.Konto_subs__String,
-                    tableSRoAs.URK3.Konto_anal__String,
-                    tableSRoAs.WSprS01.wartosc_String,
-                    tableSRoAs.WSprS02.wartosc_String,
-                    tableSRoAs.WSprS03.wartosc_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableSRoAs.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableSRoAs == null || !DataSourcetableSRoAs.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableSRoAs.ReadRow(RowNumber);
+                tableSRoAs.ReadIdentity(rowView);
+                tableSRoAs.ReadWRoz08(rowView);
+                tableSRoAs.ReadWRoz09(rowView);
+                tableSRoAs.ReadWRoz10(rowView);
+                tableSRoAs.ReadWRoz11(rowView);
+                tableSRoAs.ReadWRoz12(rowView);
+                tableSRoAs.ReadWZak01(rowView);
+                tableSRoAs.ReadWZak02(rowView);
+                tableSRoAs.ReadWZak03(rowView);
+                tableSRoAs.ReadWZak04(rowView);
+                tableSRoAs.ReadWZak05(rowView);
+                tableSRoAs.ReadWZak06(rowView);
+                tableSRoAs.ReadWZak07(rowView);
+                tableSRoAs.ReadWZak08(rowView);
+                tableSRoAs.ReadWZak09(rowView);
+                tableSRoAs.ReadWZak10(rowView);
+                tableSRoAs.ReadWZak11(rowView);
+                tableSRoAs.ReadWZak12(rowView);
+                tableSRoAs.ReadWSprz01(rowView);
+                tableSRoAs.ReadWSprz02(rowView);
+                tableSRoAs.ReadWSprz03(rowView);
+                tableSRoAs.ReadWSprz04(rowView);
+                tableSRoAs.ReadWSprz05(rowView);
+                tableSRoAs.ReadWSprz06(rowView);
+                tableSRoAs.ReadWSprz07(rowView);
+                tableSRoAs.ReadWSprz08(rowView);
+                tableSRoAs.ReadWSprz09(rowView);
+                tableSRoAs.ReadWSprz10(rowView);
+                tableSRoAs.ReadWSprz11(rowView);
+                tableSRoAs.ReadWSprz12(rowView);
+                tableSRoAs.ReadWZuz01(rowView);
+                tableSRoAs.ReadWZuz02(rowView);
+                tableSRoAs.ReadWZuz03(rowView);
+                tableSRoAs.ReadWZuz04(rowView);
+                tableSRoAs.ReadWZuz05(rowView);
+                tableSRoAs.ReadWZuz06(rowView);
+                tableSRoAs.ReadWZuz07(rowView);
+                tableSRoAs.ReadWZuz08(rowView);
+                tableSRoAs.ReadWZuz09(rowView);
+                tableSRoAs.ReadWZuz10(rowView);
+                tableSRoAs.ReadWZuz11(rowView);
+                tableSRoAs.ReadWZuz12(rowView);
+                tableSRoAs.ReadURK1(rowView);
+                tableSRoAs.ReadURK2(rowView);
+                tableSRoAs.ReadURK3(rowView);
+                tableSRoAs.ReadWSprS01(rowView);
+                tableSRoAs.ReadWSprS02(rowView);
+                tableSRoAs.ReadWSprS03(rowView);
+                tableSRoAs.ReadWSprS04(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableSRoAs; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableSRoAs == null || RowNumber < 0 || !DataSourcetableSRoAs.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableSRoAs.ReadRow(RowNumber);
-            tableSRoAs.ReadIdentity(row);
-            tableSRoAs.ReadWRoz08(row);
-            tableSRoAs.ReadWRoz09(row);
-            tableSRoAs.ReadWRoz10(row);
-            tableSRoAs.ReadWRoz11(row);
-            tableSRoAs.ReadWRoz12(row);
-            tableSRoAs.ReadWZak01(row);
-            tableSRoAs.ReadWZak02(row);
-            tableSRoAs.ReadWZak03(row);
-            tableSRoAs.ReadWZak04(row);
-            tableSRoAs.ReadWZak05(row);
-            tableSRoAs.ReadWZak06(row);
-            tableSRoAs.ReadWZak07(row);
-            tableSRoAs.ReadWZak08(row);
-            tableSRoAs.ReadWZak09(row);
-            tableSRoAs.ReadWZak10(row);
-            tableSRoAs.ReadWZak11(row);
-            tableSRoAs.ReadWZak12(row);
-            tableSRoAs.ReadWSprz01(row);
-            tableSRoAs.ReadWSprz02(row);
-            tableSRoAs.ReadWSprz03(row);
-            tableSRoAs.ReadWSprz04(row);
-            tableSRoAs.ReadWSprz05(row);
-            tableSRoAs.ReadWSprz06(row);
-            tableSRoAs.ReadWSprz07(row);
-            tableSRoAs.ReadWSprz08(row);
-            tableSRoAs.ReadWSprz09(row);
-            tableSRoAs.ReadWSprz10(row);
-            tableSRoAs.ReadWSprz11(row);
-            tableSRoAs.ReadWSprz12(row);
-            tableSRoAs.ReadWZuz01(row);
-            tableSRoAs.ReadWZuz02(row);
-            tableSRoAs.ReadWZuz03(row);
-            tableSRoAs.ReadWZuz04(row);
-            tableSRoAs.ReadWZuz05(row);
-            tableSRoAs.ReadWZuz06(row);
-            tableSRoAs.ReadWZuz07(row);
-            tableSRoAs.ReadWZuz08(row);
-            tableSRoAs.ReadWZuz09(row);
-            tableSRoAs.ReadWZuz10(row);
-            tableSRoAs.ReadWZuz11(row);
-            tableSRoAs.ReadWZuz12(row);
-            tableSRoAs.ReadURK1(row);
-            tableSRoAs.ReadURK2(row);
-            tableSRoAs.ReadURK3(row);
-            tableSRoAs.ReadWSprS01(row);
-            tableSRoAs.ReadWSprS02(row);
-            tableSRoAs.ReadWSprS03(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableSRoAs.WRoz08.wartosc = 0;
+                tableSRoAs.WRoz09.wartosc = 0;
+                tableSRoAs.WRoz10.wartosc = 0;
+                tableSRoAs.WRoz11.wartosc = 0;
+                tableSRoAs.WRoz12.wartosc = 0;
+                tableSRoAs.WZak01.wartosc = 0;
+                tableSRoAs.WZak02.wartosc = 0;
+                tableSRoAs.WZak03.wartosc = 0;
+                tableSRoAs.WZak04.wartosc = 0;
+                tableSRoAs.WZak05.wartosc = 0;
+                tableSRoAs.WZak06.wartosc = 0;
+                tableSRoAs.WZak07.wartosc = 0;
+                tableSRoAs.WZak08.wartosc = 0;
+                tableSRoAs.WZak09.wartosc = 0;
+                tableSRoAs.WZak10.wartosc = 0;
+                tableSRoAs.WZak11.wartosc = 0;
+                tableSRoAs.WZak12.wartosc = 0;
+                tableSRoAs.WSprz01.wartosc = 0;
+                tableSRoAs.WSprz02.wartosc = 0;
+                tableSRoAs.WSprz03.wartosc = 0;
+                tableSRoAs.WSprz04.wartosc = 0;
+                tableSRoAs.WSprz05.wartosc = 0;
+                tableSRoAs.WSprz06.wartosc = 0;
+                tableSRoAs.WSprz07.wartosc = 0;
+                tableSRoAs.WSprz08.wartosc = 0;
+                tableSRoAs.WSprz09.wartosc = 0;
+                tableSRoAs.WSprz10.wartosc = 0;
+                tableSRoAs.WSprz11.wartosc = 0;
+                tableSRoAs.WSprz12.wartosc = 0;
+                tableSRoAs.WZuz01.wartosc = 0;
+                tableSRoAs.WZuz02.wartosc = 0;
+                tableSRoAs.WZuz03.wartosc = 0;
+                tableSRoAs.WZuz04.wartosc = 0;
+                tableSRoAs.WZuz05.wartosc = 0;
+                tableSRoAs.WZuz06.wartosc = 0;
+                tableSRoAs.WZuz07.wartosc = 0;
+                tableSRoAs.WZuz08.wartosc = 0;
+                tableSRoAs.WZuz09.wartosc = 0;
+                tableSRoAs.WZuz10.wartosc = 0;
+                tableSRoAs.WZuz11.wartosc = 0;
+                tableSRoAs.WZuz12.wartosc = 0;
+                tableSRoAs.URK1.Konto_synt_ = 0;
+                tableSRoAs.URK2.Konto_subs_ = 0;
+                tableSRoAs.URK3.Konto_anal_ = 0;
+                tableSRoAs.WSprS01.wartosc = 0;
+                tableSRoAs.WSprS02.wartosc = 0;
+                tableSRoAs.WSprS03.wartosc = 0;
+                tableSRoAs.WSprS04.wartosc = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableSRoAs.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableSRoAs.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableSRoAs.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableSRoAs.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableSRoAs.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableSRoAs = null;
+            tableSRoAs.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_SRoAs = new Browse_SRoAsTable();
+            SuspendLayout();
+            TableBrowse_SRoAs.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_SRoAs.Name = "TableBrowse_SRoAs";
+            Controls.Add(TableBrowse_SRoAs);
+            AddParkControls(50);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_SRoAs.Width + 10, 1000), TableBrowse_SRoAs.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_SRoAs";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - SRoAs";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }
