@@ -308,6 +308,15 @@ namespace KMPRuntime.Flow
                 dialog = null;
                 IsActive = false;
                 FormStack.Stack.Remove(this);
+                // The window leaves the one it was shown over, and the messages shown over it leave it: a window that
+                // nothing disposes is finalized later, and a finalizer that still had to part owner and owned window
+                // would lay a window out off its thread.
+                if (!form.IsDisposed)
+                {
+                    foreach (Form owned in form.OwnedForms)
+                        owned.Owner = null;
+                    form.Owner = null;
+                }
             }
         }
 

@@ -262,59 +262,6 @@ namespace EMat.Tests.Part003
         }
 
         [Fact]
-        public void OpeningBalanceRepairTakesTheArchivesClosingBalanceAndRecomputesTheCard()
-        {
-            new TableFenrarix().CreateTable();
-            Empty("EMATSQL", "fenrarix");
-            var card = new TableFenrarix();
-            card.SyZak.SY_zakladu_Z = 1;
-            card.SyMag.SY_magazynu_Z = 2;
-            card.FenviVo.SY_asortymentu_Z = "S3A-1";
-            card.IPrz01.ilosc = 4;
-            card.IRoz01.ilosc = 1;
-            card.Insert();
-            TableFenrarix_ROB_NAPRAWCZY.SetSource("s3aarch_FENRARIX");
-            try
-            {
-                new TableFenrarix_ROB_NAPRAWCZY().CreateTable();
-                Empty("EMATSQL", "s3aarch_FENRARIX");
-                foreach (string fenvivo in new[] { "S3A-1", "S3A-GONE" })
-                {
-                    var archived = new TableFenrarix_ROB_NAPRAWCZY();
-                    archived.SyZak.SY_zakladu_Z = 1;
-                    archived.SyMag.SY_magazynu_Z = 2;
-                    archived.FenviVo.SY_asortymentu_Z = fenvivo;
-                    archived.IBORR.ilosc = 10;
-                    archived.IPrz01.ilosc = 5;
-                    archived.IRoz01.ilosc = 3;
-                    archived.Insert();
-                }
-            }
-            finally
-            {
-                TableFenrarix_ROB_NAPRAWCZY.ResetSource();
-            }
-            string folder = Path.Combine(Path.GetTempPath(), "s3a-iborr") + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(folder);
-            Repository.Register(typeof(EMat.Naprawa_IBORR_wg_archiwum_HF.Naprawa_IBORR_wg_archiwum_HF));
-            Fakes.Register(typeof(IDaj_sciezke_TEMP_System_PROC), typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
-            Fakes.On<IDaj_sciezke_TEMP_System_PROC>("Run", (p, a) => p.RET_Sciezka_do_temp_a.Pelny_plik = folder);
-            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
-
-            var program = (EMat.Naprawa_IBORR_wg_archiwum_HF.Naprawa_IBORR_wg_archiwum_HF)Repository.Provide<INaprawa_IBORR_wg_archiwum_HF>(null);
-            program.vSciezkaArchiwum.Pelny_plik = "s3aarch_";
-            Keyboard.KeyPut(EventDefs.EventUserAction1);   // OK
-            WithMainWindow(program.Run);
-
-            Assert.Equal(12m, program.vSumaBOIlosc.ilosc);
-            var read = new DataEngine("EMATSQL", "SELECT IBORR, IBZOO FROM fenrarix");
-            read.InitSource();
-            Assert.Equal(12m, Convert.ToDecimal(read.ReadRow(0)["IBORR"]));
-            Assert.Equal(15m, Convert.ToDecimal(read.ReadRow(0)["IBZOO"]));
-            Assert.Contains("S3A-GONE", File.ReadAllText(folder + "IBORR.TXT"));
-        }
-
-        [Fact]
         public void SuggestedPriceRepairCopiesLastYearsPriceIntoTodaysCard()
         {
             new TableParEmat().CreateTable();

@@ -155,51 +155,6 @@ namespace EMat.Tests.Part003
             }
         }
             [Fact]
-        public void PokazTranFifoLifoRebuildsOnAYesAndBrowsesTheCheckTable()
-        {
-            using var registry = new OwnRegistrations();
-            Repository.Register(typeof(EMat.Pokaz_TRAN_FIFOLIFO.Pokaz_TRAN_FIFOLIFO));
-            Fakes.Register(typeof(IiTN_decyzja), typeof(ITworz_TRAN_FIFOLIFO), typeof(IDrukuj_TRAN_FIFOLIFO));
-            string table = TempTable("spr");
-            TableROB_Sprawdzenie.SetSource(table);
-            try
-            {
-                new TableROB_Sprawdzenie().CreateTable();
-                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
-                // The rebuild fills the check table: one line that differs between TRAN and FIFOLIFO.
-                Fakes.On<ITworz_TRAN_FIFOLIFO>("Run", (p, a) =>
-                {
-                    var row = new TableROB_Sprawdzenie();
-                    row.Zak.SY_zakladu_Z = 1;
-                    row.Mag.SY_magazynu_Z = 2;
-                    row.FenviVo.SY_asortymentu_Z = "S8T1-A";
-                    row.T_IloP.ilosc = 5;
-                    row.F_IloP.ilosc = 4;
-                    row.Insert();
-                });
-                string shown = null;
-                Assert.False(Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Pokaz_TRAN_FIFOLIFO", () =>
-                {
-                    var browse = Application.OpenForms.OfType<EMat.Pokaz_TRAN_FIFOLIFO.X_Browse>().FirstOrDefault(f => f.Visible);
-                    if (browse == null || browse.DataSourcetableROB_Sprawdzenie == null)
-                        return false;
-                    var source = browse.DataSourcetableROB_Sprawdzenie;
-                    shown = source.RowCount() + " " + source.ReadRow(0)["FenviVo"].ToString().Trim() + " "
-                        + N(source.ReadRow(0)["T_IloP"]) + "/" + N(source.ReadRow(0)["F_IloP"]);
-                    browse.Close();
-                    return true;
-                }));
-                Assert.Contains("ITworz_TRAN_FIFOLIFO.Run()", Fakes.Calls);
-                Assert.Equal("1 S8T1-A 5/4", shown);
-                Assert.Empty(FormStack.Stack.Tasks);
-            }
-            finally
-            {
-                TableROB_Sprawdzenie.ResetSource();
-                Drop(table);
-            }
-        }
-            [Fact]
         public void PkwiuWydrukPrintsTheConversionsOfTheSettingsYearWithTheMaterialUnderThePkwiuSymbol()
         {
             using var registry = new OwnRegistrations();

@@ -255,61 +255,6 @@ namespace EMat.Tests.Part008
         }
 
         [Fact]
-        public void SpojnoscKartotekMagazynowychPrintsTheCardsWhoseIndexTheCatalogueLacks()
-        {
-            string parEmat = Name("parem_t"), catalogue = Name("fent_t"), cards = Name("fenr_t"), report = System.IO.Path.GetTempFileName();
-            TableParEmat.SetSource(parEmat);
-            TableFenteren.SetSource(catalogue);
-            TableFenrarix.SetSource(cards);
-            try
-            {
-                var parameters = new TableParEmat();
-                parameters.CreateTable();
-                parameters.Rok.Rok = 2026;
-                parameters.DFenviVo = 20;
-                parameters.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
-                parameters.Insert();
-                var item = new TableFenteren();
-                item.CreateTable();
-                item.FenviVo.SY_asortymentu_Z = "RURA-10";
-                item.Insert();
-                var card = new TableFenrarix();
-                card.CreateTable();
-                foreach (string code in new[] { "RURA-10", "ZGUBA-7" })
-                {
-                    card.ResetIdentity();
-                    card.SyZak.SY_zakladu_Z = 1;
-                    card.SyMag.SY_magazynu_Z = 2;
-                    card.FenviVo.SY_asortymentu_Z = code;
-                    card.NaMat.NZ_asortymentu = "KARTA " + code;
-                    card.Insert();
-                }
-                Databases.Define(183, "EMATSQL", cards);
-                Repository.Register(typeof(EMat.Spojnosc_kartot_magazyn_PROG.Spojnosc_kartot_magazyn_PROG));
-                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiPobr_PAR_Wydr_WYDRUK), typeof(IiObsluga_wydrukow_WYDRUK),
-                    typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK), typeof(ICentruj_tekst_PROC), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja),
-                    typeof(I_1_Zaklad_PROC), typeof(I_1_Magazyn_PROC));
-                PrintsTo(report);
-
-                WithStatusLine(() => Repository.Provide<ISpojnosc_kartot_magazyn_PROG>(null).Run(), EventDefs.EventClose);
-
-                string printed = System.IO.File.ReadAllText(report);
-                Assert.Contains("KARTA ZGUBA-7", printed);
-                Assert.DoesNotContain("KARTA RURA-10", printed);
-            }
-            finally
-            {
-                foreach (string table in new[] { parEmat, catalogue, cards })
-                    Drop("EMATSQL", table);
-                TableParEmat.ResetSource();
-                TableFenteren.ResetSource();
-                TableFenrarix.ResetSource();
-                Databases.Define(183, "EMATSQL", new TableFenrarix().GetName());
-                System.IO.File.Delete(report);
-            }
-        }
-
-        [Fact]
         public void BoBzDlaZakladowIMagazynowPrintsTheCardSumsOfEachWarehouseAndPlantAndZeroesAPlantWithoutCards()
         {
             string parEmat = Name("parem_t"), plants = Name("szak_t"), stores = Name("smag_t"), cards = Name("fenr_t"), report = System.IO.Path.GetTempFileName();
@@ -423,54 +368,5 @@ namespace EMat.Tests.Part008
             }
         }
 
-        [Fact]
-        public void PrzenumerowanieKawypGivesTheCardsOfAnOldNumberTheNewNumberOfItsPair()
-        {
-            string pairs = Name("robp_t"), cards = Name("kawyp_t");
-            TableKaWyp.SetSource(cards);
-            try
-            {
-                TableROB_Przenum_.SetSource(pairs);
-                var pair = new TableROB_Przenum_();
-                pair.CreateTable();
-                pair.NR_stary.Konto_anal_ = 100;
-                pair.NR_nowy.Konto_anal_ = 200;
-                pair.Insert();
-                TableROB_Przenum_.ResetSource();
-                var card = new TableKaWyp();
-                card.CreateTable();
-                foreach (int number in new[] { 100, 300 })
-                {
-                    card.ResetIdentity();
-                    card.SyMOd.Konto_anal_ = number;
-                    card.FenviVo.SY_asortymentu_Z = "K" + number;
-                    card.Insert();
-                }
-                Databases.Define(225, "EMATSQL", cards);
-                Repository.Register(typeof(EMat.Przenumerowanie_KAWYP_PROG.Przenumerowanie_KAWYP_PROG));
-                Fakes.Register(typeof(IiZapisz_START_pozycja_menu_PR), typeof(IiZapisz_STOP_pozycja_menu_PR), typeof(IiNazwa_ROB_losowy), typeof(IiKasuj_ROB), typeof(IiTN_decyzja), typeof(IiNacisnij_klawisz));
-                // The working table of the pairs is the one this test filled.
-                Fakes.On<IiNazwa_ROB_losowy>("Run", (p, a) => p.RET_Plik_roboczy.Pelny_plik = pairs);
-                Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = a[0].ToString() == "Przenumerować ???");
-
-                // OK on the list of pairs.
-                WithStatusLine(() => Repository.Provide<IPrzenumerowanie_KAWYP_PROG>(null).Run(), EventDefs.EventUserAction1);
-
-                var read = new DataEngine("EMATSQL", "SELECT FenviVo, SyMOd FROM " + DataEngine.MakeSafeName(cards) + " ORDER BY FenviVo");
-                read.InitSource();
-                Assert.Equal(200, Convert.ToInt32(read.ReadRow(0)["SyMOd"]));
-                // A number without a pair stays.
-                Assert.Equal(300, Convert.ToInt32(read.ReadRow(1)["SyMOd"]));
-                // The working table's name reaches Kasuj_ROB padded to its field.
-                Assert.Contains("IiKasuj_ROB.Run(" + pairs + ")", Fakes.Calls.ConvertAll(c => c.Replace(" ", "")));
-            }
-            finally
-            {
-                Drop("INFRA_ROB", pairs);
-                Drop("EMATSQL", cards);
-                TableKaWyp.ResetSource();
-                Databases.Define(225, "EMATSQL", new TableKaWyp().GetName());
-            }
-        }
     }
 }

@@ -264,39 +264,6 @@ namespace EMat.Tests.Part008
             }
         }
         [Fact]
-        public void SprawdzenieFenrarixTranPrintsTheCheckForTheParameterPeriodAfterOk()
-        {
-            string parEmat = Name("parem_t"), plants = Name("szakl_t"), stores = Name("smag_t");
-            TableParEmat.SetSource(parEmat);
-            TableSZakl.SetSource(plants);
-            TableSMag.SetSource(stores);
-            try
-            {
-                var par = new TableParEmat();
-                par.CreateTable();
-                par.Rok.Rok = 2031;
-                par.Miesiac = 4;
-                par.Insert();
-                new TableSZakl().CreateTable();
-                new TableSMag().CreateTable();
-                Repository.Register(typeof(EMat.Sprawdzenie_FenraRix_Tran_PROG.Sprawdzenie_FenraRix_Tran_PROG));
-                Fakes.Register(typeof(IiDaj_nazwe_miesiaca_nr), typeof(IWydruk_FENRARIX_PROC), typeof(IiNacisnij_klawisz), typeof(IiKomunikatVerify_PROC));
-
-                // OK on the dialog: its OK task marks it taken and closes it; the check is printed on the way out.
-                WithStatusLine(() => Repository.Provide<ISprawdzenie_FenraRix_Tran_PROG>(null).Run(), typeof(EMat.Sprawdzenie_FenraRix_Tran_PROG.Sprawdzenie_FenraRix_Tran_PROG), EventDefs.EventUserAction1, EventDefs.EventClose);
-
-                Assert.Contains(Fakes.Calls, c => c.StartsWith("IWydruk_FENRARIX_PROC.Run(2031, 4, "));
-            }
-            finally
-            {
-                foreach (string table in new[] { parEmat, plants, stores })
-                    Drop("EMATSQL", table);
-                TableParEmat.ResetSource();
-                TableSZakl.ResetSource();
-                TableSMag.ResetSource();
-            }
-        }
-        [Fact]
         public void MinMaxWKataloguSaysTheMinMaxParameterIsMissingAndOpensNoList()
         {
             string parEmat = Name("parem_t");

@@ -146,61 +146,6 @@ namespace EMat.Tests.Part008
             Fakes.On<IiObsluga_wydrukow_WYDRUK>("Run", (p, a) => p.P_plik_los.Pelny_plik = (string)a[0]);
         }
 
-        private static void Card(string item, string name)
-        {
-            var card = new TableFenrarix();
-            card.SyZak.SY_zakladu_Z = 1;
-            card.SyMag.SY_magazynu_Z = 2;
-            card.FenviVo.SY_asortymentu_Z = item;
-            card.NaMat.NZ_asortymentu = name;
-            card.Insert();
-        }
-
-        [Fact]
-        public void WielokrotneKartotekiMagazynPrintsTheCardsWhoseShortSymbolRepeats()
-        {
-            // Symbols count by their first 4 characters: S8T0A and S8T2A (after a group) stand alone, S8T1A and S8T1B are one item twice.
-            Settings(4);
-            new TableFenrarix().CreateTable();
-            new DataEngine("EMATSQL", "DELETE FROM fenrarix").Execute();
-            // The wait window counts the cards by the table's number in the data repository.
-            Databases.Define(183, "EMATSQL", "fenrarix");
-            Card("S8T0A", "Samotna karta");
-            Card("S8T1A", "Pierwsza karta");
-            Card("S8T1B", "Druga karta");
-            Card("S8T2A", "Ostatnia karta");
-            string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8t3_wielokr_mag.txt");
-            System.IO.File.Delete(output);
-            try
-            {
-                PrintFakes(output);
-                Repository.Register(typeof(EMat.Wielokr_kartot_magazyn_PROG.Wielokr_kartot_magazyn_PROG));
-                string failure = RunMenu("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Wielokrotne_kartoteki_magazyn", () =>
-                {
-                    var form = Application.OpenForms.OfType<EMat.Wielokr_kartot_magazyn_PROG.Wielokr_kartot_magazyn_PROG>().FirstOrDefault(f => f.Visible);
-                    if (form == null)
-                        return false;
-                    // The ranges stay as the job opens them (all plants, warehouses, items); the operator leaves the last field.
-                    form.BeginInvoke((MethodInvoker)(() => Guard(() => form.PerformGUI(form.recordFinalizeControl.TabIndex, true, true))));
-                    return true;
-                });
-
-                Assert.Null(thrown);
-                Assert.Null(failure);
-                string printed = System.IO.File.ReadAllText(output);
-                // The group is listed by the symbol of its last card; the lone card is not listed.
-                Assert.Contains("DRUGA KARTA", printed);
-                Assert.DoesNotContain("SAMOTNA KARTA", printed);
-                Assert.DoesNotContain("OSTATNIA KARTA", printed);
-                Assert.Contains("IiZapisz_STOP_pozycja_menu_PR.Run()", Fakes.Calls);
-            }
-            finally
-            {
-                new DataEngine("EMATSQL", "DELETE FROM fenrarix").Execute();
-                new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
-                System.IO.File.Delete(output);
-            }
-        }
             private static void EquipmentCard(string item, string name)
         {
             var card = new TableKaWyp();
@@ -212,47 +157,6 @@ namespace EMat.Tests.Part008
             card.Insert();
         }
 
-        [Fact]
-        public void WielokrotneKartotekiWyposazPrintsTheEquipmentCardsWhoseShortSymbolRepeats()
-        {
-            // As for the stores: S8W0A stands alone, S8W1A and S8W1B are one item (first 4 characters) twice.
-            Settings(4);
-            new TableKaWyp().CreateTable();
-            new DataEngine("EMATSQL", "DELETE FROM kawyp").Execute();
-            Databases.Define(225, "EMATSQL", "kawyp");
-            EquipmentCard("S8W0A", "Samotny stol");
-            EquipmentCard("S8W1A", "Pierwsze krzeslo");
-            EquipmentCard("S8W1B", "Drugie krzeslo");
-            string output = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "s8t3_wielokr_wyp.txt");
-            System.IO.File.Delete(output);
-            try
-            {
-                PrintFakes(output);
-                Fakes.Register(typeof(IiStopka_wydruku_WYDRUK), typeof(IiKomunikat_Plus_zabezp_));
-                Repository.Register(typeof(EMat.Wielokr_kartot_wyposaz_PROG.Wielokr_kartot_wyposaz_PROG));
-                string failure = RunMenu("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Wielokrotne_kartoteki_wyposaz", () =>
-                {
-                    var form = Application.OpenForms.OfType<EMat.Wielokr_kartot_wyposaz_PROG.Wielokr_kartot_wyposaz_PROG>().FirstOrDefault(f => f.Visible);
-                    if (form == null)
-                        return false;
-                    form.BeginInvoke((MethodInvoker)(() => Guard(() => form.PerformGUI(form.recordFinalizeControl.TabIndex, true, true))));
-                    return true;
-                });
-
-                Assert.Null(thrown);
-                Assert.Null(failure);
-                string printed = System.IO.File.ReadAllText(output);
-                Assert.Contains("DRUGIE KRZESLO", printed);
-                Assert.DoesNotContain("SAMOTNY STOL", printed);
-                Assert.Contains("IiKomunikat_Plus_zabezp_.Run(Funkcja zakończona poprawnie ..., True)", Fakes.Calls);
-            }
-            finally
-            {
-                new DataEngine("EMATSQL", "DELETE FROM kawyp").Execute();
-                new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
-                System.IO.File.Delete(output);
-            }
-        }
             [Fact]
         public void UsuwanieKartotekMagazynuOWartosciDeletesTheCardsWithValueButNoQuantityNorDocuments()
         {

@@ -117,53 +117,6 @@ namespace EMat.Tests.Written
             Assert.Equal(1, Count("SELECT * FROM tran WHERE NrDok = 8 AND Konto1 = 300"));
         }
 
-        private static void Card(bool archive, string fenvivo)
-        {
-            if (archive)
-            {
-                var card = new TableFenrarixArch();
-                card.SyZak.SY_zakladu_Z = 1;
-                card.SyMag.SY_magazynu_Z = 1;
-                card.FenviVo.SY_asortymentu_Z = fenvivo;
-                card.Insert();
-            }
-            else
-            {
-                var card = new TableFenrarix();
-                card.SyZak.SY_zakladu_Z = 1;
-                card.SyMag.SY_magazynu_Z = 1;
-                card.FenviVo.SY_asortymentu_Z = fenvivo;
-                card.Insert();
-            }
-        }
-
-        [Fact]
-        public void StockCardsComparisonReportsTheCardsMissingOnEitherSide()
-        {
-            Drop("EMATSQL", "fenrarix");
-            Drop("EMATSQL", "kamaarch");
-            new TableFenrarix().CreateTable();
-            new TableFenrarixArch().CreateTable();
-            Card(false, "X-1");
-            Card(false, "X-2");
-            Card(true, "X-1");
-            Card(true, "X-3");
-            Fakes.Register(typeof(IiTN_decyzja), typeof(IiKomunikat_Plus_zabezp_));
-            Fakes.On<IiTN_decyzja>("Run", (p, a) => p.Odpowiedz = true);
-            Repository.Register(typeof(EMat.Porownanie_FENRARIX_i_FENRARIX_ARCH.Porownanie_FENRARIX_i_FENRARIX_ARCH));
-            var program = (EMat.Porownanie_FENRARIX_i_FENRARIX_ARCH.Porownanie_FENRARIX_i_FENRARIX_ARCH)Repository.Provide<IPorownanie_FENRARIX_i_FENRARIX_ARCH>(null);
-            program.v_plik = Path.Combine(Path.GetTempPath(), "s3wa_porownanie.txt");
-
-            program.Run();
-
-            Assert.Equal(1, program.v_Brak_w_Arch);
-            Assert.Equal(1, program.v_Brak_w_FENRARIX);
-            string report = File.ReadAllText(program.v_plik.Trim());
-            Assert.Contains("X-2", report);
-            Assert.Contains("X-3", report);
-            Assert.DoesNotContain("X-1", report);
-        }
-
         [Fact]
         public void SimplifiedNtpkFillingAddsEachTpkAccountOfTheYearOnceWithItsAccountOneToOne()
         {

@@ -663,9 +663,9 @@ ProgRaport_FENTEREN_WYDRUK = ClassRepository.Repository.Provide<EMat.AllPrograms
 // Both range ends use the same mask: v_Dl_Num_FenviVo '#' characters plus a fixed suffix. For
 // example, a length of 5 formats 0 and 16000 with "#####" followed by that suffix, which matches
 // the width of the numeric symbols.
-ProgRaport_FENTEREN_WYDRUK.Run(new Nullable<System.Int64>((long)v_ROK_EMAT.Rok), new Nullable<System.Int32>((int)v_NR_KOLEJNY_KAIMDEL), Language.Str(0, Strings.Repeat("#", v_Dl_Num_FenviVo) + "P0Z0"), Language.Str(16000, Strings.Repeat("#", v_Dl_Num_FenviVo) + "P0Z0"), new Nullable<System.Boolean>(true));
-v_ROK_EMAT.Rok = (int)ProgRaport_FENTEREN_WYDRUK.P_Nr_parti;
-v_NR_KOLEJNY_KAIMDEL = ProgRaport_FENTEREN_WYDRUK.P_Rok_EMAT.Rok;
+ProgRaport_FENTEREN_WYDRUK.Run(new Nullable<System.Int64>((long)v_NR_KOLEJNY_KAIMDEL), new Nullable<System.Int32>((int)v_ROK_EMAT.Rok), Language.Str(0, Strings.Repeat("#", v_Dl_Num_FenviVo) + "P0Z0"), Language.Str(16000, Strings.Repeat("#", v_Dl_Num_FenviVo) + "P0Z0"), new Nullable<System.Boolean>(true));
+v_NR_KOLEJNY_KAIMDEL = ProgRaport_FENTEREN_WYDRUK.P_Nr_parti;
+v_ROK_EMAT.Rok = ProgRaport_FENTEREN_WYDRUK.P_Rok_EMAT.Rok;
 ProcessKeys(true);
                 }
             }
