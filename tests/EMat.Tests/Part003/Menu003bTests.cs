@@ -18,63 +18,6 @@ namespace EMat.Tests.Part003
             KMPRuntime.Lang.Keyboard.KeyClear();
         }
 
-        private static void Tran(int rok, int mies, DateTime dzReal, int nrDok, string fenviVo)
-        {
-            var row = new Tabletran();
-            row.Rok.Rok = rok;
-            row.Mies = mies;
-            row.SyZak.SY_zakladu_Z = 1;
-            row.SyMag.SY_magazynu_Z = 2;
-            row.SyDok.SY_dokumentu_Z = "PZ";
-            row.NrDok.NR_dokumentu = nrDok;
-            row.LpDow.Nr_kolejny = 1;
-            row.DzWyst = dzReal;
-            row.DzReal = dzReal;
-            row.FenviVo.SY_asortymentu_Z = fenviVo;
-            row.Insert();
-        }
-
-        [Fact]
-        public void RokPlusMcListsTheDocumentLinesRealisedOutsideTheirYearAndMonth()
-        {
-            Fakes.Reset();
-            using var registry = new OwnRegistrations();
-            Repository.Register(typeof(EMat.X_RokPlusMc_Data_Realizacji.X_RokPlusMc_Data_Realizacji));
-            Fakes.Register(typeof(IiCentr), typeof(IiNaglowek_wydruku_WYDRUK), typeof(IiStopka_wydruku_WYDRUK), typeof(IiNagl_strony_linia_2_PROC), typeof(IiTN_decyzja));
-            string table = "tran_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string file = Path.GetTempFileName();
-            Tabletran.SetSource(table);
-            var program = (EMat.X_RokPlusMc_Data_Realizacji.X_RokPlusMc_Data_Realizacji)Repository.Provide<IX_RokPlusMc_Data_Realizacji>(null);
-            try
-            {
-                new Tabletran().CreateTable();
-                Tran(2026, 5, new DateTime(2026, 5, 10), 11, "ZGODNY-MAJ");
-                Tran(2026, 5, new DateTime(2026, 6, 2), 12, "CZERWIEC-W-MAJU");
-                Tran(2026, 6, new DateTime(2025, 6, 30), 13, "ROK-WCZESNIEJ");
-
-                // What RowFinalize sets before the selection step, after a yes and the print settings.
-                program.v_plik_LOS.Pelny_plik = file;
-                program.v_DL_strony.DL_strony_wydruku = 60;
-                program.v_szerokosc_wydruku = 77;
-                program.v_dl_nagl_WYDRUKU = 8;
-                program.v_dl_nagl_STRONY = 5;
-                EMat.X_RokPlusMc_Data_Realizacji.Selekcja.Provide(program).Run();
-
-                string report = File.ReadAllText(file);
-                Assert.DoesNotContain("ZGODNY-MAJ", report);
-                Assert.Contains("CZERWIEC-W-MAJU", report);
-                Assert.Contains("ROK-WCZESNIEJ", report);
-                Assert.Equal(2, program.v_LP);
-                Assert.True(program.Czy_byl_NAGL_wydruku);
-            }
-            finally
-            {
-                program.Dispose();
-                Tabletran.ResetSource();
-                new DataEngine("EMATSQL", "DROP TABLE " + DataEngine.MakeSafeName(table)).Execute();
-                File.Delete(file);
-            }
-        }
             private static void Document(int nrDok, int partner, DateTime dzReal)
         {
             var row = new TableDokoper();
@@ -434,63 +377,6 @@ namespace EMat.Tests.Part003
                 foreach (string table in new[] { tran, sdok, fenrarix })
                     new DataEngine("EMATSQL", "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
                 File.Delete(report);
-            }
-        }
-
-        [Fact]
-        public void TworzTranFifoLifo2PassesTheRangesConfirmedInItsDialogToThePrintStep()
-        {
-            Fakes.Reset();
-            using var registry = new OwnRegistrations();
-            Repository.Register(typeof(EMat.Tworz_TRAN_FIFOLIFO_2.Tworz_TRAN_FIFOLIFO_2));
-            Fakes.Register(typeof(IDrukuj_TRAN_FIFOLIFO_2), typeof(IKeyPressProgram));
-            var program = (EMat.Tworz_TRAN_FIFOLIFO_2.Tworz_TRAN_FIFOLIFO_2)Repository.Provide<ITworz_TRAN_FIFOLIFO_2>(null);
-            var main = new System.Windows.Forms.Form();
-            try
-            {
-                EMat.Const.EventMap.Initialize();
-                KMPRuntime.Flow.FormStack.Stack.MainForm = main;
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers = new KMPRuntime.Flow.MainFormHandlers(main);
-                program.PAR_Zak_Od.SY_zakladu_Z = 3;
-                program.PAR_Tolerancja_Ilo = 0.5m;
-                // The operator confirms the parameter dialog with OK once it is open (a dialog still open
-                // after some seconds is closed, so that the test fails instead of waiting).
-                KMPRuntime.Lang.Keyboard.KeyClear();
-                int ticks = 0;
-                using (var operatorHand = new System.Windows.Forms.Timer { Interval = 200 })
-                {
-                    operatorHand.Tick += (sender, e) =>
-                    {
-                        var dialog = program.TaskCzytaj_dane;
-                        if (dialog == null || !dialog.Visible) return;
-                        if (ticks++ == 0)
-                        {
-                            KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventUserAction1);
-                            dialog.ProcessKeys(true);
-                        }
-                        else if (ticks > 25)
-                        {
-                            operatorHand.Stop();
-                            dialog.Close();
-                        }
-                    };
-                    operatorHand.Start();
-                    program.Run();
-                }
-
-                string print = Fakes.Calls.Find(c => c.StartsWith("IDrukuj_TRAN_FIFOLIFO_2.Run("));
-                Assert.NotNull(print);
-                // Plants 3..999 (the open upper limit filled in), warehouses 0..99, batches 0..9999, the
-                // tolerances, the months 1..12 and no Esc: the dialog was confirmed.
-                Assert.StartsWith("IDrukuj_TRAN_FIFOLIFO_2.Run(3, 999, 0, 99, ", print);
-                Assert.EndsWith(", 0, 9999, 0.5, 0, 1, 12, False)", print);
-            }
-            finally
-            {
-                KMPRuntime.Lang.Keyboard.KeyClear();
-                KMPRuntime.Flow.FormStack.Stack.MainForm = null;
-                KMPRuntime.Flow.FormStack.Stack.MainHandlers = null;
-                main.Dispose();
             }
         }
 

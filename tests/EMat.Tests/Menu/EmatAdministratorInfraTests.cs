@@ -1,0 +1,735 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>The jobs of the menu EMAT > Administrator INFRA, each run from its entry in the main window.</summary>
+    [Collection("Parts")]
+    public class EmatAdministratorInfraTests : IDisposable
+    {
+        private readonly IDisposable start = ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
+        [Fact]
+        public void PrefixesAddsAPrefixForAPlantAndWarehouse()
+        {
+            new TablePrefixPodm().CreateTable();
+            Sql("EMATSQL", "DELETE FROM prefpodm");
+            Sql("EMATSQL", "INSERT INTO prefpodm (SyZak, SyMag, Prefix) VALUES (1, 1, 'AA')");
+            var seen = new List<string>();
+            int step = 0;
+            Form firstList = null;
+            MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Def_PrefiX_Podmiotow_do_NrDok", () =>
+            {
+                var list = MenuJob.Window<EMat.Obs_ParEMDod_PR.Brows>();
+                var add = MenuJob.Window<EMat.Obs_ParEMDod_PR.F4>();
+                if (Read(seen))
+                    return false;
+                if (step == 0 && list != null && add == null)
+                {
+                    firstList = list;
+                    Key(list, Keys.F4);
+                    step = 1;
+                }
+                else if (step == 1 && add != null)
+                {
+                    add.v_Syzak.SY_zakladu_Z = 2;
+                    add.v_SyMag.SY_magazynu_Z = 3;
+                    add.v_Prefix = "BB";
+                    Click(add.ButtonOK);
+                    step = 3;
+                }
+                else if (step == 3 && add == null && list != null)
+                {
+                    Later(list, list.Close);
+                    step = list == firstList ? 3 : 4;
+                }
+                return step == 4 && list == null;
+            });
+
+            Assert.Empty(seen);
+            Assert.Equal(new[] { "1 1 AA", "2 3 BB" }, Rows("EMATSQL", "SELECT SyZak, SyMag, Prefix FROM prefpodm ORDER BY SyZak")
+                .Select(r => r[0] + " " + r[1] + " " + r[2]));
+        }
+
+        /// <summary>
+        /// The print settings window: the report goes on the printer TXT (defined here) to the file of that short
+        /// name in the working folder.
+        /// </summary>
+        private static bool PrintToFile(string file)
+        {
+            var print = MenuJob.Window<EMat.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK>();
+            if (!Ready(print))
+                return false;
+            System.IO.File.Delete(file);
+            new TableDrukarki().CreateTable();
+            if (Rows("INFRA", "SELECT Typ FROM drukarki WHERE Typ = 'D' AND OperatorSymboldr = 'TXT'").Count == 0)
+            {
+                var printer = new TableDrukarki();
+                printer.Typ = "D";
+                printer.OperatorSymbol_dr_.Operator = "TXT";
+                printer.Opis_definicji = "Wydruk do pliku";
+                printer.Insert();
+            }
+            print.v_Symb_drukarki = "TXT";
+            print.v_PrnPlikView = "P";
+            print.Krotki_plik_wydruku.Krotki_plik = file;
+            Click(print.ButtonOK);
+            return true;
+        }
+
+        [Fact]
+        public void ItemsMoveTakesTheItems0To16000IntoTheEquipmentFileAndPrintsThem()
+        {
+            new TableParEmat().CreateTable();
+            new TableParametry().CreateTable();
+            new TableFenteren().CreateTable();
+            new TableFenterenWYP().CreateTable();
+            new TableFenterenDEL().CreateTable();
+            foreach (string table in new[] { "paremat", "paremdod", "fenteren", "kaimwyp", "kaimdel" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.WFenviVo = "#####";
+            settings.Insert();
+            var parameter = new TableParametry();
+            parameter.Program = "EMAT";
+            parameter.Rok_S.Rok = 2026;
+            parameter.Parametr = "KAIMWYP";
+            parameter.Typ = "L";
+            parameter.Logiczny.Tak_Nie_P = true;
+            parameter.Insert();
+            var earlier = new TableFenterenDEL();
+            earlier.Rok.Rok = 2026;
+            earlier.NrKolejny = 3;
+            earlier.FenviVo.SY_asortymentu_Z = "99999";
+            earlier.Insert();
+            foreach (string symbol in new[] { "00012", "15999", "16001", "ABCDE" })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = symbol;
+                item.NaMat.NZ_asortymentu = "ITEM " + symbol;
+                item.Insert();
+            }
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Przenies_KAIMdoFENTERENWyp0_16000",
+                () => Dump() | Decide(seen, true) | Read(seen) | PrintToFile("T132.TXT") && false));
+
+            Assert.Equal(new[] { "Czy mam uruchomić ?" }, seen);
+            Assert.Equal(new[] { "16001", "ABCDE" }, Rows("EMATSQL", "SELECT FenviVo FROM fenteren ORDER BY FenviVo").Select(r => r[0]));
+            Assert.Equal(new[] { "00012", "15999" }, Rows("EMATSQL", "SELECT FenviVo FROM kaimwyp ORDER BY FenviVo").Select(r => r[0]));
+            Assert.Equal(new[] { "00012", "15999" }, Rows("EMATSQL", "SELECT FenviVo FROM kaimdel WHERE Rok = 2026 AND NrKolejny = 4 ORDER BY FenviVo").Select(r => r[0]));
+            string printed = System.IO.File.ReadAllText("T132.TXT");
+            Assert.Contains("ITEM 00012", printed);
+            Assert.Contains("ITEM 15999", printed);
+        }
+
+        [Fact]
+        public void OpeningBalanceRepairTakesTheArchivesClosingBalanceIntoTheCard()
+        {
+            new TableFenrarix().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fenrarix");
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = 2;
+            card.FenviVo.SY_asortymentu_Z = "A-1";
+            card.IPrz01.ilosc = 4;
+            card.IRoz01.ilosc = 1;
+            card.Insert();
+            TableFenrarix_ROB_NAPRAWCZY.SetSource("tarch_FENRARIX");
+            try
+            {
+                new TableFenrarix_ROB_NAPRAWCZY().CreateTable();
+                Sql("EMATSQL", "DELETE FROM tarch_FENRARIX");
+                foreach (string symbol in new[] { "A-1", "A-GONE" })
+                {
+                    var archived = new TableFenrarix_ROB_NAPRAWCZY();
+                    archived.SyZak.SY_zakladu_Z = 1;
+                    archived.SyMag.SY_magazynu_Z = 2;
+                    archived.FenviVo.SY_asortymentu_Z = symbol;
+                    archived.IBORR.ilosc = 10;
+                    archived.IPrz01.ilosc = 5;
+                    archived.IRoz01.ilosc = 3;
+                    archived.Insert();
+                }
+            }
+            finally
+            {
+                TableFenrarix_ROB_NAPRAWCZY.ResetSource();
+            }
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Naprawa_IBORR_wg_archiwum_HF", () =>
+            {
+                var window = MenuJob.Window<EMat.Naprawa_IBORR_wg_archiwum_HF.Naprawa_IBORR_wg_archiwum_HF>();
+                Steps(window, () => Type(window.EditvSciezkaArchiwum_Pelny_plik, "tarch_"), () => Click(window.ButtonOK));
+                Dump(); Decide(seen, true);
+                Read(seen);
+                return false;
+            }));
+
+            Assert.Equal("12 15", string.Join(" ", Rows("EMATSQL", "SELECT IBORR, IBZOO FROM fenrarix").Single().Select(v => Convert.ToDecimal(v).ToString("0"))));
+        }
+
+        [Fact]
+        public void RenumberingGivesTheEquipmentCardsOfAnOldNumberTheNewOne()
+        {
+            new TableKaWyp().CreateTable();
+            Sql("EMATSQL", "DELETE FROM kawyp");
+            foreach (int number in new[] { 100, 300 })
+            {
+                var card = new TableKaWyp();
+                card.SyMOd.Konto_anal_ = number;
+                card.FenviVo.SY_asortymentu_Z = "K" + number;
+                card.Insert();
+            }
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Przenumerowanie_KAWYP_PROG", () =>
+            {
+                var pairs = MenuJob.Window<EMat.Przenumerowanie_KAWYP_PROG.X_Czytaj_numery>();
+                Steps(pairs, () => Type(pairs.Editve_Dawny_numer_Konto_anal_, "100"), () => Key(pairs, Keys.Enter),
+                    () => Type(pairs.Editve_Nowy_numer_Konto_anal_, "200"), () => Key(pairs, Keys.Enter), () => Click(pairs.ButtonOK));
+                Dump(); Decide(seen, true);
+                Read(seen);
+                return false;
+            }));
+
+            Assert.Equal(new[] { "Przenumerować ???" }, seen);
+            Assert.Equal(new[] { "K100 200", "K300 300" }, Rows("EMATSQL", "SELECT FenviVo, SyMOd FROM kawyp ORDER BY FenviVo").Select(r => r[0] + " " + r[1]));
+        }
+
+        [Fact]
+        public void ReconciliationExportsTheCardsOfAWarehouseWithTheirQuantityAtTheMonthsEnd()
+        {
+            new TableParEmat().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableFenteren().CreateTable();
+            foreach (string table in new[] { "paremat", "fenrarix", "fenteren" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var par = new TableParEmat();
+            par.Rok.Rok = 2026;
+            par.Miesiac = 3;
+            par.Insert();
+            foreach (var data in new[] { new { Mag = 2, Symbol = "RURA-10" }, new { Mag = 3, Symbol = "KLUCZ-1" } })
+            {
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = data.Mag;
+                card.FenviVo.SY_asortymentu_Z = data.Symbol;
+                card.IBORR.ilosc = 10;
+                card.IPrz01.ilosc = 5;
+                card.IRoz02.ilosc = 3;
+                card.IPrz04.ilosc = 100;
+                card.Insert();
+            }
+            var item = new TableFenteren();
+            item.FenviVo.SY_asortymentu_Z = "RURA-10";
+            item.NaMat.NZ_asortymentu = "RURA";
+            item.Insert();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "uzgodnienia") + "/";
+            var seen = new List<string>();
+            using (Settings("[MAGIC_LOGICAL_NAMES]", "EmDir=*" + folder))
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Uzgodnienia_FENRARIX_FENTEREN_PROG", () =>
+                {
+                    var window = MenuJob.Window<EMat.Uzgodnienia_FENRARIX_FENTEREN_PROG.Uzgodnienia_FENRARIX_FENTEREN_PROG>();
+                    Steps(window, () => Type(window.Editve_Syzak_SY_zakladu_Z, "1"), () => Type(window.Editve_SyMag_SY_magazynu_Z, "2"), () => Click(window.ButtonOK));
+                    Dump(); Decide(seen, true);
+                    Read(seen);
+                    return false;
+                }));
+
+            string cards = System.IO.File.ReadAllText(folder + "uzgodn/fenrarix.001");
+            Assert.Contains("RURA-10", cards);
+            Assert.Contains("12000", cards);
+            Assert.DoesNotContain("KLUCZ-1", cards);
+            Assert.Contains("RURA", System.IO.File.ReadAllText(folder + "uzgodn/fenteren.Txt"));
+        }
+
+        [Fact]
+        public void RemovingStockCardsDeletesAndArchivesTheEmptyCardsWithoutDocuments()
+        {
+            StockCardsToRemove();
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Usuwanie_kart_z_bazy_FENRARIX_WER2", () =>
+            {
+                var window = MenuJob.Window<EMat.Usuwanie_kart_z_bazy_FENRARIX_PR2.Usuwanie_kart_z_bazy_FENRARIX_PR2>();
+                if (Ready(window))
+                {
+                    window.v_Zaklad_OD.SY_zakladu_Z = 1;
+                    window.v_Zaklad_DO.SY_zakladu_Z = 5;
+                    window.v_Asortym_OD.SY_asortymentu_Z = "";
+                    window.v_Asortym_DO.SY_asortymentu_Z = "ZZZZZZZZ";
+                    Click(window.ButtonOK);
+                }
+                Dump(); Decide(seen, true);
+                Read(seen);
+                PrintToFile("T138.TXT");
+                return false;
+            }));
+
+            OnlyTheEmptyCardWithoutDocumentsWasRemoved(seen, "T138.TXT");
+        }
+
+        [Fact]
+        public void TestRemovingStockCardsDeletesAndArchivesTheEmptyCardsWithoutDocuments()
+        {
+            StockCardsToRemove();
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Test_Usuwanie_kart_z_bazy_FENRARIX_PR", () =>
+            {
+                var window = MenuJob.Window<EMat.Usuwanie_kart_z_bazy_FENRARIX_PR.Usuwanie_kart_z_bazy_FENRARIX_PR>();
+                if (Ready(window))
+                {
+                    window.v_Zaklad_OD.SY_zakladu_Z = 1;
+                    window.v_Zaklad_DO.SY_zakladu_Z = 5;
+                    window.v_Asortym_OD.SY_asortymentu_Z = "";
+                    window.v_Asortym_DO.SY_asortymentu_Z = "ZZZZZZZZ";
+                    Click(window.ButtonOK);
+                }
+                Dump(); Decide(seen, true);
+                Read(seen);
+                PrintToFile("T193.TXT");
+                return false;
+            }));
+
+            OnlyTheEmptyCardWithoutDocumentsWasRemoved(seen, "T193.TXT");
+        }
+
+        /// <summary>Cards of plants 1 and 7: A (empty), B (5 at the year's start), C (empty, with a document of 2026).</summary>
+        private static void StockCardsToRemove()
+        {
+            new TableParEmat().CreateTable();
+            new TableFenrarix().CreateTable();
+            new TableFenrarixDEL().CreateTable();
+            new Tabletran().CreateTable();
+            foreach (string table in new[] { "paremat", "fenrarix", "kamadel", "tran" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var par = new TableParEmat();
+            par.Rok.Rok = 2026;
+            par.Insert();
+            foreach (var data in new[] { new { Zak = 1, Symbol = "A", Stock = 0m }, new { Zak = 1, Symbol = "B", Stock = 5m }, new { Zak = 1, Symbol = "C", Stock = 0m }, new { Zak = 7, Symbol = "D", Stock = 0m } })
+            {
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = data.Zak;
+                card.SyMag.SY_magazynu_Z = 1;
+                card.FenviVo.SY_asortymentu_Z = data.Symbol;
+                card.IBORRUB.ilosc = data.Stock;
+                card.Insert();
+            }
+            var tran = new Tabletran();
+            tran.SyZak.SY_zakladu_Z = 1;
+            tran.SyMag.SY_magazynu_Z = 1;
+            tran.FenviVo.SY_asortymentu_Z = "C";
+            tran.Rok.Rok = 2026;
+            tran.Mies = 3;
+            tran.SyDok.SY_dokumentu_Z = "PZ";
+            tran.Insert();
+        }
+
+        /// <summary>Only A of plants 1-5 went: out of fenrarix, archived under the year's first removal number, printed.</summary>
+        private static void OnlyTheEmptyCardWithoutDocumentsWasRemoved(List<string> seen, string printed)
+        {
+            Assert.StartsWith("Usunąć KARTOTEKI MAGAZYNOWE", seen[0]);
+            Assert.Equal(new[] { "B", "C", "D" }, Rows("EMATSQL", "SELECT FenviVo FROM fenrarix ORDER BY FenviVo").Select(r => r[0]));
+            Assert.Equal(new[] { "A 2026 1" }, Rows("EMATSQL", "SELECT FenviVo, Rok, NrKolejny FROM kamadel").Select(r => r[0] + " " + r[1] + " " + r[2]));
+            Assert.Contains(" A ", System.IO.File.ReadAllText(printed));
+        }
+
+        [Fact]
+        public void UsersF5ChangesTheDescriptionOfTheUserUnderTheCursor()
+        {
+            new TableUzytkownicy().CreateTable();
+            Sql("INFRA", "DELETE FROM uzytkown");
+            foreach (var data in new[] { new { Name = "EWA", Text = "Ewa z magazynu" }, new { Name = "ADAM", Text = "Adam z biura" } })
+            {
+                var user = new TableUzytkownicy();
+                user.Nazwa = data.Name;
+                user.Opis = data.Text;
+                user.Terminal = "ansic.tdf";
+                user.Insert();
+            }
+            Form changed = null;
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Uzytkownicy", () =>
+            {
+                var list = MenuJob.Window<EMat.Uzytkownicy_PR.Brows>();
+                var form = MenuJob.Window<EMat.Uzytkownicy_PR.F4F5>();
+                if (form != null && Steps(form, () => Type(form.Editv_Opis, "Adam kierownik"), () => Key(form, Keys.Enter), () => Key(form, Keys.Control | Keys.F4)))
+                    changed = form;
+                else if (form == null && list != null && changed == null)
+                    Steps(list, () => Key(list, Keys.F5));
+                else if (form == null && changed != null && Ready(list))
+                    Key(list, Keys.Escape);
+                return false;
+            }));
+
+            Assert.Equal(new[] { "ADAM Adam kierownik", "EWA Ewa z magazynu" }, Rows("INFRA", "SELECT Nazwa, Opis FROM uzytkown ORDER BY Nazwa").Select(r => r[0] + " " + r[1]));
+        }
+
+        /// <summary>The settings of the year 2026, month 3, item symbols of 20 characters counted by their first dFenviVo.</summary>
+        private static void Settings2026(int dFenviVo)
+        {
+            new TableParEmat().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremat");
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 3;
+            settings.DFenviVo = dFenviVo;
+            settings.WFenviVo = "XXXXXXXXXXXXXXXXXXXX";
+            settings.Insert();
+        }
+
+        /// <summary>Runs the job whose window takes its ranges as they open: the operator closes it (Ctrl+F4), answers Tak and prints to the file.</summary>
+        private static List<string> RunRangesToFile<T>(string entry, string file) where T : Form
+        {
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click(entry, () =>
+            {
+                var window = MenuJob.Window<T>();
+                Dump();
+                if (!Decide(seen, true) && !Read(seen) && !PrintToFile(file) && window != null && Ready(window))
+                    Key(window, Keys.Control | Keys.F4);
+                return false;
+            }));
+            return seen;
+        }
+
+        private static void Item(string symbol, string name)
+        {
+            var item = new TableFenteren();
+            item.FenviVo.SY_asortymentu_Z = symbol;
+            item.NaMat.NZ_asortymentu = name;
+            item.Insert();
+        }
+
+        private static void StockCard(string symbol, string name, int warehouse = 2)
+        {
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyMag.SY_magazynu_Z = warehouse;
+            card.FenviVo.SY_asortymentu_Z = symbol;
+            card.NaMat.NZ_asortymentu = name;
+            card.Insert();
+        }
+
+        private static void EquipmentCard(string symbol, string name, int station = 20)
+        {
+            var card = new TableKaWyp();
+            card.SyZak.SY_zakladu_Z = 1;
+            card.SyStan.Konto_anal_ = station;
+            card.SyMOd.Konto_anal_ = 30;
+            card.FenviVo.SY_asortymentu_Z = symbol;
+            card.NaMat.NZ_asortymentu = name;
+            card.Insert();
+        }
+
+        [Fact]
+        public void RepeatedIndexesPrintsTheItemsWhoseShortSymbolStandsMoreThanOnce()
+        {
+            Settings2026(5);
+            new TableFenteren().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fenteren");
+            Item("KLUCZ-1", "KLUCZ PIERWSZY");
+            Item("KLUCZ-2", "KLUCZ DRUGI");
+            Item("RURA-10", "RURA");
+            RunRangesToFile<EMat.Wielokr_indeksy_asortym_PROG.Wielokr_indeksy_asortym_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Wielokrotne_indeksy_asortym_", "T139.TXT");
+
+            string printed = System.IO.File.ReadAllText("T139.TXT");
+            Assert.Contains("KLUCZ PIERWSZY", printed);
+            Assert.Contains("KLUCZ DRUGI", printed);
+            Assert.DoesNotContain("RURA", printed);
+            Assert.Equal(3, Rows("EMATSQL", "SELECT FenviVo FROM fenteren").Count);
+        }
+
+        [Fact]
+        public void RepeatedStockCardsPrintsTheCardsWhoseShortSymbolRepeats()
+        {
+            Settings2026(4);
+            new TableFenrarix().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fenrarix");
+            StockCard("S8T0A", "Samotna karta");
+            StockCard("S8T1A", "Pierwsza karta");
+            StockCard("S8T1B", "Druga karta");
+            StockCard("S8T2A", "Ostatnia karta");
+            RunRangesToFile<EMat.Wielokr_kartot_magazyn_PROG.Wielokr_kartot_magazyn_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Wielokrotne_kartoteki_magazyn", "T140.TXT");
+
+            string printed = System.IO.File.ReadAllText("T140.TXT");
+            Assert.Contains("DRUGA KARTA", printed);
+            Assert.DoesNotContain("SAMOTNA KARTA", printed);
+            Assert.DoesNotContain("OSTATNIA KARTA", printed);
+        }
+
+        [Fact]
+        public void RepeatedEquipmentCardsPrintsTheCardsWhoseShortSymbolRepeats()
+        {
+            Settings2026(4);
+            new TableKaWyp().CreateTable();
+            Sql("EMATSQL", "DELETE FROM kawyp");
+            EquipmentCard("S8W0A", "Samotny stol");
+            EquipmentCard("S8W1A", "Pierwsze krzeslo");
+            EquipmentCard("S8W1B", "Drugie krzeslo");
+            var seen = RunRangesToFile<EMat.Wielokr_kartot_wyposaz_PROG.Wielokr_kartot_wyposaz_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Wielokrotne_kartoteki_wyposaz", "T141.TXT");
+
+            string printed = System.IO.File.ReadAllText("T141.TXT");
+            Assert.Contains("DRUGIE KRZESLO", printed);
+            Assert.DoesNotContain("SAMOTNY STOL", printed);
+            Assert.Contains("Funkcja zakończona poprawnie ...", seen);
+        }
+
+        [Fact]
+        public void StockCardsConsistencyPrintsTheCardsWhoseIndexTheCatalogueLacks()
+        {
+            Settings2026(20);
+            new TableFenteren().CreateTable();
+            new TableFenrarix().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fenteren");
+            Sql("EMATSQL", "DELETE FROM fenrarix");
+            Item("RURA-10", "RURA");
+            StockCard("RURA-10", "KARTA RURA-10");
+            StockCard("ZGUBA-7", "KARTA ZGUBA-7");
+            RunRangesToFile<EMat.Spojnosc_kartot_magazyn_PROG.Spojnosc_kartot_magazyn_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Spojnosc_kartoteki_magazyn_", "T142.TXT");
+
+            string printed = System.IO.File.ReadAllText("T142.TXT");
+            Assert.Contains("KARTA ZGUBA-7", printed);
+            Assert.DoesNotContain("KARTA RURA-10", printed);
+        }
+
+        [Fact]
+        public void EquipmentCardsConsistencyPrintsTheCardsWhoseIndexTheCatalogueLacks()
+        {
+            Settings2026(20);
+            new TableFenteren().CreateTable();
+            new TableKaWyp().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fenteren");
+            Sql("EMATSQL", "DELETE FROM kawyp");
+            Item("RURA-10", "RURA");
+            EquipmentCard("RURA-10", "KARTA RURA-10", 10);
+            EquipmentCard("ZGUBA-7", "KARTA ZGUBA-7", 11);
+            RunRangesToFile<EMat.Spojnosc_kartot_wyposaz_PROG.Spojnosc_kartot_wyposaz_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Spojnosc_kartoteki_wyposaz_", "T143.TXT");
+
+            string printed = System.IO.File.ReadAllText("T143.TXT");
+            Assert.Contains("KARTA ZGUBA-7", printed);
+            Assert.DoesNotContain("KARTA RURA-10", printed);
+        }
+
+        [Fact]
+        public void DiscrepanciesPrintsTheCardsWhoseValueDoesNotAgreeWithTheirQuantity()
+        {
+            Settings2026(20);
+            new TableFenrarix().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fenrarix");
+            foreach (var data in new[] { new { Symbol = "ZGODNA-1", Value = 25m }, new { Symbol = "BLEDNA-2", Value = 0m } })
+            {
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = data.Symbol;
+                card.CenaEw.Cena = 2.5m;
+                card.IBORR.ilosc = 10;
+                card.IBZOO.ilosc = 10;
+                card.WBORR.wartosc = data.Value;
+                card.WBZOO.wartosc = data.Value;
+                card.Insert();
+            }
+            var seen = RunRangesToFile<EMat.Niezgodnosci_FENRARIX_PROG.Niezgodnosci_FENRARIX_PROG>("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Niezgodnosci_FENRARIX", "T144.TXT");
+
+            Assert.Equal("Uruchomić raport?", seen[0]);
+            string printed = System.IO.File.ReadAllText("T144.TXT");
+            Assert.Contains("BLEDNA-2", printed);
+            Assert.DoesNotContain("ZGODNA-1", printed);
+        }
+
+        /// <summary>Confirms the window of this type with its OK button once it waits for the operator.</summary>
+        private static bool Confirm<T>() where T : Form
+        {
+            var window = MenuJob.Window<T>();
+            if (!Ready(window))
+                return false;
+            Click((Button)typeof(T).GetField("ButtonOK").GetValue(window));
+            return true;
+        }
+
+        private static void Batch(string symbol, decimal received, decimal issued)
+        {
+            var batch = new TableFIFOLIFO();
+            batch.Rok.Rok = 2026;
+            batch.Mies = 3;
+            batch.SyZak.SY_zakladu_Z = 1;
+            batch.SyMag.SY_magazynu_Z = 2;
+            batch.FenviVo.SY_asortymentu_Z = symbol;
+            batch.DzPartii = new DateTime(2026, 3, 2);
+            batch.NrKol.Nr_kolejny = 1;
+            batch.IxvaRaP.ilosc = received;
+            batch.IxvaRaR.ilosc = issued;
+            batch.Insert();
+        }
+
+        private static void Line(string symbol, int month, DateTime realised, int number, decimal quantity = 0)
+        {
+            var line = new Tabletran();
+            line.Rok.Rok = 2026;
+            line.Mies = month;
+            line.SyZak.SY_zakladu_Z = 1;
+            line.SyMag.SY_magazynu_Z = 2;
+            line.SyDok.SY_dokumentu_Z = "PZ";
+            line.NrDok.NR_dokumentu = number;
+            line.LpDow.Nr_kolejny = 1;
+            line.DzWyst = realised;
+            line.DzReal = realised;
+            line.FenviVo.SY_asortymentu_Z = symbol;
+            line.Ilo.ilosc = quantity;
+            line.Insert();
+        }
+
+        [Fact]
+        public void TranFifoLifoCheckRebuildsTheCheckTableAndBrowsesIt()
+        {
+            Settings2026(20);
+            new TableFIFOLIFO().CreateTable();
+            new Tabletran().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fifolifo");
+            Sql("EMATSQL", "DELETE FROM tran");
+            Batch("PARTIA-1", 5, 0);
+            var seen = new List<string>();
+            var shown = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Pokaz_TRAN_FIFOLIFO", () =>
+            {
+                Dump();
+                var browse = MenuJob.Window<EMat.Pokaz_TRAN_FIFOLIFO.X_Browse>();
+                if (Ready(browse))
+                {
+                    for (int row = 0; browse.DataSourcetableROB_Sprawdzenie.HasRow(row); row++)
+                        shown.Add(browse.DataSourcetableROB_Sprawdzenie.ReadRow(row)["FenviVo"].ToString().Trim() + " "
+                            + Convert.ToDecimal(browse.DataSourcetableROB_Sprawdzenie.ReadRow(row)["F_IloP"]).ToString("0"));
+                    Key(browse, Keys.Escape);
+                }
+                else if (!Decide(seen, true) && !Read(seen))
+                    Confirm<EMat.Tworz_TRAN_FIFOLIFO.Czytaj_dane>();
+                return false;
+            }));
+
+            Assert.Equal("Sprawdzic TRAN i FIFOLIFO?", seen[0]);
+            Assert.Contains("PARTIA-1 5", shown);
+        }
+
+        [Fact]
+        public void FifoLifoControlPrintsTheBatchesWhoseDifferenceExceedsTheTolerance()
+        {
+            Settings2026(20);
+            new TableFIFOLIFO().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fifolifo");
+            Batch("ROZNICA-1", 10, 4);
+            Batch("ZGODNA-2", 5, 5);
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_KOntrola_FiFo_LiFo", () =>
+            {
+                Dump();
+                if (!Decide(seen, true) && !Read(seen) && !PrintToFile("T146.TXT"))
+                    Confirm<EMat.Tworz_TRAN_FIFOLIFO_2.Czytaj_dane>();
+                return false;
+            }));
+
+            string printed = System.IO.File.ReadAllText("T146.TXT");
+            Assert.Contains("ROZNICA-1", printed);
+            Assert.DoesNotContain("ZGODNA-2", printed);
+        }
+
+        [Fact]
+        public void YearAndMonthAgainstRealisationPrintsTheLinesRealisedOutsideTheirMonth()
+        {
+            new Tabletran().CreateTable();
+            Sql("EMATSQL", "DELETE FROM tran");
+            Line("ZGODNY-MAJ", 5, new DateTime(2026, 5, 10), 11);
+            Line("CZERWIEC-W-MAJU", 5, new DateTime(2026, 6, 2), 12);
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_RokPlusMc_Data_Realizacji", () =>
+            {
+                Dump();
+                if (!Decide(seen, true))
+                    PrintToFile("T147.TXT");
+                Read(seen);
+                return false;
+            }));
+
+            string printed = System.IO.File.ReadAllText("T147.TXT");
+            Assert.Contains("CZERWIEC-W-MAJU", printed);
+            Assert.DoesNotContain("ZGODNY-MAJ", printed);
+        }
+
+        [Fact]
+        public void StockCardsAgainstTheirArchiveReportsTheCardsMissingOnEitherSide()
+        {
+            new TableFenrarix().CreateTable();
+            new TableFenrarixArch().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fenrarix");
+            Sql("EMATSQL", "DELETE FROM kamaarch");
+            StockCard("X-1", "");
+            StockCard("X-2", "");
+            foreach (string symbol in new[] { "X-1", "X-3" })
+            {
+                var card = new TableFenrarixArch();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = symbol;
+                card.Insert();
+            }
+            System.IO.File.Delete("FENRARIX_ARCH.txt");
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Porownanie_FENRARIX_i_FENRARIX_ARCH", () =>
+            {
+                Decide(seen, true);
+                Read(seen);
+                return false;
+            }));
+
+            Assert.Equal("Brak w FENRARIX ARCH: 1\nBrak w FENRARIX: 1\nRaport: FENRARIX_ARCH.txt", string.Join("\n", seen.Last().Split('\n').Select(l => l.Trim())));
+            string printed = System.IO.File.ReadAllText("FENRARIX_ARCH.txt");
+            Assert.Contains("X-2", printed);
+            Assert.Contains("X-3", printed);
+            Assert.DoesNotContain("X-1", printed);
+        }
+
+        [Fact]
+        public void StockCardsAgainstDocumentsPrintsTheCardsWhoseMonthDoesNotAgree()
+        {
+            Settings2026(20);
+            new TableFenrarix().CreateTable();
+            new Tabletran().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fenrarix");
+            Sql("EMATSQL", "DELETE FROM tran");
+            foreach (string symbol in new[] { "ZGODNA-1", "ROZNA-2" })
+            {
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = symbol;
+                card.NaMat.NZ_asortymentu = "KARTA " + symbol;
+                card.IPrz03.ilosc = 5;
+                card.Insert();
+                Line(symbol, 3, new DateTime(2026, 3, 5), symbol == "ZGODNA-1" ? 1 : 2, symbol == "ZGODNA-1" ? 5 : 4);
+            }
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_sprawdzajace_Sprawdzenie_FENRARIX_TRAN", () =>
+            {
+                Dump();
+                var window = MenuJob.Window<EMat.Sprawdzenie_FenraRix_Tran_PROG.Sprawdzenie_FenraRix_Tran_PROG>();
+                if (!Decide(seen, true) && !Read(seen) && !PrintToFile("T149.TXT"))
+                    Steps(window, () => Type(window.Editve_Zaklad_SY_zakladu_Z, "1"), () => Key(window, Keys.Enter),
+                        () => Type(window.Editve_Magazyn_SY_magazynu_Z, "2"), () => Key(window, Keys.Enter),
+                        () => Type(window.EditAsort_Do_SY_asortymentu_Z, "ZZZZ"), () => Key(window, Keys.Enter), () => Click(window.ButtonOK));
+                return false;
+            }));
+
+            string printed = System.IO.File.ReadAllText("T149.TXT");
+            Assert.Contains("ROZNA-2", printed);
+            Assert.DoesNotContain("ZGODNA-1", printed);
+        }
+    }
+}
