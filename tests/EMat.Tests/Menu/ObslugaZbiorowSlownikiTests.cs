@@ -388,7 +388,7 @@ namespace EMat.Tests.Menu
     }
 
     /// <summary>What the operator does at a menu job's windows: keys, typing, buttons, message boxes, the print dialog.</summary>
-    internal static class Operator
+    public static partial class Operator
     {
         /// <summary>
         /// Signs the operator jan in with these rights, from a users store of his own, the keys bound to their events as
@@ -457,13 +457,6 @@ namespace EMat.Tests.Menu
             }));
         }
 
-        /// <summary>Types the text into the editor that has the cursor.</summary>
-        public static void Type(Control editor, string text)
-        {
-            editor.Focus();
-            editor.Text = text;
-        }
-
         /// <summary>Types into the editors one after another, moving on from each, then clicks the button.</summary>
         public static void Fill(Button ok, params (Control editor, string text)[] fields)
         {
@@ -476,16 +469,6 @@ namespace EMat.Tests.Menu
                 }
                 ok.Focus();
                 ok.PerformClick();
-            }));
-        }
-
-        /// <summary>Moves to the button and clicks it.</summary>
-        public static void Click(Button button)
-        {
-            button.BeginInvoke((Action)(() =>
-            {
-                button.Focus();
-                button.PerformClick();
             }));
         }
 
