@@ -100,6 +100,8 @@ namespace EMat.Tests.Menu
                     list.BeginInvoke((MethodInvoker)delegate { Keyboard.KeyPut(EventDefs.KeyF5); list.ProcessKeys(true); });
                     return false;
                 }
+                if (lines == null)
+                    return false;
                 list.Close();
                 return true;
             });
