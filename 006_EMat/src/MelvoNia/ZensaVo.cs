@@ -8,7 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime;
-namespace MelvoNia
+namespace EMat
 {
 namespace iDefinicja_DR_PR
 {

@@ -5,10 +5,10 @@ using KMPRuntime.Attribute;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
 using LannoDex;
-namespace MelvoNia.WymianaKontWydruk_SELBEVEX_PROC
+namespace EMat.WymianaKontWydruk_NTPK_PROC
 {
 	/// Wymiana Kont
-	public class WymianaKontWydruk_SELBEVEX_PROC : EMat.AllPrograms.IWymianaKontWydruk_SELBEVEX_PROC
+	public class WymianaKontWydruk_NTPK_PROC : EMat.AllPrograms.IWymianaKontWydruk_NTPK_PROC
 	{
 		private const string format_P_Konto1 = "###";
 		private const string format_P_Konto2 = "###";
@@ -167,8 +167,8 @@ namespace MelvoNia.WymianaKontWydruk_SELBEVEX_PROC
 		#region Parent support
 		[ParentProgram(true, true)]
 		public object parent;
-		public WymianaKontWydruk_SELBEVEX_PROC() { RegisterFields(); }
-		public WymianaKontWydruk_SELBEVEX_PROC(object parentControl)
+		public WymianaKontWydruk_NTPK_PROC() { RegisterFields(); }
+		public WymianaKontWydruk_NTPK_PROC(object parentControl)
 		{
 			parent = parentControl;
 			RegisterFields();
@@ -240,10 +240,10 @@ namespace MelvoNia.WymianaKontWydruk_SELBEVEX_PROC
 		}
 		#endregion
 		#region Framework support
-		public static WymianaKontWydruk_SELBEVEX_PROC Provide(
+		public static WymianaKontWydruk_NTPK_PROC Provide(
 			object parentControl)
 		{
-			return new WymianaKontWydruk_SELBEVEX_PROC(parentControl);
+			return new WymianaKontWydruk_NTPK_PROC(parentControl);
 		}
 
 		/// Class Body
