@@ -1,6 +1,7 @@
 // Stand-in for the KMPRuntime library (not shipped with the project): written from its callers.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 
@@ -189,13 +190,43 @@ namespace KMPRuntime.Flow
             {
                 for (int i = start + 1; i <= end; i++)
                     if (!Flow(i, true, keyboard))
+                    {
+                        Stay(form, i - 1, to);
                         return;
+                    }
             }
             else
             {
                 for (int i = start - 1; i >= end; i--)
                     if (!Flow(i, false, keyboard))
                         return;
+            }
+        }
+
+        /// <summary>
+        /// A forward move that the flow refused at a field leaves the cursor on that field: the control entered (a
+        /// button clicked, the next field) does not get it, unless the task has already put the cursor elsewhere.
+        /// </summary>
+        private void Stay(Control form, int tabIndex, Control to)
+        {
+            if (form == null || !ReferenceEquals(currentControl, to))
+                return;
+            Control field = Fields(form).FirstOrDefault(c => c.TabIndex == tabIndex && c.CanSelect && !(c is ButtonBase));
+            if (field == null)
+                return;
+            currentControl = field;
+            Runtime.Focus(field);
+            // the move under way enters its control after this: once it is done, the cursor counts as back here
+            form.BeginInvoke((MethodInvoker)delegate { if (field.Focused) currentControl = field; });
+        }
+
+        private static IEnumerable<Control> Fields(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in Fields(c))
+                    yield return inner;
             }
         }
 
@@ -302,6 +333,14 @@ namespace KMPRuntime.Flow
             }
             finally
             {
+                // A closed window leaves its owner and its owned windows: its finaliser, run at the end of the process,
+                // would otherwise lay out windows whose fonts are gone.
+                if (!form.IsDisposed)
+                {
+                    foreach (Form owned in form.OwnedForms)
+                        owned.Owner = null;
+                    form.Owner = null;
+                }
                 dialog = null;
                 IsActive = false;
                 FormStack.Stack.Remove(this);
