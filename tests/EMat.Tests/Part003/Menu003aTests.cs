@@ -374,27 +374,6 @@ namespace EMat.Tests.Part003
         }
 
         [Fact]
-        public void ReservationListStartOpensTheOperatorsListWithTheFiltersAfterOkOnly()
-        {
-            Repository.Register(typeof(EMat.Lista_Rezerwacji_Start.Lista_Rezerwacji_Start));
-            Fakes.Register(typeof(ILista_Rezerwacji_Operatora));
-
-            var cancelled = (EMat.Lista_Rezerwacji_Start.Lista_Rezerwacji_Start)Repository.Provide<ILista_Rezerwacji_Start>(null);
-            Keyboard.KeyPut(EventDefs.KeyEsc);
-            WithMainWindow(cancelled.Run);
-            Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("ILista_Rezerwacji_Operatora.Run("));
-
-            var program = (EMat.Lista_Rezerwacji_Start.Lista_Rezerwacji_Start)Repository.Provide<ILista_Rezerwacji_Start>(null);
-            program.v_Zaklad.SY_zakladu_Z = 12;
-            program.v_tylko_opertaora = true;
-            Keyboard.KeyPut(EventDefs.EventUserAction1);   // OK
-            WithMainWindow(program.Run);
-
-            Assert.True(program.v_bylo_ok);
-            Assert.Equal(new[] { "ILista_Rezerwacji_Operatora.Run(12, 0, False, True)" }, Fakes.Calls.FindAll(c => c.StartsWith("ILista_Rezerwacji_Operatora.Run(")));
-        }
-
-        [Fact]
         public void QueueRepairDeletesTheRequestsIssuedInFullAndCountsThem()
         {
             new TableKolejkaZap().CreateTable();

@@ -59,27 +59,6 @@ namespace EMat.Tests.Part003
         }
 
         [Fact]
-        public void QueueListStartOpensTheQueueBrowserWithTheFiltersAfterOkOnly()
-        {
-            Repository.Register(typeof(EMat.Lista_Kolejka_Start.Lista_Kolejka_Start));
-            Fakes.Register(typeof(IPrzegladarka_kolejki_PROC_1));
-
-            var cancelled = (EMat.Lista_Kolejka_Start.Lista_Kolejka_Start)Repository.Provide<ILista_Kolejka_Start>(null);
-            Keyboard.KeyPut(EventDefs.KeyEsc);
-            WithMainWindow(cancelled.Run);
-            Assert.DoesNotContain(Fakes.Calls, c => c.StartsWith("IPrzegladarka_kolejki_PROC_1.Run("));
-
-            var program = (EMat.Lista_Kolejka_Start.Lista_Kolejka_Start)Repository.Provide<ILista_Kolejka_Start>(null);
-            program.v_Zaklad.SY_zakladu_Z = 12;
-            program.v_SyStan.Konto_anal_ = 345;
-            Keyboard.KeyPut(EventDefs.EventUserAction1);   // OK
-            WithMainWindow(program.Run);
-
-            Assert.True(program.v_bylo_ok);
-            Assert.Equal(new[] { "IPrzegladarka_kolejki_PROC_1.Run(12, 345, )" }, Fakes.Calls.FindAll(c => c.StartsWith("IPrzegladarka_kolejki_PROC_1.Run(")));
-        }
-
-        [Fact]
         public void FifoTransferHandsTheChosenMonthToTheArchiveCarryOverAfterAYes()
         {
             Repository.Register(typeof(EMat.Przenoszenie_Fifo_NARZ.Przenoszenie_Fifo_NARZ));

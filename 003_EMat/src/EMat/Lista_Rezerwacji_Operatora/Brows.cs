@@ -86,7 +86,7 @@ using LannoDex;
                 DataSourcetableFenrarixRezerwacja.AddOption("OperatorRezerwuje", Language.CondValue(operatora, tableFenrarixRezerwacja.PrepareOperatorRezerwuje(KMPRuntime.Auth.Users.User(0).ToUpper())));
                 DataSourcetableFenrarixRezerwacja.InitSource();
             }
-            tableFenterenLink19.SetFields("FenviVo,NaMat,Jemi1");
+            tableFenterenLink19.SetFields("FenviVo,WyrCen,NaMat,Jemi1");
             tableFenterenLink19.CreateTable();
             tableFenterenLink19.SetWhereFilter("(FenviVo = @FenviVoMin)");
             tableFenterenLink19.SetOrder(tableFenterenLink19.GetKey(1, true));

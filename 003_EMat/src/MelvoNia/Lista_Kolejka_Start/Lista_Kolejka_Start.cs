@@ -226,6 +226,7 @@ namespace EMat.Lista_Kolejka_Start {
             ButtonAnuluj.Text = "&Anuluj";
             ButtonAnuluj.TabIndex = 4;
             ButtonAnuluj.Click += delegate { Keyboard.KeyPut(EventDefs.EventUserAction2); ProcessKeys(false); };
+            Controls.AddRange(new Control[] { LabelZaklad, Editv_Zaklad_SY_zakladu_Z, LabelSyStan, Editv_SyStan_Konto_anal_, Checkv_tylko_opertaora, ButtonOK, ButtonAnuluj });
             ClientSize = new Size(260, 144);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;

@@ -15,7 +15,7 @@ namespace EMat.Przegladarka_kolejki_PROC_1
     using LannoDex;
 
     /// <summary>
-    /// The requisition queue (KolejkaZap) of plant P_Zaklad and operator P_Operator, of cost centre P_Systan unless
+    /// The requisition queue (KolejkaZap) of plant P_Zaklad and of operator P_Operator if one is given, of cost centre P_Systan unless
     /// v_Wszystko: number, item, quantity. Esc ends.
     /// </summary>
     public class Brows : Form
@@ -51,15 +51,14 @@ namespace EMat.Przegladarka_kolejki_PROC_1
         {
             this.tableKolejkaZap.SetFields("id_num,FenviVo,SyZak,SyStanKolejki,IdUzytKolejki,RokZap,NrZap,LpZap,DZTermin,Ilosc");
             this.tableKolejkaZap.CreateTable();
-            this.tableKolejkaZap.SetWhereFilter("(SyZak = @SyZakMin) AND (IdUzytKolejki = @IdUzytKolejkiMin) AND ((@parent_v_Wszystko = 1) OR (@parent_P_Systan_Konto_anal_ = SyStanKolejki))");
+            this.tableKolejkaZap.SetWhereFilter("(SyZak = @SyZakMin) AND ((@IdUzytKolejkiMinOption = 1) OR (IdUzytKolejki = @IdUzytKolejkiMin)) AND ((@parent_v_Wszystko = 1) OR (@parent_P_Systan_Konto_anal_ = SyStanKolejki))");
             this.tableKolejkaZap.SetOrder(this.tableKolejkaZap.GetKey(1, true));
             this.DataSourcetableKolejkaZap = this.tableKolejkaZap.GetSource();
             if (this.DataSourcetableKolejkaZap != null)
             {
                 this.DataSourcetableKolejkaZap.AddQuery("SyZakMin", this.tableKolejkaZap.PrepareSyZak(this.parent.P_Zaklad.SY_zakladu_Z));
                 this.DataSourcetableKolejkaZap.AddQuery("SyZakMax", this.tableKolejkaZap.PrepareSyZak(this.parent.P_Zaklad.SY_zakladu_Z));
-                this.DataSourcetableKolejkaZap.AddQuery("IdUzytKolejkiMin", this.tableKolejkaZap.PrepareIdUzytKolejki(this.parent.P_Operator.Operator));
-                this.DataSourcetableKolejkaZap.AddQuery("IdUzytKolejkiMax", this.tableKolejkaZap.PrepareIdUzytKolejki(this.parent.P_Operator.Operator));
+                this.DataSourcetableKolejkaZap.AddOption("IdUzytKolejkiMin", this.tableKolejkaZap.PrepareIdUzytKolejki(Language.CondValue(Strings.STrim(this.parent.P_Operator.Operator) != "", this.parent.P_Operator.Operator)));
                 this.DataSourcetableKolejkaZap.Add("parent_v_Wszystko", this.parent.v_Wszystko);
                 this.DataSourcetableKolejkaZap.Add("parent_P_Systan_Konto_anal_", this.parent.P_Systan.Konto_anal_);
                 this.DataSourcetableKolejkaZap.InitSource();

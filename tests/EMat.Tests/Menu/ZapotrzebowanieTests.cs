@@ -1,0 +1,205 @@
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>The main window's Zapotrzebowanie menu: requests for a new item, the reservations, the requisition queue.</summary>
+    [Collection("Parts")]
+    public class ZapotrzebowanieTests
+    {
+        [Fact]
+        public void WniosekODopisanieIndeksuGivesTheRequestUnderTheCursorItsItemAndRefusesAnEmptySymbol()
+        {
+            new TableZP_DopiszFENTEREN().CreateTable();
+            new TableFenteren().CreateTable();
+            Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM zpkaim");
+            Operator.Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo IN ('', 'Z-91')");
+            int lp = 91;
+            foreach (var name in new[] { "Z SRUBA M8", "Z NAKRETKA M8" })
+            {
+                var request = new TableZP_DopiszFENTEREN();
+                request.LpZapisu = lp++;
+                request.OperWnioskuje.Operator = "ZJAN";
+                request.NazwaAsortymentu.NZ_asortymentu = name;
+                request.JednostkaMiary.Jednostka_miary = "SZT";
+                request.DataWniosku.Data = new System.DateTime(2026, 3, 2);
+                request.Insert();
+            }
+            Dictionaries(true);
+            Operator.Settings(p => { p.Dl1Czl = 2; p.Dl2Czl = 2; p.Dl3Czl = 2; p.WFenviVo = "XXXXXX"; });
+            try
+            {
+                using (Operator.SignIn("EM:Zapotrzebowanie", "EM: Ka. asortymentowa"))
+                {
+                    Form list = null;
+                    Form card = null;
+                    string shown = null;
+                    bool guarded = MenuJob.Click("mainMenuEntryZapotrzebowanie_Wniosek_o_dopisanie_indeksu", Operator.Steps(
+                        () => (list = MenuJob.Window<EMat.Wniosek_o_dop_indeksu_PRPROC.Brows>()) != null && Operator.Key(list, Keys.F4),
+                        // OK with the symbol left empty: the card stays, with the cursor on the symbol
+                        () => (card = MenuJob.Window<EMat.Kartoteka_asort_F4_F5_PROC.Kartoteka_asort_F4_F5_PROC>()) != null && card.ActiveControl != null && Operator.Press(card, "ButtonOK"),
+                        () => Operator.Messages.Count > 0 && card.Visible && Operator.Type(card, "Editve_Asortyment", "Z-91"),
+                        () => Operator.Type(card, "Editve_Grupa_SY_GR_asortymentu_Z", "ZG"),
+                        () => Operator.Type(card, "Editve_RoAs_SY_RD_asortymentu_Z", "ZMA"),
+                        () => Operator.Type(card, "Editve_VAT_marza_upust_VAT", "23"),
+                        () => Operator.Press(card, "ButtonOK"),
+                        // the list is read again: the request that has its item is no more in it
+                        () => !card.Visible && (shown = Operator.Shown(list)) == "92 | ZJAN |  | 02/03/2026 | Z NAKRETKA M8" && Operator.Key(list, Keys.Escape)));
+
+                    Assert.False(guarded, Operator.At + ", the list: " + shown);
+                    Assert.Equal(new[] { "Wprowadź symbol asortymentu ..." }, Operator.Messages);
+                }
+                Assert.Equal(new[] { "Z-91|Z SRUBA M8|ZG" }, Operator.Rows("EMATSQL", "SELECT FenviVo, NaMat, SyGrup FROM fenteren WHERE FenviVo IN ('', 'Z-91')"));
+                Assert.True(new[] { "91|True|Z-91", "92|False|" }.SequenceEqual(Operator.Rows("ZAPOTRZEBOWANIE", "SELECT LpZapisu, Dopisany, EmatSyAsortNadany FROM zpkaim ORDER BY LpZapisu")), Operator.At);
+            }
+            finally
+            {
+                Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM zpkaim");
+                Operator.Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo IN ('', 'Z-91')");
+                Dictionaries(false);
+                Operator.Settings(null);
+            }
+        }
+
+        /// <summary>The item group ZG, kind ZMA, unit SZT and VAT rate 23 that an item card names.</summary>
+        private static void Dictionaries(bool add)
+        {
+            new TableSGrup().CreateTable();
+            new TableSRoAs().CreateTable();
+            new TableSJemi().CreateTable();
+            new TableTabela_VAT().CreateTable();
+            Operator.Sql("EMATSQL", "DELETE FROM sgrup WHERE SyGrup = 'ZG'");
+            Operator.Sql("EMATSQL", "DELETE FROM sroas WHERE RoAs = 'ZMA'");
+            Operator.Sql("EMATSQL", "DELETE FROM sjemi WHERE SyJemi = 'SZT'");
+            Operator.Sql("INFRA", "DELETE FROM tabvat WHERE WartoscVAT = 23");
+            if (!add)
+                return;
+            var group = new TableSGrup();
+            group.SyGrup.SY_GR_asortymentu_Z = "ZG";
+            group.NaGrup.nazwa = "Z GRUPA";
+            group.Insert();
+            var kind = new TableSRoAs();
+            kind.RoAs.SY_RD_asortymentu_Z = "ZMA";
+            kind.Insert();
+            var unit = new TableSJemi();
+            unit.SyJemi.Jednostka_miary = "SZT";
+            unit.Insert();
+            var vat = new TableTabela_VAT();
+            vat.Wartosc_VAT = 23;
+            vat.Insert();
+        }
+
+        [Fact]
+        public void ListaRezerwacjiListsThePlantsReservationsWithTheirItems()
+        {
+            new TableFenrarixRezerwacja().CreateTable();
+            new TableFenteren().CreateTable();
+            Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM kamarez WHERE SyZak IN (922, 923)");
+            Operator.Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo LIKE 'Z-9_'");
+            foreach (var item in new[] { "Z-91 Z SRUBA M8", "Z-92 Z NAKRETKA M8" })
+            {
+                var card = new TableFenteren();
+                card.FenviVo.SY_asortymentu_Z = item.Substring(0, 4);
+                card.NaMat.NZ_asortymentu = item.Substring(5);
+                card.Jemi1.Jednostka_miary = "SZT";
+                card.Insert();
+            }
+            int lp = 9201;
+            foreach (var r in new[] { "922 Z-91 ZJAN", "922 Z-92 ZEWA", "923 Z-91 ZJAN" })
+            {
+                var reservation = new TableFenrarixRezerwacja();
+                reservation.LpZapisu = lp++;
+                reservation.SyZak.SY_zakladu_Z = int.Parse(r.Substring(0, 3));
+                reservation.FenviVo.SY_asortymentu_Z = r.Substring(4, 4);
+                reservation.OperatorRezerwuje.Operator = r.Substring(9);
+                reservation.Rezerwacja = true;
+                reservation.Ilosc.ilosc = 3;
+                reservation.Insert();
+            }
+            try
+            {
+                string shown = null;
+                bool guarded = MenuJob.Click("mainMenuEntryZapotrzebowanie_Lista_Rezerwacji", Operator.Steps(
+                    () =>
+                    {
+                        var start = MenuJob.Window<EMat.Lista_Rezerwacji_Start.Lista_Rezerwacji_Start>();
+                        if (start == null)
+                            return false;
+                        return Operator.Type(start, start.Editv_Zaklad_SY_zakladu_Z, "922") && Operator.Press(start, start.ButtonOK);
+                    },
+                    () =>
+                    {
+                        var list = MenuJob.Window<EMat.Lista_Rezerwacji_Operatora.Brows>();
+                        if (list == null)
+                            return false;
+                        shown = Operator.Shown(list);
+                        return Operator.Key(list, Keys.Escape);
+                    }));
+
+                Assert.False(guarded, Operator.At);
+                Assert.Contains("Z-91 | Z SRUBA M8 | ZJAN", shown);
+                Assert.Contains("Z-92 | Z NAKRETKA M8 | ZEWA", shown);
+                Assert.Equal(2, shown.Split('\n').Count(l => l.Contains("Z-9")));
+            }
+            finally
+            {
+                Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM kamarez WHERE SyZak IN (922, 923)");
+                Operator.Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo LIKE 'Z-9_'");
+            }
+        }
+
+        [Fact]
+        public void ListaKolejkiShowsTheQueueOfThePlantAndStationOfEveryOperator()
+        {
+            new TableKolejkaZap().CreateTable();
+            Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM kolejka WHERE SyZak IN (922, 923)");
+            int nr = 931;
+            foreach (var q in new[] { "922 501 ZJAN", "922 501     ", "922 502 ZJAN", "923 501 ZJAN" })
+            {
+                var row = new TableKolejkaZap();
+                row.SyZak.SY_zakladu_Z = int.Parse(q.Substring(0, 3));
+                row.SyStanKolejki.Konto_anal_ = int.Parse(q.Substring(4, 3));
+                row.IdUzytKolejki.Operator = q.Substring(8).Trim();
+                row.FenviVo.SY_asortymentu_Z = "Z-" + nr;
+                row.NrZap = nr++;
+                row.Ilosc.ilosc = 2;
+                row.Insert();
+            }
+            try
+            {
+                string shown = null;
+                bool guarded = MenuJob.Click("mainMenuEntryZapotrzebowanie_Lista_Kolejki", Operator.Steps(
+                    () =>
+                    {
+                        var start = MenuJob.Window<EMat.Lista_Kolejka_Start.Lista_Kolejka_Start>();
+                        if (start == null)
+                            return false;
+                        return Operator.Type(start, start.Editv_Zaklad_SY_zakladu_Z, "922") && Operator.Type(start, start.Editv_SyStan_Konto_anal_, "501")
+                            && Operator.Press(start, start.ButtonOK);
+                    },
+                    () =>
+                    {
+                        var queue = MenuJob.Window<EMat.Przegladarka_kolejki_PROC_1.Brows>();
+                        if (queue == null)
+                            return false;
+                        shown = Operator.Shown(queue);
+                        return Operator.Key(queue, Keys.Escape);
+                    }));
+
+                Assert.False(guarded, Operator.At);
+                Assert.True(shown != null, Operator.At);
+                Assert.Contains("Z-931", shown);
+                Assert.Contains("Z-932", shown);
+                Assert.DoesNotContain("Z-933", shown);
+                Assert.DoesNotContain("Z-934", shown);
+            }
+            finally
+            {
+                Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM kolejka WHERE SyZak IN (922, 923)");
+            }
+        }
+    }
+}
