@@ -252,7 +252,7 @@ namespace KMPRuntime.Flow
                 DoEvents();
         }
 
-        private static int handlingEvents;
+        private static int handlingEvents, modalWindows;
 
         /// <summary>Lets the windows handle their messages from within a task (a batch loop, a wait).</summary>
         public static void DoEvents()
@@ -263,9 +263,10 @@ namespace KMPRuntime.Flow
         }
 
         /// <summary>
-        /// Closes the main window from its own message loop: once no other window is open and no task
-        /// is handling messages. (Closed from within another loop, under Mono, its message loop would
-        /// not learn of it and would not end.)
+        /// Closes the main window from its own message loop: once no other window is open, no task's
+        /// window is in its modal loop (closing, maybe hidden) and no task is handling messages.
+        /// (Closed from within another loop, under Mono, that loop takes the main loop's end, which
+        /// then never ends.)
         /// </summary>
         public static void CloseMainWindow()
         {
@@ -281,7 +282,7 @@ namespace KMPRuntime.Flow
             timer.Tick += delegate
             {
                 foreach (Form form in Application.OpenForms)
-                    if (handlingEvents > 0 || (!ReferenceEquals(form, main) && form.Visible))
+                    if (handlingEvents > 0 || modalWindows > 0 || (!ReferenceEquals(form, main) && form.Visible))
                         return;
                 timer.Dispose();
                 if (!main.IsDisposed)
@@ -318,6 +319,7 @@ namespace KMPRuntime.Flow
             };
             form.Load += load;
             dialog = form;
+            modalWindows++;
             try
             {
                 Form main = FormStack.Stack.MainForm;
@@ -333,17 +335,19 @@ namespace KMPRuntime.Flow
             }
             finally
             {
-                // A closed window leaves its owner and its owned windows: its finaliser, run at the end of the process,
-                // would otherwise lay out windows whose fonts are gone.
+                modalWindows--;
+                dialog = null;
+                IsActive = false;
+                FormStack.Stack.Remove(this);
+                // The window leaves the one it was shown over, and the messages shown over it leave it: a window that
+                // nothing disposes is finalized later, and a finalizer that still had to part owner and owned window
+                // would lay a window out off its thread.
                 if (!form.IsDisposed)
                 {
                     foreach (Form owned in form.OwnedForms)
                         owned.Owner = null;
                     form.Owner = null;
                 }
-                dialog = null;
-                IsActive = false;
-                FormStack.Stack.Remove(this);
             }
         }
 

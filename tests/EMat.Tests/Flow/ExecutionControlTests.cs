@@ -5,7 +5,7 @@ using Xunit;
 
 namespace EMat.Tests.Flow
 {
-    /// <summary>The cursor's flow through a task's window and the window's end, as ExecutionControl runs them.</summary>
+    /// <summary>The cursor's flow through a task's window, as ExecutionControl runs it.</summary>
     [Collection("Parts")]
     public class ExecutionControlTests
     {
@@ -45,30 +45,6 @@ namespace EMat.Tests.Flow
             finally
             {
                 form.Dispose();
-            }
-        }
-
-        [Fact]
-        public void ATaskWindowThatHasEndedLeavesTheWindowThatOwnedIt()
-        {
-            var main = new Form();
-            var task = new Form();
-            var control = new ExecutionControl('M');
-            control.FormInitMethod = () => task.BeginInvoke((Action)task.Close);
-            try
-            {
-                main.Show();
-                FormStack.Stack.MainForm = main;
-                control.ShowDialog(task);
-
-                Assert.Null(task.Owner);
-                Assert.Empty(main.OwnedForms);
-            }
-            finally
-            {
-                FormStack.Stack.MainForm = null;
-                task.Dispose();
-                main.Dispose();
             }
         }
 

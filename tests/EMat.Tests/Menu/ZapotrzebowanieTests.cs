@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using LannoDex;
@@ -29,38 +30,36 @@ namespace EMat.Tests.Menu
                 request.Insert();
             }
             Dictionaries(true);
-            Operator.Settings(p => { p.Dl1Czl = 2; p.Dl2Czl = 2; p.Dl3Czl = 2; p.WFenviVo = "XXXXXX"; });
+            Operator.ProgramParameters(p => { p.Dl1Czl = 2; p.Dl2Czl = 2; p.Dl3Czl = 2; p.WFenviVo = "XXXXXX"; });
             try
             {
-                using (Operator.SignIn("EM:Zapotrzebowanie", "EM: Ka. asortymentowa"))
-                {
-                    Form list = null;
-                    Form card = null;
-                    string shown = null;
-                    bool guarded = MenuJob.Click("mainMenuEntryZapotrzebowanie_Wniosek_o_dopisanie_indeksu", Operator.Steps(
-                        () => (list = MenuJob.Window<EMat.Wniosek_o_dop_indeksu_PRPROC.Brows>()) != null && Operator.Key(list, Keys.F4),
-                        // OK with the symbol left empty: the card stays, with the cursor on the symbol
-                        () => (card = MenuJob.Window<EMat.Kartoteka_asort_F4_F5_PROC.Kartoteka_asort_F4_F5_PROC>()) != null && card.ActiveControl != null && Operator.Press(card, "ButtonOK"),
-                        () => Operator.Messages.Count > 0 && card.Visible && Operator.Type(card, "Editve_Asortyment", "Z-91"),
-                        () => Operator.Type(card, "Editve_Grupa_SY_GR_asortymentu_Z", "ZG"),
-                        () => Operator.Type(card, "Editve_RoAs_SY_RD_asortymentu_Z", "ZMA"),
-                        () => Operator.Type(card, "Editve_VAT_marza_upust_VAT", "23"),
-                        () => Operator.Press(card, "ButtonOK"),
-                        // the list is read again: the request that has its item is no more in it
-                        () => !card.Visible && (shown = Operator.Shown(list)) == "92 | ZJAN |  | 02/03/2026 | Z NAKRETKA M8" && Operator.Key(list, Keys.Escape)));
+                Operator.SignIn("EM:Zapotrzebowanie", "EM: Ka. asortymentowa");
+                Form list = null;
+                Form card = null;
+                string shown = null;
+                bool guarded = MenuJob.Click("mainMenuEntryZapotrzebowanie_Wniosek_o_dopisanie_indeksu", Operator.Steps(
+                    () => (list = MenuJob.Window<EMat.Wniosek_o_dop_indeksu_PRPROC.Brows>()) != null && Operator.Send(list, Keys.F4),
+                    // OK with the symbol left empty: the card stays, with the cursor on the symbol
+                    () => (card = MenuJob.Window<EMat.Kartoteka_asort_F4_F5_PROC.Kartoteka_asort_F4_F5_PROC>()) != null && card.ActiveControl != null && Operator.Press(card, "ButtonOK"),
+                    () => Operator.Messages.Count > 0 && card.Visible && Operator.Type(card, "Editve_Asortyment", "Z-91"),
+                    () => Operator.Type(card, "Editve_Grupa_SY_GR_asortymentu_Z", "ZG"),
+                    () => Operator.Type(card, "Editve_RoAs_SY_RD_asortymentu_Z", "ZMA"),
+                    () => Operator.Type(card, "Editve_VAT_marza_upust_VAT", "23"),
+                    () => Operator.Press(card, "ButtonOK"),
+                    // the list is read again: the request that has its item is no more in it
+                    () => !card.Visible && (shown = Operator.Shown(list)) == "92 | ZJAN |  | 02/03/2026 | Z NAKRETKA M8" && Operator.Send(list, Keys.Escape)));
 
-                    Assert.False(guarded, Operator.At + ", the list: " + shown);
-                    Assert.Equal(new[] { "Wprowadź symbol asortymentu ..." }, Operator.Messages);
-                }
-                Assert.Equal(new[] { "Z-91|Z SRUBA M8|ZG" }, Operator.Rows("EMATSQL", "SELECT FenviVo, NaMat, SyGrup FROM fenteren WHERE FenviVo IN ('', 'Z-91')"));
-                Assert.True(new[] { "91|True|Z-91", "92|False|" }.SequenceEqual(Operator.Rows("ZAPOTRZEBOWANIE", "SELECT LpZapisu, Dopisany, EmatSyAsortNadany FROM zpkaim ORDER BY LpZapisu")), Operator.At);
+                Assert.False(guarded, Operator.At + ", the list: " + shown);
+                Assert.Equal(new[] { "Wprowadź symbol asortymentu ..." }, Operator.Messages);
+                Assert.Equal(new[] { "Z-91|Z SRUBA M8|ZG" }, Operator.Lines("EMATSQL", "SELECT FenviVo, NaMat, SyGrup FROM fenteren WHERE FenviVo IN ('', 'Z-91')"));
+                Assert.True(new[] { "91|True|Z-91", "92|False|" }.SequenceEqual(Operator.Lines("ZAPOTRZEBOWANIE", "SELECT LpZapisu, Dopisany, EmatSyAsortNadany FROM zpkaim ORDER BY LpZapisu")), Operator.At);
             }
             finally
             {
                 Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM zpkaim");
                 Operator.Sql("EMATSQL", "DELETE FROM fenteren WHERE FenviVo IN ('', 'Z-91')");
                 Dictionaries(false);
-                Operator.Settings(null);
+                Operator.ProgramParameters(null);
             }
         }
 
@@ -136,7 +135,7 @@ namespace EMat.Tests.Menu
                         if (list == null)
                             return false;
                         shown = Operator.Shown(list);
-                        return Operator.Key(list, Keys.Escape);
+                        return Operator.Send(list, Keys.Escape);
                     }));
 
                 Assert.False(guarded, Operator.At);
@@ -186,7 +185,7 @@ namespace EMat.Tests.Menu
                         if (queue == null)
                             return false;
                         shown = Operator.Shown(queue);
-                        return Operator.Key(queue, Keys.Escape);
+                        return Operator.Send(queue, Keys.Escape);
                     }));
 
                 Assert.False(guarded, Operator.At);
@@ -200,6 +199,149 @@ namespace EMat.Tests.Menu
             {
                 Operator.Sql("ZAPOTRZEBOWANIE", "DELETE FROM kolejka WHERE SyZak IN (922, 923)");
             }
+        }
+    }
+}
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>The operator's steps through a job's windows: fields typed by name, buttons pressed, what a window shows.</summary>
+    public static partial class Operator
+    {
+        /// <summary>The messages shown during the job, in order.</summary>
+        public static readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
+
+        /// <summary>The step that Steps is at and the windows open then (for a job that the guard ended).</summary>
+        public static string At;
+
+        /// <summary>
+        /// A drive made of steps: each runs on the ticks until it returns true, then the next; an action is one step.
+        /// A message shown is read into Messages and confirmed first (a step may then look at it).
+        /// </summary>
+        public static System.Func<bool> Steps(params System.Func<bool>[] steps)
+        {
+            Messages.Clear();
+            int at = 0;
+            return () =>
+            {
+                At = "step " + at + " of " + steps.Length + ", messages: " + string.Join(" / ", Messages) + ", windows: "
+                    + string.Join(", ", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name + " \"" + f.Text + "\""));
+                Form top = Form.ActiveForm ?? Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (top != null && !(top is EMat.App.MainForm))
+                    top.Activate();
+                if (!Read(Messages) && at < steps.Length && steps[at]())
+                    at++;
+                return at >= steps.Length;
+            };
+        }
+
+        /// <summary>
+        /// Clicks the button of that name as the mouse does: the button down takes the focus to it, the button up
+        /// (a message later) clicks.
+        /// </summary>
+        public static bool Press(Form form, string button)
+        {
+            return Press(form, Find(form, button));
+        }
+
+        public static bool Press(Form form, Control button)
+        {
+            Later(form, () =>
+            {
+                form.Activate();
+                button.Focus();
+                Later(form, () => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { System.EventArgs.Empty }));
+            });
+            return true;
+        }
+
+        /// <summary>Types text into the field of that name, as the operator who enters it and leaves it.</summary>
+        public static bool Type(Form form, string field, string text)
+        {
+            return Type(form, Find(form, field), text);
+        }
+
+        public static bool Type(Form form, Control field, string text)
+        {
+            Later(form, () => Type(field, text));
+            return true;
+        }
+
+        /// <summary>Sends the key to the window (as Key does), as one step.</summary>
+        public static bool Send(Form window, Keys key)
+        {
+            Key(window, key);
+            return true;
+        }
+
+        /// <summary>Ticks (or clears) the check box of that name.</summary>
+        public static bool Tick(Form form, string box, bool ticked)
+        {
+            var c = (CheckBox)Find(form, box);
+            Later(form, () =>
+            {
+                form.Activate();
+                c.Focus();
+                c.Checked = ticked;
+            });
+            return true;
+        }
+
+        /// <summary>What the window shows: a line per field or label with text, a line per row of a list (its cells joined by " | ").</summary>
+        public static string Shown(Control window)
+        {
+            var lines = new System.Collections.Generic.List<string>();
+            foreach (Control c in window.Controls.Cast<Control>().Where(x => x.Visible).OrderBy(x => x.Top).ThenBy(x => x.Left))
+            {
+                var grid = c as DataGridView;
+                if (grid != null)
+                    lines.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(x => System.Convert.ToString(x.Value).Trim()))));
+                else if (c.GetType().Name.EndsWith("Row"))
+                    lines.Add(string.Join(" | ", All(c).Where(x => x.Visible && x is TextBoxBase).OrderBy(x => x.Left).Select(x => x.Text.Trim())));
+                else if (c.Controls.Count > 0 && !(c is TextBoxBase))
+                    lines.Add(Shown(c));
+                else if (c.Text.Trim().Length > 0)
+                    lines.Add(c.Text.Trim());
+            }
+            return string.Join("\n", lines.Where(l => l.Length > 0));
+        }
+
+        /// <summary>The control of that name in the window.</summary>
+        public static Control Find(Control form, string name)
+        {
+            Control c = All(form).FirstOrDefault(x => x.Name == name);
+            Assert.True(c != null, "no control " + name + " in " + form.GetType().Name);
+            return c;
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in All(x))
+                    yield return y;
+            }
+        }
+
+        /// <summary>The settings row (paremat) as the test needs it: year 2026, month 3 and what set gives; null removes it.</summary>
+        public static void ProgramParameters(System.Action<TableParEmat> set)
+        {
+            new TableParEmat().CreateTable();
+            Sql("EMATSQL", "DELETE FROM paremat");
+            if (set == null)
+                return;
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 3;
+            set(settings);
+            settings.Insert();
+        }
+
+        /// <summary>The rows of a query, each as its columns' values joined by "|".</summary>
+        public static string[] Lines(string database, string sql)
+        {
+            return Rows(database, sql).Select(r => string.Join("|", r.Select(v => System.Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)))).ToArray();
         }
     }
 }

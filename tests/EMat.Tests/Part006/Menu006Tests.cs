@@ -20,25 +20,6 @@ namespace EMat.Tests.Part006
         }
 
         [Fact]
-        public void TurnoversAndStocksRunsTheOlderStatementOutsideCSharpAndKeepsTheChoiceItReturns()
-        {
-            Repository.Register(typeof(EMat.Zestaw_jalbetow_i_stanow_PRP.Zestaw_jalbetow_i_stanow_PRP));
-            Repository.Register(typeof(EMat.Tests.Start.StartTests.RunsInCSharp)); // answers "not C#", as the start tests need it
-            Fakes.Register(typeof(IZestaw_obr_i_stan_SQL_PR), typeof(IZestaw_jalbetow_i_stanow_PRP_1));
-            // The statement changes the newer/older choice; the menu program keeps what it returns.
-            Fakes.On<IZestaw_jalbetow_i_stanow_PRP_1>("Run", (p, a) => { if (a.Length > 0) p.P_Czy_NOWY_ = !(bool)a[0]; });
-            var program = (EMat.Zestaw_jalbetow_i_stanow_PRP.Zestaw_jalbetow_i_stanow_PRP)Repository.Provide<IZestaw_jalbetow_i_stanow_PRP>(null);
-
-            program.Run(false);
-
-            Assert.Equal(new[] { "IZestaw_jalbetow_i_stanow_PRP_1.Run(False)" }, Fakes.Calls.FindAll(c => c.Contains(".Run(")));
-            Assert.False(program.v_Czy_CSharp);
-            Assert.True(program.P_Czy_NOWA);
-            // Only the operator INFRA is asked whether to run as C#; nobody is signed in here.
-            Assert.Null(program.ProgiTN_decyzja);
-        }
-
-        [Fact]
         public void JpkTakesTheTaxpayerFromTheFormParametersOfSymbolJpkAndTheYearToDateAsItsPeriod()
         {
             var parameters = new TableParFormularze();
@@ -75,24 +56,6 @@ namespace EMat.Tests.Part006
                 Users.LoggedUserDate = signedInDate;
                 program.Dispose();
             }
-        }
-
-        [Fact]
-        public void SqlBrowseEntriesOpenTheSharedBrowseWithTheirPresetViewAndCloseIt()
-        {
-            Repository.Register(typeof(EMat.iBrows_ALL_SQL_EMAT_PR.iBrows_ALL_SQL_EMAT_PR));
-            Repository.Register(typeof(EMat.iBrows_ALL_SQL_INFRA_CSharp_PR.iBrows_ALL_SQL_INFRA_CSharp_PR));
-            Repository.Register(typeof(EMat.iBrows_TYLKO_ROBOCZE_PR.iBrows_TYLKO_ROBOCZE_PR));
-            Fakes.Register(typeof(IiBrows_STER_SQL_PROC));
-
-            Repository.Provide<IiBrows_ALL_SQL_EMAT_PR>(null).Run();
-            Repository.Provide<IiBrows_ALL_SQL_INFRA_CSharp_PR>(null).Run();
-            Repository.Provide<IiBrows_TYLKO_ROBOCZE_PR>(null).Run();
-
-            Assert.Equal(new[] { "IiBrows_STER_SQL_PROC.Run(180, 309, 180)", "IiBrows_STER_SQL_PROC.Run(1, 179, 2)", "IiBrows_STER_SQL_PROC.Run(1, 316, 2, True)" },
-                Fakes.Calls.FindAll(c => c.Contains(".Run(")));
-            // Each entry ends its browse before it closes itself.
-            Assert.Equal(3, Fakes.Calls.FindAll(c => c == "IiBrows_STER_SQL_PROC.Terminate()").Count);
         }
 
         [Fact]

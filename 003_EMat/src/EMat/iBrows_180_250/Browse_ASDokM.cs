@@ -1,70 +1,69 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ASDokMTable.cs, Browse_ASDokMTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse ASDokM: the rows of the table ASDokM in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_ASDokM : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_ASDokM : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableASDokM tableASDokM = new TableASDokM();
+        public LannoDex.TableASDokM tableASDokM = new LannoDex.TableASDokM();
         public DataEngine DataSourcetableASDokM;
+        private Browse_ASDokMTable TableBrowse_ASDokM;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_ASDokM() : this(null) {
-        }
-
-        public Browse_ASDokM(iBrows_180_250 parentControl) {
+        public Browse_ASDokM(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse ASDokM";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("ObrB01", "ObrB01");
-            TableBrowse.Columns.Add("ObrB02", "ObrB02");
-            TableBrowse.Columns.Add("ObrB03", "ObrB03");
-            TableBrowse.Columns.Add("ObrB04", "ObrB04");
-            TableBrowse.Columns.Add("ObrB05", "ObrB05");
-            TableBrowse.Columns.Add("ObrB06", "ObrB06");
-            TableBrowse.Columns.Add("ObrB07", "ObrB07");
-            TableBrowse.Columns.Add("ObrB08", "ObrB08");
-            TableBrowse.Columns.Add("ObrB09", "ObrB09");
-            TableBrowse.Columns.Add("ObrB10", "ObrB10");
-            TableBrowse.Columns.Add("ObrB11", "ObrB11");
-            TableBrowse.Columns.Add("ObrB12", "ObrB12");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableASDokM.RegisterSyZak(reflect);
+            tableASDokM.RegisterSyMag(reflect);
+            tableASDokM.RegisterSyDok(reflect);
+            tableASDokM.RegisterRok(reflect);
+            tableASDokM.RegisterObrB01(reflect);
+            tableASDokM.RegisterObrB02(reflect);
+            tableASDokM.RegisterObrB03(reflect);
+            tableASDokM.RegisterObrB04(reflect);
+            tableASDokM.RegisterObrB05(reflect);
+            tableASDokM.RegisterObrB06(reflect);
+            tableASDokM.RegisterObrB07(reflect);
+            tableASDokM.RegisterObrB08(reflect);
+            tableASDokM.RegisterObrB09(reflect);
+            tableASDokM.RegisterObrB10(reflect);
+            tableASDokM.RegisterObrB11(reflect);
+            tableASDokM.RegisterObrB12(reflect);
+            TableBrowse_ASDokM.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_ASDokM.LoadData, TableBrowse_ASDokM.InitializeTable, TableBrowse_ASDokM.FetchData, TableBrowse_ASDokM.ViewRefresh, TableBrowse_ASDokM.NextRow, TableBrowse_ASDokM.PreviousRow,
+                TableBrowse_ASDokM.NextScreen, TableBrowse_ASDokM.PreviousScreen, TableBrowse_ASDokM.FirstRow, TableBrowse_ASDokM.LastRow, TableBrowse_ASDokM.UnregisterUpdateHandlers);
         }
 
-        public static Browse_ASDokM Provide(iBrows_180_250 parentControl) { return new Browse_ASDokM(parentControl); }
+        public static Browse_ASDokM Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_ASDokM(parentControl);
+        }
 
-        void InitDatabase() {
-            tableASDokM.SetFields("SyZak,SyMag,SyDok,Rok,ObrB01,ObrB02,ObrB03,ObrB04,ObrB05,ObrB06,ObrB07,ObrB08,ObrB09,ObrB10,ObrB11,ObrB12");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableASDokM; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableASDokM.SetFields("Rok,SyZak,SyMag,SyDok,ObrB01,ObrB02,ObrB03,ObrB04,ObrB05,ObrB06,ObrB07,ObrB08,ObrB09,ObrB10,ObrB11,ObrB12");
             tableASDokM.CreateTable();
             tableASDokM.SetWhereFilter("");
             tableASDokM.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableASDokM.GetKey(1, true));
@@ -73,110 +72,103 @@ using LannoDex;
                 DataSourcetableASDokM.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableASDokM == null)
-                return;
-            DataSourcetableASDokM.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableASDokM.SyZak.SY_zakladu_Z_String,
-                    tableASDokM.SyMag.SY_magazynu_Z_String,
-                    tableASDokM.SyDok.SY_dokumentu_Z,
-                    tableASDokM.Rok.Rok_String,
-                    tableASDokM.ObrB01.wartosc_String,
-                    tableASDokM.ObrB02.wartosc_String,
-                    tableASDokM.ObrB03.wartosc_String,
-                    tableASDokM.ObrB04.wartosc_String,
-                    tableASDokM.ObrB05.wartosc_String,
-                    tableASDokM.ObrB06.wartosc_String,
-                    tableASDokM.ObrB07.wartosc_String,
-                    tableASDokM.ObrB08.wartosc_String,
-                    tableASDokM.ObrB09.wartosc_String,
-                    tableASDokM.ObrB10.wartosc_String,
-                    tableASDokM.ObrB11.wartosc_String,
-                    tableASDokM.ObrB12.wartosc_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableASDokM.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableASDokM == null || !DataSourcetableASDokM.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableASDokM.ReadRow(RowNumber);
+                tableASDokM.ReadIdentity(rowView);
+                tableASDokM.ReadSyZak(rowView);
+                tableASDokM.ReadSyMag(rowView);
+                tableASDokM.ReadSyDok(rowView);
+                tableASDokM.ReadRok(rowView);
+                tableASDokM.ReadObrB01(rowView);
+                tableASDokM.ReadObrB02(rowView);
+                tableASDokM.ReadObrB03(rowView);
+                tableASDokM.ReadObrB04(rowView);
+                tableASDokM.ReadObrB05(rowView);
+                tableASDokM.ReadObrB06(rowView);
+                tableASDokM.ReadObrB07(rowView);
+                tableASDokM.ReadObrB08(rowView);
+                tableASDokM.ReadObrB09(rowView);
+                tableASDokM.ReadObrB10(rowView);
+                tableASDokM.ReadObrB11(rowView);
+                tableASDokM.ReadObrB12(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableASDokM; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableASDokM == null || RowNumber < 0 || !DataSourcetableASDokM.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableASDokM.ReadRow(RowNumber);
-            tableASDokM.ReadIdentity(row);
-            tableASDokM.ReadSyZak(row);
-            tableASDokM.ReadSyMag(row);
-            tableASDokM.ReadSyDok(row);
-            tableASDokM.ReadRok(row);
-            tableASDokM.ReadObrB01(row);
-            tableASDokM.ReadObrB02(row);
-            tableASDokM.ReadObrB03(row);
-            tableASDokM.ReadObrB04(row);
-            tableASDokM.ReadObrB05(row);
-            tableASDokM.ReadObrB06(row);
-            tableASDokM.ReadObrB07(row);
-            tableASDokM.ReadObrB08(row);
-            tableASDokM.ReadObrB09(row);
-            tableASDokM.ReadObrB10(row);
-            tableASDokM.ReadObrB11(row);
-            tableASDokM.ReadObrB12(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableASDokM.SyZak.SY_zakladu_Z = 0;
+                tableASDokM.SyMag.SY_magazynu_Z = 0;
+                tableASDokM.SyDok.SY_dokumentu_Z = "";
+                tableASDokM.Rok.Rok = 0;
+                tableASDokM.ObrB01.wartosc = 0;
+                tableASDokM.ObrB02.wartosc = 0;
+                tableASDokM.ObrB03.wartosc = 0;
+                tableASDokM.ObrB04.wartosc = 0;
+                tableASDokM.ObrB05.wartosc = 0;
+                tableASDokM.ObrB06.wartosc = 0;
+                tableASDokM.ObrB07.wartosc = 0;
+                tableASDokM.ObrB08.wartosc = 0;
+                tableASDokM.ObrB09.wartosc = 0;
+                tableASDokM.ObrB10.wartosc = 0;
+                tableASDokM.ObrB11.wartosc = 0;
+                tableASDokM.ObrB12.wartosc = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableASDokM.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableASDokM.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableASDokM.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableASDokM.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableASDokM.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableASDokM = null;
+            tableASDokM.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_ASDokM = new Browse_ASDokMTable();
+            SuspendLayout();
+            TableBrowse_ASDokM.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_ASDokM.Name = "TableBrowse_ASDokM";
+            Controls.Add(TableBrowse_ASDokM);
+            AddParkControls(18);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_ASDokM.Width + 10, 1000), TableBrowse_ASDokM.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_ASDokM";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - ASDokM";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,81 +1,77 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_AStanKoszTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse AStanKosz: the rows of the table AStanKosz in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_AStanKosz : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_AStanKosz : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableAStanKosz tableAStanKosz = new TableAStanKosz();
+        public LannoDex.TableAStanKosz tableAStanKosz = new LannoDex.TableAStanKosz();
         public DataEngine DataSourcetableAStanKosz;
+        private Browse_AStanKoszTable TableBrowse_AStanKosz;
 
-        public DataGridView TableBrowse;
-
-        public Browse_AStanKosz() : this(null) {
-        }
-
-        public Browse_AStanKosz(iBrows_180_250 parentControl) {
+        public Browse_AStanKosz(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse AStanKosz";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Koszt01", "Koszt01");
-            TableBrowse.Columns.Add("Koszt02", "Koszt02");
-            TableBrowse.Columns.Add("Koszt03", "Koszt03");
-            TableBrowse.Columns.Add("Koszt04", "Koszt04");
-            TableBrowse.Columns.Add("Koszt05", "Koszt05");
-            TableBrowse.Columns.Add("Koszt06", "Koszt06");
-            TableBrowse.Columns.Add("Koszt07", "Koszt07");
-            TableBrowse.Columns.Add("Koszt08", "Koszt08");
-            TableBrowse.Columns.Add("Koszt09", "Koszt09");
-            TableBrowse.Columns.Add("Koszt10", "Koszt10");
-            TableBrowse.Columns.Add("Koszt11", "Koszt11");
-            TableBrowse.Columns.Add("Koszt12", "Koszt12");
-            TableBrowse.Columns.Add("Przych01", "Przych01");
-            TableBrowse.Columns.Add("Przych02", "Przych02");
-            TableBrowse.Columns.Add("Przych03", "Przych03");
-            TableBrowse.Columns.Add("Przych04", "Przych04");
-            TableBrowse.Columns.Add("Przych05", "Przych05");
-            TableBrowse.Columns.Add("Przych06", "Przych06");
-            TableBrowse.Columns.Add("Przych07", "Przych07");
-            TableBrowse.Columns.Add("Przych08", "Przych08");
-            TableBrowse.Columns.Add("Przych09", "Przych09");
-            TableBrowse.Columns.Add("Przych10", "Przych10");
-            TableBrowse.Columns.Add("Przych11", "Przych11");
-            TableBrowse.Columns.Add("Przych12", "Przych12");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableAStanKosz.RegisterSyZak(reflect);
+            tableAStanKosz.RegisterSyStan(reflect);
+            tableAStanKosz.RegisterRok(reflect);
+            tableAStanKosz.RegisterKoszt01(reflect);
+            tableAStanKosz.RegisterKoszt02(reflect);
+            tableAStanKosz.RegisterKoszt03(reflect);
+            tableAStanKosz.RegisterKoszt04(reflect);
+            tableAStanKosz.RegisterKoszt05(reflect);
+            tableAStanKosz.RegisterKoszt06(reflect);
+            tableAStanKosz.RegisterKoszt07(reflect);
+            tableAStanKosz.RegisterKoszt08(reflect);
+            tableAStanKosz.RegisterKoszt09(reflect);
+            tableAStanKosz.RegisterKoszt10(reflect);
+            tableAStanKosz.RegisterKoszt11(reflect);
+            tableAStanKosz.RegisterKoszt12(reflect);
+            tableAStanKosz.RegisterPrzych01(reflect);
+            tableAStanKosz.RegisterPrzych02(reflect);
+            tableAStanKosz.RegisterPrzych03(reflect);
+            tableAStanKosz.RegisterPrzych04(reflect);
+            tableAStanKosz.RegisterPrzych05(reflect);
+            tableAStanKosz.RegisterPrzych06(reflect);
+            tableAStanKosz.RegisterPrzych07(reflect);
+            tableAStanKosz.RegisterPrzych08(reflect);
+            tableAStanKosz.RegisterPrzych09(reflect);
+            tableAStanKosz.RegisterPrzych10(reflect);
+            tableAStanKosz.RegisterPrzych11(reflect);
+            tableAStanKosz.RegisterPrzych12(reflect);
+            TableBrowse_AStanKosz.parentTask = this;
         }
 
-        public static Browse_AStanKosz Provide(iBrows_180_250 parentControl) { return new Browse_AStanKosz(parentControl); }
+        public static Browse_AStanKosz Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_AStanKosz(parentControl);
+        }
 
-        void InitDatabase() {
-            tableAStanKosz.SetFields("SyZak,SyStan,Rok,Koszt01,Koszt02,Koszt03,Koszt04,Koszt05,Koszt06,Koszt07,Koszt08,Koszt09,Koszt10,Koszt11,Koszt12,Przych01,Przych02,Przych03,Przych04,Przych05,Przych06,Przych07,Przych08,Przych09,Przych10,Przych11,Przych12");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_AStanKosz; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableAStanKosz; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableAStanKosz.SetFields("Rok,SyZak,SyStan,Koszt01,Koszt02,Koszt03,Koszt04,Koszt05,Koszt06,Koszt07,Koszt08,Koszt09,Koszt10,Koszt11,Koszt12,Przych01,Przych02,Przych03,Przych04,Przych05,Przych06,Przych07,Przych08,Przych09,Przych10,Przych11,Przych12");
             tableAStanKosz.CreateTable();
             tableAStanKosz.SetWhereFilter("");
             tableAStanKosz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableAStanKosz.GetKey(1, true));
@@ -84,132 +80,125 @@ using LannoDex;
                 DataSourcetableAStanKosz.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableAStanKosz == null)
-                return;
-            DataSourcetableAStanKosz.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableAStanKosz.SyZak.SY_zakladu_Z_String,
-                    tableAStanKosz.SyStan.Konto_anal__String,
-                    tableAStanKosz.Rok.Rok_String,
-                    tableAStanKosz.Koszt01.wartosc_String,
-                    tableAStanKosz.Koszt02.wartosc_String,
-                    tableAStanKosz.Koszt03.wartosc_String,
-                    tableAStanKosz.Koszt04.wartosc_String,
-                    tableAStanKosz.Koszt05.wartosc_String,
-                    tableAStanKosz.Koszt06.wartosc_String,
-                    tableAStanKosz.Koszt07.wartosc_String,
-                    tableAStanKosz.Koszt08.wartosc_String,
-                    tableAStanKosz.Koszt09.wartosc_String,
-                    tableAStanKosz.Koszt10.wartosc_String,
-                    tableAStanKosz.Koszt11.wartosc_String,
-                    tableAStanKosz.Koszt12.wartosc_String,
-                    tableAStanKosz.Przych01.wartosc_String,
-                    tableAStanKosz.Przych02.wartosc_String,
-                    tableAStanKosz.Przych03.wartosc_String,
-                    tableAStanKosz.Przych04.wartosc_String,
-                    tableAStanKosz.Przych05.wartosc_String,
-                    tableAStanKosz.Przych06.wartosc_String,
-                    tableAStanKosz.Przych07.wartosc_String,
-                    tableAStanKosz.Przych08.wartosc_String,
-                    tableAStanKosz.Przych09.wartosc_String,
-                    tableAStanKosz.Przych10.wartosc_String,
-                    tableAStanKosz.Przych11.wartosc_String,
-                    tableAStanKosz.Przych12.wartosc_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableAStanKosz.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableAStanKosz == null || !DataSourcetableAStanKosz.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableAStanKosz.ReadRow(RowNumber);
+                tableAStanKosz.ReadIdentity(rowView);
+                tableAStanKosz.ReadSyZak(rowView);
+                tableAStanKosz.ReadSyStan(rowView);
+                tableAStanKosz.ReadRok(rowView);
+                tableAStanKosz.ReadKoszt01(rowView);
+                tableAStanKosz.ReadKoszt02(rowView);
+                tableAStanKosz.ReadKoszt03(rowView);
+                tableAStanKosz.ReadKoszt04(rowView);
+                tableAStanKosz.ReadKoszt05(rowView);
+                tableAStanKosz.ReadKoszt06(rowView);
+                tableAStanKosz.ReadKoszt07(rowView);
+                tableAStanKosz.ReadKoszt08(rowView);
+                tableAStanKosz.ReadKoszt09(rowView);
+                tableAStanKosz.ReadKoszt10(rowView);
+                tableAStanKosz.ReadKoszt11(rowView);
+                tableAStanKosz.ReadKoszt12(rowView);
+                tableAStanKosz.ReadPrzych01(rowView);
+                tableAStanKosz.ReadPrzych02(rowView);
+                tableAStanKosz.ReadPrzych03(rowView);
+                tableAStanKosz.ReadPrzych04(rowView);
+                tableAStanKosz.ReadPrzych05(rowView);
+                tableAStanKosz.ReadPrzych06(rowView);
+                tableAStanKosz.ReadPrzych07(rowView);
+                tableAStanKosz.ReadPrzych08(rowView);
+                tableAStanKosz.ReadPrzych09(rowView);
+                tableAStanKosz.ReadPrzych10(rowView);
+                tableAStanKosz.ReadPrzych11(rowView);
+                tableAStanKosz.ReadPrzych12(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableAStanKosz; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableAStanKosz == null || RowNumber < 0 || !DataSourcetableAStanKosz.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableAStanKosz.ReadRow(RowNumber);
-            tableAStanKosz.ReadIdentity(row);
-            tableAStanKosz.ReadSyZak(row);
-            tableAStanKosz.ReadSyStan(row);
-            tableAStanKosz.ReadRok(row);
-            tableAStanKosz.ReadKoszt01(row);
-            tableAStanKosz.ReadKoszt02(row);
-            tableAStanKosz.ReadKoszt03(row);
-            tableAStanKosz.ReadKoszt04(row);
-            tableAStanKosz.ReadKoszt05(row);
-            tableAStanKosz.ReadKoszt06(row);
-            tableAStanKosz.ReadKoszt07(row);
-            tableAStanKosz.ReadKoszt08(row);
-            tableAStanKosz.ReadKoszt09(row);
-            tableAStanKosz.ReadKoszt10(row);
-            tableAStanKosz.ReadKoszt11(row);
-            tableAStanKosz.ReadKoszt12(row);
-            tableAStanKosz.ReadPrzych01(row);
-            tableAStanKosz.ReadPrzych02(row);
-            tableAStanKosz.ReadPrzych03(row);
-            tableAStanKosz.ReadPrzych04(row);
-            tableAStanKosz.ReadPrzych05(row);
-            tableAStanKosz.ReadPrzych06(row);
-            tableAStanKosz.ReadPrzych07(row);
-            tableAStanKosz.ReadPrzych08(row);
-            tableAStanKosz.ReadPrzych09(row);
-            tableAStanKosz.ReadPrzych10(row);
-            tableAStanKosz.ReadPrzych11(row);
-            tableAStanKosz.ReadPrzych12(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableAStanKosz.SyZak.SY_zakladu_Z = 0;
+                tableAStanKosz.SyStan.Konto_anal_ = 0;
+                tableAStanKosz.Rok.Rok = 0;
+                tableAStanKosz.Koszt01.wartosc = 0;
+                tableAStanKosz.Koszt02.wartosc = 0;
+                tableAStanKosz.Koszt03.wartosc = 0;
+                tableAStanKosz.Koszt04.wartosc = 0;
+                tableAStanKosz.Koszt05.wartosc = 0;
+                tableAStanKosz.Koszt06.wartosc = 0;
+                tableAStanKosz.Koszt07.wartosc = 0;
+                tableAStanKosz.Koszt08.wartosc = 0;
+                tableAStanKosz.Koszt09.wartosc = 0;
+                tableAStanKosz.Koszt10.wartosc = 0;
+                tableAStanKosz.Koszt11.wartosc = 0;
+                tableAStanKosz.Koszt12.wartosc = 0;
+                tableAStanKosz.Przych01.wartosc = 0;
+                tableAStanKosz.Przych02.wartosc = 0;
+                tableAStanKosz.Przych03.wartosc = 0;
+                tableAStanKosz.Przych04.wartosc = 0;
+                tableAStanKosz.Przych05.wartosc = 0;
+                tableAStanKosz.Przych06.wartosc = 0;
+                tableAStanKosz.Przych07.wartosc = 0;
+                tableAStanKosz.Przych08.wartosc = 0;
+                tableAStanKosz.Przych09.wartosc = 0;
+                tableAStanKosz.Przych10.wartosc = 0;
+                tableAStanKosz.Przych11.wartosc = 0;
+                tableAStanKosz.Przych12.wartosc = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableAStanKosz.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableAStanKosz.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableAStanKosz.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableAStanKosz.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableAStanKosz.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableAStanKosz = null;
+            tableAStanKosz.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_AStanKosz = new Browse_AStanKoszTable();
+            SuspendLayout();
+            TableBrowse_AStanKosz.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_AStanKosz.Name = "TableBrowse_AStanKosz";
+            Controls.Add(TableBrowse_AStanKosz);
+            AddParkControls(29);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_AStanKosz.Width + 10, 1000), TableBrowse_AStanKosz.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_AStanKosz";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - AStanKosz";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,99 +1,95 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_DokOperWypTableRow.2.cs, Browse_DokOperWypTableRow.Designer.cs, Browse_DokOperWypTableRow.cs, Browse_DokOperWypTableRow.lgc.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse DokOperWyp: the rows of the table DokOperWyp in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_DokOperWyp : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_DokOperWyp : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableDokOperWyp tableDokOperWyp = new TableDokOperWyp();
+        public LannoDex.TableDokOperWyp tableDokOperWyp = new LannoDex.TableDokOperWyp();
         public DataEngine DataSourcetableDokOperWyp;
+        private Browse_DokOperWypTable TableBrowse_DokOperWyp;
 
-        public DataGridView TableBrowse;
-
-        public Browse_DokOperWyp() : this(null) {
-        }
-
-        public Browse_DokOperWyp(iBrows_180_250 parentControl) {
+        public Browse_DokOperWyp(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse DokOperWyp";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyStan", "SyStan");
-            TableBrowse.Columns.Add("SyMOd", "SyMOd");
-            TableBrowse.Columns.Add("SyDok", "SyDok");
-            TableBrowse.Columns.Add("NrDok", "NrDok");
-            TableBrowse.Columns.Add("DzSyst", "DzSyst");
-            TableBrowse.Columns.Add("DzWyst", "DzWyst");
-            TableBrowse.Columns.Add("DzReal", "DzReal");
-            TableBrowse.Columns.Add("Potw", "Potw");
-            TableBrowse.Columns.Add("PrzeTran", "PrzeTran");
-            TableBrowse.Columns.Add("Akcept", "Akcept");
-            TableBrowse.Columns.Add("DowodFk", "DowodFk");
-            TableBrowse.Columns.Add("Konto1", "Konto1");
-            TableBrowse.Columns.Add("Konto2", "Konto2");
-            TableBrowse.Columns.Add("Konto3", "Konto3");
-            TableBrowse.Columns.Add("GRZ", "GRZ");
-            TableBrowse.Columns.Add("ZD", "ZD");
-            TableBrowse.Columns.Add("MPK1", "MPK1");
-            TableBrowse.Columns.Add("MPK2", "MPK2");
-            TableBrowse.Columns.Add("MPK3", "MPK3");
-            TableBrowse.Columns.Add("GRZ_MPK", "GRZ_MPK");
-            TableBrowse.Columns.Add("ZD_MPK", "ZD_MPK");
-            TableBrowse.Columns.Add("SyZlec", "SyZlec");
-            TableBrowse.Columns.Add("Tresc", "Tresc");
-            TableBrowse.Columns.Add("RD_Analityki", "RD_Analityki");
-            TableBrowse.Columns.Add("Partner", "Partner");
-            TableBrowse.Columns.Add("PartSyStan", "PartSyStan");
-            TableBrowse.Columns.Add("PartSyMod", "PartSyMod");
-            TableBrowse.Columns.Add("DowodKth", "DowodKth");
-            TableBrowse.Columns.Add("Koment", "Koment");
-            TableBrowse.Columns.Add("SyBranz", "SyBranz");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("Wedycji", "Wedycji");
-            TableBrowse.Columns.Add("Nrzam", "Nrzam");
-            TableBrowse.Columns.Add("PartSyDok", "PartSyDok");
-            TableBrowse.Columns.Add("Data", "Data");
-            TableBrowse.Columns.Add("Log1", "Log1");
-            TableBrowse.Columns.Add("Num1", "Num1");
-            TableBrowse.Columns.Add("Num2", "Num2");
-            TableBrowse.Columns.Add("Num3", "Num3");
-            TableBrowse.Columns.Add("Opis1", "Opis1");
-            TableBrowse.Columns.Add("Log2", "Log2");
-            TableBrowse.Columns.Add("Log3", "Log3");
-            TableBrowse.Columns.Add("SyBranz_1", "SyBranz_1");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableDokOperWyp.RegisterSyZak(reflect);
+            tableDokOperWyp.RegisterSyStan(reflect);
+            tableDokOperWyp.RegisterSyMOd(reflect);
+            tableDokOperWyp.RegisterSyDok(reflect);
+            tableDokOperWyp.RegisterNrDok(reflect);
+            tableDokOperWyp.RegisterDzSyst(reflect);
+            tableDokOperWyp.RegisterDzWyst(reflect);
+            tableDokOperWyp.RegisterDzReal(reflect);
+            tableDokOperWyp.RegisterPotw(reflect);
+            tableDokOperWyp.RegisterPrzeTran(reflect);
+            tableDokOperWyp.RegisterAkcept(reflect);
+            tableDokOperWyp.RegisterDowodFk(reflect);
+            tableDokOperWyp.RegisterKonto1(reflect);
+            tableDokOperWyp.RegisterKonto2(reflect);
+            tableDokOperWyp.RegisterKonto3(reflect);
+            tableDokOperWyp.RegisterGRZ(reflect);
+            tableDokOperWyp.RegisterZD(reflect);
+            tableDokOperWyp.RegisterMPK1(reflect);
+            tableDokOperWyp.RegisterMPK2(reflect);
+            tableDokOperWyp.RegisterMPK3(reflect);
+            tableDokOperWyp.RegisterGRZ_MPK(reflect);
+            tableDokOperWyp.RegisterZD_MPK(reflect);
+            tableDokOperWyp.RegisterSyZlec(reflect);
+            tableDokOperWyp.RegisterTresc(reflect);
+            tableDokOperWyp.RegisterRD_Analityki(reflect);
+            tableDokOperWyp.RegisterPartner(reflect);
+            tableDokOperWyp.RegisterPartSyStan(reflect);
+            tableDokOperWyp.RegisterPartSyMod(reflect);
+            tableDokOperWyp.RegisterDowodKth(reflect);
+            tableDokOperWyp.RegisterKoment(reflect);
+            tableDokOperWyp.RegisterSyBranz(reflect);
+            tableDokOperWyp.RegisterRok(reflect);
+            tableDokOperWyp.RegisterMies(reflect);
+            tableDokOperWyp.RegisterWedycji(reflect);
+            tableDokOperWyp.RegisterNrzam(reflect);
+            tableDokOperWyp.RegisterPartSyDok(reflect);
+            tableDokOperWyp.RegisterData(reflect);
+            tableDokOperWyp.RegisterLog1(reflect);
+            tableDokOperWyp.RegisterNum1(reflect);
+            tableDokOperWyp.RegisterNum2(reflect);
+            tableDokOperWyp.RegisterNum3(reflect);
+            tableDokOperWyp.RegisterOpis1(reflect);
+            tableDokOperWyp.RegisterLog2(reflect);
+            tableDokOperWyp.RegisterLog3(reflect);
+            tableDokOperWyp.RegisterSyBranz_1(reflect);
+            TableBrowse_DokOperWyp.parentTask = this;
         }
 
-        public static Browse_DokOperWyp Provide(iBrows_180_250 parentControl) { return new Browse_DokOperWyp(parentControl); }
+        public static Browse_DokOperWyp Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_DokOperWyp(parentControl);
+        }
 
-        void InitDatabase() {
-            tableDokOperWyp.SetFields("SyZak,SyStan,SyMOd,SyDok,NrDok,DzSyst,DzWyst,DzReal,Potw,PrzeTran,Akcept,DowodFk,Konto1,Konto2,Konto3,GRZ,ZD,MPK1,MPK2,MPK3,GRZ_MPK,ZD_MPK,SyZlec,Treść,RD_Analityki,Partner,PartSyStan,PartSyMod,DowodKth,Koment,SyBranż,Rok,Mies,Wedycji,Nrzam,PartSyDok,Data,Log1,Num1,Num2,Num3,Opis1,Log2,Log3,SyBranz");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_DokOperWyp; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableDokOperWyp; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableDokOperWyp.SetFields("Rok,Mies,SyZak,SyStan,SyMOd,SyDok,NrDok,DzSyst,DzWyst,DzReal,Potw,PrzeTran,Akcept,DowodFk,Konto1,Konto2,Konto3,GRZ,ZD,MPK1,MPK2,MPK3,GRZ_MPK,ZD_MPK,SyZlec,Treść,RD_Analityki,Partner,PartSyStan,PartSyMod,DowodKth,Koment,SyBranż,Wedycji,Nrzam,PartSyDok,Data,Log1,Num1,Num2,Num3,Opis1,Log2,Log3,SyBranz");
             tableDokOperWyp.CreateTable();
             tableDokOperWyp.SetWhereFilter("");
             tableDokOperWyp.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDokOperWyp.GetKey(1, true));
@@ -102,168 +98,161 @@ using LannoDex;
                 DataSourcetableDokOperWyp.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableDokOperWyp == null)
-                return;
-            DataSourcetableDokOperWyp.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableDokOperWyp.SyZak.SY_zakladu_Z_String,
-                    tableDokOperWyp.SyStan.Konto_anal__String,
-                    tableDokOperWyp.SyMOd.Konto_anal__String,
-                    tableDokOperWyp.SyDok.SY_dokumentu_Z,
-                    tableDokOperWyp.NrDok.NR_dokumentu_String,
-                    tableDokOperWyp.DzSyst_String,
-                    tableDokOperWyp.DzWyst_String,
-                    tableDokOperWyp.DzReal_String,
-                    tableDokOperWyp.Potw.Tak_Nie_P_String,
-                    tableDokOperWyp.PrzeTran.Tak_Nie_P_String,
-                    tableDokOperWyp.Akcept.Tak_Nie_P_String,
-                    tableDokOperWyp.DowodFk.Dowod,
-                    tableDokOperWyp.Konto1.Konto_synt__String,
-                    tableDokOperWyp.Konto2.Konto_subs__String,
-                    tableDokOperWyp.Konto3.Konto_anal__String,
-                    tableDokOperWyp.GRZ.Symb_GRZ,
-                    tableDokOperWyp.ZD.SYMB_Zdarzenia,
-                    tableDokOperWyp.MPK1.Konto_synt__String,
-                    tableDokOperWyp.MPK2.Konto_subs__String,
-                    tableDokOperWyp.MPK3.Konto_anal__String,
-                    tableDokOperWyp.GRZ_MPK.Symb_GRZ,
-                    tableDokOperWyp.ZD_MPK.SYMB_Zdarzenia,
-                    tableDokOperWyp.SyZlec.Zlecenie_Z,
-                    tableDokOperWyp.Tresc.Tresc,
-                    tableDokOperWyp.RD_Analityki,
-                    tableDokOperWyp.Partner.Konto_anal__String,
-                    tableDokOperWyp.PartSyStan.Konto_anal__String,
-                    tableDokOperWyp.PartSyMod.Konto_anal__String,
-                    tableDokOperWyp.DowodKth.Nr_dokumentu_1,
-                    tableDokOperWyp.Koment.Komentarz,
-                    tableDokOperWyp.SyBranz.Operator,
-                    tableDokOperWyp.Rok.Rok_String,
-                    tableDokOperWyp.Mies_String,
-                    tableDokOperWyp.Wedycji.Tak_Nie_P_String,
-                    tableDokOperWyp.Nrzam.Nr_dokumentu_1,
-                    tableDokOperWyp.PartSyDok.SY_dokumentu_Z,
-                    tableDokOperWyp.Data_String,
-                    tableDokOperWyp.Log1.Tak_Nie_P_String,
-                    tableDokOperWyp.Num1.Cena_String,
-                    tableDokOperWyp.Num2.Cena_String,
-                    tableDokOperWyp.Num3.Cena_String,
-                    tableDokOperWyp.Opis1,
-                    tableDokOperWyp.Log2.Tak_Nie_P_String,
-                    tableDokOperWyp.Log3.Tak_Nie_P_String,
-                    tableDokOperWyp.SyBranz_1.Konto_anal__String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableDokOperWyp.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableDokOperWyp == null || !DataSourcetableDokOperWyp.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableDokOperWyp.ReadRow(RowNumber);
+                tableDokOperWyp.ReadIdentity(rowView);
+                tableDokOperWyp.ReadSyZak(rowView);
+                tableDokOperWyp.ReadSyStan(rowView);
+                tableDokOperWyp.ReadSyMOd(rowView);
+                tableDokOperWyp.ReadSyDok(rowView);
+                tableDokOperWyp.ReadNrDok(rowView);
+                tableDokOperWyp.ReadDzSyst(rowView);
+                tableDokOperWyp.ReadDzWyst(rowView);
+                tableDokOperWyp.ReadDzReal(rowView);
+                tableDokOperWyp.ReadPotw(rowView);
+                tableDokOperWyp.ReadPrzeTran(rowView);
+                tableDokOperWyp.ReadAkcept(rowView);
+                tableDokOperWyp.ReadDowodFk(rowView);
+                tableDokOperWyp.ReadKonto1(rowView);
+                tableDokOperWyp.ReadKonto2(rowView);
+                tableDokOperWyp.ReadKonto3(rowView);
+                tableDokOperWyp.ReadGRZ(rowView);
+                tableDokOperWyp.ReadZD(rowView);
+                tableDokOperWyp.ReadMPK1(rowView);
+                tableDokOperWyp.ReadMPK2(rowView);
+                tableDokOperWyp.ReadMPK3(rowView);
+                tableDokOperWyp.ReadGRZ_MPK(rowView);
+                tableDokOperWyp.ReadZD_MPK(rowView);
+                tableDokOperWyp.ReadSyZlec(rowView);
+                tableDokOperWyp.ReadTresc(rowView);
+                tableDokOperWyp.ReadRD_Analityki(rowView);
+                tableDokOperWyp.ReadPartner(rowView);
+                tableDokOperWyp.ReadPartSyStan(rowView);
+                tableDokOperWyp.ReadPartSyMod(rowView);
+                tableDokOperWyp.ReadDowodKth(rowView);
+                tableDokOperWyp.ReadKoment(rowView);
+                tableDokOperWyp.ReadSyBranz(rowView);
+                tableDokOperWyp.ReadRok(rowView);
+                tableDokOperWyp.ReadMies(rowView);
+                tableDokOperWyp.ReadWedycji(rowView);
+                tableDokOperWyp.ReadNrzam(rowView);
+                tableDokOperWyp.ReadPartSyDok(rowView);
+                tableDokOperWyp.ReadData(rowView);
+                tableDokOperWyp.ReadLog1(rowView);
+                tableDokOperWyp.ReadNum1(rowView);
+                tableDokOperWyp.ReadNum2(rowView);
+                tableDokOperWyp.ReadNum3(rowView);
+                tableDokOperWyp.ReadOpis1(rowView);
+                tableDokOperWyp.ReadLog2(rowView);
+                tableDokOperWyp.ReadLog3(rowView);
+                tableDokOperWyp.ReadSyBranz_1(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableDokOperWyp; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableDokOperWyp == null || RowNumber < 0 || !DataSourcetableDokOperWyp.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableDokOperWyp.ReadRow(RowNumber);
-            tableDokOperWyp.ReadIdentity(row);
-            tableDokOperWyp.ReadSyZak(row);
-            tableDokOperWyp.ReadSyStan(row);
-            tableDokOperWyp.ReadSyMOd(row);
-            tableDokOperWyp.ReadSyDok(row);
-            tableDokOperWyp.ReadNrDok(row);
-            tableDokOperWyp.ReadDzSyst(row);
-            tableDokOperWyp.ReadDzWyst(row);
-            tableDokOperWyp.ReadDzReal(row);
-            tableDokOperWyp.ReadPotw(row);
-            tableDokOperWyp.ReadPrzeTran(row);
-            tableDokOperWyp.ReadAkcept(row);
-            tableDokOperWyp.ReadDowodFk(row);
-            tableDokOperWyp.ReadKonto1(row);
-            tableDokOperWyp.ReadKonto2(row);
-            tableDokOperWyp.ReadKonto3(row);
-            tableDokOperWyp.ReadGRZ(row);
-            tableDokOperWyp.ReadZD(row);
-            tableDokOperWyp.ReadMPK1(row);
-            tableDokOperWyp.ReadMPK2(row);
-            tableDokOperWyp.ReadMPK3(row);
-            tableDokOperWyp.ReadGRZ_MPK(row);
-            tableDokOperWyp.ReadZD_MPK(row);
-            tableDokOperWyp.ReadSyZlec(row);
-            tableDokOperWyp.ReadTresc(row);
-            tableDokOperWyp.ReadRD_Analityki(row);
-            tableDokOperWyp.ReadPartner(row);
-            tableDokOperWyp.ReadPartSyStan(row);
-            tableDokOperWyp.ReadPartSyMod(row);
-            tableDokOperWyp.ReadDowodKth(row);
-            tableDokOperWyp.ReadKoment(row);
-            tableDokOperWyp.ReadSyBranz(row);
-            tableDokOperWyp.ReadRok(row);
-            tableDokOperWyp.ReadMies(row);
-            tableDokOperWyp.ReadWedycji(row);
-            tableDokOperWyp.ReadNrzam(row);
-            tableDokOperWyp.ReadPartSyDok(row);
-            tableDokOperWyp.ReadData(row);
-            tableDokOperWyp.ReadLog1(row);
-            tableDokOperWyp.ReadNum1(row);
-            tableDokOperWyp.ReadNum2(row);
-            tableDokOperWyp.ReadNum3(row);
-            tableDokOperWyp.ReadOpis1(row);
-            tableDokOperWyp.ReadLog2(row);
-            tableDokOperWyp.ReadLog3(row);
-            tableDokOperWyp.ReadSyBranz_1(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableDokOperWyp.SyZak.SY_zakladu_Z = 0;
+                tableDokOperWyp.SyStan.Konto_anal_ = 0;
+                tableDokOperWyp.SyMOd.Konto_anal_ = 0;
+                tableDokOperWyp.SyDok.SY_dokumentu_Z = "";
+                tableDokOperWyp.NrDok.NR_dokumentu = 0;
+                tableDokOperWyp.DzSyst = Dates.InitialDate;
+                tableDokOperWyp.DzWyst = Dates.InitialDate;
+                tableDokOperWyp.DzReal = Dates.InitialDate;
+                tableDokOperWyp.Potw.Tak_Nie_P = false;
+                tableDokOperWyp.PrzeTran.Tak_Nie_P = false;
+                tableDokOperWyp.Akcept.Tak_Nie_P = false;
+                tableDokOperWyp.DowodFk.Dowod = "";
+                tableDokOperWyp.Konto1.Konto_synt_ = 0;
+                tableDokOperWyp.Konto2.Konto_subs_ = 0;
+                tableDokOperWyp.Konto3.Konto_anal_ = 0;
+                tableDokOperWyp.GRZ.Symb_GRZ = "";
+                tableDokOperWyp.ZD.SYMB_Zdarzenia = "";
+                tableDokOperWyp.MPK1.Konto_synt_ = 0;
+                tableDokOperWyp.MPK2.Konto_subs_ = 0;
+                tableDokOperWyp.MPK3.Konto_anal_ = 0;
+                tableDokOperWyp.GRZ_MPK.Symb_GRZ = "";
+                tableDokOperWyp.ZD_MPK.SYMB_Zdarzenia = "";
+                tableDokOperWyp.SyZlec.Zlecenie_Z = "";
+                tableDokOperWyp.Tresc.Tresc = "";
+                tableDokOperWyp.RD_Analityki = "";
+                tableDokOperWyp.Partner.Konto_anal_ = 0;
+                tableDokOperWyp.PartSyStan.Konto_anal_ = 0;
+                tableDokOperWyp.PartSyMod.Konto_anal_ = 0;
+                tableDokOperWyp.DowodKth.Nr_dokumentu_1 = "";
+                tableDokOperWyp.Koment.Komentarz = "";
+                tableDokOperWyp.SyBranz.Operator = "";
+                tableDokOperWyp.Rok.Rok = 0;
+                tableDokOperWyp.Mies = 0;
+                tableDokOperWyp.Wedycji.Tak_Nie_P = false;
+                tableDokOperWyp.Nrzam.Nr_dokumentu_1 = "";
+                tableDokOperWyp.PartSyDok.SY_dokumentu_Z = "";
+                tableDokOperWyp.Data = Dates.InitialDate;
+                tableDokOperWyp.Log1.Tak_Nie_P = false;
+                tableDokOperWyp.Num1.Cena = 0;
+                tableDokOperWyp.Num2.Cena = 0;
+                tableDokOperWyp.Num3.Cena = 0;
+                tableDokOperWyp.Opis1 = "";
+                tableDokOperWyp.Log2.Tak_Nie_P = false;
+                tableDokOperWyp.Log3.Tak_Nie_P = false;
+                tableDokOperWyp.SyBranz_1.Konto_anal_ = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableDokOperWyp.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableDokOperWyp.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableDokOperWyp.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableDokOperWyp.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableDokOperWyp.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableDokOperWyp = null;
+            tableDokOperWyp.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_DokOperWyp = new Browse_DokOperWypTable();
+            SuspendLayout();
+            TableBrowse_DokOperWyp.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_DokOperWyp.Name = "TableBrowse_DokOperWyp";
+            Controls.Add(TableBrowse_DokOperWyp);
+            AddParkControls(47);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_DokOperWyp.Width + 10, 1000), TableBrowse_DokOperWyp.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_DokOperWyp";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - DokOperWyp";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

@@ -1,96 +1,92 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_DostawTableRow.2.cs, Browse_DostawTableRow.3.cs, Browse_DostawTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Dostaw: the rows of the table Dostaw in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Dostaw : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_Dostaw : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableDostaw tableDostaw = new TableDostaw();
+        public LannoDex.TableDostaw tableDostaw = new LannoDex.TableDostaw();
         public DataEngine DataSourcetableDostaw;
+        private Browse_DostawTable TableBrowse_Dostaw;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Dostaw() : this(null) {
-        }
-
-        public Browse_Dostaw(iBrows_180_250 parentControl) {
+        public Browse_Dostaw(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Dostaw";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyKth", "SyKth");
-            TableBrowse.Columns.Add("NazwaKth", "NazwaKth");
-            TableBrowse.Columns.Add("DzOtw", "DzOtw");
-            TableBrowse.Columns.Add("DzEnd", "DzEnd");
-            TableBrowse.Columns.Add("WObRU", "WObRU");
-            TableBrowse.Columns.Add("WObr01", "WObr01");
-            TableBrowse.Columns.Add("WObr02", "WObr02");
-            TableBrowse.Columns.Add("WObr03", "WObr03");
-            TableBrowse.Columns.Add("WObr04", "WObr04");
-            TableBrowse.Columns.Add("WObr05", "WObr05");
-            TableBrowse.Columns.Add("WObr06", "WObr06");
-            TableBrowse.Columns.Add("WObr07", "WObr07");
-            TableBrowse.Columns.Add("WObr08", "WObr08");
-            TableBrowse.Columns.Add("WObr09", "WObr09");
-            TableBrowse.Columns.Add("WObr10", "WObr10");
-            TableBrowse.Columns.Add("WObr11", "WObr11");
-            TableBrowse.Columns.Add("WObr12", "WObr12");
-            TableBrowse.Columns.Add("TRRU", "TRRU");
-            TableBrowse.Columns.Add("TRRR", "TRRR");
-            TableBrowse.Columns.Add("RD_analityk_P", "RD_analityk_P");
-            TableBrowse.Columns.Add("Numeric_21", "Numeric_21");
-            TableBrowse.Columns.Add("Numeric_22", "Numeric_22");
-            TableBrowse.Columns.Add("Numeric_23", "Numeric_23");
-            TableBrowse.Columns.Add("Date_24", "Date_24");
-            TableBrowse.Columns.Add("Date_25", "Date_25");
-            TableBrowse.Columns.Add("Date_26", "Date_26");
-            TableBrowse.Columns.Add("Logical_27", "Logical_27");
-            TableBrowse.Columns.Add("Logical_28", "Logical_28");
-            TableBrowse.Columns.Add("Logical_29", "Logical_29");
-            TableBrowse.Columns.Add("Alpha_30", "Alpha_30");
-            TableBrowse.Columns.Add("Alpha_31", "Alpha_31");
-            TableBrowse.Columns.Add("Alpha_32", "Alpha_32");
-            TableBrowse.Columns.Add("Alpha_33", "Alpha_33");
-            TableBrowse.Columns.Add("Alpha_34", "Alpha_34");
-            TableBrowse.Columns.Add("Alpha_35", "Alpha_35");
-            TableBrowse.Columns.Add("Alpha_36", "Alpha_36");
-            TableBrowse.Columns.Add("Alpha_37", "Alpha_37");
-            TableBrowse.Columns.Add("Alpha_38", "Alpha_38");
-            TableBrowse.Columns.Add("Alpha_39", "Alpha_39");
-            TableBrowse.Columns.Add("Alpha_40", "Alpha_40");
-            TableBrowse.Columns.Add("Alpha_41", "Alpha_41");
-            TableBrowse.Columns.Add("Alpha_42", "Alpha_42");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableDostaw.RegisterSyKth(reflect);
+            tableDostaw.RegisterNazwaKth(reflect);
+            tableDostaw.RegisterDzOtw(reflect);
+            tableDostaw.RegisterDzEnd(reflect);
+            tableDostaw.RegisterWObRU(reflect);
+            tableDostaw.RegisterWObr01(reflect);
+            tableDostaw.RegisterWObr02(reflect);
+            tableDostaw.RegisterWObr03(reflect);
+            tableDostaw.RegisterWObr04(reflect);
+            tableDostaw.RegisterWObr05(reflect);
+            tableDostaw.RegisterWObr06(reflect);
+            tableDostaw.RegisterWObr07(reflect);
+            tableDostaw.RegisterWObr08(reflect);
+            tableDostaw.RegisterWObr09(reflect);
+            tableDostaw.RegisterWObr10(reflect);
+            tableDostaw.RegisterWObr11(reflect);
+            tableDostaw.RegisterWObr12(reflect);
+            tableDostaw.RegisterTRRU(reflect);
+            tableDostaw.RegisterTRRR(reflect);
+            tableDostaw.RegisterRD_analityk_P(reflect);
+            tableDostaw.RegisterNumeric_21(reflect);
+            tableDostaw.RegisterNumeric_22(reflect);
+            tableDostaw.RegisterNumeric_23(reflect);
+            tableDostaw.RegisterDate_24(reflect);
+            tableDostaw.RegisterDate_25(reflect);
+            tableDostaw.RegisterDate_26(reflect);
+            tableDostaw.RegisterLogical_27(reflect);
+            tableDostaw.RegisterLogical_28(reflect);
+            tableDostaw.RegisterLogical_29(reflect);
+            tableDostaw.RegisterAlpha_30(reflect);
+            tableDostaw.RegisterAlpha_31(reflect);
+            tableDostaw.RegisterAlpha_32(reflect);
+            tableDostaw.RegisterAlpha_33(reflect);
+            tableDostaw.RegisterAlpha_34(reflect);
+            tableDostaw.RegisterAlpha_35(reflect);
+            tableDostaw.RegisterAlpha_36(reflect);
+            tableDostaw.RegisterAlpha_37(reflect);
+            tableDostaw.RegisterAlpha_38(reflect);
+            tableDostaw.RegisterAlpha_39(reflect);
+            tableDostaw.RegisterAlpha_40(reflect);
+            tableDostaw.RegisterAlpha_41(reflect);
+            tableDostaw.RegisterAlpha_42(reflect);
+            TableBrowse_Dostaw.parentTask = this;
         }
 
-        public static Browse_Dostaw Provide(iBrows_180_250 parentControl) { return new Browse_Dostaw(parentControl); }
+        public static Browse_Dostaw Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_Dostaw(parentControl);
+        }
 
-        void InitDatabase() {
-            tableDostaw.SetFields("SyKth,NazwaKth,DzOtw,DzEnd,WObRU,WObr01,WObr02,WObr03,WObr04,WObr05,WObr06,WObr07,WObr08,WObr09,WObr10,WObr11,WObr12,TRRU,TRRR,RD_analityk________P,Numeric_21,Numeric_22,Numeric_23,Date_24,Date_25,Date_26,Logical_27,Logical_28,Logical_29,Alpha_30,Alpha_31,Alpha_32,Alpha_33,Alpha_34,Alpha_35,Alpha_36,Alpha_37,Alpha_38,Alpha_39,Alpha_40,Alpha_41,Alpha_42");
+        protected override IBrowseTable TableControl
+        {
+            get { return TableBrowse_Dostaw; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableDostaw; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableDostaw.SetFields("RD_analityk________P,SyKth,NazwaKth,DzOtw,DzEnd,WObRU,WObr01,WObr02,WObr03,WObr04,WObr05,WObr06,WObr07,WObr08,WObr09,WObr10,WObr11,WObr12,TRRU,TRRR,Numeric_21,Numeric_22,Numeric_23,Date_24,Date_25,Date_26,Logical_27,Logical_28,Logical_29,Alpha_30,Alpha_31,Alpha_32,Alpha_33,Alpha_34,Alpha_35,Alpha_36,Alpha_37,Alpha_38,Alpha_39,Alpha_40,Alpha_41,Alpha_42");
             tableDostaw.CreateTable();
             tableDostaw.SetWhereFilter("");
             tableDostaw.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDostaw.GetKey(1, true));
@@ -99,162 +95,155 @@ using LannoDex;
                 DataSourcetableDostaw.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableDostaw == null)
-                return;
-            DataSourcetableDostaw.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableDostaw.SyKth.Konto_anal__String,
-                    tableDostaw.NazwaKth.NZ_konta,
-                    tableDostaw.DzOtw_String,
-                    tableDostaw.DzEnd_String,
-                    tableDostaw.WObRU.wartosc_String,
-                    tableDostaw.WObr01.wartosc_String,
-                    tableDostaw.WObr02.wartosc_String,
-                    tableDostaw.WObr03.wartosc_String,
-                    tableDostaw.WObr04.wartosc_String,
-                    tableDostaw.WObr05.wartosc_String,
-                    tableDostaw.WObr06.wartosc_String,
-                    tableDostaw.WObr07.wartosc_String,
-                    tableDostaw.WObr08.wartosc_String,
-                    tableDostaw.WObr09.wartosc_String,
-                    tableDostaw.WObr10.wartosc_String,
-                    tableDostaw.WObr11.wartosc_String,
-                    tableDostaw.WObr12.wartosc_String,
-                    tableDostaw.TRRU.Nr_kolejny_String,
-                    tableDostaw.TRRR.Nr_kolejny_String,
-                    tableDostaw.RD_analityk_P,
-                    tableDostaw.Numeric_21.Obroty_String,
-                    tableDostaw.Numeric_22.Obroty_String,
-                    tableDostaw.Numeric_23.Obroty_String,
-                    tableDostaw.Date_24_String,
-                    tableDostaw.Date_25_String,
-                    tableDostaw.Date_26_String,
-                    tableDostaw.Logical_27.Tak_Nie_P_String,
-                    tableDostaw.Logical_28.Tak_Nie_P_String,
-                    tableDostaw.Logical_29.Tak_Nie_P_String,
-                    tableDostaw.Alpha_30,
-                    tableDostaw.Alpha_31,
-                    tableDostaw.Alpha_32,
-                    tableDostaw.Alpha_33,
-                    tableDostaw.Alpha_34,
-                    tableDostaw.Alpha_35,
-                    tableDostaw.Alpha_36,
-                    tableDostaw.Alpha_37,
-                    tableDostaw.Alpha_38,
-                    tableDostaw.Alpha_39,
-                    tableDostaw.Alpha_40,
-                    tableDostaw.Alpha_41,
-                    tableDostaw.Alpha_42);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableDostaw.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableDostaw == null || !DataSourcetableDostaw.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableDostaw.ReadRow(RowNumber);
+                tableDostaw.ReadIdentity(rowView);
+                tableDostaw.ReadSyKth(rowView);
+                tableDostaw.ReadNazwaKth(rowView);
+                tableDostaw.ReadDzOtw(rowView);
+                tableDostaw.ReadDzEnd(rowView);
+                tableDostaw.ReadWObRU(rowView);
+                tableDostaw.ReadWObr01(rowView);
+                tableDostaw.ReadWObr02(rowView);
+                tableDostaw.ReadWObr03(rowView);
+                tableDostaw.ReadWObr04(rowView);
+                tableDostaw.ReadWObr05(rowView);
+                tableDostaw.ReadWObr06(rowView);
+                tableDostaw.ReadWObr07(rowView);
+                tableDostaw.ReadWObr08(rowView);
+                tableDostaw.ReadWObr09(rowView);
+                tableDostaw.ReadWObr10(rowView);
+                tableDostaw.ReadWObr11(rowView);
+                tableDostaw.ReadWObr12(rowView);
+                tableDostaw.ReadTRRU(rowView);
+                tableDostaw.ReadTRRR(rowView);
+                tableDostaw.ReadRD_analityk_P(rowView);
+                tableDostaw.ReadNumeric_21(rowView);
+                tableDostaw.ReadNumeric_22(rowView);
+                tableDostaw.ReadNumeric_23(rowView);
+                tableDostaw.ReadDate_24(rowView);
+                tableDostaw.ReadDate_25(rowView);
+                tableDostaw.ReadDate_26(rowView);
+                tableDostaw.ReadLogical_27(rowView);
+                tableDostaw.ReadLogical_28(rowView);
+                tableDostaw.ReadLogical_29(rowView);
+                tableDostaw.ReadAlpha_30(rowView);
+                tableDostaw.ReadAlpha_31(rowView);
+                tableDostaw.ReadAlpha_32(rowView);
+                tableDostaw.ReadAlpha_33(rowView);
+                tableDostaw.ReadAlpha_34(rowView);
+                tableDostaw.ReadAlpha_35(rowView);
+                tableDostaw.ReadAlpha_36(rowView);
+                tableDostaw.ReadAlpha_37(rowView);
+                tableDostaw.ReadAlpha_38(rowView);
+                tableDostaw.ReadAlpha_39(rowView);
+                tableDostaw.ReadAlpha_40(rowView);
+                tableDostaw.ReadAlpha_41(rowView);
+                tableDostaw.ReadAlpha_42(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableDostaw; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableDostaw == null || RowNumber < 0 || !DataSourcetableDostaw.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableDostaw.ReadRow(RowNumber);
-            tableDostaw.ReadIdentity(row);
-            tableDostaw.ReadSyKth(row);
-            tableDostaw.ReadNazwaKth(row);
-            tableDostaw.ReadDzOtw(row);
-            tableDostaw.ReadDzEnd(row);
-            tableDostaw.ReadWObRU(row);
-            tableDostaw.ReadWObr01(row);
-            tableDostaw.ReadWObr02(row);
-            tableDostaw.ReadWObr03(row);
-            tableDostaw.ReadWObr04(row);
-            tableDostaw.ReadWObr05(row);
-            tableDostaw.ReadWObr06(row);
-            tableDostaw.ReadWObr07(row);
-            tableDostaw.ReadWObr08(row);
-            tableDostaw.ReadWObr09(row);
-            tableDostaw.ReadWObr10(row);
-            tableDostaw.ReadWObr11(row);
-            tableDostaw.ReadWObr12(row);
-            tableDostaw.ReadTRRU(row);
-            tableDostaw.ReadTRRR(row);
-            tableDostaw.ReadRD_analityk_P(row);
-            tableDostaw.ReadNumeric_21(row);
-            tableDostaw.ReadNumeric_22(row);
-            tableDostaw.ReadNumeric_23(row);
-            tableDostaw.ReadDate_24(row);
-            tableDostaw.ReadDate_25(row);
-            tableDostaw.ReadDate_26(row);
-            tableDostaw.ReadLogical_27(row);
-            tableDostaw.ReadLogical_28(row);
-            tableDostaw.ReadLogical_29(row);
-            tableDostaw.ReadAlpha_30(row);
-            tableDostaw.ReadAlpha_31(row);
-            tableDostaw.ReadAlpha_32(row);
-            tableDostaw.ReadAlpha_33(row);
-            tableDostaw.ReadAlpha_34(row);
-            tableDostaw.ReadAlpha_35(row);
-            tableDostaw.ReadAlpha_36(row);
-            tableDostaw.ReadAlpha_37(row);
-            tableDostaw.ReadAlpha_38(row);
-            tableDostaw.ReadAlpha_39(row);
-            tableDostaw.ReadAlpha_40(row);
-            tableDostaw.ReadAlpha_41(row);
-            tableDostaw.ReadAlpha_42(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableDostaw.SyKth.Konto_anal_ = 0;
+                tableDostaw.NazwaKth.NZ_konta = "";
+                tableDostaw.DzOtw = Dates.InitialDate;
+                tableDostaw.DzEnd = Dates.InitialDate;
+                tableDostaw.WObRU.wartosc = 0;
+                tableDostaw.WObr01.wartosc = 0;
+                tableDostaw.WObr02.wartosc = 0;
+                tableDostaw.WObr03.wartosc = 0;
+                tableDostaw.WObr04.wartosc = 0;
+                tableDostaw.WObr05.wartosc = 0;
+                tableDostaw.WObr06.wartosc = 0;
+                tableDostaw.WObr07.wartosc = 0;
+                tableDostaw.WObr08.wartosc = 0;
+                tableDostaw.WObr09.wartosc = 0;
+                tableDostaw.WObr10.wartosc = 0;
+                tableDostaw.WObr11.wartosc = 0;
+                tableDostaw.WObr12.wartosc = 0;
+                tableDostaw.TRRU.Nr_kolejny = 0;
+                tableDostaw.TRRR.Nr_kolejny = 0;
+                tableDostaw.RD_analityk_P = "";
+                tableDostaw.Numeric_21.Obroty = 0;
+                tableDostaw.Numeric_22.Obroty = 0;
+                tableDostaw.Numeric_23.Obroty = 0;
+                tableDostaw.Date_24 = Dates.InitialDate;
+                tableDostaw.Date_25 = Dates.InitialDate;
+                tableDostaw.Date_26 = Dates.InitialDate;
+                tableDostaw.Logical_27.Tak_Nie_P = false;
+                tableDostaw.Logical_28.Tak_Nie_P = false;
+                tableDostaw.Logical_29.Tak_Nie_P = false;
+                tableDostaw.Alpha_30 = "";
+                tableDostaw.Alpha_31 = "";
+                tableDostaw.Alpha_32 = "";
+                tableDostaw.Alpha_33 = "";
+                tableDostaw.Alpha_34 = "";
+                tableDostaw.Alpha_35 = "";
+                tableDostaw.Alpha_36 = "";
+                tableDostaw.Alpha_37 = "";
+                tableDostaw.Alpha_38 = "";
+                tableDostaw.Alpha_39 = "";
+                tableDostaw.Alpha_40 = "";
+                tableDostaw.Alpha_41 = "";
+                tableDostaw.Alpha_42 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableDostaw.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableDostaw.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableDostaw.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableDostaw.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableDostaw.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableDostaw = null;
+            tableDostaw.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Dostaw = new Browse_DostawTable();
+            SuspendLayout();
+            TableBrowse_Dostaw.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Dostaw.Name = "TableBrowse_Dostaw";
+            Controls.Add(TableBrowse_Dostaw);
+            AddParkControls(44);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Dostaw.Width + 10, 1000), TableBrowse_Dostaw.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Dostaw";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Dostaw";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

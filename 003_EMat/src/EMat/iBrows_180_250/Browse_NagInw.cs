@@ -1,101 +1,100 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_NagInwTable.cs, Browse_NagInwTableRow.2.cs, Browse_NagInwTableRow.3.cs, Browse_NagInwTableRow.4.cs, Browse_NagInwTableRow.5.cs, Browse_NagInwTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse NagInw: the rows of the table NagInw in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_NagInw : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_NagInw : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableNagInw tableNagInw = new TableNagInw();
+        public LannoDex.TableNagInw tableNagInw = new LannoDex.TableNagInw();
         public DataEngine DataSourcetableNagInw;
+        private Browse_NagInwTable TableBrowse_NagInw;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_NagInw() : this(null) {
-        }
-
-        public Browse_NagInw(iBrows_180_250 parentControl) {
+        public Browse_NagInw(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse NagInw";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("SyZak", "SyZak");
-            TableBrowse.Columns.Add("SyMag", "SyMag");
-            TableBrowse.Columns.Add("DzInwR", "DzInwR");
-            TableBrowse.Columns.Add("DzInwZ", "DzInwZ");
-            TableBrowse.Columns.Add("Wyroznik", "Wyroznik");
-            TableBrowse.Columns.Add("_1Ark", "_1Ark");
-            TableBrowse.Columns.Add("NrOd1", "NrOd1");
-            TableBrowse.Columns.Add("IlPozArk", "IlPozArk");
-            TableBrowse.Columns.Add("RodzInw", "RodzInw");
-            TableBrowse.Columns.Add("SposInw", "SposInw");
-            TableBrowse.Columns.Add("PrzewKom", "PrzewKom");
-            TableBrowse.Columns.Add("Czlon1", "Czlon1");
-            TableBrowse.Columns.Add("Czlon2", "Czlon2");
-            TableBrowse.Columns.Add("Czlon3", "Czlon3");
-            TableBrowse.Columns.Add("Czlon4", "Czlon4");
-            TableBrowse.Columns.Add("Czlon5", "Czlon5");
-            TableBrowse.Columns.Add("Wycenil", "Wycenil");
-            TableBrowse.Columns.Add("Sprawdzil", "Sprawdzil");
-            TableBrowse.Columns.Add("GodzR", "GodzR");
-            TableBrowse.Columns.Add("GodzZ", "GodzZ");
-            TableBrowse.Columns.Add("Rok", "Rok");
-            TableBrowse.Columns.Add("Mies", "Mies");
-            TableBrowse.Columns.Add("SyDok_ND", "SyDok_ND");
-            TableBrowse.Columns.Add("NrDok_ND", "NrDok_ND");
-            TableBrowse.Columns.Add("SyDok_NW", "SyDok_NW");
-            TableBrowse.Columns.Add("NrDok_NW", "NrDok_NW");
-            TableBrowse.Columns.Add("Numeric_27", "Numeric_27");
-            TableBrowse.Columns.Add("Numeric_28", "Numeric_28");
-            TableBrowse.Columns.Add("Numeric_29", "Numeric_29");
-            TableBrowse.Columns.Add("Date_30", "Date_30");
-            TableBrowse.Columns.Add("Date_31", "Date_31");
-            TableBrowse.Columns.Add("Date_32", "Date_32");
-            TableBrowse.Columns.Add("Logical_33", "Logical_33");
-            TableBrowse.Columns.Add("Logical_34", "Logical_34");
-            TableBrowse.Columns.Add("Logical_35", "Logical_35");
-            TableBrowse.Columns.Add("Alpha_36", "Alpha_36");
-            TableBrowse.Columns.Add("Alpha_37", "Alpha_37");
-            TableBrowse.Columns.Add("Alpha_38", "Alpha_38");
-            TableBrowse.Columns.Add("Alpha_39", "Alpha_39");
-            TableBrowse.Columns.Add("Alpha_40", "Alpha_40");
-            TableBrowse.Columns.Add("Alpha_41", "Alpha_41");
-            TableBrowse.Columns.Add("Alpha_42", "Alpha_42");
-            TableBrowse.Columns.Add("Alpha_43", "Alpha_43");
-            TableBrowse.Columns.Add("Alpha_44", "Alpha_44");
-            TableBrowse.Columns.Add("Alpha_45", "Alpha_45");
-            TableBrowse.Columns.Add("Alpha_46", "Alpha_46");
-            TableBrowse.Columns.Add("Alpha_47", "Alpha_47");
-            TableBrowse.Columns.Add("Alpha_48", "Alpha_48");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableNagInw.RegisterSyZak(reflect);
+            tableNagInw.RegisterSyMag(reflect);
+            tableNagInw.RegisterDzInwR(reflect);
+            tableNagInw.RegisterDzInwZ(reflect);
+            tableNagInw.RegisterWyroznik(reflect);
+            tableNagInw.Register_1Ark(reflect);
+            tableNagInw.RegisterNrOd1(reflect);
+            tableNagInw.RegisterIlPozArk(reflect);
+            tableNagInw.RegisterRodzInw(reflect);
+            tableNagInw.RegisterSposInw(reflect);
+            tableNagInw.RegisterPrzewKom(reflect);
+            tableNagInw.RegisterCzlon1(reflect);
+            tableNagInw.RegisterCzlon2(reflect);
+            tableNagInw.RegisterCzlon3(reflect);
+            tableNagInw.RegisterCzlon4(reflect);
+            tableNagInw.RegisterCzlon5(reflect);
+            tableNagInw.RegisterWycenil(reflect);
+            tableNagInw.RegisterSprawdzil(reflect);
+            tableNagInw.RegisterGodzR(reflect);
+            tableNagInw.RegisterGodzZ(reflect);
+            tableNagInw.RegisterRok(reflect);
+            tableNagInw.RegisterMies(reflect);
+            tableNagInw.RegisterSyDok_ND(reflect);
+            tableNagInw.RegisterNrDok_ND(reflect);
+            tableNagInw.RegisterSyDok_NW(reflect);
+            tableNagInw.RegisterNrDok_NW(reflect);
+            tableNagInw.RegisterNumeric_27(reflect);
+            tableNagInw.RegisterNumeric_28(reflect);
+            tableNagInw.RegisterNumeric_29(reflect);
+            tableNagInw.RegisterDate_30(reflect);
+            tableNagInw.RegisterDate_31(reflect);
+            tableNagInw.RegisterDate_32(reflect);
+            tableNagInw.RegisterLogical_33(reflect);
+            tableNagInw.RegisterLogical_34(reflect);
+            tableNagInw.RegisterLogical_35(reflect);
+            tableNagInw.RegisterAlpha_36(reflect);
+            tableNagInw.RegisterAlpha_37(reflect);
+            tableNagInw.RegisterAlpha_38(reflect);
+            tableNagInw.RegisterAlpha_39(reflect);
+            tableNagInw.RegisterAlpha_40(reflect);
+            tableNagInw.RegisterAlpha_41(reflect);
+            tableNagInw.RegisterAlpha_42(reflect);
+            tableNagInw.RegisterAlpha_43(reflect);
+            tableNagInw.RegisterAlpha_44(reflect);
+            tableNagInw.RegisterAlpha_45(reflect);
+            tableNagInw.RegisterAlpha_46(reflect);
+            tableNagInw.RegisterAlpha_47(reflect);
+            tableNagInw.RegisterAlpha_48(reflect);
+            TableBrowse_NagInw.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_NagInw.LoadData, TableBrowse_NagInw.InitializeTable, TableBrowse_NagInw.FetchData, TableBrowse_NagInw.ViewRefresh, TableBrowse_NagInw.NextRow, TableBrowse_NagInw.PreviousRow,
+                TableBrowse_NagInw.NextScreen, TableBrowse_NagInw.PreviousScreen, TableBrowse_NagInw.FirstRow, TableBrowse_NagInw.LastRow, TableBrowse_NagInw.UnregisterUpdateHandlers);
         }
 
-        public static Browse_NagInw Provide(iBrows_180_250 parentControl) { return new Browse_NagInw(parentControl); }
+        public static Browse_NagInw Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_NagInw(parentControl);
+        }
 
-        void InitDatabase() {
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableNagInw; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
             tableNagInw.SetFields("SyZak,SyMag,DzInwR,DzInwZ,Wyroznik,1Ark,NrOd1,IlPozArk,RodzInw,SposInw,PrzewKom,Czlon1,Czlon2,Czlon3,Czlon4,Czlon5,Wycenil,Sprawdzil,GodzR,GodzZ,Rok,Mies,SyDok_ND,NrDok_ND,SyDok_NW,NrDok_NW,Numeric_27,Numeric_28,Numeric_29,Date_30,Date_31,Date_32,Logical_33,Logical_34,Logical_35,Alpha_36,Alpha_37,Alpha_38,Alpha_39,Alpha_40,Alpha_41,Alpha_42,Alpha_43,Alpha_44,Alpha_45,Alpha_46,Alpha_47,Alpha_48");
             tableNagInw.CreateTable();
             tableNagInw.SetWhereFilter("");
@@ -105,174 +104,167 @@ using LannoDex;
                 DataSourcetableNagInw.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableNagInw == null)
-                return;
-            DataSourcetableNagInw.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableNagInw.SyZak.SY_zakladu_Z_String,
-                    tableNagInw.SyMag.SY_magazynu_Z_String,
-                    tableNagInw.DzInwR_String,
-                    tableNagInw.DzInwZ_String,
-                    tableNagInw.Wyroznik.Tak_Nie_P_String,
-                    tableNagInw._1Ark.Tak_Nie_P_String,
-                    tableNagInw.NrOd1.Tak_Nie_P_String,
-                    tableNagInw.IlPozArk.NR_dokumentu_String,
-                    tableNagInw.RodzInw.Nazwa_dokumentu,
-                    tableNagInw.SposInw.Nazwa_dokumentu,
-                    tableNagInw.PrzewKom.Nazwisko_i_Imie,
-                    tableNagInw.Czlon1.Nazwisko_i_Imie,
-                    tableNagInw.Czlon2.Nazwisko_i_Imie,
-                    tableNagInw.Czlon3.Nazwisko_i_Imie,
-                    tableNagInw.Czlon4.Nazwisko_i_Imie,
-                    tableNagInw.Czlon5.Nazwisko_i_Imie,
-                    tableNagInw.Wycenil.Nazwisko_i_Imie,
-                    tableNagInw.Sprawdzil.Nazwisko_i_Imie,
-                    tableNagInw.GodzR_String,
-                    tableNagInw.GodzZ_String,
-                    tableNagInw.Rok.Rok_String,
-                    tableNagInw.Mies_String,
-                    tableNagInw.SyDok_ND.SY_dokumentu_Z,
-                    tableNagInw.NrDok_ND.NR_dokumentu_String,
-                    tableNagInw.SyDok_NW.SY_dokumentu_Z,
-                    tableNagInw.NrDok_NW.NR_dokumentu_String,
-                    tableNagInw.Numeric_27.Obroty_String,
-                    tableNagInw.Numeric_28.Obroty_String,
-                    tableNagInw.Numeric_29.Obroty_String,
-                    tableNagInw.Date_30_String,
-                    tableNagInw.Date_31_String,
-                    tableNagInw.Date_32_String,
-                    tableNagInw.Logical_33.Tak_Nie_P_String,
-                    tableNagInw.Logical_34.Tak_Nie_P_String,
-                    tableNagInw.Logical_35.Tak_Nie_P_String,
-                    tableNagInw.Alpha_36,
-                    tableNagInw.Alpha_37,
-                    tableNagInw.Alpha_38,
-                    tableNagInw.Alpha_39,
-                    tableNagInw.Alpha_40,
-                    tableNagInw.Alpha_41,
-                    tableNagInw.Alpha_42,
-                    tableNagInw.Alpha_43,
-                    tableNagInw.Alpha_44,
-                    tableNagInw.Alpha_45,
-                    tableNagInw.Alpha_46,
-                    tableNagInw.Alpha_47,
-                    tableNagInw.Alpha_48);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableNagInw.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableNagInw == null || !DataSourcetableNagInw.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableNagInw.ReadRow(RowNumber);
+                tableNagInw.ReadIdentity(rowView);
+                tableNagInw.ReadSyZak(rowView);
+                tableNagInw.ReadSyMag(rowView);
+                tableNagInw.ReadDzInwR(rowView);
+                tableNagInw.ReadDzInwZ(rowView);
+                tableNagInw.ReadWyroznik(rowView);
+                tableNagInw.Read_1Ark(rowView);
+                tableNagInw.ReadNrOd1(rowView);
+                tableNagInw.ReadIlPozArk(rowView);
+                tableNagInw.ReadRodzInw(rowView);
+                tableNagInw.ReadSposInw(rowView);
+                tableNagInw.ReadPrzewKom(rowView);
+                tableNagInw.ReadCzlon1(rowView);
+                tableNagInw.ReadCzlon2(rowView);
+                tableNagInw.ReadCzlon3(rowView);
+                tableNagInw.ReadCzlon4(rowView);
+                tableNagInw.ReadCzlon5(rowView);
+                tableNagInw.ReadWycenil(rowView);
+                tableNagInw.ReadSprawdzil(rowView);
+                tableNagInw.ReadGodzR(rowView);
+                tableNagInw.ReadGodzZ(rowView);
+                tableNagInw.ReadRok(rowView);
+                tableNagInw.ReadMies(rowView);
+                tableNagInw.ReadSyDok_ND(rowView);
+                tableNagInw.ReadNrDok_ND(rowView);
+                tableNagInw.ReadSyDok_NW(rowView);
+                tableNagInw.ReadNrDok_NW(rowView);
+                tableNagInw.ReadNumeric_27(rowView);
+                tableNagInw.ReadNumeric_28(rowView);
+                tableNagInw.ReadNumeric_29(rowView);
+                tableNagInw.ReadDate_30(rowView);
+                tableNagInw.ReadDate_31(rowView);
+                tableNagInw.ReadDate_32(rowView);
+                tableNagInw.ReadLogical_33(rowView);
+                tableNagInw.ReadLogical_34(rowView);
+                tableNagInw.ReadLogical_35(rowView);
+                tableNagInw.ReadAlpha_36(rowView);
+                tableNagInw.ReadAlpha_37(rowView);
+                tableNagInw.ReadAlpha_38(rowView);
+                tableNagInw.ReadAlpha_39(rowView);
+                tableNagInw.ReadAlpha_40(rowView);
+                tableNagInw.ReadAlpha_41(rowView);
+                tableNagInw.ReadAlpha_42(rowView);
+                tableNagInw.ReadAlpha_43(rowView);
+                tableNagInw.ReadAlpha_44(rowView);
+                tableNagInw.ReadAlpha_45(rowView);
+                tableNagInw.ReadAlpha_46(rowView);
+                tableNagInw.ReadAlpha_47(rowView);
+                tableNagInw.ReadAlpha_48(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableNagInw; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableNagInw == null || RowNumber < 0 || !DataSourcetableNagInw.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableNagInw.ReadRow(RowNumber);
-            tableNagInw.ReadIdentity(row);
-            tableNagInw.ReadSyZak(row);
-            tableNagInw.ReadSyMag(row);
-            tableNagInw.ReadDzInwR(row);
-            tableNagInw.ReadDzInwZ(row);
-            tableNagInw.ReadWyroznik(row);
-            tableNagInw.Read_1Ark(row);
-            tableNagInw.ReadNrOd1(row);
-            tableNagInw.ReadIlPozArk(row);
-            tableNagInw.ReadRodzInw(row);
-            tableNagInw.ReadSposInw(row);
-            tableNagInw.ReadPrzewKom(row);
-            tableNagInw.ReadCzlon1(row);
-            tableNagInw.ReadCzlon2(row);
-            tableNagInw.ReadCzlon3(row);
-            tableNagInw.ReadCzlon4(row);
-            tableNagInw.ReadCzlon5(row);
-            tableNagInw.ReadWycenil(row);
-            tableNagInw.ReadSprawdzil(row);
-            tableNagInw.ReadGodzR(row);
-            tableNagInw.ReadGodzZ(row);
-            tableNagInw.ReadRok(row);
-            tableNagInw.ReadMies(row);
-            tableNagInw.ReadSyDok_ND(row);
-            tableNagInw.ReadNrDok_ND(row);
-            tableNagInw.ReadSyDok_NW(row);
-            tableNagInw.ReadNrDok_NW(row);
-            tableNagInw.ReadNumeric_27(row);
-            tableNagInw.ReadNumeric_28(row);
-            tableNagInw.ReadNumeric_29(row);
-            tableNagInw.ReadDate_30(row);
-            tableNagInw.ReadDate_31(row);
-            tableNagInw.ReadDate_32(row);
-            tableNagInw.ReadLogical_33(row);
-            tableNagInw.ReadLogical_34(row);
-            tableNagInw.ReadLogical_35(row);
-            tableNagInw.ReadAlpha_36(row);
-            tableNagInw.ReadAlpha_37(row);
-            tableNagInw.ReadAlpha_38(row);
-            tableNagInw.ReadAlpha_39(row);
-            tableNagInw.ReadAlpha_40(row);
-            tableNagInw.ReadAlpha_41(row);
-            tableNagInw.ReadAlpha_42(row);
-            tableNagInw.ReadAlpha_43(row);
-            tableNagInw.ReadAlpha_44(row);
-            tableNagInw.ReadAlpha_45(row);
-            tableNagInw.ReadAlpha_46(row);
-            tableNagInw.ReadAlpha_47(row);
-            tableNagInw.ReadAlpha_48(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableNagInw.SyZak.SY_zakladu_Z = 0;
+                tableNagInw.SyMag.SY_magazynu_Z = 0;
+                tableNagInw.DzInwR = Dates.InitialDate;
+                tableNagInw.DzInwZ = Dates.InitialDate;
+                tableNagInw.Wyroznik.Tak_Nie_P = false;
+                tableNagInw._1Ark.Tak_Nie_P = false;
+                tableNagInw.NrOd1.Tak_Nie_P = false;
+                tableNagInw.IlPozArk.NR_dokumentu = 0;
+                tableNagInw.RodzInw.Nazwa_dokumentu = "";
+                tableNagInw.SposInw.Nazwa_dokumentu = "";
+                tableNagInw.PrzewKom.Nazwisko_i_Imie = "";
+                tableNagInw.Czlon1.Nazwisko_i_Imie = "";
+                tableNagInw.Czlon2.Nazwisko_i_Imie = "";
+                tableNagInw.Czlon3.Nazwisko_i_Imie = "";
+                tableNagInw.Czlon4.Nazwisko_i_Imie = "";
+                tableNagInw.Czlon5.Nazwisko_i_Imie = "";
+                tableNagInw.Wycenil.Nazwisko_i_Imie = "";
+                tableNagInw.Sprawdzil.Nazwisko_i_Imie = "";
+                tableNagInw.GodzR = TimeSpan.Zero;
+                tableNagInw.GodzZ = TimeSpan.Zero;
+                tableNagInw.Rok.Rok = 0;
+                tableNagInw.Mies = 0;
+                tableNagInw.SyDok_ND.SY_dokumentu_Z = "";
+                tableNagInw.NrDok_ND.NR_dokumentu = 0;
+                tableNagInw.SyDok_NW.SY_dokumentu_Z = "";
+                tableNagInw.NrDok_NW.NR_dokumentu = 0;
+                tableNagInw.Numeric_27.Obroty = 0;
+                tableNagInw.Numeric_28.Obroty = 0;
+                tableNagInw.Numeric_29.Obroty = 0;
+                tableNagInw.Date_30 = Dates.InitialDate;
+                tableNagInw.Date_31 = Dates.InitialDate;
+                tableNagInw.Date_32 = Dates.InitialDate;
+                tableNagInw.Logical_33.Tak_Nie_P = false;
+                tableNagInw.Logical_34.Tak_Nie_P = false;
+                tableNagInw.Logical_35.Tak_Nie_P = false;
+                tableNagInw.Alpha_36 = "";
+                tableNagInw.Alpha_37 = "";
+                tableNagInw.Alpha_38 = "";
+                tableNagInw.Alpha_39 = "";
+                tableNagInw.Alpha_40 = "";
+                tableNagInw.Alpha_41 = "";
+                tableNagInw.Alpha_42 = "";
+                tableNagInw.Alpha_43 = "";
+                tableNagInw.Alpha_44 = "";
+                tableNagInw.Alpha_45 = "";
+                tableNagInw.Alpha_46 = "";
+                tableNagInw.Alpha_47 = "";
+                tableNagInw.Alpha_48 = "";
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableNagInw.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableNagInw.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableNagInw.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableNagInw.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableNagInw.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableNagInw = null;
+            tableNagInw.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_NagInw = new Browse_NagInwTable();
+            SuspendLayout();
+            TableBrowse_NagInw.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_NagInw.Name = "TableBrowse_NagInw";
+            Controls.Add(TableBrowse_NagInw);
+            AddParkControls(50);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_NagInw.Width + 10, 1000), TableBrowse_NagInw.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_NagInw";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - NagInw";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }

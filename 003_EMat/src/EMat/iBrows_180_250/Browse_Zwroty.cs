@@ -1,66 +1,65 @@
-// Written from its caller (iBrows_180_250 opens it for its number) and the model 003 Browse_tran_napraw_mepro; its columns are those its table row files name (Browse_ZwrotyTable.cs, Browse_ZwrotyTableRow.cs).
-namespace EMat.iBrows_180_250 {
+// Written from its callers (iBrows_180_250, which runs it, its table control and rows) on the model of the complete forms of the collection.
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
-using LannoDex;
-
-    /// <summary>
-    /// Browse Zwroty: the rows of the table Zwroty in the order of its first key, one line each, in a grid
-    /// (in place of the table control, whose pieces do not build). Read only; Esc closes.
-    /// </summary>
-    public class Browse_Zwroty : Form {
-
-        public ExecutionControl executionControl;
-
+namespace EMat.iBrows_180_250
+{
+    public class Browse_Zwroty : BrowseTask
+    {
         [ParentProgram(false, true)]
         public iBrows_180_250 parent;
-
-        public TableZwroty tableZwroty = new TableZwroty();
+        public LannoDex.TableZwroty tableZwroty = new LannoDex.TableZwroty();
         public DataEngine DataSourcetableZwroty;
+        private Browse_ZwrotyTable TableBrowse_Zwroty;
+        private IBrowseTable tableCalls;
 
-        public DataGridView TableBrowse;
-
-        public Browse_Zwroty() : this(null) {
-        }
-
-        public Browse_Zwroty(iBrows_180_250 parentControl) {
+        public Browse_Zwroty(iBrows_180_250 parentControl)
+        {
             parent = parentControl;
-            Text = "Browse Zwroty";
-            ClientSize = new Size(760, 400);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            TableBrowse = new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false
-            };
-            TableBrowse.Columns.Add("Rok_Roz", "Rok_Roz");
-            TableBrowse.Columns.Add("Mies_Roz", "Mies_Roz");
-            TableBrowse.Columns.Add("Zak_Roz", "Zak_Roz");
-            TableBrowse.Columns.Add("Mag_Roz", "Mag_Roz");
-            TableBrowse.Columns.Add("SyDok_Roz", "SyDok_Roz");
-            TableBrowse.Columns.Add("NrDok_Roz", "NrDok_Roz");
-            TableBrowse.Columns.Add("Rok_Zwr", "Rok_Zwr");
-            TableBrowse.Columns.Add("Mies_Zwr", "Mies_Zwr");
-            TableBrowse.Columns.Add("Zak_Zwr", "Zak_Zwr");
-            TableBrowse.Columns.Add("Mag_Zwr", "Mag_Zwr");
-            TableBrowse.Columns.Add("SyDok_Zwr", "SyDok_Zwr");
-            TableBrowse.Columns.Add("NrDok_Zwr", "NrDok_Zwr");
-            Controls.Add(TableBrowse);
-            Shown += delegate { ProcessKeys(true); };
+            InitializeComponent();
+            reflect = new FieldStack(this, false);
+            tableZwroty.RegisterRok_Roz(reflect);
+            tableZwroty.RegisterMies_Roz(reflect);
+            tableZwroty.RegisterZak_Roz(reflect);
+            tableZwroty.RegisterMag_Roz(reflect);
+            tableZwroty.RegisterSyDok_Roz(reflect);
+            tableZwroty.RegisterNrDok_Roz(reflect);
+            tableZwroty.RegisterRok_Zwr(reflect);
+            tableZwroty.RegisterMies_Zwr(reflect);
+            tableZwroty.RegisterZak_Zwr(reflect);
+            tableZwroty.RegisterMag_Zwr(reflect);
+            tableZwroty.RegisterSyDok_Zwr(reflect);
+            tableZwroty.RegisterNrDok_Zwr(reflect);
+            TableBrowse_Zwroty.parentTask = this;
+            tableCalls = new BrowseTableCalls(TableBrowse_Zwroty.LoadData, TableBrowse_Zwroty.InitializeTable, TableBrowse_Zwroty.FetchData, TableBrowse_Zwroty.ViewRefresh, TableBrowse_Zwroty.NextRow, TableBrowse_Zwroty.PreviousRow,
+                TableBrowse_Zwroty.NextScreen, TableBrowse_Zwroty.PreviousScreen, TableBrowse_Zwroty.FirstRow, TableBrowse_Zwroty.LastRow, TableBrowse_Zwroty.UnregisterUpdateHandlers);
         }
 
-        public static Browse_Zwroty Provide(iBrows_180_250 parentControl) { return new Browse_Zwroty(parentControl); }
+        public static Browse_Zwroty Provide(iBrows_180_250 parentControl)
+        {
+            return new Browse_Zwroty(parentControl);
+        }
 
-        void InitDatabase() {
-            tableZwroty.SetFields("Rok_Roz,Mies_Roz,Zak_Roz,Mag_Roz,SyDok_Roz,NrDok_Roz,Rok_Zwr,Mies_Zwr,Zak_Zwr,Mag_Zwr,SyDok_Zwr,NrDok_Zwr");
+        protected override IBrowseTable TableControl
+        {
+            get { return tableCalls; }
+        }
+
+        public override DataEngine Source
+        {
+            get { return DataSourcetableZwroty; }
+        }
+
+        protected override void InitDatabase()
+        {
+            executionControl.RestoreCurrentMode();
+            tableZwroty.SetFields("Rok_____Roz,Mies____Roz,Zak_____Roz,Mag_____Roz,SyDok___Roz,NrDok___Roz,Rok_____Zwr,Mies____Zwr,Zak_____Zwr,Mag_____Zwr,SyDok___Zwr,NrDok___Zwr");
             tableZwroty.CreateTable();
             tableZwroty.SetWhereFilter("");
             tableZwroty.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableZwroty.GetKey(1, true));
@@ -69,102 +68,95 @@ using LannoDex;
                 DataSourcetableZwroty.InitSource();
         }
 
-        /// <summary>Reads the rows again and shows them, the cursor kept on the same line.</summary>
-        void ViewRefresh() {
-            int current = TableBrowse.CurrentRow == null ? 0 : TableBrowse.CurrentRow.Index;
-            TableBrowse.Rows.Clear();
-            if (DataSourcetableZwroty == null)
-                return;
-            DataSourcetableZwroty.ReinitSource();
-            for (int row = 0; DataInitialize(row); row++) {
-                TableBrowse.Rows.Add(
-                    tableZwroty.Rok_Roz.Rok_String,
-                    tableZwroty.Mies_Roz_String,
-                    tableZwroty.Zak_Roz.SY_zakladu_Z_String,
-                    tableZwroty.Mag_Roz.SY_magazynu_Z_String,
-                    tableZwroty.SyDok_Roz.SY_dokumentu_Z,
-                    tableZwroty.NrDok_Roz.NR_dokumentu_String,
-                    tableZwroty.Rok_Zwr.Rok_String,
-                    tableZwroty.Mies_Zwr_String,
-                    tableZwroty.Zak_Zwr.SY_zakladu_Z_String,
-                    tableZwroty.Mag_Zwr.SY_magazynu_Z_String,
-                    tableZwroty.SyDok_Zwr.SY_dokumentu_Z,
-                    tableZwroty.NrDok_Zwr.NR_dokumentu_String);
+        public override bool DataInitialize(int RowNumber)
+        {
+            tableZwroty.ResetIdentity();
+            if (!executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (DataSourcetableZwroty == null || !DataSourcetableZwroty.HasRow(RowNumber))
+                    return false;
+                DataRowView rowView = DataSourcetableZwroty.ReadRow(RowNumber);
+                tableZwroty.ReadIdentity(rowView);
+                tableZwroty.ReadRok_Roz(rowView);
+                tableZwroty.ReadMies_Roz(rowView);
+                tableZwroty.ReadZak_Roz(rowView);
+                tableZwroty.ReadMag_Roz(rowView);
+                tableZwroty.ReadSyDok_Roz(rowView);
+                tableZwroty.ReadNrDok_Roz(rowView);
+                tableZwroty.ReadRok_Zwr(rowView);
+                tableZwroty.ReadMies_Zwr(rowView);
+                tableZwroty.ReadZak_Zwr(rowView);
+                tableZwroty.ReadMag_Zwr(rowView);
+                tableZwroty.ReadSyDok_Zwr(rowView);
+                tableZwroty.ReadNrDok_Zwr(rowView);
             }
-            if (TableBrowse.Rows.Count > 0)
-                TableBrowse.CurrentCell = TableBrowse.Rows[Math.Min(current, TableBrowse.Rows.Count - 1)].Cells[0];
-        }
-
-        /// <summary>Loads row RowNumber into tableZwroty; false when there is none.</summary>
-        bool DataInitialize(int RowNumber) {
-            if (DataSourcetableZwroty == null || RowNumber < 0 || !DataSourcetableZwroty.HasRow(RowNumber))
-                return false;
-            DataRowView row = DataSourcetableZwroty.ReadRow(RowNumber);
-            tableZwroty.ReadIdentity(row);
-            tableZwroty.ReadRok_Roz(row);
-            tableZwroty.ReadMies_Roz(row);
-            tableZwroty.ReadZak_Roz(row);
-            tableZwroty.ReadMag_Roz(row);
-            tableZwroty.ReadSyDok_Roz(row);
-            tableZwroty.ReadNrDok_Roz(row);
-            tableZwroty.ReadRok_Zwr(row);
-            tableZwroty.ReadMies_Zwr(row);
-            tableZwroty.ReadZak_Zwr(row);
-            tableZwroty.ReadMag_Zwr(row);
-            tableZwroty.ReadSyDok_Zwr(row);
-            tableZwroty.ReadNrDok_Zwr(row);
-            executionControl.CurrentDataRow = RowNumber;
+            else
+            {
+                tableZwroty.Rok_Roz.Rok = 0;
+                tableZwroty.Mies_Roz = 0;
+                tableZwroty.Zak_Roz.SY_zakladu_Z = 0;
+                tableZwroty.Mag_Roz.SY_magazynu_Z = 0;
+                tableZwroty.SyDok_Roz.SY_dokumentu_Z = "";
+                tableZwroty.NrDok_Roz.NR_dokumentu = 0;
+                tableZwroty.Rok_Zwr.Rok = 0;
+                tableZwroty.Mies_Zwr = 0;
+                tableZwroty.Zak_Zwr.SY_zakladu_Z = 0;
+                tableZwroty.Mag_Zwr.SY_magazynu_Z = 0;
+                tableZwroty.SyDok_Zwr.SY_dokumentu_Z = "";
+                tableZwroty.NrDok_Zwr.NR_dokumentu = 0;
+            }
             return true;
         }
 
-        void InitializeForm() {
-            InitDatabase();
-            ViewRefresh();
+        protected override bool IsDirty()
+        {
+            return tableZwroty.IsDirty();
         }
 
-        public virtual void Run() {
-            executionControl = new ExecutionControl('Q', true, false, false, false);
-            executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
-            executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
-            executionControl.ShowDialog(this);
+        protected override void ResetDirty()
+        {
+            tableZwroty.ResetDirty();
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            Keyboard.KeyPress(keyData);
-            if (ProcessKeys(true)) return true;
-            return base.ProcessCmdKey(ref msg, keyData);
+        protected override void UpdateRecord()
+        {
+            tableZwroty.Update();
         }
 
-        /// <summary>Takes the keys and events waiting in the buffer; true when one was handled here.</summary>
-        public virtual bool ProcessKeys(bool sendKeyBack) {
-            if (executionControl == null || !Visible) return false;
-            bool handled = false;
-            for (string key = Keyboard.PoolKeyBuffer(); key != null; key = Keyboard.PoolKeyBuffer()) {
-                if (Keyboard.IsEventKey(key, EventDefs.EventViewRefresh)) ViewRefresh();
-                else if (key == EventDefs.KeyEsc || Keyboard.IsEventKey(key, EventDefs.EventExit) || Keyboard.IsEventKey(key, EventDefs.EventClose)) {
-                    CloseForm();
-                    return true;
-                } else continue;
-                handled = true;
-                if (IsDisposed || !Visible) return true;
-            }
-            return handled;
+        protected override void InsertRecord()
+        {
+            tableZwroty.Insert();
         }
 
-        public virtual void Terminate() {
-            if (executionControl == null || executionControl.IsTerminating) return;
-            executionControl.IsTerminating = true;
-            executionControl.IsActive = false;
+        protected override void DeleteRecord()
+        {
+            tableZwroty.Delete();
         }
 
-        protected override void OnClosed(EventArgs e) {
-            if (executionControl != null) executionControl.IsOnClosed = true;
-            Terminate();
-            base.OnClosed(e);
+        protected override void ReleaseSource()
+        {
+            DataSourcetableZwroty = null;
+            tableZwroty.ResetIdentity();
         }
 
-        public virtual void CloseForm() {
-            if (Visible && (executionControl == null || !executionControl.IsOnClosed)) Close();
+        private void InitializeComponent()
+        {
+            TableBrowse_Zwroty = new Browse_ZwrotyTable();
+            SuspendLayout();
+            TableBrowse_Zwroty.Location = new System.Drawing.Point(5, 13);
+            TableBrowse_Zwroty.Name = "TableBrowse_Zwroty";
+            Controls.Add(TableBrowse_Zwroty);
+            AddParkControls(14);
+            AutoScroll = true;
+            BackColor = System.Drawing.SystemColors.ButtonFace;
+            ClientSize = new System.Drawing.Size(System.Math.Min(TableBrowse_Zwroty.Width + 10, 1000), TableBrowse_Zwroty.Height + 26);
+            FormBorderStyle = FormBorderStyle.Sizable;
+            Name = "Browse_Zwroty";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "Browse - Zwroty";
+            ResumeLayout(false);
+            PerformLayout();
         }
     }
 }
