@@ -731,5 +731,173 @@ namespace EMat.Tests.Menu
             Assert.Contains("ROZNA-2", printed);
             Assert.DoesNotContain("ZGODNA-1", printed);
         }
+
+        [Fact]
+        public void CostsExportWritesTheItemsAndTheMonthsCostsOfThePlantsIntoTheFolder()
+        {
+            Settings2026(20);
+            new TableFenteren().CreateTable();
+            Sql("EMATSQL", "DELETE FROM fenteren");
+            Item("RURA-10", "RURA");
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "eksport-koszt") + "/";
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.Delete(folder + "FENTEREN.TXT");
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Programy_narzedziowe_Eksport_danych_do_koszt_PROG", () =>
+            {
+                Dump();
+                var window = MenuJob.Window<EMat.Eksport_danych_do_koszt_PROG_1.Eksport_danych_do_koszt_PROG_1>();
+                if (!Decide(seen, true) && !Read(seen))
+                    Steps(window, () => Type(window.Editve_Miesiac_Miesiac, "3"), () => Key(window, Keys.Enter),
+                        () => Type(window.Editve_SyZak_od_SY_zakladu_Z, "1"), () => Key(window, Keys.Enter),
+                        () => Type(window.Editve_SyZak_do_SY_zakladu_Z, "1"), () => Key(window, Keys.Enter),
+                        () => Type(window.Editve_Sciezka_tekstu_Pelny_plik, folder), () => Key(window, Keys.Enter), () => Click(window.ButtonOK));
+                return false;
+            }));
+
+            Assert.Equal(new[] { "Eksportować do tekstu ?", "Funkcja zakończona ..." }, seen);
+            Assert.Contains("RURA", System.IO.File.ReadAllText(folder + "FENTEREN.TXT"));
+            Assert.True(System.IO.File.Exists(folder + "MPK0326.001"));
+        }
+
+        [Fact]
+        public void NameChangeRenamesTheSignedInOperatorInTheUsersStore()
+        {
+            string directory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "users-" + Guid.NewGuid().ToString("N"));
+            string before = KMPRuntime.Auth.Users.StoreDirectory;
+            System.IO.Directory.CreateDirectory(directory);
+            try
+            {
+                var users = new User_Group.DSUsers();
+                foreach (var person in new[] { new { Login = "jan", Name = "Jan Kowalski" }, new { Login = "ewa", Name = "Ewa Nowak" } })
+                {
+                    var row = users.DTUsers.NewDTUsersRow();
+                    row.Login = person.Login;
+                    row.Password = "tajne";
+                    row.Name = person.Name;
+                    users.DTUsers.AddDTUsersRow(row);
+                }
+                User_Group.UserData.ZapiszDoXML(users, directory);
+                KMPRuntime.Auth.Users.StoreDirectory = directory;
+                Assert.True(KMPRuntime.Auth.Login.PerformApplicationLogin(false, "jan", "tajne", DateTime.Today));
+                string shown = null;
+                Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Zmiana_NAZWY", () =>
+                {
+                    var form = MenuJob.Window<EMat.Zmiana_NAZWY_PROG.Zmiana_nazwy_uzyt_systemu>();
+                    Steps(form, () => shown = form.Editv_login.Text.Trim() + " " + form.Editv_nazwa.Text.Trim(),
+                        () => Type(form.Editv_nazwa, "Jan Kowalski-Nowak"), () => Click(form.ButtonOK));
+                    return false;
+                }));
+
+                Assert.Equal("jan Jan Kowalski", shown);
+                var store = User_Group.UserData.WczytajZXML(directory);
+                Assert.Contains(store.Users, u => u.Login == "jan" && u.Name == "Jan Kowalski-Nowak" && u.Password == "tajne");
+                Assert.Contains(store.Users, u => u.Login == "ewa" && u.Name == "Ewa Nowak");
+            }
+            finally
+            {
+                KMPRuntime.Auth.Users.StoreDirectory = before;
+                System.IO.Directory.Delete(directory, true);
+            }
+        }
+
+        [Fact]
+        public void ProgramPathsEnterEditsThePathUnderTheCursor()
+        {
+            new TableSciezki().CreateTable();
+            Sql("INFRA", "DELETE FROM sciezki");
+            foreach (string name in new[] { "EMDIR", "FKDIR" })
+            {
+                var row = new TableSciezki();
+                row.Nazaw_programu = "EMAT";
+                row.Nazwa_Logiczna = name;
+                row.SC_biezacy = "/nie/ma/" + name;
+                row.Rok_B.Rok = 2025;
+                row.Insert();
+            }
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sciezka-fkdir");
+            System.IO.Directory.CreateDirectory(folder);
+            Form edited = null;
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Sciezki_programu", () =>
+            {
+                var list = MenuJob.Window<EMat.Sciezki_programu_PR.BROWS>();
+                var edit = MenuJob.Window<EMat.Sciezki_programu_PR.Br_Sciezki>();
+                Dump();
+                if (edit != null && Steps(edit, () => Type(edit.EdittableSciezki_SC_biezacy, folder), () => Key(edit, Keys.Enter),
+                    () => Type(edit.EdittableSciezki_Rok_B_Rok, "2026"), () => Key(edit, Keys.Enter), () => Click(edit.Button_9)))
+                    edited = edit;
+                else if (edit == null && list != null && edited == null)
+                    Steps(list, () => list.TableBROWS.CurrentCell = list.TableBROWS.Rows[1].Cells[0], () => Key(list, Keys.Enter));
+                else if (edit == null && edited != null && Ready(list))
+                    Key(list, Keys.Escape);
+                return false;
+            }));
+
+            Assert.Equal(new[] { "EMDIR /nie/ma/EMDIR 2025", "FKDIR " + folder + " 2026" },
+                Rows("INFRA", "SELECT NazwaLogiczna, SCbiezacy, RokB FROM sciezki ORDER BY NazwaLogiczna").Select(r => r[0] + " " + r[1] + " " + r[2]));
+        }
+
+        [Fact]
+        public void ArchiveOrganisationTellsThatTheArchiveIsClosed()
+        {
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Organizacja_archiwum", () => Read(seen) && false));
+
+            Assert.Equal(new[] { "Archiwum NIECZYNNE" }, seen);
+        }
+
+        [Fact]
+        public void TemporaryRwChangeGivesTheIssueLinesAccount400()
+        {
+            new Tabletran().CreateTable();
+            Sql("EMATSQL", "DELETE FROM tran");
+            foreach (var data in new[] { new { Symbol = "RW", Number = 1, Account = 401 }, new { Symbol = "PZ", Number = 2, Account = 300 } })
+            {
+                var line = new Tabletran();
+                line.Rok.Rok = 2026;
+                line.Mies = 3;
+                line.SyZak.SY_zakladu_Z = 1;
+                line.SyMag.SY_magazynu_Z = 1;
+                line.SyDok.SY_dokumentu_Z = data.Symbol;
+                line.NrDok.NR_dokumentu = data.Number;
+                line.LpDow.Nr_kolejny = 1;
+                line.Konto1.Konto_synt_ = data.Account;
+                line.Konto2.Konto_subs_ = 5;
+                line.Konto3.Konto_anal_ = 7;
+                line.Insert();
+            }
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tymczasowe_Zmiana_RW_Konto1400", () => Decide(seen, true) && false));
+
+            Assert.Equal(new[] { "Wykonać?" }, seen);
+            Assert.Equal(new[] { "PZ 300 5 7", "RW 400 0 0" }, Rows("EMATSQL", "SELECT SyDok, Konto1, Konto2, Konto3 FROM tran ORDER BY SyDok").Select(r => string.Join(" ", r)));
+        }
+
+        [Fact]
+        public void ZsiParametersShowTheSavedRowAndOkWritesTheChanges()
+        {
+            new TableZSI_Parametry().CreateTable();
+            Sql("EMATSQL", "DELETE FROM " + new TableZSI_Parametry().GetName());
+            var saved = new TableZSI_Parametry();
+            saved.ZakladOd.SY_zakladu_Z = 94;
+            saved.ZakladDo.SY_zakladu_Z = 95;
+            saved.Rok.Rok = 2026;
+            saved.McOd = 1;
+            saved.McDo = 12;
+            saved.RodzDok = "D";
+            saved.Insert();
+            string shown = null;
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Eksport_do_ZSI_Wczytanie_parametrow", () =>
+            {
+                var window = MenuJob.Window<EMat.Wczytanie_parametrow.Wczytanie_parametrow>();
+                Steps(window, () => shown = window.EditZakOd.Text.Trim() + "-" + window.EditZakDo.Text.Trim() + " " + window.EditMcDo.Text.Trim(),
+                    () => Type(window.EditMcDo, "11"), () => Type(window.EditCzas, "22:30:00"), () => Click(window.ButtonOK));
+                return false;
+            }));
+
+            Assert.Equal("094-095 12", shown);
+            Assert.Equal(new[] { "94 95 1 11 D 223000" }, Rows("EMATSQL", "SELECT ZakladOd, ZakladDo, McOd, McDo, RodzDok, Czas FROM " + new TableZSI_Parametry().GetName())
+                .Select(r => r[0] + " " + r[1] + " " + r[2] + " " + r[3] + " " + r[4] + " " + Convert.ToString(r[5]).Replace(":", "")));
+        }
     }
 }

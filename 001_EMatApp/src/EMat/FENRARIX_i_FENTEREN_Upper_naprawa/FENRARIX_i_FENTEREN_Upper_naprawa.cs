@@ -68,10 +68,13 @@ namespace EMat.FENRARIX_i_FENTEREN_Upper_naprawa
                 tableFenteren.ReadWyrCen(dataRow);
                 tableFenteren.ReadNaMat(dataRow);
                 tableFenteren.ResetDirty();
-                string upper = tableFenteren.NaMat.NZ_asortymentu.ToUpper();
-                if (tableFenteren.NaMat.NZ_asortymentu != upper)
+                // The name as stored: its field takes it through the picture already, in capitals.
+                string stored = Strings.RightTrim(Storage.DbStringToString(dataRow["NaMat"]));
+                string upper = stored.ToUpper();
+                if (stored != upper)
                 {
                     tableFenteren.NaMat.NZ_asortymentu = upper;
+                    tableFenteren.NaMat.isDirty_NZ_asortymentu = true;
                     tableFenteren.Update();
                 }
                 executionControl.ApplicationEvents();
@@ -84,10 +87,13 @@ namespace EMat.FENRARIX_i_FENTEREN_Upper_naprawa
                 tableFenrarix.ReadFenviVo(dataRow);
                 tableFenrarix.ReadNaMat(dataRow);
                 tableFenrarix.ResetDirty();
-                string upper = tableFenrarix.NaMat.NZ_asortymentu.ToUpper();
-                if (tableFenrarix.NaMat.NZ_asortymentu != upper)
+                // The name as stored: its field takes it through the picture already, in capitals.
+                string stored = Strings.RightTrim(Storage.DbStringToString(dataRow["NaMat"]));
+                string upper = stored.ToUpper();
+                if (stored != upper)
                 {
                     tableFenrarix.NaMat.NZ_asortymentu = upper;
+                    tableFenrarix.NaMat.isDirty_NZ_asortymentu = true;
                     tableFenrarix.Update();
                 }
                 executionControl.ApplicationEvents();

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using EMat.Const;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>Wyposażenie > Obsługa zbiorów > Grupy asortymentów, run from its entry in the main window.</summary>
+    [Collection("Parts")]
+    public class WyposazenieGrupyAsortymentowTests : IDisposable
+    {
+        private readonly IDisposable start = ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
+        [Fact]
+        public void AssortmentGroupsRefuseAGroupThatExistsAndAddANewOne()
+        {
+            SignIn(AccessRights.EM_SLGRPAS);
+            new TableSGrup().CreateTable();
+            Sql("EMATSQL", "DELETE FROM sgrup");
+            var group = new TableSGrup();
+            group.SyGrup.SY_GR_asortymentu_Z = "DG";
+            group.NaGrup.nazwa = "D GRUPA";
+            group.Insert();
+            var seen = new List<string>();
+            bool added = false;
+            Assert.False(MenuJob.Click("mainMenuEntryWyposazenie_Obsluga_zbiorow_Grupy_asortymentow", () =>
+            {
+                var list = MenuJob.Window<EMat.Grupy_asortymentow_SL.Obsluga_wykazu>();
+                var edit = MenuJob.Window<EMat.Grupy_asortymentow_SL.Edycja>();
+                if (Read(seen))
+                    return false;
+                if (edit != null)
+                    added = Steps(edit, () => Type(edit.EditV_Symbol_SY_GR_asortymentu_Z, "DG"), () => Key(edit, Keys.Enter),
+                        () => Type(edit.EditV_Symbol_SY_GR_asortymentu_Z, "DH"), () => Key(edit, Keys.Enter),
+                        () => Type(edit.EditV_Nazwa_nazwa, "D GRUPA DRUGA"), () => Key(edit, Keys.Enter), () => Click(edit.ButtonOK));
+                else if (Ready(list))
+                    Key(list, added ? Keys.Escape : Keys.F4);
+                return false;
+            }));
+
+            Assert.Equal(new[] { "Grupa asortymentu DG już istnieje ..." }, seen);
+            Assert.Equal(new[] { "DG D GRUPA", "DH D GRUPA DRUGA" }, Rows("EMATSQL", "SELECT SyGrup, NaGrup FROM sgrup ORDER BY SyGrup").Select(r => r[0] + " " + r[1]));
+        }
+    }
+}
