@@ -899,5 +899,49 @@ namespace EMat.Tests.Menu
             Assert.Equal(new[] { "94 95 1 11 D 223000" }, Rows("EMATSQL", "SELECT ZakladOd, ZakladDo, McOd, McDo, RodzDok, Czas FROM " + new TableZSI_Parametry().GetName())
                 .Select(r => r[0] + " " + r[1] + " " + r[2] + " " + r[3] + " " + r[4] + " " + Convert.ToString(r[5]).Replace(":", "")));
         }
+        [Fact]
+        public void StockCardsAgainstUnpostedLinesCountTheItemsWhoseQuantitiesDisagree()
+        {
+            new TableSDok().CreateTable();
+            new Tabletran().CreateTable();
+            new TableFenrarix().CreateTable();
+            foreach (string table in new[] { "sdok", "tran", "fenrarix" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var receipt = new TableSDok();
+            receipt.SyDok.SY_dokumentu_Z = "PZ";
+            receipt.Przych.Plus_minus_P = "+";
+            receipt.Insert();
+            int number = 0;
+            foreach (var data in new[] { new { Symbol = "ZGODNA", Quantity = 10m, Card = 10m }, new { Symbol = "ROZNA", Quantity = 5m, Card = 3m } })
+            {
+                var line = new Tabletran();
+                line.Rok.Rok = 2026;
+                line.Mies = 3;
+                line.SyZak.SY_zakladu_Z = 1;
+                line.SyMag.SY_magazynu_Z = 2;
+                line.SyDok.SY_dokumentu_Z = "PZ";
+                line.NrDok.NR_dokumentu = 1;
+                line.LpDow.Nr_kolejny = ++number;
+                line.FenviVo.SY_asortymentu_Z = data.Symbol;
+                line.Ilo.ilosc = data.Quantity;
+                line.Insert();
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 1;
+                card.SyMag.SY_magazynu_Z = 2;
+                card.FenviVo.SY_asortymentu_Z = data.Symbol;
+                card.IxvaRaP.ilosc = data.Card;
+                card.Insert();
+            }
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Sprawdzenie_TRAN_FENRARIX_U", () =>
+            {
+                var window = MenuJob.Window<EMat.Sprawdzenie_TRAN_FENRARIX_U.Sprawdzenie_TRAN_FENRARIX_U>();
+                if (!Read(seen))
+                    Steps(window, () => Type(window.Editv_Magazyn_SY_magazynu_Z, "2"), () => Key(window, Keys.Enter), () => Click(window.ButtonOK));
+                return false;
+            }));
+
+            Assert.Equal(new[] { "Ilość błędów: 1" }, seen);
+        }
     }
 }
