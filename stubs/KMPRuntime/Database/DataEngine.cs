@@ -4,7 +4,10 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.Odbc;
+using System.Diagnostics;
 using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -19,7 +22,8 @@ namespace KMPRuntime.Database
     ///   SELECT SCOPE_IDENTITY() hands the new id to ReadIdentity;
     /// - a source: new DataEngine(db, fields, source, whereFilter, order) (a table's GetSource);
     ///   the program binds the filter's @name values, InitSource or ReinitSource reads the rows,
-    ///   HasRow, ReadRow and RowCount give them to the table's Read* methods.
+    ///   HasRow, ReadRow and RowCount give them to the table's Read* methods. A filter's term on the
+    ///   task's own variables is tested row by row (RowTerms).
     /// The SQL is SQL Server's; Adapt turns it into MariaDB's at run time.
     /// </summary>
     public class DataEngine
@@ -39,6 +43,15 @@ namespace KMPRuntime.Database
         private readonly Dictionary<string, object> parameters = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         private DataTable table;
         private DataView view;
+        // The names bound with Add: the task's variables, spelt as their path (v_rozn_ilo_ilosc).
+        private readonly HashSet<string> variables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        // The filter's terms tested row by row, the task that loads the rows, the rows that passed, the row being tested.
+        private List<string> rowTerms;
+        private object task;
+        private MethodInfo load;
+        private List<int> passed;
+        private int tested, probe = -1;
+        private readonly Dictionary<string, bool> verdicts = new Dictionary<string, bool>();
 
         private static readonly Dictionary<string, string> connectionStrings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         private static readonly Dictionary<string, bool> hasIdColumn = new Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
@@ -72,6 +85,12 @@ namespace KMPRuntime.Database
         /// <summary>The value of @name in the statement or filter (null gives SQL NULL).</summary>
         public void Add(string name, object value)
         {
+            Bind(name, value);
+            variables.Add(name);
+        }
+
+        private void Bind(string name, object value)
+        {
             parameters[name] = value ?? DBNull.Value;
         }
 
@@ -84,7 +103,7 @@ namespace KMPRuntime.Database
         /// <summary>A range value of a source's filter.</summary>
         public void AddQuery(string name, object value)
         {
-            Add(name, value);
+            Bind(name, value);
         }
 
         /// <summary>
@@ -94,7 +113,7 @@ namespace KMPRuntime.Database
         /// </summary>
         public void AddOption(string name, object value)
         {
-            Add(name, value);
+            Bind(name, value);
             parameters[name + "Option"] = value == null || (value is string && ((string)value).Trim() == "*") ? 1 : 0;
         }
 
@@ -129,17 +148,155 @@ namespace KMPRuntime.Database
         public int RowCount()
         {
             if (view == null && source != null) { Run(); }
+            if (passed != null) { Test(); return passed.Count; }
             return view == null ? 0 : view.Count;
         }
 
+        /// <summary>Whether the row is there (while the task loads a row under test: that row).</summary>
         public bool HasRow(int row)
         {
+            if (probe >= 0) { return true; }
+            if (view == null && source != null) { Run(); }
+            if (passed != null) { Test(); return row >= 0 && row < passed.Count; }
             return row >= 0 && row < RowCount();
         }
 
         public DataRowView ReadRow(int row)
         {
-            return HasRow(row) ? view[row] : null;
+            if (probe >= 0) { return view[probe]; }
+            return HasRow(row) ? view[passed == null ? row : passed[row]] : null;
+        }
+
+        /// <summary>
+        /// Takes out of a source's filter its terms on the task's own variables (a term that names one
+        /// and no column): the 4GL tests such a range on each record as it is read, after the task has
+        /// computed its variables. The SQL keeps the other terms: a parent's variable stays put while the
+        /// task reads, so a term on those is one value for all rows.
+        /// </summary>
+        private string RowTerms()
+        {
+            rowTerms = null;
+            if (string.IsNullOrWhiteSpace(whereFilter) || variables.Count == 0) { return whereFilter; }
+            List<string> terms = Conjuncts(whereFilter);
+            List<string> own = terms.FindAll(term =>
+                Regex.Matches(term, @"@(\w+)").Cast<Match>().Any(m => variables.Contains(m.Groups[1].Value) && !m.Groups[1].Value.StartsWith("parent_", StringComparison.OrdinalIgnoreCase))
+                && !columnName.IsMatch(Regex.Replace(Regex.Replace(term, @"'([^']|'')*'", ""), @"@\w+", "")));
+            if (own.Count == 0 || (task = task ?? FindTask()) == null) { return whereFilter; }
+            rowTerms = own;
+            return string.Join(" AND ", terms.FindAll(term => !own.Contains(term)).ToArray());
+        }
+
+        private static readonly Regex columnName = new Regex(@"[\[`]|\b(?!(AND|OR|NOT|CASE|WHEN|THEN|ELSE|END|IS|NULL|LIKE|IN|BETWEEN)\b)[A-Z_]\w*\b(?!\s*\()", Options);
+
+        /// <summary>The filter's terms joined by AND outside parentheses and quotes.</summary>
+        private static List<string> Conjuncts(string filter)
+        {
+            List<string> terms = new List<string>();
+            int depth = 0, from = 0;
+            for (int i = 0; i < filter.Length; i++)
+            {
+                char c = filter[i];
+                if (c == '\'' || c == '[' || c == '`' || c == '"') { i = SkipQuoted(filter, i); }
+                else if (c == '(') { depth++; }
+                else if (c == ')') { depth--; }
+                else if (depth == 0 && string.Compare(filter, i, " AND ", 0, 5, StringComparison.OrdinalIgnoreCase) == 0)
+                {
+                    terms.Add(filter.Substring(from, i - from).Trim());
+                    from = i + 5;
+                }
+            }
+            terms.Add(filter.Substring(from).Trim());
+            return terms;
+        }
+
+        /// <summary>The task that holds this source in a field and loads its rows with its DataInitialize, or null.</summary>
+        private object FindTask()
+        {
+            foreach (object owner in KMPRuntime.Lang.FieldStack.Owners())
+                for (Type type = owner.GetType(); type != null; type = type.BaseType)
+                    foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        if (field.FieldType == typeof(DataEngine) && field.GetValue(owner) == this
+                            && (load = owner.GetType().GetMethod("DataInitialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(int) }, null)) != null)
+                            return owner;
+            return null;
+        }
+
+        /// <summary>
+        /// Tests every row the first time a row is asked for, before the task takes the first: the task
+        /// loads each with its own DataInitialize (the row's fields read, its links and variables computed),
+        /// and the row passes when every row term holds with the variables' values then. The rows are
+        /// tested before the first is handled, so that the task then loads the rows that passed as it
+        /// loads any others (what a test loaded leaves no trace in its group breaks or its last row). A row
+        /// load that asked gets its update handlers back off, as it had them.
+        /// </summary>
+        private void Test()
+        {
+            if (probe >= 0 || view == null || tested >= view.Count) { return; }
+            OdbcConnection connection = null;
+            try
+            {
+                while (tested < view.Count)
+                {
+                    probe = tested++;
+                    try { load.Invoke(task, new object[] { passed.Count }); }
+                    finally { probe = -1; }
+                    connection = connection ?? Connect(database);
+                    if (rowTerms.TrueForAll(term => Holds(connection, term))) { passed.Add(tested - 1); }
+                }
+            }
+            finally
+            {
+                if (connection != null) { connection.Dispose(); }
+            }
+            MethodInfo off = task.GetType().GetMethod("UnregisterUpdateHandlers", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            if (off != null && new StackTrace().GetFrames().Any(f => f.GetMethod() != null && f.GetMethod().MethodHandle == load.MethodHandle)) { off.Invoke(task, null); }
+        }
+
+        /// <summary>Whether the term holds with the task's variables as they stand (the same values give the same answer).</summary>
+        private bool Holds(OdbcConnection connection, string term)
+        {
+            StringBuilder key = new StringBuilder(term);
+            // A number goes in as the decimal it is: MariaDB takes the parameter as text, and compares two texts as texts.
+            string query = Regex.Replace(term, @"@(\w+)", m =>
+            {
+                object value;
+                if (variables.Contains(m.Groups[1].Value) && Read(task, m.Groups[1].Value, out value)) { Bind(m.Groups[1].Value, value); }
+                parameters.TryGetValue(m.Groups[1].Value, out value);
+                key.Append('\u0001').Append(Convert.ToString(value, CultureInfo.InvariantCulture));
+                return value is decimal ? "CAST(" + m.Value + " AS DECIMAL(38,10))" : m.Value;
+            });
+            bool holds;
+            if (!verdicts.TryGetValue(key.ToString(), out holds))
+            {
+                using (OdbcCommand command = Command(connection, "SELECT CASE WHEN " + query + " THEN 1 ELSE 0 END"))
+                {
+                    verdicts[key.ToString()] = holds = Convert.ToInt32(command.ExecuteScalar(), CultureInfo.InvariantCulture) == 1;
+                }
+            }
+            return holds;
+        }
+
+        /// <summary>The value at the path that a name spells, member by member (v_rozn_ilo_ilosc: v_rozn_ilo.ilosc).</summary>
+        private static bool Read(object target, string path, out object value)
+        {
+            value = target;
+            if (path.Length == 0) { return true; }
+            string[] parts = path.Split('_');
+            for (int n = parts.Length; n > 0; n--)
+            {
+                object member = null;
+                const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+                string name = string.Join("_", parts, 0, n);
+                for (Type type = target == null ? null : target.GetType(); type != null && member == null; type = type.BaseType)
+                {
+                    PropertyInfo property = type.GetProperty(name, all);
+                    FieldInfo field = type.GetField(name, all);
+                    member = property != null ? property.GetValue(target, null) : field != null ? field.GetValue(target) : null;
+                }
+                if (member != null && Read(member, string.Join("_", parts, n, parts.Length - n), out value)) { return true; }
+            }
+            value = null;
+            return false;
         }
 
         /// <summary>
@@ -180,7 +337,7 @@ namespace KMPRuntime.Database
         /// <summary>Runs the batch; keeps the rows of its last statement that gives rows and returns the rows changed.</summary>
         private int Run()
         {
-            string text = source != null ? SelectText() : sql;
+            string text = source != null ? SelectText(RowTerms()) : sql;
             if (string.IsNullOrEmpty(text)) { return 0; }
             DataTable result = null;
             int changed = 0;
@@ -194,10 +351,12 @@ namespace KMPRuntime.Database
             }
             table = result;
             view = result == null ? null : new DataView(result);
+            passed = rowTerms == null ? null : new List<int>();
+            tested = 0;
             return changed;
         }
 
-        private string SelectText()
+        private string SelectText(string filter)
         {
             string columns = string.IsNullOrWhiteSpace(fields) ? "*" : fields;
             // The tables read their id_num row key from column 0 (ReadIdentity), whatever fields
@@ -207,7 +366,7 @@ namespace KMPRuntime.Database
                 columns = "id_num, " + columns;
             }
             StringBuilder text = new StringBuilder("SELECT " + columns + " FROM " + source);
-            if (!string.IsNullOrWhiteSpace(whereFilter)) { text.Append(" WHERE " + whereFilter); }
+            if (!string.IsNullOrWhiteSpace(filter)) { text.Append(" WHERE " + filter); }
             if (!string.IsNullOrWhiteSpace(order)) { text.Append(" ORDER BY " + order); }
             return text.ToString();
         }

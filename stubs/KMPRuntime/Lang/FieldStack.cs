@@ -49,6 +49,25 @@ namespace KMPRuntime.Lang
         {
             Owner = owner;
             IsTask = task;
+            lock (owners)
+            {
+                if (owners.Count >= prune) { owners.RemoveAll(o => !o.IsAlive); prune = Math.Max(64, 2 * owners.Count); }
+                owners.Add(new WeakReference(owner));
+            }
+        }
+
+        private static readonly List<WeakReference> owners = new List<WeakReference>();
+        private static int prune = 64;
+
+        /// <summary>The tasks and records alive that registered their fields, the latest first.</summary>
+        public static List<object> Owners()
+        {
+            lock (owners)
+            {
+                List<object> alive = owners.ConvertAll(o => o.Target).FindAll(o => o != null);
+                alive.Reverse();
+                return alive;
+            }
         }
 
         public int Count { get { return fields.Count; } }
