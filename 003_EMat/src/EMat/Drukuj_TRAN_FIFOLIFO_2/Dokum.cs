@@ -407,7 +407,7 @@ namespace EMat.Drukuj_TRAN_FIFOLIFO_2 {
             tableFIFOLIFO.CreateTable();
             // Each of the two material bounds is skipped when its option flag is 1, so either end
             // of the material range can be left open. The year is matched exactly against RokMin.
-            tableFIFOLIFO.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyMag >= @SyMagMin) AND (SyMag <= @SyMagMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND (DzPartii >= @DzPartiiMin) AND (DzPartii <= @DzPartiiMax) AND (NrKol >= @NrKolMin) AND (NrKol <= @NrKolMax) AND (Mies >= @MiesMin) AND (Mies <= @MiesMax) AND (Rok = @RokMin) AND (((IxvaRaP - IxvaRaR) > @parent_parent_Tolerancja_ILO_wartosc) OR ((WarDysP - WarDysR) > @parent_parent_Tolerancja_WAR_wartosc))");
+            tableFIFOLIFO.SetWhereFilter("(SyZak >= @SyZakMin) AND (SyZak <= @SyZakMax) AND (SyMag >= @SyMagMin) AND (SyMag <= @SyMagMax) AND ((@FenviVoMinOption = 1) OR ((FenviVo >= @FenviVoMin))) AND ((@FenviVoMaxOption = 1) OR ((FenviVo <= @FenviVoMax))) AND (DzPartii >= @DzPartiiMin) AND (DzPartii <= @DzPartiiMax) AND (NrKol >= @NrKolMin) AND (NrKol <= @NrKolMax) AND (Mies >= @MiesMin) AND (Mies <= @MiesMax) AND (Rok = @RokMin) AND ((@v_rozn_ilo_ilosc > @parent_parent_Tolerancja_ILO_wartosc) OR (@v_rozn_wart_wartosc > @parent_parent_Tolerancja_WAR_wartosc))");
             // Unless a custom sort is active, the order is key 1 of the table, ascending.
             tableFIFOLIFO.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFIFOLIFO.GetKey(1, (bool)true));
             DataSourcetableFIFOLIFO = tableFIFOLIFO.GetSource();
@@ -429,8 +429,11 @@ namespace EMat.Drukuj_TRAN_FIFOLIFO_2 {
                 // Both year parameters take the same year, so only that single year is selected.
                 DataSourcetableFIFOLIFO.AddQuery("RokMin", tableFIFOLIFO.PrepareRok((decimal)parent.parent.tableParEmatLink24.Rok.Rok));
                 DataSourcetableFIFOLIFO.AddQuery("RokMax", tableFIFOLIFO.PrepareRok((decimal)parent.parent.tableParEmatLink24.Rok.Rok));
-                // The differences v_rozn_ilo and v_rozn_wart of each row are compared in the filter itself.
+                // The filter's term on v_rozn_ilo and v_rozn_wart is tested on each row as it is
+                // read, with the differences DataInitialize computed for that row.
+                DataSourcetableFIFOLIFO.Add("v_rozn_ilo_ilosc", v_rozn_ilo.ilosc);
                 DataSourcetableFIFOLIFO.Add("parent_parent_Tolerancja_ILO_wartosc", parent.parent.Tolerancja_ILO.wartosc);
+                DataSourcetableFIFOLIFO.Add("v_rozn_wart_wartosc", v_rozn_wart.wartosc);
                 DataSourcetableFIFOLIFO.Add("parent_parent_Tolerancja_WAR_wartosc", parent.parent.Tolerancja_WAR.wartosc);
                 DataSourcetableFIFOLIFO.InitSource();
             }

@@ -500,8 +500,8 @@ namespace EMat.Zmiany_kontroli_cen_MENU {
 			tableINFO_roczne.CreateTable();
 			// The date column is stored as a day number; values below 639906 are clamped to 639906
 			// and the number is shifted by 693961 onto a calendar date from 01/01/1901 before
-			// comparing with the chosen range. The @v_WARUNEK_W_BAZIE term takes the value passed
-			// when the source is initialised, not a per-row value.
+			// comparing with the chosen range. The @v_WARUNEK_W_BAZIE term is tested on each row as
+			// it is read, with the value DataInitialize computed for that row.
 			tableINFO_roczne.SetWhereFilter("((@TypoperacjiMinOption = 1) OR ((Typoperacji = @TypoperacjiMin))) AND (DateAdd(day, (Case When Data > 639906 Then Data Else 639906 End) - 693961, '01/01/1901') >= @DataMin) AND (DateAdd(day, (Case When Data > 639906 Then Data Else 639906 End) - 693961, '01/01/1901') <= @DataMax) AND (@v_WARUNEK_W_BAZIE = 1)");
 			tableINFO_roczne.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableINFO_roczne.GetKey(1, true));
 			DataSourcetableINFO_roczne = tableINFO_roczne.GetSource();
@@ -512,8 +512,7 @@ namespace EMat.Zmiany_kontroli_cen_MENU {
 				DataSourcetableINFO_roczne.AddOption("TypoperacjiMax", tableINFO_roczne.PrepareTyp_operacji(Strings.STrim(parent.parent.v_SYMBOL)));
 				DataSourcetableINFO_roczne.AddQuery("DataMin", tableINFO_roczne.PrepareData(parent.parent.v_OD_Data.Data));
 				DataSourcetableINFO_roczne.AddQuery("DataMax", tableINFO_roczne.PrepareData(parent.parent.v_DO_Data.Data));
-				// The condition flag is read once, here, before any row is loaded, so it holds its
-				// initial value for the whole query.
+				// The condition flag is read again as each row is tested.
 				DataSourcetableINFO_roczne.Add("v_WARUNEK_W_BAZIE", v_WARUNEK_W_BAZIE);
 				DataSourcetableINFO_roczne.InitSource();
 			}

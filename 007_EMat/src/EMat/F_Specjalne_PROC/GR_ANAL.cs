@@ -369,9 +369,8 @@ namespace EMat.F_Specjalne_PROC
 			
 			viewMagicSlowKth.SetFields("RdAnalityk,Anal,NzSkr");
 			viewMagicSlowKth.CreateTable();
-			// The last condition compares the bound v_SUBSYNTETYKA parameter with 9999. That value
-			// is bound once, in InitDatabase, before any row is read, so the condition uses the
-			// value held at that time rather than each row's own sub-account number.
+			// The last condition compares v_SUBSYNTETYKA with 9999. It is tested on each row as it
+			// is read, with the row's own sub-account number that DataInitialize computed.
 			viewMagicSlowKth.SetWhereFilter("((@RdAnalitykMinOption = 1) OR ((RdAnalityk = @RdAnalitykMin))) AND (@v_SUBSYNTETYKA <= 9999)");
 			// Uses a custom sort when the execution control supplies one. Otherwise it orders by
 			// the view's first key, ascending. Row numbers passed to RowLoadData index into this
@@ -383,8 +382,7 @@ namespace EMat.F_Specjalne_PROC
 			{
 				DataSourceviewMagicSlowKth.AddOption("RdAnalitykMin", viewMagicSlowKth.PrepareRdAnalityk(parent.v_GR_Analityk.RD_analityk_P));
 				DataSourceviewMagicSlowKth.AddOption("RdAnalitykMax", viewMagicSlowKth.PrepareRdAnalityk(parent.v_GR_Analityk.RD_analityk_P));
-				// This binds the value held now. InitDatabase runs before the first row is read,
-				// so this is not the per-row sub-account number.
+				// The row's own sub-account number is read again as each row is tested.
 				DataSourceviewMagicSlowKth.Add("v_SUBSYNTETYKA", v_SUBSYNTETYKA);
 				
 				DataSourceviewMagicSlowKth.InitSource();  

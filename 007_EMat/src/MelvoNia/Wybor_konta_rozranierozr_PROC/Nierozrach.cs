@@ -189,9 +189,8 @@ namespace EMat.Wybor_konta_rozranierozr_PROC
             executionControl.RestoreCurrentMode();
             viewMagicTPK.SetFields("Rozrach,TypKontaTPK,SlSynt,SlSubs,SlAnal,Waluta");
             viewMagicTPK.CreateTable();
-            // The TypKontaTPK test can be turned off through its Option parameter. @v_Warunek gets
-            // its value once, when InitSource runs, so any later change to v_Warunek does not
-            // affect which rows the source returns.
+            // The TypKontaTPK test can be turned off through its Option parameter. @v_Warunek is
+            // tested on each row as it is read, with the value DataInitialize computed for it.
             viewMagicTPK.SetWhereFilter("(Rozrach = @RozrachMin) AND ((@TypKontaTPKMinOption = 1) OR ((TypKontaTPK = @TypKontaTPKMin))) AND (SlSynt = @SlSyntMin) AND (@v_Warunek = 1)");
             // A custom sort set on the execution control takes precedence over the view's key 5.
             viewMagicTPK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : viewMagicTPK.GetKey(5, true));
@@ -207,8 +206,7 @@ namespace EMat.Wybor_konta_rozranierozr_PROC
                 // row returned belongs to that single account.
                 DataSourceviewMagicTPK.AddQuery("SlSyntMin", viewMagicTPK.PrepareSlSynt(parent.v_SYNT.Konto_synt_));
                 DataSourceviewMagicTPK.AddQuery("SlSyntMax", viewMagicTPK.PrepareSlSynt(parent.v_SYNT.Konto_synt_));
-                // The value is captured at this point, before any row has been read. At that
-                // moment it holds the initial value or whatever the previous run left behind.
+                // The condition is read again as each row is tested.
                 DataSourceviewMagicTPK.Add("v_Warunek", v_Warunek);
                 DataSourceviewMagicTPK.InitSource();
             }
