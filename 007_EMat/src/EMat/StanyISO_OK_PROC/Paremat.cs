@@ -59,7 +59,7 @@ namespace EMat.StanyISO_OK_PROC
 
 		private void InitDatabase()
 		{
-			tableParEmatLink0.SetFields("WFenviVo,MetodyWyc,WyrCenFenteren");
+			tableParEmatLink0.SetFields("Rok,WFenviVo,MetodyWyc,WyrCenFenteren");
 			tableParEmatLink0.CreateTable();
 			tableParEmatLink0.SetWhereFilter("");
 			tableParEmatLink0.SetOrder(tableParEmatLink0.GetKey(1, true));

@@ -122,7 +122,7 @@ namespace EMat.X_an_KaZlec_PROC
             this.tableDokoperLink24.SetWhereFilter("(Rok = @RokMin) AND (Mies = @MiesMin) AND (SyZak = @SyZakMin) AND (SyMag = @SyMagMin) AND (SyDok = @SyDokMin) AND (NrDok = @NrDokMin)");
             this.tableDokoperLink24.SetOrder(this.tableDokoperLink24.GetKey(1, true));
             this.DataSource24tableDokoper = this.tableDokoperLink24.GetSource();
-            this.tableParEmatLink35.SetFields("WyrCenKaZlec");
+            this.tableParEmatLink35.SetFields("Rok,WyrCenKaZlec");
             this.tableParEmatLink35.CreateTable();
             this.tableParEmatLink35.SetWhereFilter("");
             this.tableParEmatLink35.SetOrder(this.tableParEmatLink35.GetKey(1, true));
