@@ -1,6 +1,7 @@
 // The form's update subscriptions (Run registers them, Terminate and the record load drop them), written after the
 // twin form of 003 Dziennik_glowny_NTPK_SQL (RegisterUpdateHandlers / UnregisterUpdateHandlers) for this form's fields,
-// links and value events: each change rebinds the controls.
+// links and value events: each change rebinds the controls; a changed plant, warehouse or document type is looked up
+// again first (the twin's Update_ handlers).
 using System;
 
 namespace EMat.Dziennik_glowny_PROG
@@ -12,8 +13,8 @@ namespace EMat.Dziennik_glowny_PROG
 			VE_Miesiac.eventUpdate_Miesiac += new EventHandler(BindControls);
 			V_nazwa_mies.eventUpdate_Nazwa_miesiaca += new EventHandler(BindControls);
 			VE_Rok.eventUpdate_Rok += new EventHandler(BindControls);
-			VE_SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(BindControls);
-			VE_SyMag.eventUpdate_SY_magazynu_Z += new EventHandler(BindControls);
+			VE_SyZak.eventUpdate_SY_zakladu_Z += new EventHandler(LookUp);
+			VE_SyMag.eventUpdate_SY_magazynu_Z += new EventHandler(LookUp);
 			VE_data_od.eventUpdate_Data += new EventHandler(BindControls);
 			VE_data_do.eventUpdate_Data += new EventHandler(BindControls);
 			ve_Druk_NaMat.eventUpdate_Tak_Nie_P += new EventHandler(BindControls);
@@ -23,9 +24,9 @@ namespace EMat.Dziennik_glowny_PROG
 			__cs_EventHandlerVE_Klucz += new EventHandler(BindControls);
 			VE_lp_od.eventUpdate_Lp_dziennika += new EventHandler(BindControls);
 			VE_lp_do.eventUpdate_Lp_dziennika += new EventHandler(BindControls);
-			VE_sydok_od.eventUpdate_SY_dokumentu_Z += new EventHandler(BindControls);
+			VE_sydok_od.eventUpdate_SY_dokumentu_Z += new EventHandler(LookUp);
 			VE_nrdok_od.eventUpdate_NR_dokumentu += new EventHandler(BindControls);
-			VE_sydok_do.eventUpdate_SY_dokumentu_Z += new EventHandler(BindControls);
+			VE_sydok_do.eventUpdate_SY_dokumentu_Z += new EventHandler(LookUp);
 			VE_nrdok_do.eventUpdate_NR_dokumentu += new EventHandler(BindControls);
 			VE_fenvivo_od.eventUpdate_SY_asortymentu_Z += new EventHandler(BindControls);
 			VE_fenvivo_do.eventUpdate_SY_asortymentu_Z += new EventHandler(BindControls);
@@ -73,8 +74,8 @@ namespace EMat.Dziennik_glowny_PROG
 			VE_Miesiac.eventUpdate_Miesiac -= new EventHandler(BindControls);
 			V_nazwa_mies.eventUpdate_Nazwa_miesiaca -= new EventHandler(BindControls);
 			VE_Rok.eventUpdate_Rok -= new EventHandler(BindControls);
-			VE_SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(BindControls);
-			VE_SyMag.eventUpdate_SY_magazynu_Z -= new EventHandler(BindControls);
+			VE_SyZak.eventUpdate_SY_zakladu_Z -= new EventHandler(LookUp);
+			VE_SyMag.eventUpdate_SY_magazynu_Z -= new EventHandler(LookUp);
 			VE_data_od.eventUpdate_Data -= new EventHandler(BindControls);
 			VE_data_do.eventUpdate_Data -= new EventHandler(BindControls);
 			ve_Druk_NaMat.eventUpdate_Tak_Nie_P -= new EventHandler(BindControls);
@@ -84,9 +85,9 @@ namespace EMat.Dziennik_glowny_PROG
 			__cs_EventHandlerVE_Klucz -= new EventHandler(BindControls);
 			VE_lp_od.eventUpdate_Lp_dziennika -= new EventHandler(BindControls);
 			VE_lp_do.eventUpdate_Lp_dziennika -= new EventHandler(BindControls);
-			VE_sydok_od.eventUpdate_SY_dokumentu_Z -= new EventHandler(BindControls);
+			VE_sydok_od.eventUpdate_SY_dokumentu_Z -= new EventHandler(LookUp);
 			VE_nrdok_od.eventUpdate_NR_dokumentu -= new EventHandler(BindControls);
-			VE_sydok_do.eventUpdate_SY_dokumentu_Z -= new EventHandler(BindControls);
+			VE_sydok_do.eventUpdate_SY_dokumentu_Z -= new EventHandler(LookUp);
 			VE_nrdok_do.eventUpdate_NR_dokumentu -= new EventHandler(BindControls);
 			VE_fenvivo_od.eventUpdate_SY_asortymentu_Z -= new EventHandler(BindControls);
 			VE_fenvivo_do.eventUpdate_SY_asortymentu_Z -= new EventHandler(BindControls);
@@ -127,6 +128,12 @@ namespace EMat.Dziennik_glowny_PROG
 			__cs_EventHandlerv_1_mag -= new EventHandler(BindControls);
 			__cs_EventHandlerv_kl_ok -= new EventHandler(BindControls);
 			__cs_EventHandlerv_bylo_ok -= new EventHandler(BindControls);
+		}
+
+		private void LookUp(object sender, EventArgs e)
+		{
+			DataInitialize(0);
+			BindControls();
 		}
 	}
 }

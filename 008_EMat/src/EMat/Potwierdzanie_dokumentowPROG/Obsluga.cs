@@ -906,7 +906,9 @@ namespace EMat.Potwierdzanie_dokumentowPROG
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
 			RegisterUpdateHandlers();
+			TableROB_Potwierdz.SetSource(parent.parent.V_Plik_rob_EMAT.Pelny_plik);
 			executionControl.ShowDialog(this);
+			TableROB_Potwierdz.ResetSource();
 		}
 
 		// Procedura wyłączenia
