@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using LannoDex;
 using Xunit;
 
@@ -5,8 +6,15 @@ namespace EMat.Tests.Menu
 {
     /// <summary>The main window's EMAT > Administrator systemu menu: the system's settings, repairs and tidying.</summary>
     [Collection("Parts")]
-    public class EmatAdministratorSystemuTests
+    public class EmatAdministratorSystemuTests : System.IDisposable
     {
+        private readonly System.IDisposable start = Operator.ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
         [Fact]
         public void ParametryKontrolaOsobUpowaznionychShowsTheYearsSettingAndOkWritesItBack()
         {
@@ -139,6 +147,173 @@ namespace EMat.Tests.Menu
                 RemovePlant91();
                 Operator.ProgramParameters(null);
             }
+        }
+
+        [Fact]
+        public void NaprawaCenInwPricesTheSheetsLinesFromTheirBookValueAndRevaluesTheirDifference()
+        {
+            Operator.ProgramParameters(p => p.MetodyWyc = 2);
+            new TableInw().CreateTable();
+            Operator.Sql("EMATSQL", "DELETE FROM inw WHERE SyZak = 91");
+            foreach (string l in new[] { "A-1 1 7 10 8 100", "A-2 2 5 0 3 0" })
+            {
+                string[] f = l.Split(' ');
+                var line = new TableInw();
+                line.SyZak.SY_zakladu_Z = 91;
+                line.SyMag.SY_magazynu_Z = 91;
+                line.NrArk.SY_zakladu_Z = 91;
+                line.FenviVo.SY_asortymentu_Z = f[0];
+                line.NrPoz.NR_dokumentu = int.Parse(f[1]);
+                line.CenaEw.Cena = decimal.Parse(f[2]);
+                line.IloKs.ilosc = decimal.Parse(f[3]);
+                line.IloIn.ilosc = decimal.Parse(f[4]);
+                line.WarKs.wartosc = decimal.Parse(f[5]);
+                line.Insert();
+            }
+            try
+            {
+                bool guarded = MenuJob.Click("mainMenuEntryEMAT_Administrator_systemu_Naprawcze_Naprawa_Cen_Inw", Operator.Steps(
+                    () => MenuJob.Window<EMat.X_prawa_Cen_Inw_NAPR.X_prawa_Cen_Inw_NAPR>() != null && Operator.Send(MenuJob.Window<EMat.X_prawa_Cen_Inw_NAPR.X_prawa_Cen_Inw_NAPR>(), Keys.Enter),
+                    () => Operator.Decide(Operator.Messages, true) && Operator.Messages.Count > 0,
+                    () => false));
+
+                Assert.False(guarded, Operator.At);
+                Assert.Equal(new[] { "Wykonac?" }, Operator.Messages);
+                Assert.Equal(new[] { "A-1|10.00|-20.00", "A-2|5.00|15.00" }, Operator.Lines("EMATSQL", "SELECT FenviVo, CenaEw, WarRoz FROM inw WHERE SyZak = 91 ORDER BY NrPoz"));
+            }
+            finally
+            {
+                Operator.Sql("EMATSQL", "DELETE FROM inw WHERE SyZak = 91");
+                Operator.ProgramParameters(null);
+            }
+        }
+
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_systemu_Naprawcze_Zadysponowane_ilosci_SQL")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Programy_naprawcze_Pole_IXVARA_SQL")]
+        public void ZadysponowaneIlosciSqlCountsTheCardsDisposedQuantitiesFromTheLinesNotYetPosted(string entry)
+        {
+            Operator.ProgramParameters(p => { });
+            new TableFenrarix().CreateTable();
+            new TableSDok().CreateTable();
+            new Tabletran().CreateTable();
+            RemoveDisposals();
+            foreach (string d in new[] { "Z9P + ", "Z9R  +" })
+            {
+                var kind = new TableSDok();
+                kind.SyDok.SY_dokumentu_Z = d.Substring(0, 3);
+                kind.Przych.Plus_minus_P = d.Substring(4, 1);
+                kind.Rozch.Plus_minus_P = d.Substring(5, 1);
+                kind.Insert();
+            }
+            var card = new TableFenrarix();
+            card.SyZak.SY_zakladu_Z = 91;
+            card.SyMag.SY_magazynu_Z = 91;
+            card.FenviVo.SY_asortymentu_Z = "A-1";
+            card.IxvaRaP.ilosc = 7;
+            card.IxvaRaR.ilosc = 99;
+            card.Insert();
+            int lp = 1;
+            foreach (string l in new[] { "Z9P 100 0", "Z9R 5 0", "Z9R 50 1" })
+            {
+                string[] f = l.Split(' ');
+                var line = new Tabletran();
+                line.Rok.Rok = 2026;
+                line.Mies = 3;
+                line.SyZak.SY_zakladu_Z = 91;
+                line.SyMag.SY_magazynu_Z = 91;
+                line.SyDok.SY_dokumentu_Z = f[0];
+                line.NrDok.NR_dokumentu = lp;
+                line.LpDow.Nr_kolejny = lp++;
+                line.FenviVo.SY_asortymentu_Z = "A-1";
+                line.Ilo.ilosc = decimal.Parse(f[1]);
+                line.PrzeTran.Tak_Nie_P = f[2] == "1";
+                line.Insert();
+            }
+            try
+            {
+                bool guarded = MenuJob.Click(entry, Operator.Steps(() => Operator.Decide(Operator.Messages, true) && Operator.Messages.Count > 0, () => false));
+
+                Assert.False(guarded, Operator.At);
+                Assert.Contains("od roku 2026", Assert.Single(Operator.Messages));
+                Assert.Equal(new[] { "100.000|5.000" }, Operator.Lines("EMATSQL", "SELECT IxvaRaP, IxvaRaR FROM fenrarix WHERE SyZak = 91"));
+            }
+            finally
+            {
+                RemoveDisposals();
+                Operator.ProgramParameters(null);
+            }
+        }
+
+        [Fact]
+        public void SprawdzenieFenrarixValtanexListsTheCardsWithoutQuantityButWithValueAndThoseOfNegativeValue()
+        {
+            new TableFenrarix().CreateTable();
+            new TableROB_FENRARIX_do_testow().CreateTable();
+            Operator.Sql("EMATSQL", "DELETE FROM fenrarix WHERE SyZak = 91");
+            foreach (string c in new[] { "A-1 0 0.02", "A-2 5 -1", "A-3 5 50" })
+            {
+                string[] f = c.Split(' ');
+                var card = new TableFenrarix();
+                card.SyZak.SY_zakladu_Z = 91;
+                card.SyMag.SY_magazynu_Z = 91;
+                card.FenviVo.SY_asortymentu_Z = f[0];
+                card.IBZOO.ilosc = decimal.Parse(f[1], System.Globalization.CultureInfo.InvariantCulture);
+                card.WBZOO.wartosc = decimal.Parse(f[2], System.Globalization.CultureInfo.InvariantCulture);
+                card.Insert();
+            }
+            try
+            {
+                bool guarded = MenuJob.Click("mainMenuEntryEMAT_Administrator_systemu_Sprawdzenie_FENRARIX_Valtanex", Operator.Steps(
+                    () => Operator.Decide(Operator.Messages, true) && Operator.Messages.Count > 0, () => false));
+
+                Assert.False(guarded, Operator.At);
+                Assert.Equal(new[] { "Wykonać sprawdzenie kartotek magazynowych?" }, Operator.Messages);
+                Assert.Equal(new[] { "A-1|Ilość=0, Wartość<>0", "A-2|Ilość>0, Wartość<0" }, Operator.Lines("EMATSQL", "SELECT FenviVo, Opis FROM TestFENRARIX WHERE SyZak = 91 ORDER BY FenviVo"));
+            }
+            finally
+            {
+                Operator.Sql("EMATSQL", "DELETE FROM fenrarix WHERE SyZak = 91");
+                Operator.Sql("EMATSQL", "DELETE FROM TestFENRARIX WHERE SyZak = 91");
+            }
+        }
+
+        [Theory]
+        [InlineData("mainMenuEntryEMAT_Administrator_systemu_Parametry_programu_Parametry_dodatkowe")]
+        [InlineData("mainMenuEntryEMAT_Administrator_INFRA_Parametry_dodatkowe")]
+        public void ParametryDodatkoweWritesTheYearsMissingParametersAndListsThem(string entry)
+        {
+            Operator.ProgramParameters(p => p.Rok.Rok = 2031);
+            new TableParametry().CreateTable();
+            Operator.Sql("EMATSQL", "DELETE FROM paremdod WHERE Rok_S = 2031");
+            try
+            {
+                string shown = null;
+                bool guarded = MenuJob.Click(entry, Operator.Steps(() =>
+                {
+                    var list = MenuJob.Window<EMat.Parametry_PROG.Obsluga_wykazu>();
+                    return list != null && list.ActiveControl != null && (shown = Operator.Shown(list)) != null && Operator.Send(list, Keys.Escape);
+                }, () => false));
+
+                Assert.False(guarded, Operator.At);
+                var written = Operator.Lines("EMATSQL", "SELECT Parametr FROM paremdod WHERE Program = 'EMAT' AND Rok_S = 2031");
+                Assert.Contains("ZLEC_DU", written);
+                Assert.Contains("STAN>=0", written);
+                Assert.StartsWith("%PRZYCHNWR | NUM | 10 | Procent", shown);
+            }
+            finally
+            {
+                Operator.Sql("EMATSQL", "DELETE FROM paremdod WHERE Rok_S = 2031");
+                Operator.ProgramParameters(null);
+            }
+        }
+
+        /// <summary>Removes the plant 91's cards and lines and the document kinds Z9P and Z9R.</summary>
+        private static void RemoveDisposals()
+        {
+            Operator.Sql("EMATSQL", "DELETE FROM fenrarix WHERE SyZak = 91");
+            Operator.Sql("EMATSQL", "DELETE FROM tran WHERE SyZak = 91");
+            Operator.Sql("EMATSQL", "DELETE FROM sdok WHERE SyDok IN ('Z9P', 'Z9R')");
         }
 
         /// <summary>Removes the plant 91's documents, lines and warehouses.</summary>
