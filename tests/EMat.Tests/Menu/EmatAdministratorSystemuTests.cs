@@ -308,6 +308,29 @@ namespace EMat.Tests.Menu
             }
         }
 
+        [Fact]
+        public void ParametrySystemoweShowsTheSettingsFileValuesAndOkWritesThemBack()
+        {
+            using (Operator.Settings("[PARAMETRY]", "temp=*/tmp/emat-a/", "system=*W"))
+            {
+                string shown = null;
+                bool guarded = MenuJob.Click("mainMenuEntryEMAT_Administrator_systemu_Parametry_systemowe", Operator.Steps(
+                    () =>
+                    {
+                        var window = MenuJob.Window<EMat.iParametry_systemowe_PR.iParametry_systemowe_PR>();
+                        return window != null && window.ActiveControl != null && (shown = Operator.Shown(window)) != null;
+                    },
+                    () => Operator.Type(MenuJob.Window<EMat.iParametry_systemowe_PR.iParametry_systemowe_PR>(), "Editv_K_temp_Pelny_plik", "/tmp/emat-b/"),
+                    () => Operator.Type(MenuJob.Window<EMat.iParametry_systemowe_PR.iParametry_systemowe_PR>(), "Editv_System_System_operacyjny", "L"),
+                    () => Operator.Press(MenuJob.Window<EMat.iParametry_systemowe_PR.iParametry_systemowe_PR>(), "ButtonOK"),
+                    () => false));
+
+                Assert.False(guarded, Operator.At);
+                Assert.Contains("/tmp/emat-a/", shown);
+                Assert.Equal("/tmp/emat-b/|L", KMPRuntime.Lang.InitData.ConfigGet("[PARAMETRY]temp") + "|" + KMPRuntime.Lang.InitData.ConfigGet("[PARAMETRY]system"));
+            }
+        }
+
         /// <summary>Removes the plant 91's cards and lines and the document kinds Z9P and Z9R.</summary>
         private static void RemoveDisposals()
         {
