@@ -840,6 +840,11 @@ namespace EMat.Tests.Menu
         [Fact]
         public void ArchiveOrganisationTellsThatTheArchiveIsClosed()
         {
+            new TableUzytkownicy().CreateTable();
+            Sql("INFRA", "DELETE FROM uzytkown");
+            var profile = new TableUzytkownicy();
+            profile.Nazwa = "Jan Kowalski";
+            profile.Insert();
             var seen = new List<string>();
             Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Tools_Organizacja_archiwum", () => Read(seen) && false));
 

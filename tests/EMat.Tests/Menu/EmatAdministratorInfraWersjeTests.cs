@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>The jobs of the menu EMAT > Administrator INFRA > Wersje, each run from its entry in the main window.</summary>
+    [Collection("Parts")]
+    public class EmatAdministratorInfraWersjeTests : IDisposable
+    {
+        private readonly IDisposable start = ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
+        [Fact]
+        public void UsageExportWritesTheUsageLinesIssuedInTheMonthIntoTheFolder()
+        {
+            new TableParEmat().CreateTable();
+            new TableSDok().CreateTable();
+            new Tabletran().CreateTable();
+            new TableDokoper().CreateTable();
+            new TableFenteren().CreateTable();
+            foreach (string table in new[] { "paremat", "sdok", "tran", "dokoper", "fenteren" })
+                Sql("EMATSQL", "DELETE FROM " + table);
+            var settings = new TableParEmat();
+            settings.Rok.Rok = 2026;
+            settings.Miesiac = 3;
+            settings.Insert();
+            var usage = new TableSDok();
+            usage.SyDok.SY_dokumentu_Z = "RW";
+            usage.Rozch.Plus_minus_P = "+";
+            usage.Zuz.Tak_Nie_P = true;
+            usage.Insert();
+            int number = 0;
+            foreach (var data in new[] { new { Symbol = "RURA-10", Name = "RURA MARCOWA", Day = new DateTime(2026, 3, 5) }, new { Symbol = "KLUCZ-1", Name = "KLUCZ LUTOWY", Day = new DateTime(2026, 2, 20) } })
+            {
+                var item = new TableFenteren();
+                item.FenviVo.SY_asortymentu_Z = data.Symbol;
+                item.NaMat.NZ_asortymentu = data.Name;
+                item.Insert();
+                var line = new Tabletran();
+                line.Rok.Rok = 2026;
+                line.Mies = 3;
+                line.SyZak.SY_zakladu_Z = 1;
+                line.SyMag.SY_magazynu_Z = 1;
+                line.SyDok.SY_dokumentu_Z = "RW";
+                line.NrDok.NR_dokumentu = 7;
+                line.LpDow.Nr_kolejny = ++number;
+                line.FenviVo.SY_asortymentu_Z = data.Symbol;
+                line.DzWyst = data.Day;
+                line.Ilo.ilosc = 4;
+                line.Insert();
+            }
+            string folder = Path.Combine(Path.GetTempPath(), "eksport-serwis") + "/";
+            Directory.CreateDirectory(folder);
+            File.Delete(folder + "TRAN.TXT");
+            var seen = new List<string>();
+            Assert.False(MenuJob.Click("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Eksport_dok_dot_zuzycia", () =>
+            {
+                var window = MenuJob.Window<EMat.Eksport_dla_Serwis.Eksport_dla_Serwis>();
+                // The operator goes through the proposed fields with Enter to the path, types it and clicks OK.
+                if (Read(seen) || window == null)
+                    return false;
+                if (window.Tag is int || window.Editv_sciezka_Pelny_plik.Focused)
+                    Steps(window, () => Type(window.Editv_sciezka_Pelny_plik, folder), () => Key(window, Keys.Enter), () => Click(window.ButtonOK));
+                else if (Ready(window) || window.Tag as string == "done")
+                    Key(window, Keys.Enter);
+                return false;
+            }));
+
+            Assert.Equal(new[] { "Eksport zakończony" }, seen);
+            string written = File.ReadAllText(folder + "TRAN.TXT");
+            Assert.Contains("RURA MARCOWA", written);
+            Assert.DoesNotContain("KLUCZ", written);
+        }
+
+        [Fact]
+        public void OrdersOnlyBrowsersListTheOperatorsBrowsersOfTheirOrdersBase()
+        {
+            SignIn();
+            new TablePrzegladarki().CreateTable();
+            Sql("EMATSQL", "DELETE FROM przegl");
+            foreach (var data in new[] { new { Base = "ZLECS", Symbol = "Z-JEDEN" }, new { Base = "ZLECA", Symbol = "A-JEDEN" }, new { Base = "TRAN", Symbol = "T-JEDEN" } })
+            {
+                var browser = new TablePrzegladarki();
+                browser.Baza = data.Base;
+                browser.Symbol.Operator = data.Symbol;
+                browser.Operator.Operator = "JAN";
+                browser.Opis = "D " + data.Symbol;
+                browser.Insert();
+            }
+
+            Assert.Equal(new[] { "Z-JEDEN" }, Browsers("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Przegladanie_TYLKO_ZLECSMENU"));
+            Assert.Equal(new[] { "A-JEDEN" }, Browsers("mainMenuEntryEMAT_Administrator_INFRA_Wersje__1_6_Przegladanie_TYLKO_ZLECAMENU"));
+        }
+
+        /// <summary>The symbols that the browsers' list of the entry shows; the operator then leaves it with Esc.</summary>
+        private static IEnumerable<string> Browsers(string entry)
+        {
+            string[] listed = null;
+            Assert.False(MenuJob.Click(entry, () =>
+            {
+                var list = MenuJob.Window<EMat.Przegladarki_MENU.Obsluga_wykazu>();
+                if (Ready(list))
+                {
+                    listed = Shown(list, "Editv_symbol_Operator");
+                    Key(list, Keys.Escape);
+                }
+                return false;
+            }));
+            return listed.Where(n => n != "");
+        }
+    }
+
+    public static partial class Operator
+    {
+        /// <summary>The texts of the editors of that name in the window's visible rows, from the top.</summary>
+        public static string[] Shown(Control window, string name)
+        {
+            var found = new List<Control>();
+            var open = new Stack<Control>();
+            open.Push(window);
+            while (open.Count > 0)
+                foreach (Control c in open.Pop().Controls)
+                {
+                    if (c.Name == name && c.Parent.Visible)
+                        found.Add(c);
+                    open.Push(c);
+                }
+            return found.OrderBy(c => c.Parent.Top).Select(c => c.Text.Trim()).ToArray();
+        }
+    }
+}
