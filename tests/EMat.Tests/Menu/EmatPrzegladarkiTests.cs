@@ -14,8 +14,8 @@ using Xunit;
 namespace EMat.Tests.Menu
 {
     /// <summary>
-    /// EMAT > Przeglądarki > Stany magazynowe na koniec miesiąca and Dokumenty rozchodu: the month-end states
-    /// of the stock cards and the export of the issue lines, from the posted documents of two months and two items.
+    /// EMAT > Przeglądarki: the month-end states of the stock cards and the export of the issue lines (from the posted
+    /// documents of two months and two items), the order browsers of each kind and the documents of the period.
     /// </summary>
     [Collection("Parts")]
     public class EmatPrzegladarkiTests
@@ -224,6 +224,63 @@ namespace EMat.Tests.Menu
                 InitData.FileName = settings;
                 Directory.Delete(folder, true);
             }
+        }
+
+        /// <summary>Two browsers of each kind: the synthetic (ZLECS) and the analytic (ZLECA) order browsers.</summary>
+        private static void Browsers()
+        {
+            Operator.Empty("EMATSQL", "przegl", () => new TablePrzegladarki().CreateTable());
+            foreach (var b in new[] { new[] { "ZLECS", "TS1", "T SYNTETYCZNA 1" }, new[] { "ZLECS", "TS2", "T SYNTETYCZNA 2" },
+                new[] { "ZLECA", "TA1", "T ANALITYCZNA 1" } })
+            {
+                var browser = new TablePrzegladarki();
+                browser.Baza = b[0];
+                browser.Symbol.Operator = b[1];
+                browser.Opis = b[2];
+                browser.Insert();
+            }
+        }
+
+        [Fact]
+        public void ZleceniaSyntetycznieAndKartotekaZlecenListTheBrowsersOfTheirKind()
+        {
+            Browsers();
+
+            var synthetic = EmatObslugaZbiorowTests.List("mainMenuEntryEMAT_Przegladarki_Zlecenia_syntetycznie", "Obsluga_wykazu");
+            var analytic = EmatObslugaZbiorowTests.List("mainMenuEntryEMAT_Przegladarki_Kartoteka_zlecen", "Obsluga_wykazu");
+
+            Assert.Contains(synthetic, s => s.Contains("T SYNTETYCZNA 1"));
+            Assert.Contains(synthetic, s => s.Contains("T SYNTETYCZNA 2"));
+            Assert.DoesNotContain(synthetic, s => s.Contains("T ANALITYCZNA 1"));
+            Assert.Contains(analytic, s => s.Contains("T ANALITYCZNA 1"));
+            Assert.DoesNotContain(analytic, s => s.Contains("T SYNTETYCZNA 1"));
+        }
+
+        [Fact]
+        public void PrzegladanieDokumentowListsTheDocumentsOfTheWorkingMonth()
+        {
+            EmatObslugaZbiorowTests.PlantAndDocumentTypes();
+            Operator.Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            foreach (var d in new[] { new object[] { "TP", 1, 3, "T DOSTAWA" }, new object[] { "TR", 2, 3, "T WYDANIE" }, new object[] { "TR", 3, 2, "T LUTY" } })
+            {
+                var document = new TableDokoper();
+                document.SyZak.SY_zakladu_Z = 977;
+                document.SyMag.SY_magazynu_Z = 1;
+                document.SyDok.SY_dokumentu_Z = (string)d[0];
+                document.NrDok.NR_dokumentu = (int)d[1];
+                document.Rok.Rok = 2026;
+                document.Mies = (int)d[2];
+                document.DzWyst = new DateTime(2026, (int)d[2], 10);
+                document.DzReal = document.DzWyst;
+                document.Tresc.Tresc = (string)d[3];
+                document.Insert();
+            }
+
+            var shown = InPeriod(2026, 3, () => EmatObslugaZbiorowTests.List("mainMenuEntryEMAT_Przegladarki_Przegladanie_dokumentow", "Dokumenty"));
+
+            Assert.Contains(shown, s => s.Contains("T DOSTAWA"));
+            Assert.Contains(shown, s => s.Contains("T WYDANIE"));
+            Assert.DoesNotContain(shown, s => s.Contains("T LUTY"));
         }
     }
 }

@@ -75,7 +75,7 @@ using LannoDex;
         public virtual DataTak_Nie_P V_Sa_rekordy { get { return data_V_Sa_rekordy; } }
 
         void InitDatabase() {
-            tableKontrCen.SetFields("id_num,Rok,FenviVo,WyrCen,NaMat,Numeric_5,Numeric_6,CenaSpOd,CenaSpDo,Operator,DzMod,TimeMod");
+            tableKontrCen.SetFields("Rok,FenviVo,WyrCen,NaMat,Numeric_5,Numeric_6,CenaSpOd,CenaSpDo,Operator,DzMod,TimeMod");
             tableKontrCen.CreateTable();
             tableKontrCen.SetWhereFilter("(Rok = @RokMin)");
             tableKontrCen.SetOrder(tableKontrCen.GetKey(parent.v_Uporzadkowanie, true));
@@ -127,7 +127,7 @@ using LannoDex;
         /// <summary>tableKontrCen holds the whole record of the line under the cursor.</summary>
         void Biezacy() {
             DataGridViewRow line = TableObsluga_wykazu.CurrentRow;
-            if (line == null || DataSourcetableKontrCen == null) {
+            if (line == null || line.Tag == null || DataSourcetableKontrCen == null) {
                 tableKontrCen.ResetIdentity();
                 return;
             }

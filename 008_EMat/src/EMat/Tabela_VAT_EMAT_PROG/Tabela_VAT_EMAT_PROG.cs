@@ -325,7 +325,7 @@ namespace EMat.Tabela_VAT_EMAT_PROG
 
 			// The SQL list of columns
 			tableTabela_VAT.SetFields(
-				"Wartosc_VAT"
+				"WartoscVAT"
 				);
 			// The SQL table
 			tableTabela_VAT.CreateTable();

@@ -1,0 +1,335 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.Lang;
+using LannoDex;
+using Xunit;
+using static EMat.Tests.Menu.Operator;
+
+namespace EMat.Tests.Menu
+{
+    /// <summary>
+    /// EMAT > Obsługa zbiorów: the dictionaries, cards, tables and definitions, kits, minimum and maximum stocks and the
+    /// clean-ups, each from its menu entry on rows that the test writes.
+    /// </summary>
+    [Collection("Parts")]
+    public class EmatObslugaZbiorowTests
+    {
+        private const string Entry = "mainMenuEntryEMAT_Obsluga_zbiorow_";
+
+        /// <summary>Opens the entry, takes what its window (of that type name) shows and leaves it with Esc.</summary>
+        internal static List<string> List(string entry, string window, params Func<bool>[] before)
+        {
+            var shown = new List<string>();
+            Run(entry, before.Concat(new[] { In(window, w => { shown.AddRange(Shown(w)); Key(w, Keys.Escape); }) }).ToArray());
+            return shown;
+        }
+
+        [Fact]
+        public void MagazynyListTheWarehousesOfThePlants()
+        {
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 977, "NaZak", "T ZAKLAD", "AdZak", "T ULICA 1");
+            Row("EMATSQL", "smag", "SyZak", 977, "SyMag", 1, "NaMag", "T MAGAZYN 1");
+            Row("EMATSQL", "smag", "SyZak", 977, "SyMag", 2, "NaMag", "T MAGAZYN 2");
+
+            var shown = List(Entry + "Slowniki_Magazyny", "Obsluga_wykazu");
+
+            Assert.Contains(shown, s => s.Contains("T MAGAZYN 1"));
+            Assert.Contains(shown, s => s.Contains("T MAGAZYN 2"));
+            Assert.Contains(shown, s => s.Contains("T ZAKLAD"));
+        }
+
+        [Fact]
+        public void DokumentyZrodloweListTheDocumentTypes()
+        {
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Row("EMATSQL", "sdok", "SyDok", "TP", "NaDok", "T PRZYCHOD", "Przych", "+", "ZakupKr", true);
+            Row("EMATSQL", "sdok", "SyDok", "TR", "NaDok", "T ROZCHOD", "Rozch", "+", "Zuz", true);
+
+            var shown = List(Entry + "Slowniki_Dokumenty_zrodlowe", "Obsluga_wykazu");
+
+            Assert.Contains(shown, s => s.Contains("T PRZYCHOD"));
+            Assert.Contains(shown, s => s.Contains("T ROZCHOD"));
+        }
+
+        [Fact]
+        public void RodzajeAsortymentowListTheKinds()
+        {
+            Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
+            Row("EMATSQL", "sroas", "RoAs", "TMA", "NaRoAs", "T MATERIALY", "Mat", true);
+            Row("EMATSQL", "sroas", "RoAs", "TTO", "NaRoAs", "T TOWARY", "Tow", true);
+
+            var shown = List(Entry + "Slowniki_Rodzaje_asortymentow", "Obsluga_wykazu");
+
+            Assert.Contains(shown, s => s.Contains("T MATERIALY"));
+            Assert.Contains(shown, s => s.Contains("T TOWARY"));
+        }
+
+        [Fact]
+        public void GrupyAsortymentoweListTheGroups()
+        {
+            Empty("EMATSQL", "sgrup", () => new TableSGrup().CreateTable());
+            Row("EMATSQL", "sgrup", "SyGrup", "TG1", "NaGrup", "T NARZEDZIA");
+            Row("EMATSQL", "sgrup", "SyGrup", "TG2", "NaGrup", "T ODZIEZ");
+
+            var shown = List(Entry + "Slowniki_Grupy_asortymentowe", "Obsluga_wykazu");
+
+            Assert.Contains(shown, s => s.Contains("T NARZEDZIA"));
+            Assert.Contains(shown, s => s.Contains("T ODZIEZ"));
+        }
+
+        [Fact]
+        public void JednostkiMiaryListTheUnits()
+        {
+            Empty("EMATSQL", "sjemi", () => new TableSJemi().CreateTable());
+            Row("EMATSQL", "sjemi", "SyJemi", "TKG", "NaJemi", "T KILOGRAM");
+            Row("EMATSQL", "sjemi", "SyJemi", "TSZ", "NaJemi", "T SZTUKA");
+
+            var shown = List(Entry + "Slowniki_Jednostek_miary", "Obsluga_wykazu");
+
+            Assert.Contains(shown, s => s.Contains("T KILOGRAM"));
+            Assert.Contains(shown, s => s.Contains("T SZTUKA"));
+        }
+
+        [Fact]
+        public void GrupyZlecenListTheOrderGroups()
+        {
+            Empty("EMATSQL", "sgrupzlc", () => new TableSGrupZlec().CreateTable());
+            Row("EMATSQL", "sgrupzlc", "SyGrup", "TZ1", "NaGrup", "T REMONTY");
+            Row("EMATSQL", "sgrupzlc", "SyGrup", "TZ2", "NaGrup", "T INWESTYCJE");
+
+            var shown = List(Entry + "Slowniki_Grupy_zlecen", "Obsluga");
+
+            Assert.Contains(shown, s => s.Contains("T REMONTY"));
+            Assert.Contains(shown, s => s.Contains("T INWESTYCJE"));
+        }
+
+        [Fact]
+        public void TabelaVatListsTheRates()
+        {
+            Empty("INFRA", "tabvat", () => new TableTabela_VAT().CreateTable());
+            Row("INFRA", "tabvat", "WartoscVAT", 23);
+            Row("INFRA", "tabvat", "WartoscVAT", 8);
+
+            var shown = List(Entry + "Tabele_Definicje_Tabela_VAT", "Tabela_VAT_EMAT_PROG");
+
+            Assert.Contains(shown, s => s.Contains("23"));
+            Assert.Contains(shown, s => s.Contains("8"));
+        }
+
+        [Fact]
+        public void KontrolerCenListsTheRangesOfTheWorkingYear()
+        {
+            Empty("EMATSQL", "kontrcen", () => new TableKontrCen().CreateTable());
+            Row("EMATSQL", "kontrcen", "Rok", 2026, "FenviVo", "T-1", "NaMat", "T SRUBA", "Numeric_5", 1.5m, "Numeric_6", 2.5m);
+            Row("EMATSQL", "kontrcen", "Rok", 2026, "FenviVo", "T-2", "NaMat", "T NAKRETKA", "Numeric_5", 3m, "Numeric_6", 4m);
+            Row("EMATSQL", "kontrcen", "Rok", 2025, "FenviVo", "T-3", "NaMat", "T PODKLADKA");
+
+            // The first window asks for the coefficient of the ranges; the list follows.
+            var shown = EmatPrzegladarkiTests.InPeriod(2026, 3, () => List(Entry + "Tabele_Definicje_Kontroler_cen_Kontroler_cen", "Obsluga_wykazu",
+                In("Wczytaj_wsp_", w => Key(w, Keys.Return))));
+
+            Assert.Contains(shown, s => s.Contains("T-1") && s.Contains("T SRUBA") && s.Contains("1,50") && s.Contains("2,50"));
+            Assert.Contains(shown, s => s.Contains("T-2") && s.Contains("T NAKRETKA"));
+            Assert.DoesNotContain(shown, s => s.Contains("T PODKLADKA"));
+        }
+
+        /// <summary>Plant 977 with warehouse 1, and the document types TP (receipt) and TR (usage).</summary>
+        internal static void PlantAndDocumentTypes()
+        {
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Empty("EMATSQL", "smag", () => new TableSMag().CreateTable());
+            Empty("EMATSQL", "sdok", () => new TableSDok().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 977, "NaZak", "T ZAKLAD", "AdZak", "T ULICA 1");
+            Row("EMATSQL", "smag", "SyZak", 977, "SyMag", 1, "NaMag", "T MAGAZYN 1");
+            Row("EMATSQL", "sdok", "SyDok", "TP", "NaDok", "T PRZYCHOD", "Przych", "+", "ZakupKr", true);
+            Row("EMATSQL", "sdok", "SyDok", "TR", "NaDok", "T ROZCHOD", "Rozch", "+", "Zuz", true);
+        }
+
+        [Fact]
+        public void DokZrodloweWMagazynachListTheTypesOfTheWarehouse()
+        {
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "sdokm", () => new TableSDokM().CreateTable());
+            Row("EMATSQL", "sdokm", "SyZak", 977, "SyMag", 1, "SyDok", "TP", "NrStart", 5);
+            Row("EMATSQL", "sdokm", "SyZak", 977, "SyMag", 1, "SyDok", "TR", "NrStart", 7);
+
+            var shown = List(Entry + "Slowniki_Dok_zrodlowe_w_magazynach", "Obsluga_wykazu");
+
+            // The rows give the types; the line under the cursor, the first, its name and start number.
+            Assert.Contains("TP", shown);
+            Assert.Contains("TR", shown);
+            Assert.Contains("T PRZYCHOD", shown);
+            Assert.Contains("5", shown);
+        }
+
+        [Fact]
+        public void SlownikZlecenListsTheOrders()
+        {
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "szlec", () => new TableSZlec().CreateTable());
+            Row("EMATSQL", "szlec", "SyZak", 977, "SyZlec", "TZL1", "NaZlec", "T ZLECENIE 1", "DzOtw", "20260301");
+            Row("EMATSQL", "szlec", "SyZak", 977, "SyZlec", "TZL2", "NaZlec", "T ZLECENIE 2", "DzOtw", "20260302");
+
+            var shown = List(Entry + "Slowniki_Slownik_zlecen", "Obsluga_wykazu");
+
+            Assert.Contains(shown, s => s.Contains("T ZLECENIE 1"));
+            Assert.Contains(shown, s => s.Contains("T ZLECENIE 2"));
+        }
+
+        [Fact]
+        public void StanowiskaKosztowListTheCostCentres()
+        {
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "stankosz", () => new TableStanKosz().CreateTable());
+            Row("EMATSQL", "stankosz", "SyZak", 977, "SyStan", 501, "NaStan", "T WYDZIAL 1");
+            Row("EMATSQL", "stankosz", "SyZak", 977, "SyStan", 502, "NaStan", "T WYDZIAL 2");
+
+            var shown = List(Entry + "Slowniki_Partnerzy_Stanowiska_kosztow", "Obsluga_wykazu");
+
+            Assert.Contains(shown, s => s.Contains("T WYDZIAL 1"));
+            Assert.Contains(shown, s => s.Contains("T WYDZIAL 2"));
+        }
+
+        [Fact]
+        public void BranzysciListTheTradesmen()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SMODMAG);
+            Empty("EMATSQL", "sbranz", () => new TableSBranz().CreateTable());
+            Row("EMATSQL", "sbranz", "SyBranz", 55, "Nazwa", "T BRANZYSTA 1");
+            Row("EMATSQL", "sbranz", "SyBranz", 56, "Nazwa", "T BRANZYSTA 2");
+
+            var shown = List(Entry + "Slowniki_Partnerzy_Branzysci", "Obsluga_wykazu");
+
+            Assert.Contains(shown, s => s.Contains("T BRANZYSTA 1"));
+            Assert.Contains(shown, s => s.Contains("T BRANZYSTA 2"));
+        }
+    }
+
+    /// <summary>An operator's steps one after the other (each waits for its window), what a window shows, and the rows the tests write.</summary>
+    public static partial class Operator
+    {
+        /// <summary>
+        /// Clicks the entry as the started program does and takes the steps in turn (the last is one that ends the job); a step is done when it returns
+        /// true, the job when its windows have closed. Fails when a step was not reached, the guard had to close windows or a program is left running.
+        /// </summary>
+        public static void Run(string entry, params Func<bool>[] steps)
+        {
+            int at = 0;
+            bool guarded;
+            using (ProgramStart())
+                guarded = MenuJob.Click(entry, () =>
+                {
+                    if (at < steps.Length && steps[at]())
+                        at++;
+                    return at >= steps.Length && !Application.OpenForms.Cast<Form>().Any(f => f.Visible && !(f is EMat.App.MainForm));
+                });
+            Assert.True(at >= steps.Length, entry + ": stopped before step " + at);
+            Assert.False(guarded, entry + ": windows were left open");
+            Assert.Empty(KMPRuntime.Flow.FormStack.Stack.Tasks);
+        }
+
+        /// <summary>The visible window of that type name (the class's own, without namespace), or null.</summary>
+        public static Form Window(string typeName)
+        {
+            return Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == typeName);
+        }
+
+        /// <summary>
+        /// A step in the window of type T once it waits for the operator (the tick after it was first seen).
+        /// </summary>
+        public static Func<bool> In<T>(Action<T> act) where T : Form
+        {
+            return In(typeof(T).Name, f => act((T)f));
+        }
+
+        /// <summary>A step in the window of that type name once it waits for the operator.</summary>
+        public static Func<bool> In(string typeName, Action<Form> act)
+        {
+            Form seen = null;
+            return () =>
+            {
+                Form window = Window(typeName);
+                var task = window?.GetType().GetField("executionControl")?.GetValue(window) as KMPRuntime.Flow.ExecutionControl;
+                if (window == null || !window.IsHandleCreated || task != null && (!task.IsActive || task.IsTerminating))
+                    return false;
+                if (window != seen)
+                {
+                    seen = window;
+                    return false;
+                }
+                act(window);
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// The texts of the window's visible editors, labels and check boxes, in their order on the form, and the rows of
+        /// its grids (their cells joined by '|').
+        /// </summary>
+        public static List<string> Shown(Form window)
+        {
+            var shown = new List<string>();
+            foreach (Control c in All(window).Where(c => c.Visible))
+            {
+                if (c is DataGridView grid)
+                    shown.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(v => Convert.ToString(v.FormattedValue).Trim()))));
+                else if ((c is TextBoxBase || c is Label || c is CheckBox) && c.Text.Trim().Length > 0)
+                    shown.Add(c.Text.Trim());
+            }
+            return shown;
+        }
+
+        /// <summary>Every control of the window, depth first.</summary>
+        public static IEnumerable<Control> All(Control root)
+        {
+            foreach (Control child in root.Controls)
+            {
+                yield return child;
+                foreach (Control inner in All(child))
+                    yield return inner;
+            }
+        }
+
+        /// <summary>The table made if missing and emptied.</summary>
+        public static void Empty(string database, string table, Action create)
+        {
+            create();
+            Sql(database, "DELETE FROM " + table);
+        }
+
+        /// <summary>
+        /// Writes a row of the values given by column (name, value, ...); the other columns get their type's empty value
+        /// (a date kept as text: "00000000").
+        /// </summary>
+        public static void Row(string database, string table, params object[] values)
+        {
+            var given = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            for (int i = 0; i + 1 < values.Length; i += 2)
+                given[(string)values[i]] = values[i + 1];
+            var columns = new DataEngine(database, "SHOW COLUMNS FROM " + table);
+            columns.InitSource();
+            var names = new List<string>();
+            var engine = new DataEngine(database, "");
+            for (int r = 0; columns.HasRow(r); r++)
+            {
+                var column = columns.ReadRow(r);
+                string name = (string)column["Field"], type = Convert.ToString(column["Type"]);
+                if (Convert.ToString(column["Extra"]).Contains("auto_increment"))
+                    continue;
+                names.Add("`" + name + "`");
+                object value;
+                if (!given.TryGetValue(name, out value))
+                    value = type.StartsWith("char(8)") ? "00000000" : type.Contains("char") || type.Contains("text") ? (object)""
+                        : type.StartsWith("date") ? (object)new DateTime(1901, 1, 1) : type.StartsWith("bit") ? (object)false : 0;
+                engine.AddKnown("p" + names.Count, value is DateTime d && !type.StartsWith("date") ? d.ToString("yyyyMMdd") : value);
+            }
+            engine.SetSQL("INSERT INTO " + table + " (" + string.Join(",", names) + ") VALUES (" + string.Join(",", names.Select((n, i) => "@p" + (i + 1))) + ")");
+            engine.Execute();
+        }
+    }
+}
