@@ -96,6 +96,31 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
+        public void KontaMpkListTheCostAccounts()
+        {
+            Empty("EMATSQL", "smpk2", () => new TableSMPK2().CreateTable());
+            new TableNTpkKonwersja().CreateTable();
+            Row("EMATSQL", "smpk2", "MPK", "400-10-1", "Link1", 400, "Link2", 10, "Link3", 1, "OpisKonta", "T BIURO");
+            Row("EMATSQL", "smpk2", "MPK", "400-20-2", "Link1", 400, "Link2", 20, "Link3", 2, "OpisKonta", "T WARSZTAT");
+
+            // The dictionary opens in the accounting period of the day, from the FK's periods.
+            new TableXOkresy().CreateTable();
+            Row("FKSQL", "XOkresy", "OkresO", 99, "DataOd", DateTime.Today.AddDays(-1), "DataDo", DateTime.Today.AddDays(1), "Opis", "T OKRES");
+            List<string> shown;
+            try
+            {
+                shown = List(Entry + "Slowniki_Konta_MPK", "Obsluga_wykazu");
+            }
+            finally
+            {
+                Sql("FKSQL", "DELETE FROM XOkresy WHERE Opis = 'T OKRES'");
+            }
+
+            Assert.Contains(shown, s => s.Contains("400-10-1"));
+            Assert.Contains(shown, s => s.Contains("400-20-2"));
+        }
+
+        [Fact]
         public void GrupyZlecenListTheOrderGroups()
         {
             Empty("EMATSQL", "sgrupzlc", () => new TableSGrupZlec().CreateTable());
@@ -193,6 +218,54 @@ namespace EMat.Tests.Menu
 
             Assert.Contains(shown, s => s.Contains("T WYDZIAL 1"));
             Assert.Contains(shown, s => s.Contains("T WYDZIAL 2"));
+        }
+
+        [Fact]
+        public void ZakladyListThePlants()
+        {
+            Empty("EMATSQL", "szakl", () => new TableSZakl().CreateTable());
+            Row("EMATSQL", "szakl", "SyZak", 977, "NaZak", "T ZAKLAD 1", "AdZak", "T ULICA 1");
+            Row("EMATSQL", "szakl", "SyZak", 978, "NaZak", "T ZAKLAD 2", "AdZak", "T ULICA 2");
+
+            var shown = List(Entry + "Slowniki_Zaklady", "Obsluga_wykazu");
+
+            Assert.Contains(shown, s => s.Contains("T ZAKLAD 1"));
+            Assert.Contains(shown, s => s.Contains("T ZAKLAD 2"));
+        }
+
+        [Fact]
+        public void RodzajeAsortWMagazynachListTheKindsOfTheWarehouse()
+        {
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "sroas", () => new TableSRoAs().CreateTable());
+            Empty("EMATSQL", "sroasm", () => new TableSRoAsM().CreateTable());
+            Row("EMATSQL", "sroas", "RoAs", "TMA", "NaRoAs", "T MATERIALY", "Mat", true);
+            Row("EMATSQL", "sroas", "RoAs", "TTO", "NaRoAs", "T TOWARY", "Tow", true);
+            Row("EMATSQL", "sroasm", "SyZak", 977, "SyMag", 1, "RoAs", "TMA", "Konto1", 310, "Konto2", 1);
+            Row("EMATSQL", "sroasm", "SyZak", 977, "SyMag", 1, "RoAs", "TTO", "Konto1", 330, "Konto2", 2);
+
+            var shown = List(Entry + "Slowniki_Rodzaje_asort_w_magazynach", "Obsluga_wykazu");
+
+            Assert.Contains(shown, s => s.Contains("TMA"));
+            Assert.Contains(shown, s => s.Contains("TTO"));
+        }
+
+        [Fact]
+        public void MagazynyDlaStanKosztowListTheWarehousesOfTheCostCentres()
+        {
+            SignIn(EMat.Const.AccessRights.EM_STANMAG);
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "stankosz", () => new TableStanKosz().CreateTable());
+            Empty("EMATSQL", "stkmag", () => new TableStanKoszMag_II().CreateTable());
+            Row("EMATSQL", "stankosz", "SyZak", 977, "SyStan", 501, "NaStan", "T WYDZIAL 1");
+            Row("EMATSQL", "stankosz", "SyZak", 977, "SyStan", 502, "NaStan", "T WYDZIAL 2");
+            Row("EMATSQL", "stkmag", "SyZak_M", 977, "SyMag", 1, "SyZak_S", 977, "SyStan", 501, "Opis_1", "T OPIS 1");
+            Row("EMATSQL", "stkmag", "SyZak_M", 977, "SyMag", 1, "SyZak_S", 977, "SyStan", 502, "Opis_1", "T OPIS 2");
+
+            var shown = List(Entry + "Slowniki_Partnerzy_Magazyny_dla_stan_kosztow", "Browse");
+
+            Assert.Contains(shown, s => s.Contains("501"));
+            Assert.Contains(shown, s => s.Contains("502"));
         }
 
         [Fact]
