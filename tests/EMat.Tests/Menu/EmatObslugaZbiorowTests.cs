@@ -23,7 +23,7 @@ namespace EMat.Tests.Menu
         internal static List<string> List(string entry, string window, params Func<bool>[] before)
         {
             var shown = new List<string>();
-            Run(entry, before.Concat(new[] { In(window, w => { shown.AddRange(Shown(w)); Key(w, Keys.Escape); }) }).ToArray());
+            Run(entry, before.Concat(new[] { In(window, w => { shown.AddRange(Texts(w)); Key(w, Keys.Escape); }) }).ToArray());
             return shown;
         }
 
@@ -269,6 +269,24 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
+        public void MaterOdpowZaMagazynyListThePersonsOfTheWarehouses()
+        {
+            SignIn(EMat.Const.AccessRights.EM_SMODMAG);
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "sbranz", () => new TableSBranz().CreateTable());
+            Empty("EMATSQL", "smodmag", () => new TableSModMag().CreateTable());
+            Row("EMATSQL", "sbranz", "SyBranz", 55, "Nazwa", "T BRANZYSTA 1");
+            Row("EMATSQL", "smodmag", "SyZak", 977, "SyMag", 1, "Operator", "TOPER1", "SyBranz", 55, "Opis1", "T ODPOWIEDZIALNY 1");
+            Row("EMATSQL", "smodmag", "SyZak", 977, "SyMag", 1, "Operator", "TOPER2", "SyBranz", 55, "Opis1", "T ODPOWIEDZIALNY 2");
+
+            var shown = List(Entry + "Slowniki_Partnerzy_Mater_odpow_za_magazyny", "Browse");
+
+            Assert.Contains(shown, s => s.Contains("TOPER1"));
+            Assert.Contains(shown, s => s.Contains("TOPER2"));
+            Assert.Contains(shown, s => s.Contains("T ODPOWIEDZIALNY 1"));
+        }
+
+        [Fact]
         public void BranzysciListTheTradesmen()
         {
             SignIn(EMat.Const.AccessRights.EM_SMODMAG);
@@ -344,7 +362,7 @@ namespace EMat.Tests.Menu
         /// The texts of the window's visible editors, labels and check boxes, in their order on the form, and the rows of
         /// its grids (their cells joined by '|').
         /// </summary>
-        public static List<string> Shown(Form window)
+        public static List<string> Texts(Form window)
         {
             var shown = new List<string>();
             foreach (Control c in All(window).Where(c => c.Visible))
@@ -355,17 +373,6 @@ namespace EMat.Tests.Menu
                     shown.Add(c.Text.Trim());
             }
             return shown;
-        }
-
-        /// <summary>Every control of the window, depth first.</summary>
-        public static IEnumerable<Control> All(Control root)
-        {
-            foreach (Control child in root.Controls)
-            {
-                yield return child;
-                foreach (Control inner in All(child))
-                    yield return inner;
-            }
         }
 
         /// <summary>The table made if missing and emptied.</summary>
