@@ -287,6 +287,42 @@ namespace EMat.Tests.Menu
         }
 
         [Fact]
+        public void KartotekaMagazynowaListsTheCardsOfTheOnlyWarehouse()
+        {
+            PlantAndDocumentTypes();
+            Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "T95-A", "NaMat", "T95 SRUBA");
+            Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "T95-B", "NaMat", "T95 NAKRETKA");
+
+            var shown = List(Entry + "Kartoteki_Kartoteka_magazynowa", "KartotekaList");
+
+            Assert.Contains(shown, s => s.Contains("T95-A") && s.Contains("T95 SRUBA"));
+            Assert.Contains(shown, s => s.Contains("T95-B") && s.Contains("T95 NAKRETKA"));
+        }
+
+        /// <summary>Two items of the catalogue, T-1 and T-2.</summary>
+        internal static void Items()
+        {
+            Empty("EMATSQL", "fenteren", () => new TableFenteren().CreateTable());
+            Row("EMATSQL", "fenteren", "FenviVo", "T-1", "NaMat", "T SRUBA");
+            Row("EMATSQL", "fenteren", "FenviVo", "T-2", "NaMat", "T NAKRETKA");
+        }
+
+        [Fact]
+        public void KartotekaAsortymentowaListsTheItems()
+        {
+            Items();
+
+            // The codes are shown cut into the parts that the settings give (here one of three characters).
+            var shown = EmatPrzegladarkiTests.InPeriod(2026, 3, () => List(Entry + "Slowniki_Kartoteka_asortymentowa", "Obsluga_wykazu"),
+                settings => settings.Dl1Czl = 3);
+
+            Assert.Contains(shown, s => s.Contains("T-1"));
+            Assert.Contains(shown, s => s.Contains("T-2"));
+            Assert.Contains(shown, s => s.Contains("T SRUBA"));
+        }
+
+        [Fact]
         public void BranzysciListTheTradesmen()
         {
             SignIn(EMat.Const.AccessRights.EM_SMODMAG);

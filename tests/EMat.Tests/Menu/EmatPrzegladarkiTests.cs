@@ -21,7 +21,7 @@ namespace EMat.Tests.Menu
     public class EmatPrzegladarkiTests
     {
         /// <summary>The working period in the parameters (a table of the test's own) while the jobs run.</summary>
-        internal static T InPeriod<T>(int year, int month, Func<T> job)
+        internal static T InPeriod<T>(int year, int month, Func<T> job, Action<TableParEmat> set = null)
         {
             string parEmat = "paremat_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
             TableParEmat.SetSource(parEmat);
@@ -31,6 +31,7 @@ namespace EMat.Tests.Menu
                 settings.CreateTable();
                 settings.Rok.Rok = year;
                 settings.Miesiac = month;
+                set?.Invoke(settings);
                 settings.Insert();
                 return job();
             }
@@ -281,6 +282,33 @@ namespace EMat.Tests.Menu
             Assert.Contains(shown, s => s.Contains("T DOSTAWA"));
             Assert.Contains(shown, s => s.Contains("T WYDANIE"));
             Assert.DoesNotContain(shown, s => s.Contains("T LUTY"));
+        }
+
+        [Fact]
+        public void KartotekaMagazynowaListsTheCardsOfTheOnlyWarehouse()
+        {
+            EmatObslugaZbiorowTests.PlantAndDocumentTypes();
+            Operator.Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Operator.Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "T37-A", "NaMat", "T37 SRUBA");
+            Operator.Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "T37-B", "NaMat", "T37 NAKRETKA");
+
+            var shown = EmatObslugaZbiorowTests.List("mainMenuEntryEMAT_Przegladarki_Kartoteka_magazynowa", "KartotekaList");
+
+            Assert.Contains(shown, s => s.Contains("T37-A") && s.Contains("T37 SRUBA"));
+            Assert.Contains(shown, s => s.Contains("T37-B") && s.Contains("T37 NAKRETKA"));
+        }
+
+        [Fact]
+        public void KartotekaAsortymentowaListsTheItems()
+        {
+            EmatObslugaZbiorowTests.Items();
+
+            var shown = InPeriod(2026, 3, () => EmatObslugaZbiorowTests.List("mainMenuEntryEMAT_Przegladarki_Kartoteka_asortymentowa", "Obsluga_wykazu"),
+                settings => settings.Dl1Czl = 3);
+
+            Assert.Contains(shown, s => s.Contains("T-1"));
+            Assert.Contains(shown, s => s.Contains("T-2"));
+            Assert.Contains(shown, s => s.Contains("T SRUBA"));
         }
     }
 }
