@@ -14,14 +14,14 @@ using Xunit;
 namespace EMat.Tests.Menu
 {
     /// <summary>
-    /// EMAT > Przeglądarki > Stany magazynowe na koniec miesiąca and Dokumenty rozchodu: the month-end states
-    /// of the stock cards and the export of the issue lines, from the posted documents of two months and two items.
+    /// EMAT > Przeglądarki: the month-end states of the stock cards and the export of the issue lines (from the posted
+    /// documents of two months and two items), the order browsers of each kind and the documents of the period.
     /// </summary>
     [Collection("Parts")]
     public class EmatPrzegladarkiTests
     {
         /// <summary>The working period in the parameters (a table of the test's own) while the jobs run.</summary>
-        internal static T InPeriod<T>(int year, int month, Func<T> job)
+        internal static T InPeriod<T>(int year, int month, Func<T> job, Action<TableParEmat> set = null)
         {
             string parEmat = "paremat_t" + Guid.NewGuid().ToString("N").Substring(0, 8);
             TableParEmat.SetSource(parEmat);
@@ -31,6 +31,7 @@ namespace EMat.Tests.Menu
                 settings.CreateTable();
                 settings.Rok.Rok = year;
                 settings.Miesiac = month;
+                set?.Invoke(settings);
                 settings.Insert();
                 return job();
             }
@@ -224,6 +225,90 @@ namespace EMat.Tests.Menu
                 InitData.FileName = settings;
                 Directory.Delete(folder, true);
             }
+        }
+
+        /// <summary>Two browsers of each kind: the synthetic (ZLECS) and the analytic (ZLECA) order browsers.</summary>
+        private static void Browsers()
+        {
+            Operator.Empty("EMATSQL", "przegl", () => new TablePrzegladarki().CreateTable());
+            foreach (var b in new[] { new[] { "ZLECS", "TS1", "T SYNTETYCZNA 1" }, new[] { "ZLECS", "TS2", "T SYNTETYCZNA 2" },
+                new[] { "ZLECA", "TA1", "T ANALITYCZNA 1" } })
+            {
+                var browser = new TablePrzegladarki();
+                browser.Baza = b[0];
+                browser.Symbol.Operator = b[1];
+                browser.Opis = b[2];
+                browser.Insert();
+            }
+        }
+
+        [Fact]
+        public void ZleceniaSyntetycznieAndKartotekaZlecenListTheBrowsersOfTheirKind()
+        {
+            Browsers();
+
+            var synthetic = EmatObslugaZbiorowTests.List("mainMenuEntryEMAT_Przegladarki_Zlecenia_syntetycznie", "Obsluga_wykazu");
+            var analytic = EmatObslugaZbiorowTests.List("mainMenuEntryEMAT_Przegladarki_Kartoteka_zlecen", "Obsluga_wykazu");
+
+            Assert.Contains(synthetic, s => s.Contains("T SYNTETYCZNA 1"));
+            Assert.Contains(synthetic, s => s.Contains("T SYNTETYCZNA 2"));
+            Assert.DoesNotContain(synthetic, s => s.Contains("T ANALITYCZNA 1"));
+            Assert.Contains(analytic, s => s.Contains("T ANALITYCZNA 1"));
+            Assert.DoesNotContain(analytic, s => s.Contains("T SYNTETYCZNA 1"));
+        }
+
+        [Fact]
+        public void PrzegladanieDokumentowListsTheDocumentsOfTheWorkingMonth()
+        {
+            EmatObslugaZbiorowTests.PlantAndDocumentTypes();
+            Operator.Empty("EMATSQL", "dokoper", () => new TableDokoper().CreateTable());
+            foreach (var d in new[] { new object[] { "TP", 1, 3, "T DOSTAWA" }, new object[] { "TR", 2, 3, "T WYDANIE" }, new object[] { "TR", 3, 2, "T LUTY" } })
+            {
+                var document = new TableDokoper();
+                document.SyZak.SY_zakladu_Z = 977;
+                document.SyMag.SY_magazynu_Z = 1;
+                document.SyDok.SY_dokumentu_Z = (string)d[0];
+                document.NrDok.NR_dokumentu = (int)d[1];
+                document.Rok.Rok = 2026;
+                document.Mies = (int)d[2];
+                document.DzWyst = new DateTime(2026, (int)d[2], 10);
+                document.DzReal = document.DzWyst;
+                document.Tresc.Tresc = (string)d[3];
+                document.Insert();
+            }
+
+            var shown = InPeriod(2026, 3, () => EmatObslugaZbiorowTests.List("mainMenuEntryEMAT_Przegladarki_Przegladanie_dokumentow", "Dokumenty"));
+
+            Assert.Contains(shown, s => s.Contains("T DOSTAWA"));
+            Assert.Contains(shown, s => s.Contains("T WYDANIE"));
+            Assert.DoesNotContain(shown, s => s.Contains("T LUTY"));
+        }
+
+        [Fact]
+        public void KartotekaMagazynowaListsTheCardsOfTheOnlyWarehouse()
+        {
+            EmatObslugaZbiorowTests.PlantAndDocumentTypes();
+            Operator.Empty("EMATSQL", "fenrarix", () => new TableFenrarix().CreateTable());
+            Operator.Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "T37-A", "NaMat", "T37 SRUBA");
+            Operator.Row("EMATSQL", "fenrarix", "SyZak", 977, "SyMag", 1, "FenviVo", "T37-B", "NaMat", "T37 NAKRETKA");
+
+            var shown = EmatObslugaZbiorowTests.List("mainMenuEntryEMAT_Przegladarki_Kartoteka_magazynowa", "KartotekaList");
+
+            Assert.Contains(shown, s => s.Contains("T37-A") && s.Contains("T37 SRUBA"));
+            Assert.Contains(shown, s => s.Contains("T37-B") && s.Contains("T37 NAKRETKA"));
+        }
+
+        [Fact]
+        public void KartotekaAsortymentowaListsTheItems()
+        {
+            EmatObslugaZbiorowTests.Items();
+
+            var shown = InPeriod(2026, 3, () => EmatObslugaZbiorowTests.List("mainMenuEntryEMAT_Przegladarki_Kartoteka_asortymentowa", "Obsluga_wykazu"),
+                settings => settings.Dl1Czl = 3);
+
+            Assert.Contains(shown, s => s.Contains("T-1"));
+            Assert.Contains(shown, s => s.Contains("T-2"));
+            Assert.Contains(shown, s => s.Contains("T SRUBA"));
         }
     }
 }
