@@ -125,12 +125,15 @@ namespace KMPRuntime.Lang
 
         /// <summary>
         /// Whether the control handles this key itself (a multi-line text moves its caret with
-        /// Enter/Up/Down, an open list chooses with them), so the task must not treat it as an event.
+        /// Enter/Up/Down, an open list chooses with them, a push button is pressed with Enter), so the
+        /// task must not treat it as an event.
         /// </summary>
         public static bool AcceptsKey(string key, Control control)
         {
             if (control == null || key == null)
                 return false;
+            if (control is IButtonControl)
+                return key == EventDefs.KeyEnter;
             TextBoxBase text = control as TextBoxBase;
             if (text != null && text.Multiline)
                 return key == EventDefs.KeyEnter || key == EventDefs.KeyUp || key == EventDefs.KeyDown;
