@@ -15,6 +15,8 @@ namespace EMat.Tests.Menu
 
         public void Dispose()
         {
+            // The operator signed in for the job signs out (a sign-in that fails leaves no one signed in).
+            KMPRuntime.Auth.Login.PerformApplicationLogin(false, "-", "-", DateTime.Today);
             start.Dispose();
         }
 
