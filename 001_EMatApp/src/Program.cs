@@ -414,6 +414,7 @@ namespace EMat.App
             Repository.Register(typeof(EMat.Dyspon_przes_do_wyposazPROG.Dyspon_przes_do_wyposazPROG));
             Repository.Register(typeof(EMat.Szukaj_Wyp2_ROZCH_PROC.Szukaj_Wyp2_ROZCH_PROC));
             Repository.Register(typeof(EMat.Dysponowanie_dokumentow_PROG_1.Dysponowanie_dokumentow_PROG_1));
+            Repository.Register(typeof(EMat.Dysponowanie_dokumentow_PROG_2.Dysponowanie_dokumentow_PROG_2));
             Repository.Register(typeof(EMat.Dyspon_przes_m_mat_odp_PROG.Dyspon_przes_m_mat_odp_PROG));
             Repository.Register(typeof(EMat.Dyspon_zwrotow_do_mag_PROG.Dyspon_zwrotow_do_mag_PROG));
             Repository.Register(typeof(EMat.Podpowiedz_zaklad_PROC.Podpowiedz_zaklad_PROC));

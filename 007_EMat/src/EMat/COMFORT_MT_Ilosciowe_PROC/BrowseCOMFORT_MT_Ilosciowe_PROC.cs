@@ -240,7 +240,11 @@ namespace EMat.COMFORT_MT_Ilosciowe_PROC {
 		}
 		public virtual bool EventCustomKeyF4_4() {
 			// --- START METHOD CUSTOM CODE SECTION ---
-			return false;
+			TaskEdycja_dokuemntu = Edycja_dokuemntu.Provide( this );
+			TaskEdycja_dokuemntu.Run();
+			ProcessKeys( true );
+			ProcessKeys( true );
+			return true;
 			// --- END METHOD CUSTOM CODE SECTION ---
 		}
 		public virtual bool EventCustomKeyF4_1() {

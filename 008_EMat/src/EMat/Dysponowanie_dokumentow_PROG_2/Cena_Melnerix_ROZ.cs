@@ -134,7 +134,7 @@ if (DataSource11tableSDokW != null)
             // keys must match exactly.
             tableTranWyp.SetWhereFilter("((@FenviVoMinOption = 1) OR ((FenviVo = @FenviVoMin))) AND (WyrCen = @WyrCenMin) AND (SyZak = @SyZakMin) AND (SyStan = @SyStanMin) AND (SyMOd = @SyMOdMin)");
             tableTranWyp.SetOrder(
-                    executionControl.IsCustomSort ? executionControl.CustomSort : tableTranWyp.GetKey(3));
+                    executionControl.IsCustomSort ? executionControl.CustomSort : tableTranWyp.GetKey(3, true));
             DataSourcetableTranWyp = tableTranWyp.GetSource();
             if (DataSourcetableTranWyp != null)
             {
@@ -157,7 +157,7 @@ if (DataSource11tableSDokW != null)
             tableSDokWLink11.CreateTable();
             tableSDokWLink11.SetWhereFilter("(SyDok = @SyDokMin)");
             tableSDokWLink11.SetOrder(
-                    tableSDokWLink11.GetKey(1));
+                    tableSDokWLink11.GetKey(1, true));
             DataSource11tableSDokW = tableSDokWLink11.GetSource();
         }
         public virtual void Run()

@@ -219,7 +219,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
             // Each subscription here adds a handler and nothing removes one. Calling this method
             // more than once would run BindControls, or the matching Update_ handler, several
             // times per change.
-            qkb += new System.EventHandler(BindControls);
+            eventUpdate_P_NrProtWewn_COMFORT += new System.EventHandler(BindControls);
             Cykl_RECORD_MAIN.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
             Razem_dowod.eventUpdate_Obroty += new System.EventHandler(BindControls);
             Poczatek.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
@@ -239,7 +239,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
             V0_zaklad.eventUpdate_SY_zakladu_Z += new System.EventHandler(Update_V0_zaklad);
             tableSZaklLink34.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             tableSZaklLink34.NaZak.eventUpdate_nazwa += new System.EventHandler(BindControls);
-            qkc += new System.EventHandler(BindControls);
+            eventUpdate_v_Jest_Zaklad += new System.EventHandler(BindControls);
             V0_stan_kosztow.eventUpdate_Konto_anal_ += new System.EventHandler(Update_V0_stan_kosztow);
             tableStanKoszLink47.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             tableStanKoszLink47.SyStan.eventUpdate_Konto_anal_ += new System.EventHandler(BindControls);
@@ -297,7 +297,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
             viewMagicSlowKthLink148.eventUpdate_NzSkr += new System.EventHandler(BindControls);
             rob_nr_dok.eventUpdate_NR_dokumentu += new System.EventHandler(BindControls);
             V0_nr_dok.eventUpdate_NR_dokumentu += new System.EventHandler(BindControls);
-            qkd += new System.EventHandler(BindControls);
+            eventUpdate_v_jest_sdokwyp += new System.EventHandler(BindControls);
             tableSDokWypLink168.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(BindControls);
             tableSDokWypLink168.SyStan.eventUpdate_Konto_anal_ += new System.EventHandler(BindControls);
             tableSDokWypLink168.SyDok.eventUpdate_SY_dokumentu_Z += new System.EventHandler(BindControls);
@@ -322,14 +322,14 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
             V0_konto2_WN.eventUpdate_Konto_subs_ += new System.EventHandler(Update_V0_konto2_WN);
             V0_konto3_WN.eventUpdate_Konto_anal_ += new System.EventHandler(Update_V0_konto3_WN);
             v_Konto_WN.eventUpdate_NTPK_Konto += new System.EventHandler(BindControls);
-            qke += new System.EventHandler(BindControls);
+            eventUpdate_v_Opis_WN += new System.EventHandler(BindControls);
             // Each of the three MA account parts is a key of viewMagicTPKLink269, so each has its
             // own update handler.
             V0_konto1_MA.eventUpdate_Konto_synt_ += new System.EventHandler(Update_V0_konto1_MA);
             V0_konto2_MA.eventUpdate_Konto_subs_ += new System.EventHandler(Update_V0_konto2_MA);
             V0_konto3_MA.eventUpdate_Konto_anal_ += new System.EventHandler(Update_V0_konto3_MA);
             v_Konto_MA.eventUpdate_NTPK_Konto += new System.EventHandler(BindControls);
-            qkf += new System.EventHandler(BindControls);
+            eventUpdate_v_Opis_MA += new System.EventHandler(BindControls);
             viewMagicSlowKthLink227.eventUpdate_RdAnalityk += new System.EventHandler(BindControls);
             viewMagicSlowKthLink227.eventUpdate_Anal += new System.EventHandler(BindControls);
             viewMagicSlowKthLink227.eventUpdate_NzSkr += new System.EventHandler(BindControls);
@@ -342,7 +342,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
             tableStanKoszLink233.Umorz1.eventUpdate_Konto_synt_ += new System.EventHandler(BindControls);
             tableStanKoszLink233.Umorz2.eventUpdate_Konto_subs_ += new System.EventHandler(BindControls);
             tableStanKoszLink233.Umorz3.eventUpdate_Konto_anal_ += new System.EventHandler(BindControls);
-            qkg += new System.EventHandler(BindControls);
+            eventUpdate_v_kl_ok += new System.EventHandler(BindControls);
             viewMagicTPKLink263.eventUpdate_SlSynt += new System.EventHandler(BindControls);
             viewMagicTPKLink263.eventUpdate_SlSubs += new System.EventHandler(BindControls);
             viewMagicTPKLink263.eventUpdate_SlAnal += new System.EventHandler(BindControls);
@@ -352,14 +352,14 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
             viewMagicTPKLink269.eventUpdate_SlAnal += new System.EventHandler(BindControls);
             viewMagicTPKLink269.eventUpdate_NzKonta += new System.EventHandler(BindControls);
             vs_LpDow.eventUpdate_Nr_kolejny += new System.EventHandler(BindControls);
-            qkh += new System.EventHandler(BindControls);
-            qki += new System.EventHandler(BindControls);
-            qkj += new System.EventHandler(BindControls);
-            qkk += new System.EventHandler(BindControls);
-            qkl += new System.EventHandler(BindControls);
-            qkm += new System.EventHandler(BindControls);
-            qkn += new System.EventHandler(BindControls);
-            qko += new System.EventHandler(BindControls);
+            eventUpdate_v_stan0 += new System.EventHandler(BindControls);
+            eventUpdate_v_stann0 += new System.EventHandler(BindControls);
+            eventUpdate_v_cena_sug += new System.EventHandler(BindControls);
+            eventUpdate_v_Nowa_NTPK += new System.EventHandler(BindControls);
+            eventUpdate_v_Jest_StanKoszt += new System.EventHandler(BindControls);
+            eventUpdate_v_Jest_Mat_Odp += new System.EventHandler(BindControls);
+            eventUpdate_v_bylo_ok += new System.EventHandler(BindControls);
+            eventUpdate_v_Nacisnieto_KONIEC_ASORTYMENT += new System.EventHandler(BindControls);
         }
     }
 }

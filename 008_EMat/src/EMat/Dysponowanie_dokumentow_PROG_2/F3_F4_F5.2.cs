@@ -19,7 +19,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 
 			// task wstawia do lokalnej partii wstawia nowy melmero
 			// Definiowanie zależności pracy tasków
-			qqh += BindControls;
+			AfterFieldChanged_POM_fenvivo += BindControls;
 
 			// parametry tableParEmatLink8
 			tableParEmatLink8.WyrCenFenteren.eventUpdate_Tak_Nie_P += BindControls;
@@ -33,7 +33,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			tableFenterenLink15.WyrCen.eventUpdate_wyroznik_ceny_Z += BindControls;
 			// task ustala FIFO i LIFFO NrSeriiParti || DatSeriiParti na M2
 			// Definiowanie zależności pracy tasków
-			qqi += BindControls;
+			AfterFieldChanged_v_Jest_w_FENTEREN_BEZ += BindControls;
 			// lokalne czytac_cene
 			czytac_cene.eventUpdate_Tak_Nie_P += BindControls;
 			// lokalne v_WAR_licznik_MW2
@@ -44,38 +44,38 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			V_ilo.eventUpdate_ilosc += BindControls;
 			// task oblicza cene jedn w walucie dokumentu i wal kalk
 			// Definiowanie zależności pracy tasków
-			qqj += BindControls;
+			AfterFieldChanged_v_mw2_ilo0 += BindControls;
 			// lokalne ilosc_ok
 			ilosc_ok.eventUpdate_Tak_Nie_P += BindControls;
 			// task oblicza sugerowana ilosc standardow dla danego asortynmentu
 			// Definiowanie zależności pracy tasków
-			qqk += BindControls;
+			AfterFieldChanged_v_blad_il_nar_ += BindControls;
 			// lokalne v_iloS
 			v_iloS.eventUpdate_ilosc += BindControls;
 			// lokalne V_cenaew
 			V_cenaew.eventUpdate_Cena += BindControls;
 			// task oblicza wartość przyjęcia
 			// Definiowanie zależności pracy tasków
-			qql += BindControls;
+			AfterFieldChanged_v_cena_jest_ok += BindControls;
 			// lokalne V_warew
 			V_warew.eventUpdate_wartosc += BindControls;
 			// task Pobiera słownik rezerwacji M2
 			// Definiowanie zależności pracy tasków
-			qqm += BindControls;
+			AfterFieldChanged_v_mw2_war0 += BindControls;
 			// task Sumowanie ilosci i wartosci przyznanych prz M2
 			// Definiowanie zależności pracy tasków
-			qqn += BindControls;
+			AfterFieldChanged_v_wart_ok += BindControls;
 			// task sumowanie ilosci i wartošci w układzie M2
 			// Definiowanie zależności pracy tasków
-			qqo += BindControls;
+			AfterFieldChanged_v_blad_war_nar_ += BindControls;
 			// lokalne v_wartS
 			v_wartS.eventUpdate_wartosc += BindControls;
 			// task Obliczanie ilosci nadmiarowych do rozlokowania na M2
 			// Definiowanie zależności pracy tasków
-			qqp += BindControls;
+			AfterFieldChanged_v_fifolifo_bledy += BindControls;
 			// task Obliczanie nadmiarowych ilosco M2
 			// Definiowanie zależności pracy tasków
-			qqq += BindControls;
+			AfterFieldChanged_v_fifolifo_kom += BindControls;
 			// lokalne v_ilo_przed_mod
 			v_ilo_przed_mod.eventUpdate_ilosc += BindControls;
 			// lokalne v_war_przed_mod
@@ -160,7 +160,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			tableKaWypLink163.IxvaRaR.eventUpdate_ilosc += BindControls;
 			// task Aktualizacja dnia obowiązywania M2
 			// Definiowanie zależności pracy tasków
-			qqr += BindControls;
+			AfterFieldChanged_PIC_fenvivo += BindControls;
 			// lokalne jest_w_FENTEREN
 			jest_w_FENTEREN.eventUpdate_Tak_Nie_P += BindControls;
 			// tablica kart asortymentow FENTEREN na M2
@@ -187,7 +187,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			tableFenterenLink204.StoVAT.eventUpdate_marza_upust_VAT += BindControls;
 			// task Odczyt informacji z Kart Asortymentu M2
 			// Definiowanie zależności pracy tasków
-			qqs += BindControls;
+			AfterFieldChanged_v_kl_ok += BindControls;
 			// lokalne jest_w_TRAN
 			jest_w_TRAN.eventUpdate_Tak_Nie_P += BindControls;
 			// tablica partii TRAN na przyjęciu na Mag na M2_Numerem partii przyjecia
@@ -222,7 +222,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			v_ilosc_przed_zmiana.eventUpdate_ilosc += BindControls;
 			// task Korekta parametru Ilosc na karcie
 			// Definiowanie zależności pracy tasków
-			qqt += BindControls;
+			AfterFieldChanged_v_bylo_ok += BindControls;
 			// lokalne jest_w_SROASM_partnr
 			jest_w_SROASM_partnr.eventUpdate_Tak_Nie_P += BindControls;
 			// tablica ro_as na magazynie na M2
@@ -252,7 +252,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 
 			// task wstawia do lokalnej partii wstawia nowy melmero
 			// Definiowanie zależności pracy tasków
-			qqh -= BindControls;
+			AfterFieldChanged_POM_fenvivo -= BindControls;
 
 			// parametry tableParEmatLink8
 			tableParEmatLink8.WyrCenFenteren.eventUpdate_Tak_Nie_P -= BindControls;
@@ -266,7 +266,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			tableFenterenLink15.WyrCen.eventUpdate_wyroznik_ceny_Z -= BindControls;
 			// task ustala FIFO i LIFFO NrSeriiParti || DatSeriiParti na M2
 			// Definiowanie zależności pracy tasków
-			qqi -= BindControls;
+			AfterFieldChanged_v_Jest_w_FENTEREN_BEZ -= BindControls;
 			// lokalne czytac_cene
 			czytac_cene.eventUpdate_Tak_Nie_P -= BindControls;
 			// lokalne v_WAR_licznik_MW2
@@ -277,38 +277,38 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			V_ilo.eventUpdate_ilosc -= BindControls;
 			// task oblicza cene jedn w walucie dokumentu i wal kalk
 			// Definiowanie zależności pracy tasków
-			qqj -= BindControls;
+			AfterFieldChanged_v_mw2_ilo0 -= BindControls;
 			// lokalne ilosc_ok
 			ilosc_ok.eventUpdate_Tak_Nie_P -= BindControls;
 			// task oblicza sugerowana ilosc standardow dla danego asortynmentu
 			// Definiowanie zależności pracy tasków
-			qqk -= BindControls;
+			AfterFieldChanged_v_blad_il_nar_ -= BindControls;
 			// lokalne v_iloS
 			v_iloS.eventUpdate_ilosc -= BindControls;
 			// lokalne V_cenaew
 			V_cenaew.eventUpdate_Cena -= BindControls;
 			// task oblicza wartość przyjęcia
 			// Definiowanie zależności pracy tasków
-			qql -= BindControls;
+			AfterFieldChanged_v_cena_jest_ok -= BindControls;
 			// lokalne V_warew
 			V_warew.eventUpdate_wartosc -= BindControls;
 			// task Pobiera słownik rezerwacji M2
 			// Definiowanie zależności pracy tasków
-			qqm -= BindControls;
+			AfterFieldChanged_v_mw2_war0 -= BindControls;
 			// task Sumowanie ilosci i wartosci przyznanych prz M2
 			// Definiowanie zależności pracy tasków
-			qqn -= BindControls;
+			AfterFieldChanged_v_wart_ok -= BindControls;
 			// task sumowanie ilosci i wartošci w układzie M2
 			// Definiowanie zależności pracy tasków
-			qqo -= BindControls;
+			AfterFieldChanged_v_blad_war_nar_ -= BindControls;
 			// lokalne v_wartS
 			v_wartS.eventUpdate_wartosc -= BindControls;
 			// task Obliczanie ilosci nadmiarowych do rozlokowania na M2
 			// Definiowanie zależności pracy tasków
-			qqp -= BindControls;
+			AfterFieldChanged_v_fifolifo_bledy -= BindControls;
 			// task Obliczanie nadmiarowych ilosco M2
 			// Definiowanie zależności pracy tasków
-			qqq -= BindControls;
+			AfterFieldChanged_v_fifolifo_kom -= BindControls;
 			// lokalne v_ilo_przed_mod
 			v_ilo_przed_mod.eventUpdate_ilosc -= BindControls;
 			// lokalne v_war_przed_mod
@@ -393,7 +393,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			tableKaWypLink163.IxvaRaR.eventUpdate_ilosc -= BindControls;
 			// task Aktualizacja dnia obowiązywania M2
 			// Definiowanie zależności pracy tasków
-			qqr -= BindControls;
+			AfterFieldChanged_PIC_fenvivo -= BindControls;
 			// lokalne jest_w_FENTEREN
 			jest_w_FENTEREN.eventUpdate_Tak_Nie_P -= BindControls;
 			// tablica kart asortymentow FENTEREN na M2
@@ -420,7 +420,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			tableFenterenLink204.StoVAT.eventUpdate_marza_upust_VAT -= BindControls;
 			// task Odczyt informacji z Kart Asortymentu M2
 			// Definiowanie zależności pracy tasków
-			qqs -= BindControls;
+			AfterFieldChanged_v_kl_ok -= BindControls;
 			// lokalne jest_w_TRAN
 			jest_w_TRAN.eventUpdate_Tak_Nie_P -= BindControls;
 			// tablica partii TRAN na przyjęciu na Mag na M2_Numerem partii przyjecia
@@ -455,7 +455,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			v_ilosc_przed_zmiana.eventUpdate_ilosc -= BindControls;
 			// task Korekta parametru Ilosc na karcie
 			// Definiowanie zależności pracy tasków
-			qqt -= BindControls;
+			AfterFieldChanged_v_bylo_ok -= BindControls;
 			// lokalne jest_w_SROASM_partnr
 			jest_w_SROASM_partnr.eventUpdate_Tak_Nie_P -= BindControls;
 			// tablica ro_as na magazynie na M2

@@ -20,56 +20,56 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2 {
  /// lose handlers.
  /// </summary>
  public event EventHandler eventUpdate_POM_fenvivo {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qqh += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qqh -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_POM_fenvivo += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_POM_fenvivo -= value; }
  }
  public event EventHandler eventUpdate_v_Jest_w_FENTEREN_BEZ {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qqi += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qqi -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_v_Jest_w_FENTEREN_BEZ += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_v_Jest_w_FENTEREN_BEZ -= value; }
  }
  public event EventHandler eventUpdate_v_mw2_ilo0 {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qqj += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qqj -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_v_mw2_ilo0 += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_v_mw2_ilo0 -= value; }
  }
  public event EventHandler eventUpdate_v_blad_il_nar_ {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qqk += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qqk -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_v_blad_il_nar_ += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_v_blad_il_nar_ -= value; }
  }
  public event EventHandler eventUpdate_v_cena_jest_ok {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qql += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qql -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_v_cena_jest_ok += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_v_cena_jest_ok -= value; }
  }
  public event EventHandler eventUpdate_v_mw2_war0 {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qqm += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qqm -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_v_mw2_war0 += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_v_mw2_war0 -= value; }
  }
  public event EventHandler eventUpdate_v_wart_ok {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qqn += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qqn -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_v_wart_ok += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_v_wart_ok -= value; }
  }
  public event EventHandler eventUpdate_v_blad_war_nar_ {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qqo += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qqo -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_v_blad_war_nar_ += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_v_blad_war_nar_ -= value; }
  }
  public event EventHandler eventUpdate_v_fifolifo_bledy {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qqp += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qqp -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_v_fifolifo_bledy += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_v_fifolifo_bledy -= value; }
  }
  public event EventHandler eventUpdate_v_fifolifo_kom {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qqq += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qqq -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_v_fifolifo_kom += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_v_fifolifo_kom -= value; }
  }
  public event EventHandler eventUpdate_PIC_fenvivo {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qqr += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qqr -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_PIC_fenvivo += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_PIC_fenvivo -= value; }
  }
  public event EventHandler eventUpdate_v_kl_ok {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qqs += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qqs -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_v_kl_ok += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_v_kl_ok -= value; }
  }
  public event EventHandler eventUpdate_v_bylo_ok {
-  [MethodImpl(MethodImplOptions.Synchronized)] add { qqt += value; }
-  [MethodImpl(MethodImplOptions.Synchronized)] remove { qqt -= value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] add { AfterFieldChanged_v_bylo_ok += value; }
+  [MethodImpl(MethodImplOptions.Synchronized)] remove { AfterFieldChanged_v_bylo_ok -= value; }
  }
  /// <summary>
  /// Appending versus editing changes only the line number used for the transaction lookup.

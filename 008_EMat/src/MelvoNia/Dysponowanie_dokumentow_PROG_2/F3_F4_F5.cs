@@ -36,7 +36,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			}, delegate() {
 				return isDirty_POM_fenvivo;
 			});
-			tableParMelvoniaLink8.RegisterWyrCenFenteren(reflect);
+			tableParEmatLink8.RegisterWyrCenFenteren(reflect);
 			data_V_fenvivo.Register(reflect, "V fenvivo");
 			data_V_wyrcen.Register(reflect, "V wyrcen");
 			tableFenterenLink15.RegisterFenviVo(reflect);
@@ -272,7 +272,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			v_FifoLigo_NrPartii.isDirty_Nr_kolejny = false;
 			isDirty_v_kl_ok = false;
 			isDirty_v_bylo_ok = false;
-			tableParMelvoniaLink8.ResetDirty();
+			tableParEmatLink8.ResetDirty();
 			tableFenterenLink15.ResetDirty();
 			tableKaWypLink163.ResetDirty();
 			tableFenterenLink204.ResetDirty();
@@ -321,7 +321,7 @@ namespace EMat.Dysponowanie_dokumentow_PROG_2
 			result = result || v_FifoLigo_NrPartii.isDirty_Nr_kolejny;
 			result = result || isDirty_v_kl_ok;
 			result = result || isDirty_v_bylo_ok;
-			result = result || tableParMelvoniaLink8.IsDirty();
+			result = result || tableParEmatLink8.IsDirty();
 			result = result || tableFenterenLink15.IsDirty();
 			result = result || tableKaWypLink163.IsDirty();
 			result = result || tableFenterenLink204.IsDirty();
