@@ -17,8 +17,15 @@ namespace EMat.Tests.Menu
     /// (COMFORT_MT_Ilosciowe_PROC), the protocols from COMFORT, run by an operator who holds the right "EM: Dokumenty COMFORT".
     /// </summary>
     [Collection("Parts")]
-    public class DokumentyZComfortTests
+    public class DokumentyZComfortTests : IDisposable
     {
+        private readonly IDisposable start = Operator.ProgramStart();
+
+        public void Dispose()
+        {
+            start.Dispose();
+        }
+
         /// <summary>Signs in an operator with the COMFORT right (a users store of his own) for the job.</summary>
         private static void SignedIn(Action job)
         {
@@ -105,6 +112,103 @@ namespace EMat.Tests.Menu
             // Only the accepted protocols, in the order of their internal number; "T" where a document exists.
             Assert.Equal(new[] { "P/1 2026/4 N", "P/2 2026/4 T" }, shown);
             Assert.Empty(FormStack.Stack.Tasks);
+        }
+
+        [Fact]
+        public void LtF4OnAProtocolWithItsDocumentOpensTheDocumentInTheDispositionProgram()
+        {
+            var parameters = new TableParEmat();
+            parameters.CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            parameters.Rok.Rok = 2026;
+            parameters.Miesiac = 4;
+            parameters.Insert();
+            new TableComfort_LTIlo().CreateTable();
+            new TableCOMFORT_RET_LT_NISKO().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            new DataEngine("INFRA", "DELETE FROM lt_ilos").Execute();
+            new DataEngine("INFRA", "DELETE FROM cf_ltilo").Execute();
+            var protocol = new TableComfort_LTIlo();
+            protocol.NrProtokoluWewn = 5;
+            protocol.NrProtokolu = "P/5";
+            protocol.DataProtokolu = new DateTime(2026, 4, 15);
+            protocol.LikwZnacznikZaakcept = "T";
+            protocol.Insert();
+            var issued = new TableCOMFORT_RET_LT_NISKO();
+            issued.NRProtoWewen = 5;
+            issued.Rok.Rok = 2026;
+            issued.Mc.Miesiac = 4;
+            issued.Insert();
+            Assert.Equal(new[] { "COMFORT 2026/4" }, DocumentOpenedWithF4<EMat.COMFORT_LT_Ilosciowe_PROC.BROWSE>("mainMenuEntryWyposazenie_Dysponowanie_Dokumenty_z_Comfort_LT_Ilosciowe", b => b.ProcessKeys(true)));
+        }
+
+        /// <summary>
+        /// Runs the job, opens the document of the protocol on the browse's first row with F4 and leaves it and the
+        /// browse with Esc; what the disposition program's document window showed: the operator and the period.
+        /// </summary>
+        private static List<string> DocumentOpenedWithF4<TBrowse>(string entry, Action<TBrowse> leave) where TBrowse : Form
+        {
+            var shown = new List<string>();
+            int browses = 0;
+            bool guarded = false;
+
+            SignedIn(() => guarded = MenuJob.Click(entry, () =>
+            {
+                var document = MenuJob.Window<EMat.Dysponowanie_dokumentow_PROG_2.Dysponowanie_dokumentow_PROG>();
+                if (document != null)
+                {
+                    if (Operator.Ready(document))
+                    {
+                        shown.Add(document.EditV0_Operatorbranzyst_Operator.Text.Trim() + " " + document.EditV0_rok_jalbetowy_Rok.Text.Trim() + "/" + document.EditV0_miesiac_jalbetowy_Miesiac.Text.Trim());
+                        Operator.Key(document, Keys.Escape);
+                    }
+                    return false;
+                }
+                var browse = MenuJob.Window<TBrowse>();
+                if (!Operator.Ready(browse))
+                    return false;
+                // The first time the protocol's document is opened (F4); when the browse is back, it is left.
+                if (++browses == 1)
+                {
+                    Operator.Key(browse, Keys.F4);
+                    browse.Tag = null;
+                    return false;
+                }
+                Keyboard.KeyPut(EventDefs.EventExit);
+                leave(browse);
+                return true;
+            }));
+
+            Assert.False(guarded);
+            Assert.Empty(FormStack.Stack.Tasks);
+            return shown;
+        }
+
+        [Fact]
+        public void MtF4OnAProtocolOpensItsDocumentInTheDispositionProgram()
+        {
+            var parameters = new TableParEmat();
+            parameters.CreateTable();
+            new DataEngine("EMATSQL", "DELETE FROM paremat").Execute();
+            parameters.Rok.Rok = 2026;
+            parameters.Miesiac = 5;
+            parameters.Insert();
+            new TableComfort_MT_Ilosciowe().CreateTable();
+            new TableComfort_MT_IloPoz().CreateTable();
+            new TableCOMFORT_RET_MT_ILO().CreateTable();
+            new TableDokOperWyp().CreateTable();
+            new DataEngine("INFRA", "DELETE FROM mt_ilo").Execute();
+            new DataEngine("INFRA", "DELETE FROM mt_ilo_po").Execute();
+            new DataEngine("INFRA", "DELETE FROM cf_mtilo").Execute();
+            var protocol = new TableComfort_MT_Ilosciowe();
+            protocol.NrProtWewnNiewid = 7;
+            protocol.DataProt = new DateTime(2026, 5, 10);
+            protocol.MT_Znacznik_Zaakc = "T";
+            protocol.StKosztAkktualny = "S1";
+            protocol.StKoszt_Nowy = "S2";
+            protocol.Insert();
+
+            Assert.Equal(new[] { "COMFORT 2026/5" }, DocumentOpenedWithF4<EMat.COMFORT_MT_Ilosciowe_PROC.Browse>("mainMenuEntryWyposazenie_Dysponowanie_Dokumenty_z_Comfort_MT_Ilosciowe", b => b.ProcessKeys(true)));
         }
 
         [Fact]
